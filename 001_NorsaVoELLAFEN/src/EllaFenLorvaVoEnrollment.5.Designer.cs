@@ -1,0 +1,760 @@
+namespace NorsaVo.ELLAFEN
+{
+    partial class EllaFenLorvaVoEnrollment
+    {
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponentPart10()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EllaFenLorvaVoEnrollment));
+            Infragistics.Win.Appearance appearance98 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance99 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance100 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance101 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance102 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance103 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance104 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance105 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance106 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance107 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance108 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance109 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance110 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance111 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance112 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance113 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance114 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance115 = new Infragistics.Win.Appearance();
+            Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem3 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem4 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem5 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem6 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem7 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem8 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem9 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem10 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem11 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem12 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem13 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem14 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem15 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem16 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem17 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem18 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem19 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem20 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem21 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem22 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem23 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem24 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem25 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem26 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem27 = new Infragistics.Win.ValueListItem();
+
+            lblEfinOwnerCellNum.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            appearance98.BackColor = System.Drawing.Color.White;
+            appearance98.BorderColor = System.Drawing.Color.Silver;
+            appearance98.BorderColor3DBase = System.Drawing.Color.Silver;
+            appearance98.FontData.Name = "Verdana";
+            appearance98.FontData.SizeInPoints = 8F;
+            this.cboEfinOwnerIdIssueMon.Appearance = appearance98;
+            this.cboEfinOwnerIdIssueMon.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
+            this.cboEfinOwnerIdIssueMon.AutoSize = false;
+            this.cboEfinOwnerIdIssueMon.BackColor = System.Drawing.Color.White;
+            this.cboEfinOwnerIdIssueMon.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance99.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance99.BorderAlpha = Infragistics.Win.Alpha.Transparent;
+            appearance99.ForeColor = System.Drawing.Color.Black;
+            this.cboEfinOwnerIdIssueMon.ButtonAppearance = appearance99;
+            this.cboEfinOwnerIdIssueMon.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2013;
+            this.cboEfinOwnerIdIssueMon.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cboEfinOwnerIdIssueMon.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboEfinOwnerIdIssueMon.Location = new System.Drawing.Point(808, 175);
+            this.cboEfinOwnerIdIssueMon.Margin = new System.Windows.Forms.Padding(4);
+            this.cboEfinOwnerIdIssueMon.MaxDropDownItems = 5;
+            this.cboEfinOwnerIdIssueMon.Name = "cboEfinOwnerIdIssueMon";
+            appearance100.BorderColor = System.Drawing.Color.Silver;
+            appearance100.BorderColor3DBase = System.Drawing.Color.Silver;
+            this.cboEfinOwnerIdIssueMon.NullTextAppearance = appearance100;
+            this.cboEfinOwnerIdIssueMon.Size = new System.Drawing.Size(64, 20);
+            this.cboEfinOwnerIdIssueMon.TabIndex = 13;
+            this.cboEfinOwnerIdIssueMon.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.ulblDDSep4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ulblDDSep4.Location = new System.Drawing.Point(956, 176);
+            this.ulblDDSep4.Margin = new System.Windows.Forms.Padding(4);
+            this.ulblDDSep4.Name = "ulblDDSep4";
+            this.ulblDDSep4.Size = new System.Drawing.Size(9, 17);
+            this.ulblDDSep4.TabIndex = 1041;
+            this.ulblDDSep4.Text = "/";
+
+            this.txtEfinOwnerPhNum.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtEfinOwnerPhNum.Location = new System.Drawing.Point(901, 39);
+            this.txtEfinOwnerPhNum.Margin = new System.Windows.Forms.Padding(4);
+            this.txtEfinOwnerPhNum.Name = "txtEfinOwnerPhNum";
+            this.txtEfinOwnerPhNum.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEfinOwnerPhNum.JALVOTIXErrorFlag = 0;
+            this.txtEfinOwnerPhNum.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.UseInitialvalueasblank;
+            this.txtEfinOwnerPhNum.JALVOTIXMaxlength = 7;
+            this.txtEfinOwnerPhNum.JALVOTIXReadOnly = false;
+            this.txtEfinOwnerPhNum.JALVOTIXShowAsLabel = false;
+            this.txtEfinOwnerPhNum.JALVOTIXText = "";
+            this.txtEfinOwnerPhNum.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEfinOwnerPhNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Phone;
+            this.txtEfinOwnerPhNum.JALVOTIXUpperCase = true;
+            this.txtEfinOwnerPhNum.Size = new System.Drawing.Size(153, 21);
+            this.txtEfinOwnerPhNum.TabIndex = 7;
+            appearance101.BackColor = System.Drawing.Color.White;
+            appearance101.BorderColor = System.Drawing.Color.Silver;
+            appearance101.BorderColor3DBase = System.Drawing.Color.Silver;
+            appearance101.FontData.Name = "Verdana";
+            appearance101.FontData.SizeInPoints = 8F;
+            this.cboEfinOwnerIdIssueDate.Appearance = appearance101;
+            this.cboEfinOwnerIdIssueDate.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
+            this.cboEfinOwnerIdIssueDate.AutoSize = false;
+            this.cboEfinOwnerIdIssueDate.BackColor = System.Drawing.Color.White;
+            this.cboEfinOwnerIdIssueDate.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance102.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance102.BorderAlpha = Infragistics.Win.Alpha.Transparent;
+            appearance102.ForeColor = System.Drawing.Color.Black;
+            this.cboEfinOwnerIdIssueDate.ButtonAppearance = appearance102;
+            this.cboEfinOwnerIdIssueDate.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2013;
+            this.cboEfinOwnerIdIssueDate.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cboEfinOwnerIdIssueDate.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboEfinOwnerIdIssueDate.Location = new System.Drawing.Point(889, 175);
+            this.cboEfinOwnerIdIssueDate.Margin = new System.Windows.Forms.Padding(4);
+            this.cboEfinOwnerIdIssueDate.MaxDropDownItems = 5;
+            this.cboEfinOwnerIdIssueDate.Name = "cboEfinOwnerIdIssueDate";
+            appearance103.BorderColor = System.Drawing.Color.Silver;
+            appearance103.BorderColor3DBase = System.Drawing.Color.Silver;
+            this.cboEfinOwnerIdIssueDate.NullTextAppearance = appearance103;
+            this.cboEfinOwnerIdIssueDate.Size = new System.Drawing.Size(64, 20);
+            this.cboEfinOwnerIdIssueDate.TabIndex = 14;
+            this.cboEfinOwnerIdIssueDate.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.ulblDDSep3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ulblDDSep3.Location = new System.Drawing.Point(876, 176);
+            this.ulblDDSep3.Margin = new System.Windows.Forms.Padding(4);
+            this.ulblDDSep3.Name = "ulblDDSep3";
+            this.ulblDDSep3.Size = new System.Drawing.Size(12, 17);
+            this.ulblDDSep3.TabIndex = 1042;
+            this.ulblDDSep3.Text = "/";
+
+            this.txtEfinOwnerPhCode.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtEfinOwnerPhCode.Location = new System.Drawing.Point(808, 39);
+            this.txtEfinOwnerPhCode.Margin = new System.Windows.Forms.Padding(4);
+            this.txtEfinOwnerPhCode.Name = "txtEfinOwnerPhCode";
+            this.txtEfinOwnerPhCode.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEfinOwnerPhCode.JALVOTIXErrorFlag = 0;
+            this.txtEfinOwnerPhCode.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.UseInitialvalueasblank;
+            this.txtEfinOwnerPhCode.JALVOTIXMaxlength = 3;
+            this.txtEfinOwnerPhCode.JALVOTIXReadOnly = false;
+            this.txtEfinOwnerPhCode.JALVOTIXShowAsLabel = false;
+            this.txtEfinOwnerPhCode.JALVOTIXText = "";
+            this.txtEfinOwnerPhCode.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEfinOwnerPhCode.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Phone;
+            this.txtEfinOwnerPhCode.JALVOTIXUpperCase = true;
+            this.txtEfinOwnerPhCode.Size = new System.Drawing.Size(85, 21);
+            this.txtEfinOwnerPhCode.TabIndex = 6;
+
+            this.lblManagerIdExpDate.BackColor = System.Drawing.Color.White;
+            this.lblManagerIdExpDate.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblManagerIdExpDate.ForeColor = System.Drawing.Color.Black;
+            this.lblManagerIdExpDate.Location = new System.Drawing.Point(557, 221);
+            this.lblManagerIdExpDate.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblManagerIdExpDate.Name = "lblManagerIdExpDate";
+            this.lblManagerIdExpDate.Size = new System.Drawing.Size(245, 18);
+            this.lblManagerIdExpDate.TabIndex = 1043;
+            this.lblManagerIdExpDate.Text = "EFIN Owner ID Expiration Date ";
+            this.lblManagerIdExpDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.lblManagerIdIssueDate.BackColor = System.Drawing.Color.White;
+            this.lblManagerIdIssueDate.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblManagerIdIssueDate.ForeColor = System.Drawing.Color.Black;
+            this.lblManagerIdIssueDate.Location = new System.Drawing.Point(557, 177);
+            this.lblManagerIdIssueDate.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblManagerIdIssueDate.Name = "lblManagerIdIssueDate";
+            this.lblManagerIdIssueDate.Size = new System.Drawing.Size(245, 18);
+            this.lblManagerIdIssueDate.TabIndex = 1040;
+            this.lblManagerIdIssueDate.Text = "EFIN Owner ID Issue Date";
+            this.lblManagerIdIssueDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.lblEfinOwnerPhNum.BackColor = System.Drawing.Color.White;
+            this.lblEfinOwnerPhNum.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEfinOwnerPhNum.ForeColor = System.Drawing.Color.Black;
+            this.lblEfinOwnerPhNum.Location = new System.Drawing.Point(557, 42);
+            this.lblEfinOwnerPhNum.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblEfinOwnerPhNum.Name = "lblEfinOwnerPhNum";
+            this.lblEfinOwnerPhNum.Size = new System.Drawing.Size(245, 18);
+            this.lblEfinOwnerPhNum.TabIndex = 1036;
+            this.lblEfinOwnerPhNum.Text = "EFIN Owner Home Phone";
+            this.lblEfinOwnerPhNum.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.ulblDDSep5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ulblDDSep5.Location = new System.Drawing.Point(876, 221);
+            this.ulblDDSep5.Margin = new System.Windows.Forms.Padding(4);
+            this.ulblDDSep5.Name = "ulblDDSep5";
+            this.ulblDDSep5.Size = new System.Drawing.Size(12, 17);
+            this.ulblDDSep5.TabIndex = 17;
+            this.ulblDDSep5.Text = "/";
+
+            this.lblEfinOwnerIdNum.BackColor = System.Drawing.Color.White;
+            this.lblEfinOwnerIdNum.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEfinOwnerIdNum.ForeColor = System.Drawing.Color.Black;
+            this.lblEfinOwnerIdNum.Location = new System.Drawing.Point(557, 150);
+            this.lblEfinOwnerIdNum.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblEfinOwnerIdNum.Name = "lblEfinOwnerIdNum";
+            this.lblEfinOwnerIdNum.Size = new System.Drawing.Size(245, 18);
+            this.lblEfinOwnerIdNum.TabIndex = 1039;
+            this.lblEfinOwnerIdNum.Text = "EFIN Owner ID Number";
+            this.lblEfinOwnerIdNum.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            
+            this.ulblDDSep6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ulblDDSep6.Location = new System.Drawing.Point(956, 221);
+            this.ulblDDSep6.Margin = new System.Windows.Forms.Padding(4);
+            this.ulblDDSep6.Name = "ulblDDSep6";
+            this.ulblDDSep6.Size = new System.Drawing.Size(9, 17);
+            this.ulblDDSep6.TabIndex = 27;
+            this.ulblDDSep6.Text = "/";
+
+            this.txtEfinOwnerIdNum.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.txtEfinOwnerIdNum.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtEfinOwnerIdNum.Location = new System.Drawing.Point(808, 148);
+            this.txtEfinOwnerIdNum.Margin = new System.Windows.Forms.Padding(4);
+            this.txtEfinOwnerIdNum.Name = "txtEfinOwnerIdNum";
+            this.txtEfinOwnerIdNum.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEfinOwnerIdNum.JALVOTIXErrorFlag = 0;
+            this.txtEfinOwnerIdNum.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.UseInitialvalueasblank;
+            this.txtEfinOwnerIdNum.JALVOTIXMaxlength = 20;
+            this.txtEfinOwnerIdNum.JALVOTIXReadOnly = false;
+            this.txtEfinOwnerIdNum.JALVOTIXShowAsLabel = false;
+            this.txtEfinOwnerIdNum.JALVOTIXText = "";
+            this.txtEfinOwnerIdNum.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEfinOwnerIdNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DecimalLessThanHundredMillion;
+            this.txtEfinOwnerIdNum.JALVOTIXUpperCase = true;
+            this.txtEfinOwnerIdNum.Size = new System.Drawing.Size(248, 21);
+            this.txtEfinOwnerIdNum.TabIndex = 12;
+            appearance104.BackColor = System.Drawing.Color.White;
+            appearance104.BorderColor = System.Drawing.Color.Silver;
+            appearance104.BorderColor3DBase = System.Drawing.Color.Silver;
+            appearance104.FontData.Name = "Verdana";
+            appearance104.FontData.SizeInPoints = 8F;
+            this.cboEfinOwnerIdExpYear.Appearance = appearance104;
+            this.cboEfinOwnerIdExpYear.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
+            this.cboEfinOwnerIdExpYear.AutoSize = false;
+            this.cboEfinOwnerIdExpYear.BackColor = System.Drawing.Color.White;
+            this.cboEfinOwnerIdExpYear.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance105.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance105.BorderAlpha = Infragistics.Win.Alpha.Transparent;
+            appearance105.ForeColor = System.Drawing.Color.Black;
+            this.cboEfinOwnerIdExpYear.ButtonAppearance = appearance105;
+            this.cboEfinOwnerIdExpYear.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2013;
+            this.cboEfinOwnerIdExpYear.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cboEfinOwnerIdExpYear.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboEfinOwnerIdExpYear.Location = new System.Drawing.Point(967, 220);
+            this.cboEfinOwnerIdExpYear.Margin = new System.Windows.Forms.Padding(4);
+            this.cboEfinOwnerIdExpYear.MaxDropDownItems = 5;
+            this.cboEfinOwnerIdExpYear.Name = "cboEfinOwnerIdExpYear";
+            appearance106.BorderColor = System.Drawing.Color.Silver;
+            appearance106.BorderColor3DBase = System.Drawing.Color.Silver;
+            this.cboEfinOwnerIdExpYear.NullTextAppearance = appearance106;
+            this.cboEfinOwnerIdExpYear.Size = new System.Drawing.Size(85, 20);
+            this.cboEfinOwnerIdExpYear.TabIndex = 18;
+            this.cboEfinOwnerIdExpYear.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+
+            this.lblEfinOwnerIdType.BackColor = System.Drawing.Color.White;
+            this.lblEfinOwnerIdType.Font = new System.Drawing.Font("Verdana", 7.5F);
+            this.lblEfinOwnerIdType.Location = new System.Drawing.Point(557, 123);
+            this.lblEfinOwnerIdType.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblEfinOwnerIdType.Name = "lblEfinOwnerIdType";
+            this.lblEfinOwnerIdType.Size = new System.Drawing.Size(245, 18);
+            this.lblEfinOwnerIdType.TabIndex = 1038;
+            this.lblEfinOwnerIdType.Text = "EFIN Owner ID Type";
+            this.lblEfinOwnerIdType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            appearance107.BackColor = System.Drawing.Color.White;
+            appearance107.BorderColor = System.Drawing.Color.Silver;
+            appearance107.BorderColor3DBase = System.Drawing.Color.Silver;
+            appearance107.FontData.Name = "Verdana";
+            appearance107.FontData.SizeInPoints = 8F;
+            this.cboEfinOwnerIdExpMon.Appearance = appearance107;
+            this.cboEfinOwnerIdExpMon.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
+            this.cboEfinOwnerIdExpMon.AutoSize = false;
+            this.cboEfinOwnerIdExpMon.BackColor = System.Drawing.Color.White;
+            this.cboEfinOwnerIdExpMon.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance108.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance108.BorderAlpha = Infragistics.Win.Alpha.Transparent;
+            appearance108.ForeColor = System.Drawing.Color.Black;
+            this.cboEfinOwnerIdExpMon.ButtonAppearance = appearance108;
+            this.cboEfinOwnerIdExpMon.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2013;
+            this.cboEfinOwnerIdExpMon.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cboEfinOwnerIdExpMon.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboEfinOwnerIdExpMon.Location = new System.Drawing.Point(808, 220);
+            this.cboEfinOwnerIdExpMon.Margin = new System.Windows.Forms.Padding(4);
+            this.cboEfinOwnerIdExpMon.MaxDropDownItems = 5;
+            this.cboEfinOwnerIdExpMon.Name = "cboEfinOwnerIdExpMon";
+            appearance109.BorderColor = System.Drawing.Color.Silver;
+            appearance109.BorderColor3DBase = System.Drawing.Color.Silver;
+            this.cboEfinOwnerIdExpMon.NullTextAppearance = appearance109;
+            this.cboEfinOwnerIdExpMon.Size = new System.Drawing.Size(64, 20);
+            this.cboEfinOwnerIdExpMon.TabIndex = 16;
+            this.cboEfinOwnerIdExpMon.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            appearance110.BackColor = System.Drawing.Color.White;
+            appearance110.BorderColor = System.Drawing.Color.Silver;
+            appearance110.BorderColor3DBase = System.Drawing.Color.Silver;
+            appearance110.FontData.Name = "Verdana";
+            appearance110.FontData.SizeInPoints = 8F;
+            this.cboEfinOwnerIdExpDate.Appearance = appearance110;
+            this.cboEfinOwnerIdExpDate.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
+            this.cboEfinOwnerIdExpDate.AutoSize = false;
+            this.cboEfinOwnerIdExpDate.BackColor = System.Drawing.Color.White;
+            this.cboEfinOwnerIdExpDate.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance111.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance111.BorderAlpha = Infragistics.Win.Alpha.Transparent;
+            appearance111.ForeColor = System.Drawing.Color.Black;
+            this.cboEfinOwnerIdExpDate.ButtonAppearance = appearance111;
+            this.cboEfinOwnerIdExpDate.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2013;
+            this.cboEfinOwnerIdExpDate.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cboEfinOwnerIdExpDate.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboEfinOwnerIdExpDate.Location = new System.Drawing.Point(889, 220);
+            this.cboEfinOwnerIdExpDate.Margin = new System.Windows.Forms.Padding(4);
+            this.cboEfinOwnerIdExpDate.MaxDropDownItems = 5;
+            this.cboEfinOwnerIdExpDate.Name = "cboEfinOwnerIdExpDate";
+            appearance112.BorderColor = System.Drawing.Color.Silver;
+            appearance112.BorderColor3DBase = System.Drawing.Color.Silver;
+            this.cboEfinOwnerIdExpDate.NullTextAppearance = appearance112;
+            this.cboEfinOwnerIdExpDate.Size = new System.Drawing.Size(64, 20);
+            this.cboEfinOwnerIdExpDate.TabIndex = 17;
+            this.cboEfinOwnerIdExpDate.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+
+            this.lblEfinOwnerIdIssueSt.BackColor = System.Drawing.Color.White;
+            this.lblEfinOwnerIdIssueSt.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEfinOwnerIdIssueSt.ForeColor = System.Drawing.Color.Black;
+            this.lblEfinOwnerIdIssueSt.Location = new System.Drawing.Point(557, 248);
+            this.lblEfinOwnerIdIssueSt.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblEfinOwnerIdIssueSt.Name = "lblEfinOwnerIdIssueSt";
+            this.lblEfinOwnerIdIssueSt.Size = new System.Drawing.Size(245, 18);
+            this.lblEfinOwnerIdIssueSt.TabIndex = 1045;
+            this.lblEfinOwnerIdIssueSt.Text = "EFIN Owner ID Issue State ";
+            this.lblEfinOwnerIdIssueSt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            
+            this.txtEfinOwnerPtin.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.txtEfinOwnerPtin.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtEfinOwnerPtin.Location = new System.Drawing.Point(808, 280);
+            this.txtEfinOwnerPtin.Margin = new System.Windows.Forms.Padding(4);
+            this.txtEfinOwnerPtin.Name = "txtEfinOwnerPtin";
+            this.txtEfinOwnerPtin.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEfinOwnerPtin.JALVOTIXErrorFlag = 0;
+            this.txtEfinOwnerPtin.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.UseInitialvalueasblank;
+            this.txtEfinOwnerPtin.JALVOTIXMaxlength = 9;
+            this.txtEfinOwnerPtin.JALVOTIXReadOnly = false;
+            this.txtEfinOwnerPtin.JALVOTIXShowAsLabel = false;
+            this.txtEfinOwnerPtin.JALVOTIXText = "";
+            this.txtEfinOwnerPtin.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEfinOwnerPtin.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StringNumber;
+            this.txtEfinOwnerPtin.JALVOTIXUpperCase = true;
+            this.txtEfinOwnerPtin.Size = new System.Drawing.Size(248, 21);
+            this.txtEfinOwnerPtin.TabIndex = 20;
+            appearance113.BorderColor = System.Drawing.Color.Silver;
+            appearance113.BorderColor3DBase = System.Drawing.Color.Silver;
+            this.cboEfinOwnerIdIssueSt.Appearance = appearance113;
+            this.cboEfinOwnerIdIssueSt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
+            appearance114.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance114.BorderAlpha = Infragistics.Win.Alpha.Transparent;
+            appearance114.ForeColor = System.Drawing.Color.Black;
+            this.cboEfinOwnerIdIssueSt.ButtonAppearance = appearance114;
+            this.cboEfinOwnerIdIssueSt.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2013;
+            this.cboEfinOwnerIdIssueSt.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cboEfinOwnerIdIssueSt.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboEfinOwnerIdIssueSt.Location = new System.Drawing.Point(808, 250);
+            this.cboEfinOwnerIdIssueSt.Margin = new System.Windows.Forms.Padding(4);
+            this.cboEfinOwnerIdIssueSt.Name = "cboEfinOwnerIdIssueSt";
+            appearance115.BorderColor = System.Drawing.Color.Silver;
+            appearance115.BorderColor3DBase = System.Drawing.Color.Silver;
+            this.cboEfinOwnerIdIssueSt.NullTextAppearance = appearance115;
+            this.cboEfinOwnerIdIssueSt.Size = new System.Drawing.Size(65, 21);
+            this.cboEfinOwnerIdIssueSt.TabIndex = 19;
+            this.cboEfinOwnerIdIssueSt.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+            this.cboEfinOwnerIdIssueSt.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+
+            this.lblEfinOwnerPtin.BackColor = System.Drawing.Color.White;
+            this.lblEfinOwnerPtin.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEfinOwnerPtin.ForeColor = System.Drawing.Color.Black;
+            this.lblEfinOwnerPtin.Location = new System.Drawing.Point(557, 275);
+            this.lblEfinOwnerPtin.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblEfinOwnerPtin.Name = "lblEfinOwnerPtin";
+            this.lblEfinOwnerPtin.Size = new System.Drawing.Size(245, 18);
+            this.lblEfinOwnerPtin.TabIndex = 1046;
+            this.lblEfinOwnerPtin.Text = "EFIN Owner PTIN";
+            this.lblEfinOwnerPtin.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.txtEfinOwnerInitial.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.txtEfinOwnerInitial.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtEfinOwnerInitial.Location = new System.Drawing.Point(279, 98);
+            this.txtEfinOwnerInitial.Margin = new System.Windows.Forms.Padding(4);
+            this.txtEfinOwnerInitial.Name = "txtEfinOwnerInitial";
+            this.txtEfinOwnerInitial.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEfinOwnerInitial.JALVOTIXErrorFlag = 0;
+            this.txtEfinOwnerInitial.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.UseInitialvalueasblank;
+            this.txtEfinOwnerInitial.JALVOTIXMaxlength = 1;
+            this.txtEfinOwnerInitial.JALVOTIXReadOnly = false;
+            this.txtEfinOwnerInitial.JALVOTIXShowAsLabel = false;
+            this.txtEfinOwnerInitial.JALVOTIXText = "";
+            this.txtEfinOwnerInitial.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEfinOwnerInitial.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StringAlpha;
+            this.txtEfinOwnerInitial.JALVOTIXUpperCase = true;
+            this.txtEfinOwnerInitial.Size = new System.Drawing.Size(65, 21);
+            this.txtEfinOwnerInitial.TabIndex = 2;
+            
+            this.lblEfinOwnerInitial.BackColor = System.Drawing.Color.White;
+            this.lblEfinOwnerInitial.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEfinOwnerInitial.ForeColor = System.Drawing.Color.Black;
+            this.lblEfinOwnerInitial.Location = new System.Drawing.Point(8, 101);
+            this.lblEfinOwnerInitial.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblEfinOwnerInitial.Name = "lblEfinOwnerInitial";
+            this.lblEfinOwnerInitial.Size = new System.Drawing.Size(257, 18);
+            this.lblEfinOwnerInitial.TabIndex = 999;
+            this.lblEfinOwnerInitial.Text = "EFIN Owner Middle Initial";
+            this.lblEfinOwnerInitial.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.lblEfinOwnerPrefix.BackColor = System.Drawing.Color.White;
+            this.lblEfinOwnerPrefix.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEfinOwnerPrefix.ForeColor = System.Drawing.Color.Black;
+            this.lblEfinOwnerPrefix.Location = new System.Drawing.Point(8, 43);
+            this.lblEfinOwnerPrefix.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblEfinOwnerPrefix.Name = "lblEfinOwnerPrefix";
+            this.lblEfinOwnerPrefix.Size = new System.Drawing.Size(257, 18);
+            this.lblEfinOwnerPrefix.TabIndex = 998;
+            this.lblEfinOwnerPrefix.Text = "EFIN Owner Name Prefix";
+            this.lblEfinOwnerPrefix.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.rdoEfinOwnerPrefix.BackColor = System.Drawing.Color.Transparent;
+            this.rdoEfinOwnerPrefix.BackColorInternal = System.Drawing.Color.Transparent;
+            this.rdoEfinOwnerPrefix.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.rdoEfinOwnerPrefix.CheckedIndex = 0;
+            valueListItem1.DataValue = "1";
+            valueListItem1.DisplayText = "Mr";
+            valueListItem2.DataValue = "2";
+            valueListItem2.DisplayText = "Ms";
+            valueListItem3.DataValue = "3";
+            valueListItem3.DisplayText = "Mrs";
+            this.rdoEfinOwnerPrefix.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem1,
+            valueListItem2,
+            valueListItem3});
+            this.rdoEfinOwnerPrefix.ItemSpacingVertical = 5;
+            this.rdoEfinOwnerPrefix.Location = new System.Drawing.Point(280, 39);
+            this.rdoEfinOwnerPrefix.Margin = new System.Windows.Forms.Padding(4);
+            this.rdoEfinOwnerPrefix.Name = "rdoEfinOwnerPrefix";
+            this.rdoEfinOwnerPrefix.Size = new System.Drawing.Size(175, 22);
+            this.rdoEfinOwnerPrefix.TabIndex = 0;
+            this.rdoEfinOwnerPrefix.Text = "Mr";
+            this.rdoEfinOwnerPrefix.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+
+            this.txtEfinOwnerLname.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.txtEfinOwnerLname.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtEfinOwnerLname.Location = new System.Drawing.Point(279, 126);
+            this.txtEfinOwnerLname.Margin = new System.Windows.Forms.Padding(4);
+            this.txtEfinOwnerLname.Name = "txtEfinOwnerLname";
+            this.txtEfinOwnerLname.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEfinOwnerLname.JALVOTIXErrorFlag = 0;
+            this.txtEfinOwnerLname.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.UseInitialvalueasblank;
+            this.txtEfinOwnerLname.JALVOTIXMaxlength = 25;
+            this.txtEfinOwnerLname.JALVOTIXReadOnly = false;
+            this.txtEfinOwnerLname.JALVOTIXShowAsLabel = false;
+            this.txtEfinOwnerLname.JALVOTIXText = "";
+            this.txtEfinOwnerLname.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEfinOwnerLname.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StringAlpha;
+            this.txtEfinOwnerLname.JALVOTIXUpperCase = true;
+            this.txtEfinOwnerLname.Size = new System.Drawing.Size(243, 21);
+            this.txtEfinOwnerLname.TabIndex = 3;
+            this.lblEfinOwnerFname.BackColor = System.Drawing.Color.White;
+            this.lblEfinOwnerFname.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEfinOwnerFname.ForeColor = System.Drawing.Color.Black;
+            this.lblEfinOwnerFname.Location = new System.Drawing.Point(8, 73);
+            this.lblEfinOwnerFname.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblEfinOwnerFname.Name = "lblEfinOwnerFname";
+            this.lblEfinOwnerFname.Size = new System.Drawing.Size(257, 18);
+            this.lblEfinOwnerFname.TabIndex = 993;
+            this.lblEfinOwnerFname.Text = "EFIN Owner First Name";
+            this.lblEfinOwnerFname.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.lblEfinOwnerLname.BackColor = System.Drawing.Color.White;
+            this.lblEfinOwnerLname.Font = new System.Drawing.Font("Verdana", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEfinOwnerLname.ForeColor = System.Drawing.Color.Black;
+            this.lblEfinOwnerLname.Location = new System.Drawing.Point(8, 128);
+            this.lblEfinOwnerLname.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblEfinOwnerLname.Name = "lblEfinOwnerLname";
+            this.lblEfinOwnerLname.Size = new System.Drawing.Size(257, 18);
+            this.lblEfinOwnerLname.TabIndex = 994;
+            this.lblEfinOwnerLname.Text = "EFIN Owner Last Name";
+            this.lblEfinOwnerLname.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.txtEfinOwnerFname.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.txtEfinOwnerFname.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtEfinOwnerFname.Location = new System.Drawing.Point(279, 69);
+            this.txtEfinOwnerFname.Margin = new System.Windows.Forms.Padding(4);
+            this.txtEfinOwnerFname.Name = "txtEfinOwnerFname";
+            this.txtEfinOwnerFname.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEfinOwnerFname.JALVOTIXErrorFlag = 0;
+            this.txtEfinOwnerFname.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.UseInitialvalueasblank;
+            this.txtEfinOwnerFname.JALVOTIXMaxlength = 20;
+            this.txtEfinOwnerFname.JALVOTIXReadOnly = false;
+            this.txtEfinOwnerFname.JALVOTIXShowAsLabel = false;
+            this.txtEfinOwnerFname.JALVOTIXText = "";
+            this.txtEfinOwnerFname.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEfinOwnerFname.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StringAlpha;
+            this.txtEfinOwnerFname.JALVOTIXUpperCase = true;
+            this.txtEfinOwnerFname.Size = new System.Drawing.Size(243, 21);
+            this.txtEfinOwnerFname.TabIndex = 1;
+
+            this.lblEFinOwnerInfoHead.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.lblEFinOwnerInfoHead.Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEFinOwnerInfoHead.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(5)))), ((int)(((byte)(45)))), ((int)(((byte)(90)))));
+            this.lblEFinOwnerInfoHead.Location = new System.Drawing.Point(7, 7);
+            this.lblEFinOwnerInfoHead.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblEFinOwnerInfoHead.Name = "lblEFinOwnerInfoHead";
+            this.lblEFinOwnerInfoHead.Size = new System.Drawing.Size(1069, 18);
+            this.lblEFinOwnerInfoHead.TabIndex = 939;
+            this.lblEFinOwnerInfoHead.Text = "EFIN OWNER INFORMATION";
+            this.lblEFinOwnerInfoHead.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.pnlGarmerelDetails.Controls.Add(this.lblBizDiversityContent);
+            this.pnlGarmerelDetails.Controls.Add(this.rdolgbtq_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.lbllgbtq_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.rdoefin_validate_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.lblefin_validate_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.rdomobile_soft_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.lblmobile_soft_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.rdodvbe_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.lbldvbe_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.rdombe_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.lblmbe_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.rdowbe_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.lblwbe_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.rdodobe_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.lbldobe_ind);
+            this.pnlGarmerelDetails.Controls.Add(this.label20);
+            this.pnlGarmerelDetails.Controls.Add(this.label21);
+            this.pnlGarmerelDetails.Controls.Add(this.label22);
+            this.pnlGarmerelDetails.Controls.Add(this.label11);
+            this.pnlGarmerelDetails.Controls.Add(this.lblEnrollmentQuestion);
+            this.pnlGarmerelDetails.Controls.Add(this.label13);
+            this.pnlGarmerelDetails.Controls.Add(this.lblQuestionsNote);
+            this.pnlGarmerelDetails.Controls.Add(this.label2);
+            this.pnlGarmerelDetails.Location = new System.Drawing.Point(4, 3953);
+            this.pnlGarmerelDetails.Margin = new System.Windows.Forms.Padding(4);
+            this.pnlGarmerelDetails.Name = "pnlGarmerelDetails";
+            this.pnlGarmerelDetails.Size = new System.Drawing.Size(1081, 642);
+            this.pnlGarmerelDetails.TabIndex = 8;
+
+            this.lblBizDiversityContent.BackColor = System.Drawing.Color.White;
+            this.lblBizDiversityContent.Font = new System.Drawing.Font("Verdana", 7.5F);
+            this.lblBizDiversityContent.ForeColor = System.Drawing.Color.Red;
+            this.lblBizDiversityContent.Location = new System.Drawing.Point(8, 167);
+            this.lblBizDiversityContent.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblBizDiversityContent.Name = "lblBizDiversityContent";
+            this.lblBizDiversityContent.Size = new System.Drawing.Size(1065, 53);
+            this.lblBizDiversityContent.TabIndex = 1137;
+            this.lblBizDiversityContent.Text = resources.GetString("lblBizDiversityContent.Text");
+            this.lblBizDiversityContent.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.rdolgbtq_ind.BackColor = System.Drawing.Color.Transparent;
+            this.rdolgbtq_ind.BackColorInternal = System.Drawing.Color.Transparent;
+            this.rdolgbtq_ind.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            valueListItem4.DataValue = "1";
+            valueListItem4.DisplayText = "Yes";
+            valueListItem5.DataValue = "0";
+            valueListItem5.DisplayText = "No";
+            valueListItem6.DataValue = "2";
+            valueListItem6.DisplayText = "I do not wish to provide this information";
+            this.rdolgbtq_ind.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem4,
+            valueListItem5,
+            valueListItem6});
+            this.rdolgbtq_ind.ItemSpacingHorizontal = 10;
+            this.rdolgbtq_ind.ItemSpacingVertical = 5;
+            this.rdolgbtq_ind.Location = new System.Drawing.Point(768, 542);
+            this.rdolgbtq_ind.Margin = new System.Windows.Forms.Padding(4);
+            this.rdolgbtq_ind.Name = "rdolgbtq_ind";
+            this.rdolgbtq_ind.Size = new System.Drawing.Size(261, 66);
+            this.rdolgbtq_ind.TabIndex = 6;
+            this.rdolgbtq_ind.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+
+            this.lbllgbtq_ind.BackColor = System.Drawing.Color.White;
+            this.lbllgbtq_ind.Font = new System.Drawing.Font("Verdana", 7.5F);
+            this.lbllgbtq_ind.ForeColor = System.Drawing.Color.Black;
+            this.lbllgbtq_ind.Location = new System.Drawing.Point(8, 550);
+            this.lbllgbtq_ind.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbllgbtq_ind.Name = "lbllgbtq_ind";
+            this.lbllgbtq_ind.Size = new System.Drawing.Size(748, 50);
+            this.lbllgbtq_ind.TabIndex = 1135;
+            this.lbllgbtq_ind.Text = "Is your business at least 51% owned and managed by U.S. citizens or legal resident" +
+    " aliens who identify as LGBTQ+?";
+            this.lbllgbtq_ind.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.rdoefin_validate_ind.BackColor = System.Drawing.Color.Transparent;
+            this.rdoefin_validate_ind.BackColorInternal = System.Drawing.Color.Transparent;
+            this.rdoefin_validate_ind.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            valueListItem7.DataValue = "1";
+            valueListItem7.DisplayText = "Yes";
+            valueListItem8.DataValue = "0";
+            valueListItem8.DisplayText = "No";
+            this.rdoefin_validate_ind.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem7,
+            valueListItem8});
+            this.rdoefin_validate_ind.ItemSpacingHorizontal = 10;
+            this.rdoefin_validate_ind.ItemSpacingVertical = 5;
+            this.rdoefin_validate_ind.Location = new System.Drawing.Point(909, 123);
+            this.rdoefin_validate_ind.Margin = new System.Windows.Forms.Padding(4);
+            this.rdoefin_validate_ind.Name = "rdoefin_validate_ind";
+            this.rdoefin_validate_ind.Size = new System.Drawing.Size(120, 23);
+            this.rdoefin_validate_ind.TabIndex = 1;
+            this.rdoefin_validate_ind.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+
+            this.lblefin_validate_ind.BackColor = System.Drawing.Color.White;
+            this.lblefin_validate_ind.Font = new System.Drawing.Font("Verdana", 7.5F);
+            this.lblefin_validate_ind.ForeColor = System.Drawing.Color.Black;
+            this.lblefin_validate_ind.Location = new System.Drawing.Point(8, 123);
+            this.lblefin_validate_ind.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblefin_validate_ind.Name = "lblefin_validate_ind";
+            this.lblefin_validate_ind.Size = new System.Drawing.Size(875, 18);
+            this.lblefin_validate_ind.TabIndex = 1133;
+            this.lblefin_validate_ind.Text = "Has your EFIN been validated with the IRS?";
+            this.lblefin_validate_ind.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.rdomobile_soft_ind.BackColor = System.Drawing.Color.Transparent;
+            this.rdomobile_soft_ind.BackColorInternal = System.Drawing.Color.Transparent;
+            this.rdomobile_soft_ind.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            valueListItem9.DataValue = "1";
+            valueListItem9.DisplayText = "Yes";
+            valueListItem10.DataValue = "0";
+            valueListItem10.DisplayText = "No";
+            this.rdomobile_soft_ind.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem9,
+            valueListItem10});
+            this.rdomobile_soft_ind.ItemSpacingHorizontal = 10;
+            this.rdomobile_soft_ind.ItemSpacingVertical = 5;
+            this.rdomobile_soft_ind.Location = new System.Drawing.Point(909, 93);
+            this.rdomobile_soft_ind.Margin = new System.Windows.Forms.Padding(4);
+            this.rdomobile_soft_ind.Name = "rdomobile_soft_ind";
+            this.rdomobile_soft_ind.Size = new System.Drawing.Size(120, 23);
+            this.rdomobile_soft_ind.TabIndex = 0;
+            this.rdomobile_soft_ind.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+
+            this.lblmobile_soft_ind.BackColor = System.Drawing.Color.White;
+            this.lblmobile_soft_ind.Font = new System.Drawing.Font("Verdana", 7.5F);
+            this.lblmobile_soft_ind.ForeColor = System.Drawing.Color.Black;
+            this.lblmobile_soft_ind.Location = new System.Drawing.Point(8, 94);
+            this.lblmobile_soft_ind.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblmobile_soft_ind.Name = "lblmobile_soft_ind";
+            this.lblmobile_soft_ind.Size = new System.Drawing.Size(875, 18);
+            this.lblmobile_soft_ind.TabIndex = 1131;
+            this.lblmobile_soft_ind.Text = "Do you use mobile tax software to prepare taxes?";
+            this.lblmobile_soft_ind.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.rdodvbe_ind.BackColor = System.Drawing.Color.Transparent;
+            this.rdodvbe_ind.BackColorInternal = System.Drawing.Color.Transparent;
+            this.rdodvbe_ind.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            valueListItem11.DataValue = "1";
+            valueListItem11.DisplayText = "Yes";
+            valueListItem12.DataValue = "0";
+            valueListItem12.DisplayText = "No";
+            valueListItem13.DataValue = "2";
+            valueListItem13.DisplayText = "I do not wish to provide this information";
+            this.rdodvbe_ind.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem11,
+            valueListItem12,
+            valueListItem13});
+            this.rdodvbe_ind.ItemSpacingHorizontal = 10;
+            this.rdodvbe_ind.ItemSpacingVertical = 5;
+            this.rdodvbe_ind.Location = new System.Drawing.Point(768, 464);
+            this.rdodvbe_ind.Margin = new System.Windows.Forms.Padding(4);
+            this.rdodvbe_ind.Name = "rdodvbe_ind";
+            this.rdodvbe_ind.Size = new System.Drawing.Size(261, 66);
+            this.rdodvbe_ind.TabIndex = 5;
+            this.rdodvbe_ind.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+
+            this.lbldvbe_ind.BackColor = System.Drawing.Color.White;
+            this.lbldvbe_ind.Font = new System.Drawing.Font("Verdana", 7.5F);
+            this.lbldvbe_ind.ForeColor = System.Drawing.Color.Black;
+            this.lbldvbe_ind.Location = new System.Drawing.Point(8, 468);
+            this.lbldvbe_ind.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lbldvbe_ind.Name = "lbldvbe_ind";
+            this.lbldvbe_ind.Size = new System.Drawing.Size(748, 61);
+            this.lbldvbe_ind.TabIndex = 1129;
+            this.lbldvbe_ind.Text = resources.GetString("lbldvbe_ind.Text");
+            this.lbldvbe_ind.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.rdombe_ind.BackColor = System.Drawing.Color.Transparent;
+            this.rdombe_ind.BackColorInternal = System.Drawing.Color.Transparent;
+            this.rdombe_ind.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            valueListItem14.DataValue = "1";
+            valueListItem14.DisplayText = "Yes";
+            valueListItem15.DataValue = "0";
+            valueListItem15.DisplayText = "No";
+            valueListItem16.DataValue = "2";
+            valueListItem16.DisplayText = "I do not wish to provide this information";
+            this.rdombe_ind.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem14,
+            valueListItem15,
+            valueListItem16});
+            this.rdombe_ind.ItemSpacingHorizontal = 10;
+            this.rdombe_ind.ItemSpacingVertical = 5;
+            this.rdombe_ind.Location = new System.Drawing.Point(768, 230);
+            this.rdombe_ind.Margin = new System.Windows.Forms.Padding(4);
+            this.rdombe_ind.Name = "rdombe_ind";
+            this.rdombe_ind.Size = new System.Drawing.Size(261, 66);
+            this.rdombe_ind.TabIndex = 2;
+            this.rdombe_ind.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+
+            this.lblmbe_ind.BackColor = System.Drawing.Color.White;
+            this.lblmbe_ind.Font = new System.Drawing.Font("Verdana", 7.5F);
+            this.lblmbe_ind.ForeColor = System.Drawing.Color.Black;
+            this.lblmbe_ind.Location = new System.Drawing.Point(8, 238);
+            this.lblmbe_ind.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblmbe_ind.Name = "lblmbe_ind";
+            this.lblmbe_ind.Size = new System.Drawing.Size(748, 53);
+            this.lblmbe_ind.TabIndex = 1125;
+            this.lblmbe_ind.Text = "Is your business at least 51% owned and managed by U.S. citizens or legal resident" +
+    " aliens who are Asian, Black, Hispanic or Native American?";
+            this.lblmbe_ind.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+
+            this.rdowbe_ind.BackColor = System.Drawing.Color.Transparent;
+            this.rdowbe_ind.BackColorInternal = System.Drawing.Color.Transparent;
+            this.rdowbe_ind.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            valueListItem17.DataValue = "1";
+            valueListItem17.DisplayText = "Yes";
+            valueListItem18.DataValue = "0";
+            valueListItem18.DisplayText = "No";
+            valueListItem19.DataValue = "2";
+            valueListItem19.DisplayText = "I do not wish to provide this information";
+            this.rdowbe_ind.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            valueListItem17,
+            valueListItem18,
+            valueListItem19});
+            this.rdowbe_ind.ItemSpacingHorizontal = 10;
+            this.rdowbe_ind.ItemSpacingVertical = 5;
+            this.rdowbe_ind.Location = new System.Drawing.Point(768, 308);
+            this.rdowbe_ind.Margin = new System.Windows.Forms.Padding(4);
+            this.rdowbe_ind.Name = "rdowbe_ind";
+            this.rdowbe_ind.Size = new System.Drawing.Size(261, 66);
+            this.rdowbe_ind.TabIndex = 3;
+            this.rdowbe_ind.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+
+            this.lblwbe_ind.BackColor = System.Drawing.Color.White;
+            this.lblwbe_ind.Font = new System.Drawing.Font("Verdana", 7.5F);
+            this.lblwbe_ind.ForeColor = System.Drawing.Color.Black;
+            this.lblwbe_ind.Location = new System.Drawing.Point(8, 321);
+            this.lblwbe_ind.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblwbe_ind.Name = "lblwbe_ind";
+            this.lblwbe_ind.Size = new System.Drawing.Size(748, 38);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace NorsaVo.ELLAFEN
+{
+	public partial class EllaFenPricingSetup : global::System.Windows.Forms.UserControl
+	{
+		public static global::System.Data.DataTable dtExcelRead = new global::System.Data.DataTable();
+
+		public delegate void PriceInfoClickHandler(object sender, global::System.EventArgs e);
+	}
+}

@@ -1,0 +1,25 @@
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using PDFlib_dotnet;
+using System.Data;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace NorsaVo.ZentaNex.LorvoNex
+{
+    public partial class DraneVioCalculation
+    {
+        /// <summary>
+        /// Static, so every instance shares this one slot; assigning it replaces the thread others
+        /// see.
+        /// </summary>
+        private static Thread ApplicationBusyThread;
+        /// <summary>
+        /// Holds the calculation's result table for the audit report.
+        /// </summary>
+        public DataTable dtResData;
+
+    }
+}

@@ -1,0 +1,22 @@
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using System.Data;
+using System.Data.SqlClient;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace NorsaVo.ZentaNex.LorvoNex
+{
+    public partial class SelneViaCalculation
+    {
+        /// <summary>
+        /// Static, so one busy-thread handle is shared by every instance of this screen.
+        /// </summary>
+        static Thread ApplicationBusyThread;
+
+        /// <summary>
+        /// Results table; other parts fill it.
+        /// </summary>
+        public DataTable dtResData;
+    }
+}

@@ -1,0 +1,40 @@
+using System.Linq;
+namespace NorsaVo.ZentaNex.LorvoNex
+{
+    public partial class ZALDATIACorpCalculation
+    {
+        #region INITIALIZE VARIABLE      
+
+        System.Threading.Thread ApplicationBusyThread;
+        System.Data.DataTable dtResData;
+        #endregion
+        public void CalculateSTCACorpReturn()
+        {
+            #region CHECK IF THE APPLICATION IS BUSY
+            // The flag is set before the watcher thread starts so that ApplicationStatusCheck
+            // already sees the busy state when it begins.
+            NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = true;
+            ApplicationBusyThread = new System.Threading.Thread(ApplicationStatusCheck);
+            ApplicationBusyThread.Name = "Application Busy Status";
+            ApplicationBusyThread.Start();
+            #endregion
+
+            #region To Get Corporate Information
+
+            strSqlQuery = "select biz_form_type from biz_auth_access";
+            dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSqlQuery);
+            // With no rows, biz_form_type keeps whatever value it held before this call.
+            if (dtResData.Rows.Count > 0)
+            {
+                biz_form_type = dtResData.Rows[0]["biz_form_type"].ToString();
+            }
+
+            #endregion
+            #region CHECK IF THE APPLICATION IS BUSY
+            // Cleared only on the normal path; if the query or the field read throws, the busy
+            // flag stays true and nothing here stops the watcher thread.
+            NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using PDFlib;
+
+namespace NorsaVo.ZentaNex.LorvoNex
+{
+    public partial class ZALDATIACorpCalculation
+    {
+        // Other variables:
+        System.Threading.Thread ApplicationBusyThread;
+        System.Data.DataTable dtResData;
+        /// <summary>
+        /// Credit totals for the return: available, claimed, and carried forward to future years.
+        /// </summary>
+        double ca_total_credit_ava, ca_total_credit_cla, ca_total_credit_fut;
+        /// <summary>
+        /// Integer indicators holding the form 5806 estimated-payment calculation options.
+        /// </summary>
+        int ca_5806_calculat_type_ind, ca_5806_large_corp_ind, ca_5806_annu_curinc_ind, ca_5806_annu_seainc_ind;
+    }
+}

@@ -1,0 +1,871 @@
+namespace NorsaVo.ZentaNex.RenbeVan {
+    
+    
+    public partial class EVSATRAScheduleA : global::System.Windows.Forms.UserControl {
+        private void InitializeComponent() {
+            this.components = new global::System.ComponentModel.Container();
+            global::Infragistics.Win.Appearance appearance34 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.UltraWinEditors.EditorButton editorButton41 = new global::Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            global::Infragistics.Win.Appearance appearance35 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.Appearance appearance36 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo49 = new global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter accounts receivable", global::Infragistics.Win.ToolTipImage.None, null, global::Infragistics.Win.DefaultableBoolean.Default);
+            global::Infragistics.Win.Appearance appearance37 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.UltraWinEditors.EditorButton editorButton42 = new global::Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            global::Infragistics.Win.Appearance appearance38 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.Appearance appearance39 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo50 = new global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter accounts receivable", global::Infragistics.Win.ToolTipImage.None, null, global::Infragistics.Win.DefaultableBoolean.Default);
+            global::Infragistics.Win.Appearance appearance40 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.UltraWinEditors.EditorButton editorButton43 = new global::Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            global::Infragistics.Win.Appearance appearance44 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.Appearance appearance45 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo51 = new global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter supplies and other non-depreciable assets outside Massachusetts", global::Infragistics.Win.ToolTipImage.None, null, global::Infragistics.Win.DefaultableBoolean.Default);
+            global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo52 = new global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Cilck here to file Schdule A3", global::Infragistics.Win.ToolTipImage.None, null, global::Infragistics.Win.DefaultableBoolean.Default);
+            global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo53 = new global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Cilck here to file Schdule A2", global::Infragistics.Win.ToolTipImage.None, null, global::Infragistics.Win.DefaultableBoolean.Default);
+            global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo54 = new global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Cilck here to file Schdule A1", global::Infragistics.Win.ToolTipImage.None, null, global::Infragistics.Win.DefaultableBoolean.Default);
+            global::Infragistics.Win.Appearance appearance46 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.UltraWinEditors.EditorButton editorButton44 = new global::Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            global::Infragistics.Win.Appearance appearance47 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.Appearance appearance48 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo55 = new global::Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter treasury stock", global::Infragistics.Win.ToolTipImage.None, null, global::Infragistics.Win.DefaultableBoolean.Default);
+			this.gbxInputs = new global::System.Windows.Forms.GroupBox();
+			this.label66 = new global::System.Windows.Forms.Label();
+			this.label62 = new global::System.Windows.Forms.Label();
+			this.txtMaIntComPayable = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.txtMaIntCompRec = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.txtMaInvCorpOwn = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.llblSchA3 = new global::System.Windows.Forms.LinkLabel();
+			this.label143 = new global::System.Windows.Forms.Label();
+			this.label144 = new global::System.Windows.Forms.Label();
+			this.label145 = new global::System.Windows.Forms.Label();
+			this.llblSchA2 = new global::System.Windows.Forms.LinkLabel();
+			this.label140 = new global::System.Windows.Forms.Label();
+			this.label141 = new global::System.Windows.Forms.Label();
+			this.label142 = new global::System.Windows.Forms.Label();
+			this.llblSchA1 = new global::System.Windows.Forms.LinkLabel();
+			this.label137 = new global::System.Windows.Forms.Label();
+			this.label138 = new global::System.Windows.Forms.Label();
+			this.label139 = new global::System.Windows.Forms.Label();
+			this.label136 = new global::System.Windows.Forms.Label();
+			this.label135 = new global::System.Windows.Forms.Label();
+			this.label134 = new global::System.Windows.Forms.Label();
+			this.label131 = new global::System.Windows.Forms.Label();
+			this.txtMaTresStock = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label132 = new global::System.Windows.Forms.Label();
+			this.label133 = new global::System.Windows.Forms.Label();
+			this.label128 = new global::System.Windows.Forms.Label();
+			this.txtMaUndScorpInc = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label129 = new global::System.Windows.Forms.Label();
+			this.label130 = new global::System.Windows.Forms.Label();
+			this.label125 = new global::System.Windows.Forms.Label();
+			this.txtMaRetSurRes = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label126 = new global::System.Windows.Forms.Label();
+			this.label127 = new global::System.Windows.Forms.Label();
+			this.label122 = new global::System.Windows.Forms.Label();
+			this.txtMaCorpSurplus = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label123 = new global::System.Windows.Forms.Label();
+			this.label124 = new global::System.Windows.Forms.Label();
+			this.label119 = new global::System.Windows.Forms.Label();
+			this.txtMaTotCapIss = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label120 = new global::System.Windows.Forms.Label();
+			this.label121 = new global::System.Windows.Forms.Label();
+			this.label116 = new global::System.Windows.Forms.Label();
+			this.txtMaMiscAccLiab = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label117 = new global::System.Windows.Forms.Label();
+			this.label118 = new global::System.Windows.Forms.Label();
+			this.label113 = new global::System.Windows.Forms.Label();
+			this.txtMaMiscCurLiab = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label114 = new global::System.Windows.Forms.Label();
+			this.label115 = new global::System.Windows.Forms.Label();
+			this.label110 = new global::System.Windows.Forms.Label();
+			this.txtMaNotesPayable = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label111 = new global::System.Windows.Forms.Label();
+			this.label112 = new global::System.Windows.Forms.Label();
+			this.label107 = new global::System.Windows.Forms.Label();
+			this.txtMaAccPayable = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label108 = new global::System.Windows.Forms.Label();
+			this.label109 = new global::System.Windows.Forms.Label();
+			this.label104 = new global::System.Windows.Forms.Label();
+			this.txtMaBondFundDebt = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label105 = new global::System.Windows.Forms.Label();
+			this.label106 = new global::System.Windows.Forms.Label();
+			this.label101 = new global::System.Windows.Forms.Label();
+			this.txtMaMortOthAssets = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label102 = new global::System.Windows.Forms.Label();
+			this.label103 = new global::System.Windows.Forms.Label();
+			this.label96 = new global::System.Windows.Forms.Label();
+			this.txtMaMortTaxLoc = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label97 = new global::System.Windows.Forms.Label();
+			this.label98 = new global::System.Windows.Forms.Label();
+			this.label99 = new global::System.Windows.Forms.Label();
+			this.label100 = new global::System.Windows.Forms.Label();
+			this.label95 = new global::System.Windows.Forms.Label();
+			this.label92 = new global::System.Windows.Forms.Label();
+			this.txtMaOthAssets = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label93 = new global::System.Windows.Forms.Label();
+			this.label94 = new global::System.Windows.Forms.Label();
+			this.label89 = new global::System.Windows.Forms.Label();
+			this.txtMaCash = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label90 = new global::System.Windows.Forms.Label();
+			this.label91 = new global::System.Windows.Forms.Label();
+			this.label86 = new global::System.Windows.Forms.Label();
+			this.txtMaAcctRec = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label87 = new global::System.Windows.Forms.Label();
+			this.label88 = new global::System.Windows.Forms.Label();
+			this.label83 = new global::System.Windows.Forms.Label();
+			this.txtMaNotesRec = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label84 = new global::System.Windows.Forms.Label();
+			this.label85 = new global::System.Windows.Forms.Label();
+			this.label78 = new global::System.Windows.Forms.Label();
+			this.txtMaOthInv = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label79 = new global::System.Windows.Forms.Label();
+			this.label80 = new global::System.Windows.Forms.Label();
+			this.label81 = new global::System.Windows.Forms.Label();
+			this.label82 = new global::System.Windows.Forms.Label();
+			this.label75 = new global::System.Windows.Forms.Label();
+			this.txtMaSuppOutMa = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label76 = new global::System.Windows.Forms.Label();
+			this.label77 = new global::System.Windows.Forms.Label();
+			this.label72 = new global::System.Windows.Forms.Label();
+			this.txtMaInvOutMa = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label73 = new global::System.Windows.Forms.Label();
+			this.label74 = new global::System.Windows.Forms.Label();
+			this.label71 = new global::System.Windows.Forms.Label();
+			this.label67 = new global::System.Windows.Forms.Label();
+			this.txtMaOthleaTaxDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label68 = new global::System.Windows.Forms.Label();
+			this.label69 = new global::System.Windows.Forms.Label();
+			this.label70 = new global::System.Windows.Forms.Label();
+			this.txtMaOthleaTaxOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label63 = new global::System.Windows.Forms.Label();
+			this.label64 = new global::System.Windows.Forms.Label();
+			this.label65 = new global::System.Windows.Forms.Label();
+			this.txtMaOthlandOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label59 = new global::System.Windows.Forms.Label();
+			this.txtMaOthbuilDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label60 = new global::System.Windows.Forms.Label();
+			this.label61 = new global::System.Windows.Forms.Label();
+			this.txtMaOthbuilOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label58 = new global::System.Windows.Forms.Label();
+			this.label55 = new global::System.Windows.Forms.Label();
+			this.label56 = new global::System.Windows.Forms.Label();
+			this.label57 = new global::System.Windows.Forms.Label();
+			this.label52 = new global::System.Windows.Forms.Label();
+			this.txtMaSuppNdepAss = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label53 = new global::System.Windows.Forms.Label();
+			this.label54 = new global::System.Windows.Forms.Label();
+			this.label49 = new global::System.Windows.Forms.Label();
+			this.txtMaExeGoodInv = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label50 = new global::System.Windows.Forms.Label();
+			this.label51 = new global::System.Windows.Forms.Label();
+			this.label48 = new global::System.Windows.Forms.Label();
+			this.txtMaGenMerInv = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label47 = new global::System.Windows.Forms.Label();
+			this.label46 = new global::System.Windows.Forms.Label();
+			this.label44 = new global::System.Windows.Forms.Label();
+			this.label45 = new global::System.Windows.Forms.Label();
+			this.label28 = new global::System.Windows.Forms.Label();
+			this.label29 = new global::System.Windows.Forms.Label();
+			this.label30 = new global::System.Windows.Forms.Label();
+			this.label31 = new global::System.Windows.Forms.Label();
+			this.txtMaConOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label32 = new global::System.Windows.Forms.Label();
+			this.txtMaOthAssDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label33 = new global::System.Windows.Forms.Label();
+			this.label34 = new global::System.Windows.Forms.Label();
+			this.label35 = new global::System.Windows.Forms.Label();
+			this.txtMaOthAssOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label36 = new global::System.Windows.Forms.Label();
+			this.txtMaLeaNtaxDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label37 = new global::System.Windows.Forms.Label();
+			this.label38 = new global::System.Windows.Forms.Label();
+			this.label39 = new global::System.Windows.Forms.Label();
+			this.txtMaLeaNtaxOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label40 = new global::System.Windows.Forms.Label();
+			this.txtMaLeaTaxDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label41 = new global::System.Windows.Forms.Label();
+			this.label42 = new global::System.Windows.Forms.Label();
+			this.label43 = new global::System.Windows.Forms.Label();
+			this.txtMaLeaTaxOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label24 = new global::System.Windows.Forms.Label();
+			this.txtMaFixDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label25 = new global::System.Windows.Forms.Label();
+			this.label26 = new global::System.Windows.Forms.Label();
+			this.label27 = new global::System.Windows.Forms.Label();
+			this.txtMaFixOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label20 = new global::System.Windows.Forms.Label();
+			this.txtMaEquDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label21 = new global::System.Windows.Forms.Label();
+			this.label22 = new global::System.Windows.Forms.Label();
+			this.label23 = new global::System.Windows.Forms.Label();
+			this.txtMaEquOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label16 = new global::System.Windows.Forms.Label();
+			this.txtMaMacNtaxDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label17 = new global::System.Windows.Forms.Label();
+			this.label18 = new global::System.Windows.Forms.Label();
+			this.label19 = new global::System.Windows.Forms.Label();
+			this.txtMaMacNtaxOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label12 = new global::System.Windows.Forms.Label();
+			this.txtMaMacTaxDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label13 = new global::System.Windows.Forms.Label();
+			this.label14 = new global::System.Windows.Forms.Label();
+			this.label15 = new global::System.Windows.Forms.Label();
+			this.txtMaMacTaxOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label8 = new global::System.Windows.Forms.Label();
+			this.txtMaMotDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label9 = new global::System.Windows.Forms.Label();
+			this.label10 = new global::System.Windows.Forms.Label();
+			this.label11 = new global::System.Windows.Forms.Label();
+			this.txtMaMotOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label4 = new global::System.Windows.Forms.Label();
+			this.label5 = new global::System.Windows.Forms.Label();
+			this.label6 = new global::System.Windows.Forms.Label();
+			this.label7 = new global::System.Windows.Forms.Label();
+			this.txtMaLandOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.label3 = new global::System.Windows.Forms.Label();
+			this.label2 = new global::System.Windows.Forms.Label();
+			this.label1 = new global::System.Windows.Forms.Label();
+			this.txtMaBuilDepValue = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.lblDollar12 = new global::System.Windows.Forms.Label();
+			this.lblMnPrStmtBefRed = new global::System.Windows.Forms.Label();
+			this.lblMnPrStmtBefRedLineNo = new global::System.Windows.Forms.Label();
+			this.lblDollar11 = new global::System.Windows.Forms.Label();
+			this.txtMaBuilOriCost = new global::Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+			this.lblHeadDesc2 = new global::System.Windows.Forms.Label();
+			this.lblMainHead = new global::System.Windows.Forms.Label();
+			this.uttSTMASchA = new global::Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
+			this.gbxInputs.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// gbxInputs
+			// 
+			this.gbxInputs.Controls.Add(this.label66);
+			this.gbxInputs.Controls.Add(this.label62);
+			this.gbxInputs.Controls.Add(this.txtMaIntComPayable);
+			this.gbxInputs.Controls.Add(this.txtMaIntCompRec);
+			this.gbxInputs.Controls.Add(this.txtMaInvCorpOwn);
+			this.gbxInputs.Controls.Add(this.llblSchA3);
+			this.gbxInputs.Controls.Add(this.label143);
+			this.gbxInputs.Controls.Add(this.label144);
+			this.gbxInputs.Controls.Add(this.label145);
+			this.gbxInputs.Controls.Add(this.llblSchA2);
+			this.gbxInputs.Controls.Add(this.label140);
+			this.gbxInputs.Controls.Add(this.label141);
+			this.gbxInputs.Controls.Add(this.label142);
+			this.gbxInputs.Controls.Add(this.llblSchA1);
+			this.gbxInputs.Controls.Add(this.label137);
+			this.gbxInputs.Controls.Add(this.label138);
+			this.gbxInputs.Controls.Add(this.label139);
+			this.gbxInputs.Controls.Add(this.label136);
+			this.gbxInputs.Controls.Add(this.label135);
+			this.gbxInputs.Controls.Add(this.label134);
+			this.gbxInputs.Controls.Add(this.label131);
+			this.gbxInputs.Controls.Add(this.txtMaTresStock);
+			this.gbxInputs.Controls.Add(this.label132);
+			this.gbxInputs.Controls.Add(this.label133);
+			this.gbxInputs.Controls.Add(this.label128);
+			this.gbxInputs.Controls.Add(this.txtMaUndScorpInc);
+			this.gbxInputs.Controls.Add(this.label129);
+			this.gbxInputs.Controls.Add(this.label130);
+			this.gbxInputs.Controls.Add(this.label125);
+			this.gbxInputs.Controls.Add(this.txtMaRetSurRes);
+			this.gbxInputs.Controls.Add(this.label126);
+			this.gbxInputs.Controls.Add(this.label127);
+			this.gbxInputs.Controls.Add(this.label122);
+			this.gbxInputs.Controls.Add(this.txtMaCorpSurplus);
+			this.gbxInputs.Controls.Add(this.label123);
+			this.gbxInputs.Controls.Add(this.label124);
+			this.gbxInputs.Controls.Add(this.label119);
+			this.gbxInputs.Controls.Add(this.txtMaTotCapIss);
+			this.gbxInputs.Controls.Add(this.label120);
+			this.gbxInputs.Controls.Add(this.label121);
+			this.gbxInputs.Controls.Add(this.label116);
+			this.gbxInputs.Controls.Add(this.txtMaMiscAccLiab);
+			this.gbxInputs.Controls.Add(this.label117);
+			this.gbxInputs.Controls.Add(this.label118);
+			this.gbxInputs.Controls.Add(this.label113);
+			this.gbxInputs.Controls.Add(this.txtMaMiscCurLiab);
+			this.gbxInputs.Controls.Add(this.label114);
+			this.gbxInputs.Controls.Add(this.label115);
+			this.gbxInputs.Controls.Add(this.label110);
+			this.gbxInputs.Controls.Add(this.txtMaNotesPayable);
+			this.gbxInputs.Controls.Add(this.label111);
+			this.gbxInputs.Controls.Add(this.label112);
+			this.gbxInputs.Controls.Add(this.label107);
+			this.gbxInputs.Controls.Add(this.txtMaAccPayable);
+			this.gbxInputs.Controls.Add(this.label108);
+			this.gbxInputs.Controls.Add(this.label109);
+			this.gbxInputs.Controls.Add(this.label104);
+			this.gbxInputs.Controls.Add(this.txtMaBondFundDebt);
+			this.gbxInputs.Controls.Add(this.label105);
+			this.gbxInputs.Controls.Add(this.label106);
+			this.gbxInputs.Controls.Add(this.label101);
+			this.gbxInputs.Controls.Add(this.txtMaMortOthAssets);
+			this.gbxInputs.Controls.Add(this.label102);
+			this.gbxInputs.Controls.Add(this.label103);
+			this.gbxInputs.Controls.Add(this.label96);
+			this.gbxInputs.Controls.Add(this.txtMaMortTaxLoc);
+			this.gbxInputs.Controls.Add(this.label97);
+			this.gbxInputs.Controls.Add(this.label98);
+			this.gbxInputs.Controls.Add(this.label99);
+			this.gbxInputs.Controls.Add(this.label100);
+			this.gbxInputs.Controls.Add(this.label95);
+			this.gbxInputs.Controls.Add(this.label92);
+			this.gbxInputs.Controls.Add(this.txtMaOthAssets);
+			this.gbxInputs.Controls.Add(this.label93);
+			this.gbxInputs.Controls.Add(this.label94);
+			this.gbxInputs.Controls.Add(this.label89);
+			this.gbxInputs.Controls.Add(this.txtMaCash);
+			this.gbxInputs.Controls.Add(this.label90);
+			this.gbxInputs.Controls.Add(this.label91);
+			this.gbxInputs.Controls.Add(this.label86);
+			this.gbxInputs.Controls.Add(this.txtMaAcctRec);
+			this.gbxInputs.Controls.Add(this.label87);
+			this.gbxInputs.Controls.Add(this.label88);
+			this.gbxInputs.Controls.Add(this.label83);
+			this.gbxInputs.Controls.Add(this.txtMaNotesRec);
+			this.gbxInputs.Controls.Add(this.label84);
+			this.gbxInputs.Controls.Add(this.label85);
+			this.gbxInputs.Controls.Add(this.label78);
+			this.gbxInputs.Controls.Add(this.txtMaOthInv);
+			this.gbxInputs.Controls.Add(this.label79);
+			this.gbxInputs.Controls.Add(this.label80);
+			this.gbxInputs.Controls.Add(this.label81);
+			this.gbxInputs.Controls.Add(this.label82);
+			this.gbxInputs.Controls.Add(this.label75);
+			this.gbxInputs.Controls.Add(this.txtMaSuppOutMa);
+			this.gbxInputs.Controls.Add(this.label76);
+			this.gbxInputs.Controls.Add(this.label77);
+			this.gbxInputs.Controls.Add(this.label72);
+			this.gbxInputs.Controls.Add(this.txtMaInvOutMa);
+			this.gbxInputs.Controls.Add(this.label73);
+			this.gbxInputs.Controls.Add(this.label74);
+			this.gbxInputs.Controls.Add(this.label71);
+			this.gbxInputs.Controls.Add(this.label67);
+			this.gbxInputs.Controls.Add(this.txtMaOthleaTaxDepValue);
+			this.gbxInputs.Controls.Add(this.label68);
+			this.gbxInputs.Controls.Add(this.label69);
+			this.gbxInputs.Controls.Add(this.label70);
+			this.gbxInputs.Controls.Add(this.txtMaOthleaTaxOriCost);
+			this.gbxInputs.Controls.Add(this.label63);
+			this.gbxInputs.Controls.Add(this.label64);
+			this.gbxInputs.Controls.Add(this.label65);
+			this.gbxInputs.Controls.Add(this.txtMaOthlandOriCost);
+			this.gbxInputs.Controls.Add(this.label59);
+			this.gbxInputs.Controls.Add(this.txtMaOthbuilDepValue);
+			this.gbxInputs.Controls.Add(this.label60);
+			this.gbxInputs.Controls.Add(this.label61);
+			this.gbxInputs.Controls.Add(this.txtMaOthbuilOriCost);
+			this.gbxInputs.Controls.Add(this.label58);
+			this.gbxInputs.Controls.Add(this.label55);
+			this.gbxInputs.Controls.Add(this.label56);
+			this.gbxInputs.Controls.Add(this.label57);
+			this.gbxInputs.Controls.Add(this.label52);
+			this.gbxInputs.Controls.Add(this.txtMaSuppNdepAss);
+			this.gbxInputs.Controls.Add(this.label53);
+			this.gbxInputs.Controls.Add(this.label54);
+			this.gbxInputs.Controls.Add(this.label49);
+			this.gbxInputs.Controls.Add(this.txtMaExeGoodInv);
+			this.gbxInputs.Controls.Add(this.label50);
+			this.gbxInputs.Controls.Add(this.label51);
+			this.gbxInputs.Controls.Add(this.label48);
+			this.gbxInputs.Controls.Add(this.txtMaGenMerInv);
+			this.gbxInputs.Controls.Add(this.label47);
+			this.gbxInputs.Controls.Add(this.label46);
+			this.gbxInputs.Controls.Add(this.label44);
+			this.gbxInputs.Controls.Add(this.label45);
+			this.gbxInputs.Controls.Add(this.label28);
+			this.gbxInputs.Controls.Add(this.label29);
+			this.gbxInputs.Controls.Add(this.label30);
+			this.gbxInputs.Controls.Add(this.label31);
+			this.gbxInputs.Controls.Add(this.txtMaConOriCost);
+			this.gbxInputs.Controls.Add(this.label32);
+			this.gbxInputs.Controls.Add(this.txtMaOthAssDepValue);
+			this.gbxInputs.Controls.Add(this.label33);
+			this.gbxInputs.Controls.Add(this.label34);
+			this.gbxInputs.Controls.Add(this.label35);
+			this.gbxInputs.Controls.Add(this.txtMaOthAssOriCost);
+			this.gbxInputs.Controls.Add(this.label36);
+			this.gbxInputs.Controls.Add(this.txtMaLeaNtaxDepValue);
+			this.gbxInputs.Controls.Add(this.label37);
+			this.gbxInputs.Controls.Add(this.label38);
+			this.gbxInputs.Controls.Add(this.label39);
+			this.gbxInputs.Controls.Add(this.txtMaLeaNtaxOriCost);
+			this.gbxInputs.Controls.Add(this.label40);
+			this.gbxInputs.Controls.Add(this.txtMaLeaTaxDepValue);
+			this.gbxInputs.Controls.Add(this.label41);
+			this.gbxInputs.Controls.Add(this.label42);
+			this.gbxInputs.Controls.Add(this.label43);
+			this.gbxInputs.Controls.Add(this.txtMaLeaTaxOriCost);
+			this.gbxInputs.Controls.Add(this.label24);
+			this.gbxInputs.Controls.Add(this.txtMaFixDepValue);
+			this.gbxInputs.Controls.Add(this.label25);
+			this.gbxInputs.Controls.Add(this.label26);
+			this.gbxInputs.Controls.Add(this.label27);
+			this.gbxInputs.Controls.Add(this.txtMaFixOriCost);
+			this.gbxInputs.Controls.Add(this.label20);
+			this.gbxInputs.Controls.Add(this.txtMaEquDepValue);
+			this.gbxInputs.Controls.Add(this.label21);
+			this.gbxInputs.Controls.Add(this.label22);
+			this.gbxInputs.Controls.Add(this.label23);
+			this.gbxInputs.Controls.Add(this.txtMaEquOriCost);
+			this.gbxInputs.Controls.Add(this.label16);
+			this.gbxInputs.Controls.Add(this.txtMaMacNtaxDepValue);
+			this.gbxInputs.Controls.Add(this.label17);
+			this.gbxInputs.Controls.Add(this.label18);
+			this.gbxInputs.Controls.Add(this.label19);
+			this.gbxInputs.Controls.Add(this.txtMaMacNtaxOriCost);
+			this.gbxInputs.Controls.Add(this.label12);
+			this.gbxInputs.Controls.Add(this.txtMaMacTaxDepValue);
+			this.gbxInputs.Controls.Add(this.label13);
+			this.gbxInputs.Controls.Add(this.label14);
+			this.gbxInputs.Controls.Add(this.label15);
+			this.gbxInputs.Controls.Add(this.txtMaMacTaxOriCost);
+			this.gbxInputs.Controls.Add(this.label8);
+			this.gbxInputs.Controls.Add(this.txtMaMotDepValue);
+			this.gbxInputs.Controls.Add(this.label9);
+			this.gbxInputs.Controls.Add(this.label10);
+			this.gbxInputs.Controls.Add(this.label11);
+			this.gbxInputs.Controls.Add(this.txtMaMotOriCost);
+			this.gbxInputs.Controls.Add(this.label4);
+			this.gbxInputs.Controls.Add(this.label5);
+			this.gbxInputs.Controls.Add(this.label6);
+			this.gbxInputs.Controls.Add(this.label7);
+			this.gbxInputs.Controls.Add(this.txtMaLandOriCost);
+			this.gbxInputs.Controls.Add(this.label3);
+			this.gbxInputs.Controls.Add(this.label2);
+			this.gbxInputs.Controls.Add(this.label1);
+			this.gbxInputs.Controls.Add(this.txtMaBuilDepValue);
+			this.gbxInputs.Controls.Add(this.lblDollar12);
+			this.gbxInputs.Controls.Add(this.lblMnPrStmtBefRed);
+			this.gbxInputs.Controls.Add(this.lblMnPrStmtBefRedLineNo);
+			this.gbxInputs.Controls.Add(this.lblDollar11);
+			this.gbxInputs.Controls.Add(this.txtMaBuilOriCost);
+			this.gbxInputs.Controls.Add(this.lblHeadDesc2);
+			this.gbxInputs.Controls.Add(this.lblMainHead);
+			this.gbxInputs.Location = new System.Drawing.Point(5, 1);
+			this.gbxInputs.Name = "gbxInputs";
+			this.gbxInputs.Size = new System.Drawing.Size(615, 1201);
+			this.gbxInputs.TabIndex = 1670;
+			this.gbxInputs.TabStop = false;
+			this.gbxInputs.Tag = "3001059";
+			// 
+			// label66
+			// 
+			this.label66.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label66.Font = new global::System.Drawing.Font("Verdana", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label66.Location = new global::System.Drawing.Point(376, 518);
+			this.label66.Name = "label66";
+			this.label66.Size = new global::System.Drawing.Size(10, 14);
+			this.label66.TabIndex = 1747;
+			this.label66.Text = "$";
+			this.label66.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label62
+			// 
+			this.label62.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label62.Font = new global::System.Drawing.Font("Verdana", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label62.Location = new global::System.Drawing.Point(376, 495);
+			this.label62.Name = "label62";
+			this.label62.Size = new global::System.Drawing.Size(10, 14);
+			this.label62.TabIndex = 1741;
+			this.label62.Text = "$";
+			this.label62.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// txtMaIntComPayable
+			// 
+			appearance34.BorderColor = global::System.Drawing.Color.FromArgb(103, 113, 156);
+			appearance34.FontData.Name = "Verdana";
+			appearance34.FontData.SizeInPoints = 6.75F;
+			appearance34.ForeColor = global::System.Drawing.Color.Black;
+			appearance34.TextHAlignAsString = "Right";
+			appearance34.TextVAlignAsString = "Bottom";
+			this.txtMaIntComPayable.Appearance = appearance34;
+			this.txtMaIntComPayable.AutoSize = false;
+			this.txtMaIntComPayable.BorderStyle = global::Infragistics.Win.UIElementBorderStyle.Solid;
+			appearance35.Image = EVSATRAGenFormResource.scratchpad;
+			editorButton41.Appearance = appearance35;
+			editorButton41.ButtonStyle = global::Infragistics.Win.UIElementButtonStyle.WindowsSoftButton;
+			editorButton41.Key = "SCRATCH";
+			editorButton41.Tag = "MA Schedule A#Intercompany Payables#ma_scorp_a#ma_int_com_payable#1001";
+			this.txtMaIntComPayable.ButtonsRight.Add(editorButton41);
+			this.txtMaIntComPayable.ClipMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaIntComPayable.DataMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaIntComPayable.DisplayMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaIntComPayable.EditAs = global::Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+			this.txtMaIntComPayable.InputMask = "{double:11.2}";
+			this.txtMaIntComPayable.Location = new global::System.Drawing.Point(502, 949);
+			this.txtMaIntComPayable.Margin = new global::System.Windows.Forms.Padding(0);
+			appearance36.BorderColor = global::System.Drawing.Color.FromArgb(103, 113, 156);
+			appearance36.FontData.Name = "Verdana";
+			appearance36.FontData.SizeInPoints = 6.75F;
+			appearance36.ForeColor = global::System.Drawing.Color.Black;
+			appearance36.TextVAlignAsString = "Bottom";
+			this.txtMaIntComPayable.MaskLiteralsAppearance = appearance36;
+			this.txtMaIntComPayable.Name = "txtMaIntComPayable";
+			this.txtMaIntComPayable.NonAutoSizeHeight = 0;
+			this.txtMaIntComPayable.Nullable = false;
+			this.txtMaIntComPayable.NullText = "0.00";
+			this.txtMaIntComPayable.Padding = 0;
+			this.txtMaIntComPayable.PromptChar = ' ';
+			this.txtMaIntComPayable.RightToLeft = global::System.Windows.Forms.RightToLeft.No;
+			this.txtMaIntComPayable.ShowInkButton = global::Infragistics.Win.ShowInkButton.OnRemoteOrEmbedded;
+			this.txtMaIntComPayable.Size = new global::System.Drawing.Size(90, 15);
+			this.txtMaIntComPayable.TabIndex = 41;
+			this.txtMaIntComPayable.TabNavigation = global::Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+			this.txtMaIntComPayable.Tag = "201001155";
+			this.txtMaIntComPayable.TextRenderingMode = global::Infragistics.Win.TextRenderingMode.GDIPlus;
+			ultraToolTipInfo49.ToolTipText = "Enter accounts receivable";
+			this.uttSTMASchA.SetUltraToolTip(this.txtMaIntComPayable, ultraToolTipInfo49);
+			this.txtMaIntComPayable.UseOsThemes = global::Infragistics.Win.DefaultableBoolean.False;
+			// 
+			// txtMaIntCompRec
+			// 
+			appearance37.BorderColor = global::System.Drawing.Color.FromArgb(103, 113, 156);
+			appearance37.FontData.Name = "Verdana";
+			appearance37.FontData.SizeInPoints = 6.75F;
+			appearance37.ForeColor = global::System.Drawing.Color.Black;
+			appearance37.TextHAlignAsString = "Right";
+			appearance37.TextVAlignAsString = "Bottom";
+			this.txtMaIntCompRec.Appearance = appearance37;
+			this.txtMaIntCompRec.AutoSize = false;
+			this.txtMaIntCompRec.BorderStyle = global::Infragistics.Win.UIElementBorderStyle.Solid;
+			appearance38.Image = EVSATRAGenFormResource.scratchpad;
+			editorButton42.Appearance = appearance38;
+			editorButton42.ButtonStyle = global::Infragistics.Win.UIElementButtonStyle.WindowsSoftButton;
+			editorButton42.Key = "SCRATCH";
+			editorButton42.Tag = "MA Schedule A#Intercompany Receivables#ma_scorp_a#ma_int_comp_rec#1001";
+			this.txtMaIntCompRec.ButtonsRight.Add(editorButton42);
+			this.txtMaIntCompRec.ClipMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaIntCompRec.DataMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaIntCompRec.DisplayMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaIntCompRec.EditAs = global::Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+			this.txtMaIntCompRec.InputMask = "{double:11.2}";
+			this.txtMaIntCompRec.Location = new global::System.Drawing.Point(502, 744);
+			this.txtMaIntCompRec.Margin = new global::System.Windows.Forms.Padding(0);
+			appearance39.BorderColor = global::System.Drawing.Color.FromArgb(103, 113, 156);
+			appearance39.FontData.Name = "Verdana";
+			appearance39.FontData.SizeInPoints = 6.75F;
+			appearance39.ForeColor = global::System.Drawing.Color.Black;
+			appearance39.TextVAlignAsString = "Bottom";
+			this.txtMaIntCompRec.MaskLiteralsAppearance = appearance39;
+			this.txtMaIntCompRec.Name = "txtMaIntCompRec";
+			this.txtMaIntCompRec.NonAutoSizeHeight = 0;
+			this.txtMaIntCompRec.Nullable = false;
+			this.txtMaIntCompRec.NullText = "0.00";
+			this.txtMaIntCompRec.Padding = 0;
+			this.txtMaIntCompRec.PromptChar = ' ';
+			this.txtMaIntCompRec.RightToLeft = global::System.Windows.Forms.RightToLeft.No;
+			this.txtMaIntCompRec.ShowInkButton = global::Infragistics.Win.ShowInkButton.OnRemoteOrEmbedded;
+			this.txtMaIntCompRec.Size = new global::System.Drawing.Size(90, 15);
+			this.txtMaIntCompRec.TabIndex = 34;
+			this.txtMaIntCompRec.TabNavigation = global::Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+			this.txtMaIntCompRec.Tag = "201001155";
+			this.txtMaIntCompRec.TextRenderingMode = global::Infragistics.Win.TextRenderingMode.GDIPlus;
+			ultraToolTipInfo50.ToolTipText = "Enter accounts receivable";
+			this.uttSTMASchA.SetUltraToolTip(this.txtMaIntCompRec, ultraToolTipInfo50);
+			this.txtMaIntCompRec.UseOsThemes = global::Infragistics.Win.DefaultableBoolean.False;
+			// 
+			// txtMaInvCorpOwn
+			// 
+			appearance40.BorderColor = global::System.Drawing.Color.FromArgb(103, 113, 156);
+			appearance40.FontData.Name = "Verdana";
+			appearance40.FontData.SizeInPoints = 6.75F;
+			appearance40.ForeColor = global::System.Drawing.Color.Black;
+			appearance40.TextHAlignAsString = "Right";
+			appearance40.TextVAlignAsString = "Bottom";
+			this.txtMaInvCorpOwn.Appearance = appearance40;
+			this.txtMaInvCorpOwn.AutoSize = false;
+			this.txtMaInvCorpOwn.BorderStyle = global::Infragistics.Win.UIElementBorderStyle.Solid;
+			appearance44.Image = EVSATRAGenFormResource.scratchpad;
+			editorButton43.Appearance = appearance44;
+			editorButton43.ButtonStyle = global::Infragistics.Win.UIElementButtonStyle.WindowsSoftButton;
+			editorButton43.Key = "SCRATCH";
+			editorButton43.Tag = "MA Schedule A#Investments in subsidiaries at least 80% owned#ma_scorp_a#ma_inv_co" +
+				"rp_own#1001";
+			this.txtMaInvCorpOwn.ButtonsRight.Add(editorButton43);
+			this.txtMaInvCorpOwn.ClipMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaInvCorpOwn.DataMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaInvCorpOwn.DisplayMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaInvCorpOwn.EditAs = global::Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+			this.txtMaInvCorpOwn.InputMask = "{double:11.2}";
+			this.txtMaInvCorpOwn.Location = new global::System.Drawing.Point(502, 653);
+			this.txtMaInvCorpOwn.Margin = new global::System.Windows.Forms.Padding(0);
+			appearance45.BorderColor = global::System.Drawing.Color.FromArgb(103, 113, 156);
+			appearance45.FontData.Name = "Verdana";
+			appearance45.FontData.SizeInPoints = 6.75F;
+			appearance45.ForeColor = global::System.Drawing.Color.Black;
+			appearance45.TextVAlignAsString = "Bottom";
+			this.txtMaInvCorpOwn.MaskLiteralsAppearance = appearance45;
+			this.txtMaInvCorpOwn.Name = "txtMaInvCorpOwn";
+			this.txtMaInvCorpOwn.NonAutoSizeHeight = 0;
+			this.txtMaInvCorpOwn.Nullable = false;
+			this.txtMaInvCorpOwn.NullText = "0.00";
+			this.txtMaInvCorpOwn.Padding = 0;
+			this.txtMaInvCorpOwn.PromptChar = ' ';
+			this.txtMaInvCorpOwn.RightToLeft = global::System.Windows.Forms.RightToLeft.No;
+			this.txtMaInvCorpOwn.ShowInkButton = global::Infragistics.Win.ShowInkButton.OnRemoteOrEmbedded;
+			this.txtMaInvCorpOwn.Size = new global::System.Drawing.Size(90, 15);
+			this.txtMaInvCorpOwn.TabIndex = 30;
+			this.txtMaInvCorpOwn.TabNavigation = global::Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+			this.txtMaInvCorpOwn.Tag = "201001108";
+			this.txtMaInvCorpOwn.TextRenderingMode = global::Infragistics.Win.TextRenderingMode.GDIPlus;
+			ultraToolTipInfo51.ToolTipText = "Enter supplies and other non-depreciable assets outside Massachusetts";
+			this.uttSTMASchA.SetUltraToolTip(this.txtMaInvCorpOwn, ultraToolTipInfo51);
+			this.txtMaInvCorpOwn.UseOsThemes = global::Infragistics.Win.DefaultableBoolean.False;
+			// 
+			// llblSchA3
+			// 
+			this.llblSchA3.Location = new global::System.Drawing.Point(402, 949);
+			this.llblSchA3.Name = "llblSchA3";
+			this.llblSchA3.Size = new global::System.Drawing.Size(79, 15);
+			this.llblSchA3.TabIndex = 17402;
+			this.llblSchA3.TabStop = true;
+			this.llblSchA3.Tag = "MAA3";
+			this.llblSchA3.Text = "Schedule A3";
+			ultraToolTipInfo52.ToolTipText = "Cilck here to file Schdule A3";
+			this.uttSTMASchA.SetUltraToolTip(this.llblSchA3, ultraToolTipInfo52);
+			this.llblSchA3.Visible = false;
+			// 
+			// label143
+			// 
+			this.label143.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label143.Font = new global::System.Drawing.Font("Verdana", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label143.Location = new global::System.Drawing.Point(489, 950);
+			this.label143.Name = "label143";
+			this.label143.Size = new global::System.Drawing.Size(10, 14);
+			this.label143.TabIndex = 17406;
+			this.label143.Text = "$";
+			this.label143.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label144
+			// 
+			this.label144.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label144.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label144.Location = new global::System.Drawing.Point(20, 949);
+			this.label144.Name = "label144";
+			this.label144.Size = new global::System.Drawing.Size(379, 15);
+			this.label144.TabIndex = 17404;
+			this.label144.Text = "Intercompany payables ......................................................................................";
+			this.label144.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label145
+			// 
+			this.label145.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label145.Font = new global::System.Drawing.Font("Arial", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label145.ForeColor = global::System.Drawing.Color.FromArgb(88, 18, 80);
+			this.label145.Location = new global::System.Drawing.Point(1, 949);
+			this.label145.Name = "label145";
+			this.label145.Size = new global::System.Drawing.Size(19, 15);
+			this.label145.TabIndex = 17405;
+			this.label145.Text = "22";
+			this.label145.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// llblSchA2
+			// 
+			this.llblSchA2.Location = new global::System.Drawing.Point(402, 744);
+			this.llblSchA2.Name = "llblSchA2";
+			this.llblSchA2.Size = new global::System.Drawing.Size(79, 15);
+			this.llblSchA2.TabIndex = 17397;
+			this.llblSchA2.TabStop = true;
+			this.llblSchA2.Tag = "MAA2";
+			this.llblSchA2.Text = "Schedule A2";
+			ultraToolTipInfo53.ToolTipText = "Cilck here to file Schdule A2";
+			this.uttSTMASchA.SetUltraToolTip(this.llblSchA2, ultraToolTipInfo53);
+			this.llblSchA2.Visible = false;
+			// 
+			// label140
+			// 
+			this.label140.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label140.Font = new global::System.Drawing.Font("Verdana", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label140.Location = new global::System.Drawing.Point(489, 745);
+			this.label140.Name = "label140";
+			this.label140.Size = new global::System.Drawing.Size(10, 14);
+			this.label140.TabIndex = 17401;
+			this.label140.Text = "$";
+			this.label140.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label141
+			// 
+			this.label141.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label141.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label141.Location = new global::System.Drawing.Point(20, 744);
+			this.label141.Name = "label141";
+			this.label141.Size = new global::System.Drawing.Size(379, 15);
+			this.label141.TabIndex = 17399;
+			this.label141.Text = "Intercompany receivables ..................................................................................";
+			this.label141.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label142
+			// 
+			this.label142.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label142.Font = new global::System.Drawing.Font("Arial", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label142.ForeColor = global::System.Drawing.Color.FromArgb(88, 18, 80);
+			this.label142.Location = new global::System.Drawing.Point(1, 744);
+			this.label142.Name = "label142";
+			this.label142.Size = new global::System.Drawing.Size(19, 15);
+			this.label142.TabIndex = 17400;
+			this.label142.Text = "15";
+			this.label142.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// llblSchA1
+			// 
+			this.llblSchA1.Location = new global::System.Drawing.Point(400, 676);
+			this.llblSchA1.Name = "llblSchA1";
+			this.llblSchA1.Size = new global::System.Drawing.Size(79, 15);
+			this.llblSchA1.TabIndex = 17392;
+			this.llblSchA1.TabStop = true;
+			this.llblSchA1.Tag = "MAA1";
+			this.llblSchA1.Text = "Schedule A1";
+			ultraToolTipInfo54.ToolTipText = "Cilck here to file Schdule A1";
+			this.uttSTMASchA.SetUltraToolTip(this.llblSchA1, ultraToolTipInfo54);
+			this.llblSchA1.Visible = false;
+			// 
+			// label137
+			// 
+			this.label137.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label137.Font = new global::System.Drawing.Font("Verdana", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label137.Location = new global::System.Drawing.Point(489, 654);
+			this.label137.Name = "label137";
+			this.label137.Size = new global::System.Drawing.Size(10, 14);
+			this.label137.TabIndex = 17396;
+			this.label137.Text = "$";
+			this.label137.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label138
+			// 
+			this.label138.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label138.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label138.Location = new global::System.Drawing.Point(26, 653);
+			this.label138.Name = "label138";
+			this.label138.Size = new global::System.Drawing.Size(442, 15);
+			this.label138.TabIndex = 17394;
+			this.label138.Text = "Investments in subsidiaries at least 80% owned ...................................................................";
+			this.label138.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label139
+			// 
+			this.label139.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label139.Font = new global::System.Drawing.Font("Arial", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label139.ForeColor = global::System.Drawing.Color.FromArgb(88, 18, 80);
+			this.label139.Location = new global::System.Drawing.Point(12, 653);
+			this.label139.Name = "label139";
+			this.label139.Size = new global::System.Drawing.Size(19, 15);
+			this.label139.TabIndex = 17395;
+			this.label139.Text = "a";
+			this.label139.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label136
+			// 
+			this.label136.BackColor = global::System.Drawing.Color.Gray;
+			this.label136.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label136.Location = new global::System.Drawing.Point(502, 517);
+			this.label136.Name = "label136";
+			this.label136.Size = new global::System.Drawing.Size(90, 15);
+			this.label136.TabIndex = 1841;
+			this.label136.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label135
+			// 
+			this.label135.BackColor = global::System.Drawing.Color.Gray;
+			this.label135.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label135.Location = new global::System.Drawing.Point(502, 330);
+			this.label135.Name = "label135";
+			this.label135.Size = new global::System.Drawing.Size(90, 15);
+			this.label135.TabIndex = 1840;
+			this.label135.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label134
+			// 
+			this.label134.BackColor = global::System.Drawing.Color.Gray;
+			this.label134.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label134.Location = new global::System.Drawing.Point(502, 125);
+			this.label134.Name = "label134";
+			this.label134.Size = new global::System.Drawing.Size(90, 15);
+			this.label134.TabIndex = 1839;
+			this.label134.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label131
+			// 
+			this.label131.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label131.Font = new global::System.Drawing.Font("Arial", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label131.ForeColor = global::System.Drawing.Color.FromArgb(88, 18, 80);
+			this.label131.Location = new global::System.Drawing.Point(1, 1131);
+			this.label131.Name = "label131";
+			this.label131.Size = new global::System.Drawing.Size(19, 15);
+			this.label131.TabIndex = 1838;
+			this.label131.Text = "32";
+			this.label131.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// txtMaTresStock
+			// 
+			appearance46.BorderColor = global::System.Drawing.Color.FromArgb(103, 113, 156);
+			appearance46.FontData.Name = "Verdana";
+			appearance46.FontData.SizeInPoints = 6.75F;
+			appearance46.ForeColor = global::System.Drawing.Color.Black;
+			appearance46.TextHAlignAsString = "Right";
+			appearance46.TextVAlignAsString = "Bottom";
+			this.txtMaTresStock.Appearance = appearance46;
+			this.txtMaTresStock.AutoSize = false;
+			this.txtMaTresStock.BorderStyle = global::Infragistics.Win.UIElementBorderStyle.Solid;
+			appearance47.Image = EVSATRAGenFormResource.scratchpad;
+			editorButton44.Appearance = appearance47;
+			editorButton44.ButtonStyle = global::Infragistics.Win.UIElementButtonStyle.WindowsSoftButton;
+			editorButton44.Key = "SCRATCH";
+			editorButton44.Tag = "MA Schedule A#Treasury stock#ma_scorp_a#ma_tres_stock#1001";
+			this.txtMaTresStock.ButtonsRight.Add(editorButton44);
+			this.txtMaTresStock.ClipMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaTresStock.DataMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaTresStock.DisplayMode = global::Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+			this.txtMaTresStock.EditAs = global::Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+			this.txtMaTresStock.InputMask = "{double:11.2}";
+			this.txtMaTresStock.Location = new global::System.Drawing.Point(502, 1131);
+			this.txtMaTresStock.Margin = new global::System.Windows.Forms.Padding(0);
+			appearance48.BorderColor = global::System.Drawing.Color.FromArgb(103, 113, 156);
+			appearance48.FontData.Name = "Verdana";
+			appearance48.FontData.SizeInPoints = 6.75F;
+			appearance48.ForeColor = global::System.Drawing.Color.Black;
+			appearance48.TextVAlignAsString = "Bottom";
+			this.txtMaTresStock.MaskLiteralsAppearance = appearance48;
+			this.txtMaTresStock.Name = "txtMaTresStock";
+			this.txtMaTresStock.NonAutoSizeHeight = 0;
+			this.txtMaTresStock.Nullable = false;
+			this.txtMaTresStock.NullText = "0.00";
+			this.txtMaTresStock.Padding = 0;
+			this.txtMaTresStock.PromptChar = ' ';
+			this.txtMaTresStock.RightToLeft = global::System.Windows.Forms.RightToLeft.No;
+			this.txtMaTresStock.ShowInkButton = global::Infragistics.Win.ShowInkButton.OnRemoteOrEmbedded;
+			this.txtMaTresStock.Size = new global::System.Drawing.Size(90, 15);
+			this.txtMaTresStock.TabIndex = 49;
+			this.txtMaTresStock.TabNavigation = global::Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+			this.txtMaTresStock.Tag = "201001108";
+			this.txtMaTresStock.TextRenderingMode = global::Infragistics.Win.TextRenderingMode.GDIPlus;
+			ultraToolTipInfo55.ToolTipText = "Enter treasury stock";
+			this.uttSTMASchA.SetUltraToolTip(this.txtMaTresStock, ultraToolTipInfo55);
+			this.txtMaTresStock.UseOsThemes = global::Infragistics.Win.DefaultableBoolean.False;
+			// 
+			// label132
+			// 
+			this.label132.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label132.Font = new global::System.Drawing.Font("Verdana", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label132.Location = new global::System.Drawing.Point(489, 1132);
+			this.label132.Name = "label132";
+			this.label132.Size = new global::System.Drawing.Size(10, 14);
+			this.label132.TabIndex = 1837;
+			this.label132.Text = "$";
+			this.label132.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label133
+			// 
+			this.label133.BackColor = global::System.Drawing.Color.FromArgb(245, 244, 247);
+			this.label133.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label133.Location = new global::System.Drawing.Point(20, 1131);
+
+			this.InitializeComponentPart2();
+			this.InitializeComponentPart3();
+			this.InitializeComponentPart4();
+			this.InitializeComponentPart5();
+			this.InitializeComponentPart6();
+
+		}
+    }
+}

@@ -1,0 +1,6 @@
+namespace NorsaVo.ZentaNex.TeltaRex
+{
+    partial class OLTSTORFormLTDAP
+    {
+    }
+}

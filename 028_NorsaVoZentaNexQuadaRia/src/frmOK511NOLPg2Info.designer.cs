@@ -1,0 +1,221 @@
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using System.Drawing;
+using NorsaVo.TalviRel;
+using Infragistics.Win;
+namespace NorsaVo.ZentaNex.QuadaRia
+{
+    public partial class frmOK511NOLPg2Info : Form
+    {
+        public void ApplyTheme()
+        {
+            if (TalviRel.PribeNia.CurrentThemeColor != "DEFAULT")
+            {
+                txtOkNolAdjToAgiCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolOrgItemDedCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolPerAllowedCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolFedAgiCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolAdditionCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolOutStIncomeCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolSubtractionCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolExcCapLosNrCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolCapLosDedFedCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolSubtractionNrCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolSubFedCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolAdditionNrCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolAdditionFedCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolFedAgiNrCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                txtOkNolSourceIncCur.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                gbxInputs.BackColor = PribeNia.FromArgb_245_244_247;
+                txtOkNolAdjToAgiCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdjToAgiCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolOrgItemDedCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolOrgItemDedCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                pnlstatndard.BackColor = PribeNia.FromArgb_245_244_247;
+                txtOkNolPerAllowedCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolPerAllowedCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label48.BackColor = PribeNia.FromArgb_245_244_247;
+                label49.BackColor = PribeNia.FromArgb_245_244_247;
+                label49.ForeColor = PribeNia.FromArgb_88_18_80;
+                label47.BackColor = PribeNia.FromArgb_245_244_247;
+                txtOkNolPerAllowed.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolPerAllowed.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                pnlOK511NOLResident.BackColor = PribeNia.FromArgb_245_244_247;
+                txtOkNolFedAgiCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolFedAgiCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                pnlOKCapLoss.BackColor = PribeNia.FromArgb_245_244_247;
+                txtOkNolExcCapLos.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolExcCapLos.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label34.BackColor = PribeNia.FromArgb_245_244_247;
+                label35.BackColor = PribeNia.FromArgb_245_244_247;
+                label36.BackColor = PribeNia.FromArgb_245_244_247;
+                label36.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolAdditionCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdditionCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolOutStIncomeCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolOutStIncomeCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSubtractionCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSubtractionCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdjustmentAgi.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdjustmentAgi.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label40.BackColor = PribeNia.FromArgb_245_244_247;
+                label41.BackColor = PribeNia.FromArgb_245_244_247;
+                label42.BackColor = PribeNia.FromArgb_245_244_247;
+                label42.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolExclSec1202.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolExclSec1202.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label37.BackColor = PribeNia.FromArgb_245_244_247;
+                label38.BackColor = PribeNia.FromArgb_245_244_247;
+                label39.BackColor = PribeNia.FromArgb_245_244_247;
+                label39.ForeColor = PribeNia.FromArgb_88_18_80;
+                label33.BackColor = PribeNia.FromArgb_245_244_247;
+                label33.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolSubtraction.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSubtraction.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label30.BackColor = PribeNia.FromArgb_245_244_247;
+                label31.BackColor = PribeNia.FromArgb_245_244_247;
+                txtOkNolAddition.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAddition.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolOutStIncome.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolOutStIncome.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label32.BackColor = PribeNia.FromArgb_245_244_247;
+                label32.ForeColor = PribeNia.FromArgb_88_18_80;
+                label27.BackColor = PribeNia.FromArgb_245_244_247;
+                label28.BackColor = PribeNia.FromArgb_245_244_247;
+                txtOkNolFedAgi.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolFedAgi.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label29.BackColor = PribeNia.FromArgb_245_244_247;
+                label29.ForeColor = PribeNia.FromArgb_88_18_80;
+                label3.BackColor = PribeNia.FromArgb_245_244_247;
+                label4.BackColor = PribeNia.FromArgb_245_244_247;
+                label26.BackColor = PribeNia.FromArgb_245_244_247;
+                label26.ForeColor = PribeNia.FromArgb_88_18_80;
+                label64.BackColor = PribeNia.FromArgb_245_244_247;
+                label65.BackColor = PribeNia.FromArgb_245_244_247;
+                label66.BackColor = PribeNia.FromArgb_245_244_247;
+                label66.ForeColor = PribeNia.FromArgb_88_18_80;
+                label2.BackColor = PribeNia.FromArgb_245_244_247;
+                label2.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolAdjToAgi.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdjToAgi.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label51.BackColor = PribeNia.FromArgb_245_244_247;
+                label52.BackColor = PribeNia.FromArgb_245_244_247;
+                label53.BackColor = PribeNia.FromArgb_245_244_247;
+                label53.ForeColor = PribeNia.FromArgb_88_18_80;
+                label50.BackColor = PribeNia.FromArgb_245_244_247;
+                label50.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolOrgItemDed.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolOrgItemDed.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label44.BackColor = PribeNia.FromArgb_245_244_247;
+                label45.BackColor = PribeNia.FromArgb_245_244_247;
+                label46.BackColor = PribeNia.FromArgb_245_244_247;
+                label46.ForeColor = PribeNia.FromArgb_88_18_80;
+                label43.BackColor = PribeNia.FromArgb_245_244_247;
+                label43.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolExcCapLosNrCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolExcCapLosNrCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolCapLosDedFedCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolCapLosDedFedCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSubtractionNrCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSubtractionNrCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSubFedCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSubFedCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdditionNrCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdditionNrCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdditionFedCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdditionFedCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolFedAgiNrCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolFedAgiNrCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSourceIncCur.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSourceIncCur.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdjustmentAgiNr.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdjustmentAgiNr.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdjAgiFed.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdjAgiFed.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label21.BackColor = PribeNia.FromArgb_245_244_247;
+                label22.BackColor = PribeNia.FromArgb_245_244_247;
+                label23.BackColor = PribeNia.FromArgb_245_244_247;
+                label24.BackColor = PribeNia.FromArgb_245_244_247;
+                label24.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolExclSec1202Nr.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolExclSec1202Nr.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolExclSec1202Fed.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolExclSec1202Fed.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label25.BackColor = PribeNia.FromArgb_245_244_247;
+                label54.BackColor = PribeNia.FromArgb_245_244_247;
+                label55.BackColor = PribeNia.FromArgb_245_244_247;
+                label56.BackColor = PribeNia.FromArgb_245_244_247;
+                label56.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolExcCapLosNr.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolExcCapLosNr.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolCapLosDedFed.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolCapLosDedFed.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label57.BackColor = PribeNia.FromArgb_245_244_247;
+                label58.BackColor = PribeNia.FromArgb_245_244_247;
+                label59.BackColor = PribeNia.FromArgb_245_244_247;
+                label60.BackColor = PribeNia.FromArgb_245_244_247;
+                label60.ForeColor = PribeNia.FromArgb_88_18_80;
+                label20.BackColor = PribeNia.FromArgb_245_244_247;
+                label20.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolSubtractionNr.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSubtractionNr.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSubFed.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSubFed.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label18.BackColor = PribeNia.FromArgb_245_244_247;
+                label19.BackColor = PribeNia.FromArgb_245_244_247;
+                label16.BackColor = PribeNia.FromArgb_245_244_247;
+                label17.BackColor = PribeNia.FromArgb_245_244_247;
+                label17.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolAdditionNr.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdditionNr.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdditionFed.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolAdditionFed.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label12.BackColor = PribeNia.FromArgb_245_244_247;
+                label15.BackColor = PribeNia.FromArgb_245_244_247;
+                label13.BackColor = PribeNia.FromArgb_245_244_247;
+                label14.BackColor = PribeNia.FromArgb_245_244_247;
+                label14.ForeColor = PribeNia.FromArgb_88_18_80;
+                txtOkNolSourceInc.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolSourceInc.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolFedAgiNr.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                txtOkNolFedAgiNr.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                label11.BackColor = PribeNia.FromArgb_245_244_247;
+                label11.ForeColor = PribeNia.FromArgb_88_18_80;
+                label10.BackColor = PribeNia.FromArgb_245_244_247;
+                label10.ForeColor = PribeNia.FromArgb_88_18_80;
+                label8.BackColor = PribeNia.FromArgb_245_244_247;
+                label8.ForeColor = PribeNia.FromArgb_88_18_80;
+                label7.BackColor = PribeNia.FromArgb_245_244_247;
+                label5.BackColor = PribeNia.FromArgb_245_244_247;
+                lblGAEstimatedTax.BackColor = PribeNia.FromArgb_245_244_247;
+                label9.BackColor = PribeNia.FromArgb_245_244_247;
+                label9.ForeColor = PribeNia.FromArgb_88_18_80;
+                cboOkNolYearEndYy.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                cboOkNolYearEndYy.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                cboOkNolYearEndYy.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                cboOkNolInterYr.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                cboOkNolInterYr.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                cboOkNolInterYr.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                label1.BackColor = PribeNia.FromArgb_245_244_247;
+                label6.BackColor = PribeNia.FromArgb_245_244_247;
+                lblOKNRNOLSchB.BackColor = PribeNia.FromArgb_223_216_224;
+                lblOKNRNOLSchB.ForeColor = PribeNia.FromArgb_88_18_80;
+                lblOKNOLSchB.BackColor = PribeNia.FromArgb_223_216_224;
+                lblOKNOLSchB.ForeColor = PribeNia.FromArgb_88_18_80;
+            }
+        }
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

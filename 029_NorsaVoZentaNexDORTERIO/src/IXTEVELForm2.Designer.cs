@@ -1,0 +1,4 @@
+namespace NorsaVo.ZentaNex.DORTERIO {
+    public partial class IXTEVELForm2 {
+    }
+}

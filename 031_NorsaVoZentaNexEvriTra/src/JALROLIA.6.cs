@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+using System.Resources;
+using Microsoft.Win32;
+using Infragistics.Win;
+using Infragistics.Win.Misc;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.EvdaRix;
+
+namespace NorsaVo.ZentaNex.EvriTra
+{
+    public partial class JALROLIA : System.Windows.Forms.UserControl
+    {
+        #region Variables
+
+        /// <summary>
+        /// Static, so one value is shared by every JALROLIA instance in the process; it starts at
+        /// zero.
+        /// </summary>
+        public static int intInRNRInd = 0;
+
+        #endregion
+    }
+}

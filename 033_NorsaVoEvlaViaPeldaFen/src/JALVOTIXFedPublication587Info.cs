@@ -1,0 +1,258 @@
+using System;
+using System.Windows.Forms;
+using NorsaVo.TalviRel;
+using Infragistics.Win.UltraWinEditors;
+
+namespace NorsaVo.EvlaVia.PeldaFen
+{
+    public partial class JALVOTIXFedPublication587Info : UserControl
+    {
+        private string mstrAction;
+        private decimal mdecRecordID;
+        private decimal mdecParentRecordID;
+        private bool blnErrFlag;
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.GroupBox gbxForm8829Daycare;
+        private System.Windows.Forms.Label label6;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtGrossBusinessInc;
+        private System.Windows.Forms.Label lblGrossBusinessInc;
+        private System.Windows.Forms.Label label3;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCarryExcesLossOnly;
+        private System.Windows.Forms.Label label5;
+        private Infragistics.Win.Misc.UltraButton cmdHelp;
+        private System.Windows.Forms.Label lblWarning;
+        private System.Windows.Forms.Label label4;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtRentIndir;
+        private System.Windows.Forms.Label label2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtRentDirect;
+        private System.Windows.Forms.Label lblF8829Rent;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblDollar22;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtDepPercentage;
+        private System.Windows.Forms.Label lblF8829DepricationPer;
+        private Infragistics.Win.Misc.UltraButton cmdJALVOTIXSaveandContinue;
+        private System.Windows.Forms.Label lblDollar21;
+        private System.Windows.Forms.Label lblDollar20;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtDepBasisLand;
+        private System.Windows.Forms.Label lblF8829LandValIncl;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtDepSmallAdjValue;
+        private System.Windows.Forms.Label lblF8829SmallHomeAdjBasic;
+        private System.Windows.Forms.Label lblForm8829Depreciation;
+        private System.Windows.Forms.Label lblDollar19;
+        private System.Windows.Forms.Label lblDollar18;
+        private System.Windows.Forms.Label lblDollar17;
+        private System.Windows.Forms.Label lblForm8829ExpAndLoss;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCarryExcessCasualtyDep;
+        private System.Windows.Forms.Label lblF8829CryExcCasualtyLoss;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtExcessCasulatyLoss;
+        private System.Windows.Forms.Label lblF8829ExcCasualtyLoss;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCarryoverExpPrioryr;
+        private System.Windows.Forms.Label lblF8829CarryOverOperExp;
+        private System.Windows.Forms.Label lblForm8829ExpDirect;
+        private System.Windows.Forms.Label lblDollar16;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherExpensesIndir;
+        private System.Windows.Forms.Label lblDollar15;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtUtilitiesIndir;
+        private System.Windows.Forms.Label lblDollar14;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtRepairsMaintIndir;
+        private System.Windows.Forms.Label lblDollar13;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtInsuranceIndir;
+        private System.Windows.Forms.Label lblDollar12;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtExcessMortIntIndir;
+        private System.Windows.Forms.Label lblDollar11;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtRealEstateTaxIndir;
+        private System.Windows.Forms.Label lblDollar10;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMortInterestIndir;
+        private System.Windows.Forms.Label lblDollar8;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCasualLossIndir;
+        private System.Windows.Forms.Label lblVerHr;
+        private System.Windows.Forms.Label lblDollar7;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOtherExpensesDirect;
+        private System.Windows.Forms.Label lblF8829OthExpDir;
+        private System.Windows.Forms.Label lblDollar6;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtUtilitiesDirect;
+        private System.Windows.Forms.Label lblF8829UtilitiesDir;
+        private System.Windows.Forms.Label lblDollar5;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtRepairsMaintDirect;
+        private System.Windows.Forms.Label lblF8829RepairMaintanDir;
+        private System.Windows.Forms.Label lblDollar4;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtInsuranceDirect;
+        private System.Windows.Forms.Label lblF8829InsuranceDir;
+        private System.Windows.Forms.Label lblDollar3;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtExcessMortIntDirect;
+        private System.Windows.Forms.Label lblF8829ExcMontIntDir;
+        private System.Windows.Forms.Label lblDollar2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtRealEstateTaxDirect;
+        private System.Windows.Forms.Label lblF8829RealEstateTaxDir;
+        private System.Windows.Forms.Label lblDollar1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMortInterestDirect;
+        private System.Windows.Forms.Label lblF8829DeductMortgageDir;
+        private System.Windows.Forms.Label lblForm8829ExpIndirect;
+        private System.Windows.Forms.Label lblDollar;
+        private System.Windows.Forms.Label lblForm8829Exp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCasualLossDirect;
+        private System.Windows.Forms.Label lblF8829CasualtyLossDir;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtBusiExpNotFrmHome;
+        private System.Windows.Forms.Label lblF8829NetGainLoss;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtTotalAreaOfHome;
+        private System.Windows.Forms.Label lblF8829TotalArea;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtUsedAreaForBuss;
+        private System.Windows.Forms.Label lblF8829AreaRegExclBusi;
+        private System.Windows.Forms.Label lblHR1;
+        private System.Windows.Forms.Label lblForm8829Daycare;
+        private System.Windows.Forms.ErrorProvider errproAdjustmentSec;
+        private System.Windows.Forms.Label lblRealEstateTaxIndir;
+        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoP587schARealEstInd;
+        private System.Windows.Forms.Label lblMortInterestIndir;
+        private System.Windows.Forms.CheckBox chkP587SchAHomeMortIndNo;
+        private System.Windows.Forms.CheckBox chkP587SchAHomeMortIndYes;
+        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoBussHomeReportInd;
+        private System.Windows.Forms.Label lblF8829DepricationPerInd;
+        private System.Windows.Forms.CheckBox chkF8829ReservePropInd;
+        private System.Windows.Forms.CheckBox chkF8829RecoverPerInd;
+        private System.Windows.Forms.CheckBox chkF8829DepricationPerInd;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboServiceYear;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboServiceDay;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboServiceMonth;
+        private Infragistics.Win.Misc.UltraLabel lblJALVOTIXDate;
+        private System.Windows.Forms.Label lblF8829ServiceDate;
+        private System.Windows.Forms.Label lblBusiWksMortPreIndir;
+        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoBusiSchaMortPreInd;
+        private System.Windows.Forms.Label label8;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtBusiWksMortPreIndir;
+        private System.Windows.Forms.Label label9;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtBusiWksMortPreDir;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label12;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtExcessRealestTaxIndir;
+        private System.Windows.Forms.Label label11;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtExcessRealestTaxDirect;
+        private System.Windows.Forms.Label lblExcessRealestTax;
+
+        #region WinFormControlEvents
+
+        /// <summary>
+        /// When the month changes, this fills the next part of the date that is still blank. If the
+        /// day is blank, it rebuilds the year list and enables the day box. Otherwise, if the year
+        /// is blank, it rebuilds the day list for the chosen month. If both day and year are
+        /// already set, nothing is regenerated and the current lists stay as they are.
+        /// </summary>
+        private void cboRecurringmonth_ValueChanged(object sender, System.EventArgs e)
+        {
+            // Convert.ToString returns an empty string for a null Value, so a combo with no
+            // selection and one holding an empty string are both treated as unset.
+            if (Convert.ToString(cboServiceDay.Value) == string.Empty)
+            {
+                GenerateSeriesYear();
+                cboServiceDay.Enabled = true;
+            }
+            else if (Convert.ToString(cboServiceYear.Value) == string.Empty)
+            {
+                // The month value must convert to a whole number here. A null value converts to 0,
+                // while text that is not a number throws.
+                GenerateSeriesDay(Convert.ToInt32(cboServiceMonth.Value));
+                cboServiceDay.Enabled = true;
+            }
+        }
+        private void cboServiceDay_Enter(System.Object eventSender, System.EventArgs eventArgs)
+        {
+        }
+        /// <summary>
+        /// The day box is always re-enabled first. Only one of the other two lists is filled per
+        /// change, with the month checked before the year. A year list is built only once the month
+        /// is set.
+        /// </summary>
+        private void cboServiceDay_ValueChanged(System.Object eventSender, System.EventArgs eventArgs)
+        {
+            cboServiceDay.Enabled = true;
+            if (Convert.ToString(cboServiceMonth.Value) == string.Empty)
+                GenerateSeriesMonth();
+            else if (Convert.ToString(cboServiceYear.Value) == string.Empty)
+                GenerateSeriesYear();
+        }
+
+        /// <summary>
+        /// The depreciation, recovery and reserve boxes are kept mutually exclusive: checking one
+        /// clears the other two. Unchecking a box leaves the others as they are, so having none
+        /// checked is allowed.
+        /// </summary>
+        private void chkDepreciationPerInd_Click(System.Object eventSender, System.EventArgs eventArgs)
+        {
+            if (chkF8829DepricationPerInd.CheckState == CheckState.Checked)
+            {
+                chkF8829RecoverPerInd.CheckState = CheckState.Unchecked;
+                chkF8829ReservePropInd.CheckState = CheckState.Unchecked;
+            }
+        }
+
+        /// <summary>
+        /// Setting CheckState in code raises CheckedChanged but not Click. Each of these three
+        /// handlers acts only when its own box has just become Checked, so the boxes they clear in
+        /// code never cascade into further clearing.
+        /// </summary>
+        private void chkRecoveryPerInd_CheckedChanged(System.Object eventSender, System.EventArgs eventArgs)
+        {
+            if (chkF8829RecoverPerInd.CheckState == CheckState.Checked)
+            {
+                chkF8829DepricationPerInd.CheckState = CheckState.Unchecked;
+                chkF8829ReservePropInd.CheckState = CheckState.Unchecked;
+            }
+        }
+
+        private void chkReserveIndirect_Click(System.Object eventSender, System.EventArgs eventArgs)
+        {
+            if (chkF8829ReservePropInd.CheckState == CheckState.Checked)
+            {
+                chkF8829DepricationPerInd.CheckState = CheckState.Unchecked;
+                chkF8829RecoverPerInd.CheckState = CheckState.Unchecked;
+            }
+        }
+
+        #endregion WinFormControlEvents
+
+        #region JALVOTIXBase_Overrides
+
+        /// <summary>
+        /// This sub must be called whenever the Header is changed.
+        /// </summary>
+        protected void PropsInitialize()
+        {
+        }
+
+        /// <summary>
+        /// This builds a fresh clsDeductions for each call and configures it before asking it for
+        /// the record indicator. All four settings are assigned before the call on the final line.
+        /// </summary>
+        public void RecordIndGet(out short intRecordInd, out string strRecordTypeDescription)
+        {
+            clsDeductions objDeductions = new clsDeductions();
+            // The connection string comes from the "DedConnStr" application setting, so that
+            // setting must be present for the lookup to reach its data.
+            objDeductions.ConnectionStringSet = clsGeneralRoutines.GetAppSetting("DedConnStr");
+            // ParentForm is null until the control sits inside a form, so this method needs the
+            // control to be hosted. The form's caption is what gets passed as the user GUID.
+            objDeductions.UserGUIDSet = ParentForm.Text;
+            objDeductions.ClientIndSet = clsGeneralRoutines.ClientInd.ToString();
+            objDeductions.JALVOTIXRegistryPathSet = JALVOTIXApplication.JALVOTIXRegistryPath;
+
+            // Both out values come directly from clsDeductions; this method neither changes nor
+            // checks them.
+            objDeductions.RecordIndGet(out intRecordInd, out strRecordTypeDescription);
+        }
+        #endregion JALVOTIXBase_Overrides
+
+        #region ObroRex_Events
+
+        /// <param name="intKeyAscii"></param>
+        protected void controlEnterKeyHandler(ref short intKeyAscii)
+        {
+        }
+
+        /// <param name="UpDownInd"></param>
+        /// <param name="KeyCode"></param>
+        public void XTabArrowKeys(int UpDownInd, System.Windows.Forms.Keys KeyCode)
+        {
+        }
+        #endregion ObroRex_Events
+    }
+}

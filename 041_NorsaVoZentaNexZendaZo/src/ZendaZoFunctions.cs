@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using NorsaVo.ZentaNex.ZendaZo;
+using NorsaVo.ZentaNex.BraroTra;
+
+namespace NorsaVo.ZentaNex.ZendaZo
+{
+    public class ZendaZoFunctions
+    {
+    }
+}

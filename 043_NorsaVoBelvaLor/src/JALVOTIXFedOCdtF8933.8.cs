@@ -1,0 +1,496 @@
+namespace NorsaVo.BelvaLor
+{
+    using Infragistics.Win.Misc;
+    using Infragistics.Win.UltraWinEditors;
+    using Infragistics.Win.UltraWinMaskedEdit;
+    using NorsaVo.TalviRel;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public partial class JALVOTIXFedOCdtF8933 : NorriLor
+    {
+        /// <summary>
+        /// Recolours this screen's labels, input boxes, drop-downs and grids for any theme except
+        /// DEFAULT. Every field is dereferenced directly, so call this only after the controls
+        /// exist. A null control throws and skips all the assignments after it. The assignments
+        /// don't depend on each other, so their order within the block doesn't matter.
+        /// </summary>
+        public void ApplyTheme()
+        {
+            // This is an exact, case-sensitive string comparison. Any other value, including a
+            // different casing of DEFAULT, gets the recolouring. There is no else branch, so under
+            // DEFAULT nothing is changed and controls keep whatever colours they already have.
+            if (PribeNia.CurrentThemeColor != "DEFAULT")
+            {
+                // This sets an appearance image on one input box only; no other control here gets
+                // one.
+                txtF8933TransportPipeExp1.Appearance.Image = PribeNia.ow;
+                // Heading labels follow one rule: background FromArgb_223_216_224 with foreground
+                // FromArgb_88_18_80. Body labels use FromArgb_245_244_247 with the same
+                // foreground. A new label should follow whichever rule matches its role.
+                this.label207.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label207.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label209.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label209.ForeColor = PribeNia.FromArgb_88_18_80;
+                // Both the Infragistics Appearance.BackColor and the control's own BackColor are
+                // set to the same colour here. If you change one, change the other to keep them in
+                // step.
+                this.txtF8933TransportPipeExp1.Appearance.BackColor = PribeNia.FromArgb_162_168_193;
+                this.txtF8933TransportPipeExp1.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933TransportPipeExp1.BackColor = PribeNia.FromArgb_162_168_193;
+                this.label211.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label211.ForeColor = PribeNia.FromArgb_88_18_80;
+                // Text and masked input boxes only get their border recoloured, to
+                // FromArgb_103_113_156. Their fill is left as it was, except on the box above.
+                this.txtF8933DacAnnuCarbEmiss1.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933OwnersTin.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                // Masked editors draw their literal characters through MaskLiteralsAppearance. Its
+                // border is set to match Appearance so the whole box shows one border colour. Keep
+                // the two in pairs for every masked editor below.
+                this.txtF8933OwnersTin.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933AnnuCarbEmiss1.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933FairMarkExp1.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label110.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label110.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label55.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label55.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln15Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln15Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label66.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label66.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8833FacilityTypeDesc.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label90.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label90.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln12Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln12Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label101.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label101.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label103.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label103.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label43.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label43.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln9Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln9Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label15.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label15.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8933CarbCaptCapaExp1.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933NewCarbExp1.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label89.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label89.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln6Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln6Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label92.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label92.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label91.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label91.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label109.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label109.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label107.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label107.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label93.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label93.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label94.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label94.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln11Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln11Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln10Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln10Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label102.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label102.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label104.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label104.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label105.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label105.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label106.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label106.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label56.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label56.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln14Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln14Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label59.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label59.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label60.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label60.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label61.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label61.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln13Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln13Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label67.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label67.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label50.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label50.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label49.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label49.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label31.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label31.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln8Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln8Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label42.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label42.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3SecBHead.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3SecBHead.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label38.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label38.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label82.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label82.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln5Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln5Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln4Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln4Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln7Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln7Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label88.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label88.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label87.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label87.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label84.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label84.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label83.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label83.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label4.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label4.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label194.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label194.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label196.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label196.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label198.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label198.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label192.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label192.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label190.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label190.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3SecAHead.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3SecAHead.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label188.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label188.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label54.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label54.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label23.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label23.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label19.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label19.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label186.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label186.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label184.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label184.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label154.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label154.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label150.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label150.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label148.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label148.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label146.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label146.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label144.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label144.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label141.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label141.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label142.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label142.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8933TotCarbMonoxElrevan.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933TotCarbMonoxElrevan.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label135.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label135.ForeColor = PribeNia.FromArgb_88_18_80;
+                // Some labels only get a background and keep their existing foreground colour.
+                // Adding a ForeColor to them would change how they look under themes.
+                this.label138.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label139.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label139.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label136.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label136.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label137.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label176.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label177.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label177.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label178.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label179.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8933TotCarbDioxElrevan.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933TotCarbDioxElrevan.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label180.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label180.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label181.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label182.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8933TotCarbOxide.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933TotCarbOxide.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label132.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label133.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label133.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label131.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label131.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label174.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label175.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label175.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label172.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label173.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label173.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label170.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label171.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label171.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label169.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label169.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label167.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label167.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label158.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label164.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label164.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8933StateYourAuthor.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label157.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label165.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label165.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label156.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label156.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label160.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label160.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label162.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label162.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label163.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label163.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label127.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label127.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8933FaciAggreExp.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label128.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label129.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label129.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label125.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label125.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8933AnualCarbonStmt.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label122.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label123.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label123.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label119.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label119.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label120.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label121.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8933CarbonMonoxideElrevan.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933CarbonMonoxideElrevan.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label116.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label116.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label117.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label118.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8933CarbonDioxideElrevan.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933CarbonDioxideElrevan.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label63.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label63.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label114.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label115.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8933EmissionsCarbon.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933EmissionsCarbon.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label111.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label111.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label113.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label113.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label98.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label98.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label100.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label100.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label96.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label96.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8933StNatureFacility.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label95.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label65.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label65.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label86.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label86.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label58.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label58.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8933OwnersName.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label34.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label40.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label39.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label39.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label11.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label11.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label69.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label69.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label57.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label57.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label30.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label30.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label26.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label26.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label206.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label206.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label200.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label200.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label202.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label202.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label204.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label204.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label37.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label37.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln3Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln3Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label3.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label3.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label29.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label29.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label24.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label24.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label17.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label17.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8833FacltyZipExt.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label72.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8833FacltyZipcode.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.lblstate.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblzip.BackColor = PribeNia.FromArgb_245_244_247;
+                // Drop-downs take three settings. Border and BorderColor3DBase share one colour,
+                // and the drop-down button's fill uses FromArgb_162_168_193. Set all three on any
+                // new combo so it matches the others.
+                this.cboF8833FacltyState.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.cboF8833FacltyState.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                this.cboF8833FacltyState.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                this.txtF8833FacltyCity.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.lblCity.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblUSaddress.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8833FacltyAddress.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.cboF8833PlacedServMon.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.cboF8833PlacedServMon.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                this.cboF8833PlacedServMon.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                this.cboF8833PlacedServDay.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.cboF8833PlacedServDay.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                this.cboF8833PlacedServDay.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                this.cboF8833ConstBeginMon.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.cboF8833ConstBeginMon.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                this.cboF8833ConstBeginMon.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                this.cboF8833PlacedServYear.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.cboF8833PlacedServYear.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                this.cboF8833PlacedServYear.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                this.cboF8833ConstBeginDay.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.cboF8833ConstBeginDay.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                this.cboF8833ConstBeginDay.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                this.cboF8833ConstBeginYear.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.cboF8833ConstBeginYear.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                this.cboF8833ConstBeginYear.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                // These field captions only get the body background and keep their own text
+                // colour.
+                this.lblTotalTonsCarbonOxide.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblF8833PlacedServDate.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblF8833ConstBeginDate.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblP2AddressDetails.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblF8833FacilityTypeDesc.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblF8833LocLongitude.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8833LocLongitude.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.lblF8833LocLatitute.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label81.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label81.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8833LocLatitute.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label76.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label76.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label77.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label77.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label78.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label78.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label79.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label79.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label80.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label80.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.txtF8833FacltEpaEggrtNum.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.lblF8833FacltEpaEggrtNum.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblF8833IrsRegNum.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8833IrsRegNum.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.lblP1Line1.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblP1Line1.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label71.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label71.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblPart2Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblPart2Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblCarryfwdHeading.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblCarryfwdHeading.ForeColor = PribeNia.FromArgb_88_18_80;
+                // Grids get only a column-header background and a selected-row text colour. Cell
+                // backgrounds and unselected text are left unchanged. The same pair is applied to
+                // each grid below.
+                this.dgvCryFwdOverSummary.ColumnHeadersDefaultCellStyle.BackColor = PribeNia.FromArgb_121_91_134;
+                this.dgvCryFwdOverSummary.RowsDefaultCellStyle.SelectionForeColor = PribeNia.FromArgb_141_29_128;
+                this.label68.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label52.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label52.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label51.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label51.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.dgvF8933CarbonSequCdtGrp.ColumnHeadersDefaultCellStyle.BackColor = PribeNia.FromArgb_121_91_134;
+                this.dgvF8933CarbonSequCdtGrp.RowsDefaultCellStyle.SelectionForeColor = PribeNia.FromArgb_141_29_128;
+                this.label46.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label46.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label47.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label44.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label44.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label45.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblAmount.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8933Sec45qSequCrtElrevan.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933Sec45qSequCrtElrevan.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label70.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label70.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label33.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label33.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln2Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln2Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label36.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label36.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label32.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label32.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933Part3Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933Part3Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933P3Ln1Head.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933P3Ln1Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label13.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label13.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.cboAlocCity.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.cboAlocCity.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                this.cboAlocCity.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                this.lblCreditFromCorp.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label153.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label152.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label8.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label20.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8933CarryBack.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933CarryBack.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label21.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label27.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label27.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label18.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label9.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8933CarryFwd.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933CarryFwd.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label10.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label14.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label14.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.dgvEinElrevanSummary.ColumnHeadersDefaultCellStyle.BackColor = PribeNia.FromArgb_121_91_134;
+                this.dgvEinElrevanSummary.RowsDefaultCellStyle.SelectionForeColor = PribeNia.FromArgb_141_29_128;
+                this.label12.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label12.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label2.BackColor = PribeNia.FromArgb_245_244_247;
+                this.cboAlocState.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.cboAlocState.Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
+                this.cboAlocState.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
+                this.lblAlocState.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label1.BackColor = PribeNia.FromArgb_223_216_224;
+                this.label1.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933F8582CrWkshInd.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label85.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8933PryrUnallowCdts.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933PryrUnallowCdts.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.lblSimpMethodWksh.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblSimpMethodWksh.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933PryrUnallowCdts.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblF8933ActPartInd.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label5.BackColor = PribeNia.FromArgb_245_244_247;
+                this.txtF8933CdtFrmPassThru.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.txtF8933CdtFrmPassThru.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.label6.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label6.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label7.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label7.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.lblF8933MainHead.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblF8933MainHead.ForeColor = PribeNia.FromArgb_88_18_80;
+                this.label48.BackColor = PribeNia.FromArgb_245_244_247;
+                this.lblOthRltdHead.BackColor = PribeNia.FromArgb_223_216_224;
+                this.lblOthRltdHead.ForeColor = PribeNia.FromArgb_88_18_80;
+                // ttmF8933 only has its Appearance border recoloured here.
+                this.ttmF8933.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
+                this.lblPartIIINotes.BackColor = PribeNia.FromArgb_245_244_247;
+                // The screen's own background matches the body-label background, so body labels
+                // blend into it. Change both together.
+                this.BackColor = PribeNia.FromArgb_245_244_247;
+            }
+        }
+    }
+}

@@ -1,0 +1,721 @@
+namespace NorsaVo.ZentaNex.RenvoRo
+{
+    partial class SYRONOFormIT606P2
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Infragistics.Win.Appearance appearance112 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton24 = new Infragistics.Win.UltraWinEditors.EditorButton();
+            Infragistics.Win.Appearance appearance114 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance115 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance116 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton25 = new Infragistics.Win.UltraWinEditors.EditorButton();
+            Infragistics.Win.Appearance appearance117 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance118 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance119 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance120 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Number of full-time employees within the EZs", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance121 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance122 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo2 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Number of full-time employees within the EZs", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance123 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance124 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo3 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Number of full-time employees within the EZs", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance125 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance126 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo4 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Number of full-time employees within the EZs", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance127 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance128 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance129 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo5 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Year", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance130 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance131 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance132 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo6 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Month", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance133 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance134 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance135 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo7 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Year", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.Appearance appearance136 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance137 = new Infragistics.Win.Appearance();
+            this.gbxInput606P2 = new System.Windows.Forms.GroupBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.txtEmpNoSchCTY = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.txtEmpNoSchBTY = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.label23 = new System.Windows.Forms.Label();
+            this.txtEmpNoSchBTYDec = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoSchBTYSep = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoSchBTYJun = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoSchBTYMar = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.label22 = new System.Windows.Forms.Label();
+            this.cboSchBTYToYr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cboSchBTYToMon = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.label202 = new System.Windows.Forms.Label();
+            this.cboSchBTYFromYr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cboSchBTYFromMon = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.txtEmpNoFIOBY5Dec = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY5Sep = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY5Jun = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY5Mar = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY4Dec = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY4Sep = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY4Jun = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY4Mar = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY3Dec = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY3Sep = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY3Jun = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY3Mar = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY2Dec = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY2Sep = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY2Jun = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY2Mar = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY1Dec = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY1Sep = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY1Jun = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY1Mar = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOBY = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblBaseYrEmpNo = new System.Windows.Forms.Label();
+            this.cboFIOBY5Year = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cboFIOBY5Month = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.label17 = new System.Windows.Forms.Label();
+            this.cboFIOBY4Year = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cboFIOBY4Month = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.label16 = new System.Windows.Forms.Label();
+            this.cboFIOBY3Year = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cboFIOBY3Month = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.label8 = new System.Windows.Forms.Label();
+            this.cboFIOBY2Year = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cboFIOBY2Month = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cboFIOBY1Year = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.cboFIOBY1Month = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.txtEmpNoFIOTY = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOTYDec = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOTYSep = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOTYJun = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.txtEmpNoFIOTYMar = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
+            this.lblTaxYrEmpNo = new System.Windows.Forms.Label();
+            this.lblSubHead6 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.lblSubHead2 = new System.Windows.Forms.Label();
+            this.lblSubHead1 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.errproSTNY = new System.Windows.Forms.ErrorProvider(this.components);
+            this.gbxOverRidePg2 = new System.Windows.Forms.GroupBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.lblFormOverrideMsg = new System.Windows.Forms.Label();
+            this.ttmSTNY = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
+            this.gbxInput606P2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cboSchBTYToYr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboSchBTYToMon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboSchBTYFromYr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboSchBTYFromMon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboFIOBY5Year)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboFIOBY5Month)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboFIOBY4Year)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboFIOBY4Month)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboFIOBY3Year)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboFIOBY3Month)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboFIOBY2Year)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboFIOBY2Month)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboFIOBY1Year)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboFIOBY1Month)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproSTNY)).BeginInit();
+            this.gbxOverRidePg2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gbxInput606P2
+            // 
+            this.gbxInput606P2.Controls.Add(this.label29);
+            this.gbxInput606P2.Controls.Add(this.label28);
+            this.gbxInput606P2.Controls.Add(this.label27);
+            this.gbxInput606P2.Controls.Add(this.label26);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoSchCTY);
+            this.gbxInput606P2.Controls.Add(this.label25);
+            this.gbxInput606P2.Controls.Add(this.label24);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoSchBTY);
+            this.gbxInput606P2.Controls.Add(this.label23);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoSchBTYDec);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoSchBTYSep);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoSchBTYJun);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoSchBTYMar);
+            this.gbxInput606P2.Controls.Add(this.label22);
+            this.gbxInput606P2.Controls.Add(this.cboSchBTYToYr);
+            this.gbxInput606P2.Controls.Add(this.cboSchBTYToMon);
+            this.gbxInput606P2.Controls.Add(this.label202);
+            this.gbxInput606P2.Controls.Add(this.cboSchBTYFromYr);
+            this.gbxInput606P2.Controls.Add(this.cboSchBTYFromMon);
+            this.gbxInput606P2.Controls.Add(this.label1);
+            this.gbxInput606P2.Controls.Add(this.label18);
+            this.gbxInput606P2.Controls.Add(this.label19);
+            this.gbxInput606P2.Controls.Add(this.label20);
+            this.gbxInput606P2.Controls.Add(this.label21);
+            this.gbxInput606P2.Controls.Add(this.label2);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY5Dec);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY5Sep);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY5Jun);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY5Mar);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY4Dec);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY4Sep);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY4Jun);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY4Mar);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY3Dec);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY3Sep);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY3Jun);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY3Mar);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY2Dec);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY2Sep);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY2Jun);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY2Mar);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY1Dec);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY1Sep);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY1Jun);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY1Mar);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOBY);
+            this.gbxInput606P2.Controls.Add(this.lblBaseYrEmpNo);
+            this.gbxInput606P2.Controls.Add(this.cboFIOBY5Year);
+            this.gbxInput606P2.Controls.Add(this.cboFIOBY5Month);
+            this.gbxInput606P2.Controls.Add(this.label17);
+            this.gbxInput606P2.Controls.Add(this.cboFIOBY4Year);
+            this.gbxInput606P2.Controls.Add(this.cboFIOBY4Month);
+            this.gbxInput606P2.Controls.Add(this.label16);
+            this.gbxInput606P2.Controls.Add(this.cboFIOBY3Year);
+            this.gbxInput606P2.Controls.Add(this.cboFIOBY3Month);
+            this.gbxInput606P2.Controls.Add(this.label8);
+            this.gbxInput606P2.Controls.Add(this.cboFIOBY2Year);
+            this.gbxInput606P2.Controls.Add(this.cboFIOBY2Month);
+            this.gbxInput606P2.Controls.Add(this.cboFIOBY1Year);
+            this.gbxInput606P2.Controls.Add(this.cboFIOBY1Month);
+            this.gbxInput606P2.Controls.Add(this.label7);
+            this.gbxInput606P2.Controls.Add(this.label15);
+            this.gbxInput606P2.Controls.Add(this.label14);
+            this.gbxInput606P2.Controls.Add(this.label9);
+            this.gbxInput606P2.Controls.Add(this.label10);
+            this.gbxInput606P2.Controls.Add(this.label11);
+            this.gbxInput606P2.Controls.Add(this.label12);
+            this.gbxInput606P2.Controls.Add(this.label13);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOTY);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOTYDec);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOTYSep);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOTYJun);
+            this.gbxInput606P2.Controls.Add(this.txtEmpNoFIOTYMar);
+            this.gbxInput606P2.Controls.Add(this.lblTaxYrEmpNo);
+            this.gbxInput606P2.Controls.Add(this.lblSubHead6);
+            this.gbxInput606P2.Controls.Add(this.label6);
+            this.gbxInput606P2.Controls.Add(this.label5);
+            this.gbxInput606P2.Controls.Add(this.label4);
+            this.gbxInput606P2.Controls.Add(this.lblSubHead2);
+            this.gbxInput606P2.Controls.Add(this.lblSubHead1);
+            this.gbxInput606P2.Controls.Add(this.label3);
+            this.gbxInput606P2.Location = new System.Drawing.Point(7, 0);
+            this.gbxInput606P2.Name = "gbxInput606P2";
+            this.gbxInput606P2.Size = new System.Drawing.Size(610, 660);
+            this.gbxInput606P2.TabIndex = 1;
+            this.gbxInput606P2.TabStop = false;
+            // 
+            // label29
+            // 
+            this.label29.BackColor = System.Drawing.Color.Transparent;
+            this.label29.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label29.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label29.Location = new System.Drawing.Point(11, 560);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(20, 16);
+            this.label29.TabIndex = 5556912;
+            this.label29.Text = "8";
+            this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label28
+            // 
+            this.label28.BackColor = System.Drawing.Color.Transparent;
+            this.label28.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label28.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label28.Location = new System.Drawing.Point(11, 510);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(20, 16);
+            this.label28.TabIndex = 5556911;
+            this.label28.Text = "7";
+            this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label27
+            // 
+            this.label27.BackColor = System.Drawing.Color.Transparent;
+            this.label27.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label27.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label27.Location = new System.Drawing.Point(11, 370);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(20, 16);
+            this.label27.TabIndex = 5556910;
+            this.label27.Text = "5";
+            this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label26
+            // 
+            this.label26.BackColor = System.Drawing.Color.Transparent;
+            this.label26.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label26.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label26.Location = new System.Drawing.Point(11, 109);
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.Size(20, 16);
+            this.label26.TabIndex = 5556909;
+            this.label26.Text = "4";
+            this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtEmpNoSchCTY
+            // 
+            appearance112.BackColor = System.Drawing.Color.White;
+            appearance112.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance112.FontData.Name = "Verdana";
+            appearance112.FontData.SizeInPoints = 6.75F;
+            appearance112.ForeColor = System.Drawing.Color.Black;
+            appearance112.TextHAlignAsString = "Right";
+            appearance112.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchCTY.Appearance = appearance112;
+            this.txtEmpNoSchCTY.AutoSize = false;
+            this.txtEmpNoSchCTY.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance114.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance114.Image = global::NorsaVo.ZentaNex.RenvoRo.SYRONOGenResource.ow;
+            editorButton24.Appearance = appearance114;
+            editorButton24.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            editorButton24.Tag = "1065#Number of shareholders#pship_label#no_of_schd_k1#1001";
+            editorButton24.Visible = false;
+            this.txtEmpNoSchCTY.ButtonsRight.Add(editorButton24);
+            this.txtEmpNoSchCTY.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchCTY.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchCTY.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchCTY.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtEmpNoSchCTY.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtEmpNoSchCTY.InputMask = "{double:9.4}";
+            this.txtEmpNoSchCTY.Location = new System.Drawing.Point(519, 560);
+            this.txtEmpNoSchCTY.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            appearance115.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance115.FontData.Name = "Verdana";
+            appearance115.FontData.SizeInPoints = 6.75F;
+            appearance115.ForeColor = System.Drawing.Color.Black;
+            appearance115.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchCTY.MaskLiteralsAppearance = appearance115;
+            this.txtEmpNoSchCTY.Name = "txtEmpNoSchCTY";
+            this.txtEmpNoSchCTY.NonAutoSizeHeight = 0;
+            this.txtEmpNoSchCTY.Nullable = false;
+            this.txtEmpNoSchCTY.NullText = "";
+            this.txtEmpNoSchCTY.Padding = 0;
+            this.txtEmpNoSchCTY.PromptChar = ' ';
+            this.txtEmpNoSchCTY.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtEmpNoSchCTY.ShowInkButton = Infragistics.Win.ShowInkButton.OnFocusForPen;
+            this.txtEmpNoSchCTY.Size = new System.Drawing.Size(76, 15);
+            this.txtEmpNoSchCTY.TabIndex = 5555809;
+            this.txtEmpNoSchCTY.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtEmpNoSchCTY.Tag = "FAQNYFRMIT606LN08";
+            this.txtEmpNoSchCTY.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // label25
+            // 
+            this.label25.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label25.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.label25.Location = new System.Drawing.Point(30, 560);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(484, 15);
+            this.label25.TabIndex = 5555808;
+            this.label25.Text = "Current tax year employment number within the EZs in which you are certified ....." +
+                "................................";
+            this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label24
+            // 
+            this.label24.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(216)))), ((int)(((byte)(224)))));
+            this.label24.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label24.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label24.Location = new System.Drawing.Point(7, 535);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(593, 15);
+            this.label24.TabIndex = 5555807;
+            this.label24.Text = "Schedule C — Employment increase factor (see instructions)";
+            this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtEmpNoSchBTY
+            // 
+            appearance116.BackColor = System.Drawing.Color.White;
+            appearance116.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance116.FontData.Name = "Verdana";
+            appearance116.FontData.SizeInPoints = 6.75F;
+            appearance116.ForeColor = System.Drawing.Color.Black;
+            appearance116.TextHAlignAsString = "Right";
+            appearance116.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchBTY.Appearance = appearance116;
+            this.txtEmpNoSchBTY.AutoSize = false;
+            this.txtEmpNoSchBTY.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance117.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance117.Image = global::NorsaVo.ZentaNex.RenvoRo.SYRONOGenResource.ow;
+            editorButton25.Appearance = appearance117;
+            editorButton25.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            editorButton25.Tag = "1065#Number of shareholders#pship_label#no_of_schd_k1#1001";
+            editorButton25.Visible = false;
+            this.txtEmpNoSchBTY.ButtonsRight.Add(editorButton25);
+            this.txtEmpNoSchBTY.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTY.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTY.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTY.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtEmpNoSchBTY.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtEmpNoSchBTY.InputMask = "{LOC}nn,nnn.nnnn";
+            this.txtEmpNoSchBTY.Location = new System.Drawing.Point(519, 510);
+            this.txtEmpNoSchBTY.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            appearance118.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance118.FontData.Name = "Verdana";
+            appearance118.FontData.SizeInPoints = 6.75F;
+            appearance118.ForeColor = System.Drawing.Color.Black;
+            appearance118.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchBTY.MaskLiteralsAppearance = appearance118;
+            this.txtEmpNoSchBTY.Name = "txtEmpNoSchBTY";
+            this.txtEmpNoSchBTY.NonAutoSizeHeight = 0;
+            this.txtEmpNoSchBTY.Nullable = false;
+            this.txtEmpNoSchBTY.NullText = "";
+            this.txtEmpNoSchBTY.Padding = 0;
+            this.txtEmpNoSchBTY.PromptChar = ' ';
+            this.txtEmpNoSchBTY.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.txtEmpNoSchBTY.ShowInkButton = Infragistics.Win.ShowInkButton.OnFocusForPen;
+            this.txtEmpNoSchBTY.Size = new System.Drawing.Size(76, 15);
+            this.txtEmpNoSchBTY.TabIndex = 44;
+            this.txtEmpNoSchBTY.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            this.txtEmpNoSchBTY.Tag = "FAQNYFRMIT606LN07";
+            this.txtEmpNoSchBTY.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // label23
+            // 
+            this.label23.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.label23.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.label23.Location = new System.Drawing.Point(30, 510);
+            this.label23.Name = "label23";
+            this.label23.Size = new System.Drawing.Size(484, 15);
+            this.label23.TabIndex = 5555806;
+            this.label23.Text = "Test year employment number within the EZs in which you are certified ............" +
+                "...................................";
+            this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txtEmpNoSchBTYDec
+            // 
+            appearance119.BackColor = System.Drawing.Color.White;
+            appearance119.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance119.FontData.Name = "Verdana";
+            appearance119.FontData.SizeInPoints = 6.75F;
+            appearance119.ForeColor = System.Drawing.Color.Black;
+            appearance119.TextHAlignAsString = "Right";
+            appearance119.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchBTYDec.Appearance = appearance119;
+            this.txtEmpNoSchBTYDec.AutoSize = false;
+            this.txtEmpNoSchBTYDec.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.txtEmpNoSchBTYDec.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYDec.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYDec.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYDec.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtEmpNoSchBTYDec.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtEmpNoSchBTYDec.InputMask = "{LOC}nn,nnn,nnn";
+            this.txtEmpNoSchBTYDec.Location = new System.Drawing.Point(519, 487);
+            this.txtEmpNoSchBTYDec.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            appearance120.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance120.FontData.Name = "Verdana";
+            appearance120.FontData.SizeInPoints = 6.75F;
+            appearance120.ForeColor = System.Drawing.Color.Black;
+            appearance120.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchBTYDec.MaskLiteralsAppearance = appearance120;
+            this.txtEmpNoSchBTYDec.Name = "txtEmpNoSchBTYDec";
+            this.txtEmpNoSchBTYDec.NonAutoSizeHeight = 0;
+            this.txtEmpNoSchBTYDec.Nullable = false;
+            this.txtEmpNoSchBTYDec.NullText = "";
+            this.txtEmpNoSchBTYDec.Padding = 0;
+            this.txtEmpNoSchBTYDec.PromptChar = ' ';
+            this.txtEmpNoSchBTYDec.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtEmpNoSchBTYDec.ShowInkButton = Infragistics.Win.ShowInkButton.OnFocusForPen;
+            this.txtEmpNoSchBTYDec.Size = new System.Drawing.Size(76, 15);
+            this.txtEmpNoSchBTYDec.TabIndex = 43;
+            this.txtEmpNoSchBTYDec.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            ultraToolTipInfo1.ToolTipText = "Number of full-time employees within the EZs";
+            this.ttmSTNY.SetUltraToolTip(this.txtEmpNoSchBTYDec, ultraToolTipInfo1);
+            this.txtEmpNoSchBTYDec.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // txtEmpNoSchBTYSep
+            // 
+            appearance121.BackColor = System.Drawing.Color.White;
+            appearance121.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance121.FontData.Name = "Verdana";
+            appearance121.FontData.SizeInPoints = 6.75F;
+            appearance121.ForeColor = System.Drawing.Color.Black;
+            appearance121.TextHAlignAsString = "Right";
+            appearance121.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchBTYSep.Appearance = appearance121;
+            this.txtEmpNoSchBTYSep.AutoSize = false;
+            this.txtEmpNoSchBTYSep.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.txtEmpNoSchBTYSep.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYSep.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYSep.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYSep.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtEmpNoSchBTYSep.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtEmpNoSchBTYSep.InputMask = "{LOC}nn,nnn,nnn";
+            this.txtEmpNoSchBTYSep.Location = new System.Drawing.Point(435, 487);
+            this.txtEmpNoSchBTYSep.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            appearance122.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance122.FontData.Name = "Verdana";
+            appearance122.FontData.SizeInPoints = 6.75F;
+            appearance122.ForeColor = System.Drawing.Color.Black;
+            appearance122.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchBTYSep.MaskLiteralsAppearance = appearance122;
+            this.txtEmpNoSchBTYSep.Name = "txtEmpNoSchBTYSep";
+            this.txtEmpNoSchBTYSep.NonAutoSizeHeight = 0;
+            this.txtEmpNoSchBTYSep.Nullable = false;
+            this.txtEmpNoSchBTYSep.NullText = "";
+            this.txtEmpNoSchBTYSep.Padding = 0;
+            this.txtEmpNoSchBTYSep.PromptChar = ' ';
+            this.txtEmpNoSchBTYSep.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtEmpNoSchBTYSep.ShowInkButton = Infragistics.Win.ShowInkButton.OnFocusForPen;
+            this.txtEmpNoSchBTYSep.Size = new System.Drawing.Size(76, 15);
+            this.txtEmpNoSchBTYSep.TabIndex = 42;
+            this.txtEmpNoSchBTYSep.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            ultraToolTipInfo2.ToolTipText = "Number of full-time employees within the EZs";
+            this.ttmSTNY.SetUltraToolTip(this.txtEmpNoSchBTYSep, ultraToolTipInfo2);
+            this.txtEmpNoSchBTYSep.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // txtEmpNoSchBTYJun
+            // 
+            appearance123.BackColor = System.Drawing.Color.White;
+            appearance123.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance123.FontData.Name = "Verdana";
+            appearance123.FontData.SizeInPoints = 6.75F;
+            appearance123.ForeColor = System.Drawing.Color.Black;
+            appearance123.TextHAlignAsString = "Right";
+            appearance123.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchBTYJun.Appearance = appearance123;
+            this.txtEmpNoSchBTYJun.AutoSize = false;
+            this.txtEmpNoSchBTYJun.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.txtEmpNoSchBTYJun.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYJun.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYJun.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYJun.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtEmpNoSchBTYJun.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtEmpNoSchBTYJun.InputMask = "{LOC}nn,nnn,nnn";
+            this.txtEmpNoSchBTYJun.Location = new System.Drawing.Point(346, 487);
+            this.txtEmpNoSchBTYJun.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            appearance124.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance124.FontData.Name = "Verdana";
+            appearance124.FontData.SizeInPoints = 6.75F;
+            appearance124.ForeColor = System.Drawing.Color.Black;
+            appearance124.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchBTYJun.MaskLiteralsAppearance = appearance124;
+            this.txtEmpNoSchBTYJun.Name = "txtEmpNoSchBTYJun";
+            this.txtEmpNoSchBTYJun.NonAutoSizeHeight = 0;
+            this.txtEmpNoSchBTYJun.Nullable = false;
+            this.txtEmpNoSchBTYJun.NullText = "";
+            this.txtEmpNoSchBTYJun.Padding = 0;
+            this.txtEmpNoSchBTYJun.PromptChar = ' ';
+            this.txtEmpNoSchBTYJun.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtEmpNoSchBTYJun.ShowInkButton = Infragistics.Win.ShowInkButton.OnFocusForPen;
+            this.txtEmpNoSchBTYJun.Size = new System.Drawing.Size(76, 15);
+            this.txtEmpNoSchBTYJun.TabIndex = 41;
+            this.txtEmpNoSchBTYJun.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            ultraToolTipInfo3.ToolTipText = "Number of full-time employees within the EZs";
+            this.ttmSTNY.SetUltraToolTip(this.txtEmpNoSchBTYJun, ultraToolTipInfo3);
+            this.txtEmpNoSchBTYJun.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // txtEmpNoSchBTYMar
+            // 
+            appearance125.BackColor = System.Drawing.Color.White;
+            appearance125.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance125.FontData.Name = "Verdana";
+            appearance125.FontData.SizeInPoints = 6.75F;
+            appearance125.ForeColor = System.Drawing.Color.Black;
+            appearance125.TextHAlignAsString = "Right";
+            appearance125.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchBTYMar.Appearance = appearance125;
+            this.txtEmpNoSchBTYMar.AutoSize = false;
+            this.txtEmpNoSchBTYMar.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.txtEmpNoSchBTYMar.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYMar.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYMar.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtEmpNoSchBTYMar.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
+            this.txtEmpNoSchBTYMar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtEmpNoSchBTYMar.InputMask = "{LOC}nn,nnn,nnn";
+            this.txtEmpNoSchBTYMar.Location = new System.Drawing.Point(251, 487);
+            this.txtEmpNoSchBTYMar.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            appearance126.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance126.FontData.Name = "Verdana";
+            appearance126.FontData.SizeInPoints = 6.75F;
+            appearance126.ForeColor = System.Drawing.Color.Black;
+            appearance126.TextVAlignAsString = "Bottom";
+            this.txtEmpNoSchBTYMar.MaskLiteralsAppearance = appearance126;
+            this.txtEmpNoSchBTYMar.Name = "txtEmpNoSchBTYMar";
+            this.txtEmpNoSchBTYMar.NonAutoSizeHeight = 0;
+            this.txtEmpNoSchBTYMar.Nullable = false;
+            this.txtEmpNoSchBTYMar.NullText = "";
+            this.txtEmpNoSchBTYMar.Padding = 0;
+            this.txtEmpNoSchBTYMar.PromptChar = ' ';
+            this.txtEmpNoSchBTYMar.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtEmpNoSchBTYMar.ShowInkButton = Infragistics.Win.ShowInkButton.OnFocusForPen;
+            this.txtEmpNoSchBTYMar.Size = new System.Drawing.Size(76, 15);
+            this.txtEmpNoSchBTYMar.TabIndex = 40;
+            this.txtEmpNoSchBTYMar.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            ultraToolTipInfo4.ToolTipText = "Number of full-time employees within the EZs";
+            this.ttmSTNY.SetUltraToolTip(this.txtEmpNoSchBTYMar, ultraToolTipInfo4);
+            this.txtEmpNoSchBTYMar.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // label22
+            // 
+            this.label22.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(216)))), ((int)(((byte)(224)))));
+            this.label22.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label22.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label22.Location = new System.Drawing.Point(7, 470);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(231, 32);
+            this.label22.TabIndex = 5555804;
+            this.label22.Text = "Number of full-time employees within the EZs";
+            // 
+            // cboSchBTYToYr
+            // 
+            appearance127.BackColor = System.Drawing.Color.White;
+            appearance127.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance127.BorderColor3DBase = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance127.FontData.Name = "Verdana";
+            appearance127.FontData.SizeInPoints = 8F;
+            this.cboSchBTYToYr.Appearance = appearance127;
+            this.cboSchBTYToYr.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
+            this.cboSchBTYToYr.AutoSize = false;
+            this.cboSchBTYToYr.BackColor = System.Drawing.Color.White;
+            this.cboSchBTYToYr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance128.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance128.BorderAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
+            appearance128.ForeColor = System.Drawing.Color.Black;
+            this.cboSchBTYToYr.ButtonAppearance = appearance128;
+            this.cboSchBTYToYr.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cboSchBTYToYr.Font = new System.Drawing.Font("Verdana", 6.75F);
+            this.cboSchBTYToYr.Location = new System.Drawing.Point(182, 445);
+            this.cboSchBTYToYr.MaxDropDownItems = 5;
+            this.cboSchBTYToYr.Name = "cboSchBTYToYr";
+            appearance129.BorderColor = System.Drawing.Color.Silver;
+            appearance129.BorderColor3DBase = System.Drawing.Color.Silver;
+            this.cboSchBTYToYr.NullTextAppearance = appearance129;
+            this.cboSchBTYToYr.Size = new System.Drawing.Size(54, 15);
+            this.cboSchBTYToYr.TabIndex = 39;
+            this.cboSchBTYToYr.Tag = "";
+            ultraToolTipInfo5.ToolTipText = "Year";
+            this.ttmSTNY.SetUltraToolTip(this.cboSchBTYToYr, ultraToolTipInfo5);
+            this.cboSchBTYToYr.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // cboSchBTYToMon
+            // 
+            appearance130.BackColor = System.Drawing.Color.White;
+            appearance130.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance130.BorderColor3DBase = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance130.FontData.Name = "Verdana";
+            appearance130.FontData.SizeInPoints = 8F;
+            this.cboSchBTYToMon.Appearance = appearance130;
+            this.cboSchBTYToMon.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
+            this.cboSchBTYToMon.AutoSize = false;
+            this.cboSchBTYToMon.BackColor = System.Drawing.Color.White;
+            this.cboSchBTYToMon.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance131.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance131.BorderAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
+            appearance131.ForeColor = System.Drawing.Color.Black;
+            this.cboSchBTYToMon.ButtonAppearance = appearance131;
+            this.cboSchBTYToMon.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cboSchBTYToMon.Font = new System.Drawing.Font("Verdana", 6.75F);
+            this.cboSchBTYToMon.Location = new System.Drawing.Point(135, 445);
+            this.cboSchBTYToMon.MaxDropDownItems = 5;
+            this.cboSchBTYToMon.Name = "cboSchBTYToMon";
+            appearance132.BorderColor = System.Drawing.Color.Silver;
+            appearance132.BorderColor3DBase = System.Drawing.Color.Silver;
+            this.cboSchBTYToMon.NullTextAppearance = appearance132;
+            this.cboSchBTYToMon.Size = new System.Drawing.Size(41, 15);
+            this.cboSchBTYToMon.TabIndex = 38;
+            this.cboSchBTYToMon.Tag = "";
+            ultraToolTipInfo6.ToolTipText = "Month";
+            this.ttmSTNY.SetUltraToolTip(this.cboSchBTYToMon, ultraToolTipInfo6);
+            this.cboSchBTYToMon.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // label202
+            // 
+            this.label202.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(216)))), ((int)(((byte)(224)))));
+            this.label202.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label202.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
+            this.label202.Location = new System.Drawing.Point(114, 445);
+            this.label202.Name = "label202";
+            this.label202.Size = new System.Drawing.Size(19, 15);
+            this.label202.TabIndex = 5555801;
+            this.label202.Text = "to";
+            this.label202.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // cboSchBTYFromYr
+            // 
+            appearance133.BackColor = System.Drawing.Color.White;
+            appearance133.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance133.BorderColor3DBase = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance133.FontData.Name = "Verdana";
+            appearance133.FontData.SizeInPoints = 8F;
+            this.cboSchBTYFromYr.Appearance = appearance133;
+            this.cboSchBTYFromYr.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
+            this.cboSchBTYFromYr.AutoSize = false;
+            this.cboSchBTYFromYr.BackColor = System.Drawing.Color.White;
+            this.cboSchBTYFromYr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance134.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance134.BorderAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
+            appearance134.ForeColor = System.Drawing.Color.Black;
+            this.cboSchBTYFromYr.ButtonAppearance = appearance134;
+            this.cboSchBTYFromYr.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cboSchBTYFromYr.Font = new System.Drawing.Font("Verdana", 6.75F);
+            this.cboSchBTYFromYr.Location = new System.Drawing.Point(58, 445);
+            this.cboSchBTYFromYr.MaxDropDownItems = 5;
+            this.cboSchBTYFromYr.Name = "cboSchBTYFromYr";
+            appearance135.BorderColor = System.Drawing.Color.Silver;
+            appearance135.BorderColor3DBase = System.Drawing.Color.Silver;
+            this.cboSchBTYFromYr.NullTextAppearance = appearance135;
+            this.cboSchBTYFromYr.Size = new System.Drawing.Size(54, 15);
+            this.cboSchBTYFromYr.TabIndex = 37;
+            this.cboSchBTYFromYr.Tag = "";
+            ultraToolTipInfo7.ToolTipText = "Year";
+            this.ttmSTNY.SetUltraToolTip(this.cboSchBTYFromYr, ultraToolTipInfo7);
+            this.cboSchBTYFromYr.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // cboSchBTYFromMon
+            // 
+            appearance136.BackColor = System.Drawing.Color.White;
+            appearance136.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance136.BorderColor3DBase = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
+            appearance136.FontData.Name = "Verdana";
+            appearance136.FontData.SizeInPoints = 8F;
+            this.cboSchBTYFromMon.Appearance = appearance136;
+            this.cboSchBTYFromMon.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
+            this.cboSchBTYFromMon.AutoSize = false;
+            this.cboSchBTYFromMon.BackColor = System.Drawing.Color.White;
+            this.cboSchBTYFromMon.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance137.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
+            appearance137.BorderAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
+            appearance137.ForeColor = System.Drawing.Color.Black;
+            this.cboSchBTYFromMon.ButtonAppearance = appearance137;
+            this.cboSchBTYFromMon.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.cboSchBTYFromMon.Font = new System.Drawing.Font("Verdana", 6.75F);
+            this.cboSchBTYFromMon.Location = new System.Drawing.Point(11, 445);
+            this.cboSchBTYFromMon.MaxDropDownItems = 5;
+            this.cboSchBTYFromMon.Name = "cboSchBTYFromMon";
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+        }
+    }
+}

@@ -1,0 +1,714 @@
+using System;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace NorsaVo.ZentaNex.DorreNex
+{
+    public partial class TELBEVIA140 : FenlaDex
+    {
+
+    private void InitializeComponentPart9()
+    {
+        Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo19 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Contributions to 529 College Savings Plans", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton19 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo20 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Adoption Expenses", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton20 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton21 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance28 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo21 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Fiduciary Adjustment", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton22 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance30 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance31 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo22 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Married Persons filing Separate Returns", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance32 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton23 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance33 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance34 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo23 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Neighbors Helping Neighbors Fund", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance35 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton24 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance36 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance37 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo24 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Agricultural Crops Given to Arizona Charitable Organizations", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance38 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton25 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance39 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance40 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo25 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Recalculated Arizona depreciation", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance41 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton26 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance42 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance43 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo26 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Claim of Right Adjustment for Amounts Repaid in Prior taxable years", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance44 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton27 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance45 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance46 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo27 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Addition to S Corporation Income Due to Credits Claimed", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance47 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton28 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance48 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance49 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo28 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Veteran's Donations Fund", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance50 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton29 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance51 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance52 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo29 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Domestic Violent Shelter Fund", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        Infragistics.Win.Appearance appearance53 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinEditors.EditorButton editorButton30 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+        Infragistics.Win.Appearance appearance54 = new Infragistics.Win.Appearance();
+        Infragistics.Win.Appearance appearance55 = new Infragistics.Win.Appearance();
+        Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo30 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Solutions Teams Assigned to Schools ", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        //
+        // txtAZCont529SavPlan
+        //
+        appearance19.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance19.FontData.Name = "Verdana";
+        appearance19.FontData.SizeInPoints = (float)(6.75);
+        appearance19.ForeColor = System.Drawing.Color.Black;
+        appearance19.TextVAlignAsString = "Bottom";
+        txtAZCont529SavPlan.MaskLiteralsAppearance = (AppearanceBase) appearance19;
+        txtAZCont529SavPlan.Name = "txtAZCont529SavPlan";
+        txtAZCont529SavPlan.NonAutoSizeHeight = 0;
+        txtAZCont529SavPlan.Nullable = false;
+        txtAZCont529SavPlan.NullText = " 0.00";
+        txtAZCont529SavPlan.Padding = 0;
+        txtAZCont529SavPlan.PromptChar = (char) (32);
+        txtAZCont529SavPlan.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        txtAZCont529SavPlan.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        txtAZCont529SavPlan.Size = new System.Drawing.Size(106, 15);
+        txtAZCont529SavPlan.TabIndex = 41;
+        txtAZCont529SavPlan.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        txtAZCont529SavPlan.Tag = "FAQAZFRMSUBLN34";
+        ultraToolTipInfo19.ToolTipText = "Contributions to 529 College Savings Plans";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZCont529SavPlan, ultraToolTipInfo19);
+        txtAZCont529SavPlan.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAZOthsubAdoptExp
+        //
+        appearance20.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance20.FontData.Name = "Verdana";
+        appearance20.FontData.SizeInPoints = (float)(6.75);
+        appearance20.ForeColor = System.Drawing.Color.Black;
+        appearance20.TextHAlignAsString = "Right";
+        appearance20.TextVAlignAsString = "Bottom";
+        this.txtAZOthsubAdoptExp.Appearance = appearance20;
+        this.txtAZOthsubAdoptExp.AutoSize = false;
+        this.txtAZOthsubAdoptExp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance21.Image = TELBEVIAResource.scratchpad;
+        editorButton19.Appearance = appearance21;
+        editorButton19.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton19.Key = "SCRATCH";
+        this.txtAZOthsubAdoptExp.ButtonsRight.Add(editorButton19);
+        this.txtAZOthsubAdoptExp.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthsubAdoptExp.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthsubAdoptExp.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthsubAdoptExp.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZOthsubAdoptExp.InputMask = "{double:11.2}";
+        this.txtAZOthsubAdoptExp.Location = new System.Drawing.Point(489, 1394);
+        this.txtAZOthsubAdoptExp.Margin = new System.Windows.Forms.Padding(0);
+        appearance22.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance22.FontData.Name = "Verdana";
+        appearance22.FontData.SizeInPoints = (float)(6.75);
+        appearance22.ForeColor = System.Drawing.Color.Black;
+        appearance22.TextVAlignAsString = "Bottom";
+        this.txtAZOthsubAdoptExp.MaskLiteralsAppearance = (AppearanceBase) appearance22;
+        this.txtAZOthsubAdoptExp.Name = "txtAZOthsubAdoptExp";
+        this.txtAZOthsubAdoptExp.NonAutoSizeHeight = 0;
+        this.txtAZOthsubAdoptExp.Nullable = false;
+        this.txtAZOthsubAdoptExp.NullText = " 0.00";
+        this.txtAZOthsubAdoptExp.Padding = 0;
+        this.txtAZOthsubAdoptExp.PromptChar = (char) (32);
+        this.txtAZOthsubAdoptExp.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZOthsubAdoptExp.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZOthsubAdoptExp.Size = new System.Drawing.Size(106, 15);
+        this.txtAZOthsubAdoptExp.TabIndex = 46;
+        this.txtAZOthsubAdoptExp.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZOthsubAdoptExp.Tag = "FAQAZFRMOTHSUBLND";
+        ultraToolTipInfo20.ToolTipText = "Adoption Expenses";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZOthsubAdoptExp, ultraToolTipInfo20);
+        this.txtAZOthsubAdoptExp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAzOthsubMarriedPer
+        //
+        appearance23.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance23.FontData.Name = "Verdana";
+        appearance23.FontData.SizeInPoints = (float)(6.75);
+        appearance23.ForeColor = System.Drawing.Color.Black;
+        appearance23.TextHAlignAsString = "Right";
+        appearance23.TextVAlignAsString = "Bottom";
+        this.txtAzOthsubMarriedPer.Appearance = appearance23;
+        this.txtAzOthsubMarriedPer.AutoSize = false;
+        this.txtAzOthsubMarriedPer.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance24.Image = TELBEVIAResource.scratchpad;
+        editorButton20.Appearance = appearance24;
+        editorButton20.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton20.Key = "SCRATCH";
+        this.txtAzOthsubMarriedPer.ButtonsRight.Add(editorButton20);
+        this.txtAzOthsubMarriedPer.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAzOthsubMarriedPer.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAzOthsubMarriedPer.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAzOthsubMarriedPer.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAzOthsubMarriedPer.InputMask = "{double:11.2}";
+        this.txtAzOthsubMarriedPer.Location = new System.Drawing.Point(489, 1329);
+        this.txtAzOthsubMarriedPer.Margin = new System.Windows.Forms.Padding(0);
+        appearance25.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance25.FontData.Name = "Verdana";
+        appearance25.FontData.SizeInPoints = (float)(6.75);
+        appearance25.ForeColor = System.Drawing.Color.Black;
+        appearance25.TextVAlignAsString = "Bottom";
+        this.txtAzOthsubMarriedPer.MaskLiteralsAppearance = (AppearanceBase) appearance25;
+        this.txtAzOthsubMarriedPer.Name = "txtAzOthsubMarriedPer";
+        this.txtAzOthsubMarriedPer.NonAutoSizeHeight = 0;
+        this.txtAzOthsubMarriedPer.Nullable = false;
+        this.txtAzOthsubMarriedPer.NullText = " 0.00";
+        this.txtAzOthsubMarriedPer.Padding = 0;
+        this.txtAzOthsubMarriedPer.PromptChar = (char) (32);
+        this.txtAzOthsubMarriedPer.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAzOthsubMarriedPer.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAzOthsubMarriedPer.Size = new System.Drawing.Size(106, 15);
+        this.txtAzOthsubMarriedPer.TabIndex = 43;
+        this.txtAzOthsubMarriedPer.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAzOthsubMarriedPer.Tag = "FAQAZFRMOTHSUBLNA";
+        this.txtAzOthsubMarriedPer.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAZOthsubFidAdj
+        //
+        appearance26.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance26.FontData.Name = "Verdana";
+        appearance26.FontData.SizeInPoints = (float)(6.75);
+        appearance26.ForeColor = System.Drawing.Color.Black;
+        appearance26.TextHAlignAsString = "Right";
+        appearance26.TextVAlignAsString = "Bottom";
+        this.txtAZOthsubFidAdj.Appearance = appearance26;
+        this.txtAZOthsubFidAdj.AutoSize = false;
+        this.txtAZOthsubFidAdj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance27.Image = TELBEVIAResource.scratchpad;
+        editorButton21.Appearance = appearance27;
+        editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton21.Key = "SCRATCH";
+        this.txtAZOthsubFidAdj.ButtonsRight.Add(editorButton21);
+        this.txtAZOthsubFidAdj.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthsubFidAdj.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthsubFidAdj.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthsubFidAdj.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZOthsubFidAdj.InputMask = "{double:11.2}";
+        this.txtAZOthsubFidAdj.Location = new System.Drawing.Point(489, 1350);
+        this.txtAZOthsubFidAdj.Margin = new System.Windows.Forms.Padding(0);
+        appearance28.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance28.FontData.Name = "Verdana";
+        appearance28.FontData.SizeInPoints = (float)(6.75);
+        appearance28.ForeColor = System.Drawing.Color.Black;
+        appearance28.TextVAlignAsString = "Bottom";
+        this.txtAZOthsubFidAdj.MaskLiteralsAppearance = (AppearanceBase) appearance28;
+        this.txtAZOthsubFidAdj.Name = "txtAZOthsubFidAdj";
+        this.txtAZOthsubFidAdj.NonAutoSizeHeight = 0;
+        this.txtAZOthsubFidAdj.Nullable = false;
+        this.txtAZOthsubFidAdj.NullText = " 0.00";
+        this.txtAZOthsubFidAdj.Padding = 0;
+        this.txtAZOthsubFidAdj.PromptChar = (char) (32);
+        this.txtAZOthsubFidAdj.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZOthsubFidAdj.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZOthsubFidAdj.Size = new System.Drawing.Size(106, 15);
+        this.txtAZOthsubFidAdj.TabIndex = 44;
+        this.txtAZOthsubFidAdj.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZOthsubFidAdj.Tag = "FAQAZFRMOTHSUBLNA";
+        ultraToolTipInfo21.ToolTipText = "Fiduciary Adjustment";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZOthsubFidAdj, ultraToolTipInfo21);
+        this.txtAZOthsubFidAdj.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAZOthaddSepRet
+        //
+        appearance29.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance29.FontData.Name = "Verdana";
+        appearance29.FontData.SizeInPoints = (float)(6.75);
+        appearance29.ForeColor = System.Drawing.Color.Black;
+        appearance29.TextHAlignAsString = "Right";
+        appearance29.TextVAlignAsString = "Bottom";
+        this.txtAZOthaddSepRet.Appearance = appearance29;
+        this.txtAZOthaddSepRet.AutoSize = false;
+        this.txtAZOthaddSepRet.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance30.Image = TELBEVIAResource.scratchpad;
+        editorButton22.Appearance = appearance30;
+        editorButton22.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton22.Key = "SCRATCH";
+        this.txtAZOthaddSepRet.ButtonsRight.Add(editorButton22);
+        this.txtAZOthaddSepRet.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthaddSepRet.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthaddSepRet.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthaddSepRet.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZOthaddSepRet.InputMask = "{double:11.2}";
+        this.txtAZOthaddSepRet.Location = new System.Drawing.Point(491, 173);
+        this.txtAZOthaddSepRet.Margin = new System.Windows.Forms.Padding(0);
+        appearance31.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance31.FontData.Name = "Verdana";
+        appearance31.FontData.SizeInPoints = (float)(6.75);
+        appearance31.ForeColor = System.Drawing.Color.Black;
+        appearance31.TextVAlignAsString = "Bottom";
+        this.txtAZOthaddSepRet.MaskLiteralsAppearance = (AppearanceBase) appearance31;
+        this.txtAZOthaddSepRet.Name = "txtAZOthaddSepRet";
+        this.txtAZOthaddSepRet.NonAutoSizeHeight = 0;
+        this.txtAZOthaddSepRet.Nullable = false;
+        this.txtAZOthaddSepRet.NullText = " 0.00";
+        this.txtAZOthaddSepRet.Padding = 0;
+        this.txtAZOthaddSepRet.PromptChar = (char) (32);
+        this.txtAZOthaddSepRet.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZOthaddSepRet.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZOthaddSepRet.Size = new System.Drawing.Size(106, 15);
+        this.txtAZOthaddSepRet.TabIndex = 3;
+        this.txtAZOthaddSepRet.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZOthaddSepRet.Tag = "FAQAZFRMOTHADDLN16A";
+        ultraToolTipInfo22.ToolTipText = "Married Persons filing Separate Returns";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZOthaddSepRet, ultraToolTipInfo22);
+        this.txtAZOthaddSepRet.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAZNeiHelpNeibsfunds
+        //
+        appearance32.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance32.FontData.Name = "Verdana";
+        appearance32.FontData.SizeInPoints = (float)(6.75);
+        appearance32.ForeColor = System.Drawing.Color.Black;
+        appearance32.TextHAlignAsString = "Right";
+        appearance32.TextVAlignAsString = "Bottom";
+        this.txtAZNeiHelpNeibsfunds.Appearance = appearance32;
+        this.txtAZNeiHelpNeibsfunds.AutoSize = false;
+        this.txtAZNeiHelpNeibsfunds.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance33.Image = TELBEVIAResource.scratchpad;
+        editorButton23.Appearance = appearance33;
+        editorButton23.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton23.Key = "SCRATCH";
+        this.txtAZNeiHelpNeibsfunds.ButtonsRight.Add(editorButton23);
+        this.txtAZNeiHelpNeibsfunds.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZNeiHelpNeibsfunds.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZNeiHelpNeibsfunds.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZNeiHelpNeibsfunds.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZNeiHelpNeibsfunds.InputMask = "{double:11.2}";
+        this.txtAZNeiHelpNeibsfunds.Location = new System.Drawing.Point(488, 2394);
+        this.txtAZNeiHelpNeibsfunds.Margin = new System.Windows.Forms.Padding(0);
+        appearance34.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance34.FontData.Name = "Verdana";
+        appearance34.FontData.SizeInPoints = (float)(6.75);
+        appearance34.ForeColor = System.Drawing.Color.Black;
+        appearance34.TextVAlignAsString = "Bottom";
+        this.txtAZNeiHelpNeibsfunds.MaskLiteralsAppearance = (AppearanceBase) appearance34;
+        this.txtAZNeiHelpNeibsfunds.Name = "txtAZNeiHelpNeibsfunds";
+        this.txtAZNeiHelpNeibsfunds.NonAutoSizeHeight = 0;
+        this.txtAZNeiHelpNeibsfunds.Nullable = false;
+        this.txtAZNeiHelpNeibsfunds.NullText = " 0.00";
+        this.txtAZNeiHelpNeibsfunds.Padding = 0;
+        this.txtAZNeiHelpNeibsfunds.PromptChar = (char) (32);
+        this.txtAZNeiHelpNeibsfunds.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZNeiHelpNeibsfunds.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZNeiHelpNeibsfunds.Size = new System.Drawing.Size(106, 15);
+        this.txtAZNeiHelpNeibsfunds.TabIndex = 78;
+        this.txtAZNeiHelpNeibsfunds.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZNeiHelpNeibsfunds.Tag = "FAQAZFRMCONTRIBUTIONLN47";
+        ultraToolTipInfo23.ToolTipText = "Neighbors Helping Neighbors Fund";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZNeiHelpNeibsfunds, ultraToolTipInfo23);
+        this.txtAZNeiHelpNeibsfunds.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAZAgricltureContribution
+        //
+        appearance35.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance35.FontData.Name = "Verdana";
+        appearance35.FontData.SizeInPoints = (float)(6.75);
+        appearance35.ForeColor = System.Drawing.Color.Black;
+        appearance35.TextHAlignAsString = "Right";
+        appearance35.TextVAlignAsString = "Bottom";
+        this.txtAZAgricltureContribution.Appearance = appearance35;
+        this.txtAZAgricltureContribution.AutoSize = false;
+        this.txtAZAgricltureContribution.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance36.Image = TELBEVIAResource.scratchpad;
+        editorButton24.Appearance = appearance36;
+        editorButton24.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton24.Key = "SCRATCH";
+        this.txtAZAgricltureContribution.ButtonsRight.Add(editorButton24);
+        this.txtAZAgricltureContribution.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZAgricltureContribution.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZAgricltureContribution.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZAgricltureContribution.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZAgricltureContribution.InputMask = "{double:11.2}";
+        this.txtAZAgricltureContribution.Location = new System.Drawing.Point(489, 1535);
+        this.txtAZAgricltureContribution.Margin = new System.Windows.Forms.Padding(0);
+        appearance37.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance37.FontData.Name = "Verdana";
+        appearance37.FontData.SizeInPoints = (float)(6.75);
+        appearance37.ForeColor = System.Drawing.Color.Black;
+        appearance37.TextVAlignAsString = "Bottom";
+        this.txtAZAgricltureContribution.MaskLiteralsAppearance = (AppearanceBase) appearance37;
+        this.txtAZAgricltureContribution.Name = "txtAZAgricltureContribution";
+        this.txtAZAgricltureContribution.NonAutoSizeHeight = 0;
+        this.txtAZAgricltureContribution.Nullable = false;
+        this.txtAZAgricltureContribution.NullText = " 0.00";
+        this.txtAZAgricltureContribution.Padding = 0;
+        this.txtAZAgricltureContribution.PromptChar = (char) (32);
+        this.txtAZAgricltureContribution.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZAgricltureContribution.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZAgricltureContribution.Size = new System.Drawing.Size(106, 15);
+        this.txtAZAgricltureContribution.TabIndex = 52;
+        this.txtAZAgricltureContribution.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZAgricltureContribution.Tag = "FAQAZFRMOTHSUBLNO";
+        ultraToolTipInfo24.ToolTipText = "Agricultural Crops Given to Arizona Charitable Organizations";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZAgricltureContribution, ultraToolTipInfo24);
+        this.txtAZAgricltureContribution.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAZReclteDeprtion
+        //
+        appearance38.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance38.FontData.Name = "Verdana";
+        appearance38.FontData.SizeInPoints = (float)(6.75);
+        appearance38.ForeColor = System.Drawing.Color.Black;
+        appearance38.TextHAlignAsString = "Right";
+        appearance38.TextVAlignAsString = "Bottom";
+        this.txtAZReclteDeprtion.Appearance = appearance38;
+        this.txtAZReclteDeprtion.AutoSize = false;
+        this.txtAZReclteDeprtion.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance39.Image = TELBEVIAResource.scratchpad;
+        editorButton25.Appearance = appearance39;
+        editorButton25.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton25.Key = "SCRATCH";
+        this.txtAZReclteDeprtion.ButtonsRight.Add(editorButton25);
+        this.txtAZReclteDeprtion.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZReclteDeprtion.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZReclteDeprtion.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZReclteDeprtion.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZReclteDeprtion.InputMask = "{double:11.2}";
+        this.txtAZReclteDeprtion.Location = new System.Drawing.Point(489, 987);
+        this.txtAZReclteDeprtion.Margin = new System.Windows.Forms.Padding(0);
+        appearance40.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance40.FontData.Name = "Verdana";
+        appearance40.FontData.SizeInPoints = (float)(6.75);
+        appearance40.ForeColor = System.Drawing.Color.Black;
+        appearance40.TextVAlignAsString = "Bottom";
+        this.txtAZReclteDeprtion.MaskLiteralsAppearance = (AppearanceBase) appearance40;
+        this.txtAZReclteDeprtion.Name = "txtAZReclteDeprtion";
+        this.txtAZReclteDeprtion.NonAutoSizeHeight = 0;
+        this.txtAZReclteDeprtion.Nullable = false;
+        this.txtAZReclteDeprtion.NullText = " 0.00";
+        this.txtAZReclteDeprtion.Padding = 0;
+        this.txtAZReclteDeprtion.PromptChar = (char) (32);
+        this.txtAZReclteDeprtion.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZReclteDeprtion.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZReclteDeprtion.Size = new System.Drawing.Size(106, 15);
+        this.txtAZReclteDeprtion.TabIndex = 32;
+        this.txtAZReclteDeprtion.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZReclteDeprtion.Tag = "FAQAZFRMSUBLN24";
+        ultraToolTipInfo25.ToolTipText = "Recalculated Arizona depreciation";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZReclteDeprtion, ultraToolTipInfo25);
+        this.txtAZReclteDeprtion.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAZOthsubRghtAdjYrs
+        //
+        appearance41.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance41.FontData.Name = "Verdana";
+        appearance41.FontData.SizeInPoints = (float)(6.75);
+        appearance41.ForeColor = System.Drawing.Color.Black;
+        appearance41.TextHAlignAsString = "Right";
+        appearance41.TextVAlignAsString = "Bottom";
+        this.txtAZOthsubRghtAdjYrs.Appearance = appearance41;
+        this.txtAZOthsubRghtAdjYrs.AutoSize = false;
+        this.txtAZOthsubRghtAdjYrs.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance42.Image = TELBEVIAResource.scratchpad;
+        editorButton26.Appearance = appearance42;
+        editorButton26.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton26.Key = "SCRATCH";
+        this.txtAZOthsubRghtAdjYrs.ButtonsRight.Add(editorButton26);
+        this.txtAZOthsubRghtAdjYrs.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthsubRghtAdjYrs.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthsubRghtAdjYrs.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthsubRghtAdjYrs.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZOthsubRghtAdjYrs.InputMask = "{double:11.2}";
+        this.txtAZOthsubRghtAdjYrs.Location = new System.Drawing.Point(489, 1439);
+        this.txtAZOthsubRghtAdjYrs.Margin = new System.Windows.Forms.Padding(0);
+        appearance43.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance43.FontData.Name = "Verdana";
+        appearance43.FontData.SizeInPoints = (float)(6.75);
+        appearance43.ForeColor = System.Drawing.Color.Black;
+        appearance43.TextVAlignAsString = "Bottom";
+        this.txtAZOthsubRghtAdjYrs.MaskLiteralsAppearance = (AppearanceBase) appearance43;
+        this.txtAZOthsubRghtAdjYrs.Name = "txtAZOthsubRghtAdjYrs";
+        this.txtAZOthsubRghtAdjYrs.NonAutoSizeHeight = 0;
+        this.txtAZOthsubRghtAdjYrs.Nullable = false;
+        this.txtAZOthsubRghtAdjYrs.NullText = " 0.00";
+        this.txtAZOthsubRghtAdjYrs.Padding = 0;
+        this.txtAZOthsubRghtAdjYrs.PromptChar = (char) (32);
+        this.txtAZOthsubRghtAdjYrs.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZOthsubRghtAdjYrs.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZOthsubRghtAdjYrs.Size = new System.Drawing.Size(106, 15);
+        this.txtAZOthsubRghtAdjYrs.TabIndex = 48;
+        this.txtAZOthsubRghtAdjYrs.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZOthsubRghtAdjYrs.Tag = "FAQAZFRMOTHSUBLNF";
+        ultraToolTipInfo26.ToolTipText = "Claim of Right Adjustment for Amounts Repaid in Prior taxable years";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZOthsubRghtAdjYrs, ultraToolTipInfo26);
+        this.txtAZOthsubRghtAdjYrs.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAZOthaddScorpInc
+        //
+        appearance44.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance44.FontData.Name = "Verdana";
+        appearance44.FontData.SizeInPoints = (float)(6.75);
+        appearance44.ForeColor = System.Drawing.Color.Black;
+        appearance44.TextHAlignAsString = "Right";
+        appearance44.TextVAlignAsString = "Bottom";
+        this.txtAZOthaddScorpInc.Appearance = appearance44;
+        this.txtAZOthaddScorpInc.AutoSize = false;
+        this.txtAZOthaddScorpInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance45.Image = TELBEVIAResource.scratchpad;
+        editorButton27.Appearance = appearance45;
+        editorButton27.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton27.Key = "SCRATCH";
+        this.txtAZOthaddScorpInc.ButtonsRight.Add(editorButton27);
+        this.txtAZOthaddScorpInc.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthaddScorpInc.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthaddScorpInc.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZOthaddScorpInc.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZOthaddScorpInc.InputMask = "{double:11.2}";
+        this.txtAZOthaddScorpInc.Location = new System.Drawing.Point(492, 349);
+        this.txtAZOthaddScorpInc.Margin = new System.Windows.Forms.Padding(0);
+        appearance46.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance46.FontData.Name = "Verdana";
+        appearance46.FontData.SizeInPoints = (float)(6.75);
+        appearance46.ForeColor = System.Drawing.Color.Black;
+        appearance46.TextVAlignAsString = "Bottom";
+        this.txtAZOthaddScorpInc.MaskLiteralsAppearance = (AppearanceBase) appearance46;
+        this.txtAZOthaddScorpInc.Name = "txtAZOthaddScorpInc";
+        this.txtAZOthaddScorpInc.NonAutoSizeHeight = 0;
+        this.txtAZOthaddScorpInc.Nullable = false;
+        this.txtAZOthaddScorpInc.NullText = " 0.00";
+        this.txtAZOthaddScorpInc.Padding = 0;
+        this.txtAZOthaddScorpInc.PromptChar = (char) (32);
+        this.txtAZOthaddScorpInc.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZOthaddScorpInc.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZOthaddScorpInc.Size = new System.Drawing.Size(106, 15);
+        this.txtAZOthaddScorpInc.TabIndex = 11;
+        this.txtAZOthaddScorpInc.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZOthaddScorpInc.Tag = "FAQAZFRMOTHADDLNG";
+        ultraToolTipInfo27.ToolTipText = "Addition to S Corporation Income Due to Credits Claimed";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZOthaddScorpInc, ultraToolTipInfo27);
+        this.txtAZOthaddScorpInc.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAZVeteransFund
+        //
+        appearance47.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance47.FontData.Name = "Verdana";
+        appearance47.FontData.SizeInPoints = (float)(6.75);
+        appearance47.ForeColor = System.Drawing.Color.Black;
+        appearance47.TextHAlignAsString = "Right";
+        appearance47.TextVAlignAsString = "Bottom";
+        this.txtAZVeteransFund.Appearance = appearance47;
+        this.txtAZVeteransFund.AutoSize = false;
+        this.txtAZVeteransFund.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance48.Image = TELBEVIAResource.scratchpad;
+        editorButton28.Appearance = appearance48;
+        editorButton28.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton28.Key = "SCRATCH";
+        this.txtAZVeteransFund.ButtonsRight.Add(editorButton28);
+        this.txtAZVeteransFund.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZVeteransFund.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZVeteransFund.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZVeteransFund.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZVeteransFund.InputMask = "{double:11.2}";
+        this.txtAZVeteransFund.Location = new System.Drawing.Point(488, 2438);
+        this.txtAZVeteransFund.Margin = new System.Windows.Forms.Padding(0);
+        appearance49.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance49.FontData.Name = "Verdana";
+        appearance49.FontData.SizeInPoints = (float)(6.75);
+        appearance49.ForeColor = System.Drawing.Color.Black;
+        appearance49.TextVAlignAsString = "Bottom";
+        this.txtAZVeteransFund.MaskLiteralsAppearance = (AppearanceBase) appearance49;
+        this.txtAZVeteransFund.Name = "txtAZVeteransFund";
+        this.txtAZVeteransFund.NonAutoSizeHeight = 0;
+        this.txtAZVeteransFund.Nullable = false;
+        this.txtAZVeteransFund.NullText = " 0.00";
+        this.txtAZVeteransFund.Padding = 0;
+        this.txtAZVeteransFund.PromptChar = (char) (32);
+        this.txtAZVeteransFund.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZVeteransFund.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZVeteransFund.Size = new System.Drawing.Size(106, 15);
+        this.txtAZVeteransFund.TabIndex = 80;
+        this.txtAZVeteransFund.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZVeteransFund.Tag = "FAQAZFRMCONTRIBUTIONLN70";
+        ultraToolTipInfo28.ToolTipText = "Veteran\'s Donations Fund";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZVeteransFund, ultraToolTipInfo28);
+        this.txtAZVeteransFund.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        //
+        // txtAZDomViolenceFunds
+        //
+        appearance50.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance50.FontData.Name = "Verdana";
+        appearance50.FontData.SizeInPoints = (float)(6.75);
+        appearance50.ForeColor = System.Drawing.Color.Black;
+        appearance50.TextHAlignAsString = "Right";
+        appearance50.TextVAlignAsString = "Bottom";
+        this.txtAZDomViolenceFunds.Appearance = appearance50;
+        this.txtAZDomViolenceFunds.AutoSize = false;
+        this.txtAZDomViolenceFunds.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance51.Image = TELBEVIAResource.scratchpad;
+        editorButton29.Appearance = appearance51;
+        editorButton29.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton29.Key = "SCRATCH";
+        this.txtAZDomViolenceFunds.ButtonsRight.Add(editorButton29);
+        this.txtAZDomViolenceFunds.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZDomViolenceFunds.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZDomViolenceFunds.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZDomViolenceFunds.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZDomViolenceFunds.InputMask = "{double:11.2}";
+        this.txtAZDomViolenceFunds.Location = new System.Drawing.Point(488, 2350);
+        this.txtAZDomViolenceFunds.Margin = new System.Windows.Forms.Padding(0);
+        appearance52.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance52.FontData.Name = "Verdana";
+        appearance52.FontData.SizeInPoints = (float)(6.75);
+        appearance52.ForeColor = System.Drawing.Color.Black;
+        appearance52.TextVAlignAsString = "Bottom";
+        this.txtAZDomViolenceFunds.MaskLiteralsAppearance = (AppearanceBase) appearance52;
+        this.txtAZDomViolenceFunds.Name = "txtAZDomViolenceFunds";
+        this.txtAZDomViolenceFunds.NonAutoSizeHeight = 0;
+        this.txtAZDomViolenceFunds.Nullable = false;
+        this.txtAZDomViolenceFunds.NullText = " 0.00";
+        this.txtAZDomViolenceFunds.Padding = 0;
+        this.txtAZDomViolenceFunds.PromptChar = (char) (32);
+        this.txtAZDomViolenceFunds.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZDomViolenceFunds.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZDomViolenceFunds.Size = new System.Drawing.Size(106, 15);
+        this.txtAZDomViolenceFunds.TabIndex = 76;
+        this.txtAZDomViolenceFunds.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZDomViolenceFunds.Tag = "FAQAZFRMCONTRIBUTIONLN66";
+        ultraToolTipInfo29.ToolTipText = "Domestic Violent Shelter Fund";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZDomViolenceFunds, ultraToolTipInfo29);
+        this.txtAZDomViolenceFunds.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        // 
+        // lblCTwentyEight
+        // 
+        this.lblCTwentyEight.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
+        this.lblCTwentyEight.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.lblCTwentyEight.ForeColor = System.Drawing.Color.FromArgb(88, 18, 80);
+        this.lblCTwentyEight.Location = new System.Drawing.Point(9, 1213);
+        this.lblCTwentyEight.Name = "lblCTwentyEight";
+        this.lblCTwentyEight.Size = new System.Drawing.Size(27, 15);
+        this.lblCTwentyEight.TabIndex = 134;
+        this.lblCTwentyEight.Text = "32";
+        this.lblCTwentyEight.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        // 
+        // lblCNineteen
+        // 
+        this.lblCNineteen.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
+        this.lblCNineteen.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.lblCNineteen.ForeColor = System.Drawing.Color.FromArgb(88, 18, 80);
+        this.lblCNineteen.Location = new System.Drawing.Point(9, 1066);
+        this.lblCNineteen.Name = "lblCNineteen";
+        this.lblCNineteen.Size = new System.Drawing.Size(27, 15);
+        this.lblCNineteen.TabIndex = 153;
+        this.lblCNineteen.Text = "28";
+        this.lblCNineteen.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        // 
+        // lblCTwentyOne
+        // 
+        this.lblCTwentyOne.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
+        this.lblCTwentyOne.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.lblCTwentyOne.ForeColor = System.Drawing.Color.FromArgb(88, 18, 80);
+        this.lblCTwentyOne.Location = new System.Drawing.Point(9, 1125);
+        this.lblCTwentyOne.Name = "lblCTwentyOne";
+        this.lblCTwentyOne.Size = new System.Drawing.Size(27, 15);
+        this.lblCTwentyOne.TabIndex = 149;
+        this.lblCTwentyOne.Text = "29b";
+        this.lblCTwentyOne.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        //
+        // txtAZAidEduFunds
+        //
+        appearance53.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance53.FontData.Name = "Verdana";
+        appearance53.FontData.SizeInPoints = (float)(6.75);
+        appearance53.ForeColor = System.Drawing.Color.Black;
+        appearance53.TextHAlignAsString = "Right";
+        appearance53.TextVAlignAsString = "Bottom";
+        this.txtAZAidEduFunds.Appearance = appearance53;
+        this.txtAZAidEduFunds.AutoSize = false;
+        this.txtAZAidEduFunds.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+        appearance54.Image = TELBEVIAResource.scratchpad;
+        editorButton30.Appearance = appearance54;
+        editorButton30.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BorderlessButton;
+        editorButton30.Key = "SCRATCH";
+        this.txtAZAidEduFunds.ButtonsRight.Add(editorButton30);
+        this.txtAZAidEduFunds.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZAidEduFunds.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZAidEduFunds.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+        this.txtAZAidEduFunds.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Decimal;
+        this.txtAZAidEduFunds.InputMask = "{double:11.2}";
+        this.txtAZAidEduFunds.Location = new System.Drawing.Point(488, 2282);
+        this.txtAZAidEduFunds.Margin = new System.Windows.Forms.Padding(0);
+        appearance55.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
+        appearance55.FontData.Name = "Verdana";
+        appearance55.FontData.SizeInPoints = (float)(6.75);
+        appearance55.ForeColor = System.Drawing.Color.Black;
+        appearance55.TextVAlignAsString = "Bottom";
+        this.txtAZAidEduFunds.MaskLiteralsAppearance = (AppearanceBase) appearance55;
+        this.txtAZAidEduFunds.Name = "txtAZAidEduFunds";
+        this.txtAZAidEduFunds.NonAutoSizeHeight = 0;
+        this.txtAZAidEduFunds.Nullable = false;
+        this.txtAZAidEduFunds.NullText = " 0.00";
+        this.txtAZAidEduFunds.Padding = 0;
+        this.txtAZAidEduFunds.PromptChar = (char) (32);
+        this.txtAZAidEduFunds.RightToLeft = System.Windows.Forms.RightToLeft.No;
+        this.txtAZAidEduFunds.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
+        this.txtAZAidEduFunds.Size = new System.Drawing.Size(106, 15);
+        this.txtAZAidEduFunds.TabIndex = 73;
+        this.txtAZAidEduFunds.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+        this.txtAZAidEduFunds.Tag = "FAQAZFRMCONTRIBUTIONLN41";
+        ultraToolTipInfo30.ToolTipText = "Solutions Teams Assigned to Schools ";
+                this.ttmSTAZ.SetUltraToolTip(this.txtAZAidEduFunds, ultraToolTipInfo30);
+        this.txtAZAidEduFunds.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+        // 
+        // lblFortySeven
+        // 
+        this.lblFortySeven.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
+        this.lblFortySeven.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.lblFortySeven.ForeColor = System.Drawing.Color.FromArgb(88, 18, 80);
+        this.lblFortySeven.Location = new System.Drawing.Point(7, 2394);
+        this.lblFortySeven.Name = "lblFortySeven";
+        this.lblFortySeven.Size = new System.Drawing.Size(20, 15);
+        this.lblFortySeven.TabIndex = 227;
+        this.lblFortySeven.Text = "69";
+        this.lblFortySeven.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        // 
+        // lblDThirtyOne
+        // 
+        this.lblDThirtyOne.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
+        this.lblDThirtyOne.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.lblDThirtyOne.ForeColor = System.Drawing.Color.FromArgb(88, 18, 80);
+        this.lblDThirtyOne.Location = new System.Drawing.Point(9, 897);
+        this.lblDThirtyOne.Name = "lblDThirtyOne";
+        this.lblDThirtyOne.Size = new System.Drawing.Size(27, 15);
+        this.lblDThirtyOne.TabIndex = 92;
+        this.lblDThirtyOne.Text = "21";
+        this.lblDThirtyOne.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        // 
+        // lblCTwentyThree
+        // 
+        this.lblCTwentyThree.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
+        this.lblCTwentyThree.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.lblCTwentyThree.ForeColor = System.Drawing.Color.FromArgb(88, 18, 80);
+        this.lblCTwentyThree.Location = new System.Drawing.Point(9, 987);
+        this.lblCTwentyThree.Name = "lblCTwentyThree";
+        this.lblCTwentyThree.Size = new System.Drawing.Size(27, 15);
+        this.lblCTwentyThree.TabIndex = 145;
+        this.lblCTwentyThree.Text = "26";
+        this.lblCTwentyThree.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        // 
+        // lblBNine
+        this.lblBNine.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
+    }
+    }
+}
