@@ -54,7 +54,7 @@ namespace NorsaVo.ELLAFEN
         private void fnSetPricingProdVisible()
         {
             // With every business product active, the designer positions are kept as they are.
-            if (TalviRel.EllaFenConfigFunction.gblnBuizAllProdActive == false)
+            if (TalviRel.OLTProConfigFunction.gblnBuizAllProdActive == false)
             {
                 int iLableLocation = 60;
                 llbl1120Setup.Visible = false;
@@ -69,73 +69,73 @@ namespace NorsaVo.ELLAFEN
                 llbl5500Setup.Visible = false;
                 llbl8849Setup.Visible = false;
                 llbl8038CPSetup.Visible = false;
-                if (TalviRel.EllaFenConfigFunction.gbln1120ProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln1120ProdActive == true)
                 {
                     llbl1120Setup.Location = new System.Drawing.Point(llbl1120Setup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl1120Setup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln1120SProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln1120SProdActive == true)
                 {
                     llbl1120SSetup.Location = new System.Drawing.Point(llbl1120SSetup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl1120SSetup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln1065ProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln1065ProdActive == true)
                 {
                     llbl1065Setup.Location = new System.Drawing.Point(llbl1065Setup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl1065Setup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln2290ProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln2290ProdActive == true)
                 {
                     llbl2290Setup.Location = new System.Drawing.Point(llbl2290Setup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl2290Setup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln1041ProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln1041ProdActive == true)
                 {
                     llbl1041Setup.Location = new System.Drawing.Point(llbl1041Setup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl1041Setup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln990ProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln990ProdActive == true)
                 {
                     llbl990Setup.Location = new System.Drawing.Point(llbl990Setup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl990Setup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln720ProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln720ProdActive == true)
                 {
                     llbl720Setup.Location = new System.Drawing.Point(llbl720Setup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl720Setup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln706ProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln706ProdActive == true)
                 {
                     llbl706Setup.Location = new System.Drawing.Point(llbl706Setup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl706Setup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln709ProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln709ProdActive == true)
                 {
                     llbl709Setup.Location = new System.Drawing.Point(llbl709Setup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl709Setup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln5500ProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln5500ProdActive == true)
                 {
                     llbl5500Setup.Location = new System.Drawing.Point(llbl5500Setup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl5500Setup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln8849ProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln8849ProdActive == true)
                 {
                     llbl8849Setup.Location = new System.Drawing.Point(llbl8849Setup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;
                     llbl8849Setup.Visible = true;
                 }
-                if (TalviRel.EllaFenConfigFunction.gbln8038CPProdActive == true)
+                if (TalviRel.OLTProConfigFunction.gbln8038CPProdActive == true)
                 {
                     llbl8038CPSetup.Location = new System.Drawing.Point(llbl8038CPSetup.Location.X, iLableLocation);
                     iLableLocation = iLableLocation + 22;

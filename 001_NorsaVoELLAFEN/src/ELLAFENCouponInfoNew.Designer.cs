@@ -9,6 +9,7 @@ using System.Xml.Xsl;
 
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.EllaFenGeneral;
 using NorsaVo.WelvoTra;
 
 #endregion // Using
@@ -62,7 +63,6 @@ namespace NorsaVo.ELLAFEN
 
         #region Controls
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label lblModelSummary;
         private System.Windows.Forms.GroupBox gbxMarketingDet;
         private System.Windows.Forms.DataGridView dgvModelDetail;

@@ -486,11 +486,11 @@ namespace NorsaVo.ELLAFEN
 									{
 										blnPhoneSecurityChkInd = true;
 									}
-									NorsaVo.TalviRel.frmEllaFenPhoneSecurity frmPROPhoneSecurity = new NorsaVo.TalviRel.frmEllaFenPhoneSecurity(accName,"LOGIN");
+									NorsaVo.TalviRel.jalriFenProPhoneSecurity frmPROPhoneSecurity = new NorsaVo.TalviRel.jalriFenProPhoneSecurity(accName,"LOGIN");
 									frmPROPhoneSecurity.ShowDialog();
 									if((blnPhoneSecurityChkInd == false) || ((blnPhoneSecurityChkInd == true) && string.Equals(strEmail,"") && string.Equals(strphoneNum,"") && NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd))
 									{
-										if(NorsaVo.TalviRel.frmEllaFenGoogleAuthenticator.gblnGAuthVerified == false && blnGoogleLogin)
+										if(NorsaVo.TalviRel.jalriFenProGoogleAuthenticator.gblnGAuthVerified == false && blnGoogleLogin)
 										{
 											NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd = false;
 										}
@@ -505,7 +505,7 @@ namespace NorsaVo.ELLAFEN
 							if(rsGAuth.Rows.Count == 0 && (NorsaVo.TalviRel.BraneNo.gblnIsPROAdminInd || NorsaVo.TalviRel.BraneNo.gblnSameAsAdminInd) || (rsGAuth.Rows.Count > 0 && strGverifiedInd == "0" && strDisableInd == "0" && strGActivateInd == "1"))
 							{
 								blnGoogleLogin = true;
-								NorsaVo.TalviRel.frmEllaFenGoogleAuthenticator frmPROGoogleSecurity = new NorsaVo.TalviRel.frmEllaFenGoogleAuthenticator(accName,"LOGIN");
+								NorsaVo.TalviRel.jalriFenProGoogleAuthenticator frmPROGoogleSecurity = new NorsaVo.TalviRel.jalriFenProGoogleAuthenticator(accName,"LOGIN");
 								frmPROGoogleSecurity.ShowDialog();
 							}
 						}
@@ -593,7 +593,7 @@ namespace NorsaVo.ELLAFEN
 				}
 				if(blnLoadControls == false)
 				{
-					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.frmEllaFenGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false))
+					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.jalriFenProGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false))
 					{
 						frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified = false;
 						DataTable rsSecurity;
@@ -621,7 +621,7 @@ namespace NorsaVo.ELLAFEN
 				}
 				if(blnLoadControls == false)
 				{
-					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.frmEllaFenGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false))
+					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.jalriFenProGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false))
 					{
 						if(frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified == true)
 						{
@@ -725,7 +725,7 @@ namespace NorsaVo.ELLAFEN
 
 				if(blnLoadControls == false)
 				{
-					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.frmEllaFenGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false))
+					if((NorsaVo.TalviRel.BraneNo.gblnPhoneSecuritySuccessInd == true && blnPhoneSecurityChkInd == true) || (blnPhoneSecurityChkInd == false) || (NorsaVo.TalviRel.jalriFenProGoogleAuthenticator.gblnGAuthVerified == true && blnGoogleLogin == true) || (blnGoogleLogin == false))
 					{
 						if((frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified == true) && (frmEllaFenPinSecurityVerify.gblnPINSecurityVerified == true))
 						{
@@ -871,7 +871,7 @@ namespace NorsaVo.ELLAFEN
 							ShowMessageSecuritySettingsLink();
 							if(NorsaVo.TalviRel.BraneNo.gblnEnableRenewAndSurvey)
 							{
-								if((NorsaVo.TalviRel.BraneNo.gblnIsProDemoVersion == false) && (NorsaVo.TalviRel.BraneNo.gstrSiteID != "9068") && (NorsaVo.TalviRel.BraneNo.gstrSiteID != "9081") && (NorsaVo.TalviRel.BraneNo.gintSelfprepDesktopProductInd == 0) && (NorsaVo.TalviRel.BraneNo.gintEllaFenDesktopVITAInd == 0))
+								if((NorsaVo.TalviRel.BraneNo.gblnIsProDemoVersion == false) && (NorsaVo.TalviRel.BraneNo.gstrSiteID != "9068") && (NorsaVo.TalviRel.BraneNo.gstrSiteID != "9081") && (NorsaVo.TalviRel.BraneNo.gintSelfprepDesktopProductInd == 0) && (NorsaVo.TalviRel.BraneNo.gintJALVOTIXProDesktopVITAInd == 0))
 								{
 									ShowSurvey();
 								}
@@ -952,8 +952,8 @@ namespace NorsaVo.ELLAFEN
 								ShowApplicationProInfoWarning();
 							}
 							this.pnlAutoLogin.Visible = false;
-							NorsaVo.TalviRel.EllaFenConfigFunction.ShowActivationDlg();
-							if( ! NorsaVo.TalviRel.EllaFenConfigFunction.gblnActivationDlgResult)
+							NorsaVo.TalviRel.OLTProConfigFunction.ShowActivationDlg();
+							if( ! NorsaVo.TalviRel.OLTProConfigFunction.gblnActivationDlgResult)
 							{
 								if(NorsaVo.TalviRel.BraneNo.gblnIsPROAdminInd)
 								{

@@ -370,11 +370,11 @@ namespace NorsaVo.ELLAFEN
                         else if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false)
                         {
                             EndpointAddress EPAddress = new EndpointAddress(NorsaVo.TalviRel.BraneNo.gstrCommonWebServiceURL);
-                            NorsaVo.TalviRel.EllaFenCommonWebserviceClient objCommonServiceClient = new NorsaVo.TalviRel.EllaFenCommonWebserviceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, EPAddress);
+                            NorsaVo.TalviRel.JALVOTIXProCommonWebserviceClient objCommonServiceClient = new NorsaVo.TalviRel.JALVOTIXProCommonWebserviceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, EPAddress);
                             // Username credentials are set on each new client before the call; the
                             // client is closed right after the call succeeds.
-                            objCommonServiceClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                            objCommonServiceClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                            objCommonServiceClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                            objCommonServiceClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 
                             isJALVOTIXServerInService = objCommonServiceClient.CommonTestingConnection();
                             objCommonServiceClient.Close();
@@ -409,9 +409,9 @@ namespace NorsaVo.ELLAFEN
                                 else if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false)
                                 {
                                     EndpointAddress EPAddress = new EndpointAddress(NorsaVo.TalviRel.BraneNo.gstrCommonWebServiceURL);
-                                    NorsaVo.TalviRel.EllaFenCommonWebserviceClient objCommonServiceClient = new NorsaVo.TalviRel.EllaFenCommonWebserviceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, EPAddress);
-                                    objCommonServiceClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                    objCommonServiceClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                    NorsaVo.TalviRel.JALVOTIXProCommonWebserviceClient objCommonServiceClient = new NorsaVo.TalviRel.JALVOTIXProCommonWebserviceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, EPAddress);
+                                    objCommonServiceClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                    objCommonServiceClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 
                                     strWSReturn = objCommonServiceClient.VerifyInvoiceInfo(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(docinput.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
                                     objCommonServiceClient.Close();

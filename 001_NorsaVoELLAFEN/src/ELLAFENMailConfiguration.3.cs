@@ -1,7 +1,6 @@
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.Office.Interop.Outlook;
 using NorsaVo.TalviRel;
-using JALVOTIXText;
 using System;
 using System.Drawing;
 using System.Diagnostics;

@@ -12,10 +12,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using System.Globalization;                             //Used in XMLParsing
 using System.ServiceModel;                              // for setup JALVOTIX-eServices
-using NorsaVo.JALVOTIXCheckPrint2016;                              // for Check Print Window
-using JALVOTIXGeneral;										// for general JALVOTIX Setup Create EROLetter Demo
-using JALVOTIXIndiv;											// for Individual Specific Functions
-using JALVOTIXBusiness;										// for General Business functions
 using NorsaVo;                                       // For POST
 using System.Management;
 using mshtml;								// for HTML Text Box Control

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Xml;
 using System.IO;
 using NorsaVo.TalviRel;
+using NorsaVo.EllaFenGeneral;
 using System.Text;
 using Topaz;
 using JALVOTIXEncryptionDecryption;
@@ -1207,9 +1208,9 @@ namespace NorsaVo.ELLAFEN
                     else if (!BraneNo.gblnUseDskServiceInd)
                     {
                         EndpointAddress ELLAFENEndpoint = new EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                        OLTPRODMServiceClient ELLAFENFaxSimpleClient = new OLTPRODMServiceClient(BraneNo.ELLAFENBinding, ELLAFENEndpoint);
-                        ELLAFENFaxSimpleClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                        ELLAFENFaxSimpleClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                        OLTPRODMServiceClient ELLAFENFaxSimpleClient = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, ELLAFENEndpoint);
+                        ELLAFENFaxSimpleClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                        ELLAFENFaxSimpleClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                         strServiceStatus = ELLAFENFaxSimpleClient.DMTestingConnection();
                         ELLAFENFaxSimpleClient.Close();
                     }
@@ -1261,9 +1262,9 @@ namespace NorsaVo.ELLAFEN
                         else if (!BraneNo.gblnUseDskServiceInd)
                         {
                             EndpointAddress ELLAFENEndpoint = new EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                            OLTPRODMServiceClient ELLAFENFaxSimpleClient = new OLTPRODMServiceClient(BraneNo.ELLAFENBinding, ELLAFENEndpoint);
-                            ELLAFENFaxSimpleClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            ELLAFENFaxSimpleClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            OLTPRODMServiceClient ELLAFENFaxSimpleClient = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, ELLAFENEndpoint);
+                            ELLAFENFaxSimpleClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            ELLAFENFaxSimpleClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             strDMResult = ELLAFENFaxSimpleClient.UploadSignatureFile(Convert.ToInt64(arr.Length), arr, strAttachedFilename, JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(strRefMastKeys, BraneNo.JALVOTIXEncryptPassword));
                             ELLAFENFaxSimpleClient.Close();
                         }

@@ -627,9 +627,9 @@ namespace NorsaVo.ELLAFEN
                                         }
                                         else if (BraneNo.gblnUseDskServiceInd == false)
                                         {
-                                            EllaFenWebServiceClient wcfServices = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                            wcfServices.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                            wcfServices.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                            JALVOTIXProWebServiceClient wcfServices = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                            wcfServices.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                            wcfServices.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                             strConstatus = wcfServices.TestingConnection();
                                             wcfServices.Close();
                                         }
@@ -655,9 +655,9 @@ namespace NorsaVo.ELLAFEN
                                                 }
                                                 else if (BraneNo.gblnUseDskServiceInd == false)
                                                 {
-                                                    EllaFenWebServiceClient wcfServices = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                                    wcfServices.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                                    wcfServices.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                                    JALVOTIXProWebServiceClient wcfServices = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                                    wcfServices.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                                    wcfServices.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                                     strQueryResult = wcfServices.OLTPRODSKRegisterAccount(JALVOTIXEncryptDecrypt.EncryptData(doc1.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                                     wcfServices.Close();
                                                 }

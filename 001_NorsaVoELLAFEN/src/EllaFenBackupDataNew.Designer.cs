@@ -79,7 +79,7 @@ namespace NorsaVo.ELLAFEN
             this.chkSunday = new System.Windows.Forms.CheckBox();
             this.lblSettings = new System.Windows.Forms.Label();
             this.rdoSettingType = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
-            this.txtTaskName = new OLTTextControl.OLTTxtBox();
+            this.txtTaskName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cmdCancel = new Infragistics.Win.Misc.UltraButton();
             this.cmdSave = new Infragistics.Win.Misc.UltraButton();
             this.lblHR = new System.Windows.Forms.Label();
@@ -613,16 +613,16 @@ namespace NorsaVo.ELLAFEN
             this.txtTaskName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTaskName.Location = new System.Drawing.Point(187, 33);
             this.txtTaskName.Name = "txtTaskName";
-            this.txtTaskName.OLTBackColor = System.Drawing.Color.White;
-            this.txtTaskName.OLTErrorFlag = 0;
-            this.txtTaskName.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtTaskName.OLTMaxlength = 35;
-            this.txtTaskName.OLTReadOnly = false;
-            this.txtTaskName.OLTShowAsLabel = false;
-            this.txtTaskName.OLTText = "";
-            this.txtTaskName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTaskName.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtTaskName.OLTUpperCase = true;
+            this.txtTaskName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtTaskName.JALVOTIXErrorFlag = 0;
+            this.txtTaskName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtTaskName.JALVOTIXMaxlength = 35;
+            this.txtTaskName.JALVOTIXReadOnly = false;
+            this.txtTaskName.JALVOTIXShowAsLabel = false;
+            this.txtTaskName.JALVOTIXText = "";
+            this.txtTaskName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtTaskName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtTaskName.JALVOTIXUpperCase = true;
             this.txtTaskName.Size = new System.Drawing.Size(202, 18);
             this.txtTaskName.TabIndex = 1;
             // 
@@ -1077,7 +1077,7 @@ namespace NorsaVo.ELLAFEN
         private System.Windows.Forms.Label lblTaskName;
         private Infragistics.Win.Misc.UltraButton cmdCancel;
         private Infragistics.Win.Misc.UltraButton cmdSave;
-        private OLTTextControl.OLTTxtBox txtTaskName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtTaskName;
         private System.Windows.Forms.Label lblSettings;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoSettingType;
         private System.Windows.Forms.CheckBox chkSunday;

@@ -10,7 +10,7 @@ using System.Diagnostics;
 using Microsoft.Win32;
 using System.Xml;
 using NorsaVo.TalviRel;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 
 namespace NorsaVo.ELLAFEN
 {
@@ -271,7 +271,7 @@ namespace NorsaVo.ELLAFEN
                 #region * create new Scheduled Task
                 // The full task name is the read-only prefix in lblAbbrTaskName followed by the
                 // user's text; ValidateInputs checks the same combined name for duplicates.
-                createTask(lblAbbrTaskName.Text + txtTaskName.OLTText, strSettingVal, strBackupType, "", "MANUAL");
+                createTask(lblAbbrTaskName.Text + txtTaskName.JALVOTIXText, strSettingVal, strBackupType, "", "MANUAL");
                 #endregion
 
               
@@ -493,7 +493,7 @@ namespace NorsaVo.ELLAFEN
         /// </summary>
         private void clearInputs()
         {
-            txtTaskName.OLTText = "";
+            txtTaskName.JALVOTIXText = "";
             this.rdoBackupType.Value = "1";
             this.rdoSettingType.Value = "DAILY";
             chkSunday.Checked = false;
@@ -549,14 +549,14 @@ namespace NorsaVo.ELLAFEN
             {
                 txtTaskName.txtData.BackColor = Color.White;
                 errProBackup.SetError(txtTaskName, "");
-                txtTaskName.OLTErrorFlag = 0;
+                txtTaskName.JALVOTIXErrorFlag = 0;
                 // Names shorter than two characters are rejected; the empty check is covered by
                 // the length test.
-                if (txtTaskName.OLTText == "" || txtTaskName.OLTText.Length == 0 || txtTaskName.OLTText.Length < 2)
+                if (txtTaskName.JALVOTIXText == "" || txtTaskName.JALVOTIXText.Length == 0 || txtTaskName.JALVOTIXText.Length < 2)
                 {
                     errProBackup.SetError(txtTaskName, "Enter valid task name.");
                     txtTaskName.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtTaskName.OLTErrorFlag = 1;
+                    txtTaskName.JALVOTIXErrorFlag = 1;
                     blnHasError = true;
                 }
 
@@ -576,14 +576,14 @@ namespace NorsaVo.ELLAFEN
                 // starts an external process.
                 if (blnHasError == false)
                 {
-                    if (txtTaskName.OLTErrorFlag == 0)
+                    if (txtTaskName.JALVOTIXErrorFlag == 0)
                     {
-                        if (CheckProcessAvailability(lblAbbrTaskName.Text + txtTaskName.OLTText))
+                        if (CheckProcessAvailability(lblAbbrTaskName.Text + txtTaskName.JALVOTIXText))
                         {
                             blnHasError = true;
-                            errProBackup.SetError(txtTaskName, "Task name - " + lblAbbrTaskName.Text + txtTaskName.OLTText + " already exists, Please try different name.");
+                            errProBackup.SetError(txtTaskName, "Task name - " + lblAbbrTaskName.Text + txtTaskName.JALVOTIXText + " already exists, Please try different name.");
                             txtTaskName.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtTaskName.OLTErrorFlag = 1;
+                            txtTaskName.JALVOTIXErrorFlag = 1;
                             blnHasError = true;
                         }
                     }
@@ -1385,7 +1385,7 @@ namespace NorsaVo.ELLAFEN
                     objReader.Close();
 
                     XmlDocument xdoc = new XmlDocument();
-                    xdoc.LoadXml(OLTEncryptDecrypt.DecryptData(sLine, BraneNo.OLTEncryptPassword));
+                    xdoc.LoadXml(JALVOTIXEncryptDecrypt.DecryptData(sLine, BraneNo.OLTEncryptPassword));
                     XmlElement root = xdoc.DocumentElement;
                     if (root.SelectSingleNode("ConfigurationType") != null)
                     {

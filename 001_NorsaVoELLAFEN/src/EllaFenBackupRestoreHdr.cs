@@ -146,7 +146,7 @@ namespace NorsaVo.ELLAFEN
 
 
                 case "RESTORE":
-                    EllaFenRestoreData ucEllaFenRestoreData = new EllaFenRestoreData();
+                    EllaFenRestoreDataOld ucEllaFenRestoreData = new EllaFenRestoreDataOld();
                     SplitNaviInput.Panel2.Controls.Add(ucEllaFenRestoreData);
                     break;
 

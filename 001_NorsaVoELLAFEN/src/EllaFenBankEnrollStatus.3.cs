@@ -491,9 +491,9 @@ namespace NorsaVo.ELLAFEN
 									strResult = Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeOperationContract("TestingConnection"));
 								}
 								else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd) {
-									var olttstclient = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-									olttstclient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-									olttstclient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+									var olttstclient = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+									olttstclient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+									olttstclient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 									strResult = olttstclient.TestingConnection();
 									olttstclient.Close();
 								}
@@ -508,9 +508,9 @@ namespace NorsaVo.ELLAFEN
 											strResultVal = Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeOperationContract("UpdateEllaFenBankRegistration", JALVOTIXEncryptDecrypt.EncryptData(EnrollmentXmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword)));
 										}
 										else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd) {
-											var olttrclient = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-											olttrclient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-											olttrclient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+											var olttrclient = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+											olttrclient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+											olttrclient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 											strResultVal = olttrclient.UpdateEllaFenBankRegistration(JALVOTIXEncryptDecrypt.EncryptData(EnrollmentXmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
 											olttrclient.Close();
 										}

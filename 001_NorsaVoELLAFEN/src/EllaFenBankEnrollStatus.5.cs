@@ -109,9 +109,9 @@ namespace NorsaVo.ELLAFEN
                     {
                         if (BraneNo.gblnUseDskServiceInd == false)
                         {
-                            EllaFenWebServiceClient xWebService1 = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            xWebService1.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            xWebService1.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient xWebService1 = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            xWebService1.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            xWebService1.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             strMessage = xWebService1.TestingConnection();
                             xWebService1.Close();
                         }
@@ -143,9 +143,9 @@ namespace NorsaVo.ELLAFEN
                             {
                                 if (BraneNo.gblnUseDskServiceInd == false)
                                 {
-                                    EllaFenWebServiceClient xWebService2 = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    xWebService2.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    xWebService2.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient xWebService2 = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    xWebService2.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    xWebService2.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strResponse = xWebService2.EllaFenBankRegResponse(JALVOTIXEncryptDecrypt.EncryptData(xdAccountInfo.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                     xWebService2.Close();
                                 }

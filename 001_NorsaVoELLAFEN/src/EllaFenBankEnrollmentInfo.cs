@@ -184,9 +184,9 @@ namespace NorsaVo.ELLAFEN
                     {
                         if (BraneNo.gblnUseDskServiceInd == false)
                         {
-                            EllaFenWebServiceClient wveltaFen = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            wveltaFen.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            wveltaFen.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient wveltaFen = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            wveltaFen.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            wveltaFen.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             strReturnResponse = wveltaFen.TestingConnection();
                             wveltaFen.Close();
                         }
@@ -213,9 +213,9 @@ namespace NorsaVo.ELLAFEN
                             {
                                 if (BraneNo.gblnUseDskServiceInd == false)
                                 {
-                                    EllaFenWebServiceClient wveltaFen = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    wveltaFen.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    wveltaFen.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient wveltaFen = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    wveltaFen.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    wveltaFen.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strSubXml = wveltaFen.GetMetaBankProdInd(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(reqDocument.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                     wveltaFen.Close();
                                 }
@@ -707,9 +707,9 @@ namespace NorsaVo.ELLAFEN
                     {
                         if (BraneNo.gblnUseDskServiceInd == false)
                         {
-                            EllaFenWebServiceClient wveltaFen = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            wveltaFen.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            wveltaFen.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient wveltaFen = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            wveltaFen.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            wveltaFen.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             strReturnResponse = wveltaFen.TestingConnection();
                             wveltaFen.Close();
                         }
@@ -736,9 +736,9 @@ namespace NorsaVo.ELLAFEN
                             {
                                 if (BraneNo.gblnUseDskServiceInd == false)
                                 {
-                                    EllaFenWebServiceClient wveltaFen = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    wveltaFen.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    wveltaFen.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient wveltaFen = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    wveltaFen.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    wveltaFen.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strSubXml = wveltaFen.GetMetaBankProdInd(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(reqDocument.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                     wveltaFen.Close();
                                 }

@@ -89,7 +89,7 @@ namespace NorsaVo.ELLAFEN
                     }
                 }
 
-                if (NorsaVo.TalviRel.BraneNo.gintEllaFenDesktopVITAInd == 0)
+                if (NorsaVo.TalviRel.BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                 {
                     getProductionPlusEnrolledInfo();
 
@@ -194,7 +194,7 @@ namespace NorsaVo.ELLAFEN
                     spltBankHeader.Panel2.Controls.Add(ellaFenBankRegEfinSummary);
                 }
             }
-            else if (NorsaVo.TalviRel.BraneNo.gintEllaFenDesktopVITAInd == 0)
+            else if (NorsaVo.TalviRel.BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
             {
                 pnlBankRegisterNav.Enabled = false;
                 pnlBankAuditProtectionNav.Enabled = false;
@@ -291,9 +291,9 @@ namespace NorsaVo.ELLAFEN
                     }
                     else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd)
                     {
-                        NorsaVo.TalviRel.EllaFenWebServiceClient client = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-                        client.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                        client.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                        NorsaVo.TalviRel.JALVOTIXProWebServiceClient client = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+                        client.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                        client.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
                         strData = client.TestingConnection();
                         client.Close();
                     }
@@ -331,9 +331,9 @@ namespace NorsaVo.ELLAFEN
                     }
                     else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd)
                     {
-                        NorsaVo.TalviRel.EllaFenWebServiceClient client = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-                        client.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                        client.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                        NorsaVo.TalviRel.JALVOTIXProWebServiceClient client = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+                        client.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                        client.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
                         strData = client.EllaFenDSKGetNextYearSWPaymentDet(ElteVanionDecryption.ElteVanDecrypt.EncryptData(ScreenXml.OuterXml, NorsaVo.TalviRel.BraneNo.ElteVanPassword));
                         client.Close();
                     }

@@ -9,6 +9,7 @@ namespace NorsaVo.ELLAFEN
     using System.Text;
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
+    using NorsaVo.EllaFenGeneral;
     using JALVOTIXEncryptionDecryption;
     using NorsaVo.WelvoTra;
     using Infragistics.Win;

@@ -626,9 +626,9 @@ namespace NorsaVo.ELLAFEN
                             // A new client is created for each call with username credentials.
                             // Close is reached only when the call succeeds; an exception skips it
                             // and goes to the outer catch.
-                            EllaFenWebServiceClient OLTPROWSCCUV = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            OLTPROWSCCUV.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            OLTPROWSCCUV.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient OLTPROWSCCUV = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            OLTPROWSCCUV.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            OLTPROWSCCUV.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             strResult = OLTPROWSCCUV.TestingConnection();
                             OLTPROWSCCUV.Close();
                         }
@@ -657,9 +657,9 @@ namespace NorsaVo.ELLAFEN
                         {
                             if (!BraneNo.gblnUseDskServiceInd)
                             {
-                                EllaFenWebServiceClient OLTPROWSCCUV = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                OLTPROWSCCUV.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                OLTPROWSCCUV.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient OLTPROWSCCUV = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                OLTPROWSCCUV.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                OLTPROWSCCUV.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strResult = OLTPROWSCCUV.LiveUpdReceiveCustomerVersionInfo(JALVOTIXEncryptDecrypt.EncryptData(strDataToNP, BraneNo.JALVOTIXEncryptPassword));
                                 OLTPROWSCCUV.Close();
                             }

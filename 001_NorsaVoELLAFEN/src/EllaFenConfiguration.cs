@@ -78,7 +78,7 @@ namespace NorsaVo.ELLAFEN
 
 
             }
-            if (BraneNo.gintEllaFenDesktopVITAInd == 1)
+            if (BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
             {
                 gbxInvoice.Visible = false;
                 gbxOther.Location = new System.Drawing.Point(gbxInvoice.Location.X, gbxInvoice.Location.Y);
@@ -105,7 +105,7 @@ namespace NorsaVo.ELLAFEN
             jalriFenProductActivation frmActivation = new jalriFenProductActivation();
             frmActivation.ShowDialog();
 
-            if (EllaFenConfigFunction.gblnActivationDlgResult)
+            if (OLTProConfigFunction.gblnActivationDlgResult)
             {
                 talsaNorNew frmWarning = new talsaNorNew("ELLAFEN Warning", " Your Key information has been updated successfully. Please Re-login again to get effect of the upgradation if any.", 1);
                 frmWarning.ShowDialog();
@@ -256,7 +256,7 @@ namespace NorsaVo.ELLAFEN
         /// <param name="e"></param>
         void llblExcelExport_Click(object sender, EventArgs e)
         {
-            frmEllaFenExcelExportConfig mFrmExportConfig = new frmEllaFenExcelExportConfig("INDIVIDUAL");
+            jalriFenProExcelExportConfig mFrmExportConfig = new jalriFenProExcelExportConfig("INDIVIDUAL");
             mFrmExportConfig.ShowDialog();
         }
         #endregion

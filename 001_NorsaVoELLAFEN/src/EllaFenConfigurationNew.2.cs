@@ -124,7 +124,7 @@ namespace NorsaVo.ELLAFEN
        
         private void llblExcelExport_Click(object sender, EventArgs e)
         {
-            frmEllaFenExcelExportConfig frmEConfig = new frmEllaFenExcelExportConfig("INDIVIDUAL");
+            jalriFenProExcelExportConfig frmEConfig = new jalriFenProExcelExportConfig("INDIVIDUAL");
             frmEConfig.ShowDialog();
         }
 

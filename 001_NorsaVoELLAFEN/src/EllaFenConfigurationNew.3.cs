@@ -31,7 +31,7 @@ namespace NorsaVo.ELLAFEN
                 // collection, the loop below does not run and no per-user row is written.
                 strObjPrepColl.Clear();
 
-                NorsaVo.TalviRel.frmELLAFENSelectPreparer frmPreparer = new NorsaVo.TalviRel.frmELLAFENSelectPreparer("");
+                frmELLAFENSelectPreparer frmPreparer = new frmELLAFENSelectPreparer("");
                 frmPreparer.ShowDialog();
 
                 strObjPrepColl = frmPreparer.strObjPrepColl;

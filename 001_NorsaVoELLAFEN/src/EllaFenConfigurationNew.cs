@@ -212,7 +212,7 @@ namespace NorsaVo.ELLAFEN
                 chkUseCurrentDateAsSigDateInd.Location = new Point(233, 34);
                 chkIncIncomeReport.Location = new Point(233, 58);
             }
-            if (NorsaVo.TalviRel.BraneNo.gintEllaFenDesktopVITAInd == 1)
+            if (NorsaVo.TalviRel.BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
             {
                 lblInvoice.Visible = false;
                 chkShowDetailInvoiceInd.Visible = false;
@@ -302,7 +302,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         //First Clear the Controls and then add the controls
                         this.splcntPrint.Panel2.Controls.Clear();
-                        EllaFenViewPrintConfigurationNew objFrm = new EllaFenViewPrintConfigurationNew();
+                        EllaFenViewPrintConfiguration objFrm = new EllaFenViewPrintConfiguration();
                         objFrm.Dock = DockStyle.Fill;
                         this.splcntPrint.Panel2.Controls.Add(objFrm);
                         break;
@@ -443,7 +443,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         //First Clear the Controls and then add the controls
                         this.splcntScheduler.Panel2.Controls.Clear();
-                        EllaFenSchedulerSettingsNew objFrm = new EllaFenSchedulerSettingsNew();
+                        EllaFenSchedulerSettings objFrm = new EllaFenSchedulerSettings();
                         objFrm.Dock = DockStyle.Fill;
                         this.splcntScheduler.Panel2.Controls.Add(objFrm);
                         break;
@@ -452,7 +452,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         //First Clear the Controls and then add the controls
                         this.splcntWorkDays.Panel2.Controls.Clear();
-                        EllaFenSchWorkHoursNew objFrm = new EllaFenSchWorkHoursNew();
+                        EllaFenSchWorkHours objFrm = new EllaFenSchWorkHours();
                         objFrm.Dock = DockStyle.Fill;
                         this.splcntWorkDays.Panel2.Controls.Add(objFrm);
                         break;
@@ -520,7 +520,7 @@ namespace NorsaVo.ELLAFEN
             NorsaVo.TalviRel.jalriFenProductActivation objActRst = new NorsaVo.TalviRel.jalriFenProductActivation();
             objActRst.ShowDialog();
 
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gblnActivationDlgResult == true)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gblnActivationDlgResult == true)
             {
                 NorsaVo.TalviRel.talsaNorNew theForm = new NorsaVo.TalviRel.talsaNorNew("ELLAFEN Warning",
                  " Your Key information has been updated successfully. Please Re-login again to get effect of the upgradation if any.", 1);

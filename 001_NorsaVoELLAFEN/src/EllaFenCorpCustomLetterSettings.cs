@@ -14,6 +14,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using NorsaVo.EllaFenGeneral;
 
 namespace NorsaVo.ELLAFEN
 {
@@ -797,7 +798,7 @@ namespace NorsaVo.ELLAFEN
             this.ExistingLetters = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.OLTHTMLEditor = new System.Windows.Forms.WebBrowser();
             this.chkIncludeLetterOnViewOrPrint = new System.Windows.Forms.CheckBox();
-            this.txtLetterName = new NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtLetterName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblLetterName = new System.Windows.Forms.Label();
             this.lblSubHead1 = new System.Windows.Forms.Label();
             this.cmdReset = new Infragistics.Win.Misc.UltraButton();
@@ -1383,13 +1384,13 @@ namespace NorsaVo.ELLAFEN
             this.txtLetterName.Name = "txtLetterName";
             this.txtLetterName.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtLetterName.JALVOTIXErrorFlag = 0;
-            this.txtLetterName.JALVOTIXInitialValue = NorsaVo.JALVOTIXTextControl.InitialValueType.None;
+            this.txtLetterName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
             this.txtLetterName.JALVOTIXMaxlength = 50;
             this.txtLetterName.JALVOTIXReadOnly = false;
             this.txtLetterName.JALVOTIXShowAsLabel = false;
             this.txtLetterName.JALVOTIXText = "";
             this.txtLetterName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtLetterName.JALVOTIXTextBoxType = NorsaVo.JALVOTIXTextControl.TextBoxType.Custom;
+            this.txtLetterName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Custom;
             this.txtLetterName.JALVOTIXUpperCase = true;
             this.txtLetterName.Size = new System.Drawing.Size(232, 18);
             this.txtLetterName.TabIndex = 0;
@@ -1664,7 +1665,7 @@ namespace NorsaVo.ELLAFEN
         private System.Windows.Forms.ErrorProvider errproEllaFen;
         private UltraButton cmdDeleteContent;
         private UltraButton cmdMoveToContent;
-        private NorsaVo.JALVOTIXTextControl.JALVOTIXTxtBox txtLetterName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtLetterName;
         private System.Windows.Forms.Label lblLetterName;
         private System.Windows.Forms.Label lblSubHead1;
         private UltraButton cmdReset;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Threading;
 using mshtml;
 using NorsaVo.TalviRel;
+using NorsaVo.EllaFenGeneral;
 using NorsaVo.WelvoTra;
 using System.Data;
 using System.Data.OleDb;

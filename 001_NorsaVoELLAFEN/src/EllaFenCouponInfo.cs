@@ -9,6 +9,7 @@ using PDFlib_dotnet;
 using NorsaVo.WelvoTra;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
+using NorsaVo.EllaFenGeneral;
 using NorsaVo.CalsaRen;
 using NorsaVo.FenveTec;
 namespace NorsaVo.ELLAFEN

@@ -781,12 +781,12 @@ namespace NorsaVo.ELLAFEN
                             }
                             else if(!BraneNo.gblnUseDskServiceInd)
                             {
-                                var binding = BraneNo.ELLAFENBinding;
-                                var endpoint = BraneNo.ELLAFENRemoteAddres;
-                                var soapClient = new TalviRel.EllaFenWebServiceClient(binding, endpoint);
+                                var binding = BraneNo.OLTPROBinding;
+                                var endpoint = BraneNo.OLTPRORemoteAddres;
+                                var soapClient = new TalviRel.JALVOTIXProWebServiceClient(binding, endpoint);
 
-                                soapClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                soapClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                soapClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                soapClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                                 validationResult = soapClient.TestingConnection();
                                 soapClient.Close();
@@ -808,12 +808,12 @@ namespace NorsaVo.ELLAFEN
                                         }
                                         else if(!BraneNo.gblnUseDskServiceInd)
                                         {
-                                            var binding = BraneNo.ELLAFENBinding;
-                                            var endpoint = BraneNo.ELLAFENRemoteAddres;
-                                            var soapClient = new TalviRel.EllaFenWebServiceClient(binding, endpoint);
+                                            var binding = BraneNo.OLTPROBinding;
+                                            var endpoint = BraneNo.OLTPRORemoteAddres;
+                                            var soapClient = new TalviRel.JALVOTIXProWebServiceClient(binding, endpoint);
 
-                                            soapClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                            soapClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                            soapClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                            soapClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                             webResult = soapClient.OLTPRODSKRegisterAccount(JALVOTIXEncryptDecrypt.EncryptData(objXMLDoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                             soapClient.Close();
                                         }

@@ -142,11 +142,11 @@ namespace NorsaVo.ELLAFEN
                                     {
 
                                         //Define a connection endpoint
-                                        var objClient = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
+                                        var objClient = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
                                         //Inject our credentials for authentication
 
-                                        objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                        objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                        objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                        objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 
                                         strReturn = objClient.TestingConnection();
 
@@ -175,11 +175,11 @@ namespace NorsaVo.ELLAFEN
                                             {
 
                                                 //Define a connection endpoint
-                                                var objClient = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
+                                                var objClient = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
                                                 //Inject our credentials for authentication
 
-                                                objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                                objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                                objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                                objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 
                                                 strWSResult = objClient.OLTPRODSKRegisterAccount(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(objXmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
 
@@ -916,11 +916,11 @@ namespace NorsaVo.ELLAFEN
                                                 {
 
                                                     //Define a connection endpoint
-                                                    var objClient = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
+                                                    var objClient = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
                                                     //Inject our credentials for authentication
 
-                                                    objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                                    objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                                    objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                                    objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 
                                                     strReturn = objClient.TestingConnection();
 
@@ -947,11 +947,11 @@ namespace NorsaVo.ELLAFEN
                                                         if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd)
                                                         {
                                                             //Define a connection endpoint
-                                                            var objClient = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
+                                                            var objClient = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
                                                             //Inject our credentials for authentication
 
-                                                            objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                                            objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                                            objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                                            objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 
                                                             strWSResult = objClient.OLTPRODSKRegisterAccount(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(objXmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
 
@@ -1540,11 +1540,11 @@ namespace NorsaVo.ELLAFEN
                                                 {
 
                                                     //Define a connection endpoint
-                                                    var objClient = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
+                                                    var objClient = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
                                                     //Inject our credentials for authentication
 
-                                                    objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                                    objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                                    objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                                    objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 
                                                     strReturn = objClient.TestingConnection();
 
@@ -1573,11 +1573,11 @@ namespace NorsaVo.ELLAFEN
                                                         {
 
                                                             //Define a connection endpoint
-                                                            var objClient = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
+                                                            var objClient = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
                                                             //Inject our credentials for authentication
 
-                                                            objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                                            objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                                            objClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                                            objClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 
                                                             strFrmWSResult = objClient.updateFirmInfo(strFrmUpdXML);
 
@@ -1679,7 +1679,7 @@ namespace NorsaVo.ELLAFEN
                         }
                         else
                         {
-                            NorsaVo.LorveRio.jalriFenFedStateHdr.gblnIsBackToELLAFENInd = true;
+                            NorsaVo.LorveRio.jalriFenFedStateHdr.gblnIsBackToOLTPROInd = true;
                         }
                         base.Dispose();
                     }

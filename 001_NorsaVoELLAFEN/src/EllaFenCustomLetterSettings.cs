@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.EllaFenGeneral;
 using NorsaVo.WelvoTra;
 using mshtml;
 

@@ -25,7 +25,7 @@ namespace NorsaVo.ELLAFEN
         {
             // The Business tab (key "Corporate") shows only when business returns are active and
             // the VITA indicator is not 1. Any other combination hides it.
-            if (!(EllaFenConfigFunction.gblnBuizProdActive && BraneNo.gintEllaFenDesktopVITAInd != 1))
+            if (!(OLTProConfigFunction.gblnBuizProdActive && BraneNo.gintJALVOTIXProDesktopVITAInd != 1))
             {
                 //not display the corporate tab
                 this.infrPROHeadTab.Tabs["Corporate"].Visible = false;

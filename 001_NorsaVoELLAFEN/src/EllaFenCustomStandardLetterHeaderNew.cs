@@ -46,7 +46,7 @@ namespace NorsaVo.ELLAFEN
             // The business tab is hidden when the business product is inactive or the VITA
             // indicator equals 1. Both conditions come from static globals read once, at
             // construction.
-            if (EllaFenConfigFunction.gblnBuizProdActive == false || BraneNo.gintEllaFenDesktopVITAInd == 1)
+            if (OLTProConfigFunction.gblnBuizProdActive == false || BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
             {
 
                 // "Corporate" is the tab key and must match the designer's Key. The text the user

@@ -9,7 +9,7 @@ using System.Xml;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ELLAFEN
@@ -167,7 +167,7 @@ namespace NorsaVo.ELLAFEN
                         if (NorsaVo.TalviRel.BraneNo.CheckInternetConnection(false))
                         {
 
-                            string strEncryptedXML = OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(strFinalXMLVal, BraneNo.OLTEncryptPassword);
+                            string strEncryptedXML = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(strFinalXMLVal, BraneNo.OLTEncryptPassword);
                             string strRetVal = "";
 
                             if (BraneNo.gblnDOSVCTestingInd)
@@ -177,14 +177,14 @@ namespace NorsaVo.ELLAFEN
                             else if (BraneNo.gblnUseDskServiceInd == false)
                             {
                                 System.ServiceModel.EndpointAddress objEllaFenWcfSvcAddress = new System.ServiceModel.EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                                OLTPRODMServiceClient EllaFenWcfObj = new OLTPRODMServiceClient(BraneNo.ELLAFENBinding, objEllaFenWcfSvcAddress);
-                                EllaFenWcfObj.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                EllaFenWcfObj.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                OLTPRODMServiceClient EllaFenWcfObj = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, objEllaFenWcfSvcAddress);
+                                EllaFenWcfObj.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                EllaFenWcfObj.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strRetVal = EllaFenWcfObj.GetLocationInfo(strEncryptedXML);
                                 EllaFenWcfObj.Close();
                             }
 
-                            strRetVal = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(strRetVal, BraneNo.OLTEncryptPassword);
+                            strRetVal = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strRetVal, BraneNo.OLTEncryptPassword);
 
                             if (strRetVal != "No Records" && strRetVal != "Record Not Available")
                             {
@@ -309,21 +309,21 @@ namespace NorsaVo.ELLAFEN
 
         private void ResetAll()
         {
-            txtManagerFName.OLTText = "";
-            txtManagerLName.OLTText = "";
-            txtManagerPhone.OLTText = "";
-            txtManagerEmail.OLTText = "";
+            txtManagerFName.JALVOTIXText = "";
+            txtManagerLName.JALVOTIXText = "";
+            txtManagerPhone.JALVOTIXText = "";
+            txtManagerEmail.JALVOTIXText = "";
 
-            txtOperatorFName.OLTText = "";
-            txtOperatorLName.OLTText = "";
-            txtOperatorPhone.OLTText = "";
-            txtOperatorEmail.OLTText = "";
+            txtOperatorFName.JALVOTIXText = "";
+            txtOperatorLName.JALVOTIXText = "";
+            txtOperatorPhone.JALVOTIXText = "";
+            txtOperatorEmail.JALVOTIXText = "";
 
-            txtAddress.OLTText = "";
-            txtCity.OLTText = "";
+            txtAddress.JALVOTIXText = "";
+            txtCity.JALVOTIXText = "";
             cboState.SelectedIndex = 0;
             cboDefaultContact.SelectedIndex = 0;
-            txtZip.OLTText = "";
+            txtZip.JALVOTIXText = "";
 
             ClearAllErrors();
         }
@@ -332,35 +332,35 @@ namespace NorsaVo.ELLAFEN
         {
             txtManagerFName.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtManagerFName, "");
-            txtManagerFName.OLTErrorFlag = 0;
+            txtManagerFName.JALVOTIXErrorFlag = 0;
 
             txtManagerLName.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtManagerLName, "");
-            txtManagerLName.OLTErrorFlag = 0;
+            txtManagerLName.JALVOTIXErrorFlag = 0;
 
             txtManagerPhone.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtManagerPhone, "");
-            txtManagerPhone.OLTErrorFlag = 0;
+            txtManagerPhone.JALVOTIXErrorFlag = 0;
 
             txtManagerEmail.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtManagerEmail, "");
-            txtManagerEmail.OLTErrorFlag = 0;
+            txtManagerEmail.JALVOTIXErrorFlag = 0;
 
             txtOperatorEmail.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtOperatorEmail, "");
-            txtOperatorEmail.OLTErrorFlag = 0;
+            txtOperatorEmail.JALVOTIXErrorFlag = 0;
 
             txtOperatorFName.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtOperatorFName, "");
-            txtOperatorFName.OLTErrorFlag = 0;
+            txtOperatorFName.JALVOTIXErrorFlag = 0;
 
             txtOperatorLName.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtOperatorLName, "");
-            txtOperatorLName.OLTErrorFlag = 0;
+            txtOperatorLName.JALVOTIXErrorFlag = 0;
 
             txtOperatorPhone.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtOperatorPhone, "");
-            txtOperatorPhone.OLTErrorFlag = 0;
+            txtOperatorPhone.JALVOTIXErrorFlag = 0;
 
             this.cboState.Appearance.BackColor = Color.White;
             errproEllaFen.SetError(this.cboState, "");
@@ -370,15 +370,15 @@ namespace NorsaVo.ELLAFEN
 
             txtAddress.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtAddress, "");
-            txtAddress.OLTErrorFlag = 0;
+            txtAddress.JALVOTIXErrorFlag = 0;
 
             txtCity.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtCity, "");
-            txtCity.OLTErrorFlag = 0;
+            txtCity.JALVOTIXErrorFlag = 0;
 
             txtZip.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtZip, "");
-            txtZip.OLTErrorFlag = 0;
+            txtZip.JALVOTIXErrorFlag = 0;
         }
 
         private void ValidateTextOnLostFocus(object sender, EventArgs e)
@@ -469,35 +469,35 @@ namespace NorsaVo.ELLAFEN
 
             if (dtblLocationInfo.Rows.Count > 0)
             {
-                txtManagerFName.OLTText = dtblLocationInfo.Rows[0]["Manager_first_name"].ToString().Trim();
-                txtManagerLName.OLTText = dtblLocationInfo.Rows[0]["Manager_last_name"].ToString().Trim();
-                txtManagerPhone.OLTText = dtblLocationInfo.Rows[0]["Manager_areacode"].ToString().Trim() + dtblLocationInfo.Rows[0]["Manager_phone_no"].ToString().Trim();
+                txtManagerFName.JALVOTIXText = dtblLocationInfo.Rows[0]["Manager_first_name"].ToString().Trim();
+                txtManagerLName.JALVOTIXText = dtblLocationInfo.Rows[0]["Manager_last_name"].ToString().Trim();
+                txtManagerPhone.JALVOTIXText = dtblLocationInfo.Rows[0]["Manager_areacode"].ToString().Trim() + dtblLocationInfo.Rows[0]["Manager_phone_no"].ToString().Trim();
 
-                if (txtManagerPhone.OLTText != "")
+                if (txtManagerPhone.JALVOTIXText != "")
                 {
-                    txtManagerPhone.OLTText = "(" + txtManagerPhone.OLTText.Substring(0, 3) + ")" + txtManagerPhone.OLTText.Substring(3, 3) + "-" + txtManagerPhone.OLTText.Substring(6);
+                    txtManagerPhone.JALVOTIXText = "(" + txtManagerPhone.JALVOTIXText.Substring(0, 3) + ")" + txtManagerPhone.JALVOTIXText.Substring(3, 3) + "-" + txtManagerPhone.JALVOTIXText.Substring(6);
                 }
 
-                txtManagerEmail.OLTText = dtblLocationInfo.Rows[0]["Manager_email"].ToString().Trim();
+                txtManagerEmail.JALVOTIXText = dtblLocationInfo.Rows[0]["Manager_email"].ToString().Trim();
 
-                txtOperatorFName.OLTText = dtblLocationInfo.Rows[0]["Operator_first_name"].ToString().Trim();
-                txtOperatorLName.OLTText = dtblLocationInfo.Rows[0]["Operator_last_name"].ToString().Trim();
-                txtOperatorPhone.OLTText = dtblLocationInfo.Rows[0]["Operator_areacode"].ToString().Trim() + dtblLocationInfo.Rows[0]["Operator_phone_no"].ToString().Trim();
+                txtOperatorFName.JALVOTIXText = dtblLocationInfo.Rows[0]["Operator_first_name"].ToString().Trim();
+                txtOperatorLName.JALVOTIXText = dtblLocationInfo.Rows[0]["Operator_last_name"].ToString().Trim();
+                txtOperatorPhone.JALVOTIXText = dtblLocationInfo.Rows[0]["Operator_areacode"].ToString().Trim() + dtblLocationInfo.Rows[0]["Operator_phone_no"].ToString().Trim();
 
-                if (txtOperatorPhone.OLTText != "")
+                if (txtOperatorPhone.JALVOTIXText != "")
                 {
-                    txtOperatorPhone.OLTText = "(" + txtOperatorPhone.OLTText.Substring(0, 3) + ")" + txtOperatorPhone.OLTText.Substring(3, 3) + "-" + txtOperatorPhone.OLTText.Substring(6);
+                    txtOperatorPhone.JALVOTIXText = "(" + txtOperatorPhone.JALVOTIXText.Substring(0, 3) + ")" + txtOperatorPhone.JALVOTIXText.Substring(3, 3) + "-" + txtOperatorPhone.JALVOTIXText.Substring(6);
                 }
 
-                txtOperatorEmail.OLTText = dtblLocationInfo.Rows[0]["Operator_email"].ToString().Trim();
-                txtAddress.OLTText = dtblLocationInfo.Rows[0]["Location_address"].ToString().Trim();
-                txtCity.OLTText = dtblLocationInfo.Rows[0]["Location_city"].ToString().Trim();
+                txtOperatorEmail.JALVOTIXText = dtblLocationInfo.Rows[0]["Operator_email"].ToString().Trim();
+                txtAddress.JALVOTIXText = dtblLocationInfo.Rows[0]["Location_address"].ToString().Trim();
+                txtCity.JALVOTIXText = dtblLocationInfo.Rows[0]["Location_city"].ToString().Trim();
                 cboState.Text = dtblLocationInfo.Rows[0]["Location_state"].ToString().Trim();
-                txtZip.OLTText = dtblLocationInfo.Rows[0]["Location_zip"].ToString().Trim() + dtblLocationInfo.Rows[0]["Location_zip_ext"].ToString().Trim();
+                txtZip.JALVOTIXText = dtblLocationInfo.Rows[0]["Location_zip"].ToString().Trim() + dtblLocationInfo.Rows[0]["Location_zip_ext"].ToString().Trim();
 
-                if (txtZip.OLTText.Length > 5)
+                if (txtZip.JALVOTIXText.Length > 5)
                 {
-                    txtZip.OLTText = txtZip.OLTText.Substring(0, 5) + "-" + txtZip.OLTText.Substring(5, 4);
+                    txtZip.JALVOTIXText = txtZip.JALVOTIXText.Substring(0, 5) + "-" + txtZip.JALVOTIXText.Substring(5, 4);
                 }
 
                 cboDefaultContact.Text = dtblLocationInfo.Rows[0]["default_contact"].ToString().Trim();
@@ -545,20 +545,20 @@ namespace NorsaVo.ELLAFEN
                         xmlTxtNode = null;
 
                         xmlElmt = xmlDocInput.CreateElement("Manager_first_name");
-                        xmlTxtNode = xmlDocInput.CreateTextNode(txtManagerFName.OLTText);
+                        xmlTxtNode = xmlDocInput.CreateTextNode(txtManagerFName.JALVOTIXText);
                         xmlElmt.AppendChild(xmlTxtNode);
                         xmlDocInput.DocumentElement.AppendChild(xmlElmt);
                         xmlElmt = null;
                         xmlTxtNode = null;
 
                         xmlElmt = xmlDocInput.CreateElement("Manager_last_name");
-                        xmlTxtNode = xmlDocInput.CreateTextNode(txtManagerLName.OLTText);
+                        xmlTxtNode = xmlDocInput.CreateTextNode(txtManagerLName.JALVOTIXText);
                         xmlElmt.AppendChild(xmlTxtNode);
                         xmlDocInput.DocumentElement.AppendChild(xmlElmt);
                         xmlElmt = null;
                         xmlTxtNode = null;
 
-                        string strTemp = txtManagerPhone.OLTText;
+                        string strTemp = txtManagerPhone.JALVOTIXText;
 
                         if (strTemp.Length == 13)
                         {
@@ -582,20 +582,20 @@ namespace NorsaVo.ELLAFEN
                         xmlTxtNode = null;
 
                         xmlElmt = xmlDocInput.CreateElement("Operator_first_name");
-                        xmlTxtNode = xmlDocInput.CreateTextNode(txtOperatorFName.OLTText);
+                        xmlTxtNode = xmlDocInput.CreateTextNode(txtOperatorFName.JALVOTIXText);
                         xmlElmt.AppendChild(xmlTxtNode);
                         xmlDocInput.DocumentElement.AppendChild(xmlElmt);
                         xmlElmt = null;
                         xmlTxtNode = null;
 
                         xmlElmt = xmlDocInput.CreateElement("Operator_last_name");
-                        xmlTxtNode = xmlDocInput.CreateTextNode(txtOperatorLName.OLTText);
+                        xmlTxtNode = xmlDocInput.CreateTextNode(txtOperatorLName.JALVOTIXText);
                         xmlElmt.AppendChild(xmlTxtNode);
                         xmlDocInput.DocumentElement.AppendChild(xmlElmt);
                         xmlElmt = null;
                         xmlTxtNode = null;
 
-                        string strTempOperatorPhone = txtOperatorPhone.OLTText;
+                        string strTempOperatorPhone = txtOperatorPhone.JALVOTIXText;
 
                         if (strTempOperatorPhone.Length == 13)
                         {
@@ -619,14 +619,14 @@ namespace NorsaVo.ELLAFEN
                         xmlTxtNode = null;
 
                         xmlElmt = xmlDocInput.CreateElement("Location_address");
-                        xmlTxtNode = xmlDocInput.CreateTextNode(txtAddress.OLTText);
+                        xmlTxtNode = xmlDocInput.CreateTextNode(txtAddress.JALVOTIXText);
                         xmlElmt.AppendChild(xmlTxtNode);
                         xmlDocInput.DocumentElement.AppendChild(xmlElmt);
                         xmlElmt = null;
                         xmlTxtNode = null;
 
                         xmlElmt = xmlDocInput.CreateElement("Location_city");
-                        xmlTxtNode = xmlDocInput.CreateTextNode(txtCity.OLTText);
+                        xmlTxtNode = xmlDocInput.CreateTextNode(txtCity.JALVOTIXText);
                         xmlElmt.AppendChild(xmlTxtNode);
                         xmlDocInput.DocumentElement.AppendChild(xmlElmt);
                         xmlElmt = null;
@@ -639,7 +639,7 @@ namespace NorsaVo.ELLAFEN
                         xmlElmt = null;
                         xmlTxtNode = null;
 
-                        string strTempZip = txtZip.OLTText;
+                        string strTempZip = txtZip.JALVOTIXText;
 
                         if (strTempZip.Length == 10)
                         {
@@ -647,7 +647,7 @@ namespace NorsaVo.ELLAFEN
                         }
 
                         xmlElmt = xmlDocInput.CreateElement("Location_zip");
-                        xmlTxtNode = xmlDocInput.CreateTextNode(txtZip.OLTText.Substring(0, 5));
+                        xmlTxtNode = xmlDocInput.CreateTextNode(txtZip.JALVOTIXText.Substring(0, 5));
                         xmlElmt.AppendChild(xmlTxtNode);
                         xmlDocInput.DocumentElement.AppendChild(xmlElmt);
                         xmlElmt = null;
@@ -668,14 +668,14 @@ namespace NorsaVo.ELLAFEN
                         xmlTxtNode = null;
 
                         xmlElmt = xmlDocInput.CreateElement("Manager_email");
-                        xmlTxtNode = xmlDocInput.CreateTextNode(txtManagerEmail.OLTText);
+                        xmlTxtNode = xmlDocInput.CreateTextNode(txtManagerEmail.JALVOTIXText);
                         xmlElmt.AppendChild(xmlTxtNode);
                         xmlDocInput.DocumentElement.AppendChild(xmlElmt);
                         xmlElmt = null;
                         xmlTxtNode = null;
 
                         xmlElmt = xmlDocInput.CreateElement("Operator_email");
-                        xmlTxtNode = xmlDocInput.CreateTextNode(txtOperatorEmail.OLTText);
+                        xmlTxtNode = xmlDocInput.CreateTextNode(txtOperatorEmail.JALVOTIXText);
                         xmlElmt.AppendChild(xmlTxtNode);
                         xmlDocInput.DocumentElement.AppendChild(xmlElmt);
                         xmlElmt = null;
@@ -687,19 +687,19 @@ namespace NorsaVo.ELLAFEN
 
                         if (BraneNo.gblnDOSVCTestingInd)
                         {
-                            strRetVal = Convert.ToString(BraneNo.InvokeDMOperationContract("AddOrUpdateLocationInfo", OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(strFinalXMLVal, BraneNo.OLTEncryptPassword)));
+                            strRetVal = Convert.ToString(BraneNo.InvokeDMOperationContract("AddOrUpdateLocationInfo", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(strFinalXMLVal, BraneNo.OLTEncryptPassword)));
                         }
                         else if (BraneNo.gblnUseDskServiceInd == false)
                         {
                             System.ServiceModel.EndpointAddress objEllaFenWcfSvcAddress = new System.ServiceModel.EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                            OLTPRODMServiceClient EllaFenWcfObj = new OLTPRODMServiceClient(BraneNo.ELLAFENBinding, objEllaFenWcfSvcAddress);
-                            EllaFenWcfObj.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            EllaFenWcfObj.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
-                            strRetVal = EllaFenWcfObj.AddOrUpdateLocationInfo(OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(strFinalXMLVal, BraneNo.OLTEncryptPassword));
+                            OLTPRODMServiceClient EllaFenWcfObj = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, objEllaFenWcfSvcAddress);
+                            EllaFenWcfObj.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            EllaFenWcfObj.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
+                            strRetVal = EllaFenWcfObj.AddOrUpdateLocationInfo(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(strFinalXMLVal, BraneNo.OLTEncryptPassword));
                             EllaFenWcfObj.Close();
                         }
 
-                        strRetVal = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(strRetVal, BraneNo.OLTEncryptPassword);
+                        strRetVal = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strRetVal, BraneNo.OLTEncryptPassword);
 
                         if (strRetVal.ToUpper().Contains("SUCCESS"))
                         {
@@ -745,23 +745,23 @@ namespace NorsaVo.ELLAFEN
                             if (dtbl_LocationInfo1.Rows.Count > 0)
                             {
                                 strSqlQuery = "update ELLAFEN_DM_LocationInfo set ";
-                                strSqlQuery = strSqlQuery + "Manager_first_name='" + txtManagerFName.OLTText + "'";
-                                strSqlQuery = strSqlQuery + ",Manager_last_name='" + txtManagerLName.OLTText + "'";
+                                strSqlQuery = strSqlQuery + "Manager_first_name='" + txtManagerFName.JALVOTIXText + "'";
+                                strSqlQuery = strSqlQuery + ",Manager_last_name='" + txtManagerLName.JALVOTIXText + "'";
                                 strSqlQuery = strSqlQuery + ",Manager_areacode='" + strTemp.Substring(0, 3) + "'";
                                 strSqlQuery = strSqlQuery + ",Manager_phone_no='" + strTemp.Substring(3, 7) + "'";
-                                strSqlQuery = strSqlQuery + ",Manager_email='" + txtManagerEmail.OLTText + "'";
-                                strSqlQuery = strSqlQuery + ",Operator_first_name='" + txtOperatorFName.OLTText + "'";
-                                strSqlQuery = strSqlQuery + ",Operator_last_name='" + txtOperatorLName.OLTText + "'";
+                                strSqlQuery = strSqlQuery + ",Manager_email='" + txtManagerEmail.JALVOTIXText + "'";
+                                strSqlQuery = strSqlQuery + ",Operator_first_name='" + txtOperatorFName.JALVOTIXText + "'";
+                                strSqlQuery = strSqlQuery + ",Operator_last_name='" + txtOperatorLName.JALVOTIXText + "'";
                                 strSqlQuery = strSqlQuery + ",Operator_areacode='" + strTempOperatorPhone.Substring(0, 3) + "'";
                                 strSqlQuery = strSqlQuery + ",Operator_phone_no='" + strTempOperatorPhone.Substring(3, 7) + "'";
-                                strSqlQuery = strSqlQuery + ",Operator_email='" + txtOperatorEmail.OLTText + "'";
-                                strSqlQuery = strSqlQuery + ",Location_address='" + BraneNo.FormatAddress(txtAddress.OLTText) + "'";
-                                strSqlQuery = strSqlQuery + ",Location_city='" + txtCity.OLTText + "'";
+                                strSqlQuery = strSqlQuery + ",Operator_email='" + txtOperatorEmail.JALVOTIXText + "'";
+                                strSqlQuery = strSqlQuery + ",Location_address='" + BraneNo.FormatAddress(txtAddress.JALVOTIXText) + "'";
+                                strSqlQuery = strSqlQuery + ",Location_city='" + txtCity.JALVOTIXText + "'";
                                 strSqlQuery = strSqlQuery + ",Location_state='" + cboState.Text + "'";
-                                strSqlQuery = strSqlQuery + ",Location_zip='" + txtZip.OLTText.Substring(0, 5) + "'";
-                                if (txtZip.OLTText.Length == 10)
+                                strSqlQuery = strSqlQuery + ",Location_zip='" + txtZip.JALVOTIXText.Substring(0, 5) + "'";
+                                if (txtZip.JALVOTIXText.Length == 10)
                                 {
-                                    strSqlQuery = strSqlQuery + ",Location_zip_ext='" + txtZip.OLTText.Substring(6, 4) + "'";
+                                    strSqlQuery = strSqlQuery + ",Location_zip_ext='" + txtZip.JALVOTIXText.Substring(6, 4) + "'";
                                 }
 
                                 strSqlQuery = strSqlQuery + ",default_contact='" + cboDefaultContact.Text + "'";
@@ -825,29 +825,29 @@ namespace NorsaVo.ELLAFEN
 
             if (strCheckName == "txtZip")
             {
-                DataTable dtblChk = BraneNo.AutoPopulateByZipCode(txtZip.OLTText.Trim());
+                DataTable dtblChk = BraneNo.AutoPopulateByZipCode(txtZip.JALVOTIXText.Trim());
 
                 if (dtblChk.Rows.Count > 0)
                 {
 
                     if (dtblChk.Rows.Count > 1)
                     {
-                        elraLin objCSZip = new elraLin(dtblChk, txtZip.OLTText.ToString(), txtCity.OLTText.Trim());
+                        elraLin objCSZip = new elraLin(dtblChk, txtZip.JALVOTIXText.ToString(), txtCity.JALVOTIXText.Trim());
                         objCSZip.ShowDialog();
 
                         if (objCSZip.ZipValue != "")
                         {
-                            txtCity.OLTText = objCSZip.ZipValue.ToString();
+                            txtCity.JALVOTIXText = objCSZip.ZipValue.ToString();
                         }
                     }
                     else if (dtblChk.Rows.Count == 1)
                     {
-                        txtCity.OLTText = dtblChk.Rows[0]["city"].ToString();
+                        txtCity.JALVOTIXText = dtblChk.Rows[0]["city"].ToString();
                     }
 
                     txtCity.txtData.BackColor = Color.White;
                     errproEllaFen.SetError(txtCity, "");
-                    txtCity.OLTErrorFlag = 0;
+                    txtCity.JALVOTIXErrorFlag = 0;
 
                     this.cboState.Value = dtblChk.Rows[0]["state"].ToString();
                     this.cboState.Appearance.BackColor = Color.White;
@@ -860,7 +860,7 @@ namespace NorsaVo.ELLAFEN
                 txtManagerFName.txtData.BackColor = Color.White;
                 errproEllaFen.SetError(txtManagerFName, "");
 
-                if (txtManagerFName.OLTText.Trim() == "" || txtManagerFName.OLTText.Length == 0 || txtManagerFName.OLTText.Trim().Length < 1 || BraneNo.FmtNamesp(txtManagerFName.OLTText) == 0)
+                if (txtManagerFName.JALVOTIXText.Trim() == "" || txtManagerFName.JALVOTIXText.Length == 0 || txtManagerFName.JALVOTIXText.Trim().Length < 1 || BraneNo.FmtNamesp(txtManagerFName.JALVOTIXText) == 0)
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("FirstNameErr"), "C");
                     errproEllaFen.SetError(txtManagerFName, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
@@ -874,7 +874,7 @@ namespace NorsaVo.ELLAFEN
                 txtManagerLName.txtData.BackColor = Color.White;
                 errproEllaFen.SetError(txtManagerLName, "");
 
-                if (txtManagerLName.OLTText == "" || txtManagerLName.OLTText.Length == 0 || txtManagerLName.OLTText.Length < 1 || BraneNo.FmtNamesp(txtManagerLName.OLTText) == 0)
+                if (txtManagerLName.JALVOTIXText == "" || txtManagerLName.JALVOTIXText.Length == 0 || txtManagerLName.JALVOTIXText.Length < 1 || BraneNo.FmtNamesp(txtManagerLName.JALVOTIXText) == 0)
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("LastNameErr"), "C");
                     errproEllaFen.SetError(txtManagerLName, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
@@ -888,7 +888,7 @@ namespace NorsaVo.ELLAFEN
                 txtManagerPhone.txtData.BackColor = Color.White;
                 errproEllaFen.SetError(txtManagerPhone, "");
 
-                string strTempPhN = txtManagerPhone.OLTText;
+                string strTempPhN = txtManagerPhone.JALVOTIXText;
 
                 if (strTempPhN.Length == 13)
                 {
@@ -911,7 +911,7 @@ namespace NorsaVo.ELLAFEN
                 txtOperatorFName.txtData.BackColor = Color.White;
                 errproEllaFen.SetError(txtOperatorFName, "");
 
-                if (txtOperatorFName.OLTText.Trim() == "" || txtOperatorFName.OLTText.Length == 0 || txtOperatorFName.OLTText.Trim().Length < 1 || BraneNo.FmtNamesp(txtOperatorFName.OLTText) == 0)
+                if (txtOperatorFName.JALVOTIXText.Trim() == "" || txtOperatorFName.JALVOTIXText.Length == 0 || txtOperatorFName.JALVOTIXText.Trim().Length < 1 || BraneNo.FmtNamesp(txtOperatorFName.JALVOTIXText) == 0)
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("FirstNameErr"), "C");
                     errproEllaFen.SetError(txtOperatorFName, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
@@ -925,7 +925,7 @@ namespace NorsaVo.ELLAFEN
                 txtOperatorLName.txtData.BackColor = Color.White;
                 errproEllaFen.SetError(txtOperatorLName, "");
 
-                if (txtOperatorLName.OLTText == "" || txtOperatorLName.OLTText.Length == 0 || txtOperatorLName.OLTText.Length < 1 || BraneNo.FmtNamesp(txtOperatorLName.OLTText) == 0)
+                if (txtOperatorLName.JALVOTIXText == "" || txtOperatorLName.JALVOTIXText.Length == 0 || txtOperatorLName.JALVOTIXText.Length < 1 || BraneNo.FmtNamesp(txtOperatorLName.JALVOTIXText) == 0)
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("LastNameErr"), "C");
                     errproEllaFen.SetError(txtOperatorLName, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
@@ -939,7 +939,7 @@ namespace NorsaVo.ELLAFEN
                 txtOperatorPhone.txtData.BackColor = Color.White;
                 errproEllaFen.SetError(txtOperatorPhone, "");
 
-                string strTempPhN = txtOperatorPhone.OLTText;
+                string strTempPhN = txtOperatorPhone.JALVOTIXText;
 
                 if (strTempPhN.Length == 13)
                 {
@@ -956,26 +956,26 @@ namespace NorsaVo.ELLAFEN
                     mblnErrFlag = true;
                 }
 
-                if (txtOperatorPhone.OLTText != "")
+                if (txtOperatorPhone.JALVOTIXText != "")
                 {
                     if (BraneNo.IsValidAreaCode(strTempPhN.ToString().Substring(0, 3)) == false || BraneNo.IsValidPhoneNum(strTempPhN.ToString().Substring(3)) == false)
                     {
                         errproEllaFen.SetError(txtOperatorPhone, BraneNo.getErrorMessage("ArPhErr"));
                         txtOperatorPhone.txtData.BackColor = BraneNo.OLTErrColor;
                         mblnErrFlag = true;
-                        txtOperatorPhone.OLTErrorFlag = 1;
+                        txtOperatorPhone.JALVOTIXErrorFlag = 1;
                     }
                 }
             }
 
-            txtAddress.OLTText = txtAddress.OLTText.Replace("  ", " ");
-            txtAddress.OLTText = txtAddress.OLTText.Replace("&", " ");
+            txtAddress.JALVOTIXText = txtAddress.JALVOTIXText.Replace("  ", " ");
+            txtAddress.JALVOTIXText = txtAddress.JALVOTIXText.Replace("&", " ");
             if (strCheckName == "ALL" || strCheckName == "txtAddress")
             {
 
                 int iValidate = 0;
-                string[] words = (txtManagerFName.OLTText.Trim().ToString() + " " + txtManagerLName.OLTText.Trim().ToString()).Split(' ');
-                string[] name = txtAddress.OLTText.Trim().ToString().Split(' ');
+                string[] words = (txtManagerFName.JALVOTIXText.Trim().ToString() + " " + txtManagerLName.JALVOTIXText.Trim().ToString()).Split(' ');
+                string[] name = txtAddress.JALVOTIXText.Trim().ToString().Split(' ');
 
                 for (int i = 0; i < name.Length; i++)
                 {
@@ -992,7 +992,7 @@ namespace NorsaVo.ELLAFEN
                 txtAddress.txtData.BackColor = Color.White;
                 errproEllaFen.SetError(txtAddress, "");
 
-                if (txtAddress.OLTText == "" || txtAddress.OLTText.Length == 0 || txtAddress.OLTText.Length < 4 || txtAddress.OLTText.Length > 45)
+                if (txtAddress.JALVOTIXText == "" || txtAddress.JALVOTIXText.Length == 0 || txtAddress.JALVOTIXText.Length < 4 || txtAddress.JALVOTIXText.Length > 45)
                 {
                     //Address Validations
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
@@ -1016,7 +1016,7 @@ namespace NorsaVo.ELLAFEN
                 txtCity.txtData.BackColor = Color.White;
                 errproEllaFen.SetError(txtCity, "");
 
-                if (txtCity.OLTText == "" || txtCity.OLTText.Length == 0 || txtCity.OLTText.Length < 3 || BraneNo.FmtNamesp(txtCity.OLTText) == 0)
+                if (txtCity.JALVOTIXText == "" || txtCity.JALVOTIXText.Length == 0 || txtCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtCity.JALVOTIXText) == 0)
                 {
                     //City Validations
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
@@ -1035,7 +1035,7 @@ namespace NorsaVo.ELLAFEN
 
                     if (this.cboState.Value.ToString() == "AA" || this.cboState.Value.ToString() == "AE" || this.cboState.Value.ToString() == "AP")
                     {
-                        if (txtCity.OLTText != "APO" && txtCity.OLTText != "DPO" && txtCity.OLTText != "FPO")
+                        if (txtCity.JALVOTIXText != "APO" && txtCity.JALVOTIXText != "DPO" && txtCity.JALVOTIXText != "FPO")
                         {
                             //City Validations
                             dtblErrors.Rows.Add("According to ERC 0024 , If State Abbreviation equals \"AA\", \"AE\", or \"AP\", then City must equal \"APO\", \"DPO\" or \"FPO\"", "C");
@@ -1052,14 +1052,14 @@ namespace NorsaVo.ELLAFEN
                 txtZip.txtData.BackColor = Color.White;
                 errproEllaFen.SetError(txtZip, "");
 
-                string strTemp = txtZip.OLTText;
+                string strTemp = txtZip.JALVOTIXText;
 
                 if (strTemp.Length == 10)
                 {
                     strTemp = strTemp.Replace("-", "");
                 }
 
-                if (strTemp == "" || strTemp.Length == 0 || BraneNo.IsNumeric(txtZip.OLTText) == 0)
+                if (strTemp == "" || strTemp.Length == 0 || BraneNo.IsNumeric(txtZip.JALVOTIXText) == 0)
                 {
                     if (strTemp.Length == 5 || strTemp.Length == 9)
                     {
@@ -1100,10 +1100,10 @@ namespace NorsaVo.ELLAFEN
                     txtManagerEmail.txtData.BackColor = Color.White;
                     errproEllaFen.SetError(txtManagerEmail, "");
 
-                    if (txtManagerEmail.OLTText.Trim() != "" && txtManagerEmail.OLTText.Length != 0)
+                    if (txtManagerEmail.JALVOTIXText.Trim() != "" && txtManagerEmail.JALVOTIXText.Length != 0)
                     {
 
-                        if (txtManagerEmail.OLTText.Length < 6 || txtManagerEmail.OLTText.Length > 50 || txtManagerEmail.OLTText.IndexOf("@") < 1 || txtManagerEmail.OLTText.IndexOf(".") < 1 || txtManagerEmail.OLTText.Substring(0, 4).ToUpper() == "WWW." || txtManagerEmail.OLTText.Trim().Contains(","))
+                        if (txtManagerEmail.JALVOTIXText.Length < 6 || txtManagerEmail.JALVOTIXText.Length > 50 || txtManagerEmail.JALVOTIXText.IndexOf("@") < 1 || txtManagerEmail.JALVOTIXText.IndexOf(".") < 1 || txtManagerEmail.JALVOTIXText.Substring(0, 4).ToUpper() == "WWW." || txtManagerEmail.JALVOTIXText.Trim().Contains(","))
                         {
                             dtblErrors.Rows.Add(BraneNo.getErrorMessage("EmailErr"), "NC");
                             errproEllaFen.SetError(txtManagerEmail, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
@@ -1121,7 +1121,7 @@ namespace NorsaVo.ELLAFEN
                     txtManagerEmail.txtData.BackColor = Color.White;
                     errproEllaFen.SetError(txtManagerEmail, "");
 
-                    if (txtManagerEmail.OLTText == "" || txtManagerEmail.OLTText.Length < 6 || txtManagerEmail.OLTText.Length > 50 || txtManagerEmail.OLTText.IndexOf("@") < 1 || txtManagerEmail.OLTText.IndexOf(".") < 1 || txtManagerEmail.OLTText.Substring(0, 4).ToUpper() == "WWW.")
+                    if (txtManagerEmail.JALVOTIXText == "" || txtManagerEmail.JALVOTIXText.Length < 6 || txtManagerEmail.JALVOTIXText.Length > 50 || txtManagerEmail.JALVOTIXText.IndexOf("@") < 1 || txtManagerEmail.JALVOTIXText.IndexOf(".") < 1 || txtManagerEmail.JALVOTIXText.Substring(0, 4).ToUpper() == "WWW.")
                     {
 
                         dtblErrors.Rows.Add(BraneNo.getErrorMessage("EmailErr"), "NC");
@@ -1140,9 +1140,9 @@ namespace NorsaVo.ELLAFEN
                     txtOperatorEmail.txtData.BackColor = Color.White;
                     errproEllaFen.SetError(txtOperatorEmail, "");
 
-                    if (txtOperatorEmail.OLTText.Trim() != "" && txtOperatorEmail.OLTText.Length != 0)
+                    if (txtOperatorEmail.JALVOTIXText.Trim() != "" && txtOperatorEmail.JALVOTIXText.Length != 0)
                     {
-                        if (txtOperatorEmail.OLTText.Length < 6 || txtOperatorEmail.OLTText.Length > 50 || txtOperatorEmail.OLTText.IndexOf("@") < 1 || txtOperatorEmail.OLTText.IndexOf(".") < 1 || txtOperatorEmail.OLTText.Substring(0, 4).ToUpper() == "WWW." || txtOperatorEmail.OLTText.Trim().Contains(","))
+                        if (txtOperatorEmail.JALVOTIXText.Length < 6 || txtOperatorEmail.JALVOTIXText.Length > 50 || txtOperatorEmail.JALVOTIXText.IndexOf("@") < 1 || txtOperatorEmail.JALVOTIXText.IndexOf(".") < 1 || txtOperatorEmail.JALVOTIXText.Substring(0, 4).ToUpper() == "WWW." || txtOperatorEmail.JALVOTIXText.Trim().Contains(","))
                         {
                             dtblErrors.Rows.Add(BraneNo.getErrorMessage("EmailErr"), "NC");
                             errproEllaFen.SetError(txtOperatorEmail, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
@@ -1157,7 +1157,7 @@ namespace NorsaVo.ELLAFEN
                     txtOperatorEmail.txtData.BackColor = Color.White;
                     errproEllaFen.SetError(txtOperatorEmail, "");
 
-                    if (txtOperatorEmail.OLTText == "" || txtOperatorEmail.OLTText.Length < 6 || txtOperatorEmail.OLTText.Length > 50 || txtOperatorEmail.OLTText.IndexOf("@") < 1 || txtOperatorEmail.OLTText.IndexOf(".") < 1 || txtOperatorEmail.OLTText.Substring(0, 4).ToUpper() == "WWW.")
+                    if (txtOperatorEmail.JALVOTIXText == "" || txtOperatorEmail.JALVOTIXText.Length < 6 || txtOperatorEmail.JALVOTIXText.Length > 50 || txtOperatorEmail.JALVOTIXText.IndexOf("@") < 1 || txtOperatorEmail.JALVOTIXText.IndexOf(".") < 1 || txtOperatorEmail.JALVOTIXText.Substring(0, 4).ToUpper() == "WWW.")
                     {
 
                         dtblErrors.Rows.Add(BraneNo.getErrorMessage("EmailErr"), "NC");
@@ -1176,7 +1176,7 @@ namespace NorsaVo.ELLAFEN
                 errproEllaFen.SetError(txtZip, "");
                 errproEllaFen.SetError(txtZip, "");
 
-                if (cboState.SelectedIndex != -1 && cboState.SelectedIndex != 0 && BraneNo.IsNumeric(txtZip.OLTText) == 1 && BraneNo.IsValidZip(this.cboState.Value.ToString(), txtZip.OLTText) == 0)
+                if (cboState.SelectedIndex != -1 && cboState.SelectedIndex != 0 && BraneNo.IsNumeric(txtZip.JALVOTIXText) == 1 && BraneNo.IsValidZip(this.cboState.Value.ToString(), txtZip.JALVOTIXText) == 0)
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproEllaFen.SetError(txtZip, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
@@ -1292,17 +1292,17 @@ namespace NorsaVo.ELLAFEN
         private System.Windows.Forms.DataGridViewTextBoxColumn PROPrepXmlFname;
         private System.Windows.Forms.DataGridViewTextBoxColumn ELLAFEN_userID;
         private System.Windows.Forms.DataGridViewTextBoxColumn uniqueMasterDBRefString;
-        OLTTxtBox txtManagerPhone;
-        OLTTxtBox txtManagerFName;
-        OLTTxtBox txtManagerLName;
-        OLTTxtBox txtOperatorPhone;
-        OLTTxtBox txtManagerEmail;
-        OLTTxtBox txtOperatorLName;
-        OLTTxtBox txtOperatorFName;
-        OLTTxtBox txtOperatorEmail;
-        OLTTxtBox txtAddress;
-        OLTTxtBox txtCity;
-        OLTTxtBox txtZip;
+        JALVOTIXTxtBox txtManagerPhone;
+        JALVOTIXTxtBox txtManagerFName;
+        JALVOTIXTxtBox txtManagerLName;
+        JALVOTIXTxtBox txtOperatorPhone;
+        JALVOTIXTxtBox txtManagerEmail;
+        JALVOTIXTxtBox txtOperatorLName;
+        JALVOTIXTxtBox txtOperatorFName;
+        JALVOTIXTxtBox txtOperatorEmail;
+        JALVOTIXTxtBox txtAddress;
+        JALVOTIXTxtBox txtCity;
+        JALVOTIXTxtBox txtZip;
 
 
         /// <summary> 
@@ -1331,18 +1331,18 @@ namespace NorsaVo.ELLAFEN
             this.rtbBasicInfoWarnText = new System.Windows.Forms.RichTextBox();
             this.lblBasicInfoWarnHead = new System.Windows.Forms.Label();
             this.cboDefaultContact = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtZip = new OLTTxtBox();
+            this.txtZip = new JALVOTIXTxtBox();
             this.cboState = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtCity = new OLTTxtBox();
-            this.txtAddress = new OLTTxtBox();
-            this.txtOperatorEmail = new OLTTxtBox();
-            this.txtOperatorLName = new OLTTxtBox();
-            this.txtOperatorFName = new OLTTxtBox();
-            this.txtManagerEmail = new OLTTxtBox();
-            this.txtManagerLName = new OLTTxtBox();
-            this.txtManagerFName = new OLTTxtBox();
-            this.txtOperatorPhone = new OLTTxtBox();
-            this.txtManagerPhone = new OLTTxtBox();
+            this.txtCity = new JALVOTIXTxtBox();
+            this.txtAddress = new JALVOTIXTxtBox();
+            this.txtOperatorEmail = new JALVOTIXTxtBox();
+            this.txtOperatorLName = new JALVOTIXTxtBox();
+            this.txtOperatorFName = new JALVOTIXTxtBox();
+            this.txtManagerEmail = new JALVOTIXTxtBox();
+            this.txtManagerLName = new JALVOTIXTxtBox();
+            this.txtManagerFName = new JALVOTIXTxtBox();
+            this.txtOperatorPhone = new JALVOTIXTxtBox();
+            this.txtManagerPhone = new JALVOTIXTxtBox();
             this.label1 = new System.Windows.Forms.Label();
             this.lblEmail = new System.Windows.Forms.Label();
             this.lblPrimaryInfoHead = new System.Windows.Forms.Label();
@@ -1482,16 +1482,16 @@ namespace NorsaVo.ELLAFEN
             this.txtZip.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtZip.Location = new System.Drawing.Point(276, 352);
             this.txtZip.Name = "txtZip";
-            this.txtZip.OLTBackColor = System.Drawing.Color.White;
-            this.txtZip.OLTErrorFlag = 0;
-            this.txtZip.OLTInitialValue = InitialValueType.Empty;
-            this.txtZip.OLTMaxlength = 10;
-            this.txtZip.OLTReadOnly = false;
-            this.txtZip.OLTShowAsLabel = false;
-            this.txtZip.OLTText = "";
-            this.txtZip.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtZip.OLTTextBoxType = TextBoxType.CustomizeTextBoxType;
-            this.txtZip.OLTUpperCase = true;
+            this.txtZip.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtZip.JALVOTIXErrorFlag = 0;
+            this.txtZip.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtZip.JALVOTIXMaxlength = 10;
+            this.txtZip.JALVOTIXReadOnly = false;
+            this.txtZip.JALVOTIXShowAsLabel = false;
+            this.txtZip.JALVOTIXText = "";
+            this.txtZip.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtZip.JALVOTIXTextBoxType = TextBoxType.CustomizeTextBoxType;
+            this.txtZip.JALVOTIXUpperCase = true;
             this.txtZip.Size = new System.Drawing.Size(123, 18);
             this.txtZip.TabIndex = 11;            // 
             // cboState
@@ -1522,16 +1522,16 @@ namespace NorsaVo.ELLAFEN
             this.txtCity.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCity.Location = new System.Drawing.Point(276, 293);
             this.txtCity.Name = "txtCity";
-            this.txtCity.OLTBackColor = System.Drawing.Color.White;
-            this.txtCity.OLTErrorFlag = 0;
-            this.txtCity.OLTInitialValue = InitialValueType.Empty;
-            this.txtCity.OLTMaxlength = 35;
-            this.txtCity.OLTReadOnly = false;
-            this.txtCity.OLTShowAsLabel = false;
-            this.txtCity.OLTText = "";
-            this.txtCity.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCity.OLTTextBoxType = TextBoxType.AlphaNumericTextType;
-            this.txtCity.OLTUpperCase = true;
+            this.txtCity.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCity.JALVOTIXErrorFlag = 0;
+            this.txtCity.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtCity.JALVOTIXMaxlength = 35;
+            this.txtCity.JALVOTIXReadOnly = false;
+            this.txtCity.JALVOTIXShowAsLabel = false;
+            this.txtCity.JALVOTIXText = "";
+            this.txtCity.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCity.JALVOTIXTextBoxType = TextBoxType.AlphaNumericTextType;
+            this.txtCity.JALVOTIXUpperCase = true;
             this.txtCity.Size = new System.Drawing.Size(177, 18);
             this.txtCity.TabIndex = 9;
             this.txtCity.TabStop = false;            // 
@@ -1541,16 +1541,16 @@ namespace NorsaVo.ELLAFEN
             this.txtAddress.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAddress.Location = new System.Drawing.Point(276, 262);
             this.txtAddress.Name = "txtAddress";
-            this.txtAddress.OLTBackColor = System.Drawing.Color.White;
-            this.txtAddress.OLTErrorFlag = 0;
-            this.txtAddress.OLTInitialValue = InitialValueType.Empty;
-            this.txtAddress.OLTMaxlength = 50;
-            this.txtAddress.OLTReadOnly = false;
-            this.txtAddress.OLTShowAsLabel = false;
-            this.txtAddress.OLTText = "";
-            this.txtAddress.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtAddress.OLTTextBoxType = TextBoxType.AlphaNumericTextType;
-            this.txtAddress.OLTUpperCase = true;
+            this.txtAddress.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtAddress.JALVOTIXErrorFlag = 0;
+            this.txtAddress.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtAddress.JALVOTIXMaxlength = 50;
+            this.txtAddress.JALVOTIXReadOnly = false;
+            this.txtAddress.JALVOTIXShowAsLabel = false;
+            this.txtAddress.JALVOTIXText = "";
+            this.txtAddress.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtAddress.JALVOTIXTextBoxType = TextBoxType.AlphaNumericTextType;
+            this.txtAddress.JALVOTIXUpperCase = true;
             this.txtAddress.Size = new System.Drawing.Size(177, 18);
             this.txtAddress.TabIndex = 8;            // 
             // txtOperatorEmail
@@ -1559,16 +1559,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOperatorEmail.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOperatorEmail.Location = new System.Drawing.Point(276, 235);
             this.txtOperatorEmail.Name = "txtOperatorEmail";
-            this.txtOperatorEmail.OLTBackColor = System.Drawing.Color.White;
-            this.txtOperatorEmail.OLTErrorFlag = 0;
-            this.txtOperatorEmail.OLTInitialValue = InitialValueType.Empty;
-            this.txtOperatorEmail.OLTMaxlength = 35;
-            this.txtOperatorEmail.OLTReadOnly = false;
-            this.txtOperatorEmail.OLTShowAsLabel = false;
-            this.txtOperatorEmail.OLTText = "";
-            this.txtOperatorEmail.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOperatorEmail.OLTTextBoxType = TextBoxType.NormalTextBoxType;
-            this.txtOperatorEmail.OLTUpperCase = true;
+            this.txtOperatorEmail.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOperatorEmail.JALVOTIXErrorFlag = 0;
+            this.txtOperatorEmail.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtOperatorEmail.JALVOTIXMaxlength = 35;
+            this.txtOperatorEmail.JALVOTIXReadOnly = false;
+            this.txtOperatorEmail.JALVOTIXShowAsLabel = false;
+            this.txtOperatorEmail.JALVOTIXText = "";
+            this.txtOperatorEmail.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOperatorEmail.JALVOTIXTextBoxType = TextBoxType.NormalTextBoxType;
+            this.txtOperatorEmail.JALVOTIXUpperCase = true;
             this.txtOperatorEmail.Size = new System.Drawing.Size(177, 18);
             this.txtOperatorEmail.TabIndex = 7;            // 
             // txtOperatorLName
@@ -1577,16 +1577,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOperatorLName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOperatorLName.Location = new System.Drawing.Point(276, 182);
             this.txtOperatorLName.Name = "txtOperatorLName";
-            this.txtOperatorLName.OLTBackColor = System.Drawing.Color.White;
-            this.txtOperatorLName.OLTErrorFlag = 0;
-            this.txtOperatorLName.OLTInitialValue = InitialValueType.Empty;
-            this.txtOperatorLName.OLTMaxlength = 25;
-            this.txtOperatorLName.OLTReadOnly = false;
-            this.txtOperatorLName.OLTShowAsLabel = false;
-            this.txtOperatorLName.OLTText = "";
-            this.txtOperatorLName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOperatorLName.OLTTextBoxType = TextBoxType.AlphaNumericTextType;
-            this.txtOperatorLName.OLTUpperCase = true;
+            this.txtOperatorLName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOperatorLName.JALVOTIXErrorFlag = 0;
+            this.txtOperatorLName.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtOperatorLName.JALVOTIXMaxlength = 25;
+            this.txtOperatorLName.JALVOTIXReadOnly = false;
+            this.txtOperatorLName.JALVOTIXShowAsLabel = false;
+            this.txtOperatorLName.JALVOTIXText = "";
+            this.txtOperatorLName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOperatorLName.JALVOTIXTextBoxType = TextBoxType.AlphaNumericTextType;
+            this.txtOperatorLName.JALVOTIXUpperCase = true;
             this.txtOperatorLName.Size = new System.Drawing.Size(177, 18);
             this.txtOperatorLName.TabIndex = 5;            // 
             // txtOperatorFName
@@ -1595,16 +1595,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOperatorFName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOperatorFName.Location = new System.Drawing.Point(276, 154);
             this.txtOperatorFName.Name = "txtOperatorFName";
-            this.txtOperatorFName.OLTBackColor = System.Drawing.Color.White;
-            this.txtOperatorFName.OLTErrorFlag = 0;
-            this.txtOperatorFName.OLTInitialValue = InitialValueType.Empty;
-            this.txtOperatorFName.OLTMaxlength = 25;
-            this.txtOperatorFName.OLTReadOnly = false;
-            this.txtOperatorFName.OLTShowAsLabel = false;
-            this.txtOperatorFName.OLTText = "";
-            this.txtOperatorFName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOperatorFName.OLTTextBoxType = TextBoxType.AlphaNumericTextType;
-            this.txtOperatorFName.OLTUpperCase = true;
+            this.txtOperatorFName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOperatorFName.JALVOTIXErrorFlag = 0;
+            this.txtOperatorFName.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtOperatorFName.JALVOTIXMaxlength = 25;
+            this.txtOperatorFName.JALVOTIXReadOnly = false;
+            this.txtOperatorFName.JALVOTIXShowAsLabel = false;
+            this.txtOperatorFName.JALVOTIXText = "";
+            this.txtOperatorFName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOperatorFName.JALVOTIXTextBoxType = TextBoxType.AlphaNumericTextType;
+            this.txtOperatorFName.JALVOTIXUpperCase = true;
             this.txtOperatorFName.Size = new System.Drawing.Size(177, 18);
             this.txtOperatorFName.TabIndex = 4;            // 
             // txtManagerEmail
@@ -1613,16 +1613,16 @@ namespace NorsaVo.ELLAFEN
             this.txtManagerEmail.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtManagerEmail.Location = new System.Drawing.Point(276, 124);
             this.txtManagerEmail.Name = "txtManagerEmail";
-            this.txtManagerEmail.OLTBackColor = System.Drawing.Color.White;
-            this.txtManagerEmail.OLTErrorFlag = 0;
-            this.txtManagerEmail.OLTInitialValue = InitialValueType.Empty;
-            this.txtManagerEmail.OLTMaxlength = 35;
-            this.txtManagerEmail.OLTReadOnly = false;
-            this.txtManagerEmail.OLTShowAsLabel = false;
-            this.txtManagerEmail.OLTText = "";
-            this.txtManagerEmail.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtManagerEmail.OLTTextBoxType = TextBoxType.NormalTextBoxType;
-            this.txtManagerEmail.OLTUpperCase = true;
+            this.txtManagerEmail.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtManagerEmail.JALVOTIXErrorFlag = 0;
+            this.txtManagerEmail.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtManagerEmail.JALVOTIXMaxlength = 35;
+            this.txtManagerEmail.JALVOTIXReadOnly = false;
+            this.txtManagerEmail.JALVOTIXShowAsLabel = false;
+            this.txtManagerEmail.JALVOTIXText = "";
+            this.txtManagerEmail.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtManagerEmail.JALVOTIXTextBoxType = TextBoxType.NormalTextBoxType;
+            this.txtManagerEmail.JALVOTIXUpperCase = true;
             this.txtManagerEmail.Size = new System.Drawing.Size(177, 18);
             this.txtManagerEmail.TabIndex = 3;            // 
             // txtManagerLName
@@ -1631,16 +1631,16 @@ namespace NorsaVo.ELLAFEN
             this.txtManagerLName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtManagerLName.Location = new System.Drawing.Point(276, 71);
             this.txtManagerLName.Name = "txtManagerLName";
-            this.txtManagerLName.OLTBackColor = System.Drawing.Color.White;
-            this.txtManagerLName.OLTErrorFlag = 0;
-            this.txtManagerLName.OLTInitialValue = InitialValueType.Empty;
-            this.txtManagerLName.OLTMaxlength = 25;
-            this.txtManagerLName.OLTReadOnly = false;
-            this.txtManagerLName.OLTShowAsLabel = false;
-            this.txtManagerLName.OLTText = "";
-            this.txtManagerLName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtManagerLName.OLTTextBoxType = TextBoxType.AlphaNumericTextType;
-            this.txtManagerLName.OLTUpperCase = true;
+            this.txtManagerLName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtManagerLName.JALVOTIXErrorFlag = 0;
+            this.txtManagerLName.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtManagerLName.JALVOTIXMaxlength = 25;
+            this.txtManagerLName.JALVOTIXReadOnly = false;
+            this.txtManagerLName.JALVOTIXShowAsLabel = false;
+            this.txtManagerLName.JALVOTIXText = "";
+            this.txtManagerLName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtManagerLName.JALVOTIXTextBoxType = TextBoxType.AlphaNumericTextType;
+            this.txtManagerLName.JALVOTIXUpperCase = true;
             this.txtManagerLName.Size = new System.Drawing.Size(177, 18);
             this.txtManagerLName.TabIndex = 1;            // 
             // txtManagerFName
@@ -1649,16 +1649,16 @@ namespace NorsaVo.ELLAFEN
             this.txtManagerFName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtManagerFName.Location = new System.Drawing.Point(276, 44);
             this.txtManagerFName.Name = "txtManagerFName";
-            this.txtManagerFName.OLTBackColor = System.Drawing.Color.White;
-            this.txtManagerFName.OLTErrorFlag = 0;
-            this.txtManagerFName.OLTInitialValue = InitialValueType.Empty;
-            this.txtManagerFName.OLTMaxlength = 25;
-            this.txtManagerFName.OLTReadOnly = false;
-            this.txtManagerFName.OLTShowAsLabel = false;
-            this.txtManagerFName.OLTText = "";
-            this.txtManagerFName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtManagerFName.OLTTextBoxType = TextBoxType.AlphaNumericTextType;
-            this.txtManagerFName.OLTUpperCase = true;
+            this.txtManagerFName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtManagerFName.JALVOTIXErrorFlag = 0;
+            this.txtManagerFName.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtManagerFName.JALVOTIXMaxlength = 25;
+            this.txtManagerFName.JALVOTIXReadOnly = false;
+            this.txtManagerFName.JALVOTIXShowAsLabel = false;
+            this.txtManagerFName.JALVOTIXText = "";
+            this.txtManagerFName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtManagerFName.JALVOTIXTextBoxType = TextBoxType.AlphaNumericTextType;
+            this.txtManagerFName.JALVOTIXUpperCase = true;
             this.txtManagerFName.Size = new System.Drawing.Size(177, 18);
             this.txtManagerFName.TabIndex = 0;            // 
             // txtOperatorPhone
@@ -1667,16 +1667,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOperatorPhone.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOperatorPhone.Location = new System.Drawing.Point(276, 210);
             this.txtOperatorPhone.Name = "txtOperatorPhone";
-            this.txtOperatorPhone.OLTBackColor = System.Drawing.Color.White;
-            this.txtOperatorPhone.OLTErrorFlag = 0;
-            this.txtOperatorPhone.OLTInitialValue = InitialValueType.Empty;
-            this.txtOperatorPhone.OLTMaxlength = 13;
-            this.txtOperatorPhone.OLTReadOnly = false;
-            this.txtOperatorPhone.OLTShowAsLabel = false;
-            this.txtOperatorPhone.OLTText = "";
-            this.txtOperatorPhone.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOperatorPhone.OLTTextBoxType = TextBoxType.PhoneTextBoxType;
-            this.txtOperatorPhone.OLTUpperCase = true;
+            this.txtOperatorPhone.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOperatorPhone.JALVOTIXErrorFlag = 0;
+            this.txtOperatorPhone.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtOperatorPhone.JALVOTIXMaxlength = 13;
+            this.txtOperatorPhone.JALVOTIXReadOnly = false;
+            this.txtOperatorPhone.JALVOTIXShowAsLabel = false;
+            this.txtOperatorPhone.JALVOTIXText = "";
+            this.txtOperatorPhone.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOperatorPhone.JALVOTIXTextBoxType = TextBoxType.PhoneTextBoxType;
+            this.txtOperatorPhone.JALVOTIXUpperCase = true;
             this.txtOperatorPhone.Size = new System.Drawing.Size(112, 18);
             this.txtOperatorPhone.TabIndex = 6;            // 
             // txtManagerPhone
@@ -1685,16 +1685,16 @@ namespace NorsaVo.ELLAFEN
             this.txtManagerPhone.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtManagerPhone.Location = new System.Drawing.Point(276, 98);
             this.txtManagerPhone.Name = "txtManagerPhone";
-            this.txtManagerPhone.OLTBackColor = System.Drawing.Color.White;
-            this.txtManagerPhone.OLTErrorFlag = 0;
-            this.txtManagerPhone.OLTInitialValue = InitialValueType.Empty;
-            this.txtManagerPhone.OLTMaxlength = 13;
-            this.txtManagerPhone.OLTReadOnly = false;
-            this.txtManagerPhone.OLTShowAsLabel = false;
-            this.txtManagerPhone.OLTText = "";
-            this.txtManagerPhone.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtManagerPhone.OLTTextBoxType = TextBoxType.PhoneTextBoxType;
-            this.txtManagerPhone.OLTUpperCase = true;
+            this.txtManagerPhone.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtManagerPhone.JALVOTIXErrorFlag = 0;
+            this.txtManagerPhone.JALVOTIXInitialValue = InitialValueType.Empty;
+            this.txtManagerPhone.JALVOTIXMaxlength = 13;
+            this.txtManagerPhone.JALVOTIXReadOnly = false;
+            this.txtManagerPhone.JALVOTIXShowAsLabel = false;
+            this.txtManagerPhone.JALVOTIXText = "";
+            this.txtManagerPhone.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtManagerPhone.JALVOTIXTextBoxType = TextBoxType.PhoneTextBoxType;
+            this.txtManagerPhone.JALVOTIXUpperCase = true;
             this.txtManagerPhone.Size = new System.Drawing.Size(112, 18);
             this.txtManagerPhone.TabIndex = 2;            //
             //

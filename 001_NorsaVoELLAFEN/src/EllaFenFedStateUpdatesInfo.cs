@@ -152,9 +152,9 @@ namespace NorsaVo.ELLAFEN
                             // A new client is created, given credentials, used for one call and
                             // closed for each request. The same pattern is repeated for the
                             // version call below.
-                            var channelFactory = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            channelFactory.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            channelFactory.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            var channelFactory = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            channelFactory.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            channelFactory.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             strTestingResult = channelFactory.TestingConnection();
                             channelFactory.Close();
                         }
@@ -187,9 +187,9 @@ namespace NorsaVo.ELLAFEN
                                 }
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
-                                    var channelFactory = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    channelFactory.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    channelFactory.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    var channelFactory = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    channelFactory.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    channelFactory.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strTestingResult = channelFactory.ReceiveCurDskVersionInfo(JALVOTIXEncryptDecrypt.EncryptData(xmlVerInfo.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                     channelFactory.Close();
                                 }

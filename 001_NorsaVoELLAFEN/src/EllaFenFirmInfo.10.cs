@@ -421,9 +421,9 @@ namespace NorsaVo.ELLAFEN
                             // so strReturn stays empty and the test cannot succeed.
                             if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false)
                             {
-                                NorsaVo.TalviRel.EllaFenWebServiceClient objWebService = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-                                objWebService.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                objWebService.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                NorsaVo.TalviRel.JALVOTIXProWebServiceClient objWebService = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+                                objWebService.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                objWebService.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
                                 strReturn = objWebService.TestingConnection();
                                 objWebService.Close();
                             }
@@ -450,9 +450,9 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false)
                                     {
-                                        NorsaVo.TalviRel.EllaFenWebServiceClient objPROWebService = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-                                        objPROWebService.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                        objPROWebService.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                        NorsaVo.TalviRel.JALVOTIXProWebServiceClient objPROWebService = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+                                        objPROWebService.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                        objPROWebService.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
                                         strUpdateFirmResponse = objPROWebService.OLTPRODSKReceiveProSiteSettings(strXML);
                                         objPROWebService.Close();
                                     }

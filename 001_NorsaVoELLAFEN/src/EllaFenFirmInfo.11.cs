@@ -138,9 +138,9 @@ namespace NorsaVo.ELLAFEN
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
                                     EndpointAddress wsEndPointURLUpSer = new EndpointAddress(BraneNo.gstrUploadWebServiceURL);
-                                    EllaFenUploadServiceClient svcUpSer = new EllaFenUploadServiceClient(BraneNo.ELLAFENBinding, wsEndPointURLUpSer);
-                                    svcUpSer.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    svcUpSer.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProUploadServiceClient svcUpSer = new JALVOTIXProUploadServiceClient(BraneNo.OLTPROBinding, wsEndPointURLUpSer);
+                                    svcUpSer.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    svcUpSer.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strConnectionResponse = svcUpSer.TestConnection();
                                     svcUpSer.Close();
                                 }
@@ -199,9 +199,9 @@ namespace NorsaVo.ELLAFEN
                                     else if (!BraneNo.gblnUseDskServiceInd)
                                     {
                                         EndpointAddress wsEndPointURLUpSer = new EndpointAddress(BraneNo.gstrUploadWebServiceURL);
-                                        EllaFenUploadServiceClient svcUpSer = new EllaFenUploadServiceClient(BraneNo.ELLAFENBinding, wsEndPointURLUpSer);
-                                        svcUpSer.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        svcUpSer.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProUploadServiceClient svcUpSer = new JALVOTIXProUploadServiceClient(BraneNo.OLTPROBinding, wsEndPointURLUpSer);
+                                        svcUpSer.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        svcUpSer.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         strServiceResponse = svcUpSer.OLTDSKUpdateCustomerEFINStatusPdf(bSucessCopy.Length, bSucessCopy, filenameaftervalidation, JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xmlDoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                         svcUpSer.Close();
                                     }

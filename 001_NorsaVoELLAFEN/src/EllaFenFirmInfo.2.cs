@@ -221,9 +221,9 @@ namespace NorsaVo.ELLAFEN
                             }
                             else if (!BraneNo.gblnUseDskServiceInd)
                             {
-                                EllaFenWebServiceClient clveltaFenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                clveltaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                clveltaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient clveltaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                clveltaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                clveltaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strReturnString = clveltaFenWebServiceClient.TestingConnection();
                                 clveltaFenWebServiceClient.Close();
                             }
@@ -246,9 +246,9 @@ namespace NorsaVo.ELLAFEN
                                     }
                                     else if (!BraneNo.gblnUseDskServiceInd)
                                     {
-                                        EllaFenWebServiceClient clveltaFenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                        clveltaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        clveltaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProWebServiceClient clveltaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                        clveltaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        clveltaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         strResultOut = clveltaFenWebServiceClient.OLTPRODSKReceiveProSiteSettings(strRcvdString);
                                         clveltaFenWebServiceClient.Close();
                                     }

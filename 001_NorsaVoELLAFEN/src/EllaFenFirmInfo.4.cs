@@ -9,7 +9,6 @@ using System.Security.Cryptography;
 using System.Net.Security;
 using System.Threading;
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.Properties;
 using JALVOTIXEncryptionDecryption;
 using System.ServiceModel;
 
@@ -179,9 +178,9 @@ namespace NorsaVo.ELLAFEN
                                                                     if (BraneNo.gblnUseDskServiceInd == false)
                                                                     {
                                                                         EndpointAddress objEndpointAddress = new EndpointAddress(BraneNo.gstrUploadWebServiceURL);
-                                                                        NorsaVo.TalviRel.EllaFenUploadServiceClient service1 = new EllaFenUploadServiceClient(BraneNo.ELLAFENBinding, objEndpointAddress);
-                                                                        service1.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                                                        service1.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                                                        NorsaVo.TalviRel.JALVOTIXProUploadServiceClient service1 = new JALVOTIXProUploadServiceClient(BraneNo.OLTPROBinding, objEndpointAddress);
+                                                                        service1.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                                                        service1.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                                                         DoStringStatus = service1.TestConnection();
                                                                         service1.Close();
                                                                     }
@@ -234,9 +233,9 @@ namespace NorsaVo.ELLAFEN
                                                                         if (BraneNo.gblnUseDskServiceInd == false)
                                                                         {
                                                                             EndpointAddress objEndpointAddress = new EndpointAddress(BraneNo.gstrUploadWebServiceURL);
-                                                                            NorsaVo.TalviRel.EllaFenUploadServiceClient service1 = new EllaFenUploadServiceClient(BraneNo.ELLAFENBinding, objEndpointAddress);
-                                                                            service1.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                                                            service1.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                                                            NorsaVo.TalviRel.JALVOTIXProUploadServiceClient service1 = new JALVOTIXProUploadServiceClient(BraneNo.OLTPROBinding, objEndpointAddress);
+                                                                            service1.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                                                            service1.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                                                             strxml = service1.OLTDSKUpdateCustomerEFINStatusPdf(newbytes.Length, newbytes, fname, JALVOTIXEncryptDecrypt.EncryptData(DocObj.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                                                             service1.Close();
                                                                         } 
@@ -493,9 +492,9 @@ namespace NorsaVo.ELLAFEN
                                             if (BraneNo.gblnUseDskServiceInd == false)
                                             {
                                                 EndpointAddress objEndpointAddress = new EndpointAddress(BraneNo.gstrUploadWebServiceURL);
-                                                NorsaVo.TalviRel.EllaFenUploadServiceClient service1 = new EllaFenUploadServiceClient(BraneNo.ELLAFENBinding, objEndpointAddress);
-                                                service1.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                                service1.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                                NorsaVo.TalviRel.JALVOTIXProUploadServiceClient service1 = new JALVOTIXProUploadServiceClient(BraneNo.OLTPROBinding, objEndpointAddress);
+                                                service1.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                                service1.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                                 SaveMessage3 = service1.TestConnection();
                                                 service1.Close();
                                             }
@@ -516,9 +515,9 @@ namespace NorsaVo.ELLAFEN
                                                 if (BraneNo.gblnUseDskServiceInd == false)
                                                 {
                                                     EndpointAddress objEndpointAddress = new EndpointAddress(BraneNo.gstrUploadWebServiceURL);
-                                                    NorsaVo.TalviRel.EllaFenUploadServiceClient service1 = new EllaFenUploadServiceClient(BraneNo.ELLAFENBinding, objEndpointAddress);
-                                                    service1.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                                    service1.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                                    NorsaVo.TalviRel.JALVOTIXProUploadServiceClient service1 = new JALVOTIXProUploadServiceClient(BraneNo.OLTPROBinding, objEndpointAddress);
+                                                    service1.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                                    service1.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                                     strxml = service1.OLTDSKUpdateCustomerEFINStatusPdf(0, null, "", JALVOTIXEncryptDecrypt.EncryptData(DocObj.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                                     service1.Close();
                                                 }

@@ -54,15 +54,6 @@ namespace NorsaVo.ELLAFEN
 		private DataGridViewButtonColumn UploadandSave;
 		private DBConnect objDBConnect;
 
-		private static string EscapeSqlValue(string value)
-		{
-			if (value == null || BraneNo.gstrSoftwareModeInd != "SQL")
-			{
-				return value;
-			}
-			return value.Replace("'", "''");
-		}
-
 		private void dgvEFINSummary_CellMouseLeave(object sender, DataGridViewCellEventArgs e)
 		{
 			(sender as DataGridView).Cursor = Cursors.Default;
@@ -378,9 +369,9 @@ namespace NorsaVo.ELLAFEN
 								else if (!BraneNo.gblnUseDskServiceInd)
 								{
 									EndpointAddress remoteAddress = new EndpointAddress(BraneNo.gstrUploadWebServiceURL);
-									EllaFenUploadServiceClient ellaFenUploadServiceClient = new EllaFenUploadServiceClient(BraneNo.ELLAFENBinding, remoteAddress);
-									ellaFenUploadServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-									ellaFenUploadServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+									JALVOTIXProUploadServiceClient ellaFenUploadServiceClient = new JALVOTIXProUploadServiceClient(BraneNo.OLTPROBinding, remoteAddress);
+									ellaFenUploadServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+									ellaFenUploadServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 									text = ellaFenUploadServiceClient.TestConnection();
 									ellaFenUploadServiceClient.Close();
 								}
@@ -405,9 +396,9 @@ namespace NorsaVo.ELLAFEN
 									else if (!BraneNo.gblnUseDskServiceInd)
 									{
 										EndpointAddress remoteAddress = new EndpointAddress(BraneNo.gstrUploadWebServiceURL);
-										EllaFenUploadServiceClient ellaFenUploadServiceClient = new EllaFenUploadServiceClient(BraneNo.ELLAFENBinding, remoteAddress);
-										ellaFenUploadServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-										ellaFenUploadServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+										JALVOTIXProUploadServiceClient ellaFenUploadServiceClient = new JALVOTIXProUploadServiceClient(BraneNo.OLTPROBinding, remoteAddress);
+										ellaFenUploadServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+										ellaFenUploadServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 										xmlMessage = ellaFenUploadServiceClient.OLTDSKUpdateCustomerEFINStatusPdf(0L, array, "", JALVOTIXEncryptDecrypt.EncryptData(xmlDocument.OuterXml, BraneNo.JALVOTIXEncryptPassword));
 										ellaFenUploadServiceClient.Close();
 									}

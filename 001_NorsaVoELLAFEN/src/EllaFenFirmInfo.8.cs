@@ -919,11 +919,11 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (BraneNo.gblnUseDskServiceInd == false)
                                     {
-                                        EllaFenWebServiceClient objWebService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
+                                        JALVOTIXProWebServiceClient objWebService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
 
                                         //passing the credentials
-                                        objWebService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        objWebService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        objWebService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        objWebService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                                         strRetStatRes = objWebService.TestingConnection();
 
@@ -954,11 +954,11 @@ namespace NorsaVo.ELLAFEN
                                         {
                                             if (BraneNo.gblnUseDskServiceInd == false)
                                             {
-                                                EllaFenWebServiceClient objWebService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
+                                                JALVOTIXProWebServiceClient objWebService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
 
                                                 //passing the credentials
-                                                objWebService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                                objWebService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                                objWebService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                                objWebService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                                                 strWebSvcOutput = objWebService.updateFirmInfo(strUpdDummyStImpXml);
 

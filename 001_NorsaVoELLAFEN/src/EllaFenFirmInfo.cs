@@ -12,12 +12,8 @@ namespace NorsaVo.ELLAFEN
   public partial class EllaFenFirmInfo : UserControl
   {
     private string strprepSelfEmpInd = "";
-    private bool blnErrFlag;
-    private Thread ApplicationBusyThread;
     private string mstrInternetInd = "";
-    private bool IsNetConnectionAvailable;
     private string mstrInvokedFrom = "";
-    private DBConnect objDBConnect = new DBConnect();
     public string StrFilePath = "";
     /// <summary>
     /// strInitFirmEFIN starts empty; mblnEnableEditEfin starts true, so EFIN editing is allowed
@@ -54,21 +50,17 @@ namespace NorsaVo.ELLAFEN
     private GroupBox gbxFirmInfo;
     private LinkLabel llblChangeFirmName;
     private Label lblFirmName;
-    private JALVOTIXTxtBox txtContactPerson;
     private Label lblContactPerson;
     private Label lblFirmAddrInfoHead;
     private JALVOTIXTxtBox txtFirmNameVal;
     private Label lblServiceBureauInfo;
     private JALVOTIXTxtBox txtSbMasterEfin;
     private Label lblSbMasterEfin;
-    private UltraOptionSet rdoServiceBureauInd;
     private Label lblServiceBureauInd;
-    private Panel pnlMasterEFIN;
     private Panel pnlOthers;
     private LinkLabel llblDCNStartChange;
     private JALVOTIXTxtBox txtFirmdcnStartnum;
     private Label lblFirmdcnStartnum;
-    private CheckBox chkSameAdminAddrInd;
     private Panel pnlServiceBureauInfo;
     private OpenFileDialog FileDialog;
     private LinkLabel llbChangeEFIN;
@@ -79,7 +71,6 @@ namespace NorsaVo.ELLAFEN
     private Label lblFederalEIN;
     private JALVOTIXTxtBox txtStateIDNumber;
     private Label lblStateIDNumber;
-    private JALVOTIXTxtBox txtFirmEFINNumber;
     private Label lblFirmEFINNumber;
     private Label label4;
     private GroupBox gbxBasicInfoWarning;
@@ -90,13 +81,6 @@ namespace NorsaVo.ELLAFEN
     private Label lblFirmDisplayName;
     private Label label3;
     private Panel pnlForeignAddress;
-    private UltraComboEditor cboForeignCountry;
-    private JALVOTIXTxtBox txtForeignZipCode;
-    private JALVOTIXTxtBox txtForeignState;
-    private JALVOTIXTxtBox txtForeignCity;
-    private JALVOTIXTxtBox txtForeignAddress1;
-    private JALVOTIXTxtBox txtForeignAddress2;
-    private JALVOTIXTxtBox txtForiegnAptNo;
     private Label lblForeignAddress2;
     private Label lblForeignState;
     private Label lblForeignCountry;
@@ -106,46 +90,25 @@ namespace NorsaVo.ELLAFEN
     private Label lblForeignAddress1;
     private Panel pnlPhoneDetails;
     private Label lblEmail;
-    private JALVOTIXTxtBox txtFirmEmail;
-    private JALVOTIXTxtBox txtPhoneWithAreacode;
-    private JALVOTIXTxtBox txtFaxNumber;
     private Label lblFirmFaxNum;
     private Label lblPhone;
     private CheckBox chkSelfEmployedInd;
-    private CheckBox chkForeignAddressInd;
     private Panel pnlFirmAddress;
-    private JALVOTIXTxtBox txtZipExt;
-    private UltraComboEditor cboState;
-    private JALVOTIXTxtBox txtAddress2;
     private Label lblZip;
-    private JALVOTIXTxtBox txtZip;
-    private JALVOTIXTxtBox txtCity;
-    private JALVOTIXTxtBox txtAddress1;
     private Label lblState;
     private Label lblCity;
     private Label lblFirmAddress1;
     private Label lblhyfen;
     private GroupBox gbxEFINSUMM;
-    private Label lblEfincurryr;
-    private Label lblEfinNotVerifiedWarning;
-    public Infragistics.Win.Misc.UltraButton cmdEfinInstructions;
     private Label lblEfinprioryr;
-    private DataGridView dgvPrioryrEFINSummary;
-    private DataGridViewTextBoxColumn PRIORYREFIN;
     private DataGridViewButtonColumn download;
-    private DataGridView dgvEFINSummary;
     public Infragistics.Win.Misc.UltraButton cmdJALVOTIXSaveandContinue;
     private GroupBox gbxEFINBasicInfoWarning;
     private Infragistics.Win.Misc.UltraButton cmdEFINWarningOK;
     private RichTextBox rtbEFINBasicInfoWarnText;
     private Label lblbasicEfinWarning;
-    private DataGridViewTextBoxColumn EFIN;
-    private DataGridViewTextBoxColumn TrackingNo;
-    private DataGridViewImageColumn EFINStatus;
     private DataGridViewTextBoxColumn EfinDocStatus;
-    private DataGridViewButtonColumn Browse;
     private DataGridViewTextBoxColumn FileName;
-    private DataGridViewButtonColumn UploadandSave;
     private DataGridViewButtonColumn EfinNotUsed;
     private DataGridViewTextBoxColumn EFINID;
 

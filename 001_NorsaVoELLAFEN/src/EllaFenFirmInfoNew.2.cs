@@ -212,9 +212,9 @@ namespace NorsaVo.ELLAFEN
                             else
                             if (!BraneNo.gblnUseDskServiceInd)
                             {
-                                EllaFenWebServiceClient objwveltaFenConnect = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                objwveltaFenConnect.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                objwveltaFenConnect.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient objwveltaFenConnect = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                objwveltaFenConnect.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                objwveltaFenConnect.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strCheckSite = objwveltaFenConnect.TestingConnection();
                                 objwveltaFenConnect.Close();
                             }
@@ -239,9 +239,9 @@ namespace NorsaVo.ELLAFEN
                                     else
                                     if (!BraneNo.gblnUseDskServiceInd)
                                     {
-                                        EllaFenWebServiceClient objwveltaFenConnect = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                        objwveltaFenConnect.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        objwveltaFenConnect.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProWebServiceClient objwveltaFenConnect = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                        objwveltaFenConnect.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        objwveltaFenConnect.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         strEncryptDecrypt = objwveltaFenConnect.OLTPRODSKReceiveProSiteSettings(strEncryptedData);
                                         objwveltaFenConnect.Close();
                                     }

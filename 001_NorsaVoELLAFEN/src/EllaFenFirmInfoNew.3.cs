@@ -5,7 +5,6 @@ using JALVOTIXTextControl;
 using System.IO;
 using System.Drawing;
 using System.ServiceModel;
-using NorsaVo.WelvoTra.ExtensionMethods;
 
 namespace NorsaVo.ELLAFEN
 {

@@ -154,9 +154,9 @@ namespace NorsaVo.ELLAFEN
 															jsonRet = System.Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeUpSerOperationContract("TestConnection", new object[] { }));
 														} else if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false) {
 															System.ServiceModel.EndpointAddress tmpAdd = new EndpointAddress(NorsaVo.TalviRel.BraneNo.gstrUploadWebServiceURL);
-															NorsaVo.TalviRel.EllaFenUploadServiceClient tmpWSClient = new NorsaVo.TalviRel.EllaFenUploadServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, tmpAdd);
-															tmpWSClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-															tmpWSClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+															NorsaVo.TalviRel.JALVOTIXProUploadServiceClient tmpWSClient = new NorsaVo.TalviRel.JALVOTIXProUploadServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, tmpAdd);
+															tmpWSClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+															tmpWSClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 															jsonRet = tmpWSClient.TestConnection();
 															tmpWSClient.Close();
 														}
@@ -194,9 +194,9 @@ namespace NorsaVo.ELLAFEN
 																strOLTDSKUpdateCusEfinStatusRet = System.Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeUpSerOperationContract("OLTDSKUpdateCustomerEFINStatusPdf", new object[] { returnBytes.Length, returnBytes, strFileName, JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(doc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword) }));
 															} else if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false) {
 																System.ServiceModel.EndpointAddress tmpAdd = new EndpointAddress(NorsaVo.TalviRel.BraneNo.gstrUploadWebServiceURL);
-																NorsaVo.TalviRel.EllaFenUploadServiceClient tmpWSClient = new NorsaVo.TalviRel.EllaFenUploadServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, tmpAdd);
-																tmpWSClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-																tmpWSClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+																NorsaVo.TalviRel.JALVOTIXProUploadServiceClient tmpWSClient = new NorsaVo.TalviRel.JALVOTIXProUploadServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, tmpAdd);
+																tmpWSClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+																tmpWSClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 																strOLTDSKUpdateCusEfinStatusRet = tmpWSClient.OLTDSKUpdateCustomerEFINStatusPdf(returnBytes.Length, returnBytes, strFileName, JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(doc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
 																tmpWSClient.Close();
 															}
@@ -402,9 +402,9 @@ namespace NorsaVo.ELLAFEN
 												jsonRet = System.Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeUpSerOperationContract("TestConnection", new object[] { }));
 											} else if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false) {
 												System.ServiceModel.EndpointAddress tmpAdd = new EndpointAddress(NorsaVo.TalviRel.BraneNo.gstrUploadWebServiceURL);
-												NorsaVo.TalviRel.EllaFenUploadServiceClient tmpWSClient = new NorsaVo.TalviRel.EllaFenUploadServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, tmpAdd);
-												tmpWSClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-												tmpWSClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+												NorsaVo.TalviRel.JALVOTIXProUploadServiceClient tmpWSClient = new NorsaVo.TalviRel.JALVOTIXProUploadServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, tmpAdd);
+												tmpWSClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+												tmpWSClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 												jsonRet = tmpWSClient.TestConnection();
 												tmpWSClient.Close();
 											}
@@ -417,9 +417,9 @@ namespace NorsaVo.ELLAFEN
 													strOLTDSKUpdateCusEfinStatusRet = System.Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeUpSerOperationContract("OLTDSKUpdateCustomerEFINStatusPdf", new object[] { 0, null, "", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(doc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword) }));
 												} else if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false) {
 													System.ServiceModel.EndpointAddress tmpAdd = new EndpointAddress(NorsaVo.TalviRel.BraneNo.gstrUploadWebServiceURL);
-													NorsaVo.TalviRel.EllaFenUploadServiceClient tmpWSClient = new NorsaVo.TalviRel.EllaFenUploadServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, tmpAdd);
-													tmpWSClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-													tmpWSClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+													NorsaVo.TalviRel.JALVOTIXProUploadServiceClient tmpWSClient = new NorsaVo.TalviRel.JALVOTIXProUploadServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, tmpAdd);
+													tmpWSClient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+													tmpWSClient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 													strOLTDSKUpdateCusEfinStatusRet = tmpWSClient.OLTDSKUpdateCustomerEFINStatusPdf(0, null, "", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(doc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
 													tmpWSClient.Close();
 												}

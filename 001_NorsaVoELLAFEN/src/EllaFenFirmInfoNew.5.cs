@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using Microsoft.CSharp;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 using SigPlusNET;
 using System.IO;
@@ -158,16 +158,16 @@ namespace NorsaVo.ELLAFEN
             }
             else
             {
-                txtContactPerson.OLTText = "";
-                txtAddress1.OLTText = "";
-                txtAddress2.OLTText = "";
-                txtCity.OLTText = "";
+                txtContactPerson.JALVOTIXText = "";
+                txtAddress1.JALVOTIXText = "";
+                txtAddress2.JALVOTIXText = "";
+                txtCity.JALVOTIXText = "";
                 cboState.SelectedIndex = 0;
-                txtZip.OLTText = "";
-                txtZipExt.OLTText = "";
-                txtFirmEmail.OLTText = "";
-                txtPhoneWithAreacode.OLTText = "";
-                txtFaxNumber.OLTText = "";
+                txtZip.JALVOTIXText = "";
+                txtZipExt.JALVOTIXText = "";
+                txtFirmEmail.JALVOTIXText = "";
+                txtPhoneWithAreacode.JALVOTIXText = "";
+                txtFaxNumber.JALVOTIXText = "";
 
                 txtContactPerson.Enabled = true;
                 txtAddress1.Enabled = true;
@@ -180,13 +180,13 @@ namespace NorsaVo.ELLAFEN
                 txtPhoneWithAreacode.Enabled = true;
                 txtFaxNumber.Enabled = true;
 
-                txtForiegnAptNo.OLTText = "";
-                txtForeignAddress1.OLTText = "";
-                txtForeignAddress2.OLTText = "";
-                txtForeignCity.OLTText = "";
-                txtForeignState.OLTText = "";
+                txtForiegnAptNo.JALVOTIXText = "";
+                txtForeignAddress1.JALVOTIXText = "";
+                txtForeignAddress2.JALVOTIXText = "";
+                txtForeignCity.JALVOTIXText = "";
+                txtForeignState.JALVOTIXText = "";
                 cboForeignCountry.SelectedIndex = 0;
-                txtForeignZipCode.OLTText = "";
+                txtForeignZipCode.JALVOTIXText = "";
 
                 chkForeignAddressInd.Checked = false;
                 chkForeignAddressInd.Enabled = true;
@@ -196,9 +196,9 @@ namespace NorsaVo.ELLAFEN
 
         private void llbChangeEFIN_Click(object sender, EventArgs e)
         {
-            if (txtFirmEFINNumber.OLTText.Trim() != "")
+            if (txtFirmEFINNumber.JALVOTIXText.Trim() != "")
             {
-                frmEllaFenChangeEFIN oltprochngEFIN = new frmEllaFenChangeEFIN(txtFirmEFINNumber.OLTText.Trim());
+                frmEllaFenChangeEFIN oltprochngEFIN = new frmEllaFenChangeEFIN(txtFirmEFINNumber.JALVOTIXText.Trim());
                 oltprochngEFIN.ShowDialog();
                 LoadStoredValues();
             }
@@ -207,9 +207,9 @@ namespace NorsaVo.ELLAFEN
         private void llblDCNStartChange_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (blnErrFlag == false && txtFirmEFINNumber.OLTText.Trim() != "")
+            if (blnErrFlag == false && txtFirmEFINNumber.JALVOTIXText.Trim() != "")
             {
-                frmEllaFenDCNStartChange olstrlchngdcn = new frmEllaFenDCNStartChange(txtFirmEFINNumber.OLTText.Trim());
+                frmEllaFenDCNStartChange olstrlchngdcn = new frmEllaFenDCNStartChange(txtFirmEFINNumber.JALVOTIXText.Trim());
                 olstrlchngdcn.ShowDialog();
                 LoadStoredValues();
             }
@@ -312,13 +312,13 @@ namespace NorsaVo.ELLAFEN
                                     if (BraneNo.gblnUseDskServiceInd == false)
                                     {
                                         EndpointAddress oltprodayendpointAddress = new EndpointAddress(BraneNo.gstrUploadWebServiceURL);
-                                        EllaFenUploadServiceClient oltprodayclient = new EllaFenUploadServiceClient(TalviRel.BraneNo.ELLAFENBinding, oltprodayendpointAddress);
-                                        oltprodayclient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        oltprodayclient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProUploadServiceClient oltprodayclient = new JALVOTIXProUploadServiceClient(TalviRel.BraneNo.OLTPROBinding, oltprodayendpointAddress);
+                                        oltprodayclient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        oltprodayclient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         strStatuspsInfo = oltprodayclient.TestConnection();
                                         oltprodayclient.Close();
                                     }
-                                strStatuspsInfo = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(strStatuspsInfo, BraneNo.OLTEncryptPassword);
+                                strStatuspsInfo = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strStatuspsInfo, BraneNo.OLTEncryptPassword);
                                 if (strStatuspsInfo.ToUpper().IndexOf("SUCCESS") > 0)
                                     IsNetConnectionAvailable = true;
 
@@ -326,18 +326,18 @@ namespace NorsaVo.ELLAFEN
                                 if (IsNetConnectionAvailable)
                                 {
                                     if (BraneNo.gblnDOUpSerSVCTestingInd == true)
-                                        result = Convert.ToString(BraneNo.InvokeUpSerOperationContract("OLTDSKUpdateCustomerEFINStatusPdf", 0, oltSourceByte, "", OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(OLTRequestInfo.OuterXml, BraneNo.OLTEncryptPassword)));
+                                        result = Convert.ToString(BraneNo.InvokeUpSerOperationContract("OLTDSKUpdateCustomerEFINStatusPdf", 0, oltSourceByte, "", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(OLTRequestInfo.OuterXml, BraneNo.OLTEncryptPassword)));
                                     else
                                         if (BraneNo.gblnUseDskServiceInd == false)
                                         {
                                             EndpointAddress oltprodayendpointAddress = new EndpointAddress(BraneNo.gstrUploadWebServiceURL);
-                                            EllaFenUploadServiceClient oltprodayclient = new EllaFenUploadServiceClient(TalviRel.BraneNo.ELLAFENBinding, oltprodayendpointAddress);
-                                            oltprodayclient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                            oltprodayclient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
-                                            result = oltprodayclient.OLTDSKUpdateCustomerEFINStatusPdf(0, oltSourceByte, "", OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(OLTRequestInfo.OuterXml, BraneNo.OLTEncryptPassword));
+                                            JALVOTIXProUploadServiceClient oltprodayclient = new JALVOTIXProUploadServiceClient(TalviRel.BraneNo.OLTPROBinding, oltprodayendpointAddress);
+                                            oltprodayclient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                            oltprodayclient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
+                                            result = oltprodayclient.OLTDSKUpdateCustomerEFINStatusPdf(0, oltSourceByte, "", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(OLTRequestInfo.OuterXml, BraneNo.OLTEncryptPassword));
                                             oltprodayclient.Close();
                                         }
-                                    result = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(result, BraneNo.OLTEncryptPassword);
+                                    result = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(result, BraneNo.OLTEncryptPassword);
                                     if (result.Trim() != "" && result.Contains("Failed") == false)
                                     {
                                         DataSet ralmedex = new DataSet();

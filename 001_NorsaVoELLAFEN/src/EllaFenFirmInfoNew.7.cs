@@ -780,9 +780,9 @@ namespace NorsaVo.ELLAFEN
                                 }
                                 else if (BraneNo.gblnUseDskServiceInd == false)
                                 {
-                                    EllaFenWebServiceClient objSvc = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    objSvc.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    objSvc.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient objSvc = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    objSvc.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    objSvc.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strResponse = objSvc.TestingConnection();
                                     objSvc.Close();
                                 }
@@ -803,9 +803,9 @@ namespace NorsaVo.ELLAFEN
                                         }
                                         else if (BraneNo.gblnUseDskServiceInd == false)
                                         {
-                                            EllaFenWebServiceClient objSvc = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                            objSvc.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                            objSvc.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                            JALVOTIXProWebServiceClient objSvc = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                            objSvc.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                            objSvc.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                             strRetVal = objSvc.updateFirmInfo(strFirmInfo);
                                             objSvc.Close();
                                         }

@@ -392,9 +392,9 @@ namespace NorsaVo.ELLAFEN
                         {
                             if (BraneNo.gblnUseDskServiceInd == false)
                             {
-                                EllaFenWebServiceClient objWVELTAFENTestConnection = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                objWVELTAFENTestConnection.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                objWVELTAFENTestConnection.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient objWVELTAFENTestConnection = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                objWVELTAFENTestConnection.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                objWVELTAFENTestConnection.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strResult = objWVELTAFENTestConnection.TestingConnection();
                                 objWVELTAFENTestConnection.Close();
                             }
@@ -424,9 +424,9 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (BraneNo.gblnUseDskServiceInd == false)
                                     {
-                                        EllaFenWebServiceClient objWVELTAFENFirmInfo = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                        objWVELTAFENFirmInfo.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        objWVELTAFENFirmInfo.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProWebServiceClient objWVELTAFENFirmInfo = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                        objWVELTAFENFirmInfo.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        objWVELTAFENFirmInfo.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         strAuthenticateResult = objWVELTAFENFirmInfo.OLTPRODSKReceiveProSiteSettings(strSoapResultValEFIN);
                                         objWVELTAFENFirmInfo.Close();
                                     }

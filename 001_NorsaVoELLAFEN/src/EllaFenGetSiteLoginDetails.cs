@@ -148,7 +148,7 @@ namespace NorsaVo.ELLAFEN
                         }
                         else
                         {
-                            jalriFenFedStateHdr.gblnIsBackToELLAFENInd = true;
+                            jalriFenFedStateHdr.gblnIsBackToOLTPROInd = true;
                             
                         }
                         this.Dispose();

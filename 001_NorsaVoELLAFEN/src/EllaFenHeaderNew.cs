@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
-using OLTTextControl;
-using OLTEncryptionDecryption;
+using JALVOTIXTextControl;
+using JALVOTIXEncryptionDecryption;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ELLAFEN
@@ -148,7 +148,7 @@ namespace NorsaVo.ELLAFEN
                     dtxml.Clear();
                 }
 
-                if (BraneNo.gintEllaFenDesktopVITAInd == 1)
+                if (BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
                 {
                     lblAccountID.Visible = false;
                 }
@@ -225,7 +225,7 @@ namespace NorsaVo.ELLAFEN
 
                 if (BraneNo.gblnIsPROAdminInd || BraneNo.gblnSameAsAdminInd)
                 {
-                    if (BraneNo.gstrProAccountID != "" && BraneNo.gintEllaFenDesktopVITAInd == 0)
+                    if (BraneNo.gstrProAccountID != "" && BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                     {
                         lblAccountID.Visible = true;
                         lblAccountID.Text = "Account ID : " + BraneNo.gstrProAccountID;
@@ -543,14 +543,14 @@ namespace NorsaVo.ELLAFEN
                 BraneNo.gblnIsApplicationBusy = false;
                 if (BraneNo.gblnIsProDemoVersion)
                 {
-                    var frmEllaFenHeaderA = new EllaFenHeader();
+                    var frmEllaFenHeaderA = new EllaFenHeaderNew();
                     frmEllaFenHeaderA.Location = new System.Drawing.Point(1, 1);
                     this.Parent.Controls.Add(frmEllaFenHeaderA);
                     this.Dispose();
                 }
                 else
                 {
-                    var frmEllaFenHomeA = new EllaFenHome();
+                    var frmEllaFenHomeA = new EllaFenHomeNew();
                     frmEllaFenHomeA.Location = new System.Drawing.Point(1, 1);
                     this.Parent.Controls.Add(frmEllaFenHomeA);
                 }
@@ -560,7 +560,7 @@ namespace NorsaVo.ELLAFEN
 
         private void fnActiveBizTab()
         {
-            if (!EllaFenConfigFunction.gblnBuizProdActive || BraneNo.gintEllaFenDesktopVITAInd == 1)
+            if (!OLTProConfigFunction.gblnBuizProdActive || BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
             {
                 // Hide Business tab
                 infrPROHeadTab.Tabs["Business"].Visible = false;
@@ -611,7 +611,7 @@ namespace NorsaVo.ELLAFEN
             if (BraneNo.gstrPRONextUserCtrlName == "PROLOGINPAGE")
             {
                 BraneNo.gstrPRONextUserCtrlName = "";
-                var frmEllaFenHomeA = new EllaFenHome();
+                var frmEllaFenHomeA = new EllaFenHomeNew();
                 frmEllaFenHomeA.Location = new System.Drawing.Point(1, 1);
                 this.Parent.Controls.Add(frmEllaFenHomeA);
                 this.Dispose();
@@ -752,7 +752,7 @@ namespace NorsaVo.ELLAFEN
             }
             else
             {
-                var frmEllaFenHomeA = new EllaFenHome();
+                var frmEllaFenHomeA = new EllaFenHomeNew();
                 frmEllaFenHomeA.Location = new System.Drawing.Point(1, 1);
                 this.Parent.Controls.Add(frmEllaFenHomeA);
             }
@@ -893,14 +893,14 @@ namespace NorsaVo.ELLAFEN
                     }
                     else if (!BraneNo.gblnUseDskServiceInd)
                     {
-                        var PROServicedsk = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                        PROServicedsk.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                        PROServicedsk.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                        var PROServicedsk = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                        PROServicedsk.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                        PROServicedsk.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                         opResult = PROServicedsk.TestingConnection();
                         PROServicedsk.Close();
                     }
 
-                    opResult = OLTEncryptDecrypt.DecryptData(opResult, BraneNo.OLTEncryptPassword);
+                    opResult = JALVOTIXEncryptDecrypt.DecryptData(opResult, BraneNo.OLTEncryptPassword);
                     if (opResult.ToUpper().IndexOf("SUCCESS") > 0)
                     {
                         result = true;
@@ -911,17 +911,17 @@ namespace NorsaVo.ELLAFEN
                         {
                             if (BraneNo.gblnDOSVCTestingInd)
                             {
-                                resultGTRCT = Convert.ToString(BraneNo.InvokeOperationContract("EllaFenDSKGetNextYearSWPaymentDet", OLTEncryptDecrypt.EncryptData(xdoc.OuterXml, BraneNo.OLTEncryptPassword)));
+                                resultGTRCT = Convert.ToString(BraneNo.InvokeOperationContract("EllaFenDSKGetNextYearSWPaymentDet", JALVOTIXEncryptDecrypt.EncryptData(xdoc.OuterXml, BraneNo.OLTEncryptPassword)));
                             }
                             else if (!BraneNo.gblnUseDskServiceInd)
                             {
-                                var PROServicedsk = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                PROServicedsk.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                PROServicedsk.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
-                                resultGTRCT = PROServicedsk.EllaFenDSKGetNextYearSWPaymentDet(OLTEncryptDecrypt.EncryptData(xdoc.OuterXml, BraneNo.OLTEncryptPassword));
+                                var PROServicedsk = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                PROServicedsk.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                PROServicedsk.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
+                                resultGTRCT = PROServicedsk.EllaFenDSKGetNextYearSWPaymentDet(JALVOTIXEncryptDecrypt.EncryptData(xdoc.OuterXml, BraneNo.OLTEncryptPassword));
                                 PROServicedsk.Close();
                             }
-                            resultGTRCT = OLTEncryptDecrypt.DecryptData(resultGTRCT, BraneNo.OLTEncryptPassword).Trim();
+                            resultGTRCT = JALVOTIXEncryptDecrypt.DecryptData(resultGTRCT, BraneNo.OLTEncryptPassword).Trim();
                             if (resultGTRCT.Trim() != "" && resultGTRCT.ToUpper().Trim() != "NOT AVAILABLE" && resultGTRCT.ToUpper().Trim() != "FAILED" && resultGTRCT.ToUpper().Trim() != "AUTHENTICATIONFAILED")
                             {
                                 var ReceiptDetSet = new System.Data.DataSet();
@@ -1177,7 +1177,7 @@ namespace NorsaVo.ELLAFEN
                             }
                             else
                             {
-                                var frmFenveTecHeaderA = new NorsaVo.FenveTec.FenveTecHeader();
+                                var frmFenveTecHeaderA = new NorsaVo.FenveTec.FenveTecHeaderNew();
                                 infrPro1120SLayout.Controls.Add(frmFenveTecHeaderA);
                             }
                         }

@@ -86,11 +86,11 @@ namespace NorsaVo.ELLAFEN
                         }
                         else if (!BraneNo.gblnUseDskServiceInd)
                         {
-                            EllaFenWebServiceClient ocInfo = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
+                            JALVOTIXProWebServiceClient ocInfo = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                             // Each call builds a fresh client with the configured binding, address
                             // and user-name credentials, and closes it after the single call.
-                            ocInfo.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            ocInfo.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            ocInfo.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            ocInfo.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             strResult = ocInfo.TestingConnection();
                             ocInfo.Close();
                         }
@@ -115,9 +115,9 @@ namespace NorsaVo.ELLAFEN
                                 }
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
-                                    EllaFenWebServiceClient ocInfo = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    ocInfo.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    ocInfo.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient ocInfo = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    ocInfo.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    ocInfo.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strWSResult = ocInfo.GetAccountFuctional(JALVOTIXEncryptDecrypt.EncryptData(xdAccBlockInfo.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                     ocInfo.Close();
                                 }
@@ -197,9 +197,9 @@ namespace NorsaVo.ELLAFEN
                                                     }
                                                     else if (!BraneNo.gblnUseDskServiceInd)
                                                     {
-                                                        EllaFenWebServiceClient ocInfo = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                                        ocInfo.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                                        ocInfo.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                                        JALVOTIXProWebServiceClient ocInfo = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                                        ocInfo.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                                        ocInfo.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                                         strWSResult = ocInfo.GetAccountFuctional(JALVOTIXEncryptDecrypt.EncryptData(strReceivexdAccBlockInfo, BraneNo.JALVOTIXEncryptPassword));
                                                         ocInfo.Close();
                                                     }
@@ -395,7 +395,7 @@ namespace NorsaVo.ELLAFEN
         {
             // The authenticator check is reset on every login attempt, so a verification from an
             // earlier attempt does not carry over.
-            frmEllaFenGoogleAuthenticator.gblnGAuthVerified = false;
+            jalriFenProGoogleAuthenticator.gblnGAuthVerified = false;
             string curFileName = XMLConnect.gstrFileName;
             string blockind = "0";
             string attempts = "0";

@@ -330,9 +330,9 @@ namespace NorsaVo.ELLAFEN {
                         }
                         else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd)
                         {
-                            NorsaVo.TalviRel.EllaFenWebServiceClient client = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-                            client.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                            client.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                            NorsaVo.TalviRel.JALVOTIXProWebServiceClient client = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+                            client.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                            client.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
                             strConnectStatus = client.TestingConnection();
                             client.Close();
                         }
@@ -356,9 +356,9 @@ namespace NorsaVo.ELLAFEN {
                             }
                             else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd)
                             {
-                                NorsaVo.TalviRel.EllaFenWebServiceClient client = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-                                client.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                client.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                NorsaVo.TalviRel.JALVOTIXProWebServiceClient client = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+                                client.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                client.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
                                 strRetStatus = client.EllaFenDSKGetNextYearSWPaymentDet(JALVOTIXEncryptDecrypt.EncryptData(strXMLData.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
                                 client.Close();
                             }

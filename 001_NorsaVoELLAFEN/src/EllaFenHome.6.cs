@@ -40,9 +40,9 @@ namespace NorsaVo.ELLAFEN
                     {
                         if (!BraneNo.gblnUseDskServiceInd)
                         {
-                            EllaFenWebServiceClient objWebSvc = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            objWebSvc.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            objWebSvc.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient objWebSvc = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            objWebSvc.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            objWebSvc.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             strData = objWebSvc.TestingConnection();
                             objWebSvc.Close();
                         }
@@ -66,9 +66,9 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (!BraneNo.gblnUseDskServiceInd)
                                     {
-                                        EllaFenWebServiceClient objWebSvc = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                        objWebSvc.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        objWebSvc.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProWebServiceClient objWebSvc = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                        objWebSvc.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        objWebSvc.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         strDMUrl = objWebSvc.RetrieveDMUrlInfo(JALVOTIXEncryptDecrypt.EncryptData("DOCMAN", BraneNo.JALVOTIXEncryptPassword));
                                         objWebSvc.Close();
                                     }
@@ -84,9 +84,9 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (!BraneNo.gblnUseDskServiceInd)
                                     {
-                                        EllaFenWebServiceClient objWebSvc = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                        objWebSvc.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        objWebSvc.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProWebServiceClient objWebSvc = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                        objWebSvc.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        objWebSvc.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         strDMUrl = objWebSvc.RetrieveDMUrlInfo(JALVOTIXEncryptDecrypt.EncryptData("DOCMANOLT", BraneNo.JALVOTIXEncryptPassword));
                                         objWebSvc.Close();
                                     }

@@ -87,9 +87,9 @@ namespace NorsaVo.ELLAFEN
                         {
                             if (!BraneNo.gblnUseDskServiceInd)
                             {
-				EllaFenWebServiceClient objTestingService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-				objTestingService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-				objTestingService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+				JALVOTIXProWebServiceClient objTestingService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+				objTestingService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+				objTestingService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 				strMessageFromServer = objTestingService.TestingConnection();
 				objTestingService.Close();
                             }
@@ -114,9 +114,9 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (!BraneNo.gblnUseDskServiceInd)
                                     {
-					EllaFenWebServiceClient objTestingService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-					objTestingService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-					objTestingService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+					JALVOTIXProWebServiceClient objTestingService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+					objTestingService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+					objTestingService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 					strResultMessage = objTestingService.GetAccountFuctional(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(objRequestDoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
 					objTestingService.Close();
                                     }
@@ -170,9 +170,9 @@ namespace NorsaVo.ELLAFEN
                                                     {
                                                         if (!BraneNo.gblnUseDskServiceInd)
                                                         {
-							    EllaFenWebServiceClient objTestingService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-							    objTestingService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-							    objTestingService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+							    JALVOTIXProWebServiceClient objTestingService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+							    objTestingService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+							    objTestingService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 							    strResultMessage = objTestingService.GetAccountFuctional(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(strDeleteRequest, BraneNo.JALVOTIXEncryptPassword));
 							    objTestingService.Close();
                                                         }
@@ -355,9 +355,9 @@ namespace NorsaVo.ELLAFEN
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
 
-            if (frmEllaFenGoogleAuthenticator.gblnGAuthVerified)
+            if (jalriFenProGoogleAuthenticator.gblnGAuthVerified)
             {
-                frmEllaFenGoogleAuthenticator.gblnGAuthVerified = false;
+                jalriFenProGoogleAuthenticator.gblnGAuthVerified = false;
             }
             string fileName = XMLConnect.gstrFileName;
             mstrValidAccName = txtPrepAccName.Text.Trim(); 

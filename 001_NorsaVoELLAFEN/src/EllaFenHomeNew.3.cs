@@ -510,11 +510,11 @@ namespace NorsaVo.ELLAFEN
                                             blnShowLoginSecurityVerification = true;
                                         }
 
-                                        frmEllaFenPhoneSecurity FrmEllaFenPhoneSecurity = new frmEllaFenPhoneSecurity(sPROAdminAccName, "LOGIN");
+                                        jalriFenProPhoneSecurity FrmEllaFenPhoneSecurity = new jalriFenProPhoneSecurity(sPROAdminAccName, "LOGIN");
                                         FrmEllaFenPhoneSecurity.ShowDialog();
                                         if (!blnShowLoginSecurityVerification || blnShowLoginSecurityVerification && s_SP_email == "" && s_SP_phone == "" && BraneNo.gblnPhoneSecuritySuccessInd)
                                         {
-                                            if (!frmEllaFenGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd)
+                                            if (!jalriFenProGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd)
                                             {
                                                 BraneNo.gblnPhoneSecuritySuccessInd = false;
                                             }
@@ -530,7 +530,7 @@ namespace NorsaVo.ELLAFEN
                                 if ((dtm12.Rows.Count == 0 && (BraneNo.gblnIsPROAdminInd || BraneNo.gblnSameAsAdminInd)) || ((dtm12.Rows.Count > 0 && s_GAuthverified_ind == "0" && s_GAuthdisable_ind == "0" && s_GAuthactivate_authorize_ind =="1")))
                                 {
                                     blnShowInfoVerifyInd = true;
-                                    frmEllaFenGoogleAuthenticator FrmEllaFenGoogleAuthenticator = new frmEllaFenGoogleAuthenticator(sPROAdminAccName, "LOGIN");
+                                    jalriFenProGoogleAuthenticator FrmEllaFenGoogleAuthenticator = new jalriFenProGoogleAuthenticator(sPROAdminAccName, "LOGIN");
                                     FrmEllaFenGoogleAuthenticator.ShowDialog();
                                 }
                             }
@@ -641,7 +641,7 @@ namespace NorsaVo.ELLAFEN
 
                     if (!blnLoadControls)
                     {
-                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (frmEllaFenGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd))
+                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (jalriFenProGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd))
                         {
                             frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified = false;
                             DataTable Dtm5;
@@ -672,7 +672,7 @@ namespace NorsaVo.ELLAFEN
                     #region PIN Security Verification
                     if (!blnLoadControls)
                     {
-                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (frmEllaFenGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd))
+                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (jalriFenProGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd))
                         {
                             if (frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified)
                             {
@@ -773,7 +773,7 @@ namespace NorsaVo.ELLAFEN
 
                     if (!blnLoadControls)
                     {
-                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (frmEllaFenGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd))
+                        if ((BraneNo.gblnPhoneSecuritySuccessInd && blnShowLoginSecurityVerification) || (!blnShowLoginSecurityVerification) || (jalriFenProGoogleAuthenticator.gblnGAuthVerified && blnShowInfoVerifyInd) || (!blnShowInfoVerifyInd))
                         {
                             if (frmEllaFenLoginSecureityVerify.gblnLoginSecurityVerified && frmEllaFenPinSecurityVerify.gblnPINSecurityVerified)
                             {
@@ -893,7 +893,7 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (BraneNo.gstrSiteID != "9068" && BraneNo.gstrSiteID != "9081")
                                     {
-                                        if (BraneNo.gintSelfprepDesktopProductInd == 0 && BraneNo.gintEllaFenDesktopVITAInd == 0) //This section will not work for VITA Product
+                                        if (BraneNo.gintSelfprepDesktopProductInd == 0 && BraneNo.gintJALVOTIXProDesktopVITAInd == 0) //This section will not work for VITA Product
                                         {
                                             ShowSurvey();
                                         }
@@ -993,7 +993,7 @@ namespace NorsaVo.ELLAFEN
                                 #region 2018_Activation
 
                                 //Activation Dialog
-                                EllaFenConfigFunction.ShowActivationDlg();
+                                OLTProConfigFunction.ShowActivationDlg();
 
                                 #endregion
 
@@ -1037,7 +1037,7 @@ namespace NorsaVo.ELLAFEN
                                 #endregion
 
                                 #region Activation Dlg Information
-                                if (!EllaFenConfigFunction.gblnActivationDlgResult)
+                                if (!OLTProConfigFunction.gblnActivationDlgResult)
                                 {
                                     if (BraneNo.gblnIsPROAdminInd)
                                     {

@@ -425,9 +425,9 @@ namespace NorsaVo.ELLAFEN
                     {
                         if (!BraneNo.gblnUseDskServiceInd)
                         {
-                            EllaFenWebServiceClient pobjEllaFenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            pobjEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            pobjEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient pobjEllaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            pobjEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            pobjEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             pstrDOSVCTestingResult = pobjEllaFenWebServiceClient.TestingConnection();
                             pobjEllaFenWebServiceClient.Close();
                         }
@@ -450,9 +450,9 @@ namespace NorsaVo.ELLAFEN
                             {
                                 if (!BraneNo.gblnUseDskServiceInd)
                                 {
-                                    EllaFenWebServiceClient pobjEllaFenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    pobjEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    pobjEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient pobjEllaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    pobjEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    pobjEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strDSTReturnResult = pobjEllaFenWebServiceClient.EllaFenDSKGetNextYearSWPaymentDet(JALVOTIXEncryptDecrypt.EncryptData(xmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                     pobjEllaFenWebServiceClient.Close();
                                 }

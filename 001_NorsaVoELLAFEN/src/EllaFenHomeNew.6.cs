@@ -461,10 +461,10 @@ namespace NorsaVo.ELLAFEN
                     {
                         if (!TalviRel.BraneNo.gblnUseDskServiceInd)
                         {
-                            TalviRel.EllaFenWebServiceClient ellaFenWebServiceTest = new TalviRel.EllaFenWebServiceClient(
-                            TalviRel.BraneNo.ELLAFENBinding, TalviRel.BraneNo.ELLAFENRemoteAddres);
-                            ellaFenWebServiceTest.ClientCredentials.UserName.UserName = TalviRel.BraneNo.ELLAFENWebServiceUN;
-                            ellaFenWebServiceTest.ClientCredentials.UserName.Password = TalviRel.BraneNo.ELLAFENWebServicePW;
+                            TalviRel.JALVOTIXProWebServiceClient ellaFenWebServiceTest = new TalviRel.JALVOTIXProWebServiceClient(
+                            TalviRel.BraneNo.OLTPROBinding, TalviRel.BraneNo.OLTPRORemoteAddres);
+                            ellaFenWebServiceTest.ClientCredentials.UserName.UserName = TalviRel.BraneNo.OLTPROWebServiceUN;
+                            ellaFenWebServiceTest.ClientCredentials.UserName.Password = TalviRel.BraneNo.OLTPROWebServicePW;
                             strVal = ellaFenWebServiceTest.TestingConnection();
                             ellaFenWebServiceTest.Close();
                         }
@@ -494,10 +494,10 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (!TalviRel.BraneNo.gblnUseDskServiceInd)
                                     {
-                                        TalviRel.EllaFenWebServiceClient ellaFenWebService = new TalviRel.EllaFenWebServiceClient(
-                                        TalviRel.BraneNo.ELLAFENBinding, TalviRel.BraneNo.ELLAFENRemoteAddres);
-                                        ellaFenWebService.ClientCredentials.UserName.UserName = TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                        ellaFenWebService.ClientCredentials.UserName.Password = TalviRel.BraneNo.ELLAFENWebServicePW;
+                                        TalviRel.JALVOTIXProWebServiceClient ellaFenWebService = new TalviRel.JALVOTIXProWebServiceClient(
+                                        TalviRel.BraneNo.OLTPROBinding, TalviRel.BraneNo.OLTPRORemoteAddres);
+                                        ellaFenWebService.ClientCredentials.UserName.UserName = TalviRel.BraneNo.OLTPROWebServiceUN;
+                                        ellaFenWebService.ClientCredentials.UserName.Password = TalviRel.BraneNo.OLTPROWebServicePW;
                                         strDMBinding = ellaFenWebService.RetrieveDMUrlInfo(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData
                                         ("DOCMAN", TalviRel.BraneNo.JALVOTIXEncryptPassword));
                                         ellaFenWebService.Close();
@@ -517,10 +517,10 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (!TalviRel.BraneNo.gblnUseDskServiceInd)
                                     {
-                                        TalviRel.EllaFenWebServiceClient ellaFenWebService = new TalviRel.EllaFenWebServiceClient(
-                                        TalviRel.BraneNo.ELLAFENBinding, TalviRel.BraneNo.ELLAFENRemoteAddres);
-                                        ellaFenWebService.ClientCredentials.UserName.UserName = TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                        ellaFenWebService.ClientCredentials.UserName.Password = TalviRel.BraneNo.ELLAFENWebServicePW;
+                                        TalviRel.JALVOTIXProWebServiceClient ellaFenWebService = new TalviRel.JALVOTIXProWebServiceClient(
+                                        TalviRel.BraneNo.OLTPROBinding, TalviRel.BraneNo.OLTPRORemoteAddres);
+                                        ellaFenWebService.ClientCredentials.UserName.UserName = TalviRel.BraneNo.OLTPROWebServiceUN;
+                                        ellaFenWebService.ClientCredentials.UserName.Password = TalviRel.BraneNo.OLTPROWebServicePW;
                                         strDMBinding = ellaFenWebService.RetrieveDMUrlInfo(
                                         JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData("DOCMANOLT", TalviRel.BraneNo.JALVOTIXEncryptPassword));
                                         ellaFenWebService.Close();

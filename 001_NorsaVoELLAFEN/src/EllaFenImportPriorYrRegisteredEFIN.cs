@@ -295,13 +295,13 @@ namespace NorsaVo.ELLAFEN
                     }
                     else if (!TalviRel.BraneNo.gblnUseDskServiceInd)
                     {
-                        TalviRel.EllaFenWebServiceClient remoteTestConnection = new TalviRel.EllaFenWebServiceClient(TalviRel.BraneNo.ELLAFENBinding, TalviRel.BraneNo.ELLAFENRemoteAddres);
-                        remoteTestConnection.ClientCredentials.UserName.UserName = TalviRel.BraneNo.ELLAFENWebServiceUN;
-                        remoteTestConnection.ClientCredentials.UserName.Password = TalviRel.BraneNo.ELLAFENWebServicePW;
+                        TalviRel.JALVOTIXProWebServiceClient remoteTestConnection = new TalviRel.JALVOTIXProWebServiceClient(TalviRel.BraneNo.OLTPROBinding, TalviRel.BraneNo.OLTPRORemoteAddres);
+                        remoteTestConnection.ClientCredentials.UserName.UserName = TalviRel.BraneNo.OLTPROWebServiceUN;
+                        remoteTestConnection.ClientCredentials.UserName.Password = TalviRel.BraneNo.OLTPROWebServicePW;
                         strValue = remoteTestConnection.TestingConnection();
                         remoteTestConnection.Close();
                     }
-                    strValue = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(strValue, TalviRel.BraneNo.OLTEncryptPassword);
+                    strValue = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strValue, TalviRel.BraneNo.OLTEncryptPassword);
 
                     if (strValue.ToUpper().IndexOf("SUCCESS") > 0)
                     {
@@ -315,19 +315,19 @@ namespace NorsaVo.ELLAFEN
                             string strOriginalValue = "";
                             if (TalviRel.BraneNo.gblnDOSVCTestingInd)
                             {
-                                strReceivedValue = System.Convert.ToString(TalviRel.BraneNo.InvokeOperationContract("EllaFenDSKGetNextYearSWPaymentDet", OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(ELLAFENGetDetails.OuterXml, TalviRel.BraneNo.OLTEncryptPassword))
+                                strReceivedValue = System.Convert.ToString(TalviRel.BraneNo.InvokeOperationContract("EllaFenDSKGetNextYearSWPaymentDet", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(ELLAFENGetDetails.OuterXml, TalviRel.BraneNo.OLTEncryptPassword))
                                    );
                             }
                             else if (!TalviRel.BraneNo.gblnUseDskServiceInd)
                             {
-                                TalviRel.EllaFenWebServiceClient remoteNxtYrSWPayment = new TalviRel.EllaFenWebServiceClient(TalviRel.BraneNo.ELLAFENBinding, TalviRel.BraneNo.ELLAFENRemoteAddres);
-                                remoteNxtYrSWPayment.ClientCredentials.UserName.UserName = TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                remoteNxtYrSWPayment.ClientCredentials.UserName.Password = TalviRel.BraneNo.ELLAFENWebServicePW;
-                                strReceivedValue = remoteNxtYrSWPayment.EllaFenDSKGetNextYearSWPaymentDet(OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(ELLAFENGetDetails.OuterXml, TalviRel.BraneNo.OLTEncryptPassword));
+                                TalviRel.JALVOTIXProWebServiceClient remoteNxtYrSWPayment = new TalviRel.JALVOTIXProWebServiceClient(TalviRel.BraneNo.OLTPROBinding, TalviRel.BraneNo.OLTPRORemoteAddres);
+                                remoteNxtYrSWPayment.ClientCredentials.UserName.UserName = TalviRel.BraneNo.OLTPROWebServiceUN;
+                                remoteNxtYrSWPayment.ClientCredentials.UserName.Password = TalviRel.BraneNo.OLTPROWebServicePW;
+                                strReceivedValue = remoteNxtYrSWPayment.EllaFenDSKGetNextYearSWPaymentDet(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(ELLAFENGetDetails.OuterXml, TalviRel.BraneNo.OLTEncryptPassword));
                                 remoteNxtYrSWPayment.Close();
                             }
 
-                            strReceivedValue = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(strReceivedValue, TalviRel.BraneNo.OLTEncryptPassword).Trim();
+                            strReceivedValue = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReceivedValue, TalviRel.BraneNo.OLTEncryptPassword).Trim();
 
                             if (strReceivedValue.Trim() != "" && strReceivedValue.ToUpper().Trim() != "NOT AVAILABLE" && strReceivedValue.ToUpper().Trim() != "FAILED" && strReceivedValue.ToUpper().Trim() != "AUTHENTICATIONFAILED")
                             {

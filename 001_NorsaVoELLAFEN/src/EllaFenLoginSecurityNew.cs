@@ -201,9 +201,9 @@ namespace NorsaVo.ELLAFEN
                                 }
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
-                                    EllaFenWebServiceClient clbcls = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    clbcls.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    clbcls.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient clbcls = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    clbcls.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    clbcls.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strCountData1Temp = clbcls.TestingConnection();
                                     clbcls.Close();
                                 }
@@ -224,9 +224,9 @@ namespace NorsaVo.ELLAFEN
                                         }
                                         else if (!BraneNo.gblnUseDskServiceInd)
                                         {
-                                            EllaFenWebServiceClient clbcls = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                            clbcls.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                            clbcls.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                            JALVOTIXProWebServiceClient clbcls = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                            clbcls.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                            clbcls.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                             strCountDataTemp = clbcls.UpdateLoginSecurity(JALVOTIXEncryptDecrypt.EncryptData(xmlToOLTwpWithdoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                             clbcls.Close();
                                         }
@@ -441,9 +441,9 @@ namespace NorsaVo.ELLAFEN
                                 }
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
-                                    EllaFenWebServiceClient clbcls = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    clbcls.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    clbcls.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient clbcls = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    clbcls.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    clbcls.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strCountData1Temp = clbcls.TestingConnection();
                                     clbcls.Close();
                                 }
@@ -464,9 +464,9 @@ namespace NorsaVo.ELLAFEN
                                         }
                                         else if (!BraneNo.gblnUseDskServiceInd)
                                         {
-                                            EllaFenWebServiceClient clbcls = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                            clbcls.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                            clbcls.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                            JALVOTIXProWebServiceClient clbcls = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                            clbcls.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                            clbcls.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                             strCountDataTemp = clbcls.UpdateLoginSecurity(JALVOTIXEncryptDecrypt.EncryptData(xmlToOLTwpWithdoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                             clbcls.Close();
                                         }

@@ -11,17 +11,10 @@ using Microsoft.Win32;
 using JALVOTIXText = JALVOTIXTextControl.TextItem;
 using OLTDTP = JALVOTIXTextControl.DateItem;
 
-using TalviRel;
-using OLTCHK2025;
-using WelvoTra;
-using CalsaRen;
-using FenveTec;
+using NorsaVo.TalviRel;
 using System.Management;
 using System.Management.Instrumentation;
 using SigPlusNET;
-using OLTISPLUS;
-using JALVOTIXPrintLib;
-using OLTAESCrypto;
 
 namespace NorsaVo.ELLAFEN
 {

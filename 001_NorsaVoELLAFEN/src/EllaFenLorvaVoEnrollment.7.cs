@@ -580,7 +580,7 @@ namespace NorsaVo.ELLAFEN
             this.txtEfinOwnerEmail.JALVOTIXShowAsLabel = false;
             this.txtEfinOwnerEmail.JALVOTIXText = "";
             this.txtEfinOwnerEmail.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEfinOwnerEmail.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.OLTEMAILIDS;
+            this.txtEfinOwnerEmail.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.JALVOTIXEMAILIDS;
             this.txtEfinOwnerEmail.JALVOTIXUpperCase = true;
             this.txtEfinOwnerEmail.Size = new System.Drawing.Size(248, 21);
             this.txtEfinOwnerEmail.TabIndex = 10;

@@ -41,38 +41,38 @@ namespace NorsaVo.ELLAFEN
 
                 txtElecFilingFee.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtElecFilingFee, "");
-                txtElecFilingFee.OLTErrorFlag = 0;
+                txtElecFilingFee.JALVOTIXErrorFlag = 0;
                 // Only amounts above 40 fail; exactly 40 passes. A blank field is not flagged
                 // here.
-                if (BraneNo.FormatDouble(txtElecFilingFee.OLTText) > 40)
+                if (BraneNo.FormatDouble(txtElecFilingFee.JALVOTIXText) > 40)
                 {
                     errproELLAFEN.SetError(txtElecFilingFee, "Enter valid amount");
                     txtElecFilingFee.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtElecFilingFee.OLTErrorFlag = 1;
+                    txtElecFilingFee.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtElecFilingFee");
                 }
 
                 txtSbFee.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtSbFee, "");
-                txtSbFee.OLTErrorFlag = 0;
+                txtSbFee.JALVOTIXErrorFlag = 0;
                 // Site 9010 skips the required and maximum checks on the service bureau fee. The
                 // service bureau check below still applies.
                 if (BraneNo.gstrSiteID != "9010")
                 {
-                    if (txtSbFee.OLTText.Trim() == "" || txtSbFee.OLTText.Length==0)
+                    if (txtSbFee.JALVOTIXText.Trim() == "" || txtSbFee.JALVOTIXText.Length==0)
                     {
                         errproELLAFEN.SetError(txtSbFee, "Please Enter Service Bureau Fee it Should not be empty");
                         txtSbFee.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtSbFee.OLTErrorFlag = 1;
+                        txtSbFee.JALVOTIXErrorFlag = 1;
                         strErrCtrls.Add("txtSbFee");
                         blnErrFlag = true;
                     }
-                    else if (BraneNo.FormatDouble(txtSbFee.OLTText) > BraneNo.FormatDouble(mstrRCBSBFeeLimit))
+                    else if (BraneNo.FormatDouble(txtSbFee.JALVOTIXText) > BraneNo.FormatDouble(mstrRCBSBFeeLimit))
                     {
                         errproELLAFEN.SetError(txtSbFee, "The maximum amount of Service Bureau Fee is $" + mstrRCBSBFeeLimit + ".");
                         txtSbFee.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtSbFee.OLTErrorFlag = 1;
+                        txtSbFee.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtSbFee");
                     }
@@ -81,75 +81,75 @@ namespace NorsaVo.ELLAFEN
                 // A positive fee needs a 6-character master filing number whenever
                 // mstrServiceBureauInd is "0". The error goes on the fee field because the fix
                 // belongs on another page.
-                if (BraneNo.FormatDouble(txtSbFee.OLTText) > 0 && mstrServiceBureauInd == "0")
+                if (BraneNo.FormatDouble(txtSbFee.JALVOTIXText) > 0 && mstrServiceBureauInd == "0")
                 {
                     if (mstrSbMasterEfin == "" || mstrSbMasterEfin.Length != 6)
                     {
                         errproELLAFEN.SetError(txtSbFee, "Service Bureau Fee is present in bank enrollment but Service Bureau information not available. Please update the service bureau information in firm information page.");
                         txtSbFee.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtSbFee.OLTErrorFlag = 1;
+                        txtSbFee.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtSbFee");
                     }
                 }
 
                 txtBankAccname.txtData.BackColor = System.Drawing.Color.White;
-                txtBankAccname.OLTErrorFlag = 0;
+                txtBankAccname.JALVOTIXErrorFlag = 0;
                 errproELLAFEN.SetError(txtBankAccname, "");
                 // Blank text, or text that IsAlphaNumericsp rejects (returns 0), fails. The
                 // trimmed value is what gets tested.
-                if (txtBankAccname.OLTText.Trim() == "" || IsAlphaNumericsp(txtBankAccname.OLTText.Trim()) == 0)
+                if (txtBankAccname.JALVOTIXText.Trim() == "" || IsAlphaNumericsp(txtBankAccname.JALVOTIXText.Trim()) == 0)
                 {
                     errproELLAFEN.SetError(txtBankAccname, "Bank Account Name is a invalid one.Enter correct Name. Name that is used for ACH, which should match the name on the ERO's bank account.");
                     txtBankAccname.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtBankAccname.OLTErrorFlag = 1;
+                    txtBankAccname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtBankAccname");
                 }
 
                 txtBankRtn.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtBankRtn, "");
-                txtBankRtn.OLTErrorFlag = 0;
+                txtBankRtn.JALVOTIXErrorFlag = 0;
                 // The length is checked first, so IsValidRTN is called only with exactly 9
                 // characters. Both failures show the same RouteErr message.
-                if (txtBankRtn.OLTText.Length != 9)
+                if (txtBankRtn.JALVOTIXText.Length != 9)
                 {
                     errproELLAFEN.SetError(txtBankRtn, BraneNo.getErrorMessage("RouteErr"));
                     txtBankRtn.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtBankRtn.OLTErrorFlag = 1;
+                    txtBankRtn.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtRtn");
                 }
-                else if (txtBankRtn.OLTText.Length == 9)
+                else if (txtBankRtn.JALVOTIXText.Length == 9)
                 {
                     txtBankRtn.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtBankRtn, "");
-                    txtBankRtn.OLTErrorFlag = 0;
-                    if (!BraneNo.IsValidRTN(txtBankRtn.OLTText))
+                    txtBankRtn.JALVOTIXErrorFlag = 0;
+                    if (!BraneNo.IsValidRTN(txtBankRtn.JALVOTIXText))
                     {
                         errproELLAFEN.SetError(txtBankRtn, BraneNo.getErrorMessage("RouteErr"));
                         txtBankRtn.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtBankRtn.OLTErrorFlag = 1;
+                        txtBankRtn.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtRtn");
                     }
                 }
                 txtBankDan.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtBankDan, "");
-                txtBankDan.OLTErrorFlag = 0;
-                if (txtBankDan.OLTText.Trim() == "")
+                txtBankDan.JALVOTIXErrorFlag = 0;
+                if (txtBankDan.JALVOTIXText.Trim() == "")
                 {
                     errproELLAFEN.SetError(txtBankDan, BraneNo.getErrorMessage("AcctErr"));
                     txtBankDan.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtBankDan.OLTErrorFlag = 1;
+                    txtBankDan.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtDan");
                 }
-                else if (txtBankDan.OLTText.Trim() != "" && txtBankDan.OLTText.Trim().Length > 20)
+                else if (txtBankDan.JALVOTIXText.Trim() != "" && txtBankDan.JALVOTIXText.Trim().Length > 20)
                 {
                     errproELLAFEN.SetError(txtBankDan, BraneNo.getErrorMessage("AcctErr"));
                     txtBankDan.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtBankDan.OLTErrorFlag = 1;
+                    txtBankDan.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtDan");
                 }
@@ -178,32 +178,32 @@ namespace NorsaVo.ELLAFEN
             {
                 txtEnrollEfin.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEnrollEfin, "");
-                txtEnrollEfin.OLTErrorFlag = 0;
+                txtEnrollEfin.JALVOTIXErrorFlag = 0;
                 // The office and parent filing numbers are required only when mstrServiceBureauInd
                 // is "1" and a master filing number exists. Each must then be 6 characters that
                 // IsNumeric accepts.
                 if (mstrServiceBureauInd == "1" && mstrSbMasterEfin != "")
                 {
-                    if (txtEnrollEfin.OLTText == "" || txtEnrollEfin.OLTText.Length == 0 || txtEnrollEfin.OLTText.Length != 6 || BraneNo.IsNumeric(txtEnrollEfin.OLTText) == 0)
+                    if (txtEnrollEfin.JALVOTIXText == "" || txtEnrollEfin.JALVOTIXText.Length == 0 || txtEnrollEfin.JALVOTIXText.Length != 6 || BraneNo.IsNumeric(txtEnrollEfin.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtEnrollEfin, "Please enter valid office Electronic Filing Identification Number");
                         txtEnrollEfin.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtEnrollEfin.OLTErrorFlag = 1;
+                        txtEnrollEfin.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEnrollEfin");
                     }
                 }
                 txtMasterEfin.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtMasterEfin, "");
-                txtMasterEfin.OLTErrorFlag = 0;
+                txtMasterEfin.JALVOTIXErrorFlag = 0;
                 // Uses the same gate as the office filing number above.
                 if (mstrServiceBureauInd == "1" && mstrSbMasterEfin != "")
                 {
-                    if (txtMasterEfin.OLTText == "" || txtMasterEfin.OLTText.Length == 0 || txtMasterEfin.OLTText.Length != 6 || BraneNo.IsNumeric(txtMasterEfin.OLTText) == 0)
+                    if (txtMasterEfin.JALVOTIXText == "" || txtMasterEfin.JALVOTIXText.Length == 0 || txtMasterEfin.JALVOTIXText.Length != 6 || BraneNo.IsNumeric(txtMasterEfin.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtMasterEfin, "Please enter valid Parent office Electronic Filing Identification Number");
                         txtMasterEfin.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMasterEfin.OLTErrorFlag = 1;
+                        txtMasterEfin.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtMasterEfin");
                     }
@@ -211,16 +211,16 @@ namespace NorsaVo.ELLAFEN
 
                 txtEroEin.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEroEin, "");
-                txtEroEin.OLTErrorFlag = 0;
+                txtEroEin.JALVOTIXErrorFlag = 0;
                 // The EIN is optional. When entered it must have 9 characters once dashes are
                 // removed; for example, "12-3456789" becomes "123456789".
-                if (txtEroEin.OLTText.Trim() != "")
+                if (txtEroEin.JALVOTIXText.Trim() != "")
                 {
-                    if (txtEroEin.OLTText.Trim() == "" || txtEroEin.OLTText.Trim().Length == 0 || txtEroEin.OLTText.Replace("-", "").Length != 9)
+                    if (txtEroEin.JALVOTIXText.Trim() == "" || txtEroEin.JALVOTIXText.Trim().Length == 0 || txtEroEin.JALVOTIXText.Replace("-", "").Length != 9)
                     {
                         errproELLAFEN.SetError(txtEroEin, BraneNo.getErrorMessage("FederalEINErr"));
                         txtEroEin.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtEroEin.OLTErrorFlag = 1;
+                        txtEroEin.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEroEin");
                     }
@@ -228,19 +228,19 @@ namespace NorsaVo.ELLAFEN
 
                 txtEinBusinessName.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEinBusinessName, "");
-                txtEinBusinessName.OLTErrorFlag = 0;
+                txtEinBusinessName.JALVOTIXErrorFlag = 0;
                 // The business name is optional. When entered it must be 3 to 35 characters, and
                 // the message tells an over-length name apart from a short one.
-                if (txtEinBusinessName.OLTText != "")
+                if (txtEinBusinessName.JALVOTIXText != "")
                 {
-                    if (txtEinBusinessName.OLTText == "" || txtEinBusinessName.OLTText.Length < 3 || txtEinBusinessName.OLTText.Length > 35)
+                    if (txtEinBusinessName.JALVOTIXText == "" || txtEinBusinessName.JALVOTIXText.Length < 3 || txtEinBusinessName.JALVOTIXText.Length > 35)
                     {
-                        if (txtEinBusinessName.OLTText.Length > 35)
+                        if (txtEinBusinessName.JALVOTIXText.Length > 35)
                             errproELLAFEN.SetError(txtEinBusinessName, "Length of EIN Business Name can not be greater than 35.");
                         else
                             errproELLAFEN.SetError(txtEinBusinessName, "Enter a valid Business name.");
                         txtEinBusinessName.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtEinBusinessName.OLTErrorFlag = 1;
+                        txtEinBusinessName.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEinBusinessName");
                     }
@@ -248,17 +248,17 @@ namespace NorsaVo.ELLAFEN
 
                 txtOfficeName.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeName, "");
-                txtOfficeName.OLTErrorFlag = 0;
+                txtOfficeName.JALVOTIXErrorFlag = 0;
                 // Unlike the EIN business name, the office name is required. Blank text gets the
                 // short-name message.
-                if (txtOfficeName.OLTText == "" || txtOfficeName.OLTText.Length < 3 || txtOfficeName.OLTText.Length > 35)
+                if (txtOfficeName.JALVOTIXText == "" || txtOfficeName.JALVOTIXText.Length < 3 || txtOfficeName.JALVOTIXText.Length > 35)
                 {
-                    if (txtOfficeName.OLTText.Length > 35)
+                    if (txtOfficeName.JALVOTIXText.Length > 35)
                         errproELLAFEN.SetError(txtOfficeName, "Length of Office Name can not be greater than 35.");
                     else
                         errproELLAFEN.SetError(txtOfficeName, "Enter a valid Business name.");
                     txtOfficeName.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOfficeName.OLTErrorFlag = 1;
+                    txtOfficeName.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeName");
                 }
@@ -275,41 +275,41 @@ namespace NorsaVo.ELLAFEN
 
                 txtOfficeAddress1.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeAddress1, "");
-                txtOfficeAddress1.OLTErrorFlag = 0;
+                txtOfficeAddress1.JALVOTIXErrorFlag = 0;
                 // Must be 3 to 35 characters. The P.O. Box test below runs only when the length is
                 // valid.
-                if (txtOfficeAddress1.OLTText == "" || txtOfficeAddress1.OLTText.Length == 0 || txtOfficeAddress1.OLTText.Length < 3 || txtOfficeAddress1.OLTText.Length > 35)
+                if (txtOfficeAddress1.JALVOTIXText == "" || txtOfficeAddress1.JALVOTIXText.Length == 0 || txtOfficeAddress1.JALVOTIXText.Length < 3 || txtOfficeAddress1.JALVOTIXText.Length > 35)
                 {
                     errproELLAFEN.SetError(txtOfficeAddress1, BraneNo.getErrorMessage("AddrErr"));
                     txtOfficeAddress1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOfficeAddress1.OLTErrorFlag = 1;
+                    txtOfficeAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeAddress1");
                 }
 
-                else if (txtOfficeAddress1.OLTText.Contains("PO BOX") || txtOfficeAddress1.OLTText.Contains("P O BOX") ||
-                  txtOfficeAddress1.OLTText.Contains("POBOX") || txtOfficeAddress1.OLTText.Contains("P.O. BOX") ||
-                  txtOfficeAddress1.OLTText.Contains("POSTALBOX") || txtOfficeAddress1.OLTText.Contains("POB") ||
-                  txtOfficeAddress1.OLTText.Contains("P.O BOX") || txtOfficeAddress1.OLTText.Contains("P.O.B.") ||
-                  txtOfficeAddress1.OLTText.Contains("POSTAL BOX") || txtOfficeAddress1.OLTText.Contains("P OBOX") ||
-                  txtOfficeAddress1.OLTText.Contains("P.O. BOX") || txtOfficeAddress1.OLTText.Contains("POST OFFICE BOX") || txtOfficeAddress1.OLTText.Contains("BOXPOSTAL"))
+                else if (txtOfficeAddress1.JALVOTIXText.Contains("PO BOX") || txtOfficeAddress1.JALVOTIXText.Contains("P O BOX") ||
+                  txtOfficeAddress1.JALVOTIXText.Contains("POBOX") || txtOfficeAddress1.JALVOTIXText.Contains("P.O. BOX") ||
+                  txtOfficeAddress1.JALVOTIXText.Contains("POSTALBOX") || txtOfficeAddress1.JALVOTIXText.Contains("POB") ||
+                  txtOfficeAddress1.JALVOTIXText.Contains("P.O BOX") || txtOfficeAddress1.JALVOTIXText.Contains("P.O.B.") ||
+                  txtOfficeAddress1.JALVOTIXText.Contains("POSTAL BOX") || txtOfficeAddress1.JALVOTIXText.Contains("P OBOX") ||
+                  txtOfficeAddress1.JALVOTIXText.Contains("P.O. BOX") || txtOfficeAddress1.JALVOTIXText.Contains("POST OFFICE BOX") || txtOfficeAddress1.JALVOTIXText.Contains("BOXPOSTAL"))
                 {
                     // This failure sets the error but adds nothing to strErrCtrls.
                     errproELLAFEN.SetError(txtOfficeAddress1, "P.O. Box is not allowed in Office Address.");
                     txtOfficeAddress1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOfficeAddress1.OLTErrorFlag = 1;
+                    txtOfficeAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
 
                 txtOfficeCity.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeCity, "");
-                txtOfficeCity.OLTErrorFlag = 0;
+                txtOfficeCity.JALVOTIXErrorFlag = 0;
                 // Must be at least 3 characters and accepted by FmtName.
-                if (txtOfficeCity.OLTText == "" || txtOfficeCity.OLTText.Length == 0 || txtOfficeCity.OLTText.Length < 3 || BraneNo.FmtName(txtOfficeCity.OLTText) == 0)
+                if (txtOfficeCity.JALVOTIXText == "" || txtOfficeCity.JALVOTIXText.Length == 0 || txtOfficeCity.JALVOTIXText.Length < 3 || BraneNo.FmtName(txtOfficeCity.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOfficeCity, BraneNo.getErrorMessage("CityErr"));
                     txtOfficeCity.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOfficeCity.OLTErrorFlag = 1;
+                    txtOfficeCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeCity");
                 }
@@ -325,28 +325,28 @@ namespace NorsaVo.ELLAFEN
 
                 txtOfficeZipcode.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeZipcode, "");
-                txtOfficeZipcode.OLTErrorFlag = 0;
+                txtOfficeZipcode.JALVOTIXErrorFlag = 0;
                 // Must be exactly 5 characters.
-                if (txtOfficeZipcode.OLTText == "" || txtOfficeZipcode.OLTText.Length == 0 || txtOfficeZipcode.OLTText.Length != 5)
+                if (txtOfficeZipcode.JALVOTIXText == "" || txtOfficeZipcode.JALVOTIXText.Length == 0 || txtOfficeZipcode.JALVOTIXText.Length != 5)
                 {
                     errproELLAFEN.SetError(txtOfficeZipcode, BraneNo.getErrorMessage("ZipErr"));
                     txtOfficeZipcode.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOfficeZipcode.OLTErrorFlag = 1;
+                    txtOfficeZipcode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeZipcode");
                 }
 
                 txtOfficeZipext.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeZipext, "");
-                txtOfficeZipext.OLTErrorFlag = 0;
+                txtOfficeZipext.JALVOTIXErrorFlag = 0;
                 // The zip extension is optional; when present it must be exactly 4 characters.
-                if (txtOfficeZipext.OLTText != "" || txtOfficeZipext.OLTText.Length > 0)
+                if (txtOfficeZipext.JALVOTIXText != "" || txtOfficeZipext.JALVOTIXText.Length > 0)
                 {
-                    if (txtOfficeZipext.OLTText.Length != 4)
+                    if (txtOfficeZipext.JALVOTIXText.Length != 4)
                     {
                         errproELLAFEN.SetError(txtOfficeZipext, BraneNo.getErrorMessage("ZipextErr"));
                         txtOfficeZipext.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOfficeZipext.OLTErrorFlag = 1;
+                        txtOfficeZipext.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOfficeZipext");
                     }
@@ -360,67 +360,67 @@ namespace NorsaVo.ELLAFEN
                 errproELLAFEN.SetError(txtOfficeZipcode, "");
                 // Runs only when a real state is chosen (index above 0) and tests the zip against
                 // that state.
-                if (cboOfficeState.SelectedIndex != -1 && cboOfficeState.SelectedIndex != 0 && BraneNo.IsValidZip(cboOfficeState.Value.ToString(), txtOfficeZipcode.OLTText) == 0)
+                if (cboOfficeState.SelectedIndex != -1 && cboOfficeState.SelectedIndex != 0 && BraneNo.IsValidZip(cboOfficeState.Value.ToString(), txtOfficeZipcode.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOfficeZipcode, BraneNo.getErrorMessage("ZipErr"));
                     txtOfficeZipcode.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOfficeZipcode.OLTErrorFlag = 1;
+                    txtOfficeZipcode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeZipcode");
                 }
                 txtOfficePhCode.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficePhCode, "");
-                txtOfficePhCode.OLTErrorFlag = 0;
+                txtOfficePhCode.JALVOTIXErrorFlag = 0;
                 // The main office phone is required: a 3-character area code and a 7-character
                 // number.
-                if (txtOfficePhCode.OLTText == "" || txtOfficePhCode.OLTText.Length == 0 || txtOfficePhCode.OLTText.Length != 3)
+                if (txtOfficePhCode.JALVOTIXText == "" || txtOfficePhCode.JALVOTIXText.Length == 0 || txtOfficePhCode.JALVOTIXText.Length != 3)
                 {
                     errproELLAFEN.SetError(txtOfficePhCode, BraneNo.getErrorMessage("ArPhErr"));
                     txtOfficePhCode.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOfficePhCode.OLTErrorFlag = 1;
+                    txtOfficePhCode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficePhCode");
                 }
 
                 txtOfficePhNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficePhNum, "");
-                txtOfficePhNum.OLTErrorFlag = 0;
-                if (txtOfficePhNum.OLTText == "" || txtOfficePhNum.OLTText.Length == 0 || txtOfficePhNum.OLTText.Length != 7)
+                txtOfficePhNum.JALVOTIXErrorFlag = 0;
+                if (txtOfficePhNum.JALVOTIXText == "" || txtOfficePhNum.JALVOTIXText.Length == 0 || txtOfficePhNum.JALVOTIXText.Length != 7)
                 {
                     errproELLAFEN.SetError(txtOfficePhNum, BraneNo.getErrorMessage("ArPhErr"));
                     txtOfficePhNum.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOfficePhNum.OLTErrorFlag = 1;
+                    txtOfficePhNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficePhNum");
                 }
 
                 txtOfficeAltPhCode.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeAltPhCode, "");
-                txtOfficeAltPhCode.OLTErrorFlag = 0;
+                txtOfficeAltPhCode.JALVOTIXErrorFlag = 0;
 
                 txtOfficeAltPhNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeAltPhNum, "");
-                txtOfficeAltPhNum.OLTErrorFlag = 0;
+                txtOfficeAltPhNum.JALVOTIXErrorFlag = 0;
 
                 // The alternate phone is optional, but once either half has text both halves must
                 // be complete.
-                if (txtOfficeAltPhCode.OLTText.Length > 0 || txtOfficeAltPhNum.OLTText.Length > 0)
+                if (txtOfficeAltPhCode.JALVOTIXText.Length > 0 || txtOfficeAltPhNum.JALVOTIXText.Length > 0)
                 {
 
-                    if (txtOfficeAltPhCode.OLTText == "" || txtOfficeAltPhCode.OLTText.Length == 0 || txtOfficeAltPhCode.OLTText.Length != 3)
+                    if (txtOfficeAltPhCode.JALVOTIXText == "" || txtOfficeAltPhCode.JALVOTIXText.Length == 0 || txtOfficeAltPhCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtOfficeAltPhCode, BraneNo.getErrorMessage("ArPhErr"));
                         txtOfficeAltPhCode.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOfficeAltPhCode.OLTErrorFlag = 1;
+                        txtOfficeAltPhCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOfficeAltPhCode");
                     }
 
-                    if (txtOfficeAltPhNum.OLTText == "" || txtOfficeAltPhNum.OLTText.Length == 0 || txtOfficeAltPhNum.OLTText.Length != 7)
+                    if (txtOfficeAltPhNum.JALVOTIXText == "" || txtOfficeAltPhNum.JALVOTIXText.Length == 0 || txtOfficeAltPhNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtOfficeAltPhNum, BraneNo.getErrorMessage("ArPhErr"));
                         txtOfficeAltPhNum.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOfficeAltPhNum.OLTErrorFlag = 1;
+                        txtOfficeAltPhNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOfficeAltPhCode");
                     }
@@ -430,37 +430,37 @@ namespace NorsaVo.ELLAFEN
 
                 txtOfficeCellNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeCellNum, "");
-                txtOfficeCellNum.OLTErrorFlag = 0;
+                txtOfficeCellNum.JALVOTIXErrorFlag = 0;
 
                 txtOfficeCellCode.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeCellCode, "");
-                txtOfficeCellCode.OLTErrorFlag = 0;
+                txtOfficeCellCode.JALVOTIXErrorFlag = 0;
 
                 // The cell phone is optional; the checks inside run only when either half has
                 // text.
-                if (txtOfficeCellCode.OLTText.Length + txtOfficeCellNum.OLTText.Length > 0)
+                if (txtOfficeCellCode.JALVOTIXText.Length + txtOfficeCellNum.JALVOTIXText.Length > 0)
                 {
                     txtOfficeCellNum.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtOfficeCellNum, "");
-                    txtOfficeCellNum.OLTErrorFlag = 0;
+                    txtOfficeCellNum.JALVOTIXErrorFlag = 0;
 
-                    if (txtOfficeCellCode.OLTText.Length > 0 || txtOfficeCellNum.OLTText.Length > 0)
+                    if (txtOfficeCellCode.JALVOTIXText.Length > 0 || txtOfficeCellNum.JALVOTIXText.Length > 0)
                     {
 
-                        if (txtOfficeCellCode.OLTText == "" || txtOfficeCellCode.OLTText.Length == 0 || txtOfficeCellCode.OLTText.Length != 3)
+                        if (txtOfficeCellCode.JALVOTIXText == "" || txtOfficeCellCode.JALVOTIXText.Length == 0 || txtOfficeCellCode.JALVOTIXText.Length != 3)
                         {
                             errproELLAFEN.SetError(txtOfficeCellCode, BraneNo.getErrorMessage("ArPhErr"));
                             txtOfficeCellCode.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtOfficeCellCode.OLTErrorFlag = 1;
+                            txtOfficeCellCode.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtOfficeCellCode");
                         }
 
-                        if (txtOfficeCellNum.OLTText == "" || txtOfficeCellNum.OLTText.Length == 0 || txtOfficeCellNum.OLTText.Length != 7)
+                        if (txtOfficeCellNum.JALVOTIXText == "" || txtOfficeCellNum.JALVOTIXText.Length == 0 || txtOfficeCellNum.JALVOTIXText.Length != 7)
                         {
                             errproELLAFEN.SetError(txtOfficeCellNum, BraneNo.getErrorMessage("ArPhErr"));
                             txtOfficeCellNum.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtOfficeCellNum.OLTErrorFlag = 1;
+                            txtOfficeCellNum.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtOfficeAltPhCode");
                         }
@@ -468,25 +468,25 @@ namespace NorsaVo.ELLAFEN
                 }
                 txtOfficeFaxCode.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeFaxCode, "");
-                txtOfficeFaxCode.OLTErrorFlag = 0;
+                txtOfficeFaxCode.JALVOTIXErrorFlag = 0;
 
                 txtOfficeFaxNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOfficeFaxNum, "");
-                txtOfficeFaxNum.OLTErrorFlag = 0;
+                txtOfficeFaxNum.JALVOTIXErrorFlag = 0;
 
                 // The fax area code and number together must be 10 characters. Because of this, an
                 // empty fax fails: 0 + 0 is not 10. For example, 3 + 7 passes.
-                if (txtOfficeFaxCode.OLTText.Length + txtOfficeFaxNum.OLTText.Length != 10)
+                if (txtOfficeFaxCode.JALVOTIXText.Length + txtOfficeFaxNum.JALVOTIXText.Length != 10)
                 {
                     errproELLAFEN.SetError(txtOfficeFaxCode, BraneNo.getErrorMessage("FaxErr1"));
                     txtOfficeFaxCode.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOfficeFaxCode.OLTErrorFlag = 1;
+                    txtOfficeFaxCode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeFaxCode");
 
                     errproELLAFEN.SetError(txtOfficeFaxNum, BraneNo.getErrorMessage("FaxErr1"));
                     txtOfficeFaxNum.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOfficeFaxNum.OLTErrorFlag = 1;
+                    txtOfficeFaxNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeFaxNum");
                 }
@@ -494,22 +494,22 @@ namespace NorsaVo.ELLAFEN
 
                 // Separate per-part length checks. They can reset the message already set by the
                 // combined check.
-                if (txtOfficeFaxCode.OLTText.Length > 0 || txtOfficeFaxNum.OLTText.Length > 0)
+                if (txtOfficeFaxCode.JALVOTIXText.Length > 0 || txtOfficeFaxNum.JALVOTIXText.Length > 0)
                 {
-                    if (txtOfficeFaxCode.OLTText == "" || txtOfficeFaxCode.OLTText.Length == 0 || txtOfficeFaxCode.OLTText.Length != 3)
+                    if (txtOfficeFaxCode.JALVOTIXText == "" || txtOfficeFaxCode.JALVOTIXText.Length == 0 || txtOfficeFaxCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtOfficeFaxCode, BraneNo.getErrorMessage("FaxErr1"));
                         txtOfficeFaxCode.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOfficeFaxCode.OLTErrorFlag = 1;
+                        txtOfficeFaxCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOfficeFaxCode");
                     }
 
-                    if (txtOfficeFaxNum.OLTText == "" || txtOfficeFaxNum.OLTText.Length == 0 || txtOfficeFaxNum.OLTText.Length != 7)
+                    if (txtOfficeFaxNum.JALVOTIXText == "" || txtOfficeFaxNum.JALVOTIXText.Length == 0 || txtOfficeFaxNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtOfficeFaxNum, BraneNo.getErrorMessage("FaxErr1"));
                         txtOfficeFaxNum.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOfficeFaxNum.OLTErrorFlag = 1;
+                        txtOfficeFaxNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOfficeFaxNum");
                     }
@@ -528,54 +528,54 @@ namespace NorsaVo.ELLAFEN
 
                 txtNumofyrBusiness.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtNumofyrBusiness, "");
-                txtNumofyrBusiness.OLTErrorFlag = 0;
+                txtNumofyrBusiness.JALVOTIXErrorFlag = 0;
                 // These counts are only checked for being present; what the text contains is not
                 // checked here.
-                if (txtNumofyrBusiness.OLTText == "")
+                if (txtNumofyrBusiness.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtNumofyrBusiness, "You must enter a numeric data.");
                     txtNumofyrBusiness.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtNumofyrBusiness.OLTErrorFlag = 1;
+                    txtNumofyrBusiness.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtNumofyrBusiness");
                 }
 
                 txtNumofyrDoingEfile.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtNumofyrDoingEfile, "");
-                txtNumofyrDoingEfile.OLTErrorFlag = 0;
-                if (txtNumofyrDoingEfile.OLTText == "")
+                txtNumofyrDoingEfile.JALVOTIXErrorFlag = 0;
+                if (txtNumofyrDoingEfile.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtNumofyrDoingEfile, "You must enter a numeric data.");
                     txtNumofyrDoingEfile.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtNumofyrDoingEfile.OLTErrorFlag = 1;
+                    txtNumofyrDoingEfile.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtNumofyrDoingEfile");
                 }
 
                 txtNumofPersonnelInoffice.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtNumofPersonnelInoffice, "");
-                txtNumofPersonnelInoffice.OLTErrorFlag = 0;
-                if (txtNumofPersonnelInoffice.OLTText == "")
+                txtNumofPersonnelInoffice.JALVOTIXErrorFlag = 0;
+                if (txtNumofPersonnelInoffice.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtNumofPersonnelInoffice, "You must enter a numeric data.");
                     txtNumofPersonnelInoffice.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtNumofPersonnelInoffice.OLTErrorFlag = 1;
+                    txtNumofPersonnelInoffice.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtNumofPersonnelInoffice");
                 }
 
                 txtWebsite.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtWebsite, "");
-                txtWebsite.OLTErrorFlag = 0;
+                txtWebsite.JALVOTIXErrorFlag = 0;
                 // The website is optional; when entered it must be at least 5 characters and pass
                 // IsValidURL.
-                if ((txtWebsite.OLTText.Trim() != ""))
+                if ((txtWebsite.JALVOTIXText.Trim() != ""))
                 {
-                    if (!BraneNo.IsValidURL(txtWebsite.OLTText.Trim()) || (txtWebsite.OLTText.Length < 5))
+                    if (!BraneNo.IsValidURL(txtWebsite.JALVOTIXText.Trim()) || (txtWebsite.JALVOTIXText.Length < 5))
                     {
                         errproELLAFEN.SetError(txtWebsite, "Enter a valid website address");
                         txtWebsite.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtWebsite.OLTErrorFlag = 1;
+                        txtWebsite.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtWebsite");
                     }
@@ -583,28 +583,28 @@ namespace NorsaVo.ELLAFEN
 
                 txtNumofBankProd.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtNumofBankProd, "");
-                txtNumofBankProd.OLTErrorFlag = 0;
-                if ((txtNumofBankProd.OLTText == "" || txtNumofBankProd.OLTText.Length == 0))
+                txtNumofBankProd.JALVOTIXErrorFlag = 0;
+                if ((txtNumofBankProd.JALVOTIXText == "" || txtNumofBankProd.JALVOTIXText.Length == 0))
                 {
                     errproELLAFEN.SetError(txtNumofBankProd, "You must enter a numeric data");
                     txtNumofBankProd.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtNumofBankProd.OLTErrorFlag = 1;
+                    txtNumofBankProd.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtNumofBankProd");
                 }
 
                 txtPrioryrEfin.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtPrioryrEfin, "");
-                txtPrioryrEfin.OLTErrorFlag = 0;
+                txtPrioryrEfin.JALVOTIXErrorFlag = 0;
                 // The prior-year filing number is optional; when entered it must be exactly 6
                 // characters.
-                if (txtPrioryrEfin.OLTText != "")
+                if (txtPrioryrEfin.JALVOTIXText != "")
                 {
-                    if (txtPrioryrEfin.OLTText == "" || txtPrioryrEfin.OLTText.Length == 0 || txtPrioryrEfin.OLTText.Length != 6)
+                    if (txtPrioryrEfin.JALVOTIXText == "" || txtPrioryrEfin.JALVOTIXText.Length == 0 || txtPrioryrEfin.JALVOTIXText.Length != 6)
                     {
                         errproELLAFEN.SetError(txtPrioryrEfin, "Please enter valid Prior year Electronic Filing Identification Number");
                         txtPrioryrEfin.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtPrioryrEfin.OLTErrorFlag = 1;
+                        txtPrioryrEfin.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtPrioryrEfin");
                     }
@@ -615,29 +615,29 @@ namespace NorsaVo.ELLAFEN
 
                 txtEfinOwnerFname.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerFname, "");
-                txtEfinOwnerFname.OLTErrorFlag = 0;
+                txtEfinOwnerFname.JALVOTIXErrorFlag = 0;
                 // Required, and FmtNamesp must accept it.
-                if (txtEfinOwnerFname.OLTText == "" || txtEfinOwnerFname.OLTText.Length == 0 || BraneNo.FmtNamesp(txtEfinOwnerFname.OLTText) == 0)
+                if (txtEfinOwnerFname.JALVOTIXText == "" || txtEfinOwnerFname.JALVOTIXText.Length == 0 || BraneNo.FmtNamesp(txtEfinOwnerFname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerFname, "Please enter valid EFIN Owner's First Name.");
                     txtEfinOwnerFname.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerFname.OLTErrorFlag = 1;
+                    txtEfinOwnerFname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerFname");
                 }
 
                 txtEfinOwnerInitial.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerInitial, "");
-                txtEfinOwnerInitial.OLTErrorFlag = 0;
+                txtEfinOwnerInitial.JALVOTIXErrorFlag = 0;
                 // The middle initial is optional. When present FmtNamesp must accept it; the
                 // length test can never fail once the text is not empty.
-                if (txtEfinOwnerInitial.OLTText != "")
+                if (txtEfinOwnerInitial.JALVOTIXText != "")
                 {
-                    if (BraneNo.FmtNamesp(txtEfinOwnerInitial.OLTText) == 0 || txtEfinOwnerInitial.OLTText.Length < 1)
+                    if (BraneNo.FmtNamesp(txtEfinOwnerInitial.JALVOTIXText) == 0 || txtEfinOwnerInitial.JALVOTIXText.Length < 1)
                     {
                         errproELLAFEN.SetError(txtEfinOwnerInitial, "Please enter valid EFIN Owner's middle initial.");
                         txtEfinOwnerInitial.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtEfinOwnerInitial.OLTErrorFlag = 1;
+                        txtEfinOwnerInitial.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerInitial");
                     }
@@ -645,53 +645,53 @@ namespace NorsaVo.ELLAFEN
 
                 txtEfinOwnerLname.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerLname, "");
-                txtEfinOwnerLname.OLTErrorFlag = 0;
-                if (txtEfinOwnerLname.OLTText == "" || txtEfinOwnerLname.OLTText.Length == 0 || BraneNo.FmtNamesp(txtEfinOwnerLname.OLTText) == 0)
+                txtEfinOwnerLname.JALVOTIXErrorFlag = 0;
+                if (txtEfinOwnerLname.JALVOTIXText == "" || txtEfinOwnerLname.JALVOTIXText.Length == 0 || BraneNo.FmtNamesp(txtEfinOwnerLname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerLname, "Please enter valid EFIN Owner's Last Name.");
                     txtEfinOwnerLname.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerLname.OLTErrorFlag = 1;
+                    txtEfinOwnerLname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerLname");
                 }
 
                 txtEfinOwnerSsn.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerSsn, "");
-                txtEfinOwnerSsn.OLTErrorFlag = 0;
+                txtEfinOwnerSsn.JALVOTIXErrorFlag = 0;
                 // Dashes are removed before the 9-digit and numeric checks; for example,
                 // "123-45-6789" becomes "123456789".
-                if (txtEfinOwnerSsn.OLTText == "" || txtEfinOwnerSsn.OLTText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtEfinOwnerSsn.OLTText.Replace("-", "")) == 0)
+                if (txtEfinOwnerSsn.JALVOTIXText == "" || txtEfinOwnerSsn.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtEfinOwnerSsn.JALVOTIXText.Replace("-", "")) == 0)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerSsn, BraneNo.getErrorMessage("SsnErr"));
                     txtEfinOwnerSsn.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerSsn.OLTErrorFlag = 1;
+                    txtEfinOwnerSsn.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerSsn");
                 }
 
                 txtEfinOwnerEin.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerEin, "");
-                txtEfinOwnerEin.OLTErrorFlag = 0;
+                txtEfinOwnerEin.JALVOTIXErrorFlag = 0;
                 // The owner's EIN is optional and is checked like the office EIN: 9 characters
                 // once dashes are removed.
-                if (txtEfinOwnerEin.OLTText.Trim() != "")
+                if (txtEfinOwnerEin.JALVOTIXText.Trim() != "")
                 {
-                    if (txtEfinOwnerEin.OLTText.Trim() == "" || txtEfinOwnerEin.OLTText.Trim().Length == 0 || txtEfinOwnerEin.OLTText.Replace("-", "").Length != 9)
+                    if (txtEfinOwnerEin.JALVOTIXText.Trim() == "" || txtEfinOwnerEin.JALVOTIXText.Trim().Length == 0 || txtEfinOwnerEin.JALVOTIXText.Replace("-", "").Length != 9)
                     {
                         errproELLAFEN.SetError(txtEfinOwnerEin, BraneNo.getErrorMessage("FederalEINErr"));
                         txtEfinOwnerEin.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtEfinOwnerEin.OLTErrorFlag = 1;
+                        txtEfinOwnerEin.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerEin");
                     }
                 }
                 // Runs whether or not an EIN was entered. The SSN goes through FormatSSN and the
                 // EIN has its dashes removed before the two are compared as strings.
-                if (BraneNo.FormatSSN(txtEfinOwnerSsn.OLTText.Trim()) == txtEfinOwnerEin.OLTText.Replace("-", "").Trim())
+                if (BraneNo.FormatSSN(txtEfinOwnerSsn.JALVOTIXText.Trim()) == txtEfinOwnerEin.JALVOTIXText.Replace("-", "").Trim())
                 {
                     errproELLAFEN.SetError(txtEfinOwnerEin, "The SSN and EIN must not be the same number.");
                     txtEfinOwnerEin.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerEin.OLTErrorFlag = 1;
+                    txtEfinOwnerEin.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerEin");
                 }
@@ -764,39 +764,39 @@ namespace NorsaVo.ELLAFEN
                 }
                 txtEfinOwnerAddress1.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerAddress1, "");
-                txtEfinOwnerAddress1.OLTErrorFlag = 0;
+                txtEfinOwnerAddress1.JALVOTIXErrorFlag = 0;
                 // The owner's address must be 4 to 35 characters, one more minimum than the office
                 // address.
-                if (txtEfinOwnerAddress1.OLTText == "" || txtEfinOwnerAddress1.OLTText.Length == 0 || txtEfinOwnerAddress1.OLTText.Length < 4 || txtEfinOwnerAddress1.OLTText.Length > 35)
+                if (txtEfinOwnerAddress1.JALVOTIXText == "" || txtEfinOwnerAddress1.JALVOTIXText.Length == 0 || txtEfinOwnerAddress1.JALVOTIXText.Length < 4 || txtEfinOwnerAddress1.JALVOTIXText.Length > 35)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerAddress1, BraneNo.getErrorMessage("AddrErr"));
                     txtEfinOwnerAddress1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerAddress1.OLTErrorFlag = 1;
+                    txtEfinOwnerAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerAddress1");
                 }
-                else if (txtEfinOwnerAddress1.OLTText.Contains("PO BOX") || txtEfinOwnerAddress1.OLTText.Contains("P O BOX") ||
-                  txtEfinOwnerAddress1.OLTText.Contains("POBOX") || txtEfinOwnerAddress1.OLTText.Contains("P.O. BOX") ||
-                  txtEfinOwnerAddress1.OLTText.Contains("POSTALBOX") || txtEfinOwnerAddress1.OLTText.Contains("POB") ||
-                  txtEfinOwnerAddress1.OLTText.Contains("P.O BOX") || txtEfinOwnerAddress1.OLTText.Contains("P.O.B.") ||
-                  txtEfinOwnerAddress1.OLTText.Contains("POSTAL BOX") || txtEfinOwnerAddress1.OLTText.Contains("P OBOX") ||
-                  txtEfinOwnerAddress1.OLTText.Contains("P.O. BOX") || txtEfinOwnerAddress1.OLTText.Contains("POST OFFICE BOX") || txtEfinOwnerAddress1.OLTText.Contains("BOXPOSTAL"))
+                else if (txtEfinOwnerAddress1.JALVOTIXText.Contains("PO BOX") || txtEfinOwnerAddress1.JALVOTIXText.Contains("P O BOX") ||
+                  txtEfinOwnerAddress1.JALVOTIXText.Contains("POBOX") || txtEfinOwnerAddress1.JALVOTIXText.Contains("P.O. BOX") ||
+                  txtEfinOwnerAddress1.JALVOTIXText.Contains("POSTALBOX") || txtEfinOwnerAddress1.JALVOTIXText.Contains("POB") ||
+                  txtEfinOwnerAddress1.JALVOTIXText.Contains("P.O BOX") || txtEfinOwnerAddress1.JALVOTIXText.Contains("P.O.B.") ||
+                  txtEfinOwnerAddress1.JALVOTIXText.Contains("POSTAL BOX") || txtEfinOwnerAddress1.JALVOTIXText.Contains("P OBOX") ||
+                  txtEfinOwnerAddress1.JALVOTIXText.Contains("P.O. BOX") || txtEfinOwnerAddress1.JALVOTIXText.Contains("POST OFFICE BOX") || txtEfinOwnerAddress1.JALVOTIXText.Contains("BOXPOSTAL"))
                 {
                     // This also sets no strErrCtrls entry; the message text is shared with the
                     // office address.
                     errproELLAFEN.SetError(txtEfinOwnerAddress1, "P.O. Box is not allowed in Office Address.");
                     txtEfinOwnerAddress1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerAddress1.OLTErrorFlag = 1;
+                    txtEfinOwnerAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 txtEfinOwnerCity.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerCity, "");
-                txtEfinOwnerCity.OLTErrorFlag = 0;
-                if (txtEfinOwnerCity.OLTText == "" || txtEfinOwnerCity.OLTText.Length == 0 || txtEfinOwnerCity.OLTText.Length < 3 || BraneNo.FmtName(txtEfinOwnerCity.OLTText) == 0)
+                txtEfinOwnerCity.JALVOTIXErrorFlag = 0;
+                if (txtEfinOwnerCity.JALVOTIXText == "" || txtEfinOwnerCity.JALVOTIXText.Length == 0 || txtEfinOwnerCity.JALVOTIXText.Length < 3 || BraneNo.FmtName(txtEfinOwnerCity.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerCity, BraneNo.getErrorMessage("CityErr"));
                     txtEfinOwnerCity.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerCity.OLTErrorFlag = 1;
+                    txtEfinOwnerCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerCity");
                 }
@@ -812,35 +812,35 @@ namespace NorsaVo.ELLAFEN
                 }
                 txtEfinOwnerZip.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerZip, "");
-                txtEfinOwnerZip.OLTErrorFlag = 0;
-                if (txtEfinOwnerZip.OLTText == "" || txtEfinOwnerZip.OLTText.Length == 0 || txtEfinOwnerZip.OLTText.Length != 5)
+                txtEfinOwnerZip.JALVOTIXErrorFlag = 0;
+                if (txtEfinOwnerZip.JALVOTIXText == "" || txtEfinOwnerZip.JALVOTIXText.Length == 0 || txtEfinOwnerZip.JALVOTIXText.Length != 5)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerZip, BraneNo.getErrorMessage("ZipErr"));
                     txtEfinOwnerZip.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerZip.OLTErrorFlag = 1;
+                    txtEfinOwnerZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerZip");
                 }
                 // The state-to-zip match is not gated on the length check, so it replaces any
                 // length message.
-                if (cboEfinOwnerState.SelectedIndex != -1 && cboEfinOwnerState.SelectedIndex != 0 && BraneNo.IsValidZip(cboEfinOwnerState.Value.ToString(), txtEfinOwnerZip.OLTText) == 0)
+                if (cboEfinOwnerState.SelectedIndex != -1 && cboEfinOwnerState.SelectedIndex != 0 && BraneNo.IsValidZip(cboEfinOwnerState.Value.ToString(), txtEfinOwnerZip.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerZip, BraneNo.getErrorMessage("ZipErr"));
                     txtEfinOwnerZip.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerZip.OLTErrorFlag = 1;
+                    txtEfinOwnerZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerZip");
                 }
                 txtEfinOwnerZipext.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerZipext, "");
-                txtEfinOwnerZipext.OLTErrorFlag = 0;
-                if (txtEfinOwnerZipext.OLTText != "" || txtEfinOwnerZipext.OLTText.Length > 0)
+                txtEfinOwnerZipext.JALVOTIXErrorFlag = 0;
+                if (txtEfinOwnerZipext.JALVOTIXText != "" || txtEfinOwnerZipext.JALVOTIXText.Length > 0)
                 {
-                    if (txtEfinOwnerZipext.OLTText.Length != 4)
+                    if (txtEfinOwnerZipext.JALVOTIXText.Length != 4)
                     {
                         errproELLAFEN.SetError(txtEfinOwnerZipext, BraneNo.getErrorMessage("ZipextErr"));
                         txtEfinOwnerZipext.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtEfinOwnerZipext.OLTErrorFlag = 1;
+                        txtEfinOwnerZipext.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerZipext");
                     }
@@ -848,67 +848,67 @@ namespace NorsaVo.ELLAFEN
 
                 txtEfinOwnerPhCode.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerPhCode, "");
-                txtEfinOwnerPhCode.OLTErrorFlag = 0;
-                if (txtEfinOwnerPhCode.OLTText == "" || txtEfinOwnerPhCode.OLTText.Length == 0 || txtEfinOwnerPhCode.OLTText.Length != 3)
+                txtEfinOwnerPhCode.JALVOTIXErrorFlag = 0;
+                if (txtEfinOwnerPhCode.JALVOTIXText == "" || txtEfinOwnerPhCode.JALVOTIXText.Length == 0 || txtEfinOwnerPhCode.JALVOTIXText.Length != 3)
                 {
                     // The area code uses AreaCodeErr while the number below uses ArPhErr, so the
                     // two halves can show different text.
                     errproELLAFEN.SetError(txtEfinOwnerPhCode, BraneNo.getErrorMessage("AreaCodeErr"));
                     txtEfinOwnerPhCode.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerPhCode.OLTErrorFlag = 1;
+                    txtEfinOwnerPhCode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerPhCode");
                 }
                 txtEfinOwnerPhNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerPhNum, "");
-                txtEfinOwnerPhNum.OLTErrorFlag = 0;
-                if (txtEfinOwnerPhNum.OLTText == "" || txtEfinOwnerPhNum.OLTText.Length == 0 || txtEfinOwnerPhNum.OLTText.Length != 7)
+                txtEfinOwnerPhNum.JALVOTIXErrorFlag = 0;
+                if (txtEfinOwnerPhNum.JALVOTIXText == "" || txtEfinOwnerPhNum.JALVOTIXText.Length == 0 || txtEfinOwnerPhNum.JALVOTIXText.Length != 7)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerPhNum, BraneNo.getErrorMessage("ArPhErr"));
                     txtEfinOwnerPhNum.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerPhNum.OLTErrorFlag = 1;
+                    txtEfinOwnerPhNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerPhNum");
                 }
                 // The owner's cell is checked only when both halves have text, so a single filled
                 // half is not reported.
-                if (txtEfinOwnerCellCode.OLTText.Length > 0 && txtEfinOwnerCellNum.OLTText.Length > 0)
+                if (txtEfinOwnerCellCode.JALVOTIXText.Length > 0 && txtEfinOwnerCellNum.JALVOTIXText.Length > 0)
                 {
                     txtEfinOwnerCellCode.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtEfinOwnerCellCode, "");
-                    txtEfinOwnerCellCode.OLTErrorFlag = 0;
-                    if (txtEfinOwnerCellCode.OLTText == "" || txtEfinOwnerCellCode.OLTText.Length == 0 || txtEfinOwnerCellCode.OLTText.Length != 3)
+                    txtEfinOwnerCellCode.JALVOTIXErrorFlag = 0;
+                    if (txtEfinOwnerCellCode.JALVOTIXText == "" || txtEfinOwnerCellCode.JALVOTIXText.Length == 0 || txtEfinOwnerCellCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtEfinOwnerCellCode, "Please enter valid EFIN Owner's Cell Areacode Number");
                         txtEfinOwnerCellCode.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtEfinOwnerCellCode.OLTErrorFlag = 1;
+                        txtEfinOwnerCellCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerCellCode");
                     }
                     txtEfinOwnerCellNum.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtEfinOwnerCellNum, "");
-                    txtEfinOwnerCellNum.OLTErrorFlag = 0;
-                    if (txtEfinOwnerCellNum.OLTText == "" || txtEfinOwnerCellNum.OLTText.Length == 0 || txtEfinOwnerCellNum.OLTText.Length != 7)
+                    txtEfinOwnerCellNum.JALVOTIXErrorFlag = 0;
+                    if (txtEfinOwnerCellNum.JALVOTIXText == "" || txtEfinOwnerCellNum.JALVOTIXText.Length == 0 || txtEfinOwnerCellNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtEfinOwnerCellNum, "Please enter valid EFIN Owner's Cell Phone Number");
                         txtEfinOwnerCellNum.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtEfinOwnerCellNum.OLTErrorFlag = 1;
+                        txtEfinOwnerCellNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerCellNum");
                     }
                 }
                 txtEfinOwnerEmail.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerEmail, "");
-                txtEfinOwnerEmail.OLTErrorFlag = 0;
+                txtEfinOwnerEmail.JALVOTIXErrorFlag = 0;
                 // The owner's email is required: blank text and text that IsValidEmail rejects
                 // both fail.
-                if (txtEfinOwnerEmail.OLTText.Trim() != "")
+                if (txtEfinOwnerEmail.JALVOTIXText.Trim() != "")
                 {
-                    if (!BraneNo.IsValidEmail(txtEfinOwnerEmail.OLTText.Trim()))
+                    if (!BraneNo.IsValidEmail(txtEfinOwnerEmail.JALVOTIXText.Trim()))
                     {
                         errproELLAFEN.SetError(txtEfinOwnerEmail, BraneNo.getErrorMessage("EmailErr"));
                         txtEfinOwnerEmail.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtEfinOwnerEmail.OLTErrorFlag = 1;
+                        txtEfinOwnerEmail.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerEmail");
                     }
@@ -917,7 +917,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     errproELLAFEN.SetError(txtEfinOwnerEmail, BraneNo.getErrorMessage("EmailErr"));
                     txtEfinOwnerEmail.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerEmail.OLTErrorFlag = 1;
+                    txtEfinOwnerEmail.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerEmail");
                 }
@@ -934,13 +934,13 @@ namespace NorsaVo.ELLAFEN
 
                 txtEfinOwnerIdNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerIdNum, "");
-                txtEfinOwnerIdNum.OLTErrorFlag = 0;
+                txtEfinOwnerIdNum.JALVOTIXErrorFlag = 0;
                 // Trimmed text must be 1 to 20 characters.
-                if (txtEfinOwnerIdNum.OLTText.Trim() == "" || txtEfinOwnerIdNum.OLTText.Trim().Length == 0 || txtEfinOwnerIdNum.OLTText.Trim().Length > 20)
+                if (txtEfinOwnerIdNum.JALVOTIXText.Trim() == "" || txtEfinOwnerIdNum.JALVOTIXText.Trim().Length == 0 || txtEfinOwnerIdNum.JALVOTIXText.Trim().Length > 20)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerIdNum, "Enter valid ID Number");
                     txtEfinOwnerIdNum.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtEfinOwnerIdNum.OLTErrorFlag = 1;
+                    txtEfinOwnerIdNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerIdNum");
                 }
@@ -1081,29 +1081,29 @@ namespace NorsaVo.ELLAFEN
 
                 txtEfinOwnerPtin.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtEfinOwnerPtin, "");
-                txtEfinOwnerPtin.OLTErrorFlag = 0;
+                txtEfinOwnerPtin.JALVOTIXErrorFlag = 0;
                 String strEfinOwnerPtin;
                 strEfinOwnerPtin = "";
                 // The PTIN is optional. With a "PS" prefix, the rest must be numeric and 7 long.
                 // Otherwise the first character must not be numeric and the remaining part must be
                 // 8 long.
-                if (txtEfinOwnerPtin.OLTText != "")
+                if (txtEfinOwnerPtin.JALVOTIXText != "")
                 {
-                    if (txtEfinOwnerPtin.OLTText.Substring(0, 2).ToUpper() == "PS")
+                    if (txtEfinOwnerPtin.JALVOTIXText.Substring(0, 2).ToUpper() == "PS")
                     {
-                        if (BraneNo.IsNumeric(txtEfinOwnerPtin.OLTText.Substring(2)) == 0)
+                        if (BraneNo.IsNumeric(txtEfinOwnerPtin.JALVOTIXText.Substring(2)) == 0)
                         {
                             errproELLAFEN.SetError(txtEfinOwnerPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
                             txtEfinOwnerPtin.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtEfinOwnerPtin.OLTErrorFlag = 1;
+                            txtEfinOwnerPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtEfinOwnerPtin");
                         }
-                        else if (txtEfinOwnerPtin.OLTText.Substring(2).Length != 7 && BraneNo.IsNumeric(txtEfinOwnerPtin.OLTText.Substring(2)) == 1)
+                        else if (txtEfinOwnerPtin.JALVOTIXText.Substring(2).Length != 7 && BraneNo.IsNumeric(txtEfinOwnerPtin.JALVOTIXText.Substring(2)) == 1)
                         {
                             errproELLAFEN.SetError(txtEfinOwnerPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
                             txtEfinOwnerPtin.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtEfinOwnerPtin.OLTErrorFlag = 1;
+                            txtEfinOwnerPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtEfinOwnerPtin");
                         }
@@ -1111,15 +1111,15 @@ namespace NorsaVo.ELLAFEN
                     else
                     {
                         string strPTIN;
-                        strPTIN = txtEfinOwnerPtin.OLTText.Substring(0, 1);
-                        strEfinOwnerPtin = txtEfinOwnerPtin.OLTText.Substring(1);
+                        strPTIN = txtEfinOwnerPtin.JALVOTIXText.Substring(0, 1);
+                        strEfinOwnerPtin = txtEfinOwnerPtin.JALVOTIXText.Substring(1);
                         // A numeric first character fails, which means the PTIN must start with a
                         // letter.
                         if (BraneNo.IsNumeric(strPTIN) != 0)
                         {
                             errproELLAFEN.SetError(txtEfinOwnerPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
                             txtEfinOwnerPtin.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtEfinOwnerPtin.OLTErrorFlag = 1;
+                            txtEfinOwnerPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtEfinOwnerPtin");
                         }
@@ -1127,15 +1127,15 @@ namespace NorsaVo.ELLAFEN
                         {
                             errproELLAFEN.SetError(txtEfinOwnerPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
                             txtEfinOwnerPtin.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtEfinOwnerPtin.OLTErrorFlag = 1;
+                            txtEfinOwnerPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtEfinOwnerPtin");
                         }
-                        else if (IsValidPTIN(txtEfinOwnerPtin.OLTText))
+                        else if (IsValidPTIN(txtEfinOwnerPtin.JALVOTIXText))
                         {
                             errproELLAFEN.SetError(txtEfinOwnerPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
                             txtEfinOwnerPtin.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtEfinOwnerPtin.OLTErrorFlag = 1;
+                            txtEfinOwnerPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtEfinOwnerPtin");
                             // Leaves the method at once. No check after this point runs for this
@@ -1149,40 +1149,40 @@ namespace NorsaVo.ELLAFEN
             {
                 txtPrimContactFname.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtPrimContactFname, "");
-                txtPrimContactFname.OLTErrorFlag = 0;
+                txtPrimContactFname.JALVOTIXErrorFlag = 0;
                 // Blank text, or text that FmtNamesp rejects, fails.
-                if (txtPrimContactFname.OLTText == "" || txtPrimContactFname.OLTText.Length == 0 || txtPrimContactFname.OLTText.Length < 1 || BraneNo.FmtNamesp(txtPrimContactFname.OLTText) == 0)
+                if (txtPrimContactFname.JALVOTIXText == "" || txtPrimContactFname.JALVOTIXText.Length == 0 || txtPrimContactFname.JALVOTIXText.Length < 1 || BraneNo.FmtNamesp(txtPrimContactFname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtPrimContactFname, "Please enter valid Contact Person First Name.");
                     txtPrimContactFname.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPrimContactFname.OLTErrorFlag = 1;
+                    txtPrimContactFname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrimContactFname");
                 }
 
                 txtPrimContactLname.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtPrimContactLname, "");
-                txtPrimContactLname.OLTErrorFlag = 0;
-                if (txtPrimContactLname.OLTText == "" || txtPrimContactLname.OLTText.Length == 0 || txtPrimContactLname.OLTText.Length < 1 || BraneNo.FmtNamesp(txtPrimContactLname.OLTText) == 0)
+                txtPrimContactLname.JALVOTIXErrorFlag = 0;
+                if (txtPrimContactLname.JALVOTIXText == "" || txtPrimContactLname.JALVOTIXText.Length == 0 || txtPrimContactLname.JALVOTIXText.Length < 1 || BraneNo.FmtNamesp(txtPrimContactLname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtPrimContactLname, "Please enter valid Contact Person Last Name.");
                     txtPrimContactLname.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPrimContactLname.OLTErrorFlag = 1;
+                    txtPrimContactLname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrimContactLname");
                 }
 
                 txtCheckprintEmail.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtCheckprintEmail, "");
-                txtCheckprintEmail.OLTErrorFlag = 0;
+                txtCheckprintEmail.JALVOTIXErrorFlag = 0;
                 // This email is required, like the contact email below.
-                if (txtCheckprintEmail.OLTText.Trim() != "")
+                if (txtCheckprintEmail.JALVOTIXText.Trim() != "")
                 {
-                    if (!BraneNo.IsValidEmail(txtCheckprintEmail.OLTText.Trim()))
+                    if (!BraneNo.IsValidEmail(txtCheckprintEmail.JALVOTIXText.Trim()))
                     {
                         errproELLAFEN.SetError(txtCheckprintEmail, BraneNo.getErrorMessage("EmailErr"));
                         txtCheckprintEmail.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtCheckprintEmail.OLTErrorFlag = 1;
+                        txtCheckprintEmail.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtCheckprintEmail");
                     }
@@ -1191,21 +1191,21 @@ namespace NorsaVo.ELLAFEN
                 {
                     errproELLAFEN.SetError(txtCheckprintEmail, BraneNo.getErrorMessage("EmailErr"));
                     txtCheckprintEmail.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtCheckprintEmail.OLTErrorFlag = 1;
+                    txtCheckprintEmail.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtCheckprintEmail");
                 }
 
                 txtPrimContEmail.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtPrimContEmail, "");
-                txtPrimContEmail.OLTErrorFlag = 0;
-                if (txtPrimContEmail.OLTText.Trim() != "")
+                txtPrimContEmail.JALVOTIXErrorFlag = 0;
+                if (txtPrimContEmail.JALVOTIXText.Trim() != "")
                 {
-                    if (!BraneNo.IsValidEmail(txtPrimContEmail.OLTText.Trim()))
+                    if (!BraneNo.IsValidEmail(txtPrimContEmail.JALVOTIXText.Trim()))
                     {
                         errproELLAFEN.SetError(txtPrimContEmail, BraneNo.getErrorMessage("EmailErr"));
                         txtPrimContEmail.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtPrimContEmail.OLTErrorFlag = 1;
+                        txtPrimContEmail.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtPrimContEmail");
                     }
@@ -1214,48 +1214,48 @@ namespace NorsaVo.ELLAFEN
                 {
                     errproELLAFEN.SetError(txtPrimContEmail, BraneNo.getErrorMessage("EmailErr"));
                     txtPrimContEmail.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPrimContEmail.OLTErrorFlag = 1;
+                    txtPrimContEmail.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrimContEmail");
                 }
 
                 txtPrimContJobTitle.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtPrimContJobTitle, "");
-                txtPrimContJobTitle.OLTErrorFlag = 0;
+                txtPrimContJobTitle.JALVOTIXErrorFlag = 0;
                 // Any non-empty job title passes.
-                if (txtPrimContJobTitle.OLTText.Length < 1)
+                if (txtPrimContJobTitle.JALVOTIXText.Length < 1)
                 {
                     errproELLAFEN.SetError(txtPrimContJobTitle, "Enter valid job title.");
                     txtPrimContJobTitle.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPrimContJobTitle.OLTErrorFlag = 1;
+                    txtPrimContJobTitle.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrimContJobTitle");
                 }
 
                 txtPrimContPtin.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtPrimContPtin, "");
-                txtPrimContPtin.OLTErrorFlag = 0;
+                txtPrimContPtin.JALVOTIXErrorFlag = 0;
                 String strPrimContPtin;
                 strPrimContPtin = "";
                 // The contact's PTIN follows the same rules as the owner's PTIN above, except
                 // there is no early return.
-                if (txtPrimContPtin.OLTText != "")
+                if (txtPrimContPtin.JALVOTIXText != "")
                 {
-                    if (txtPrimContPtin.OLTText.Substring(0, 2).ToUpper() == "PS")
+                    if (txtPrimContPtin.JALVOTIXText.Substring(0, 2).ToUpper() == "PS")
                     {
-                        if (BraneNo.IsNumeric(txtPrimContPtin.OLTText.Substring(2)) == 0)
+                        if (BraneNo.IsNumeric(txtPrimContPtin.JALVOTIXText.Substring(2)) == 0)
                         {
                             errproELLAFEN.SetError(txtPrimContPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
                             txtPrimContPtin.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtPrimContPtin.OLTErrorFlag = 1;
+                            txtPrimContPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtPrimContPtin");
                         }
-                        else if (txtPrimContPtin.OLTText.Substring(2).Length != 7 && BraneNo.IsNumeric(txtPrimContPtin.OLTText.Substring(2)) == 1)
+                        else if (txtPrimContPtin.JALVOTIXText.Substring(2).Length != 7 && BraneNo.IsNumeric(txtPrimContPtin.JALVOTIXText.Substring(2)) == 1)
                         {
                             errproELLAFEN.SetError(txtPrimContPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
                             txtPrimContPtin.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtPrimContPtin.OLTErrorFlag = 1;
+                            txtPrimContPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtPrimContPtin");
                         }
@@ -1263,13 +1263,13 @@ namespace NorsaVo.ELLAFEN
                     else
                     {
                         string strPTIN;
-                        strPTIN = txtPrimContPtin.OLTText.Substring(0, 1);
-                        strPrimContPtin = txtPrimContPtin.OLTText.Substring(1);
+                        strPTIN = txtPrimContPtin.JALVOTIXText.Substring(0, 1);
+                        strPrimContPtin = txtPrimContPtin.JALVOTIXText.Substring(1);
                         if (BraneNo.IsNumeric(strPTIN) != 0)
                         {
                             errproELLAFEN.SetError(txtPrimContPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
                             txtPrimContPtin.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtPrimContPtin.OLTErrorFlag = 1;
+                            txtPrimContPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtPrimContPtin");
                         }
@@ -1277,15 +1277,15 @@ namespace NorsaVo.ELLAFEN
                         {
                             errproELLAFEN.SetError(txtPrimContPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
                             txtPrimContPtin.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtPrimContPtin.OLTErrorFlag = 1;
+                            txtPrimContPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtPrimContPtin");
                         }
-                        else if (IsValidPTIN(txtPrimContPtin.OLTText))
+                        else if (IsValidPTIN(txtPrimContPtin.JALVOTIXText))
                         {
                             errproELLAFEN.SetError(txtPrimContPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
                             txtPrimContPtin.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtPrimContPtin.OLTErrorFlag = 1;
+                            txtPrimContPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtPrimContPtin");
                         }
@@ -1293,13 +1293,13 @@ namespace NorsaVo.ELLAFEN
                 }
                 txtPrimContSsn.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtPrimContSsn, "");
-                txtPrimContSsn.OLTErrorFlag = 0;
+                txtPrimContSsn.JALVOTIXErrorFlag = 0;
                 // The SSN is required: 9 numeric characters once dashes are removed.
-                if (txtPrimContSsn.OLTText == "" || txtPrimContSsn.OLTText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtPrimContSsn.OLTText.Replace("-", "")) == 0)
+                if (txtPrimContSsn.JALVOTIXText == "" || txtPrimContSsn.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtPrimContSsn.JALVOTIXText.Replace("-", "")) == 0)
                 {
                     errproELLAFEN.SetError(txtPrimContSsn, BraneNo.getErrorMessage("SsnErr"));
                     txtPrimContSsn.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPrimContSsn.OLTErrorFlag = 1;
+                    txtPrimContSsn.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrimContSsn");
                 }
@@ -1317,37 +1317,37 @@ namespace NorsaVo.ELLAFEN
 
                 txtPrioryrBankVol.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtPrioryrBankVol, "");
-                txtPrioryrBankVol.OLTErrorFlag = 0;
+                txtPrioryrBankVol.JALVOTIXErrorFlag = 0;
                 // These prior-year figures are checked only for being present.
-                if (txtPrioryrBankVol.OLTText == "")
+                if (txtPrioryrBankVol.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtPrioryrBankVol, "You must enter a numeric data.");
                     txtPrioryrBankVol.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPrioryrBankVol.OLTErrorFlag = 1;
+                    txtPrioryrBankVol.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrioryrBankVol");
                 }
 
                 txtPrioryrBankFunded.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtPrioryrBankFunded, "");
-                txtPrioryrBankFunded.OLTErrorFlag = 0;
-                if (txtPrioryrBankFunded.OLTText == "")
+                txtPrioryrBankFunded.JALVOTIXErrorFlag = 0;
+                if (txtPrioryrBankFunded.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtPrioryrBankFunded, "You must enter a numeric data.");
                     txtPrioryrBankFunded.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPrioryrBankFunded.OLTErrorFlag = 1;
+                    txtPrioryrBankFunded.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrioryrBankFunded");
                 }
 
                 txtPrioryrNoofClients.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtPrioryrNoofClients, "");
-                txtPrioryrNoofClients.OLTErrorFlag = 0;
-                if (txtPrioryrNoofClients.OLTText == "")
+                txtPrioryrNoofClients.JALVOTIXErrorFlag = 0;
+                if (txtPrioryrNoofClients.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtPrioryrNoofClients, "You must enter a numeric data.");
                     txtPrioryrNoofClients.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtPrioryrNoofClients.OLTErrorFlag = 1;
+                    txtPrioryrNoofClients.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrioryrNoofClients");
                 }
@@ -1366,38 +1366,38 @@ namespace NorsaVo.ELLAFEN
             {
                 txtOwnerFname.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerFname, "");
-                txtOwnerFname.OLTErrorFlag = 0;
+                txtOwnerFname.JALVOTIXErrorFlag = 0;
                 // Business owner 1 is always required; the messages reuse the filing-number owner
                 // wording.
-                if (txtOwnerFname.OLTText == "" || txtOwnerFname.OLTText.Length < 1 || BraneNo.FmtNamesp(txtOwnerFname.OLTText) == 0)
+                if (txtOwnerFname.JALVOTIXText == "" || txtOwnerFname.JALVOTIXText.Length < 1 || BraneNo.FmtNamesp(txtOwnerFname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOwnerFname, "Please enter valid EFIN Owner's First Name.");
                     txtOwnerFname.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerFname.OLTErrorFlag = 1;
+                    txtOwnerFname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerFname");
                 }
 
                 txtOwnerLname.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerLname, "");
-                txtOwnerLname.OLTErrorFlag = 0;
-                if (txtOwnerLname.OLTText == "" || txtOwnerLname.OLTText.Length == 0 || BraneNo.FmtNamesp(txtOwnerLname.OLTText) == 0)
+                txtOwnerLname.JALVOTIXErrorFlag = 0;
+                if (txtOwnerLname.JALVOTIXText == "" || txtOwnerLname.JALVOTIXText.Length == 0 || BraneNo.FmtNamesp(txtOwnerLname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOwnerLname, "Please enter valid EFIN Owner's Last Name.");
                     txtOwnerLname.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerLname.OLTErrorFlag = 1;
+                    txtOwnerLname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerLname");
                 }
 
                 txtOwnerSsn.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerSsn, "");
-                txtOwnerSsn.OLTErrorFlag = 0;
-                if (txtOwnerSsn.OLTText == "" || txtOwnerSsn.OLTText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtOwnerSsn.OLTText.Replace("-", "")) == 0)
+                txtOwnerSsn.JALVOTIXErrorFlag = 0;
+                if (txtOwnerSsn.JALVOTIXText == "" || txtOwnerSsn.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtOwnerSsn.JALVOTIXText.Replace("-", "")) == 0)
                 {
                     errproELLAFEN.SetError(txtOwnerSsn, BraneNo.getErrorMessage("SsnErr"));
                     txtOwnerSsn.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerSsn.OLTErrorFlag = 1;
+                    txtOwnerSsn.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerSsn");
                 }
@@ -1462,24 +1462,24 @@ namespace NorsaVo.ELLAFEN
                 }
                 txtOwnerAddress1.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerAddress1, "");
-                txtOwnerAddress1.OLTErrorFlag = 0;
-                if (txtOwnerAddress1.OLTText == "" || txtOwnerAddress1.OLTText.Length == 0 || txtOwnerAddress1.OLTText.Length < 4 || txtOwnerAddress1.OLTText.Length > 35)
+                txtOwnerAddress1.JALVOTIXErrorFlag = 0;
+                if (txtOwnerAddress1.JALVOTIXText == "" || txtOwnerAddress1.JALVOTIXText.Length == 0 || txtOwnerAddress1.JALVOTIXText.Length < 4 || txtOwnerAddress1.JALVOTIXText.Length > 35)
                 {
                     errproELLAFEN.SetError(txtOwnerAddress1, BraneNo.getErrorMessage("AddrErr"));
                     txtOwnerAddress1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerAddress1.OLTErrorFlag = 1;
+                    txtOwnerAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerAddress1");
                 }
                 txtOwnerCity.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerCity, "");
-                txtOwnerCity.OLTErrorFlag = 0;
+                txtOwnerCity.JALVOTIXErrorFlag = 0;
                 // Unlike the office city, owner cities are checked with FmtNamesp.
-                if (txtOwnerCity.OLTText == "" || txtOwnerCity.OLTText.Length == 0 || txtOwnerCity.OLTText.Length < 3 || BraneNo.FmtNamesp(txtOwnerCity.OLTText) == 0)
+                if (txtOwnerCity.JALVOTIXText == "" || txtOwnerCity.JALVOTIXText.Length == 0 || txtOwnerCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtOwnerCity.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOwnerCity, BraneNo.getErrorMessage("CityErr"));
                     txtOwnerCity.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerCity.OLTErrorFlag = 1;
+                    txtOwnerCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerCity");
                 }
@@ -1495,35 +1495,35 @@ namespace NorsaVo.ELLAFEN
                 }
                 txtOwnerZip.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerZip, "");
-                txtOwnerZip.OLTErrorFlag = 0;
-                if (txtOwnerZip.OLTText == "" || txtOwnerZip.OLTText.Length == 0 || txtOwnerZip.OLTText.Length != 5)
+                txtOwnerZip.JALVOTIXErrorFlag = 0;
+                if (txtOwnerZip.JALVOTIXText == "" || txtOwnerZip.JALVOTIXText.Length == 0 || txtOwnerZip.JALVOTIXText.Length != 5)
                 {
                     errproELLAFEN.SetError(txtOwnerZip, BraneNo.getErrorMessage("ZipErr"));
                     txtOwnerZip.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerZip.OLTErrorFlag = 1;
+                    txtOwnerZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerZip");
                 }
 
                 // Not gated on the zip length check, so it replaces the length message.
-                if (cboOwnerState.SelectedIndex != -1 && cboOwnerState.SelectedIndex != 0 && BraneNo.IsValidZip(cboOwnerState.Value.ToString(), txtOwnerZip.OLTText) == 0)
+                if (cboOwnerState.SelectedIndex != -1 && cboOwnerState.SelectedIndex != 0 && BraneNo.IsValidZip(cboOwnerState.Value.ToString(), txtOwnerZip.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOwnerZip, BraneNo.getErrorMessage("ZipErr"));
                     txtOwnerZip.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerZip.OLTErrorFlag = 1;
+                    txtOwnerZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerZip");
                 }
                 txtOwnerZipext.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerZipext, "");
-                txtOwnerZipext.OLTErrorFlag = 0;
-                if (txtOwnerZipext.OLTText != "" || txtOwnerZipext.OLTText.Length > 0)
+                txtOwnerZipext.JALVOTIXErrorFlag = 0;
+                if (txtOwnerZipext.JALVOTIXText != "" || txtOwnerZipext.JALVOTIXText.Length > 0)
                 {
-                    if (txtOwnerZipext.OLTText.Length != 4)
+                    if (txtOwnerZipext.JALVOTIXText.Length != 4)
                     {
                         errproELLAFEN.SetError(txtOwnerZipext, BraneNo.getErrorMessage("ZipextErr"));
                         txtOwnerZipext.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwnerZipext.OLTErrorFlag = 1;
+                        txtOwnerZipext.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwnerZipext");
                     }
@@ -1531,50 +1531,50 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwnerPhCode.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerPhCode, "");
-                txtOwnerPhCode.OLTErrorFlag = 0;
-                if (txtOwnerPhCode.OLTText == "" || txtOwnerPhCode.OLTText.Length == 0 || txtOwnerPhCode.OLTText.Length != 3)
+                txtOwnerPhCode.JALVOTIXErrorFlag = 0;
+                if (txtOwnerPhCode.JALVOTIXText == "" || txtOwnerPhCode.JALVOTIXText.Length == 0 || txtOwnerPhCode.JALVOTIXText.Length != 3)
                 {
                     errproELLAFEN.SetError(txtOwnerPhCode, BraneNo.getErrorMessage("AreaCodeErr"));
                     txtOwnerPhCode.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerPhCode.OLTErrorFlag = 1;
+                    txtOwnerPhCode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     // The name added to strErrCtrls differs in case from the control name.
                     strErrCtrls.Add("txtownerPhCode");
                 }
                 txtOwnerPhNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerPhNum, "");
-                txtOwnerPhNum.OLTErrorFlag = 0;
-                if (txtOwnerPhNum.OLTText == "" || txtOwnerPhNum.OLTText.Length == 0 || txtOwnerPhNum.OLTText.Length != 7)
+                txtOwnerPhNum.JALVOTIXErrorFlag = 0;
+                if (txtOwnerPhNum.JALVOTIXText == "" || txtOwnerPhNum.JALVOTIXText.Length == 0 || txtOwnerPhNum.JALVOTIXText.Length != 7)
                 {
                     errproELLAFEN.SetError(txtOwnerPhNum, BraneNo.getErrorMessage("ArPhErr"));
                     txtOwnerPhNum.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerPhNum.OLTErrorFlag = 1;
+                    txtOwnerPhNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerPhNum");
                 }
 
                 // Owner 1's cell is optional; either half having text makes both halves required.
-                if (txtOwnerCellCode.OLTText != "" || txtOwnerCellNum.OLTText != "")
+                if (txtOwnerCellCode.JALVOTIXText != "" || txtOwnerCellNum.JALVOTIXText != "")
                 {
                     txtOwnerCellCode.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtOwnerCellCode, "");
-                    txtOwnerCellCode.OLTErrorFlag = 0;
-                    if (txtOwnerCellCode.OLTText == "" || txtOwnerCellCode.OLTText.Length == 0 || txtOwnerCellCode.OLTText.Length != 3)
+                    txtOwnerCellCode.JALVOTIXErrorFlag = 0;
+                    if (txtOwnerCellCode.JALVOTIXText == "" || txtOwnerCellCode.JALVOTIXText.Length == 0 || txtOwnerCellCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtOwnerCellCode, BraneNo.getErrorMessage("AreaCodeErr"));
                         txtOwnerCellCode.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwnerCellCode.OLTErrorFlag = 1;
+                        txtOwnerCellCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwnerCellCode");
                     }
                     txtOwnerCellNum.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtOwnerCellNum, "");
-                    txtOwnerCellNum.OLTErrorFlag = 0;
-                    if (txtOwnerCellNum.OLTText == "" || txtOwnerCellNum.OLTText.Length == 0 || txtOwnerCellNum.OLTText.Length != 7)
+                    txtOwnerCellNum.JALVOTIXErrorFlag = 0;
+                    if (txtOwnerCellNum.JALVOTIXText == "" || txtOwnerCellNum.JALVOTIXText.Length == 0 || txtOwnerCellNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtOwnerCellNum, BraneNo.getErrorMessage("ArPhErr"));
                         txtOwnerCellNum.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwnerCellNum.OLTErrorFlag = 1;
+                        txtOwnerCellNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwnerCellNum");
                     }
@@ -1592,13 +1592,13 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwnerPercentOwned.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerPercentOwned, "");
-                txtOwnerPercentOwned.OLTErrorFlag = 0;
+                txtOwnerPercentOwned.JALVOTIXErrorFlag = 0;
                 // The share must be from 1 to 100 inclusive after FormatDouble. Blank text fails.
-                if (txtOwnerPercentOwned.OLTText == "" || txtOwnerPercentOwned.OLTText.Length == 0 || BraneNo.FormatDouble(txtOwnerPercentOwned.OLTText) > 100 || BraneNo.FormatDouble(txtOwnerPercentOwned.OLTText) < 1)
+                if (txtOwnerPercentOwned.JALVOTIXText == "" || txtOwnerPercentOwned.JALVOTIXText.Length == 0 || BraneNo.FormatDouble(txtOwnerPercentOwned.JALVOTIXText) > 100 || BraneNo.FormatDouble(txtOwnerPercentOwned.JALVOTIXText) < 1)
                 {
                     errproELLAFEN.SetError(txtOwnerPercentOwned, "Enter valid percentage value. Should be integer between 1 to 100");
                     txtOwnerPercentOwned.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerPercentOwned.OLTErrorFlag = 1;
+                    txtOwnerPercentOwned.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerPercentOwned");
                 }
@@ -1606,12 +1606,12 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwnerIdNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwnerIdNum, "");
-                txtOwnerIdNum.OLTErrorFlag = 0;
-                if (txtOwnerIdNum.OLTText.Trim() == "" || txtOwnerIdNum.OLTText.Trim().Length == 0 || txtOwnerIdNum.OLTText.Trim().Length > 20)
+                txtOwnerIdNum.JALVOTIXErrorFlag = 0;
+                if (txtOwnerIdNum.JALVOTIXText.Trim() == "" || txtOwnerIdNum.JALVOTIXText.Trim().Length == 0 || txtOwnerIdNum.JALVOTIXText.Trim().Length > 20)
                 {
                     errproELLAFEN.SetError(txtOwnerIdNum, "Enter valid ID Number");
                     txtOwnerIdNum.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtOwnerIdNum.OLTErrorFlag = 1;
+                    txtOwnerIdNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerIdNum");
                 }
@@ -1741,22 +1741,22 @@ namespace NorsaVo.ELLAFEN
                 // An owner 1 share under 100 makes every owner 2 field required. For example,
                 // owner 1 at 60 requires owner 2. With owner 2 at 50 the total is 110, which fails
                 // the percentage check below.
-                if (BraneNo.FormatDouble(txtOwnerPercentOwned.OLTText) < 100)
+                if (BraneNo.FormatDouble(txtOwnerPercentOwned.JALVOTIXText) < 100)
                 {
                     blnOwner2 = true;
                 }
 
                 txtOwner2Fname.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2Fname, "");
-                txtOwner2Fname.OLTErrorFlag = 0;
+                txtOwner2Fname.JALVOTIXErrorFlag = 0;
                 // Names are checked when owner 2 is required or when this field has text.
-                if (blnOwner2 || txtOwner2Fname.OLTText != "")
+                if (blnOwner2 || txtOwner2Fname.JALVOTIXText != "")
                 {
-                    if (txtOwner2Fname.OLTText == "" || txtOwner2Fname.OLTText.Length < 1 || BraneNo.FmtNamesp(txtOwner2Fname.OLTText) == 0)
+                    if (txtOwner2Fname.JALVOTIXText == "" || txtOwner2Fname.JALVOTIXText.Length < 1 || BraneNo.FmtNamesp(txtOwner2Fname.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtOwner2Fname, "Please enter valid EFIN Owner's First Name.");
                         txtOwner2Fname.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2Fname.OLTErrorFlag = 1;
+                        txtOwner2Fname.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Fname");
                     }
@@ -1764,14 +1764,14 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2Lname.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2Lname, "");
-                txtOwner2Lname.OLTErrorFlag = 0;
-                if (blnOwner2 || txtOwner2Lname.OLTText != "")
+                txtOwner2Lname.JALVOTIXErrorFlag = 0;
+                if (blnOwner2 || txtOwner2Lname.JALVOTIXText != "")
                 {
-                    if (txtOwner2Lname.OLTText == "" || txtOwner2Lname.OLTText.Length == 0 || BraneNo.FmtNamesp(txtOwner2Lname.OLTText) == 0)
+                    if (txtOwner2Lname.JALVOTIXText == "" || txtOwner2Lname.JALVOTIXText.Length == 0 || BraneNo.FmtNamesp(txtOwner2Lname.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtOwner2Lname, "Please enter valid EFIN Owner's Last Name.");
                         txtOwner2Lname.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2Lname.OLTErrorFlag = 1;
+                        txtOwner2Lname.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Lname");
                     }
@@ -1779,16 +1779,16 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2Ssn.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2Ssn, "");
-                txtOwner2Ssn.OLTErrorFlag = 0;
+                txtOwner2Ssn.JALVOTIXErrorFlag = 0;
                 // The SSN is checked when owner 2 is required or the field has text; it follows
                 // the same dash-free 9-digit rule.
-                if (blnOwner2 || txtOwner2Ssn.OLTText != "")
+                if (blnOwner2 || txtOwner2Ssn.JALVOTIXText != "")
                 {
-                    if (txtOwner2Ssn.OLTText == "" || txtOwner2Ssn.OLTText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtOwner2Ssn.OLTText.Replace("-", "")) == 0)
+                    if (txtOwner2Ssn.JALVOTIXText == "" || txtOwner2Ssn.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtOwner2Ssn.JALVOTIXText.Replace("-", "")) == 0)
                     {
                         errproELLAFEN.SetError(txtOwner2Ssn, BraneNo.getErrorMessage("SsnErr"));
                         txtOwner2Ssn.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2Ssn.OLTErrorFlag = 1;
+                        txtOwner2Ssn.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Ssn");
                     }
@@ -1960,16 +1960,16 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2Address1.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2Address1, "");
-                txtOwner2Address1.OLTErrorFlag = 0;
+                txtOwner2Address1.JALVOTIXErrorFlag = 0;
                 // The address is checked when owner 2 is required or has any address. The last
                 // clause also catches a zip entered without an address.
-                if (blnOwner2 || txtOwner2Address1.OLTText != "" || (txtOwner2Zip.OLTText != "" && txtOwner2Address1.OLTText == ""))
+                if (blnOwner2 || txtOwner2Address1.JALVOTIXText != "" || (txtOwner2Zip.JALVOTIXText != "" && txtOwner2Address1.JALVOTIXText == ""))
                 {
-                    if (txtOwner2Address1.OLTText == "" || txtOwner2Address1.OLTText.Length == 0 || txtOwner2Address1.OLTText.Length < 4 || txtOwner2Address1.OLTText.Length > 35)
+                    if (txtOwner2Address1.JALVOTIXText == "" || txtOwner2Address1.JALVOTIXText.Length == 0 || txtOwner2Address1.JALVOTIXText.Length < 4 || txtOwner2Address1.JALVOTIXText.Length > 35)
                     {
                         errproELLAFEN.SetError(txtOwner2Address1, BraneNo.getErrorMessage("AddrErr"));
                         txtOwner2Address1.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2Address1.OLTErrorFlag = 1;
+                        txtOwner2Address1.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Address1");
                     }
@@ -1977,14 +1977,14 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2City.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2City, "");
-                txtOwner2City.OLTErrorFlag = 0;
-                if (blnOwner2 || txtOwner2City.OLTText != "")
+                txtOwner2City.JALVOTIXErrorFlag = 0;
+                if (blnOwner2 || txtOwner2City.JALVOTIXText != "")
                 {
-                    if (txtOwner2City.OLTText == "" || txtOwner2City.OLTText.Length == 0 || txtOwner2City.OLTText.Length < 3 || BraneNo.FmtNamesp(txtOwner2City.OLTText) == 0)
+                    if (txtOwner2City.JALVOTIXText == "" || txtOwner2City.JALVOTIXText.Length == 0 || txtOwner2City.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtOwner2City.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtOwner2City, BraneNo.getErrorMessage("CityErr"));
                         txtOwner2City.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2City.OLTErrorFlag = 1;
+                        txtOwner2City.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2City");
                     }
@@ -1994,7 +1994,7 @@ namespace NorsaVo.ELLAFEN
                 errproELLAFEN.SetError(cboOwner2State, "");
                 // SelectedIndex <= 0 covers both no selection (-1) and the first entry (0). A
                 // missing state is also an error when an owner 2 zip was typed.
-                if ((blnOwner2 && cboOwner2State.SelectedIndex <= 0) || (cboOwner2State.SelectedIndex == 0 && txtOwner2Zip.OLTText != ""))
+                if ((blnOwner2 && cboOwner2State.SelectedIndex <= 0) || (cboOwner2State.SelectedIndex == 0 && txtOwner2Zip.JALVOTIXText != ""))
                 {
                     errproELLAFEN.SetError(cboOwner2State, BraneNo.getErrorMessage("StateErr"));
                     cboOwner2State.Appearance.BackColor = BraneNo.OLTErrColor;
@@ -2004,14 +2004,14 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2Zip.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2Zip, "");
-                txtOwner2Zip.OLTErrorFlag = 0;
-                if (blnOwner2 || txtOwner2Zip.OLTText != "")
+                txtOwner2Zip.JALVOTIXErrorFlag = 0;
+                if (blnOwner2 || txtOwner2Zip.JALVOTIXText != "")
                 {
-                    if (txtOwner2Zip.OLTText == "" || txtOwner2Zip.OLTText.Length == 0 || txtOwner2Zip.OLTText.Length != 5)
+                    if (txtOwner2Zip.JALVOTIXText == "" || txtOwner2Zip.JALVOTIXText.Length == 0 || txtOwner2Zip.JALVOTIXText.Length != 5)
                     {
                         errproELLAFEN.SetError(txtOwner2Zip, BraneNo.getErrorMessage("ZipErr"));
                         txtOwner2Zip.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2Zip.OLTErrorFlag = 1;
+                        txtOwner2Zip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Zip");
                     }
@@ -2020,11 +2020,11 @@ namespace NorsaVo.ELLAFEN
                 // is chosen. Convert.ToString turns a null Value into "".
                 if (blnOwner2 || (cboOwner2State.SelectedIndex != 0 && cboOwner2State.SelectedIndex != -1))
                 {
-                    if (BraneNo.IsValidZip(Convert.ToString(cboOwner2State.Value), txtOwner2Zip.OLTText) == 0)
+                    if (BraneNo.IsValidZip(Convert.ToString(cboOwner2State.Value), txtOwner2Zip.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtOwner2Zip, BraneNo.getErrorMessage("ZipErr"));
                         txtOwner2Zip.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2Zip.OLTErrorFlag = 1;
+                        txtOwner2Zip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Zip");
                     }
@@ -2032,17 +2032,17 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2Zipext.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2Zipext, "");
-                txtOwner2Zipext.OLTErrorFlag = 0;
+                txtOwner2Zipext.JALVOTIXErrorFlag = 0;
                 // The inner test means a blank extension passes even when owner 2 is required.
-                if (blnOwner2 || txtOwner2Zipext.OLTText != "")
+                if (blnOwner2 || txtOwner2Zipext.JALVOTIXText != "")
                 {
-                    if (txtOwner2Zipext.OLTText != "" || txtOwner2Zipext.OLTText.Length > 0)
+                    if (txtOwner2Zipext.JALVOTIXText != "" || txtOwner2Zipext.JALVOTIXText.Length > 0)
                     {
-                        if (txtOwner2Zipext.OLTText.Length != 4)
+                        if (txtOwner2Zipext.JALVOTIXText.Length != 4)
                         {
                             errproELLAFEN.SetError(txtOwner2Zipext, BraneNo.getErrorMessage("ZipextErr"));
                             txtOwner2Zipext.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtOwner2Zipext.OLTErrorFlag = 1;
+                            txtOwner2Zipext.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtOwner2Zipext");
                         }
@@ -2051,15 +2051,15 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2PhCode.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2PhCode, "");
-                txtOwner2PhCode.OLTErrorFlag = 0;
+                txtOwner2PhCode.JALVOTIXErrorFlag = 0;
                 // The phone is required only when owner 2 is required or already has text.
-                if (blnOwner2 || txtOwner2PhCode.OLTText != "")
+                if (blnOwner2 || txtOwner2PhCode.JALVOTIXText != "")
                 {
-                    if (txtOwner2PhCode.OLTText == "" || txtOwner2PhCode.OLTText.Length == 0 || txtOwner2PhCode.OLTText.Length != 3)
+                    if (txtOwner2PhCode.JALVOTIXText == "" || txtOwner2PhCode.JALVOTIXText.Length == 0 || txtOwner2PhCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtOwner2PhCode, BraneNo.getErrorMessage("AreaCodeErr"));
                         txtOwner2PhCode.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2PhCode.OLTErrorFlag = 1;
+                        txtOwner2PhCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtowner2PhCode");
                     }
@@ -2067,14 +2067,14 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2PhNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2PhNum, "");
-                txtOwner2PhNum.OLTErrorFlag = 0;
-                if (blnOwner2 || txtOwner2PhNum.OLTText != "")
+                txtOwner2PhNum.JALVOTIXErrorFlag = 0;
+                if (blnOwner2 || txtOwner2PhNum.JALVOTIXText != "")
                 {
-                    if (txtOwner2PhNum.OLTText == "" || txtOwner2PhNum.OLTText.Length == 0 || txtOwner2PhNum.OLTText.Length != 7)
+                    if (txtOwner2PhNum.JALVOTIXText == "" || txtOwner2PhNum.JALVOTIXText.Length == 0 || txtOwner2PhNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtOwner2PhNum, BraneNo.getErrorMessage("ArPhErr"));
                         txtOwner2PhNum.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2PhNum.OLTErrorFlag = 1;
+                        txtOwner2PhNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2PhNum");
                     }
@@ -2082,16 +2082,16 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2CellCode.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2CellCode, "");
-                txtOwner2CellCode.OLTErrorFlag = 0;
+                txtOwner2CellCode.JALVOTIXErrorFlag = 0;
                 // The owner 2 cell halves are checked separately and only when filled; blnOwner2
                 // does not make them required.
-                if (txtOwner2CellCode.OLTText != "")
+                if (txtOwner2CellCode.JALVOTIXText != "")
                 {
-                    if (txtOwner2CellCode.OLTText == "" || txtOwner2CellCode.OLTText.Length == 0 || txtOwner2CellCode.OLTText.Length != 3)
+                    if (txtOwner2CellCode.JALVOTIXText == "" || txtOwner2CellCode.JALVOTIXText.Length == 0 || txtOwner2CellCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtOwner2CellCode, BraneNo.getErrorMessage("AreaCodeErr"));
                         txtOwner2CellCode.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2CellCode.OLTErrorFlag = 1;
+                        txtOwner2CellCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2CellCode");
                     }
@@ -2099,14 +2099,14 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2CellNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2CellNum, "");
-                txtOwner2CellNum.OLTErrorFlag = 0;
-                if (txtOwner2CellNum.OLTText != "")
+                txtOwner2CellNum.JALVOTIXErrorFlag = 0;
+                if (txtOwner2CellNum.JALVOTIXText != "")
                 {
-                    if (txtOwner2CellNum.OLTText == "" || txtOwner2CellNum.OLTText.Length == 0 || txtOwner2CellNum.OLTText.Length != 7)
+                    if (txtOwner2CellNum.JALVOTIXText == "" || txtOwner2CellNum.JALVOTIXText.Length == 0 || txtOwner2CellNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtOwner2CellNum, BraneNo.getErrorMessage("ArPhErr"));
                         txtOwner2CellNum.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2CellNum.OLTErrorFlag = 1;
+                        txtOwner2CellNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2CellNum");
                     }
@@ -2114,16 +2114,16 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2PercentOwned.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2PercentOwned, "");
-                txtOwner2PercentOwned.OLTErrorFlag = 0;
-                if (blnOwner2 || txtOwner2PercentOwned.OLTText.Trim() != "")
+                txtOwner2PercentOwned.JALVOTIXErrorFlag = 0;
+                if (blnOwner2 || txtOwner2PercentOwned.JALVOTIXText.Trim() != "")
                 {
                     // Fails when owner 2 is blank, is over 100, or brings the combined total over
                     // 100. For example, 70 + 30 = 100 passes and 70 + 31 = 101 fails.
-                    if (txtOwner2PercentOwned.OLTText.Trim() == "" || BraneNo.FormatDouble(txtOwner2PercentOwned.OLTText) > 100 || BraneNo.FormatDouble(txtOwnerPercentOwned.OLTText) + BraneNo.FormatDouble(txtOwner2PercentOwned.OLTText) > 100)
+                    if (txtOwner2PercentOwned.JALVOTIXText.Trim() == "" || BraneNo.FormatDouble(txtOwner2PercentOwned.JALVOTIXText) > 100 || BraneNo.FormatDouble(txtOwnerPercentOwned.JALVOTIXText) + BraneNo.FormatDouble(txtOwner2PercentOwned.JALVOTIXText) > 100)
                     {
                         errproELLAFEN.SetError(txtOwner2PercentOwned, "Percentage should be integer between 0 to 100 and sum of owner one and two should not be greater than 100");
                         txtOwner2PercentOwned.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2PercentOwned.OLTErrorFlag = 1;
+                        txtOwner2PercentOwned.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2PercentOwned");
                     }
@@ -2131,15 +2131,15 @@ namespace NorsaVo.ELLAFEN
 
                 txtOwner2IdNum.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtOwner2IdNum, "");
-                txtOwner2IdNum.OLTErrorFlag = 0;
+                txtOwner2IdNum.JALVOTIXErrorFlag = 0;
                 // Trimmed text must be 1 to 20 characters when checked.
-                if (blnOwner2 || txtOwner2IdNum.OLTText != "")
+                if (blnOwner2 || txtOwner2IdNum.JALVOTIXText != "")
                 {
-                    if (txtOwner2IdNum.OLTText.Trim() == "" || txtOwner2IdNum.OLTText.Trim().Length == 0 || txtOwner2IdNum.OLTText.Trim().Length > 20)
+                    if (txtOwner2IdNum.JALVOTIXText.Trim() == "" || txtOwner2IdNum.JALVOTIXText.Trim().Length == 0 || txtOwner2IdNum.JALVOTIXText.Trim().Length > 20)
                     {
                         errproELLAFEN.SetError(txtOwner2IdNum, "Enter valid ID Number");
                         txtOwner2IdNum.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwner2IdNum.OLTErrorFlag = 1;
+                        txtOwner2IdNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2IdNum");
                     }
@@ -2179,17 +2179,17 @@ namespace NorsaVo.ELLAFEN
                 {
                     txtOwnerPercentOwned.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtOwnerPercentOwned, "");
-                    txtOwnerPercentOwned.OLTErrorFlag = 0;
+                    txtOwnerPercentOwned.JALVOTIXErrorFlag = 0;
                     // Combo boxes count as filled when SelectedIndex is above 0, so index 0 is
                     // treated the same as no choice.
-                    if (txtOwner2Fname.OLTText != "" || txtOwner2Initial.OLTText != "" || txtOwner2Lname.OLTText != "" || txtOwner2Ssn.OLTText != "" ||
+                    if (txtOwner2Fname.JALVOTIXText != "" || txtOwner2Initial.JALVOTIXText != "" || txtOwner2Lname.JALVOTIXText != "" || txtOwner2Ssn.JALVOTIXText != "" ||
                         cboOwner2DobDate.SelectedIndex > 0 || cboOwner2DobMon.SelectedIndex > 0 || cboOwner2DobYear.SelectedIndex > 0 ||
-                        txtOwner2PhCode.OLTText != "" || txtOwner2PhNum.OLTText != "" || txtOwner2CellCode.OLTText != "" || txtOwner2CellNum.OLTText != "" ||
-                        txtOwner2PercentOwned.OLTText != "" || cboOwner2IdType.SelectedIndex > 0 || txtOwner2IdNum.OLTText != "" ||
+                        txtOwner2PhCode.JALVOTIXText != "" || txtOwner2PhNum.JALVOTIXText != "" || txtOwner2CellCode.JALVOTIXText != "" || txtOwner2CellNum.JALVOTIXText != "" ||
+                        txtOwner2PercentOwned.JALVOTIXText != "" || cboOwner2IdType.SelectedIndex > 0 || txtOwner2IdNum.JALVOTIXText != "" ||
                         cboOwner2IdIssueMon.SelectedIndex > 0 || cboOwner2IdIssueDate.SelectedIndex > 0 || cboOwner2IdIssueYear.SelectedIndex > 0 ||
                         cboOwner2IdExpMon.SelectedIndex > 0 || cboOwner2IdExpDate.SelectedIndex > 0 || cboOwner2IdExpYear.SelectedIndex > 0 ||
-                        cboOwner2IdIssueSt.SelectedIndex > 0 || txtOwner2Address1.OLTText != "" || txtOwner2Address2.OLTText != "" ||
-                        cboOwner2State.SelectedIndex > 0 || txtOwner2City.OLTText != "" || txtOwner2Zip.OLTText != "" || txtOwner2Zipext.OLTText != "")
+                        cboOwner2IdIssueSt.SelectedIndex > 0 || txtOwner2Address1.JALVOTIXText != "" || txtOwner2Address2.JALVOTIXText != "" ||
+                        cboOwner2State.SelectedIndex > 0 || txtOwner2City.JALVOTIXText != "" || txtOwner2Zip.JALVOTIXText != "" || txtOwner2Zipext.JALVOTIXText != "")
                     {
                         lblBOErrMsg.Visible = true;
                         // Places the notice one pixel below the product configuration heading so
@@ -2197,7 +2197,7 @@ namespace NorsaVo.ELLAFEN
                         lblBOErrMsg.Location = new System.Drawing.Point(lblProdConfigHead.Location.X, lblProdConfigHead.Location.Y + lblProdConfigHead.Height + 1);
                         errproELLAFEN.SetError(txtOwnerPercentOwned, "Do not enter Business Owner 2 information when Business owner 1 ownership percentage is 100.");
                         txtOwnerPercentOwned.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtOwnerPercentOwned.OLTErrorFlag = 1;
+                        txtOwnerPercentOwned.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwnerPercentOwned");
                     }
@@ -2207,55 +2207,55 @@ namespace NorsaVo.ELLAFEN
             {
                 txtShippingAddress1.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtShippingAddress1, "");
-                txtShippingAddress1.OLTErrorFlag = 0;
+                txtShippingAddress1.JALVOTIXErrorFlag = 0;
                 // The shipping address is required: 3 to 35 characters.
-                if (txtShippingAddress1.OLTText.Length < 3 || txtShippingAddress1.OLTText.Length > 35)
+                if (txtShippingAddress1.JALVOTIXText.Length < 3 || txtShippingAddress1.JALVOTIXText.Length > 35)
                 {
                     errproELLAFEN.SetError(txtShippingAddress1, "Enter a valid Address");
                     txtShippingAddress1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtShippingAddress1.OLTErrorFlag = 1;
+                    txtShippingAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtShippingAddress1");
                 }
 
-                else if (txtShippingAddress1.OLTText.Contains("PO BOX") || txtShippingAddress1.OLTText.Contains("P O BOX") ||
-                  txtShippingAddress1.OLTText.Contains("POBOX") || txtShippingAddress1.OLTText.Contains("P.O. BOX") ||
-                  txtShippingAddress1.OLTText.Contains("POSTALBOX") || txtShippingAddress1.OLTText.Contains("POB") ||
-                  txtShippingAddress1.OLTText.Contains("P.O BOX") || txtShippingAddress1.OLTText.Contains("P.O.B.") ||
-                  txtShippingAddress1.OLTText.Contains("POSTAL BOX") || txtShippingAddress1.OLTText.Contains("P OBOX") ||
-                  txtShippingAddress1.OLTText.Contains("P.O. BOX") || txtShippingAddress1.OLTText.Contains("POST OFFICE BOX") || txtShippingAddress1.OLTText.Contains("BOXPOSTAL")
-                  || txtShippingAddress1.OLTText.Contains("PO. BOX") || txtShippingAddress1.OLTText.Contains("PO.BOX"))
+                else if (txtShippingAddress1.JALVOTIXText.Contains("PO BOX") || txtShippingAddress1.JALVOTIXText.Contains("P O BOX") ||
+                  txtShippingAddress1.JALVOTIXText.Contains("POBOX") || txtShippingAddress1.JALVOTIXText.Contains("P.O. BOX") ||
+                  txtShippingAddress1.JALVOTIXText.Contains("POSTALBOX") || txtShippingAddress1.JALVOTIXText.Contains("POB") ||
+                  txtShippingAddress1.JALVOTIXText.Contains("P.O BOX") || txtShippingAddress1.JALVOTIXText.Contains("P.O.B.") ||
+                  txtShippingAddress1.JALVOTIXText.Contains("POSTAL BOX") || txtShippingAddress1.JALVOTIXText.Contains("P OBOX") ||
+                  txtShippingAddress1.JALVOTIXText.Contains("P.O. BOX") || txtShippingAddress1.JALVOTIXText.Contains("POST OFFICE BOX") || txtShippingAddress1.JALVOTIXText.Contains("BOXPOSTAL")
+                  || txtShippingAddress1.JALVOTIXText.Contains("PO. BOX") || txtShippingAddress1.JALVOTIXText.Contains("PO.BOX"))
                 {
                     errproELLAFEN.SetError(txtShippingAddress1, "P.O. Box is not allowed in Office Address.");
                     txtShippingAddress1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtShippingAddress1.OLTErrorFlag = 1;
+                    txtShippingAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
 
                 txtShippingAddress2.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtShippingAddress2, "");
-                txtShippingAddress2.OLTErrorFlag = 0;
+                txtShippingAddress2.JALVOTIXErrorFlag = 0;
                 // Address line 2 is optional; when entered it must be 3 to 35 characters.
-                if (txtShippingAddress2.OLTText != "")
+                if (txtShippingAddress2.JALVOTIXText != "")
                 {
-                    if (txtShippingAddress2.OLTText.Length < 3 || txtShippingAddress2.OLTText.Length > 35)
+                    if (txtShippingAddress2.JALVOTIXText.Length < 3 || txtShippingAddress2.JALVOTIXText.Length > 35)
                     {
                         errproELLAFEN.SetError(txtShippingAddress2, "Enter a valid Address");
                         txtShippingAddress2.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtShippingAddress2.OLTErrorFlag = 1;
+                        txtShippingAddress2.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtShippingAddress2");
                     }
                 }
                 txtShippingCity.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtShippingCity, "");
-                txtShippingCity.OLTErrorFlag = 0;
+                txtShippingCity.JALVOTIXErrorFlag = 0;
                 // Must be at least 3 characters and accepted by FmtName.
-                if (txtShippingCity.OLTText.Length < 3 || BraneNo.FmtName(txtShippingCity.OLTText) == 0)
+                if (txtShippingCity.JALVOTIXText.Length < 3 || BraneNo.FmtName(txtShippingCity.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtShippingCity, BraneNo.getErrorMessage("CityErr"));
                     txtShippingCity.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtShippingCity.OLTErrorFlag = 1;
+                    txtShippingCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtShippingCity");
                 }
@@ -2275,12 +2275,12 @@ namespace NorsaVo.ELLAFEN
                 bool blnError = false;
                 txtShippingZip.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtShippingZip, "");
-                txtShippingZip.OLTErrorFlag = 0;
-                if (txtShippingZip.OLTText == "" || txtShippingZip.OLTText.Length == 0 || txtShippingZip.OLTText.Length != 5)
+                txtShippingZip.JALVOTIXErrorFlag = 0;
+                if (txtShippingZip.JALVOTIXText == "" || txtShippingZip.JALVOTIXText.Length == 0 || txtShippingZip.JALVOTIXText.Length != 5)
                 {
                     errproELLAFEN.SetError(txtShippingZip, BraneNo.getErrorMessage("ZipErr"));
                     txtShippingZip.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtShippingZip.OLTErrorFlag = 1;
+                    txtShippingZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtShippingZip");
                     blnError = true;
@@ -2288,14 +2288,14 @@ namespace NorsaVo.ELLAFEN
 
                 txtShippingZipext.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtShippingZipext, "");
-                txtShippingZipext.OLTErrorFlag = 0;
-                if (txtShippingZipext.OLTText != "" || txtShippingZipext.OLTText.Length > 0)
+                txtShippingZipext.JALVOTIXErrorFlag = 0;
+                if (txtShippingZipext.JALVOTIXText != "" || txtShippingZipext.JALVOTIXText.Length > 0)
                 {
-                    if (txtShippingZipext.OLTText.Length != 4)
+                    if (txtShippingZipext.JALVOTIXText.Length != 4)
                     {
                         errproELLAFEN.SetError(txtShippingZipext, BraneNo.getErrorMessage("ZipextErr"));
                         txtShippingZipext.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtShippingZipext.OLTErrorFlag = 1;
+                        txtShippingZipext.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtShippingZipext");
                     }
@@ -2306,11 +2306,11 @@ namespace NorsaVo.ELLAFEN
                 {
                     txtShippingZip.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtShippingZip, "");
-                    if (cboShippingState.SelectedIndex != -1 && cboShippingState.SelectedIndex != 0 && BraneNo.IsValidZip(cboShippingState.Value.ToString(), txtShippingZip.OLTText) == 0)
+                    if (cboShippingState.SelectedIndex != -1 && cboShippingState.SelectedIndex != 0 && BraneNo.IsValidZip(cboShippingState.Value.ToString(), txtShippingZip.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtShippingZip, BraneNo.getErrorMessage("ZipErr"));
                         txtShippingZip.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtShippingZip.OLTErrorFlag = 1;
+                        txtShippingZip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtShippingZip");
                     }
@@ -2318,38 +2318,38 @@ namespace NorsaVo.ELLAFEN
 
                 txtMailingAddress1.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtMailingAddress1, "");
-                txtMailingAddress1.OLTErrorFlag = 0;
+                txtMailingAddress1.JALVOTIXErrorFlag = 0;
                 // Mailing line 1 has no P.O. Box test, unlike the shipping address.
-                if (txtMailingAddress1.OLTText.Length < 3 || txtMailingAddress1.OLTText.Length > 35)
+                if (txtMailingAddress1.JALVOTIXText.Length < 3 || txtMailingAddress1.JALVOTIXText.Length > 35)
                 {
                     errproELLAFEN.SetError(txtMailingAddress1, "Enter a valid Address");
                     txtMailingAddress1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMailingAddress1.OLTErrorFlag = 1;
+                    txtMailingAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtMailingAddress1");
                 }
                 txtMailingAddress2.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtMailingAddress2, "");
-                txtMailingAddress2.OLTErrorFlag = 0;
-                if (txtMailingAddress2.OLTText != "")
+                txtMailingAddress2.JALVOTIXErrorFlag = 0;
+                if (txtMailingAddress2.JALVOTIXText != "")
                 {
-                    if (txtMailingAddress2.OLTText.Length < 3 || txtMailingAddress2.OLTText.Length > 35)
+                    if (txtMailingAddress2.JALVOTIXText.Length < 3 || txtMailingAddress2.JALVOTIXText.Length > 35)
                     {
                         errproELLAFEN.SetError(txtMailingAddress2, "Enter a valid Address");
                         txtMailingAddress2.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMailingAddress2.OLTErrorFlag = 1;
+                        txtMailingAddress2.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtMailingAddress2");
                     }
                 }
                 txtMailingCity.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtMailingCity, "");
-                txtMailingCity.OLTErrorFlag = 0;
-                if (txtMailingCity.OLTText.Length < 3 || BraneNo.FmtName(txtMailingCity.OLTText) == 0)
+                txtMailingCity.JALVOTIXErrorFlag = 0;
+                if (txtMailingCity.JALVOTIXText.Length < 3 || BraneNo.FmtName(txtMailingCity.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtMailingCity, BraneNo.getErrorMessage("CityErr"));
                     txtMailingCity.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMailingCity.OLTErrorFlag = 1;
+                    txtMailingCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtMailingCity");
                 }
@@ -2368,12 +2368,12 @@ namespace NorsaVo.ELLAFEN
                 blnError = false;
                 txtMailingZip.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtMailingZip, "");
-                txtMailingZip.OLTErrorFlag = 0;
-                if (txtMailingZip.OLTText == "" || txtMailingZip.OLTText.Length == 0 || txtMailingZip.OLTText.Length != 5)
+                txtMailingZip.JALVOTIXErrorFlag = 0;
+                if (txtMailingZip.JALVOTIXText == "" || txtMailingZip.JALVOTIXText.Length == 0 || txtMailingZip.JALVOTIXText.Length != 5)
                 {
                     errproELLAFEN.SetError(txtMailingZip, BraneNo.getErrorMessage("ZipErr"));
                     txtMailingZip.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMailingZip.OLTErrorFlag = 1;
+                    txtMailingZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtMailingZip");
                     blnError = true;
@@ -2381,15 +2381,15 @@ namespace NorsaVo.ELLAFEN
 
                 txtMailingZipext.txtData.BackColor = System.Drawing.Color.White;
                 errproELLAFEN.SetError(txtMailingZipext, "");
-                txtMailingZipext.OLTErrorFlag = 0;
+                txtMailingZipext.JALVOTIXErrorFlag = 0;
                 // The zip extension is optional; when present it must be exactly 4 characters.
-                if (txtMailingZipext.OLTText != "" || txtMailingZipext.OLTText.Length > 0)
+                if (txtMailingZipext.JALVOTIXText != "" || txtMailingZipext.JALVOTIXText.Length > 0)
                 {
-                    if (txtMailingZipext.OLTText.Length != 4)
+                    if (txtMailingZipext.JALVOTIXText.Length != 4)
                     {
                         errproELLAFEN.SetError(txtMailingZipext, BraneNo.getErrorMessage("ZipextErr"));
                         txtMailingZipext.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMailingZipext.OLTErrorFlag = 1;
+                        txtMailingZipext.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtMailingZipext");
                     }
@@ -2401,11 +2401,11 @@ namespace NorsaVo.ELLAFEN
                 {
                     txtMailingZip.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtMailingZip, "");
-                    if (cboMailingState.SelectedIndex != -1 && cboMailingState.SelectedIndex != 0 && BraneNo.IsValidZip(cboMailingState.Value.ToString(), txtMailingZip.OLTText) == 0)
+                    if (cboMailingState.SelectedIndex != -1 && cboMailingState.SelectedIndex != 0 && BraneNo.IsValidZip(cboMailingState.Value.ToString(), txtMailingZip.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtMailingZip, BraneNo.getErrorMessage("ZipErr"));
                         txtMailingZip.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMailingZip.OLTErrorFlag = 1;
+                        txtMailingZip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtMailingZip");
                     }

@@ -387,9 +387,9 @@ namespace NorsaVo.ELLAFEN
 										}
 										else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd)
 										{
-											NorsaVo.TalviRel.EllaFenWebServiceClient obj = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-											obj.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-											obj.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+											NorsaVo.TalviRel.JALVOTIXProWebServiceClient obj = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+											obj.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+											obj.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 											strXMLResponseData = obj.TestingConnection();
 											obj.Close();
 										}
@@ -422,9 +422,9 @@ namespace NorsaVo.ELLAFEN
 												}
 												else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd)
 												{
-													NorsaVo.TalviRel.EllaFenWebServiceClient obj = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-													obj.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-													obj.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+													NorsaVo.TalviRel.JALVOTIXProWebServiceClient obj = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+													obj.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+													obj.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 													strXml = obj.GetPriorYearEFINRatio(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
 													obj.Close();
 												}

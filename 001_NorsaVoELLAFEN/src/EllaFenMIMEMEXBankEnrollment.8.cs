@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.ELLAFEN
 {
@@ -115,7 +115,7 @@ namespace NorsaVo.ELLAFEN
                         Control[] cArray = this.Controls.Find(strCtrlName, true);
                         if (strControlCollection[n].StartsWith("txt"))
                         {
-                            strNewVal = ((OLTTxtBox)cArray[0]).OLTText;
+                            strNewVal = ((JALVOTIXTxtBox)cArray[0]).JALVOTIXText;
                             strCtrlName = strCtrlName.Replace("txt", "");
                             strFieldName = fnFieldName(strCtrlName);
                             if (dt.Columns.Contains(strFieldName))
@@ -331,10 +331,10 @@ namespace NorsaVo.ELLAFEN
         private void ReloadFeeDetails()
         {
             if (BraneNo.gstrSiteID != "9009" && BraneNo.gstrSiteID != "9010" && BraneNo.gstrSiteID != "9016")
-                if (BraneNo.FormatDouble(txtTransmitterFee.OLTText) < 10)
-                    txtTransmitterFee.OLTText = "10";
-            if (BraneNo.FormatDouble(txtTransmitterFee.OLTText) == 0)
-                txtTransmitterFee.OLTText = "10";
+                if (BraneNo.FormatDouble(txtTransmitterFee.JALVOTIXText) < 10)
+                    txtTransmitterFee.JALVOTIXText = "10";
+            if (BraneNo.FormatDouble(txtTransmitterFee.JALVOTIXText) == 0)
+                txtTransmitterFee.JALVOTIXText = "10";
 
         }
 

@@ -281,7 +281,7 @@ namespace NorsaVo.ELLAFEN
             BraneNo.gstrControlName = base.Name;
             // The VITA edition hides the individual/business choice and the form list, so only the
             // individual templates are reachable.
-            if (BraneNo.gintEllaFenDesktopVITAInd == 1)
+            if (BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
             {
                 this.rdoEllafenProdInd.Visible = false;
                 this.cboEllafenProdType.Visible = false;
@@ -341,29 +341,29 @@ namespace NorsaVo.ELLAFEN
             // always added last, so the list is never empty and SelectedIndex 0 is valid. With no
             // active product, K-1 becomes the default.
             this.cboEllafenProdType.Items.Clear();            
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln1120SProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln1120SProdActive)
                 this.cboEllafenProdType.Items.Add("1120S");           
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln1120ProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln1120ProdActive)
                 this.cboEllafenProdType.Items.Add("1120");
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln1065ProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln1065ProdActive)
                 this.cboEllafenProdType.Items.Add("1065");
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln1041ProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln1041ProdActive)
                 this.cboEllafenProdType.Items.Add("1041");
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln990ProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln990ProdActive)
                 this.cboEllafenProdType.Items.Add("990");
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln8038CPProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln8038CPProdActive)
                 this.cboEllafenProdType.Items.Add("8038CP");
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln720ProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln720ProdActive)
                 this.cboEllafenProdType.Items.Add("720");
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln706ProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln706ProdActive)
                 this.cboEllafenProdType.Items.Add("706");
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln2290ProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln2290ProdActive)
                 this.cboEllafenProdType.Items.Add("2290");
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln709ProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln709ProdActive)
                 this.cboEllafenProdType.Items.Add("709");
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln5500ProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln5500ProdActive)
                 this.cboEllafenProdType.Items.Add("5500");
-            if (NorsaVo.TalviRel.EllaFenConfigFunction.gbln8849ProdActive)
+            if (NorsaVo.TalviRel.OLTProConfigFunction.gbln8849ProdActive)
                 this.cboEllafenProdType.Items.Add("8849");
             this.cboEllafenProdType.Items.Add("SCHEDULE K-1");
             this.cboEllafenProdType.SelectedIndex = 0;

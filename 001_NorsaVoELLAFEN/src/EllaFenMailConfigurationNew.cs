@@ -122,7 +122,7 @@ namespace NorsaVo.ELLAFEN
             ApplyTheme();
             this.Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - this.Width - 1, Screen.PrimaryScreen.WorkingArea.Height - this.Height - 1);
             TalviRel.BraneNo.gstrControlName = this.Name;
-            if (TalviRel.BraneNo.gintEllaFenDesktopVITAInd == 1)
+            if (TalviRel.BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
             {
                 rdoEllafenProdInd.Visible = false;
                 cboEllafenProdType.Visible = false;
@@ -162,29 +162,29 @@ namespace NorsaVo.ELLAFEN
             }
             this.cboEllafenProdType.Enabled = false;
             this.cboEllafenProdType.Items.Clear();
-            if (TalviRel.EllaFenConfigFunction.gbln1120SProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln1120SProdActive)
                 this.cboEllafenProdType.Items.Add("1120S");
-            if (TalviRel.EllaFenConfigFunction.gbln1120ProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln1120ProdActive)
                 this.cboEllafenProdType.Items.Add("1120");
-            if (TalviRel.EllaFenConfigFunction.gbln1065ProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln1065ProdActive)
                 this.cboEllafenProdType.Items.Add("1065");
-            if (TalviRel.EllaFenConfigFunction.gbln1041ProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln1041ProdActive)
                 this.cboEllafenProdType.Items.Add("1041");
-            if (TalviRel.EllaFenConfigFunction.gbln990ProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln990ProdActive)
                 this.cboEllafenProdType.Items.Add("990");
-            if (TalviRel.EllaFenConfigFunction.gbln8038CPProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln8038CPProdActive)
                 this.cboEllafenProdType.Items.Add("8038CP");
-            if (TalviRel.EllaFenConfigFunction.gbln720ProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln720ProdActive)
                 this.cboEllafenProdType.Items.Add("720");
-            if (TalviRel.EllaFenConfigFunction.gbln706ProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln706ProdActive)
                 this.cboEllafenProdType.Items.Add("706");
-            if (TalviRel.EllaFenConfigFunction.gbln2290ProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln2290ProdActive)
                 this.cboEllafenProdType.Items.Add("2290");
-            if (TalviRel.EllaFenConfigFunction.gbln709ProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln709ProdActive)
                 this.cboEllafenProdType.Items.Add("709");
-            if (TalviRel.EllaFenConfigFunction.gbln5500ProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln5500ProdActive)
                 this.cboEllafenProdType.Items.Add("5500");
-            if (TalviRel.EllaFenConfigFunction.gbln8849ProdActive)
+            if (TalviRel.OLTProConfigFunction.gbln8849ProdActive)
                 this.cboEllafenProdType.Items.Add("8849");
             this.cboEllafenProdType.Items.Add("SCHEDULE K-1");
             cboEllafenProdType.SelectedIndex = 0;

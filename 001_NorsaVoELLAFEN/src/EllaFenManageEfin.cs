@@ -1202,9 +1202,9 @@ namespace NorsaVo.ELLAFEN
                         }
                         else if (!TalviRel.BraneNo.gblnUseDskServiceInd)
                         {
-                            EllaFenWebServiceClient objJALVOTIXWebSvc = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            objJALVOTIXWebSvc.ClientCredentials.UserName.UserName = TalviRel.BraneNo.ELLAFENWebServiceUN;
-                            objJALVOTIXWebSvc.ClientCredentials.UserName.Password = TalviRel.BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient objJALVOTIXWebSvc = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            objJALVOTIXWebSvc.ClientCredentials.UserName.UserName = TalviRel.BraneNo.OLTPROWebServiceUN;
+                            objJALVOTIXWebSvc.ClientCredentials.UserName.Password = TalviRel.BraneNo.OLTPROWebServicePW;
 
                             strResult = objJALVOTIXWebSvc.TestingConnection();
                             objJALVOTIXWebSvc.Close();
@@ -1230,9 +1230,9 @@ namespace NorsaVo.ELLAFEN
                                 }
                                 else if (!TalviRel.BraneNo.gblnUseDskServiceInd)
                                 {
-                                    EllaFenWebServiceClient objEllaFenWebSvc = new EllaFenWebServiceClient(TalviRel.BraneNo.ELLAFENBinding, TalviRel.BraneNo.ELLAFENRemoteAddres);
-                                    objEllaFenWebSvc.ClientCredentials.UserName.UserName = TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                    objEllaFenWebSvc.ClientCredentials.UserName.Password = TalviRel.BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient objEllaFenWebSvc = new JALVOTIXProWebServiceClient(TalviRel.BraneNo.OLTPROBinding, TalviRel.BraneNo.OLTPRORemoteAddres);
+                                    objEllaFenWebSvc.ClientCredentials.UserName.UserName = TalviRel.BraneNo.OLTPROWebServiceUN;
+                                    objEllaFenWebSvc.ClientCredentials.UserName.Password = TalviRel.BraneNo.OLTPROWebServicePW;
                                     //Pass the EncryptInfo to invoke WebservError service
                                     strEllaFenResult = objEllaFenWebSvc.OLTPRODSKReceiveProSiteSettings(strTemp);
                                     objEllaFenWebSvc.Close();

@@ -34,7 +34,7 @@ namespace NorsaVo.ELLAFEN
 
             //intialization}
             cboSearchBy.SelectedIndex = 0;                        
-            txtSearchVal.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumericWSpace;
+            txtSearchVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumericWSpace;
             lblMarketingCountInfo.Visible = false;
 
             for (int count = 2007; count < 2025; count++)
@@ -95,7 +95,7 @@ namespace NorsaVo.ELLAFEN
 
                     if (retrivetable.Rows.Count > 0)
                     {
-                        txtMarketingSubject.OLTText = retrivetable.Rows[0]["Marketing_Subject"].ToString().Trim();
+                        txtMarketingSubject.JALVOTIXText = retrivetable.Rows[0]["Marketing_Subject"].ToString().Trim();
                         txtMarketingDesc.Text = retrivetable.Rows[0]["Marketing_Desc"].ToString().Trim();
                         cboMarketingType.Value = retrivetable.Rows[0]["Marketing_Type"].ToString().Trim();
                         cboMarketingYear.Value = retrivetable.Rows[0]["tax_year"].ToString().Trim();
@@ -119,7 +119,7 @@ namespace NorsaVo.ELLAFEN
         {
             cmdSave.Text = "Add";
             mstrAction = "ADD";
-            txtMarketingSubject.OLTText = "";
+            txtMarketingSubject.JALVOTIXText = "";
             txtMarketingDesc.Text = "";
             cboMarketingYear.Value = "";
             cboMarketingType.SelectedIndex = -1;
@@ -127,7 +127,7 @@ namespace NorsaVo.ELLAFEN
             blnErrFlag = false;
             txtMarketingSubject.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtMarketingSubject, "");
-            txtMarketingSubject.OLTErrorFlag = 0;
+            txtMarketingSubject.JALVOTIXErrorFlag = 0;
 
             txtMarketingDesc.BackColor = Color.White;
             errproEllaFen.SetError(txtMarketingDesc, "");
@@ -273,7 +273,7 @@ namespace NorsaVo.ELLAFEN
                         stMarketingCode = "SVY";
                     }
 
-                    strSubject = txtMarketingSubject.OLTText.Trim();
+                    strSubject = txtMarketingSubject.JALVOTIXText.Trim();
                     if (strSubject.Length > 5)
                     {
                         strSubjectPrefix = strSubject.Substring(0, 2);
@@ -307,7 +307,7 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.gstrSoftwareModeInd == "SQL")
                     {                        
                         String query = "update ELLAFEN_Marketing set ";
-                        query = query + " Marketing_Subject='" + BraneNo.FmtValue(txtMarketingSubject.OLTText.Trim()) + "'";
+                        query = query + " Marketing_Subject='" + BraneNo.FmtValue(txtMarketingSubject.JALVOTIXText.Trim()) + "'";
                         query = query + ",Marketing_Desc='" + BraneNo.Formatdescription(txtMarketingDesc.Text.Trim()) + "'";
                         query = query + ",Marketing_Type='" + strMarketingtype + "'";
                         query = query + ",Marketing_Code='" + stMarketingCode.Replace("'", "''") + "'";
@@ -318,7 +318,7 @@ namespace NorsaVo.ELLAFEN
                     else
                     {                        
                         String query = "update ELLAFEN_Marketing set ";
-                        query = query + " Marketing_Subject='" + BraneNo.FmtValue(txtMarketingSubject.OLTText.Trim()) + "'";
+                        query = query + " Marketing_Subject='" + BraneNo.FmtValue(txtMarketingSubject.JALVOTIXText.Trim()) + "'";
                         query = query + ",Marketing_Desc='" + BraneNo.Formatdescription(txtMarketingDesc.Text.Trim()) + "'";
                         query = query + ",Marketing_Type='" + strMarketingtype + "'";
                         query = query + ",Marketing_Code='" + stMarketingCode + "'";
@@ -354,7 +354,7 @@ namespace NorsaVo.ELLAFEN
         //Search Marketing based on Search Value
         private void cmdSearch_Click(object sender, EventArgs e)
         {
-            if (txtSearchVal.OLTText.Trim() != "")
+            if (txtSearchVal.JALVOTIXText.Trim() != "")
             {
                 ClearAll();
                 ShowOnSearch();
@@ -482,7 +482,7 @@ namespace NorsaVo.ELLAFEN
         //Based on Search results
         private void ShowOnSearch()
         {
-            if (txtSearchVal.OLTText.Trim() != "")
+            if (txtSearchVal.JALVOTIXText.Trim() != "")
             {
                 BraneNo.gblnIsApplicationBusy = true;
                 ApplicationBusyThread = new Thread(new ThreadStart(ApplicationStatusCheck));
@@ -513,7 +513,7 @@ namespace NorsaVo.ELLAFEN
                     String strSelectQuery;
                     strSelectQuery = "select ";
                     strSelectQuery = strSelectQuery + "ELLAFEN_MarketingID,Marketing_Subject,Marketing_Desc,Marketing_Type,Marketing_Code,tax_year";
-                    strSelectQuery = strSelectQuery + " from ELLAFEN_Marketing where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and " + cboSearchBy.Value + "='" + txtSearchVal.OLTText.Trim().Replace("'", "''") + "'";
+                    strSelectQuery = strSelectQuery + " from ELLAFEN_Marketing where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and " + cboSearchBy.Value + "='" + txtSearchVal.JALVOTIXText.Trim().Replace("'", "''") + "'";
                     dt = objDBConnect.OLTDBQuery(strSelectQuery);
                 }
                 else
@@ -521,7 +521,7 @@ namespace NorsaVo.ELLAFEN
                     String strSelectQuery;
                     strSelectQuery = "select ";
                     strSelectQuery = strSelectQuery + "ELLAFEN_MarketingID,Marketing_Subject,Marketing_Desc,Marketing_Type,Marketing_Code,tax_year";
-                    strSelectQuery = strSelectQuery + " from ELLAFEN_Marketing where " + cboSearchBy.Value + "='" + txtSearchVal.OLTText.Trim() + "'";
+                    strSelectQuery = strSelectQuery + " from ELLAFEN_Marketing where " + cboSearchBy.Value + "='" + txtSearchVal.JALVOTIXText.Trim() + "'";
                     dt = XMLConnect.XMLQuery(strSelectQuery);
                 }
                 if (dt.Rows.Count > 0)
@@ -586,12 +586,12 @@ namespace NorsaVo.ELLAFEN
 
             txtMarketingSubject.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtMarketingSubject, "");
-            txtMarketingSubject.OLTErrorFlag = 0;
-            if (txtMarketingSubject.OLTText.Trim() == "" || txtMarketingSubject.OLTText.Trim().Length == 0 || txtMarketingSubject.OLTText.Trim().Length < 5 || txtMarketingSubject.OLTText.Trim().Length > 50)
+            txtMarketingSubject.JALVOTIXErrorFlag = 0;
+            if (txtMarketingSubject.JALVOTIXText.Trim() == "" || txtMarketingSubject.JALVOTIXText.Trim().Length == 0 || txtMarketingSubject.JALVOTIXText.Trim().Length < 5 || txtMarketingSubject.JALVOTIXText.Trim().Length > 50)
             {
                 txtMarketingSubject.txtData.BackColor = BraneNo.OLTErrColor;
                 errproEllaFen.SetError(txtMarketingSubject, "Please enter valid Marketing subject, it should be at least six-character length(maximum 50 characters allowed).");
-                txtMarketingSubject.OLTErrorFlag = 0;
+                txtMarketingSubject.JALVOTIXErrorFlag = 0;
                 blnErrFlag = true;
             }
 
@@ -639,7 +639,7 @@ namespace NorsaVo.ELLAFEN
         //On Changing of search combo
         private void cboSearchBy_SelectionChanged(Object sender, EventArgs e)
         {
-            txtSearchVal.OLTText = "";
+            txtSearchVal.JALVOTIXText = "";
             if (cboSearchBy.Value.ToString().ToUpper().Trim() == "BIRTHDAY")
             {
                 lblValue.Text = "Value (Date-DD)";
@@ -660,12 +660,12 @@ namespace NorsaVo.ELLAFEN
             switch (cboSearchBy.Value.ToString().ToUpper().Trim())
             {
                 case "Marketing_Subject":
-                    txtSearchVal.OLTMaxlength = 50;
-                    txtSearchVal.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumericWSpace;
+                    txtSearchVal.JALVOTIXMaxlength = 50;
+                    txtSearchVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumericWSpace;
                     break;
                 case "Marketing_Type":
-                    txtSearchVal.OLTMaxlength = 50;
-                    txtSearchVal.OLTTextBoxType = OLTTextControl.TextBoxType.Alphabet;
+                    txtSearchVal.JALVOTIXMaxlength = 50;
+                    txtSearchVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Alphabet;
                     break;
             }
         }

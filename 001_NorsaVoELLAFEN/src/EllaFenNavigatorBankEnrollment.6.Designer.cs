@@ -3,8 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Drawing;
-using TalviRel;
-using WelvoTra;
+using NorsaVo.TalviRel;
 using System.Data.SqlClient;
 
 namespace NorsaVo.ELLAFEN

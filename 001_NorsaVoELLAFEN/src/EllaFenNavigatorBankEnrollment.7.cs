@@ -5,8 +5,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using JALVOTIXCheckPrint;
-using LorveRio;
 namespace NorsaVo.ELLAFEN
 {
     public partial class EllaFenNavigatorBankEnrollment : UserControl

@@ -4,6 +4,5 @@ namespace NorsaVo.ELLAFEN
 	{
 		public static global::System.Data.DataTable dtExcelRead = new global::System.Data.DataTable();
 
-		public delegate void PriceInfoClickHandler(object sender, global::System.EventArgs e);
 	}
 }

@@ -572,9 +572,9 @@ namespace NorsaVo.ELLAFEN
                     {
                         if (BraneNo.gblnUseDskServiceInd == false)
                         {
-                            var wcfWebsvrClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            wcfWebsvrClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            wcfWebsvrClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            var wcfWebsvrClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            wcfWebsvrClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            wcfWebsvrClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                             strResultXmlStr = wcfWebsvrClient.TestingConnection();
 
@@ -608,9 +608,9 @@ namespace NorsaVo.ELLAFEN
                             {
                                 if (BraneNo.gblnUseDskServiceInd == false)
                                 {
-                                    var wcfWebsvrClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    wcfWebsvrClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    wcfWebsvrClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    var wcfWebsvrClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    wcfWebsvrClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    wcfWebsvrClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                                     strResultMsg = wcfWebsvrClient.SyncProSettingsForPreparer(strEncryptedData.Length, strEncryptedData, JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" + BraneNo.gstrUniqueMasterDBRefString, BraneNo.JALVOTIXEncryptPassword), JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROUserID + "#" + BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2, BraneNo.JALVOTIXEncryptPassword));
 

@@ -9,7 +9,6 @@ using NorsaVo.ELLAFEN;
 
 using JALVOTIXTextControl;
 using JALVOTIXEncryptionDecryption;
-using vt = NorsaVo.TalviRel.DataTypeValidation.ValidDataType;
 
 namespace NorsaVo.ELLAFEN
 {

@@ -230,12 +230,12 @@ namespace NorsaVo.ELLAFEN
                     {
                         if (EllaFenConfirmPriorYearDataConversion.blnIsGoBackClicked)
                         { LoadControls("EllaFenProductSetup"); }
-                        else if (LorveRio.jalriFenFedStateHdr.gblnIsBackToELLAFENInd)
+                        else if (LorveRio.jalriFenFedStateHdr.gblnIsBackToOLTPROInd)
                         {
                             // The back-to flag is reset before disposing so the next step does not
                             // act on it again. Prep edits after the prior year pull are allowed
                             // from here on.
-                            LorveRio.jalriFenFedStateHdr.gblnIsBackToELLAFENInd = false;
+                            LorveRio.jalriFenFedStateHdr.gblnIsBackToOLTPROInd = false;
                             BraneNo.mblnIsPYPullAllowToEditPrep = true;
                             this.Dispose();
                         }
@@ -248,10 +248,10 @@ namespace NorsaVo.ELLAFEN
                     {
                         if (EllaFenGetSiteLoginDetails.blnIsGoBackClicked)
                         { LoadControls("EllaFenConfirmPriorYearDataConversion"); }
-                        else if (LorveRio.jalriFenFedStateHdr.gblnIsBackToELLAFENInd)
+                        else if (LorveRio.jalriFenFedStateHdr.gblnIsBackToOLTPROInd)
                         {
                             // Unlike the prior year step, this branch leaves
-                            // gblnIsBackToELLAFENInd set.
+                            // gblnIsBackToOLTPROInd set.
                             this.Dispose();
                         }
                         else

@@ -23,7 +23,6 @@ using System.Threading;
 
 using Microsoft.SqlServer.Server;
 
-using PDFlib;
 
 using JALVOTIXTextControl;
 
@@ -712,9 +711,9 @@ namespace NorsaVo.ELLAFEN
 								}
 								else if (!BraneNo.gblnUseDskServiceInd)
 								{
-									EllaFenWebServiceClient ellafenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-									ellafenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-									ellafenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+									JALVOTIXProWebServiceClient ellafenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+									ellafenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+									ellafenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 									strConnResult = ellafenWebServiceClient.TestingConnection();
 									ellafenWebServiceClient.Close();
 								}
@@ -738,9 +737,9 @@ namespace NorsaVo.ELLAFEN
 										}
 										else if (!BraneNo.gblnUseDskServiceInd)
 										{
-											EllaFenWebServiceClient ellafenWebServiceClient2 = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-											ellafenWebServiceClient2.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-											ellafenWebServiceClient2.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+											JALVOTIXProWebServiceClient ellafenWebServiceClient2 = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+											ellafenWebServiceClient2.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+											ellafenWebServiceClient2.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 											strResponse = ellafenWebServiceClient2.updateProdPlusAuditGuardInfo(JALVOTIXEncryptDecrypt.EncryptData(xmlDocument.OuterXml, BraneNo.JALVOTIXEncryptPassword), this.strUpdateInfo);
 											ellafenWebServiceClient2.Close();
 										}

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.IO;
 using System.Xml;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 
 namespace NorsaVo.ELLAFEN
 {
@@ -49,8 +49,8 @@ namespace NorsaVo.ELLAFEN
             {
                 pnlProtPlusBox1.Visible = true;
                 rdoProtPlusAuditInd.Value = dtResData.Rows[0]["prot_plus_audit_ind"].ToString().Trim(); // Defaulting In Settings
-                txtProtPlusPricing.OLTText = dtResData.Rows[0]["prot_plus_pricing"].ToString().Trim();
-                txtProtPlusAddon.OLTText = dtResData.Rows[0]["prot_plus_addon"].ToString().Trim();
+                txtProtPlusPricing.JALVOTIXText = dtResData.Rows[0]["prot_plus_pricing"].ToString().Trim();
+                txtProtPlusAddon.JALVOTIXText = dtResData.Rows[0]["prot_plus_addon"].ToString().Trim();
             }
             else
             {
@@ -71,14 +71,14 @@ namespace NorsaVo.ELLAFEN
             }
             if (mstrAuditType != "11")
             {
-                txtProtPlusPricing.OLTText = "59.95";
+                txtProtPlusPricing.JALVOTIXText = "59.95";
             }
             else
             {
                 cmdSave.Visible = false;
             }
-            double dblTotFeeTemp = BraneNo.FormatDouble(txtProtPlusPricing.OLTText) + BraneNo.FormatDouble(txtProtPlusAddon.OLTText);
-            txtProtPlusTotFee.OLTText = (dblTotFeeTemp.ToString());
+            double dblTotFeeTemp = BraneNo.FormatDouble(txtProtPlusPricing.JALVOTIXText) + BraneNo.FormatDouble(txtProtPlusAddon.JALVOTIXText);
+            txtProtPlusTotFee.JALVOTIXText = (dblTotFeeTemp.ToString());
             XMLConnect.gstrFileName = mstrCustomerFileName;
             // Populate EFINS
             LoadEnrolledEfins();
@@ -102,10 +102,10 @@ namespace NorsaVo.ELLAFEN
                 ValidateInputs();
                 if (!blnErrFlag)
                 {
-                    double prPric = BraneNo.FormatDouble(txtProtPlusPricing.OLTText.ToString());
-                    double prAddOn = BraneNo.FormatDouble(txtProtPlusAddon.OLTText.ToString());
+                    double prPric = BraneNo.FormatDouble(txtProtPlusPricing.JALVOTIXText.ToString());
+                    double prAddOn = BraneNo.FormatDouble(txtProtPlusAddon.JALVOTIXText.ToString());
                     dblAmount = prPric + prAddOn;
-                    txtProtPlusTotFee.OLTText = dblAmount.ToString();
+                    txtProtPlusTotFee.JALVOTIXText = dblAmount.ToString();
                 }
             }
             catch { }
@@ -191,13 +191,13 @@ namespace NorsaVo.ELLAFEN
                             }
                             else if (!BraneNo.gblnUseDskServiceInd)
                             {
-                                EllaFenWebServiceClient objEllaFenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient objEllaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 stResult = objEllaFenWebServiceClient.TestingConnection();
                                 objEllaFenWebServiceClient.Close();
                             }
-                            stResult = OLTEncryptDecrypt.DecryptData(stResult, BraneNo.OLTEncryptPassword);
+                            stResult = JALVOTIXEncryptDecrypt.DecryptData(stResult, BraneNo.OLTEncryptPassword);
                             if (stResult.ToUpper().IndexOf("SUCCESS") > 0)
                             {
                                 blnSuccessInd = true;
@@ -211,17 +211,17 @@ namespace NorsaVo.ELLAFEN
                                     string stProtectionPlusAuditInfo = "";
                                     if (BraneNo.gblnDOSVCTestingInd)
                                     {
-                                        stProtectionPlusAuditInfo = Convert.ToString(BraneNo.InvokeOperationContract("updateProdPlusAuditGuardInfo", new object[] { OLTEncryptDecrypt.EncryptData(objXMLdoc.OuterXml, BraneNo.OLTEncryptPassword), "GETSTATUS" }));
+                                        stProtectionPlusAuditInfo = Convert.ToString(BraneNo.InvokeOperationContract("updateProdPlusAuditGuardInfo", new object[] { JALVOTIXEncryptDecrypt.EncryptData(objXMLdoc.OuterXml, BraneNo.OLTEncryptPassword), "GETSTATUS" }));
                                     }
                                     else if (!BraneNo.gblnUseDskServiceInd)
                                     {
-                                        EllaFenWebServiceClient objEllaFenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                        objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
-                                        stProtectionPlusAuditInfo = objEllaFenWebServiceClient.updateProdPlusAuditGuardInfo(OLTEncryptDecrypt.EncryptData(objXMLdoc.OuterXml, BraneNo.OLTEncryptPassword), "GETSTATUS");
+                                        JALVOTIXProWebServiceClient objEllaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                        objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
+                                        stProtectionPlusAuditInfo = objEllaFenWebServiceClient.updateProdPlusAuditGuardInfo(JALVOTIXEncryptDecrypt.EncryptData(objXMLdoc.OuterXml, BraneNo.OLTEncryptPassword), "GETSTATUS");
                                         objEllaFenWebServiceClient.Close();
                                     }
-                                    stProtectionPlusAuditInfo = OLTEncryptDecrypt.DecryptData(stProtectionPlusAuditInfo, BraneNo.OLTEncryptPassword);
+                                    stProtectionPlusAuditInfo = JALVOTIXEncryptDecrypt.DecryptData(stProtectionPlusAuditInfo, BraneNo.OLTEncryptPassword);
                                     stProtectionPlusAuditInfo = stProtectionPlusAuditInfo.Trim();
 
                                     string[] strSplArr = stProtectionPlusAuditInfo.Split('#');
@@ -508,7 +508,7 @@ namespace NorsaVo.ELLAFEN
                     objXMLElement.AppendChild(objXMLText);
                     objXMLdoc.DocumentElement.AppendChild(objXMLElement);
                     string stProtectionPlusAuditInfo = objXMLdoc.OuterXml;
-                    stProtectionPlusAuditInfo = OLTEncryptDecrypt.EncryptData(stProtectionPlusAuditInfo, BraneNo.OLTEncryptPassword);
+                    stProtectionPlusAuditInfo = JALVOTIXEncryptDecrypt.EncryptData(stProtectionPlusAuditInfo, BraneNo.OLTEncryptPassword);
                     bool blnSuccessInd = false;
                     string stResult = "";
                     //Check Internet
@@ -523,13 +523,13 @@ namespace NorsaVo.ELLAFEN
                             }
                             else if (!BraneNo.gblnUseDskServiceInd)
                             {
-                                EllaFenWebServiceClient objEllaFenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient objEllaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 stResult = objEllaFenWebServiceClient.TestingConnection();
                                 objEllaFenWebServiceClient.Close();
                             }
-                            stResult = OLTEncryptDecrypt.DecryptData(stResult, BraneNo.OLTEncryptPassword);
+                            stResult = JALVOTIXEncryptDecrypt.DecryptData(stResult, BraneNo.OLTEncryptPassword);
                             if (stResult.ToUpper().IndexOf("SUCCESS") > 0)
                             {
                                 blnSuccessInd = true;
@@ -547,13 +547,13 @@ namespace NorsaVo.ELLAFEN
                                     }
                                     else if (!BraneNo.gblnUseDskServiceInd)
                                     {
-                                        EllaFenWebServiceClient objEllaFenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                        objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProWebServiceClient objEllaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                        objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         stMFirmEFINRcvdString = objEllaFenWebServiceClient.OLTPRODSKReceivePPAgentTrans(stProtectionPlusAuditInfo);
                                         objEllaFenWebServiceClient.Close();
                                     }
-                                    stMFirmEFINRcvdString = OLTEncryptDecrypt.DecryptData(stMFirmEFINRcvdString, BraneNo.OLTEncryptPassword);
+                                    stMFirmEFINRcvdString = JALVOTIXEncryptDecrypt.DecryptData(stMFirmEFINRcvdString, BraneNo.OLTEncryptPassword);
                                     this.Cursor = Cursors.Default;
                                     if (stMFirmEFINRcvdString.ToUpper().Trim() != "FAILED" && stMFirmEFINRcvdString.ToUpper().Trim() != "AUTHENTICATIONFAILED" && stMFirmEFINRcvdString.ToUpper().Trim() != "")
                                     {
@@ -754,14 +754,14 @@ namespace NorsaVo.ELLAFEN
             // Reset the Error Indicators
             txtProtPlusAddon.txtData.BackColor = Color.White;
             errproEllaFen.SetError(txtProtPlusAddon, "");
-            txtProtPlusAddon.OLTErrorFlag = 0;
+            txtProtPlusAddon.JALVOTIXErrorFlag = 0;
             if (mstrAuditType == "10")
             {
-                if (BraneNo.FormatDouble(txtProtPlusAddon.OLTText) > 65)
+                if (BraneNo.FormatDouble(txtProtPlusAddon.JALVOTIXText) > 65)
                 {
                     txtProtPlusAddon.txtData.BackColor = BraneNo.OLTErrColor;
                     errproEllaFen.SetError(txtProtPlusAddon, "Add on Amount should not exceed $65");
-                    txtProtPlusAddon.OLTErrorFlag = 1;
+                    txtProtPlusAddon.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -818,24 +818,24 @@ namespace NorsaVo.ELLAFEN
                 // Porduct Pricing
                 objXMLElement = null; objXMLText = null;
                 objXMLElement = objXMLdoc.CreateElement("prot_plus_pricing");
-                objXMLText = objXMLdoc.CreateTextNode(txtProtPlusPricing.OLTText.ToString());
+                objXMLText = objXMLdoc.CreateTextNode(txtProtPlusPricing.JALVOTIXText.ToString());
                 objXMLElement.AppendChild(objXMLText);
                 objXMLdoc.DocumentElement.AppendChild(objXMLElement);
                 // Add on
                 objXMLElement = null; objXMLText = null;
                 objXMLElement = objXMLdoc.CreateElement("prot_plus_addon");
-                objXMLText = objXMLdoc.CreateTextNode(txtProtPlusAddon.OLTText.ToString());
+                objXMLText = objXMLdoc.CreateTextNode(txtProtPlusAddon.JALVOTIXText.ToString());
                 objXMLElement.AppendChild(objXMLText);
                 objXMLdoc.DocumentElement.AppendChild(objXMLElement);
                 // Total Fee
                 double dblTotFee = 0;
-                double dblPricing = BraneNo.FormatDouble(txtProtPlusPricing.OLTText.ToString());
-                double dblAddOn = BraneNo.FormatDouble(txtProtPlusAddon.OLTText.ToString());
+                double dblPricing = BraneNo.FormatDouble(txtProtPlusPricing.JALVOTIXText.ToString());
+                double dblAddOn = BraneNo.FormatDouble(txtProtPlusAddon.JALVOTIXText.ToString());
                 dblTotFee = dblPricing + dblAddOn;
-                txtProtPlusTotFee.OLTText = dblTotFee.ToString();
+                txtProtPlusTotFee.JALVOTIXText = dblTotFee.ToString();
                 objXMLElement = null; objXMLText = null;
                 objXMLElement = objXMLdoc.CreateElement("prot_plus_tot_fee");
-                objXMLText = objXMLdoc.CreateTextNode(txtProtPlusTotFee.OLTText.ToString());
+                objXMLText = objXMLdoc.CreateTextNode(txtProtPlusTotFee.JALVOTIXText.ToString());
                 objXMLElement.AppendChild(objXMLText);
                 objXMLdoc.DocumentElement.AppendChild(objXMLElement);
 
@@ -906,13 +906,13 @@ namespace NorsaVo.ELLAFEN
                         }
                         else if (!BraneNo.gblnUseDskServiceInd)
                         {
-                            EllaFenWebServiceClient objEllaFenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient objEllaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             stResult = objEllaFenWebServiceClient.TestingConnection();
                             objEllaFenWebServiceClient.Close();
                         }
-                        stResult = OLTEncryptDecrypt.DecryptData(stResult, BraneNo.OLTEncryptPassword);
+                        stResult = JALVOTIXEncryptDecrypt.DecryptData(stResult, BraneNo.OLTEncryptPassword);
                         if (stResult.ToUpper().IndexOf("SUCCESS") > 0)
                         {
                             blnSuccessInd = true;
@@ -926,17 +926,17 @@ namespace NorsaVo.ELLAFEN
                                 string stProtectionPlusAuditInfo = "";
                                 if (BraneNo.gblnDOSVCTestingInd)
                                 {
-                                    stProtectionPlusAuditInfo = Convert.ToString(BraneNo.InvokeOperationContract("updateProdPlusAuditGuardInfo", new object[] { OLTEncryptDecrypt.EncryptData(objXMLdoc.OuterXml, BraneNo.OLTEncryptPassword), "UPDATE" }));
+                                    stProtectionPlusAuditInfo = Convert.ToString(BraneNo.InvokeOperationContract("updateProdPlusAuditGuardInfo", new object[] { JALVOTIXEncryptDecrypt.EncryptData(objXMLdoc.OuterXml, BraneNo.OLTEncryptPassword), "UPDATE" }));
                                 }
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
-                                    EllaFenWebServiceClient objEllaFenWebServiceClient = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
-                                    stProtectionPlusAuditInfo = objEllaFenWebServiceClient.updateProdPlusAuditGuardInfo(OLTEncryptDecrypt.EncryptData(objXMLdoc.OuterXml, BraneNo.OLTEncryptPassword), "UPDATE");
+                                    JALVOTIXProWebServiceClient objEllaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    objEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    objEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
+                                    stProtectionPlusAuditInfo = objEllaFenWebServiceClient.updateProdPlusAuditGuardInfo(JALVOTIXEncryptDecrypt.EncryptData(objXMLdoc.OuterXml, BraneNo.OLTEncryptPassword), "UPDATE");
                                     objEllaFenWebServiceClient.Close();
                                 }
-                                stProtectionPlusAuditInfo = OLTEncryptDecrypt.DecryptData(stProtectionPlusAuditInfo, BraneNo.OLTEncryptPassword);
+                                stProtectionPlusAuditInfo = JALVOTIXEncryptDecrypt.DecryptData(stProtectionPlusAuditInfo, BraneNo.OLTEncryptPassword);
                                 stProtectionPlusAuditInfo = stProtectionPlusAuditInfo.Trim();
 
                                 string[] strSplArr = stProtectionPlusAuditInfo.Split('#');
@@ -1100,9 +1100,9 @@ namespace NorsaVo.ELLAFEN
             if (PribeNia.CurrentThemeColor != "DEFAULT")
             {
                 cmdSave.Appearance.ImageBackground = PribeNia.cmdBackImage;
-                txtProtPlusTotFee.OLTBackColor = PribeNia.FromArgb_245_244_247;
+                txtProtPlusTotFee.JALVOTIXBackColor = PribeNia.FromArgb_245_244_247;
                 txtProtPlusAddon.BackColor = PribeNia.FromArgb_245_244_247;
-                txtProtPlusPricing.OLTBackColor = PribeNia.FromArgb_245_244_247;
+                txtProtPlusPricing.JALVOTIXBackColor = PribeNia.FromArgb_245_244_247;
                 cmdSave.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
                 cmdSave.BackColorInternal = PribeNia.FromArgb_100_35_93;
                 dgvPPEFINSummary.RowsDefaultCellStyle.SelectionForeColor = PribeNia.FromArgb_141_29_128;

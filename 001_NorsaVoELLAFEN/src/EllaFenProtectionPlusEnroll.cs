@@ -802,9 +802,9 @@ namespace NorsaVo.ELLAFEN
 							}
 							else if(!BraneNo.gblnUseDskServiceInd)
 							{
-								TalviRel.EllaFenWebServiceClient theService = new TalviRel.EllaFenWebServiceClient(BraneNo.ELLAFENBinding,BraneNo.ELLAFENRemoteAddres);
-								theService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-								theService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+								TalviRel.JALVOTIXProWebServiceClient theService = new TalviRel.JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding,BraneNo.OLTPRORemoteAddres);
+								theService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+								theService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 								strMessage = theService.TestingConnection();
 								// A new client is opened and closed for each call, so the test
 								// call and the update each use their own channel.
@@ -826,9 +826,9 @@ namespace NorsaVo.ELLAFEN
 									}
 									else if(!BraneNo.gblnUseDskServiceInd)
 									{
-										TalviRel.EllaFenWebServiceClient theService = new TalviRel.EllaFenWebServiceClient(BraneNo.ELLAFENBinding,BraneNo.ELLAFENRemoteAddres);
-										theService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-										theService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+										TalviRel.JALVOTIXProWebServiceClient theService = new TalviRel.JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding,BraneNo.OLTPRORemoteAddres);
+										theService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+										theService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 										strOut = theService.updateProdPlusAuditGuardInfo((JALVOTIXEncryptDecrypt.EncryptData(AdminRegXML_DOM.OuterXml,BraneNo.JALVOTIXEncryptPassword)),"UPDATE");
 										theService.Close();
 									}

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.ELLAFEN
 {
@@ -107,8 +107,8 @@ namespace NorsaVo.ELLAFEN
                     Control[] fc = this.Controls.Find(rc, true);
                     if (strControlCollection[intRow].StartsWith("txt"))
                     {
-                        OLTTxtBox txt = fc[0] as OLTTxtBox; 
-                        strnewval = txt.OLTText;
+                        JALVOTIXTxtBox txt = fc[0] as JALVOTIXTxtBox; 
+                        strnewval = txt.JALVOTIXText;
                         rc = rc.Replace("txt", "");
                         strColumnVal = fnFieldName(rc);
                         if (oltData.Columns.Contains(strColumnVal))
@@ -333,38 +333,38 @@ namespace NorsaVo.ELLAFEN
         {
             if (BraneNo.gstrSiteID == "9009")
             {
-                if (BraneNo.FormatDouble(txtTransmitterFee.OLTText) < 19.95)
+                if (BraneNo.FormatDouble(txtTransmitterFee.JALVOTIXText) < 19.95)
                 {
-                    txtTransmitterFee.OLTText = "19.95";
+                    txtTransmitterFee.JALVOTIXText = "19.95";
                 }
-                if (BraneNo.FormatDouble(txtSbFee.OLTText) == 0)
+                if (BraneNo.FormatDouble(txtSbFee.JALVOTIXText) == 0)
                 {
-                    txtSbFee.OLTText = "29.95";
+                    txtSbFee.JALVOTIXText = "29.95";
                 }
-                txtSbFee.OLTReadOnly = true;
+                txtSbFee.JALVOTIXReadOnly = true;
             }
             else if (BraneNo.gstrSiteID == "9010")
             {
-                if (BraneNo.FormatDouble(txtTransmitterFee.OLTText) < 10)
+                if (BraneNo.FormatDouble(txtTransmitterFee.JALVOTIXText) < 10)
                 {
-                    txtTransmitterFee.OLTText = "19.95";
+                    txtTransmitterFee.JALVOTIXText = "19.95";
                 }
-                if (BraneNo.FormatDouble(txtSbFee.OLTText) == 0)
+                if (BraneNo.FormatDouble(txtSbFee.JALVOTIXText) == 0)
                 {
-                    txtSbFee.OLTText = "59";
+                    txtSbFee.JALVOTIXText = "59";
                 }
-                txtSbFee.OLTReadOnly = true;
+                txtSbFee.JALVOTIXReadOnly = true;
             }
             else if (BraneNo.gstrSiteID == "9016")
             {
-                if (BraneNo.FormatDouble(txtTransmitterFee.OLTText) < 10)
+                if (BraneNo.FormatDouble(txtTransmitterFee.JALVOTIXText) < 10)
                 {
-                    txtTransmitterFee.OLTText = "15";
+                    txtTransmitterFee.JALVOTIXText = "15";
                 }
             }
             else
             {
-                if (BraneNo.FormatDouble(txtTransmitterFee.OLTText) < 10) txtTransmitterFee.OLTText = "10";
+                if (BraneNo.FormatDouble(txtTransmitterFee.JALVOTIXText) < 10) txtTransmitterFee.JALVOTIXText = "10";
             }
         }
         private string getRdoOptionValue(UltraOptionSet rdoGetValue)
@@ -421,26 +421,26 @@ namespace NorsaVo.ELLAFEN
             TextBox mtxtBox = (TextBox)sender;
             if (mtxtBox.Parent.Name == "txtShippingZip")
             {
-                if (txtShippingZip.OLTText.Trim().Length >= 5 && BraneNo.IsNumeric(txtShippingZip.OLTText.Trim()) == 1)
+                if (txtShippingZip.JALVOTIXText.Trim().Length >= 5 && BraneNo.IsNumeric(txtShippingZip.JALVOTIXText.Trim()) == 1)
                 {
-                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtShippingZip.OLTText.Trim());
+                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtShippingZip.JALVOTIXText.Trim());
                     if (objZip.Rows.Count > 0)
                     {
                         if (objZip.Rows.Count > 1)
                         {
-                            elraLin frmZip = new elraLin(objZip, txtShippingZip.OLTText.ToString(), txtOfficeCity.OLTText.Trim());
+                            elraLin frmZip = new elraLin(objZip, txtShippingZip.JALVOTIXText.ToString(), txtOfficeCity.JALVOTIXText.Trim());
                             frmZip.ShowDialog();
 
                             if (frmZip.ZipValue != "")
                             {
-                                txtShippingCity.OLTText = frmZip.ZipValue.ToString(); 
+                                txtShippingCity.JALVOTIXText = frmZip.ZipValue.ToString(); 
                             }
                         }
-                        else txtShippingCity.OLTText = objZip.Rows[0]["city"].ToString(); 
+                        else txtShippingCity.JALVOTIXText = objZip.Rows[0]["city"].ToString(); 
                         
                         txtShippingCity.txtData.BackColor = System.Drawing.Color.White;
                         errproELLAFEN.SetError(txtShippingCity, "");
-                        txtShippingCity.OLTErrorFlag = 0;
+                        txtShippingCity.JALVOTIXErrorFlag = 0;
                         
                         cboShippingState.Value = objZip.Rows[0]["state"].ToString();
                         cboShippingState.Appearance.BackColor = System.Drawing.Color.White;
@@ -451,26 +451,26 @@ namespace NorsaVo.ELLAFEN
 
             if (mtxtBox.Parent.Name == "txtMailingZip")
             {
-                if (txtMailingZip.OLTText.Trim().Length >= 5 && BraneNo.IsNumeric(txtMailingZip.OLTText.Trim()) == 1)
+                if (txtMailingZip.JALVOTIXText.Trim().Length >= 5 && BraneNo.IsNumeric(txtMailingZip.JALVOTIXText.Trim()) == 1)
                 {
-                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtMailingZip.OLTText.Trim());
+                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtMailingZip.JALVOTIXText.Trim());
                     if (objZip.Rows.Count > 0)
                     {
                         if (objZip.Rows.Count > 1)
                         {
-                            elraLin frmZip = new elraLin(objZip, txtMailingZip.OLTText.ToString(), txtMailingCity.OLTText.Trim());
+                            elraLin frmZip = new elraLin(objZip, txtMailingZip.JALVOTIXText.ToString(), txtMailingCity.JALVOTIXText.Trim());
                             frmZip.ShowDialog();
 
                             if (frmZip.ZipValue != "")
                             {
-                                txtMailingCity.OLTText = frmZip.ZipValue.ToString();
+                                txtMailingCity.JALVOTIXText = frmZip.ZipValue.ToString();
                             }
                         }
-                        else txtMailingCity.OLTText = objZip.Rows[0]["city"].ToString();
+                        else txtMailingCity.JALVOTIXText = objZip.Rows[0]["city"].ToString();
 
                         txtMailingCity.txtData.BackColor = System.Drawing.Color.White;
                         errproELLAFEN.SetError(txtMailingCity, "");
-                        txtMailingCity.OLTErrorFlag = 0;
+                        txtMailingCity.JALVOTIXErrorFlag = 0;
                         
                         cboMailingState.Value = objZip.Rows[0]["state"].ToString();
                         cboMailingState.Appearance.BackColor = System.Drawing.Color.White;
@@ -480,26 +480,26 @@ namespace NorsaVo.ELLAFEN
             }
             if (mtxtBox.Parent.Name == "txtOwnerZip")
             {
-                if (txtOwnerZip.OLTText.Trim().Length >= 5 && BraneNo.IsNumeric(txtOwnerZip.OLTText.Trim()) == 1)
+                if (txtOwnerZip.JALVOTIXText.Trim().Length >= 5 && BraneNo.IsNumeric(txtOwnerZip.JALVOTIXText.Trim()) == 1)
                 {
-                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtOwnerZip.OLTText.Trim());
+                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtOwnerZip.JALVOTIXText.Trim());
                     if (objZip.Rows.Count > 0)
                     {
                         if (objZip.Rows.Count > 1)
                         {
-                            elraLin frmZip = new elraLin(objZip, txtOwnerZip.OLTText.ToString(), txtOwnerCity.OLTText.Trim());
+                            elraLin frmZip = new elraLin(objZip, txtOwnerZip.JALVOTIXText.ToString(), txtOwnerCity.JALVOTIXText.Trim());
                             frmZip.ShowDialog();
 
                             if (frmZip.ZipValue != "")
                             {
-                                txtOwnerCity.OLTText = frmZip.ZipValue.ToString();
+                                txtOwnerCity.JALVOTIXText = frmZip.ZipValue.ToString();
                             }
                         }
-                        else txtOwnerCity.OLTText = objZip.Rows[0]["city"].ToString();
+                        else txtOwnerCity.JALVOTIXText = objZip.Rows[0]["city"].ToString();
 
                         txtOwnerCity.txtData.BackColor = System.Drawing.Color.White;
                         errproELLAFEN.SetError(txtOwnerCity, "");
-                        txtOwnerCity.OLTErrorFlag = 0; 
+                        txtOwnerCity.JALVOTIXErrorFlag = 0; 
                         cboOwnerState.Value = objZip.Rows[0]["state"].ToString();
                         cboOwnerState.Appearance.BackColor = System.Drawing.Color.White;
                         errproELLAFEN.SetError(cboOwnerState, "");
@@ -508,25 +508,25 @@ namespace NorsaVo.ELLAFEN
             }
             if (mtxtBox.Parent.Name == "txtEfinOwnerZip")
             {
-                if (txtEfinOwnerZip.OLTText.Trim().Length >= 5 && BraneNo.IsNumeric(txtEfinOwnerZip.OLTText.Trim()) == 1)
+                if (txtEfinOwnerZip.JALVOTIXText.Trim().Length >= 5 && BraneNo.IsNumeric(txtEfinOwnerZip.JALVOTIXText.Trim()) == 1)
                 {
-                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtEfinOwnerZip.OLTText.Trim());
+                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtEfinOwnerZip.JALVOTIXText.Trim());
                     if (objZip.Rows.Count > 0)
                     {
                         if (objZip.Rows.Count > 1)
                         {
-                            elraLin frmZip = new elraLin(objZip, txtEfinOwnerZip.OLTText.ToString(), txtEfinOwnerCity.OLTText.Trim());
+                            elraLin frmZip = new elraLin(objZip, txtEfinOwnerZip.JALVOTIXText.ToString(), txtEfinOwnerCity.JALVOTIXText.Trim());
                             frmZip.ShowDialog();
 
                             if (frmZip.ZipValue != "")
                             {
-                                txtEfinOwnerCity.OLTText = frmZip.ZipValue.ToString();
+                                txtEfinOwnerCity.JALVOTIXText = frmZip.ZipValue.ToString();
                             }
                         }
-                        else txtEfinOwnerCity.OLTText = objZip.Rows[0]["city"].ToString();
+                        else txtEfinOwnerCity.JALVOTIXText = objZip.Rows[0]["city"].ToString();
                         txtEfinOwnerZip.txtData.BackColor = System.Drawing.Color.White;
                         errproELLAFEN.SetError(txtEfinOwnerZip, "");
-                        txtEfinOwnerZip.OLTErrorFlag = 0;
+                        txtEfinOwnerZip.JALVOTIXErrorFlag = 0;
 
                         cboEfinOwnerState.Value = objZip.Rows[0]["state"].ToString();
                         cboEfinOwnerState.Appearance.BackColor = System.Drawing.Color.White;
@@ -537,25 +537,25 @@ namespace NorsaVo.ELLAFEN
 
             if (mtxtBox.Parent.Name == "txtOwner2Zip")
             {
-                if (txtOwner2Zip.OLTText.Trim().Length >= 5 && BraneNo.IsNumeric(txtOwner2Zip.OLTText.Trim()) == 1)
+                if (txtOwner2Zip.JALVOTIXText.Trim().Length >= 5 && BraneNo.IsNumeric(txtOwner2Zip.JALVOTIXText.Trim()) == 1)
                 {
-                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtOwner2Zip.OLTText.Trim());
+                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtOwner2Zip.JALVOTIXText.Trim());
                     if (objZip.Rows.Count > 0)
                     {
                         if (objZip.Rows.Count > 1)
                         {
-                            elraLin frmZip = new elraLin(objZip, txtOwner2Zip.OLTText.ToString(), txtOwner2City.OLTText.Trim());
+                            elraLin frmZip = new elraLin(objZip, txtOwner2Zip.JALVOTIXText.ToString(), txtOwner2City.JALVOTIXText.Trim());
                             frmZip.ShowDialog();
 
                             if (frmZip.ZipValue != "")
                             {
-                                txtOwner2City.OLTText = frmZip.ZipValue.ToString();
+                                txtOwner2City.JALVOTIXText = frmZip.ZipValue.ToString();
                             }
                         }
-                        else txtOwner2City.OLTText = objZip.Rows[0]["city"].ToString();
+                        else txtOwner2City.JALVOTIXText = objZip.Rows[0]["city"].ToString();
                         txtOwner2City.txtData.BackColor = System.Drawing.Color.White;
                         errproELLAFEN.SetError(txtOwner2City, "");
-                        txtOwner2City.OLTErrorFlag = 0;
+                        txtOwner2City.JALVOTIXErrorFlag = 0;
 
                         cboOwner2State.Value = objZip.Rows[0]["state"].ToString();
                         cboOwner2State.Appearance.BackColor = System.Drawing.Color.White;
@@ -565,25 +565,25 @@ namespace NorsaVo.ELLAFEN
             }
             if (mtxtBox.Parent.Name == "txtEfinZip")
             {
-                if (txtEfinZip.OLTText.Trim().Length >= 5 && BraneNo.IsNumeric(txtEfinZip.OLTText.Trim()) == 1)
+                if (txtEfinZip.JALVOTIXText.Trim().Length >= 5 && BraneNo.IsNumeric(txtEfinZip.JALVOTIXText.Trim()) == 1)
                 {
-                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtEfinZip.OLTText.Trim());
+                    DataTable objZip = BraneNo.AutoPopulateByZipCode(txtEfinZip.JALVOTIXText.Trim());
                     if (objZip.Rows.Count > 0)
                     {
                         if (objZip.Rows.Count > 1)
                         {
-                            elraLin frmZip = new elraLin(objZip, txtEfinZip.OLTText.ToString(), txtEfinCity.OLTText.Trim());
+                            elraLin frmZip = new elraLin(objZip, txtEfinZip.JALVOTIXText.ToString(), txtEfinCity.JALVOTIXText.Trim());
                             frmZip.ShowDialog();
 
                             if (frmZip.ZipValue != "")
                             {
-                                txtEfinCity.OLTText = frmZip.ZipValue.ToString();
+                                txtEfinCity.JALVOTIXText = frmZip.ZipValue.ToString();
                             }
                         }
-                        else txtEfinCity.OLTText = objZip.Rows[0]["city"].ToString();
+                        else txtEfinCity.JALVOTIXText = objZip.Rows[0]["city"].ToString();
                         txtEfinCity.txtData.BackColor = System.Drawing.Color.White;
                         errproELLAFEN.SetError(txtEfinCity, "");
-                        txtEfinCity.OLTErrorFlag = 0;
+                        txtEfinCity.JALVOTIXErrorFlag = 0;
                         cboEfinState.Value = objZip.Rows[0]["state"].ToString();
                         cboEfinState.Appearance.BackColor = System.Drawing.Color.White;
                         errproELLAFEN.SetError(cboEfinState, "");

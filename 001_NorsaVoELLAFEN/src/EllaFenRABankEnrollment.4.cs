@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ELLAFEN
@@ -13,31 +13,31 @@ namespace NorsaVo.ELLAFEN
         private System.Data.DataTable dtResData;
         private DBConnect objDBConnect = new DBConnect();
 
-        private OLTTextControl.OLTTxtBox txtOwnerPhNum;
-        private OLTTextControl.OLTTxtBox txtOwnerPhCode;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerPhNum;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerPhCode;
         private UltraComboEditor cboOwnerDobDate;
         private UltraComboEditor cboOwnerDobMon;
         private UltraComboEditor cboOwnerDobYear;
-        private OLTTextControl.OLTTxtBox txtOwnerSsn;
-        private OLTTextControl.OLTTxtBox txtOwnerLname;
-        private OLTTextControl.OLTTxtBox txtOwnerFname;
-        private OLTTextControl.OLTTxtBox txtOwnerZipext;
-        private OLTTextControl.OLTTxtBox txtOwnerAddress1;
-        private OLTTextControl.OLTTxtBox txtOwnerZip;
-        private OLTTextControl.OLTTxtBox txtOwnerCity;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerSsn;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerLname;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerFname;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerZipext;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerAddress1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerZip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerCity;
         private UltraComboEditor cboOwnerState;
-        private OLTTextControl.OLTTxtBox txtOwnerIdNum;
-        private OLTTextControl.OLTTxtBox txtOwner2Zipext;
-        private OLTTextControl.OLTTxtBox txtOwner2Address1;
-        private OLTTextControl.OLTTxtBox txtOwner2Zip;
-        private OLTTextControl.OLTTxtBox txtOwner2City;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerIdNum;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Zipext;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Address1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Zip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2City;
         private UltraComboEditor cboOwner2State;
         private UltraComboEditor cboOwnerIdIssueSt;
         private UltraComboEditor cboEfinOwnerState;
-        private OLTTextControl.OLTTxtBox txtEfinOwnerCity;
-        private OLTTextControl.OLTTxtBox txtEfinOwnerZip;
-        private OLTTextControl.OLTTxtBox txtEfinOwnerAddress1;
-        private OLTTextControl.OLTTxtBox txtEfinOwnerZipext;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerCity;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerZip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerAddress1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerZipext;
         private CheckBox chkEFINOffAddInd;
         private UltraOptionSet rdoRAPrioryrBankUsedInd;
         private UltraComboEditor cboPrioryrSoftware;
@@ -52,9 +52,9 @@ namespace NorsaVo.ELLAFEN
         private UltraComboEditor cboOwnerIdIssueMon;
         private UltraComboEditor cboOwnerIdIssueYear;
         private UltraComboEditor cboOwnerIdType;
-        private OLTTextControl.OLTTxtBox txtOwnerCellCode;
-        private OLTTextControl.OLTTxtBox txtOwnerCellNum;
-        private OLTTextControl.OLTTxtBox txtOwnerInitial;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerCellCode;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerCellNum;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerInitial;
         private UltraOptionSet rdoOwnerPrefix;
         private System.Windows.Forms.Label lblBOErrMsg;
 
@@ -111,27 +111,27 @@ namespace NorsaVo.ELLAFEN
         {
             if (chkBusiAdd2Ind.Checked == true)
             {
-                mstrOfficeAddress1 = txtOwner2Address1.OLTText;
-                mstrOfficeCity = txtOwner2City.OLTText;
+                mstrOfficeAddress1 = txtOwner2Address1.JALVOTIXText;
+                mstrOfficeCity = txtOwner2City.JALVOTIXText;
                 mstrOfficeState = Convert.ToString(cboOwner2State.Value);
-                mstrOfficeZip = txtOwner2Zip.OLTText;
-                mstrOfficeZipExt = txtOwner2Zipext.OLTText;
+                mstrOfficeZip = txtOwner2Zip.JALVOTIXText;
+                mstrOfficeZipExt = txtOwner2Zipext.JALVOTIXText;
 
                 RetrieveOfficeAddress();
 
-                txtOwner2Address1.OLTText = mstrTmpOfficeAddress1;
-                txtOwner2City.OLTText = mstrTmpOfficeCity;
+                txtOwner2Address1.JALVOTIXText = mstrTmpOfficeAddress1;
+                txtOwner2City.JALVOTIXText = mstrTmpOfficeCity;
                 cboOwner2State.Value = mstrTmpOfficeState;
-                txtOwner2Zip.OLTText = mstrTmpOfficeZip;
-                txtOwner2Zipext.OLTText = mstrTmpOfficeZipExt;
+                txtOwner2Zip.JALVOTIXText = mstrTmpOfficeZip;
+                txtOwner2Zipext.JALVOTIXText = mstrTmpOfficeZipExt;
             }
             else
             {
-                txtOwner2Address1.OLTText = mstrOfficeAddress1;
-                txtOwner2City.OLTText = mstrOfficeCity;
+                txtOwner2Address1.JALVOTIXText = mstrOfficeAddress1;
+                txtOwner2City.JALVOTIXText = mstrOfficeCity;
                 cboOwner2State.Value = mstrOfficeState;
-                txtOwner2Zip.OLTText = mstrOfficeZip;
-                txtOwner2Zipext.OLTText = mstrOfficeZipExt;
+                txtOwner2Zip.JALVOTIXText = mstrOfficeZip;
+                txtOwner2Zipext.JALVOTIXText = mstrOfficeZipExt;
             }
         }
 
@@ -139,27 +139,27 @@ namespace NorsaVo.ELLAFEN
         {
             if (chkBusiAdd1Ind.Checked == true)
             {
-                mstrOfficeAddress1 = txtOwnerAddress1.OLTText;
-                mstrOfficeCity = txtOwnerCity.OLTText;
+                mstrOfficeAddress1 = txtOwnerAddress1.JALVOTIXText;
+                mstrOfficeCity = txtOwnerCity.JALVOTIXText;
                 mstrOfficeState = Convert.ToString(cboOwnerState.Value);
-                mstrOfficeZip = txtOwnerZip.OLTText;
-                mstrOfficeZipExt = txtOwnerZipext.OLTText;
+                mstrOfficeZip = txtOwnerZip.JALVOTIXText;
+                mstrOfficeZipExt = txtOwnerZipext.JALVOTIXText;
 
                 RetrieveOfficeAddress();
 
-                txtOwnerAddress1.OLTText = mstrTmpOfficeAddress1;
-                txtOwnerCity.OLTText = mstrTmpOfficeCity;
+                txtOwnerAddress1.JALVOTIXText = mstrTmpOfficeAddress1;
+                txtOwnerCity.JALVOTIXText = mstrTmpOfficeCity;
                 cboOwnerState.Value = mstrTmpOfficeState;
-                txtOwnerZip.OLTText = mstrTmpOfficeZip;
-                txtOwnerZipext.OLTText = mstrTmpOfficeZipExt;
+                txtOwnerZip.JALVOTIXText = mstrTmpOfficeZip;
+                txtOwnerZipext.JALVOTIXText = mstrTmpOfficeZipExt;
             }
             else
             {
-                txtOwnerAddress1.OLTText = mstrOfficeAddress1;
-                txtOwnerCity.OLTText = mstrOfficeCity;
+                txtOwnerAddress1.JALVOTIXText = mstrOfficeAddress1;
+                txtOwnerCity.JALVOTIXText = mstrOfficeCity;
                 cboOwnerState.Value = mstrOfficeState;
-                txtOwnerZip.OLTText = mstrOfficeZip;
-                txtOwnerZipext.OLTText = mstrOfficeZipExt;
+                txtOwnerZip.JALVOTIXText = mstrOfficeZip;
+                txtOwnerZipext.JALVOTIXText = mstrOfficeZipExt;
             }
         }
 
@@ -167,20 +167,20 @@ namespace NorsaVo.ELLAFEN
         {
             if (chkBusiOwnInfoInd.Checked == true)
             {
-                mstrOwnerFname = txtOwnerFname.OLTText;
-                mstrOwnerInitial = txtOwnerInitial.OLTText;
-                mstrOwnerLname = txtOwnerLname.OLTText;
-                mstrOwnerSsn = txtOwnerSsn.OLTText;
+                mstrOwnerFname = txtOwnerFname.JALVOTIXText;
+                mstrOwnerInitial = txtOwnerInitial.JALVOTIXText;
+                mstrOwnerLname = txtOwnerLname.JALVOTIXText;
+                mstrOwnerSsn = txtOwnerSsn.JALVOTIXText;
                 mstrOwnerDobMon = Convert.ToString(cboOwnerDobMon.Value);
                 mstrOwnerDobDate = Convert.ToString(cboOwnerDobDate.Value);
                 mstrOwnerDobYear = Convert.ToString(cboOwnerDobYear.Value);
-                mstrOwnerPhCode = txtOwnerPhCode.OLTText;
-                mstrOwnerPhNum = txtOwnerPhNum.OLTText;
+                mstrOwnerPhCode = txtOwnerPhCode.JALVOTIXText;
+                mstrOwnerPhNum = txtOwnerPhNum.JALVOTIXText;
                 mstrOwnerPrefix = Convert.ToString(rdoOwnerPrefix.Value);
-                mstrOwnerCellCode = txtOwnerCellCode.OLTText;
-                mstrOwnerCellNum = txtOwnerCellNum.OLTText;
+                mstrOwnerCellCode = txtOwnerCellCode.JALVOTIXText;
+                mstrOwnerCellNum = txtOwnerCellNum.JALVOTIXText;
                 mstrOwnerIdType = Convert.ToString(cboOwnerIdType.Value);
-                mstrOwnerIdNum = txtOwnerIdNum.OLTText;
+                mstrOwnerIdNum = txtOwnerIdNum.JALVOTIXText;
                 mstrOwnerIdIssueMon = Convert.ToString(cboOwnerIdIssueMon.Value);
                 mstrOwnerIdIssueDate = Convert.ToString(cboOwnerIdIssueDate.Value);
                 mstrOwnerIdIssueYear = Convert.ToString(cboOwnerIdIssueYear.Value);
@@ -217,25 +217,25 @@ namespace NorsaVo.ELLAFEN
 
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtOwnerFname.OLTText = dtResData.Rows[0]["efin_owner_fname"].ToString();
-                    txtOwnerInitial.OLTText = dtResData.Rows[0]["efin_owner_initial"].ToString();
-                    txtOwnerLname.OLTText = dtResData.Rows[0]["efin_owner_lname"].ToString();
-                    txtOwnerSsn.OLTText = dtResData.Rows[0]["efin_owner_ssn"].ToString();
-                    if (txtOwnerSsn.OLTText.Trim().Length == 9)
+                    txtOwnerFname.JALVOTIXText = dtResData.Rows[0]["efin_owner_fname"].ToString();
+                    txtOwnerInitial.JALVOTIXText = dtResData.Rows[0]["efin_owner_initial"].ToString();
+                    txtOwnerLname.JALVOTIXText = dtResData.Rows[0]["efin_owner_lname"].ToString();
+                    txtOwnerSsn.JALVOTIXText = dtResData.Rows[0]["efin_owner_ssn"].ToString();
+                    if (txtOwnerSsn.JALVOTIXText.Trim().Length == 9)
                     {
-                        txtOwnerSsn.OLTText = txtOwnerSsn.OLTText.Substring(0, 3) + "-" + txtOwnerSsn.OLTText.Substring(3, 2) + "-" + txtOwnerSsn.OLTText.Substring(5);
+                        txtOwnerSsn.JALVOTIXText = txtOwnerSsn.JALVOTIXText.Substring(0, 3) + "-" + txtOwnerSsn.JALVOTIXText.Substring(3, 2) + "-" + txtOwnerSsn.JALVOTIXText.Substring(5);
                     }
 
                     cboOwnerDobMon.Value = dtResData.Rows[0]["efin_owner_DOB_mon"].ToString();
                     cboOwnerDobDate.Value = dtResData.Rows[0]["efin_owner_DOB_date"].ToString();
                     cboOwnerDobYear.Value = dtResData.Rows[0]["efin_owner_DOB_year"].ToString();
-                    txtOwnerPhCode.OLTText = dtResData.Rows[0]["efin_owner_ph_code"].ToString();
-                    txtOwnerPhNum.OLTText = dtResData.Rows[0]["efin_owner_ph_num"].ToString();
+                    txtOwnerPhCode.JALVOTIXText = dtResData.Rows[0]["efin_owner_ph_code"].ToString();
+                    txtOwnerPhNum.JALVOTIXText = dtResData.Rows[0]["efin_owner_ph_num"].ToString();
                     rdoOwnerPrefix.Value = dtResData.Rows[0]["efin_owner_prefix"].ToString();
-                    txtOwnerCellCode.OLTText = dtResData.Rows[0]["efin_owner_cell_code"].ToString();
-                    txtOwnerCellNum.OLTText = dtResData.Rows[0]["efin_owner_cell_num"].ToString();
+                    txtOwnerCellCode.JALVOTIXText = dtResData.Rows[0]["efin_owner_cell_code"].ToString();
+                    txtOwnerCellNum.JALVOTIXText = dtResData.Rows[0]["efin_owner_cell_num"].ToString();
                     cboOwnerIdType.Value = dtResData.Rows[0]["efin_owner_id_type"].ToString();
-                    txtOwnerIdNum.OLTText = dtResData.Rows[0]["efin_owner_id_num"].ToString();
+                    txtOwnerIdNum.JALVOTIXText = dtResData.Rows[0]["efin_owner_id_num"].ToString();
                     cboOwnerIdIssueMon.Value = dtResData.Rows[0]["efin_owner_id_issue_mon"].ToString();
                     cboOwnerIdIssueDate.Value = dtResData.Rows[0]["efin_owner_id_issue_date"].ToString();
                     cboOwnerIdIssueYear.Value = dtResData.Rows[0]["efin_owner_id_issue_year"].ToString();
@@ -247,20 +247,20 @@ namespace NorsaVo.ELLAFEN
             }
             else
             {
-                txtOwnerFname.OLTText = mstrOwnerFname;
-                txtOwnerInitial.OLTText = mstrOwnerInitial;
-                txtOwnerLname.OLTText = mstrOwnerLname;
-                txtOwnerSsn.OLTText = mstrOwnerSsn;
+                txtOwnerFname.JALVOTIXText = mstrOwnerFname;
+                txtOwnerInitial.JALVOTIXText = mstrOwnerInitial;
+                txtOwnerLname.JALVOTIXText = mstrOwnerLname;
+                txtOwnerSsn.JALVOTIXText = mstrOwnerSsn;
                 cboOwnerDobMon.Value = mstrOwnerDobMon;
                 cboOwnerDobDate.Value = mstrOwnerDobDate;
                 cboOwnerDobYear.Value = mstrOwnerDobYear;
-                txtOwnerPhCode.OLTText = mstrOwnerPhCode;
-                txtOwnerPhNum.OLTText = mstrOwnerPhNum;
+                txtOwnerPhCode.JALVOTIXText = mstrOwnerPhCode;
+                txtOwnerPhNum.JALVOTIXText = mstrOwnerPhNum;
                 rdoOwnerPrefix.Value = mstrOwnerPrefix;
-                txtOwnerCellCode.OLTText = mstrOwnerCellCode;
-                txtOwnerCellNum.OLTText = mstrOwnerCellNum;
+                txtOwnerCellCode.JALVOTIXText = mstrOwnerCellCode;
+                txtOwnerCellNum.JALVOTIXText = mstrOwnerCellNum;
                 cboOwnerIdType.Value = mstrOwnerIdType;
-                txtOwnerIdNum.OLTText = mstrOwnerIdNum;
+                txtOwnerIdNum.JALVOTIXText = mstrOwnerIdNum;
                 cboOwnerIdIssueMon.Value = mstrOwnerIdIssueMon;
                 cboOwnerIdIssueDate.Value = mstrOwnerIdIssueDate;
                 cboOwnerIdIssueYear.Value = mstrOwnerIdIssueYear;
@@ -276,27 +276,27 @@ namespace NorsaVo.ELLAFEN
         {
             if (chkEFINOffAddInd.Checked == true)
             {
-                mstrOfficeAddress1 = txtEfinOwnerAddress1.OLTText;
-                mstrOfficeCity = txtEfinOwnerCity.OLTText;
+                mstrOfficeAddress1 = txtEfinOwnerAddress1.JALVOTIXText;
+                mstrOfficeCity = txtEfinOwnerCity.JALVOTIXText;
                 mstrOfficeState = Convert.ToString(cboEfinOwnerState.Value);
-                mstrOfficeZip = txtEfinOwnerZip.OLTText;
-                mstrOfficeZipExt = txtEfinOwnerZipext.OLTText;
+                mstrOfficeZip = txtEfinOwnerZip.JALVOTIXText;
+                mstrOfficeZipExt = txtEfinOwnerZipext.JALVOTIXText;
 
                 RetrieveOfficeAddress();
                 
-                txtEfinOwnerAddress1.OLTText = mstrTmpOfficeAddress1;
-                txtEfinOwnerCity.OLTText = mstrTmpOfficeCity;
+                txtEfinOwnerAddress1.JALVOTIXText = mstrTmpOfficeAddress1;
+                txtEfinOwnerCity.JALVOTIXText = mstrTmpOfficeCity;
                 cboEfinOwnerState.Value = mstrTmpOfficeState;
-                txtEfinOwnerZip.OLTText = mstrTmpOfficeZip;
-                txtEfinOwnerZipext.OLTText = mstrTmpOfficeZipExt;
+                txtEfinOwnerZip.JALVOTIXText = mstrTmpOfficeZip;
+                txtEfinOwnerZipext.JALVOTIXText = mstrTmpOfficeZipExt;
             }
             else
             {
-                txtEfinOwnerAddress1.OLTText = mstrOfficeAddress1;
-                txtEfinOwnerCity.OLTText = mstrOfficeCity;
+                txtEfinOwnerAddress1.JALVOTIXText = mstrOfficeAddress1;
+                txtEfinOwnerCity.JALVOTIXText = mstrOfficeCity;
                 cboEfinOwnerState.Value = mstrOfficeState;
-                txtEfinOwnerZip.OLTText = mstrOfficeZip;
-                txtEfinOwnerZipext.OLTText = mstrOfficeZipExt;
+                txtEfinOwnerZip.JALVOTIXText = mstrOfficeZip;
+                txtEfinOwnerZipext.JALVOTIXText = mstrOfficeZipExt;
             }
         }
 
@@ -355,7 +355,6 @@ namespace NorsaVo.ELLAFEN
 
         private bool mblnStoreHistory = false;
 
-        private string mstrEFIN;
         private string mstrEnrollmentFor;
         private string mstrOfficeAddress1;
         private string mstrOfficeCity;

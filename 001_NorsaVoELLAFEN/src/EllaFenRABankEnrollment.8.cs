@@ -303,9 +303,9 @@ namespace NorsaVo.ELLAFEN
                             {
                                 if (!BraneNo.gblnUseDskServiceInd)
                                 {
-                                    EllaFenWebServiceClient objCompleteandsignon = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    objCompleteandsignon.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    objCompleteandsignon.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient objCompleteandsignon = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    objCompleteandsignon.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    objCompleteandsignon.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strConnectionString = objCompleteandsignon.TestingConnection();
                                     objCompleteandsignon.Close();
                                 }
@@ -334,9 +334,9 @@ namespace NorsaVo.ELLAFEN
                                     {
                                         if (!BraneNo.gblnUseDskServiceInd)
                                         {
-                                            EllaFenWebServiceClient objCompleteandsignon = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                            objCompleteandsignon.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                            objCompleteandsignon.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                            JALVOTIXProWebServiceClient objCompleteandsignon = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                            objCompleteandsignon.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                            objCompleteandsignon.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                             strResult = objCompleteandsignon.UpdateEllaFenBankRegistration(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xdBankRe.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                             objCompleteandsignon.Close();
                                         }

@@ -30,7 +30,6 @@ namespace NorsaVo.ELLAFEN {
 		/// <summary>
 		/// Stays null until code assigns a table, so a read before that point must allow for null.
 		/// </summary>
-		private DataTable dtResData;
 		/// <summary>
 		/// No thread is created at construction; the field stays null until one is assigned.
 		/// </summary>
@@ -42,32 +41,18 @@ namespace NorsaVo.ELLAFEN {
 		/// birth, phone, address, ID number, percent owned and ID issuing state. A change to one
 		/// group usually needs the same change to the other.
 		/// </summary>
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerPhNum;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerPhCode;
 		private System.Windows.Forms.Label lblOwnerPhNum;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerDobDate;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerDobMon;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerDobYear;
 		private Infragistics.Win.Misc.UltraLabel ulblDDSep8;
 		private Infragistics.Win.Misc.UltraLabel ulblDDSep7;
 		private System.Windows.Forms.Label lblOwnerDob;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerSsn;
 		private System.Windows.Forms.Label lblOwnersSsn;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerLname;
 		private System.Windows.Forms.Label lblOwnerLname;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerFname;
 		private System.Windows.Forms.Label lblOwnerAddress1;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerZipext;
 		private System.Windows.Forms.Label lblOwnerFname;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerAddress1;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerZip;
 		private System.Windows.Forms.Label lblOwnerCity;
 		private System.Windows.Forms.Label lblOwnerInfoHead;
 		private System.Windows.Forms.Label lblOwnerZipcode;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerCity;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerState;
 		private System.Windows.Forms.Label lblOwnerState;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerIdNum;
 		private System.Windows.Forms.Label lblOwnerIdNum;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerPercentOwned;
 		private System.Windows.Forms.Label lblOwnerPercentOwned;
@@ -92,17 +77,11 @@ namespace NorsaVo.ELLAFEN {
 		private System.Windows.Forms.Label lblOwner2Lname;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Fname;
 		private System.Windows.Forms.Label lblOwner2Address1;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Zipext;
 		private System.Windows.Forms.Label lblOwner2Fname;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Address1;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Zip;
 		private System.Windows.Forms.Label lblOwner2City;
 		private System.Windows.Forms.Label lblOwnerInfoHead1;
 		private System.Windows.Forms.Label lblOwner2Zip;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2City;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2State;
 		private System.Windows.Forms.Label lblOwner2State;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdIssueSt;
 		private System.Windows.Forms.Label lblOwnerIdIssueSt;
 		private Infragistics.Win.Misc.UltraButton cmdRegister;
 		private System.Windows.Forms.Panel pnlRASelection;
@@ -197,17 +176,12 @@ namespace NorsaVo.ELLAFEN {
 		private System.Windows.Forms.Label lblEfinOwnerState;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerLname;
 		private System.Windows.Forms.Label lblEfinOwnerLname;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerState;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerFname;
 		private System.Windows.Forms.Label lblEfinOwnerFname;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerCity;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoEfinOwnerPrefix;
 		private System.Windows.Forms.Label lblEfinOwnerZip;
 		private System.Windows.Forms.Label lblEfinOwnerAddress1;
 		private System.Windows.Forms.Label lblEfinOwnerCity;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerZip;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerAddress1;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerZipext;
 		private System.Windows.Forms.Label lblEfinOwnerEmail;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerEmail;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerIdType;
@@ -240,7 +214,6 @@ namespace NorsaVo.ELLAFEN {
 		/// <summary>
 		/// Check box tied to the EFIN owner address, shown in the EFIN owner panel.
 		/// </summary>
-		private System.Windows.Forms.CheckBox chkEFINOffAddInd;
 		private System.Windows.Forms.Label lblEFINSameAddind;
 		private System.Windows.Forms.Panel pnlPrimaryContactInfo;
 		private System.Windows.Forms.Label lblPerc1;
@@ -255,13 +228,11 @@ namespace NorsaVo.ELLAFEN {
 		private System.Windows.Forms.Label lblPriorYrSoftware;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtPrimContPtin;
 		private System.Windows.Forms.Label lblPrimContPtin;
-		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoRAPrioryrBankUsedInd;
 		private System.Windows.Forms.Label lblPrimContJobTitle;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoPrimContactPrefix;
 		private System.Windows.Forms.Label lblNotePrioryrLossratio;
 		private System.Windows.Forms.Label lblPrimContactPrefLang;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoPrimContactPrefLang;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPrioryrSoftware;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtPrimContEmail;
 		private System.Windows.Forms.Label lblPrimContactFname;
 		private System.Windows.Forms.Label lblRAPrioryrBankUsedInd;
@@ -278,7 +249,6 @@ namespace NorsaVo.ELLAFEN {
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtPrioryrEfin;
 		private System.Windows.Forms.Label lblPrioryrEfin;
 		private System.Windows.Forms.Label lblPrioryrBank;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPrioryrBank;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtPrioryrBankVol;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtPrioryrBankFunded;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtPrioryrNoofClients;
@@ -370,56 +340,24 @@ namespace NorsaVo.ELLAFEN {
 		string mstrfirmPhoneNum="";
 		string mstrfirmFaxNum1="";
 		string mstrfirmFaxNum2="";
-		string mstrEnrollmentFor="";
 		string mstrBankProdInd="";
 		string mstrBankName="";
-		string mstrOfficeAddress1="";
-		string mstrOfficeCity="";
-		string mstrOfficeState="";
-		string mstrOfficeZip="";
-		string mstrOfficeZipExt="";
 		/// <summary>
 		/// The Tmp office fields match the mstrOffice fields one for one: address line 1, city,
 		/// state, zip and zip extension. Both sets start empty, so a comparison between them is
 		/// equal until one side is assigned.
 		/// </summary>
-		string mstrTmpOfficeAddress1="";
-		string mstrTmpOfficeCity="";
-		string mstrTmpOfficeState="";
-		string mstrTmpOfficeZip="";
-		string mstrTmpOfficeZipExt="";
 		
 		/// <summary>
 		/// Owner detail strings (name, SSN, date of birth split into month, day and year, phone,
 		/// prefix, cell). They all start empty, so code that reads them before they are filled gets
 		/// "" and not null.
 		/// </summary>
-		string mstrOwnerInitial="";
-		string mstrOwnerFname="";
-		string mstrOwnerLname="";
-		string mstrOwnerSsn="";
-		string mstrOwnerDobMon="";
-		string mstrOwnerDobDate="";
-		string mstrOwnerDobYear="";
-		string mstrOwnerPhCode="";
-		string mstrOwnerPhNum="";
-		string mstrOwnerPrefix="";
-		string mstrOwnerCellCode="";
-		string mstrOwnerCellNum="";
 		
 		/// <summary>
 		/// The ID issue and expiry dates are held as separate month, day and year strings, like the
 		/// date-of-birth fields. A full date exists only where the three parts are combined.
 		/// </summary>
-		string mstrOwnerIdType="";
-		string mstrOwnerIdNum="";
-		string mstrOwnerIdIssueMon="";
-		string mstrOwnerIdIssueDate="";
-		string mstrOwnerIdIssueYear="";
-		string mstrOwnerIdExpMon="";
-		string mstrOwnerIdExpDate="";
-		string mstrOwnerIdExpYear="";
-		string mstrOwnerIdIssueSt="";
 		
 		/// <summary>
 		/// Starts true, unlike the other flags in this class, which start false.
@@ -436,11 +374,9 @@ namespace NorsaVo.ELLAFEN {
 		/// </summary>
 		private bool blnErrFlag=false;
 		bool mblnErrCollnflag=false;
-		bool mblnStoreHistory=false;
 		/// <summary>
 		/// The page marker starts at "PG1" for every new instance.
 		/// </summary>
-		string strRAEnrlCurrPage="PG1";
 		private System.Windows.Forms.Label lblHRSep5;
 		private System.Windows.Forms.Label lblHRSep4;
 		private System.Windows.Forms.Label lblHRSep3;
@@ -452,9 +388,6 @@ namespace NorsaVo.ELLAFEN {
 		/// Three business check boxes (owner info, address 1, address 2), each with a matching
 		/// label declared just above.
 		/// </summary>
-		private System.Windows.Forms.CheckBox chkBusiOwnInfoInd;
-		private System.Windows.Forms.CheckBox chkBusiAdd1Ind;
-		private System.Windows.Forms.CheckBox chkBusiAdd2Ind;
 		/// <summary>
 		/// The EFIN address check box sits with its own address, city, state and zip inputs
 		/// declared after it.
@@ -484,14 +417,8 @@ namespace NorsaVo.ELLAFEN {
 		private Infragistics.Win.Misc.UltraLabel ultraLabel6;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel7;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel8;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdExpDate;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdExpMon;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdExpYear;
 		private System.Windows.Forms.Label lblOwnerIdIssue;
 		private System.Windows.Forms.Label lblOwnerIdExp;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdIssueDate;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdIssueMon;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdIssueYear;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel1;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel2;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel3;
@@ -499,20 +426,15 @@ namespace NorsaVo.ELLAFEN {
 		private System.Windows.Forms.Label lblOwner2IDType;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2IdType;
 		private System.Windows.Forms.Label lblOwnerIDType;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdType;
 		private System.Windows.Forms.Label label5;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2CellCode;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2CellNum;
 		private System.Windows.Forms.Label lblOwnCellPhone;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerCellCode;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerCellNum;
 		private System.Windows.Forms.Label lblOwner2Initial;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Initial;
 		private System.Windows.Forms.Label lblOwnerInitial;
-		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerInitial;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoOwner2Prefix;
 		private System.Windows.Forms.Label lblOwner2Prefix;
-		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoOwnerPrefix;
 		private System.Windows.Forms.Label lblOwnerPrefix;
 		private System.Windows.Forms.Panel pnlOfficeSub;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtNumofBankProd;
@@ -544,13 +466,11 @@ namespace NorsaVo.ELLAFEN {
 		private System.Windows.Forms.Label lblOwner2Address2;
 		private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Address2;
 		private System.Windows.Forms.Label lblRAEroEINWarning;
-		private System.Windows.Forms.Label lblBOErrMsg;
 
 		/// <summary>
 		/// A new DBConnect is created for every instance of this control, as part of field
 		/// initialisation, before the constructor body runs.
 		/// </summary>
-		NorsaVo.TalviRel.DBConnect objDBConnect=new NorsaVo.TalviRel.DBConnect();
 		
 		/// <summary>
 		/// Starts as an empty StringCollection rather than null, so code can add to it or enumerate

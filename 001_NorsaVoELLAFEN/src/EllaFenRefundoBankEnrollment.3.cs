@@ -627,7 +627,7 @@ namespace NorsaVo.ELLAFEN
             this.txtOwner2Ssn.JALVOTIXShowAsLabel = false;
             this.txtOwner2Ssn.JALVOTIXText = "";
             this.txtOwner2Ssn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOwner2Ssn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.OLTSSN;
+            this.txtOwner2Ssn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.JALVOTIXSSN;
             this.txtOwner2Ssn.JALVOTIXUpperCase = true;
             this.txtOwner2Ssn.Size = new System.Drawing.Size(182, 18);
             this.txtOwner2Ssn.TabIndex = 36;

@@ -189,7 +189,7 @@ namespace NorsaVo.ELLAFEN {
 
             }
 
-            if ((NorsaVo.TalviRel.BraneNo.gintEllaFenDesktopVITAInd == 1 && NorsaVo.TalviRel.BraneNo.CheckInternetConnection(false)) || (NorsaVo.TalviRel.BraneNo.gintEllaFenDesktopVITAInd == 0)) {
+            if ((NorsaVo.TalviRel.BraneNo.gintJALVOTIXProDesktopVITAInd == 1 && NorsaVo.TalviRel.BraneNo.CheckInternetConnection(false)) || (NorsaVo.TalviRel.BraneNo.gintJALVOTIXProDesktopVITAInd == 0)) {
                 if (NorsaVo.TalviRel.BraneNo.gblnIsProDemoVersion == false) {
                     NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = true;
                     ApplicationBusyThread = new Thread(this.ApplicationStatusCheck);
@@ -258,9 +258,9 @@ namespace NorsaVo.ELLAFEN {
                                     strCheckSVC = Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeOperationContract("TestingConnection"));
                                 }
                                 else if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false) {
-                                    NorsaVo.TalviRel.EllaFenWebServiceClient WEB_SERVICE = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-                                    WEB_SERVICE.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                    WEB_SERVICE.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                    NorsaVo.TalviRel.JALVOTIXProWebServiceClient WEB_SERVICE = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+                                    WEB_SERVICE.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                    WEB_SERVICE.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
                                     strCheckSVC = WEB_SERVICE.TestingConnection();
                                     WEB_SERVICE.Close();
                                 }
@@ -277,9 +277,9 @@ namespace NorsaVo.ELLAFEN {
                                             strSaveRetStageSettings = Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeOperationContract("UpdateProReturnStageInfo", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xdMain.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword)));
                                         }
                                         else if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false) {
-                                            NorsaVo.TalviRel.EllaFenWebServiceClient WEB_SERVICE = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-                                            WEB_SERVICE.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                            WEB_SERVICE.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+                                            NorsaVo.TalviRel.JALVOTIXProWebServiceClient WEB_SERVICE = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+                                            WEB_SERVICE.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+                                            WEB_SERVICE.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
                                             strSaveRetStageSettings = WEB_SERVICE.UpdateProReturnStageInfo(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xdMain.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
                                             WEB_SERVICE.Close();
                                         }
@@ -1364,7 +1364,7 @@ namespace NorsaVo.ELLAFEN {
         internal Infragistics.Win.UltraWinEditors.UltraTextEditor txtCREATED;
         internal System.Windows.Forms.Label lblCreated;
         internal System.Windows.Forms.Label label9;
-        private System.Windows.Forms.IContainer components;
+        private System.ComponentModel.IContainer components;
         internal System.Windows.Forms.Panel pnlCOMPLETED;
         internal Infragistics.Win.UltraWinEditors.UltraTextEditor txtCOMPLETED;
         internal System.Windows.Forms.Label lblComplete;

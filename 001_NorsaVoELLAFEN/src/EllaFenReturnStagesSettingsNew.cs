@@ -223,7 +223,7 @@ namespace NorsaVo.ELLAFEN
             }
             //Updating Details in Centralized DB
             //This should run in try catch as this is additive and should run only when internet is avaialble
-            if ((BraneNo.gintEllaFenDesktopVITAInd == 1 && BraneNo.CheckInternetConnection(false)) || BraneNo.gintEllaFenDesktopVITAInd == 0)
+            if ((BraneNo.gintJALVOTIXProDesktopVITAInd == 1 && BraneNo.CheckInternetConnection(false)) || BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
             {
                 if (!BraneNo.gblnIsProDemoVersion)
                 {
@@ -299,9 +299,9 @@ namespace NorsaVo.ELLAFEN
                                 }
                                 else if (BraneNo.gblnUseDskServiceInd == false)
                                 {
-                                    EllaFenWebServiceClient client = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    client.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    client.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient client = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    client.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    client.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     resultset = client.TestingConnection();
                                     client.Close();
                                 }
@@ -320,9 +320,9 @@ namespace NorsaVo.ELLAFEN
                                         }
                                         else if (BraneNo.gblnUseDskServiceInd == false)
                                         {
-                                            EllaFenWebServiceClient client = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                            client.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                            client.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                            JALVOTIXProWebServiceClient client = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                            client.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                            client.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                             strMsg = client.UpdateProReturnStageInfo(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(thisXmlDocument.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                             client.Close();
                                         }

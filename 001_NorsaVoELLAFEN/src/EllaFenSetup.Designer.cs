@@ -123,7 +123,7 @@ namespace NorsaVo.ELLAFEN
                     else if (BraneNo.gstrPRONextUserCtrlName == "EllaFenLoginSecurity")
                     {
                         clearViewLayout("MISCSETTINGS");
-                        EllaFenLoginSecurity EllaFenLoginSecurity = new EllaFenLoginSecurity();
+                        EllaFenLoginSecurityNew EllaFenLoginSecurity = new EllaFenLoginSecurityNew();
                         EllaFenLoginSecurity.Dock = System.Windows.Forms.DockStyle.Fill;
                         pnlProInpScrContainer.Controls.Add(EllaFenLoginSecurity);
                     }
@@ -208,7 +208,7 @@ namespace NorsaVo.ELLAFEN
                 dtArray.Rows.Add("llblEFINSummary", "EFIN Status Summary", "EFINSUMMARY");
                 msSetup.Items.Add(GenerateMenuStripItem(dtArray));
 
-                if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                 {
                     dtArray.Rows.Clear();
                     dtArray.Rows.Add("mnuStripPricingSetup", "Pricing", "PRICING");
@@ -220,7 +220,7 @@ namespace NorsaVo.ELLAFEN
             dtArray.Rows.Clear();
             dtArray.Rows.Add("mnuStripSettings", "Settings", "SETTINGS");
             dtArray.Rows.Add("llblConfigurationNav", "Configuration", "CONFIGURATION");
-            if (BraneNo.gintSelfprepDesktopProductInd == 0 && BraneNo.gintEllaFenDesktopVITAInd == 0)
+            if (BraneNo.gintSelfprepDesktopProductInd == 0 && BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
             {
                 dtArray.Rows.Add("llblMarketingNav", "Marketing", "MARKETING");
                 dtArray.Rows.Add("llblCouponNav", "Coupon", "COUPON");
@@ -264,7 +264,7 @@ namespace NorsaVo.ELLAFEN
                 msSetup.Items.Add(GenerateMenuStripItem(dtArray));
                 msSetup.Items["mnuStripBackup"].Click += llblToolsBackupDataNav_Click;
 
-                if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                 {
                     dtArray.Rows.Clear();
                     dtArray.Rows.Add("mnuStripInvoice", "Invoice Information", "INVOICEINFO");
@@ -374,7 +374,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("W7AGINFO");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.OLTPROW7AgentInfo OLTPROW7AgentInfo = new NorsaVo.WelvoTra.OLTPROW7AgentInfo();
+                OLTPROW7AgentInfoNew OLTPROW7AgentInfo = new OLTPROW7AgentInfoNew();
                 OLTPROW7AgentInfo.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(OLTPROW7AgentInfo);
             }
@@ -385,7 +385,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("INVOICEINFO");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.ELLAFENInvoiceInfo ELLAFENInvoiceInfo = new NorsaVo.WelvoTra.ELLAFENInvoiceInfo();
+                ELLAFENInvoiceInfoNew ELLAFENInvoiceInfo = new ELLAFENInvoiceInfoNew();
                 ELLAFENInvoiceInfo.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(ELLAFENInvoiceInfo);
             }
@@ -417,7 +417,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("MISCSETTINGS");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.EllaFenViewPrintConfiguration EllaFenViewPrintConfiguration = new NorsaVo.WelvoTra.EllaFenViewPrintConfiguration();
+                EllaFenViewPrintConfiguration EllaFenViewPrintConfiguration = new EllaFenViewPrintConfiguration();
                 EllaFenViewPrintConfiguration.Dock = DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenViewPrintConfiguration);
             }
@@ -437,7 +437,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("MISCSETTINGS");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.EllaFenLoginSecurity EllaFenLoginSecurity = new NorsaVo.WelvoTra.EllaFenLoginSecurity();
+                EllaFenLoginSecurityNew EllaFenLoginSecurity = new EllaFenLoginSecurityNew();
                 EllaFenLoginSecurity.Dock = DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenLoginSecurity);
             }
@@ -449,7 +449,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("ZIP");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.EllaFenEditZipCodeDatabase EllaFenEditZipCodeDatabase = new NorsaVo.WelvoTra.EllaFenEditZipCodeDatabase();
+                EllaFenEditZipCodeDatabase EllaFenEditZipCodeDatabase = new EllaFenEditZipCodeDatabase();
                 EllaFenEditZipCodeDatabase.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenEditZipCodeDatabase);
             }
@@ -499,7 +499,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("SETTINGS");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.EllaFenMarketing EllaFenMarketing = new NorsaVo.WelvoTra.EllaFenMarketing();
+                EllaFenMarketing EllaFenMarketing = new EllaFenMarketing();
                 EllaFenMarketing.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenMarketing);
             }
@@ -509,7 +509,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("SETTINGS");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.EllaFenCouponInfo EllaFenCouponInfo = new NorsaVo.WelvoTra.EllaFenCouponInfo();
+                EllaFenCouponInfo EllaFenCouponInfo = new EllaFenCouponInfo();
                 EllaFenCouponInfo.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenCouponInfo);
             }
@@ -519,7 +519,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("SETTINGS");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.EllaFenUserDefinedDesc EllaFenUserDefinedDesc = new NorsaVo.WelvoTra.EllaFenUserDefinedDesc();
+                EllaFenUserDefinedDesc EllaFenUserDefinedDesc = new EllaFenUserDefinedDesc();
                 EllaFenUserDefinedDesc.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenUserDefinedDesc);
             }
@@ -549,7 +549,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("SETTINGS");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.EllaFenLetterSettings EllaFenLetterSettings = new NorsaVo.WelvoTra.EllaFenLetterSettings();
+                EllaFenLetterSettings EllaFenLetterSettings = new EllaFenLetterSettings();
                 EllaFenLetterSettings.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenLetterSettings);
             }
@@ -579,7 +579,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("SETTINGS");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.EllaFenWaterMark EllaFenWaterMark = new NorsaVo.WelvoTra.EllaFenWaterMark();
+                EllaFenWaterMark EllaFenWaterMark = new EllaFenWaterMark();
                 EllaFenWaterMark.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenWaterMark);
             }
@@ -609,7 +609,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("EIN");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.EllaFenEditEINDatabase EllaFenEditEINDatabase = new NorsaVo.WelvoTra.EllaFenEditEINDatabase();
+                EllaFenEditEINDatabase EllaFenEditEINDatabase = new EllaFenEditEINDatabase();
                 EllaFenEditEINDatabase.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenEditEINDatabase);
             }
@@ -619,7 +619,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("BACKUPDATA");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.WelvoTra.EllaFenBackupRestoreHdr EllaFenBackupRestoreHdr = new NorsaVo.WelvoTra.EllaFenBackupRestoreHdr();
+                EllaFenBackupRestoreHdr EllaFenBackupRestoreHdr = new EllaFenBackupRestoreHdr();
                 EllaFenBackupRestoreHdr.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenBackupRestoreHdr);
                 pnlProInpScrContainer.Controls["EllaFenBackupRestoreHdr"].Focus();
@@ -643,7 +643,7 @@ namespace NorsaVo.ELLAFEN
 
                 msSetup.Items["mnuStripPrepSetup"].Enabled = false;
                 msSetup.Items["mnuStripFirmSetup"].Enabled = false;
-                if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                 {
                     msSetup.Items["mnuStripPricingSetup"].Enabled = false;
                 }
@@ -652,7 +652,7 @@ namespace NorsaVo.ELLAFEN
                 msSetup.Items["mnuStripZIP"].Enabled = false;
                 msSetup.Items["mnuStripBackup"].Enabled = true;
                 msSetup.Items["mnuStripW7"].Enabled = false;
-                if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                 {
                     msSetup.Items["mnuStripInvoice"].Enabled = false;
                 }
@@ -662,7 +662,7 @@ namespace NorsaVo.ELLAFEN
                     msSetup.Items["mnuStripBackup"].Enabled = false;
                 }
 
-                if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                 {
                     tsmiSettings.DropDown.Items["llblMarketingNav"].Enabled = false;
                     tsmiSettings.DropDown.Items["llblCouponNav"].Enabled = false;
@@ -685,14 +685,14 @@ namespace NorsaVo.ELLAFEN
                     bool blnContinue = true;
                     msSetup.Items["mnuStripPrepSetup"].Enabled = true;
                     msSetup.Items["mnuStripFirmSetup"].Enabled = true;
-                    if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                    if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                     {
                         msSetup.Items["mnuStripPricingSetup"].Enabled = true;
                     }
                     msSetup.Items["mnuStripEIN"].Enabled = true;
                     msSetup.Items["mnuStripZIP"].Enabled = true;
                     msSetup.Items["mnuStripW7"].Enabled = true;
-                    if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                    if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                     {
                         msSetup.Items["mnuStripInvoice"].Enabled = true;
                     }
@@ -702,7 +702,7 @@ namespace NorsaVo.ELLAFEN
                     tsmiMiscSettings.DropDown.Items["llblMailingConfig"].Enabled = true;
                     tsmiMiscSettings.DropDown.Items["llblLoginSecurity"].Enabled = true;
 
-                    if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                    if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                     {
                         tsmiSettings.DropDown.Items["llblMarketingNav"].Enabled = true;
                         tsmiSettings.DropDown.Items["llblCouponNav"].Enabled = true;
@@ -847,13 +847,13 @@ namespace NorsaVo.ELLAFEN
                 if (BraneNo.gblnIsDummyAccount)
                 {
                     msSetup.Items["mnuStripBackup"].Enabled = false;
-                    if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                    if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                     {
                         tsmiSettings.DropDown.Items["llblMarketingNav"].Enabled = false;
                         tsmiSettings.DropDown.Items["llblCouponNav"].Enabled = false;
                     }
                     msSetup.Items["mnuStripW7"].Enabled = false;
-                    if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                    if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                     {
                         msSetup.Items["mnuStripInvoice"].Enabled = false;
                     }
@@ -903,17 +903,17 @@ namespace NorsaVo.ELLAFEN
                         this.Controls.Add(EllaFenSchedulerSettings);
                         break;
                     case "LETTERSETTINGS":
-                        NorsaVo.WelvoTra.EllaFenLetterSettings EllaFenLetterSettings = new NorsaVo.WelvoTra.EllaFenLetterSettings();
+                        EllaFenLetterSettings EllaFenLetterSettings = new EllaFenLetterSettings();
                         EllaFenLetterSettings.Location = new System.Drawing.Point(0, 24);
                         this.Controls.Add(EllaFenLetterSettings);
                         break;
                     case "CUSTOMLETTERS":
-                        NorsaVo.WelvoTra.EllaFenCustomLetterSettings EllaFenCustomLetterSettings = new NorsaVo.WelvoTra.EllaFenCustomLetterSettings();
+                        EllaFenCustomLetterSettings EllaFenCustomLetterSettings = new EllaFenCustomLetterSettings();
                         EllaFenCustomLetterSettings.Location = new System.Drawing.Point(0, 24);
                         this.Controls.Add(EllaFenCustomLetterSettings);
                         break;
                     case "EIN":
-                        NorsaVo.WelvoTra.EllaFenEditEINDatabase EllaFenEditEINDatabase = new NorsaVo.WelvoTra.EllaFenEditEINDatabase();
+                        EllaFenEditEINDatabase EllaFenEditEINDatabase = new EllaFenEditEINDatabase();
                         EllaFenEditEINDatabase.Location = new System.Drawing.Point(0, 24);
                         this.Controls.Add(EllaFenEditEINDatabase);
                         break;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Threading;
-using NorsaVo.JALVOTIXCheckPrint;
+using NorsaVo.JALVOTIXCheckPrint2025;
 using System.Xml;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -105,7 +105,7 @@ namespace NorsaVo.ELLAFEN
 
                 if (BraneNo.gstrPRONextUserCtrlName == "EllaFenFirmInfo")
                 {
-                    EllaFenFirmInfoNew objUCSec = new EllaFenFirmInfoNew();
+                    EllaFenFirmInfo objUCSec = new EllaFenFirmInfo();
                     objUCSec.Dock = DockStyle.Fill;
                     spltSetupContainer.Panel2.Controls.Add(objUCSec);
                     fnToolstripHighlight("tspicnFirminfo");
@@ -187,7 +187,7 @@ namespace NorsaVo.ELLAFEN
                 tspicnFirminfo.Enabled = false;
                 tspicnEINDb.Enabled = false;
                 tspicnBackUp.Enabled = true;
-                if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                 {
                     tspicnCheckPrint.Enabled = false;
                 }
@@ -210,7 +210,7 @@ namespace NorsaVo.ELLAFEN
                     tspicnUserMgmt.Enabled = true;
                     tspicnFirminfo.Enabled = true;
                     tspicnEINDb.Enabled = true;
-                    if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                    if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                     {
                         tspicnBank.Enabled = true;
                     }
@@ -247,7 +247,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         // The length check guards Substring(4, 1). A shorter access string leaves
                         // Bank as set earlier in this method.
-                        if (BraneNo.gintEllaFenDesktopVITAInd == 0 && strTabAccessind.Length > 4)
+                        if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0 && strTabAccessind.Length > 4)
                         {
                             if (strTabAccessind.Substring(4, 1).ToString() == "1")
                             {
@@ -270,7 +270,7 @@ namespace NorsaVo.ELLAFEN
                     // year has Bank_Prod_Ind "1". In XML mode the query does not filter on the
                     // master ID.
                     bool boAllowEFINCheckPrnt = false;
-                    if (boAllowPrepBankSetup && BraneNo.gintEllaFenDesktopVITAInd == 0)
+                    if (boAllowPrepBankSetup && BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                     {
                         string strFileName2 = XMLConnect.gstrFileName;
                         DataTable dTable = new DataTable();
@@ -327,7 +327,7 @@ namespace NorsaVo.ELLAFEN
                     }
 
 
-                    if (boAllowPrepBankSetup && BraneNo.gintEllaFenDesktopVITAInd == 0 && strTabAccessind.Length > 5)
+                    if (boAllowPrepBankSetup && BraneNo.gintJALVOTIXProDesktopVITAInd == 0 && strTabAccessind.Length > 5)
                     {
                         if (strTabAccessind.Substring(5, 1).ToString() == "1")
                         {
@@ -384,7 +384,7 @@ namespace NorsaVo.ELLAFEN
 
                 // These blocks come after the admin rules, so the VELDADOR block, the check-print
                 // block and the dummy-account rule always win over them.
-                if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+                if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
                 {
                     if (BraneNo.gblnVELDADORBlock)
                     {
@@ -450,7 +450,7 @@ namespace NorsaVo.ELLAFEN
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
             spltSetupContainer.Panel2.Controls.Clear();
-            EllaFenEditEINDatabaseNew objUCSec = new EllaFenEditEINDatabaseNew();
+            EllaFenEditEINDatabase objUCSec = new EllaFenEditEINDatabase();
             objUCSec.Dock = DockStyle.Fill;
             spltSetupContainer.Panel2.Controls.Add(objUCSec);
             fnToolstripHighlight("tspicnEINDb");
@@ -495,7 +495,7 @@ namespace NorsaVo.ELLAFEN
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
             spltSetupContainer.Panel2.Controls.Clear();
-            EllaFenFirmInfoNew objUCSec = new EllaFenFirmInfoNew();
+            EllaFenFirmInfo objUCSec = new EllaFenFirmInfo();
             objUCSec.Dock = DockStyle.Fill;
             spltSetupContainer.Panel2.Controls.Add(objUCSec);
             fnToolstripHighlight("tspicnFirminfo");

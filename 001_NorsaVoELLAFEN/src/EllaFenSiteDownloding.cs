@@ -9,7 +9,6 @@ namespace NorsaVo.ELLAFEN
 {
     public partial class EllaFenSiteDownloding
     {
-        System.Threading.Thread ApplicationBusyThread;
         /// <summary>
         /// Static, so every instance shares one go-back flag; it keeps its value until assigned
         /// again.
@@ -19,6 +18,5 @@ namespace NorsaVo.ELLAFEN
         /// Empty until set, so code can tell no calling screen was recorded.
         /// </summary>
         string mstrInvokedFrom = "";
-        DBConnect objDBConnect = new DBConnect();
     }
 }

@@ -30,7 +30,7 @@ namespace NorsaVo.ELLAFEN
 
             // When this indicator is 1 the invoice letter choice is hidden and the paper filing
             // box takes its place; the invoice value is still read and saved.
-            if (BraneNo.gintEllaFenDesktopVITAInd == 1)
+            if (BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
             {
                 chkIncInvoiceLetter.Visible = false;
                 chkIncPaperFiling.Location = new System.Drawing.Point(chkIncInvoiceLetter.Location.X, chkIncInvoiceLetter.Location.Y);

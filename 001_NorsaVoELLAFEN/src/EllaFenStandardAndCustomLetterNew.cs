@@ -22,7 +22,7 @@ namespace NorsaVo.ELLAFEN
 
             // In this mode the invoice box is hidden and paper filing takes its place. Its checked
             // state is still written on save, so a hidden value is kept as loaded or as defaulted.
-            if (BraneNo.gintEllaFenDesktopVITAInd == 1)
+            if (BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
             {
                 chkIncInvoiceLetter.Visible = false;
                 chkIncPaperFiling.Location = new Point(chkIncInvoiceLetter.Location.X, chkIncInvoiceLetter.Location.Y);

@@ -1,4 +1,5 @@
 using NorsaVo.TalviRel;
+using NorsaVo.EllaFenGeneral;
 using NorsaVo.FenveTec;
 using NorsaVo.WelvoTra;
 using System;

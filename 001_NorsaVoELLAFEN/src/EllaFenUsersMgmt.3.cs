@@ -9,7 +9,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.WelvoTra;
 using NorsaVo.FenveTec;
 using NorsaVo.LorveRio;
-using LanriTo;
 
 
 namespace NorsaVo.ELLAFEN
@@ -357,9 +356,9 @@ namespace NorsaVo.ELLAFEN
                         else if (!BraneNo.gblnUseDskServiceInd)
                         {
                             EndpointAddress oAdd = new EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                            ELLAFENMobDMServiceClient SS = new ELLAFENMobDMServiceClient(BraneNo.ELLAFENBinding, oAdd);
-                            SS.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            SS.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            OLTPRODMServiceClient SS = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, oAdd);
+                            SS.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            SS.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             sSTRVAL = SS.DMTestingConnection();
                             SS.Close();
                         }
@@ -381,9 +380,9 @@ namespace NorsaVo.ELLAFEN
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
                                     EndpointAddress oAdd = new EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                                    ELLAFENMobDMServiceClient SS = new ELLAFENMobDMServiceClient(BraneNo.ELLAFENBinding, oAdd);
-                                    SS.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    SS.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    OLTPRODMServiceClient SS = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, oAdd);
+                                    SS.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    SS.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     oMobDMXMlSTRVAL = SS.GetMobilePassCodeInfo(strQryXML);
                                     SS.Close();
                                 }

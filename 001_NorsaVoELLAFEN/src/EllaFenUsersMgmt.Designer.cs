@@ -7,7 +7,6 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using Microsoft.CSharp;
 using NorsaVo.JALVOTIXCheckPrint2025;
-using NorsaVo.NorsaVoGlobalDlgBoxes;
 using NorsaVo.TalviRel;
 using NorsaVo.FenveTec;
 using NorsaVo.CalsaRen;

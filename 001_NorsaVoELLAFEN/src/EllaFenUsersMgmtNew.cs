@@ -8,7 +8,6 @@ using System.IO;
 using System.ServiceModel;
 using NorsaVo.TalviRel;
 using NorsaVo.WelvoTra;
-using LanriTo;
 
 #endregion
 
@@ -489,10 +488,10 @@ namespace NorsaVo.ELLAFEN
                             {
                                 //Implmenting Binding and Address for Connectivity
                                 EndpointAddress endpointaddress = new EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                                WelvoTra.ELLAFENMobDMServiceClient jalvotixClient = new WelvoTra.ELLAFENMobDMServiceClient(BraneNo.ELLAFENBinding, endpointaddress);
+                                WelvoTra.OLTPRODMServiceClient jalvotixClient = new WelvoTra.OLTPRODMServiceClient(BraneNo.OLTPROBinding, endpointaddress);
 
-                                jalvotixClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                jalvotixClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                jalvotixClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                jalvotixClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                                 //Invoke the DMTestingConnection service method
                                 strActCheck = jalvotixClient.DMTestingConnection();
@@ -531,10 +530,10 @@ namespace NorsaVo.ELLAFEN
                                         {
                                             //Implmenting Binding and Address for Connectivity
                                             EndpointAddress endpointaddress = new EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                                            WelvoTra.ELLAFENMobDMServiceClient jalvotixClient = new WelvoTra.ELLAFENMobDMServiceClient(BraneNo.ELLAFENBinding, endpointaddress);
+                                            WelvoTra.OLTPRODMServiceClient jalvotixClient = new WelvoTra.OLTPRODMServiceClient(BraneNo.OLTPROBinding, endpointaddress);
 
-                                            jalvotixClient.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                            jalvotixClient.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                            jalvotixClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                            jalvotixClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                                             //Invoke the GetMobilePassCodeInfo service method
                                             strActCheckMobile = jalvotixClient.GetMobilePassCodeInfo(stractivation);

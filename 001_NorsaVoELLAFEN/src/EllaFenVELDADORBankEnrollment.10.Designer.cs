@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using TalviRel;
+using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
 
 namespace NorsaVo.ELLAFEN

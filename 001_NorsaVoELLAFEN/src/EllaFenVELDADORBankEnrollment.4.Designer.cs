@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Net.Mail;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.TALVIREL;
 
 #endregion
 

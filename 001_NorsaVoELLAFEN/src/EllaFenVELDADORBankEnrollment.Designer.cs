@@ -38,9 +38,9 @@ namespace NorsaVo.ELLAFEN
         {
             try
             {
-                if (txtDocPreparationFee.OLTText.Trim().Length > 0)
+                if (txtDocPreparationFee.JALVOTIXText.Trim().Length > 0)
                 {
-                    double dblAmount = TalviRel.BraneNo.FormatDouble(txtDocPreparationFee.OLTText.Trim());
+                    double dblAmount = TalviRel.BraneNo.FormatDouble(txtDocPreparationFee.JALVOTIXText.Trim());
                     string mstrPROXMLFeeNewAmount = "0";
                     if (dblAmount >= 9 && dblAmount <= 34.99)
                     {
@@ -54,7 +54,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         mstrPROXMLFeeNewAmount = "10";
                     }
-                    txttpg_doc_prep_process_fee.OLTText = mstrPROXMLFeeNewAmount;
+                    txttpg_doc_prep_process_fee.JALVOTIXText = mstrPROXMLFeeNewAmount;
                 }
             }
             catch
@@ -86,9 +86,9 @@ namespace NorsaVo.ELLAFEN
                 {
                     if (blnEnableTextBox == false)
                     {
-                        txtPrioryrBankVol.OLTReadOnly = true;
-                        txtPrioryrBankFunded.OLTReadOnly = true;
-                        txtPrioryrNoofClients.OLTReadOnly = true;
+                        txtPrioryrBankVol.JALVOTIXReadOnly = true;
+                        txtPrioryrBankFunded.JALVOTIXReadOnly = true;
+                        txtPrioryrNoofClients.JALVOTIXReadOnly = true;
                     }
                     if (this.mstrEFIN != "")
                     {
@@ -190,17 +190,17 @@ namespace NorsaVo.ELLAFEN
                                     if (TalviRel.BraneNo.gblnUseDskServiceInd == false)
                                     {
                                         // Testing WCF Service Connection 
-                                        TalviRel.EllaFenWebServiceClient clientTstConn = new TalviRel.EllaFenWebServiceClient(TalviRel.BraneNo.ELLAFENBinding, TalviRel.BraneNo.ELLAFENRemoteAddres);
+                                        TalviRel.JALVOTIXProWebServiceClient clientTstConn = new TalviRel.JALVOTIXProWebServiceClient(TalviRel.BraneNo.OLTPROBinding, TalviRel.BraneNo.OLTPRORemoteAddres);
 
-                                        clientTstConn.ClientCredentials.UserName.UserName = TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                        clientTstConn.ClientCredentials.UserName.Password = TalviRel.BraneNo.ELLAFENWebServicePW;
+                                        clientTstConn.ClientCredentials.UserName.UserName = TalviRel.BraneNo.OLTPROWebServiceUN;
+                                        clientTstConn.ClientCredentials.UserName.Password = TalviRel.BraneNo.OLTPROWebServicePW;
 
                                         strTstConnString = clientTstConn.TestingConnection();
                                         clientTstConn.Close();
                                     }
                                 }
 
-                                strTstConnString = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(strTstConnString, TalviRel.BraneNo.OLTEncryptPassword);
+                                strTstConnString = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strTstConnString, TalviRel.BraneNo.OLTEncryptPassword);
                                 if (strTstConnString.ToUpper().IndexOf("SUCCESS") > 0)
                                 {
                                     blnInet = true;
@@ -215,24 +215,24 @@ namespace NorsaVo.ELLAFEN
                                         if (TalviRel.BraneNo.gblnDOSVCTestingInd == true)
                                         {
                                             // DO WCF Service Testing
-                                            OUTXMLDoc = System.Convert.ToString(TalviRel.BraneNo.InvokeOperationContract("GetPriorYearEFINRatio", new object[] { OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(xd.OuterXml, TalviRel.BraneNo.OLTEncryptPassword) }));
+                                            OUTXMLDoc = System.Convert.ToString(TalviRel.BraneNo.InvokeOperationContract("GetPriorYearEFINRatio", new object[] { JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xd.OuterXml, TalviRel.BraneNo.OLTEncryptPassword) }));
                                         }
                                         else
                                         {
                                             if (TalviRel.BraneNo.gblnUseDskServiceInd == false)
                                             {
                                                 // Live WCF Service Connection 
-                                                TalviRel.EllaFenWebServiceClient client = new TalviRel.EllaFenWebServiceClient(TalviRel.BraneNo.ELLAFENBinding, TalviRel.BraneNo.ELLAFENRemoteAddres);
+                                                TalviRel.JALVOTIXProWebServiceClient client = new TalviRel.JALVOTIXProWebServiceClient(TalviRel.BraneNo.OLTPROBinding, TalviRel.BraneNo.OLTPRORemoteAddres);
 
-                                                client.ClientCredentials.UserName.UserName = TalviRel.BraneNo.ELLAFENWebServiceUN;
-                                                client.ClientCredentials.UserName.Password = TalviRel.BraneNo.ELLAFENWebServicePW;
+                                                client.ClientCredentials.UserName.UserName = TalviRel.BraneNo.OLTPROWebServiceUN;
+                                                client.ClientCredentials.UserName.Password = TalviRel.BraneNo.OLTPROWebServicePW;
 
-                                                OUTXMLDoc = client.GetPriorYearEFINRatio(OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(xd.OuterXml, TalviRel.BraneNo.OLTEncryptPassword));
+                                                OUTXMLDoc = client.GetPriorYearEFINRatio(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xd.OuterXml, TalviRel.BraneNo.OLTEncryptPassword));
                                                 client.Close();
                                             }
                                         }
 
-                                        OUTXMLDoc = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(OUTXMLDoc, TalviRel.BraneNo.OLTEncryptPassword).Trim();
+                                        OUTXMLDoc = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(OUTXMLDoc, TalviRel.BraneNo.OLTEncryptPassword).Trim();
 
                                         if (OUTXMLDoc.Trim() != "AUTHENTICATIONFAILED" && OUTXMLDoc.Trim() != "FAILED" && OUTXMLDoc.Trim() != "UN SECURED SERVICE REQUEST" && OUTXMLDoc.Trim() != "NOROWSFOUND" && OUTXMLDoc.Trim() != "")
                                         {
@@ -253,9 +253,9 @@ namespace NorsaVo.ELLAFEN
                                                 objTbl = ds.Tables[0];
                                                 if (objTbl.Rows.Count > 0)
                                                 {
-                                                    txtPrioryrBankFunded.OLTText = objTbl.Rows[0]["prioryr_bank_funded"].ToString().Trim();
-                                                    txtPrioryrNoofClients.OLTText = objTbl.Rows[0]["prioryr_noOf_clients"].ToString().Trim();
-                                                    txtPrioryrBankVol.OLTText = objTbl.Rows[0]["prioryr_bank_vol"].ToString().Trim();
+                                                    txtPrioryrBankFunded.JALVOTIXText = objTbl.Rows[0]["prioryr_bank_funded"].ToString().Trim();
+                                                    txtPrioryrNoofClients.JALVOTIXText = objTbl.Rows[0]["prioryr_noOf_clients"].ToString().Trim();
+                                                    txtPrioryrBankVol.JALVOTIXText = objTbl.Rows[0]["prioryr_bank_vol"].ToString().Trim();
                                                 }
                                             }
                                         }
@@ -316,24 +316,24 @@ namespace NorsaVo.ELLAFEN
                         TalviRel.BraneNo.gblnIsApplicationBusy = false;
                         TalviRel.XMLConnect.gstrFileName = TalviRel.BraneNo.gstrPROPrepXmlFileName;
                     }
-                    if (txtPrioryrBankVol.OLTText == "")
+                    if (txtPrioryrBankVol.JALVOTIXText == "")
                     {
-                        txtPrioryrBankVol.OLTText = "0";
+                        txtPrioryrBankVol.JALVOTIXText = "0";
                     }
-                    if (txtPrioryrBankFunded.OLTText == "")
+                    if (txtPrioryrBankFunded.JALVOTIXText == "")
                     {
-                        txtPrioryrBankFunded.OLTText = "0";
+                        txtPrioryrBankFunded.JALVOTIXText = "0";
                     }
-                    if (txtPrioryrNoofClients.OLTText == "")
+                    if (txtPrioryrNoofClients.JALVOTIXText == "")
                     {
-                        txtPrioryrNoofClients.OLTText = "0";
+                        txtPrioryrNoofClients.JALVOTIXText = "0";
                     }
                 }
                 else
                 {
-                    txtPrioryrBankVol.OLTReadOnly = false;
-                    txtPrioryrBankFunded.OLTReadOnly = false;
-                    txtPrioryrNoofClients.OLTReadOnly = false;
+                    txtPrioryrBankVol.JALVOTIXReadOnly = false;
+                    txtPrioryrBankFunded.JALVOTIXReadOnly = false;
+                    txtPrioryrNoofClients.JALVOTIXReadOnly = false;
                 }
             }
         }
@@ -359,28 +359,28 @@ namespace NorsaVo.ELLAFEN
         {
             TextBox txtTextBox = (TextBox)sender;
             //txtShippingZip
-            if (txtTextBox.Parent.Name == "txtShippingZip" && txtShippingZip.OLTText.Trim().Length >= 5 && TalviRel.BraneNo.IsNumeric(txtShippingZip.OLTText.Trim()) == 1)
+            if (txtTextBox.Parent.Name == "txtShippingZip" && txtShippingZip.JALVOTIXText.Trim().Length >= 5 && TalviRel.BraneNo.IsNumeric(txtShippingZip.JALVOTIXText.Trim()) == 1)
             {
-                System.Data.DataTable objcityTBl = TalviRel.BraneNo.AutoPopulateByZipCode(txtShippingZip.OLTText.Trim());
+                System.Data.DataTable objcityTBl = TalviRel.BraneNo.AutoPopulateByZipCode(txtShippingZip.JALVOTIXText.Trim());
                 if (objcityTBl.Rows.Count > 0)
                 {
                     if (objcityTBl.Rows.Count > 1)
                     {
-                        TalviRel.elraLin frmCityStateZip = new TalviRel.elraLin(objcityTBl, txtShippingZip.OLTText.ToString(), txtOfficeCity.OLTText.Trim());
+                        TalviRel.elraLin frmCityStateZip = new TalviRel.elraLin(objcityTBl, txtShippingZip.JALVOTIXText.ToString(), txtOfficeCity.JALVOTIXText.Trim());
                         frmCityStateZip.ShowDialog();
 
                         if (frmCityStateZip.ZipValue != "")
                         {
-                            txtShippingCity.OLTText = frmCityStateZip.ZipValue.ToString();
+                            txtShippingCity.JALVOTIXText = frmCityStateZip.ZipValue.ToString();
                         }
                     }
                     else
                     {
-                        txtShippingCity.OLTText = objcityTBl.Rows[0]["city"].ToString();
+                        txtShippingCity.JALVOTIXText = objcityTBl.Rows[0]["city"].ToString();
                     }
                     txtShippingCity.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtShippingCity, "");
-                    txtShippingCity.OLTErrorFlag = 0;
+                    txtShippingCity.JALVOTIXErrorFlag = 0;
 
                     cboShippingState.Value = objcityTBl.Rows[0]["state"].ToString();
                     cboShippingState.Appearance.BackColor = System.Drawing.Color.White;
@@ -388,27 +388,27 @@ namespace NorsaVo.ELLAFEN
                 }
             }
             //txtMailingZip
-            if (txtTextBox.Parent.Name == "txtMailingZip" && txtMailingZip.OLTText.Trim().Length >= 5 && TalviRel.BraneNo.IsNumeric(txtMailingZip.OLTText.Trim()) == 1)
+            if (txtTextBox.Parent.Name == "txtMailingZip" && txtMailingZip.JALVOTIXText.Trim().Length >= 5 && TalviRel.BraneNo.IsNumeric(txtMailingZip.JALVOTIXText.Trim()) == 1)
             {
-                System.Data.DataTable objcityTBl = TalviRel.BraneNo.AutoPopulateByZipCode(txtMailingZip.OLTText.Trim());
+                System.Data.DataTable objcityTBl = TalviRel.BraneNo.AutoPopulateByZipCode(txtMailingZip.JALVOTIXText.Trim());
                 if (objcityTBl.Rows.Count > 0)
                 {
                     if (objcityTBl.Rows.Count > 1)
                     {
-                        TalviRel.elraLin frmCityStateZip = new TalviRel.elraLin(objcityTBl, txtMailingZip.OLTText.ToString(), txtMailingCity.OLTText.Trim());
+                        TalviRel.elraLin frmCityStateZip = new TalviRel.elraLin(objcityTBl, txtMailingZip.JALVOTIXText.ToString(), txtMailingCity.JALVOTIXText.Trim());
                         frmCityStateZip.ShowDialog();
                         if (frmCityStateZip.ZipValue != "")
                         {
-                            txtMailingCity.OLTText = frmCityStateZip.ZipValue.ToString();
+                            txtMailingCity.JALVOTIXText = frmCityStateZip.ZipValue.ToString();
                         }
                     }
                     else
                     {
-                        txtMailingCity.OLTText = objcityTBl.Rows[0]["city"].ToString();
+                        txtMailingCity.JALVOTIXText = objcityTBl.Rows[0]["city"].ToString();
                     }
                     txtMailingCity.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtMailingCity, "");
-                    txtMailingCity.OLTErrorFlag = 0;
+                    txtMailingCity.JALVOTIXErrorFlag = 0;
 
                     cboMailingState.Value = objcityTBl.Rows[0]["state"].ToString();
                     cboMailingState.Appearance.BackColor = System.Drawing.Color.White;
@@ -416,27 +416,27 @@ namespace NorsaVo.ELLAFEN
                 }
             }
             //txtOwnerZip
-            if (txtTextBox.Parent.Name == "txtOwnerZip" && txtOwnerZip.OLTText.Trim().Length >= 5 && TalviRel.BraneNo.IsNumeric(txtOwnerZip.OLTText.Trim()) == 1)
+            if (txtTextBox.Parent.Name == "txtOwnerZip" && txtOwnerZip.JALVOTIXText.Trim().Length >= 5 && TalviRel.BraneNo.IsNumeric(txtOwnerZip.JALVOTIXText.Trim()) == 1)
             {
-                System.Data.DataTable objcityTBl = TalviRel.BraneNo.AutoPopulateByZipCode(txtOwnerZip.OLTText.Trim());
+                System.Data.DataTable objcityTBl = TalviRel.BraneNo.AutoPopulateByZipCode(txtOwnerZip.JALVOTIXText.Trim());
                 if (objcityTBl.Rows.Count > 0)
                 {
                     if (objcityTBl.Rows.Count > 1)
                     {
-                        TalviRel.elraLin frmCityStateZip = new TalviRel.elraLin(objcityTBl, txtOwnerZip.OLTText.ToString(), txtOwnerCity.OLTText.Trim());
+                        TalviRel.elraLin frmCityStateZip = new TalviRel.elraLin(objcityTBl, txtOwnerZip.JALVOTIXText.ToString(), txtOwnerCity.JALVOTIXText.Trim());
                         frmCityStateZip.ShowDialog();
                         if (frmCityStateZip.ZipValue != "")
                         {
-                            txtOwnerCity.OLTText = frmCityStateZip.ZipValue.ToString();
+                            txtOwnerCity.JALVOTIXText = frmCityStateZip.ZipValue.ToString();
                         }
                     }
                     else
                     {
-                        txtOwnerCity.OLTText = objcityTBl.Rows[0]["city"].ToString();
+                        txtOwnerCity.JALVOTIXText = objcityTBl.Rows[0]["city"].ToString();
                     }
                     txtOwnerCity.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtOwnerCity, "");
-                    txtOwnerCity.OLTErrorFlag = 0;
+                    txtOwnerCity.JALVOTIXErrorFlag = 0;
 
                     cboOwnerState.Value = objcityTBl.Rows[0]["state"].ToString();
                     cboOwnerState.Appearance.BackColor = System.Drawing.Color.White;
@@ -444,27 +444,27 @@ namespace NorsaVo.ELLAFEN
                 }
             }
             //txtEfinOwnerZip
-            if (txtTextBox.Parent.Name == "txtEfinOwnerZip" && txtEfinOwnerZip.OLTText.Trim().Length >= 5 && TalviRel.BraneNo.IsNumeric(txtEfinOwnerZip.OLTText.Trim()) == 1)
+            if (txtTextBox.Parent.Name == "txtEfinOwnerZip" && txtEfinOwnerZip.JALVOTIXText.Trim().Length >= 5 && TalviRel.BraneNo.IsNumeric(txtEfinOwnerZip.JALVOTIXText.Trim()) == 1)
             {
-                System.Data.DataTable objcityTBl = TalviRel.BraneNo.AutoPopulateByZipCode(txtEfinOwnerZip.OLTText.Trim());
+                System.Data.DataTable objcityTBl = TalviRel.BraneNo.AutoPopulateByZipCode(txtEfinOwnerZip.JALVOTIXText.Trim());
                 if (objcityTBl.Rows.Count > 0)
                 {
                     if (objcityTBl.Rows.Count > 1)
                     {
-                        TalviRel.elraLin frmCityStateZip = new TalviRel.elraLin(objcityTBl, txtEfinOwnerZip.OLTText.ToString(), txtEfinOwnerCity.OLTText.Trim());
+                        TalviRel.elraLin frmCityStateZip = new TalviRel.elraLin(objcityTBl, txtEfinOwnerZip.JALVOTIXText.ToString(), txtEfinOwnerCity.JALVOTIXText.Trim());
                         frmCityStateZip.ShowDialog();
                         if (frmCityStateZip.ZipValue != "")
                         {
-                            txtEfinOwnerCity.OLTText = frmCityStateZip.ZipValue.ToString();
+                            txtEfinOwnerCity.JALVOTIXText = frmCityStateZip.ZipValue.ToString();
                         }
                     }
                     else
                     {
-                        txtEfinOwnerCity.OLTText = objcityTBl.Rows[0]["city"].ToString();
+                        txtEfinOwnerCity.JALVOTIXText = objcityTBl.Rows[0]["city"].ToString();
                     }
                     txtEfinOwnerCity.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtEfinOwnerCity, "");
-                    txtEfinOwnerCity.OLTErrorFlag = 0;
+                    txtEfinOwnerCity.JALVOTIXErrorFlag = 0;
 
                     cboEfinOwnerState.Value = objcityTBl.Rows[0]["state"].ToString();
                     cboEfinOwnerState.Appearance.BackColor = System.Drawing.Color.White;
@@ -472,27 +472,27 @@ namespace NorsaVo.ELLAFEN
                 }
             }
             //txtOwner2Zip
-            if (txtTextBox.Parent.Name == "txtOwner2Zip" && txtOwner2Zip.OLTText.Trim().Length >= 5 && TalviRel.BraneNo.IsNumeric(txtOwner2Zip.OLTText.Trim()) == 1)
+            if (txtTextBox.Parent.Name == "txtOwner2Zip" && txtOwner2Zip.JALVOTIXText.Trim().Length >= 5 && TalviRel.BraneNo.IsNumeric(txtOwner2Zip.JALVOTIXText.Trim()) == 1)
             {
-                System.Data.DataTable objcityTBl = TalviRel.BraneNo.AutoPopulateByZipCode(txtOwner2Zip.OLTText.Trim());
+                System.Data.DataTable objcityTBl = TalviRel.BraneNo.AutoPopulateByZipCode(txtOwner2Zip.JALVOTIXText.Trim());
                 if (objcityTBl.Rows.Count > 0)
                 {
                     if (objcityTBl.Rows.Count > 1)
                     {
-                        TalviRel.elraLin frmCityStateZip = new TalviRel.elraLin(objcityTBl, txtOwner2Zip.OLTText.ToString(), txtOwner2City.OLTText.Trim());
+                        TalviRel.elraLin frmCityStateZip = new TalviRel.elraLin(objcityTBl, txtOwner2Zip.JALVOTIXText.ToString(), txtOwner2City.JALVOTIXText.Trim());
                         frmCityStateZip.ShowDialog();
                         if (frmCityStateZip.ZipValue != "")
                         {
-                            txtOwner2City.OLTText = frmCityStateZip.ZipValue.ToString();
+                            txtOwner2City.JALVOTIXText = frmCityStateZip.ZipValue.ToString();
                         }
                     }
                     else
                     {
-                        txtOwner2City.OLTText = objcityTBl.Rows[0]["city"].ToString();
+                        txtOwner2City.JALVOTIXText = objcityTBl.Rows[0]["city"].ToString();
                     }
                     txtOwner2City.txtData.BackColor = System.Drawing.Color.White;
                     errproELLAFEN.SetError(txtOwner2City, "");
-                    txtOwner2City.OLTErrorFlag = 0;
+                    txtOwner2City.JALVOTIXErrorFlag = 0;
 
                     cboOwner2State.Value = objcityTBl.Rows[0]["state"].ToString();
                     cboOwner2State.Appearance.BackColor = System.Drawing.Color.White;

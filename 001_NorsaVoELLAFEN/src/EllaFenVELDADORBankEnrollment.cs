@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using NorsaVo.TalviRel;
 using NorsaVo.WelvoTra;
-using NorsaVo.EllaFenVELDADOR;
 using NorsaVo.CalsaRen;
 using NorsaVo.FenveTec;
 using System.Net.Mail;
@@ -34,18 +33,15 @@ namespace NorsaVo.ELLAFEN
         /// Container for non-visual components that belong to this control, as opposed to the child
         /// controls placed on it.
         /// </summary>
-        private System.ComponentModel.IContainer components;
         private Label lblRegisterHead;
         private Label lblHeadNavHR;
         private GroupBox gbxEnrolmentInfo;
-        private Infragistics.Win.Misc.UltraButton cmdRegister;
         /// <summary>
         /// One ErrorProvider can show an error icon and message next to any number of controls.
         /// Each control's message is set and cleared on its own.
         /// </summary>
         private ErrorProvider errproELLAFEN;
         private GroupBox gbxBasicInfoWarning;
-        private Infragistics.Win.Misc.UltraButton cmdWarningOK;
         private RichTextBox rtbBasicInfoWarnText;
         private Label lblBasicInfoWarnHead;
         private CheckBox chkUpdateRecInd;
@@ -59,10 +55,8 @@ namespace NorsaVo.ELLAFEN
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoBankProgramInd;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtPrioryrNoofRal;
         private Label lblEnrollmentQuestion;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPrioryrSoftware;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtPrioryrLossRatio;
         private Label lblPerc1;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPrioryrBank;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtPrioryrBankVol;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtPrioryrBankFunded;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtPrioryrNoofClients;
@@ -113,9 +107,7 @@ namespace NorsaVo.ELLAFEN
         /// separate day, month and year combo boxes. A full date is only available once all three
         /// parts are read together.
         /// </summary>
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerDobYear;
         private Label lblOwnerState;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerState;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerCity;
         private Label lblOwnerZipcode;
         private Label lblOwnerInfoHead;
@@ -137,8 +129,6 @@ namespace NorsaVo.ELLAFEN
         /// </summary>
         private Infragistics.Win.Misc.UltraLabel ulblDDSep7;
         private Infragistics.Win.Misc.UltraLabel ulblDDSep8;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerDobMon;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerDobDate;
         private Label lblOwnerPhNum;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerPhCode;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerPhNum;
@@ -147,15 +137,12 @@ namespace NorsaVo.ELLAFEN
         private Label lblOwnerIdNum;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerIdNum;
         private Label lblOwnerIdIssueSt;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdIssueSt;
         private Label lblOwner2State;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2State;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2City;
         private Label lblOwner2Zip;
         private Label lblOwnerInfoHead1;
         private Label lblOwner2City;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Zip;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2IdIssueSt;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Address1;
         private Label lblOwner2IdIssueSt;
         private Label lblOwner2Fname;
@@ -173,11 +160,8 @@ namespace NorsaVo.ELLAFEN
         private Label lblOwner2Ssn;
         private Label lblOwner2PhCode;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2Ssn;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2DobDate;
         private Label lblOwner2DobMon;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2DobMon;
         private Infragistics.Win.Misc.UltraLabel lblOwner2DobMonSlash;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2DobYear;
         private Infragistics.Win.Misc.UltraLabel lblOwner2DobDateSlsh;
         private Panel pnlVELDADORShipInfo;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtShippingCity;
@@ -202,7 +186,6 @@ namespace NorsaVo.ELLAFEN
         private JALVOTIXTextControl.JALVOTIXTxtBox txtMailingZip;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtShippingAddress1;
         private Label lblShippingAddress2;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMailingState;
         private Label lblShippingCity;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtShippingZip;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtMailingAddress1;
@@ -211,12 +194,8 @@ namespace NorsaVo.ELLAFEN
         private Label lblShippingState;
         private CheckBox chkMailAddInd;
         private Label lblMailingState;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboShippingState;
         private Panel pnlVELDADOROffInfo;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerIdIssueYear;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerIdIssueMon;
         private Infragistics.Win.Misc.UltraLabel ulblDDSep4;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerIdIssueDate;
         private Infragistics.Win.Misc.UltraLabel ulblDDSep3;
         private Label lblManagerIdExpDate;
         private Label lblManagerIdIssueDate;
@@ -224,24 +203,19 @@ namespace NorsaVo.ELLAFEN
         private Label lblEfinOwnerIdNum;
         private Infragistics.Win.Misc.UltraLabel ulblDDSep6;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerIdNum;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerIdExpYear;
         private Label lblEfinOwnerIdType;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerIdExpMon;
         private Label lblEfinOwnerAddress1;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerIdExpDate;
         private Label lblEfinOwnerIdIssueSt;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerZipext;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerAddress1;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerZip;
         private Label lblEfinOwnerCity;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerIdIssueSt;
         private Label lblEfinOwnerZip;
         private Label lblEFinOwnerInfoHead;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoEfinOwnerPrefix;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerCity;
         private Label lblEfinOwnerFname;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerFname;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerState;
         private Label lblEfinOwnerLname;
         private Label lblEfinOwnerPtin;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerLname;
@@ -249,10 +223,7 @@ namespace NorsaVo.ELLAFEN
         private Label lblEfinOwnerDobMon;
         private Infragistics.Win.Misc.UltraLabel ulblDDSep1;
         private Infragistics.Win.Misc.UltraLabel ulblDDSep2;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerDobYear;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerPtin;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerDobMon;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerDobDate;
         private Label lblEfinOwnerPrefix;
         private Label lblEfinOwnerInitial;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerInitial;
@@ -267,8 +238,6 @@ namespace NorsaVo.ELLAFEN
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerCellNum;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerEin;
         private Label lblEfinOwnerEin;
-        private Label lblHRSep8;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboEfinOwnerIdType;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEfinOwnerEmail;
         private Label lblEfinOwnerEmail;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOfficeFaxCode;
@@ -297,7 +266,6 @@ namespace NorsaVo.ELLAFEN
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOfficeAltPhNum;
         private Label lblOrganizationType;
         private Label lblNumofBankProd;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOrganizationType;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtNumofBankProd;
         private Panel pnlVELDADORAccInfo;
         private Label lblAccInfohead;
@@ -311,12 +279,7 @@ namespace NorsaVo.ELLAFEN
         private JALVOTIXTextControl.JALVOTIXTxtBox txtBankDan;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtBankAccname;
         private Label lblBankDan;
-        private Label lblSpltContactInfo;
-        private Label label2;
-        private Label lblSplitBuizOwer;
-        private Infragistics.Win.Misc.UltraButton cmdBack;
         private Panel pnlSBBTEFINOwnerInfo;
-        private Label lblSplitOwner;
         private Infragistics.Win.Misc.UltraLabel lblOwnerZip;
         private Infragistics.Win.Misc.UltraLabel lblZip5;
         private Infragistics.Win.Misc.UltraLabel lblZip4;
@@ -329,20 +292,13 @@ namespace NorsaVo.ELLAFEN
         private CheckBox chkBusiAdd1Ind;
         private CheckBox chkBusiOwnInfoInd;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdExpDate;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdExpMon;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdExpYear;
         private Label lblOwnerIdIssue;
         private Label lblOwnerIdExp;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdIssueDate;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdIssueMon;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdIssueYear;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private Label lblOwnerIDType;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwnerIdType;
         private Label lblOwnCellPhone;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerCellCode;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerCellNum;
@@ -350,20 +306,13 @@ namespace NorsaVo.ELLAFEN
         private Label lblOwnerPrefix;
         private Label lblOwnerInitial;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwnerInitial;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2IdExpDate;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2IdExpMon;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2IdExpYear;
         private Label lblOwner2IdIssue;
         private Label lblOwner2IdExp;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2IdIssueDate;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2IdIssueMon;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2IdIssueYear;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
         private Infragistics.Win.Misc.UltraLabel ultraLabel9;
         private Label lblOwner2IDType;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOwner2IdType;
         private Label label5;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2CellCode;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOwner2CellNum;
@@ -377,7 +326,6 @@ namespace NorsaVo.ELLAFEN
         private Panel pnlSuperServiceBureau;
         private Panel pnlOffInfo;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEroEin;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOfficeType;
         private Label lblOfficeType;
         private Label lblOfficeAddress1;
         private Label lblOfficeZipcode;
@@ -390,18 +338,13 @@ namespace NorsaVo.ELLAFEN
         private JALVOTIXTextControl.JALVOTIXTxtBox txtEinBusinessName;
         private JALVOTIXTextControl.JALVOTIXTxtBox txtOfficeZipcode;
         private Label lblOfficeCity;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOfficeState;
         private Label lblOfficeState;
         private Label lblOfficeName;
         private Panel pnlHoldShipment;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboHoldShipmentYear;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboHoldShipmentMon;
         private Infragistics.Win.Misc.UltraLabel ultraLabel10;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboHoldShipmentDay;
         private Infragistics.Win.Misc.UltraLabel ultraLabel11;
         private Label lblHoldShipment;
         private Panel pnlMainOfficeState;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMainOfficeState;
         private Label lblMainOfficeState;
         private Label lblHdMainOfficeState;
         private Label lblEfinOwnerAddress2;
@@ -432,7 +375,6 @@ namespace NorsaVo.ELLAFEN
         private Label lblCheckAdminFeeProgHdr;
         private Label lblcheck_admin_fee_agree_ind;
         private CheckBox chkcheck_admin_fee_agree_ind;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cbocheck_admin_fee_opt_ind;
         private Label lblCheckAdminFeeNote;
         private Label lblcheck_admin_fee_opt_ind;
         private Label lblDocPreparationFee;
@@ -448,7 +390,6 @@ namespace NorsaVo.ELLAFEN
         private JALVOTIXTextControl.JALVOTIXTxtBox txttech_fee;
         private Label lbltech_fee;
         private Label lbltech_feeDollar;
-        private DataGridView dgvTPGProcessFee;
         private Label lblTPGProcessFeeNote;
         /// <summary>
         /// Second entry fields for the routing number and account number, declared next to

@@ -28,7 +28,7 @@ namespace NorsaVo.ELLAFEN
             objFormOrderColl.Add("Letters#Standard and customized letters related to the return." + "#" + "LETTER");
             // Bank Forms is listed only when this indicator is 0. Otherwise a saved BANKFORMS code
             // finds no match on load and is dropped.
-            if (BraneNo.gintEllaFenDesktopVITAInd == 0)
+            if (BraneNo.gintJALVOTIXProDesktopVITAInd == 0)
             {
                 objFormOrderColl.Add("Bank Forms#Applicable Bank Forms if the mode of payment is through Banking option." + "#" + "BANKFORMS");
             }

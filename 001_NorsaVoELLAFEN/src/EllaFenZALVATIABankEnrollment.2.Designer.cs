@@ -7,17 +7,9 @@ using System.Text;
 using System.Windows.Forms;
 using JALVOTIXTextControl;
 using Infragistics.Win.FormattedLinkLabel;
-using NorsaVo.JALVOTIXMessageBox;
 using System.ServiceModel; 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using NorsaVo.JALVOTIXGenFunc;
-using NorsaVo.OLTCNTNdlc;
-using NorsaVo.JALVOTIXIndFunc;
-using NorsaVo.JALVOTIXSysLog;
-using NorsaVo.JALVOTIXGenUI;
-using NorsaVo.JALVOTIXErrorLog;
-using NorsaVo.JALVOTIXCommon;
 
 namespace NorsaVo.ELLAFEN
 {

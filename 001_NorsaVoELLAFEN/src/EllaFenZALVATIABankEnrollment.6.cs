@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.Win32;
-using JALVOTIXCheckPrint2025;
 using JALVOTIXEncryptionDecryption;
-using LorveRio;
 using SigPlusNET;
 
 namespace NorsaVo.ELLAFEN

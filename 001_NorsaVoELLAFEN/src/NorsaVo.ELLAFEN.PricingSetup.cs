@@ -213,13 +213,6 @@ namespace NorsaVo.ELLAFEN
             PopulateFederalFormsInGrid(lblLink.Tag.ToString());
         }
 
-        private static string EscapeSqlText(string strValue)
-        {
-            if (strValue == null)
-                return "";
-            return strValue.Replace("'", "''");
-        }
-
         #region private void PopulateFederalFormsInGrid(string strCondn)
         private void PopulateFederalFormsInGrid(string strCondn)
         {

@@ -224,10 +224,10 @@ namespace NorsaVo.ELLAFEN
                         }
                         else if (BraneNo.gblnUseDskServiceInd == false)
                         {
-                            EllaFenWebServiceClient objJALVOTIXTestingWSObject = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding,
-                                                                                BraneNo.ELLAFENRemoteAddres);
-                            objJALVOTIXTestingWSObject.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            objJALVOTIXTestingWSObject.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient objJALVOTIXTestingWSObject = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding,
+                                                                                BraneNo.OLTPRORemoteAddres);
+                            objJALVOTIXTestingWSObject.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            objJALVOTIXTestingWSObject.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                             strTestingConnection = objJALVOTIXTestingWSObject.TestingConnection();
                             objJALVOTIXTestingWSObject.Close();
@@ -254,10 +254,10 @@ namespace NorsaVo.ELLAFEN
                             }
                             else if (BraneNo.gblnUseDskServiceInd == false)
                             {
-                                EllaFenWebServiceClient myService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
+                                JALVOTIXProWebServiceClient myService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
 
-                                myService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                myService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                myService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                myService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strTestingConnection = myService.OLTPRODSKReceiveW7Values(strProNew3, "DELETE");
 
 
@@ -452,10 +452,10 @@ namespace NorsaVo.ELLAFEN
                     }
                     else if (BraneNo.gblnUseDskServiceInd == false)
                     {
-                        EllaFenWebServiceClient objJALVOTIXTestingWSObject = new
-                                                    EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                        objJALVOTIXTestingWSObject.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                        objJALVOTIXTestingWSObject.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                        JALVOTIXProWebServiceClient objJALVOTIXTestingWSObject = new
+                                                    JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                        objJALVOTIXTestingWSObject.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                        objJALVOTIXTestingWSObject.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                         strTestingConnection = objJALVOTIXTestingWSObject.TestingConnection();
                         objJALVOTIXTestingWSObject.Close();
@@ -483,9 +483,9 @@ namespace NorsaVo.ELLAFEN
                         }
                         else if (BraneNo.gblnUseDskServiceInd == false)
                         {
-                            EllaFenWebServiceClient myService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            myService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            myService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient myService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            myService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            myService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                             myResult = myService.OLTPRODSKReceiveW7Values(tmpXmlDocument, "RECEIVE");
                             myService.Close();
@@ -973,10 +973,10 @@ namespace NorsaVo.ELLAFEN
                         }
                         else if (BraneNo.gblnUseDskServiceInd == false)
                         {
-                            EllaFenWebServiceClient objJALVOTIXTestingWSObject =
-                                         new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            objJALVOTIXTestingWSObject.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            objJALVOTIXTestingWSObject.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient objJALVOTIXTestingWSObject =
+                                         new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            objJALVOTIXTestingWSObject.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            objJALVOTIXTestingWSObject.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                             strTestingConnection = objJALVOTIXTestingWSObject.TestingConnection();
                             objJALVOTIXTestingWSObject.Close();
@@ -1001,9 +1001,9 @@ namespace NorsaVo.ELLAFEN
                             }
                             else if (BraneNo.gblnUseDskServiceInd == false)
                             {
-                                EllaFenWebServiceClient objIRSW7Services = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                objIRSW7Services.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                objIRSW7Services.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient objIRSW7Services = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                objIRSW7Services.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                objIRSW7Services.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
                                 strTestingConnection = objIRSW7Services.OLTPRODSKReceiveW7Values(XmlDocumentObjectERO, "UPDATE");
                                 objIRSW7Services.Close();

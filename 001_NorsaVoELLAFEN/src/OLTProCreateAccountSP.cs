@@ -9,12 +9,12 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using System.Net.NetworkInformation;
 using System.Configuration;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ELLAFEN
 {
-    public partial class OLTProCreateAccountSP : System.Windows.Forms.UserControl
+    public partial class EllaFenCreateAccountSP : System.Windows.Forms.UserControl
     {
 
         private DBConnect objDBConnect = new DBConnect();
@@ -26,48 +26,48 @@ namespace NorsaVo.ELLAFEN
         public static bool IsblnToAllowDisposeSP;
 
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.ErrorProvider errproOLTPRO;
+        private System.Windows.Forms.ErrorProvider errproELLAFEN;
         private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label lblCreateNewAcctHead;
         private System.Windows.Forms.GroupBox gbxOne;
         private System.Windows.Forms.CheckBox chkSelfEmpBox;
         private System.Windows.Forms.Label lblFirmNameNote;
-        private OLTTextControl.OLTTxtBox txtFirmName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtFirmName;
         private System.Windows.Forms.Label lblFirmName;
-        private OLTTextControl.OLTTxtBox txtPasswdHint;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPasswdHint;
         private System.Windows.Forms.Label lblPasswdHint;
-        private OLTTextControl.OLTTxtBox txtConfirmPwd;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtConfirmPwd;
         private System.Windows.Forms.Label lblConfirmPwd;
         private Infragistics.Win.Misc.UltraButton cmdCreateAccount;
-        private OLTTextControl.OLTTxtBox txtEmail;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtEmail;
         private System.Windows.Forms.Label lblEmail;
-        private OLTTextControl.OLTTxtBox txtPassword;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPassword;
         private System.Windows.Forms.Label lblPassword;
-        private OLTTextControl.OLTTxtBox txtAcctName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtAcctName;
         private System.Windows.Forms.Label lblAcctName;
         private System.Windows.Forms.Label lblNetConnNote;
         private System.Windows.Forms.Label lblPasswordNote;
         private System.Windows.Forms.Label lblAccNameNote;
         private System.Windows.Forms.GroupBox gbxpersonal;
-        private OLTTextControl.OLTTxtBox txtPrepFirstName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPrepFirstName;
         private System.Windows.Forms.Label lblPrepFirstName;
         private System.Windows.Forms.Label llblPrepInfo;
         private System.Windows.Forms.Label lblAccInfoHead;
         private System.Windows.Forms.Panel pnlPrepAddress;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPrepState;
-        private OLTTextControl.OLTTxtBox txtPrepFaxNum;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPrepFaxNum;
         private System.Windows.Forms.Label lblPrepFaxNum;
-        private OLTTextControl.OLTTxtBox txtPrepZip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPrepZip;
         private System.Windows.Forms.Label lblPrepZip;
         private System.Windows.Forms.Label lblPrepState;
-        private OLTTextControl.OLTTxtBox txtPrepCity;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPrepCity;
         private System.Windows.Forms.Label lblPrepCity;
-        private OLTTextControl.OLTTxtBox txtPrepAddress1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPrepAddress1;
         private System.Windows.Forms.Label lblPrepAddress1;
-        private OLTTextControl.OLTTxtBox txtPrepLastName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPrepLastName;
         private System.Windows.Forms.Label lblPrepLastName;
-        private OLTTextControl.OLTTxtBox txtPrepPhoneNum;
-        private OLTTextControl.OLTTxtBox txtPrepEmailAddr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPrepPhoneNum;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPrepEmailAddr;
         private System.Windows.Forms.Label lblPrepPhoneNum;
         private System.Windows.Forms.Label lblPrepEmailAddr;
         private System.Windows.Forms.Label lbladdressinfo;
@@ -80,14 +80,14 @@ namespace NorsaVo.ELLAFEN
         private System.Windows.Forms.Label lblPwdMad;
         private System.Windows.Forms.Label lblAccMad;
         private System.Windows.Forms.Label lblUniqueNumber;
-        private OLTTextControl.OLTTxtBox txtUniqueAccNumber;
-        private OLTTextControl.OLTTxtBox txtSitePassword;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtUniqueAccNumber;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSitePassword;
         private System.Windows.Forms.Label lblSitePassword;
-        private OLTTextControl.OLTTxtBox txtSiteAccName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSiteAccName;
         private System.Windows.Forms.Label lblSiteAccName;
 
         #region "Constructor"
-        public OLTProCreateAccountSP()
+        public EllaFenCreateAccountSP()
         {
 
             InitializeComponent();
@@ -135,7 +135,7 @@ namespace NorsaVo.ELLAFEN
                 // In self-prepared editions the firm field is hidden but still filled, so a firm
                 // name is always present when the form is submitted.
                 this.txtFirmName.Visible = false;
-                this.txtFirmName.OLTText = "SELF PREPARED";
+                this.txtFirmName.JALVOTIXText = "SELF PREPARED";
                 this.lblFirmName.Visible = false;
                 // Self-prepared users are always self-employed; the box is disabled so the choice
                 // cannot be undone.
@@ -181,7 +181,7 @@ namespace NorsaVo.ELLAFEN
         /// Same setup as the parameterless constructor, plus remembering which screen opened this
         /// one. A change to one constructor has to be repeated in the other.
         /// </summary>
-        public OLTProCreateAccountSP(string strInvokedFrom)
+        public EllaFenCreateAccountSP(string strInvokedFrom)
         {
             InitializeComponent();
             ApplyTheme();
@@ -226,7 +226,7 @@ namespace NorsaVo.ELLAFEN
                 // Self-prepared editions hide the firm field but give it a fixed value, and force
                 // the self-employed box on and disabled.
                 this.txtFirmName.Visible = false;
-                this.txtFirmName.OLTText = "SELF PREPARED";
+                this.txtFirmName.JALVOTIXText = "SELF PREPARED";
                 this.lblFirmName.Visible = false;
                 this.chkSelfEmpBox.Checked = true;
                 this.chkSelfEmpBox.Enabled = false;
@@ -258,8 +258,8 @@ namespace NorsaVo.ELLAFEN
         //For textbox as mandatory
         private void ValidateTextOnLostFocus(object sender, EventArgs e)
         {
-            // The handler is attached to the inner txtData box of an OLTTxtBox, so the sender is
-            // cast to TextBox. Its Parent is the OLTTxtBox, and that parent's name tells
+            // The handler is attached to the inner txtData box of an JALVOTIXTxtBox, so the sender is
+            // cast to TextBox. Its Parent is the JALVOTIXTxtBox, and that parent's name tells
             // ValidateInputs which field to check.
             TextBox txtBox = (TextBox)sender;
             ValidateInputs(txtBox.Parent.Name);

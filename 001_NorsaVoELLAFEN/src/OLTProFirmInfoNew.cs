@@ -3,21 +3,19 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using NorsaVo.TalviRel;
-using OLTGeneral.OLTDBFunctions;
-using RIAFedStateHeaderDll.OLTMainFunctions;
 using NorsaVo.CalsaRen;
 using NorsaVo.FenveTec;
 using System.IO.IsolatedStorage;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using Infragistics.Win.Misc;
-using OLTDump;
-using OLTTextControl;
+using JALVOTIXDump;
+using JALVOTIXTextControl;
 using System.Security.Policy;
 using System.ServiceModel;
 
 namespace NorsaVo.ELLAFEN
 {
-    public partial class OLTProFirmInfoNew : UserControl
+    public partial class EllaFenFirmInfoNew : UserControl
     {
         /// <summary>
         /// Runs on every tick change but acts only when the box is unticked; ticking it again
@@ -29,7 +27,7 @@ namespace NorsaVo.ELLAFEN
             {
                 // A name of only spaces counts as empty, so the link offers to enter a name rather
                 // than change one.
-                if(txtFirmNameVal.OLTText.Trim()=="")
+                if(txtFirmNameVal.JALVOTIXText.Trim()=="")
                 {
                     llblChangeFirmName.Location = new Point(213, 69);
                     llblChangeFirmName.Text = "Click here, to Enter Firm / Business Name";

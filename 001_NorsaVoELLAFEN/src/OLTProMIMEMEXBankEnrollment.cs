@@ -4,20 +4,19 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using TalviRel;
-using PDFlib;
+using NorsaVo.TalviRel;
 using System.Security.Cryptography;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using System.Net.Sockets;
 using System.IO.Ports;
 using Infragistics.Win;
 using NorsaVo.ELLAFEN;
-using OLTDump;
+using JALVOTIXDump;
 using System.Management;
 
 namespace NorsaVo.ELLAFEN
 {
-    public partial class OLTProMIMEMEXBankEnrollment : System.Windows.Forms.UserControl
+    public partial class EllaFenMIMEMEXBankEnrollment : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// Both owners' name prefixes store codes "1", "2" and "3" for Mr, Ms and Mrs, and start on
@@ -56,16 +55,16 @@ namespace NorsaVo.ELLAFEN
             Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
-            this.txtPrimContSsn.OLTBackColor = System.Drawing.Color.White;
-            this.txtPrimContSsn.OLTErrorFlag = OLTTextControl.ErrorFlagType.NoError;
-            this.txtPrimContSsn.OLTInitialValue = OLTTextControl.InitialValueType.NoDefaultValue;
-            this.txtPrimContSsn.OLTMaxlength = 11;
-            this.txtPrimContSsn.OLTReadOnly = false;
-            this.txtPrimContSsn.OLTShowAsLabel = false;
-            this.txtPrimContSsn.OLTText = "";
-            this.txtPrimContSsn.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPrimContSsn.OLTTextBoxType = OLTTextControl.TextBoxType.DefaultCharacter;
-            this.txtPrimContSsn.OLTUpperCase = true;
+            this.txtPrimContSsn.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPrimContSsn.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.NoError;
+            this.txtPrimContSsn.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoDefaultValue;
+            this.txtPrimContSsn.JALVOTIXMaxlength = 11;
+            this.txtPrimContSsn.JALVOTIXReadOnly = false;
+            this.txtPrimContSsn.JALVOTIXShowAsLabel = false;
+            this.txtPrimContSsn.JALVOTIXText = "";
+            this.txtPrimContSsn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPrimContSsn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DefaultCharacter;
+            this.txtPrimContSsn.JALVOTIXUpperCase = true;
             this.txtPrimContSsn.Size = new System.Drawing.Size(186, 18);
             this.txtPrimContSsn.TabIndex = 3;
             //
@@ -197,16 +196,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOwner2Address2.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtOwner2Address2.Location = new System.Drawing.Point(611, 420);
             this.txtOwner2Address2.Name = "txtOwner2Address2";
-            this.txtOwner2Address2.OLTBackColor = System.Drawing.Color.White;
-            this.txtOwner2Address2.OLTErrorFlag = OLTTextControl.ErrorFlagType.NoError;
-            this.txtOwner2Address2.OLTInitialValue = OLTTextControl.InitialValueType.NoDefaultValue;
-            this.txtOwner2Address2.OLTMaxlength = 35;
-            this.txtOwner2Address2.OLTReadOnly = false;
-            this.txtOwner2Address2.OLTShowAsLabel = false;
-            this.txtOwner2Address2.OLTText = "";
-            this.txtOwner2Address2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOwner2Address2.OLTTextBoxType = OLTTextControl.TextBoxType.Alphanumeric;
-            this.txtOwner2Address2.OLTUpperCase = true;
+            this.txtOwner2Address2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOwner2Address2.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.NoError;
+            this.txtOwner2Address2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoDefaultValue;
+            this.txtOwner2Address2.JALVOTIXMaxlength = 35;
+            this.txtOwner2Address2.JALVOTIXReadOnly = false;
+            this.txtOwner2Address2.JALVOTIXShowAsLabel = false;
+            this.txtOwner2Address2.JALVOTIXText = "";
+            this.txtOwner2Address2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOwner2Address2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Alphanumeric;
+            this.txtOwner2Address2.JALVOTIXUpperCase = true;
             this.txtOwner2Address2.Size = new System.Drawing.Size(186, 18);
             this.txtOwner2Address2.TabIndex = 55;
             //
@@ -228,16 +227,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOwnerAddress2.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtOwnerAddress2.Location = new System.Drawing.Point(205, 461);
             this.txtOwnerAddress2.Name = "txtOwnerAddress2";
-            this.txtOwnerAddress2.OLTBackColor = System.Drawing.Color.White;
-            this.txtOwnerAddress2.OLTErrorFlag = OLTTextControl.ErrorFlagType.NoError;
-            this.txtOwnerAddress2.OLTInitialValue = OLTTextControl.InitialValueType.NoDefaultValue;
-            this.txtOwnerAddress2.OLTMaxlength = 35;
-            this.txtOwnerAddress2.OLTReadOnly = false;
-            this.txtOwnerAddress2.OLTShowAsLabel = false;
-            this.txtOwnerAddress2.OLTText = "";
-            this.txtOwnerAddress2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOwnerAddress2.OLTTextBoxType = OLTTextControl.TextBoxType.Alphanumeric;
-            this.txtOwnerAddress2.OLTUpperCase = true;
+            this.txtOwnerAddress2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOwnerAddress2.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.NoError;
+            this.txtOwnerAddress2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoDefaultValue;
+            this.txtOwnerAddress2.JALVOTIXMaxlength = 35;
+            this.txtOwnerAddress2.JALVOTIXReadOnly = false;
+            this.txtOwnerAddress2.JALVOTIXShowAsLabel = false;
+            this.txtOwnerAddress2.JALVOTIXText = "";
+            this.txtOwnerAddress2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOwnerAddress2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Alphanumeric;
+            this.txtOwnerAddress2.JALVOTIXUpperCase = true;
             this.txtOwnerAddress2.Size = new System.Drawing.Size(186, 18);
             this.txtOwnerAddress2.TabIndex = 26;
             //
@@ -343,16 +342,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOwner2Initial.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtOwner2Initial.Location = new System.Drawing.Point(612, 76);
             this.txtOwner2Initial.Name = "txtOwner2Initial";
-            this.txtOwner2Initial.OLTBackColor = System.Drawing.Color.White;
-            this.txtOwner2Initial.OLTErrorFlag = OLTTextControl.ErrorFlagType.NoError;
-            this.txtOwner2Initial.OLTInitialValue = OLTTextControl.InitialValueType.NoDefaultValue;
-            this.txtOwner2Initial.OLTMaxlength = 1;
-            this.txtOwner2Initial.OLTReadOnly = false;
-            this.txtOwner2Initial.OLTShowAsLabel = false;
-            this.txtOwner2Initial.OLTText = "";
-            this.txtOwner2Initial.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOwner2Initial.OLTTextBoxType = OLTTextControl.TextBoxType.Name;
-            this.txtOwner2Initial.OLTUpperCase = true;
+            this.txtOwner2Initial.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOwner2Initial.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.NoError;
+            this.txtOwner2Initial.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoDefaultValue;
+            this.txtOwner2Initial.JALVOTIXMaxlength = 1;
+            this.txtOwner2Initial.JALVOTIXReadOnly = false;
+            this.txtOwner2Initial.JALVOTIXShowAsLabel = false;
+            this.txtOwner2Initial.JALVOTIXText = "";
+            this.txtOwner2Initial.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOwner2Initial.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Name;
+            this.txtOwner2Initial.JALVOTIXUpperCase = true;
             this.txtOwner2Initial.Size = new System.Drawing.Size(49, 18);
             this.txtOwner2Initial.TabIndex = 33;
             //
@@ -374,16 +373,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOwnerInitial.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtOwnerInitial.Location = new System.Drawing.Point(205, 112);
             this.txtOwnerInitial.Name = "txtOwnerInitial";
-            this.txtOwnerInitial.OLTBackColor = System.Drawing.Color.White;
-            this.txtOwnerInitial.OLTErrorFlag = OLTTextControl.ErrorFlagType.NoError;
-            this.txtOwnerInitial.OLTInitialValue = OLTTextControl.InitialValueType.NoDefaultValue;
-            this.txtOwnerInitial.OLTMaxlength = 1;
-            this.txtOwnerInitial.OLTReadOnly = false;
-            this.txtOwnerInitial.OLTShowAsLabel = false;
-            this.txtOwnerInitial.OLTText = "";
-            this.txtOwnerInitial.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOwnerInitial.OLTTextBoxType = OLTTextControl.TextBoxType.Name;
-            this.txtOwnerInitial.OLTUpperCase = true;
+            this.txtOwnerInitial.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOwnerInitial.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.NoError;
+            this.txtOwnerInitial.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoDefaultValue;
+            this.txtOwnerInitial.JALVOTIXMaxlength = 1;
+            this.txtOwnerInitial.JALVOTIXReadOnly = false;
+            this.txtOwnerInitial.JALVOTIXShowAsLabel = false;
+            this.txtOwnerInitial.JALVOTIXText = "";
+            this.txtOwnerInitial.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOwnerInitial.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Name;
+            this.txtOwnerInitial.JALVOTIXUpperCase = true;
             this.txtOwnerInitial.Size = new System.Drawing.Size(49, 18);
             this.txtOwnerInitial.TabIndex = 3;
             //
@@ -404,16 +403,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOwner2CellCode.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtOwner2CellCode.Location = new System.Drawing.Point(612, 193);
             this.txtOwner2CellCode.Name = "txtOwner2CellCode";
-            this.txtOwner2CellCode.OLTBackColor = System.Drawing.Color.White;
-            this.txtOwner2CellCode.OLTErrorFlag = OLTTextControl.ErrorFlagType.NoError;
-            this.txtOwner2CellCode.OLTInitialValue = OLTTextControl.InitialValueType.NoDefaultValue;
-            this.txtOwner2CellCode.OLTMaxlength = 3;
-            this.txtOwner2CellCode.OLTReadOnly = false;
-            this.txtOwner2CellCode.OLTShowAsLabel = false;
-            this.txtOwner2CellCode.OLTText = "";
-            this.txtOwner2CellCode.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOwner2CellCode.OLTTextBoxType = OLTTextControl.TextBoxType.NumbersOnlyNoPeriods;
-            this.txtOwner2CellCode.OLTUpperCase = true;
+            this.txtOwner2CellCode.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOwner2CellCode.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.NoError;
+            this.txtOwner2CellCode.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoDefaultValue;
+            this.txtOwner2CellCode.JALVOTIXMaxlength = 3;
+            this.txtOwner2CellCode.JALVOTIXReadOnly = false;
+            this.txtOwner2CellCode.JALVOTIXShowAsLabel = false;
+            this.txtOwner2CellCode.JALVOTIXText = "";
+            this.txtOwner2CellCode.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOwner2CellCode.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumbersOnlyNoPeriods;
+            this.txtOwner2CellCode.JALVOTIXUpperCase = true;
             this.txtOwner2CellCode.Size = new System.Drawing.Size(64, 18);
             this.txtOwner2CellCode.TabIndex = 41;
             //
@@ -422,16 +421,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOwner2CellNum.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtOwner2CellNum.Location = new System.Drawing.Point(684, 193);
             this.txtOwner2CellNum.Name = "txtOwner2CellNum";
-            this.txtOwner2CellNum.OLTBackColor = System.Drawing.Color.White;
-            this.txtOwner2CellNum.OLTErrorFlag = OLTTextControl.ErrorFlagType.NoError;
-            this.txtOwner2CellNum.OLTInitialValue = OLTTextControl.InitialValueType.NoDefaultValue;
-            this.txtOwner2CellNum.OLTMaxlength = 7;
-            this.txtOwner2CellNum.OLTReadOnly = false;
-            this.txtOwner2CellNum.OLTShowAsLabel = false;
-            this.txtOwner2CellNum.OLTText = "";
-            this.txtOwner2CellNum.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOwner2CellNum.OLTTextBoxType = OLTTextControl.TextBoxType.NumbersOnlyNoPeriods;
-            this.txtOwner2CellNum.OLTUpperCase = true;
+            this.txtOwner2CellNum.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOwner2CellNum.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.NoError;
+            this.txtOwner2CellNum.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoDefaultValue;
+            this.txtOwner2CellNum.JALVOTIXMaxlength = 7;
+            this.txtOwner2CellNum.JALVOTIXReadOnly = false;
+            this.txtOwner2CellNum.JALVOTIXShowAsLabel = false;
+            this.txtOwner2CellNum.JALVOTIXText = "";
+            this.txtOwner2CellNum.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOwner2CellNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumbersOnlyNoPeriods;
+            this.txtOwner2CellNum.JALVOTIXUpperCase = true;
             this.txtOwner2CellNum.Size = new System.Drawing.Size(113, 18);
             this.txtOwner2CellNum.TabIndex = 42;
             //
@@ -452,16 +451,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOwnerCellCode.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtOwnerCellCode.Location = new System.Drawing.Point(205, 230);
             this.txtOwnerCellCode.Name = "txtOwnerCellCode";
-            this.txtOwnerCellCode.OLTBackColor = System.Drawing.Color.White;
-            this.txtOwnerCellCode.OLTErrorFlag = OLTTextControl.ErrorFlagType.NoError;
-            this.txtOwnerCellCode.OLTInitialValue = OLTTextControl.InitialValueType.NoDefaultValue;
-            this.txtOwnerCellCode.OLTMaxlength = 3;
-            this.txtOwnerCellCode.OLTReadOnly = false;
-            this.txtOwnerCellCode.OLTShowAsLabel = false;
-            this.txtOwnerCellCode.OLTText = "";
-            this.txtOwnerCellCode.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOwnerCellCode.OLTTextBoxType = OLTTextControl.TextBoxType.NumbersOnlyNoPeriods;
-            this.txtOwnerCellCode.OLTUpperCase = true;
+            this.txtOwnerCellCode.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOwnerCellCode.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.NoError;
+            this.txtOwnerCellCode.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoDefaultValue;
+            this.txtOwnerCellCode.JALVOTIXMaxlength = 3;
+            this.txtOwnerCellCode.JALVOTIXReadOnly = false;
+            this.txtOwnerCellCode.JALVOTIXShowAsLabel = false;
+            this.txtOwnerCellCode.JALVOTIXText = "";
+            this.txtOwnerCellCode.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOwnerCellCode.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumbersOnlyNoPeriods;
+            this.txtOwnerCellCode.JALVOTIXUpperCase = true;
             this.txtOwnerCellCode.Size = new System.Drawing.Size(64, 18);
             this.txtOwnerCellCode.TabIndex = 12;
             //
@@ -470,16 +469,16 @@ namespace NorsaVo.ELLAFEN
             this.txtOwnerCellNum.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtOwnerCellNum.Location = new System.Drawing.Point(278, 230);
             this.txtOwnerCellNum.Name = "txtOwnerCellNum";
-            this.txtOwnerCellNum.OLTBackColor = System.Drawing.Color.White;
-            this.txtOwnerCellNum.OLTErrorFlag = OLTTextControl.ErrorFlagType.NoError;
-            this.txtOwnerCellNum.OLTInitialValue = OLTTextControl.InitialValueType.NoDefaultValue;
-            this.txtOwnerCellNum.OLTMaxlength = 7;
-            this.txtOwnerCellNum.OLTReadOnly = false;
-            this.txtOwnerCellNum.OLTShowAsLabel = false;
-            this.txtOwnerCellNum.OLTText = "";
-            this.txtOwnerCellNum.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOwnerCellNum.OLTTextBoxType = OLTTextControl.TextBoxType.NumbersOnlyNoPeriods;
-            this.txtOwnerCellNum.OLTUpperCase = true;
+            this.txtOwnerCellNum.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOwnerCellNum.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlagType.NoError;
+            this.txtOwnerCellNum.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoDefaultValue;
+            this.txtOwnerCellNum.JALVOTIXMaxlength = 7;
+            this.txtOwnerCellNum.JALVOTIXReadOnly = false;
+            this.txtOwnerCellNum.JALVOTIXShowAsLabel = false;
+            this.txtOwnerCellNum.JALVOTIXText = "";
+            this.txtOwnerCellNum.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOwnerCellNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumbersOnlyNoPeriods;
+            this.txtOwnerCellNum.JALVOTIXUpperCase = true;
             this.txtOwnerCellNum.Size = new System.Drawing.Size(113, 18);
             this.txtOwnerCellNum.TabIndex = 13;
             //

@@ -10,7 +10,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 namespace NorsaVo.ELLAFEN
 {
-    public partial class OLTProMailConfiguration : UserControl
+    public partial class EllaFenMailConfiguration : UserControl
     {
 
         #region INITIAL LOADS
@@ -72,7 +72,7 @@ namespace NorsaVo.ELLAFEN
                         {
 
                             MailData = sr.ReadToEnd();
-                            MailData = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(MailData, BraneNo.OLTEncryptPassword);
+                            MailData = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(MailData, BraneNo.OLTEncryptPassword);
                             sr.Close();
                         }
                     }
@@ -90,7 +90,7 @@ namespace NorsaVo.ELLAFEN
                         ASCIIEncoding enc = new ASCIIEncoding();
                         // The text is encrypted again with the same password used to decrypt it,
                         // so the next read goes through DecryptData the same way.
-                        string str_new_data = OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(MailData, BraneNo.OLTEncryptPassword);
+                        string str_new_data = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(MailData, BraneNo.OLTEncryptPassword);
                         byte[] binary1 = enc.GetBytes(str_new_data);
                         FileStream fstr = null;
                         try
@@ -447,10 +447,10 @@ namespace NorsaVo.ELLAFEN
                 XMLConnect.gstrFileName = strTempFilename;
                 if (dtmailResData.Rows.Count > 0)
                 {
-                    this.txtPrepEmailAddr.OLTText = dtmailResData.Rows[0]["OLTPRO_prep_mailid"].ToString();
-                    this.txtPrepEmailPwd.OLTText = dtmailResData.Rows[0]["OLTPRO_prep_mail_pwd"].ToString();
-                    this.txtPrepSMTPserver.OLTText = dtmailResData.Rows[0]["OLTPRO_prep_mail_server"].ToString();
-                    this.txtPrepEmailPort.OLTText = dtmailResData.Rows[0]["OLTPRO_prep_mail_port"].ToString();
+                    this.txtPrepEmailAddr.JALVOTIXText = dtmailResData.Rows[0]["OLTPRO_prep_mailid"].ToString();
+                    this.txtPrepEmailPwd.JALVOTIXText = dtmailResData.Rows[0]["OLTPRO_prep_mail_pwd"].ToString();
+                    this.txtPrepSMTPserver.JALVOTIXText = dtmailResData.Rows[0]["OLTPRO_prep_mail_server"].ToString();
+                    this.txtPrepEmailPort.JALVOTIXText = dtmailResData.Rows[0]["OLTPRO_prep_mail_port"].ToString();
                     // An empty stored mode keeps the radio group's current value rather than
                     // setting it to blank.
                     if (dtmailResData.Rows[0]["OLTPRO_mail_mode"].ToString() != "")
@@ -538,7 +538,7 @@ namespace NorsaVo.ELLAFEN
                 if (!blnIntialLoad)
                 {
                     clearHtmlTag();
-                    this.txtMailsub.OLTText = "";
+                    this.txtMailsub.JALVOTIXText = "";
                 }
             }
         }

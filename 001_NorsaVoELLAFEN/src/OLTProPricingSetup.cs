@@ -8,14 +8,13 @@ using System.Threading;
 using System.IO;
 using System.Data.OleDb;
 using NorsaVo.TalviRel;
-using OLTEncryptionDecryption;
-using OLTDump;
-using Ini;
+using JALVOTIXEncryptionDecryption;
+using JALVOTIXDump;
 
 
 namespace NorsaVo.ELLAFEN
 {
-    public partial class OLTProPricingSetup : UserControl
+    public partial class EllaFenPricingSetup : UserControl
     {
         /// <summary>
         /// This method is used to import the pricing setup from a pricing list file, an Excel file or a pricing settings file.
@@ -49,7 +48,7 @@ namespace NorsaVo.ELLAFEN
                             {
                                 using (StreamReader reader = new StreamReader(importfilepath))
                                 {
-                                    using (StringReader stringReader = new StringReader(OLTEncryptDecrypt.DecryptData(reader.ReadToEnd(), BraneNo.OLTEncryptPassword)))
+                                    using (StringReader stringReader = new StringReader(JALVOTIXEncryptDecrypt.DecryptData(reader.ReadToEnd(), BraneNo.OLTEncryptPassword)))
                                     {
                                         strData = stringReader.ReadToEnd();
                                         if (strData.Trim().StartsWith("<PricingList>") && strData.Trim().EndsWith("</PricingList>"))
@@ -415,7 +414,7 @@ namespace NorsaVo.ELLAFEN
             datDIPSACJOB.Dispose();
             string xmlCustInfo = dsPriceSetDetails.GetXml().Trim();
             ASCIIEncoding encoding1 = new ASCIIEncoding();
-            string data1 = OLTEncryptDecrypt.EncryptData(xmlCustInfo, BraneNo.OLTEncryptPassword);
+            string data1 = JALVOTIXEncryptDecrypt.EncryptData(xmlCustInfo, BraneNo.OLTEncryptPassword);
             byte[] buf2 = encoding1.GetBytes(data1);
             if (System.IO.Directory.Exists(BraneNo.gstrApplicationStartPath + "\\data\\PricingBackup\\"))
             {

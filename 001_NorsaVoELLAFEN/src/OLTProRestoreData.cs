@@ -16,12 +16,12 @@ using System.Threading;
 using System.Xml;
 using System.Xml.XPath;
 using Microsoft.Win32;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.ELLAFEN
 {
@@ -446,7 +446,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         try
                         {
-                            CONN.ConnectionString = "Server=" + TalviRel.DBConnect.gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=master;User ID=" + OLTEncryptDecrypt.DecryptData("/WOEDvrMTlW8KLN0kKK11K==", BraneNo.OLTEncryptPassword) + ";Password=" + OLTEncryptDecrypt.DecryptData("T6uBdbcyFCjiqc0dJxOAPzBWsq2y1mK0lujw6r/TXRA=", BraneNo.OLTEncryptPassword) + "; Connection Timeout=60;";
+                            CONN.ConnectionString = "Server=" + TalviRel.DBConnect.gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=master;User ID=" + JALVOTIXEncryptDecrypt.DecryptData("/WOEDvrMTlW8KLN0kKK11K==", BraneNo.OLTEncryptPassword) + ";Password=" + JALVOTIXEncryptDecrypt.DecryptData("T6uBdbcyFCjiqc0dJxOAPzBWsq2y1mK0lujw6r/TXRA=", BraneNo.OLTEncryptPassword) + "; Connection Timeout=60;";
                             if (CONN.State.ToString().ToUpper() == "OPEN") { CONN.Close(); }
                             CONN.Open();
                         }
@@ -618,7 +618,7 @@ namespace NorsaVo.ELLAFEN
 
             try
             {
-                cnConn.ConnectionString = "Server=" + DBConnect.gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=master;User ID=" + OLTEncryptDecrypt.DecryptData("/WOEDvrMTlW8KLN0kKK11K==", BraneNo.OLTEncryptPassword) + ";Password=" + OLTEncryptDecrypt.DecryptData("T6uBdbcyFCjiqc0dJxOAPzBWsq2y1mK0lujw6r/TXRA=", BraneNo.OLTEncryptPassword) + "; Connection Timeout=60;";
+                cnConn.ConnectionString = "Server=" + DBConnect.gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=master;User ID=" + JALVOTIXEncryptDecrypt.DecryptData("/WOEDvrMTlW8KLN0kKK11K==", BraneNo.OLTEncryptPassword) + ";Password=" + JALVOTIXEncryptDecrypt.DecryptData("T6uBdbcyFCjiqc0dJxOAPzBWsq2y1mK0lujw6r/TXRA=", BraneNo.OLTEncryptPassword) + "; Connection Timeout=60;";
                 if (cnConn.State.ToString().ToUpper() == "OPEN") { cnConn.Close(); }
                 cnConn.Open();
             }
@@ -979,7 +979,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     try
                     {
-                        CONN.ConnectionString = "Server=" + TalviRel.DBConnect.gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=master;User ID=" + OLTEncryptDecrypt.DecryptData("/WOEDvrMTlW8KLN0kKK11K==", BraneNo.OLTEncryptPassword) + ";Password=" + OLTEncryptDecrypt.DecryptData("T6uBdbcyFCjiqc0dJxOAPzBWsq2y1mK0lujw6r/TXRA=", BraneNo.OLTEncryptPassword) + "; Connection Timeout=60;";
+                        CONN.ConnectionString = "Server=" + TalviRel.DBConnect.gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=master;User ID=" + JALVOTIXEncryptDecrypt.DecryptData("/WOEDvrMTlW8KLN0kKK11K==", BraneNo.OLTEncryptPassword) + ";Password=" + JALVOTIXEncryptDecrypt.DecryptData("T6uBdbcyFCjiqc0dJxOAPzBWsq2y1mK0lujw6r/TXRA=", BraneNo.OLTEncryptPassword) + "; Connection Timeout=60;";
                         if (CONN.State.ToString().ToUpper() == "OPEN") { CONN.Close(); }
                         CONN.Open();
                     }
@@ -1095,13 +1095,13 @@ namespace NorsaVo.ELLAFEN
             {
                 txtSearchVal1.txtData.BackColor = Color.White;
                 errProBackup.SetError(txtSearchVal1, "");
-                txtSearchVal1.OLTErrorFlag = 0;
+                txtSearchVal1.JALVOTIXErrorFlag = 0;
 
-                if (txtSearchVal1.OLTText.Trim() == "")
+                if (txtSearchVal1.JALVOTIXText.Trim() == "")
                 {
                     errProBackup.SetError(txtSearchVal1, "Search by value can not be empty.");
                     txtSearchVal1.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSearchVal1.OLTErrorFlag = 1;
+                    txtSearchVal1.JALVOTIXErrorFlag = 1;
                     blnReturnBool = true;
                 }//Chk : 
                 else
@@ -1123,11 +1123,11 @@ namespace NorsaVo.ELLAFEN
                         case "F5500_EIN":
                         case "F8849_EIN":
                             // SSN and EIN values must be exactly 9 characters after trimming.
-                            if (txtSearchVal1.OLTText.Trim().Length != 9)
+                            if (txtSearchVal1.JALVOTIXText.Trim().Length != 9)
                             {
                                 errProBackup.SetError(txtSearchVal1, "Enter valid search by value. Length should be 9.");
                                 txtSearchVal1.txtData.BackColor = BraneNo.OLTErrColor;
-                                txtSearchVal1.OLTErrorFlag = 1;
+                                txtSearchVal1.JALVOTIXErrorFlag = 1;
                                 blnReturnBool = true;
                             }
                             break;
@@ -1143,11 +1143,11 @@ namespace NorsaVo.ELLAFEN
 
                 string strConfigCondition = "";
 
-                if (cboSearchBy1.Value.ToString().Trim() != "" && txtSearchVal1.OLTText.Trim() != "")
+                if (cboSearchBy1.Value.ToString().Trim() != "" && txtSearchVal1.JALVOTIXText.Trim() != "")
                 {
                     // Only the value is quoted, with single quotes doubled. The column name is the
                     // listed combo value checked above.
-                    strConfigCondition = " and info." + cboSearchBy1.Value.ToString().Trim() + "='" + txtSearchVal1.OLTText.Trim().Replace("'", "''") + "'";
+                    strConfigCondition = " and info." + cboSearchBy1.Value.ToString().Trim() + "='" + txtSearchVal1.JALVOTIXText.Trim().Replace("'", "''") + "'";
 
                     string strSearchBy = cboSearchBy1.Value.ToString().ToUpper().Trim();
                     switch (strSearchBy)
@@ -1166,10 +1166,10 @@ namespace NorsaVo.ELLAFEN
                         case "F8849_EIN":
                             // SSN and EIN values are written to the log through ConfigSSN, not as
                             // typed.
-                            NorsaVo.TalviRel.BraneNo.fnBackupLogFile("Return Searched using SSN / EIN :" + BraneNo.ConfigSSN(txtSearchVal1.OLTText.Trim()));
+                            NorsaVo.TalviRel.BraneNo.fnBackupLogFile("Return Searched using SSN / EIN :" + BraneNo.ConfigSSN(txtSearchVal1.JALVOTIXText.Trim()));
                             break;
                         default:
-                            NorsaVo.TalviRel.BraneNo.fnBackupLogFile("Return Searched using " + strSearchBy + " " + txtSearchVal1.OLTText.Trim());
+                            NorsaVo.TalviRel.BraneNo.fnBackupLogFile("Return Searched using " + strSearchBy + " " + txtSearchVal1.JALVOTIXText.Trim());
                             break;
 
                     }//Switch: Based on search by 
@@ -1224,7 +1224,7 @@ namespace NorsaVo.ELLAFEN
 
                 // The table name includes the search value, so each search gets its own named
                 // table.
-                DataTable dtbResult = new DataTable("CustomerFileInfo" + txtSearchVal1.OLTText.Trim());
+                DataTable dtbResult = new DataTable("CustomerFileInfo" + txtSearchVal1.JALVOTIXText.Trim());
 
                 dtbResult.Columns.Add("FileName", typeof(string));
                 dtbResult.Columns.Add("ModifiedDttm", typeof(DateTime));
@@ -1619,7 +1619,7 @@ namespace NorsaVo.ELLAFEN
         {
             if (strCalledFor == "cboSearchBy1")
             {
-                txtSearchVal1.OLTText = "";
+                txtSearchVal1.JALVOTIXText = "";
                 string strSearchBy = cboSearchBy1.Value.ToString().ToUpper().Trim();
                 switch (strSearchBy)
                 {
@@ -1638,8 +1638,8 @@ namespace NorsaVo.ELLAFEN
                     case "F720_NAME":
                     case "F5500_PLAN_NAME":
                     case "F8849_NAME":
-                        txtSearchVal1.OLTMaxlength = 50;
-                        txtSearchVal1.OLTTextBoxType = TextBoxType.Client_Name;
+                        txtSearchVal1.JALVOTIXMaxlength = 50;
+                        txtSearchVal1.JALVOTIXTextBoxType = TextBoxType.Client_Name;
                         break;
 
                     case "SSN":
@@ -1654,8 +1654,8 @@ namespace NorsaVo.ELLAFEN
                     case "F720_EIN":
                     case "F5500_EIN":
                     case "F8849_EIN":
-                        txtSearchVal1.OLTMaxlength = 9;
-                        txtSearchVal1.OLTTextBoxType = TextBoxType.Social_Security_9Digit;
+                        txtSearchVal1.JALVOTIXMaxlength = 9;
+                        txtSearchVal1.JALVOTIXTextBoxType = TextBoxType.Social_Security_9Digit;
                         break;
                 }//Switch : SearchBy Switch
             }//Chk : Called From
@@ -1740,7 +1740,7 @@ namespace NorsaVo.ELLAFEN
                     // A null resolver stops the decrypted XML from loading external entities or
                     // DTDs.
                     doc.XmlResolver = null;
-                    doc.LoadXml(OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(strConfigFileNames, NorsaVo.TalviRel.BraneNo.OLTEncryptPassword));
+                    doc.LoadXml(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strConfigFileNames, NorsaVo.TalviRel.BraneNo.OLTEncryptPassword));
                     XmlElement root = doc.DocumentElement;
 
                     if (root.SelectSingleNode("ConfigurationType") != null)
@@ -1888,7 +1888,7 @@ namespace NorsaVo.ELLAFEN
         private System.Windows.Forms.Label lblSearchBy;
         private System.Windows.Forms.Label lblVR1;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboSearchBy1;
-        private OLTTextControl.OLTTxtBox txtSearchVal1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSearchVal1;
         private System.Windows.Forms.Label lblSearchStr;
         private System.Windows.Forms.Label label1;
         private Infragistics.Win.Misc.UltraButton cmdSearch;
@@ -1979,7 +1979,7 @@ namespace NorsaVo.ELLAFEN
             this.cmdSearch = new Infragistics.Win.Misc.UltraButton();
             this.label1 = new System.Windows.Forms.Label();
             this.lblSearchStr = new System.Windows.Forms.Label();
-            this.txtSearchVal1 = new OLTTextControl.OLTTxtBox();
+            this.txtSearchVal1 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cboSearchBy1 = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblVR1 = new System.Windows.Forms.Label();
             this.lblSearchBy = new System.Windows.Forms.Label();
@@ -2306,16 +2306,16 @@ namespace NorsaVo.ELLAFEN
             this.txtSearchVal1.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSearchVal1.Location = new System.Drawing.Point(338, 54);
             this.txtSearchVal1.Name = "txtSearchVal1";
-            this.txtSearchVal1.OLTBackColor = System.Drawing.Color.White;
-            this.txtSearchVal1.OLTErrorFlag = 0;
-            this.txtSearchVal1.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtSearchVal1.OLTMaxlength = 35;
-            this.txtSearchVal1.OLTReadOnly = false;
-            this.txtSearchVal1.OLTShowAsLabel = false;
-            this.txtSearchVal1.OLTText = "";
-            this.txtSearchVal1.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSearchVal1.OLTTextBoxType = OLTTextControl.TextBoxType.Alpha_Numeric;
-            this.txtSearchVal1.OLTUpperCase = true;
+            this.txtSearchVal1.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSearchVal1.JALVOTIXErrorFlag = 0;
+            this.txtSearchVal1.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtSearchVal1.JALVOTIXMaxlength = 35;
+            this.txtSearchVal1.JALVOTIXReadOnly = false;
+            this.txtSearchVal1.JALVOTIXShowAsLabel = false;
+            this.txtSearchVal1.JALVOTIXText = "";
+            this.txtSearchVal1.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSearchVal1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Alpha_Numeric;
+            this.txtSearchVal1.JALVOTIXUpperCase = true;
             this.txtSearchVal1.Size = new System.Drawing.Size(109, 18);
             this.txtSearchVal1.TabIndex = 3;
             // 

@@ -8,15 +8,12 @@ using NorsaVo.TalviRel;
 using NorsaVo.WelvoTra;
 using NorsaVo.CalsaRen;
 using NorsaVo.FenveTec;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 using Infragistics.Win.UltraWinTabControl;
-using NorsaVo.OLTengagementletter;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using OLTOffUpd;
 using Infragistics.Win.Misc;
-using NorsaVo.OLTProSummary;
 
 
 
@@ -26,7 +23,7 @@ using NorsaVo.OLTProSummary;
 
 namespace NorsaVo.ELLAFEN
 {
-    public partial class OLTProVELDADORBankEnrollment : UserControl
+    public partial class EllaFenVELDADORBankEnrollment : UserControl
     {
         /// <summary>
         /// Lays out contact, prior-year, fee and deposit-account fields; radio choices store codes
@@ -128,16 +125,16 @@ namespace NorsaVo.ELLAFEN
             this.txtPrioryrLossRatio.Location = new System.Drawing.Point(829, 223);
             this.txtPrioryrLossRatio.Margin = new System.Windows.Forms.Padding(4);
             this.txtPrioryrLossRatio.Name = "txtPrioryrLossRatio";
-            this.txtPrioryrLossRatio.OLTBackColor = System.Drawing.Color.White;
-            this.txtPrioryrLossRatio.OLTErrorFlag = 0;
-            this.txtPrioryrLossRatio.OLTInitialValue = OLTTextControl.InitialValueType.PRE_101;
-            this.txtPrioryrLossRatio.OLTMaxlength = 11;
-            this.txtPrioryrLossRatio.OLTReadOnly = false;
-            this.txtPrioryrLossRatio.OLTShowAsLabel = false;
-            this.txtPrioryrLossRatio.OLTText = "0";
-            this.txtPrioryrLossRatio.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPrioryrLossRatio.OLTTextBoxType = OLTTextControl.TextBoxType.PERCENT;
-            this.txtPrioryrLossRatio.OLTUpperCase = true;
+            this.txtPrioryrLossRatio.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPrioryrLossRatio.JALVOTIXErrorFlag = 0;
+            this.txtPrioryrLossRatio.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.PRE_101;
+            this.txtPrioryrLossRatio.JALVOTIXMaxlength = 11;
+            this.txtPrioryrLossRatio.JALVOTIXReadOnly = false;
+            this.txtPrioryrLossRatio.JALVOTIXShowAsLabel = false;
+            this.txtPrioryrLossRatio.JALVOTIXText = "0";
+            this.txtPrioryrLossRatio.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPrioryrLossRatio.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.PERCENT;
+            this.txtPrioryrLossRatio.JALVOTIXUpperCase = true;
             this.txtPrioryrLossRatio.Size = new System.Drawing.Size(248, 21);
             this.txtPrioryrLossRatio.TabIndex = 14;
             this.txtPrioryrLossRatio.Visible = false;
@@ -227,16 +224,16 @@ namespace NorsaVo.ELLAFEN
             this.txtPrimContactFname.Location = new System.Drawing.Point(272, 57);
             this.txtPrimContactFname.Margin = new System.Windows.Forms.Padding(4);
             this.txtPrimContactFname.Name = "txtPrimContactFname";
-            this.txtPrimContactFname.OLTBackColor = System.Drawing.Color.White;
-            this.txtPrimContactFname.OLTErrorFlag = 0;
-            this.txtPrimContactFname.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtPrimContactFname.OLTMaxlength = 36;
-            this.txtPrimContactFname.OLTReadOnly = false;
-            this.txtPrimContactFname.OLTShowAsLabel = false;
-            this.txtPrimContactFname.OLTText = "";
-            this.txtPrimContactFname.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPrimContactFname.OLTTextBoxType = OLTTextControl.TextBoxType.NAME;
-            this.txtPrimContactFname.OLTUpperCase = true;
+            this.txtPrimContactFname.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPrimContactFname.JALVOTIXErrorFlag = 0;
+            this.txtPrimContactFname.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtPrimContactFname.JALVOTIXMaxlength = 36;
+            this.txtPrimContactFname.JALVOTIXReadOnly = false;
+            this.txtPrimContactFname.JALVOTIXShowAsLabel = false;
+            this.txtPrimContactFname.JALVOTIXText = "";
+            this.txtPrimContactFname.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPrimContactFname.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NAME;
+            this.txtPrimContactFname.JALVOTIXUpperCase = true;
             this.txtPrimContactFname.Size = new System.Drawing.Size(248, 21);
             this.txtPrimContactFname.TabIndex = 1;
             // 
@@ -273,16 +270,16 @@ namespace NorsaVo.ELLAFEN
             this.txtPrimContEmail.Location = new System.Drawing.Point(272, 144);
             this.txtPrimContEmail.Margin = new System.Windows.Forms.Padding(4);
             this.txtPrimContEmail.Name = "txtPrimContEmail";
-            this.txtPrimContEmail.OLTBackColor = System.Drawing.Color.White;
-            this.txtPrimContEmail.OLTErrorFlag = 0;
-            this.txtPrimContEmail.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtPrimContEmail.OLTMaxlength = 75;
-            this.txtPrimContEmail.OLTReadOnly = false;
-            this.txtPrimContEmail.OLTShowAsLabel = false;
-            this.txtPrimContEmail.OLTText = "";
-            this.txtPrimContEmail.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPrimContEmail.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtPrimContEmail.OLTUpperCase = true;
+            this.txtPrimContEmail.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPrimContEmail.JALVOTIXErrorFlag = 0;
+            this.txtPrimContEmail.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtPrimContEmail.JALVOTIXMaxlength = 75;
+            this.txtPrimContEmail.JALVOTIXReadOnly = false;
+            this.txtPrimContEmail.JALVOTIXShowAsLabel = false;
+            this.txtPrimContEmail.JALVOTIXText = "";
+            this.txtPrimContEmail.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPrimContEmail.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtPrimContEmail.JALVOTIXUpperCase = true;
             this.txtPrimContEmail.Size = new System.Drawing.Size(248, 21);
             this.txtPrimContEmail.TabIndex = 4;
             // 
@@ -379,16 +376,16 @@ namespace NorsaVo.ELLAFEN
             this.txtPrimContPtin.Location = new System.Drawing.Point(272, 201);
             this.txtPrimContPtin.Margin = new System.Windows.Forms.Padding(4);
             this.txtPrimContPtin.Name = "txtPrimContPtin";
-            this.txtPrimContPtin.OLTBackColor = System.Drawing.Color.White;
-            this.txtPrimContPtin.OLTErrorFlag = 0;
-            this.txtPrimContPtin.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtPrimContPtin.OLTMaxlength = 9;
-            this.txtPrimContPtin.OLTReadOnly = false;
-            this.txtPrimContPtin.OLTShowAsLabel = false;
-            this.txtPrimContPtin.OLTText = "";
-            this.txtPrimContPtin.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPrimContPtin.OLTTextBoxType = OLTTextControl.TextBoxType.PTIN;
-            this.txtPrimContPtin.OLTUpperCase = true;
+            this.txtPrimContPtin.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPrimContPtin.JALVOTIXErrorFlag = 0;
+            this.txtPrimContPtin.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtPrimContPtin.JALVOTIXMaxlength = 9;
+            this.txtPrimContPtin.JALVOTIXReadOnly = false;
+            this.txtPrimContPtin.JALVOTIXShowAsLabel = false;
+            this.txtPrimContPtin.JALVOTIXText = "";
+            this.txtPrimContPtin.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPrimContPtin.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.PTIN;
+            this.txtPrimContPtin.JALVOTIXUpperCase = true;
             this.txtPrimContPtin.Size = new System.Drawing.Size(248, 21);
             this.txtPrimContPtin.TabIndex = 6;
             // 
@@ -412,16 +409,16 @@ namespace NorsaVo.ELLAFEN
             this.txtPrimContJobTitle.Location = new System.Drawing.Point(272, 172);
             this.txtPrimContJobTitle.Margin = new System.Windows.Forms.Padding(4);
             this.txtPrimContJobTitle.Name = "txtPrimContJobTitle";
-            this.txtPrimContJobTitle.OLTBackColor = System.Drawing.Color.White;
-            this.txtPrimContJobTitle.OLTErrorFlag = 0;
-            this.txtPrimContJobTitle.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtPrimContJobTitle.OLTMaxlength = 25;
-            this.txtPrimContJobTitle.OLTReadOnly = false;
-            this.txtPrimContJobTitle.OLTShowAsLabel = false;
-            this.txtPrimContJobTitle.OLTText = "";
-            this.txtPrimContJobTitle.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPrimContJobTitle.OLTTextBoxType = OLTTextControl.TextBoxType.PTIN;
-            this.txtPrimContJobTitle.OLTUpperCase = true;
+            this.txtPrimContJobTitle.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPrimContJobTitle.JALVOTIXErrorFlag = 0;
+            this.txtPrimContJobTitle.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtPrimContJobTitle.JALVOTIXMaxlength = 25;
+            this.txtPrimContJobTitle.JALVOTIXReadOnly = false;
+            this.txtPrimContJobTitle.JALVOTIXShowAsLabel = false;
+            this.txtPrimContJobTitle.JALVOTIXText = "";
+            this.txtPrimContJobTitle.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPrimContJobTitle.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.PTIN;
+            this.txtPrimContJobTitle.JALVOTIXUpperCase = true;
             this.txtPrimContJobTitle.Size = new System.Drawing.Size(248, 21);
             this.txtPrimContJobTitle.TabIndex = 5;
             // 
@@ -432,16 +429,16 @@ namespace NorsaVo.ELLAFEN
             this.txtPrimContSsn.Location = new System.Drawing.Point(272, 228);
             this.txtPrimContSsn.Margin = new System.Windows.Forms.Padding(4);
             this.txtPrimContSsn.Name = "txtPrimContSsn";
-            this.txtPrimContSsn.OLTBackColor = System.Drawing.Color.White;
-            this.txtPrimContSsn.OLTErrorFlag = 0;
-            this.txtPrimContSsn.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtPrimContSsn.OLTMaxlength = 11;
-            this.txtPrimContSsn.OLTReadOnly = false;
-            this.txtPrimContSsn.OLTShowAsLabel = false;
-            this.txtPrimContSsn.OLTText = "";
-            this.txtPrimContSsn.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPrimContSsn.OLTTextBoxType = OLTTextControl.TextBoxType.SSN;
-            this.txtPrimContSsn.OLTUpperCase = true;
+            this.txtPrimContSsn.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPrimContSsn.JALVOTIXErrorFlag = 0;
+            this.txtPrimContSsn.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtPrimContSsn.JALVOTIXMaxlength = 11;
+            this.txtPrimContSsn.JALVOTIXReadOnly = false;
+            this.txtPrimContSsn.JALVOTIXShowAsLabel = false;
+            this.txtPrimContSsn.JALVOTIXText = "";
+            this.txtPrimContSsn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPrimContSsn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.SSN;
+            this.txtPrimContSsn.JALVOTIXUpperCase = true;
             this.txtPrimContSsn.Size = new System.Drawing.Size(248, 21);
             this.txtPrimContSsn.TabIndex = 7;
             // 
@@ -518,16 +515,16 @@ namespace NorsaVo.ELLAFEN
             this.txtReEnterBankDAN.Location = new System.Drawing.Point(567, 180);
             this.txtReEnterBankDAN.Margin = new System.Windows.Forms.Padding(4);
             this.txtReEnterBankDAN.Name = "txtReEnterBankDAN";
-            this.txtReEnterBankDAN.OLTBackColor = System.Drawing.Color.White;
-            this.txtReEnterBankDAN.OLTErrorFlag = 0;
-            this.txtReEnterBankDAN.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtReEnterBankDAN.OLTMaxlength = 20;
-            this.txtReEnterBankDAN.OLTReadOnly = false;
-            this.txtReEnterBankDAN.OLTShowAsLabel = false;
-            this.txtReEnterBankDAN.OLTText = "";
-            this.txtReEnterBankDAN.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtReEnterBankDAN.OLTTextBoxType = OLTTextControl.TextBoxType.PTIN;
-            this.txtReEnterBankDAN.OLTUpperCase = true;
+            this.txtReEnterBankDAN.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtReEnterBankDAN.JALVOTIXErrorFlag = 0;
+            this.txtReEnterBankDAN.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtReEnterBankDAN.JALVOTIXMaxlength = 20;
+            this.txtReEnterBankDAN.JALVOTIXReadOnly = false;
+            this.txtReEnterBankDAN.JALVOTIXShowAsLabel = false;
+            this.txtReEnterBankDAN.JALVOTIXText = "";
+            this.txtReEnterBankDAN.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtReEnterBankDAN.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.PTIN;
+            this.txtReEnterBankDAN.JALVOTIXUpperCase = true;
             this.txtReEnterBankDAN.Size = new System.Drawing.Size(212, 21);
             this.txtReEnterBankDAN.TabIndex = 5;
             // 
@@ -551,16 +548,16 @@ namespace NorsaVo.ELLAFEN
             this.txtReEnterBankRTN.Location = new System.Drawing.Point(567, 125);
             this.txtReEnterBankRTN.Margin = new System.Windows.Forms.Padding(4);
             this.txtReEnterBankRTN.Name = "txtReEnterBankRTN";
-            this.txtReEnterBankRTN.OLTBackColor = System.Drawing.Color.White;
-            this.txtReEnterBankRTN.OLTErrorFlag = 0;
-            this.txtReEnterBankRTN.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtReEnterBankRTN.OLTMaxlength = 9;
-            this.txtReEnterBankRTN.OLTReadOnly = false;
-            this.txtReEnterBankRTN.OLTShowAsLabel = false;
-            this.txtReEnterBankRTN.OLTText = "";
-            this.txtReEnterBankRTN.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtReEnterBankRTN.OLTTextBoxType = OLTTextControl.TextBoxType.LICENSE;
-            this.txtReEnterBankRTN.OLTUpperCase = true;
+            this.txtReEnterBankRTN.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtReEnterBankRTN.JALVOTIXErrorFlag = 0;
+            this.txtReEnterBankRTN.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtReEnterBankRTN.JALVOTIXMaxlength = 9;
+            this.txtReEnterBankRTN.JALVOTIXReadOnly = false;
+            this.txtReEnterBankRTN.JALVOTIXShowAsLabel = false;
+            this.txtReEnterBankRTN.JALVOTIXText = "";
+            this.txtReEnterBankRTN.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtReEnterBankRTN.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.LICENSE;
+            this.txtReEnterBankRTN.JALVOTIXUpperCase = true;
             this.txtReEnterBankRTN.Size = new System.Drawing.Size(212, 21);
             this.txtReEnterBankRTN.TabIndex = 3;
             // 
@@ -631,16 +628,16 @@ namespace NorsaVo.ELLAFEN
             this.txtBankRtn.Location = new System.Drawing.Point(567, 98);
             this.txtBankRtn.Margin = new System.Windows.Forms.Padding(4);
             this.txtBankRtn.Name = "txtBankRtn";
-            this.txtBankRtn.OLTBackColor = System.Drawing.Color.White;
-            this.txtBankRtn.OLTErrorFlag = 0;
-            this.txtBankRtn.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtBankRtn.OLTMaxlength = 9;
-            this.txtBankRtn.OLTReadOnly = false;
-            this.txtBankRtn.OLTShowAsLabel = false;
-            this.txtBankRtn.OLTText = "";
-            this.txtBankRtn.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtBankRtn.OLTTextBoxType = OLTTextControl.TextBoxType.LICENSE;
-            this.txtBankRtn.OLTUpperCase = true;
+            this.txtBankRtn.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtBankRtn.JALVOTIXErrorFlag = 0;
+            this.txtBankRtn.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtBankRtn.JALVOTIXMaxlength = 9;
+            this.txtBankRtn.JALVOTIXReadOnly = false;
+            this.txtBankRtn.JALVOTIXShowAsLabel = false;
+            this.txtBankRtn.JALVOTIXText = "";
+            this.txtBankRtn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtBankRtn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.LICENSE;
+            this.txtBankRtn.JALVOTIXUpperCase = true;
             this.txtBankRtn.Size = new System.Drawing.Size(212, 21);
             this.txtBankRtn.TabIndex = 2;
             // 
@@ -756,16 +753,16 @@ namespace NorsaVo.ELLAFEN
             this.txtNameofBank.Location = new System.Drawing.Point(567, 28);
             this.txtNameofBank.Margin = new System.Windows.Forms.Padding(4);
             this.txtNameofBank.Name = "txtNameofBank";
-            this.txtNameofBank.OLTBackColor = System.Drawing.Color.White;
-            this.txtNameofBank.OLTErrorFlag = 0;
-            this.txtNameofBank.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtNameofBank.OLTMaxlength = 35;
-            this.txtNameofBank.OLTReadOnly = false;
-            this.txtNameofBank.OLTShowAsLabel = false;
-            this.txtNameofBank.OLTText = "";
-            this.txtNameofBank.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNameofBank.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtNameofBank.OLTUpperCase = true;
+            this.txtNameofBank.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNameofBank.JALVOTIXErrorFlag = 0;
+            this.txtNameofBank.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtNameofBank.JALVOTIXMaxlength = 35;
+            this.txtNameofBank.JALVOTIXReadOnly = false;
+            this.txtNameofBank.JALVOTIXShowAsLabel = false;
+            this.txtNameofBank.JALVOTIXText = "";
+            this.txtNameofBank.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNameofBank.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtNameofBank.JALVOTIXUpperCase = true;
             this.txtNameofBank.Size = new System.Drawing.Size(212, 21);
             this.txtNameofBank.TabIndex = 0;
             // 
@@ -776,16 +773,16 @@ namespace NorsaVo.ELLAFEN
             this.txtBankDan.Location = new System.Drawing.Point(567, 153);
             this.txtBankDan.Margin = new System.Windows.Forms.Padding(4);
             this.txtBankDan.Name = "txtBankDan";
-            this.txtBankDan.OLTBackColor = System.Drawing.Color.White;
-            this.txtBankDan.OLTErrorFlag = 0;
-            this.txtBankDan.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtBankDan.OLTMaxlength = 20;
-            this.txtBankDan.OLTReadOnly = false;
-            this.txtBankDan.OLTShowAsLabel = false;
-            this.txtBankDan.OLTText = "";
-            this.txtBankDan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtBankDan.OLTTextBoxType = OLTTextControl.TextBoxType.PTIN;
-            this.txtBankDan.OLTUpperCase = true;
+            this.txtBankDan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtBankDan.JALVOTIXErrorFlag = 0;
+            this.txtBankDan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtBankDan.JALVOTIXMaxlength = 20;
+            this.txtBankDan.JALVOTIXReadOnly = false;
+            this.txtBankDan.JALVOTIXShowAsLabel = false;
+            this.txtBankDan.JALVOTIXText = "";
+            this.txtBankDan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtBankDan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.PTIN;
+            this.txtBankDan.JALVOTIXUpperCase = true;
             this.txtBankDan.Size = new System.Drawing.Size(212, 21);
             this.txtBankDan.TabIndex = 4;
             // 
@@ -796,16 +793,16 @@ namespace NorsaVo.ELLAFEN
             this.txtBankAccname.Location = new System.Drawing.Point(567, 57);
             this.txtBankAccname.Margin = new System.Windows.Forms.Padding(4);
             this.txtBankAccname.Name = "txtBankAccname";
-            this.txtBankAccname.OLTBackColor = System.Drawing.Color.White;
-            this.txtBankAccname.OLTErrorFlag = 0;
-            this.txtBankAccname.OLTInitialValue = OLTTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
-            this.txtBankAccname.OLTMaxlength = 35;
-            this.txtBankAccname.OLTReadOnly = false;
-            this.txtBankAccname.OLTShowAsLabel = false;
-            this.txtBankAccname.OLTText = "";
-            this.txtBankAccname.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtBankAccname.OLTTextBoxType = OLTTextControl.TextBoxType.STRING;
-            this.txtBankAccname.OLTUpperCase = true;
+            this.txtBankAccname.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtBankAccname.JALVOTIXErrorFlag = 0;
+            this.txtBankAccname.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.MOST_RECENT_PALETTE_ENTRY;
+            this.txtBankAccname.JALVOTIXMaxlength = 35;
+            this.txtBankAccname.JALVOTIXReadOnly = false;
+            this.txtBankAccname.JALVOTIXShowAsLabel = false;
+            this.txtBankAccname.JALVOTIXText = "";
+            this.txtBankAccname.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtBankAccname.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.STRING;
+            this.txtBankAccname.JALVOTIXUpperCase = true;
             this.txtBankAccname.Size = new System.Drawing.Size(212, 21);
             this.txtBankAccname.TabIndex = 1;
             // 
@@ -855,16 +852,16 @@ namespace NorsaVo.ELLAFEN
             this.txttech_fee.Location = new System.Drawing.Point(567, 4);
             this.txttech_fee.Margin = new System.Windows.Forms.Padding(4);
             this.txttech_fee.Name = "txttech_fee";
-            this.txttech_fee.OLTBackColor = System.Drawing.Color.White;
-            this.txttech_fee.OLTErrorFlag = 0;
-            this.txttech_fee.OLTInitialValue = OLTTextControl.InitialValueType.PRE_101;
-            this.txttech_fee.OLTMaxlength = 11;
-            this.txttech_fee.OLTReadOnly = false;
-            this.txttech_fee.OLTShowAsLabel = false;
-            this.txttech_fee.OLTText = "0";
-            this.txttech_fee.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txttech_fee.OLTTextBoxType = OLTTextControl.TextBoxType.NUMERIC3;
-            this.txttech_fee.OLTUpperCase = true;
+            this.txttech_fee.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txttech_fee.JALVOTIXErrorFlag = 0;
+            this.txttech_fee.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.PRE_101;
+            this.txttech_fee.JALVOTIXMaxlength = 11;
+            this.txttech_fee.JALVOTIXReadOnly = false;
+            this.txttech_fee.JALVOTIXShowAsLabel = false;
+            this.txttech_fee.JALVOTIXText = "0";
+            this.txttech_fee.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txttech_fee.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NUMERIC3;
+            this.txttech_fee.JALVOTIXUpperCase = true;
             this.txttech_fee.Size = new System.Drawing.Size(212, 21);
             this.txttech_fee.TabIndex = 0;
             // 

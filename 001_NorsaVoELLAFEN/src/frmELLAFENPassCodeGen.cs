@@ -20,7 +20,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.FenveTec;
 using NorsaVo.WelvoTra;
 using NorsaVo.CalsaRen;
-using LanriTo;
 namespace NorsaVo.ELLAFEN
 {
     public class frmELLAFENPassCodeGen : System.Windows.Forms.Form
@@ -176,9 +175,9 @@ namespace NorsaVo.ELLAFEN
                     else if (!BraneNo.gblnUseDskServiceInd)
                     {
                         System.ServiceModel.EndpointAddress objEdpAdd = new System.ServiceModel.EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                        ELLAFENMobDMServiceClient objAwss3Obj = new ELLAFENMobDMServiceClient(BraneNo.ELLAFENBinding, objEdpAdd);
-                        objAwss3Obj.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                        objAwss3Obj.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                        OLTPRODMServiceClient objAwss3Obj = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, objEdpAdd);
+                        objAwss3Obj.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                        objAwss3Obj.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                         strResult = objAwss3Obj.DMTestingConnection();
                         objAwss3Obj.Close();
                     }
@@ -200,9 +199,9 @@ namespace NorsaVo.ELLAFEN
                             else if (!BraneNo.gblnUseDskServiceInd)
                             {
                                 System.ServiceModel.EndpointAddress objEdpAdd = new System.ServiceModel.EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                                ELLAFENMobDMServiceClient objAwss3Obj = new ELLAFENMobDMServiceClient(BraneNo.ELLAFENBinding, objEdpAdd);
-                                objAwss3Obj.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                objAwss3Obj.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                OLTPRODMServiceClient objAwss3Obj = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, objEdpAdd);
+                                objAwss3Obj.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                objAwss3Obj.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strReturn = objAwss3Obj.GetMobilePassCodeInfo(strxml);
                                 objAwss3Obj.Close();
                             }

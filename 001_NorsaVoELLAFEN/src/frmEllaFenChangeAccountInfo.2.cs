@@ -147,9 +147,9 @@ namespace NorsaVo.ELLAFEN {
 						}
 						else {
 							if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false) {
-								NorsaVo.TalviRel.EllaFenWebServiceClient OpenConnectionWebServiceObj = new EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-								OpenConnectionWebServiceObj.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-								OpenConnectionWebServiceObj.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+								NorsaVo.TalviRel.JALVOTIXProWebServiceClient OpenConnectionWebServiceObj = new JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+								OpenConnectionWebServiceObj.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+								OpenConnectionWebServiceObj.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 								strReply = OpenConnectionWebServiceObj.TestingConnection();
 								OpenConnectionWebServiceObj.Close();
 							}
@@ -168,9 +168,9 @@ namespace NorsaVo.ELLAFEN {
 								}
 								else {
 									if (NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd == false) {
-										NorsaVo.TalviRel.EllaFenWebServiceClient OpenConnectionWebServiceObj = new NorsaVo.TalviRel.EllaFenWebServiceClient(NorsaVo.TalviRel.BraneNo.ELLAFENBinding, NorsaVo.TalviRel.BraneNo.ELLAFENRemoteAddres);
-										OpenConnectionWebServiceObj.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.ELLAFENWebServiceUN;
-										OpenConnectionWebServiceObj.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.ELLAFENWebServicePW;
+										NorsaVo.TalviRel.JALVOTIXProWebServiceClient OpenConnectionWebServiceObj = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
+										OpenConnectionWebServiceObj.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
+										OpenConnectionWebServiceObj.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
 										returnValue = OpenConnectionWebServiceObj.OLTPRODSKRegisterAccount(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(doc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
 										OpenConnectionWebServiceObj.Close();
 									}

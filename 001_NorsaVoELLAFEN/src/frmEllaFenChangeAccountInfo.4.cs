@@ -371,9 +371,9 @@ namespace NorsaVo.ELLAFEN
                         }
                         else if (!BraneNo.gblnUseDskServiceInd)
                         {
-                            EllaFenWebServiceClient objPSS = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            objPSS.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            objPSS.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient objPSS = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            objPSS.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            objPSS.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             strRes = objPSS.TestingConnection();
                             objPSS.Close();
                         }
@@ -393,9 +393,9 @@ namespace NorsaVo.ELLAFEN
                                 }
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
-                                    EllaFenWebServiceClient objPSS = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    objPSS.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    objPSS.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    JALVOTIXProWebServiceClient objPSS = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    objPSS.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    objPSS.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     strPSXRes = objPSS.OLTPRODSKRegisterAccount(EncryXML);
                                     objPSS.Close();
                                 }

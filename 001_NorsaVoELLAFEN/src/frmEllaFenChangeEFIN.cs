@@ -492,9 +492,9 @@ namespace NorsaVo.ELLAFEN
                         }
                         else if (!BraneNo.gblnUseDskServiceInd)
                         {
-                            EllaFenWebServiceClient objEllaFenService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                            objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                            objEllaFenService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                            JALVOTIXProWebServiceClient objEllaFenService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                            objEllaFenService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             _message = objEllaFenService.TestingConnection();
                             objEllaFenService.Close();
                         }
@@ -510,7 +510,7 @@ namespace NorsaVo.ELLAFEN
                             try
                             {
                                 string _result = "";
-                                EllaFenWebServiceClient objEllaFenService;
+                                JALVOTIXProWebServiceClient objEllaFenService;
                                 this.Cursor = Cursors.WaitCursor;
                                 if (BraneNo.gblnDOSVCTestingInd)
                                 {
@@ -518,9 +518,9 @@ namespace NorsaVo.ELLAFEN
                                 }
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
-                                    objEllaFenService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                    objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                    objEllaFenService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                    objEllaFenService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                    objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                    objEllaFenService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                     _result = objEllaFenService.OLTPRODSKReceiveProSiteSettings(strMessageInfoEnc);
                                     objEllaFenService.Close();
                                 }

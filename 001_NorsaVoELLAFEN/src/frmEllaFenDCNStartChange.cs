@@ -572,9 +572,9 @@ namespace NorsaVo.ELLAFEN
                         {
                             if (BraneNo.gblnUseDskServiceInd == false)
                             {
-                                EllaFenWebServiceClient lbjEllaFenDCNchange = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                lbjEllaFenDCNchange.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                lbjEllaFenDCNchange.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient lbjEllaFenDCNchange = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                lbjEllaFenDCNchange.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                lbjEllaFenDCNchange.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strTResponse = lbjEllaFenDCNchange.TestingConnection();
                                 lbjEllaFenDCNchange.Close();
                             }
@@ -619,9 +619,9 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (BraneNo.gblnUseDskServiceInd == false)
                                     {
-                                        EllaFenWebServiceClient lbjEllaFenMAXDCNChange = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                        lbjEllaFenMAXDCNChange.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        lbjEllaFenMAXDCNChange.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProWebServiceClient lbjEllaFenMAXDCNChange = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                        lbjEllaFenMAXDCNChange.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        lbjEllaFenMAXDCNChange.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         strResponse = lbjEllaFenMAXDCNChange.updateMAXDCNStart(JALVOTIXEncryptDecrypt.EncryptData(xmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                         lbjEllaFenMAXDCNChange.Close();
                                     }
@@ -937,9 +937,9 @@ namespace NorsaVo.ELLAFEN
                         {
                             if (BraneNo.gblnUseDskServiceInd == false)
                             {
-                                EllaFenWebServiceClient lbjEllaFenDCN = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                lbjEllaFenDCN.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                lbjEllaFenDCN.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient lbjEllaFenDCN = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                lbjEllaFenDCN.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                lbjEllaFenDCN.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strTResponse = lbjEllaFenDCN.TestingConnection();
                                 lbjEllaFenDCN.Close();
                             }
@@ -977,9 +977,9 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     if (BraneNo.gblnUseDskServiceInd == false)
                                     {
-                                        EllaFenWebServiceClient lbjEllaFenMAXDCN = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                        lbjEllaFenMAXDCN.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        lbjEllaFenMAXDCN.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProWebServiceClient lbjEllaFenMAXDCN = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                        lbjEllaFenMAXDCN.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        lbjEllaFenMAXDCN.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         strResponse = lbjEllaFenMAXDCN.getMAXDCN(JALVOTIXEncryptDecrypt.EncryptData(xmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                         lbjEllaFenMAXDCN.Close();
                                     }

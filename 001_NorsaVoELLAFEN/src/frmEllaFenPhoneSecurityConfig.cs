@@ -198,7 +198,7 @@ namespace NorsaVo.ELLAFEN
                 string type = cmdGAuthActivate.Tag.ToString().Trim().ToUpper();
                 if (type == "SETUP")
                 {
-                    frmEllaFenGoogleAuthenticator obfrmEllaFenGoogleAuthenticator = new frmEllaFenGoogleAuthenticator(mstrAccName);
+                    jalriFenProGoogleAuthenticator obfrmEllaFenGoogleAuthenticator = new jalriFenProGoogleAuthenticator(mstrAccName);
                     obfrmEllaFenGoogleAuthenticator.ShowDialog();
                     ReloadConfiguration();
                 }
@@ -272,9 +272,9 @@ namespace NorsaVo.ELLAFEN
                         strResponse = Convert.ToString(BraneNo.InvokeOperationContract("TestingConnection"));
                     else if (BraneNo.gblnUseDskServiceInd == false)
                     {
-                        EllaFenWebServiceClient objEllaFenService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                        objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                        objEllaFenService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                        JALVOTIXProWebServiceClient objEllaFenService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                        objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                        objEllaFenService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                         strResponse = objEllaFenService.TestingConnection();
                         objEllaFenService.Close();
                     }
@@ -343,9 +343,9 @@ namespace NorsaVo.ELLAFEN
                                 strResponse = Convert.ToString(BraneNo.InvokeOperationContract("SendSMStoPreparer", JALVOTIXEncryptDecrypt.EncryptData(objxmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword)));
                             else if (BraneNo.gblnUseDskServiceInd == false)
                             {
-                                EllaFenWebServiceClient objEllaFenService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                objEllaFenService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient objEllaFenService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                objEllaFenService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strResponse = objEllaFenService.SendSMStoPreparer(JALVOTIXEncryptDecrypt.EncryptData(objxmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                 objEllaFenService.Close();
                             }
@@ -894,9 +894,9 @@ namespace NorsaVo.ELLAFEN
                                 strResponse = Convert.ToString(BraneNo.InvokeOperationContract("TestingConnection"));
                             else if (BraneNo.gblnUseDskServiceInd == false)
                             {
-                                EllaFenWebServiceClient objEllaFenService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                objEllaFenService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                JALVOTIXProWebServiceClient objEllaFenService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                objEllaFenService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strResponse = objEllaFenService.TestingConnection();
                                 objEllaFenService.Close();
                             }
@@ -967,9 +967,9 @@ namespace NorsaVo.ELLAFEN
                                         strResponse = Convert.ToString(BraneNo.InvokeOperationContract("SendSMStoPreparer", JALVOTIXEncryptDecrypt.EncryptData(objxmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword)));
                                     else if (BraneNo.gblnUseDskServiceInd == false)
                                     {
-                                        EllaFenWebServiceClient objEllaFenService = new EllaFenWebServiceClient(BraneNo.ELLAFENBinding, BraneNo.ELLAFENRemoteAddres);
-                                        objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.ELLAFENWebServiceUN;
-                                        objEllaFenService.ClientCredentials.UserName.Password = BraneNo.ELLAFENWebServicePW;
+                                        JALVOTIXProWebServiceClient objEllaFenService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                        objEllaFenService.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
+                                        objEllaFenService.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                         strResponse = objEllaFenService.SendSMStoPreparer(JALVOTIXEncryptDecrypt.EncryptData(objxmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                         objEllaFenService.Close();
                                     }
@@ -1110,12 +1110,12 @@ namespace NorsaVo.ELLAFEN
                 Dispose();
                 if (mstrCalledFrom == "SETSUBPREPSECURITY")
                 {
-                    frmEllaFenPhoneSecurity objfrmEllaFenPhoneSecurity = new frmEllaFenPhoneSecurity(mstrAccName, "SETSUBPREPSECURITY");
+                    jalriFenProPhoneSecurity objfrmEllaFenPhoneSecurity = new jalriFenProPhoneSecurity(mstrAccName, "SETSUBPREPSECURITY");
                     objfrmEllaFenPhoneSecurity.ShowDialog();
                 }
                 else
                 {
-                    frmEllaFenPhoneSecurity objfrmEllaFenPhoneSecurity = new frmEllaFenPhoneSecurity(mstrAccName, "SETPREPSECURITY");
+                    jalriFenProPhoneSecurity objfrmEllaFenPhoneSecurity = new jalriFenProPhoneSecurity(mstrAccName, "SETPREPSECURITY");
                     objfrmEllaFenPhoneSecurity.ShowDialog();
                 }
             }

@@ -107,9 +107,9 @@ namespace NorsaVo.ELLAFEN
                                           "FederalRefund", "FederalAmountOwe", "FormType", "Comments", "Form8879Pin","EFIN", "NoofDependents", "SubmissionID", "ExtSubmissionId", "ExtensionStatus",
                                           "Totalincome", "AGI", "StandardOrItemizeddeductionamount", "Taxableincome", "Tax", "ELREVAN", "TotalCredits", "TaxWithheld",
                                           "EIC", "TotalPayments", "ESFirstQtr", "ESSecQtr", "ESThirdQtr", "ESFourthQtr", "Preparedby" };
-                    // gintEllaFenDesktopVITAInd equal to 1 selects the shorter VITA column set.
+                    // gintJALVOTIXProDesktopVITAInd equal to 1 selects the shorter VITA column set.
                     // Any other value keeps the full set.
-                    if (BraneNo.gintEllaFenDesktopVITAInd == 1)
+                    if (BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
                     {
                         filterarr = filterarrVITA;
                         keyarr = keyarrVITA;
@@ -188,7 +188,7 @@ namespace NorsaVo.ELLAFEN
                                           "EIC", "TotalPayments", "ESFirstQtr", "ESSecQtr", "ESThirdQtr", "ESFourthQtr", "Preparedby" };
                     // As above, a value of 1 switches to the VITA set without the payment, e-file
                     // status and bank columns.
-                    if (BraneNo.gintEllaFenDesktopVITAInd == 1)
+                    if (BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
                     {
                         filterarr = filterarrVITA;
                         keyarr = keyarrVITA;
@@ -330,7 +330,7 @@ namespace NorsaVo.ELLAFEN
                 else if (mstrControlName == "EllaFenClientDataReport" || mstrControlName == "EllaFenClientDataReportNew")
                 {
                     // The report type's display text with its spaces removed becomes the name of a
-                    // method on EllaFenDataReportDispStruct. For example, "Client List" would
+                    // method on JALVOTIXProDataReportDispStruct. For example, "Client List" would
                     // become "ClientList". The cases below cover names that stripping alone cannot
                     // turn into a valid method name, such as text with an apostrophe or a leading
                     // digit.
@@ -368,7 +368,7 @@ namespace NorsaVo.ELLAFEN
                     // exactly three arrays, no columns are listed.
                     string[] filterarr = { };
                     string[] keyarr = { };
-                    var objReturnData = new EllaFenDataReportDispStruct();
+                    var objReturnData = new JALVOTIXProDataReportDispStruct();
                     // GetMethod finds only a public method with this exact name. If none exists it
                     // returns null and the Invoke call throws. The method must take no parameters
                     // and return List<string[]>.
@@ -410,8 +410,8 @@ namespace NorsaVo.ELLAFEN
                 {
                     string[] filterarr = { };
                     string[] keyarr = { };
-                    var objReturnData = new EllaFenDataReportDispStruct();
-                    // The method name is fixed, so a rename on EllaFenDataReportDispStruct makes
+                    var objReturnData = new JALVOTIXProDataReportDispStruct();
+                    // The method name is fixed, so a rename on JALVOTIXProDataReportDispStruct makes
                     // this Invoke throw on a null MethodInfo.
                     var objReportData = (List<string[]>)objReturnData.GetType().GetMethod("RetFullyPartiallyPaid").Invoke(objReturnData, new object[] { });
                     if (objReportData != null && objReportData.Count == 3)

@@ -106,7 +106,7 @@ namespace NorsaVo.ELLAFEN
                                                                             "Next Year Estimated Tax 4th Qtr", "Prepared By"}; //-------------------                    
 
                     /// VITA Industry //--------------------------------
-                    if (BraneNo.gintEllaFenDesktopVITAInd == 1)
+                    if (BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
                     {
                         // In VITA mode both arrays are swapped together so that keys and captions
                         // stay aligned. Swapping only one would pair every later key with the
@@ -182,7 +182,7 @@ namespace NorsaVo.ELLAFEN
                                                                                      "Next Year Estimated Tax 4th Qtr", "Prepared By"}; //------------------- 
 
                     /// VITA Industry //--------------------------------
-                    if (BraneNo.gintEllaFenDesktopVITAInd == 1)
+                    if (BraneNo.gintJALVOTIXProDesktopVITAInd == 1)
                     {
                         // Same paired VITA swap as the return list, keeping keys and captions the
                         // same length.
@@ -655,7 +655,7 @@ namespace NorsaVo.ELLAFEN
                     }
                                                             
                     #endregion
-                    EllaFenDataReportDispStruct gstrSearchfi = new EllaFenDataReportDispStruct();
+                    JALVOTIXProDataReportDispStruct gstrSearchfi = new JALVOTIXProDataReportDispStruct();
                     // The method is found by name through reflection. If no public instance method
                     // "Search" + strReportName exists, GetMethod returns null and Invoke throws
                     // NullReferenceException. The method must return a List of string arrays: item
@@ -674,7 +674,7 @@ namespace NorsaVo.ELLAFEN
 
                     // The payment report always uses a single fixed method and does not read the
                     // report type.
-                    EllaFenDataReportDispStruct gstrSearchfx = new EllaFenDataReportDispStruct();
+                    JALVOTIXProDataReportDispStruct gstrSearchfx = new JALVOTIXProDataReportDispStruct();
                     List<string[]> gstrListSearchfx = (List<string[]>)gstrSearchfx.GetType().GetMethod("SearchRetFullyPartiallyPaid").Invoke(gstrSearchfx, null);
                     if (gstrListSearchfx != null && gstrListSearchfx.Count == 2)
                     {
@@ -690,7 +690,7 @@ namespace NorsaVo.ELLAFEN
                     // no renaming, so every type must have a Search method with exactly that name.
                     string strReportName1 = Convert.ToString(cboReportType.Value).Replace(" ", "");
 
-                    EllaFenDataReportDispStruct gstrSearchfi1 = new EllaFenDataReportDispStruct();
+                    JALVOTIXProDataReportDispStruct gstrSearchfi1 = new JALVOTIXProDataReportDispStruct();
                     List<string[]> gstrListSearchfi1 = (List<string[]>)gstrSearchfi1.GetType().GetMethod("Search" + strReportName1).Invoke(gstrSearchfi1, null);
                     if (gstrListSearchfi1 != null && gstrListSearchfi1.Count == 2)
                     {

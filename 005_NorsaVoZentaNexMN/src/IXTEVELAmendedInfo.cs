@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
 
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win;
 
 using NorsaVo.EvlaVia;
@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.MN
 		#region "Class Level Definitions"
 	
 		private System.Windows.Forms.Label lblAfterPaidElrevan;
-		private OLTTxtBox txtAfterPaidElrevan;
+		private JALVOTIXTxtBox txtAfterPaidElrevan;
 		private System.Windows.Forms.Label lblMnOrigFilingStatus;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoFilingStatusOld;
 		private System.Windows.Forms.Label lblHR1;
@@ -48,10 +48,10 @@ namespace NorsaVo.ZentaNex.MN
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNolAmdYear;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label label2;
-		private OLTTxtBox txtMnAmdInterest;
+		private JALVOTIXTxtBox txtMnAmdInterest;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label4;
-		private OLTTxtBox txtMnAmdPenaltyElrevan;
+		private JALVOTIXTxtBox txtMnAmdPenaltyElrevan;
 		private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNolAmdDay;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNolAmdMon;
@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.MN
 		private System.Windows.Forms.Panel pnlReasons;
 		private System.Windows.Forms.CheckBox chkMnDiffNoDepInd;
         private System.Windows.Forms.Label label23;
-        private OLTTxtBox txtMnAmdRefundOld;
+        private JALVOTIXTxtBox txtMnAmdRefundOld;
         private System.Windows.Forms.Label label26;
 		#endregion
 
@@ -152,10 +152,10 @@ namespace NorsaVo.ZentaNex.MN
                     cboNolAmdMon.Value = dtResData.Rows[0]["nol_amd_mon"].ToString();
                     cboNolAmdDay.Value = dtResData.Rows[0]["nol_amd_day"].ToString();
                     cboNolAmdYear.Value = dtResData.Rows[0]["nol_amd_year"].ToString();
-                    txtMnAmdPenaltyElrevan.OLTText = dtResData.Rows[0]["mn_amd_penalty_elrevan"].ToString();
-                    txtMnAmdInterest.OLTText = dtResData.Rows[0]["mn_amd_interest"].ToString();
-                    txtAfterPaidElrevan.OLTText = dtResData.Rows[0]["mn_amd_elrevan_paid"].ToString();
-                    txtMnAmdRefundOld.OLTText = dtResData.Rows[0]["mn_amd_refund_old"].ToString();
+                    txtMnAmdPenaltyElrevan.JALVOTIXText = dtResData.Rows[0]["mn_amd_penalty_elrevan"].ToString();
+                    txtMnAmdInterest.JALVOTIXText = dtResData.Rows[0]["mn_amd_interest"].ToString();
+                    txtAfterPaidElrevan.JALVOTIXText = dtResData.Rows[0]["mn_amd_elrevan_paid"].ToString();
+                    txtMnAmdRefundOld.JALVOTIXText = dtResData.Rows[0]["mn_amd_refund_old"].ToString();
 				}
 			
 			}
@@ -295,8 +295,8 @@ namespace NorsaVo.ZentaNex.MN
 					}
 					// ToSqlNumber writes 0 for empty or unparsable text. Otherwise it writes the
 					// invariant form, so "1,234.50" becomes 1234.50 and "-25" stays -25.
-					_cmdText += ",mn_amd_penalty_elrevan=" + ToSqlNumber(txtMnAmdPenaltyElrevan.OLTText);
-					_cmdText += ",mn_amd_interest=" + ToSqlNumber(txtMnAmdInterest.OLTText);
+					_cmdText += ",mn_amd_penalty_elrevan=" + ToSqlNumber(txtMnAmdPenaltyElrevan.JALVOTIXText);
+					_cmdText += ",mn_amd_interest=" + ToSqlNumber(txtMnAmdInterest.JALVOTIXText);
 
 					// Filing Status
 					if (intOtherSiteAmdInd == 1)
@@ -334,8 +334,8 @@ namespace NorsaVo.ZentaNex.MN
 					else 
 						_cmdText += ",other_amd_ind='0'";
 
-					_cmdText += ",mn_amd_elrevan_paid=" + ToSqlNumber(txtAfterPaidElrevan.OLTText);
-					_cmdText += ",mn_amd_refund_old=" + ToSqlNumber(txtMnAmdRefundOld.OLTText);
+					_cmdText += ",mn_amd_elrevan_paid=" + ToSqlNumber(txtAfterPaidElrevan.JALVOTIXText);
+					_cmdText += ",mn_amd_refund_old=" + ToSqlNumber(txtMnAmdRefundOld.JALVOTIXText);
 					XMLConnect.XMLQuery(_cmdText);
 				}
 				catch(Exception ErrStRContinue3)
@@ -596,7 +596,7 @@ namespace NorsaVo.ZentaNex.MN
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
             this.lbldollar1 = new System.Windows.Forms.Label();
             this.lblAfterPaidElrevan = new System.Windows.Forms.Label();
-            this.txtAfterPaidElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtAfterPaidElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMnOrigFilingStatus = new System.Windows.Forms.Label();
             this.rdoFilingStatusOld = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.lblHR1 = new System.Windows.Forms.Label();
@@ -610,10 +610,10 @@ namespace NorsaVo.ZentaNex.MN
             this.cboNolAmdYear = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtMnAmdInterest = new OLTTextControl.OLTTxtBox();
+            this.txtMnAmdInterest = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtMnAmdPenaltyElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtMnAmdPenaltyElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.cboNolAmdDay = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboNolAmdMon = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -621,7 +621,7 @@ namespace NorsaVo.ZentaNex.MN
             this.pnlFilingStatus = new System.Windows.Forms.Panel();
             this.pnlReasons = new System.Windows.Forms.Panel();
             this.label23 = new System.Windows.Forms.Label();
-            this.txtMnAmdRefundOld = new OLTTextControl.OLTTxtBox();
+            this.txtMnAmdRefundOld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label26 = new System.Windows.Forms.Label();
             this.chkMnDiffNoDepInd = new System.Windows.Forms.CheckBox();
             ((System.ComponentModel.ISupportInitialize)(this.rdoFilingStatusOld)).BeginInit();
@@ -660,16 +660,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtAfterPaidElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAfterPaidElrevan.Location = new System.Drawing.Point(446, 141);
             this.txtAfterPaidElrevan.Name = "txtAfterPaidElrevan";
-            this.txtAfterPaidElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtAfterPaidElrevan.OLTErrorFlag = 0;
-            this.txtAfterPaidElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtAfterPaidElrevan.OLTMaxlength = 11;
-            this.txtAfterPaidElrevan.OLTReadOnly = false;
-            this.txtAfterPaidElrevan.OLTShowAsLabel = false;
-            this.txtAfterPaidElrevan.OLTText = "0";
-            this.txtAfterPaidElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtAfterPaidElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.NumericText;
-            this.txtAfterPaidElrevan.OLTUpperCase = false;
+            this.txtAfterPaidElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtAfterPaidElrevan.JALVOTIXErrorFlag = 0;
+            this.txtAfterPaidElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtAfterPaidElrevan.JALVOTIXMaxlength = 11;
+            this.txtAfterPaidElrevan.JALVOTIXReadOnly = false;
+            this.txtAfterPaidElrevan.JALVOTIXShowAsLabel = false;
+            this.txtAfterPaidElrevan.JALVOTIXText = "0";
+            this.txtAfterPaidElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtAfterPaidElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericText;
+            this.txtAfterPaidElrevan.JALVOTIXUpperCase = false;
             this.txtAfterPaidElrevan.Size = new System.Drawing.Size(105, 19);
             this.txtAfterPaidElrevan.TabIndex = 7;
             // 
@@ -841,16 +841,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnAmdInterest.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMnAmdInterest.Location = new System.Drawing.Point(446, 224);
             this.txtMnAmdInterest.Name = "txtMnAmdInterest";
-            this.txtMnAmdInterest.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnAmdInterest.OLTErrorFlag = 0;
-            this.txtMnAmdInterest.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnAmdInterest.OLTMaxlength = 11;
-            this.txtMnAmdInterest.OLTReadOnly = false;
-            this.txtMnAmdInterest.OLTShowAsLabel = false;
-            this.txtMnAmdInterest.OLTText = "0";
-            this.txtMnAmdInterest.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnAmdInterest.OLTTextBoxType = OLTTextControl.TextBoxType.NumericText;
-            this.txtMnAmdInterest.OLTUpperCase = false;
+            this.txtMnAmdInterest.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnAmdInterest.JALVOTIXErrorFlag = 0;
+            this.txtMnAmdInterest.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnAmdInterest.JALVOTIXMaxlength = 11;
+            this.txtMnAmdInterest.JALVOTIXReadOnly = false;
+            this.txtMnAmdInterest.JALVOTIXShowAsLabel = false;
+            this.txtMnAmdInterest.JALVOTIXText = "0";
+            this.txtMnAmdInterest.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnAmdInterest.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericText;
+            this.txtMnAmdInterest.JALVOTIXUpperCase = false;
             this.txtMnAmdInterest.Size = new System.Drawing.Size(105, 19);
             this.txtMnAmdInterest.TabIndex = 10;
             // 
@@ -881,16 +881,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnAmdPenaltyElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMnAmdPenaltyElrevan.Location = new System.Drawing.Point(446, 197);
             this.txtMnAmdPenaltyElrevan.Name = "txtMnAmdPenaltyElrevan";
-            this.txtMnAmdPenaltyElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnAmdPenaltyElrevan.OLTErrorFlag = 0;
-            this.txtMnAmdPenaltyElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnAmdPenaltyElrevan.OLTMaxlength = 11;
-            this.txtMnAmdPenaltyElrevan.OLTReadOnly = false;
-            this.txtMnAmdPenaltyElrevan.OLTShowAsLabel = false;
-            this.txtMnAmdPenaltyElrevan.OLTText = "0";
-            this.txtMnAmdPenaltyElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnAmdPenaltyElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.NumericText;
-            this.txtMnAmdPenaltyElrevan.OLTUpperCase = false;
+            this.txtMnAmdPenaltyElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnAmdPenaltyElrevan.JALVOTIXErrorFlag = 0;
+            this.txtMnAmdPenaltyElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnAmdPenaltyElrevan.JALVOTIXMaxlength = 11;
+            this.txtMnAmdPenaltyElrevan.JALVOTIXReadOnly = false;
+            this.txtMnAmdPenaltyElrevan.JALVOTIXShowAsLabel = false;
+            this.txtMnAmdPenaltyElrevan.JALVOTIXText = "0";
+            this.txtMnAmdPenaltyElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnAmdPenaltyElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericText;
+            this.txtMnAmdPenaltyElrevan.JALVOTIXUpperCase = false;
             this.txtMnAmdPenaltyElrevan.Size = new System.Drawing.Size(105, 19);
             this.txtMnAmdPenaltyElrevan.TabIndex = 9;
             // 
@@ -1142,16 +1142,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnAmdRefundOld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMnAmdRefundOld.Location = new System.Drawing.Point(446, 167);
             this.txtMnAmdRefundOld.Name = "txtMnAmdRefundOld";
-            this.txtMnAmdRefundOld.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnAmdRefundOld.OLTErrorFlag = 0;
-            this.txtMnAmdRefundOld.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnAmdRefundOld.OLTMaxlength = 12;
-            this.txtMnAmdRefundOld.OLTReadOnly = false;
-            this.txtMnAmdRefundOld.OLTShowAsLabel = false;
-            this.txtMnAmdRefundOld.OLTText = "0";
-            this.txtMnAmdRefundOld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnAmdRefundOld.OLTTextBoxType = OLTTextControl.TextBoxType.NegativeNumericText;
-            this.txtMnAmdRefundOld.OLTUpperCase = false;
+            this.txtMnAmdRefundOld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnAmdRefundOld.JALVOTIXErrorFlag = 0;
+            this.txtMnAmdRefundOld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnAmdRefundOld.JALVOTIXMaxlength = 12;
+            this.txtMnAmdRefundOld.JALVOTIXReadOnly = false;
+            this.txtMnAmdRefundOld.JALVOTIXShowAsLabel = false;
+            this.txtMnAmdRefundOld.JALVOTIXText = "0";
+            this.txtMnAmdRefundOld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnAmdRefundOld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NegativeNumericText;
+            this.txtMnAmdRefundOld.JALVOTIXUpperCase = false;
             this.txtMnAmdRefundOld.Size = new System.Drawing.Size(96, 19);
             this.txtMnAmdRefundOld.TabIndex = 8;
             // 

@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Microsoft.Win32;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 
@@ -106,10 +106,10 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     if (dt.Rows[0]["routing_nbr"].ToString().Trim() != "")
                     {
-                        txtMnRoutingNbr.OLTText  = dt.Rows[0]["routing_nbr"].ToString().Trim();
-                        txtMnRetypeRoutingNbr.OLTText = txtMnRoutingNbr.OLTText;
-                        txtMnAccountNbr.OLTText = dt.Rows[0]["account_nbr"].ToString().Trim();
-                        txtMnRetypeAccountNbr.OLTText = txtMnAccountNbr.OLTText;
+                        txtMnRoutingNbr.JALVOTIXText  = dt.Rows[0]["routing_nbr"].ToString().Trim();
+                        txtMnRetypeRoutingNbr.JALVOTIXText = txtMnRoutingNbr.JALVOTIXText;
+                        txtMnAccountNbr.JALVOTIXText = dt.Rows[0]["account_nbr"].ToString().Trim();
+                        txtMnRetypeAccountNbr.JALVOTIXText = txtMnAccountNbr.JALVOTIXText;
                         // In ind_tax_refund_owe the type is stored as "C"/"S", while form_8888
                         // stores "0"/"1". Both map to radio index 0 = Checking and 1 = Savings.
                         if (dt.Rows[0]["account_type"].ToString().Trim() == "C")
@@ -131,10 +131,10 @@ namespace NorsaVo.ZentaNex.MN
                     dt = XMLConnect.XMLQuery("select routing_nbr_acc1,acc_nbr_acc1,acc_type_acc1 from form_8888 where state_use_ind='1'");
                     if (dt.Rows.Count > 0)
                     {
-                        txtMnRoutingNbr.OLTText = dt.Rows[0]["routing_nbr_acc1"].ToString().Trim();
-                        txtMnRetypeRoutingNbr.OLTText = txtMnRoutingNbr.Text;
-                        txtMnAccountNbr.OLTText = dt.Rows[0]["acc_nbr_acc1"].ToString().Trim();
-                        txtMnRetypeAccountNbr.OLTText = txtMnAccountNbr.OLTText;
+                        txtMnRoutingNbr.JALVOTIXText = dt.Rows[0]["routing_nbr_acc1"].ToString().Trim();
+                        txtMnRetypeRoutingNbr.JALVOTIXText = txtMnRoutingNbr.Text;
+                        txtMnAccountNbr.JALVOTIXText = dt.Rows[0]["acc_nbr_acc1"].ToString().Trim();
+                        txtMnRetypeAccountNbr.JALVOTIXText = txtMnAccountNbr.JALVOTIXText;
                         if (dt.Rows[0]["acc_type_acc1"].ToString().Trim() == "0")
                         {
                             rdoMnAccountType.CheckedIndex = 0;
@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.MN
             if (NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == false)
             {
                 // The text box's parent is validated, on the assumption that sender is the inner
-                // TextBox of an OLTTxtBox.
+                // TextBox of an JALVOTIXTxtBox.
                 TextBox textbox = (TextBox)sender;
                 ValidateInputs(textbox.Parent.Name);
             }
@@ -265,10 +265,10 @@ namespace NorsaVo.ZentaNex.MN
             errproSummarySec.SetError(rdoMnAccountType, "");
             txtMnRoutingNbr.txtData.BackColor = Color.White;
             errproSummarySec.SetError(txtMnRoutingNbr, "");
-            txtMnRoutingNbr.OLTErrorFlag = 0;
+            txtMnRoutingNbr.JALVOTIXErrorFlag = 0;
             txtMnAccountNbr.txtData.BackColor = Color.White;
             errproSummarySec.SetError(txtMnAccountNbr, "");
-            txtMnAccountNbr.OLTErrorFlag = 0;
+            txtMnAccountNbr.JALVOTIXErrorFlag = 0;
         }
         
         /// <summary>
@@ -310,10 +310,10 @@ namespace NorsaVo.ZentaNex.MN
                         {
                             lblMnRefund.Text = dtResData.Rows[0]["mn_refund_crd_nxt_yr"].ToString();
                         }                   
-                    txtMnRoutingNbr.OLTText  = dtResData.Rows[0]["mn_routing_nbr"].ToString();
-                    txtMnRetypeRoutingNbr.OLTText=dtResData.Rows[0]["mn_routing_nbr"].ToString();
-                    txtMnAccountNbr.OLTText = dtResData.Rows[0]["mn_account_nbr"].ToString();
-                    txtMnRetypeAccountNbr.OLTText = dtResData.Rows[0]["mn_account_nbr"].ToString();
+                    txtMnRoutingNbr.JALVOTIXText  = dtResData.Rows[0]["mn_routing_nbr"].ToString();
+                    txtMnRetypeRoutingNbr.JALVOTIXText=dtResData.Rows[0]["mn_routing_nbr"].ToString();
+                    txtMnAccountNbr.JALVOTIXText = dtResData.Rows[0]["mn_account_nbr"].ToString();
+                    txtMnRetypeAccountNbr.JALVOTIXText = dtResData.Rows[0]["mn_account_nbr"].ToString();
                 }
             }
             catch (Exception ex)
@@ -378,13 +378,13 @@ namespace NorsaVo.ZentaNex.MN
             }
 
             //Handling Empty condition
-            if (txtMnRoutingNbr.OLTText == "")
+            if (txtMnRoutingNbr.JALVOTIXText == "")
             {
                 rdoMnAccountType.CheckedIndex = -1;
-                txtMnRoutingNbr.OLTText = "";
-                txtMnRetypeRoutingNbr.OLTText = txtMnRoutingNbr.OLTText;
-                txtMnAccountNbr.OLTText = "";
-                txtMnRetypeAccountNbr.OLTText = txtMnAccountNbr.OLTText;
+                txtMnRoutingNbr.JALVOTIXText = "";
+                txtMnRetypeRoutingNbr.JALVOTIXText = txtMnRoutingNbr.JALVOTIXText;
+                txtMnAccountNbr.JALVOTIXText = "";
+                txtMnRetypeAccountNbr.JALVOTIXText = txtMnAccountNbr.JALVOTIXText;
             }
         }
 
@@ -419,9 +419,9 @@ namespace NorsaVo.ZentaNex.MN
                         }
                         // Single quotes are doubled because the values are pasted straight into
                         // the query text. Without this, an apostrophe would end the literal early.
-                        insert_string = insert_string + " mn_routing_nbr='" + txtMnRoutingNbr.OLTText.Replace("'", "''") + "'";
+                        insert_string = insert_string + " mn_routing_nbr='" + txtMnRoutingNbr.JALVOTIXText.Replace("'", "''") + "'";
                         insert_string = insert_string + ",mn_account_type='" + strAccountType + "'";
-                        insert_string = insert_string + ",mn_account_nbr='" + txtMnAccountNbr.OLTText.Replace("'", "''") + "'";                        
+                        insert_string = insert_string + ",mn_account_nbr='" + txtMnAccountNbr.JALVOTIXText.Replace("'", "''") + "'";                        
                         insert_string = insert_string + ",mn_direct_dep_ind='1'";
                     }
                     else
@@ -461,8 +461,8 @@ namespace NorsaVo.ZentaNex.MN
                         Refund = mn_refund_crd_nxt_yr;
                     }
                     track_field1 = "BANK INFORMATION";
-                    track_field2 = txtMnRoutingNbr.OLTText;
-                    track_field3 = txtMnAccountNbr.OLTText;
+                    track_field2 = txtMnRoutingNbr.JALVOTIXText;
+                    track_field3 = txtMnAccountNbr.JALVOTIXText;
                     // Any index other than 0 is tracked as "S", including -1 when no type is
                     // selected.
                     if (rdoMnAccountType.CheckedIndex == 0)
@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.MN
                 errproSummarySec.SetError(rdoMnAccountType, "");
                 // This condition is true whenever either number is non-empty. A type is required
                 // as soon as any bank detail has been entered.
-                if ((txtMnRoutingNbr.OLTText != "" && txtMnAccountNbr.OLTText == "") || (txtMnRoutingNbr.OLTText == "" && txtMnAccountNbr.OLTText != "") || (txtMnRoutingNbr.OLTText != "" && txtMnAccountNbr.OLTText != ""))
+                if ((txtMnRoutingNbr.JALVOTIXText != "" && txtMnAccountNbr.JALVOTIXText == "") || (txtMnRoutingNbr.JALVOTIXText == "" && txtMnAccountNbr.JALVOTIXText != "") || (txtMnRoutingNbr.JALVOTIXText != "" && txtMnAccountNbr.JALVOTIXText != ""))
                 {
                     if (rdoMnAccountType.CheckedIndex == -1)
                     {
@@ -516,65 +516,65 @@ namespace NorsaVo.ZentaNex.MN
 
                     txtMnRoutingNbr.txtData.BackColor = Color.White;
                     errproSummarySec.SetError(txtMnRoutingNbr, "");
-                    txtMnRoutingNbr.OLTErrorFlag = 0;
+                    txtMnRoutingNbr.JALVOTIXErrorFlag = 0;
 
                     // The routing number must be exactly 9 characters. Only then is the IsValidRTN
                     // check and the retype comparison run.
-                    if (txtMnRoutingNbr.OLTText.Length != 9)
+                    if (txtMnRoutingNbr.JALVOTIXText.Length != 9)
                     {
                         errproSummarySec.SetError(txtMnRoutingNbr, BraneNo.getErrorMessage("RouteErr"));
                         txtMnRoutingNbr.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnRoutingNbr.OLTErrorFlag = 1;
+                        txtMnRoutingNbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
-                    if (txtMnRoutingNbr.OLTText.Length == 9)
+                    if (txtMnRoutingNbr.JALVOTIXText.Length == 9)
                     {
                         txtMnRoutingNbr.txtData.BackColor = Color.White;
                         errproSummarySec.SetError(txtMnRoutingNbr, "");
-                        txtMnRoutingNbr.OLTErrorFlag = 0;
+                        txtMnRoutingNbr.JALVOTIXErrorFlag = 0;
                         txtMnRetypeRoutingNbr.txtData.BackColor = Color.White;
                         errproSummarySec.SetError(txtMnRetypeRoutingNbr, "");
-                        txtMnRetypeRoutingNbr.OLTErrorFlag = 0;
+                        txtMnRetypeRoutingNbr.JALVOTIXErrorFlag = 0;
 
-                        if (BraneNo.IsValidRTN(txtMnRoutingNbr.OLTText) == false)
+                        if (BraneNo.IsValidRTN(txtMnRoutingNbr.JALVOTIXText) == false)
                         {
                             errproSummarySec.SetError(txtMnRoutingNbr, BraneNo.getErrorMessage("RouteErr"));
                             txtMnRoutingNbr.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtMnRoutingNbr.OLTErrorFlag = 1;
+                            txtMnRoutingNbr.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
-                        if (txtMnRoutingNbr.OLTText != txtMnRetypeRoutingNbr.OLTText)
+                        if (txtMnRoutingNbr.JALVOTIXText != txtMnRetypeRoutingNbr.JALVOTIXText)
                         {
                             errproSummarySec.SetError(txtMnRetypeRoutingNbr, BraneNo.getErrorMessage("RouteErr"));
                             txtMnRetypeRoutingNbr.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtMnRetypeRoutingNbr.OLTErrorFlag = 1;
+                            txtMnRetypeRoutingNbr.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
                     }
                     txtMnAccountNbr.txtData.BackColor = Color.White;
                     errproSummarySec.SetError(txtMnAccountNbr, "");
-                    txtMnAccountNbr.OLTErrorFlag = 0;
+                    txtMnAccountNbr.JALVOTIXErrorFlag = 0;
                     txtMnRetypeAccountNbr.txtData.BackColor = Color.White;
                     errproSummarySec.SetError(txtMnRetypeAccountNbr, "");
-                    txtMnRetypeAccountNbr.OLTErrorFlag = 0;
+                    txtMnRetypeAccountNbr.JALVOTIXErrorFlag = 0;
 
 
                     // The account number must be non-blank and at most 17 characters, matching
                     // OLTMaxlength. The early return skips the retype comparison, because the
                     // primary field is already flagged.
-                    if ((txtMnAccountNbr.OLTText.Trim() == "") || (txtMnAccountNbr.OLTText.Length > 17))
+                    if ((txtMnAccountNbr.JALVOTIXText.Trim() == "") || (txtMnAccountNbr.JALVOTIXText.Length > 17))
                     {
                         errproSummarySec.SetError(txtMnAccountNbr, BraneNo.getErrorMessage("AcctErr"));
                         txtMnAccountNbr.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnAccountNbr.OLTErrorFlag = 1;
+                        txtMnAccountNbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         return;
                     }
-                    else if (txtMnAccountNbr.OLTText!=txtMnRetypeAccountNbr.OLTText)
+                    else if (txtMnAccountNbr.JALVOTIXText!=txtMnRetypeAccountNbr.JALVOTIXText)
                     {
                         errproSummarySec.SetError(txtMnRetypeAccountNbr, BraneNo.getErrorMessage("AcctErr"));
                         txtMnRetypeAccountNbr.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnRetypeAccountNbr.OLTErrorFlag = 1;
+                        txtMnRetypeAccountNbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -780,12 +780,12 @@ namespace NorsaVo.ZentaNex.MN
             this.llblRemoveBandDet = new System.Windows.Forms.LinkLabel();
             this.label2 = new System.Windows.Forms.Label();
             this.lblMnRefund = new System.Windows.Forms.Label();
-            this.txtMnRetypeAccountNbr = new OLTTextControl.OLTTxtBox();
+            this.txtMnRetypeAccountNbr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtMnRetypeRoutingNbr = new OLTTextControl.OLTTxtBox();
+            this.txtMnRetypeRoutingNbr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.labelRoutingNumber = new System.Windows.Forms.Label();
-            this.txtMnAccountNbr = new OLTTextControl.OLTTxtBox();
-            this.txtMnRoutingNbr = new OLTTextControl.OLTTxtBox();
+            this.txtMnAccountNbr = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMnRoutingNbr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMnAccountNbr = new System.Windows.Forms.Label();
             this.lblMnRoutingNbr = new System.Windows.Forms.Label();
             this.rdoMnAccountType = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
@@ -932,16 +932,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnRetypeAccountNbr.Location = new System.Drawing.Point(323, 415);
             this.txtMnRetypeAccountNbr.Margin = new System.Windows.Forms.Padding(4);
             this.txtMnRetypeAccountNbr.Name = "txtMnRetypeAccountNbr";
-            this.txtMnRetypeAccountNbr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnRetypeAccountNbr.OLTErrorFlag = 0;
-            this.txtMnRetypeAccountNbr.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMnRetypeAccountNbr.OLTMaxlength = 17;
-            this.txtMnRetypeAccountNbr.OLTReadOnly = false;
-            this.txtMnRetypeAccountNbr.OLTShowAsLabel = false;
-            this.txtMnRetypeAccountNbr.OLTText = "";
-            this.txtMnRetypeAccountNbr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnRetypeAccountNbr.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_ALPHABETS_ONLY;
-            this.txtMnRetypeAccountNbr.OLTUpperCase = true;
+            this.txtMnRetypeAccountNbr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnRetypeAccountNbr.JALVOTIXErrorFlag = 0;
+            this.txtMnRetypeAccountNbr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMnRetypeAccountNbr.JALVOTIXMaxlength = 17;
+            this.txtMnRetypeAccountNbr.JALVOTIXReadOnly = false;
+            this.txtMnRetypeAccountNbr.JALVOTIXShowAsLabel = false;
+            this.txtMnRetypeAccountNbr.JALVOTIXText = "";
+            this.txtMnRetypeAccountNbr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnRetypeAccountNbr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_ALPHABETS_ONLY;
+            this.txtMnRetypeAccountNbr.JALVOTIXUpperCase = true;
             this.txtMnRetypeAccountNbr.Size = new System.Drawing.Size(211, 21);
             this.txtMnRetypeAccountNbr.TabIndex = 4;
             this.txtMnRetypeAccountNbr.Tag = "1001033";            
@@ -963,16 +963,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnRetypeRoutingNbr.Location = new System.Drawing.Point(323, 359);
             this.txtMnRetypeRoutingNbr.Margin = new System.Windows.Forms.Padding(4);
             this.txtMnRetypeRoutingNbr.Name = "txtMnRetypeRoutingNbr";
-            this.txtMnRetypeRoutingNbr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnRetypeRoutingNbr.OLTErrorFlag = 0;
-            this.txtMnRetypeRoutingNbr.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMnRetypeRoutingNbr.OLTMaxlength = 9;
-            this.txtMnRetypeRoutingNbr.OLTReadOnly = false;
-            this.txtMnRetypeRoutingNbr.OLTShowAsLabel = false;
-            this.txtMnRetypeRoutingNbr.OLTText = "";
-            this.txtMnRetypeRoutingNbr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnRetypeRoutingNbr.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_NUMBERS_ONLY;
-            this.txtMnRetypeRoutingNbr.OLTUpperCase = true;
+            this.txtMnRetypeRoutingNbr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnRetypeRoutingNbr.JALVOTIXErrorFlag = 0;
+            this.txtMnRetypeRoutingNbr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMnRetypeRoutingNbr.JALVOTIXMaxlength = 9;
+            this.txtMnRetypeRoutingNbr.JALVOTIXReadOnly = false;
+            this.txtMnRetypeRoutingNbr.JALVOTIXShowAsLabel = false;
+            this.txtMnRetypeRoutingNbr.JALVOTIXText = "";
+            this.txtMnRetypeRoutingNbr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnRetypeRoutingNbr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_NUMBERS_ONLY;
+            this.txtMnRetypeRoutingNbr.JALVOTIXUpperCase = true;
             this.txtMnRetypeRoutingNbr.Size = new System.Drawing.Size(211, 21);
             this.txtMnRetypeRoutingNbr.TabIndex = 2;
             this.txtMnRetypeRoutingNbr.Tag = "1001033";            
@@ -994,16 +994,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnAccountNbr.Location = new System.Drawing.Point(323, 388);
             this.txtMnAccountNbr.Margin = new System.Windows.Forms.Padding(4);
             this.txtMnAccountNbr.Name = "txtMnAccountNbr";
-            this.txtMnAccountNbr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnAccountNbr.OLTErrorFlag = 0;
-            this.txtMnAccountNbr.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMnAccountNbr.OLTMaxlength = 17;
-            this.txtMnAccountNbr.OLTReadOnly = false;
-            this.txtMnAccountNbr.OLTShowAsLabel = false;
-            this.txtMnAccountNbr.OLTText = "";
-            this.txtMnAccountNbr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnAccountNbr.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_ALPHABETS_ONLY;
-            this.txtMnAccountNbr.OLTUpperCase = true;
+            this.txtMnAccountNbr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnAccountNbr.JALVOTIXErrorFlag = 0;
+            this.txtMnAccountNbr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMnAccountNbr.JALVOTIXMaxlength = 17;
+            this.txtMnAccountNbr.JALVOTIXReadOnly = false;
+            this.txtMnAccountNbr.JALVOTIXShowAsLabel = false;
+            this.txtMnAccountNbr.JALVOTIXText = "";
+            this.txtMnAccountNbr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnAccountNbr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_ALPHABETS_ONLY;
+            this.txtMnAccountNbr.JALVOTIXUpperCase = true;
             this.txtMnAccountNbr.Size = new System.Drawing.Size(211, 21);
             this.txtMnAccountNbr.TabIndex = 3;
             this.txtMnAccountNbr.Tag = "1001033";
@@ -1014,16 +1014,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnRoutingNbr.Location = new System.Drawing.Point(323, 331);
             this.txtMnRoutingNbr.Margin = new System.Windows.Forms.Padding(4);
             this.txtMnRoutingNbr.Name = "txtMnRoutingNbr";
-            this.txtMnRoutingNbr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnRoutingNbr.OLTErrorFlag = 0;
-            this.txtMnRoutingNbr.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMnRoutingNbr.OLTMaxlength = 9;
-            this.txtMnRoutingNbr.OLTReadOnly = false;
-            this.txtMnRoutingNbr.OLTShowAsLabel = false;
-            this.txtMnRoutingNbr.OLTText = "";
-            this.txtMnRoutingNbr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnRoutingNbr.OLTTextBoxType = OLTTextControl.TextBoxType.TYPE_NUMBERS_ONLY;
-            this.txtMnRoutingNbr.OLTUpperCase = true;
+            this.txtMnRoutingNbr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnRoutingNbr.JALVOTIXErrorFlag = 0;
+            this.txtMnRoutingNbr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMnRoutingNbr.JALVOTIXMaxlength = 9;
+            this.txtMnRoutingNbr.JALVOTIXReadOnly = false;
+            this.txtMnRoutingNbr.JALVOTIXShowAsLabel = false;
+            this.txtMnRoutingNbr.JALVOTIXText = "";
+            this.txtMnRoutingNbr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnRoutingNbr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.TYPE_NUMBERS_ONLY;
+            this.txtMnRoutingNbr.JALVOTIXUpperCase = true;
             this.txtMnRoutingNbr.Size = new System.Drawing.Size(211, 21);
             this.txtMnRoutingNbr.TabIndex = 1;
             this.txtMnRoutingNbr.Tag = "1001033";            
@@ -1216,8 +1216,8 @@ namespace NorsaVo.ZentaNex.MN
         private System.Windows.Forms.Label lblHR2;
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Panel pnlBankInformation;
-        private OLTTxtBox txtMnAccountNbr;
-        private OLTTxtBox txtMnRoutingNbr;
+        private JALVOTIXTxtBox txtMnAccountNbr;
+        private JALVOTIXTxtBox txtMnRoutingNbr;
         private System.Windows.Forms.Label lblMnAccountNbr;
         private System.Windows.Forms.Label lblMnRoutingNbr;
         private UltraOptionSet rdoMnAccountType;
@@ -1229,9 +1229,9 @@ namespace NorsaVo.ZentaNex.MN
         private System.Windows.Forms.ErrorProvider errproSummarySec;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lblMnRefund;
-        private OLTTxtBox txtMnRetypeAccountNbr;
+        private JALVOTIXTxtBox txtMnRetypeAccountNbr;
         private System.Windows.Forms.Label label4;
-        private OLTTxtBox txtMnRetypeRoutingNbr;
+        private JALVOTIXTxtBox txtMnRetypeRoutingNbr;
         private System.Windows.Forms.Label labelRoutingNumber;
         private System.Windows.Forms.Label label3;        
         private Infragistics.Win.Misc.UltraButton cmdHelp;

@@ -1,6 +1,6 @@
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -67,11 +67,11 @@ namespace NorsaVo.ZentaNex.MN
                 System.Data.DataTable dttSQLStatement = XMLConnect.XMLQuery("select mn_property_type,mn_cost_other_basis,mn_insur_other_reimbus,mn_fmv_before_cas_thft,mn_fmv_after_cas_thft from mn_m1cat_property where mn_m1cat_propertyID='" + strM1CATPropID.ToString() + "'");
                 if (dttSQLStatement.Rows.Count > 0)
                 {
-                    txtMnPropertyType.OLTText = dttSQLStatement.Rows[0]["mn_property_type"].ToString();
-                    txtMnCostOtherBasis.OLTText = dttSQLStatement.Rows[0]["mn_cost_other_basis"].ToString();
-                    txtMnInsurOtherReimbus.OLTText = dttSQLStatement.Rows[0]["mn_insur_other_reimbus"].ToString();
-                    txtMnFmvBeforeCasThft.OLTText = dttSQLStatement.Rows[0]["mn_fmv_before_cas_thft"].ToString();
-                    txtMnFmvAfterCasThft.OLTText = dttSQLStatement.Rows[0]["mn_fmv_after_cas_thft"].ToString();
+                    txtMnPropertyType.JALVOTIXText = dttSQLStatement.Rows[0]["mn_property_type"].ToString();
+                    txtMnCostOtherBasis.JALVOTIXText = dttSQLStatement.Rows[0]["mn_cost_other_basis"].ToString();
+                    txtMnInsurOtherReimbus.JALVOTIXText = dttSQLStatement.Rows[0]["mn_insur_other_reimbus"].ToString();
+                    txtMnFmvBeforeCasThft.JALVOTIXText = dttSQLStatement.Rows[0]["mn_fmv_before_cas_thft"].ToString();
+                    txtMnFmvAfterCasThft.JALVOTIXText = dttSQLStatement.Rows[0]["mn_fmv_after_cas_thft"].ToString();
                 }
             }
             catch (Exception exc)
@@ -145,11 +145,11 @@ namespace NorsaVo.ZentaNex.MN
                     }
 
                     XMLConnect.XMLQuery("update mn_m1cat_property set" + 
-                                        " mn_property_type='" + txtMnPropertyType.OLTText + "'" + 
-                                        ",mn_cost_other_basis='" + txtMnCostOtherBasis.OLTText + "'" +
-                                        ",mn_insur_other_reimbus='" + txtMnInsurOtherReimbus.OLTText + "'" +
-                                        ",mn_fmv_before_cas_thft='" + txtMnFmvBeforeCasThft.OLTText + "'" +
-                                        ",mn_fmv_after_cas_thft='" + txtMnFmvAfterCasThft.OLTText + "'" +                                        
+                                        " mn_property_type='" + txtMnPropertyType.JALVOTIXText + "'" + 
+                                        ",mn_cost_other_basis='" + txtMnCostOtherBasis.JALVOTIXText + "'" +
+                                        ",mn_insur_other_reimbus='" + txtMnInsurOtherReimbus.JALVOTIXText + "'" +
+                                        ",mn_fmv_before_cas_thft='" + txtMnFmvBeforeCasThft.JALVOTIXText + "'" +
+                                        ",mn_fmv_after_cas_thft='" + txtMnFmvAfterCasThft.JALVOTIXText + "'" +                                        
                                         " where mn_m1cat_propertyID='" + strM1CATPropIDPrivate + "'");
                 }
                 catch (Exception exc)
@@ -168,12 +168,12 @@ namespace NorsaVo.ZentaNex.MN
                 // Property Description
                 txtMnPropertyType.txtData.BackColor = System.Drawing.Color.White;
                 errproCreditSec.SetError(txtMnPropertyType, "");
-                txtMnPropertyType.OLTErrorFlag = 0;
-                if (txtMnPropertyType.OLTText == "")
+                txtMnPropertyType.JALVOTIXErrorFlag = 0;
+                if (txtMnPropertyType.JALVOTIXText == "")
                 {
                     errproCreditSec.SetError(txtMnPropertyType, @"Please enter the Property Description");
                     txtMnPropertyType.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnPropertyType.OLTErrorFlag = 1;
+                    txtMnPropertyType.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -290,17 +290,17 @@ namespace NorsaVo.ZentaNex.MN
       this.lblHomeHead = new System.Windows.Forms.Label();
       this.lblHR1 = new System.Windows.Forms.Label();
       this.errproCreditSec = new System.Windows.Forms.ErrorProvider(this.components);
-            this.txtMnPropertyType = new OLTTextControl.OLTTxtBox();
+            this.txtMnPropertyType = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMnPropertyType = new System.Windows.Forms.Label();
-            this.txtMnFmvAfterCasThft = new OLTTextControl.OLTTxtBox();
+            this.txtMnFmvAfterCasThft = new JALVOTIXTextControl.JALVOTIXTxtBox();
             lblMnFmvAfterCasThftDlr = new System.Windows.Forms.Label();
-            this.txtMnFmvBeforeCasThft = new OLTTextControl.OLTTxtBox();
+            this.txtMnFmvBeforeCasThft = new JALVOTIXTextControl.JALVOTIXTxtBox();
             lblMnFmvBeforeCasThftDlr = new System.Windows.Forms.Label();
-            this.txtMnInsurOtherReimbus = new OLTTextControl.OLTTxtBox();
+            this.txtMnInsurOtherReimbus = new JALVOTIXTextControl.JALVOTIXTxtBox();
             lblMnFmvAfterCasThft = new System.Windows.Forms.Label();
             lblMnInsurOtherReimbusDlr = new System.Windows.Forms.Label();
             lblMnFmvBeforeCasThft = new System.Windows.Forms.Label();
-            this.txtMnCostOtherBasis = new OLTTextControl.OLTTxtBox();
+            this.txtMnCostOtherBasis = new JALVOTIXTextControl.JALVOTIXTxtBox();
             lblMnInsurOtherReimbus = new System.Windows.Forms.Label();
             lblMnCostOtherBasisDlr = new System.Windows.Forms.Label();
             lblMnCostOtherBasis = new System.Windows.Forms.Label();
@@ -374,16 +374,16 @@ namespace NorsaVo.ZentaNex.MN
       this.txtMnPropertyType.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.txtMnPropertyType.Location = new System.Drawing.Point(397, 32);
       this.txtMnPropertyType.Name = "txtMnPropertyType";
-      this.txtMnPropertyType.OLTBackColor = System.Drawing.Color.White;
-      this.txtMnPropertyType.OLTErrorFlag = 0;
-      this.txtMnPropertyType.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-      this.txtMnPropertyType.OLTMaxlength = 100;
-      this.txtMnPropertyType.OLTReadOnly = false;
-      this.txtMnPropertyType.OLTShowAsLabel = false;
-      this.txtMnPropertyType.OLTText = "";
-      this.txtMnPropertyType.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-      this.txtMnPropertyType.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaSpecial;
-      this.txtMnPropertyType.OLTUpperCase = true;
+      this.txtMnPropertyType.JALVOTIXBackColor = System.Drawing.Color.White;
+      this.txtMnPropertyType.JALVOTIXErrorFlag = 0;
+      this.txtMnPropertyType.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+      this.txtMnPropertyType.JALVOTIXMaxlength = 100;
+      this.txtMnPropertyType.JALVOTIXReadOnly = false;
+      this.txtMnPropertyType.JALVOTIXShowAsLabel = false;
+      this.txtMnPropertyType.JALVOTIXText = "";
+      this.txtMnPropertyType.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+      this.txtMnPropertyType.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaSpecial;
+      this.txtMnPropertyType.JALVOTIXUpperCase = true;
       this.txtMnPropertyType.Size = new System.Drawing.Size(170, 18);
       this.txtMnPropertyType.TabIndex = 0;
       this.txtMnPropertyType.Tag = "19001160";
@@ -404,16 +404,16 @@ namespace NorsaVo.ZentaNex.MN
       this.txtMnFmvAfterCasThft.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.txtMnFmvAfterCasThft.Location = new System.Drawing.Point(397, 145);
       this.txtMnFmvAfterCasThft.Name = "txtMnFmvAfterCasThft";
-      this.txtMnFmvAfterCasThft.OLTBackColor = System.Drawing.Color.White;
-      this.txtMnFmvAfterCasThft.OLTErrorFlag = 0;
-      this.txtMnFmvAfterCasThft.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-      this.txtMnFmvAfterCasThft.OLTMaxlength = 11;
-      this.txtMnFmvAfterCasThft.OLTReadOnly = false;
-      this.txtMnFmvAfterCasThft.OLTShowAsLabel = false;
-      this.txtMnFmvAfterCasThft.OLTText = "0";
-      this.txtMnFmvAfterCasThft.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-      this.txtMnFmvAfterCasThft.OLTTextBoxType = OLTTextControl.TextBoxType.NumericElrevanNegative;
-      this.txtMnFmvAfterCasThft.OLTUpperCase = true;
+      this.txtMnFmvAfterCasThft.JALVOTIXBackColor = System.Drawing.Color.White;
+      this.txtMnFmvAfterCasThft.JALVOTIXErrorFlag = 0;
+      this.txtMnFmvAfterCasThft.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+      this.txtMnFmvAfterCasThft.JALVOTIXMaxlength = 11;
+      this.txtMnFmvAfterCasThft.JALVOTIXReadOnly = false;
+      this.txtMnFmvAfterCasThft.JALVOTIXShowAsLabel = false;
+      this.txtMnFmvAfterCasThft.JALVOTIXText = "0";
+      this.txtMnFmvAfterCasThft.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+      this.txtMnFmvAfterCasThft.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericElrevanNegative;
+      this.txtMnFmvAfterCasThft.JALVOTIXUpperCase = true;
       this.txtMnFmvAfterCasThft.Size = new System.Drawing.Size(125, 19);
       this.txtMnFmvAfterCasThft.TabIndex = 4;
       this.txtMnFmvAfterCasThft.Tag = "19001160";
@@ -434,16 +434,16 @@ namespace NorsaVo.ZentaNex.MN
       this.txtMnFmvBeforeCasThft.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.txtMnFmvBeforeCasThft.Location = new System.Drawing.Point(397, 120);
       this.txtMnFmvBeforeCasThft.Name = "txtMnFmvBeforeCasThft";
-      this.txtMnFmvBeforeCasThft.OLTBackColor = System.Drawing.Color.White;
-      this.txtMnFmvBeforeCasThft.OLTErrorFlag = 0;
-      this.txtMnFmvBeforeCasThft.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-      this.txtMnFmvBeforeCasThft.OLTMaxlength = 11;
-      this.txtMnFmvBeforeCasThft.OLTReadOnly = false;
-      this.txtMnFmvBeforeCasThft.OLTShowAsLabel = false;
-      this.txtMnFmvBeforeCasThft.OLTText = "0";
-      this.txtMnFmvBeforeCasThft.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-      this.txtMnFmvBeforeCasThft.OLTTextBoxType = OLTTextControl.TextBoxType.NumericElrevanNegative;
-      this.txtMnFmvBeforeCasThft.OLTUpperCase = true;
+      this.txtMnFmvBeforeCasThft.JALVOTIXBackColor = System.Drawing.Color.White;
+      this.txtMnFmvBeforeCasThft.JALVOTIXErrorFlag = 0;
+      this.txtMnFmvBeforeCasThft.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+      this.txtMnFmvBeforeCasThft.JALVOTIXMaxlength = 11;
+      this.txtMnFmvBeforeCasThft.JALVOTIXReadOnly = false;
+      this.txtMnFmvBeforeCasThft.JALVOTIXShowAsLabel = false;
+      this.txtMnFmvBeforeCasThft.JALVOTIXText = "0";
+      this.txtMnFmvBeforeCasThft.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+      this.txtMnFmvBeforeCasThft.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericElrevanNegative;
+      this.txtMnFmvBeforeCasThft.JALVOTIXUpperCase = true;
       this.txtMnFmvBeforeCasThft.Size = new System.Drawing.Size(125, 19);
       this.txtMnFmvBeforeCasThft.TabIndex = 3;
       this.txtMnFmvBeforeCasThft.Tag = "19001160";
@@ -464,16 +464,16 @@ namespace NorsaVo.ZentaNex.MN
       this.txtMnInsurOtherReimbus.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.txtMnInsurOtherReimbus.Location = new System.Drawing.Point(397, 83);
       this.txtMnInsurOtherReimbus.Name = "txtMnInsurOtherReimbus";
-      this.txtMnInsurOtherReimbus.OLTBackColor = System.Drawing.Color.White;
-      this.txtMnInsurOtherReimbus.OLTErrorFlag = 0;
-      this.txtMnInsurOtherReimbus.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-      this.txtMnInsurOtherReimbus.OLTMaxlength = 11;
-      this.txtMnInsurOtherReimbus.OLTReadOnly = false;
-      this.txtMnInsurOtherReimbus.OLTShowAsLabel = false;
-      this.txtMnInsurOtherReimbus.OLTText = "0";
-      this.txtMnInsurOtherReimbus.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-      this.txtMnInsurOtherReimbus.OLTTextBoxType = OLTTextControl.TextBoxType.NumericElrevanNegative;
-      this.txtMnInsurOtherReimbus.OLTUpperCase = true;
+      this.txtMnInsurOtherReimbus.JALVOTIXBackColor = System.Drawing.Color.White;
+      this.txtMnInsurOtherReimbus.JALVOTIXErrorFlag = 0;
+      this.txtMnInsurOtherReimbus.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+      this.txtMnInsurOtherReimbus.JALVOTIXMaxlength = 11;
+      this.txtMnInsurOtherReimbus.JALVOTIXReadOnly = false;
+      this.txtMnInsurOtherReimbus.JALVOTIXShowAsLabel = false;
+      this.txtMnInsurOtherReimbus.JALVOTIXText = "0";
+      this.txtMnInsurOtherReimbus.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+      this.txtMnInsurOtherReimbus.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericElrevanNegative;
+      this.txtMnInsurOtherReimbus.JALVOTIXUpperCase = true;
       this.txtMnInsurOtherReimbus.Size = new System.Drawing.Size(125, 19);
       this.txtMnInsurOtherReimbus.TabIndex = 2;
       this.txtMnInsurOtherReimbus.Tag = "19001160";
@@ -516,16 +516,16 @@ namespace NorsaVo.ZentaNex.MN
       this.txtMnCostOtherBasis.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.txtMnCostOtherBasis.Location = new System.Drawing.Point(397, 58);
       this.txtMnCostOtherBasis.Name = "txtMnCostOtherBasis";
-      this.txtMnCostOtherBasis.OLTBackColor = System.Drawing.Color.White;
-      this.txtMnCostOtherBasis.OLTErrorFlag = 0;
-      this.txtMnCostOtherBasis.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-      this.txtMnCostOtherBasis.OLTMaxlength = 11;
-      this.txtMnCostOtherBasis.OLTReadOnly = false;
-      this.txtMnCostOtherBasis.OLTShowAsLabel = false;
-      this.txtMnCostOtherBasis.OLTText = "0";
-      this.txtMnCostOtherBasis.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-      this.txtMnCostOtherBasis.OLTTextBoxType = OLTTextControl.TextBoxType.NumericElrevanNegative;
-      this.txtMnCostOtherBasis.OLTUpperCase = true;
+      this.txtMnCostOtherBasis.JALVOTIXBackColor = System.Drawing.Color.White;
+      this.txtMnCostOtherBasis.JALVOTIXErrorFlag = 0;
+      this.txtMnCostOtherBasis.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+      this.txtMnCostOtherBasis.JALVOTIXMaxlength = 11;
+      this.txtMnCostOtherBasis.JALVOTIXReadOnly = false;
+      this.txtMnCostOtherBasis.JALVOTIXShowAsLabel = false;
+      this.txtMnCostOtherBasis.JALVOTIXText = "0";
+      this.txtMnCostOtherBasis.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+      this.txtMnCostOtherBasis.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericElrevanNegative;
+      this.txtMnCostOtherBasis.JALVOTIXUpperCase = true;
       this.txtMnCostOtherBasis.Size = new System.Drawing.Size(125, 19);
       this.txtMnCostOtherBasis.TabIndex = 1;
       this.txtMnCostOtherBasis.Tag = "19001160";
@@ -593,11 +593,11 @@ namespace NorsaVo.ZentaNex.MN
 
         }
         #endregion
-        OLTTxtBox txtMnFmvAfterCasThft;
-        OLTTxtBox txtMnFmvBeforeCasThft;
-        OLTTxtBox txtMnInsurOtherReimbus;
-        OLTTxtBox txtMnCostOtherBasis;
-        OLTTxtBox txtMnPropertyType;
+        JALVOTIXTxtBox txtMnFmvAfterCasThft;
+        JALVOTIXTxtBox txtMnFmvBeforeCasThft;
+        JALVOTIXTxtBox txtMnInsurOtherReimbus;
+        JALVOTIXTxtBox txtMnCostOtherBasis;
+        JALVOTIXTxtBox txtMnPropertyType;
         private string strActionM1CATProp = "";
         private string strM1CATPropIDPrivate = "";
         private string strM1CATIDPrivate = "";

@@ -6,7 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
@@ -71,17 +71,17 @@ namespace NorsaVo.ZentaNex.MN
         private Label lblDoller3;
         private Label lblDoller2;
         private Label lblDoller1;
-        private OLTTextControl.OLTTxtBox txtMnEsFourthInsElrevan;
-        private OLTTextControl.OLTTxtBox txtMnEsThirdInsElrevan;
-        private OLTTextControl.OLTTxtBox txtMnEsSecondInsElrevan;
-        private OLTTextControl.OLTTxtBox txtMnEsFirstInsElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnEsFourthInsElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnEsThirdInsElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnEsSecondInsElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnEsFirstInsElrevan;
         private Panel pnlBankInformation;
-        private OLTTextControl.OLTTxtBox txtMn14RetypeAccountNo;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMn14RetypeAccountNo;
         private Label label4;
-        private OLTTextControl.OLTTxtBox txtMn14RetypeRoutingNo;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMn14RetypeRoutingNo;
         private Label labelRoutingNumber;
-        private OLTTextControl.OLTTxtBox txtMn14AccountNo;
-        private OLTTextControl.OLTTxtBox txtMn14RoutingNo;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMn14AccountNo;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMn14RoutingNo;
         private Label lblMnAccountNbr;
         private Label lblMnRoutingNbr;
         private UltraOptionSet rdoMn14AccountType;
@@ -227,10 +227,10 @@ namespace NorsaVo.ZentaNex.MN
 
                 if (dtMn_1_Rpt.Rows.Count > 0)
                 {
-                    txtMnEsFirstInsElrevan.OLTText = BraneNo.FormatAmount(dtMn_1_Rpt.Rows[0]["mn_14_1st_install_elrevan"].ToString()).ToString();
-                    txtMnEsSecondInsElrevan.OLTText = BraneNo.FormatAmount(dtMn_1_Rpt.Rows[0]["mn_14_2nd_install_elrevan"].ToString()).ToString();
-                    txtMnEsThirdInsElrevan.OLTText = BraneNo.FormatAmount(dtMn_1_Rpt.Rows[0]["mn_14_3rd_install_elrevan"].ToString()).ToString();
-                    txtMnEsFourthInsElrevan.OLTText = BraneNo.FormatAmount(dtMn_1_Rpt.Rows[0]["mn_14_4th_install_elrevan"].ToString()).ToString();
+                    txtMnEsFirstInsElrevan.JALVOTIXText = BraneNo.FormatAmount(dtMn_1_Rpt.Rows[0]["mn_14_1st_install_elrevan"].ToString()).ToString();
+                    txtMnEsSecondInsElrevan.JALVOTIXText = BraneNo.FormatAmount(dtMn_1_Rpt.Rows[0]["mn_14_2nd_install_elrevan"].ToString()).ToString();
+                    txtMnEsThirdInsElrevan.JALVOTIXText = BraneNo.FormatAmount(dtMn_1_Rpt.Rows[0]["mn_14_3rd_install_elrevan"].ToString()).ToString();
+                    txtMnEsFourthInsElrevan.JALVOTIXText = BraneNo.FormatAmount(dtMn_1_Rpt.Rows[0]["mn_14_4th_install_elrevan"].ToString()).ToString();
 
                     cboMnEsFirstInsMonth.Value = dtMn_1_Rpt.Rows[0]["mn_14_1st_install_mon"].ToString();
                     cboMnEsFirstInsDay.Value = dtMn_1_Rpt.Rows[0]["mn_14_1st_install_dt"].ToString();
@@ -248,8 +248,8 @@ namespace NorsaVo.ZentaNex.MN
                     cboMnEsFourthInsDay.Value = dtMn_1_Rpt.Rows[0]["mn_14_4th_install_dt"].ToString();
                     cboMnEsFourthInsYear.Value = dtMn_1_Rpt.Rows[0]["mn_14_4th_install_yr"].ToString();
 
-                    txtMn14RoutingNo.OLTText = dtMn_1_Rpt.Rows[0]["mn_14_routing_no"].ToString();
-                    txtMn14RetypeRoutingNo.OLTText = dtMn_1_Rpt.Rows[0]["mn_14_routing_no"].ToString();
+                    txtMn14RoutingNo.JALVOTIXText = dtMn_1_Rpt.Rows[0]["mn_14_routing_no"].ToString();
+                    txtMn14RetypeRoutingNo.JALVOTIXText = dtMn_1_Rpt.Rows[0]["mn_14_routing_no"].ToString();
 
                     // The stored bank indicator is used directly as the option index, because "0"
                     // is at index 0 and "1" is at index 1.
@@ -257,11 +257,11 @@ namespace NorsaVo.ZentaNex.MN
 
                     // Account fields are filled only when withdrawal is on and a routing number
                     // was stored; otherwise they stay empty.
-                    if (rdoMn14BankInfoInd.CheckedIndex == 1 && txtMn14RoutingNo.OLTText.Length > 0)
+                    if (rdoMn14BankInfoInd.CheckedIndex == 1 && txtMn14RoutingNo.JALVOTIXText.Length > 0)
                     {
 
-                        txtMn14AccountNo.OLTText = dtMn_1_Rpt.Rows[0]["mn_14_account_no"].ToString();
-                        txtMn14RetypeAccountNo.OLTText = dtMn_1_Rpt.Rows[0]["mn_14_account_no"].ToString();
+                        txtMn14AccountNo.JALVOTIXText = dtMn_1_Rpt.Rows[0]["mn_14_account_no"].ToString();
+                        txtMn14RetypeAccountNo.JALVOTIXText = dtMn_1_Rpt.Rows[0]["mn_14_account_no"].ToString();
 
                         // The stored account type is "C" or "S", matching the option DataValues.
                         // Any other value leaves no type selected.
@@ -305,10 +305,10 @@ namespace NorsaVo.ZentaNex.MN
             else
             {
                 pnlMNEsInfo.Visible = false;
-                txtMnEsFirstInsElrevan.OLTText = "";
-                txtMnEsSecondInsElrevan.OLTText = "";
-                txtMnEsThirdInsElrevan.OLTText = "";
-                txtMnEsFourthInsElrevan.OLTText = "";
+                txtMnEsFirstInsElrevan.JALVOTIXText = "";
+                txtMnEsSecondInsElrevan.JALVOTIXText = "";
+                txtMnEsThirdInsElrevan.JALVOTIXText = "";
+                txtMnEsFourthInsElrevan.JALVOTIXText = "";
                 cboMnEsFirstInsYear.Value = "";
                 cboMnEsSecondInsYear.Value = "";
                 cboMnEsThirdInsYear.Value = "";
@@ -494,7 +494,7 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     // The mn_1 indicator is stored as "0" whenever all four amounts are zero, even
                     // if "Yes" was chosen.
-                    if (BraneNo.FormatAmount(txtMnEsFirstInsElrevan.OLTText) > 0 || BraneNo.FormatAmount(txtMnEsSecondInsElrevan.OLTText) > 0 || BraneNo.FormatAmount(txtMnEsThirdInsElrevan.OLTText) > 0 || BraneNo.FormatAmount(txtMnEsFourthInsElrevan.OLTText) > 0)
+                    if (BraneNo.FormatAmount(txtMnEsFirstInsElrevan.JALVOTIXText) > 0 || BraneNo.FormatAmount(txtMnEsSecondInsElrevan.JALVOTIXText) > 0 || BraneNo.FormatAmount(txtMnEsThirdInsElrevan.JALVOTIXText) > 0 || BraneNo.FormatAmount(txtMnEsFourthInsElrevan.JALVOTIXText) > 0)
                     {
                         strQueryClause = "update mn_1 set";
                         strQueryClause = strQueryClause + " mn_14_ind='" + rdoMnEsInd.Value + "'";
@@ -512,10 +512,10 @@ namespace NorsaVo.ZentaNex.MN
                     if (rdoMnEsInd.Value.ToString() == "1")
                     {
                         strQueryClause = "update mn_14 set";
-                        strQueryClause = strQueryClause + " mn_14_1st_install_elrevan='" + txtMnEsFirstInsElrevan.OLTText + "'";
-                        strQueryClause = strQueryClause + ",mn_14_2nd_install_elrevan='" + txtMnEsSecondInsElrevan.OLTText + "'";
-                        strQueryClause = strQueryClause + ",mn_14_3rd_install_elrevan='" + txtMnEsThirdInsElrevan.OLTText + "'";
-                        strQueryClause = strQueryClause + ",mn_14_4th_install_elrevan='" + txtMnEsFourthInsElrevan.OLTText + "'";
+                        strQueryClause = strQueryClause + " mn_14_1st_install_elrevan='" + txtMnEsFirstInsElrevan.JALVOTIXText + "'";
+                        strQueryClause = strQueryClause + ",mn_14_2nd_install_elrevan='" + txtMnEsSecondInsElrevan.JALVOTIXText + "'";
+                        strQueryClause = strQueryClause + ",mn_14_3rd_install_elrevan='" + txtMnEsThirdInsElrevan.JALVOTIXText + "'";
+                        strQueryClause = strQueryClause + ",mn_14_4th_install_elrevan='" + txtMnEsFourthInsElrevan.JALVOTIXText + "'";
 
                         strQueryClause = strQueryClause + ",mn_14_1st_install_mon='" + cboMnEsFirstInsMonth.Value.ToString().Trim() + "'";
                         strQueryClause = strQueryClause + ",mn_14_2nd_install_mon='" + cboMnEsSecondInsMonth.Value.ToString().Trim() + "'";
@@ -541,8 +541,8 @@ namespace NorsaVo.ZentaNex.MN
                         if (rdoMn14BankInfoInd.CheckedIndex == 1)
                         {
                             strQueryClause = strQueryClause + ",mn_14_account_type='" + rdoMn14AccountType.Value.ToString().Trim() + "'";
-                            strQueryClause = strQueryClause + ",mn_14_account_no='" + txtMn14AccountNo.OLTText + "'";
-                            strQueryClause = strQueryClause + ",mn_14_routing_no='" + txtMn14RoutingNo.OLTText + "'";
+                            strQueryClause = strQueryClause + ",mn_14_account_no='" + txtMn14AccountNo.JALVOTIXText + "'";
+                            strQueryClause = strQueryClause + ",mn_14_routing_no='" + txtMn14RoutingNo.JALVOTIXText + "'";
                         }
                         else
                         {
@@ -809,34 +809,34 @@ namespace NorsaVo.ZentaNex.MN
                         /****  Routing Number  Validation To Fill, Equal to 09 and valid **/
                         txtMn14RoutingNo.txtData.BackColor = Color.White;
                         errproSTMN.SetError(txtMn14RoutingNo, "");
-                        txtMn14RoutingNo.OLTErrorFlag = 0;
+                        txtMn14RoutingNo.JALVOTIXErrorFlag = 0;
                         // The routing number must be exactly 9 characters. Only then are the
                         // routing-number check and the retype comparison applied.
-                        if (txtMn14RoutingNo.OLTText.Length != 9)
+                        if (txtMn14RoutingNo.JALVOTIXText.Length != 9)
                         {
                             errproSTMN.SetError(this.txtMn14RoutingNo, BraneNo.getErrorMessage("RouteErr"));
                             txtMn14RoutingNo.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtMn14RoutingNo.OLTErrorFlag = 1;
+                            txtMn14RoutingNo.JALVOTIXErrorFlag = 1;
                             mblnErrFlag = true;
                         }
                         /**  If Routing No=09 then check further Routing No Retype,is valid or not
                   * then check Fill,length and Account number(which is in 'Account No section)
                   */
-                        if (txtMn14RoutingNo.OLTText.Length == 9)
+                        if (txtMn14RoutingNo.JALVOTIXText.Length == 9)
                         {
                             txtMn14RoutingNo.txtData.BackColor = Color.White;
                             errproSTMN.SetError(txtMn14RoutingNo, "");
-                            txtMn14RoutingNo.OLTErrorFlag = 0;
+                            txtMn14RoutingNo.JALVOTIXErrorFlag = 0;
                             txtMn14RetypeRoutingNo.txtData.BackColor = Color.White;
                             errproSTMN.SetError(txtMn14RetypeRoutingNo, "");
-                            txtMn14RetypeRoutingNo.OLTErrorFlag = 0;
+                            txtMn14RetypeRoutingNo.JALVOTIXErrorFlag = 0;
 
                             //Is it a valid routing number?
-                            if (BraneNo.IsValidRTN(txtMn14RoutingNo.OLTText) == false)
+                            if (BraneNo.IsValidRTN(txtMn14RoutingNo.JALVOTIXText) == false)
                             {
                                 errproSTMN.SetError(this.txtMn14RoutingNo, BraneNo.getErrorMessage("RouteErr"));
                                 txtMn14RoutingNo.txtData.BackColor = BraneNo.OLTErrColor;
-                                txtMn14RoutingNo.OLTErrorFlag = 1;
+                                txtMn14RoutingNo.JALVOTIXErrorFlag = 1;
                                 mblnErrFlag = true;
 
                             }
@@ -845,11 +845,11 @@ namespace NorsaVo.ZentaNex.MN
 
 
                             //Match with Retype?
-                            if (txtMn14RoutingNo.OLTText != txtMn14RetypeRoutingNo.OLTText)
+                            if (txtMn14RoutingNo.JALVOTIXText != txtMn14RetypeRoutingNo.JALVOTIXText)
                             {
                                 errproSTMN.SetError(this.txtMn14RetypeRoutingNo, BraneNo.getErrorMessage("RouteErr"));
                                 txtMn14RetypeRoutingNo.txtData.BackColor = BraneNo.OLTErrColor;
-                                txtMn14RetypeRoutingNo.OLTErrorFlag = 1;
+                                txtMn14RetypeRoutingNo.JALVOTIXErrorFlag = 1;
                                 mblnErrFlag = true;
 
                             }
@@ -860,28 +860,28 @@ namespace NorsaVo.ZentaNex.MN
 
                         txtMn14AccountNo.txtData.BackColor = Color.White;
                         errproSTMN.SetError(txtMn14AccountNo, "");
-                        txtMn14AccountNo.OLTErrorFlag = 0;
+                        txtMn14AccountNo.JALVOTIXErrorFlag = 0;
                         txtMn14RetypeAccountNo.txtData.BackColor = Color.White;
                         errproSTMN.SetError(txtMn14RetypeAccountNo, "");
-                        txtMn14RetypeAccountNo.OLTErrorFlag = 0;
+                        txtMn14RetypeAccountNo.JALVOTIXErrorFlag = 0;
                         // An account number that is empty or longer than 17 characters returns at
                         // once, so the retype comparison is not reached and the retype field keeps
                         // its cleared state.
-                        if (txtMn14AccountNo.OLTText.Trim() == "" || txtMn14AccountNo.OLTText.Length > 17)
+                        if (txtMn14AccountNo.JALVOTIXText.Trim() == "" || txtMn14AccountNo.JALVOTIXText.Length > 17)
                         {
                             errproSTMN.SetError(this.txtMn14AccountNo, BraneNo.getErrorMessage("AcctErr"));
                             txtMn14AccountNo.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtMn14AccountNo.OLTErrorFlag = 1;
+                            txtMn14AccountNo.JALVOTIXErrorFlag = 1;
                             mblnErrFlag = true;
                             return;
                         }
                
                         //Match W-Retype?
-                        if (txtMn14AccountNo.OLTText != txtMn14RetypeAccountNo.OLTText)
+                        if (txtMn14AccountNo.JALVOTIXText != txtMn14RetypeAccountNo.JALVOTIXText)
                         {
                             errproSTMN.SetError(this.txtMn14RetypeAccountNo, BraneNo.getErrorMessage("AcctErr"));
                             txtMn14RetypeAccountNo.txtData.BackColor = BraneNo.OLTErrColor;
-                            txtMn14RetypeAccountNo.OLTErrorFlag = 1;
+                            txtMn14RetypeAccountNo.JALVOTIXErrorFlag = 1;
                             mblnErrFlag = true;
 
                         }
@@ -1408,20 +1408,20 @@ namespace NorsaVo.ZentaNex.MN
             this.lblMn14BankInfoInd = new System.Windows.Forms.Label();
             this.rdoMn14BankInfoInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.pnlBankInformation = new System.Windows.Forms.Panel();
-            this.txtMn14RetypeAccountNo = new OLTTextControl.OLTTxtBox();
+            this.txtMn14RetypeAccountNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtMn14RetypeRoutingNo = new OLTTextControl.OLTTxtBox();
+            this.txtMn14RetypeRoutingNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.labelRoutingNumber = new System.Windows.Forms.Label();
-            this.txtMn14AccountNo = new OLTTextControl.OLTTxtBox();
-            this.txtMn14RoutingNo = new OLTTextControl.OLTTxtBox();
+            this.txtMn14AccountNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMn14RoutingNo = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMnAccountNbr = new System.Windows.Forms.Label();
             this.lblMnRoutingNbr = new System.Windows.Forms.Label();
             this.rdoMn14AccountType = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.lblMnAccountType = new System.Windows.Forms.Label();
-            this.txtMnEsFourthInsElrevan = new OLTTextControl.OLTTxtBox();
-            this.txtMnEsThirdInsElrevan = new OLTTextControl.OLTTxtBox();
-            this.txtMnEsSecondInsElrevan = new OLTTextControl.OLTTxtBox();
-            this.txtMnEsFirstInsElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtMnEsFourthInsElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMnEsThirdInsElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMnEsSecondInsElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMnEsFirstInsElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDoller4 = new System.Windows.Forms.Label();
             this.lblDoller3 = new System.Windows.Forms.Label();
             this.lblDoller2 = new System.Windows.Forms.Label();
@@ -1731,16 +1731,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMn14RetypeAccountNo.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMn14RetypeAccountNo.Location = new System.Drawing.Point(241, 123);
             this.txtMn14RetypeAccountNo.Name = "txtMn14RetypeAccountNo";
-            this.txtMn14RetypeAccountNo.OLTBackColor = System.Drawing.Color.White;
-            this.txtMn14RetypeAccountNo.OLTErrorFlag = 0;
-            this.txtMn14RetypeAccountNo.OLTInitialValue = OLTTextControl.InitialValueType.EmptyString;
-            this.txtMn14RetypeAccountNo.OLTMaxlength = 17;
-            this.txtMn14RetypeAccountNo.OLTReadOnly = false;
-            this.txtMn14RetypeAccountNo.OLTShowAsLabel = false;
-            this.txtMn14RetypeAccountNo.OLTText = "";
-            this.txtMn14RetypeAccountNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMn14RetypeAccountNo.OLTTextBoxType = OLTTextControl.TextBoxType.Alphanumeric50Caps;
-            this.txtMn14RetypeAccountNo.OLTUpperCase = true;
+            this.txtMn14RetypeAccountNo.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMn14RetypeAccountNo.JALVOTIXErrorFlag = 0;
+            this.txtMn14RetypeAccountNo.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.EmptyString;
+            this.txtMn14RetypeAccountNo.JALVOTIXMaxlength = 17;
+            this.txtMn14RetypeAccountNo.JALVOTIXReadOnly = false;
+            this.txtMn14RetypeAccountNo.JALVOTIXShowAsLabel = false;
+            this.txtMn14RetypeAccountNo.JALVOTIXText = "";
+            this.txtMn14RetypeAccountNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMn14RetypeAccountNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Alphanumeric50Caps;
+            this.txtMn14RetypeAccountNo.JALVOTIXUpperCase = true;
             this.txtMn14RetypeAccountNo.Size = new System.Drawing.Size(158, 18);
             this.txtMn14RetypeAccountNo.TabIndex = 4;
             // 
@@ -1759,16 +1759,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMn14RetypeRoutingNo.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMn14RetypeRoutingNo.Location = new System.Drawing.Point(241, 78);
             this.txtMn14RetypeRoutingNo.Name = "txtMn14RetypeRoutingNo";
-            this.txtMn14RetypeRoutingNo.OLTBackColor = System.Drawing.Color.White;
-            this.txtMn14RetypeRoutingNo.OLTErrorFlag = 0;
-            this.txtMn14RetypeRoutingNo.OLTInitialValue = OLTTextControl.InitialValueType.EmptyString;
-            this.txtMn14RetypeRoutingNo.OLTMaxlength = 9;
-            this.txtMn14RetypeRoutingNo.OLTReadOnly = false;
-            this.txtMn14RetypeRoutingNo.OLTShowAsLabel = false;
-            this.txtMn14RetypeRoutingNo.OLTText = "";
-            this.txtMn14RetypeRoutingNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMn14RetypeRoutingNo.OLTTextBoxType = OLTTextControl.TextBoxType.NumericWithZeroAsBlank;
-            this.txtMn14RetypeRoutingNo.OLTUpperCase = true;
+            this.txtMn14RetypeRoutingNo.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMn14RetypeRoutingNo.JALVOTIXErrorFlag = 0;
+            this.txtMn14RetypeRoutingNo.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.EmptyString;
+            this.txtMn14RetypeRoutingNo.JALVOTIXMaxlength = 9;
+            this.txtMn14RetypeRoutingNo.JALVOTIXReadOnly = false;
+            this.txtMn14RetypeRoutingNo.JALVOTIXShowAsLabel = false;
+            this.txtMn14RetypeRoutingNo.JALVOTIXText = "";
+            this.txtMn14RetypeRoutingNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMn14RetypeRoutingNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericWithZeroAsBlank;
+            this.txtMn14RetypeRoutingNo.JALVOTIXUpperCase = true;
             this.txtMn14RetypeRoutingNo.Size = new System.Drawing.Size(158, 18);
             this.txtMn14RetypeRoutingNo.TabIndex = 2;
             // 
@@ -1787,16 +1787,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMn14AccountNo.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMn14AccountNo.Location = new System.Drawing.Point(241, 101);
             this.txtMn14AccountNo.Name = "txtMn14AccountNo";
-            this.txtMn14AccountNo.OLTBackColor = System.Drawing.Color.White;
-            this.txtMn14AccountNo.OLTErrorFlag = 0;
-            this.txtMn14AccountNo.OLTInitialValue = OLTTextControl.InitialValueType.EmptyString;
-            this.txtMn14AccountNo.OLTMaxlength = 17;
-            this.txtMn14AccountNo.OLTReadOnly = false;
-            this.txtMn14AccountNo.OLTShowAsLabel = false;
-            this.txtMn14AccountNo.OLTText = "";
-            this.txtMn14AccountNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMn14AccountNo.OLTTextBoxType = OLTTextControl.TextBoxType.Alphanumeric50Caps;
-            this.txtMn14AccountNo.OLTUpperCase = true;
+            this.txtMn14AccountNo.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMn14AccountNo.JALVOTIXErrorFlag = 0;
+            this.txtMn14AccountNo.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.EmptyString;
+            this.txtMn14AccountNo.JALVOTIXMaxlength = 17;
+            this.txtMn14AccountNo.JALVOTIXReadOnly = false;
+            this.txtMn14AccountNo.JALVOTIXShowAsLabel = false;
+            this.txtMn14AccountNo.JALVOTIXText = "";
+            this.txtMn14AccountNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMn14AccountNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Alphanumeric50Caps;
+            this.txtMn14AccountNo.JALVOTIXUpperCase = true;
             this.txtMn14AccountNo.Size = new System.Drawing.Size(158, 18);
             this.txtMn14AccountNo.TabIndex = 3;
             // 
@@ -1805,16 +1805,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMn14RoutingNo.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMn14RoutingNo.Location = new System.Drawing.Point(241, 55);
             this.txtMn14RoutingNo.Name = "txtMn14RoutingNo";
-            this.txtMn14RoutingNo.OLTBackColor = System.Drawing.Color.White;
-            this.txtMn14RoutingNo.OLTErrorFlag = 0;
-            this.txtMn14RoutingNo.OLTInitialValue = OLTTextControl.InitialValueType.EmptyString;
-            this.txtMn14RoutingNo.OLTMaxlength = 9;
-            this.txtMn14RoutingNo.OLTReadOnly = false;
-            this.txtMn14RoutingNo.OLTShowAsLabel = false;
-            this.txtMn14RoutingNo.OLTText = "";
-            this.txtMn14RoutingNo.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMn14RoutingNo.OLTTextBoxType = OLTTextControl.TextBoxType.NumericWithZeroAsBlank;
-            this.txtMn14RoutingNo.OLTUpperCase = true;
+            this.txtMn14RoutingNo.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMn14RoutingNo.JALVOTIXErrorFlag = 0;
+            this.txtMn14RoutingNo.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.EmptyString;
+            this.txtMn14RoutingNo.JALVOTIXMaxlength = 9;
+            this.txtMn14RoutingNo.JALVOTIXReadOnly = false;
+            this.txtMn14RoutingNo.JALVOTIXShowAsLabel = false;
+            this.txtMn14RoutingNo.JALVOTIXText = "";
+            this.txtMn14RoutingNo.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMn14RoutingNo.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericWithZeroAsBlank;
+            this.txtMn14RoutingNo.JALVOTIXUpperCase = true;
             this.txtMn14RoutingNo.Size = new System.Drawing.Size(158, 18);
             this.txtMn14RoutingNo.TabIndex = 1;
             // 
@@ -1870,16 +1870,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnEsFourthInsElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMnEsFourthInsElrevan.Location = new System.Drawing.Point(438, 138);
             this.txtMnEsFourthInsElrevan.Name = "txtMnEsFourthInsElrevan";
-            this.txtMnEsFourthInsElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnEsFourthInsElrevan.OLTErrorFlag = 0;
-            this.txtMnEsFourthInsElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnEsFourthInsElrevan.OLTMaxlength = 11;
-            this.txtMnEsFourthInsElrevan.OLTReadOnly = false;
-            this.txtMnEsFourthInsElrevan.OLTShowAsLabel = false;
-            this.txtMnEsFourthInsElrevan.OLTText = "0";
-            this.txtMnEsFourthInsElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnEsFourthInsElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.DollarElrevan99999999Zero;
-            this.txtMnEsFourthInsElrevan.OLTUpperCase = true;
+            this.txtMnEsFourthInsElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnEsFourthInsElrevan.JALVOTIXErrorFlag = 0;
+            this.txtMnEsFourthInsElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnEsFourthInsElrevan.JALVOTIXMaxlength = 11;
+            this.txtMnEsFourthInsElrevan.JALVOTIXReadOnly = false;
+            this.txtMnEsFourthInsElrevan.JALVOTIXShowAsLabel = false;
+            this.txtMnEsFourthInsElrevan.JALVOTIXText = "0";
+            this.txtMnEsFourthInsElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnEsFourthInsElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DollarElrevan99999999Zero;
+            this.txtMnEsFourthInsElrevan.JALVOTIXUpperCase = true;
             this.txtMnEsFourthInsElrevan.Size = new System.Drawing.Size(125, 19);
             this.txtMnEsFourthInsElrevan.TabIndex = 15;
             // 
@@ -1888,16 +1888,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnEsThirdInsElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMnEsThirdInsElrevan.Location = new System.Drawing.Point(438, 110);
             this.txtMnEsThirdInsElrevan.Name = "txtMnEsThirdInsElrevan";
-            this.txtMnEsThirdInsElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnEsThirdInsElrevan.OLTErrorFlag = 0;
-            this.txtMnEsThirdInsElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnEsThirdInsElrevan.OLTMaxlength = 11;
-            this.txtMnEsThirdInsElrevan.OLTReadOnly = false;
-            this.txtMnEsThirdInsElrevan.OLTShowAsLabel = false;
-            this.txtMnEsThirdInsElrevan.OLTText = "0";
-            this.txtMnEsThirdInsElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnEsThirdInsElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.DollarElrevan99999999Zero;
-            this.txtMnEsThirdInsElrevan.OLTUpperCase = true;
+            this.txtMnEsThirdInsElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnEsThirdInsElrevan.JALVOTIXErrorFlag = 0;
+            this.txtMnEsThirdInsElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnEsThirdInsElrevan.JALVOTIXMaxlength = 11;
+            this.txtMnEsThirdInsElrevan.JALVOTIXReadOnly = false;
+            this.txtMnEsThirdInsElrevan.JALVOTIXShowAsLabel = false;
+            this.txtMnEsThirdInsElrevan.JALVOTIXText = "0";
+            this.txtMnEsThirdInsElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnEsThirdInsElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DollarElrevan99999999Zero;
+            this.txtMnEsThirdInsElrevan.JALVOTIXUpperCase = true;
             this.txtMnEsThirdInsElrevan.Size = new System.Drawing.Size(125, 19);
             this.txtMnEsThirdInsElrevan.TabIndex = 11;
             // 
@@ -1906,16 +1906,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnEsSecondInsElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMnEsSecondInsElrevan.Location = new System.Drawing.Point(438, 81);
             this.txtMnEsSecondInsElrevan.Name = "txtMnEsSecondInsElrevan";
-            this.txtMnEsSecondInsElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnEsSecondInsElrevan.OLTErrorFlag = 0;
-            this.txtMnEsSecondInsElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnEsSecondInsElrevan.OLTMaxlength = 11;
-            this.txtMnEsSecondInsElrevan.OLTReadOnly = false;
-            this.txtMnEsSecondInsElrevan.OLTShowAsLabel = false;
-            this.txtMnEsSecondInsElrevan.OLTText = "0";
-            this.txtMnEsSecondInsElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnEsSecondInsElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.DollarElrevan99999999Zero;
-            this.txtMnEsSecondInsElrevan.OLTUpperCase = true;
+            this.txtMnEsSecondInsElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnEsSecondInsElrevan.JALVOTIXErrorFlag = 0;
+            this.txtMnEsSecondInsElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnEsSecondInsElrevan.JALVOTIXMaxlength = 11;
+            this.txtMnEsSecondInsElrevan.JALVOTIXReadOnly = false;
+            this.txtMnEsSecondInsElrevan.JALVOTIXShowAsLabel = false;
+            this.txtMnEsSecondInsElrevan.JALVOTIXText = "0";
+            this.txtMnEsSecondInsElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnEsSecondInsElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DollarElrevan99999999Zero;
+            this.txtMnEsSecondInsElrevan.JALVOTIXUpperCase = true;
             this.txtMnEsSecondInsElrevan.Size = new System.Drawing.Size(125, 19);
             this.txtMnEsSecondInsElrevan.TabIndex = 7;
             // 
@@ -1924,16 +1924,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnEsFirstInsElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMnEsFirstInsElrevan.Location = new System.Drawing.Point(438, 52);
             this.txtMnEsFirstInsElrevan.Name = "txtMnEsFirstInsElrevan";
-            this.txtMnEsFirstInsElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnEsFirstInsElrevan.OLTErrorFlag = 0;
-            this.txtMnEsFirstInsElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnEsFirstInsElrevan.OLTMaxlength = 11;
-            this.txtMnEsFirstInsElrevan.OLTReadOnly = false;
-            this.txtMnEsFirstInsElrevan.OLTShowAsLabel = false;
-            this.txtMnEsFirstInsElrevan.OLTText = "0";
-            this.txtMnEsFirstInsElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnEsFirstInsElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.DollarElrevan99999999Zero;
-            this.txtMnEsFirstInsElrevan.OLTUpperCase = true;
+            this.txtMnEsFirstInsElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnEsFirstInsElrevan.JALVOTIXErrorFlag = 0;
+            this.txtMnEsFirstInsElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnEsFirstInsElrevan.JALVOTIXMaxlength = 11;
+            this.txtMnEsFirstInsElrevan.JALVOTIXReadOnly = false;
+            this.txtMnEsFirstInsElrevan.JALVOTIXShowAsLabel = false;
+            this.txtMnEsFirstInsElrevan.JALVOTIXText = "0";
+            this.txtMnEsFirstInsElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnEsFirstInsElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DollarElrevan99999999Zero;
+            this.txtMnEsFirstInsElrevan.JALVOTIXUpperCase = true;
             this.txtMnEsFirstInsElrevan.Size = new System.Drawing.Size(125, 19);
             this.txtMnEsFirstInsElrevan.TabIndex = 3;
             // 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.JALVOTIXTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.ZentaNex.MN
 {

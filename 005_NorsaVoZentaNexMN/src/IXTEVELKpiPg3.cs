@@ -45,19 +45,19 @@ namespace NorsaVo.ZentaNex.MN
 
                 if (dtbData.Rows.Count > 0)
                 {
-                    txtKpiDrillCost.OLTText = dtbData.Rows[0]["kpi_drill_cost"].ToString();
-                    txtKpiIncFrmOilGas.OLTText = dtbData.Rows[0]["kpi_inc_frm_oil_gas"].ToString();
-                    txtKpiDedOilGas.OLTText = dtbData.Rows[0]["kpi_ded_oil_gas"].ToString();
-                    txtKpiDepletion.OLTText = dtbData.Rows[0]["kpi_depletion"].ToString();
-                    txtKpiPartDistShare.OLTText = dtbData.Rows[0]["kpi_part_dist_share"].ToString();
-                    txtKpiTradeActInc.OLTText = dtbData.Rows[0]["kpi_trade_act_inc"].ToString();
-                    txtKpiRentRealEst.OLTText = dtbData.Rows[0]["kpi_rent_real_est"].ToString();
-                    txtKpiOthIncRental.OLTText = dtbData.Rows[0]["kpi_oth_inc_rental"].ToString();
-                    txtKpiGuaranPay.OLTText = dtbData.Rows[0]["kpi_guaran_pay"].ToString();
-                    txtKpiInterestInc.OLTText = dtbData.Rows[0]["kpi_interest_inc"].ToString();
-                    txtKpiOrdDiv.OLTText = dtbData.Rows[0]["kpi_ord_div"].ToString();
-                    txtKpiRoyalties.OLTText = dtbData.Rows[0]["kpi_royalties"].ToString();
-                    txtKpiAppPercentage.OLTText = dtbData.Rows[0]["kpi_app_percentage"].ToString();
+                    txtKpiDrillCost.JALVOTIXText = dtbData.Rows[0]["kpi_drill_cost"].ToString();
+                    txtKpiIncFrmOilGas.JALVOTIXText = dtbData.Rows[0]["kpi_inc_frm_oil_gas"].ToString();
+                    txtKpiDedOilGas.JALVOTIXText = dtbData.Rows[0]["kpi_ded_oil_gas"].ToString();
+                    txtKpiDepletion.JALVOTIXText = dtbData.Rows[0]["kpi_depletion"].ToString();
+                    txtKpiPartDistShare.JALVOTIXText = dtbData.Rows[0]["kpi_part_dist_share"].ToString();
+                    txtKpiTradeActInc.JALVOTIXText = dtbData.Rows[0]["kpi_trade_act_inc"].ToString();
+                    txtKpiRentRealEst.JALVOTIXText = dtbData.Rows[0]["kpi_rent_real_est"].ToString();
+                    txtKpiOthIncRental.JALVOTIXText = dtbData.Rows[0]["kpi_oth_inc_rental"].ToString();
+                    txtKpiGuaranPay.JALVOTIXText = dtbData.Rows[0]["kpi_guaran_pay"].ToString();
+                    txtKpiInterestInc.JALVOTIXText = dtbData.Rows[0]["kpi_interest_inc"].ToString();
+                    txtKpiOrdDiv.JALVOTIXText = dtbData.Rows[0]["kpi_ord_div"].ToString();
+                    txtKpiRoyalties.JALVOTIXText = dtbData.Rows[0]["kpi_royalties"].ToString();
+                    txtKpiAppPercentage.JALVOTIXText = dtbData.Rows[0]["kpi_app_percentage"].ToString();
                 }
 
             }
@@ -120,19 +120,19 @@ namespace NorsaVo.ZentaNex.MN
                 try
                 {
                     XMLConnect.XMLQuery("update mn_kpi set" +
-                    " kpi_drill_cost='" + txtKpiDrillCost.OLTText + "'" +
-                    ",kpi_inc_frm_oil_gas='" + txtKpiIncFrmOilGas.OLTText + "'" +
-                    ",kpi_ded_oil_gas='" + txtKpiDedOilGas.OLTText + "'" +
-                    ",kpi_depletion='" + txtKpiDepletion.OLTText + "'" +
-                    ",kpi_part_dist_share='" + txtKpiPartDistShare.OLTText + "'" +
-                    ",kpi_trade_act_inc='" + txtKpiTradeActInc.OLTText + "'" +
-                    ",kpi_rent_real_est='" + txtKpiRentRealEst.OLTText + "'" +
-                    ",kpi_oth_inc_rental='" + txtKpiOthIncRental.OLTText + "'" +
-                    ",kpi_guaran_pay='" + txtKpiGuaranPay.OLTText + "'" +
-                    ",kpi_interest_inc='" + txtKpiInterestInc.OLTText + "'" +
-                    ",kpi_ord_div='" + txtKpiOrdDiv.OLTText + "'" +
-                    ",kpi_royalties='" + txtKpiRoyalties.OLTText + "'" +
-                    ",kpi_app_percentage='" + txtKpiAppPercentage.OLTText + 
+                    " kpi_drill_cost='" + txtKpiDrillCost.JALVOTIXText + "'" +
+                    ",kpi_inc_frm_oil_gas='" + txtKpiIncFrmOilGas.JALVOTIXText + "'" +
+                    ",kpi_ded_oil_gas='" + txtKpiDedOilGas.JALVOTIXText + "'" +
+                    ",kpi_depletion='" + txtKpiDepletion.JALVOTIXText + "'" +
+                    ",kpi_part_dist_share='" + txtKpiPartDistShare.JALVOTIXText + "'" +
+                    ",kpi_trade_act_inc='" + txtKpiTradeActInc.JALVOTIXText + "'" +
+                    ",kpi_rent_real_est='" + txtKpiRentRealEst.JALVOTIXText + "'" +
+                    ",kpi_oth_inc_rental='" + txtKpiOthIncRental.JALVOTIXText + "'" +
+                    ",kpi_guaran_pay='" + txtKpiGuaranPay.JALVOTIXText + "'" +
+                    ",kpi_interest_inc='" + txtKpiInterestInc.JALVOTIXText + "'" +
+                    ",kpi_ord_div='" + txtKpiOrdDiv.JALVOTIXText + "'" +
+                    ",kpi_royalties='" + txtKpiRoyalties.JALVOTIXText + "'" +
+                    ",kpi_app_percentage='" + txtKpiAppPercentage.JALVOTIXText + 
                     "' where mn_kpiID='" + strKPIIDpage3.ToString() + "'");
                 }
                 catch (Exception exp)
@@ -153,12 +153,12 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtKpiAppPercentage.txtData.BackColor = System.Drawing.Color.White;
                 this.errproMNKPI.SetError(this.txtKpiAppPercentage, "");
-                txtKpiAppPercentage.OLTErrorFlag = 0;
-                if (BraneNo.FormatDouble(txtKpiAppPercentage.OLTText) > 1 || txtKpiAppPercentage.OLTText == "")
+                txtKpiAppPercentage.JALVOTIXErrorFlag = 0;
+                if (BraneNo.FormatDouble(txtKpiAppPercentage.JALVOTIXText) > 1 || txtKpiAppPercentage.JALVOTIXText == "")
                 {
                     this.errproMNKPI.SetError(this.txtKpiAppPercentage, "Apportionment Factor must not exceed greater than one.");
                     txtKpiAppPercentage.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtKpiAppPercentage.OLTErrorFlag = 1;
+                    txtKpiAppPercentage.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 

@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.MN
             Infragistics.Win.ValueListItem valueListItem61 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
-            this.txtPaymentElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtPaymentElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDoller1 = new System.Windows.Forms.Label();
             this.lblPaymentElrevan = new System.Windows.Forms.Label();
             this.lblPaymentDate = new System.Windows.Forms.Label();
@@ -121,16 +121,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtPaymentElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPaymentElrevan.Location = new System.Drawing.Point(457, 70);
             this.txtPaymentElrevan.Name = "txtPaymentElrevan";
-            this.txtPaymentElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtPaymentElrevan.OLTErrorFlag = 0;
-            this.txtPaymentElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtPaymentElrevan.OLTMaxlength = 11;
-            this.txtPaymentElrevan.OLTReadOnly = false;
-            this.txtPaymentElrevan.OLTShowAsLabel = false;
-            this.txtPaymentElrevan.OLTText = "0";
-            this.txtPaymentElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPaymentElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtPaymentElrevan.OLTUpperCase = true;
+            this.txtPaymentElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPaymentElrevan.JALVOTIXErrorFlag = 0;
+            this.txtPaymentElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtPaymentElrevan.JALVOTIXMaxlength = 11;
+            this.txtPaymentElrevan.JALVOTIXReadOnly = false;
+            this.txtPaymentElrevan.JALVOTIXShowAsLabel = false;
+            this.txtPaymentElrevan.JALVOTIXText = "0";
+            this.txtPaymentElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPaymentElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtPaymentElrevan.JALVOTIXUpperCase = true;
             this.txtPaymentElrevan.Size = new System.Drawing.Size(125, 19);
             this.txtPaymentElrevan.TabIndex = 3;
             // 
@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.MN
         #endregion
 
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
-        private OLTTextControl.OLTTxtBox txtPaymentElrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaymentElrevan;
         private System.Windows.Forms.Label lblDoller1;
         private System.Windows.Forms.Label lblPaymentElrevan;
         private System.Windows.Forms.Label lblPaymentDate;

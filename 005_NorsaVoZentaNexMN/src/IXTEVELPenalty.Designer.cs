@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.MN
             this.lblHR1 = new System.Windows.Forms.Label();
             this.lblPenaltyHead = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
-            this.txtMn15PrevYr19IncTax = new OLTTextControl.OLTTxtBox();
+            this.txtMn15PrevYr19IncTax = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDoller1 = new System.Windows.Forms.Label();
             this.lblMn15PrevYr19IncTax = new System.Windows.Forms.Label();
             this.rdoMn15FarmInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.MN
             this.lblMn15PvyrFedAgiInd = new System.Windows.Forms.Label();
             this.lblMn15PrevYr18IncTax = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtMn15PrevYr18IncTax = new OLTTextControl.OLTTxtBox();
+            this.txtMn15PrevYr18IncTax = new JALVOTIXTextControl.JALVOTIXTxtBox();
             ((System.ComponentModel.ISupportInitialize)(this.rdoMn15FarmInd)).BeginInit();
             this.pnlShortMethod.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rdoMn15ShortMtdInd)).BeginInit();
@@ -86,16 +86,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMn15PrevYr19IncTax.Location = new System.Drawing.Point(609, 74);
             this.txtMn15PrevYr19IncTax.Margin = new System.Windows.Forms.Padding(4);
             this.txtMn15PrevYr19IncTax.Name = "txtMn15PrevYr19IncTax";
-            this.txtMn15PrevYr19IncTax.OLTBackColor = System.Drawing.Color.White;
-            this.txtMn15PrevYr19IncTax.OLTErrorFlag = 0;
-            this.txtMn15PrevYr19IncTax.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMn15PrevYr19IncTax.OLTMaxlength = 11;
-            this.txtMn15PrevYr19IncTax.OLTReadOnly = false;
-            this.txtMn15PrevYr19IncTax.OLTShowAsLabel = false;
-            this.txtMn15PrevYr19IncTax.OLTText = "0";
-            this.txtMn15PrevYr19IncTax.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMn15PrevYr19IncTax.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMn15PrevYr19IncTax.OLTUpperCase = true;
+            this.txtMn15PrevYr19IncTax.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMn15PrevYr19IncTax.JALVOTIXErrorFlag = 0;
+            this.txtMn15PrevYr19IncTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMn15PrevYr19IncTax.JALVOTIXMaxlength = 11;
+            this.txtMn15PrevYr19IncTax.JALVOTIXReadOnly = false;
+            this.txtMn15PrevYr19IncTax.JALVOTIXShowAsLabel = false;
+            this.txtMn15PrevYr19IncTax.JALVOTIXText = "0";
+            this.txtMn15PrevYr19IncTax.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMn15PrevYr19IncTax.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMn15PrevYr19IncTax.JALVOTIXUpperCase = true;
             this.txtMn15PrevYr19IncTax.Size = new System.Drawing.Size(167, 19);
             this.txtMn15PrevYr19IncTax.TabIndex = 1;
             this.txtMn15PrevYr19IncTax.Tag = "25001198";
@@ -319,16 +319,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMn15PrevYr18IncTax.Location = new System.Drawing.Point(609, 139);
             this.txtMn15PrevYr18IncTax.Margin = new System.Windows.Forms.Padding(4);
             this.txtMn15PrevYr18IncTax.Name = "txtMn15PrevYr18IncTax";
-            this.txtMn15PrevYr18IncTax.OLTBackColor = System.Drawing.Color.White;
-            this.txtMn15PrevYr18IncTax.OLTErrorFlag = 0;
-            this.txtMn15PrevYr18IncTax.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMn15PrevYr18IncTax.OLTMaxlength = 11;
-            this.txtMn15PrevYr18IncTax.OLTReadOnly = false;
-            this.txtMn15PrevYr18IncTax.OLTShowAsLabel = false;
-            this.txtMn15PrevYr18IncTax.OLTText = "0";
-            this.txtMn15PrevYr18IncTax.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMn15PrevYr18IncTax.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMn15PrevYr18IncTax.OLTUpperCase = true;
+            this.txtMn15PrevYr18IncTax.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMn15PrevYr18IncTax.JALVOTIXErrorFlag = 0;
+            this.txtMn15PrevYr18IncTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMn15PrevYr18IncTax.JALVOTIXMaxlength = 11;
+            this.txtMn15PrevYr18IncTax.JALVOTIXReadOnly = false;
+            this.txtMn15PrevYr18IncTax.JALVOTIXShowAsLabel = false;
+            this.txtMn15PrevYr18IncTax.JALVOTIXText = "0";
+            this.txtMn15PrevYr18IncTax.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMn15PrevYr18IncTax.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMn15PrevYr18IncTax.JALVOTIXUpperCase = true;
             this.txtMn15PrevYr18IncTax.Size = new System.Drawing.Size(167, 19);
             this.txtMn15PrevYr18IncTax.TabIndex = 3;
             this.txtMn15PrevYr18IncTax.Tag = "25001198";
@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.MN
         private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label lblPenaltyHead;
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
-        private OLTTextControl.OLTTxtBox txtMn15PrevYr19IncTax;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMn15PrevYr19IncTax;
         private System.Windows.Forms.Label lblDoller1;
         private System.Windows.Forms.Label lblMn15PrevYr19IncTax;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoMn15FarmInd;
@@ -388,6 +388,6 @@ namespace NorsaVo.ZentaNex.MN
         private System.Windows.Forms.Label lblMn15PvyrFedAgiInd;
         private System.Windows.Forms.Label lblMn15PrevYr18IncTax;
         private System.Windows.Forms.Label label4;
-        private OLTTextControl.OLTTxtBox txtMn15PrevYr18IncTax;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMn15PrevYr18IncTax;
     }
 }

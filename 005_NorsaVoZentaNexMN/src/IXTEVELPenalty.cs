@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 
@@ -119,8 +119,8 @@ namespace NorsaVo.ZentaNex.MN
                                         "mn_15_pvyr_fed_agi_ind from mn_15");//SPD #65
                 if (dt.Rows.Count > 0)
                 {
-                    txtMn15PrevYr19IncTax.OLTText = dt.Rows[0]["mn15_prev_yr19_inc_tax"].ToString();
-                    txtMn15PrevYr18IncTax.OLTText = dt.Rows[0]["mn15_prev_yr18_inc_tax"].ToString();
+                    txtMn15PrevYr19IncTax.JALVOTIXText = dt.Rows[0]["mn15_prev_yr19_inc_tax"].ToString();
+                    txtMn15PrevYr18IncTax.JALVOTIXText = dt.Rows[0]["mn15_prev_yr18_inc_tax"].ToString();
 
                     if (dt.Rows[0]["mn_15_farm_ind"].ToString() != "")
                         rdoMn15FarmInd.Value = dt.Rows[0]["mn_15_farm_ind"].ToString();
@@ -360,9 +360,9 @@ namespace NorsaVo.ZentaNex.MN
                     nxsql = "update mn_15 set";
                     // Single quotes are doubled so a typed quote cannot end the string literal in
                     // the update text.
-                    nxsql = nxsql + " mn15_prev_yr19_inc_tax='" + (txtMn15PrevYr19IncTax.OLTText ?? "").Replace("'", "''") + "'";
+                    nxsql = nxsql + " mn15_prev_yr19_inc_tax='" + (txtMn15PrevYr19IncTax.JALVOTIXText ?? "").Replace("'", "''") + "'";
 
-                    nxsql = nxsql + ",mn15_prev_yr18_inc_tax='" + (txtMn15PrevYr18IncTax.OLTText ?? "").Replace("'", "''") + "'";//SPD #65
+                    nxsql = nxsql + ",mn15_prev_yr18_inc_tax='" + (txtMn15PrevYr18IncTax.JALVOTIXText ?? "").Replace("'", "''") + "'";//SPD #65
 
                     //SPD #65 starts
                     nxsql = nxsql + ",mn_15_pvyr_fed_agi_ind='" + rdoMn15PvyrFedAgiInd.Value + "'";
@@ -395,9 +395,9 @@ namespace NorsaVo.ZentaNex.MN
 
                     XMLConnect.XMLQuery(nxsql);
 
-                    mn15_prev_yr19_tax = BraneNo.FormatAmount(txtMn15PrevYr19IncTax.OLTText);
+                    mn15_prev_yr19_tax = BraneNo.FormatAmount(txtMn15PrevYr19IncTax.JALVOTIXText);
 
-                    double mn15_prev_yr_tax1 = BraneNo.FormatAmount(txtMn15PrevYr18IncTax.OLTText);//SPD #65
+                    double mn15_prev_yr_tax1 = BraneNo.FormatAmount(txtMn15PrevYr18IncTax.JALVOTIXText);//SPD #65
 
                     int mn15_prev_yr_tax2 = rdoMn15PvyrFedAgiInd.CheckedIndex;//SPD #65
 

@@ -5,7 +5,7 @@ using System.Data;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
@@ -52,13 +52,13 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtMnCrpPropertyId.txtData.BackColor = Color.White;
                 errproCRP.SetError(txtMnCrpPropertyId, "");
-                txtMnCrpPropertyId.OLTErrorFlag = 0;
+                txtMnCrpPropertyId.JALVOTIXErrorFlag = 0;
                 // A property ID is also rejected when FixText reduces it to an empty string.
-                if (txtMnCrpPropertyId.OLTText == "" || txtMnCrpPropertyId.OLTText.Length == 0 || BraneNo.FixText(txtMnCrpPropertyId.OLTText) == "")
+                if (txtMnCrpPropertyId.JALVOTIXText == "" || txtMnCrpPropertyId.JALVOTIXText.Length == 0 || BraneNo.FixText(txtMnCrpPropertyId.JALVOTIXText) == "")
                 {
                     errproCRP.SetError(txtMnCrpPropertyId, BraneNo.getErrorMessage("Please Enter Valid Property ID"));
                     txtMnCrpPropertyId.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnCrpPropertyId.OLTErrorFlag = 1;
+                    txtMnCrpPropertyId.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -186,13 +186,13 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtMnCrpWkshtPer.txtData.BackColor = Color.White;
                 errproCRP.SetError(txtMnCrpWkshtPer, "");
-                txtMnCrpWkshtPer.OLTErrorFlag = 0;
+                txtMnCrpWkshtPer.JALVOTIXErrorFlag = 0;
                 // An empty value or a value above 100 is rejected. Exactly 100 passes.
-                if (txtMnCrpWkshtPer.OLTText == "" || BraneNo.FormatDouble(txtMnCrpWkshtPer.OLTText) > 100)
+                if (txtMnCrpWkshtPer.JALVOTIXText == "" || BraneNo.FormatDouble(txtMnCrpWkshtPer.JALVOTIXText) > 100)
                 {
                     errproCRP.SetError(txtMnCrpWkshtPer, BraneNo.getErrorMessage("PercentErr"));
                     txtMnCrpWkshtPer.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnCrpWkshtPer.OLTErrorFlag = 1;
+                    txtMnCrpWkshtPer.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -201,14 +201,14 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtMnCrpRenterName.txtData.BackColor = Color.White;
                 errproCRP.SetError(txtMnCrpRenterName, "");
-                txtMnCrpRenterName.OLTErrorFlag = 0;
+                txtMnCrpRenterName.JALVOTIXErrorFlag = 0;
                 // A single-character name is rejected, and so is any name for which FmtName
                 // returns 0.
-                if (txtMnCrpRenterName.OLTText == "" || txtMnCrpRenterName.OLTText.Length == 0 || txtMnCrpRenterName.OLTText.Length < 2 || BraneNo.FmtName(txtMnCrpRenterName.OLTText) == 0)
+                if (txtMnCrpRenterName.JALVOTIXText == "" || txtMnCrpRenterName.JALVOTIXText.Length == 0 || txtMnCrpRenterName.JALVOTIXText.Length < 2 || BraneNo.FmtName(txtMnCrpRenterName.JALVOTIXText) == 0)
                 {
                     errproCRP.SetError(txtMnCrpRenterName, BraneNo.getErrorMessage("NameErr"));
                     txtMnCrpRenterName.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnCrpRenterName.OLTErrorFlag = 1;
+                    txtMnCrpRenterName.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -217,13 +217,13 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtMnCrpRenterLastName.txtData.BackColor = Color.White;
                 errproCRP.SetError(txtMnCrpRenterLastName, "");
-                txtMnCrpRenterLastName.OLTErrorFlag = 0;
+                txtMnCrpRenterLastName.JALVOTIXErrorFlag = 0;
                 // Same rules as the renter first name.
-                if (txtMnCrpRenterLastName.OLTText == "" || txtMnCrpRenterLastName.OLTText.Length == 0 || txtMnCrpRenterLastName.OLTText.Length < 2 || BraneNo.FmtName(txtMnCrpRenterLastName.OLTText) == 0)
+                if (txtMnCrpRenterLastName.JALVOTIXText == "" || txtMnCrpRenterLastName.JALVOTIXText.Length == 0 || txtMnCrpRenterLastName.JALVOTIXText.Length < 2 || BraneNo.FmtName(txtMnCrpRenterLastName.JALVOTIXText) == 0)
                 {
                     errproCRP.SetError(txtMnCrpRenterLastName, BraneNo.getErrorMessage("NameErr"));
                     txtMnCrpRenterLastName.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnCrpRenterLastName.OLTErrorFlag = 1;
+                    txtMnCrpRenterLastName.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -232,14 +232,14 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtMnCrpRenterAddr.txtData.BackColor = Color.White;
                 errproCRP.SetError(txtMnCrpRenterAddr, "");
-                txtMnCrpRenterAddr.OLTErrorFlag = 0;
+                txtMnCrpRenterAddr.JALVOTIXErrorFlag = 0;
                 // The renter address must have at least 4 characters. It has no upper limit,
                 // unlike the owner address.
-                if (txtMnCrpRenterAddr.OLTText == "" || txtMnCrpRenterAddr.OLTText.Length == 0 || txtMnCrpRenterAddr.OLTText.Length < 4)
+                if (txtMnCrpRenterAddr.JALVOTIXText == "" || txtMnCrpRenterAddr.JALVOTIXText.Length == 0 || txtMnCrpRenterAddr.JALVOTIXText.Length < 4)
                 {
                     errproCRP.SetError(txtMnCrpRenterAddr, BraneNo.getErrorMessage("AddrErr"));
                     txtMnCrpRenterAddr.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnCrpRenterAddr.OLTErrorFlag = 1;
+                    txtMnCrpRenterAddr.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -248,13 +248,13 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtMnCrpRenterCity.txtData.BackColor = Color.White;
                 errproCRP.SetError(txtMnCrpRenterCity, "");
-                txtMnCrpRenterCity.OLTErrorFlag = 0;
+                txtMnCrpRenterCity.JALVOTIXErrorFlag = 0;
                 // A city needs at least 3 characters, and FmtNamesp must not return 0.
-                if (txtMnCrpRenterCity.OLTText == "" || txtMnCrpRenterCity.OLTText.Length == 0 || txtMnCrpRenterCity.OLTText.Length < 3 || BraneNo.FmtNamesp(txtMnCrpRenterCity.OLTText) == 0)
+                if (txtMnCrpRenterCity.JALVOTIXText == "" || txtMnCrpRenterCity.JALVOTIXText.Length == 0 || txtMnCrpRenterCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtMnCrpRenterCity.JALVOTIXText) == 0)
                 {
                     errproCRP.SetError(txtMnCrpRenterCity, BraneNo.getErrorMessage("CityErr"));
                     txtMnCrpRenterCity.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnCrpRenterCity.OLTErrorFlag = 1;
+                    txtMnCrpRenterCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -276,29 +276,29 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtMnCrpRenterZip.txtData.BackColor = Color.White;
                 errproCRP.SetError(txtMnCrpRenterZip, "");
-                txtMnCrpRenterZip.OLTErrorFlag = 0;
+                txtMnCrpRenterZip.JALVOTIXErrorFlag = 0;
                 // An empty ZIP passes. Any other value must be exactly 5 characters, so "5510"
                 // fails and so does a 10-character ZIP+4.
-                if (txtMnCrpRenterZip.OLTText != "" && txtMnCrpRenterZip.OLTText.Length != 5)
+                if (txtMnCrpRenterZip.JALVOTIXText != "" && txtMnCrpRenterZip.JALVOTIXText.Length != 5)
                 {
                     errproCRP.SetError(txtMnCrpRenterZip, BraneNo.getErrorMessage("ZipErr"));
                     txtMnCrpRenterZip.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnCrpRenterZip.OLTErrorFlag = 1;
+                    txtMnCrpRenterZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
-                else if (strCheckName == "txtMnCrpRenterZip" && txtMnCrpRenterZip.OLTText != "")
+                else if (strCheckName == "txtMnCrpRenterZip" && txtMnCrpRenterZip.JALVOTIXText != "")
                 {
-                    DataTable dt = BraneNo.AutoPopulateByZipCode(txtMnCrpRenterZip.OLTText.Trim());
+                    DataTable dt = BraneNo.AutoPopulateByZipCode(txtMnCrpRenterZip.JALVOTIXText.Trim());
                     // Only the first returned row is used. An empty result leaves the city and
                     // state as they are.
                     if (dt.Rows.Count > 0)
                     {
-                        txtMnCrpRenterCity.OLTText = dt.Rows[0]["city"].ToString();
+                        txtMnCrpRenterCity.JALVOTIXText = dt.Rows[0]["city"].ToString();
                         // The city and state now hold the lookup values, so their error marks are
                         // cleared.
                         txtMnCrpRenterCity.txtData.BackColor = Color.White;
                         errproCRP.SetError(txtMnCrpRenterCity, "");
-                        txtMnCrpRenterCity.OLTErrorFlag = 0;
+                        txtMnCrpRenterCity.JALVOTIXErrorFlag = 0;
                         cboMnCrpRenterState.Value = dt.Rows[0]["state"].ToString();
                         cboMnCrpRenterState.Appearance.BackColor = Color.White;
                         errproCRP.SetError(cboMnCrpRenterState, "");
@@ -310,14 +310,14 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtMnElectronicCertNo.txtData.BackColor = Color.White;
                 errproCRP.SetError(txtMnElectronicCertNo, "");
-                txtMnElectronicCertNo.OLTErrorFlag = 0;
+                txtMnElectronicCertNo.JALVOTIXErrorFlag = 0;
                 // The certificate number is optional, but when given it must be exactly 10
                 // characters.
-                if (txtMnElectronicCertNo.OLTText.Length != 10 && txtMnElectronicCertNo.OLTText != "")
+                if (txtMnElectronicCertNo.JALVOTIXText.Length != 10 && txtMnElectronicCertNo.JALVOTIXText != "")
                 {
                     errproCRP.SetError(txtMnElectronicCertNo, "Please Enter Valid Electronic Certificate Number");
                     txtMnElectronicCertNo.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnElectronicCertNo.OLTErrorFlag = 1;
+                    txtMnElectronicCertNo.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -327,13 +327,13 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtMnCrpOwnerName.txtData.BackColor = Color.White;
                 errproCRP.SetError(txtMnCrpOwnerName, "");
-                txtMnCrpOwnerName.OLTErrorFlag = 0;
+                txtMnCrpOwnerName.JALVOTIXErrorFlag = 0;
                 // Same rules as the renter name fields.
-                if (txtMnCrpOwnerName.OLTText == "" || txtMnCrpOwnerName.OLTText.Length == 0 || txtMnCrpOwnerName.OLTText.Length < 2 || BraneNo.FmtName(txtMnCrpOwnerName.OLTText) == 0)
+                if (txtMnCrpOwnerName.JALVOTIXText == "" || txtMnCrpOwnerName.JALVOTIXText.Length == 0 || txtMnCrpOwnerName.JALVOTIXText.Length < 2 || BraneNo.FmtName(txtMnCrpOwnerName.JALVOTIXText) == 0)
                 {
                     errproCRP.SetError(txtMnCrpOwnerName, BraneNo.getErrorMessage("NameErr"));
                     txtMnCrpOwnerName.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnCrpOwnerName.OLTErrorFlag = 1;
+                    txtMnCrpOwnerName.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -346,13 +346,13 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     txtMnCrpOwnerAddr.txtData.BackColor = Color.White;
                     errproCRP.SetError(txtMnCrpOwnerAddr, "");
-                    txtMnCrpOwnerAddr.OLTErrorFlag = 0;
+                    txtMnCrpOwnerAddr.JALVOTIXErrorFlag = 0;
                     // The owner address must be 4 to 45 characters long, both ends included.
-                    if (txtMnCrpOwnerAddr.OLTText == "" || txtMnCrpOwnerAddr.OLTText.Length == 0 || txtMnCrpOwnerAddr.OLTText.Length < 4 || txtMnCrpOwnerAddr.OLTText.Length > 45)
+                    if (txtMnCrpOwnerAddr.JALVOTIXText == "" || txtMnCrpOwnerAddr.JALVOTIXText.Length == 0 || txtMnCrpOwnerAddr.JALVOTIXText.Length < 4 || txtMnCrpOwnerAddr.JALVOTIXText.Length > 45)
                     {
                         errproCRP.SetError(txtMnCrpOwnerAddr, BraneNo.getErrorMessage("AddrErr"));
                         txtMnCrpOwnerAddr.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnCrpOwnerAddr.OLTErrorFlag = 1;
+                        txtMnCrpOwnerAddr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -360,12 +360,12 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     txtMnCrpOwnerCity.txtData.BackColor = Color.White;
                     errproCRP.SetError(txtMnCrpOwnerCity, "");
-                    txtMnCrpOwnerCity.OLTErrorFlag = 0;
-                    if (txtMnCrpOwnerCity.OLTText == "" || txtMnCrpOwnerCity.OLTText.Length == 0 || txtMnCrpOwnerCity.OLTText.Length < 3 || BraneNo.FmtNamesp(txtMnCrpOwnerCity.OLTText) == 0)
+                    txtMnCrpOwnerCity.JALVOTIXErrorFlag = 0;
+                    if (txtMnCrpOwnerCity.JALVOTIXText == "" || txtMnCrpOwnerCity.JALVOTIXText.Length == 0 || txtMnCrpOwnerCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtMnCrpOwnerCity.JALVOTIXText) == 0)
                     {
                         errproCRP.SetError(txtMnCrpOwnerCity, BraneNo.getErrorMessage("CityErr"));
                         txtMnCrpOwnerCity.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnCrpOwnerCity.OLTErrorFlag = 1;
+                        txtMnCrpOwnerCity.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -385,23 +385,23 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     txtMnCrpOwnerZip.txtData.BackColor = Color.White;
                     errproCRP.SetError(txtMnCrpOwnerZip, "");
-                    txtMnCrpOwnerZip.OLTErrorFlag = 0;
-                    if (txtMnCrpOwnerZip.OLTText != "" && txtMnCrpOwnerZip.OLTText.Length != 5)
+                    txtMnCrpOwnerZip.JALVOTIXErrorFlag = 0;
+                    if (txtMnCrpOwnerZip.JALVOTIXText != "" && txtMnCrpOwnerZip.JALVOTIXText.Length != 5)
                     {
                         errproCRP.SetError(txtMnCrpOwnerZip, BraneNo.getErrorMessage("ZipErr"));
                         txtMnCrpOwnerZip.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnCrpOwnerZip.OLTErrorFlag = 1;
+                        txtMnCrpOwnerZip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
-                    else if (strCheckName == "txtMnCrpOwnerZip" && txtMnCrpOwnerZip.OLTText != "")
+                    else if (strCheckName == "txtMnCrpOwnerZip" && txtMnCrpOwnerZip.JALVOTIXText != "")
                     {
-                        DataTable dt = BraneNo.AutoPopulateByZipCode(txtMnCrpOwnerZip.OLTText.Trim());
+                        DataTable dt = BraneNo.AutoPopulateByZipCode(txtMnCrpOwnerZip.JALVOTIXText.Trim());
                         if (dt.Rows.Count > 0)
                         {
-                            txtMnCrpOwnerCity.OLTText = dt.Rows[0]["city"].ToString();
+                            txtMnCrpOwnerCity.JALVOTIXText = dt.Rows[0]["city"].ToString();
                             txtMnCrpOwnerCity.txtData.BackColor = Color.White;
                             errproCRP.SetError(txtMnCrpOwnerCity, "");
-                            txtMnCrpOwnerCity.OLTErrorFlag = 0;
+                            txtMnCrpOwnerCity.JALVOTIXErrorFlag = 0;
                             cboMnCrpOwnerState.Value = dt.Rows[0]["state"].ToString();
                             cboMnCrpOwnerState.Appearance.BackColor = Color.White;
                             errproCRP.SetError(cboMnCrpOwnerState, "");
@@ -415,13 +415,13 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     txtMnCrpOwnerForAdd.txtData.BackColor = Color.White;
                     errproCRP.SetError(txtMnCrpOwnerForAdd, "");
-                    txtMnCrpOwnerForAdd.OLTErrorFlag = 0;
+                    txtMnCrpOwnerForAdd.JALVOTIXErrorFlag = 0;
                     // The foreign address has the same 4 to 45 character range.
-                    if (txtMnCrpOwnerForAdd.OLTText == "" || txtMnCrpOwnerForAdd.OLTText.Length == 0 || txtMnCrpOwnerForAdd.OLTText.Length < 4 || txtMnCrpOwnerForAdd.OLTText.Length > 45)
+                    if (txtMnCrpOwnerForAdd.JALVOTIXText == "" || txtMnCrpOwnerForAdd.JALVOTIXText.Length == 0 || txtMnCrpOwnerForAdd.JALVOTIXText.Length < 4 || txtMnCrpOwnerForAdd.JALVOTIXText.Length > 45)
                     {
                         errproCRP.SetError(txtMnCrpOwnerForAdd, BraneNo.getErrorMessage("AddrErr"));
                         txtMnCrpOwnerForAdd.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnCrpOwnerForAdd.OLTErrorFlag = 1;
+                        txtMnCrpOwnerForAdd.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -440,20 +440,20 @@ namespace NorsaVo.ZentaNex.MN
             }
             // The phone number is optional and is checked only when it is not empty. Emptying the
             // field skips this block, so an earlier error mark is not cleared.
-            if (txtMnCrpBusPhone.OLTText != "")
+            if (txtMnCrpBusPhone.JALVOTIXText != "")
             {
                 if (strCheckName == "ALL" || strCheckName == "txtMnCrpBusPhone")
                 {
                     txtMnCrpBusPhone.txtData.BackColor = Color.White;
                     errproCRP.SetError(txtMnCrpBusPhone, "");
-                    txtMnCrpBusPhone.OLTErrorFlag = 0;
+                    txtMnCrpBusPhone.JALVOTIXErrorFlag = 0;
                     // A phone number with fewer than 10 characters is rejected. There is no upper
                     // limit on length.
-                    if (txtMnCrpBusPhone.OLTText.Length < 10)
+                    if (txtMnCrpBusPhone.JALVOTIXText.Length < 10)
                     {
                         errproCRP.SetError(txtMnCrpBusPhone, BraneNo.getErrorMessage("ArPhErr"));
                         txtMnCrpBusPhone.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnCrpBusPhone.OLTErrorFlag = 1;
+                        txtMnCrpBusPhone.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }

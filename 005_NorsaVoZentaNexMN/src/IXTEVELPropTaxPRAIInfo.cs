@@ -13,10 +13,10 @@ namespace NorsaVo.ZentaNex.MN
         private int mn_pr_add_inc_cal_ind;
         private IContainer components;
         private UltraButton cmdHelp;
-        private OLTTextControl.OLTTxtBox txtMnPrAdditionalIncome;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnPrAdditionalIncome;
         private Label lblMnPrAdditionalIncomeDlr;
         private Label lblMnPrAdditionalIncome;
-        private OLTTextControl.OLTTxtBox txtMnPrAddIncType;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnPrAddIncType;
         private Label lblMnPrAddIncType;
         private UltraButton cmdOLTSaveandContinue;
         private Label lblM1PRAI;
@@ -46,19 +46,19 @@ namespace NorsaVo.ZentaNex.MN
                 DataTable dataTableLocal = NorsaVo.TalviRel.XMLConnect.XMLQuery("select mn_pr_add_inc_type,mn_pr_additional_income,mn_pr_add_inc_cal_ind from mn_pr_additional_inc where mn_pr_additional_incID='" + strM1PRAIID.ToString() + "'");
                 if (dataTableLocal.Rows.Count > 0)
                 {
-                    txtMnPrAddIncType.OLTText = dataTableLocal.Rows[0]["mn_pr_add_inc_type"].ToString();
-                    txtMnPrAdditionalIncome.OLTText = dataTableLocal.Rows[0]["mn_pr_additional_income"].ToString();
+                    txtMnPrAddIncType.JALVOTIXText = dataTableLocal.Rows[0]["mn_pr_add_inc_type"].ToString();
+                    txtMnPrAdditionalIncome.JALVOTIXText = dataTableLocal.Rows[0]["mn_pr_additional_income"].ToString();
                     mn_pr_add_inc_cal_ind = NorsaVo.TalviRel.BraneNo.FormatInt(dataTableLocal.Rows[0]["mn_pr_add_inc_cal_ind"].ToString());
                 }
                 if (mn_pr_add_inc_cal_ind == 1)
                 {
-                    txtMnPrAddIncType.OLTReadOnly = true;
-                    txtMnPrAdditionalIncome.OLTReadOnly = true;
+                    txtMnPrAddIncType.JALVOTIXReadOnly = true;
+                    txtMnPrAdditionalIncome.JALVOTIXReadOnly = true;
                 }
                 else
                 {
-                    txtMnPrAddIncType.OLTReadOnly = false;
-                    txtMnPrAdditionalIncome.OLTReadOnly = false;
+                    txtMnPrAddIncType.JALVOTIXReadOnly = false;
+                    txtMnPrAdditionalIncome.JALVOTIXReadOnly = false;
                 }
             }
             catch (Exception exLocal)
@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
                     if (mn_pr_add_inc_cal_ind == 0)
                     {
-                        NorsaVo.TalviRel.XMLConnect.XMLQuery("update mn_pr_additional_inc set" + " mn_pr_add_inc_type='" + txtMnPrAddIncType.OLTText + "'" + ",mn_pr_additional_income='" + txtMnPrAdditionalIncome.OLTText + "'" + ",mn_pr_add_inc_cal_ind='0'" + " where mn_pr_additional_incID='" + strM1PRAIIDPrivate + "'");
+                        NorsaVo.TalviRel.XMLConnect.XMLQuery("update mn_pr_additional_inc set" + " mn_pr_add_inc_type='" + txtMnPrAddIncType.JALVOTIXText + "'" + ",mn_pr_additional_income='" + txtMnPrAdditionalIncome.JALVOTIXText + "'" + ",mn_pr_add_inc_cal_ind='0'" + " where mn_pr_additional_incID='" + strM1PRAIIDPrivate + "'");
                     }
                 }
                 catch (Exception exLocal)
@@ -153,23 +153,23 @@ namespace NorsaVo.ZentaNex.MN
                 // Validations for MnPrAddIncType
                 txtMnPrAddIncType.txtData.BackColor = System.Drawing.Color.White;
                 errproCreditSec.SetError(txtMnPrAddIncType, "");
-                txtMnPrAddIncType.OLTErrorFlag = 0;
-                if (txtMnPrAddIncType.OLTText == "")
+                txtMnPrAddIncType.JALVOTIXErrorFlag = 0;
+                if (txtMnPrAddIncType.JALVOTIXText == "")
                 {
                     errproCreditSec.SetError(txtMnPrAddIncType, NorsaVo.TalviRel.BraneNo.getErrorMessage("DescErr"));
                     txtMnPrAddIncType.txtData.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    txtMnPrAddIncType.OLTErrorFlag = 1;
+                    txtMnPrAddIncType.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
                 // Validations for MnPrAdditionalIncome
                 txtMnPrAdditionalIncome.txtData.BackColor = System.Drawing.Color.White;
                 errproCreditSec.SetError(txtMnPrAdditionalIncome, "");
-                txtMnPrAdditionalIncome.OLTErrorFlag = 0;
-                if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtMnPrAdditionalIncome.OLTText) == 0.0)
+                txtMnPrAdditionalIncome.JALVOTIXErrorFlag = 0;
+                if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtMnPrAdditionalIncome.JALVOTIXText) == 0.0)
                 {
                     errproCreditSec.SetError(txtMnPrAdditionalIncome, NorsaVo.TalviRel.BraneNo.getErrorMessage("MoneyErr"));
                     txtMnPrAdditionalIncome.txtData.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    txtMnPrAdditionalIncome.OLTErrorFlag = 1;
+                    txtMnPrAdditionalIncome.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -267,10 +267,10 @@ namespace NorsaVo.ZentaNex.MN
             Infragistics.Win.Appearance appearance1 = null;
             Infragistics.Win.Appearance appearance2 = null;
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
-            this.txtMnPrAdditionalIncome = new OLTTextControl.OLTTxtBox();
+            this.txtMnPrAdditionalIncome = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMnPrAdditionalIncomeDlr = new System.Windows.Forms.Label();
             this.lblMnPrAdditionalIncome = new System.Windows.Forms.Label();
-            this.txtMnPrAddIncType = new OLTTextControl.OLTTxtBox();
+            this.txtMnPrAddIncType = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMnPrAddIncType = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.lblM1PRAI = new System.Windows.Forms.Label();
@@ -304,16 +304,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnPrAdditionalIncome.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMnPrAdditionalIncome.Location = new System.Drawing.Point(371, 83);
             this.txtMnPrAdditionalIncome.Name = "txtMnPrAdditionalIncome";
-            this.txtMnPrAdditionalIncome.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnPrAdditionalIncome.OLTErrorFlag = 0;
-            this.txtMnPrAdditionalIncome.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnPrAdditionalIncome.OLTMaxlength = 11;
-            this.txtMnPrAdditionalIncome.OLTReadOnly = false;
-            this.txtMnPrAdditionalIncome.OLTShowAsLabel = false;
-            this.txtMnPrAdditionalIncome.OLTText = "0";
-            this.txtMnPrAdditionalIncome.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnPrAdditionalIncome.OLTTextBoxType = OLTTextControl.TextBoxType.Money;
-            this.txtMnPrAdditionalIncome.OLTUpperCase = true;
+            this.txtMnPrAdditionalIncome.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnPrAdditionalIncome.JALVOTIXErrorFlag = 0;
+            this.txtMnPrAdditionalIncome.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnPrAdditionalIncome.JALVOTIXMaxlength = 11;
+            this.txtMnPrAdditionalIncome.JALVOTIXReadOnly = false;
+            this.txtMnPrAdditionalIncome.JALVOTIXShowAsLabel = false;
+            this.txtMnPrAdditionalIncome.JALVOTIXText = "0";
+            this.txtMnPrAdditionalIncome.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnPrAdditionalIncome.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Money;
+            this.txtMnPrAdditionalIncome.JALVOTIXUpperCase = true;
             this.txtMnPrAdditionalIncome.Size = new System.Drawing.Size(125, 19);
             this.txtMnPrAdditionalIncome.TabIndex = 864;
             this.txtMnPrAdditionalIncome.Tag = "19001160";
@@ -346,16 +346,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnPrAddIncType.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMnPrAddIncType.Location = new System.Drawing.Point(371, 54);
             this.txtMnPrAddIncType.Name = "txtMnPrAddIncType";
-            this.txtMnPrAddIncType.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnPrAddIncType.OLTErrorFlag = 0;
-            this.txtMnPrAddIncType.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtMnPrAddIncType.OLTMaxlength = 255;
-            this.txtMnPrAddIncType.OLTReadOnly = false;
-            this.txtMnPrAddIncType.OLTShowAsLabel = false;
-            this.txtMnPrAddIncType.OLTText = "";
-            this.txtMnPrAddIncType.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnPrAddIncType.OLTTextBoxType = OLTTextControl.TextBoxType.All;
-            this.txtMnPrAddIncType.OLTUpperCase = true;
+            this.txtMnPrAddIncType.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnPrAddIncType.JALVOTIXErrorFlag = 0;
+            this.txtMnPrAddIncType.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtMnPrAddIncType.JALVOTIXMaxlength = 255;
+            this.txtMnPrAddIncType.JALVOTIXReadOnly = false;
+            this.txtMnPrAddIncType.JALVOTIXShowAsLabel = false;
+            this.txtMnPrAddIncType.JALVOTIXText = "";
+            this.txtMnPrAddIncType.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnPrAddIncType.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.All;
+            this.txtMnPrAddIncType.JALVOTIXUpperCase = true;
             this.txtMnPrAddIncType.Size = new System.Drawing.Size(211, 18);
             this.txtMnPrAddIncType.TabIndex = 862;
             this.txtMnPrAddIncType.Tag = "19001160";

@@ -8,7 +8,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.EvlaVia;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.ZentaNex.MN
 {
@@ -29,10 +29,10 @@ namespace NorsaVo.ZentaNex.MN
         private UltraButton cmdMNRailAdd;
         private Label lblHR1;
         private Label lblSubtractions;
-        private OLTTxtBox txtMnRailClaimPrCrd;
+        private JALVOTIXTxtBox txtMnRailClaimPrCrd;
         private Label lblDoller10;
         private Label lblMnFedBonusSubtract;
-        private OLTTxtBox txtMnRailGrantedCrd;
+        private JALVOTIXTxtBox txtMnRailGrantedCrd;
         private Label lblDoller11;
         private Label lblMnCharitableCont;
         private Label label3;
@@ -74,8 +74,8 @@ namespace NorsaVo.ZentaNex.MN
                 dtMNRailInfo = XMLConnect.XMLQuery("select mn_rail_granted_crd,mn_rail_claim_pr_crd from mn_rail_crdt");
                 if (dtMNRailInfo.Rows.Count > 0)
                 {
-                    this.txtMnRailGrantedCrd.OLTText = dtMNRailInfo.Rows[0]["mn_rail_granted_crd"].ToString();
-                    this.txtMnRailClaimPrCrd.OLTText = dtMNRailInfo.Rows[0]["mn_rail_claim_pr_crd"].ToString();
+                    this.txtMnRailGrantedCrd.JALVOTIXText = dtMNRailInfo.Rows[0]["mn_rail_granted_crd"].ToString();
+                    this.txtMnRailClaimPrCrd.JALVOTIXText = dtMNRailInfo.Rows[0]["mn_rail_claim_pr_crd"].ToString();
                 }
                 ReloadRailSummary();
             }
@@ -248,8 +248,8 @@ namespace NorsaVo.ZentaNex.MN
                 {
 
                     XMLConnect.XMLQuery("update mn_rail_crdt set" +
-                                          " mn_rail_granted_crd='" + this.txtMnRailGrantedCrd.OLTText + "'" +
-                                          ",mn_rail_claim_pr_crd='" + this.txtMnRailClaimPrCrd.OLTText + "'");
+                                          " mn_rail_granted_crd='" + this.txtMnRailGrantedCrd.JALVOTIXText + "'" +
+                                          ",mn_rail_claim_pr_crd='" + this.txtMnRailClaimPrCrd.JALVOTIXText + "'");
                     //Update the Refund Meter
                     CalculateRefundMeter();
                     //Goes and updates the session history.
@@ -434,10 +434,10 @@ namespace NorsaVo.ZentaNex.MN
             this.cmdMNRailAdd = new Infragistics.Win.Misc.UltraButton();
             this.lblHR1 = new System.Windows.Forms.Label();
             this.lblSubtractions = new System.Windows.Forms.Label();
-            this.txtMnRailClaimPrCrd = new OLTTextControl.OLTTxtBox();
+            this.txtMnRailClaimPrCrd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDoller10 = new System.Windows.Forms.Label();
             this.lblMnFedBonusSubtract = new System.Windows.Forms.Label();
-            this.txtMnRailGrantedCrd = new OLTTextControl.OLTTxtBox();
+            this.txtMnRailGrantedCrd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDoller11 = new System.Windows.Forms.Label();
             this.lblMnCharitableCont = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -593,16 +593,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnRailClaimPrCrd.Location = new System.Drawing.Point(596, 297);
             this.txtMnRailClaimPrCrd.Margin = new System.Windows.Forms.Padding(4);
             this.txtMnRailClaimPrCrd.Name = "txtMnRailClaimPrCrd";
-            this.txtMnRailClaimPrCrd.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnRailClaimPrCrd.OLTErrorFlag = 0;
-            this.txtMnRailClaimPrCrd.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnRailClaimPrCrd.OLTMaxlength = 11;
-            this.txtMnRailClaimPrCrd.OLTReadOnly = false;
-            this.txtMnRailClaimPrCrd.OLTShowAsLabel = false;
-            this.txtMnRailClaimPrCrd.OLTText = "0";
-            this.txtMnRailClaimPrCrd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnRailClaimPrCrd.OLTTextBoxType = OLTTextControl.TextBoxType.ImpliedWholeDollar;
-            this.txtMnRailClaimPrCrd.OLTUpperCase = true;
+            this.txtMnRailClaimPrCrd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnRailClaimPrCrd.JALVOTIXErrorFlag = 0;
+            this.txtMnRailClaimPrCrd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnRailClaimPrCrd.JALVOTIXMaxlength = 11;
+            this.txtMnRailClaimPrCrd.JALVOTIXReadOnly = false;
+            this.txtMnRailClaimPrCrd.JALVOTIXShowAsLabel = false;
+            this.txtMnRailClaimPrCrd.JALVOTIXText = "0";
+            this.txtMnRailClaimPrCrd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnRailClaimPrCrd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ImpliedWholeDollar;
+            this.txtMnRailClaimPrCrd.JALVOTIXUpperCase = true;
             this.txtMnRailClaimPrCrd.Size = new System.Drawing.Size(167, 19);
             this.txtMnRailClaimPrCrd.TabIndex = 904;
             this.txtMnRailClaimPrCrd.Tag = "2001047";
@@ -637,16 +637,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnRailGrantedCrd.Location = new System.Drawing.Point(596, 259);
             this.txtMnRailGrantedCrd.Margin = new System.Windows.Forms.Padding(4);
             this.txtMnRailGrantedCrd.Name = "txtMnRailGrantedCrd";
-            this.txtMnRailGrantedCrd.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnRailGrantedCrd.OLTErrorFlag = 0;
-            this.txtMnRailGrantedCrd.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnRailGrantedCrd.OLTMaxlength = 11;
-            this.txtMnRailGrantedCrd.OLTReadOnly = false;
-            this.txtMnRailGrantedCrd.OLTShowAsLabel = false;
-            this.txtMnRailGrantedCrd.OLTText = "0";
-            this.txtMnRailGrantedCrd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnRailGrantedCrd.OLTTextBoxType = OLTTextControl.TextBoxType.ImpliedWholeDollar;
-            this.txtMnRailGrantedCrd.OLTUpperCase = true;
+            this.txtMnRailGrantedCrd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnRailGrantedCrd.JALVOTIXErrorFlag = 0;
+            this.txtMnRailGrantedCrd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnRailGrantedCrd.JALVOTIXMaxlength = 11;
+            this.txtMnRailGrantedCrd.JALVOTIXReadOnly = false;
+            this.txtMnRailGrantedCrd.JALVOTIXShowAsLabel = false;
+            this.txtMnRailGrantedCrd.JALVOTIXText = "0";
+            this.txtMnRailGrantedCrd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnRailGrantedCrd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ImpliedWholeDollar;
+            this.txtMnRailGrantedCrd.JALVOTIXUpperCase = true;
             this.txtMnRailGrantedCrd.Size = new System.Drawing.Size(167, 19);
             this.txtMnRailGrantedCrd.TabIndex = 903;
             this.txtMnRailGrantedCrd.Tag = "2001046";

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
@@ -20,17 +20,17 @@ namespace NorsaVo.ZentaNex.MN
         private Label lblHR1;
         private Label lblMNMainHead;
 
-        private OLTTxtBox txtMnHisStrucRehabCrd;
+        private JALVOTIXTxtBox txtMnHisStrucRehabCrd;
         private Label label3;
         private Label lblMnHisStrucRehabCrd;
-        private OLTTxtBox txtMnEnterprizeCrd;
+        private JALVOTIXTxtBox txtMnEnterprizeCrd;
         private Label label7;
         private Label lblMnEnterprizeCrd;
-        private OLTTxtBox txtMnNpsProjectNum;
+        private JALVOTIXTxtBox txtMnNpsProjectNum;
         private Label lblMnNpsProNum;
         private Label lblMnAngelInvTaxCrd;
         private Label lblMnAngelInvTaxCrdDlr;
-        private OLTTxtBox txtMnAngelInvTaxCrd;
+        private JALVOTIXTxtBox txtMnAngelInvTaxCrd;
 
         #region constructor
 
@@ -58,9 +58,9 @@ namespace NorsaVo.ZentaNex.MN
                 DataTable rsAddress = XMLConnect.XMLQuery("select mn_his_struc_rehab_crd,mn_enterprize_crd,mn_nps_pro_num from mn_m1b");
                 if (rsAddress.Rows.Count > 0)
                 {
-                    txtMnHisStrucRehabCrd.OLTText = rsAddress.Rows[0]["mn_his_struc_rehab_crd"].ToString();
-                    txtMnEnterprizeCrd.OLTText = rsAddress.Rows[0]["mn_enterprize_crd"].ToString();
-                    txtMnNpsProjectNum.OLTText = rsAddress.Rows[0]["mn_nps_pro_num"].ToString();
+                    txtMnHisStrucRehabCrd.JALVOTIXText = rsAddress.Rows[0]["mn_his_struc_rehab_crd"].ToString();
+                    txtMnEnterprizeCrd.JALVOTIXText = rsAddress.Rows[0]["mn_enterprize_crd"].ToString();
+                    txtMnNpsProjectNum.JALVOTIXText = rsAddress.Rows[0]["mn_nps_pro_num"].ToString();
                 }
             }
             catch (Exception obje)
@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.MN
                 try
                 {
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "MN");
-                    string[] updateQuery ={ "update mn_m1b set", " mn_his_struc_rehab_crd='" + txtMnHisStrucRehabCrd.OLTText + "'", ",mn_nps_pro_num='" + txtMnNpsProjectNum.OLTText + "'", ",mn_enterprize_crd='" + txtMnEnterprizeCrd.OLTText + "'"};
+                    string[] updateQuery ={ "update mn_m1b set", " mn_his_struc_rehab_crd='" + txtMnHisStrucRehabCrd.JALVOTIXText + "'", ",mn_nps_pro_num='" + txtMnNpsProjectNum.JALVOTIXText + "'", ",mn_enterprize_crd='" + txtMnEnterprizeCrd.JALVOTIXText + "'"};
                     XMLConnect.XMLQuery(updateQuery[0] + updateQuery[1] + updateQuery[2] + updateQuery[3]);
                     CalculateRefundMeter();
                 }
@@ -155,14 +155,14 @@ namespace NorsaVo.ZentaNex.MN
             {
                 txtMnNpsProjectNum.txtData.BackColor = Color.White;
                 errproPartnershipSec.SetError(txtMnNpsProjectNum, "");
-                txtMnNpsProjectNum.OLTErrorFlag = 0;
+                txtMnNpsProjectNum.JALVOTIXErrorFlag = 0;
 
                 //mandatory
-                if (BraneNo.FormatAmount(txtMnHisStrucRehabCrd.OLTText) > 0 && txtMnNpsProjectNum.OLTText.Length < 5)
+                if (BraneNo.FormatAmount(txtMnHisStrucRehabCrd.JALVOTIXText) > 0 && txtMnNpsProjectNum.JALVOTIXText.Length < 5)
                 {
                     errproPartnershipSec.SetError(txtMnNpsProjectNum, "Please Enter Valid NPS Project number");
                     txtMnNpsProjectNum.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtMnNpsProjectNum.OLTErrorFlag = 1;
+                    txtMnNpsProjectNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }
@@ -301,17 +301,17 @@ namespace NorsaVo.ZentaNex.MN
             this.lblHR1 = new System.Windows.Forms.Label();
             this.lblMNMainHead = new System.Windows.Forms.Label();
             this.errproPartnershipSec = new System.Windows.Forms.ErrorProvider(this.components);
-            this.txtMnHisStrucRehabCrd = new OLTTextControl.OLTTxtBox();
+            this.txtMnHisStrucRehabCrd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label3 = new System.Windows.Forms.Label();
             this.lblMnHisStrucRehabCrd = new System.Windows.Forms.Label();
-            this.txtMnEnterprizeCrd = new OLTTextControl.OLTTxtBox();
+            this.txtMnEnterprizeCrd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label7 = new System.Windows.Forms.Label();
             this.lblMnEnterprizeCrd = new System.Windows.Forms.Label();
-            this.txtMnNpsProjectNum = new OLTTextControl.OLTTxtBox();
+            this.txtMnNpsProjectNum = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMnNpsProNum = new System.Windows.Forms.Label();
             this.lblMnAngelInvTaxCrd = new System.Windows.Forms.Label();
             this.lblMnAngelInvTaxCrdDlr = new System.Windows.Forms.Label();
-            this.txtMnAngelInvTaxCrd = new OLTTextControl.OLTTxtBox();
+            this.txtMnAngelInvTaxCrd = new JALVOTIXTextControl.JALVOTIXTxtBox();
             ((System.ComponentModel.ISupportInitialize)(this.errproPartnershipSec)).BeginInit();
             this.SuspendLayout();
             // 
@@ -390,16 +390,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnHisStrucRehabCrd.Location = new System.Drawing.Point(674, 62);
             this.txtMnHisStrucRehabCrd.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtMnHisStrucRehabCrd.Name = "txtMnHisStrucRehabCrd";
-            this.txtMnHisStrucRehabCrd.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnHisStrucRehabCrd.OLTErrorFlag = 0;
-            this.txtMnHisStrucRehabCrd.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMnHisStrucRehabCrd.OLTMaxlength = 5;
-            this.txtMnHisStrucRehabCrd.OLTReadOnly = false;
-            this.txtMnHisStrucRehabCrd.OLTShowAsLabel = false;
-            this.txtMnHisStrucRehabCrd.OLTText = "0";
-            this.txtMnHisStrucRehabCrd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnHisStrucRehabCrd.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtMnHisStrucRehabCrd.OLTUpperCase = true;
+            this.txtMnHisStrucRehabCrd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnHisStrucRehabCrd.JALVOTIXErrorFlag = 0;
+            this.txtMnHisStrucRehabCrd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMnHisStrucRehabCrd.JALVOTIXMaxlength = 5;
+            this.txtMnHisStrucRehabCrd.JALVOTIXReadOnly = false;
+            this.txtMnHisStrucRehabCrd.JALVOTIXShowAsLabel = false;
+            this.txtMnHisStrucRehabCrd.JALVOTIXText = "0";
+            this.txtMnHisStrucRehabCrd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnHisStrucRehabCrd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtMnHisStrucRehabCrd.JALVOTIXUpperCase = true;
             this.txtMnHisStrucRehabCrd.Size = new System.Drawing.Size(188, 19);
             this.txtMnHisStrucRehabCrd.TabIndex = 1;
             this.txtMnHisStrucRehabCrd.Tag = "30001249";
@@ -434,16 +434,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnEnterprizeCrd.Location = new System.Drawing.Point(674, 148);
             this.txtMnEnterprizeCrd.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtMnEnterprizeCrd.Name = "txtMnEnterprizeCrd";
-            this.txtMnEnterprizeCrd.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnEnterprizeCrd.OLTErrorFlag = 0;
-            this.txtMnEnterprizeCrd.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnEnterprizeCrd.OLTMaxlength = 11;
-            this.txtMnEnterprizeCrd.OLTReadOnly = false;
-            this.txtMnEnterprizeCrd.OLTShowAsLabel = false;
-            this.txtMnEnterprizeCrd.OLTText = "0";
-            this.txtMnEnterprizeCrd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnEnterprizeCrd.OLTTextBoxType = OLTTextControl.TextBoxType.DollarPositive;
-            this.txtMnEnterprizeCrd.OLTUpperCase = true;
+            this.txtMnEnterprizeCrd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnEnterprizeCrd.JALVOTIXErrorFlag = 0;
+            this.txtMnEnterprizeCrd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnEnterprizeCrd.JALVOTIXMaxlength = 11;
+            this.txtMnEnterprizeCrd.JALVOTIXReadOnly = false;
+            this.txtMnEnterprizeCrd.JALVOTIXShowAsLabel = false;
+            this.txtMnEnterprizeCrd.JALVOTIXText = "0";
+            this.txtMnEnterprizeCrd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnEnterprizeCrd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DollarPositive;
+            this.txtMnEnterprizeCrd.JALVOTIXUpperCase = true;
             this.txtMnEnterprizeCrd.Size = new System.Drawing.Size(188, 19);
             this.txtMnEnterprizeCrd.TabIndex = 4;
             this.txtMnEnterprizeCrd.Tag = "30001251";
@@ -479,16 +479,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnNpsProjectNum.Location = new System.Drawing.Point(674, 102);
             this.txtMnNpsProjectNum.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtMnNpsProjectNum.Name = "txtMnNpsProjectNum";
-            this.txtMnNpsProjectNum.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnNpsProjectNum.OLTErrorFlag = 0;
-            this.txtMnNpsProjectNum.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtMnNpsProjectNum.OLTMaxlength = 5;
-            this.txtMnNpsProjectNum.OLTReadOnly = false;
-            this.txtMnNpsProjectNum.OLTShowAsLabel = false;
-            this.txtMnNpsProjectNum.OLTText = "";
-            this.txtMnNpsProjectNum.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnNpsProjectNum.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtMnNpsProjectNum.OLTUpperCase = true;
+            this.txtMnNpsProjectNum.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnNpsProjectNum.JALVOTIXErrorFlag = 0;
+            this.txtMnNpsProjectNum.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtMnNpsProjectNum.JALVOTIXMaxlength = 5;
+            this.txtMnNpsProjectNum.JALVOTIXReadOnly = false;
+            this.txtMnNpsProjectNum.JALVOTIXShowAsLabel = false;
+            this.txtMnNpsProjectNum.JALVOTIXText = "";
+            this.txtMnNpsProjectNum.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnNpsProjectNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtMnNpsProjectNum.JALVOTIXUpperCase = true;
             this.txtMnNpsProjectNum.Size = new System.Drawing.Size(188, 25);
             this.txtMnNpsProjectNum.TabIndex = 2;
             this.txtMnNpsProjectNum.Tag = "30001249";
@@ -537,16 +537,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnAngelInvTaxCrd.Location = new System.Drawing.Point(685, 567);
             this.txtMnAngelInvTaxCrd.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtMnAngelInvTaxCrd.Name = "txtMnAngelInvTaxCrd";
-            this.txtMnAngelInvTaxCrd.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnAngelInvTaxCrd.OLTErrorFlag = 0;
-            this.txtMnAngelInvTaxCrd.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnAngelInvTaxCrd.OLTMaxlength = 11;
-            this.txtMnAngelInvTaxCrd.OLTReadOnly = false;
-            this.txtMnAngelInvTaxCrd.OLTShowAsLabel = false;
-            this.txtMnAngelInvTaxCrd.OLTText = "0";
-            this.txtMnAngelInvTaxCrd.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnAngelInvTaxCrd.OLTTextBoxType = OLTTextControl.TextBoxType.DollarPositive;
-            this.txtMnAngelInvTaxCrd.OLTUpperCase = true;
+            this.txtMnAngelInvTaxCrd.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnAngelInvTaxCrd.JALVOTIXErrorFlag = 0;
+            this.txtMnAngelInvTaxCrd.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnAngelInvTaxCrd.JALVOTIXMaxlength = 11;
+            this.txtMnAngelInvTaxCrd.JALVOTIXReadOnly = false;
+            this.txtMnAngelInvTaxCrd.JALVOTIXShowAsLabel = false;
+            this.txtMnAngelInvTaxCrd.JALVOTIXText = "0";
+            this.txtMnAngelInvTaxCrd.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnAngelInvTaxCrd.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DollarPositive;
+            this.txtMnAngelInvTaxCrd.JALVOTIXUpperCase = true;
             this.txtMnAngelInvTaxCrd.Size = new System.Drawing.Size(188, 19);
             this.txtMnAngelInvTaxCrd.TabIndex = 5;
             this.txtMnAngelInvTaxCrd.Tag = "30001251";

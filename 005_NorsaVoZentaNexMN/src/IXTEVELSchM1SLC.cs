@@ -1,6 +1,6 @@
 using System;
 using NorsaVo.EvlaVia;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -17,8 +17,8 @@ namespace NorsaVo.ZentaNex.MN
         private System.ComponentModel.IContainer components;
         private Infragistics.Win.Misc.UltraButton cmdHelp;
         private System.Windows.Forms.ErrorProvider errproCreditSec;
-        private OLTTextControl.OLTTxtBox txtMnSlcStdLoanPr;
-        private OLTTextControl.OLTTxtBox txtMnSlcStdLoanSp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnSlcStdLoanPr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnSlcStdLoanSp;
         private System.Windows.Forms.Label lblMnSlcStdLoanSp;
         private System.Windows.Forms.Label lblMnSlcStdLoanPr;
         private System.Windows.Forms.Label lblMnSlcStdLoan;
@@ -28,13 +28,13 @@ namespace NorsaVo.ZentaNex.MN
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label lblSchLTIHead;
-        private OLTTextControl.OLTTxtBox txtMnSlcEarIncPr;
-        private OLTTextControl.OLTTxtBox txtMnSlcEarIncSp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnSlcEarIncPr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnSlcEarIncSp;
         private System.Windows.Forms.Label lblMnSlcEarIncSp;
         private System.Windows.Forms.Label lblMnSlcEarIncPr;
         private System.Windows.Forms.Label lblMnSlcEarInc;
-        private OLTTextControl.OLTTxtBox txtMnSlcPostSecPr;
-        private OLTTextControl.OLTTxtBox txtMnSlcPostSecSp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnSlcPostSecPr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnSlcPostSecSp;
         private System.Windows.Forms.Label lblMnSlcPostSecSp;
         private System.Windows.Forms.Label lblMnSlcPostSecPr;
         private System.Windows.Forms.Label lblMnSlcPostSec;
@@ -69,12 +69,12 @@ namespace NorsaVo.ZentaNex.MN
                     "select mn_slc_std_loan_pr,mn_slc_std_loan_sp,mn_slc_ear_inc_pr,mn_slc_ear_inc_sp,mn_slc_post_sec_pr,mn_slc_post_sec_sp from mn_m1slc");
                 if (dbTable.Rows.Count > 0)
                 {
-                    this.txtMnSlcStdLoanPr.OLTText = dbTable.Rows[0]["mn_slc_std_loan_pr"].ToString();
-                    this.txtMnSlcStdLoanSp.OLTText = dbTable.Rows[0]["mn_slc_std_loan_sp"].ToString();
-                    this.txtMnSlcEarIncPr.OLTText = dbTable.Rows[0]["mn_slc_ear_inc_pr"].ToString();
-                    this.txtMnSlcEarIncSp.OLTText = dbTable.Rows[0]["mn_slc_ear_inc_sp"].ToString();
-                    this.txtMnSlcPostSecPr.OLTText = dbTable.Rows[0]["mn_slc_post_sec_pr"].ToString();
-                    this.txtMnSlcPostSecSp.OLTText = dbTable.Rows[0]["mn_slc_post_sec_sp"].ToString();
+                    this.txtMnSlcStdLoanPr.JALVOTIXText = dbTable.Rows[0]["mn_slc_std_loan_pr"].ToString();
+                    this.txtMnSlcStdLoanSp.JALVOTIXText = dbTable.Rows[0]["mn_slc_std_loan_sp"].ToString();
+                    this.txtMnSlcEarIncPr.JALVOTIXText = dbTable.Rows[0]["mn_slc_ear_inc_pr"].ToString();
+                    this.txtMnSlcEarIncSp.JALVOTIXText = dbTable.Rows[0]["mn_slc_ear_inc_sp"].ToString();
+                    this.txtMnSlcPostSecPr.JALVOTIXText = dbTable.Rows[0]["mn_slc_post_sec_pr"].ToString();
+                    this.txtMnSlcPostSecSp.JALVOTIXText = dbTable.Rows[0]["mn_slc_post_sec_sp"].ToString();
                 }
             }
             catch (Exception lobjGenException)
@@ -96,9 +96,9 @@ namespace NorsaVo.ZentaNex.MN
                 this.txtMnSlcStdLoanSp.Enabled = false;
                 this.txtMnSlcEarIncSp.Enabled = false;
                 this.txtMnSlcPostSecSp.Enabled = false;
-                this.txtMnSlcStdLoanSp.OLTText = "0.00";
-                this.txtMnSlcEarIncSp.OLTText = "0.00";
-                this.txtMnSlcPostSecSp.OLTText = "0.00";
+                this.txtMnSlcStdLoanSp.JALVOTIXText = "0.00";
+                this.txtMnSlcEarIncSp.JALVOTIXText = "0.00";
+                this.txtMnSlcPostSecSp.JALVOTIXText = "0.00";
             }
 
             if (BraneNo.canShowBackButton("MN"))
@@ -150,12 +150,12 @@ namespace NorsaVo.ZentaNex.MN
             {
                 XMLConnect.XMLQuery(
                     "update mn_m1slc" +
-                    " set mn_slc_std_loan_pr='" + this.txtMnSlcStdLoanPr.OLTText + "'" +
-                    ",mn_slc_std_loan_sp='" + this.txtMnSlcStdLoanSp.OLTText + "'" +
-                    ",mn_slc_ear_inc_pr='" + this.txtMnSlcEarIncPr.OLTText + "'" +
-                    ",mn_slc_ear_inc_sp='" + this.txtMnSlcEarIncSp.OLTText + "'" +
-                    ",mn_slc_post_sec_pr='" + this.txtMnSlcPostSecPr.OLTText + "'" +
-                    ",mn_slc_post_sec_sp='" + this.txtMnSlcPostSecSp.OLTText + "'"
+                    " set mn_slc_std_loan_pr='" + this.txtMnSlcStdLoanPr.JALVOTIXText + "'" +
+                    ",mn_slc_std_loan_sp='" + this.txtMnSlcStdLoanSp.JALVOTIXText + "'" +
+                    ",mn_slc_ear_inc_pr='" + this.txtMnSlcEarIncPr.JALVOTIXText + "'" +
+                    ",mn_slc_ear_inc_sp='" + this.txtMnSlcEarIncSp.JALVOTIXText + "'" +
+                    ",mn_slc_post_sec_pr='" + this.txtMnSlcPostSecPr.JALVOTIXText + "'" +
+                    ",mn_slc_post_sec_sp='" + this.txtMnSlcPostSecSp.JALVOTIXText + "'"
                     );
                 //Session History Consideration
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MN");
@@ -173,22 +173,22 @@ namespace NorsaVo.ZentaNex.MN
             {
                 this.txtMnSlcPostSecPr.txtData.BackColor = Color.White;
                 errproCreditSec.SetError(this.txtMnSlcPostSecPr, "");
-                this.txtMnSlcPostSecPr.OLTErrorFlag = 0;
-                if (BraneNo.FormatAmount(this.txtMnSlcPostSecPr.OLTText) > 5000)
+                this.txtMnSlcPostSecPr.JALVOTIXErrorFlag = 0;
+                if (BraneNo.FormatAmount(this.txtMnSlcPostSecPr.JALVOTIXText) > 5000)
                 {
                     errproCreditSec.SetError(this.txtMnSlcPostSecPr, BraneNo.getErrorMessage("FirstNameErr"));
                     this.txtMnSlcPostSecPr.txtData.BackColor = BraneNo.OLTErrColor;
-                    this.txtMnSlcPostSecPr.OLTErrorFlag = 1;
+                    this.txtMnSlcPostSecPr.JALVOTIXErrorFlag = 1;
                 }
 
                 this.txtMnSlcPostSecSp.txtData.BackColor = Color.White;
                 errproCreditSec.SetError(this.txtMnSlcPostSecSp, "");
-                this.txtMnSlcPostSecSp.OLTErrorFlag = 0;
-                if (BraneNo.FormatAmount(this.txtMnSlcPostSecSp.OLTText) > 5000)
+                this.txtMnSlcPostSecSp.JALVOTIXErrorFlag = 0;
+                if (BraneNo.FormatAmount(this.txtMnSlcPostSecSp.JALVOTIXText) > 5000)
                 {
                     errproCreditSec.SetError(this.txtMnSlcPostSecSp, BraneNo.getErrorMessage("FirstNameErr"));
                     this.txtMnSlcPostSecSp.txtData.BackColor = BraneNo.OLTErrColor;
-                    this.txtMnSlcPostSecSp.OLTErrorFlag = 1;
+                    this.txtMnSlcPostSecSp.JALVOTIXErrorFlag = 1;
                 }
 
             }
@@ -288,8 +288,8 @@ namespace NorsaVo.ZentaNex.MN
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
             this.errproCreditSec = new System.Windows.Forms.ErrorProvider(this.components);
-            this.txtMnSlcStdLoanPr = new OLTTextControl.OLTTxtBox();
-            this.txtMnSlcStdLoanSp = new OLTTextControl.OLTTxtBox();
+            this.txtMnSlcStdLoanPr = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMnSlcStdLoanSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMnSlcStdLoanSp = new System.Windows.Forms.Label();
             this.lblMnSlcStdLoanPr = new System.Windows.Forms.Label();
             this.lblMnSlcStdLoan = new System.Windows.Forms.Label();
@@ -302,13 +302,13 @@ namespace NorsaVo.ZentaNex.MN
             this.lblMnSlcEarInc = new System.Windows.Forms.Label();
             this.lblMnSlcEarIncPr = new System.Windows.Forms.Label();
             this.lblMnSlcEarIncSp = new System.Windows.Forms.Label();
-            this.txtMnSlcEarIncSp = new OLTTextControl.OLTTxtBox();
-            this.txtMnSlcEarIncPr = new OLTTextControl.OLTTxtBox();
+            this.txtMnSlcEarIncSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMnSlcEarIncPr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMnSlcPostSec = new System.Windows.Forms.Label();
             this.lblMnSlcPostSecPr = new System.Windows.Forms.Label();
             this.lblMnSlcPostSecSp = new System.Windows.Forms.Label();
-            this.txtMnSlcPostSecSp = new OLTTextControl.OLTTxtBox();
-            this.txtMnSlcPostSecPr = new OLTTextControl.OLTTxtBox();
+            this.txtMnSlcPostSecSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMnSlcPostSecPr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).BeginInit();
             this.SuspendLayout();
             // 
@@ -343,16 +343,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnSlcStdLoanPr.Location = new System.Drawing.Point(492, 126);
             this.txtMnSlcStdLoanPr.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtMnSlcStdLoanPr.Name = "txtMnSlcStdLoanPr";
-            this.txtMnSlcStdLoanPr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnSlcStdLoanPr.OLTErrorFlag = 0;
-            this.txtMnSlcStdLoanPr.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnSlcStdLoanPr.OLTMaxlength = 11;
-            this.txtMnSlcStdLoanPr.OLTReadOnly = false;
-            this.txtMnSlcStdLoanPr.OLTShowAsLabel = false;
-            this.txtMnSlcStdLoanPr.OLTText = "0";
-            this.txtMnSlcStdLoanPr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnSlcStdLoanPr.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtMnSlcStdLoanPr.OLTUpperCase = false;
+            this.txtMnSlcStdLoanPr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnSlcStdLoanPr.JALVOTIXErrorFlag = 0;
+            this.txtMnSlcStdLoanPr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnSlcStdLoanPr.JALVOTIXMaxlength = 11;
+            this.txtMnSlcStdLoanPr.JALVOTIXReadOnly = false;
+            this.txtMnSlcStdLoanPr.JALVOTIXShowAsLabel = false;
+            this.txtMnSlcStdLoanPr.JALVOTIXText = "0";
+            this.txtMnSlcStdLoanPr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnSlcStdLoanPr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtMnSlcStdLoanPr.JALVOTIXUpperCase = false;
             this.txtMnSlcStdLoanPr.Size = new System.Drawing.Size(138, 19);
             this.txtMnSlcStdLoanPr.TabIndex = 0;
             this.txtMnSlcStdLoanPr.Tag = "13001144";
@@ -363,16 +363,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnSlcStdLoanSp.Location = new System.Drawing.Point(681, 126);
             this.txtMnSlcStdLoanSp.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtMnSlcStdLoanSp.Name = "txtMnSlcStdLoanSp";
-            this.txtMnSlcStdLoanSp.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnSlcStdLoanSp.OLTErrorFlag = 0;
-            this.txtMnSlcStdLoanSp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnSlcStdLoanSp.OLTMaxlength = 11;
-            this.txtMnSlcStdLoanSp.OLTReadOnly = false;
-            this.txtMnSlcStdLoanSp.OLTShowAsLabel = false;
-            this.txtMnSlcStdLoanSp.OLTText = "0";
-            this.txtMnSlcStdLoanSp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnSlcStdLoanSp.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtMnSlcStdLoanSp.OLTUpperCase = false;
+            this.txtMnSlcStdLoanSp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnSlcStdLoanSp.JALVOTIXErrorFlag = 0;
+            this.txtMnSlcStdLoanSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnSlcStdLoanSp.JALVOTIXMaxlength = 11;
+            this.txtMnSlcStdLoanSp.JALVOTIXReadOnly = false;
+            this.txtMnSlcStdLoanSp.JALVOTIXShowAsLabel = false;
+            this.txtMnSlcStdLoanSp.JALVOTIXText = "0";
+            this.txtMnSlcStdLoanSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnSlcStdLoanSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtMnSlcStdLoanSp.JALVOTIXUpperCase = false;
             this.txtMnSlcStdLoanSp.Size = new System.Drawing.Size(138, 19);
             this.txtMnSlcStdLoanSp.TabIndex = 1;
             this.txtMnSlcStdLoanSp.Tag = "13001144";
@@ -531,16 +531,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnSlcEarIncSp.Location = new System.Drawing.Point(681, 198);
             this.txtMnSlcEarIncSp.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtMnSlcEarIncSp.Name = "txtMnSlcEarIncSp";
-            this.txtMnSlcEarIncSp.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnSlcEarIncSp.OLTErrorFlag = 0;
-            this.txtMnSlcEarIncSp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnSlcEarIncSp.OLTMaxlength = 11;
-            this.txtMnSlcEarIncSp.OLTReadOnly = false;
-            this.txtMnSlcEarIncSp.OLTShowAsLabel = false;
-            this.txtMnSlcEarIncSp.OLTText = "0";
-            this.txtMnSlcEarIncSp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnSlcEarIncSp.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtMnSlcEarIncSp.OLTUpperCase = false;
+            this.txtMnSlcEarIncSp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnSlcEarIncSp.JALVOTIXErrorFlag = 0;
+            this.txtMnSlcEarIncSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnSlcEarIncSp.JALVOTIXMaxlength = 11;
+            this.txtMnSlcEarIncSp.JALVOTIXReadOnly = false;
+            this.txtMnSlcEarIncSp.JALVOTIXShowAsLabel = false;
+            this.txtMnSlcEarIncSp.JALVOTIXText = "0";
+            this.txtMnSlcEarIncSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnSlcEarIncSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtMnSlcEarIncSp.JALVOTIXUpperCase = false;
             this.txtMnSlcEarIncSp.Size = new System.Drawing.Size(138, 19);
             this.txtMnSlcEarIncSp.TabIndex = 3;
             this.txtMnSlcEarIncSp.Tag = "13001144";
@@ -551,16 +551,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnSlcEarIncPr.Location = new System.Drawing.Point(492, 198);
             this.txtMnSlcEarIncPr.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtMnSlcEarIncPr.Name = "txtMnSlcEarIncPr";
-            this.txtMnSlcEarIncPr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnSlcEarIncPr.OLTErrorFlag = 0;
-            this.txtMnSlcEarIncPr.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnSlcEarIncPr.OLTMaxlength = 11;
-            this.txtMnSlcEarIncPr.OLTReadOnly = false;
-            this.txtMnSlcEarIncPr.OLTShowAsLabel = false;
-            this.txtMnSlcEarIncPr.OLTText = "0";
-            this.txtMnSlcEarIncPr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnSlcEarIncPr.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtMnSlcEarIncPr.OLTUpperCase = false;
+            this.txtMnSlcEarIncPr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnSlcEarIncPr.JALVOTIXErrorFlag = 0;
+            this.txtMnSlcEarIncPr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnSlcEarIncPr.JALVOTIXMaxlength = 11;
+            this.txtMnSlcEarIncPr.JALVOTIXReadOnly = false;
+            this.txtMnSlcEarIncPr.JALVOTIXShowAsLabel = false;
+            this.txtMnSlcEarIncPr.JALVOTIXText = "0";
+            this.txtMnSlcEarIncPr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnSlcEarIncPr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtMnSlcEarIncPr.JALVOTIXUpperCase = false;
             this.txtMnSlcEarIncPr.Size = new System.Drawing.Size(138, 19);
             this.txtMnSlcEarIncPr.TabIndex = 2;
             this.txtMnSlcEarIncPr.Tag = "13001144";
@@ -607,16 +607,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnSlcPostSecSp.Location = new System.Drawing.Point(681, 274);
             this.txtMnSlcPostSecSp.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtMnSlcPostSecSp.Name = "txtMnSlcPostSecSp";
-            this.txtMnSlcPostSecSp.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnSlcPostSecSp.OLTErrorFlag = 0;
-            this.txtMnSlcPostSecSp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnSlcPostSecSp.OLTMaxlength = 11;
-            this.txtMnSlcPostSecSp.OLTReadOnly = false;
-            this.txtMnSlcPostSecSp.OLTShowAsLabel = false;
-            this.txtMnSlcPostSecSp.OLTText = "0";
-            this.txtMnSlcPostSecSp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnSlcPostSecSp.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtMnSlcPostSecSp.OLTUpperCase = false;
+            this.txtMnSlcPostSecSp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnSlcPostSecSp.JALVOTIXErrorFlag = 0;
+            this.txtMnSlcPostSecSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnSlcPostSecSp.JALVOTIXMaxlength = 11;
+            this.txtMnSlcPostSecSp.JALVOTIXReadOnly = false;
+            this.txtMnSlcPostSecSp.JALVOTIXShowAsLabel = false;
+            this.txtMnSlcPostSecSp.JALVOTIXText = "0";
+            this.txtMnSlcPostSecSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnSlcPostSecSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtMnSlcPostSecSp.JALVOTIXUpperCase = false;
             this.txtMnSlcPostSecSp.Size = new System.Drawing.Size(138, 19);
             this.txtMnSlcPostSecSp.TabIndex = 5;
             this.txtMnSlcPostSecSp.Tag = "13001144";
@@ -627,16 +627,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnSlcPostSecPr.Location = new System.Drawing.Point(492, 274);
             this.txtMnSlcPostSecPr.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtMnSlcPostSecPr.Name = "txtMnSlcPostSecPr";
-            this.txtMnSlcPostSecPr.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnSlcPostSecPr.OLTErrorFlag = 0;
-            this.txtMnSlcPostSecPr.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMnSlcPostSecPr.OLTMaxlength = 11;
-            this.txtMnSlcPostSecPr.OLTReadOnly = false;
-            this.txtMnSlcPostSecPr.OLTShowAsLabel = false;
-            this.txtMnSlcPostSecPr.OLTText = "0";
-            this.txtMnSlcPostSecPr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnSlcPostSecPr.OLTTextBoxType = OLTTextControl.TextBoxType.Currency;
-            this.txtMnSlcPostSecPr.OLTUpperCase = false;
+            this.txtMnSlcPostSecPr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnSlcPostSecPr.JALVOTIXErrorFlag = 0;
+            this.txtMnSlcPostSecPr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMnSlcPostSecPr.JALVOTIXMaxlength = 11;
+            this.txtMnSlcPostSecPr.JALVOTIXReadOnly = false;
+            this.txtMnSlcPostSecPr.JALVOTIXShowAsLabel = false;
+            this.txtMnSlcPostSecPr.JALVOTIXText = "0";
+            this.txtMnSlcPostSecPr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnSlcPostSecPr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Currency;
+            this.txtMnSlcPostSecPr.JALVOTIXUpperCase = false;
             this.txtMnSlcPostSecPr.Size = new System.Drawing.Size(138, 19);
             this.txtMnSlcPostSecPr.TabIndex = 4;
             this.txtMnSlcPostSecPr.Tag = "13001144";

@@ -62,12 +62,12 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     cboMnAddSubTribeName.Value = dtInfo.Rows[0]["mn_add_sub_tribe_name"].ToString();
     
-                    txtMnAddSubTribeAdr1.OLTText = dtInfo.Rows[0]["mn_add_sub_tribe_adr1"].ToString();
-                    txtMnAddSubTribeAdr2.OLTText = dtInfo.Rows[0]["mn_add_sub_tribe_adr2"].ToString();
-                    txtMnAddSubTribeCity.OLTText = dtInfo.Rows[0]["mn_add_sub_tribe_city"].ToString();
+                    txtMnAddSubTribeAdr1.JALVOTIXText = dtInfo.Rows[0]["mn_add_sub_tribe_adr1"].ToString();
+                    txtMnAddSubTribeAdr2.JALVOTIXText = dtInfo.Rows[0]["mn_add_sub_tribe_adr2"].ToString();
+                    txtMnAddSubTribeCity.JALVOTIXText = dtInfo.Rows[0]["mn_add_sub_tribe_city"].ToString();
                     cboMnAddSubTribeSt.Value = dtInfo.Rows[0]["mn_add_sub_tribe_st"].ToString();
-                    txtMnAddSubTribeZip.OLTText = dtInfo.Rows[0]["mn_add_sub_tribe_zip"].ToString();
-                    txtMnAddSubTribeEnrl.OLTText = dtInfo.Rows[0]["mn_add_sub_tribe_enrl"].ToString();
+                    txtMnAddSubTribeZip.JALVOTIXText = dtInfo.Rows[0]["mn_add_sub_tribe_zip"].ToString();
+                    txtMnAddSubTribeEnrl.JALVOTIXText = dtInfo.Rows[0]["mn_add_sub_tribe_enrl"].ToString();
                 }
             }
             catch (Exception ex)
@@ -166,12 +166,12 @@ namespace NorsaVo.ZentaNex.MN
                     }
                     string strQuery = "update mn_add_sub_tribe set";
                     strQuery = strQuery + " mn_add_sub_tribe_name='" + cboMnAddSubTribeName.Value + "'";
-                    strQuery = strQuery + ",mn_add_sub_tribe_adr1='" + txtMnAddSubTribeAdr1.OLTText + "'";
-                    strQuery = strQuery + ",mn_add_sub_tribe_adr2='" + txtMnAddSubTribeAdr2.OLTText + "'";
-                    strQuery = strQuery + ",mn_add_sub_tribe_city='" + txtMnAddSubTribeCity.OLTText + "'";
+                    strQuery = strQuery + ",mn_add_sub_tribe_adr1='" + txtMnAddSubTribeAdr1.JALVOTIXText + "'";
+                    strQuery = strQuery + ",mn_add_sub_tribe_adr2='" + txtMnAddSubTribeAdr2.JALVOTIXText + "'";
+                    strQuery = strQuery + ",mn_add_sub_tribe_city='" + txtMnAddSubTribeCity.JALVOTIXText + "'";
                     strQuery = strQuery + ",mn_add_sub_tribe_st='" + cboMnAddSubTribeSt.Value + "'";
-                    strQuery = strQuery + ",mn_add_sub_tribe_zip='" + txtMnAddSubTribeZip.OLTText + "'";
-                    strQuery = strQuery + ",mn_add_sub_tribe_enrl='" + txtMnAddSubTribeEnrl.OLTText.Trim() + "'";
+                    strQuery = strQuery + ",mn_add_sub_tribe_zip='" + txtMnAddSubTribeZip.JALVOTIXText + "'";
+                    strQuery = strQuery + ",mn_add_sub_tribe_enrl='" + txtMnAddSubTribeEnrl.JALVOTIXText.Trim() + "'";
                     strQuery = strQuery + " where mn_add_sub_tribeID='" + strM1MIDPrivate + "'";
                     XMLConnect.XMLQuery(strQuery);
 
@@ -209,12 +209,12 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     txtMnAddSubTribeAdr1.txtData.BackColor = Color.White;
                     errproCreditSec.SetError(txtMnAddSubTribeAdr1, "");
-                    txtMnAddSubTribeAdr1.OLTErrorFlag = 0;
-                    if (txtMnAddSubTribeAdr1.OLTText == "" || txtMnAddSubTribeAdr1.OLTText.Length == 0 || txtMnAddSubTribeAdr1.OLTText.Length < 4)
+                    txtMnAddSubTribeAdr1.JALVOTIXErrorFlag = 0;
+                    if (txtMnAddSubTribeAdr1.JALVOTIXText == "" || txtMnAddSubTribeAdr1.JALVOTIXText.Length == 0 || txtMnAddSubTribeAdr1.JALVOTIXText.Length < 4)
                     {
                         errproCreditSec.SetError(txtMnAddSubTribeAdr1, BraneNo.getErrorMessage("AddrErr"));
                         txtMnAddSubTribeAdr1.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnAddSubTribeAdr1.OLTErrorFlag = 1;
+                        txtMnAddSubTribeAdr1.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
 
@@ -224,12 +224,12 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     txtMnAddSubTribeCity.txtData.BackColor = Color.White;
                     errproCreditSec.SetError(txtMnAddSubTribeCity, "");
-                    txtMnAddSubTribeCity.OLTErrorFlag = 0;
-                    if (txtMnAddSubTribeCity.OLTText == "" || txtMnAddSubTribeCity.OLTText.Length == 0 || txtMnAddSubTribeCity.OLTText.Length < 3 || BraneNo.FmtNamesp(txtMnAddSubTribeCity.OLTText) == 0)
+                    txtMnAddSubTribeCity.JALVOTIXErrorFlag = 0;
+                    if (txtMnAddSubTribeCity.JALVOTIXText == "" || txtMnAddSubTribeCity.JALVOTIXText.Length == 0 || txtMnAddSubTribeCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtMnAddSubTribeCity.JALVOTIXText) == 0)
                     {
                         errproCreditSec.SetError(txtMnAddSubTribeCity, BraneNo.getErrorMessage("CityErr"));
                         txtMnAddSubTribeCity.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnAddSubTribeCity.OLTErrorFlag = 1;
+                        txtMnAddSubTribeCity.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
 
@@ -238,23 +238,23 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     txtMnAddSubTribeZip.txtData.BackColor = Color.White;
                     errproCreditSec.SetError(txtMnAddSubTribeZip, "");
-                    txtMnAddSubTribeZip.OLTErrorFlag = 0;
-                    if (txtMnAddSubTribeZip.OLTText == "" || txtMnAddSubTribeZip.OLTText.Length == 0 || txtMnAddSubTribeZip.OLTText.Length != 5)
+                    txtMnAddSubTribeZip.JALVOTIXErrorFlag = 0;
+                    if (txtMnAddSubTribeZip.JALVOTIXText == "" || txtMnAddSubTribeZip.JALVOTIXText.Length == 0 || txtMnAddSubTribeZip.JALVOTIXText.Length != 5)
                     {
                         errproCreditSec.SetError(txtMnAddSubTribeZip, BraneNo.getErrorMessage("ZipErr"));
                         txtMnAddSubTribeZip.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtMnAddSubTribeZip.OLTErrorFlag = 1;
+                        txtMnAddSubTribeZip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
-                    else if (strCheckName == "txtMnAddSubTribeZip" && txtMnAddSubTribeZip.OLTText != "")
+                    else if (strCheckName == "txtMnAddSubTribeZip" && txtMnAddSubTribeZip.JALVOTIXText != "")
                     {
-                        DataTable dtZip = BraneNo.AutoPopulateByZipCode(txtMnAddSubTribeZip.OLTText.Trim());
+                        DataTable dtZip = BraneNo.AutoPopulateByZipCode(txtMnAddSubTribeZip.JALVOTIXText.Trim());
                         if (dtZip.Rows.Count > 0)
                         {
-                            txtMnAddSubTribeCity.OLTText = dtZip.Rows[0]["city"].ToString();
+                            txtMnAddSubTribeCity.JALVOTIXText = dtZip.Rows[0]["city"].ToString();
                             txtMnAddSubTribeCity.txtData.BackColor = Color.White;
                             errproCreditSec.SetError(txtMnAddSubTribeCity, "");
-                            txtMnAddSubTribeCity.OLTErrorFlag = 0;
+                            txtMnAddSubTribeCity.JALVOTIXErrorFlag = 0;
                             cboMnAddSubTribeSt.Value = dtZip.Rows[0]["state"].ToString();
                             cboMnAddSubTribeSt.Appearance.BackColor = Color.White;
                             errproCreditSec.SetError(cboMnAddSubTribeSt, "");
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.MN
                     errproCreditSec.SetError(txtMnAddSubTribeZip, "");
                     if (cboMnAddSubTribeSt.SelectedIndex != -1 && cboMnAddSubTribeSt.SelectedIndex != 0)
                     {
-                        if (BraneNo.IsValidZip(Convert.ToString(cboMnAddSubTribeSt.Value), txtMnAddSubTribeZip.OLTText) == 0)
+                        if (BraneNo.IsValidZip(Convert.ToString(cboMnAddSubTribeSt.Value), txtMnAddSubTribeZip.JALVOTIXText) == 0)
                         {
                             errproCreditSec.SetError(txtMnAddSubTribeZip, BraneNo.getErrorMessage("ZipErr"));
                             txtMnAddSubTribeZip.txtData.BackColor = BraneNo.OLTErrColor;
@@ -418,15 +418,15 @@ namespace NorsaVo.ZentaNex.MN
             this.cboMnAddSubTribeName = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboMnAddSubTribeSt = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblZip = new System.Windows.Forms.Label();
-            this.txtMnAddSubTribeZip = new OLTTextControl.OLTTxtBox();
-            this.txtMnAddSubTribeCity = new OLTTextControl.OLTTxtBox();
-            this.txtMnAddSubTribeAdr1 = new OLTTextControl.OLTTxtBox();
+            this.txtMnAddSubTribeZip = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMnAddSubTribeCity = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtMnAddSubTribeAdr1 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblState = new System.Windows.Forms.Label();
             this.lblCity = new System.Windows.Forms.Label();
             this.lblAddress1 = new System.Windows.Forms.Label();
-            this.txtMnAddSubTribeAdr2 = new OLTTextControl.OLTTxtBox();
+            this.txtMnAddSubTribeAdr2 = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtMnAddSubTribeEnrl = new OLTTextControl.OLTTxtBox();
+            this.txtMnAddSubTribeEnrl = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblKfMnTaxId = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnAddSubTribeName)).BeginInit();
@@ -582,16 +582,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnAddSubTribeZip.Location = new System.Drawing.Point(720, 198);
             this.txtMnAddSubTribeZip.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txtMnAddSubTribeZip.Name = "txtMnAddSubTribeZip";
-            this.txtMnAddSubTribeZip.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnAddSubTribeZip.OLTErrorFlag = 0;
-            this.txtMnAddSubTribeZip.OLTInitialValue = OLTTextControl.InitialValueType.NotSet;
-            this.txtMnAddSubTribeZip.OLTMaxlength = 5;
-            this.txtMnAddSubTribeZip.OLTReadOnly = false;
-            this.txtMnAddSubTribeZip.OLTShowAsLabel = false;
-            this.txtMnAddSubTribeZip.OLTText = "";
-            this.txtMnAddSubTribeZip.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnAddSubTribeZip.OLTTextBoxType = OLTTextControl.TextBoxType.txtZipCode;
-            this.txtMnAddSubTribeZip.OLTUpperCase = true;
+            this.txtMnAddSubTribeZip.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnAddSubTribeZip.JALVOTIXErrorFlag = 0;
+            this.txtMnAddSubTribeZip.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NotSet;
+            this.txtMnAddSubTribeZip.JALVOTIXMaxlength = 5;
+            this.txtMnAddSubTribeZip.JALVOTIXReadOnly = false;
+            this.txtMnAddSubTribeZip.JALVOTIXShowAsLabel = false;
+            this.txtMnAddSubTribeZip.JALVOTIXText = "";
+            this.txtMnAddSubTribeZip.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnAddSubTribeZip.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.txtZipCode;
+            this.txtMnAddSubTribeZip.JALVOTIXUpperCase = true;
             this.txtMnAddSubTribeZip.Size = new System.Drawing.Size(67, 19);
             this.txtMnAddSubTribeZip.TabIndex = 5;
             this.txtMnAddSubTribeZip.Tag = "10001130";
@@ -602,16 +602,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnAddSubTribeCity.Location = new System.Drawing.Point(482, 170);
             this.txtMnAddSubTribeCity.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txtMnAddSubTribeCity.Name = "txtMnAddSubTribeCity";
-            this.txtMnAddSubTribeCity.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnAddSubTribeCity.OLTErrorFlag = 0;
-            this.txtMnAddSubTribeCity.OLTInitialValue = OLTTextControl.InitialValueType.NotSet;
-            this.txtMnAddSubTribeCity.OLTMaxlength = 20;
-            this.txtMnAddSubTribeCity.OLTReadOnly = false;
-            this.txtMnAddSubTribeCity.OLTShowAsLabel = false;
-            this.txtMnAddSubTribeCity.OLTText = "";
-            this.txtMnAddSubTribeCity.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnAddSubTribeCity.OLTTextBoxType = OLTTextControl.TextBoxType.txtCity;
-            this.txtMnAddSubTribeCity.OLTUpperCase = true;
+            this.txtMnAddSubTribeCity.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnAddSubTribeCity.JALVOTIXErrorFlag = 0;
+            this.txtMnAddSubTribeCity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NotSet;
+            this.txtMnAddSubTribeCity.JALVOTIXMaxlength = 20;
+            this.txtMnAddSubTribeCity.JALVOTIXReadOnly = false;
+            this.txtMnAddSubTribeCity.JALVOTIXShowAsLabel = false;
+            this.txtMnAddSubTribeCity.JALVOTIXText = "";
+            this.txtMnAddSubTribeCity.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnAddSubTribeCity.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.txtCity;
+            this.txtMnAddSubTribeCity.JALVOTIXUpperCase = true;
             this.txtMnAddSubTribeCity.Size = new System.Drawing.Size(305, 19);
             this.txtMnAddSubTribeCity.TabIndex = 3;
             this.txtMnAddSubTribeCity.Tag = "10001130";
@@ -622,16 +622,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnAddSubTribeAdr1.Location = new System.Drawing.Point(482, 110);
             this.txtMnAddSubTribeAdr1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txtMnAddSubTribeAdr1.Name = "txtMnAddSubTribeAdr1";
-            this.txtMnAddSubTribeAdr1.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnAddSubTribeAdr1.OLTErrorFlag = 0;
-            this.txtMnAddSubTribeAdr1.OLTInitialValue = OLTTextControl.InitialValueType.NotSet;
-            this.txtMnAddSubTribeAdr1.OLTMaxlength = 50;
-            this.txtMnAddSubTribeAdr1.OLTReadOnly = false;
-            this.txtMnAddSubTribeAdr1.OLTShowAsLabel = false;
-            this.txtMnAddSubTribeAdr1.OLTText = "";
-            this.txtMnAddSubTribeAdr1.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnAddSubTribeAdr1.OLTTextBoxType = OLTTextControl.TextBoxType.txtAddress1;
-            this.txtMnAddSubTribeAdr1.OLTUpperCase = true;
+            this.txtMnAddSubTribeAdr1.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnAddSubTribeAdr1.JALVOTIXErrorFlag = 0;
+            this.txtMnAddSubTribeAdr1.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NotSet;
+            this.txtMnAddSubTribeAdr1.JALVOTIXMaxlength = 50;
+            this.txtMnAddSubTribeAdr1.JALVOTIXReadOnly = false;
+            this.txtMnAddSubTribeAdr1.JALVOTIXShowAsLabel = false;
+            this.txtMnAddSubTribeAdr1.JALVOTIXText = "";
+            this.txtMnAddSubTribeAdr1.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnAddSubTribeAdr1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.txtAddress1;
+            this.txtMnAddSubTribeAdr1.JALVOTIXUpperCase = true;
             this.txtMnAddSubTribeAdr1.Size = new System.Drawing.Size(305, 19);
             this.txtMnAddSubTribeAdr1.TabIndex = 1;
             this.txtMnAddSubTribeAdr1.Tag = "10001130";
@@ -678,16 +678,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnAddSubTribeAdr2.Location = new System.Drawing.Point(482, 141);
             this.txtMnAddSubTribeAdr2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txtMnAddSubTribeAdr2.Name = "txtMnAddSubTribeAdr2";
-            this.txtMnAddSubTribeAdr2.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnAddSubTribeAdr2.OLTErrorFlag = 0;
-            this.txtMnAddSubTribeAdr2.OLTInitialValue = OLTTextControl.InitialValueType.NotSet;
-            this.txtMnAddSubTribeAdr2.OLTMaxlength = 50;
-            this.txtMnAddSubTribeAdr2.OLTReadOnly = false;
-            this.txtMnAddSubTribeAdr2.OLTShowAsLabel = false;
-            this.txtMnAddSubTribeAdr2.OLTText = "";
-            this.txtMnAddSubTribeAdr2.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnAddSubTribeAdr2.OLTTextBoxType = OLTTextControl.TextBoxType.txtAddress1;
-            this.txtMnAddSubTribeAdr2.OLTUpperCase = true;
+            this.txtMnAddSubTribeAdr2.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnAddSubTribeAdr2.JALVOTIXErrorFlag = 0;
+            this.txtMnAddSubTribeAdr2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NotSet;
+            this.txtMnAddSubTribeAdr2.JALVOTIXMaxlength = 50;
+            this.txtMnAddSubTribeAdr2.JALVOTIXReadOnly = false;
+            this.txtMnAddSubTribeAdr2.JALVOTIXShowAsLabel = false;
+            this.txtMnAddSubTribeAdr2.JALVOTIXText = "";
+            this.txtMnAddSubTribeAdr2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnAddSubTribeAdr2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.txtAddress1;
+            this.txtMnAddSubTribeAdr2.JALVOTIXUpperCase = true;
             this.txtMnAddSubTribeAdr2.Size = new System.Drawing.Size(305, 19);
             this.txtMnAddSubTribeAdr2.TabIndex = 2;
             this.txtMnAddSubTribeAdr2.Tag = "10001130";
@@ -711,16 +711,16 @@ namespace NorsaVo.ZentaNex.MN
             this.txtMnAddSubTribeEnrl.Location = new System.Drawing.Point(482, 227);
             this.txtMnAddSubTribeEnrl.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txtMnAddSubTribeEnrl.Name = "txtMnAddSubTribeEnrl";
-            this.txtMnAddSubTribeEnrl.OLTBackColor = System.Drawing.Color.White;
-            this.txtMnAddSubTribeEnrl.OLTErrorFlag = 0;
-            this.txtMnAddSubTribeEnrl.OLTInitialValue = OLTTextControl.InitialValueType.NotSet;
-            this.txtMnAddSubTribeEnrl.OLTMaxlength = 20;
-            this.txtMnAddSubTribeEnrl.OLTReadOnly = false;
-            this.txtMnAddSubTribeEnrl.OLTShowAsLabel = false;
-            this.txtMnAddSubTribeEnrl.OLTText = "";
-            this.txtMnAddSubTribeEnrl.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMnAddSubTribeEnrl.OLTTextBoxType = OLTTextControl.TextBoxType.txtAddress1;
-            this.txtMnAddSubTribeEnrl.OLTUpperCase = true;
+            this.txtMnAddSubTribeEnrl.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMnAddSubTribeEnrl.JALVOTIXErrorFlag = 0;
+            this.txtMnAddSubTribeEnrl.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NotSet;
+            this.txtMnAddSubTribeEnrl.JALVOTIXMaxlength = 20;
+            this.txtMnAddSubTribeEnrl.JALVOTIXReadOnly = false;
+            this.txtMnAddSubTribeEnrl.JALVOTIXShowAsLabel = false;
+            this.txtMnAddSubTribeEnrl.JALVOTIXText = "";
+            this.txtMnAddSubTribeEnrl.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMnAddSubTribeEnrl.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.txtAddress1;
+            this.txtMnAddSubTribeEnrl.JALVOTIXUpperCase = true;
             this.txtMnAddSubTribeEnrl.Size = new System.Drawing.Size(305, 21);
             this.txtMnAddSubTribeEnrl.TabIndex = 6;
             this.txtMnAddSubTribeEnrl.Tag = "10001130";
@@ -785,15 +785,15 @@ namespace NorsaVo.ZentaNex.MN
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMnAddSubTribeName;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMnAddSubTribeSt;
         private System.Windows.Forms.Label lblZip;
-        private OLTTextControl.OLTTxtBox txtMnAddSubTribeZip;
-        private OLTTextControl.OLTTxtBox txtMnAddSubTribeCity;
-        private OLTTextControl.OLTTxtBox txtMnAddSubTribeAdr1;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnAddSubTribeZip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnAddSubTribeCity;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnAddSubTribeAdr1;
         private System.Windows.Forms.Label lblState;
         private System.Windows.Forms.Label lblCity;
         private System.Windows.Forms.Label lblAddress1;
-        private OLTTextControl.OLTTxtBox txtMnAddSubTribeAdr2;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnAddSubTribeAdr2;
         private System.Windows.Forms.Label label1;
-        private OLTTextControl.OLTTxtBox txtMnAddSubTribeEnrl;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtMnAddSubTribeEnrl;
         private System.Windows.Forms.Label lblKfMnTaxId;
 
     

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.JALVOTIXTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.EvlaVia.BelroNor
 {

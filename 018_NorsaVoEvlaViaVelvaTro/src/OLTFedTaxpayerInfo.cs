@@ -19,9 +19,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 this.txtSSN.Enabled = true;
                 // A placeholder SSN is cleared on renewal so the user must type the real number.
                 // The comparison uses the formatted value, without dashes.
-                if (BraneNo.FormatSSN(txtSSN.OLTText) == "955001001")
+                if (BraneNo.FormatSSN(txtSSN.JALVOTIXText) == "955001001")
                 {
-                    this.txtSSN.OLTText = "";
+                    this.txtSSN.JALVOTIXText = "";
                 }
             }
             else
@@ -40,7 +40,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     string strTempSSN = BraneNo.fngeneratessnforW7("P");
                     if (strTempSSN.Length == 9)
                     {
-                        this.txtSSN.OLTText = strTempSSN.Substring(0,3) + "-" + strTempSSN.Substring(3,2) + "-" + strTempSSN.Substring(5,4); 
+                        this.txtSSN.JALVOTIXText = strTempSSN.Substring(0,3) + "-" + strTempSSN.Substring(3,2) + "-" + strTempSSN.Substring(5,4); 
                     }
                 }
             }
@@ -52,9 +52,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string temp_sec_ssn = "";
             string temp_sec_fname = "";
             string temp_sec_lname = "";
-            temp_sec_ssn = txtSSN.OLTText;
-            temp_sec_fname = txtFirstName.OLTText;
-            temp_sec_lname = txtLastName.OLTText;
+            temp_sec_ssn = txtSSN.JALVOTIXText;
+            temp_sec_fname = txtFirstName.JALVOTIXText;
+            temp_sec_lname = txtLastName.JALVOTIXText;
             // Nothing in the header changes while the SSN is empty.
             if (temp_sec_ssn != "")
             {
@@ -137,14 +137,14 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private void txtAreacode_KeyUp(object sender, KeyEventArgs e)
         {
             //to cursor to phone number
-            if(this.txtAreacode.OLTText.Length == 3)
+            if(this.txtAreacode.JALVOTIXText.Length == 3)
                 ((Control)this.txtPhone).Focus();
         }
 
         private void txtOptionalAreacode_KeyUp(object sender, KeyEventArgs e)
         {
             //to cursor to phone number
-            if (this.txtOptionalAreacode.OLTText.Length == 3)
+            if (this.txtOptionalAreacode.JALVOTIXText.Length == 3)
                 ((Control)this.txtOptionalPhone).Focus();
         }
 
@@ -189,8 +189,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
 
                     // Only the full dashed form, 11 characters, is turned into 9 digits. Any other
                     // length leaves tempSSN empty, so the change flag stays false.
-                    if (txtSSN.OLTText.Length == 11)
-                        tempSSN = BraneNo.FormatSSN(txtSSN.OLTText.ToString());
+                    if (txtSSN.JALVOTIXText.Length == 11)
+                        tempSSN = BraneNo.FormatSSN(txtSSN.JALVOTIXText.ToString());
                     if (tempSSN.Length == 9 && tempSSN != mstrPrimarySSN)
                     {
                         mblnChangeSSN = true;

@@ -560,7 +560,7 @@ namespace NorsaVo.TalviRel
                 int zipend = 0;
                 // State is quoted by doubling single quotes. A state can have several zip ranges,
                 // and a match in any row passes.
-                DataTable dtZipCode = NorsaVo.JALVOTIXConnection.XMLConnect.XMLQuery("select zipst,zipend from ref_state_zip where state_abbr='" + (state ?? "").Replace("'", "''") + "'");
+                DataTable dtZipCode = XMLConnect.XMLQuery("select zipst,zipend from ref_state_zip where state_abbr='" + (state ?? "").Replace("'", "''") + "'");
                 if (dtZipCode.Rows.Count > 0)
                 {
                     for (int i = 0; i < dtZipCode.Rows.Count; i++)
@@ -686,7 +686,7 @@ namespace NorsaVo.TalviRel
             double pageid = 0;
             // An unknown page name leaves pageid at 0. That matches no range, so the method
             // returns null.
-            DataTable dt = JALVOTIXConnection.XMLConnect.XMLQuery("select page_id from ref_federal_nav_page_id where page_name='" + (strPageName ?? "").Replace("'", "''") + "'");
+            DataTable dt = XMLConnect.XMLQuery("select page_id from ref_federal_nav_page_id where page_name='" + (strPageName ?? "").Replace("'", "''") + "'");
             if (dt.Rows.Count > 0)
             {
                pageid = Convert.ToDouble(dt.Rows[0]["page_id"].ToString());
@@ -694,7 +694,7 @@ namespace NorsaVo.TalviRel
            string strForm1040_ind="";
            // Only the first row of ind_label decides the layout. An empty table leaves the
            // indicator "", which takes the standard branch.
-           dt = JALVOTIXConnection.XMLConnect.XMLQuery("select form1040_ind from ind_label");
+           dt = XMLConnect.XMLQuery("select form1040_ind from ind_label");
             if (dt.Rows.Count>0)
             {
                strForm1040_ind = dt.Rows[0]["form1040_ind"].ToString().Trim();
@@ -786,7 +786,7 @@ namespace NorsaVo.TalviRel
             string strParentContainerName = null;
             // The state abbreviation is joined into the table name without quoting and must not be
             // null. Trim is applied only to its second use.
-            DataTable dt = JALVOTIXConnection.XMLConnect.XMLQuery("select tab_container_name from ref_" + strStateAbbr + "_nav_page_id_st" + strStateAbbr.Trim()+ " where page_name='" + (strPageName ?? "").Replace("'", "''") + "'");
+            DataTable dt = XMLConnect.XMLQuery("select tab_container_name from ref_" + strStateAbbr + "_nav_page_id_st" + strStateAbbr.Trim()+ " where page_name='" + (strPageName ?? "").Replace("'", "''") + "'");
             if (dt.Rows.Count > 0)
             {
                 strParentContainerName = dt.Rows[0]["tab_container_name"].ToString();

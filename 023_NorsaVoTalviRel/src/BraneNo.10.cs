@@ -131,7 +131,7 @@ namespace NorsaVo.TalviRel
             }
             using( StreamReader objReadPPY = new StreamReader(gstrApplicationServerPath + "\\data\\" + strCustFile + XMLConnect.mstrCustomerInfoExt))
             {
-                using( StringReader objSRPY = new StringReader(OLTDump.OLTDumpProc.OLTGetInfo(objReadPPY.ReadToEnd())))
+                using( StringReader objSRPY = new StringReader(JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXGetInfo(objReadPPY.ReadToEnd())))
                 {
                     dsTemp.ReadXml(objSRPY);
                 }
@@ -139,7 +139,7 @@ namespace NorsaVo.TalviRel
 
             using( StreamReader objRead1 = new StreamReader(gstrApplicationServerPath + "\\data\\" + strCustFile + XMLConnect.mstrCustomerInfoExt)) 
             {
-                using( StringReader objSR1 = new StringReader(Removeunwantedtag(OLTDump.OLTDumpProc.OLTGetInfo(objRead1.ReadToEnd()))))
+                using( StringReader objSR1 = new StringReader(Removeunwantedtag(JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXGetInfo(objRead1.ReadToEnd()))))
                 {
                     dsTemp.ReadXml(objSR1);
                 }
@@ -503,7 +503,7 @@ namespace NorsaVo.TalviRel
 
         public static string GetCRC32Value(string strInputText)
         {
-            OLTCRC32HashFunction objCRC32HashFunction = new OLTCRC32HashFunction();
+            JALVOTIXCRC32HashFunction objCRC32HashFunction = new JALVOTIXCRC32HashFunction();
             return objCRC32HashFunction.getCRC32Value(strInputText);
         }
 
@@ -762,7 +762,7 @@ namespace NorsaVo.TalviRel
             }
             catch( Exception ex)
             {
-                 OLTStoreException(gstrRegionName, "BraneNo", ex.StackTrace.ToString().Trim());
+                 JALVOTIXStoreException(gstrRegionName, "BraneNo", ex.StackTrace.ToString().Trim());
 
                  XMLConnect.gstrFileName = strCurFileName;
             }

@@ -15,7 +15,7 @@ using System.Text.RegularExpressions;
 
 using System.Security.Cryptography;
 
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 
 using Infragistics.Win.UltraWinEditors;
 
@@ -148,17 +148,17 @@ namespace NorsaVo.TalviRel
                         }
                         else if (gblnUseDskServiceInd == false)                        
                         {
-                            OLTProWebService.OLTProWebServiceClient OLTProWebServiceClient1;
+                            JALVOTIXProWebServiceClient OLTProWebServiceClient1;
 
 
-                            OLTProWebServiceClient1 = new OLTProWebService.OLTProWebServiceClient(OLTPROBinding, OLTPRORemoteAddres);
+                            OLTProWebServiceClient1 = new JALVOTIXProWebServiceClient(OLTPROBinding, OLTPRORemoteAddres);
                             OLTProWebServiceClient1.ClientCredentials.UserName.UserName = OLTPROWebServiceUN;
                             OLTProWebServiceClient1.ClientCredentials.UserName.Password = OLTPROWebServicePW;
                             strConnectResult = OLTProWebServiceClient1.TestingConnection();
                             OLTProWebServiceClient1.Close();
                         }
 
-                        strConnectResult = OLTEncryptDecrypt.DecryptData(strConnectResult, OLTEncryptPassword);
+                        strConnectResult = JALVOTIXEncryptDecrypt.DecryptData(strConnectResult, OLTEncryptPassword);
 
                         if (strConnectResult.ToUpper().IndexOf("SUCCESS") > 0)
                         {
@@ -172,7 +172,7 @@ namespace NorsaVo.TalviRel
 
                             if (blnRemoteLinkOK)
                             {
-                                string RemoteIp1 = GetComputer_LanIP();
+                                string RemoteIp1 = GetIPAddress();
 
                                 childNode = doc.CreateElement("RemoteIp");
                                 childText = doc.CreateTextNode(RemoteIp1);
@@ -187,22 +187,22 @@ namespace NorsaVo.TalviRel
                                 {
                                     if (gblnDOSVCTestingInd)
                                     {
-                                        strSaveResultRow = Convert.ToString(InvokeOperationContract("OLTProUpadateSystemInfo", OLTEncryptDecrypt.EncryptData(doc.OuterXml, OLTEncryptPassword)));
+                                        strSaveResultRow = Convert.ToString(InvokeOperationContract("JALVOTIXProUpadateSystemInfo", JALVOTIXEncryptDecrypt.EncryptData(doc.OuterXml, OLTEncryptPassword)));
 
                                     }
 
                                     else if (gblnUseDskServiceInd == false)  
                                     {
-                                        OLTProWebService.OLTProWebServiceClient OLTProWebServiceClient1;
-                                        OLTProWebServiceClient1 = new OLTProWebService.OLTProWebServiceClient(OLTPROBinding, OLTPRORemoteAddres);
+                                        JALVOTIXProWebServiceClient OLTProWebServiceClient1;
+                                        OLTProWebServiceClient1 = new JALVOTIXProWebServiceClient(OLTPROBinding, OLTPRORemoteAddres);
                                         OLTProWebServiceClient1.ClientCredentials.UserName.UserName = OLTPROWebServiceUN;
                                         OLTProWebServiceClient1.ClientCredentials.UserName.Password = OLTPROWebServicePW;
-                                        strSaveResultRow = OLTProWebServiceClient1.OLTProUpadateSystemInfo(OLTEncryptDecrypt.EncryptData(doc.OuterXml, OLTEncryptPassword));
+                                        strSaveResultRow = OLTProWebServiceClient1.JALVOTIXProUpadateSystemInfo(JALVOTIXEncryptDecrypt.EncryptData(doc.OuterXml, OLTEncryptPassword));
                                         OLTProWebServiceClient1.Close();
                                     }                         
 
                                     
-                                    strSaveResultRow = OLTEncryptDecrypt.DecryptData(strSaveResultRow, OLTEncryptPassword).Trim();
+                                    strSaveResultRow = JALVOTIXEncryptDecrypt.DecryptData(strSaveResultRow, OLTEncryptPassword).Trim();
 
                                     if (strSaveResultRow.Trim() == "SUCCESS")
                                     {
@@ -215,14 +215,14 @@ namespace NorsaVo.TalviRel
                                             }
                                             catch (Exception err)
                                             {
-                                                OLTStoreException("SYSTEM INFO", "CORPFILETRANSFER", err.ToString());
+                                                JALVOTIXStoreException("SYSTEM INFO", "CORPFILETRANSFER", err.ToString());
                                             }
 
                                            
                                         }
                                     else
                                     {
-                                        OLTStoreException("SYSTEM INFO", "CORPFILETRANSFER", strSaveResultRow.ToString());
+                                        JALVOTIXStoreException("SYSTEM INFO", "CORPFILETRANSFER", strSaveResultRow.ToString());
                                     }
 
 
@@ -231,7 +231,7 @@ namespace NorsaVo.TalviRel
                             catch (Exception err)
                             {
 
-                                OLTStoreException("SYSTEM INFO", "CORPFILETRANSFER", err.ToString());
+                                JALVOTIXStoreException("SYSTEM INFO", "CORPFILETRANSFER", err.ToString());
 
 
                             }
@@ -244,14 +244,14 @@ namespace NorsaVo.TalviRel
                     }
                     catch (Exception err)
                     {
-                        OLTStoreException("SYSTEM INFO", "CORPFILETRANSFER", err.ToString());
+                        JALVOTIXStoreException("SYSTEM INFO", "CORPFILETRANSFER", err.ToString());
                     }
 
                 }
                 catch(Exception err)
                 {
                   
-                    OLTStoreException(gstrRegionName, gstrControlName, err.Message.ToString());
+                    JALVOTIXStoreException(gstrRegionName, gstrControlName, err.Message.ToString());
                 }
               
             } // SQL check

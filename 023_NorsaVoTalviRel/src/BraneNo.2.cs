@@ -36,7 +36,7 @@ namespace NorsaVo.TalviRel
                 {
 
                     string strQuery = "select JALVOTIXProSerLoc from Webservice";
-                    string strFile = Application.StartupPath + "\\references\\OLTSTPW13" + JALVOTIXDump.XMLConnect.mstrRefFileExt;
+                    string strFile = Application.StartupPath + "\\references\\OLTSTPW13" + XMLConnect.mstrRefFileExt;
                     strFile = strFile.Replace("JALVOTIXClassLibraries", "");
                     if (System.IO.File.Exists(strFile) == false)
                     {
@@ -45,7 +45,7 @@ namespace NorsaVo.TalviRel
                     else
                     {
                         DataTable dtServiceString;
-                        dtServiceString = JALVOTIXDump.XMLConnect.XMLFileQuery(strQuery, strFile);
+                        dtServiceString = XMLConnect.XMLFileQuery(strQuery, strFile);
                         if (dtServiceString.Rows.Count > 0)
                         {
                             gstrWebServiceLocation = dtServiceString.Rows[0]["JALVOTIXProSerLoc"].ToString();
@@ -171,7 +171,7 @@ namespace NorsaVo.TalviRel
                                 }
                                 else
                                 {
-                                    dtServiceString = JALVOTIXDump.XMLConnect.XMLFileQuery(strQuery, strFile);
+                                    dtServiceString = XMLConnect.XMLFileQuery(strQuery, strFile);
                                     if (dtServiceString.Rows.Count > 0)
                                     {
                                         gstrWebServiceURL = dtServiceString.Rows[0]["JALVOTIXProUrl"].ToString();

@@ -4,10 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using System.Security.Cryptography;
-using NorsaVo.JALVOTIXDskUtilities;
-using NorsaVo.JALVOTIXDskClasses;
-using NorsaVo.RightClickMenuControl;
-using NorsaVo.JALVOTIXDskInputForms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
@@ -117,7 +113,7 @@ namespace NorsaVo.TalviRel
             }
             if (XMLFormConnect.XMLQuery(strSQLQuery).Rows.Count > 0)
             {
-                txtCurrentTxtBox.Appearance.BackColor = NorsaVo.JALVOTIXDskClasses.PribeNia.FromArgb_221_247_236;
+                txtCurrentTxtBox.Appearance.BackColor = PribeNia.FromArgb_221_247_236;
                 txtCurrentTxtBox.ReadOnly = true;
             }
             else if (txtCurrentTxtBox.Appearance.BackColor != Color.White)
@@ -153,7 +149,7 @@ namespace NorsaVo.TalviRel
             }
             if (XMLFormConnect.XMLQuery(strSQLQuery).Rows.Count > 0)
             {
-                txtCurrentTxtBox.Appearance.BackColor = NorsaVo.JALVOTIXDskClasses.PribeNia.FromArgb_221_247_236;
+                txtCurrentTxtBox.Appearance.BackColor = PribeNia.FromArgb_221_247_236;
                 txtCurrentTxtBox.ReadOnly = true;
             }
             else if (txtCurrentTxtBox.Appearance.BackColor != Color.White)
@@ -218,8 +214,8 @@ namespace NorsaVo.TalviRel
         {
             DBConnect objDBConnect = new DBConnect();
             string strOLTXMLFileNameDyn;
-            strOLTXMLFileNameDyn = JALVOTIXDskDataSet.XMLConnect.gstrFileName;
-            JALVOTIXDskDataSet.XMLConnect.gstrFileName = gstrPROPrepXmlFileName;
+            strOLTXMLFileNameDyn = XMLConnect.gstrFileName;
+            XMLConnect.gstrFileName = gstrPROPrepXmlFileName;
 
             DataTable dtScreenDetails = new System.Data.DataTable();
             string strSelectQ = @"select return_window_xpos,return_window_ypos,return_window_width,return_window_height,split_search_form_tree,split_tree_ref_mtr,split_left_nav_inp_scr,split_inp_scr_right_nav,split_instruct_pdf from OLTPRO_custom_screen";
@@ -232,7 +228,7 @@ namespace NorsaVo.TalviRel
             else
             {
                 strSelectQ = strSelectQ + " where return_type='" + gstrProductFormType + "'";
-                dtScreenDetails = JALVOTIXDskDataSet.XMLConnect.XMLQuery(strSelectQ);
+                dtScreenDetails = XMLConnect.XMLQuery(strSelectQ);
             }
             dtScreenDetails.TableName = "CustomScreen";
 
@@ -260,7 +256,7 @@ namespace NorsaVo.TalviRel
                 }
             }
 
-            JALVOTIXDskDataSet.XMLConnect.gstrFileName = strOLTXMLFileNameDyn;
+            XMLConnect.gstrFileName = strOLTXMLFileNameDyn;
             objDBConnect.ForceDBClose();
             return dtScreenDetails;
         }
@@ -268,8 +264,8 @@ namespace NorsaVo.TalviRel
         {
             DBConnect objDBConnect = new DBConnect();
             string strOLTXMLFileNameDyn;
-            strOLTXMLFileNameDyn = JALVOTIXDskDataSet.XMLConnect.gstrFileName;
-            JALVOTIXDskDataSet.XMLConnect.gstrFileName = gstrPROPrepXmlFileName;
+            strOLTXMLFileNameDyn = XMLConnect.gstrFileName;
+            XMLConnect.gstrFileName = gstrPROPrepXmlFileName;
 
             DataTable dtPanelSetup = new System.Data.DataTable();
             string strQ = @"select FormSearchPanelInd,FormTreePanelInd,RefundMtrPanelInd,InstructionPanelInd,PDFPreviewPanelInd,NavBarPanelInd,PullFedWagetoBox16Ind,UseCurrentDateAsSigDateInd,BlockInvoiceForBankProduct,ShowFirmNameInd,ShowDetailInvoiceInd,ShowBlankInvoiceInd,excludePerFormFeeOnInvInd,hideClientListOnSumInd,autoSaveSortByOptionInd,setdefaultvieworprintind,setexporteindbtocsvind,SignatureNamePrintInd from OLTPRO_screen_setup";
@@ -280,7 +276,7 @@ namespace NorsaVo.TalviRel
             }
             else
             {
-                dtPanelSetup = JALVOTIXDskDataSet.XMLConnect.XMLQuery(strQ);
+                dtPanelSetup = XMLConnect.XMLQuery(strQ);
             }
             dtPanelSetup.TableName = "PanelSetup";
             if (dtPanelSetup.Rows.Count == 0)
@@ -303,7 +299,7 @@ namespace NorsaVo.TalviRel
                 }
             }
 
-            JALVOTIXDskDataSet.XMLConnect.gstrFileName = strOLTXMLFileNameDyn;
+            XMLConnect.gstrFileName = strOLTXMLFileNameDyn;
             objDBConnect.ForceDBClose();
             return dtPanelSetup;
         }
@@ -314,7 +310,7 @@ namespace NorsaVo.TalviRel
 
             System.Data.DataTable dtPrivilege = new System.Data.DataTable();
             DBConnect objDBConnect = new DBConnect();
-            string strOLTXMLFileNameDyn = JALVOTIXDskDataSet.XMLConnect.gstrFileName;
+            string strOLTXMLFileNameDyn = XMLConnect.gstrFileName;
             DataTable dt = new DataTable();
             if (gstrSoftwareModeInd == "SQL")
             {
@@ -322,8 +318,8 @@ namespace NorsaVo.TalviRel
             }
             else
             {
-                JALVOTIXDskDataSet.XMLConnect.gstrFileName = gstrPROPrepXmlFileName;
-                dt = JALVOTIXDskDataSet.XMLConnect.XMLQuery("select prepClientRecDelInd,prepFirmRecDelInd from OLTPRO_prep_info");
+                XMLConnect.gstrFileName = gstrPROPrepXmlFileName;
+                dt = XMLConnect.XMLQuery("select prepClientRecDelInd,prepFirmRecDelInd from OLTPRO_prep_info");
             }
             for (int i = 0; i < dt.Columns.Count; i++)
             {
@@ -373,7 +369,7 @@ namespace NorsaVo.TalviRel
             }
 
             objDBConnect.ForceDBClose();
-            JALVOTIXDskDataSet.XMLConnect.gstrFileName = strOLTXMLFileNameDyn;
+            XMLConnect.gstrFileName = strOLTXMLFileNameDyn;
             return dtPrivilege;
         }
         public static DataTable GetOLTPROFirmEFINS()
@@ -381,7 +377,7 @@ namespace NorsaVo.TalviRel
 
             string strOLTXMLFileNameDyn;
 
-            strOLTXMLFileNameDyn = JALVOTIXDskDataSet.XMLConnect.gstrFileName;
+            strOLTXMLFileNameDyn = XMLConnect.gstrFileName;
 
             DBConnect objDBConnect = new DBConnect();
             string strSelectQuery = "";
@@ -393,10 +389,10 @@ namespace NorsaVo.TalviRel
             }
             else
             {
-                JALVOTIXDskDataSet.XMLConnect.gstrFileName = "OLTPRO30006";
+                XMLConnect.gstrFileName = "OLTPRO30006";
 
                 strSelectQuery = "select OLTPRO_efin from OLTPRO_firm_efins where taxyear='" + TalviRel.BraneNo.TaxYear + "' & firm_efins_exclude_ind='0'";
-                dtFirmEFINs = JALVOTIXDskDataSet.XMLConnect.XMLQuery(strSelectQuery);
+                dtFirmEFINs = XMLConnect.XMLQuery(strSelectQuery);
             }
             dtFirmEFINs.TableName = "FirmEFIN";
             if (dtFirmEFINs.Rows.Count == 0 && dtFirmEFINs.Columns.Count > 0)
@@ -411,7 +407,7 @@ namespace NorsaVo.TalviRel
                 else
                 {
                     strSelectQ = "select firmEFIN from OLTPRO_firm_info";
-                    dtF = JALVOTIXDskDataSet.XMLConnect.XMLQuery(strSelectQ);
+                    dtF = XMLConnect.XMLQuery(strSelectQ);
                 }
 
                 if (dtF.Rows.Count > 0)
@@ -422,7 +418,7 @@ namespace NorsaVo.TalviRel
 
                 dtFirmEFINs.Rows[(dtFirmEFINs.Rows.Count) - 1]["OLTPRO_efin"] = strFirmEFIN;
             }
-            JALVOTIXDskDataSet.XMLConnect.gstrFileName = strOLTXMLFileNameDyn;
+            XMLConnect.gstrFileName = strOLTXMLFileNameDyn;
 
             objDBConnect.ForceDBClose();
             return dtFirmEFINs;
@@ -432,12 +428,12 @@ namespace NorsaVo.TalviRel
         public static StringCollection FederalStateComparison()
         {
             StringCollection strColletionData = new StringCollection();
-            strColletionData = Functions.ZentaNexCommonCode.FederalStateComparison();
+            strColletionData = ZentaNexCommonCode.FederalStateComparison();
             return strColletionData;
         }
         public static void FedStateCompareInsertion(string strSTAbbr)
         {
-            NorsaVo.Functions.ZentaNexCommonCode.FedStateCompareInsertion(strSTAbbr);
+            ZentaNexCommonCode.FedStateCompareInsertion(strSTAbbr);
         }
         public static bool IsStateHasRejection(string strSTAbbr)
         {
@@ -445,11 +441,11 @@ namespace NorsaVo.TalviRel
             DataTable dtstate_filed = new DataTable();
             if (strSTAbbr.Trim() != "")
             {
-                dtstate_filed = JALVOTIXDskDataSet.XMLConnect.XMLQuery("select st_filed from ind_transmission_state where state='" + strSTAbbr + "'");
+                dtstate_filed = XMLConnect.XMLQuery("select st_filed from ind_transmission_state where state='" + strSTAbbr + "'");
             }
             else
             {
-                dtstate_filed = JALVOTIXDskDataSet.XMLConnect.XMLQuery("select st_filed from ind_transmission_state");
+                dtstate_filed = XMLConnect.XMLQuery("select st_filed from ind_transmission_state");
             }
             for (int i = 0; i < dtstate_filed.Rows.Count; i++)
             {
@@ -467,11 +463,11 @@ namespace NorsaVo.TalviRel
             DataTable dtstate_filed = new DataTable();
             if (strSTAbbr.Trim() != "")
             {
-                dtstate_filed = JALVOTIXDskDataSet.XMLConnect.XMLQuery("select st_filed from biz_ind_transmission_state where state='" + strSTAbbr + "'");
+                dtstate_filed = XMLConnect.XMLQuery("select st_filed from biz_ind_transmission_state where state='" + strSTAbbr + "'");
             }
             else
             {
-                dtstate_filed = JALVOTIXDskDataSet.XMLConnect.XMLQuery("select st_filed from biz_ind_transmission_state");
+                dtstate_filed = XMLConnect.XMLQuery("select st_filed from biz_ind_transmission_state");
             }
             for (int i = 0; i < dtstate_filed.Rows.Count; i++)
             {
@@ -526,7 +522,7 @@ namespace NorsaVo.TalviRel
         public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction)
         {
             StringCollection strColletionData = new StringCollection();
-            strColletionData = NorsaVo.Functions.ZentaNexCommonCode.JALVOTIXExamineAnalyzer(StateAbbr, strAction);
+            strColletionData = ZentaNexCommonCode.JALVOTIXExamineAnalyzer(StateAbbr, strAction);
             return strColletionData;
         }
         public static string JALVOTIXTaxYearLabel(string strInputLabel)

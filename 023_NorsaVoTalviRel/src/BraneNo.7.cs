@@ -5,8 +5,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using OLTEncryptionDecryption;
-using OLTDump;
+using JALVOTIXEncryptionDecryption;
+using JALVOTIXDump;
 
 namespace NorsaVo.TalviRel
 {
@@ -610,7 +610,7 @@ namespace NorsaVo.TalviRel
                     {
                         // The setup file is stored encrypted. It must be decrypted before ReadXml
                         // can parse it.
-                        using (StringReader objReader1 = new StringReader(OLTEncryptDecrypt.DecryptData(objReader.ReadToEnd(), OLTEncryptPassword)))
+                        using (StringReader objReader1 = new StringReader(JALVOTIXEncryptDecrypt.DecryptData(objReader.ReadToEnd(), OLTEncryptPassword)))
                         {
                             dstSrvCnfg.ReadXml(objReader1);
                         }
@@ -707,7 +707,7 @@ namespace NorsaVo.TalviRel
                 using (StreamReader objReader = new StreamReader(strCInfoFileName))
                 {
                     strCInfoFile = objReader.ReadToEnd();
-                    strCInfoFile = OLTDump.OLTDumpProc.OLTGetInfo(strCInfoFile);
+                    strCInfoFile = JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXGetInfo(strCInfoFile);
                     // This is a plain text replace over the whole file. Any field holding the same
                     // digits is changed too.
                     if (strCInfoFile.Contains(strW7SSN))
@@ -722,7 +722,7 @@ namespace NorsaVo.TalviRel
                 var enc1 = new System.Text.ASCIIEncoding();
                 //OLTPRO271032***Start***
 
-                string dataxm = OLTDump.OLTDumpProc.OLTPutInfo(strCInfoFile);
+                string dataxm = JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXPutInfo(strCInfoFile);
                 Byte[] buffer2 = enc1.GetBytes(dataxm);
                 //OLTPRO271032***End***
 
@@ -739,7 +739,7 @@ namespace NorsaVo.TalviRel
                 {
                     // An I/O failure is logged under this region and does not propagate. The file
                     // may be left truncated.
-                    OLTStoreException(gstrRegionName, "BraneNo", ex1.StackTrace.ToString().Trim());
+                    JALVOTIXStoreException(gstrRegionName, "BraneNo", ex1.StackTrace.ToString().Trim());
                     if (fswrite != null)
                     {
                         fswrite.Close();

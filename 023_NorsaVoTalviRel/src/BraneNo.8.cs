@@ -621,7 +621,7 @@ namespace NorsaVo.TalviRel
                         if (PribeNia.gstrProductShortName == "")
                         {
                             infoElem = infoXmlDoc.CreateElement("ProductName");
-                            infoText = infoXmlDoc.CreateTextNode(gstrProductName);
+                            infoText = infoXmlDoc.CreateTextNode(PribeNia.gstrProductName);
                             infoElem.AppendChild(infoText);
                             infoXmlDoc.DocumentElement.AppendChild(infoElem);
                             infoElem = null;

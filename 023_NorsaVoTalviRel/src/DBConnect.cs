@@ -9,11 +9,10 @@ using System.Timers;
 using System.Xml;
 using System.IO;
 
-using NorsaVo.OLTDskHdrFunctions;
 using System.Text.RegularExpressions;
 using System.Collections.Specialized;
 
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 
 namespace NorsaVo.TalviRel
 {
@@ -58,7 +57,7 @@ namespace NorsaVo.TalviRel
 
                 try
                 {
-                    OLTDBConn.ConnectionString = "Server=" + gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=" + gstrDatabase + ";User ID=" + OLTEncryptDecrypt.DecryptData(gstrUserName, BraneNo.OLTEncryptPassword) + ";Password=" + OLTEncryptDecrypt.DecryptData(gstrPassword, BraneNo.OLTEncryptPassword) + ";";
+                    OLTDBConn.ConnectionString = "Server=" + gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=" + gstrDatabase + ";User ID=" + JALVOTIXEncryptDecrypt.DecryptData(gstrUserName, BraneNo.OLTEncryptPassword) + ";Password=" + JALVOTIXEncryptDecrypt.DecryptData(gstrPassword, BraneNo.OLTEncryptPassword) + ";";
                     OLTDBConn.Open();
                 }
                 catch (Exception exDBConnexceptInsMsg)
@@ -106,10 +105,10 @@ namespace NorsaVo.TalviRel
 
                 try
                 {
-                    OLTDBConn.ConnectionString = "Server=" + gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=" + strTmpDBName + ";User ID=" + OLTEncryptDecrypt.DecryptData(strDBUsername, BraneNo.OLTEncryptPassword) + ";Password=" + OLTEncryptDecrypt.DecryptData(strDBPassword, BraneNo.OLTEncryptPassword) + "; Connection Timeout=120;";
+                    OLTDBConn.ConnectionString = "Server=" + gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=" + strTmpDBName + ";User ID=" + JALVOTIXEncryptDecrypt.DecryptData(strDBUsername, BraneNo.OLTEncryptPassword) + ";Password=" + JALVOTIXEncryptDecrypt.DecryptData(strDBPassword, BraneNo.OLTEncryptPassword) + "; Connection Timeout=120;";
                     OLTDBConn.Open();
 
-                    SqlCommand cmdOLTSymKeyInd = new SqlCommand("IF EXISTS (SELECT * FROM sys.symmetric_keys WHERE name = '" + strOLTSymKey + "') OPEN SYMMETRIC KEY OLT16SymKey DECRYPTION BY PASSWORD = '" + OLTEncryptDecrypt.DecryptData(strDBPassword, BraneNo.OLTEncryptPassword).Replace("'", "''") + "'", OLTDBConn);
+                    SqlCommand cmdOLTSymKeyInd = new SqlCommand("IF EXISTS (SELECT * FROM sys.symmetric_keys WHERE name = '" + strOLTSymKey + "') OPEN SYMMETRIC KEY OLT16SymKey DECRYPTION BY PASSWORD = '" + JALVOTIXEncryptDecrypt.DecryptData(strDBPassword, BraneNo.OLTEncryptPassword).Replace("'", "''") + "'", OLTDBConn);
                     cmdOLTSymKeyInd.ExecuteNonQuery();
                 }
                 catch (Exception exDBConnexceptInsMsg)
@@ -160,7 +159,7 @@ namespace NorsaVo.TalviRel
 
                 try
                 {
-                    OLTDBConn.ConnectionString = "Server=" + gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=" + strTmpDBName + ";User ID=" + OLTEncryptDecrypt.DecryptData(strDBUsername, BraneNo.OLTEncryptPassword) + ";Password=" + OLTEncryptDecrypt.DecryptData(strDBPassword, BraneNo.OLTEncryptPassword) + "; Connection Timeout=120;";
+                    OLTDBConn.ConnectionString = "Server=" + gstrDBHost + "\\" + BraneNo.gstrDBInstanceName + ";Initial Catalog=" + strTmpDBName + ";User ID=" + JALVOTIXEncryptDecrypt.DecryptData(strDBUsername, BraneNo.OLTEncryptPassword) + ";Password=" + JALVOTIXEncryptDecrypt.DecryptData(strDBPassword, BraneNo.OLTEncryptPassword) + "; Connection Timeout=120;";
                     OLTDBConn.Open();
                 }
                 catch (Exception exDBConnexceptInsMsg)
@@ -1413,7 +1412,7 @@ namespace NorsaVo.TalviRel
                     reader.Close();
 
                     //Decrypt the existing file content before appending
-                    strExceptionText = OLTEncryptDecrypt.DecryptData(strTmpExceptNewMsg, BraneNo.OLTEncryptPassword);
+                    strExceptionText = JALVOTIXEncryptDecrypt.DecryptData(strTmpExceptNewMsg, BraneNo.OLTEncryptPassword);
 
                     strTmpExceptNewMsg = System.Environment.NewLine + "----------------------------------------------------------------------------------------------------------";
                     strTmpExceptNewMsg = strTmpExceptNewMsg + System.Environment.NewLine + "Exception Thrown on : " + System.DateTime.Now.ToString() + " Control Name : " + BraneNo.gstrControlName;
@@ -1432,7 +1431,7 @@ namespace NorsaVo.TalviRel
                 strExceptionText = strExceptionText.Insert(intFilePosInd, strTmpExceptNewMsg);
 
                 //Encrypt before writing into the file
-                strTmpExceptEncryptMsg = OLTEncryptionDecryption.OLTEncryptDecrypt.EncryptData(strExceptionText, BraneNo.OLTEncryptPassword);
+                strTmpExceptEncryptMsg = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(strExceptionText, BraneNo.OLTEncryptPassword);
 
                 byte[] bytDBExceptionFile = System.Text.Encoding.Default.GetBytes(strTmpExceptEncryptMsg.ToString());
                 System.IO.FileStream fs = new System.IO.FileStream(strOutdir, FileMode.Create, FileAccess.Write);

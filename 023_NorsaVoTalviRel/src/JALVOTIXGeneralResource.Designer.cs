@@ -650,6 +650,16 @@ namespace NorsaVo.TalviRel {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap information2 {
+            get {
+                object obj = ResourceManager.GetObject("information2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap last1 {
             get {
                 object obj = ResourceManager.GetObject("last1", resourceCulture);

@@ -8,7 +8,6 @@ namespace NorsaVo.TalviRel
         /// Shared by every instance because it is static. It must already be created, with six
         /// columns, before any load method runs, or Rows.Add fails.
         /// </summary>
-        public static DataTable DtLoadFormDesc;
 
         /// <summary>
         /// Adds a group of rows for each page. The rows in a group repeat the same key, code,

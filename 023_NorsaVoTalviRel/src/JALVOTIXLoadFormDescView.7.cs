@@ -33,8 +33,8 @@ namespace NorsaVo.TalviRel
                 // equality with a single digit such as "1" or "6". Stray padding from the store
                 // would otherwise send the organization down the full-990 path.
                 strShortFormRetType = dtAuthData.Rows[0]["use_shortform_ind"].ToString().Trim();
-                strOtherSiteAmdInd = BraneNo.FormatInt(dtAuthData.Rows[0]["OtherSiteAmdInd"].ToString().Trim());
-                strAmdInd = BraneNo.FormatInt(dtAuthData.Rows[0]["amd_ind"].ToString().Trim());
+                strOtherSiteAmdInd = BraneNo.FormatInt(dtAuthData.Rows[0]["OtherSiteAmdInd"].ToString().Trim()).ToString();
+                strAmdInd = BraneNo.FormatInt(dtAuthData.Rows[0]["amd_ind"].ToString().Trim()).ToString();
             }
             // The General Information rows depend on two things: the return-type code and the
             // product form type. Later blocks test only the return-type code, so a product other

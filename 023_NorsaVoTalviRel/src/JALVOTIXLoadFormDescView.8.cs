@@ -8,7 +8,6 @@ namespace NorsaVo.TalviRel
 {
     public partial class JALVOTIXLoadFormDescView
     {
-        public static DataTable DtLoadFormDesc;
         /// <summary>
         /// Adds the search rows for the bond credit return to the shared static table.
         /// DtLoadFormDesc must already be created with at least six columns before this runs;

@@ -8,7 +8,6 @@ namespace NorsaVo.TalviRel
         /// Static, so every instance and every caller reads and fills this one table. It is only
         /// populated when the loader below is called.
         /// </summary>
-        public static DataTable DtLoadFormDesc;
         /// <summary>
         /// Fills the shared table with one row per search alias, so a form can be found by any of
         /// its aliases. DtLoadFormDesc must already exist with six columns before this runs, or the

@@ -3,14 +3,13 @@ using System.Data.SqlClient;
 
 namespace NorsaVo.TalviRel
 {
-    public class JALVOTIXLoadFormDescView
+    public partial class JALVOTIXLoadFormDescView
     {
        /// <summary>
        /// Shared by every instance because it is static. It must be assigned a DataTable with at
        /// least six columns before either load method runs. Rows.Add fills the columns in order
        /// from the six values, so adding or reordering a column shifts every value below.
        /// </summary>
-       public static DataTable DtLoadFormDesc;
        /// <summary>
        /// Appends the gift tax return sections to DtLoadFormDesc without clearing it first. A
        /// second call, or a call after fnLoad2290Forms, leaves duplicate or mixed rows, such as two

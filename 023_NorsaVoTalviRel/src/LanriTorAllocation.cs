@@ -5,7 +5,7 @@ using Infragistics;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 
 namespace NorsaVo.TalviRel
 {
@@ -26,7 +26,7 @@ namespace NorsaVo.TalviRel
                     StreamReader sr = new StreamReader(strRefFilePath);
                     String strline = sr.ReadToEnd();
                     sr.Close();
-                    strline = OLTEncryptDecrypt.DecryptData(strline, BraneNo.OLTEncryptPassword);
+                    strline = JALVOTIXEncryptDecrypt.DecryptData(strline, BraneNo.OLTEncryptPassword);
                     string[] strlineArray = null;
                     string[] strStateCityAbbrlineArray = null;
                     int itemlength;
@@ -97,7 +97,7 @@ namespace NorsaVo.TalviRel
                     StreamReader sr = new StreamReader(strRefFilePath);
                     String strline = sr.ReadToEnd();
                     sr.Close();
-                    strline = OLTEncryptDecrypt.DecryptData(strline, BraneNo.OLTEncryptPassword);
+                    strline = JALVOTIXEncryptDecrypt.DecryptData(strline, BraneNo.OLTEncryptPassword);
                     string[] strlineArray = null;
                     string[] strStateCityAbbrlineArray = null;
                     int itemlength;
@@ -161,7 +161,7 @@ namespace NorsaVo.TalviRel
                 StreamReader sr = new StreamReader(strRefFilePath);
                 String strline = sr.ReadToEnd();
                 sr.Close();
-                strline = OLTEncryptDecrypt.DecryptData(strline, BraneNo.OLTEncryptPassword);
+                strline = JALVOTIXEncryptDecrypt.DecryptData(strline, BraneNo.OLTEncryptPassword);
                 string[] strlineArray = null;
                 string[] strStateCityAbbrlineArray = null;
                 strlineArray = strline.Split('\n');
@@ -194,7 +194,7 @@ namespace NorsaVo.TalviRel
                 StreamReader sr = new StreamReader(strRefFilePath);
                 String strline = sr.ReadToEnd();
                 sr.Close();
-                strline = OLTEncryptDecrypt.DecryptData(strline, BraneNo.OLTEncryptPassword);
+                strline = JALVOTIXEncryptDecrypt.DecryptData(strline, BraneNo.OLTEncryptPassword);
                 string[] strlineArray = null;
                 string[] strStateCityAbbrlineArray = null;
                 strlineArray = strline.Split('\n');

@@ -59,7 +59,7 @@ namespace NorsaVo.TalviRel
             this.txtCityOtherGain.AutoSize = false;
             this.txtCityOtherGain.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance146.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance146.Image = global::NorsaVo.JALVOTIXGeneralResource.ow;
+            appearance146.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.ow;
             editorButton9.Appearance = appearance146;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton9.Tag = "City Allocation#Other gain or loss#ind_city_info#city_other_gains#1001";
@@ -101,7 +101,7 @@ namespace NorsaVo.TalviRel
             this.txtCitySuppIncome.AutoSize = false;
             this.txtCitySuppIncome.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance149.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance149.Image = global::NorsaVo.JALVOTIXGeneralResource.ow;
+            appearance149.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.ow;
             editorButton10.Appearance = appearance149;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton10.Tag = "City Allocation#Rent real estate, royalties, partnerships#ind_city_info#city_supp_income#1001";
@@ -151,7 +151,7 @@ namespace NorsaVo.TalviRel
             this.txtCityFormLoss.AutoSize = false;
             this.txtCityFormLoss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance152.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance152.Image = global::NorsaVo.JALVOTIXGeneralResource.ow;
+            appearance152.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.ow;
             editorButton11.Appearance = appearance152;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton11.Tag = "City Allocation#Farm Income or Loss#ind_city_info#city_farm_loss#1001";
@@ -201,7 +201,7 @@ namespace NorsaVo.TalviRel
             this.txtCitySSbenifits.AutoSize = false;
             this.txtCitySSbenifits.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance155.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance155.Image = global::NorsaVo.JALVOTIXGeneralResource.ow;
+            appearance155.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.ow;
             editorButton12.Appearance = appearance155;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton12.Tag = "City Allocation#Taxable amount for Social Security benefits#ind_city_info#city_tax_ss_benefits#1001";
@@ -251,7 +251,7 @@ namespace NorsaVo.TalviRel
             this.txtCityOtherIncome.AutoSize = false;
             this.txtCityOtherIncome.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance158.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance158.Image = global::NorsaVo.JALVOTIXGeneralResource.ow;
+            appearance158.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.ow;
             editorButton13.Appearance = appearance158;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton13.Tag = "City Allocation#Other income#ind_city_info#city_other_inc#1001";

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.OLTDSKBLL;
 namespace NorsaVo.TalviRel
 {
   public partial class LanriTorFormCommonPart:UserControl

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using System.Windows.Forms;
 
 namespace NorsaVo.TalviRel

@@ -6,7 +6,6 @@ namespace NorsaVo.TalviRel
 {
     public partial class jalriFenStateCommonPart : Form
     {
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtStateCharCont;
 
         
         string StrStateAbbr = "";

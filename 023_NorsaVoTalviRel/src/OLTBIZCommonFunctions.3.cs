@@ -10,12 +10,6 @@ namespace NorsaVo.TalviRel
     public partial class OLTBIZCommonFunctions
     {
         /// <summary>
-        /// Shared by every caller and read by both overloads to choose the 1120 variant. Null or
-        /// any value other than the listed codes falls through to the plain 1120 documents.
-        /// </summary>
-        public static string strF1120ReturnTypeInd;
-
-        /// <summary>
         /// Builds the list of PDF documents for the current return type, one row per document.
         /// DisplayText is the caption, PdfKey the document key, TargetLink the file name, and
         /// PubInsInd is "0" for a form row and "1" for an instruction row. Within each return type

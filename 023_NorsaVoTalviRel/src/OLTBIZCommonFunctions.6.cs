@@ -2,14 +2,9 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
-using NorsaVo.JALVOTIXDskUserControls;
-using NorsaVo.JALVOTIXDbUtil;
 using NorsaVo.TalviRel;
-using NorsaVo.JALVOTIXDskForms;
-using moduleCls;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.JALVOTIXDskCommon;
 
 namespace NorsaVo.TalviRel
 {

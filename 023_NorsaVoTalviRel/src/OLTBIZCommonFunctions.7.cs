@@ -136,18 +136,18 @@ namespace NorsaVo.TalviRel
             dt.Columns.Add("Product");
             dt.Columns.Add("ProductName");
             dt.Columns.Add("ProdActive");
-            dt.Rows.Add(new object[] { "1120S", "F1120S", JALVOTIXProConfigFunction.gbln1120SProdActive });
-            dt.Rows.Add(new object[] { "1120", "F1120", JALVOTIXProConfigFunction.gbln1120ProdActive });
-            dt.Rows.Add(new object[] { "1065", "F1065", JALVOTIXProConfigFunction.gbln1065ProdActive });
-            dt.Rows.Add(new object[] { "1041", "F1041", JALVOTIXProConfigFunction.gbln1041ProdActive });
-            dt.Rows.Add(new object[] { "990", "F990", JALVOTIXProConfigFunction.gbln990ProdActive });
-            dt.Rows.Add(new object[] { "2290", "F2290", JALVOTIXProConfigFunction.gbln2290ProdActive });
-            dt.Rows.Add(new object[] { "720", "F720", JALVOTIXProConfigFunction.gbln720ProdActive });
-            dt.Rows.Add(new object[] { "706", "F706", JALVOTIXProConfigFunction.gbln706ProdActive });
-            dt.Rows.Add(new object[] { "709", "F709", JALVOTIXProConfigFunction.gbln709ProdActive });
-            dt.Rows.Add(new object[] { "5500", "F5500", JALVOTIXProConfigFunction.gbln5500ProdActive });
-            dt.Rows.Add(new object[] { "8849", "F8849", JALVOTIXProConfigFunction.gbln8849ProdActive });
-            dt.Rows.Add(new object[] { "8038CP", "F8038CP", JALVOTIXProConfigFunction.gbln8038CPProdActive });
+            dt.Rows.Add(new object[] { "1120S", "F1120S", OLTProConfigFunction.gbln1120SProdActive });
+            dt.Rows.Add(new object[] { "1120", "F1120", OLTProConfigFunction.gbln1120ProdActive });
+            dt.Rows.Add(new object[] { "1065", "F1065", OLTProConfigFunction.gbln1065ProdActive });
+            dt.Rows.Add(new object[] { "1041", "F1041", OLTProConfigFunction.gbln1041ProdActive });
+            dt.Rows.Add(new object[] { "990", "F990", OLTProConfigFunction.gbln990ProdActive });
+            dt.Rows.Add(new object[] { "2290", "F2290", OLTProConfigFunction.gbln2290ProdActive });
+            dt.Rows.Add(new object[] { "720", "F720", OLTProConfigFunction.gbln720ProdActive });
+            dt.Rows.Add(new object[] { "706", "F706", OLTProConfigFunction.gbln706ProdActive });
+            dt.Rows.Add(new object[] { "709", "F709", OLTProConfigFunction.gbln709ProdActive });
+            dt.Rows.Add(new object[] { "5500", "F5500", OLTProConfigFunction.gbln5500ProdActive });
+            dt.Rows.Add(new object[] { "8849", "F8849", OLTProConfigFunction.gbln8849ProdActive });
+            dt.Rows.Add(new object[] { "8038CP", "F8038CP", OLTProConfigFunction.gbln8038CPProdActive });
             return dt;
         }
 

@@ -143,7 +143,6 @@ namespace NorsaVo.TalviRel
         #region "Global Variable"
         public static bool blnChangeF720Const = false;
         public static bool blnf1041BlockEfiling = false;
-        public static bool blnIsForPATS = false;
         public static bool gblnCloseRetClicked = false;
         public static string strF1120ReturnTypeInd = "";
         public static string strF1120ReturnReadyInd = "1";

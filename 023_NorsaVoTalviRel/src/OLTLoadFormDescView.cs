@@ -3,10 +3,8 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace NorsaVo.TalviRel
 {
-    public partial class OLTLoadFormDescView
+    public partial class JALVOTIXLoadFormDescView
     {
-        public static DataTable DtLoadFormDesc;
-
         public static DataTable fnloadmatchedDesc()
         {
             return DtLoadFormDesc;

@@ -1,5 +1,5 @@
 using System;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using System.Data;
 using System.IO;
 
@@ -120,7 +120,7 @@ namespace NorsaVo.TalviRel
                 string varActvSt = "";
                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                 {
-                    varActvSt = (OLTEncryptDecrypt.DecryptData(dtResult.Rows[0]["activation_key"].ToString(), BraneNo.OLTEncryptPassword)).Replace("-", "");
+                    varActvSt = (JALVOTIXEncryptDecrypt.DecryptData(dtResult.Rows[0]["activation_key"].ToString(), BraneNo.OLTEncryptPassword)).Replace("-", "");
                 }
                 else
                 {

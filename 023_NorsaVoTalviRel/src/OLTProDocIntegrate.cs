@@ -12,7 +12,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using Infragistics.Win;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.TalviRel
@@ -98,7 +98,7 @@ namespace NorsaVo.TalviRel
                             }
                         }
 
-                        readconnectivity = OLTEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
+                        readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
                         if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
                         {
@@ -255,7 +255,7 @@ namespace NorsaVo.TalviRel
 
                             if (BraneNo.gblnDOSVCTestingInd)
                             {
-                                readQry = Convert.ToString(BraneNo.InvokeDMOperationContract("GetDocumentSummary", OLTEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword)));
+                                readQry = Convert.ToString(BraneNo.InvokeDMOperationContract("GetDocumentSummary", JALVOTIXEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword)));
                             }
                             else
                             {
@@ -265,12 +265,12 @@ namespace NorsaVo.TalviRel
                                     OLTPRODMServiceClient OLTPRODMClient = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, endPAddress);
                                     OLTPRODMClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                     OLTPRODMClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
-                                    readQry = OLTPRODMClient.GetDocumentSummary(OLTEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword));
+                                    readQry = OLTPRODMClient.GetDocumentSummary(JALVOTIXEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword));
                                     OLTPRODMClient.Close();
                                 }
                             }
 
-                            readQry = OLTEncryptDecrypt.DecryptData(readQry, BraneNo.OLTEncryptPassword);
+                            readQry = JALVOTIXEncryptDecrypt.DecryptData(readQry, BraneNo.OLTEncryptPassword);
 
                             if (readQry != "Record Not Available" && readQry != "No Row Found")
                             {
@@ -639,7 +639,7 @@ namespace NorsaVo.TalviRel
                             }
                         }
 
-                        readconnectivity = OLTEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
+                        readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
                         if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
                         {
@@ -770,7 +770,7 @@ namespace NorsaVo.TalviRel
 
                             if (BraneNo.gblnDOSVCTestingInd)
                             {
-                                readServicestatus = Convert.ToString(BraneNo.InvokeDMOperationContract("UploadDocumentFile", plainfileinfo.Length, plainfileinfo, strAttachedFilename, OLTEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword)));
+                                readServicestatus = Convert.ToString(BraneNo.InvokeDMOperationContract("UploadDocumentFile", plainfileinfo.Length, plainfileinfo, strAttachedFilename, JALVOTIXEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword)));
                             }
                             else
                             {
@@ -781,12 +781,12 @@ namespace NorsaVo.TalviRel
                                     OLTPRODMClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                     OLTPRODMClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
-                                    readServicestatus = OLTPRODMClient.UploadDocumentFile(plainfileinfo.Length, plainfileinfo, strAttachedFilename, OLTEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword));
+                                    readServicestatus = OLTPRODMClient.UploadDocumentFile(plainfileinfo.Length, plainfileinfo, strAttachedFilename, JALVOTIXEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword));
                                     OLTPRODMClient.Close();
                                 }
                             }
 
-                            readServicestatus = OLTEncryptDecrypt.DecryptData(readServicestatus, BraneNo.OLTEncryptPassword);
+                            readServicestatus = JALVOTIXEncryptDecrypt.DecryptData(readServicestatus, BraneNo.OLTEncryptPassword);
 
                         }
                         else
@@ -869,7 +869,7 @@ namespace NorsaVo.TalviRel
                             }
                         }
 
-                        readconnectivity = OLTEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
+                        readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
                         if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
                         {
@@ -1040,7 +1040,7 @@ namespace NorsaVo.TalviRel
 
                             string parameterXmllength = "";
 
-                            parameterXmllength = OLTEncryptDecrypt.EncryptData(readQry, BraneNo.OLTEncryptPassword);
+                            parameterXmllength = JALVOTIXEncryptDecrypt.EncryptData(readQry, BraneNo.OLTEncryptPassword);
 
 
                             string strbinarysHolder = "";
@@ -1062,7 +1062,7 @@ namespace NorsaVo.TalviRel
                                 }
                             }
 
-                            strbinarysHolder = OLTEncryptDecrypt.DecryptData(strbinarysHolder, BraneNo.OLTEncryptPassword);
+                            strbinarysHolder = JALVOTIXEncryptDecrypt.DecryptData(strbinarysHolder, BraneNo.OLTEncryptPassword);
 
                             if (!strbinarysHolder.Contains("No File Exits"))
                             {
@@ -1151,7 +1151,7 @@ namespace NorsaVo.TalviRel
                                                 }
 
                                                 string strTempxmlpath = BraneNo.gstrApplicationDocumentsPath + "//Temp//signpad//" + strFileName;
-                                                OLTEncryptDecrypt.DecryptFile(BraneNo.gstrApplicationDocumentsPath + "\\signpad\\" + strFileName,
+                                                JALVOTIXEncryptDecrypt.DecryptFile(BraneNo.gstrApplicationDocumentsPath + "\\signpad\\" + strFileName,
                                                  BraneNo.gstrApplicationDocumentsPath + "//Temp//signpad//temp" + strFileName, BraneNo.OLTEncryptPassword);
 
                                                 Bitmap loadedbitmap = new Bitmap(BraneNo.gstrApplicationDocumentsPath + "//Temp//signpad//temp" + strFileName);
@@ -1308,7 +1308,7 @@ namespace NorsaVo.TalviRel
                             }
                         }
 
-                        readconnectivity = OLTEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
+                        readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
                         if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
                         {
@@ -1409,7 +1409,7 @@ namespace NorsaVo.TalviRel
 
                             if (BraneNo.gblnDOSVCTestingInd)
                             {
-                                readServicestatus = Convert.ToString(BraneNo.InvokeDMOperationContract("DeleteDocument", OLTEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword)));
+                                readServicestatus = Convert.ToString(BraneNo.InvokeDMOperationContract("DeleteDocument", JALVOTIXEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword)));
                             }
                             else
                             {
@@ -1419,12 +1419,12 @@ namespace NorsaVo.TalviRel
                                     OLTPRODMServiceClient OLTPRODMClient = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, endPAddress);
                                     OLTPRODMClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                     OLTPRODMClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
-                                    readServicestatus = OLTPRODMClient.DeleteDocument(OLTEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword));
+                                    readServicestatus = OLTPRODMClient.DeleteDocument(JALVOTIXEncryptDecrypt.EncryptData(readParameter, BraneNo.OLTEncryptPassword));
                                     OLTPRODMClient.Close();
                                 }
                             }
 
-                            readServicestatus = OLTEncryptDecrypt.DecryptData(readServicestatus, BraneNo.OLTEncryptPassword);
+                            readServicestatus = JALVOTIXEncryptDecrypt.DecryptData(readServicestatus, BraneNo.OLTEncryptPassword);
 
                         }
                         else
@@ -1487,7 +1487,7 @@ namespace NorsaVo.TalviRel
                     {
                         if (!BraneNo.gblnUseDskServiceInd)
                         {
-                            OLTProWebServiceClient OLTPROProApiClient = new OLTProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            JALVOTIXProWebServiceClient OLTPROProApiClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                             OLTPROProApiClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                             OLTPROProApiClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             readconnectivity = OLTPROProApiClient.TestingConnection();
@@ -1495,7 +1495,7 @@ namespace NorsaVo.TalviRel
                         }
                     }
 
-                    readconnectivity = OLTEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
+                    readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
                     if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
                     {
@@ -1523,15 +1523,15 @@ namespace NorsaVo.TalviRel
 
                             if (!BraneNo.gblnUseDskServiceInd)
                             {
-                                OLTProWebServiceClient OLTPROProApiClient = new OLTProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                JALVOTIXProWebServiceClient OLTPROProApiClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                                 OLTPROProApiClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                 OLTPROProApiClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
-                                strAssignUrl = OLTPROProApiClient.RetrieveDMUrlInfo(OLTEncryptDecrypt.EncryptData(xmlProdoc.OuterXml, BraneNo.OLTEncryptPassword));
+                                strAssignUrl = OLTPROProApiClient.RetrieveDMUrlInfo(JALVOTIXEncryptDecrypt.EncryptData(xmlProdoc.OuterXml, BraneNo.OLTEncryptPassword));
                                 OLTPROProApiClient.Close();
                             }
 
-                            strAssignUrl = OLTEncryptDecrypt.DecryptData(strAssignUrl, BraneNo.OLTEncryptPassword).Trim();
+                            strAssignUrl = JALVOTIXEncryptDecrypt.DecryptData(strAssignUrl, BraneNo.OLTEncryptPassword).Trim();
 
                             if (strAssignUrl.Trim() != "" && strAssignUrl.ToUpper().Trim() != "FAILED")
                             {
@@ -1596,7 +1596,7 @@ namespace NorsaVo.TalviRel
                     {
                         if (!BraneNo.gblnUseDskServiceInd)
                         {
-                            OLTProWebServiceClient OLTPROProApiClient = new OLTProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                            JALVOTIXProWebServiceClient OLTPROProApiClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                             OLTPROProApiClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                             OLTPROProApiClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                             readconnectivity = OLTPROProApiClient.TestingConnection();
@@ -1604,7 +1604,7 @@ namespace NorsaVo.TalviRel
                         }
                     }
 
-                    readconnectivity = OLTEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
+                    readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
                     if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
                     {
@@ -1811,19 +1811,19 @@ namespace NorsaVo.TalviRel
 
                             string strEncryptXML = "";
 
-                            strEncryptXML = OLTEncryptDecrypt.EncryptData(xmlProdoc.OuterXml.ToString(), BraneNo.OLTEncryptPassword);
+                            strEncryptXML = JALVOTIXEncryptDecrypt.EncryptData(xmlProdoc.OuterXml.ToString(), BraneNo.OLTEncryptPassword);
 
                             string strtRetServiceMsg = "";
 
                             if (!BraneNo.gblnUseDskServiceInd)
                             {
-                                OLTProWebServiceClient OLTPROProApiClient = new OLTProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                JALVOTIXProWebServiceClient OLTPROProApiClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                                 OLTPROProApiClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                 OLTPROProApiClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strtRetServiceMsg = OLTPROProApiClient.UpdatePaymentDetails(strEncryptXML);
                                 OLTPROProApiClient.Close();
                             }
-                            strtRetServiceMsg = OLTEncryptDecrypt.DecryptData(strtRetServiceMsg, BraneNo.OLTEncryptPassword);
+                            strtRetServiceMsg = JALVOTIXEncryptDecrypt.DecryptData(strtRetServiceMsg, BraneNo.OLTEncryptPassword);
 
                             if (strtRetServiceMsg.Contains("SUCCESS"))
                             {

@@ -23,6 +23,11 @@ namespace NorsaVo.TalviRel
 
 		public static DataTable XMLQuery(string queryStr )
 		{
+			return XMLQuery(queryStr, xDocCustData);
+		}
+
+		public static DataTable XMLQuery(string queryStr, XmlDocument xDocCustData)
+		{
 			DataTable dtResult = new DataTable("ResultSet");
 			try
 			{
@@ -935,6 +940,11 @@ namespace NorsaVo.TalviRel
 		/// after the first match, so only one child per name is removed from each record.
 		/// </summary>
 		public static bool  deleteMultiRowXMLNode(string DelTableName, string[] strFieldNames)
+		{
+			return deleteMultiRowXMLNode(DelTableName, strFieldNames, xDocCustData);
+		}
+
+		public static bool  deleteMultiRowXMLNode(string DelTableName, string[] strFieldNames, XmlDocument xDocCustData)
 		{
 			string y = "descendant::" + DelTableName;
 			XmlNodeList xndeletableNodes = xDocCustData.SelectNodes(y);

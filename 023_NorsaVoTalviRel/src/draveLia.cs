@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using JALVOTIXEncryptionDecryption;
 using JALVOTIXDump;
-using NorsaVo.JALVOTIXSecurity;
 
 namespace NorsaVo.TalviRel
 {

@@ -41,7 +41,7 @@ namespace NorsaVo.TalviRel
             // Runs after InitializeComponent because it replaces images on the Back and Forward
             // buttons created there.
             ApplyTheme();
-			this.Icon = NorsaVo.JALVOTIXDskResources.PribeNia.ShowIcon;
+			this.Icon = PribeNia.ShowIcon;
             this.WindowState = FormWindowState.Maximized;
             mstrUrl = strUrl;
             WBOLTBrowser.ScriptErrorsSuppressed=true;
@@ -204,10 +204,10 @@ namespace NorsaVo.TalviRel
         public void ApplyTheme()
         {
             // The "DEFAULT" theme keeps the images set in the designer.
-            if (NorsaVo.JALVOTIXDskResources.PribeNia.CurrentThemeColor != "DEFAULT")
+            if (PribeNia.CurrentThemeColor != "DEFAULT")
             {
-                tsbBack.Image = NorsaVo.JALVOTIXDskResources.PribeNia.prev1;
-                tsbForward.Image = NorsaVo.JALVOTIXDskResources.PribeNia.next4;
+                tsbBack.Image = PribeNia.prev1;
+                tsbForward.Image = PribeNia.next4;
             }
 
         }
@@ -310,7 +310,7 @@ namespace NorsaVo.TalviRel
             // 
             // tsbHome
             // 
-            this.tsbHome.Image = global::NorsaVo.JALVOTIXDskResources.JALVOTIXGeneralResource.Home;
+            this.tsbHome.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.Home;
             this.tsbHome.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbHome.Name = "tsbHome";
             this.tsbHome.Size = new System.Drawing.Size(38, 40);
@@ -321,7 +321,7 @@ namespace NorsaVo.TalviRel
             // 
             // tsbBack
             // 
-            this.tsbBack.Image = global::NorsaVo.JALVOTIXDskResources.JALVOTIXGeneralResource.prev1;
+            this.tsbBack.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.prev1;
             this.tsbBack.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbBack.Name = "tsbBack";
             this.tsbBack.Size = new System.Drawing.Size(33, 40);
@@ -331,7 +331,7 @@ namespace NorsaVo.TalviRel
             // 
             // tsbForward
             // 
-            this.tsbForward.Image = global::NorsaVo.JALVOTIXDskResources.JALVOTIXGeneralResource.next4;
+            this.tsbForward.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.next4;
             this.tsbForward.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbForward.Name = "tsbForward";
             this.tsbForward.Size = new System.Drawing.Size(51, 40);
@@ -352,7 +352,7 @@ namespace NorsaVo.TalviRel
             // 
             // tsbStop
             // 
-            this.tsbStop.Image = global::NorsaVo.JALVOTIXDskResources.JALVOTIXGeneralResource.Stop;
+            this.tsbStop.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.Stop;
             this.tsbStop.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbStop.Name = "tsbStop";
             this.tsbStop.Size = new System.Drawing.Size(33, 40);
@@ -362,7 +362,7 @@ namespace NorsaVo.TalviRel
             // 
             // tsbPrint
             // 
-            this.tsbPrint.Image = global::NorsaVo.JALVOTIXDskResources.JALVOTIXGeneralResource.print;
+            this.tsbPrint.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.print;
             this.tsbPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbPrint.Name = "tsbPrint";
             this.tsbPrint.Size = new System.Drawing.Size(33, 40);

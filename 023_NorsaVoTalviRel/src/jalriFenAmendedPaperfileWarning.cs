@@ -9,11 +9,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using JALVOTIXGeneral;
-using JALVOTIXDisplay;
-using JALVOTIXIndLabel;
-using JALVOTIXMessages;
-using EncryptionDecryption;
 using System.Runtime.CompilerServices;
 using Microsoft.Win32;
 
@@ -55,11 +50,11 @@ namespace NorsaVo.TalviRel
                 // self-prep desktop product.
                 if (BraneNo.FormatInt(BraneNo.gstrSiteID) > 0 | BraneNo.gintSelfprepDesktopProductInd == 1)
                 {
-                    strWarningHead = strWarningHead.Replace("OLTPRO", JALVOTIXGeneral.PribeNia.gstrProductName);
+                    strWarningHead = strWarningHead.Replace("OLTPRO", PribeNia.gstrProductName);
                     // Site 9035 keeps the JALVOTIX wording; only OLTPRO is replaced for it.
                     if (BraneNo.gstrSiteID != "9035")
                     {
-                        strWarningHead = strWarningHead.Replace("JALVOTIX", JALVOTIXGeneral.PribeNia.gstrProductName);
+                        strWarningHead = strWarningHead.Replace("JALVOTIX", PribeNia.gstrProductName);
                     }
                 }
             }
@@ -328,18 +323,18 @@ namespace NorsaVo.TalviRel
             //  Set the theme colors.
             if (PribeNia.CurrentThemeColor != "DEFAULT")
             {
-                cmdClose.Appearance.ImageBackground = JALVOTIXGeneral.PribeNia.busyhdr;               
-                cmdWarningNo.Appearance.ImageBackground = JALVOTIXGeneral.PribeNia.cmdBackImage;
-                cmdWarningYes.Appearance.ImageBackground = JALVOTIXGeneral.PribeNia.cmdBackImage;
-                lblWarningHead.Appearance.ImageBackground = JALVOTIXGeneral.PribeNia.busyhdr;
-                this.pnlWarning.BackColor = JALVOTIXGeneral.PribeNia.FromArgb_245_244_247;
+                cmdClose.Appearance.ImageBackground = PribeNia.busyhdr;               
+                cmdWarningNo.Appearance.ImageBackground = PribeNia.cmdBackImage;
+                cmdWarningYes.Appearance.ImageBackground = PribeNia.cmdBackImage;
+                lblWarningHead.Appearance.ImageBackground = PribeNia.busyhdr;
+                this.pnlWarning.BackColor = PribeNia.FromArgb_245_244_247;
                 //  Apply local overrides
-                cmdWarningNo.Appearance.BackColor = JALVOTIXGeneral.PribeNia.FromArgb_88_18_80;
+                cmdWarningNo.Appearance.BackColor = PribeNia.FromArgb_88_18_80;
                 // Both Appearance.BackColor and BackColorInternal are set because the button draws
                 // both.
-                cmdWarningNo.BackColorInternal = JALVOTIXGeneral.PribeNia.FromArgb_100_35_93;
-                cmdWarningYes.Appearance.BackColor = JALVOTIXGeneral.PribeNia.FromArgb_88_18_80;
-                cmdWarningYes.BackColorInternal = JALVOTIXGeneral.PribeNia.FromArgb_100_35_93;
+                cmdWarningNo.BackColorInternal = PribeNia.FromArgb_100_35_93;
+                cmdWarningYes.Appearance.BackColor = PribeNia.FromArgb_88_18_80;
+                cmdWarningYes.BackColorInternal = PribeNia.FromArgb_100_35_93;
             }
         }
 

@@ -10,7 +10,7 @@ namespace NorsaVo.TalviRel
 {
     public class jalriFenBankWarning : Form
     {        
-        NorsaVo.DBConnect.DBConnect objDBConnect = new DBConnect.DBConnect();
+        DBConnect objDBConnect = new DBConnect();
         public bool IsSuccessFullyReceived = false;
         bool gblnUpdateBankStatus = false;
 
@@ -112,7 +112,7 @@ namespace NorsaVo.TalviRel
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
 
-            HDRsvc.JALVOTIXProWebServiceClient objserv;
+            JALVOTIXProWebServiceClient objserv;
             System.Xml.XmlDocument doc;
             System.Xml.XmlElement node;
             System.Xml.XmlText text;
@@ -168,7 +168,7 @@ namespace NorsaVo.TalviRel
                         strTestResponse = Convert.ToString(BraneNo.InvokeOperationContract("TestingConnection"));
                     else if (!BraneNo.gblnUseDskServiceInd)
                     {
-                        objserv = new HDRsvc.JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                        objserv = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                         objserv.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                         objserv.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                         strTestResponse = objserv.TestingConnection();
@@ -193,7 +193,7 @@ namespace NorsaVo.TalviRel
                                 strResponseText = Convert.ToString(BraneNo.InvokeOperationContract("JALVOTIXProBankRegResponse", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(doc.OuterXml, BraneNo.JALVOTIXEncryptPassword)));
                             else if (!BraneNo.gblnUseDskServiceInd)
                             {
-                                objserv = new HDRsvc.JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                                objserv = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                                 objserv.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                 objserv.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                                 strResponseText = objserv.JALVOTIXProBankRegResponse(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(doc.OuterXml, BraneNo.JALVOTIXEncryptPassword));

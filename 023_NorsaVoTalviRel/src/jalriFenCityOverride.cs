@@ -94,13 +94,13 @@ namespace NorsaVo.TalviRel
 
 
             // Right click code for save, 		
-            OLTFedContextMenu oltMnu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltMnu = new JALVOTIXFedContextMenu();
 
             // Get the context menu and assign the click event for Save button
             ContextMenuStrip scMnu = oltMnu.GenerateContextMenu();
             this.ContextMenuStrip = scMnu;
             // The right-click Save runs the same validate-and-save path as the button.
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.OLTSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXSaveButton_ContextMenu);
 
             // Add the save button which has been moved from the form.		        
             Infragistics.Win.Misc.UltraButton cmdSave = new Infragistics.Win.Misc.UltraButton();
@@ -256,7 +256,7 @@ namespace NorsaVo.TalviRel
                 }
                 catch (Exception s)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, s.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, s.Message.ToString());
                 }
             }
         }
@@ -280,7 +280,7 @@ namespace NorsaVo.TalviRel
                 if (BraneNo.FormatAmount(txtOverride.Text) > dblFedAmount)
                 {
                     this.errproCityOverride.SetError(txtOverride, "The City amount should not be greater than Federal Amount");
-                    this.txtOverride.Appearance.BackColor = BraneNo.OLTErrColor; ;
+                    this.txtOverride.Appearance.BackColor = BraneNo.JALVOTIXErrColor; ;
                     blnErrFlag = true;
                 }
             }
@@ -388,7 +388,7 @@ namespace NorsaVo.TalviRel
         }
 
         // Event to handle right click menu Save.
-        private void OLTSaveButton_ContextMenu(Object sender, EventArgs e)
+        private void JALVOTIXSaveButton_ContextMenu(Object sender, EventArgs e)
         {
             this.cmdSave_Click(sender, e);
         }
@@ -568,8 +568,8 @@ namespace NorsaVo.TalviRel
             appearance3.FontData.Name = "Verdana";
             appearance3.FontData.SizeInPoints = 8.25F;
             appearance3.ForeColor = System.Drawing.Color.Black;
-            appearance3.Image = ((object)(OLTGeneralResource.closeblk));
-            appearance3.ImageBackground = ((System.Drawing.Image)(OLTGeneralResource.busyhdr));
+            appearance3.Image = ((object)(JALVOTIXGeneralResource.closeblk));
+            appearance3.ImageBackground = ((System.Drawing.Image)(JALVOTIXGeneralResource.busyhdr));
             this.cmdClose.Appearance = appearance3;
             this.cmdClose.BackColor = System.Drawing.Color.Transparent;
             this.cmdClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
@@ -586,7 +586,7 @@ namespace NorsaVo.TalviRel
             appearance4.BorderColor = System.Drawing.Color.Gray;
             appearance4.FontData.BoldAsString = "True";
             appearance4.ForeColor = System.Drawing.Color.Black;
-            appearance4.ImageBackground = ((System.Drawing.Image)(OLTGeneralResource.busyhdr));
+            appearance4.ImageBackground = ((System.Drawing.Image)(JALVOTIXGeneralResource.busyhdr));
             appearance4.TextVAlign = Infragistics.Win.VAlign.Top;
             this.lblWarningHead.Appearance = appearance4;
             this.lblWarningHead.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Dashed;

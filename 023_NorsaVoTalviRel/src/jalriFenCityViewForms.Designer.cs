@@ -202,8 +202,8 @@ namespace NorsaVo.TalviRel
 			appearance29.FontData.Name = "Verdana";
 			appearance29.FontData.SizeInPoints = 8.25F;
 			appearance29.ForeColor = System.Drawing.Color.Black;
-			appearance29.Image = global::NorsaVo.JALVOTIXGeneralMembers.JALVOTIXGeneralResource.closeblk;
-			appearance29.ImageBackground = global::NorsaVo.JALVOTIXGeneralMembers.JALVOTIXGeneralResource.busyhdr;
+			appearance29.Image = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.closeblk;
+			appearance29.ImageBackground = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.busyhdr;
 			this.cmdClose.Appearance = appearance29;
 			this.cmdClose.BackColor = System.Drawing.Color.Transparent;
 			this.cmdClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -220,7 +220,7 @@ namespace NorsaVo.TalviRel
 			appearance30.BorderColor = System.Drawing.Color.Gray;
 			appearance30.FontData.BoldAsString = "True";
 			appearance30.ForeColor = System.Drawing.Color.Black;
-			appearance30.ImageBackground = global::NorsaVo.JALVOTIXGeneralMembers.JALVOTIXGeneralResource.busyhdr;
+			appearance30.ImageBackground = global::NorsaVo.TalviRel.JALVOTIXGeneralResource.busyhdr;
 			appearance30.TextVAlign = Infragistics.Win.VAlign.Middle;
 			this.lblDocumentInfoHead.Appearance = appearance30;
 			this.lblDocumentInfoHead.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Solid;

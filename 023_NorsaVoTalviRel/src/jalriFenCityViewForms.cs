@@ -5,8 +5,6 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
-using NorsaVo.JALVOTIXGeneralData;
-using NorsaVo.JALVOTIXGeneralMembers;
 using Infragistics.Win;
 
 namespace NorsaVo.TalviRel

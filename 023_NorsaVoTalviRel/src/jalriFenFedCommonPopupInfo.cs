@@ -14,9 +14,8 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using OLTEncryptionDecryption;
-using OLTOLEDB;
-using OLTTextControl;
+using JALVOTIXEncryptionDecryption;
+using JALVOTIXTextControl;
 using System.Security.Cryptography;
 
 namespace NorsaVo.TalviRel
@@ -90,7 +89,7 @@ namespace NorsaVo.TalviRel
 			// SSN formatter from it.
 			mstrFormType = strFormType;
 			this.Icon = PribeNia.ShowIcon;
-			txtTaxYear.Text = BraneNo.OLTTaxYearLabel("TY XP00");
+			txtTaxYear.Text = BraneNo.JALVOTIXTaxYearLabel("TY XP00");
 			lblMainHead.Text=strTitle;
 			this.Text=strTitle;
 
@@ -112,7 +111,7 @@ namespace NorsaVo.TalviRel
 
 			// The generated button is registered as CancelButton, so pressing Esc raises its Click
 			// event, and the handler disposes the form.
-			OLTFedContextMenu ctxm=new OLTFedContextMenu();
+			JALVOTIXFedContextMenu ctxm=new JALVOTIXFedContextMenu();
 			Button bbVirtual = ctxm.GenerateEscapeButton();
 			this.Controls.Add(bbVirtual);
 			bbVirtual.Click += new System.EventHandler(EscapeKeyPress);
@@ -277,7 +276,7 @@ namespace NorsaVo.TalviRel
 			}
 			catch (Exception ex) 
             {
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
         

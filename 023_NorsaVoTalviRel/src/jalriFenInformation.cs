@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using OLTDump;
+using JALVOTIXDump;
 
 namespace NorsaVo.TalviRel
 {
@@ -31,7 +31,7 @@ namespace NorsaVo.TalviRel
             // Theme colours are applied right after the designer defaults and before any branch
             // changes the labels.
             ApplyTheme();
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
 
             FormName = strFormName;
             SubTitle = strSubTitle;
@@ -47,7 +47,7 @@ namespace NorsaVo.TalviRel
             BraneNo.gstrControlName = this.Name;
             // The generated button is both clicked and set as CancelButton, so pressing Esc and
             // clicking it both run EscapeKeyPress.
-            System.Windows.Forms.Button btnClose = this.objOLTFedContextMenu.GenerateEscapeButton();
+            System.Windows.Forms.Button btnClose = this.objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(btnClose);
             btnClose.Click += new System.EventHandler(this.EscapeKeyPress);
             this.CancelButton = btnClose;
@@ -152,7 +152,7 @@ namespace NorsaVo.TalviRel
                 "check the “No” box and continue to lines 12 through 23.";
                 // The text carries XP00 tokens. It is passed through OLTTaxYearLabel before
                 // display, as in most branches.
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -195,7 +195,7 @@ namespace NorsaVo.TalviRel
                 strInstructions += "    If your taxable income is less than $197,300 ($394,600 if married filing jointly), your specified service trade or business is treated as a qualified trade or business.\n";
                 strInstructions += "    If your taxable income is between $197,300 and $247,300 ($394,600 and $494,600 if married filing jointly), an applicable percentage of your specified service trade or business is treated as a qualified trade or business.\n\n";
 
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -228,7 +228,7 @@ namespace NorsaVo.TalviRel
                 strInstructions += "   If you check the box 'Check here to claim the Safe Harbor for rental real estate enterprises,' the software will automatically generate a document titled 'QBI Statement for Safe Harbor' under the federal worksheet. You download this statement, sign it, and upload it under the return attachments on Form 8995/8995-A.";
                 // Runs after all text is built, so any tokens anywhere in the string are
                 // processed.
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -279,7 +279,7 @@ namespace NorsaVo.TalviRel
                 strInstructions += "You will not need to send the IRS proof of your health coverage. However, you should keep any documentation with your other tax records. " +
                                     "This includes records of your family’s employer-provided coverage, premiums paid, and type of coverage.\n\n";
 
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -327,7 +327,7 @@ namespace NorsaVo.TalviRel
                 // The trailing sentence points at the link drawn below it. Keep them together.
                 strInstructions += "For more details click the following link and find Safe harbor for small taxpayers information ";
 
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -355,7 +355,7 @@ namespace NorsaVo.TalviRel
                     "property may be subject to capitalization under §263A, if the amounts include the direct or allocable indirect costs of other property you produced or acquired for resale. " +
                     "For example, you must capitalize all the direct and allocable indirect costs of constructing a new building. ";
 
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -385,7 +385,7 @@ namespace NorsaVo.TalviRel
                     "    •   The name, address, and TIN of each spouse. (If one spouse died, include the name and address of the person " +
                     "making the choice for the deceased spouse.)\n";
 
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -423,7 +423,7 @@ namespace NorsaVo.TalviRel
                     "        o   An annual election is not a change in method of accounting. Therefore, you shouldn't file Form 3115, Application for Change in Method of Accounting, to make this election or " +
                     "to stop capitalizing repairs and maintenance costs for a subsequent year.\n";
 
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -458,7 +458,7 @@ namespace NorsaVo.TalviRel
 
                 // The trailing space leaves room for the overlaid link text.
                 strInstructions += "Click here for ";
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -493,7 +493,7 @@ namespace NorsaVo.TalviRel
                     "    b.   You performed more than 750 hours of services during the tax year in real property trades or businesses in which you materially participated. \n\n" +
 
                     "For more information, please review Publication 925, ";
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -522,7 +522,7 @@ namespace NorsaVo.TalviRel
                     "        1.   You're personally liable for repayment, or \n" +
                     "        2.   You pledge property (other than property used in the activity) as security for the loan. \n\n" +
                     "For more information, please see ";
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -636,7 +636,7 @@ namespace NorsaVo.TalviRel
 
                                 "   o   If your spouse died in 2020,";
 
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -676,7 +676,7 @@ namespace NorsaVo.TalviRel
                     "        o   Any advance monthly payments of the HCTC your health plan administrator received from the IRS, " +
                     "as shown on Form 1099-H, Health Coverage Tax Credit (HCTC) Advance Payments.\n" +
                     " See  for details and examples\n";
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -715,7 +715,7 @@ namespace NorsaVo.TalviRel
                     "        o   Any qualified health insurance coverage premiums you paid for HCTC eligible coverage months for which you received the benefit of the HCTC advance monthly payment program.\n" +
                     "        o   Any advance monthly payments of the HCTC your health plan administrator received from the IRS, as shown on Form 1099-H.\n" +
                     " See  for details and examples\n" ;
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -926,7 +926,7 @@ namespace NorsaVo.TalviRel
                                   "If your employee received payments from a plan that withheld the employee's share of social security and Medicare " +
                                   "the payments on lines 1, 3, and, if applicable, 5 of Schedule H complete the rest of and Part I through line 7. Add lines 2, 4, 6, and 7. " +
                                   "From that total, subtract the amount of these taxes withheld by the state. Enter the result on line 8. Also, enter “disability and the amount subtracted on the dotted line next to line 8”";
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
@@ -1269,7 +1269,7 @@ namespace NorsaVo.TalviRel
                     "For details on the mark-to-market election for traders and how to make the election, see section 475(f). Also see ";
 
                 // This is run even though the text shows no year tokens.
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
 
                 lblInst1.Text = "";
@@ -1352,7 +1352,7 @@ namespace NorsaVo.TalviRel
                                     "    • Enter your percentage of the distribution from box 9a\n" +
                                     "    • Multiply line A by line B. Enter here and on Form 4972, line 29. Also, write 'MRD' on the dotted line next to line 29.\n";
 
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
 
 
                 lblInst1.Text = "";
@@ -1385,7 +1385,7 @@ namespace NorsaVo.TalviRel
                 strInstructions += "The term \"international organization\" means a public international organization that the President of the United States has designated by Executive Order ";
                 strInstructions += "as being entitled to the privileges, exemptions, and immunities provided under the International Organizations Immunities Act (22 U.S.C. 288-288f).";
 
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
                 lblInst1.Location = new System.Drawing.Point(10, 3);
@@ -1445,7 +1445,7 @@ namespace NorsaVo.TalviRel
                                      "You must do this even if part of the amount on line 3 is carried forward to XP01.";
                 // XP01 appears in this text, and it is passed through OLTTaxYearLabel before
                 // display.
-                strInstructions = BraneNo.OLTTaxYearLabel(strInstructions);
+                strInstructions = BraneNo.JALVOTIXTaxYearLabel(strInstructions);
                 lblInst1.Text = "";
                 lblInst1.Text = strInstructions;
                 lblInst1.Location = new System.Drawing.Point(5, 3);

@@ -8,9 +8,8 @@ using System.IO;
 using System.Xml;
 using NorsaVo.TalviRel;
 using System.Data.SqlClient;
-using OLTProFunctions;
-using OLTEncryptionDecryption;
-using OLTDump;
+using JALVOTIXEncryptionDecryption;
+using JALVOTIXDump;
 using System.Management;
 
 namespace NorsaVo.TalviRel
@@ -529,7 +528,7 @@ namespace NorsaVo.TalviRel
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException("", this.Name, ex.Message.ToString()); 
+                    BraneNo.JALVOTIXStoreException("", this.Name, ex.Message.ToString()); 
                 }
                 #endregion
                
@@ -995,7 +994,7 @@ namespace NorsaVo.TalviRel
                     }
                     catch (Exception ex)
                     {
-                        BraneNo.OLTStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
+                        BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
                     }
                     
                     #endregion
@@ -1121,7 +1120,7 @@ namespace NorsaVo.TalviRel
                     }
 
                     StreamReader sTemplate = new StreamReader(@strPath);
-                    string stringToResolve = OLTDumpProc.OLTGetInfo(sTemplate.ReadToEnd());
+                    string stringToResolve = JALVOTIXDumpProc.JALVOTIXGetInfo(sTemplate.ReadToEnd());
                     xmlDocTemplate.LoadXml(stringToResolve);
                     sTemplate.Close();
 
@@ -2831,7 +2830,7 @@ namespace NorsaVo.TalviRel
                         {
                             strCdData = BraneNo.gstrApplicationServerPath + "\\data\\" + XMLConnect.gstrFileName + ".dialup" + XMLConnect.mstrCustomerInfoExt;
                             System.Text.ASCIIEncoding encodings = new System.Text.ASCIIEncoding();
-                            opdEncStr = OLTDump.OLTDumpProc.OLTPutInfo(mstrCustomerDataPacket);
+                            opdEncStr = JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXPutInfo(mstrCustomerDataPacket);
                             strpdfContentReadBinary = encodings.GetBytes(opdEncStr);
                             FileStream fstr_InputFIle8 = new FileStream(@strCdData, FileMode.Create, FileAccess.Write);
                             fstr_InputFIle8.Write(strpdfContentReadBinary, 0, strpdfContentReadBinary.Length);
@@ -2847,7 +2846,7 @@ namespace NorsaVo.TalviRel
                                     using (StreamReader sTemplate1 = new StreamReader(@strCdData))
                                     {
                                         string opdres = sTemplate1.ReadToEnd().ToString();
-                                        mstrCustomerDataPacket = OLTDump.OLTDumpProc.OLTGetInfo(opdres);
+                                        mstrCustomerDataPacket = JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXGetInfo(opdres);
                                     }
                                     nextPacketIndFrom = nextLastSuccPartInd + 1;
                                     if (nextPacketIndFrom > totalFilePartInd)
@@ -2860,7 +2859,7 @@ namespace NorsaVo.TalviRel
                                     nextLastSuccPartInd = 0; totalFilePartInd = 0;
                                     strCdData = BraneNo.gstrApplicationServerPath + "\\data\\" + XMLConnect.gstrFileName + ".dialup" + XMLConnect.mstrCustomerInfoExt;
                                     System.Text.ASCIIEncoding encodings = new System.Text.ASCIIEncoding();
-                                    opdEncStr = OLTDump.OLTDumpProc.OLTPutInfo(mstrCustomerDataPacket);
+                                    opdEncStr = JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXPutInfo(mstrCustomerDataPacket);
                                     strpdfContentReadBinary = encodings.GetBytes(opdEncStr);
                                     FileStream fstr_InputFIle8 = new FileStream(@strCdData, FileMode.Create, FileAccess.Write);
                                     fstr_InputFIle8.Write(strpdfContentReadBinary, 0, strpdfContentReadBinary.Length);
@@ -2887,7 +2886,7 @@ namespace NorsaVo.TalviRel
                                     datapacket = mstrCustomerDataPacket.Substring(intPacketSize * (nextPacketIndFrom - 1));
                                 }
 
-                                    datapacket = OLTEncryptDecrypt.EncryptData(datapacket, BraneNo.OLTEncryptPassword);
+                                    datapacket = JALVOTIXEncryptDecrypt.EncryptData(datapacket, BraneNo.OLTEncryptPassword);
 
                                     BraneNo.gstrRegionName = "WebService - OLTDSKUpdateCustomerData";
                                     mstrTransFlow += "mdtcallStart#";
@@ -2911,32 +2910,32 @@ namespace NorsaVo.TalviRel
                                         {
                                             strUpdateDataRes = Convert.ToString(BraneNo.InvokeOperationContract("OLTDSKUpdateCustomerDataDialup",
                                               new object[] { datapacket.Length,
-                                          OLTEncryptDecrypt.EncryptData(strClientWebServiceFName, 
+                                          JALVOTIXEncryptDecrypt.EncryptData(strClientWebServiceFName, 
                                           BraneNo.OLTEncryptPassword), 
                                           datapacket,
-                                          OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
+                                          JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
                                           BraneNo.gstrUniqueMasterDBRefString,
                                           BraneNo.OLTEncryptPassword), 
-                                          OLTEncryptDecrypt.EncryptData(strMsrID + "#" + 
+                                          JALVOTIXEncryptDecrypt.EncryptData(strMsrID + "#" + 
                                           BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
                                           BraneNo.OLTEncryptPassword),
                                           Convert.ToString(nextPacketIndFrom) + ":" + ((int)PacketCount),
-                                          OLTEncryptDecrypt.EncryptData(BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
+                                          JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
                                           BraneNo.OLTEncryptPassword)
                                         }));
                                         }
                                         else if (!BraneNo.gblnUseDskServiceInd)
                                         {
-                                        OLTProWebServiceClient myService = new OLTProWebServiceClient(BraneNo.OLTPROBinding, @BraneNo.OLTPRORemoteAddres);
+                                        JALVOTIXProWebServiceClient myService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, @BraneNo.OLTPRORemoteAddres);
 
                                         myService.ClientCredentials.UserName.UserName = @BraneNo.OLTPROWebServiceUN;
                                         myService.ClientCredentials.UserName.Password = @BraneNo.OLTPROWebServicePW;
                                         strUpdateDataRes = myService.OLTDSKUpdateCustomerDataDialup(datapacket.Length,
-                                          OLTEncryptDecrypt.EncryptData(strClientWebServiceFName, BraneNo.OLTEncryptPassword), datapacket,
-                                          OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
+                                          JALVOTIXEncryptDecrypt.EncryptData(strClientWebServiceFName, BraneNo.OLTEncryptPassword), datapacket,
+                                          JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
                                           BraneNo.gstrUniqueMasterDBRefString,
                                           BraneNo.OLTEncryptPassword),
-                                          OLTEncryptDecrypt.EncryptData(strMsrID + "#" + BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
+                                          JALVOTIXEncryptDecrypt.EncryptData(strMsrID + "#" + BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
                                           BraneNo.OLTEncryptPassword),
                                           Convert.ToString(nextPacketIndFrom) + ":" + ((int)PacketCount));
                                         myService.Close();
@@ -2948,28 +2947,28 @@ namespace NorsaVo.TalviRel
                                         {
                                             strUpdateDataRes = Convert.ToString(BraneNo.InvokeOperationContract("OLTDSKUpdateCustomerDataDialup",
                                               new object[] { datapacket.Length,
-                                          OLTEncryptDecrypt.EncryptData(strClientWebServiceFName, 
+                                          JALVOTIXEncryptDecrypt.EncryptData(strClientWebServiceFName, 
                                           BraneNo.OLTEncryptPassword), 
                                           datapacket,
-                                          OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
+                                          JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
                                           BraneNo.gstrUniqueMasterDBRefString,
                                           BraneNo.OLTEncryptPassword), 
-                                          OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROUserID + "#" + 
+                                          JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROUserID + "#" + 
                                           BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
                                           BraneNo.OLTEncryptPassword),
                                           Convert.ToString(nextPacketIndFrom) + ":" + ((int)PacketCount)}));
                                         }
                                         else if (!BraneNo.gblnUseDskServiceInd)
                                         {
-                                        OLTProWebServiceClient myService = new OLTProWebServiceClient(BraneNo.OLTPROBinding, @BraneNo.OLTPRORemoteAddres);
+                                        JALVOTIXProWebServiceClient myService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, @BraneNo.OLTPRORemoteAddres);
                                         myService.ClientCredentials.UserName.UserName = @BraneNo.OLTPROWebServiceUN;
                                         myService.ClientCredentials.UserName.Password = @BraneNo.OLTPROWebServicePW;
                                         strUpdateDataRes = myService.OLTDSKUpdateCustomerDataDialup(datapacket.Length,
-                                          OLTEncryptDecrypt.EncryptData(strClientWebServiceFName, BraneNo.OLTEncryptPassword), datapacket,
-                                          OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
+                                          JALVOTIXEncryptDecrypt.EncryptData(strClientWebServiceFName, BraneNo.OLTEncryptPassword), datapacket,
+                                          JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
                                           BraneNo.gstrUniqueMasterDBRefString,
                                           BraneNo.OLTEncryptPassword),
-                                          OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROUserID + "#" +
+                                          JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROUserID + "#" +
                                           BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
                                           BraneNo.OLTEncryptPassword),
                                           Convert.ToString(nextPacketIndFrom) + ":" + ((int)PacketCount));
@@ -2977,7 +2976,7 @@ namespace NorsaVo.TalviRel
                                         }
                                     }
                                     strClientWebServiceFName = tmpstrClientWebServiceFName;
-                                    strUpdateDataRes = OLTEncryptDecrypt.DecryptData(strUpdateDataRes, BraneNo.OLTEncryptPassword);
+                                    strUpdateDataRes = JALVOTIXEncryptDecrypt.DecryptData(strUpdateDataRes, BraneNo.OLTEncryptPassword);
 
                                     if (strUpdateDataRes != "" && strUpdateDataRes.IndexOf("please try again later") == -1 && strUpdateDataRes.ToUpper().IndexOf("FAILED") == -1)
                                     {
@@ -3055,7 +3054,7 @@ namespace NorsaVo.TalviRel
                             catch (Exception ex)
                             {
                                 mstrTransFlow += "WSTransfermdtFAILED#";
-                                BraneNo.OLTStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
+                                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
                                 lblFileTransferRes.ForeColor = Color.Red;
                                 lblFileTransferRes.Text = "FAILED";
                                 mintAutoUpdateStatus = 50;
@@ -3082,7 +3081,7 @@ namespace NorsaVo.TalviRel
                     else
                     {
                         mstrTransFlow += "No Dialup#";
-                        mstrCustomerDataPacket = OLTEncryptDecrypt.EncryptData(mstrCustomerDataPacket, BraneNo.OLTEncryptPassword);
+                        mstrCustomerDataPacket = JALVOTIXEncryptDecrypt.EncryptData(mstrCustomerDataPacket, BraneNo.OLTEncryptPassword);
 
                         BraneNo.gstrRegionName = "WebService - OLTDSKUpdateCustomerData";
                         strUpdateDataRes = "";
@@ -3108,13 +3107,13 @@ namespace NorsaVo.TalviRel
                                     mstrTransFlow += "CustData1Init#";
                                     strUpdateDataRes = Convert.ToString(BraneNo.InvokeOperationContract("OLTDSKUpdateCustomerData",
                                       new object[] { mstrCustomerDataPacket.Length,
-                                          OLTEncryptDecrypt.EncryptData(strClientWebServiceFName, 
+                                          JALVOTIXEncryptDecrypt.EncryptData(strClientWebServiceFName, 
                                           BraneNo.OLTEncryptPassword), 
                                           mstrCustomerDataPacket,
-                                          OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
+                                          JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
                                           BraneNo.gstrUniqueMasterDBRefString,
                                           BraneNo.OLTEncryptPassword), 
-                                          OLTEncryptDecrypt.EncryptData(strMsrID + "#" + 
+                                          JALVOTIXEncryptDecrypt.EncryptData(strMsrID + "#" + 
                                           BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
                                           BraneNo.OLTEncryptPassword)
                                         }));
@@ -3123,16 +3122,16 @@ namespace NorsaVo.TalviRel
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
                                     mstrTransFlow += "CustData1#";
-                                    OLTProWebServiceClient myService = new OLTProWebServiceClient(BraneNo.OLTPROBinding, @BraneNo.OLTPRORemoteAddres);
+                                    JALVOTIXProWebServiceClient myService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, @BraneNo.OLTPRORemoteAddres);
 
                                     myService.ClientCredentials.UserName.UserName = @BraneNo.OLTPROWebServiceUN;
                                     myService.ClientCredentials.UserName.Password = @BraneNo.OLTPROWebServicePW;
                                     strUpdateDataRes = myService.OLTDSKUpdateCustomerData(mstrCustomerDataPacket.Length,
-                                                  OLTEncryptDecrypt.EncryptData(strClientWebServiceFName, BraneNo.OLTEncryptPassword), mstrCustomerDataPacket,
-                                                  OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
+                                                  JALVOTIXEncryptDecrypt.EncryptData(strClientWebServiceFName, BraneNo.OLTEncryptPassword), mstrCustomerDataPacket,
+                                                  JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
                                                   BraneNo.gstrUniqueMasterDBRefString,
                                                   BraneNo.OLTEncryptPassword),
-                                                  OLTEncryptDecrypt.EncryptData(strMsrID + "#" +
+                                                  JALVOTIXEncryptDecrypt.EncryptData(strMsrID + "#" +
                                                   BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
                                                   BraneNo.OLTEncryptPassword));
                                     myService.Close();
@@ -3147,42 +3146,42 @@ namespace NorsaVo.TalviRel
 
                                     strUpdateDataRes = Convert.ToString(BraneNo.InvokeOperationContract("OLTDSKUpdateCustomerData",
                                         new object[] { mstrCustomerDataPacket.Length,
-                                          OLTEncryptDecrypt.EncryptData(strClientWebServiceFName, 
+                                          JALVOTIXEncryptDecrypt.EncryptData(strClientWebServiceFName, 
                                           BraneNo.OLTEncryptPassword), 
                                           mstrCustomerDataPacket,
-                                          OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
+                                          JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
                                           BraneNo.gstrUniqueMasterDBRefString,
                                           BraneNo.OLTEncryptPassword), 
-                                          OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROUserID + "#" + 
+                                          JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROUserID + "#" + 
                                           BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
                                           BraneNo.OLTEncryptPassword)}));
                                 }
                                 else if (!BraneNo.gblnUseDskServiceInd)
                                 {
                                     mstrTransFlow += "CustData2#";
-                                    OLTProWebServiceClient myService = new OLTProWebServiceClient(BraneNo.OLTPROBinding, @BraneNo.OLTPRORemoteAddres);
+                                    JALVOTIXProWebServiceClient myService = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, @BraneNo.OLTPRORemoteAddres);
 
                                     myService.ClientCredentials.UserName.UserName = @BraneNo.OLTPROWebServiceUN;
                                     myService.ClientCredentials.UserName.Password = @BraneNo.OLTPROWebServicePW;
                                     strUpdateDataRes = myService.OLTDSKUpdateCustomerData(mstrCustomerDataPacket.Length,
-                                                  OLTEncryptDecrypt.EncryptData(strClientWebServiceFName, BraneNo.OLTEncryptPassword), mstrCustomerDataPacket,
-                                                  OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
+                                                  JALVOTIXEncryptDecrypt.EncryptData(strClientWebServiceFName, BraneNo.OLTEncryptPassword), mstrCustomerDataPacket,
+                                                  JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROMasterID + "#" +
                                                   BraneNo.gstrUniqueMasterDBRefString,
                                                   BraneNo.OLTEncryptPassword),
-                                                  OLTEncryptDecrypt.EncryptData(BraneNo.gstrPROUserID + "#" +
+                                                  JALVOTIXEncryptDecrypt.EncryptData(BraneNo.gstrPROUserID + "#" +
                                                   BraneNo.gstrDTIndexValue1 + BraneNo.gstrDTIndexValue2,
                                                   BraneNo.OLTEncryptPassword));
                                     myService.Close();
                                 }
                             }
                             strClientWebServiceFName = tmpstrClientWebServiceFName;
-                            strUpdateDataRes = OLTEncryptDecrypt.DecryptData(strUpdateDataRes, BraneNo.OLTEncryptPassword);
+                            strUpdateDataRes = JALVOTIXEncryptDecrypt.DecryptData(strUpdateDataRes, BraneNo.OLTEncryptPassword);
 
                             this.Cursor = Cursors.Default;
                         }
                         catch (Exception excep)
                         {
-                            BraneNo.OLTStoreException(BraneNo.gstrRegionName, this.Name, excep.Message.ToString());
+                            BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, excep.Message.ToString());
                         }
 
 
@@ -4078,7 +4077,7 @@ namespace NorsaVo.TalviRel
             }
             catch (Exception excep)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, this.Name, excep.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, excep.Message.ToString());
                 lblFileTransferRes.ForeColor = Color.Red;
                 mintAutoUpdateStatus = 50;
                 lblFileTransferRes.Text = "FAILED";
@@ -4090,7 +4089,7 @@ namespace NorsaVo.TalviRel
                 {
                     mstrTransFlow = mstrTransFlow + s + "#";
                 }
-                BraneNo.OLTStoreException("Return Log", this.Name, mstrTransFlow);
+                BraneNo.JALVOTIXStoreException("Return Log", this.Name, mstrTransFlow);
             }
             tmrFileTransfer.Enabled = true;
             objDBConnect.ForceDBClose();

@@ -10,7 +10,7 @@ using System.IO;
 using System.Drawing.Imaging;
 using System.Xml;
 using System.Threading;
-using OLTDump;
+using JALVOTIXDump;
 using Infragistics.Win.Misc;
 
 using Infragistics.Win;
@@ -128,7 +128,7 @@ namespace NorsaVo.TalviRel
 
             {
                 BraneNo.gstrRegionName = ("Exception in CustId Delete Duplicate Rows");
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, this.Name, strTable + e1.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, strTable + e1.Message.ToString());
             }
         }
 
@@ -152,7 +152,7 @@ namespace NorsaVo.TalviRel
             reader.Close();
            
 
-            doc.LoadXml(OLTDumpProc.OLTGetInfo(str));
+            doc.LoadXml(JALVOTIXDumpProc.JALVOTIXGetInfo(str));
 
             // Matches elements of that name at any depth, not just direct children of the root.
             string FireNode = "descendant::" + DelTableName;
@@ -199,7 +199,7 @@ namespace NorsaVo.TalviRel
 
             ASCIIEncoding encod = new ASCIIEncoding();
 
-            string strinfo = OLTDumpProc.OLTPutInfo(doc.OuterXml.ToString());
+            string strinfo = JALVOTIXDumpProc.JALVOTIXPutInfo(doc.OuterXml.ToString());
             Byte[] encodedBytes = encod.GetBytes(strinfo);
 
             // FileMode.Create truncates the existing file before the new bytes are written.
@@ -240,7 +240,7 @@ namespace NorsaVo.TalviRel
             {
 
                 BraneNo.gstrRegionName = ("Exception in Backup data ManageReturns");
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, this.Name, e1.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, e1.Message.ToString());
 
             }
 

@@ -209,7 +209,7 @@ namespace NorsaVo.TalviRel
             // mstrTransFlow, which records the steps in the order they ran.
             if (BraneNo.gblnSSPTrack == true)
             {
-                OLTProSSPTrack objSSPTrack = new OLTProSSPTrack();
+                JALVOTIXProSSPTrack objSSPTrack = new JALVOTIXProSSPTrack();
                 objSSPTrack.UpdateSSPTrack();
                 mstrTransFlow = mstrTransFlow + "SSPTrack#";
             }
@@ -252,7 +252,7 @@ namespace NorsaVo.TalviRel
                 {
                     // The client is closed only when TestingConnection returns. If the call
                     // throws, Close is skipped and the outer catch logs the message.
-                    var client = new OLTProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
+                    var client = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                     client.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                     client.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
                     strNetConnAvailable = client.TestingConnection();
@@ -262,7 +262,7 @@ namespace NorsaVo.TalviRel
                 // Both service paths return an encrypted string, so the reply is decrypted before
                 // the text check. If neither branch above ran, the empty string is decrypted
                 // instead.
-                strNetConnAvailable = OLTEncryptionDecryption.OLTEncryptDecrypt.DecryptData(strNetConnAvailable, BraneNo.OLTEncryptPassword);
+                strNetConnAvailable = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strNetConnAvailable, BraneNo.OLTEncryptPassword);
 
                 // IndexOf returns 0 when "SUCCESS" starts the decrypted reply, so only a match at
                 // a later position counts as reachable; a reply that begins with the word is
@@ -280,7 +280,7 @@ namespace NorsaVo.TalviRel
             {
                 // Only the message text is stored, and the exception is not rethrown, so the form
                 // always continues to the OK or FAILED display.
-                BraneNo.OLTStoreException("Checking Internet Connection", this.Name, exc.Message.ToString());
+                BraneNo.JALVOTIXStoreException("Checking Internet Connection", this.Name, exc.Message.ToString());
             }
 
             if (blnNetConnAvailable == true)
@@ -296,7 +296,7 @@ namespace NorsaVo.TalviRel
                 }
                 catch (Exception exc)
                 {
-                    BraneNo.OLTStoreException("ForeColor", this.Name, exc.Message.ToString());
+                    BraneNo.JALVOTIXStoreException("ForeColor", this.Name, exc.Message.ToString());
                 }
                 mintAutoUpdateStatus = 10;
             }

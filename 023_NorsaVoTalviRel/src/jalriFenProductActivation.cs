@@ -48,7 +48,7 @@ namespace NorsaVo.TalviRel
 
             this.Icon = PribeNia.ShowIcon;
 
-            JALVOTIXProConfigFunction.gblnActivationDlgResult = false;
+            OLTProConfigFunction.gblnActivationDlgResult = false;
             cmdAuthenticate.Click += new System.EventHandler(this.cmdAction_Click);
 
             this.txtOne.KeyUp += new KeyEventHandler(this.txtOne_KeyUp);
@@ -139,7 +139,7 @@ namespace NorsaVo.TalviRel
                 if (strActiveKey != "")
                 {
                     XMLConnect.XMLQuery("insert into OLTPRO_acc_activeinfo where activation_key='" + strActiveKey + "'& activated_date='" + DateTime.Today.Date.ToString("MMddyyyy") + "' & active_ind='0'");
-                    JALVOTIXProConfigFunction.gblnActivationDlgResult = false;
+                    OLTProConfigFunction.gblnActivationDlgResult = false;
                 }
             }
 
@@ -710,7 +710,7 @@ namespace NorsaVo.TalviRel
 
                         if(blnActiveInd == true)
                         {
-                            JALVOTIXProConfigFunction.gblnActivationDlgResult = true;
+                            OLTProConfigFunction.gblnActivationDlgResult = true;
                         }
                     }
                     catch
@@ -725,7 +725,7 @@ namespace NorsaVo.TalviRel
                 blnActiveInd = false;
             }
 
-            if (JALVOTIXProConfigFunction.gblnIndivProdActive == true || JALVOTIXProConfigFunction.gblnBuizProdActive == true)
+            if (OLTProConfigFunction.gblnIndivProdActive == true || OLTProConfigFunction.gblnBuizProdActive == true)
             {
                 if (blnActiveInd == true)
                 {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using System.Data;
-using OLTDump;
+using JALVOTIXDump;
 using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.TalviRel
@@ -153,8 +153,8 @@ namespace NorsaVo.TalviRel
             appearance1.FontData.Name = "Verdana";
             appearance1.FontData.SizeInPoints = 8.25F;
             appearance1.ForeColor = System.Drawing.Color.Black;
-            appearance1.Image = OLTGeneralResource.closeblk;
-            appearance1.ImageBackground = OLTGeneralResource.busyhdr;
+            appearance1.Image = JALVOTIXGeneralResource.closeblk;
+            appearance1.ImageBackground = JALVOTIXGeneralResource.busyhdr;
             this.cmdClose.Appearance = appearance1;
             this.cmdClose.BackColor = System.Drawing.Color.Transparent;
             this.cmdClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
@@ -170,7 +170,7 @@ namespace NorsaVo.TalviRel
             appearance2.BorderColor = System.Drawing.Color.Gray;
             appearance2.FontData.BoldAsString = "True";
             appearance2.ForeColor = System.Drawing.Color.Black;
-            appearance2.ImageBackground = OLTGeneralResource.busyhdr;
+            appearance2.ImageBackground = JALVOTIXGeneralResource.busyhdr;
             appearance2.TextVAlign = Infragistics.Win.VAlign.Middle;
             this.lblDocumentInfoHead.Appearance = appearance2;
             this.lblDocumentInfoHead.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Solid;

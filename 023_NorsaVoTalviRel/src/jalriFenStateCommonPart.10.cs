@@ -12,7 +12,7 @@ namespace NorsaVo.TalviRel {
     /// primary taxpayer and the spouse. The per-person totals are rebuilt from stored records on
     /// each run.
     /// </summary>
-    public class jalriFenStateCommonPart : System.Windows.Forms.Form {                        
+    public partial class jalriFenStateCommonPart : System.Windows.Forms.Form {                        
         //MAP StatePrimarySpouseAllocation SP1 - IncomeAndAdjustmentguidetoP1140All20532080
         public void fnStatePrimarySpouseAllocation() {
             // All work runs in one try block. Any failure opens the error report dialog. Nothing

@@ -1,4 +1,3 @@
-using NorsaVo.JALVOTIXDskCommonFunctions;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using JALVOTIXTextControlNS;
 using JALVOTIXDump;
 namespace NorsaVo.TalviRel
 {

@@ -9,7 +9,6 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
-using DirectShowLib;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using UltraTextEditor = Infragistics.Win.UltraWinEditors.UltraTextEditor;

@@ -13,7 +13,6 @@ using System.ServiceModel.Description;
 using System.ServiceModel.Configuration;
 using System.ServiceModel.Channels;
 using JALVOTIXDump;
-using JALVOTIXDump.JALVOTIXDskServices;
 using JALVOTIXEncryptionDecryption;
 
 namespace NorsaVo.TalviRel

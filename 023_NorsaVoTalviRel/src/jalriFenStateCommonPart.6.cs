@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using NorsaVo;
 using Infragistics.Win;
 using System.Drawing.Printing;
-using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 namespace NorsaVo.TalviRel
 {
@@ -13,7 +12,7 @@ namespace NorsaVo.TalviRel
         /// Context-menu save handler; forwards to cmdSave_Click so both entry points share one save
         /// path.
         /// </summary>
-        private void OLTSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
         {
             // Passes the menu's sender and args through, so the save handler sees the menu item as
             // sender.

@@ -157,7 +157,7 @@ namespace NorsaVo.TalviRel
             if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 dblAmount = Convert.ToDouble(strAmountVal);
-                dblAmount = BraneNo.OLTRound(dblAmount);
+                dblAmount = BraneNo.JALVOTIXRound(dblAmount);
             }
             string strRetVal = Convert.ToString(dblAmount);
             int dLen = 0;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace NorsaVo.TalviRel
 {
-    public class jalriFenStateCommonPart : Form
+    public partial class jalriFenStateCommonPart : Form
     {
         private void fnStateAllocationIncAdj(string StateAbbr)
         {

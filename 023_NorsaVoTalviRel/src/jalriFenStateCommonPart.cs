@@ -1,11 +1,7 @@
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 
-using OTText = OLTTextControl;
-using NorsaVo.GalvoNoConstants;
-using NorsaVo.GalvoNoClasses;
-using ScreenSetupClasses;
-using DataLinkLayer;
+using OTText = JALVOTIXTextControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;

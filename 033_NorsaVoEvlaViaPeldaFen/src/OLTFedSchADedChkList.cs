@@ -85,8 +85,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 DataTable dtbl = XMLConnect.XMLQuery("select passthru_entity_name,passthru_entity_ein,passthru_entity_cont_ind from itemizeded");
                 if (dtbl.Rows.Count > 0)
                 {
-                    txtPassthruEntityName.OLTText = dtbl.Rows[0]["passthru_entity_name"].ToString();
-                    txtPassthruEntityEin.OLTText = dtbl.Rows[0]["passthru_entity_ein"].ToString();
+                    txtPassthruEntityName.JALVOTIXText = dtbl.Rows[0]["passthru_entity_name"].ToString();
+                    txtPassthruEntityEin.JALVOTIXText = dtbl.Rows[0]["passthru_entity_ein"].ToString();
                     chkPassthruEntityContInd.Checked = dtbl.Rows[0]["passthru_entity_cont_ind"].ToString() == "1" ? true : false;
                 }
             }
@@ -453,8 +453,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     // The update has no WHERE clause, so it applies to every itemizeded row. The
                     // checkbox is stored as '1' or '0', matching the "1" test used when loading.
                     XMLConnect.XMLQuery("update itemizeded set "
-                        + "passthru_entity_name='" + BraneNo.FixText(txtPassthruEntityName.OLTText.ToString()) + "'"
-                        + ",passthru_entity_ein='" + txtPassthruEntityEin.OLTText.ToString() + "'"
+                        + "passthru_entity_name='" + BraneNo.FixText(txtPassthruEntityName.JALVOTIXText.ToString()) + "'"
+                        + ",passthru_entity_ein='" + txtPassthruEntityEin.JALVOTIXText.ToString() + "'"
                         + ",passthru_entity_cont_ind='" + Convert.ToInt16(chkPassthruEntityContInd.Checked).ToString() + "'");
 
                     XMLConnect.manageSessionHistory("INSERT", this.Name);
@@ -529,15 +529,15 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
                 // The name is required only when an identifying number was entered. Both fields
                 // left empty is valid.
-                if (txtPassthruEntityName.OLTText.Trim() == "" && txtPassthruEntityEin.OLTText.Trim() != "")
+                if (txtPassthruEntityName.JALVOTIXText.Trim() == "" && txtPassthruEntityEin.JALVOTIXText.Trim() != "")
                 {
                         errproDeductionSec.SetError(txtPassthruEntityName, "Please enter the entity name.");
                         txtPassthruEntityName.txtData.BackColor = BraneNo.OLTErrColor;
                         blnErrFlag = true;
                 }
-                if (txtPassthruEntityName.OLTText.Trim() != "")
+                if (txtPassthruEntityName.JALVOTIXText.Trim() != "")
                 {
-                    if (BraneNo.FmtName(txtPassthruEntityName.OLTText) == 0)
+                    if (BraneNo.FmtName(txtPassthruEntityName.JALVOTIXText) == 0)
                     {
                         errproDeductionSec.SetError(txtPassthruEntityName, "Please enter the valid entity name.");
                         txtPassthruEntityName.txtData.BackColor = BraneNo.OLTErrColor;
@@ -551,13 +551,13 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
                 txtPassthruEntityEin.txtData.BackColor = Color.White;
                 errproDeductionSec.SetError(txtPassthruEntityEin, "");
-                string identification = txtPassthruEntityEin.OLTText.ToString().Replace("-", "").Trim();
-                if (txtPassthruEntityEin.OLTText.Length > 0 || txtPassthruEntityEin.OLTText.Trim() != "")
+                string identification = txtPassthruEntityEin.JALVOTIXText.ToString().Replace("-", "").Trim();
+                if (txtPassthruEntityEin.JALVOTIXText.Length > 0 || txtPassthruEntityEin.JALVOTIXText.Trim() != "")
                 {
                     // The raw text must be 10 characters, which is the box's max length, with the
                     // dash included. For example, "12-3456789" passes the length test, and
                     // IsValidEIN gets "123456789" with the dash removed.
-                    if (txtPassthruEntityEin.OLTText.Length != 10 || BraneNo.IsValidEIN(identification.Trim()) == 0)
+                    if (txtPassthruEntityEin.JALVOTIXText.Length != 10 || BraneNo.IsValidEIN(identification.Trim()) == 0)
                     {
                         errproDeductionSec.SetError(txtPassthruEntityEin, "Enter valid Identification Number.");
                         txtPassthruEntityEin.txtData.BackColor = BraneNo.OLTErrColor;
@@ -565,7 +565,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     }
                 }
                 // The reverse pairing rule: an entered name requires an identifying number.
-                if (txtPassthruEntityEin.OLTText.Trim() == "" && txtPassthruEntityName.OLTText.Trim() != "")
+                if (txtPassthruEntityEin.JALVOTIXText.Trim() == "" && txtPassthruEntityName.JALVOTIXText.Trim() != "")
                 {
                     errproDeductionSec.SetError(txtPassthruEntityEin, "Enter valid Identification Number.");
                     txtPassthruEntityEin.txtData.BackColor = BraneNo.OLTErrColor;
@@ -589,7 +589,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     }
                 }
 
-                if (txtPassthruEntityEin.OLTText != "")
+                if (txtPassthruEntityEin.JALVOTIXText != "")
                 {
                     // The dashless number is compared to the stored SSNs as-is, so this match
                     // works only when the SSNs are stored without dashes.

@@ -47,11 +47,11 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 // value of "0".
                 if (rsResults.Rows.Count > 0)
                 {
-                    txtVeteranBenifit.OLTText = BraneNo.FormatAmount(rsResults.Rows[0]["veteran_benifit"].ToString()).ToString();
-                    txtWorkerCompens.OLTText = BraneNo.FormatAmount(rsResults.Rows[0]["worker_compens"].ToString()).ToString();
-                    txtIraPension.OLTText = BraneNo.FormatAmount(rsResults.Rows[0]["ira_pension"].ToString()).ToString();
-                    txtAssistPayElrevan.OLTText = BraneNo.FormatAmount(rsResults.Rows[0]["assist_pay_elrevan"].ToString()).ToString();
-                    txtOtherElrevan.OLTText = BraneNo.FormatAmount(rsResults.Rows[0]["other_elrevan"].ToString()).ToString();
+                    txtVeteranBenifit.JALVOTIXText = BraneNo.FormatAmount(rsResults.Rows[0]["veteran_benifit"].ToString()).ToString();
+                    txtWorkerCompens.JALVOTIXText = BraneNo.FormatAmount(rsResults.Rows[0]["worker_compens"].ToString()).ToString();
+                    txtIraPension.JALVOTIXText = BraneNo.FormatAmount(rsResults.Rows[0]["ira_pension"].ToString()).ToString();
+                    txtAssistPayElrevan.JALVOTIXText = BraneNo.FormatAmount(rsResults.Rows[0]["assist_pay_elrevan"].ToString()).ToString();
+                    txtOtherElrevan.JALVOTIXText = BraneNo.FormatAmount(rsResults.Rows[0]["other_elrevan"].ToString()).ToString();
                 }
                 // The state list loads inside the same try, so a failure while reading the amounts
                 // also skips loading the list.
@@ -167,11 +167,11 @@ namespace NorsaVo.EvlaVia.PeldaFen
             try
             {
                 String strSQL = "update gen_salestax_wksh_inc set ";
-                strSQL += ("veteran_benifit='" + txtVeteranBenifit.OLTText + "'");
-                strSQL += (",worker_compens='" + txtWorkerCompens.OLTText + "'");
-                strSQL += (",ira_pension='" + txtIraPension.OLTText + "'");
-                strSQL += (",assist_pay_elrevan='" + txtAssistPayElrevan.OLTText + "'");
-                strSQL += (",other_elrevan='" + txtOtherElrevan.OLTText + "'");
+                strSQL += ("veteran_benifit='" + txtVeteranBenifit.JALVOTIXText + "'");
+                strSQL += (",worker_compens='" + txtWorkerCompens.JALVOTIXText + "'");
+                strSQL += (",ira_pension='" + txtIraPension.JALVOTIXText + "'");
+                strSQL += (",assist_pay_elrevan='" + txtAssistPayElrevan.JALVOTIXText + "'");
+                strSQL += (",other_elrevan='" + txtOtherElrevan.JALVOTIXText + "'");
                 // The statement has no WHERE clause, so it sets these five amounts on every row of
                 // gen_salestax_wksh_inc.
                 XMLConnect.XMLQuery(strSQL);

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 
@@ -41,7 +41,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         internal UltraButton cmdOLTSaveandContinue;
         internal UltraButton cmdHelp;
         internal System.Windows.Forms.Panel pnlMainhomeGainAmount;
-        internal OLTTxtBox txtF5405StreetAddr;
+        internal JALVOTIXTxtBox txtF5405StreetAddr;
         internal System.Windows.Forms.Label lblRepay;
         private IContainer components;
         internal System.Windows.Forms.Label lblSellExp;
@@ -60,7 +60,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         internal System.Windows.Forms.Label lblF5405UnrelPerGainInd;
         internal System.Windows.Forms.Label lblF5405TaxpayerDiedInd;
         private System.Windows.Forms.Panel pnlExSpouseName;
-        internal OLTTxtBox txtExSpouseName;
+        internal JALVOTIXTxtBox txtExSpouseName;
         internal System.Windows.Forms.Label lblExSpouseName;
         internal System.Windows.Forms.CheckBox chkF5405UnrelPerNogainInd;
         internal System.Windows.Forms.Label lblF5405DestroyNoplanInd;
@@ -86,11 +86,11 @@ namespace NorsaVo.EvlaVia.TorneNix
         internal System.Windows.Forms.Panel pnlLn9CreditAmount;
         private System.Windows.Forms.Label lblLn9CreditAmount;
         internal System.Windows.Forms.Label label2;
-        internal OLTTxtBox txtLn9CreditAmount;
+        internal JALVOTIXTxtBox txtLn9CreditAmount;
         internal System.Windows.Forms.Panel pnlF5405RepaidCdtElrevan;
         internal System.Windows.Forms.Label lblF5405RepaidCdtElrevan;
         internal System.Windows.Forms.Label label3;
-        internal OLTTxtBox txtF5405RepaidCdtElrevan;
+        internal JALVOTIXTxtBox txtF5405RepaidCdtElrevan;
         internal System.Windows.Forms.Label lblF5405AcquireInd;
         internal System.Windows.Forms.CheckBox chkF5405AcquireInd;
         internal System.Windows.Forms.Label lblRelatedPersonInd;
@@ -232,10 +232,10 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 // The ex-spouse name is loaded even when its panel is disabled. On save it is
                 // blanked unless the ex-spouse choice is selected.
-                txtExSpouseName.OLTText = db.Rows[0]["ex_spouse_name"].ToString();
+                txtExSpouseName.JALVOTIXText = db.Rows[0]["ex_spouse_name"].ToString();
               
-                txtLn9CreditAmount.OLTText = db.Rows[0]["ln9_credit_amount"].ToString();
-                txtF5405RepaidCdtElrevan.OLTText = db.Rows[0]["f5405_repaid_cdt_elrevan"].ToString();
+                txtLn9CreditAmount.JALVOTIXText = db.Rows[0]["ln9_credit_amount"].ToString();
+                txtF5405RepaidCdtElrevan.JALVOTIXText = db.Rows[0]["f5405_repaid_cdt_elrevan"].ToString();
                 // strDisposEligInd decides the layout in fnF5405Page2. Only "1" and "2" are
                 // handled; any other value leaves everything hidden.
                 strDisposEligInd = db.Rows[0]["f5405_dispos_elig_ind"].ToString();
@@ -523,14 +523,14 @@ namespace NorsaVo.EvlaVia.TorneNix
                         // CheckedIndex -1 leaves the radio with no value, so the mapping below
                         // sets none of the checkboxes.
                         rdoF5405PartIHomeInd.CheckedIndex = -1;
-                        txtExSpouseName.OLTText = "";
-                        txtLn9CreditAmount.OLTText = "0.00";
-                        txtF5405RepaidCdtElrevan.OLTText = "0.00";
+                        txtExSpouseName.JALVOTIXText = "";
+                        txtLn9CreditAmount.JALVOTIXText = "0.00";
+                        txtF5405RepaidCdtElrevan.JALVOTIXText = "0.00";
                     }
                     // The name is kept only for the ex-spouse choice, so an old name is not saved
                     // after the user picks a different choice.
                     if (chkF5405ExSpouseInd.Checked != true)
-                        txtExSpouseName.OLTText = "";
+                        txtExSpouseName.JALVOTIXText = "";
                     // The radio value decides the indicator columns. These numbers are the same as
                     // the ones used when loading the row.
                     if (rdoF5405PartIHomeInd.Value != null)
@@ -567,13 +567,13 @@ namespace NorsaVo.EvlaVia.TorneNix
                     strsql = strsql + ",f5405_taxpayer_died_ind='" + Convert.ToInt16(chkF5405TaxpayerDiedInd.Checked).ToString() + "'";
                     // Single quotes in the name are doubled so they stay inside the SQL string
                     // literal.
-                    strsql = strsql + ",ex_spouse_name='" + (txtExSpouseName.OLTText ?? "").Replace("'", "''") + "'";
+                    strsql = strsql + ",ex_spouse_name='" + (txtExSpouseName.JALVOTIXText ?? "").Replace("'", "''") + "'";
                     strsql = strsql + ",f5405_unrel_per_gain_ind='" + Convert.ToInt16(chkF5405UnrelPerGainInd.Checked).ToString() + "'";
                     strsql = strsql + ",f5405_rel_per_ind='" + Convert.ToInt16(chkF5405RelPerInd.Checked).ToString() + "'";
                     strsql = strsql + ",f5405_rent_busi_ind='" + Convert.ToInt16(chkF5405RentBusiInd.Checked).ToString() + "'";
                     strsql = strsql + ",f5405_destroy_noplan_ind='" + Convert.ToInt16(chkF5405DestroyNoplanInd.Checked).ToString() + "'";
-                    strsql = strsql + ",ln9_credit_amount = '" + txtLn9CreditAmount.OLTText + "'";
-                    strsql = strsql + ",f5405_repaid_cdt_elrevan = '" + txtF5405RepaidCdtElrevan.OLTText + "'";
+                    strsql = strsql + ",ln9_credit_amount = '" + txtLn9CreditAmount.JALVOTIXText + "'";
+                    strsql = strsql + ",f5405_repaid_cdt_elrevan = '" + txtF5405RepaidCdtElrevan.JALVOTIXText + "'";
                     // With eligibility "2", the Yes/No answer is stored. A No answer writes a
                     // repaid amount of '0'. With any other eligibility, the answer is always
                     // stored as '0'.
@@ -581,7 +581,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     {
                         strsql = strsql + ",f5405_repay_more_prioryrs='" + rdoF5405RepayMorePrioryrs.Value.ToString() + "'";
                         if (rdoF5405RepayMorePrioryrs.CheckedIndex == 0)                          
-                            strsql = strsql + ",f5405_repaid_cdt_elrevan = '" + txtF5405RepaidCdtElrevan.OLTText + "'";                        
+                            strsql = strsql + ",f5405_repaid_cdt_elrevan = '" + txtF5405RepaidCdtElrevan.JALVOTIXText + "'";                        
                         else                        
                             strsql = strsql + ",f5405_repaid_cdt_elrevan = '0'";
                         
@@ -745,14 +745,14 @@ namespace NorsaVo.EvlaVia.TorneNix
                 {
                     txtExSpouseName.txtData.BackColor = Color.White;
                     errproMiscSec.SetError(txtExSpouseName, "");
-                    txtExSpouseName.OLTErrorFlag = 0;
+                    txtExSpouseName.JALVOTIXErrorFlag = 0;
                     // A name needs at least two characters that are not spaces. For example, " A "
                     // fails and "AB" passes.
-                    if (txtExSpouseName.OLTText == "" || txtExSpouseName.OLTText.Trim().Length < 2 || txtExSpouseName.OLTText.Length == 0)
+                    if (txtExSpouseName.JALVOTIXText == "" || txtExSpouseName.JALVOTIXText.Trim().Length < 2 || txtExSpouseName.JALVOTIXText.Length == 0)
                     {
                         errproMiscSec.SetError(this.txtExSpouseName, "Enter a Valid Name");
                         this.txtExSpouseName.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtExSpouseName.OLTErrorFlag = 1;
+                        txtExSpouseName.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
                 }
@@ -1023,7 +1023,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.lblAdj = new System.Windows.Forms.Label();
             this.lblSellExp = new System.Windows.Forms.Label();
             this.lblSellPr = new System.Windows.Forms.Label();
-            this.txtF5405StreetAddr = new OLTTextControl.OLTTxtBox();
+            this.txtF5405StreetAddr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblRepay = new System.Windows.Forms.Label();
             this.errproMiscSec = new System.Windows.Forms.ErrorProvider(this.components);
             this.pnlLn9CreditAmount = new System.Windows.Forms.Panel();
@@ -1042,10 +1042,10 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.cboYearEvent = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.lblF5405RepaidCdtElrevan = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtF5405RepaidCdtElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtF5405RepaidCdtElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblLn9CreditAmount = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtLn9CreditAmount = new OLTTextControl.OLTTxtBox();
+            this.txtLn9CreditAmount = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblF5405ExSpouseInd = new System.Windows.Forms.Label();
             this.chkF5405ExSpouseInd = new System.Windows.Forms.CheckBox();
             this.lblOLTDate = new Infragistics.Win.Misc.UltraLabel();
@@ -1068,7 +1068,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.lblF5405DestroyNoplanInd = new System.Windows.Forms.Label();
             this.chkF5405UnrelPerNogainInd = new System.Windows.Forms.CheckBox();
             this.pnlExSpouseName = new System.Windows.Forms.Panel();
-            this.txtExSpouseName = new OLTTextControl.OLTTxtBox();
+            this.txtExSpouseName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblExSpouseName = new System.Windows.Forms.Label();
             this.lblF5405TaxpayerDiedInd = new System.Windows.Forms.Label();
             this.lblF5405UnrelPerGainInd = new System.Windows.Forms.Label();
@@ -1292,16 +1292,16 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.txtF5405StreetAddr.Location = new System.Drawing.Point(451, 1156);
             this.txtF5405StreetAddr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txtF5405StreetAddr.Name = "txtF5405StreetAddr";
-            this.txtF5405StreetAddr.OLTBackColor = System.Drawing.Color.White;
-            this.txtF5405StreetAddr.OLTErrorFlag = 0;
-            this.txtF5405StreetAddr.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtF5405StreetAddr.OLTMaxlength = 35;
-            this.txtF5405StreetAddr.OLTReadOnly = false;
-            this.txtF5405StreetAddr.OLTShowAsLabel = false;
-            this.txtF5405StreetAddr.OLTText = "";
-            this.txtF5405StreetAddr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtF5405StreetAddr.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumericUpperCase;
-            this.txtF5405StreetAddr.OLTUpperCase = true;
+            this.txtF5405StreetAddr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtF5405StreetAddr.JALVOTIXErrorFlag = 0;
+            this.txtF5405StreetAddr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtF5405StreetAddr.JALVOTIXMaxlength = 35;
+            this.txtF5405StreetAddr.JALVOTIXReadOnly = false;
+            this.txtF5405StreetAddr.JALVOTIXShowAsLabel = false;
+            this.txtF5405StreetAddr.JALVOTIXText = "";
+            this.txtF5405StreetAddr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtF5405StreetAddr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumericUpperCase;
+            this.txtF5405StreetAddr.JALVOTIXUpperCase = true;
             this.txtF5405StreetAddr.Size = new System.Drawing.Size(319, 19);
             this.txtF5405StreetAddr.TabIndex = 1065;
             this.txtF5405StreetAddr.Visible = false;
@@ -1554,16 +1554,16 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.txtF5405RepaidCdtElrevan.Location = new System.Drawing.Point(607, 11);
             this.txtF5405RepaidCdtElrevan.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txtF5405RepaidCdtElrevan.Name = "txtF5405RepaidCdtElrevan";
-            this.txtF5405RepaidCdtElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtF5405RepaidCdtElrevan.OLTErrorFlag = 0;
-            this.txtF5405RepaidCdtElrevan.OLTInitialValue = OLTTextControl.InitialValueType.zero;
-            this.txtF5405RepaidCdtElrevan.OLTMaxlength = 11;
-            this.txtF5405RepaidCdtElrevan.OLTReadOnly = false;
-            this.txtF5405RepaidCdtElrevan.OLTShowAsLabel = false;
-            this.txtF5405RepaidCdtElrevan.OLTText = "0";
-            this.txtF5405RepaidCdtElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtF5405RepaidCdtElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.DecimalNumeric;
-            this.txtF5405RepaidCdtElrevan.OLTUpperCase = true;
+            this.txtF5405RepaidCdtElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtF5405RepaidCdtElrevan.JALVOTIXErrorFlag = 0;
+            this.txtF5405RepaidCdtElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.zero;
+            this.txtF5405RepaidCdtElrevan.JALVOTIXMaxlength = 11;
+            this.txtF5405RepaidCdtElrevan.JALVOTIXReadOnly = false;
+            this.txtF5405RepaidCdtElrevan.JALVOTIXShowAsLabel = false;
+            this.txtF5405RepaidCdtElrevan.JALVOTIXText = "0";
+            this.txtF5405RepaidCdtElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtF5405RepaidCdtElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DecimalNumeric;
+            this.txtF5405RepaidCdtElrevan.JALVOTIXUpperCase = true;
             this.txtF5405RepaidCdtElrevan.Size = new System.Drawing.Size(145, 19);
             this.txtF5405RepaidCdtElrevan.TabIndex = 1050;
             // 
@@ -1597,16 +1597,16 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.txtLn9CreditAmount.Location = new System.Drawing.Point(612, 14);
             this.txtLn9CreditAmount.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txtLn9CreditAmount.Name = "txtLn9CreditAmount";
-            this.txtLn9CreditAmount.OLTBackColor = System.Drawing.Color.White;
-            this.txtLn9CreditAmount.OLTErrorFlag = 0;
-            this.txtLn9CreditAmount.OLTInitialValue = OLTTextControl.InitialValueType.zero;
-            this.txtLn9CreditAmount.OLTMaxlength = 11;
-            this.txtLn9CreditAmount.OLTReadOnly = false;
-            this.txtLn9CreditAmount.OLTShowAsLabel = false;
-            this.txtLn9CreditAmount.OLTText = "0";
-            this.txtLn9CreditAmount.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtLn9CreditAmount.OLTTextBoxType = OLTTextControl.TextBoxType.DecimalNumeric;
-            this.txtLn9CreditAmount.OLTUpperCase = true;
+            this.txtLn9CreditAmount.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtLn9CreditAmount.JALVOTIXErrorFlag = 0;
+            this.txtLn9CreditAmount.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.zero;
+            this.txtLn9CreditAmount.JALVOTIXMaxlength = 11;
+            this.txtLn9CreditAmount.JALVOTIXReadOnly = false;
+            this.txtLn9CreditAmount.JALVOTIXShowAsLabel = false;
+            this.txtLn9CreditAmount.JALVOTIXText = "0";
+            this.txtLn9CreditAmount.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtLn9CreditAmount.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DecimalNumeric;
+            this.txtLn9CreditAmount.JALVOTIXUpperCase = true;
             this.txtLn9CreditAmount.Size = new System.Drawing.Size(145, 19);
             this.txtLn9CreditAmount.TabIndex = 0;
             // 
@@ -1909,16 +1909,16 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.txtExSpouseName.Location = new System.Drawing.Point(352, 6);
             this.txtExSpouseName.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txtExSpouseName.Name = "txtExSpouseName";
-            this.txtExSpouseName.OLTBackColor = System.Drawing.Color.White;
-            this.txtExSpouseName.OLTErrorFlag = 0;
-            this.txtExSpouseName.OLTInitialValue = OLTTextControl.InitialValueType.None;
-            this.txtExSpouseName.OLTMaxlength = 35;
-            this.txtExSpouseName.OLTReadOnly = false;
-            this.txtExSpouseName.OLTShowAsLabel = false;
-            this.txtExSpouseName.OLTText = "";
-            this.txtExSpouseName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtExSpouseName.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumericUpperCase;
-            this.txtExSpouseName.OLTUpperCase = true;
+            this.txtExSpouseName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtExSpouseName.JALVOTIXErrorFlag = 0;
+            this.txtExSpouseName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.None;
+            this.txtExSpouseName.JALVOTIXMaxlength = 35;
+            this.txtExSpouseName.JALVOTIXReadOnly = false;
+            this.txtExSpouseName.JALVOTIXShowAsLabel = false;
+            this.txtExSpouseName.JALVOTIXText = "";
+            this.txtExSpouseName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtExSpouseName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumericUpperCase;
+            this.txtExSpouseName.JALVOTIXUpperCase = true;
             this.txtExSpouseName.Size = new System.Drawing.Size(319, 19);
             this.txtExSpouseName.TabIndex = 0;
             // 

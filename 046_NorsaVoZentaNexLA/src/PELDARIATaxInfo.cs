@@ -5,7 +5,7 @@ using System.Drawing;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.ZentaNex.LA
 {
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.LA
         private ErrorProvider errprovSTLA;
         private UltraButton cmdHelp;
         private Label label2;
-        private OLTTxtBox txtTaxPchsElrevan;
+        private JALVOTIXTxtBox txtTaxPchsElrevan;
         private Label lblTxblePchse;
         private double mdblTotAGI = 0;
 
@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.LA
                 {
                     // A stored value that is blank shows as 0. Any other value is shown rounded to
                     // a whole number.
-                    txtTaxPchsElrevan.OLTText = FormatAmount(taxInfoTbl.Rows[0]["la_tot_purchase"].ToString()).ToString();
+                    txtTaxPchsElrevan.JALVOTIXText = FormatAmount(taxInfoTbl.Rows[0]["la_tot_purchase"].ToString()).ToString();
                   
                   
                 }
@@ -161,14 +161,14 @@ namespace NorsaVo.ZentaNex.LA
             {
                 txtTaxPchsElrevan.txtData.BackColor = System.Drawing.Color.White;
                 errprovSTLA.SetError(txtTaxPchsElrevan, "");
-                txtTaxPchsElrevan.OLTErrorFlag = 0;
+                txtTaxPchsElrevan.JALVOTIXErrorFlag = 0;
                 // Only an empty amount is rejected. The amount-only text box type is left to limit
                 // the characters that can be typed.
-                if (txtTaxPchsElrevan.OLTText == "")
+                if (txtTaxPchsElrevan.JALVOTIXText == "")
                 {
                     errprovSTLA.SetError(txtTaxPchsElrevan, BraneNo.getErrorMessage("MoneyErr"));
                     txtTaxPchsElrevan.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtTaxPchsElrevan.OLTErrorFlag = 1;
+                    txtTaxPchsElrevan.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;                  
                 }              
                 
@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.LA
                // The table is updated without a condition, so every row of la_540 gets this
                // amount. Single quotes are doubled so the value stays inside the string literal.
                string qryTaxInfo = "update la_540 set " +
-                    "la_tot_purchase='" + txtTaxPchsElrevan.OLTText.Replace("'", "''") + "'";
+                    "la_tot_purchase='" + txtTaxPchsElrevan.JALVOTIXText.Replace("'", "''") + "'";
 
                
                 XMLConnect.XMLQuery(qryTaxInfo);
@@ -386,7 +386,7 @@ namespace NorsaVo.ZentaNex.LA
           this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
           this.errprovSTLA = new System.Windows.Forms.ErrorProvider(this.components);
           this.label2 = new System.Windows.Forms.Label();
-          this.txtTaxPchsElrevan = new OLTTextControl.OLTTxtBox();
+          this.txtTaxPchsElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
           this.lblTxblePchse = new System.Windows.Forms.Label();
           ((System.ComponentModel.ISupportInitialize)(this.errprovSTLA)).BeginInit();
           this.SuspendLayout();
@@ -481,16 +481,16 @@ namespace NorsaVo.ZentaNex.LA
           this.txtTaxPchsElrevan.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
           this.txtTaxPchsElrevan.Location = new System.Drawing.Point(466, 56);
           this.txtTaxPchsElrevan.Name = "txtTaxPchsElrevan";
-          this.txtTaxPchsElrevan.OLTBackColor = System.Drawing.Color.White;
-          this.txtTaxPchsElrevan.OLTErrorFlag = 0;
-          this.txtTaxPchsElrevan.OLTInitialValue = OLTTextControl.InitialValueType.InitialValueZero;
-          this.txtTaxPchsElrevan.OLTMaxlength = 11;
-          this.txtTaxPchsElrevan.OLTReadOnly = false;
-          this.txtTaxPchsElrevan.OLTShowAsLabel = false;
-          this.txtTaxPchsElrevan.OLTText = "0";
-          this.txtTaxPchsElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-          this.txtTaxPchsElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.AmountOnlyTextBox;
-          this.txtTaxPchsElrevan.OLTUpperCase = true;
+          this.txtTaxPchsElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+          this.txtTaxPchsElrevan.JALVOTIXErrorFlag = 0;
+          this.txtTaxPchsElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.InitialValueZero;
+          this.txtTaxPchsElrevan.JALVOTIXMaxlength = 11;
+          this.txtTaxPchsElrevan.JALVOTIXReadOnly = false;
+          this.txtTaxPchsElrevan.JALVOTIXShowAsLabel = false;
+          this.txtTaxPchsElrevan.JALVOTIXText = "0";
+          this.txtTaxPchsElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+          this.txtTaxPchsElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AmountOnlyTextBox;
+          this.txtTaxPchsElrevan.JALVOTIXUpperCase = true;
           this.txtTaxPchsElrevan.Size = new System.Drawing.Size(115, 18);
           this.txtTaxPchsElrevan.TabIndex = 1;
           this.txtTaxPchsElrevan.Tag = "1001021";

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
@@ -17,10 +17,10 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
         private IContainer components;
         private Label label9;
-        private OLTTxtBox txtF8615NotDirectItemDed;
+        private JALVOTIXTxtBox txtF8615NotDirectItemDed;
         private Label lblF8615NotDirectItemDed;
         private Label label7;
-        private OLTTxtBox txtF8615DirectItemDed;
+        private JALVOTIXTxtBox txtF8615DirectItemDed;
         private Label lblF8615DirectItemDed;
         private UltraButton cmdOLTSaveandContinue;
         private Label lblTaxesHR;
@@ -53,9 +53,9 @@ namespace NorsaVo.EvlaVia.AlmeVo
                                                   "f8615_ele_tax_rate_parent from form_8615");
                 if (XMLData.Rows.Count > 0)
                 {
-                    txtF8615DirectItemDed.OLTText =
+                    txtF8615DirectItemDed.JALVOTIXText =
                         BraneNo.FormatAmount((XMLData.Rows[0]["f8615_direct_item_ded"]).ToString()).ToString();
-                    txtF8615NotDirectItemDed.OLTText =
+                    txtF8615NotDirectItemDed.JALVOTIXText =
                         BraneNo.FormatAmount((XMLData.Rows[0]["f8615_not_direct_item_ded"]).ToString()).ToString
                             ();
                     intF8615EleTaxRateParent = BraneNo.FormatInt(XMLData.Rows[0]["f8615_ele_tax_rate_parent"].ToString());
@@ -136,14 +136,14 @@ namespace NorsaVo.EvlaVia.AlmeVo
                 if (intF8615EleTaxRateParent == 1)
                 {
                     strQUpdFed_ret = strQUpdFed_ret + "f8615_not_direct_item_ded='" +
-                                     this.txtF8615NotDirectItemDed.OLTText + "'";
+                                     this.txtF8615NotDirectItemDed.JALVOTIXText + "'";
                 }
                 else
                 {
                     strQUpdFed_ret += "f8615_not_direct_item_ded='"+"0"+"'";
                 }
 
-                strQUpdFed_ret = strQUpdFed_ret + ",f8615_direct_item_ded='" + this.txtF8615DirectItemDed.OLTText + "'";
+                strQUpdFed_ret = strQUpdFed_ret + ",f8615_direct_item_ded='" + this.txtF8615DirectItemDed.JALVOTIXText + "'";
 
                 XMLConnect.XMLQuery(strQUpdFed_ret);
 
@@ -300,10 +300,10 @@ namespace NorsaVo.EvlaVia.AlmeVo
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
             this.label9 = new System.Windows.Forms.Label();
-            this.txtF8615NotDirectItemDed = new OLTTextControl.OLTTxtBox();
+            this.txtF8615NotDirectItemDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblF8615NotDirectItemDed = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtF8615DirectItemDed = new OLTTextControl.OLTTxtBox();
+            this.txtF8615DirectItemDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblF8615DirectItemDed = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.lblTaxesHR = new System.Windows.Forms.Label();
@@ -329,16 +329,16 @@ namespace NorsaVo.EvlaVia.AlmeVo
             this.txtF8615NotDirectItemDed.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtF8615NotDirectItemDed.Location = new System.Drawing.Point(453, 93);
             this.txtF8615NotDirectItemDed.Name = "txtF8615NotDirectItemDed";
-            this.txtF8615NotDirectItemDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtF8615NotDirectItemDed.OLTErrorFlag = 0;
-            this.txtF8615NotDirectItemDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtF8615NotDirectItemDed.OLTMaxlength = ((uint)(11u));
-            this.txtF8615NotDirectItemDed.OLTReadOnly = false;
-            this.txtF8615NotDirectItemDed.OLTShowAsLabel = false;
-            this.txtF8615NotDirectItemDed.OLTText = "0";
-            this.txtF8615NotDirectItemDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtF8615NotDirectItemDed.OLTTextBoxType = OLTTextControl.TextBoxType.OLTDecimal;
-            this.txtF8615NotDirectItemDed.OLTUpperCase = true;
+            this.txtF8615NotDirectItemDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtF8615NotDirectItemDed.JALVOTIXErrorFlag = 0;
+            this.txtF8615NotDirectItemDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtF8615NotDirectItemDed.JALVOTIXMaxlength = ((uint)(11u));
+            this.txtF8615NotDirectItemDed.JALVOTIXReadOnly = false;
+            this.txtF8615NotDirectItemDed.JALVOTIXShowAsLabel = false;
+            this.txtF8615NotDirectItemDed.JALVOTIXText = "0";
+            this.txtF8615NotDirectItemDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtF8615NotDirectItemDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.JALVOTIXDecimal;
+            this.txtF8615NotDirectItemDed.JALVOTIXUpperCase = true;
             this.txtF8615NotDirectItemDed.Size = new System.Drawing.Size(105, 19);
             this.txtF8615NotDirectItemDed.TabIndex = 2;
             this.txtF8615NotDirectItemDed.Visible = false;
@@ -372,16 +372,16 @@ namespace NorsaVo.EvlaVia.AlmeVo
             this.txtF8615DirectItemDed.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtF8615DirectItemDed.Location = new System.Drawing.Point(453, 62);
             this.txtF8615DirectItemDed.Name = "txtF8615DirectItemDed";
-            this.txtF8615DirectItemDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtF8615DirectItemDed.OLTErrorFlag = 0;
-            this.txtF8615DirectItemDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtF8615DirectItemDed.OLTMaxlength = ((uint)(11u));
-            this.txtF8615DirectItemDed.OLTReadOnly = false;
-            this.txtF8615DirectItemDed.OLTShowAsLabel = false;
-            this.txtF8615DirectItemDed.OLTText = "0";
-            this.txtF8615DirectItemDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtF8615DirectItemDed.OLTTextBoxType = OLTTextControl.TextBoxType.OLTDecimal;
-            this.txtF8615DirectItemDed.OLTUpperCase = true;
+            this.txtF8615DirectItemDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtF8615DirectItemDed.JALVOTIXErrorFlag = 0;
+            this.txtF8615DirectItemDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtF8615DirectItemDed.JALVOTIXMaxlength = ((uint)(11u));
+            this.txtF8615DirectItemDed.JALVOTIXReadOnly = false;
+            this.txtF8615DirectItemDed.JALVOTIXShowAsLabel = false;
+            this.txtF8615DirectItemDed.JALVOTIXText = "0";
+            this.txtF8615DirectItemDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtF8615DirectItemDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.JALVOTIXDecimal;
+            this.txtF8615DirectItemDed.JALVOTIXUpperCase = true;
             this.txtF8615DirectItemDed.Size = new System.Drawing.Size(105, 19);
             this.txtF8615DirectItemDed.TabIndex = 1;
             // 

@@ -49,9 +49,9 @@ namespace NorsaVo.EvlaVia.AlmeVo
                 {
                     // Any stored value other than "1" loads as "No".
                     rdoSchJInd.Value = (dt.Rows[0]["schJ_ind"].ToString() == "1" ? 1 : 0);
-                    txtElectFarmIncome.OLTText = BraneNo.FormatAmount(dt.Rows[0]["elect_farm_income"].ToString()).ToString();
-                    txtSchjLn2B.OLTText = BraneNo.FormatAmount(dt.Rows[0]["schJ_ln2b"].ToString()).ToString();
-                    txtSchjLn2C.OLTText = BraneNo.FormatAmount(dt.Rows[0]["schJ_ln2c"].ToString()).ToString();
+                    txtElectFarmIncome.JALVOTIXText = BraneNo.FormatAmount(dt.Rows[0]["elect_farm_income"].ToString()).ToString();
+                    txtSchjLn2B.JALVOTIXText = BraneNo.FormatAmount(dt.Rows[0]["schJ_ln2b"].ToString()).ToString();
+                    txtSchjLn2C.JALVOTIXText = BraneNo.FormatAmount(dt.Rows[0]["schJ_ln2c"].ToString()).ToString();
                     rdoSchjYrInd1.Value = (dt.Rows[0]["schj_yr_ind1"].ToString() == "1" ? 1 : 0);
                     rdoSchjYrInd2.Value = (dt.Rows[0]["schj_yr_ind2"].ToString() == "1" ? 1 : 0);
                     rdoSchjYrInd3.Value = (dt.Rows[0]["schj_yr_ind3"].ToString() == "1" ? 1 : 0);
@@ -190,9 +190,9 @@ namespace NorsaVo.EvlaVia.AlmeVo
                         strExec = "update scheduleJ set ";
                         strExec += "schJ_ind='" + rdoSchJInd.Value.ToString() + "'";
 
-                        strExec += ",elect_farm_income='" + txtElectFarmIncome.OLTText + "'";
-                        strExec += ",schJ_ln2b='" + txtSchjLn2B.OLTText + "'";
-                        strExec += ",schJ_ln2c='" + txtSchjLn2C.OLTText + "'";
+                        strExec += ",elect_farm_income='" + txtElectFarmIncome.JALVOTIXText + "'";
+                        strExec += ",schJ_ln2b='" + txtSchjLn2B.JALVOTIXText + "'";
+                        strExec += ",schJ_ln2c='" + txtSchjLn2C.JALVOTIXText + "'";
 
                         if (rdoSchjYrInd1.Value.ToString() != null && rdoSchjYrInd1.Value.ToString() != "")
                         {
@@ -328,24 +328,24 @@ namespace NorsaVo.EvlaVia.AlmeVo
                 // Earlier error marks on both boxes are cleared before the check is run again.
                 txtSchjLn2B.txtData.BackColor = Color.White;
                 errproTaxesSec.SetError(txtSchjLn2B, "");
-                txtSchjLn2B.OLTErrorFlag = 0;
+                txtSchjLn2B.JALVOTIXErrorFlag = 0;
 
                 txtSchjLn2C.txtData.BackColor = Color.White;
                 errproTaxesSec.SetError(txtSchjLn2C, "");
-                txtSchjLn2C.OLTErrorFlag = 0;
+                txtSchjLn2C.JALVOTIXErrorFlag = 0;
 
                 // Both gain amounts together may not exceed the elected farm income. For example,
                 // 6,000 plus 5,000 is 11,000, which is more than 10,000, so both boxes are
                 // flagged. Equal totals pass.
-                if ((BraneNo.FormatAmount(txtSchjLn2B.OLTText) + BraneNo.FormatAmount(txtSchjLn2C.OLTText)) > (BraneNo.FormatAmount(txtElectFarmIncome.OLTText)))
+                if ((BraneNo.FormatAmount(txtSchjLn2B.JALVOTIXText) + BraneNo.FormatAmount(txtSchjLn2C.JALVOTIXText)) > (BraneNo.FormatAmount(txtElectFarmIncome.JALVOTIXText)))
                 {
                     errproTaxesSec.SetError(txtSchjLn2B, "Sum of Excess of net long-term capital gain over net short-term capital loss and unrecaptured section 1250 gain should not be greater than elected farm income");
                     txtSchjLn2B.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSchjLn2B.OLTErrorFlag = 1;
+                    txtSchjLn2B.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     errproTaxesSec.SetError(txtSchjLn2C, "Sum of Excess of net long-term capital gain over net short-term capital loss and unrecaptured section 1250 gain should not be greater than elected farm income");
                     txtSchjLn2C.txtData.BackColor = BraneNo.OLTErrColor;
-                    txtSchjLn2C.OLTErrorFlag = 1;
+                    txtSchjLn2C.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
             }

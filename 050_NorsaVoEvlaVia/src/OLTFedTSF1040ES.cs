@@ -10,7 +10,7 @@ using NorsaVo.OLTPDF;
 using NorsaVo.EvlaVia.OLTFedControlEvents;
 using NorsaVo.TalviRel;
 using OLTPDFAuditVerificationProject;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.EvlaVia
 {
@@ -69,8 +69,8 @@ namespace NorsaVo.EvlaVia
         #region | Properties |
 
         public bool Ischange = false;
-        OLTTextControl.OLTTxtBox.OLTTxtBoxBaseErrorProvider df_Base = null;
-        OLTTextControl.OLTLabel.OLTLabelBaseErrorProvider df_LabelBase = null;
+        JALVOTIXTextControl.JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider df_Base = null;
+        JALVOTIXTextControl.OLTLabel.OLTLabelBaseErrorProvider df_LabelBase = null;
 
         string PHCfederalspouse = "";
 
@@ -192,10 +192,10 @@ namespace NorsaVo.EvlaVia
             this.cboAlocState = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.label28 = new System.Windows.Forms.Label();
             this.pnlETVCustomVal = new System.Windows.Forms.Panel();
-            this.txtEst4ThQuarterElrevan = new OLTTextControl.OLTTxtBox();
-            this.txtEst3RdQuarterElrevan = new OLTTextControl.OLTTxtBox();
-            this.txtEst2NdQuarterElrevan = new OLTTextControl.OLTTxtBox();
-            this.txtEst1StQuarterElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtEst4ThQuarterElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtEst3RdQuarterElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtEst2NdQuarterElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtEst1StQuarterElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblETVCustomValue = new System.Windows.Forms.Label();
             this.lblEst2NdQuarterElrevan = new System.Windows.Forms.Label();
             this.lblEst1StQuarterElrevan = new System.Windows.Forms.Label();
@@ -211,8 +211,8 @@ namespace NorsaVo.EvlaVia
             this.lblQualOrCapGainText = new System.Windows.Forms.Label();
             this.rdoNxtyrDeductionInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.pnlG = new System.Windows.Forms.Panel();
-            this.txtTotWith = new OLTTextControl.OLTTxtBox();
-            this.txtOtherTax = new OLTTextControl.OLTTxtBox();
+            this.txtTotWith = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtOtherTax = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.rdoFarmerFisherInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.lblFarmerFisherInd = new System.Windows.Forms.Label();
             this.label48 = new System.Windows.Forms.Label();
@@ -223,13 +223,13 @@ namespace NorsaVo.EvlaVia
             this.label46 = new System.Windows.Forms.Label();
             this.label53 = new System.Windows.Forms.Label();
             this.pnlE = new System.Windows.Forms.Panel();
-            this.txtEstSocSecWagesPri = new OLTTextControl.OLTTxtBox();
-            this.txtConservReservElrevanPri = new OLTTextControl.OLTTxtBox();
-            this.txtEstSelfEmpEarnPri = new OLTTextControl.OLTTxtBox();
-            this.txtTotCredit = new OLTTextControl.OLTTxtBox();
-            this.txtAddiTaxAmount = new OLTTextControl.OLTTxtBox();
-            this.txtEstAlterMinTax = new OLTTextControl.OLTTxtBox();
-            this.txtEstFrgnEarnInc = new OLTTextControl.OLTTxtBox();
+            this.txtEstSocSecWagesPri = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtConservReservElrevanPri = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtEstSelfEmpEarnPri = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtTotCredit = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtAddiTaxAmount = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtEstAlterMinTax = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtEstFrgnEarnInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label56 = new System.Windows.Forms.Label();
@@ -252,14 +252,14 @@ namespace NorsaVo.EvlaVia
             this.rdoEstFrgnTaxWkshInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.lblEstFrgnTaxWkshInd = new System.Windows.Forms.Label();
             this.pnlC = new System.Windows.Forms.Panel();
-            this.txtEstNoofexempt = new OLTTextControl.OLTTxtBox();
+            this.txtEstNoofexempt = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label3 = new System.Windows.Forms.Label();
             this.lblEstNoofexempt = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
             this.lblNxtyrDeductionInd = new System.Windows.Forms.Label();
             this.pnlA = new System.Windows.Forms.Panel();
-            this.txtF1040EsEarnedInc = new OLTTextControl.OLTTxtBox();
-            this.txtTotAdjGrossInc = new OLTTextControl.OLTTxtBox();
+            this.txtF1040EsEarnedInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtTotAdjGrossInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label10 = new System.Windows.Forms.Label();
             this.lblF1040EsEarnedInc = new System.Windows.Forms.Label();
             this.label47 = new System.Windows.Forms.Label();
@@ -270,9 +270,9 @@ namespace NorsaVo.EvlaVia
             this.lblTotAdjGrossInc = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
             this.pnlSpouse = new System.Windows.Forms.Panel();
-            this.txtEstSocSecWagesSp = new OLTTextControl.OLTTxtBox();
-            this.txtConservReservElrevanSp = new OLTTextControl.OLTTxtBox();
-            this.txtEstSelfEmpEarnSp = new OLTTextControl.OLTTxtBox();
+            this.txtEstSocSecWagesSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtConservReservElrevanSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtEstSelfEmpEarnSp = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label6 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
             this.label41 = new System.Windows.Forms.Label();
@@ -280,10 +280,10 @@ namespace NorsaVo.EvlaVia
             this.label39 = new System.Windows.Forms.Label();
             this.lblEstSelfEmpEarnSp = new System.Windows.Forms.Label();
             this.pnlCapGain = new System.Windows.Forms.Panel();
-            this.txtEstUnrecap1250Gain = new OLTTextControl.OLTTxtBox();
-            this.txtEst28PerRateGain = new OLTTextControl.OLTTxtBox();
-            this.txtEstNetCapGain = new OLTTextControl.OLTTxtBox();
-            this.txtEstQualDiv = new OLTTextControl.OLTTxtBox();
+            this.txtEstUnrecap1250Gain = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtEst28PerRateGain = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtEstNetCapGain = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtEstQualDiv = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblEstNetCapGain = new System.Windows.Forms.Label();
             this.lblEstQualDiv = new System.Windows.Forms.Label();
             this.label14 = new System.Windows.Forms.Label();
@@ -293,14 +293,14 @@ namespace NorsaVo.EvlaVia
             this.lblEstUnrecap1250Gain = new System.Windows.Forms.Label();
             this.label21 = new System.Windows.Forms.Label();
             this.pnlItemized = new System.Windows.Forms.Panel();
-            this.txtEstItemizedDed = new OLTTextControl.OLTTxtBox();
+            this.txtEstItemizedDed = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblEstItemizedDed = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.rdoOptMethodInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.lblOptMethodInd = new System.Windows.Forms.Label();
             this.lblHead = new System.Windows.Forms.Label();
             this.pnlDistributPercentn = new System.Windows.Forms.Panel();
-            this.txtNxtyrTaxWithheld = new OLTTextControl.OLTTxtBox();
+            this.txtNxtyrTaxWithheld = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.rdoPmtRoundOptInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.lblPmtRoundOptInd = new System.Windows.Forms.Label();
             this.label58 = new System.Windows.Forms.Label();
@@ -323,7 +323,7 @@ namespace NorsaVo.EvlaVia
             this.lblPerCen3 = new System.Windows.Forms.Label();
             this.lblPerCen2 = new System.Windows.Forms.Label();
             this.lblPerCen1 = new System.Windows.Forms.Label();
-            this.txtMediCasualtyPart = new OLTTextControl.OLTTxtBox();
+            this.txtMediCasualtyPart = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblMediCasualtyPart = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
@@ -337,8 +337,8 @@ namespace NorsaVo.EvlaVia
             this.gbxOthReportForms = new System.Windows.Forms.GroupBox();
             this.llbl1040Pg2 = new System.Windows.Forms.LinkLabel();
             this.lblOthRltdHead = new System.Windows.Forms.Label();
-            this.txtWkpayNontaxCombatPay = new OLTTextControl.OLTTxtBox();
-            this.txtWkpaySsBenConstElrevan = new OLTTextControl.OLTTxtBox();
+            this.txtWkpayNontaxCombatPay = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtWkpaySsBenConstElrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.gbxForm1040ES.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rdoF1040EsExemptSpouse)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoF1040EsExemptInd)).BeginInit();
@@ -592,16 +592,16 @@ namespace NorsaVo.EvlaVia
             this.txtEst4ThQuarterElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEst4ThQuarterElrevan.Location = new System.Drawing.Point(484, 104);
             this.txtEst4ThQuarterElrevan.Name = "txtEst4ThQuarterElrevan";
-            this.txtEst4ThQuarterElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtEst4ThQuarterElrevan.OLTErrorFlag = 0;
-            this.txtEst4ThQuarterElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEst4ThQuarterElrevan.OLTMaxlength = 11;
-            this.txtEst4ThQuarterElrevan.OLTReadOnly = false;
-            this.txtEst4ThQuarterElrevan.OLTShowAsLabel = false;
-            this.txtEst4ThQuarterElrevan.OLTText = "0";
-            this.txtEst4ThQuarterElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEst4ThQuarterElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEst4ThQuarterElrevan.OLTUpperCase = false;
+            this.txtEst4ThQuarterElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEst4ThQuarterElrevan.JALVOTIXErrorFlag = 0;
+            this.txtEst4ThQuarterElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEst4ThQuarterElrevan.JALVOTIXMaxlength = 11;
+            this.txtEst4ThQuarterElrevan.JALVOTIXReadOnly = false;
+            this.txtEst4ThQuarterElrevan.JALVOTIXShowAsLabel = false;
+            this.txtEst4ThQuarterElrevan.JALVOTIXText = "0";
+            this.txtEst4ThQuarterElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEst4ThQuarterElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEst4ThQuarterElrevan.JALVOTIXUpperCase = false;
             this.txtEst4ThQuarterElrevan.Size = new System.Drawing.Size(105, 19);
             this.txtEst4ThQuarterElrevan.TabIndex = 3;
             // 
@@ -610,16 +610,16 @@ namespace NorsaVo.EvlaVia
             this.txtEst3RdQuarterElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEst3RdQuarterElrevan.Location = new System.Drawing.Point(484, 81);
             this.txtEst3RdQuarterElrevan.Name = "txtEst3RdQuarterElrevan";
-            this.txtEst3RdQuarterElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtEst3RdQuarterElrevan.OLTErrorFlag = 0;
-            this.txtEst3RdQuarterElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEst3RdQuarterElrevan.OLTMaxlength = 11;
-            this.txtEst3RdQuarterElrevan.OLTReadOnly = false;
-            this.txtEst3RdQuarterElrevan.OLTShowAsLabel = false;
-            this.txtEst3RdQuarterElrevan.OLTText = "0";
-            this.txtEst3RdQuarterElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEst3RdQuarterElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEst3RdQuarterElrevan.OLTUpperCase = false;
+            this.txtEst3RdQuarterElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEst3RdQuarterElrevan.JALVOTIXErrorFlag = 0;
+            this.txtEst3RdQuarterElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEst3RdQuarterElrevan.JALVOTIXMaxlength = 11;
+            this.txtEst3RdQuarterElrevan.JALVOTIXReadOnly = false;
+            this.txtEst3RdQuarterElrevan.JALVOTIXShowAsLabel = false;
+            this.txtEst3RdQuarterElrevan.JALVOTIXText = "0";
+            this.txtEst3RdQuarterElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEst3RdQuarterElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEst3RdQuarterElrevan.JALVOTIXUpperCase = false;
             this.txtEst3RdQuarterElrevan.Size = new System.Drawing.Size(105, 19);
             this.txtEst3RdQuarterElrevan.TabIndex = 2;
             // 
@@ -628,16 +628,16 @@ namespace NorsaVo.EvlaVia
             this.txtEst2NdQuarterElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEst2NdQuarterElrevan.Location = new System.Drawing.Point(484, 55);
             this.txtEst2NdQuarterElrevan.Name = "txtEst2NdQuarterElrevan";
-            this.txtEst2NdQuarterElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtEst2NdQuarterElrevan.OLTErrorFlag = 0;
-            this.txtEst2NdQuarterElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEst2NdQuarterElrevan.OLTMaxlength = 11;
-            this.txtEst2NdQuarterElrevan.OLTReadOnly = false;
-            this.txtEst2NdQuarterElrevan.OLTShowAsLabel = false;
-            this.txtEst2NdQuarterElrevan.OLTText = "0";
-            this.txtEst2NdQuarterElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEst2NdQuarterElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEst2NdQuarterElrevan.OLTUpperCase = false;
+            this.txtEst2NdQuarterElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEst2NdQuarterElrevan.JALVOTIXErrorFlag = 0;
+            this.txtEst2NdQuarterElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEst2NdQuarterElrevan.JALVOTIXMaxlength = 11;
+            this.txtEst2NdQuarterElrevan.JALVOTIXReadOnly = false;
+            this.txtEst2NdQuarterElrevan.JALVOTIXShowAsLabel = false;
+            this.txtEst2NdQuarterElrevan.JALVOTIXText = "0";
+            this.txtEst2NdQuarterElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEst2NdQuarterElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEst2NdQuarterElrevan.JALVOTIXUpperCase = false;
             this.txtEst2NdQuarterElrevan.Size = new System.Drawing.Size(105, 19);
             this.txtEst2NdQuarterElrevan.TabIndex = 1;
             // 
@@ -646,16 +646,16 @@ namespace NorsaVo.EvlaVia
             this.txtEst1StQuarterElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEst1StQuarterElrevan.Location = new System.Drawing.Point(484, 27);
             this.txtEst1StQuarterElrevan.Name = "txtEst1StQuarterElrevan";
-            this.txtEst1StQuarterElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtEst1StQuarterElrevan.OLTErrorFlag = 0;
-            this.txtEst1StQuarterElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEst1StQuarterElrevan.OLTMaxlength = 11;
-            this.txtEst1StQuarterElrevan.OLTReadOnly = false;
-            this.txtEst1StQuarterElrevan.OLTShowAsLabel = false;
-            this.txtEst1StQuarterElrevan.OLTText = "0";
-            this.txtEst1StQuarterElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEst1StQuarterElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEst1StQuarterElrevan.OLTUpperCase = false;
+            this.txtEst1StQuarterElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEst1StQuarterElrevan.JALVOTIXErrorFlag = 0;
+            this.txtEst1StQuarterElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEst1StQuarterElrevan.JALVOTIXMaxlength = 11;
+            this.txtEst1StQuarterElrevan.JALVOTIXReadOnly = false;
+            this.txtEst1StQuarterElrevan.JALVOTIXShowAsLabel = false;
+            this.txtEst1StQuarterElrevan.JALVOTIXText = "0";
+            this.txtEst1StQuarterElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEst1StQuarterElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEst1StQuarterElrevan.JALVOTIXUpperCase = false;
             this.txtEst1StQuarterElrevan.Size = new System.Drawing.Size(105, 19);
             this.txtEst1StQuarterElrevan.TabIndex = 0;
             // 
@@ -871,16 +871,16 @@ namespace NorsaVo.EvlaVia
             this.txtTotWith.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotWith.Location = new System.Drawing.Point(481, 43);
             this.txtTotWith.Name = "txtTotWith";
-            this.txtTotWith.OLTBackColor = System.Drawing.Color.White;
-            this.txtTotWith.OLTErrorFlag = 0;
-            this.txtTotWith.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtTotWith.OLTMaxlength = 11;
-            this.txtTotWith.OLTReadOnly = false;
-            this.txtTotWith.OLTShowAsLabel = false;
-            this.txtTotWith.OLTText = "0";
-            this.txtTotWith.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTotWith.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtTotWith.OLTUpperCase = false;
+            this.txtTotWith.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtTotWith.JALVOTIXErrorFlag = 0;
+            this.txtTotWith.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtTotWith.JALVOTIXMaxlength = 11;
+            this.txtTotWith.JALVOTIXReadOnly = false;
+            this.txtTotWith.JALVOTIXShowAsLabel = false;
+            this.txtTotWith.JALVOTIXText = "0";
+            this.txtTotWith.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtTotWith.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtTotWith.JALVOTIXUpperCase = false;
             this.txtTotWith.Size = new System.Drawing.Size(105, 19);
             this.txtTotWith.TabIndex = 1;
             // 
@@ -889,16 +889,16 @@ namespace NorsaVo.EvlaVia
             this.txtOtherTax.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOtherTax.Location = new System.Drawing.Point(481, 4);
             this.txtOtherTax.Name = "txtOtherTax";
-            this.txtOtherTax.OLTBackColor = System.Drawing.Color.White;
-            this.txtOtherTax.OLTErrorFlag = 0;
-            this.txtOtherTax.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOtherTax.OLTMaxlength = 11;
-            this.txtOtherTax.OLTReadOnly = false;
-            this.txtOtherTax.OLTShowAsLabel = false;
-            this.txtOtherTax.OLTText = "0";
-            this.txtOtherTax.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOtherTax.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtOtherTax.OLTUpperCase = false;
+            this.txtOtherTax.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOtherTax.JALVOTIXErrorFlag = 0;
+            this.txtOtherTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOtherTax.JALVOTIXMaxlength = 11;
+            this.txtOtherTax.JALVOTIXReadOnly = false;
+            this.txtOtherTax.JALVOTIXShowAsLabel = false;
+            this.txtOtherTax.JALVOTIXText = "0";
+            this.txtOtherTax.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOtherTax.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtOtherTax.JALVOTIXUpperCase = false;
             this.txtOtherTax.Size = new System.Drawing.Size(105, 19);
             this.txtOtherTax.TabIndex = 0;
             // 
@@ -1063,16 +1063,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstSocSecWagesPri.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstSocSecWagesPri.Location = new System.Drawing.Point(481, 242);
             this.txtEstSocSecWagesPri.Name = "txtEstSocSecWagesPri";
-            this.txtEstSocSecWagesPri.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstSocSecWagesPri.OLTErrorFlag = 0;
-            this.txtEstSocSecWagesPri.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstSocSecWagesPri.OLTMaxlength = 11;
-            this.txtEstSocSecWagesPri.OLTReadOnly = false;
-            this.txtEstSocSecWagesPri.OLTShowAsLabel = false;
-            this.txtEstSocSecWagesPri.OLTText = "0";
-            this.txtEstSocSecWagesPri.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstSocSecWagesPri.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstSocSecWagesPri.OLTUpperCase = false;
+            this.txtEstSocSecWagesPri.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstSocSecWagesPri.JALVOTIXErrorFlag = 0;
+            this.txtEstSocSecWagesPri.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstSocSecWagesPri.JALVOTIXMaxlength = 11;
+            this.txtEstSocSecWagesPri.JALVOTIXReadOnly = false;
+            this.txtEstSocSecWagesPri.JALVOTIXShowAsLabel = false;
+            this.txtEstSocSecWagesPri.JALVOTIXText = "0";
+            this.txtEstSocSecWagesPri.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstSocSecWagesPri.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstSocSecWagesPri.JALVOTIXUpperCase = false;
             this.txtEstSocSecWagesPri.Size = new System.Drawing.Size(105, 19);
             this.txtEstSocSecWagesPri.TabIndex = 7;
             // 
@@ -1081,16 +1081,16 @@ namespace NorsaVo.EvlaVia
             this.txtConservReservElrevanPri.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtConservReservElrevanPri.Location = new System.Drawing.Point(481, 207);
             this.txtConservReservElrevanPri.Name = "txtConservReservElrevanPri";
-            this.txtConservReservElrevanPri.OLTBackColor = System.Drawing.Color.White;
-            this.txtConservReservElrevanPri.OLTErrorFlag = 0;
-            this.txtConservReservElrevanPri.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtConservReservElrevanPri.OLTMaxlength = 11;
-            this.txtConservReservElrevanPri.OLTReadOnly = false;
-            this.txtConservReservElrevanPri.OLTShowAsLabel = false;
-            this.txtConservReservElrevanPri.OLTText = "0";
-            this.txtConservReservElrevanPri.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtConservReservElrevanPri.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtConservReservElrevanPri.OLTUpperCase = false;
+            this.txtConservReservElrevanPri.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtConservReservElrevanPri.JALVOTIXErrorFlag = 0;
+            this.txtConservReservElrevanPri.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtConservReservElrevanPri.JALVOTIXMaxlength = 11;
+            this.txtConservReservElrevanPri.JALVOTIXReadOnly = false;
+            this.txtConservReservElrevanPri.JALVOTIXShowAsLabel = false;
+            this.txtConservReservElrevanPri.JALVOTIXText = "0";
+            this.txtConservReservElrevanPri.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtConservReservElrevanPri.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtConservReservElrevanPri.JALVOTIXUpperCase = false;
             this.txtConservReservElrevanPri.Size = new System.Drawing.Size(105, 19);
             this.txtConservReservElrevanPri.TabIndex = 6;
             // 
@@ -1099,16 +1099,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstSelfEmpEarnPri.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstSelfEmpEarnPri.Location = new System.Drawing.Point(481, 167);
             this.txtEstSelfEmpEarnPri.Name = "txtEstSelfEmpEarnPri";
-            this.txtEstSelfEmpEarnPri.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstSelfEmpEarnPri.OLTErrorFlag = 0;
-            this.txtEstSelfEmpEarnPri.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstSelfEmpEarnPri.OLTMaxlength = 11;
-            this.txtEstSelfEmpEarnPri.OLTReadOnly = false;
-            this.txtEstSelfEmpEarnPri.OLTShowAsLabel = false;
-            this.txtEstSelfEmpEarnPri.OLTText = "0";
-            this.txtEstSelfEmpEarnPri.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstSelfEmpEarnPri.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstSelfEmpEarnPri.OLTUpperCase = false;
+            this.txtEstSelfEmpEarnPri.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstSelfEmpEarnPri.JALVOTIXErrorFlag = 0;
+            this.txtEstSelfEmpEarnPri.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstSelfEmpEarnPri.JALVOTIXMaxlength = 11;
+            this.txtEstSelfEmpEarnPri.JALVOTIXReadOnly = false;
+            this.txtEstSelfEmpEarnPri.JALVOTIXShowAsLabel = false;
+            this.txtEstSelfEmpEarnPri.JALVOTIXText = "0";
+            this.txtEstSelfEmpEarnPri.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstSelfEmpEarnPri.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstSelfEmpEarnPri.JALVOTIXUpperCase = false;
             this.txtEstSelfEmpEarnPri.Size = new System.Drawing.Size(105, 19);
             this.txtEstSelfEmpEarnPri.TabIndex = 5;
             // 
@@ -1117,16 +1117,16 @@ namespace NorsaVo.EvlaVia
             this.txtTotCredit.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotCredit.Location = new System.Drawing.Point(481, 128);
             this.txtTotCredit.Name = "txtTotCredit";
-            this.txtTotCredit.OLTBackColor = System.Drawing.Color.White;
-            this.txtTotCredit.OLTErrorFlag = 0;
-            this.txtTotCredit.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtTotCredit.OLTMaxlength = 11;
-            this.txtTotCredit.OLTReadOnly = false;
-            this.txtTotCredit.OLTShowAsLabel = false;
-            this.txtTotCredit.OLTText = "0";
-            this.txtTotCredit.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTotCredit.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtTotCredit.OLTUpperCase = false;
+            this.txtTotCredit.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtTotCredit.JALVOTIXErrorFlag = 0;
+            this.txtTotCredit.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtTotCredit.JALVOTIXMaxlength = 11;
+            this.txtTotCredit.JALVOTIXReadOnly = false;
+            this.txtTotCredit.JALVOTIXShowAsLabel = false;
+            this.txtTotCredit.JALVOTIXText = "0";
+            this.txtTotCredit.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtTotCredit.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtTotCredit.JALVOTIXUpperCase = false;
             this.txtTotCredit.Size = new System.Drawing.Size(105, 19);
             this.txtTotCredit.TabIndex = 4;
             // 
@@ -1135,16 +1135,16 @@ namespace NorsaVo.EvlaVia
             this.txtAddiTaxAmount.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAddiTaxAmount.Location = new System.Drawing.Point(481, 101);
             this.txtAddiTaxAmount.Name = "txtAddiTaxAmount";
-            this.txtAddiTaxAmount.OLTBackColor = System.Drawing.Color.White;
-            this.txtAddiTaxAmount.OLTErrorFlag = 0;
-            this.txtAddiTaxAmount.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtAddiTaxAmount.OLTMaxlength = 11;
-            this.txtAddiTaxAmount.OLTReadOnly = false;
-            this.txtAddiTaxAmount.OLTShowAsLabel = false;
-            this.txtAddiTaxAmount.OLTText = "0";
-            this.txtAddiTaxAmount.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtAddiTaxAmount.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtAddiTaxAmount.OLTUpperCase = false;
+            this.txtAddiTaxAmount.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtAddiTaxAmount.JALVOTIXErrorFlag = 0;
+            this.txtAddiTaxAmount.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtAddiTaxAmount.JALVOTIXMaxlength = 11;
+            this.txtAddiTaxAmount.JALVOTIXReadOnly = false;
+            this.txtAddiTaxAmount.JALVOTIXShowAsLabel = false;
+            this.txtAddiTaxAmount.JALVOTIXText = "0";
+            this.txtAddiTaxAmount.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtAddiTaxAmount.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtAddiTaxAmount.JALVOTIXUpperCase = false;
             this.txtAddiTaxAmount.Size = new System.Drawing.Size(105, 19);
             this.txtAddiTaxAmount.TabIndex = 3;
             // 
@@ -1153,16 +1153,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstAlterMinTax.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstAlterMinTax.Location = new System.Drawing.Point(481, 73);
             this.txtEstAlterMinTax.Name = "txtEstAlterMinTax";
-            this.txtEstAlterMinTax.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstAlterMinTax.OLTErrorFlag = 0;
-            this.txtEstAlterMinTax.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstAlterMinTax.OLTMaxlength = 11;
-            this.txtEstAlterMinTax.OLTReadOnly = false;
-            this.txtEstAlterMinTax.OLTShowAsLabel = false;
-            this.txtEstAlterMinTax.OLTText = "0";
-            this.txtEstAlterMinTax.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstAlterMinTax.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstAlterMinTax.OLTUpperCase = false;
+            this.txtEstAlterMinTax.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstAlterMinTax.JALVOTIXErrorFlag = 0;
+            this.txtEstAlterMinTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstAlterMinTax.JALVOTIXMaxlength = 11;
+            this.txtEstAlterMinTax.JALVOTIXReadOnly = false;
+            this.txtEstAlterMinTax.JALVOTIXShowAsLabel = false;
+            this.txtEstAlterMinTax.JALVOTIXText = "0";
+            this.txtEstAlterMinTax.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstAlterMinTax.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstAlterMinTax.JALVOTIXUpperCase = false;
             this.txtEstAlterMinTax.Size = new System.Drawing.Size(105, 19);
             this.txtEstAlterMinTax.TabIndex = 2;
             // 
@@ -1171,16 +1171,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstFrgnEarnInc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstFrgnEarnInc.Location = new System.Drawing.Point(481, 38);
             this.txtEstFrgnEarnInc.Name = "txtEstFrgnEarnInc";
-            this.txtEstFrgnEarnInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstFrgnEarnInc.OLTErrorFlag = 0;
-            this.txtEstFrgnEarnInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstFrgnEarnInc.OLTMaxlength = 11;
-            this.txtEstFrgnEarnInc.OLTReadOnly = false;
-            this.txtEstFrgnEarnInc.OLTShowAsLabel = false;
-            this.txtEstFrgnEarnInc.OLTText = "0";
-            this.txtEstFrgnEarnInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstFrgnEarnInc.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstFrgnEarnInc.OLTUpperCase = false;
+            this.txtEstFrgnEarnInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstFrgnEarnInc.JALVOTIXErrorFlag = 0;
+            this.txtEstFrgnEarnInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstFrgnEarnInc.JALVOTIXMaxlength = 11;
+            this.txtEstFrgnEarnInc.JALVOTIXReadOnly = false;
+            this.txtEstFrgnEarnInc.JALVOTIXShowAsLabel = false;
+            this.txtEstFrgnEarnInc.JALVOTIXText = "0";
+            this.txtEstFrgnEarnInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstFrgnEarnInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstFrgnEarnInc.JALVOTIXUpperCase = false;
             this.txtEstFrgnEarnInc.Size = new System.Drawing.Size(105, 19);
             this.txtEstFrgnEarnInc.TabIndex = 1;
             // 
@@ -1455,16 +1455,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstNoofexempt.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstNoofexempt.Location = new System.Drawing.Point(484, 28);
             this.txtEstNoofexempt.Name = "txtEstNoofexempt";
-            this.txtEstNoofexempt.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstNoofexempt.OLTErrorFlag = 0;
-            this.txtEstNoofexempt.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstNoofexempt.OLTMaxlength = 11;
-            this.txtEstNoofexempt.OLTReadOnly = false;
-            this.txtEstNoofexempt.OLTShowAsLabel = false;
-            this.txtEstNoofexempt.OLTText = "0";
-            this.txtEstNoofexempt.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstNoofexempt.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstNoofexempt.OLTUpperCase = false;
+            this.txtEstNoofexempt.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstNoofexempt.JALVOTIXErrorFlag = 0;
+            this.txtEstNoofexempt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstNoofexempt.JALVOTIXMaxlength = 11;
+            this.txtEstNoofexempt.JALVOTIXReadOnly = false;
+            this.txtEstNoofexempt.JALVOTIXShowAsLabel = false;
+            this.txtEstNoofexempt.JALVOTIXText = "0";
+            this.txtEstNoofexempt.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstNoofexempt.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstNoofexempt.JALVOTIXUpperCase = false;
             this.txtEstNoofexempt.Size = new System.Drawing.Size(60, 19);
             this.txtEstNoofexempt.TabIndex = 0;
             // 
@@ -1537,16 +1537,16 @@ namespace NorsaVo.EvlaVia
             this.txtF1040EsEarnedInc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtF1040EsEarnedInc.Location = new System.Drawing.Point(484, 89);
             this.txtF1040EsEarnedInc.Name = "txtF1040EsEarnedInc";
-            this.txtF1040EsEarnedInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtF1040EsEarnedInc.OLTErrorFlag = 0;
-            this.txtF1040EsEarnedInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtF1040EsEarnedInc.OLTMaxlength = 11;
-            this.txtF1040EsEarnedInc.OLTReadOnly = false;
-            this.txtF1040EsEarnedInc.OLTShowAsLabel = false;
-            this.txtF1040EsEarnedInc.OLTText = "0";
-            this.txtF1040EsEarnedInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtF1040EsEarnedInc.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtF1040EsEarnedInc.OLTUpperCase = false;
+            this.txtF1040EsEarnedInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtF1040EsEarnedInc.JALVOTIXErrorFlag = 0;
+            this.txtF1040EsEarnedInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtF1040EsEarnedInc.JALVOTIXMaxlength = 11;
+            this.txtF1040EsEarnedInc.JALVOTIXReadOnly = false;
+            this.txtF1040EsEarnedInc.JALVOTIXShowAsLabel = false;
+            this.txtF1040EsEarnedInc.JALVOTIXText = "0";
+            this.txtF1040EsEarnedInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtF1040EsEarnedInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtF1040EsEarnedInc.JALVOTIXUpperCase = false;
             this.txtF1040EsEarnedInc.Size = new System.Drawing.Size(105, 19);
             this.txtF1040EsEarnedInc.TabIndex = 2;
             // 
@@ -1555,16 +1555,16 @@ namespace NorsaVo.EvlaVia
             this.txtTotAdjGrossInc.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotAdjGrossInc.Location = new System.Drawing.Point(484, 7);
             this.txtTotAdjGrossInc.Name = "txtTotAdjGrossInc";
-            this.txtTotAdjGrossInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtTotAdjGrossInc.OLTErrorFlag = 0;
-            this.txtTotAdjGrossInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtTotAdjGrossInc.OLTMaxlength = 11;
-            this.txtTotAdjGrossInc.OLTReadOnly = false;
-            this.txtTotAdjGrossInc.OLTShowAsLabel = false;
-            this.txtTotAdjGrossInc.OLTText = "0";
-            this.txtTotAdjGrossInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTotAdjGrossInc.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtTotAdjGrossInc.OLTUpperCase = false;
+            this.txtTotAdjGrossInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtTotAdjGrossInc.JALVOTIXErrorFlag = 0;
+            this.txtTotAdjGrossInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtTotAdjGrossInc.JALVOTIXMaxlength = 11;
+            this.txtTotAdjGrossInc.JALVOTIXReadOnly = false;
+            this.txtTotAdjGrossInc.JALVOTIXShowAsLabel = false;
+            this.txtTotAdjGrossInc.JALVOTIXText = "0";
+            this.txtTotAdjGrossInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtTotAdjGrossInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtTotAdjGrossInc.JALVOTIXUpperCase = false;
             this.txtTotAdjGrossInc.Size = new System.Drawing.Size(105, 19);
             this.txtTotAdjGrossInc.TabIndex = 0;
             // 
@@ -1723,16 +1723,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstSocSecWagesSp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstSocSecWagesSp.Location = new System.Drawing.Point(481, 76);
             this.txtEstSocSecWagesSp.Name = "txtEstSocSecWagesSp";
-            this.txtEstSocSecWagesSp.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstSocSecWagesSp.OLTErrorFlag = 0;
-            this.txtEstSocSecWagesSp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstSocSecWagesSp.OLTMaxlength = 11;
-            this.txtEstSocSecWagesSp.OLTReadOnly = false;
-            this.txtEstSocSecWagesSp.OLTShowAsLabel = false;
-            this.txtEstSocSecWagesSp.OLTText = "0";
-            this.txtEstSocSecWagesSp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstSocSecWagesSp.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstSocSecWagesSp.OLTUpperCase = false;
+            this.txtEstSocSecWagesSp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstSocSecWagesSp.JALVOTIXErrorFlag = 0;
+            this.txtEstSocSecWagesSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstSocSecWagesSp.JALVOTIXMaxlength = 11;
+            this.txtEstSocSecWagesSp.JALVOTIXReadOnly = false;
+            this.txtEstSocSecWagesSp.JALVOTIXShowAsLabel = false;
+            this.txtEstSocSecWagesSp.JALVOTIXText = "0";
+            this.txtEstSocSecWagesSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstSocSecWagesSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstSocSecWagesSp.JALVOTIXUpperCase = false;
             this.txtEstSocSecWagesSp.Size = new System.Drawing.Size(105, 19);
             this.txtEstSocSecWagesSp.TabIndex = 2;
             // 
@@ -1741,16 +1741,16 @@ namespace NorsaVo.EvlaVia
             this.txtConservReservElrevanSp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtConservReservElrevanSp.Location = new System.Drawing.Point(481, 47);
             this.txtConservReservElrevanSp.Name = "txtConservReservElrevanSp";
-            this.txtConservReservElrevanSp.OLTBackColor = System.Drawing.Color.White;
-            this.txtConservReservElrevanSp.OLTErrorFlag = 0;
-            this.txtConservReservElrevanSp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtConservReservElrevanSp.OLTMaxlength = 11;
-            this.txtConservReservElrevanSp.OLTReadOnly = false;
-            this.txtConservReservElrevanSp.OLTShowAsLabel = false;
-            this.txtConservReservElrevanSp.OLTText = "0";
-            this.txtConservReservElrevanSp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtConservReservElrevanSp.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtConservReservElrevanSp.OLTUpperCase = false;
+            this.txtConservReservElrevanSp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtConservReservElrevanSp.JALVOTIXErrorFlag = 0;
+            this.txtConservReservElrevanSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtConservReservElrevanSp.JALVOTIXMaxlength = 11;
+            this.txtConservReservElrevanSp.JALVOTIXReadOnly = false;
+            this.txtConservReservElrevanSp.JALVOTIXShowAsLabel = false;
+            this.txtConservReservElrevanSp.JALVOTIXText = "0";
+            this.txtConservReservElrevanSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtConservReservElrevanSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtConservReservElrevanSp.JALVOTIXUpperCase = false;
             this.txtConservReservElrevanSp.Size = new System.Drawing.Size(105, 19);
             this.txtConservReservElrevanSp.TabIndex = 1;
             // 
@@ -1759,16 +1759,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstSelfEmpEarnSp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstSelfEmpEarnSp.Location = new System.Drawing.Point(481, 5);
             this.txtEstSelfEmpEarnSp.Name = "txtEstSelfEmpEarnSp";
-            this.txtEstSelfEmpEarnSp.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstSelfEmpEarnSp.OLTErrorFlag = 0;
-            this.txtEstSelfEmpEarnSp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstSelfEmpEarnSp.OLTMaxlength = 11;
-            this.txtEstSelfEmpEarnSp.OLTReadOnly = false;
-            this.txtEstSelfEmpEarnSp.OLTShowAsLabel = false;
-            this.txtEstSelfEmpEarnSp.OLTText = "0";
-            this.txtEstSelfEmpEarnSp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstSelfEmpEarnSp.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstSelfEmpEarnSp.OLTUpperCase = false;
+            this.txtEstSelfEmpEarnSp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstSelfEmpEarnSp.JALVOTIXErrorFlag = 0;
+            this.txtEstSelfEmpEarnSp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstSelfEmpEarnSp.JALVOTIXMaxlength = 11;
+            this.txtEstSelfEmpEarnSp.JALVOTIXReadOnly = false;
+            this.txtEstSelfEmpEarnSp.JALVOTIXShowAsLabel = false;
+            this.txtEstSelfEmpEarnSp.JALVOTIXText = "0";
+            this.txtEstSelfEmpEarnSp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstSelfEmpEarnSp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstSelfEmpEarnSp.JALVOTIXUpperCase = false;
             this.txtEstSelfEmpEarnSp.Size = new System.Drawing.Size(105, 19);
             this.txtEstSelfEmpEarnSp.TabIndex = 0;
             // 
@@ -1862,16 +1862,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstUnrecap1250Gain.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstUnrecap1250Gain.Location = new System.Drawing.Point(484, 85);
             this.txtEstUnrecap1250Gain.Name = "txtEstUnrecap1250Gain";
-            this.txtEstUnrecap1250Gain.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstUnrecap1250Gain.OLTErrorFlag = 0;
-            this.txtEstUnrecap1250Gain.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstUnrecap1250Gain.OLTMaxlength = 11;
-            this.txtEstUnrecap1250Gain.OLTReadOnly = false;
-            this.txtEstUnrecap1250Gain.OLTShowAsLabel = false;
-            this.txtEstUnrecap1250Gain.OLTText = "0";
-            this.txtEstUnrecap1250Gain.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstUnrecap1250Gain.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstUnrecap1250Gain.OLTUpperCase = false;
+            this.txtEstUnrecap1250Gain.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstUnrecap1250Gain.JALVOTIXErrorFlag = 0;
+            this.txtEstUnrecap1250Gain.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstUnrecap1250Gain.JALVOTIXMaxlength = 11;
+            this.txtEstUnrecap1250Gain.JALVOTIXReadOnly = false;
+            this.txtEstUnrecap1250Gain.JALVOTIXShowAsLabel = false;
+            this.txtEstUnrecap1250Gain.JALVOTIXText = "0";
+            this.txtEstUnrecap1250Gain.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstUnrecap1250Gain.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstUnrecap1250Gain.JALVOTIXUpperCase = false;
             this.txtEstUnrecap1250Gain.Size = new System.Drawing.Size(105, 19);
             this.txtEstUnrecap1250Gain.TabIndex = 3;
             // 
@@ -1880,16 +1880,16 @@ namespace NorsaVo.EvlaVia
             this.txtEst28PerRateGain.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEst28PerRateGain.Location = new System.Drawing.Point(484, 59);
             this.txtEst28PerRateGain.Name = "txtEst28PerRateGain";
-            this.txtEst28PerRateGain.OLTBackColor = System.Drawing.Color.White;
-            this.txtEst28PerRateGain.OLTErrorFlag = 0;
-            this.txtEst28PerRateGain.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEst28PerRateGain.OLTMaxlength = 11;
-            this.txtEst28PerRateGain.OLTReadOnly = false;
-            this.txtEst28PerRateGain.OLTShowAsLabel = false;
-            this.txtEst28PerRateGain.OLTText = "0";
-            this.txtEst28PerRateGain.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEst28PerRateGain.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEst28PerRateGain.OLTUpperCase = false;
+            this.txtEst28PerRateGain.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEst28PerRateGain.JALVOTIXErrorFlag = 0;
+            this.txtEst28PerRateGain.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEst28PerRateGain.JALVOTIXMaxlength = 11;
+            this.txtEst28PerRateGain.JALVOTIXReadOnly = false;
+            this.txtEst28PerRateGain.JALVOTIXShowAsLabel = false;
+            this.txtEst28PerRateGain.JALVOTIXText = "0";
+            this.txtEst28PerRateGain.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEst28PerRateGain.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEst28PerRateGain.JALVOTIXUpperCase = false;
             this.txtEst28PerRateGain.Size = new System.Drawing.Size(105, 19);
             this.txtEst28PerRateGain.TabIndex = 2;
             // 
@@ -1898,16 +1898,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstNetCapGain.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstNetCapGain.Location = new System.Drawing.Point(484, 34);
             this.txtEstNetCapGain.Name = "txtEstNetCapGain";
-            this.txtEstNetCapGain.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstNetCapGain.OLTErrorFlag = 0;
-            this.txtEstNetCapGain.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstNetCapGain.OLTMaxlength = 11;
-            this.txtEstNetCapGain.OLTReadOnly = false;
-            this.txtEstNetCapGain.OLTShowAsLabel = false;
-            this.txtEstNetCapGain.OLTText = "0";
-            this.txtEstNetCapGain.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstNetCapGain.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstNetCapGain.OLTUpperCase = false;
+            this.txtEstNetCapGain.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstNetCapGain.JALVOTIXErrorFlag = 0;
+            this.txtEstNetCapGain.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstNetCapGain.JALVOTIXMaxlength = 11;
+            this.txtEstNetCapGain.JALVOTIXReadOnly = false;
+            this.txtEstNetCapGain.JALVOTIXShowAsLabel = false;
+            this.txtEstNetCapGain.JALVOTIXText = "0";
+            this.txtEstNetCapGain.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstNetCapGain.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstNetCapGain.JALVOTIXUpperCase = false;
             this.txtEstNetCapGain.Size = new System.Drawing.Size(105, 19);
             this.txtEstNetCapGain.TabIndex = 1;
             // 
@@ -1916,16 +1916,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstQualDiv.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstQualDiv.Location = new System.Drawing.Point(484, 7);
             this.txtEstQualDiv.Name = "txtEstQualDiv";
-            this.txtEstQualDiv.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstQualDiv.OLTErrorFlag = 0;
-            this.txtEstQualDiv.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstQualDiv.OLTMaxlength = 11;
-            this.txtEstQualDiv.OLTReadOnly = false;
-            this.txtEstQualDiv.OLTShowAsLabel = false;
-            this.txtEstQualDiv.OLTText = "0";
-            this.txtEstQualDiv.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstQualDiv.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstQualDiv.OLTUpperCase = false;
+            this.txtEstQualDiv.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstQualDiv.JALVOTIXErrorFlag = 0;
+            this.txtEstQualDiv.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstQualDiv.JALVOTIXMaxlength = 11;
+            this.txtEstQualDiv.JALVOTIXReadOnly = false;
+            this.txtEstQualDiv.JALVOTIXShowAsLabel = false;
+            this.txtEstQualDiv.JALVOTIXText = "0";
+            this.txtEstQualDiv.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstQualDiv.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstQualDiv.JALVOTIXUpperCase = false;
             this.txtEstQualDiv.Size = new System.Drawing.Size(105, 19);
             this.txtEstQualDiv.TabIndex = 0;
             // 
@@ -2032,16 +2032,16 @@ namespace NorsaVo.EvlaVia
             this.txtEstItemizedDed.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstItemizedDed.Location = new System.Drawing.Point(484, 5);
             this.txtEstItemizedDed.Name = "txtEstItemizedDed";
-            this.txtEstItemizedDed.OLTBackColor = System.Drawing.Color.White;
-            this.txtEstItemizedDed.OLTErrorFlag = 0;
-            this.txtEstItemizedDed.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtEstItemizedDed.OLTMaxlength = 11;
-            this.txtEstItemizedDed.OLTReadOnly = false;
-            this.txtEstItemizedDed.OLTShowAsLabel = false;
-            this.txtEstItemizedDed.OLTText = "0";
-            this.txtEstItemizedDed.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEstItemizedDed.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtEstItemizedDed.OLTUpperCase = false;
+            this.txtEstItemizedDed.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtEstItemizedDed.JALVOTIXErrorFlag = 0;
+            this.txtEstItemizedDed.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtEstItemizedDed.JALVOTIXMaxlength = 11;
+            this.txtEstItemizedDed.JALVOTIXReadOnly = false;
+            this.txtEstItemizedDed.JALVOTIXShowAsLabel = false;
+            this.txtEstItemizedDed.JALVOTIXText = "0";
+            this.txtEstItemizedDed.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEstItemizedDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtEstItemizedDed.JALVOTIXUpperCase = false;
             this.txtEstItemizedDed.Size = new System.Drawing.Size(105, 19);
             this.txtEstItemizedDed.TabIndex = 0;
             // 
@@ -2162,16 +2162,16 @@ namespace NorsaVo.EvlaVia
             this.txtNxtyrTaxWithheld.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNxtyrTaxWithheld.Location = new System.Drawing.Point(485, 36);
             this.txtNxtyrTaxWithheld.Name = "txtNxtyrTaxWithheld";
-            this.txtNxtyrTaxWithheld.OLTBackColor = System.Drawing.Color.White;
-            this.txtNxtyrTaxWithheld.OLTErrorFlag = 0;
-            this.txtNxtyrTaxWithheld.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtNxtyrTaxWithheld.OLTMaxlength = 11;
-            this.txtNxtyrTaxWithheld.OLTReadOnly = false;
-            this.txtNxtyrTaxWithheld.OLTShowAsLabel = false;
-            this.txtNxtyrTaxWithheld.OLTText = "0";
-            this.txtNxtyrTaxWithheld.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtNxtyrTaxWithheld.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtNxtyrTaxWithheld.OLTUpperCase = false;
+            this.txtNxtyrTaxWithheld.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtNxtyrTaxWithheld.JALVOTIXErrorFlag = 0;
+            this.txtNxtyrTaxWithheld.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtNxtyrTaxWithheld.JALVOTIXMaxlength = 11;
+            this.txtNxtyrTaxWithheld.JALVOTIXReadOnly = false;
+            this.txtNxtyrTaxWithheld.JALVOTIXShowAsLabel = false;
+            this.txtNxtyrTaxWithheld.JALVOTIXText = "0";
+            this.txtNxtyrTaxWithheld.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtNxtyrTaxWithheld.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtNxtyrTaxWithheld.JALVOTIXUpperCase = false;
             this.txtNxtyrTaxWithheld.Size = new System.Drawing.Size(105, 19);
             this.txtNxtyrTaxWithheld.TabIndex = 0;
             // 
@@ -2595,16 +2595,16 @@ namespace NorsaVo.EvlaVia
             this.txtMediCasualtyPart.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMediCasualtyPart.Location = new System.Drawing.Point(478, 1603);
             this.txtMediCasualtyPart.Name = "txtMediCasualtyPart";
-            this.txtMediCasualtyPart.OLTBackColor = System.Drawing.Color.White;
-            this.txtMediCasualtyPart.OLTErrorFlag = 0;
-            this.txtMediCasualtyPart.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtMediCasualtyPart.OLTMaxlength = 11;
-            this.txtMediCasualtyPart.OLTReadOnly = false;
-            this.txtMediCasualtyPart.OLTShowAsLabel = false;
-            this.txtMediCasualtyPart.OLTText = "0";
-            this.txtMediCasualtyPart.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtMediCasualtyPart.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtMediCasualtyPart.OLTUpperCase = false;
+            this.txtMediCasualtyPart.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtMediCasualtyPart.JALVOTIXErrorFlag = 0;
+            this.txtMediCasualtyPart.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtMediCasualtyPart.JALVOTIXMaxlength = 11;
+            this.txtMediCasualtyPart.JALVOTIXReadOnly = false;
+            this.txtMediCasualtyPart.JALVOTIXShowAsLabel = false;
+            this.txtMediCasualtyPart.JALVOTIXText = "0";
+            this.txtMediCasualtyPart.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtMediCasualtyPart.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtMediCasualtyPart.JALVOTIXUpperCase = false;
             this.txtMediCasualtyPart.Size = new System.Drawing.Size(105, 19);
             this.txtMediCasualtyPart.TabIndex = 5123246;
             this.txtMediCasualtyPart.Visible = false;
@@ -2775,16 +2775,16 @@ namespace NorsaVo.EvlaVia
             this.txtWkpayNontaxCombatPay.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtWkpayNontaxCombatPay.Location = new System.Drawing.Point(470, 1646);
             this.txtWkpayNontaxCombatPay.Name = "txtWkpayNontaxCombatPay";
-            this.txtWkpayNontaxCombatPay.OLTBackColor = System.Drawing.Color.White;
-            this.txtWkpayNontaxCombatPay.OLTErrorFlag = 0;
-            this.txtWkpayNontaxCombatPay.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtWkpayNontaxCombatPay.OLTMaxlength = 11;
-            this.txtWkpayNontaxCombatPay.OLTReadOnly = false;
-            this.txtWkpayNontaxCombatPay.OLTShowAsLabel = false;
-            this.txtWkpayNontaxCombatPay.OLTText = "0";
-            this.txtWkpayNontaxCombatPay.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtWkpayNontaxCombatPay.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtWkpayNontaxCombatPay.OLTUpperCase = false;
+            this.txtWkpayNontaxCombatPay.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtWkpayNontaxCombatPay.JALVOTIXErrorFlag = 0;
+            this.txtWkpayNontaxCombatPay.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtWkpayNontaxCombatPay.JALVOTIXMaxlength = 11;
+            this.txtWkpayNontaxCombatPay.JALVOTIXReadOnly = false;
+            this.txtWkpayNontaxCombatPay.JALVOTIXShowAsLabel = false;
+            this.txtWkpayNontaxCombatPay.JALVOTIXText = "0";
+            this.txtWkpayNontaxCombatPay.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtWkpayNontaxCombatPay.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtWkpayNontaxCombatPay.JALVOTIXUpperCase = false;
             this.txtWkpayNontaxCombatPay.Size = new System.Drawing.Size(105, 19);
             this.txtWkpayNontaxCombatPay.TabIndex = 5123244;
             this.txtWkpayNontaxCombatPay.Visible = false;
@@ -2794,16 +2794,16 @@ namespace NorsaVo.EvlaVia
             this.txtWkpaySsBenConstElrevan.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtWkpaySsBenConstElrevan.Location = new System.Drawing.Point(470, 1671);
             this.txtWkpaySsBenConstElrevan.Name = "txtWkpaySsBenConstElrevan";
-            this.txtWkpaySsBenConstElrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtWkpaySsBenConstElrevan.OLTErrorFlag = 0;
-            this.txtWkpaySsBenConstElrevan.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtWkpaySsBenConstElrevan.OLTMaxlength = 11;
-            this.txtWkpaySsBenConstElrevan.OLTReadOnly = false;
-            this.txtWkpaySsBenConstElrevan.OLTShowAsLabel = false;
-            this.txtWkpaySsBenConstElrevan.OLTText = "0";
-            this.txtWkpaySsBenConstElrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtWkpaySsBenConstElrevan.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtWkpaySsBenConstElrevan.OLTUpperCase = false;
+            this.txtWkpaySsBenConstElrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtWkpaySsBenConstElrevan.JALVOTIXErrorFlag = 0;
+            this.txtWkpaySsBenConstElrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtWkpaySsBenConstElrevan.JALVOTIXMaxlength = 11;
+            this.txtWkpaySsBenConstElrevan.JALVOTIXReadOnly = false;
+            this.txtWkpaySsBenConstElrevan.JALVOTIXShowAsLabel = false;
+            this.txtWkpaySsBenConstElrevan.JALVOTIXText = "0";
+            this.txtWkpaySsBenConstElrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtWkpaySsBenConstElrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtWkpaySsBenConstElrevan.JALVOTIXUpperCase = false;
             this.txtWkpaySsBenConstElrevan.Size = new System.Drawing.Size(105, 19);
             this.txtWkpaySsBenConstElrevan.TabIndex = 5123244;
             this.txtWkpaySsBenConstElrevan.Visible = false;
@@ -2889,8 +2889,8 @@ namespace NorsaVo.EvlaVia
                 this.MouseEnter += OLTFedControlEventMethods.OnMouseEnterMouseWheel;
                 this.MouseLeave += OLTFedControlEventMethods.OnMouseLeaveMouseWheel;
 
-                df_Base = new OLTTextControl.OLTTxtBox.OLTTxtBoxBaseErrorProvider();
-                df_LabelBase = new OLTTextControl.OLTLabel.OLTLabelBaseErrorProvider();
+                df_Base = new JALVOTIXTextControl.JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
+                df_LabelBase = new JALVOTIXTextControl.OLTLabel.OLTLabelBaseErrorProvider();
 
                 BindComboBoxes();
                 OLTFunctions.InitializeComboBoxValues(this.Name.ToString(), cboWhose1040ES, RepeatingData);
@@ -2951,7 +2951,7 @@ namespace NorsaVo.EvlaVia
         /// <summary>
         /// The walk goes exactly three levels deep: a GroupBox on this control, then a Panel inside
         /// it, then a text box inside that panel. Text boxes placed directly in the group box, or
-        /// nested deeper, are not touched. The type check needs the exact OLTTxtBox type, so
+        /// nested deeper, are not touched. The type check needs the exact JALVOTIXTxtBox type, so
         /// subclasses are skipped. For Amount and Number boxes, both "0" and "" end up as "".
         /// Running the method twice gives the same result.
         /// </summary>
@@ -2971,22 +2971,22 @@ namespace NorsaVo.EvlaVia
                                 {
                                     foreach (Control c3 in c2.Controls)
                                     {
-                                        if (c3 is OLTTextControl.OLTTxtBox)
+                                        if (c3 is JALVOTIXTextControl.JALVOTIXTxtBox)
                                         {
-                                            if (ReferenceEquals(c3.GetType(), typeof(OLTTextControl.OLTTxtBox)))
+                                            if (ReferenceEquals(c3.GetType(), typeof(JALVOTIXTextControl.JALVOTIXTxtBox)))
                                             {
-                                                if (((OLTTextControl.OLTTxtBox)c3).OLTTextBoxType == OLTTextControl.TextBoxType.Amount)
+                                                if (((JALVOTIXTextControl.JALVOTIXTxtBox)c3).JALVOTIXTextBoxType == JALVOTIXTextControl.TextBoxType.Amount)
                                                 {
-                                                    if (((OLTTextControl.OLTTxtBox)c3).OLTText == "0" || ((OLTTextControl.OLTTxtBox)c3).OLTText == "")
+                                                    if (((JALVOTIXTextControl.JALVOTIXTxtBox)c3).JALVOTIXText == "0" || ((JALVOTIXTextControl.JALVOTIXTxtBox)c3).JALVOTIXText == "")
                                                     {
-                                                        ((OLTTextControl.OLTTxtBox)c3).OLTText = "";
+                                                        ((JALVOTIXTextControl.JALVOTIXTxtBox)c3).JALVOTIXText = "";
                                                     }
                                                 }
-                                                if (((OLTTextControl.OLTTxtBox)c3).OLTTextBoxType == OLTTextControl.TextBoxType.Number)
+                                                if (((JALVOTIXTextControl.JALVOTIXTxtBox)c3).JALVOTIXTextBoxType == JALVOTIXTextControl.TextBoxType.Number)
                                                 {
-                                                    if (((OLTTextControl.OLTTxtBox)c3).OLTText == "0" || ((OLTTextControl.OLTTxtBox)c3).OLTText == "")
+                                                    if (((JALVOTIXTextControl.JALVOTIXTxtBox)c3).JALVOTIXText == "0" || ((JALVOTIXTextControl.JALVOTIXTxtBox)c3).JALVOTIXText == "")
                                                     {
-                                                        ((OLTTextControl.OLTTxtBox)c3).OLTText = "";
+                                                        ((JALVOTIXTextControl.JALVOTIXTxtBox)c3).JALVOTIXText = "";
                                                     }
                                                 }
                                             }
@@ -3024,12 +3024,12 @@ namespace NorsaVo.EvlaVia
                         // Loop for handling IE0,IV0,....event
                         foreach (Control control in this.Controls)
                         {
-                            if (control is OLTTextControl.OLTTxtBox)
+                            if (control is JALVOTIXTextControl.JALVOTIXTxtBox)
                             {
-                                if (((OLTTextControl.OLTTxtBox)control).ErrProvider)
+                                if (((JALVOTIXTextControl.JALVOTIXTxtBox)control).ErrProvider)
                                 {
                                     if (df_Base == null)
-                                        df_Base = new OLTTextControl.OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                                        df_Base = new JALVOTIXTextControl.JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                                     if (control.Name == "txtTotCredit")
                                     {
@@ -3061,7 +3061,7 @@ namespace NorsaVo.EvlaVia
                         if (PageSpecificControlHandlers.ValidateLinkedValues("xp01est,xp01est2,xp01est3,xp01est4", RepeatingData, txtEst4ThQuarterElrevan))
                         {
                             if (df_Base == null)
-                                df_Base = new OLTTextControl.OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                                df_Base = new JALVOTIXTextControl.JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
                             df_Base.SetValidationTextChanged(txtEst4ThQuarterElrevan, "", "e");
                         }
 
@@ -3070,7 +3070,7 @@ namespace NorsaVo.EvlaVia
                         if (this.errproTaxSec.GetError(txtTotCredit) == "")
                         {
                             if (df_Base == null)
-                                df_Base = new OLTTextControl.OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                                df_Base = new JALVOTIXTextControl.JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
                             df_Base.SetValidationTextChanged(txtTotCredit, "", "e");
                         }
 
@@ -3101,9 +3101,9 @@ namespace NorsaVo.EvlaVia
             {
                 if (OLTBasePage.objControlToFocus != null)
                 {
-                    if (OLTBasePage.objControlToFocus is OLTTextControl.OLTTxtBox)
+                    if (OLTBasePage.objControlToFocus is JALVOTIXTextControl.JALVOTIXTxtBox)
                     {
-                        OLTTextControl.OLTTxtBox CurrentCntrl = (OLTTextControl.OLTTxtBox)(OLTBasePage.objControlToFocus);
+                        JALVOTIXTextControl.JALVOTIXTxtBox CurrentCntrl = (JALVOTIXTextControl.JALVOTIXTxtBox)(OLTBasePage.objControlToFocus);
 
                         Panel ParentPanel = ((Panel)CurrentCntrl.Parent);
                         GroupBox ParentGroup = ((GroupBox)ParentPanel.Parent);
@@ -3135,25 +3135,25 @@ namespace NorsaVo.EvlaVia
         //Set Field Level Error Codes on failed controls
         public void SetControlErrorCodes(Control myControl)
         {
-            if (myControl is OLTTxtBox)
+            if (myControl is JALVOTIXTxtBox)
             {
                 if (df_Base == null)
-                    df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                    df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
-                ((OLTTxtBox)myControl).ErrCode = EvlaVia.dictFieldErrorCodes[((OLTTxtBox)myControl).Name];
+                ((JALVOTIXTxtBox)myControl).ErrCode = EvlaVia.dictFieldErrorCodes[((JALVOTIXTxtBox)myControl).Name];
             }
         }
 
         //Set Field Level Error CAptions to all failed controls
         public void SetControlErrorCaptions(Control myControl)
         {
-            if (myControl is OLTTxtBox)
+            if (myControl is JALVOTIXTxtBox)
             {
                 if (df_Base == null)
-                    df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                    df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
-                ((OLTTxtBox)myControl).ErrProvider = true;
-                ((OLTTxtBox)myControl).Tooltip = EvlaVia.dictFieldErrors[((OLTTxtBox)myControl).Name];
+                ((JALVOTIXTxtBox)myControl).ErrProvider = true;
+                ((JALVOTIXTxtBox)myControl).Tooltip = EvlaVia.dictFieldErrors[((JALVOTIXTxtBox)myControl).Name];
 
             }
         }
@@ -3176,7 +3176,7 @@ namespace NorsaVo.EvlaVia
                     if (!string.IsNullOrEmpty(txtConservReservElrevanSp.Text))
                     {
                         if (df_Base == null)
-                            df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                            df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                         if (Convert.ToInt64(txtConservReservElrevanSp.Text) % 100 != 0)
                             df_Base.SetValidation(txtConservReservElrevanSp, "Enter tax amount in whole dollars.", "w");
@@ -3203,7 +3203,7 @@ namespace NorsaVo.EvlaVia
                     if (!string.IsNullOrEmpty(txtConservReservElrevanPri.Text))
                     {
                         if (df_Base == null)
-                            df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                            df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                         if (Convert.ToInt64(txtConservReservElrevanPri.Text) % 100 != 0)
                             df_Base.SetValidation(txtConservReservElrevanPri, "Enter tax amount in whole dollars.", "w");
@@ -3232,7 +3232,7 @@ namespace NorsaVo.EvlaVia
                 if (PageSpecificControlHandlers.ValidateLinkedValues("xp01est,xp01est2,xp01est3,xp01est4", RepeatingData, txtEst4ThQuarterElrevan))
                 {
                     if (df_Base == null)
-                        df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                        df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                     df_Base.SetValidationTextChanged(txtEst4ThQuarterElrevan, "", "e");
                 }
@@ -3286,8 +3286,8 @@ namespace NorsaVo.EvlaVia
                 }
 
                 if (df_Base == null)
-                    df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
-                df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                    df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
+                df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                 PageSpecificControlHandlers.CM_TextChanged(sender, e);
 
@@ -3304,8 +3304,8 @@ namespace NorsaVo.EvlaVia
             try
             {
                 if (df_Base == null)
-                    df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
-                df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                    df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
+                df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                 PageSpecificControlHandlers.CM_TextChanged(sender, e);
             }
@@ -3336,7 +3336,7 @@ namespace NorsaVo.EvlaVia
                     {
                         // Joint Selected
                         if (df_Base == null)
-                            df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                            df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                         return rstr_Calc;
                     }
@@ -3365,7 +3365,7 @@ namespace NorsaVo.EvlaVia
                 if (cboWhose1040ES.Value != null)
                 {
                     if (df_Base == null)
-                        df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                        df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                     if (this.cboWhose1040ES.Value.ToString().Equals("J")) // MFJ
                     {
@@ -3716,7 +3716,7 @@ namespace NorsaVo.EvlaVia
 
 
                     if (df_Base == null)
-                        df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                        df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                     // Added for calling some custom validation in the load even itself, to higlight the error tooltip
                     txtEstNoofexempt_TextChanged(null, null);
@@ -3828,7 +3828,7 @@ namespace NorsaVo.EvlaVia
             try
             {
                 if (df_Base == null)
-                    df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                    df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                 if (moduleLevel == enumModule.Reports)
                 {
@@ -4042,7 +4042,7 @@ namespace NorsaVo.EvlaVia
             try
             {
                 if (df_Base == null)
-                    df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                    df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                 // The control manager is notified only when AGI is not zero. Blank or non-numeric
                 // AGI is read as 0 by ToDecimalSafe, so nothing is sent for it.
@@ -4130,7 +4130,7 @@ namespace NorsaVo.EvlaVia
                 if (moduleLevel.Equals(enumModule.DataEntry) || moduleLevel.Equals(enumModule.Reports))
                 {
                     if (df_Base == null)
-                        df_Base = new OLTTxtBox.OLTTxtBoxBaseErrorProvider();
+                        df_Base = new JALVOTIXTxtBox.OLTTxtBoxBaseErrorProvider();
 
                     if (!string.IsNullOrEmpty(txtTotAdjGrossInc.Text))
                     {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 
 
@@ -80,10 +80,10 @@ namespace NorsaVo.ZentaNex.PA
             // always writes 0 to the spouse columns.
             if (filing_status != "joint")
             {
-                txtPaCyOthTaxbleIncSp.OLTText = "0";     
-                txtPaCyReadCommutTaxSp.OLTText = "0";
-                txtPaCyMiscCreditSp.OLTText = "0";              
-                txtPaCyQuaEstPaymntSp.OLTText = "0";
+                txtPaCyOthTaxbleIncSp.JALVOTIXText = "0";     
+                txtPaCyReadCommutTaxSp.JALVOTIXText = "0";
+                txtPaCyMiscCreditSp.JALVOTIXText = "0";              
+                txtPaCyQuaEstPaymntSp.JALVOTIXText = "0";
 
                 txtPaCyOthTaxbleIncSp.Enabled= false;
                 txtPaCyReadCommutTaxSp.Enabled = false;                
@@ -110,20 +110,20 @@ namespace NorsaVo.ZentaNex.PA
                     rdoPaCyQuaEstPayInd.Value = BraneNo.FormatInt(dtResData.Rows[0]["pa_cy_qua_est_pay_ind"].ToString());
                     rdoPaCyMiscCreditInd.Value = BraneNo.FormatInt(dtResData.Rows[0]["pa_cy_misc_credit_ind"].ToString());
 
-                    txtPaCyOthTaxbleInc.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_oth_taxble_inc"].ToString());  
-                    txtPaCyReadCommutTax.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_read_commut_tax"].ToString());                    
-                    txtPaCyQuaEstPaymnt.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_qua_est_paymnt"].ToString());                    
-                    txtPaCyMiscCredit.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_misc_credit"].ToString());                                        
+                    txtPaCyOthTaxbleInc.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_oth_taxble_inc"].ToString());  
+                    txtPaCyReadCommutTax.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_read_commut_tax"].ToString());                    
+                    txtPaCyQuaEstPaymnt.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_qua_est_paymnt"].ToString());                    
+                    txtPaCyMiscCredit.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_misc_credit"].ToString());                                        
 
                     // Spouse values are loaded only for joint returns. Otherwise they keep the
                     // zeros set above, even if the table holds other values.
                     if (filing_status == "joint")
                     {
-                        txtPaCyOthTaxbleIncSp.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_oth_taxble_inc_sp"].ToString());
-                        txtPaCyReadCommutTaxSp.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_read_commut_tax_sp"].ToString());
+                        txtPaCyOthTaxbleIncSp.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_oth_taxble_inc_sp"].ToString());
+                        txtPaCyReadCommutTaxSp.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_read_commut_tax_sp"].ToString());
                         
-                        txtPaCyQuaEstPaymntSp.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_qua_est_paymnt_sp"].ToString());                        
-                        txtPaCyMiscCreditSp.OLTText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_misc_credit_sp"].ToString());                        
+                        txtPaCyQuaEstPaymntSp.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_qua_est_paymnt_sp"].ToString());                        
+                        txtPaCyMiscCreditSp.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["pa_cy_misc_credit_sp"].ToString());                        
                     }
 
                 }
@@ -216,17 +216,17 @@ namespace NorsaVo.ZentaNex.PA
                     strQuery += ",pa_cy_misc_credit_ind='" + rdoPaCyMiscCreditInd.Value + "'";
                     strQuery += ",pa_cy_loc_inc_tax_ind='" + rdoPaCyLocIncTaxInd.Value + "'";
                     strQuery += ",pa_cy_qua_est_pay_ind='" + rdoPaCyQuaEstPayInd.Value + "'";
-                    strQuery += ",pa_cy_oth_taxble_inc='" + txtPaCyOthTaxbleInc.OLTText.ToString() + "'";
-                    strQuery += ",pa_cy_read_commut_tax='" + txtPaCyReadCommutTax.OLTText.ToString() + "'";
-                    strQuery += ",pa_cy_qua_est_paymnt='" + txtPaCyQuaEstPaymnt.OLTText.ToString() + "'";      
-                    strQuery += ",pa_cy_misc_credit='" + txtPaCyMiscCredit.OLTText.ToString() + "'";
+                    strQuery += ",pa_cy_oth_taxble_inc='" + txtPaCyOthTaxbleInc.JALVOTIXText.ToString() + "'";
+                    strQuery += ",pa_cy_read_commut_tax='" + txtPaCyReadCommutTax.JALVOTIXText.ToString() + "'";
+                    strQuery += ",pa_cy_qua_est_paymnt='" + txtPaCyQuaEstPaymnt.JALVOTIXText.ToString() + "'";      
+                    strQuery += ",pa_cy_misc_credit='" + txtPaCyMiscCredit.JALVOTIXText.ToString() + "'";
 
                     // The spouse columns are always written. For non-joint returns they hold the
                     // zeros forced in the constructor.
-                    strQuery += ",pa_cy_oth_taxble_inc_sp='" + txtPaCyOthTaxbleIncSp.OLTText.ToString() + "'";                    
-                    strQuery += ",pa_cy_qua_est_paymnt_sp='" + txtPaCyQuaEstPaymntSp.OLTText.ToString() + "'";                    
-                    strQuery += ",pa_cy_read_commut_tax_sp='" + txtPaCyReadCommutTaxSp.OLTText.ToString() + "'";
-                    strQuery += ",pa_cy_misc_credit_sp='" + txtPaCyMiscCreditSp.OLTText.ToString() + "'";
+                    strQuery += ",pa_cy_oth_taxble_inc_sp='" + txtPaCyOthTaxbleIncSp.JALVOTIXText.ToString() + "'";                    
+                    strQuery += ",pa_cy_qua_est_paymnt_sp='" + txtPaCyQuaEstPaymntSp.JALVOTIXText.ToString() + "'";                    
+                    strQuery += ",pa_cy_read_commut_tax_sp='" + txtPaCyReadCommutTaxSp.JALVOTIXText.ToString() + "'";
+                    strQuery += ",pa_cy_misc_credit_sp='" + txtPaCyMiscCreditSp.JALVOTIXText.ToString() + "'";
 
                     XMLConnect.XMLQuery(strQuery);
                 }

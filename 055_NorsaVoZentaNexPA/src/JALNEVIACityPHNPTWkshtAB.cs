@@ -12,7 +12,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 using System.Data;
 using Infragistics.Win.UltraWinEditors;
@@ -107,17 +107,17 @@ namespace NorsaVo.ZentaNex.PA
                     // of "0" stays in place.
                     if(pnlWkshtA.Visible==true)
                     {
-                    txtPaPhNptWkstaFedOth.OLTText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wksta_fed_oth"].ToString());
-                    txtPaPhNptWkstaOthTax.OLTText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wksta_oth_tax"].ToString());
-                    txtPaPhNptWktaIncNel.OLTText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wkta_inc_nel"].ToString());
-                    txtPaPhNptWktaIncEl.OLTText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wkta_inc_el"].ToString());
+                    txtPaPhNptWkstaFedOth.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wksta_fed_oth"].ToString());
+                    txtPaPhNptWkstaOthTax.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wksta_oth_tax"].ToString());
+                    txtPaPhNptWktaIncNel.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wkta_inc_nel"].ToString());
+                    txtPaPhNptWktaIncEl.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wkta_inc_el"].ToString());
                     }
                     else if (pnlWkshtB.Visible == true)
                     {
-                        txtPaPhNptWkstbFedOth.OLTText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wkstb_fed_oth"].ToString());
-                        txtPaPhNptWkstbOthTax.OLTText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wkstb_oth_tax"].ToString());
-                        txtPaPhNptWktbIncNel.OLTText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wktb_inc_nel"].ToString());
-                        txtPaPhNptWktbIncEl.OLTText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wktb_inc_el"].ToString());
+                        txtPaPhNptWkstbFedOth.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wkstb_fed_oth"].ToString());
+                        txtPaPhNptWkstbOthTax.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wkstb_oth_tax"].ToString());
+                        txtPaPhNptWktbIncNel.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wktb_inc_nel"].ToString());
+                        txtPaPhNptWktbIncEl.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtResdata.Rows[0]["pa_ph_npt_wktb_inc_el"].ToString());
                     }
 
                 }
@@ -192,17 +192,17 @@ namespace NorsaVo.ZentaNex.PA
                 // every row in the table.
                 if (pnlWkshtA.Visible == true)
                 {
-                strQuery = strQuery + "pa_ph_npt_wksta_fed_oth='" + txtPaPhNptWkstaFedOth.OLTText.Replace("'", "''") + "'";
-                strQuery = strQuery + ",pa_ph_npt_wksta_oth_tax='" + txtPaPhNptWkstaOthTax.OLTText.Replace("'", "''") + "'";
-                strQuery = strQuery + ",pa_ph_npt_wkta_inc_nel='" + txtPaPhNptWktaIncNel.OLTText.Replace("'", "''") + "'";
-                strQuery = strQuery + ",pa_ph_npt_wkta_inc_el='" + txtPaPhNptWktaIncEl.OLTText.Replace("'", "''") + "'";
+                strQuery = strQuery + "pa_ph_npt_wksta_fed_oth='" + txtPaPhNptWkstaFedOth.JALVOTIXText.Replace("'", "''") + "'";
+                strQuery = strQuery + ",pa_ph_npt_wksta_oth_tax='" + txtPaPhNptWkstaOthTax.JALVOTIXText.Replace("'", "''") + "'";
+                strQuery = strQuery + ",pa_ph_npt_wkta_inc_nel='" + txtPaPhNptWktaIncNel.JALVOTIXText.Replace("'", "''") + "'";
+                strQuery = strQuery + ",pa_ph_npt_wkta_inc_el='" + txtPaPhNptWktaIncEl.JALVOTIXText.Replace("'", "''") + "'";
                 }
                 else if (pnlWkshtB.Visible == true)
                 {
-                    strQuery = strQuery + "pa_ph_npt_wkstb_fed_oth='" + txtPaPhNptWkstbFedOth.OLTText.Replace("'", "''") + "'";
-                    strQuery = strQuery + ",pa_ph_npt_wkstb_oth_tax='" + txtPaPhNptWkstbOthTax.OLTText.Replace("'", "''") + "'";
-                    strQuery = strQuery + ",pa_ph_npt_wktb_inc_nel='" + txtPaPhNptWktbIncNel.OLTText.Replace("'", "''") + "'";
-                    strQuery = strQuery + ",pa_ph_npt_wktb_inc_el='" + txtPaPhNptWktbIncEl.OLTText.Replace("'", "''") + "'";
+                    strQuery = strQuery + "pa_ph_npt_wkstb_fed_oth='" + txtPaPhNptWkstbFedOth.JALVOTIXText.Replace("'", "''") + "'";
+                    strQuery = strQuery + ",pa_ph_npt_wkstb_oth_tax='" + txtPaPhNptWkstbOthTax.JALVOTIXText.Replace("'", "''") + "'";
+                    strQuery = strQuery + ",pa_ph_npt_wktb_inc_nel='" + txtPaPhNptWktbIncNel.JALVOTIXText.Replace("'", "''") + "'";
+                    strQuery = strQuery + ",pa_ph_npt_wktb_inc_el='" + txtPaPhNptWktbIncEl.JALVOTIXText.Replace("'", "''") + "'";
 
                 }
                 // If this update throws, the exception is only logged. The refund meter and the
@@ -434,10 +434,10 @@ namespace NorsaVo.ZentaNex.PA
         private System.Windows.Forms.Label lblScroll;
         private Infragistics.Win.Misc.UltraButton cmdHelp;
         private System.Windows.Forms.Label label22;
-        private OLTTxtBox txtPaPhNptWkstaFedOth;
+        private JALVOTIXTxtBox txtPaPhNptWkstaFedOth;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label label3;
-        private OLTTxtBox txtPaPhNptWkstaOthTax;
+        private JALVOTIXTxtBox txtPaPhNptWkstaOthTax;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Panel pnlWkshtA;
         private System.Windows.Forms.Label lblW2info;
@@ -445,20 +445,20 @@ namespace NorsaVo.ZentaNex.PA
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label4;
-        private OLTTxtBox txtPaPhNptWkstbFedOth;
-        private OLTTxtBox txtPaPhNptWkstbOthTax;
+        private JALVOTIXTxtBox txtPaPhNptWkstbFedOth;
+        private JALVOTIXTxtBox txtPaPhNptWkstbOthTax;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;
-        private OLTTxtBox txtPaPhNptWktaIncNel;
-        private OLTTxtBox txtPaPhNptWktaIncEl;
+        private JALVOTIXTxtBox txtPaPhNptWktaIncNel;
+        private JALVOTIXTxtBox txtPaPhNptWktaIncEl;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label13;
-        private OLTTxtBox txtPaPhNptWktbIncNel;
-        private OLTTxtBox txtPaPhNptWktbIncEl;
+        private JALVOTIXTxtBox txtPaPhNptWktbIncNel;
+        private JALVOTIXTxtBox txtPaPhNptWktbIncEl;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label15;
 
@@ -482,31 +482,31 @@ namespace NorsaVo.ZentaNex.PA
             this.lblScroll = new System.Windows.Forms.Label();
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
             this.label22 = new System.Windows.Forms.Label();
-            this.txtPaPhNptWkstaFedOth = new OLTTextControl.OLTTxtBox();
+            this.txtPaPhNptWkstaFedOth = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label24 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtPaPhNptWkstaOthTax = new OLTTextControl.OLTTxtBox();
+            this.txtPaPhNptWkstaOthTax = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label5 = new System.Windows.Forms.Label();
             this.pnlWkshtA = new System.Windows.Forms.Panel();
             this.label8 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
-            this.txtPaPhNptWktaIncNel = new OLTTextControl.OLTTxtBox();
-            this.txtPaPhNptWktaIncEl = new OLTTextControl.OLTTxtBox();
+            this.txtPaPhNptWktaIncNel = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtPaPhNptWktaIncEl = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label10 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
             this.lblW2info = new System.Windows.Forms.Label();
             this.pnlWkshtB = new System.Windows.Forms.Panel();
             this.label12 = new System.Windows.Forms.Label();
             this.label13 = new System.Windows.Forms.Label();
-            this.txtPaPhNptWktbIncNel = new OLTTextControl.OLTTxtBox();
-            this.txtPaPhNptWktbIncEl = new OLTTextControl.OLTTxtBox();
+            this.txtPaPhNptWktbIncNel = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtPaPhNptWktbIncEl = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label14 = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtPaPhNptWkstbFedOth = new OLTTextControl.OLTTxtBox();
-            this.txtPaPhNptWkstbOthTax = new OLTTextControl.OLTTxtBox();
+            this.txtPaPhNptWkstbFedOth = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtPaPhNptWkstbOthTax = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label6 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.errproSTPACityPH)).BeginInit();
@@ -604,16 +604,16 @@ namespace NorsaVo.ZentaNex.PA
             this.txtPaPhNptWkstaFedOth.ForeColor = System.Drawing.Color.Black;
             this.txtPaPhNptWkstaFedOth.Location = new System.Drawing.Point(448, 28);
             this.txtPaPhNptWkstaFedOth.Name = "txtPaPhNptWkstaFedOth";
-            this.txtPaPhNptWkstaFedOth.OLTBackColor = System.Drawing.Color.White;
-            this.txtPaPhNptWkstaFedOth.OLTErrorFlag = 0;
-            this.txtPaPhNptWkstaFedOth.OLTInitialValue = OLTTextControl.InitialValueType.OLT_EMPTY;
-            this.txtPaPhNptWkstaFedOth.OLTMaxlength = 11;
-            this.txtPaPhNptWkstaFedOth.OLTReadOnly = false;
-            this.txtPaPhNptWkstaFedOth.OLTShowAsLabel = false;
-            this.txtPaPhNptWkstaFedOth.OLTText = "0";
-            this.txtPaPhNptWkstaFedOth.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPaPhNptWkstaFedOth.OLTTextBoxType = OLTTextControl.TextBoxType.Number;
-            this.txtPaPhNptWkstaFedOth.OLTUpperCase = true;
+            this.txtPaPhNptWkstaFedOth.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPaPhNptWkstaFedOth.JALVOTIXErrorFlag = 0;
+            this.txtPaPhNptWkstaFedOth.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.JALVOTIX_EMPTY;
+            this.txtPaPhNptWkstaFedOth.JALVOTIXMaxlength = 11;
+            this.txtPaPhNptWkstaFedOth.JALVOTIXReadOnly = false;
+            this.txtPaPhNptWkstaFedOth.JALVOTIXShowAsLabel = false;
+            this.txtPaPhNptWkstaFedOth.JALVOTIXText = "0";
+            this.txtPaPhNptWkstaFedOth.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPaPhNptWkstaFedOth.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Number;
+            this.txtPaPhNptWkstaFedOth.JALVOTIXUpperCase = true;
             this.txtPaPhNptWkstaFedOth.Size = new System.Drawing.Size(115, 19);
             this.txtPaPhNptWkstaFedOth.TabIndex = 0;
             // 
@@ -645,16 +645,16 @@ namespace NorsaVo.ZentaNex.PA
             this.txtPaPhNptWkstaOthTax.ForeColor = System.Drawing.Color.Black;
             this.txtPaPhNptWkstaOthTax.Location = new System.Drawing.Point(448, 53);
             this.txtPaPhNptWkstaOthTax.Name = "txtPaPhNptWkstaOthTax";
-            this.txtPaPhNptWkstaOthTax.OLTBackColor = System.Drawing.Color.White;
-            this.txtPaPhNptWkstaOthTax.OLTErrorFlag = 0;
-            this.txtPaPhNptWkstaOthTax.OLTInitialValue = OLTTextControl.InitialValueType.OLT_EMPTY;
-            this.txtPaPhNptWkstaOthTax.OLTMaxlength = 11;
-            this.txtPaPhNptWkstaOthTax.OLTReadOnly = false;
-            this.txtPaPhNptWkstaOthTax.OLTShowAsLabel = false;
-            this.txtPaPhNptWkstaOthTax.OLTText = "0";
-            this.txtPaPhNptWkstaOthTax.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPaPhNptWkstaOthTax.OLTTextBoxType = OLTTextControl.TextBoxType.Number;
-            this.txtPaPhNptWkstaOthTax.OLTUpperCase = true;
+            this.txtPaPhNptWkstaOthTax.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPaPhNptWkstaOthTax.JALVOTIXErrorFlag = 0;
+            this.txtPaPhNptWkstaOthTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.JALVOTIX_EMPTY;
+            this.txtPaPhNptWkstaOthTax.JALVOTIXMaxlength = 11;
+            this.txtPaPhNptWkstaOthTax.JALVOTIXReadOnly = false;
+            this.txtPaPhNptWkstaOthTax.JALVOTIXShowAsLabel = false;
+            this.txtPaPhNptWkstaOthTax.JALVOTIXText = "0";
+            this.txtPaPhNptWkstaOthTax.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPaPhNptWkstaOthTax.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Number;
+            this.txtPaPhNptWkstaOthTax.JALVOTIXUpperCase = true;
             this.txtPaPhNptWkstaOthTax.Size = new System.Drawing.Size(115, 19);
             this.txtPaPhNptWkstaOthTax.TabIndex = 1;
             // 
@@ -718,16 +718,16 @@ namespace NorsaVo.ZentaNex.PA
             this.txtPaPhNptWktaIncNel.ForeColor = System.Drawing.Color.Black;
             this.txtPaPhNptWktaIncNel.Location = new System.Drawing.Point(448, 85);
             this.txtPaPhNptWktaIncNel.Name = "txtPaPhNptWktaIncNel";
-            this.txtPaPhNptWktaIncNel.OLTBackColor = System.Drawing.Color.White;
-            this.txtPaPhNptWktaIncNel.OLTErrorFlag = 0;
-            this.txtPaPhNptWktaIncNel.OLTInitialValue = OLTTextControl.InitialValueType.OLT_EMPTY;
-            this.txtPaPhNptWktaIncNel.OLTMaxlength = 12;
-            this.txtPaPhNptWktaIncNel.OLTReadOnly = false;
-            this.txtPaPhNptWktaIncNel.OLTShowAsLabel = false;
-            this.txtPaPhNptWktaIncNel.OLTText = "0";
-            this.txtPaPhNptWktaIncNel.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPaPhNptWktaIncNel.OLTTextBoxType = OLTTextControl.TextBoxType.NegNumber;
-            this.txtPaPhNptWktaIncNel.OLTUpperCase = true;
+            this.txtPaPhNptWktaIncNel.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPaPhNptWktaIncNel.JALVOTIXErrorFlag = 0;
+            this.txtPaPhNptWktaIncNel.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.JALVOTIX_EMPTY;
+            this.txtPaPhNptWktaIncNel.JALVOTIXMaxlength = 12;
+            this.txtPaPhNptWktaIncNel.JALVOTIXReadOnly = false;
+            this.txtPaPhNptWktaIncNel.JALVOTIXShowAsLabel = false;
+            this.txtPaPhNptWktaIncNel.JALVOTIXText = "0";
+            this.txtPaPhNptWktaIncNel.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPaPhNptWktaIncNel.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NegNumber;
+            this.txtPaPhNptWktaIncNel.JALVOTIXUpperCase = true;
             this.txtPaPhNptWktaIncNel.Size = new System.Drawing.Size(115, 19);
             this.txtPaPhNptWktaIncNel.TabIndex = 2;
             // 
@@ -737,16 +737,16 @@ namespace NorsaVo.ZentaNex.PA
             this.txtPaPhNptWktaIncEl.ForeColor = System.Drawing.Color.Black;
             this.txtPaPhNptWktaIncEl.Location = new System.Drawing.Point(448, 126);
             this.txtPaPhNptWktaIncEl.Name = "txtPaPhNptWktaIncEl";
-            this.txtPaPhNptWktaIncEl.OLTBackColor = System.Drawing.Color.White;
-            this.txtPaPhNptWktaIncEl.OLTErrorFlag = 0;
-            this.txtPaPhNptWktaIncEl.OLTInitialValue = OLTTextControl.InitialValueType.OLT_EMPTY;
-            this.txtPaPhNptWktaIncEl.OLTMaxlength = 12;
-            this.txtPaPhNptWktaIncEl.OLTReadOnly = false;
-            this.txtPaPhNptWktaIncEl.OLTShowAsLabel = false;
-            this.txtPaPhNptWktaIncEl.OLTText = "0";
-            this.txtPaPhNptWktaIncEl.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPaPhNptWktaIncEl.OLTTextBoxType = OLTTextControl.TextBoxType.NegNumber;
-            this.txtPaPhNptWktaIncEl.OLTUpperCase = true;
+            this.txtPaPhNptWktaIncEl.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPaPhNptWktaIncEl.JALVOTIXErrorFlag = 0;
+            this.txtPaPhNptWktaIncEl.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.JALVOTIX_EMPTY;
+            this.txtPaPhNptWktaIncEl.JALVOTIXMaxlength = 12;
+            this.txtPaPhNptWktaIncEl.JALVOTIXReadOnly = false;
+            this.txtPaPhNptWktaIncEl.JALVOTIXShowAsLabel = false;
+            this.txtPaPhNptWktaIncEl.JALVOTIXText = "0";
+            this.txtPaPhNptWktaIncEl.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPaPhNptWktaIncEl.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NegNumber;
+            this.txtPaPhNptWktaIncEl.JALVOTIXUpperCase = true;
             this.txtPaPhNptWktaIncEl.Size = new System.Drawing.Size(115, 19);
             this.txtPaPhNptWktaIncEl.TabIndex = 3;
             // 
@@ -834,16 +834,16 @@ namespace NorsaVo.ZentaNex.PA
             this.txtPaPhNptWktbIncNel.ForeColor = System.Drawing.Color.Black;
             this.txtPaPhNptWktbIncNel.Location = new System.Drawing.Point(448, 86);
             this.txtPaPhNptWktbIncNel.Name = "txtPaPhNptWktbIncNel";
-            this.txtPaPhNptWktbIncNel.OLTBackColor = System.Drawing.Color.White;
-            this.txtPaPhNptWktbIncNel.OLTErrorFlag = 0;
-            this.txtPaPhNptWktbIncNel.OLTInitialValue = OLTTextControl.InitialValueType.OLT_EMPTY;
-            this.txtPaPhNptWktbIncNel.OLTMaxlength = 12;
-            this.txtPaPhNptWktbIncNel.OLTReadOnly = false;
-            this.txtPaPhNptWktbIncNel.OLTShowAsLabel = false;
-            this.txtPaPhNptWktbIncNel.OLTText = "0";
-            this.txtPaPhNptWktbIncNel.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPaPhNptWktbIncNel.OLTTextBoxType = OLTTextControl.TextBoxType.NegNumber;
-            this.txtPaPhNptWktbIncNel.OLTUpperCase = true;
+            this.txtPaPhNptWktbIncNel.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPaPhNptWktbIncNel.JALVOTIXErrorFlag = 0;
+            this.txtPaPhNptWktbIncNel.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.JALVOTIX_EMPTY;
+            this.txtPaPhNptWktbIncNel.JALVOTIXMaxlength = 12;
+            this.txtPaPhNptWktbIncNel.JALVOTIXReadOnly = false;
+            this.txtPaPhNptWktbIncNel.JALVOTIXShowAsLabel = false;
+            this.txtPaPhNptWktbIncNel.JALVOTIXText = "0";
+            this.txtPaPhNptWktbIncNel.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPaPhNptWktbIncNel.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NegNumber;
+            this.txtPaPhNptWktbIncNel.JALVOTIXUpperCase = true;
             this.txtPaPhNptWktbIncNel.Size = new System.Drawing.Size(115, 19);
             this.txtPaPhNptWktbIncNel.TabIndex = 2;
             // 
@@ -853,16 +853,16 @@ namespace NorsaVo.ZentaNex.PA
             this.txtPaPhNptWktbIncEl.ForeColor = System.Drawing.Color.Black;
             this.txtPaPhNptWktbIncEl.Location = new System.Drawing.Point(448, 124);
             this.txtPaPhNptWktbIncEl.Name = "txtPaPhNptWktbIncEl";
-            this.txtPaPhNptWktbIncEl.OLTBackColor = System.Drawing.Color.White;
-            this.txtPaPhNptWktbIncEl.OLTErrorFlag = 0;
-            this.txtPaPhNptWktbIncEl.OLTInitialValue = OLTTextControl.InitialValueType.OLT_EMPTY;
-            this.txtPaPhNptWktbIncEl.OLTMaxlength = 12;
-            this.txtPaPhNptWktbIncEl.OLTReadOnly = false;
-            this.txtPaPhNptWktbIncEl.OLTShowAsLabel = false;
-            this.txtPaPhNptWktbIncEl.OLTText = "0";
-            this.txtPaPhNptWktbIncEl.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPaPhNptWktbIncEl.OLTTextBoxType = OLTTextControl.TextBoxType.NegNumber;
-            this.txtPaPhNptWktbIncEl.OLTUpperCase = true;
+            this.txtPaPhNptWktbIncEl.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPaPhNptWktbIncEl.JALVOTIXErrorFlag = 0;
+            this.txtPaPhNptWktbIncEl.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.JALVOTIX_EMPTY;
+            this.txtPaPhNptWktbIncEl.JALVOTIXMaxlength = 12;
+            this.txtPaPhNptWktbIncEl.JALVOTIXReadOnly = false;
+            this.txtPaPhNptWktbIncEl.JALVOTIXShowAsLabel = false;
+            this.txtPaPhNptWktbIncEl.JALVOTIXText = "0";
+            this.txtPaPhNptWktbIncEl.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPaPhNptWktbIncEl.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NegNumber;
+            this.txtPaPhNptWktbIncEl.JALVOTIXUpperCase = true;
             this.txtPaPhNptWktbIncEl.Size = new System.Drawing.Size(115, 19);
             this.txtPaPhNptWktbIncEl.TabIndex = 3;
             // 
@@ -929,16 +929,16 @@ namespace NorsaVo.ZentaNex.PA
             this.txtPaPhNptWkstbFedOth.ForeColor = System.Drawing.Color.Black;
             this.txtPaPhNptWkstbFedOth.Location = new System.Drawing.Point(448, 28);
             this.txtPaPhNptWkstbFedOth.Name = "txtPaPhNptWkstbFedOth";
-            this.txtPaPhNptWkstbFedOth.OLTBackColor = System.Drawing.Color.White;
-            this.txtPaPhNptWkstbFedOth.OLTErrorFlag = 0;
-            this.txtPaPhNptWkstbFedOth.OLTInitialValue = OLTTextControl.InitialValueType.OLT_EMPTY;
-            this.txtPaPhNptWkstbFedOth.OLTMaxlength = 11;
-            this.txtPaPhNptWkstbFedOth.OLTReadOnly = false;
-            this.txtPaPhNptWkstbFedOth.OLTShowAsLabel = false;
-            this.txtPaPhNptWkstbFedOth.OLTText = "0";
-            this.txtPaPhNptWkstbFedOth.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPaPhNptWkstbFedOth.OLTTextBoxType = OLTTextControl.TextBoxType.Number;
-            this.txtPaPhNptWkstbFedOth.OLTUpperCase = true;
+            this.txtPaPhNptWkstbFedOth.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPaPhNptWkstbFedOth.JALVOTIXErrorFlag = 0;
+            this.txtPaPhNptWkstbFedOth.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.JALVOTIX_EMPTY;
+            this.txtPaPhNptWkstbFedOth.JALVOTIXMaxlength = 11;
+            this.txtPaPhNptWkstbFedOth.JALVOTIXReadOnly = false;
+            this.txtPaPhNptWkstbFedOth.JALVOTIXShowAsLabel = false;
+            this.txtPaPhNptWkstbFedOth.JALVOTIXText = "0";
+            this.txtPaPhNptWkstbFedOth.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPaPhNptWkstbFedOth.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Number;
+            this.txtPaPhNptWkstbFedOth.JALVOTIXUpperCase = true;
             this.txtPaPhNptWkstbFedOth.Size = new System.Drawing.Size(115, 19);
             this.txtPaPhNptWkstbFedOth.TabIndex = 0;
             // 
@@ -948,16 +948,16 @@ namespace NorsaVo.ZentaNex.PA
             this.txtPaPhNptWkstbOthTax.ForeColor = System.Drawing.Color.Black;
             this.txtPaPhNptWkstbOthTax.Location = new System.Drawing.Point(448, 53);
             this.txtPaPhNptWkstbOthTax.Name = "txtPaPhNptWkstbOthTax";
-            this.txtPaPhNptWkstbOthTax.OLTBackColor = System.Drawing.Color.White;
-            this.txtPaPhNptWkstbOthTax.OLTErrorFlag = 0;
-            this.txtPaPhNptWkstbOthTax.OLTInitialValue = OLTTextControl.InitialValueType.OLT_EMPTY;
-            this.txtPaPhNptWkstbOthTax.OLTMaxlength = 11;
-            this.txtPaPhNptWkstbOthTax.OLTReadOnly = false;
-            this.txtPaPhNptWkstbOthTax.OLTShowAsLabel = false;
-            this.txtPaPhNptWkstbOthTax.OLTText = "0";
-            this.txtPaPhNptWkstbOthTax.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPaPhNptWkstbOthTax.OLTTextBoxType = OLTTextControl.TextBoxType.Number;
-            this.txtPaPhNptWkstbOthTax.OLTUpperCase = true;
+            this.txtPaPhNptWkstbOthTax.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtPaPhNptWkstbOthTax.JALVOTIXErrorFlag = 0;
+            this.txtPaPhNptWkstbOthTax.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.JALVOTIX_EMPTY;
+            this.txtPaPhNptWkstbOthTax.JALVOTIXMaxlength = 11;
+            this.txtPaPhNptWkstbOthTax.JALVOTIXReadOnly = false;
+            this.txtPaPhNptWkstbOthTax.JALVOTIXShowAsLabel = false;
+            this.txtPaPhNptWkstbOthTax.JALVOTIXText = "0";
+            this.txtPaPhNptWkstbOthTax.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPaPhNptWkstbOthTax.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Number;
+            this.txtPaPhNptWkstbOthTax.JALVOTIXUpperCase = true;
             this.txtPaPhNptWkstbOthTax.Size = new System.Drawing.Size(115, 19);
             this.txtPaPhNptWkstbOthTax.TabIndex = 1;
             // 

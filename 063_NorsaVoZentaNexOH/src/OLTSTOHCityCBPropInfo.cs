@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using System.Diagnostics;
 namespace NorsaVo.ZentaNex.OH
@@ -65,15 +65,15 @@ namespace NorsaVo.ZentaNex.OH
                     // fields are blank and amount fields are "0".
                     if (dtResData.Rows.Count > 0)
                     {
-                        txtCBPropName.OLTText = dtResData.Rows[0]["oh_cityCB_prop_name"].ToString();
-                        txtCBPropAddr.OLTText = dtResData.Rows[0]["oh_cityCB_prop_addr"].ToString();
-                        txtCBPropCity.OLTText = dtResData.Rows[0]["oh_cityCB_prop_city"].ToString();
+                        txtCBPropName.JALVOTIXText = dtResData.Rows[0]["oh_cityCB_prop_name"].ToString();
+                        txtCBPropAddr.JALVOTIXText = dtResData.Rows[0]["oh_cityCB_prop_addr"].ToString();
+                        txtCBPropCity.JALVOTIXText = dtResData.Rows[0]["oh_cityCB_prop_city"].ToString();
                         cboCBState.Value = dtResData.Rows[0]["oh_cityCB_prop_state"].ToString();
-                        txtCBPropZip.OLTText = dtResData.Rows[0]["oh_cityCB_prop_zip"].ToString();
-                        txtCBRentsRec.OLTText = dtResData.Rows[0]["oh_cityCB_prop_rent"].ToString();
-                        txtCBDepreci.OLTText = dtResData.Rows[0]["oh_cityCB_prop_deprec"].ToString();
-                        txtCBRepairs.OLTText = dtResData.Rows[0]["oh_cityCB_prop_repair"].ToString();
-                        txtCBOtherExp.OLTText = dtResData.Rows[0]["oh_cityCB_prop_other"].ToString();
+                        txtCBPropZip.JALVOTIXText = dtResData.Rows[0]["oh_cityCB_prop_zip"].ToString();
+                        txtCBRentsRec.JALVOTIXText = dtResData.Rows[0]["oh_cityCB_prop_rent"].ToString();
+                        txtCBDepreci.JALVOTIXText = dtResData.Rows[0]["oh_cityCB_prop_deprec"].ToString();
+                        txtCBRepairs.JALVOTIXText = dtResData.Rows[0]["oh_cityCB_prop_repair"].ToString();
+                        txtCBOtherExp.JALVOTIXText = dtResData.Rows[0]["oh_cityCB_prop_other"].ToString();
                     }
                 }
                 catch (Exception ex)
@@ -137,9 +137,9 @@ namespace NorsaVo.ZentaNex.OH
                     // Net income is rents minus depreciation, repairs and other expenses, then
                     // rounded. For example, 12000 - 3000 - 1500 - 500 = 7000. A result below zero
                     // is kept and stored as a loss.
-                    dblNetInc = BraneNo.OLTRound((BraneNo.FormatAmount(txtCBRentsRec.OLTText) -
-                                        BraneNo.FormatAmount(txtCBDepreci.OLTText) - BraneNo.FormatAmount(txtCBRepairs.OLTText) -
-                                            BraneNo.FormatAmount(txtCBOtherExp.OLTText)));
+                    dblNetInc = BraneNo.OLTRound((BraneNo.FormatAmount(txtCBRentsRec.JALVOTIXText) -
+                                        BraneNo.FormatAmount(txtCBDepreci.JALVOTIXText) - BraneNo.FormatAmount(txtCBRepairs.JALVOTIXText) -
+                                            BraneNo.FormatAmount(txtCBOtherExp.JALVOTIXText)));
                     if (Action == "Add")
                     {
                         DataTable dt = XMLConnect.XMLQuery("insert into oh_cityCB_property");
@@ -153,15 +153,15 @@ namespace NorsaVo.ZentaNex.OH
                     // The update runs for both Add and Edit. On Add, the insert above only creates
                     // the row and returns its id, and this statement then fills in every column.
                     strQuery = "update oh_cityCB_property set ";
-                    strQuery += "oh_cityCB_prop_name	    ='" + BraneNo.FixText(txtCBPropName.OLTText) + "'";
-                    strQuery += ",oh_cityCB_prop_addr       ='" + BraneNo.FixText(txtCBPropAddr.OLTText) + "'";
-                    strQuery += ",oh_cityCB_prop_city       ='" + BraneNo.FixText(txtCBPropCity.OLTText) + "'";
+                    strQuery += "oh_cityCB_prop_name	    ='" + BraneNo.FixText(txtCBPropName.JALVOTIXText) + "'";
+                    strQuery += ",oh_cityCB_prop_addr       ='" + BraneNo.FixText(txtCBPropAddr.JALVOTIXText) + "'";
+                    strQuery += ",oh_cityCB_prop_city       ='" + BraneNo.FixText(txtCBPropCity.JALVOTIXText) + "'";
                     strQuery += ",oh_cityCB_prop_state      ='" + BraneNo.FixText(Convert.ToString(cboCBState.Value)) + "'";
-                    strQuery += ",oh_cityCB_prop_zip        ='" + BraneNo.FixText(txtCBPropZip.OLTText) + "'";
-                    strQuery += ",oh_cityCB_prop_rent       =" + BraneNo.FormatAmount(txtCBRentsRec.OLTText).ToString();
-                    strQuery += ",oh_cityCB_prop_deprec     =" + BraneNo.FormatAmount(txtCBDepreci.OLTText).ToString();
-                    strQuery += ",oh_cityCB_prop_repair     =" + BraneNo.FormatAmount(txtCBRepairs.OLTText).ToString();
-                    strQuery += ",oh_cityCB_prop_other      =" + BraneNo.FormatAmount(txtCBOtherExp.OLTText).ToString();
+                    strQuery += ",oh_cityCB_prop_zip        ='" + BraneNo.FixText(txtCBPropZip.JALVOTIXText) + "'";
+                    strQuery += ",oh_cityCB_prop_rent       =" + BraneNo.FormatAmount(txtCBRentsRec.JALVOTIXText).ToString();
+                    strQuery += ",oh_cityCB_prop_deprec     =" + BraneNo.FormatAmount(txtCBDepreci.JALVOTIXText).ToString();
+                    strQuery += ",oh_cityCB_prop_repair     =" + BraneNo.FormatAmount(txtCBRepairs.JALVOTIXText).ToString();
+                    strQuery += ",oh_cityCB_prop_other      =" + BraneNo.FormatAmount(txtCBOtherExp.JALVOTIXText).ToString();
                     strQuery += ",oh_cityCB_prop_netinc     =" + dblNetInc.ToString();
                     strQuery += " where oh_cityCB_propertyID='" + dclOhCityCBPropId + "'";
                     XMLConnect.XMLQuery(strQuery);
@@ -285,31 +285,31 @@ namespace NorsaVo.ZentaNex.OH
         #region Component Designer generated code
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ErrorProvider errproSTOHCBPropInfo;
-        private OLTTextControl.OLTTxtBox txtCBPropCity;
-        private OLTTextControl.OLTTxtBox txtCBPropName;
-        private OLTTextControl.OLTTxtBox txtCBDepreci;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCBPropCity;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCBPropName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCBDepreci;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
-        private OLTTextControl.OLTTxtBox txtCBRentsRec;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCBRentsRec;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label2;
-        private OLTTextControl.OLTTxtBox txtCBPropAddr;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCBPropAddr;
         private System.Windows.Forms.Label lblTaxLumpSum;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label lblMICitytaxHR;
         private System.Windows.Forms.Label lblOHCityCBtaxHead;
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label label19;
-        private OLTTextControl.OLTTxtBox txtCBOtherExp;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCBOtherExp;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label7;
-        private OLTTextControl.OLTTxtBox txtCBRepairs;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCBRepairs;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label10;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboCBState;
-        private OLTTextControl.OLTTxtBox txtCBPropZip;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtCBPropZip;
         private Infragistics.Win.Misc.UltraButton cmdHelp;
 
         protected override void Dispose(bool disposing)
@@ -330,31 +330,31 @@ namespace NorsaVo.ZentaNex.OH
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             this.errproSTOHCBPropInfo = new System.Windows.Forms.ErrorProvider(this.components);
-            this.txtCBPropCity = new OLTTextControl.OLTTxtBox();
-            this.txtCBPropName = new OLTTextControl.OLTTxtBox();
-            this.txtCBDepreci = new OLTTextControl.OLTTxtBox();
+            this.txtCBPropCity = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtCBPropName = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtCBDepreci = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.txtCBRentsRec = new OLTTextControl.OLTTxtBox();
+            this.txtCBRentsRec = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtCBPropAddr = new OLTTextControl.OLTTxtBox();
+            this.txtCBPropAddr = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblTaxLumpSum = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
             this.lblMICitytaxHR = new System.Windows.Forms.Label();
             this.lblOHCityCBtaxHead = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.label19 = new System.Windows.Forms.Label();
-            this.txtCBOtherExp = new OLTTextControl.OLTTxtBox();
+            this.txtCBOtherExp = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtCBRepairs = new OLTTextControl.OLTTxtBox();
+            this.txtCBRepairs = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label8 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.cboCBState = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtCBPropZip = new OLTTextControl.OLTTxtBox();
+            this.txtCBPropZip = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
             ((System.ComponentModel.ISupportInitialize)(this.errproSTOHCBPropInfo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboCBState)).BeginInit();
@@ -370,16 +370,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtCBPropCity.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCBPropCity.Location = new System.Drawing.Point(396, 130);
             this.txtCBPropCity.Name = "txtCBPropCity";
-            this.txtCBPropCity.OLTBackColor = System.Drawing.Color.White;
-            this.txtCBPropCity.OLTErrorFlag = 0;
-            this.txtCBPropCity.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtCBPropCity.OLTMaxlength = 35;
-            this.txtCBPropCity.OLTReadOnly = false;
-            this.txtCBPropCity.OLTShowAsLabel = false;
-            this.txtCBPropCity.OLTText = "";
-            this.txtCBPropCity.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCBPropCity.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtCBPropCity.OLTUpperCase = true;
+            this.txtCBPropCity.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCBPropCity.JALVOTIXErrorFlag = 0;
+            this.txtCBPropCity.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtCBPropCity.JALVOTIXMaxlength = 35;
+            this.txtCBPropCity.JALVOTIXReadOnly = false;
+            this.txtCBPropCity.JALVOTIXShowAsLabel = false;
+            this.txtCBPropCity.JALVOTIXText = "";
+            this.txtCBPropCity.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCBPropCity.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtCBPropCity.JALVOTIXUpperCase = true;
             this.txtCBPropCity.Size = new System.Drawing.Size(167, 19);
             this.txtCBPropCity.TabIndex = 2;
             // 
@@ -388,16 +388,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtCBPropName.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCBPropName.Location = new System.Drawing.Point(396, 72);
             this.txtCBPropName.Name = "txtCBPropName";
-            this.txtCBPropName.OLTBackColor = System.Drawing.Color.White;
-            this.txtCBPropName.OLTErrorFlag = 0;
-            this.txtCBPropName.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtCBPropName.OLTMaxlength = 35;
-            this.txtCBPropName.OLTReadOnly = false;
-            this.txtCBPropName.OLTShowAsLabel = false;
-            this.txtCBPropName.OLTText = "";
-            this.txtCBPropName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCBPropName.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtCBPropName.OLTUpperCase = true;
+            this.txtCBPropName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCBPropName.JALVOTIXErrorFlag = 0;
+            this.txtCBPropName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtCBPropName.JALVOTIXMaxlength = 35;
+            this.txtCBPropName.JALVOTIXReadOnly = false;
+            this.txtCBPropName.JALVOTIXShowAsLabel = false;
+            this.txtCBPropName.JALVOTIXText = "";
+            this.txtCBPropName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCBPropName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtCBPropName.JALVOTIXUpperCase = true;
             this.txtCBPropName.Size = new System.Drawing.Size(167, 19);
             this.txtCBPropName.TabIndex = 0;
             // 
@@ -406,16 +406,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtCBDepreci.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCBDepreci.Location = new System.Drawing.Point(396, 224);
             this.txtCBDepreci.Name = "txtCBDepreci";
-            this.txtCBDepreci.OLTBackColor = System.Drawing.Color.White;
-            this.txtCBDepreci.OLTErrorFlag = 0;
-            this.txtCBDepreci.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtCBDepreci.OLTMaxlength = 11;
-            this.txtCBDepreci.OLTReadOnly = false;
-            this.txtCBDepreci.OLTShowAsLabel = false;
-            this.txtCBDepreci.OLTText = "0";
-            this.txtCBDepreci.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCBDepreci.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtCBDepreci.OLTUpperCase = false;
+            this.txtCBDepreci.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCBDepreci.JALVOTIXErrorFlag = 0;
+            this.txtCBDepreci.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtCBDepreci.JALVOTIXMaxlength = 11;
+            this.txtCBDepreci.JALVOTIXReadOnly = false;
+            this.txtCBDepreci.JALVOTIXShowAsLabel = false;
+            this.txtCBDepreci.JALVOTIXText = "0";
+            this.txtCBDepreci.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCBDepreci.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtCBDepreci.JALVOTIXUpperCase = false;
             this.txtCBDepreci.Size = new System.Drawing.Size(100, 19);
             this.txtCBDepreci.TabIndex = 6;
             // 
@@ -446,16 +446,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtCBRentsRec.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCBRentsRec.Location = new System.Drawing.Point(396, 196);
             this.txtCBRentsRec.Name = "txtCBRentsRec";
-            this.txtCBRentsRec.OLTBackColor = System.Drawing.Color.White;
-            this.txtCBRentsRec.OLTErrorFlag = 0;
-            this.txtCBRentsRec.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtCBRentsRec.OLTMaxlength = 11;
-            this.txtCBRentsRec.OLTReadOnly = false;
-            this.txtCBRentsRec.OLTShowAsLabel = false;
-            this.txtCBRentsRec.OLTText = "0";
-            this.txtCBRentsRec.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCBRentsRec.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtCBRentsRec.OLTUpperCase = false;
+            this.txtCBRentsRec.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCBRentsRec.JALVOTIXErrorFlag = 0;
+            this.txtCBRentsRec.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtCBRentsRec.JALVOTIXMaxlength = 11;
+            this.txtCBRentsRec.JALVOTIXReadOnly = false;
+            this.txtCBRentsRec.JALVOTIXShowAsLabel = false;
+            this.txtCBRentsRec.JALVOTIXText = "0";
+            this.txtCBRentsRec.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCBRentsRec.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtCBRentsRec.JALVOTIXUpperCase = false;
             this.txtCBRentsRec.Size = new System.Drawing.Size(100, 19);
             this.txtCBRentsRec.TabIndex = 5;
             // 
@@ -497,16 +497,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtCBPropAddr.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCBPropAddr.Location = new System.Drawing.Point(396, 102);
             this.txtCBPropAddr.Name = "txtCBPropAddr";
-            this.txtCBPropAddr.OLTBackColor = System.Drawing.Color.White;
-            this.txtCBPropAddr.OLTErrorFlag = 0;
-            this.txtCBPropAddr.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtCBPropAddr.OLTMaxlength = 10;
-            this.txtCBPropAddr.OLTReadOnly = false;
-            this.txtCBPropAddr.OLTShowAsLabel = false;
-            this.txtCBPropAddr.OLTText = "";
-            this.txtCBPropAddr.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCBPropAddr.OLTTextBoxType = OLTTextControl.TextBoxType.Address;
-            this.txtCBPropAddr.OLTUpperCase = true;
+            this.txtCBPropAddr.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCBPropAddr.JALVOTIXErrorFlag = 0;
+            this.txtCBPropAddr.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtCBPropAddr.JALVOTIXMaxlength = 10;
+            this.txtCBPropAddr.JALVOTIXReadOnly = false;
+            this.txtCBPropAddr.JALVOTIXShowAsLabel = false;
+            this.txtCBPropAddr.JALVOTIXText = "";
+            this.txtCBPropAddr.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCBPropAddr.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Address;
+            this.txtCBPropAddr.JALVOTIXUpperCase = true;
             this.txtCBPropAddr.Size = new System.Drawing.Size(167, 19);
             this.txtCBPropAddr.TabIndex = 1;
             // 
@@ -584,16 +584,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtCBOtherExp.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCBOtherExp.Location = new System.Drawing.Point(396, 280);
             this.txtCBOtherExp.Name = "txtCBOtherExp";
-            this.txtCBOtherExp.OLTBackColor = System.Drawing.Color.White;
-            this.txtCBOtherExp.OLTErrorFlag = 0;
-            this.txtCBOtherExp.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtCBOtherExp.OLTMaxlength = 11;
-            this.txtCBOtherExp.OLTReadOnly = false;
-            this.txtCBOtherExp.OLTShowAsLabel = false;
-            this.txtCBOtherExp.OLTText = "0";
-            this.txtCBOtherExp.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCBOtherExp.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtCBOtherExp.OLTUpperCase = false;
+            this.txtCBOtherExp.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCBOtherExp.JALVOTIXErrorFlag = 0;
+            this.txtCBOtherExp.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtCBOtherExp.JALVOTIXMaxlength = 11;
+            this.txtCBOtherExp.JALVOTIXReadOnly = false;
+            this.txtCBOtherExp.JALVOTIXShowAsLabel = false;
+            this.txtCBOtherExp.JALVOTIXText = "0";
+            this.txtCBOtherExp.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCBOtherExp.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtCBOtherExp.JALVOTIXUpperCase = false;
             this.txtCBOtherExp.Size = new System.Drawing.Size(100, 19);
             this.txtCBOtherExp.TabIndex = 8;
             // 
@@ -624,16 +624,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtCBRepairs.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCBRepairs.Location = new System.Drawing.Point(396, 252);
             this.txtCBRepairs.Name = "txtCBRepairs";
-            this.txtCBRepairs.OLTBackColor = System.Drawing.Color.White;
-            this.txtCBRepairs.OLTErrorFlag = 0;
-            this.txtCBRepairs.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtCBRepairs.OLTMaxlength = 11;
-            this.txtCBRepairs.OLTReadOnly = false;
-            this.txtCBRepairs.OLTShowAsLabel = false;
-            this.txtCBRepairs.OLTText = "0";
-            this.txtCBRepairs.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCBRepairs.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtCBRepairs.OLTUpperCase = false;
+            this.txtCBRepairs.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCBRepairs.JALVOTIXErrorFlag = 0;
+            this.txtCBRepairs.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtCBRepairs.JALVOTIXMaxlength = 11;
+            this.txtCBRepairs.JALVOTIXReadOnly = false;
+            this.txtCBRepairs.JALVOTIXShowAsLabel = false;
+            this.txtCBRepairs.JALVOTIXText = "0";
+            this.txtCBRepairs.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCBRepairs.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtCBRepairs.JALVOTIXUpperCase = false;
             this.txtCBRepairs.Size = new System.Drawing.Size(100, 19);
             this.txtCBRepairs.TabIndex = 7;
             // 
@@ -694,16 +694,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtCBPropZip.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCBPropZip.Location = new System.Drawing.Point(451, 159);
             this.txtCBPropZip.Name = "txtCBPropZip";
-            this.txtCBPropZip.OLTBackColor = System.Drawing.Color.White;
-            this.txtCBPropZip.OLTErrorFlag = 0;
-            this.txtCBPropZip.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-            this.txtCBPropZip.OLTMaxlength = 10;
-            this.txtCBPropZip.OLTReadOnly = false;
-            this.txtCBPropZip.OLTShowAsLabel = false;
-            this.txtCBPropZip.OLTText = "";
-            this.txtCBPropZip.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtCBPropZip.OLTTextBoxType = OLTTextControl.TextBoxType.ZipCode;
-            this.txtCBPropZip.OLTUpperCase = true;
+            this.txtCBPropZip.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtCBPropZip.JALVOTIXErrorFlag = 0;
+            this.txtCBPropZip.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtCBPropZip.JALVOTIXMaxlength = 10;
+            this.txtCBPropZip.JALVOTIXReadOnly = false;
+            this.txtCBPropZip.JALVOTIXShowAsLabel = false;
+            this.txtCBPropZip.JALVOTIXText = "";
+            this.txtCBPropZip.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCBPropZip.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.ZipCode;
+            this.txtCBPropZip.JALVOTIXUpperCase = true;
             this.txtCBPropZip.Size = new System.Drawing.Size(112, 19);
             this.txtCBPropZip.TabIndex = 4;
             // 

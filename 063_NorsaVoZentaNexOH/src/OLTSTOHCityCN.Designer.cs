@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.OH
             this.rdopreparerind = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
             this.label2 = new System.Windows.Forms.Label();
             this.gbxresident = new System.Windows.Forms.GroupBox();
-            this.txtreason = new OLTTextControl.OLTTxtBox();
+            this.txtreason = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.chkaccount = new System.Windows.Forms.CheckBox();
             this.chkOhCitytoAthEnt = new System.Windows.Forms.CheckBox();
             this.chkOhCitytoSchCEF = new System.Windows.Forms.CheckBox();
@@ -443,16 +443,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtreason.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtreason.Location = new System.Drawing.Point(264, 132);
             this.txtreason.Name = "txtreason";
-            this.txtreason.OLTBackColor = System.Drawing.Color.White;
-            this.txtreason.OLTErrorFlag = 0;
-            this.txtreason.OLTInitialValue = OLTTextControl.InitialValueType._Blank;
-            this.txtreason.OLTMaxlength = 25;
-            this.txtreason.OLTReadOnly = false;
-            this.txtreason.OLTShowAsLabel = false;
-            this.txtreason.OLTText = "";
-            this.txtreason.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtreason.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumericText;
-            this.txtreason.OLTUpperCase = true;
+            this.txtreason.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtreason.JALVOTIXErrorFlag = 0;
+            this.txtreason.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType._Blank;
+            this.txtreason.JALVOTIXMaxlength = 25;
+            this.txtreason.JALVOTIXReadOnly = false;
+            this.txtreason.JALVOTIXShowAsLabel = false;
+            this.txtreason.JALVOTIXText = "";
+            this.txtreason.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtreason.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumericText;
+            this.txtreason.JALVOTIXUpperCase = true;
             this.txtreason.Size = new System.Drawing.Size(180, 19);
             this.txtreason.TabIndex = 6;
             // 
@@ -592,6 +592,6 @@ namespace NorsaVo.ZentaNex.OH
         private System.Windows.Forms.CheckBox chkOhCityAmdind;
         private System.Windows.Forms.CheckBox chkOhCitytofiryear;
         private System.Windows.Forms.Label lblchecktoapply;
-        private OLTTextControl.OLTTxtBox txtreason;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtreason;
     }
 }

@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.OH
                 if (dtResData.Rows[0]["oh_cityCN_preparer_ind"].ToString() == "1") rdopreparerind.CheckedIndex = 0;
                 else rdopreparerind.CheckedIndex = 1;
 
-                txtreason.OLTText = dtResData.Rows[0]["oh_cityCN_acc_reason"].ToString();
+                txtreason.JALVOTIXText = dtResData.Rows[0]["oh_cityCN_acc_reason"].ToString();
             }
             #endregion
             // ShowPanels and the reason toggle run after loading, since setting values here does
@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.OH
                         if (chkaccount.Checked == true)
                         {
                             strQuery += ",oh_cityCN_acc_ind='1'";
-                            strQuery += ",oh_cityCN_acc_reason='" + BraneNo.FixText(txtreason.OLTText) + "'";
+                            strQuery += ",oh_cityCN_acc_reason='" + BraneNo.FixText(txtreason.JALVOTIXText) + "'";
                         }
                         else
                         {
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.OH
             errproSTOHWHInfo.SetError(txtreason, "");
             if (chkaccount.Checked)
             {
-                if (txtreason.OLTText.Length == 0)
+                if (txtreason.JALVOTIXText.Length == 0)
                 {
                     errproSTOHWHInfo.SetError(txtreason, "Please Enter the Reason");
                     txtreason.txtData.BackColor = BraneNo.OLTErrColor;

@@ -69,22 +69,22 @@ private void loadValuesFromXML()
 	// sets on their second item.
 	if (dtResData.Rows.Count > 0)
 	{
-		txtOhCityrvLandlordName.OLTText = dtResData.Rows[0]["oh_cityRV_land_name"].ToString().Trim();
-		txtOhCityrvLandlordAddress.OLTText = dtResData.Rows[0]["oh_cityRV_land_addr"].ToString().Trim();
+		txtOhCityrvLandlordName.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_land_name"].ToString().Trim();
+		txtOhCityrvLandlordAddress.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_land_addr"].ToString().Trim();
 		// Area code and number are stored in separate columns and joined back into the single
 		// 10-character box.
-		txtRVBusiTelNo.OLTText = dtResData.Rows[0]["oh_cityRV_bus_areacde"].ToString() + dtResData.Rows[0]["oh_cityRV_bus_telno"];
-		txtRVSpouseBusTelNo.OLTText = dtResData.Rows[0]["oh_cityRV_bus_sparacde"].ToString()+dtResData.Rows[0]["oh_cityRV_spbus_telno"];
-		txtOhCityrvEstimatedTaxPay.OLTText = dtResData.Rows[0]["oh_cityRV_est_tax_pay"].ToString().Trim();
-		txtOhCityrvOverpayment.OLTText = dtResData.Rows[0]["oh_cityRV_ovr_payment"].ToString().Trim();
-		txtOhCityrvNextYrEst.OLTText = dtResData.Rows[0]["oh_cityRV_nextyr_est"].ToString().Trim();
-		txtOhCityrvPenalties.OLTText = dtResData.Rows[0]["oh_cityRV_elrevan_penalts"].ToString().Trim();
-		txtOhCityrvLateFile.OLTText = dtResData.Rows[0]["oh_cityRV_lte_file"].ToString().Trim();
-		txtOhCityrvLatePay.OLTText = dtResData.Rows[0]["oh_cityRV_lte_pay"].ToString().Trim();
-		txtOhCityrvInterest.OLTText = dtResData.Rows[0]["oh_cityRV_interest"].ToString().Trim();
-		txtOhCityrvEstimatedIncme.OLTText = dtResData.Rows[0]["oh_cityRV_estmted_inc"].ToString().Trim();
-		txtOhCityrvTaxesRavennaOther.OLTText = dtResData.Rows[0]["oh_cityRV_ravena_oth"].ToString().Trim();
-		txtOhCityrvPriorCredit.OLTText = dtResData.Rows[0]["oh_cityRV_prior_crdt"].ToString().Trim();
+		txtRVBusiTelNo.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_bus_areacde"].ToString() + dtResData.Rows[0]["oh_cityRV_bus_telno"];
+		txtRVSpouseBusTelNo.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_bus_sparacde"].ToString()+dtResData.Rows[0]["oh_cityRV_spbus_telno"];
+		txtOhCityrvEstimatedTaxPay.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_est_tax_pay"].ToString().Trim();
+		txtOhCityrvOverpayment.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_ovr_payment"].ToString().Trim();
+		txtOhCityrvNextYrEst.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_nextyr_est"].ToString().Trim();
+		txtOhCityrvPenalties.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_elrevan_penalts"].ToString().Trim();
+		txtOhCityrvLateFile.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_lte_file"].ToString().Trim();
+		txtOhCityrvLatePay.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_lte_pay"].ToString().Trim();
+		txtOhCityrvInterest.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_interest"].ToString().Trim();
+		txtOhCityrvEstimatedIncme.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_estmted_inc"].ToString().Trim();
+		txtOhCityrvTaxesRavennaOther.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_ravena_oth"].ToString().Trim();
+		txtOhCityrvPriorCredit.JALVOTIXText = dtResData.Rows[0]["oh_cityRV_prior_crdt"].ToString().Trim();
 		string[] strDateMoved = new string[3];
 		// The value "1" selects item 0 ("In", DataValue "1"). Anything else, including an empty
 		// column, selects "Out".
@@ -164,24 +164,24 @@ private void VerifyAndSaveCustomerInfo()
 		strSqlQuery = "update oh_cityRV set";
 		// FixText is applied to the free-text landlord fields before they are placed inside the
 		// quoted values.
-		strSqlQuery = strSqlQuery + " oh_cityRV_land_name='" + BraneNo.FixText(txtOhCityrvLandlordName.OLTText.ToString()) + "'";
-		strSqlQuery = strSqlQuery + ",oh_cityRV_land_addr='" + BraneNo.FixText(txtOhCityrvLandlordAddress.OLTText.ToString()) + "'";
-		if (txtRVBusiTelNo.OLTText.Trim().Length > 0)
+		strSqlQuery = strSqlQuery + " oh_cityRV_land_name='" + BraneNo.FixText(txtOhCityrvLandlordName.JALVOTIXText.ToString()) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_land_addr='" + BraneNo.FixText(txtOhCityrvLandlordAddress.JALVOTIXText.ToString()) + "'";
+		if (txtRVBusiTelNo.JALVOTIXText.Trim().Length > 0)
 		{
 			// Validation has already required exactly 10 characters, so the split is fixed. For
 			// example, "6145551234" is stored as "614" and "5551234".
-			strSqlQuery = strSqlQuery + ",oh_cityRV_bus_areacde='" + txtRVBusiTelNo.OLTText.Substring(0, 3) + "'";
-			strSqlQuery = strSqlQuery + ",oh_cityRV_bus_telno='" + txtRVBusiTelNo.OLTText.Substring(3) + "'";
+			strSqlQuery = strSqlQuery + ",oh_cityRV_bus_areacde='" + txtRVBusiTelNo.JALVOTIXText.Substring(0, 3) + "'";
+			strSqlQuery = strSqlQuery + ",oh_cityRV_bus_telno='" + txtRVBusiTelNo.JALVOTIXText.Substring(3) + "'";
 		}
 		else
 		{
 			strSqlQuery = strSqlQuery + ",oh_cityRV_bus_areacde=''";
 			strSqlQuery = strSqlQuery + ",oh_cityRV_bus_telno=''";
 		}
-		if (txtRVSpouseBusTelNo.OLTText.Trim().Length > 0)
+		if (txtRVSpouseBusTelNo.JALVOTIXText.Trim().Length > 0)
 		{
-			strSqlQuery = strSqlQuery + ",oh_cityRV_bus_sparacde='" + txtRVSpouseBusTelNo.OLTText.Substring(0, 3) + "'";
-			strSqlQuery = strSqlQuery + ",oh_cityRV_spbus_telno='" + txtRVSpouseBusTelNo.OLTText.Substring(3) + "'";
+			strSqlQuery = strSqlQuery + ",oh_cityRV_bus_sparacde='" + txtRVSpouseBusTelNo.JALVOTIXText.Substring(0, 3) + "'";
+			strSqlQuery = strSqlQuery + ",oh_cityRV_spbus_telno='" + txtRVSpouseBusTelNo.JALVOTIXText.Substring(3) + "'";
 		}
 		else
 		{
@@ -197,16 +197,16 @@ private void VerifyAndSaveCustomerInfo()
 		strSqlQuery = strSqlQuery + ",oh_cityRV_resnonres_ind='" + rdoOhCityrvResNonResInd.Value + "'";
 		// Each amount box passes through FormatAmount before saving. The designer starts these
 		// boxes at "0".
-		strSqlQuery = strSqlQuery + ",oh_cityRV_est_tax_pay='" + BraneNo.FormatAmount(txtOhCityrvEstimatedTaxPay.OLTText) + "'";
-		strSqlQuery = strSqlQuery + ",oh_cityRV_ovr_payment='" + BraneNo.FormatAmount(txtOhCityrvOverpayment.OLTText) + "'";
-		strSqlQuery = strSqlQuery + ",oh_cityRV_nextyr_est='" + BraneNo.FormatAmount(txtOhCityrvNextYrEst.OLTText) + "'";
-		strSqlQuery = strSqlQuery + ",oh_cityRV_elrevan_penalts='" + BraneNo.FormatAmount(txtOhCityrvPenalties.OLTText) + "'";
-		strSqlQuery = strSqlQuery + ",oh_cityRV_lte_file='" + BraneNo.FormatAmount(txtOhCityrvLateFile.OLTText) + "'";
-		strSqlQuery = strSqlQuery + ",oh_cityRV_lte_pay='" + BraneNo.FormatAmount(txtOhCityrvLatePay.OLTText) + "'";
-		strSqlQuery = strSqlQuery + ",oh_cityRV_interest='" + BraneNo.FormatAmount(txtOhCityrvInterest.OLTText) + "'";
-		strSqlQuery = strSqlQuery + ",oh_cityRV_estmted_inc='" + BraneNo.FormatAmount(txtOhCityrvEstimatedIncme.OLTText) + "'";
-		strSqlQuery = strSqlQuery + ",oh_cityRV_ravena_oth='" + BraneNo.FormatAmount(txtOhCityrvTaxesRavennaOther.OLTText) + "'";
-		strSqlQuery = strSqlQuery + ",oh_cityRV_prior_crdt='" + BraneNo.FormatAmount(txtOhCityrvPriorCredit.OLTText) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_est_tax_pay='" + BraneNo.FormatAmount(txtOhCityrvEstimatedTaxPay.JALVOTIXText) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_ovr_payment='" + BraneNo.FormatAmount(txtOhCityrvOverpayment.JALVOTIXText) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_nextyr_est='" + BraneNo.FormatAmount(txtOhCityrvNextYrEst.JALVOTIXText) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_elrevan_penalts='" + BraneNo.FormatAmount(txtOhCityrvPenalties.JALVOTIXText) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_lte_file='" + BraneNo.FormatAmount(txtOhCityrvLateFile.JALVOTIXText) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_lte_pay='" + BraneNo.FormatAmount(txtOhCityrvLatePay.JALVOTIXText) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_interest='" + BraneNo.FormatAmount(txtOhCityrvInterest.JALVOTIXText) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_estmted_inc='" + BraneNo.FormatAmount(txtOhCityrvEstimatedIncme.JALVOTIXText) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_ravena_oth='" + BraneNo.FormatAmount(txtOhCityrvTaxesRavennaOther.JALVOTIXText) + "'";
+		strSqlQuery = strSqlQuery + ",oh_cityRV_prior_crdt='" + BraneNo.FormatAmount(txtOhCityrvPriorCredit.JALVOTIXText) + "'";
 		XMLConnect.XMLQuery(strSqlQuery);
 		// The screen is recorded in session history only after a successful update, so Back from
 		// later pages can return here.
@@ -254,9 +254,9 @@ private void ValidateInputs(string strCheckName)
 		mblnErrFlag = true;
 	}
 	
-	if (txtRVBusiTelNo.OLTText.Length > 0)
+	if (txtRVBusiTelNo.JALVOTIXText.Length > 0)
 	{
-	if (!(txtRVBusiTelNo.OLTText.Length == 10))
+	if (!(txtRVBusiTelNo.JALVOTIXText.Length == 10))
 	{
 	errproOHRVCty.SetError(txtRVBusiTelNo, "Please Enter the valid Phone Number");
 	txtRVBusiTelNo.txtData.BackColor = BraneNo.OLTErrColor;
@@ -264,9 +264,9 @@ private void ValidateInputs(string strCheckName)
 	}
 	}
 	
-	if (txtRVSpouseBusTelNo.OLTText.Length > 0)
+	if (txtRVSpouseBusTelNo.JALVOTIXText.Length > 0)
 	{
-		if (!(txtRVSpouseBusTelNo.OLTText.Length == 10))
+		if (!(txtRVSpouseBusTelNo.JALVOTIXText.Length == 10))
 		{
 			errproOHRVCty.SetError(txtRVSpouseBusTelNo, "Please Enter the valid Phone Number");
 			txtRVSpouseBusTelNo.txtData.BackColor = BraneNo.OLTErrColor;

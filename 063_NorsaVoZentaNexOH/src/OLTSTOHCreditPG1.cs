@@ -10,7 +10,7 @@ using NorsaVo.ZentaNex;
 using NorsaVo.ZentaNex.MisaZa;
 using NorsaVo.TalviRel;
 using System.Security.Cryptography;
-using OLTEncryptionDecryption;
+using JALVOTIXEncryptionDecryption;
 
 namespace NorsaVo.ZentaNex.OH
 {
@@ -32,22 +32,22 @@ namespace NorsaVo.ZentaNex.OH
 		private System.Windows.Forms.ErrorProvider errproSTOH;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label5;
-		private OLTTextControl.OLTTxtBox txtbusiamt;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtbusiamt;
 		private System.Windows.Forms.Label label16;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdobusiind;
 		private System.Windows.Forms.Panel pnlbusicdt;
 		private System.Windows.Forms.Label label14;
-		private OLTTextControl.OLTTxtBox txtbusiECDDno;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtbusiECDDno;
 		private System.Windows.Forms.Label label13;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cbobusiendyr;
 		private System.Windows.Forms.Label label10;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cbobusiEINreason;
 		private System.Windows.Forms.CheckBox chkbusiEINind;
 		private System.Windows.Forms.Label label4;
-		private OLTTextControl.OLTTxtBox txtbusipercent;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtbusipercent;
 		private System.Windows.Forms.Label label6;
 		private System.Windows.Forms.Label label7;
-		private OLTTextControl.OLTTxtBox txtbusiEIN;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtbusiEIN;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cbobusimon;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cbobusiDay;
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cbobusiyr;
@@ -55,15 +55,15 @@ namespace NorsaVo.ZentaNex.OH
 		private Infragistics.Win.UltraWinEditors.UltraComboEditor cbograntEINreason;
 		private System.Windows.Forms.CheckBox chkgrantEINind;
 		private System.Windows.Forms.Label label11;
-		private OLTTextControl.OLTTxtBox txtgrantpercent;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtgrantpercent;
 		private System.Windows.Forms.Label label53;
 		private System.Windows.Forms.Label label2;
-		private OLTTextControl.OLTTxtBox txtgrantein;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtgrantein;
 		private System.Windows.Forms.Label label15;
 		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdograntind;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label label12;
-		private OLTTextControl.OLTTxtBox txtgrantamt;
+		private JALVOTIXTextControl.JALVOTIXTxtBox txtgrantamt;
 		private System.Windows.Forms.Label label8;
 		private bool blnErrFlag = false;
 		private string strSqlQuery = "";
@@ -138,10 +138,10 @@ namespace NorsaVo.ZentaNex.OH
 			// and percentages "0", and blanks elsewhere.
 			if(dtResData.Rows.Count>0)
 			{
-				txtbusiEIN.OLTText=dtResData.Rows[0]["oh_busijob_ein"].ToString();
+				txtbusiEIN.JALVOTIXText=dtResData.Rows[0]["oh_busijob_ein"].ToString();
 				cbobusiEINreason.Value=dtResData.Rows[0]["oh_busijob_ein_reason"].ToString();
-				txtbusipercent.OLTText=dtResData.Rows[0]["oh_busijob_percent"].ToString();
-				txtbusiamt.OLTText=dtResData.Rows[0]["oh_busijob_cdtamt"].ToString();
+				txtbusipercent.JALVOTIXText=dtResData.Rows[0]["oh_busijob_percent"].ToString();
+				txtbusiamt.JALVOTIXText=dtResData.Rows[0]["oh_busijob_cdtamt"].ToString();
 				if(dtResData.Rows[0]["oh_busijob_supp_ind"].ToString()=="1")
 					rdobusiind.CheckedIndex=0;
 				else
@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.OH
 				else
 					chkbusiEINind.Checked=false;
 				cbobusiendyr.Value=dtResData.Rows[0]["oh_busijob_txcdt_end"].ToString();
-				txtbusiECDDno.OLTText=dtResData.Rows[0]["oh_busijob_ecdd_no"].ToString();				
+				txtbusiECDDno.JALVOTIXText=dtResData.Rows[0]["oh_busijob_ecdd_no"].ToString();				
 				cbobusimon.Value=dtResData.Rows[0]["oh_busijob_appro_month"].ToString();
 				cbobusiDay.Value=dtResData.Rows[0]["oh_busijob_appro_day"].ToString();
 				cbobusiyr.Value=dtResData.Rows[0]["oh_busijob_appro_yr"].ToString();
@@ -163,10 +163,10 @@ namespace NorsaVo.ZentaNex.OH
 			dtResData=XMLConnect.XMLQuery(strSqlQuery);
 			if(dtResData.Rows.Count>0)
 			{
-				txtgrantein.OLTText=dtResData.Rows[0]["oh_equipment_ein"].ToString();
+				txtgrantein.JALVOTIXText=dtResData.Rows[0]["oh_equipment_ein"].ToString();
 				cbograntEINreason.Value=dtResData.Rows[0]["oh_equipment_ein_reason"].ToString();
-				txtgrantpercent.OLTText=dtResData.Rows[0]["oh_equipment_percent"].ToString();
-				txtgrantamt.OLTText=dtResData.Rows[0]["oh_equipment_reqamt"].ToString();
+				txtgrantpercent.JALVOTIXText=dtResData.Rows[0]["oh_equipment_percent"].ToString();
+				txtgrantamt.JALVOTIXText=dtResData.Rows[0]["oh_equipment_reqamt"].ToString();
 				if(dtResData.Rows[0]["oh_equipment_supp_ind"].ToString()=="1")
 					rdograntind.CheckedIndex=0;
 				else
@@ -256,16 +256,16 @@ namespace NorsaVo.ZentaNex.OH
 						// the stored row keeps no stale EIN, percentage or date. SelectedIndex 0
 						// is the blank entry the constructor adds first to each combo.
 						chkbusiEINind.Checked=false;
-						txtbusiEIN.OLTText="";
-						txtbusipercent.OLTText="0.00";						
+						txtbusiEIN.JALVOTIXText="";
+						txtbusipercent.JALVOTIXText="0.00";						
 						cbobusiendyr.SelectedIndex=0;
-						txtbusiECDDno.OLTText="";						
+						txtbusiECDDno.JALVOTIXText="";						
 						cbobusimon.SelectedIndex=0;
 						cbobusiDay.SelectedIndex=0;
 						cbobusiyr.SelectedIndex=0;
 					}
 					strSqlQuery="update oh_business_jobcdt set ";
-					strSqlQuery+="oh_busijob_cdtamt='"+BraneNo.FormatAmount(txtbusiamt.OLTText)+"'";
+					strSqlQuery+="oh_busijob_cdtamt='"+BraneNo.FormatAmount(txtbusiamt.JALVOTIXText)+"'";
 					// Value is the option's DataValue, "1" for Yes and "0" for No. Loading
 					// compares against "1", so these two strings must stay in step with the
 					// designer items.
@@ -281,12 +281,12 @@ namespace NorsaVo.ZentaNex.OH
 					else
 					{
 						strSqlQuery+=",oh_busijob_ein_ind='0'";
-						strSqlQuery+=",oh_busijob_ein='"+BraneNo.FixText(txtbusiEIN.OLTText)+"'";
+						strSqlQuery+=",oh_busijob_ein='"+BraneNo.FixText(txtbusiEIN.JALVOTIXText)+"'";
 						strSqlQuery+=",oh_busijob_ein_reason=''";
 					}
-					strSqlQuery+=",oh_busijob_percent='"+BraneNo.FormatDouble(txtbusipercent.OLTText)+"'";
+					strSqlQuery+=",oh_busijob_percent='"+BraneNo.FormatDouble(txtbusipercent.JALVOTIXText)+"'";
 					strSqlQuery+=",oh_busijob_txcdt_end='"+cbobusiendyr.Value+"'";
-					strSqlQuery+=",oh_busijob_ecdd_no='"+BraneNo.FixText(txtbusiECDDno.OLTText)+"'";
+					strSqlQuery+=",oh_busijob_ecdd_no='"+BraneNo.FixText(txtbusiECDDno.JALVOTIXText)+"'";
 					strSqlQuery+=",oh_busijob_appro_month='"+cbobusimon.Value+"'";
 					strSqlQuery+=",oh_busijob_appro_day='"+cbobusiDay.Value+"'";
 					strSqlQuery+=",oh_busijob_appro_yr='"+cbobusiyr.Value+"'";
@@ -298,12 +298,12 @@ namespace NorsaVo.ZentaNex.OH
 					if(rdograntind.CheckedIndex==1)
 					{
 						chkgrantEINind.Checked=false;
-						txtgrantpercent.OLTText="0.00";
-						txtgrantein.OLTText="";
+						txtgrantpercent.JALVOTIXText="0.00";
+						txtgrantein.JALVOTIXText="";
 					}
 					strSqlQuery="update oh_equipment_grant set ";
-					strSqlQuery+="oh_equipment_percent='"+BraneNo.FormatDouble(txtgrantpercent.OLTText)+"'";
-					strSqlQuery+=",oh_equipment_reqamt='"+BraneNo.FormatAmount(txtgrantamt.OLTText)+"'";
+					strSqlQuery+="oh_equipment_percent='"+BraneNo.FormatDouble(txtgrantpercent.JALVOTIXText)+"'";
+					strSqlQuery+=",oh_equipment_reqamt='"+BraneNo.FormatAmount(txtgrantamt.JALVOTIXText)+"'";
 					strSqlQuery+=",oh_equipment_supp_ind='"+rdograntind.Value+"'";
 					if(chkgrantEINind.Checked)
 					{
@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.OH
 					}
 					else
 					{
-						strSqlQuery+=",oh_equipment_ein='"+BraneNo.FixText(txtgrantein.OLTText)+"'";
+						strSqlQuery+=",oh_equipment_ein='"+BraneNo.FixText(txtgrantein.JALVOTIXText)+"'";
 						strSqlQuery+=",oh_equipment_ein_ind='0'";
 						strSqlQuery+=",oh_equipment_ein_reason=''";
 					}
@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.OH
 				{
 					// The EIN must be exactly 9 characters, which is also the text box's maximum
 					// length.
-					if (txtbusiEIN.OLTText.Length != 9)
+					if (txtbusiEIN.JALVOTIXText.Length != 9)
 					{
 						errproSTOH.SetError(txtbusiEIN, "Please Enter the Employee Identification Number");
 						txtbusiEIN.txtData.BackColor = BraneNo.OLTErrColor;
@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.OH
 					}
 				}
 				// Only the upper bound is checked. For example, 100 passes and 100.01 fails.
-				if(BraneNo.FormatDouble(txtbusipercent.OLTText)>100)
+				if(BraneNo.FormatDouble(txtbusipercent.JALVOTIXText)>100)
 				{
 					errproSTOH.SetError(txtbusipercent, "Please Enter the Percentage less than or equal to 100%");
 					txtbusipercent.txtData.BackColor = BraneNo.OLTErrColor;
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.OH
 					cbobusiendyr.Appearance.BackColor = BraneNo.OLTErrColor;
 					blnErrFlag = true;
 				}
-				if(txtbusiECDDno.OLTText.Length==0)
+				if(txtbusiECDDno.JALVOTIXText.Length==0)
 				{
 					errproSTOH.SetError(txtbusiECDDno, "Please Enter the ECDD Number");
 					txtbusiECDDno.txtData.BackColor = BraneNo.OLTErrColor;
@@ -436,14 +436,14 @@ namespace NorsaVo.ZentaNex.OH
 				}
 				else
 				{
-					if (txtgrantein.OLTText.Length != 9)
+					if (txtgrantein.JALVOTIXText.Length != 9)
 					{
 						errproSTOH.SetError(txtgrantein, "Please Enter the Employee Identification Number");
 						txtgrantein.txtData.BackColor = BraneNo.OLTErrColor;
 						blnErrFlag = true;
 					}
 				}
-				if(BraneNo.FormatDouble(txtgrantpercent.OLTText)>100)
+				if(BraneNo.FormatDouble(txtgrantpercent.JALVOTIXText)>100)
 				{
 					errproSTOH.SetError(txtgrantpercent, "Please Enter the Percentage less than or equal to 100%");
 					txtgrantpercent.txtData.BackColor = BraneNo.OLTErrColor;
@@ -630,35 +630,35 @@ namespace NorsaVo.ZentaNex.OH
 			this.errproSTOH = new System.Windows.Forms.ErrorProvider(this.components);
 			this.label3 = new System.Windows.Forms.Label();
 			this.label5 = new System.Windows.Forms.Label();
-			this.txtbusiamt = new OLTTextControl.OLTTxtBox();
+			this.txtbusiamt = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.pnlbusicdt = new System.Windows.Forms.Panel();
 			this.label14 = new System.Windows.Forms.Label();
-			this.txtbusiECDDno = new OLTTextControl.OLTTxtBox();
+			this.txtbusiECDDno = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.label13 = new System.Windows.Forms.Label();
 			this.cbobusiendyr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
 			this.label10 = new System.Windows.Forms.Label();
 			this.cbobusiEINreason = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
 			this.chkbusiEINind = new System.Windows.Forms.CheckBox();
 			this.label4 = new System.Windows.Forms.Label();
-			this.txtbusipercent = new OLTTextControl.OLTTxtBox();
+			this.txtbusipercent = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.label6 = new System.Windows.Forms.Label();
 			this.label7 = new System.Windows.Forms.Label();
-			this.txtbusiEIN = new OLTTextControl.OLTTxtBox();
+			this.txtbusiEIN = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.cbobusimon = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
 			this.cbobusiDay = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
 			this.cbobusiyr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
 			this.label16 = new System.Windows.Forms.Label();
 			this.rdobusiind = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
 			this.label8 = new System.Windows.Forms.Label();
-			this.txtgrantamt = new OLTTextControl.OLTTxtBox();
+			this.txtgrantamt = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.label12 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.rdograntind = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
 			this.label15 = new System.Windows.Forms.Label();
-			this.txtgrantein = new OLTTextControl.OLTTxtBox();
+			this.txtgrantein = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.label2 = new System.Windows.Forms.Label();
 			this.label53 = new System.Windows.Forms.Label();
-			this.txtgrantpercent = new OLTTextControl.OLTTxtBox();
+			this.txtgrantpercent = new JALVOTIXTextControl.JALVOTIXTxtBox();
 			this.label11 = new System.Windows.Forms.Label();
 			this.chkgrantEINind = new System.Windows.Forms.CheckBox();
 			this.cbograntEINreason = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
@@ -785,16 +785,16 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtbusiamt.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtbusiamt.Location = new System.Drawing.Point(396, 220);
 			this.txtbusiamt.Name = "txtbusiamt";
-			this.txtbusiamt.OLTBackColor = System.Drawing.Color.White;
-			this.txtbusiamt.OLTErrorFlag = 0;
-			this.txtbusiamt.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-			this.txtbusiamt.OLTMaxlength = 11;
-			this.txtbusiamt.OLTReadOnly = false;
-			this.txtbusiamt.OLTShowAsLabel = false;
-			this.txtbusiamt.OLTText = "0";
-			this.txtbusiamt.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtbusiamt.OLTTextBoxType = OLTTextControl.TextBoxType.Dollor;
-			this.txtbusiamt.OLTUpperCase = true;
+			this.txtbusiamt.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtbusiamt.JALVOTIXErrorFlag = 0;
+			this.txtbusiamt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+			this.txtbusiamt.JALVOTIXMaxlength = 11;
+			this.txtbusiamt.JALVOTIXReadOnly = false;
+			this.txtbusiamt.JALVOTIXShowAsLabel = false;
+			this.txtbusiamt.JALVOTIXText = "0";
+			this.txtbusiamt.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtbusiamt.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Dollor;
+			this.txtbusiamt.JALVOTIXUpperCase = true;
 			this.txtbusiamt.Size = new System.Drawing.Size(116, 19);
 			this.txtbusiamt.TabIndex = 3;
 			this.txtbusiamt.Tag = "8001112";
@@ -837,16 +837,16 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtbusiECDDno.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtbusiECDDno.Location = new System.Drawing.Point(385, 100);
 			this.txtbusiECDDno.Name = "txtbusiECDDno";
-			this.txtbusiECDDno.OLTBackColor = System.Drawing.Color.White;
-			this.txtbusiECDDno.OLTErrorFlag = 0;
-			this.txtbusiECDDno.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-			this.txtbusiECDDno.OLTMaxlength = 20;
-			this.txtbusiECDDno.OLTReadOnly = false;
-			this.txtbusiECDDno.OLTShowAsLabel = false;
-			this.txtbusiECDDno.OLTText = "";
-			this.txtbusiECDDno.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtbusiECDDno.OLTTextBoxType = OLTTextControl.TextBoxType.NoCheck;
-			this.txtbusiECDDno.OLTUpperCase = true;
+			this.txtbusiECDDno.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtbusiECDDno.JALVOTIXErrorFlag = 0;
+			this.txtbusiECDDno.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+			this.txtbusiECDDno.JALVOTIXMaxlength = 20;
+			this.txtbusiECDDno.JALVOTIXReadOnly = false;
+			this.txtbusiECDDno.JALVOTIXShowAsLabel = false;
+			this.txtbusiECDDno.JALVOTIXText = "";
+			this.txtbusiECDDno.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtbusiECDDno.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NoCheck;
+			this.txtbusiECDDno.JALVOTIXUpperCase = true;
 			this.txtbusiECDDno.Size = new System.Drawing.Size(151, 19);
 			this.txtbusiECDDno.TabIndex = 5;
 			// 
@@ -945,16 +945,16 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtbusipercent.ImeMode = System.Windows.Forms.ImeMode.On;
 			this.txtbusipercent.Location = new System.Drawing.Point(384, 55);
 			this.txtbusipercent.Name = "txtbusipercent";
-			this.txtbusipercent.OLTBackColor = System.Drawing.Color.White;
-			this.txtbusipercent.OLTErrorFlag = 0;
-			this.txtbusipercent.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-			this.txtbusipercent.OLTMaxlength = 11;
-			this.txtbusipercent.OLTReadOnly = false;
-			this.txtbusipercent.OLTShowAsLabel = false;
-			this.txtbusipercent.OLTText = "0";
-			this.txtbusipercent.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtbusipercent.OLTTextBoxType = OLTTextControl.TextBoxType.Dollor;
-			this.txtbusipercent.OLTUpperCase = true;
+			this.txtbusipercent.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtbusipercent.JALVOTIXErrorFlag = 0;
+			this.txtbusipercent.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+			this.txtbusipercent.JALVOTIXMaxlength = 11;
+			this.txtbusipercent.JALVOTIXReadOnly = false;
+			this.txtbusipercent.JALVOTIXShowAsLabel = false;
+			this.txtbusipercent.JALVOTIXText = "0";
+			this.txtbusipercent.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtbusipercent.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Dollor;
+			this.txtbusipercent.JALVOTIXUpperCase = true;
 			this.txtbusipercent.Size = new System.Drawing.Size(54, 19);
 			this.txtbusipercent.TabIndex = 3;
 			this.txtbusipercent.Tag = "7001204";
@@ -987,16 +987,16 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtbusiEIN.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtbusiEIN.Location = new System.Drawing.Point(385, 5);
 			this.txtbusiEIN.Name = "txtbusiEIN";
-			this.txtbusiEIN.OLTBackColor = System.Drawing.Color.White;
-			this.txtbusiEIN.OLTErrorFlag = 0;
-			this.txtbusiEIN.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-			this.txtbusiEIN.OLTMaxlength = 9;
-			this.txtbusiEIN.OLTReadOnly = false;
-			this.txtbusiEIN.OLTShowAsLabel = false;
-			this.txtbusiEIN.OLTText = "";
-			this.txtbusiEIN.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtbusiEIN.OLTTextBoxType = OLTTextControl.TextBoxType.EIN;
-			this.txtbusiEIN.OLTUpperCase = true;
+			this.txtbusiEIN.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtbusiEIN.JALVOTIXErrorFlag = 0;
+			this.txtbusiEIN.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+			this.txtbusiEIN.JALVOTIXMaxlength = 9;
+			this.txtbusiEIN.JALVOTIXReadOnly = false;
+			this.txtbusiEIN.JALVOTIXShowAsLabel = false;
+			this.txtbusiEIN.JALVOTIXText = "";
+			this.txtbusiEIN.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtbusiEIN.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
+			this.txtbusiEIN.JALVOTIXUpperCase = true;
 			this.txtbusiEIN.Size = new System.Drawing.Size(150, 19);
 			this.txtbusiEIN.TabIndex = 0;
 			// 
@@ -1100,16 +1100,16 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtgrantamt.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtgrantamt.Location = new System.Drawing.Point(396, 61);
 			this.txtgrantamt.Name = "txtgrantamt";
-			this.txtgrantamt.OLTBackColor = System.Drawing.Color.White;
-			this.txtgrantamt.OLTErrorFlag = 0;
-			this.txtgrantamt.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-			this.txtgrantamt.OLTMaxlength = 11;
-			this.txtgrantamt.OLTReadOnly = false;
-			this.txtgrantamt.OLTShowAsLabel = false;
-			this.txtgrantamt.OLTText = "0";
-			this.txtgrantamt.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtgrantamt.OLTTextBoxType = OLTTextControl.TextBoxType.Dollor;
-			this.txtgrantamt.OLTUpperCase = true;
+			this.txtgrantamt.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtgrantamt.JALVOTIXErrorFlag = 0;
+			this.txtgrantamt.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+			this.txtgrantamt.JALVOTIXMaxlength = 11;
+			this.txtgrantamt.JALVOTIXReadOnly = false;
+			this.txtgrantamt.JALVOTIXShowAsLabel = false;
+			this.txtgrantamt.JALVOTIXText = "0";
+			this.txtgrantamt.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtgrantamt.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Dollor;
+			this.txtgrantamt.JALVOTIXUpperCase = true;
 			this.txtgrantamt.Size = new System.Drawing.Size(116, 19);
 			this.txtgrantamt.TabIndex = 0;
 			this.txtgrantamt.Tag = "8001112";
@@ -1171,16 +1171,16 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtgrantein.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtgrantein.Location = new System.Drawing.Point(384, 4);
 			this.txtgrantein.Name = "txtgrantein";
-			this.txtgrantein.OLTBackColor = System.Drawing.Color.White;
-			this.txtgrantein.OLTErrorFlag = 0;
-			this.txtgrantein.OLTInitialValue = OLTTextControl.InitialValueType.Blank;
-			this.txtgrantein.OLTMaxlength = 9;
-			this.txtgrantein.OLTReadOnly = false;
-			this.txtgrantein.OLTShowAsLabel = false;
-			this.txtgrantein.OLTText = "";
-			this.txtgrantein.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtgrantein.OLTTextBoxType = OLTTextControl.TextBoxType.EIN;
-			this.txtgrantein.OLTUpperCase = true;
+			this.txtgrantein.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtgrantein.JALVOTIXErrorFlag = 0;
+			this.txtgrantein.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+			this.txtgrantein.JALVOTIXMaxlength = 9;
+			this.txtgrantein.JALVOTIXReadOnly = false;
+			this.txtgrantein.JALVOTIXShowAsLabel = false;
+			this.txtgrantein.JALVOTIXText = "";
+			this.txtgrantein.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtgrantein.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.EIN;
+			this.txtgrantein.JALVOTIXUpperCase = true;
 			this.txtgrantein.Size = new System.Drawing.Size(150, 19);
 			this.txtgrantein.TabIndex = 0;
 			// 
@@ -1213,16 +1213,16 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtgrantpercent.ImeMode = System.Windows.Forms.ImeMode.On;
 			this.txtgrantpercent.Location = new System.Drawing.Point(384, 54);
 			this.txtgrantpercent.Name = "txtgrantpercent";
-			this.txtgrantpercent.OLTBackColor = System.Drawing.Color.White;
-			this.txtgrantpercent.OLTErrorFlag = 0;
-			this.txtgrantpercent.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-			this.txtgrantpercent.OLTMaxlength = 11;
-			this.txtgrantpercent.OLTReadOnly = false;
-			this.txtgrantpercent.OLTShowAsLabel = false;
-			this.txtgrantpercent.OLTText = "0";
-			this.txtgrantpercent.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtgrantpercent.OLTTextBoxType = OLTTextControl.TextBoxType.Dollor;
-			this.txtgrantpercent.OLTUpperCase = true;
+			this.txtgrantpercent.JALVOTIXBackColor = System.Drawing.Color.White;
+			this.txtgrantpercent.JALVOTIXErrorFlag = 0;
+			this.txtgrantpercent.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+			this.txtgrantpercent.JALVOTIXMaxlength = 11;
+			this.txtgrantpercent.JALVOTIXReadOnly = false;
+			this.txtgrantpercent.JALVOTIXShowAsLabel = false;
+			this.txtgrantpercent.JALVOTIXText = "0";
+			this.txtgrantpercent.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+			this.txtgrantpercent.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Dollor;
+			this.txtgrantpercent.JALVOTIXUpperCase = true;
 			this.txtgrantpercent.Size = new System.Drawing.Size(54, 19);
 			this.txtgrantpercent.TabIndex = 3;
 			this.txtgrantpercent.Tag = "7001204";

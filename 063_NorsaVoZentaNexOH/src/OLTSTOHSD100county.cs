@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 namespace NorsaVo.ZentaNex.OH
@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.OH
             {
                 cboCounty.Value = state_dt.Rows[0]["oh_sd100_county"].ToString().Trim();
                 cboSchoolDistrict.Value = state_dt.Rows[0]["oh_sd100_sch_dist_name"].ToString().Trim();
-                txtSchoolDistrictCode.OLTText = state_dt.Rows[0]["oh_sd100_sch_dist_cd"].ToString().Trim();
+                txtSchoolDistrictCode.JALVOTIXText = state_dt.Rows[0]["oh_sd100_sch_dist_cd"].ToString().Trim();
                 if (state_dt.Rows[0]["oh_sd100_res_ind"].ToString().Trim() == "0")
                     rdoOhSd100ResInd.CheckedIndex = 0;
                 if (state_dt.Rows[0]["oh_sd100_res_ind"].ToString().Trim() == "1")
@@ -113,13 +113,13 @@ namespace NorsaVo.ZentaNex.OH
                 cboOhSd100ToMon.Value = state_dt.Rows[0]["oh_sd100_to_mon"].ToString().Trim();
                 cboOhSd100ToDay.Value = state_dt.Rows[0]["oh_sd100_to_day"].ToString().Trim();
                 cboOhSd100ToYear.Value = state_dt.Rows[0]["oh_sd100_to_year"].ToString().Trim();
-                txtOhSd100ResschdInc.OLTText = state_dt.Rows[0]["oh_sd100_resschd_inc"].ToString().Trim();
-                txtOhSd100EarnincWage.OLTText = state_dt.Rows[0]["oh_sd100_earninc_wage"].ToString().Trim();
-                txtOhSd100SelfempInc.OLTText = state_dt.Rows[0]["oh_sd100_selfemp_inc"].ToString().Trim();
-                txtOhsd100TotInc.OLTText = state_dt.Rows[0]["oh_sd100_federal_ded"].ToString().Trim();
+                txtOhSd100ResschdInc.JALVOTIXText = state_dt.Rows[0]["oh_sd100_resschd_inc"].ToString().Trim();
+                txtOhSd100EarnincWage.JALVOTIXText = state_dt.Rows[0]["oh_sd100_earninc_wage"].ToString().Trim();
+                txtOhSd100SelfempInc.JALVOTIXText = state_dt.Rows[0]["oh_sd100_selfemp_inc"].ToString().Trim();
+                txtOhsd100TotInc.JALVOTIXText = state_dt.Rows[0]["oh_sd100_federal_ded"].ToString().Trim();
                 oh_sd100_sd_earinc_ind = BraneNo.FormatInt(state_dt.Rows[0]["oh_sd100_sd_earinc_ind"].ToString().Trim());
                 oh_sd100_sch_dist_ind = BraneNo.FormatInt(state_dt.Rows[0]["oh_sd100_sch_dist_ind"].ToString().Trim());
-                if (txtSchoolDistrictCode.OLTText != "9999")
+                if (txtSchoolDistrictCode.JALVOTIXText != "9999")
                 {
                     lblSchoolDistrict.Enabled = true;
                     cboSchoolDistrict.Enabled = true;
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhSd100FromMon.Value.ToString() == "01" && cboOhSd100FromDay.Value.ToString() == "01" && cboOhSd100FromYear.Value.ToString() == BraneNo.TaxYear.ToString() && cboOhSd100ToDay.Value.ToString() == "31" && cboOhSd100ToMon.Value.ToString() == "12" && cboOhSd100ToYear.Value.ToString() == BraneNo.TaxYear.ToString() && ((oh_filing_status != "joint" && rdoOhSd100ResInd.Value.ToString() == "0") || (oh_filing_status == "joint" && rdoOhSd100ResInd.Value.ToString() == "2")))
                     {
                         txtOhSd100ResschdInc.Enabled = false;
-                        txtOhSd100ResschdInc.OLTText = oh_sd100_modgrs_inc.ToString();
+                        txtOhSd100ResschdInc.JALVOTIXText = oh_sd100_modgrs_inc.ToString();
                     }
                     else
                     {
@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhSd100FromMon.Value.ToString() == "01" && cboOhSd100FromDay.Value.ToString() == "01" && cboOhSd100FromYear.Value.ToString() == BraneNo.TaxYear.ToString() && cboOhSd100ToDay.Value.ToString() == "31" && cboOhSd100ToMon.Value.ToString() == "12" && cboOhSd100ToYear.Value.ToString() == BraneNo.TaxYear.ToString() && ((oh_filing_status != "joint" && rdoOhSd100ResInd.Value.ToString() == "0") || (oh_filing_status == "joint" && rdoOhSd100ResInd.Value.ToString() == "2")))
                     {
                         txtOhsd100TotInc.Enabled = false;
-                        txtOhsd100TotInc.OLTText = oh_sd100_modadj_inc.ToString();
+                        txtOhsd100TotInc.JALVOTIXText = oh_sd100_modadj_inc.ToString();
                     }
                     else
                     {
@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.OH
             {
                 lblSchoolDistrict.Enabled = false;
                 cboSchoolDistrict.Enabled = false;
-                txtSchoolDistrictCode.OLTText = "9999";
+                txtSchoolDistrictCode.JALVOTIXText = "9999";
                 sch_dist_ind = 0;
                 oh_sd100_sd_earinc_ind = 0;
                 lblschcodenote.Visible = false;
@@ -242,11 +242,11 @@ namespace NorsaVo.ZentaNex.OH
         }
         private void cboOHSchoolDist_ValueChanged(object sender, EventArgs e)
         {
-            txtSchoolDistrictCode.OLTText = "";
+            txtSchoolDistrictCode.JALVOTIXText = "";
             DataTable cnt_dt = TalviRel.XMLConnect.XMLQuery("select sch_dist_cd,sch_dist_ind from ref_county_sch_dist_oh_stoh where county = '" + cboCounty.Text + "' and sch_dist='" + cboSchoolDistrict.Text + "'");
             if (cnt_dt.Rows.Count > 0)
             {
-                txtSchoolDistrictCode.OLTText = cnt_dt.Rows[0]["sch_dist_cd"].ToString();
+                txtSchoolDistrictCode.JALVOTIXText = cnt_dt.Rows[0]["sch_dist_cd"].ToString();
                 sch_dist_ind = System.Convert.ToInt16(cnt_dt.Rows[0]["sch_dist_ind"].ToString());
             }
             if (sch_dist_ind == 1)
@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.OH
                 lblschcodenote.Visible = false;
                 lblchkOhSd100NontaxInd.Enabled = true;
                 chkOhSd100NontaxInd.Enabled = true;
-                if (txtSchoolDistrictCode.OLTText == "0502" || txtSchoolDistrictCode.OLTText == "2801" || txtSchoolDistrictCode.OLTText == "2302" || txtSchoolDistrictCode.OLTText == "5501" || txtSchoolDistrictCode.OLTText == "7502" || txtSchoolDistrictCode.OLTText == "5901" || txtSchoolDistrictCode.OLTText == "5401" || txtSchoolDistrictCode.OLTText == "8501" || txtSchoolDistrictCode.OLTText == "6501" || txtSchoolDistrictCode.OLTText == "7001" || txtSchoolDistrictCode.OLTText == "5204" || txtSchoolDistrictCode.OLTText == "7201" || txtSchoolDistrictCode.OLTText == "1704" || txtSchoolDistrictCode.OLTText == "8702" || txtSchoolDistrictCode.OLTText == "8603" || txtSchoolDistrictCode.OLTText == "5101" || txtSchoolDistrictCode.OLTText == "7203" || txtSchoolDistrictCode.OLTText == "3603" || txtSchoolDistrictCode.OLTText == "0302" || txtSchoolDistrictCode.OLTText == "7403" || txtSchoolDistrictCode.OLTText == "7506" || txtSchoolDistrictCode.OLTText == "4901" || txtSchoolDistrictCode.OLTText == "4902" || txtSchoolDistrictCode.OLTText == "2305" || txtSchoolDistrictCode.OLTText == "6502" || txtSchoolDistrictCode.OLTText == "5504" || txtSchoolDistrictCode.OLTText == "5505" || txtSchoolDistrictCode.OLTText == "3902" || txtSchoolDistrictCode.OLTText == "8605" || txtSchoolDistrictCode.OLTText == "8705" || txtSchoolDistrictCode.OLTText == "4508" || txtSchoolDistrictCode.OLTText == "1203" || txtSchoolDistrictCode.OLTText == "7612" || txtSchoolDistrictCode.OLTText == "1204" || txtSchoolDistrictCode.OLTText == "8706" || txtSchoolDistrictCode.OLTText == "8504" || txtSchoolDistrictCode.OLTText == "0908" || txtSchoolDistrictCode.OLTText == "5008" || txtSchoolDistrictCode.OLTText == "3118" || txtSchoolDistrictCode.OLTText == "6503" || txtSchoolDistrictCode.OLTText == "6806" || txtSchoolDistrictCode.OLTText == "8509" || txtSchoolDistrictCode.OLTText == "5509" || txtSchoolDistrictCode.OLTText == "2308" || txtSchoolDistrictCode.OLTText == "3907" || txtSchoolDistrictCode.OLTText == "7107" || txtSchoolDistrictCode.OLTText == "0604" || txtSchoolDistrictCode.OLTText == "4904" || txtSchoolDistrictCode.OLTText == "0404" || txtSchoolDistrictCode.OLTText == "6704" || txtSchoolDistrictCode.OLTText == "7711" || txtSchoolDistrictCode.OLTText == "8503" || txtSchoolDistrictCode.OLTText == "4604" || txtSchoolDistrictCode.OLTText == "4509" || txtSchoolDistrictCode.OLTText == "2301" || txtSchoolDistrictCode.OLTText == "5103" || txtSchoolDistrictCode.OLTText == "5105" || txtSchoolDistrictCode.OLTText == "5104" || txtSchoolDistrictCode.OLTText == "2402" || txtSchoolDistrictCode.OLTText == "1505" || txtSchoolDistrictCode.OLTText == "7508" || txtSchoolDistrictCode.OLTText == "1401" || txtSchoolDistrictCode.OLTText == "5403")
+                if (txtSchoolDistrictCode.JALVOTIXText == "0502" || txtSchoolDistrictCode.JALVOTIXText == "2801" || txtSchoolDistrictCode.JALVOTIXText == "2302" || txtSchoolDistrictCode.JALVOTIXText == "5501" || txtSchoolDistrictCode.JALVOTIXText == "7502" || txtSchoolDistrictCode.JALVOTIXText == "5901" || txtSchoolDistrictCode.JALVOTIXText == "5401" || txtSchoolDistrictCode.JALVOTIXText == "8501" || txtSchoolDistrictCode.JALVOTIXText == "6501" || txtSchoolDistrictCode.JALVOTIXText == "7001" || txtSchoolDistrictCode.JALVOTIXText == "5204" || txtSchoolDistrictCode.JALVOTIXText == "7201" || txtSchoolDistrictCode.JALVOTIXText == "1704" || txtSchoolDistrictCode.JALVOTIXText == "8702" || txtSchoolDistrictCode.JALVOTIXText == "8603" || txtSchoolDistrictCode.JALVOTIXText == "5101" || txtSchoolDistrictCode.JALVOTIXText == "7203" || txtSchoolDistrictCode.JALVOTIXText == "3603" || txtSchoolDistrictCode.JALVOTIXText == "0302" || txtSchoolDistrictCode.JALVOTIXText == "7403" || txtSchoolDistrictCode.JALVOTIXText == "7506" || txtSchoolDistrictCode.JALVOTIXText == "4901" || txtSchoolDistrictCode.JALVOTIXText == "4902" || txtSchoolDistrictCode.JALVOTIXText == "2305" || txtSchoolDistrictCode.JALVOTIXText == "6502" || txtSchoolDistrictCode.JALVOTIXText == "5504" || txtSchoolDistrictCode.JALVOTIXText == "5505" || txtSchoolDistrictCode.JALVOTIXText == "3902" || txtSchoolDistrictCode.JALVOTIXText == "8605" || txtSchoolDistrictCode.JALVOTIXText == "8705" || txtSchoolDistrictCode.JALVOTIXText == "4508" || txtSchoolDistrictCode.JALVOTIXText == "1203" || txtSchoolDistrictCode.JALVOTIXText == "7612" || txtSchoolDistrictCode.JALVOTIXText == "1204" || txtSchoolDistrictCode.JALVOTIXText == "8706" || txtSchoolDistrictCode.JALVOTIXText == "8504" || txtSchoolDistrictCode.JALVOTIXText == "0908" || txtSchoolDistrictCode.JALVOTIXText == "5008" || txtSchoolDistrictCode.JALVOTIXText == "3118" || txtSchoolDistrictCode.JALVOTIXText == "6503" || txtSchoolDistrictCode.JALVOTIXText == "6806" || txtSchoolDistrictCode.JALVOTIXText == "8509" || txtSchoolDistrictCode.JALVOTIXText == "5509" || txtSchoolDistrictCode.JALVOTIXText == "2308" || txtSchoolDistrictCode.JALVOTIXText == "3907" || txtSchoolDistrictCode.JALVOTIXText == "7107" || txtSchoolDistrictCode.JALVOTIXText == "0604" || txtSchoolDistrictCode.JALVOTIXText == "4904" || txtSchoolDistrictCode.JALVOTIXText == "0404" || txtSchoolDistrictCode.JALVOTIXText == "6704" || txtSchoolDistrictCode.JALVOTIXText == "7711" || txtSchoolDistrictCode.JALVOTIXText == "8503" || txtSchoolDistrictCode.JALVOTIXText == "4604" || txtSchoolDistrictCode.JALVOTIXText == "4509" || txtSchoolDistrictCode.JALVOTIXText == "2301" || txtSchoolDistrictCode.JALVOTIXText == "5103" || txtSchoolDistrictCode.JALVOTIXText == "5105" || txtSchoolDistrictCode.JALVOTIXText == "5104" || txtSchoolDistrictCode.JALVOTIXText == "2402" || txtSchoolDistrictCode.JALVOTIXText == "1505" || txtSchoolDistrictCode.JALVOTIXText == "7508" || txtSchoolDistrictCode.JALVOTIXText == "1401" || txtSchoolDistrictCode.JALVOTIXText == "5403")
                 {
                     pnlEarnedtaxbase.Enabled = true;
                     pnlTraditionaltaxbase.Enabled = false;
@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.OH
                         }
                         mstrAction = "EDIT";
                     }
-                    if (txtSchoolDistrictCode.OLTText == "9999")
+                    if (txtSchoolDistrictCode.JALVOTIXText == "9999")
                         sch_dist_ind = 0;
                     //create the sql string
                     strsaveupdate = "update oh_sd100_info set ";
@@ -361,11 +361,11 @@ namespace NorsaVo.ZentaNex.OH
                     strsaveupdate = strsaveupdate + ",oh_sd100_res_factor='" + strResFactor + "'";
                     strsaveupdate = strsaveupdate + ",oh_sd100_sd_earinc_ind='" + oh_sd100_sd_earinc_ind.ToString() + "'";
                     strsaveupdate = strsaveupdate + ",oh_sd100_sch_dist_ind='" + sch_dist_ind.ToString() + "'";
-                    if (txtSchoolDistrictCode.OLTText == "9999")
+                    if (txtSchoolDistrictCode.JALVOTIXText == "9999")
                         strsaveupdate = strsaveupdate + ",oh_sd100_sch_dist_name=Non Resident";
                     else
                         strsaveupdate = strsaveupdate + ",oh_sd100_sch_dist_name=" + cboSchoolDistrict.Value;
-                    strsaveupdate = strsaveupdate + ",oh_sd100_sch_dist_cd=" + txtSchoolDistrictCode.OLTText;
+                    strsaveupdate = strsaveupdate + ",oh_sd100_sch_dist_cd=" + txtSchoolDistrictCode.JALVOTIXText;
                     if (sch_dist_ind == 1 && !chkOhSd100NontaxInd.Checked)
                     {
                         if (oh_sd100_sd_earinc_ind == 0)
@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.OH
                             }
                             else
                             {
-                                strsaveupdate = strsaveupdate + ",oh_sd100_resschd_inc='" + txtOhSd100ResschdInc.OLTText + "'";
+                                strsaveupdate = strsaveupdate + ",oh_sd100_resschd_inc='" + txtOhSd100ResschdInc.JALVOTIXText + "'";
                             }
                             strsaveupdate = strsaveupdate + ",oh_sd100_earninc_wage='0'";
                             strsaveupdate = strsaveupdate + ",oh_sd100_selfemp_inc='0'";
@@ -385,15 +385,15 @@ namespace NorsaVo.ZentaNex.OH
                         else if (oh_sd100_sd_earinc_ind == 1)
                         {
                             strsaveupdate = strsaveupdate + ",oh_sd100_resschd_inc='0'";
-                            strsaveupdate = strsaveupdate + ",oh_sd100_earninc_wage='" + txtOhSd100EarnincWage.OLTText + "'";
-                            strsaveupdate = strsaveupdate + ",oh_sd100_selfemp_inc='" + txtOhSd100SelfempInc.OLTText + "'";
+                            strsaveupdate = strsaveupdate + ",oh_sd100_earninc_wage='" + txtOhSd100EarnincWage.JALVOTIXText + "'";
+                            strsaveupdate = strsaveupdate + ",oh_sd100_selfemp_inc='" + txtOhSd100SelfempInc.JALVOTIXText + "'";
                             if (cboOhSd100FromMon.Value.ToString() == "01" && cboOhSd100FromDay.Value.ToString() == "01" && cboOhSd100FromYear.Value.ToString() == BraneNo.TaxYear.ToString() && cboOhSd100ToMon.Value.ToString() == "12" && cboOhSd100ToDay.Value.ToString() == "31" && cboOhSd100ToYear.Value.ToString() == BraneNo.TaxYear.ToString() && ((oh_filing_status != "joint" && rdoOhSd100ResInd.Value.ToString() == "0") || (oh_filing_status == "joint" && rdoOhSd100ResInd.Value.ToString() == "2")))
                             {
                                 strsaveupdate = strsaveupdate + ",oh_sd100_federal_ded='" + oh_sd100_modadj_inc + "'";
                             }
                             else
                             {
-                                strsaveupdate = strsaveupdate + ",oh_sd100_federal_ded='" + txtOhsd100TotInc.OLTText + "'";
+                                strsaveupdate = strsaveupdate + ",oh_sd100_federal_ded='" + txtOhsd100TotInc.JALVOTIXText + "'";
                             }
                         }
                     }
@@ -562,13 +562,13 @@ namespace NorsaVo.ZentaNex.OH
                     {
                         if ((!(cboOhSd100FromMon.Value.ToString() == "01" && cboOhSd100FromDay.Value.ToString() == "01" && cboOhSd100FromYear.Value.ToString() == BraneNo.TaxYear.ToString() && cboOhSd100ToMon.Value.ToString() == "12" && cboOhSd100ToDay.Value.ToString() == "31" && cboOhSd100ToYear.Value.ToString() == BraneNo.TaxYear.ToString())) || !((oh_filing_status != "joint" && rdoOhSd100ResInd.Value.ToString() == "0") || (oh_filing_status == "joint" && rdoOhSd100ResInd.Value.ToString() == "2")))
                         {
-                            if (txtOhSd100ResschdInc.Enabled && (txtOhSd100ResschdInc.OLTText == "0" || txtOhSd100ResschdInc.OLTText == ""))
+                            if (txtOhSd100ResschdInc.Enabled && (txtOhSd100ResschdInc.JALVOTIXText == "0" || txtOhSd100ResschdInc.JALVOTIXText == ""))
                             {
                                 errproSTOH.SetError(txtOhSd100ResschdInc, "Please enter the amount greater than zero.");
                                 txtOhSd100ResschdInc.BackColor = BraneNo.OLTErrColor;
                                 blnErrFlag = true;
                             }
-                            else if (txtOhSd100ResschdInc.Enabled && oh_sd100_modgrs_inc < BraneNo.FormatAmount(txtOhSd100ResschdInc.OLTText) && (txtOhSd100ResschdInc.OLTText != "0" || txtOhSd100ResschdInc.OLTText != ""))
+                            else if (txtOhSd100ResschdInc.Enabled && oh_sd100_modgrs_inc < BraneNo.FormatAmount(txtOhSd100ResschdInc.JALVOTIXText) && (txtOhSd100ResschdInc.JALVOTIXText != "0" || txtOhSd100ResschdInc.JALVOTIXText != ""))
                             {
                                 errproSTOH.SetError(txtOhSd100ResschdInc, "Should not greater than Modified Adjusted Gross Income less exemptions line 5.");
                                 txtOhSd100ResschdInc.BackColor = BraneNo.OLTErrColor;
@@ -581,7 +581,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 else if (oh_sd100_sd_earinc_ind == 1)
                 {
-                    if ((txtOhSd100EarnincWage.OLTText == "0" || txtOhSd100EarnincWage.OLTText == "") && (txtOhSd100SelfempInc.OLTText == "0" || txtOhSd100SelfempInc.OLTText == ""))
+                    if ((txtOhSd100EarnincWage.JALVOTIXText == "0" || txtOhSd100EarnincWage.JALVOTIXText == "") && (txtOhSd100SelfempInc.JALVOTIXText == "0" || txtOhSd100SelfempInc.JALVOTIXText == ""))
                     {
                         errproSTOH.SetError(txtOhSd100EarnincWage, "Please enter the amount greater than zero.");
                         errproSTOH.SetError(txtOhSd100SelfempInc, "Please enter the amount greater than zero.");
@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.OH
                     {
                         if ((!(cboOhSd100FromMon.Value.ToString() == "01" && cboOhSd100FromDay.Value.ToString() == "01" && cboOhSd100FromYear.Value.ToString() == BraneNo.TaxYear.ToString() && cboOhSd100ToMon.Value.ToString() == "12" && cboOhSd100ToDay.Value.ToString() == "31" && cboOhSd100ToYear.Value.ToString() == BraneNo.TaxYear.ToString())) || !((oh_filing_status != "joint" && rdoOhSd100ResInd.Value.ToString() == "0") || (oh_filing_status == "joint" && rdoOhSd100ResInd.Value.ToString() == "2")))
                         {
-                            if (BraneNo.FormatAmount(txtOhsd100TotInc.OLTText) > 0 && BraneNo.FormatAmount(txtOhsd100TotInc.OLTText) > oh_sd100_modadj_inc)
+                            if (BraneNo.FormatAmount(txtOhsd100TotInc.JALVOTIXText) > 0 && BraneNo.FormatAmount(txtOhsd100TotInc.JALVOTIXText) > oh_sd100_modadj_inc)
                             {
                                 errproSTOH.SetError(txtOhsd100TotInc, "Should not greater than Modified Adjusted Gross Income line 3.");
                                 txtOhsd100TotInc.BackColor = BraneNo.OLTErrColor;
@@ -857,7 +857,7 @@ namespace NorsaVo.ZentaNex.OH
             this.lblSchoolDistrict = new System.Windows.Forms.Label();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.label6 = new System.Windows.Forms.Label();
-            this.txtSchoolDistrictCode = new OLTTextControl.OLTTxtBox();
+            this.txtSchoolDistrictCode = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblScroll = new System.Windows.Forms.Label();
             this.errproSTOH = new System.Windows.Forms.ErrorProvider(this.components);
             this.lblschcodenote = new System.Windows.Forms.Label();
@@ -878,18 +878,18 @@ namespace NorsaVo.ZentaNex.OH
             this.pnlTraditionaltaxbase = new System.Windows.Forms.Panel();
             this.label4 = new System.Windows.Forms.Label();
             this.lblOhSd100ResschdIncSD = new System.Windows.Forms.Label();
-            this.txtOhSd100ResschdInc = new OLTTextControl.OLTTxtBox();
+            this.txtOhSd100ResschdInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblOhSd100ResschdInc = new System.Windows.Forms.Label();
             this.pnlEarnedtaxbase = new System.Windows.Forms.Panel();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtOhsd100TotInc = new OLTTextControl.OLTTxtBox();
+            this.txtOhsd100TotInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblOhsd100TotInc = new System.Windows.Forms.Label();
             this.lblOhSd100FederalDedSD = new System.Windows.Forms.Label();
-            this.txtOhSd100SelfempInc = new OLTTextControl.OLTTxtBox();
+            this.txtOhSd100SelfempInc = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblOhSd100SelfempIncSD = new System.Windows.Forms.Label();
             this.lblOhSd100SelfempInc = new System.Windows.Forms.Label();
             this.lblOhSd100EarnincWageSD = new System.Windows.Forms.Label();
-            this.txtOhSd100EarnincWage = new OLTTextControl.OLTTxtBox();
+            this.txtOhSd100EarnincWage = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblOhSd100EarnincWage = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.cboSchoolDistrict)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboCounty)).BeginInit();
@@ -1037,16 +1037,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtSchoolDistrictCode.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSchoolDistrictCode.Location = new System.Drawing.Point(319, 110);
             this.txtSchoolDistrictCode.Name = "txtSchoolDistrictCode";
-            this.txtSchoolDistrictCode.OLTBackColor = System.Drawing.Color.White;
-            this.txtSchoolDistrictCode.OLTErrorFlag = 0;
-            this.txtSchoolDistrictCode.OLTInitialValue = OLTTextControl.InitialValueType.Empty;
-            this.txtSchoolDistrictCode.OLTMaxlength = 50;
-            this.txtSchoolDistrictCode.OLTReadOnly = false;
-            this.txtSchoolDistrictCode.OLTShowAsLabel = false;
-            this.txtSchoolDistrictCode.OLTText = "";
-            this.txtSchoolDistrictCode.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtSchoolDistrictCode.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtSchoolDistrictCode.OLTUpperCase = true;
+            this.txtSchoolDistrictCode.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtSchoolDistrictCode.JALVOTIXErrorFlag = 0;
+            this.txtSchoolDistrictCode.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtSchoolDistrictCode.JALVOTIXMaxlength = 50;
+            this.txtSchoolDistrictCode.JALVOTIXReadOnly = false;
+            this.txtSchoolDistrictCode.JALVOTIXShowAsLabel = false;
+            this.txtSchoolDistrictCode.JALVOTIXText = "";
+            this.txtSchoolDistrictCode.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSchoolDistrictCode.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtSchoolDistrictCode.JALVOTIXUpperCase = true;
             this.txtSchoolDistrictCode.Size = new System.Drawing.Size(135, 18);
             this.txtSchoolDistrictCode.TabIndex = 9;
             // 
@@ -1338,16 +1338,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtOhSd100ResschdInc.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOhSd100ResschdInc.Location = new System.Drawing.Point(451, 40);
             this.txtOhSd100ResschdInc.Name = "txtOhSd100ResschdInc";
-            this.txtOhSd100ResschdInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtOhSd100ResschdInc.OLTErrorFlag = 0;
-            this.txtOhSd100ResschdInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOhSd100ResschdInc.OLTMaxlength = 11;
-            this.txtOhSd100ResschdInc.OLTReadOnly = false;
-            this.txtOhSd100ResschdInc.OLTShowAsLabel = false;
-            this.txtOhSd100ResschdInc.OLTText = "0";
-            this.txtOhSd100ResschdInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOhSd100ResschdInc.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtOhSd100ResschdInc.OLTUpperCase = true;
+            this.txtOhSd100ResschdInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOhSd100ResschdInc.JALVOTIXErrorFlag = 0;
+            this.txtOhSd100ResschdInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOhSd100ResschdInc.JALVOTIXMaxlength = 11;
+            this.txtOhSd100ResschdInc.JALVOTIXReadOnly = false;
+            this.txtOhSd100ResschdInc.JALVOTIXShowAsLabel = false;
+            this.txtOhSd100ResschdInc.JALVOTIXText = "0";
+            this.txtOhSd100ResschdInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOhSd100ResschdInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtOhSd100ResschdInc.JALVOTIXUpperCase = true;
             this.txtOhSd100ResschdInc.Size = new System.Drawing.Size(110, 18);
             this.txtOhSd100ResschdInc.TabIndex = 3;
             this.txtOhSd100ResschdInc.Tag = "FAQWISCHHLN9A";
@@ -1397,16 +1397,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtOhsd100TotInc.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOhsd100TotInc.Location = new System.Drawing.Point(451, 123);
             this.txtOhsd100TotInc.Name = "txtOhsd100TotInc";
-            this.txtOhsd100TotInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtOhsd100TotInc.OLTErrorFlag = 0;
-            this.txtOhsd100TotInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOhsd100TotInc.OLTMaxlength = 11;
-            this.txtOhsd100TotInc.OLTReadOnly = false;
-            this.txtOhsd100TotInc.OLTShowAsLabel = false;
-            this.txtOhsd100TotInc.OLTText = "0";
-            this.txtOhsd100TotInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOhsd100TotInc.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtOhsd100TotInc.OLTUpperCase = true;
+            this.txtOhsd100TotInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOhsd100TotInc.JALVOTIXErrorFlag = 0;
+            this.txtOhsd100TotInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOhsd100TotInc.JALVOTIXMaxlength = 11;
+            this.txtOhsd100TotInc.JALVOTIXReadOnly = false;
+            this.txtOhsd100TotInc.JALVOTIXShowAsLabel = false;
+            this.txtOhsd100TotInc.JALVOTIXText = "0";
+            this.txtOhsd100TotInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOhsd100TotInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtOhsd100TotInc.JALVOTIXUpperCase = true;
             this.txtOhsd100TotInc.Size = new System.Drawing.Size(110, 18);
             this.txtOhsd100TotInc.TabIndex = 16;
             this.txtOhsd100TotInc.Tag = "";
@@ -1437,16 +1437,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtOhSd100SelfempInc.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOhSd100SelfempInc.Location = new System.Drawing.Point(451, 72);
             this.txtOhSd100SelfempInc.Name = "txtOhSd100SelfempInc";
-            this.txtOhSd100SelfempInc.OLTBackColor = System.Drawing.Color.White;
-            this.txtOhSd100SelfempInc.OLTErrorFlag = 0;
-            this.txtOhSd100SelfempInc.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOhSd100SelfempInc.OLTMaxlength = 12;
-            this.txtOhSd100SelfempInc.OLTReadOnly = false;
-            this.txtOhSd100SelfempInc.OLTShowAsLabel = false;
-            this.txtOhSd100SelfempInc.OLTText = "0";
-            this.txtOhSd100SelfempInc.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOhSd100SelfempInc.OLTTextBoxType = OLTTextControl.TextBoxType.NegativeAmount;
-            this.txtOhSd100SelfempInc.OLTUpperCase = true;
+            this.txtOhSd100SelfempInc.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOhSd100SelfempInc.JALVOTIXErrorFlag = 0;
+            this.txtOhSd100SelfempInc.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOhSd100SelfempInc.JALVOTIXMaxlength = 12;
+            this.txtOhSd100SelfempInc.JALVOTIXReadOnly = false;
+            this.txtOhSd100SelfempInc.JALVOTIXShowAsLabel = false;
+            this.txtOhSd100SelfempInc.JALVOTIXText = "0";
+            this.txtOhSd100SelfempInc.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOhSd100SelfempInc.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NegativeAmount;
+            this.txtOhSd100SelfempInc.JALVOTIXUpperCase = true;
             this.txtOhSd100SelfempInc.Size = new System.Drawing.Size(110, 18);
             this.txtOhSd100SelfempInc.TabIndex = 13;
             this.txtOhSd100SelfempInc.Tag = "FAQWISCHHLN9A";
@@ -1488,16 +1488,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtOhSd100EarnincWage.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOhSd100EarnincWage.Location = new System.Drawing.Point(451, 31);
             this.txtOhSd100EarnincWage.Name = "txtOhSd100EarnincWage";
-            this.txtOhSd100EarnincWage.OLTBackColor = System.Drawing.Color.White;
-            this.txtOhSd100EarnincWage.OLTErrorFlag = 0;
-            this.txtOhSd100EarnincWage.OLTInitialValue = OLTTextControl.InitialValueType.Zero;
-            this.txtOhSd100EarnincWage.OLTMaxlength = 11;
-            this.txtOhSd100EarnincWage.OLTReadOnly = false;
-            this.txtOhSd100EarnincWage.OLTShowAsLabel = false;
-            this.txtOhSd100EarnincWage.OLTText = "0";
-            this.txtOhSd100EarnincWage.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOhSd100EarnincWage.OLTTextBoxType = OLTTextControl.TextBoxType.Amount;
-            this.txtOhSd100EarnincWage.OLTUpperCase = true;
+            this.txtOhSd100EarnincWage.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOhSd100EarnincWage.JALVOTIXErrorFlag = 0;
+            this.txtOhSd100EarnincWage.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
+            this.txtOhSd100EarnincWage.JALVOTIXMaxlength = 11;
+            this.txtOhSd100EarnincWage.JALVOTIXReadOnly = false;
+            this.txtOhSd100EarnincWage.JALVOTIXShowAsLabel = false;
+            this.txtOhSd100EarnincWage.JALVOTIXText = "0";
+            this.txtOhSd100EarnincWage.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOhSd100EarnincWage.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtOhSd100EarnincWage.JALVOTIXUpperCase = true;
             this.txtOhSd100EarnincWage.Size = new System.Drawing.Size(110, 18);
             this.txtOhSd100EarnincWage.TabIndex = 10;
             this.txtOhSd100EarnincWage.Tag = "FAQWISCHHLN9A";
@@ -1577,7 +1577,7 @@ namespace NorsaVo.ZentaNex.OH
         private System.Windows.Forms.Label lblSchoolDistrict;
         private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.Label label6;
-        private OLTTextControl.OLTTxtBox txtSchoolDistrictCode;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtSchoolDistrictCode;
         private System.Windows.Forms.Label lblScroll;
         private System.Windows.Forms.ErrorProvider errproSTOH;
         private System.Windows.Forms.Label lblschcodenote;
@@ -1598,17 +1598,17 @@ namespace NorsaVo.ZentaNex.OH
         private System.Windows.Forms.Panel pnlTraditionaltaxbase;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label lblOhSd100ResschdIncSD;
-        private OLTTextControl.OLTTxtBox txtOhSd100ResschdInc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhSd100ResschdInc;
         private System.Windows.Forms.Label lblOhSd100ResschdInc;
         private System.Windows.Forms.Panel pnlEarnedtaxbase;
-        private OLTTextControl.OLTTxtBox txtOhsd100TotInc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhsd100TotInc;
         private System.Windows.Forms.Label lblOhsd100TotInc;
         private System.Windows.Forms.Label lblOhSd100FederalDedSD;
-        private OLTTextControl.OLTTxtBox txtOhSd100SelfempInc;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhSd100SelfempInc;
         private System.Windows.Forms.Label lblOhSd100SelfempIncSD;
         private System.Windows.Forms.Label lblOhSd100SelfempInc;
         private System.Windows.Forms.Label lblOhSd100EarnincWageSD;
-        private OLTTextControl.OLTTxtBox txtOhSd100EarnincWage;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhSd100EarnincWage;
         private System.Windows.Forms.Label lblOhSd100EarnincWage;
         private System.Windows.Forms.Label label7;
     }

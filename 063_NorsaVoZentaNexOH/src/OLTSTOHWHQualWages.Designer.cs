@@ -11,9 +11,9 @@ namespace NorsaVo.ZentaNex.OH
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOhCitywhQualwages;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOhCitywhTaxwtheld;
-        private OLTTextControl.OLTTxtBox txtOhCitywhEmpWork;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhCitywhEmpWork;
         private global::System.Windows.Forms.Label lblOhCitywhEmpName;
-        private OLTTextControl.OLTTxtBox txtOhCitywhEmpName;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhCitywhEmpName;
         private global::System.Windows.Forms.Label label8;
         private global::System.Windows.Forms.Label lblOhCitywhTaxwtheld;
         private global::System.Windows.Forms.Label label6;
@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.OH
         private global::System.Windows.Forms.Label lblOhCitywhEmpWork;
         private global::System.Windows.Forms.Label lblOhCitywhAdjincome;
         private global::System.Windows.Forms.Label label25;
-        private OLTTextControl.OLTTxtBox txtOhCitywhAdjincome;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhCitywhAdjincome;
 
         #region Component Designer generated code
         protected override void Dispose(bool disposing)
@@ -52,9 +52,9 @@ namespace NorsaVo.ZentaNex.OH
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
             this.txtOhCitywhQualwages = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
             this.txtOhCitywhTaxwtheld = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
-            this.txtOhCitywhEmpWork = new OLTTextControl.OLTTxtBox();
+            this.txtOhCitywhEmpWork = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblOhCitywhEmpName = new System.Windows.Forms.Label();
-            this.txtOhCitywhEmpName = new OLTTextControl.OLTTxtBox();
+            this.txtOhCitywhEmpName = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label8 = new System.Windows.Forms.Label();
             this.lblOhCitywhTaxwtheld = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.OH
             this.lblOhCitywhEmpWork = new System.Windows.Forms.Label();
             this.lblOhCitywhAdjincome = new System.Windows.Forms.Label();
             this.label25 = new System.Windows.Forms.Label();
-            this.txtOhCitywhAdjincome = new OLTTextControl.OLTTxtBox();
+            this.txtOhCitywhAdjincome = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.SuspendLayout();
             // 
             // txtOhCitywhQualwages
@@ -170,16 +170,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtOhCitywhEmpWork.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOhCitywhEmpWork.Location = new System.Drawing.Point(439, 101);
             this.txtOhCitywhEmpWork.Name = "txtOhCitywhEmpWork";
-            this.txtOhCitywhEmpWork.OLTBackColor = System.Drawing.Color.White;
-            this.txtOhCitywhEmpWork.OLTErrorFlag = 0;
-            this.txtOhCitywhEmpWork.OLTInitialValue = OLTTextControl.InitialValueType.Nothing;
-            this.txtOhCitywhEmpWork.OLTMaxlength = ((short)(35));
-            this.txtOhCitywhEmpWork.OLTReadOnly = false;
-            this.txtOhCitywhEmpWork.OLTShowAsLabel = false;
-            this.txtOhCitywhEmpWork.OLTText = "";
-            this.txtOhCitywhEmpWork.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOhCitywhEmpWork.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtOhCitywhEmpWork.OLTUpperCase = true;
+            this.txtOhCitywhEmpWork.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOhCitywhEmpWork.JALVOTIXErrorFlag = 0;
+            this.txtOhCitywhEmpWork.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Nothing;
+            this.txtOhCitywhEmpWork.JALVOTIXMaxlength = ((short)(35));
+            this.txtOhCitywhEmpWork.JALVOTIXReadOnly = false;
+            this.txtOhCitywhEmpWork.JALVOTIXShowAsLabel = false;
+            this.txtOhCitywhEmpWork.JALVOTIXText = "";
+            this.txtOhCitywhEmpWork.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOhCitywhEmpWork.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtOhCitywhEmpWork.JALVOTIXUpperCase = true;
             this.txtOhCitywhEmpWork.Size = new System.Drawing.Size(148, 19);
             this.txtOhCitywhEmpWork.TabIndex = 1;
             // 
@@ -199,16 +199,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtOhCitywhEmpName.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOhCitywhEmpName.Location = new System.Drawing.Point(439, 76);
             this.txtOhCitywhEmpName.Name = "txtOhCitywhEmpName";
-            this.txtOhCitywhEmpName.OLTBackColor = System.Drawing.Color.White;
-            this.txtOhCitywhEmpName.OLTErrorFlag = 0;
-            this.txtOhCitywhEmpName.OLTInitialValue = OLTTextControl.InitialValueType.Nothing;
-            this.txtOhCitywhEmpName.OLTMaxlength = ((short)(40));
-            this.txtOhCitywhEmpName.OLTReadOnly = false;
-            this.txtOhCitywhEmpName.OLTShowAsLabel = false;
-            this.txtOhCitywhEmpName.OLTText = "";
-            this.txtOhCitywhEmpName.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOhCitywhEmpName.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric;
-            this.txtOhCitywhEmpName.OLTUpperCase = true;
+            this.txtOhCitywhEmpName.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOhCitywhEmpName.JALVOTIXErrorFlag = 0;
+            this.txtOhCitywhEmpName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Nothing;
+            this.txtOhCitywhEmpName.JALVOTIXMaxlength = ((short)(40));
+            this.txtOhCitywhEmpName.JALVOTIXReadOnly = false;
+            this.txtOhCitywhEmpName.JALVOTIXShowAsLabel = false;
+            this.txtOhCitywhEmpName.JALVOTIXText = "";
+            this.txtOhCitywhEmpName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOhCitywhEmpName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtOhCitywhEmpName.JALVOTIXUpperCase = true;
             this.txtOhCitywhEmpName.Size = new System.Drawing.Size(148, 19);
             this.txtOhCitywhEmpName.TabIndex = 0;
             // 
@@ -361,16 +361,16 @@ namespace NorsaVo.ZentaNex.OH
             this.txtOhCitywhAdjincome.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtOhCitywhAdjincome.Location = new System.Drawing.Point(451, 175);
             this.txtOhCitywhAdjincome.Name = "txtOhCitywhAdjincome";
-            this.txtOhCitywhAdjincome.OLTBackColor = System.Drawing.Color.White;
-            this.txtOhCitywhAdjincome.OLTErrorFlag = ((short)(0));
-            this.txtOhCitywhAdjincome.OLTInitialValue = OLTTextControl.InitialValueType.Zeros;
-            this.txtOhCitywhAdjincome.OLTMaxlength = ((short)(11));
-            this.txtOhCitywhAdjincome.OLTReadOnly = false;
-            this.txtOhCitywhAdjincome.OLTShowAsLabel = false;
-            this.txtOhCitywhAdjincome.OLTText = "0";
-            this.txtOhCitywhAdjincome.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOhCitywhAdjincome.OLTTextBoxType = OLTTextControl.TextBoxType.Int;
-            this.txtOhCitywhAdjincome.OLTUpperCase = true;
+            this.txtOhCitywhAdjincome.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtOhCitywhAdjincome.JALVOTIXErrorFlag = ((short)(0));
+            this.txtOhCitywhAdjincome.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zeros;
+            this.txtOhCitywhAdjincome.JALVOTIXMaxlength = ((short)(11));
+            this.txtOhCitywhAdjincome.JALVOTIXReadOnly = false;
+            this.txtOhCitywhAdjincome.JALVOTIXShowAsLabel = false;
+            this.txtOhCitywhAdjincome.JALVOTIXText = "0";
+            this.txtOhCitywhAdjincome.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOhCitywhAdjincome.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Int;
+            this.txtOhCitywhAdjincome.JALVOTIXUpperCase = true;
             this.txtOhCitywhAdjincome.Size = new System.Drawing.Size(94, 17);
             this.txtOhCitywhAdjincome.TabIndex = 4;
             this.txtOhCitywhAdjincome.Tag = "FAQOHCTYPBLN15";

@@ -91,13 +91,13 @@ namespace NorsaVo.ZentaNex.OH
                 this.dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery(strSQLData);
                 if (this.dtResData.Rows.Count > 0)
                 {
-                    this.txtOhCitywhEmpName.OLTText = this.dtResData.Rows[0]["oh_citywh_emp_name"].ToString().Trim();
-                    this.txtOhCitywhEmpWork.OLTText = this.dtResData.Rows[0]["oh_citywh_emp_work"].ToString().Trim();
+                    this.txtOhCitywhEmpName.JALVOTIXText = this.dtResData.Rows[0]["oh_citywh_emp_name"].ToString().Trim();
+                    this.txtOhCitywhEmpWork.JALVOTIXText = this.dtResData.Rows[0]["oh_citywh_emp_work"].ToString().Trim();
                     this.txtOhCitywhQualwages.Text = this.dtResData.Rows[0]["oh_citywh_qualwages"].ToString().Trim()
                                                    == "" ? "0" : this.dtResData.Rows[0]["oh_citywh_qualwages"].ToString().Trim();
                     this.txtOhCitywhTaxwtheld.Text = this.dtResData.Rows[0]["oh_citywh_taxwtheld"].ToString().Trim()
                                                    == "" ? "0" : this.dtResData.Rows[0]["oh_citywh_taxwtheld"].ToString().Trim();
-                    this.txtOhCitywhAdjincome.OLTText = NorsaVo.TalviRel.BraneNo.FormatAmount(this.dtResData.Rows[0]["oh_citywh_adjincome"].ToString()).ToString();
+                    this.txtOhCitywhAdjincome.JALVOTIXText = NorsaVo.TalviRel.BraneNo.FormatAmount(this.dtResData.Rows[0]["oh_citywh_adjincome"].ToString()).ToString();
 
                     //CODE TO CHANGE THE COLOR IF THERE IS AN OVERRIDE SET    
                     NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ohcytx", "oh_citywh_wage", "oh_citywh_qualwages",
@@ -145,11 +145,11 @@ namespace NorsaVo.ZentaNex.OH
                             this.gdecRecordID = Convert.ToDecimal(this.dtResData.Rows[0]["oh_citywh_wageID"]);
                     }
                     string strSQLData = "update oh_citywh_wage set ";
-                    strSQLData = strSQLData + "oh_citywh_emp_name='" + this.txtOhCitywhEmpName.OLTText + "'";
-                    strSQLData = strSQLData + ",oh_citywh_emp_work='" + this.txtOhCitywhEmpWork.OLTText + "'";
+                    strSQLData = strSQLData + "oh_citywh_emp_name='" + this.txtOhCitywhEmpName.JALVOTIXText + "'";
+                    strSQLData = strSQLData + ",oh_citywh_emp_work='" + this.txtOhCitywhEmpWork.JALVOTIXText + "'";
                     strSQLData = strSQLData + ",oh_citywh_qualwages='" + this.txtOhCitywhQualwages.Text + "'";
                     strSQLData = strSQLData + ",oh_citywh_taxwtheld='" + this.txtOhCitywhTaxwtheld.Text + "'";
-                    strSQLData = strSQLData + ",oh_citywh_adjincome='" + this.txtOhCitywhAdjincome.OLTText + "'";
+                    strSQLData = strSQLData + ",oh_citywh_adjincome='" + this.txtOhCitywhAdjincome.JALVOTIXText + "'";
                     strSQLData = strSQLData + " where oh_citywh_wageID = '" + gdecRecordID + "'";
                   
                     NorsaVo.TalviRel.XMLConnect.XMLQuery(strSQLData);

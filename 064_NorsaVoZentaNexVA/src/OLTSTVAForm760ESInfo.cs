@@ -5,7 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using System.Drawing.Design;
 
@@ -28,16 +28,16 @@ namespace NorsaVo.ZentaNex.VA
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboVaFrmesMon1Qtr;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboVaFrmesDay1Qtr;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboVaFrmesYear1Qtr;
-        private OLTTextControl.OLTTxtBox txtVaEsOverpayV1Elrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVaEsOverpayV1Elrevan;
         private System.Windows.Forms.Label lblDollar1;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboVaFrmesDay2Qtr;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboVaFrmesDay3Qtr;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboVaFrmesDay4Qtr;
-        private OLTTextControl.OLTTxtBox txtVaEsOverpayV2Elrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVaEsOverpayV2Elrevan;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label2;
-        private OLTTextControl.OLTTxtBox txtVaEsOverpayV4Elrevan;
-        private OLTTextControl.OLTTxtBox txtVaEsOverpayV3Elrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVaEsOverpayV4Elrevan;
+        private JALVOTIXTextControl.JALVOTIXTxtBox txtVaEsOverpayV3Elrevan;
         private System.Windows.Forms.Label label3;
         private Infragistics.Win.Misc.UltraLabel lblDonDateLine;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
@@ -152,10 +152,10 @@ namespace NorsaVo.ZentaNex.VA
                 System.Data.DataTable gObjTableForm760ES = XMLConnect.XMLQuery(strRetriveQuery);
                 if (gObjTableForm760ES.Rows.Count > 0)
                 {
-                    txtVaEsOverpayV1Elrevan.OLTText = BraneNo.FormatAmount(gObjTableForm760ES.Rows[0]["va_es_voucher1_elrevan"].ToString().Trim()).ToString();
-                    txtVaEsOverpayV2Elrevan.OLTText = BraneNo.FormatAmount(gObjTableForm760ES.Rows[0]["va_es_voucher2_elrevan"].ToString().Trim()).ToString();
-                    txtVaEsOverpayV3Elrevan.OLTText = BraneNo.FormatAmount(gObjTableForm760ES.Rows[0]["va_es_voucher3_elrevan"].ToString().Trim()).ToString();
-                    txtVaEsOverpayV4Elrevan.OLTText = BraneNo.FormatAmount(gObjTableForm760ES.Rows[0]["va_es_voucher4_elrevan"].ToString().Trim()).ToString();
+                    txtVaEsOverpayV1Elrevan.JALVOTIXText = BraneNo.FormatAmount(gObjTableForm760ES.Rows[0]["va_es_voucher1_elrevan"].ToString().Trim()).ToString();
+                    txtVaEsOverpayV2Elrevan.JALVOTIXText = BraneNo.FormatAmount(gObjTableForm760ES.Rows[0]["va_es_voucher2_elrevan"].ToString().Trim()).ToString();
+                    txtVaEsOverpayV3Elrevan.JALVOTIXText = BraneNo.FormatAmount(gObjTableForm760ES.Rows[0]["va_es_voucher3_elrevan"].ToString().Trim()).ToString();
+                    txtVaEsOverpayV4Elrevan.JALVOTIXText = BraneNo.FormatAmount(gObjTableForm760ES.Rows[0]["va_es_voucher4_elrevan"].ToString().Trim()).ToString();
                     // Only the stored text "1" checks a box; any other value, including empty,
                     // leaves it unchecked. This matches the 1/0 written by Convert.ToInt32 on
                     // save.
@@ -296,10 +296,10 @@ namespace NorsaVo.ZentaNex.VA
                     BraneNo.gstrRegionName = "OLTUpdate";
                     StringBuilder strInsertQuery = new StringBuilder(50);
                     strInsertQuery.Append("update va_760_es set ");
-                    strInsertQuery.Append("va_es_voucher1_elrevan='" + txtVaEsOverpayV1Elrevan.OLTText + "'");
-                    strInsertQuery.Append(",va_es_voucher2_elrevan='" + txtVaEsOverpayV2Elrevan.OLTText + "'");
-                    strInsertQuery.Append(",va_es_voucher3_elrevan='" + txtVaEsOverpayV3Elrevan.OLTText + "'");
-                    strInsertQuery.Append(",va_es_voucher4_elrevan='" + txtVaEsOverpayV4Elrevan.OLTText + "'");
+                    strInsertQuery.Append("va_es_voucher1_elrevan='" + txtVaEsOverpayV1Elrevan.JALVOTIXText + "'");
+                    strInsertQuery.Append(",va_es_voucher2_elrevan='" + txtVaEsOverpayV2Elrevan.JALVOTIXText + "'");
+                    strInsertQuery.Append(",va_es_voucher3_elrevan='" + txtVaEsOverpayV3Elrevan.JALVOTIXText + "'");
+                    strInsertQuery.Append(",va_es_voucher4_elrevan='" + txtVaEsOverpayV4Elrevan.JALVOTIXText + "'");
                     // Convert.ToInt32(bool) writes 1 or 0, the form the loader compares against
                     // "1".
                     strInsertQuery.Append(",va_es_first_file_ind1='" + Convert.ToInt32(chkVaEsFirstFileInd1.Checked) + "'");
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.VA
             // A quarter's date is required only when its amount is positive. Zero or negative
             // amounts skip all date checks for that quarter and leave any earlier error marks in
             // place.
-            if (BraneNo.FormatAmount(txtVaEsOverpayV1Elrevan.OLTText) > 0)
+            if (BraneNo.FormatAmount(txtVaEsOverpayV1Elrevan.JALVOTIXText) > 0)
             {
                 if (strCheckName == "ALL" || strCheckName == "cboVaFrmesDay1Qtr")
                 {
@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.VA
                 }
             }
 
-            if (BraneNo.FormatAmount(txtVaEsOverpayV2Elrevan.OLTText) > 0)
+            if (BraneNo.FormatAmount(txtVaEsOverpayV2Elrevan.JALVOTIXText) > 0)
             {
                 if (strCheckName == "ALL" || strCheckName == "cboVaFrmesDay2Qtr")
                 {
@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.VA
                 }
             }
 
-            if (BraneNo.FormatAmount(txtVaEsOverpayV3Elrevan.OLTText) > 0)
+            if (BraneNo.FormatAmount(txtVaEsOverpayV3Elrevan.JALVOTIXText) > 0)
             {
                 if (strCheckName == "ALL" || strCheckName == "cboVaFrmesDay3Qtr")
                 {
@@ -540,7 +540,7 @@ namespace NorsaVo.ZentaNex.VA
                 }
             }
 
-            if (BraneNo.FormatAmount(txtVaEsOverpayV4Elrevan.OLTText) > 0)
+            if (BraneNo.FormatAmount(txtVaEsOverpayV4Elrevan.JALVOTIXText) > 0)
             {
                 if (strCheckName == "ALL" || strCheckName == "cboVaFrmesDay4Qtr")
                 {
@@ -939,16 +939,16 @@ namespace NorsaVo.ZentaNex.VA
             this.cboVaFrmesMon1Qtr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboVaFrmesDay1Qtr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboVaFrmesYear1Qtr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtVaEsOverpayV1Elrevan = new OLTTextControl.OLTTxtBox();
+            this.txtVaEsOverpayV1Elrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblDollar1 = new System.Windows.Forms.Label();
             this.cboVaFrmesDay2Qtr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboVaFrmesDay3Qtr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             this.cboVaFrmesDay4Qtr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            this.txtVaEsOverpayV2Elrevan = new OLTTextControl.OLTTxtBox();
+            this.txtVaEsOverpayV2Elrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtVaEsOverpayV4Elrevan = new OLTTextControl.OLTTxtBox();
-            this.txtVaEsOverpayV3Elrevan = new OLTTextControl.OLTTxtBox();
+            this.txtVaEsOverpayV4Elrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
+            this.txtVaEsOverpayV3Elrevan = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.label3 = new System.Windows.Forms.Label();
             this.lblDonDateLine = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
@@ -1140,16 +1140,16 @@ namespace NorsaVo.ZentaNex.VA
             this.txtVaEsOverpayV1Elrevan.Font = new System.Drawing.Font("Verdana", 9F);
             this.txtVaEsOverpayV1Elrevan.Location = new System.Drawing.Point(468, 70);
             this.txtVaEsOverpayV1Elrevan.Name = "txtVaEsOverpayV1Elrevan";
-            this.txtVaEsOverpayV1Elrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtVaEsOverpayV1Elrevan.OLTErrorFlag = 0;
-            this.txtVaEsOverpayV1Elrevan.OLTInitialValue = OLTTextControl.InitialValueType.NoInitialValue;
-            this.txtVaEsOverpayV1Elrevan.OLTMaxlength = 11;
-            this.txtVaEsOverpayV1Elrevan.OLTReadOnly = false;
-            this.txtVaEsOverpayV1Elrevan.OLTShowAsLabel = false;
-            this.txtVaEsOverpayV1Elrevan.OLTText = "0";
-            this.txtVaEsOverpayV1Elrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtVaEsOverpayV1Elrevan.OLTTextBoxType = OLTTextControl.TextBoxType.NegDollarElrevan;
-            this.txtVaEsOverpayV1Elrevan.OLTUpperCase = true;
+            this.txtVaEsOverpayV1Elrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtVaEsOverpayV1Elrevan.JALVOTIXErrorFlag = 0;
+            this.txtVaEsOverpayV1Elrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoInitialValue;
+            this.txtVaEsOverpayV1Elrevan.JALVOTIXMaxlength = 11;
+            this.txtVaEsOverpayV1Elrevan.JALVOTIXReadOnly = false;
+            this.txtVaEsOverpayV1Elrevan.JALVOTIXShowAsLabel = false;
+            this.txtVaEsOverpayV1Elrevan.JALVOTIXText = "0";
+            this.txtVaEsOverpayV1Elrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtVaEsOverpayV1Elrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NegDollarElrevan;
+            this.txtVaEsOverpayV1Elrevan.JALVOTIXUpperCase = true;
             this.txtVaEsOverpayV1Elrevan.Size = new System.Drawing.Size(125, 19);
             this.txtVaEsOverpayV1Elrevan.TabIndex = 4;
             this.txtVaEsOverpayV1Elrevan.Tag = "";
@@ -1224,16 +1224,16 @@ namespace NorsaVo.ZentaNex.VA
             this.txtVaEsOverpayV2Elrevan.Font = new System.Drawing.Font("Verdana", 9F);
             this.txtVaEsOverpayV2Elrevan.Location = new System.Drawing.Point(468, 107);
             this.txtVaEsOverpayV2Elrevan.Name = "txtVaEsOverpayV2Elrevan";
-            this.txtVaEsOverpayV2Elrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtVaEsOverpayV2Elrevan.OLTErrorFlag = 0;
-            this.txtVaEsOverpayV2Elrevan.OLTInitialValue = OLTTextControl.InitialValueType.NoInitialValue;
-            this.txtVaEsOverpayV2Elrevan.OLTMaxlength = 11;
-            this.txtVaEsOverpayV2Elrevan.OLTReadOnly = false;
-            this.txtVaEsOverpayV2Elrevan.OLTShowAsLabel = false;
-            this.txtVaEsOverpayV2Elrevan.OLTText = "0";
-            this.txtVaEsOverpayV2Elrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtVaEsOverpayV2Elrevan.OLTTextBoxType = OLTTextControl.TextBoxType.NegDollarElrevan;
-            this.txtVaEsOverpayV2Elrevan.OLTUpperCase = true;
+            this.txtVaEsOverpayV2Elrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtVaEsOverpayV2Elrevan.JALVOTIXErrorFlag = 0;
+            this.txtVaEsOverpayV2Elrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoInitialValue;
+            this.txtVaEsOverpayV2Elrevan.JALVOTIXMaxlength = 11;
+            this.txtVaEsOverpayV2Elrevan.JALVOTIXReadOnly = false;
+            this.txtVaEsOverpayV2Elrevan.JALVOTIXShowAsLabel = false;
+            this.txtVaEsOverpayV2Elrevan.JALVOTIXText = "0";
+            this.txtVaEsOverpayV2Elrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtVaEsOverpayV2Elrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NegDollarElrevan;
+            this.txtVaEsOverpayV2Elrevan.JALVOTIXUpperCase = true;
             this.txtVaEsOverpayV2Elrevan.Size = new System.Drawing.Size(125, 19);
             this.txtVaEsOverpayV2Elrevan.TabIndex = 9;
             this.txtVaEsOverpayV2Elrevan.Tag = "";
@@ -1265,16 +1265,16 @@ namespace NorsaVo.ZentaNex.VA
             this.txtVaEsOverpayV4Elrevan.Font = new System.Drawing.Font("Verdana", 9F);
             this.txtVaEsOverpayV4Elrevan.Location = new System.Drawing.Point(468, 174);
             this.txtVaEsOverpayV4Elrevan.Name = "txtVaEsOverpayV4Elrevan";
-            this.txtVaEsOverpayV4Elrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtVaEsOverpayV4Elrevan.OLTErrorFlag = 0;
-            this.txtVaEsOverpayV4Elrevan.OLTInitialValue = OLTTextControl.InitialValueType.NoInitialValue;
-            this.txtVaEsOverpayV4Elrevan.OLTMaxlength = 11;
-            this.txtVaEsOverpayV4Elrevan.OLTReadOnly = false;
-            this.txtVaEsOverpayV4Elrevan.OLTShowAsLabel = false;
-            this.txtVaEsOverpayV4Elrevan.OLTText = "0";
-            this.txtVaEsOverpayV4Elrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtVaEsOverpayV4Elrevan.OLTTextBoxType = OLTTextControl.TextBoxType.NegDollarElrevan;
-            this.txtVaEsOverpayV4Elrevan.OLTUpperCase = true;
+            this.txtVaEsOverpayV4Elrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtVaEsOverpayV4Elrevan.JALVOTIXErrorFlag = 0;
+            this.txtVaEsOverpayV4Elrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoInitialValue;
+            this.txtVaEsOverpayV4Elrevan.JALVOTIXMaxlength = 11;
+            this.txtVaEsOverpayV4Elrevan.JALVOTIXReadOnly = false;
+            this.txtVaEsOverpayV4Elrevan.JALVOTIXShowAsLabel = false;
+            this.txtVaEsOverpayV4Elrevan.JALVOTIXText = "0";
+            this.txtVaEsOverpayV4Elrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtVaEsOverpayV4Elrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NegDollarElrevan;
+            this.txtVaEsOverpayV4Elrevan.JALVOTIXUpperCase = true;
             this.txtVaEsOverpayV4Elrevan.Size = new System.Drawing.Size(125, 19);
             this.txtVaEsOverpayV4Elrevan.TabIndex = 19;
             this.txtVaEsOverpayV4Elrevan.Tag = "";
@@ -1284,16 +1284,16 @@ namespace NorsaVo.ZentaNex.VA
             this.txtVaEsOverpayV3Elrevan.Font = new System.Drawing.Font("Verdana", 9F);
             this.txtVaEsOverpayV3Elrevan.Location = new System.Drawing.Point(468, 140);
             this.txtVaEsOverpayV3Elrevan.Name = "txtVaEsOverpayV3Elrevan";
-            this.txtVaEsOverpayV3Elrevan.OLTBackColor = System.Drawing.Color.White;
-            this.txtVaEsOverpayV3Elrevan.OLTErrorFlag = 0;
-            this.txtVaEsOverpayV3Elrevan.OLTInitialValue = OLTTextControl.InitialValueType.NoInitialValue;
-            this.txtVaEsOverpayV3Elrevan.OLTMaxlength = 11;
-            this.txtVaEsOverpayV3Elrevan.OLTReadOnly = false;
-            this.txtVaEsOverpayV3Elrevan.OLTShowAsLabel = false;
-            this.txtVaEsOverpayV3Elrevan.OLTText = "0";
-            this.txtVaEsOverpayV3Elrevan.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtVaEsOverpayV3Elrevan.OLTTextBoxType = OLTTextControl.TextBoxType.NegDollarElrevan;
-            this.txtVaEsOverpayV3Elrevan.OLTUpperCase = true;
+            this.txtVaEsOverpayV3Elrevan.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtVaEsOverpayV3Elrevan.JALVOTIXErrorFlag = 0;
+            this.txtVaEsOverpayV3Elrevan.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.NoInitialValue;
+            this.txtVaEsOverpayV3Elrevan.JALVOTIXMaxlength = 11;
+            this.txtVaEsOverpayV3Elrevan.JALVOTIXReadOnly = false;
+            this.txtVaEsOverpayV3Elrevan.JALVOTIXShowAsLabel = false;
+            this.txtVaEsOverpayV3Elrevan.JALVOTIXText = "0";
+            this.txtVaEsOverpayV3Elrevan.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtVaEsOverpayV3Elrevan.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NegDollarElrevan;
+            this.txtVaEsOverpayV3Elrevan.JALVOTIXUpperCase = true;
             this.txtVaEsOverpayV3Elrevan.Size = new System.Drawing.Size(125, 19);
             this.txtVaEsOverpayV3Elrevan.TabIndex = 14;
             this.txtVaEsOverpayV3Elrevan.Tag = "";

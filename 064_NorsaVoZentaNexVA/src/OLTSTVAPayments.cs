@@ -7,7 +7,7 @@ using System.Text;
 using System.Drawing;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using OLTTextControl;
+using JALVOTIXTextControl;
 
 namespace NorsaVo.ZentaNex.VA
 {
@@ -82,21 +82,21 @@ namespace NorsaVo.ZentaNex.VA
 
                 if (dtresult.Rows.Count > 0)
                 {
-                    txtEstimatedamt.OLTText = FormatAmount(dtresult.Rows[0]["va_curr_yr_payment"].ToString()).ToString();
-                    txtVaPrevYrPayment.OLTText = FormatAmount(dtresult.Rows[0]["va_prev_yr_payment"].ToString()).ToString();
-                    txtExtensionamt.OLTText = FormatAmount(dtresult.Rows[0]["va_extension_pay"].ToString()).ToString();
+                    txtEstimatedamt.JALVOTIXText = FormatAmount(dtresult.Rows[0]["va_curr_yr_payment"].ToString()).ToString();
+                    txtVaPrevYrPayment.JALVOTIXText = FormatAmount(dtresult.Rows[0]["va_prev_yr_payment"].ToString()).ToString();
+                    txtExtensionamt.JALVOTIXText = FormatAmount(dtresult.Rows[0]["va_extension_pay"].ToString()).ToString();
 
                     if (strFormind == "760" && strFilingstatus == "joint")
                     {
                         if (dblTotaladd > 0)
                         {
-                            txtAddTotPri.OLTText = FormatAmount(dtresult.Rows[0]["va_pri_tot_add"].ToString()).ToString();
-                            txtAddTotSp.OLTText = FormatAmount(dtresult.Rows[0]["va_spo_tot_add"].ToString()).ToString();
+                            txtAddTotPri.JALVOTIXText = FormatAmount(dtresult.Rows[0]["va_pri_tot_add"].ToString()).ToString();
+                            txtAddTotSp.JALVOTIXText = FormatAmount(dtresult.Rows[0]["va_spo_tot_add"].ToString()).ToString();
                         }
                         if (dblTotalsub > 0)
                         {
-                            txtSubTotPri.OLTText = FormatAmount(dtresult.Rows[0]["va_pri_tot_sub"].ToString()).ToString();
-                            txtSubTotSp.OLTText = FormatAmount(dtresult.Rows[0]["va_spo_tot_sub"].ToString()).ToString();
+                            txtSubTotPri.JALVOTIXText = FormatAmount(dtresult.Rows[0]["va_pri_tot_sub"].ToString()).ToString();
+                            txtSubTotSp.JALVOTIXText = FormatAmount(dtresult.Rows[0]["va_spo_tot_sub"].ToString()).ToString();
                         }
                     }
                     // Only a stored "1" selects Yes (index 0). Any other value, blank included,
@@ -256,9 +256,9 @@ namespace NorsaVo.ZentaNex.VA
             // Resetting here means each call reports only the result of this validation. The
             // strCheckName argument is not read.
             blnErrFlag = false;
-            dblEstimatedamt = BraneNo.FormatDouble(txtEstimatedamt.OLTText);
-            dblVaPrevYrPayment = BraneNo.FormatDouble(txtVaPrevYrPayment.OLTText);
-            dblExtensamt = BraneNo.FormatDouble(txtExtensionamt.OLTText);
+            dblEstimatedamt = BraneNo.FormatDouble(txtEstimatedamt.JALVOTIXText);
+            dblVaPrevYrPayment = BraneNo.FormatDouble(txtVaPrevYrPayment.JALVOTIXText);
+            dblExtensamt = BraneNo.FormatDouble(txtExtensionamt.JALVOTIXText);
 
             // The spouse split applies only to Form 760 joint returns. For any other case all four
             // split amounts are zeroed, so the save writes 0 for them.
@@ -266,8 +266,8 @@ namespace NorsaVo.ZentaNex.VA
             {
                 if (dblTotaladd > 0)
                 {
-                    dblAddPri = BraneNo.FormatDouble(txtAddTotPri.OLTText);
-                    dblAddSp = BraneNo.FormatDouble(txtAddTotSp.OLTText);
+                    dblAddPri = BraneNo.FormatDouble(txtAddTotPri.JALVOTIXText);
+                    dblAddSp = BraneNo.FormatDouble(txtAddTotSp.JALVOTIXText);
 
                     // The colours and error icons are cleared before the check, so a fixed entry
                     // loses its old error marking.
@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.VA
                     txtAddTotSp.txtData.BackColor = Color.White;
 
                     errproSTVA.SetError(txtAddTotSp, "");
-                    this.txtAddTotSp.OLTErrorFlag = 0;
+                    this.txtAddTotSp.JALVOTIXErrorFlag = 0;
 
                     // The primary and spouse amounts must add up exactly to the stored total; 300
                     // + 200 passes for a total of 500, 300 + 150 fails. The comparison is on
@@ -286,7 +286,7 @@ namespace NorsaVo.ZentaNex.VA
                         errproSTVA.SetError(txtAddTotSp, "Primary and Spouse Total Should not be Greater the Total Value");
                         txtAddTotPri.txtData.BackColor = BraneNo.OLTErrColor;
                         txtAddTotSp.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtAddTotSp.OLTErrorFlag = 1;
+                        this.txtAddTotSp.JALVOTIXErrorFlag = 1;
 
                         blnErrFlag = true;
 
@@ -300,21 +300,21 @@ namespace NorsaVo.ZentaNex.VA
 
                 if (dblTotalsub > 0)
                 {
-                    dblSubPri = BraneNo.FormatDouble(txtSubTotPri.OLTText);
-                    dblSubSp = BraneNo.FormatDouble(txtSubTotSp.OLTText);
+                    dblSubPri = BraneNo.FormatDouble(txtSubTotPri.JALVOTIXText);
+                    dblSubSp = BraneNo.FormatDouble(txtSubTotSp.JALVOTIXText);
 
                     txtSubTotPri.txtData.BackColor = Color.White;
                     txtSubTotSp.txtData.BackColor = Color.White;
 
                     errproSTVA.SetError(txtSubTotSp, "");
-                    this.txtSubTotSp.OLTErrorFlag = 0;
+                    this.txtSubTotSp.JALVOTIXErrorFlag = 0;
 
                     if (dblTotalsub != dblSubPri + dblSubSp)
                     {
                         errproSTVA.SetError(txtSubTotSp, "Primary and Spouse Total Should not be Greater the Total Value");
                         txtSubTotPri.txtData.BackColor = BraneNo.OLTErrColor;
                         txtSubTotSp.txtData.BackColor = BraneNo.OLTErrColor;
-                        this.txtSubTotSp.OLTErrorFlag = 1;
+                        this.txtSubTotSp.JALVOTIXErrorFlag = 1;
 
                         blnErrFlag = true;
 

@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
 using NorsaVo.EvdaRix;
-using OLTTextControl;
+using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex;
 using NorsaVo.ZentaNex.EvviRo;
@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.VA
     {
         Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
         private System.Windows.Forms.ErrorProvider errproSTVA;
-        OLTTextControl.OLTTxtBox txtVa763sDutyStaLoca;
+        JALVOTIXTextControl.JALVOTIXTxtBox txtVa763sDutyStaLoca;
         Label lblKYPriOthSubtractionDescOne;
         Label lblMainHead;
         Label label1;
@@ -149,7 +149,7 @@ namespace NorsaVo.ZentaNex.VA
                         }                       
                     }
                     string strrUpd = "update va_763s_duty_station set ";
-                    strrUpd = strrUpd + "va_763s_duty_sta_loca='" + (txtVa763sDutyStaLoca.OLTText ?? "").Replace("'", "''") + "'";
+                    strrUpd = strrUpd + "va_763s_duty_sta_loca='" + (txtVa763sDutyStaLoca.JALVOTIXText ?? "").Replace("'", "''") + "'";
                     strrUpd = strrUpd + ",va_763s_duty_sta_start_mon='" + cboVa763sDutyStaStartMon.Value + "'";
                     strrUpd = strrUpd + ",va_763s_duty_sta_start_dat='" + cboVa763sDutyStaStartDat.Value + "'";
                     strrUpd = strrUpd + ",va_763s_duty_sta_start_yr='" + cboVa763sDutyStaStartYr.Value + "'";
@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.VA
           
             if (strCheckName == "ALL" || strCheckName == "txtVa763sDutyStaLoca")
             {
-                if (txtVa763sDutyStaLoca.OLTText == "")
+                if (txtVa763sDutyStaLoca.JALVOTIXText == "")
                 {
                     errproSTVA.SetError(txtVa763sDutyStaLoca, "Please enter your Location of Duty Station");
                     txtVa763sDutyStaLoca.txtData.BackColor = BraneNo.OLTErrColor;
@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.VA
                     dtResData = XMLConnect.XMLQuery(strQueryClause);
                     if (dtResData.Rows.Count > 0)
                     {
-                        txtVa763sDutyStaLoca.OLTText = dtResData.Rows[0]["va_763s_duty_sta_loca"].ToString();
+                        txtVa763sDutyStaLoca.JALVOTIXText = dtResData.Rows[0]["va_763s_duty_sta_loca"].ToString();
                         cboVa763sDutyStaStartMon.Value = dtResData.Rows[0]["va_763s_duty_sta_start_mon"].ToString();
                         cboVa763sDutyStaStartDat.Value = dtResData.Rows[0]["va_763s_duty_sta_start_dat"].ToString();
                         cboVa763sDutyStaStartYr.Value = dtResData.Rows[0]["va_763s_duty_sta_start_yr"].ToString();
@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.VA
             Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
             this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.errproSTVA = new System.Windows.Forms.ErrorProvider(this.components);
-            this.txtVa763sDutyStaLoca = new OLTTextControl.OLTTxtBox();
+            this.txtVa763sDutyStaLoca = new JALVOTIXTextControl.JALVOTIXTxtBox();
             this.lblKYPriOthSubtractionDescOne = new System.Windows.Forms.Label();
             this.lblMainHead = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
@@ -501,16 +501,16 @@ namespace NorsaVo.ZentaNex.VA
             this.txtVa763sDutyStaLoca.Font = new System.Drawing.Font("Verdana", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtVa763sDutyStaLoca.Location = new System.Drawing.Point(350, 42);
             this.txtVa763sDutyStaLoca.Name = "txtVa763sDutyStaLoca";
-            this.txtVa763sDutyStaLoca.OLTBackColor = System.Drawing.Color.White;
-            this.txtVa763sDutyStaLoca.OLTErrorFlag = 0;
-            this.txtVa763sDutyStaLoca.OLTInitialValue = OLTTextControl.InitialValueType.Empty;
-            this.txtVa763sDutyStaLoca.OLTMaxlength = 35;
-            this.txtVa763sDutyStaLoca.OLTReadOnly = false;
-            this.txtVa763sDutyStaLoca.OLTShowAsLabel = false;
-            this.txtVa763sDutyStaLoca.OLTText = "";
-            this.txtVa763sDutyStaLoca.OLTTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtVa763sDutyStaLoca.OLTTextBoxType = OLTTextControl.TextBoxType.AlphaNumeric_T0BProper;
-            this.txtVa763sDutyStaLoca.OLTUpperCase = false;
+            this.txtVa763sDutyStaLoca.JALVOTIXBackColor = System.Drawing.Color.White;
+            this.txtVa763sDutyStaLoca.JALVOTIXErrorFlag = 0;
+            this.txtVa763sDutyStaLoca.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtVa763sDutyStaLoca.JALVOTIXMaxlength = 35;
+            this.txtVa763sDutyStaLoca.JALVOTIXReadOnly = false;
+            this.txtVa763sDutyStaLoca.JALVOTIXShowAsLabel = false;
+            this.txtVa763sDutyStaLoca.JALVOTIXText = "";
+            this.txtVa763sDutyStaLoca.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtVa763sDutyStaLoca.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric_T0BProper;
+            this.txtVa763sDutyStaLoca.JALVOTIXUpperCase = false;
             this.txtVa763sDutyStaLoca.Size = new System.Drawing.Size(219, 19);
             this.txtVa763sDutyStaLoca.TabIndex = 1;
             this.txtVa763sDutyStaLoca.Tag = "";

@@ -469,7 +469,7 @@ namespace NorsaVo.AlteVex
                     {
                         if (File.Exists(BraneNo.gstrApplicationStartPath + "\\" + "OLTPROSTP13" + XMLConnect.mstrRefFileExt) && (configurationType == "STANDALONE"))
                         {
-                            JALVOTIXProProductStartupHdr objJALVOTIXProProductStartupHdr = new JALVOTIXProProductStartupHdr();
+                            EllaFenProductStartupHdr objJALVOTIXProProductStartupHdr = new EllaFenProductStartupHdr();
                             objJALVOTIXProProductStartupHdr.Location = new Point(1, 1);
 
                             this.Controls.Add(objJALVOTIXProProductStartupHdr);
@@ -485,14 +485,14 @@ namespace NorsaVo.AlteVex
                             
                             if(BraneNo.gblnDesignView)
                             {
-                                JALVOTIXProHomeNew objJALVOTIXProHomeNew = new JALVOTIXProHomeNew();
+                                EllaFenHomeNew objJALVOTIXProHomeNew = new EllaFenHomeNew();
                                 objJALVOTIXProHomeNew.Dock = DockStyle.Fill;
                                 objJALVOTIXProHomeNew.Location = new Point(1, 1);
                                 this.Controls.Add(objJALVOTIXProHomeNew);
                             }
                             else
                             {
-                                JALVOTIXProHome objJALVOTIXProHome = new JALVOTIXProHome();
+                                EllaFenHomeNew objJALVOTIXProHome = new EllaFenHomeNew();
                                 objJALVOTIXProHome.Location = new Point(1, 1);
 
                                 this.Controls.Add(objJALVOTIXProHome);
@@ -505,14 +505,14 @@ namespace NorsaVo.AlteVex
                     {
                         if (BraneNo.gintBlockPYPull == 0)
                         {
-                            JALVOTIXProConfirmPriorYearDataConversion objJALVOTIXProConfirmPriorYearDataConversion = new JALVOTIXProConfirmPriorYearDataConversion();
+                            EllaFenConfirmPriorYearDataConversion objJALVOTIXProConfirmPriorYearDataConversion = new EllaFenConfirmPriorYearDataConversion();
                             objJALVOTIXProConfirmPriorYearDataConversion.Location = new Point(1, 1);
 
                             this.Controls.Add(objJALVOTIXProConfirmPriorYearDataConversion);
                         }
                         else
                         {
-                            JALVOTIXProCreateAccountSP objJALVOTIXProCreateAccountSP = new JALVOTIXProCreateAccountSP("PRODUCTSTARTUPHDR");
+                            EllaFenCreateAccountSP objJALVOTIXProCreateAccountSP = new EllaFenCreateAccountSP("PRODUCTSTARTUPHDR");
                             objJALVOTIXProCreateAccountSP.Location = new Point(1, 1);
 
                             this.Controls.Add(objJALVOTIXProCreateAccountSP);
@@ -522,7 +522,7 @@ namespace NorsaVo.AlteVex
                     {
                         if (BraneNo.gintBlockPYPull == 0)
                         {
-                            JALVOTIXProProductStartupHdr objJALVOTIXProProductStartupHdr = new JALVOTIXProProductStartupHdr();
+                            EllaFenProductStartupHdr objJALVOTIXProProductStartupHdr = new EllaFenProductStartupHdr();
                             objJALVOTIXProProductStartupHdr.Location = new Point(1, 1);
 
                             this.Controls.Add(objJALVOTIXProProductStartupHdr);
@@ -542,14 +542,14 @@ namespace NorsaVo.AlteVex
 
                             if (BraneNo.gblnDesignView)
                             {
-                                JALVOTIXProHomeNew objJALVOTIXProHomeNew = new JALVOTIXProHomeNew();
+                                EllaFenHomeNew objJALVOTIXProHomeNew = new EllaFenHomeNew();
                                 objJALVOTIXProHomeNew.Dock = DockStyle.Fill;
                                 objJALVOTIXProHomeNew.Location = new Point(1, 1);
                                 this.Controls.Add(objJALVOTIXProHomeNew);
                             }
                             else
                             {
-                                JALVOTIXProHome objJALVOTIXProHome = new JALVOTIXProHome();
+                                EllaFenHomeNew objJALVOTIXProHome = new EllaFenHomeNew();
                                 objJALVOTIXProHome.Location = new Point(1, 1);
 
                                 this.Controls.Add(objJALVOTIXProHome);
@@ -561,7 +561,7 @@ namespace NorsaVo.AlteVex
                 {
                     // Load Encrypt Table
                     BraneNo.ArrayGetEncryptTable = BraneNo.GetEncryptTable();
-                    JALVOTIXProConfigFunction.ShowActivationDlg();
+                    OLTProConfigFunction.ShowActivationDlg();
 
                     this.Text = BraneNo.JALVOTIXTaxYearLabel(strProductName + " " + "XP00" + " Evaluation Version");
 
@@ -743,14 +743,14 @@ namespace NorsaVo.AlteVex
 
                         if (BraneNo.gblnDesignView)
                         {
-                            JALVOTIXProHeaderNew objJALVOTIXProHeaderNew = new JALVOTIXProHeaderNew();
+                            EllaFenHeaderNew objJALVOTIXProHeaderNew = new EllaFenHeaderNew();
                             objJALVOTIXProHeaderNew.Dock = DockStyle.Fill;
                             objJALVOTIXProHeaderNew.Location = new Point(1, 1);
                             this.Controls.Add(objJALVOTIXProHeaderNew);
                         }
                         else
                         {
-                            JALVOTIXProHeader objJALVOTIXProHeader = new JALVOTIXProHeader();
+                            EllaFenHeaderNew objJALVOTIXProHeader = new EllaFenHeaderNew();
                             objJALVOTIXProHeader.Location = new Point(1, 1);
 
                             this.Controls.Add(objJALVOTIXProHeader);
@@ -760,14 +760,14 @@ namespace NorsaVo.AlteVex
                     {
                         if (BraneNo.gblnDesignView)
                         {
-                            JALVOTIXProHomeNew objJALVOTIXProHomeNew = new JALVOTIXProHomeNew();
+                            EllaFenHomeNew objJALVOTIXProHomeNew = new EllaFenHomeNew();
                             objJALVOTIXProHomeNew.Dock = DockStyle.Fill;
                             objJALVOTIXProHomeNew.Location = new Point(1, 1);
                             this.Controls.Add(objJALVOTIXProHomeNew);
                         }
                         else
                         {
-                            JALVOTIXProHome objJALVOTIXProHome = new JALVOTIXProHome();
+                            EllaFenHomeNew objJALVOTIXProHome = new EllaFenHomeNew();
                             objJALVOTIXProHome.Location = new Point(1, 1);
 
                             this.Controls.Add(objJALVOTIXProHome);
@@ -793,7 +793,7 @@ namespace NorsaVo.AlteVex
         private void FrmAlteVex_Shown(object sender, EventArgs e)
         {                        
             if (BraneNo.gstrPriorYearPathValues.Count > 0)
-                new OLTPRO.JALVOTIXProProductSetup("").CallNetPath();            
+                new EllaFenProductSetup("").CallNetPath();            
         }
        
         private void FixStateBarcodeFiles()
@@ -1615,22 +1615,22 @@ namespace NorsaVo.AlteVex
                 {
                     BraneNo.gblnAllowUserDocToIntergrate = true;
                 }
-                JALVOTIXProConfigFunction.ShowActivationDlg();
-                if (!JALVOTIXProConfigFunction.gblnActivationDlgResult)
+                OLTProConfigFunction.ShowActivationDlg();
+                if (!OLTProConfigFunction.gblnActivationDlgResult)
                 {
                     talsaNorNew objtalsaNorNew = new talsaNorNew("OLTPRO Warning", "  Authentication not yet completed. Please Contact Customer care to resolve.", 1);
                     objtalsaNorNew.ShowDialog();
 
                     if (BraneNo.gblnDesignView)
                     {
-                        JALVOTIXProHomeNew objJALVOTIXProHomeNew = new JALVOTIXProHomeNew();
+                        EllaFenHomeNew objJALVOTIXProHomeNew = new EllaFenHomeNew();
                         objJALVOTIXProHomeNew.Dock = DockStyle.Fill;
                         objJALVOTIXProHomeNew.Location = new Point(1, 1);
                         this.Controls.Add(objJALVOTIXProHomeNew);
                     }
                     else
                     {
-                        JALVOTIXProHome objJALVOTIXProHome = new JALVOTIXProHome();
+                        EllaFenHomeNew objJALVOTIXProHome = new EllaFenHomeNew();
                         objJALVOTIXProHome.Location = new Point(1, 1);
 
                         this.Controls.Add(objJALVOTIXProHome);
@@ -1656,7 +1656,7 @@ namespace NorsaVo.AlteVex
                     {
                         if (dtblUserDetails.Rows[0]["SecurityInd"].ToString() == "0")
                         {
-                            jalriFenProSecureityInfo objJALVOTIXProSecureityInfo = new jalriFenProSecureityInfo();
+                            frmEllaFenSecureityInfo objJALVOTIXProSecureityInfo = new frmEllaFenSecureityInfo();
                             objJALVOTIXProSecureityInfo.ShowDialog();                            
                         }
                     }
@@ -1664,14 +1664,14 @@ namespace NorsaVo.AlteVex
                     if (BraneNo.gblnDesignView)
                     {
                         this.Location = new Point(1, 1);
-                        JALVOTIXProHeaderNew objJALVOTIXProHeaderNew = new JALVOTIXProHeaderNew();
+                        EllaFenHeaderNew objJALVOTIXProHeaderNew = new EllaFenHeaderNew();
                         objJALVOTIXProHeaderNew.Dock = DockStyle.Fill;
                         objJALVOTIXProHeaderNew.Location = new Point(1, 1);
                         this.Controls.Add(objJALVOTIXProHeaderNew);                        
                     }
                     else
                     {
-                        JALVOTIXProHeader objJALVOTIXProHeader = new JALVOTIXProHeader();
+                        EllaFenHeaderNew objJALVOTIXProHeader = new EllaFenHeaderNew();
                         objJALVOTIXProHeader.Location = new Point(1, 1);
 
                         this.Controls.Add(objJALVOTIXProHeader);
@@ -1833,7 +1833,7 @@ namespace NorsaVo.AlteVex
         {
             e.Control.Location = new Point(1, 1);
 
-            if (e.Control.Name == "JALVOTIXProHome")
+            if (e.Control.Name == "EllaFenHome")
             {
                 if (!BraneNo.gblnDesignView)
                 {
@@ -1843,7 +1843,7 @@ namespace NorsaVo.AlteVex
                 this.Size = new System.Drawing.Size(e.Control.Size.Width + 20, e.Control.Size.Height + 43);
                 this.Location = new Point(intHomeXPos, intHomeYPos);
             }
-            else if (e.Control.Name != "JALVOTIXProCreateAccountHdr")
+            else if (e.Control.Name != "EllaFenCreateAccountHdr")
             {
                 if (BraneNo.gblnDesignView)
                 {
@@ -1886,7 +1886,7 @@ namespace NorsaVo.AlteVex
             }
             else
             {
-                if (e.Control.Name != "JALVOTIXProCreateAccountHdr")
+                if (e.Control.Name != "EllaFenCreateAccountHdr")
                 {
                     this.Size = new Size(1370, 714);
                     this.CenterToScreen();
@@ -1896,11 +1896,11 @@ namespace NorsaVo.AlteVex
 
         private void frmAlteVex_ControlRemoved(object sender, ControlEventArgs e)
         {
-            if (BraneNo.gintSelfprepDesktopProductInd == 1 && e.Control.Name == "JALVOTIXProCreateAccountSP")  //For Self-Preparer
+            if (BraneNo.gintSelfprepDesktopProductInd == 1 && e.Control.Name == "EllaFenCreateAccountSP")  //For Self-Preparer
             {
                 jalriFenFedStateHdr.gblnIsBackToOLTPROInd = false;
-                JALVOTIXProConfigFunction.ShowActivationDlg();
-                if (!JALVOTIXProConfigFunction.gblnActivationDlgResult) //For SelfPrep
+                OLTProConfigFunction.ShowActivationDlg();
+                if (!OLTProConfigFunction.gblnActivationDlgResult) //For SelfPrep
                 {
                     if (BraneNo.gblnIsPROAdminInd || BraneNo.gblnSameAsAdminInd)
                     {
@@ -1912,14 +1912,14 @@ namespace NorsaVo.AlteVex
 
                     if(BraneNo.gblnDesignView)
                     {
-                        JALVOTIXProHomeNew objJALVOTIXProHomeNew = new JALVOTIXProHomeNew();
+                        EllaFenHomeNew objJALVOTIXProHomeNew = new EllaFenHomeNew();
                         objJALVOTIXProHomeNew.Dock = DockStyle.Fill;
                         objJALVOTIXProHomeNew.Location = new Point(1, 1);
                         this.Controls.Add(objJALVOTIXProHomeNew);
                     }
                     else
                     {
-                        JALVOTIXProHome objJALVOTIXProHome = new JALVOTIXProHome();
+                        EllaFenHomeNew objJALVOTIXProHome = new EllaFenHomeNew();
                         objJALVOTIXProHome.Location = new Point(1, 1);
 
                         this.Controls.Add(objJALVOTIXProHome);
@@ -1945,21 +1945,21 @@ namespace NorsaVo.AlteVex
                     {
                         if (dtParentTable.Rows[0]["SecurityInd"].ToString() == "0")
                         {
-                            jalriFenProSecureityInfo objJALVOTIXProSecureityInfo = new jalriFenProSecureityInfo();
+                            frmEllaFenSecureityInfo objJALVOTIXProSecureityInfo = new frmEllaFenSecureityInfo();
                             objJALVOTIXProSecureityInfo.ShowDialog();                            
                         }
                     }
 
                     if (BraneNo.gblnDesignView)
                     {
-                        JALVOTIXProHeaderNew objJALVOTIXProHeaderNew = new JALVOTIXProHeaderNew();
+                        EllaFenHeaderNew objJALVOTIXProHeaderNew = new EllaFenHeaderNew();
                         objJALVOTIXProHeaderNew.Dock = DockStyle.Fill;
                         objJALVOTIXProHeaderNew.Location = new Point(1, 1);
                         this.Controls.Add(objJALVOTIXProHeaderNew);
                     }
                     else
                     {
-                        JALVOTIXProHeader objJALVOTIXProHeader = new JALVOTIXProHeader();
+                        EllaFenHeaderNew objJALVOTIXProHeader = new EllaFenHeaderNew();
                         objJALVOTIXProHeader.Location = new Point(1, 1);
 
                         this.Controls.Add(objJALVOTIXProHeader);
@@ -1972,8 +1972,8 @@ namespace NorsaVo.AlteVex
                 //When it comes back to the OLTPRO Product Main page, we are checking the ActivationInd
                 if (jalriFenFedStateHdr.gblnIsBackToOLTPROInd)
                 {
-                    JALVOTIXProConfigFunction.ShowActivationDlg();
-                    if (!JALVOTIXProConfigFunction.gblnActivationDlgResult)
+                    OLTProConfigFunction.ShowActivationDlg();
+                    if (!OLTProConfigFunction.gblnActivationDlgResult)
                     {
                         talsaNorNew objtalsaNorNew = new talsaNorNew("OLTPRO Warning", "  Authentication not yet completed. Please Contact Customer care to resolve.", 1);
                         objtalsaNorNew.ShowDialog();
@@ -1981,14 +1981,14 @@ namespace NorsaVo.AlteVex
 
                         if (BraneNo.gblnDesignView)
                         {
-                            JALVOTIXProHomeNew objJALVOTIXProHomeNew = new JALVOTIXProHomeNew();
+                            EllaFenHomeNew objJALVOTIXProHomeNew = new EllaFenHomeNew();
                             objJALVOTIXProHomeNew.Dock = DockStyle.Fill;
                             objJALVOTIXProHomeNew.Location = new Point(1, 1);
                             this.Controls.Add(objJALVOTIXProHomeNew);
                         }
                         else
                         {
-                            JALVOTIXProHome objJALVOTIXProHome = new JALVOTIXProHome();
+                            EllaFenHomeNew objJALVOTIXProHome = new EllaFenHomeNew();
                             objJALVOTIXProHome.Location = new Point(1, 1);
 
                             this.Controls.Add(objJALVOTIXProHome);
@@ -2000,14 +2000,14 @@ namespace NorsaVo.AlteVex
 
                         if (BraneNo.gblnDesignView)
                         {
-                            JALVOTIXProHeaderNew objJALVOTIXProHeaderNew = new JALVOTIXProHeaderNew();
+                            EllaFenHeaderNew objJALVOTIXProHeaderNew = new EllaFenHeaderNew();
                             objJALVOTIXProHeaderNew.Dock = DockStyle.Fill;
                             objJALVOTIXProHeaderNew.Location = new Point(1, 1);
                             this.Controls.Add(objJALVOTIXProHeaderNew);
                         }
                         else
                         {
-                            JALVOTIXProHeader objJALVOTIXProHeader = new JALVOTIXProHeader();
+                            EllaFenHeaderNew objJALVOTIXProHeader = new EllaFenHeaderNew();
                             objJALVOTIXProHeader.Location = new Point(1, 1);
 
                             this.Controls.Add(objJALVOTIXProHeader);
@@ -2021,22 +2021,22 @@ namespace NorsaVo.AlteVex
 
                     if (BraneNo.gblnDesignView)
                     {
-                        JALVOTIXProHomeNew objJALVOTIXProHomeNew = new JALVOTIXProHomeNew();
+                        EllaFenHomeNew objJALVOTIXProHomeNew = new EllaFenHomeNew();
                         objJALVOTIXProHomeNew.Dock = DockStyle.Fill;
                         objJALVOTIXProHomeNew.Location = new Point(1, 1);
                         this.Controls.Add(objJALVOTIXProHomeNew);
                     }
                     else
                     {
-                        JALVOTIXProHome objJALVOTIXProHome = new JALVOTIXProHome();
+                        EllaFenHomeNew objJALVOTIXProHome = new EllaFenHomeNew();
                         objJALVOTIXProHome.Location = new Point(1, 1);
 
                         this.Controls.Add(objJALVOTIXProHome);
                     }                    
                 }
-                else if (e.Control.Name == "JALVOTIXProProductStartupHdr")
+                else if (e.Control.Name == "EllaFenProductStartupHdr")
                 {
-                    JALVOTIXProCreateAccountHdr objJALVOTIXProCreateAccountHdr = new JALVOTIXProCreateAccountHdr();
+                    EllaFenCreateAccountHdr objJALVOTIXProCreateAccountHdr = new EllaFenCreateAccountHdr();
                     objJALVOTIXProCreateAccountHdr.Location = new Point(1, 1);
                     objJALVOTIXProCreateAccountHdr.Dock = DockStyle.Fill;
                     this.Controls.Add(objJALVOTIXProCreateAccountHdr);

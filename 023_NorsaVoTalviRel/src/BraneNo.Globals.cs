@@ -1,0 +1,307 @@
+using System;
+using System.Collections;
+using System.Collections.Specialized;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Management;
+using System.Reflection;
+using System.ServiceModel;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+
+namespace NorsaVo.TalviRel
+{
+    /// <summary>
+    /// The global settings and state every part reads through BraneNo, and the small shared
+    /// helpers the screens call.
+    /// </summary>
+    public partial class BraneNo
+    {
+        #region " Global Variables "
+
+        public static int TaxYear = 2025;
+        public static Color JALVOTIXErrColor = Color.FromArgb(255, 217, 215);
+        public static bool gstrInternetConnection = false;
+        public static ArrayList gArrStateMandatoryErr = new ArrayList();
+        public static ArrayList ArrayGetEncryptTable = new ArrayList();
+        public static StringCollection gstrcolProductErrMsg = new StringCollection();
+        public static StringCollection gstrSVCInvokeInfo = new StringCollection();
+        public static string JALVOTIXDataEncryptPassword = "";
+        public static string JALVOTIXEncryptPassword = "NorsaVo.TalviRel";
+        public static string OLTEncryptPassword = "NorsaVo.TalviRel";
+        public static string OLTPROWebServicePW = "";
+        public static string OLTPROWebServiceUN = "";
+        public static bool gblnAppHighDPIAwareInd = false;
+        public static bool gblnBlockInetChecking = false;
+        public static bool gblnBlockPrintInd = false;
+        public static bool gblnCanAccessAllSubUsers = false;
+        public static bool gblnCanBypassWarn = false;
+        public static bool gblnCanShowCalProgressBar = false;
+        public static bool gblnDebugRunDbInd = false;
+        public static bool gblnDesignView = false;
+        public static bool gblnDialupConnInd = false;
+        public static bool gblnDOCmnSerSVCTestingInd = false;
+        public static bool gblnDOMobDMSerSVCTestingInd = false;
+        public static bool gblnDOSVCTestingInd = false;
+        public static bool gblnDOUpSerSVCTestingInd = false;
+        public static bool gblnEnableGARMERELProductionPlus = false;
+        public static bool gblnEnableMIMEMEXProductionPlus = false;
+        public static bool gblnEnableRAProductionPlus = false;
+        public static bool gblnEnableVELDADORProductionPlus = false;
+        public static bool gblnEnableZALVATIAProductionPlus = false;
+        public static bool gblnfrmUserInputErrFlag = false;
+        public static bool gblnIsAmendedAllowInd = false;
+        public static bool gblnIsApplicationBusy = false;
+        public static bool gblnIsBackClicked = false;
+        public static bool gblnIsCtrlFrmCityTaxSumm = false;
+        public static bool gblnIsFileTransferCompleted = false;
+        public static bool gblnIsMailtoEngineer = false;
+        public static bool gblnIsPROAdminInd = false;
+        public static bool gblnIsProDemoVersion = false;
+        public static bool gblnIsReturnClosing = false;
+        public static bool gblnIsReturnDataIsFromSite = false;
+        public static bool gblnIsStateHasTabCtrl = false;
+        public static bool gblnIsStateTabChangedOnBack = false;
+        public static bool gblnMultiZipCtrlInd = false;
+        public static bool gblnPDFLIBDisablePrint = false;
+        public static bool gblnPhoneSecuritySuccessInd = false;
+        public static bool gblnRoundtoNextDigit = false;
+        public static bool gblnSameAsAdminInd = false;
+        public static bool gblnShowBinaryAttach = false;
+        public static bool gblnSSPTrack = false;
+        public static bool gblnUseDskServiceInd = false;
+        public static bool gblnUserInputErrFlag = false;
+        public static bool gblnViewClientDataOnly = false;
+        public static bool gblnViewPrintBinaryAttach = false;
+        public static bool gblnWarningConfirmInd = false;
+        public static int gintamendedbackvalue = 0;
+        public static int gintConfigSSNInd = 0;
+        public static int gintJALVOTIXProDesktopVITAInd = 0;
+        public static int gintSelfprepDesktopProductInd = 0;
+        public static string gstramdPaperFiledList = "";
+        public static string gstrApplicationBackupPath = Application.StartupPath;
+        public static string gstrApplicationDocumentsPath = Application.StartupPath;
+        public static string gstrApplicationServerPath = Application.StartupPath;
+        public static string gstrApplicationSignPadPath = Application.StartupPath;
+        public static string gstrApplicationStartPath = Application.StartupPath;
+        public static string gstrCommonWebServiceURL = "";
+        public static string gstrControlName = "";
+        public static string gstrCPWebServiceURL = "";
+        public static string gstrCustFileNameSuffix = "";
+        public static string gstrDBInstanceName = "";
+        public static string gstrDBName = "";
+        public static string gstrDebugRunDbName = "";
+        public static string gstrDeviceID = "";
+        public static string gstrDMWebServiceURL = "";
+        public static string gstrDTIndexValue1 = "";
+        public static string gstrDTIndexValue2 = "";
+        public static string gstrErrWarnMsg = "";
+        public const string gstrFedSchTab = "FEDSCH";
+        public static string gstrFedStFileCurSelTabKey = "";
+        public static string gstrGUID = "";
+        public static string gstrOLTPROMobDMServiceURL = "";
+        public static string gstrPDFLIBLicense = "";
+        public static string gstrPDFLIBMasterPwd = "";
+        public static string gstrPDFLIBPermissions = "";
+        public static string gstrPostFixString = "";
+        public static string gstrPROAccountName = "";
+        public static string gstrPROAccountNameEnc = "";
+        public static string gstrProductFormType = "1040";
+        public static string gstrPROLoginPrepName = "";
+        public static string gstrPROMasterID = "";
+        public static string gstrPRONextUserCtrlName = "";
+        public static string gstrPROPrepXmlFileName = "";
+        public static string gstrPROProductReturnCountLimits = "";
+        public static string gstrPROSubPrepXmlFileName = "";
+        public static string gstrPROSubUserXmlFileName = "";
+        public static string gstrPROUserID = "";
+        public static string gstrPROUserXmlFileName = "";
+        public static string gstrPYDBInstanceName = "";
+        public static string gstrPYSoftwareModeInd = "FILE";
+        public static string gstrRegionName = "";
+        public static string gstrSiteID = "";
+        public static string gstrSoftwareModeInd = "FILE";
+        public static string gstrStateAddEdit = "";
+        public static string gstrStateFormType = "";
+        public const string gstrStateSchTab = "STATESCH";
+        public static string gstrTempFolderPath = "";
+        public static string gstrUniqueMasterDBRefString = "";
+        public static string gstrUploadWebServiceURL = "";
+        public static string gstrVELDADORBankNewName = "";
+        public static string gstrWebServiceLocation = "";
+        public static string gstrWebServiceNameSpace = "";
+        public static string gstrWebServiceURL = "";
+        public static bool mblnEncryptedQuery = false;
+        public static bool mblnIsPracticeReturn = false;
+        public static string mstrDskCDKey = "";
+        public static string mstrDskSerialKey = "";
+        public static string mstrIPAddress = "";
+        public static string mstrProductKey = "";
+
+        #endregion
+
+        #region " Text checks "
+
+        /// <summary>
+        /// Makes a value safe inside an XMLConnect query: the quote, comma, ampersand and the word
+        /// WHERE would end the value early, so they are written as the markers XMLFormConnect
+        /// turns back into the original text.
+        /// </summary>
+        public static string FmtValue(string strValue)
+        {
+            strValue = (strValue ?? "").Replace("&", "[:AMP:]").Replace(",", "[:COMMA:]").Replace("'", "[:QUOTE:]");
+            return Regex.Replace(strValue, @"\bWHERE\b", "[:#WRE#:]", RegexOptions.IgnoreCase);
+        }
+
+        /// <summary>
+        /// Trims a text entry and drops the characters a query value cannot carry.
+        /// </summary>
+        public static string FixText(string strValue)
+        {
+            return (strValue ?? "").Replace("'", "").Replace("\"", "").Trim();
+        }
+
+        //Returns 1 when every character is a digit 0-9, else 0
+        public static int IsNumeric(string content)
+        {
+            foreach (char chValue in content)
+            {
+                if (chValue < '0' || chValue > '9') { return 0; }
+            }
+            return 1;
+        }
+
+        //Returns 1 when every character is A-Z or 0-9, else 0
+        public static int IsAlphaNumeric(string content)
+        {
+            foreach (char chValue in content.ToUpper())
+            {
+                if ((chValue < 'A' || chValue > 'Z') && (chValue < '0' || chValue > '9')) { return 0; }
+            }
+            return 1;
+        }
+
+        //Returns 1 when every character is A-Z, 0-9 or a space, else 0
+        public static int IsAlphaNumericNumsp(string content)
+        {
+            return IsAlphaNumeric(content.Replace(" ", ""));
+        }
+
+        //Returns 1 for a name of letters and single spaces, else 0
+        public static int FmtNamesp(string content)
+        {
+            content = content.ToUpper().Replace("  ", " ");
+            foreach (char chValue in content)
+            {
+                if ((chValue < 'A' || chValue > 'Z') && chValue != ' ') { return 0; }
+            }
+            return 1;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// The highest value of strColumn among the records of strTable that match strFilter in the
+        /// current XMLConnect file, or 0 when there is none.
+        /// </summary>
+        public static int JALVOTIXMax(string strTable, string strColumn, string strAlias, string strFilter)
+        {
+            DataTable dtMax = XMLConnect.aggregate2XMLData(strTable, new string[] { "MAX(" + strColumn + ")" }, new string[] { strAlias }, strFilter);
+            return dtMax.Rows.Count > 0 ? FormatInt(dtMax.Rows[0][strAlias].ToString()) : 0;
+        }
+
+        #region " Back Button "
+
+        /// <summary>
+        /// True when the session history of the state ("" for the federal screens) holds a
+        /// screen to go back to.
+        /// </summary>
+        public static bool canShowBackButton(string strStateAbbr = "")
+        {
+            lock (XMLConnect.mdtSessionHistory)
+            {
+                return XMLConnect.mdtSessionHistory.Columns.Count > 0 && XMLConnect.mdtSessionHistory.Select("StateAbbr='" + (strStateAbbr ?? "").Trim().Replace("'", "''") + "'").Length > 0;
+            }
+        }
+
+        public static UltraButton buildJALVOTIXBackButton()
+        {
+            UltraButton cmdBack = new UltraButton();
+            cmdBack.Name = "cmdJALVOTIXBack";
+            cmdBack.Text = "Back";
+            cmdBack.Size = new Size(75, 23);
+            cmdBack.Location = new Point(15, 0);
+            return cmdBack;
+        }
+
+        #endregion
+
+        #region " Web Service Operations "
+
+        // Each call goes through the program's own generated client, on the binding and address
+        // that CheckInternetConnection set up, and returns what the operation returns.
+        public static object InvokeOperationContract(string strOperationName, params object[] objParameters)
+        {
+            return InvokeServiceOperation(new JALVOTIXProWebServiceClient(OLTPROBinding, OLTPRORemoteAddres), strOperationName, objParameters);
+        }
+
+        public static object InvokeDMOperationContract(string strOperationName, params object[] objParameters)
+        {
+            return InvokeServiceOperation(new OLTPRODMServiceClient(OLTPROBinding, new EndpointAddress(gstrDMWebServiceURL)), strOperationName, objParameters);
+        }
+
+        public static object InvokeUpSerOperationContract(string strOperationName, object[] objParameters)
+        {
+            return InvokeServiceOperation(new JALVOTIXProUploadServiceClient(OLTPROBinding, new EndpointAddress(gstrUploadWebServiceURL)), strOperationName, objParameters);
+        }
+
+        public static object InvokeCmnSerOperationContract(string strOperationName, params object[] objParameters)
+        {
+            return InvokeServiceOperation(new JALVOTIXProCommonWebserviceClient(OLTPROBinding, new EndpointAddress(gstrCommonWebServiceURL)), strOperationName, objParameters);
+        }
+
+        private static object InvokeServiceOperation<T>(ClientBase<T> objClient, string strOperationName, object[] objParameters) where T : class
+        {
+            objClient.ClientCredentials.UserName.UserName = OLTPROWebServiceUN;
+            objClient.ClientCredentials.UserName.Password = OLTPROWebServicePW;
+            MethodInfo objOperation = objClient.GetType().GetMethods().First(m => m.Name == strOperationName && m.GetParameters().Length == objParameters.Length);
+            try
+            {
+                object objResult = objOperation.Invoke(objClient, objParameters);
+                objClient.Close();
+                return objResult;
+            }
+            catch (TargetInvocationException exInvoke)
+            {
+                objClient.Abort();
+                throw exInvoke.InnerException;
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// The machine's UUID read through WMI, or "" where WMI is not available.
+        /// </summary>
+        public static string fnGetDeviceIdinCsharp()
+        {
+            try
+            {
+                using (ManagementObjectSearcher objSearcher = new ManagementObjectSearcher("SELECT UUID FROM Win32_ComputerSystemProduct"))
+                {
+                    foreach (ManagementObject objProduct in objSearcher.Get())
+                    {
+                        return Convert.ToString(objProduct["UUID"]).Trim();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                JALVOTIXStoreException(gstrRegionName, gstrControlName, "Error in Getting Device ID " + ex.Message);
+            }
+            return "";
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Specialized;
+using System.Data;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabControl;
+
+namespace NorsaVo.TalviRel
+{
+    /// <summary>
+    /// Stand-in for the state-return engine hooks that BraneNo hands on to. The state tabs are
+    /// built from the states of the return; the state calculations, comparisons and PDF
+    /// generation belong to the state libraries, which this commit does not tie in here, so those
+    /// calls change nothing and report no messages.
+    /// </summary>
+    public class ZentaNexCommonCode
+    {
+        /// <summary>
+        /// Adds one tab, keyed by the state abbreviation, for each state the return files.
+        /// </summary>
+        public static void CreateStateTab(UltraTabControl controlName)
+        {
+            DataTable dtStates = XMLFormConnect.XMLQuery("select state from ind_label_state where state_filing_ind='1'");
+            foreach (DataRow drState in dtStates.Rows)
+            {
+                string strState = drState["state"].ToString().Trim();
+                if (strState != "" && !controlName.Tabs.Exists(strState))
+                {
+                    controlName.Tabs.Add(strState, strState);
+                }
+            }
+        }
+
+        public static string fnstateLocalitycounty(string stateabbr) { return ""; }
+        public static void fnstateEntirecalculation() { }
+        public static void fnstateCorpEntirecalculation() { }
+        public static void fnStateAllocationIncAdj(string StateAbbr) { }
+        public static void fnStatePrimarySpouseAllocation() { }
+        public static StringCollection FederalStateComparison() { return new StringCollection(); }
+        public static void FedStateCompareInsertion(string strSTAbbr) { }
+        public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction) { return new StringCollection(); }
+        public static void statePdfGen(StringCollection dtFiledFormStArr, StringCollection mstrStateForms, DataTable dtFiledFormsForPMT, StringCollection mstrForms) { }
+        public static void stateCorpPdfGen(ListView lsvShowpdf, StringCollection mstrStateForms, DataTable dtFiledFormsForPMT, StringCollection mstrForms) { }
+    }
+}

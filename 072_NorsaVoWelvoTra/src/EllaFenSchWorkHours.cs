@@ -1,0 +1,14 @@
+// Stand-in for the work hours screen of the appointment-scheduler module, which this
+// repository does not hold. The setup and configuration screens only create it and dock it.
+using System.Windows.Forms;
+
+namespace NorsaVo.WelvoTra
+{
+    public class EllaFenSchWorkHours : UserControl
+    {
+        public EllaFenSchWorkHours()
+        {
+            this.Name = "EllaFenSchWorkHours";
+        }
+    }
+}

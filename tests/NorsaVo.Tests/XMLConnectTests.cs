@@ -1,0 +1,139 @@
+using System;
+using System.Data;
+using System.IO;
+using JALVOTIXDump;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The query language of XMLConnect on a data file the test writes, as the program stores it.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class XMLConnectTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly string mstrFile;
+
+        public XMLConnectTests()
+        {
+            mstrFolder = Path.Combine(Path.GetTempPath(), "xmlconnect-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "data"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            mstrFile = Path.Combine(mstrFolder, "data", "TESTCLIENT" + XMLConnect.mstrCustomerInfoExt);
+            File.WriteAllText(mstrFile, JALVOTIXEncryptDecrypt.EncryptData(
+                "<CustomerData>" +
+                "<customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><ssn>111</ssn></customer>" +
+                "<customer><customerID>1002</customerID><relation>S</relation><first_name>BOB</first_name><ssn>222</ssn></customer>" +
+                "<customer><customerID>1005</customerID><relation>D</relation><first_name>CAL</first_name><ssn>333</ssn></customer>" +
+                "</CustomerData>", BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(mstrFolder, true);
+        }
+
+        [Fact]
+        public void SelectWithAndConditionsReturnsOnlyMatchingRecords()
+        {
+            DataTable dt = XMLConnect.XMLFileQuery("select first_name,ssn from customer where relation='S' & ssn='222'", mstrFile);
+
+            Assert.Single(dt.Rows);
+            Assert.Equal("BOB", dt.Rows[0]["first_name"]);
+            Assert.Equal(0, XMLConnect.XMLFileQuery("select first_name from customer where relation='S' & ssn='111'", mstrFile).Rows.Count);
+        }
+
+        [Fact]
+        public void InsertGivesTheNextIdAndIsWrittenToTheFile()
+        {
+            DataTable dtInsert = XMLConnect.XMLFileQuery("insert into customer where relation='D' & first_name='DEE' & ssn='444'", mstrFile);
+
+            Assert.Equal("1006", dtInsert.Rows[0]["customerID"]);
+            DataTable dt = XMLConnect.XMLFileQuery("select customerID,first_name from customer where ssn='444'", mstrFile);
+            Assert.Equal("1006", dt.Rows[0]["customerID"]);
+            Assert.Equal("DEE", dt.Rows[0]["first_name"]);
+        }
+
+        [Fact]
+        public void UpdateChangesTheMatchedRecordAndKeepsTheOthers()
+        {
+            XMLConnect.XMLFileQuery("update customer set first_name='ANNE',occupation='CLERK' where relation='P'", mstrFile);
+
+            DataTable dt = XMLConnect.XMLFileQuery("select first_name,occupation from customer where relation='P'", mstrFile);
+            Assert.Equal("ANNE", dt.Rows[0]["first_name"]);
+            Assert.Equal("CLERK", dt.Rows[0]["occupation"]);
+            Assert.Equal("BOB", XMLConnect.XMLFileQuery("select first_name from customer where relation='S'", mstrFile).Rows[0]["first_name"]);
+        }
+
+        [Fact]
+        public void DeleteRemovesOnlyTheMatchedRecords()
+        {
+            XMLConnect.XMLFileQuery("delete from customer where relation='D'", mstrFile);
+
+            DataTable dt = XMLConnect.XMLFileQuery("select customerID from customer", mstrFile);
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(0, XMLConnect.XMLFileQuery("select customerID from customer where relation='D'", mstrFile).Rows.Count);
+        }
+
+        [Fact]
+        public void QueryOnATableThatIsNotThereGivesAnEmptyTableWithTheColumnsAsked()
+        {
+            DataTable dt = XMLConnect.XMLFileQuery("select w2gID,amount from w2g where ssn='111'", mstrFile);
+
+            Assert.Empty(dt.Rows);
+            Assert.True(dt.Columns.Contains("w2gID") && dt.Columns.Contains("amount"));
+        }
+
+        [Fact]
+        public void XMLQueryWorksOnTheFileNamedByGstrFileName()
+        {
+            XMLConnect.gstrFileName = "TESTCLIENT";
+
+            Assert.Equal("ANN", XMLConnect.XMLQuery("select first_name from customer where relation='P'").Rows[0]["first_name"]);
+        }
+
+        [Fact]
+        public void ACustomerFileKeepsTheFormXMLFormConnectLoads()
+        {
+            File.WriteAllText(mstrFile, JALVOTIXDumpProc.JALVOTIXPutInfo("<CustomerData><customer><customerID>1001</customerID><relation>P</relation></customer></CustomerData>"));
+
+            XMLConnect.XMLFileQuery("insert into ind_label where residentof='OH'", mstrFile);
+
+            XMLConnect.gstrFileName = "TESTCLIENT";
+            BraneNo.gblnIsReturnDataIsFromSite = false;
+            XMLFormConnect.LoadFileContentToMemory();
+            Assert.Equal("OH", XMLFormConnect.XMLQuery("select residentof from ind_label").Rows[0]["residentof"]);
+        }
+
+        [Fact]
+        public void AggregateMaxComparesIdsAsNumbers()
+        {
+            XMLConnect.gstrFileName = "TESTCLIENT";
+            XMLConnect.XMLFileQuery("update customer set seq='999' where relation='P'", mstrFile);
+            XMLConnect.XMLFileQuery("update customer set seq='1000' where relation='S'", mstrFile);
+
+            DataTable dt = XMLConnect.aggregate2XMLData("customer", new string[] { "MAX(seq)" }, new string[] { "TabelID" }, "relation<>'D'");
+
+            Assert.Equal("1000", dt.Rows[0]["TabelID"].ToString());
+        }
+
+        [Fact]
+        public void SessionHistoryBackReturnsThePreviousPageAndDropsTheCurrentOne()
+        {
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION", "ZZ");
+            XMLConnect.manageSessionHistory("INSERT", "PageA", "ZZ");
+            XMLConnect.manageSessionHistory("INSERT", "PageB", "ZZ");
+            XMLConnect.manageSessionHistory("INSERT", "PageC", "ZZ");
+
+            Assert.Equal("PageB", XMLConnect.manageSessionHistory("RETRIEVE", "PageC", "ZZ")[1]);
+            Assert.Equal("PageA", XMLConnect.manageSessionHistory("RETRIEVE", "PageB", "ZZ")[1]);
+            Assert.Empty(XMLConnect.manageSessionHistory("RETRIEVE", "PageA", "ZZ"));
+        }
+    }
+}
