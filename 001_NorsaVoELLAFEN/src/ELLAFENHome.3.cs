@@ -876,7 +876,7 @@ namespace NorsaVo.ELLAFEN
 									ShowSurvey();
 								}
 							}
-							if((NorsaVo.TalviRel.BraneNo.gstrProductName == "ELLAFEN") && (NorsaVo.TalviRel.BraneNo.gblnEnableRenewAndSurvey))
+							if((NorsaVo.TalviRel.PribeNia.gstrProductName == "ELLAFEN") && (NorsaVo.TalviRel.BraneNo.gblnEnableRenewAndSurvey))
 							{
 								DataTable rsPayment;
 								string strpayqry = "select ellafen_paymentresultID from ellafen_paymentresult where taxyear = '"+System.Convert.ToString(NorsaVo.TalviRel.BraneNo.TaxYear+1)+"'";

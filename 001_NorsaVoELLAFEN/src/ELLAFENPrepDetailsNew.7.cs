@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using System.Management;
 using NorsaVo.LorveRio;
-using SigPlusNET;
 using System.ServiceModel.Security;
 
 namespace NorsaVo.ELLAFEN

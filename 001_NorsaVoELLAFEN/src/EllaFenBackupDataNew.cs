@@ -541,7 +541,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboBackupNum.SelectedIndex == -1)
                 {
                     errProBackup.SetError(cboBackupNum, "Select how many full backups you want to maintain in your backup path");
-                    cboBackupNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboBackupNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnHasError = true;
                 }
             }
@@ -555,7 +555,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtTaskName.JALVOTIXText == "" || txtTaskName.JALVOTIXText.Length == 0 || txtTaskName.JALVOTIXText.Length < 2)
                 {
                     errProBackup.SetError(txtTaskName, "Enter valid task name.");
-                    txtTaskName.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtTaskName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtTaskName.JALVOTIXErrorFlag = 1;
                     blnHasError = true;
                 }
@@ -582,7 +582,7 @@ namespace NorsaVo.ELLAFEN
                         {
                             blnHasError = true;
                             errProBackup.SetError(txtTaskName, "Task name - " + lblAbbrTaskName.Text + txtTaskName.JALVOTIXText + " already exists, Please try different name.");
-                            txtTaskName.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtTaskName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtTaskName.JALVOTIXErrorFlag = 1;
                             blnHasError = true;
                         }

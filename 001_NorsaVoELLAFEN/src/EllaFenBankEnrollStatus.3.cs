@@ -505,13 +505,13 @@ namespace NorsaVo.ELLAFEN
 									try {
 										string strResultVal = "";
 										if (NorsaVo.TalviRel.BraneNo.gblnDOSVCTestingInd) {
-											strResultVal = Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeOperationContract("UpdateEllaFenBankRegistration", JALVOTIXEncryptDecrypt.EncryptData(EnrollmentXmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword)));
+											strResultVal = Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeOperationContract("UpdateJALVOTIXProBankRegistration", JALVOTIXEncryptDecrypt.EncryptData(EnrollmentXmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword)));
 										}
 										else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd) {
 											var olttrclient = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
 											olttrclient.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
 											olttrclient.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
-											strResultVal = olttrclient.UpdateEllaFenBankRegistration(JALVOTIXEncryptDecrypt.EncryptData(EnrollmentXmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
+											strResultVal = olttrclient.UpdateJALVOTIXProBankRegistration(JALVOTIXEncryptDecrypt.EncryptData(EnrollmentXmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
 											olttrclient.Close();
 										}
 										strResultVal = JALVOTIXEncryptDecrypt.DecryptData(strResultVal, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword).Trim();

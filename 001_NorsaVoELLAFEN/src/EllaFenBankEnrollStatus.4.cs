@@ -264,7 +264,7 @@ namespace NorsaVo.ELLAFEN
                     // The rebate links are hidden when the rebate flag is "0" or empty, or when
                     // the product name is not "ELLAFEN". The else branch is therefore reached
                     // only for the ELLAFEN product with a rebate flag set.
-                    if (dtResData.Rows[0]["rebate_program_ind"].ToString().Trim() == "0" || dtResData.Rows[0]["rebate_program_ind"].ToString().Trim() == "" || BraneNo.gstrProductName != "ELLAFEN")
+                    if (dtResData.Rows[0]["rebate_program_ind"].ToString().Trim() == "0" || dtResData.Rows[0]["rebate_program_ind"].ToString().Trim() == "" || PribeNia.gstrProductName != "ELLAFEN")
                     {
                         llblViewRebateACH.Visible = false;
                         llblViewW9.Visible = false;

@@ -137,7 +137,7 @@ namespace NorsaVo.ELLAFEN
                             //-------------------------------------------
                             if (BraneNo.gblnDOSVCTestingInd)
                             {
-                                strResponse = System.Convert.ToString(BraneNo.InvokeOperationContract("EllaFenBankRegResponse", JALVOTIXEncryptDecrypt.EncryptData(xdAccountInfo.OuterXml, BraneNo.JALVOTIXEncryptPassword)));
+                                strResponse = System.Convert.ToString(BraneNo.InvokeOperationContract("JALVOTIXProBankRegResponse", JALVOTIXEncryptDecrypt.EncryptData(xdAccountInfo.OuterXml, BraneNo.JALVOTIXEncryptPassword)));
                             }
                             else
                             {
@@ -146,7 +146,7 @@ namespace NorsaVo.ELLAFEN
                                     JALVOTIXProWebServiceClient xWebService2 = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                                     xWebService2.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                     xWebService2.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
-                                    strResponse = xWebService2.EllaFenBankRegResponse(JALVOTIXEncryptDecrypt.EncryptData(xdAccountInfo.OuterXml, BraneNo.JALVOTIXEncryptPassword));
+                                    strResponse = xWebService2.JALVOTIXProBankRegResponse(JALVOTIXEncryptDecrypt.EncryptData(xdAccountInfo.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                     xWebService2.Close();
                                 }
                             }

@@ -241,7 +241,7 @@ namespace NorsaVo.ELLAFEN
 			// Rebate links appear only for the ELLAFEN product with at least one rebate row for
 			// this EFIN and year. With no EFIN found, mstrEFIN stays "" and the query normally
 			// returns nothing, so both links stay hidden.
-			if(ldt.Rows.Count >0 && NorsaVo.TalviRel.BraneNo.gstrProductName=="ELLAFEN")
+			if(ldt.Rows.Count >0 && NorsaVo.TalviRel.PribeNia.gstrProductName=="ELLAFEN")
 			{
 
 				// Only "0" or "1" in rebate_payment_ind shows the rebate ACH form link. Any other
@@ -290,7 +290,7 @@ namespace NorsaVo.ELLAFEN
 			this.rtbShowBankStatus.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.rtbShowBankStatus_LinkClicked);
 			this.llblViewW9.Click+=new EventHandler(LlblViewW9_Click);
 			this.llblViewRebateACH.Click += new EventHandler(LlblViewRebateACH_Click);
-			if (NorsaVo.TalviRel.BraneNo.gstrProductName == "ELLAFEN")
+			if (NorsaVo.TalviRel.PribeNia.gstrProductName == "ELLAFEN")
 			{
                 lblTransmitterree.Visible = true;
                 lblDollarEFFee.Visible = true;
@@ -423,7 +423,7 @@ namespace NorsaVo.ELLAFEN
 					ldt = XMLConnect.XMLQuery("select rebate_payment_ind from ellafen_bank_rebate_ach where Enroll_efin='" + mstrEFIN + "' & taxyear='" + NorsaVo.TalviRel.BraneNo.TaxYear + "'");
 				}
 			}
-			if(ldt.Rows.Count>0 && NorsaVo.TalviRel.BraneNo.gstrProductName=="ELLAFEN")
+			if(ldt.Rows.Count>0 && NorsaVo.TalviRel.PribeNia.gstrProductName=="ELLAFEN")
 			{
 				if (ldt.Rows[0]["rebate_payment_ind"].ToString().Trim() == "0" || ldt.Rows[0]["rebate_payment_ind"].ToString().Trim() == "1")
 				{
@@ -453,7 +453,7 @@ namespace NorsaVo.ELLAFEN
 			this.rtbShowBankStatus.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.rtbShowBankStatus_LinkClicked);
 			this.llblViewW9.Click+=new EventHandler(LlblViewW9_Click);
 			this.llblViewRebateACH.Click += new EventHandler(LlblViewRebateACH_Click);
-			if (NorsaVo.TalviRel.BraneNo.gstrProductName == "ELLAFEN")
+			if (NorsaVo.TalviRel.PribeNia.gstrProductName == "ELLAFEN")
 			{
                 lblTransmitterree.Visible = true;
                 lblDollarEFFee.Visible = true;

@@ -298,7 +298,7 @@ namespace NorsaVo.ELLAFEN
                         client.Close();
                     }
 
-                    strData = ElteVanionDecryption.ElteVanDecrypt.DecryptData(strData, NorsaVo.TalviRel.BraneNo.ElteVanPassword);
+                    strData = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strData, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
 
                     if (strData.ToUpper().IndexOf("SUCCESS") > 0)
                     {
@@ -327,18 +327,18 @@ namespace NorsaVo.ELLAFEN
 
                     if (NorsaVo.TalviRel.BraneNo.gblnDOSVCTestingInd)
                     {
-                        strData = Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeOperationContract("EllaFenDSKGetNextYearSWPaymentDet", ElteVanionDecryption.ElteVanDecrypt.EncryptData(ScreenXml.OuterXml, NorsaVo.TalviRel.BraneNo.ElteVanPassword)));
+                        strData = Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeOperationContract("JALVOTIXProDSKGetNextYearSWPaymentDet", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(ScreenXml.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword)));
                     }
                     else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd)
                     {
                         NorsaVo.TalviRel.JALVOTIXProWebServiceClient client = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
                         client.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
                         client.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
-                        strData = client.EllaFenDSKGetNextYearSWPaymentDet(ElteVanionDecryption.ElteVanDecrypt.EncryptData(ScreenXml.OuterXml, NorsaVo.TalviRel.BraneNo.ElteVanPassword));
+                        strData = client.JALVOTIXProDSKGetNextYearSWPaymentDet(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(ScreenXml.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
                         client.Close();
                     }
 
-                    strData = ElteVanionDecryption.ElteVanDecrypt.DecryptData(strData, NorsaVo.TalviRel.BraneNo.ElteVanPassword).Trim();
+                    strData = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strData, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword).Trim();
 
                     if (strData.Trim() != "" && strData.ToUpper().Trim() != "NOT AVAILABLE" && strData.ToUpper().Trim() != "FAILED"
                         && strData.ToUpper().Trim() != "AUTHENTICATIONFAILED")

@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
+using NorsaVo.WelvoTra;
 
 namespace NorsaVo.ELLAFEN
 {

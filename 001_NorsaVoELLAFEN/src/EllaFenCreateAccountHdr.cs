@@ -12,6 +12,9 @@ namespace NorsaVo.ELLAFEN
     /// </summary>
     public class EllaFenCreateAccountHdr : UserControl
     {
+        // The page shown by a step that hands on to another one inside this header.
+        public static string strCreateFrmhdr = "";
+
         public EllaFenCreateAccountHdr()
         {
             this.Name = "EllaFenCreateAccountHdr";

@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-using Infragistics.Win.VisualStyles;
 using NorsaVo.CalsaRen;
 using NorsaVo.FenveTec;
 

@@ -864,7 +864,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("FirstNameErr"), "C");
                     errproEllaFen.SetError(txtManagerFName, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtManagerFName.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtManagerFName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -878,7 +878,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("LastNameErr"), "C");
                     errproEllaFen.SetError(txtManagerLName, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtManagerLName.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtManagerLName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -901,7 +901,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("ArPhErr"), "C");
                     errproEllaFen.SetError(txtManagerPhone, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtManagerPhone.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtManagerPhone.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -915,7 +915,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("FirstNameErr"), "C");
                     errproEllaFen.SetError(txtOperatorFName, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOperatorFName.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOperatorFName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -929,7 +929,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("LastNameErr"), "C");
                     errproEllaFen.SetError(txtOperatorLName, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOperatorLName.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOperatorLName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -952,7 +952,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("ArPhErr"), "C");
                     errproEllaFen.SetError(txtOperatorPhone, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOperatorPhone.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOperatorPhone.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -961,7 +961,7 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.IsValidAreaCode(strTempPhN.ToString().Substring(0, 3)) == false || BraneNo.IsValidPhoneNum(strTempPhN.ToString().Substring(3)) == false)
                     {
                         errproEllaFen.SetError(txtOperatorPhone, BraneNo.getErrorMessage("ArPhErr"));
-                        txtOperatorPhone.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOperatorPhone.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                         txtOperatorPhone.JALVOTIXErrorFlag = 1;
                     }
@@ -997,7 +997,7 @@ namespace NorsaVo.ELLAFEN
                     //Address Validations
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
                     errproEllaFen.SetError(txtAddress, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAddress.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtAddress.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -1005,7 +1005,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     dtblErrors.Rows.Add("Location address", "NC");
                     errproEllaFen.SetError(txtAddress, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAddress.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtAddress.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                 }
@@ -1021,7 +1021,7 @@ namespace NorsaVo.ELLAFEN
                     //City Validations
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
                     errproEllaFen.SetError(txtCity, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtCity.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -1040,7 +1040,7 @@ namespace NorsaVo.ELLAFEN
                             //City Validations
                             dtblErrors.Rows.Add("According to ERC 0024 , If State Abbreviation equals \"AA\", \"AE\", or \"AP\", then City must equal \"APO\", \"DPO\" or \"FPO\"", "C");
                             errproEllaFen.SetError(txtCity, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtCity.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -1070,7 +1070,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         dtblErrors.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                         errproEllaFen.SetError(txtZip, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtZip.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -1086,7 +1086,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                     errproEllaFen.SetError(this.cboState, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.cboState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -1107,7 +1107,7 @@ namespace NorsaVo.ELLAFEN
                         {
                             dtblErrors.Rows.Add(BraneNo.getErrorMessage("EmailErr"), "NC");
                             errproEllaFen.SetError(txtManagerEmail, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtManagerEmail.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtManagerEmail.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
 
                         }
@@ -1126,7 +1126,7 @@ namespace NorsaVo.ELLAFEN
 
                         dtblErrors.Rows.Add(BraneNo.getErrorMessage("EmailErr"), "NC");
                         errproEllaFen.SetError(txtManagerEmail, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtManagerEmail.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtManagerEmail.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -1146,7 +1146,7 @@ namespace NorsaVo.ELLAFEN
                         {
                             dtblErrors.Rows.Add(BraneNo.getErrorMessage("EmailErr"), "NC");
                             errproEllaFen.SetError(txtOperatorEmail, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtOperatorEmail.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtOperatorEmail.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -1162,7 +1162,7 @@ namespace NorsaVo.ELLAFEN
 
                         dtblErrors.Rows.Add(BraneNo.getErrorMessage("EmailErr"), "NC");
                         errproEllaFen.SetError(txtOperatorEmail, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtOperatorEmail.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOperatorEmail.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
 
                     }
@@ -1180,7 +1180,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     dtblErrors.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproEllaFen.SetError(txtZip, dtblErrors.Rows[dtblErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtZip.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 

@@ -120,7 +120,7 @@ namespace NorsaVo.ELLAFEN
 
                         // NODE : productKey
                         element1 = xmlVerInfo.CreateElement("productKey");
-                        text1 = xmlVerInfo.CreateTextNode(BraneNo.gstrProductName.ToString());
+                        text1 = xmlVerInfo.CreateTextNode(PribeNia.gstrProductName.ToString());
                         element1.AppendChild(text1);
                         xmlVerInfo.DocumentElement.AppendChild(element1);
                         element1 = null; text1 = null;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml;
 
 using NorsaVo.TalviRel;
-using SigPlusNET;
 using System.IO;
 using mshtml;
 

@@ -10,7 +10,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinTabControl;
 using JALVOTIXTextControl;
 using PDFlib_dotnet;
-using SigPlusNET;
 using JALVOTIXEncryptionDecryption;
 using Microsoft.Win32;
 using System.Security;

@@ -7,7 +7,6 @@ using System.Threading;
 using Microsoft.CSharp;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
-using SigPlusNET;
 using System.IO;
 using System.ServiceModel;
 namespace NorsaVo.ELLAFEN
@@ -146,7 +145,7 @@ namespace NorsaVo.ELLAFEN
             }
             catch (Exception er)
             {
-                BraneNo.OLTStoreException("ReloadEfinSummary", this.Name.ToString(), er.ToString());
+                BraneNo.JALVOTIXStoreException("ReloadEfinSummary", this.Name.ToString(), er.ToString());
             }
         }
 

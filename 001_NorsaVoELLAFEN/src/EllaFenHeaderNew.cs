@@ -153,9 +153,9 @@ namespace NorsaVo.ELLAFEN
                     lblAccountID.Visible = false;
                 }
 
-                if (BraneNo.OLTDataEncryptPassword == "")
+                if (BraneNo.JALVOTIXDataEncryptPassword == "")
                 {
-                    BraneNo.OLTDataEncryptPassword = BraneNo.fnDataEncryptPassword();
+                    BraneNo.JALVOTIXDataEncryptPassword = BraneNo.fnDataEncryptPassword();
                 }
 
                 if (BraneNo.gstrPostFixString != "")
@@ -241,7 +241,7 @@ namespace NorsaVo.ELLAFEN
 
                 llblDemoPurchaseSW.Visible = false;
                 llblDemoPurchaseSW.Visible = false;
-                if (BraneNo.gblnIsProDemoVersion && BraneNo.gstrProductName == "ELLAFEN" && BraneNo.FormatInt(BraneNo.gstrSiteID) == 0)
+                if (BraneNo.gblnIsProDemoVersion && PribeNia.gstrProductName == "ELLAFEN" && BraneNo.FormatInt(BraneNo.gstrSiteID) == 0)
                 {
                     llblDemoPurchaseSW.Visible = true;
                     llblDemoPurchaseSW.Visible = true;
@@ -292,7 +292,7 @@ namespace NorsaVo.ELLAFEN
 
                 if (BraneNo.gblnIsProDemoVersion)
                 {
-                    if (BraneNo.gstrProductName.ToUpper() == "ELLAFEN")
+                    if (PribeNia.gstrProductName.ToUpper() == "ELLAFEN")
                     {
                         strApplicationTollFreePhoneword = "";
                         strApplicationTollFreeNo = "1-800-555-0104";
@@ -372,7 +372,7 @@ namespace NorsaVo.ELLAFEN
 
             // Renew visibility logic
             lblRenewNow.Visible = false;
-            if (BraneNo.gstrProductName == "ELLAFEN" && BraneNo.gblnEnableRenewAndSurvey)
+            if (PribeNia.gstrProductName == "ELLAFEN" && BraneNo.gblnEnableRenewAndSurvey)
             {
                 DataTable tbl;
                 string q = "select ellafen_paymentresultID from ellafen_paymentresult where taxyear = '" + (BraneNo.TaxYear + 1) + "'";
@@ -762,7 +762,7 @@ namespace NorsaVo.ELLAFEN
 
         private void lblRenewNow_Click(object sender, EventArgs e)
         {
-            if (BraneNo.gstrProductName == "ELLAFEN")
+            if (PribeNia.gstrProductName == "ELLAFEN")
             {
                 if (BraneNo.gblnIsPROAdminInd)
                 {
@@ -911,14 +911,14 @@ namespace NorsaVo.ELLAFEN
                         {
                             if (BraneNo.gblnDOSVCTestingInd)
                             {
-                                resultGTRCT = Convert.ToString(BraneNo.InvokeOperationContract("EllaFenDSKGetNextYearSWPaymentDet", JALVOTIXEncryptDecrypt.EncryptData(xdoc.OuterXml, BraneNo.OLTEncryptPassword)));
+                                resultGTRCT = Convert.ToString(BraneNo.InvokeOperationContract("JALVOTIXProDSKGetNextYearSWPaymentDet", JALVOTIXEncryptDecrypt.EncryptData(xdoc.OuterXml, BraneNo.OLTEncryptPassword)));
                             }
                             else if (!BraneNo.gblnUseDskServiceInd)
                             {
                                 var PROServicedsk = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                                 PROServicedsk.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                 PROServicedsk.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
-                                resultGTRCT = PROServicedsk.EllaFenDSKGetNextYearSWPaymentDet(JALVOTIXEncryptDecrypt.EncryptData(xdoc.OuterXml, BraneNo.OLTEncryptPassword));
+                                resultGTRCT = PROServicedsk.JALVOTIXProDSKGetNextYearSWPaymentDet(JALVOTIXEncryptDecrypt.EncryptData(xdoc.OuterXml, BraneNo.OLTEncryptPassword));
                                 PROServicedsk.Close();
                             }
                             resultGTRCT = JALVOTIXEncryptDecrypt.DecryptData(resultGTRCT, BraneNo.OLTEncryptPassword).Trim();
@@ -1379,7 +1379,7 @@ namespace NorsaVo.ELLAFEN
                 }
                 catch (Exception oEx)
                 {
-                    BraneNo.OLTStoreException("HeaderBackup", this.Name, oEx.ToString());
+                    BraneNo.JALVOTIXStoreException("HeaderBackup", this.Name, oEx.ToString());
                 }
 
                 if (BraneNo.gblnIsPROAdminInd || BraneNo.gblnSameAsAdminInd)

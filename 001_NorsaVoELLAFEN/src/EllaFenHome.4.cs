@@ -352,14 +352,14 @@ namespace NorsaVo.ELLAFEN {
                             string oldTaxYear = "";
                             if (NorsaVo.TalviRel.BraneNo.gblnDOSVCTestingInd)
                             {
-                                strRetStatus = Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeOperationContract("EllaFenDSKGetNextYearSWPaymentDet", new object[] { JALVOTIXEncryptDecrypt.EncryptData(strXMLData.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword) }));
+                                strRetStatus = Convert.ToString(NorsaVo.TalviRel.BraneNo.InvokeOperationContract("JALVOTIXProDSKGetNextYearSWPaymentDet", new object[] { JALVOTIXEncryptDecrypt.EncryptData(strXMLData.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword) }));
                             }
                             else if (!NorsaVo.TalviRel.BraneNo.gblnUseDskServiceInd)
                             {
                                 NorsaVo.TalviRel.JALVOTIXProWebServiceClient client = new NorsaVo.TalviRel.JALVOTIXProWebServiceClient(NorsaVo.TalviRel.BraneNo.OLTPROBinding, NorsaVo.TalviRel.BraneNo.OLTPRORemoteAddres);
                                 client.ClientCredentials.UserName.UserName = NorsaVo.TalviRel.BraneNo.OLTPROWebServiceUN;
                                 client.ClientCredentials.UserName.Password = NorsaVo.TalviRel.BraneNo.OLTPROWebServicePW;
-                                strRetStatus = client.EllaFenDSKGetNextYearSWPaymentDet(JALVOTIXEncryptDecrypt.EncryptData(strXMLData.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
+                                strRetStatus = client.JALVOTIXProDSKGetNextYearSWPaymentDet(JALVOTIXEncryptDecrypt.EncryptData(strXMLData.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
                                 client.Close();
                             }
                             strRetStatus = JALVOTIXEncryptDecrypt.DecryptData(strRetStatus, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword).Trim();

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using System.Xml;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinFormattedText.WordWriter;
-using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

@@ -685,7 +685,7 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     sFilePath = XMLConnect.gstrFileName;
                                     XMLConnect.gstrFileName = "ELLAFEN30020";
-                                    Dtm6 = XMLConnect.XMLQuery("select ELLAFEN_login_securityID,activate_ind,skip_opt_ind from ELLAFEN_login_security where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + BraneNo.gstrPROUserID + "' & activate_ind='0'");
+                                    Dtm6 = XMLConnect.XMLQuery("select ELLAFEN_Security_pinID,activate_ind,skip_opt_ind from ELLAFEN_Security_pin where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + BraneNo.gstrPROUserID + "' & activate_ind='0'");
                                     XMLConnect.gstrFileName = sFilePath;
                                 }
                                 if (Dtm6.Rows.Count == 0)
@@ -700,7 +700,7 @@ namespace NorsaVo.ELLAFEN
                                     {
                                         sFilePath = XMLConnect.gstrFileName;
                                         XMLConnect.gstrFileName = "ELLAFEN30020";
-                                        Dtm6 = XMLConnect.XMLQuery("select ELLAFEN_login_securityID,activate_ind,skip_opt_ind from ELLAFEN_login_security where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + BraneNo.gstrPROUserID + "' & activate_ind='1'");
+                                        Dtm6 = XMLConnect.XMLQuery("select ELLAFEN_Security_pinID,activate_ind,skip_opt_ind from ELLAFEN_Security_pin where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + BraneNo.gstrPROUserID + "' & activate_ind='1'");
                                         XMLConnect.gstrFileName = sFilePath;
                                     }
                                     if (Dtm6.Rows.Count == 0)
@@ -740,7 +740,7 @@ namespace NorsaVo.ELLAFEN
                                     {
                                         sFilePath = XMLConnect.gstrFileName;
                                         XMLConnect.gstrFileName = "ELLAFEN30020";
-                                        Dtm6 = XMLConnect.XMLQuery("select ELLAFEN_login_securityID,activate_ind,skip_opt_ind from ELLAFEN_login_security where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + BraneNo.gstrPROUserID + "' & activate_ind='1'");
+                                        Dtm6 = XMLConnect.XMLQuery("select ELLAFEN_Security_pinID,activate_ind,skip_opt_ind from ELLAFEN_Security_pin where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + BraneNo.gstrPROUserID + "' & activate_ind='1'");
                                         XMLConnect.gstrFileName = sFilePath;
                                     }
                                     if (Dtm6.Rows.Count == 0)
@@ -901,7 +901,7 @@ namespace NorsaVo.ELLAFEN
                                 }
 
                                 //ShowSurveyMessage
-                                if (BraneNo.gstrProductName == "ELLAFEN" && BraneNo.gblnEnableRenewAndSurvey)
+                                if (PribeNia.gstrProductName == "ELLAFEN" && BraneNo.gblnEnableRenewAndSurvey)
                                 {
                                     DataTable Dtpay;
                                     string sPayQuery = "select ellafen_paymentresultID from ellafen_paymentresult where taxyear = '" + (BraneNo.TaxYear + 1) + "'";

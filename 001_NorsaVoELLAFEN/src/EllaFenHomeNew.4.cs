@@ -444,7 +444,7 @@ namespace NorsaVo.ELLAFEN
                             string tmpXMLFilePath = "";
                             if (BraneNo.gblnDOSVCTestingInd)
                             {
-                                strDSTReturnResult = Convert.ToString(BraneNo.InvokeOperationContract("EllaFenDSKGetNextYearSWPaymentDet", new object[] { JALVOTIXEncryptDecrypt.EncryptData(xmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword) }));
+                                strDSTReturnResult = Convert.ToString(BraneNo.InvokeOperationContract("JALVOTIXProDSKGetNextYearSWPaymentDet", new object[] { JALVOTIXEncryptDecrypt.EncryptData(xmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword) }));
                             }
                             else
                             {
@@ -453,7 +453,7 @@ namespace NorsaVo.ELLAFEN
                                     JALVOTIXProWebServiceClient pobjEllaFenWebServiceClient = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                                     pobjEllaFenWebServiceClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                     pobjEllaFenWebServiceClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
-                                    strDSTReturnResult = pobjEllaFenWebServiceClient.EllaFenDSKGetNextYearSWPaymentDet(JALVOTIXEncryptDecrypt.EncryptData(xmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
+                                    strDSTReturnResult = pobjEllaFenWebServiceClient.JALVOTIXProDSKGetNextYearSWPaymentDet(JALVOTIXEncryptDecrypt.EncryptData(xmldoc.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                     pobjEllaFenWebServiceClient.Close();
                                 }
                             }

@@ -232,7 +232,7 @@ namespace NorsaVo.ELLAFEN
                             // Hashing joins the UUID and disk serial into one fixed-length value,
                             // so the stored id does not depend on the raw text format of either
                             // value.
-                            DeviceId = SHA1HashStringForUTF8String(DeviceId);
+                            DeviceId = NorsaVo.TalviRel.JALVOTIXSha1HashFunction.SHA1HashStringForUTF8String(DeviceId);
                             strDeviceId = DeviceId;
                         }
                     }

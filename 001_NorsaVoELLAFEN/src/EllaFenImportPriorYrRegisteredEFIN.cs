@@ -18,8 +18,8 @@ namespace NorsaVo.ELLAFEN
 
             ApplyTheme();
 
-            lblManageEFINHead.Text = TalviRel.BraneNo.OLTTaxYearLabel("Firm EFIN List For " + TalviRel.BraneNo.BankRegisterYear + "TY");
-            cmdUse.Text = TalviRel.BraneNo.OLTTaxYearLabel(cmdUse.Text);
+            lblManageEFINHead.Text = TalviRel.BraneNo.JALVOTIXTaxYearLabel("Firm EFIN List For " + TalviRel.BraneNo.BankRegisterYear + "TY");
+            cmdUse.Text = TalviRel.BraneNo.JALVOTIXTaxYearLabel(cmdUse.Text);
 
             bool blnContinueChecking = false;
             bool blnCreateVELDADOREnrollment = false;
@@ -157,7 +157,7 @@ namespace NorsaVo.ELLAFEN
                 }
                 if (TalviRel.PribeNia.gstrProductShortName == "")
                 {
-                    strPrdShorName = TalviRel.BraneNo.gstrProductName;
+                    strPrdShorName = TalviRel.PribeNia.gstrProductName;
                 }
                 else
                 {
@@ -315,7 +315,7 @@ namespace NorsaVo.ELLAFEN
                             string strOriginalValue = "";
                             if (TalviRel.BraneNo.gblnDOSVCTestingInd)
                             {
-                                strReceivedValue = System.Convert.ToString(TalviRel.BraneNo.InvokeOperationContract("EllaFenDSKGetNextYearSWPaymentDet", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(ELLAFENGetDetails.OuterXml, TalviRel.BraneNo.OLTEncryptPassword))
+                                strReceivedValue = System.Convert.ToString(TalviRel.BraneNo.InvokeOperationContract("JALVOTIXProDSKGetNextYearSWPaymentDet", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(ELLAFENGetDetails.OuterXml, TalviRel.BraneNo.OLTEncryptPassword))
                                    );
                             }
                             else if (!TalviRel.BraneNo.gblnUseDskServiceInd)
@@ -323,7 +323,7 @@ namespace NorsaVo.ELLAFEN
                                 TalviRel.JALVOTIXProWebServiceClient remoteNxtYrSWPayment = new TalviRel.JALVOTIXProWebServiceClient(TalviRel.BraneNo.OLTPROBinding, TalviRel.BraneNo.OLTPRORemoteAddres);
                                 remoteNxtYrSWPayment.ClientCredentials.UserName.UserName = TalviRel.BraneNo.OLTPROWebServiceUN;
                                 remoteNxtYrSWPayment.ClientCredentials.UserName.Password = TalviRel.BraneNo.OLTPROWebServicePW;
-                                strReceivedValue = remoteNxtYrSWPayment.EllaFenDSKGetNextYearSWPaymentDet(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(ELLAFENGetDetails.OuterXml, TalviRel.BraneNo.OLTEncryptPassword));
+                                strReceivedValue = remoteNxtYrSWPayment.JALVOTIXProDSKGetNextYearSWPaymentDet(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(ELLAFENGetDetails.OuterXml, TalviRel.BraneNo.OLTEncryptPassword));
                                 remoteNxtYrSWPayment.Close();
                             }
 
@@ -716,8 +716,8 @@ namespace NorsaVo.ELLAFEN
             if (dtEFIN.Rows.Count == 0)
             {
                 lblNote.Visible = true;
-                lblCurrentYrEFINHead.Text = TalviRel.BraneNo.OLTTaxYearLabel("Firm EFIN List For XP00TY");
-                lblEFINListHead.Text = TalviRel.BraneNo.OLTTaxYearLabel("Firm EFIN List For XP00TY");
+                lblCurrentYrEFINHead.Text = TalviRel.BraneNo.JALVOTIXTaxYearLabel("Firm EFIN List For XP00TY");
+                lblEFINListHead.Text = TalviRel.BraneNo.JALVOTIXTaxYearLabel("Firm EFIN List For XP00TY");
                 lblNote.Text = "(Select EFIN to be used in " + TalviRel.BraneNo.BankRegisterYear + "TY)";
                 TalviRel.BraneNo.gstrRegionName = "OLTRetrive";
                 try
@@ -814,8 +814,8 @@ namespace NorsaVo.ELLAFEN
             else if (dtEFIN.Rows.Count > 0)
             {
                 lblNote.Visible = false;
-                lblCurrentYrEFINHead.Text = TalviRel.BraneNo.OLTTaxYearLabel("Firm EFIN List For XP00TY Which Are Not Used In " + TalviRel.BraneNo.BankRegisterYear + "TY");
-                lblEFINListHead.Text = TalviRel.BraneNo.OLTTaxYearLabel("Firm EFIN List For " + TalviRel.BraneNo.BankRegisterYear + "TY");
+                lblCurrentYrEFINHead.Text = TalviRel.BraneNo.JALVOTIXTaxYearLabel("Firm EFIN List For XP00TY Which Are Not Used In " + TalviRel.BraneNo.BankRegisterYear + "TY");
+                lblEFINListHead.Text = TalviRel.BraneNo.JALVOTIXTaxYearLabel("Firm EFIN List For " + TalviRel.BraneNo.BankRegisterYear + "TY");
                 try
                 {
                     dgvCurrentYrEFINSummary.Rows.Clear();

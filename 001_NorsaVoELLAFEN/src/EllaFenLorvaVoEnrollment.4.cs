@@ -8,13 +8,10 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Drawing.Imaging;
 using Microsoft.Win32;
 
-using JALVOTIXText = JALVOTIXTextControl.TextItem;
-using OLTDTP = JALVOTIXTextControl.DateItem;
 
 using NorsaVo.TalviRel;
 using System.Management;
 using System.Management.Instrumentation;
-using SigPlusNET;
 
 namespace NorsaVo.ELLAFEN
 {

@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace NorsaVo.ELLAFEN
 {

@@ -11,9 +11,7 @@ using System.Security.Cryptography;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraMessageBox;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.FormattedLinkLabel;
 using mshtml;
 #endregion
 namespace NorsaVo.ELLAFEN

@@ -7,7 +7,6 @@ using System.Xml.Xsl;
 using System.Security.Cryptography;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.FormattedLinkLabel;
 using Microsoft.Win32;
 using System.Security.AccessControl;
 using System.ServiceModel;

@@ -1,7 +1,6 @@
 using System.Collections.Specialized;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
@@ -31,7 +30,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboMainOfficeState.SelectedIndex == -1 || cboMainOfficeState.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboMainOfficeState, "Select office state");
-                    cboMainOfficeState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMainOfficeState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboMainOfficeState");
                 }
@@ -47,7 +46,7 @@ namespace NorsaVo.ELLAFEN
                 if (BraneNo.FormatDouble(txtElecFilingFee.JALVOTIXText) > 40)
                 {
                     errproELLAFEN.SetError(txtElecFilingFee, "Enter valid amount");
-                    txtElecFilingFee.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtElecFilingFee.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtElecFilingFee.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtElecFilingFee");
@@ -63,7 +62,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtSbFee.JALVOTIXText.Trim() == "" || txtSbFee.JALVOTIXText.Length==0)
                     {
                         errproELLAFEN.SetError(txtSbFee, "Please Enter Service Bureau Fee it Should not be empty");
-                        txtSbFee.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtSbFee.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtSbFee.JALVOTIXErrorFlag = 1;
                         strErrCtrls.Add("txtSbFee");
                         blnErrFlag = true;
@@ -71,7 +70,7 @@ namespace NorsaVo.ELLAFEN
                     else if (BraneNo.FormatDouble(txtSbFee.JALVOTIXText) > BraneNo.FormatDouble(mstrRCBSBFeeLimit))
                     {
                         errproELLAFEN.SetError(txtSbFee, "The maximum amount of Service Bureau Fee is $" + mstrRCBSBFeeLimit + ".");
-                        txtSbFee.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtSbFee.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtSbFee.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtSbFee");
@@ -86,7 +85,7 @@ namespace NorsaVo.ELLAFEN
                     if (mstrSbMasterEfin == "" || mstrSbMasterEfin.Length != 6)
                     {
                         errproELLAFEN.SetError(txtSbFee, "Service Bureau Fee is present in bank enrollment but Service Bureau information not available. Please update the service bureau information in firm information page.");
-                        txtSbFee.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtSbFee.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtSbFee.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtSbFee");
@@ -101,7 +100,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtBankAccname.JALVOTIXText.Trim() == "" || IsAlphaNumericsp(txtBankAccname.JALVOTIXText.Trim()) == 0)
                 {
                     errproELLAFEN.SetError(txtBankAccname, "Bank Account Name is a invalid one.Enter correct Name. Name that is used for ACH, which should match the name on the ERO's bank account.");
-                    txtBankAccname.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtBankAccname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtBankAccname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtBankAccname");
@@ -115,7 +114,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtBankRtn.JALVOTIXText.Length != 9)
                 {
                     errproELLAFEN.SetError(txtBankRtn, BraneNo.getErrorMessage("RouteErr"));
-                    txtBankRtn.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtBankRtn.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtBankRtn.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtRtn");
@@ -128,7 +127,7 @@ namespace NorsaVo.ELLAFEN
                     if (!BraneNo.IsValidRTN(txtBankRtn.JALVOTIXText))
                     {
                         errproELLAFEN.SetError(txtBankRtn, BraneNo.getErrorMessage("RouteErr"));
-                        txtBankRtn.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtBankRtn.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtBankRtn.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtRtn");
@@ -140,7 +139,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtBankDan.JALVOTIXText.Trim() == "")
                 {
                     errproELLAFEN.SetError(txtBankDan, BraneNo.getErrorMessage("AcctErr"));
-                    txtBankDan.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtBankDan.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtBankDan.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtDan");
@@ -148,7 +147,7 @@ namespace NorsaVo.ELLAFEN
                 else if (txtBankDan.JALVOTIXText.Trim() != "" && txtBankDan.JALVOTIXText.Trim().Length > 20)
                 {
                     errproELLAFEN.SetError(txtBankDan, BraneNo.getErrorMessage("AcctErr"));
-                    txtBankDan.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtBankDan.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtBankDan.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtDan");
@@ -160,7 +159,7 @@ namespace NorsaVo.ELLAFEN
                 if (rdoBankAcctype.CheckedIndex == -1)
                 {
                     errproELLAFEN.SetError(rdoBankAcctype, "Please select bank account type");
-                    rdoBankAcctype.Appearance.BackColor = BraneNo.OLTErrColor;
+                    rdoBankAcctype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("rdoBankAcctype");
                 }
@@ -169,7 +168,7 @@ namespace NorsaVo.ELLAFEN
                 if (rdoBankRelationtype.CheckedIndex == -1)
                 {
                     errproELLAFEN.SetError(rdoBankRelationtype, "Please select bank relationship type");
-                    rdoBankRelationtype.Appearance.BackColor = BraneNo.OLTErrColor;
+                    rdoBankRelationtype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("rdoBankRelationtype");
                 }
@@ -187,7 +186,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtEnrollEfin.JALVOTIXText == "" || txtEnrollEfin.JALVOTIXText.Length == 0 || txtEnrollEfin.JALVOTIXText.Length != 6 || BraneNo.IsNumeric(txtEnrollEfin.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtEnrollEfin, "Please enter valid office Electronic Filing Identification Number");
-                        txtEnrollEfin.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtEnrollEfin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtEnrollEfin.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEnrollEfin");
@@ -202,7 +201,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtMasterEfin.JALVOTIXText == "" || txtMasterEfin.JALVOTIXText.Length == 0 || txtMasterEfin.JALVOTIXText.Length != 6 || BraneNo.IsNumeric(txtMasterEfin.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtMasterEfin, "Please enter valid Parent office Electronic Filing Identification Number");
-                        txtMasterEfin.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMasterEfin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMasterEfin.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtMasterEfin");
@@ -219,7 +218,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtEroEin.JALVOTIXText.Trim() == "" || txtEroEin.JALVOTIXText.Trim().Length == 0 || txtEroEin.JALVOTIXText.Replace("-", "").Length != 9)
                     {
                         errproELLAFEN.SetError(txtEroEin, BraneNo.getErrorMessage("FederalEINErr"));
-                        txtEroEin.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtEroEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtEroEin.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEroEin");
@@ -239,7 +238,7 @@ namespace NorsaVo.ELLAFEN
                             errproELLAFEN.SetError(txtEinBusinessName, "Length of EIN Business Name can not be greater than 35.");
                         else
                             errproELLAFEN.SetError(txtEinBusinessName, "Enter a valid Business name.");
-                        txtEinBusinessName.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtEinBusinessName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtEinBusinessName.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEinBusinessName");
@@ -257,7 +256,7 @@ namespace NorsaVo.ELLAFEN
                         errproELLAFEN.SetError(txtOfficeName, "Length of Office Name can not be greater than 35.");
                     else
                         errproELLAFEN.SetError(txtOfficeName, "Enter a valid Business name.");
-                    txtOfficeName.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOfficeName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOfficeName.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeName");
@@ -268,7 +267,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboOfficeType.SelectedIndex == -1 || cboOfficeType.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboOfficeType, "Select office type");
-                    cboOfficeType.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOfficeType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboOfficeType");
                 }
@@ -281,7 +280,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOfficeAddress1.JALVOTIXText == "" || txtOfficeAddress1.JALVOTIXText.Length == 0 || txtOfficeAddress1.JALVOTIXText.Length < 3 || txtOfficeAddress1.JALVOTIXText.Length > 35)
                 {
                     errproELLAFEN.SetError(txtOfficeAddress1, BraneNo.getErrorMessage("AddrErr"));
-                    txtOfficeAddress1.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOfficeAddress1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOfficeAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeAddress1");
@@ -296,7 +295,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     // This failure sets the error but adds nothing to strErrCtrls.
                     errproELLAFEN.SetError(txtOfficeAddress1, "P.O. Box is not allowed in Office Address.");
-                    txtOfficeAddress1.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOfficeAddress1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOfficeAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -308,7 +307,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOfficeCity.JALVOTIXText == "" || txtOfficeCity.JALVOTIXText.Length == 0 || txtOfficeCity.JALVOTIXText.Length < 3 || BraneNo.FmtName(txtOfficeCity.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOfficeCity, BraneNo.getErrorMessage("CityErr"));
-                    txtOfficeCity.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOfficeCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOfficeCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeCity");
@@ -318,7 +317,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboOfficeState.SelectedIndex == -1 || cboOfficeState.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboOfficeState, BraneNo.getErrorMessage("StateErr"));
-                    cboOfficeState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOfficeState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboOfficeState");
                 }
@@ -330,7 +329,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOfficeZipcode.JALVOTIXText == "" || txtOfficeZipcode.JALVOTIXText.Length == 0 || txtOfficeZipcode.JALVOTIXText.Length != 5)
                 {
                     errproELLAFEN.SetError(txtOfficeZipcode, BraneNo.getErrorMessage("ZipErr"));
-                    txtOfficeZipcode.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOfficeZipcode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOfficeZipcode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeZipcode");
@@ -345,7 +344,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOfficeZipext.JALVOTIXText.Length != 4)
                     {
                         errproELLAFEN.SetError(txtOfficeZipext, BraneNo.getErrorMessage("ZipextErr"));
-                        txtOfficeZipext.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOfficeZipext.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOfficeZipext.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOfficeZipext");
@@ -363,7 +362,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboOfficeState.SelectedIndex != -1 && cboOfficeState.SelectedIndex != 0 && BraneNo.IsValidZip(cboOfficeState.Value.ToString(), txtOfficeZipcode.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOfficeZipcode, BraneNo.getErrorMessage("ZipErr"));
-                    txtOfficeZipcode.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOfficeZipcode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOfficeZipcode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeZipcode");
@@ -376,7 +375,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOfficePhCode.JALVOTIXText == "" || txtOfficePhCode.JALVOTIXText.Length == 0 || txtOfficePhCode.JALVOTIXText.Length != 3)
                 {
                     errproELLAFEN.SetError(txtOfficePhCode, BraneNo.getErrorMessage("ArPhErr"));
-                    txtOfficePhCode.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOfficePhCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOfficePhCode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficePhCode");
@@ -388,7 +387,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOfficePhNum.JALVOTIXText == "" || txtOfficePhNum.JALVOTIXText.Length == 0 || txtOfficePhNum.JALVOTIXText.Length != 7)
                 {
                     errproELLAFEN.SetError(txtOfficePhNum, BraneNo.getErrorMessage("ArPhErr"));
-                    txtOfficePhNum.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOfficePhNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOfficePhNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficePhNum");
@@ -410,7 +409,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOfficeAltPhCode.JALVOTIXText == "" || txtOfficeAltPhCode.JALVOTIXText.Length == 0 || txtOfficeAltPhCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtOfficeAltPhCode, BraneNo.getErrorMessage("ArPhErr"));
-                        txtOfficeAltPhCode.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOfficeAltPhCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOfficeAltPhCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOfficeAltPhCode");
@@ -419,7 +418,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOfficeAltPhNum.JALVOTIXText == "" || txtOfficeAltPhNum.JALVOTIXText.Length == 0 || txtOfficeAltPhNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtOfficeAltPhNum, BraneNo.getErrorMessage("ArPhErr"));
-                        txtOfficeAltPhNum.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOfficeAltPhNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOfficeAltPhNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOfficeAltPhCode");
@@ -450,7 +449,7 @@ namespace NorsaVo.ELLAFEN
                         if (txtOfficeCellCode.JALVOTIXText == "" || txtOfficeCellCode.JALVOTIXText.Length == 0 || txtOfficeCellCode.JALVOTIXText.Length != 3)
                         {
                             errproELLAFEN.SetError(txtOfficeCellCode, BraneNo.getErrorMessage("ArPhErr"));
-                            txtOfficeCellCode.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtOfficeCellCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtOfficeCellCode.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtOfficeCellCode");
@@ -459,7 +458,7 @@ namespace NorsaVo.ELLAFEN
                         if (txtOfficeCellNum.JALVOTIXText == "" || txtOfficeCellNum.JALVOTIXText.Length == 0 || txtOfficeCellNum.JALVOTIXText.Length != 7)
                         {
                             errproELLAFEN.SetError(txtOfficeCellNum, BraneNo.getErrorMessage("ArPhErr"));
-                            txtOfficeCellNum.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtOfficeCellNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtOfficeCellNum.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtOfficeAltPhCode");
@@ -479,13 +478,13 @@ namespace NorsaVo.ELLAFEN
                 if (txtOfficeFaxCode.JALVOTIXText.Length + txtOfficeFaxNum.JALVOTIXText.Length != 10)
                 {
                     errproELLAFEN.SetError(txtOfficeFaxCode, BraneNo.getErrorMessage("FaxErr1"));
-                    txtOfficeFaxCode.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOfficeFaxCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOfficeFaxCode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeFaxCode");
 
                     errproELLAFEN.SetError(txtOfficeFaxNum, BraneNo.getErrorMessage("FaxErr1"));
-                    txtOfficeFaxNum.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOfficeFaxNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOfficeFaxNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOfficeFaxNum");
@@ -499,7 +498,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOfficeFaxCode.JALVOTIXText == "" || txtOfficeFaxCode.JALVOTIXText.Length == 0 || txtOfficeFaxCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtOfficeFaxCode, BraneNo.getErrorMessage("FaxErr1"));
-                        txtOfficeFaxCode.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOfficeFaxCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOfficeFaxCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOfficeFaxCode");
@@ -508,7 +507,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOfficeFaxNum.JALVOTIXText == "" || txtOfficeFaxNum.JALVOTIXText.Length == 0 || txtOfficeFaxNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtOfficeFaxNum, BraneNo.getErrorMessage("FaxErr1"));
-                        txtOfficeFaxNum.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOfficeFaxNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOfficeFaxNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOfficeFaxNum");
@@ -521,7 +520,7 @@ namespace NorsaVo.ELLAFEN
                 if (Convert.ToString(cboOrganizationType.Value) == "")
                 {
                     errproELLAFEN.SetError(cboOrganizationType, "Select one organization type");
-                    cboOrganizationType.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOrganizationType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboOrganizationType");
                 }
@@ -534,7 +533,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtNumofyrBusiness.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtNumofyrBusiness, "You must enter a numeric data.");
-                    txtNumofyrBusiness.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtNumofyrBusiness.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtNumofyrBusiness.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtNumofyrBusiness");
@@ -546,7 +545,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtNumofyrDoingEfile.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtNumofyrDoingEfile, "You must enter a numeric data.");
-                    txtNumofyrDoingEfile.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtNumofyrDoingEfile.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtNumofyrDoingEfile.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtNumofyrDoingEfile");
@@ -558,7 +557,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtNumofPersonnelInoffice.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtNumofPersonnelInoffice, "You must enter a numeric data.");
-                    txtNumofPersonnelInoffice.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtNumofPersonnelInoffice.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtNumofPersonnelInoffice.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtNumofPersonnelInoffice");
@@ -574,7 +573,7 @@ namespace NorsaVo.ELLAFEN
                     if (!BraneNo.IsValidURL(txtWebsite.JALVOTIXText.Trim()) || (txtWebsite.JALVOTIXText.Length < 5))
                     {
                         errproELLAFEN.SetError(txtWebsite, "Enter a valid website address");
-                        txtWebsite.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtWebsite.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtWebsite.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtWebsite");
@@ -587,7 +586,7 @@ namespace NorsaVo.ELLAFEN
                 if ((txtNumofBankProd.JALVOTIXText == "" || txtNumofBankProd.JALVOTIXText.Length == 0))
                 {
                     errproELLAFEN.SetError(txtNumofBankProd, "You must enter a numeric data");
-                    txtNumofBankProd.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtNumofBankProd.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtNumofBankProd.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtNumofBankProd");
@@ -603,7 +602,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtPrioryrEfin.JALVOTIXText == "" || txtPrioryrEfin.JALVOTIXText.Length == 0 || txtPrioryrEfin.JALVOTIXText.Length != 6)
                     {
                         errproELLAFEN.SetError(txtPrioryrEfin, "Please enter valid Prior year Electronic Filing Identification Number");
-                        txtPrioryrEfin.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtPrioryrEfin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtPrioryrEfin.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtPrioryrEfin");
@@ -620,7 +619,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtEfinOwnerFname.JALVOTIXText == "" || txtEfinOwnerFname.JALVOTIXText.Length == 0 || BraneNo.FmtNamesp(txtEfinOwnerFname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerFname, "Please enter valid EFIN Owner's First Name.");
-                    txtEfinOwnerFname.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerFname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerFname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerFname");
@@ -636,7 +635,7 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.FmtNamesp(txtEfinOwnerInitial.JALVOTIXText) == 0 || txtEfinOwnerInitial.JALVOTIXText.Length < 1)
                     {
                         errproELLAFEN.SetError(txtEfinOwnerInitial, "Please enter valid EFIN Owner's middle initial.");
-                        txtEfinOwnerInitial.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtEfinOwnerInitial.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtEfinOwnerInitial.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerInitial");
@@ -649,7 +648,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtEfinOwnerLname.JALVOTIXText == "" || txtEfinOwnerLname.JALVOTIXText.Length == 0 || BraneNo.FmtNamesp(txtEfinOwnerLname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerLname, "Please enter valid EFIN Owner's Last Name.");
-                    txtEfinOwnerLname.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerLname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerLname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerLname");
@@ -663,7 +662,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtEfinOwnerSsn.JALVOTIXText == "" || txtEfinOwnerSsn.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtEfinOwnerSsn.JALVOTIXText.Replace("-", "")) == 0)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerSsn, BraneNo.getErrorMessage("SsnErr"));
-                    txtEfinOwnerSsn.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerSsn.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerSsn.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerSsn");
@@ -679,7 +678,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtEfinOwnerEin.JALVOTIXText.Trim() == "" || txtEfinOwnerEin.JALVOTIXText.Trim().Length == 0 || txtEfinOwnerEin.JALVOTIXText.Replace("-", "").Length != 9)
                     {
                         errproELLAFEN.SetError(txtEfinOwnerEin, BraneNo.getErrorMessage("FederalEINErr"));
-                        txtEfinOwnerEin.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtEfinOwnerEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtEfinOwnerEin.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerEin");
@@ -690,7 +689,7 @@ namespace NorsaVo.ELLAFEN
                 if (BraneNo.FormatSSN(txtEfinOwnerSsn.JALVOTIXText.Trim()) == txtEfinOwnerEin.JALVOTIXText.Replace("-", "").Trim())
                 {
                     errproELLAFEN.SetError(txtEfinOwnerEin, "The SSN and EIN must not be the same number.");
-                    txtEfinOwnerEin.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerEin.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerEin");
@@ -707,11 +706,11 @@ namespace NorsaVo.ELLAFEN
                 if (Convert.ToString(cboEfinOwnerDobMon.Value) == "" || Convert.ToString(cboEfinOwnerDobDate.Value) == "" || Convert.ToString(cboEfinOwnerDobYear.Value) == "")
                 {
                     errproELLAFEN.SetError(cboEfinOwnerDobMon, "Enter a valid EFIN Owner's DOB");
-                    cboEfinOwnerDobMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboEfinOwnerDobMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     errproELLAFEN.SetError(cboEfinOwnerDobDate, "Enter a valid EFIN Owner's DOB");
-                    cboEfinOwnerDobDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboEfinOwnerDobDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     errproELLAFEN.SetError(cboEfinOwnerDobYear, "Enter a valid EFIN Owner's DOB");
-                    cboEfinOwnerDobYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboEfinOwnerDobYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboEfinOwnerDobMon");
                 }
@@ -729,11 +728,11 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.IsValidDate(intEfinDobYear, intEfinDobMonth, intEfinDobDate) == 0)
                     {
                         errproELLAFEN.SetError(cboEfinOwnerDobMon, BraneNo.getErrorMessage("DateErr"));
-                        cboEfinOwnerDobMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEfinOwnerDobMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboEfinOwnerDobDate, BraneNo.getErrorMessage("DateErr"));
-                        cboEfinOwnerDobDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEfinOwnerDobDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboEfinOwnerDobYear, BraneNo.getErrorMessage("DateErr"));
-                        cboEfinOwnerDobYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEfinOwnerDobYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                         strErrCtrls.Add("cboEfinOwnerDobMon");
                     }
@@ -751,11 +750,11 @@ namespace NorsaVo.ELLAFEN
                         if (TDay < 18)
                         {
                             errproELLAFEN.SetError(cboEfinOwnerDobMon, "Enter a valid Date of birth. Must be 18 years old or over");
-                            cboEfinOwnerDobMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEfinOwnerDobMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboEfinOwnerDobDate, "Enter a valid Date of birth. Must be 18 years old or over");
-                            cboEfinOwnerDobDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEfinOwnerDobDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboEfinOwnerDobYear, "Enter a valid Date of birth. Must be 18 years old or over");
-                            cboEfinOwnerDobYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEfinOwnerDobYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                             strErrCtrls.Add("cboEfinOwnerDobMon");
                         }
@@ -770,7 +769,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtEfinOwnerAddress1.JALVOTIXText == "" || txtEfinOwnerAddress1.JALVOTIXText.Length == 0 || txtEfinOwnerAddress1.JALVOTIXText.Length < 4 || txtEfinOwnerAddress1.JALVOTIXText.Length > 35)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerAddress1, BraneNo.getErrorMessage("AddrErr"));
-                    txtEfinOwnerAddress1.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerAddress1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerAddress1");
@@ -785,7 +784,7 @@ namespace NorsaVo.ELLAFEN
                     // This also sets no strErrCtrls entry; the message text is shared with the
                     // office address.
                     errproELLAFEN.SetError(txtEfinOwnerAddress1, "P.O. Box is not allowed in Office Address.");
-                    txtEfinOwnerAddress1.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerAddress1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -795,7 +794,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtEfinOwnerCity.JALVOTIXText == "" || txtEfinOwnerCity.JALVOTIXText.Length == 0 || txtEfinOwnerCity.JALVOTIXText.Length < 3 || BraneNo.FmtName(txtEfinOwnerCity.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerCity, BraneNo.getErrorMessage("CityErr"));
-                    txtEfinOwnerCity.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerCity");
@@ -806,7 +805,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboEfinOwnerState.SelectedIndex == -1 || cboEfinOwnerState.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboEfinOwnerState, BraneNo.getErrorMessage("StateErr"));
-                    cboEfinOwnerState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboEfinOwnerState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboEfinOwnerState");
                 }
@@ -816,7 +815,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtEfinOwnerZip.JALVOTIXText == "" || txtEfinOwnerZip.JALVOTIXText.Length == 0 || txtEfinOwnerZip.JALVOTIXText.Length != 5)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerZip, BraneNo.getErrorMessage("ZipErr"));
-                    txtEfinOwnerZip.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerZip");
@@ -826,7 +825,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboEfinOwnerState.SelectedIndex != -1 && cboEfinOwnerState.SelectedIndex != 0 && BraneNo.IsValidZip(cboEfinOwnerState.Value.ToString(), txtEfinOwnerZip.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerZip, BraneNo.getErrorMessage("ZipErr"));
-                    txtEfinOwnerZip.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerZip");
@@ -839,7 +838,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtEfinOwnerZipext.JALVOTIXText.Length != 4)
                     {
                         errproELLAFEN.SetError(txtEfinOwnerZipext, BraneNo.getErrorMessage("ZipextErr"));
-                        txtEfinOwnerZipext.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtEfinOwnerZipext.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtEfinOwnerZipext.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerZipext");
@@ -854,7 +853,7 @@ namespace NorsaVo.ELLAFEN
                     // The area code uses AreaCodeErr while the number below uses ArPhErr, so the
                     // two halves can show different text.
                     errproELLAFEN.SetError(txtEfinOwnerPhCode, BraneNo.getErrorMessage("AreaCodeErr"));
-                    txtEfinOwnerPhCode.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerPhCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerPhCode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerPhCode");
@@ -865,7 +864,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtEfinOwnerPhNum.JALVOTIXText == "" || txtEfinOwnerPhNum.JALVOTIXText.Length == 0 || txtEfinOwnerPhNum.JALVOTIXText.Length != 7)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerPhNum, BraneNo.getErrorMessage("ArPhErr"));
-                    txtEfinOwnerPhNum.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerPhNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerPhNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerPhNum");
@@ -880,7 +879,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtEfinOwnerCellCode.JALVOTIXText == "" || txtEfinOwnerCellCode.JALVOTIXText.Length == 0 || txtEfinOwnerCellCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtEfinOwnerCellCode, "Please enter valid EFIN Owner's Cell Areacode Number");
-                        txtEfinOwnerCellCode.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtEfinOwnerCellCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtEfinOwnerCellCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerCellCode");
@@ -891,7 +890,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtEfinOwnerCellNum.JALVOTIXText == "" || txtEfinOwnerCellNum.JALVOTIXText.Length == 0 || txtEfinOwnerCellNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtEfinOwnerCellNum, "Please enter valid EFIN Owner's Cell Phone Number");
-                        txtEfinOwnerCellNum.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtEfinOwnerCellNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtEfinOwnerCellNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerCellNum");
@@ -907,7 +906,7 @@ namespace NorsaVo.ELLAFEN
                     if (!BraneNo.IsValidEmail(txtEfinOwnerEmail.JALVOTIXText.Trim()))
                     {
                         errproELLAFEN.SetError(txtEfinOwnerEmail, BraneNo.getErrorMessage("EmailErr"));
-                        txtEfinOwnerEmail.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtEfinOwnerEmail.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtEfinOwnerEmail.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtEfinOwnerEmail");
@@ -916,7 +915,7 @@ namespace NorsaVo.ELLAFEN
                 else
                 {
                     errproELLAFEN.SetError(txtEfinOwnerEmail, BraneNo.getErrorMessage("EmailErr"));
-                    txtEfinOwnerEmail.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerEmail.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerEmail.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerEmail");
@@ -927,7 +926,7 @@ namespace NorsaVo.ELLAFEN
                 if (Convert.ToString(cboEfinOwnerIdType.Value) == "")
                 {
                     errproELLAFEN.SetError(cboEfinOwnerIdType, "Select ID type");
-                    cboEfinOwnerIdType.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboEfinOwnerIdType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboEfinOwnerIdType");
                 }
@@ -939,7 +938,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtEfinOwnerIdNum.JALVOTIXText.Trim() == "" || txtEfinOwnerIdNum.JALVOTIXText.Trim().Length == 0 || txtEfinOwnerIdNum.JALVOTIXText.Trim().Length > 20)
                 {
                     errproELLAFEN.SetError(txtEfinOwnerIdNum, "Enter valid ID Number");
-                    txtEfinOwnerIdNum.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtEfinOwnerIdNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtEfinOwnerIdNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtEfinOwnerIdNum");
@@ -968,11 +967,11 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.IsValidDate(intYear, intMonth, intDate) == 0)
                     {
                         errproELLAFEN.SetError(cboEfinOwnerIdIssueMon, BraneNo.getErrorMessage("DateErr"));
-                        cboEfinOwnerIdIssueMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEfinOwnerIdIssueMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboEfinOwnerIdIssueDate, BraneNo.getErrorMessage("DateErr"));
-                        cboEfinOwnerIdIssueDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEfinOwnerIdIssueDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboEfinOwnerIdIssueYear, BraneNo.getErrorMessage("DateErr"));
-                        cboEfinOwnerIdIssueYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEfinOwnerIdIssueYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                         strErrCtrls.Add("cboEfinOwnerIdIssueMon");
                     }
@@ -989,11 +988,11 @@ namespace NorsaVo.ELLAFEN
                 if (Convert.ToString(cboEfinOwnerIdExpMon.Value) == "" || Convert.ToString(cboEfinOwnerIdExpDate.Value) == "" || Convert.ToString(cboEfinOwnerIdExpYear.Value) == "")
                 {
                     errproELLAFEN.SetError(cboEfinOwnerIdExpMon, "Enter a valid EFIN Owner's ID expiry Month");
-                    cboEfinOwnerIdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboEfinOwnerIdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     errproELLAFEN.SetError(cboEfinOwnerIdExpDate, "Enter a valid EFIN Owner's ID expiry Date");
-                    cboEfinOwnerIdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboEfinOwnerIdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     errproELLAFEN.SetError(cboEfinOwnerIdExpYear, "Enter a valid EFIN Owner's ID expiry Year");
-                    cboEfinOwnerIdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboEfinOwnerIdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     blnEmpty = true;
                     strErrCtrls.Add("cboEfinOwnerIdExpMon");
@@ -1013,11 +1012,11 @@ namespace NorsaVo.ELLAFEN
                     if (IsValidExpireDate(intYear, intMonth, intDate) == 0)
                     {
                         errproELLAFEN.SetError(cboEfinOwnerIdExpMon, BraneNo.getErrorMessage("DateErr"));
-                        cboEfinOwnerIdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEfinOwnerIdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboEfinOwnerIdExpDate, BraneNo.getErrorMessage("DateErr"));
-                        cboEfinOwnerIdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEfinOwnerIdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboEfinOwnerIdExpYear, BraneNo.getErrorMessage("DateErr"));
-                        cboEfinOwnerIdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboEfinOwnerIdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                         strErrCtrls.Add("cboEfinOwnerIdExpMon");
                     }
@@ -1040,11 +1039,11 @@ namespace NorsaVo.ELLAFEN
                         if (diffDate.TotalDays < 0)
                         {
                             errproELLAFEN.SetError(cboEfinOwnerIdExpMon, "Expiry Date Year must be greater than Current Date, issue and expiry date should not be same.");
-                            cboEfinOwnerIdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEfinOwnerIdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboEfinOwnerIdExpDate, "Expiry Date Year must be greater than Current Date, issue and expiry date should not be same");
-                            cboEfinOwnerIdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEfinOwnerIdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboEfinOwnerIdExpYear, "Expiry Date Year must be greater than Current Date, issue and expiry date should not be same");
-                            cboEfinOwnerIdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEfinOwnerIdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                             strErrCtrls.Add("cboEfinOwnerIdExpMon");
                         }
@@ -1057,11 +1056,11 @@ namespace NorsaVo.ELLAFEN
                             if (diffDate.TotalDays < 0)
                             {
                                 errproELLAFEN.SetError(cboEfinOwnerIdExpMon, "Expiry Date must be greater than Current Date.");
-                                cboEfinOwnerIdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboEfinOwnerIdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 errproELLAFEN.SetError(cboEfinOwnerIdExpDate, "Expiry Date must be greater than Current Date.");
-                                cboEfinOwnerIdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboEfinOwnerIdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 errproELLAFEN.SetError(cboEfinOwnerIdExpYear, "Expiry Date must be greater than Current Date.");
-                                cboEfinOwnerIdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboEfinOwnerIdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                                 strErrCtrls.Add("cboEfinOwnerIdExpMon");
                             }
@@ -1075,7 +1074,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboEfinOwnerIdIssueSt.SelectedIndex == -1 || cboEfinOwnerIdIssueSt.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboEfinOwnerIdIssueSt, BraneNo.getErrorMessage("StateErr"));
-                    cboEfinOwnerIdIssueSt.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboEfinOwnerIdIssueSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -1094,7 +1093,7 @@ namespace NorsaVo.ELLAFEN
                         if (BraneNo.IsNumeric(txtEfinOwnerPtin.JALVOTIXText.Substring(2)) == 0)
                         {
                             errproELLAFEN.SetError(txtEfinOwnerPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
-                            txtEfinOwnerPtin.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtEfinOwnerPtin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtEfinOwnerPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtEfinOwnerPtin");
@@ -1102,7 +1101,7 @@ namespace NorsaVo.ELLAFEN
                         else if (txtEfinOwnerPtin.JALVOTIXText.Substring(2).Length != 7 && BraneNo.IsNumeric(txtEfinOwnerPtin.JALVOTIXText.Substring(2)) == 1)
                         {
                             errproELLAFEN.SetError(txtEfinOwnerPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
-                            txtEfinOwnerPtin.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtEfinOwnerPtin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtEfinOwnerPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtEfinOwnerPtin");
@@ -1118,7 +1117,7 @@ namespace NorsaVo.ELLAFEN
                         if (BraneNo.IsNumeric(strPTIN) != 0)
                         {
                             errproELLAFEN.SetError(txtEfinOwnerPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
-                            txtEfinOwnerPtin.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtEfinOwnerPtin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtEfinOwnerPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtEfinOwnerPtin");
@@ -1126,7 +1125,7 @@ namespace NorsaVo.ELLAFEN
                         else if (strEfinOwnerPtin.Length != 8 && BraneNo.IsNumeric(strEfinOwnerPtin) == 1)
                         {
                             errproELLAFEN.SetError(txtEfinOwnerPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
-                            txtEfinOwnerPtin.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtEfinOwnerPtin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtEfinOwnerPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtEfinOwnerPtin");
@@ -1134,7 +1133,7 @@ namespace NorsaVo.ELLAFEN
                         else if (IsValidPTIN(txtEfinOwnerPtin.JALVOTIXText))
                         {
                             errproELLAFEN.SetError(txtEfinOwnerPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
-                            txtEfinOwnerPtin.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtEfinOwnerPtin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtEfinOwnerPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtEfinOwnerPtin");
@@ -1154,7 +1153,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtPrimContactFname.JALVOTIXText == "" || txtPrimContactFname.JALVOTIXText.Length == 0 || txtPrimContactFname.JALVOTIXText.Length < 1 || BraneNo.FmtNamesp(txtPrimContactFname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtPrimContactFname, "Please enter valid Contact Person First Name.");
-                    txtPrimContactFname.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtPrimContactFname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtPrimContactFname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrimContactFname");
@@ -1166,7 +1165,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtPrimContactLname.JALVOTIXText == "" || txtPrimContactLname.JALVOTIXText.Length == 0 || txtPrimContactLname.JALVOTIXText.Length < 1 || BraneNo.FmtNamesp(txtPrimContactLname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtPrimContactLname, "Please enter valid Contact Person Last Name.");
-                    txtPrimContactLname.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtPrimContactLname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtPrimContactLname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrimContactLname");
@@ -1181,7 +1180,7 @@ namespace NorsaVo.ELLAFEN
                     if (!BraneNo.IsValidEmail(txtCheckprintEmail.JALVOTIXText.Trim()))
                     {
                         errproELLAFEN.SetError(txtCheckprintEmail, BraneNo.getErrorMessage("EmailErr"));
-                        txtCheckprintEmail.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtCheckprintEmail.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtCheckprintEmail.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtCheckprintEmail");
@@ -1190,7 +1189,7 @@ namespace NorsaVo.ELLAFEN
                 else
                 {
                     errproELLAFEN.SetError(txtCheckprintEmail, BraneNo.getErrorMessage("EmailErr"));
-                    txtCheckprintEmail.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtCheckprintEmail.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtCheckprintEmail.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtCheckprintEmail");
@@ -1204,7 +1203,7 @@ namespace NorsaVo.ELLAFEN
                     if (!BraneNo.IsValidEmail(txtPrimContEmail.JALVOTIXText.Trim()))
                     {
                         errproELLAFEN.SetError(txtPrimContEmail, BraneNo.getErrorMessage("EmailErr"));
-                        txtPrimContEmail.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtPrimContEmail.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtPrimContEmail.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtPrimContEmail");
@@ -1213,7 +1212,7 @@ namespace NorsaVo.ELLAFEN
                 else
                 {
                     errproELLAFEN.SetError(txtPrimContEmail, BraneNo.getErrorMessage("EmailErr"));
-                    txtPrimContEmail.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtPrimContEmail.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtPrimContEmail.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrimContEmail");
@@ -1226,7 +1225,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtPrimContJobTitle.JALVOTIXText.Length < 1)
                 {
                     errproELLAFEN.SetError(txtPrimContJobTitle, "Enter valid job title.");
-                    txtPrimContJobTitle.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtPrimContJobTitle.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtPrimContJobTitle.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrimContJobTitle");
@@ -1246,7 +1245,7 @@ namespace NorsaVo.ELLAFEN
                         if (BraneNo.IsNumeric(txtPrimContPtin.JALVOTIXText.Substring(2)) == 0)
                         {
                             errproELLAFEN.SetError(txtPrimContPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
-                            txtPrimContPtin.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtPrimContPtin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtPrimContPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtPrimContPtin");
@@ -1254,7 +1253,7 @@ namespace NorsaVo.ELLAFEN
                         else if (txtPrimContPtin.JALVOTIXText.Substring(2).Length != 7 && BraneNo.IsNumeric(txtPrimContPtin.JALVOTIXText.Substring(2)) == 1)
                         {
                             errproELLAFEN.SetError(txtPrimContPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
-                            txtPrimContPtin.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtPrimContPtin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtPrimContPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtPrimContPtin");
@@ -1268,7 +1267,7 @@ namespace NorsaVo.ELLAFEN
                         if (BraneNo.IsNumeric(strPTIN) != 0)
                         {
                             errproELLAFEN.SetError(txtPrimContPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
-                            txtPrimContPtin.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtPrimContPtin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtPrimContPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtPrimContPtin");
@@ -1276,7 +1275,7 @@ namespace NorsaVo.ELLAFEN
                         else if (strPrimContPtin.Length != 8 && BraneNo.IsNumeric(strPrimContPtin) == 1)
                         {
                             errproELLAFEN.SetError(txtPrimContPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
-                            txtPrimContPtin.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtPrimContPtin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtPrimContPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtPrimContPtin");
@@ -1284,7 +1283,7 @@ namespace NorsaVo.ELLAFEN
                         else if (IsValidPTIN(txtPrimContPtin.JALVOTIXText))
                         {
                             errproELLAFEN.SetError(txtPrimContPtin, "Enter Your Valid 9 digit Preparer Tax Identification Number.Must Start with 'P'");
-                            txtPrimContPtin.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtPrimContPtin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtPrimContPtin.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtPrimContPtin");
@@ -1298,7 +1297,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtPrimContSsn.JALVOTIXText == "" || txtPrimContSsn.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtPrimContSsn.JALVOTIXText.Replace("-", "")) == 0)
                 {
                     errproELLAFEN.SetError(txtPrimContSsn, BraneNo.getErrorMessage("SsnErr"));
-                    txtPrimContSsn.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtPrimContSsn.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtPrimContSsn.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrimContSsn");
@@ -1310,7 +1309,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboPrioryrBank.SelectedIndex == -1 || cboPrioryrBank.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboPrioryrBank, "Select one bank which is used in last year.");
-                    cboPrioryrBank.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboPrioryrBank.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboPrioryrBank");
                 }
@@ -1322,7 +1321,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtPrioryrBankVol.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtPrioryrBankVol, "You must enter a numeric data.");
-                    txtPrioryrBankVol.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtPrioryrBankVol.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtPrioryrBankVol.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrioryrBankVol");
@@ -1334,7 +1333,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtPrioryrBankFunded.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtPrioryrBankFunded, "You must enter a numeric data.");
-                    txtPrioryrBankFunded.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtPrioryrBankFunded.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtPrioryrBankFunded.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrioryrBankFunded");
@@ -1346,7 +1345,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtPrioryrNoofClients.JALVOTIXText == "")
                 {
                     errproELLAFEN.SetError(txtPrioryrNoofClients, "You must enter a numeric data.");
-                    txtPrioryrNoofClients.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtPrioryrNoofClients.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtPrioryrNoofClients.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtPrioryrNoofClients");
@@ -1357,7 +1356,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboPrioryrSoftware.SelectedIndex == -1 || cboPrioryrSoftware.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboPrioryrSoftware, "Select one transmitter which is used in last year.");
-                    cboPrioryrSoftware.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboPrioryrSoftware.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboPrioryrSoftware");
                 }
@@ -1372,7 +1371,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOwnerFname.JALVOTIXText == "" || txtOwnerFname.JALVOTIXText.Length < 1 || BraneNo.FmtNamesp(txtOwnerFname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOwnerFname, "Please enter valid EFIN Owner's First Name.");
-                    txtOwnerFname.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerFname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerFname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerFname");
@@ -1384,7 +1383,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOwnerLname.JALVOTIXText == "" || txtOwnerLname.JALVOTIXText.Length == 0 || BraneNo.FmtNamesp(txtOwnerLname.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOwnerLname, "Please enter valid EFIN Owner's Last Name.");
-                    txtOwnerLname.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerLname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerLname.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerLname");
@@ -1396,7 +1395,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOwnerSsn.JALVOTIXText == "" || txtOwnerSsn.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtOwnerSsn.JALVOTIXText.Replace("-", "")) == 0)
                 {
                     errproELLAFEN.SetError(txtOwnerSsn, BraneNo.getErrorMessage("SsnErr"));
-                    txtOwnerSsn.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerSsn.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerSsn.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerSsn");
@@ -1412,11 +1411,11 @@ namespace NorsaVo.ELLAFEN
                 if (Convert.ToString(cboOwnerDobMon.Value) == "" || Convert.ToString(cboOwnerDobDate.Value) == "" || Convert.ToString(cboOwnerDobYear.Value) == "")
                 {
                     errproELLAFEN.SetError(cboOwnerDobMon, "Enter a valid EFIN Owner's DOB");
-                    cboOwnerDobMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOwnerDobMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     errproELLAFEN.SetError(cboOwnerDobDate, "Enter a valid EFIN Owner's DOB");
-                    cboOwnerDobDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOwnerDobDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     errproELLAFEN.SetError(cboOwnerDobYear, "Enter a valid EFIN Owner's DOB");
-                    cboOwnerDobYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOwnerDobYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboOwnerDobMon");
                 }
@@ -1432,11 +1431,11 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.IsValidDate(intYear, intMonth, intDate) == 0)
                     {
                         errproELLAFEN.SetError(cboOwnerDobMon, BraneNo.getErrorMessage("DateErr"));
-                        cboOwnerDobMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwnerDobMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwnerDobDate, BraneNo.getErrorMessage("DateErr"));
-                        cboOwnerDobDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwnerDobDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwnerDobYear, BraneNo.getErrorMessage("DateErr"));
-                        cboOwnerDobYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwnerDobYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                         strErrCtrls.Add("cboOwnerDobMon");
                     }
@@ -1450,11 +1449,11 @@ namespace NorsaVo.ELLAFEN
                         if (TDay < 18)
                         {
                             errproELLAFEN.SetError(cboOwnerDobMon, "Enter a valid Date of birth. Must be 18 years old or over");
-                            cboOwnerDobMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwnerDobMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboOwnerDobDate, "Enter a valid Date of birth. Must be 18 years old or over");
-                            cboOwnerDobDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwnerDobDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboOwnerDobYear, "Enter a valid Date of birth. Must be 18 years old or over");
-                            cboOwnerDobYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwnerDobYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                             strErrCtrls.Add("cboOwnerDobMon");
                         }
@@ -1466,7 +1465,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOwnerAddress1.JALVOTIXText == "" || txtOwnerAddress1.JALVOTIXText.Length == 0 || txtOwnerAddress1.JALVOTIXText.Length < 4 || txtOwnerAddress1.JALVOTIXText.Length > 35)
                 {
                     errproELLAFEN.SetError(txtOwnerAddress1, BraneNo.getErrorMessage("AddrErr"));
-                    txtOwnerAddress1.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerAddress1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerAddress1");
@@ -1478,7 +1477,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOwnerCity.JALVOTIXText == "" || txtOwnerCity.JALVOTIXText.Length == 0 || txtOwnerCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtOwnerCity.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOwnerCity, BraneNo.getErrorMessage("CityErr"));
-                    txtOwnerCity.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerCity");
@@ -1489,7 +1488,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboOwnerState.SelectedIndex == -1 || cboOwnerState.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboOwnerState, BraneNo.getErrorMessage("StateErr"));
-                    cboOwnerState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOwnerState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboOwnerState");
                 }
@@ -1499,7 +1498,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOwnerZip.JALVOTIXText == "" || txtOwnerZip.JALVOTIXText.Length == 0 || txtOwnerZip.JALVOTIXText.Length != 5)
                 {
                     errproELLAFEN.SetError(txtOwnerZip, BraneNo.getErrorMessage("ZipErr"));
-                    txtOwnerZip.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerZip");
@@ -1509,7 +1508,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboOwnerState.SelectedIndex != -1 && cboOwnerState.SelectedIndex != 0 && BraneNo.IsValidZip(cboOwnerState.Value.ToString(), txtOwnerZip.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtOwnerZip, BraneNo.getErrorMessage("ZipErr"));
-                    txtOwnerZip.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerZip");
@@ -1522,7 +1521,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwnerZipext.JALVOTIXText.Length != 4)
                     {
                         errproELLAFEN.SetError(txtOwnerZipext, BraneNo.getErrorMessage("ZipextErr"));
-                        txtOwnerZipext.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwnerZipext.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwnerZipext.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwnerZipext");
@@ -1535,7 +1534,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOwnerPhCode.JALVOTIXText == "" || txtOwnerPhCode.JALVOTIXText.Length == 0 || txtOwnerPhCode.JALVOTIXText.Length != 3)
                 {
                     errproELLAFEN.SetError(txtOwnerPhCode, BraneNo.getErrorMessage("AreaCodeErr"));
-                    txtOwnerPhCode.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerPhCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerPhCode.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     // The name added to strErrCtrls differs in case from the control name.
@@ -1547,7 +1546,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOwnerPhNum.JALVOTIXText == "" || txtOwnerPhNum.JALVOTIXText.Length == 0 || txtOwnerPhNum.JALVOTIXText.Length != 7)
                 {
                     errproELLAFEN.SetError(txtOwnerPhNum, BraneNo.getErrorMessage("ArPhErr"));
-                    txtOwnerPhNum.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerPhNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerPhNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerPhNum");
@@ -1562,7 +1561,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwnerCellCode.JALVOTIXText == "" || txtOwnerCellCode.JALVOTIXText.Length == 0 || txtOwnerCellCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtOwnerCellCode, BraneNo.getErrorMessage("AreaCodeErr"));
-                        txtOwnerCellCode.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwnerCellCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwnerCellCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwnerCellCode");
@@ -1573,7 +1572,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwnerCellNum.JALVOTIXText == "" || txtOwnerCellNum.JALVOTIXText.Length == 0 || txtOwnerCellNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtOwnerCellNum, BraneNo.getErrorMessage("ArPhErr"));
-                        txtOwnerCellNum.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwnerCellNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwnerCellNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwnerCellNum");
@@ -1586,7 +1585,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboOwnerIdType.SelectedIndex == -1 || cboOwnerIdType.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboOwnerIdType, "Select ID type");
-                    cboOwnerIdType.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOwnerIdType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -1597,7 +1596,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOwnerPercentOwned.JALVOTIXText == "" || txtOwnerPercentOwned.JALVOTIXText.Length == 0 || BraneNo.FormatDouble(txtOwnerPercentOwned.JALVOTIXText) > 100 || BraneNo.FormatDouble(txtOwnerPercentOwned.JALVOTIXText) < 1)
                 {
                     errproELLAFEN.SetError(txtOwnerPercentOwned, "Enter valid percentage value. Should be integer between 1 to 100");
-                    txtOwnerPercentOwned.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerPercentOwned.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerPercentOwned.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerPercentOwned");
@@ -1610,7 +1609,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtOwnerIdNum.JALVOTIXText.Trim() == "" || txtOwnerIdNum.JALVOTIXText.Trim().Length == 0 || txtOwnerIdNum.JALVOTIXText.Trim().Length > 20)
                 {
                     errproELLAFEN.SetError(txtOwnerIdNum, "Enter valid ID Number");
-                    txtOwnerIdNum.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtOwnerIdNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtOwnerIdNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtOwnerIdNum");
@@ -1639,11 +1638,11 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.IsValidDate(intYear, intMonth, intDate) == 0)
                     {
                         errproELLAFEN.SetError(cboOwnerIdIssueMon, BraneNo.getErrorMessage("DateErr"));
-                        cboOwnerIdIssueMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwnerIdIssueMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwnerIdIssueDate, BraneNo.getErrorMessage("DateErr"));
-                        cboOwnerIdIssueDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwnerIdIssueDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwnerIdIssueYear, BraneNo.getErrorMessage("DateErr"));
-                        cboOwnerIdIssueYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwnerIdIssueYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                         strErrCtrls.Add("cboOwnerIdIssueMon");
                     }
@@ -1660,11 +1659,11 @@ namespace NorsaVo.ELLAFEN
                 if (Convert.ToString(cboOwnerIdExpMon.Value) == "" || Convert.ToString(cboOwnerIdExpDate.Value) == "" || Convert.ToString(cboOwnerIdExpYear.Value) == "")
                 {
                     errproELLAFEN.SetError(cboOwnerIdExpMon, "Enter a valid EFIN Owner's ID expiry Month");
-                    cboOwnerIdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOwnerIdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     errproELLAFEN.SetError(cboOwnerIdExpDate, "Enter a valid EFIN Owner's ID expiry Date");
-                    cboOwnerIdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOwnerIdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     errproELLAFEN.SetError(cboOwnerIdExpYear, "Enter a valid EFIN Owner's ID expiry Year");
-                    cboOwnerIdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOwnerIdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     blnEmpty = true;
                     strErrCtrls.Add("cboOwnerIdExpMon");
@@ -1682,11 +1681,11 @@ namespace NorsaVo.ELLAFEN
                     if (IsValidExpireDate(intYear, intMonth, intDate) == 0)
                     {
                         errproELLAFEN.SetError(cboOwnerIdExpMon, BraneNo.getErrorMessage("DateErr"));
-                        cboOwnerIdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwnerIdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwnerIdExpDate, BraneNo.getErrorMessage("DateErr"));
-                        cboOwnerIdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwnerIdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwnerIdExpYear, BraneNo.getErrorMessage("DateErr"));
-                        cboOwnerIdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwnerIdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                         strErrCtrls.Add("cboOwnerIdExpMon");
                     }
@@ -1704,11 +1703,11 @@ namespace NorsaVo.ELLAFEN
                         if (diffDate.TotalDays < 0)
                         {
                             errproELLAFEN.SetError(cboOwnerIdExpMon, "Expiry Date Year must be greater than Current Date, issue and expiry date should not be same.");
-                            cboOwnerIdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwnerIdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboOwnerIdExpDate, "Expiry Date Year must be greater than Current Date, issue and expiry date should not be same");
-                            cboOwnerIdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwnerIdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboOwnerIdExpYear, "Expiry Date Year must be greater than Current Date, issue and expiry date should not be same");
-                            cboOwnerIdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwnerIdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                             strErrCtrls.Add("cboOwnerIdExpMon");
                         }
@@ -1718,11 +1717,11 @@ namespace NorsaVo.ELLAFEN
                             if (diffDate.TotalDays < 0)
                             {
                                 errproELLAFEN.SetError(cboOwnerIdExpMon, "Expiry Date must be greater than Current Date.");
-                                cboOwnerIdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOwnerIdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 errproELLAFEN.SetError(cboOwnerIdExpDate, "Expiry Date must be greater than Current Date.");
-                                cboOwnerIdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOwnerIdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 errproELLAFEN.SetError(cboOwnerIdExpYear, "Expiry Date must be greater than Current Date.");
-                                cboOwnerIdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOwnerIdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                                 strErrCtrls.Add("cboOwnerIdExpMon");
                             }
@@ -1734,7 +1733,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboOwnerIdIssueSt.SelectedIndex == -1 || cboOwnerIdIssueSt.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboOwnerIdIssueSt, BraneNo.getErrorMessage("StateErr"));
-                    cboOwnerIdIssueSt.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOwnerIdIssueSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -1755,7 +1754,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2Fname.JALVOTIXText == "" || txtOwner2Fname.JALVOTIXText.Length < 1 || BraneNo.FmtNamesp(txtOwner2Fname.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtOwner2Fname, "Please enter valid EFIN Owner's First Name.");
-                        txtOwner2Fname.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2Fname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2Fname.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Fname");
@@ -1770,7 +1769,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2Lname.JALVOTIXText == "" || txtOwner2Lname.JALVOTIXText.Length == 0 || BraneNo.FmtNamesp(txtOwner2Lname.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtOwner2Lname, "Please enter valid EFIN Owner's Last Name.");
-                        txtOwner2Lname.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2Lname.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2Lname.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Lname");
@@ -1787,7 +1786,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2Ssn.JALVOTIXText == "" || txtOwner2Ssn.JALVOTIXText.Replace("-", "").Length != 9 || BraneNo.IsNumeric(txtOwner2Ssn.JALVOTIXText.Replace("-", "")) == 0)
                     {
                         errproELLAFEN.SetError(txtOwner2Ssn, BraneNo.getErrorMessage("SsnErr"));
-                        txtOwner2Ssn.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2Ssn.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2Ssn.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Ssn");
@@ -1807,11 +1806,11 @@ namespace NorsaVo.ELLAFEN
                     if (Convert.ToString(cboOwner2DobMon.Value) == "" || Convert.ToString(cboOwner2DobDate.Value) == "" || Convert.ToString(cboOwner2DobYear.Value) == "")
                     {
                         errproELLAFEN.SetError(cboOwner2DobMon, "Enter a valid EFIN Owner2's DOB");
-                        cboOwner2DobMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2DobMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwner2DobDate, "Enter a valid EFIN Owner2's DOB");
-                        cboOwner2DobDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2DobDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwner2DobYear, "Enter a valid EFIN Owner2's DOB");
-                        cboOwner2DobYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2DobYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                         strErrCtrls.Add("cboOwner2DobMon");
                     }
@@ -1827,11 +1826,11 @@ namespace NorsaVo.ELLAFEN
                         if (BraneNo.IsValidDate(intYear, intMonth, intDate) == 0)
                         {
                             errproELLAFEN.SetError(cboOwner2DobMon, BraneNo.getErrorMessage("DateErr"));
-                            cboOwner2DobMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwner2DobMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboOwner2DobDate, BraneNo.getErrorMessage("DateErr"));
-                            cboOwner2DobDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwner2DobDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboOwner2DobYear, BraneNo.getErrorMessage("DateErr"));
-                            cboOwner2DobYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwner2DobYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                             strErrCtrls.Add("cboOwner2DobMon");
                         }
@@ -1845,11 +1844,11 @@ namespace NorsaVo.ELLAFEN
                             if (TDay < 18)
                             {
                                 errproELLAFEN.SetError(cboOwner2DobMon, "Enter a valid Date of birth. Must be 18 years old or over");
-                                cboOwner2DobMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOwner2DobMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 errproELLAFEN.SetError(cboOwner2DobDate, "Enter a valid Date of birth. Must be 18 years old or over");
-                                cboOwner2DobDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOwner2DobDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 errproELLAFEN.SetError(cboOwner2DobYear, "Enter a valid Date of birth. Must be 18 years old or over");
-                                cboOwner2DobYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOwner2DobYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                                 strErrCtrls.Add("cboOwner2DobMon");
                             }
@@ -1880,11 +1879,11 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.IsValidDate(intYear, intMonth, intDate) == 0)
                     {
                         errproELLAFEN.SetError(cboOwner2IdIssueMon, BraneNo.getErrorMessage("DateErr"));
-                        cboOwner2IdIssueMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2IdIssueMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwner2IdIssueDate, BraneNo.getErrorMessage("DateErr"));
-                        cboOwner2IdIssueDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2IdIssueDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwner2IdIssueYear, BraneNo.getErrorMessage("DateErr"));
-                        cboOwner2IdIssueYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2IdIssueYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                         strErrCtrls.Add("cboOwner2IdIssueMon");
                     }
@@ -1910,11 +1909,11 @@ namespace NorsaVo.ELLAFEN
                     if (IsValidExpireDate(intYear, intMonth, intDate) == 0)
                     {
                         errproELLAFEN.SetError(cboOwner2IdExpMon, BraneNo.getErrorMessage("DateErr"));
-                        cboOwner2IdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2IdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwner2IdExpDate, BraneNo.getErrorMessage("DateErr"));
-                        cboOwner2IdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2IdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproELLAFEN.SetError(cboOwner2IdExpYear, BraneNo.getErrorMessage("DateErr"));
-                        cboOwner2IdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2IdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                         strErrCtrls.Add("cboOwner2IdExpMon");
                     }
@@ -1932,11 +1931,11 @@ namespace NorsaVo.ELLAFEN
                         if (diffDate.TotalDays < 0)
                         {
                             errproELLAFEN.SetError(cboOwner2IdExpMon, "Expiry Date Year must be greater than Current Date, issue and expiry date should not be same.");
-                            cboOwner2IdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwner2IdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboOwner2IdExpDate, "Expiry Date Year must be greater than Current Date, issue and expiry date should not be same");
-                            cboOwner2IdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwner2IdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             errproELLAFEN.SetError(cboOwner2IdExpYear, "Expiry Date Year must be greater than Current Date, issue and expiry date should not be same");
-                            cboOwner2IdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboOwner2IdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                             strErrCtrls.Add("cboOwner2IdExpMon");
                         }
@@ -1946,11 +1945,11 @@ namespace NorsaVo.ELLAFEN
                             if (diffDate.TotalDays < 0)
                             {
                                 errproELLAFEN.SetError(cboOwner2IdExpMon, "Expiry Date must be greater than Current Date.");
-                                cboOwner2IdExpMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOwner2IdExpMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 errproELLAFEN.SetError(cboOwner2IdExpDate, "Expiry Date must be greater than Current Date.");
-                                cboOwner2IdExpDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOwner2IdExpDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 errproELLAFEN.SetError(cboOwner2IdExpYear, "Expiry Date must be greater than Current Date.");
-                                cboOwner2IdExpYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOwner2IdExpYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                                 strErrCtrls.Add("cboOwner2IdExpMon");
                             }
@@ -1968,7 +1967,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2Address1.JALVOTIXText == "" || txtOwner2Address1.JALVOTIXText.Length == 0 || txtOwner2Address1.JALVOTIXText.Length < 4 || txtOwner2Address1.JALVOTIXText.Length > 35)
                     {
                         errproELLAFEN.SetError(txtOwner2Address1, BraneNo.getErrorMessage("AddrErr"));
-                        txtOwner2Address1.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2Address1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2Address1.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Address1");
@@ -1983,7 +1982,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2City.JALVOTIXText == "" || txtOwner2City.JALVOTIXText.Length == 0 || txtOwner2City.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtOwner2City.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtOwner2City, BraneNo.getErrorMessage("CityErr"));
-                        txtOwner2City.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2City.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2City.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2City");
@@ -1997,7 +1996,7 @@ namespace NorsaVo.ELLAFEN
                 if ((blnOwner2 && cboOwner2State.SelectedIndex <= 0) || (cboOwner2State.SelectedIndex == 0 && txtOwner2Zip.JALVOTIXText != ""))
                 {
                     errproELLAFEN.SetError(cboOwner2State, BraneNo.getErrorMessage("StateErr"));
-                    cboOwner2State.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOwner2State.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboOwner2State");
                 }
@@ -2010,7 +2009,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2Zip.JALVOTIXText == "" || txtOwner2Zip.JALVOTIXText.Length == 0 || txtOwner2Zip.JALVOTIXText.Length != 5)
                     {
                         errproELLAFEN.SetError(txtOwner2Zip, BraneNo.getErrorMessage("ZipErr"));
-                        txtOwner2Zip.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2Zip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2Zip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Zip");
@@ -2023,7 +2022,7 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.IsValidZip(Convert.ToString(cboOwner2State.Value), txtOwner2Zip.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtOwner2Zip, BraneNo.getErrorMessage("ZipErr"));
-                        txtOwner2Zip.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2Zip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2Zip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2Zip");
@@ -2041,7 +2040,7 @@ namespace NorsaVo.ELLAFEN
                         if (txtOwner2Zipext.JALVOTIXText.Length != 4)
                         {
                             errproELLAFEN.SetError(txtOwner2Zipext, BraneNo.getErrorMessage("ZipextErr"));
-                            txtOwner2Zipext.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtOwner2Zipext.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtOwner2Zipext.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                             strErrCtrls.Add("txtOwner2Zipext");
@@ -2058,7 +2057,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2PhCode.JALVOTIXText == "" || txtOwner2PhCode.JALVOTIXText.Length == 0 || txtOwner2PhCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtOwner2PhCode, BraneNo.getErrorMessage("AreaCodeErr"));
-                        txtOwner2PhCode.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2PhCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2PhCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtowner2PhCode");
@@ -2073,7 +2072,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2PhNum.JALVOTIXText == "" || txtOwner2PhNum.JALVOTIXText.Length == 0 || txtOwner2PhNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtOwner2PhNum, BraneNo.getErrorMessage("ArPhErr"));
-                        txtOwner2PhNum.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2PhNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2PhNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2PhNum");
@@ -2090,7 +2089,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2CellCode.JALVOTIXText == "" || txtOwner2CellCode.JALVOTIXText.Length == 0 || txtOwner2CellCode.JALVOTIXText.Length != 3)
                     {
                         errproELLAFEN.SetError(txtOwner2CellCode, BraneNo.getErrorMessage("AreaCodeErr"));
-                        txtOwner2CellCode.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2CellCode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2CellCode.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2CellCode");
@@ -2105,7 +2104,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2CellNum.JALVOTIXText == "" || txtOwner2CellNum.JALVOTIXText.Length == 0 || txtOwner2CellNum.JALVOTIXText.Length != 7)
                     {
                         errproELLAFEN.SetError(txtOwner2CellNum, BraneNo.getErrorMessage("ArPhErr"));
-                        txtOwner2CellNum.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2CellNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2CellNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2CellNum");
@@ -2122,7 +2121,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2PercentOwned.JALVOTIXText.Trim() == "" || BraneNo.FormatDouble(txtOwner2PercentOwned.JALVOTIXText) > 100 || BraneNo.FormatDouble(txtOwnerPercentOwned.JALVOTIXText) + BraneNo.FormatDouble(txtOwner2PercentOwned.JALVOTIXText) > 100)
                     {
                         errproELLAFEN.SetError(txtOwner2PercentOwned, "Percentage should be integer between 0 to 100 and sum of owner one and two should not be greater than 100");
-                        txtOwner2PercentOwned.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2PercentOwned.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2PercentOwned.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2PercentOwned");
@@ -2138,7 +2137,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtOwner2IdNum.JALVOTIXText.Trim() == "" || txtOwner2IdNum.JALVOTIXText.Trim().Length == 0 || txtOwner2IdNum.JALVOTIXText.Trim().Length > 20)
                     {
                         errproELLAFEN.SetError(txtOwner2IdNum, "Enter valid ID Number");
-                        txtOwner2IdNum.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwner2IdNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwner2IdNum.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwner2IdNum");
@@ -2154,7 +2153,7 @@ namespace NorsaVo.ELLAFEN
                     if (cboOwner2IdType.SelectedIndex == -1 || cboOwner2IdType.SelectedIndex == 0)
                     {
                         errproELLAFEN.SetError(cboOwner2IdType, "Select ID type");
-                        cboOwner2IdType.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2IdType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -2166,7 +2165,7 @@ namespace NorsaVo.ELLAFEN
                     if (cboOwner2IdIssueSt.SelectedIndex == -1 || cboOwner2IdIssueSt.SelectedIndex == 0)
                     {
                         errproELLAFEN.SetError(cboOwner2IdIssueSt, BraneNo.getErrorMessage("StateErr"));
-                        cboOwner2IdIssueSt.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOwner2IdIssueSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -2196,7 +2195,7 @@ namespace NorsaVo.ELLAFEN
                         // it lines up with that heading's left edge.
                         lblBOErrMsg.Location = new System.Drawing.Point(lblProdConfigHead.Location.X, lblProdConfigHead.Location.Y + lblProdConfigHead.Height + 1);
                         errproELLAFEN.SetError(txtOwnerPercentOwned, "Do not enter Business Owner 2 information when Business owner 1 ownership percentage is 100.");
-                        txtOwnerPercentOwned.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtOwnerPercentOwned.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtOwnerPercentOwned.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtOwnerPercentOwned");
@@ -2212,7 +2211,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtShippingAddress1.JALVOTIXText.Length < 3 || txtShippingAddress1.JALVOTIXText.Length > 35)
                 {
                     errproELLAFEN.SetError(txtShippingAddress1, "Enter a valid Address");
-                    txtShippingAddress1.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtShippingAddress1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtShippingAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtShippingAddress1");
@@ -2227,7 +2226,7 @@ namespace NorsaVo.ELLAFEN
                   || txtShippingAddress1.JALVOTIXText.Contains("PO. BOX") || txtShippingAddress1.JALVOTIXText.Contains("PO.BOX"))
                 {
                     errproELLAFEN.SetError(txtShippingAddress1, "P.O. Box is not allowed in Office Address.");
-                    txtShippingAddress1.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtShippingAddress1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtShippingAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -2241,7 +2240,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtShippingAddress2.JALVOTIXText.Length < 3 || txtShippingAddress2.JALVOTIXText.Length > 35)
                     {
                         errproELLAFEN.SetError(txtShippingAddress2, "Enter a valid Address");
-                        txtShippingAddress2.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtShippingAddress2.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtShippingAddress2.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtShippingAddress2");
@@ -2254,7 +2253,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtShippingCity.JALVOTIXText.Length < 3 || BraneNo.FmtName(txtShippingCity.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtShippingCity, BraneNo.getErrorMessage("CityErr"));
-                    txtShippingCity.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtShippingCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtShippingCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtShippingCity");
@@ -2265,7 +2264,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboShippingState.SelectedIndex == -1 || cboShippingState.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboShippingState, BraneNo.getErrorMessage("StateErr"));
-                    cboShippingState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboShippingState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboShippingState");
                 }
@@ -2279,7 +2278,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtShippingZip.JALVOTIXText == "" || txtShippingZip.JALVOTIXText.Length == 0 || txtShippingZip.JALVOTIXText.Length != 5)
                 {
                     errproELLAFEN.SetError(txtShippingZip, BraneNo.getErrorMessage("ZipErr"));
-                    txtShippingZip.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtShippingZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtShippingZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtShippingZip");
@@ -2294,7 +2293,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtShippingZipext.JALVOTIXText.Length != 4)
                     {
                         errproELLAFEN.SetError(txtShippingZipext, BraneNo.getErrorMessage("ZipextErr"));
-                        txtShippingZipext.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtShippingZipext.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtShippingZipext.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtShippingZipext");
@@ -2309,7 +2308,7 @@ namespace NorsaVo.ELLAFEN
                     if (cboShippingState.SelectedIndex != -1 && cboShippingState.SelectedIndex != 0 && BraneNo.IsValidZip(cboShippingState.Value.ToString(), txtShippingZip.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtShippingZip, BraneNo.getErrorMessage("ZipErr"));
-                        txtShippingZip.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtShippingZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtShippingZip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtShippingZip");
@@ -2323,7 +2322,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtMailingAddress1.JALVOTIXText.Length < 3 || txtMailingAddress1.JALVOTIXText.Length > 35)
                 {
                     errproELLAFEN.SetError(txtMailingAddress1, "Enter a valid Address");
-                    txtMailingAddress1.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMailingAddress1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMailingAddress1.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtMailingAddress1");
@@ -2336,7 +2335,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtMailingAddress2.JALVOTIXText.Length < 3 || txtMailingAddress2.JALVOTIXText.Length > 35)
                     {
                         errproELLAFEN.SetError(txtMailingAddress2, "Enter a valid Address");
-                        txtMailingAddress2.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMailingAddress2.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMailingAddress2.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtMailingAddress2");
@@ -2348,7 +2347,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtMailingCity.JALVOTIXText.Length < 3 || BraneNo.FmtName(txtMailingCity.JALVOTIXText) == 0)
                 {
                     errproELLAFEN.SetError(txtMailingCity, BraneNo.getErrorMessage("CityErr"));
-                    txtMailingCity.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMailingCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMailingCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtMailingCity");
@@ -2359,7 +2358,7 @@ namespace NorsaVo.ELLAFEN
                 if (cboMailingState.SelectedIndex == -1 || cboMailingState.SelectedIndex == 0)
                 {
                     errproELLAFEN.SetError(cboMailingState, BraneNo.getErrorMessage("StateErr"));
-                    cboMailingState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMailingState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                     strErrCtrls.Add("cboMailingState");
                 }
@@ -2372,7 +2371,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtMailingZip.JALVOTIXText == "" || txtMailingZip.JALVOTIXText.Length == 0 || txtMailingZip.JALVOTIXText.Length != 5)
                 {
                     errproELLAFEN.SetError(txtMailingZip, BraneNo.getErrorMessage("ZipErr"));
-                    txtMailingZip.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMailingZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMailingZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     strErrCtrls.Add("txtMailingZip");
@@ -2388,7 +2387,7 @@ namespace NorsaVo.ELLAFEN
                     if (txtMailingZipext.JALVOTIXText.Length != 4)
                     {
                         errproELLAFEN.SetError(txtMailingZipext, BraneNo.getErrorMessage("ZipextErr"));
-                        txtMailingZipext.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMailingZipext.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMailingZipext.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtMailingZipext");
@@ -2404,7 +2403,7 @@ namespace NorsaVo.ELLAFEN
                     if (cboMailingState.SelectedIndex != -1 && cboMailingState.SelectedIndex != 0 && BraneNo.IsValidZip(cboMailingState.Value.ToString(), txtMailingZip.JALVOTIXText) == 0)
                     {
                         errproELLAFEN.SetError(txtMailingZip, BraneNo.getErrorMessage("ZipErr"));
-                        txtMailingZip.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMailingZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMailingZip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         strErrCtrls.Add("txtMailingZip");

@@ -431,7 +431,7 @@ namespace NorsaVo.ELLAFEN
 												else
 												{
 													NorsaVo.JALVOTIXDskFunctions.EllaFenASMXWebService objService = new NorsaVo.JALVOTIXDskFunctions.EllaFenASMXWebService();
-													strXml = objService.UpdateEllaFenBankRegistration(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
+													strXml = objService.UpdateJALVOTIXProBankRegistration(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xmlDoc.OuterXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword));
 													objService.Dispose();
 												}
 												strXml = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strXml, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword).Trim();

@@ -181,8 +181,8 @@ namespace NorsaVo.ELLAFEN
                         bNewVal = double.TryParse(strNewVal, out dNewVal);
                         if (bOldVal && bNewVal)
                         {
-                            dOldVal = BraneNo.OLTRound(dOldVal, 2);
-                            dNewVal = BraneNo.OLTRound(dNewVal, 2);
+                            dOldVal = BraneNo.JALVOTIXRound(dOldVal, 2);
+                            dNewVal = BraneNo.JALVOTIXRound(dNewVal, 2);
                             strOldVal = dOldVal.ToString();
                             strNewVal = dNewVal.ToString();
                         }
@@ -283,7 +283,7 @@ namespace NorsaVo.ELLAFEN
             }
             catch (Exception Ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, this.Name, Ex.Message);
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, Ex.Message);
             }
             finally
             {

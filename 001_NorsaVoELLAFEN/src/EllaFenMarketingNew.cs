@@ -589,7 +589,7 @@ namespace NorsaVo.ELLAFEN
             txtMarketingSubject.JALVOTIXErrorFlag = 0;
             if (txtMarketingSubject.JALVOTIXText.Trim() == "" || txtMarketingSubject.JALVOTIXText.Trim().Length == 0 || txtMarketingSubject.JALVOTIXText.Trim().Length < 5 || txtMarketingSubject.JALVOTIXText.Trim().Length > 50)
             {
-                txtMarketingSubject.txtData.BackColor = BraneNo.OLTErrColor;
+                txtMarketingSubject.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                 errproEllaFen.SetError(txtMarketingSubject, "Please enter valid Marketing subject, it should be at least six-character length(maximum 50 characters allowed).");
                 txtMarketingSubject.JALVOTIXErrorFlag = 0;
                 blnErrFlag = true;
@@ -599,7 +599,7 @@ namespace NorsaVo.ELLAFEN
             errproEllaFen.SetError(txtMarketingDesc, "");
             if (txtMarketingDesc.Text.Trim() == "" || txtMarketingDesc.Text.Trim().Length == 0 || txtMarketingDesc.Text.Trim().Length > 250)
             {
-                txtMarketingDesc.BackColor = BraneNo.OLTErrColor;
+                txtMarketingDesc.BackColor = BraneNo.JALVOTIXErrColor;
                 errproEllaFen.SetError(txtMarketingDesc, "Please enter valid Marketing Description, it should not be empty (only 250 characters allowed).");
                 blnErrFlag = true;
             }
@@ -615,7 +615,7 @@ namespace NorsaVo.ELLAFEN
             errproEllaFen.SetError(cboMarketingType, "");
             if (stcboMarketingType == "" || stcboMarketingType == "0")
             {
-                cboMarketingType.BackColor = BraneNo.OLTErrColor;
+                cboMarketingType.BackColor = BraneNo.JALVOTIXErrColor;
                 errproEllaFen.SetError(cboMarketingType, "Please select Marketing Type.");
                 blnErrFlag = true;
             }
@@ -630,7 +630,7 @@ namespace NorsaVo.ELLAFEN
             errproEllaFen.SetError(cboMarketingYear, "");
             if (stcboMarketingYear == "" || stcboMarketingYear.Length == 0 || stcboMarketingYear.Length != 4)
             {
-                cboMarketingYear.BackColor = BraneNo.OLTErrColor;
+                cboMarketingYear.BackColor = BraneNo.JALVOTIXErrColor;
                 errproEllaFen.SetError(cboMarketingYear, "Please select the Year.");
                 blnErrFlag = true;
             }

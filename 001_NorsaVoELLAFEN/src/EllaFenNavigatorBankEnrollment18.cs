@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win;
 namespace NorsaVo.ELLAFEN
 {

@@ -13,7 +13,6 @@ using System.ServiceModel;
 using System.Linq;
 using JALVOTIXDump;
 using Infragistics.Win;
-using SigPlusNET;
 using NorsaVo.WelvoTra;
 using System.ServiceModel.Configuration;
 using NorsaVo.CalsaRen;

@@ -740,7 +740,7 @@ namespace NorsaVo.ELLAFEN
             catch (Exception ex)
             {
                 XMLConnect.gstrFileName = HoldFileName;
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             finally
             {
@@ -759,7 +759,7 @@ namespace NorsaVo.ELLAFEN
             {
                 if (BraneNo.FormatDouble(txtProtPlusAddon.JALVOTIXText) > 65)
                 {
-                    txtProtPlusAddon.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtProtPlusAddon.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     errproEllaFen.SetError(txtProtPlusAddon, "Add on Amount should not exceed $65");
                     txtProtPlusAddon.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;

@@ -748,14 +748,14 @@ namespace NorsaVo.ELLAFEN
 					}
 					else
 					{
-						string strOldFile = TalviRel.XMLConnect.gstrFileName;
+						string strEnrollOldFile = TalviRel.XMLConnect.gstrFileName;
 						TalviRel.XMLConnect.gstrFileName = "ELLAFEN30005";
 						DataTable dtResult = TalviRel.XMLConnect.XMLQuery("select unique_id from prot_plus_enroll where taxyear='"+BraneNo.BankRegisterYear+"'");
 						if(dtResult.Rows.Count > 0)
 						{
 							strUniqueId = dtResult.Rows[0]["unique_id"].ToString();
 						}
-						TalviRel.XMLConnect.gstrFileName = strOldFile;
+						TalviRel.XMLConnect.gstrFileName = strEnrollOldFile;
 					}
 					NewNode               = AdminRegXML_DOM.CreateElement("unique_id");
 					NewNodeTextElement    = AdminRegXML_DOM.CreateTextNode(strUniqueId);

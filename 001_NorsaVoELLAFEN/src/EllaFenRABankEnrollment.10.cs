@@ -182,8 +182,8 @@ namespace NorsaVo.ELLAFEN
 
                     if (intSucc == true && intSucc1 == true)
                     {
-                        firstNum = BraneNo.OLTRound(firstNum,2);
-                        firstNum1 = BraneNo.OLTRound(firstNum1,2);
+                        firstNum = BraneNo.JALVOTIXRound(firstNum,2);
+                        firstNum1 = BraneNo.JALVOTIXRound(firstNum1,2);
                         strColumnName = firstNum.ToString();
                         strnewval = firstNum1.ToString(); 
                     }                    

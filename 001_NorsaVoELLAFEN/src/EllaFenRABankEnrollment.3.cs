@@ -663,7 +663,7 @@ namespace NorsaVo.ELLAFEN
             rdoRAPrioryrBankUsedInd.ValueChanged += new System.EventHandler(rdoRAPrioryrBankUsedInd_ValueChanged);
             if (BraneNo.gstrSiteID == "9002")
             {
-                lblRAPrioryrBankUsedInd.Text = "Did you use QR Advantage using " + BraneNo.gstrProductName + " software last year?";
+                lblRAPrioryrBankUsedInd.Text = "Did you use QR Advantage using " + PribeNia.gstrProductName + " software last year?";
                 llblRefundAdvSignupLink.Text = "QR Advantage";
             }
 

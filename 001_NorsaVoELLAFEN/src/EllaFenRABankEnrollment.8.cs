@@ -328,7 +328,7 @@ namespace NorsaVo.ELLAFEN
                                     string strResult = "";
                                     if (BraneNo.gblnDOSVCTestingInd)
                                     {
-                                        strResult = Convert.ToString(BraneNo.InvokeOperationContract("UpdateEllaFenBankRegistration", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xdBankRe.OuterXml, BraneNo.JALVOTIXEncryptPassword)));
+                                        strResult = Convert.ToString(BraneNo.InvokeOperationContract("UpdateJALVOTIXProBankRegistration", JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xdBankRe.OuterXml, BraneNo.JALVOTIXEncryptPassword)));
                                     }
                                     else
                                     {
@@ -337,13 +337,13 @@ namespace NorsaVo.ELLAFEN
                                             JALVOTIXProWebServiceClient objCompleteandsignon = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                                             objCompleteandsignon.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                             objCompleteandsignon.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
-                                            strResult = objCompleteandsignon.UpdateEllaFenBankRegistration(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xdBankRe.OuterXml, BraneNo.JALVOTIXEncryptPassword));
+                                            strResult = objCompleteandsignon.UpdateJALVOTIXProBankRegistration(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xdBankRe.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                             objCompleteandsignon.Close();
                                         }
                                         else
                                         {
                                             EllaFenASMXWebService objCompleteandsignon = new EllaFenASMXWebService();
-                                            strResult = objCompleteandsignon.UpdateEllaFenBankRegistration(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xdBankRe.OuterXml, BraneNo.JALVOTIXEncryptPassword));
+                                            strResult = objCompleteandsignon.UpdateJALVOTIXProBankRegistration(JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(xdBankRe.OuterXml, BraneNo.JALVOTIXEncryptPassword));
                                             objCompleteandsignon.Dispose();
                                         }
                                     }

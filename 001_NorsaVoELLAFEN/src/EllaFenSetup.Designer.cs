@@ -84,7 +84,7 @@ namespace NorsaVo.ELLAFEN
                     else
                     {
                         clearViewLayout("PREPARERINFO");
-                        EllaFenUsersMgmt EllaFenUsersMgmt = new EllaFenUsersMgmt();
+                        EllaFenUsersMgmtNew EllaFenUsersMgmt = new EllaFenUsersMgmtNew();
                         EllaFenUsersMgmt.Dock = System.Windows.Forms.DockStyle.Fill;
                         pnlProInpScrContainer.Controls.Add(EllaFenUsersMgmt);
                     }
@@ -95,7 +95,7 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.gstrPRONextUserCtrlName == "EllaFenUsersMgmt")
                     {
                         clearViewLayout("PREPARERINFO");
-                        EllaFenUsersMgmt EllaFenUsersMgmt = new EllaFenUsersMgmt();
+                        EllaFenUsersMgmtNew EllaFenUsersMgmt = new EllaFenUsersMgmtNew();
                         EllaFenUsersMgmt.Dock = System.Windows.Forms.DockStyle.Fill;
                         pnlProInpScrContainer.Controls.Add(EllaFenUsersMgmt);
                     }
@@ -123,7 +123,7 @@ namespace NorsaVo.ELLAFEN
                     else if (BraneNo.gstrPRONextUserCtrlName == "EllaFenLoginSecurity")
                     {
                         clearViewLayout("MISCSETTINGS");
-                        EllaFenLoginSecurityNew EllaFenLoginSecurity = new EllaFenLoginSecurityNew();
+                        EllaFenLoginSecurityNew EllaFenLoginSecurity = new EllaFenLoginSecurityNew(BraneNo.gstrPROPrepXmlFileName, BraneNo.gstrPROAccountName);
                         EllaFenLoginSecurity.Dock = System.Windows.Forms.DockStyle.Fill;
                         pnlProInpScrContainer.Controls.Add(EllaFenLoginSecurity);
                     }
@@ -149,7 +149,7 @@ namespace NorsaVo.ELLAFEN
                     else
                     {
                         clearViewLayout("PREPARERINFO");
-                        NorsaVo.ELLAFEN.EllaFenUsersMgmt EllaFenUsersMgmt = new EllaFenUsersMgmt();
+                        NorsaVo.ELLAFEN.EllaFenUsersMgmtNew EllaFenUsersMgmt = new EllaFenUsersMgmtNew();
                         EllaFenUsersMgmt.Dock = DockStyle.Fill;
                         pnlProInpScrContainer.Controls.Add(EllaFenUsersMgmt);
                     }
@@ -437,7 +437,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("MISCSETTINGS");
             if (blnCanAddNextCtrl)
             {
-                EllaFenLoginSecurityNew EllaFenLoginSecurity = new EllaFenLoginSecurityNew();
+                EllaFenLoginSecurityNew EllaFenLoginSecurity = new EllaFenLoginSecurityNew(BraneNo.gstrPROPrepXmlFileName, BraneNo.gstrPROAccountName);
                 EllaFenLoginSecurity.Dock = DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenLoginSecurity);
             }
@@ -459,7 +459,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("PREPARERINFO");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.ELLAFEN.EllaFenUsersMgmt EllaFenUsersMgmt = new NorsaVo.ELLAFEN.EllaFenUsersMgmt();
+                NorsaVo.ELLAFEN.EllaFenUsersMgmtNew EllaFenUsersMgmt = new NorsaVo.ELLAFEN.EllaFenUsersMgmtNew();
                 EllaFenUsersMgmt.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenUsersMgmt);
             }
@@ -559,7 +559,7 @@ namespace NorsaVo.ELLAFEN
             clearViewLayout("SETTINGS");
             if (blnCanAddNextCtrl)
             {
-                NorsaVo.EllaFenInputScreen.EllaFenChangeTheme EllaFenChangeTheme = new NorsaVo.EllaFenInputScreen.EllaFenChangeTheme();
+                EllaFenChangeTheme EllaFenChangeTheme = new EllaFenChangeTheme();
                 EllaFenChangeTheme.Dock = System.Windows.Forms.DockStyle.Fill;
                 pnlProInpScrContainer.Controls.Add(EllaFenChangeTheme);
             }
@@ -878,7 +878,7 @@ namespace NorsaVo.ELLAFEN
                 switch (stTag)
                 {
                     case "PREPARERINFO":
-                        NorsaVo.ELLAFEN.EllaFenUsersMgmt EllaFenUsersMgmt = new NorsaVo.ELLAFEN.EllaFenUsersMgmt();
+                        NorsaVo.ELLAFEN.EllaFenUsersMgmtNew EllaFenUsersMgmt = new NorsaVo.ELLAFEN.EllaFenUsersMgmtNew();
                         EllaFenUsersMgmt.Location = new System.Drawing.Point(0, 24);
                         this.Controls.Add(EllaFenUsersMgmt);
                         break;

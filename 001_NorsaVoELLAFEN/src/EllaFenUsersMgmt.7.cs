@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using NorsaVo.FenveTec;
 using NorsaVo.CalsaRen;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.WelvoTra;

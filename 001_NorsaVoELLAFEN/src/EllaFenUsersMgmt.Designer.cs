@@ -13,7 +13,6 @@ using NorsaVo.CalsaRen;
 using NorsaVo.WelvoTra;
 using JALVOTIXTextControl;
 using PDFlib_dotnet;
-using SigPlusNET;
 
 namespace NorsaVo.ELLAFEN;
 

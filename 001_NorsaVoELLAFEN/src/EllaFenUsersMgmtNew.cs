@@ -488,7 +488,7 @@ namespace NorsaVo.ELLAFEN
                             {
                                 //Implmenting Binding and Address for Connectivity
                                 EndpointAddress endpointaddress = new EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                                WelvoTra.OLTPRODMServiceClient jalvotixClient = new WelvoTra.OLTPRODMServiceClient(BraneNo.OLTPROBinding, endpointaddress);
+                                OLTPRODMServiceClient jalvotixClient = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, endpointaddress);
 
                                 jalvotixClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                 jalvotixClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
@@ -503,7 +503,7 @@ namespace NorsaVo.ELLAFEN
                             // When gblnUseDskServiceInd is true, no service is called and an empty
                             // string is decrypted here. Any exception from decrypt or the service
                             // lands in the outer catch.
-                            strActCheck = LanriTo.JALVOTIXMobileCrypto.decrypt(strActCheck);
+                            strActCheck = JALVOTIXMobileCrypto.decrypt(strActCheck);
                             // IndexOf must be greater than 0, so "SUCCESS" at the very start of
                             // the reply does not count as online.
                             if (strActCheck.ToUpper().IndexOf("SUCCESS") > 0)
@@ -513,7 +513,7 @@ namespace NorsaVo.ELLAFEN
 
                             // The request is encrypted only after the connection test, and the
                             // same encrypted text is sent in both call paths.
-                            stractivation = LanriTo.JALVOTIXMobileCrypto.encrypt(stractivation);
+                            stractivation = JALVOTIXMobileCrypto.encrypt(stractivation);
 
                             if (blnJALVOTIXOnlineStatus == true)
                             {
@@ -530,7 +530,7 @@ namespace NorsaVo.ELLAFEN
                                         {
                                             //Implmenting Binding and Address for Connectivity
                                             EndpointAddress endpointaddress = new EndpointAddress(BraneNo.gstrDMWebServiceURL);
-                                            WelvoTra.OLTPRODMServiceClient jalvotixClient = new WelvoTra.OLTPRODMServiceClient(BraneNo.OLTPROBinding, endpointaddress);
+                                            OLTPRODMServiceClient jalvotixClient = new OLTPRODMServiceClient(BraneNo.OLTPROBinding, endpointaddress);
 
                                             jalvotixClient.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                                             jalvotixClient.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
@@ -540,7 +540,7 @@ namespace NorsaVo.ELLAFEN
                                             jalvotixClient.Close();
                                         }
                                     }
-                                        strActCheckMobile = LanriTo.JALVOTIXMobileCrypto.decrypt(strActCheckMobile);
+                                        strActCheckMobile = JALVOTIXMobileCrypto.decrypt(strActCheckMobile);
 
                                         // These two literal replies mean there is no pass-code
                                         // record. Any other reply is parsed as XML, and only the

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Text; 
 using System.Windows.Forms;
 using JALVOTIXTextControl;
-using Infragistics.Win.FormattedLinkLabel;
 using System.ServiceModel; 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;

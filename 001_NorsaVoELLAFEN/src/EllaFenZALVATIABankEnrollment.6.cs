@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.Win32;
 using JALVOTIXEncryptionDecryption;
-using SigPlusNET;
 
 namespace NorsaVo.ELLAFEN
 {

@@ -48,7 +48,7 @@ namespace NorsaVo.ELLAFEN
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.StackTrace.ToString().Trim());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.StackTrace.ToString().Trim());
                     XMLConnect.gstrFileName = strPropertyfilename;
                     // A failed copy is logged and reported as the file being in use. The method
                     // then goes on to set up the editor.
@@ -119,7 +119,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     // Read or write errors in this branch are only logged. Editor setup below
                     // still runs.
-                    BraneNo.OLTStoreException("Mail Config Ref File", this.Name, ex.Message);
+                    BraneNo.JALVOTIXStoreException("Mail Config Ref File", this.Name, ex.Message);
                 }
             }
             // Loads an empty page first so that Document and its DomDocument exist before design
@@ -300,7 +300,7 @@ namespace NorsaVo.ELLAFEN
             catch (Exception ex)
             {
                 XMLConnect.gstrFileName = strTempFilename;
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
             }
             finally
             {
@@ -374,7 +374,7 @@ namespace NorsaVo.ELLAFEN
             catch (Exception ex)
             {
                 XMLConnect.gstrFileName = strTempFilename;
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
             }
             finally
             {
@@ -473,7 +473,7 @@ namespace NorsaVo.ELLAFEN
             catch (Exception ex)
             {
                 XMLConnect.gstrFileName = strTempFilename;
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, this.Name, ex.Message.ToString());
             }
             finally
             {

@@ -14,10 +14,8 @@ using NorsaVo.WelvoTra;
 using NorsaVo.CalsaRen;
 using JALVOTIXEncryptionDecryption;
 using PDFlib_dotnet;
-using SigPlusNET;
 using Control = System.Windows.Forms.Control;
 using Font = System.Drawing.Font;
-using View = Infragistics.Win.UltraWinTabControl.View;
 
 namespace NorsaVo.ELLAFEN
 

@@ -1100,7 +1100,7 @@ namespace NorsaVo.ELLAFEN
                 if (txtSearchVal1.JALVOTIXText.Trim() == "")
                 {
                     errProBackup.SetError(txtSearchVal1, "Search by value can not be empty.");
-                    txtSearchVal1.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtSearchVal1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtSearchVal1.JALVOTIXErrorFlag = 1;
                     blnReturnBool = true;
                 }//Chk : 
@@ -1126,7 +1126,7 @@ namespace NorsaVo.ELLAFEN
                             if (txtSearchVal1.JALVOTIXText.Trim().Length != 9)
                             {
                                 errProBackup.SetError(txtSearchVal1, "Enter valid search by value. Length should be 9.");
-                                txtSearchVal1.txtData.BackColor = BraneNo.OLTErrColor;
+                                txtSearchVal1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                                 txtSearchVal1.JALVOTIXErrorFlag = 1;
                                 blnReturnBool = true;
                             }

@@ -82,7 +82,7 @@ namespace NorsaVo.ELLAFEN
 			this.lblPrepSSN.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			appearance1.BackColor2 = System.Drawing.Color.FromArgb(88, 18, 80);
 			appearance1.ForeColor = System.Drawing.Color.Black;
-			appearance1.ImageBackground = ((System.Drawing.Image)(OLTProResource.cmdBackImage));
+			appearance1.ImageBackground = ((System.Drawing.Image)(EllaFenResource.cmdBackImage));
 			this.cmdAddOrUpdate.Appearance = appearance1;
 			this.cmdAddOrUpdate.BackColorInternal = System.Drawing.Color.FromArgb(100, 35, 93);
 			this.cmdAddOrUpdate.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -99,7 +99,7 @@ namespace NorsaVo.ELLAFEN
 			this.cmdAddOrUpdate.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
 			appearance2.BackColor2 = System.Drawing.Color.FromArgb(88, 18, 80);
 			appearance2.ForeColor = System.Drawing.Color.Black;
-			appearance2.ImageBackground = ((System.Drawing.Image)(OLTProResource.cmdBackImage));
+			appearance2.ImageBackground = ((System.Drawing.Image)(EllaFenResource.cmdBackImage));
 			this.cmdResetAll.Appearance = appearance2;
 			this.cmdResetAll.BackColorInternal = System.Drawing.Color.FromArgb(100, 35, 93);
 			this.cmdResetAll.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

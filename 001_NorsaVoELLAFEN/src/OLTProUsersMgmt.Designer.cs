@@ -883,7 +883,7 @@ namespace NorsaVo.ELLAFEN
             // 
             // picSpace
             // 
-            this.picSpace.Image = global::NorsaVo.ELLAFEN.OLTProResource.cross;
+            this.picSpace.Image = global::NorsaVo.ELLAFEN.EllaFenResource.cross;
             this.picSpace.Location = new System.Drawing.Point(7, 132);
             this.picSpace.Margin = new System.Windows.Forms.Padding(4);
             this.picSpace.Name = "picSpace";
@@ -893,7 +893,7 @@ namespace NorsaVo.ELLAFEN
             // 
             // pic1spl
             // 
-            this.pic1spl.Image = global::NorsaVo.ELLAFEN.OLTProResource.cross;
+            this.pic1spl.Image = global::NorsaVo.ELLAFEN.EllaFenResource.cross;
             this.pic1spl.Location = new System.Drawing.Point(7, 91);
             this.pic1spl.Margin = new System.Windows.Forms.Padding(4);
             this.pic1spl.Name = "pic1spl";
@@ -903,7 +903,7 @@ namespace NorsaVo.ELLAFEN
             // 
             // pic1digit
             // 
-            this.pic1digit.Image = global::NorsaVo.ELLAFEN.OLTProResource.cross;
+            this.pic1digit.Image = global::NorsaVo.ELLAFEN.EllaFenResource.cross;
             this.pic1digit.Location = new System.Drawing.Point(7, 71);
             this.pic1digit.Margin = new System.Windows.Forms.Padding(4);
             this.pic1digit.Name = "pic1digit";
@@ -913,7 +913,7 @@ namespace NorsaVo.ELLAFEN
             // 
             // pic1lower
             // 
-            this.pic1lower.Image = global::NorsaVo.ELLAFEN.OLTProResource.cross;
+            this.pic1lower.Image = global::NorsaVo.ELLAFEN.EllaFenResource.cross;
             this.pic1lower.Location = new System.Drawing.Point(7, 52);
             this.pic1lower.Margin = new System.Windows.Forms.Padding(4);
             this.pic1lower.Name = "pic1lower";
@@ -923,7 +923,7 @@ namespace NorsaVo.ELLAFEN
             // 
             // pic1upper
             // 
-            this.pic1upper.Image = global::NorsaVo.ELLAFEN.OLTProResource.cross;
+            this.pic1upper.Image = global::NorsaVo.ELLAFEN.EllaFenResource.cross;
             this.pic1upper.Location = new System.Drawing.Point(7, 32);
             this.pic1upper.Margin = new System.Windows.Forms.Padding(4);
             this.pic1upper.Name = "pic1upper";
@@ -933,7 +933,7 @@ namespace NorsaVo.ELLAFEN
             // 
             // pic8char
             // 
-            this.pic8char.Image = global::NorsaVo.ELLAFEN.OLTProResource.cross;
+            this.pic8char.Image = global::NorsaVo.ELLAFEN.EllaFenResource.cross;
             this.pic8char.Location = new System.Drawing.Point(7, 12);
             this.pic8char.Margin = new System.Windows.Forms.Padding(4);
             this.pic8char.Name = "pic8char";

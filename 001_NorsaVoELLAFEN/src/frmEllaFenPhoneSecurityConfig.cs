@@ -198,7 +198,7 @@ namespace NorsaVo.ELLAFEN
                 string type = cmdGAuthActivate.Tag.ToString().Trim().ToUpper();
                 if (type == "SETUP")
                 {
-                    jalriFenProGoogleAuthenticator obfrmEllaFenGoogleAuthenticator = new jalriFenProGoogleAuthenticator(mstrAccName);
+                    jalriFenProGoogleAuthenticator obfrmEllaFenGoogleAuthenticator = new jalriFenProGoogleAuthenticator(mstrAccName, "SETUP");
                     obfrmEllaFenGoogleAuthenticator.ShowDialog();
                     ReloadConfiguration();
                 }

@@ -13,7 +13,6 @@ using JALVOTIXTextControl;
 using System.Security;
 using System.Threading;
 using System.Management;
-using SigPlusNET;
 using JALVOTIXEncryptionDecryption;
 using System.Security.Permissions;
 using System.ServiceModel;

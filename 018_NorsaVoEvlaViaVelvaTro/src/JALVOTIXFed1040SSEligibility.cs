@@ -148,7 +148,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             this.lblBasicInfoWarnHead = new Label();
             this.rdoHasWithheldFrom499R2Ind.BeginInit();
             this.rdoIsResidentOfPRInd.BeginInit();
-            this.errF1040NREligibility.BeginInit();
+            ((ISupportInitialize)this.errF1040NREligibility).BeginInit();
             this.gbxBasicInfoWarning.SuspendLayout();
             base.SuspendLayout();
             this.cmdJALVOTIXSaveandContinue.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -299,7 +299,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             base.Size = new Size(0x300, 0x1af);
             this.rdoHasWithheldFrom499R2Ind.EndInit();
             this.rdoIsResidentOfPRInd.EndInit();
-            this.errF1040NREligibility.EndInit();
+            ((ISupportInitialize)this.errF1040NREligibility).EndInit();
             this.gbxBasicInfoWarning.ResumeLayout(false);
             base.ResumeLayout(false);
         }

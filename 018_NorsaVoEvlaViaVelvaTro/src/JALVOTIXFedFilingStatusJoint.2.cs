@@ -5,7 +5,6 @@ using System.Data;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvlaVia.EvdaRix;
 
 namespace NorsaVo.EvlaVia.VelvaTro
 {

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia.BriviNo;
-using NorsaVo.EvlaVia.EvdaRix;
 namespace NorsaVo.EvlaVia.VelvaTro
 {
     public partial class JALVOTIXFedFilingStatusJoint : System.Windows.Forms.UserControl

@@ -70,7 +70,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
 
-            if (BraneNo.gstrProductName == "QRTAXPRO") { 
+            if (PribeNia.gstrProductName == "QRTAXPRO") { 
                 lblNote.Text = "( Note : A Second phone number is required for QR Advantage Bank Products. The Alternate contact number must be different from the primary contact phone number.) ";
             }
             else

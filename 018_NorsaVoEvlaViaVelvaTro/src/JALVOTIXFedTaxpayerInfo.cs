@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia.BriviNo;
-using NorsaVo.EvlaVia.EvdaRix;
 
 
 namespace NorsaVo.EvlaVia.VelvaTro

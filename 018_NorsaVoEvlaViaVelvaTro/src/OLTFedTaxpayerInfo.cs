@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 namespace NorsaVo.EvlaVia.VelvaTro
 {
-    public partial class OLTFedTaxpayerInfo : UserControl
+    public partial class JALVOTIXFedTaxpayerInfo : UserControl
     {
         private void chkPriW7ItinRenewInd_CheckedChanged(object sender, EventArgs e)
         {
@@ -60,9 +60,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
             {
                 // The header strip is found by walking exactly eight parents up, so changing the
                 // nesting of this control breaks the lookup.
-                if (this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls.ContainsKey("tspicnOLTFedStHdr") == true)
+                if (this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls.ContainsKey("tspicnJALVOTIXFedStHdr") == true)
                 {
-                    ToolStripContainer tsp = (ToolStripContainer)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["tspicnOLTFedStHdr"];
+                    ToolStripContainer tsp = (ToolStripContainer)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["tspicnJALVOTIXFedStHdr"];
                     if (tsp.BottomToolStripPanel.Controls.ContainsKey("sstripFedStIBCustInfo") == true)
                     {
                         StatusStrip sstrip = (StatusStrip)tsp.BottomToolStripPanel.Controls["sstripFedStIBCustInfo"];
@@ -148,13 +148,13 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 ((Control)this.txtOptionalPhone).Focus();
         }
 
-        private void OLTFedTaxpayerInfo_Click(object sender, EventArgs e)
+        private void JALVOTIXFedTaxpayerInfo_Click(object sender, EventArgs e)
         {
             //to cursor to Heading
             lblTaxPayInfoHead.Focus();
         }
 
-        private void cmdOLTBack_Click(object sender, EventArgs e)
+        private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
         {
                 BraneNo.gblnIsBackClicked = true;
                 // The page to return to is read from the session history; element 1 of the result
@@ -225,8 +225,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
             {
                 // The student-months field is placed 40 to 42 pixels above the save button so it
                 // moves with the button.
-                this.lblNoMonthStudent.Location = new System.Drawing.Point(15, this.cmdOLTSaveandContinue.Location.Y - 40);
-                this.cboNoMonthStudent.Location = new System.Drawing.Point(520, this.cmdOLTSaveandContinue.Location.Y - 42);
+                this.lblNoMonthStudent.Location = new System.Drawing.Point(15, this.cmdJALVOTIXSaveandContinue.Location.Y - 40);
+                this.cboNoMonthStudent.Location = new System.Drawing.Point(520, this.cmdJALVOTIXSaveandContinue.Location.Y - 42);
                 this.lblNoMonthStudent.Visible = true;
                 this.cboNoMonthStudent.Visible = true;
             }
@@ -239,7 +239,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 this.cboNoMonthStudent.Value = "";
             }
         }
-        private void cmdOLTSaveandContinue_Click(object sender, EventArgs e)
+        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             // VerifyAndSaveCustomerInfo sets blnErrFlag; the header and navigation run only after
             // a save with no errors.
@@ -258,11 +258,11 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 {
                     strDeceasedInd = temptbl.Rows[0]["deceased_ind"].ToString();
                 }
-                //     *If the deceased indicator is 'Yes', the OLTFedDeceasedInformation control will be loaded,
-                //     * otherwise the OLTFedTaxpayerAddr control.
+                //     *If the deceased indicator is 'Yes', the JALVOTIXFedDeceasedInformation control will be loaded,
+                //     * otherwise the JALVOTIXFedTaxpayerAddr control.
                 if (rdoDeceasedInd.Value.ToString() == "Y" || strDeceasedInd == "Y")
                 {
-                    OLTFedDeceasedInformation temp_obj = new OLTFedDeceasedInformation();
+                    JALVOTIXFedDeceasedInformation temp_obj = new JALVOTIXFedDeceasedInformation();
                     temp_obj.Location = new Point(0, 0);
                     temp_obj.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(temp_obj);
@@ -272,7 +272,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 }
                 else
                 {
-                    OLTFedTaxpayerAddr temp_obj = new OLTFedTaxpayerAddr();
+                    JALVOTIXFedTaxpayerAddr temp_obj = new JALVOTIXFedTaxpayerAddr();
                     temp_obj.Location = new Point(0, 0);
                     temp_obj.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(temp_obj);

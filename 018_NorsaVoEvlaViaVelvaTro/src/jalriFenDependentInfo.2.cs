@@ -4,7 +4,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 	using System.Windows.Forms;
 	using Infragistics.Win.UltraWinEditors;
     using NorsaVo.TalviRel;
-	using NorsaVo.BriviNo;
+	using NorsaVo.EvlaVia.BriviNo;
 	using NorsaVo.EvdaRix;
 
     public partial class jalriFenDependentInfo : System.Windows.Forms.Form

@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Data;
-using NorsaVo.EvlaVia.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.EvlaVia.BriviNo.JobOptions;
 namespace NorsaVo.EvlaVia.VelvaTro
 {
  	public partial class jalriFenDependentInfo : Form

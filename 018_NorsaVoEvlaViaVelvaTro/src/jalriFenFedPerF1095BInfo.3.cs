@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using NorsaVo;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using EvdaRix;
 using System.Runtime.InteropServices.ComTypes;
 
 namespace NorsaVo.EvlaVia.VelvaTro

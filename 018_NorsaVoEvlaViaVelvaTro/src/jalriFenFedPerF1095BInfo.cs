@@ -19,6 +19,13 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private string mstrSpSSN = "";
         private string mstrPTName = "";
         private string mstrSpouseName = "";
+        private string mstrAction = "";
+        private decimal mdecRecordID;
+        private int intSaveandVerifyInd;
+        private int mintF1095BHohRowsCnt;
+        private int intMarrAsOfTaxyrInd, intSpClaimDepOtherInd, intSpIncInd, intSpFileRetInd, intClaimSpExemptInd;
+        private bool blnErrFlag, blnIsContinueClicked, blnavailfilingstatus;
+        public bool gblnNeedToCallCalculation = false;
         public jalriFenFedPerF1095BInfo(string Action, decimal RecordID)
         {
             mstrAction = Action;

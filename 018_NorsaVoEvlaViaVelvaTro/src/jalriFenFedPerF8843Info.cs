@@ -16,6 +16,11 @@ namespace NorsaVo.EvlaVia.VelvaTro
     public partial class jalriFenFedPerF8843Info : System.Windows.Forms.Form
 
     {
+        string mstrAction, mstrFormType, mstrLineRef;
+        int mintRecordID;
+        bool blnErrFlag, blnIsContinueClicked;
+        public bool gblnNeedToCallCalculation = false;
+
         /// <summary>
         /// Opens the statement-of-exempt-status entry form. strAction "EDIT" (any case) loads
         /// record RecId for line strLineRef; strFormType and strLineRef together decide which visa

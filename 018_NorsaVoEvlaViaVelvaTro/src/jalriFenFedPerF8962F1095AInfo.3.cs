@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.EvdaRix;
 
 using NorsaVo.EvlaVia.BriviNo;
 

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Management;
 using System.Reflection;
@@ -59,7 +60,7 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsFileTransferCompleted = false;
         public static bool gblnIsMailtoEngineer = false;
         public static bool gblnIsPROAdminInd = false;
-        public static bool gblnIsProDemoVersion = false;
+        public static bool gblnIsProDemoVersion = true;
         public static bool gblnIsReturnClosing = false;
         public static bool gblnIsReturnDataIsFromSite = false;
         public static bool gblnIsStateHasTabCtrl = false;
@@ -139,6 +140,64 @@ namespace NorsaVo.TalviRel
         public static string mstrDskSerialKey = "";
         public static string mstrIPAddress = "";
         public static string mstrProductKey = "";
+        public static int BankRegisterYear = TaxYear;
+        public static bool gblnAllowUserDocToIntergrate = false;
+        public static bool gblnBlockAuditProtection = false;
+        public static bool gblnBlockCheckPrintTab = false;
+        public static bool gblnBlockCurrentYrBankEnrollment = false;
+        public static bool gblnCalledFromOfficeMgr = false;
+        public static bool gblnCanCompareLocalAndSiteData = false;
+        public static bool gblnCmnTransFeeInd = false;
+        public static bool gblnDonotAskRetypeSSN = false;
+        public static bool gblnEnableAttachDetachInd = false;
+        public static bool gblnEnableRenewAndSurvey = false;
+        public static bool gblnEnableRenewRebate = false;
+        public static bool gblnIsAllowSignPad = false;
+        public static bool gblnIsCriticalUpdate = false;
+        public static bool gblnIsDataFixNeed = false;
+        public static bool gblnIsDownloadAcc = false;
+        public static bool gblnIsDummyAccount = false;
+        public static bool gblnIsLogoutInd = false;
+        public static bool gblnIsMyTaxOfficeNeed = false;
+        public static bool gblnIsUpdateReured = false;
+        public static bool gblnIsUpdateReuredChecked = false;
+        public static bool gblnLoadSETUPtoResetPassword = false;
+        public static bool gblnPriorYearPathValues = false;
+        public static bool gblnPTINValidIND = false;
+        public static bool gblnSearchonEnterKeyInd = false;
+        public static bool gblnShowDetailedFeeDisclosure = false;
+        public static bool gblnShowF8867AffectedUsersLink = false;
+        public static bool gblnVELDADORBlock = false;
+        public static int gintBlockPYPull = 0;
+        public static string gstrAdminPrepXmlFileName = "";
+        public static string gstrApplicationDownloadsPath = Application.StartupPath;
+        public static string gstrApplicationImagesPath = Application.StartupPath;
+        public static string[] gstrArrCobrand_accname = new string[0];
+        public static string[] gstrArrCobrandSiteID = new string[0];
+        public static string[] gstrArrExcelExportControlName = new string[0];
+        public static string gstrCustFileExtPY = "";
+        public static StringCollection gstrPriorYearPathValues = new StringCollection();
+        public static string gstrProAccountID = "";
+        public static string gstrPROAccountPWD = "";
+        public static string gstrProWelcomeNoteInfo = "";
+        public static string gstrPYDataMachineName = "";
+        public static string gstrPYDBName = "";
+        public static string gstrSpecialRestorePath = "";
+        public static string gstrWebSerTestConnection = "";
+        public static int intPTINValidEnableInd = 0;
+        public static bool mblnIsPYPullAllowToEditPrep = false;
+        public static string mstrDskCurrVersion = "";
+
+        public static bool gblnIsNaviLinkClicked = false;
+        public static bool gblnIsFederalTabChangedOnBack = false;
+        public static bool mblnIsFederalTabChanged = false;
+        public static string gstrFedFaqHelpFileName = "";
+        public enum ConvertType { TOXML, TOORIGINAL }
+        public static string gstrSaveErrWarnMsg = "You have entered invalid data on this screen. Do you want to skip the invalid entries and continue?";
+        public static int intShowAllocStateWrgMsg = 1;
+        public const int lngzero = 0, lngone = 1, lngTwo = 2, lngThree = 3, lngFour = 4;
+        public const int giNumberZero = 0, giNumberOne = 1, giRowZero = 0;
+        public const double dblZero = 0;
 
         #endregion
 
@@ -200,6 +259,72 @@ namespace NorsaVo.TalviRel
             return 1;
         }
 
+        //Returns 1 for a name of letters, single spaces and hyphens, else 0
+        public static int FmtName(string content)
+        {
+            return FmtNamesp(content.Replace("-", ""));
+        }
+
+        //Returns 1 when every character is A-Z, 0-9 or a space, else 0
+        public static int FmtNamesp1(string content)
+        {
+            return IsAlphaNumericNumsp(content);
+        }
+
+        //Keeps only the letters, digits and spaces of a text
+        public static string FmtAlphaNumSp(string content)
+        {
+            return Regex.Replace(content ?? "", "[^A-Za-z0-9 ]", "");
+        }
+
+        //Upper-cases a name and keeps only its letters, digits, spaces and hyphens
+        public static string FormatName(string content)
+        {
+            return Regex.Replace((content ?? "").ToUpper().Replace("  ", " "), "[^A-Z0-9 -]", "");
+        }
+
+        //Returns 1 when every character is A-Z or 0-9, else 0
+        public static int IsAlphaNumericNum(string content)
+        {
+            return IsAlphaNumeric(content);
+        }
+
+        //Keeps only the digits of a number typed with dashes or spaces, e.g. an SSN or a ZIP code
+        public static string FixNum(string content)
+        {
+            return FormatNumber(content ?? "");
+        }
+
+        //Returns 1 for an IRS-issued registration number, which is made of letters and digits only
+        public static int isValidIrsRegisterNum(string content)
+        {
+            return (content ?? "").Trim() != "" ? IsAlphaNumeric(content.Trim()) : 0;
+        }
+
+        //Returns 1 when every character is a digit, else 0
+        public static int FmtNum(string content)
+        {
+            return IsNumeric(content ?? "");
+        }
+
+        //Keeps only the digits of a ZIP code typed with a dash or spaces
+        public static string FixZip(string content)
+        {
+            return FormatNumber(content ?? "");
+        }
+
+        //Returns 1 for a vehicle identification number: 17 letters and digits, without I, O and Q
+        public static int IsValidVIN(string content)
+        {
+            return Regex.IsMatch(content ?? "", "^[A-HJ-NPR-Za-hj-npr-z0-9]{17}$") ? 1 : 0;
+        }
+
+        //Keeps a record ID from ending the quoted value of an XMLConnect query early
+        public static string Quote(string strValue)
+        {
+            return (strValue ?? "").Replace("'", "[:QUOTE:]");
+        }
+
         #endregion
 
         /// <summary>
@@ -252,7 +377,7 @@ namespace NorsaVo.TalviRel
             return InvokeServiceOperation(new OLTPRODMServiceClient(OLTPROBinding, new EndpointAddress(gstrDMWebServiceURL)), strOperationName, objParameters);
         }
 
-        public static object InvokeUpSerOperationContract(string strOperationName, object[] objParameters)
+        public static object InvokeUpSerOperationContract(string strOperationName, params object[] objParameters)
         {
             return InvokeServiceOperation(new JALVOTIXProUploadServiceClient(OLTPROBinding, new EndpointAddress(gstrUploadWebServiceURL)), strOperationName, objParameters);
         }
@@ -303,5 +428,63 @@ namespace NorsaVo.TalviRel
             }
             return "";
         }
+
+        #region " Data file names and logs "
+
+        // A new data file name for an account (uniqueRefMasterKey) or for its preparers
+        // (PROPrepRefXML); the callers draw again while the name is taken.
+        public static string getUniqueRefPROXMLName()
+        {
+            return "PRO" + Guid.NewGuid().ToString("N").Substring(0, 16).ToUpper();
+        }
+
+        public static string getUniqueRefPROPrepXMLName()
+        {
+            return "PREP" + Guid.NewGuid().ToString("N").Substring(0, 16).ToUpper();
+        }
+
+        // Appends a time-stamped line to the backup and restore log beside the exception log.
+        public static void fnBackupLogFile(string strMessage)
+        {
+            try
+            {
+                Directory.CreateDirectory(gstrApplicationStartPath + "/Exception");
+                File.AppendAllText(gstrApplicationStartPath + "/Exception/JALVOTIXBackupLog.txt", DateTime.Now.ToString() + " : " + strMessage + Environment.NewLine);
+            }
+            catch (IOException) { }
+        }
+
+        #endregion
+
+        #region " Federal return helpers "
+
+        // The placeholder SSN a W-7 (ITIN) applicant carries until the ITIN is issued: the
+        // primary taxpayer ("P") holds 955-00-1001 and the spouse ("S") 955-00-1002.
+        public static string fngeneratessnforW7(string strRelation)
+        {
+            return strRelation == "S" ? "955001002" : "955001001";
+        }
+
+        // The number of amended federal returns of the open client (amended_det, FedOrSt FED).
+        public static int GlobalFEDAmendedRows()
+        {
+            return XMLConnect.XMLQuery("select amd_FedOrSt_ctr from amended_det where FedOrSt='FED' & amended_ind='1'").Rows.Count;
+        }
+
+        #endregion
+
+        #region " Stand-ins for the database server and the web service "
+
+        // SQL mode keeps some columns encrypted inside the database server, which lists and
+        // encrypts them itself; this build has no such server: no table is listed and nothing runs.
+        public static ArrayList GetEncryptTable() { return new ArrayList(); }
+        public static void fnexecuteEncTable() { }
+        public static void futoExecuteEncTables() { }
+
+        // The web service hands out the index values (gstrDTIndexValue1/2) that start the desktop
+        // tool; it is not rebuilt, so both stay empty and the callers do not start the tool.
+        public static void InitialConnection() { }
+
+        #endregion
     }
 }

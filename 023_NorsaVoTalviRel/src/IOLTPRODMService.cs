@@ -12,6 +12,9 @@ namespace NorsaVo.TalviRel {
         [System.ServiceModel.OperationContractAttribute(Action="urn:IOLTPRODMService/IOLTPRODMService/DMTestingConnection", ReplyAction="urn:IOLTPRODMService/IOLTPRODMService/DMTestingConnectionResponse")]
         System.Threading.Tasks.Task<string> DMTestingConnectionAsync();
         
+        [System.ServiceModel.OperationContractAttribute(Action="urn:IOLTPRODMService/IOLTPRODMService/GetMobilePassCodeInfo", ReplyAction="urn:IOLTPRODMService/IOLTPRODMService/GetMobilePassCodeInfoResponse")]
+        string GetMobilePassCodeInfo(string strPassCodeInfo);
+        
         [System.ServiceModel.OperationContractAttribute(Action="urn:IOLTPRODMService/IOLTPRODMService/GetLoginInfo", ReplyAction="urn:IOLTPRODMService/IOLTPRODMService/GetLoginInfoResponse")]
         string GetLoginInfo(string strGetInfo);
         

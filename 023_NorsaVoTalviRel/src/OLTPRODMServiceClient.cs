@@ -34,6 +34,10 @@ namespace NorsaVo.TalviRel {
             return base.Channel.DMTestingConnectionAsync();
         }
         
+        public string GetMobilePassCodeInfo(string strPassCodeInfo) {
+            return base.Channel.GetMobilePassCodeInfo(strPassCodeInfo);
+        }
+        
         public string GetLoginInfo(string strGetInfo) {
             return base.Channel.GetLoginInfo(strGetInfo);
         }

@@ -19,6 +19,8 @@ namespace NorsaVo.TalviRel
         /// default palette and images.
         /// </summary>
         public static string CurrentThemeColor = "DEFAULT";
+        // The names CurrentThemeColor takes, one for each case of AssignThemeColor.
+        public enum JALVOTIXAppTheme { DEFAULT, BROWN, ORANGE, GREEN, VIOLET, PURPLE, LIGHTBLUE, BLUE, RED, COBRAND }
         public static bool gblnNeedToReloadTheme = false;
         /// <summary>
         /// Each colour field is named after its default RGB value and serves only as a palette

@@ -21,6 +21,8 @@ namespace NorsaVo.TalviRel
         public bool mblnDisableRoundDigit = false;
         public ContextMenuStrip tempPreContextMenu;
         public JALVOTIXFedContextMenu objJALVOTIXFedContextMenu;
+        // The record ID of the parent screen, shared by a worksheet form with its opener.
+        public static string strParentID = "";
 
         #region " Control State Changed - To Validate on save "
 
@@ -91,6 +93,7 @@ namespace NorsaVo.TalviRel
                 else if (!mblnDisableRoundDigit && BraneNo.gblnRoundtoNextDigit) { txtBox.Text = BraneNo.FormatAmount(txtBox.Text).ToString(); }
             }
             mblnDisableRoundDigit = false;
+            AfterMaskedTextBoxLeaveExt(sender, e);
             if (!mblnIsBlockValidation)
             {
                 ValidateInputs(txtBox.Name);
@@ -106,7 +109,7 @@ namespace NorsaVo.TalviRel
 
         private void AfterTextBoxLeave(object sender, EventArgs e)
         {
-            if (sender is UltraTextEditor) { ((UltraTextEditor)sender).Appearance.BackColor = Color.White; }
+            if (sender is UltraTextEditor) { ((UltraTextEditor)sender).Appearance.BackColor = Color.White; AfterInfraTextBoxLeaveExt(sender, e); }
             else { ((Control)sender).BackColor = Color.White; }
             if (!mblnIsBlockValidation)
             {
@@ -119,6 +122,18 @@ namespace NorsaVo.TalviRel
         /// while mblnIsBlockValidation is set.
         /// </summary>
         public virtual void ValidateInputs(string strControlName)
+        {
+        }
+
+        /// <summary>
+        /// Empty by default; forms override them to act after the shared leave handling, before
+        /// the field is validated.
+        /// </summary>
+        public virtual void AfterMaskedTextBoxLeaveExt(object sender, EventArgs e)
+        {
+        }
+
+        public virtual void AfterInfraTextBoxLeaveExt(object sender, EventArgs e)
         {
         }
 
@@ -144,11 +159,16 @@ namespace NorsaVo.TalviRel
         #endregion
 
         /// <summary>
-        /// Escape closes the form without saving.
+        /// Escape closes the form without saving, after the form's own EscapeKeyPressExt.
         /// </summary>
         public void EscapeKeyPress(object sender, EventArgs e)
         {
+            EscapeKeyPressExt(sender, e);
             this.Close();
+        }
+
+        public virtual void EscapeKeyPressExt(object sender, EventArgs e)
+        {
         }
     }
 }

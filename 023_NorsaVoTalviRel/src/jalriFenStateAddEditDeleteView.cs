@@ -264,9 +264,9 @@ namespace NorsaVo.TalviRel
 				{
 
                     System.Reflection.Assembly asm = System.Reflection.Assembly.LoadFrom(
-                                               BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.LorveRio.dll");
+                                               BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.TalviRel.dll");
 
-                    System.Type objformtype = asm.GetType("NorsaVo.LorveRio.frmOLTDSKViewStForms", false, true);
+                    System.Type objformtype = asm.GetType("NorsaVo.TalviRel.jalriFenStateViewForms", false, true);
                     Form objForm = (Form)System.Activator.CreateInstance(objformtype, new object[] { strStNameAbr });
                     objForm.ShowDialog();
 				}

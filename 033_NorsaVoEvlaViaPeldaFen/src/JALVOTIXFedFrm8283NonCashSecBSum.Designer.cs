@@ -806,7 +806,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance19.BackColor = System.Drawing.Color.White;
-            appearance19.Image = global::NorsaVo.EvlaVia.PeldaFenRes.HelpIndiv;
+            appearance19.Image = global::NorsaVo.EvlaVia.PeldaFen.PeldaFenRes.HelpIndiv;
             this.cmdHelp.Appearance = appearance19;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

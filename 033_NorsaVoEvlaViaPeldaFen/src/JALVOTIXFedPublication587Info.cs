@@ -131,46 +131,9 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
         #region WinFormControlEvents
 
-        /// <summary>
-        /// When the month changes, this fills the next part of the date that is still blank. If the
-        /// day is blank, it rebuilds the year list and enables the day box. Otherwise, if the year
-        /// is blank, it rebuilds the day list for the chosen month. If both day and year are
-        /// already set, nothing is regenerated and the current lists stay as they are.
-        /// </summary>
-        private void cboRecurringmonth_ValueChanged(object sender, System.EventArgs e)
-        {
-            // Convert.ToString returns an empty string for a null Value, so a combo with no
-            // selection and one holding an empty string are both treated as unset.
-            if (Convert.ToString(cboServiceDay.Value) == string.Empty)
-            {
-                GenerateSeriesYear();
-                cboServiceDay.Enabled = true;
-            }
-            else if (Convert.ToString(cboServiceYear.Value) == string.Empty)
-            {
-                // The month value must convert to a whole number here. A null value converts to 0,
-                // while text that is not a number throws.
-                GenerateSeriesDay(Convert.ToInt32(cboServiceMonth.Value));
-                cboServiceDay.Enabled = true;
-            }
-        }
         private void cboServiceDay_Enter(System.Object eventSender, System.EventArgs eventArgs)
         {
         }
-        /// <summary>
-        /// The day box is always re-enabled first. Only one of the other two lists is filled per
-        /// change, with the month checked before the year. A year list is built only once the month
-        /// is set.
-        /// </summary>
-        private void cboServiceDay_ValueChanged(System.Object eventSender, System.EventArgs eventArgs)
-        {
-            cboServiceDay.Enabled = true;
-            if (Convert.ToString(cboServiceMonth.Value) == string.Empty)
-                GenerateSeriesMonth();
-            else if (Convert.ToString(cboServiceYear.Value) == string.Empty)
-                GenerateSeriesYear();
-        }
-
         /// <summary>
         /// The depreciation, recovery and reserve boxes are kept mutually exclusive: checking one
         /// clears the other two. Unchecking a box leaves the others as they are, so having none
@@ -219,26 +182,6 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
         }
 
-        /// <summary>
-        /// This builds a fresh clsDeductions for each call and configures it before asking it for
-        /// the record indicator. All four settings are assigned before the call on the final line.
-        /// </summary>
-        public void RecordIndGet(out short intRecordInd, out string strRecordTypeDescription)
-        {
-            clsDeductions objDeductions = new clsDeductions();
-            // The connection string comes from the "DedConnStr" application setting, so that
-            // setting must be present for the lookup to reach its data.
-            objDeductions.ConnectionStringSet = clsGeneralRoutines.GetAppSetting("DedConnStr");
-            // ParentForm is null until the control sits inside a form, so this method needs the
-            // control to be hosted. The form's caption is what gets passed as the user GUID.
-            objDeductions.UserGUIDSet = ParentForm.Text;
-            objDeductions.ClientIndSet = clsGeneralRoutines.ClientInd.ToString();
-            objDeductions.JALVOTIXRegistryPathSet = JALVOTIXApplication.JALVOTIXRegistryPath;
-
-            // Both out values come directly from clsDeductions; this method neither changes nor
-            // checks them.
-            objDeductions.RecordIndGet(out intRecordInd, out strRecordTypeDescription);
-        }
         #endregion JALVOTIXBase_Overrides
 
         #region ObroRex_Events

@@ -251,13 +251,13 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 }
                 else
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("OLTPRO Information", "Your system is currently not connected with internet.", (int)WarningMsgButtonTypes.OKTypeBtn);
+                    talsaNorNew frmWarning = new talsaNorNew("OLTPRO Information", "Your system is currently not connected with internet.", 1);
                     frmWarning.ShowDialog();
                 }
             }
             catch (Exception)
             {
-                talsaNorNew frmWarning = new talsaNorNew("OLTPRO Information", "Your system is currently not connected with internet.", (int)WarningMsgButtonTypes.OKTypeBtn);
+                talsaNorNew frmWarning = new talsaNorNew("OLTPRO Information", "Your system is currently not connected with internet.", 1);
                 frmWarning.ShowDialog();
             }
         }
@@ -316,14 +316,14 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 }
                 else  //PDF file does not exits so error message is shown.
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("OLTPRO Information", "Required PDF File Not Found.", (int)WarningMsgButtonTypes.OKTypeBtn);
+                    talsaNorNew frmWarning = new talsaNorNew("OLTPRO Information", "Required PDF File Not Found.", 1);
                     frmWarning.ShowDialog();
                 }
             }
             catch (Exception)
             {
                 talsaNorNew frmWarning = new talsaNorNew("OLTPRO Information", "Adobe Acrobat Reader is Not Available."
-                     + "Please Install Adobe Acrobat Reader For Opening PDF File.", (int)WarningMsgButtonTypes.OKTypeBtn);
+                     + "Please Install Adobe Acrobat Reader For Opening PDF File.", 1);
                 frmWarning.ShowDialog();
             }
         }
@@ -490,7 +490,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     if (lvwSchAGiftsContribSummary.SelectedItems.Count == 1)
                     {
                         talsaNorNew OLTfrmWarn = new talsaNorNew("JALVOTIX Confirmation"
-                            , "Are you sure you want to delete this record?", (int)WarningMsgButtonTypes.YesNoTypeBtn);
+                            , "Are you sure you want to delete this record?", 2);
                         OLTfrmWarn.ShowDialog();
                         // The warning dialog reports the Yes/No answer through a shared global
                         // flag rather than its own result.
@@ -710,7 +710,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     if (lvwSchAGiftsContribSummary.Items.Count == 1)
                     {
                         talsaNorNew OLTfrmWarn = new talsaNorNew("JALVOTIX Confirmation"
-                            , "Are you sure you want to delete this record?", (int)WarningMsgButtonTypes.YesNoTypeBtn);
+                            , "Are you sure you want to delete this record?", 2);
                         OLTfrmWarn.ShowDialog();
                         if (BraneNo.gblnWarningConfirmInd == true)
                         {
@@ -869,7 +869,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                         //error
                         if (blnErrFlag == true)
                         {
-                            talsaNorNew OLTfrmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, (int)WarningMsgButtonTypes.YesNoTypeBtn);
+                            talsaNorNew OLTfrmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                             OLTfrmWarn.ShowDialog();
                             if (BraneNo.gblnCanBypassWarn == true)
                             {

@@ -40,7 +40,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 {
                     // The dialog reports its answer through the shared bypass flag. If the user
                     // may bypass, the pending error is dropped and disposal goes ahead.
-                    talsaNorNew oMessageBox = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, (int)talsaNorNew.Button_Types.YesNo);
+                    talsaNorNew oMessageBox = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oMessageBox.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
@@ -514,7 +514,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // The user's answer is read from the shared confirm flag set by the warning dialog.
             if (lvwSchAOtherTaxesPaidSummary.SelectedItems.Count == 1)
             {
-                talsaNorNew oMessageBox = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.Button_Types.YesNo);
+                talsaNorNew oMessageBox = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oMessageBox.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -659,7 +659,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // With several, the user picks which ones to delete. With none, nothing happens.
             if (lvwSchAOtherTaxesPaidSummary.Items.Count == 1)
             {
-                talsaNorNew oMessageBox = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.Button_Types.YesNo);
+                talsaNorNew oMessageBox = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oMessageBox.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {

@@ -1,6 +1,6 @@
 namespace NorsaVo.EvlaVia.PeldaFen
 {
-    partial class OLTFedSchADedChkList
+    partial class JALVOTIXFedSchADedChkList
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -461,7 +461,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             this.errproDeductionSec.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             this.errproDeductionSec.ContainerControl = this;
             // 
-            // OLTFedSchADedChkList
+            // JALVOTIXFedSchADedChkList
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -495,7 +495,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             this.Controls.Add(this.lblDeductionsHead);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "OLTFedSchADedChkList";
+            this.Name = "JALVOTIXFedSchADedChkList";
             this.Size = new System.Drawing.Size(801, 761);
             ((System.ComponentModel.ISupportInitialize)(this.errproDeductionSec)).EndInit();
             this.ResumeLayout(false);

@@ -8,12 +8,12 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.EvlaVia.PeldaFen
 {
-    public partial class OLTFedSchADedChkList : UserControl
+    public partial class JALVOTIXFedSchADedChkList : UserControl
     {
         bool blnErrFlag = false;
         decimal mintRecordID = 0;
 
-        public OLTFedSchADedChkList()
+        public JALVOTIXFedSchADedChkList()
         {
             InitializeComponent();
 
@@ -23,7 +23,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
             BraneNo.gstrControlName = this.Name;
 
-            ContextMenuStrip cmstrip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip cmstrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = cmstrip;
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(OLTAddButton_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
@@ -92,14 +92,14 @@ namespace NorsaVo.EvlaVia.PeldaFen
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             // The back button is created at runtime and gets the tab stop right after Save &
             // Continue.
             if (BraneNo.canShowBackButton())
             {
-                var btn = BraneNo.buildOLTBackButton();
+                var btn = BraneNo.buildJALVOTIXBackButton();
                 btn.Click += new EventHandler(cmdOLTBack_Click);
                 btn.TabIndex = cmdOLTSaveandContinue.TabIndex + 1;
                 this.Controls.Add(btn);
@@ -148,7 +148,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             // The second column is narrowed once more than 13 rows are listed. Below that count it
@@ -180,7 +180,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
             VerifyAndSaveCustomerInfo();
 
-            OLTFedFrm8283NoncashSecASummary frm8283 = new OLTFedFrm8283NoncashSecASummary("Edit", Convert.ToDecimal(mintRecordID.ToString()));
+            JALVOTIXFedFrm8283NoncashSecASummary frm8283 = new JALVOTIXFedFrm8283NoncashSecASummary("Edit", Convert.ToDecimal(mintRecordID.ToString()));
             frm8283.Location = new Point(0, 0);
             frm8283.Dock = DockStyle.Top;
             this.Parent.Controls.Add(frm8283);
@@ -195,7 +195,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
             if (lvwF8283NonCashLessSummary.SelectedItems.Count == 1)
             {
-                OLTFedFrm8283NoncashSecASummary frm8283 = new OLTFedFrm8283NoncashSecASummary("Edit", Convert.ToDecimal(lvwF8283NonCashLessSummary.SelectedItems[0].Text));
+                JALVOTIXFedFrm8283NoncashSecASummary frm8283 = new JALVOTIXFedFrm8283NoncashSecASummary("Edit", Convert.ToDecimal(lvwF8283NonCashLessSummary.SelectedItems[0].Text));
                 frm8283.Location = new Point(0, 0);
                 frm8283.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(frm8283);
@@ -319,7 +319,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
             if (lvwF8283NonCashLessSummary.SelectedItems.Count == 1)
             {
-                OLTFedFrm8283NoncashSecASummary frm8283 = new OLTFedFrm8283NoncashSecASummary("Edit", Convert.ToDecimal(lvwF8283NonCashLessSummary.SelectedItems[0].Text));
+                JALVOTIXFedFrm8283NoncashSecASummary frm8283 = new JALVOTIXFedFrm8283NoncashSecASummary("Edit", Convert.ToDecimal(lvwF8283NonCashLessSummary.SelectedItems[0].Text));
                 frm8283.Location = new Point(0, 0);
                 frm8283.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(frm8283);
@@ -342,7 +342,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
             BraneNo.gblnIsBackClicked = true;
 
-            OLTFedForm1098CSummary F1098CSummary = new OLTFedForm1098CSummary();
+            JALVOTIXFedForm1098CSummary F1098CSummary = new JALVOTIXFedForm1098CSummary();
             F1098CSummary.Location = new Point(0, 1);
             F1098CSummary.Dock = DockStyle.Top;
             this.Parent.Controls.Add(F1098CSummary);
@@ -362,7 +362,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             if (!blnErrFlag)
             {
 
-                        OLTFedF4684F2106Summary indFrm4684 = new OLTFedF4684F2106Summary();
+                        JALVOTIXFedF4684F2106Summary indFrm4684 = new JALVOTIXFedF4684F2106Summary();
                         indFrm4684.Location = new Point(0, 0);
                         indFrm4684.Dock = DockStyle.Top;
                         this.Parent.Controls.Add(indFrm4684);
@@ -462,7 +462,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -532,7 +532,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 if (txtPassthruEntityName.JALVOTIXText.Trim() == "" && txtPassthruEntityEin.JALVOTIXText.Trim() != "")
                 {
                         errproDeductionSec.SetError(txtPassthruEntityName, "Please enter the entity name.");
-                        txtPassthruEntityName.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtPassthruEntityName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                 }
                 if (txtPassthruEntityName.JALVOTIXText.Trim() != "")
@@ -540,7 +540,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     if (BraneNo.FmtName(txtPassthruEntityName.JALVOTIXText) == 0)
                     {
                         errproDeductionSec.SetError(txtPassthruEntityName, "Please enter the valid entity name.");
-                        txtPassthruEntityName.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtPassthruEntityName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -560,7 +560,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     if (txtPassthruEntityEin.JALVOTIXText.Length != 10 || BraneNo.IsValidEIN(identification.Trim()) == 0)
                     {
                         errproDeductionSec.SetError(txtPassthruEntityEin, "Enter valid Identification Number.");
-                        txtPassthruEntityEin.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtPassthruEntityEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -568,7 +568,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                 if (txtPassthruEntityEin.JALVOTIXText.Trim() == "" && txtPassthruEntityName.JALVOTIXText.Trim() != "")
                 {
                     errproDeductionSec.SetError(txtPassthruEntityEin, "Enter valid Identification Number.");
-                    txtPassthruEntityEin.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtPassthruEntityEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -596,7 +596,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     if (identification == strPSSN || identification == strSSSN)
                     {
                         errproDeductionSec.SetError(txtPassthruEntityEin, "The identifying number must be significant and cannot equal Primary SSN or Spouse SSN.");
-                        txtPassthruEntityEin.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtPassthruEntityEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }

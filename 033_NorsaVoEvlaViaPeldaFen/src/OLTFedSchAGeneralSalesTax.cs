@@ -7,11 +7,11 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.EvlaVia.PeldaFen
 {
-    public partial class OLTFedSchAGeneralSalesTax : UserControl
+    public partial class JALVOTIXFedSchAGeneralSalesTax : UserControl
     {
         private bool blnErrFlag;
 
-        public OLTFedSchAGeneralSalesTax()
+        public JALVOTIXFedSchAGeneralSalesTax()
         {
             InitializeComponent();
             ApplyTheme();
@@ -22,7 +22,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             this.AutoScroll = false;
             cmdOLTSaveandContinue.Location = new Point(414, 406);
 
-            ContextMenuStrip generateAdjContextMenu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip generateAdjContextMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = generateAdjContextMenu;
             // This screen offers no delete-screen action, so that menu entry stays disabled.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -59,7 +59,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             }
             catch (Exception exc)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
             }
 
             cmdAdd.Click += new EventHandler(cmdAdd_Click);
@@ -75,7 +75,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             #region Build Back Button & Add to Screen
             if (BraneNo.canShowBackButton())
             {
-                UltraButton oltBackArrow = BraneNo.buildOLTBackButton();
+                UltraButton oltBackArrow = BraneNo.buildJALVOTIXBackButton();
                 oltBackArrow.Click += new EventHandler(cmdOLTBack_Click);
                 // The back button keeps its own X position and takes the save button's Y, so the
                 // two buttons sit on one row.
@@ -152,7 +152,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
-                OLTFedSchATaxesPaid ctrlOLTFedSchATaxesPaid = new OLTFedSchATaxesPaid();
+                JALVOTIXFedSchATaxesPaid ctrlOLTFedSchATaxesPaid = new JALVOTIXFedSchATaxesPaid();
                 ctrlOLTFedSchATaxesPaid.Location = new System.Drawing.Point(0, 0);
                 ctrlOLTFedSchATaxesPaid.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(ctrlOLTFedSchATaxesPaid);
@@ -183,7 +183,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             }
             catch (Exception exc)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
             }
         }
         private void CalculateRefundMeter()
@@ -247,7 +247,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             }
             catch (Exception exc)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
             }
 
         }
@@ -259,7 +259,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // this means some row is selected.
             if (lvwGeneralSalesTaxSummary.SelectedItems.Count == 1)
             {
-                NorsaVo.TalviRel.talsaNorNew confirmSave = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.ButtonType.YESNO);
+                NorsaVo.TalviRel.talsaNorNew confirmSave = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", 2);
                 confirmSave.ShowDialog();
                 // The dialog returns the user's choice through this global flag rather than
                 // through a DialogResult.

@@ -1,6 +1,6 @@
 namespace NorsaVo.EvlaVia.PeldaFen
 {
-    partial class OLTFedSchAGeneralSalesTax
+    partial class JALVOTIXFedSchAGeneralSalesTax
     {
         /// <summary> 
         /// Required designer variable.
@@ -487,7 +487,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             this.cmdOLTSaveandContinue.TabIndex = 9;
             this.cmdOLTSaveandContinue.Text = "Save && Continue Return";
             // 
-            // OLTFedSchAGeneralSalesTax
+            // JALVOTIXFedSchAGeneralSalesTax
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -521,7 +521,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblItemizedDed);
-            this.Name = "OLTFedSchAGeneralSalesTax";
+            this.Name = "JALVOTIXFedSchAGeneralSalesTax";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

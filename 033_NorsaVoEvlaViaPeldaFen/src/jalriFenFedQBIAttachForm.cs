@@ -470,9 +470,9 @@ namespace NorsaVo.EvlaVia.PeldaFen
                         // order.
                         for (int h = 0; h < gbxQBIAttForms.Controls.Count; h++)
                         {
-                            // Substring(0, 3) assumes every control name in the group box has at
-                            // least three characters.
-                            if (gbxQBIAttForms.Controls[h].Name.Substring(0,3) == "rdo")
+                            // Under Mono the error provider adds an unnamed icon control to the
+                            // group box, so names are tested with StartsWith.
+                            if (gbxQBIAttForms.Controls[h].Name.StartsWith("rdo"))
                             {
                                 System.Windows.Forms.RadioButton lRadio1 = new System.Windows.Forms.RadioButton();
                                 lRadio1 = (System.Windows.Forms.RadioButton)gbxQBIAttForms.Controls[h];
@@ -586,7 +586,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                         string strBusinessName="";
                         for (int h = 0; h < gbxQBIAttForms.Controls.Count; h++)
                         {
-                            if (gbxQBIAttForms.Controls[h].Name.Substring(0,3) == "rdo")
+                            if (gbxQBIAttForms.Controls[h].Name.StartsWith("rdo"))
                             {
                                 System.Windows.Forms.RadioButton lRadio1 = new System.Windows.Forms.RadioButton();
                                 lRadio1 = (System.Windows.Forms.RadioButton)gbxQBIAttForms.Controls[h];
@@ -739,7 +739,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             String strIdvalOfSchfrm = null;
             for (int h = 0; h < gbxQBIAttForms.Controls.Count; h++)
             {
-                if (gbxQBIAttForms.Controls[h].Name.Substring(0, 3) == "rdo")
+                if (gbxQBIAttForms.Controls[h].Name.StartsWith("rdo"))
                 {
                     System.Windows.Forms.RadioButton lRadio1 = new System.Windows.Forms.RadioButton();
                     lRadio1 = (System.Windows.Forms.RadioButton)gbxQBIAttForms.Controls[h];

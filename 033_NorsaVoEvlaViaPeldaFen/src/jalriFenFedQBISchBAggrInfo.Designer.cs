@@ -265,7 +265,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance34.BackColor = System.Drawing.Color.White;
-            appearance34.Image = global::PeldaFenRes.HelpIndiv;
+            appearance34.Image = global::NorsaVo.EvlaVia.PeldaFen.PeldaFenRes.HelpIndiv;
             this.cmdHelp.Appearance = appearance34;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

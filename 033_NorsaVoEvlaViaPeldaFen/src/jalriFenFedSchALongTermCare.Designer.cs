@@ -100,7 +100,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
             cboBirthMonth.DataSource = _mnuStrip.GetMonth();
             cboBirthDay.DataSource = _mnuStrip.GetDay();
-            cboBirthYear.DataSource = _mnuStrip.GetYear(1890, TalviRel.BraneNo.TaxYear);
+            cboBirthYear.DataSource = _mnuStrip.GetYear();
         }
         private void cmdJALVOTIXBack_Click(object sender, System.EventArgs e)
         {

@@ -9,8 +9,9 @@ namespace NorsaVo.BelvaLor
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
     using System.Windows.Forms;
+    using Appearance = Infragistics.Win.Appearance;
 
-    public partial class CalraNiaIncF8824 : NorriLor
+    public partial class JALVOTIXFedIncF8824 : NorriLor
     {
 
         private void InitializeComponentPart5()

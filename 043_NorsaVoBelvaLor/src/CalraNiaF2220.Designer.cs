@@ -14,10 +14,10 @@ using Infragistics.Win;
 namespace NorsaVo.BelvaLor
 {
 	/// <summary>
-	///	    Form Name  : CalraNiaF2220
+	///	    Form Name  : JALVOTIXFedF2220
 	///	    Function   : This program allows the user to enter data to generate the Federal 2220 form.
 	/// </summary>
-	public partial class CalraNiaF2220 : NorriLor
+	public partial class JALVOTIXFedF2220 : NorriLor
 	{
 
 		#region <Windows Form Designer generated code>

@@ -5,26 +5,19 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.Compatibility.VB6;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinMask;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTabs;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinExplorerBar;
-using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Shared;
-using Infragistics.Win.UltraMessageBox;
-using Infragistics.Win.UltraWinDock;
 #endregion
 namespace NorsaVo.BelvaLor
 {
-	public partial class CalraNiaF2220 : NorriLor
+	public partial class JALVOTIXFedF2220 : NorriLor
 	{
 		private void InitializeComponentPart9()
 		{

@@ -3,7 +3,7 @@ namespace NorsaVo.BelvaLor
     /// <summary>
     /// User control containing form 8835
     /// </summary>
-    public partial class CalraNiaOCdtF8835 : NorsaVo.TalviRel.NorriLor
+    public partial class JALVOTIXFedOCdtF8835 : NorsaVo.TalviRel.NorriLor
     {
         #region Windows Form Designer generated code
 

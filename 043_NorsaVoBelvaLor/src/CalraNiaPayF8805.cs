@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Linq;
-using NorsaVo.CalraNiaRsc;
 namespace NorsaVo.BelvaLor
 {
     /// <summary>

@@ -3,9 +3,7 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinDataSource;
 
 namespace NorsaVo.BelvaLor
 {

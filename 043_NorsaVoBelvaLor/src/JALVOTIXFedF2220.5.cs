@@ -6,17 +6,9 @@ using System.Data.Sql;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.Printing;
-using Infragistics.UltraPrintPreview.Displayer;
-using Infragistics.UltraPrintPreview;
-using Infragistics.Win.UltraWinPreviewDockArea;
 using Infragistics.Win.UltraWinToolTip;
 using System.Data.Common;
 namespace NorsaVo.BelvaLor

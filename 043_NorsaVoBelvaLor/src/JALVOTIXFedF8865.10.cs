@@ -9,27 +9,10 @@ using System.Drawing.Drawing2D;
 using System.Media;
 using System.Security.AccessControl;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.AppStyling.Runtime;
-using Infragistics.Win.AppStyling;
 using Infragistics.Win.Misc;
 
-using JALVOTIX;
-using JALVOTIX.Core;
-using JALVOTIX.Core.JALVOTIXFunctionAppearance;
-using JALVOTIX.DSK.BusinessLogics;
-using JALVOTIX.DSK.DataAccess;
-using JALVOTIX.CodeGenerator;
-using JALVOTIX.Dal;
-using JALVOTIX.Dal.Base;
-using JALVOTIX.Dal.Connected;
-using JALVOTIX.Dal.Disconnected;
-using JALVOTIX.Dal.SqlHelper;
-using JALVOTIX.BL.StoredMethods;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.BelvaLor

@@ -7,9 +7,6 @@ using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Documents.Excel;
-using Infragistics.Documents.Report;
 using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.BelvaLor

@@ -127,7 +127,7 @@ namespace NorsaVo.BelvaLor
         {
             if (NorsaVo.TalviRel.BraneNo.gblnUserInputErrFlag == true)
             {
-                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrSaveErrWarnMsg, tintDlgReturn: 2);
+                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrSaveErrWarnMsg, 2);
                 frmOLFI.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                 {
@@ -178,7 +178,7 @@ namespace NorsaVo.BelvaLor
         {
             if (dgvF8865Summary.SelectedRows.Count == 1)
             {
-                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", tintDlgReturn: 2);
+                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmOLFI.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -222,7 +222,7 @@ namespace NorsaVo.BelvaLor
         {
             if (dgvF8865Summary.Rows.Count == 1 || gbxF8865Inputs.Visible == true)
             {
-                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form 8865 Information?", tintDlgReturn: 2);
+                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form 8865 Information?", 2);
                 frmOLFI.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -387,7 +387,7 @@ namespace NorsaVo.BelvaLor
         {
             if (dgvOthPartnr.SelectedRows.Count == 1)
             {
-                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", tintDlgReturn: 2);
+                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmOLFI.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -481,7 +481,7 @@ namespace NorsaVo.BelvaLor
         {
             if (dgvF8865SchA.SelectedRows.Count == 1)
             {
-                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", tintDlgReturn: 2);
+                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmOLFI.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -580,7 +580,7 @@ namespace NorsaVo.BelvaLor
         {
             if (dgvF8865SchA1.SelectedRows.Count == 1)
             {
-                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", tintDlgReturn: 2);
+                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmOLFI.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -675,7 +675,7 @@ namespace NorsaVo.BelvaLor
         {
             if (dgvF8865SchA2.SelectedRows.Count == 1)
             {
-                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", tintDlgReturn: 2);
+                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmOLFI.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -769,7 +769,7 @@ namespace NorsaVo.BelvaLor
         {
             if (dgvF8865SchA3.SelectedRows.Count == 1)
             {
-                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", tintDlgReturn: 2);
+                var frmOLFI = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmOLFI.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using System.Data.SqlClient;
-using Infragistics.Win.UltraWinGrid;
 
 namespace NorsaVo.BelvaLor
 {

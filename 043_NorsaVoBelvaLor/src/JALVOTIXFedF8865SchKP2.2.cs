@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using System.Linq;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;

@@ -377,18 +377,5 @@ namespace NorsaVo.BelvaLor
             }
         }
         #endregion
-
-        /// <summary>
-        /// Designer disposal pattern: the components container is released only on an explicit
-        /// Dispose, and the base class always runs afterwards.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

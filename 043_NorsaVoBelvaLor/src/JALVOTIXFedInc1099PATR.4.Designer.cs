@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using WTZOLTFedFormsClasses;
-using WTZOLTFedFormsClasses.DALClasses;
 using System.Data.SqlClient;
 using System.Globalization; // to culture specific
 using Infragistics.Win.UltraWinTabControl;

@@ -156,7 +156,7 @@ namespace NorsaVo.BelvaLor
                 {
                     // Customer info is saved first, and the pad opens only if that leaves
                     // mblnErrFlag clear.
-                    base.VerifyAndSaveCustomerInfo();
+                    this.VerifyAndSaveCustomerInfo();
                     if (!this.mblnErrFlag)
                     {
                         string strNumericKey = "";

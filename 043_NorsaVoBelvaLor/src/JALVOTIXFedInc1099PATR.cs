@@ -1,7 +1,5 @@
 #region Using Directives
 using NorsaVo.TalviRel;
-using JALVOTIXGnrlFormsBAL;
-using JALVOTIXGnrlFormsDAL;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -188,7 +188,7 @@ namespace NorsaVo.BelvaLor
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew instJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form Excess Farm Loss Information?"
-                + System.Environment.NewLine + "Note: This will delete all the related entries in this screen", (int)DialogTypes.YesNoTypeDialog);
+                + System.Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             instJALVOTIXWarning.ShowDialog();
 
             if (BraneNo.gblnWarningConfirmInd == true)

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using NorsaVo.TalviRel;

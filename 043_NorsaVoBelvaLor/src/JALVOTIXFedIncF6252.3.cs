@@ -4,9 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo;
-using JALVOTIXPrepClasses;
-using NorsaVo.BusinessLayer;
-using NorsaVo.JALVOTIXFedReports;
 using NorsaVo.TalviRel;
 
 using Infragistics.Win;
@@ -688,7 +685,7 @@ namespace NorsaVo.BelvaLor
             this.txtF6252OrdIncRecapLn36.Appearance = appearance61;
             this.txtF6252OrdIncRecapLn36.AutoSize = false;
             this.txtF6252OrdIncRecapLn36.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance62.Image = global::NorsaVo.BelsaVia.scratchpad;
+            appearance62.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             editorButton1.Appearance = appearance62;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton1.Key = "SCRATCH";
@@ -798,7 +795,7 @@ namespace NorsaVo.BelvaLor
             this.txtF6252OrdIncRecapLn25.Appearance = appearance74;
             this.txtF6252OrdIncRecapLn25.AutoSize = false;
             this.txtF6252OrdIncRecapLn25.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance75.Image = global::NorsaVo.BelsaVia.scratchpad;
+            appearance75.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             editorButton2.Appearance = appearance75;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton2.Key = "SCRATCH";

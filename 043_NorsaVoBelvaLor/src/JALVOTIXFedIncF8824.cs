@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.JALVOTIXDskClasses;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics;

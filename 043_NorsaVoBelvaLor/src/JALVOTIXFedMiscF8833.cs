@@ -249,8 +249,8 @@ namespace NorsaVo.BelvaLor
             this.fnChkUsAddress();
             this.ReloadF8833Summary();
             // Clicking empty space on the group box or on the control moves focus to the page.
-            gbxForm8833GInputs.Click += new EventHandler(base.SetPageFocus);
-            base.Click += new EventHandler(base.SetPageFocus);
+            gbxForm8833GInputs.Click += new EventHandler(this.SetPageFocus);
+            base.Click += new EventHandler(this.SetPageFocus);
 
             cmdRefIDNum.Click += new EventHandler(cmdRefIDNum_Click);
 

@@ -4,15 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-using NorsaVo.JALVOTIXFedBusFormRules.Domain;
-using NorsaVo.TaxEntities;
 using System.Data.SqlClient;
-using DataAccess;
-using DbUtility;
-using JALVOTIXFedBusFormRules.Domain;
-using JALVOTIXAppPasswordFunc.Enumerator;
 using System.Xml.XPath;
-using NorsaVoApplication.JALVOTIXAppForms;
  
 
 namespace NorsaVo.BelvaLor

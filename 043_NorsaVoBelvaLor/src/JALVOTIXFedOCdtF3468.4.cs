@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using System.Data;
 

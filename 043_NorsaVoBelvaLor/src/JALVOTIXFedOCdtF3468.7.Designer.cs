@@ -9,6 +9,7 @@ using System.Runtime.ConstrainedExecution;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using System.Drawing;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace NorsaVo.BelvaLor
 {

@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Xml.XPath;
+using Appearance = Infragistics.Win.Appearance;
 
 #pragma warning disable RCS1129
 namespace NorsaVo.BelvaLor

@@ -29,7 +29,7 @@ namespace NorsaVo.BelvaLor
         {
             if (this.dgvEinElrevanSummary.SelectedRows.Count == 1)
             {
-                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)NorsaVo.TalviRel.BraneNo.JALVOTIXWarningIcon.Confirmation);
+                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
@@ -176,7 +176,7 @@ namespace NorsaVo.BelvaLor
                         if (dtToDelete.Rows.Count > BraneNo.lngzero)
                         {
                             //Delete Confirmation
-                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)NorsaVo.TalviRel.BraneNo.JALVOTIXWarningIcon.Confirmation);
+                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             talsaNorNew.ShowDialog();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
@@ -294,7 +294,7 @@ namespace NorsaVo.BelvaLor
         }
         private void JALVOTIXDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form 5884?", (int)NorsaVo.TalviRel.BraneNo.JALVOTIXWarningIcon.Confirmation);
+            talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form 5884?", 2);
             talsaNorNew.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {

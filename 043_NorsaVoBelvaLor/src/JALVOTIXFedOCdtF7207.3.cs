@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Shared;

@@ -421,7 +421,7 @@ namespace NorsaVo.BelvaLor
             // selection, nothing happens and no message is shown.
             if (dgvEinElrevanSummary.SelectedRows.Count == 1)
             {
-                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",(int)talsaNorNew.jalvotixMessageType.MessageYesNo);
+                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",2);
                 talsaNorNew.ShowDialog();
                 // The answer from the confirmation dialog is read from a global flag rather than a
                 // return value, so the flag must be read straight after ShowDialog.
@@ -591,7 +591,7 @@ namespace NorsaVo.BelvaLor
         {
             if (dgvCryFwdOverSummary.SelectedRows.Count == 1)
             {
-                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",(int)talsaNorNew.jalvotixMessageType.MessageYesNo);
+                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",2);
                 talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {

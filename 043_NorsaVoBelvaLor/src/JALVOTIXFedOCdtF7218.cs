@@ -333,7 +333,7 @@ namespace NorsaVo.BelvaLor
 		{
 			if (dgvF7218Pt3Summary.SelectedRows.Count == 1)
 			{
-				talsaNorNew objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)FormCatg.COMPleaseConfirm);
+				talsaNorNew objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				objJALVOTIXWarning.ShowDialog();
 				// The warning dialog reports the user's choice through this shared global flag
 				// rather than a return value, so it must be read right after ShowDialog.
@@ -455,7 +455,7 @@ namespace NorsaVo.BelvaLor
 		{
 			if (dgvEinElrevanSummary.SelectedRows.Count == 1)
 			{
-				talsaNorNew objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)FormCatg.COMPleaseConfirm);
+				talsaNorNew objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				objJALVOTIXWarning.ShowDialog();
 				if( BraneNo.gblnWarningConfirmInd)
 				{
@@ -555,7 +555,7 @@ namespace NorsaVo.BelvaLor
 		{
 			if (dgvCryFwdOverSummary.SelectedRows.Count == 1)
 			{
-				talsaNorNew objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)FormCatg.COMPleaseConfirm);
+				talsaNorNew objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				objJALVOTIXWarning.ShowDialog();
 				if( BraneNo.gblnWarningConfirmInd)
 				{

@@ -511,7 +511,7 @@ namespace NorsaVo.BelvaLor
 					}
 				}
 				this.lblF8820CreditFromSk1Auto.Text = BraneNo.InputFieldFmtAmount(this.dblF8820CreditFromSk1Auto.ToString());
-				base.DynamicLabelText();
+				this.DynamicLabelText();
 				// These calls run after the text is set, so the scratchpad and override appearance
 				// is applied on top of the loaded values.
 				BraneNo.changeApprIfScracthPad("FEDERAL", "orphan_drug_cdt", "qua_clinic_test_exp", "1001", this.txtQualifiedClinical);

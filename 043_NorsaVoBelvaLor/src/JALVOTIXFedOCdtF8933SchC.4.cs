@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using NorsaVo.TalviRel;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Shared;

@@ -149,7 +149,7 @@ namespace NorsaVo.BelvaLor
                         strUnfrmmmed = arrTagValue[3];
                         strUnfrmddd = arrTagValue[4];
 
-                        TalviRel.jalriFenScratchPad objfrmJALVOTIXScratchPad = new TalviRel.jalriFenScratchPad
+                        jalriFenScratchPad objfrmJALVOTIXScratchPad = new jalriFenScratchPad
                             (strCaption, strFormName, strLineNo, strUnfrmmmed, strUnfrmddd);
                         objfrmJALVOTIXScratchPad.ShowDialog();
 

@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;

@@ -12,16 +12,16 @@ using Infragistics.Win.UltraWinToolTip;
 namespace NorsaVo.BelvaLor
 {
 	/// <summary>
-	/// Summary description for OLTFedF2220.
+	/// Summary description for JALVOTIXFedF2220.
 	/// </summary>
-	public partial class OLTFedF2220 : NorsaVo.TalviRel.NorriLor
+	public partial class JALVOTIXFedF2220 : NorsaVo.TalviRel.NorriLor
 	{
 
         #region using INITIALIZE Code
 
          private void InitializeComponentPart8()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OLTFedF2220));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(JALVOTIXFedF2220));
             this.txtTaxInc2NdPrYrD.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.txtTaxInc2NdPrYrD.TabIndex = 26;
             this.txtTaxInc2NdPrYrD.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;

@@ -7,7 +7,7 @@ using NorsaVo.BelvaLor;
 
 namespace NorsaVo.BelvaLor
 {
-    public partial class OLTFedF8865SchK1 : NorriLor
+    public partial class JALVOTIXFedF8865SchK1 : NorriLor
     {
         /// <summary>
         /// Puts every field this form validates back to a neutral state: white background and an

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.BelvaLor
 {
-    public partial class OLTFedIncScheduleF : NorriLor
+    public partial class JALVOTIXFedIncScheduleF : NorriLor
     {
        private void OLTDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
@@ -464,8 +464,8 @@ namespace NorsaVo.BelvaLor
         {
             if (!gbxScheduleF.Controls.ContainsKey("lblPriorYearImportedInd") && strAction != "ADD")
             {
-                Label objLabel = objOLTFedContextMenu.GeneratePriorYearIndLabel( BraneNo.OLTTaxYearLabel("Pulled from TY XM01"), lblFormSchF.BackColor, lblFormSchF.ForeColor, lblFormSchF.Font);
-                objLabel.Text = BraneNo.OLTTaxYearLabel("Pulled from TY XM01");
+                Label objLabel = objJALVOTIXFedContextMenu.GeneratePriorYearIndLabel( BraneNo.JALVOTIXTaxYearLabel("Pulled from TY XM01"), lblFormSchF.BackColor, lblFormSchF.ForeColor, lblFormSchF.Font);
+                objLabel.Text = BraneNo.JALVOTIXTaxYearLabel("Pulled from TY XM01");
                 objLabel.Size = new Size(150, 12);
                 objLabel.Location = new Point(lblFormSchF.Width - objLabel.Width, lblFormSchF.Location.Y +1);
                 gbxScheduleF.Controls.Add(objLabel);
@@ -495,7 +495,7 @@ namespace NorsaVo.BelvaLor
             {
                 if (!this.Controls.ContainsKey("lblPriorYearImportedInd"))
                 {
-                    Label objLable = objOLTFedContextMenu.GeneratePriorYearIndLabel(BraneNo.OLTTaxYearLabel("** Indicates data Pulled from TY XM01"), this.BackColor, Color.Red, this.Font);
+                    Label objLable = objJALVOTIXFedContextMenu.GeneratePriorYearIndLabel(BraneNo.JALVOTIXTaxYearLabel("** Indicates data Pulled from TY XM01"), this.BackColor, Color.Red, this.Font);
                     objLable.Size = new Size(320, 14);
                     objLable.TextAlign = ContentAlignment.MiddleLeft;
                     objLable.Location = new Point(dgvSchFSummary.Location.X, dgvSchFSummary.Location.Y + dgvSchFSummary.Height + 25);
@@ -525,7 +525,7 @@ namespace NorsaVo.BelvaLor
             {
                 if (!this.Controls.ContainsKey("lblPriorYearImportedNotVisitedInd"))
                 {
-                    Label objLable = objOLTFedContextMenu.GeneratePriorYearIndLabelNotVisit(BraneNo.OLTTaxYearLabel("(**) Indicates data Pulled from TY XM01 Not Yet Edited"), this.BackColor, Color.Red, this.Font);
+                    Label objLable = objJALVOTIXFedContextMenu.GeneratePriorYearIndLabelNotVisit(BraneNo.JALVOTIXTaxYearLabel("(**) Indicates data Pulled from TY XM01 Not Yet Edited"), this.BackColor, Color.Red, this.Font);
                     objLable.Size = new Size(430, 14);
                     objLable.TextAlign = ContentAlignment.MiddleLeft;
                     objLable.Location = new Point(dgvSchFSummary.Location.X, dgvSchFSummary.Location.Y + dgvSchFSummary.Height +50);

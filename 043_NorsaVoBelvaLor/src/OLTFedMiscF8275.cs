@@ -8,8 +8,8 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 namespace NorsaVo.BelvaLor
 {
-	#region OLTFedMiscF8275
-	public partial class OLTFedMiscF8275: NorriLor
+	#region JALVOTIXFedMiscF8275
+	public partial class JALVOTIXFedMiscF8275: NorriLor
 	{
 private void cmdF8275Delete_Click(Object eventSender, System.EventArgs eventArgs)
 		{

@@ -14,7 +14,7 @@ namespace NorsaVo.BelvaLor
     /// <summary>
     /// Page for Form 7218
     /// </summary>
-    public partial class OLTFedOCdtF7218 : NorriLor
+    public partial class JALVOTIXFedOCdtF7218 : NorriLor
     {
         #region Event Handlers
         /// <summary>
@@ -54,7 +54,7 @@ namespace NorsaVo.BelvaLor
                         strUCName = strTagVal[2];
                         strControlName = strTagVal[3];
                         strComments = strTagVal[4];
-                        NorsaVo.TalviRel.jalriFenScratchPad objScratchPad = new NorsaVo.TalviRel.jalriFenScratchPad(strBaseFormName, strFormName, strUCName, strControlName, strComments);
+                        NorsaVo.BelvaLor.jalriFenScratchPad objScratchPad = new NorsaVo.BelvaLor.jalriFenScratchPad(strBaseFormName, strFormName, strUCName, strControlName, strComments);
                         objScratchPad.ShowDialog();
                         if (objScratchPad.gblnNeedToCallCalculation == true)
                         {
@@ -96,7 +96,7 @@ namespace NorsaVo.BelvaLor
                 strUCName = strTagVal[2];
                 strControlName = strTagVal[3];
                 strComments = strTagVal[4];
-                NorsaVo.TalviRel.jalriFenFedOverride frmOverride = new NorsaVo.TalviRel.jalriFenFedOverride(strBaseFormName, strFormName, strUCName, strControlName, strComments);
+                NorsaVo.BelvaLor.jalriFenFedOverride frmOverride = new NorsaVo.BelvaLor.jalriFenFedOverride(strBaseFormName, strFormName, strUCName, strControlName, strComments);
                 frmOverride.ShowDialog();
                 if (frmOverride.gblnNeedToCallCalculation == true)
                 {

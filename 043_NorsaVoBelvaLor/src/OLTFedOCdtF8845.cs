@@ -23,7 +23,7 @@ namespace NorsaVo.BelvaLor
             InitializeComponent();
             ApplyTheme();
 
-            base.OLTPreDefinedContextMenu();
+            base.JALVOTIXPreDefinedContextMenu();
             if (BraneNo.gblnViewClientDataOnly == true)
             {
                 this.gbxOthReportForms.Visible = false;
@@ -50,7 +50,7 @@ namespace NorsaVo.BelvaLor
                 this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
             }
 
-            Infragistics.Win.Misc.UltraButton cmdSave = this.objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdSave = this.objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += cmdSave_Click;
             cmdSave.Name = "cmdSave";
             // Anchors Save 15 pixels in from the bottom-right corner of the input group box.
@@ -59,7 +59,7 @@ namespace NorsaVo.BelvaLor
             gbxForm8845Inputs.Controls.Add(cmdSave);
 
 
-            Infragistics.Win.Misc.UltraButton cmdAdd = this.objOLTFedContextMenu.GenerateAddButton();
+            Infragistics.Win.Misc.UltraButton cmdAdd = this.objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdAdd.Click += cmdAdd_Click;
             cmdAdd.Name = "cmdAdd";
             // The tab order follows directly after the grid, so these buttons must be added before
@@ -67,13 +67,13 @@ namespace NorsaVo.BelvaLor
             cmdAdd.TabIndex = dgvEinElrevanSummary.TabIndex + 1;
             gbxForm8845Inputs.Controls.Add(cmdAdd);
 
-            Infragistics.Win.Misc.UltraButton cmdEdit = this.objOLTFedContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton cmdEdit = this.objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdEdit.Click += dgvEinElrevanSummary_DoubleClick;
             cmdEdit.Name = "cmdEdit";
             cmdEdit.TabIndex = dgvEinElrevanSummary.TabIndex + 2;
             gbxForm8845Inputs.Controls.Add(cmdEdit);
 
-            Infragistics.Win.Misc.UltraButton cmdDelete = this.objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton cmdDelete = this.objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdDelete.Click += cmdDelete_Click;
             cmdDelete.Name = "cmdDelete";
             cmdDelete.TabIndex = dgvEinElrevanSummary.TabIndex + 3;
@@ -98,20 +98,20 @@ namespace NorsaVo.BelvaLor
             cmdDelete.Location = new Point(leftMargin, TopMargin);
 
 
-            Infragistics.Win.Misc.UltraButton cmdAddCryFwdOver= this.objOLTFedContextMenu.GenerateAddButton();
+            Infragistics.Win.Misc.UltraButton cmdAddCryFwdOver= this.objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdAddCryFwdOver.Click += cmdAddCryFwdOver_Click;
             cmdAddCryFwdOver.Name = "cmdAddCryFwdOver";
             cmdAddCryFwdOver.TabIndex = dgvCryFwdOverSummary.TabIndex + 1;
             gbxForm8845Inputs.Controls.Add(cmdAddCryFwdOver);
 
-            Infragistics.Win.Misc.UltraButton cmdEditCryFwdOver= this.objOLTFedContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton cmdEditCryFwdOver= this.objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdEditCryFwdOver.Click += dgvCryFwdOverSummary_DoubleClick;
             dgvCryFwdOverSummary.DoubleClick += dgvCryFwdOverSummary_DoubleClick;
             cmdEditCryFwdOver.Name = "cmdEditCryFwdOver";
             cmdEditCryFwdOver.TabIndex = dgvCryFwdOverSummary.TabIndex + 2;
             gbxForm8845Inputs.Controls.Add(cmdEditCryFwdOver);
 
-            Infragistics.Win.Misc.UltraButton cmdDeleteCryFwdOver= this.objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton cmdDeleteCryFwdOver= this.objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdDeleteCryFwdOver.Click += cmdDeleteCryFwdOver_Click;
             cmdDeleteCryFwdOver.Name = "cmdDeleteCryFwdOver";
             cmdDeleteCryFwdOver.TabIndex = dgvCryFwdOverSummary.TabIndex + 3;
@@ -944,7 +944,7 @@ namespace NorsaVo.BelvaLor
                         m_strCol = m_strScratchInfo[3];
                         m_strParentID = m_strScratchInfo[4];
 
-                        NorsaVo.TalviRel.jalriFenScratchPad dlgScratchPad = new NorsaVo.TalviRel.jalriFenScratchPad(m_strTitle, m_strTable, m_strField, m_strCol, m_strParentID);
+                        NorsaVo.BelvaLor.jalriFenScratchPad dlgScratchPad = new NorsaVo.BelvaLor.jalriFenScratchPad(m_strTitle, m_strTable, m_strField, m_strCol, m_strParentID);
                         dlgScratchPad.ShowDialog();
 
                         if (dlgScratchPad.gblnNeedToCallCalculation == true)
@@ -1034,7 +1034,7 @@ namespace NorsaVo.BelvaLor
                 m_strFieldName = m_strOverrideInfo[3];
                 m_strParentID = m_strOverrideInfo[4];
 
-                NorsaVo.TalviRel.jalriFenFedOverride dlgOverride = new NorsaVo.TalviRel.jalriFenFedOverride(m_strFormCaption, m_strSource, m_strTableName, m_strFieldName, m_strParentID);
+                NorsaVo.BelvaLor.jalriFenFedOverride dlgOverride = new NorsaVo.BelvaLor.jalriFenFedOverride(m_strFormCaption, m_strSource, m_strTableName, m_strFieldName, m_strParentID);
                 dlgOverride.ShowDialog();
 
                 // The screen reloads only when the override dialog reports a change.

@@ -32,7 +32,7 @@ namespace NorsaVo.BelvaLor
 
             InitializeComponent();
             ApplyTheme();
-            base.OLTPreDefinedContextMenu();
+            base.JALVOTIXPreDefinedContextMenu();
 
             // The constructor hides the links here, and IntializeControls checks the same flag
             // again before showing them, so they remain hidden in view-only mode.
@@ -52,7 +52,7 @@ namespace NorsaVo.BelvaLor
             if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
                 this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
 
-            Control btnSave = objOLTFedContextMenu.GenerateSaveButton();
+            Control btnSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             btnSave.Click += new EventHandler(cmdSave_Click);
             btnSave.Name = "cmdSave";
             // The save button sits 15 pixels from the bottom-right corner of the input group box.

@@ -94,7 +94,7 @@ namespace NorsaVo.BelvaLor
         {
             InitializeComponent();
             ApplyTheme();
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
 
             // In view-only client mode the related-forms links are hidden. IntializeControls
             // repeats this check and so does not make them visible again.
@@ -126,7 +126,7 @@ namespace NorsaVo.BelvaLor
             // The Save, Add, Edit and Delete buttons are created dynamically
             #region Save
             // Save Button
-            cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += new System.EventHandler(cmdSave_Click);
             cmdSave.Name = "cmdSave";
             // Places Save 15 pixels in from the bottom-right corner of the inputs group box, so it
@@ -138,7 +138,7 @@ namespace NorsaVo.BelvaLor
 
             #region 8874CDE Summary
             // 8874 CDE Add Button
-            cmdFrm8874CDEAdd = objOLTFedContextMenu.GenerateAddButton();
+            cmdFrm8874CDEAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdFrm8874CDEAdd.Click += new System.EventHandler(cmdFrm8874CDEAdd_Click);
             cmdFrm8874CDEAdd.Name = "cmdFrm8874CDEAdd";
             cmdFrm8874CDEAdd.TabIndex = 1;
@@ -146,7 +146,7 @@ namespace NorsaVo.BelvaLor
 
             // 8874 CDE Edit Button
 
-            cmdFrm8874CDEEdit = objOLTFedContextMenu.GenerateEditButton();
+            cmdFrm8874CDEEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdFrm8874CDEEdit.Click += new System.EventHandler(cmdFrm8874CDEEdit_Click);
             cmdFrm8874CDEEdit.Name = "cmdFrm8874CDEEdit";
             cmdFrm8874CDEEdit.TabIndex = 2;
@@ -156,7 +156,7 @@ namespace NorsaVo.BelvaLor
             dgvForm8874CDEInfo.DoubleClick += new System.EventHandler(cmdFrm8874CDEEdit_Click);
 
             // 8874 CDE Delete Button
-            cmdFrm8874CDEDelete = objOLTFedContextMenu.GenerateDeleteButton();
+            cmdFrm8874CDEDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdFrm8874CDEDelete.Click += new System.EventHandler(cmdFrm8874CDEDelete_Click);
             cmdFrm8874CDEDelete.Name = "cmdFrm8874CDEDelete";
             cmdFrm8874CDEDelete.TabIndex = 3;
@@ -181,7 +181,7 @@ namespace NorsaVo.BelvaLor
 
             #region EIN/Amount Summary
             // EIN/Amount Summary Add Button
-            cmdAdd = objOLTFedContextMenu.GenerateAddButton();
+            cmdAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdAdd.Click += new System.EventHandler(cmdAdd_Click);
             cmdAdd.Name = "cmdAdd";
             // Tab order follows the grid: Add, Edit and Delete come one, two and three after it.
@@ -189,14 +189,14 @@ namespace NorsaVo.BelvaLor
             gbxForm8874Inputs.Controls.Add(cmdAdd);
 
             // EIN/Amount Summary Edit Button
-            cmdEdit = objOLTFedContextMenu.GenerateEditButton();
+            cmdEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdEdit.Click += new System.EventHandler(dgvEinElrevanSummary_DoubleClick);
             cmdEdit.Name = "cmdEdit";
             cmdEdit.TabIndex = (dgvEinElrevanSummary.TabIndex) + 2;
             gbxForm8874Inputs.Controls.Add(cmdEdit);
 
             // EIN/Amount Summary Delete Button
-            cmdDelete = objOLTFedContextMenu.GenerateDeleteButton();
+            cmdDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdDelete.Click += new System.EventHandler(cmdDelete_Click);
             cmdDelete.Name = "cmdDelete";
             cmdDelete.TabIndex = (dgvEinElrevanSummary.TabIndex) + 3;
@@ -218,14 +218,14 @@ namespace NorsaVo.BelvaLor
 
             #region CryFwdOver Summary
             // Carry-forward & Carry-back Add Button
-            cmdAddCryFwdOver = objOLTFedContextMenu.GenerateAddButton();
+            cmdAddCryFwdOver = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdAddCryFwdOver.Click += new System.EventHandler(cmdAddCryFwdOver_Click);
             cmdAddCryFwdOver.Name = "cmdAddCryFwdOver";
             cmdAddCryFwdOver.TabIndex = (dgvCryFwdOverSummary.TabIndex) + 1;
             gbxForm8874Inputs.Controls.Add(cmdAddCryFwdOver);
 
             // Carry-forward & Carry-back Edit Button
-            cmdEditCryFwdOver = objOLTFedContextMenu.GenerateEditButton();
+            cmdEditCryFwdOver = objJALVOTIXFedContextMenu.GenerateEditButton();
             // The Edit button and a double-click on the grid share one handler, so both need
             // exactly one selected row.
             cmdEditCryFwdOver.Click += new System.EventHandler(dgvCryFwdOverSummary_DoubleClick);
@@ -235,7 +235,7 @@ namespace NorsaVo.BelvaLor
             gbxForm8874Inputs.Controls.Add(cmdEditCryFwdOver);
 
             // Carry-forward & Carry-back Delete Button
-            cmdDeleteCryFwdOver = objOLTFedContextMenu.GenerateDeleteButton();
+            cmdDeleteCryFwdOver = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdDeleteCryFwdOver.Click += new System.EventHandler(cmdDeleteCryFwdOver_Click);
             cmdDeleteCryFwdOver.Name = "cmdDeleteCryFwdOver";
             cmdDeleteCryFwdOver.TabIndex = (dgvCryFwdOverSummary.TabIndex) + 3;

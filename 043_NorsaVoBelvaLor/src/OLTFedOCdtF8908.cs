@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.BelvaLor
 {
-    public partial class OLTFedOCdtF8908 : NorriLor
+    public partial class JALVOTIXFedOCdtF8908 : NorriLor
     {
         private bool mblnBlockScratchData = true;
         private bool mblnErrFlag, mblnIsExceptionThrown;
@@ -106,13 +106,13 @@ namespace NorsaVo.BelvaLor
         private System.Windows.Forms.Label lblAlocState;
         private System.Windows.Forms.Label label11;
         #region ContructorsDestructors
-        public OLTFedOCdtF8908()
+        public JALVOTIXFedOCdtF8908()
         {
 
             InitializeComponent();
 
             this.ApplyTheme();
-            base.OLTPreDefinedContextMenu();
+            base.JALVOTIXPreDefinedContextMenu();
             if (BraneNo.gblnViewClientDataOnly)
             {
                 gbxOthReportForms.Visible = false;
@@ -122,90 +122,90 @@ namespace NorsaVo.BelvaLor
 
             this.ContextMenuStrip = tempPreContextMenu;
             if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
+                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(OLTDeleteScreen_ContextMenu);
+                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(OLTScratchpad_ContextMenu);
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
-                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
-            Infragistics.Win.Misc.UltraButton ultraBtn_AddCertInfo = objOLTFedContextMenu.GenerateAddButton();
+                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
+            Infragistics.Win.Misc.UltraButton ultraBtn_AddCertInfo = objJALVOTIXFedContextMenu.GenerateAddButton();
             ultraBtn_AddCertInfo.Click += new System.EventHandler(cmdAddCertInfo_Click);
             ultraBtn_AddCertInfo.Name = "cmdAddCertInfo";
             ultraBtn_AddCertInfo.TabIndex = dgvF8908Summary.TabIndex + 1;
             pnlF8908.Controls.Add(ultraBtn_AddCertInfo);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_EditCertInfo = objOLTFedContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_EditCertInfo = objJALVOTIXFedContextMenu.GenerateEditButton();
             ultraBtn_EditCertInfo.Click += new System.EventHandler(dgvF8908Summary_DoubleClick);
             dgvF8908Summary.DoubleClick += new System.EventHandler(dgvF8908Summary_DoubleClick);
             ultraBtn_EditCertInfo.Name = "cmdEditCertInfo";
             ultraBtn_EditCertInfo.TabIndex = dgvF8908Summary.TabIndex + 2;
             pnlF8908.Controls.Add(ultraBtn_EditCertInfo);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_DeleteCertInfo = objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_DeleteCertInfo = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             ultraBtn_DeleteCertInfo.Click += new System.EventHandler(cmdDeleteCertInfo_Click);
             ultraBtn_DeleteCertInfo.Name = "cmdDeleteCertInfo";
             ultraBtn_DeleteCertInfo.TabIndex = dgvF8908Summary.TabIndex + 3;
             pnlF8908.Controls.Add(ultraBtn_DeleteCertInfo);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_AddPart3Info = objOLTFedContextMenu.GenerateAddButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_AddPart3Info = objJALVOTIXFedContextMenu.GenerateAddButton();
             ultraBtn_AddPart3Info.Click += new System.EventHandler(cmdAddPart3Info_Click);
             ultraBtn_AddPart3Info.Name = "cmdAddPart3Info";
             ultraBtn_AddPart3Info.TabIndex = dgvF8908P3Summary.TabIndex + 1;
             pnlF8908.Controls.Add(ultraBtn_AddPart3Info);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_EditPart3Info = objOLTFedContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_EditPart3Info = objJALVOTIXFedContextMenu.GenerateEditButton();
             ultraBtn_EditPart3Info.Click += new System.EventHandler(dgvF8908P3Summary_DoubleClick);
             dgvF8908P3Summary.DoubleClick += new System.EventHandler(dgvF8908P3Summary_DoubleClick);
             ultraBtn_EditPart3Info.Name = "cmdEditPart3Info";
             ultraBtn_EditPart3Info.TabIndex = dgvF8908P3Summary.TabIndex + 2;
             pnlF8908.Controls.Add(ultraBtn_EditPart3Info);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_DeletePart3Info = objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_DeletePart3Info = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             ultraBtn_DeletePart3Info.Click += new System.EventHandler(cmdDeletePart3Info_Click);
             ultraBtn_DeletePart3Info.Name = "cmdDeletePart3Info";
             ultraBtn_DeletePart3Info.TabIndex = dgvF8908P3Summary.TabIndex + 3;
             pnlF8908.Controls.Add(ultraBtn_DeletePart3Info);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_AddCryFwdOver = objOLTFedContextMenu.GenerateAddButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_AddCryFwdOver = objJALVOTIXFedContextMenu.GenerateAddButton();
             ultraBtn_AddCryFwdOver.Click += new System.EventHandler(cmdAddCryFwdOver_Click);
             ultraBtn_AddCryFwdOver.Name = "cmdAddCryFwdOver";
             ultraBtn_AddCryFwdOver.TabIndex = dgvCryFwdOverSummary.TabIndex + 1;
             pnlCarryfwd.Controls.Add(ultraBtn_AddCryFwdOver);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_EditCryFwdOver = objOLTFedContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_EditCryFwdOver = objJALVOTIXFedContextMenu.GenerateEditButton();
             ultraBtn_EditCryFwdOver.Click += new System.EventHandler(dgvCryFwdOverSummary_DoubleClick);
             dgvCryFwdOverSummary.DoubleClick += new System.EventHandler(dgvCryFwdOverSummary_DoubleClick);
             ultraBtn_EditCryFwdOver.Name = "cmdEditCryFwdOver";
             ultraBtn_EditCryFwdOver.TabIndex = dgvCryFwdOverSummary.TabIndex + 2;
             pnlCarryfwd.Controls.Add(ultraBtn_EditCryFwdOver);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_DeleteCryFwdOver = objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_DeleteCryFwdOver = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             ultraBtn_DeleteCryFwdOver.Click += new System.EventHandler(cmdDeleteCryFwdOver_Click);
             ultraBtn_DeleteCryFwdOver.Name = "cmdDeleteCryFwdOver";
             ultraBtn_DeleteCryFwdOver.TabIndex = dgvCryFwdOverSummary.TabIndex + 3;
             pnlCarryfwd.Controls.Add(ultraBtn_DeleteCryFwdOver);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_Save = objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_Save = objJALVOTIXFedContextMenu.GenerateSaveButton();
             ultraBtn_Save.Click += new System.EventHandler(cmdSave_Click);
             ultraBtn_Save.Name = "cmdSave";
             ultraBtn_Save.Location = new System.Drawing.Point(gbxForm8908Inputs.Width - ultraBtn_Save.Width - 15, gbxForm8908Inputs.Height - ultraBtn_Save.Height - 15);
             ultraBtn_Save.TabIndex = ultraBtn_DeleteCryFwdOver.TabIndex + 1;
             gbxForm8908Inputs.Controls.Add(ultraBtn_Save);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_Add = objOLTFedContextMenu.GenerateAddButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_Add = objJALVOTIXFedContextMenu.GenerateAddButton();
             ultraBtn_Add.Click += new System.EventHandler(cmdAdd_Click);
             ultraBtn_Add.Name = "cmdAdd";
             ultraBtn_Add.TabIndex = dgvEinElrevanSummary.TabIndex + 1;
             pnlF8908.Controls.Add(ultraBtn_Add);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_Edit = objOLTFedContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_Edit = objJALVOTIXFedContextMenu.GenerateEditButton();
             ultraBtn_Edit.Click += new System.EventHandler(dgvEinElrevanSummary_DoubleClick);
             ultraBtn_Edit.Name = "cmdEdit";
             ultraBtn_Edit.TabIndex = dgvEinElrevanSummary.TabIndex + 2;
             pnlF8908.Controls.Add(ultraBtn_Edit);
 
-            Infragistics.Win.Misc.UltraButton ultraBtn_Delete = objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton ultraBtn_Delete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             ultraBtn_Delete.Click += new System.EventHandler(cmdDelete_Click);
             ultraBtn_Delete.Name = "cmdDelete";
             ultraBtn_Delete.TabIndex = dgvEinElrevanSummary.TabIndex + 3;
@@ -316,12 +316,12 @@ namespace NorsaVo.BelvaLor
             }
             else
                 gbxOthReportForms.Visible = false;
-            lblengeffhome.Text = BraneNo.OLTTaxYearLabel(lblengeffhome.Text);
-            lblengmanuhome.Text = BraneNo.OLTTaxYearLabel(lblengmanuhome.Text);
-            lblTotEngResiNotCertifi.Text = BraneNo.OLTTaxYearLabel(lblTotEngResiNotCertifi.Text);
-            lblTotEngResiCertifi.Text = BraneNo.OLTTaxYearLabel(lblTotEngResiCertifi.Text);
-            lblTotEngMultiNotCertifi.Text = BraneNo.OLTTaxYearLabel(lblTotEngMultiNotCertifi.Text);
-            lblTotEngMultiCertifi.Text = BraneNo.OLTTaxYearLabel(lblTotEngMultiCertifi.Text);
+            lblengeffhome.Text = BraneNo.JALVOTIXTaxYearLabel(lblengeffhome.Text);
+            lblengmanuhome.Text = BraneNo.JALVOTIXTaxYearLabel(lblengmanuhome.Text);
+            lblTotEngResiNotCertifi.Text = BraneNo.JALVOTIXTaxYearLabel(lblTotEngResiNotCertifi.Text);
+            lblTotEngResiCertifi.Text = BraneNo.JALVOTIXTaxYearLabel(lblTotEngResiCertifi.Text);
+            lblTotEngMultiNotCertifi.Text = BraneNo.JALVOTIXTaxYearLabel(lblTotEngMultiNotCertifi.Text);
+            lblTotEngMultiCertifi.Text = BraneNo.JALVOTIXTaxYearLabel(lblTotEngMultiCertifi.Text);
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo store1;
             store1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             store1.ToolTipText = lblengeffhome.Text;

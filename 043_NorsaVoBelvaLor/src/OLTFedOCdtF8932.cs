@@ -33,7 +33,7 @@ namespace NorsaVo.BelvaLor
         {
             InitializeComponent();
             this.ApplyTheme();
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
 
             //Hide the related forms when only the client data is viewed
             if (BraneNo.gblnViewClientDataOnly == true)
@@ -70,7 +70,7 @@ namespace NorsaVo.BelvaLor
 
             // Placed 15 pixels in from the bottom-right corner of the inputs group box; it must be
             // named "cmdSave" and added to this group box to be found by name.
-            UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += new EventHandler(cmdSave_Click);
             cmdSave.Name = "cmdSave";
             cmdSave.Location = new Point(this.gbxForm8932Inputs.Width - cmdSave.Width - 15, this.gbxForm8932Inputs.Height - cmdSave.Height - 15);
@@ -81,13 +81,13 @@ namespace NorsaVo.BelvaLor
 
             //Add the "Add" "Edit" "Delete" Button for the Grid
             #region dgvEinElrevanSummary
-            UltraButton cmdAdd = objOLTFedContextMenu.GenerateAddButton();
+            UltraButton cmdAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdAdd.Click += new EventHandler(cmdAdd_Click);
             cmdAdd.Name = "cmdAdd";
             cmdAdd.TabIndex = this.dgvEinElrevanSummary.TabIndex + 1;
             this.gbxForm8932Inputs.Controls.Add(cmdAdd);
 
-            UltraButton cmdEdit = objOLTFedContextMenu.GenerateEditButton();
+            UltraButton cmdEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             // Edit reuses the grid's double-click handler, so the button and a double-click on a
             // row open the same dialog.
             cmdEdit.Click += new EventHandler(this.dgvEinElrevanSummary_DoubleClick);
@@ -95,7 +95,7 @@ namespace NorsaVo.BelvaLor
             cmdEdit.TabIndex = this.dgvEinElrevanSummary.TabIndex + 2;
             this.gbxForm8932Inputs.Controls.Add(cmdEdit);
 
-            UltraButton cmdDelete = objOLTFedContextMenu.GenerateDeleteButton();
+            UltraButton cmdDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdDelete.Click += new EventHandler(cmdDelete_Click);
             cmdDelete.Name = "cmdDelete";
             cmdDelete.TabIndex = this.dgvEinElrevanSummary.TabIndex + 3;
@@ -121,13 +121,13 @@ namespace NorsaVo.BelvaLor
 
             //Add the "Add" "Edit" "Delete" Button for Carryforward and Carryback Information
             #region | dgvCryFwdOverSummary |
-            UltraButton cmdAddCryFwdOver = objOLTFedContextMenu.GenerateAddButton();
+            UltraButton cmdAddCryFwdOver = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdAddCryFwdOver.Click += new EventHandler(cmdAddCryFwdOver_Click);
             cmdAddCryFwdOver.Name = "cmdAddCryFwdOver";
             cmdAddCryFwdOver.TabIndex = this.dgvCryFwdOverSummary.TabIndex + 1;
             this.gbxForm8932Inputs.Controls.Add(cmdAddCryFwdOver);
 
-            UltraButton cmdEditCryFwdOver = objOLTFedContextMenu.GenerateEditButton();
+            UltraButton cmdEditCryFwdOver = objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdEditCryFwdOver.Click += new EventHandler(this.dgvCryFwdOverSummary_DoubleClick);
             // The double-click on this grid is attached here, but the EIN grid's double-click is
             // attached only after the stored values load below.
@@ -136,7 +136,7 @@ namespace NorsaVo.BelvaLor
             cmdEditCryFwdOver.TabIndex = this.dgvCryFwdOverSummary.TabIndex + 2;
             this.gbxForm8932Inputs.Controls.Add(cmdEditCryFwdOver);
 
-            UltraButton cmdDeleteCryFwdOver = objOLTFedContextMenu.GenerateDeleteButton();
+            UltraButton cmdDeleteCryFwdOver = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdDeleteCryFwdOver.Click += new EventHandler(cmdDeleteCryFwdOver_Click);
             cmdDeleteCryFwdOver.Name = "cmdDeleteCryFwdOver";
             cmdDeleteCryFwdOver.TabIndex = this.dgvCryFwdOverSummary.TabIndex + 3;

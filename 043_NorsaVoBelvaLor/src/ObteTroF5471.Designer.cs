@@ -5,7 +5,6 @@ namespace NorsaVo.BelvaLor
 {
 	public partial class ObteTroF5471 : TalviRel.NorriLor
 	{
-		private System.Windows.Forms.Label label47;
 
  
 		public void ApplyTheme()

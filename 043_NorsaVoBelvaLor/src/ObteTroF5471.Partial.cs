@@ -6,13 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.Forms;
-using NorsaVo.TalviRel.JALVOTIXResourceFiles;
-using NorsaVo.TalviRel.JALVOTIXScreenEditing;
-using NorsaVo.TalviRel.JALVOTIXScreenFiling;
-using NorsaVo.TalviRel.JALVOTIXStatusBarUser;
-using NorsaVo.TalviRel.JALVOTIXStatusBarUser.JALVOTIXStatusBarUser;
-using NorsaVo.TalviRel.Properties;
 
 namespace NorsaVo.BelvaLor      
 {

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Collections.Specialized;
 using Microsoft.Win32;
 
-using NorsaVo.TalviRel.Validations;
 
 namespace NorsaVo.BelvaLor
 {

@@ -162,12 +162,5 @@ namespace NorsaVo.BelvaLor
         private UltraComboEditor cboF5471SchQ901jCntryCd;
         private Label label25;
 
-        public ObteTroF5471SchQ()
-        {
-            // InitializeComponent creates every control declared in this class. Until it runs,
-            // these control fields are null, so no code that reads them may run before this call.
-            InitializeComponent();
-        }
-
     }
 }

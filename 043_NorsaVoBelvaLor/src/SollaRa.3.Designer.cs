@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace NorsaVo.BelvaLor
 {

@@ -126,7 +126,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8936PluginCdt.AutoSize = false;
             this.txtF8936PluginCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance17.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance17.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance17.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton6.Appearance = appearance17;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Tag = "3800#Credit for Qualified Plug-In Electric Drive Motor Vehicle (Form 8936)#general" +
@@ -170,7 +170,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8910AlterMotorVehCdt.AutoSize = false;
             this.txtF8910AlterMotorVehCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance20.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance20.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance20.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton7.Appearance = appearance20;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Tag = "3800#Alternative motor vehicle credit (Form 8910)#general_business_cdt#f8910_alter" +
@@ -214,7 +214,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8911AltVehRefuelPropCdt.AutoSize = false;
             this.txtF8911AltVehRefuelPropCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance23.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance23.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance23.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton8.Appearance = appearance23;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Tag = "3800#Alternative fuel vehicle refueling property credit (Form 8911)#general_busine" +
@@ -298,7 +298,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8909AddEngEffCrd.AutoSize = false;
             this.txtF8909AddEngEffCrd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance28.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance28.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance28.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton9.Appearance = appearance28;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton9.Tag = "3800#Energy efficient appliance credit (Form 8909)#general_business_cdt#f8909_add" +
@@ -342,7 +342,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8908EngEffHomeCdt.AutoSize = false;
             this.txtF8908EngEffHomeCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance31.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance31.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance31.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton10.Appearance = appearance31;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton10.Tag = "3800#Energy efficient home credit (Form 8908)#general_business_cdt#f8908_eng_eff_" +
@@ -386,7 +386,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8907NonconSourcefuelCdt.AutoSize = false;
             this.txtF8907NonconSourcefuelCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance34.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance34.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance34.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton11.Appearance = appearance34;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton11.Tag = "3800#Nonconventional source fuel credit (Form 8907)#general_business_cdt#f8907_no" +
@@ -430,7 +430,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8906DistillSpiritCdt.AutoSize = false;
             this.txtF8906DistillSpiritCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance37.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance37.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance37.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton12.Appearance = appearance37;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton12.Tag = "3800#Distilled spirits credit (Form 8906)#general_business_cdt#f8906_distill_spir" +
@@ -474,7 +474,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8896LowSulfurCdt.AutoSize = false;
             this.txtF8896LowSulfurCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance40.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance40.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance40.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton13.Appearance = appearance40;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton13.Tag = "3800#Low sulfur diesel fuel production credit (Form 8896)#general_business_cdt#f8" +
@@ -518,7 +518,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8864BiodieselFuelCdt.AutoSize = false;
             this.txtF8864BiodieselFuelCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance43.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance43.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance43.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton14.Appearance = appearance43;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton14.Tag = "3800#Biodiesel, renewable diesel, or sustainable aviation fuels credit (attach Fo" +
@@ -562,7 +562,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8882ChildcareCdt.AutoSize = false;
             this.txtF8882ChildcareCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance46.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance46.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance46.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton15.Appearance = appearance46;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton15.Tag = "3800#Credit for employer-provided child care facilities and services (Form 8882)#" +
@@ -606,7 +606,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8881EmppensionCdt.AutoSize = false;
             this.txtF8881EmppensionCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance49.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance49.Image = global::NorsaVo.TalviRel.BelsaVia.ow;
+            appearance49.Image = global::NorsaVo.BelvaLor.BelsaVia.ow;
             editorButton16.Appearance = appearance49;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton16.Tag = "3800#Credit for small employer pension plan startup costs (Form 8881) (do not ent" +

@@ -248,7 +248,7 @@ namespace NorsaVo.BelvaLor
                         objDispFld = arrTag[3];
                         pageName = arrTag[4];
 
-                        NorsaVo.TalviRel.jalriFenScratchPad gobjJALVOTIXScratchPadWin = new jalriFenScratchPad(objPro, objDataSource, objValFld, objDispFld, pageName);
+                        NorsaVo.BelvaLor.jalriFenScratchPad gobjJALVOTIXScratchPadWin = new jalriFenScratchPad(objPro, objDataSource, objValFld, objDispFld, pageName);
                         gobjJALVOTIXScratchPadWin.ShowDialog();
                         if (gobjJALVOTIXScratchPadWin.gblnNeedToCallCalculation == true)
                         {

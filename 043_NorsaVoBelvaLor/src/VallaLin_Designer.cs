@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.BelsaVia;
 using System.Collections.Generic;
 using System.Linq;
 namespace NorsaVo.BelvaLor
@@ -581,7 +580,7 @@ namespace NorsaVo.BelvaLor
             this.txtSumLn3BoxbAllowed.Appearance = appearance4;
             this.txtSumLn3BoxbAllowed.AutoSize = false;
             this.txtSumLn3BoxbAllowed.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-            appearance5.Image = global::NorsaVo.BelsaVia.BelsaVia.scratchpad;
+            appearance5.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             editorButton5.Appearance = appearance5;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton5.Key = "SCRATCH";
@@ -657,7 +656,7 @@ namespace NorsaVo.BelvaLor
             this.txtLn5BoxbLn6BoxfAllowed.Appearance = appearance7;
             this.txtLn5BoxbLn6BoxfAllowed.AutoSize = false;
             this.txtLn5BoxbLn6BoxfAllowed.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-            appearance8.Image = global::NorsaVo.BelsaVia.BelsaVia.scratchpad;
+            appearance8.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             editorButton6.Appearance = appearance8;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton6.Key = "SCRATCH";
@@ -733,7 +732,7 @@ namespace NorsaVo.BelvaLor
             this.txtCorpElectResearchCdt.Appearance = appearance10;
             this.txtCorpElectResearchCdt.AutoSize = false;
             this.txtCorpElectResearchCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-            appearance11.Image = global::NorsaVo.BelsaVia.BelsaVia.scratchpad;
+            appearance11.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             editorButton7.Appearance = appearance11;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton7.Key = "SCRATCH";

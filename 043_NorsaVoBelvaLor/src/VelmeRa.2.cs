@@ -269,7 +269,7 @@ namespace NorsaVo.BelvaLor
             if (dgvF8594InfoSummary.Rows.Count == 1 || gbxForm8594Inputs.Visible)
             {
                 new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
-                                      talsaNorNew.ButtonTypeEnum.YesNo).ShowDialog();
+                                      2).ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -567,7 +567,7 @@ namespace NorsaVo.BelvaLor
             if (dgvlAgreementSummary.SelectedRows.Count == 1)
             {
                 new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
-                                      talsaNorNew.ButtonTypeEnum.YesNo).ShowDialog();
+                                      2).ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {

@@ -20,7 +20,6 @@ namespace NorsaVo.BelvaLor
         private bool mblnIsExceptionThrown;
         private bool mblnBlockValueChange;
         private bool mblnIsUpdate;
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox gbxForm8594Inputs;
         private System.Windows.Forms.CheckBox chkF8594PurchaserInd;
         private System.Windows.Forms.CheckBox chkF8594SellerInd;

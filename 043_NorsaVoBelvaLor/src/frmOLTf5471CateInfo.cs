@@ -85,7 +85,7 @@ namespace NorsaVo.BelvaLor
             InitializeComponent();
 
             ApplyTheme();
-            this.OLTPreDefinedContextMenu();
+            this.JALVOTIXPreDefinedContextMenu();
             BraneNo.gstrControlName = this.Name;
             mintMainFormID = decRecId;
             gblnNeedToCallCalculation = false;            
@@ -122,7 +122,7 @@ namespace NorsaVo.BelvaLor
                 ContextMenuStrip.Items["openFormsToolStripMenuItem"].Enabled = false;
             }
             UltraButton cmdStmntAdd;
-            cmdStmntAdd = objOLTFedContextMenu.GenerateAddButton();
+            cmdStmntAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdStmntAdd.Click += new System.EventHandler(cmdStmntAdd_Click);
             cmdStmntAdd.Name = "cmdStmntAdd";            
             cmdStmntAdd.Location = new System.Drawing.Point(530, 35);          
@@ -130,7 +130,7 @@ namespace NorsaVo.BelvaLor
             this.Controls.Add(cmdStmntAdd);
 
             UltraButton cmdStmntEdit;
-            cmdStmntEdit = objOLTFedContextMenu.GenerateEditButton();
+            cmdStmntEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdStmntEdit.Click += new System.EventHandler(cmdStmntEdit_Click);
             cmdStmntEdit.Name = "cmdStmntEdit";
             cmdStmntEdit.Location = new System.Drawing.Point(530, 68);                 
@@ -140,7 +140,7 @@ namespace NorsaVo.BelvaLor
           
 
             UltraButton cmdStmntDelete;
-            cmdStmntDelete = objOLTFedContextMenu.GenerateDeleteButton();
+            cmdStmntDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdStmntDelete.Click += new System.EventHandler(cmdStmntDelete_Click);
             cmdStmntDelete.Name = "cmdStmntDelete";
             cmdStmntDelete.Location = new System.Drawing.Point(530, 101);          
@@ -148,7 +148,7 @@ namespace NorsaVo.BelvaLor
             this.Controls.Add(cmdStmntDelete);
 
             UltraButton CancelButton;
-            CancelButton = objOLTFedContextMenu.GenerateCancelButton();
+            CancelButton = objJALVOTIXFedContextMenu.GenerateCancelButton();
             CancelButton.Click += new System.EventHandler(cmdCancel_Click);
             CancelButton.Name = "cmdCancel";
             CancelButton.Location = new System.Drawing.Point(gbxCategory3Inputs.Width - CancelButton.Width - 15, gbxCategory3Inputs.Height - CancelButton.Height - 15);
@@ -156,7 +156,7 @@ namespace NorsaVo.BelvaLor
             gbxCategory3Inputs.Controls.Add(CancelButton);
 
             UltraButton SaveButton;
-            SaveButton = objOLTFedContextMenu.GenerateSaveButton();
+            SaveButton = objJALVOTIXFedContextMenu.GenerateSaveButton();
             SaveButton.Click += new System.EventHandler(cmdSave_Click);
             SaveButton.Name = "cmdSave";
             SaveButton.Location = new System.Drawing.Point(CancelButton.Location.X - SaveButton.Width - 20, CancelButton.Location.Y);
@@ -164,7 +164,7 @@ namespace NorsaVo.BelvaLor
             gbxCategory3Inputs.Controls.Add(SaveButton);
 
             UltraButton cmdClose;
-            cmdClose = objOLTFedContextMenu.GenerateSaveButton();
+            cmdClose = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdClose.Click += new System.EventHandler(cmdClose_Click);
             cmdClose.Name = "cmdClose";
             cmdClose.Location = new System.Drawing.Point(this.Width - cmdClose.Width - 25, this.Height - cmdClose.Height - 45);
@@ -189,7 +189,7 @@ namespace NorsaVo.BelvaLor
              * (Assign Save and Cancel) To let the form recognize the Cancel_Click when Escape button is pressed
              */
             Button objCancelButton;
-            objCancelButton = objOLTFedContextMenu.GenerateEscapeButton();
+            objCancelButton = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(objCancelButton);
             objCancelButton.Click += new EventHandler(EscapeKeyPress);
             this.CancelButton = objCancelButton;
@@ -637,7 +637,7 @@ namespace NorsaVo.BelvaLor
                 {
                     loDT.Rows.Add("Please Enter Valid  EIN/SSN", "NC");
                     errproF5471Cate3Info.SetError(txtF5471Car3Idenfity, loDT.Rows[loDT.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtF5471Car3Idenfity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtF5471Car3Idenfity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -664,13 +664,13 @@ namespace NorsaVo.BelvaLor
                     if (rdoF5471Cat3IdType.CheckedIndex == 0 && !BraneNo.IsValidSSN(dblf5471Car3Idenfity))
                     {
                         this.errproF5471Cate3Info.SetError(txtF5471Car3Idenfity, "Please enter valid SSN.");
-                        txtF5471Car3Idenfity.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtF5471Car3Idenfity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (rdoF5471Cat3IdType.CheckedIndex == 1 && (BraneNo.IsValidEIN(txtF5471Car3Idenfity.Text.Trim()) == 0))
                     {
                         this.errproF5471Cate3Info.SetError(txtF5471Car3Idenfity, BraneNo.getErrorMessage("EinErr"));
-                        txtF5471Car3Idenfity.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtF5471Car3Idenfity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -683,7 +683,7 @@ namespace NorsaVo.BelvaLor
                 if (txtF5471Cat3NoofShare.Text.Trim() != "" && BraneNo.IsNumeric(txtF5471Cat3NoofShare.Text.Trim()) == 0)
                 {
                     errproF5471Cate3Info.SetError(txtF5471Cat3NoofShare, "Please verify the entry that it should be Numeric.");
-                    this.txtF5471Cat3NoofShare.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtF5471Cat3NoofShare.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -699,7 +699,7 @@ namespace NorsaVo.BelvaLor
                     {
                         loDT.Rows.Add("Please enter the address", "NC");
                         errproF5471Cate3Info.SetError(this.txtF5471Cat3FrnAddr, loDT.Rows[loDT.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtF5471Cat3FrnAddr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtF5471Cat3FrnAddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -711,7 +711,7 @@ namespace NorsaVo.BelvaLor
                     {
                         loDT.Rows.Add("Please select a valid foreign name", "NC");
                         errproF5471Cate3Info.SetError(this.cboF5471Cat3Cuntry, loDT.Rows[loDT.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.cboF5471Cat3Cuntry.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboF5471Cat3Cuntry.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -726,7 +726,7 @@ namespace NorsaVo.BelvaLor
                     {
                         loDT.Rows.Add("Please enter the address", "NC");
                         errproF5471Cate3Info.SetError(this.txtF5471Cat3Addr, loDT.Rows[loDT.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtF5471Cat3Addr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtF5471Cat3Addr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -739,7 +739,7 @@ namespace NorsaVo.BelvaLor
                     {
                         loDT.Rows.Add(BraneNo.getErrorMessage("StateErr"), "NC");
                         errproF5471Cate3Info.SetError(this.cboF5471Cat3State, loDT.Rows[loDT.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.cboF5471Cat3State.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboF5471Cat3State.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -752,7 +752,7 @@ namespace NorsaVo.BelvaLor
                     {
                         loDT.Rows.Add(BraneNo.getErrorMessage("CityErr"), "NC");
                         errproF5471Cate3Info.SetError(this.txtf5471Cat3City, loDT.Rows[loDT.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtf5471Cat3City.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtf5471Cat3City.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -766,7 +766,7 @@ namespace NorsaVo.BelvaLor
                     {
                         loDT.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "NC");
                         errproF5471Cate3Info.SetError(this.txtF5471Cat3zip, loDT.Rows[loDT.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtF5471Cat3zip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtF5471Cat3zip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -778,7 +778,7 @@ namespace NorsaVo.BelvaLor
                     {
                         loDT.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "NC");
                         errproF5471Cate3Info.SetError(this.txtF5471Cat3zipExt, loDT.Rows[loDT.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtF5471Cat3zipExt.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtF5471Cat3zipExt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -787,7 +787,7 @@ namespace NorsaVo.BelvaLor
                 {
                     loDT.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "NC");
                     errproF5471Cate3Info.SetError(this.txtF5471Cat3zip, loDT.Rows[loDT.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtF5471Cat3zip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtF5471Cat3zip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

@@ -555,7 +555,7 @@ namespace NorsaVo.BelvaLor
         {
             if (dgvOthExpElrevan.SelectedRows.Count == 1)
             {
-                TalviRel.talsaNorNew objWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", TalviRel.talsaNorNew.MsgBoxButtons.YesNo);
+                TalviRel.talsaNorNew objWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
 		        if (BraneNo.gblnWarningConfirmInd)
                 {

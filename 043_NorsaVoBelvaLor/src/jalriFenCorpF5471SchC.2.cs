@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 
 namespace NorsaVo.BelvaLor

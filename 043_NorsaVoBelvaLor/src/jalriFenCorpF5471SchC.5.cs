@@ -50,7 +50,7 @@ namespace NorsaVo.BelvaLor
             Infragistics.Win.Appearance txtFrgnOtherIncome_Appearance = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance txtFrgnOtherIncome_MaskLiteralsAppearance = new Infragistics.Win.Appearance();
 
-            imgScratchButtons_Button1_Appearance.Image = global::BelsaVia.scratchpad;
+            imgScratchButtons_Button1_Appearance.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             imgScratchButtons_Button1.Appearance = imgScratchButtons_Button1_Appearance;
             imgScratchButtons_Button1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             imgScratchButtons_Button1.Key = "SCRATCH";
@@ -133,7 +133,7 @@ namespace NorsaVo.BelvaLor
             this.txtUsInctaxExpDeferred.Appearance = txtUsInctaxExpDeferred_Appearance;
             this.txtUsInctaxExpDeferred.AutoSize = false;
             this.txtUsInctaxExpDeferred.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            imgScratchButtons_Button2_Appearance.Image = global::BelsaVia.scratchpad;
+            imgScratchButtons_Button2_Appearance.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             imgScratchButtons_Button2.Appearance = imgScratchButtons_Button2_Appearance;
             imgScratchButtons_Button2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             imgScratchButtons_Button2.Key = "SCRATCH";
@@ -236,7 +236,7 @@ namespace NorsaVo.BelvaLor
             this.txtUsInctaxExpCurrent.Appearance = txtUsInctaxExpCurrent_Appearance;
             this.txtUsInctaxExpCurrent.AutoSize = false;
             this.txtUsInctaxExpCurrent.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            imgScratchButtons_Button3_Appearance.Image = global::BelsaVia.scratchpad;
+            imgScratchButtons_Button3_Appearance.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             imgScratchButtons_Button3.Appearance = imgScratchButtons_Button3_Appearance;
             imgScratchButtons_Button3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             imgScratchButtons_Button3.Key = "SCRATCH";
@@ -353,7 +353,7 @@ namespace NorsaVo.BelvaLor
             this.txtUsGainlossUnrealized.Appearance = txtUsGainlossUnrealized_Appearance;
             this.txtUsGainlossUnrealized.AutoSize = false;
             this.txtUsGainlossUnrealized.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            imgScratchButtons_Button4_Appearance.Image = global::BelsaVia.scratchpad;
+            imgScratchButtons_Button4_Appearance.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             imgScratchButtons_Button4.Appearance = imgScratchButtons_Button4_Appearance;
             imgScratchButtons_Button4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             imgScratchButtons_Button4.Key = "SCRATCH";
@@ -428,7 +428,7 @@ namespace NorsaVo.BelvaLor
             this.txtUsGainlossRealized.Appearance = txtUsGainlossRealized_Appearance;
             this.txtUsGainlossRealized.AutoSize = false;
             this.txtUsGainlossRealized.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            imgScratchButtons_Button5_Appearance.Image = global::BelsaVia.scratchpad;
+            imgScratchButtons_Button5_Appearance.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             imgScratchButtons_Button5.Appearance = imgScratchButtons_Button5_Appearance;
             imgScratchButtons_Button5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             imgScratchButtons_Button5.Key = "SCRATCH";

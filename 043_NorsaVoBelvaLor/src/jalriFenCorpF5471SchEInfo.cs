@@ -308,7 +308,7 @@ namespace NorsaVo.BelvaLor {
 						strwherefield = arr[3];
 						strrecorddoc = mdecRecordID.ToString();
 
-						NorsaVo.TalviRel.jalriFenScratchPad objForm = new jalriFenScratchPad(strform, strtable, strcolname, strwherefield, strrecorddoc);
+						NorsaVo.BelvaLor.jalriFenScratchPad objForm = new jalriFenScratchPad(strform, strtable, strcolname, strwherefield, strrecorddoc);
 						objForm.ShowDialog();
 						// The scratch pad may have written a new total into the stored record, so
 						// the fields are reloaded to show it.

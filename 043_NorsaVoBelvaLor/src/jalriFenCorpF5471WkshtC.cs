@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.Layout;
 using NorsaVo.TalviRel;
 
 
@@ -24,7 +23,7 @@ namespace NorsaVo.BelvaLor
 
 			InitializeComponent();
             ApplyTheme();
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
             this.Icon = PribeNia.ShowIcon;
             mblnIsBlockValidation = true;
 
@@ -52,7 +51,7 @@ namespace NorsaVo.BelvaLor
                 this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             }
 
-            Infragistics.Win.Misc.UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += cmdSave_Click;
             cmdSave.Name = "cmdSave";
             cmdSave.Location = new Point(520, this.Height - cmdSave.Height - 40);
@@ -62,7 +61,7 @@ namespace NorsaVo.BelvaLor
 			mblnIsBlockValidation = false;
 			FrmWkshtCInfoInitFun();
 
-            Button cmdEscape = objOLTFedContextMenu.GenerateEscapeButton();
+            Button cmdEscape = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(cmdEscape);
             cmdEscape.Click += EscapeKeyPress;
             this.CancelButton = cmdEscape;
@@ -224,15 +223,15 @@ namespace NorsaVo.BelvaLor
             double dbFinlamt_ln6a = 0;
             double dbUsdolr_elrevan6b = 0;
              
-            dbTot_ernprft = BraneNo.OLTRound(BraneNo.FormatAmount(this.txtF5471WkcErnprftTaxyr.Text.Trim())
+            dbTot_ernprft = BraneNo.JALVOTIXRound(BraneNo.FormatAmount(this.txtF5471WkcErnprftTaxyr.Text.Trim())
                 + BraneNo.FormatAmount(this.txtF5471WkcErnprftPrtaxyr.Text.Trim()));
-            dbSmlr_ln2a2b = BraneNo.OLTMaxMin("MIN",
+            dbSmlr_ln2a2b = BraneNo.JALVOTIXMaxMin("MIN",
                 dbTot_ernprft, BraneNo.FormatAmount(this.txtF5471WkcInvstLscntry.Text.Trim()));
-            dbSmlr_ln2a2b = BraneNo.OLTRound(dbSmlr_ln2a2b);
+            dbSmlr_ln2a2b = BraneNo.JALVOTIXRound(dbSmlr_ln2a2b);
 
-            dbPrvexl_smlr13 = BraneNo.OLTMaxMin("MIN",
+            dbPrvexl_smlr13 = BraneNo.JALVOTIXMaxMin("MIN",
                    dbSmlr_ln2a2b, BraneNo.FormatAmount(this.txtF5471WkcDecrsQlinvst.Text.Trim()));
-            dbPrvexl_smlr13 = BraneNo.OLTRound(dbPrvexl_smlr13);
+            dbPrvexl_smlr13 = BraneNo.JALVOTIXRound(dbPrvexl_smlr13);
             this.txtF5471WkcPrvexlSmlr13.Text = BraneNo.InputFieldFmtAmount(dbPrvexl_smlr13.ToString());
 
             double iDays = BraneNo.FormatDouble(this.txtF5471WkcNodaysFrgncfc.Text.Trim());
@@ -336,13 +335,13 @@ namespace NorsaVo.BelvaLor
             if (iNodays_taxyr > 0)
             {
                 dbFinlamt_ln6a = (iDays / iDaysMain) * BraneNo.FormatAmount(this.txtF5471WkcUsprortaShre.Text.Trim());
-                dbFinlamt_ln6a = BraneNo.OLTRound(dbFinlamt_ln6a);
+                dbFinlamt_ln6a = BraneNo.JALVOTIXRound(dbFinlamt_ln6a);
             }
            
             if (BraneNo.FormatAmount(this.txtF5471WkcAvgexcRate.Text.Trim()) > 0)
             {
                 dbUsdolr_elrevan6b = dbFinlamt_ln6a / BraneNo.FormatDouble( this.txtF5471WkcAvgexcRate.Text.Trim());
-                dbUsdolr_elrevan6b = BraneNo.OLTRound(dbUsdolr_elrevan6b);
+                dbUsdolr_elrevan6b = BraneNo.JALVOTIXRound(dbUsdolr_elrevan6b);
             }
               
 
@@ -377,7 +376,7 @@ namespace NorsaVo.BelvaLor
                       BraneNo.FormatAmount(txtF5471WkcPrvexlSmlr13.Text.Trim()))
                 {
                     errproF5471WksktC.SetError(txtF5471WkcUsprortaShre, "U.S. shareholder’s pro rata share amount should not greater then line 4");
-                    txtF5471WkcUsprortaShre.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtF5471WkcUsprortaShre.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

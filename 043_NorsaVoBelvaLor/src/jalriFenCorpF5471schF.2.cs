@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.AppStyling;
 
 namespace NorsaVo.BelvaLor
 {

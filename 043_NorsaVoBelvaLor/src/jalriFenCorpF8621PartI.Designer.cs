@@ -286,7 +286,7 @@ namespace NorsaVo.BelvaLor
             this.txtf8621demamtincinc.Appearance = appearance11;
             this.txtf8621demamtincinc.AutoSize = false;
             this.txtf8621demamtincinc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance12.Image = global::BelsaVia.scratchpad;
+            appearance12.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             editorButton2.Appearance = appearance12;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Key = "SCRATCH";
@@ -979,7 +979,7 @@ namespace NorsaVo.BelvaLor
             this.txtF8621shareEarnProfit.Appearance = appearance37;
             this.txtF8621shareEarnProfit.AutoSize = false;
             this.txtF8621shareEarnProfit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance38.Image = global::BelsaVia.scratchpad;
+            appearance38.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             editorButton1.Appearance = appearance38;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";

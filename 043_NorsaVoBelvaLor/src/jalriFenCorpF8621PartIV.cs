@@ -31,7 +31,7 @@ namespace NorsaVo.BelvaLor
             InitializeComponent();
             ApplyTheme();
             //OLT Predefined ContextMenuStrip(PreContextMenu)  - START
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
             //OLT Predefined ContextMenuStrip(PreContextMenu)  - END
             this.Icon = PribeNia.ShowIcon;
             mstrAction = Action;
@@ -73,7 +73,7 @@ namespace NorsaVo.BelvaLor
                  this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
                 //...End - SaveButton
                 //..Start -Customized Save Button 
-                Infragistics.Win.Misc.UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+                Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
                 //Call the Common Event Handlers
                 cmdSave.Click += new System.EventHandler(cmdSave_Click);
                 //..Start - Provide name for the cmdsave button
@@ -129,7 +129,7 @@ namespace NorsaVo.BelvaLor
                     this.Text = "Form 8621 - Part IV";
                 }
                 //...Start - Create cmdEscape button
-                Button CmdEscape = objOLTFedContextMenu.GenerateEscapeButton();
+                Button CmdEscape = objJALVOTIXFedContextMenu.GenerateEscapeButton();
                 this.Controls.Add(CmdEscape);
                 CmdEscape.Click += new System.EventHandler(this.EscapeKeyPress);
                 //call the escape button   
@@ -802,7 +802,7 @@ namespace NorsaVo.BelvaLor
                     if (txtGfmMarketDesc.Text.Length == 0 || txtGfmMarketDesc.Text == "")
                     {
                         errproF8621.SetError(this.txtGfmMarketDesc, "Description of stock cannot be empty");
-                        txtGfmMarketDesc.BackColor = BraneNo.OLTErrColor;
+                        txtGfmMarketDesc.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -820,7 +820,7 @@ namespace NorsaVo.BelvaLor
                     if (cboF8621CurrencyCode.SelectedIndex == -1 || cboF8621CurrencyCode.SelectedIndex == 0)
                     {
                         errproF8621.SetError(this.cboF8621CurrencyCode, "Please select currency code");
-                        cboF8621CurrencyCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboF8621CurrencyCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -412,7 +412,7 @@ namespace NorsaVo.BelvaLor
             {
                 if (dgvMultiSum.SelectedRows.Count == 1)
                 {
-                    talsaNorNew tmpfrmConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)JALVOTIXWarningType.JALVOTIX2Btns);
+                    talsaNorNew tmpfrmConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     tmpfrmConfirm.ShowDialog();
                     tmpDataKey = "";
                     if (dgvMultiSum.SelectedRows[0].Cells["MulID"].Value != null)
@@ -437,7 +437,7 @@ namespace NorsaVo.BelvaLor
                 }
                 else if (dgvMultiSum.SelectedRows.Count > 1)
                 {
-                    talsaNorNew tmpfrmConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)JALVOTIXWarningType.JALVOTIX2Btns);
+                    talsaNorNew tmpfrmConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     tmpfrmConfirm.ShowDialog();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
@@ -470,7 +470,7 @@ namespace NorsaVo.BelvaLor
                 }
                 else
                 {
-                    talsaNorNew tmpfrmConfirmNew = new talsaNorNew("JALVOTIX Warning", "You must select a row by clickig row number", (int)JALVOTIXWarningType.JALVOTIX1Btn);
+                    talsaNorNew tmpfrmConfirmNew = new talsaNorNew("JALVOTIX Warning", "You must select a row by clickig row number", 1);
                     tmpfrmConfirmNew.ShowDialog();
                 }
                 gblnNeedToCallCalculation = true;
@@ -479,7 +479,7 @@ namespace NorsaVo.BelvaLor
 
         private void cmdDeleteAll_Click(object sender, EventArgs e)
         {
-            talsaNorNew tmpfrmConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete all records?", (int)JALVOTIXWarningType.JALVOTIX2Btns);
+            talsaNorNew tmpfrmConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete all records?", 2);
             tmpfrmConfirm.ShowDialog();
             string tmpDataKey = "";
             if (BraneNo.gblnWarningConfirmInd)

@@ -7,7 +7,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using BelsaVia = NorsaVo.BelvaLor.Properties.Resources;
 using NorsaVo.TalviRel;
 namespace NorsaVo.BelvaLor
 {
@@ -400,7 +399,7 @@ namespace NorsaVo.BelvaLor
                         strScrSubParentName = strSplitValue[2];
                         strDisplayFormName = strSplitValue[3];
                         strRecordID = mdecRecordID.ToString();
-                        TalviRel.jalriFenScratchPad frmscrpad = new TalviRel.jalriFenScratchPad(strScrkey, strScrParentName, strScrSubParentName, strDisplayFormName, strRecordID);
+                        jalriFenScratchPad frmscrpad = new jalriFenScratchPad(strScrkey, strScrParentName, strScrSubParentName, strDisplayFormName, strRecordID);
                         frmscrpad.ShowDialog();
                         if (frmscrpad.gblnNeedToCallCalculation == true)
                         {

@@ -91,7 +91,7 @@ namespace NorsaVo.BelvaLor
         {
             InitializeComponent();
             ApplyTheme();
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
 
             this.Icon =NorsaVo.TalviRel.PribeNia.ShowIcon;
             mstrAction = Action;
@@ -108,21 +108,21 @@ namespace NorsaVo.BelvaLor
             this.ContextMenuStrip = tempPreContextMenu;
             if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
             {
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
             }
             if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
             {
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             }
 
-            Infragistics.Win.Misc.UltraButton cmdCancel = objOLTFedContextMenu.GenerateCancelButton();
+            Infragistics.Win.Misc.UltraButton cmdCancel = objJALVOTIXFedContextMenu.GenerateCancelButton();
             cmdCancel.Click += new System.EventHandler(this.cmdCancel_Click);
             cmdCancel.Name = "cmdCancel";
             cmdCancel.Location = new System.Drawing.Point((this.Width - cmdCancel.Width - 30), (this.Height - cmdCancel.Height - 40));
             cmdCancel.Text = "Cancel";
             this.Controls.Add(cmdCancel);
 
-            Infragistics.Win.Misc.UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click+=new System.EventHandler(this.cmdSave_Click);
             cmdSave.Name = "cmdSave";
             cmdSave.Location = new System.Drawing.Point((this.Width - cmdSave.Width - 120), (this.Height - cmdSave.Height - 40));
@@ -140,7 +140,7 @@ namespace NorsaVo.BelvaLor
             chkAcquisitFrgnAddrInd.CheckedChanged += new EventHandler(chkForeignAddrInd_CheckedChanged);
             chkForeignAddrInd_CheckedChanged(new object(), new EventArgs());
             FrmSchPInfoInitFun();
-            Button cmdEscape = objOLTFedContextMenu.GenerateEscapeButton();
+            Button cmdEscape = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(cmdEscape);
             cmdEscape.Click += new System.EventHandler(this.EscapeKeyPress);
             this.CancelButton = cmdEscape;
@@ -173,8 +173,8 @@ namespace NorsaVo.BelvaLor
                 cboAcquisitUsstate.Items.Add(dtTemp.Rows[iRow]["state_abbr"].ToString().ToUpper());
             }
 
-            cboMonthAcquisition.DataSource = objOLTFedContextMenu.GetMonth();
-            cboDayAcquisition.DataSource = objOLTFedContextMenu.GetDay();
+            cboMonthAcquisition.DataSource = objJALVOTIXFedContextMenu.GetMonth();
+            cboDayAcquisition.DataSource = objJALVOTIXFedContextMenu.GetDay();
             cboYearAcquisition.Items.Add("");
             for (int i = BraneNo.TaxYear + 1; i >= 1890; i--)
             {

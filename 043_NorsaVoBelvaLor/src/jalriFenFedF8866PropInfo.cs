@@ -29,7 +29,7 @@ namespace NorsaVo.BelvaLor
         {
             InitializeComponent();
             ApplyTheme();
-            base.OLTPreDefinedContextMenu();
+            base.JALVOTIXPreDefinedContextMenu();
             BraneNo.gstrControlName = this.Name;
             this.Icon = PribeNia.ShowIcon;
             gblnNeedToCallCalculation = false;
@@ -50,7 +50,7 @@ namespace NorsaVo.BelvaLor
             }
 
             Infragistics.Win.Misc.UltraButton cmdStmntAdd;
-            cmdStmntAdd = objOLTFedContextMenu.GenerateAddButton();
+            cmdStmntAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdStmntAdd.Click += new EventHandler(this.cmdStmntAdd_Click);
             cmdStmntAdd.Name = "cmdStmntAdd";
             cmdStmntAdd.Location = new System.Drawing.Point(532, 38);
@@ -60,7 +60,7 @@ namespace NorsaVo.BelvaLor
             this.Controls.Add(cmdStmntAdd);
 
             Infragistics.Win.Misc.UltraButton cmdStmntEdit;
-            cmdStmntEdit = objOLTFedContextMenu.GenerateEditButton();
+            cmdStmntEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdStmntEdit.Click += new EventHandler(this.cmdStmntEdit_Click);
             cmdStmntEdit.Name = "cmdStmntEdit";
             cmdStmntEdit.Location = new System.Drawing.Point(532, 71);
@@ -70,7 +70,7 @@ namespace NorsaVo.BelvaLor
             dgvPropSumm.DoubleClick += new EventHandler(this.cmdStmntEdit_Click);
 
             Infragistics.Win.Misc.UltraButton cmdStmntDelete;
-            cmdStmntDelete = objOLTFedContextMenu.GenerateDeleteButton();
+            cmdStmntDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdStmntDelete.Click += new EventHandler(this.cmdStmntDelete_Click);
             cmdStmntDelete.Name = "cmdStmntDelete";
             cmdStmntDelete.Location = new System.Drawing.Point(532, 104);
@@ -78,7 +78,7 @@ namespace NorsaVo.BelvaLor
             this.Controls.Add(cmdStmntDelete);
 
             Infragistics.Win.Misc.UltraButton cmdCancel;
-            cmdCancel = objOLTFedContextMenu.GenerateCancelButton();
+            cmdCancel = objJALVOTIXFedContextMenu.GenerateCancelButton();
             cmdCancel.Click += new EventHandler(this.cmdCancel_Click);
             cmdCancel.Name = "cmdCancel";
             cmdCancel.Location = new System.Drawing.Point(501, 187);
@@ -86,7 +86,7 @@ namespace NorsaVo.BelvaLor
             gbxPropsumm.Controls.Add(cmdCancel);
 
             Infragistics.Win.Misc.UltraButton cmdSave;
-            cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += new EventHandler(this.cmdSave_Click);
             cmdSave.Name = "cmdSave";
             // Save is placed 20 pixels left of Cancel on the same row. For example, with Cancel at
@@ -98,7 +98,7 @@ namespace NorsaVo.BelvaLor
             cmdCancel.TabIndex = cmdSave.TabIndex + 1;
 
             Infragistics.Win.Misc.UltraButton cmdClose;
-            cmdClose = objOLTFedContextMenu.GenerateSaveButton();
+            cmdClose = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdClose.Click += new EventHandler(this.cmdClose_Click);
             cmdClose.Name = "cmdClose";
             cmdClose.Location = new System.Drawing.Point(530, 380);
@@ -107,7 +107,7 @@ namespace NorsaVo.BelvaLor
             this.Controls.Add(cmdClose);
             this.ReloadStmnt();
 
-            System.Windows.Forms.Button EscapeButton = objOLTFedContextMenu.GenerateEscapeButton();
+            System.Windows.Forms.Button EscapeButton = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(EscapeButton);
             EscapeButton.Click += new System.EventHandler(this.EscapeKeyPress);
             // The hidden escape button is the form's CancelButton, so pressing Esc runs
@@ -134,7 +134,7 @@ namespace NorsaVo.BelvaLor
             // nothing happens.
             if (dgvPropSumm.SelectedRows.Count == 1)
             {
-                NorsaVo.TalviRel.talsaNorNew confrim = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", OLTWarn.WarningType.DeleteConfirm);
+                NorsaVo.TalviRel.talsaNorNew confrim = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", 2);
                 confrim.ShowDialog();
                 // The delete runs only when the user confirmed the warning dialog.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -159,7 +159,7 @@ namespace NorsaVo.BelvaLor
             // if the warning allows it to be bypassed, which also clears the flag.
             if (BraneNo.gblnfrmUserInputErrFlag)
             {
-                NorsaVo.TalviRel.talsaNorNew confrim = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrSaveErrWarnMsg, OLTWarn.WarningType.DeleteConfirm);
+                NorsaVo.TalviRel.talsaNorNew confrim = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrSaveErrWarnMsg, 2);
                 confrim.ShowDialog();
                 if (BraneNo.gblnCanBypassWarn)
                 {
@@ -300,7 +300,7 @@ namespace NorsaVo.BelvaLor
                 {
                     errMessages.Rows.Add("Enter the Valid Name", "C");
                     errproSCorpPropInfo.SetError(txtAdjTaxincPropname, errMessages.Rows[errMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAdjTaxincPropname.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtAdjTaxincPropname.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

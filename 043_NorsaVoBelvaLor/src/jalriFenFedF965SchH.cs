@@ -188,7 +188,7 @@ namespace NorsaVo.BelvaLor
         {
             InitializeComponent();
             ApplyTheme();
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
             BraneNo.gstrControlName = this.Name;
             mintF965SchParentID = intF965SchParentID;
             this.Icon = NorsaVo.TalviRel.PribeNia.ShowIcon;
@@ -223,7 +223,7 @@ namespace NorsaVo.BelvaLor
             }
             //till this point the show form specific context menu
 
-            Infragistics.Win.Misc.UltraButton cmd = NorsaVo.TalviRel.jalriFenPreDefWindowsClass.objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmd = NorsaVo.TalviRel.jalriFenPreDefWindowsClass.objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmd.Name = "cmdSave";
             // The Save button is placed from the form's size at this moment, 25 pixels in from the
             // right and 48 up from the bottom, so it must run after InitializeComponent has set
@@ -249,7 +249,7 @@ namespace NorsaVo.BelvaLor
             txtF965SchhS965AIncluSchfElrevan.EditorButtonClick += new EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
             txtF965SchhCyTaxSchfLn17Elrevan.EditorButtonClick += new EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
 
-            Button objbtnEscape = objOLTFedContextMenu.GenerateEscapeButton();
+            Button objbtnEscape = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(objbtnEscape);
             objbtnEscape.Click += new EventHandler(this.EscapeKeyPress);
             // The generated escape button becomes the CancelButton, so pressing Esc goes through
@@ -290,7 +290,7 @@ namespace NorsaVo.BelvaLor
 
             // The label text is passed through the tax-year helper so the caption shows the year
             // in use.
-            lblF965SchhCyAppPassThruElrevan.Text = BraneNo.OLTTaxYearLabel(lblF965SchhCyAppPassThruElrevan.Text);
+            lblF965SchhCyAppPassThruElrevan.Text = BraneNo.JALVOTIXTaxYearLabel(lblF965SchhCyAppPassThruElrevan.Text);
         }
 
         /// <summary>
@@ -581,7 +581,7 @@ namespace NorsaVo.BelvaLor
                     // The message shown by the error provider is the row just added to the error
                     // table.
                     this.errproF965SchH.SetError(this.txtF965SchhCyAppPassThruElrevan, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtF965SchhCyAppPassThruElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtF965SchhCyAppPassThruElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

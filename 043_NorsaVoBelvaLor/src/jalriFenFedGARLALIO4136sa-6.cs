@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using NorsaVo.TalviRel;
-using NorsaVo.JALVOTIXDskAddFunctions;
 
 namespace NorsaVo.BelvaLor
 {

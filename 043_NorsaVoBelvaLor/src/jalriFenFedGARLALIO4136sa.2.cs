@@ -349,10 +349,10 @@ namespace NorsaVo.BelvaLor
 			// the flag for any failure it wants to block the close.
 			if (mblnErrFlag == false)
 			{
-				// The global flag is raised before the form is disposed so that totals are
-				// recalculated with the saved amounts. It is raised only after a save that passed
-				// validation.
-				NorsaVo.TalviRel.BraneNo.gblnNeedToCallCalculation = true;
+				// The form's flag is raised before the form is disposed so that the opener
+				// recalculates totals with the saved amounts. It is raised only after a save that
+				// passed validation.
+				this.gblnNeedToCallCalculation = true;
 				// Dispose closes and releases the form right away. Nothing in this method may
 				// touch its controls after this call.
 				this.Dispose();

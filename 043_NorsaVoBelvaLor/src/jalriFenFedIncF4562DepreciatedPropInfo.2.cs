@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Infragistics.Win;
-using Infragistics.Shared.Serialization;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 

@@ -300,7 +300,7 @@ namespace NorsaVo.BelvaLor
             txtF4797Sec1254Devcost.DoubleClick += fnScratchPadValue;
             txtF4797Sec1255Sec126Elrevan.DoubleClick += fnScratchPadValue;
 
-            UltraButton _ultraBtn4 = objJALVOTIXFedContextMenu.GenerateEscapeButton();
+            Button _ultraBtn4 = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(_ultraBtn4);
             _ultraBtn4.Click += new System.EventHandler(EscapeKeyPress);
             this.CancelButton = _ultraBtn4;

@@ -904,7 +904,7 @@ namespace NorsaVo.BelvaLor
             this.txtFMVOnLastday.Appearance = appearance6;
             this.txtFMVOnLastday.AutoSize = false;
             this.txtFMVOnLastday.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance33.Image = global::BelsaVia.scratchpad;
+            appearance33.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             editorButton10.Appearance = appearance33;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005ToolbarButton;
             editorButton10.Key = "SCRATCH";
@@ -947,7 +947,7 @@ namespace NorsaVo.BelvaLor
             this.txtCostOthBasisAdj.Appearance = appearance34;
             this.txtCostOthBasisAdj.AutoSize = false;
             this.txtCostOthBasisAdj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance35.Image = global::BelsaVia.scratchpad;
+            appearance35.Image = global::NorsaVo.BelvaLor.BelsaVia.scratchpad;
             editorButton11.Appearance = appearance35;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005ToolbarButton;
             editorButton11.Key = "SCRATCH";

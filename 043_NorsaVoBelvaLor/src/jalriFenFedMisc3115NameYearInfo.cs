@@ -42,7 +42,7 @@ namespace NorsaVo.BelvaLor
             gstrAction = "";
             InitializeComponent();
             ApplyTheme();
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
             mstrCodenum = WhichPart;
             mdecRecordID = decParentId;
             BraneNo.gstrControlName = Name;
@@ -74,32 +74,32 @@ namespace NorsaVo.BelvaLor
                 ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             // The action buttons are created at runtime, so they are found later by name through
             // Controls[...]. Renaming them breaks the Enable calls and the Focus calls.
-            UltraButton ultraButton = objOLTFedContextMenu.GenerateAddButton();
+            UltraButton ultraButton = objJALVOTIXFedContextMenu.GenerateAddButton();
             ultraButton.Click += cmdNameYearAdd_Click;
             ultraButton.Name = "cmdNameYearAdd";
             ultraButton.Location = new Point(522, 32);
             ultraButton.TabIndex = dgvCorpNameYearInfo.TabIndex + 1;
             Controls.Add(ultraButton);
-            UltraButton ultraButton2 = objOLTFedContextMenu.GenerateEditButton();
+            UltraButton ultraButton2 = objJALVOTIXFedContextMenu.GenerateEditButton();
             ultraButton2.Click += cmdNameYearEdit_Click;
             ultraButton2.Name = "cmdNameYearEdit";
             ultraButton2.Location = new Point(522, 65);
             ultraButton2.TabIndex = dgvCorpNameYearInfo.TabIndex + 2;
             Controls.Add(ultraButton2);
             dgvCorpNameYearInfo.DoubleClick += cmdNameYearEdit_Click;
-            UltraButton ultraButton3 = objOLTFedContextMenu.GenerateDeleteButton();
+            UltraButton ultraButton3 = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             ultraButton3.Click += cmdNameYearDelete_Click;
             ultraButton3.Name = "cmdNameYearDelete";
             ultraButton3.Location = new Point(522, 98);
             ultraButton3.TabIndex = dgvCorpNameYearInfo.TabIndex + 3;
             Controls.Add(ultraButton3);
-            UltraButton ultraButton4 = objOLTFedContextMenu.GenerateCancelButton();
+            UltraButton ultraButton4 = objJALVOTIXFedContextMenu.GenerateCancelButton();
             ultraButton4.Click += cmdCancel_Click;
             ultraButton4.Name = "cmdCancel";
             ultraButton4.Location = new Point(gbxCorpNameYearInfo.Width - ultraButton4.Width - 15, gbxCorpNameYearInfo.Height - ultraButton4.Height - 15);
             ultraButton4.Text = "Cancel";
             gbxCorpNameYearInfo.Controls.Add(ultraButton4);
-            UltraButton ultraButton5 = objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton ultraButton5 = objJALVOTIXFedContextMenu.GenerateSaveButton();
             // Save is placed relative to Cancel, so Cancel must be positioned first.
             gbxCorpNameYearInfo.Controls.Add(ultraButton5);
             ultraButton5.Name = "cmdSave";
@@ -107,7 +107,7 @@ namespace NorsaVo.BelvaLor
             ultraButton5.TabIndex = cboCorpApplicYear.TabIndex + 1;
             ultraButton5.Click += cmdSave_Click;
             // Close reuses the save-button style with its text replaced.
-            UltraButton ultraButton6 = objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton ultraButton6 = objJALVOTIXFedContextMenu.GenerateSaveButton();
             ultraButton6.Click += cmdClose_Click;
             ultraButton6.Name = "cmdClose";
             ultraButton6.Location = new Point(Width - ultraButton6.Width - 25, Height - ultraButton6.Height - 45);
@@ -118,7 +118,7 @@ namespace NorsaVo.BelvaLor
             IntializeControls();
             LoadStoredValues();
             ReloadNameYearSummary();
-            Button button = objOLTFedContextMenu.GenerateEscapeButton();
+            Button button = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             Controls.Add(button);
             button.Click += EscapeKeyPress;
             // The hidden escape button is the form's CancelButton, so the Esc key runs
@@ -301,7 +301,7 @@ namespace NorsaVo.BelvaLor
                 {
                     dataTable.Rows.Add(BraneNo.getErrorMessage("NameErr"), "C");
                     errproCorpNameYearInfo.SetError(txtCorpApplicName, dataTable.Rows[dataTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtCorpApplicName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtCorpApplicName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

@@ -591,7 +591,7 @@ namespace NorsaVo.BelvaLor
             // ahead only if the user chooses to bypass it, which clears the flag.
             if (BraneNo.gblnfrmUserInputErrFlag)
             {
-                talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrSaveErrWarnMsg, (int)talsaNorNew.MSGBOX_BUTTON.BUTTON_YES_NO);
+                talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrSaveErrWarnMsg, 2);
                 frmWarn.ShowDialog();
                 if (BraneNo.gblnCanBypassWarn)
                     BraneNo.gblnfrmUserInputErrFlag = false;
@@ -640,7 +640,7 @@ namespace NorsaVo.BelvaLor
 
             if (dgvF3115PendAcctSum.SelectedRows.Count == 1)
             {
-                talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.MSGBOX_BUTTON.BUTTON_YES_NO);
+                talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {

@@ -45,7 +45,7 @@ namespace NorsaVo.BelvaLor
                         strLineRefNo = arrTagValue[2];
                         strLineDesc = arrTagValue[3];
                         strParentId = mdecParentId.ToString();
-                        TalviRel.jalriFenScratchPad objfrmJALVOTIXScratchPad = new TalviRel.jalriFenScratchPad(strRefPart, strSchedName, strLineRefNo, strLineDesc, strParentId);
+                        jalriFenScratchPad objfrmJALVOTIXScratchPad = new jalriFenScratchPad(strRefPart, strSchedName, strLineRefNo, strLineDesc, strParentId);
                         objfrmJALVOTIXScratchPad.ShowDialog();
                         // gblnNeedToCallCalculation is read after the modal dialog has closed.
                         // When it is set, the stored values are reloaded here and then reloaded

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Infragistics.Win.UltraWinGrid;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.BelvaLor {

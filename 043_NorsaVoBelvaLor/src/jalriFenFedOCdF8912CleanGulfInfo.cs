@@ -83,7 +83,7 @@ namespace NorsaVo.BelvaLor
             ApplyTheme();
 
             //Show Prefedefined OLT Context Menu
-            this.OLTPreDefinedContextMenu();
+            this.JALVOTIXPreDefinedContextMenu();
 
             //Form Icon code
             this.Icon = PribeNia.ShowIcon;
@@ -123,7 +123,7 @@ namespace NorsaVo.BelvaLor
 
 
             // Save Button handling - OLT 2010
-            Infragistics.Win.Misc.UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             this.Controls.Add(cmdSave);
             cmdSave.Name = "cmdSave";
             // The save button is anchored 35 px in from the form's right and bottom edges.
@@ -131,14 +131,14 @@ namespace NorsaVo.BelvaLor
             cmdSave.TabIndex = 15;
             cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
 
-            Infragistics.Win.Misc.UltraButton cmdDelete = objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton cmdDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdDelete.Click += new System.EventHandler(this.cmdDelete_Click);
             cmdDelete.Name = "cmdDelete";
             // Tab order puts the delete buttons right after the grid (TabIndex 14), as 16 and 17.
             cmdDelete.TabIndex = (dgvF8912Sum.TabIndex + 2);
             this.Controls.Add(cmdDelete);
 
-            Infragistics.Win.Misc.UltraButton cmdDeleteAll = objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton cmdDeleteAll = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdDeleteAll.Click += new System.EventHandler(this.cmdDeleteAll_Click);
             cmdDeleteAll.Name = "cmdDeleteAll";
             cmdDeleteAll.Text = "Delete All";
@@ -170,7 +170,7 @@ namespace NorsaVo.BelvaLor
             dgvF8912Sum.RowsAdded += new DataGridViewRowsAddedEventHandler(dgvF8912Sum_RowsAdded);
 
             //ESCAPE KEY HANDLE
-            Button cmdClose = objOLTFedContextMenu.GenerateEscapeButton();
+            Button cmdClose = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(cmdClose);
             cmdClose.Click += new System.EventHandler(this.EscapeKeyPress);
 
@@ -561,7 +561,7 @@ namespace NorsaVo.BelvaLor
                 if (txtBondIssuerName.Text.Trim() == "" || txtBondIssuerName.Text.Trim().Length == 0 || txtBondIssuerName.Text.Length < 4 || BraneNo.IsAlphaNumericNumsp(txtBondIssuerName.Text) == 0)
                 {
                     this.errproCreditsSec.SetError(txtBondIssuerName, BraneNo.getErrorMessage("NameErr"));
-                    txtBondIssuerName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtBondIssuerName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -576,7 +576,7 @@ namespace NorsaVo.BelvaLor
                 if (txtBondEIN.Text.Trim() == "" || txtBondEIN.Text.Trim().Length == 0 || txtBondEIN.Text.Length != 9)
                 {
                     this.errproCreditsSec.SetError(txtBondEIN, "Enter the valid EIN");
-                    txtBondEIN.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtBondEIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -593,7 +593,7 @@ namespace NorsaVo.BelvaLor
                 if (txtBondIssuerCity.Text.Trim() == "" || txtBondIssuerCity.Text.Trim().Length == 0 || txtBondIssuerCity.Text.Length < 3 || BraneNo.FmtNamesp(txtBondIssuerCity.Text) == 0)
                 {
                     this.errproCreditsSec.SetError(txtBondIssuerCity, BraneNo.getErrorMessage("CityErr"));
-                    txtBondIssuerCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtBondIssuerCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -608,7 +608,7 @@ namespace NorsaVo.BelvaLor
                 if (cboBondIssuerState.SelectedIndex == -1 || cboBondIssuerState.SelectedIndex == 0)
                 {
                     this.errproCreditsSec.SetError(cboBondIssuerState, BraneNo.getErrorMessage("StateErr"));
-                    cboBondIssuerState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboBondIssuerState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -620,7 +620,7 @@ namespace NorsaVo.BelvaLor
                 if (cboIssueYear.SelectedIndex == -1 || cboIssueYear.SelectedIndex == 0 )
                 {
                     this.errproCreditsSec.SetError(cboIssueYear, BraneNo.getErrorMessage("YearErr"));
-                    cboIssueYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboIssueYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -633,7 +633,7 @@ namespace NorsaVo.BelvaLor
                 if (cboIssueMonth.SelectedIndex == -1 || cboIssueMonth.SelectedIndex == 0)
                 {
                     this.errproCreditsSec.SetError(cboIssueMonth, BraneNo.getErrorMessage("MonthErr"));
-                    cboIssueMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboIssueMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -645,7 +645,7 @@ namespace NorsaVo.BelvaLor
                 if (cboIssueDay.SelectedIndex == -1 || cboIssueDay.SelectedIndex == 0)
                 {
                     this.errproCreditsSec.SetError(cboIssueDay, BraneNo.getErrorMessage("DayErr"));
-                    cboIssueDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboIssueDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                     
@@ -689,9 +689,9 @@ namespace NorsaVo.BelvaLor
                         this.errproCreditsSec.SetError(cboIssueYear, BraneNo.getErrorMessage("DateErr"));
                     }
 
-                    cboIssueDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboIssueMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboIssueYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboIssueDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboIssueMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboIssueYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
 
                 }
@@ -730,7 +730,7 @@ namespace NorsaVo.BelvaLor
                             this.errproCreditsSec.SetError(cboDisposeYear, BraneNo.getErrorMessage("DateErr"));
                         }
 
-                        cboDisposeYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboDisposeYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
 
                     }
@@ -915,7 +915,7 @@ namespace NorsaVo.BelvaLor
             // If Validation fails, Show Error Message Box - This is called from Save Event Handler only
             if (blnErrFlag && dtErrMsg.Rows.Count > 0 && strCheckName == "ALL")
             {
-                TalviRel.jalriFenPreDefWindowsClass.mblnIsBlockValidation = false;
+                this.mblnIsBlockValidation = false;
                 valvaNix frm = new valvaNix("FED", "Form 8912", dtErrMsg);
                 frm.ShowDialog();
             }

@@ -74,7 +74,7 @@ namespace NorsaVo.BelvaLor
 			//
 			InitializeComponent();
             ApplyTheme();
-			base.OLTPreDefinedContextMenu();
+			base.JALVOTIXPreDefinedContextMenu();
 
 			this.Icon = PribeNia.ShowIcon;
 			mstrAction =Action;
@@ -137,7 +137,7 @@ namespace NorsaVo.BelvaLor
 				// no delete path.
 				this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled= false;
 			}
-			Infragistics.Win.Misc.UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+			Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
 			cmdSave.Click+=new EventHandler(cmdSave_Click);
 			cmdSave.Name="cmdSave";
 			cmdSave.Location = new System.Drawing.Point(530, 308);
@@ -146,7 +146,7 @@ namespace NorsaVo.BelvaLor
 
 			mblnIsBlockValidation = false;
 			
-			Button cmdEscape = objOLTFedContextMenu.GenerateEscapeButton();
+			Button cmdEscape = objJALVOTIXFedContextMenu.GenerateEscapeButton();
 			this.Controls.Add(cmdEscape);
 			cmdEscape.Click +=new EventHandler(EscapeKeyPress);
 			// Making the generated escape button the CancelButton routes the Esc key to
@@ -384,7 +384,7 @@ namespace NorsaVo.BelvaLor
 				if (TalviRel.BraneNo.FormatAmount(txtCdtPerFacility.Text)>Convert.ToDouble(100000))
 				{
 					errproCreditsSec.SetError(this.txtCdtPerFacility,"Amount entered should be lesser than $100,000");
-					txtCdtPerFacility.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+					txtCdtPerFacility.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;					
 				}
 			}

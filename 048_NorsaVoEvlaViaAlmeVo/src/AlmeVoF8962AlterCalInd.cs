@@ -209,7 +209,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 			VerifyAndSaveCustomerInfo();
 			if (blnErrFlag == false)
 			{
-				AlmeVoF8962F1095ASummary form = new AlmeVoF8962F1095ASummary();
+				VelvaTro.JALVOTIXFedPerF8962F1095ASummary form = new VelvaTro.JALVOTIXFedPerF8962F1095ASummary();
 				form.Location = new System.Drawing.Point(0, 0);
 				form.Dock = DockStyle.Top;
 				this.Parent.Controls.Add(form);

@@ -257,7 +257,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             }
             else
             {
-               AlmeVoF8962F1095ASummary objAlmeVoF8962F1095ASummary = new AlmeVoF8962F1095ASummary();
+               VelvaTro.JALVOTIXFedPerF8962F1095ASummary objAlmeVoF8962F1095ASummary = new VelvaTro.JALVOTIXFedPerF8962F1095ASummary();
                objAlmeVoF8962F1095ASummary.Location = new System.Drawing.Point(0, 0);
                objAlmeVoF8962F1095ASummary.Dock = System.Windows.Forms.DockStyle.Top;
                this.Parent.Controls.Add(objAlmeVoF8962F1095ASummary);

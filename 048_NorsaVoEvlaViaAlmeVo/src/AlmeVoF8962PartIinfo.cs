@@ -337,7 +337,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             // error.
             if (blnErrFlag == false)
             {
-                VelvaTro.JALVOTIXFedHealthCareCoverage objJALVOTIXHealthCareCoverage = new VelvaTro.JALVOTIXFedHealthCareCoverage();
+                VelvaTro.JALVOTIXFedHealthCovEligibility objJALVOTIXHealthCareCoverage = new VelvaTro.JALVOTIXFedHealthCovEligibility();
                 objJALVOTIXHealthCareCoverage.Location = new Point(0, 0);
                 objJALVOTIXHealthCareCoverage.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(objJALVOTIXHealthCareCoverage);

@@ -355,7 +355,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
                     base.Dispose();
                     return;
                 }
-                AlmeVoF8962F1095ASummary ucSummary = new AlmeVoF8962F1095ASummary();
+                VelvaTro.JALVOTIXFedPerF8962F1095ASummary ucSummary = new VelvaTro.JALVOTIXFedPerF8962F1095ASummary();
                 ucSummary.Location = new Point(0, 0);
                 ucSummary.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(ucSummary);

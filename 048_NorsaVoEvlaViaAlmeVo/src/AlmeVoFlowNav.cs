@@ -287,7 +287,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             }
             else if (strPageName == "AlmeVoF8962F1095ASummary")
             {
-                PageObj = new AlmeVoF8962F1095ASummary()
+                PageObj = new VelvaTro.JALVOTIXFedPerF8962F1095ASummary()
                 {
                     Location = new Point(0, 0)
                 };

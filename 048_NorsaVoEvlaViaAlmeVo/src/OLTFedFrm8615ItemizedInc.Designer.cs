@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 
 namespace NorsaVo.EvlaVia.AlmeVo
 {
-    public class OLTFedFrm8615ItemizedInc : UserControl
+    public class JALVOTIXFedFrm8615ItemizedInc : UserControl
     {
         int intF8615EleTaxRateParent = 0;
         private bool blnErrFlag = false;
@@ -28,7 +28,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         private Label lblF8615ItemizedDed;
         private UltraButton cmdHelp;
 
-        public OLTFedFrm8615ItemizedInc()
+        public JALVOTIXFedFrm8615ItemizedInc()
         {
             InitializeComponent();
 
@@ -38,7 +38,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             this.Width = 601;
             BraneNo.gstrControlName = this.Name.ToString();
 
-            ContextMenuStrip t = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip t = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = t;
 
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -64,7 +64,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName,
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName,
                                                   ex.Message.ToString());
             }
 
@@ -79,7 +79,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             this.cmdHelp.Click += new EventHandler(cmdHelp_Click);
             if (BraneNo.canShowBackButton())
             {
-                UltraButton backbtn = BraneNo.buildOLTBackButton();
+                UltraButton backbtn = BraneNo.buildJALVOTIXBackButton();
                 backbtn.Click += new EventHandler(cmdOLTBack_Click);
                 backbtn.Location = new Point(backbtn.Location.X, cmdOLTSaveandContinue.Location.Y);
                 this.Controls.Add(backbtn);
@@ -153,7 +153,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName,
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName,
                                                   ex.Message.ToString());
             }
         }
@@ -465,7 +465,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             this.cmdHelp.UseHotTracking = Infragistics.Win.DefaultableBoolean.True;
             this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             // 
-            // OLTFedFrm8615ItemizedInc
+            // JALVOTIXFedFrm8615ItemizedInc
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -482,7 +482,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             this.Controls.Add(this.lblTaxesHR);
             this.Controls.Add(this.lblF8615ItemizedInv);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "OLTFedFrm8615ItemizedInc";
+            this.Name = "JALVOTIXFedFrm8615ItemizedInc";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

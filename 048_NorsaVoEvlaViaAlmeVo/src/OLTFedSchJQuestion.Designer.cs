@@ -1,6 +1,6 @@
 namespace NorsaVo.EvlaVia.AlmeVo
 {
-    partial class OLTFedSchJQuestion
+    partial class JALVOTIXFedSchJQuestion
     {
         /// <summary> 
         /// Required designer variable.
@@ -388,7 +388,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             this.errproTaxesSec.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             this.errproTaxesSec.ContainerControl = this;
             // 
-            // OLTFedSchJQuestion
+            // JALVOTIXFedSchJQuestion
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -401,7 +401,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             this.Controls.Add(this.lblTaxesHR);
             this.Controls.Add(this.lblSchJQuestions);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "OLTFedSchJQuestion";
+            this.Name = "JALVOTIXFedSchJQuestion";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoSchJInd)).EndInit();
             this.pnlSchJinfo.ResumeLayout(false);

@@ -8,11 +8,11 @@ using Infragistics.Win.Misc;
 
 namespace NorsaVo.EvlaVia.AlmeVo
 {
-    public partial class OLTFedSchJQuestion : UserControl
+    public partial class JALVOTIXFedSchJQuestion : UserControl
     {
         private bool blnErrFlag = false;
 
-        public OLTFedSchJQuestion()
+        public JALVOTIXFedSchJQuestion()
         {
             InitializeComponent();
             this.ApplyTheme();
@@ -21,9 +21,9 @@ namespace NorsaVo.EvlaVia.AlmeVo
             this.Height = 452;
 
             // The global control name must be set before any exception is stored, because
-            // OLTStoreException reports it.
+            // JALVOTIXStoreException reports it.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu OLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip BuildContextMenu = OLTContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = BuildContextMenu;
             // This screen cannot be deleted from the context menu.
@@ -32,9 +32,9 @@ namespace NorsaVo.EvlaVia.AlmeVo
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(OLTBackButton_ContextMenu);
 
-            lblSchjYrInd1.Text = BraneNo.OLTTaxYearLabel(lblSchjYrInd1.Text);
-            lblSchjYrInd2.Text = BraneNo.OLTTaxYearLabel(lblSchjYrInd2.Text);
-            lblSchjYrInd3.Text = BraneNo.OLTTaxYearLabel(lblSchjYrInd3.Text);
+            lblSchjYrInd1.Text = BraneNo.JALVOTIXTaxYearLabel(lblSchjYrInd1.Text);
+            lblSchjYrInd2.Text = BraneNo.JALVOTIXTaxYearLabel(lblSchjYrInd2.Text);
+            lblSchjYrInd3.Text = BraneNo.JALVOTIXTaxYearLabel(lblSchjYrInd3.Text);
 
             pnlSchJinfo.Visible = false;
 
@@ -59,7 +59,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             // This runs after the stored values are loaded so the panel's visibility matches the
             // saved answer. The ValueChanged handler is attached only afterwards, so loading does
@@ -72,7 +72,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
             if (BraneNo.canShowBackButton())
             {
-                UltraButton cmdOLTBack = BraneNo.buildOLTBackButton();
+                UltraButton cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new EventHandler(cmdOLTBack_Click);
                 cmdOLTBack.Location = new Point(cmdOLTBack.Location.X, this.cmdOLTSaveandContinue.Location.Y);
                 this.Controls.Add(cmdOLTBack);
@@ -143,13 +143,13 @@ namespace NorsaVo.EvlaVia.AlmeVo
             if (!blnErrFlag)
             {
                 // When averaging is used, the organiser flag is set and the detail screen
-                // OLTFedSchJInfo follows. Otherwise the flow moves to the next configured page.
+                // JALVOTIXFedSchJInfo follows. Otherwise the flow moves to the next configured page.
                 if (rdoSchJInd.Value.ToString() == "1")
                 {
                     //update value for scheduleJ_ind
                     XMLConnect.XMLQuery("update organiser_ind set schJ_ind='1'");
 
-                    OLTFedSchJInfo SchJInfoCntrl = new OLTFedSchJInfo();
+                    JALVOTIXFedSchJInfo SchJInfoCntrl = new JALVOTIXFedSchJInfo();
                     SchJInfoCntrl.Location = new System.Drawing.Point(0, 0);
                     SchJInfoCntrl.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(SchJInfoCntrl);
@@ -237,7 +237,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             } // Try ends here
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         } // Save ends here
 
@@ -340,11 +340,11 @@ namespace NorsaVo.EvlaVia.AlmeVo
                 if ((BraneNo.FormatAmount(txtSchjLn2B.JALVOTIXText) + BraneNo.FormatAmount(txtSchjLn2C.JALVOTIXText)) > (BraneNo.FormatAmount(txtElectFarmIncome.JALVOTIXText)))
                 {
                     errproTaxesSec.SetError(txtSchjLn2B, "Sum of Excess of net long-term capital gain over net short-term capital loss and unrecaptured section 1250 gain should not be greater than elected farm income");
-                    txtSchjLn2B.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtSchjLn2B.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtSchjLn2B.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                     errproTaxesSec.SetError(txtSchjLn2C, "Sum of Excess of net long-term capital gain over net short-term capital loss and unrecaptured section 1250 gain should not be greater than elected farm income");
-                    txtSchjLn2C.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtSchjLn2C.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtSchjLn2C.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }

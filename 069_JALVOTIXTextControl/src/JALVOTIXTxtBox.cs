@@ -146,6 +146,16 @@ namespace JALVOTIXTextControl
             txtData.BackColor = mShowAsLabel ? BackColor : mBackColor;
         }
 
+        /// <summary>A box shown as a label takes the colour of the screen it sits on.</summary>
+        protected override void OnBackColorChanged(EventArgs e)
+        {
+            base.OnBackColorChanged(e);
+            if (mShowAsLabel)
+            {
+                txtData.BackColor = BackColor;
+            }
+        }
+
         private void ApplyCasing()
         {
             txtData.CharacterCasing = mUpperCase && mTextBoxType != TextBoxType.Password ? CharacterCasing.Upper : CharacterCasing.Normal;

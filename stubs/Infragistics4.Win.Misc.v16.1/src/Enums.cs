@@ -34,5 +34,4 @@ namespace Infragistics.Win.Misc
         Default,
         ToggleExpansion
     }
-
 }

@@ -125,12 +125,12 @@ namespace Infragistics.Win.UltraWinEditors
                 button.SubObjectPropChanged += ButtonChanged;
                 if (!button.Visible) continue;
                 EditorButtonBase source = button;
-                Button shown = new Button();
+                Button shown = new ButtonView();
                 shown.TabStop = false;
                 shown.FlatStyle = FlatStyle.Flat;
                 shown.FlatAppearance.BorderSize = 0;
                 shown.Dock = DockStyle.Right;
-                shown.Width = Math.Max(12, Height - Padding.Vertical);
+                shown.Width = ButtonWidth;
                 shown.Text = button.Text;
                 shown.Image = button.Appearance.Image as Image;
                 if (!button.Appearance.BackColor.IsEmpty) shown.BackColor = button.Appearance.BackColor;
@@ -139,6 +139,104 @@ namespace Infragistics.Win.UltraWinEditors
                 Controls.Add(shown);
             }
             if (editor != null) editor.BringToFront();
+        }
+
+        /// <summary>
+        /// The accessibility tree the screens walk to press the single right-hand button from the
+        /// keyboard: child 0 is the editor element, whose children are the text area (places 0 to
+        /// 2) and then the right-hand buttons from place 3 on.
+        /// </summary>
+        protected override AccessibleObject CreateAccessibilityInstance()
+        {
+            return new EditorAccessibleObject(this);
+        }
+
+        private sealed class EditorAccessibleObject : ControlAccessibleObject
+        {
+            private readonly EditorButtonControlBase owner;
+
+            internal EditorAccessibleObject(EditorButtonControlBase owner) : base(owner)
+            {
+                this.owner = owner;
+            }
+
+            public override int GetChildCount()
+            {
+                return 1;
+            }
+
+            public override AccessibleObject GetChild(int index)
+            {
+                return index == 0 ? new ElementAccessibleObject(owner) : null;
+            }
+        }
+
+        private sealed class ElementAccessibleObject : AccessibleObject
+        {
+            private const int FirstButton = 3;
+            private readonly EditorButtonControlBase owner;
+
+            internal ElementAccessibleObject(EditorButtonControlBase owner)
+            {
+                this.owner = owner;
+            }
+
+            public override int GetChildCount()
+            {
+                return FirstButton + owner.buttonsRight.Count;
+            }
+
+            public override AccessibleObject GetChild(int index)
+            {
+                if (index >= FirstButton && index - FirstButton < owner.buttonsRight.Count)
+                {
+                    return new ButtonAccessibleObject(owner, owner.buttonsRight[index - FirstButton]);
+                }
+                return index >= 0 && index < FirstButton && owner.editor != null ? owner.editor.AccessibilityObject : null;
+            }
+        }
+
+        private sealed class ButtonAccessibleObject : AccessibleObject
+        {
+            private readonly EditorButtonControlBase owner;
+            private readonly EditorButtonBase button;
+
+            internal ButtonAccessibleObject(EditorButtonControlBase owner, EditorButtonBase button)
+            {
+                this.owner = owner;
+                this.button = button;
+            }
+
+            public override AccessibleRole Role
+            {
+                get { return AccessibleRole.PushButton; }
+            }
+
+            public override void DoDefaultAction()
+            {
+                owner.OnEditorButtonClick(new EditorButtonEventArgs(button));
+            }
+        }
+
+        /// <summary>Editor buttons are square, as high as the editor inside its border.</summary>
+        private int ButtonWidth
+        {
+            get { return Math.Max(12, Height - Padding.Vertical); }
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            foreach (Button shown in shownButtons) shown.Width = ButtonWidth;
+            base.OnResize(e);
+        }
+
+        /// <summary>An editor button: clicking it leaves the focus where it is.</summary>
+        private sealed class ButtonView : Button
+        {
+            internal ButtonView()
+            {
+                SetStyle(ControlStyles.Selectable, false);
+            }
         }
 
         private void ButtonChanged(object sender, EventArgs e)

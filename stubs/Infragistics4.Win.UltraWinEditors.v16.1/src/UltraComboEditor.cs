@@ -13,7 +13,7 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraComboEditor : TextEditorControlBase
     {
-        private readonly ComboBox box = new ComboBox();
+        private readonly ComboBox box = new EditorComboBox();
         private readonly ValueListItemsCollection items;
         private object dataSource;
         private string displayMember = "";
@@ -222,6 +222,11 @@ namespace Infragistics.Win.UltraWinEditors
         {
             EventHandler handler = AfterCloseUp;
             if (handler != null) handler(this, e);
+        }
+
+        /// <summary>The ComboBox the item is picked in; its own type keeps screens from hooking it as a plain ComboBox.</summary>
+        private sealed class EditorComboBox : ComboBox
+        {
         }
 
         /// <summary>The index of the item showing exactly this text (any case), or -1.</summary>

@@ -143,6 +143,7 @@ namespace Infragistics.Win.UltraWinEditors
             setting = true;
             for (int i = 0; i < buttons.Count; i++) buttons[i].Checked = i == index;
             setting = false;
+            SetTabStops();
             OnValueChanged(EventArgs.Empty);
         }
 
@@ -156,8 +157,7 @@ namespace Infragistics.Win.UltraWinEditors
             buttons.Clear();
             for (int i = 0; i < items.Count; i++)
             {
-                RadioButton button = new RadioButton();
-                button.AutoSize = true;
+                RadioButton button = new OptionButton();
                 button.Text = items[i].DisplayText;
                 button.BackColor = Color.Transparent;
                 button.Checked = i == checkedIndex;
@@ -170,8 +170,35 @@ namespace Infragistics.Win.UltraWinEditors
                 buttons.Add(button);
                 Controls.Add(button);
             }
+            SetTabStops();
             ApplyAppearance();
             LayoutItems();
+        }
+
+        /// <summary>The button of one item; its own type keeps screens from hooking it as a plain RadioButton.</summary>
+        private sealed class OptionButton : RadioButton
+        {
+        }
+
+        /// <summary>Tab comes to the checked item only (the first when none is checked).</summary>
+        private void SetTabStops()
+        {
+            int stop = CheckedIndex < 0 ? 0 : CheckedIndex;
+            for (int i = 0; i < buttons.Count; i++) buttons[i].TabStop = i == stop;
+        }
+
+        /// <summary>The arrow keys check the previous or next item.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            int step = keyData == Keys.Up || keyData == Keys.Left ? -1 : keyData == Keys.Down || keyData == Keys.Right ? 1 : 0;
+            if (step != 0 && buttons.Count > 0)
+            {
+                int index = Math.Max(0, Math.Min(buttons.Count - 1, (CheckedIndex < 0 ? 0 : CheckedIndex + step)));
+                Check(index);
+                buttons[index].Focus();
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
         }
 
         protected override void ApplyAppearance()
@@ -212,7 +239,9 @@ namespace Infragistics.Win.UltraWinEditors
             int x = itemOrigin.X, y = itemOrigin.Y, columnWidth = 0;
             foreach (RadioButton button in buttons)
             {
-                Size size = button.PreferredSize;
+                Size text = TextRenderer.MeasureText(button.Text, button.Font);
+                Size size = new Size(text.Width + 20, Math.Max(15, text.Height + 2));
+                button.Size = size;
                 if (y > itemOrigin.Y && y + size.Height > ClientSize.Height)
                 {
                     x += columnWidth + itemSpacingHorizontal;

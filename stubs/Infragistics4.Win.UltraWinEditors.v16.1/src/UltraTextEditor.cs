@@ -8,7 +8,7 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraTextEditor : TextEditorControlBase
     {
-        private readonly TextBox box = new TextBox();
+        private readonly TextBox box = new EditorTextBox();
         private bool showingNull;
         private bool switching;
 
@@ -136,6 +136,14 @@ namespace Infragistics.Win.UltraWinEditors
         {
             box.ReadOnly = ReadOnly;
             ApplyAppearance();
+        }
+
+        /// <summary>
+        /// The TextBox typed into. Its own type keeps screens that walk every child control and
+        /// hook plain TextBoxes from hooking it a second time.
+        /// </summary>
+        private sealed class EditorTextBox : TextBox
+        {
         }
 
         private void ShowNullText()

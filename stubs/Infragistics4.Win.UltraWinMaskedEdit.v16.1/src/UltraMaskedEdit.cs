@@ -12,7 +12,12 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
-    public class UltraMaskedEdit : EditorButtonControlBase
+    /// <summary>The base the masked edit is cast to where a screen reads its buttons.</summary>
+    public abstract class EditorWithMaskButtonBase : EditorButtonControlBase
+    {
+    }
+
+    public class UltraMaskedEdit : EditorWithMaskButtonBase
     {
         public delegate void MaskChangedEventHandler(object sender, MaskChangedEventArgs e);
 
@@ -471,7 +476,10 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
-        /// <summary>The TextBox the entry is typed into; hands pastes to the editor.</summary>
+        /// <summary>
+        /// The TextBox the entry is typed into; hands pastes to the editor. Its own type keeps
+        /// screens that walk every child control from hooking it as a plain TextBox.
+        /// </summary>
         private sealed class MaskBox : TextBox
         {
             private readonly UltraMaskedEdit owner;

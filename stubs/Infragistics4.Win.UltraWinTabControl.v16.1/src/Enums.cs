@@ -33,5 +33,4 @@ namespace Infragistics.Win.UltraWinTabControl
         ComboBox,
         Dropdown
     }
-
 }

@@ -102,6 +102,21 @@ namespace Infragistics.Win
             }
         }
 
+        /// <summary>
+        /// Enter is raised once the containing control names this control as its ActiveControl:
+        /// when focus comes straight to the hosted control (a click), Mono raises Enter first.
+        /// </summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            ContainerControl container = Parent == null ? null : Parent.GetContainerControl() as ContainerControl;
+            if (container != null && container.ActiveControl != this && IsHandleCreated)
+            {
+                BeginInvoke(new Action(delegate { base.OnEnter(e); }));
+                return;
+            }
+            base.OnEnter(e);
+        }
+
         /// <summary>Focus given to the editor goes on to the control it hosts.</summary>
         protected override void OnGotFocus(EventArgs e)
         {

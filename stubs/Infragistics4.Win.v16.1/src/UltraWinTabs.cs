@@ -47,5 +47,4 @@ namespace Infragistics.Win.UltraWinTabs
     {
         VerticalTopDown
     }
-
 }

@@ -1,0 +1,61 @@
+using System;
+using System.Drawing;
+using Infragistics.Win.Misc;
+
+namespace NorsaVo.BelvaLor
+{
+    public partial class JALVOTIXFedF8865SchB
+    {
+        public JALVOTIXFedF8865SchB()
+        {
+            InitializeComponent();
+            ApplyTheme();
+            this.JALVOTIXPreDefinedContextMenu();
+            NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
+            this.ContextMenuStrip = tempPreContextMenu;
+            if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
+            {
+                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            }
+            if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
+            {
+                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            }
+            if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
+            {
+                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            }
+            if (this.ContextMenuStrip.Items.ContainsKey("doOverrideToolStripMenuItem"))
+            {
+                this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            }
+            if (this.ContextMenuStrip.Items.ContainsKey("undoOverrideScreenToolStripMenuItem"))
+            {
+                this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            }
+            if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
+            {
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
+            }
+            if (this.ContextMenuStrip.Items.ContainsKey("addButtonToolStripMenuItem"))
+            {
+                this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXAddButton_ContextMenu);
+            }
+            if (this.ContextMenuStrip.Items.ContainsKey("editButtonToolStripMenuItem"))
+            {
+                this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
+            }
+            if (this.ContextMenuStrip.Items.ContainsKey("cancelButtonToolStripMenuItem"))
+            {
+                this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXCancleButton_ContextMenu);
+            }
+            LoadStoredValues();
+            ReloadF8865SchBSummary();
+            ReloadOthDed();
+            ReloadOthInc();
+            ReloadOthOrdinaryInc();
+            ReloadTaxLicen();
+            SetFormStateChangeHandlers(this);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Drawing;
+using Infragistics.Win.Misc;
+
+namespace NorsaVo.BelvaLor
+{
+    public partial class JALVOTIXFedOCdtF8835
+    {
+        public JALVOTIXFedOCdtF8835()
+        {
+            InitializeComponent();
+            this.JALVOTIXPreDefinedContextMenu();
+            NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
+            this.ContextMenuStrip = tempPreContextMenu;
+            SetFormStateChangeHandlers(this);
+        }
+    }
+}

@@ -1,0 +1,166 @@
+// The plainest working form of the designer part of a screen or pop-up whose InitializeComponent
+// the commit lacks: it creates the controls that the class declares, names them after their
+// fields and lays them out one to a row, each input beside its label (or a caption made of its
+// name), in the screen's input group box. The layout and the label texts of the lost designer
+// part are not known; the screen's own code sets up, fills, checks and saves the controls as it
+// does with designed ones.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+
+namespace NorsaVo.BelvaLor
+{
+    internal static class JALVOTIXFedPlainLayout
+    {
+        private const int CaptionLeft = 10;
+        private const int InputLeft = 330;
+        private const int RowHeight = 28;
+
+        /// <summary>
+        /// Creates every control and component field of owner that is still null, in declaration
+        /// order; grid columns go to the grid declared before them (or the next one).
+        /// </summary>
+        internal static void Build(Control owner, IContainer components)
+        {
+            FieldInfo[] fields = owner.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                .OrderBy(f => f.MetadataToken).ToArray();
+            DataGridView dgvLast = null;
+            System.Collections.Generic.List<DataGridViewColumn> lstPending = new System.Collections.Generic.List<DataGridViewColumn>();
+            System.Collections.Generic.List<Control> lstControls = new System.Collections.Generic.List<Control>();
+            foreach (FieldInfo field in fields)
+            {
+                Type type = field.FieldType;
+                if (field.GetValue(owner) != null || type.IsAbstract || !typeof(Component).IsAssignableFrom(type)) { continue; }
+                ConstructorInfo ctorContainer = type.GetConstructor(new Type[] { typeof(IContainer) });
+                object objCreated = ctorContainer != null && components != null && !typeof(Control).IsAssignableFrom(type)
+                    ? ctorContainer.Invoke(new object[] { components }) : Activator.CreateInstance(type);
+                field.SetValue(owner, objCreated);
+                if (objCreated is DataGridViewColumn)
+                {
+                    DataGridViewColumn column = (DataGridViewColumn)objCreated;
+                    column.Name = field.Name;
+                    column.HeaderText = Caption(field.Name);
+                    if (dgvLast != null) { dgvLast.Columns.Add(column); } else { lstPending.Add(column); }
+                }
+                else if (objCreated is Control)
+                {
+                    Control control = (Control)objCreated;
+                    control.Name = field.Name;
+                    lstControls.Add(control);
+                    if (control is DataGridView)
+                    {
+                        dgvLast = (DataGridView)control;
+                        dgvLast.Columns.AddRange(lstPending.ToArray());
+                        lstPending.Clear();
+                    }
+                }
+            }
+            Arrange(owner, lstControls);
+        }
+
+        private static void Arrange(Control owner, System.Collections.Generic.List<Control> lstControls)
+        {
+            Control host = lstControls.FirstOrDefault(c => c is GroupBox && c.Name.IndexOf("Input", StringComparison.OrdinalIgnoreCase) >= 0)
+                ?? lstControls.FirstOrDefault(c => c is GroupBox) ?? owner;
+            int intTop = host == owner ? 10 : 20;
+            foreach (Control control in lstControls)
+            {
+                if (control == host || control.Parent != null) { continue; }
+                if (control is GroupBox || control is Panel || control is TabControl) { continue; }
+                if (control is Label && !(control is LinkLabel))
+                {
+                    Label lbl = (Label)control;
+                    lbl.AutoSize = true;
+                    if (Regex.IsMatch(lbl.Name, @"^label\d*$", RegexOptions.IgnoreCase)) { host.Controls.Add(lbl); continue; }
+                    lbl.Text = Caption(lbl.Name);
+                    lbl.Location = new Point(CaptionLeft, intTop + 4);
+                    host.Controls.Add(lbl);
+                    Control input = lstControls.FirstOrDefault(c => c.Parent == null && IsInput(c) && Suffix(c.Name) == Suffix(lbl.Name));
+                    if (input != null) { PlaceInput(host, input, intTop); }
+                    intTop += RowHeight;
+                }
+                else if (control is DataGridView)
+                {
+                    control.Location = new Point(CaptionLeft, intTop);
+                    control.Size = new Size(600, 110);
+                    host.Controls.Add(control);
+                    intTop += 120;
+                }
+                else if (IsInput(control) && !(control is CheckBox))
+                {
+                    Label lblCaption = new Label() { AutoSize = true, Text = Caption(control.Name), Location = new Point(CaptionLeft, intTop + 4) };
+                    host.Controls.Add(lblCaption);
+                    PlaceInput(host, control, intTop);
+                    intTop += RowHeight;
+                }
+                else
+                {
+                    // Check boxes, buttons and links show their own caption.
+                    if (control.Text == "") { control.Text = Caption(control.Name); }
+                    control.Location = new Point(CaptionLeft, intTop);
+                    control.Size = new Size(control is CheckBox ? 600 : 200, 24);
+                    host.Controls.Add(control);
+                    intTop += RowHeight;
+                }
+            }
+            if (host != owner)
+            {
+                host.Location = new Point(0, 0);
+                host.Size = new Size(760, intTop + 50);
+                owner.Controls.Add(host);
+            }
+            if (owner is Form)
+            {
+                ((Form)owner).ClientSize = new Size(760, Math.Min(intTop + 60, 700));
+                ((Form)owner).AutoScroll = true;
+            }
+            else
+            {
+                owner.Size = new Size(780, intTop + 60);
+                if (owner is ScrollableControl) { ((ScrollableControl)owner).AutoScroll = true; }
+            }
+        }
+
+        private static void PlaceInput(Control host, Control input, int intTop)
+        {
+            input.Location = new Point(InputLeft, intTop);
+            input.Size = new Size(input is CheckBox ? 400 : 250, 22);
+            if (input is CheckBox && input.Text == "") { input.Text = Caption(input.Name); }
+            UltraOptionSet rdoInput = input as UltraOptionSet;
+            if (rdoInput != null && rdoInput.Items.Count == 0)
+            {
+                // A Yes/No choice, as the option sets of these screens are designed.
+                rdoInput.Items.Add(new ValueListItem("1", "Yes"));
+                rdoInput.Items.Add(new ValueListItem("0", "No"));
+            }
+            host.Controls.Add(input);
+        }
+
+        private static bool IsInput(Control control)
+        {
+            return control is UltraMaskedEdit || control is TextEditorControlBase || control is UltraOptionSet
+                || control is TextBox || control is ComboBox || control is CheckBox || control is DateTimePicker;
+        }
+
+        /// <summary>The name without its lower-case control prefix: "txtQualWage" gives "QualWage".</summary>
+        private static string Suffix(string strName)
+        {
+            return Regex.Replace(strName, "^[a-z]+", "");
+        }
+
+        /// <summary>The name as words: "lblQualEmpowWage" gives "Qual Empow Wage".</summary>
+        internal static string Caption(string strName)
+        {
+            string strSuffix = Suffix(strName);
+            if (strSuffix == "") { strSuffix = strName; }
+            return Regex.Replace(strSuffix, "(?<=[a-z])(?=[A-Z0-9])|(?<=[0-9])(?=[A-Za-z])", " ");
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.BelvaLor
+{
+    /// <summary>
+    /// Keeps the inputs of a screen in one record of the client file for the screens and pop-ups
+    /// whose load and save code the commit lacks. Each input is kept in the column its name gives
+    /// by the convention of these screens: the name without its control prefix in lower case
+    /// words joined by '_' (txtQualEmpowWage in qual_empow_wage, rdoGeneralBusinessInd in
+    /// general_business_ind).
+    /// </summary>
+    internal static class JALVOTIXFedRecordBinding
+    {
+        /// <summary>The column an input is kept in.</summary>
+        internal static string Column(Control input)
+        {
+            string strSuffix = Regex.Replace(input.Name, "^[a-z]+", "");
+            return Regex.Replace(strSuffix, "(?<=[a-z0-9])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", "_").ToLower();
+        }
+
+        /// <summary>The comma-separated columns of the inputs, for a select.</summary>
+        internal static string Columns(IEnumerable<Control> inputs)
+        {
+            List<string> lstColumns = new List<string>();
+            foreach (Control input in inputs) { lstColumns.Add(Column(input)); }
+            return string.Join(",", lstColumns.ToArray());
+        }
+
+        /// <summary>Shows the stored values of the record in the inputs.</summary>
+        internal static void Load(DataRow drRecord, IEnumerable<Control> inputs)
+        {
+            foreach (Control input in inputs)
+            {
+                string strColumn = Column(input);
+                if (!drRecord.Table.Columns.Contains(strColumn)) { continue; }
+                string strValue = XMLFormConnect.ReplaceSplCharToOriginal(drRecord[strColumn].ToString());
+                if (input is UltraMaskedEdit && ((UltraMaskedEdit)input).InputMask.IndexOf("double") != -1)
+                {
+                    input.Text = BraneNo.InputFieldFmtAmount(strValue);
+                }
+                else if (input is UltraComboEditor) { ((UltraComboEditor)input).Value = strValue; }
+                else if (input is UltraOptionSet) { ((UltraOptionSet)input).Value = strValue; }
+                else if (input is CheckBox) { ((CheckBox)input).Checked = strValue == "1"; }
+                else { input.Text = strValue; }
+            }
+        }
+
+        /// <summary>The "column='value',..." list of an update that keeps the inputs.</summary>
+        internal static string Assignments(IEnumerable<Control> inputs)
+        {
+            List<string> lstSet = new List<string>();
+            foreach (Control input in inputs)
+            {
+                string strValue;
+                if (input is UltraMaskedEdit && ((UltraMaskedEdit)input).InputMask.IndexOf("double") != -1)
+                {
+                    strValue = BraneNo.FormatAmount(input.Text).ToString();
+                }
+                else if (input is UltraComboEditor) { strValue = Convert.ToString(((UltraComboEditor)input).Value); }
+                else if (input is UltraOptionSet) { strValue = Convert.ToString(((UltraOptionSet)input).Value); }
+                else if (input is CheckBox) { strValue = ((CheckBox)input).Checked ? "1" : "0"; }
+                else { strValue = input.Text.Trim(); }
+                lstSet.Add(Column(input) + "='" + BraneNo.Quote(XMLFormConnect.ReplaceOriginalToSplChar(strValue ?? "")).Replace(",", "[:COMMA:]") + "'");
+            }
+            return string.Join(",", lstSet.ToArray());
+        }
+    }
+}

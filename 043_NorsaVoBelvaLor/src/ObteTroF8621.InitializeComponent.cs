@@ -1,0 +1,14 @@
+namespace NorsaVo.BelvaLor
+{
+    partial class ObteTroF8621
+    {
+        /// <summary>
+        /// The designer part of this class is not in the commit: its controls are created and
+        /// laid out plainly, and the handlers named after them are attached as the designer does.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            JALVOTIXFedPlainLayout.Build(this, null);
+        }
+    }
+}

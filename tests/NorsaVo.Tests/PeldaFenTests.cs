@@ -1,0 +1,263 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.EvlaVia.PeldaFen;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The deduction screens (part 033) hosted as the return header hosts them: each in a parent
+    /// panel, saving to a client file and moving on through PeldaFenFlowNav and the page order
+    /// of ref_federal_nav_page_id.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class PeldaFenTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Panel pnlHost = new Panel();
+
+        public PeldaFenTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "peldafen-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "data"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "references"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.mblnIsFederalTabChanged = false;
+            BraneNo.gblnIsNaviLinkClicked = false;
+            BraneNo.gblnIsReturnClosing = false;
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            XMLConnect.gstrFileName = "PELDAFEN";
+            // The screens' theme and dialog icon load the program's images folder.
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                using (FileStream fs = File.Create(strIcon)) { Icon.FromHandle(new Bitmap(16, 16).GetHicon()).Save(fs); }
+            }
+            string strNav = File.ReadAllText(Path.Combine(RepositoryFolder(), "033_NorsaVoEvlaViaPeldaFen", "references", "federal_nav_page_id.xml"));
+            WriteEncrypted(Path.Combine(mstrFolder, "references", "OLTDSKTAB" + XMLFormConnect.mstrRefFileExt),
+                "<root><ref_table_summary_rec><ref_table_name>ref_federal_nav_page_id</ref_table_name><equal_file_name>OLTDSKNAV</equal_file_name></ref_table_summary_rec></root>");
+            WriteEncrypted(Path.Combine(mstrFolder, "references", "OLTDSKNAV" + XMLFormConnect.mstrRefFileExt), strNav);
+            WriteEncrypted(Path.Combine(mstrFolder, "data", "PELDAFEN" + XMLConnect.mstrCustomerInfoExt),
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><ssn>111223333</ssn></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind></ind_label>"
+                + "<itemizeded><itemizededID>1001</itemizededID><select_contrib_ind>0</select_contrib_ind></itemizeded></CustomerData>");
+        }
+
+        public void Dispose()
+        {
+            pnlHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "033_NorsaVoEvlaViaPeldaFen")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
+        }
+
+        private static void WriteEncrypted(string strFile, string strXml)
+        {
+            File.WriteAllText(strFile, JALVOTIXEncryptDecrypt.EncryptData(strXml, BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        private static void SetText(Control ctlScreen, string strName, string strText)
+        {
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlScreen, strName).JALVOTIXText = strText;
+        }
+
+        /// <summary>Opens the screen in the host panel and clicks its Save &amp; Continue.</summary>
+        private Control SaveAndContinue(Control ctlScreen)
+        {
+            if (ctlScreen.Parent == null) { pnlHost.Controls.Add(ctlScreen); }
+            Find<UltraButton>(ctlScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+            return pnlHost.Controls.Count > 0 ? pnlHost.Controls[0] : null;
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dt = XMLConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        [Fact]
+        public void CheckListSavesTheDeductionChoiceAndOpensTheScreenForIt()
+        {
+            PeldaFenChkList objChkList = new PeldaFenChkList();
+            Find<UltraOptionSet>(objChkList, "rdoDeductionOption").Value = "stdded";
+            Find<CheckBox>(objChkList, "chkF1098CDedInd").Checked = true;
+
+            Control objNext = SaveAndContinue(objChkList);
+
+            Assert.IsType<JALVOTIXFedScheduleL>(objNext);
+            Assert.Equal("stdded", Value("select option_name from ind_label", "option_name"));
+            Assert.Equal("2", Value("select itemizeq from ind_label", "itemizeq"));
+            PeldaFenChkList objReopened = new PeldaFenChkList();
+            Assert.Equal("stdded", Find<UltraOptionSet>(objReopened, "rdoDeductionOption").Value);
+            Assert.True(Find<CheckBox>(objReopened, "chkF1098CDedInd").Checked);
+            Assert.False(Find<CheckBox>(objReopened, "chkCharContInd").Checked);
+        }
+
+        [Fact]
+        public void ItemizingGoesToScheduleAAndAChoiceIsRequired()
+        {
+            PeldaFenChkList objChkList = new PeldaFenChkList();
+            Find<UltraOptionSet>(objChkList, "rdoDeductionOption").CheckedIndex = -1;
+            Assert.Same(objChkList, SaveAndContinue(objChkList));
+            Assert.Null(Value("select option_name from ind_label", "option_name"));
+
+            Find<UltraOptionSet>(objChkList, "rdoDeductionOption").Value = "itemzd";
+            Assert.IsType<JALVOTIXFedSchAMedicalExp>(SaveAndContinue(objChkList));
+            Assert.Equal("1", Value("select itemizeq from ind_label", "itemizeq"));
+        }
+
+        [Fact]
+        public void TheLastDeductionScreenEndsTheSection()
+        {
+            XMLConnect.XMLQuery("update ind_label set option_name='stdded',itemizeq='2'");
+
+            Control objNext = SaveAndContinue(new JALVOTIXFedAddiDeduSummy());
+
+            Assert.Null(objNext);
+            Assert.True(BraneNo.mblnIsFederalTabChanged);
+        }
+
+        [Fact]
+        public void StandardDeductionCharityIsCappedByFilingStatus()
+        {
+            JALVOTIXFedCharitableContStdded objCharity = new JALVOTIXFedCharitableContStdded();
+            SetText(objCharity, "txtCharContStddedInp", "900");
+            SaveAndContinue(objCharity);
+            Assert.Equal("300", Value("select char_cont_stdded_inp from ind_agincome", "char_cont_stdded_inp"));
+
+            XMLConnect.XMLQuery("update ind_filing_status set filing_status='joint'");
+            objCharity = new JALVOTIXFedCharitableContStdded();
+            Assert.Equal("300", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(objCharity, "txtCharContStddedInp").JALVOTIXText);
+            SetText(objCharity, "txtCharContStddedInp", "900");
+            pnlHost.Controls.Clear();
+            SaveAndContinue(objCharity);
+            Assert.Equal("600", Value("select char_cont_stdded_inp from ind_agincome", "char_cont_stdded_inp"));
+        }
+
+        [Fact]
+        public void CarryoverKeepsEachYearAndAYesNeedsAnAmount()
+        {
+            JALVOTIXFedSchAContrCryovr60Info objCarryover = new JALVOTIXFedSchAContrCryovr60Info();
+            Find<UltraOptionSet>(objCarryover, "rdoCarryoverInd").Value = "1";
+            Assert.Same(objCarryover, SaveAndContinue(objCarryover));
+            Assert.Equal(0, XMLConnect.XMLQuery("select schA_carryover_contID from schA_carryover_cont").Rows.Count);
+
+            SetText(objCarryover, "txtschA_cash_cont_60perc02", "1500");
+            Assert.IsType<JALVOTIXFedSchAContrCryovr50Info>(SaveAndContinue(objCarryover));
+            Assert.Equal("1500", Value("select schA_cash_cont_60perc from schA_carryover_cont where carry_year='" + (BraneNo.TaxYear - 2) + "'", "schA_cash_cont_60perc"));
+            Assert.Equal("1", Value("select p526_contr_cryovr_60_ind from p526_contrib_carryover", "p526_contr_cryovr_60_ind"));
+            Assert.Equal("1500", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(new JALVOTIXFedSchAContrCryovr60Info(), "txtschA_cash_cont_60perc02").JALVOTIXText);
+        }
+
+        [Fact]
+        public void AnsweringNoClearsTheCarryoverAndEndsAtTheGiftForms()
+        {
+            XMLConnect.XMLQuery("insert into schA_carryover_cont where carry_year='" + (BraneNo.TaxYear - 1) + "'");
+            XMLConnect.XMLQuery("update schA_carryover_cont set schA_cash_cont_60perc='0',schA_nocash_50perc='0',schA_nocash_30perc='700',schA_nocash_cap_30perc='0',schA_nocash_20perc='0',schA_QCC_contrib_100_perc='0',schA_QCC_not_100_perc='0',schA_disaster_100_perc='0'");
+
+            Control objNext = SaveAndContinue(new JALVOTIXFedSchAContrAnyUncomInfo());
+
+            Assert.IsType<JALVOTIXFedForm1098CSummary>(objNext);
+            Assert.Equal(0, XMLConnect.XMLQuery("select schA_carryover_contID from schA_carryover_cont").Rows.Count);
+        }
+
+        [Fact]
+        public void SimplifiedMethodAllowsFiveDollarsAFootUpToTheIncome()
+        {
+            JALVOTIXFedP587SimplWrkshInfo objWorksheet = new JALVOTIXFedP587SimplWrkshInfo("Add", 1001, "Add", 0, "2106");
+            SetText(objWorksheet, "txtAllowSquFoot", "450");
+            Assert.Same(objWorksheet, SaveAndContinue(objWorksheet));
+
+            SetText(objWorksheet, "txtAllowSquFoot", "200");
+            SetText(objWorksheet, "txtNetGainLoss", "800");
+            Control objSummary = SaveAndContinue(objWorksheet);
+            Assert.IsType<JALVOTIXFedPublication587Summary>(objSummary);
+            Assert.Equal("800", Value("select p587_allow_expenses from p587_simp_mtd_wksh where p587_attach_form='2106' & p587_attach_form_id='1001'", "p587_allow_expenses"));
+            Assert.Equal("200", Find<ListView>(objSummary, "lvwSimplWrkshSummary").Items[0].SubItems[1].Text);
+
+            XMLConnect.XMLQuery("update p587_simp_mtd_wksh set p587_net_gain_loss='5000'");
+            objWorksheet = new JALVOTIXFedP587SimplWrkshInfo("Add", 1001, "Edit", 0, "2106");
+            pnlHost.Controls.Clear();
+            SaveAndContinue(objWorksheet);
+            Assert.Equal("1000", Value("select p587_allow_expenses from p587_simp_mtd_wksh", "p587_allow_expenses"));
+        }
+
+        [Fact]
+        public void TwoBusinessesThatAreNotSpecifiedServicesLeadToAggregation()
+        {
+            XMLConnect.XMLQuery("insert into qual_busi_income_wksh where QBI_deleted_ind='0' & busi_activity_name='CAFE'");
+            jalriFenFedQBIInfo objInfo = new jalriFenFedQBIInfo("EDIT", 1001);
+            Find<UltraOptionSet>(objInfo, "rdoSpecServBusiInd").Value = "0";
+            objInfo.VerifyAndSaveCustomerInfo();
+            Assert.Equal("0", Value("select spec_serv_busi_ind from qual_busi_income_wksh", "spec_serv_busi_ind"));
+            Assert.IsType<JALVOTIXFedAddiDeduSummy>(SaveAndContinue(new JALVOTIXFedQualifiedBusiIncome()));
+
+            XMLConnect.XMLQuery("insert into qual_busi_income_wksh where QBI_deleted_ind='0' & spec_serv_busi_ind='0' & busi_activity_name='FARM'");
+            pnlHost.Controls.Clear();
+            JALVOTIXFedQualifiedBusiIncome objQBI = new JALVOTIXFedQualifiedBusiIncome();
+            Assert.Equal(2, Find<ListView>(objQBI, "lvwQBISummary").Items.Count);
+            Assert.IsType<JALVOTIXFedQBISchBAggrSummary>(SaveAndContinue(objQBI));
+        }
+
+        [Fact]
+        public void DepreciationMayNotExceedTheBasis()
+        {
+            XMLConnect.XMLQuery("insert into form4562_property where main_frm4562_id='1001' & cost_or_oth_basis='5000'");
+            JALVOTIXFedF4562PropertyInfoPg3 objPage = new JALVOTIXFedF4562PropertyInfoPg3("Edit", 1001, "Add", 1001, "1001");
+            SetText(objPage, "txtDeprePriorYrs", "4000");
+            SetText(objPage, "txtDepreDedElrevan", "1500");
+            Assert.Same(objPage, SaveAndContinue(objPage));
+
+            SetText(objPage, "txtDepreDedElrevan", "1000");
+            Assert.IsType<JALVOTIXFedF4562PropertyDetails>(SaveAndContinue(objPage));
+            Assert.Equal("1000", Value("select depre_ded_elrevan from form4562_property", "depre_ded_elrevan"));
+        }
+
+        [Fact]
+        public void SectionBPropertyNeedsADescriptionAndShowsInItsSummary()
+        {
+            jalriFenFrm8283NonCashSecBInfo objProperty = new jalriFenFrm8283NonCashSecBInfo("Add", 0, "Edit", 1001);
+            SetText(objProperty, "txtFairMktVal", "9000");
+            objProperty.VerifyAndSaveCustomerInfo();
+            Assert.Equal(0, XMLConnect.XMLQuery("select non_cash_contribID from non_cash_contrib").Rows.Count);
+
+            SetText(objProperty, "txtDescripProp", "PAINTING");
+            objProperty.VerifyAndSaveCustomerInfo();
+            ListView lvwSectionB = Find<ListView>(new JALVOTIXFedFrm8283NonCashSecBSum("Edit", 1001), "lvwF8283NonCashMore");
+            Assert.Equal("PAINTING", lvwSectionB.Items[0].SubItems[1].Text);
+            Assert.Equal("9000", lvwSectionB.Items[0].SubItems[2].Text);
+        }
+    }
+}
