@@ -16,7 +16,6 @@ using NorsaVo.WelvoTra;
 using JALVOTIXDump;
 using System.Reflection;
 using PDFlib_dotnet;
-using NorsaVo.LorveRio;
 using System.Management;
 using JALVOTIXTextControl;
 using System.Security.Principal;

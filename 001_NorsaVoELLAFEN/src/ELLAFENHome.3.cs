@@ -9,7 +9,6 @@ using System.Xml;
 using Microsoft.Win32;
 using NorsaVo.JALVOTIXCheckPrint2025;
 using NorsaVo.TalviRel;
-using NorsaVo.LorveRio;
 using NorsaVo.FenveTec;
 using NorsaVo.WelvoTra;
 using NorsaVo.CalsaRen;

@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using System.Management;
-using NorsaVo.LorveRio;
 using System.ServiceModel.Security;
 
 namespace NorsaVo.ELLAFEN

@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using System.Net.Mail;
 using System.Management;
 using Microsoft.Win32;
-using NorsaVo.LorveRio;
 using NorsaVo.JALVOTIXCheckPrint2025;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.WelvoTra;

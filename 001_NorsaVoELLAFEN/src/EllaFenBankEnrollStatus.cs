@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.FenveTec;
 using NorsaVo.CalsaRen;
-using NorsaVo.LorveRio;
 using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 using System.Threading;

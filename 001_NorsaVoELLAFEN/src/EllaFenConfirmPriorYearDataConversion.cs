@@ -176,7 +176,7 @@ namespace NorsaVo.ELLAFEN
 					else
 					{
 						string PYgstrCustFileExtPY = TalviRel.BraneNo.gstrCustFileExtPY;
-						CustHdrQrySet = TalviRel.XMLConnect.PriorXMLQuery("select accName,delete_ind,uniqueRefMasterKey,PROPrepRefXML from ellafen_master_auth where accName='" + TalviRel.BraneNo.AddOrRemoveSplChar(txtAcctName.JALVOTIXText.Trim(), "TOXML") + "' & passwrd='" + TalviRel.BraneNo.PasswordReplaceText(txtPassword.JALVOTIXText.Trim(), "TOXML") + "' & ellafen_admin_ind='1' & delete_ind='0'", mstrUserSelectedPath + @"\OLTPRO30001" + PYgstrCustFileExtPY);
+						CustHdrQrySet = TalviRel.XMLConnect.PriorXMLQuery("select accName,delete_ind,uniqueRefMasterKey,PROPrepRefXML from ellafen_master_auth where accName='" + TalviRel.BraneNo.AddOrRemoveSplChar(txtAcctName.JALVOTIXText.Trim(), "TOXML") + "' & passwrd='" + TalviRel.BraneNo.PasswordReplaceText(txtPassword.JALVOTIXText.Trim(), "TOXML") + "' & ellafen_admin_ind='1' & delete_ind='0'", mstrUserSelectedPath + @"\ELLAFEN30001" + PYgstrCustFileExtPY);
 						if (CustHdrQrySet.Rows.Count > 0)
 						{
 							string DesPass = "";

@@ -12,7 +12,6 @@ using NorsaVo.TalviRel;
 using System.Threading;
 using System.Xml;
 using PDFlib_dotnet;
-using NorsaVo.LorveRio;
 using System.ServiceModel;
 
 namespace NorsaVo.ELLAFEN

@@ -7,7 +7,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.CalsaRen;
 using NorsaVo.FenveTec;
 using NorsaVo.WelvoTra;
-using NorsaVo.LorveRio;
 using JALVOTIXDump;
 using Infragistics.Win.UltraWinTabControl;
 

@@ -13,7 +13,6 @@ using System.ComponentModel.Design.Serialization;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.CalsaRen;
 using NorsaVo.FenveTec;
-using NorsaVo.LorveRio;
 namespace NorsaVo.ELLAFEN {
     public partial class EllaFenHome : System.Windows.Forms.UserControl {
         Boolean fnTostartProinfoDownApp() {

@@ -1,7 +1,6 @@
 using Microsoft.CSharp;
 using System.Data;
 using System.Windows.Forms;
-using NorsaVo.LorveRio;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinTabControl;
 using JALVOTIXTextControl;

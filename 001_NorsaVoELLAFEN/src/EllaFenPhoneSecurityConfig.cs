@@ -50,6 +50,15 @@ namespace NorsaVo.ELLAFEN
             ApplyTheme();
         }
 
+        /// <summary>
+        /// Fits the configuration below the header to the width the page was docked to.
+        /// </summary>
+        public void LocateandResizePanels()
+        {
+            frmPhoneSecurity.Location = new Point(0, lblHeaderLine.Bottom + 4);
+            frmPhoneSecurity.Size = new Size(this.Width, this.Height - frmPhoneSecurity.Top);
+        }
+
         private void frmPhoneSecurity_Disposed(object sender, EventArgs e)
         {
             if (!this.IsDisposed && !this.Disposing)

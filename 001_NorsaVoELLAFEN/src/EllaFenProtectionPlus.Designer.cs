@@ -20,7 +20,6 @@ using Infragistics.Shared;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.JALVOTIXCheckPrint2025;
 using System.Collections.Generic;
-using NorsaVo.LorveRio;
 
 namespace NorsaVo.ELLAFEN
 {

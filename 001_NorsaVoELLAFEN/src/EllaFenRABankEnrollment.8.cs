@@ -13,7 +13,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.CalsaRen;
 using NorsaVo.FenveTec;
 using NorsaVo.WelvoTra;
-using NorsaVo.LorveRio;
 using JALVOTIXTextControl;
 using System.Linq;
 

@@ -8,7 +8,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.WelvoTra;
 using NorsaVo.FenveTec;
 using NorsaVo.CalsaRen;  
-using NorsaVo.LorveRio;
 
 namespace NorsaVo.ELLAFEN
 {

@@ -8,7 +8,6 @@ using System.ServiceModel;
 using NorsaVo.TalviRel;
 using NorsaVo.WelvoTra;
 using NorsaVo.FenveTec;
-using NorsaVo.LorveRio;
 
 
 namespace NorsaVo.ELLAFEN

@@ -200,7 +200,7 @@ namespace NorsaVo.ELLAFEN
                         }
                         if (bolitisvalidformatflag)
                         {
-                            SendDetailstoOLTPROSite();
+                            SendDetailstoELLAFENSite();
                             this.Dispose();
                         }
                     }
@@ -251,7 +251,7 @@ namespace NorsaVo.ELLAFEN
                         }
                         if (blnXLValidFormat)
                         {
-                            SendDetailstoOLTPROSite();
+                            SendDetailstoELLAFENSite();
                             this.Dispose();
                         }
                     }

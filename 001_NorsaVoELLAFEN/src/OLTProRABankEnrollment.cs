@@ -8,7 +8,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using mshtml;
-using NorsaVo.LorveRio;
 using NorsaVo.FenveTec;
 using NorsaVo.WelvoTra;
 using NorsaVo.CalsaRen;

@@ -487,7 +487,7 @@ namespace NorsaVo.ELLAFEN
             // lblBankAccNameInfo
             // 
             this.lblBankAccNameInfo.BackColor = System.Drawing.Color.Transparent;
-            this.lblBankAccNameInfo.Image = OLTProResource.OLTPRO_qkHelp;
+            this.lblBankAccNameInfo.Image = EllaFenResource.ELLAFEN_qkHelp;
             this.lblBankAccNameInfo.Location = new System.Drawing.Point(776, 57);
             this.lblBankAccNameInfo.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblBankAccNameInfo.Name = "lblBankAccNameInfo";

@@ -7,7 +7,6 @@ using System.Xml;//<<V1.3.7.3
 using NorsaVo.TalviRel;
 using NorsaVo.ELLAFEN;
 using JALVOTIXTextControl;
-using NorsaVo.LorveRio;//<<v1.9.4.7
 
 namespace NorsaVo.ELLAFEN
 {

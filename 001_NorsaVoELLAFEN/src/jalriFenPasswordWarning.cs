@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
@@ -8,9 +7,8 @@ namespace NorsaVo.ELLAFEN
 {
     /// <summary>
     /// Shown at login to an administrator whose password is still stored the old way: the
-    /// password must be changed to a strong one (8 or more characters with an upper-case letter,
-    /// a lower-case letter, a digit and a special character, and no space), which is then stored
-    /// hashed. The preparer logs in again with the new password.
+    /// password must be changed to a strong one (BraneNo.IsValidAccPassword), which is then
+    /// stored hashed. The preparer logs in again with the new password.
     /// </summary>
     public class jalriFenPasswordWarning : Form
     {
@@ -74,16 +72,10 @@ namespace NorsaVo.ELLAFEN
             cmdCancel.Click += new EventHandler(cmdCancel_Click);
         }
 
-        public static bool IsStrongPassword(string strPassword)
-        {
-            return strPassword.Length >= 8 && strPassword.Any(char.IsUpper) && strPassword.Any(char.IsLower) && strPassword.Any(char.IsDigit)
-                && strPassword.Any(chValue => !char.IsLetterOrDigit(chValue) && !char.IsWhiteSpace(chValue)) && !strPassword.Any(char.IsWhiteSpace);
-        }
-
         private void cmdSave_Click(object sender, EventArgs e)
         {
             string strPassword = txtNewPassword.Text;
-            bool blnWeak = !IsStrongPassword(strPassword);
+            bool blnWeak = !BraneNo.IsValidAccPassword(strPassword);
             bool blnDiffer = txtConfirmPassword.Text != strPassword;
             errproELLAFEN.SetError(txtNewPassword, blnWeak ? "The password does not meet the security standards." : "");
             txtNewPassword.BackColor = blnWeak ? BraneNo.JALVOTIXErrColor : Color.White;

@@ -7,7 +7,6 @@ using System.Drawing.Text;
 using System.Data;
 using System.Diagnostics;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

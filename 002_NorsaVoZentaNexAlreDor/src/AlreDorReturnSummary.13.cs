@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlTypes;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 using System.Security.Cryptography;
 
 namespace NorsaVo.ZentaNex.AlreDor

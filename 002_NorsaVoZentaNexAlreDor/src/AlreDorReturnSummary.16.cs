@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Diagnostics;
-using NorsaVo.ZentaNex.SelnoRex;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.AlreDor

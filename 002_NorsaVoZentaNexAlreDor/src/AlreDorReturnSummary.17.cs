@@ -3,7 +3,6 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Data;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Linq;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 using System.Data.SqlClient;
 using PDFlib_dotnet;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 using PDFlib_dotnet_9._0;
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

@@ -3,7 +3,6 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using System.Data;
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

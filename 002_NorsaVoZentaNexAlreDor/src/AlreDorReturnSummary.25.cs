@@ -1,6 +1,5 @@
 using System;
 
-using NorsaVo.ZentaNex.SelnoRex;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

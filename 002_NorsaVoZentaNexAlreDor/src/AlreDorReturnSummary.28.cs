@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 using System.Diagnostics;
 
 namespace NorsaVo.ZentaNex.AlreDor

@@ -5,7 +5,6 @@ using System.Windows .Forms ;
 using NorsaVo.TalviRel;
 
 using PDFlib_dotnet;
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

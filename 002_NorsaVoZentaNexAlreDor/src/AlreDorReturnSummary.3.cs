@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using PDFlib;
 
 using NorsaVo.ZentaNex.AlreDor;
-using NorsaVo.ZentaNex.SelnoRex;
 
 using NorsaVo.TalviRel;
 

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.SelnoRex;
 
 
 namespace NorsaVo.ZentaNex.AlreDor

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using PDFlib_dotnet;
-using NorsaVo.ZentaNex.SelnoRex;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.AlreDor

@@ -4,7 +4,6 @@ using System.IO;
 using System.Drawing.Printing;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 using System.Linq;
 namespace NorsaVo.ZentaNex.AlreDor
 {

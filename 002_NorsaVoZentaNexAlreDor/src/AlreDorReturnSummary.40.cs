@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 namespace NorsaVo.ZentaNex.AlreDor
 {
     public partial class AlreDorReturnSummary

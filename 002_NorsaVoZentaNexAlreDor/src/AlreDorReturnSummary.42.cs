@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.AlreDor

@@ -4,7 +4,6 @@ namespace NorsaVo.ZentaNex.AlreDor
     using System.Data;
 
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.SelnoRex;
     using System.Windows.Forms;
     using PDFlib_dotnet;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

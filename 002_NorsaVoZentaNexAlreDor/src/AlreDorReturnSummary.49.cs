@@ -5,7 +5,6 @@ using System.Collections.Specialized;
 using System.IO;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.SelnoRex;
 using PDFlib_dotnet;
 
 namespace NorsaVo.ZentaNex.AlreDor

@@ -2,7 +2,6 @@ namespace NorsaVo.ZentaNex.AlreDor
 {
     using System;
     using System.Windows.Forms;
-    using NorsaVo.ZentaNex.SelnoRex;
 
     using PDFlib_dotnet;
     using TalviRel;

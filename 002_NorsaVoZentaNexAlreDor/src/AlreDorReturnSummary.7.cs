@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 
 
-using NorsaVo.ZentaNex.SelnoRex;
 
 using NorsaVo.TalviRel;
 

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.SelnoRex;
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.JALVOTIXReports;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.SqlClient;
-using NorsaVo.ZentaNex.SelnoRex;
 using NorsaVo.ZentaNex.AlreDor;
 using NorsaVo.TalviRel;
 

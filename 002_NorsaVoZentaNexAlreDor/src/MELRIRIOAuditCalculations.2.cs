@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.SelnoRex;
 using System.Data;
 
 namespace NorsaVo.ZentaNex.AlreDor

@@ -5,7 +5,6 @@ using Microsoft.SqlServer.Server;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using PFSPM;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.AlreDor

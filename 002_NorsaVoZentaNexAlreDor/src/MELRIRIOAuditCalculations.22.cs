@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Text;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

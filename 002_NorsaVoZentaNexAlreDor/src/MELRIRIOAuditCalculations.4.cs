@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using NorsaVo.ZentaNex.SelnoRex;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.AlreDor

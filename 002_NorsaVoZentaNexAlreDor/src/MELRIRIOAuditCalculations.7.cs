@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using NorsaVo.ZentaNex.SelnoRex;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.AlreDor

@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Data;
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

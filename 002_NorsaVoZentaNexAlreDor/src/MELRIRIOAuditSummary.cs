@@ -5,7 +5,6 @@ using System.Text;
 using System.Runtime.InteropServices;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelnoRex;
 
 namespace NorsaVo.ZentaNex.AlreDor
 {

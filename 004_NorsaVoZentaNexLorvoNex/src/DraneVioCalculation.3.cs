@@ -1,7 +1,6 @@
 namespace NorsaVo.ZentaNex.LorvoNex
 {
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.ZALDATIACorpCalculation;
     using System;
     using System.Data;
     using System.Runtime.CompilerServices;

@@ -1,10 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.LorvoNex;
-using NorsaVo.ZentaNex.LorvoNex.Properties;
-using NorsaVo.ZentaNex.LorvoNex.BPASDataSetTableAdapters;
-using NorsaVo.ZentaNex.LorvoNex.BPASDataSet1TableAdapters;
-using NorsaVo.ZentaNex.LorvoNex.BPASDataSet2TableAdapters;
 using System.Xml.Serialization;
 
 namespace NorsaVo.ZentaNex.LorvoNex

@@ -1,9 +1,7 @@
 using PDFlib_dotnet;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.JALVOTIXDskSearchResult;
 using System.Windows.Forms;
-using JALVOTIXDskTableAdapters;
 
 namespace NorsaVo.ZentaNex.LorvoNex
 {

@@ -2,11 +2,8 @@ using System;
 using System.Linq;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.Library;
 using System.Data;
-using ZentaNexView;
 using PDFlib;
-using NorsaVo.OLTPDFDocAccess;
 using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.ZentaNex.LorvoNex

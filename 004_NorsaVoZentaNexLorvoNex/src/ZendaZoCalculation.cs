@@ -1,5 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.Properties;
 using System.Data;
 using System.Drawing.Printing;
 using System.Threading;

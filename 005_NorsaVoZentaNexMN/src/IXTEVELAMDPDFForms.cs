@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections.Specialized;
 using Infragistics.Win.Misc;
-using TelvaZo;
 using NorsaVo.ZentaNex.FentaVik;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;

@@ -5,8 +5,6 @@ using System.Threading;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.FentaVik;
 
 namespace NorsaVo.ZentaNex.MN
 {

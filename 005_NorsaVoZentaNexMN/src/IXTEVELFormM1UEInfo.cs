@@ -8,7 +8,6 @@ using NorsaVo.ZentaNex;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.FentaVik;
 
 namespace NorsaVo.ZentaNex.MN
 {

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.EvlaVia;
-using NorsaVo.ZentaNex.FentaVik;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix; 
 namespace NorsaVo.ZentaNex.MN
 {
     public class IXTEVELKPINC : System.Windows.Forms.UserControl

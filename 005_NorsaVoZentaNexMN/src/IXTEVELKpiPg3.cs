@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.FentaVik;
 using System.Data;
 
 

@@ -8,7 +8,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.FentaVik;
 using JALVOTIXTextControl;
 
 

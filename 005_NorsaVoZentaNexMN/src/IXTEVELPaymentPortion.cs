@@ -7,8 +7,6 @@ using System.Drawing;
 using Infragistics.Win.Misc;
 using JALVOTIXTextControl;
 using NorsaVo.EvlaVia;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.FentaVik;
 
 
 namespace NorsaVo.ZentaNex.MN

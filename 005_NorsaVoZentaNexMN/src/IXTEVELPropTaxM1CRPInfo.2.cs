@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.ZentaNexMN;
 namespace NorsaVo.ZentaNex.MN
 {
     public partial class IXTEVELPropTaxM1CRPInfo : UserControl

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using NorsaVo.ZentaNex;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.FentaVik;
 using JALVOTIXTextControl;
 
 namespace NorsaVo.ZentaNex.MN

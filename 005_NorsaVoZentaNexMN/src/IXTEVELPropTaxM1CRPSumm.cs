@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Collections.Specialized;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.FentaVik;
 
 namespace NorsaVo.ZentaNex.MN
 {

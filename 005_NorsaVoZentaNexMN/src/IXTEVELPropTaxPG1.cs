@@ -11,8 +11,6 @@ using NorsaVo.TalviRel;
 using System.Text.RegularExpressions;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.FentaVik;
 
 namespace NorsaVo.ZentaNex.MN
 {

@@ -3,7 +3,6 @@
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.FentaVik;
 using JALVOTIXTextControl;
 
 #endregion

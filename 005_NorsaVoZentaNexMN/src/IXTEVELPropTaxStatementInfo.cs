@@ -8,8 +8,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.FentaVik;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.MN
 {

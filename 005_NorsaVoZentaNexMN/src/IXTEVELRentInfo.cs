@@ -10,7 +10,6 @@ using NorsaVo;
 using NorsaVo.ZentaNex;
 using NorsaVo.EvlaVia;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.FentaVik;
 namespace NorsaVo.ZentaNex.MN
 {
     public partial class IXTEVELRentInfo : UserControl

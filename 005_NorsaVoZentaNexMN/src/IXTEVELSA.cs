@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.FentaVik;
 
 namespace NorsaVo.ZentaNex.MN
 {

@@ -5,8 +5,6 @@ using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.FentaVik;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.MN
 {

@@ -13,8 +13,6 @@ using Infragistics.Win.Misc;
 #endregion "Directives"
 #region "JALVOTIX CLASS MODULES"
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyneZo;
-using NorsaVo.ZentaNex.LansaTix;
 #endregion "JALVOTIX CLASS MODULES"
 namespace NorsaVo.ZentaNex.RenbeVan
 {

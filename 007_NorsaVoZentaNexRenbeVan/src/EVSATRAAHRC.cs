@@ -3,8 +3,6 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LansaTix;
-using NorsaVo.ZentaNex.SyneZo;
 namespace NorsaVo.ZentaNex.RenbeVan
 {
     public partial class EVSATRAAHRC: UserControl

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.Data;
-using NorsaVo.ZentaNex.LansaTix;
-using NorsaVo.ZentaNex.SyneZo;
 namespace NorsaVo.ZentaNex.RenbeVan
 {
     public partial class EVSATRAEELIHC : UserControl

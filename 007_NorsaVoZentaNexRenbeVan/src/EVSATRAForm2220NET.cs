@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyneZo;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

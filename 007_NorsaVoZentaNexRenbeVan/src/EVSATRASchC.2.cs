@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyneZo;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

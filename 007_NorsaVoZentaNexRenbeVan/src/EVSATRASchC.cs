@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.SyneZo;
-using NorsaVo.ZentaNex.LansaTix;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

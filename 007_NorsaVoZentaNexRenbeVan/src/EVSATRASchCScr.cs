@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LansaTix;
-using NorsaVo.ZentaNex.SyneZo;
 using TextBox = System.Windows.Forms.TextBox;
 
 namespace NorsaVo.ZentaNex.RenbeVan

@@ -19,8 +19,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTabbedMdi;
-using NorsaVo.ZentaNex.LansaTix;
-using NorsaVo.ZentaNex.SyneZo;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyneZo;
-using NorsaVo.ZentaNex.LansaTix;
 #endregion
 
 namespace NorsaVo.ZentaNex.RenbeVan

@@ -5,10 +5,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.Supports;
 
-using NorsaVo.ZentaNex.GalriTorrpPDFAudit;
-using NorsaVo.ZentaNex.OLTSTPDFAudit;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

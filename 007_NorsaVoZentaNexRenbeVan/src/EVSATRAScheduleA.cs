@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyneZo;
-using NorsaVo.ZentaNex.LansaTix;
 
 
 namespace NorsaVo.ZentaNex.RenbeVan

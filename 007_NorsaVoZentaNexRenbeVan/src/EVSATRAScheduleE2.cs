@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyneZo;
-using NorsaVo.ZentaNex.LansaTix;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

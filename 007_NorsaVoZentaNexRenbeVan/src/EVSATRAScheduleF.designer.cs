@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LansaTix;
-using NorsaVo.ZentaNex.SyneZo;
 namespace NorsaVo.ZentaNex.RenbeVan
 {
 	public partial class EVSATRAScheduleF : UserControl

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.LansaTix;
-using NorsaVo.ZentaNex.SyneZo;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.RenbeVan

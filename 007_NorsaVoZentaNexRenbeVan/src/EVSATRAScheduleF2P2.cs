@@ -5,8 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.FormattedLinkLabel;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LansaTix;
-using NorsaVo.ZentaNex.SyneZo;
 
 
 

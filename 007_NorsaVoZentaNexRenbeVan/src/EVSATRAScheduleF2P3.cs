@@ -7,8 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyneZo;
-using NorsaVo.ZentaNex.LansaTix;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.LansaTix;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

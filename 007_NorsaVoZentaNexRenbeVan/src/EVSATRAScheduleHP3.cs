@@ -1,4 +1,3 @@
-using NorsaVo.ZentaNex.SyneZo;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -7,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LansaTix;
 using Infragistics.Win;
 namespace NorsaVo.ZentaNex.RenbeVan
 {

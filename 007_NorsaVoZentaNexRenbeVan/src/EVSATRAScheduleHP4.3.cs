@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 using System.Linq;
-using NorsaVo.ZentaNex.LansaTix;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.SyneZo;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

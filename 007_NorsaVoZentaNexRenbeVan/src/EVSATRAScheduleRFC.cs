@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyneZo;
-using NorsaVo.ZentaNex.LansaTix;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

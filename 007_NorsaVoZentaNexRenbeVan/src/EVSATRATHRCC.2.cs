@@ -3,8 +3,6 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Drawing.Printing;
-using NorsaVo.ZentaNex.SyneZo;
-using NorsaVo.ZentaNex.LansaTix;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

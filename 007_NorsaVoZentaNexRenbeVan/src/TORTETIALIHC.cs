@@ -7,8 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LansaTix;
-using NorsaVo.ZentaNex.SyneZo;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

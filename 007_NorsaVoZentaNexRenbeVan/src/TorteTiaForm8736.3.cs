@@ -15,8 +15,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LansaTix;
-using NorsaVo.ZentaNex.SyneZo;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvlaVia.BriviNo;
 
 namespace NorsaVo.EvlaVia.BelroNor
 {

@@ -1,14 +1,11 @@
 namespace NorsaVo.EvlaVia.BelroNor
 {
     using Infragistics.Win.UltraWinEditors;
-    using NorsaVo.EvlaVia.BriviNo;
     using NorsaVo.EvlaVia.VelvaTro;
-    using NorsaVo.EvdaRix;
     using System;
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using TXTextControl;
     using NorsaVo.TalviRel;
     using Infragistics.Win;
 
@@ -104,7 +101,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             }
             if ((str4 == "1") && (num < Convert.ToDouble(table2.Rows[0]["f8962_ind"].ToString())))
             {
-                return new JALVOTIXFedPayF8962PartIinfo { Location = new Point(0, 0) };
+                return new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962PartIinfo { Location = new Point(0, 0) };
             }
             if ((str8 == "1") && (num < Convert.ToDouble(table2.Rows[0]["EIC_ind"].ToString())))
             {
@@ -159,49 +156,49 @@ namespace NorsaVo.EvlaVia.BelroNor
             }
             // This branch assigns instead of returning, so it reaches the final return with the
             // new page.
-            if (strPageName == "JALVOTIXFedPayF8962PartIinfo")
+            if (strPageName == "AlmeVoF8962PartIinfo")
             {
-                obj2 = new JALVOTIXFedPayF8962PartIinfo { Location = new Point(0, 0) };
+                obj2 = new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962PartIinfo { Location = new Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedPayF8962EligInfo")
+            else if (strPageName == "AlmeVoF8962EligInfo")
             {
-                return new JALVOTIXFedPayF8962EligInfo { Location = new Point(0, 0) };
+                return new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962EligInfo { Location = new Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedPayF8962Part45Ind")
+            else if (strPageName == "AlmeVoF8962Part45Ind")
             {
-                return new JALVOTIXFedPayF8962Part45Ind { Location = new Point(0, 0) };
+                return new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962Part45Ind { Location = new Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedPayF8962ShrPlcyInd")
+            else if (strPageName == "AlmeVoF8962ShrPlcyInd")
             {
-                return new JALVOTIXFedPayF8962ShrPlcyInd { Location = new Point(0, 0) };
+                return new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962ShrPlcyInd { Location = new Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedPayF8962AlterCalInd")
+            else if (strPageName == "AlmeVoF8962AlterCalInd")
             {
-                return new JALVOTIXFedPayF8962AlterCalInd { Location = new Point(0, 0) };
+                return new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962AlterCalInd { Location = new Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedPayF8962F1095ASummary")
+            else if (strPageName == "JALVOTIXFedPerF8962F1095ASummary")
             {
-                return new JALVOTIXFedPayF8962F1095ASummary { Location = new Point(0, 0) };
+                return new JALVOTIXFedPerF8962F1095ASummary { Location = new Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedPayF8962SponsorInfo")
+            else if (strPageName == "AlmeVoF8962SponsorInfo")
             {
-                return new JALVOTIXFedPayF8962SponsorInfo { Location = new Point(0, 0) };
+                return new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962SponsorInfo { Location = new Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedPayF8962QSEHRAInfo")
+            else if (strPageName == "AlmeVoF8962QSEHRAInfo")
             {
-                return new JALVOTIXFedPayF8962QSEHRAInfo { Location = new Point(0, 0) };
+                return new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962QSEHRAInfo { Location = new Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedPayF8962DependentInfo")
+            else if (strPageName == "AlmeVoF8962DependentInfo")
             {
-                return new JALVOTIXFedPayF8962DependentInfo { Location = new Point(0, 0) };
+                return new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962DependentInfo { Location = new Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedPayF8962Part45Info")
+            else if (strPageName == "AlmeVoF8962Part45Info")
             {
-                return new JALVOTIXFedPayF8962Part45Info { Location = new Point(0, 0) };
+                return new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962Part45Info { Location = new Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedPayF8962Part5Info")
+            else if (strPageName == "AlmeVoF8962Part5Info")
             {
-                return new JALVOTIXFedPayF8962Part5Info { Location = new Point(0, 0) };
+                return new NorsaVo.EvlaVia.AlmeVo.AlmeVoF8962Part5Info { Location = new Point(0, 0) };
             }
             else if (strPageName == "JALVOTIXFedEicCredit")
             {
@@ -222,10 +219,6 @@ namespace NorsaVo.EvlaVia.BelroNor
             else if (strPageName == "JALVOTIXFedF8805Summary")
             {
                 return new JALVOTIXFedF8805Summary { Location = new Point(0, 0) };
-            }
-            else if (strPageName == "JALVOTIXFedSchMEligibleQues")
-            {
-                return new JALVOTIXFedSchMEligibleQues { Location = new Point(0, 0) };
             }
             else if (strPageName == "OLTFEDF8689Part1")
             {

@@ -6,7 +6,6 @@ namespace NorsaVo.EvlaVia.BelroNor
 	using System.Drawing;
 	using NorsaVo.TalviRel;
 	using NorsaVo.EvlaVia.VelvaTro;
-	using NorsaVo.EvlaVia.BriviNo;
 
 	public partial class JALVOTIXFedEicCredit : UserControl
 	{

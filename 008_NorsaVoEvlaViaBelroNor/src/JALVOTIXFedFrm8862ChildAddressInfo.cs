@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.Misc;
 
 #endregion

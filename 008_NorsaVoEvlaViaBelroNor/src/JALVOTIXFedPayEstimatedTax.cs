@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -13,7 +12,6 @@ using System.Data;
 
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvlaVia.BriviNo;
 
 namespace NorsaVo.EvlaVia.BelroNor
 {

@@ -11,10 +11,8 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.VelvaTro;
 using JALVOTIXTextControl;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.EvlaVia.BelroNor
 {
     public class JALVOTIXFedPayOtherPaymentSummary : System.Windows.Forms.UserControl

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.VelvaTro;
 
 namespace NorsaVo.EvlaVia.BelroNor

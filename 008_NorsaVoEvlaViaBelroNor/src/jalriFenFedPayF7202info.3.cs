@@ -10,8 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvlaVia.BriviNo;
-using NorsaVo.EvdaRix;
 using Application = System.Windows.Forms.Application;
 using Control = System.Windows.Forms.Control;
 using Panel = System.Windows.Forms.Panel;
@@ -175,7 +173,7 @@ namespace NorsaVo.EvlaVia.BelroNor
       this.pnlF7202CdtFamyLeave.SuspendLayout();
       this.pnlF7202CdtSickLeave.SuspendLayout();
       this.cboWhoseF7202.BeginInit();
-      this.errproF7202.BeginInit();
+      ((System.ComponentModel.ISupportInitialize) this.errproF7202).BeginInit();
       this.SuspendLayout();
       this.gbxF7202nfo.Controls.Add((Control) this.label50);
       this.gbxF7202nfo.Controls.Add((Control) this.label49);
@@ -1647,7 +1645,7 @@ namespace NorsaVo.EvlaVia.BelroNor
       this.pnlF7202CdtFamyLeave.ResumeLayout(false);
       this.pnlF7202CdtSickLeave.ResumeLayout(false);
       this.cboWhoseF7202.EndInit();
-      this.errproF7202.EndInit();
+      ((System.ComponentModel.ISupportInitialize) this.errproF7202).EndInit();
       this.ResumeLayout(false);
     }
   }

@@ -1,5 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.VelvaTro;
 using System;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.VelvaTro;
 using NorsaVo.EvlaVia.BelroNor;
 using Infragistics.Win.Misc;

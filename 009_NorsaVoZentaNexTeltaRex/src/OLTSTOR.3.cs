@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Threading;
-using NorsaVo.ZentaNex.NorriNia;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.TeltaRex

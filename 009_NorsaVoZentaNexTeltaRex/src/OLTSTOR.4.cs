@@ -7,8 +7,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorriNia;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.TeltaRex 
 { 

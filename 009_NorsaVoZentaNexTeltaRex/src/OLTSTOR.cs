@@ -13,7 +13,6 @@ using System.Runtime.InteropServices;
 using NorsaVo.EvdaRix;
 using Infragistics.Win;
 using System.Linq;
-using NorsaVo.ZentaNex.NorriNia;
 
 
 

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorriNia;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.TeltaRex
 {

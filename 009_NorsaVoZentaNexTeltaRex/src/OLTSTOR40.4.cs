@@ -3,8 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorriNia;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.TeltaRex
 {

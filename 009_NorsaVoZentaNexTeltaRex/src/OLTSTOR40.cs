@@ -1,7 +1,5 @@
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.NorriNia;
 using System;
 using System.ComponentModel;
 using System.Data;

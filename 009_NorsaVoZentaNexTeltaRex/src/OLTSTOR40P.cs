@@ -1,5 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorriNia;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;

@@ -5,8 +5,6 @@ using System.Data;
 using System.Collections.Specialized;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorriNia;
-using NorsaVo.EvdaRix;
 #endregion
 
 namespace NorsaVo.ZentaNex.TeltaRex

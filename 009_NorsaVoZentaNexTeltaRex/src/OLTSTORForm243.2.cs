@@ -1,7 +1,5 @@
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.NorriNia;
 using System;
 using System.Data;
 

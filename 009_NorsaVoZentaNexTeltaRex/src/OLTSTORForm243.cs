@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorriNia;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.ZentaNex.TeltaRex

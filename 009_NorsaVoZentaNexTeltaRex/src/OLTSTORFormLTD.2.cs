@@ -8,8 +8,6 @@ namespace NorsaVo.ZentaNex.TeltaRex
 	using Infragistics.Win.UltraWinEditors;
 	using Infragistics.Win.UltraWinMaskedEdit;
 	using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.NorriNia;
-    using NorsaVo.EvdaRix;
 	
 	public partial class OLTSTORFormLTD : System.Windows.Forms.UserControl
 	{

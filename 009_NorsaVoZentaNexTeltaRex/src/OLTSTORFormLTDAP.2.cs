@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using System.Collections.Generic;
-using NorsaVo.ZentaNex.NorriNia;
 
 namespace NorsaVo.ZentaNex.TeltaRex
 {

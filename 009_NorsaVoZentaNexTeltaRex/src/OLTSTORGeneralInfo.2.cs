@@ -1,8 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.NorriNia;
 
 namespace NorsaVo.ZentaNex.TeltaRex
 {

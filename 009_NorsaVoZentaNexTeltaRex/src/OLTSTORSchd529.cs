@@ -4,10 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorriNia;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.TeltaRex
 {

@@ -11,8 +11,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorriNia;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
 
 public partial class OLTSTORSchdA : System.Windows.Forms.UserControl {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.NorriNia;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.TeltaRex

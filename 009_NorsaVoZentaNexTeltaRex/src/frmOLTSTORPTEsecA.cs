@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorriNia;
 using System;
 using System.ComponentModel;
 using System.Data;

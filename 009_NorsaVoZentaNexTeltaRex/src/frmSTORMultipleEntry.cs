@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.NorriNia;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.TeltaRex
 {

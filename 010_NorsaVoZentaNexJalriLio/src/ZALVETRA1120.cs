@@ -4,17 +4,13 @@ using System.Windows.Forms;
 using NorsaVo;
 using NorsaVo.TalviRel;
 using System.Drawing;
-using JALVOTIX_ProcessLoop;
 using Infragistics.Win;
-using NorsaVo.OLTDBConnections;
 using System.Data.SqlClient;
 using System.Data;
-using NorsaVo.JALVOTIXHelpProvider;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.OLTDBHandling;
 
 namespace NorsaVo.ZentaNex.JalriLio
 {

@@ -1,19 +1,13 @@
 using System.Drawing;
 using System.Windows.Forms;
-using JALVOTIX_STNHGeneralBusinessClasses;
 using NorsaVo.TalviRel;
-using NorsaVo.FunctionLibrary;
 using GrapeCity.ActiveReports.Viewer.Win;
 using GrapeCity.ActiveReports;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.ZALVETRAForms;
-using NorsaVo.ZentaNex.ZALVETRAFormPanel;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;
-using NorsaVo.Framework.Classes;
-using NorsaVo.Framework;
 namespace NorsaVo.ZentaNex.JalriLio
 {
     public partial class ZALVETRADP120 : UserControl

@@ -8,7 +8,6 @@ namespace NorsaVo.ZentaNex.MITAVEX
     using System.Data;
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.AlmeVio;
     #endregion
     public partial class MITAVEXFID1PG1 : System.Windows.Forms.UserControl
     {

@@ -7,7 +7,6 @@ namespace NorsaVo.ZentaNex.MITAVEX
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.AlmeVio;
     using System;
     using System.ComponentModel;
     using System.Data.SqlClient;

@@ -9,7 +9,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 
 namespace NorsaVo.ZentaNex.MITAVEX
 {

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvneNia;
-using NorsaVo.ZentaNex.AlmeVio;
 
 namespace NorsaVo.ZentaNex.MITAVEX
 {

@@ -10,9 +10,6 @@ using Infragistics.Win;
 using System.Xml.XPath;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvneNia;
-using NorsaVo.ZentaNex.AlmeVio;
-using NorsaVo.EvdaRix;
 
 
 namespace NorsaVo.ZentaNex.MITAVEX

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using System.Collections.Generic;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace NorsaVo.ZentaNex.MITAVEX 

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using NorsaVo.TalviRel;
 using System.Drawing.Imaging;
 
-using NorsaVo.ZentaNex.AlmeVio;
 
 namespace NorsaVo.ZentaNex.MITAVEX
 {

@@ -776,7 +776,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 
                 case "SCHRPD41281":
                     {
-                        AlmeVio.GALREVANRPD41281 objRPD41281 = new AlmeVio.GALREVANRPD41281();
+                        NorsaVo.ZentaNex.FensaZa.GALREVANRPD41281 objRPD41281 = new NorsaVo.ZentaNex.FensaZa.GALREVANRPD41281();
                         objRPD41281.Dock = DockStyle.Fill;
 
 
@@ -947,7 +947,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                     }
                 case "SCHRPD41334":
                     {
-                        AlmeVio.GALREVANRPD41334 objRPD41334 = new AlmeVio.GALREVANRPD41334();
+                        NorsaVo.ZentaNex.FensaZa.GALREVANRPD41334 objRPD41334 = new NorsaVo.ZentaNex.FensaZa.GALREVANRPD41334();
                         objRPD41334.Dock = DockStyle.Fill;
 
 

@@ -7,7 +7,6 @@ namespace NorsaVo.ZentaNex.FensaZa
 	using Infragistics.Win.UltraWinEditors;
 	using Infragistics.Win.UltraWinToolTip;
 	using NorsaVo.TalviRel;
-	using NorsaVo.ZentaNex.AlmeVio;
 
 	public partial class GALREVANGeneralInfo : System.Windows.Forms.UserControl
 	{		

@@ -4,11 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Configurations;
-using DataAccess;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using Utilities;
 
 namespace NorsaVo.ZentaNex.FensaZa
 {

@@ -15,7 +15,6 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
 using NorsaVo.ZentaNex.BrasaNo;
-using NorsaVo.ZentaNex.AlmeVio;
 
 namespace NorsaVo.ZentaNex.FensaZa
 {

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinToolTip;
 
 namespace NorsaVo.ZentaNex.FensaZa

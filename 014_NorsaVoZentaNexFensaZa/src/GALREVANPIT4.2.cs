@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using NorsaVo.TalviRel.Properties;
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.DropdownLists;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
 
 

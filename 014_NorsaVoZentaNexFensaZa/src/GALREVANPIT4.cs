@@ -4,13 +4,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.BrasaNo;
 
 namespace NorsaVo.ZentaNex.FensaZa

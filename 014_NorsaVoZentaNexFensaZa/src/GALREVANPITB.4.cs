@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Linq;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.FensaZa
 {

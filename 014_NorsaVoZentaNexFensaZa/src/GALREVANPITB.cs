@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 namespace NorsaVo.ZentaNex.FensaZa
 {
 	public partial class GALREVANPITB : UserControl

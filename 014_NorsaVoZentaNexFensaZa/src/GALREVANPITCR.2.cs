@@ -5,9 +5,7 @@ using System.Text.RegularExpressions; //include to use regular expression
 using System.Drawing;
 using System.Drawing.Printing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
-using NorsaVo.EvdaRix;
 
 using Infragistics;
 using Infragistics.Win.UltraWinToolTip;

@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using NorsaVo.PDFAudit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.EvdaRix;
 
 
 namespace NorsaVo.ZentaNex.FensaZa

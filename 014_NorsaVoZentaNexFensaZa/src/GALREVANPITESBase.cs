@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinMaskedEdit; // For UltraMaskedEdit
 using NorsaVo.TalviRel; // For BraneNo
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
 
 

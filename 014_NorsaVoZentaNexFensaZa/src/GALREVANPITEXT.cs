@@ -8,7 +8,6 @@ using System.Threading;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
 
 namespace NorsaVo.ZentaNex.FensaZa

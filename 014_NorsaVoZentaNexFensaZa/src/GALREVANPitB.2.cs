@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;  
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.FensaZa
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 using System.Data;
 using NorsaVo.ZentaNex.BrasaNo;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.FensaZa
 {

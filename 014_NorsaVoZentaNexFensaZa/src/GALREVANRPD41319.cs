@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 using Infragistics.Win.Misc;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.BrasaNo;
 
 namespace NorsaVo.ZentaNex.FensaZa

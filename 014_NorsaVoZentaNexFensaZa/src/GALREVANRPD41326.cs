@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
 
     public partial class GALREVANRPD41326 : UserControl

@@ -1,5 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
 using Infragistics.Win.Misc;
 using System;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 

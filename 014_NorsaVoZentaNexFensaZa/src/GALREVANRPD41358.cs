@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Microsoft.VisualBasic.PowerPacks;
-using NorsaVo.EvdaRix;
 using System.ComponentModel.Design;
 using NorsaVo.ZentaNex.BrasaNo;
 using NorsaVo.TalviRel;

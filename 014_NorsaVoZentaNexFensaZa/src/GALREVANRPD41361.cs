@@ -8,7 +8,6 @@ using System.Drawing;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
 
 namespace NorsaVo.ZentaNex.FensaZa

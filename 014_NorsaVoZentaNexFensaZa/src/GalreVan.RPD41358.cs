@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using System.Data;
 using System.Data.SqlClient;
 #endregion

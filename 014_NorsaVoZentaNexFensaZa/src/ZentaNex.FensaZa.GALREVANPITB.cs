@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 
 namespace NorsaVo.ZentaNex.FensaZa
 {

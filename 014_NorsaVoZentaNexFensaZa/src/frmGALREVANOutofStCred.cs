@@ -12,7 +12,6 @@ namespace NorsaVo.ZentaNex.FensaZa {
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinEditors;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.AlmeVio;
     using NorsaVo.ZentaNex.BrasaNo;
     public partial class frmGALREVANOutofStCred : Form {
         #region Variables declaration

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace NorsaVo.ZentaNex.FensaZa

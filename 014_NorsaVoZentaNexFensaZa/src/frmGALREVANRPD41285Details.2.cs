@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.FensaZa

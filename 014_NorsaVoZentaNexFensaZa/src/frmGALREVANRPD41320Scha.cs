@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;

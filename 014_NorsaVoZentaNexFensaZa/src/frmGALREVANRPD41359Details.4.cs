@@ -2,9 +2,7 @@ using System.Windows.Forms;
 
 using Microsoft.Win32;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.FensaZa
 {

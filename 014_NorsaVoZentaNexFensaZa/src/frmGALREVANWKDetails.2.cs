@@ -1,4 +1,3 @@
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.ZentaNex.BrasaNo;
 using System;
 using System.Drawing;

@@ -4,8 +4,6 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.AlmeVio;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.FensaZa
 {

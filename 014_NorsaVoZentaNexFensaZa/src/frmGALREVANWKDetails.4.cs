@@ -7,7 +7,6 @@ using System.Data;
 using System.Drawing;
 using NorsaVo.ZentaNex.BrasaNo;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.FensaZa
 {
     public partial class frmGALREVANWKDetails : System.Windows.Forms.Form

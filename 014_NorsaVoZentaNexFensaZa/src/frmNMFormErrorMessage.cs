@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.AlmeVio;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.FensaZa
 {

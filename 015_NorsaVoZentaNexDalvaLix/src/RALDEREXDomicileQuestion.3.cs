@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Infragistics.Win;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.DalvaLix

@@ -9,7 +9,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PelroTor;
 using System.Data;
 using System.Windows.Forms;
-using NorsaVo.EvdaRix;
 #endregion
 
 namespace NorsaVo.ZentaNex.DalvaLix

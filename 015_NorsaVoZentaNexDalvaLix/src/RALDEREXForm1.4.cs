@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.PelroTor;
 
 namespace NorsaVo.ZentaNex.DalvaLix

@@ -6,7 +6,6 @@ namespace NorsaVo.ZentaNex.DalvaLix
     using System.Windows.Forms;
     using Infragistics.Win.Misc;
     using NorsaVo.TalviRel;
-    using NorsaVo.EvdaRix;
     using NorsaVo.ZentaNex.PelroTor;
 
     public partial class RALDEREXForm1 : UserControl

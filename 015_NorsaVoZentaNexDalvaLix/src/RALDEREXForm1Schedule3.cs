@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvlaVia.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DalvaLix
 {

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.ZentaNex.PelroTor;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DalvaLix
 {

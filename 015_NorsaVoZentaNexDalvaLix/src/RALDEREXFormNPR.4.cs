@@ -12,7 +12,6 @@ namespace NorsaVo.ZentaNex.DalvaLix
 
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex.PelroTor;
-    using NorsaVo.EvdaRix;
 
 	public partial class RALDEREXFormNPR : UserControl
 	{

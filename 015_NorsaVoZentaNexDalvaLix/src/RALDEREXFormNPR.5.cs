@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 
 using Infragistics.Shared;
 

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Shared;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.PelroTor;
 
 namespace NorsaVo.ZentaNex.DalvaLix

@@ -1,7 +1,6 @@
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.DalvaLix

@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.FedPDFAudit;
-using NorsaVo.STWIPDFAudit;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.DalvaLix

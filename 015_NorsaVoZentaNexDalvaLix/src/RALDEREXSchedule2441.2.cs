@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.DalvaLix

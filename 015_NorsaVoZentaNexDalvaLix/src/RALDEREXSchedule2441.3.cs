@@ -8,7 +8,6 @@ namespace NorsaVo.ZentaNex.DalvaLix
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
     using Infragistics.Win;
-    using NorsaVo.EvdaRix;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinEditors;

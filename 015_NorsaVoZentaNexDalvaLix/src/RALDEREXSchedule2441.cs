@@ -6,7 +6,6 @@ using System.Drawing;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DalvaLix
 {

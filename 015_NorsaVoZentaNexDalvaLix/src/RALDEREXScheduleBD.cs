@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Text;
 using NorsaVo.ZentaNex.PelroTor;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DalvaLix
 {

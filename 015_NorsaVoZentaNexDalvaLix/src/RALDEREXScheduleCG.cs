@@ -11,7 +11,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using System.Collections.Specialized;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 
 
 namespace NorsaVo.ZentaNex.DalvaLix

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DalvaLix
 {

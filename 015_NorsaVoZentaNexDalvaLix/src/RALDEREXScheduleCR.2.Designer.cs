@@ -15,7 +15,6 @@ namespace NorsaVo.ZentaNex.DalvaLix
     using Infragistics.Win.UltraWinToolTip;
 
     using NorsaVo.TalviRel;
-    using NorsaVo.EvdaRix;
 
     #endregion
 

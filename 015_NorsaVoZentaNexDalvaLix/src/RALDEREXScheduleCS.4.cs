@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.DalvaLix
 {
     public partial class RALDEREXScheduleCS : UserControl

@@ -5,7 +5,6 @@ using System.Linq;
 
 using NorsaVo;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 
 using xmlFormConnect = NorsaVo.TalviRel.XMLFormConnect;

@@ -4,7 +4,6 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 using System.Security;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 using System.Data;
 using System.Collections.Specialized;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DalvaLix;
-using NorsaVo.EvdaRix;
 using System.Data;
 using System.IO;
 using NorsaVo.ZentaNex.PelroTor;

@@ -9,7 +9,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DalvaLix
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using System.Drawing;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -5,7 +5,6 @@ namespace NorsaVo.ZentaNex.DalvaLix
     using  System.Drawing;
     using  System.Windows.Forms;
     using  NorsaVo.TalviRel;
-    using  NorsaVo.EvdaRix;
     using  NorsaVo.ZentaNex.PelroTor;
     using  Infragistics.Win;
     using  Infragistics.Win.Misc;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.DalvaLix

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BaseType = System.Windows.Forms.UserControl;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.DalvaLix
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using FedPDFAudit;
 using NorsaVo.ZentaNex.PelroTor;
 
 namespace NorsaVo.ZentaNex.DalvaLix

@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.OLTFED.PDFAudit;
 
 namespace  NorsaVo.ZentaNex.DalvaLix
 {

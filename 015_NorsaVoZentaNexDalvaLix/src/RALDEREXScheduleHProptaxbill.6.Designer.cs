@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.ZentaNex.DalvaLix;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using System.Windows.Forms;
 namespace NorsaVo.ZentaNex.DalvaLix
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.PelroTor;
 
 namespace NorsaVo.ZentaNex.DalvaLix

@@ -8,7 +8,6 @@ using System.Drawing.Printing;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DalvaLix;
-using NorsaVo.EvdaRix;
 #endregion
 
 namespace NorsaVo.ZentaNex.DalvaLix

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using NorsaVo.TalviRel;
 using Color = System.Drawing.Color;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DalvaLix
 {

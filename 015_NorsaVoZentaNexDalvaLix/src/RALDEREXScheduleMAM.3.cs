@@ -4,9 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.OLTFedForm;
 using NorsaVo.TalviRel;
-using NorsaVo.OLTWidget;
 using NorsaVo.ZentaNex.PelroTor;
 
 

@@ -10,7 +10,6 @@ namespace NorsaVo.ZentaNex.DalvaLix
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex.PelroTor;
-    using NorsaVo.EvdaRix;
     using Infragistics.Win.UltraWinToolTip;
     using System.IO.IsolatedStorage;
     using System.Resources;

@@ -11,11 +11,6 @@ using JALVOTIXDskUF = NorsaVo.TalviRel.JALVOTIXUpdFunctions;
 using JALVOTIXDskAF = NorsaVo.TalviRel.JALVOTIXAddDelFunctions;
 using JALVOTIXDskFF = NorsaVo.TalviRel.ObroRexGenFunctions;
 using ILENLRWWI = NorsaVo.ZentaNex.PelroTor.RALDEREXLoadRWWIPDFAuditSchedules;
-using IOFED = NorsaVo.EvdaRix.JALVOTIXFedLoadPDFAuditScheduleArr;
-using IOFEDWI = NorsaVo.EvdaRix.JALVOTIXFedWIPDFAuditSchedule;
-using IOFEDFD = NorsaVo.EvdaRix.JALVOTIXFedReceiveFromFD;
-using IOFEDIZ = NorsaVo.EvdaRix.JALVOTIXFedReceiveFromIZ;
-using IOFFED = NorsaVo.EvdaRix.EvdaRixSchedules;
 namespace NorsaVo.ZentaNex.DalvaLix
 {
     public partial class RalbeBex : UserControl

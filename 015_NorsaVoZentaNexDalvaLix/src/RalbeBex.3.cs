@@ -3,7 +3,6 @@ namespace NorsaVo.ZentaNex.DalvaLix
    using System.Drawing;
    using System.Windows.Forms;
    using Infragistics.Win.UltraWinMaskedEdit;
-   using NorsaVo.TalviRel.JALVOTIXDskData;
 
    public partial class RalbeBex : UserControl
    {

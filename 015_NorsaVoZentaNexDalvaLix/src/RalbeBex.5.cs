@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.DalvaLix
 {

@@ -11,7 +11,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PelroTor;
 using System.Data;
 using Infragistics.Win.Misc;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DalvaLix
 {

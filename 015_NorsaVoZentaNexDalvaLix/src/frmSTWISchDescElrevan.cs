@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DalvaLix
 {

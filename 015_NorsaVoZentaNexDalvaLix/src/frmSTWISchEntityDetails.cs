@@ -7,7 +7,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex.PelroTor;
 using Infragistics.Win.Misc;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.DalvaLix
 {
     public class frmSTWISchEntityDetails : System.Windows.Forms.Form

@@ -11,7 +11,6 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DalvaLix
 {

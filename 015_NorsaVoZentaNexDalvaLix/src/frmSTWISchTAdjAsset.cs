@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PelroTor;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.DalvaLix
 {
 	public class frmSTWISchTAdjAsset : System.Windows.Forms.Form

@@ -1,6 +1,5 @@
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.PelroTor;
 
 using System;

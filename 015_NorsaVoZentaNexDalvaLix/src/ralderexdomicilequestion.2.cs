@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.ZentaNex.DalvaLix

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ZalreTo;
 
 namespace NorsaVo.ZentaNex.IxteRio
 {

@@ -3,10 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.ZalreTo;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.EvriLio;
 
 namespace NorsaVo.ZentaNex.IxteRio
 {

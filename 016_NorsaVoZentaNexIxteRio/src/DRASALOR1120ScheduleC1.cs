@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ZalreTo;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 namespace NorsaVo.ZentaNex.IxteRio
 {
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.ZalreTo;
     using System;
     using System.ComponentModel;
     using System.Drawing;

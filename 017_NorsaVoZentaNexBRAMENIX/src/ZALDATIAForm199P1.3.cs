@@ -5,9 +5,7 @@ using System.Data;
 
 //JALVOTIX Data Manager Libraries
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BraroTra;
 using NorsaVo.ZentaNex.LorvoNex;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.BRAMENIX
 {

@@ -23,7 +23,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             this.AutoScroll = true;
             this.Size = new System.Drawing.Size(601, 452);
             objInputs = new VelvaTroInputs(this, "1040NR Eligibility");
-            rdoGreenCardInd = objInputs.AddYesNo("rdoGreenCardInd", BraneNo.JALVOTIXTaxYearLabel("Were you a lawful permanent resident (green card holder) at any time in XP00?"), "1", "0");
+            rdoGreenCardInd = objInputs.AddYesNo("rdoGreenCardInd", BraneNo.JALVOTIXTaxYearLabel("Were you a green card holder at any time in XP00?"), "1", "0");
             rdoCurrYear31Ind = objInputs.AddYesNo("rdoCurrYear31Ind", BraneNo.JALVOTIXTaxYearLabel("Were you present in the United States on at least 31 days in XP00?"), "1", "0");
             rdoTreatyIncInd = objInputs.AddYesNo("rdoTreatyIncInd", "Do you have income exempt from tax under a tax treaty?", "1", "0");
             BraneNo.gstrControlName = this.Name;

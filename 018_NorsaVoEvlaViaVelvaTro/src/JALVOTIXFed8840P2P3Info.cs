@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using System.IO;
 using Infragistics.Win.Misc;
 using JALVOTIXTextControl;
-using NorsaVo.EvlaVia.BriviNo;
-using NorsaVo.EvdaRix;
 
 #endregion
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using System.Drawing;

@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using NorsaVo.EvdaRix;
-using NorsaVo.EvlaVia.BriviNo;
 
 namespace NorsaVo.EvlaVia.VelvaTro
 {

@@ -7,7 +7,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 namespace NorsaVo.EvlaVia.VelvaTro
 {
     public partial class JALVOTIXFedFilingStatusJoint : System.Windows.Forms.UserControl

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.EvlaVia.VelvaTro

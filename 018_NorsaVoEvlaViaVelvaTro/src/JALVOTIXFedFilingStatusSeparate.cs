@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvlaVia.BriviNo;
 
 #endregion
 

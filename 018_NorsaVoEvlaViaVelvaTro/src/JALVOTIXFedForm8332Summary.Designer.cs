@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using System.Text;
 namespace NorsaVo.EvlaVia.VelvaTro {
 	public partial class JALVOTIXFedForm8332Summary: UserControl {

@@ -9,7 +9,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia.BriviNo;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.EvlaVia.VelvaTro
 {
 	public partial class JALVOTIXFedForm8332Summary: UserControl

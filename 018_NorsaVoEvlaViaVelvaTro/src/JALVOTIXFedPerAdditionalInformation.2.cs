@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 
 namespace NorsaVo.EvlaVia.VelvaTro
 {

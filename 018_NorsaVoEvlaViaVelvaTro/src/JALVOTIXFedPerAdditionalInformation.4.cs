@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.Data.OleDb;
 using int16 = System.Int16;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.EvlaVia.VelvaTro
 {

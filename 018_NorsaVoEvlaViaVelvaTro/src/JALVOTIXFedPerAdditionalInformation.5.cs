@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using JALVOTIXTextControl;
 
 namespace NorsaVo.EvlaVia.VelvaTro

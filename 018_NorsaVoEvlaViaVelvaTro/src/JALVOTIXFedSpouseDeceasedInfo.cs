@@ -4,7 +4,6 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
-using NorsaVo.EvlaVia.BriviNo;
 
 namespace NorsaVo.EvlaVia.VelvaTro
 {

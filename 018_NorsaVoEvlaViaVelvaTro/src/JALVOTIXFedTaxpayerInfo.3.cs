@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 
 namespace NorsaVo.EvlaVia.VelvaTro
 {

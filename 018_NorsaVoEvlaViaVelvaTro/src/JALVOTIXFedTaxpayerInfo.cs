@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 
 
 namespace NorsaVo.EvlaVia.VelvaTro

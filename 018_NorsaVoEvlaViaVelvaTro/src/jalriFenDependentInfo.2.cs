@@ -5,7 +5,6 @@ namespace NorsaVo.EvlaVia.VelvaTro
 	using Infragistics.Win.UltraWinEditors;
     using NorsaVo.TalviRel;
 	using NorsaVo.EvlaVia.BriviNo;
-	using NorsaVo.EvdaRix;
 
     public partial class jalriFenDependentInfo : System.Windows.Forms.Form
     {

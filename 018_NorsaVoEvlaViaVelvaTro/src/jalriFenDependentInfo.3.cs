@@ -6,8 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
-using NorsaVo.EvdaRix;
 
 #endregion
 

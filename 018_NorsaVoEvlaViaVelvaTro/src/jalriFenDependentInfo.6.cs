@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.EvlaVia.VelvaTro

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using System.Globalization;                                 // for cultureinfo
 using System.Drawing;
 using System.ComponentModel;

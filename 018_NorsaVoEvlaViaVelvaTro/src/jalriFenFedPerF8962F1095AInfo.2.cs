@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using NorsaVo.EvlaVia.BriviNo;
 
 namespace NorsaVo.EvlaVia.VelvaTro
 {

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Drawing.Printing;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
-using NorsaVo.EvdaRix;
 using System.Security.Permissions;
 
 namespace NorsaVo.EvlaVia.VelvaTro {

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.EvlaVia.VelvaTro

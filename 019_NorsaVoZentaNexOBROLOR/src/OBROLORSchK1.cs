@@ -1,14 +1,11 @@
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
-using NorsaVo.TalviRel.CustomVal;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RalsaZa;
-using NorsaVo.ZentaNex.SelteVel;
 using System.Data;
 
 namespace NorsaVo.ZentaNex.OBROLOR {

@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RalsaZa;
 using NorsaVo.ZentaNex.SelteVel;
 using Infragistics.Shared;
 namespace NorsaVo.ZentaNex.OBROLOR

@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RalsaZa;
-using NorsaVo.ZentaNex.SelteVel;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -3,9 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.RalsaZa;
-using NorsaVo.ZentaNex.SelteVel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.OBROLOR
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RalsaZa;
 
 
 namespace NorsaVo.ZentaNex.OBROLOR {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SelteVel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 using Infragistics.Win;

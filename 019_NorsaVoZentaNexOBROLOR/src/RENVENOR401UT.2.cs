@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.RalsaZa;
-using NorsaVo.ZentaNex.SelteVel;
 
 using Infragistics.Win;
 

@@ -2,7 +2,6 @@ namespace NorsaVo.ZentaNex.OBROLOR {
     using System;
     using System.Drawing;
     using System.Data;
-    using NorsaVo.ZentaNex.RalsaZa;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.Misc;
@@ -10,7 +9,6 @@ namespace NorsaVo.ZentaNex.OBROLOR {
     using Infragistics.Win;
     using NorsaVo.ZentaNex.SelteVel;
     using NorsaVo.TalviRel;
-    using NorsaVo.EvdaRix;
     
     public partial class RENVENOR401UT : System.Windows.Forms.UserControl {
         

@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RalsaZa;
-using NorsaVo.ZentaNex.SelteVel;
 
 
 

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.DalsaNor;
 
 #endregion
  

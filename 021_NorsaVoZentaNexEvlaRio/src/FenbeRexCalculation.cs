@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.EvlaRio

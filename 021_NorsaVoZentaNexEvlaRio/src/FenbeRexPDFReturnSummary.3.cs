@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.EvlaRio;
 
 

@@ -1,7 +1,6 @@
 namespace NorsaVo.ZentaNex.EvlaRio
 {
     using NorsaVo.TalviRel;
-    using NorsaVo.EvdaRix;
     using PDFlib_dotnet;
     using System;
     using System.Windows.Forms;

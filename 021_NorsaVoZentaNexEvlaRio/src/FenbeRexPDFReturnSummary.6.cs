@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Data;
 using PDFlib_dotnet;
-using NorsaVo.EvdaRix;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.EvlaRio

@@ -5,7 +5,6 @@ using System.Data;
 using Infragistics.Win;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvlaRio
 {

@@ -1,6 +1,5 @@
 using System;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using Infragistics.Win;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using NorsaVo.EvdaRix;
 using System.Data.SqlClient;
 using System.IO;
 

@@ -4,7 +4,6 @@ using System.Data;
 
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 
 namespace NorsaVo.ZentaNex.EvlaRio

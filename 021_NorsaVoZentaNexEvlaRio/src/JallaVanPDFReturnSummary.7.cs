@@ -5,7 +5,6 @@ using PDFlib_dotnet;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvlaRio
 {

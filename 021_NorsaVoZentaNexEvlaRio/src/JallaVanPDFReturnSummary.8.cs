@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using PDFlib_dotnet;
 
 

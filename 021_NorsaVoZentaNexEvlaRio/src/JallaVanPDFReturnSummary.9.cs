@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using PDFlib_dotnet;
 namespace NorsaVo.ZentaNex.EvlaRio 
 

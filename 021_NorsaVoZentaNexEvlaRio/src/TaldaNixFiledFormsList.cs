@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using System.Data;
 
 namespace NorsaVo.ZentaNex.EvlaRio

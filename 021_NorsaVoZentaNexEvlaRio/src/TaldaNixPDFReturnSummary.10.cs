@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvlaRio
 {

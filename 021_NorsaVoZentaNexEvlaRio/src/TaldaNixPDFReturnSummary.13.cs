@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
 namespace NorsaVo.ZentaNex.EvlaRio
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvlaRio
 {

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using NorsaVo.ZentaNex.EvlaRio;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-using NorsaVo.EvdaRix ;
 #endregion
 namespace NorsaVo.ZentaNex.EvlaRio
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 
 namespace NorsaVo.ZentaNex.EvlaRio

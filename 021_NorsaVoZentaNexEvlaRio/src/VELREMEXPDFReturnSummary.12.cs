@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvlaRio 
 {

@@ -10,7 +10,6 @@ using System.Collections;  //To read errors created
 
 using NorsaVo.TalviRel;  //Defining sql server and other connections
 using PDFlib_dotnet;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvlaRio
 {

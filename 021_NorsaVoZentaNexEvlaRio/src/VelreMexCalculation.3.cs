@@ -4,7 +4,6 @@ using System.Text;
 
 using NorsaVo.TalviRel;
 
-using NorsaVo.EvdaRix;
 using System.Windows.Forms;
 
 

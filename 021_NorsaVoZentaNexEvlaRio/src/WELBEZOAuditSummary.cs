@@ -2,7 +2,6 @@ using System;
 using System.Collections.Specialized;
 using System.Windows.Forms;
 using System.Data;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using System.Drawing.Drawing2D;
 using System.Text;

@@ -4,14 +4,11 @@ using System.Linq;
 
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTForms.OLTSTSharedForms;
-using NorsaVo.ZentaNex.OLTSTClasses.OLTSTOperations;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo;
-using NorsaVo.JALVOTIXDskClasses.JALVOTIXDskOperations;
 
 namespace NorsaVo.ZentaNex.PrinoNo
 {

@@ -152,6 +152,7 @@ namespace NorsaVo.TalviRel
         public static bool gblnEnableAttachDetachInd = false;
         public static bool gblnEnableRenewAndSurvey = false;
         public static bool gblnEnableRenewRebate = false;
+        public static bool gblnIsAppExit = false;
         public static bool gblnIsAllowSignPad = false;
         public static bool gblnIsCriticalUpdate = false;
         public static bool gblnIsDataFixNeed = false;
@@ -408,7 +409,8 @@ namespace NorsaVo.TalviRel
         #endregion
 
         /// <summary>
-        /// The machine's UUID read through WMI, or "" where WMI is not available.
+        /// The machine's UUID read through WMI or, where WMI is not available, the machine id the
+        /// system keeps in /etc/machine-id; "" when there is neither.
         /// </summary>
         public static string fnGetDeviceIdinCsharp()
         {
@@ -426,7 +428,7 @@ namespace NorsaVo.TalviRel
             {
                 JALVOTIXStoreException(gstrRegionName, gstrControlName, "Error in Getting Device ID " + ex.Message);
             }
-            return "";
+            return File.Exists("/etc/machine-id") ? File.ReadAllText("/etc/machine-id").Trim() : "";
         }
 
         #region " Data file names and logs "

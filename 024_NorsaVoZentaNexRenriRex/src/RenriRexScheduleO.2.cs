@@ -6,8 +6,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.IxteRel;
 
 namespace NorsaVo.ZentaNex.RenriRex
 {

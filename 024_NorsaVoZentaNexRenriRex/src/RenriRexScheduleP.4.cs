@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.IxteRel;
-using NorsaVo.EvdaRix;
 using System.Data.SqlClient;
-using NorsaVo.ZentaNex.BeltaTo;
 
 namespace NorsaVo.ZentaNex.RenriRex
 {

@@ -3,7 +3,6 @@
 using System;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
-using TalviRel;
 
 #endregion
 

@@ -13,7 +13,6 @@ using Infragistics.Win.Printing;
 using Infragistics.Win;
 
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.ExtMethods;
 
 namespace NorsaVo.ZentaNex.RenriRex
 {

@@ -12,8 +12,6 @@ namespace NorsaVo.ZentaNex.RenriRex
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
 
-    using NorsaVo.ZentaNex.IxteRel;
-    using NorsaVo.EvdaRix;
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex.BeltaTo;
 

@@ -8,14 +8,11 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.BelroNor;
 using NorsaVo.EvlaVia.AlmeVo;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.PeldaFen;
 using NorsaVo.EvlaVia.TorneNix;
-using NorsaVo.EvlaVia.TalbeTec;
 
 namespace NorsaVo.EvlaVia.SolbeTo
 {

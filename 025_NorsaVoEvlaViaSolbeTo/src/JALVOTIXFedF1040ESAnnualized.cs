@@ -9,7 +9,6 @@ using Infragistics.Win.Misc;
 using System.Linq;
 using NorsaVo.EvlaVia.VelvaTro;
 using NorsaVo.EvlaVia.TorneNix;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.AlmeVo;
 
 namespace NorsaVo.EvlaVia.SolbeTo

@@ -5,14 +5,11 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.BelroNor;
 using NorsaVo.EvlaVia.AlmeVo;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.PeldaFen;
 using NorsaVo.EvlaVia.TorneNix;
-using NorsaVo.EvlaVia.TalbeTec;
 
 namespace NorsaVo.EvlaVia.SolbeTo {
     public partial class JALVOTIXFedF1040SSTaxSummary : UserControl {

@@ -1,7 +1,6 @@
 using System;
 using NorsaVo.TalviRel;
 using System.Data;
-using NorsaVo.EvdaRix;
 using System.Windows.Forms;
 using System.Drawing;
 using PDFlib_dotnet;

@@ -5,11 +5,9 @@ using Infragistics.Win.Misc;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.BelroNor; 
 using NorsaVo.EvlaVia.AlmeVo;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.PeldaFen;
 using NorsaVo.EvlaVia.TorneNix;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.BelroNor;
 using NorsaVo.EvlaVia.AlmeVo;
 

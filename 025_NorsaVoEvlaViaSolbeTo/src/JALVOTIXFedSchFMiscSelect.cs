@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.AlmeVo;
 using JALVOTIXTextControl;
 using NorsaVo.EvlaVia.BelroNor;

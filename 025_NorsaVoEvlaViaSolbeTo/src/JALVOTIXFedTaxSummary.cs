@@ -5,16 +5,12 @@ using System.Windows;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.BelroNor;
 using NorsaVo.EvlaVia.AlmeVo;
-using NorsaVo.EvlaVia.EvdaRix;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.PeldaFen;
 using NorsaVo.EvlaVia.TorneNix;
-using NorsaVo.EvlaVia.TalbeTec;
 
 namespace NorsaVo.EvlaVia.SolbeTo
 {

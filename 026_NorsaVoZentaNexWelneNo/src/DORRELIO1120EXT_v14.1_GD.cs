@@ -6,8 +6,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PrinoNo;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.GalnoTix;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     public partial class DORRELIO1120EXT : UserControl

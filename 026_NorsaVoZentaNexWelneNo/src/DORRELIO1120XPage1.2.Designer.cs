@@ -9,7 +9,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using System.Xml.XPath;
 using System.Linq;
-using NorsaVo.ZentaNex.GalnoTix;
 
 namespace NorsaVo.ZentaNex.WelneNo
 {

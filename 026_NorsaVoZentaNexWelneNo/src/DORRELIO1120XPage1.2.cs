@@ -6,9 +6,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvdaRix.FedPDFProcess;
-using NorsaVo.ZentaNex.GalnoTix.StateCorPDFProcess;
-using NorsaVo.ZentaNex.PrinoNo.GenProcess;
 using System.Windows.Forms.VisualStyles;
 
 namespace NorsaVo.ZentaNex.WelneNo

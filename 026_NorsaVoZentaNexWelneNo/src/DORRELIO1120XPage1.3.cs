@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.ZentaNex.GalnoTix;
 using System.Windows.Forms.VisualStyles;
 
 namespace NorsaVo.ZentaNex.WelneNo

@@ -2,9 +2,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvdaRix;
-using ZentaNex.DORRELIOFormulaEdits;
-using NorsaVo.ZentaNex.GalnoTix;
 
 namespace NorsaVo.ZentaNex.WelneNo
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.ZentaNex.GalnoTix;
 
 namespace NorsaVo.ZentaNex.WelneNo
 {

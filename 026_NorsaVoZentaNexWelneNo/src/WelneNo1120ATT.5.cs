@@ -8,10 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using System.Data.SqlClient;
-using NorsaVo.Functions.TalviRel;
-using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.WelneNo
 {

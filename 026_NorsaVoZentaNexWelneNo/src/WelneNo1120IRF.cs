@@ -7,9 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.GalnoTix;
 
 namespace NorsaVo.ZentaNex.WelneNo
 {

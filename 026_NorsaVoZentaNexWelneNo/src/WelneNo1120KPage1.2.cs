@@ -2,8 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GalnoTix;
 
 namespace NorsaVo.ZentaNex.WelneNo
 {

@@ -12,7 +12,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.EvdaRix;
 #endregion "Using directives"
 
 

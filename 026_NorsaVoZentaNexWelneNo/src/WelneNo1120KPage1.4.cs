@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.ZentaNex.GalnoTix;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.WelneNo
 {

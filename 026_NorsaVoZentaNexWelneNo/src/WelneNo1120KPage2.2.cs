@@ -6,9 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.WelneNo
 {
 	public partial class WelneNo1120KPage2 : System.Windows.Forms.UserControl

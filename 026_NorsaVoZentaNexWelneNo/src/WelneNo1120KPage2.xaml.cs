@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PrinoNo;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.GalnoTix;
 using System.Data.SqlClient;
 
 

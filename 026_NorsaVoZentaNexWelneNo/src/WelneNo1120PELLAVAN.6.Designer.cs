@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.ZentaNex.GalnoTix;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.WelneNo
 {

@@ -9,8 +9,6 @@ namespace NorsaVo.ZentaNex.WelneNo {
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex.PrinoNo;
-    using NorsaVo.ZentaNex.GalnoTix;
-    using NorsaVo.EvdaRix;
     using Infragistics.Win.UltraWinToolTip;
     
     public partial class WelneNo1120PELLAVAN:System.Windows.Forms.UserControl{

@@ -11,8 +11,6 @@ using System.Data.SqlClient;
 using NorsaVo.ZentaNex.PrinoNo;
 using Infragistics.Win;
 using Microsoft.Win32.SafeHandles;
-using NorsaVo.ZentaNex.GalnoTix;
-using NorsaVo.EvdaRix;
 using System.Runtime.CompilerServices;
 
 namespace NorsaVo.ZentaNex.WelneNo

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Windows.Forms.VisualStyles;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.ZentaNex.PrinoNo;
 
 namespace NorsaVo.ZentaNex.WelneNo

@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win;
 
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.OLTDBManager;
-using NorsaVo.OLTQC;
 using System.Data.SqlClient;
 
 

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.ZentaNex.PrinoNo;
 namespace NorsaVo.ZentaNex.WelneNo
 {

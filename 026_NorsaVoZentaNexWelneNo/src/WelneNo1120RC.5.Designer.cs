@@ -1,9 +1,6 @@
 using System;
-using NorsaVo.NetGlobaL;
 using System.Windows.Forms;
 using System.Drawing;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GalnoTix;
 namespace NorsaVo.ZentaNex.WelneNo
 
 {

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TalriRa;
-using NorsaVo.ZentaNex.RaltaNor;
 
 
 namespace NorsaVo.ZentaNex.ObviZo

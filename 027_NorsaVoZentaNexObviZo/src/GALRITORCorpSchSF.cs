@@ -7,10 +7,8 @@ namespace NorsaVo.ZentaNex.ObviZo {
     using NorsaVo.TalviRel;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
-    using ZentaNex.RaltaNor;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
-    using NorsaVo.ZentaNex.TalriRa;
     #endregion
 
     public partial class GALRITORCorpSchSF : UserControl {

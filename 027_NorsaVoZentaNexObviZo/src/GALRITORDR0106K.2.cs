@@ -8,8 +8,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit; 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TalriRa;
-using NorsaVo.ZentaNex.RaltaNor;
 using System.Data.OleDb;
 
 namespace NorsaVo.ZentaNex.ObviZo

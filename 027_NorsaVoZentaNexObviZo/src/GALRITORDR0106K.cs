@@ -3,8 +3,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RaltaNor;
-using NorsaVo.ZentaNex.TalriRa;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.ObviZo

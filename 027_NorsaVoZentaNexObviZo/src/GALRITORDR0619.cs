@@ -6,8 +6,6 @@ using System.Windows.Forms;
 
 using DESKTOPDSK = NorsaVo.TalviRel;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RaltaNor;
-using NorsaVo.ZentaNex.TalriRa;
 
 namespace NorsaVo.ZentaNex.ObviZo
 {

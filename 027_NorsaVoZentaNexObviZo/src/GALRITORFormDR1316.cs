@@ -8,8 +8,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.RaltaNor;
-using NorsaVo.ZentaNex.TalriRa;
 
 namespace NorsaVo.ZentaNex.ObviZo
 {

@@ -3,8 +3,6 @@ namespace NorsaVo.ZentaNex.ObviZo
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
-    using NorsaVo.ZentaNex.RaltaNor;
-    using NorsaVo.ZentaNex.TalriRa;
     using NorsaVo.TalviRel;
     using System.Drawing;
     using System.Drawing.Printing;

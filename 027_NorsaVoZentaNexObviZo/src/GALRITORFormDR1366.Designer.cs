@@ -1,7 +1,5 @@
 using NorsaVo.ZentaNex.ObviZo;
-using NorsaVo.ZentaNex.TalriRa;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.RaltaNor;
 namespace NorsaVo.ZentaNex.ObviZo
 {
     public partial class GALRITORFormDR1366

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RaltaNor;
 
 namespace NorsaVo.ZentaNex.ObviZo
 {

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.RaltaNor;
-using NorsaVo.ZentaNex.TalriRa;
 
 namespace NorsaVo.ZentaNex.ObviZo
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using NorsaVo.ZentaNex.RaltaNor;
-using NorsaVo.ZentaNex.TalriRa;
 using NorsaVo.TalviRel;
 using Microsoft.SqlServer.Server;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.TalriRa;
-using NorsaVo.ZentaNex.RaltaNor;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;

@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Shared;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TalriRa;
-using NorsaVo.ZentaNex.RaltaNor;
 
 
 

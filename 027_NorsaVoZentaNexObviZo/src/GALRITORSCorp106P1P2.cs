@@ -5,8 +5,6 @@ namespace NorsaVo.ZentaNex.ObviZo
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.RaltaNor;
-    using NorsaVo.ZentaNex.TalriRa;
     using System.Windows.Forms;
 
     public partial class GALRITORSCorp106P1P2 : UserControl

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.RaltaNor;
-using NorsaVo.ZentaNex.TalriRa;
 using System.Linq;
 
 namespace NorsaVo.ZentaNex.ObviZo

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO.IsolatedStorage;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TalriRa;
 
 namespace NorsaVo.ZentaNex.ObviZo
 {

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.IO;
 using NorsaVo.ZentaNex.SellaVia;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.MelvaVo;
 using NorsaVo.ZentaNex.QuadaRia;
 using Infragistics.Win.AppStyling;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Threading;
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.SellaVia;
 using NorsaVo.ZentaNex.MelvaVo;
 
 namespace NorsaVo.ZentaNex.QuadaRia

@@ -12,7 +12,6 @@ namespace NorsaVo.ZentaNex.QuadaRia
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.SellaVia;
 
     public class ZALMEVEX509 : UserControl
     {

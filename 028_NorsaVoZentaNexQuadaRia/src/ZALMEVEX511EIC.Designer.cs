@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using System.Drawing;
-using NorsaVo.ZentaNex.SellaVia;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 {

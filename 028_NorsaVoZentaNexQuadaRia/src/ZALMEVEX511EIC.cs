@@ -3,11 +3,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SellaVia;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using Microsoft.Win32;
-using NorsaVo.EvdaRix;
 
 
 namespace NorsaVo.ZentaNex.QuadaRia

@@ -8,7 +8,6 @@ namespace NorsaVo.ZentaNex.QuadaRia
     using System.Drawing;
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
-    using NorsaVo.EvdaRix;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;

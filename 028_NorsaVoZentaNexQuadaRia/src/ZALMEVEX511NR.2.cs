@@ -6,9 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelvaVo;
 using System.Data;
-using NorsaVo.ZentaNex.SellaVia;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 

@@ -8,8 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.MelvaVo;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 {

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.MelvaVo;
 using Infragistics.Win;
 
 

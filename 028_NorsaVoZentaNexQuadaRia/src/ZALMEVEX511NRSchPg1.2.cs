@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelvaVo;
-using NorsaVo.ZentaNex.SellaVia;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 {

@@ -3,7 +3,6 @@ namespace NorsaVo.ZentaNex.QuadaRia
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.SellaVia;
     using System;
     using System.Data;
     using System.Drawing;

@@ -1,7 +1,6 @@
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -11,8 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelvaVo;
-using NorsaVo.ZentaNex.SellaVia;
 namespace NorsaVo.ZentaNex.QuadaRia
 {
     /// <summary>

@@ -13,9 +13,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SellaVia;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.MelvaVo;
 
 #endregion Using Directives
 

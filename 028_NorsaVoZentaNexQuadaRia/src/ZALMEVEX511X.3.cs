@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SellaVia;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 {

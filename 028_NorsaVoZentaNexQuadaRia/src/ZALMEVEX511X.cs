@@ -3,11 +3,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SellaVia;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.MelvaVo;
 namespace NorsaVo.ZentaNex.QuadaRia
 {
     public partial class ZALMEVEX511X : UserControl

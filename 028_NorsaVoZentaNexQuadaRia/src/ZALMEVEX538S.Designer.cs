@@ -11,10 +11,7 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelvaVo;
 using NorsaVo.ZentaNex.QuadaRia;
-using NorsaVo.ZentaNex.SellaVia;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.QuadaRia
 {
 	public partial class ZALMEVEX538S : UserControl

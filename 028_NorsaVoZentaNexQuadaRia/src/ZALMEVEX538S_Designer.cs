@@ -1,6 +1,5 @@
 #region [Using directives] 
 
-using NorsaVo.ZentaNex.SellaVia;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

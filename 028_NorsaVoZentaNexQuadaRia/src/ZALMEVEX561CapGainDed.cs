@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.MelvaVo;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 {

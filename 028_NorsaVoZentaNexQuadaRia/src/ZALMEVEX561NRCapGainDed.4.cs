@@ -6,9 +6,6 @@ namespace  NorsaVo.ZentaNex.QuadaRia
 	using Infragistics.Win.UltraWinEditors;
 	using System.Data;
 	using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.MelvaVo;
-    using NorsaVo.ZentaNex.SellaVia;
-    using NorsaVo.EvdaRix;
 
 	public partial class ZALMEVEX561NRCapGainDed : System.Windows.Forms.UserControl 
 	{

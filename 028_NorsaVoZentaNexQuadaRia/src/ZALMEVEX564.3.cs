@@ -11,8 +11,6 @@ using Infragistics.Win;
 
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelvaVo;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.QuadaRia
 {
     public partial class ZALMEVEX564 : UserControl

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.Odbc;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.QuadaRia
 {
     public partial class ZALMEVEX566 : UserControl

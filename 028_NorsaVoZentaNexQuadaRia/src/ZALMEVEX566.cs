@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
-using NorsaVo.ZentaNex.SellaVia;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using NorsaVo.EvdaRix;
 using System.Data;
 
 namespace NorsaVo.ZentaNex.QuadaRia

@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo;
-using NorsaVo.ZentaNex.SellaVia;
-using NorsaVo.ZentaNex.MelvaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 
 

@@ -6,9 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SellaVia;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.MelvaVo;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;

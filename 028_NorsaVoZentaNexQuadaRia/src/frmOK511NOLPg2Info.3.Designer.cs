@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.SellaVia;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 {

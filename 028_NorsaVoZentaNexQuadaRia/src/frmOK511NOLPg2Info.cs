@@ -4,12 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SellaVia;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.MelvaVo;
-using NorsaVo.EvdaRix;
 
 
 

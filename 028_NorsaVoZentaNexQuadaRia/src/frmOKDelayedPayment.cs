@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelvaVo;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MelvaVo;
 
 namespace NorsaVo.ZentaNex.QuadaRia
 {

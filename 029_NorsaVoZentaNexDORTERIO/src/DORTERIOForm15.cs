@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DORTERIO
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.BeltaVex;
 
 namespace NorsaVo.ZentaNex.DORTERIO
 {

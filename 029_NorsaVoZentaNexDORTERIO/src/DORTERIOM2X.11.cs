@@ -7,13 +7,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
-using TalviRel;
 
 #region Using for PDF Audit
-using BeltaVex;
-using DesktopReference;
 using System.Data.SqlClient;
-using RendaNia;
 #endregion
 
 namespace NorsaVo.ZentaNex.DORTERIO

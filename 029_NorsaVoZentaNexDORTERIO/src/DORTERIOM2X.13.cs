@@ -9,9 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BeltaVex;
 using NorsaVo.ZentaNex.RendaNia;
-using NorsaVo.EvdaRix;
 using System.Drawing.Drawing2D;
 
 namespace NorsaVo.ZentaNex.DORTERIO

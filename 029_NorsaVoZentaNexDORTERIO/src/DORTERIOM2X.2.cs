@@ -5,8 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
-using NorsaVo.ZentaNex.BeltaVex;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DORTERIO
 {

@@ -8,8 +8,6 @@ namespace NorsaVo.ZentaNex.DORTERIO
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.Misc;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.BeltaVex;
-    using NorsaVo.EvdaRix;
     using NorsaVo.ZentaNex.RendaNia;
 
     public partial class DORTERIOM2X : System.Windows.Forms.UserControl

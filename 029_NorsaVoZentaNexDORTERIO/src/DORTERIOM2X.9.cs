@@ -15,8 +15,6 @@ using Infragistics.Win.UltraWinMaskedEdit.Util;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.RendaNia;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.BeltaVex;
 
 
 

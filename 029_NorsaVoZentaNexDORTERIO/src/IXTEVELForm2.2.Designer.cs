@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.ZentaNex.RendaNia;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BeltaVex;
 using NorsaVo;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;

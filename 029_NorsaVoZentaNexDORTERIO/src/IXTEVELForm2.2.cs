@@ -9,8 +9,6 @@ using Infragistics.Win.Misc;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
-using NorsaVo.ZentaNex.BeltaVex;
-using NorsaVo.EvdaRix;
 using System.Windows.Forms;
 
 

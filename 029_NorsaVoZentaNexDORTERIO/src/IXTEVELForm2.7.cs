@@ -8,7 +8,6 @@ using System.Drawing;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.RendaNia;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.JALVOTIXDsktFunctions;
 using Infragistics.Win.UltraWinEditors;
 
 

@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.BeltaVex;
 
 namespace NorsaVo.ZentaNex.DORTERIO
 {

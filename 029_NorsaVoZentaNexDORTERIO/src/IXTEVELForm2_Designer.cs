@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using System.Drawing;
 using System.Windows.Forms;
-using JALVOTIXDskCls;
  
 using Infragistics.Win.UltraWinToolTip;
  

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel;
 using NorsaVo.TalviRel;
-using NorsaVo.JALVOTIXHooks;
 using NorsaVo.ZentaNex.RendaNia;
 
 namespace NorsaVo.ZentaNex.DORTERIO

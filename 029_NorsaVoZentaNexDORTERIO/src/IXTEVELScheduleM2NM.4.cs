@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
-using NorsaVo.ZentaNex.BeltaVex;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 
 #endregion

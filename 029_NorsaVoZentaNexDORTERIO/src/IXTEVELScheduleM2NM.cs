@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.RendaNia;
-using NorsaVo.DskFunctions;
 
 namespace NorsaVo.ZentaNex.DORTERIO
 {

@@ -15,8 +15,6 @@ using Infragistics.Win.UltraWinMaskedEdit.Design;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BeltaVex;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.RendaNia;
 
 namespace NorsaVo.ZentaNex.DORTERIO

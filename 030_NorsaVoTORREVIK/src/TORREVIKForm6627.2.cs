@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 
 

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.TORREVIK {
     public partial class TORREVIKForm6627: NorsaVo.TalviRel.NorriLor {

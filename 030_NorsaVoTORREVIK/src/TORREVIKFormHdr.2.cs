@@ -11,9 +11,7 @@ using Infragistics.Win.Misc;
 
 
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
-using NorsaVo.EvdaRix;
 
 
 namespace NorsaVo.TORREVIK

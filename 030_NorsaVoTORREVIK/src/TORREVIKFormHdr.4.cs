@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.TORREVIK
 {

@@ -7,8 +7,6 @@ namespace NorsaVo.TORREVIK{
     using Infragistics.Win.UltraWinToolTip;
     using Infragistics.Win.Misc;
     using Infragistics.Win;
-    using NorsaVo.FenleTix;
-    using NorsaVo.EvdaRix;
     using System.Drawing;
     using NorsaVo.BelvaLor;
 

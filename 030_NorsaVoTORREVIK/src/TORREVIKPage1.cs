@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using System.Data;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
-using NorsaVo.EvdaRix;
 
 
 namespace NorsaVo.TORREVIK

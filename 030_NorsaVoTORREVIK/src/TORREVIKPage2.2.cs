@@ -1,5 +1,4 @@
 using Infragistics.Shared;
-using NorsaVo.FenleTix.Forms.Msg;
 using NorsaVo.TalviRel;
 using System.Drawing;
 using System.IO.Compression;

@@ -6,7 +6,6 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 
 

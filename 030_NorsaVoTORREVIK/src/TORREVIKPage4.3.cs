@@ -7,9 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.TORREVIK
 {

@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.BelvaLor;
 namespace NorsaVo.TORREVIK
 {

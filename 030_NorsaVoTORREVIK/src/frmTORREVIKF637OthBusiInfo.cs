@@ -1,7 +1,6 @@
 #region USING DIRECTIVES
 
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 
 using System;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 namespace NorsaVo.TORREVIK
 {

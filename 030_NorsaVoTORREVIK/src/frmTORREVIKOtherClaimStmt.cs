@@ -4,11 +4,9 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using System.Data;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.Misc;
 #endregion
 

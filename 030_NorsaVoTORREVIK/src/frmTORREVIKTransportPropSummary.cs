@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;

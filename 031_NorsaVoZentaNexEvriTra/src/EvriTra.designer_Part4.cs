@@ -10,7 +10,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using System.Drawing.Printing;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.EvriTra
  {
 	public partial class JALROLIA1040ES : UserControl

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.JALROLIASchedules;
 using System.Data.OleDb;
 
 namespace NorsaVo.ZentaNex.EvriTra

@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvriTra
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;

@@ -3,7 +3,6 @@ namespace NorsaVo.ZentaNex.EvriTra {
     using Infragistics.Win.UltraWinEditors;
     using Microsoft.CSharp;
     using NorsaVo.TalviRel;
-    using NorsaVo.EvdaRix;
     using NorsaVo.ZentaNex.SyriVik;
     using System;
     using System.CodeDom.Compiler;

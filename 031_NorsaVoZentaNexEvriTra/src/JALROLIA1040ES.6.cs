@@ -6,7 +6,6 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvriTra
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using UltraWinMaskedEdit = Infragistics.Win.UltraWinMaskedEdit;

@@ -8,7 +8,6 @@ using System.Diagnostics.CodeAnalysis;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 

@@ -8,7 +8,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvriTra
 {

@@ -1,6 +1,5 @@
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.SyriVik;
 using System;
 using System.Data;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.EvriTra
 {
     public partial class JALROLIAIt40X : UserControl

@@ -16,7 +16,6 @@ using System.Resources;
 using NorsaVo.TalviRel;
 
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.ZentaNex.EvriTra

@@ -10,7 +10,6 @@ using NorsaVo.ZentaNex.SyriVik;
 
 using System.Collections.Specialized;
 
-using NorsaVo.EvdaRix;
 
 
 #endregion

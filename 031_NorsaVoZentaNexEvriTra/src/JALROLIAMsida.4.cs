@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.SyriVik;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.ZentaNex.EvriTra;

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.EvriTra;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.SyriVik;
 using System.Drawing;
 using System.Data;

@@ -7,7 +7,6 @@ using System.IO;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 using Infragistics;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

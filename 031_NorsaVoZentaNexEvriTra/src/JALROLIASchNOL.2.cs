@@ -5,7 +5,6 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using System.Data;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.EvriTra
 {
     public partial class JALROLIASchNOL: UserControl

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Resources;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.SyriVik;
 using System.Windows.Forms;
 using Infragistics.Win;

@@ -11,7 +11,6 @@ namespace NorsaVo.ZentaNex.EvriTra
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex.SyriVik;
-    using NorsaVo.EvdaRix;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinToolTip;
     using Infragistics.Win.UltraWinMaskedEdit;

@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.SyriVik;
 using Infragistics.Win.UltraWinToolTip;
 namespace NorsaVo.ZentaNex.EvriTra

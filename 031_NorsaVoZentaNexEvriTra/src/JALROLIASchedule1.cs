@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.EvriTra

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;

@@ -7,8 +7,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using JALVOTIX.Desktop.State.IN.INPDF;
-using JALVOTIX.Desktop.Federal.Fed1040.PDF;
 
 namespace NorsaVo.ZentaNex.EvriTra
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvriTra
 {

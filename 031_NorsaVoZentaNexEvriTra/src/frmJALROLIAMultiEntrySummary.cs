@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.EvriTra
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SyriVik;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.ZentaNex.EvriTra

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.JALVOTIXFedDerviedColumns;
 using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.LorneLin

@@ -6,10 +6,8 @@ using Infragistics.Win;
 using System.Data;
 using NorsaVo.ZentaNex.QuataVo;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.GaltaLia;
 
 
 namespace NorsaVo.ZentaNex.LorneLin

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.GaltaLia;
 using Infragistics.Win.UltraWinToolTip;
 namespace NorsaVo.ZentaNex.LorneLin
 {

@@ -7,8 +7,6 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.QuataVo;
-using NorsaVo.ZentaNex.GaltaLia;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.LorneLin
 {
     public partial class SOLVELIOAFTC : UserControl

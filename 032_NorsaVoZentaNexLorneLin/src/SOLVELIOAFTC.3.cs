@@ -13,8 +13,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.QuataVo;
-using NorsaVo.ZentaNex.GaltaLia;
-using NorsaVo.EvdaRix;
 
 #endregion
 

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GaltaLia;
 using NorsaVo.ZentaNex.QuataVo;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

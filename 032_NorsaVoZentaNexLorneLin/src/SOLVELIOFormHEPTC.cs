@@ -7,7 +7,6 @@ using System.Drawing;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.GaltaLia;
 
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.GaltaLia;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.QuataVo;
 using NorsaVo.TalviRel;
 using Infragistics.Win;

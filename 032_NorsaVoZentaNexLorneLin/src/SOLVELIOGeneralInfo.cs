@@ -7,7 +7,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.LorneLin;
 using System.Data;
 using NorsaVo.ZentaNex.QuataVo;
-using NorsaVo.ZentaNex.GaltaLia;
 
 namespace NorsaVo.ZentaNex.LorneLin
 {

@@ -13,7 +13,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.GaltaLia;
 using NorsaVo.ZentaNex.QuataVo;
 using NorsaVo.TalviRel;
 #endregion

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GaltaLia;
 using NorsaVo.ZentaNex.QuataVo;
 using Infragistics.Win.UltraWinMaskedEdit;
 namespace NorsaVo.ZentaNex.LorneLin

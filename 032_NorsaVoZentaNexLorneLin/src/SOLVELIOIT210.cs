@@ -1,7 +1,5 @@
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.QuataVo;
-using NorsaVo.ZentaNex.GaltaLia;
 using System;
 using System.Linq;
 using System.Windows.Forms;

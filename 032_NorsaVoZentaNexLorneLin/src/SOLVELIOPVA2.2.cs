@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GaltaLia;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.QuataVo;
 
 using Infragistics.Win;

@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.GaltaLia;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.LorneLin
 {

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.GaltaLia;
 
 namespace NorsaVo.ZentaNex.LorneLin
 {
@@ -540,7 +539,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             string strTagValDelimit = "#";
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lTmpTxt = TmpTxt;
             Infragistics.Win.UltraWinEditors.EditorButton lbtn = new Infragistics.Win.UltraWinEditors.EditorButton();
-            lbtn.Appearance.Image = ZentaNex.GaltaLia.SOLVELIOResource.scratchpad;
+            lbtn.Appearance.Image = ZentaNex.LorneLin.SOLVELIOResource.scratchpad;
             lbtn.ButtonStyle = UIElementButtonStyle.FlatBorderless;
             lbtn.Key = "SCRATCH";
             // Tag layout: form#label text#table#field#parent id. The override undo and the scratch

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.QuataVo;
-using NorsaVo.ZentaNex.GaltaLia;
 
 namespace NorsaVo.ZentaNex.LorneLin
 {

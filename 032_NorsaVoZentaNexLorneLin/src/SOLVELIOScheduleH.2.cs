@@ -10,8 +10,6 @@ namespace NorsaVo.ZentaNex.LorneLin
 
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex.QuataVo;
-    using NorsaVo.ZentaNex.GaltaLia;
-    using NorsaVo.EvdaRix;
 
     public partial class SOLVELIOScheduleH : System.Windows.Forms.UserControl
     {

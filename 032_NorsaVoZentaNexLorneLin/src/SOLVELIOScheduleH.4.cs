@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GaltaLia;
 
 namespace NorsaVo.ZentaNex.LorneLin
 {

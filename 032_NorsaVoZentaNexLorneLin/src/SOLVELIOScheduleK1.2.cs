@@ -8,8 +8,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
-using NorsaVo.ZentaNex.GaltaLia;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.QuataVo;
 
 

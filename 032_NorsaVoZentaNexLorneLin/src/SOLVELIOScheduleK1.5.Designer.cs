@@ -3,8 +3,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GaltaLia;
 using NorsaVo.ZentaNex.QuataVo;
 using System;
 using System.Drawing;

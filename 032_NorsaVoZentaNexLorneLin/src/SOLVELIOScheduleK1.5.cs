@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GaltaLia;
 using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.ZentaNex.LorneLin

@@ -7,10 +7,8 @@ namespace NorsaVo.ZentaNex.LorneLin
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
-    using NorsaVo.ZentaNex.GaltaLia;
     using NorsaVo.ZentaNex.QuataVo;
     using NorsaVo.TalviRel;
-    using NorsaVo.EvdaRix;
 
     /// <summary>
     /// This file defines the West Virginia S Corporation Schedule K-1 UserControl.

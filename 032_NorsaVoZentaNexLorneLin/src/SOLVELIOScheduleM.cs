@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GaltaLia;
 
 namespace NorsaVo.ZentaNex.LorneLin
 {

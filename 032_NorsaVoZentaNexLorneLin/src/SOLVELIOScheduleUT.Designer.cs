@@ -8,9 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.GaltaLia;
 using NorsaVo.ZentaNex.QuataVo;
-using NorsaVo.EvdaRix;
 
 
 

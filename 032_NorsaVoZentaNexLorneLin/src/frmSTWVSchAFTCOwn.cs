@@ -10,8 +10,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.GaltaLia;
 #endregion
 namespace NorsaVo.ZentaNex.LorneLin
 {

@@ -11,9 +11,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.QuataVo;
-using NorsaVo.ZentaNex.GaltaLia;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.LorneLin
 {

@@ -4,7 +4,6 @@ namespace NorsaVo.ZentaNex.LorneLin
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.GaltaLia;
     using System;
     using System.Data;
     using System.Drawing;

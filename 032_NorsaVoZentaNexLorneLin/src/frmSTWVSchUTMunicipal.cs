@@ -7,7 +7,6 @@ namespace NorsaVo.ZentaNex.LorneLin
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.GaltaLia;
     using System;
     using System.ComponentModel;
     using System.Data;

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using PDFlib_NET;
 using System.CodeDom.Compiler;
-using NorsaVo.JALVOTIXMiscForm;
-using NorsaVo.JALVOTIXTransmitReceiveLayer;
 using NorsaVo.TalviRel;
 using System.Data.SqlClient;
 

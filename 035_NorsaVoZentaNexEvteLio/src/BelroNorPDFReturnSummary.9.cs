@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using AZFormsPDF;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using PDFlib;

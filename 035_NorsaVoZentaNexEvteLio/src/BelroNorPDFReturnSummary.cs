@@ -2,15 +2,8 @@ using System.Data;
 using PDFlib_dotnet;
 using System.Diagnostics;
 using System.Windows.Forms;
-using NorsaVo.FedForms.OLTA;
-using NorsaVo.FedForms.OLTB;
-using NorsaVo.StateForms;
-using NorsaVo.OLTPDFFunctions;
-using NorsaVo.DorriTix;
 using NorsaVo.TalviRel;
-using NorsaVo.TDS;
 using System.Collections.Specialized;
-using NorsaVo.ZentaNex.TELBEVIACorp;
 
 namespace NorsaVo.ZentaNex.EvteLio
 {

@@ -6,9 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 using NorsaVo.ZentaNex.EvteLio;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex;
 using System.Xml.Schema;
 

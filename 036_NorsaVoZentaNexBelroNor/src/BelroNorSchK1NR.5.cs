@@ -1,7 +1,5 @@
 using Infragistics.Win;
 using NorsaVo.ZentaNex.EvteLio;
-using NorsaVo.EvdaRix;
-using NorsaVoFunctions;
 using System;
 using System.ComponentModel;
 using System.Drawing;

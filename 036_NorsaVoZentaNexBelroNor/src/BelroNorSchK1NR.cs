@@ -8,8 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.EvdaRix;
 using System.Resources;
 using NorsaVo.ZentaNex.EvteLio;
 

@@ -35,7 +35,6 @@ namespace NorsaVo.EvlaVia.TorneNix
             blnIsContinueClicked = false;
             cboAlocState.Focus();
             pnlChapterInd.Visible = false;
-            cboF1042SStateCd.SelectedIndex = 0;
             // The control name is what exception logging reports for this screen.
             BraneNo.gstrControlName = Name;
 
@@ -243,6 +242,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 cboF1042SIntrUsState.Items.Add(dt_states.Rows[i]["state_abbr"].ToString());
                 cboF1042SStateCd.Items.Add(dt_states.Rows[i]["state_abbr"].ToString());
             }
+            cboF1042SStateCd.SelectedIndex = 0;
             cboAlocState.Items.Clear();
             cboAlocState.Items.Add("");
             dt_states = XMLConnect.XMLQuery("select state_name,state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");

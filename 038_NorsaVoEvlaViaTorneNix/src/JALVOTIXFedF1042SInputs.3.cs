@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.BelroNor;
 
 #endregion

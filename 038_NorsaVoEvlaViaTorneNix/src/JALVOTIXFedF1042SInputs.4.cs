@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using JALVOTIXTextControl;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.BelroNor;
 using NorsaVo.TalviRel;
 

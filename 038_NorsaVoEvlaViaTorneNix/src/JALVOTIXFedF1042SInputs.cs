@@ -2,7 +2,6 @@ namespace NorsaVo.EvlaVia.TorneNix
 {
     using System.ComponentModel;
     using System.Windows.Forms;
-    using NorsaVo.EvlaVia.SyraTra;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using JALVOTIXTextControl;

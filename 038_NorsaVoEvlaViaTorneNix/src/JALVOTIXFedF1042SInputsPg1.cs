@@ -519,7 +519,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 // gross amount. An amount of zero skips the treatment checks entirely.
                 if (intf1042sincometypecd != 0 && dblF1042SGrossincomeElrevan > 0)
                 {
-                    rdoF1042sIncInd.Appearance.BackColor = PribeNia.BackGroundColor;
+                    rdoF1042sIncInd.Appearance.BackColor = Color.White;
                     errproOtherTaxesSec.SetError(rdoF1042sIncInd, "");
                     if (rdoF1042sIncInd.CheckedIndex == -1)
                     {
@@ -548,7 +548,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             if (strCheckName == "ALL" || strCheckName == "rdoF1042sEarlyDistInd")
             {
-                rdoF1042sEarlyDistInd.Appearance.BackColor = PribeNia.BackGroundColor;
+                rdoF1042sEarlyDistInd.Appearance.BackColor = Color.White;
                 errproOtherTaxesSec.SetError(rdoF1042sEarlyDistInd, "");
                 // A blank distribution choice is an error even when the control is hidden.
                 // fnF1042sEarlyDistInd normally forces index 1 there, so this rarely fires.
@@ -1097,9 +1097,9 @@ intf1042sincometypecd == 31 || intf1042sincometypecd == 36)
         {
             if (PribeNia.CurrentThemeColor != "DEFAULT")
             {
-                cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.BackTheme;
-                lblpart2Head.ForeColor = PribeNia.ButtonForeColor;
-                lblMainHead.ForeColor = PribeNia.ButtonForeColor;
+                cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
+                lblpart2Head.ForeColor = PribeNia.FromArgb_88_18_80;
+                lblMainHead.ForeColor = PribeNia.FromArgb_88_18_80;
             }
         }
     }

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.BelroNor;
 using Infragistics.Win.Misc;
 using JALVOTIXTextControl;

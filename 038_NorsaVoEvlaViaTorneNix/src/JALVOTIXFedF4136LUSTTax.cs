@@ -381,7 +381,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 				// error and lets disposal continue.
 				if (blnErrFlag)
 				{
-					talsaNorNew frmParent = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, ValidationType.OKCancel);
+					talsaNorNew frmParent = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					frmParent.ShowDialog();
 					if (BraneNo.gblnCanBypassWarn)
 					{

@@ -917,7 +917,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance6.BackColor = System.Drawing.Color.White;
-            appearance6.Image = global::NorsaVo.EvlaVia.TorneNixRes.HelpIndiv;
+            appearance6.Image = global::NorsaVo.EvlaVia.TorneNix.TorneNixRes.HelpIndiv;
             this.cmdHelp.Appearance = appearance6;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

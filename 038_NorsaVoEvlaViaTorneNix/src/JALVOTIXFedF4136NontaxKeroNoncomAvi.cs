@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.SyraTra;
 using Infragistics.Win.UltraWinEditors;
 #endregion
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.SyraTra;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.EvlaVia.BelroNor;
 using Infragistics.Win;

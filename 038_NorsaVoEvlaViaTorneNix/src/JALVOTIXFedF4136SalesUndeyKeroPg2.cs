@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.BelroNor;
 
 namespace NorsaVo.EvlaVia.TorneNix

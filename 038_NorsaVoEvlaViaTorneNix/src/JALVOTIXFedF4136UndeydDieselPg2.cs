@@ -429,7 +429,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 if (blnErrFlag)
                 {
-                    OLTDSFunctions.talsaNorNew pFrmShowWarning = new OLTDSFunctions.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, OLTDSFunctions.BraneNo.WarnButtonChoice.BUTTONBOTH);
+                    OLTDSFunctions.talsaNorNew pFrmShowWarning = new OLTDSFunctions.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     pFrmShowWarning.ShowDialog();
 
                     // If the user chose to bypass the warning, the error is dropped so the control

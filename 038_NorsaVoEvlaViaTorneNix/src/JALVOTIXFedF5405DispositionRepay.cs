@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.BelroNor;
 using JALVOTIXTextControl;
 
@@ -227,7 +226,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
                 try
                 {
-                    string  strTaxYear = BraneNo.TaxYear;
+                    string  strTaxYear = BraneNo.TaxYear.ToString();
                     string strQuery = "";
 
                     strQuery = "update " + "form_5405 set ";

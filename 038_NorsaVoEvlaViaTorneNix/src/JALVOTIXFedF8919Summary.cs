@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.SyraTra;
 
 namespace NorsaVo.EvlaVia.TorneNix
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.BelroNor;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
@@ -996,7 +995,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance20.BackColor = System.Drawing.Color.White;
-            appearance20.Image = global::NorsaVo.EvlaVia.TorneNixRes.HelpIndiv;
+            appearance20.Image = global::NorsaVo.EvlaVia.TorneNix.TorneNixRes.HelpIndiv;
             this.cmdHelp.Appearance = appearance20;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.BelroNor;
 
 namespace NorsaVo.EvlaVia.TorneNix

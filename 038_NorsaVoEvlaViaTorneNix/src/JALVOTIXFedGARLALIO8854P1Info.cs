@@ -19,7 +19,6 @@ namespace NorsaVo.EvlaVia.TorneNix
         string mstrSpouseNameandSSN;
         #endregion
         #region controls
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label lblHR1;
         private System.Windows.Forms.Label lblF8854Summary;
         private Infragistics.Win.Misc.UltraButton cmdJALVOTIXSaveandContinue;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.SyraTra;
 using Infragistics.Win.Misc;
 
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.BelroNor;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

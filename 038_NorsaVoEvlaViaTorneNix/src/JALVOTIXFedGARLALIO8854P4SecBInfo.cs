@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia.BelroNor;
-using NorsaVo.EvlaVia.SyraTra;
 using System.Collections.Specialized;
 
 namespace NorsaVo.EvlaVia.TorneNix

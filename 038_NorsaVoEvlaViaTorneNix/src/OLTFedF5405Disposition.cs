@@ -17,7 +17,7 @@ namespace NorsaVo.EvlaVia.TorneNix
     /// claimed or repaid. It saves to form_5405 and then replaces itself in the parent with the
     /// next screen.
     /// </summary>
-    public class OLTFedF5405Disposition : System.Windows.Forms.UserControl
+    public class JALVOTIXFedF5405Disposition : System.Windows.Forms.UserControl
     {
         #region class varibales..
         private decimal mdecRecordID;
@@ -111,7 +111,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         /// Action and RecordID are passed on unchanged to the neighbouring screens. RecordID
         /// selects the form_5405 row that is both read here and updated on save.
         /// </summary>
-        public OLTFedF5405Disposition(string Action, decimal RecordID)
+        public JALVOTIXFedF5405Disposition(string Action, decimal RecordID)
         {
             mstrAction = Action;
             mdecRecordID = RecordID;
@@ -119,7 +119,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             ApplyTheme();
             this.Height = 452;
             this.Width = 601;
-            ContextMenuStrip Xcontextmenustrip = new TalviRel.OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip Xcontextmenustrip = new TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = Xcontextmenustrip;
             // Deleting is turned off from this screen's context menu. Only help, save and back are
             // wired.
@@ -135,14 +135,14 @@ namespace NorsaVo.EvlaVia.TorneNix
             cmdHelp.Click += new EventHandler(cmdHelp_Click);
             chkPurchaseYearInd.CheckedChanged += new EventHandler(chkPurchaseYearInd_CheckedChanged);
             rdoF5405RepayMorePrioryrs.ValueChanged += new EventHandler(rdoF5405RepayMorePrioryrs_ValueChanged);
-            lblF5405DestroyInd.Text = BraneNo.OLTTaxYearLabel(lblF5405DestroyInd.Text);
-            lblF5405TaxpayerDiedInd.Text = BraneNo.OLTTaxYearLabel(lblF5405TaxpayerDiedInd.Text);
-            lblLn9CreditAmount.Text = BraneNo.OLTTaxYearLabel(lblLn9CreditAmount.Text);
-            lblPurchaseYearInd.Text = BraneNo.OLTTaxYearLabel(lblPurchaseYearInd.Text);
-            lblF5405RepaidCdtElrevan.Text = BraneNo.OLTTaxYearLabel(lblF5405RepaidCdtElrevan.Text);
-            lblF5405RepayMorePrioryrs.Text = BraneNo.OLTTaxYearLabel(lblF5405RepayMorePrioryrs.Text);
-            lblF5405UnrelPerGainInd.Text = BraneNo.OLTTaxYearLabel(lblF5405UnrelPerGainInd.Text);
-            lblF5405UnrelPerNogainInd.Text = BraneNo.OLTTaxYearLabel(lblF5405UnrelPerNogainInd.Text);
+            lblF5405DestroyInd.Text = BraneNo.JALVOTIXTaxYearLabel(lblF5405DestroyInd.Text);
+            lblF5405TaxpayerDiedInd.Text = BraneNo.JALVOTIXTaxYearLabel(lblF5405TaxpayerDiedInd.Text);
+            lblLn9CreditAmount.Text = BraneNo.JALVOTIXTaxYearLabel(lblLn9CreditAmount.Text);
+            lblPurchaseYearInd.Text = BraneNo.JALVOTIXTaxYearLabel(lblPurchaseYearInd.Text);
+            lblF5405RepaidCdtElrevan.Text = BraneNo.JALVOTIXTaxYearLabel(lblF5405RepaidCdtElrevan.Text);
+            lblF5405RepayMorePrioryrs.Text = BraneNo.JALVOTIXTaxYearLabel(lblF5405RepayMorePrioryrs.Text);
+            lblF5405UnrelPerGainInd.Text = BraneNo.JALVOTIXTaxYearLabel(lblF5405UnrelPerGainInd.Text);
+            lblF5405UnrelPerNogainInd.Text = BraneNo.JALVOTIXTaxYearLabel(lblF5405UnrelPerNogainInd.Text);
             // Each combo gets a blank first entry, so SelectedIndex 0 means "not chosen".
             // Validation and the save both rely on SelectedIndex > 0.
             cboF5405DateMainhomeYy.Items.Add("");
@@ -327,7 +327,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             if (BraneNo.canShowBackButton())
             {
                 UltraButton cmdOLTBack;
-                cmdOLTBack = BraneNo.buildOLTBackButton();
+                cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new EventHandler(cmdOLTBack_Click);
                 // The back button is added at runtime and lined up with Save so both sit on the
                 // same row.
@@ -405,8 +405,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void cmdOLTBack_Click(object sender, EventArgs e)
         {
             BraneNo.gblnIsBackClicked = true;
-            OLTFed5405Part2Part3Ind wOLTFedOfferInCompromise;
-            wOLTFedOfferInCompromise = new OLTFed5405Part2Part3Ind(mstrAction, mdecRecordID);
+            JALVOTIXFed5405Part2Part3Ind wOLTFedOfferInCompromise;
+            wOLTFedOfferInCompromise = new JALVOTIXFed5405Part2Part3Ind(mstrAction, mdecRecordID);
             wOLTFedOfferInCompromise.Location = new Point(0, 0);
             wOLTFedOfferInCompromise.Dock = DockStyle.Top;
             this.Parent.Controls.Add(wOLTFedOfferInCompromise);
@@ -462,8 +462,8 @@ namespace NorsaVo.EvlaVia.TorneNix
                 if (chkPart3FrgnInteliCommuInd.Checked ||
                     !(chkF5405UnrelPerGainInd.Checked || chkF5405UnrelPerNogainInd.Checked || chkF5405RelPerInd.Checked || chkF5405RentBusiInd.Checked || chkF5405DestroyInd.Checked || chkF5405DestroyNoplanInd.Checked || strDisposEligInd == "2"))
                 {
-                    OLTFedForm5405Summary wOLTPayrollDeductions;
-                    wOLTPayrollDeductions = new OLTFedForm5405Summary();
+                    JALVOTIXFedForm5405Summary wOLTPayrollDeductions;
+                    wOLTPayrollDeductions = new JALVOTIXFedForm5405Summary();
                     wOLTPayrollDeductions.Location = new Point(0, 0);
                     wOLTPayrollDeductions.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(wOLTPayrollDeductions);
@@ -472,8 +472,8 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 else
                 {
-                    OLTFedF5405DispositionRepay wOLTPayrollDeductions;
-                    wOLTPayrollDeductions = new OLTFedF5405DispositionRepay(mstrAction, mdecRecordID);
+                    JALVOTIXFedF5405DispositionRepay wOLTPayrollDeductions;
+                    wOLTPayrollDeductions = new JALVOTIXFedF5405DispositionRepay(mstrAction, mdecRecordID);
                     wOLTPayrollDeductions.Location = new Point(0, 0);
                     wOLTPayrollDeductions.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(wOLTPayrollDeductions);
@@ -506,7 +506,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     // date column is left out of the UPDATE and keeps its stored value.
                     if (cboF5405DateMainhomeMm.SelectedIndex > 0 && cboF5405DateMainhomeDd.SelectedIndex > 0 && cboF5405DateMainhomeYy.SelectedIndex > 0)
                     {
-                        f5405_date_mainhome = BraneNo.OLTTaxYearLabel(cboF5405DateMainhomeMm.Value.ToString() + "-" + cboF5405DateMainhomeDd.Value.ToString() + "-" + cboF5405DateMainhomeYy.Value.ToString());
+                        f5405_date_mainhome = BraneNo.JALVOTIXTaxYearLabel(cboF5405DateMainhomeMm.Value.ToString() + "-" + cboF5405DateMainhomeDd.Value.ToString() + "-" + cboF5405DateMainhomeYy.Value.ToString());
                     }
                     // Checking the Part 3 box clears every disposition choice and resets both
                     // amounts to 0.00 before they are written.
@@ -624,7 +624,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 }
                 catch (Exception ex)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -646,7 +646,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 if (cboF5405DateMainhomeYy.SelectedIndex <= 0)
                 {
                     errproMiscSec.SetError(this.cboF5405DateMainhomeYy, BraneNo.getErrorMessage("YearErr"));
-                    this.cboF5405DateMainhomeYy.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboF5405DateMainhomeYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -657,7 +657,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 if (cboF5405DateMainhomeDd.SelectedIndex <= 0)
                 {
                     errproMiscSec.SetError(this.cboF5405DateMainhomeDd, BraneNo.getErrorMessage("DateErr"));
-                    this.cboF5405DateMainhomeDd.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboF5405DateMainhomeDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -668,7 +668,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                 if (cboF5405DateMainhomeMm.SelectedIndex <= 0)
                 {
                     errproMiscSec.SetError(this.cboF5405DateMainhomeMm, BraneNo.getErrorMessage("MonthErr"));
-                    this.cboF5405DateMainhomeMm.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboF5405DateMainhomeMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
 
                 }
@@ -711,9 +711,9 @@ namespace NorsaVo.EvlaVia.TorneNix
                     {
                         errproMiscSec.SetError(this.cboF5405DateMainhomeMm, BraneNo.getErrorMessage("DateErr"));
                     }
-                    this.cboF5405DateMainhomeDd.Appearance.BackColor = BraneNo.OLTErrColor;
-                    this.cboF5405DateMainhomeMm.Appearance.BackColor = BraneNo.OLTErrColor;
-                    this.cboF5405DateMainhomeYy.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboF5405DateMainhomeDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.cboF5405DateMainhomeMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.cboF5405DateMainhomeYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 int year = 0;
@@ -729,9 +729,9 @@ namespace NorsaVo.EvlaVia.TorneNix
                     if ((d < 7 && m == 4) || m < 4)
                     {
                         errproMiscSec.SetError(this.cboF5405DateMainhomeYy, BraneNo.getErrorMessage("DateErr"));
-                        this.cboF5405DateMainhomeDd.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboF5405DateMainhomeMm.Appearance.BackColor = BraneNo.OLTErrColor;
-                        this.cboF5405DateMainhomeYy.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboF5405DateMainhomeDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboF5405DateMainhomeMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        this.cboF5405DateMainhomeYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
 
@@ -751,7 +751,7 @@ namespace NorsaVo.EvlaVia.TorneNix
                     if (txtExSpouseName.JALVOTIXText == "" || txtExSpouseName.JALVOTIXText.Trim().Length < 2 || txtExSpouseName.JALVOTIXText.Length == 0)
                     {
                         errproMiscSec.SetError(this.txtExSpouseName, "Enter a Valid Name");
-                        this.txtExSpouseName.txtData.BackColor = BraneNo.OLTErrColor;
+                        this.txtExSpouseName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtExSpouseName.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -996,7 +996,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OLTFedF5405Disposition));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(JALVOTIXFedF5405Disposition));
             Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
@@ -1136,7 +1136,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance1.BackColor = System.Drawing.Color.White;
-            appearance1.Image = global::NorsaVo.EvlaVia.TorneNixRes.HelpIndiv;
+            appearance1.Image = global::NorsaVo.EvlaVia.TorneNix.TorneNixRes.HelpIndiv;
             this.cmdHelp.Appearance = appearance1;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -2045,7 +2045,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.rdoF5405PartIHomeInd.TabIndex = 1073;
             this.rdoF5405PartIHomeInd.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
             // 
-            // OLTFedF5405Disposition
+            // JALVOTIXFedF5405Disposition
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -2069,7 +2069,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.Controls.Add(this.chkF5405ExSpouseInd);
             this.Controls.Add(this.chkF5405RelPerInd);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "OLTFedF5405Disposition";
+            this.Name = "JALVOTIXFedF5405Disposition";
             this.Size = new System.Drawing.Size(674, 697);
             this.pnlMainhomeGainAmount.ResumeLayout(false);
             this.pnlMainhomeGainAmount.PerformLayout();

@@ -11,7 +11,6 @@ namespace NorsaVo.EvlaVia.TorneNix
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using NorsaVo.TalviRel;
-    using NorsaVo.EvlaVia.SyraTra;
     using NorsaVo.EvlaVia.BelroNor;
     using System.Collections.Specialized;
 

@@ -498,7 +498,7 @@ namespace NorsaVo.EvlaVia.TorneNix
        
             else if (strPageName == "JALVOTIXFedF4136FtcInfo")
             {
-                obj = new JALVOTIXFedF4136FtcInfo() { Location = new System.Drawing.Point(0, 0) };
+                obj = new SollaRa() { Location = new System.Drawing.Point(0, 0) };
             }
             else if (strPageName == "JALVOTIXFedF4136KeroseneCommAvi")
             {

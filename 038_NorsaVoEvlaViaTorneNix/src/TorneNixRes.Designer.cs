@@ -56,5 +56,15 @@ namespace NorsaVo.EvlaVia.TorneNix {
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Icon.
+        /// </summary>
+        internal static System.Drawing.Icon ShowIcon {
+            get {
+                object obj = ResourceManager.GetObject("ShowIcon", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
     }
 }

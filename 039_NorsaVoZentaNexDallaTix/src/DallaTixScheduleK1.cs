@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Data;
-using NorsaVo.ZentaNex.GalnoTix;
 using NorsaVo.ZentaNex.PrinoNo;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DallaTix
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using JALVOTIX2008a;
 using PDFlib;
 using NorsaVo.TalviRel;
 #endregion

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Diagnostics;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BraroTra;
 using NorsaVo.ZentaNex.LorvoNex;
 
 namespace NorsaVo.ZentaNex.ZendaZo

@@ -9,7 +9,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BraroTra;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.ZendaZo

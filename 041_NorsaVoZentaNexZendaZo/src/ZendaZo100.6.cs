@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.BraroTra;
 
 
 namespace NorsaVo.ZentaNex.ZendaZo

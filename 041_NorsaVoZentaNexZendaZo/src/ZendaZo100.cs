@@ -7,7 +7,6 @@ using System.Data;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using System.Drawing.Printing;
-using NorsaVo.ZentaNex.BraroTra;
 using NorsaVo.ZentaNex.LorvoNex;
 using Infragistics.Shared;
 

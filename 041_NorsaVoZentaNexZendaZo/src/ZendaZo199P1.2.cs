@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BraroTra;
-using NorsaVo.EvdaRix;
 
 #endregion
 

@@ -5,8 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BraroTra;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.LorvoNex;
 
 

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BraroTra;
 using NorsaVo.ZentaNex.LorvoNex;
 
 namespace NorsaVo.ZentaNex.ZendaZo

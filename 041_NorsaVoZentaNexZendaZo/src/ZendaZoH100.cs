@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BraroTra;
-using NorsaVo.EvdaRix;
 using Microsoft.Win32;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -5,8 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BraroTra;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 using System.Collections.Specialized;
 using NorsaVo.ZentaNex.LorvoNex;

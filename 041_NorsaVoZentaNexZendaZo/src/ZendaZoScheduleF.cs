@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.BraroTra;
 
 namespace NorsaVo.ZentaNex.ZendaZo
 {

@@ -1,7 +1,5 @@
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.BraroTra;
 using NorsaVo.ZentaNex.LorvoNex;
 
 namespace NorsaVo.ZentaNex.ZendaZo

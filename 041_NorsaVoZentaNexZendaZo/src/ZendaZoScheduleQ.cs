@@ -7,8 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.BraroTra;
-using NorsaVo.EvdaRix.EvdaRix;
 using NorsaVo.ZentaNex.LorvoNex;
 
 namespace NorsaVo.ZentaNex.ZendaZo

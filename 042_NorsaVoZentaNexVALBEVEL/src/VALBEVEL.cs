@@ -11,8 +11,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TordeVik;
-using NorsaVo.ZentaNex.FenriVia;
 using NorsaVo.EvdaRix;
 using System.Data.OleDb;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo;
-using NorsaVo.ZentaNex.TordeVik;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.VALBEVEL

@@ -1,6 +1,5 @@
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.TordeVik;
 
 using System;
 

@@ -1,5 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TordeVik;
 using System;
 using System.ComponentModel;
 using System.Data;

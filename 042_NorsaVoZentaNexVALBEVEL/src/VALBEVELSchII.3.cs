@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TordeVik;
 
 
 

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BRINEREN.Separate.Forms;
 
 namespace NorsaVo.ZentaNex.VALBEVEL
 {

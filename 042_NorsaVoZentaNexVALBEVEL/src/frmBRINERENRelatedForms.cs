@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 using System.Diagnostics;
-using NorsaVo.ZentaNex.TordeVik;
 
 namespace NorsaVo.ZentaNex.VALBEVEL
 {

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using NorsaVo.TalviRel;
 using System.Drawing;
 using Infragistics.Win.Misc;
 
@@ -29,8 +31,83 @@ namespace NorsaVo.BelvaLor
             {
                 this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
             }
+            UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
+            cmdSave.Click += new EventHandler(cmdSave_Click);
+            cmdSave.Name = "cmdSave";
+            cmdSave.Location = new Point(gbxF843Inputs.Width - cmdSave.Width - 15, gbxF843Inputs.Height - cmdSave.Height - 15);
+            gbxF843Inputs.Controls.Add(cmdSave);
+            fnloadNameValues();
+            fnloadAddressValues();
             LoadStoredValues();
             SetFormStateChangeHandlers(this);
+        }
+
+        /// <summary>
+        /// Shows the name and identifying number of the return's filer (and spouse) in the name
+        /// fields, from the label of the product being prepared.
+        /// </summary>
+        private void fnloadNameValues()
+        {
+            DataTable dtName;
+            if (BraneNo.gstrProductFormType == "1120")
+            {
+                dtName = XMLFormConnect.XMLQuery("select ccorp_name,ccorp_ein from ccorp_label");
+                if (dtName.Rows.Count > 0)
+                {
+                    txtF843PrimaryFirstName.Text = dtName.Rows[0]["ccorp_name"].ToString().ToUpper();
+                    txtF843PrimarySsn.Text = dtName.Rows[0]["ccorp_ein"].ToString();
+                }
+            }
+            else if (BraneNo.gstrProductFormType == "990")
+            {
+                dtName = XMLFormConnect.XMLQuery("select f990_nameof_oraganize,f990_ein from f990_label");
+                if (dtName.Rows.Count > 0)
+                {
+                    txtF843PrimaryFirstName.Text = dtName.Rows[0]["f990_nameof_oraganize"].ToString().ToUpper();
+                    txtF843PrimarySsn.Text = dtName.Rows[0]["f990_ein"].ToString();
+                }
+            }
+            else if (BraneNo.gstrProductFormType == "706")
+            {
+                dtName = XMLFormConnect.XMLQuery("select decedent_ssn,decedent_first_name,decedent_middle_name,decedent_last_name from f706_label");
+                if (dtName.Rows.Count > 0)
+                {
+                    txtF843PrimaryFirstName.Text = dtName.Rows[0]["decedent_first_name"].ToString().ToUpper();
+                    txtF843PrimaryInitalName.Text = dtName.Rows[0]["decedent_middle_name"].ToString().ToUpper();
+                    txtF843PrimaryLastName.Text = dtName.Rows[0]["decedent_last_name"].ToString().ToUpper();
+                    txtF843PrimarySsn.Text = dtName.Rows[0]["decedent_ssn"].ToString();
+                }
+            }
+            else if (BraneNo.gstrProductFormType == "709")
+            {
+                dtName = XMLFormConnect.XMLQuery("select f709_ssn,f709_first_name,f709_middle_initial,f709_last_name from f709_label");
+                if (dtName.Rows.Count > 0)
+                {
+                    txtF843PrimaryFirstName.Text = dtName.Rows[0]["f709_first_name"].ToString().ToUpper();
+                    txtF843PrimaryInitalName.Text = dtName.Rows[0]["f709_middle_initial"].ToString().ToUpper();
+                    txtF843PrimaryLastName.Text = dtName.Rows[0]["f709_last_name"].ToString().ToUpper();
+                    txtF843PrimarySsn.Text = dtName.Rows[0]["f709_ssn"].ToString();
+                }
+            }
+            else
+            {
+                dtName = XMLFormConnect.XMLQuery("select ssn,first_name,middle_initial,last_name from customer where relation='P'");
+                if (dtName.Rows.Count > 0)
+                {
+                    txtF843PrimaryFirstName.Text = dtName.Rows[0]["first_name"].ToString().ToUpper();
+                    txtF843PrimaryInitalName.Text = dtName.Rows[0]["middle_initial"].ToString().ToUpper();
+                    txtF843PrimaryLastName.Text = dtName.Rows[0]["last_name"].ToString().ToUpper();
+                    txtF843PrimarySsn.Text = dtName.Rows[0]["ssn"].ToString();
+                }
+                dtName = XMLFormConnect.XMLQuery("select ssn,first_name,middle_initial,last_name from customer where relation='S'");
+                if (dtName.Rows.Count > 0)
+                {
+                    txtF843SpouseFirstName.Text = dtName.Rows[0]["first_name"].ToString().ToUpper();
+                    txtF843SpouseInitalName.Text = dtName.Rows[0]["middle_initial"].ToString().ToUpper();
+                    txtF843SpouseLastName.Text = dtName.Rows[0]["last_name"].ToString().ToUpper();
+                    txtF843SpouseSsn.Text = dtName.Rows[0]["ssn"].ToString();
+                }
+            }
         }
     }
 }

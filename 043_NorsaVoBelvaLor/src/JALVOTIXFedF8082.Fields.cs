@@ -3,6 +3,8 @@ namespace NorsaVo.BelvaLor
     public partial class JALVOTIXFedF8082
     {
         // The fields of this class that its other parts use.
+        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private int mintRecordID;
         private string mstrAction = "";
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtF8082PartnershipRepName;
@@ -48,9 +50,15 @@ namespace NorsaVo.BelvaLor
         private System.Windows.Forms.CheckBox chkF8082AppImpuIndNo;
         private bool mblnIsExceptionThrown;
         private System.Windows.Forms.DataGridView dgvF8082InfoSummary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F8082InfoSummaryCol1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F8082InfoSummaryCol2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Form8082Id;
         private System.Windows.Forms.GroupBox gbxF8082;
         private bool mblnErrFlag;
         private System.Windows.Forms.DataGridView dgvF8082Summary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F8082SummaryCol1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn changedAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn PartIIID;
         private System.Windows.Forms.ErrorProvider errpro8082;
         private bool mblnIsUpdate;
         private System.Windows.Forms.Label lblForm8082InfoHead;

@@ -37,11 +37,27 @@ namespace NorsaVo.BelvaLor
             {
                 this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXCancleButton_ContextMenu);
             }
+            UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
+            cmdSave.Click += new EventHandler(cmdSave_Click);
+            cmdSave.Name = "cmdSave";
+            cmdSave.Location = new Point(gbxF8082.Width - cmdSave.Width - 15, gbxF8082.Height - cmdSave.Height - 15);
+            gbxF8082.Controls.Add(cmdSave);
             IntializeControls();
             LoadStoredValues();
             ReloadF8082InfoSummary();
             RelodeF8082Summary();
             SetFormStateChangeHandlers(this);
+        }
+
+        /// <summary>
+        /// A "No" to the administrative adjustment request question opens the section 6227
+        /// question that follows it; otherwise that question stays closed.
+        /// </summary>
+        private void fnchkF8082AdjAarInd()
+        {
+            bool blnOpen = chkF8082BbrAarInd.Checked && chkF8082AdjAarIndNo.Checked;
+            chkF8082Sec6227IndYes.Enabled = blnOpen;
+            chkF8082Sec6227IndNo.Enabled = blnOpen;
         }
     }
 }

@@ -11,6 +11,7 @@ namespace NorsaVo.BelvaLor
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtGrossSales;
         private System.Windows.Forms.LinkLabel llblPickList;
         private System.Windows.Forms.DataGridView dgvF8865SchBSummary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn form_8865ID;
         private bool mblnErrFlag;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRetAllow;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtGoodsSoldCost;

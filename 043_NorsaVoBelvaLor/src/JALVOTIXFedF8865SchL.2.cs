@@ -51,7 +51,7 @@ namespace NorsaVo.BelvaLor
                         "JALVOTIX Confirmation",
                         "Are you sure you want to delete this Form Schedule L Information?" + Environment.NewLine +
                         "Note: This will delete all the related entries in this screen",
-                        JALVOTIXWarningEnum.YesNo
+                        2
                         );
                     objtalsaNorNew.ShowDialog();
 
@@ -353,7 +353,7 @@ namespace NorsaVo.BelvaLor
                             talsaNorNew objtalsaNorNew = new talsaNorNew(
                             "Delete Confirmation",
                             "Are you sure you want to cancel the override entry for this line.?",
-                            JALVOTIXWarningEnum.YesNo
+                            2
                             );
                             objtalsaNorNew.ShowDialog();
 
@@ -409,7 +409,7 @@ namespace NorsaVo.BelvaLor
                 talsaNorNew objtalsaNorNew = new talsaNorNew(
                 "Warning - Schedule L Line 14b, 21b",
                 "The Amount of Total Asset(Line 14b) exceeded by $" + dblTotal+" than Total liabilities and capital(Line 21b)",
-                JALVOTIXWarningEnum.OKOnly
+                1
                 );
                 objtalsaNorNew.ShowDialog();
             }
@@ -420,7 +420,7 @@ namespace NorsaVo.BelvaLor
                 talsaNorNew objtalsaNorNew = new talsaNorNew(
                 "Warning - Schedule L Line 14b, 21b",
                 "The Amount of Total liabilities and partner capital(Line 21b) exceeded by $" + dblTotal+" than Total Assets(Line 14b)",
-                JALVOTIXWarningEnum.OKOnly
+                1
                 );
                 objtalsaNorNew.ShowDialog();
             }
@@ -431,7 +431,7 @@ namespace NorsaVo.BelvaLor
                 talsaNorNew objtalsaNorNew = new talsaNorNew(
                 "Warning - Schedule L Line 14d, 21d",
                 "The Amount of Total Asset(Line 14d) exceeded by $" + dblTotal + " than Total liabilities and capital(Line 21d)",
-                JALVOTIXWarningEnum.OKOnly
+                1
                 );
                 objtalsaNorNew.ShowDialog();
             }
@@ -442,7 +442,7 @@ namespace NorsaVo.BelvaLor
                 talsaNorNew objtalsaNorNew = new talsaNorNew(
                 "Warning - Schedule L Line 14d, 21d",
                 "The Amount of Total liabilities and partner capital(Line 21d) exceeded by $" + dblTotal + " than Total Assets(Line 14d)",
-                JALVOTIXWarningEnum.OKOnly
+                1
                 );
                 objtalsaNorNew.ShowDialog();
                 
@@ -481,7 +481,7 @@ namespace NorsaVo.BelvaLor
                 talsaNorNew OLTOBJChangeEditRecord = new talsaNorNew(
                     "Warning",
                     BraneNo.gstrSaveErrWarnMsg,
-                    JALVOTIXWarningEnum.YesNo
+                    2
                     );
                 OLTOBJChangeEditRecord.ShowDialog();
 
@@ -527,7 +527,7 @@ namespace NorsaVo.BelvaLor
                 talsaNorNew objtalsaNorNew = new talsaNorNew(
                     "JALVOTIX Confirmation",
                     "Are you sure you want to delete this record?",
-                    JALVOTIXWarningEnum.YesNo
+                    2
                     );
                 objtalsaNorNew.ShowDialog();
 

@@ -3,6 +3,5 @@ namespace NorsaVo.BelvaLor
     public partial class JALVOTIXFedF8865SchM
     {
         // The fields of this class that its other parts use.
-        private System.Windows.Forms.LinkLabel llblPage5Attachment;
     }
 }

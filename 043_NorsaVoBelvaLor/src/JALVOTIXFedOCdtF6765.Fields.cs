@@ -82,6 +82,9 @@ namespace NorsaVo.BelvaLor
         private System.Windows.Forms.Label lblPassThrCrd;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.DataGridView dgvCryFwdOverSummary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn txtEinType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn txtCarrybackElrevan;
+        private System.Windows.Forms.DataGridViewTextBoxColumn P4CarryoverGBCsID;
         private System.Windows.Forms.Label label73;
         private System.Windows.Forms.Label label74;
         private System.Windows.Forms.Label label75;
@@ -107,6 +110,8 @@ namespace NorsaVo.BelvaLor
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.Label label60;
         private System.Windows.Forms.DataGridView dgvlBusiInfoSummay;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BusiCompName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BusiCompInfoID;
         private System.Windows.Forms.Label label57;
         private System.Windows.Forms.Label lblLine24;
         private System.Windows.Forms.Label lblLine25;
@@ -141,6 +146,9 @@ namespace NorsaVo.BelvaLor
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label lblF6765CreditFromSk1Auto;
         private System.Windows.Forms.DataGridView dgvEinElrevanSummary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn EIN;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Amount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn EinElrevanID;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label61;

@@ -128,9 +128,13 @@ namespace NorsaVo.BelvaLor
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPryrUnallowCdts;
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF7207ElrevanAllocEstate;
         private System.Windows.Forms.DataGridView dgvWindVesselsSummary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Nameofvessel;
+        private System.Windows.Forms.DataGridViewTextBoxColumn WindVesselsSummaryCol2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn f7207offwindvesselsID;
         private bool mblnisScratchPad;
         private System.Windows.Forms.Label lblCarryfwdHeading;
         private System.Windows.Forms.DataGridView dgvCryFwdOverSummary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn P4CarryoverGBCsID;
         private System.Windows.Forms.GroupBox gbxForm7207;
         private System.Windows.Forms.GroupBox gbxOthReportForms;
         private System.Windows.Forms.Label label25;
@@ -145,6 +149,7 @@ namespace NorsaVo.BelvaLor
         private System.Windows.Forms.LinkLabel llbl3800;
         private System.Windows.Forms.LinkLabel llbl8582CR;
         private System.Windows.Forms.DataGridView dgvEinElrevanSummary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn EinElrevanID;
         private System.Windows.Forms.DataGridViewTextBoxColumn txtCarrybackElrevan;
     }
 }

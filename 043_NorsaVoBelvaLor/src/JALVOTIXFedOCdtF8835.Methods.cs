@@ -1,3 +1,7 @@
+using NorsaVo.TalviRel;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Infragistics.Win.UltraWinEditors;
+using System.Windows.Forms;
 using System;
 using System.Drawing;
 using Infragistics.Win.Misc;
@@ -13,6 +17,12 @@ namespace NorsaVo.BelvaLor
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
             this.ContextMenuStrip = tempPreContextMenu;
             SetFormStateChangeHandlers(this);
+        }
+
+        private void ResetAllErrProMsgs()
+        {
+            mblnErrFlag = false;
+            errproCreditsSec.Clear();
         }
     }
 }

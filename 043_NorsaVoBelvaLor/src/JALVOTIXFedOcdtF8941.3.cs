@@ -91,7 +91,7 @@ namespace NorsaVo.BelvaLor
                 strUnfrmmmed = arrTagValue[3];
                 strUnfrmddd = arrTagValue[4];
 
-                TalviRel.jalriFenFedOverride objfrmJALVOTIXFedOverride = new TalviRel.jalriFenFedOverride
+                jalriFenFedOverride objfrmJALVOTIXFedOverride = new jalriFenFedOverride
                     (strCaption, strFormName, strLineNo, strUnfrmmmed, strUnfrmddd);
                 objfrmJALVOTIXFedOverride.ShowDialog();
 

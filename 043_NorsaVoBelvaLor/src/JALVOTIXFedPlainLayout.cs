@@ -37,7 +37,7 @@ namespace NorsaVo.BelvaLor
             foreach (FieldInfo field in fields)
             {
                 Type type = field.FieldType;
-                if (field.GetValue(owner) != null || type.IsAbstract || !typeof(Component).IsAssignableFrom(type)) { continue; }
+                if (field.GetValue(owner) != null || type.IsAbstract || !typeof(IComponent).IsAssignableFrom(type)) { continue; }
                 ConstructorInfo ctorContainer = type.GetConstructor(new Type[] { typeof(IContainer) });
                 object objCreated = ctorContainer != null && components != null && !typeof(Control).IsAssignableFrom(type)
                     ? ctorContainer.Invoke(new object[] { components }) : Activator.CreateInstance(type);
@@ -63,6 +63,34 @@ namespace NorsaVo.BelvaLor
                 }
             }
             Arrange(owner, lstControls);
+        }
+
+        /// <summary>
+        /// Lays out controls that a lost part of a designer InitializeComponent would have placed:
+        /// one to a row below what host already holds, which grows to take them.
+        /// </summary>
+        internal static void Place(Control host, params Control[] controls)
+        {
+            int intTop = 10;
+            foreach (Control child in host.Controls) { intTop = Math.Max(intTop, child.Bottom + 8); }
+            foreach (Control control in controls)
+            {
+                if (control.Parent != null) { continue; }
+                if (control is Label && !(control is LinkLabel)) { ((Label)control).AutoSize = true; }
+                if (control.Text == "" && !IsInput(control)) { control.Text = Caption(control.Name); }
+                if (IsInput(control) && !(control is CheckBox))
+                {
+                    host.Controls.Add(new Label() { AutoSize = true, Text = Caption(control.Name), Location = new Point(CaptionLeft, intTop + 4) });
+                    PlaceInput(host, control, intTop);
+                }
+                else
+                {
+                    control.Location = new Point(CaptionLeft, intTop);
+                    host.Controls.Add(control);
+                }
+                intTop += control is DataGridView ? 120 : RowHeight;
+            }
+            host.Height = Math.Max(host.Height, intTop + 40);
         }
 
         private static void Arrange(Control owner, System.Collections.Generic.List<Control> lstControls)

@@ -52,6 +52,18 @@ namespace NorsaVo.BelvaLor
             }
         }
 
+        /// <summary>Empties the inputs: no text, the first entry of a list, no choice made.</summary>
+        internal static void Clear(IEnumerable<Control> inputs)
+        {
+            foreach (Control input in inputs)
+            {
+                if (input is UltraComboEditor) { ((UltraComboEditor)input).SelectedIndex = ((UltraComboEditor)input).Items.Count > 0 ? 0 : -1; }
+                else if (input is UltraOptionSet) { ((UltraOptionSet)input).CheckedIndex = -1; }
+                else if (input is CheckBox) { ((CheckBox)input).Checked = false; }
+                else { input.Text = ""; }
+            }
+        }
+
         /// <summary>The "column='value',..." list of an update that keeps the inputs.</summary>
         internal static string Assignments(IEnumerable<Control> inputs)
         {

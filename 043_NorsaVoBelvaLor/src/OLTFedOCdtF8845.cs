@@ -11,14 +11,14 @@ using Infragistics.Win;
 
 namespace NorsaVo.BelvaLor
 {
-    public partial class OLTFedOCdtF8845 : NorriLor
+    public partial class JALVOTIXFedOCdtF8845 : NorriLor
     {
         bool mblnErrFlag = false; // Used as Boolean
         bool mblnIsExceptionThrown = false; // Used as Boolean
         double dblF8845CreditFromSk1Auto = 0;
         private DataTable dtLinkLabel = null;
 
-        public OLTFedOCdtF8845()
+        public JALVOTIXFedOCdtF8845()
         {
             InitializeComponent();
             ApplyTheme();

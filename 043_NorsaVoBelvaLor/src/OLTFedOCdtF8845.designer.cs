@@ -1,6 +1,6 @@
 namespace NorsaVo.BelvaLor
 {
-    partial class OLTFedOCdtF8845
+    partial class JALVOTIXFedOCdtF8845
     {
         /// <summary> 
         /// Required designer variable.
@@ -1496,7 +1496,7 @@ namespace NorsaVo.BelvaLor
             this.P4CarryoverGBCsID.Name = "P4CarryoverGBCsID";
             this.P4CarryoverGBCsID.Visible = false;
             // 
-            // OLTFedOCdtF8845
+            // JALVOTIXFedOCdtF8845
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1505,7 +1505,7 @@ namespace NorsaVo.BelvaLor
             this.Controls.Add(this.gbxOthReportForms);
             this.Controls.Add(this.gbxForm8845Inputs);
             this.Margin = new System.Windows.Forms.Padding(5, 5, 5, 5);
-            this.Name = "OLTFedOCdtF8845";
+            this.Name = "JALVOTIXFedOCdtF8845";
             this.Size = new System.Drawing.Size(1116, 969);
             this.Controls.SetChildIndex(this.gbxForm8845Inputs, 0);
             this.Controls.SetChildIndex(this.gbxOthReportForms, 0);

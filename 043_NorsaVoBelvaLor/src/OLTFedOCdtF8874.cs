@@ -8,7 +8,7 @@ using System.Diagnostics;
 
 namespace NorsaVo.BelvaLor
 {
-    public class OLTFedOCdtF8874 : NorriLor
+    public class JALVOTIXFedOCdtF8874 : NorriLor
     {
         #region Form Specific Code
 
@@ -90,7 +90,7 @@ namespace NorsaVo.BelvaLor
         /// exist before IntializeControls runs, because that method finds the carryover buttons by
         /// name.
         /// </summary>
-        public OLTFedOCdtF8874()
+        public JALVOTIXFedOCdtF8874()
         {
             InitializeComponent();
             ApplyTheme();
@@ -2350,7 +2350,7 @@ namespace NorsaVo.BelvaLor
             this.P4CarryoverGBCsID.Name = "P4CarryoverGBCsID";
             this.P4CarryoverGBCsID.Visible = false;
             // 
-            // OLTFedOCdtF8874
+            // JALVOTIXFedOCdtF8874
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -2362,7 +2362,7 @@ namespace NorsaVo.BelvaLor
             this.Controls.Add(this.dgvForm8874CDEInfo);
             this.Controls.Add(this.lbl8874InfoHead);
             this.Margin = new System.Windows.Forms.Padding(5);
-            this.Name = "OLTFedOCdtF8874";
+            this.Name = "JALVOTIXFedOCdtF8874";
             this.Size = new System.Drawing.Size(1116, 1131);
             this.Controls.SetChildIndex(this.lbl8874InfoHead, 0);
             this.Controls.SetChildIndex(this.dgvForm8874CDEInfo, 0);

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinToolTip;
 
 namespace NorsaVo.BelvaLor
 {
-    public partial class OLTFedOCdtF8932
+    public partial class JALVOTIXFedOCdtF8932
     {
         #region Designer generated code
 
@@ -45,7 +45,7 @@ namespace NorsaVo.BelvaLor
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OLTFedOCdtF8932));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(JALVOTIXFedOCdtF8932));
             Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
@@ -1321,7 +1321,7 @@ namespace NorsaVo.BelvaLor
             this.P4CarryoverGBCsID.Name = "P4CarryoverGBCsID";
             this.P4CarryoverGBCsID.Visible = false;
             // 
-            // OLTFedOCdtF8932
+            // JALVOTIXFedOCdtF8932
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1330,7 +1330,7 @@ namespace NorsaVo.BelvaLor
             this.Controls.Add(this.gbxOthReportForms);
             this.Controls.Add(this.gbxForm8932Inputs);
             this.Margin = new System.Windows.Forms.Padding(5);
-            this.Name = "OLTFedOCdtF8932";
+            this.Name = "JALVOTIXFedOCdtF8932";
             this.Size = new System.Drawing.Size(1076, 878);
             this.Controls.SetChildIndex(this.gbxForm8932Inputs, 0);
             this.Controls.SetChildIndex(this.gbxOthReportForms, 0);

@@ -11,7 +11,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.BelvaLor
 {
-    public partial class OLTFedOCdtF8932 : NorriLor
+    public partial class JALVOTIXFedOCdtF8932 : NorriLor
     {
         #region Private Variable
                 
@@ -29,7 +29,7 @@ namespace NorsaVo.BelvaLor
         /// because that method looks up "cmdAddCryFwdOver", "cmdEditCryFwdOver" and
         /// "cmdDeleteCryFwdOver" by name and would get null if they were not yet in the group box.
         /// </summary>
-        public OLTFedOCdtF8932()
+        public JALVOTIXFedOCdtF8932()
         {
             InitializeComponent();
             this.ApplyTheme();

@@ -3,6 +3,7 @@ namespace NorsaVo.BelvaLor
     public partial class jalriFenFedDedF4684Info
     {
         // The fields of this class that its other parts use.
+        private System.Diagnostics.Process objPdfProcess = new System.Diagnostics.Process();
         private bool mblnErrFlag;
         private int mintRecordID;
         private string mstrAction = "";
@@ -46,6 +47,9 @@ namespace NorsaVo.BelvaLor
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboWhose4684;
         private bool mblnIsExceptionThrown;
         private System.Windows.Forms.DataGridView dgvF4684ApdixSummary;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F4684WkshID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F4684Date;
+        private System.Windows.Forms.DataGridViewTextBoxColumn F4684Year;
         public bool gblnNeedToCallCalculation;
         private System.Windows.Forms.ErrorProvider errproIncomeSec;
         private System.Windows.Forms.LinkLabel llblFEMAcode;

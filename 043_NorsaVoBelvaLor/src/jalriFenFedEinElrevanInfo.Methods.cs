@@ -38,9 +38,9 @@ namespace NorsaVo.BelvaLor
 
             UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Name = "cmdSave";
-            cmdSave.Location = new Point(this.ClientSize.Width - cmdSave.Width - 30, txtTransElecSoldElrevan.Bottom + 20);
+            cmdSave.Location = new Point(this.ClientSize.Width - cmdSave.Width - 30, this.ClientSize.Height - cmdSave.Height - 10);
             cmdSave.Click += new EventHandler(cmdSave_Click);
-            this.Controls[0].Controls.Add(cmdSave);
+            this.Controls.Add(cmdSave);
             Button cmdEscape = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             cmdEscape.Click += new EventHandler(EscapeKeyPress);
             this.Controls.Add(cmdEscape);

@@ -223,7 +223,7 @@ namespace NorsaVo.BelvaLor
             }
             //till this point the show form specific context menu
 
-            Infragistics.Win.Misc.UltraButton cmd = NorsaVo.TalviRel.jalriFenPreDefWindowsClass.objJALVOTIXFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmd = this.objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmd.Name = "cmdSave";
             // The Save button is placed from the form's size at this moment, 25 pixels in from the
             // right and 48 up from the bottom, so it must run after InitializeComponent has set

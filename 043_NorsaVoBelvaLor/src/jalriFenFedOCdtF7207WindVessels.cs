@@ -9,6 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
+using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
 

@@ -91,6 +91,25 @@ namespace NorsaVo.BelvaLor
             SetFormStateChangeHandlers(this);
         }
 
+        /// <summary>
+        /// Edits the record of strTable that strLinks picks, or adds it when there is none.
+        /// </summary>
+        public jalriFenFedRecordEntry(string strTitle, string strTable, string[] strLinks, string[] strColumns)
+            : this(strTitle, strTable, LinkedRecordID(strTable, strLinks) == 0 ? "ADD" : "EDIT", LinkedRecordID(strTable, strLinks), strLinks, strColumns)
+        {
+        }
+
+        private static int LinkedRecordID(string strTable, string[] strLinks)
+        {
+            string strWhere = "";
+            for (int i = 0; i + 1 < strLinks.Length; i += 2)
+            {
+                strWhere += (strWhere == "" ? " where " : " & ") + strLinks[i] + "='" + Encode(strLinks[i + 1]) + "'";
+            }
+            DataTable dtRecord = XMLFormConnect.XMLQuery("select " + strTable + "ID from " + strTable + strWhere);
+            return dtRecord.Rows.Count > 0 ? BraneNo.FormatInt(dtRecord.Rows[0][strTable + "ID"].ToString()) : 0;
+        }
+
         private void LoadStoredValues()
         {
             BraneNo.gstrRegionName = "JALVOTIXReload";

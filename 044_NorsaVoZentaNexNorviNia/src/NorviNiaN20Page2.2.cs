@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.NorviNia;
-using NorsaVo.ZentaNex.IxteRel;
-using NorsaVo.ZentaNex.BeltaTo;
 
 
 namespace NorsaVo.ZentaNex.NorviNia

@@ -1,8 +1,6 @@
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.IxteRel;
-using NorsaVo.ZentaNex.BeltaTo;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

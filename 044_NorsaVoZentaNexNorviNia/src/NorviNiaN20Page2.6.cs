@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.IxteRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
-using NorsaVo.ZentaNex.IxteRel;
 
 namespace NorsaVo.ZentaNex.NorviNia
 {

@@ -1,14 +1,10 @@
 using System.Windows.Forms;
-using NorsaVo.TalviRel.JALVOTIXDskBaseClass;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;               
-using NorsaVo.ZentaNex.TALNORABase;
-using NorsaVo.ZentaNex.TALNORACommonUtilities;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using NorsaVo.ZentaNex.IxteRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.IxteRel;
-using NorsaVo.ZentaNex.BeltaTo;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.NorviNia
 {

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.BeltaTo;
-using FNNorsaVo.ZentaNex.TALNORAFedPDFAudit;
-using NorsaVo.TalviRel.CustomDatabind;
 using Infragistics.Win;
 namespace NorsaVo.ZentaNex.NorviNia
 {

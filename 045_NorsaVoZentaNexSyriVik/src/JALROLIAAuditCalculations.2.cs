@@ -1,8 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.TalviRel.CalculationsDsk;
-using NorsaVo.TalviRel.XmlDsk.AuditDsk;
-using NorsaVo.TalviRel.AdapterPattern;
-using NorsaVo.TalviRel.XmlDsk.XmlLibraryDsk;
 using System.Data.OleDb;
 
 namespace NorsaVo.ZentaNex.SyriVik

@@ -1,4 +1,3 @@
-using NorsaVo.JALVOTIXCommonFunctions;
 using System.Data;
 using System.Threading;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.ElnoVio;
 
 namespace NorsaVo.ZentaNex.LA

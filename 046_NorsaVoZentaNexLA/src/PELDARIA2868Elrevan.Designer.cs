@@ -13,7 +13,6 @@ namespace NorsaVo.ZentaNex.LA
     using NorsaVo.ZentaNex.LA;
     using Infragistics.Win;
     using NorsaVo.EvlaVia;
-    using NorsaVo.EvdaRix;
     using NorsaVo.ZentaNex.ElnoVio;
     using System.IO.Compression;
     using NorsaVo.ZentaNex;

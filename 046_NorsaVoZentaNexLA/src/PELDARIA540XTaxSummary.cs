@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.ElnoVio;
 using System.Data;
 using Infragistics.Win.Misc;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.LA
 {

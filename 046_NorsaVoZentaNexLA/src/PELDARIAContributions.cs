@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.LA;
 using NorsaVo.ZentaNex.ElnoVio;
 using JALVOTIXTextControl;

@@ -9,7 +9,6 @@ using System.Xml.XPath;
 using System.Drawing.Drawing2D;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex;
 
 namespace NorsaVo.ZentaNex.LA

@@ -6,7 +6,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.ElnoVio;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.LA
 {

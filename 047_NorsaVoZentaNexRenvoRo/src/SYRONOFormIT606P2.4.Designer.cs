@@ -1,4 +1,3 @@
-using NorsaVo.TalviRel.JALVOTIXDskBusLogicFunctions;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.RenvoRo

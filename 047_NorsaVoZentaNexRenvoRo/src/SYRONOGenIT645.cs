@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Data.SqlClient;
 using System.Drawing.Text;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.ST_132.State_Returns;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.ZentaNex.RenvoRo

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
-using NorsaVo.VelvaTro;
 
 namespace NorsaVo.EvlaVia.AlmeVo
 {

@@ -5,7 +5,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.VelvaTro;
 using System.Drawing;
 
 namespace NorsaVo.EvlaVia.AlmeVo

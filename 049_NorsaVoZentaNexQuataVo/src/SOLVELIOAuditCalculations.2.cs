@@ -1,8 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using PDFlib_dotnet;
-using NorsaVo.TalviRel.JALVOTIXDskDBQueries;
-using NorsaVo.TalviRel.JALVOTIXDskClasses;
 using System.Data.OleDb;
 
 

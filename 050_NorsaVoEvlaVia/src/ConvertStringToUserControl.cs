@@ -7,7 +7,6 @@ using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.TorneNix;
 using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.BelroNor;
-using NorsaVo.EvlaVia.TalbeTec;
 using NorsaVo.EvlaVia.PeldaFen;
 using NorsaVo.EvlaVia.AlmeVo;
 using NorsaVo.EvlaVia.WelneVik;

@@ -8,19 +8,10 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
-using NorsaVo.EvdaRix;
-using NorsaVo.EvlaVia.JALVOTIX_Fed_AdjustedGrossIncome;
-using NorsaVo.EvlaVia.JALVOTIX_Fed_Deductions;
-using NorsaVo.EvlaVia.JALVOTIX_Fed_Miscellaneous;
-using NorsaVo.EvlaVia.JALVOTIX_Fed_OtherTaxes;
-using NorsaVo.EvlaVia.JALVOTIX_Fed_Pay_Estimates;
-using NorsaVo.EvlaVia.JALVOTIX_Fed_Taxes;
-using NorsaVo.EvlaVia.WelneVik; 
 using JALVOTIXTextControl;
 using JALVOTIXDump;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.TalviRel;
-using NorsaVo.EvlaVia.OLTFED_GeneralForms;
 
 namespace NorsaVo.EvlaVia
 {

@@ -7,21 +7,9 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
 using Infragistics.Win.UltraWinTabControl;
-using JALVOTIXAdjustments;
-using JALVOTIXCredits;
-using JALVOTIXDeductions;
 using NorsaVo.TalviRel;
 using JALVOTIXDump;
 using JALVOTIXEncryptionDecryption;
-using BelvaLor;
-using BelroNor;
-using BriviNo;
-using SyraTra;
-using TorneNix;
-using EvdaRix;
-using VelvaTro;
-using SolbeTo;
-using JALVOTIXTaxes;
 
 #endregion
 

@@ -5,19 +5,14 @@ using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvdaRix;
 using NorsaVo.EvlaVia.SolbeTo;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.TorneNix;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.BelroNor;
 using NorsaVo.BelvaLor;
-using NorsaVo.EvlaVia.TalbeTec;
 using NorsaVo.EvlaVia.PeldaFen;
 using NorsaVo.EvlaVia.AlmeVo;
-using NorsaVo.EvlaVia.WelneVik;
 using JALVOTIXTextControl;
 
 namespace NorsaVo.EvlaVia

@@ -7,19 +7,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.EvdaRix;
 using NorsaVo.EvlaVia.SolbeTo;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.TorneNix;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.BelroNor;
 using NorsaVo.BelvaLor;
-using NorsaVo.EvlaVia.TalbeTec;
 using NorsaVo.EvlaVia.PeldaFen;
 using NorsaVo.EvlaVia.AlmeVo;
-using NorsaVo.EvlaVia.WelneVik;
 
 #endregion "Using directives"
 

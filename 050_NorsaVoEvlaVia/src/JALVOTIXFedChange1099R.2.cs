@@ -5,8 +5,6 @@ using System.Xml.XPath;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.EvlaVia;
-using NorsaVo.SolbeTo;
-using NorsaVo.SyraTra;
 
 namespace NorsaVo.EvlaVia
 {

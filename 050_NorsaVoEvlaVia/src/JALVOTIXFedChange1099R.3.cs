@@ -6,7 +6,6 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.EvlaVia.TreeFedFormPDFLib;
 using NorsaVo.BelvaLor;
 using JALVOTIXTextControl;
 namespace NorsaVo.EvlaVia

@@ -5,17 +5,12 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.TorneNix;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.BelroNor;
 using NorsaVo.EvlaVia.SolbeTo;
-using NorsaVo.EvlaVia.TalbeTec;
 using NorsaVo.EvlaVia.PeldaFen;
 using NorsaVo.EvlaVia.AlmeVo;
-using NorsaVo.EvlaVia.WelneVik;
 using NorsaVo.BelvaLor;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.EvlaVia
 {

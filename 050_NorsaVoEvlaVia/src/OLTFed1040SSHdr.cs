@@ -11,14 +11,10 @@ using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using NorsaVo.EvlaVia.SolbeTo;
 using NorsaVo.EvlaVia.VelvaTro;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.TorneNix;
-using NorsaVo.EvlaVia.TalbeTec;
 using NorsaVo.EvlaVia.PeldaFen;
 using NorsaVo.EvlaVia.AlmeVo;
-using NorsaVo.EvlaVia.WelneVik;
 using NorsaVo.EvlaVia.BelroNor;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvdaRix;
 
 #endregion

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Data;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using System.Linq;

@@ -6,10 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using NorsaVo.OLTPDF;
-using NorsaVo.EvlaVia.OLTFedControlEvents;
 using NorsaVo.TalviRel;
-using OLTPDFAuditVerificationProject;
 using JALVOTIXTextControl;
 
 namespace NorsaVo.EvlaVia

@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 
 using NorsaVo.TalviRel;
 
-using NorsaVo.EvdaRix;
-using NorsaVo.VelvaTro;
 
 namespace NorsaVo.EvlaVia 
 {

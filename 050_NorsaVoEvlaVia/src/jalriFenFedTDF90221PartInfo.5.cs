@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.TalviRel.Json;
 
 
 

@@ -8,13 +8,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using NorsaVo.EvlaVia.SolbeTo;
-using NorsaVo.EvlaVia.SyraTra;
 using NorsaVo.EvlaVia.TorneNix;
-using NorsaVo.EvlaVia.WelneVik;
-using NorsaVo.EvlaVia.BriviNo;
 using NorsaVo.EvlaVia.BelroNor;
 using NorsaVo.BelvaLor;
-using NorsaVo.EvlaVia.TalbeTec;
 using NorsaVo.EvlaVia.PeldaFen;
 using NorsaVo.EvlaVia.AlmeVo;
 

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinTabControl;
-using NorsaVo.EvdaRix;
 using System.IO;
 using Infragistics.Win;
 using JALVOTIXTextControl;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.CyraVia;
 
 namespace NorsaVo.ZentaNex.IXVERIA
 {

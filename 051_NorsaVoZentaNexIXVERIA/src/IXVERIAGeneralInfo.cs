@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrideLor;
 
 using NorsaVo.ZentaNex.CyraVia;
 using Infragistics.Win;

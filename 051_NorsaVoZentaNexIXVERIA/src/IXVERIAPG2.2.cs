@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.CyraVia;
-using NorsaVo.OLTSTAudit;
 
 
 namespace NorsaVo.ZentaNex.IXVERIA

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.CyraVia;
-using NorsaVo.ZentaNex.BrideLor;
 
 
 namespace NorsaVo.ZentaNex.IXVERIA

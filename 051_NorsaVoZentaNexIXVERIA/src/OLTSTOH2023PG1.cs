@@ -8,7 +8,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.OLTSTOHPA;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.CyraVia;
 

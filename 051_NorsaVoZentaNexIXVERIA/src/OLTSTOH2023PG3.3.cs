@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.CyraVia;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using System.Linq;
-using NorsaVo.EvdaRix;
 
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.CyraVia;
 using NorsaVo.TalviRel;
 using System.Data;
 using Infragistics.Win;

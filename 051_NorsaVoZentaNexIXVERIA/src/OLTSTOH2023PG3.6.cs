@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.IXVERIA;
-using NorsaVo.ZentaNex.CyraVia;
 
 namespace NorsaVo.ZentaNex.IXVERIA
 {

@@ -5,7 +5,6 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.CyraVia;
 
 namespace NorsaVo.ZentaNex.IXVERIA
 {

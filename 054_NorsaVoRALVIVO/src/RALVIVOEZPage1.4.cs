@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 
 

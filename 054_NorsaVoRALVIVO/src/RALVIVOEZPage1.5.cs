@@ -4,7 +4,6 @@ namespace NorsaVo.RALVIVO
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
-    using NorsaVo.FenleTix;
     using NorsaVo.TalviRel;
     using NorsaVo.BelvaLor;
     using System;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinTabControl;
-using NorsaVo.FenleTix;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using System.Linq;

@@ -1,9 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.Utilities;
 using System.Collections.Generic;
-using NorsaVo.Controllers;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTabControl;

@@ -6,7 +6,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 using NorsaVo.RALVIVO;
 
 using Infragistics.Win.UltraWinTabControl;

@@ -1,4 +1,3 @@
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 namespace NorsaVo.RALVIVO
 {

@@ -1,7 +1,6 @@
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.RALVIVO

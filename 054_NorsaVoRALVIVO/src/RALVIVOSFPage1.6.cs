@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using Microsoft.Win32;
-using NorsaVo.FenleTix;
 using Infragistics.Win;
 using Infragistics.Shared.Serialization;
 using Infragistics.Win.Misc;

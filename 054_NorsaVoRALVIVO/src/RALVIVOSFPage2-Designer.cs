@@ -4,7 +4,6 @@ namespace NorsaVo.RALVIVO
     using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
-    using NorsaVo.FenleTix;
     using NorsaVo.BelvaLor;
     using Infragistics.Win;
     using Infragistics.Win.Misc;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using NorsaVo.FenleTix;
 using NorsaVo.RALVIVO;
 using NorsaVo.TalviRel;
 using Infragistics.Win;

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 
 namespace NorsaVo.RALVIVO
 {

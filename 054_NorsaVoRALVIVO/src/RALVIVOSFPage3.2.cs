@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 
 namespace NorsaVo.RALVIVO
 {

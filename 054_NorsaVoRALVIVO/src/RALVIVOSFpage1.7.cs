@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 namespace NorsaVo.RALVIVO
 {

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 
 #endregion

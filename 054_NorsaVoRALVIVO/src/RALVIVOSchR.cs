@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 #region Class to Access Features from JALVOTIX General Forms files
-using NorsaVo.FenleTix;
 #endregion
 #region Class to Access Features from JALVOTIX Federal Entry Page files 
 using NorsaVo.BelvaLor;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Xml.XPath;
 using System.Windows.Forms;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.RALVIVO.Properties;
 
 /// <summary>
 /// Description: to define Functions to display Controls of the Interface Page-F5500

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.RALVIVO

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using System.Net.NetworkInformation;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.FenleTix;
 
 using NorsaVo.TalviRel;
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using JALVOTIX;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 namespace NorsaVo.RALVIVO

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 
 namespace NorsaVo.RALVIVO {
 	public partial class jalriFenSchCSerProvInfo : jalriFenPreDefWindowsClass {

@@ -26,7 +26,7 @@ namespace NorsaVo.RALVIVO
 				string[] strTag = ((LinkLabel)sender).Tag.ToString().Split(Convert.ToChar('#'));
                 if (strTag.Length == 3)
                 {
-                    FenleTix.jalriFenServiceCode objfrm = new FenleTix.jalriFenServiceCode(strTag[0].Trim(), strTag[1].Trim(), strTag[2].Trim(), Convert.ToString(mdecRecordID));
+                    NorsaVo.RALVIVO.jalriFenServiceCode objfrm = new NorsaVo.RALVIVO.jalriFenServiceCode(strTag[0].Trim(), strTag[1].Trim(), strTag[2].Trim(), Convert.ToString(mdecRecordID));
                     objfrm.ShowDialog();
                 }
 			}

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SydaVel;
-using NorsaVo.ZentaNex.DalraTro;
 using System.Collections.Specialized;
 using System.Threading;
 

@@ -1,5 +1,3 @@
-using NorsaVo.ZentaNex.SydaVel;
-using JALVOTIXText;
 using System;
 using System.Data;
 using System.Drawing;

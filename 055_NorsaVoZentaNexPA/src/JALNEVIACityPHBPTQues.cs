@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PA;
-using NorsaVo.TalviRel.Properties;
 using JALVOTIXTextControl;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -4,9 +4,7 @@ using System.Data;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
-using NorsaVo.ZentaNex.DalraTro;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.EvlaVia;
 
 namespace NorsaVo.ZentaNex.PA

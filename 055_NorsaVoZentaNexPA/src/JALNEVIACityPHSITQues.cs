@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.PA
 {

@@ -9,7 +9,6 @@ using System.Xml.Xsl;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.SydaVel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.PA
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
-using NorsaVo.ZentaNex.DalraTro;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 

@@ -1,7 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.JALNEVIA;
-using NorsaVo.ZentaNex.JALNEVIA80Time20Minute;
-using NorsaVo.ZentaNex.JALNEVIA80Time30Minute;
 using System;
 using System.Drawing;
 

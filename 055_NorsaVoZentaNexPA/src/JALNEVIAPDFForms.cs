@@ -10,7 +10,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
-using NorsaVo.ZentaNex.SydaVel;
 namespace NorsaVo.ZentaNex.PA
 {
     public class JALNEVIAPDFForms : UserControl

@@ -7,8 +7,6 @@ using Infragistics.Win;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.SydaVel;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.PA
 {

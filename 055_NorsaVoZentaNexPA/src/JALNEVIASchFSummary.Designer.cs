@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabs;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SydaVel;
-using NorsaVo.ZentaNex.DalraTro;
 namespace NorsaVo.ZentaNex.PA
 {
 	public class JALNEVIASchFSummary : UserControl

@@ -2,10 +2,7 @@ namespace NorsaVo.ZentaNex.PA
 {
     using NorsaVo.TalviRel;
     using NorsaVo.EvlaVia;
-    using NorsaVo.EvdaRix;
     using NorsaVo.ZentaNex;
-    using NorsaVo.ZentaNex.SydaVel;
-    using NorsaVo.ZentaNex.DalraTro;
     using System;
     using System.ComponentModel;
     using System.Data;

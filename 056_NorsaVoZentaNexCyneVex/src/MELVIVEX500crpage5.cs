@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.DalteDex;
-using NorsaVo.ZentaNex.MiroVel;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;

@@ -6,7 +6,6 @@ using Microsoft.Win32;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
 
 namespace NorsaVo.ZentaNex.CyneVex
 {

@@ -4,7 +4,6 @@ namespace NorsaVo.ZentaNex.CyneVex
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.MiroVel;
     using NorsaVo.ZentaNex.DalteDex;
     using EvdaRix;
     using System;

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.MiroVel;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.DalteDex;
 using NorsaVo.TalviRel;
 #endregion

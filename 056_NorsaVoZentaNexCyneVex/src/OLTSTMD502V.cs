@@ -9,7 +9,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.ZentaNex.DalteDex;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.MiroVel;
 #endregion
 
 namespace NorsaVo.ZentaNex.CyneVex

@@ -2,8 +2,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
 using NorsaVo.ZentaNex.DalteDex;
-using NorsaVo.ZentaNex.MiroVel;
-using NorsaVo.EvdaRix;
 
 using System;
 using System.Drawing;

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
 #endregion Using Directives
 
 namespace NorsaVo.ZentaNex.CyneVex

@@ -7,8 +7,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.DalteDex;
-using NorsaVo.ZentaNex.MiroVel;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.CyneVex
 {
     public partial class OLTSTMD502inj : System.Windows.Forms.UserControl

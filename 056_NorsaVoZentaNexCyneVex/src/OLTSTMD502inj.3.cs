@@ -3,10 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
 using NorsaVo.ZentaNex.DalteDex;
 using Infragistics.Win;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 

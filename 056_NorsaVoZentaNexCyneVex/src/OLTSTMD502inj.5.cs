@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.ZentaNex.DalteDex;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
 
 namespace NorsaVo.ZentaNex.CyneVex
 {

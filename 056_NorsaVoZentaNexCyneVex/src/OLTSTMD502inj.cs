@@ -7,10 +7,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DalteDex;
-using NorsaVo.ZentaNex.MiroVel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.CyneVex;
-using NorsaVo.EvdaRix;
 
 /// <summary>
 /// Description: This form is used to enter 502inj data

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DalteDex;
-using NorsaVo.ZentaNex.MiroVel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;

@@ -2,7 +2,6 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using System;
 using System.Drawing;
-using NorsaVo.ZentaNex.MiroVel;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.DalteDex;
 

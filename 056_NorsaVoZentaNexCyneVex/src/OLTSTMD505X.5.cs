@@ -9,7 +9,6 @@ namespace NorsaVo.ZentaNex.CyneVex
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
     using NorsaVo.ZentaNex.DalteDex;
-    using NorsaVo.ZentaNex.MiroVel;
 
     public partial class OLTSTMD505X : UserControl
     {

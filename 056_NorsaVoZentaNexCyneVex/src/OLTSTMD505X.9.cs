@@ -1,11 +1,9 @@
-using NorsaVo.ZentaNex.MiroVel;
 using Infragistics.Win;
 using System;
 using System.Security.Policy;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.DalteDex;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.ZentaNex.CyneVex

@@ -4,9 +4,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.MiroVel;
 using NorsaVo.ZentaNex.DalteDex;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 namespace NorsaVo.ZentaNex.CyneVex {

@@ -4,10 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using NorsaVo.EvdaRix;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
 using NorsaVo.ZentaNex.DalteDex;
 
 namespace NorsaVo.ZentaNex.CyneVex

@@ -5,9 +5,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
 using NorsaVo.ZentaNex.DalteDex;
 
 namespace NorsaVo.ZentaNex.CyneVex
@@ -586,8 +584,8 @@ namespace NorsaVo.ZentaNex.CyneVex
 			// Exactly one selected row is required so a single md_588ID is passed to the dialog.
 			if(dgv588Summary.SelectedRows.Count == 1)
 			{
-				NorsaVo.ZentaNex.MiroVel.frmOLTSTMD588Info frmEditMD588Info=
-					new NorsaVo.ZentaNex.MiroVel.frmOLTSTMD588Info("Edit",dgv588Summary.SelectedRows[0].Cells["md_588ID"].Value.ToString());
+				NorsaVo.ZentaNex.CyneVex.frmOLTSTMD588Info frmEditMD588Info=
+					new NorsaVo.ZentaNex.CyneVex.frmOLTSTMD588Info("Edit",dgv588Summary.SelectedRows[0].Cells["md_588ID"].Value.ToString());
 				frmEditMD588Info.ShowDialog();
 				// The grid is reloaded whether or not the dialog changed anything.
 				ReloadMD588Summary();

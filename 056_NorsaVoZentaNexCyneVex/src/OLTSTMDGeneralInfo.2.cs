@@ -1,7 +1,6 @@
 namespace NorsaVo.ZentaNex.CyneVex
 {
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.MiroVel;
     using System;
     using System.Data;
     using System.Windows.Forms;

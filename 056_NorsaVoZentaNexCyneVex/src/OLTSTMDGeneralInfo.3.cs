@@ -3,7 +3,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
 using NorsaVo.ZentaNex.DalteDex;
 using System;
 using System.Data;

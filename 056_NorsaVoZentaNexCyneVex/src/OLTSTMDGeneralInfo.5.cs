@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.MiroVel;
 using NorsaVo.ZentaNex.DalteDex;
 
 namespace NorsaVo.ZentaNex.CyneVex

@@ -3,7 +3,6 @@ namespace NorsaVo.ZentaNex.CyneVex
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.MiroVel;
     using System;
     using System.Data;
     using System.Windows.Forms;

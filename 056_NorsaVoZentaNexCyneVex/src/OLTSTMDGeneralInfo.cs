@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using Infragistics.Win.Misc;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 

@@ -9,7 +9,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Text;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
 using NorsaVo.ZentaNex.DalteDex;
 using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinToolTip;

@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MiroVel;
 using Infragistics.Win.Misc;
 using System.Data;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.CyneVex
 {

@@ -7,9 +7,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinLayout;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.IxneVex;
 using System.Windows.Forms;
 using System.ServiceProcess;
 

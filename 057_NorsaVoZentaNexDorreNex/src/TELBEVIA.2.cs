@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.IxneVex;
 
 using NorsaVo.ZentaNex.DaldeRen;
 

@@ -3,13 +3,11 @@ using System.Collections.Specialized;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using System.Xml.XPath;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DorreNex {
     public partial class TELBEVIA : FenlaDex {

@@ -10,12 +10,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinMaskedEdit;
-using JALVOTIX.Desktop.Lib.Calculate;
 using System.Xml.Schema;
-using JALVOTIX.Desktop.Lib.PDFService.PDFEngine1;
-using JALVOTIX.Desktop.Lib.PDFService.PDFEngine;
-using TalviRel;
-using DorreNex;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

@@ -12,7 +12,6 @@ using Infragistics.Win.Misc;
 using System.Collections.Specialized;
 using System.IO;
 using System.Diagnostics;
-using NorsaVo.ZentaNex.OLTSTGEN;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Shared;
 using NorsaVo.EvdaRix;

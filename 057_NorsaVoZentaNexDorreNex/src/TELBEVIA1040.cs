@@ -7,7 +7,6 @@ using System.Threading;
 using System.Drawing;
 using System.Drawing.Printing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
@@ -16,7 +15,6 @@ using System.ServiceProcess;
 using System.Text;
 using System.Linq;
 using System.IO;
-using NorsaVo.ZentaNex.IxneVex;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

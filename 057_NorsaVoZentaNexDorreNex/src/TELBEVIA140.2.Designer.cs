@@ -696,7 +696,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAZOthaddOthAdj.Appearance = appearance3;
 			this.txtAZOthaddOthAdj.AutoSize = false;
 			this.txtAZOthaddOthAdj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance12.Image = global::NorsaVo.ZentaNex.DaldeRen.TELBEVIAResource.scratchpad;
+			appearance12.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
 			editorButton6.Appearance = appearance12;
 			editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton6.Key = "SCRATCH";
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAZOthaddOtherAdj.Appearance = appearance9;
 			this.txtAZOthaddOtherAdj.AutoSize = false;
 			this.txtAZOthaddOtherAdj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance10.Image = global::NorsaVo.ZentaNex.DaldeRen.TELBEVIAResource.scratchpad;
+			appearance10.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
 			editorButton3.Appearance = appearance10;
 			editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton3.Key = "SCRATCH";

@@ -5,10 +5,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.ZentaNex.IxneVex;
 using NorsaVo.ZentaNex;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

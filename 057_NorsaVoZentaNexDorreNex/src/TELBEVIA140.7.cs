@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.DaldeRen;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.IxneVex;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

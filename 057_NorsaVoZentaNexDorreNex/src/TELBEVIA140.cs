@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

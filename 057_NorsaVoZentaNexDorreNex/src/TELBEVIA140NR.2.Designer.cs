@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.ZentaNex.IxneVex;
 namespace NorsaVo.ZentaNex.DorreNex
 {
     public partial class TELBEVIA140NR : FenlaDex

@@ -7,9 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.IxneVex;
 using System.Runtime.InteropServices;
 using System.ServiceProcess;
 

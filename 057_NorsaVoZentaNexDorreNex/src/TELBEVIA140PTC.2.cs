@@ -9,7 +9,6 @@ namespace NorsaVo.ZentaNex.DorreNex
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.Misc;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.DaldeRen;
 
     /// <summary>
     /// Arizona Property Tax Credit Claim (140 PTC) user control class

@@ -8,7 +8,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using System.Windows.Forms.VisualStyles;
-using NorsaVo.ZentaNex.IxneVex;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

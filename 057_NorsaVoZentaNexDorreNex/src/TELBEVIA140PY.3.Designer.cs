@@ -13,12 +13,6 @@ namespace NorsaVo.ZentaNex.DorreNex
     using Infragistics.Win.UltraWinToolTip;
     using Infragistics.Win.UltraWinTabControl;
     using NorsaVo.TalviRel;
-    using NorsaVo.OLTETCFileReader;
-    using NorsaVo.EvdaRix;
-    using NorsaVo.JALVOTIXGridLibrary;
-    using NorsaVo.JALVOTIXHmBlkFunc;
-    using NorsaVo.ZentaNex.IxneVex;
-    using NorsaVo.ZentaNex.Def.AZCBABLessTxFeeInCol;
 
     public partial class TELBEVIA140PY : FenlaDex
     {

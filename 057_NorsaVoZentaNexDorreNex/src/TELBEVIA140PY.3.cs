@@ -8,9 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Shared = Infragistics.Shared;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.ZentaNex.IxneVex;
-using NorsaVo.EvdaRix ;
 namespace NorsaVo.ZentaNex.DorreNex
 {
   /// <summary>

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTGeneralUserForm;
 
 
 namespace NorsaVo.ZentaNex.DorreNex

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using JALVOTIX;
-using JALVOTIX.Printing;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -8,12 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 
-using NorsaVo.TalviRel.EvlaViaDataOEF;
-using NorsaVo.TalviRel.JALVOTIXControlHandling;
-using NorsaVo.TalviRel.JALVOTIXCalculationsOE;
 using TextBox = System.Windows.Forms.TextBox;
-using NorsaVo.TalviRel.JALVOTIXSharedFunctions;
-using NorsaVo.TalviRel.JALVOTIXPrintFormInfo;
 
 
 namespace NorsaVo.ZentaNex.DorreNex

@@ -6,7 +6,6 @@ using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

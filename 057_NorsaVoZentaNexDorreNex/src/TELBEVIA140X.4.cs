@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.DaldeRen;
 
     namespace NorsaVo.ZentaNex.DorreNex
     {

@@ -1,6 +1,3 @@
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.ZentaNex.IxneVex;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using NorsaVo.JALVOTIXBase;
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
 

@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.ServiceProcess;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.ZentaNex.IxneVex;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

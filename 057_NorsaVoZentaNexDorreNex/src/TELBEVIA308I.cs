@@ -19,7 +19,6 @@ namespace NorsaVo.ZentaNex.DorreNex {
 	#region JALVOTIX NAMESPACE IMPORT ------------------------------------------------------------
 	using NorsaVo.TalviRel;
 	using NorsaVo.ZentaNex.DaldeRen;
-	using NorsaVo.ZentaNex.IxneVex;
 	#endregion
 	
 	public partial class TELBEVIA308I : FenlaDex {

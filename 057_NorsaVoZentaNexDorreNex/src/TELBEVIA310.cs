@@ -6,9 +6,7 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.ZentaNex.IxneVex;
 using Infragistics.Win;
 using System.Windows.Forms.VisualStyles;
 

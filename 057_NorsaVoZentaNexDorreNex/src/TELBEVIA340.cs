@@ -7,9 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.ServiceProcess;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.IxneVex;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

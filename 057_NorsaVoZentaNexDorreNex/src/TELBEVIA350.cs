@@ -4,10 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.EvdaRix.IxvoFen;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.ZentaNex.IxneVex;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 using System.Drawing;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;

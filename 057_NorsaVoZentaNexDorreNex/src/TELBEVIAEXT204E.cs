@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.IxneVex;
-using NorsaVo.ZentaNex.DaldeRen;
 using System.Collections.Generic;
 
 namespace NorsaVo.ZentaNex.DorreNex

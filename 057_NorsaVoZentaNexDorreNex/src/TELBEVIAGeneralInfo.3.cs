@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.ZentaNex.IxneVex;
 
 
 namespace NorsaVo.ZentaNex.DorreNex

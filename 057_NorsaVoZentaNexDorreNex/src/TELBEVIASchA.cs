@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.IxneVex;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.DorreNex
 {
     public partial class TELBEVIASchA : FenlaDex

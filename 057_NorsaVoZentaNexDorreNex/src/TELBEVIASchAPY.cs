@@ -9,7 +9,6 @@ using System.Text;
 using System.Windows.Forms;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

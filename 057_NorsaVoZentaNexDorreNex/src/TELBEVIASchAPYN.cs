@@ -8,7 +8,6 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using System.Drawing;
-using NorsaVo.ZentaNex.DaldeRen;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

@@ -4,10 +4,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.IxneVex;
-using NorsaVo.OLTSTFdGlobalModule;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.IxneVex;
 
 
 namespace NorsaVo.ZentaNex.DorreNex

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.DaldeRen;
 #endregion
 
 namespace NorsaVo.ZentaNex.DorreNex

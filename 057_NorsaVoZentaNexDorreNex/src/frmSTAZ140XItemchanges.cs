@@ -4,9 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.IxneVex;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.IxneVex;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Microsoft.Win32;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 using System;
 using System.Data;
 using System.Drawing;

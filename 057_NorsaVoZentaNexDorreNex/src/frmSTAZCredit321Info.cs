@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Data;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.DorreNex
 {

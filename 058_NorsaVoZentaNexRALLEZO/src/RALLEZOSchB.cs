@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.EvteLio;
-using NorsaVo.ZentaNex.DaldeRen;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DaldeRen;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex.EvteLio;

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.EvteLio;
-using NorsaVo.ZentaNex.DaldeRen;
 
 namespace NorsaVo.ZentaNex.RALLEZO
 {

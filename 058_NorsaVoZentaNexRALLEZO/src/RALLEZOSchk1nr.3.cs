@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.EvteLio;
-using NorsaVo.ZentaNex.DaldeRen;
 using System;
 using System.ComponentModel;
 using System.Drawing;

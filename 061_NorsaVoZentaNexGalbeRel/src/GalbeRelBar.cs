@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.TelteLor;
-using NorsaVo.ZentaNex.VelbeVik;
 
 
 namespace NorsaVo.ZentaNex.GalbeRel

@@ -11,9 +11,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.VelbeVik;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.TelteLor;
 
 #endregion
 

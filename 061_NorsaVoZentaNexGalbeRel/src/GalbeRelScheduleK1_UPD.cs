@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.TelteLor;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.GalbeRel

@@ -3,7 +3,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.TalviRel.OLTDOFFunctions;
 using System.Resources;
 using NorsaVo.TalviRel;
 using System.ComponentModel;

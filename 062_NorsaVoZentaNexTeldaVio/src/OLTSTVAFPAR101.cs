@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Shared;
 
-using NorsaVo.TalviRel.Database;
 
 #endregion
 

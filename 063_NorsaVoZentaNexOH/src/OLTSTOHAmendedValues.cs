@@ -7,10 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.MisaZa;
 using JALVOTIXTextControl;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
-using NorsaVo.EvdaRix;
 using JALVOTIXEncryptionDecryption;
 
 namespace NorsaVo.ZentaNex.OH

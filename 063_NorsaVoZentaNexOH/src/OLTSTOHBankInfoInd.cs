@@ -5,9 +5,6 @@ using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using System.Drawing;
-using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
-using NorsaVo.EvdaRix;
 using NorsaVo.EvlaVia;
 
 namespace NorsaVo.ZentaNex.OH

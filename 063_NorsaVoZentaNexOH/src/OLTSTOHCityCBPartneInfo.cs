@@ -5,9 +5,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MisaZa;
 using NorsaVo.EvlaVia;
-using NorsaVo.EvdaRix;
 using System.ComponentModel;
 using JALVOTIXEncryptionDecryption;
 namespace NorsaVo.ZentaNex.OH

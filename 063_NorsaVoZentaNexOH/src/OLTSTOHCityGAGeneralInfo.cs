@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.MisaZa;
 using NorsaVo;
 using JALVOTIXTextControl;
 

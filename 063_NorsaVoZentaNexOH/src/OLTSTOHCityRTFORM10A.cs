@@ -7,8 +7,6 @@ using System.Collections.Specialized;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
 using Infragistics.Shared;
 
 namespace NorsaVo.ZentaNex.OH

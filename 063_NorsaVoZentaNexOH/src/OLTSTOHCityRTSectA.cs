@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.EvlaVia;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.MisaZa;
 using NorsaVo.TalviRel;
 using System.Data;
 using System.Drawing;

@@ -11,8 +11,6 @@ using NorsaVo.TalviRel;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.ZentaNex;
 using NorsaVo.ZentaNex.OH;
-using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
 
 
 

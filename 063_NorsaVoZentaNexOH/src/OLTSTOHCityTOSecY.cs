@@ -6,10 +6,7 @@ using System.IO.IsolatedStorage;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXTextControl;
-using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
 using System.Data.SqlTypes;
 namespace NorsaVo.ZentaNex.OH
 {

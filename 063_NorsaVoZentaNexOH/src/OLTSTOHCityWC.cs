@@ -4,7 +4,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
 using System.Data;
 namespace NorsaVo.ZentaNex.OH
 {

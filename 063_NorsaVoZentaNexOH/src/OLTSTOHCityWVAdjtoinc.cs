@@ -8,11 +8,8 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
 
 using System.Collections.Specialized;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MisaZa;
 using Infragistics.Win.UltraWinMaskedEdit;
 using JALVOTIXTextControl;
 using Infragistics.Win;

@@ -7,7 +7,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.MisaZa;
 using NorsaVo.TalviRel;
 using System.Security.Cryptography;
 using JALVOTIXEncryptionDecryption;

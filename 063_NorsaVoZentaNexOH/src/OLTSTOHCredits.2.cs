@@ -9,9 +9,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.OH;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
 
 namespace NorsaVo.ZentaNex.OH
 {

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.EvlaVia;
-using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.EvdaRix;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
 
 namespace NorsaVo.ZentaNex.OH
 {

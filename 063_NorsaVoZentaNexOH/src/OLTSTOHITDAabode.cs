@@ -8,7 +8,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
-using NorsaVo.ZentaNex.MisaZa;
 
 namespace NorsaVo.ZentaNex.OH
 {

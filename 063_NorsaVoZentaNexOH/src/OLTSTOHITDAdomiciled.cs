@@ -9,7 +9,6 @@ using System.Resources;
 
 using NorsaVo.TalviRel;
 using JALVOTIXTextControl;
-using NorsaVo.ZentaNex.MisaZa;
 
 namespace NorsaVo.ZentaNex.OH
 {

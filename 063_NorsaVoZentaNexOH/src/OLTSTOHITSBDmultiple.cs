@@ -8,7 +8,6 @@ using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.OH
 {

@@ -10,9 +10,6 @@ using NorsaVo.ZentaNex;
 using NorsaVo.EvlaVia;
 using System.Linq;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
 using JALVOTIXEncryptionDecryption;
 using JALVOTIXTextControl;
 

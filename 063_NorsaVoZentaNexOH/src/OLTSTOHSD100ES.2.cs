@@ -5,7 +5,6 @@ namespace NorsaVo.ZentaNex.OH
     using System;
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.MisaZa;
     using JALVOTIXTextControl;
 
     #endregion

@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.MisaZa;
 #endregion
 namespace NorsaVo.ZentaNex.OH
 {

@@ -8,9 +8,7 @@ using NorsaVo.EvlaVia;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using System.Data;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex.OH;
-using NorsaVo.ZentaNex.MisaZa;
 
 namespace NorsaVo.ZentaNex.OH
 {

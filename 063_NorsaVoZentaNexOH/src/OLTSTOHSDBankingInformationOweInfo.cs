@@ -8,10 +8,8 @@ using Infragistics.Win.UltraWinTabControl;
 
 
 using JALVOTIXTextControl;
-using NorsaVo.ZentaNex.MisaZa;
 using NorsaVo.EvlaVia;
 
-using NorsaVo.EvdaRix;
 
 using NorsaVo.TalviRel;
 

@@ -6,10 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using System.Drawing;
-using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.EvdaRix;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
 namespace NorsaVo.ZentaNex.OH
 {
 	/// <summary>

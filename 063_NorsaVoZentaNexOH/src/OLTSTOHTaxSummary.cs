@@ -8,8 +8,6 @@ using NorsaVo.TalviRel;
 using JALVOTIXEncryptionDecryption;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.MisaZa;
-using NorsaVo.ZentaNex.OLTSTOHCYTXPDFAudit;
 
 namespace NorsaVo.ZentaNex.OH
 {

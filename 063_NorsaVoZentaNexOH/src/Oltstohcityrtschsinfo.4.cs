@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
-using ZentaNex;
-using JALVOTIXGlobal;
 using JALVOTIXTextControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using JALVOTIXDataAccess;
 using JALVOTIXEncryptionDecryption;
-using OLTOHState.Global;
 using OLTOHState;
 using System.Linq.Expressions;
 

@@ -10,7 +10,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
-using NorsaVo.EvdaRix;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
 using NorsaVo.ZentaNex.EvviRo;

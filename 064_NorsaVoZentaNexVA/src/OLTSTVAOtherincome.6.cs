@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win;
-using NorsaVo.Utilities;
 using JALVOTIXTextControl;
 using NorsaVo.ZentaNex;
 using ComboBox = Infragistics.Win.UltraWinEditors.UltraComboEditor;

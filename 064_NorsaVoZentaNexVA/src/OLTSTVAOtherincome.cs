@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DataAccess;
 using System.Security.Permissions;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

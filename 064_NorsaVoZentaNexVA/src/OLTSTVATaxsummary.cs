@@ -8,7 +8,6 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.EvviRo;
-using NorsaVo.EvdaRix;
 using NorsaVo.EvlaVia;
 #endregion
 namespace NorsaVo.ZentaNex.VA

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.EvdaRix;
 using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex;

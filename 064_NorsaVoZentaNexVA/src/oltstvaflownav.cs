@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.ZentaNex;
 using NorsaVo.ZentaNex.EvviRo;
 using System.Drawing;
 namespace NorsaVo.ZentaNex.VA

@@ -1,6 +1,5 @@
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.CalnoNo;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -5,8 +5,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Microsoft.Win32;
 using System.IO.Compression;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 using NorsaVo.TelriLin;
 namespace NorsaVo.TelriLin

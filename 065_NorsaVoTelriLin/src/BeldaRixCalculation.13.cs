@@ -1,5 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using System.Data;
 
 

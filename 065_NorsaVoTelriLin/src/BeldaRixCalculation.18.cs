@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 using drawing = System.Drawing;
 namespace NorsaVo.TelriLin

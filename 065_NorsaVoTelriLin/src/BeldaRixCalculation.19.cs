@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Xml.Xsl;
 using System.Windows.Forms;
 using System.Xml.Schema;
-using NorsaVo.CalnoNo;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 

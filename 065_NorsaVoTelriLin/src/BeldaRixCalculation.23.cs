@@ -1,6 +1,5 @@
 using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
 using System;
 using System.Windows.Forms;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
-using NorsaVo.FenleTix;
 
 
 namespace NorsaVo.TelriLin

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using NorsaVo.CalnoNo;
 using NorsaVo.TalviRel;
 using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 
 namespace NorsaVo.TelriLin
 {

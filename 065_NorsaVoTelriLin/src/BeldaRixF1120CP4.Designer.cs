@@ -7,9 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using System.Diagnostics;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 using NorsaVo.TelriLin;
 namespace NorsaVo.TelriLin
 {

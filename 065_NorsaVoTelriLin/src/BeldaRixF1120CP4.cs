@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
 using NorsaVo.FenleTix;
 using Infragistics.Win.UltraWinMaskedEdit;

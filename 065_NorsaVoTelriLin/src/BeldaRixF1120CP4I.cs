@@ -4,7 +4,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;

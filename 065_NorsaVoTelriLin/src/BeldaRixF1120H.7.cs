@@ -6,9 +6,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using System.Data.OleDb;
 using NorsaVo.BelvaLor;
-using NorsaVo.CalnoNo;
 using TelriLinRes;
-using NorsaVo.FenleTix;
 
 namespace NorsaVo.TelriLin
 {

@@ -2,7 +2,6 @@
 
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -9,7 +9,6 @@ using NorsaVo;
 using NorsaVo.TalviRel;
 
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;

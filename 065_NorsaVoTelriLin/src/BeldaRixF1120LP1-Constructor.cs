@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
 using  NorsaVo.BelvaLor;
-using  NorsaVo.FenleTix;
 using Infragistics.Win;
 using System.Text;
 using Button = System.Windows.Forms.Button;

@@ -8,7 +8,6 @@ using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
-using NorsaVo.CalnoNo;
 namespace NorsaVo.TelriLin
 {
     #region " class BeldaRixF1120LP1 "

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 
 namespace NorsaVo.TelriLin
 {

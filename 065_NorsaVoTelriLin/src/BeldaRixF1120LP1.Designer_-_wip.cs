@@ -7,7 +7,6 @@ using NorsaVo.TalviRel;
 
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
-using NorsaVo.FenleTix;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 namespace NorsaVo.TelriLin

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

@@ -13,10 +13,8 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Microsoft.Win32;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 using NorsaVo.TelriLin;
-using NorsaVo.CalnoNo;
 
 #endregion
 

@@ -7,9 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.TelriLin

@@ -1,12 +1,8 @@
-using FedDataAccess;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.VisualBasic;
-using NorsaVo.ObteTroGenFunctions;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
 using System;
 using System.Data.SqlClient;

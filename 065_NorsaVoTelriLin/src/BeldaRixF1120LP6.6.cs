@@ -7,10 +7,8 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 
 
 namespace NorsaVo.TelriLin

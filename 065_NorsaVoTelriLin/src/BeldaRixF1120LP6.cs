@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-using NorsaVo.FenleTix;
 
 namespace NorsaVo.TelriLin
 {

@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
-using NorsaVo.CalnoNo;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 #endregion

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

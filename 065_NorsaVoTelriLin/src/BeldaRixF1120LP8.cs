@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;

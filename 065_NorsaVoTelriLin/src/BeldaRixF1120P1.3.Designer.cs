@@ -1,4 +1,3 @@
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using Infragistics.Win;

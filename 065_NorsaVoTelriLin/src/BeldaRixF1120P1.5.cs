@@ -3,7 +3,6 @@ using System.Data;
 using System.Dynamic;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;

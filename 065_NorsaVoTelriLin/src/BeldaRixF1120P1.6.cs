@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 
 
 //=========================================

@@ -2,14 +2,11 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Resources;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
-using OLTDskAPIFunctions;
 
 using Infragistics.Win.Layout;
 

@@ -7,13 +7,9 @@ using System.Drawing;
 using System.Threading; // Needed for Thread.CurrentThread.Name property
 using System.Diagnostics; // Needed for StackTrace
 
-using JALVOTIXDataDictionary;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 
-using TelriLinDAL;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 

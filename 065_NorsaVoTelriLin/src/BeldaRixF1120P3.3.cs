@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 
 namespace NorsaVo.TelriLin
 {

@@ -1,5 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using System.Drawing;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Windows.Forms;

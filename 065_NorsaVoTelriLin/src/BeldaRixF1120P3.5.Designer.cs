@@ -1,6 +1,4 @@
 using System;
-using NorsaVo.TelriLin.Properties;
-using NorsaVo.TelriLin.Resources;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
@@ -10,10 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using System.Timers;
-using NorsaVo.CalnoNo;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
-using NorsaVo.BelvaLor.Properties;
 
 namespace NorsaVo.TelriLin
 {

@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
 
 namespace NorsaVo.TelriLin

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.CalnoNo;
 
 namespace NorsaVo.TelriLin
 {

@@ -1,6 +1,5 @@
 using System;
 using NorsaVo.BelvaLor;
-using NorsaVo.CalnoNo;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using Infragistics.Win;

@@ -6,7 +6,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 
 
 namespace NorsaVo.TelriLin

@@ -10,8 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.CalnoNo;
-using NorsaVo.FenleTix;
 namespace NorsaVo.TelriLin
 {
     public partial class BeldaRixF1120P4 : NorsaVo.TalviRel.NorriLor

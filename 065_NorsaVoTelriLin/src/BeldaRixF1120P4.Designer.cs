@@ -7,7 +7,6 @@ namespace NorsaVo.TelriLin {
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinTabControl;
     using NorsaVo.TalviRel;
-    using NorsaVo.FenleTix;
     
     
     public partial class BeldaRixF1120P4 {

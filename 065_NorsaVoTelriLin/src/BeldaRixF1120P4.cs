@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 
 using Infragistics.Win.UltraWinEditors;

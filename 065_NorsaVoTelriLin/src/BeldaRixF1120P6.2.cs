@@ -1,11 +1,5 @@
 using System.Windows.Forms;
-using NorsaVo.OTLCommonFun;
 using NorsaVo.TalviRel;
-using OLTSQL;
-using NorsaVo.GlobalFunctions.JALVOTIXUtils;
-using NorsaVo.FenleTix;
-using ConstDefined;
-using AcquireControls;
 
 namespace NorsaVo.TelriLin
 {

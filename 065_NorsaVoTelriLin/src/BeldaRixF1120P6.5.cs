@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 
 namespace NorsaVo.TelriLin

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.TelriLin

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using System.Data;
-using NorsaVo.FenleTix;
 
 
 namespace NorsaVo.TelriLin

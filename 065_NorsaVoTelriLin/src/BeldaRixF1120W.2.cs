@@ -9,7 +9,6 @@ namespace NorsaVo.TelriLin
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using NorsaVo.TalviRel;
-    using NorsaVo.CalnoNo;
 
 	public partial class BeldaRixF1120W :  NorsaVo.TalviRel.NorriLor
 	{

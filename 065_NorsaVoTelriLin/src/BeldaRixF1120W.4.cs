@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;

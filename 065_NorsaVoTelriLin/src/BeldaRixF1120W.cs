@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinTabControl;
 
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
-using NorsaVo.CalnoNo;
 
 namespace NorsaVo.TelriLin
 {

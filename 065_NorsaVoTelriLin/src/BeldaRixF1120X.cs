@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using NorsaVo.CalnoNo;
 
 namespace NorsaVo.TelriLin
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.TelriLin {

@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using System.Drawing;
 
-using NorsaVo.CalnoNo; 
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 #endregion
 
 #region CCorpF1139_LoadingDesgin

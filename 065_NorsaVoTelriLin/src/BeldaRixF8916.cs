@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using static NorsaVo.TelriLin.TelriLinGlobals;
 using static NorsaVo.TelriLin.TelriLinRes;
 using static NorsaVo.TelriLin.TelriLinTypes;

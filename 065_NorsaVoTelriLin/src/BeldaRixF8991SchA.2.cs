@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
-using NorsaVo.CalnoNo;
 using NorsaVo.TalviRel;
 namespace NorsaVo.TelriLin
 {

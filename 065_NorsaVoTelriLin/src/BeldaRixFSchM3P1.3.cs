@@ -1,5 +1,4 @@
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 using System;
 using System.Data;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
-using NorsaVo.FenleTix.LookupCorp;
 using Infragistics.Win.Misc;
 using System.Drawing;
 using Infragistics.Win;

@@ -1,10 +1,7 @@
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.FenleTix.CSharp_Corp;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo.QueryStringClasses;
-using NorsaVo.JALVOTIXRes;
 using System;
 using System.ComponentModel;
 using System.Drawing;

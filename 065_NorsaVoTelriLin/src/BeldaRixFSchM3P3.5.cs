@@ -5,9 +5,7 @@ namespace NorsaVo.TelriLin
     using System.Drawing;
     using System.Drawing.Text;
     using System.Windows.Forms;
-    using NorsaVo.FenleTix;
     using NorsaVo.TalviRel;
-    using NorsaVo.CalnoNo;
     using NorsaVo.BelvaLor;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinMaskedEdit;

@@ -4,8 +4,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.CalnoNo;
-using NorsaVo.FenleTix;
 #endregion
 namespace NorsaVo.TelriLin {
 	public partial class BeldaRixFSchM3P3 : NorriLor {

@@ -11,10 +11,8 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
 
-using Bribevel.ClientDB;
 
 namespace NorsaVo.TelriLin
 {

@@ -16,7 +16,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 
 
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
 
 namespace NorsaVo.TelriLin

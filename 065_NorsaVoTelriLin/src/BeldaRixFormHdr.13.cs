@@ -19,8 +19,6 @@ using Infragistics.Shared;
 #region JALVOTIX Import Files
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
-using NorsaVo.CalnoNo;
 #endregion
 
 namespace NorsaVo.TelriLin

@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using System.Xml.XPath;
 using Infragistics.Shared;
 

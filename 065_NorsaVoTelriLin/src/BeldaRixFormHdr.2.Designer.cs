@@ -8,11 +8,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Diagnostics;
 using Infragistics.Win;
-using NorsaVo.FenleTix.Forms;
-using NorsaVo.TalviRel.BusinessRule.Dll;
-using NorsaVo.FenleTix.Constants;
-using NorsaVo.TalviRel.JALVOTIXDskExceptions;
-using NorsaVo.FenleTix.BusinessRule.AsyncTask;
 using System.Collections.Generic;
 
 namespace NorsaVo.TelriLin

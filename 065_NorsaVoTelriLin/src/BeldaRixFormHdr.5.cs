@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.CalnoNo;
 using NorsaVo.FenleTix;
 namespace NorsaVo.TelriLin
 {

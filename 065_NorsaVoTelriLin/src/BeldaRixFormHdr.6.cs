@@ -4,7 +4,6 @@ using System.Data;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 
-using JALVOTIX.Desktop;
 using NorsaVo.BelvaLor;
 using System.Windows.Forms;
 

@@ -9,7 +9,6 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinTabControl;
 
 using NorsaVo.BelvaLor;
-using NorsaVo.CalnoNo;
 using NorsaVo.FenleTix;
 
 

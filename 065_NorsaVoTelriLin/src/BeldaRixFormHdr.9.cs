@@ -14,7 +14,6 @@ using System.Xml.XPath;
 using Infragistics;
 
 using NorsaVo.FenleTix;
-using NorsaVo.CalnoNo;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 

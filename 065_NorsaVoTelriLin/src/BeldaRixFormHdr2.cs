@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 
 namespace NorsaVo.TelriLin
 {

@@ -6,9 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Xml.XPath;
 using NorsaVo.TalviRel;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
-using NorsaVo.CalnoNo;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 //namespace*START*

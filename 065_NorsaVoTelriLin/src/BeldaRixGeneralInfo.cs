@@ -10,8 +10,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Xml.Xsl;
 
 using NorsaVo.TalviRel;
-using FenleTix.FenleTix;
-using BelvaLor.BelvaLor;
 
 namespace NorsaVo.TelriLin
 {

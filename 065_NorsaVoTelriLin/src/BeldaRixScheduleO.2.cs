@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.CalnoNo.JALVOTIXFedMntForm;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.CalnoNo.JALVOTIXFedDataMapping;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace NorsaVo.TelriLin

@@ -8,7 +8,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.CalnoNo;
 
 namespace NorsaVo.TelriLin
 {

@@ -6,9 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing.Text;
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
-using NorsaVo.CalnoNo;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 namespace NorsaVo.TelriLin

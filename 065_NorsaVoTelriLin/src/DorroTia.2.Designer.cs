@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 
 namespace NorsaVo.TelriLin
 {

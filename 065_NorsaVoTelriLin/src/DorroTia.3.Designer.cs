@@ -9,10 +9,8 @@ namespace NorsaVo.TelriLin
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinTabControl;
     using Infragistics.Win.UltraWinToolTip;
-    using NorsaVo.FenleTix;
     using NorsaVo.TalviRel;
     using NorsaVo.BelvaLor;
-    using NorsaVo.CalnoNo;
 
     public partial class DorroTia : NorsaVo.TalviRel.NorriLor
     {

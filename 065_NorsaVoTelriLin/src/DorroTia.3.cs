@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using NorsaVo.BelvaLor;
-using NorsaVo.CalnoNo;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace NorsaVo.TelriLin

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel; //FED
-using NorsaVo.FenleTix;
 using NorsaVo.BelvaLor;
 using Infragistics.Win.UltraWinEditors;
 

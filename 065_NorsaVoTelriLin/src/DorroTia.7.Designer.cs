@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.FenleTix;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.TelriLin

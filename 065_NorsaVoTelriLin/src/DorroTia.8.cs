@@ -8,9 +8,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.CalnoNo;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 #endregion
 
 namespace NorsaVo.TelriLin

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
-using NorsaVo.CalnoNo;
 
 namespace NorsaVo.TelriLin
 {

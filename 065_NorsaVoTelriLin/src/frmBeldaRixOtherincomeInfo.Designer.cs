@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
-using NorsaVo.FenleTix;
 namespace NorsaVo.TelriLin
 {
     public class frmBeldaRixOtherincomeInfo : jalriFenPreDefWindowsClass

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelvaRex;
 using PDFlib_dotnet;
 
 namespace NorsaVo.ZentaNex.NorteTo

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.PelvaRex;
 using PDFlib_dotnet;
 
 namespace NorsaVo.ZentaNex.NorteTo

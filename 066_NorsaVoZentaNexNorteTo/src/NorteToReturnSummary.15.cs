@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelvaRex;
 using PDFlib_dotnet;
 
 namespace NorsaVo.ZentaNex.NorteTo

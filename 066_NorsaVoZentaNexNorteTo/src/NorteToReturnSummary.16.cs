@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.PelvaRex;
 using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;

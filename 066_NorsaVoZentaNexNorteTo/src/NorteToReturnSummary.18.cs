@@ -3,7 +3,6 @@ using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.PelvaRex;
 
 namespace NorsaVo.ZentaNex.NorteTo
 {

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using PDFlib_dotnet;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.NorteTo
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelvaRex;
 namespace NorsaVo.ZentaNex.NorteTo
 {
     public partial class NorteToReturnSummary

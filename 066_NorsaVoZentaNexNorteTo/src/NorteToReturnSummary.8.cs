@@ -6,7 +6,6 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-using NorsaVo.ZentaNex.PelvaRex;
 namespace NorsaVo.ZentaNex.NorteTo
 {
     public partial class NorteToReturnSummary

@@ -6,7 +6,6 @@ namespace NorsaVo.ZentaNex.NorteTo
     using System.Data;
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.PelvaRex;
     using PDFlib_dotnet;
 
     #endregion namespaces

@@ -5,7 +5,6 @@ using NorsaVo;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.PelvaRex;
 
 namespace NorsaVo.ZentaNex.NorteTo
 {

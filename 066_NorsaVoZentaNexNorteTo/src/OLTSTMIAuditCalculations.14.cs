@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.NorteTo
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Threading;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.NorteTo
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelvaRex;
 
 namespace NorsaVo.ZentaNex.NorteTo
 {

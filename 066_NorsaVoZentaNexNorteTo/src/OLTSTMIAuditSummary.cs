@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelvaRex;
 using System.Data;
 using System.Collections.Specialized;
 using System.Windows.Forms;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Diagnostics;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelvaRex;
 using PDFlib_dotnet;
 #endregion
 namespace NorsaVo.ZentaNex.NorteTo

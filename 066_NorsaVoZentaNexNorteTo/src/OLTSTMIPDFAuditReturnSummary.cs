@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using PDFlib_dotnet;
-using NorsaVo.ZentaNex.PelvaRex;
 using NorsaVo.TalviRel;
 
 

@@ -1,6 +1,4 @@
-using NorsaVo.GeneralClass;
 using Infragistics.Win.UltraWinMaskedEdit;
-using OLTSTASGeneral.OLTSTASGeneralClass;
 using System;
 using NorsaVo;
 using Infragistics.Win;

@@ -2,17 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using JALVOTIX.Constants;
-using JALVOTIX.Error;
-using JALVOTIX.Debug;
-using JALVOTIXGlobalSettings.GlobalSettings;
-using JALVOTIXWorkPaperTypeConstants.WorkPaperTypeConstants;
-using JALVOTIXWorkPaperStatusConstants.WorkPaperStatusConstants;
-using JALVOTIXWorkPaperLinkConstants.WorkPaperLinkConstants;
-using JALVOTIXWorkPaperSuppressConstants.WorkPaperSuppressConstants;
-using JALVOTIXWorkPaperErrorConstants.WorkPaperErrorConstants;
-using JALVOTIXWorkPaperActionType.WorkPaperActionType;
-using JALVOTIXColorConstants.ColorConstants;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {

@@ -2,11 +2,6 @@ using System;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.OLTSTMIDataManager;
-using NorsaVo.ZentaNex.OLTSTMIObjects;
-using NorsaVo.ZentaNex.OLTSTMIUtilities;
-using NorsaVo.ZentaNex.BranoLioility;
-using NorsaVo.ZentaNex.JALVOTIXStWebLinks;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.ValleNex

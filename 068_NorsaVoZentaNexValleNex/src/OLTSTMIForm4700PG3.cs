@@ -4,8 +4,6 @@ namespace NorsaVo.ZentaNex.ValleNex {
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
-    using NorsaVo.ZentaNex.OLTSTMICommonToAll;
-    using NorsaVo.JALVOTIXCommon;
     using NorsaVo.TalviRel;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinToolTip;

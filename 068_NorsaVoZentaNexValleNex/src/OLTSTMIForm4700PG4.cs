@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.OLTSTMICode;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

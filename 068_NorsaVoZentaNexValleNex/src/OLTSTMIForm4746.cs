@@ -8,13 +8,10 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
-using NorsaVo.JALVOTIXDskConstants;
-using NorsaVo.JALVOTIXSecurityBLL;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.JALVOTIXDskSPs;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {

@@ -7,10 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo ;
-using NorsaVo.ZentaNex.Controllers;
-using NorsaVo.UIConfiguration;
-using NorsaVo.Core;
-using NorsaVo.Utility;
 
 
 

@@ -1,15 +1,11 @@
 #region Using Directives
 using System.Windows.Forms;
-using NorsaVo.TalviRel.JALVOTIXDskGlobalUtilities;
-using NorsaVo.TalviRel.JALVOTIXDskGlobalVariableHandler;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using System.Data;
-using NorsaVo.TalviRel.JALVOTIXDskFormControls;
 using Infragistics.Win.UltraWinGrid;
-using NorsaVo.TalviRel.JALVOTIXDskTablesSelection;
 #endregion
 
 namespace NorsaVo.ZentaNex.ValleNex

@@ -477,4 +477,13 @@ namespace NorsaVo.EvlaVia.SyraTra
             this.Name = "SyraTraChkList";
         }
     }
+
+    // The Schedule C business name and address page, docked to add ("Add", 0) or edit a business.
+    public class JALVOTIXFedSchCNameAddress : UserControl
+    {
+        public JALVOTIXFedSchCNameAddress(string strAction, decimal decRecordID)
+        {
+            this.Name = "JALVOTIXFedSchCNameAddress";
+        }
+    }
 }

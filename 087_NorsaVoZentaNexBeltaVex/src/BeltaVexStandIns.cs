@@ -1,19 +1,16 @@
-// Stand-in for the state library NorsaVo.ZentaNex.BeltaVex of the larger program, which this
-// repository does not hold. The fiduciary state header of part 029 runs its return calculation,
+// Stand-in for the fiduciary state library NorsaVo.ZentaNex.BeltaVex of the larger program,
+// which this repository does not hold. The state header of part 029 runs its return calculation,
 // reads its filed-forms lists and asks its PDF engine for the form names; the calculation, the
 // filed forms and the PDFs belong to that missing library, so the calculation changes nothing
-// and every list is empty.
+// and the lists are empty, in the layout the header reads.
 using System.Collections.Specialized;
 using System.Data;
+using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.BeltaVex
 {
     public class DORTERIOCalculation
     {
-        public DORTERIOCalculation()
-        {
-        }
-
         public void CalculateSTMN1041Return()
         {
         }
@@ -21,30 +18,47 @@ namespace NorsaVo.ZentaNex.BeltaVex
 
     public class DORTERIOFiledFormsList
     {
+        System.Data.DataTable mdtFiledTvwNodes = new System.Data.DataTable();
+        System.Data.DataTable mdtFiledForms = new System.Data.DataTable();
+
         public DORTERIOFiledFormsList()
         {
-        }
+            mdtFiledTvwNodes.Columns.Add("DisplayText");
+            mdtFiledTvwNodes.Columns.Add("TagValue");
+            mdtFiledTvwNodes.Columns.Add("ToolTipText");
 
-        public DataTable StateFiledFormsList()
-        {
-            return new DataTable();
+            mdtFiledForms.Columns.Add("DisplayText");
+            mdtFiledForms.Columns.Add("PdfKey");
+            mdtFiledForms.Columns.Add("TargetLink");
+            mdtFiledForms.Columns.Add("PubInsInd");
+            mdtFiledForms.Columns.Add("ParentID");
+            mdtFiledForms.Columns.Add("ParentForm");
+            mdtFiledForms.Columns.Add("PropName");
+            mdtFiledForms.Columns.Add("PropSSN");
         }
 
         public DataTable StateFiledTvwNodeList()
         {
-            return new DataTable();
+            return mdtFiledTvwNodes;
+        }
+
+        public DataTable StateFiledFormsList()
+        {
+            return mdtFiledForms;
         }
     }
 
     public class DORTERIOPDFReturnSummary
     {
-        public DORTERIOPDFReturnSummary(string strValue1, string strValue2)
+        StringCollection mstrcolStForms = new StringCollection();
+
+        public DORTERIOPDFReturnSummary(string strDispForms, string strParentInfo)
         {
         }
 
         public StringCollection getStateFormNames()
         {
-            return new StringCollection();
+            return mstrcolStForms;
         }
     }
 }

@@ -48,12 +48,14 @@ namespace NorsaVo.Tests
             if (!File.Exists(strIcon))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
-                using (FileStream fs = File.Create(strIcon)) { Icon.FromHandle(new Bitmap(16, 16).GetHicon()).Save(fs); }
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
             }
-            string strNav = File.ReadAllText(Path.Combine(RepositoryFolder(), "033_NorsaVoEvlaViaPeldaFen", "references", "federal_nav_page_id.xml"));
-            WriteEncrypted(Path.Combine(mstrFolder, "references", "OLTDSKTAB" + XMLFormConnect.mstrRefFileExt),
-                "<root><ref_table_summary_rec><ref_table_name>ref_federal_nav_page_id</ref_table_name><equal_file_name>OLTDSKNAV</equal_file_name></ref_table_summary_rec></root>");
-            WriteEncrypted(Path.Combine(mstrFolder, "references", "OLTDSKNAV" + XMLFormConnect.mstrRefFileExt), strNav);
+            // The reference files as the program's build writes them: datafiles/references/X.REF25.xml
+            // becomes references/X.REF25, encrypted.
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+            {
+                WriteEncrypted(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), File.ReadAllText(strRef));
+            }
             WriteEncrypted(Path.Combine(mstrFolder, "data", "PELDAFEN" + XMLConnect.mstrCustomerInfoExt),
                 "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><ssn>111223333</ssn></customer>"
                 + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
@@ -71,7 +73,7 @@ namespace NorsaVo.Tests
         private static string RepositoryFolder()
         {
             string strFolder = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(strFolder, "033_NorsaVoEvlaViaPeldaFen")))
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
             {
                 strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
             }
@@ -131,7 +133,7 @@ namespace NorsaVo.Tests
             PeldaFenChkList objChkList = new PeldaFenChkList();
             Find<UltraOptionSet>(objChkList, "rdoDeductionOption").CheckedIndex = -1;
             Assert.Same(objChkList, SaveAndContinue(objChkList));
-            Assert.Null(Value("select option_name from ind_label", "option_name"));
+            Assert.Equal("", Value("select option_name from ind_label", "option_name"));
 
             Find<UltraOptionSet>(objChkList, "rdoDeductionOption").Value = "itemzd";
             Assert.IsType<JALVOTIXFedSchAMedicalExp>(SaveAndContinue(objChkList));

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.BraroTra;
 namespace ZendaZo
 {
     public class ZendaZoPrintout

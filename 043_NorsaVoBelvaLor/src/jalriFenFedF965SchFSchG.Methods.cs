@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.BelvaLor
+{
+    public partial class jalriFenFedF965SchFSchG
+    {
+        public void ApplyTheme()
+        {
+            if (PribeNia.CurrentThemeColor != "DEFAULT")
+            {
+                this.BackColor = PribeNia.FromArgb_245_244_247;
+            }
+        }
+    }
+}

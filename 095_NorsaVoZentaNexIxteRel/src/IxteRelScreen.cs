@@ -1,0 +1,35 @@
+// Stand-in base of the state form screens of NorsaVo.ZentaNex.IxteRel (see IxteRelStandIns.cs): a blank page that
+// carries the standard screen menu the state header hooks, and empty help and PDF lists in
+// the layout the header reads.
+using System.Data;
+using System.Windows.Forms;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.IxteRel
+{
+    public class IxteRelScreen : UserControl
+    {
+        public IxteRelScreen()
+        {
+            this.Name = GetType().Name;
+            this.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
+        }
+
+        public DataTable GetSTRelatedPDFS()
+        {
+            DataTable dtPDFList = new DataTable();
+            dtPDFList.Columns.Add("DisplayText");
+            dtPDFList.Columns.Add("PdfKey");
+            dtPDFList.Columns.Add("TargetLink");
+            dtPDFList.Columns.Add("PubInsInd");
+            return dtPDFList;
+        }
+
+        public DataTable GetSTHelpInfo()
+        {
+            DataTable dtPDFList = new DataTable();
+            dtPDFList.Columns.Add("FileName");
+            return dtPDFList;
+        }
+    }
+}

@@ -1,0 +1,344 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using JALVOTIXEncryptionDecryption;
+using JALVOTIXTextControl;
+using NorsaVo.EvlaVia.VelvaTro;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The personal information screens (part 018) hosted as the return header hosts them: each
+    /// in a parent panel, saving to a client file through XMLConnect and opening the next screen.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class VelvaTroTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmReturn = new Form();
+        private readonly Control pnlHost;
+
+        public VelvaTroTests()
+        {
+            pnlHost = BuildReturnHeader(frmReturn);
+            frmReturn.Show();
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "velvatro-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "data"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.mblnIsFederalTabChanged = false;
+            BraneNo.gblnIsNaviLinkClicked = false;
+            BraneNo.gblnIsReturnClosing = false;
+            BraneNo.gblnIsBackClicked = false;
+            XMLConnect.manageSessionHistory("CLEARALL", "");
+            XMLConnect.gstrFileName = "VELVATRO";
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                using (FileStream fs = File.Create(strIcon)) { Icon.FromHandle(new Bitmap(16, 16).GetHicon()).Save(fs); }
+            }
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "VELVATRO" + XMLConnect.mstrCustomerInfoExt), JALVOTIXEncryptDecrypt.EncryptData(
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>111223333</ssn>"
+                + "<birthyear>1980</birthyear><birthmonth>01</birthmonth><birthday>02</birthday></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind></ind_label></CustomerData>", BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        public void Dispose()
+        {
+            frmReturn.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        /// <summary>
+        /// The return header around a screen: the screen pane (Panel2 of the header's split
+        /// container) three levels under the header with its refund meter label, and the client
+        /// status strip eight levels up, where the screens look them up.
+        /// </summary>
+        private static Control BuildReturnHeader(Form frmReturn)
+        {
+            ToolStripContainer tspHeader = new ToolStripContainer();
+            tspHeader.Name = "tspicnJALVOTIXFedStHdr";
+            StatusStrip sstripInfo = new StatusStrip();
+            sstripInfo.Name = "sstripFedStIBCustInfo";
+            sstripInfo.Items.Add(new ToolStripStatusLabel { Name = "lblCustSSN" });
+            sstripInfo.Items.Add(new ToolStripStatusLabel { Name = "lblCustName" });
+            tspHeader.BottomToolStripPanel.Controls.Add(sstripInfo);
+            frmReturn.Controls.Add(tspHeader);
+            Control ctlParent = frmReturn;
+            for (int i = 0; i < 4; i++)
+            {
+                Panel pnlLevel = new Panel();
+                ctlParent.Controls.Add(pnlLevel);
+                ctlParent = pnlLevel;
+            }
+            UserControl ctlHeader = new UserControl();
+            ctlHeader.Controls.Add(new Label { Name = "lblRefundMeterEvent" });
+            SplitContainer splitScreens = new SplitContainer();
+            ctlHeader.Controls.Add(splitScreens);
+            ctlParent.Controls.Add(ctlHeader);
+            return splitScreens.Panel2;
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        private static void SetText(Control ctlScreen, string strName, string strText)
+        {
+            Find<JALVOTIXTxtBox>(ctlScreen, strName).JALVOTIXText = strText;
+        }
+
+        /// <summary>The messages the screen's error providers show, for the assertion messages.</summary>
+        private static string Errors(Control ctlScreen)
+        {
+            List<string> lstErrors = new List<string>();
+            foreach (FieldInfo fiField in ctlScreen.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                ErrorProvider objProvider = fiField.GetValue(ctlScreen) as ErrorProvider;
+                object objInputs = fiField.FieldType == typeof(VelvaTroInputs) ? fiField.GetValue(ctlScreen) : null;
+                if (objInputs != null) { objProvider = ((VelvaTroInputs)objInputs).errproPerSec; }
+                if (objProvider == null) { continue; }
+                Stack<Control> stkControls = new Stack<Control>(new[] { ctlScreen });
+                while (stkControls.Count > 0)
+                {
+                    Control ctlItem = stkControls.Pop();
+                    if (objProvider.GetError(ctlItem) != "") { lstErrors.Add(ctlItem.Name + ": " + objProvider.GetError(ctlItem)); }
+                    foreach (Control ctlChild in ctlItem.Controls) { stkControls.Push(ctlChild); }
+                }
+            }
+            return string.Join("; ", lstErrors);
+        }
+
+        /// <summary>Opens the screen in the host panel and clicks its Save &amp; Continue; returns the screen then shown.</summary>
+        private Control SaveAndContinue(Control ctlScreen)
+        {
+            if (ctlScreen.Parent == null) { pnlHost.Controls.Add(ctlScreen); }
+            Find<UltraButton>(ctlScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+            return pnlHost.Controls.Count > 0 ? pnlHost.Controls[pnlHost.Controls.Count - 1] : null;
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dt = XMLConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        [Fact]
+        public void TaxpayerInfoSavesThePrimaryTaxpayerAndShowsItWhenReopened()
+        {
+            JALVOTIXFedTaxpayerInfo objScreen = new JALVOTIXFedTaxpayerInfo();
+            pnlHost.Controls.Add(objScreen);
+            SetText(objScreen, "txtSSN", "123-45-6789");
+            SetText(objScreen, "txtFirstName", "ANNA");
+            SetText(objScreen, "txtLastName", "SMITH");
+            Find<TextBox>(objScreen, "txtOccupation").Text = "TEACHER";
+            SetText(objScreen, "txtEmail", "anna@example.com");
+            SetText(objScreen, "txtAreacode", "555");
+            SetText(objScreen, "txtPhone", "2345678");
+            Find<UltraOptionSet>(objScreen, "rdoCustF1095ARecvIndPr").CheckedIndex = 1;
+
+            Control objNext = SaveAndContinue(objScreen);
+
+            Assert.True(objNext is JALVOTIXFedTaxpayerAddr, Errors(objScreen));
+            Assert.Equal("123456789", Value("select ssn from customer where relation='P'", "ssn"));
+            Assert.Equal("ANNA", Value("select first_name from customer where relation='P'", "first_name"));
+            JALVOTIXFedTaxpayerInfo objReopened = new JALVOTIXFedTaxpayerInfo();
+            Assert.Equal("SMITH", Find<JALVOTIXTxtBox>(objReopened, "txtLastName").JALVOTIXText);
+            Assert.Equal("1980", Find<UltraComboEditor>(objReopened, "cboBirthYear").Value);
+        }
+    
+        [Fact]
+        public void TaxpayerInfoReportsAWrongSsnAndSavesNothing()
+        {
+            JALVOTIXFedTaxpayerInfo objScreen = new JALVOTIXFedTaxpayerInfo();
+            pnlHost.Controls.Add(objScreen);
+            SetText(objScreen, "txtSSN", "12-34");
+            SetText(objScreen, "txtLastName", "SMITH");
+
+            Assert.Same(objScreen, SaveAndContinue(objScreen));
+            Assert.Contains("txtSSN: " + BraneNo.getErrorMessage("SsnErr"), Errors(objScreen));
+            Assert.Equal("LEE", Value("select last_name from customer where relation='P'", "last_name"));
+        }
+
+        /// <summary>Adds a dependent through the dependent dialog the way the summary's Add opens it.</summary>
+        private decimal AddDependent(string strSSN, string strFirstName, string strRelation)
+        {
+            jalriFenDependentInfo frmDependent = new jalriFenDependentInfo("Add", 0);
+            frmDependent.Show();
+            SetText(frmDependent, "txtDepSSN", strSSN);
+            SetText(frmDependent, "txtRetypeDepSSN", strSSN);
+            SetText(frmDependent, "txtDepFirstName", strFirstName);
+            SetText(frmDependent, "txtDepLastName", "LEE");
+            Find<UltraComboEditor>(frmDependent, "cboDepRelation").Value = strRelation;
+            Find<UltraComboEditor>(frmDependent, "cboDepBirthMonth").Value = "03";
+            Find<UltraComboEditor>(frmDependent, "cboDepBirthDay").Value = "04";
+            Find<UltraComboEditor>(frmDependent, "cboDepBirthYear").Value = "2015";
+            Find<UltraComboEditor>(frmDependent, "cboMonthsLived").Value = "12";
+            Find<UltraOptionSet>(frmDependent, "rdoDepLive").Value = "Y";
+            Find<UltraOptionSet>(frmDependent, "rdoDepResident").Value = "Y";
+            Find<UltraOptionSet>(frmDependent, "rdoDepDependent").Value = "1";
+            Find<UltraButton>(frmDependent, "cmdJALVOTIXSaveandContinue").PerformClick();
+            string strID = Value("select customerID from customer where ssn='" + strSSN.Replace("-", "") + "'", "customerID");
+            Assert.True(strID != null, Errors(frmDependent));
+            return Convert.ToDecimal(strID);
+        }
+
+        [Fact]
+        public void DependentDialogSavesADependentThatTheSummaryListsAndEditShows()
+        {
+            decimal decID = AddDependent("222-33-4444", "MIA", "D");
+
+            Assert.Equal("D", Value("select det_relation from customer where customerID='" + decID + "'", "det_relation"));
+            Assert.Equal("2015", Value("select birthyear from customer where customerID='" + decID + "'", "birthyear"));
+            JALVOTIXFedDependentSummary objSummary = new JALVOTIXFedDependentSummary();
+            pnlHost.Controls.Add(objSummary);
+            Assert.Contains(objSummary.Controls.Find("lvwDependentSummary", true).OfType<ListView>().Single().Items.Cast<ListViewItem>(),
+                itmDependent => itmDependent.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(subItem => subItem.Text.Contains("MIA")));
+            jalriFenDependentInfo frmEdit = new jalriFenDependentInfo("Edit", decID);
+            Assert.Equal("MIA", Find<JALVOTIXTxtBox>(frmEdit, "txtDepFirstName").JALVOTIXText);
+            Assert.Equal("D", Find<UltraComboEditor>(frmEdit, "cboDepRelation").Value);
+            Assert.Equal("03", Find<UltraComboEditor>(frmEdit, "cboDepBirthMonth").Value);
+            frmEdit.Dispose();
+        }
+
+        [Fact]
+        public void AW7DependentGetsTheFirstPlaceholderNumberNotInUse()
+        {
+            XMLConnect.XMLQuery("insert into customer where relation='D' & ssn='955001003'");
+            jalriFenDependentInfo frmDependent = new jalriFenDependentInfo("Add", 0);
+
+            Find<CheckBox>(frmDependent, "chkDeptCreateW7Ind").Checked = true;
+            Assert.Equal("955-00-1004", Find<JALVOTIXTxtBox>(frmDependent, "txtDepSSN").JALVOTIXText);
+            Find<CheckBox>(frmDependent, "chkDeptCreateW7Ind").Checked = false;
+            Find<CheckBox>(frmDependent, "chkDepDiedNothaveSSNInd").Checked = true;
+            Assert.Equal("855-00-1003", Find<JALVOTIXTxtBox>(frmDependent, "txtDepSSN").JALVOTIXText);
+            frmDependent.Dispose();
+        }
+
+        [Fact]
+        public void NonresidentEligibilityLeadsToTheWeightedDaysOfPresence()
+        {
+            JALVOTIXFed1040NREligibility objEligibility = new JALVOTIXFed1040NREligibility();
+            Find<UltraOptionSet>(objEligibility, "rdoGreenCardInd").Value = "0";
+            Find<UltraOptionSet>(objEligibility, "rdoCurrYear31Ind").Value = "1";
+            Find<UltraOptionSet>(objEligibility, "rdoTreatyIncInd").Value = "0";
+
+            Control objSubTest = SaveAndContinue(objEligibility);
+
+            Assert.IsType<JALVOTIXFed1040NREligSubTest>(objSubTest);
+            Assert.Equal("1", Value("select curr_year_31_ind from f1040nr_eligible", "curr_year_31_ind"));
+            Assert.Equal("0", Value("select green_card_ind from f1040nr_eligible", "green_card_ind"));
+            SetText(objSubTest, "txtPhyPrntUsTaxyearCnt", "120");
+            SetText(objSubTest, "txtPhyPrntUsPryrM1Cnt", "150");
+            SetText(objSubTest, "txtPhyPrntUsPryrM2Cnt", "180");
+            Assert.IsType<JALVOTIXFed8840Info>(SaveAndContinue(objSubTest));
+            Assert.Equal(200, BraneNo.FormatDouble(Value("select phy_prnt_us_noofdays_tot from f1040nr_eligible", "phy_prnt_us_noofdays_tot")));
+        }
+
+        [Fact]
+        public void NonresidentEligibilityNeedsEveryAnswer()
+        {
+            JALVOTIXFed1040NREligibility objEligibility = new JALVOTIXFed1040NREligibility();
+            Find<UltraOptionSet>(objEligibility, "rdoGreenCardInd").Value = "0";
+            Find<UltraOptionSet>(objEligibility, "rdoCurrYear31Ind").CheckedIndex = -1;
+            Find<UltraOptionSet>(objEligibility, "rdoTreatyIncInd").Value = "0";
+
+            Assert.Same(objEligibility, SaveAndContinue(objEligibility));
+            Assert.Equal("rdoCurrYear31Ind: Please answer Yes or No.", Errors(objEligibility));
+            Assert.Null(Value("select green_card_ind from f1040nr_eligible", "green_card_ind"));
+        }
+
+        [Fact]
+        public void Form8840PartIListsItsEntriesAndNeedsAVisaAndACitizenship()
+        {
+            XMLConnect.XMLQuery("insert into immigrant_status_gp where immigrant_form_type='F8840' & immigrant_which_part='P1LN1' & immigrant_value='F1' & entered_us_month='08' & entered_us_day='15' & entered_us_year='2023'");
+            JALVOTIXFed8840P1Info objPartI = new JALVOTIXFed8840P1Info();
+            Find<UltraOptionSet>(objPartI, "rdoAppLawfulResidInd").Value = "N";
+
+            Assert.Equal("F1", Find<ListView>(objPartI, "lvwP1Ln1Summary").Items[0].SubItems[1].Text);
+            Assert.Same(objPartI, SaveAndContinue(objPartI));
+            Assert.Equal("lvwP1Ln2Summary: Please enter the country of which you were a citizen.", Errors(objPartI));
+
+            XMLConnect.XMLQuery("insert into statement_cnty_codes where form_type='F8840' & which_part='P1LN2' & cnty_code='IN'");
+            pnlHost.Controls.Clear();
+            objPartI = new JALVOTIXFed8840P1Info();
+            Find<UltraOptionSet>(objPartI, "rdoAppLawfulResidInd").Value = "N";
+            Assert.IsType<JALVOTIXFed8840P2P3Info>(SaveAndContinue(objPartI));
+            Assert.Equal("N", Value("select app_lawful_residind from form_8840", "app_lawful_residind"));
+        }
+
+        [Fact]
+        public void MissingSlcspIsAskedOnlyForMonthsWithAPremiumAndMustBeAboveZero()
+        {
+            XMLConnect.XMLQuery("insert into form_1095a where f1095a_jan_prem_elrevan='500' & f1095a_jan_slcsp_elrevan='0' & f1095a_feb_prem_elrevan='500' & f1095a_feb_slcsp_elrevan='400'");
+            decimal decID = Convert.ToDecimal(Value("select form_1095aID from form_1095a", "form_1095aID"));
+            jalriFenFedF1095AMissingSLCSP frmSlcsp = new jalriFenFedF1095AMissingSLCSP("Edit", decID);
+            frmSlcsp.Show();
+
+            Assert.True(Find<JALVOTIXTxtBox>(frmSlcsp, "txtF1095AJanSlcspElrevan").Enabled);
+            Assert.False(Find<JALVOTIXTxtBox>(frmSlcsp, "txtF1095AFebSlcspElrevan").Enabled);
+            Find<UltraButton>(frmSlcsp, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal("txtF1095AJanSlcspElrevan: Please enter the SLCSP premium for this month.", Errors(frmSlcsp));
+
+            SetText(frmSlcsp, "txtF1095AJanSlcspElrevan", "450");
+            Find<UltraButton>(frmSlcsp, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal("450", Value("select f1095a_jan_slcsp_elrevan from form_1095a", "f1095a_jan_slcsp_elrevan"));
+            Assert.Equal("400", Value("select f1095a_feb_slcsp_elrevan from form_1095a", "f1095a_feb_slcsp_elrevan"));
+        }
+
+        [Fact]
+        public void ACoveredIndividualIsAPersonOfTheReturnOrANamedOtherPerson()
+        {
+            jalriFenFedF1095ACoveredHohInfo frmCovered = new jalriFenFedF1095ACoveredHohInfo(1001, "ADD", 0);
+            frmCovered.Show();
+            Find<UltraComboEditor>(frmCovered, "cboIndivName").Value = "O";
+            Find<UltraButton>(frmCovered, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal("txtOthIndivName: " + BraneNo.getErrorMessage("NameErr"), Errors(frmCovered));
+
+            Find<UltraComboEditor>(frmCovered, "cboIndivName").Value = "P111223333";
+            Find<UltraButton>(frmCovered, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal("P111223333", Value("select f1095a_indiv_name from f1095a_covered_hoh where form_1095a_id='1001'", "f1095a_indiv_name"));
+            Assert.Equal("111223333", Value("select f1095a_indiv_ssn from f1095a_covered_hoh where form_1095a_id='1001'", "f1095a_indiv_ssn"));
+        }
+
+        [Fact]
+        public void AdditionalInformationChecksTheIdentificationProof()
+        {
+            JALVOTIXFedPerAdditionalInformation objScreen = new JALVOTIXFedPerAdditionalInformation();
+            pnlHost.Controls.Add(objScreen);
+            Find<UltraOptionSet>(objScreen, "rdoFedIdentProofIndPr").CheckedIndex = 0;
+            Find<CheckBox>(objScreen, "chkDonotWishDrivIndPr").Checked = false;
+            Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Value = "";
+
+            Assert.Same(objScreen, SaveAndContinue(objScreen));
+            Assert.Contains("cboFedIdTypePr: " + BraneNo.getErrorMessage("ComboSelectErr"), Errors(objScreen));
+
+            Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Value = "PASSPORT";
+            SetText(objScreen, "txtFedIdNumPr", "X1234567");
+            Find<CheckBox>(objScreen, "chkIssuedtNotavailIndPr").Checked = true;
+            Find<CheckBox>(objScreen, "chkExpirdtNotavailIndPr").Checked = true;
+            Assert.IsType<JALVOTIXFedPerF9000Info>(SaveAndContinue(objScreen));
+            Assert.Equal("X1234567", Value("select fed_ID_num_pr from ind_return_info", "fed_ID_num_pr"));
+        }
+    }
+}
