@@ -11,58 +11,29 @@ namespace NorsaVo.EvlaVia.VelvaTro
     /// (line 3, statement_cnty_codes), each kept as a list whose records jalriFenFedPerF8840A43Info
     /// adds and edits.
     /// </summary>
-    public abstract class VelvaTroPartIInfo : UserControl
+    public abstract class VelvaTroPartIInfo : VelvaTroPage
     {
-        protected bool blnErrFlag;
-        protected readonly VelvaTroInputs objInputs;
         private readonly string mstrFormType;
         private readonly ListView lvwP1Ln1Summary, lvwP1Ln2Summary, lvwP1Ln3Summary;
 
-        protected VelvaTroPartIInfo(string strName, string strFormType, string strHead)
+        protected VelvaTroPartIInfo(string strName, string strFormType, string strHead) : base(strName, strHead)
         {
-            this.Name = strName;
             mstrFormType = strFormType;
-            this.AutoScroll = true;
-            this.Size = new System.Drawing.Size(601, 452);
-            objInputs = new VelvaTroInputs(this, strHead);
             lvwP1Ln1Summary = objInputs.AddRecordList("lvwP1Ln1Summary", "1. Type of U.S. visa and date you entered the United States", new string[] { "Visa", "Date entered" },
                 delegate { EditRecord("ADD", 0, "P1LN1"); }, delegate { EditSelected(lvwP1Ln1Summary, "P1LN1"); }, delegate { DeleteSelected(lvwP1Ln1Summary, "immigrant_status_gp"); });
             lvwP1Ln2Summary = objInputs.AddRecordList("lvwP1Ln2Summary", BraneNo.JALVOTIXTaxYearLabel("2. Country or countries of which you were a citizen during XP00"), new string[] { "Country" },
                 delegate { EditRecord("ADD", 0, "P1LN2"); }, delegate { EditSelected(lvwP1Ln2Summary, "P1LN2"); }, delegate { DeleteSelected(lvwP1Ln2Summary, "statement_cnty_codes"); });
             lvwP1Ln3Summary = objInputs.AddRecordList("lvwP1Ln3Summary", "3. Country that issued your passport and passport number", new string[] { "Country", "Passport number" },
                 delegate { EditRecord("ADD", 0, "P1LN3"); }, delegate { EditSelected(lvwP1Ln3Summary, "P1LN3"); }, delegate { DeleteSelected(lvwP1Ln3Summary, "statement_cnty_codes"); });
-            BraneNo.gstrControlName = this.Name;
-
-            ContextMenuStrip cstrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
-            this.ContextMenuStrip = cstrip;
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
-            this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(cmdJALVOTIXBack_Click);
-            objInputs.cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
             ReloadSummaries();
         }
 
-        /// <summary>Adds Back beside Save &amp; Continue once the screen's own inputs stand above it.</summary>
-        protected void AddBackButton()
-        {
-            if (BraneNo.canShowBackButton())
-            {
-                objInputs.AddBackButton(new EventHandler(cmdJALVOTIXBack_Click));
-            }
-        }
-
         /// <summary>Lines 1 and 2 must be filled in; a screen adds checks of its own.</summary>
-        protected virtual void ValidateInputs()
+        protected override void ValidateInputs()
         {
             blnErrFlag = objInputs.SetError(lvwP1Ln1Summary, lvwP1Ln1Summary.Items.Count == 0 ? "Please enter the type of U.S. visa you held." : "");
             blnErrFlag |= objInputs.SetError(lvwP1Ln2Summary, lvwP1Ln2Summary.Items.Count == 0 ? "Please enter the country of which you were a citizen." : "");
         }
-
-        /// <summary>Stores what the screen adds to the lists.</summary>
-        protected virtual void SaveInputs() { }
-
-        /// <summary>The screen that follows.</summary>
-        protected abstract UserControl NextPage();
 
         private void ReloadSummaries()
         {
@@ -112,36 +83,6 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     ReloadSummaries();
                 }
             }
-        }
-
-        private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
-        {
-            ValidateInputs();
-            if (!blnErrFlag)
-            {
-                BraneNo.gstrRegionName = "JALVOTIXUpdate";
-                SaveInputs();
-                XMLConnect.manageSessionHistory("INSERT", this.Name);
-                UserControl ctrlNext = NextPage();
-                ctrlNext.Location = new System.Drawing.Point(0, 0);
-                ctrlNext.Dock = DockStyle.Top;
-                this.Parent.Controls.Add(ctrlNext);
-                this.Parent.Controls[this.Name].Dispose();
-            }
-        }
-
-        private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
-        {
-            BraneNo.gblnIsBackClicked = true;
-            string[] arrHistory = XMLConnect.manageSessionHistory("RETRIEVE", this.Name);
-            if (arrHistory.Length > 0 && !BraneNo.gblnIsFederalTabChangedOnBack)
-            {
-                UserControl ctrlPrevious = (UserControl)VelvaTroFlowNav.getEqualPageObject(arrHistory[1]);
-                ctrlPrevious.Dock = DockStyle.Top;
-                this.Parent.Controls.Add(ctrlPrevious);
-            }
-            this.Parent.Controls[this.Name].Dispose();
-            BraneNo.gblnIsBackClicked = false;
         }
     }
 }

@@ -190,8 +190,26 @@ namespace NorsaVo.TalviRel
         public static string mstrDskCurrVersion = "";
 
         public static bool gblnIsNaviLinkClicked = false;
+        public static bool gblnIsBlockThisProcess = false;
+        public static StringCollection gstrcolVerificationMessages = new StringCollection();
+        public static StringCollection gstrcolLinkMessages = new StringCollection();
+        public static bool gblnIsMiscErrorSet = false;
+        public static bool gblnIsSchCErrorSet = false;
+        public static bool mblnIsFedParentTabChanged = false;
+        public static string gstrActionOnRejSummary = "";
+        // The federal summary offers the state tab next when a state return exists.
+        public static bool gblnCanShowStateTab = true;
         public static bool gblnIsFederalTabChangedOnBack = false;
         public static bool mblnIsFederalTabChanged = false;
+        // Set when a return is opened at the page the user last visited; Back then starts a new history.
+        public static bool gblnIsStartFromLastVisit = false;
+        // Set when a page name of the session history matches no screen and the checklist opens instead.
+        public static bool gblnIsFailedToLoadLastCtrl = false;
+        public static bool gblnCanCallStateCalcInTabChange = false;
+        // How many amended returns may be filed after an accepted one (federal, state, city).
+        public static int gintFedAmdAllowedCnt = 3;
+        public static int gintStAmdAllowedCnt = 3;
+        public static int gintCityAmdAllowedCnt = 3;
         public static string gstrFedFaqHelpFileName = "";
         public enum ConvertType { TOXML, TOORIGINAL }
         public static string gstrSaveErrWarnMsg = "You have entered invalid data on this screen. Do you want to skip the invalid entries and continue?";
@@ -231,6 +249,13 @@ namespace NorsaVo.TalviRel
                 if (chValue < '0' || chValue > '9') { return 0; }
             }
             return 1;
+        }
+
+        //Returns 1 when a Form 5695 qualified manufacturer ID is blank or four letters or digits, else 0
+        public static int IsQM_id_IQPresence(string strQmId)
+        {
+            string strId = (strQmId ?? "").Trim();
+            return (strId == "" || (strId.Length == 4 && IsAlphaNumeric(strId) == 1)) ? 1 : 0;
         }
 
         //Returns 1 when every character is A-Z or 0-9, else 0
@@ -276,6 +301,12 @@ namespace NorsaVo.TalviRel
         public static string FmtAlphaNumSp(string content)
         {
             return Regex.Replace(content ?? "", "[^A-Za-z0-9 ]", "");
+        }
+
+        //Keeps only the letters and spaces of a text, e.g. a foreign province
+        public static string FixAlpha(string content)
+        {
+            return Regex.Replace(content ?? "", "[^A-Za-z ]", "");
         }
 
         //Upper-cases a name and keeps only its letters, digits, spaces and hyphens
@@ -467,6 +498,14 @@ namespace NorsaVo.TalviRel
             return strRelation == "S" ? "955001002" : "955001001";
         }
 
+        // Marks the federal return as paper filed (ind_label.fed_paper_file_ind '1') while any
+        // federal paper-file reason is recorded, and as e-filed ('0') once none is left.
+        public static void SetPaperFileInd()
+        {
+            int intPaperFileInd = XMLConnect.XMLQuery("select paperfile_reasonsID from paperfile_reasons where which_type='FED'").Rows.Count > 0 ? 1 : 0;
+            XMLConnect.XMLQuery("update ind_label set fed_paper_file_ind='" + intPaperFileInd + "'");
+        }
+
         // The number of amended federal returns of the open client (amended_det, FedOrSt FED).
         public static int GlobalFEDAmendedRows()
         {
@@ -488,5 +527,22 @@ namespace NorsaVo.TalviRel
         public static void InitialConnection() { }
 
         #endregion
+    }
+
+    // The buttons of a talsaNorNew message (its ButtonCnt) under the names the screens use:
+    // 1 shows Ok alone, 2 Yes and No (the warning whose Yes bypasses the error).
+    public enum MessageType { Message = 1, WarningWithMessage = 2 }
+
+    public enum enumMessageType { YesOption = 2 }
+
+    public class JALVOTIXMessages
+    {
+        public enum MessageType { DispCancelContinue = 2 }
+    }
+
+    public static class JALVOTIXWarningButtons
+    {
+        public const int OKCancel_Button = 2;
+        public const int YesNo = 2;
     }
 }

@@ -72,14 +72,14 @@ namespace NorsaVo.TalviRel
             yLast = e.Y;
         }
         /// <summary>
-        /// Polls every 500 ms. The timer is stopped before Close so no further tick reaches a
-        /// closed form.
+        /// Polls every 500 ms. The timer keeps ticking until the form is gone: while another
+        /// thread shows a dialog of its own, Close alone does not end this dialog (Mono), and the
+        /// next tick closes it again; the timer goes with the form's components.
         /// </summary>
         private void tmrApplicationBusy_Tick(object sender, EventArgs e)
         {
             if (!BraneNo.gblnIsApplicationBusy)
             {
-                tmrApplicationBusy.Enabled = false;
                 this.Close();
                 return;
             }

@@ -15,6 +15,8 @@ namespace NorsaVo.TalviRel
     /// </summary>
     public class talsaNorNew : Form
     {
+        // The button counts callers pass as ButtonCnt.
+        public enum FormButtonInfo { OKBUTTON = 1, YESNOBUTTON = 2 }
         public bool isMouseDown = false;
         public int xLast = 0;
         public int yLast = 0;

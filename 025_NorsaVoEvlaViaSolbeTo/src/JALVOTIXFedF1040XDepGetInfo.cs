@@ -195,7 +195,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             //if error message is raised then do not navigate to another user control
             if (this.blnErrFlag != true)
             {
-                JALVOTIXFedF1040XTaxPaidExplanation jalvotix = new JALVOTIXFedF1040XTaxPaidExplanation();
+                JALVOTIXFedF1040XExplanationInput jalvotix = new JALVOTIXFedF1040XExplanationInput();
                 jalvotix.Location = new Point(0, 0);
                 jalvotix.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(jalvotix);

@@ -276,7 +276,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 int dep_live_val = BraneNo.FormatInt(txtDepLiveOv.JALVOTIXText.Trim());
                 int dep_notlive_val = BraneNo.FormatInt(txtDepNotliveOv.JALVOTIXText.Trim());
                 int other_dep_val = BraneNo.FormatInt(txtOtherDepOv.JALVOTIXText.Trim());
-                JALVOTIXFedF1040XTaxPaidExplanation newctrl = new JALVOTIXFedF1040XTaxPaidExplanation();
+                JALVOTIXFedF1040XExplanationInput newctrl = new JALVOTIXFedF1040XExplanationInput();
                 newctrl.Location = new System.Drawing.Point(0, 0);
                 newctrl.Dock = System.Windows.Forms.DockStyle.Top;
                 this.Parent.Controls.Add(newctrl);

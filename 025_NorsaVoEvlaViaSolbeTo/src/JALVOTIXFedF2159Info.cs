@@ -563,7 +563,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 
                     if (txtF2159UsAptno.JALVOTIXText != "" || txtF2159UsAptno.JALVOTIXText.Length > 0)
                     {
-                        if (BraneNo.IsAlphaNumericNumsp(txtF2159UsAptno.JALVOTIXText) == false)
+                        if (BraneNo.IsAlphaNumericNumsp(txtF2159UsAptno.JALVOTIXText) == 0)
                         {
                             errproF2159.SetError(txtF2159UsAptno, BraneNo.getErrorMessage("AptnoErr"));
                             txtF2159UsAptno.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -581,7 +581,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     //set the error flag indicate for custom partner montoring purpose 
                     txtF2159UsCity.JALVOTIXErrorFlag = 0;
 
-                    if (txtF2159UsCity.JALVOTIXText == "" || txtF2159UsCity.JALVOTIXText.Length == 0 || txtF2159UsCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtF2159UsCity.JALVOTIXText) == false)
+                    if (txtF2159UsCity.JALVOTIXText == "" || txtF2159UsCity.JALVOTIXText.Length == 0 || txtF2159UsCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtF2159UsCity.JALVOTIXText) == 0)
                     {
                         errproF2159.SetError(txtF2159UsCity, BraneNo.getErrorMessage("CityErr"));
                         txtF2159UsCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -680,7 +680,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     errproF2159.SetError(txtF2159UsZipext, "");
                     if (cboF2159UsState.SelectedIndex != -1 && cboF2159UsState.SelectedIndex != 0)
                     {
-                        if (BraneNo.IsValidZip(cboF2159UsState.Value.ToString(), txtF2159UsZip.JALVOTIXText) == false)
+                        if (BraneNo.IsValidZip(cboF2159UsState.Value.ToString(), txtF2159UsZip.JALVOTIXText) == 0)
                         {
                             errproF2159.SetError(txtF2159UsZip, BraneNo.getErrorMessage("ZipErr"));
                             txtF2159UsZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -763,7 +763,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
                     //set the error flag indicate for custom partner montoring purpose 
                     txtF2159FrgnState.JALVOTIXErrorFlag = 0;
 
-                    if (BraneNo.FmtNamesp1(txtF2159FrgnState.JALVOTIXText) == false)
+                    if (BraneNo.FmtNamesp1(txtF2159FrgnState.JALVOTIXText) == 0)
                     {
                         errproF2159.SetError(txtF2159FrgnState, BraneNo.getErrorMessage("ForeignStateErr"));
                         txtF2159FrgnState.txtData.BackColor = BraneNo.JALVOTIXErrColor;

@@ -271,7 +271,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             #region Health Care
             else if (arrSplit[1].Trim() == "HealthCov")
             {
-                var HealthCovPage = new JALVOTIXFedHealthCareCoverage();
+                var HealthCovPage = new JALVOTIXFedHealthCovEligibility();
                 HealthCovPage.Location = new Point(0, 0);
                 HealthCovPage.Dock = DockStyle.Top;
                 Parent.Controls.Add(HealthCovPage);

@@ -107,9 +107,9 @@ namespace NorsaVo.EvlaVia.SolbeTo
 			{
 				objPageObject = new JALVOTIXFedF1040XExemptions{Location=new System.Drawing.Point(0,0)};
 			}
-			else if(strPageName == "JALVOTIXFedF1040XTaxPaidExplanation")
+			else if(strPageName == "JALVOTIXFedF1040XExplanationInput")
 			{
-				objPageObject = new JALVOTIXFedF1040XTaxPaidExplanation{Location=new System.Drawing.Point(0,0)};
+				objPageObject = new JALVOTIXFedF1040XExplanationInput{Location=new System.Drawing.Point(0,0)};
 			}
 			else if(strPageName == "JALVOTIXFedF4868SummarySecPG1")
 			{

@@ -33,17 +33,17 @@ namespace NorsaVo.EvlaVia.TorneNix
             lvwNames = objInputs.AddList("lvwF8697Names", new[] { "ID", "EIN", "Name" }, new[] { 0, 150, 370 }, out cmdAdd, out cmdEdit, out cmdDelete);
             cmdAdd.Click += delegate { OpenName("ADD", 0); };
             cmdEdit.Click += delegate { if (lvwNames.SelectedItems.Count == 1) { OpenName("Edit", Convert.ToDecimal(lvwNames.SelectedItems[0].Text)); } };
-            cmdDelete.Click += delegate { DeleteSelected(lvwNames, "corp_name_ein_info"); };
+            cmdDelete.Click += delegate { DeleteYear(lvwNames, "corp_name_ein_info"); };
             objInputs.AddLabel("Part I - Regular method: the redetermination years");
             lvwPart1 = objInputs.AddList("lvwF8697Part1", new[] { "ID", "Year ended", "Interest due", "Interest refunded" }, new[] { 0, 150, 180, 180 }, out cmdAdd, out cmdEdit, out cmdDelete);
             cmdAdd.Click += delegate { OpenPart("ADD", 0, "F8697PART1"); };
             cmdEdit.Click += delegate { if (lvwPart1.SelectedItems.Count == 1) { OpenPart("EDIT", Convert.ToDecimal(lvwPart1.SelectedItems[0].Text), "F8697PART1"); } };
-            cmdDelete.Click += delegate { DeleteSelected(lvwPart1, "f8697_part1"); };
+            cmdDelete.Click += delegate { DeleteYear(lvwPart1, "f8697_part1"); };
             objInputs.AddLabel("Part II - Simplified marginal impact method: the redetermination years");
             lvwPart2 = objInputs.AddList("lvwF8697Part2", new[] { "ID", "Year ended", "Interest due", "Interest refunded" }, new[] { 0, 150, 180, 180 }, out cmdAdd, out cmdEdit, out cmdDelete);
             cmdAdd.Click += delegate { OpenPart("ADD", 0, "F8697PART2"); };
             cmdEdit.Click += delegate { if (lvwPart2.SelectedItems.Count == 1) { OpenPart("EDIT", Convert.ToDecimal(lvwPart2.SelectedItems[0].Text), "F8697PART2"); } };
-            cmdDelete.Click += delegate { DeleteSelected(lvwPart2, "f8697_part2"); };
+            cmdDelete.Click += delegate { DeleteYear(lvwPart2, "f8697_part2"); };
             txtNetInterest = objInputs.AddInputBox("txtNetInterestOwe", "Part I net interest you owe or (are owed)");
             txtP2NetInterest = objInputs.AddInputBox("txtP2NetInterestOwe", "Part II net interest you owe or (are owed)");
             txtNetInterest.JALVOTIXReadOnly = txtP2NetInterest.JALVOTIXReadOnly = true;
@@ -126,18 +126,13 @@ namespace NorsaVo.EvlaVia.TorneNix
             this.Parent.Controls[this.Name].Dispose();
         }
 
-        private void DeleteSelected(ListView lvwList, string strTable)
+        /// <summary>A deleted name or year is taken out of the net interest at once.</summary>
+        private void DeleteYear(ListView lvwList, string strTable)
         {
-            if (lvwList.SelectedItems.Count == 1)
+            if (DeleteSelected(lvwList, strTable))
             {
-                talsaNorNew objConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                objConfirm.ShowDialog();
-                if (BraneNo.gblnWarningConfirmInd)
-                {
-                    XMLConnect.XMLQuery("delete from " + strTable + " where " + strTable + "ID='" + BraneNo.FormatNumber(lvwList.SelectedItems[0].Text) + "'");
-                    VerifyAndSaveCustomerInfo();
-                }
                 LoadStoredValues();
+                VerifyAndSaveCustomerInfo();
             }
         }
 

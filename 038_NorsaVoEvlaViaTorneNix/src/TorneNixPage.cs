@@ -36,6 +36,25 @@ namespace NorsaVo.EvlaVia.TorneNix
             return (UserControl)TorneNixFlowNav.getNextPageObject(this.Name, "", "", 0);
         }
 
+        /// <summary>
+        /// Asks whether to delete the record selected in a list of strTable (its ID in the first
+        /// column) and deletes it on Yes; true when it was deleted.
+        /// </summary>
+        protected static bool DeleteSelected(ListView lvwList, string strTable)
+        {
+            if (lvwList.SelectedItems.Count != 1)
+            {
+                return false;
+            }
+            talsaNorNew objConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
+            objConfirm.ShowDialog();
+            if (BraneNo.gblnWarningConfirmInd)
+            {
+                XMLConnect.XMLQuery("delete from " + strTable + " where " + strTable + "ID='" + BraneNo.FormatNumber(lvwList.SelectedItems[0].Text) + "'");
+            }
+            return BraneNo.gblnWarningConfirmInd;
+        }
+
         /// <summary>A list to choose from, to the right of its label, under the inputs before it.</summary>
         protected UltraComboEditor AddCombo(string strName, string strLabel, string[] strValues, string[] strTexts)
         {
@@ -212,16 +231,8 @@ namespace NorsaVo.EvlaVia.TorneNix
 
         private void cmdDelete_Click(object sender, EventArgs e)
         {
-            if (lvwSummary.SelectedItems.Count == 1)
-            {
-                talsaNorNew objConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
-                objConfirm.ShowDialog();
-                if (BraneNo.gblnWarningConfirmInd)
-                {
-                    XMLConnect.XMLQuery("delete from " + mstrTable + " where " + mstrTable + "ID='" + BraneNo.FormatNumber(lvwSummary.SelectedItems[0].Text) + "'");
-                }
-                LoadStoredValues();
-            }
+            DeleteSelected(lvwSummary, mstrTable);
+            LoadStoredValues();
         }
 
         /// <summary>The records are saved by their own screens, so the list has nothing to check or save.</summary>

@@ -3,6 +3,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Drawing;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 
 namespace NorsaVo.BelvaLor
 {
@@ -36,6 +37,34 @@ namespace NorsaVo.BelvaLor
             cmdSave.Name = "cmdSave";
             cmdSave.Location = new Point(gbxF843Inputs.Width - cmdSave.Width - 15, gbxF843Inputs.Height - cmdSave.Height - 15);
             gbxF843Inputs.Controls.Add(cmdSave);
+            // The period combos offer a blank entry, then the months, days and years (from the
+            // year after the tax year down to 1900) as two- and four-digit text.
+            UltraComboEditor[] cboMonths = { cboF843FrmPeriodMon, cboF843ToPeriodMon };
+            UltraComboEditor[] cboDays = { cboF843FrmPeriodDay, cboF843ToPeriodDay };
+            UltraComboEditor[] cboYears = { cboF843FrmPeriodYear, cboF843ToPeriodYear };
+            for (int i = 0; i < 2; i++)
+            {
+                cboMonths[i].Items.Add("");
+                cboDays[i].Items.Add("");
+                cboYears[i].Items.Add("");
+                for (int nMonth = 1; nMonth <= 12; nMonth++)
+                {
+                    cboMonths[i].Items.Add(nMonth.ToString("0#"));
+                }
+                for (int nDay = 1; nDay <= 31; nDay++)
+                {
+                    cboDays[i].Items.Add(nDay.ToString("0#"));
+                }
+                for (int nYear = BraneNo.TaxYear + 1; nYear >= 1900; nYear--)
+                {
+                    cboYears[i].Items.Add(nYear.ToString());
+                }
+            }
+            // The statement link and the table whose rows it shows (see DynamicLabelText).
+            dtLinkLabel = new DataTable();
+            dtLinkLabel.Columns.Add("LinkName");
+            dtLinkLabel.Columns.Add("TableName");
+            dtLinkLabel.Rows.Add("llblPaymentDate", "f843_payment_info");
             fnloadNameValues();
             fnloadAddressValues();
             LoadStoredValues();

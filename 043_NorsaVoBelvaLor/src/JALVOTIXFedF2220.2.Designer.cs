@@ -706,7 +706,7 @@ namespace NorsaVo.BelvaLor
 			this.txtF2220DateOfPayD.AutoSize = false;
 			this.txtF2220DateOfPayD.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			this.txtF2220DateOfPayD.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
-			this.txtF2220DateOfPayD.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
+			this.txtF2220DateOfPayD.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 			this.txtF2220DateOfPayD.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Numeric;
 			this.txtF2220DateOfPayD.InputMask = "{LOC}mm/dd/yyyy";
 			this.txtF2220DateOfPayD.Location = new System.Drawing.Point(494, 225);
@@ -741,7 +741,7 @@ namespace NorsaVo.BelvaLor
 			this.txtF2220DateOfPayC.AutoSize = false;
 			this.txtF2220DateOfPayC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			this.txtF2220DateOfPayC.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
-			this.txtF2220DateOfPayC.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
+			this.txtF2220DateOfPayC.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 			this.txtF2220DateOfPayC.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Numeric;
 			this.txtF2220DateOfPayC.InputMask = "{LOC}mm/dd/yyyy";
 			this.txtF2220DateOfPayC.Location = new System.Drawing.Point(371, 225);
@@ -776,7 +776,7 @@ namespace NorsaVo.BelvaLor
 			this.txtF2220DateOfPayB.AutoSize = false;
 			this.txtF2220DateOfPayB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			this.txtF2220DateOfPayB.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
-			this.txtF2220DateOfPayB.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
+			this.txtF2220DateOfPayB.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 			this.txtF2220DateOfPayB.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Numeric;
 			this.txtF2220DateOfPayB.InputMask = "{LOC}mm/dd/yyyy";
 			this.txtF2220DateOfPayB.Location = new System.Drawing.Point(245, 225);

@@ -348,7 +348,7 @@ namespace NorsaVo.BelvaLor
         private void llblPickList_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // The current code is passed so the picker can open on it.
-            jalriFenBusinessCodeInfo objfrmJALVOTIXBusinessCodeInfo = new jalriFenBusinessCodeInfo(this.txtPbacode.Text);
+            NorsaVo.TalviRel.jalriFenBusinessCodeInfo objfrmJALVOTIXBusinessCodeInfo = new NorsaVo.TalviRel.jalriFenBusinessCodeInfo(this.txtPbacode.Text);
             objfrmJALVOTIXBusinessCodeInfo.ShowDialog();
 
             // A non-empty selection replaces both the code and its description. An empty one

@@ -84,6 +84,9 @@ namespace NorsaVo.BelvaLor
             }
             txtElpayRegno.InputMask = ">AAAAAAAAAAAA";
             txtF3800AIrsRegNum.InputMask = ">AAAAAAAAAAAA";
+            // The registration number of an elective payment or transfer is asked only for the
+            // credits of Form 3800 Part III column (g).
+            txtElpayRegno.Enabled = intF3800PartIIIClnGInd == 1;
             foreach (Control input in Inputs())
             {
                 UltraComboEditor cboDate = input as UltraComboEditor;

@@ -1467,7 +1467,7 @@ namespace NorsaVo.EvlaVia
                 string _AccrualMarketDisElrevan = dsCommonSDataSet.Rows[i]["acc_mrk_dis_elrevan"].ToString().Trim();
                 // Any accrued market discount that IsNumeric rejects, including blank, is set to
                 // '0'.
-                if (IsNumeric(_AccrualMarketDisElrevan.Trim()) == 0)
+                if (BraneNo.IsNumeric(_AccrualMarketDisElrevan.Trim()) == 0)
                 {
                     TalviRel.XMLConnect.XMLQuery("update capital_gain set acc_mrk_dis_elrevan='0' where capital_gainID='" + _sTermID + "'");
                 }

@@ -279,14 +279,14 @@ namespace NorsaVo.EvlaVia
                         cboCityWithholdst1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
-                    else if (LanriTorAllocation.isValidStateCity(cboStateWithholdst1.Value.ToString()) && cboCityWithholdst1.Value != null && cboCityWithholdst1.Value.ToString() == "NOL" && (BraneNo.IsAlphaNumericsp(txtCityWithholdst1Txt.Text.Trim()) == 0 || (txtCityWithholdst1Txt.Text.Trim() == "" && cboStateWithholdst1.Value != null && IsValidAllocState(cboStateWithholdst1.Value.ToString()) && BraneNo.FormatAmount(txtStateTaxWithheld1.Text) > 0)))
+                    else if (LanriTorAllocation.isValidStateCity(cboStateWithholdst1.Value.ToString()) && cboCityWithholdst1.Value != null && cboCityWithholdst1.Value.ToString() == "NOL" && (BraneNo.IsAlphaNumericsp(txtCityWithholdst1Txt.Text.Trim()) == 0 || (txtCityWithholdst1Txt.Text.Trim() == "" && cboStateWithholdst1.Value != null && LanriTorAllocation.isValidStateCity(cboStateWithholdst1.Value.ToString()) && BraneNo.FormatAmount(txtStateTaxWithheld1.Text) > 0)))
                     {
                         errproIncomeSec.SetError(txtCityWithholdst1Txt, "Please select a valid Locality Name");
                         txtCityWithholdst1Txt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
-                else if (BraneNo.IsAlphaNumericsp(txtCityWithholdst1.Text.Trim()) == 0 || (txtCityWithholdst1.Text.Trim() == "" && cboStateWithholdst1.Value != null && IsValidAllocState(cboStateWithholdst1.Value.ToString()) &&
+                else if (BraneNo.IsAlphaNumericsp(txtCityWithholdst1.Text.Trim()) == 0 || (txtCityWithholdst1.Text.Trim() == "" && cboStateWithholdst1.Value != null && LanriTorAllocation.isValidStateCity(cboStateWithholdst1.Value.ToString()) &&
                     BraneNo.FormatAmount(txtStateTaxWithheld1.Text) > 0))
                 {
                     errproIncomeSec.SetError(txtCityWithholdst1, "Please enter valid Locality Name. Please verify that the entry should  be AlphaNumeric");
@@ -315,14 +315,14 @@ namespace NorsaVo.EvlaVia
                     else if (LanriTorAllocation.isValidStateCity(cboStateWithholdst2.Value.ToString()) &&
                         cboCityWithholdst2.Value != null && cboCityWithholdst2.Value.ToString() == "NOL" &&
                         (BraneNo.IsAlphaNumericsp(txtCityWithholdst2Txt.Text.Trim()) == 0 ||
-                        (txtCityWithholdst2Txt.Text.Trim() == "" && cboStateWithholdst2.Value != null && IsValidAllocState(cboStateWithholdst2.Value.ToString()) && BraneNo.FormatAmount(txtStateTaxWithheld2.Text) > 0)))
+                        (txtCityWithholdst2Txt.Text.Trim() == "" && cboStateWithholdst2.Value != null && LanriTorAllocation.isValidStateCity(cboStateWithholdst2.Value.ToString()) && BraneNo.FormatAmount(txtStateTaxWithheld2.Text) > 0)))
                     {
                         errproIncomeSec.SetError(txtCityWithholdst2Txt, "Please select a valid Locality Name");
                         txtCityWithholdst2Txt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
-                else if (BraneNo.IsAlphaNumericsp(txtCityWithholdst2.Text.Trim()) == 0 || (txtCityWithholdst2.Text.Trim() == "" && cboStateWithholdst2.Value != null && IsValidAllocState(cboStateWithholdst2.Value.ToString()) && BraneNo.FormatAmount(txtStateTaxWithheld2.Text) > 0))
+                else if (BraneNo.IsAlphaNumericsp(txtCityWithholdst2.Text.Trim()) == 0 || (txtCityWithholdst2.Text.Trim() == "" && cboStateWithholdst2.Value != null && LanriTorAllocation.isValidStateCity(cboStateWithholdst2.Value.ToString()) && BraneNo.FormatAmount(txtStateTaxWithheld2.Text) > 0))
                 {
                     errproIncomeSec.SetError(txtCityWithholdst2, "Please enter valid Locality Name. Please verify that the entry should  be AlphaNumeric");
                     txtCityWithholdst2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;

@@ -496,7 +496,7 @@ namespace NorsaVo.EvlaVia
 						txtNameOfLocTxt.Visible = false;
 						txtNameOfLocTxt.Text = "";
 						
-						if(this.switchLocVisibility(this.pnlNameOfLoc, this.txtNameOfLoc))
+						if(switchLocVisibility(this.pnlNameOfLoc, this.txtNameOfLoc))
 						{
 							//if the stored location is not a known city of the withholding state, show it in the text box
 							if ( ((LanriTorAllocation.isValidCity(cboStateWithholdst.Value.ToString(), dt.Rows[0]["g1099_loc_name"].ToString()) == false ) && dt.Rows[0]["g1099_loc_name"].ToString() != "" ))

@@ -248,7 +248,7 @@ namespace NorsaVo.EvlaVia
 						txtNameOfLocTxt.Visible = false;
 						txtNameOfLocTxt.Text="";
 
-						if (switchLocVisibility(pnlNameOfLoc, txtNameOfLoc))
+						if (JALVOTIXFedChange1099G.switchLocVisibility(pnlNameOfLoc, txtNameOfLoc))
 						{
 							// A non-empty locality that isValidCity rejects for the chosen state
 							// goes into the free-text box, and the combo is set to "NOL". An empty
@@ -278,7 +278,7 @@ namespace NorsaVo.EvlaVia
 
 						// Same handling as the first locality, using the second state and the
 						// second set of controls.
-						if (switchLocVisibility(pnlNameOfLoc1, txtNameOfLoc1))
+						if (JALVOTIXFedChange1099G.switchLocVisibility(pnlNameOfLoc1, txtNameOfLoc1))
 						{
 							if(!LanriTorAllocation.isValidCity(cboPayerSt1.Value.ToString(), dtbl.Rows[0]["name_of_loc1"].ToString()) && dtbl.Rows[0]["name_of_loc1"].ToString() != "")
 							{

@@ -282,7 +282,7 @@ namespace NorsaVo.EvlaVia
 
                 // The result of switchLocVisibility picks the path. On true, the locality comes
                 // from the city-list combo. Otherwise the free-text box is checked.
-                if (switchLocVisibility(pnlNameOfLoc, txtNameOfLoc))
+                if (JALVOTIXFedChange1099G.switchLocVisibility(pnlNameOfLoc, txtNameOfLoc))
                 {
                     //Checks the locality selected from the city list
                     if (LanriTorAllocation.isValidStateCity(cboPayerSt.Value.ToString()) && cboNameOfLoc.SelectedIndex == -1
@@ -353,7 +353,7 @@ namespace NorsaVo.EvlaVia
                 txtNameOfLoc1.Appearance.BackColor = System.Drawing.Color.White;
                 errproIncomeSec.SetError(txtNameOfLoc1, "");
 
-                if (switchLocVisibility(pnlNameOfLoc1, txtNameOfLoc1))
+                if (JALVOTIXFedChange1099G.switchLocVisibility(pnlNameOfLoc1, txtNameOfLoc1))
                 {
                     //Checks the locality selected from the city list
                     if (LanriTorAllocation.isValidStateCity(cboPayerSt1.Value.ToString()) && cboNameOfLoc1.SelectedIndex == -1

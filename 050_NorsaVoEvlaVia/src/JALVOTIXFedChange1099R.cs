@@ -379,7 +379,7 @@ namespace NorsaVo.EvlaVia
                     strSQLQuery = strSQLQuery + ",loc_tax_withheld1='" + BraneNo.FmtValue(txtLocTaxWithheld1.Text.Trim()) + "'";
                     // When the locality panel is shown, the name comes from the combo or free-text
                     // box. When it is not shown, the plain text box is used.
-                    if (switchLocVisibility(pnlNameOfLoc, txtNameOfLoc))
+                    if (JALVOTIXFedChange1099G.switchLocVisibility(pnlNameOfLoc, txtNameOfLoc))
                     {
                         string strnameOfLocValue = "";
                         // The list value is used only when a state is chosen, that state has a
@@ -402,7 +402,7 @@ namespace NorsaVo.EvlaVia
                         strSQLQuery = strSQLQuery + ",name_of_loc='" + BraneNo.FmtValue(txtNameOfLoc.Text.Trim()) + "'";
                     }
 
-                    if (switchLocVisibility(pnlNameOfLoc1, txtNameOfLoc1))
+                    if (JALVOTIXFedChange1099G.switchLocVisibility(pnlNameOfLoc1, txtNameOfLoc1))
                     {
                         string strnameOfLoc1Value = "";
                         if (cboPayerSt1.Value != null && (LanriTorAllocation.isValidStateCity(cboPayerSt1.Value.ToString())) && (cboNameOfLoc1.Value != null))

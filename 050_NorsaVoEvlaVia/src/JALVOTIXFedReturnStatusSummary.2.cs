@@ -226,7 +226,7 @@ namespace NorsaVo.EvlaVia
                 if (StateName.Trim().Length == 2)
                 {
                     XMLFormConnect.LoadFileContentToMemory();
-                    frmOLTDSKViewStForms objfrm = new frmOLTDSKViewStForms(StateName);
+                    jalriFenStateViewForms objfrm = new jalriFenStateViewForms(StateName);
                     objfrm.ShowDialog();
                 }
             }

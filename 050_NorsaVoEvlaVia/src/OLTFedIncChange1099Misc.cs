@@ -15,7 +15,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 #endregion
 namespace NorsaVo.EvlaVia { 
-    public partial class OLTFedIncChange1099Misc : UserControl
+    public partial class JALVOTIXFedIncChange1099Misc : UserControl
     {
         #region variables declaration
         private bool mblnErrFlag, mblnIsExceptionThrown;
@@ -160,7 +160,7 @@ namespace NorsaVo.EvlaVia {
 
         #endregion
 
-        public OLTFedIncChange1099Misc()
+        public JALVOTIXFedIncChange1099Misc()
         {
             InitializeComponent();
             //If core themes are not enabled, control color will be defaulted to blue colors.
@@ -169,7 +169,7 @@ namespace NorsaVo.EvlaVia {
             BraneNo.gstrControlName = this.Name;
 
             //Set context menu
-            OLTFedContextMenu objFedContMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedContMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContMenu = objFedContMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContMenu;
             // The context menu is built elsewhere, so each handler is attached only if an item

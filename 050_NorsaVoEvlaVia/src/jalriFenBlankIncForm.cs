@@ -361,7 +361,7 @@ namespace NorsaVo.EvlaVia
             else if (mstrAction == "CHANGEADDINFO")
             {
                 this.StartPosition = FormStartPosition.CenterScreen;
-                JALVOTIXFedChangeAdditionalInformation objNewAdditionalInformationForm = new JALVOTIXFedChangeAdditionalInformation();
+                VelvaTro.JALVOTIXFedPerAdditionalInformation objNewAdditionalInformationForm = new VelvaTro.JALVOTIXFedPerAdditionalInformation();
                 this.Controls.Add(objNewAdditionalInformationForm);
                 this.Width = 665;
                 this.Height = 630;

@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using JALVOTIXEncryptionDecryption;
-using OLTOHState;
 using System.Linq.Expressions;
 
 namespace NorsaVo.ZentaNex.OH

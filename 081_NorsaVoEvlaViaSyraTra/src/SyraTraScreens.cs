@@ -478,6 +478,30 @@ namespace NorsaVo.EvlaVia.SyraTra
         }
     }
 
+    public class JALVOTIXFedForm4797Summary : UserControl
+    {
+        public JALVOTIXFedForm4797Summary()
+        {
+            this.Name = "JALVOTIXFedForm4797Summary";
+        }
+    }
+
+    public class JALVOTIXFedFECSummary : UserControl
+    {
+        public JALVOTIXFedFECSummary()
+        {
+            this.Name = "JALVOTIXFedFECSummary";
+        }
+    }
+
+    public class JALVOTIXFedMedWaivPaymts : UserControl
+    {
+        public JALVOTIXFedMedWaivPaymts()
+        {
+            this.Name = "JALVOTIXFedMedWaivPaymts";
+        }
+    }
+
     // The Schedule C business name and address page, docked to add ("Add", 0) or edit a business.
     public class JALVOTIXFedSchCNameAddress : UserControl
     {

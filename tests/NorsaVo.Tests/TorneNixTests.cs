@@ -297,6 +297,82 @@ namespace NorsaVo.Tests
             Assert.True(BraneNo.mblnIsFederalTabChanged);
         }
 
+        [Fact]
+        public void ALookBackYearOfForm8866IsSavedAndListedOnTheForm()
+        {
+            XMLConnect.XMLQuery("insert into form_8866");
+            JALVOTIXFedF8866IntCompInfo objYear = new JALVOTIXFedF8866IntCompInfo("ADD", 0, 1001);
+            SetText(objYear, "txtf8866_tax_redetermined", "9000");
+            SetText(objYear, "txtf8866_tax_reported", "8000");
+            Assert.Same(objYear, SaveAndContinue(objYear));
+
+            Find<UltraComboEditor>(objYear, "cboF8866PriorMon").Value = "12";
+            Find<UltraComboEditor>(objYear, "cboF8866PriorYear").Value = (BraneNo.TaxYear - 2).ToString();
+            Control objForm = SaveAndContinue(objYear);
+
+            Assert.IsType<JALVOTIXFedF8866Info>(objForm);
+            Assert.Equal("1000", Value("select f8866_tax_diff from f8866_intrst_comp where parent_f8866_id='1001'", "f8866_tax_diff"));
+            Assert.Equal("12 / " + (BraneNo.TaxYear - 2), Find<ListView>(objForm, "lvgF8866IntComp").Items[0].SubItems[1].Text);
+        }
+
+        [Fact]
+        public void Form8854BalanceSheetLeadsToSectionBWithTheNetWorth()
+        {
+            XMLConnect.XMLQuery("insert into form_8854");
+            JALVOTIXFedGARLALIO8854P5SchAInfo objSheet = new JALVOTIXFedGARLALIO8854P5SchAInfo("Edit", 1001);
+            SetText(objSheet, "txtf8854_schA_assets_fmv", "2500000");
+            SetText(objSheet, "txtf8854_schA_liab_fmv", "400000");
+
+            Assert.IsType<JALVOTIXFedGARLALIO8854P4SecBInfo>(SaveAndContinue(objSheet));
+            Assert.Equal("2100000", Value("select f8854_schA_net_worth from form_8854 where form_8854ID='1001'", "f8854_schA_net_worth"));
+            jalriFenFedGARLALIO8854P4LN7Info objProperty = new jalriFenFedGARLALIO8854P4LN7Info("Edit", 1001, "ADD", 0, "F8854LN7C");
+            SetText(objProperty, "txtF8854PropertyDesc", "IRA");
+            SetText(objProperty, "txtf8854_spec_taxdefacc_elrevan", "50000");
+            objProperty.VerifyAndSaveCustomerInfo();
+            Assert.Equal("50000", Value("select f8854_spec_taxdefacc_elrevan from f8854_part4_secB_ln7c where form_8854_id='1001'", "f8854_spec_taxdefacc_elrevan"));
+        }
+
+        [Fact]
+        public void AlternativeFuelLinesNeedATypeOfUseAndGoOnToThePage2()
+        {
+            JALVOTIXFedF4136NonTaxAltFuelPg1 objPage = new JALVOTIXFedF4136NonTaxAltFuelPg1("f4136", "ADD", 0);
+            SetText(objPage, "txtPart11Line11Ac", "120");
+            Assert.Same(objPage, SaveAndContinue(objPage));
+
+            Find<UltraComboEditor>(objPage, "cboPart11Line11Aa").Value = "2";
+            Assert.IsType<JALVOTIXFedF4136NonTaxAltFuelPg2>(SaveAndContinue(objPage));
+            Assert.Equal("2", Value("select f4136typeofuseno from form_4136 where f4136part='11' & f4136linenum='a'", "f4136typeofuseno"));
+            Assert.Equal("120", Text(new JALVOTIXFedF4136NonTaxAltFuelPg1("f4136", "EDIT", 0), "txtPart11Line11Ac"));
+        }
+
+        [Fact]
+        public void Form8611BuildingsAreListedAndOpenTheirScreen()
+        {
+            XMLConnect.XMLQuery("insert into form_8611 where f8611_build_bin='AZ-01-00001' & f8611_build_address='1 MAIN ST'");
+            JALVOTIXFedForm8611Summary objSummary = new JALVOTIXFedForm8611Summary();
+            pnlHost.Controls.Add(objSummary);
+            ListView lvwSummary = Find<ListView>(objSummary, "lvwSummary");
+            Assert.Equal("AZ-01-00001", lvwSummary.Items[0].SubItems[1].Text);
+
+            Find<UltraButton>(objSummary, "cmdSummaryAdd").PerformClick();
+            Assert.IsType<JALVOTIXFedFrm8611Info>(pnlHost.Controls[0]);
+        }
+
+        [Fact]
+        public void PassThroughEntitiesNeedAValidEin()
+        {
+            jalriFenFedF8866MulNameEin objDialog = new jalriFenFedF8866MulNameEin("ADD", 0, "1001", "F8697FED");
+            SetText(objDialog, "txtCorpName", "LOOKBACK PARTNERS");
+            SetText(objDialog, "txtCorpEin", "001234567");
+            objDialog.VerifyAndSaveCustomerInfo();
+            Assert.False(objDialog.gblnNeedToCallCalculation);
+
+            SetText(objDialog, "txtCorpEin", "121234567");
+            objDialog.VerifyAndSaveCustomerInfo();
+            Assert.True(objDialog.gblnNeedToCallCalculation);
+            Assert.Equal("LOOKBACK PARTNERS", Value("select corp_name from corp_name_ein_info where corp_which_type='F8697FED' & name_ein_parentId='1001'", "corp_name"));
+        }
+
         #endregion
 
         #region Rules

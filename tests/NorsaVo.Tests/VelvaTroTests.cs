@@ -15,30 +15,37 @@ using JALVOTIXTextControl;
 using NorsaVo.EvlaVia.VelvaTro;
 using NorsaVo.TalviRel;
 using Xunit;
+using static NorsaVo.Tests.VelvaTroReturn;
 
 namespace NorsaVo.Tests
 {
     /// <summary>
-    /// The personal information screens (part 018) hosted as the return header hosts them: each
-    /// in a parent panel, saving to a client file through XMLConnect and opening the next screen.
+    /// A client return open in the return header, as the federal parts' screens run in it: the
+    /// client file and the reference files in a folder of their own, and the screen pane of the
+    /// header, where each screen is hosted and opens the next.
     /// </summary>
-    [Collection("BraneNo globals")]
-    public class VelvaTroTests : IDisposable
+    internal sealed class VelvaTroReturn : IDisposable
     {
         private readonly string mstrFolder;
+        public readonly Control pnlHost;
         private readonly CultureInfo mobjCulture;
         private readonly Form frmReturn = new Form();
-        private readonly Control pnlHost;
 
-        public VelvaTroTests()
+        public VelvaTroReturn(string strFileName, string strCustomerXml)
         {
             pnlHost = BuildReturnHeader(frmReturn);
             frmReturn.Show();
             mobjCulture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-            mstrFolder = Path.Combine(Path.GetTempPath(), "velvatro-" + Guid.NewGuid().ToString("N"));
+            mstrFolder = Path.Combine(Path.GetTempPath(), strFileName.ToLower() + "-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(mstrFolder, "data"));
             Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "references"));
+            foreach (string strReference in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+            {
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strReference)),
+                    JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strReference), BraneNo.JALVOTIXEncryptPassword));
+            }
             BraneNo.gstrApplicationStartPath = mstrFolder;
             BraneNo.gstrApplicationServerPath = mstrFolder;
             BraneNo.gblnViewClientDataOnly = false;
@@ -47,18 +54,15 @@ namespace NorsaVo.Tests
             BraneNo.gblnIsReturnClosing = false;
             BraneNo.gblnIsBackClicked = false;
             XMLConnect.manageSessionHistory("CLEARALL", "");
-            XMLConnect.gstrFileName = "VELVATRO";
+            XMLConnect.gstrFileName = strFileName;
             string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
             if (!File.Exists(strIcon))
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
-                using (FileStream fs = File.Create(strIcon)) { Icon.FromHandle(new Bitmap(16, 16).GetHicon()).Save(fs); }
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
             }
-            File.WriteAllText(Path.Combine(mstrFolder, "data", "VELVATRO" + XMLConnect.mstrCustomerInfoExt), JALVOTIXEncryptDecrypt.EncryptData(
-                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>111223333</ssn>"
-                + "<birthyear>1980</birthyear><birthmonth>01</birthmonth><birthday>02</birthday></customer>"
-                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
-                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind></ind_label></CustomerData>", BraneNo.JALVOTIXEncryptPassword));
+            File.WriteAllText(Path.Combine(mstrFolder, "data", strFileName + XMLConnect.mstrCustomerInfoExt),
+                JALVOTIXEncryptDecrypt.EncryptData(strCustomerXml, BraneNo.JALVOTIXEncryptPassword));
         }
 
         public void Dispose()
@@ -66,6 +70,16 @@ namespace NorsaVo.Tests
             frmReturn.Dispose();
             Thread.CurrentThread.CurrentCulture = mobjCulture;
             Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
         }
 
         /// <summary>
@@ -98,21 +112,26 @@ namespace NorsaVo.Tests
             return splitScreens.Panel2;
         }
 
-        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        public static T Find<T>(Control ctlScreen, string strName) where T : Control
         {
             return (T)ctlScreen.Controls.Find(strName, true).First();
         }
 
-        private static void SetText(Control ctlScreen, string strName, string strText)
+        public static void SetText(Control ctlScreen, string strName, string strText)
         {
             Find<JALVOTIXTxtBox>(ctlScreen, strName).JALVOTIXText = strText;
         }
 
         /// <summary>The messages the screen's error providers show, for the assertion messages.</summary>
-        private static string Errors(Control ctlScreen)
+        public static string Errors(Control ctlScreen)
         {
             List<string> lstErrors = new List<string>();
-            foreach (FieldInfo fiField in ctlScreen.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            List<FieldInfo> lstFields = new List<FieldInfo>();
+            for (Type typScreen = ctlScreen.GetType(); typScreen != typeof(Control); typScreen = typScreen.BaseType)
+            {
+                lstFields.AddRange(typScreen.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly));
+            }
+            foreach (FieldInfo fiField in lstFields)
             {
                 ErrorProvider objProvider = fiField.GetValue(ctlScreen) as ErrorProvider;
                 object objInputs = fiField.FieldType == typeof(VelvaTroInputs) ? fiField.GetValue(ctlScreen) : null;
@@ -130,17 +149,61 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Opens the screen in the host panel and clicks its Save &amp; Continue; returns the screen then shown.</summary>
-        private Control SaveAndContinue(Control ctlScreen)
+        public Control SaveAndContinue(Control ctlScreen)
         {
             if (ctlScreen.Parent == null) { pnlHost.Controls.Add(ctlScreen); }
             Find<UltraButton>(ctlScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
-            return pnlHost.Controls.Count > 0 ? pnlHost.Controls[pnlHost.Controls.Count - 1] : null;
+            return pnlHost.Controls.OfType<UserControl>().LastOrDefault(ctlItem => ctlItem.GetType().Namespace != "System.Windows.Forms");
         }
 
-        private static string Value(string strQuery, string strColumn)
+        /// <summary>Clicks the button, closing the dialog it opens on the way, as the user would.</summary>
+        public static void ClickClosingDialogs(UltraButton cmdButton, params Form[] frmKeep)
+        {
+            EventHandler objCloseDialogs = delegate
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (frmOpen.Modal && !frmKeep.Contains(frmOpen)) { frmOpen.Close(); }
+                }
+            };
+            Application.Idle += objCloseDialogs;
+            try { cmdButton.PerformClick(); }
+            finally { Application.Idle -= objCloseDialogs; }
+        }
+
+        public static string Value(string strQuery, string strColumn)
         {
             DataTable dt = XMLConnect.XMLQuery(strQuery);
             return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+    }
+
+    /// <summary>
+    /// The personal information screens (part 018) hosted as the return header hosts them: each
+    /// in the screen pane, saving to a client file through XMLConnect and opening the next screen.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class VelvaTroTests : IDisposable
+    {
+        private readonly VelvaTroReturn objReturn = new VelvaTroReturn("VELVATRO",
+            "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>111223333</ssn>"
+            + "<birthyear>1980</birthyear><birthmonth>01</birthmonth><birthday>02</birthday></customer>"
+            + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+            + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind></ind_label></CustomerData>");
+
+        public void Dispose()
+        {
+            objReturn.Dispose();
+        }
+
+        private Control pnlHost
+        {
+            get { return objReturn.pnlHost; }
+        }
+
+        private Control SaveAndContinue(Control ctlScreen)
+        {
+            return objReturn.SaveAndContinue(ctlScreen);
         }
 
         [Fact]
@@ -197,7 +260,7 @@ namespace NorsaVo.Tests
             Find<UltraOptionSet>(frmDependent, "rdoDepLive").Value = "Y";
             Find<UltraOptionSet>(frmDependent, "rdoDepResident").Value = "Y";
             Find<UltraOptionSet>(frmDependent, "rdoDepDependent").Value = "1";
-            Find<UltraButton>(frmDependent, "cmdJALVOTIXSaveandContinue").PerformClick();
+            ClickClosingDialogs(Find<UltraButton>(frmDependent, "cmdJALVOTIXSaveandContinue"));
             string strID = Value("select customerID from customer where ssn='" + strSSN.Replace("-", "") + "'", "customerID");
             Assert.True(strID != null, Errors(frmDependent));
             return Convert.ToDecimal(strID);
@@ -333,12 +396,36 @@ namespace NorsaVo.Tests
             Assert.Same(objScreen, SaveAndContinue(objScreen));
             Assert.Contains("cboFedIdTypePr: " + BraneNo.getErrorMessage("ComboSelectErr"), Errors(objScreen));
 
-            Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Value = "PASSPORT";
+            Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Value = "DR LICENSE US";
             SetText(objScreen, "txtFedIdNumPr", "X1234567");
+            Assert.Same(objScreen, SaveAndContinue(objScreen));
+            Assert.Contains("cboFedIdIndentStCdPr: " + BraneNo.getErrorMessage("StateErr"), Errors(objScreen));
+
+            Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Value = "US STATE ID";
+            Find<UltraComboEditor>(objScreen, "cboFedIdIndentStCdPr").SelectedIndex = 1;
             Find<CheckBox>(objScreen, "chkIssuedtNotavailIndPr").Checked = true;
             Find<CheckBox>(objScreen, "chkExpirdtNotavailIndPr").Checked = true;
-            Assert.IsType<JALVOTIXFedPerF9000Info>(SaveAndContinue(objScreen));
+            Assert.True(SaveAndContinue(objScreen) is JALVOTIXFedPerF9000Info, Errors(objScreen));
             Assert.Equal("X1234567", Value("select fed_ID_num_pr from ind_return_info", "fed_ID_num_pr"));
+        }
+
+        [Fact]
+        public void ExtensionBalanceDueIsTheTaxLessPaymentsAndNeverBelowZero()
+        {
+            JALVOTIXFedF4868PaymentInfoPG1 objExtension = new JALVOTIXFedF4868PaymentInfoPG1();
+            pnlHost.Controls.Add(objExtension);
+            SetText(objExtension, "txtLine4", "5000");
+            SetText(objExtension, "txtLine5", "1200");
+            Find<UltraOptionSet>(objExtension, "rdoF4868BankInfoInd").CheckedIndex = 1;
+            SaveAndContinue(objExtension);
+            Assert.Equal("3800", Value("select line6 from ind_4868", "line6"));
+
+            pnlHost.Controls.Clear();
+            objExtension = new JALVOTIXFedF4868PaymentInfoPG1();
+            Assert.Equal("5000", Find<JALVOTIXTxtBox>(objExtension, "txtLine4").JALVOTIXText.Replace(",", "").Replace(".00", ""));
+            SetText(objExtension, "txtLine4", "1000");
+            SaveAndContinue(objExtension);
+            Assert.Equal("0", Value("select line6 from ind_4868", "line6"));
         }
     }
 }

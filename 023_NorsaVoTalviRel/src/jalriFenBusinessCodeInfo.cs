@@ -3,9 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.TalviRel;
 
-namespace NorsaVo.BelvaLor
+namespace NorsaVo.TalviRel
 {
     /// <summary>
     /// Asks for the principal business activity code (or, for Form 4136, the type of use) of a
