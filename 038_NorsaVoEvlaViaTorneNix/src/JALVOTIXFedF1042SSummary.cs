@@ -9,7 +9,7 @@ namespace NorsaVo.EvlaVia.TorneNix
     /// <summary>
     /// Form 1042-S: the statements the filer received (form_1042s). Add and Edit open the
     /// statement in a dialog, which goes on to the income treatment page and closes when that is
-    /// saved; the list then shows the statement again.
+    /// saved (or on Back from the statement); the list then shows the statement again.
     /// </summary>
     public class JALVOTIXFedF1042SSummary : TorneNixSummaryPage
     {
@@ -43,11 +43,17 @@ namespace NorsaVo.EvlaVia.TorneNix
                 frmStatement.Text = "Form 1042-S";
                 frmStatement.Icon = PribeNia.ShowIcon;
                 frmStatement.StartPosition = FormStartPosition.CenterScreen;
-                frmStatement.AutoScroll = true;
+                // The statement and its second page leave by disposing the panel that holds them,
+                // which closes the dialog.
+                Panel pnlStatement = new Panel();
+                pnlStatement.Dock = DockStyle.Fill;
+                pnlStatement.AutoScroll = true;
+                pnlStatement.Disposed += delegate { frmStatement.Close(); };
                 JALVOTIXFedF1042SInputs ucStatement = new JALVOTIXFedF1042SInputs(strAction == "ADD" ? "Add" : "Edit", decRecordID);
                 frmStatement.ClientSize = new Size(ucStatement.Width + SystemInformation.VerticalScrollBarWidth, 600);
                 ucStatement.Dock = DockStyle.Top;
-                frmStatement.Controls.Add(ucStatement);
+                pnlStatement.Controls.Add(ucStatement);
+                frmStatement.Controls.Add(pnlStatement);
                 frmStatement.ShowDialog();
             }
             LoadStoredValues();

@@ -41,7 +41,7 @@ namespace NorsaVo.BelvaLor
                 + "f843_misuse_dye_ind,f843_attrib_erron_ind,"
                 + "f843_int_under_sec_ind,f843_req_net_int_ind,"
                 + "f843_brand_pres_ind,f843_ref_pen_int_ind,f843_heal_insur_prov_ind,"
-                + "f843_oth_spec_ind,f843_oth_expln " +
+                + "f843_oth_spec_ind,f843_oth_expln" +
                 " from form_843");
             if (dt1.Rows.Count > 0)
             {

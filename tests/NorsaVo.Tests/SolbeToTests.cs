@@ -190,6 +190,77 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void RefundSplitOverTwoAccountsIsFiledOnForm8888()
+        {
+            JALVOTIXFedRefundDirDeposit objDeposit = new JALVOTIXFedRefundDirDeposit();
+            splHost.Panel2.Controls.Add(objDeposit);
+            Find<UltraOptionSet>(objDeposit, "rdoRefundDdInd").CheckedIndex = 1;
+            Find<CheckBox>(objDeposit, "chkDDInd").Checked = true;
+            JALVOTIXFedF8888Summary objF8888 = Assert.IsType<JALVOTIXFedF8888Summary>(SaveAndContinue(objDeposit));
+
+            AddForm8888Account("111000025", "1000001", "700");
+            AddForm8888Account("111000025", "1000002", "500");
+            Assert.Equal(2, XMLConnect.XMLQuery("select form_8888ID from form_8888").Rows.Count);
+
+            // The two deposits take the whole refund of 1200.
+            Assert.IsType<JALVOTIXFedF1040ESMethod>(SaveAndContinue(new JALVOTIXFedF8888Summary(1, 0, 0)));
+            Assert.Equal("2", Value("select refund_dd_ind from ind_tax_refund_owe", "refund_dd_ind"));
+            Assert.Equal("1", Value("select f8888_ind from organiser_ind", "f8888_ind"));
+        }
+
+        private static void AddForm8888Account(string strRouting, string strAccount, string strAmount)
+        {
+            jalriFenFedF8888DirDepositInfo frmAccount = new jalriFenFedF8888DirDepositInfo("ADD", 0);
+            frmAccount.Show();
+            Find<UltraOptionSet>(frmAccount, "rdoAccountType1").CheckedIndex = 0;
+            SetText(frmAccount, "txtRoutingNbr1", strRouting);
+            SetText(frmAccount, "txtAccountNbr1", strAccount);
+            SetText(frmAccount, "txtAmount1", strAmount);
+            Find<UltraButton>(frmAccount, "cmdJALVOTIXSaveandContinue").PerformClick();
+        }
+
+        [Fact]
+        public void LastYearsAccountCanBeTakenForTheRefund()
+        {
+            XMLConnect.XMLQuery("insert into py_bank_info where py_routing_nbr='111000025' & py_account_nbr='44556677' & py_account_type='1'");
+            JALVOTIXFedRefundDirDeposit objDeposit = new JALVOTIXFedRefundDirDeposit();
+            splHost.Panel2.Controls.Add(objDeposit);
+            Find<UltraOptionSet>(objDeposit, "rdoRefundDdInd").CheckedIndex = 0;
+            Assert.True(Find<LinkLabel>(objDeposit, "linkPriorInd").Visible);
+
+            string strListed = "";
+            WhenShown<jalriFenFedPayPrYrInfo>(frmPrYr =>
+            {
+                strListed = Find<ListView>(frmPrYr, "lvwPrYrBank").Items[0].SubItems[1].Text;
+                Find<Button>(frmPrYr, "cmdSelect").PerformClick();
+            });
+            typeof(JALVOTIXFedRefundDirDeposit).GetMethod("LinkPriorControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(objDeposit, null);
+
+            Assert.Equal("44556677", strListed);
+
+            Assert.Equal("111000025", Text(objDeposit, "txtRoutingNbr"));
+            Assert.Equal("44556677", Text(objDeposit, "txtAccountNbr"));
+            Assert.Equal(1, Find<UltraOptionSet>(objDeposit, "rdoAccountType").CheckedIndex);
+        }
+
+        /// <summary>Acts on the next dialog of the type once it is shown modally.</summary>
+        private static void WhenShown<T>(Action<T> actDialog) where T : Form
+        {
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer();
+            tmrDialog.Interval = 50;
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault(frm => frm.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actDialog(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        [Fact]
         public void AmountOwedWithAnInstallmentChoiceLeadsToTheForm9465Request()
         {
             XMLConnect.XMLQuery("update ind_tax_refund_owe set overpaid='0',refund='0',elrevan_owe='2500'");

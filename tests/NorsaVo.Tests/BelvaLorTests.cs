@@ -1,0 +1,293 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.BelvaLor;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The business credit and claim screens (part 043) hosted as the forms header hosts them:
+    /// seven panels deep under the label that the refund meter moves, saving to a corporation's
+    /// client file.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class BelvaLorTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly string mstrFormType;
+        private readonly CultureInfo mobjCulture;
+        private readonly Panel pnlHeader = new Panel();
+        private readonly Panel pnlHost;
+
+        public BelvaLorTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFormType = BraneNo.gstrProductFormType;
+            mstrFolder = Path.Combine(Path.GetTempPath(), "belvalor-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "data"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "references"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gstrProductFormType = "1120";
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            XMLConnect.gstrFileName = "BELVALOR";
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+            {
+                WriteEncrypted(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), File.ReadAllText(strRef));
+            }
+            // A calendar-year corporation.
+            WriteEncrypted(Path.Combine(mstrFolder, "data", "BELVALOR" + XMLConnect.mstrCustomerInfoExt),
+                "<CustomerData><ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_name>ACME FARMS INC</ccorp_name><ccorp_ein>123456789</ccorp_ein>"
+                + "<tax_end_year>2025</tax_end_year><tax_end_month>12</tax_end_month><tax_end_date>31</tax_end_date></ccorp_label></CustomerData>");
+            XMLFormConnect.LoadFileContentToMemory();
+            Control ctlLevel = pnlHeader;
+            pnlHeader.Controls.Add(new Label { Name = "lblRefundMeterEvent" });
+            pnlHeader.Controls.Add(new Label { Name = "lblIntializeEvent" });
+            for (int i = 0; i < 6; i++)
+            {
+                Panel pnlLevel = new Panel();
+                ctlLevel.Controls.Add(pnlLevel);
+                ctlLevel = pnlLevel;
+            }
+            pnlHost = (Panel)ctlLevel;
+        }
+
+        public void Dispose()
+        {
+            pnlHeader.Dispose();
+            BraneNo.gstrProductFormType = mstrFormType;
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
+        }
+
+        private static void WriteEncrypted(string strFile, string strXml)
+        {
+            File.WriteAllText(strFile, JALVOTIXEncryptDecrypt.EncryptData(strXml, BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        private static void SetText(Control ctlScreen, string strName, string strText)
+        {
+            Find<Control>(ctlScreen, strName).Text = strText;
+        }
+
+        private static void Click(Control ctlScreen, string strName)
+        {
+            Find<UltraButton>(ctlScreen, strName).PerformClick();
+        }
+
+        /// <summary>Opens a new copy of the screen in the host, as the header does.</summary>
+        private T Open<T>() where T : Control, new()
+        {
+            pnlHost.Controls.Clear();
+            T ctlScreen = new T();
+            pnlHost.Controls.Add(ctlScreen);
+            return ctlScreen;
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dt = XMLFormConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        /// <summary>Acts on the next dialog of the type once it is shown modally.</summary>
+        private static void WhenShown<T>(Action<T> actDialog) where T : Form
+        {
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer();
+            tmrDialog.Interval = 50;
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault(frm => frm.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actDialog(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        /// <summary>Closes the next error list and gives back what it said.</summary>
+        private static Func<string> CloseNextErrorList()
+        {
+            string strErrors = null;
+            WhenShown<valvaNix>(frmErrors =>
+            {
+                strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                frmErrors.Close();
+            });
+            return () => strErrors;
+        }
+
+        [Fact]
+        public void Form2220SavesThePaymentsWithDatesDueAfterTheYearEndAndShowsThemAgain()
+        {
+            JALVOTIXFedF2220 objF2220 = Open<JALVOTIXFedF2220>();
+            SetText(objF2220, "txtF2220TotalTax", "900");
+            SetText(objF2220, "txtF2220PerHoldTax", "100");
+            SetText(objF2220, "txtF2220EstTaxPaidA", "50");
+            Click(objF2220, "cmdSave");
+
+            Assert.Equal("900.00", Value("select f2220_total_tax from form_2220", "f2220_total_tax"));
+            Assert.Equal("03152026", Value("select f2220_date_of_pay_a from form_2220", "f2220_date_of_pay_a"));
+            Assert.Equal("03152026", Value("select f2220_date_of_pay_d from form_2220", "f2220_date_of_pay_d"));
+
+            objF2220 = Open<JALVOTIXFedF2220>();
+            Assert.Equal("50.00", Find<Control>(objF2220, "txtF2220EstTaxPaidA").Text);
+            // 900 of tax less 100 of holding company tax leaves 500 or more: the penalty part opens.
+            Assert.True(Find<Panel>(objF2220, "pnl2220").Enabled);
+        }
+
+        [Fact]
+        public void Form2220PenaltyPartOpensOnlyFor500OfTaxAndRejectsARateOver100()
+        {
+            XMLFormConnect.XMLQuery("update form_2220 set f2220_total_tax='599.00',f2220_per_hold_tax='100.00'");
+            Assert.False(Find<Panel>(Open<JALVOTIXFedF2220>(), "pnl2220").Enabled);
+
+            XMLFormConnect.XMLQuery("update form_2220 set f2220_total_tax='600.00'");
+            JALVOTIXFedF2220 objF2220 = Open<JALVOTIXFedF2220>();
+            Assert.True(Find<Panel>(objF2220, "pnl2220").Enabled);
+            SetText(objF2220, "txtF2220UnderPayLn26PerA", "150");
+            SetText(objF2220, "txtTaxIncCurYrA", "4000");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF2220, "cmdSave");
+
+            Assert.Contains(BraneNo.getErrorMessage("PercentageErr"), strErrors());
+            Assert.Null(Value("select tax_inc_cur_yr_a from form_2220_schA", "tax_inc_cur_yr_a"));
+
+            SetText(objF2220, "txtF2220UnderPayLn26PerA", "5");
+            SetText(objF2220, "txtTaxIncCurYrA", "4000");
+            Click(objF2220, "cmdSave");
+            Assert.Equal("4000.00", Value("select tax_inc_cur_yr_a from form_2220_schA", "tax_inc_cur_yr_a"));
+        }
+
+        [Fact]
+        public void Form8824ListsEachExchangeAndAsksForTheYearOfAPartialDate()
+        {
+            JALVOTIXFedIncF8824 objF8824 = Open<JALVOTIXFedIncF8824>();
+            Click(objF8824, "cmdF8824Add");
+            SetText(objF8824, "txtDescPropGiven", "OFFICE BUILDING");
+            SetText(objF8824, "txtDescPropReceived", "WAREHOUSE");
+            Find<UltraComboEditor>(objF8824, "cboDatePropGivenupMm").Value = "05";
+            Find<UltraComboEditor>(objF8824, "cboDatePropGivenupDd").Value = "10";
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF8824, "cmdJALVOTIXSaveandContinue");
+
+            Assert.Contains("valid year", strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select form_8824ID from form_8824").Rows.Count);
+
+            Find<UltraComboEditor>(objF8824, "cboDatePropGivenupYy").Value = "2015";
+            Click(objF8824, "cmdJALVOTIXSaveandContinue");
+
+            DataGridView dgvSummary = Find<DataGridView>(Open<JALVOTIXFedIncF8824>(), "dgv8824Summary");
+            Assert.Equal(1, dgvSummary.Rows.Count);
+            Assert.Equal("OFFICE BUILDING", dgvSummary.Rows[0].Cells[0].Value);
+            Assert.Equal("WAREHOUSE", dgvSummary.Rows[0].Cells[1].Value);
+        }
+
+        [Fact]
+        public void Form843TakesTheClaimPeriodFromItsDateListsAndShowsTheClaimAgain()
+        {
+            AlreDor objF843 = Open<AlreDor>();
+            Assert.Equal("ACME FARMS INC", Find<Control>(objF843, "txtF843PrimaryFirstName").Text);
+            SetText(objF843, "txtF843Amount", "950");
+            SetText(objF843, "txtOthExplan", "REASONABLE CAUSE");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF843, "cmdSave");
+
+            Assert.Contains(BraneNo.getErrorMessage("YearErr"), strErrors());
+            Assert.Null(Value("select f843_amount from form_843", "f843_amount"));
+
+            string[] strPeriod = { "01", "01", "2024", "12", "31", "2024" };
+            string[] strCombos = { "cboF843FrmPeriodMon", "cboF843FrmPeriodDay", "cboF843FrmPeriodYear", "cboF843ToPeriodMon", "cboF843ToPeriodDay", "cboF843ToPeriodYear" };
+            for (int i = 0; i < strCombos.Length; i++)
+            {
+                Find<UltraComboEditor>(objF843, strCombos[i]).Value = strPeriod[i];
+            }
+            Click(objF843, "cmdSave");
+            Assert.Equal("12312024", Value("select f843_to_period from form_843", "f843_to_period"));
+
+            objF843 = Open<AlreDor>();
+            Assert.Equal("950.00", Find<Control>(objF843, "txtF843Amount").Text);
+            Assert.Equal("REASONABLE CAUSE", Find<Control>(objF843, "txtOthExplan").Text);
+            Assert.Equal("2024", Find<UltraComboEditor>(objF843, "cboF843FrmPeriodYear").Value);
+        }
+
+        [Fact]
+        public void Form3800ListsAPassThroughCreditOnlyForAValidEin()
+        {
+            VallaLin objF3800 = Open<VallaLin>();
+            string strErrors = null;
+            WhenShown<jalriFenFedEinElrevanInfo>(frmEntity =>
+            {
+                SetText(frmEntity, "txtOthCdtEin", "091234567");
+                SetText(frmEntity, "txtOthCdtElrevan", "700");
+                Func<string> strEinErrors = CloseNextErrorList();
+                Click(frmEntity, "cmdSave");
+                strErrors = strEinErrors();
+                SetText(frmEntity, "txtOthCdtEin", "201234567");
+                Click(frmEntity, "cmdSave");
+            });
+            Click(objF3800, "cmdAdd");
+
+            Assert.Contains("Identification", strErrors);
+            DataGridView dgvEntities = Find<DataGridView>(Open<VallaLin>(), "dgvEinElrevanSummary1zz");
+            Assert.Equal(1, dgvEntities.Rows.Count);
+            Assert.Equal("201234567", dgvEntities.Rows[0].Cells[0].Value.ToString());
+            Assert.Equal("OTHER1ZZ", Value("select form_type from oth_cdt_ein_elrevan", "form_type"));
+        }
+
+        [Fact]
+        public void Form3800KeepsTheZzCarryforwardOnlyWhileItHasAnAmount()
+        {
+            VallaLin objF3800 = Open<VallaLin>();
+            SetText(objF3800, "txtF3800CarryFwd1Zz", "800");
+            SetText(objF3800, "txtPassiveActCredit", "250");
+            Click(objF3800, "cmdSave");
+
+            Assert.Equal("800.00", Value("select f3800_carry_fwd1zz from f3800_other_cdt", "f3800_carry_fwd1zz"));
+            Assert.Equal("250.00", Value("select passive_cdt_allowed from general_business_cdt", "passive_cdt_allowed"));
+            Assert.Equal("1", Value("select f3800_ind from oth_cdt_organiser_ind", "f3800_ind"));
+            objF3800 = Open<VallaLin>();
+            Assert.Equal("800.00", Find<Control>(objF3800, "txtF3800CarryFwd1Zz").Text);
+
+            SetText(objF3800, "txtF3800CarryFwd1Zz", "");
+            Click(objF3800, "cmdSave");
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select f3800_other_cdtID from f3800_other_cdt").Rows.Count);
+            Assert.Equal("0", Value("select f3800_ind from oth_cdt_organiser_ind", "f3800_ind"));
+        }
+    }
+}
