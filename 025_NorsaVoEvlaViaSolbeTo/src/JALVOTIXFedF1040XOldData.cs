@@ -239,8 +239,9 @@ namespace NorsaVo.EvlaVia.SolbeTo
             this.lblMainHead.ForeColor = Color.FromArgb(88, 18, 80);
             this.lblMainHead.Location = new Point(5, 5);
             this.lblMainHead.Name = "lblMainHead";
-            this.lblMainHead.Size = new Size(500, 14);
+            this.lblMainHead.Size = new Size(500, 15);
             this.lblMainHead.Text = "Amended Return (Form 1040X) - Original Return";
+            this.lblMainHead.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // lblHR1
             // 
@@ -249,9 +250,18 @@ namespace NorsaVo.EvlaVia.SolbeTo
             this.lblHR1.Name = "lblHR1";
             this.lblHR1.Size = new Size(575, 1);
             // 
+            // amounts
+            // 
+            this.lblTaxPdOrg = NewQuestionLabel("lblTaxPdOrg", "Amount paid with your original return, plus additional tax paid after it was filed", 40, 32);
+            this.txtTaxPdOrg = NewAmountBox("txtTaxPdOrg", 44, 1);
+            this.lblOverPayment = NewQuestionLabel("lblOverPayment", "Overpayment, if any, as shown on your original return or as previously adjusted by the IRS", 85, 32);
+            this.txtOverPayment = NewAmountBox("txtOverPayment", 89, 2);
+            this.lblAppliedToNxtYr = NewQuestionLabel("lblAppliedToNxtYr", "Amount of any new overpayment you want applied to next year's estimated tax", 130, 32);
+            this.txtAppliedToNxtYr = NewAmountBox("txtAppliedToNxtYr", 134, 3);
+            // 
             // rdoExempIncDecInd
             // 
-            this.lblExempIncDecInd = NewQuestionLabel("lblExempIncDecInd", "Are you changing the number of exemptions (you, your spouse or your dependents) claimed on your original return?", 40, 32);
+            this.lblExempIncDecInd = NewQuestionLabel("lblExempIncDecInd", "Are you changing the number of exemptions (you, your spouse or your dependents) claimed on your original return?", 175, 32);
             this.rdoExempIncDecInd.BorderStyle = UIElementBorderStyle.None;
             valueListItem1.DataValue = "1";
             valueListItem1.DisplayText = " Yes";
@@ -259,19 +269,10 @@ namespace NorsaVo.EvlaVia.SolbeTo
             valueListItem2.DisplayText = " No";
             this.rdoExempIncDecInd.Items.AddRange(new ValueListItem[] { valueListItem1, valueListItem2 });
             this.rdoExempIncDecInd.ItemSpacingHorizontal = 20;
-            this.rdoExempIncDecInd.Location = new Point(440, 44);
+            this.rdoExempIncDecInd.Location = new Point(440, 179);
             this.rdoExempIncDecInd.Name = "rdoExempIncDecInd";
             this.rdoExempIncDecInd.Size = new Size(120, 20);
-            this.rdoExempIncDecInd.TabIndex = 1;
-            // 
-            // amounts
-            // 
-            this.lblTaxPdOrg = NewQuestionLabel("lblTaxPdOrg", "Amount paid with your original return, plus additional tax paid after it was filed", 85, 32);
-            this.txtTaxPdOrg = NewAmountBox("txtTaxPdOrg", 89, 2);
-            this.lblOverPayment = NewQuestionLabel("lblOverPayment", "Overpayment, if any, as shown on your original return or as previously adjusted by the IRS", 130, 32);
-            this.txtOverPayment = NewAmountBox("txtOverPayment", 134, 3);
-            this.lblAppliedToNxtYr = NewQuestionLabel("lblAppliedToNxtYr", "Amount of any new overpayment you want applied to next year's estimated tax", 175, 32);
-            this.txtAppliedToNxtYr = NewAmountBox("txtAppliedToNxtYr", 179, 4);
+            this.rdoExempIncDecInd.TabIndex = 4;
             // 
             // cmdJALVOTIXSaveandContinue
             // 
@@ -290,8 +291,8 @@ namespace NorsaVo.EvlaVia.SolbeTo
             // JALVOTIXFedF1040XOldData
             // 
             this.BackColor = Color.White;
-            this.Controls.AddRange(new Control[] { this.lblMainHead, this.lblHR1, this.lblExempIncDecInd, this.rdoExempIncDecInd,
-                this.lblTaxPdOrg, this.txtTaxPdOrg, this.lblOverPayment, this.txtOverPayment, this.lblAppliedToNxtYr, this.txtAppliedToNxtYr,
+            this.Controls.AddRange(new Control[] { this.lblMainHead, this.lblHR1, this.lblTaxPdOrg, this.txtTaxPdOrg, this.lblOverPayment,
+                this.txtOverPayment, this.lblAppliedToNxtYr, this.txtAppliedToNxtYr, this.lblExempIncDecInd, this.rdoExempIncDecInd,
                 this.cmdJALVOTIXSaveandContinue });
             this.Name = "JALVOTIXFedF1040XOldData";
             this.Size = new Size(601, 452);

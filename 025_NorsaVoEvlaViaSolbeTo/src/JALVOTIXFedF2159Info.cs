@@ -108,6 +108,8 @@ namespace NorsaVo.EvlaVia.SolbeTo
                 }
             }
             cboF2159Who.DropDownListWidth = (n * 10);
+            // The taxpayer is the default until an agreement is saved for the spouse.
+            cboF2159Who.SelectedIndex = 0;
             
             mstrQuery = "select ";
             mstrQuery = mstrQuery + "f2159_Who,f2159_employer_name,f2159_frgn_addr_ind,f2159_us_addrs,f2159_us_aptno,f2159_us_city,f2159_us_state,";

@@ -214,7 +214,8 @@ namespace NorsaVo.EvlaVia.SolbeTo
             this.lblHead.ForeColor = Color.FromArgb(88, 18, 80);
             this.lblHead.Location = new Point(6, 5);
             this.lblHead.Name = "lblHead";
-            this.lblHead.Size = new Size(542, 14);
+            this.lblHead.Size = new Size(542, 15);
+            this.lblHead.TextAlign = ContentAlignment.MiddleLeft;
             this.lblHead.Text = "Income from 1099 - PATR                                                                    Schedule C";
             // 
             // lblHR1
@@ -231,7 +232,8 @@ namespace NorsaVo.EvlaVia.SolbeTo
             this.lblSubHead.ForeColor = Color.FromArgb(88, 18, 80);
             this.lblSubHead.Location = new Point(11, 35);
             this.lblSubHead.Name = "lblSubHead";
-            this.lblSubHead.Size = new Size(572, 14);
+            this.lblSubHead.Size = new Size(572, 15);
+            this.lblSubHead.TextAlign = ContentAlignment.MiddleLeft;
             this.lblSubHead.Text = "Select the appropriate Business Name to the following 1099-PATR";
             // 
             // cmdJALVOTIXSaveandContinue

@@ -24,6 +24,42 @@ namespace NorsaVo.BelvaLor
         private const int RowHeight = 28;
 
         /// <summary>
+        /// Makes a popup a fixed dialog centred on its owner, with the title, the program's icon
+        /// and, when it is not empty, the client size given.
+        /// </summary>
+        internal static void Dialog(Form frm, string strTitle, Size size)
+        {
+            frm.Text = strTitle;
+            frm.FormBorderStyle = FormBorderStyle.FixedDialog;
+            frm.StartPosition = FormStartPosition.CenterParent;
+            frm.MaximizeBox = false;
+            frm.MinimizeBox = false;
+            frm.Icon = NorsaVo.TalviRel.PribeNia.ShowIcon;
+            if (!size.IsEmpty)
+            {
+                frm.ClientSize = size;
+            }
+        }
+
+        /// <summary>
+        /// Makes a read-only list that selects one whole row at a time, with a column for each
+        /// name and header pair given.
+        /// </summary>
+        internal static void List(DataGridView dgv, Rectangle bounds, params string[] strColumns)
+        {
+            dgv.Bounds = bounds;
+            dgv.AllowUserToAddRows = false;
+            dgv.ReadOnly = true;
+            dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dgv.MultiSelect = false;
+            dgv.RowHeadersVisible = false;
+            for (int i = 0; i + 1 < strColumns.Length; i += 2)
+            {
+                dgv.Columns.Add(strColumns[i], strColumns[i + 1]);
+            }
+        }
+
+        /// <summary>
         /// Creates every control and component field of owner that is still null, in declaration
         /// order; grid columns go to the grid declared before them (or the next one).
         /// </summary>

@@ -32,13 +32,7 @@ namespace NorsaVo.BelvaLor
             SelectClass = strClass;
             SelectMethod = strMethod;
             SelectConv = strConvention;
-            this.Text = "Form 4562 - Property Information";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Icon = PribeNia.ShowIcon;
-            this.ClientSize = new Size(420, 230);
+            JALVOTIXFedPlainLayout.Dialog(this, "Form 4562 - Property Information", new Size(420, 230));
             cboPropType.Items.Add("GDS", "General Depreciation System (GDS)");
             cboPropType.Items.Add("ADS", "Alternative Depreciation System (ADS)");
             cboPropType.Value = strPropType;

@@ -36,26 +36,10 @@ namespace NorsaVo.BelvaLor
         {
             mstrFormCode = strFormCode;
             mstrSelectedFormNum = strFormOccurNum;
-            this.Text = "Select the Activity";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Icon = PribeNia.ShowIcon;
-            this.ClientSize = new Size(560, 300);
+            JALVOTIXFedPlainLayout.Dialog(this, "Select the Activity", new Size(560, 300));
 
             dgvActivity.Name = "dgvActivity";
-            dgvActivity.Location = new Point(12, 12);
-            dgvActivity.Size = new Size(536, 230);
-            dgvActivity.AllowUserToAddRows = false;
-            dgvActivity.ReadOnly = true;
-            dgvActivity.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dgvActivity.MultiSelect = false;
-            dgvActivity.RowHeadersVisible = false;
-            dgvActivity.Columns.Add("FormName", "Form / Schedule");
-            dgvActivity.Columns.Add("ActivityName", "Activity");
-            dgvActivity.Columns.Add("ActivityCode", "ActivityCode");
-            dgvActivity.Columns.Add("OccuranceNo", "OccuranceNo");
+            JALVOTIXFedPlainLayout.List(dgvActivity, new Rectangle(12, 12, 536, 230), "FormName", "Form / Schedule", "ActivityName", "Activity", "ActivityCode", "ActivityCode", "OccuranceNo", "OccuranceNo");
             dgvActivity.Columns[1].Width = 330;
             dgvActivity.Columns[2].Visible = false;
             dgvActivity.Columns[3].Visible = false;

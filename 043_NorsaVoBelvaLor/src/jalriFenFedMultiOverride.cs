@@ -24,22 +24,8 @@ namespace NorsaVo.BelvaLor
         public jalriFenFedMultiOverride(string strScreenName, string strSectionName, DataTable dtMultiOverRide)
         {
             mdtMultiOverRide = dtMultiOverRide;
-            this.Text = strScreenName + " - " + strSectionName;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Icon = PribeNia.ShowIcon;
-            this.ClientSize = new Size(600, 280);
-            dgvAmounts.Location = new Point(12, 12);
-            dgvAmounts.Size = new Size(576, 210);
-            dgvAmounts.AllowUserToAddRows = false;
-            dgvAmounts.ReadOnly = true;
-            dgvAmounts.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dgvAmounts.MultiSelect = false;
-            dgvAmounts.RowHeadersVisible = false;
-            dgvAmounts.Columns.Add("description", "Description");
-            dgvAmounts.Columns.Add("currentVal", "Amount");
+            JALVOTIXFedPlainLayout.Dialog(this, strScreenName + " - " + strSectionName, new Size(600, 280));
+            JALVOTIXFedPlainLayout.List(dgvAmounts, new Rectangle(12, 12, 576, 210), "description", "Description", "currentVal", "Amount");
             dgvAmounts.Columns[0].Width = 420;
             foreach (DataRow drAmount in dtMultiOverRide.Rows)
             {

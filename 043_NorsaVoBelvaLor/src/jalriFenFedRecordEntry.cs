@@ -41,12 +41,7 @@ namespace NorsaVo.BelvaLor
             mintRecordID = intRecordID;
             mstrLinks = strLinks;
             mstrColumns = strColumns;
-            this.Text = strTitle;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Icon = PribeNia.ShowIcon;
+            JALVOTIXFedPlainLayout.Dialog(this, strTitle, Size.Empty);
             errproRecord.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             int intTop = 15;
             for (int i = 0; i + 2 < mstrColumns.Length; i += 3)

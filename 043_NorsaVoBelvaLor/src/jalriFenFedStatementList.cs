@@ -35,25 +35,10 @@ namespace NorsaVo.BelvaLor
             mstrLinks = strLinks;
             mstrDescColumn = strDescColumn;
             mstrAmountColumn = strAmountColumn;
-            this.Text = strTitle;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Icon = PribeNia.ShowIcon;
-            this.ClientSize = new Size(620, 260);
+            JALVOTIXFedPlainLayout.Dialog(this, strTitle, new Size(620, 260));
 
             dgvStatements.Name = "dgvStatements";
-            dgvStatements.Location = new Point(12, 12);
-            dgvStatements.Size = new Size(480, 200);
-            dgvStatements.AllowUserToAddRows = false;
-            dgvStatements.ReadOnly = true;
-            dgvStatements.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dgvStatements.MultiSelect = false;
-            dgvStatements.RowHeadersVisible = false;
-            dgvStatements.Columns.Add("Description", "Description");
-            dgvStatements.Columns.Add("Amount", "Amount");
-            dgvStatements.Columns.Add("StatementID", "StatementID");
+            JALVOTIXFedPlainLayout.List(dgvStatements, new Rectangle(12, 12, 480, 200), "Description", "Description", "Amount", "Amount", "StatementID", "StatementID");
             dgvStatements.Columns[0].Width = 300;
             dgvStatements.Columns[2].Visible = false;
             dgvStatements.DoubleClick += new EventHandler(cmdEdit_Click);

@@ -212,6 +212,9 @@ namespace NorsaVo.EvlaVia
             //code to Hotfix Customer Data
             CodeToCorrectCustomerData();
 
+            // Under Mono a screen shows its own scroll bar (AutoScroll) only after a layout once it is
+            // shown in the pane, which its handle's creation marks.
+            SplitFedInputScrPreview.Panel2.ControlAdded += delegate (object sender, ControlEventArgs e) { e.Control.HandleCreated += delegate { e.Control.BeginInvoke((MethodInvoker)e.Control.PerformLayout); }; };
             //Code to switch the page on tabindx
             changeTabNavigation(tabIndx);
 

@@ -9,7 +9,7 @@ namespace JALVOTIXTextControl
     {
         // Letters, digits, spaces and the marks of names, addresses, e-mail and file names ( - ' . , & / # @ _ : \ ( ) ).
         AlphaNumeric = 0,
-        Account = AlphaNumeric, AccountNoRetype = AlphaNumeric, ADDRESS = AlphaNumeric,
+        Account = AlphaNumeric, ALPHA = AlphaNumeric, AccountNoRetype = AlphaNumeric, ADDRESS = AlphaNumeric,
         Address = AlphaNumeric, AddressLine = AlphaNumeric, AddressText = AlphaNumeric,
         AddressType = AlphaNumeric, ADDS = AlphaNumeric, Alpha = AlphaNumeric,
         Alpha_Numeric = AlphaNumeric, ALPHABET = AlphaNumeric, Alphabet = AlphaNumeric,
@@ -134,7 +134,7 @@ namespace JALVOTIXTextControl
 
         // Letters, spaces and the marks that names carry ( - ' . ).
         AlphabetsOnly = 8,
-        ALPHA = AlphabetsOnly, AlphabetWithSpace = AlphabetsOnly, AlphaBox = AlphabetsOnly,
+        AlphabetWithSpace = AlphabetsOnly, AlphaBox = AlphabetsOnly,
         AlphaNoCommaPeriod = AlphabetsOnly, ALPHAONLY = AlphabetsOnly,
         AlphaUpperSpace = AlphabetsOnly, AlphaWithSpace = AlphabetsOnly, CHAR = AlphabetsOnly,
         CharOnly = AlphabetsOnly, CityName = AlphabetsOnly, Client_Name = AlphabetsOnly,

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using JALVOTIXDump;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.BelvaLor;
 using NorsaVo.TalviRel;
@@ -15,9 +16,8 @@ using Xunit;
 namespace NorsaVo.Tests
 {
     /// <summary>
-    /// The business credit and claim screens (part 043) hosted as the forms header hosts them:
-    /// seven panels deep under the label that the refund meter moves, saving to a corporation's
-    /// client file.
+    /// The business credit and claim screens (part 043) hosted as the forms header hosts them,
+    /// fourteen panels deep, saving to a corporation's client file.
     /// </summary>
     [Collection("BraneNo globals")]
     public class BelvaLorTests : IDisposable
@@ -53,19 +53,23 @@ namespace NorsaVo.Tests
             {
                 WriteEncrypted(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), File.ReadAllText(strRef));
             }
-            // A calendar-year corporation.
-            WriteEncrypted(Path.Combine(mstrFolder, "data", "BELVALOR" + XMLConnect.mstrCustomerInfoExt),
+            // A calendar-year corporation, in the client file's own encoding.
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "BELVALOR" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
                 "<CustomerData><ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_name>ACME FARMS INC</ccorp_name><ccorp_ein>123456789</ccorp_ein>"
-                + "<tax_end_year>2025</tax_end_year><tax_end_month>12</tax_end_month><tax_end_date>31</tax_end_date></ccorp_label></CustomerData>");
+                + "<tax_end_year>2025</tax_end_year><tax_end_month>12</tax_end_month><tax_end_date>31</tax_end_date></ccorp_label></CustomerData>"));
             XMLFormConnect.LoadFileContentToMemory();
+            // The screens look 7 parents up for these labels and 14 up for the customer strip.
             Control ctlLevel = pnlHeader;
-            pnlHeader.Controls.Add(new Label { Name = "lblRefundMeterEvent" });
-            pnlHeader.Controls.Add(new Label { Name = "lblIntializeEvent" });
-            for (int i = 0; i < 6; i++)
+            for (int i = 13; i > 0; i--)
             {
                 Panel pnlLevel = new Panel();
                 ctlLevel.Controls.Add(pnlLevel);
                 ctlLevel = pnlLevel;
+                if (i == 7)
+                {
+                    pnlLevel.Controls.Add(new Label { Name = "lblRefundMeterEvent" });
+                    pnlLevel.Controls.Add(new Label { Name = "lblIntializeEvent" });
+                }
             }
             pnlHost = (Panel)ctlLevel;
         }

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using JALVOTIXDump;
 using JALVOTIXEncryptionDecryption;
 using JALVOTIXTextControl;
 using NorsaVo.EvlaVia.SolbeTo;
@@ -59,7 +60,7 @@ namespace NorsaVo.Tests
             }
             // A single filer with one dependent child, due a refund of 1200.
             WriteClient("SOLBETO",
-                "<customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>TAYLOR</last_name><ssn>111223333</ssn></customer>"
+                "<customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>TAYLOR</last_name><ssn>111223333</ssn><birthyear>1980</birthyear></customer>"
                 + "<customer><customerID>1002</customerID><relation>D</relation><first_name>BEN</first_name><last_name>TAYLOR</last_name><ssn>222334444</ssn><dep_dependent>1</dep_dependent><det_relation>C</det_relation><dep_live_ind>Y</dep_live_ind><birthyear>2015</birthyear></customer>"
                 + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
                 + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><residentof>TX</residentof><totExempts>2</totExempts><exempt_ind>Y</exempt_ind></ind_label>"
@@ -96,9 +97,11 @@ namespace NorsaVo.Tests
             File.WriteAllText(strFile, JALVOTIXEncryptDecrypt.EncryptData(strXml, BraneNo.JALVOTIXEncryptPassword));
         }
 
+        /// <summary>Writes a client's return in the form the program stores it, and loads it as the program does on opening it.</summary>
         private void WriteClient(string strFileName, string strRecords)
         {
-            WriteEncrypted(Path.Combine(mstrFolder, "data", strFileName + XMLConnect.mstrCustomerInfoExt), "<CustomerData>" + strRecords + "</CustomerData>");
+            File.WriteAllText(Path.Combine(mstrFolder, "data", strFileName + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo("<CustomerData>" + strRecords + "</CustomerData>"));
+            XMLFormConnect.LoadFileContentToMemory();
         }
 
         private static T Find<T>(Control ctlScreen, string strName) where T : Control
@@ -128,6 +131,30 @@ namespace NorsaVo.Tests
         {
             DataTable dt = XMLConnect.XMLQuery(strQuery);
             return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        [Fact]
+        public void EveryScreenOfThePartOpensInTheFederalHeader()
+        {
+            string strFailed = "";
+            foreach (Type typScreen in typeof(JALVOTIXFedTaxSummary).Assembly.GetTypes().Where(t => typeof(UserControl).IsAssignableFrom(t) && !t.IsAbstract))
+            {
+                // The arguments the screens are opened with: the 1040-X indicator "0", a new record,
+                // or the Form 8888 choice of direct deposit alone.
+                object[][] objArguments = { new object[0], new object[] { "0" }, new object[] { "Add", 0m }, new object[] { 1, 0, 0 } };
+                object[] objArgs = objArguments.First(a => typScreen.GetConstructor(a.Select(o => o.GetType()).ToArray()) != null);
+                try
+                {
+                    Control ctlScreen = (Control)Activator.CreateInstance(typScreen, objArgs);
+                    splHost.Panel2.Controls.Add(ctlScreen);
+                    splHost.Panel2.Controls.Clear();
+                }
+                catch (Exception exc)
+                {
+                    strFailed += typScreen.Name + ": " + (exc.InnerException ?? exc).Message + "; ";
+                }
+            }
+            Assert.True(strFailed == "", strFailed);
         }
 
         #region Tax summary and refund
@@ -478,6 +505,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void EstimatedTaxWorksheetTakesNextYearsFilingStatusAndIncome()
+        {
+            JALVOTIXFedF1040ESMethod objMethod = new JALVOTIXFedF1040ESMethod();
+            Find<UltraOptionSet>(objMethod, "rdoF1040EsInd").Value = "1";
+            Find<UltraOptionSet>(objMethod, "rdoOptMethodInd").Value = "1";
+            JALVOTIXFedF1040ESNextYrInfo objNextYr = Assert.IsType<JALVOTIXFedF1040ESNextYrInfo>(SaveAndContinue(objMethod));
+
+            Find<UltraComboEditor>(objNextYr, "cboFilingstatus").SelectedIndex = -1;
+            Assert.Same(objNextYr, SaveAndContinue(objNextYr));
+            Find<UltraComboEditor>(objNextYr, "cboFilingstatus").Value = "joint";
+            SetText(objNextYr, "txtTotAdjGrossInc", "60000");
+            Assert.IsType<JALVOTIXFedF1040ESNextYrInfoPg2>(SaveAndContinue(objNextYr));
+            Assert.Equal("joint", Value("select nxtyr_filing_status from f1040es_taxwksh", "nxtyr_filing_status"));
+            Assert.Equal("60000", Value("select est_nxtyr_AGI from f1040es_taxwksh", "est_nxtyr_AGI"));
+            Assert.Equal("60000", Text(new JALVOTIXFedF1040ESNextYrInfo(), "txtTotAdjGrossInc"));
+        }
+
+        [Fact]
         public void PriorYearTaxMethodAllocatesTheQuartersToAHundredPercent()
         {
             JALVOTIXFedF1040ESMethod objMethod = new JALVOTIXFedF1040ESMethod();
@@ -496,6 +541,27 @@ namespace NorsaVo.Tests
             Assert.IsType<JALVOTIXFedPDFReturnSummary>(SaveAndContinue(objPg2));
             Assert.Equal("25", Value("select alloc_4th_quarter_perc from f1040es_taxwksh", "alloc_4th_quarter_perc"));
             Assert.Equal("1", Value("select estax_alloc_type_ind from f1040es_taxwksh", "estax_alloc_type_ind"));
+        }
+
+        [Fact]
+        public void PayrollDeductionAgreementNeedsTheEmployersAddressAndPhone()
+        {
+            JALVOTIXFedF2159Info objF2159 = new JALVOTIXFedF2159Info("0");
+            splHost.Panel2.Controls.Add(objF2159);
+            SetText(objF2159, "txtF2159UsAddrs", "100 MAIN ST");
+            SetText(objF2159, "txtF2159UsCity", "DA");
+            Find<UltraComboEditor>(objF2159, "cboF2159UsState").Value = "TX";
+            SetText(objF2159, "txtF2159UsZip", "75201");
+            SetText(objF2159, "txtF2159EmpArea", "214");
+            SetText(objF2159, "txtF2159EmpPhone", "5550100");
+            Assert.Same(objF2159, SaveAndContinue(objF2159));
+            Assert.Equal(1, Find<JALVOTIXTxtBox>(objF2159, "txtF2159UsCity").JALVOTIXErrorFlag);
+
+            SetText(objF2159, "txtF2159UsCity", "DALLAS");
+            Assert.IsType<JALVOTIXFedF2159FinancialInfo>(SaveAndContinue(objF2159));
+            Assert.Equal("DALLAS", Value("select f2159_us_city from f2159_payrol_ded_agree", "f2159_us_city"));
+            Assert.Equal("5550100", Value("select f2159_emp_phone from f2159_payrol_ded_agree", "f2159_emp_phone"));
+            Assert.Equal("DALLAS", Text(new JALVOTIXFedF2159Info("0"), "txtF2159UsCity"));
         }
 
         #endregion
@@ -565,6 +631,24 @@ namespace NorsaVo.Tests
             SetText(objExplanation, "txtExpInput1", "CORRECTED W-2 WAGES");
             Assert.IsType<JALVOTIXFed1040xPaymentQues>(SaveAndContinue(objExplanation));
             Assert.Equal("CORRECTED W-2 WAGES#", Value("select exp_input from ind_1040X", "exp_input"));
+        }
+
+        [Fact]
+        public void AmendedBalancePaidByCheckEndsOnTheAmendedReturnSummary()
+        {
+            XMLConnect.XMLQuery("update ind_1040X set elrevan_u_owe='400',refund='0'");
+            JALVOTIXFed1040xPaymentQues objPayment = new JALVOTIXFed1040xPaymentQues();
+            Find<UltraOptionSet>(objPayment, "rdoPayCreditInd").Value = "2";
+            Assert.IsType<JALVOTIXFedRefundDirDeposit>(SaveAndContinue(objPayment));
+            Assert.Equal("1", Value("select bank_info_ind from ind_tax_refund_owe", "bank_info_ind"));
+
+            objPayment = new JALVOTIXFed1040xPaymentQues();
+            Assert.Equal(1, Find<UltraOptionSet>(objPayment, "rdoPayCreditInd").CheckedIndex);
+            Find<UltraOptionSet>(objPayment, "rdoPayCreditInd").Value = "0";
+            JALVOTIXFedF1040XPDFSummary objAmdSummary = Assert.IsType<JALVOTIXFedF1040XPDFSummary>(SaveAndContinue(objPayment));
+            Assert.Equal("YOU OWE TAX $400", Find<Label>(objAmdSummary, "lblElrevanRefundOwe").Text);
+            Assert.Equal("1", Value("select completed_1040X_ind from ind_1040X", "completed_1040X_ind"));
+            Assert.Equal("0", Value("select pay_credit_ind from ind_payments", "pay_credit_ind"));
         }
 
         [Fact]

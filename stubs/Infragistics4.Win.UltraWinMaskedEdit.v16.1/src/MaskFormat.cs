@@ -2,7 +2,7 @@
 // written for this project from its callers: reads the input masks the screens use.
 //   Number masks: "{double:11.2}", "{double:-15.2}" (a leading '-' allows negatives),
 //   "{LOC}nn,nnn,nnn", "nnnnnn.nn": integer and fraction digits, with group separators shown
-//   where the mask has ',' (always for {double:...}).
+//   only where the mask has ',' (a {double:...} mask has none, and the screens save its text as is).
 //   Position masks: '#', '9', '0', 'n' take a digit; 'A', 'a' a letter or digit; 'L', '?' a
 //   letter; '&', 'C' any character; '>' and '<' turn what follows to upper or lower case; '\'
 //   makes the next character a literal; "mm/dd/yyyy" takes digits; anything else is a literal
@@ -71,7 +71,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 format.AllowNegative = match.Groups[1].Length > 0 || match.Groups[2].Length > 0;
                 format.IntegerDigits = int.Parse(match.Groups[3].Value);
                 format.FractionDigits = match.Groups[4].Success ? int.Parse(match.Groups[4].Value) : 0;
-                format.Grouping = true;
+                format.Grouping = false;
                 return format;
             }
             match = NumberMask.Match(text);

@@ -397,6 +397,12 @@ namespace Infragistics.Win.UltraWinTabControl
                         x += width;
                     }
                 }
+                if (tabOrientation == TabOrientation.TopRight)
+                {
+                    // The header row sits at the right end of the control.
+                    for (int i = 0; i < headers.Count; i++)
+                        headers[i] = new KeyValuePair<UltraTab, Rectangle>(headers[i].Key, new Rectangle(headers[i].Value.X + Width - x, 0, headers[i].Value.Width, height));
+                }
                 page = Vertical
                     ? new Rectangle(VerticalHeaderWidth, 0, Math.Max(0, Width - VerticalHeaderWidth), Height)
                     : new Rectangle(0, height, Width, Math.Max(0, Height - height));

@@ -1,0 +1,256 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.CalsaRen;
+using NorsaVo.EvlaVia;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The federal return (part 050) reached as the program reaches it: the individual-returns
+    /// header lists, starts and opens client returns, hosts the federal return header EvlaViaHdr
+    /// and the return status, and the header's menus and change screens work on the client file.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class EvlaViaTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public EvlaViaTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "evlavia-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "data"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "references"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "JALVOTIXClassLibraries"));
+            // The header loads the federal library by name from the program's library folder.
+            File.Copy(typeof(EvlaViaHdr).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.EvlaVia.dll"));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.mblnIsFederalTabChanged = false;
+            BraneNo.gblnIsFederalTabChangedOnBack = false;
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+            {
+                WriteEncrypted(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), File.ReadAllText(strRef));
+            }
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
+        }
+
+        private static void WriteEncrypted(string strFile, string strXml)
+        {
+            File.WriteAllText(strFile, JALVOTIXEncryptDecrypt.EncryptData(strXml, BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        private static void Invoke(object objTarget, string strMethod, params object[] objArgs)
+        {
+            objTarget.GetType().GetMethod(strMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objTarget, objArgs);
+        }
+
+        // A client return with its primary taxpayer, listed in the user's file.
+        private void AddClientReturn(string strClientFile, string strExtraXml)
+        {
+            XMLConnect.gstrFileName = "PRODEMO";
+            XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='" + strClientFile + "' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
+            // A client file is kept in the customer data form the return header stores.
+            File.WriteAllText(Path.Combine(mstrFolder, "data", strClientFile + XMLConnect.mstrCustomerInfoExt), JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>400112222</ssn></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind></ind_label>" + strExtraXml + "</CustomerData>"));
+        }
+
+        private CalsaRenHeaderNew ShowHeader()
+        {
+            CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            return objHeader;
+        }
+
+        private static EvlaViaHdr FederalHeader(CalsaRenHeaderNew objHeader)
+        {
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            return (EvlaViaHdr)tabReturn.Controls["infrJALVOTIXFedPageLayout"].Controls[0];
+        }
+
+        private static Control ShownScreen(EvlaViaHdr objFedHdr)
+        {
+            SplitContainer splScreens = Find<SplitContainer>(objFedHdr, "SplitFedInputScrPreview");
+            return splScreens.Panel2.Controls.Cast<Control>().Last();
+        }
+
+        [Fact]
+        public void NewReturnIsListedAndOpensTheFederalReturnAtThePersonalChecklist()
+        {
+            CalsaRenHeaderNew objHeader = ShowHeader();
+            Find<Button>(objHeader, "cmdNewReturn").PerformClick();
+
+            XMLConnect.gstrFileName = "PRODEMO";
+            DataTable dtClients = XMLConnect.XMLQuery("select CustomerXMLRef,ReturnCreatedDate from oltpro_customer_info");
+            Assert.Equal(1, dtClients.Rows.Count);
+            Assert.StartsWith("PRO", dtClients.Rows[0]["CustomerXMLRef"].ToString());
+            Assert.NotEqual("", dtClients.Rows[0]["ReturnCreatedDate"].ToString());
+            EvlaViaHdr objFedHdr = FederalHeader(objHeader);
+            Assert.Equal("JALVOTIXFedPersonalChkList", ShownScreen(objFedHdr).Name);
+            Assert.Equal(dtClients.Rows[0]["CustomerXMLRef"].ToString(), XMLConnect.gstrFileName);
+        }
+
+        [Fact]
+        public void ClosingAReturnListsItWithItsTaxpayerAndOpensItAgain()
+        {
+            AddClientReturn("PROCLIENT1", "");
+            CalsaRenHeaderNew objHeader = ShowHeader();
+            DataGridView dgvClients = Find<DataGridView>(objHeader, "dgvClientReturns");
+            Assert.Equal("400-11-2222", dgvClients.Rows[0].Cells["ClientSSN"].Value);
+            Assert.Equal("ANN LEE", dgvClients.Rows[0].Cells["ClientName"].Value);
+
+            dgvClients.Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            Assert.Equal("PROCLIENT1", XMLConnect.gstrFileName);
+            XMLConnect.XMLQuery("update customer set first_name='ANNA' where relation='P'");
+            Invoke(objHeader, "llblClientReturns_LinkClicked", null, null);
+
+            Assert.Empty(objHeader.Controls.Find("infrFedStTABctrl", true));
+            Assert.Equal("ANNA LEE", dgvClients.Rows[0].Cells["ClientName"].Value);
+            dgvClients.Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            Assert.IsType<EvlaViaHdr>(FederalHeader(objHeader));
+        }
+
+        [Fact]
+        public void MenuLinksOpenTheirScreensOnceTheReturnHasReachedThem()
+        {
+            AddClientReturn("PROCLIENT2", "<auth_access><auth_accessID>1001</auth_accessID><page_id>1500</page_id></auth_access>");
+            CalsaRenHeaderNew objHeader = ShowHeader();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            EvlaViaHdr objFedHdr = FederalHeader(objHeader);
+            ToolStrip msFederal = (ToolStrip)objFedHdr.Controls["msFederalHeader"];
+            ToolStripMenuItem mnuDeductions = (ToolStripMenuItem)msFederal.Items["infrFedDeductions"];
+            ToolStripMenuItem mnuTaxes = (ToolStripMenuItem)msFederal.Items["infrFedTaxes"];
+            ToolStripMenuItem mnuWages = (ToolStripMenuItem)((ToolStripMenuItem)msFederal.Items["infrFedIncome"]).DropDownItems["llblOtherWagesNav"];
+
+            Assert.True(mnuDeductions.Enabled);
+            Assert.False(mnuTaxes.Enabled);
+            Assert.True(mnuDeductions.DropDownItems["llblItemizedDednav"].Enabled);
+            Assert.False(((ToolStripMenuItem)msFederal.Items["infrFedCredits"]).DropDownItems["llblEducationCreditsNav"].Enabled);
+
+            mnuWages.DropDownItems["llblW2Nav"].PerformClick();
+            Assert.Equal("JALVOTIXFedW2Summary", ShownScreen(objFedHdr).Name);
+            mnuDeductions.DropDownItems["llblItemizedDednav"].PerformClick();
+            Assert.Equal("JALVOTIXFedItemizedDeductions", ShownScreen(objFedHdr).Name);
+            // A group of links opens nothing.
+            mnuWages.PerformClick();
+            Assert.Equal("JALVOTIXFedItemizedDeductions", ShownScreen(objFedHdr).Name);
+        }
+
+        [Fact]
+        public void BackRebuildsTheScreenOfTheHistoryAndAnUnknownPageFallsBackToTheChecklist()
+        {
+            Type tpConvert = typeof(EvlaViaHdr).Assembly.GetType("NorsaVo.EvlaVia.ConvertStringToUserControl");
+            MethodInfo mtLoad = tpConvert.GetMethod("LoadUserControlFromString");
+            AddClientReturn("PROCLIENT3", "");
+            XMLConnect.gstrFileName = "PROCLIENT3";
+
+            BraneNo.gblnIsFailedToLoadLastCtrl = false;
+            Assert.Equal("JALVOTIXFedSchCSummary", ((Control)mtLoad.Invoke(null, new object[] { " JALVOTIXFedSchCSummary " })).Name);
+            Assert.False(BraneNo.gblnIsFailedToLoadLastCtrl);
+            Assert.Equal("JALVOTIXFedPersonalChkList", ((Control)mtLoad.Invoke(null, new object[] { "OLTFedSchCSummary" })).Name);
+            Assert.True(BraneNo.gblnIsFailedToLoadLastCtrl);
+        }
+
+        [Fact]
+        public void FileMyReturnShowsTheFederalStatusOfTheReturn()
+        {
+            AddClientReturn("PROCLIENT4", "<ind_transmission><ind_transmissionID>1001</ind_transmissionID><filed>ACCEPTED</filed></ind_transmission>");
+            CalsaRenHeaderNew objHeader = ShowHeader();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+
+            tabReturn.Tabs["FileMyReturn"].Visible = true;
+            tabReturn.Tabs["FileMyReturn"].Selected = true;
+
+            Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
+            Assert.IsType<JALVOTIXFedReturnStatusSummary>(objStatus);
+            Assert.Contains("ANN LEE", Find<Label>(objStatus, "lblMainHead").Text);
+            DataGridView dgvFederal = Find<DataGridView>(objStatus, "dgvFederalSummary");
+            Assert.Contains(dgvFederal.Rows.Cast<DataGridViewRow>(), drRow => (string)drRow.Cells[0].Value == "Transmission Status");
+        }
+
+        [Fact]
+        public void InterestChangeScreenChecksThePayerNumberAndSavesTheCorrection()
+        {
+            AddClientReturn("PROCLIENT5", "<int1099><int1099ID>1001</int1099ID><payername>FIRST BANK</payername><who>P</who><int_inc>1200</int_inc><payerin>111111111</payerin></int1099>");
+            XMLConnect.gstrFileName = "PROCLIENT5";
+            XMLFormConnect.LoadFileContentToMemory();
+            JALVOTIXFedChange1099INT objChange = new JALVOTIXFedChange1099INT();
+            frmHost.Controls.Add(objChange);
+            frmHost.Show();
+            DataGridView dgvSummary = Find<DataGridView>(objChange, "dgv1099INTSummary");
+            Assert.Equal("FIRST BANK", dgvSummary.Rows[0].Cells[1].Value);
+
+            dgvSummary.Rows[0].Selected = true;
+            Find<UltraButton>(objChange, "cmdEdit").PerformClick();
+            Assert.Equal(BraneNo.InputFieldFmtAmount("1200"), Find<Label>(objChange, "lblIntIncValue").Text);
+            Find<Control>(objChange, "txtPayerin").Text = "12345";
+            Find<Control>(objChange, "txtStateTaxWithheld").Text = "5000";
+            Find<UltraButton>(objChange, "cmdSave").PerformClick();
+            Assert.Equal("111111111", XMLFormConnect.XMLQuery("select payerin from int1099").Rows[0]["payerin"]);
+
+            Find<Control>(objChange, "txtPayerin").Text = "223334444";
+            Find<Control>(objChange, "txtStateTaxWithheld").Text = "60";
+            Find<UltraButton>(objChange, "cmdSave").PerformClick();
+            DataTable dtSaved = XMLFormConnect.XMLQuery("select payerin,state_tax_withheld from int1099");
+            Assert.Equal("223334444", dtSaved.Rows[0]["payerin"]);
+            Assert.Equal("60", dtSaved.Rows[0]["state_tax_withheld"]);
+        }
+    }
+}
