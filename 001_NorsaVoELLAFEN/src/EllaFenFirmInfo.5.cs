@@ -52,7 +52,7 @@ namespace NorsaVo.ELLAFEN
 		private DataGridViewImageColumn EFINStatus;
 		private DataGridViewButtonColumn Browse;
 		private DataGridViewButtonColumn UploadandSave;
-		private DBConnect objDBConnect;
+		private DBConnect objDBConnect = new DBConnect();
 
 		private void dgvEFINSummary_CellMouseLeave(object sender, DataGridViewCellEventArgs e)
 		{

@@ -12,7 +12,7 @@ namespace NorsaVo.ELLAFEN
     {
         #region "variable declaration area"
 
-        DBConnect objDBConnect;
+        DBConnect objDBConnect = new DBConnect();
 
         #endregion "variable declaration area"
 

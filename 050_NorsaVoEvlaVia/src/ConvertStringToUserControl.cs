@@ -1273,9 +1273,9 @@ namespace NorsaVo.EvlaVia
             {
                 myUserControl = new NorsaVo.EvlaVia.SolbeTo.JALVOTIXFedF1040XExemptions() { Location = new System.Drawing.Point(0, 0) };
             }
-            else if (strPageName == "JALVOTIXFedF1040XTaxPaidExplanation")
+            else if (strPageName == "JALVOTIXFedF1040XExplanationInput")
             {
-                myUserControl = new NorsaVo.EvlaVia.SolbeTo.JALVOTIXFedF1040XTaxPaidExplanation() { Location = new System.Drawing.Point(0, 0) };
+                myUserControl = new NorsaVo.EvlaVia.SolbeTo.JALVOTIXFedF1040XExplanationInput() { Location = new System.Drawing.Point(0, 0) };
             }
             else if (strPageName == "JALVOTIXFedF4868SummarySecPG1")
             {

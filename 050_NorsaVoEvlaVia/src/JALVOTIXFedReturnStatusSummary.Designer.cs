@@ -192,6 +192,17 @@ namespace NorsaVo.EvlaVia
             SetUpColumn(this.dataGridViewTextBoxColumn6, "dataGridViewTextBoxColumn6", 10);
             this.dataGridViewTextBoxColumn6.Visible = false;
             this.dgvFedW7ITINDisp.Columns.AddRange(new DataGridViewColumn[] { this.dataGridViewTextBoxColumn4, this.dataGridViewTextBoxColumn5, this.dataGridViewLinkColumn3, this.dataGridViewTextBoxColumn6 });
+            foreach (DataGridView dgvGrid in new DataGridView[] { this.dgvFederalSummary, this.dgvStateSummary, this.dgvFederalForms, this.dgvFedW7ITIN, this.dgvFedW7ITINDisp })
+            {
+                foreach (DataGridViewColumn dgcColumn in dgvGrid.Columns)
+                {
+                    if (dgcColumn is DataGridViewLinkColumn)
+                    {
+                        ((DataGridViewLinkColumn)dgcColumn).LinkColor = Color.FromArgb(141, 29, 128);
+                        ((DataGridViewLinkColumn)dgcColumn).ActiveLinkColor = Color.FromArgb(141, 29, 128);
+                    }
+                }
+            }
             // 
             // gbxFedReturnSummary
             // 
@@ -233,7 +244,7 @@ namespace NorsaVo.EvlaVia
             this.ResumeLayout(false);
         }
 
-        // The status lists are read-only, headerless, white and select one cell at a time.
+        // The status lists are read-only, headerless and white, and select one cell at a time.
         private static void SetUpStatusGrid(DataGridView dgvGrid, string strName, Point ptLocation, Size szGrid)
         {
             dgvGrid.AllowUserToAddRows = false;
@@ -255,13 +266,6 @@ namespace NorsaVo.EvlaVia
         {
             dgcColumn.Name = strName;
             dgcColumn.Width = intWidth;
-            dgcColumn.ReadOnly = true;
-            dgcColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
-            if (dgcColumn is DataGridViewLinkColumn)
-            {
-                ((DataGridViewLinkColumn)dgcColumn).LinkColor = Color.FromArgb(141, 29, 128);
-                ((DataGridViewLinkColumn)dgcColumn).ActiveLinkColor = Color.FromArgb(141, 29, 128);
-            }
         }
     }
 }

@@ -127,7 +127,8 @@ namespace NorsaVo.CalsaRen
         }
 
         /// <summary>
-        /// Starts a new return: a client file name no return uses yet, recorded in the list, and
+        /// Starts a new return: a client file (DSKPRO..., the desktop's customer data files) that no
+        /// return uses yet, written empty in the customer data form and recorded in the list, and
         /// the return opened on it.
         /// </summary>
         private void cmdNewReturn_Click(object sender, EventArgs e)
@@ -136,10 +137,13 @@ namespace NorsaVo.CalsaRen
             string strClientFile;
             do
             {
-                strClientFile = BraneNo.getUniqueRefPROXMLName();
+                strClientFile = "DSK" + BraneNo.getUniqueRefPROXMLName();
             }
             while (XMLConnect.XMLQuery("select oltpro_customer_infoID from oltpro_customer_info where CustomerXMLRef='" + strClientFile + "'").Rows.Count > 0);
             XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='" + strClientFile + "' & ReturnCreatedDate='" + DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt") + "' & FedStatus=''");
+            XMLConnect.gstrFileName = strClientFile;
+            XMLFormConnect.LoadFileContentToMemory();
+            XMLFormConnect.StoreMemoryContentToFile();
             OpenClientReturn(strClientFile);
         }
 

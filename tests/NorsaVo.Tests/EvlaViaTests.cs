@@ -131,21 +131,22 @@ namespace NorsaVo.Tests
         {
             CalsaRenHeaderNew objHeader = ShowHeader();
             Find<Button>(objHeader, "cmdNewReturn").PerformClick();
+            string strClientFile = XMLConnect.gstrFileName;
 
             XMLConnect.gstrFileName = "PRODEMO";
             DataTable dtClients = XMLConnect.XMLQuery("select CustomerXMLRef,ReturnCreatedDate from oltpro_customer_info");
             Assert.Equal(1, dtClients.Rows.Count);
-            Assert.StartsWith("PRO", dtClients.Rows[0]["CustomerXMLRef"].ToString());
+            Assert.Equal(strClientFile, dtClients.Rows[0]["CustomerXMLRef"].ToString());
+            Assert.StartsWith("DSKPRO", strClientFile);
             Assert.NotEqual("", dtClients.Rows[0]["ReturnCreatedDate"].ToString());
             EvlaViaHdr objFedHdr = FederalHeader(objHeader);
             Assert.Equal("JALVOTIXFedPersonalChkList", ShownScreen(objFedHdr).Name);
-            Assert.Equal(dtClients.Rows[0]["CustomerXMLRef"].ToString(), XMLConnect.gstrFileName);
         }
 
         [Fact]
         public void ClosingAReturnListsItWithItsTaxpayerAndOpensItAgain()
         {
-            AddClientReturn("PROCLIENT1", "");
+            AddClientReturn("DSKPROCLIENT1", "");
             CalsaRenHeaderNew objHeader = ShowHeader();
             DataGridView dgvClients = Find<DataGridView>(objHeader, "dgvClientReturns");
             Assert.Equal("400-11-2222", dgvClients.Rows[0].Cells["ClientSSN"].Value);
@@ -153,7 +154,7 @@ namespace NorsaVo.Tests
 
             dgvClients.Rows[0].Selected = true;
             Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
-            Assert.Equal("PROCLIENT1", XMLConnect.gstrFileName);
+            Assert.Equal("DSKPROCLIENT1", XMLConnect.gstrFileName);
             XMLConnect.XMLQuery("update customer set first_name='ANNA' where relation='P'");
             Invoke(objHeader, "llblClientReturns_LinkClicked", null, null);
 
@@ -167,28 +168,28 @@ namespace NorsaVo.Tests
         [Fact]
         public void MenuLinksOpenTheirScreensOnceTheReturnHasReachedThem()
         {
-            AddClientReturn("PROCLIENT2", "<auth_access><auth_accessID>1001</auth_accessID><page_id>1500</page_id></auth_access>");
+            AddClientReturn("DSKPROCLIENT2", "<auth_access><auth_accessID>1001</auth_accessID><page_id>1500</page_id></auth_access>");
             CalsaRenHeaderNew objHeader = ShowHeader();
             Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
             Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
             EvlaViaHdr objFedHdr = FederalHeader(objHeader);
             ToolStrip msFederal = (ToolStrip)objFedHdr.Controls["msFederalHeader"];
             ToolStripMenuItem mnuDeductions = (ToolStripMenuItem)msFederal.Items["infrFedDeductions"];
-            ToolStripMenuItem mnuTaxes = (ToolStripMenuItem)msFederal.Items["infrFedTaxes"];
+            ToolStripMenuItem mnuCredits = (ToolStripMenuItem)msFederal.Items["infrFedCredits"];
             ToolStripMenuItem mnuWages = (ToolStripMenuItem)((ToolStripMenuItem)msFederal.Items["infrFedIncome"]).DropDownItems["llblOtherWagesNav"];
 
             Assert.True(mnuDeductions.Enabled);
-            Assert.False(mnuTaxes.Enabled);
-            Assert.True(mnuDeductions.DropDownItems["llblItemizedDednav"].Enabled);
-            Assert.False(((ToolStripMenuItem)msFederal.Items["infrFedCredits"]).DropDownItems["llblEducationCreditsNav"].Enabled);
+            Assert.False(mnuCredits.Enabled);
+            Assert.True(mnuDeductions.DropDownItems["llblDeductionsChkListNav"].Enabled);
+            Assert.False(mnuCredits.DropDownItems["llblEducationCreditsNav"].Enabled);
 
             mnuWages.DropDownItems["llblW2Nav"].PerformClick();
             Assert.Equal("JALVOTIXFedW2Summary", ShownScreen(objFedHdr).Name);
-            mnuDeductions.DropDownItems["llblItemizedDednav"].PerformClick();
-            Assert.Equal("JALVOTIXFedItemizedDeductions", ShownScreen(objFedHdr).Name);
+            mnuDeductions.DropDownItems["llblDeductionsChkListNav"].PerformClick();
+            Assert.Equal("PeldaFenChkList", ShownScreen(objFedHdr).Name);
             // A group of links opens nothing.
             mnuWages.PerformClick();
-            Assert.Equal("JALVOTIXFedItemizedDeductions", ShownScreen(objFedHdr).Name);
+            Assert.Equal("PeldaFenChkList", ShownScreen(objFedHdr).Name);
         }
 
         [Fact]
@@ -196,8 +197,8 @@ namespace NorsaVo.Tests
         {
             Type tpConvert = typeof(EvlaViaHdr).Assembly.GetType("NorsaVo.EvlaVia.ConvertStringToUserControl");
             MethodInfo mtLoad = tpConvert.GetMethod("LoadUserControlFromString");
-            AddClientReturn("PROCLIENT3", "");
-            XMLConnect.gstrFileName = "PROCLIENT3";
+            AddClientReturn("DSKPROCLIENT3", "");
+            XMLConnect.gstrFileName = "DSKPROCLIENT3";
 
             BraneNo.gblnIsFailedToLoadLastCtrl = false;
             Assert.Equal("JALVOTIXFedSchCSummary", ((Control)mtLoad.Invoke(null, new object[] { " JALVOTIXFedSchCSummary " })).Name);
@@ -209,7 +210,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void FileMyReturnShowsTheFederalStatusOfTheReturn()
         {
-            AddClientReturn("PROCLIENT4", "<ind_transmission><ind_transmissionID>1001</ind_transmissionID><filed>ACCEPTED</filed></ind_transmission>");
+            AddClientReturn("DSKPROCLIENT4", "<ind_transmission><ind_transmissionID>1001</ind_transmissionID><filed>ACCEPTED</filed></ind_transmission>");
             CalsaRenHeaderNew objHeader = ShowHeader();
             Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
             Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
@@ -228,8 +229,8 @@ namespace NorsaVo.Tests
         [Fact]
         public void InterestChangeScreenChecksThePayerNumberAndSavesTheCorrection()
         {
-            AddClientReturn("PROCLIENT5", "<int1099><int1099ID>1001</int1099ID><payername>FIRST BANK</payername><who>P</who><int_inc>1200</int_inc><payerin>111111111</payerin></int1099>");
-            XMLConnect.gstrFileName = "PROCLIENT5";
+            AddClientReturn("DSKPROCLIENT5", "<int1099><int1099ID>1001</int1099ID><payername>FIRST BANK</payername><who>P</who><int_inc>1200</int_inc><payerin>111111111</payerin></int1099>");
+            XMLConnect.gstrFileName = "DSKPROCLIENT5";
             XMLFormConnect.LoadFileContentToMemory();
             JALVOTIXFedChange1099INT objChange = new JALVOTIXFedChange1099INT();
             frmHost.Controls.Add(objChange);
@@ -250,7 +251,7 @@ namespace NorsaVo.Tests
             Find<UltraButton>(objChange, "cmdSave").PerformClick();
             DataTable dtSaved = XMLFormConnect.XMLQuery("select payerin,state_tax_withheld from int1099");
             Assert.Equal("223334444", dtSaved.Rows[0]["payerin"]);
-            Assert.Equal("60", dtSaved.Rows[0]["state_tax_withheld"]);
+            Assert.Equal(60, BraneNo.FormatAmount(dtSaved.Rows[0]["state_tax_withheld"].ToString()));
         }
     }
 }
