@@ -305,7 +305,7 @@ namespace NorsaVo.ELLAFEN
                     ((Control)llblAddMoreEFIN).Visible = false;
                 }
                 // Demo mode hides all EFIN controls and moves the firm box up to where the summary
-                // grid was. The save button is placed 10 pixels below the firm box.
+                // grid was. The save button moves out of the firm box to 10 pixels below it.
                 if (NorsaVo.TalviRel.BraneNo.gblnIsProDemoVersion)
                 {
                     ((Control)llblAddMoreEFIN).Visible = false;
@@ -314,6 +314,7 @@ namespace NorsaVo.ELLAFEN
                     this.lblEfinNotVerifiedWarning.Visible = false;
                     ((Control)cmdEfinInstructions).Visible = false;
                     dgvEFINSummary.Visible = false;
+                    this.Controls.Add(cmdJALVOTIXSaveandContinue);
                     ((Control)cmdJALVOTIXSaveandContinue).Location = new System.Drawing.Point(((Control)cmdJALVOTIXSaveandContinue).Location.X, gbxFirmInfo.Location.Y + gbxFirmInfo.Height + 10);
                 }
                

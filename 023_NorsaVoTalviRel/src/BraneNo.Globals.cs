@@ -139,7 +139,8 @@ namespace NorsaVo.TalviRel
         public static string mstrDskCDKey = "";
         public static string mstrDskSerialKey = "";
         public static string mstrIPAddress = "";
-        public static string mstrProductKey = "";
+        // The edition this program is: the desktop edition, which the code checks as "PRODSK".
+        public static string mstrProductKey = "PRODSK";
         public static int BankRegisterYear = TaxYear;
         public static bool gblnAllowUserDocToIntergrate = false;
         public static bool gblnBlockAuditProtection = false;

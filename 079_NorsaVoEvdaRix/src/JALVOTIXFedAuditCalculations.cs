@@ -1,10 +1,16 @@
 // Stand-in for the federal audit calculation engine of the larger program, which this
 // repository does not hold. The federal screens call it to recalculate the return and read
 // the refund meter, the EIC eligibility and the Form 8965 income figures; rebuilding the
-// whole federal computation would outgrow all of them. The calculations leave the results
-// empty, so the refund meter shows nothing and the EIC screen sees no ineligibility. The
-// Form 8962 poverty lines are the published 2024 guidelines used for tax year 2025.
+// whole federal computation would outgrow all of them. It runs only the calculations that the
+// federal screens' library (NorsaVo.EvlaVia.SolbeTo) holds: Form 8867 and the amended return
+// after the federal calculation, Form 1040-SS in its own; the rest of the results stay empty,
+// so the refund meter shows nothing and the EIC screen sees no ineligibility. The Form 8962
+// poverty lines are the published 2024 guidelines used for tax year 2025.
+using System;
 using System.Data;
+using System.IO;
+using System.Reflection;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.EvdaRix
 {
@@ -51,10 +57,30 @@ namespace NorsaVo.EvdaRix
 
         public static void CalculateFederalReturn()
         {
+            CalculateByName("JALVOTIXFedF8867EICEligiblity");
+            if (XMLConnect.XMLQuery("select ind_1040XID from ind_1040X").Rows.Count > 0)
+            {
+                CalculateByName("JALVOTIXFedF1040XCalculations");
+            }
         }
 
         public static void CalculateF1040SSReturn()
         {
+            CalculateByName("JALVOTIXFedF1040SSCalculation");
+        }
+
+        /// <summary>
+        /// Creates the calculation class of NorsaVo.EvlaVia.SolbeTo, whose constructor computes
+        /// and saves its part of the return; that library references this one, so it is loaded
+        /// by name.
+        /// </summary>
+        private static void CalculateByName(string strClassName)
+        {
+            string strLibrary = BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.EvlaVia.SolbeTo.dll";
+            if (File.Exists(strLibrary))
+            {
+                Activator.CreateInstance(Assembly.LoadFrom(strLibrary).GetType("NorsaVo.EvlaVia.SolbeTo." + strClassName, false, true));
+            }
         }
 
         public static void JALVOTIXCalStateWithheld(int intNonRes)

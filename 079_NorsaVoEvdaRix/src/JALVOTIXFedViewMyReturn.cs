@@ -1,7 +1,7 @@
 // Stand-in for the "view my return" screen of the federal PDF engine, which this repository
 // does not hold. The PDF summaries and the host forms dock it and read which PDFs are still
-// open in a viewer and which forms the return files; both come from the PDF engine
-// (EvdaRixReturnSummary), which fills no form here, so both stay empty.
+// open in a viewer and which forms the return files; the open PDFs come from the PDF engine
+// (EvdaRixReturnSummary), and the filed forms stay empty.
 using System.Collections.Specialized;
 using System.Data;
 using System.Windows.Forms;

@@ -59,7 +59,8 @@ namespace Infragistics.Win.UltraWinEditors
         public int SelectedIndex
         {
             get { return box.SelectedIndex; }
-            set { box.SelectedIndex = value; }
+            // An index past the list (set before the list is filled) selects nothing.
+            set { box.SelectedIndex = value < box.Items.Count ? value : -1; }
         }
 
         public ValueListItem SelectedItem
