@@ -28,8 +28,16 @@ namespace NorsaVo.ELLAFEN
         private void InitLetterSetting()
         {
             OLTHTMLEditor.DocumentText = "<html><body></body></html>";
-            IHTMLDoc = OLTHTMLEditor.Document.DomDocument as mshtml.IHTMLDocument2;
-            IHTMLDoc.designMode = "On";
+            // Under Mono the WebBrowser has no HTML document: the error is logged and the editor stays read-only.
+            try
+            {
+                IHTMLDoc = OLTHTMLEditor.Document.DomDocument as mshtml.IHTMLDocument2;
+                IHTMLDoc.designMode = "On";
+            }
+            catch (System.Exception exDesignMode)
+            {
+                NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exDesignMode.Message);
+            }
             string[] arrFontNameList = new string[] {"Arial", "Arial Black","Arial Narrow", "Book Antiqua",
             "Bookman Old Style","Bookshelf Symbol 7", "Calibri", "Cambria",  "Cambria Math","Candara",
             "Century", "Century Gothic", "Comic Sans MS","Consolas", "Constantia","Corbel", "Courier", "Courier New", 

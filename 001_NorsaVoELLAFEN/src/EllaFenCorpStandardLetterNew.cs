@@ -71,8 +71,16 @@ namespace NorsaVo.ELLAFEN
             this.OLTHTMLEditor.DocumentText = "<html><body></body></html>";
             // The DOM document is taken right after DocumentText is set. designMode "On" makes the
             // WebBrowser editable, which is what turns it into the letter editor.
-            IHTMLDoc = (mshtml.IHTMLDocument2)OLTHTMLEditor.Document.DomDocument;
-            IHTMLDoc.designMode = "On";            
+            // Under Mono the WebBrowser has no HTML document: the error is logged and the editor stays read-only.
+            try
+            {
+                IHTMLDoc = (mshtml.IHTMLDocument2)OLTHTMLEditor.Document.DomDocument;
+                IHTMLDoc.designMode = "On";
+            }
+            catch (Exception exDesignMode)
+            {
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exDesignMode.Message);
+            }
             string[] fontNames = {"Arial","Arial Black",      "Arial Narrow",      "Book Antiqua",
                          "Bookman Old Style", "Bookshelf Symbol 7","Calibri",           "Cambria",
                          "Cambria Math",      "Candara",           "Century",           "Century Gothic",

@@ -560,8 +560,16 @@ namespace NorsaVo.ELLAFEN
         private void LoadToolStripSettings()
         {
             OLTHTMLEditor.DocumentText = "<html><body></body></html>";
-            this.IHTMLDoc = OLTHTMLEditor.Document.DomDocument as IHTMLDocument2;
-            this.IHTMLDoc.designMode = "On";
+            // Under Mono the WebBrowser has no HTML document: the error is logged and the editor stays read-only.
+            try
+            {
+                this.IHTMLDoc = OLTHTMLEditor.Document.DomDocument as IHTMLDocument2;
+                this.IHTMLDoc.designMode = "On";
+            }
+            catch (Exception exDesignMode)
+            {
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exDesignMode.Message);
+            }
 
             // Populate Font and Size combos
             string[] strSelectedFontName = {"Arial",

@@ -980,8 +980,16 @@ namespace NorsaVo.ELLAFEN
                 }
             }
             OLTHTMLEditor.DocumentText = "<html><body></body></html>";
-            IHTMLDoc = OLTHTMLEditor.Document.DomDocument as IHTMLDocument2;
-            IHTMLDoc.designMode = "On";
+            // Under Mono the WebBrowser has no HTML document: the error is logged and the editor stays read-only.
+            try
+            {
+                IHTMLDoc = OLTHTMLEditor.Document.DomDocument as IHTMLDocument2;
+                IHTMLDoc.designMode = "On";
+            }
+            catch (Exception exDesignMode)
+            {
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exDesignMode.Message);
+            }
             string[] strArrFontList = {"Arial","Arial Black","Arial Narrow","Book Antiqua","Bookman Old Style","Bookshelf Symbol 7","Calibri","Cambria","Cambria Math","Candara","Century","Century Gothic","Comic Sans MS","Consolas","Constantia","Corbel","Courier","Courier New","Franklin Gothic Medium","Gabriola","Garamond","Georgia","Impact","Lucida Console","Lucida Sans Unicode","Microsoft Sans Serif","Modern No. 20","Monaco","Monotype Corsiva","MS Outlook","MS Reference Sans Serif","MS Reference Specialty","Palatino Linotype","Script MT Bold","Segoe Print","Segoe Script","Segoe UI","Segoe UI Light","Segoe UI Semibold","Segoe UI Symbol","Symbol","Tahoma","Times New Roman","Verdana"};
             tsbFontName.Items.Add("");
             foreach (FontFamily oFont in FontFamily.Families)

@@ -100,10 +100,18 @@ namespace NorsaVo.ELLAFEN
         private void InitStandardLetter()
         {
             // The editor starts from an empty document, and designMode "On" then makes the body
-            // editable. DomDocument is only valid after DocumentText has been set.
-            OLTHTMLEditor.DocumentText = "<html><body></body></html>";
-            IHTMLDoc = OLTHTMLEditor.Document.DomDocument as IHTMLDocument2;
-            IHTMLDoc.designMode = "On";
+            // Under Mono the WebBrowser has no HTML document: the error is logged and the editor stays read-only.
+            try
+            {
+                // editable. DomDocument is only valid after DocumentText has been set.
+                OLTHTMLEditor.DocumentText = "<html><body></body></html>";
+                IHTMLDoc = OLTHTMLEditor.Document.DomDocument as IHTMLDocument2;
+                IHTMLDoc.designMode = "On";
+            }
+            catch (Exception exDesignMode)
+            {
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exDesignMode.Message);
+            }
             string[] arrWinFonts = { "Arial", "Arial Black", "Arial Narrow", "Book Antiqua", "Bookman Old Style", "Bookshelf Symbol 7", "Calibri", "Cambria", "Cambria Math", "Candara", "Century", "Century Gothic", "Comic Sans MS", "Consolas", "Constantia", "Corbel", "Courier", "Courier New", "Franklin Gothic Medium", "Gabriola", "Garamond", "Georgia", "Impact", "Lucida Console", "Lucida Sans Unicode", "Microsoft Sans Serif", "Modern No. 20", "Monaco", "Monotype Corsiva", "MS Outlook", "MS Reference Sans Serif", "MS Reference Specialty", "Palatino Linotype", "Script MT Bold", "Segoe Print", "Segoe Script", "Segoe UI", "Segoe UI Light", "Segoe UI Semibold", "Segoe UI Symbol", "Symbol", "Tahoma", "Times New Roman", "Verdana" };
             // Leading blank item. The SelectedIndexChanged handlers ignore blank text, so choosing
             // it applies nothing.

@@ -316,16 +316,12 @@ namespace NorsaVo.ELLAFEN
                 }
                 else
                 {
-                    // This first assignment is overwritten on the next line. In file mode, saving
-                    // therefore targets the preparer XML file, while the loader and delete read
-                    // "ELLAFEN30003".
                     XMLConnect.gstrFileName = "ELLAFEN30003";
-                    XMLConnect.gstrFileName = BraneNo.gstrPROPrepXmlFileName;
                     strSql = "select ELLAFEN_WaterMark_SettingsID from ELLAFEN_WaterMark_Settings";
                     dtblData = XMLConnect.XMLQuery(strSql);
                 }
-                // An insert happens only in SQL mode. In file mode the update below only affects a
-                // row that already exists.
+                // An insert happens only in SQL mode. In file mode the update below adds the row
+                // when none exists.
                 if (dtblData.Rows.Count == 0 && BraneNo.gstrSoftwareModeInd == "SQL")
                 {
                     objDBConnect.OLTDBQuery("insert into ELLAFEN_WaterMark_Settings (ELLAFEN_masterID) values ('" + BraneNo.gstrPROMasterID + "')");

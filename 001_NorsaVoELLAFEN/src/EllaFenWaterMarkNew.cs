@@ -667,7 +667,6 @@ namespace NorsaVo.ELLAFEN
                 else
                 {
                     XMLConnect.gstrFileName = "ELLAFEN30003";
-                    XMLConnect.gstrFileName = BraneNo.gstrPROPrepXmlFileName;
                     strSQL = "select ELLAFEN_WaterMark_SettingsID from ELLAFEN_WaterMark_Settings";
                     dtbl = XMLConnect.XMLQuery(strSQL);
                 }

@@ -72,15 +72,16 @@ namespace NorsaVo.TalviRel
             yLast = e.Y;
         }
         /// <summary>
-        /// Polls every 500 ms. The timer keeps ticking until the form is gone: while another
-        /// thread shows a dialog of its own, Close alone does not end this dialog (Mono), and the
-        /// next tick closes it again; the timer goes with the form's components.
+        /// Polls every 500 ms. The timer is stopped before the dialog ends so no further tick
+        /// reaches a closed form. The dialog ends through its DialogResult, which also ends it
+        /// while another thread shows a dialog of its own (Mono ignores Close then).
         /// </summary>
         private void tmrApplicationBusy_Tick(object sender, EventArgs e)
         {
             if (!BraneNo.gblnIsApplicationBusy)
             {
-                this.Close();
+                tmrApplicationBusy.Enabled = false;
+                this.DialogResult = DialogResult.Cancel;
                 return;
             }
             // Only a change in row count triggers a rebuild. A row whose text changes while the
