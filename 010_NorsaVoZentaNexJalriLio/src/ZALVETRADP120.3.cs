@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using GrapeCity.ActiveReports.Viewer.Win;
-using GrapeCity.ActiveReports;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Shared;
 using Infragistics.Win;

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Microsoft.VisualBasic.PowerPacks;
 using System.ComponentModel.Design;
 using NorsaVo.ZentaNex.BrasaNo;
 using NorsaVo.TalviRel;

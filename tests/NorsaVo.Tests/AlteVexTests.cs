@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NorsaVo.AlteVex;
+using NorsaVo.ELLAFEN;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The program's start (part 067): the home form's own start-up code on a first start.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class AlteVexTests : IDisposable
+    {
+        private readonly string mstrFolder;
+
+        public AlteVexTests()
+        {
+            mstrFolder = Path.Combine(Path.GetTempPath(), "altevex-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "data"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
+            // The start keeps its design settings beside the program.
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "data"));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(mstrFolder, true);
+        }
+
+        [Fact]
+        public void StartWithoutAnActivationKeyShowsTheEvaluationHomeScreen()
+        {
+            using (frmAlteVex frmHome = new frmAlteVex())
+            {
+                Assert.Equal(PribeNia.gstrApplicationName + " " + BraneNo.TaxYear + " Evaluation Version", frmHome.Text);
+                Assert.Single(frmHome.Controls.OfType<EllaFenHomeNew>());
+                Assert.Equal("FILE", BraneNo.gstrSoftwareModeInd);
+            }
+        }
+    }
+}
