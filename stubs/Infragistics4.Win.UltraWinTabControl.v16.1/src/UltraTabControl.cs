@@ -25,9 +25,13 @@ namespace Infragistics.Win.UltraWinTabControl
         {
         }
 
-        public UltraTab(bool allowsSubObjects)
+        /// <summary>The designer's tab that was selected when the control was saved.</summary>
+        public UltraTab(bool selected)
         {
+            SelectedAtLoad = selected;
         }
+
+        internal bool SelectedAtLoad;
 
         public UltraTab(string key, string text)
         {
@@ -357,7 +361,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 selectedTab = null;
                 foreach (UltraTab tab in tabs)
                 {
-                    if (tab.Visible) { selectedTab = tab; break; }
+                    if (tab.Visible && (selectedTab == null || tab.SelectedAtLoad)) selectedTab = tab;
                 }
             }
             ShowSelectedPage();
@@ -399,9 +403,9 @@ namespace Infragistics.Win.UltraWinTabControl
                 }
                 if (tabOrientation == TabOrientation.TopRight)
                 {
-                    // The header row sits at the right end of the control.
+                    // The header row is laid out from the right end, the first tab rightmost, after SpaceBeforeTabs.
                     for (int i = 0; i < headers.Count; i++)
-                        headers[i] = new KeyValuePair<UltraTab, Rectangle>(headers[i].Key, new Rectangle(headers[i].Value.X + Width - x, 0, headers[i].Value.Width, height));
+                        headers[i] = new KeyValuePair<UltraTab, Rectangle>(headers[i].Key, new Rectangle(Width - SpaceBeforeTabs.Value - headers[i].Value.Right, 0, headers[i].Value.Width, height));
                 }
                 page = Vertical
                     ? new Rectangle(VerticalHeaderWidth, 0, Math.Max(0, Width - VerticalHeaderWidth), Height)

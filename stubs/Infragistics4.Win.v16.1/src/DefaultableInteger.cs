@@ -11,6 +11,8 @@ namespace Infragistics.Win
         {
             this.value = value;
         }
+
+        public int Value { get { return value; } }
     }
 
     /// <summary>An element of a control's drawn surface; only named as a parameter type.</summary>

@@ -1,0 +1,97 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.CalsaRen;
+using NorsaVo.ELLAFEN;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The office header that the login opens, signed in as the evaluation account: it opens on
+    /// its Individual tab with the individual-returns header, and shows it again when the tab is
+    /// selected anew.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class HeaderTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public HeaderTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "header-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "Temp" })
+            {
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            }
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            string strRepository = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strRepository, "067_NorsaVoAlteVex")))
+            {
+                strRepository = Path.GetDirectoryName(strRepository.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(strRepository, "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strSub in new[] { "data", "references" })
+            {
+                foreach (string strFile in Directory.GetFiles(Path.Combine(strRepository, "067_NorsaVoAlteVex", "datafiles", strSub), "*.xml"))
+                {
+                    File.WriteAllText(Path.Combine(mstrFolder, strSub, Path.GetFileNameWithoutExtension(strFile)),
+                        JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strFile), BraneNo.JALVOTIXEncryptPassword));
+                }
+            }
+            // Signed in as the evaluation account's administrator, as the login sets it.
+            BraneNo.gstrPROUserID = "PREPDEMO2025";
+            BraneNo.gstrPROMasterID = "200001";
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO2025";
+            BraneNo.gstrPROPrepXmlFileName = "PREPDEMO2025";
+            BraneNo.gstrPROAccountName = "DEMO2025";
+            BraneNo.gblnIsPROAdminInd = true;
+            BraneNo.gblnSameAsAdminInd = false;
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gblnLoadSETUPtoResetPassword = false;
+            frmHost.Size = new System.Drawing.Size(1370, 714);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        [Fact]
+        public void HeaderShowsTheIndividualReturnsOnItsIndividualTab()
+        {
+            EllaFenHeaderNew objHeader = new EllaFenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            UltraTabControl tabHead = (UltraTabControl)objHeader.Controls.Find("infrPROHeadTab", true).First();
+            Control pgIndiv = tabHead.Tabs["Indiv"].TabPage;
+
+            Assert.Equal("Indiv", tabHead.SelectedTab.Key);
+            Assert.True(pgIndiv.Controls.OfType<CalsaRenHeaderNew>().Single().Visible);
+
+            tabHead.Tabs["setup"].Selected = true;
+            Assert.Empty(pgIndiv.Controls.OfType<CalsaRenHeaderNew>());
+            tabHead.Tabs["Indiv"].Selected = true;
+            Assert.True(pgIndiv.Controls.OfType<CalsaRenHeaderNew>().Single().Visible);
+        }
+    }
+}
