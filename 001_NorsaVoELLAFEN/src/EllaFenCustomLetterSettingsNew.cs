@@ -199,7 +199,7 @@ namespace NorsaVo.ELLAFEN
                     str.Replace("[:IEND:]", "</I>");
                     str.Replace("[:USTART:]", "<U>");
                     str.Replace("[:UEND:]", "</U>");
-                    if (OLTHTMLEditor.Document.Body == null)
+                    if (OLTHTMLEditor.Document == null || OLTHTMLEditor.Document.Body == null)
                     {
                         OLTHTMLEditor.DocumentText = str.ToString().Trim();
                     }
@@ -235,7 +235,8 @@ namespace NorsaVo.ELLAFEN
         private void ResetAllErrProMsgs()
         {
             cmdSaveOrAddLetter.Text = "Add Letter";
-            this.IHTMLDoc.body.innerHTML = "";
+            // Under Mono the editor has no HTML document (see LoadToolStripSettings).
+            if (this.IHTMLDoc != null) this.IHTMLDoc.body.innerHTML = "";
             tsbFontName.Text = "";
             tsbFontSize.Text = "";
             txtLetterName.JALVOTIXReadOnly = false;

@@ -1,0 +1,533 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using JALVOTIXEncryptionDecryption;
+using JALVOTIXTextControl;
+using NorsaVo.ELLAFEN;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The office screens of part 001 as the Setup menu opens them, signed in as the evaluation
+    /// account: each takes input, saves it to the office's files and shows it again when opened
+    /// anew, and reports an empty required field through its own check.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class ELLAFENTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public ELLAFENTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "ellafen-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "Temp" })
+            {
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            }
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            // The office's files as the program's build writes them to bin/, encrypted.
+            foreach (string strSub in new[] { "", "data", "references" })
+            {
+                foreach (string strFile in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", strSub), "*.xml"))
+                {
+                    File.WriteAllText(Path.Combine(mstrFolder, strSub, Path.GetFileNameWithoutExtension(strFile)),
+                        JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strFile), BraneNo.JALVOTIXEncryptPassword));
+                }
+            }
+            // Signed in as the evaluation account's administrator, as the login sets it.
+            BraneNo.gstrPROUserID = "PREPDEMO2025";
+            BraneNo.gstrPROMasterID = "200001";
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO2025";
+            BraneNo.gstrPROPrepXmlFileName = "PREPDEMO2025";
+            BraneNo.gstrPROAccountName = "DEMO2025";
+            BraneNo.gblnIsPROAdminInd = true;
+            BraneNo.gblnSameAsAdminInd = false;
+            BraneNo.gstrPostFixString = "";
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            frmHost.Size = new System.Drawing.Size(1400, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        private static JALVOTIXTxtBox Box(Control ctlScreen, string strName)
+        {
+            return Find<JALVOTIXTxtBox>(ctlScreen, strName);
+        }
+
+        private static object Field(object objTarget, string strField)
+        {
+            return objTarget.GetType().GetField(strField, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(objTarget);
+        }
+
+        /// <summary>Shows the screen in a window, as the Setup menu's panel does.</summary>
+        private T Open<T>(T ctlScreen) where T : Control
+        {
+            frmHost.Controls.Clear();
+            ctlScreen.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(ctlScreen);
+            frmHost.Show();
+            WhenBusyEnds();
+            return ctlScreen;
+        }
+
+        /// <summary>Clicks the button once the busy window of the step before has closed.</summary>
+        private void Click(Control ctlScreen, string strButton, Form frmOn = null)
+        {
+            WhenBusyEnds(frmOn);
+            Find<UltraButton>(ctlScreen, strButton).PerformClick();
+        }
+
+        /// <summary>Lets the busy window that a step showed come and close, as the user waits for it.</summary>
+        private void WhenBusyEnds(Form frmOn = null)
+        {
+            Thread.Sleep(150);
+            for (int intWait = 0; intWait < 250 && (!(frmOn ?? frmHost).Enabled || Application.OpenForms.OfType<jalriFenThreadBusyDesign>().Any(frm => frm.Visible)); intWait++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Acts on the next dialog of the type once it is shown modally.</summary>
+        private static void WhenShown<T>(Action<T> actDialog) where T : Form
+        {
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer();
+            tmrDialog.Interval = 50;
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault(frm => frm.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actDialog(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        private static void Invoke(object objTarget, string strMethod, params object[] objArgs)
+        {
+            objTarget.GetType().GetMethod(strMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objTarget, objArgs);
+        }
+
+        private static string Value(string strFile, string strQuery, string strColumn)
+        {
+            XMLConnect.gstrFileName = strFile;
+            DataTable dt = XMLConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        /// <summary>Lists the boxes of the screen whose own check marked them.</summary>
+        private static string Marked(Control ctlScreen)
+        {
+            ErrorProvider errScreen = ctlScreen.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(fld => fld.FieldType == typeof(ErrorProvider)).Select(fld => (ErrorProvider)fld.GetValue(ctlScreen)).First();
+            return string.Join(",", All(ctlScreen).Where(ctl => (ctl is JALVOTIXTxtBox || ctl is UltraComboEditor || ctl is LinkLabel) && errScreen.GetError(ctl) != "").Select(ctl => ctl.Name + ":" + errScreen.GetError(ctl)));
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control ctlParent)
+        {
+            foreach (Control ctl in ctlParent.Controls)
+            {
+                yield return ctl;
+                foreach (Control ctlChild in All(ctl)) { yield return ctlChild; }
+            }
+        }
+
+        /// <summary>Clicks the button, closing the message boxes it shows on the way and keeping their text.</summary>
+        private string ClickClosingMessages(UltraButton cmdButton)
+        {
+            WhenBusyEnds();
+            string strMessages = "";
+            EventHandler objClose = delegate
+            {
+                foreach (talsaNorNew frmOpen in Application.OpenForms.OfType<talsaNorNew>().Where(frm => frm.Visible).ToArray())
+                {
+                    strMessages += string.Join(" ", All(frmOpen).OfType<Label>().Select(lbl => lbl.Text)) + "|";
+                    frmOpen.Close();
+                }
+            };
+            Application.Idle += objClose;
+            try { cmdButton.PerformClick(); }
+            finally { Application.Idle -= objClose; }
+            return strMessages;
+        }
+
+        private static void FillFirm(Control ctlFirm)
+        {
+            Box(ctlFirm, "txtFirmNameVal").JALVOTIXText = "LEE TAX SERVICE";
+            Box(ctlFirm, "txtContactPerson").JALVOTIXText = "ANN LEE";
+            Box(ctlFirm, "txtFirmEmail").JALVOTIXText = "ann@leetax.com";
+            Box(ctlFirm, "txtPhoneWithAreacode").JALVOTIXText = "(214)555-0101";
+            Box(ctlFirm, "txtAddress1").JALVOTIXText = "100 MAIN ST";
+            Box(ctlFirm, "txtCity").JALVOTIXText = "DALLAS";
+            Find<UltraComboEditor>(ctlFirm, "cboState").Value = "TX";
+            Box(ctlFirm, "txtZip").JALVOTIXText = "75201";
+            Box(ctlFirm, "txtFederalEIN").JALVOTIXText = "751234567";
+            Box(ctlFirm, "txtFirmEFINNumber").JALVOTIXText = "123456";
+        }
+
+        [Fact]
+        public void FirmInformationIsSavedAndShownAgain()
+        {
+            EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
+            FillFirm(objFirm);
+            Click(objFirm, "cmdJALVOTIXSaveandContinue");
+
+            Assert.False((bool)Field(objFirm, "blnErrFlag"));
+            Assert.Equal("ANN LEE", Value("ELLAFEN30006", "select firmContactName from ELLAFEN_firm_info", "firmContactName"));
+            EllaFenFirmInfo objReopened = Open(new EllaFenFirmInfo());
+            Assert.Equal("ANN LEE", Box(objReopened, "txtContactPerson").JALVOTIXText);
+            Assert.Equal("LEE TAX SERVICE", Box(objReopened, "txtFirmNameVal").JALVOTIXText);
+            Assert.Equal("75201", Box(objReopened, "txtZip").JALVOTIXText);
+            Assert.Equal("TX", Convert.ToString(Find<UltraComboEditor>(objReopened, "cboState").Value));
+        }
+
+        [Fact]
+        public void FirmInformationWithoutAContactPersonIsReported()
+        {
+            EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
+            FillFirm(objFirm);
+            Box(objFirm, "txtContactPerson").JALVOTIXText = "";
+            Click(objFirm, "cmdJALVOTIXSaveandContinue");
+
+            Assert.True((bool)Field(objFirm, "blnErrFlag"));
+            Assert.Equal(1, Box(objFirm, "txtContactPerson").JALVOTIXErrorFlag);
+            Assert.Equal("EVALUATION PREPARER", Value("ELLAFEN30006", "select firmContactName from ELLAFEN_firm_info", "firmContactName"));
+        }
+
+        [Fact]
+        public void SetupMenuOpensEachOfficeScreen()
+        {
+            EllaFenSetupMenu objMenu = Open(new EllaFenSetupMenu());
+            SplitContainer splSetup = Find<SplitContainer>(objMenu, "spltSetupContainer");
+            ToolStrip tsMenu = Find<ToolStrip>(objMenu, "tstrpEllaFenMngReturnHdr");
+            Assert.IsType<EllaFenUsersMgmtNew>(splSetup.Panel2.Controls[0]);
+
+            foreach (Tuple<string, Type> tplItem in new[] {
+                Tuple.Create("tspicnFirminfo", typeof(EllaFenFirmInfo)), Tuple.Create("tspicnSettings", typeof(EllaFenConfigurationNew)),
+                Tuple.Create("tspicnEINDb", typeof(EllaFenEditEINDatabase)), Tuple.Create("tspicnBackUp", typeof(EllaFenBackupRestoreHdrNew)),
+                Tuple.Create("tspicnBank", typeof(EllaFenBankHeader)), Tuple.Create("tspicnSupport", typeof(EllaFenSupportHdr)),
+                Tuple.Create("tspicnUserMgmt", typeof(EllaFenUsersMgmtNew)) })
+            {
+                tsMenu.Items[tplItem.Item1].PerformClick();
+                WhenBusyEnds();
+                Assert.IsType(tplItem.Item2, splSetup.Panel2.Controls[0]);
+                Assert.True(((ToolStripButton)tsMenu.Items[tplItem.Item1]).Checked, tplItem.Item1);
+            }
+        }
+
+        [Fact]
+        public void ConfigurationTabsOpenTheirSettingsScreens()
+        {
+            EllaFenConfigurationNew objConfig = Open(new EllaFenConfigurationNew());
+            Infragistics.Win.UltraWinTabControl.UltraTabControl utabSettings = Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objConfig, "utabProdSettings");
+            Infragistics.Win.UltraWinTabControl.UltraTabControl utabFirm = Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objConfig, "utabFirmLevel");
+            Infragistics.Win.UltraWinTabControl.UltraTabControl utabSoftware = Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objConfig, "utabSoftwareLevel");
+
+            utabSettings.Tabs[1].Selected = true;
+            utabFirm.Tabs["INDLETTERS"].Selected = true;
+            Assert.IsType<EllaFenStandardAndCustomLetterNew>(Find<SplitContainer>(objConfig, "splcntIndivLetter").Panel2.Controls[0]);
+            utabFirm.Tabs["LETTERHEAD"].Selected = true;
+            Assert.IsType<EllaFenLetterSettingsNew>(Find<SplitContainer>(objConfig, "splcntLetterHead").Panel2.Controls[0]);
+            utabFirm.Tabs["BUIZLETTERS"].Selected = true;
+            Assert.IsType<EllaFenCorpStandardAndCustomLetterNew>(Find<SplitContainer>(objConfig, "splcntBuizLetter").Panel2.Controls[0]);
+
+            utabSettings.Tabs[2].Selected = true;
+            utabSoftware.Tabs["RETURNSTAGECONFIG"].Selected = true;
+            Assert.IsType<EllaFenReturnStagesSettingsNew>(Find<SplitContainer>(objConfig, "splcntReturnStages").Panel2.Controls[0]);
+            utabSoftware.Tabs["WATERMARKCONFIG"].Selected = true;
+            Assert.IsType<EllaFenWaterMarkNew>(Find<SplitContainer>(objConfig, "splcntWatermark").Panel2.Controls[0]);
+            utabSoftware.Tabs["APPTHEMECONFIG"].Selected = true;
+            Assert.IsType<EllaFenChangeThemeNew>(Find<SplitContainer>(objConfig, "splcntAppTheme").Panel2.Controls[0]);
+        }
+
+        [Fact]
+        public void ConfigurationOptionsAreSavedForThePreparerAndShownAgain()
+        {
+            EllaFenConfigurationNew objConfig = Open(new EllaFenConfigurationNew());
+            CheckBox chkRound = Find<CheckBox>(objConfig, "chkRoundtoNextDigitInd");
+            chkRound.Checked = !chkRound.Checked;
+            bool blnChecked = chkRound.Checked;
+            Click(objConfig, "cmdSave");
+
+            Assert.Equal(blnChecked ? "1" : "0", Value("PREPDEMO2025", "select RoundtoNextDigitInd from ELLAFEN_screen_setup", "RoundtoNextDigitInd"));
+            Assert.Equal(blnChecked, Find<CheckBox>(Open(new EllaFenConfigurationNew()), "chkRoundtoNextDigitInd").Checked);
+        }
+
+        [Fact]
+        public void ReturnStagesAreSavedWithTheirTextAndShownAgain()
+        {
+            EllaFenReturnStagesSettingsNew objStages = Open(new EllaFenReturnStagesSettingsNew());
+            Find<CheckBox>(objStages, "chk3").Checked = true;
+            Find<UltraTextEditor>(objStages, "txtDOCUMENT").Text = "PAPERS IN";
+            Click(objStages, "cmdSaveSet");
+
+            Assert.Equal("PAPERS IN", Value("ELLAFEN30006", "select ReturnStage_text from ELLAFEN_ReturnStages where ReturnStage_code='30'", "ReturnStage_text"));
+            EllaFenReturnStagesSettingsNew objReopened = Open(new EllaFenReturnStagesSettingsNew());
+            Assert.True(Find<CheckBox>(objReopened, "chk3").Checked);
+            Assert.Equal("PAPERS IN", Find<UltraTextEditor>(objReopened, "txtDOCUMENT").Text);
+        }
+
+        [Fact]
+        public void WatermarkIsSavedAndShownAgainAndNeedsItsText()
+        {
+            EllaFenWaterMarkNew objMark = Open(new EllaFenWaterMarkNew());
+            Find<UltraComboEditor>(objMark, "cboAngle").Value = "45";
+            Click(objMark, "cmdupdate");
+            Assert.True((bool)Field(objMark, "blnErrFlag"));
+            Assert.Equal(1, Box(objMark, "txtWaterMark").JALVOTIXErrorFlag);
+
+            Box(objMark, "txtWaterMark").JALVOTIXText = "DRAFT";
+            Click(objMark, "cmdupdate");
+            Assert.False((bool)Field(objMark, "blnErrFlag"));
+            Assert.Equal("DRAFT", Value("ELLAFEN30003", "select watermark_text from ELLAFEN_WaterMark_Settings", "watermark_text"));
+            EllaFenWaterMarkNew objReopened = Open(new EllaFenWaterMarkNew());
+            Assert.Equal("DRAFT", Box(objReopened, "txtWaterMark").JALVOTIXText);
+            Assert.Equal("45", Convert.ToString(Find<UltraComboEditor>(objReopened, "cboAngle").Value));
+        }
+
+        [Fact]
+        public void LetterHeadSettingsAreSavedAndShownAgainAndALogoNeedsItsFile()
+        {
+            EllaFenLetterSettingsNew objLetter = Open(new EllaFenLetterSettingsNew());
+            CheckBox chkPhone = Find<CheckBox>(objLetter, "chkFirmPhoneNo");
+            chkPhone.Checked = !chkPhone.Checked;
+            bool blnChecked = chkPhone.Checked;
+            Click(objLetter, "cmdSaveLetterSet");
+            Assert.Equal(blnChecked ? "1" : "0", Value("ELLAFEN30003", "select firmPhoneInd from ELLAFEN_letter_info", "firmPhoneInd"));
+            Assert.Equal(blnChecked, Find<CheckBox>(Open(new EllaFenLetterSettingsNew()), "chkFirmPhoneNo").Checked);
+
+            EllaFenLetterSettingsNew objLogo = Open(new EllaFenLetterSettingsNew());
+            Click(objLogo, "cmdUpdateLogo");
+            Assert.True((bool)Field(objLogo, "blnErrFlag"));
+            Assert.Equal(1, Box(objLogo, "txtFilePath").JALVOTIXErrorFlag);
+        }
+
+        [Fact]
+        public void MailConfigurationIsSavedAndShownAgainAndNeedsItsServer()
+        {
+            EllaFenMailConfigurationNew objMail = Open(new EllaFenMailConfigurationNew("MAILINGCONFIG"));
+            Find<UltraOptionSet>(objMail, "rdoMailMode").Value = "2";
+            Box(objMail, "txtPrepEmailAddr").JALVOTIXText = "ann@leetax.com";
+            Box(objMail, "txtPrepEmailPwd").JALVOTIXText = "Secret#1";
+            Box(objMail, "txtPrepEmailPort").JALVOTIXText = "587";
+            string strMessages = ClickClosingMessages(Find<UltraButton>(objMail, "cmdSaveMailConfig"));
+            Assert.True((bool)Field(objMail, "blnErrFlag"), strMessages);
+            Assert.Equal(1, Box(objMail, "txtPrepSMTPserver").JALVOTIXErrorFlag);
+
+            Box(objMail, "txtPrepSMTPserver").JALVOTIXText = "smtp.leetax.com";
+            strMessages = ClickClosingMessages(Find<UltraButton>(objMail, "cmdSaveMailConfig"));
+            Assert.False((bool)Field(objMail, "blnErrFlag"), strMessages);
+            Assert.Equal("smtp.leetax.com", Value("ELLAFEN30003", "select ELLAFEN_prep_mail_server from ELLAFEN_prep_mail_info", "ELLAFEN_prep_mail_server"));
+            EllaFenMailConfigurationNew objReopened = Open(new EllaFenMailConfigurationNew("MAILINGCONFIG"));
+            Assert.Equal("smtp.leetax.com", Box(objReopened, "txtPrepSMTPserver").JALVOTIXText);
+            Assert.Equal("2", Convert.ToString(Find<UltraOptionSet>(objReopened, "rdoMailMode").Value));
+        }
+
+        [Fact]
+        public void PreparerDetailsAreEditedFromTheUsersListAndShownAgain()
+        {
+            EllaFenUsersMgmtNew objUsers = Open(new EllaFenUsersMgmtNew());
+            DataGridView dgvUsers = Find<DataGridView>(objUsers, "dgvPrepUserSummary");
+            Assert.StartsWith("PREPARER,EVALUATION", Convert.ToString(dgvUsers.Rows[0].Cells[1].Value));
+            bool blnEmptyReported = false;
+            string strSaved = null;
+            WhenShown<frmEllaFenUsersMgmtBlankReturn>(frmEdit =>
+            {
+                ELLAFENPrepDetailsNew objPrep = All(frmEdit).OfType<ELLAFENPrepDetailsNew>().First();
+                Box(objPrep, "txtPrepAddress1").JALVOTIXText = "100 MAIN ST";
+                Box(objPrep, "txtPrepCity").JALVOTIXText = "DALLAS";
+                Find<UltraComboEditor>(objPrep, "cboPrepState").Value = "TX";
+                Box(objPrep, "txtPrepZip").JALVOTIXText = "75201";
+                Box(objPrep, "txtPrepPhoneNum").JALVOTIXText = "(214)555-0101";
+                Box(objPrep, "txtPrepEmailAddr").JALVOTIXText = "ann@leetax.com";
+                Find<UltraComboEditor>(objPrep, "cboPrepType").Value = "CPA";
+                Find<UltraComboEditor>(objPrep, "cboPTINPrefix").Value = "P";
+                Box(objPrep, "txtPrepPTIN").JALVOTIXText = "12345678";
+                Box(objPrep, "txtPrepLastName").JALVOTIXText = "";
+                Click(objPrep, "cmdAddOrUpdate", frmEdit);
+                blnEmptyReported = (bool)Field(objPrep, "blnErrFlag") && Box(objPrep, "txtPrepLastName").JALVOTIXErrorFlag == 1;
+
+                Box(objPrep, "txtPrepLastName").JALVOTIXText = "LEE";
+                Click(objPrep, "cmdAddOrUpdate", frmEdit);
+                strSaved = (bool)Field(objPrep, "blnErrFlag") ? Marked(objPrep) : "";
+                WhenBusyEnds(frmEdit);
+                frmEdit.Close();
+            });
+            Invoke(objUsers, "DgvPrepUserSummary_CellMouseClick", dgvUsers, new DataGridViewCellMouseEventArgs(4, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+
+            Assert.True(blnEmptyReported);
+            Assert.Equal("", strSaved);
+            Assert.Equal("LEE", Value("PREPDEMO2025", "select prepLastName from ELLAFEN_prep_info", "prepLastName"));
+            Assert.StartsWith("LEE,EVALUATION", Convert.ToString(dgvUsers.Rows[0].Cells[1].Value));
+            frmEllaFenUsersMgmtBlankReturn frmAgain = new frmEllaFenUsersMgmtBlankReturn("EDITPREP", "PREPDEMO2025", "DEMO2025");
+            frmAgain.Show();
+            ELLAFENPrepDetailsNew objReopened = All(frmAgain).OfType<ELLAFENPrepDetailsNew>().First();
+            Assert.Equal("LEE", Box(objReopened, "txtPrepLastName").JALVOTIXText);
+            Assert.Equal("DALLAS", Box(objReopened, "txtPrepCity").JALVOTIXText);
+            Assert.Equal("12345678", Box(objReopened, "txtPrepPTIN").JALVOTIXText);
+            Assert.Equal("CPA", Convert.ToString(Find<UltraComboEditor>(objReopened, "cboPrepType").Value));
+            WhenBusyEnds(frmAgain);
+            frmAgain.Dispose();
+        }
+
+        [Fact]
+        public void StandardLetterChoicesAreSavedAndShownAgain()
+        {
+            EllaFenStandardAndCustomLetterNew objLetters = Open(new EllaFenStandardAndCustomLetterNew());
+            Find<CheckBox>(objLetters, "chkIncPreSession").Checked = true;
+            Click(objLetters, "cmdSaveStdLtrSettings");
+
+            Assert.Equal("1", Value("ELLAFEN30003", "select IncPreSessionLtrInd from ELLAFEN_IncLtr_ViewOrPrint", "IncPreSessionLtrInd"));
+            Assert.True(Find<CheckBox>(Open(new EllaFenStandardAndCustomLetterNew()), "chkIncPreSession").Checked);
+        }
+
+        [Fact]
+        public void CustomLetterIsSavedAndListedAndNeedsItsName()
+        {
+            EllaFenCustomLetterSettingsNew objCustom = All(Open(new EllaFenStandardAndCustomLetterNew())).OfType<EllaFenCustomLetterSettingsNew>().First();
+            Click(objCustom, "cmdSaveOrAddLetter");
+            Assert.True((bool)Field(objCustom, "blnErrFlag"));
+            Assert.Equal(1, Box(objCustom, "txtLetterName").JALVOTIXErrorFlag);
+
+            Box(objCustom, "txtLetterName").JALVOTIXText = "WELCOME LETTER";
+            Find<CheckBox>(objCustom, "chkIncludeLetterOnViewOrPrint").Checked = true;
+            Click(objCustom, "cmdSaveOrAddLetter");
+            Assert.False((bool)Field(objCustom, "blnErrFlag"));
+            Assert.Equal("1", Value("ELLAFEN30003", "select ShowLetterOnViewOrPrintInd from ELLAFEN_letter_types where LetterName='WELCOME LETTER'", "ShowLetterOnViewOrPrintInd"));
+
+            EllaFenCustomLetterSettingsNew objReopened = All(Open(new EllaFenStandardAndCustomLetterNew())).OfType<EllaFenCustomLetterSettingsNew>().First();
+            DataGridView dgvLetters = Find<DataGridView>(objReopened, "dgvCustLetSummary");
+            Assert.Equal("WELCOME LETTER", dgvLetters.Rows[0].Cells["ExistingLetters"].Value);
+            dgvLetters.Rows[0].Selected = true;
+            Invoke(objReopened, "dgvCustLetSummary_Click", null, null);
+            Assert.Equal("WELCOME LETTER", Box(objReopened, "txtLetterName").JALVOTIXText);
+            Assert.True(Find<CheckBox>(objReopened, "chkIncludeLetterOnViewOrPrint").Checked);
+        }
+            [Fact]
+        public void ThemeColourIsSavedAndShownAgain()
+        {
+            EllaFenSetupMenu objMenu = Open(new EllaFenSetupMenu());
+            Find<ToolStrip>(objMenu, "tstrpEllaFenMngReturnHdr").Items["tspicnSettings"].PerformClick();
+            WhenBusyEnds();
+            Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objMenu, "utabProdSettings").Tabs[2].Selected = true;
+            WhenBusyEnds();
+            Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objMenu, "utabSoftwareLevel").Tabs["APPTHEMECONFIG"].Selected = true;
+            WhenBusyEnds();
+            EllaFenChangeThemeNew objTheme = All(objMenu).OfType<EllaFenChangeThemeNew>().First();
+            try
+            {
+                Find<UltraOptionSet>(objTheme, "rdoChooseColor").Value = "RED";
+                WhenBusyEnds();
+                Click(objTheme, "cmdSave");
+
+                Assert.Equal("RED", XMLConnect.XMLFileQuery("select ThemeColor from prodsk_themes", Path.Combine(mstrFolder, "OLTPROSTP11.REF25")).Rows[0]["ThemeColor"]);
+                Assert.Equal("RED", Convert.ToString(Find<UltraOptionSet>(Open(new EllaFenChangeThemeNew()), "rdoChooseColor").Value));
+            }
+            finally
+            {
+                PribeNia.CurrentThemeColor = "DEFAULT";
+                PribeNia.AssignThemeColor();
+            }
+        }
+            [Fact]
+        public void EmployerIsSavedToTheEINDatabaseAndListedAgainAndNeedsItsName()
+        {
+            EllaFenEditEINDatabase objEIN = Open(new EllaFenEditEINDatabase());
+            Box(objEIN, "txtEIN").JALVOTIXText = "75-1234567";
+            Box(objEIN, "txtEmpAddress").JALVOTIXText = "200 ELM ST";
+            Box(objEIN, "txtEmpCity").JALVOTIXText = "DALLAS";
+            Find<UltraComboEditor>(objEIN, "cboEmpState").Value = "TX";
+            Box(objEIN, "txtEmpZipCode").JALVOTIXText = "75202";
+            Click(objEIN, "cmdSave");
+            Assert.True((bool)Field(objEIN, "blnErrFlag"));
+            Assert.Equal(1, Box(objEIN, "txtEmpName").JALVOTIXErrorFlag);
+
+            Box(objEIN, "txtEmpName").JALVOTIXText = "ACME SUPPLY";
+            Click(objEIN, "cmdSave");
+            Assert.False((bool)Field(objEIN, "blnErrFlag"), Marked(objEIN));
+            Assert.Equal("ACME SUPPLY", Value("OLTPROEN80", "select Emp_Name from Emp_EIN_Det where EIN='751234567'", "Emp_Name"));
+            EllaFenEditEINDatabase objReopened = Open(new EllaFenEditEINDatabase());
+            Click(objReopened, "cmdShowAll");
+            DataGridView dgvEmployers = Find<DataGridView>(objReopened, "dgvEINDetSummary");
+            Assert.Equal("75-1234567", dgvEmployers.Rows[0].Cells["empEin"].Value);
+            Assert.Equal("ACME SUPPLY", dgvEmployers.Rows[0].Cells["empName"].Value);
+        }
+
+        [Fact]
+        public void ZipCodeIsSavedToTheZipDatabaseAndListedAgainAndNeedsItsCity()
+        {
+            EllaFenEditZipCodeDatabase objZip = Open(new EllaFenEditZipCodeDatabase());
+            Box(objZip, "txtZipCode").JALVOTIXText = "75299";
+            Find<UltraComboEditor>(objZip, "cboZipState").Value = "TX";
+            Box(objZip, "txtCounty").JALVOTIXText = "DALLAS";
+            Click(objZip, "cmdSave");
+            Assert.True((bool)Field(objZip, "blnErrFlag"));
+            Assert.Equal(1, Box(objZip, "txtCity").JALVOTIXErrorFlag);
+
+            Box(objZip, "txtCity").JALVOTIXText = "OAK HILL";
+            string strMessages = ClickClosingMessages(Find<UltraButton>(objZip, "cmdSave"));
+            Assert.False((bool)Field(objZip, "blnErrFlag"), Marked(objZip) + strMessages);
+            Assert.Equal("TX", Value("OLTPROZD", "select state from userdefined_zip_code where zipcode='75299'", "state"));
+            EllaFenEditZipCodeDatabase objReopened = Open(new EllaFenEditZipCodeDatabase());
+            Box(objReopened, "txtSearchVal").JALVOTIXText = "75299";
+            Click(objReopened, "cmdSearch");
+            DataGridView dgvZips = Find<DataGridView>(objReopened, "dgvZIPDetSummary");
+            Assert.Contains(dgvZips.Rows.Cast<DataGridViewRow>(), rowZip => Convert.ToString(rowZip.Cells[0].Value) == "OAK HILL" && Convert.ToString(rowZip.Cells[2].Value) == "75299");
+        }
+            [Fact]
+        public void FederalPricingIsSavedAndShownAgain()
+        {
+            EllaFenPricingSetup objPricing = Open(new EllaFenPricingSetup("INDIVIDUAL"));
+            Click(objPricing, "cmdWarningOK");
+            Find<RadioButton>(objPricing, "rdoFedFixedRate").Checked = true;
+            Box(objPricing, "txtFedFixedRate").JALVOTIXText = "150";
+            Click(objPricing, "cmdFedUpdate");
+
+            Assert.Equal("150", Value("ELLAFEN30002", "select fedRateFixed from ELLAFEN_price_info", "fedRateFixed"));
+            EllaFenPricingSetup objReopened = Open(new EllaFenPricingSetup("INDIVIDUAL"));
+            Assert.True(Find<RadioButton>(objReopened, "rdoFedFixedRate").Checked);
+            Assert.Equal("150", Box(objReopened, "txtFedFixedRate").JALVOTIXText);
+        }
+    }
+}
