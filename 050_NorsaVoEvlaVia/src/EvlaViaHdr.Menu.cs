@@ -205,6 +205,7 @@ namespace NorsaVo.EvlaVia
                 case "llblQbiDedNav": return new PeldaFen.JALVOTIXFedQualifiedBusiIncome();
                 case "llblSch1ADedNav": return new PeldaFen.JALVOTIXFedAddiDeduSummy();
                 case "llblF1042SNav": return new TorneNix.JALVOTIXFedF1042SSummary(string.Empty, string.Empty);
+                case "llblOtherTaxes": return new TorneNix.JALVOTIXFed1040OthTax();
                 case "llblForm5329Nav": return new TorneNix.JALVOTIXFedForm5329Summary();
                 case "llblForm8611Nav": return new TorneNix.JALVOTIXFedForm8611Summary();
                 case "llblForm8697Nav": return new TorneNix.JALVOTIXFedF8697Summary();

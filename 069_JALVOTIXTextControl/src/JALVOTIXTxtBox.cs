@@ -200,6 +200,8 @@ namespace JALVOTIXTextControl
                     return char.IsDigit(c);
                 case TextBoxType.SignedAmount:
                     return char.IsDigit(c) || minus;
+                case TextBoxType.Number:
+                    return char.IsDigit(c) || c == '-';
                 case TextBoxType.Decimal:
                     return char.IsDigit(c) || point;
                 case TextBoxType.SignedDecimal:

@@ -157,7 +157,7 @@ namespace JALVOTIXTextControl
         JALVOTIXLongType = Numeric, JALVOTIXNumericCurrency = Numeric,
         JALVOTIXNumericRight = Numeric, LineNos = Numeric, Logic_Number = Numeric,
         LongNumber = Numeric, NestedNumbersOnly = Numeric, NUM = Numeric, Num_Tbl = Numeric,
-        NUMBER = Numeric, Number = Numeric, NumberBox = Numeric, NUMBERBOXPOSITIVE = Numeric,
+        NUMBER = Numeric, NumberBox = Numeric, NUMBERBOXPOSITIVE = Numeric,
         NumbericField = Numeric, NumberOnly = Numeric, Numbers = Numeric,
         NumbersDashOnly = Numeric, NumbersOnly = Numeric, NumbersOnlyField = Numeric,
         NumbersOnlyNoPeriods = Numeric, NumberType10 = Numeric, NumberType9 = Numeric,
@@ -175,6 +175,10 @@ namespace JALVOTIXTextControl
         TypeInteger = Numeric, TypeNumeric = Numeric, UnsignedNumeric = Numeric,
         UnsignednumericTBox = Numeric, USNonTotalRealNums = Numeric, WeirdNumbers = Numeric,
         WholeNumbersOnly = Numeric, YearType = Numeric, ZerothennumericwithoutSpace = Numeric,
+
+        // Digits and dashes, shown as typed: a number typed with its dashes where the box holds
+        // them (an SSN in a box of 11, a phone or ZIP), or a plain amount.
+        Number = 14,
 
         // Whole-dollar amount: digits only, shown rounded to whole dollars.
         Amount = 10,

@@ -128,8 +128,8 @@ namespace NorsaVo.CalsaRen
 
         /// <summary>
         /// Starts a new return: a client file (DSKPRO..., the desktop's customer data files) that no
-        /// return uses yet, written empty in the customer data form and recorded in the list, and
-        /// the return opened on it.
+        /// return uses yet, written in the customer data form with no screen reached, recorded in the
+        /// list, and the return opened on it.
         /// </summary>
         private void cmdNewReturn_Click(object sender, EventArgs e)
         {
@@ -144,6 +144,8 @@ namespace NorsaVo.CalsaRen
             XMLConnect.gstrFileName = strClientFile;
             XMLFormConnect.LoadFileContentToMemory();
             XMLFormConnect.StoreMemoryContentToFile();
+            // The return's progress, which the federal header reads as a number: no screen reached yet.
+            XMLConnect.XMLQuery("insert into auth_access where page_id='0'");
             OpenClientReturn(strClientFile);
         }
 

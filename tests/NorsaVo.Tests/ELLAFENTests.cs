@@ -10,6 +10,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using JALVOTIXEncryptionDecryption;
 using JALVOTIXTextControl;
+using Microsoft.Win32;
 using NorsaVo.ELLAFEN;
 using NorsaVo.TalviRel;
 using Xunit;
@@ -176,6 +177,12 @@ namespace NorsaVo.Tests
         /// <summary>Clicks the button, closing the message boxes it shows on the way and keeping their text.</summary>
         private string ClickClosingMessages(UltraButton cmdButton)
         {
+            return ClosingMessages(cmdButton.PerformClick);
+        }
+
+        /// <summary>Takes the step, closing the message boxes it shows on the way (or answering yes) and keeping their text.</summary>
+        private string ClosingMessages(Action actStep, bool blnYes = false)
+        {
             WhenBusyEnds();
             string strMessages = "";
             EventHandler objClose = delegate
@@ -183,11 +190,13 @@ namespace NorsaVo.Tests
                 foreach (talsaNorNew frmOpen in Application.OpenForms.OfType<talsaNorNew>().Where(frm => frm.Visible).ToArray())
                 {
                     strMessages += string.Join(" ", All(frmOpen).OfType<Label>().Select(lbl => lbl.Text)) + "|";
-                    frmOpen.Close();
+                    UltraButton cmdYes = Find<UltraButton>(frmOpen, "cmdWarningYes");
+                    if (blnYes && cmdYes.Visible) { cmdYes.PerformClick(); }
+                    else { frmOpen.Close(); }
                 }
             };
             Application.Idle += objClose;
-            try { cmdButton.PerformClick(); }
+            try { actStep(); }
             finally { Application.Idle -= objClose; }
             return strMessages;
         }
@@ -528,6 +537,81 @@ namespace NorsaVo.Tests
             EllaFenPricingSetup objReopened = Open(new EllaFenPricingSetup("INDIVIDUAL"));
             Assert.True(Find<RadioButton>(objReopened, "rdoFedFixedRate").Checked);
             Assert.Equal("150", Box(objReopened, "txtFedFixedRate").JALVOTIXText);
+        }
+
+        [Fact]
+        public void BackupFolderIsSavedForBackupNowAndShownAgainAndNeedsItsPath()
+        {
+            // The backup programs' folder of the install, where the screen writes the path for them.
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "backupmgmt"));
+            string strBackup = Path.Combine(mstrFolder, "Backups");
+            Directory.CreateDirectory(strBackup);
+            string strKey = @"SOFTWARE\TormeLix\EllaFenDesktop" + BraneNo.TaxYear;
+            bool blnKeyWas = Registry.LocalMachine.OpenSubKey(strKey) != null;
+            RegistryKey keyProduct = Registry.LocalMachine.CreateSubKey(strKey);
+            object objPath = keyProduct.GetValue("BackupDataPath");
+            object objCount = keyProduct.GetValue("BackupDataCount");
+            try
+            {
+                EllaFenBackupDataNew objBackup = All(Open(new EllaFenBackupRestoreHdrNew())).OfType<EllaFenBackupDataNew>().First();
+                ErrorProvider errBackup = (ErrorProvider)Field(objBackup, "errProBackup");
+                TextBox txtPath = Find<TextBox>(objBackup, "txtDestFolderPath");
+                txtPath.Text = "";
+                string strMessages = ClickClosingMessages(Find<UltraButton>(objBackup, "cmdTakeBackupNow"));
+                Assert.Equal("Please select valid backup folder.", errBackup.GetError(txtPath));
+                Assert.Contains("Destination folder path not yet selected", strMessages);
+
+                strMessages = ClosingMessages(() => txtPath.Text = strBackup);
+                Assert.Contains("New backup folder path saved", strMessages);
+                ClosingMessages(() => Find<UltraComboEditor>(objBackup, "cboBackupNum").Value = "05");
+                Assert.Equal(strBackup, File.ReadAllText(Path.Combine(mstrFolder, "backupmgmt", "backup.txt")));
+                Assert.Equal(strBackup, Registry.LocalMachine.OpenSubKey(strKey).GetValue("BackupDataPath"));
+
+                EllaFenBackupDataNew objReopened = All(Open(new EllaFenBackupRestoreHdrNew())).OfType<EllaFenBackupDataNew>().First();
+                Assert.Equal(strBackup, Find<TextBox>(objReopened, "txtDestFolderPath").Text);
+                Assert.Equal("05", Convert.ToString(Find<UltraComboEditor>(objReopened, "cboBackupNum").Value));
+
+                // Restoring waits for the update service to confirm the latest version; with no service it says so.
+                EllaFenRestoreDataNew objRestore = Open(new EllaFenRestoreDataNew());
+                Assert.False(Find<Panel>(objRestore, "pnlBaseContainer").Enabled);
+                Assert.Contains("latest updates", Find<RichTextBox>(objRestore, "rtbBasicInfoWarnText").Text);
+            }
+            finally
+            {
+                keyProduct = Registry.LocalMachine.OpenSubKey(strKey, true);
+                foreach (Tuple<string, object> tplValue in new[] { Tuple.Create("BackupDataPath", objPath), Tuple.Create("BackupDataCount", objCount) })
+                {
+                    if (tplValue.Item2 != null) { keyProduct.SetValue(tplValue.Item1, tplValue.Item2); }
+                    else { keyProduct.DeleteValue(tplValue.Item1, false); }
+                }
+                keyProduct.Close();
+                if (!blnKeyWas) { Registry.LocalMachine.DeleteSubKey(strKey); }
+            }
+        }
+
+        [Fact]
+        public void BankChosenForAnEFINIsSavedAndShownAgainWhenTheServerIsAway()
+        {
+            EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
+            FillFirm(objFirm);
+            Click(objFirm, "cmdJALVOTIXSaveandContinue");
+            EllaFenBankHeader objBank = Open(new EllaFenBankHeader());
+            EllaFenBankRegEfinSummary objSummary = All(objBank).OfType<EllaFenBankRegEfinSummary>().First();
+            DataGridView dgvEfins = Find<DataGridView>(objSummary, "dgvEFINSummary");
+            Assert.Equal("123456", Convert.ToString(dgvEfins.Rows[0].Cells[1].Value));
+            dgvEfins.CurrentCell = dgvEfins.Rows[0].Cells[7];
+            string strMessages = ClosingMessages(() => Invoke(objSummary, "dgvEFINSummary_CellContentClick", dgvEfins, new DataGridViewCellEventArgs(7, 0)));
+            Assert.Equal("Your system is currently not connected with internet.|", strMessages);
+
+            EllaFenBankEnrollmentInfo objChoice = All(objBank).OfType<EllaFenBankEnrollmentInfo>().First();
+            Find<RadioButton>(objChoice, "rdoZALVATIAFinancial").Checked = true;
+            strMessages = ClosingMessages(Find<UltraButton>(objChoice, "CmdSave").PerformClick, true);
+            WhenBusyEnds();
+            Assert.Contains("ZALVATIA Financial", strMessages);
+            Assert.Single(All(objBank).OfType<EllaFenZALVATIABankEnrollment>());
+            Assert.Equal("16", Value("ELLAFEN30006", "select Bank_Prod_Ind from ELLAFEN_firm_efins", "Bank_Prod_Ind"));
+            DataGridView dgvAgain = Find<DataGridView>(Open(new EllaFenBankHeader()), "dgvEFINSummary");
+            Assert.StartsWith("ZALVATIA Financial", Convert.ToString(dgvAgain.Rows[0].Cells[2].Value));
         }
     }
 }

@@ -144,6 +144,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ANewReturnGoesOnPastScreensThatSaveIntoItsProgressAndOpensOtherTaxes()
+        {
+            CalsaRenHeaderNew objHeader = ShowHeader();
+            Find<Button>(objHeader, "cmdNewReturn").PerformClick();
+            EvlaViaHdr objFedHdr = FederalHeader(objHeader);
+            // The dependents screen saves into auth_access; the header then reads its progress.
+            XMLConnect.XMLQuery("update auth_access set dep_multi_support_ind='0'");
+            ShownScreen(objFedHdr).Dispose();
+
+            XMLConnect.XMLQuery("update auth_access set page_id='5501'");
+            Invoke(objFedHdr, "EnableOrDisableNavLinks");
+            ToolStrip msFederal = (ToolStrip)objFedHdr.Controls["msFederalHeader"];
+            ((ToolStripMenuItem)msFederal.Items["infrFedOtherTaxes"]).DropDownItems["llblOtherTaxes"].PerformClick();
+            Assert.Equal("JALVOTIXFed1040OthTax", ShownScreen(objFedHdr).Name);
+        }
+
+        [Fact]
         public void ClosingAReturnListsItWithItsTaxpayerAndOpensItAgain()
         {
             AddClientReturn("DSKPROCLIENT1", "");

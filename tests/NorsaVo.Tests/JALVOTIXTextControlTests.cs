@@ -79,6 +79,12 @@ namespace NorsaVo.Tests
             Assert.False(box.IsKeyAllowed('-'));
             Assert.Equal("021000021", Leave(box, "021000021"));
             Assert.Equal("", Leave(box, ""));
+
+            // A Number box takes the dashes of the number typed into it (the taxpayer's SSN box of 11).
+            JALVOTIXTxtBox ssn = Box(TextBoxType.Number, InitialValueType.Empty, 11, "");
+            Assert.True(ssn.IsKeyAllowed('-'));
+            Assert.False(ssn.IsKeyAllowed('A'));
+            Assert.Equal("400-12-3456", Leave(ssn, "400-12-3456"));
         }
 
         [Fact]

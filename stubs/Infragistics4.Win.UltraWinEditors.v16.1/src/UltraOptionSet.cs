@@ -175,9 +175,15 @@ namespace Infragistics.Win.UltraWinEditors
             LayoutItems();
         }
 
-        /// <summary>The button of one item; its own type keeps screens from hooking it as a plain RadioButton.</summary>
+        /// <summary>
+        /// The button of one item; its own type keeps screens from hooking it as a plain RadioButton.
+        /// Its size comes from its text (LayoutItems), so the form's scaling leaves it alone.
+        /// </summary>
         private sealed class OptionButton : RadioButton
         {
+            protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+            {
+            }
         }
 
         /// <summary>Tab comes to the checked item only (the first when none is checked).</summary>
