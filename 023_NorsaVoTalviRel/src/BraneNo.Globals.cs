@@ -40,6 +40,15 @@ namespace NorsaVo.TalviRel
         public static bool gblnCanAccessAllSubUsers = false;
         public static bool gblnCanBypassWarn = false;
         public static bool gblnCanShowCalProgressBar = false;
+        // State screens: a state calculation held back while a screen saves, asked for on a tab change;
+        // a state tab change; an amended state return; a screen opened from the part-year or
+        // spouse income screens.
+        public static bool gblnVerifySTCalBlockEvent = false;
+        public static bool gblnVerifySTCalOnTabChange = false;
+        public static bool mblnStateTabChange = false;
+        public static bool gdblIsStateAmended = false;
+        public static bool gblnIsCtrlFrmPartYrInfo = false;
+        public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         public static bool gblnDebugRunDbInd = false;
         public static bool gblnDesignView = false;
         public static bool gblnDialupConnInd = false;

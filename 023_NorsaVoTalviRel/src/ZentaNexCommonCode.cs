@@ -34,6 +34,14 @@ namespace NorsaVo.TalviRel
         public static void fnstateCorpEntirecalculation() { }
         public static void fnStateAllocationIncAdj(string StateAbbr) { }
         public static void fnStatePrimarySpouseAllocation() { }
+        /// <summary>
+        /// The number of federal refund bank accounts that the state return may use.
+        /// </summary>
+        public static int fnFederalBankInfoExists()
+        {
+            return XMLFormConnect.XMLQuery("select routing_nbr from ind_tax_refund_owe where routing_nbr!=''").Rows.Count;
+        }
+        public static void fnStateInformationTrack(string StateAbbr, string RoutingNo, string AccountNo, string AccountType, double Refund, double AmountOwe, string Section) { }
         public static StringCollection FederalStateComparison() { return new StringCollection(); }
         public static void FedStateCompareInsertion(string strSTAbbr) { }
         public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction) { return new StringCollection(); }

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-     public partial class EvviRoReturnSummary 
+     public partial class OLTSTVAPDFAuditReturnSummary 
     {
         #region Generate Form 760PY Schedule ADJ-Summary Pages
 

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-	public partial class EvviRoReturnSummary
+	public partial class OLTSTVAPDFAuditReturnSummary
 	{
         private void Show_VA_502Fed1()
         {

@@ -5,10 +5,10 @@ using System.Data.OleDb;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    //Class EvviRoReturnSummary
-    public partial class EvviRoReturnSummary
+    //Class OLTSTVAPDFAuditReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         #region "VA 1.8453  Function"
 

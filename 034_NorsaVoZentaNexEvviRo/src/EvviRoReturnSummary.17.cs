@@ -4,9 +4,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-	public partial class EvviRoReturnSummary
+	public partial class OLTSTVAPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Fills the health-coverage information schedule (plain layout). The strAction argument is

@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         #region VA_SCH_VAC_SCAN
 

@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the main adjustments page from the template. "AMD" leaves out the additions,

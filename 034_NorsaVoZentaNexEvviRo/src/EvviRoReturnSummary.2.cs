@@ -11,9 +11,9 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the PDF named by strPdfKey for the return loaded by GetTable. strMultipleID
@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.EvviRo
         /// fields. When strPdfKey is blank no form is built, but the merge step below still runs on
         /// whatever collections are set.
         /// </summary>
-        public EvviRoReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTVAPDFAuditReturnSummary(string strPdfKey, string strMultipleID)
         {
             #region declares
 
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.EvviRo
 
             // The control name and region name are passed to the error report dialog, so they must
             // be set before any builder can throw.
-            BraneNo.gstrControlName = "EvviRoReturnSummary";
+            BraneNo.gstrControlName = "OLTSTVAPDFAuditReturnSummary";
             mstrcolStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();
 

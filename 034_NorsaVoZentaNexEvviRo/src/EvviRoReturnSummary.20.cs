@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the supplementary schedule page from the template and adds the finished file to

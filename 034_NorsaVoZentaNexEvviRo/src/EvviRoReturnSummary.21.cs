@@ -4,11 +4,11 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using PDFlib.NET;
+using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-	public partial class EvviRoReturnSummary
+	public partial class OLTSTVAPDFAuditReturnSummary
 	{
 #region Method :VA_SCH_CR_SCAN -  Proessing Schedule CR(Pdf pages 1 - 6)
 		/// <summary>

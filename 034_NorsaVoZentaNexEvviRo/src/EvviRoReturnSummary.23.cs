@@ -5,9 +5,9 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills in both pages of form 760C from the saved va_760c figures and adds the finished

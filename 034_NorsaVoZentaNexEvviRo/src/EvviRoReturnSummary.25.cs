@@ -5,11 +5,11 @@ using System.Data.SqlClient; // Handling the Data stored in Sql server
 using System.IO; // Handling the FIle functions
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using PDFlib;
+using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the Schedule A barcode text: one field per line, each line ending in a carriage

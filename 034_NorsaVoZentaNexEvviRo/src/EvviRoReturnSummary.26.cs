@@ -4,30 +4,10 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
-        private DataTable dtResData;
-
-        private string mstrPrimarySSN;
-
-        private int intVaHccEmailInd;
-        private int intVaHccPhoneInd;
-        private int intVaHccAddressInd;
-
-        private int intVaHccSpEmailInd;
-        private int intVaHccVdmsVassInd;
-        private int intVaHccVhbeInd;
-
-        private string strVaHccEmail;
-        private string strVaHccPhone;
-        private string strVaHccAddress;
-        private string strVaHccCity;
-        private string strVaHccState;
-        private string strVaHccZip;
-        private string strVaHccSpEmail;
-
         /// <summary>
         /// Builds the schedule barcode text as a fixed sequence of lines. The order of the fields
         /// must not change, and every field writes a line even when it is empty. The string fields

@@ -2,9 +2,9 @@ using System;
  using System.Linq;
  using System.Data;
  
- namespace NorsaVo.ZentaNex.EvviRo
+ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
  {
-     public partial class EvviRoReturnSummary
+     public partial class OLTSTVAPDFAuditReturnSummary
      {
          /// <summary>
          /// Builds the business-schedule section of the barcode text. Every field ends with "\r",

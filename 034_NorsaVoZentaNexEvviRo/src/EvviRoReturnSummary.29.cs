@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     using System;
     using System.Windows.Forms;
@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.EvviRo
 
     using NorsaVo.TalviRel;
 
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the two-page itemized deductions schedule PDF from the stored return tables and

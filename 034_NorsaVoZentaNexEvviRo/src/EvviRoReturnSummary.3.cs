@@ -5,13 +5,13 @@ using NorsaVo.TalviRel;
 using System.Data;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
-        public EvviRoReturnSummary(string FormsToGenerate)
+        public OLTSTVAPDFAuditReturnSummary(string FormsToGenerate)
         {
-            BraneNo.gstrControlName = "EvviRoReturnSummary";
+            BraneNo.gstrControlName = "OLTSTVAPDFAuditReturnSummary";
             mstrcolStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();
             dtStmtRecord.Rows.Clear();
@@ -23,9 +23,9 @@ namespace NorsaVo.ZentaNex.EvviRo
         /// Unlike the single-argument constructor, this one adds the StmtNo and StmtData columns
         /// before clearing the statement rows.
         /// </summary>
-        public EvviRoReturnSummary(string Action, string FormsToGenerate, string strAmdInd)
+        public OLTSTVAPDFAuditReturnSummary(string Action, string FormsToGenerate, string strAmdInd)
         {
-            BraneNo.gstrControlName = "EvviRoReturnSummary";
+            BraneNo.gstrControlName = "OLTSTVAPDFAuditReturnSummary";
             mstrcolStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();
             dtStmtRecord.Columns.Add("StmtNo");

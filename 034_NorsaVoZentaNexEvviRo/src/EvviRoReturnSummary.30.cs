@@ -12,9 +12,9 @@ using System.Data.OleDb;
 
 #endregion UsingDirectives
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
 
         /// <summary>

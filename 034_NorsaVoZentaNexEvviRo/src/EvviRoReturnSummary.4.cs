@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     using NorsaVo.TalviRel;
     using System;
@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.EvviRo
     using System.IO;
     using System.Windows.Forms;
 
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds every state return page for the current filer and appends a "#"-terminated name

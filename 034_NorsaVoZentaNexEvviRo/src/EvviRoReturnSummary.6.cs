@@ -6,9 +6,9 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         #region VA_760_SCAN Variables
         private void VA_760SCAN(string strAction)

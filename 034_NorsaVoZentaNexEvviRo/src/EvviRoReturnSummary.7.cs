@@ -4,9 +4,9 @@ using System.Resources;
 using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         #region VA_SCH_Adj
         /// <summary>

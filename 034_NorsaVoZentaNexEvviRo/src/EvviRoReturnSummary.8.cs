@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.EvviRo 
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit 
 {
-     public partial class EvviRoReturnSummary
+     public partial class OLTSTVAPDFAuditReturnSummary
     {
          /// <summary>
          /// Fills both pages of the adjustment schedule from the template into its own output file,

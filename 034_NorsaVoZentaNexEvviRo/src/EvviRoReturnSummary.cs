@@ -4,9 +4,9 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
-    public partial class EvviRoReturnSummary
+    public partial class OLTSTVAPDFAuditReturnSummary
     {
         /// <summary>
         /// Eligibility thresholds for single or separate filers; the joint figure is exactly twice
@@ -269,10 +269,10 @@ namespace NorsaVo.ZentaNex.EvviRo
         /// <summary>
         /// Constructor
         /// </summary>
-        public EvviRoReturnSummary()
+        public OLTSTVAPDFAuditReturnSummary()
         {
             //Initialize the Button field to identify the controls in log file
-            BraneNo.gstrControlName = "EvviRoReturnSummary";
+            BraneNo.gstrControlName = "OLTSTVAPDFAuditReturnSummary";
 
             // Statement collections are created before generation because statement text is
             // appended to them while the forms are built; left null, the first append would throw.

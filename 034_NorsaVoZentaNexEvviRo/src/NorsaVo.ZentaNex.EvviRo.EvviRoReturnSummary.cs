@@ -1,11 +1,11 @@
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
 	using System;
 	using System.Data;
 	using System.Windows.Forms;
 	using NorsaVo.TalviRel;
 
-	public partial class EvviRoReturnSummary
+	public partial class OLTSTVAPDFAuditReturnSummary
 	{
         /// <summary>
         /// Fills all eight pages of Schedule CR in order, from the blank form in the Original

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     public partial class OLTSTVAAuditCalculations
     {

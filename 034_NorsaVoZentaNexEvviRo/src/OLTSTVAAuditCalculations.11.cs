@@ -8,7 +8,7 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 #endregion
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     public partial class OLTSTVAAuditCalculations
     {       

@@ -5,7 +5,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     public partial class OLTSTVAAuditCalculations
     {

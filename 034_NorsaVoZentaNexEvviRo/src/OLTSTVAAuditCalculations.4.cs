@@ -4,7 +4,7 @@ using System.Text;
 using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     public partial class OLTSTVAAuditCalculations
     {

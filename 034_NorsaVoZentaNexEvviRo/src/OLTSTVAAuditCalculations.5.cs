@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 { using System;
 using System.Linq;
 using System.Text;

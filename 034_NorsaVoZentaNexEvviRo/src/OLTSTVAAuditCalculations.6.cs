@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvviRo {
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit {
     public partial class OLTSTVAAuditCalculations {
         /// <summary>
         /// Computes the credits schedule: nonrefundable credits are applied one after another

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     public partial class OLTSTVAAuditCalculations
     {

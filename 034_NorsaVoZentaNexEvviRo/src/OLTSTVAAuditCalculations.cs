@@ -10,7 +10,7 @@ using System.Reflection;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     public partial class OLTSTVAAuditCalculations
     {
@@ -452,7 +452,9 @@ namespace NorsaVo.ZentaNex.EvviRo
                 {
                     ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
                     ApplicationBusyThread.Name = "Application Busy Status";
-                    ApplicationBusyThread.Start();
+                    // Under Mono a dialog looping on a second thread takes the X events of the
+                    // main thread's windows, so it is not shown there.
+                    if (Type.GetType("Mono.Runtime") == null) ApplicationBusyThread.Start();
                 }
                 BraneNo.gstrRegionName = "VA_PreCalc";
                 OLTSTVAPreCalculation();

@@ -5,7 +5,7 @@ using System.Data;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     /// <summary>
     /// Business Logic/Analysis for State VA.

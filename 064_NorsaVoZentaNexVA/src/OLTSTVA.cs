@@ -12,7 +12,7 @@ using System.Threading;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.EvviRo;
+using NorsaVo.ZentaNex.OLTSTVAPDFAudit;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
 
@@ -545,7 +545,9 @@ namespace NorsaVo.ZentaNex.VA
             // block the calculation running on the UI thread.
             ApplicationBusyThread = new Thread(new ThreadStart(this.ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
-            ApplicationBusyThread.Start();
+            // Under Mono a dialog looping on a second thread takes the X events of this thread's
+            // windows, so it is not shown there.
+            if (Type.GetType("Mono.Runtime") == null) ApplicationBusyThread.Start();
             XMLFormConnect.LoadFileContentToMemory();
             if(NorsaVo.TalviRel.BraneNo.gstrStateFormType == "STRETURN")
             CallStateCalculation();

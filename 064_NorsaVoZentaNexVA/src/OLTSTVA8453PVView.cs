@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvviRo;
+using NorsaVo.ZentaNex.OLTSTVAPDFAudit;
 
 using System.Data.SqlClient;
 

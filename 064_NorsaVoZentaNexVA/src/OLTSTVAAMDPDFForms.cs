@@ -9,7 +9,7 @@ using System.Collections.Specialized;
 using NorsaVo.TalviRel;
  
 using NorsaVo.EvdaRix;
-using NorsaVo.ZentaNex.EvviRo;
+using NorsaVo.ZentaNex.OLTSTVAPDFAudit;
 using NorsaVo.EvlaVia;
  
 namespace NorsaVo.ZentaNex.VA{

@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.VA
             InitializeComponent();
             ApplyTheme();
 
-            // These globals name the screen and stage for OLTStoreException, so load failures are
+            // These globals name the screen and stage for JALVOTIXStoreException, so load failures are
             // logged under "OLTRetrive".
             BraneNo.gstrControlName = this.Name;
             BraneNo.gstrRegionName = "OLTRetrive";
@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.VA
             // End 28-Sept-2011
 
             // Adding Context Menu Strips
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip objIndivContextMenu = objContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = objIndivContextMenu;
             // The context menu items are looked up by key, so the menu returned by
@@ -221,13 +221,13 @@ namespace NorsaVo.ZentaNex.VA
             {
                 // Load failures are only logged, so the screen still opens with whatever was
                 // filled before the exception.
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             cmdOLTSaveandContinue.Click += new EventHandler(cmdOLTSaveandContinue_Click);
             if (BraneNo.canShowBackButton("VA"))
             {
-                UltraButton cmdOLTBack = BraneNo.buildOLTBackButton();
+                UltraButton cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new EventHandler(cmdOLTBack_Click);
                 // Puts the back button on the same row as Save & Continue, keeping the X position
                 // it was built with.
@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.VA
 
             // Takes the highest amd_FedOrSt_ctr among VA amended records, so only the most recent
             // amendment decides the route.
-            int intAmendedMaxCounter = BraneNo.OLTMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='VA' and amended_ind = '1'");
+            int intAmendedMaxCounter = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='VA' and amended_ind = '1'");
             DataTable gObjTable = XMLConnect.XMLQuery("select full_access_ind from amended_det where amended_ind = '1' and FedOrSt = 'VA' and amd_FedOrSt_ctr = '" + intAmendedMaxCounter + "'");
             // With no matching amendment the flag stays 0 and the 8879 screen is shown.
             if (gObjTable.Rows.Count > 0)
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.VA
                 try
                 {
 
-                    // The region name is what OLTStoreException logs, so failures in this block
+                    // The region name is what JALVOTIXStoreException logs, so failures in this block
                     // are reported under "OLTUpdate" instead of "OLTRetrive".
                     BraneNo.gstrRegionName = "OLTUpdate";
                     StringBuilder strInsertQuery = new StringBuilder(50);
@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.VA
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesDay1Qtr.SelectedIndex == -1 || cboVaFrmesDay1Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesDay1Qtr, BraneNo.getErrorMessage("DayErr"));
-                        cboVaFrmesDay1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesDay1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesMon1Qtr.SelectedIndex == -1 || cboVaFrmesMon1Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesMon1Qtr, BraneNo.getErrorMessage("MonthErr"));
-                        cboVaFrmesMon1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesMon1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.VA
                     {
                         errproSTVA.SetError(cboVaFrmesYear1Qtr, BraneNo.getErrorMessage("YearErr"))
 ;
-                        cboVaFrmesYear1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesYear1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -415,9 +415,9 @@ namespace NorsaVo.ZentaNex.VA
                         errproSTVA.SetError(cboVaFrmesYear1Qtr, BraneNo.getErrorMessage("YearErr"));
                     else
                         errproSTVA.SetError(cboVaFrmesYear1Qtr, BraneNo.getErrorMessage("DateErr"));
-                    cboVaFrmesDay1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboVaFrmesMon1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboVaFrmesYear1Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboVaFrmesDay1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboVaFrmesMon1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboVaFrmesYear1Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesDay2Qtr.SelectedIndex == -1 || cboVaFrmesDay2Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesDay2Qtr, BraneNo.getErrorMessage("DayErr"));
-                        cboVaFrmesDay2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesDay2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesMon2Qtr.SelectedIndex == -1 || cboVaFrmesMon2Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesMon2Qtr, BraneNo.getErrorMessage("MonthErr"));
-                        cboVaFrmesMon2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesMon2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -453,7 +453,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesYear2Qtr.SelectedIndex == -1 || cboVaFrmesYear2Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesYear2Qtr, BraneNo.getErrorMessage("YearErr"));
-                        cboVaFrmesYear2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesYear2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -474,9 +474,9 @@ namespace NorsaVo.ZentaNex.VA
                         errproSTVA.SetError(cboVaFrmesYear2Qtr, BraneNo.getErrorMessage("YearErr"));
                     else
                         errproSTVA.SetError(cboVaFrmesYear2Qtr, BraneNo.getErrorMessage("DateErr"));
-                    cboVaFrmesDay2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboVaFrmesMon2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboVaFrmesYear2Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboVaFrmesDay2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboVaFrmesMon2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboVaFrmesYear2Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesDay3Qtr.SelectedIndex == -1 || cboVaFrmesDay3Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesDay3Qtr, BraneNo.getErrorMessage("DayErr"));
-                        cboVaFrmesDay3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesDay3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -501,7 +501,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesMon3Qtr.SelectedIndex == -1 || cboVaFrmesMon3Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesMon3Qtr, BraneNo.getErrorMessage("MonthErr"));
-                        cboVaFrmesMon3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesMon3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesYear3Qtr.SelectedIndex == -1 || cboVaFrmesYear3Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesYear3Qtr, BraneNo.getErrorMessage("YearErr"));
-                        cboVaFrmesYear3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesYear3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -533,9 +533,9 @@ namespace NorsaVo.ZentaNex.VA
                         errproSTVA.SetError(cboVaFrmesYear3Qtr, BraneNo.getErrorMessage("YearErr"));
                     else
                         errproSTVA.SetError(cboVaFrmesYear3Qtr, BraneNo.getErrorMessage("DateErr"));
-                    cboVaFrmesDay3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboVaFrmesMon3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboVaFrmesYear3Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboVaFrmesDay3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboVaFrmesMon3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboVaFrmesYear3Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -549,7 +549,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesDay4Qtr.SelectedIndex == -1 || cboVaFrmesDay4Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesDay4Qtr, BraneNo.getErrorMessage("DayErr"));
-                        cboVaFrmesDay4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesDay4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesMon4Qtr.SelectedIndex == -1 || cboVaFrmesMon4Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesMon4Qtr, BraneNo.getErrorMessage("MonthErr"));
-                        cboVaFrmesMon4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesMon4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -571,7 +571,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVaFrmesYear4Qtr.SelectedIndex == -1 || cboVaFrmesYear4Qtr.SelectedIndex == 0)
                     {
                         errproSTVA.SetError(cboVaFrmesYear4Qtr, BraneNo.getErrorMessage("YearErr"));
-                        cboVaFrmesYear4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVaFrmesYear4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -595,9 +595,9 @@ namespace NorsaVo.ZentaNex.VA
                         errproSTVA.SetError(cboVaFrmesYear4Qtr, BraneNo.getErrorMessage("YearErr"));
                     else
                         errproSTVA.SetError(cboVaFrmesYear4Qtr, BraneNo.getErrorMessage("DateErr"));
-                    cboVaFrmesDay4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboVaFrmesMon4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboVaFrmesYear4Qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboVaFrmesDay4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboVaFrmesMon4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboVaFrmesYear4Qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

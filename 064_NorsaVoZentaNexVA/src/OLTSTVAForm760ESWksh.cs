@@ -12,7 +12,7 @@ using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.EvviRo;
+using NorsaVo.ZentaNex.OLTSTVAPDFAudit;
 
 namespace NorsaVo.ZentaNex.VA
 {

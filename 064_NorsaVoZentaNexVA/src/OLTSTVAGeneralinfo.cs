@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.VA
                 {
                     if (strfedfilingstatus == "joint")
                     {
-                        OLTSTPriSpIncome obj_sppriincome = new OLTSTPriSpIncome("VA");
+                        OLTSTVAOtherincome obj_sppriincome = new OLTSTVAOtherincome();
                         obj_sppriincome.Location = new Point(0, 1);
                         obj_sppriincome.Size = new Size(601,452);
                         this.Parent.Controls.Add(obj_sppriincome);

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.VA
             this.components = new System.ComponentModel.Container();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             this.errOtherInc = new System.Windows.Forms.ErrorProvider(this.components);
-            this.cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
+            this.cmdJALVOTIXSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             this.lblFedMSADeduction = new System.Windows.Forms.Label();
             this.lblDolVASpMSADeduction = new System.Windows.Forms.Label();
             this.txtVASpMSADeduction = new JALVOTIXTextControl.JALVOTIXTxtBox();
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.VA
             this.errOtherInc.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             this.errOtherInc.ContainerControl = this;
             // 
-            // cmdOLTSaveandContinue
+            // cmdJALVOTIXSaveandContinue
             // 
             appearance1.AlphaLevel = ((short)(193));
             appearance1.BackColor = System.Drawing.Color.Gainsboro;
@@ -188,16 +188,16 @@ namespace NorsaVo.ZentaNex.VA
             appearance1.BackGradientStyle = Infragistics.Win.GradientStyle.VerticalBump;
             appearance1.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(243)))), ((int)(((byte)(243)))), ((int)(((byte)(243)))));
             appearance1.ForeColor = System.Drawing.Color.Black;
-            this.cmdOLTSaveandContinue.Appearance = appearance1;
-            this.cmdOLTSaveandContinue.BackColorInternal = System.Drawing.Color.Transparent;
-            this.cmdOLTSaveandContinue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmdOLTSaveandContinue.Location = new System.Drawing.Point(414, 916);
-            this.cmdOLTSaveandContinue.Name = "cmdOLTSaveandContinue";
-            this.cmdOLTSaveandContinue.Size = new System.Drawing.Size(168, 28);
-            this.cmdOLTSaveandContinue.TabIndex = 42;
-            this.cmdOLTSaveandContinue.Text = "Save && Continue Return";
-            this.cmdOLTSaveandContinue.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
-            this.cmdOLTSaveandContinue.Click += new System.EventHandler(this.cmdOLTSaveandContinue_Click);
+            this.cmdJALVOTIXSaveandContinue.Appearance = appearance1;
+            this.cmdJALVOTIXSaveandContinue.BackColorInternal = System.Drawing.Color.Transparent;
+            this.cmdJALVOTIXSaveandContinue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(414, 916);
+            this.cmdJALVOTIXSaveandContinue.Name = "cmdJALVOTIXSaveandContinue";
+            this.cmdJALVOTIXSaveandContinue.Size = new System.Drawing.Size(168, 28);
+            this.cmdJALVOTIXSaveandContinue.TabIndex = 42;
+            this.cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
+            this.cmdJALVOTIXSaveandContinue.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
             // 
             // lblFedMSADeduction
             // 
@@ -2181,7 +2181,7 @@ namespace NorsaVo.ZentaNex.VA
             this.Controls.Add(this.txtVAPriLoanIntrest);
             this.Controls.Add(this.lblDolVAPriLoanIntrest);
             this.Controls.Add(this.lblVALoanIntrest);
-            this.Controls.Add(this.cmdOLTSaveandContinue);
+            this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblFedMSADeduction);
             this.Controls.Add(this.lblDolVASpMSADeduction);
             this.Controls.Add(this.txtVASpMSADeduction);

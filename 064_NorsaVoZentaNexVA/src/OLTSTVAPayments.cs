@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.VA
             #region Context Menu
             BraneNo.gstrControlName = this.Name;
             BraneNo.gstrRegionName = "OLTRetrive";
-            OLTFedContextMenu indiv_ContextObj = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu indiv_ContextObj = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip ContextMenu = indiv_ContextObj.GenerateIndivContextMenu();
             this.ContextMenuStrip = ContextMenu;
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new System.EventHandler(OLTAddButton_ContextMenu);
@@ -108,12 +108,12 @@ namespace NorsaVo.ZentaNex.VA
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             if (BraneNo.canShowBackButton("VA"))
             {
-                UltraButton cmdOLTBack = BraneNo.buildOLTBackButton();
+                UltraButton cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new EventHandler(cmdOLTBack_Click);
                 // The back button is built at runtime and lines up vertically with Save &
                 // Continue. OLTBackButton_ContextMenu finds it by the name "cmdOLTBack".
@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.VA
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
 
@@ -279,13 +279,13 @@ namespace NorsaVo.ZentaNex.VA
 
                     // The primary and spouse amounts must add up exactly to the stored total; 300
                     // + 200 passes for a total of 500, 300 + 150 fails. The comparison is on
-                    // doubles with no tolerance, so inputs with cents rely on OLTRound having been
+                    // doubles with no tolerance, so inputs with cents rely on JALVOTIXRound having been
                     // applied to the total.
                     if (dblTotaladd != (dblAddPri + dblAddSp))
                     {
                         errproSTVA.SetError(txtAddTotSp, "Primary and Spouse Total Should not be Greater the Total Value");
-                        txtAddTotPri.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtAddTotSp.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtAddTotPri.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtAddTotSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         this.txtAddTotSp.JALVOTIXErrorFlag = 1;
 
                         blnErrFlag = true;
@@ -312,8 +312,8 @@ namespace NorsaVo.ZentaNex.VA
                     if (dblTotalsub != dblSubPri + dblSubSp)
                     {
                         errproSTVA.SetError(txtSubTotSp, "Primary and Spouse Total Should not be Greater the Total Value");
-                        txtSubTotPri.txtData.BackColor = BraneNo.OLTErrColor;
-                        txtSubTotSp.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtSubTotPri.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtSubTotSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         this.txtSubTotSp.JALVOTIXErrorFlag = 1;
 
                         blnErrFlag = true;
@@ -342,12 +342,12 @@ namespace NorsaVo.ZentaNex.VA
         public double FormatAmount(string strAmountVal)
         {
             // A blank or whitespace-only string gives 0. Any other string is parsed and then
-            // rounded with OLTRound.
+            // rounded with JALVOTIXRound.
             double dblretValue = 0;
             if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 dblretValue = BraneNo.FormatDouble(strAmountVal);
-                dblretValue = BraneNo.OLTRound(dblretValue);
+                dblretValue = BraneNo.JALVOTIXRound(dblretValue);
             }
             return dblretValue;
         }
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.VA
         {
             // The row read is the one with the highest amendment counter for VA. If no row is
             // found, mIntFullAccessInd keeps its earlier value, 0 at first.
-            int intamd_FedOrSt_ctr = BraneNo.OLTMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='VA' and amended_ind = '1'");
+            int intamd_FedOrSt_ctr = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='VA' and amended_ind = '1'");
             DataTable dtresult1 = XMLFormConnect.XMLQuery("select full_access_ind from amended_det where amended_ind = '1'"
                                                          + " and FedOrSt = 'VA' and amd_FedOrSt_ctr = '" + intamd_FedOrSt_ctr + "'");
             if (dtresult1.Rows.Count > 0)
@@ -494,7 +494,7 @@ namespace NorsaVo.ZentaNex.VA
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
         #endregion

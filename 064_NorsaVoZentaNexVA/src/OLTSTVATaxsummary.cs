@@ -7,7 +7,7 @@ using Infragistics.Win.Misc;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvviRo;
+using NorsaVo.ZentaNex.OLTSTVAPDFAudit;
 using NorsaVo.EvlaVia;
 #endregion
 namespace NorsaVo.ZentaNex.VA

@@ -12,7 +12,7 @@ using NorsaVo.EvlaVia;
 using JALVOTIXTextControl;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.EvviRo;
+using NorsaVo.ZentaNex.OLTSTVAPDFAudit;
 
 namespace NorsaVo.ZentaNex.VA
 {
@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.VA
             LoadStoredValues();
             cmdOLTSaveandContinue.Click += new System.EventHandler(this.cmdOLTSaveandContinue_Click);
 
-            OLTFedContextMenu objZentaNexContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objZentaNexContextMenu = new JALVOTIXFedContextMenu();
             this.ContextMenuStrip = objZentaNexContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.VA
                 catch (Exception ex)
                 {
                     //Call exception function to store the exception Details
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.VA
                 if (txtVa763sDutyStaLoca.JALVOTIXText == "")
                 {
                     errproSTVA.SetError(txtVa763sDutyStaLoca, "Please enter your Location of Duty Station");
-                    txtVa763sDutyStaLoca.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtVa763sDutyStaLoca.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             } 
@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVa763sDutyStaStartMon.SelectedIndex < 1)
                     {
                         this.errproSTVA.SetError(cboVa763sDutyStaStartMon, "Enter Valid Month");
-                        cboVa763sDutyStaStartMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVa763sDutyStaStartMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVa763sDutyStaStartDat.SelectedIndex < 1)
                     {
                         this.errproSTVA.SetError(cboVa763sDutyStaStartDat, "Enter Valid Date");
-                        cboVa763sDutyStaStartDat.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVa763sDutyStaStartDat.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVa763sDutyStaStartYr.SelectedIndex < 1)
                     {
                         this.errproSTVA.SetError(cboVa763sDutyStaStartYr, "Enter Valid Year");
-                        cboVa763sDutyStaStartYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVa763sDutyStaStartYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -245,9 +245,9 @@ namespace NorsaVo.ZentaNex.VA
                     if (BraneNo.IsValidDate(intYear, intMonth, intDate) == 0)
                     {
                         this.errproSTVA.SetError(cboVa763sDutyStaStartYr, "Entered Date is invalid");
-                        cboVa763sDutyStaStartDat.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboVa763sDutyStaStartMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboVa763sDutyStaStartYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVa763sDutyStaStartDat.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboVa763sDutyStaStartMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboVa763sDutyStaStartYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVa763sDutyStaEndMon.SelectedIndex < 1)
                     {
                         this.errproSTVA.SetError(cboVa763sDutyStaEndMon, "Enter Valid Month");
-                        cboVa763sDutyStaEndMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVa763sDutyStaEndMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVa763sDutyStaEndDat.SelectedIndex < 1)
                     {
                         this.errproSTVA.SetError(cboVa763sDutyStaEndDat, "Enter Valid Date");
-                        cboVa763sDutyStaEndDat.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVa763sDutyStaEndDat.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.VA
                     if (cboVa763sDutyStaEndYr.SelectedIndex < 1)
                     {
                         this.errproSTVA.SetError(cboVa763sDutyStaEndYr, "Enter Valid Year");
-                        cboVa763sDutyStaEndYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVa763sDutyStaEndYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -301,9 +301,9 @@ namespace NorsaVo.ZentaNex.VA
                     if (BraneNo.IsValidDate(intYear, intMonth, intDate) == 0)
                     {
                         this.errproSTVA.SetError(cboVa763sDutyStaEndYr, "Entered Date is invalid");
-                        cboVa763sDutyStaEndDat.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboVa763sDutyStaEndMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboVa763sDutyStaEndYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboVa763sDutyStaEndDat.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboVa763sDutyStaEndMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboVa763sDutyStaEndYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }                    
                 }                
@@ -324,9 +324,9 @@ namespace NorsaVo.ZentaNex.VA
                 if (NoOfDays < 0)
                 {
                     this.errproSTVA.SetError(cboVa763sDutyStaStartYr, "The given Assignment Started Date must be less than Assignment Ended Date");
-                    cboVa763sDutyStaStartYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboVa763sDutyStaStartYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.errproSTVA.SetError(cboVa763sDutyStaEndYr, "The given Assignment Ended Date must be greater than Assignment Started Date");
-                    cboVa763sDutyStaEndYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboVa763sDutyStaEndYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }              
             }           
@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.VA
                 catch (Exception ex)
                 {
                     //Call exception function to store the exception Details
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
           

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.EvviRo;
+using NorsaVo.ZentaNex.OLTSTVAPDFAudit;
 using System.Drawing;
 namespace NorsaVo.ZentaNex.VA
 {
@@ -51,9 +51,9 @@ namespace NorsaVo.ZentaNex.VA
                 pg.Location = new Point(0, 1);
                 objReturn = pg;
             }
-            else if (strPageName == "OLTSTPriSpIncome")
+            else if (strPageName == "OLTSTVAOtherincome")
             {
-                OLTSTPriSpIncome pg = new OLTSTPriSpIncome("VA");
+                OLTSTVAOtherincome pg = new OLTSTVAOtherincome();
                 pg.Location = new Point(0, 1);
                 objReturn = pg;
             }
