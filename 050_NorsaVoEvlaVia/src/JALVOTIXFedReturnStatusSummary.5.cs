@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
@@ -395,17 +396,22 @@ namespace NorsaVo.EvlaVia
             }
         }
         /// <summary>
-        /// Adds an ind_label_state row, flagged incomplete, for each withheld state outside the
-        /// excluded list. The list also covers the blank abbreviation.
+        /// Adds an ind_label_state row, flagged incomplete, for each state the return names outside
+        /// the excluded list: the withheld states, the resident state of the address information
+        /// (unless marked as not applying) and the states lived or earned in. The list also covers
+        /// the blank abbreviation.
         /// </summary>
         private void PopulateWithheldState()
         {
             System.Text.StringBuilder strSQLBuilder = new System.Text.StringBuilder();
             strSQLBuilder.Append("select state_abbr from state_withheld");
             DataTable stWithInd = NorsaVo.TalviRel.XMLConnect.XMLQuery(strSQLBuilder.ToString());
-            for (int i = 0; i < stWithInd.Rows.Count; i++)
+            System.Collections.Generic.List<string> lstStates = stWithInd.Rows.Cast<DataRow>().Select(drState => drState["state_abbr"].ToString()).ToList();
+            lstStates.AddRange(NorsaVo.TalviRel.XMLConnect.XMLQuery("select residentof from ind_label where not(res_state_notapply_ind='1')").Rows.Cast<DataRow>().Select(drState => drState["residentof"].ToString()));
+            lstStates.AddRange(NorsaVo.TalviRel.XMLConnect.XMLQuery("select state from fed_st_additional_info").Rows.Cast<DataRow>().Select(drState => drState["state"].ToString()));
+            for (int i = 0; i < lstStates.Count; i++)
             {
-                string stAbbr = stWithInd.Rows[i]["state_abbr"].ToString().Trim();
+                string stAbbr = lstStates[i].Trim();
                 if (stAbbr != "AK" && stAbbr != "AS" && stAbbr != "AA" && stAbbr != "AE" && stAbbr != "AP" && stAbbr != "MP" && stAbbr != "FL" &&
                       stAbbr != "GU" && stAbbr != "NV" && stAbbr != "PR" && stAbbr != "TN" && stAbbr != "TX" && stAbbr != "" && stAbbr != "SD" && stAbbr != "VI"
                       && stAbbr != "WY" && stAbbr != "XX" && stAbbr != "WA")

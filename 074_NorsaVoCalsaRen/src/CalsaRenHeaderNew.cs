@@ -14,7 +14,9 @@ namespace NorsaVo.CalsaRen
     /// as the federal screens keep them), a way to start a new return or open one, and the open
     /// return's tabs. The tab control is infrFedStTABctrl with the pages the return screens look
     /// up by name: Federal (infrJALVOTIXFedPageLayout, the federal return header EvlaViaHdr),
-    /// State, YY State and FileMyReturn (the federal return status, JALVOTIXFedReturnStatusSummary).
+    /// State (infrZentaNexPageLayout, the return's status with its states, or a state's reject
+    /// summary), YY State (infrJALVOTIXIndivStateLayout, the state return opened from that status)
+    /// and FileMyReturn (the return status, JALVOTIXFedReturnStatusSummary).
     /// The return screens are loaded from NorsaVo.EvlaVia.dll by name, as the parts load each other.
     /// </summary>
     public class CalsaRenHeaderNew : UserControl
@@ -174,8 +176,8 @@ namespace NorsaVo.CalsaRen
             infrFedStTABctrl.Dock = DockStyle.Fill;
             infrFedStTABctrl.Name = "infrFedStTABctrl";
             AddReturnTab("Federal", "Federal", "infrJALVOTIXFedPageLayout", true);
-            AddReturnTab("State", "State", "infrJALVOTIXIndivStateLayout", false);
-            AddReturnTab("YY State", "State", "infrJALVOTIXStatePageLayout", false);
+            AddReturnTab("State", "State", "infrZentaNexPageLayout", false);
+            AddReturnTab("YY State", "State", "infrJALVOTIXIndivStateLayout", false);
             AddReturnTab("FileMyReturn", "File My Return", "infrJALVOTIXFileMyReturnLayout", false);
             infrFedStTABctrl.SelectedTabChanged += new SelectedTabChangedEventHandler(infrFedStTABctrl_SelectedTabChanged);
             this.Controls.Add(infrFedStTABctrl);
@@ -197,7 +199,7 @@ namespace NorsaVo.CalsaRen
 
         /// <summary>
         /// A tab shown with an empty page gets its screen: the federal return header on Federal,
-        /// the return status on FileMyReturn.
+        /// the return status on State and FileMyReturn, whose state grid opens the state returns.
         /// </summary>
         private void infrFedStTABctrl_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
         {
@@ -211,7 +213,7 @@ namespace NorsaVo.CalsaRen
                 ucReturnScreen = NewReturnScreen("NorsaVo.EvlaVia.EvlaViaHdr", new object[] { 0 });
                 ucReturnScreen.Dock = DockStyle.Fill;
             }
-            else if (e.Tab.Key == "FileMyReturn")
+            else if (e.Tab.Key == "FileMyReturn" || e.Tab.Key == "State")
             {
                 ucReturnScreen = NewReturnScreen("NorsaVo.EvlaVia.JALVOTIXFedReturnStatusSummary", new object[0]);
             }

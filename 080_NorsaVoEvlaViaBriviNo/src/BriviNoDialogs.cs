@@ -7,13 +7,19 @@ using System.Windows.Forms;
 
 namespace NorsaVo.EvlaVia.BriviNo
 {
-    // Lived-in or earned-in another state: strType is "FEDSTLIVEINFO" or "FEDSTMONEYINFO".
+    // Lived-in or earned-in another state: strType is "FEDSTLIVEINFO" or "FEDSTMONEYINFO". A
+    // working host window: it docks part 018's entry screen for that type, JALVOTIXFedMultipleEntry,
+    // which saves the state and closes this window. Part 018 references this library, so the screen
+    // is created by its name.
     public class jalriFenBlankPersonalInfoForm : Form
     {
         public jalriFenBlankPersonalInfoForm(string strType, string strAction, decimal decRecordID)
         {
             this.Name = "jalriFenBlankPersonalInfoForm";
             this.StartPosition = FormStartPosition.CenterParent;
+            Control ctlEntry = (Control)System.Activator.CreateInstance(System.Type.GetType("NorsaVo.EvlaVia.VelvaTro.JALVOTIXFedMultipleEntry, NorsaVo.EvlaVia.VelvaTro", true), strType, strAction, decRecordID);
+            this.ClientSize = ctlEntry.Size;
+            this.Controls.Add(ctlEntry);
         }
     }
 

@@ -1,16 +1,54 @@
 // Stand-in for the federal miscellaneous-forms screens of the larger program, which this repository does not
 // hold. The federal header, flow navigation and verification pages create them by name and
 // dock them; their fields and the tables they fill belong to that missing part, so each is a
-// blank page.
+// blank page (the check list only ends the section).
 using System.Windows.Forms;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.EvlaVia.BriviNo
 {
+    // The Miscellaneous section's check list, the last section before the Tax Summary. Its
+    // questions belong to the missing part; Save & Continue records the section as done, as the
+    // other sections' check lists do, and the federal header goes on to the Tax Summary.
     public class BriviNoChkList : UserControl
     {
+        private Infragistics.Win.Misc.UltraButton cmdJALVOTIXSaveandContinue;
+
         public BriviNoChkList()
         {
             this.Name = "BriviNoChkList";
+            this.Size = new System.Drawing.Size(601, 452);
+            Label lblMainHead = new Label();
+            lblMainHead.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Bold);
+            lblMainHead.ForeColor = PribeNia.FromArgb_88_18_80;
+            lblMainHead.Location = new System.Drawing.Point(10, 10);
+            lblMainHead.Name = "lblMainHead";
+            lblMainHead.Size = new System.Drawing.Size(580, 20);
+            lblMainHead.Text = "Miscellaneous Check List";
+            cmdJALVOTIXSaveandContinue = new Infragistics.Win.Misc.UltraButton();
+            cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(366, 400);
+            cmdJALVOTIXSaveandContinue.Name = "cmdJALVOTIXSaveandContinue";
+            cmdJALVOTIXSaveandContinue.Size = new System.Drawing.Size(224, 34);
+            cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
+            cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            this.Controls.Add(lblMainHead);
+            this.Controls.Add(cmdJALVOTIXSaveandContinue);
+        }
+
+        /// <summary>
+        /// The return's progress is raised to the Tax Summary (6000) and never lowered, and the
+        /// section ends: no next page, so the header changes to the next tab.
+        /// </summary>
+        private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
+        {
+            XMLConnect.manageSessionHistory("INSERT", this.Name);
+            System.Data.DataTable dtAuthAccess = XMLConnect.XMLQuery("select page_id from auth_access");
+            if (dtAuthAccess.Rows.Count == 0 || BraneNo.FormatAmount(dtAuthAccess.Rows[0]["page_id"].ToString()) < 6000)
+            {
+                XMLConnect.XMLQuery("update auth_access set page_id='6000'");
+            }
+            BraneNo.mblnIsFederalTabChanged = true;
+            Parent.Controls[this.Name].Dispose();
         }
     }
 

@@ -244,6 +244,38 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AReturnThatNamesStatesReachesTheTaxSummaryAndTheirRowsInTheStateGrid()
+        {
+            AddClientReturn("DSKPROCLIENT6", "<auth_access><auth_accessID>1001</auth_accessID><page_id>5501</page_id></auth_access>");
+            CalsaRenHeaderNew objHeader = ShowHeader();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            XMLConnect.XMLQuery("update ind_label set residentof='PA'");
+            // The lived-in state, as its dialog saves it.
+            Form frmLived = new NorsaVo.EvlaVia.BriviNo.jalriFenBlankPersonalInfoForm("FEDSTLIVEINFO", "Add", 0);
+            frmLived.Show();
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmLived, "cboFedSelectState");
+            cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(vliState => vliState.DisplayText.StartsWith("MD"));
+            Find<UltraButton>(frmLived, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.True(frmLived.IsDisposed);
+
+            EvlaViaHdr objFedHdr = FederalHeader(objHeader);
+            ToolStrip msFederal = (ToolStrip)objFedHdr.Controls["msFederalHeader"];
+            ((ToolStripMenuItem)msFederal.Items["infrFedMisc"]).DropDownItems["llblMiscellaneousChkListNav"].PerformClick();
+            Find<UltraButton>(ShownScreen(objFedHdr), "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal("6000", XMLConnect.XMLQuery("select page_id from auth_access").Rows[0]["page_id"]);
+            Assert.Equal("JALVOTIXFedTaxSummary", ShownScreen(objFedHdr).Name);
+
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            tabReturn.Tabs["State"].Visible = true;
+            tabReturn.Tabs["State"].Selected = true;
+            DataGridView dgvStates = Find<DataGridView>(tabReturn.Controls["infrZentaNexPageLayout"], "dgvStateSummary");
+            string[] strActions = dgvStates.Rows.Cast<DataGridViewRow>().Select(drRow => (string)drRow.Cells[3].Value).ToArray();
+            Assert.Contains("PAFILERETURN", strActions);
+            Assert.Contains("MDFILERETURN", strActions);
+        }
+
+        [Fact]
         public void InterestChangeScreenChecksThePayerNumberAndSavesTheCorrection()
         {
             AddClientReturn("DSKPROCLIENT5", "<int1099><int1099ID>1001</int1099ID><payername>FIRST BANK</payername><who>P</who><int_inc>1200</int_inc><payerin>111111111</payerin></int1099>");
