@@ -108,9 +108,15 @@ namespace NorsaVo.ZentaNex.VA
             XMLConnect.XMLQuery(strQuery + " where st_partyear_state='" + mstrStateAbbr + "'");
         }
 
+        /// <summary>
+        /// The screen closes and the state's return shows the screen that follows the residency
+        /// in its interview.
+        /// </summary>
         protected override UserControl GetNextScreen()
         {
-            return new OLTSTVAGeneralinfo();
+            BraneNo.gblnIsCtrlFrmPartYrInfo = true;
+            Parent.Controls[Name].Dispose();
+            return null;
         }
     }
 }
