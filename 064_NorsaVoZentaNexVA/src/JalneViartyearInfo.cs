@@ -37,11 +37,11 @@ namespace NorsaVo.ZentaNex.VA
             intNextTop += 80;
             AddLabel("Part-year residents: date moved into " + mstrStateAbbr + " (month, day)", 12, 310);
             txtFromMonth = AddTextBox("txtFromMonth", TextBoxType.Number, 330, 40);
-            txtFromDay = AddTextBox("txtFromDay", TextBoxType.Number, 380, 40);
+            txtFromDay = AddTextBox("txtFromDay", TextBoxType.Number, 400, 40);
             intNextTop += 34;
             AddLabel("Date moved out of " + mstrStateAbbr + " (month, day)", 12, 310);
             txtToMonth = AddTextBox("txtToMonth", TextBoxType.Number, 330, 40);
-            txtToDay = AddTextBox("txtToDay", TextBoxType.Number, 380, 40);
+            txtToDay = AddTextBox("txtToDay", TextBoxType.Number, 400, 40);
             intNextTop += 34;
             AddButtons();
 
