@@ -164,7 +164,7 @@ namespace NorsaVo.RALVIVO
             fnSetFAQTag();
             ApplyTheme();
 
-            base.OLTPreDefinedContextMenu();
+            base.JALVOTIXPreDefinedContextMenu();
             BraneNo.gstrControlName = base.Name;
 
             //------------------------Context Menu Block Section Starts-------------------------//
@@ -174,7 +174,7 @@ namespace NorsaVo.RALVIVO
 
             //Reset Button
             if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
 
             //Delete Button -Ignored
             if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
@@ -182,24 +182,24 @@ namespace NorsaVo.RALVIVO
 
             //Save Button 
             if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
-                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
 
             //Scratchpad Button
             if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
                         
             if (this.ContextMenuStrip.Items.ContainsKey("addButtonToolStripMenuItem"))
-                this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(OLTAddButton_ContextMenu);
+                this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXAddButton_ContextMenu);
 
             if (this.ContextMenuStrip.Items.ContainsKey("editButtonToolStripMenuItem"))
-                this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(OLTEditButton_ContextMenu);
+                this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
 
             if (this.ContextMenuStrip.Items.ContainsKey("cancelButtonToolStripMenuItem"))
-                this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(OLTCancleButton_ContextMenu);
+                this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXCancleButton_ContextMenu);
             
             //--------------------------Context Menu Block Section Ends-------------------------//
 
-            UltraButton cmdF5500EZAdd = objOLTFedContextMenu.GenerateAddButton();
+            UltraButton cmdF5500EZAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             this.pnl5500EZGrid.Controls.Add(cmdF5500EZAdd);
             cmdF5500EZAdd.Name = "cmdF5500EZAdd";
             cmdF5500EZAdd.Location = new Point(367, 166);
@@ -208,7 +208,7 @@ namespace NorsaVo.RALVIVO
             cmdF5500EZAdd.TabIndex = dgvForm5500EZ.TabIndex + 1;
             cmdF5500EZAdd.Click += new EventHandler(cmdF5500EZAdd_Click);
 
-            UltraButton cmdF5500EZEdit = objOLTFedContextMenu.GenerateEditButton();
+            UltraButton cmdF5500EZEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             this.pnl5500EZGrid.Controls.Add(cmdF5500EZEdit);
             cmdF5500EZEdit.Name = "cmdF5500EZEdit";
             cmdF5500EZEdit.Location = new Point(450, 166);
@@ -218,14 +218,14 @@ namespace NorsaVo.RALVIVO
             // the same behavior.
             dgvForm5500EZ.DoubleClick += new EventHandler(cmdF5500EZEdit_Click);
 
-            UltraButton cmdF5500EZDelete = objOLTFedContextMenu.GenerateDeleteButton();
+            UltraButton cmdF5500EZDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             this.pnl5500EZGrid.Controls.Add(cmdF5500EZDelete);
             cmdF5500EZDelete.Name = "cmdF5500EZDelete";
             cmdF5500EZDelete.Location = new Point(531, 166);
             cmdF5500EZDelete.TabIndex = dgvForm5500EZ.TabIndex + 3;
             cmdF5500EZDelete.Click += new EventHandler(cmdF5500EZDelete_Click);
 
-            UltraButton cmdCancel = objOLTFedContextMenu.GenerateCancelButton();
+            UltraButton cmdCancel = objJALVOTIXFedContextMenu.GenerateCancelButton();
             cmdCancel.Click += new EventHandler(cmdCancel_Click);
             cmdCancel.Name = "cmdCancel";
             // Anchored 15 pixels in from the bottom-right corner of the input group box, measured
@@ -235,7 +235,7 @@ namespace NorsaVo.RALVIVO
             this.gbxForm5500EZPageInputs.Controls.Add(cmdCancel);
 
 
-            UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += new EventHandler(cmdSave_Click);
             cmdSave.Name = "cmdSave";
             cmdSave.Location = new Point(cmdCancel.Location.X - cmdSave.Width - 20, cmdCancel.Location.Y);
@@ -246,7 +246,7 @@ namespace NorsaVo.RALVIVO
 
             // Yes and No reuse the Save button factory for its styling and then replace the text;
             // they sit in the override message box, not in the input group.
-            UltraButton cmdYes = objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton cmdYes = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdYes.Click += new EventHandler(cmdYes_Click);
             cmdYes.Name = "cmdYes";
             cmdYes.Location = new Point(200, 105);
@@ -254,7 +254,7 @@ namespace NorsaVo.RALVIVO
             cmdYes.Text = "Yes";
             this.gbxFormOverrideMsg.Controls.Add(cmdYes);
 
-            UltraButton cmdNo = objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton cmdNo = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdNo.Click += new EventHandler(cmdNo_Click);
             cmdNo.Name = "cmdNo";
             cmdNo.Location = new Point(342, 105);

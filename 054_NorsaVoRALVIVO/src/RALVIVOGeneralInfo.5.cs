@@ -47,13 +47,13 @@ namespace NorsaVo.RALVIVO
                         // The white background and empty error text clear any earlier validation
                         // mark on the field that was just filled.
                         txtPlanSponsorCity.Appearance.BackColor = Color.White;
-                        NorriLor.errpro5500EZPage1.SetError(txtPlanSponsorCity, "");
+                        this.errpro5500EZPage1.SetError(txtPlanSponsorCity, "");
 
                         // The state always comes from the first returned row, whichever city was
                         // picked in the dialog.
                         cboPlanSponsorState.Value = lDataArray.Rows[0]["state"].ToString().ToString();
                         cboPlanSponsorState.Appearance.BackColor = Color.White;
-                        NorriLor.errpro5500EZPage1.SetError(cboPlanSponsorState, "");
+                        this.errpro5500EZPage1.SetError(cboPlanSponsorState, "");
                     }
                 }
             }
@@ -104,7 +104,7 @@ namespace NorsaVo.RALVIVO
 
         private void llblPickList_LinkClicked(System.Object sender, LinkLabelLinkClickedEventArgs e)
         {
-            jalriFenCorpBusinessCodeInfo FrmBusinessCode = new jalriFenCorpBusinessCodeInfo(txtPlanSponsorBusiCode.Text);
+            jalriFenBusinessCodeInfo FrmBusinessCode = new jalriFenBusinessCodeInfo(txtPlanSponsorBusiCode.Text);
             FrmBusinessCode.ShowDialog();
             // The picker is read only after it closes. An empty code means nothing was chosen, so
             // the code and all three activity fields keep their values.
@@ -175,7 +175,7 @@ namespace NorsaVo.RALVIVO
 
         private void JALVOTIXSaveButton_ContextMenu(System.Object sender, EventArgs e)
         {
-            base.cmdSave_Click(sender, e);
+            this.cmdSave_Click(sender, e);
         }
 
 

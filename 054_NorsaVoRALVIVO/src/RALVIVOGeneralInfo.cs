@@ -36,7 +36,6 @@ namespace NorsaVo.RALVIVO
         int intUseShortformInd;
         private bool mblnBlockValueChange;
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ErrorProvider errpro5500EZPage1;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttm5500EZPage1;
         private System.Windows.Forms.GroupBox gbxForm5500EZPageInputs;

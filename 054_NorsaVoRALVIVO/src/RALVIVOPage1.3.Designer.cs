@@ -14,7 +14,7 @@ namespace NorsaVo.RALVIVO
 
         #region Component Designer generated code
         //Required by the Visual Designer
-        partial void InitializeComponentPart4()
+        private void InitializeComponentPart4()
 		{
 			Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();

@@ -150,7 +150,7 @@ namespace NorsaVo.RALVIVO
 		}
 		private void llblPickList_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			jalriFenCorpBusinessCodeInfo objfrmObteTroBusinessCodeInfo = new jalriFenCorpBusinessCodeInfo(txtPlanSponsorBusiCode.Text);
+			jalriFenBusinessCodeInfo objfrmObteTroBusinessCodeInfo = new jalriFenBusinessCodeInfo(txtPlanSponsorBusiCode.Text);
 			objfrmObteTroBusinessCodeInfo.ShowDialog();
 			// An empty SelectCode means no code was chosen. The code and all three activity fields
 			// then stay as they were.

@@ -10,7 +10,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using Microsoft.Win32;
 using Infragistics.Win;
-using Infragistics.Shared.Serialization;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 
@@ -319,7 +318,7 @@ namespace NorsaVo.RALVIVO
         {
 
 
-            jalriFenCorpBusinessCodeInfo frmBusinessinfo = new jalriFenCorpBusinessCodeInfo(txtF5500SfSponsorBusCode.Text);
+            jalriFenBusinessCodeInfo frmBusinessinfo = new jalriFenBusinessCodeInfo(txtF5500SfSponsorBusCode.Text);
             frmBusinessinfo.ShowDialog();
 
 

@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
+using Appearance = Infragistics.Win.Appearance;
 
 namespace NorsaVo.RALVIVO
 {

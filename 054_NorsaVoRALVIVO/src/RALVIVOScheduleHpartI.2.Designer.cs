@@ -1,6 +1,5 @@
 using System;
 using Infragistics.Win;
-using Infragistics.Win.Layout;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.RALVIVO

@@ -248,7 +248,7 @@ namespace NorsaVo.RALVIVO {
             talsaNorNew jalvotixWarningFrm = new talsaNorNew("JALVOTIX Confirmation",
                 "Are you sure you want to delete Schedule H?"
                 + Environment.NewLine + "Note: This will delete all the related entries in this screen",
-                (int)JALVOTIXWarningTypes.Confirmation);
+                (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
 
             // ShowDialog blocks until the warning form closes. The answer is read from a shared
             // flag, not from the dialog's return value.

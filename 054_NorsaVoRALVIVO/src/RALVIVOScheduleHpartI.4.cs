@@ -296,7 +296,7 @@ namespace NorsaVo.RALVIVO {
 		}
 		private void JALVOTIXSaveButton_ContextMenu(object sender, System.EventArgs e)
 		{
-			base.cmdSave_Click(sender, e);
+			this.cmdSave_Click(sender, e);
 		}
 		
 		#endregion

@@ -33,7 +33,7 @@ namespace NorsaVo.RALVIVO
             Infragistics.Win.Appearance appearance91 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance92 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo439 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Total non interest bearing cash at beginning of year", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RALVIVO.RALVIVOScheduleHpartI));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RALVIVOScheduleHpartI));
             Infragistics.Win.Appearance appearance93 = new Infragistics.Win.Appearance();
             
             // txtIntrstBearBegnyr

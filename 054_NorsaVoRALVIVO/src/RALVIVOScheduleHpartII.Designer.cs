@@ -13,61 +13,6 @@ namespace NorsaVo.RALVIVO
 
         #region Standard Variables
 
-        private bool mblnErrFlag;
-
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCorpDebtInstrmnt;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtUsGovSecurty;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIntBearCash;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOthEarnInvst;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtParticpLoanInvst;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtLoanOtrthnParticp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblTotEarnInvst;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblTotalDivdents;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCommonStock;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPreferStock;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRentInvst;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblSubNetgainElrevan;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtAggrgtCarryngElrevan;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtAggrgtProceeds;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblTotalContributn;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNoncashContributn;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtContribFrmOthr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtContribFrmParticp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtContribFrmEmplye;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblTotUnrealApprciatn;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOthUnrealApprciatn;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRealEstatApprciatn;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNetInvgain103Invst;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNetInvgainMastrst;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNetInvgainPoolsep;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNetInvgainComntrst;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNetInvgainRegcomp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOthIncomeEarng;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblTotIncomeEarnings;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblTotBenefPayment;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOtherExpense;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtInsurCarrProvbenf;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDirctParticpExpn;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCertDeemdDistrp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCorectveDistrp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtIntrstExpense;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblTotAdminExpense;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtInvstAdvisryFee;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtContrctAdminFee;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOtherAdminExpen;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblNetIncomeLoss;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lblTotExpenses;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTransAssetFromPlan;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTransAssetToPlan;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtRegisInvestShares;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF5500ShValApprFee;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF5500ShLegelFeeElrevan;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF5500ShBankTrustElrevan;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF5500ShOthTrustExp;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF5500ShActurlFeeElrevan;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF5500ShIqpaFeeElrevan;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF5500ShRecordFeeElrevan;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF5500ShSalAllowElrevan;
 
         #endregion standard variables
 

@@ -236,7 +236,7 @@ namespace NorsaVo.RALVIVO
         /// </summary>
         private void JALVOTIXDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            talsaNorNew ofrmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Schedule H?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", JALVOTIXWarningButtonsEnum.RedRemoveGreenCancelButton);
+            talsaNorNew ofrmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Schedule H?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             ofrmWarn.ShowDialog();
             // Any answer other than confirm leaves the stored data and the screen untouched.
             if (BraneNo.gblnWarningConfirmInd == true)

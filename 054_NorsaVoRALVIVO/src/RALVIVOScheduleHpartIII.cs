@@ -166,11 +166,11 @@ namespace NorsaVo.RALVIVO
             // Each menu item is wired only if the shared menu contains it, so a missing item is
             // skipped instead of throwing.
             if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(base.JALVOTIXScratchpad_ContextMenu);
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXScratchpad_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(base.JALVOTIXResetScreen_ContextMenu);
+                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXResetScreen_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(base.JALVOTIXDeleteScreen_ContextMenu);
+                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
 
             if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
                 this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);

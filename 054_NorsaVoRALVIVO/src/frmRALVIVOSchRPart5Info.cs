@@ -60,7 +60,7 @@ namespace NorsaVo.RALVIVO
 		{
 			InitializeComponent();
 			ApplyTheme();
-			OLTPreDefinedContextMenu();
+			JALVOTIXPreDefinedContextMenu();
 			mstrAction = strAction;
 			mdecRecordID = ContriId;
 			BraneNo.gstrControlName = this.Name;
@@ -92,7 +92,7 @@ namespace NorsaVo.RALVIVO
 				this.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Enabled = false;
 			}
 			Infragistics.Win.Misc.UltraButton cmdSaveButton = new Infragistics.Win.Misc.UltraButton();
-			cmdSaveButton = this.objOLTFedContextMenu.GenerateSaveButton();
+			cmdSaveButton = this.objJALVOTIXFedContextMenu.GenerateSaveButton();
 			cmdSaveButton.Click += new System.EventHandler(this.cmdSave_Click);
 			cmdSaveButton.Name = "cmdSave";
 			cmdSaveButton.Location = new Point(this.Width - cmdSaveButton.Width - 30, this.Height - cmdSaveButton.Height - 40);
@@ -111,7 +111,7 @@ namespace NorsaVo.RALVIVO
 			llblStmtContriRate.LinkClicked += new LinkLabelLinkClickedEventHandler(this.fnSupplementalInfo);
 			// Option to close the form using escape key
 			Button cmdEscape;
-			cmdEscape = this.objOLTFedContextMenu.GenerateEscapeButton();
+			cmdEscape = this.objJALVOTIXFedContextMenu.GenerateEscapeButton();
 			this.Controls.Add(cmdEscape);
 			cmdEscape.Click += new System.EventHandler(this.EscapeKeyPress);
 			this.CancelButton = cmdEscape;
@@ -213,9 +213,9 @@ namespace NorsaVo.RALVIVO
 		}
 		private void IntializeControls()
 		{
-			cboCollBargMon.DataSource = objOLTFedContextMenu.GetMonth();
-			cboCollBargDay.DataSource = objOLTFedContextMenu.GetDay();
-			cboCollBargYear.DataSource = objOLTFedContextMenu.GetCorpYear();
+			cboCollBargMon.DataSource = objJALVOTIXFedContextMenu.GetMonth();
+			cboCollBargDay.DataSource = objJALVOTIXFedContextMenu.GetDay();
+			cboCollBargYear.DataSource = objJALVOTIXFedContextMenu.GetCorpYear();
 			dtLinkLabel = new System.Data.DataTable();
 			dtLinkLabel.Columns.Add("LinkName");
 			dtLinkLabel.Columns.Add("TableName");
@@ -450,7 +450,7 @@ namespace NorsaVo.RALVIVO
 					dtrwNew["ErrType"] = "C";
 					dtErrTable.Rows.Add(dtrwNew);
 					errproScheduleRPartVInfo.SetError(txtContriEmpName, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-					txtContriEmpName.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtContriEmpName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -471,7 +471,7 @@ namespace NorsaVo.RALVIVO
 					dtrwNew["ErrType"] = "C";
 					dtErrTable.Rows.Add(dtrwNew);
 					errproScheduleRPartVInfo.SetError(txtEmployerEin, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-					txtEmployerEin.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtEmployerEin.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -488,7 +488,7 @@ namespace NorsaVo.RALVIVO
 						dtrwNew["ErrType"] = "C";
 						dtErrTable.Rows.Add(dtrwNew);
 						errproScheduleRPartVInfo.SetError(txtUnitMeasOtherDesc, dtErrTable.Rows[dtErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-						txtUnitMeasOtherDesc.Appearance.BackColor = BraneNo.OLTErrColor;
+						txtUnitMeasOtherDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}

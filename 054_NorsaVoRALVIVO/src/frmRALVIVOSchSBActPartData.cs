@@ -56,7 +56,7 @@ namespace NorsaVo.RALVIVO
             mstrFormType = "";
             InitializeComponent();
             ApplyTheme();
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
             BraneNo.gstrControlName = Name;
             Icon = PribeNia.ShowIcon;
             gblnNeedToCallCalculation = false;
@@ -74,35 +74,35 @@ namespace NorsaVo.RALVIVO
                 ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += OLTSaveButton_ContextMenu;
             }
             
-            Infragistics.Win.Misc.UltraButton cmdStmntAdd = objOLTFedContextMenu.GenerateAddButton();
+            Infragistics.Win.Misc.UltraButton cmdStmntAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdStmntAdd.Click += new EventHandler(cmdStmntAdd_Click);
             cmdStmntAdd.Name = "cmdStmntAdd";
             cmdStmntAdd.Location = new Point(522, 55);
             cmdStmntAdd.TabIndex = dgvActivePartSumry.TabIndex + 1;
             Controls.Add(cmdStmntAdd);
             
-            Infragistics.Win.Misc.UltraButton cmdStmntEdit = objOLTFedContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton cmdStmntEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdStmntEdit.Click += new EventHandler(cmdStmntEdit_Click);
             cmdStmntEdit.Name = "cmdStmntEdit";
             cmdStmntEdit.Location = new Point(522, 88);
             cmdStmntEdit.TabIndex = dgvActivePartSumry.TabIndex + 2;
             Controls.Add(cmdStmntEdit);
 
-            Infragistics.Win.Misc.UltraButton cmdStmntDelete = objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton cmdStmntDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdStmntDelete.Click += new EventHandler(cmdStmntDelete_Click);
             cmdStmntDelete.Name = "cmdStmntDelete";
             cmdStmntDelete.Location = new Point(522, 121);
             cmdStmntDelete.TabIndex = dgvActivePartSumry.TabIndex + 3;
             Controls.Add(cmdStmntDelete);
 
-            Infragistics.Win.Misc.UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += new EventHandler(cmdSave_Click);
             cmdSave.Name = "cmdSave";
             cmdSave.Location = new Point(522, 186);
             cmdSave.TabIndex = txtActpartAvgCshblnce.TabIndex + 1;
             gbxActivPart.Controls.Add(cmdSave);
 
-            Infragistics.Win.Misc.UltraButton cmdClose = objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdClose = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdClose.Click += new EventHandler(cmdClose_Click);
             cmdClose.Name = "cmdClose";
             cmdClose.Location = new Point(522, 370);
@@ -116,7 +116,7 @@ namespace NorsaVo.RALVIVO
             txtActpartAvgCmpnsatn.DoubleClick += new EventHandler(fnScratchPadValue);
             txtActpartAvgCshblnce.DoubleClick += new EventHandler(fnScratchPadValue);
 
-            Button objButtonClick = objOLTFedContextMenu.GenerateEscapeButton();
+            Button objButtonClick = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(objButtonClick);
             objButtonClick.Click += new EventHandler(EscapeKeyPress);
             this.CancelButton = objButtonClick;
@@ -640,7 +640,7 @@ namespace NorsaVo.RALVIVO
                     if ((cboActpartAttainedAge.Value).ToString() == "" || (cboActpartAttainedAge.Value).ToString() == null)
                     {
                         errproF5500SchSB.SetError(cboActpartAttainedAge, "Select the Plan Year");
-                        cboActpartAttainedAge.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboActpartAttainedAge.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -671,7 +671,7 @@ namespace NorsaVo.RALVIVO
                     if ((cboActpartAttainedAge.Value).ToString() == "" || (cboActpartAttainedAge.Value).ToString() == null)
                     {
                         errproF5500SchSB.SetError(cboActpartAttainedAge, "Select the Valid Attained Age");
-                        cboActpartAttainedAge.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboActpartAttainedAge.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -682,7 +682,7 @@ namespace NorsaVo.RALVIVO
                     if ((cboActpartCrdtserYear.Value).ToString() == "" || (cboActpartCrdtserYear.Value).ToString() == null)
                     {
                         errproF5500SchSB.SetError(cboActpartCrdtserYear, "Select the Valid Years Of Credited Service");
-                        cboActpartCrdtserYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboActpartCrdtserYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -56,7 +56,7 @@ namespace NorsaVo.RALVIVO
                         // The tip is read from the last row added, so it always matches the
                         // message that was just recorded.
                         errproF5500SchCSerProv.SetError(txtSerprovEin, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtSerprovEin.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtSerprovEin.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -70,7 +70,7 @@ namespace NorsaVo.RALVIVO
                     {
                         dtErrRow.Rows.Add("Enter the Valid Name", "C");
                         errproF5500SchCSerProv.SetError(txtSerprovName, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtSerprovName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtSerprovName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -91,7 +91,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("AddrErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSerprovFrgnAddress, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSerprovFrgnAddress.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSerprovFrgnAddress.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -107,7 +107,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("CityErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSerprovFrgnCity, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSerprovFrgnCity.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSerprovFrgnCity.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -122,7 +122,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("ForeignStateErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSerprovFrgnState, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSerprovFrgnState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSerprovFrgnState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -137,7 +137,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("StateErr"), "NC");
                             errproF5500SchCSerProv.SetError(cboSerprovFrgnCountry, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboSerprovFrgnCountry.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboSerprovFrgnCountry.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -151,7 +151,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSerprovFrgnZip, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSerprovFrgnZip.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSerprovFrgnZip.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                             return;
                         }
@@ -170,7 +170,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("AddrErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSerprovStreet, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSerprovStreet.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSerprovStreet.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -186,7 +186,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("CityErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSerprovCity, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSerprovCity.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSerprovCity.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -201,7 +201,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSerprovZipcode, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSerprovZipcode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSerprovZipcode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         if (txtSerprovZipcode.Text.Trim() != "")
@@ -214,7 +214,7 @@ namespace NorsaVo.RALVIVO
                             if (cboSerprovState.SelectedIndex != -1 && cboSerprovState.SelectedIndex != 0 && NorsaVo.TalviRel.BraneNo.IsValidZip(cboSerprovState.Value.ToString(), txtSerprovZipcode.Text) == 0)
                             {
                                 errproF5500SchCSerProv.SetError(txtSerprovZipcode, NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"));
-                                txtSerprovZipcode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                                txtSerprovZipcode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -231,7 +231,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("StateErr"), "NC");
                             errproF5500SchCSerProv.SetError(cboSerprovState, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboSerprovState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboSerprovState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                             return;
                         }
@@ -259,7 +259,7 @@ namespace NorsaVo.RALVIVO
                     {
                         dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("EinErr"), "NC");
                         errproF5500SchCSerProv.SetError(txtSourceEin, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtSourceEin.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtSourceEin.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -274,7 +274,7 @@ namespace NorsaVo.RALVIVO
                     {
                         dtErrRow.Rows.Add("Enter the Valid Name", "C");
                         errproF5500SchCSerProv.SetError(txtSourceName, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtSourceName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtSourceName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -291,7 +291,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("AddrErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSourceFrgnAddress, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSourceFrgnAddress.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSourceFrgnAddress.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -306,7 +306,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("AddrErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSourceFrgnAddress2, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSourceFrgnAddress2.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSourceFrgnAddress2.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -323,7 +323,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("CityErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSourceFrgnCity, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSourceFrgnCity.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSourceFrgnCity.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -337,7 +337,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("ForeignStateErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSourceFrgnState, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSourceFrgnState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSourceFrgnState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -351,7 +351,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("StateErr"), "NC");
                             errproF5500SchCSerProv.SetError(cboSourceFrgnCountry, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboSourceFrgnCountry.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboSourceFrgnCountry.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -365,7 +365,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSourceFrgnZip, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSourceFrgnZip.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSourceFrgnZip.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                             return;
                         }
@@ -383,7 +383,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("AddrErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSourceStreet, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSourceStreet.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSourceStreet.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -400,7 +400,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("CityErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSourceCity, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSourceCity.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSourceCity.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -415,7 +415,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"), "NC");
                             errproF5500SchCSerProv.SetError(txtSourceZipcode, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtSourceZipcode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            txtSourceZipcode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         if (txtSourceZipcode.Text.Trim() != "")
@@ -427,7 +427,7 @@ namespace NorsaVo.RALVIVO
                             if (cboSourceState.SelectedIndex != -1 && cboSourceState.SelectedIndex != 0 && NorsaVo.TalviRel.BraneNo.IsValidZip(cboSourceState.Value.ToString(), txtSourceZipcode.Text) == 0)
                             {
                                 errproF5500SchCSerProv.SetError(txtSourceZipcode, NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"));
-                                txtSourceZipcode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                                txtSourceZipcode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -442,7 +442,7 @@ namespace NorsaVo.RALVIVO
                         {
                             dtErrRow.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("StateErr"), "NC");
                             errproF5500SchCSerProv.SetError(cboSourceState, dtErrRow.Rows[dtErrRow.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboSourceState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboSourceState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
