@@ -390,9 +390,7 @@ namespace NorsaVo.EvlaVia
             // the calling thread, so the dialog stays up while it works.
             ApplicationBusyThread = new Thread(ApplicationStatusCheck);
             ApplicationBusyThread.Name = "Application Busy Status";
-            // Under Mono a dialog looping on a second thread takes the X events of this thread's
-            // windows (a screen scrolled meanwhile waits for its event for ever), so it is not shown there.
-            if (Type.GetType("Mono.Runtime") == null) ApplicationBusyThread.Start();
+            ApplicationBusyThread.Start();
             // The file content is loaded into memory before calculating and written back after the
             // grid is refilled. The calculation, summary and PDF list all work against the
             // in-memory copy.

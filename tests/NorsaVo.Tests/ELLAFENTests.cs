@@ -107,26 +107,12 @@ namespace NorsaVo.Tests
             ctlScreen.Dock = DockStyle.Fill;
             frmHost.Controls.Add(ctlScreen);
             frmHost.Show();
-            WhenBusyEnds();
             return ctlScreen;
         }
 
-        /// <summary>Clicks the button once the busy window of the step before has closed.</summary>
-        private void Click(Control ctlScreen, string strButton, Form frmOn = null)
+        private void Click(Control ctlScreen, string strButton)
         {
-            WhenBusyEnds(frmOn);
             Find<UltraButton>(ctlScreen, strButton).PerformClick();
-        }
-
-        /// <summary>Lets the busy window that a step showed come and close, as the user waits for it.</summary>
-        private void WhenBusyEnds(Form frmOn = null)
-        {
-            Thread.Sleep(150);
-            for (int intWait = 0; intWait < 250 && (!(frmOn ?? frmHost).Enabled || Application.OpenForms.OfType<jalriFenThreadBusyDesign>().Any(frm => frm.Visible)); intWait++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         /// <summary>Acts on the next dialog of the type once it is shown modally.</summary>
@@ -183,7 +169,6 @@ namespace NorsaVo.Tests
         /// <summary>Takes the step, closing the message boxes it shows on the way (or answering yes) and keeping their text.</summary>
         private string ClosingMessages(Action actStep, bool blnYes = false)
         {
-            WhenBusyEnds();
             string strMessages = "";
             EventHandler objClose = delegate
             {
@@ -259,7 +244,6 @@ namespace NorsaVo.Tests
                 Tuple.Create("tspicnUserMgmt", typeof(EllaFenUsersMgmtNew)) })
             {
                 tsMenu.Items[tplItem.Item1].PerformClick();
-                WhenBusyEnds();
                 Assert.IsType(tplItem.Item2, splSetup.Panel2.Controls[0]);
                 Assert.True(((ToolStripButton)tsMenu.Items[tplItem.Item1]).Checked, tplItem.Item1);
             }
@@ -394,13 +378,12 @@ namespace NorsaVo.Tests
                 Find<UltraComboEditor>(objPrep, "cboPTINPrefix").Value = "P";
                 Box(objPrep, "txtPrepPTIN").JALVOTIXText = "12345678";
                 Box(objPrep, "txtPrepLastName").JALVOTIXText = "";
-                Click(objPrep, "cmdAddOrUpdate", frmEdit);
+                Click(objPrep, "cmdAddOrUpdate");
                 blnEmptyReported = (bool)Field(objPrep, "blnErrFlag") && Box(objPrep, "txtPrepLastName").JALVOTIXErrorFlag == 1;
 
                 Box(objPrep, "txtPrepLastName").JALVOTIXText = "LEE";
-                Click(objPrep, "cmdAddOrUpdate", frmEdit);
+                Click(objPrep, "cmdAddOrUpdate");
                 strSaved = (bool)Field(objPrep, "blnErrFlag") ? Marked(objPrep) : "";
-                WhenBusyEnds(frmEdit);
                 frmEdit.Close();
             });
             Invoke(objUsers, "DgvPrepUserSummary_CellMouseClick", dgvUsers, new DataGridViewCellMouseEventArgs(4, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
@@ -416,7 +399,6 @@ namespace NorsaVo.Tests
             Assert.Equal("DALLAS", Box(objReopened, "txtPrepCity").JALVOTIXText);
             Assert.Equal("12345678", Box(objReopened, "txtPrepPTIN").JALVOTIXText);
             Assert.Equal("CPA", Convert.ToString(Find<UltraComboEditor>(objReopened, "cboPrepType").Value));
-            WhenBusyEnds(frmAgain);
             frmAgain.Dispose();
         }
 
@@ -458,16 +440,12 @@ namespace NorsaVo.Tests
         {
             EllaFenSetupMenu objMenu = Open(new EllaFenSetupMenu());
             Find<ToolStrip>(objMenu, "tstrpEllaFenMngReturnHdr").Items["tspicnSettings"].PerformClick();
-            WhenBusyEnds();
             Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objMenu, "utabProdSettings").Tabs[2].Selected = true;
-            WhenBusyEnds();
             Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objMenu, "utabSoftwareLevel").Tabs["APPTHEMECONFIG"].Selected = true;
-            WhenBusyEnds();
             EllaFenChangeThemeNew objTheme = All(objMenu).OfType<EllaFenChangeThemeNew>().First();
             try
             {
                 Find<UltraOptionSet>(objTheme, "rdoChooseColor").Value = "RED";
-                WhenBusyEnds();
                 Click(objTheme, "cmdSave");
 
                 Assert.Equal("RED", XMLConnect.XMLFileQuery("select ThemeColor from prodsk_themes", Path.Combine(mstrFolder, "OLTPROSTP11.REF25")).Rows[0]["ThemeColor"]);
@@ -606,7 +584,6 @@ namespace NorsaVo.Tests
             EllaFenBankEnrollmentInfo objChoice = All(objBank).OfType<EllaFenBankEnrollmentInfo>().First();
             Find<RadioButton>(objChoice, "rdoZALVATIAFinancial").Checked = true;
             strMessages = ClosingMessages(Find<UltraButton>(objChoice, "CmdSave").PerformClick, true);
-            WhenBusyEnds();
             Assert.Contains("ZALVATIA Financial", strMessages);
             Assert.Single(All(objBank).OfType<EllaFenZALVATIABankEnrollment>());
             Assert.Equal("16", Value("ELLAFEN30006", "select Bank_Prod_Ind from ELLAFEN_firm_efins", "Bank_Prod_Ind"));
