@@ -61,6 +61,7 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsMailtoEngineer = false;
         public static bool gblnIsPROAdminInd = false;
         public static bool gblnIsProDemoVersion = true;
+        public static bool gblnIsProPreProdVersion = false;
         public static bool gblnIsReturnClosing = false;
         public static bool gblnIsReturnDataIsFromSite = false;
         public static bool gblnIsStateHasTabCtrl = false;
@@ -127,6 +128,10 @@ namespace NorsaVo.TalviRel
         public static string gstrStateAddEdit = "";
         public static string gstrStateFormType = "";
         public const string gstrStateSchTab = "STATESCH";
+        public static string gstrTBarCode32BitLicenseKey = "";
+        public static string gstrTBarCode64BitLicenseKey = "";
+        public static string gstrTBarCodeLicensee = "";
+        public static int gstrTBarCodeProductID = 0;
         public static string gstrTempFolderPath = "";
         public static string gstrUniqueMasterDBRefString = "";
         public static string gstrUploadWebServiceURL = "";

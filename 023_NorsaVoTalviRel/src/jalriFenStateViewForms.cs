@@ -224,10 +224,9 @@ namespace NorsaVo.TalviRel
 					}
 					return;
 				}
-				// Tries the FormBase add-in first and falls back to PDFAudit only when the type is
-				// not found. If the FormBase DLL file itself is missing, LoadFrom throws before
-				// the fallback is reached.
-				Type type2 = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + this.mstrStateAbbr + "FormBase.dll").GetType("NorsaVo.ZentaNex.OLTST" + this.mstrStateAbbr + "FormBase.OLTST" + this.mstrStateAbbr + "FiledFormsList", false, true);
+				// Tries the FormBase add-in first and falls back to PDFAudit when the FormBase
+				// library or its type is not there.
+				Type type2 = !File.Exists(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + this.mstrStateAbbr + "FormBase.dll") ? null : Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + this.mstrStateAbbr + "FormBase.dll").GetType("NorsaVo.ZentaNex.OLTST" + this.mstrStateAbbr + "FormBase.OLTST" + this.mstrStateAbbr + "FiledFormsList", false, true);
 				if (type2 == null)
 				{
 					type2 = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + this.mstrStateAbbr + "PDFAudit.dll").GetType("NorsaVo.ZentaNex.OLTST" + this.mstrStateAbbr + "PDFAudit.OLTST" + this.mstrStateAbbr + "FiledFormsList", false, true);

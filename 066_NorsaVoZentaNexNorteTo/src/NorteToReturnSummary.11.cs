@@ -8,9 +8,9 @@ using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
-	public partial class NorteToReturnSummary
+	public partial class OLTSTMIPDFAuditReturnSummary
 	{
 	    /// <summary>
 	    /// Renders the three-page homestead credit claim from the template PDF onto a per-SSN

@@ -5,39 +5,10 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
-  public partial class NorteToReturnSummary
+  public partial class OLTSTMIPDFAuditReturnSummary
   {
-    private string mstrOriPDFName;
-    private string mstrOutPDFName;
-    private int mintPDFpdi;
-    private int mintPDFPage;
-    private PDFlib mobjPDF;
-    private StringCollection mstrcolForms;
-    private string mstrOutPDFPrefix;
-    private string mstrMIFilingStatus;
-    private string strPrSSN;
-    private string mstrPrimarySSN;
-    private string mstrPrimaryFName;
-    private string mstrPrimaryMIni;
-    private string mstrSpouseSSN;
-    private string mstrSpouseFName;
-    private string mstrSpouseLName;
-    private string mstrSpouseMIni;
-    private string mstrMICareOfName;
-    private string mstrprLastName;
-    private string mstrspLastName;
-    private bool mblnMI1310NameDisplay;
-    private string stPrimarybirthmonth;
-    private string strPrimarybirthyear;
-    private string strPrimarybirthday;
-    private string mstrSpousebirthmonth;
-    private string mstrSpousebirthyear;
-    private string mstrSpousebirthday;
-    private string mstr1310FName;
-    private string mstr1310MName;
-    private string mstr1310LName;
     /// <summary>
     /// Builds the MI 4642 page from the template in the Original folder and writes it to the
     /// primary taxpayer's folder under Returns, then records it in the form list.

@@ -6,9 +6,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
-    public partial class NorteToReturnSummary
+    public partial class OLTSTMIPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the two-page MI-2210 output by stamping values onto the pages of a template PDF.

@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
-    public partial class NorteToReturnSummary
+    public partial class OLTSTMIPDFAuditReturnSummary
     {
         private void ShowMI4797_lib()
         {

@@ -3,8 +3,8 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.NorteTo {
-    public partial class NorteToReturnSummary {
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit {
+    public partial class OLTSTMIPDFAuditReturnSummary {
 
         private void ShowMI4013_lib() {
             // Input template and output paths are rebuilt on every call. The output goes into a

@@ -3,12 +3,12 @@ using System.Linq;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     /// <summary>
     /// Contains methods to add Summary adjustment to PDF file
     /// </summary>
-    public partial class NorteToReturnSummary
+    public partial class OLTSTMIPDFAuditReturnSummary
     {
         /// <summary>
         /// Shows the MI SCHW lib.

@@ -7,38 +7,10 @@ using System.Windows.Forms;
 
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
-    public partial class NorteToReturnSummary
+    public partial class OLTSTMIPDFAuditReturnSummary
     {
-        string mstrOriPDFName, mstrOutPDFName;
-        int mintPDFfont, mintPDFpdi, mintPDFPage;
-        DataTable dtErrCols = null;
-        DataTable dtprcustomer = null;
-        DataTable dtspcustomer = null;
-        DataTable dtindlabel = null;
-        DataTable dtmi1040 = null;
-        DataTable dtmiorganizer = null;
-        DataTable dtmicr7 = null;
-        PDFlib mobjPDF = null;
-
-        string mstrPDFfontFace;
-        double mdblPDFfontSize;
-        StringCollection mstrcolForms = null;
-        string mstrOutPDFPrefix;
-        string strStIndTempDate = "";
-        string mstrFilingStatus;
-        bool mblnSignInd, mblnSpouseSignInd, mblnShowPrepSignNotAvailAlert;
-        DataTable dtResData = null;
-        string mstrMIFilingStatus, zip;
-        string strPrSSN, mstrPrimarySSN = ""; string mstrPrimaryFName, mstrPrimaryMIni, mstrSpouseSSN, mstrSpouseFName, mstrSpouseLName;
-        string mstrSpouseMIni, mstrMICareOfName = "";
-        string mstrSelfPrepReturnInd = "";
-        string mstrprLastName = "";
-        string mstrspLastName = "";
-        bool mblnMI1310NameDisplay;
-        string mstr1310FName, mstr1310MName, mstr1310LName;
-
         /// <summary>
         /// Fills the state e-file declaration page from the loaded taxpayer, spouse, address,
         /// return and preparer data, saves it under the return's folder and registers it in

@@ -4,9 +4,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
-    public partial class NorteToReturnSummary
+    public partial class OLTSTMIPDFAuditReturnSummary
     {
         //================== Show_MI1040Voc1 ==================
         private void Show_MI1040Voc1()

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     using System;
     using System.Data;
@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.NorteTo
     using System.Windows.Forms;
     using PDFlib_dotnet;
 
-    public partial class NorteToReturnSummary
+    public partial class OLTSTMIPDFAuditReturnSummary
     {
         ///<summary>Show MI_1040ES Vouchers</summary>
         private void Show_MI1040Voc4()

@@ -8,9 +8,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Resources;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
-    public partial class NorteToReturnSummary 
+    public partial class OLTSTMIPDFAuditReturnSummary 
     {
         /// <summary>
         /// Renders the 6074 form: the first template page holds up to three credit-generating

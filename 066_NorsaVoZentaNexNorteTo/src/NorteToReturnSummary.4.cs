@@ -1,9 +1,9 @@
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
 	using System;
 	using System.Data;
 	using NorsaVo.TalviRel;
-	public partial class NorteToReturnSummary
+	public partial class OLTSTMIPDFAuditReturnSummary
 	{
         /// <summary>
         /// Loads every state return table used by the summary printout into the class fields, then

@@ -6,9 +6,9 @@ using System.Data;
 using System.Data.OleDb;
 using System.IO;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
-    public partial class NorteToReturnSummary
+    public partial class OLTSTMIPDFAuditReturnSummary
     {
         /// <summary>
         /// Writes the three-page state 1040 into the output PDF in page order; each page is opened

@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
-    public partial class NorteToReturnSummary
+    public partial class OLTSTMIPDFAuditReturnSummary
     {
         /// <summary>
         /// Renders one page of this schedule: opens page 1 of the blank template, prints names,

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     #region namespaces
 
@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.NorteTo
 
     #endregion namespaces
 
-    public partial class NorteToReturnSummary
+    public partial class OLTSTMIPDFAuditReturnSummary
     {
         private void ShowMI5792_lib()
         {

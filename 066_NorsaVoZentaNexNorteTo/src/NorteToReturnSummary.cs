@@ -6,9 +6,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 
 // Class Function: This file contains all the information necessary to create a PDF of the MI 1040 Form for Return Summary
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
-    public partial class NorteToReturnSummary
+    public partial class OLTSTMIPDFAuditReturnSummary
     {
         #region " CLASS VARIABLE DECLARATIONS "
         private String mstrOriPDFName;
@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.NorteTo
 
         #region " Constructor "
 
-        public NorteToReturnSummary()
+        public OLTSTMIPDFAuditReturnSummary()
         {
             // This sets a global control name to this class. Anything reading it during form
             // generation sees "NorteToReturnSummary".

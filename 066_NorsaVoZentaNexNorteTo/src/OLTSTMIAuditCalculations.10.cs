@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 using System.Data;
 
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     public partial class OLTSTMIAuditCalculations
     {

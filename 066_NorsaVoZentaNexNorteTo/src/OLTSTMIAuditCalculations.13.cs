@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using NorsaVo.ZentaNex;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     public partial class OLTSTMIAuditCalculations
     {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Threading;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     public partial class OLTSTMIAuditCalculations
     {

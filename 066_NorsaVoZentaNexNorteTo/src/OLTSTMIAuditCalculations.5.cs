@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     public partial class OLTSTMIAuditCalculations
     {

@@ -1,11 +1,10 @@
 using System;
 using System.Linq;
-using FormData = NorsaVo.TalviRel.FormData;
 using XMLFormConnect = NorsaVo.TalviRel.XMLFormConnect;
 using DataTable = System.Data.DataTable;
 using BraneNo = NorsaVo.TalviRel.BraneNo;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     public partial class OLTSTMIAuditCalculations
     {

@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using PDFlib;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     public partial class OLTSTMIAuditCalculations
     {

@@ -3,7 +3,7 @@ using System;
 using System.Data;
 
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     public partial class OLTSTMIAuditCalculations
     {

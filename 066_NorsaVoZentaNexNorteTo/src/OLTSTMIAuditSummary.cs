@@ -5,7 +5,7 @@ using System.Data;
 using System.Collections.Specialized;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     /// <summary>
     /// Builds the list of Michigan warning messages shown before filing. A trailing "#C" on a

@@ -8,7 +8,7 @@ using System.Diagnostics;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 #endregion
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     public partial class OLTSTMIPDFAuditReturnSummary
     {

@@ -4,7 +4,7 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.NorteTo
+namespace NorsaVo.ZentaNex.OLTSTMIPDFAudit
 {
     public partial class OLTSTMIPDFAuditReturnSummary
     {

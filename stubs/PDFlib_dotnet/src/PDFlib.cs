@@ -241,13 +241,13 @@ namespace PDFlib_dotnet
             }
             double size = f.Size;
             double ascent = size * f.Metrics.Ascent / f.Metrics.UnitsPerEm;
-            double descent = size * f.Metrics.Descent / f.Metrics.UnitsPerEm;
             double baseline = top + height - ascent;
             List<string> lines = BreakLines(g, f, text, width);
             int shown = 0;
             foreach (string line in lines)
             {
-                if (baseline - descent < top - 0.001)
+                // A line fits while its baseline stays in the box; its descenders may reach below.
+                if (baseline < top - 0.001)
                     break;
                 g.DrawString(line, f, brush, AlignedX(g, f, line, left, width, mode), Y(baseline), XStringFormats.BaseLineLeft);
                 shown += line.Length;
