@@ -210,7 +210,12 @@ namespace NorsaVo.Tests
             Assert.Equal(new object[] { "F", "0", "464" }, drPayment.ItemArray);
             DataRow drLast = OLTSTMIAuditCalculations.ReturnStateSummary().Rows.Cast<DataRow>().Last();
             Assert.Equal(new object[] { "Amount You Owe", "464" }, drLast.ItemArray);
-            Assert.Equal("That means you OWE TAX", Find<Label>(new OLTSTMITaxSummaryView(), "lblRetStatusInfo").Text);
+            // File My Return's "More Details" opens the state's summary by the name the program builds.
+            using (Form frmDetails = new jalriFenBlankIncForm("MI#STTAXSUMMARY#"))
+            {
+                Assert.Equal("MI State Tax Summary Details for ANN LEE [400-11-2222]", frmDetails.Text);
+                Assert.Equal("That means you OWE TAX", Find<Label>(frmDetails, "lblRetStatusInfo").Text);
+            }
         }
 
         [Fact]
