@@ -281,6 +281,7 @@ namespace NorsaVo.RALVIVO
             RALVIVOPlainLayout.Row(this.pnlSponsorAddrChange, "Sponsor name", this.txtSponsorName, ref intTop1);
             RALVIVOPlainLayout.Row(this.pnlSponsorAddrChange, "Sponsor plan number", this.txtSpnsorPn, ref intTop1);
             RALVIVOPlainLayout.Row(this.pnlSponsorAddrChange, "Sponsor EIN", this.txtSponsorEin, ref intTop1);
+            RALVIVOPlainLayout.Row(this.pnlSponsorAddrChange, "Sponsor plan name", this.txtSponsorPlanName, ref intTop1);
             RALVIVOPlainLayout.Box(this.gbxForm5500EZPageInputs, this.pnlSponsorAddrChange, intTop1, 4, ref intTop);
             RALVIVOPlainLayout.Row(this.gbxForm5500EZPageInputs, "Total participant beginning plan year", this.txtTotPartBegPlanYr, ref intTop);
             RALVIVOPlainLayout.Row(this.gbxForm5500EZPageInputs, "Total participant end plan year", this.txtTotPartEndPlanYr, ref intTop);
@@ -296,6 +297,7 @@ namespace NorsaVo.RALVIVO
             RALVIVOPlainLayout.Row(this.pnlPlanAdminDiff, "Plan foreign address", this.chkPlanFrgnAddrInd, ref intTop1);
             RALVIVOPlainLayout.Row(this.pnlPlanAdminDiff, "Plan administrator EIN", this.txtPlanAdminEin, ref intTop1);
             RALVIVOPlainLayout.Row(this.pnlPlanAdminDiff, "Plan administrator name", this.txtPlanAdminName, ref intTop1);
+            RALVIVOPlainLayout.Row(this.pnlPlanAdminDiff, "Plan administrator care name", this.txtPlanAdminCareName, ref intTop1);
             RALVIVOPlainLayout.Row(this.pnlPlanAdminDiff, "Plan administrator telephone phone", this.txtPlanAdminTelePh, ref intTop1);
             RALVIVOPlainLayout.Box(this.gbxForm5500EZPageInputs, this.pnlPlanAdminDiff, intTop1, 4, ref intTop);
             intTop1 = 4;
@@ -315,12 +317,15 @@ namespace NorsaVo.RALVIVO
             RALVIVOPlainLayout.Row(this.pnlPlanAdminFrgnAddr, "Plan foreign street addr2", this.txtPlanFrgnStrAddr2, ref intTop1);
             RALVIVOPlainLayout.Row(this.pnlPlanAdminFrgnAddr, "Plan foreign street address", this.txtPlanFrgnStrAddr, ref intTop1);
             RALVIVOPlainLayout.Box(this.gbxForm5500EZPageInputs, this.pnlPlanAdminFrgnAddr, intTop1, 4, ref intTop);
-            intTop1 = 4;
-            RALVIVOPlainLayout.Row(this.pnl5500EZGrid, "Form5500 ez", this.dgvForm5500EZ, ref intTop1);
-            RALVIVOPlainLayout.Row(this.pnl5500EZGrid, "Plan administrator care name", this.txtPlanAdminCareName, ref intTop1);
-            RALVIVOPlainLayout.Row(this.pnl5500EZGrid, "Sponsor plan name", this.txtSponsorPlanName, ref intTop1);
-            RALVIVOPlainLayout.Box(this.gbxForm5500EZPageInputs, this.pnl5500EZGrid, intTop1, 4, ref intTop);
             RALVIVOPlainLayout.Main(this, this.gbxForm5500EZPageInputs, "Form 5500-EZ Page 1", intTop);
+            // The plans of the return stand in their grid above the inputs, which open for the
+            // plan added or edited; the screen adds the grid's buttons under it.
+            intTop1 = 4;
+            RALVIVOPlainLayout.Row(this.pnl5500EZGrid, "", this.dgvForm5500EZ, ref intTop1);
+            this.pnl5500EZGrid.Location = new System.Drawing.Point(5, 1);
+            this.pnl5500EZGrid.Size = new System.Drawing.Size(this.gbxForm5500EZPageInputs.Width, intTop1);
+            this.Controls.Add(this.pnl5500EZGrid);
+            this.gbxForm5500EZPageInputs.Top = this.pnl5500EZGrid.Bottom + 5;
             this.Name = "RALVIVOEZPage1";
             this.ResumeLayout(false);
         }

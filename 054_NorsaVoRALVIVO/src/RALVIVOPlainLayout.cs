@@ -59,14 +59,21 @@ namespace NorsaVo.RALVIVO
         }
 
         /// <summary>
-        /// The main input box of a screen, sized to hold its rows and the buttons the screen
-        /// places at its bottom right.
+        /// The main input box of a screen, sized to hold its rows, the controls that the
+        /// screen's own designer parts place in it, and the buttons the screen places at its
+        /// bottom right.
         /// </summary>
         internal static void Main(ScrollableControl ctlScreen, Control ctlBox, string strCaption, int intTop)
         {
             ctlBox.Text = strCaption;
             ctlBox.Location = new Point(5, 1);
-            ctlBox.Size = new Size(intFullCaptionWidth + 300, intTop + 150);
+            int intWidth = intFullCaptionWidth + 300;
+            foreach (Control ctlChild in ctlBox.Controls)
+            {
+                intWidth = System.Math.Max(intWidth, ctlChild.Right + 20);
+                intTop = System.Math.Max(intTop, ctlChild.Bottom);
+            }
+            ctlBox.Size = new Size(intWidth, intTop + 150);
             ctlScreen.Controls.Add(ctlBox);
             ctlScreen.AutoScroll = true;
         }

@@ -307,6 +307,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleMBAmountOpensTheScratchPadOfPart043()
+        {
+            Control ctlMbPage3 = Locate(OpenReturn(Access("0", "0")), "Schedule MB Page 3 and 4");
+            Find<Control>(ctlMbPage3, "txtF5500MinReqContrib").Focus();
+            string strLine = null;
+            WhenShown<NorsaVo.BelvaLor.jalriFenScratchPad>(frmPad =>
+            {
+                strLine = Find<Label>(frmPad, "lblFedMultiHead").Text;
+                frmPad.Close();
+            });
+            ctlMbPage3.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+
+            Assert.Contains("minimum Required contribution", strLine);
+        }
+
+        [Fact]
         public void ScheduleCProviderNeedsANameThenFilesScheduleCWhosePdfShowsTheProvider()
         {
             RALVIVOFormHdr objHeader = OpenReturn(Access("0", "0") + "<f5500_label><f5500_labelID>1001</f5500_labelID><f5500_plan_name>ACME 401K PLAN</f5500_plan_name><f5500_ein>201234567</f5500_ein></f5500_label>");
