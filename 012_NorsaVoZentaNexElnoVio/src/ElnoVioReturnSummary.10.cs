@@ -6,10 +6,10 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
 #pragma warning disable 05, 1591
-	public partial class ElnoVioReturnSummary
+	public partial class OLTSTLAPDFAuditReturnSummary
 	{
 		
 		#region LA6642-Deceased

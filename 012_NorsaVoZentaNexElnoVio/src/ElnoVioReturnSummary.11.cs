@@ -4,9 +4,9 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
 
         /// <summary>

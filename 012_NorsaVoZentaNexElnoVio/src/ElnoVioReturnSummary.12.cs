@@ -8,9 +8,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Diagnostics;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         #region Getticket
         private void GetTable()

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         #region"Private Funtions"
         /// <summary>

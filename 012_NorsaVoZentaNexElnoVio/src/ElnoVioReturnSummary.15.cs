@@ -8,9 +8,9 @@ using System.Windows.Forms;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         #region Schedule L
         /// <summary>

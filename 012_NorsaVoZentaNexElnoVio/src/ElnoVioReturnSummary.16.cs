@@ -5,9 +5,9 @@ using PDFlib_dotnet;
 using System.Data;
 using System.Data.Odbc;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
 
         private void ShowLAR210NR()

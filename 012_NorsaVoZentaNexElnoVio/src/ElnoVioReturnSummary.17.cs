@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using System.Data;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the four-page 210R worksheet from the LA 540 and 210R tables. Values are placed

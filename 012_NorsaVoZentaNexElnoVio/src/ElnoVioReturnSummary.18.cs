@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using System.Data;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the four pages of the nonresident underpayment-penalty worksheet from the la_540

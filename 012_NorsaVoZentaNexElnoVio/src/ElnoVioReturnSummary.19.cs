@@ -10,9 +10,9 @@ using TBarCode11Lib;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         //Generates the modulus 10 check digit of a numeric string
         private string LACheckDgtNumeric(string strAmountVal)

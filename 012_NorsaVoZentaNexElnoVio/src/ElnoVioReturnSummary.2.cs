@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         private void ShowLA2868SEND()
         {
@@ -254,12 +254,12 @@ namespace NorsaVo.ZentaNex.ElnoVio
         }
 
        
-        private void ShowLA540NonRefSchlWrkSheetNR()
+        private void ShowLA540NonRefSchlWrkSheetNR(string strTemplateSuffix = "_NR")
         {
             mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrPrimarySSN + "\\";
-            mstrOriPDFName = mstrOriPDFName + "la_school_read_crd_NR.pdf";
-            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "la_school_read_crd_NR.pdf";
+            mstrOriPDFName = mstrOriPDFName + "la_school_read_crd" + strTemplateSuffix + ".pdf";
+            mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "la_school_read_crd" + strTemplateSuffix + ".pdf";
             CreatePDF();
 
             BraneNo.gstrRegionName = "LA SchoolReadCrdNR";

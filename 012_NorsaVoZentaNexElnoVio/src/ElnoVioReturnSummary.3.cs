@@ -7,9 +7,9 @@ using System.Collections.Specialized;
 
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         private void ShowLA540NonRefCCWrkSheetNR()
         {
@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.ElnoVio
 
         } //ShowLAChildCareCrd
 
-        public ElnoVioReturnSummary(string FormsToGenerate)
+        public OLTSTLAPDFAuditReturnSummary(string FormsToGenerate)
         {
             getsingnatureinfo();
             BraneNo.gstrControlName = "ElnoVioReturnSummary";
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.ElnoVio
             BraneNo.gblnIsApplicationBusy = false;
         }
 
-        public ElnoVioReturnSummary(string Action, string FormsToGenerate,string strAmdInd)
+        public OLTSTLAPDFAuditReturnSummary(string Action, string FormsToGenerate,string strAmdInd)
         {
             getsingnatureinfo();
             BraneNo.gstrControlName = "ElnoVioReturnSummary";

@@ -5,9 +5,9 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
 
         /// <summary>

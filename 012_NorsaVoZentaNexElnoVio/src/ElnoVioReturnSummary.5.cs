@@ -2,12 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Resources;
-using PDFlib;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
 
         /// <summary>

@@ -5,9 +5,9 @@ using NorsaVo.TalviRel;
 
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the consumer use-tax worksheet, 540B layout. The page content is drawn only when

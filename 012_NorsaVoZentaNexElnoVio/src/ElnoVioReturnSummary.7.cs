@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 #endregion Using directives
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-	public partial class ElnoVioReturnSummary
+	public partial class OLTSTLAPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Fills the electric and hybrid vehicle schedule, one row of la_elec_hybd_vhle per

@@ -2,9 +2,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         #region /*==FormLA10610==*/
         private void Form10610()

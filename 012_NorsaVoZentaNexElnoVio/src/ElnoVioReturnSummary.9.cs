@@ -7,9 +7,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         #region LA540ES
 

@@ -8,9 +8,9 @@ using NorsaVo.TalviRel;
 using System.Diagnostics;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class ElnoVioReturnSummary
+    public partial class OLTSTLAPDFAuditReturnSummary
     {
         public int mintStmtNumber = 0;
         DataTable dtStmtRecord = new DataTable("stmt_details");
@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.ElnoVio
         /// The parameterless constructor builds every state form in the "FLOW" run. It relies on
         /// the field initialisers for its starting state.
         /// </summary>
-        public ElnoVioReturnSummary()
+        public OLTSTLAPDFAuditReturnSummary()
         {
             BraneNo.gstrControlName = "ElnoVioReturnSummary";
             mstrcolStmtContent = new StringCollection();
@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.ElnoVio
         /// Builds the single form named by strPdfKey for the records in strMultipleID. Every field
         /// is reset first, so that a reused global state or an earlier run leaves nothing behind.
         /// </summary>
-        public ElnoVioReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTLAPDFAuditReturnSummary(string strPdfKey, string strMultipleID)
         {
             mstrcolForms = new StringCollection();
             mstrcolSTExtForms = new StringCollection();

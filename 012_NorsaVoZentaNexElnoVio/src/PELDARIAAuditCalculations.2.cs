@@ -3,7 +3,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Text;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.ElnoVio	
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit	
 {
 /// <summary>
 /// Calculation of JALVOTIX-LA Sample Business Rules .

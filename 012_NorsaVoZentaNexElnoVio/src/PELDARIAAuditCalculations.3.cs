@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using System.Drawing.Design;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
     public partial class PELDARIAAuditCalculations
     {

@@ -1,6 +1,6 @@
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
     public partial class PELDARIAAuditCalculations
     {

@@ -3,7 +3,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
     public partial class PELDARIAAuditCalculations
     {

@@ -2,7 +2,7 @@ using System;
 using NorsaVo.TalviRel;
 using NorsaVo;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
     public partial class PELDARIAAuditCalculations
     {

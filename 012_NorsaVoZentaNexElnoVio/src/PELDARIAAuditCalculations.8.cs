@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
     public partial class PELDARIAAuditCalculations
     {

@@ -3,7 +3,7 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Text;
 
-namespace NorsaVo.ZentaNex.ElnoVio
+namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
     /// <summary>
     /// Builds the list of audit messages for the LA state return. A trailing "#C" marks a message

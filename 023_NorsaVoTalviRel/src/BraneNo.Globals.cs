@@ -57,10 +57,12 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsApplicationBusy = false;
         public static bool gblnIsBackClicked = false;
         public static bool gblnIsCtrlFrmCityTaxSumm = false;
+        public static bool gblnIsCtrlFrmPartYrInfo = false;
         public static bool gblnIsFileTransferCompleted = false;
         public static bool gblnIsMailtoEngineer = false;
         public static bool gblnIsPROAdminInd = false;
         public static bool gblnIsProDemoVersion = true;
+        public static bool gblnIsProPreProdVersion = false;
         public static bool gblnIsReturnClosing = false;
         public static bool gblnIsReturnDataIsFromSite = false;
         public static bool gblnIsStateHasTabCtrl = false;
@@ -74,6 +76,8 @@ namespace NorsaVo.TalviRel
         public static bool gblnSSPTrack = false;
         public static bool gblnUseDskServiceInd = false;
         public static bool gblnUserInputErrFlag = false;
+        public static bool gblnVerifySTCalBlockEvent = false;
+        public static bool gblnVerifySTCalOnTabChange = false;
         public static bool gblnViewClientDataOnly = false;
         public static bool gblnViewPrintBinaryAttach = false;
         public static bool gblnWarningConfirmInd = false;
@@ -127,6 +131,11 @@ namespace NorsaVo.TalviRel
         public static string gstrStateAddEdit = "";
         public static string gstrStateFormType = "";
         public const string gstrStateSchTab = "STATESCH";
+        // The barcode component's licence: none is held, so it stays unlicensed.
+        public static string gstrTBarCode32BitLicenseKey = "";
+        public static string gstrTBarCode64BitLicenseKey = "";
+        public static string gstrTBarCodeLicensee = "";
+        public static int gstrTBarCodeProductID = 0;
         public static string gstrTempFolderPath = "";
         public static string gstrUniqueMasterDBRefString = "";
         public static string gstrUploadWebServiceURL = "";
@@ -136,6 +145,8 @@ namespace NorsaVo.TalviRel
         public static string gstrWebServiceURL = "";
         public static bool mblnEncryptedQuery = false;
         public static bool mblnIsPracticeReturn = false;
+        public static bool mblnStateTabChange = false;
+        public static bool gdblIsStateAmended = false;
         public static string mstrDskCDKey = "";
         public static string mstrDskSerialKey = "";
         public static string mstrIPAddress = "";
@@ -535,6 +546,8 @@ namespace NorsaVo.TalviRel
     public enum MessageType { Message = 1, WarningWithMessage = 2 }
 
     public enum enumMessageType { YesOption = 2 }
+
+    public enum JALVOTIXMessageType { YesNoConfirm = 2 }
 
     public class JALVOTIXMessages
     {

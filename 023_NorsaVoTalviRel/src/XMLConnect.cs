@@ -193,6 +193,16 @@ namespace NorsaVo.TalviRel
 						break;
 				}
 			}
+			// A state screen that is saved is as far as the return has come in that state: its page
+			// id (ref_<state>_nav_page_id) is kept as st_page_id when it is further on, and that
+			// progress unlocks the state's menu.
+			if (strSessionAction.ToUpper().Trim() == "INSERT" && strState != "" && File.Exists(BraneNo.gstrApplicationStartPath + "/references/OLTDSK" + strState.ToUpper() + "TAB" + mstrRefFileExt))
+			{
+				DataTable dtPage = XMLQuery("select page_id from ref_" + strState + "_nav_page_id_st" + strState.ToLower() + " where page_name='" + strPageName.Replace("'", "''") + "'");
+				DataTable dtState = XMLQuery("select st_page_id from ind_label_state where state='" + strState + "'");
+				if (dtPage.Rows.Count > 0 && dtState.Rows.Count > 0 && BraneNo.FormatAmount(dtPage.Rows[0]["page_id"].ToString()) > BraneNo.FormatAmount(dtState.Rows[0]["st_page_id"].ToString()))
+					XMLQuery("update ind_label_state set st_page_id='" + dtPage.Rows[0]["page_id"] + "' where state='" + strState + "'");
+			}
 			if (strPrevPage == null) { return new string[0]; }
 			string strContainer = strState == "" ? BraneNo.getParentContainerByPageName(strPrevPage) : BraneNo.getParentContainerByPageName(strPrevPage, strState);
 			return new string[] { strContainer, strPrevPage };

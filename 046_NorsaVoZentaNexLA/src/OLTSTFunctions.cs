@@ -47,7 +47,7 @@ namespace NorsaVo.ZentaNex.LA
                             dblTaxDueStOld = NorsaVo.TalviRel.BraneNo.FormatAmount(dtblRAudit.Rows[0]["la_owe"].ToString());
                         }
                         dtblRAudit = null;
-                        ElnoVio.PELDARIAAuditCalculations objSTAuditCalc = new ElnoVio.PELDARIAAuditCalculations();
+                        OLTSTLAPDFAudit.PELDARIAAuditCalculations objSTAuditCalc = new OLTSTLAPDFAudit.PELDARIAAuditCalculations();
                         // The old amounts must be read before this call, because it rewrites
                         // la_overpayment and la_owe in la_540.
                         objSTAuditCalc.CalculateSTLAReturn(); 

@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.LA
 {
-    public partial class PELDARIA : System.Windows.Forms.UserControl
+    public partial class OLTSTLA : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// Variables to hold basic information to manage navigation 
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.LA
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.SplitFedInputScrPreview);
             this.Controls.Add(this.lblRefundMeterEvent);
-            this.Name = "PELDARIA";
+            this.Name = "OLTSTLA";
             this.Size = new System.Drawing.Size(775, 511);
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);
             this.splitFedFormsRefMeter.Panel2.ResumeLayout(false);

@@ -9,20 +9,20 @@ using System.Diagnostics;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.ElnoVio;
+using NorsaVo.ZentaNex.OLTSTLAPDFAudit;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.LA
 {
-    public partial class PELDARIA : UserControl
+    public partial class OLTSTLA : UserControl
     {
-        public PELDARIA(int tabIndx)
+        public OLTSTLA(int tabIndx)
         {
             // -1 means no header tab is selected yet.
             gintCurrentTabIndex = -1;
             InitializeComponent();
             ApplyTheme();
-            // Name.Substring(5) gives the state code from the control name: "PELDARIA" becomes
+            // Name.Substring(5) gives the state code from the control name: "OLTSTLA" becomes
             // "LA". The same slice is used throughout, so the control name must keep this
             // five-character prefix.
             XMLConnect.manageSessionHistory("CLEARALL", "SESSION", this.Name.Substring(5)); // By Passing The Useless Tag(For Future Scope)
@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.LA
                     // The shared error list is cleared so that only errors raised while generating
                     // this PDF decide whether the error summary is shown.
                     BraneNo.gstrcolProductErrMsg.Clear();
-                    ElnoVioReturnSummary objReturnSummary = new ElnoVioReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), parentInfo);
+                    OLTSTLAPDFAuditReturnSummary objReturnSummary = new OLTSTLAPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), parentInfo);
                     // This call runs before the mode check. In extension mode its result is
                     // replaced by the extension form names.
                     StringCollection pdfNames = objReturnSummary.getStateFormNames();
@@ -496,7 +496,9 @@ namespace NorsaVo.ZentaNex.LA
             BraneNo.gblnIsApplicationBusy = true;
             ApplicationBusyThread = new Thread(new ThreadStart(this.ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
-            ApplicationBusyThread.Start();
+            // Under Mono a dialog looping on a second thread takes the X events of this thread's
+            // windows, so it is not shown there.
+            if (Type.GetType("Mono.Runtime") == null) ApplicationBusyThread.Start();
 
             // File content is loaded into memory before the calculation and written back
             // afterwards. Steps between these two work on the in-memory copy.

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
-using NorsaVo.ZentaNex.ElnoVio;
+using NorsaVo.ZentaNex.OLTSTLAPDFAudit;
 
 namespace NorsaVo.ZentaNex.LA
 {

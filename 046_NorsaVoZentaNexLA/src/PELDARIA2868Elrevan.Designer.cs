@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.LA
     using NorsaVo.ZentaNex.LA;
     using Infragistics.Win;
     using NorsaVo.EvlaVia;
-    using NorsaVo.ZentaNex.ElnoVio;
+    using NorsaVo.ZentaNex.OLTSTLAPDFAudit;
     using System.IO.Compression;
     using NorsaVo.ZentaNex;
     public class PELDARIA2868Elrevan : UserControl

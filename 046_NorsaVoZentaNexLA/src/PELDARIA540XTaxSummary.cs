@@ -3,7 +3,7 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ElnoVio;
+using NorsaVo.ZentaNex.OLTSTLAPDFAudit;
 using System.Data;
 using Infragistics.Win.Misc;
 

@@ -9,14 +9,14 @@ using System.Diagnostics;
 
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ElnoVio;
+using NorsaVo.ZentaNex.OLTSTLAPDFAudit;
 
 namespace NorsaVo.ZentaNex.LA
 {
     /// <summary>
     /// Provides PV view for LA State Forms
     /// </summary>
-    public partial class PELDARIA8453PVView : UserControl
+    public partial class OLTSTLA8453PVView : UserControl
     {
         // System Variables
         #region System_Variables
@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.LA
         /// Builds the 8453 link, then adds the payment voucher link only when la_540 shows a
         /// rounded balance due above zero. Each label's Tag holds the PDF path that a click opens.
         /// </summary>
-        public PELDARIA8453PVView()
+        public OLTSTLA8453PVView()
         {
             InitializeComponent();
             ApplyTheme();
@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.LA
             int x = 250;
             int y = 50;
             string[] strarrForm = null;
-            ElnoVioReturnSummary objfedrtsummary = new ElnoVioReturnSummary("8453");
+            OLTSTLAPDFAuditReturnSummary objfedrtsummary = new OLTSTLAPDFAuditReturnSummary("8453");
             mstrcolForms = objfedrtsummary.getStateFormNames();
             strarrForm = new string[mstrcolForms.Count];
             // Each entry is "display name#pdf path". Only the first entry is used, and an empty
@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.LA
                 {
                     gbxLAPV.Visible = true;
 
-                    ElnoVioReturnSummary objfedpvreturnsummary = new ElnoVioReturnSummary("VOUCHER");
+                    OLTSTLAPDFAuditReturnSummary objfedpvreturnsummary = new OLTSTLAPDFAuditReturnSummary("VOUCHER");
                     mstrcolForms = objfedpvreturnsummary.getStateFormNames();
                     strarrForm = new string[mstrcolForms.Count];
                     strarrForm = mstrcolForms[0].Split('#');

@@ -8,7 +8,7 @@ namespace NorsaVo.ZentaNex.LA
    /// <summary>
     /// Provides PV view for LA State Forms
     /// </summary>
-    public partial class PELDARIA8453PVView : UserControl
+    public partial class OLTSTLA8453PVView : UserControl
     {
         private Label lblLA8453PVHR;
         private Label lblLA8453PVHead;
@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.LA
              this.cmdClose.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
              this.cmdClose.Click += new System.EventHandler(this.cmdClose_Click);
              // 
-             // PELDARIA8453PVView
+             // OLTSTLA8453PVView
              // 
              this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
              this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.LA
              this.Controls.Add(this.gbxLA8453);
              this.Controls.Add(this.lblLA8453PVHR);
              this.Controls.Add(this.lblLA8453PVHead);
-             this.Name = "PELDARIA8453PVView";
+             this.Name = "OLTSTLA8453PVView";
              this.Size = new System.Drawing.Size(550, 350);
              this.gbxLAPV.ResumeLayout(false);
              this.gbxLA8453.ResumeLayout(false);

@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.LA
                 mstrSTcolForms.Clear();
                 // "NEW" selects the forms of the current return. The same class is built again
                 // with "OLD" further down for the original return.
-                ZentaNex.ElnoVio.ElnoVioReturnSummary objElnoVioReturnSummary = new ZentaNex.ElnoVio.ElnoVioReturnSummary("NEW", "ALL FORMS", "AMD");
+                ZentaNex.OLTSTLAPDFAudit.OLTSTLAPDFAuditReturnSummary objElnoVioReturnSummary = new ZentaNex.OLTSTLAPDFAudit.OLTSTLAPDFAuditReturnSummary("NEW", "ALL FORMS", "AMD");
                 mstrSTcolForms = objElnoVioReturnSummary.getStateFormNames();
                 mstrSTcolStmts = objElnoVioReturnSummary.getStateStmtNames();
                 mstrSTAMDForms = objElnoVioReturnSummary.GenerateStateAmendedPDF();
@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.LA
                     mstrFedcolForms = objEvdaRixReturnSummary.ReturnFederalFormNames();
                     mstrFedcolStmts = objEvdaRixReturnSummary.ReturnFederalStmtNames();
 
-                    objElnoVioReturnSummary = new ZentaNex.ElnoVio.ElnoVioReturnSummary("OLD", "ALL FORMS", "AMD");
+                    objElnoVioReturnSummary = new ZentaNex.OLTSTLAPDFAudit.OLTSTLAPDFAuditReturnSummary("OLD", "ALL FORMS", "AMD");
                     mstrSTcolForms = objElnoVioReturnSummary.getStateFormNames();
                     mstrSTcolStmts = objElnoVioReturnSummary.getStateStmtNames();
 

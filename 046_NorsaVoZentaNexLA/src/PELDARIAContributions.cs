@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.LA;
-using NorsaVo.ZentaNex.ElnoVio;
+using NorsaVo.ZentaNex.OLTSTLAPDFAudit;
 using JALVOTIXTextControl;
 
 #endregion

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ElnoVio;
+using NorsaVo.ZentaNex.OLTSTLAPDFAudit;
 namespace NorsaVo.ZentaNex.LA
 {
     public class PELDARIAExemptIncome : UserControl

@@ -47,7 +47,7 @@ namespace NorsaVo.ZentaNex.LA
 
             mstrFiledFormsList = "";
             DataRow[] dr;
-            // Name "PELDARIAPDFForms" gives "LA" at index 5 for length 2, so only the row whose
+            // Name "OLTSTLAPDFForms" gives "LA" at index 5 for length 2, so only the row whose
             // FedOrSt matches the state code is read; renaming the control changes the filter.
             dr = oFed.dtFiledFormsForPMT.Select("FedOrSt='" + this.Name.Substring(5, 2) + "'");
             
@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.LA
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
-            this.Name = "PELDARIAPDFForms";
+            this.Name = "OLTSTLAPDFForms";
             this.Size = new System.Drawing.Size(775, 454);
             this.ResumeLayout(false);
 

@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.LA
             {
                 if (BraneNo.gblnVerifySTCalOnTabChange)
                 {
-                    NorsaVo.ZentaNex.OLTSTFunctions.STLAVerifyDet();
+                    NorsaVo.ZentaNex.LA.OLTSTFunctions.STLAVerifyDet();
                 }
             }
 

@@ -5,7 +5,7 @@ using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ElnoVio;
+using NorsaVo.ZentaNex.OLTSTLAPDFAudit;
 
 namespace NorsaVo.ZentaNex.LA
 {

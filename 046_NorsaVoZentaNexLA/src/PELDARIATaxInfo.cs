@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.LA
             // "OLTRetrive", and saving switches the region to "OLTUpdate".
             BraneNo.gstrControlName = this.Name;
             BraneNo.gstrRegionName = "OLTRetrive";
-            OLTFedContextMenu oltConMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltConMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip conMenProg = oltConMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = conMenProg;
             //disable the delete screen option
@@ -72,11 +72,11 @@ namespace NorsaVo.ZentaNex.LA
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
             if (BraneNo.canShowBackButton("LA"))
             {
-                UltraButton okBtn = BraneNo.buildOLTBackButton();
+                UltraButton okBtn = BraneNo.buildJALVOTIXBackButton();
                 okBtn.Click += new EventHandler(cmdOLTBack_Click);
                 // The added back button is lined up with the save button's row.
                 okBtn.Location = new Point(okBtn.Location.X, cmdOLTSaveandContinue.Location.Y);
@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.LA
                 if (txtTaxPchsElrevan.JALVOTIXText == "")
                 {
                     errprovSTLA.SetError(txtTaxPchsElrevan, BraneNo.getErrorMessage("MoneyErr"));
-                    txtTaxPchsElrevan.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtTaxPchsElrevan.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtTaxPchsElrevan.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;                  
                 }              
@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.LA
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
         private void OLTHelp_ContextMenu(object sender, EventArgs e)

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ElnoVio;
+using NorsaVo.ZentaNex.OLTSTLAPDFAudit;
 using JALVOTIXTextControl;
 
 namespace NorsaVo.ZentaNex.LA
