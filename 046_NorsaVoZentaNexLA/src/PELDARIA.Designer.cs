@@ -308,6 +308,10 @@ namespace NorsaVo.ZentaNex.LA
             // lblRefundMeterEvent
             // 
             this.lblRefundMeterEvent.AutoSize = true;
+            // The label only carries the screens' requests for a recalculation (a move). Hidden, it
+            // reports every move under Mono too, where a shown one moved back within its own move
+            // event misses the next.
+            this.lblRefundMeterEvent.Visible = false;
             this.lblRefundMeterEvent.Location = new System.Drawing.Point(383, 23);
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
             this.lblRefundMeterEvent.Size = new System.Drawing.Size(0, 13);

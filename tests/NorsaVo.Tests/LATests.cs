@@ -83,7 +83,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>A Louisiana resident's return with the LA row that the state grid lists.</summary>
-        private void AddClientReturn(string strExtraXml)
+        private void AddClientReturn(string strExtraXml, string strFilingInd = "0", string strProgress = "0")
         {
             XMLConnect.gstrFileName = "PRODEMO";
             XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROLA' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
@@ -91,7 +91,7 @@ namespace NorsaVo.Tests
                 "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEBLANC</last_name><ssn>400112222</ssn><age_o65>N</age_o65></customer>"
                 + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
                 + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><residentof>LA</residentof><address1>12 MAIN ST</address1><city>BATON ROUGE</city><state>LA</state><zip>70801</zip><foreign_address_ind>0</foreign_address_ind></ind_label>"
-                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>LA</state><state_filing_ind>0</state_filing_ind><st_incomplete_ind>1</st_incomplete_ind></ind_label_state>"
+                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>LA</state><state_filing_ind>" + strFilingInd + "</state_filing_ind><st_page_id>" + strProgress + "</st_page_id><st_incomplete_ind>1</st_incomplete_ind></ind_label_state>"
                 + "<auth_access><auth_accessID>1001</auth_accessID><page_id>6000</page_id></auth_access>"
                 + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>52000</tot_adj_gross_inc></ind_agincome>"
                 + strExtraXml + "</CustomerData>"));
@@ -112,12 +112,51 @@ namespace NorsaVo.Tests
             Control ctlStatus = tabReturn.Tabs["FileMyReturn"].TabPage.Controls[0];
             ctlStatus.GetType().GetMethod("fnFileStateAmended", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlStatus, new object[] { "LAFILERETURN" });
             UltraTabPageControl pgState = (UltraTabPageControl)tabReturn.Controls.Find("infrJALVOTIXIndivStateLayout", true).First();
+            // The state return shows on the tab whose page holds it.
+            UltraTab tabState = tabReturn.Tabs.Cast<UltraTab>().First(tab => tab.TabPage == pgState);
+            tabState.Visible = true;
+            tabState.Selected = true;
             return (NorsaVo.ZentaNex.LA.OLTSTLA)pgState.Controls.Cast<Control>().Last();
         }
 
         private static Control ShownScreen(NorsaVo.ZentaNex.LA.OLTSTLA objLA)
         {
             return Find<SplitContainer>(objLA, "SplitFedInputScrPreview").Panel2.Controls.Cast<Control>().Last();
+        }
+
+        private static void SetText(Control ctlScreen, string strName, string strText)
+        {
+            Find<JALVOTIXTxtBox>(ctlScreen, strName).JALVOTIXText = strText;
+        }
+
+        private static void Answer(Control ctlScreen, string strName, bool blnYes)
+        {
+            Find<UltraOptionSet>(ctlScreen, strName).CheckedIndex = blnYes ? 0 : 1;
+        }
+
+        private static void SaveAndContinue(Control ctlScreen)
+        {
+            ctlScreen.Controls.OfType<UltraButton>().First(cmd => cmd.Name.EndsWith("SaveandContinue")).PerformClick();
+        }
+
+        private static string ErrorOf(Control ctlScreen, string strName)
+        {
+            Type typScreen = ctlScreen.GetType();
+            while (typScreen.GetField("errprovSTLA", BindingFlags.Instance | BindingFlags.NonPublic) == null) typScreen = typScreen.BaseType;
+            ErrorProvider errprov = (ErrorProvider)typScreen.GetField("errprovSTLA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            return errprov.GetError(Find<Control>(ctlScreen, strName));
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dt = XMLConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        private static void ClickMenu(NorsaVo.ZentaNex.LA.OLTSTLA objLA, string strMenu, string strItem)
+        {
+            ToolStripMenuItem mnuState = (ToolStripMenuItem)((ToolStrip)objLA.Controls["msStateHeader"]).Items[strMenu];
+            (strItem == null ? mnuState : mnuState.DropDownItems[strItem]).PerformClick();
         }
 
         [Fact]
@@ -129,6 +168,155 @@ namespace NorsaVo.Tests
             ToolStrip msState = (ToolStrip)objLA.Controls["msStateHeader"];
             Assert.Equal(new[] { "Residential Status", "General", "Adjustments", "Taxes", "Credits", "Payments", "LA TaxSummary" }, msState.Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
             Assert.Equal("JalneViartyearInfo", ShownScreen(objLA).Name);
+        }
+        [Fact]
+        public void ResidentialStatusMustBeAnsweredAndAResidentGoesOnToTheGeneralQuestions()
+        {
+            AddClientReturn("", "");
+            NorsaVo.ZentaNex.LA.OLTSTLA objLA = OpenLAReturn();
+            Control ctlResidency = ShownScreen(objLA);
+            SaveAndContinue(ctlResidency);
+            Assert.Equal("You must select any one resident state.", ErrorOf(ctlResidency, "rdoFullYearRes"));
+            Assert.Same(ctlResidency, ShownScreen(objLA));
+
+            Answer(ctlResidency, "rdoFullYearRes", true);
+            SaveAndContinue(ctlResidency);
+            Assert.Equal("0", Value("select state_filing_ind from ind_label_state where state='LA'", "state_filing_ind"));
+            Assert.Equal("10", Value("select st_page_id from ind_label_state where state='LA'", "st_page_id"));
+            Assert.Equal("PELDARIAGeneralInfo", ShownScreen(objLA).Name);
+            ClickMenu(objLA, "infrStResidentialStatus", null);
+            Assert.Equal(0, Find<UltraOptionSet>(ShownScreen(objLA), "rdoFullYearRes").CheckedIndex);
+        }
+
+        [Fact]
+        public void APartYearResidentGivesTheStayAndTheStateIncomeAndAdjustments()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.LA.OLTSTLA objLA = OpenLAReturn();
+            Control ctlResidency = ShownScreen(objLA);
+            Answer(ctlResidency, "rdoFullYearRes", false);
+            Answer(ctlResidency, "rdost_partyear_res_ind", true);
+            SetText(ctlResidency, "txtst_stay_frommonth", "02");
+            SetText(ctlResidency, "txtst_stay_fromdate", "30");
+            SaveAndContinue(ctlResidency);
+            Assert.Equal(BraneNo.getErrorMessage("DayErr"), ErrorOf(ctlResidency, "txtst_stay_fromdate"));
+
+            foreach (string[] strDate in new[] { new[] { "fromdate", "01" }, new[] { "fromyear", BraneNo.TaxYear.ToString() }, new[] { "tomonth", "12" }, new[] { "todate", "31" }, new[] { "toyear", BraneNo.TaxYear.ToString() } })
+                SetText(ctlResidency, "txtst_stay_" + strDate[0], strDate[1]);
+            SaveAndContinue(ctlResidency);
+            Assert.Equal("1", Value("select state_filing_ind from ind_label_state where state='LA'", "state_filing_ind"));
+            Control ctlIncome = ShownScreen(objLA);
+            Assert.Equal("JalneViartyearIncome", ctlIncome.Name);
+            SetText(ctlIncome, "txtst_wages_salaries_tips", "30000");
+            SaveAndContinue(ctlIncome);
+            Control ctlAdjustments = ShownScreen(objLA);
+            SetText(ctlAdjustments, "txtst_ira_deduction", "2000");
+            SetText(ctlAdjustments, "txtst_alimony_paid", "500");
+            SaveAndContinue(ctlAdjustments);
+            Assert.Equal("PELDARIAGeneralInfo", ShownScreen(objLA).Name);
+            DataTable dtInfo = XMLConnect.XMLQuery("select st_partyear_res_ind,st_stay_frommonth,st_wages_salaries_tips,st_total_adjustments from ind_state_info where st_partyear_state='LA'");
+            Assert.Equal(new object[] { "1", "02", "30000", "2500" }, dtInfo.Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void EachMenuItemOpensItsScreenOnceTheReturnHasReachedIt()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.LA.OLTSTLA objLA = OpenLAReturn();
+            ToolStrip msState = (ToolStrip)objLA.Controls["msStateHeader"];
+            Assert.False(msState.Items["infrSTLAGeneralInfo"].Enabled);
+            XMLConnect.XMLQuery("update ind_label_state set st_page_id='120' where state='LA'");
+            objLA.GetType().GetMethod("EnableOrDisableNavLinks", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objLA, null);
+            string[][] strMenus = {
+                new[] { "infrSTLAGeneralInfo", null, "PELDARIAGeneralInfo" }, new[] { "infrSTLAAdjustments", null, "PELDARIAScheduleE" },
+                new[] { "infrSTLATaxes", null, "PELDARIATaxInfo" }, new[] { "infrSTLACredits", "lblRefChildCreditNav", "PELDARIACareProvInfo" },
+                new[] { "infrSTLACredits", "lblRefCreditNav", "PELDARIAAddRefCrds" }, new[] { "infrSTLACredits", "lblNRefCreditNav", "PELDARIANonRefCredits" },
+                new[] { "infrSTLAPayments", "lblPayments", "PELDARIAPayments" }, new[] { "infrSTLAPayments", "lblLAESPay", "PELDARIAESInd" },
+                new[] { "infrStateTaxSummary", null, "PELDARIATaxSummary" }, new[] { "infrStResidentialStatus", null, "JalneViartyearInfo" } };
+            foreach (string[] strMenu in strMenus)
+            {
+                ClickMenu(objLA, strMenu[0], strMenu[1]);
+                Assert.Equal(strMenu[2], ShownScreen(objLA).Name);
+            }
+        }
+
+        [Fact]
+        public void UseTaxScreenRequiresTheAmountAndTheCalculationTaxesThePurchases()
+        {
+            AddClientReturn("", "0", "50");
+            NorsaVo.ZentaNex.LA.OLTSTLA objLA = OpenLAReturn();
+            ClickMenu(objLA, "infrSTLATaxes", null);
+            Control ctlTaxes = ShownScreen(objLA);
+            SetText(ctlTaxes, "txtTaxPchsElrevan", "");
+            SaveAndContinue(ctlTaxes);
+            Assert.Equal(1, Find<JALVOTIXTxtBox>(ctlTaxes, "txtTaxPchsElrevan").JALVOTIXErrorFlag);
+
+            SetText(ctlTaxes, "txtTaxPchsElrevan", "1000");
+            SaveAndContinue(ctlTaxes);
+            Assert.Equal("PELDARIAEarnedIncome", ShownScreen(objLA).Name);
+            Assert.Equal("1000", Value("select la_tot_purchase from la_540", "la_tot_purchase"));
+            Assert.Equal("90", Value("select la_use_tax from la_540", "la_use_tax"));
+            ClickMenu(objLA, "infrSTLATaxes", null);
+            Assert.Equal("1000", Find<JALVOTIXTxtBox>(ShownScreen(objLA), "txtTaxPchsElrevan").JALVOTIXText);
+        }
+
+        [Fact]
+        public void ANonresidentAthleteEntersCompensationAndFranchisesWhoseDaysAreApportioned()
+        {
+            AddClientReturn("<ind_state_info><ind_state_infoID>1001</ind_state_infoID><st_partyear_state>LA</st_partyear_state><st_partyear_res_ind>0</st_partyear_res_ind></ind_state_info>", "1", "30");
+            NorsaVo.ZentaNex.LA.OLTSTLA objLA = OpenLAReturn();
+            ClickMenu(objLA, "infrSTLAGeneralInfo", null);
+            Control ctlGeneral = ShownScreen(objLA);
+            Answer(ctlGeneral, "rdola_nrpa_ind", true);
+            SaveAndContinue(ctlGeneral);
+            Assert.Equal(BraneNo.getErrorMessage("ComboSelectErr"), ErrorOf(ctlGeneral, "rdola_name_change_ind"));
+            Answer(ctlGeneral, "rdola_name_change_ind", false);
+            Answer(ctlGeneral, "rdola_addr_change_ind", false);
+            SaveAndContinue(ctlGeneral);
+            Control ctlSchedule = ShownScreen(objLA);
+            Assert.Equal("PELDARIAScheduleSELNONO", ctlSchedule.Name);
+            SaveAndContinue(ctlSchedule);
+            Assert.Equal("Please enter the total compensation.", ErrorOf(ctlSchedule, "txtla_selnono_tot_compens"));
+            SetText(ctlSchedule, "txtla_selnono_tot_compens", "200000");
+            SaveAndContinue(ctlSchedule);
+
+            Find<UltraButton>(ShownScreen(objLA), "cmdAdd").PerformClick();
+            Control ctlFranchise = ShownScreen(objLA);
+            SetText(ctlFranchise, "txtla_prof_sport_frans_name", "BATON ROUGE BAYOUS");
+            SetText(ctlFranchise, "txtla_psf_duty_days_tot", "160");
+            SetText(ctlFranchise, "txtla_psf_duty_days_la", "200");
+            SaveAndContinue(ctlFranchise);
+            Assert.Equal("Duty days in Louisiana cannot be more than the total duty days.", ErrorOf(ctlFranchise, "txtla_psf_duty_days_la"));
+            SetText(ctlFranchise, "txtla_psf_duty_days_la", "40");
+            SaveAndContinue(ctlFranchise);
+            Assert.Equal("PELDARIASchSELNONOSportFrans", ShownScreen(objLA).Name);
+            Assert.Equal("50000", Value("select la_selnono_income from la_sch_selnono", "la_selnono_income"));
+            Assert.Equal("25", Value("select la_selnono_duty_days_ratio from la_sch_selnono", "la_selnono_duty_days_ratio"));
+        }
+
+        [Fact]
+        public void EstimatedTaxWorksheetTakesOneToFourVouchersAndSpreadsTheEstimate()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.LA.OLTSTLA objLA = OpenLAReturn();
+            Control ctlHost = ShownScreen(objLA).Parent;
+            NorsaVo.ZentaNex.LA.PELDARIAESWrkSht ctlWorksheet = new NorsaVo.ZentaNex.LA.PELDARIAESWrkSht();
+            ctlHost.Controls.Add(ctlWorksheet);
+            SetText(ctlWorksheet, "txtla_es_no_of_v_ind", "5");
+            Answer(ctlWorksheet, "rdola_es_method_ind", true);
+            SaveAndContinue(ctlWorksheet);
+            Assert.Equal("Please enter a number of vouchers from 1 to 4.", ErrorOf(ctlWorksheet, "txtla_es_no_of_v_ind"));
+            SetText(ctlWorksheet, "txtla_es_no_of_v_ind", "4");
+            SetText(ctlWorksheet, "txtla_esti_adj_gross_income", "60000");
+            SetText(ctlWorksheet, "txtla_esti_fed_inc_tax", "5000");
+            SaveAndContinue(ctlWorksheet);
+            Assert.Equal("PELDARIATaxSummary", ShownScreen(objLA).Name);
+            XMLConnect.XMLQuery("update la_540 set la_1040ES_ind='1'");
+            XMLFormConnect.LoadFileContentToMemory();
+            new NorsaVo.ZentaNex.OLTSTLAPDFAudit.PELDARIAAuditCalculations().LAForm540ES();
+            // (60000 - (5000 + 12875)) at 3% is 1263.75, in four vouchers of 316, 316, 316 and the rest.
+            DataRow drES = XMLFormConnect.XMLQuery("select la_estimate_inc_tax,la_est_elrevan_quarter1,la_est_elrevan_quarter4 from la_form_540ES").Rows[0];
+            Assert.Equal(new object[] { "1264", "316", "316" }, drES.ItemArray);
         }
     }
 }

@@ -247,7 +247,9 @@ namespace PDFlib_dotnet
             int shown = 0;
             foreach (string line in lines)
             {
-                if (baseline - descent < top - 0.001)
+                // A line takes the font size of the box's height (the leading), as the program's
+                // one-line boxes as high as their font expect.
+                if (baseline + ascent - size < top - 0.001)
                     break;
                 g.DrawString(line, f, brush, AlignedX(g, f, line, left, width, mode), Y(baseline), XStringFormats.BaseLineLeft);
                 shown += line.Length;
