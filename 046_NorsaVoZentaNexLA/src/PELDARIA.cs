@@ -496,9 +496,7 @@ namespace NorsaVo.ZentaNex.LA
             BraneNo.gblnIsApplicationBusy = true;
             ApplicationBusyThread = new Thread(new ThreadStart(this.ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
-            // Under Mono a dialog looping on a second thread takes the X events of this thread's
-            // windows, so it is not shown there.
-            if (Type.GetType("Mono.Runtime") == null) ApplicationBusyThread.Start();
+            ApplicationBusyThread.Start();
 
             // File content is loaded into memory before the calculation and written back
             // afterwards. Steps between these two work on the in-memory copy.
@@ -991,6 +989,9 @@ namespace NorsaVo.ZentaNex.LA
                         }
                     }
                     FrmControl.Dock = DockStyle.Top;
+                    // Under Mono the screens' font scaling makes their content taller than the
+                    // size they are given, so a screen scrolls to its lower buttons.
+                    FrmControl.AutoScroll = true;
                     for (int j = 0; j < FrmControl.Controls.Count; j++)
                     {
                         if (FrmControl.Controls[j].Name.StartsWith("lbl"))

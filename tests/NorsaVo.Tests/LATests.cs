@@ -69,7 +69,7 @@ namespace NorsaVo.Tests
             Directory.Delete(mstrFolder, true);
         }
 
-        private static string RepositoryFolder()
+        internal static string RepositoryFolder()
         {
             string strFolder = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
@@ -97,7 +97,7 @@ namespace NorsaVo.Tests
                 + strExtraXml + "</CustomerData>"));
         }
 
-        /// <summary>Opens the return in the individual-returns header and the LA row of File My Return's state grid.</summary>
+        /// <summary>Opens the return in the individual-returns header and clicks the LA row of the State tab's state grid.</summary>
         private NorsaVo.ZentaNex.LA.OLTSTLA OpenLAReturn()
         {
             CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
@@ -107,16 +107,21 @@ namespace NorsaVo.Tests
             Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
             Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
             UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
-            tabReturn.Tabs["FileMyReturn"].Visible = true;
-            tabReturn.Tabs["FileMyReturn"].Selected = true;
-            Control ctlStatus = tabReturn.Tabs["FileMyReturn"].TabPage.Controls[0];
-            ctlStatus.GetType().GetMethod("fnFileStateAmended", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlStatus, new object[] { "LAFILERETURN" });
-            UltraTabPageControl pgState = (UltraTabPageControl)tabReturn.Controls.Find("infrJALVOTIXIndivStateLayout", true).First();
-            // The state return shows on the tab whose page holds it.
-            UltraTab tabState = tabReturn.Tabs.Cast<UltraTab>().First(tab => tab.TabPage == pgState);
-            tabState.Visible = true;
-            tabState.Selected = true;
-            return (NorsaVo.ZentaNex.LA.OLTSTLA)pgState.Controls.Cast<Control>().Last();
+            ClickStateRow(tabReturn, "LAFILERETURN");
+            return (NorsaVo.ZentaNex.LA.OLTSTLA)tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls.Cast<Control>().Last();
+        }
+
+        /// <summary>Clicks the link of the state grid's row whose action is strAction, as the user does on the State tab.</summary>
+        internal static void ClickStateRow(UltraTabControl tabReturn, string strAction)
+        {
+            tabReturn.Tabs["State"].Visible = true;
+            tabReturn.Tabs["State"].Selected = true;
+            DataGridView dgvStates = Find<DataGridView>(tabReturn.Controls["infrZentaNexPageLayout"], "dgvStateSummary");
+            DataGridViewRow drRow = dgvStates.Rows.Cast<DataGridViewRow>().First(drState => (string)drState.Cells[3].Value == strAction);
+            dgvStates.CurrentCell = drRow.Cells[2];
+            Control ctlStatus = dgvStates.Parent;
+            while (ctlStatus.GetType().Name != "JALVOTIXFedReturnStatusSummary") ctlStatus = ctlStatus.Parent;
+            ctlStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drRow.Index) });
         }
 
         private static Control ShownScreen(NorsaVo.ZentaNex.LA.OLTSTLA objLA)
