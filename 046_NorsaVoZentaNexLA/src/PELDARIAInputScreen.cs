@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.LA
     /// saves the record and opens the screen that follows. The record is the table's only one, or
     /// the one that strKey selects ("column='value'"), which is inserted when it is missing.
     /// </summary>
-    public class PELDARIAInputScreen : UserControl
+    public abstract class PELDARIAInputScreen : UserControl
     {
         protected readonly string mstrTable;
         protected readonly string mstrKey;

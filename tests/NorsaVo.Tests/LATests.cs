@@ -175,6 +175,32 @@ namespace NorsaVo.Tests
             Assert.Equal("JalneViartyearInfo", ShownScreen(objLA).Name);
         }
         [Fact]
+        public void EveryScreenOfThePartOpensInTheLAControl()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.LA.OLTSTLA objLA = OpenLAReturn();
+            Control pnlScreens = ShownScreen(objLA).Parent;
+            string strFailed = "";
+            foreach (Type typScreen in typeof(NorsaVo.ZentaNex.LA.OLTSTLA).Assembly.GetTypes().Where(t => typeof(UserControl).IsAssignableFrom(t) && !t.IsAbstract && t != typeof(NorsaVo.ZentaNex.LA.OLTSTLA)))
+            {
+                // The arguments the screens are opened with: none, the state code, or a new record.
+                object[][] objArguments = { new object[0], new object[] { "LA" }, new object[] { "ADD", 0m }, new object[] { "ADD", 0m, "0" } };
+                object[] objArgs = objArguments.First(a => typScreen.GetConstructor(a.Select(o => o.GetType()).ToArray()) != null);
+                try
+                {
+                    Control ctlScreen = (Control)Activator.CreateInstance(typScreen, objArgs);
+                    pnlScreens.Controls.Add(ctlScreen);
+                    pnlScreens.Controls.Remove(ctlScreen);
+                }
+                catch (Exception exc)
+                {
+                    strFailed += typScreen.Name + ": " + (exc.InnerException ?? exc).Message + "; ";
+                }
+            }
+            Assert.True(strFailed == "", strFailed);
+        }
+
+        [Fact]
         public void ResidentialStatusMustBeAnsweredAndAResidentGoesOnToTheGeneralQuestions()
         {
             AddClientReturn("", "");
