@@ -131,7 +131,6 @@ namespace NorsaVo.TalviRel
         public static string gstrStateAddEdit = "";
         public static string gstrStateFormType = "";
         public const string gstrStateSchTab = "STATESCH";
-        // The barcode component's licence: none is held, so it stays unlicensed.
         public static string gstrTBarCode32BitLicenseKey = "";
         public static string gstrTBarCode64BitLicenseKey = "";
         public static string gstrTBarCodeLicensee = "";
