@@ -57,6 +57,7 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsApplicationBusy = false;
         public static bool gblnIsBackClicked = false;
         public static bool gblnIsCtrlFrmCityTaxSumm = false;
+        public static bool gblnIsCtrlFrmPartYrInfo = false;
         public static bool gblnIsFileTransferCompleted = false;
         public static bool gblnIsMailtoEngineer = false;
         public static bool gblnIsPROAdminInd = false;
@@ -75,6 +76,8 @@ namespace NorsaVo.TalviRel
         public static bool gblnSSPTrack = false;
         public static bool gblnUseDskServiceInd = false;
         public static bool gblnUserInputErrFlag = false;
+        public static bool gblnVerifySTCalBlockEvent = false;
+        public static bool gblnVerifySTCalOnTabChange = false;
         public static bool gblnViewClientDataOnly = false;
         public static bool gblnViewPrintBinaryAttach = false;
         public static bool gblnWarningConfirmInd = false;
@@ -141,6 +144,8 @@ namespace NorsaVo.TalviRel
         public static string gstrWebServiceURL = "";
         public static bool mblnEncryptedQuery = false;
         public static bool mblnIsPracticeReturn = false;
+        public static bool mblnStateTabChange = false;
+        public static bool gdblIsStateAmended = false;
         public static string mstrDskCDKey = "";
         public static string mstrDskSerialKey = "";
         public static string mstrIPAddress = "";
@@ -540,6 +545,8 @@ namespace NorsaVo.TalviRel
     public enum MessageType { Message = 1, WarningWithMessage = 2 }
 
     public enum enumMessageType { YesOption = 2 }
+
+    public enum JALVOTIXMessageType { YesNoConfirm = 2 }
 
     public class JALVOTIXMessages
     {
