@@ -20,7 +20,7 @@ namespace NorsaVo.RALVIVO
         {
             InitializeComponent();
             ApplyTheme();
-            JALVOTIXPreDefinedContextMenu();
+            OLTPreDefinedContextMenu();
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
             Icon = PribeNia.ShowIcon;
             gblnNeedToCallCalculation = false;
@@ -35,7 +35,7 @@ namespace NorsaVo.RALVIVO
             }
 
             Infragistics.Win.Misc.UltraButton btnPopupSave = new Infragistics.Win.Misc.UltraButton();
-            btnPopupSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
+            btnPopupSave = objOLTFedContextMenu.GenerateSaveButton();
             btnPopupSave.Click += new System.EventHandler(cmdSave_Click);
             btnPopupSave.Name = "cmdSave";
             btnPopupSave.Location = new System.Drawing.Point(551, 475);
@@ -53,7 +53,7 @@ namespace NorsaVo.RALVIVO
             txtF5500AllocStock.DoubleClick += new System.EventHandler(fnScratchPadValue);
             txtF5500UnallocStock.DoubleClick += new System.EventHandler(fnScratchPadValue);
 
-            Button btnEscape = objJALVOTIXFedContextMenu.GenerateEscapeButton();
+            Button btnEscape = objOLTFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(btnEscape);
             btnEscape.Click += new System.EventHandler(EscapeKeyPress);
             this.CancelButton = btnEscape;
@@ -283,7 +283,7 @@ namespace NorsaVo.RALVIVO
                                "C"
                         });
                         errproF5500SchEInfo.SetError(txtF5500PayeeName, checks.Rows[(checks.Rows.Count - 1)]["ErrMessage"].ToString());
-                        txtF5500PayeeName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtF5500PayeeName.Appearance.BackColor = BraneNo.OLTErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -298,7 +298,7 @@ namespace NorsaVo.RALVIVO
                                "NC"
                         });
                         errproF5500SchEInfo.SetError(txtF5500PayeeStaddr, checks.Rows[(checks.Rows.Count - 1)]["ErrMessage"].ToString());
-                        txtF5500PayeeStaddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtF5500PayeeStaddr.Appearance.BackColor = BraneNo.OLTErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -313,7 +313,7 @@ namespace NorsaVo.RALVIVO
                                "NC"
                         });
                         errproF5500SchEInfo.SetError(txtF5500PayeeCity, checks.Rows[(checks.Rows.Count - 1)]["ErrMessage"].ToString());
-                        txtF5500PayeeCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtF5500PayeeCity.Appearance.BackColor = BraneNo.OLTErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -328,7 +328,7 @@ namespace NorsaVo.RALVIVO
                                "NC"
                         });
                         errproF5500SchEInfo.SetError(txtF5500PayeeZip, checks.Rows[(checks.Rows.Count - 1)]["ErrMessage"].ToString());
-                        txtF5500PayeeZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtF5500PayeeZip.Appearance.BackColor = BraneNo.OLTErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -343,7 +343,7 @@ namespace NorsaVo.RALVIVO
                                "NC"
                         });
                         errproF5500SchEInfo.SetError(cboF5500PayeeState, checks.Rows[(checks.Rows.Count - 1)]["ErrMessage"].ToString());
-                        cboF5500PayeeState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboF5500PayeeState.Appearance.BackColor = BraneNo.OLTErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -358,7 +358,7 @@ namespace NorsaVo.RALVIVO
                                    BraneNo.getErrorMessage("ZipErr"),
                                    "NC"});
                             errproF5500SchEInfo.SetError(txtF5500PayeeZip, checks.Rows[(checks.Rows.Count - 1)]["ErrMessage"].ToString());
-                            txtF5500PayeeZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            txtF5500PayeeZip.Appearance.BackColor = BraneNo.OLTErrColor;
                             mblnErrFlag = true;
                             return;
                         }
@@ -378,7 +378,7 @@ namespace NorsaVo.RALVIVO
                                "NC"
                         });
                         errproF5500SchEInfo.SetError(txtF5500ClassStock, checks.Rows[(checks.Rows.Count - 1)]["ErrMessage"].ToString());
-                        txtF5500ClassStock.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtF5500ClassStock.Appearance.BackColor = BraneNo.OLTErrColor;
                         mblnErrFlag = true;
                     }
                 }
