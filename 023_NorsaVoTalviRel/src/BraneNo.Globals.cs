@@ -57,6 +57,8 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsApplicationBusy = false;
         public static bool gblnIsBackClicked = false;
         public static bool gblnIsCtrlFrmCityTaxSumm = false;
+        // Set by a state's part-year residency screen when it closes to go on to the state's General Info.
+        public static bool gblnIsCtrlFrmPartYrInfo = false;
         public static bool gblnIsFileTransferCompleted = false;
         public static bool gblnIsMailtoEngineer = false;
         public static bool gblnIsPROAdminInd = false;
@@ -76,6 +78,10 @@ namespace NorsaVo.TalviRel
         public static bool gblnUserInputErrFlag = false;
         public static bool gblnViewClientDataOnly = false;
         public static bool gblnViewPrintBinaryAttach = false;
+        // A state screen closed by a change of the state's tab recalculates the state (gblnVerifySTCalOnTabChange);
+        // when its refund or amount due changed, gblnVerifySTCalBlockEvent sends the user to the tax summary.
+        public static bool gblnVerifySTCalBlockEvent = false;
+        public static bool gblnVerifySTCalOnTabChange = false;
         public static bool gblnWarningConfirmInd = false;
         public static int gintamendedbackvalue = 0;
         public static int gintConfigSSNInd = 0;
@@ -202,6 +208,8 @@ namespace NorsaVo.TalviRel
         public static bool gblnCanShowStateTab = true;
         public static bool gblnIsFederalTabChangedOnBack = false;
         public static bool mblnIsFederalTabChanged = false;
+        // Set when a state screen is replaced by another one of the state's flow.
+        public static bool mblnStateTabChange = false;
         // Set when a return is opened at the page the user last visited; Back then starts a new history.
         public static bool gblnIsStartFromLastVisit = false;
         // Set when a page name of the session history matches no screen and the checklist opens instead.

@@ -39,5 +39,21 @@ namespace NorsaVo.TalviRel
         public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction) { return new StringCollection(); }
         public static void statePdfGen(StringCollection dtFiledFormStArr, StringCollection mstrStateForms, DataTable dtFiledFormsForPMT, StringCollection mstrForms) { }
         public static void stateCorpPdfGen(ListView lsvShowpdf, StringCollection mstrStateForms, DataTable dtFiledFormsForPMT, StringCollection mstrForms) { }
+        // The engine's record of a state's refund, amount due and bank account, as a state screen saved them.
+        public static void fnStateInformationTrack(string strStateAbbr, string strRoutingNbr, string strAccountNbr, string strAccountType, double dblRefund, double dblAmountDue, string strSection) { }
+
+        /// <summary>
+        /// How many federal refund accounts the states may use (ind_tax_refund_owe rows marked
+        /// state_use_ind with a routing number).
+        /// </summary>
+        public static int fnFederalBankInfoExists()
+        {
+            int intCount = 0;
+            foreach (DataRow drAccount in XMLFormConnect.XMLQuery("select routing_nbr from ind_tax_refund_owe where state_use_ind='1'").Rows)
+            {
+                if (drAccount["routing_nbr"].ToString().Trim() != "") { intCount++; }
+            }
+            return intCount;
+        }
     }
 }

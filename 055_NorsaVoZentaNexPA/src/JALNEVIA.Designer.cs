@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.PA
 {
-    partial class JALNEVIA
+    partial class OLTSTPA
     {
         /// <summary>
         /// Required designer variable.
@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.PA
             this.StateOrCYTXInd.Name = "StateOrCYTXInd";
             this.StateOrCYTXInd.Visible = false;
             // 
-            // JALNEVIA
+            // OLTSTPA
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblRefundMeterEvent);
             this.Controls.Add(this.SplitFedInputScrPreview);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIA";
+            this.Name = "OLTSTPA";
             this.Size = new System.Drawing.Size(775, 511);
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);
             this.splitFedFormsRefMeter.Panel2.ResumeLayout(false);

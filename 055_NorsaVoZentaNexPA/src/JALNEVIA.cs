@@ -9,7 +9,7 @@ using System.Threading;
 
 namespace NorsaVo.ZentaNex.PA
 {
-    public partial class JALNEVIA : UserControl
+    public partial class OLTSTPA : UserControl
     {
         private int gintCurrentTabIndex = -1;
         private bool blnCanAddNextCtrl = false;
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.PA
         private int OtherSiteAmdInd = 0;
         private int intFullAccessInd = 0;
 
-        public JALNEVIA()
+        public OLTSTPA()
         {
             InitializeComponent();
 
@@ -627,7 +627,9 @@ namespace NorsaVo.ZentaNex.PA
             BraneNo.gblnIsApplicationBusy = true;
             ApplicationBusyThread = new Thread(new ThreadStart(ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
-            ApplicationBusyThread.Start();
+            // Under Mono a dialog looping on a second thread takes the X events of this thread's
+            // windows, so it is not shown there.
+            if (Type.GetType("Mono.Runtime") == null) ApplicationBusyThread.Start();
             // Load File before calculations
             TalviRel.XMLFormConnect.LoadFileContentToMemory();
 
@@ -1491,6 +1493,7 @@ namespace NorsaVo.ZentaNex.PA
                         if (BraneNo.gstrStateFormType == "STRETURN")
                         {
                             selectTabByTabname(strParConName);
+                            RecordStatePageProgress(SplitFedInputScrPreview.Panel2.Controls[SplitFedInputScrPreview.Panel2.Controls.Count - 1].Name);
                         }
 
                         // 645 is the widest page that still fits beside the 168-pixel forms column
@@ -1631,6 +1634,21 @@ namespace NorsaVo.ZentaNex.PA
                     changeTabNavigation(gintCurrentTabIndex + 1);
                 }
 
+            }
+
+            /// <summary>
+            /// The return's progress, st_page_id, is the furthest page of the flow opened so far;
+            /// EnableOrDisableNavLinks opens the menu by it, so it is refreshed when it grows.
+            /// </summary>
+            private void RecordStatePageProgress(string strPageName)
+            {
+                DataTable dtPage = TalviRel.XMLConnect.XMLQuery("select page_id from ref_" + this.Name.Substring(5) + "_nav_page_id_st" + this.Name.Substring(5).ToLower() + " where page_name='" + strPageName + "'");
+                DataTable dtProgress = TalviRel.XMLConnect.XMLQuery("select st_page_id from ind_label_state where state='" + this.Name.Substring(5) + "'");
+                if (dtPage.Rows.Count > 0 && dtProgress.Rows.Count > 0 && BraneNo.FormatAmount(dtPage.Rows[0]["page_id"].ToString()) > BraneNo.FormatAmount(dtProgress.Rows[0]["st_page_id"].ToString()))
+                {
+                    TalviRel.XMLConnect.XMLQuery("update ind_label_state set st_page_id='" + dtPage.Rows[0]["page_id"].ToString() + "' where state='" + this.Name.Substring(5) + "'");
+                    EnableOrDisableNavLinks();
+                }
             }
 
             /// <summary>

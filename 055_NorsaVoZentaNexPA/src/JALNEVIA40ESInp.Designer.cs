@@ -1883,7 +1883,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblMainHead);
             this.Location = new System.Drawing.Point(168, 2);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "JALNEVIA40ESInp";
+            this.Name = "OLTSTPA40ESInp";
             this.Size = new System.Drawing.Size(781, 841);
 
            

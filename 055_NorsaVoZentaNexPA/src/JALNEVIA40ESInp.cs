@@ -1049,7 +1049,7 @@ namespace NorsaVo.ZentaNex.PA
 				// Back is simulated to leave this page.
 				if(NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
 				{						
-					NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+					NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
 					cmdJALVOTIXBack_Click(new object(), new EventArgs());
 				}
 

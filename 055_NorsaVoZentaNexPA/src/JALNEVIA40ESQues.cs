@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         dtHelpContent.Rows.Add(new object[] { strSegName });
                     }
-                    // Characters 5–6 of the control name give the state code: "JALNEVIA40ESQues"
+                    // Characters 5–6 of the control name give the state code: "OLTSTPA40ESQues"
                     // gives "PA".
                     frmHelpShow displayHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpContent);
                     displayHelp.ShowDialog();
@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // Base disposal runs only when no error is pending. With an error, the control and its
@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblMainHead);
             this.Location = new System.Drawing.Point(168, 2);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "JALNEVIA40ESQues";
+            this.Name = "OLTSTPA40ESQues";
             this.Size = new System.Drawing.Size(801, 556);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaFrmesInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproPaymentSec)).EndInit();

@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.PA
             // here.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
 
             }
@@ -1329,7 +1329,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblMainHead);
             this.Location = new System.Drawing.Point(168, 2);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "JALNEVIA40ESWrkst";
+            this.Name = "OLTSTPA40ESWrkst";
             this.Size = new System.Drawing.Size(781, 841);
             ((System.ComponentModel.ISupportInitialize)(this.rdoOptMethodInd)).EndInit();
             this.pnlwrkst.ResumeLayout(false);

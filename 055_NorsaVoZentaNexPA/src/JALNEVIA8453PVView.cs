@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.PA
 	/// Screen listing the state signature form as a clickable PDF link, plus a payment voucher link
 	/// shown only when tax is due.
 	/// </summary>
-	public class JALNEVIA8453PVView : UserControl
+	public class OLTSTPA8453PVView : UserControl
 	{
 		private bool mblnPrintThisForm;
 
@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.PA
 
 		private Label label4;
 
-		public JALNEVIA8453PVView()
+		public OLTSTPA8453PVView()
 		{
 			this.InitializeComponent();
 			this.ApplyTheme();
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.PA
 			base.Controls.Add(this.lblHR);
 			base.Controls.Add(this.lbl8453PVHead);
 			this.ForeColor = System.Drawing.Color.Black;
-			base.Name = "JALNEVIA8453PVView";
+			base.Name = "OLTSTPA8453PVView";
 			base.Size = new System.Drawing.Size(550, 469);
 			this.gbxPaymentVoucher.ResumeLayout(false);
 			this.gbx8453.ResumeLayout(false);

@@ -26,7 +26,7 @@ using Infragistics.Win.Misc;
 
 namespace NorsaVo.ZentaNex.PA
 {
-    public class JALNEVIAAMDPDFForms : System.Windows.Forms.UserControl
+    public class OLTSTPAAMDPDFForms : System.Windows.Forms.UserControl
 
     {
         
@@ -109,7 +109,7 @@ namespace NorsaVo.ZentaNex.PA
         int full_access_ind = 0;
         int ameneded_ind = 0;
 
-        public JALNEVIAAMDPDFForms(string Action)
+        public OLTSTPAAMDPDFForms(string Action)
         {
             InitializeComponent();
             this.ApplyTheme();
@@ -732,7 +732,7 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     this.Cursor = Cursors.WaitCursor;
 
-                    JALNEVIAAMDPDFForms objPDFForms = new JALNEVIAAMDPDFForms(strAction);
+                    OLTSTPAAMDPDFForms objPDFForms = new OLTSTPAAMDPDFForms(strAction);
                     objPDFForms.Location = new System.Drawing.Point(1, 2);
                     if (strAction.ToUpper().Trim() != "FLOW")
                     {
@@ -971,7 +971,7 @@ namespace NorsaVo.ZentaNex.PA
             // see true only if a call in between sets it again.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
             }
 
             // Base disposal runs only when there is no pending input error. With an error, the
@@ -1407,7 +1407,7 @@ namespace NorsaVo.ZentaNex.PA
             this.lblSave.Size = new System.Drawing.Size(160, 14);
             this.lblSave.TabIndex = 754;
             // 
-            // JALNEVIAAMDPDFForms
+            // OLTSTPAAMDPDFForms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1419,7 +1419,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSCReturnSummary);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.rtxtPDFWarningNote);
-            this.Name = "JALNEVIAAMDPDFForms";
+            this.Name = "OLTSTPAAMDPDFForms";
             this.Size = new System.Drawing.Size(724, 420);
             this.pnlFormsSchedules.ResumeLayout(false);
             this.pnlFormsSchedules.PerformLayout();

@@ -1614,7 +1614,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.label1);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblAdditions);
-            this.Name = "JALNEVIAAmendedDisplay";
+            this.Name = "OLTSTPAAmendedDisplay";
             this.Size = new System.Drawing.Size(601, 935);
             ((System.ComponentModel.ISupportInitialize)(this.cboPa40XOthdedCodeColcOld)).EndInit();
             this.ResumeLayout(false);

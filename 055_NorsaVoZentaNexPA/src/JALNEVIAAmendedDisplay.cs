@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.PA
                         dt.Rows.Add(helpFilePath);
                     }
                     // Characters 5 and 6 of this control's name give the state code:
-                    // "JALNEVIAAmendedDisplay" gives "PA".
+                    // "OLTSTPAAmendedDisplay" gives "PA".
                     frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     help.ShowDialog();
                 }

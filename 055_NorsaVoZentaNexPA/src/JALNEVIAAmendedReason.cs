@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     this.Cursor = Cursors.WaitCursor;
                 }
-                JALNEVIAAMDPDFForms DorriTixPDF = new JALNEVIAAMDPDFForms("Flow");
+                OLTSTPAAMDPDFForms DorriTixPDF = new OLTSTPAAMDPDFForms("Flow");
                 DorriTixPDF.Location = new Point(1, 2);
                 DorriTixPDF.Size = new Size(772, 454);
                 this.Parent.Controls.Add(DorriTixPDF);
@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (!blnErrFlag)
@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblMainHead);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
-            this.Name = "JALNEVIAAmendedReason";
+            this.Name = "OLTSTPAAmendedReason";
             this.Size = new Size(601, 452);
             ((ISupportInitialize)(this.errPAAmdReason)).EndInit();
             this.ResumeLayout(false);

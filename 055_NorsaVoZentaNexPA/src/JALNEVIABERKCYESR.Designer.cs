@@ -677,7 +677,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMainHead);
             this.Location = new System.Drawing.Point(168, 2);
-            this.Name = "JALNEVIABERKCYESR";
+            this.Name = "OLTSTPABERKCYESR";
             this.Size = new System.Drawing.Size(586, 455);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaCyEstPayInd)).EndInit();
             this.pnlpa_berk_es.ResumeLayout(false);

@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtFAQ.Rows.Add(new object[] { myTag });
                     }
                     // Characters 5 and 6 of the control name give the state code. For
-                    // "JALNEVIABERKCYESR" that is "PA". A name shorter than 7 characters would
+                    // "OLTSTPABERKCYESR" that is "PA". A name shorter than 7 characters would
                     // throw.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     frmHelp.ShowDialog();
@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.PA
             // and the back step runs, so the user is returned to the previous screen.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary","PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary","PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // The control and its components are released only when no error is left. Otherwise

@@ -11,10 +11,10 @@ namespace NorsaVo.ZentaNex.PA
     /// <summary>
     /// Computes the state return in one pass over the return's data store: schedules feed taxable
     /// income, which feeds tax and credits, and each step writes its results back. All working
-    /// values are instance fields, so one instance should run Calculations once; the +=
+    /// values are instance fields, so one instance should run CalculateSTPAReturn once; the +=
     /// accumulators are never reset between runs.
     /// </summary>
-    class JALNEVIACalculation
+    public class JALNEVIAAuditCalculations
     {
         String state_filing_ind = "";
         String pa_partyr_non_resident = "";
@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.PA
         /// them, and RefundCalculation needs pa_adj_tax_inc and pa_taxable_inc set by the income
         /// step.
         /// </summary>
-        public void Calculations()
+        public void CalculateSTPAReturn()
         {
             // The busy dialog runs on its own thread so it can stay up while this thread does the
             // calculation.
@@ -2598,12 +2598,41 @@ namespace NorsaVo.ZentaNex.PA
         }
 
         /// <summary>
+        /// The state return summary lines, as Description and Amount, from the figures the
+        /// calculation stored in pa_40. An overpayment is shown as REFUND, otherwise the tax due as
+        /// AMOUNT YOU OWE.
+        /// </summary>
+        public DataTable ReturnStateSummary()
+        {
+            DataTable dtSummary = new DataTable();
+            dtSummary.Columns.Add("Description");
+            dtSummary.Columns.Add("Amount");
+            dtResPACalc = DGIOLTXMLConnect.XMLQuery("select taxable_inc,pa_adj_tax_inc,pa_tax_liab,tot_pay_cdt,overpaid,tax_due from pa_40");
+            if (dtResPACalc.Rows.Count > 0)
+            {
+                dtSummary.Rows.Add("Total PA Taxable Income", DGIBraneNo.FormatAmount(dtResPACalc.Rows[0]["taxable_inc"].ToString()));
+                dtSummary.Rows.Add("Adjusted PA Taxable Income", DGIBraneNo.FormatAmount(dtResPACalc.Rows[0]["pa_adj_tax_inc"].ToString()));
+                dtSummary.Rows.Add("PA Tax Liability", DGIBraneNo.FormatAmount(dtResPACalc.Rows[0]["pa_tax_liab"].ToString()));
+                dtSummary.Rows.Add("Total Payments and Credits", DGIBraneNo.FormatAmount(dtResPACalc.Rows[0]["tot_pay_cdt"].ToString()));
+                if (DGIBraneNo.FormatAmount(dtResPACalc.Rows[0]["overpaid"].ToString()) > 0)
+                {
+                    dtSummary.Rows.Add("REFUND", DGIBraneNo.FormatAmount(dtResPACalc.Rows[0]["overpaid"].ToString()));
+                }
+                else
+                {
+                    dtSummary.Rows.Add("AMOUNT YOU OWE", DGIBraneNo.FormatAmount(dtResPACalc.Rows[0]["tax_due"].ToString()));
+                }
+            }
+            return dtSummary;
+        }
+
+        /// <summary>
         /// Runs on the busy thread; ShowDialog blocks until the dialog closes, and then this thread
         /// aborts itself.
         /// </summary>
         private void ApplicationStatusCheck()
         {
-            NorsaVo.TalviRel.jalriFenApplicationBusy frmApplicationBusy = new NorsaVo.TalviRel.jalriFenApplicationBusy("TormeLix calculating your PA return");
+            NorsaVo.TalviRel.jalriFenApplicationBusyDesign frmApplicationBusy = new NorsaVo.TalviRel.jalriFenApplicationBusyDesign("TormeLix calculating your PA return");
             frmApplicationBusy.ShowDialog();
             ApplicationBusyThread.Abort();
         }

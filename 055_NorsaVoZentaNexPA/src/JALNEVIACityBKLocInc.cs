@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.PA
             base.Height = 0x1c4;
             // The region name labels any exception stored while loading, and
             // VerifyAndSaveCustomerInfo changes it to the update region before it writes.
-            NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALNEVIACityBKLocIncRetrive";
+            NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTPACityBKLocIncRetrive";
             try
             {
                 this.strQuery = "select filing_status from ind_filing_status";
@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.PA
             // screen.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 this.cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // While the error flag is still set, base.Dispose and components.Dispose are skipped,
@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.PA
             this.errproSTPACityBK = new ErrorProvider(this.components);
             this.lblScroll = new Label();
             this.rdoPaCyBerCreditInd.BeginInit();
-            this.errproSTPACityBK.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproSTPACityBK)).BeginInit();
             base.SuspendLayout();
             this.lblSchCF.AutoSize = true;
             this.lblSchCF.Font = new Font("Verdana", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -1194,10 +1194,10 @@ namespace NorsaVo.ZentaNex.PA
             base.Controls.Add(this.lblSchCF);
             base.Controls.Add(this.lblHR1);
             this.ForeColor = Color.Black;
-            base.Name = "JALNEVIACityBKLocInc";
+            base.Name = "OLTSTPACityBKLocInc";
             base.Size = new Size(0x259, 510);
             this.rdoPaCyBerCreditInd.EndInit();
-            this.errproSTPACityBK.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproSTPACityBK)).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
         }
@@ -1299,7 +1299,7 @@ namespace NorsaVo.ZentaNex.PA
             this.ValidateInputs("ALL");
             if (!this.blnErrFlag)
             {
-                BraneNo.gstrRegionName = "JALNEVIACityBKLocIncUpdate";
+                BraneNo.gstrRegionName = "OLTSTPACityBKLocIncUpdate";
                 try
                 {
                     // Every field is written back, spouse columns included. On non-joint returns

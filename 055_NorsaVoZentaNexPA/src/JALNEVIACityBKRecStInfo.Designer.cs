@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblW2HD);
             this.Controls.Add(this.lblW2HR);
             this.Controls.Add(this.lblw2Info);
-            this.Name = "JALNEVIACityBKRecStInfo";
+            this.Name = "OLTSTPACityBKRecStInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTPACityBK)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboPaCyBerOtherst)).EndInit();

@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.PA
             }
 
             //Load data
-            BraneNo.gstrRegionName = "JALNEVIACityBKRecStInfoRetrive";
+            BraneNo.gstrRegionName = "OLTSTPACityBKRecStInfoRetrive";
 
             try
             {
@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.PA
             ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
-                BraneNo.gstrRegionName = "JALNEVIACityBKRecStInfoUpdate";
+                BraneNo.gstrRegionName = "OLTSTPACityBKRecStInfoUpdate";
                 try
                 {
                     if (gbstrAction == "ADD")

@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblWkWageEmpName);
             this.Controls.Add(this.cmdDelete);
             this.Controls.Add(this.lvwPaBkReciStSumm);
-            this.Name = "JALNEVIACityBKRecStSumm";
+            this.Name = "OLTSTPACityBKRecStSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtHelp.Rows.Add(new object[] { strhelp });
                     }
                     // Characters 5 and 6 of the control name pick the help area; for
-                    // "JALNEVIACityBKRecStSumm" that is "PA", so the name must stay at least 7
+                    // "OLTSTPACityBKRecStSumm" that is "PA", so the name must stay at least 7
                     // characters long.
                     frmHelpShow frmhelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frmhelp.ShowDialog();

@@ -634,7 +634,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCF);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIACityBerLocInc";
+            this.Name = "OLTSTPACityBerLocInc";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaCyCreditInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproSTPACityComLoc)).EndInit();

@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.PA
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
             PACityAbbr = strPACityAbbr;
-            ContextMenuStrip objOLTFedComContextMenu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip objOLTFedComContextMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             ContextMenuStrip = objOLTFedComContextMenu;
 
             //Disable Delete Screen option
@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // The region name tags any exception logged during the load so it can be told apart
             // from the update.
-            BraneNo.gstrRegionName = "JALNEVIACityComLocIncRetrive";
+            BraneNo.gstrRegionName = "OLTSTPACityComLocIncRetrive";
             try
             {
                 strQuery = "select pa_cy_credit_ind,pa_cy_read_commut_tax,pa_cy_read_commut_tax_sp,pa_cy_qua_est_paymnt,pa_cy_qua_est_paymnt_sp,";
@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
             //Add Event Handler
@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.PA
             // To generate a Back button for Returns which has State returns and \ or additional individual returns
             if (BraneNo.canShowBackButton("PA"))
             {
-                UltraButton cmdHelpCustomInfo = BraneNo.buildOLTBackButton();
+                UltraButton cmdHelpCustomInfo = BraneNo.buildJALVOTIXBackButton();
                 ((Control)cmdHelpCustomInfo).Click += new System.EventHandler(cmdOLTBack_Click);
                 cmdHelpCustomInfo.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 // The built back button keeps its own X position but takes the Y of Save &
@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.PA
             // An error blocks both the update and the refund-meter refresh.
             if (!blnErrFlag)
             {
-                BraneNo.gstrRegionName = "JALNEVIACityComLocIncUpdate";
+                BraneNo.gstrRegionName = "OLTSTPACityComLocIncUpdate";
                 try
                 {
 
@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.PA
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 //Federal Refund Meter
                 CalculateRefundMeter();
@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtPDFList.Rows.Add(strName);
                     }
                     // Characters 5 and 6 of the control name are used as the help key; here
-                    // "JALNEVIACityBerLocInc" gives "PA".
+                    // "OLTSTPACityBerLocInc" gives "PA".
                     frmHelpShow frmShowHelp = new frmHelpShow(this.Name.Substring(5, 2), dtPDFList);
                     frmShowHelp.ShowDialog();
                 }
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.PA
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
                 //To Record User GoTo Session
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary","PA");//Saving session details
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary","PA");//Saving session details
                 cmdOLTBack_Click(new object(), new EventArgs());
             }
 

@@ -968,7 +968,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSCHR);
             this.Controls.Add(this.pnlrem);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "JALNEVIACityComGenInfo";
+            this.Name = "OLTSTPACityComGenInfo";
             this.Size = new System.Drawing.Size(801, 650);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTPACityComGen)).EndInit();
             this.pnlPrDisableDate.ResumeLayout(false);

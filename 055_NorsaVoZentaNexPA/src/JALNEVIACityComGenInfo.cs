@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             // The region name tags any exception logged during this load, so logs can tell a
             // retrieve failure apart from an update failure.
-            BraneNo.gstrRegionName = "JALNEVIACityComGenInfoRetrive";
+            BraneNo.gstrRegionName = "OLTSTPACityComGenInfoRetrive";
             try
             {
                 // Berkheimer stores its fields under different column names and has no date or
@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.PA
             ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
-                BraneNo.gstrRegionName = "JALNEVIACityComGenInfoUpdate";
+                BraneNo.gstrRegionName = "OLTSTPACityComGenInfoUpdate";
                 try
                 {
                     if (PACityAbbr == "BELB")

@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.PA
                 txtPaCyMiscCreditSp.Enabled = false;
             }
 
-            NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALNEVIACityComLocIncRetrive";
+            NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTPACityComLocIncRetrive";
             try
             {
                 if (PACityAbbr == "BELB")
@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.PA
             ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
-                NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALNEVIACityComLocIncUpdate";
+                NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTPACityComLocIncUpdate";
                 try
                 {
                     if (PACityAbbr == "BELB")
@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
 
@@ -1021,7 +1021,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCF);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIACityComLocInc";
+            this.Name = "OLTSTPACityComLocInc";
             this.Size = new System.Drawing.Size(601, 452);
 
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaCyCreditInd)).EndInit();

@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.PA
 
 
                     // Characters 5 and 6 of the control name select the help area. For
-                    // "JALNEVIACityComMovdAddrSum" they give "PA".
+                    // "OLTSTPACityComMovdAddrSum" they give "PA".
                     frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), objhelpdt);
                     help.ShowDialog();
                 }
@@ -726,7 +726,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblFromDate);
             this.Controls.Add(this.cmdDelete);
             this.Controls.Add(this.lvwPaCityComMovdAddr);
-            this.Name = "JALNEVIACityComMovdAddrSum";
+            this.Name = "OLTSTPACityComMovdAddrSum";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.PA
             ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
-                BraneNo.gstrRegionName = "JALNEVIACityComOthStCdtInfoUpdate";
+                BraneNo.gstrRegionName = "OLTSTPACityComOthStCdtInfoUpdate";
                 try
                 {
                     if (gbstrAction == "ADD")
@@ -641,7 +641,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblW2HD);
             this.Controls.Add(this.lblW2HR);
             this.Controls.Add(this.lblw2Info);
-            this.Name = "JALNEVIACityComOthStCdtInfo";
+            this.Name = "OLTSTPACityComOthStCdtInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTPACityCom)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaCyWhosOthStCdt)).EndInit();

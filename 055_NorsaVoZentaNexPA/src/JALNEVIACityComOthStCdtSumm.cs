@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         dtHelp.Rows.Add(new object[] { strSMailFile });
                     }
-                    // Substring(5, 2) of "JALNEVIACityComOthStCdtSumm" is "PA". Renaming the
+                    // Substring(5, 2) of "OLTSTPACityComOthStCdtSumm" is "PA". Renaming the
                     // control changes this value, and so does RegionName.
                     frmHelpShow frmHelpInternal = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frmHelpInternal.ShowDialog();
@@ -683,7 +683,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblStCityName);
             this.Controls.Add(this.cmdDelete);
             this.Controls.Add(this.lvwPaCityComOthStCdt);
-            this.Name = "JALNEVIACityComOthStCdtSumm";
+            this.Name = "OLTSTPACityComOthStCdtSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
             this.PerformLayout();

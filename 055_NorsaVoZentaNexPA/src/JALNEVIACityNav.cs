@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.PA
 {
-    class JALNEVIACityNav
+    class OLTSTPACityNav
     {
         /// <summary>
         /// Returns the page that follows the city navigation step numbered cityNavId. Every page is

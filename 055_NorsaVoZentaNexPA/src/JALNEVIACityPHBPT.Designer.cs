@@ -760,7 +760,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label2);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "JALNEVIACityPHBPT";
+            this.Name = "OLTSTPACityPHBPT";
             this.Size = new System.Drawing.Size(783, 638);
             this.pnlBPTMtdInd.ResumeLayout(false);
             this.pnlBPTMtdInd.PerformLayout();

@@ -77,7 +77,7 @@ namespace NorsaVo.ZentaNex.PA
             cboPaPhIntPenYear.Items.Add(Convert.ToInt16(BraneNo.TaxYear + 2));
 
             // Set before the try so any logged exception is tagged as coming from the load.
-            BraneNo.gstrRegionName = "JALNEVIACityPHBPTRetrive";
+            BraneNo.gstrRegionName = "OLTSTPACityPHBPTRetrive";
             try
             {
                 strQuery = "select pa_ph_bpt_final_mon,pa_ph_bpt_final_date,pa_ph_bpt_final_year,pa_ph_bpt_phptin,pa_ph_city_fein,pa_ph_est_pay_frm_bpt,pa_ph_app_tax_due,";
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.PA
             ValidateInputs("ALL");
             if (!blnErrFlag)
             {
-                BraneNo.gstrRegionName = "JALNEVIACityPHBPTUpdate";
+                BraneNo.gstrRegionName = "OLTSTPACityPHBPTUpdate";
                 try
                 {
                     strQuery = "update pa_city_ph_bpt set ";

@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblMICitytaxHR);
             this.Controls.Add(this.lblPACitytaxHead);
-            this.Name = "JALNEVIACityPHBPTQues";
+            this.Name = "OLTSTPACityPHBPTQues";
             this.Size = new System.Drawing.Size(601, 452);
             this.pnlPAPHBPT.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaCityPHBPTQues)).EndInit();

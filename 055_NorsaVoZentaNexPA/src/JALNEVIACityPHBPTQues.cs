@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.PA
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXBackButton_ContextMenu);
 
             // The region name tags any exception logged below.
-            BraneNo.gstrRegionName = "JALNEVIACityPHBPTQuesRetrive";
+            BraneNo.gstrRegionName = "OLTSTPACityPHBPTQuesRetrive";
             try
             {
                 int iPAPHBPTEZInd = 0;
@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.PA
 
         public void VerifyAndSaveCustomerInfo()
         {
-            BraneNo.gstrRegionName = "JALNEVIACityPHBPTQuesUpdate";
+            BraneNo.gstrRegionName = "OLTSTPACityPHBPTQuesUpdate";
             try
             {
                 if (pnlPAPHBPT.Visible && !pnlPAPHBPTEZ.Visible)

@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.PA
                 this.Controls.Add(this.rdoPAPHBPTSchC1);
                 this.Controls.Add(this.label1);
                 this.Controls.Add(this.label2);
-                this.Name = "JALNEVIACityPHBPTSchC1";
+                this.Name = "OLTSTPACityPHBPTSchC1";
                 this.Size = new System.Drawing.Size(597, 454);
                 ((System.ComponentModel.ISupportInitialize)(this.rdoPAPHBPTSchC1)).EndInit();
                 this.pnlBPTSchC1.ResumeLayout(false);

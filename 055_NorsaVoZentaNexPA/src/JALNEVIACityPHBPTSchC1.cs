@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.PA
                 #region Start Displaying the Data that are in the database
                 // The region name set here is what the exception logger below records, so read
                 // failures are tagged separately from update failures.
-                BraneNo.gstrRegionName = "JALNEVIACityPHBPTSchC1Retrive";
+                BraneNo.gstrRegionName = "OLTSTPACityPHBPTSchC1Retrive";
 
                 try
                 {
@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.PA
 
                 if (blnErrFlag == false)
                 {
-                    BraneNo.gstrRegionName = "JALNEVIACityPHBPTSchC1Update";
+                    BraneNo.gstrRegionName = "OLTSTPACityPHBPTSchC1Update";
                     try
                     {
 

@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.PA
 
 			try
 			{
-				TalviRel.BraneNo.gstrRegionName = "JALNEVIACityPHBPTSchSCRetrive";
+				TalviRel.BraneNo.gstrRegionName = "OLTSTPACityPHBPTSchSCRetrive";
 
 				strQuery = "select ";
 				strQuery += "pa_ph_schsc_crd_contri,pa_ph_schsc_crd_new_job,pa_ph_schsc_grn_tax_cdt,pa_ph_schsc_prep_tax_cdt,pa_ph_schsc_sus_tax_cdt,pa_ph_schsc_cdt_arm_frce,pa_ph_schsc_life_tax_cdt,";
@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.PA
 		{
 			try
 			{
-				TalviRel.BraneNo.gstrRegionName = "JALNEVIACityPHBPTSchSCUpdate";
+				TalviRel.BraneNo.gstrRegionName = "OLTSTPACityPHBPTSchSCUpdate";
 				//Update the schedule amounts if the value is 1
 				if (rdoPAPHBPTSchSC.Value.ToString() == "1")
 				{

@@ -707,7 +707,7 @@ namespace NorsaVo.ZentaNex.PA
 			this.Controls.Add(this.rdoPAPHBPTSchSC);
 			this.Controls.Add(this.label1);
 			this.Controls.Add(this.label2);
-			this.Name = "JALNEVIACityPHBPTSchSC";
+			this.Name = "OLTSTPACityPHBPTSchSC";
 			this.Size = new System.Drawing.Size(597, 522);
 			((System.ComponentModel.ISupportInitialize)(this.rdoPAPHBPTSchSC)).EndInit();
 			this.pnlBPTSchSC.ResumeLayout(false);

@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblMICitytaxHR);
             this.Controls.Add(this.lblPACitytaxHead);
-            this.Name = "JALNEVIACityPHEETQues";
+            this.Name = "OLTSTPACityPHEETQues";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaCityPHEETQues)).EndInit();
             this.ResumeLayout(false);

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.PA
             #region "Read XML Data"
             // The region name is stored globally so that a logged exception records which step
             // failed.
-            BraneNo.gstrRegionName = "JALNEVIACityPHEETQuesRetrive";
+            BraneNo.gstrRegionName = "OLTSTPACityPHEETQuesRetrive";
             try
             {
                 dtResdata = XMLConnect.XMLQuery( "select pa_city_ph_eetID from pa_city_ph_eet");
@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.PA
         /// </summary>
         public void VerifyAndSaveCustomerInfo()
         {
-            BraneNo.gstrRegionName = "JALNEVIACityPHEETQuesUpdate";
+            BraneNo.gstrRegionName = "OLTSTPACityPHEETQuesUpdate";
             try
             {
                 if (rdoPaCityPHEETQues.Value.ToString() == "0")

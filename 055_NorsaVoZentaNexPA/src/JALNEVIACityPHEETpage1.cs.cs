@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.PA
             this.label3.Text = this.lblAdvRecipt.Text.Replace("$nxtyear", (Convert.ToString(BraneNo.TaxYear + 1)));
 
             // The region name tags any exception stored from the load below.
-            BraneNo.gstrRegionName = "JALNEVIACityPHEETpage1Retrive";
+            BraneNo.gstrRegionName = "OLTSTPACityPHEETpage1Retrive";
             try
             {
                 strQuery = "select pa_ph_eet_final_ind,pa_ph_eet_addr_chng_ind,pa_ph_eet_phptin,pa_ph_eet_final_mon,pa_ph_eet_final_date,pa_ph_eet_final_year,pa_city_ph_eet_amd_ind,pa_city_ph_eet_sp_ind,pa_city_ph_eet_comp_rcvd";
@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.PA
             ValidateInputs("ALL");
             if (!blnErrFlag)
             {
-                BraneNo.gstrRegionName = "JALNEVIACityPHEETpage1Update";
+                BraneNo.gstrRegionName = "OLTSTPACityPHEETpage1Update";
                 try
                 {
                     strQuery = "update pa_city_ph_eet set ";
@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.PA
                     }
 
                     // Characters 5 and 6 of the page name select the help area. For
-                    // "JALNEVIACityPHEETpage1" that is "PA".
+                    // "OLTSTPACityPHEETpage1" that is "PA".
                     NorsaVo.TalviRel.frmHelpShow HelpForm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtResults);
                     HelpForm.ShowDialog();
                 }
@@ -1040,7 +1040,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblDatesSp);
             this.Controls.Add(this.lblSCHR);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "JALNEVIACityPHEETpage1";
+            this.Name = "OLTSTPACityPHEETpage1";
             this.Size = new System.Drawing.Size(801, 633);
             ((System.ComponentModel.ISupportInitialize)(this.cboPaPhEetFinalYear)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboPaPhEetFinalDate)).EndInit();

@@ -1063,7 +1063,7 @@ namespace NorsaVo.ZentaNex.PA
           this.Controls.Add(this.lblSchCF);
           this.Controls.Add(this.lblHR1);
           this.ForeColor = System.Drawing.Color.Black;
-          this.Name = "JALNEVIACityPHEETpage3";
+          this.Name = "OLTSTPACityPHEETpage3";
           this.Size = new System.Drawing.Size(601, 739);
           this.ResumeLayout(false);
           this.PerformLayout();

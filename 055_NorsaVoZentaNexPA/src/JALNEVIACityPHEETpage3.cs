@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.PA
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXBackButton_ContextMenu);
 
-            NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALNEVIACityPHEETpage3Retrive";
+            NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTPACityPHEETpage3Retrive";
             try
             {
                     strQuery = "select pa_city_ph_eet_gro_salA,pa_city_ph_eet_gro_salB,pa_city_ph_eet_non_taxA,pa_city_ph_eet_non_taxB,pa_city_ph_eet_bstmA";
@@ -114,7 +114,7 @@ namespace NorsaVo.ZentaNex.PA
             ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
-                NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALNEVIACityPHEETpage3Update";
+                NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTPACityPHEETpage3Update";
                 try
                 {
                     strQuery = "update pa_city_ph_eet set ";
@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary","PA");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary","PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (blnErrFlag == false)

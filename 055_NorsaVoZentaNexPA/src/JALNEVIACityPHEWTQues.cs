@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.PA
             #region "Read XML Data"
              // The region name is stored globally so that a logged exception records which step
              // failed.
-             BraneNo.gstrRegionName = "JALNEVIACityPHEWTRetrive";
+             BraneNo.gstrRegionName = "OLTSTPACityPHEWTRetrive";
             try
             {
                 dtResdata = XMLConnect.XMLQuery( "select pa_city_ph_ewtID from pa_city_ph_ewt");
@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.PA
         /// </summary>
         public void VerifyAndSaveCustomerInfo()
         {
-            BraneNo.gstrRegionName = "JALNEVIACityPHEWTUpdate";
+            BraneNo.gstrRegionName = "OLTSTPACityPHEWTUpdate";
             try
             {
                 if (rdoPaCityPHEWTQues.Value.ToString() == "0")

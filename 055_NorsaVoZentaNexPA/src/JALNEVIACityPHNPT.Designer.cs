@@ -557,7 +557,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSCHR);
             this.Controls.Add(this.lblDateinfo);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "JALNEVIACityPHNPT";
+            this.Name = "OLTSTPACityPHNPT";
             this.Size = new System.Drawing.Size(801, 556);
             ((System.ComponentModel.ISupportInitialize)(this.cboPaPhNptFinalYear)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboPaPhNptFinalDate)).EndInit();

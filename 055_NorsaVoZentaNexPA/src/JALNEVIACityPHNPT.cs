@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.PA
             label5.Text = label5.Text.Replace("$nxtyr", Convert.ToString(TalviRel.BraneNo.TaxYear + 1));
             // The region name is set before the try block, so any exception logged in the catch is
             // tagged with this load step.
-            TalviRel.BraneNo.gstrRegionName = "JALNEVIACityPHNPTRetrive";
+            TalviRel.BraneNo.gstrRegionName = "OLTSTPACityPHNPTRetrive";
             try
             {
                 strQuery = "select pa_ph_npt_phptin,pa_ph_npt_resdnt_stat,pa_ph_npt_corp_membrs,pa_ph_npt_final_date,pa_ph_npt_final_mon,pa_ph_npt_final_year";
@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (blnErrFlag == false)
             {
-                TalviRel.BraneNo.gstrRegionName = "JALNEVIACityPHNPTUpdate";
+                TalviRel.BraneNo.gstrRegionName = "OLTSTPACityPHNPTUpdate";
                 try
                 {
                     // The update has no where clause, so it writes to every row of pa_city_ph_npt.
@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.PA
                         filteredHelpdt.Rows.Add(new object[] { formHlpArr });
                     }
                     // Characters 5–6 of the control name give the section code. For
-                    // "JALNEVIACityPHNPT" that is "PA".
+                    // "OLTSTPACityPHNPT" that is "PA".
                     TalviRel.frmHelpShow fs1 = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), filteredHelpdt);
                     fs1.ShowDialog();
                 }

@@ -107,7 +107,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblMICitytaxHR);
             this.Controls.Add(this.lblPACitytaxHead);
-            this.Name = "JALNEVIACityPHNPTQues";
+            this.Name = "OLTSTPACityPHNPTQues";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaCityPHNPTQues)).EndInit();
             this.ResumeLayout(false);

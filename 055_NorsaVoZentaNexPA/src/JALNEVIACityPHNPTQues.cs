@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.PA
                 this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
 
                 // The region name labels any exception stored from the query below.
-                NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALNEVIACityPHNPTQuesRetrive";
+                NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTPACityPHNPTQuesRetrive";
 
                 try
                 {
@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.PA
 
             public void VerifyAndSaveCustomerInfo()
             {
-                NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALNEVIACityPHNPTQuesUpdate";
+                NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTPACityPHNPTQuesUpdate";
 
                 try
                 {

@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // The scroll label stays hidden on this page.
             lblScroll.Visible = false;
-            ContextMenuStrip mnuItms = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip mnuItms = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             ContextMenuStrip = mnuItms;
             // This page never offers Delete Screen from its menu.
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // The region name labels any exception logged during loading. Saving sets its own
             // region name.
-            BraneNo.gstrRegionName = "JALNEVIACityPHNPTWkshtABRetrive";
+            BraneNo.gstrRegionName = "OLTSTPACityPHNPTWkshtABRetrive";
             try
             {
 
@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             catch (Exception err)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName,
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                 BraneNo.gstrControlName,
                                                  err.Message.ToString());
             }
@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 // The Back button is created at run time only when PA allows it. It is placed on
                 // the Save button's row and put just before Save in the tab order.
-                cmdOLTBack = BraneNo.buildOLTBackButton();
+                cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new EventHandler(cmdOLTBack_Click);
                 cmdOLTBack.Location = new Point(cmdOLTBack.Location.X, cmdOLTSaveandContinue.Location.Y);
                 cmdOLTBack.TabIndex = cmdOLTSaveandContinue.TabIndex - 1;
@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.PA
 
         private void VerifyAndSaveCustomerInfo()
         {
-            BraneNo.gstrRegionName = "JALNEVIACityPHNPTWkshtABUpdate";
+            BraneNo.gstrRegionName = "OLTSTPACityPHNPTWkshtABUpdate";
             try
             {
                 strQuery = "update pa_city_ph_npt_wksht set ";
@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             catch (Exception err)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName,
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                 BraneNo.gstrControlName,
                                                  err.Message.ToString());
             }
@@ -996,7 +996,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.cmdOLTSaveandContinue);
             this.Controls.Add(this.lblCityGeneral);
             this.Controls.Add(this.lblSCHR);
-            this.Name = "JALNEVIACityPHNPTWkshtAB";
+            this.Name = "OLTSTPACityPHNPTWkshtAB";
             this.Size = new System.Drawing.Size(601, 488);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTPACityPH)).EndInit();
             this.pnlWkshtA.ResumeLayout(false);

@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.PA
             label9.Text = label9.Text.Replace("$prevyr", strprevyr);
 
             //Reterive the data from database, if any.
-            BraneNo.gstrRegionName = "JALNEVIACityPHNPTWkshtDERetrive";
+            BraneNo.gstrRegionName = "OLTSTPACityPHNPTWkshtDERetrive";
             try
             {
                 strQuery = "select pa_ph_npt_resdnt_stat,pa_ph_npt_corp_membrs from pa_city_ph_npt";
@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.PA
         //************************************************************************************
         private void VerifyAndSaveCustomerInfo()
         {
-            BraneNo.gstrRegionName = "JALNEVIACityPHNPTWkshtDEUpdate";
+            BraneNo.gstrRegionName = "OLTSTPACityPHNPTWkshtDEUpdate";
             try
             {
                 strQuery = "update pa_city_ph_npt_wksht set ";
@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtblHelp.Rows.Add(strHelpPath);
                     }
                     // Characters 5 and 6 of the control name select the help set. For
-                    // "JALNEVIACityPHNPTWkshtDE" this gives "PA".
+                    // "OLTSTPACityPHNPTWkshtDE" this gives "PA".
                     var CalcHelp = new frmHelpShow(this.Name.Substring(5, 2), dtblHelp);
                     CalcHelp.ShowDialog();
                 }
@@ -854,7 +854,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblCityGeneral);
             this.Controls.Add(this.lblSCHR);
-            this.Name = "JALNEVIACityPHNPTWkshtDE";
+            this.Name = "OLTSTPACityPHNPTWkshtDE";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTPACityPH)).EndInit();
             this.pnlWkshtD.ResumeLayout(false);

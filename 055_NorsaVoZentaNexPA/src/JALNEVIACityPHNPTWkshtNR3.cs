@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.PA
 
             // The region name is set before the query so that any exception logged below is tagged
             // with the retrieve step.
-            BraneNo.gstrRegionName = "JALNEVIACityPHNPTWkshtNR3Retrive";
+            BraneNo.gstrRegionName = "OLTSTPACityPHNPTWkshtNR3Retrive";
             try
             {
                 strQuery = "select pa_ph_npt_nr3_inv_raw_ph,pa_ph_npt_nr3_inv_raw_ew,pa_ph_npt_nr3_lan_bul_ph,pa_ph_npt_nr3_lan_bul_ew,pa_ph_npt_nr3_mac_eqp_ph";
@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 // Exceptions from the update are tagged with this region instead of the retrieve
                 // region.
-                BraneNo.gstrRegionName = "JALNEVIACityPHNPTWkshtNR3Update";
+                BraneNo.gstrRegionName = "OLTSTPACityPHNPTWkshtNR3Update";
                 try
                 {
                     strQuery = "update pa_city_ph_npt_nr3 set ";
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.PA
                         for (int i = 0; i < tempStrArr.Length; i++) dtFAQ.Rows.Add(tempStrArr[i]);
                     }
                     else dtFAQ.Rows.Add(fileNames);
-                    // Characters 5 and 6 of this.Name, "JALNEVIACity...", give "PA", the section
+                    // Characters 5 and 6 of this.Name, "OLTSTPACity...", give "PA", the section
                     // code passed to the help viewer.
                     NorsaVo.TalviRel.frmHelpShow viewer = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     viewer.ShowDialog();
@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.PA
             // a previous screen to retrieve.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // Base disposal is skipped while an error stands. The control and its components then
@@ -1183,7 +1183,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCF);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIACityPHNPTWkshtNR3";
+            this.Name = "OLTSTPACityPHNPTWkshtNR3";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.PA
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += JALVOTIXBackButton_ContextMenu;
             // Exceptions raised while loading are stored under this region name;
             // VerifyAndSaveCustomerInfo switches to the update region.
-            BraneNo.gstrRegionName = "JALNEVIACityPHSITQuesRetrive";
+            BraneNo.gstrRegionName = "OLTSTPACityPHSITQuesRetrive";
 
             try
             {
@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.PA
 
         public void VerifyAndSaveCustomerInfo()
         {
-            BraneNo.gstrRegionName = "JALNEVIACityPHSITQuesUpdate";
+            BraneNo.gstrRegionName = "OLTSTPACityPHSITQuesUpdate";
 
             try
             {
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblMICitytaxHR);
             this.Controls.Add(this.lblPACitytaxHead);
-            this.Name = "JALNEVIACityPHSITQues";
+            this.Name = "OLTSTPACityPHSITQues";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaCityPHSITQues)).EndInit();
             this.ResumeLayout(false);

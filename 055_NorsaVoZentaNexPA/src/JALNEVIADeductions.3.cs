@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (!blnErrFlag)

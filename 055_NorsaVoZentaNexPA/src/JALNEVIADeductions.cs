@@ -192,16 +192,5 @@ namespace NorsaVo.ZentaNex.PA
         private Label label75;
         private JALVOTIXTxtBox txtPaSchbEarnPftCuryrPr;
         private Label label76;
-
-        /// <summary>
-        /// Builds the screen. Every control field below stays null until the designer-generated
-        /// setup runs, so any code that reads them must run after this constructor.
-        /// </summary>
-        public JALNEVIADeductions()
-        {
-            // This must be the first call, because nothing else in the constructor may touch a
-            // control before the designer code has created it.
-            InitializeComponent();
-        }
     }
 }

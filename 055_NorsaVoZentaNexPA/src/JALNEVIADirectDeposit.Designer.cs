@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent) 
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 
@@ -775,7 +775,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblPaBankInfoInd);
             this.Controls.Add(this.lblBankInfoHead);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIADirectDeposit";
+            this.Name = "OLTSTPADirectDeposit";
             this.Size = new System.Drawing.Size(601, 693);
             ((System.ComponentModel.ISupportInitialize)(rdoPaBankInfoInd)).EndInit();
             this.pnlDirectDeposit.ResumeLayout(false);

@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
-                NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALNEVIABankInfoDelete";
+                NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTPABankInfoDelete";
                 // Clears the saved bank fields, indicators and pay date for this return, then
                 // reloads the screen from the cleared row. pa_account_nbr is not in this update,
                 // so the account number column keeps whatever it held before.
@@ -875,7 +875,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         objDT.Rows.Add(strFileName);
                     }
-                    // Name.Substring(5, 2) takes characters 5–6 of "JALNEVIADirectDeposit", which
+                    // Name.Substring(5, 2) takes characters 5–6 of "OLTSTPADirectDeposit", which
                     // gives "PA".
                     frmHelpShow objHelpShow = new frmHelpShow(Name.Substring(5, 2), objDT);
                     objHelpShow.ShowDialog();

@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblPATaxSummary);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIADonation";
+            this.Name = "OLTSTPADonation";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

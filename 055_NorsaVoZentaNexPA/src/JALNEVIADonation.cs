@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.PA
                     dtHelp.Rows.Add(helpAppender);
                 }
                 // Characters 5-6 of the control name are passed as the state code. For
-                // "JALNEVIADonation" that is "PA".
+                // "OLTSTPADonation" that is "PA".
                 frmHelpShow frmNew = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                 frmNew.ShowDialog();
             }
@@ -704,7 +704,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 // When the calculation blocks navigation, the tax summary screen is recorded in
                 // history and the back handler is invoked to return to it.
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             #endregion

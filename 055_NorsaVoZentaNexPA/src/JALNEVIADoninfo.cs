@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.PA
             cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
             cmdHelp.Click += new EventHandler(cmdHelp_Click);
             // Characters 5 and 6 of the control name are passed as the code for this screen; with
-            // the name "JALNEVIADoninfo" that is "PA".
+            // the name "OLTSTPADoninfo" that is "PA".
             if (BraneNo.canShowBackButton(this.Name.Substring(5, 2)))
             {
                 UltraButton cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.PA
 
              if (BraneNo.gblnVerifySTCalBlockEvent)
              {
-                 XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                 XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                  // During a verify/calculate block, the tax summary is recorded in the session
                  // history and a back navigation is then started from here.
                  cmdJALVOTIXBack_Click(new object(), new EventArgs());
@@ -715,7 +715,7 @@ namespace NorsaVo.ZentaNex.PA
              this.Controls.Add(this.cmdHelp);
              this.Controls.Add(this.lblHR1);
              this.Controls.Add(this.lblWVSCHUT);
-             this.Name = "JALNEVIADoninfo";
+             this.Name = "OLTSTPADoninfo";
              this.Size = new System.Drawing.Size(601, 490);
              ((System.ComponentModel.ISupportInitialize)(this.cboPaDonationOrgCd)).EndInit();
              ((System.ComponentModel.ISupportInitialize)(this.errProPADonInfo)).EndInit();

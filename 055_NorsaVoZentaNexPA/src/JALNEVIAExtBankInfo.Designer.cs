@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
             if (!blnErrFlag)
@@ -688,7 +688,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblPaBankInfoInd);
             this.Controls.Add(this.lblBankInfoHead);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAExtBankInfo";
+            this.Name = "OLTSTPAExtBankInfo";
             this.Size = new System.Drawing.Size(601, 662);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaExtBankInfoInd)).EndInit();
             this.pnlBankInformation.ResumeLayout(false);

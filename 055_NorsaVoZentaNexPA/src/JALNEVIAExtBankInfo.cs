@@ -666,7 +666,7 @@ namespace NorsaVo.ZentaNex.PA
                     }
 
                     // Characters 5 and 6 of this control's name are the state code. For
-                    // "JALNEVIAExtBankInfo" that is "PA". A name shorter than 7 characters would
+                    // "OLTSTPAExtBankInfo" that is "PA". A name shorter than 7 characters would
                     // throw.
                     frmHelpShow hlpSearch = new frmHelpShow(this.Name.Substring(5, 2), helpFilesList);
                     hlpSearch.ShowDialog();

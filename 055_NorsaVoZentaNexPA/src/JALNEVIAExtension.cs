@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.PA
                     }
 
                     // Characters 5 and 6 of the control name give the state code: for
-                    // "JALNEVIAExtension" that is "PA". The name must be at least 7 characters
+                    // "OLTSTPAExtension" that is "PA". The name must be at least 7 characters
                     // long.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dttopics);
                     frmHelp.ShowDialog();
@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.PA
             //Code added for back when user clicks on 'View and Change' link from entry page
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 // This runs the back handler from inside Dispose, after recording the summary page
                 // in history so that it is the page returned to.
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblPayments);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAExtension";
+            this.Name = "OLTSTPAExtension";
             this.Size = new System.Drawing.Size(601, 445);
             this.pnlPAExtension.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -747,7 +747,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblPayments);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = Color.Black;
-            this.Name = "JALNEVIAExtensionSign";
+            this.Name = "OLTSTPAExtensionSign";
             this.Size = new Size(601, 452);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.PA
 			{
 				dataTable.Rows.Add(text);
 			}
-			// Characters 5–6 of the control name give the state code, so "JALNEVIA..." gives "PA".
+			// Characters 5–6 of the control name give the state code, so "OLTSTPA..." gives "PA".
 			new frmHelpShow(Name.Substring(5, 2), dataTable).ShowDialog();
 		}
 
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.PA
 			}
 			if (BraneNo.gblnVerifySTCalBlockEvent)
 			{
-				XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+				XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
 				cmdJALVOTIXBack_Click(new object(), new EventArgs());
 			}
 			// While an error is pending the base Dispose is skipped, which keeps the control alive
@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.PA
 			base.Controls.Add(lblSchFSumm);
 			base.Controls.Add(lblHR1);
 			ForeColor = System.Drawing.Color.Black;
-			base.Name = "JALNEVIAFedw2GSumm";
+			base.Name = "OLTSTPAFedw2GSumm";
 			base.Size = new System.Drawing.Size(601, 452);
 			ResumeLayout(false);
 		}

@@ -35,155 +35,155 @@ namespace NorsaVo.ZentaNex.PA
                 objCNTCore = new JalneViartyearIncome("PA") { Location = new Point(168, 2) };
             else if (strPageName == "JalneViartyearAdjustments")
                 objCNTCore = new JalneViartyearAdjustments("PA") { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAGeneralInfo")
+            else if (strPageName == "OLTSTPAGeneralInfo")
                 objCNTCore = new JALNEVIAGeneralInfo() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAGeneralInfo1")
+            else if (strPageName == "OLTSTPAGeneralInfo1")
                 objCNTCore = new JALNEVIAGeneralInfo1() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAPropTaxQues")
+            else if (strPageName == "OLTSTPAPropTaxQues")
                 objCNTCore = new JALNEVIAPropTaxQues() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASCH19SecII")
+            else if (strPageName == "OLTSTPASCH19SecII")
                 objCNTCore = new JALNEVIASCH19SecII() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAPropTaxTypeInd")
+            else if (strPageName == "OLTSTPAPropTaxTypeInd")
                 objCNTCore = new JALNEVIAPropTaxTypeInd() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAPropTaxInc")
+            else if (strPageName == "OLTSTPAPropTaxInc")
                 objCNTCore = new JALNEVIAPropTaxInc() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAPropTaxSummary")
+            else if (strPageName == "OLTSTPAPropTaxSummary")
                 objCNTCore = new JALNEVIAPropTaxSummary() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAPropBankInfo")
+            else if (strPageName == "OLTSTPAPropBankInfo")
                 objCNTCore = new JALNEVIAPropBankInfo() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchCSummary")
+            else if (strPageName == "OLTSTPASchCSummary")
                 objCNTCore = new JALNEVIASchCSummary() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchFSummary")
+            else if (strPageName == "OLTSTPASchFSummary")
                 objCNTCore = new JALNEVIASchFSummary() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchDSumm")
+            else if (strPageName == "OLTSTPASchDSumm")
                 objCNTCore = new JALNEVIASchDSumm() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchD1Summ")
+            else if (strPageName == "OLTSTPASchD1Summ")
                 objCNTCore = new JALNEVIASchD1Summ() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchDHome")
+            else if (strPageName == "OLTSTPASchDHome")
                 objCNTCore = new JALNEVIASchDHome() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASCH19")
+            else if (strPageName == "OLTSTPASCH19")
                 objCNTCore = new JALNEVIASCH19() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchESumm")
+            else if (strPageName == "OLTSTPASchESumm")
                 objCNTCore = new JALNEVIASchESumm() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchRKSumm")
+            else if (strPageName == "OLTSTPASchRKSumm")
                 objCNTCore = new JALNEVIASchRKSumm() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchT")
+            else if (strPageName == "OLTSTPASchT")
                 objCNTCore = new JALNEVIASchT() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAFedw2GSumm")
+            else if (strPageName == "OLTSTPAFedw2GSumm")
                 objCNTCore = new JALNEVIAFedw2GSumm() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchJSumm")
+            else if (strPageName == "OLTSTPASchJSumm")
                 objCNTCore = new JALNEVIASchJSumm() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchMCSumm")
+            else if (strPageName == "OLTSTPASchMCSumm")
                 objCNTCore = new JALNEVIASchMCSumm() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAOthInc")
+            else if (strPageName == "OLTSTPAOthInc")
                 objCNTCore = new JALNEVIAOthInc() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAschUESummary")
+            else if (strPageName == "OLTSTPAschUESummary")
                 objCNTCore = new JALNEVIAschUESummary() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchNRHInfo")
+            else if (strPageName == "OLTSTPASchNRHInfo")
                 objCNTCore = new JALNEVIASchNRHInfo() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchNRHInfo1")
+            else if (strPageName == "OLTSTPASchNRHInfo1")
                 objCNTCore = new JALNEVIASchNRHInfo1() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchNRHInfo2")
+            else if (strPageName == "OLTSTPASchNRHInfo2")
                 objCNTCore = new JALNEVIASchNRHInfo2() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIADeductions")
+            else if (strPageName == "OLTSTPADeductions")
                 objCNTCore = new JALNEVIADeductions() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchOD")
+            else if (strPageName == "OLTSTPASchOD")
                 objCNTCore = new JALNEVIASchOD() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchOD")
+            else if (strPageName == "OLTSTPASchOD")
                 objCNTCore = new JALNEVIASchOD() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchODPartII")
+            else if (strPageName == "OLTSTPASchODPartII")
                 objCNTCore = new JALNEVIASchODPartII() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchGQues")
+            else if (strPageName == "OLTSTPASchGQues")
                 objCNTCore = new JALNEVIASchGQues() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchSPQues")
+            else if (strPageName == "OLTSTPASchSPQues")
                 objCNTCore = new JALNEVIASchSPQues() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchSPInfo")
+            else if (strPageName == "OLTSTPASchSPInfo")
                 objCNTCore = new JALNEVIASchSPInfo() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchSPInfo2")
+            else if (strPageName == "OLTSTPASchSPInfo2")
                 objCNTCore = new JALNEVIASchSPInfo2() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAPayments")
+            else if (strPageName == "OLTSTPAPayments")
                 objCNTCore = new JALNEVIAPayments() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIA40ESQues")
+            else if (strPageName == "OLTSTPA40ESQues")
                 objCNTCore = new JALNEVIA40ESQues() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAUseTax")
+            else if (strPageName == "OLTSTPAUseTax")
                 objCNTCore = new JALNEVIAUseTax() { Location = new Point(168, 2) };
             else if (strPageName == "LanriTorInterviewBaseHdr")
                 objCNTCore = new TalviRel.LanriTorInterviewBaseHdr("PA") { Location = new Point(0, 0) };
-            else if (strPageName == "JALNEVIACityBKGenInfo")
+            else if (strPageName == "OLTSTPACityBKGenInfo")
                 objCNTCore = new JALNEVIACityBKGenInfo() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityBKLocInc")
+            else if (strPageName == "OLTSTPACityBKLocInc")
                 objCNTCore = new JALNEVIACityBKLocInc() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityBKRecStSumm")
+            else if (strPageName == "OLTSTPACityBKRecStSumm")
                 objCNTCore = new JALNEVIACityBKRecStSumm() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHBPTQues")
+            else if (strPageName == "OLTSTPACityPHBPTQues")
                 objCNTCore = new JALNEVIACityPHBPTQues() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHBPT")
+            else if (strPageName == "OLTSTPACityPHBPT")
                 objCNTCore = new JALNEVIACityPHBPT() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHBPTSchA")
+            else if (strPageName == "OLTSTPACityPHBPTSchA")
                 objCNTCore = new JALNEVIACityPHBPTSchA() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHBPTSchB")
+            else if (strPageName == "OLTSTPACityPHBPTSchB")
                 objCNTCore = new JALNEVIACityPHBPTSchB() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHBPTSchC1")
+            else if (strPageName == "OLTSTPACityPHBPTSchC1")
                 objCNTCore = new JALNEVIACityPHBPTSchC1() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHBPTSchD")
+            else if (strPageName == "OLTSTPACityPHBPTSchD")
                 objCNTCore = new JALNEVIACityPHBPTSchD() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHBPTSchE")
+            else if (strPageName == "OLTSTPACityPHBPTSchE")
                 objCNTCore = new JALNEVIACityPHBPTSchE() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHBPTEZ")
+            else if (strPageName == "OLTSTPACityPHBPTEZ")
                 objCNTCore = new JALNEVIACityPHBPTEZ() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHBPTSchSC")
+            else if (strPageName == "OLTSTPACityPHBPTSchSC")
                 objCNTCore = new JALNEVIACityPHBPTSchSC() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHSITQues")
+            else if (strPageName == "OLTSTPACityPHSITQues")
                 objCNTCore = new JALNEVIACityPHSITQues() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHSIT")
+            else if (strPageName == "OLTSTPACityPHSIT")
                 objCNTCore = new JALNEVIACityPHSIT() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHNPTQues")
+            else if (strPageName == "OLTSTPACityPHNPTQues")
                 objCNTCore = new JALNEVIACityPHNPTQues() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHNPT")
+            else if (strPageName == "OLTSTPACityPHNPT")
                 objCNTCore = new JALNEVIACityPHNPT() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHNPTWkshtAB")
+            else if (strPageName == "OLTSTPACityPHNPTWkshtAB")
                 objCNTCore = new JALNEVIACityPHNPTWkshtAB() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHNPTWkshtDE")
+            else if (strPageName == "OLTSTPACityPHNPTWkshtDE")
                 objCNTCore = new JALNEVIACityPHNPTWkshtDE() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHNPTWkshtNR3")
+            else if (strPageName == "OLTSTPACityPHNPTWkshtNR3")
                 objCNTCore = new JALNEVIACityPHNPTWkshtNR3() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHEETQues")
+            else if (strPageName == "OLTSTPACityPHEETQues")
                 objCNTCore = new JALNEVIACityPHEETQues() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHEETpage1")
+            else if (strPageName == "OLTSTPACityPHEETpage1")
                 objCNTCore = new JALNEVIACityPHEETpage1() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHEETpage2")
+            else if (strPageName == "OLTSTPACityPHEETpage2")
                 objCNTCore = new JALNEVIACityPHEETpage2() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIACityPHEETpage3")
+            else if (strPageName == "OLTSTPACityPHEETpage3")
                 objCNTCore = new JALNEVIACityPHEETpage3() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIADonation")
+            else if (strPageName == "OLTSTPADonation")
                 objCNTCore = new JALNEVIADonation() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIADoninfo")
+            else if (strPageName == "OLTSTPADoninfo")
                 objCNTCore = new JALNEVIADoninfo("Edit", 1001) { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchP")
+            else if (strPageName == "OLTSTPASchP")
                 objCNTCore = new JALNEVIASchP() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIASchPinfo")
+            else if (strPageName == "OLTSTPASchPinfo")
                 objCNTCore = new JALNEVIASchPinfo("Edit", 1001) { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAPenalty")
+            else if (strPageName == "OLTSTPAPenalty")
                 objCNTCore = new JALNEVIAPenalty() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIADirectDeposit")
+            else if (strPageName == "OLTSTPADirectDeposit")
                 objCNTCore = new JALNEVIADirectDeposit() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAPDFForms")
+            else if (strPageName == "OLTSTPAPDFForms")
                 objCNTCore = new JALNEVIAPDFForms() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAAmendedInfo")
+            else if (strPageName == "OLTSTPAAmendedInfo")
                 objCNTCore = new JALNEVIAAmendedInfo() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAAmendedTaxSummary")
+            else if (strPageName == "OLTSTPAAmendedTaxSummary")
                 objCNTCore = new JALNEVIAAmendedTaxSummary() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAAmendedDisplay")
+            else if (strPageName == "OLTSTPAAmendedDisplay")
                 objCNTCore = new JALNEVIAAmendedDisplay() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAAmendedReason")
+            else if (strPageName == "OLTSTPAAmendedReason")
                 objCNTCore = new JALNEVIAAmendedReason() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAAmendedPDFSummary")
-                objCNTCore = new JALNEVIAAMDPDFForms("Flow") { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIAGeneralInfo1")
+            else if (strPageName == "OLTSTPAAmendedPDFSummary")
+                objCNTCore = new OLTSTPAAMDPDFForms("Flow") { Location = new Point(168, 2) };
+            else if (strPageName == "OLTSTPAGeneralInfo1")
                 objCNTCore = new JALNEVIAGeneralInfo1() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIA40ESInp")
+            else if (strPageName == "OLTSTPA40ESInp")
                 objCNTCore = new JALNEVIA40ESInp() { Location = new Point(168, 2) };
-            else if (strPageName == "JALNEVIA40ESWrkst")
+            else if (strPageName == "OLTSTPA40ESWrkst")
                 objCNTCore = new JALNEVIA40ESWrkst() { Location = new Point(168, 2) };
             else
             {

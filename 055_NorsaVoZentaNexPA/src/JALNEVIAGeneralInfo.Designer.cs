@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
             if (!blnErrFlag) { if (disposing && (components != null)) { components.Dispose(); } base.Dispose(disposing); }
@@ -719,7 +719,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblPennsylvaniaFilingStatus);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAGeneralInfo";
+            this.Name = "OLTSTPAGeneralInfo";
             this.Size = new System.Drawing.Size(582, 686);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaStatus)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboDeceasedYear)).EndInit();

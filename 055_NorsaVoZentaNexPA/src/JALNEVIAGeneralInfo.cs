@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.PA
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "PA");
             }
             // The military wage flags are saved whether or not validation passed.
-            BraneNo.gstrRegionName = "JALNEVIAUpdateMilWages";
+            BraneNo.gstrRegionName = "OLTSTPAUpdateMilWages";
             try
             {
                 string strQuery = "";
@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         dtbHelp.Rows.Add(strHlpFileName);
                     }
-                    // Characters 5 and 6 of "JALNEVIAGeneralInfo" give "PA".
+                    // Characters 5 and 6 of "OLTSTPAGeneralInfo" give "PA".
                     NorsaVo.TalviRel.frmHelpShow dispFrm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbHelp);
                     dispFrm.ShowDialog();
                 }

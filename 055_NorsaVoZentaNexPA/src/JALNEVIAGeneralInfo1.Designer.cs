@@ -712,7 +712,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.pnlCounty);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAGeneralInfo1";
+            this.Name = "OLTSTPAGeneralInfo1";
             this.Size = new System.Drawing.Size(601, 868);
             ((System.ComponentModel.ISupportInitialize)(this.cboSchDistCd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboCounty)).EndInit();

@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtbl.Rows.Add(strHelp);
 
                     // Characters 5 and 6 of the control name pick the state code, for example
-                    // "JALNEVIAGeneralInfo1" gives "PA".
+                    // "OLTSTPAGeneralInfo1" gives "PA".
                     frmHelpShow frmObj = new frmHelpShow(this.Name.Substring(5, 2),dtbl);
                     frmObj.ShowDialog();
                 }
@@ -602,7 +602,7 @@ namespace NorsaVo.ZentaNex.PA
             //Reloads the current user control if any of the validation fails
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 			// When the error flag is still set, the base Dispose and the component cleanup are

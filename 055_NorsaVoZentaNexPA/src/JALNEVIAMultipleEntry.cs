@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 this.cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
 
@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCFOtherInc);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAMultipleEntry";
+            this.Name = "OLTSTPAMultipleEntry";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproMultipleEntry)).EndInit();
             this.ResumeLayout(false);

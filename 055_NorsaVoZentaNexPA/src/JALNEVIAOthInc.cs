@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.PA {
           else {
               dtHelpFiles.Rows.Add(strHelpPageName);
           }
-          // The name is "JALNEVIAOthInc", so characters 5 and 6 give "PA".
+          // The name is "OLTSTPAOthInc", so characters 5 and 6 give "PA".
           frmHelpShow frmHS = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
           frmHS.ShowDialog();
         }
@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.PA {
       // The tax summary page is recorded in the history first, so the back handler below has a
       // page to retrieve; that handler does not dispose again because the block flag is still set.
       if (BraneNo.gblnVerifySTCalBlockEvent) {
-        XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+        XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
         cmdJALVOTIXBack_Click(new object(), new EventArgs());
       }
 
@@ -452,7 +452,7 @@ namespace NorsaVo.ZentaNex.PA {
         this.Controls.Add(this.lblSchFSumm);
         this.Controls.Add(this.lblHR1);
         this.ForeColor = System.Drawing.Color.Black;
-        this.Name = "JALNEVIAOthInc";
+        this.Name = "OLTSTPAOthInc";
         this.Size = new System.Drawing.Size(601, 452);
         this.ResumeLayout(false);
 

@@ -2,24 +2,6 @@ namespace NorsaVo.ZentaNex.PA
 {
     partial class JALNEVIAOtherCredits
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Component Designer generated code
 
         /// <summary>
@@ -2660,7 +2642,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.txtPaEduImpCdt);
             this.Controls.Add(this.label10);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAOtherCredits";
+            this.Name = "OLTSTPAOtherCredits";
             this.Size = new System.Drawing.Size(601, 886);
             ((System.ComponentModel.ISupportInitialize)(this.rdoWhoseSchoc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboPaJobTaxCdtCode)).EndInit();
@@ -2692,128 +2674,5 @@ namespace NorsaVo.ZentaNex.PA
         }
 
         #endregion
-
-        private System.Windows.Forms.Label lblOtherCredits;
-        private System.Windows.Forms.Label lblHR1;
-        private System.Windows.Forms.Label lblDoller2;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaJobTaxCdt;
-        private System.Windows.Forms.Label lblPaJobTaxCdt;
-        private System.Windows.Forms.Label lblDoller3;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaResDevCdt;
-        private System.Windows.Forms.Label lblPaResDevCdt;
-        private System.Windows.Forms.Label lblDoller4;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaFlimProdCdt;
-        private System.Windows.Forms.Label lblPaFlimProdCdt;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoWhoseSchoc;
-        private System.Windows.Forms.Label lblWhoseSchoc;
-        private Infragistics.Win.Misc.UltraButton cmdJALVOTIXSaveandContinue;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaNeighbourAssistCdt;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label3;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaResourceProtCdt;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label5;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaKeyZoneCdt;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label1;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaJobTaxCdtCode;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaResDevCdtCode;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaFlimProdCdtCode;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaKeyZoneCdtCode;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaResourceProtCdtCode;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaNeighbourAssistCdtCode;
-        private System.Windows.Forms.ErrorProvider errproCreditSec;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaOppSchCdtCode;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaEduImpCdtCode;
-        private System.Windows.Forms.Label label7;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaOppSchCdt;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label label9;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaEduImpCdt;
-        private System.Windows.Forms.Label label10;
-        private Infragistics.Win.Misc.UltraButton cmdHelp;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaOthRestriCdtCode;
-        private System.Windows.Forms.Label label15;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaOthRestriCdt;
-        private System.Windows.Forms.Label label16;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaJobTaxCdtTaxid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaResDevCdtTaxid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaFlimProdCdtTaxid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaKeyZoneCdtTaxid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaResourceProtCdtTaxid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaNeighAssistCdtTaxid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaEduImpCdtTaxid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaOppSchCdtTaxid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaOthRestriCdtTaxid;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaKeySpecDevCdtTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaKeySpecDevCdtCode;
-        private System.Windows.Forms.Label label17;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaKeySpecDevCdt;
-        private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.Label label19;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaOthRestriCdtType;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaHistoricPreTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaHistoricPreCode;
-        private System.Windows.Forms.Label label13;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaHistoricPre;
-        private System.Windows.Forms.Label label14;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaMixDevCdtTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaMixDevCdtCode;
-        private System.Windows.Forms.Label label20;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaMixDevCdt;
-        private System.Windows.Forms.Label label21;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaOrganBoneCdtTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaOrganBoneCdtCode;
-        private System.Windows.Forms.Label label22;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaOrganBoneCdt;
-        private System.Windows.Forms.Label label23;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaCoalEnergCdtTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaCoalEnergCdtCode;
-        private System.Windows.Forms.Label label11;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaCoalEnergCdt;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label label24;
-        private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.Label label26;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocEeeCdtTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaSchocEeeCdtCode;
-        private System.Windows.Forms.Label label27;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocEeeCdt;
-        private System.Windows.Forms.Label label28;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocVgpCdtTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaSchocVgpCdtCode;
-        private System.Windows.Forms.Label label29;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocVgpCdt;
-        private System.Windows.Forms.Label label30;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocWdtCdtTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaSchocWdtCdtCode;
-        private System.Windows.Forms.Label label31;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocWdtCdt;
-        private System.Windows.Forms.Label label32;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocMitCdtTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaSchocMitCdtCode;
-        private System.Windows.Forms.Label label33;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocMitCdt;
-        private System.Windows.Forms.Label label34;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocRmtCdtTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaSchocRmtCdtCode;
-        private System.Windows.Forms.Label label35;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocRmtCdt;
-        private System.Windows.Forms.Label label36;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocFarmCdtTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaSchocFarmCdtCode;
-        private System.Windows.Forms.Label label37;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocFarmCdt;
-        private System.Windows.Forms.Label label38;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocAirDevTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaSchocAirDevCode;
-        private System.Windows.Forms.Label label39;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocAirDevCdt;
-        private System.Windows.Forms.Label label40;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocHsgDevTaxid;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboPaSchocHsgDevCode;
-        private System.Windows.Forms.Label label41;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtPaSchocHsgDevCdt;
-        private System.Windows.Forms.Label label42;
     }
 }

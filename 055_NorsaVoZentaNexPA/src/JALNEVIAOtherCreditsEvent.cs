@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.PA
                     }
 
                     // Characters 5 and 6 of the form name select the help set; for
-                    // "JALNEVIAOtherCredits" that is "PA", and a name shorter than 7 characters
+                    // "OLTSTPAOtherCredits" that is "PA", and a name shorter than 7 characters
                     // throws.
                     frmHelpShow _jalvotixHelp = new frmHelpShow(this.Name.Substring(5, 2), _dt);
                     _jalvotixHelp.ShowDialog();
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 // Records the tax summary screen in session history before moving back, so the
                 // history entry precedes the back navigation.
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             #endregion

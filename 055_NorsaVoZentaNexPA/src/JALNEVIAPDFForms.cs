@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 mstrFiledFormsList = "";
 
-                // Name is "JALNEVIAPDFForms", so Substring(5, 2) gives "PA". Only the first
+                // Name is "OLTSTPAPDFForms", so Substring(5, 2) gives "PA". Only the first
                 // matching row is used.
                 DataRow[] drow = obj.dtFiledFormsForPMT.Select("FedOrSt='" + this.Name.Substring(5, 2) + "'");
 
@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.PA
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAPDFForms";
+            this.Name = "OLTSTPAPDFForms";
             this.Size = new System.Drawing.Size(775, 454);
             this.ResumeLayout(false);
         }

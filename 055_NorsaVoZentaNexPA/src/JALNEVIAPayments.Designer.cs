@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblPayments);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAPayments";
+            this.Name = "OLTSTPAPayments";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -185,7 +185,7 @@ namespace NorsaVo.ZentaNex.PA
                     }
 
                     // Characters 5 and 6 of the control name pick the state, for example
-                    // "JALNEVIAPayments" gives "PA".
+                    // "OLTSTPAPayments" gives "PA".
                     frmHelpShow frmhelp = new frmHelpShow(this.Name.Substring(5, 2), odtFilesinfo);
                     frmhelp.ShowDialog();
 
@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.PA
             // and the back navigation runs from here.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
             // The base Dispose runs only when no error remains, so an error keeps this control and

@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblPATaxSummary);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAPenalty";
+            this.Name = "OLTSTPAPenalty";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboPaPenalIntCode)).EndInit();
             this.ResumeLayout(false);

@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.PA
                     else
                         TaxHelpFileName.Rows.Add(strControlName);
                     // Characters 5 and 6 of the control name give the state code, "PA" for
-                    // "JALNEVIAPenalty"; the name must be at least 7 characters.
+                    // "OLTSTPAPenalty"; the name must be at least 7 characters.
                     TalviRel.frmHelpShow returnform = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), TaxHelpFileName);
 
                     
@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.PA
                 TalviRel.BraneNo.gblnUserInputErrFlag = false;
             if (TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 // During a verify block, records the tax summary screen and runs the Back path
                 // from here.
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());

@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblBankInfoHead);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblTmpHeightCtrl);
-            this.Name = "JALNEVIAPropBankInfo";
+            this.Name = "OLTSTPAPropBankInfo";
             this.Size = new System.Drawing.Size(601, 544);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaPropBankInfoInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproSummarySec)).EndInit();

@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.PA
 
             {
 
-                IZentaNex_Navigator objIncomeFlow = JALNEVIAFlowNav.getEqualPageObject(saryPreviousPage[1]);
+                object objIncomeFlow = JALNEVIAFlowNav.getEqualPageObject(saryPreviousPage[1]);
 
                 UserControl ctrlCurrent = (UserControl)objIncomeFlow;
 
@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.PA
 
 
 
-                IZentaNex_Navigator objIncomeFlow = JALNEVIAIncomeFlowNav.getNextPageObject(105);
+                object objIncomeFlow = JALNEVIAIncomeFlowNav.getNextPageObject(105);
 
                 BraneNo.mblnStateTabChange = true;
 

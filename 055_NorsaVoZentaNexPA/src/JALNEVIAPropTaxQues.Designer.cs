@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblGeneralInfo);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
-            this.Name = "JALNEVIAPropTaxQues";
+            this.Name = "OLTSTPAPropTaxQues";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPa1000Ind)).EndInit();
             this.ResumeLayout(false);

@@ -114,7 +114,7 @@ namespace NorsaVo.ZentaNex.PA
                     }
 
                     // The two characters at index 5 of the control name are passed on, for example
-                    // "PA" from "JALNEVIAPropTaxSummary". This throws if the name is shorter than
+                    // "PA" from "OLTSTPAPropTaxSummary". This throws if the name is shorter than
                     // seven characters.
                     frmHelpShow objHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtblHelpFileName);
                     objHelpShow.ShowDialog();
@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.gbxStateTaxSummaryView);
             this.Controls.Add(this.lblNote1);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
-            this.Name = "JALNEVIAPropTaxSummary";
+            this.Name = "OLTSTPAPropTaxSummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.gbxStateTaxSummaryView.ResumeLayout(false);
             this.ResumeLayout(false);

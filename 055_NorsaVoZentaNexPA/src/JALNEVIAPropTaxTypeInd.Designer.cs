@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.label1);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "JALNEVIAPropTaxTypeInd";
+            this.Name = "OLTSTPAPropTaxTypeInd";
             this.Size = new System.Drawing.Size(801, 556);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaPropOwn)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboPa1000SchDistCd)).EndInit();

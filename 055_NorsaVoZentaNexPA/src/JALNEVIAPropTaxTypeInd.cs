@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.PA
                     else
                         tbl.Rows.Add(new object[] { strFAQScreenFile });
                     // Passes two characters starting at index 5 of the control name. For
-                    // "JALNEVIAPropTaxTypeInd" these are "PA".
+                    // "OLTSTPAPropTaxTypeInd" these are "PA".
                     frmHelpShow frmShow = new frmHelpShow(this.Name.Substring(5, 2), tbl);
                     frmShow.ShowDialog();
                 }

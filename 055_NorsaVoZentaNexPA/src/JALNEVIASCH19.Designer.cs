@@ -917,7 +917,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCEZSumm);
             this.Controls.Add(this.lblHR1);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "JALNEVIASCH19";
+            this.Name = "OLTSTPASCH19";
             this.Size = new System.Drawing.Size(801, 733);
             ((System.ComponentModel.ISupportInitialize)(this.cboDateYyyy1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboDateDd1)).EndInit();

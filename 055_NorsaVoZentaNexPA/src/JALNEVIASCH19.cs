@@ -816,7 +816,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         dt.Rows.Add(new object[] { filename });
                     }
-                    // Characters 5-6 of the control name give the state code. "JALNEVIASCH19"
+                    // Characters 5-6 of the control name give the state code. "OLTSTPASCH19"
                     // yields "PA".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
 

@@ -814,7 +814,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblSchCEZSumm);
             this.Controls.Add(this.lblHR1);
-            this.Name = "JALNEVIASCH19SecII";
+            this.Name = "OLTSTPASCH19SecII";
             this.Size = new System.Drawing.Size(601, 493);
             ((System.ComponentModel.ISupportInitialize)(this.cboDateYyyy2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboDateDd2)).EndInit();

@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCDeduct);
             this.Controls.Add(this.lblHR2);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASChCDepreciaothstInfo";
+            this.Name = "OLTSTPASChCDepreciaothstInfo";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

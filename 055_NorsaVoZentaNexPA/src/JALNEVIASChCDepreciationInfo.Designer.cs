@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCDepreciationSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASChCDepreciationInfo";
+            this.Name = "OLTSTPASChCDepreciationInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoDepreMtd)).EndInit();
             this.ResumeLayout(false);

@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");//current screen name + previous screen name+StateCodeId
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");//current screen name + previous screen name+StateCodeId
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (!blnErrFlag)//if no error fired && return from the method

@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCDeduct);
             this.Controls.Add(this.lblHR2);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchCCostOfGood";
+            this.Name = "OLTSTPASchCCostOfGood";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
         }

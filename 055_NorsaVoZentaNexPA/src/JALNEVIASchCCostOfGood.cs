@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.PA
                     { dt.Rows.Add(new object[] { str }); }
 
                     // Characters 5 and 6 of this control's Name are passed as the state code. For
-                    // "JALNEVIASchCCostOfGood" that is "PA", so a rename must keep those two
+                    // "OLTSTPASchCCostOfGood" that is "PA", so a rename must keep those two
                     // characters.
                     frmHelpShow HS = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     HS.ShowDialog();

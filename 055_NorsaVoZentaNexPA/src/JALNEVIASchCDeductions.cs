@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.PA
             ApplyTheme();
 			BraneNo.gstrControlName = this.Name;
 			strSchC_id = SchC_id;
-			OLTFedContextMenu obj = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu obj = new JALVOTIXFedContextMenu();
 			ContextMenuStrip strip = obj.GenerateIndivContextMenu();
 			this.ContextMenuStrip = strip;
 			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -103,14 +103,14 @@ namespace NorsaVo.ZentaNex.PA
 			}
 			catch (Exception ex)
 			{
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 			}
 
 			this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
 			this.cmdOLTSaveandContinue.Click += new System.EventHandler(this.cmdOLTSaveandContinue_Click);
 			if (BraneNo.canShowBackButton("PA"))
 			{
-				Infragistics.Win.Misc.UltraButton l = BraneNo.buildOLTBackButton();
+				Infragistics.Win.Misc.UltraButton l = BraneNo.buildJALVOTIXBackButton();
 				l.Click += new System.EventHandler(cmdOLTBack_Click);
 				l.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
 				l.Location = new Point(l.Location.X, this.cmdOLTSaveandContinue.Location.Y);
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.PA
 				}
 				catch (Exception ex)
 				{
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 				}
 				CalculateRefundMeter();
 
@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.PA
 				if (txtPASalTaxLicenno.JALVOTIXText.Trim().Length != 8 && txtPASalTaxLicenno.JALVOTIXText.Trim().Length > 0)
 				{
 					this.errSchCDedSec.SetError(this.txtPASalTaxLicenno, "Sales Tax License Number Must be - 8 digits");
-					this.txtPASalTaxLicenno.txtData.BackColor = BraneNo.OLTErrColor;
+					this.txtPASalTaxLicenno.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 					this.txtPASalTaxLicenno.JALVOTIXErrorFlag = 1;
 					blnErrFlag = true;
 				}
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdOLTBack_Click(new Object(), new System.EventArgs());
             }
 
@@ -881,7 +881,7 @@ namespace NorsaVo.ZentaNex.PA
 			this.Controls.Add(this.lblSchCDeduct);
 			this.Controls.Add(this.lblHR2);
 			this.ForeColor = System.Drawing.Color.Black;
-			this.Name = "JALNEVIASchCDeductions";
+			this.Name = "OLTSTPASchCDeductions";
 			this.Size = new System.Drawing.Size(601, 452);
 			((System.ComponentModel.ISupportInitialize)(this.errSchCDedSec)).EndInit();
 			this.ResumeLayout(false);

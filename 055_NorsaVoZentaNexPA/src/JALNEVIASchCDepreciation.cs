@@ -522,7 +522,7 @@ namespace NorsaVo.ZentaNex.PA
             // is still set.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 this.cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -765,7 +765,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCDepreciationSno);
             this.Controls.Add(this.lvwSchCDepreciationSumm);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchCDepreciation";
+            this.Name = "OLTSTPASchCDepreciation";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         dtList.Rows.Add(strTagName);
                     }
-                    // Characters 5–6 of "JALNEVIASchCEZIncothst" are "PA", the state code passed to
+                    // Characters 5–6 of "OLTSTPASchCEZIncothst" are "PA", the state code passed to
                     // the help form.
                     frmHelpShow objfrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtList);
                     objfrmHelp.ShowDialog();
@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCDeduct);
             this.Controls.Add(this.lblHR2);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchCEZIncothst";
+            this.Name = "OLTSTPASchCEZIncothst";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
         }

@@ -247,7 +247,7 @@ public class JALNEVIASchCEZIncothstInd : System.Windows.Forms.UserControl
                 }
 
                 // Characters 5-6 of the control name give the state code. "OLTST" is five
-                // characters, so "JALNEVIASchCEZIncothstInd" yields "PA". A name shorter than seven
+                // characters, so "OLTSTPASchCEZIncothstInd" yields "PA". A name shorter than seven
                 // characters would throw.
                 frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dtFileNames);
                 frm.ShowDialog();
@@ -415,7 +415,7 @@ public class JALNEVIASchCEZIncothstInd : System.Windows.Forms.UserControl
           this.Controls.Add(this.lblSchCOtherExpenSumm);
           this.Controls.Add(this.lblHR1);
           this.ForeColor = System.Drawing.Color.Black;
-          this.Name = "JALNEVIASchCEZIncothstInd";
+          this.Name = "OLTSTPASchCEZIncothstInd";
           this.Size = new System.Drawing.Size(601, 452);
           this.ResumeLayout(false);
           this.PerformLayout();

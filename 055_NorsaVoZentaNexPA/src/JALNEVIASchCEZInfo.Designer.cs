@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCEZSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchCEZInfo";
+            this.Name = "OLTSTPASchCEZInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproIncomeSec)).EndInit();
             this.ResumeLayout(false);

@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.PA
                     else
                         dt.Rows.Add(strImageName);
 
-                    // For this control's name "JALNEVIASchCEZInfo", characters 5-6 give "PA".
+                    // For this control's name "OLTSTPASchCEZInfo", characters 5-6 give "PA".
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2),dt);
                     objHelp.ShowDialog();
                 }
@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.PA
             // loads the matching page.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new Object(), new System.EventArgs());
 
             }

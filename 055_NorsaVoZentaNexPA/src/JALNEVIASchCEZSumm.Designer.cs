@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.PA
 			this.Controls.Add(this.lblSchCEZSumm);
 			this.Controls.Add(this.lblHR1);
 			this.ForeColor = System.Drawing.Color.Black;
-			this.Name = "JALNEVIASchCEZSumm";
+			this.Name = "OLTSTPASchCEZSumm";
 			this.Size = new System.Drawing.Size(601, 452);
 			this.ResumeLayout(false);
 

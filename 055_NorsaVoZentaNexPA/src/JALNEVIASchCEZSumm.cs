@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.PA
         /// <summary>
         /// The help file names come from the Tag of the active control, or of its parent, and
         /// several names are separated by '#'. The region code is characters 5–6 of the control
-        /// name, so "JALNEVIASchCEZSumm" gives "PA".
+        /// name, so "OLTSTPASchCEZSumm" gives "PA".
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.PA
             // flag is set, which avoids disposing twice.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // The components and the base control are disposed only when no error is pending.

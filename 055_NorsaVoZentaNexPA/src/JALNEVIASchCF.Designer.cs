@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCF);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchCF";
+            this.Name = "OLTSTPASchCF";
             this.Size = new System.Drawing.Size(601, 519);
             ((System.ComponentModel.ISupportInitialize)(this.rdoSchedulecfInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoScheduleInd)).EndInit();

@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.PA
             else { BraneNo.gblnUserInputErrFlag = false; }
             if (BraneNo.gblnVerifySTCalBlockEvent) 
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA"); 
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA"); 
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (!blnErrFlag)

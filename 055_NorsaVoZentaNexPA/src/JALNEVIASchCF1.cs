@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.PA
 			}
 			if (BraneNo.gblnVerifySTCalBlockEvent == true)
 			{
-				XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+				XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
 				cmdJALVOTIXBack_Click(new object(), new EventArgs());
 			}
 
@@ -978,7 +978,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCF);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchCF1";
+            this.Name = "OLTSTPASchCF1";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

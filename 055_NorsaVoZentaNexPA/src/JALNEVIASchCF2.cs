@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.PA
             // of the next page.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 
@@ -1040,7 +1040,7 @@ namespace NorsaVo.ZentaNex.PA
 			this.Controls.Add(this.lblSchCF);
 			this.Controls.Add(this.lblHR1);
 			this.ForeColor = System.Drawing.Color.Black;
-			this.Name = "JALNEVIASchCF2";
+			this.Name = "OLTSTPASchCF2";
 			this.Size = new System.Drawing.Size(601, 452);
 			this.ResumeLayout(false);
 

@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.PA
                     }
 
 					// Characters 5 and 6 of the control name give the state code. For
-					// "JALNEVIASchCF3" that is "PA". A name shorter than 7 characters throws here.
+					// "OLTSTPASchCF3" that is "PA". A name shorter than 7 characters throws here.
 					frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), helTable);
 					frmHelp.ShowDialog();
 				}
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.PA
 			// of this one.
 			if (BraneNo.gblnVerifySTCalBlockEvent == true)
 			{
-				XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+				XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
 				cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
 			}
 
@@ -785,7 +785,7 @@ namespace NorsaVo.ZentaNex.PA
 			this.Controls.Add(this.lblSchCFDecreaseDesc);
 			this.Controls.Add(this.lvwSchCFDecreaseSumm);
 			this.ForeColor = System.Drawing.Color.Black;
-			this.Name = "JALNEVIASchCF3";
+			this.Name = "OLTSTPASchCF3";
 			this.Size = new System.Drawing.Size(601, 452);
 			this.ResumeLayout(false);
 

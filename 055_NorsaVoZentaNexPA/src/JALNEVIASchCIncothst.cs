@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.PA
                         filename.Rows.Add(strFileTag);
                     }
                     // Characters 5 and 6 of this control's Name are passed as the help section.
-                    // For "JALNEVIASchCIncothst" that gives "PA", so renaming the class or changing
+                    // For "OLTSTPASchCIncothst" that gives "PA", so renaming the class or changing
                     // its Name changes which help opens.
                     frmHelpShow helpForm = new frmHelpShow(this.Name.Substring(5, 2), filename);
                     helpForm.ShowDialog();
@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCDeduct);
             this.Controls.Add(this.lblHR2);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchCIncothst";
+            this.Name = "OLTSTPASchCIncothst";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

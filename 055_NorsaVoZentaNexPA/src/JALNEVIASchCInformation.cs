@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.PA
 			{
 				// The summary screen is recorded in the session history before the back logic
 				// runs, so the retrieval there has an entry to return to.
-				TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+				TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
 				cmdJALVOTIXBack_Click(new object(), new EventArgs());
 			}
 
@@ -1102,7 +1102,7 @@ namespace NorsaVo.ZentaNex.PA
 			this.Controls.Add(this.lblSchCDepreciation);
 			this.Controls.Add(this.lblHR1);
 			this.ForeColor = System.Drawing.Color.Black;
-			this.Name = "JALNEVIASchCInformation";
+			this.Name = "OLTSTPASchCInformation";
 			this.Size = new System.Drawing.Size(601, 452);
 			((System.ComponentModel.ISupportInitialize)(this.errproSTPA)).EndInit();
 			this.ResumeLayout(false);

@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCOtherExpenSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchCOtherExpen";
+            this.Name = "OLTSTPASchCOtherExpen";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

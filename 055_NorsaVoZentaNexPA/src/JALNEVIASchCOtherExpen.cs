@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.PA
                         dttblHelpTag.Rows.Add(strHelpTag);
                     }
                     // Takes characters 5 and 6 of the control name, which is "PA" for
-                    // "JALNEVIASchCOtherExpen". Renaming the control changes this value.
+                    // "OLTSTPASchCOtherExpen". Renaming the control changes this value.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dttblHelpTag);
                     frmHelp.ShowDialog();
                 }
@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.PA
             // This happens while the control is being disposed.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
             // When an error is flagged, components and the base control are not disposed, so this

@@ -430,7 +430,7 @@ private void ActionOnDeleteRecord(System.Collections.Specialized.StringCollectio
                     {
                         FAQdt.Rows.Add(strFAQTag);
                     }
-                    // For "JALNEVIASchCSummary", Substring(5, 2) yields "PA". Renaming the control
+                    // For "OLTSTPASchCSummary", Substring(5, 2) yields "PA". Renaming the control
                     // changes the help section this passes.
                     TalviRel.frmHelpShow helpMe = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), FAQdt);
                     helpMe.ShowDialog();
@@ -550,7 +550,7 @@ private void ActionOnDeleteRecord(System.Collections.Specialized.StringCollectio
 
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -764,7 +764,7 @@ private void ActionOnDeleteRecord(System.Collections.Specialized.StringCollectio
             this.Controls.Add(this.lblSchCSumm);
             this.Controls.Add(this.lblHR2);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchCSummary";
+            this.Name = "OLTSTPASchCSummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -1428,7 +1428,7 @@ namespace NorsaVo.ZentaNex.PA {
             this.Controls.Add(this.lblSchCDeduct);
             this.Controls.Add(this.lblHR2);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchCdeduothst";
+            this.Name = "OLTSTPASchCdeduothst";
             this.Size = new System.Drawing.Size(601, 652);
             this.ResumeLayout(false);
 
@@ -1729,7 +1729,7 @@ namespace NorsaVo.ZentaNex.PA {
                         dtHelp.Rows.Add(TagValue);
                     }
                     // Characters 5 and 6 of the control name are passed to the help form. For
-                    // "JALNEVIASchCdeduothst" these are "PA".
+                    // "OLTSTPASchCdeduothst" these are "PA".
                     frmHelpShow hst = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     hst.ShowDialog();
                 }

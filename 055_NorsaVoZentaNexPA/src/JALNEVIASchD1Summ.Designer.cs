@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchD1Summ);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchD1Summ";
+            this.Name = "OLTSTPASchD1Summ";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.PA
                     }
 
                     // Characters 5 and 6 of the control name are used as the state code. For
-                    // "JALNEVIASchD1Summ" that gives "PA".
+                    // "OLTSTPASchD1Summ" that gives "PA".
                     frmHelpShow frmShow = new frmHelpShow(this.Name.Substring(5, 2), dtFederal);
                     frmShow.ShowDialog();
                 }
@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.PA
             // disposal.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 

@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.PA
                         oltfaqDT.Rows.Add(strFAQName);
                     }
                     // The help form receives the two characters at index 5 of the control name;
-                    // for "JALNEVIASchDHome" that is "PA".
+                    // for "OLTSTPASchDHome" that is "PA".
                     frmHelpShow helpFrm = new frmHelpShow((Name).Substring(5, 2), oltfaqDT);
                     helpFrm.ShowDialog();
                 }
@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.PA
             // moving forward.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             { 
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary","PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary","PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -1296,7 +1296,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCEZSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchDHome";
+            this.Name = "OLTSTPASchDHome";
             this.Size = new System.Drawing.Size(580, 431);
             this.pnlHomeInfo.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.errproIncomeSec)).EndInit();

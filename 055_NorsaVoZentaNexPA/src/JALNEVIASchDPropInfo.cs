@@ -700,7 +700,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 this.cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
 
@@ -1275,7 +1275,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCEZSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchDPropInfo";
+            this.Name = "OLTSTPASchDPropInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboDateYyyy1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboDateDd1)).EndInit();

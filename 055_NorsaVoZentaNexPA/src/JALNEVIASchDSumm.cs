@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.PA
                   }
 
                   // Characters 5 and 6 of the control name are passed as the state code; for
-                  // "JALNEVIASchDSumm" that is "PA". Names shorter than 7 characters would throw
+                  // "OLTSTPASchDSumm" that is "PA". Names shorter than 7 characters would throw
                   // here.
                   NorsaVo.TalviRel.frmHelpShow frmMainJALVOTIXHelpShowObj = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), objHDT);
                   frmMainJALVOTIXHelpShowObj.ShowDialog();
@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.PA
             // afterwards at the end of the method.
             if (TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // The base dispose, and the disposal of components, happen only when blnErrFlag is
@@ -723,7 +723,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchCEZSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchDSumm";
+            this.Name = "OLTSTPASchDSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.PA
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
                 //Storing the current screen to session history
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 
@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchEInfo);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchEInfo";
+            this.Name = "OLTSTPASchEInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaSchePropInPaInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproSTPA)).EndInit();

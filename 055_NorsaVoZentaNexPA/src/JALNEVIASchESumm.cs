@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtblSearchItems.Rows.Add(new object[] { strFAQName });
                     }
                     // The state code is taken from characters 5 and 6 of the control name. For
-                    // "JALNEVIASchESumm" that is "PA".
+                    // "OLTSTPASchESumm" that is "PA".
                     frmHelpShow frmHelpDisplay = new frmHelpShow(this.Name.Substring(5, 2), dtblSearchItems);
                     frmHelpDisplay.ShowDialog();
                 }
@@ -478,7 +478,7 @@ namespace NorsaVo.ZentaNex.PA
             if (BraneNo.gblnVerifySTCalBlockEvent == true)
             {
                 //to maintain Recent Report
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 // When the block-event flag is set, this records the tax summary screen in session
                 // history and reuses the back handler to open the previous page in place of this
                 // one.
@@ -754,7 +754,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchESumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchESumm";
+            this.Name = "OLTSTPASchESumm";
             this.Size = new System.Drawing.Size(601, 497);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaScheRentPayBrkInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproDedsec)).EndInit();
@@ -762,7 +762,7 @@ namespace NorsaVo.ZentaNex.PA
 
         }
         private System.Windows.Forms.Label lblNote;
-        private System.Windows.Forms.IContainer components;
+        private System.ComponentModel.IContainer components;
         private Infragistics.Win.Misc.UltraButton cmdJALVOTIXSaveandContinue;
         private Infragistics.Win.Misc.UltraButton cmdSchEEdit;
         private System.Windows.Forms.Label lblLvwProp;

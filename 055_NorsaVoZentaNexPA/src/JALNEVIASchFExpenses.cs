@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (!blnErrFlag)
@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR2);
             this.ForeColor = System.Drawing.Color.Black;
 
-            this.Name = "JALNEVIASchFExpenses";
+            this.Name = "OLTSTPASchFExpenses";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

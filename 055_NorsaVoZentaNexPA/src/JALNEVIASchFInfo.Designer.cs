@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
             if (!blnErrFlag)
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.cmdHelp);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchFInfo";
+            this.Name = "OLTSTPASchFInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoCommRecPay)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproIncomeSec)).EndInit();

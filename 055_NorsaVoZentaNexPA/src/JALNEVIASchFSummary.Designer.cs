@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.PA
 
 			if (BraneNo.gblnVerifySTCalBlockEvent)
 			{
-				XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+				XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
 				cmdJALVOTIXBack_Click(new object(), new EventArgs());
 			}
 			if (blnErrFlag == false)
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.PA
 			this.Controls.Add(this.lblSchFSumm);
 			this.Controls.Add(this.lblHR1);
 			this.ForeColor = System.Drawing.Color.Black;
-			this.Name = "JALNEVIASchFSummary";
+			this.Name = "OLTSTPASchFSummary";
 			this.Size = new System.Drawing.Size(601, 452);
 			this.ResumeLayout(false);
 		}

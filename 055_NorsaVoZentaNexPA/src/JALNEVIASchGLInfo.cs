@@ -756,7 +756,7 @@ namespace NorsaVo.ZentaNex.PA
                         dTbl.Rows.Add(new object[] { sTag });
                     }
 
-                    // Substring(5, 2) of this control's name "JALNEVIASchGLInfo" gives "PA".
+                    // Substring(5, 2) of this control's name "OLTSTPASchGLInfo" gives "PA".
                     // Renaming the class changes the help state code passed here.
                     frmHelpShow HelpFalFAQ = new frmHelpShow(this.Name.Substring(5, 2), dTbl);
                     HelpFalFAQ.ShowDialog();
@@ -888,7 +888,7 @@ namespace NorsaVo.ZentaNex.PA
             // returns.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
 
             }
@@ -1353,7 +1353,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblOtherstateTaxPaid);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchGLInfo";
+            this.Name = "OLTSTPASchGLInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaschgSsn)).EndInit();
             this.pnlWorkSheet.ResumeLayout(false);

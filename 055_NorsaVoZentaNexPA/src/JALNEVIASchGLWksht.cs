@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtHelp.Rows.Add(new object[] { strHelpFiles });
                     }
                     // Characters 5 and 6 of the control name are the state code. For
-                    // "JALNEVIASchGLWksht" this gives "PA". A name shorter than 7 characters would
+                    // "OLTSTPASchGLWksht" this gives "PA". A name shorter than 7 characters would
                     // throw here.
                     frmHelpShow helpForm = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     helpForm.ShowDialog();
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.PA
             // user returns to the history page by way of the tax summary.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // With an error still set, the control and its components are not released, so the
@@ -984,7 +984,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblOtherstateTaxPaid);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = Color.Black;
-            this.Name = "JALNEVIASchGLWksht";
+            this.Name = "OLTSTPASchGLWksht";
             this.Size = new Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.PA
                         dt.Rows.Add(strInfo);
                     }
                     // Characters 5 and 6 of the control name give the state code:
-                    // "JALNEVIASchGQues" yields "PA". A name shorter than seven characters would
+                    // "OLTSTPASchGQues" yields "PA". A name shorter than seven characters would
                     // throw.
                     frmHelpShow showHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     showHelp.ShowDialog();
@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.PA
             // history and the back handler then restores it.
             if (BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 this.cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
 
@@ -731,7 +731,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblOtherstateTaxPaid);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchGQues";
+            this.Name = "OLTSTPASchGQues";
             this.Size = new System.Drawing.Size(657, 587);
             this.pnlOtherStateCredit.ResumeLayout(false);
             this.ResumeLayout(false);

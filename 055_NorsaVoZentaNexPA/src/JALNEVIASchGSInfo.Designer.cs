@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblOtherstateTaxPaid);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchGSInfo";
+            this.Name = "OLTSTPASchGSInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaschgSsn)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();

@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
             if (!(blnErrFlag))
@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchJSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchJInfo";
+            this.Name = "OLTSTPASchJInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoSchjBenf)).EndInit();
             this.ResumeLayout(false);

@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.PA
             // and the back handler runs to move off this screen.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 
@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchJSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchJSumm";
+            this.Name = "OLTSTPASchJSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

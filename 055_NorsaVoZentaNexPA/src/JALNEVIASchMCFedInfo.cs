@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         dt.Rows.Add(new string[] { strTempName });
                     }
-                    // For this control's name, "JALNEVIASchMCFedInfo", characters 5 and 6 give
+                    // For this control's name, "OLTSTPASchMCFedInfo", characters 5 and 6 give
                     // "PA". Renaming the class changes the help set.
                     frmHelpShow hlpMsgShow = new frmHelpShow(this.Name.Substring(5, 2), dt);//Help filextension+faq instance For state help
                     hlpMsgShow.ShowDialog();
@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 // Records the tax summary in the session history before the back handler retrieves
                 // from it.
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
 
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchMCSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchMCFedInfo";
+            this.Name = "OLTSTPASchMCFedInfo";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

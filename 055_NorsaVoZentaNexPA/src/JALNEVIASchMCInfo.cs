@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (!blnErrFlag)
@@ -758,7 +758,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchMCSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchMCInfo";
+            this.Name = "OLTSTPASchMCInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoWhoseMc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproIncomeSec)).EndInit();

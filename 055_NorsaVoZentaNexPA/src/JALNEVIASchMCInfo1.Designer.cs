@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchMCSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchMCInfo1";
+            this.Name = "OLTSTPASchMCInfo1";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproIncomeSec)).EndInit();

@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.PA
                     }
                     else { dtHelp.Rows.Add(strHelplbl); }
 
-                    // Characters 5 and 6 of the control name pick the state: "JALNEVIASchMCInfo1"
+                    // Characters 5 and 6 of the control name pick the state: "OLTSTPASchMCInfo1"
                     // gives "PA".
                     frmHelpShow cusHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     cusHelp.ShowDialog();
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 // The tax summary is recorded in history before Back is replayed, so Back can read
                 // it.
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // Base disposal happens only when no error is left, which keeps this control alive

@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.PA
             //WI JALVOTIX Back Button - Start
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 this.cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             //WI JALVOTIX Back Button - End
@@ -777,7 +777,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "JALNEVIASchMCSumm";
+            this.Name = "OLTSTPASchMCSumm";
             this.Size = new System.Drawing.Size(801, 628);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTPA)).EndInit();
             this.ResumeLayout(false);

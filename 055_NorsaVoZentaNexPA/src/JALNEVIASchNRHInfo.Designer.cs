@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblPriResInd);
             this.Controls.Add(this.lblSchCEZSumm);
             this.Controls.Add(this.lblHR1);
-            this.Name = "JALNEVIASchNRHInfo";
+            this.Name = "OLTSTPASchNRHInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboPaNrhEmpState)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaNrhInd)).EndInit();

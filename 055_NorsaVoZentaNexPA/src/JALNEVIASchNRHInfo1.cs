@@ -566,7 +566,7 @@ public class JALNEVIASchNRHInfo1 : System.Windows.Forms.UserControl
 		this.Controls.Add(this.pnlSecA);
 		this.Controls.Add(this.lblSchCEZSumm);
 		this.Controls.Add(this.lblHR1);
-		this.Name = "JALNEVIASchNRHInfo1";
+		this.Name = "OLTSTPASchNRHInfo1";
 		this.Size = new System.Drawing.Size(601, 452);
 		this.pnlSecA.ResumeLayout(false);
 		this.pnlSecB.ResumeLayout(false);
@@ -830,7 +830,7 @@ public class JALNEVIASchNRHInfo1 : System.Windows.Forms.UserControl
           UseArr.Rows.Add(strHelpFileName);
         }
         // Characters 5 and 6 of the control name are passed as the help key. For
-        // "JALNEVIASchNRHInfo1" that is "PA".
+        // "OLTSTPASchNRHInfo1" that is "PA".
         frmHelpShow frmShow = new frmHelpShow(Name.Substring(5,2),UseArr);
 		frmShow.ShowDialog();
        }

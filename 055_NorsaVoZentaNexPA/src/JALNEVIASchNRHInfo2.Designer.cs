@@ -853,7 +853,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.label9);
             this.Controls.Add(this.lblSchCEZSumm);
             this.Controls.Add(this.lblHR1);
-            this.Name = "JALNEVIASchNRHInfo2";
+            this.Name = "OLTSTPASchNRHInfo2";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboPaNrhBusState1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboPaNrhBusState2)).EndInit();

@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtFaq.Rows.Add(strHelpFileName);
                     }
                     // Characters 5 and 6 of this control's name give the state code. For
-                    // "JALNEVIASchNRHInfo2" that is "PA".
+                    // "OLTSTPASchNRHInfo2" that is "PA".
                     TalviRel.frmHelpShow JALVOTIXHelpBox = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFaq);
                     JALVOTIXHelpBox.ShowDialog();
                 }

@@ -1010,7 +1010,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblPriResInd);
             this.Controls.Add(this.lblOtherCredits);
             this.Controls.Add(this.lblHR1);
-            this.Name = "JALNEVIASchOCV";
+            this.Name = "OLTSTPASchOCV";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboPaVolToYear)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboPaVolToDay)).EndInit();

@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             if (lvwPaSchOD.SelectedItems.Count == 1)
             {
-                talsaNorNew JALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)JALVOTIXPopUpWindow.PopUp_YesNo);
+                talsaNorNew JALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 JALVOTIXWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.PA
             // user picks the rows to delete in a dialog.
             if (lvwPaSchOD.Items.Count == 1)
             {
-                talsaNorNew JALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)JALVOTIXPopUpWindow.PopUp_YesNo);
+                talsaNorNew JALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 JALVOTIXWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.PA
                         helpTable.Rows.Add(new object[] { tagValue });
                     }
                     // Characters 5 and 6 of the control name give the state code: for
-                    // "JALNEVIASchOD" that is "PA".
+                    // "OLTSTPASchOD" that is "PA".
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), helpTable);
                     objHelp.ShowDialog();
                 }
@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.PA
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor warning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, (int)JALVOTIXPopUpWindow.PopUp_YesNo);
+                    talsaNor warning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                     warning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
@@ -439,7 +439,7 @@ namespace NorsaVo.ZentaNex.PA
             // session history and the back path is replayed, so the user is returned there.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (!blnErrFlag)
@@ -680,7 +680,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lvwPaSchOD);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchOD";
+            this.Name = "OLTSTPASchOD";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         dtblFAQ.Rows.Add(sHelpScreen);
                     }
-                    // With the name "JALNEVIASchODPartII", Substring(5, 2) gives "PA", so the state
+                    // With the name "OLTSTPASchODPartII", Substring(5, 2) gives "PA", so the state
                     // code comes from the class name and depends on its first seven characters.
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblFAQ);
                     frmHelp.ShowDialog();
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.PA
             // instead of the one that was requested.
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // The base Dispose runs only when no input error is left, so while blnErrFlag is still
@@ -741,7 +741,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lvwPaSchODPartII);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchODPartII";
+            this.Name = "OLTSTPASchODPartII";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
         }

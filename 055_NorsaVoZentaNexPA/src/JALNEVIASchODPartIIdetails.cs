@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.label1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchODPartIIdetails";
+            this.Name = "OLTSTPASchODPartIIdetails";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errPaSchODDet)).EndInit();
             this.ResumeLayout(false);
@@ -639,7 +639,7 @@ namespace NorsaVo.ZentaNex.PA
                 }
                 if (blnErrFlag == true)
                 {
-                    talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, JALVOTIXMessageBoxButtons.NoYesButtons);
+                    talsaNor frmWarning = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
@@ -667,7 +667,7 @@ namespace NorsaVo.ZentaNex.PA
             // the back handler rebuilds the previous page from that history.
             if (BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 this.cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 

@@ -373,7 +373,7 @@ using System.Drawing;
             }
             if (TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                 TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                 TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                  this.cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (!this.blnErrFlag)
@@ -597,7 +597,7 @@ using System.Drawing;
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.label1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchODdetails";
+            this.Name = "OLTSTPASchODdetails";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errPaSchODDet)).EndInit();
             this.ResumeLayout(false);

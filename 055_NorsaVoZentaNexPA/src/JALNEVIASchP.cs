@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             if (lvwPASchPSumm.SelectedItems.Count == 1)
             {
-                talsaNorNew objtalsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", JALVOTIXWarningType.YESNO);
+                talsaNorNew objtalsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 objtalsaNor.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd)
@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.PA
 
                
                     // Characters 5-6 of the control name give the state code, "PA" for
-                    // "JALNEVIASchP".
+                    // "OLTSTPASchP".
                     frmHelpShow FrmFAQShow = new frmHelpShow(this.Name.Substring(5, 2), FAQList);
                     FrmFAQShow.ShowDialog();
                 }
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             if (lvwPASchPSumm.Items.Count == 1)
             {
-                talsaNorNew objtalsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", JALVOTIXWarningType.YESNO);
+                talsaNorNew objtalsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 objtalsaNor.ShowDialog();
 
                 if (BraneNo.gblnWarningConfirmInd)
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.PA
 
                 if (blnErrFlag)
                 {
-                    talsaNor objtalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, JALVOTIXWarningType.YESNO);
+                    talsaNor objtalsaNor = new talsaNor("Warning", BraneNo.gstrErrWarnMsg, (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                     objtalsaNor.ShowDialog();
 
                     // A "yes" on the warning clears the error so disposal can complete.
@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.PA
             // A blocked verification records the tax summary page in history and then goes back.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());	
             }
             if (blnErrFlag == false)
@@ -725,7 +725,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblPATaxSummary);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchP";
+            this.Name = "OLTSTPASchP";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

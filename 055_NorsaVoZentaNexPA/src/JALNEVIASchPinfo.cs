@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.PA
             **/ 
             if (BraneNo.gblnVerifySTCalBlockEvent )
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
             if (!blnErrFlag)
@@ -727,7 +727,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblWVSCHUT);
-            this.Name = "JALNEVIASchPinfo";
+            this.Name = "OLTSTPASchPinfo";
             this.Size = new System.Drawing.Size(601, 490);
             ((System.ComponentModel.ISupportInitialize)(this.errProPADonInfo)).EndInit();
             this.ResumeLayout(false);

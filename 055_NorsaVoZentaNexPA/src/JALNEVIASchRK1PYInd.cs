@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtblist.Rows.Add(strActCntrlTag);
 
                     // The two characters from index 5 of the screen name give the state code. For
-                    // "JALNEVIASchRK1PYInd" that is "PA".
+                    // "OLTSTPASchRK1PYInd" that is "PA".
                     frmHelpShow dothelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblist);
                     dothelp.ShowDialog();
                 }
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.PA
                 BraneNo.gblnUserInputErrFlag = false;
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 // With the block-event flag set, the tax summary is pushed onto history and the
                 // back handler is replayed to leave the screen.
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblPayments);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchRK1PYInd";
+            this.Name = "OLTSTPASchRK1PYInd";
             this.Size = new System.Drawing.Size(601, 445);
             ((System.ComponentModel.ISupportInitialize)(this.errproIncomeSec)).EndInit();
             this.ResumeLayout(false);

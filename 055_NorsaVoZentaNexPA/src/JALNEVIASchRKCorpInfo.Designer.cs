@@ -1107,7 +1107,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblLiquidatingInd);
             this.Controls.Add(this.lblDisPaAaa);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchRKCorpInfo";
+            this.Name = "OLTSTPASchRKCorpInfo";
             this.Size = new System.Drawing.Size(601, 546);
             this.pnlrk1.ClientArea.ResumeLayout(false);
             this.pnlrk1.ResumeLayout(false);

@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchRKSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchRKInfo";
+            this.Name = "OLTSTPASchRKInfo";
             this.Size = new System.Drawing.Size(601, 511);
             this.pnlschRKSumm.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.errproIncomeSec)).EndInit();

@@ -658,7 +658,7 @@ namespace NorsaVo.ZentaNex.PA
                         helpDetails.Rows.Add(new object[] { filetoShow });
                     }
                     // The help form gets characters 5 and 6 of this control's name, which here is
-                    // "PA" from "JALNEVIASchRKInfo".
+                    // "PA" from "OLTSTPASchRKInfo".
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), helpDetails);
                     frm.ShowDialog();
                 }
@@ -774,7 +774,7 @@ namespace NorsaVo.ZentaNex.PA
             // back handler is called, so the user returns to the previous page in that history.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 

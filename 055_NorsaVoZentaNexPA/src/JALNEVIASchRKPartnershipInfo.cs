@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
 
@@ -2033,7 +2033,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchRKSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchRKPartnershipInfo";
+            this.Name = "OLTSTPASchRKPartnershipInfo";
             this.Size = new System.Drawing.Size(601, 611);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPartScorpType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproIncomeSec)).EndInit();

@@ -323,7 +323,7 @@ namespace NorsaVo.ZentaNex.PA
                         _helpTable.Rows.Add(new object[] { _strHelpvalue });
                     }
                     // Characters 5 and 6 of the control name are passed as the help area. For
-                    // "JALNEVIASchRKSumm" that is "PA".
+                    // "OLTSTPASchRKSumm" that is "PA".
                     TalviRel.frmHelpShow _frmfrmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), _helpTable);
                     _frmfrmHelpShow.ShowDialog();
                 }
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.PA
             // the back handler's RETRIEVE returns it.
             if (TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // Skipping base.Dispose on error leaves the control alive and still in its parent.
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchRKDesc);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchRKSumm";
+            this.Name = "OLTSTPASchRKSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

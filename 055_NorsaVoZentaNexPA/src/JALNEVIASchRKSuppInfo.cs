@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchRKSumm);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchRKSuppInfo";
+            this.Name = "OLTSTPASchRKSuppInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoSchrkFiscalInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboFisDateYyyy1)).EndInit();
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.PA
             // and the back path then reopens the page the history names.
             if (BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
 

@@ -732,7 +732,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtFAQInfo.Rows.Add(helpFile);
                     }
 
-                    // Characters 5 and 6 of this control's name, "JALNEVIASchRKTrustInfo", give
+                    // Characters 5 and 6 of this control's name, "OLTSTPASchRKTrustInfo", give
                     // "PA".
                     frmHelpShow HelpViewer = new frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
                     HelpViewer.ShowDialog();
@@ -924,7 +924,7 @@ namespace NorsaVo.ZentaNex.PA
             // and the back handler is then run so that the screen stored there is shown.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 this.cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -1508,7 +1508,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblIncEstTrust);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchRKTrustInfo";
+            this.Name = "OLTSTPASchRKTrustInfo";
             this.Size = new System.Drawing.Size(601, 452);
             this.Load += new System.EventHandler(this.JALNEVIASchRKTrustInfo_Load);
             ((System.ComponentModel.ISupportInitialize)(this.cboFisDateYyyy2)).EndInit();

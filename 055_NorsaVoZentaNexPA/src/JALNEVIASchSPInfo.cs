@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (!blnErrFlag)
@@ -816,7 +816,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblTaxFogiveness);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchSPInfo";
+            this.Name = "OLTSTPASchSPInfo";
             this.Size = new System.Drawing.Size(601, 452);
             this.pnlSingle.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoStatusInd)).EndInit();

@@ -864,7 +864,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblTaxFogiveness);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchSPInfo2";
+            this.Name = "OLTSTPASchSPInfo2";
             this.Size = new System.Drawing.Size(601, 462);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

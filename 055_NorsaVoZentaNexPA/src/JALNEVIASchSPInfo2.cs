@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtFAQ.Rows.Add(helpFile);
                     }
                     // Characters 5 and 6 of the control name give the state code:
-                    // "JALNEVIASchSPInfo2" yields "PA".
+                    // "OLTSTPASchSPInfo2" yields "PA".
                     frmHelpShow ssd = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     ssd.ShowDialog();
                 }
@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.PA
             // a back click is replayed to leave this page.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA"); 
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA"); 
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // The base Dispose runs only when no error is pending, so a screen with an unresolved

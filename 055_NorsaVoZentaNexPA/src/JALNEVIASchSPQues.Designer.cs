@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 
@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblTaxFogiveness);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchSPQues";
+            this.Name = "OLTSTPASchSPQues";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaSchSpInd)).EndInit();
             this.pnlFilingStatus.ResumeLayout(false);

@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblSchTInfo);
             this.Controls.Add(this.lblHR1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIASchT";
+            this.Name = "OLTSTPASchT";
             this.Size = new System.Drawing.Size(601, 500);
             this.ResumeLayout(false);
             this.PerformLayout();

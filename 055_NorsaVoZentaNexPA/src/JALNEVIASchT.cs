@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.PA
 
                 // The Tag may list several FAQ file names separated by '#', and each one becomes a
                 // row. The help form receives characters 5 and 6 of this control's Name, which for
-                // "JALNEVIASchT" is "PA", so the name needs at least seven characters.
+                // "OLTSTPASchT" is "PA", so the name needs at least seven characters.
                 if (strFaqFName != "")
                 {
 
@@ -439,7 +439,7 @@ namespace NorsaVo.ZentaNex.PA
             // show the previous screen and dispose this one.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 

@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblPATaxSummary);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIATaxSummary";
+            this.Name = "OLTSTPATaxSummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.gbxStateTaxSummaryView.ResumeLayout(false);
             this.ResumeLayout(false);

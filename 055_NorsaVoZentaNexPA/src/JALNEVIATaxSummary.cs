@@ -482,7 +482,7 @@ private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
             // the previous page is shown instead.
             if (BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
 
             }            

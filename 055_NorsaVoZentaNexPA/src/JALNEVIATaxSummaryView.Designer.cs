@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.PA
 {
-    partial class JALNEVIATaxSummaryView
+    partial class OLTSTPATaxSummaryView
     {
         /// <summary> 
         /// Required designer variable.
@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.PA
             this.cmdClose.Text = "Close";
             this.cmdClose.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             // 
-            // JALNEVIATaxSummaryView
+            // OLTSTPATaxSummaryView
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.AutoScroll = true;
@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblPATaxSummary);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIATaxSummaryView";
+            this.Name = "OLTSTPATaxSummaryView";
             this.Size = new System.Drawing.Size(550, 350);
             this.gbxStateTaxSummaryView.ResumeLayout(false);
             this.ResumeLayout(false);

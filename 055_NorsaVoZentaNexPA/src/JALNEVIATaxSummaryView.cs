@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.PA
 {
-    public partial class JALNEVIATaxSummaryView : UserControl
+    public partial class OLTSTPATaxSummaryView : UserControl
     {
         /// <summary>
         /// Both fields stay 0 unless the query returns a row and reaches their assignments.
@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.PA
         public double pa_tot_cdt = 0 ;
         public double pa_tot_tax_wo_pay = 0;
 
-        public JALNEVIATaxSummaryView()
+        public OLTSTPATaxSummaryView()
         {
             InitializeComponent();
             ApplyTheme();

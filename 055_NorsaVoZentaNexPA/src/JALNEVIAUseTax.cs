@@ -702,7 +702,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblMainHead);
             this.Controls.Add(this.rdoPaUsetaxInd);
             this.Location = new System.Drawing.Point(168, 2);
-            this.Name = "JALNEVIAUseTax";
+            this.Name = "OLTSTPAUseTax";
             this.Size = new System.Drawing.Size(601, 452);
             this.pnlpauseTax.ResumeLayout(false);
             this.pnlpauseTax.PerformLayout();

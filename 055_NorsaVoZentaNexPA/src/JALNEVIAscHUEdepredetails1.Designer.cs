@@ -868,7 +868,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.txtPAdescProperty);
             this.Controls.Add(this.label1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAscHUEdepredetails1";
+            this.Name = "OLTSTPAscHUEdepredetails1";
             this.Size = new System.Drawing.Size(482, 350);
             ((System.ComponentModel.ISupportInitialize)(this.cboPAPropmon)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboPAPropday)).EndInit();

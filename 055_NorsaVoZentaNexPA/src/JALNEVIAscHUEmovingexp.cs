@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.PA
             // To Set the History XML
             if (BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA"); // For Back Process
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA"); // For Back Process
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // Dispose Only for Blank Warning (When User Clicks Yes, Else Application will Exit)
@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblOtherStateTaxCredit);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAscHUEmovingexp";
+            this.Name = "OLTSTPAscHUEmovingexp";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.PA
                     {
                         dtHelp.Rows.Add(strHelpFiles);
                     }
-                    // Characters 5 and 6 of "JALNEVIAschUEEduExp" give "PA".
+                    // Characters 5 and 6 of "OLTSTPAschUEEduExp" give "PA".
                     TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     objHelp.ShowDialog();
                 }
@@ -438,7 +438,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 
@@ -947,7 +947,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.label5);
             this.Controls.Add(this.label6);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAschUEEduExp";
+            this.Name = "OLTSTPAschUEEduExp";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaEduBusProInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoPaEduReqObtInd)).EndInit();

@@ -453,7 +453,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new System.Object(), new System.EventArgs());
             }
 
@@ -1215,7 +1215,7 @@ namespace NorsaVo.ZentaNex.PA
 			this.Controls.Add(this.label5);
 			this.Controls.Add(this.label6);
 			this.ForeColor = System.Drawing.Color.Black;
-			this.Name = "JALNEVIAschUEPAGE2";
+			this.Name = "OLTSTPAschUEPAGE2";
 			this.Size = new System.Drawing.Size(482, 350);
 			((System.ComponentModel.ISupportInitialize)(this.rdoPAemppremiseind)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.rdoPAdutiesind)).EndInit();

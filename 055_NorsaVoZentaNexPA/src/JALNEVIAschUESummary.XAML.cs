@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.PA
                         dtblAllInpValuesFAQ.Rows.Add(strActCtrlTagDis2User);
                     }
                     // Characters 5 and 6 of the control name give the state code;
-                    // "JALNEVIAschUESummary" yields "PA".
+                    // "OLTSTPAschUESummary" yields "PA".
                     NorsaVo.TalviRel.frmHelpShow fmrHelpScreen = new frmHelpShow(this.Name.Substring(5, 2), dtblAllInpValuesFAQ);
                     fmrHelpScreen.ShowDialog();
                 }
@@ -452,7 +452,7 @@ namespace NorsaVo.ZentaNex.PA
             // dispose again while this flag is set.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
             // Components are released and base.Dispose runs only when no error remains. With an
@@ -849,7 +849,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.pnlPAschUEjoint);
             this.Controls.Add(this.lblOtherStateTaxCredit);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAschUESummary";
+            this.Name = "OLTSTPAschUESummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.pnlPAschUEjoint.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoPAschUEind)).EndInit();

@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 // Totals across multiple schedule entries are recalculated before the refund
                 // display, so the refund display shows the new totals.
-                new JALNEVIAAuditCalculations().SchUEMulentCalc();
+                new JALNEVIAAuditCalculations().SchUECalc();
                 CalculateRefundMeter();
             }
         }
@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.PA
             // parent.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
 
@@ -781,7 +781,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.label5);
             this.Controls.Add(this.label6);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAschUEdeprsummary";
+            this.Name = "OLTSTPAschUEdeprsummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.label5);
             this.Controls.Add(this.label6);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAschUEmiscdetails";
+            this.Name = "OLTSTPAschUEmiscdetails";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproDedSec)).EndInit();
             this.ResumeLayout(false);

@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.PA
                 string[] Messages = NorsaVo.TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "PA");
                 if (Messages.Length > 0 && BraneNo.gblnIsStateTabChangedOnBack == false)
                 {
-                    UserControl FSCtrl = JALNEVIAFlowNav.getEqualPageObject(Messages[1]);
+                    UserControl FSCtrl = (UserControl)JALNEVIAFlowNav.getEqualPageObject(Messages[1]);
                     FSCtrl.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(FSCtrl);
                 }
@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.PA
 
             if (BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -846,7 +846,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.label5);
             this.Controls.Add(this.label6);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "JALNEVIAschUEmiscsummary";
+            this.Name = "OLTSTPAschUEmiscsummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

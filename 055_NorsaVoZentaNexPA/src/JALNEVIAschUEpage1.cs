@@ -992,7 +992,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "JALNEVIATaxSummary", "PA");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTPATaxSummary", "PA");
                 cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
             if (!blnErrFlag)
@@ -2148,7 +2148,7 @@ namespace NorsaVo.ZentaNex.PA
             this.Controls.Add(this.label6);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "JALNEVIAschUEpage1";
+            this.Name = "OLTSTPAschUEpage1";
             this.Size = new System.Drawing.Size(801, 709);
             ((System.ComponentModel.ISupportInitialize)(this.cboPAEmpstate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproDedsec)).EndInit();

@@ -109,7 +109,7 @@ namespace NorsaVo.ZentaNex.PA
             // The screen is saved before the next page is built. The disposal below also saves
             // again if a navigation-link or return-closing flag is set.
             VerifyAndSaveCustomerInfo();
-            object loNewControl = JALNEVIACityNav.getNextPage(1);
+            object loNewControl = OLTSTPACityNav.getNextPage(1);
             System.Windows.Forms.UserControl UserControl = (System.Windows.Forms.UserControl)loNewControl;
             if (BraneNo.mblnStateTabChange == true)
             {

@@ -1,54 +1,14 @@
 // Stand-in for the state library NorsaVo.ZentaNex.SydaVel of the larger program, which this
-// repository does not hold. The Pennsylvania screens of part 055 run its return and schedule
-// calculations, read the state return summary, and ask its PDF engine for the filled forms; the
-// calculations and the PDFs belong to that missing library, so the calculations change nothing
-// and return zero, the summary has no rows and the PDF lists are empty.
+// repository does not hold. The Pennsylvania screens of part 055 ask its PDF engine for the
+// filled forms of the state and its city returns; the PDFs belong to that missing library, so the
+// lists are empty. (The PA return calculations it was also named for are part 055's
+// JALNEVIAAuditCalculations.)
 using System.Collections.Specialized;
 using System.Data;
 using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.SydaVel
 {
-    public class JALNEVIAAuditCalculations
-    {
-        public void CalculateSTPAReturn()
-        {
-        }
-
-        public void SchCCalc(string strTableName, string strRecordID)
-        {
-        }
-
-        public void SchFCalc(string strTableName, string strRecordID)
-        {
-        }
-
-        public void SchMCCalc()
-        {
-        }
-
-        public void SchUEMulentCalc()
-        {
-        }
-
-        public double TaxableIncCalculation()
-        {
-            return 0;
-        }
-
-        /// <summary>
-        /// The state return summary lines as Description and Amount ("REFUND", "AMOUNT YOU OWE",
-        /// ...).
-        /// </summary>
-        public DataTable ReturnStateSummary()
-        {
-            DataTable dtSummary = new DataTable();
-            dtSummary.Columns.Add("Description");
-            dtSummary.Columns.Add("Amount");
-            return dtSummary;
-        }
-    }
-
     public class SydaVelReturnSummary
     {
         StringCollection mstrcolStForms = new StringCollection();
@@ -88,6 +48,38 @@ namespace NorsaVo.ZentaNex.SydaVel
         public StringCollection getStExtFormNames()
         {
             return mstrcolSTExtForms;
+        }
+    }
+
+    // The forms of a PA city return (strCityAbbr), in the layout of the state forms list:
+    // DisplayText, PdfKey, TargetLink, PubInsInd, ParentID, ParentForm, PropName, PropSSN.
+    public class OLTPACYTXFiledFormsList
+    {
+        public OLTPACYTXFiledFormsList(string strCityAbbr)
+        {
+        }
+
+        public DataTable StateFiledFormsList()
+        {
+            DataTable dtForms = new DataTable();
+            foreach (string strColumn in new string[] { "DisplayText", "PdfKey", "TargetLink", "PubInsInd", "ParentID", "ParentForm", "PropName", "PropSSN" })
+            {
+                dtForms.Columns.Add(strColumn);
+            }
+            return dtForms;
+        }
+    }
+
+    // The filled form of a PA city return for a PDF key, as "name#path".
+    public class OLTPACYTXPDFAuditReturnSummary
+    {
+        public OLTPACYTXPDFAuditReturnSummary(string strDispForms, string strParentInfo)
+        {
+        }
+
+        public StringCollection getCityFormNames()
+        {
+            return new StringCollection();
         }
     }
 }
