@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.PA
                                                         +",pa_organ_bone_cdt,pa_organ_bone_cdt_code,pa_organ_bone_cdt_taxid,pa_coal_energ_cdt_code,pa_coal_energ_cdt_taxid,pa_coal_energ_cdt"
                                                         +",pa_schoc_eee_cdt,pa_schoc_vgp_cdt,pa_schoc_wdt_cdt,pa_schoc_mit_cdt,pa_schoc_rmt_cdt"
                                                         +",pa_schoc_eee_cdt_code,pa_schoc_vgp_cdt_code,pa_schoc_wdt_cdt_code,pa_schoc_mit_cdt_code,pa_schoc_rmt_cdt_code"
-                                                        +",pa_schoc_eee_cdt_taxid,pa_schoc_vgp_cdt_taxid,pa_schoc_wdt_cdt_taxid,pa_schoc_mit_cdt_taxid,pa_schoc_rmt_cdt_taxid,pa_schoc_farm_cdt,pa_schoc_farm_cdt_code,pa_schoc_farm_cdt_taxid"
+                                                        +",pa_schoc_eee_cdt_taxid,pa_schoc_vgp_cdt_taxid,pa_schoc_wdt_cdt_taxid,pa_schoc_mit_cdt_taxid,pa_schoc_rmt_cdt_taxid,pa_schoc_farm_cdt,pa_schoc_farm_cdt_code,pa_schoc_farm_cdt_taxid,pa_schoc_air_dev_cdt,pa_schoc_air_dev_code,pa_schoc_air_dev_taxid,pa_schoc_hsg_dev_cdt,pa_schoc_hsg_dev_code,pa_schoc_hsg_dev_taxid"
                                                         +" from pa_schoc");
                 // When no saved row exists, every field keeps its designer default and the combos
                 // keep the blank item added above.

@@ -82,6 +82,14 @@ namespace NorsaVo.ZentaNex.PA
                                 ",pa_schoc_air_dev_taxid='" + txtPaSchocAirDevTaxid.JALVOTIXText + "'" +
                                 ",pa_schoc_hsg_dev_taxid='" + txtPaSchocHsgDevTaxid.JALVOTIXText + "'" +
                                 ",pa_oth_restri_cdt_type='" + BraneNo.Formatdescription(txtPaOthRestriCdtType.JALVOTIXText) + "'"; 
+                    // Schedule OC's total, which the PA calculation takes as the return's other credits.
+                    double dblTotOthCdt = 0;
+                    foreach (JALVOTIXTxtBox txtCredit in new JALVOTIXTxtBox[] { txtPaJobTaxCdt, txtPaResDevCdt, txtPaFlimProdCdt, txtPaKeyZoneCdt, txtPaResourceProtCdt, txtPaNeighbourAssistCdt, txtPaEduImpCdt, txtPaOppSchCdt, txtPaKeySpecDevCdt, txtPaHistoricPre, txtPaMixDevCdt,
+                        txtPaOrganBoneCdt, txtPaCoalEnergCdt, txtPaOthRestriCdt, txtPaSchocEeeCdt, txtPaSchocVgpCdt, txtPaSchocWdtCdt, txtPaSchocMitCdt, txtPaSchocRmtCdt, txtPaSchocFarmCdt, txtPaSchocAirDevCdt, txtPaSchocHsgDevCdt })
+                    {
+                        dblTotOthCdt += BraneNo.FormatAmount(txtCredit.JALVOTIXText);
+                    }
+                    sql += ",tot_pa_oth_cdt='" + dblTotOthCdt + "'";
                     if (filing_status != "joint")
                     {
                         sql += ",whose_schoc='0'";

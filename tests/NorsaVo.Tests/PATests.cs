@@ -106,7 +106,7 @@ namespace NorsaVo.Tests
                 + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>PA</state><state_filing_ind>0</state_filing_ind><st_page_id>" + strPageId + "</st_page_id></ind_label_state>"
                 + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>50000</tot_adj_gross_inc></ind_agincome>"
                 + "<w2_state_info><w2_state_infoID>1001</w2_state_infoID><w2_ref_id>1001</w2_ref_id><state>PA</state><state_wages_tips>50000</state_wages_tips><state_tax_withheld>1600</state_tax_withheld></w2_state_info>"
-                + "<pa_40><pa_40ID>1001</pa_40ID></pa_40><pa_sch_org><pa_sch_orgID>1001</pa_sch_orgID></pa_sch_org>" + strExtraXml + "</CustomerData>"));
+                + strExtraXml + "</CustomerData>"));
         }
 
         // The return opened from the client list, then PA's row of File My Return's state grid.
@@ -123,7 +123,11 @@ namespace NorsaVo.Tests
             tabReturn.Tabs["FileMyReturn"].Selected = true;
             Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
             objStatus.GetType().GetMethod("fnFileStateAmended", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { "PAFILERETURN" });
-            return tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0];
+            // The tab that holds the page the state return was put on is the one a user sees.
+            UltraTab tabState = tabReturn.Tabs.Cast<UltraTab>().First(tab => tab.TabPage.Name == "infrJALVOTIXIndivStateLayout");
+            tabState.Visible = true;
+            tabState.Selected = true;
+            return tabState.TabPage.Controls[0];
         }
 
         private static Control ShownScreen(Control objPAHdr)
@@ -137,6 +141,34 @@ namespace NorsaVo.Tests
             return strItem == null ? mnuSection : mnuSection.DropDownItems[strItem];
         }
 
+        private static string Value(string strQuery, string strColumn)
+        {
+            XMLFormConnect.LoadFileContentToMemory();
+            DataTable dtResult = XMLConnect.XMLQuery(strQuery);
+            return dtResult.Rows.Count > 0 ? dtResult.Rows[0][strColumn].ToString() : "";
+        }
+
+        // The messages of the screen's own check, as "control:message".
+        private static string Errors(Control ctlScreen)
+        {
+            ErrorProvider errScreen = ctlScreen.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(fld => fld.FieldType == typeof(ErrorProvider)).Select(fld => (ErrorProvider)fld.GetValue(ctlScreen)).First();
+            return string.Join(",", All(ctlScreen).Where(ctl => ctl is JALVOTIXTxtBox || ctl is UltraComboEditor).ToList().Where(ctl => errScreen.GetError(ctl) != "").Select(ctl => ctl.Name + ":" + errScreen.GetError(ctl)).Distinct());
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control ctlParent)
+        {
+            foreach (Control ctlChild in ctlParent.Controls)
+            {
+                yield return ctlChild;
+                foreach (Control ctlGrandChild in All(ctlChild)) { yield return ctlGrandChild; }
+            }
+        }
+
+        private static void SaveAndContinue(Control ctlScreen)
+        {
+            Find<UltraButton>(ctlScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+        }
+
         [Fact]
         public void FileMyReturnOpensThePAReturnAtResidentialStatusWithItsMenu()
         {
@@ -148,6 +180,157 @@ namespace NorsaVo.Tests
             Assert.True(MenuItem(objPAHdr, "infrStResidentialStatus", null).Enabled);
             Assert.False(MenuItem(objPAHdr, "infrStIncome", null).Enabled);
             Assert.Equal("PA TaxSummary", MenuItem(objPAHdr, "infrStTaxSummary", null).Text);
+        }
+        [Fact]
+        public void EachMenuItemOpensItsScreenOnceTheReturnHasReachedIt()
+        {
+            AddClientReturn("1400", "<pa_40><pa_40ID>1001</pa_40ID><pa_40esr_ind>1</pa_40esr_ind></pa_40>"
+                + "<pa_oth_income><pa_oth_incomeID>1001</pa_oth_incomeID></pa_oth_income><pa_sch_org><pa_sch_orgID>1001</pa_sch_orgID><pa_schc_ind>1</pa_schc_ind><pa_schd_ind>1</pa_schd_ind><pa_schd1_ind>1</pa_schd1_ind><pa_sche_ind>1</pa_sche_ind><pa_schf_ind>1</pa_schf_ind><pa_schk1_ind>1</pa_schk1_ind><pa_schj_ind>1</pa_schj_ind><pa_scht_ind>1</pa_scht_ind></pa_sch_org>");
+            Control objPAHdr = OpenPAReturn();
+            // General Info goes last: leaving it saves the schedules the federal return holds, which
+            // this one has none of.
+            string[] strMenu = { "infrStIncome", "llblPASchCNav", "OLTSTPASchCSummary", "infrStIncome", "llblPASchFNav", "OLTSTPASchFSummary", "infrStIncome", "llblPASchDNav", "OLTSTPASchDHome",
+                "infrStIncome", "llblPASchD1Nav", "OLTSTPASchD1Summ", "infrStIncome", "llblPASchD71Nav", "OLTSTPASchDSumm", "infrStIncome", "llblPASchENav", "OLTSTPASchESumm",
+                "infrStIncome", "llblPASchRk1Nav", "OLTSTPASchRKSumm", "infrStIncome", "llblPASchJNav", "OLTSTPASchJSumm", "infrStIncome", "llblPASchTNav", "OLTSTPAFedw2GSumm",
+                "infrStIncome", "llblPASchMCNav", "OLTSTPASchMCSumm", "infrStIncome", "llblPAOthIncNav", "OLTSTPAOthInc", "infrStExpenses", "llblPASchUENav", "OLTSTPAschUESummary",
+                "infrStExpenses", "llblPADedNav", "OLTSTPADeductions", "infrStCredits", "llblCreditInfoNav", "OLTSTPAOtherCredits", "infrStCredits", "llblinfrStCreditGLInfoNav", "OLTSTPASchGQues",
+                "infrStCredits", "llblinfrStCreditSPInfoNav", "OLTSTPASchSPQues", "infrStPayments", "llblPA40ESRNav", "OLTSTPA40ESQues", "infrStPayments", "llblPAUseTaxNav", "OLTSTPAUseTax",
+                "infrStPayments", "llblPaymentsInfoNav", "OLTSTPAPayments", "infrStTaxSummary", null, "OLTSTPATaxSummary", "infrStResidentialStatus", null, "JalneViartyearInfo",
+                "infrStGeneralInfo", "llblPA1000Nav", "OLTSTPAPropTaxQues", "infrStGeneralInfo", "llblGeneralInfoNav", "OLTSTPAGeneralInfo" };
+            for (int i = 0; i < strMenu.Length; i += 3)
+            {
+                ToolStripItem mnuItem = MenuItem(objPAHdr, strMenu[i], strMenu[i + 1]);
+                Assert.True(mnuItem.Enabled, mnuItem.Name);
+                mnuItem.PerformClick();
+                Assert.Equal(strMenu[i + 2], ShownScreen(objPAHdr).Name);
+            }
+        }
+
+        [Fact]
+        public void ResidentialStatusChecksTheStayOfAPartYearResidentSavesItAndGoesOnToGeneralInfo()
+        {
+            AddClientReturn("0", "");
+            Control objPAHdr = OpenPAReturn();
+            Control objResidency = ShownScreen(objPAHdr);
+            Find<UltraOptionSet>(objResidency, "rdoResidentType").Value = "P";
+            Find<UltraComboEditor>(objResidency, "cboFromMonth").Value = "07";
+            SaveAndContinue(objResidency);
+            Assert.Equal("JalneViartyearInfo", ShownScreen(objPAHdr).Name);
+            Assert.Contains("cboFromDay:Please select a valid entry.", Errors(objResidency));
+
+            foreach (string strCombo in new[] { "cboFromDay:01", "cboFromYear:2025", "cboToMonth:06", "cboToDay:30", "cboToYear:2025" })
+            {
+                Find<UltraComboEditor>(objResidency, strCombo.Split(':')[0]).Value = strCombo.Split(':')[1];
+            }
+            SaveAndContinue(objResidency);
+            Assert.Contains("cboToDay:" + BraneNo.getErrorMessage("Date1Err"), Errors(objResidency));
+            Find<UltraComboEditor>(objResidency, "cboToMonth").Value = "12";
+            SaveAndContinue(objResidency);
+
+            Assert.Equal("OLTSTPAGeneralInfo", ShownScreen(objPAHdr).Name);
+            Assert.Equal("1", Value("select st_partyear_res_ind from ind_state_info where st_partyear_state='PA'", "st_partyear_res_ind"));
+            Assert.Equal("45", Value("select st_page_id from ind_label_state where state='PA'", "st_page_id"));
+            Assert.True(MenuItem(objPAHdr, "infrStGeneralInfo", null).Enabled);
+            MenuItem(objPAHdr, "infrStResidentialStatus", null).PerformClick();
+            Control objReopened = ShownScreen(objPAHdr);
+            Assert.Equal("P", Find<UltraOptionSet>(objReopened, "rdoResidentType").Value);
+            Assert.Equal("12", Find<UltraComboEditor>(objReopened, "cboToMonth").Value);
+        }
+        // A resident with a PA W-2 of 50,000 and 1,600 of PA tax withheld, PA's progress at its end.
+        private const string PAWages = "<w2><w2ID>1001</w2ID><state1>PA</state1><st1_wages_tips>50000</st1_wages_tips></w2>"
+            + "<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>PA</state_abbr><who>P</who><st_withheld>1600</st_withheld></state_withheld>";
+
+        private static Control OpenFromMenu(Control objPAHdr, string strSection, string strItem)
+        {
+            MenuItem(objPAHdr, strSection, strItem).PerformClick();
+            return ShownScreen(objPAHdr);
+        }
+
+        [Fact]
+        public void OtherCreditsAsksForTheCodeAndIdOfACreditSavesItsTotalAndShowsItAgain()
+        {
+            AddClientReturn("1400", "");
+            Control objPAHdr = OpenPAReturn();
+            Control objCredits = OpenFromMenu(objPAHdr, "infrStCredits", "llblCreditInfoNav");
+            Find<JALVOTIXTxtBox>(objCredits, "txtPaJobTaxCdt").JALVOTIXText = "200";
+            Find<JALVOTIXTxtBox>(objCredits, "txtPaEduImpCdt").JALVOTIXText = "50";
+            Find<UltraComboEditor>(objCredits, "cboPaEduImpCdtCode").Value = "CY";
+            Find<JALVOTIXTxtBox>(objCredits, "txtPaEduImpCdtTaxid").JALVOTIXText = "234567890";
+            SaveAndContinue(objCredits);
+            Assert.Equal("OLTSTPAOtherCredits", ShownScreen(objPAHdr).Name);
+            Assert.Contains("cboPaJobTaxCdtCode:" + BraneNo.getErrorMessage("SelectErr"), Errors(objCredits));
+
+            Find<UltraComboEditor>(objCredits, "cboPaJobTaxCdtCode").Value = "PA";
+            Find<JALVOTIXTxtBox>(objCredits, "txtPaJobTaxCdtTaxid").JALVOTIXText = "123456789";
+            SaveAndContinue(objCredits);
+            Assert.NotEqual("OLTSTPAOtherCredits", ShownScreen(objPAHdr).Name);
+            Assert.Equal("250", Value("select tot_pa_oth_cdt from pa_schoc", "tot_pa_oth_cdt"));
+            Assert.Equal("PA", Value("select pa_job_tax_cdt_code from pa_schoc", "pa_job_tax_cdt_code"));
+            Control objReopened = OpenFromMenu(objPAHdr, "infrStCredits", "llblCreditInfoNav");
+            Assert.Equal("200", Find<JALVOTIXTxtBox>(objReopened, "txtPaJobTaxCdt").JALVOTIXText);
+            Assert.Equal("PA", Find<UltraComboEditor>(objReopened, "cboPaJobTaxCdtCode").Value);
+        }
+
+        [Fact]
+        public void DeductionsCheckTheDividendLinesOfScheduleBAndSaveThem()
+        {
+            AddClientReturn("1400", "");
+            Control objPAHdr = OpenPAReturn();
+            Control objDeductions = OpenFromMenu(objPAHdr, "infrStExpenses", "llblPADedNav");
+            Find<JALVOTIXTxtBox>(objDeductions, "txtPaSchbTotEarnPftPr").JALVOTIXText = "100";
+            Find<JALVOTIXTxtBox>(objDeductions, "txtPaSchbTotPayPftPr").JALVOTIXText = "200";
+            SaveAndContinue(objDeductions);
+            Assert.Equal("txtPaSchbTotPayPftPr:Line 9b cannot be greater than line 9a", Errors(objDeductions));
+
+            Find<JALVOTIXTxtBox>(objDeductions, "txtPaSchbTotPayPftPr").JALVOTIXText = "40";
+            Find<JALVOTIXTxtBox>(objDeductions, "txtPaSchaOthAddPr").JALVOTIXText = "75";
+            SaveAndContinue(objDeductions);
+            Assert.Equal("OLTSTPASchOD", ShownScreen(objPAHdr).Name);
+            Assert.Equal("40", Value("select pa_schb_tot_pay_pft from pa_schb where pa_schb_who='P'", "pa_schb_tot_pay_pft"));
+            Control objReopened = OpenFromMenu(objPAHdr, "infrStExpenses", "llblPADedNav");
+            Assert.Equal("75", Find<JALVOTIXTxtBox>(objReopened, "txtPaSchaOthAddPr").JALVOTIXText);
+        }
+
+        [Fact]
+        public void TaxSummaryCalculatesThePAReturnAndTheHeaderShowsItsRefund()
+        {
+            AddClientReturn("1400", PAWages);
+            Control objPAHdr = OpenPAReturn();
+            Control objSummary = OpenFromMenu(objPAHdr, "infrStTaxSummary", null);
+            Assert.Equal("$1535", Find<Label>(objSummary, "lblTaxVal").Text);
+            Assert.Equal("65", Value("select overpaid from pa_40", "overpaid"));
+
+            SaveAndContinue(objSummary);
+            Assert.Equal("65", Value("select refund from pa_40", "refund"));
+            Assert.Equal("REFUND", Find<Label>(objPAHdr, "lblRefundOwe").Text);
+            Assert.Equal("$ 65", Find<Label>(objPAHdr, "lblRefundOweVal").Text);
+            Form frmView = new jalriFenBlankIncForm("PA#STTAXSUMMARY#");
+            Assert.Equal("$65", Find<Label>(frmView, "lblRefundVal").Text);
+            frmView.Dispose();
+        }
+
+        [Fact]
+        public void ViewFormsListsThePAFormsAndWritesThePA40FromTheCalculation()
+        {
+            AddClientReturn("1400", PAWages);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NorsaVo.ZentaNex.OLTSTPAPDFAudit.dll"), Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTPAPDFAudit.dll"));
+            Control objPAHdr = OpenPAReturn();
+            OpenFromMenu(objPAHdr, "infrStTaxSummary", null);
+            BraneNo.gstrStateFormType = "STRETURN";
+            jalriFenStateViewForms frmForms = new jalriFenStateViewForms("PA");
+            DataGridView dgvForms = Find<DataGridView>(frmForms, "dgvStatePDFSummary");
+            Assert.Equal("PA-40 Individual Income Tax Return", dgvForms.Rows[0].Cells[1].Value);
+            frmForms.Dispose();
+
+            Type tpSummary = Assembly.LoadFrom(Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTPAPDFAudit.dll")).GetType("NorsaVo.ZentaNex.OLTSTPAPDFAudit.OLTSTPAPDFAuditReturnSummary", false, true);
+            object objSummary = Activator.CreateInstance(tpSummary, new object[] { "PA40", "" });
+            string strPdf = ((System.Collections.Specialized.StringCollection)tpSummary.GetMethod("getStateFormNames").Invoke(objSummary, null))[0].Split('#')[1];
+            System.Diagnostics.Process prcText = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + strPdf.Replace('\\', '/') + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string strText = prcText.StandardOutput.ReadToEnd();
+            prcText.WaitForExit();
+            Assert.Matches(@"12 PA tax liability\s+1535", strText);
+            Assert.Matches(@"29 Overpayment\s+65", strText);
+            Assert.Contains("ANN LEE", strText);
         }
     }
 }
