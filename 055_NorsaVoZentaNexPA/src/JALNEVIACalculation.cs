@@ -198,9 +198,7 @@ namespace NorsaVo.ZentaNex.PA
                 DGIBraneNo.gblnIsApplicationBusy = true;
                 ApplicationBusyThread = new Thread(new ThreadStart(ApplicationStatusCheck));
                 ApplicationBusyThread.Name = "Application Busy Status";
-                // Under Mono a dialog looping on a second thread takes the X events of this
-                // thread's windows, so it is not shown there.
-                if (Type.GetType("Mono.Runtime") == null) ApplicationBusyThread.Start();
+                ApplicationBusyThread.Start();
             }
             FormVerification();
             TaxableIncCalculation();

@@ -109,7 +109,8 @@ namespace NorsaVo.Tests
                 + strExtraXml + "</CustomerData>"));
         }
 
-        // The return opened from the client list, then PA's row of File My Return's state grid.
+        // The return opened from the client list, then File This Return on PA's row of File My
+        // Return's state grid.
         private Control OpenPAReturn()
         {
             CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
@@ -122,12 +123,11 @@ namespace NorsaVo.Tests
             tabReturn.Tabs["FileMyReturn"].Visible = true;
             tabReturn.Tabs["FileMyReturn"].Selected = true;
             Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
-            objStatus.GetType().GetMethod("fnFileStateAmended", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { "PAFILERETURN" });
-            // The tab that holds the page the state return was put on is the one a user sees.
-            UltraTab tabState = tabReturn.Tabs.Cast<UltraTab>().First(tab => tab.TabPage.Name == "infrJALVOTIXIndivStateLayout");
-            tabState.Visible = true;
-            tabState.Selected = true;
-            return tabState.TabPage.Controls[0];
+            DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
+            DataGridViewRow drPA = dgvStates.Rows.Cast<DataGridViewRow>().First(drRow => (string)drRow.Cells[3].Value == "PAFILERETURN");
+            dgvStates.CurrentCell = drPA.Cells[2];
+            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drPA.Index) });
+            return tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0];
         }
 
         private static Control ShownScreen(Control objPAHdr)
