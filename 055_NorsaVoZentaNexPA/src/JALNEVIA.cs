@@ -634,6 +634,9 @@ namespace NorsaVo.ZentaNex.PA
                 if (BraneNo.gstrStateFormType == "STRETURN")
                 {
                 CallStateCalculation();
+                // The calculation writes to the file itself (XMLConnect), so the copy in memory is
+                // read again; otherwise saving it below would put back the figures from before.
+                TalviRel.XMLFormConnect.LoadFileContentToMemory();
                 }
                 else if (BraneNo.gstrStateFormType.Contains("CITY"))
                 {

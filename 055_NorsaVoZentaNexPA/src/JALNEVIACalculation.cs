@@ -216,6 +216,13 @@ namespace NorsaVo.ZentaNex.PA
             strSql = strSql + ",mst_cdt_resident_ind='" + pa_partyr_non_resident + "'";
             strSql = strSql + ",state='PA'";
             DGIOLTXMLConnect.XMLQuery(strSql);
+            // File My Return's state grid shows the return's residency, refund and tax due from
+            // its ind_state_payments row.
+            if (DGIOLTXMLConnect.XMLQuery("select ind_state_paymentsID from ind_state_payments where state_abbr='PA'").Rows.Count == 0)
+            {
+                DGIOLTXMLConnect.XMLQuery("insert into ind_state_payments where state_abbr='PA'");
+            }
+            DGIOLTXMLConnect.XMLQuery("update ind_state_payments set resident_ind='" + (pa_partyr_non_resident == "R" ? "F" : pa_partyr_non_resident) + "',state_refund='" + pa_overpaid + "',state_amount_owe='" + pa_tax_due + "' where state_abbr='PA'");
             // Only the busy flag is cleared here; the dialog thread is not stopped from this
             // method.
             if (DGIBraneNo.gblnCanShowCalProgressBar == true)

@@ -715,6 +715,7 @@ namespace NorsaVo.ZentaNex.PA
             this.pnlPaspouse.Location = new System.Drawing.Point(428, 27);
             this.pnlPaspouse.Size = new System.Drawing.Size(150, 30);
             this.pnlPaspouse.Name = "pnlPaspouse";
+            this.pnlPaspouse.Visible = false;
             this.pnlPaOthded.Controls.Add(this.pnlPaspouse);
             this.txtPaSpLine9.Location = new System.Drawing.Point(2, 3);
             this.txtPaSpLine9.Size = new System.Drawing.Size(110, 19);
@@ -728,6 +729,7 @@ namespace NorsaVo.ZentaNex.PA
             this.pnlPaSpMedical.Location = new System.Drawing.Point(428, 64);
             this.pnlPaSpMedical.Size = new System.Drawing.Size(150, 30);
             this.pnlPaSpMedical.Name = "pnlPaSpMedical";
+            this.pnlPaSpMedical.Visible = false;
             this.pnlPaOthded.Controls.Add(this.pnlPaSpMedical);
             this.txtPaSpMed.Location = new System.Drawing.Point(2, 3);
             this.txtPaSpMed.Size = new System.Drawing.Size(110, 19);
@@ -741,6 +743,7 @@ namespace NorsaVo.ZentaNex.PA
             this.pnlPahsphealth.Location = new System.Drawing.Point(428, 101);
             this.pnlPahsphealth.Size = new System.Drawing.Size(150, 30);
             this.pnlPahsphealth.Name = "pnlPahsphealth";
+            this.pnlPahsphealth.Visible = false;
             this.pnlPaOthded.Controls.Add(this.pnlPahsphealth);
             this.txtPaspHealth.Location = new System.Drawing.Point(2, 3);
             this.txtPaspHealth.Size = new System.Drawing.Size(110, 19);

@@ -265,7 +265,8 @@ namespace NorsaVo.Tests
             SaveAndContinue(objCredits);
             Assert.NotEqual("OLTSTPAOtherCredits", ShownScreen(objPAHdr).Name);
             Assert.Equal("250", Value("select tot_pa_oth_cdt from pa_schoc", "tot_pa_oth_cdt"));
-            Assert.Equal("PA", Value("select pa_job_tax_cdt_code from pa_schoc", "pa_job_tax_cdt_code"));
+            // The header recalculates the return on the save: the credits are its overpayment.
+            Assert.Equal("250", Value("select overpaid from pa_40", "overpaid"));
             Control objReopened = OpenFromMenu(objPAHdr, "infrStCredits", "llblCreditInfoNav");
             Assert.Equal("200", Find<JALVOTIXTxtBox>(objReopened, "txtPaJobTaxCdt").JALVOTIXText);
             Assert.Equal("PA", Find<UltraComboEditor>(objReopened, "cboPaJobTaxCdtCode").Value);
@@ -304,6 +305,7 @@ namespace NorsaVo.Tests
             Assert.Equal("65", Value("select refund from pa_40", "refund"));
             Assert.Equal("REFUND", Find<Label>(objPAHdr, "lblRefundOwe").Text);
             Assert.Equal("$ 65", Find<Label>(objPAHdr, "lblRefundOweVal").Text);
+            Assert.Equal("65", Value("select state_refund from ind_state_payments where state_abbr='PA'", "state_refund"));
             Form frmView = new jalriFenBlankIncForm("PA#STTAXSUMMARY#");
             Assert.Equal("$65", Find<Label>(frmView, "lblRefundVal").Text);
             frmView.Dispose();
