@@ -333,6 +333,11 @@ namespace NorsaVo.Tests
             Assert.Matches(@"12 PA tax liability\s+1535", strText);
             Assert.Matches(@"29 Overpayment\s+65", strText);
             Assert.Contains("ANN LEE", strText);
+
+            // File My Return's 8453 / payment voucher window lists the PA-8453 written the same way.
+            Form frm8453 = new jalriFenBlankIncForm("PA#ST8453PV#");
+            Assert.Contains(All(frm8453), ctlLink => ctlLink.Text == "PA-8453" && File.Exists(((string)ctlLink.Tag).Replace('\\', '/')));
+            frm8453.Dispose();
         }
     }
 }
