@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.LA
 {
-    public partial class PELDARIA : System.Windows.Forms.UserControl
+    public partial class OLTSTLA : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// Variables to hold basic information to manage navigation 
@@ -308,6 +308,10 @@ namespace NorsaVo.ZentaNex.LA
             // lblRefundMeterEvent
             // 
             this.lblRefundMeterEvent.AutoSize = true;
+            // The label only carries the screens' requests for a recalculation (a move). Hidden, it
+            // reports every move under Mono too, where a shown one moved back within its own move
+            // event misses the next.
+            this.lblRefundMeterEvent.Visible = false;
             this.lblRefundMeterEvent.Location = new System.Drawing.Point(383, 23);
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
             this.lblRefundMeterEvent.Size = new System.Drawing.Size(0, 13);
@@ -350,7 +354,7 @@ namespace NorsaVo.ZentaNex.LA
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.SplitFedInputScrPreview);
             this.Controls.Add(this.lblRefundMeterEvent);
-            this.Name = "PELDARIA";
+            this.Name = "OLTSTLA";
             this.Size = new System.Drawing.Size(775, 511);
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);
             this.splitFedFormsRefMeter.Panel2.ResumeLayout(false);

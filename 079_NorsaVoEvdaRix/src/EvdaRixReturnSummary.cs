@@ -35,9 +35,9 @@ namespace NorsaVo.EvdaRix
         double mdblPDFPageHeight;
         double mdblYPos;
         string mstrOutPDFName = "";
-        string mstrPrimarySSN = "";
+        protected string mstrPrimarySSN = "";
         // Name, SSN and address lines printed under the title of every form.
-        StringCollection mstrcolTaxpayer = new StringCollection();
+        protected StringCollection mstrcolTaxpayer = new StringCollection();
 
         public EvdaRixReturnSummary()
         {
