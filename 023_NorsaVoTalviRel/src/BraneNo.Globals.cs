@@ -40,15 +40,6 @@ namespace NorsaVo.TalviRel
         public static bool gblnCanAccessAllSubUsers = false;
         public static bool gblnCanBypassWarn = false;
         public static bool gblnCanShowCalProgressBar = false;
-        // State screens: a state calculation held back while a screen saves, asked for on a tab change;
-        // a state tab change; an amended state return; a screen opened from the part-year or
-        // spouse income screens.
-        public static bool gblnVerifySTCalBlockEvent = false;
-        public static bool gblnVerifySTCalOnTabChange = false;
-        public static bool mblnStateTabChange = false;
-        public static bool gdblIsStateAmended = false;
-        public static bool gblnIsCtrlFrmPartYrInfo = false;
-        public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         public static bool gblnDebugRunDbInd = false;
         public static bool gblnDesignView = false;
         public static bool gblnDialupConnInd = false;
@@ -67,6 +58,7 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsBackClicked = false;
         public static bool gblnIsCtrlFrmCityTaxSumm = false;
         public static bool gblnIsCtrlFrmPartYrInfo = false;
+        public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         public static bool gblnIsFileTransferCompleted = false;
         public static bool gblnIsMailtoEngineer = false;
         public static bool gblnIsPROAdminInd = false;
