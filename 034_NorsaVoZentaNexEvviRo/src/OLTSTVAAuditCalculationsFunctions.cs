@@ -7,8 +7,8 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     public partial class OLTSTVAAuditCalculations
     {
-        // Consumer's use tax: state and local rate on general merchandise, and on food bought
-        // for home consumption.
+        // Consumer's use tax: state and local rate on general merchandise where the locality of
+        // the purchases has no higher one, and on food bought for home consumption.
         private const double CONSTVAUseTaxGenMerchandisePerc = 0.053;
         private const double CONSTVAUseTaxFoodPerc = 0.01;
 
@@ -49,10 +49,14 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
             dtresult = XMLFormConnect.XMLQuery("select va_usetax_ind from va_760");
             if (dtresult.Rows.Count > 0 && dtresult.Rows[0]["va_usetax_ind"].ToString().Trim() == "1")
             {
-                dtresult = XMLFormConnect.XMLQuery("select va_sut_gen_merchandise,va_sut_food_consumption from va_sale_use_tax");
+                dtresult = XMLFormConnect.XMLQuery("select va_sut_gen_merchandise,va_sut_food_consumption,va_sut_loc_code from va_sale_use_tax");
                 if (dtresult.Rows.Count > 0)
                 {
-                    dblUseTax = BraneNo.JALVOTIXRound(BraneNo.FormatAmount(dtresult.Rows[0]["va_sut_gen_merchandise"].ToString()) * CONSTVAUseTaxGenMerchandisePerc
+                    double dblGenMerchandisePerc = CONSTVAUseTaxGenMerchandisePerc;
+                    DataTable dtLocality = XMLFormConnect.XMLQuery("select va_sut_rate from ref_va_county_stva where va_locality_code='" + dtresult.Rows[0]["va_sut_loc_code"].ToString().Replace("'", "''") + "'");
+                    if (dtLocality.Rows.Count > 0 && BraneNo.FormatDouble(dtLocality.Rows[0]["va_sut_rate"].ToString()) > 0)
+                        dblGenMerchandisePerc = BraneNo.FormatDouble(dtLocality.Rows[0]["va_sut_rate"].ToString()) / 100;
+                    dblUseTax = BraneNo.JALVOTIXRound(BraneNo.FormatAmount(dtresult.Rows[0]["va_sut_gen_merchandise"].ToString()) * dblGenMerchandisePerc
                         + BraneNo.FormatAmount(dtresult.Rows[0]["va_sut_food_consumption"].ToString()) * CONSTVAUseTaxFoodPerc);
                 }
             }

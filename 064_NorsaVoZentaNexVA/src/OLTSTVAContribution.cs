@@ -13,10 +13,10 @@ namespace NorsaVo.ZentaNex.VA
         {
             AddEntryList("Virginia college savings plan contributions", "COLCONT", "Virginia College Savings Plan Contributions",
                 "select va_college_contID,va_col_lname,va_col_cont_elrevan from va_college_cont", "va_college_cont");
-            AddEntryList("Voluntary contributions (paid with the return or from the refund)", "VOLCONT", "Virginia Voluntary Contributions",
-                "select va_cont_refundID,va_contri_name,va_cont_amount from va_cont_refund where va_contri_code='11' or va_contri_code='71' or va_contri_code='72' or va_contri_code='73' or va_contri_code='92' or va_contri_code='93'", "va_cont_refund");
-            AddEntryList("Other voluntary contributions from the refund", "OTHVOLCONT", "Virginia Other Voluntary Contributions",
+            AddEntryList("Voluntary contributions from the refund", "VOLCONT", "Virginia Voluntary Contributions",
                 "select va_cont_refundID,va_contri_name,va_cont_amount from va_cont_refund where va_contri_code!='11' and va_contri_code!='71' and va_contri_code!='72' and va_contri_code!='73' and va_contri_code!='92' and va_contri_code!='93'", "va_cont_refund");
+            AddEntryList("Other voluntary contributions (paid with the return or from the refund)", "OTHVOLCONT", "Virginia Other Voluntary Contributions",
+                "select va_cont_refundID,va_contri_name,va_cont_amount from va_cont_refund where va_contri_code='11' or va_contri_code='71' or va_contri_code='72' or va_contri_code='73' or va_contri_code='92' or va_contri_code='93'", "va_cont_refund");
             AddEntryList("Public school foundations", "SCHCONT", "Virginia Public School Foundations",
                 "select va_sch_contID,va_sch_name,va_sch_amount from va_sch_cont", "va_sch_cont");
             AddEntryList("Public library foundations", "LIBCONT", "Virginia Public Library Foundations",

@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.VA
 			}
 			// The part-year panel is shown only for part-year residents. Save & Continue and the
 			// divider are then stacked under it with 10-pixel gaps. Otherwise the panel and
-			// divider are hidden and the button gets a fixed position.
+			// divider are hidden and the button goes under the last row.
 			if(strPartResInd =="1")
 			{
 				pnlAgeDeduction.Visible = true;
@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.VA
 			{
 				pnlAgeDeduction.Visible = false;
 				lblHR2.Visible          = false;
-				cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(414,543);
+				cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(414,txtOtherAmountSp.Location.Y + txtOtherAmountSp.Height + 10);
 			}
 			try
 			{

@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.VA
                 {
                     gbxUseTax.Visible = true;
                     gbxUseTax.Location = new System.Drawing.Point(11, rdoVaUsetaxInd.Location.Y+50);
-                    cboVaSutLocality.SelectedIndex = 0;
+                    if (cboVaSutLocality.SelectedIndex < 0) cboVaSutLocality.SelectedIndex = 0;
                 }
                 if (rdoVaUsetaxInd.CheckedIndex == 1)
                 {

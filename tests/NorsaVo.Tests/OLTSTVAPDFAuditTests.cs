@@ -178,11 +178,11 @@ namespace NorsaVo.Tests
         public void UseTaxOnThePurchasesAddsToTheTax()
         {
             CalculateReturn(CONSTReturn + "<va_760><va_760ID>1001</va_760ID><va_usetax_ind>1</va_usetax_ind></va_760>"
-                + "<va_sale_use_tax><va_sale_use_taxID>1001</va_sale_use_taxID><va_sut_gen_merchandise>1000</va_sut_gen_merchandise><va_sut_food_consumption>500</va_sut_food_consumption></va_sale_use_tax>");
+                + "<va_sale_use_tax><va_sale_use_taxID>1001</va_sale_use_taxID><va_sut_gen_merchandise>1000</va_sut_gen_merchandise><va_sut_food_consumption>500</va_sut_food_consumption><va_sut_loc_code>590</va_sut_loc_code></va_sale_use_tax>");
 
-            // 5.3% of the merchandise and 1% of the food.
-            Assert.Equal(58, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select va_use_tax from va_schedule_adj").Rows[0]["va_use_tax"].ToString()));
-            Assert.Equal(51 - 58, BraneNo.FormatAmount(Va760()["va_refund"].ToString()) - BraneNo.FormatAmount(Va760()["va_amount_owe"].ToString()));
+            // Danville's 6.3% of the merchandise and 1% of the food.
+            Assert.Equal(68, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select va_use_tax from va_schedule_adj").Rows[0]["va_use_tax"].ToString()));
+            Assert.Equal(51 - 68, BraneNo.FormatAmount(Va760()["va_refund"].ToString()) - BraneNo.FormatAmount(Va760()["va_amount_owe"].ToString()));
         }
 
         [Fact]

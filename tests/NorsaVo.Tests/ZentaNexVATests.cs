@@ -235,5 +235,23 @@ namespace NorsaVo.Tests
             ((ToolStripMenuItem)((ToolStrip)objState.Controls["msStateHeader"]).Items["infrStateAdditions"]).PerformClick();
             Assert.Equal("1000", Find<JALVOTIXTxtBox>(ShownScreen(objState), "txtva_other_change_pri").JALVOTIXText);
         }
+
+        [Fact]
+        public void UseTaxTakesTheRateOfTheLocalityThatTheTaxesScreenShowsAgain()
+        {
+            OLTSTVA objState = OpenVirginiaReturn("<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>VA</state><state_filing_ind>0</state_filing_ind><st_page_id>300</st_page_id></ind_label_state>");
+            ToolStripMenuItem mnuTaxes = (ToolStripMenuItem)((ToolStrip)objState.Controls["msStateHeader"]).Items["infrStateTaxInfo"];
+            mnuTaxes.PerformClick();
+            Control ctlTaxes = ShownScreen(objState);
+            Find<UltraOptionSet>(ctlTaxes, "rdoVaUsetaxInd").CheckedIndex = 0;
+            Find<UltraComboEditor>(ctlTaxes, "cboVaSutLocality").Value = "ARLINGTON COUNTY";
+            Find<JALVOTIXTxtBox>(ctlTaxes, "txtVaSutGenMerchandise").JALVOTIXText = "1000";
+            SaveAndContinue(ctlTaxes);
+            // Arlington's 6% of 1,000 turns the refund of 51 into 9 owed.
+            Assert.Equal("($9)", Find<Label>(objState, "lblRefundOweVal").Text);
+
+            mnuTaxes.PerformClick();
+            Assert.Equal("ARLINGTON COUNTY", Find<UltraComboEditor>(ShownScreen(objState), "cboVaSutLocality").Text);
+        }
     }
 }
