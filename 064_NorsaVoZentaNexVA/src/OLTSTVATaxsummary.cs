@@ -251,20 +251,20 @@ namespace NorsaVo.ZentaNex.VA
             // save switches it to update.
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALVOTIXRetrive";
             // Must run after the load, which is what decides pnlSpouse.Visible. The wider box
-            // (470) fits the extra spouse column; the narrower one (350) is moved right to stay
-            // roughly centred.
+            // ends past the extra spouse column; the narrower one past the amounts, and is moved
+            // right to stay roughly centred. Both follow the columns as the form's font scales them.
             if(pnlSpouse.Visible)
             {
-                lblSubHead.Width = 450;
-                lblRetStatusInfo.Width = 450;
-                gbxTaxsummary.Width = 470;
+                gbxTaxsummary.Width = pnlSpouse.Right + 13;
+                lblSubHead.Width = gbxTaxsummary.Width - 20;
+                lblRetStatusInfo.Width = gbxTaxsummary.Width - 20;
                 gbxTaxsummary.Location = new Point(60, gbxTaxsummary.Location.Y);
             }
             else
             {
-                lblSubHead.Width = 325;
-                lblRetStatusInfo.Width = 325;
-                gbxTaxsummary.Width = 350;
+                gbxTaxsummary.Width = lblVAAdjIncome.Right + 16;
+                lblSubHead.Width = gbxTaxsummary.Width - 25;
+                lblRetStatusInfo.Width = gbxTaxsummary.Width - 25;
                 gbxTaxsummary.Location = new Point(120, gbxTaxsummary.Location.Y);
             }
 
