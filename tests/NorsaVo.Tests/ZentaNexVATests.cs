@@ -194,11 +194,14 @@ namespace NorsaVo.Tests
             Control ctlResidency = ShownScreen(objState);
             Find<UltraOptionSet>(ctlResidency, "rdoResidentType").Value = "P";
             SaveAndContinue(ctlResidency);
-            Assert.Equal(1, Find<JALVOTIXTxtBox>(ctlResidency, "txtFromMonth").JALVOTIXErrorFlag);
+            ErrorProvider errResidency = (ErrorProvider)typeof(NorsaVo.TalviRel.JalneViartyearInfo).GetField("errproResidency", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlResidency);
+            Assert.NotEqual("", errResidency.GetError(Find<UltraComboEditor>(ctlResidency, "cboFromMonth")));
             Assert.Same(ctlResidency, ShownScreen(objState));
 
-            Find<JALVOTIXTxtBox>(ctlResidency, "txtFromMonth").JALVOTIXText = "7";
-            Find<JALVOTIXTxtBox>(ctlResidency, "txtFromDay").JALVOTIXText = "1";
+            // Resident from July 1 to the end of the year.
+            string[][] strDateParts = { new[] { "cboFromMonth", "07" }, new[] { "cboFromDay", "01" }, new[] { "cboFromYear", "2025" }, new[] { "cboToMonth", "12" }, new[] { "cboToDay", "31" }, new[] { "cboToYear", "2025" } };
+            foreach (string[] strPart in strDateParts)
+                Find<UltraComboEditor>(ctlResidency, strPart[0]).Value = strPart[1];
             SaveAndContinue(ctlResidency);
             Assert.Equal("OLTSTVAGeneralinfo", ShownScreen(objState).Name);
             Assert.Equal("1", XMLConnect.XMLQuery("select state_filing_ind from ind_label_state where state='VA'").Rows[0]["state_filing_ind"]);
@@ -211,7 +214,7 @@ namespace NorsaVo.Tests
             ((ToolStripMenuItem)((ToolStrip)objState.Controls["msStateHeader"]).Items["infrStateResidentInfo"]).PerformClick();
             Control ctlAgain = ShownScreen(objState);
             Assert.Equal("P", Find<UltraOptionSet>(ctlAgain, "rdoResidentType").Value);
-            Assert.Equal("7", Find<JALVOTIXTxtBox>(ctlAgain, "txtFromMonth").JALVOTIXText);
+            Assert.Equal("07", Find<UltraComboEditor>(ctlAgain, "cboFromMonth").Value);
         }
 
         [Fact]
