@@ -860,7 +860,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lbl23Info);
             this.Controls.Add(this.pnlIndivInd);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "IXTEVEL23";
+            this.Name = "OLTSTMN23";
             this.Size = new System.Drawing.Size(801, 766);
             this.pnlPropInd.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnPropChkInd)).EndInit();

@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblEstimatedTax);
             this.Controls.Add(this.lvwFedChngSumry);
-            this.Name = "IXTEVELADDFEDCHNGSMMRY";
+            this.Name = "OLTSTMNADDFEDCHNGSMMRY";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTMN)).EndInit();
             this.ResumeLayout(false);

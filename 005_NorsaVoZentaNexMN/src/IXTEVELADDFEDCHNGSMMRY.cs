@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.MN
                         dttblHelpfiles.Rows.Add(actCtrlTag);
                     }
                     // Characters 5 and 6 of the control name give the state.
-                    // "IXTEVELADDFEDCHNGSMMRY" yields "MN".
+                    // "OLTSTMNADDFEDCHNGSMMRY" yields "MN".
                     frmHelpShow frmHelpShow1 = new frmHelpShow(this.Name.Substring(5, 2), dttblHelpfiles);
                     frmHelpShow1.ShowDialog();
                 }

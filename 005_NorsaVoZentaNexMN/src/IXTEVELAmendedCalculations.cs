@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.MN
         {
             // This runs on its own thread, so the modal dialog does not block the calculation
             // running on the caller's thread.
-            jalriFenApplicationBusy frm = new jalriFenApplicationBusy("Acme Software calculating your MN Amended return");
+            jalriFenApplicationBusyDesign frm = new jalriFenApplicationBusyDesign("Acme Software calculating your MN Amended return");
             frm.ShowDialog();
             ApplicationBusyThread.Abort();
 

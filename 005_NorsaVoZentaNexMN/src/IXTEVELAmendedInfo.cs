@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.MN
 			}
 			catch(Exception ErrStRetrieveAmendedInfo4)
 			{	
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ErrStRetrieveAmendedInfo4.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ErrStRetrieveAmendedInfo4.Message.ToString());
 			}
 
 			BraneNo.gstrRegionName="OLTRetrieveMnAmendedInfo";
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.MN
 			}
 			catch(Exception ErrStRetrieveAmendedInfo5)
 			{	
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ErrStRetrieveAmendedInfo5.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ErrStRetrieveAmendedInfo5.Message.ToString());
 			}
 
 			// When the filing status panel is hidden, the reasons panel moves up into its slot at
@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.MN
 
 			if ( BraneNo.canShowBackButton("MN") )
 			{
-				UltraButton cmdOLTBack = BraneNo.buildOLTBackButton();
+				UltraButton cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
 				cmdOLTBack.Click += new System.EventHandler(this.cmdOLTBack_Click);
 				cmdOLTBack.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
 				// The back button keeps its own X but takes the save button's Y, so both sit on
@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.MN
 				}
 				catch(Exception ErrStRContinue3)
 				{	
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ErrStRContinue3.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ErrStRContinue3.Message.ToString());
 				}
 
 				// This runs whenever validation passed, even if the update above threw and was
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.MN
 						if(cboNolAmdYear.SelectedIndex == -1 )
 						{
 							errproAmendedInfo.SetError(cboNolAmdYear,BraneNo.getErrorMessage("YearErr"));
-							cboNolAmdYear.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboNolAmdYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							blnErrFlag = true; 
 						}
 				}
@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.MN
 						if(cboNolAmdMon.SelectedIndex == -1 || cboNolAmdMon.SelectedIndex == 0 )
 						{
 							errproAmendedInfo.SetError(cboNolAmdMon,BraneNo.getErrorMessage("MonthErr"));
-							cboNolAmdMon.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboNolAmdMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							blnErrFlag = true; 
 						}
 				}
@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.MN
 						if(cboNolAmdDay.SelectedIndex == -1 || cboNolAmdDay.SelectedIndex == 0 )
 						{
 							errproAmendedInfo.SetError(cboNolAmdDay,BraneNo.getErrorMessage("DayErr"));
-							cboNolAmdDay.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboNolAmdDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							blnErrFlag = true;  
 						}
 				}
@@ -432,9 +432,9 @@ namespace NorsaVo.ZentaNex.MN
 							{
 								errproAmendedInfo.SetError(cboNolAmdYear,BraneNo.getErrorMessage("DateErr")); 
 							}
-							cboNolAmdDay.Appearance.BackColor = BraneNo.OLTErrColor;
-							cboNolAmdMon.Appearance.BackColor = BraneNo.OLTErrColor;
-							cboNolAmdYear.Appearance.BackColor = BraneNo.OLTErrColor;
+							cboNolAmdDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+							cboNolAmdMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+							cboNolAmdYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							blnErrFlag = true;
 						}
 				}
@@ -451,7 +451,7 @@ namespace NorsaVo.ZentaNex.MN
 					if (rdoFilingStatusOld.Value == null && pnlFilingStatus.Visible == true)
 					{
 						errproAmendedInfo.SetError((Control)rdoFilingStatusOld,"Please verify Filing status should not be empty"); 
-						((Control)rdoFilingStatusOld).BackColor = BraneNo.OLTErrColor;
+						((Control)rdoFilingStatusOld).BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 			}
@@ -461,9 +461,9 @@ namespace NorsaVo.ZentaNex.MN
 				if (chkNolAmdInd.Checked == false)
 				{
 					errproAmendedInfo.SetError(cboNolAmdYear,"Please Check The Box if you have a valid date to enter");
-					cboNolAmdDay.Appearance.BackColor = BraneNo.OLTErrColor;
-					cboNolAmdMon.Appearance.BackColor = BraneNo.OLTErrColor;
-					cboNolAmdYear.Appearance.BackColor = BraneNo.OLTErrColor;
+					cboNolAmdDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					cboNolAmdMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					cboNolAmdYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}
@@ -1189,7 +1189,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMainHead);
             this.Controls.Add(this.lblsave);
-            this.Name = "IXTEVELAmendedInfo";
+            this.Name = "OLTSTMNAmendedInfo";
             this.Size = new System.Drawing.Size(602, 489);
             ((System.ComponentModel.ISupportInitialize)(this.rdoFilingStatusOld)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboNolAmdYear)).EndInit();

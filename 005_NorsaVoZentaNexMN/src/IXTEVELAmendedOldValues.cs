@@ -2108,7 +2108,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMainHead);
-            this.Name = "IXTEVELAmendedOldValues";
+            this.Name = "OLTSTMNAmendedOldValues";
             this.Size = new System.Drawing.Size(601, 739);
             ((System.ComponentModel.ISupportInitialize)(this.errproAmendedInfo)).EndInit();
             this.ResumeLayout(false);

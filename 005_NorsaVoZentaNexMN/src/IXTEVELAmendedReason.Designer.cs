@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.txtExplanation);
             this.Controls.Add(this.lblSubHead);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "IXTEVELAmendedReason";
+            this.Name = "OLTSTMNAmendedReason";
             this.Size = new System.Drawing.Size(801, 556);
             ((System.ComponentModel.ISupportInitialize)(this.errproMNAmdReason)).EndInit();
             this.ResumeLayout(false);

@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.MN
             if (!this.blnErrFlag)
             {
                 this.Cursor = Cursors.WaitCursor;
-                IXTEVELAMDPDFForms f = new IXTEVELAMDPDFForms("FLOW");
+                OLTSTMNAMDPDFForms f = new OLTSTMNAMDPDFForms("FLOW");
                 f.Location = new System.Drawing.Point(1, 2);
                 this.Parent.Controls.Add(f);
                 // The page is looked up by its Name in the parent and disposed only after the next

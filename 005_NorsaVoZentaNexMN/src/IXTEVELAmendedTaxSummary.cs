@@ -817,7 +817,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblSCTaxSummaryHead);
             this.Controls.Add(this.gbxStateTaxSummaryView);
-            this.Name = "IXTEVELAmendedTaxSummary";
+            this.Name = "OLTSTMNAmendedTaxSummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.pnlAmended.ResumeLayout(false);
             this.pnlOrgReturn.ResumeLayout(false);

@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.MN
             BraneNo.gstrControlName = this.Name;
             this.Width = 601;
             this.Height = 452;
-            ContextMenuStrip generatedContextMenuStrip = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip generatedContextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = generatedContextMenuStrip;
             // This screen cannot be deleted from the context menu.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.MN
 
             if (NorsaVo.TalviRel.BraneNo.canShowBackButton("MN"))
             {
-                Infragistics.Win.Misc.UltraButton cmdOLTBack = (Infragistics.Win.Misc.UltraButton)NorsaVo.TalviRel.BraneNo.buildOLTBackButton();
+                Infragistics.Win.Misc.UltraButton cmdOLTBack = (Infragistics.Win.Misc.UltraButton)NorsaVo.TalviRel.BraneNo.buildJALVOTIXBackButton();
                 // Attach the Click event handler
                 cmdOLTBack.Click += new System.EventHandler(cmdOLTBack_Click);
                 cmdOLTBack.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
 
@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (rdoMnAccountType.CheckedIndex == -1)
                     {
                         errproSummarySec.SetError(rdoMnAccountType, "Please select Account Type.");
-                        rdoMnAccountType.BackColor = BraneNo.OLTErrColor;
+                        rdoMnAccountType.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (txtMnRoutingNbr.JALVOTIXText.Length != 9)
                     {
                         errproSummarySec.SetError(txtMnRoutingNbr, BraneNo.getErrorMessage("RouteErr"));
-                        txtMnRoutingNbr.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnRoutingNbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnRoutingNbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -539,14 +539,14 @@ namespace NorsaVo.ZentaNex.MN
                         if (BraneNo.IsValidRTN(txtMnRoutingNbr.JALVOTIXText) == false)
                         {
                             errproSummarySec.SetError(txtMnRoutingNbr, BraneNo.getErrorMessage("RouteErr"));
-                            txtMnRoutingNbr.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtMnRoutingNbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtMnRoutingNbr.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
                         if (txtMnRoutingNbr.JALVOTIXText != txtMnRetypeRoutingNbr.JALVOTIXText)
                         {
                             errproSummarySec.SetError(txtMnRetypeRoutingNbr, BraneNo.getErrorMessage("RouteErr"));
-                            txtMnRetypeRoutingNbr.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtMnRetypeRoutingNbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtMnRetypeRoutingNbr.JALVOTIXErrorFlag = 1;
                             blnErrFlag = true;
                         }
@@ -565,7 +565,7 @@ namespace NorsaVo.ZentaNex.MN
                     if ((txtMnAccountNbr.JALVOTIXText.Trim() == "") || (txtMnAccountNbr.JALVOTIXText.Length > 17))
                     {
                         errproSummarySec.SetError(txtMnAccountNbr, BraneNo.getErrorMessage("AcctErr"));
-                        txtMnAccountNbr.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnAccountNbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnAccountNbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                         return;
@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.MN
                     else if (txtMnAccountNbr.JALVOTIXText!=txtMnRetypeAccountNbr.JALVOTIXText)
                     {
                         errproSummarySec.SetError(txtMnRetypeAccountNbr, BraneNo.getErrorMessage("AcctErr"));
-                        txtMnRetypeAccountNbr.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnRetypeAccountNbr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnRetypeAccountNbr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -614,7 +614,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
 
                     // Characters 5–6 of the control name are passed to frmHelpShow. For
-                    // "IXTEVELBankingInformationRefund" that is "MN".
+                    // "OLTSTMNBankingInformationRefund" that is "MN".
                     NorsaVo.TalviRel.frmHelpShow formhelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2),linkTable);
                     formhelp.ShowDialog();
                 }
@@ -737,7 +737,7 @@ namespace NorsaVo.ZentaNex.MN
             // Back path.
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdOLTBack_Click(new object(), new System.EventArgs());
             }
 
@@ -1200,7 +1200,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblBankInformation);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "IXTEVELBankingInformationRefund";
+            this.Name = "OLTSTMNBankingInformationRefund";
             this.Size = new System.Drawing.Size(801, 695);
             this.pnlBankInformation.ResumeLayout(false);
             this.pnlBankInformation.PerformLayout();

@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdMNM1CATDelete);
             this.Controls.Add(this.cmdMNM1CATEdit);
             this.Controls.Add(this.cmdMNM1CATAdd);
-            this.Name = "IXTEVELCAT";
+            this.Name = "OLTSTMNCAT";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
         }        

@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.MN
                     {
                         dt.Rows.Add(tagInfo);
                     }
-                    // Characters 5 and 6 of the control name give the state code. For "IXTEVELCAT"
+                    // Characters 5 and 6 of the control name give the state code. For "OLTSTMNCAT"
                     // that is "MN".
                     frmHelpShow fs = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     fs.ShowDialog();

@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.MN
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, eMNCAT.Message.ToString());
             }
 
-            if (BraneNo.canShowBackButton(new string[] { "MN" }))
+            if (BraneNo.canShowBackButton("MN"))
             {
                 Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
                 cmdJALVOTIXBack.Click += new EventHandler(cmdJALVOTIXBack_Click);
@@ -92,7 +92,7 @@ namespace NorsaVo.ZentaNex.MN
         }
         private void MNM1CATPropAction(string Action)
         {
-            NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", Name, new string[] { "MN", });
+            NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", Name, "MN");
             for (int i = 0; i < Parent.Parent.Controls.Count; i++)
             {
                 if (Parent.Parent.Controls[i].Name == "infrStDeductions")
@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.MN
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
         {
             BraneNo.gblnIsBackClicked = true;
-            string[] strDetails = NorsaVo.TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", Name, new string[] { "MN" });
+            string[] strDetails = NorsaVo.TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", Name, "MN");
             if (strDetails.Length != 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
                 UserControl dynamicPageObject = (UserControl)NorsaVo.ZentaNex.MN.IXTEVELFlowNav.getEqualPageObject(strDetails[1]);
@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.MN
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", Name, new string[] { "MN" });
+            NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", Name, "MN");
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.MN
         //Track ID 730777 - End
         private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
         {
-            if (BraneNo.canShowBackButton(new string[] { "MN" }))
+            if (BraneNo.canShowBackButton("MN"))
             {
                 Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = ((Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"]);
                 cmdJALVOTIXBack.Focus();
@@ -694,7 +694,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdMNM1CATPropDelete);
             this.Controls.Add(this.cmdMNM1CATPropEdit);
             this.Controls.Add(this.cmdMNM1CATPropAdd);
-            this.Name = "IXTEVELCATInfo";
+            this.Name = "OLTSTMNCATInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.MN
             strActionM1CATProp = strAction.ToString();
             strM1CATIDPrivate = strM1CATIDParent.ToString();
 
-            ContextMenuStrip strip1 = (new OLTFedContextMenu()).GenerateIndivContextMenu();
+            ContextMenuStrip strip1 = (new JALVOTIXFedContextMenu()).GenerateIndivContextMenu();
             this.ContextMenuStrip = strip1;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 
@@ -76,13 +76,13 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception exc)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
             }
 
             //Build Back Button
             if (BraneNo.canShowBackButton("MN"))
             {
-                Infragistics.Win.Misc.UltraButton oltBackButton = BraneNo.buildOLTBackButton();
+                Infragistics.Win.Misc.UltraButton oltBackButton = BraneNo.buildJALVOTIXBackButton();
                 oltBackButton.Click += new System.EventHandler(this.cmdOLTBack_Click);
                 oltBackButton.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 oltBackButton.Location = new Point(oltBackButton.Location.X, cmdOLTSaveandContinue.Location.Y);
@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception exc)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
         }
@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnPropertyType.JALVOTIXText == "")
                 {
                     errproCreditSec.SetError(txtMnPropertyType, @"Please enter the Property Description");
-                    txtMnPropertyType.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnPropertyType.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnPropertyType.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -586,7 +586,7 @@ namespace NorsaVo.ZentaNex.MN
       this.Controls.Add(this.lblHR1);
       this.Controls.Add(this.txtMnPropertyType);
       this.Controls.Add(this.lblMnPropertyType);
-      this.Name = "IXTEVELCATPropInfo";
+      this.Name = "OLTSTMNCATPropInfo";
       this.Size = new System.Drawing.Size(601, 452);
       ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
       this.ResumeLayout(false);

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.MN
             // handler or reload can log.
             BraneNo.gstrControlName = this.Name;
             //right click menu start
-            ContextMenuStrip myContextMenu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip myContextMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = myContextMenu;
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTAddButton_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTDeleteScreen_ContextMenu);
@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.MN
             ReloadCMDSummary();
             if (BraneNo.canShowBackButton("MN"))
             {
-                Infragistics.Win.Misc.UltraButton cmdOLTBack = BraneNo.buildOLTBackButton();
+                Infragistics.Win.Misc.UltraButton cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new System.EventHandler(this.cmdOLTBack_Click);
                 cmdOLTBack.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 // The X position comes from the builder; only Y is aligned with the Save &
@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }//End try 
         }//ReloadCMDSummary End
 
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.MN
                 }//End try
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }//End try 
             }
         }//VerifyAndSaveCustomerInfo End
@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.MN
                     {
                         GetData.Rows.Add(new object[] { FileName });
                     }
-                    // Characters 5 and 6 of "IXTEVELCMDSummary" are "MN", so the state code comes
+                    // Characters 5 and 6 of "OLTSTMNCMDSummary" are "MN", so the state code comes
                     // from the control name.
                     System.Windows.Forms.Form frmST2ShowHelp = new frmHelpShow(
                         this.Name.Substring(5, 2), //State For Identifying Color and tax login
@@ -636,7 +636,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdMNCMDSummaryDelete);
             this.Controls.Add(this.cmdMNCMDSummaryEdit);
             this.Controls.Add(this.cmdMNCMDSummaryAdd);
-            this.Name = "IXTEVELCMDSummary";
+            this.Name = "OLTSTMNCMDSummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
         }

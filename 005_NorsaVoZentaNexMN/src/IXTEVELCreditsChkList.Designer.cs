@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblCreditsChkListHead);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "IXTEVELCreditsChkList";
+            this.Name = "OLTSTMNCreditsChkList";
             this.Size = new System.Drawing.Size(801, 558);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.MN
                         helpcodes.Rows.Add(strHelpCodes);
                     }
                     // Characters 5 and 6 of this control's name give the state. For
-                    // "IXTEVELCreditsChkList" that is "MN".
+                    // "OLTSTMNCreditsChkList" that is "MN".
                     frmHelpShow orgform = new frmHelpShow(Name.Substring(5, 2), helpcodes);
                     orgform.ShowDialog();
                 }
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.MN
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
                 // Added this screen to history when exiting from here to account for skipped screens.
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
 
             }

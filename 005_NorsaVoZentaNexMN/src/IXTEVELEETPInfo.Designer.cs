@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblPaymentElrevan);
             this.Controls.Add(this.lblPaymentDate);
             this.Controls.Add(this.lblEstimatedTax);
-            this.Name = "IXTEVELEETPInfo";
+            this.Name = "OLTSTMNEETPInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboMnEetpEwithYear)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnEetpEwithDay)).EndInit();

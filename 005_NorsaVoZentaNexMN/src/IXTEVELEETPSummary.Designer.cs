@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdElectronicEstimatedTaxDelete);
             this.Controls.Add(this.cmdElectronicEstimatedTaxEdit);
             this.Controls.Add(this.cmdElectronicEstimatedTaxAdd);
-            this.Name = "IXTEVELEETPSummary";
+            this.Name = "OLTSTMNEETPSummary";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTMN)).EndInit();
             this.ResumeLayout(false);

@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtblHelp.Rows.Add(strHelpFileID);
                     }
                   
-                    // Characters 5 and 6 of the control name give the state code, so "IXTEVEL..."
+                    // Characters 5 and 6 of the control name give the state code, so "OLTSTMN..."
                     // yields "MN". Renaming the control changes which help set is used.
                     frmHelpShow sfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtblHelp);
                     sfrmHelpShow.ShowDialog();

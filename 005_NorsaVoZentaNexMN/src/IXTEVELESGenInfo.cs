@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.MN
             BraneNo.gstrControlName = this.Name;
 
             // generate the context menu and attach event handlers.
-            ContextMenuStrip m = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip m = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = m;
             // Deleting is not offered on this screen.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.MN
             catch (Exception ex)
             {
 
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 
             }
 
@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.MN
             // the Save button's row.
             if (BraneNo.canShowBackButton("MN"))
             {
-                UltraButton cmdOLTBack = BraneNo.buildOLTBackButton();
+                UltraButton cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new EventHandler(cmdOLTBack_Click);
                 cmdOLTBack.UseOsThemes = DefaultableBoolean.False;
                 cmdOLTBack.Location = new Point(cmdOLTBack.Location.X, (this.cmdOLTSaveandContinue.Location.Y));
@@ -568,7 +568,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -599,9 +599,9 @@ namespace NorsaVo.ZentaNex.MN
                         if (cboMnEsFirstInsYear.SelectedIndex < 1 || cboMnEsFirstInsMonth.SelectedIndex < 1 || cboMnEsFirstInsDay.SelectedIndex < 1)
                         {
                             errproSTMN.SetError(cboMnEsFirstInsYear, "1'st Installment Date Error");
-                            cboMnEsFirstInsYear.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMnEsFirstInsMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMnEsFirstInsDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMnEsFirstInsYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMnEsFirstInsMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMnEsFirstInsDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -610,9 +610,9 @@ namespace NorsaVo.ZentaNex.MN
                         if (cboMnEsSecondInsYear.SelectedIndex < 1 || cboMnEsSecondInsMonth.SelectedIndex < 1 || cboMnEsSecondInsDay.SelectedIndex < 1)
                         {
                             errproSTMN.SetError(cboMnEsSecondInsYear, "2'nd Installment Date Error");
-                            cboMnEsSecondInsYear.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMnEsSecondInsMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMnEsSecondInsDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMnEsSecondInsYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMnEsSecondInsMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMnEsSecondInsDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -621,9 +621,9 @@ namespace NorsaVo.ZentaNex.MN
                         if (cboMnEsThirdInsYear.SelectedIndex < 1 || cboMnEsThirdInsMonth.SelectedIndex < 1 || cboMnEsThirdInsDay.SelectedIndex < 1)
                         {
                             errproSTMN.SetError(cboMnEsThirdInsYear, "3'rd Installment Date Error");
-                            cboMnEsThirdInsYear.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMnEsThirdInsMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMnEsThirdInsDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMnEsThirdInsYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMnEsThirdInsMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMnEsThirdInsDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -632,9 +632,9 @@ namespace NorsaVo.ZentaNex.MN
                         if (cboMnEsFourthInsYear.SelectedIndex < 1 || cboMnEsFourthInsMonth.SelectedIndex < 1 || cboMnEsFourthInsDay.SelectedIndex < 1)
                         {
                             errproSTMN.SetError(cboMnEsFourthInsYear, "4'th Installment Date Error");
-                            cboMnEsFourthInsYear.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMnEsFourthInsMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMnEsFourthInsDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMnEsFourthInsYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMnEsFourthInsMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMnEsFourthInsDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -674,9 +674,9 @@ namespace NorsaVo.ZentaNex.MN
                         {
                             errproSTMN.SetError(cboMnEsFirstInsYear, BraneNo.getErrorMessage("DateErr"));
                         }
-                        cboMnEsFirstInsDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMnEsFirstInsMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMnEsFirstInsYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMnEsFirstInsDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMnEsFirstInsMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMnEsFirstInsYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -709,9 +709,9 @@ namespace NorsaVo.ZentaNex.MN
                         {
                             errproSTMN.SetError(cboMnEsSecondInsYear, BraneNo.getErrorMessage("DateErr"));
                         }
-                        cboMnEsSecondInsDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMnEsSecondInsMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMnEsSecondInsYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMnEsSecondInsDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMnEsSecondInsMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMnEsSecondInsYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -746,9 +746,9 @@ namespace NorsaVo.ZentaNex.MN
                         {
                             errproSTMN.SetError(cboMnEsThirdInsYear, BraneNo.getErrorMessage("DateErr"));
                         }
-                        cboMnEsThirdInsDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMnEsThirdInsMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMnEsThirdInsYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMnEsThirdInsDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMnEsThirdInsMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMnEsThirdInsYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -781,9 +781,9 @@ namespace NorsaVo.ZentaNex.MN
                         {
                             errproSTMN.SetError(cboMnEsFourthInsYear, BraneNo.getErrorMessage("DateErr"));
                         }
-                        cboMnEsFourthInsDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMnEsFourthInsMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMnEsFourthInsYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMnEsFourthInsDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMnEsFourthInsMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMnEsFourthInsYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -798,7 +798,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (rdoMn14AccountType.CheckedIndex == -1)
                     {
                         errproSTMN.SetError(rdoMn14AccountType, "Please select Account Type.");
-                        rdoMn14AccountType.BackColor = BraneNo.OLTErrColor;
+                        rdoMn14AccountType.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -815,7 +815,7 @@ namespace NorsaVo.ZentaNex.MN
                         if (txtMn14RoutingNo.JALVOTIXText.Length != 9)
                         {
                             errproSTMN.SetError(this.txtMn14RoutingNo, BraneNo.getErrorMessage("RouteErr"));
-                            txtMn14RoutingNo.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtMn14RoutingNo.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtMn14RoutingNo.JALVOTIXErrorFlag = 1;
                             mblnErrFlag = true;
                         }
@@ -835,7 +835,7 @@ namespace NorsaVo.ZentaNex.MN
                             if (BraneNo.IsValidRTN(txtMn14RoutingNo.JALVOTIXText) == false)
                             {
                                 errproSTMN.SetError(this.txtMn14RoutingNo, BraneNo.getErrorMessage("RouteErr"));
-                                txtMn14RoutingNo.txtData.BackColor = BraneNo.OLTErrColor;
+                                txtMn14RoutingNo.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                                 txtMn14RoutingNo.JALVOTIXErrorFlag = 1;
                                 mblnErrFlag = true;
 
@@ -848,7 +848,7 @@ namespace NorsaVo.ZentaNex.MN
                             if (txtMn14RoutingNo.JALVOTIXText != txtMn14RetypeRoutingNo.JALVOTIXText)
                             {
                                 errproSTMN.SetError(this.txtMn14RetypeRoutingNo, BraneNo.getErrorMessage("RouteErr"));
-                                txtMn14RetypeRoutingNo.txtData.BackColor = BraneNo.OLTErrColor;
+                                txtMn14RetypeRoutingNo.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                                 txtMn14RetypeRoutingNo.JALVOTIXErrorFlag = 1;
                                 mblnErrFlag = true;
 
@@ -870,7 +870,7 @@ namespace NorsaVo.ZentaNex.MN
                         if (txtMn14AccountNo.JALVOTIXText.Trim() == "" || txtMn14AccountNo.JALVOTIXText.Length > 17)
                         {
                             errproSTMN.SetError(this.txtMn14AccountNo, BraneNo.getErrorMessage("AcctErr"));
-                            txtMn14AccountNo.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtMn14AccountNo.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtMn14AccountNo.JALVOTIXErrorFlag = 1;
                             mblnErrFlag = true;
                             return;
@@ -880,7 +880,7 @@ namespace NorsaVo.ZentaNex.MN
                         if (txtMn14AccountNo.JALVOTIXText != txtMn14RetypeAccountNo.JALVOTIXText)
                         {
                             errproSTMN.SetError(this.txtMn14RetypeAccountNo, BraneNo.getErrorMessage("AcctErr"));
-                            txtMn14RetypeAccountNo.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtMn14RetypeAccountNo.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             txtMn14RetypeAccountNo.JALVOTIXErrorFlag = 1;
                             mblnErrFlag = true;
 
@@ -1075,7 +1075,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtInput.Rows.Add(new object[] { strTagValue });
                     }
 
-                    // Characters 5 and 6 of the control name give "MN" for "IXTEVELESGenInfo", so
+                    // Characters 5 and 6 of the control name give "MN" for "OLTSTMNESGenInfo", so
                     // renaming the control changes the help set.
                     frmHelpShow help = new frmHelpShow(((this.Name.Substring(5, 2))), dtInput);
                     help.ShowDialog();
@@ -2861,7 +2861,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdOLTSaveandContinue);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblESTaxGeneralInfo);
-            this.Name = "IXTEVELESGenInfo";
+            this.Name = "OLTSTMNESGenInfo";
             this.Size = new System.Drawing.Size(601, 794);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnEsInd)).EndInit();
             this.pnlMNEsInfo.ResumeLayout(false);

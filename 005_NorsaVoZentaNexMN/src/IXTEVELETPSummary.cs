@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.MN
                             P_objDataTable.Rows.Add(new object[] { strArray[i] });
                         }
                     }
-                    // For this control's Name "IXTEVELETPSummary", Substring(5, 2) gives "MN". The
+                    // For this control's Name "OLTSTMNETPSummary", Substring(5, 2) gives "MN". The
                     // Name must be at least 7 characters long.
                     new frmHelpShow(base.Name.Substring(5, 2), P_objDataTable).ShowDialog();
                 }
@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.MN
             base.Controls.Add(this.cmdMNETPSummaryDelete);
             base.Controls.Add(this.cmdMNETPSummaryEdit);
             base.Controls.Add(this.cmdMNETPSummaryAdd);
-            base.Name = "IXTEVELETPSummary";
+            base.Name = "OLTSTMNETPSummary";
             base.Size = new Size(0x259, 0x1c4);
             base.ResumeLayout(false);
         }

@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblEXTPay);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblHR1);
-            this.Name = "IXTEVELEXTPAY";
+            this.Name = "OLTSTMNEXTPAY";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTMN)).EndInit();
             this.ResumeLayout(false);

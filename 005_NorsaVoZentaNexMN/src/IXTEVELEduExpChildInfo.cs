@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.MN
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary","MN");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary","MN");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 
@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblEduExpChildInfo);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELEduExpChildInfo";
+            this.Name = "OLTSTMNEduExpChildInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboMnLn8Grade)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnLn8ChldSsn)).EndInit();

@@ -462,7 +462,7 @@ private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
                         dtblFileName.Rows.Add(new Object[] { strHelpFileName });
                     }
 
-                    // Characters 5-6 of the control name give the state code, so "IXTEVEL..."
+                    // Characters 5-6 of the control name give the state code, so "OLTSTMN..."
                     // passes "MN". Renaming the control would break this.
                     frmHelpShow helpWindow = new frmHelpShow(this.Name.Substring(5, 2), dtblFileName);
                     helpWindow.ShowDialog();
@@ -576,7 +576,7 @@ private void CalculateRefundMeter()
             // and the back handler runs, so the user lands on the previous page instead.
             if (TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new Object(), new System.EventArgs());
             }
             // The base dispose only runs when no validation error is left, so an error leaves this
@@ -861,7 +861,7 @@ private void CalculateRefundMeter()
             this.Controls.Add(this.lblLvwMnLn8Grade);
             this.Controls.Add(this.lblLvwMnLn8ChldFirstName);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELEduExpChildSumm";
+            this.Name = "OLTSTMNEduExpChildSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblcodeElrevan);
             this.Controls.Add(this.lblCodeDesc);
             this.Controls.Add(this.lblEstimatedTax);
-            this.Name = "IXTEVELFEDCHNG";
+            this.Name = "OLTSTMNFEDCHNG";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboMnCodeDesc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproSummarySec)).EndInit();

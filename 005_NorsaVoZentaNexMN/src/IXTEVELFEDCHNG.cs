@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.MN
             ApplyTheme();
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
             
-            ContextMenuStrip objCMS = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip objCMS = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = objCMS;
             // The delete item is disabled because this screen has no delete action.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -108,13 +108,13 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     // Load errors are only logged. The screen still opens, with an empty code and
                     // a zero amount.
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Err.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Err.Message.ToString());
                 }
 
             }
             if (NorsaVo.TalviRel.BraneNo.canShowBackButton("MN"))
             {
-                Infragistics.Win.Misc.UltraButton cmdOLTBack = NorsaVo.TalviRel.BraneNo.buildOLTBackButton();
+                Infragistics.Win.Misc.UltraButton cmdOLTBack = NorsaVo.TalviRel.BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new EventHandler(cmdOLTBack_Click);
                 cmdOLTBack.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 // The Back button keeps its own X position but is aligned vertically with Save &
@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.MN
                 {
                     // A failed insert or update is only logged. blnErrFlag stays false, so the
                     // caller still leaves the screen as if the save had worked.
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, updateerr.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, updateerr.Message.ToString());
                 }
 
             }
@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cboMnCodeDesc.SelectedIndex < 0)
                 {
                     errproSummarySec.SetError(cboMnCodeDesc, "Select the Code Description");
-                    cboMnCodeDesc.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboMnCodeDesc.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     this.blnErrFlag = true;
                 }
             }
@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtTableList.Rows.Add(OLTControlTag);
                     }
                     // Characters 5 and 6 of the control name are passed as the state. For
-                    // "IXTEVELFEDCHNG" this gives "MN".
+                    // "OLTSTMNFEDCHNG" this gives "MN".
                     NorsaVo.TalviRel.frmHelpShow objHelpForm = new frmHelpShow(this.Name.Substring(5, 2), dtTableList);
                     objHelpForm.ShowDialog();
                 }

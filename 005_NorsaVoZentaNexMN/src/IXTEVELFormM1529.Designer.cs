@@ -138,7 +138,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.rdoMnM1529Ind);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMnM1529IndHead);
-            this.Name = "IXTEVELFormM1529";
+            this.Name = "OLTSTMNFormM1529";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnM1529Ind)).EndInit();
             this.ResumeLayout(false);

@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
 
                     // Characters 5 and 6 of the control name are the state code. For
-                    // "IXTEVELFormM1529" this gives "MN".
+                    // "OLTSTMNFormM1529" this gives "MN".
                     frmHelpShow lobjFHelp = new frmHelpShow(this.Name.Substring(5, 2), FullSearchTable1);
                     lobjFHelp.ShowDialog();
                 }

@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtbl.Rows.Add(new object[] { FAQILst });
                     }
 
-                    // Name is "IXTEVELFormM1529Trustee", so Substring(5, 2) yields "MN". Renaming
+                    // Name is "OLTSTMNFormM1529Trustee", so Substring(5, 2) yields "MN". Renaming
                     // the control changes this code, and a name shorter than seven characters
                     // throws.
                     NorsaVo.TalviRel.frmHelpShow objForm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbl);
@@ -640,7 +640,7 @@ namespace NorsaVo.ZentaNex.MN
           
             this.Controls.Add(this.lblETP);
             this.Controls.Add(this.lblHR1);
-            this.Name = "IXTEVELFormM1529Trustee";
+            this.Name = "OLTSTMNFormM1529Trustee";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdMNM1529SummaryDelete);
             this.Controls.Add(this.cmdMNM1529SummaryEdit);
             this.Controls.Add(this.cmdMNM1529SummaryAdd);
-            this.Name = "IXTEVELFormM1529TrusteeSumm";
+            this.Name = "OLTSTMNFormM1529TrusteeSumm";
             this.Size = new System.Drawing.Size(601, 623);
             this.pnlMN529Info.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnM1529SubCdtInd)).EndInit();

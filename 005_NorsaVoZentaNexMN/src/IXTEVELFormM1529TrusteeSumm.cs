@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtbFileName.Rows.Add(new object[] { strHelpImage });
                     }
                     // Characters 5 and 6 of this control's name give the state code. For
-                    // "IXTEVELFormM1529TrusteeSumm" that is "MN", so renaming the class changes
+                    // "OLTSTMNFormM1529TrusteeSumm" that is "MN", so renaming the class changes
                     // the help lookup.
                     frmHelpShow myfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtbFileName);
                     myfrmHelpShow.ShowDialog();

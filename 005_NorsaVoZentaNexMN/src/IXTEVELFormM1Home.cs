@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.MN
                         olthelpTable.Rows.Add(strHelpFileName);
                     }
                     // The two characters at index 5 of the control name are the state code; for
-                    // "IXTEVELFormM1Home" that gives "MN".
+                    // "OLTSTMNFormM1Home" that gives "MN".
                     frmHelpShow objHelpForm = new frmHelpShow(this.Name.Substring(5, 2), olthelpTable);
                     objHelpForm.ShowDialog();
                 }
@@ -751,7 +751,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblM1HomeHead);
-            this.Name = "IXTEVELFormM1Home";
+            this.Name = "OLTSTMNFormM1Home";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

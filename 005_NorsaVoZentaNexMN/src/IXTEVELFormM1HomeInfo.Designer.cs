@@ -820,7 +820,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblETP);
             this.Controls.Add(this.lblHR1);
-            this.Name = "IXTEVELFormM1HomeInfo";
+            this.Name = "OLTSTMNFormM1HomeInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboMnM1HomeAccOpnYr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnM1HomeBenNamYr)).EndInit();

@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdMNMOVESummaryDelete);
             this.Controls.Add(this.cmdMNMOVESummaryEdit);
             this.Controls.Add(this.cmdMNMOVESummaryAdd);
-            this.Name = "IXTEVELFormM1MoveSummary";
+            this.Name = "OLTSTMNFormM1MoveSummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

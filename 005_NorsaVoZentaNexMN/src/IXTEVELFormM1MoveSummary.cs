@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtHelpPage.Rows.Add(HelpPageName);
                     }
                     // The state code is taken from characters 5–6 of the control name. For
-                    // "IXTEVELFormM1MoveSummary" that gives "MN".
+                    // "OLTSTMNFormM1MoveSummary" that gives "MN".
                     NorsaVo.TalviRel.frmHelpShow frmHelpPage = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpPage);
                     frmHelpPage.ShowDialog();
                 }

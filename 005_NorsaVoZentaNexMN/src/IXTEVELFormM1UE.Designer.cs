@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdMNUESummaryDelete);
             this.Controls.Add(this.cmdMNUESummaryEdit);
             this.Controls.Add(this.cmdMNUESummaryAdd);
-            this.Name = "IXTEVELFormM1UE";
+            this.Name = "OLTSTMNFormM1UE";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

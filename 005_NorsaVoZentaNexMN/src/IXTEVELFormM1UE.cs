@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.MN
                     dt.Rows.Add(strInput);
                 }
                 // Characters 5 and 6 of the control name give the state code. For
-                // "IXTEVELFormM1UE" that is "MN".
+                // "OLTSTMNFormM1UE" that is "MN".
                 frmHelpShow ObjfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                 ObjfrmHelpShow.ShowDialog();      
             }

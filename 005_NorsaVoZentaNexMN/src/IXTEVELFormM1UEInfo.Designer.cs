@@ -664,7 +664,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblETP);
             this.Controls.Add(this.lblHR1);
-            this.Name = "IXTEVELFormM1UEInfo";
+            this.Name = "OLTSTMNFormM1UEInfo";
             this.Size = new System.Drawing.Size(601, 562);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnEmpCovDepTranInd)).EndInit();

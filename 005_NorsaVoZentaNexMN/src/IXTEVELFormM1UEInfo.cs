@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.MN
                     {
                         CustSet.Rows.Add(fn);
                     }
-                    // Characters 5 and 6 of "IXTEVELFormM1UEInfo" give "MN".
+                    // Characters 5 and 6 of "OLTSTMNFormM1UEInfo" give "MN".
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), CustSet);
                     frm.ShowDialog();
                 }

@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtHelpFiles.Rows.Add(strFileName);
                     }
                     // Characters 5 and 6 of the control name give the state code. For
-                    // "IXTEVELFormM1UEVehicleSumm" this is "MN".
+                    // "OLTSTMNFormM1UEVehicleSumm" this is "MN".
                     frmHelpShow theHelpFile = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
                     theHelpFile.ShowDialog();
                 }
@@ -739,7 +739,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdMNM1UEVehSummaryDelete);
             this.Controls.Add(this.cmdMNM1UEVehSummaryEdit);
             this.Controls.Add(this.cmdMNM1UEVehSummaryAdd);
-            this.Name = "IXTEVELFormM1UEVehicleSumm";
+            this.Name = "OLTSTMNFormM1UEVehicleSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.MN
 						dataTable.Rows.Add(new object[] { text });
 					}
 					// Characters 5 and 6 of this control's name are passed as the state code; in
-					// "IXTEVELIncomeChkList" they are "MN".
+					// "OLTSTMNIncomeChkList" they are "MN".
 					new frmHelpShow(Name.Substring(5, 2), dataTable).ShowDialog();
 				}
 			}
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.MN
 			}
 			if (BraneNo.gblnVerifySTCalBlockEvent)
 			{
-				XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+				XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
 				cmdJALVOTIXBack_Click(new object(), new EventArgs());
 			}
 			if (!blnErrFlag && disposing && components != null)
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.MN
 			Controls.Add(lblHR1);
 			Controls.Add(lblIncChkListHead);
 			ForeColor = System.Drawing.Color.Black;
-			Name = "IXTEVELIncomeChkList";
+			Name = "OLTSTMNIncomeChkList";
 			Size = new System.Drawing.Size(601, 452);
 			ResumeLayout(false);
 			PerformLayout();

@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.MN
 				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
 			}
 			if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange) {
-				ZentaNex.OLTSTFunctions.STMNVerfiyDet();
+				MN.OLTSTFunctions.STMNVerfiyDet();
 			}
 			if (NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing || (blnErrFlag && NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked)) {
 				if (NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked) {
@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.MN
 				NorsaVo.TalviRel.BraneNo.gblnUserInputErrFlag = false;
 			}
 			if(NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent) {
-				NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+				NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
 				cmdJALVOTIXBack_Click(new object(), new EventArgs());
 			}
 			if(!blnErrFlag) {
@@ -951,7 +951,7 @@ namespace NorsaVo.ZentaNex.MN
 			this.Controls.Add(this.lblHR1);
 			this.Controls.Add(this.lblJobz);
 			this.ForeColor = System.Drawing.Color.Black;
-			this.Name = "IXTEVELJobzSecA";
+			this.Name = "OLTSTMNJobzSecA";
 			this.Size = new System.Drawing.Size(601, 452);
 			((System.ComponentModel.ISupportInitialize)(this.rdoJobzBusiRelocateInd)).EndInit();
 			this.ResumeLayout(false);

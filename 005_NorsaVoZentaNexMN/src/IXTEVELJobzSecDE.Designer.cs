@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
             if (blnErrFlag == false)
@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblJobz);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELJobzSecDE";
+            this.Name = "OLTSTMNJobzSecDE";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

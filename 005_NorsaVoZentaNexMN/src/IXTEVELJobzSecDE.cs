@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
 
                     // The first argument is taken from this control's own name: characters 5 and 6
-                    // of "IXTEVELJobzSecDE" give "MN". Renaming the control changes this value,
+                    // of "OLTSTMNJobzSecDE" give "MN". Renaming the control changes this value,
                     // and a name shorter than 7 characters throws.
                     TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5, 2), dt_tempFAQ);
                     frmHelp.ShowDialog();

@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMNKFNCMainHead);
-            this.Name = "IXTEVELKFNC";
+            this.Name = "OLTSTMNKFNC";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

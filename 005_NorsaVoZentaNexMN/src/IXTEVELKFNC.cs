@@ -286,7 +286,7 @@ namespace NorsaVo.ZentaNex.MN
                         FAQTable.Rows.Add(strFAQCode);
                     }
 
-                    // Characters 5–6 of the control name are the state code. For "IXTEVELKFNC"
+                    // Characters 5–6 of the control name are the state code. For "OLTSTMNKFNC"
                     // this is "MN", so the name must keep the "OLTST" prefix.
                     frmHelpShow objHelpShow = new frmHelpShow(this.Name.Substring(5, 2), FAQTable);
                     objHelpShow.ShowDialog();

@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtHelp.Rows.Add(new object[] { strFAQTag });
                     }
                     // Characters 5 to 6 of this control's name give the state code; for
-                    // "IXTEVELKPINC" that is "MN".
+                    // "OLTSTMNKPINC" that is "MN".
                     frmHelpShow ufrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     ufrmHelpShow.ShowDialog();
                 }
@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMNKPINCMainHead);
-            this.Name = "IXTEVELKPINC";
+            this.Name = "OLTSTMNKPINC";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

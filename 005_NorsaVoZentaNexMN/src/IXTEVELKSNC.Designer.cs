@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMNKSNCMainHead);
-            this.Name = "IXTEVELKSNC";
+            this.Name = "OLTSTMNKSNC";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

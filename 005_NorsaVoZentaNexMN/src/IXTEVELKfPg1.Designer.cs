@@ -1228,7 +1228,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.pnlAddress);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "IXTEVELKfPg1";
+            this.Name = "OLTSTMNKfPg1";
             this.Size = new System.Drawing.Size(801, 681);
             ((System.ComponentModel.ISupportInitialize)(this.cboState)).EndInit();
             this.pnlAddress.ResumeLayout(false);

@@ -2005,7 +2005,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblKfInfo);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Name = "IXTEVELKfPg2";
+            this.Name = "OLTSTMNKfPg2";
             this.Size = new System.Drawing.Size(901, 1830);
             ((System.ComponentModel.ISupportInitialize)(this.errproMNKF)).EndInit();
             this.ResumeLayout(false);

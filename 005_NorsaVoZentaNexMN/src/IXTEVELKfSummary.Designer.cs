@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblEstimatedTax);
-            this.Name = "IXTEVELKfSummary";
+            this.Name = "OLTSTMNKfSummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtHelp.Rows.Add(new object[] { helpTag });
                     }
                     // Takes two characters starting at index 5 of the control name. For
-                    // "IXTEVELKfSummary" this gives "MN". A name shorter than 7 characters throws.
+                    // "OLTSTMNKfSummary" this gives "MN". A name shorter than 7 characters throws.
                     frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     help.ShowDialog();
                 }

@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
             if (!blnErrFlag)
@@ -1251,7 +1251,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.pnlForeignAddress);
             this.Controls.Add(this.pnlAddress);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELKpiPg1";
+            this.Name = "OLTSTMNKpiPg1";
             this.Size = new System.Drawing.Size(601, 567);
             ((System.ComponentModel.ISupportInitialize)(this.cboKpiFiscalEndYear)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboKpiFiscalEndDay)).EndInit();

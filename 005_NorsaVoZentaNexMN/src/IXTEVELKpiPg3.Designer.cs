@@ -784,7 +784,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblKpiInfo);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Name = "IXTEVELKpiPg3";
+            this.Name = "OLTSTMNKpiPg3";
             this.Size = new System.Drawing.Size(902, 695);
             ((System.ComponentModel.ISupportInitialize)(this.errproMNKPI)).EndInit();
             this.ResumeLayout(false);

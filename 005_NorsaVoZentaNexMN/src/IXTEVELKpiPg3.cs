@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.MN
 
             
             DataTable dtbData;
-            ContextMenuStrip Menu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip Menu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = Menu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 
@@ -62,12 +62,12 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception exp)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
             }
 
             if (BraneNo.canShowBackButton("MN"))
             {
-                Infragistics.Win.Misc.UltraButton ctrlBackButton = BraneNo.buildOLTBackButton();
+                Infragistics.Win.Misc.UltraButton ctrlBackButton = BraneNo.buildJALVOTIXBackButton();
                 ctrlBackButton.Click += new System.EventHandler(this.cmdOLTBack_Click);
                 ctrlBackButton.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 ctrlBackButton.Location = new System.Drawing.Point(ctrlBackButton.Location.X, cmdOLTSaveandContinue.Location.Y);
@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception exp)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
                 }
             }
 
@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (BraneNo.FormatDouble(txtKpiAppPercentage.JALVOTIXText) > 1 || txtKpiAppPercentage.JALVOTIXText == "")
                 {
                     this.errproMNKPI.SetError(this.txtKpiAppPercentage, "Apportionment Factor must not exceed greater than one.");
-                    txtKpiAppPercentage.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtKpiAppPercentage.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtKpiAppPercentage.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.MN
 
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdOLTBack_Click(new object(), new System.EventArgs());
             }
             if (!blnErrFlag)

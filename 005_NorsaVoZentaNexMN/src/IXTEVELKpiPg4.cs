@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtbl.Rows.Add(strFileName);
                     }
                     // Characters 5-6 of this control's name give the state code. For
-                    // "IXTEVELKpiPg4" that is "MN".
+                    // "OLTSTMNKpiPg4" that is "MN".
                     frmHelpShow myHelpForm = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     myHelpForm.ShowDialog();
                 }
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.MN
             // and a back step is taken to reach it.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -1036,7 +1036,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblKpiInfo);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELKpiPg4";
+            this.Name = "OLTSTMNKpiPg4";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoKpiWithheldAwcInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproPartnershipSec)).EndInit();

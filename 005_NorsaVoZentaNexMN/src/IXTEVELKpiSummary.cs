@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtHelpFileNames.Rows.Add(new object[] { strFile });
                     }
                     // Characters 5 and 6 of the control name give the state code. For
-                    // "IXTEVELKpiSummary" this is "MN".
+                    // "OLTSTMNKpiSummary" this is "MN".
                     frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFileNames);
                     objfrmHelpShow.ShowDialog();
                 }
@@ -655,7 +655,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblEstimatedTax);
-            this.Name = "IXTEVELKpiSummary";
+            this.Name = "OLTSTMNKpiSummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

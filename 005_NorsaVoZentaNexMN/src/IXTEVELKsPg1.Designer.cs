@@ -1209,7 +1209,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblKsInfo);
             this.Controls.Add(this.pnlForeignAddress);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELKsPg1";
+            this.Name = "OLTSTMNKsPg1";
             this.Size = new System.Drawing.Size(601, 583);
             this.pnlAddressQuestion.ResumeLayout(false);
             this.pnlAddressQuestion.PerformLayout();

@@ -877,7 +877,7 @@ namespace NorsaVo.ZentaNex.MN
             #endregion
             if (BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 

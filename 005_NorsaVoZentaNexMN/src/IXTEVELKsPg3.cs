@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.MN
             // session history before the back action runs, so going back lands on it.
             if (TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 // Call back button functionality
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
@@ -1378,7 +1378,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblKsInfo);
             this.ForeColor = Color.Black;
             this.Margin = new Padding(4, 5, 4, 5);
-            this.Name = "IXTEVELKsPg3";
+            this.Name = "OLTSTMNKsPg3";
             this.Size = new Size(902, 772);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -807,7 +807,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblKsInfo);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELKsPg4";
+            this.Name = "OLTSTMNKsPg4";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoKsWithheldAwcInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproPartnershipSec)).EndInit();

@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtHelpFiles.Rows.Add(new object[] { strHelpIDs });
                     }
                     // Characters 5 and 6 of the control name give the state code. For
-                    // "IXTEVELKsSummary" that is "MN".
+                    // "OLTSTMNKsSummary" that is "MN".
                     NorsaVo.TalviRel.frmHelpShow helpWnd = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
                     helpWnd.ShowDialog();
                 }
@@ -650,7 +650,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblEstimatedTax);
-            this.Name = "IXTEVELKsSummary";
+            this.Name = "OLTSTMNKsSummary";
             this.Size = new System.Drawing.Size(601, 451);
             this.ResumeLayout(false);
 

@@ -807,7 +807,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cboMnM1HomeWthDrwDay);
             this.Controls.Add(this.cboMnM1HomeWthDrwMon);
             this.Controls.Add(this.lblMnM1HomeWthDrwDate);
-            this.Name = "IXTEVELM1HomeWithDrawInfo";
+            this.Name = "OLTSTMNM1HomeWithDrawInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboMnM1HomeWthDrwYr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnM1HomeWthDrwDay)).EndInit();

@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdMNM1HomeSummaryDelete);
             this.Controls.Add(this.cmdMNM1HomeSummaryEdit);
             this.Controls.Add(this.cmdMNM1HomeSummaryAdd);
-            this.Name = "IXTEVELM1HomeWithDrawSumry";
+            this.Name = "OLTSTMNM1HomeWithDrawSumry";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
         }

@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.MN {
                         dt.Rows.Add(new[] { strona });
                     }
                     // Characters 5 and 6 of this control's name give the state code:
-                    // "IXTEVELMHPCred" yields "MN". This needs a name of at least 7 characters.
+                    // "OLTSTMNMHPCred" yields "MN". This needs a name of at least 7 characters.
                     frmHelpShow hs1 = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     hs1.ShowDialog();
                 }
@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.MN {
             this.Controls.Add(this.lblMnCharitableCont);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblSubtractions);
-            this.Name = "IXTEVELMHPCred";
+            this.Name = "OLTSTMNMHPCred";
             this.Size = new System.Drawing.Size(855, 449);
             this.ResumeLayout(false);
             this.PerformLayout();

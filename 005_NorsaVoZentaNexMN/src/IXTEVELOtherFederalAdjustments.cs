@@ -805,7 +805,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
                     else
                         dtHelpFiles.Rows.Add(new object[] { strTag });
-                    // Characters 5 and 6 of this control's name, "IXTEVELOtherFederalAdjustments",
+                    // Characters 5 and 6 of this control's name, "OLTSTMNOtherFederalAdjustments",
                     // give "MN", the state passed to the help form.
                     TalviRel.frmHelpShow frmHelpData = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
                     frmHelpData.ShowDialog();
@@ -930,7 +930,7 @@ namespace NorsaVo.ZentaNex.MN
             // there. That handler skips its own Dispose call while this flag is set.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
             // While errors remain, the components and the base control are not disposed, so the
@@ -2102,7 +2102,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblOtherFederalAdjustmentsInfo);
             this.Controls.Add(this.lblTuitionFees);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELOtherFederalAdjustments";
+            this.Name = "OLTSTMNOtherFederalAdjustments";
             this.Size = new System.Drawing.Size(614, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errProGeneralSec)).EndInit();
             this.ResumeLayout(false);

@@ -970,7 +970,7 @@ namespace NorsaVo.ZentaNex.MN
             // the back handler is run with a dummy sender to rebuild the previous page.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary","MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary","MN");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (blnErrFlag == false)
@@ -1963,7 +1963,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblFederalCapitalGainElrevan);
             this.Controls.Add(this.lblCapitalGains);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELOtherFederalIncome";
+            this.Name = "OLTSTMNOtherFederalIncome";
             this.Size = new System.Drawing.Size(601, 452);
             this.pnlOtherFedIncome.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.errproGeneralSec)).EndInit();

@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblRefundDirDeposit);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
-            this.Name = "IXTEVELPRPDFSummary";
+            this.Name = "OLTSTMNPRPDFSummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.pnlMnprTrans.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnPrTransmitInd)).EndInit();

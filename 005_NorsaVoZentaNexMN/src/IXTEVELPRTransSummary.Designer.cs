@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblF4868Note2);
             this.Controls.Add(this.lblF4868NoteHead);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
-            this.Name = "IXTEVELPRTransSummary";
+            this.Name = "OLTSTMNPRTransSummary";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.dgvShowPDFSummary)).EndInit();
             this.ResumeLayout(false);

@@ -117,11 +117,11 @@ namespace NorsaVo.ZentaNex.MN
 
             DataTable dtstPdfForm = new DataTable();
 
-            Assembly assembly = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + @"/JALVOTIXClassLibraries/NorsaVo.ZentaNex.LorraLio.dll");
+            Assembly assembly = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + @"/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTSTMNFormBase.dll");
 
             // The type name is matched ignoring case. Because throwOnError is false, a missing
             // type gives null rather than an exception at this call.
-            Type typeToInstantiate = assembly.GetType("NorsaVo.ZentaNex.LorraLio.IXTEVELPropFiledFormsList",false,true);
+            Type typeToInstantiate = assembly.GetType("NorsaVo.ZentaNex.OLTSTMNFormBase.OLTSTMNPropFiledFormsList",false,true);
 
             object objToInstantiate = Activator.CreateInstance(typeToInstantiate);
 

@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             if (TalviRel.BraneNo.gblnVerifySTCalBlockEvent)
             {
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
             if (blnErrFlag == false)
@@ -1591,7 +1591,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.label1);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELPartyearInfo";
+            this.Name = "OLTSTMNPartyearInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoResidentType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboPrNonResiSt)).EndInit();

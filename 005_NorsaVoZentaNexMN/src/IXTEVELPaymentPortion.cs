@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtHelpTopics.Rows.Add(strHPKey);
                     }
                     // Substring(5, 2) takes the two characters after the five-character prefix of
-                    // this.Name. For "IXTEVELPaymentPortion" that gives "MN", so renaming the
+                    // this.Name. For "OLTSTMNPaymentPortion" that gives "MN", so renaming the
                     // control changes which help set opens. Names shorter than seven characters
                     // throw here.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpTopics);
@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblPenaltyHead);
-            this.Name = "IXTEVELPaymentPortion";
+            this.Name = "OLTSTMNPaymentPortion";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
         }

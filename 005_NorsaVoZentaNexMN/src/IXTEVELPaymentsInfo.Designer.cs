@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.MN
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance19.BackColor = System.Drawing.Color.White;
-            appearance19.Image = global::NorsaVo.ZentaNex.IXTEVELResource.HelpIndiv;
+            appearance19.Image = global::NorsaVo.ZentaNex.MN.IXTEVELResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance19;
             this.cmdHelp.BackColorInternal = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblEstimatedTax);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELPaymentsInfo";
+            this.Name = "OLTSTMNPaymentsInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboPaymentYear)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboPaymentDay)).EndInit();

@@ -27,9 +27,9 @@ namespace NorsaVo.ZentaNex.MN
             int iTaxYear = BraneNo.TaxYear;
             for (int intCtr = 0; intCtr < rdoQuarterInd.Items.Count; intCtr++)
             {
-                rdoQuarterInd.Items[intCtr].DisplayText = BraneNo.OLTTaxYearLabel(rdoQuarterInd.Items[intCtr].DisplayText);
+                rdoQuarterInd.Items[intCtr].DisplayText = BraneNo.JALVOTIXTaxYearLabel(rdoQuarterInd.Items[intCtr].DisplayText);
             }
-            ContextMenuStrip oResContextMenu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip oResContextMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = oResContextMenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(OLTHelp_ContextMenu);
@@ -75,12 +75,12 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception e)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
             if (BraneNo.canShowBackButton("MN"))
             {
-                UltraButton BackButton = BraneNo.buildOLTBackButton();
+                UltraButton BackButton = BraneNo.buildJALVOTIXBackButton();
                 BackButton.Click += new System.EventHandler(this.cmdOLTBack_Click);
                 BackButton.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 BackButton.Location = new System.Drawing.Point(BackButton.Location.X, cmdOLTSaveandContinue.Location.Y);
@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception e)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cboPaymentDay.SelectedIndex == -1 || cboPaymentDay.SelectedIndex == 0)
                 {
                     errproPaymentSec.SetError(cboPaymentDay, BraneNo.getErrorMessage("DayErr"));
-                    cboPaymentDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboPaymentDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cboPaymentMon.SelectedIndex == -1 || cboPaymentMon.SelectedIndex == 0)
                 {
                     errproPaymentSec.SetError(cboPaymentMon, BraneNo.getErrorMessage("MonthErr"));
-                    cboPaymentMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboPaymentMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cboPaymentYear.SelectedIndex == -1 || cboPaymentYear.SelectedIndex == 0)
                 {
                     errproPaymentSec.SetError(cboPaymentYear, BraneNo.getErrorMessage("YearErr"));
-                    cboPaymentYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboPaymentYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -247,9 +247,9 @@ namespace NorsaVo.ZentaNex.MN
                         {
                             errproPaymentSec.SetError(cboPaymentYear, BraneNo.getErrorMessage("DateErr"));
                         }
-                        cboPaymentDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboPaymentMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboPaymentYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboPaymentDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboPaymentMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboPaymentYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdOLTBack_Click(new Object(), new System.EventArgs());
             }
             if (blnErrFlag == false)

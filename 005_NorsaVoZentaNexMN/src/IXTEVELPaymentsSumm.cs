@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtHelpFiles.Rows.Add(helpTag);
                     }
                     // Characters 5 and 6 of the control name give the state code. For example,
-                    // "IXTEVELPaymentsSumm" gives "MN".
+                    // "OLTSTMNPaymentsSumm" gives "MN".
                     frmHelpShow OLTST = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
                     OLTST.ShowDialog();
                 }
@@ -563,7 +563,7 @@ namespace NorsaVo.ZentaNex.MN
             // control is gone.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new System.Object(), new System.EventArgs());
             }
 
@@ -796,7 +796,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblEstimatedTax);
             this.Controls.Add(this.lvwEstimatedTaxSumm);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELPaymentsSumm";
+            this.Name = "OLTSTMNPaymentsSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
         }

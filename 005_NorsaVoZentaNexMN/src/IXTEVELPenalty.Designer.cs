@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblPenaltyHead);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "IXTEVELPenalty";
+            this.Name = "OLTSTMNPenalty";
             this.Size = new System.Drawing.Size(801, 556);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMn15FarmInd)).EndInit();
             this.pnlShortMethod.ResumeLayout(false);

@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.MN
             BraneNo.gstrControlName = this.Name;
 
             //Context Menu
-            ContextMenuStrip mnuOLTContext = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip mnuOLTContext = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = mnuOLTContext;
 
             //Disable Delete, as not required (Continue those features except for Delete screen)
@@ -148,19 +148,19 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception ex)
             {
-                BraneNo.OLTStoreException(
+                BraneNo.JALVOTIXStoreException(
                                             BraneNo.gstrRegionName,
                                             BraneNo.gstrControlName,
                                              ex.Message.ToString());
             }
 
             //SPD #42 Starts - Revised Changes
-            lblMn15PrevYr19IncTax.Text = BraneNo.OLTTaxYearLabel(lblMn15PrevYr19IncTax.Text);
-            lblMn15PrevYr18IncTax.Text = BraneNo.OLTTaxYearLabel(lblMn15PrevYr18IncTax.Text);
+            lblMn15PrevYr19IncTax.Text = BraneNo.JALVOTIXTaxYearLabel(lblMn15PrevYr19IncTax.Text);
+            lblMn15PrevYr18IncTax.Text = BraneNo.JALVOTIXTaxYearLabel(lblMn15PrevYr18IncTax.Text);
 
-            lblMn15FarmExcepInd.Text = BraneNo.OLTTaxYearLabel(lblMn15FarmExcepInd.Text);//SPD #62
-            lblMn15FarmExcepInd1.Text = BraneNo.OLTTaxYearLabel(lblMn15FarmExcepInd1.Text);//SPD #62
-            lblMn15PvyrFedAgiInd.Text = BraneNo.OLTTaxYearLabel(lblMn15PvyrFedAgiInd.Text);//SPD #65
+            lblMn15FarmExcepInd.Text = BraneNo.JALVOTIXTaxYearLabel(lblMn15FarmExcepInd.Text);//SPD #62
+            lblMn15FarmExcepInd1.Text = BraneNo.JALVOTIXTaxYearLabel(lblMn15FarmExcepInd1.Text);//SPD #62
+            lblMn15PvyrFedAgiInd.Text = BraneNo.JALVOTIXTaxYearLabel(lblMn15PvyrFedAgiInd.Text);//SPD #65
 
             //SPD #42 Ends
 
@@ -174,7 +174,7 @@ namespace NorsaVo.ZentaNex.MN
             // Back Button Click event add
             if (BraneNo.canShowBackButton("MN"))
             {
-                UltraButton OLTBacknext = BraneNo.buildOLTBackButton();
+                UltraButton OLTBacknext = BraneNo.buildJALVOTIXBackButton();
                 OLTBacknext.Click += new System.EventHandler(this.cmdOLTBack_Click);
                 OLTBacknext.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 // The back button is lined up with the Save & Continue button on the vertical
@@ -436,11 +436,11 @@ namespace NorsaVo.ZentaNex.MN
                     {
                         // Farmers use 66.7% of current tax and everyone else uses 90%, e.g. tax
                         // 1000 gives 667 or 900.
-                        mn15_ln4_elrevan = BraneNo.OLTRound(mn15_inc_tax * 0.667);
+                        mn15_ln4_elrevan = BraneNo.JALVOTIXRound(mn15_inc_tax * 0.667);
                     }
                     else
                     {
-                        mn15_ln4_elrevan = BraneNo.OLTRound(mn15_inc_tax * 0.9);
+                        mn15_ln4_elrevan = BraneNo.JALVOTIXRound(mn15_inc_tax * 0.9);
                     }
 
                     mn15_prev_yr_tax = 0.0;
@@ -458,11 +458,11 @@ namespace NorsaVo.ZentaNex.MN
                     }
 
                     //SPD #65 Starts
-                    short_tax = BraneNo.OLTRound(BraneNo.OLTRound(mn15_prev_yr_tax1) * 0.75);
+                    short_tax = BraneNo.JALVOTIXRound(BraneNo.JALVOTIXRound(mn15_prev_yr_tax1) * 0.75);
                     //SPD #65 END
                     
                     //SPD #65 starts
-                    double mn15_prev_yr_tax4 = BraneNo.OLTMaxMin("MIN", mn15_prev_yr_tax3, short_tax);
+                    double mn15_prev_yr_tax4 = BraneNo.JALVOTIXMaxMin("MIN", mn15_prev_yr_tax3, short_tax);
                     //SPD #65 ends
 
                     mn15_prev_yr_tax = mn15_prev_yr_tax3;
@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception ex)
                 {
-                    TalviRel.BraneNo.OLTStoreException(
+                    TalviRel.BraneNo.JALVOTIXStoreException(
                                                 NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                 NorsaVo.TalviRel.BraneNo.gstrControlName,
                                                 ex.Message.ToString());
@@ -563,7 +563,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
 
                     // Characters 5 and 6 of the control name give the state code, e.g. "MN" from
-                    // "IXTEVELPenalty". A name shorter than seven characters would throw here.
+                    // "OLTSTMNPenalty". A name shorter than seven characters would throw here.
                     frmHelpShow objhelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     objhelp.ShowDialog();
                 }
@@ -685,7 +685,7 @@ namespace NorsaVo.ZentaNex.MN
             {
                 // A blocked verify event records the tax summary in history and then follows the
                 // back path to leave this screen.
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 this.cmdOLTBack_Click(new Object(), new EventArgs());
             }
             // While an error is pending, base disposal is skipped, which keeps the control and its

@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.lblLvwCoocuPNomon);
             this.Controls.Add(this.lblLvwCooccupName);
-            this.Name = "IXTEVELPropTaxCooccupant";
+            this.Name = "OLTSTMNPropTaxCooccupant";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.MN
                         tblFAQCurrCRT.Rows.Add(strHelpFileName);
                     }
                     // Characters 5 and 6 of the control name give the state code. For
-                    // "IXTEVELPropTaxCooccupant" that is "MN".
+                    // "OLTSTMNPropTaxCooccupant" that is "MN".
                     frmHelpShow showCurrentFAQHelp = new frmHelpShow(this.Name.Substring(5, 2), tblFAQCurrCRT);
                     showCurrentFAQHelp.ShowDialog();
                 }

@@ -756,7 +756,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblEstimatedTax);
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Name = "IXTEVELPropTaxCooccupantInfo";
+            this.Name = "OLTSTMNPropTaxCooccupantInfo";
             this.Size = new System.Drawing.Size(902, 982);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnPrAge65DisabledInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproStatement)).EndInit();

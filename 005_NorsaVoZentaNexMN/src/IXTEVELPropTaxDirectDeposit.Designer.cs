@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
-                NorsaVo.ZentaNex.OLTSTFunctions.STMNVerfiyDet();
+                NorsaVo.ZentaNex.MN.OLTSTFunctions.STMNVerfiyDet();
             }
           
             if (NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing 
@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.MN
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent)//if tax meter is calculated while outside the page
             {
-                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblPropTaxRefundInfo);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELPropTaxDirectDeposit";
+            this.Name = "OLTSTMNPropTaxDirectDeposit";
             this.Size = new System.Drawing.Size(601, 452);
             this.pnlPropTaxBankInfo.ResumeLayout(false);
             this.pnlPropTaxBankInfo.PerformLayout();

@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.MN
             // state tab was not switched while going back; entry [1] names the page to build.
             if (strBackRetVal.Length != 0 && NorsaVo.TalviRel.BraneNo.gblnIsStateTabChangedOnBack == false)
             {
-                UserControl addObject = (UserControl)NorsaVo.ZentaNex.IXTEVELFlowNav.getEqualPageObject(strBackRetVal[1]);
+                UserControl addObject = (UserControl)NorsaVo.ZentaNex.MN.IXTEVELFlowNav.getEqualPageObject(strBackRetVal[1]);
                 addObject.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(addObject);
             }

@@ -397,7 +397,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblPropTaxGeneralInfo);
-            this.Name = "IXTEVELPropTaxGenInfo";
+            this.Name = "OLTSTMNPropTaxGenInfo";
             this.Size = new System.Drawing.Size(601, 616);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnPrFilingInd)).EndInit();
             this.pnlGenInfo.ResumeLayout(false);

@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
 
                     // The two characters at index 5 of the control name pick the help set; for
-                    // "IXTEVELPropTaxGenInfo" that gives "MN". Renaming the control changes which
+                    // "OLTSTMNPropTaxGenInfo" that gives "MN". Renaming the control changes which
                     // help is shown.
                     frmHelpShow objfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblManualTable);
                     objfrmHelpShow.ShowDialog();
@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             if (BraneNo.gblnVerifySTCalBlockEvent == true)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
             }
             if (blnErrFlag == false) //If there is an error then move back to the same form, 
             {                       //Blocked that since it will be calling the dispose on button click.

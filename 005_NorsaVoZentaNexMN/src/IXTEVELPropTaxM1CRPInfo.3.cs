@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cboMnCrpFromMonth.SelectedIndex == -1)
                 {
                     errproCRP.SetError(cboMnCrpFromMonth, BraneNo.getErrorMessage("MonthErr"));
-                    cboMnCrpFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMnCrpFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cboMnCrpFromDay.SelectedIndex == -1)
                 {
                     errproCRP.SetError(cboMnCrpFromDay, BraneNo.getErrorMessage("DayErr"));
-                    cboMnCrpFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMnCrpFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnCrpPropertyId.JALVOTIXText == "" || txtMnCrpPropertyId.JALVOTIXText.Length == 0 || BraneNo.FixText(txtMnCrpPropertyId.JALVOTIXText) == "")
                 {
                     errproCRP.SetError(txtMnCrpPropertyId, BraneNo.getErrorMessage("Please Enter Valid Property ID"));
-                    txtMnCrpPropertyId.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnCrpPropertyId.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnCrpPropertyId.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -93,9 +93,9 @@ namespace NorsaVo.ZentaNex.MN
                     {
                         errproCRP.SetError(cboMnCrpFromYear, BraneNo.getErrorMessage("DateErr"));
                     }
-                    cboMnCrpFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMnCrpFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMnCrpFromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMnCrpFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMnCrpFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMnCrpFromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -107,7 +107,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cboMnCrpToMonth.SelectedIndex == -1)
                 {
                     errproCRP.SetError(cboMnCrpToMonth, BraneNo.getErrorMessage("MonthErr"));
-                    cboMnCrpToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMnCrpToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cboMnCrpToDay.SelectedIndex == -1)
                 {
                     errproCRP.SetError(cboMnCrpToDay, BraneNo.getErrorMessage("DayErr"));
-                    cboMnCrpToDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMnCrpToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -149,9 +149,9 @@ namespace NorsaVo.ZentaNex.MN
                     {
                         errproCRP.SetError(cboMnCrpToYear, BraneNo.getErrorMessage("DateErr"));
                     }
-                    cboMnCrpToDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMnCrpToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMnCrpToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMnCrpToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMnCrpToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMnCrpToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -163,12 +163,12 @@ namespace NorsaVo.ZentaNex.MN
             if (BraneNo.FormatAmount(cboMnCrpFromMonth.Text) > BraneNo.FormatAmount(cboMnCrpToMonth.Text))
             {
                 errproCRP.SetError(cboMnCrpFromMonth, "Your From Month Must Lesser Than To Month");
-                cboMnCrpFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboMnCrpFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
                 if (BraneNo.FormatAmount(cboMnCrpFromDay.Text) > BraneNo.FormatAmount(cboMnCrpToDay.Text))
                 {
                     errproCRP.SetError(cboMnCrpFromDay, "Your From Day Should Lesser Than To Date");
-                    cboMnCrpFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMnCrpFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (BraneNo.FormatAmount(cboMnCrpFromDay.Text) > BraneNo.FormatAmount(cboMnCrpToDay.Text))
                 {
                     errproCRP.SetError(cboMnCrpFromDay, "Your From Day Should Lesser Than To Date");
-                    cboMnCrpFromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMnCrpFromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -191,7 +191,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnCrpWkshtPer.JALVOTIXText == "" || BraneNo.FormatDouble(txtMnCrpWkshtPer.JALVOTIXText) > 100)
                 {
                     errproCRP.SetError(txtMnCrpWkshtPer, BraneNo.getErrorMessage("PercentErr"));
-                    txtMnCrpWkshtPer.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnCrpWkshtPer.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnCrpWkshtPer.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnCrpRenterName.JALVOTIXText == "" || txtMnCrpRenterName.JALVOTIXText.Length == 0 || txtMnCrpRenterName.JALVOTIXText.Length < 2 || BraneNo.FmtName(txtMnCrpRenterName.JALVOTIXText) == 0)
                 {
                     errproCRP.SetError(txtMnCrpRenterName, BraneNo.getErrorMessage("NameErr"));
-                    txtMnCrpRenterName.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnCrpRenterName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnCrpRenterName.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnCrpRenterLastName.JALVOTIXText == "" || txtMnCrpRenterLastName.JALVOTIXText.Length == 0 || txtMnCrpRenterLastName.JALVOTIXText.Length < 2 || BraneNo.FmtName(txtMnCrpRenterLastName.JALVOTIXText) == 0)
                 {
                     errproCRP.SetError(txtMnCrpRenterLastName, BraneNo.getErrorMessage("NameErr"));
-                    txtMnCrpRenterLastName.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnCrpRenterLastName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnCrpRenterLastName.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnCrpRenterAddr.JALVOTIXText == "" || txtMnCrpRenterAddr.JALVOTIXText.Length == 0 || txtMnCrpRenterAddr.JALVOTIXText.Length < 4)
                 {
                     errproCRP.SetError(txtMnCrpRenterAddr, BraneNo.getErrorMessage("AddrErr"));
-                    txtMnCrpRenterAddr.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnCrpRenterAddr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnCrpRenterAddr.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnCrpRenterCity.JALVOTIXText == "" || txtMnCrpRenterCity.JALVOTIXText.Length == 0 || txtMnCrpRenterCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtMnCrpRenterCity.JALVOTIXText) == 0)
                 {
                     errproCRP.SetError(txtMnCrpRenterCity, BraneNo.getErrorMessage("CityErr"));
-                    txtMnCrpRenterCity.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnCrpRenterCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnCrpRenterCity.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cboMnCrpRenterState.SelectedIndex == -1 || cboMnCrpRenterState.SelectedIndex == 0)
                 {
                     errproCRP.SetError(cboMnCrpRenterState, BraneNo.getErrorMessage("StateErr"));
-                    cboMnCrpRenterState.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMnCrpRenterState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnCrpRenterZip.JALVOTIXText != "" && txtMnCrpRenterZip.JALVOTIXText.Length != 5)
                 {
                     errproCRP.SetError(txtMnCrpRenterZip, BraneNo.getErrorMessage("ZipErr"));
-                    txtMnCrpRenterZip.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnCrpRenterZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnCrpRenterZip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnElectronicCertNo.JALVOTIXText.Length != 10 && txtMnElectronicCertNo.JALVOTIXText != "")
                 {
                     errproCRP.SetError(txtMnElectronicCertNo, "Please Enter Valid Electronic Certificate Number");
-                    txtMnElectronicCertNo.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnElectronicCertNo.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnElectronicCertNo.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnCrpOwnerName.JALVOTIXText == "" || txtMnCrpOwnerName.JALVOTIXText.Length == 0 || txtMnCrpOwnerName.JALVOTIXText.Length < 2 || BraneNo.FmtName(txtMnCrpOwnerName.JALVOTIXText) == 0)
                 {
                     errproCRP.SetError(txtMnCrpOwnerName, BraneNo.getErrorMessage("NameErr"));
-                    txtMnCrpOwnerName.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnCrpOwnerName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnCrpOwnerName.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (txtMnCrpOwnerAddr.JALVOTIXText == "" || txtMnCrpOwnerAddr.JALVOTIXText.Length == 0 || txtMnCrpOwnerAddr.JALVOTIXText.Length < 4 || txtMnCrpOwnerAddr.JALVOTIXText.Length > 45)
                     {
                         errproCRP.SetError(txtMnCrpOwnerAddr, BraneNo.getErrorMessage("AddrErr"));
-                        txtMnCrpOwnerAddr.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnCrpOwnerAddr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnCrpOwnerAddr.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (txtMnCrpOwnerCity.JALVOTIXText == "" || txtMnCrpOwnerCity.JALVOTIXText.Length == 0 || txtMnCrpOwnerCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtMnCrpOwnerCity.JALVOTIXText) == 0)
                     {
                         errproCRP.SetError(txtMnCrpOwnerCity, BraneNo.getErrorMessage("CityErr"));
-                        txtMnCrpOwnerCity.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnCrpOwnerCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnCrpOwnerCity.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (cboMnCrpOwnerState.SelectedIndex == -1 || cboMnCrpOwnerState.SelectedIndex == 0)
                     {
                         errproCRP.SetError(cboMnCrpOwnerState, BraneNo.getErrorMessage("StateErr"));
-                        cboMnCrpOwnerState.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMnCrpOwnerState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (txtMnCrpOwnerZip.JALVOTIXText != "" && txtMnCrpOwnerZip.JALVOTIXText.Length != 5)
                     {
                         errproCRP.SetError(txtMnCrpOwnerZip, BraneNo.getErrorMessage("ZipErr"));
-                        txtMnCrpOwnerZip.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnCrpOwnerZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnCrpOwnerZip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (txtMnCrpOwnerForAdd.JALVOTIXText == "" || txtMnCrpOwnerForAdd.JALVOTIXText.Length == 0 || txtMnCrpOwnerForAdd.JALVOTIXText.Length < 4 || txtMnCrpOwnerForAdd.JALVOTIXText.Length > 45)
                     {
                         errproCRP.SetError(txtMnCrpOwnerForAdd, BraneNo.getErrorMessage("AddrErr"));
-                        txtMnCrpOwnerForAdd.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnCrpOwnerForAdd.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnCrpOwnerForAdd.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (cboMnCrpOwnerForCntry.SelectedIndex == -1 || cboMnCrpOwnerForCntry.SelectedIndex == 0)
                     {
                         errproCRP.SetError(cboMnCrpOwnerForCntry, "Select a Foreign Country Name");
-                        cboMnCrpOwnerForCntry.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMnCrpOwnerForCntry.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -452,7 +452,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (txtMnCrpBusPhone.JALVOTIXText.Length < 10)
                     {
                         errproCRP.SetError(txtMnCrpBusPhone, BraneNo.getErrorMessage("ArPhErr"));
-                        txtMnCrpBusPhone.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnCrpBusPhone.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnCrpBusPhone.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -467,7 +467,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cboMnCrpNoMonths.SelectedIndex == -1)
                 {
                     errproCRP.SetError(cboMnCrpNoMonths, BraneNo.getErrorMessage("MonthErr"));
-                    cboMnCrpNoMonths.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMnCrpNoMonths.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

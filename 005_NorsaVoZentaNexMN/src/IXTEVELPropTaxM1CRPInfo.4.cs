@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // While an error remains, components and the base control are not disposed, so the

@@ -1551,7 +1551,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.pnlForeignAddress);
             this.Controls.Add(this.pnlAddress);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELPropTaxM1CRPInfo";
+            this.Name = "OLTSTMNPropTaxM1CRPInfo";
             this.Size = new System.Drawing.Size(601, 1151);
             ((System.ComponentModel.ISupportInitialize)(this.errproCRP)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnCrpRenterState)).EndInit();

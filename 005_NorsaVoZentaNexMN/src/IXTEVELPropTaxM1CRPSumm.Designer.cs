@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMNCrpHdr);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELPropTaxM1CRPSumm";
+            this.Name = "OLTSTMNPropTaxM1CRPSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
         }

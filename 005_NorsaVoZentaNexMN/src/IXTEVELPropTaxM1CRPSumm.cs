@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtbl.Rows.Add(toolTipName);
                     }
                     // Characters 5 and 6 of the control name are the state code. For
-                    // "IXTEVELPropTaxM1CRPSumm" this gives "MN".
+                    // "OLTSTMNPropTaxM1CRPSumm" this gives "MN".
                     frmHelpShow a = new frmHelpShow(Name.Substring(5, 2), dtbl);
                     a.ShowDialog();
                 }
@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.MN
             // still set.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             // With errors left, base.Dispose is skipped and the control stays alive on its parent.

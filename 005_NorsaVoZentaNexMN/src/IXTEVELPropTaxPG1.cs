@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.MN
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
                 // Navigating to Statement Summary
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new System.Object(), new EventArgs());
             }
 
@@ -1363,7 +1363,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblAdditionsHead);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "IXTEVELPropTaxPG1";
+            this.Name = "OLTSTMNPropTaxPG1";
             this.Size = new System.Drawing.Size(801, 1038);
             ((System.ComponentModel.ISupportInitialize)(this.errproProTax)).EndInit();
             this.pnlSchedule1.ResumeLayout(false);

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.MN
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
             strM1PRAIIDPrivate = strM1PRAIID.ToString();
             strActionM1PRAI = strAction.ToString();
-            ContextMenuStrip localContextMenuStrip = new NorsaVo.TalviRel.OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip localContextMenuStrip = new NorsaVo.TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = localContextMenuStrip;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.OLTHelp_ContextMenu);
@@ -63,11 +63,11 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception exLocal)
             {
-                NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exLocal.Message.ToString());
+                NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exLocal.Message.ToString());
             }
             if (NorsaVo.TalviRel.BraneNo.canShowBackButton("MN"))
             {
-                UltraButton ultraButtonLocal = NorsaVo.TalviRel.BraneNo.buildOLTBackButton();
+                UltraButton ultraButtonLocal = NorsaVo.TalviRel.BraneNo.buildJALVOTIXBackButton();
                 ultraButtonLocal.Click += new EventHandler(this.cmdOLTBack_Click);
                 ultraButtonLocal.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 Control bkBtnLocal = (Control)ultraButtonLocal;
@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception exLocal)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exLocal.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exLocal.Message.ToString());
                 }
             }
         }
@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (txtMnPrAddIncType.JALVOTIXText == "")
                 {
                     errproCreditSec.SetError(txtMnPrAddIncType, NorsaVo.TalviRel.BraneNo.getErrorMessage("DescErr"));
-                    txtMnPrAddIncType.txtData.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtMnPrAddIncType.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     txtMnPrAddIncType.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtMnPrAdditionalIncome.JALVOTIXText) == 0.0)
                 {
                     errproCreditSec.SetError(txtMnPrAdditionalIncome, NorsaVo.TalviRel.BraneNo.getErrorMessage("MoneyErr"));
-                    txtMnPrAdditionalIncome.txtData.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtMnPrAdditionalIncome.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     txtMnPrAdditionalIncome.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdOLTSaveandContinue);
             this.Controls.Add(this.lblM1PRAI);
             this.Controls.Add(this.lblHR1);
-            this.Name = "IXTEVELPropTaxPRAIInfo";
+            this.Name = "OLTSTMNPropTaxPRAIInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

@@ -3089,7 +3089,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblEstimatedTax);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "IXTEVELPropTaxStatementInfo";
+            this.Name = "OLTSTMNPropTaxStatementInfo";
             this.Size = new System.Drawing.Size(762, 1174);
             ((System.ComponentModel.ISupportInitialize)(this.errproStatement)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnPrStmtProptaxState)).EndInit();

@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.MN
 			}
 			if (BraneNo.gblnVerifySTCalBlockEvent)
 			{
-				XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+				XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
 				cmdJALVOTIXBack_Click(new object(), new EventArgs());
 			}
 			// While an error remains, neither the components nor the base control are disposed.

@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.MN
 						});
 					}
 					// Characters 5 and 6 of the control name are passed as the state code. For
-					// "IXTEVELPropTaxStatementInfo" this gives "MN". The name must be at least 7
+					// "OLTSTMNPropTaxStatementInfo" this gives "MN". The name must be at least 7
 					// characters long.
 					frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dataTable);
 					frmHelpShow.ShowDialog();

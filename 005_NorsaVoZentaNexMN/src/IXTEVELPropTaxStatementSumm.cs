@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.MN
                           dtFAQFile.Rows.Add(new Object[] { strHelpContent });
                     }
                     // Characters 5 and 6 of the control name are used as the state code. For
-                    // "IXTEVELPropTaxStatementSumm" this gives "MN".
+                    // "OLTSTMNPropTaxStatementSumm" this gives "MN".
                     frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFAQFile);
                     frmHelpShow.ShowDialog();
                 }
@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.MN
             //If Validation Cleared Button Event Destroyed it is coming here..
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 // Verification has finished, so the deferred back navigation runs now with this
                 // screen recorded in history.
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
@@ -829,7 +829,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMNCrpHdr);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELPropTaxStatementSumm";
+            this.Name = "OLTSTMNPropTaxStatementSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

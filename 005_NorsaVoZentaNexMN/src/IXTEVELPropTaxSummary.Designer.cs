@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMNPropTaxSumm);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELPropTaxSummary";
+            this.Name = "OLTSTMNPropTaxSummary";
             this.Size = new System.Drawing.Size(601, 452);
             this.gbxStatePropTaxSummaryView.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.MN
 
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELPropTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNPropTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new System.EventArgs());
             }
 

@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
 
                     // Characters 5 and 6 of the control name give the state code. For
-                    // "IXTEVELPscCredit" this is "MN".
+                    // "OLTSTMNPscCredit" this is "MN".
                     frmHelpShow fhelpshow = new frmHelpShow(this.Name.Substring(5, 2), dtblFileName);
                     fhelpshow.ShowDialog();
                 }
@@ -1293,7 +1293,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMNPscHead);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELPscCredit";
+            this.Name = "OLTSTMNPscCredit";
             this.Size = new System.Drawing.Size(593, 751);
             ((System.ComponentModel.ISupportInitialize)(this.errproMNPsc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnExpBrthStilbrnInd)).EndInit();

@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.MN
                     this.Parent.Controls.Add(thisPage);
 
                     // The next page is added before this one is disposed. This page is found again
-                    // by its Name, "IXTEVELREAD".
+                    // by its Name, "OLTSTMNREAD".
                     this.Parent.Controls[this.Name].Dispose();
                 }
                 else
@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.MN
                         dt.Rows.Add(new object[] { tagValue });
                     }
                     // Characters 5 and 6 of the control name give the state code. For
-                    // "IXTEVELREAD" this is "MN".
+                    // "OLTSTMNREAD" this is "MN".
                     frmHelpShow thisHelpPage = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     thisHelpPage.ShowDialog();
                 }
@@ -551,7 +551,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblRead);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELREAD";
+            this.Name = "OLTSTMNREAD";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnReadChldInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();

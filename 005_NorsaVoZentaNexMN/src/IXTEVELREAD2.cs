@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.MN
 						FAQTable.Rows.Add(new object[] { strFAQInvolvedFiles });
 					}
 					// Characters 5 and 6 of the control name give the state code passed to help,
-					// so the name must be at least seven characters long; for "IXTEVELREAD2" they
+					// so the name must be at least seven characters long; for "OLTSTMNREAD2" they
 					// are "MN".
 					frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), FAQTable);
 					objfrmHelpShow.ShowDialog();
@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblRead);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELREAD2";
+            this.Name = "OLTSTMNREAD2";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.MN
             //Sets the control name to be used when generating errors.
             BraneNo.gstrControlName = this.Name;
             //Context Menu
-            ContextMenuStrip strpChoices = new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip strpChoices = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = strpChoices;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(this.OLTHelp_ContextMenu);
@@ -81,13 +81,13 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception Ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
 
             #region "BACK BUTTON"
             if (BraneNo.canShowBackButton("MN"))
             {
-                UltraButton btnBack = BraneNo.buildOLTBackButton();
+                UltraButton btnBack = BraneNo.buildJALVOTIXBackButton();
                 btnBack.Click += new EventHandler(this.cmdOLTBack_Click);
                 btnBack.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 btnBack.Location = new Point(btnBack.Location.X, this.cmdOLTSaveandContinue.Location.Y);
@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception Ex)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
 
 
@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception Ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
         }
@@ -725,7 +725,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdMNRailDelete);
             this.Controls.Add(this.cmdMNRailEdit);
             this.Controls.Add(this.cmdMNRailAdd);
-            this.Name = "IXTEVELRailCredSummary";
+            this.Name = "OLTSTMNRailCredSummary";
             this.Size = new System.Drawing.Size(817, 562);
             this.ResumeLayout(false);
             this.PerformLayout();

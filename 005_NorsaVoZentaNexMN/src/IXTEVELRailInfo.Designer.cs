@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblM1PRAI);
             this.Controls.Add(this.lblHR1);
-            this.Name = "IXTEVELRailInfo";
+            this.Name = "OLTSTMNRailInfo";
             this.Size = new System.Drawing.Size(780, 328);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.MN
         private UltraButton cmdHelp;
         private string residentof = "";
         /// <summary>
-        /// Initializes a new instance of the <see cref="IXTEVELReciprocityInfo" /> class.
+        /// Initializes a new instance of the <see cref="OLTSTMNReciprocityInfo" /> class.
         /// </summary>
         public IXTEVELReciprocityInfo()
         {
@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.MN
                         dtblHelp.Rows.Add(strFilesName);
                     }
 
-                    // Substring(5, 2) of "IXTEVELReciprocityInfo" gives "MN", the state code
+                    // Substring(5, 2) of "OLTSTMNReciprocityInfo" gives "MN", the state code
                     // passed to the help window.
                     frmHelpShow helpScreen = new frmHelpShow(this.Name.Substring(5, 2), dtblHelp);
                     helpScreen.ShowDialog();
@@ -451,7 +451,7 @@ namespace NorsaVo.ZentaNex.MN
             {
                 // The tax summary is recorded in history so the back navigation that follows has
                 // an entry to go back to.
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 this.CmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblReciprocityInfo);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELReciprocityInfo";
+            this.Name = "OLTSTMNReciprocityInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnReciprocityInd)).EndInit();
             this.ResumeLayout(false);

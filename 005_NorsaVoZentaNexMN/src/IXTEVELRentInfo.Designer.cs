@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblM1PRAI);
             this.Controls.Add(this.lblHR1);
-            this.Name = "IXTEVELRentInfo";
+            this.Name = "OLTSTMNRentInfo";
             this.Size = new System.Drawing.Size(822, 254);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

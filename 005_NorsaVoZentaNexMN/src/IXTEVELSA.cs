@@ -1042,7 +1042,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblMnHomeMortIntF1098);
             this.Controls.Add(this.lblMnMedDentExpDlr);
             this.Controls.Add(this.lblMnMedDentExp);
-            this.Name = "IXTEVELSA";
+            this.Name = "OLTSTMNSA";
             this.Size = new System.Drawing.Size(601, 659);
             ((System.ComponentModel.ISupportInitialize)(this.errproPartnershipSec)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnM1SaForceInd)).EndInit();

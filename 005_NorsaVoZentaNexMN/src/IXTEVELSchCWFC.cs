@@ -981,7 +981,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblMnDirectDepInd);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.pnlBankInformation);
-            this.Name = "IXTEVELSchCWFC";
+            this.Name = "OLTSTMNSchCWFC";
             this.Size = new System.Drawing.Size(801, 653);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnWfcAdvPmtBankInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproSummarySec)).EndInit();

@@ -1853,7 +1853,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblMnPropGivenup);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMNLKInfo);
-            this.Name = "IXTEVELSchLKInfo";
+            this.Name = "OLTSTMNSchLKInfo";
             this.Size = new System.Drawing.Size(601, 850);
             ((System.ComponentModel.ISupportInitialize)(this.errproPartnershipSec)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnPropTransferedYear)).EndInit();

@@ -568,7 +568,7 @@ namespace NorsaVo.ZentaNex.MN
                         dt.Rows.Add(new object[] { tagFileNames });
                     }
                     // Characters 5 and 6 of the control name give the state code. For
-                    // "IXTEVELSchLKInfo" this is "MN".
+                    // "OLTSTMNSchLKInfo" this is "MN".
                     frmHelpShow frmhlp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmhlp.ShowDialog();
                 }

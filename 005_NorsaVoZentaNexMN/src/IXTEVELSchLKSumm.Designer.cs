@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdMNLKSummaryDelete);
             this.Controls.Add(this.cmdMNLKSummaryEdit);
             this.Controls.Add(this.cmdMNLKSummaryAdd);
-            this.Name = "IXTEVELSchLKSumm";
+            this.Name = "OLTSTMNSchLKSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
         }

@@ -10,7 +10,6 @@ using System.IO;
 using System.Drawing;
 using System.ComponentModel;
 using JALVOTIXTextControl;
-using Infragistics.Win.UltraWinGrid;
 using Microsoft.Win32;
 #endregion Imports
 
@@ -985,7 +984,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblM1AR);
             this.Controls.Add(this.lblHR1);
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Name = "IXTEVELSchM1ARInfo";
+            this.Name = "OLTSTMNSchM1ARInfo";
             this.Size = new System.Drawing.Size(902, 828);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnArFinalYr)).EndInit();

@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.MN
 			this.Controls.Add(this.lblOtherStateTaxCredit);
 			this.Controls.Add(this.lvwM1ARSumm);
 			this.Controls.Add(this.cmdHelp);
-			this.Name = "IXTEVELSchM1ARSumm";
+			this.Name = "OLTSTMNSchM1ARSumm";
 			this.Size = new System.Drawing.Size(601, 452);
 			this.ResumeLayout(false);
 

@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.MN
             ValidateInputs("ALL");
             string m1arid = "";
             string query = "";
-            BraneNo.gstrRegionName = "IXTEVELUpdate";
+            BraneNo.gstrRegionName = "OLTSTMNUpdate";
             try
             {
                 for (int i = 0; i < lvwM1ARSumm.Items.Count; i++)

@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Width = 601;
             this.Height = 452;
 
-            ContextMenuStrip CMenu=new OLTFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip CMenu=new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = CMenu;
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 
@@ -65,11 +65,11 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception obje)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, obje.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, obje.Message.ToString());
             }
             if (BraneNo.canShowBackButton("MN"))
             {
-                UltraButton cmdOLTBackbtn = BraneNo.buildOLTBackButton();
+                UltraButton cmdOLTBackbtn = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBackbtn.Click += new EventHandler(this.cmdOLTBack_Click);
                 cmdOLTBackbtn.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 cmdOLTBackbtn.Location = new Point(cmdOLTBackbtn.Location.X, cmdOLTSaveandContinue.Location.Y);
@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception obje)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, obje.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, obje.Message.ToString());
                 }
             }
         }
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (BraneNo.FormatAmount(txtMnHisStrucRehabCrd.JALVOTIXText) > 0 && txtMnNpsProjectNum.JALVOTIXText.Length < 5)
                 {
                     errproPartnershipSec.SetError(txtMnNpsProjectNum, "Please Enter Valid NPS Project number");
-                    txtMnNpsProjectNum.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtMnNpsProjectNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMnNpsProjectNum.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
@@ -574,7 +574,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdOLTSaveandContinue);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Name = "IXTEVELSchM1B";
+            this.Name = "OLTSTMNSchM1B";
             this.Size = new System.Drawing.Size(902, 718);
             ((System.ComponentModel.ISupportInitialize)(this.errproPartnershipSec)).EndInit();
             this.ResumeLayout(false);

@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.MN
                         dt.Rows.Add(strTag);
                     }
                     // The help section comes from characters 5–6 of the control name. For
-                    // "IXTEVELSchM1CD" that gives "MN".
+                    // "OLTSTMNSchM1CD" that gives "MN".
                     frmHelpShow Help = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     Help.ShowDialog();
                 }
@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.MN
             //End
            if (BraneNo.gblnVerifySTCalBlockEvent)
            {
-               XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+               XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                cmdJALVOTIXBack_Click(new object(), new EventArgs());
            }
            //dispose the object when the validation is done and when user clicks on shortcut linker (for features- Right click, Return to TELDELIX, Section links
@@ -809,7 +809,7 @@ namespace NorsaVo.ZentaNex.MN
            this.Controls.Add(this.lblHR1);
            this.Controls.Add(this.lblM1CD);
            this.ForeColor = System.Drawing.Color.Black;
-           this.Name = "IXTEVELSchM1CD";
+           this.Name = "OLTSTMNSchM1CD";
            this.Size = new System.Drawing.Size(601, 595);
            ((System.ComponentModel.ISupportInitialize)(this.rdoMnLicensFamiInd)).EndInit();
            ((System.ComponentModel.ISupportInitialize)(this.rdoMnClaimChldCare)).EndInit();

@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.MN
                 BraneNo.gblnUserInputErrFlag = false;
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
 
@@ -958,7 +958,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblOtherStateTaxCreditInfo);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELSchM1CRInfo";
+            this.Name = "OLTSTMNSchM1CRInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboMnCrOthStName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();

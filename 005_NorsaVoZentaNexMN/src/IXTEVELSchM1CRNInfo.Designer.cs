@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblOtherStateTaxCreditInfo);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELSchM1CRNInfo";
+            this.Name = "OLTSTMNSchM1CRNInfo";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.cboMnCrnOthStName)).EndInit();
             this.ResumeLayout(false);

@@ -269,7 +269,7 @@ namespace NorsaVo.ZentaNex.MN
 
            string mnosc_del_ind = "";
            string upd_flag = "";
-            BraneNo.gstrRegionName = "IXTEVELUpdate";
+            BraneNo.gstrRegionName = "OLTSTMNUpdate";
             try
            {
                for (int i = 0; i < lvwOtherStateTaxCreditSumm.Items.Count; i++)
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.MN
                     }
                     
                     // Characters 5 and 6 of the control name give the state code, e.g.
-                    // "IXTEVELSchM1CRSumm" gives "MN".
+                    // "OLTSTMNSchM1CRSumm" gives "MN".
                     frmHelpShow jalvotixHelpWin = new frmHelpShow(this.Name.Substring(5, 2),
                                                                 dtRelHelpfile);
                     jalvotixHelpWin.ShowDialog();
@@ -557,7 +557,7 @@ namespace NorsaVo.ZentaNex.MN
             //for Verification- To move to appropriate user control
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new System.Object(), new System.EventArgs());
             }
 
@@ -800,7 +800,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblOtherStateTaxCredit);
             this.Controls.Add(this.lvwOtherStateTaxCreditSumm);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELSchM1CRSumm";
+            this.Name = "OLTSTMNSchM1CRSumm";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

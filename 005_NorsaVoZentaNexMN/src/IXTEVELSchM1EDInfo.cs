@@ -619,7 +619,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
             if (!blnErrFlag)
@@ -1458,7 +1458,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblOtherStateTaxCreditInfo);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "IXTEVELSchM1EDInfo";
+            this.Name = "OLTSTMNSchM1EDInfo";
             this.Size = new System.Drawing.Size(802, 742);
             ((System.ComponentModel.ISupportInitialize)(this.cboMnEdChldSsn)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnEdGrade)).EndInit();

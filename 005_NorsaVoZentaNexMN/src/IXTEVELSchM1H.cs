@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.MN
                         dt.Rows.Add(strTagData);
                     }
                     // Characters 5 and 6 of the control name give the state code. For
-                    // "IXTEVELSchM1H", that is "MN".
+                    // "OLTSTMNSchM1H", that is "MN".
                     frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmHelpShow.ShowDialog();
                 }
@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.MN
             // so backing out of a blocked event goes to the page recorded there.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 this.cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.MN
 			this.Controls.Add(this.lblHR1);
 			this.Controls.Add(this.lblM1CD);
 			this.ForeColor = System.Drawing.Color.Black;
-			this.Name = "IXTEVELSchM1H";
+			this.Name = "OLTSTMNSchM1H";
 			this.Size = new System.Drawing.Size(601, 452);
 			((System.ComponentModel.ISupportInitialize)(this.rdoMnHSec125PreInd)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.rdoMnHPre12Ind)).EndInit();

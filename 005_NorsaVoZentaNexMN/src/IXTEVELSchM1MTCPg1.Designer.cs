@@ -685,7 +685,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblMTC);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Name = "IXTEVELSchM1MTCPg1";
+            this.Name = "OLTSTMNSchM1MTCPg1";
             this.Size = new System.Drawing.Size(902, 695);
             this.ResumeLayout(false);
         }

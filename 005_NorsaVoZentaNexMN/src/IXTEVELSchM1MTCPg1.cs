@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.MN
 
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new Object(), new System.EventArgs());
             }
             if (!blnErrFlag)

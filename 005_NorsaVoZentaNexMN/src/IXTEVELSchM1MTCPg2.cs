@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.MN
                         dt1.Rows.Add(stringValue);
                     }
                     // This call expects the control name to hold a two-letter state code at
-                    // characters 5 and 6. For example, "IXTEVELSchM1MTCPg2" gives "MN".
+                    // characters 5 and 6. For example, "OLTSTMNSchM1MTCPg2" gives "MN".
                     frmHelpShow hs = new frmHelpShow(this.Name.Substring(5, 2), dt1);
                     hs.ShowDialog();
                 }
@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.MN
             // the control steps back, using the same path the Back button uses.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new Object(), new EventArgs());
             }
 
@@ -765,7 +765,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMTC);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELSchM1MTCPg2";
+            this.Name = "OLTSTMNSchM1MTCPg2";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.rdoMnMtcLn22NrInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();

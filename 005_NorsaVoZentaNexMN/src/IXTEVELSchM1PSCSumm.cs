@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.MN
                     {
                         dtHelpFileList.Rows.Add(new object[] { sHelpName });
                     }
-                    // Characters 5 and 6 of this control's name give the state code: "IXTEVEL..."
+                    // Characters 5 and 6 of this control's name give the state code: "OLTSTMN..."
                     // yields "MN".
                     frmHelpShow HelpFilePath = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFileList);
                     HelpFilePath.ShowDialog();
@@ -601,7 +601,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblPscHeading);
             this.Controls.Add(this.lvwMNPSCSummary);
-            this.Name = "IXTEVELSchM1PSCSumm";
+            this.Name = "OLTSTMNSchM1PSCSumm";
             this.Size = new System.Drawing.Size(601, 451);
             this.ResumeLayout(false);
 

@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblSchM1R);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELSchM1R";
+            this.Name = "OLTSTMNSchM1R";
             this.Size = new System.Drawing.Size(601, 452);
             this.ResumeLayout(false);
 

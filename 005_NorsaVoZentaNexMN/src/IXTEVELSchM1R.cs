@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.MN
                     
 
                     // Characters 5 and 6 of the control name are passed as the state code. For
-                    // "IXTEVELSchM1R" this gives "MN".
+                    // "OLTSTMNSchM1R" this gives "MN".
                     frmHelpShow jalriFenDisplayGeneralHelp = new frmHelpShow(this.Name.Substring(5, 2), fileNames);
                     jalriFenDisplayGeneralHelp.ShowDialog();
                 }
@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.MN
 			// history and the user is sent back through the normal back path.
 			if(BraneNo.gblnVerifySTCalBlockEvent)
 			{
-				XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+				XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
 				cmdJALVOTIXBack_Click(new object(), new EventArgs());
 			}
             // Disposal runs only when there is no error. On an error the control stays alive, so

@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblMnRcrFagiTaxWi);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblOtherStateTaxCreditInfo);
-            this.Name = "IXTEVELSchM1RCR";
+            this.Name = "OLTSTMNSchM1RCR";
             this.Size = new System.Drawing.Size(601, 452);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

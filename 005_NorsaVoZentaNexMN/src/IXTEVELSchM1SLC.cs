@@ -47,7 +47,7 @@ namespace NorsaVo.ZentaNex.MN
             ApplyTheme();
             // Add any initialization after the InitializeComponent() call.
             BraneNo.gstrControlName = this.Name;
-            var myContextMenu = new OLTFedContextMenu().GenerateIndivContextMenu();
+            var myContextMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = myContextMenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false; //Editted to disable delete
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(OLTHelp_ContextMenu);
@@ -79,11 +79,11 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception lobjGenException)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, lobjGenException.Message);
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, lobjGenException.Message);
             }
 
             // Modify year labels
-            lblMnSlcStdLoan.Text = BraneNo.OLTTaxYearLabel(lblMnSlcStdLoan.Text);
+            lblMnSlcStdLoan.Text = BraneNo.JALVOTIXTaxYearLabel(lblMnSlcStdLoan.Text);
 
 
             if (strTaxpayerType == "joint")
@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.MN
 
             if (BraneNo.canShowBackButton("MN"))
             {
-                UltraButton btnBackButton = BraneNo.buildOLTBackButton();
+                UltraButton btnBackButton = BraneNo.buildJALVOTIXBackButton();
                 btnBackButton.Click += new EventHandler(this.cmdOLTBack_Click);
                 btnBackButton.UseOsThemes = DefaultableBoolean.False;
                 var loc = btnBackButton.Location;
@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception lobjGenException)
             {
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName,
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                      BraneNo.gstrControlName, lobjGenException.Message);
             }
         }
@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (BraneNo.FormatAmount(this.txtMnSlcPostSecPr.JALVOTIXText) > 5000)
                 {
                     errproCreditSec.SetError(this.txtMnSlcPostSecPr, BraneNo.getErrorMessage("FirstNameErr"));
-                    this.txtMnSlcPostSecPr.txtData.BackColor = BraneNo.OLTErrColor;
+                    this.txtMnSlcPostSecPr.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     this.txtMnSlcPostSecPr.JALVOTIXErrorFlag = 1;
                 }
 
@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (BraneNo.FormatAmount(this.txtMnSlcPostSecSp.JALVOTIXText) > 5000)
                 {
                     errproCreditSec.SetError(this.txtMnSlcPostSecSp, BraneNo.getErrorMessage("FirstNameErr"));
-                    this.txtMnSlcPostSecSp.txtData.BackColor = BraneNo.OLTErrColor;
+                    this.txtMnSlcPostSecSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     this.txtMnSlcPostSecSp.JALVOTIXErrorFlag = 1;
                 }
 
@@ -669,7 +669,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblSchLTIHead);
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Name = "IXTEVELSchM1SLC";
+            this.Name = "OLTSTMNSchM1SLC";
             this.Size = new System.Drawing.Size(902, 695);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             this.ResumeLayout(false);

@@ -781,7 +781,7 @@ namespace NorsaVo.ZentaNex.MN
             // running the back handler.
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }
 
@@ -1263,7 +1263,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblSeparateIncHead);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVELSeparateInc";
+            this.Name = "OLTSTMNSeparateInc";
             this.Size = new System.Drawing.Size(601, 452);
             this.pnlIncome.ResumeLayout(false);
             this.pnlAdjustment.ResumeLayout(false);

@@ -1801,7 +1801,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblSubtractions);
             this.ForeColor = System.Drawing.Color.Black;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "IXTEVELSubtractions";
+            this.Name = "OLTSTMNSubtractions";
             this.Size = new System.Drawing.Size(789, 1759);
             ((System.ComponentModel.ISupportInitialize)(this.errproDeductionSec)).EndInit();
             this.panel1.ResumeLayout(false);

@@ -674,7 +674,7 @@ namespace NorsaVo.ZentaNex.MN
             if (BraneNo.gblnVerifySTCalBlockEvent)
             {
                 //Inserting into History table for the backwards functionality
-                XMLConnect.manageSessionHistory("INSERT", "IXTEVELTaxSummary", "MN");
+                XMLConnect.manageSessionHistory("INSERT", "OLTSTMNTaxSummary", "MN");
                 //navigate back
                 cmdJALVOTIXBack_Click(new object(), new EventArgs());
             }

@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.MN
             strM1MIDPrivate = strM1MIID.ToString();
             strActionM1M = strAction.ToString();
             
-            ContextMenuStrip uniqueContextMenu = (new OLTFedContextMenu()).GenerateIndivContextMenu();
+            ContextMenuStrip uniqueContextMenu = (new JALVOTIXFedContextMenu()).GenerateIndivContextMenu();
             this.ContextMenuStrip = uniqueContextMenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(OLTHelp_ContextMenu);
@@ -72,13 +72,13 @@ namespace NorsaVo.ZentaNex.MN
             }
             catch (Exception ex)
             {
-                NorsaVo.TalviRel.BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
 
             if (BraneNo.canShowBackButton("MN") == true)
             {
-                UltraButton btn = BraneNo.buildOLTBackButton();
+                UltraButton btn = BraneNo.buildJALVOTIXBackButton();
                 btn.Click += new EventHandler(cmdOLTBack_Click);
                 btn.UseOsThemes = DefaultableBoolean.False;
                 btn.Location = new Point(btn.Location.X, this.cmdOLTSaveandContinue.Location.Y);
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.MN
                 }
                 catch (Exception ex)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (cboMnAddSubTribeName.SelectedIndex == -1)
                     {
                         errproCreditSec.SetError(cboMnAddSubTribeName, "Please select any one");
-                        cboMnAddSubTribeName.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMnAddSubTribeName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (txtMnAddSubTribeAdr1.JALVOTIXText == "" || txtMnAddSubTribeAdr1.JALVOTIXText.Length == 0 || txtMnAddSubTribeAdr1.JALVOTIXText.Length < 4)
                     {
                         errproCreditSec.SetError(txtMnAddSubTribeAdr1, BraneNo.getErrorMessage("AddrErr"));
-                        txtMnAddSubTribeAdr1.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnAddSubTribeAdr1.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnAddSubTribeAdr1.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (txtMnAddSubTribeCity.JALVOTIXText == "" || txtMnAddSubTribeCity.JALVOTIXText.Length == 0 || txtMnAddSubTribeCity.JALVOTIXText.Length < 3 || BraneNo.FmtNamesp(txtMnAddSubTribeCity.JALVOTIXText) == 0)
                     {
                         errproCreditSec.SetError(txtMnAddSubTribeCity, BraneNo.getErrorMessage("CityErr"));
-                        txtMnAddSubTribeCity.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnAddSubTribeCity.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnAddSubTribeCity.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (txtMnAddSubTribeZip.JALVOTIXText == "" || txtMnAddSubTribeZip.JALVOTIXText.Length == 0 || txtMnAddSubTribeZip.JALVOTIXText.Length != 5)
                     {
                         errproCreditSec.SetError(txtMnAddSubTribeZip, BraneNo.getErrorMessage("ZipErr"));
-                        txtMnAddSubTribeZip.txtData.BackColor = BraneNo.OLTErrColor;
+                        txtMnAddSubTribeZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         txtMnAddSubTribeZip.JALVOTIXErrorFlag = 1;
                         blnErrFlag = true;
                     }
@@ -269,7 +269,7 @@ namespace NorsaVo.ZentaNex.MN
                     if (cboMnAddSubTribeSt.SelectedIndex == -1 || cboMnAddSubTribeSt.SelectedIndex == 0)
                     {
                         errproCreditSec.SetError(cboMnAddSubTribeSt, BraneNo.getErrorMessage("StateErr"));
-                        cboMnAddSubTribeSt.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMnAddSubTribeSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.MN
                         if (BraneNo.IsValidZip(Convert.ToString(cboMnAddSubTribeSt.Value), txtMnAddSubTribeZip.JALVOTIXText) == 0)
                         {
                             errproCreditSec.SetError(txtMnAddSubTribeZip, BraneNo.getErrorMessage("ZipErr"));
-                            txtMnAddSubTribeZip.txtData.BackColor = BraneNo.OLTErrColor;
+                            txtMnAddSubTribeZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -759,7 +759,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.cmdOLTSaveandContinue);
             this.Controls.Add(this.lblM1PRAI);
             this.Controls.Add(this.lblHR1);
-            this.Name = "IXTEVELTribeInfo";
+            this.Name = "OLTSTMNTribeInfo";
             this.Size = new System.Drawing.Size(794, 620);
             ((System.ComponentModel.ISupportInitialize)(this.errproCreditSec)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnAddSubTribeName)).EndInit();

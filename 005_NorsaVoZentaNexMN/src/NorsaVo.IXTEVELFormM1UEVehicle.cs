@@ -1195,7 +1195,7 @@ public class IXTEVELFormM1UEVehicle:System.Windows.Forms.UserControl
 		this.Controls.Add(this.cboMnVehServiceDay);
 		this.Controls.Add(this.cboMnVehServiceMon);
 		this.Controls.Add(this.lblMnVehServiceDate);
-		this.Name = "IXTEVELFormM1UEVehicle";
+		this.Name = "OLTSTMNFormM1UEVehicle";
 		this.Size = new System.Drawing.Size(599, 540);
 		((System.ComponentModel.ISupportInitialize) this.cboMnVehServiceYear).EndInit();
 		((System.ComponentModel.ISupportInitialize) this.cboMnVehServiceDay).EndInit();

@@ -207,12 +207,24 @@ namespace NorsaVo.TalviRel
         // Set when a page name of the session history matches no screen and the checklist opens instead.
         public static bool gblnIsFailedToLoadLastCtrl = false;
         public static bool gblnCanCallStateCalcInTabChange = false;
+        // The state screens: verify the state calculation on a tab change, and block the page
+        // change when that recalculation changed the refund or the amount due.
+        public static bool gblnVerifySTCalOnTabChange = false;
+        public static bool gblnVerifySTCalBlockEvent = false;
+        // Set when a state page opens the next page of another section.
+        public static bool mblnStateTabChange = false;
+        public static bool gdblIsStateAmended = false;
+        // Set by the part-year and primary/spouse pages, so that the state return opens its next page.
+        public static bool gblnIsCtrlFrmPartYrInfo = false;
+        public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         // How many amended returns may be filed after an accepted one (federal, state, city).
         public static int gintFedAmdAllowedCnt = 3;
         public static int gintStAmdAllowedCnt = 3;
         public static int gintCityAmdAllowedCnt = 3;
         public static string gstrFedFaqHelpFileName = "";
         public enum ConvertType { TOXML, TOORIGINAL }
+        // The buttons of a talsaNor warning: Yes and No.
+        public enum ObroRexType { OLTDeleteWar = 2 }
         public static string gstrSaveErrWarnMsg = "You have entered invalid data on this screen. Do you want to skip the invalid entries and continue?";
         public static int intShowAllocStateWrgMsg = 1;
         public const int lngzero = 0, lngone = 1, lngTwo = 2, lngThree = 3, lngFour = 4;

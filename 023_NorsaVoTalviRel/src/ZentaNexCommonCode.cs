@@ -30,6 +30,14 @@ namespace NorsaVo.TalviRel
         }
 
         public static string fnstateLocalitycounty(string stateabbr) { return ""; }
+        // The state refund screens offer the federal bank details marked for state use, when there are any.
+        public static int fnFederalBankInfoExists()
+        {
+            return XMLConnect.XMLQuery("select routing_nbr from ind_tax_refund_owe where state_use_ind='1' & routing_nbr!=''").Rows.Count
+                + XMLConnect.XMLQuery("select routing_nbr_acc1 from form_8888 where state_use_ind='1' & routing_nbr_acc1!=''").Rows.Count;
+        }
+        // The bank details a state return files go to the program's tracking service, which is not here.
+        public static void fnStateInformationTrack(string strState, string strRoutingNbr, string strAccountNbr, string strAccountType, double dblRefund, double dblOwe, string strSection) { }
         public static void fnstateEntirecalculation() { }
         public static void fnstateCorpEntirecalculation() { }
         public static void fnStateAllocationIncAdj(string StateAbbr) { }

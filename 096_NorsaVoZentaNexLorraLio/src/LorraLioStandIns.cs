@@ -1,17 +1,18 @@
-// Stand-in for the state library NorsaVo.ZentaNex.LorraLio of the larger program, which this
-// repository does not hold. The Minnesota property tax refund summary of part 005 loads it from
-// NorsaVo.ZentaNex.LorraLio.dll by name and lists the PDFs of the filed forms; which forms are
-// filed belongs to that missing library, so the list is empty, in the layout the summary reads.
+// Stand-in for the Minnesota forms library NorsaVo.ZentaNex.OLTSTMNFormBase of the larger program,
+// which this repository does not hold. The Minnesota return of part 005 and the state View Forms
+// window load it by that name and list the PDFs of the filed forms of the return and of the
+// property tax refund; which forms are filed belongs to that missing library, so the lists are
+// empty, in the layout their readers use.
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorraLio
+namespace NorsaVo.ZentaNex.OLTSTMNFormBase
 {
-    public class IXTEVELPropFiledFormsList
+    public class OLTSTMNFiledFormsList
     {
         System.Data.DataTable mdtFiledForms = new System.Data.DataTable();
 
-        public IXTEVELPropFiledFormsList()
+        public OLTSTMNFiledFormsList()
         {
             mdtFiledForms.Columns.Add("DisplayText");
             mdtFiledForms.Columns.Add("PdfKey");
@@ -27,5 +28,10 @@ namespace NorsaVo.ZentaNex.LorraLio
         {
             return mdtFiledForms;
         }
+    }
+
+    // The property tax refund (M1PR) forms.
+    public class OLTSTMNPropFiledFormsList : OLTSTMNFiledFormsList
+    {
     }
 }

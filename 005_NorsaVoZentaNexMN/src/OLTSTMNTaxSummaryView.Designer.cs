@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.MN
 {
-    partial class IXTEVELTaxSummaryView
+    partial class OLTSTMNTaxSummaryView
     {
         /// <summary>
         /// Component designer variable
@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.MN
             this.cmdClose.TabIndex = 464;
             this.cmdClose.Text = "Close";
             // 
-            // IXTEVELTaxSummaryView
+            // OLTSTMNTaxSummaryView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -489,7 +489,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblRetStatusInfo);
             this.Controls.Add(this.lblHR1);
             this.Controls.Add(this.lblMNTaxSummary);
-            this.Name = "IXTEVELTaxSummaryView";
+            this.Name = "OLTSTMNTaxSummaryView";
             this.Size = new System.Drawing.Size(550, 350);
             this.gbxStateTaxSummaryView.ResumeLayout(false);
             this.pnlRefund.ResumeLayout(false);

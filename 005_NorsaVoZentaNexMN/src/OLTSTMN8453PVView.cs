@@ -8,12 +8,7 @@ using NorsaVo.ZentaNex.FentaVik;
 using NorsaVo.TalviRel;
 using Infragistics.Shared;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinTabbedMdi;
-using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinDock;
-using Infragistics.Win.UltraWinDataSource;
-using Infragistics.Win.UltraWinDataBar;
 
 using System.Data.Common;
 using System.Data.SqlClient;
@@ -22,9 +17,9 @@ using System.Collections.Specialized;
 
 namespace NorsaVo.ZentaNex.MN
 {
-	public class IXTEVEL8453PVView : System.Windows.Forms.UserControl
+	public class OLTSTMN8453PVView : System.Windows.Forms.UserControl
 	{
-		public IXTEVEL8453PVView()
+		public OLTSTMN8453PVView()
 		{
 			InitializeComponent();
 
@@ -349,7 +344,7 @@ namespace NorsaVo.ZentaNex.MN
             this.lblMNPaymentVoucher.Text = "You need to send This Form. Payments should be sent to the following address:";
             this.lblMNPaymentVoucher.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
-            // IXTEVEL8453PVView
+            // OLTSTMN8453PVView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -359,7 +354,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.gbx8453);
             this.Controls.Add(this.cmdClose);
             this.Controls.Add(this.gbxPaymentVoucher);
-            this.Name = "IXTEVEL8453PVView";
+            this.Name = "OLTSTMN8453PVView";
             this.Size = new System.Drawing.Size(550, 350);
             this.gbx8453.ResumeLayout(false);
             this.gbxPaymentVoucher.ResumeLayout(false);

@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.MN
 {
-    public partial class IXTEVELTaxSummaryView :  UserControl
+    public partial class OLTSTMNTaxSummaryView :  UserControl
     {
-        public IXTEVELTaxSummaryView()
+        public OLTSTMNTaxSummaryView()
         {
             InitializeComponent();
             ApplyTheme();

@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.MN
     /// shows how to pay and where to send, and hands control back to the filing tabs. When federal
     /// PDFs are still open it shows a warning and a "Try Again" button instead.
     /// </summary>
-    public class IXTEVELAMDPDFForms : System.Windows.Forms.UserControl
+    public class OLTSTMNAMDPDFForms : System.Windows.Forms.UserControl
     {
         #region ""Class Variables""
         private bool blnErrFlag;
@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.MN
         /// a standalone view whose button reads "Close". All values are compared trimmed and
         /// upper-cased.
         /// </summary>
-        public IXTEVELAMDPDFForms(string Action)
+        public OLTSTMNAMDPDFForms(string Action)
         {
             InitializeComponent();
             ApplyTheme();
@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.MN
             //Set IRS Error Check Flag To '0' To Perform IRS Audit open.
             if (strAction.ToUpper().Trim() == "FLOW")
             {
-                // Name is set in InitializeComponent to "IXTEVELAmendedPDFSummary", and characters
+                // Name is set in InitializeComponent to "OLTSTMNAmendedPDFSummary", and characters
                 // 5 and 6 of it are "MN". Renaming the control changes which state row this update
                 // clears.
                 XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='0' where state ='" + this.Name.Substring(5, 2) + "'");
@@ -568,7 +568,7 @@ namespace NorsaVo.ZentaNex.MN
                 if (cmdJALVOTIXSaveandContinue.Text == "Try Again")
                 {
                     Cursor = Cursors.WaitCursor;
-                    IXTEVELAMDPDFForms objobrorexs = new IXTEVELAMDPDFForms(strAction);
+                    OLTSTMNAMDPDFForms objobrorexs = new OLTSTMNAMDPDFForms(strAction);
                     objobrorexs.Location = new System.Drawing.Point(1, 2);
                     if (strAction.ToUpper().Trim() != "FLOW")
                     {
@@ -929,7 +929,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.lblSave);
             this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblWVReturnSummary);
-            this.Name = "IXTEVELAmendedPDFSummary";
+            this.Name = "OLTSTMNAmendedPDFSummary";
             this.Size = new System.Drawing.Size(687, 386);
             this.pnlFormsSchedules.ResumeLayout(false);
             this.pnlFormsSchedules.PerformLayout();

@@ -18,16 +18,16 @@ using NorsaVo.ZentaNex.FentaVik;
 using NorsaVo.EvdaRix;
 namespace NorsaVo.ZentaNex.MN
 {
-    public class IXTEVEL : System.Windows.Forms.UserControl
+    public class OLTSTMN : System.Windows.Forms.UserControl
 	{
-		public IXTEVEL()
+		public OLTSTMN()
 		{
             gintCurrentTabIndex = -1;
 
             //this method required for designer support.
             InitializeComponent();
             ApplyTheme();
-            // this.Name is "IXTEVEL" at this point, so Substring(5) yields the two-letter state
+            // this.Name is "OLTSTMN" at this point, so Substring(5) yields the two-letter state
             // suffix "MN"; the same slice is used throughout to build table names, type names and
             // assembly paths, so renaming the control changes all of them.
             XMLConnect.manageSessionHistory("CLEARALL", "SESSION",this.Name.Substring(5));
@@ -2248,7 +2248,7 @@ namespace NorsaVo.ZentaNex.MN
             this.SplitFedInputScrPreview.SplitterWidth = 1;
             this.SplitFedInputScrPreview.TabIndex = 146;
             // 
-            // IXTEVEL
+            // OLTSTMN
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -2256,7 +2256,7 @@ namespace NorsaVo.ZentaNex.MN
             this.Controls.Add(this.SplitFedInputScrPreview);
             this.Controls.Add(this.lblRefundMeterEvent);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "IXTEVEL";
+            this.Name = "OLTSTMN";
             this.Size = new System.Drawing.Size(775, 511);
             this.splitFedFormsRefMeter.Panel1.ResumeLayout(false);
             this.splitFedFormsRefMeter.Panel2.ResumeLayout(false);
