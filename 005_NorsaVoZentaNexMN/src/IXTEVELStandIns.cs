@@ -1,231 +1,268 @@
-// Stand-ins for the Minnesota screens that this part opens and the commit does not hold: the
-// pages of the state menu and flow below (general information, additions, Schedule M1NC, taxes,
-// the M1LTI, M1ED and M1REF credits, the tax summary, the Form M1 PDF list, the payment and bank
-// pages of an amount due, the second pages of Forms KPI and KS, the add/edit pages of the M1NC
-// lines, the M1MOVE, M1ETP and M1CMD entries and the M23 summary), the part-year income and
-// adjustments pages of the state engine, and the joint adjustment split. Their fields, the rows
-// they save and their calculations belong to that missing code, so each page is blank and the
-// split changes nothing.
+// Stand-ins for the Minnesota pages that this part opens and the commit does not hold: pages of
+// the state menu and its interview (general information, additions, Schedules M1NC, M1MT, M1LTI
+// and M1ED, the tax summary and what follows it), the entry pages that some summaries open, and
+// the part-year income pages of the state engine; and the joint adjustment split. Their fields,
+// the rows they save and their calculations belong to that missing code, so each page shows its
+// title only and the split changes nothing. The pages that begin a section of the interview save
+// as the part's pages do (which takes the state's progress on to them) and open the page that
+// follows, so the interview goes on past them.
 using System.Windows.Forms;
+using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.MN
 {
-    public class IXTEVELGeneralInfo : UserControl
+    public class IXTEVELStandInPage : UserControl
+    {
+        private readonly System.Func<UserControl> mfnNextPage;
+
+        public IXTEVELStandInPage(string strName, string strTitle, System.Func<UserControl> fnNextPage)
+        {
+            this.Name = strName;
+            this.Size = new System.Drawing.Size(601, 452);
+            Label lblMainHead = new Label();
+            lblMainHead.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Bold);
+            lblMainHead.ForeColor = PribeNia.FromArgb_88_18_80;
+            lblMainHead.Location = new System.Drawing.Point(10, 10);
+            lblMainHead.Name = "lblMainHead";
+            lblMainHead.Size = new System.Drawing.Size(580, 20);
+            lblMainHead.Text = strTitle;
+            this.Controls.Add(lblMainHead);
+            mfnNextPage = fnNextPage;
+            if (fnNextPage != null)
+            {
+                Infragistics.Win.Misc.UltraButton cmdJALVOTIXSaveandContinue = new Infragistics.Win.Misc.UltraButton();
+                cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(414, 406);
+                cmdJALVOTIXSaveandContinue.Name = "cmdJALVOTIXSaveandContinue";
+                cmdJALVOTIXSaveandContinue.Size = new System.Drawing.Size(168, 28);
+                cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
+                cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(cmdJALVOTIXSaveandContinue_Click);
+                this.Controls.Add(cmdJALVOTIXSaveandContinue);
+            }
+        }
+
+        private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
+        {
+            XMLConnect.manageSessionHistory("INSERT", this.Name, "MN");
+            UserControl ucNextPage = mfnNextPage();
+            ucNextPage.Location = new System.Drawing.Point(0, 1);
+            this.Parent.Controls.Add(ucNextPage);
+            this.Parent.Controls[this.Name].Dispose();
+        }
+    }
+
+    public class IXTEVELGeneralInfo : IXTEVELStandInPage
     {
         public IXTEVELGeneralInfo()
+            : base("OLTSTMNGeneralInfo", "General Information", () => new IXTEVELAdditions())
         {
-            this.Name = "OLTSTMNGeneralInfo";
         }
     }
 
-    public class IXTEVELAdditions : UserControl
+    public class IXTEVELAdditions : IXTEVELStandInPage
     {
         public IXTEVELAdditions()
+            : base("OLTSTMNAdditions", "Additions", () => new IXTEVELIncomeChkList())
         {
-            this.Name = "OLTSTMNAdditions";
         }
     }
 
-    public class IXTEVELNC : UserControl
+    public class IXTEVELNC : IXTEVELStandInPage
     {
         public IXTEVELNC()
+            : base("OLTSTMNNC", "Schedule M1NC - Federal Adjustments", () => new IXTEVELFormM1529())
         {
-            this.Name = "OLTSTMNNC";
         }
     }
 
-    public class IXTEVELNCWorksheet : UserControl
+    public class IXTEVELNCWorksheet : IXTEVELStandInPage
     {
         public IXTEVELNCWorksheet()
+            : base("OLTSTMNNCWorksheet", "Schedule M1NC Worksheet", null)
         {
-            this.Name = "OLTSTMNNCWorksheet";
         }
     }
 
-    public class IXTEVELSchM1MT : UserControl
+    public class IXTEVELSchM1MT : IXTEVELStandInPage
     {
         public IXTEVELSchM1MT()
+            : base("OLTSTMNSchM1MT", "Schedule M1MT - Alternative Minimum Tax", () => new IXTEVELCreditsChkList())
         {
-            this.Name = "OLTSTMNSchM1MT";
         }
     }
 
-    public class IXTEVELSchM1LTI : UserControl
+    public class IXTEVELSchM1LTI : IXTEVELStandInPage
     {
         public IXTEVELSchM1LTI()
+            : base("OLTSTMNSchM1LTI", "Schedule M1LTI - Long-Term Care Insurance Credit", null)
         {
-            this.Name = "OLTSTMNSchM1LTI";
         }
     }
 
-    public class IXTEVELSchEdCdCdt : UserControl
+    public class IXTEVELSchEdCdCdt : IXTEVELStandInPage
     {
         public IXTEVELSchEdCdCdt()
+            : base("OLTSTMNSchEdCdCdt", "Schedule M1ED - Education Credit", null)
         {
-            this.Name = "OLTSTMNSchEdCdCdt";
         }
     }
 
-    public class IXTEVELSchM1EDSumm : UserControl
+    public class IXTEVELSchM1EDSumm : IXTEVELStandInPage
     {
         public IXTEVELSchM1EDSumm()
+            : base("OLTSTMNSchM1EDSumm", "Schedule M1ED Summary", null)
         {
-            this.Name = "OLTSTMNSchM1EDSumm";
         }
     }
 
-    public class IXTEVELSchM1Rent : UserControl
+    public class IXTEVELSchM1Rent : IXTEVELStandInPage
     {
         public IXTEVELSchM1Rent()
+            : base("OLTSTMNSchM1Rent", "Rent Paid", null)
         {
-            this.Name = "OLTSTMNSchM1Rent";
         }
     }
 
-    public class IXTEVELTaxSummary : UserControl
+    public class IXTEVELTaxSummary : IXTEVELStandInPage
     {
         public IXTEVELTaxSummary()
+            : base("OLTSTMNTaxSummary", "MN Tax Summary", () => new IXTEVELPenalty())
         {
-            this.Name = "OLTSTMNTaxSummary";
         }
     }
 
-    public class IXTEVELPenaltyShortMethod : UserControl
+    public class IXTEVELPenaltyShortMethod : IXTEVELStandInPage
     {
         public IXTEVELPenaltyShortMethod()
+            : base("OLTSTMNPenaltyShortMethod", "Schedule M15 - Short Method", null)
         {
-            this.Name = "OLTSTMNPenaltyShortMethod";
         }
     }
 
-    public class IXTEVELPenaltyRegularMethod : UserControl
+    public class IXTEVELPenaltyRegularMethod : IXTEVELStandInPage
     {
         public IXTEVELPenaltyRegularMethod()
+            : base("OLTSTMNPenaltyRegularMethod", "Schedule M15 - Regular Method", null)
         {
-            this.Name = "OLTSTMNPenaltyRegularMethod";
         }
     }
 
-    public class IXTEVELBankingInformationOwe : UserControl
+    public class IXTEVELBankingInformationOwe : IXTEVELStandInPage
     {
         public IXTEVELBankingInformationOwe()
+            : base("OLTSTMNBankingInformationOwe", "Payment Information", null)
         {
-            this.Name = "OLTSTMNBankingInformationOwe";
         }
     }
 
-    public class IXTEVELPDFForms : UserControl
+    public class IXTEVELPDFForms : IXTEVELStandInPage
     {
         public IXTEVELPDFForms()
+            : base("OLTSTMNPDFForms", "MN Forms", null)
         {
-            this.Name = "OLTSTMNPDFForms";
         }
     }
 
-    public class IXTEVELKpiPg2 : UserControl
+    public class IXTEVELKpiPg2 : IXTEVELStandInPage
     {
         public IXTEVELKpiPg2(string strKPIID)
+            : base("OLTSTMNKpiPg2", "Form KPI - Page 2", null)
         {
-            this.Name = "OLTSTMNKpiPg2";
         }
     }
 
-    public class IXTEVELKsPg2 : UserControl
+    public class IXTEVELKsPg2 : IXTEVELStandInPage
     {
         public IXTEVELKsPg2(string strKSID)
+            : base("OLTSTMNKsPg2", "Form KS - Page 2", null)
         {
-            this.Name = "OLTSTMNKsPg2";
         }
     }
 
-    public class IXTEVELKPINCInfo : UserControl
+    public class IXTEVELKPINCInfo : IXTEVELStandInPage
     {
         public IXTEVELKPINCInfo(string strKPIID)
+            : base("OLTSTMNKPINCInfo", "Form KPI - Schedule M1NC Lines", null)
         {
-            this.Name = "OLTSTMNKPINCInfo";
         }
     }
 
-    public class IXTEVELKSNCInfo : UserControl
+    public class IXTEVELKSNCInfo : IXTEVELStandInPage
     {
         public IXTEVELKSNCInfo(string strKSID)
+            : base("OLTSTMNKSNCInfo", "Form KS - Schedule M1NC Lines", null)
         {
-            this.Name = "OLTSTMNKSNCInfo";
         }
     }
 
-    public class IXTEVELKFNCInfo : UserControl
+    public class IXTEVELKFNCInfo : IXTEVELStandInPage
     {
         public IXTEVELKFNCInfo(string strKFID)
+            : base("OLTSTMNKFNCInfo", "Form KF - Schedule M1NC Lines", null)
         {
-            this.Name = "OLTSTMNKFNCInfo";
         }
     }
 
-    public class IXTEVELFormM1HomeInfoRem : UserControl
+    public class IXTEVELFormM1HomeInfoRem : IXTEVELStandInPage
     {
         public IXTEVELFormM1HomeInfoRem(string strMNHomeID)
+            : base("OLTSTMNFormM1HomeInfoRem", "Form M1HOME - Withdrawal", null)
         {
-            this.Name = "OLTSTMNFormM1HomeInfoRem";
         }
     }
 
-    public class IXTEVEL23Summary : UserControl
+    public class IXTEVEL23Summary : IXTEVELStandInPage
     {
         public IXTEVEL23Summary(string strFormType)
+            : base("OLTSTMN23Summary", "Form M23 Summary", null)
         {
-            this.Name = "OLTSTMN23Summary";
         }
     }
 
-    // strAction is "Add" or "Edit", strID the row's ID ("0" to add).
-    public class IXTEVELFormM1Move : UserControl
+    public class IXTEVELFormM1Move : IXTEVELStandInPage
     {
         public IXTEVELFormM1Move(string strAction, string strID)
+            : base("OLTSTMNFormM1Move", "Schedule M1MOVE", null)
         {
-            this.Name = "OLTSTMNFormM1Move";
         }
     }
 
-    // strAction is "Add" or "Edit", strID the row's ID ("0" to add).
-    public class IXTEVELETP : UserControl
+    public class IXTEVELETP : IXTEVELStandInPage
     {
         public IXTEVELETP(string strAction, string strID)
+            : base("OLTSTMNETP", "Schedule M1ETP", null)
         {
-            this.Name = "OLTSTMNETP";
         }
     }
 
-    // strAction is "Add" or "Edit", strID the row's ID ("0" to add).
-    public class IXTEVELCMD : UserControl
+    public class IXTEVELCMD : IXTEVELStandInPage
     {
         public IXTEVELCMD(string strAction, string strID)
+            : base("OLTSTMNCMD", "Schedule M1CMD", null)
         {
-            this.Name = "OLTSTMNCMD";
         }
     }
 
-    public class JalneViartyearIncome : UserControl
+    public class JalneViartyearIncome : IXTEVELStandInPage
     {
         public JalneViartyearIncome(string strStateAbbr)
+            : base("JalneViartyearIncome", "Part-Year Income", () => new JalneViartyearAdjustments(strStateAbbr))
         {
-            this.Name = "JalneViartyearIncome";
         }
     }
 
-    public class JalneViartyearAdjustments : UserControl
+    public class JalneViartyearAdjustments : IXTEVELStandInPage
     {
         public JalneViartyearAdjustments(string strStateAbbr)
+            : base("JalneViartyearAdjustments", "Part-Year Adjustments", () => new IXTEVELGeneralInfo())
         {
-            this.Name = "JalneViartyearAdjustments";
         }
     }
 
-    public class OLTSTPriSpIncome : UserControl
+    public class OLTSTPriSpIncome : IXTEVELStandInPage
     {
         public OLTSTPriSpIncome(string strStateAbbr)
+            : base("OLTSTPriSpIncome", "Primary and Spouse Income", null)
         {
-            this.Name = "OLTSTPriSpIncome";
         }
     }
 
@@ -236,5 +273,4 @@ namespace NorsaVo.ZentaNex.MN
         {
         }
     }
-
 }

@@ -193,6 +193,17 @@ namespace NorsaVo.TalviRel
 						break;
 				}
 			}
+			if (strSessionAction.ToUpper().Trim() == "INSERT" && strState != "")
+			{
+				// A state page that saves takes the state's progress (st_page_id, which the state's
+				// menu opens its sections by) on to that page's place in the state's page table.
+				DataTable dtPage = XMLQuery("select page_id from ref_" + strState + "_nav_page_id_st" + strState + " where page_name='" + (strPageName ?? "").Replace("'", "''") + "'");
+				DataTable dtState = XMLQuery("select st_page_id from ind_label_state where state='" + strState.Replace("'", "''") + "'");
+				if (dtPage.Rows.Count > 0 && dtState.Rows.Count > 0 && BraneNo.FormatAmount(dtPage.Rows[0]["page_id"].ToString()) > BraneNo.FormatAmount(dtState.Rows[0]["st_page_id"].ToString()))
+				{
+					XMLQuery("update ind_label_state set st_page_id='" + dtPage.Rows[0]["page_id"].ToString() + "' where state='" + strState.Replace("'", "''") + "'");
+				}
+			}
 			if (strPrevPage == null) { return new string[0]; }
 			string strContainer = strState == "" ? BraneNo.getParentContainerByPageName(strPrevPage) : BraneNo.getParentContainerByPageName(strPrevPage, strState);
 			return new string[] { strContainer, strPrevPage };

@@ -107,15 +107,29 @@ namespace NorsaVo.Tests
             return objHeader;
         }
 
-        // File My Return's state grid row of Minnesota, as its File link hands it on.
+        // The State tab's state grid: File This Return on Minnesota's row, as a user clicks it.
         private static UserControl FileState(CalsaRenHeaderNew objHeader)
         {
             UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
-            tabReturn.Tabs["FileMyReturn"].Visible = true;
-            tabReturn.Tabs["FileMyReturn"].Selected = true;
-            Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
-            objStatus.GetType().GetMethod("fnFileStateAmended", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { "MNSTFILERETURN" });
+            tabReturn.Tabs["State"].Visible = true;
+            tabReturn.Tabs["State"].Selected = true;
+            DataGridView dgvStates = Find<DataGridView>(tabReturn.Controls["infrZentaNexPageLayout"], "dgvStateSummary");
+            DataGridViewRow drMinnesota = dgvStates.Rows.Cast<DataGridViewRow>().First(drRow => (string)drRow.Cells[3].Value == "MNFILERETURN");
+            dgvStates.CurrentCell = drMinnesota.Cells[2];
+            dgvStates.GetType().GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgvStates, new object[] { new DataGridViewCellEventArgs(2, drMinnesota.Index) });
+            WhenBusyEnds();
             return (UserControl)tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0];
+        }
+
+        /// <summary>Lets the busy window that a step showed come and close, as the user waits for it.</summary>
+        private static void WhenBusyEnds()
+        {
+            Thread.Sleep(150);
+            for (int intWait = 0; intWait < 250 && Application.OpenForms.OfType<jalriFenThreadBusyDesign>().Any(frm => frm.Visible); intWait++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
         }
 
         private static Control ShownScreen(UserControl objState)
