@@ -6,7 +6,10 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXTextControl;
 using JALVOTIXDump;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.CalsaRen;
@@ -86,8 +89,9 @@ namespace NorsaVo.Tests
             return (T)ctlScreen.Controls.Find(strName, true).First();
         }
 
-        // A return listed in the user's file whose taxpayer files in Minnesota; strExtraXml adds rows.
-        private CalsaRenHeaderNew OpenReturn(string strExtraXml)
+        // A return listed in the user's file whose taxpayer files in Minnesota, its Minnesota return
+        // gone as far as strProgress; strExtraXml adds rows.
+        private CalsaRenHeaderNew OpenReturn(string strProgress, string strExtraXml)
         {
             XMLConnect.gstrFileName = "PRODEMO";
             XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROMN1' & ReturnCreatedDate='01/02/2026' & FedStatus=''");
@@ -96,7 +100,7 @@ namespace NorsaVo.Tests
                 + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
                 + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><residentof>MN</residentof></ind_label>"
                 + "<auth_access><auth_accessID>1001</auth_accessID><page_id>6000</page_id></auth_access>"
-                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>MN</state><state_filing_ind>1</state_filing_ind></ind_label_state>"
+                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>MN</state><state_filing_ind>1</state_filing_ind><st_page_id>" + strProgress + "</st_page_id></ind_label_state>"
                 + strExtraXml + "</CustomerData>"));
             CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
             objHeader.Dock = DockStyle.Fill;
@@ -137,16 +141,147 @@ namespace NorsaVo.Tests
             return Find<SplitContainer>(objState, "SplitFedInputScrPreview").Panel2.Controls.Cast<Control>().Last();
         }
 
+        private UserControl OpenState(string strProgress, string strExtraXml = "")
+        {
+            return FileState(OpenReturn(strProgress, strExtraXml));
+        }
+
+        private static ToolStripItem MenuItem(UserControl objState, string strItem)
+        {
+            ToolStrip msState = (ToolStrip)objState.Controls["msStateHeader"];
+            return msState.Items.Cast<ToolStripMenuItem>().SelectMany(tsTop => tsTop.DropDownItems.Cast<ToolStripItem>().Concat(new[] { tsTop })).First(tsItem => tsItem.Name == strItem);
+        }
+
+        private static Control Open(UserControl objState, string strItem)
+        {
+            MenuItem(objState, strItem).PerformClick();
+            WhenBusyEnds();
+            return ShownScreen(objState);
+        }
+
+        private static Control Click(UserControl objState, Control ctlScreen, string strButton)
+        {
+            Find<UltraButton>(ctlScreen, strButton).PerformClick();
+            WhenBusyEnds();
+            return ShownScreen(objState);
+        }
+
+        private static DataRow Row(string strQuery)
+        {
+            return XMLConnect.XMLQuery(strQuery).Rows[0];
+        }
+
         [Fact]
         public void FileOnTheStateGridOpensTheMinnesotaReturnWithItsMenuAtTheResidencyPage()
         {
-            UserControl objState = FileState(OpenReturn(""));
+            UserControl objState = OpenState("0");
 
             Assert.Equal("NorsaVo.ZentaNex.MN.OLTSTMN", objState.GetType().FullName);
             ToolStrip msState = (ToolStrip)objState.Controls["msStateHeader"];
             Assert.Equal(new[] { "Residential Status", "General", "Additions", "Deductions", "Taxes", "Credits", "Payments", "MN TaxSummary" },
                 msState.Items.Cast<ToolStripItem>().Select(tsItem => tsItem.Text).ToArray());
             Assert.Equal("OLTSTMNPartyearInfo", ShownScreen(objState).Name);
+        }
+
+        [Fact]
+        public void TheInterviewGoesFromTheResidencyPageToTheTaxSummaryAndOpensTheMenuAsItGoes()
+        {
+            UserControl objState = OpenState("0");
+            Assert.False(MenuItem(objState, "llblGeneralInfoNav").Enabled);
+            Control ctlScreen = ShownScreen(objState);
+            string[] strPages = new string[16];
+            for (int intPage = 0; intPage < strPages.Length; intPage++)
+            {
+                ctlScreen = Click(objState, ctlScreen, ctlScreen.Controls.Find("cmdJALVOTIXSaveandContinue", true).Length > 0 ? "cmdJALVOTIXSaveandContinue" : "cmdOLTSaveandContinue");
+                strPages[intPage] = ctlScreen.Name;
+            }
+
+            Assert.Equal(new[] { "OLTSTMNGeneralInfo", "OLTSTMNAdditions", "OLTSTMNIncomeChkList", "OLTSTMNSubtractions", "OLTSTMNFormM1UE", "OLTSTMNCAT", "OLTSTMNNC", "OLTSTMNFormM1529", "OLTSTMNFormM1Home", "OLTSTMNSchM1MT",
+                "OLTSTMNCreditsChkList", "OLTSTMNSchM1B", "OLTSTMNEducationExpense", "OLTSTMNPaymentsSumm", "OLTSTMNPaymentPortion", "OLTSTMNESGenInfo" }, strPages);
+            Assert.Equal("251", Row("select st_page_id from ind_label_state where state='MN'")["st_page_id"]);
+            Assert.True(MenuItem(objState, "llblPaymentsInfoNav").Enabled);
+            Assert.False(MenuItem(objState, "infrStTaxSummary").Enabled);
+        }
+
+        [Fact]
+        public void EachMenuItemOpensItsScreen()
+        {
+            UserControl objState = OpenState("300", "<mn_organizer><mn_organizerID>1001</mn_organizerID><mn_kpi_cdt_ind>1</mn_kpi_cdt_ind><mn_ks_cdt_ind>1</mn_ks_cdt_ind><mn_kf_cdt_ind>1</mn_kf_cdt_ind>"
+                + "<long_trm_cdt_ind>1</long_trm_cdt_ind><other_st_cdt_ind>1</other_st_cdt_ind><alt_min_tax_cdt_ind>1</alt_min_tax_cdt_ind><emp_pass_cdt_ind>1</emp_pass_cdt_ind><mn_edu_cdt_ind>1</mn_edu_cdt_ind>"
+                + "<mn_chld_dep_cdt_ind>1</mn_chld_dep_cdt_ind><mn_psc_cdt_ind>1</mn_psc_cdt_ind><mn_m1rcr_ind>1</mn_m1rcr_ind><mn_m1slc_ind>1</mn_m1slc_ind></mn_organizer>"
+                + "<ind_state_info><ind_state_infoID>1001</ind_state_infoID><st_partyear_state>MN</st_partyear_state><st_partyear_res_ind>1</st_partyear_res_ind>"
+                + "<st_stay_frommonth>03</st_stay_frommonth><st_stay_fromdate>15</st_stay_fromdate><st_stay_fromyear>2025</st_stay_fromyear><st_stay_tomonth>12</st_stay_tomonth><st_stay_todate>31</st_stay_todate><st_stay_toyear>2025</st_stay_toyear></ind_state_info>"
+                + "<mn_nr><mn_nrID>1001</mn_nrID><pr_non_resi_st>WI</pr_non_resi_st></mn_nr>");
+            string[,] strScreens = {
+                { "llblGeneralInfoNav", "OLTSTMNGeneralInfo" }, { "llblAdditionsNav", "OLTSTMNAdditions" }, { "llblInvestIncChklistNav", "OLTSTMNIncomeChkList" },
+                { "llblKPINav", "OLTSTMNKpiSummary" }, { "llblKSNav", "OLTSTMNKsSummary" }, { "llblKFNav", "OLTSTMNKfSummary" }, { "llblM1ARNav", "OLTSTMNSchM1ARSumm" },
+                { "llblDeductionsNav", "OLTSTMNSubtractions" }, { "llblSchM1UENav", "OLTSTMNFormM1UE" }, { "llblSchM1CATNav", "OLTSTMNCAT" }, { "llblSchM1NCNav", "OLTSTMNNC" },
+                { "llblSchM1529Nav", "OLTSTMNFormM1529" }, { "llblSchM1HomeNav", "OLTSTMNFormM1Home" }, { "llblTaxInfoNav", "OLTSTMNSchM1MT" },
+                { "llblCreditInfoNav", "OLTSTMNCreditsChkList" }, { "llblCreditLTINav", "OLTSTMNSchM1LTI" }, { "llblCreditCRNav", "OLTSTMNSchM1CRSumm" }, { "llblCreditRCRNav", "OLTSTMNSchM1RCR" },
+                { "llblCreditMTCNav", "OLTSTMNSchM1MTCPg1" }, { "llblCreditETPNav", "OLTSTMNETPSummary" }, { "llblCreditCMDNav", "OLTSTMNCMDSummary" }, { "llblCreditSLCNav", "OLTSTMNSchM1SLC" },
+                { "llblCreditEDNav", "OLTSTMNSchEdCdCdt" }, { "llblCreditCDNav", "OLTSTMNSchM1CD" }, { "llblCreditPSCNav", "OLTSTMNSchM1PSCSumm" }, { "llblPaymentsInfoNav", "OLTSTMNPaymentsSumm" },
+                { "infrStTaxSummary", "OLTSTMNTaxSummary" }, { "infrStResidentialStatus", "OLTSTMNPartyearInfo" } };
+            for (int intItem = 0; intItem < strScreens.GetLength(0); intItem++)
+            {
+                Assert.Equal(strScreens[intItem, 1], Open(objState, strScreens[intItem, 0]).Name);
+            }
+        }
+
+        [Fact]
+        public void TheResidencyPageReportsAPartYearStayWithoutDatesAndSavesTheStay()
+        {
+            UserControl objState = OpenState("0");
+            Control ctlResidency = ShownScreen(objState);
+            Find<UltraOptionSet>(ctlResidency, "rdoResidentType").CheckedIndex = 1;
+            Assert.Same(ctlResidency, Click(objState, ctlResidency, "cmdJALVOTIXSaveandContinue"));
+            Assert.NotEqual("", ((ErrorProvider)ctlResidency.GetType().GetField("errproResidSec", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlResidency)).GetError(Find<Control>(ctlResidency, "cboFromYear")));
+
+            Find<UltraComboEditor>(ctlResidency, "cboFromMonth").Value = "03";
+            Find<UltraComboEditor>(ctlResidency, "cboFromDay").Value = "15";
+            Find<UltraComboEditor>(ctlResidency, "cboFromYear").Value = "2025";
+            Find<UltraComboEditor>(ctlResidency, "cboToMonth").Value = "12";
+            Find<UltraComboEditor>(ctlResidency, "cboToDay").Value = "31";
+            Find<UltraComboEditor>(ctlResidency, "cboToYear").Value = "2025";
+            Find<UltraComboEditor>(ctlResidency, "cboPrNonResiSt").Value = "WI";
+            Assert.Equal("JalneViartyearIncome", Click(objState, ctlResidency, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("03", Row("select st_stay_frommonth from ind_state_info where st_partyear_state='MN'")["st_stay_frommonth"]);
+
+            Control ctlAgain = Open(objState, "infrStResidentialStatus");
+            Assert.Equal(1, Find<UltraOptionSet>(ctlAgain, "rdoResidentType").CheckedIndex);
+            Assert.Equal("15", Find<UltraComboEditor>(ctlAgain, "cboFromDay").Text);
+        }
+
+        [Fact]
+        public void TheSubtractionsPageReportsAnUnreimbursedExpenseOverTheLimitAndShowsWhatItSaved()
+        {
+            UserControl objState = OpenState("300");
+            Control ctlSubtractions = Open(objState, "llblDeductionsNav");
+            Find<JALVOTIXTxtBox>(ctlSubtractions, "txtUnreimbursedExp").JALVOTIXText = "10001";
+            Assert.Same(ctlSubtractions, Click(objState, ctlSubtractions, "cmdJALVOTIXSaveandContinue"));
+            Assert.Equal(1, Find<JALVOTIXTxtBox>(ctlSubtractions, "txtUnreimbursedExp").JALVOTIXErrorFlag);
+
+            Find<JALVOTIXTxtBox>(ctlSubtractions, "txtUnreimbursedExp").JALVOTIXText = "10000";
+            Find<JALVOTIXTxtBox>(ctlSubtractions, "txtNationalGuardComp").JALVOTIXText = "2500";
+            Assert.Equal("OLTSTMNFormM1UE", Click(objState, ctlSubtractions, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("2500", Row("select national_guard_comp from mn_add_sub")["national_guard_comp"]);
+
+            Control ctlAgain = Open(objState, "llblDeductionsNav");
+            Assert.Equal("10000", Find<JALVOTIXTxtBox>(ctlAgain, "txtUnreimbursedExp").JALVOTIXText);
+            Assert.Equal("2500", Find<JALVOTIXTxtBox>(ctlAgain, "txtNationalGuardComp").JALVOTIXText);
+        }
+
+        [Fact]
+        public void TheIncomeCheckListSavesTheFormsOfTheReturnOpensTheirMenuItemsAndGoesOnToTheFirst()
+        {
+            UserControl objState = OpenState("300");
+            Assert.False(MenuItem(objState, "llblKSNav").Enabled);
+            Control ctlChecks = Open(objState, "llblInvestIncChklistNav");
+            Find<CheckBox>(ctlChecks, "chkMnKsCdtInd").Checked = true;
+            Assert.Equal("OLTSTMNKsSummary", Click(objState, ctlChecks, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("1", Row("select mn_ks_cdt_ind from mn_organizer")["mn_ks_cdt_ind"]);
+            Assert.True(MenuItem(objState, "llblKSNav").Enabled);
+            Assert.False(MenuItem(objState, "llblKPINav").Enabled);
+            Assert.True(Find<CheckBox>(Open(objState, "llblInvestIncChklistNav"), "chkMnKsCdtInd").Checked);
         }
     }
 }
