@@ -283,5 +283,101 @@ namespace NorsaVo.Tests
             Assert.False(MenuItem(objState, "llblKPINav").Enabled);
             Assert.True(Find<CheckBox>(Open(objState, "llblInvestIncChklistNav"), "chkMnKsCdtInd").Checked);
         }
+
+        [Fact]
+        public void AnEstimatedPaymentNeedsItsDateAndIsListedOnThePaymentsPageAndEditedThere()
+        {
+            UserControl objState = OpenState("300");
+            Control ctlPayment = Click(objState, Open(objState, "llblPaymentsInfoNav"), "cmdEstimatedTaxAdd");
+            Assert.Equal("OLTSTMNPaymentsInfo", ctlPayment.Name);
+            Find<JALVOTIXTxtBox>(ctlPayment, "txtPaymentElrevan").JALVOTIXText = "750";
+            Assert.Same(ctlPayment, Click(objState, ctlPayment, "cmdOLTSaveandContinue"));
+
+            Find<UltraComboEditor>(ctlPayment, "cboPaymentMon").Value = "04";
+            Find<UltraComboEditor>(ctlPayment, "cboPaymentDay").Value = "15";
+            Find<UltraComboEditor>(ctlPayment, "cboPaymentYear").Value = "2025";
+            Control ctlPayments = Click(objState, ctlPayment, "cmdOLTSaveandContinue");
+            Assert.Equal("OLTSTMNPaymentsSumm", ctlPayments.Name);
+            ListView lvwPayments = Find<ListView>(ctlPayments, "lvwEstimatedTaxSumm");
+            Assert.Single(lvwPayments.Items);
+            Assert.Contains(lvwPayments.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>(), lvsItem => lvsItem.Text.Contains("750"));
+
+            lvwPayments.Items[0].Selected = true;
+            Control ctlAgain = Click(objState, ctlPayments, "cmdEstimatedTaxEdit");
+            Assert.Equal("750", Find<JALVOTIXTxtBox>(ctlAgain, "txtPaymentElrevan").JALVOTIXText);
+            Assert.Equal("04", Find<UltraComboEditor>(ctlAgain, "cboPaymentMon").Value.ToString());
+        }
+
+        [Fact]
+        public void AnEmployeeBusinessExpenseOfScheduleM1UEChecksItsMealsAgainstTheCoveredExpensesAndIsListed()
+        {
+            UserControl objState = OpenState("300");
+            Control ctlExpense = Click(objState, Open(objState, "llblSchM1UENav"), "cmdMNUESummaryAdd");
+            Find<JALVOTIXTxtBox>(ctlExpense, "txtMnTotElrevanCoverReim").JALVOTIXText = "500";
+            Find<JALVOTIXTxtBox>(ctlExpense, "txtMnTotExpMealsEnter").JALVOTIXText = "600";
+            Assert.Same(ctlExpense, Click(objState, ctlExpense, "cmdJALVOTIXSaveandContinue"));
+            Assert.Equal(1, Find<JALVOTIXTxtBox>(ctlExpense, "txtMnTotExpMealsEnter").JALVOTIXErrorFlag);
+
+            Find<JALVOTIXTxtBox>(ctlExpense, "txtMnTotExpMealsEnter").JALVOTIXText = "400";
+            Find<JALVOTIXTxtBox>(ctlExpense, "txtMnTravelExpCola").JALVOTIXText = "1200";
+            Assert.Equal("OLTSTMNFormM1UEVehicleSumm", Click(objState, ctlExpense, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("1200", Row("select mn_travel_exp_cola from mn_m1ue_part1")["mn_travel_exp_cola"]);
+            Assert.Equal("400", Row("select mn_tot_exp_meals_enter from mn_m1ue_reimb_wkst")["mn_tot_exp_meals_enter"]);
+
+            ListView lvwExpenses = Find<ListView>(Open(objState, "llblSchM1UENav"), "lvwMNM1UESummary");
+            Assert.Single(lvwExpenses.Items);
+            lvwExpenses.Items[0].Selected = true;
+            Control ctlAgain = Click(objState, lvwExpenses.Parent, "cmdMNUESummaryEdit");
+            Assert.Equal("1200", Find<JALVOTIXTxtBox>(ctlAgain, "txtMnTravelExpCola").JALVOTIXText);
+        }
+
+        [Fact]
+        public void AFormKPIPartnershipNeedsItsMinnesotaTaxIdAndIsListedWithTheForms()
+        {
+            UserControl objState = OpenState("300", "<mn_organizer><mn_organizerID>1001</mn_organizerID><mn_kpi_cdt_ind>1</mn_kpi_cdt_ind></mn_organizer>");
+            Control ctlPartnership = Click(objState, Open(objState, "llblKPINav"), "cmdMNKPISummaryAdd");
+            Find<JALVOTIXTxtBox>(ctlPartnership, "txtKpiPshipName").JALVOTIXText = "RIVER PARTNERS";
+            Find<JALVOTIXTxtBox>(ctlPartnership, "txtKpiPshipFedId").JALVOTIXText = "411234567";
+            Find<JALVOTIXTxtBox>(ctlPartnership, "txtKpiMnTaxId").JALVOTIXText = "12345";
+            Find<JALVOTIXTxtBox>(ctlPartnership, "txtAddress1").JALVOTIXText = "100 MAIN ST";
+            Find<JALVOTIXTxtBox>(ctlPartnership, "txtCity").JALVOTIXText = "DULUTH";
+            Find<UltraComboEditor>(ctlPartnership, "cboState").Value = "MN";
+            Find<JALVOTIXTxtBox>(ctlPartnership, "txtZip").JALVOTIXText = "55802";
+            Find<UltraComboEditor>(ctlPartnership, "cboKpiFiscalStMonth").Value = "01";
+            Find<UltraComboEditor>(ctlPartnership, "cboKpiFiscalStDay").Value = "01";
+            Find<UltraComboEditor>(ctlPartnership, "cboKpiFiscalStYear").SelectedIndex = 0;
+            Find<UltraComboEditor>(ctlPartnership, "cboKpiFiscalEndMonth").Value = "12";
+            Find<UltraComboEditor>(ctlPartnership, "cboKpiFiscalEndDay").Value = "31";
+            Find<UltraComboEditor>(ctlPartnership, "cboKpiFiscalEndYear").SelectedIndex = 0;
+            Assert.Same(ctlPartnership, Click(objState, ctlPartnership, "cmdJALVOTIXSaveandContinue"));
+            Assert.Equal(1, Find<JALVOTIXTxtBox>(ctlPartnership, "txtKpiMnTaxId").JALVOTIXErrorFlag);
+
+            Find<JALVOTIXTxtBox>(ctlPartnership, "txtKpiMnTaxId").JALVOTIXText = "1234567";
+            Assert.Equal("OLTSTMNKpiPg2", Click(objState, ctlPartnership, "cmdJALVOTIXSaveandContinue").Name);
+            ListView lvwPartnerships = Find<ListView>(Open(objState, "llblKPINav"), "lvwMNKpiSummary");
+            Assert.Equal("RIVER PARTNERS", lvwPartnerships.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
+            Assert.Equal("DULUTH", Row("select kpi_pship_city from mn_kpi")["kpi_pship_city"]);
+        }
+
+        [Fact]
+        public void TheCreditsCheckListOpensTheCreditsOfTheReturnAndTheChildCareCreditShowsWhatItSaved()
+        {
+            UserControl objState = OpenState("300");
+            Assert.False(MenuItem(objState, "llblCreditCDNav").Enabled);
+            Control ctlChecks = Open(objState, "llblCreditInfoNav");
+            Find<CheckBox>(ctlChecks, "chkMnChldDepCdtInd").Checked = true;
+            Assert.Equal("OLTSTMNSchM1CD", Click(objState, ctlChecks, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("1", Row("select mn_chld_dep_cdt_ind from mn_organizer")["mn_chld_dep_cdt_ind"]);
+            Assert.True(MenuItem(objState, "llblCreditCDNav").Enabled);
+
+            Control ctlCare = ShownScreen(objState);
+            Find<UltraOptionSet>(ctlCare, "rdoMnLicensFamiInd").CheckedIndex = 0;
+            Find<JALVOTIXTxtBox>(ctlCare, "txtMnCdLicenseNo").JALVOTIXText = "LIC-4411";
+            Click(objState, ctlCare, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("LIC-4411", Row("select mn_cd_license_no from mn_cd")["mn_cd_license_no"]);
+            Control ctlAgain = Open(objState, "llblCreditCDNav");
+            Assert.Equal("LIC-4411", Find<JALVOTIXTxtBox>(ctlAgain, "txtMnCdLicenseNo").JALVOTIXText);
+            Assert.Equal(0, Find<UltraOptionSet>(ctlAgain, "rdoMnLicensFamiInd").CheckedIndex);
+        }
     }
 }
