@@ -379,5 +379,42 @@ namespace NorsaVo.Tests
             Assert.Equal("LIC-4411", Find<JALVOTIXTxtBox>(ctlAgain, "txtMnCdLicenseNo").JALVOTIXText);
             Assert.Equal(0, Find<UltraOptionSet>(ctlAgain, "rdoMnLicensFamiInd").CheckedIndex);
         }
+
+        [Fact]
+        public void TheStateTaxSummaryShowsTheMinnesotaFiguresAndWhetherTheyAreARefundOrTaxOwed()
+        {
+            OpenReturn("300", "<mn_1><mn_1ID>1001</mn_1ID><mn_sub_total>52000</mn_sub_total><mn_taxable_income>41000</mn_taxable_income><mn_total_tax>2300</mn_total_tax>"
+                + "<mn_total_payments>2750</mn_total_payments><mn_refund>450</mn_refund><mn_refund_crd_nxt_yr>450</mn_refund_crd_nxt_yr><mn_owe>0</mn_owe><mn_owe_elrevan>0</mn_owe_elrevan></mn_1>");
+            Form frmSummary = new jalriFenBlankIncForm("MN#STTAXSUMMARY#");
+            frmSummary.Show();
+            Control ctlSummary = frmSummary.Controls.OfType<UserControl>().Single();
+            Assert.Equal("NorsaVo.ZentaNex.MN.OLTSTMNTaxSummaryView", ctlSummary.GetType().FullName);
+            Assert.Equal("$41000", Find<Label>(ctlSummary, "lblTaxableIncVal").Text);
+            Assert.Equal("$450", Find<Label>(ctlSummary, "lblOverPaidVal").Text);
+            Assert.Equal("That means you are DUE A REFUND", Find<Label>(ctlSummary, "lblRetStatusInfo").Text);
+            Assert.True(Find<Control>(ctlSummary, "pnlRefund").Visible);
+            frmSummary.Dispose();
+
+            XMLConnect.XMLQuery("update mn_1 set mn_refund='0',mn_refund_crd_nxt_yr='0',mn_owe='120',mn_owe_elrevan='120'");
+            frmSummary = new jalriFenBlankIncForm("MN#STTAXSUMMARY#");
+            frmSummary.Show();
+            ctlSummary = frmSummary.Controls.OfType<UserControl>().Single();
+            Assert.Equal("That means you OWE TAX", Find<Label>(ctlSummary, "lblRetStatusInfo").Text);
+            Assert.True(Find<Control>(ctlSummary, "pnlOwe").Visible);
+            Assert.False(Find<Control>(ctlSummary, "pnlRefund").Visible);
+            frmSummary.Dispose();
+        }
+
+        [Fact]
+        public void TheStateFormsWindowShowsNoPaymentVoucherWhenNothingIsOwed()
+        {
+            OpenReturn("300", "<mn_1><mn_1ID>1001</mn_1ID><mn_refund>450</mn_refund><mn_owe_elrevan>0</mn_owe_elrevan></mn_1>");
+            Form frmForms = new jalriFenBlankIncForm("MN#ST8453PV#");
+            frmForms.Show();
+            Control ctlForms = frmForms.Controls.OfType<UserControl>().Single();
+            Assert.Equal("NorsaVo.ZentaNex.MN.OLTSTMN8453PVView", ctlForms.GetType().FullName);
+            Assert.False(Find<Control>(ctlForms, "gbxPaymentVoucher").Visible);
+            frmForms.Dispose();
+        }
     }
 }
