@@ -30,18 +30,21 @@ namespace NorsaVo.TalviRel
         }
 
         public static string fnstateLocalitycounty(string stateabbr) { return ""; }
-        // The state refund screens offer the federal bank details marked for state use, when there are any.
-        public static int fnFederalBankInfoExists()
-        {
-            return XMLConnect.XMLQuery("select routing_nbr from ind_tax_refund_owe where state_use_ind='1' & routing_nbr!=''").Rows.Count
-                + XMLConnect.XMLQuery("select routing_nbr_acc1 from form_8888 where state_use_ind='1' & routing_nbr_acc1!=''").Rows.Count;
-        }
-        // The bank details a state return files go to the program's tracking service, which is not here.
-        public static void fnStateInformationTrack(string strState, string strRoutingNbr, string strAccountNbr, string strAccountType, double dblRefund, double dblOwe, string strSection) { }
         public static void fnstateEntirecalculation() { }
         public static void fnstateCorpEntirecalculation() { }
         public static void fnStateAllocationIncAdj(string StateAbbr) { }
         public static void fnStatePrimarySpouseAllocation() { }
+
+        /// <summary>
+        /// Counts the federal bank accounts that the return lets the states use: the refund's
+        /// account and the Form 8888 accounts marked for state use.
+        /// </summary>
+        public static int fnFederalBankInfoExists()
+        {
+            return XMLConnect.XMLQuery("select routing_nbr from ind_tax_refund_owe where state_use_ind='1'").Rows.Count
+                + XMLConnect.XMLQuery("select routing_nbr_acc1 from form_8888 where state_use_ind='1'").Rows.Count;
+        }
+        public static void fnStateInformationTrack(string strStateAbbr, string strRoutingNbr, string strAccountNbr, string strAccountType, double dblRefund, double dblOwe, string strSection) { }
         public static StringCollection FederalStateComparison() { return new StringCollection(); }
         public static void FedStateCompareInsertion(string strSTAbbr) { }
         public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction) { return new StringCollection(); }
