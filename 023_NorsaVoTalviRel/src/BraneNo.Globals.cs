@@ -218,12 +218,16 @@ namespace NorsaVo.TalviRel
         // Set when a page name of the session history matches no screen and the checklist opens instead.
         public static bool gblnIsFailedToLoadLastCtrl = false;
         public static bool gblnCanCallStateCalcInTabChange = false;
+        // Set by the primary/spouse income page, so that the state return opens its next page.
+        public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         // How many amended returns may be filed after an accepted one (federal, state, city).
         public static int gintFedAmdAllowedCnt = 3;
         public static int gintStAmdAllowedCnt = 3;
         public static int gintCityAmdAllowedCnt = 3;
         public static string gstrFedFaqHelpFileName = "";
         public enum ConvertType { TOXML, TOORIGINAL }
+        // The buttons of a talsaNor warning: Yes and No.
+        public enum ObroRexType { OLTDeleteWar = 2 }
         public static string gstrSaveErrWarnMsg = "You have entered invalid data on this screen. Do you want to skip the invalid entries and continue?";
         public static int intShowAllocStateWrgMsg = 1;
         public const int lngzero = 0, lngone = 1, lngTwo = 2, lngThree = 3, lngFour = 4;

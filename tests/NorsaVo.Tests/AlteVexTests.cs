@@ -7,6 +7,10 @@ using NorsaVo.ELLAFEN;
 using NorsaVo.TalviRel;
 using Xunit;
 
+// The test classes show Windows Forms controls; under Mono two threads starting its fonts at once
+// can crash the process, so the classes run one after another, as the program's screens do.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace NorsaVo.Tests
 {
     /// <summary>
