@@ -58,7 +58,6 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsBackClicked = false;
         public static bool gblnIsCtrlFrmCityTaxSumm = false;
         public static bool gblnIsCtrlFrmPartYrInfo = false;
-        public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         public static bool gblnIsFileTransferCompleted = false;
         public static bool gblnIsMailtoEngineer = false;
         public static bool gblnIsPROAdminInd = false;
