@@ -181,7 +181,6 @@ namespace NorsaVo.TalviRel
 				{
 					case "INSERT":
 						if (intPageRow == -1) { mdtSessionHistory.Rows.Add(strState, strPageName); }
-						if (strState != "") { RecordStateProgress(strState, strPageName); }
 						break;
 					case "RETRIEVE":
 						int intPrevRow = (intPageRow == -1 ? drHistory.Length : intPageRow) - 1;
@@ -207,20 +206,6 @@ namespace NorsaVo.TalviRel
 			if (strPrevPage == null) { return new string[0]; }
 			string strContainer = strState == "" ? BraneNo.getParentContainerByPageName(strPrevPage) : BraneNo.getParentContainerByPageName(strPrevPage, strState);
 			return new string[] { strContainer, strPrevPage };
-		}
-
-		/// <summary>
-		/// A state return's progress (st_page_id of ind_label_state), which its menu unlocks by, is
-		/// the highest page id of ref_ST_nav_page_id among the screens saved.
-		/// </summary>
-		private static void RecordStateProgress(string strState, string strPageName)
-		{
-			DataTable dtPage = XMLQuery("select page_id from ref_" + strState + "_nav_page_id_st" + strState.ToLower() + " where page_name='" + strPageName.Replace("'", "''") + "'");
-			DataTable dtState = XMLQuery("select st_page_id from ind_label_state where state='" + strState + "'");
-			if (dtPage.Rows.Count > 0 && dtState.Rows.Count > 0 && BraneNo.FormatAmount(dtPage.Rows[0]["page_id"].ToString()) > BraneNo.FormatAmount(dtState.Rows[0]["st_page_id"].ToString()))
-			{
-				XMLQuery("update ind_label_state set st_page_id='" + dtPage.Rows[0]["page_id"].ToString() + "' where state='" + strState + "'");
-			}
 		}
 
 		/// <summary>
