@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.BrasaNo
+namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
-    public partial class BrasaNoReturnSummary
+    public partial class OLTSTNMPDFAuditReturnSummary
     {
         /// <summary>
         /// This is a public message string for failures while building the state 2D barcode. Other
@@ -934,7 +934,7 @@ namespace NorsaVo.ZentaNex.BrasaNo
         /// statement table, and then generates every state PDF in "FLOW" mode. Creating an instance
         /// is never a cheap or inert step.
         /// </summary>
-        public BrasaNoReturnSummary()
+        public OLTSTNMPDFAuditReturnSummary()
         {
             // Signature details are loaded first, before any form generation runs. That way the
             // filing and signer fields they fill are already set when the PDFs are built below.

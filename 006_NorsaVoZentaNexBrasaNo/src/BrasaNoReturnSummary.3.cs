@@ -7,9 +7,9 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.BrasaNo
+namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
-	public partial class BrasaNoReturnSummary
+	public partial class OLTSTNMPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Resets every field to a known value, reads the primary taxpayer record, produces the
@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.BrasaNo
 		/// ':'-separated list of IDs, or '#'-separated parts whose first part holds the ID or ID
 		/// list.
 		/// </summary>
-		public BrasaNoReturnSummary(string strPdfKey, string strMultipleID)
+		public OLTSTNMPDFAuditReturnSummary(string strPdfKey, string strMultipleID)
 		{
 			mstrcolSTForms=new System.Collections.Specialized.StringCollection();
 			mstrcolSTExtForms=new System.Collections.Specialized.StringCollection();

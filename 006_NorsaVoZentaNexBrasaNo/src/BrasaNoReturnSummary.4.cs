@@ -6,9 +6,9 @@ using System.Collections.Specialized;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.BrasaNo
+namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
-    public partial class BrasaNoReturnSummary
+    public partial class OLTSTNMPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the PDF for one state form key into the Returns folder for the primary SSN. A
@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.BrasaNo
         /// This overload leaves mstrcolStmtContent unset and does not add the statement table
         /// columns.
         /// </summary>
-        public BrasaNoReturnSummary(string FormsToGenerate)
+        public OLTSTNMPDFAuditReturnSummary(string FormsToGenerate)
         {
             //Set the signature Ind
             getsingnatureinfo();
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.BrasaNo
         /// The statement table gets its StmtNo and StmtData columns here, and only here. Adding
         /// them again on the same table would throw a duplicate-column error.
         /// </summary>
-        public BrasaNoReturnSummary(String Action, String FormsToGenerate, String strAmdInd)
+        public OLTSTNMPDFAuditReturnSummary(String Action, String FormsToGenerate, String strAmdInd)
         {
             //Set the signature Ind
             getsingnatureinfo();
@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.BrasaNo
                 if (strCalledFrom == "FLOW" || strCalledFrom == "NEW" || strCalledFrom == "OLD")
                 {
                     String strPdfKey = "";
-                    GALREVANFiledFormsList FilledForms = new GALREVANFiledFormsList();
+                    OLTSTNMFiledFormsList FilledForms = new OLTSTNMFiledFormsList();
 
                     DataTable dt = FilledForms.StateFiledFormsList();
 

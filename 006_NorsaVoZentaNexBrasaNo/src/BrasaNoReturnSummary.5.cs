@@ -3,12 +3,12 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.BrasaNo
+namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
     /// <summary>
-    /// Summary description for BrasaNoReturnSummary.
+    /// Summary description for OLTSTNMPDFAuditReturnSummary.
     /// </summary>
-    public partial class BrasaNoReturnSummary 
+    public partial class OLTSTNMPDFAuditReturnSummary 
     {
         /// <summary>
         /// Loads every table of the return in a fixed order into the form's fields, then builds the

@@ -3,9 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.BrasaNo
+namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
-    public partial class BrasaNoReturnSummary
+    public partial class OLTSTNMPDFAuditReturnSummary
     {
         public void NMPIT12D()
         {

@@ -4,9 +4,9 @@ using System.Collections.Specialized;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.BrasaNo
+namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
-    public partial class BrasaNoReturnSummary
+    public partial class OLTSTNMPDFAuditReturnSummary
     {
         #region internal class variables
         //Taskflow data

@@ -6,7 +6,7 @@ using System.ComponentModel; //allows the use of background worker object
 using System.IO; //allows for writing to files
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.BrasaNo
+namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
     public partial class GALREVANAuditCalculations
     {

@@ -1,6 +1,6 @@
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
-    partial class GALREVAN
+    partial class OLTSTNM
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -1057,7 +1057,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             this.cmdShowPDFMinMax.UseHotTracking = Infragistics.Win.DefaultableBoolean.True;
             this.cmdShowPDFMinMax.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             // 
-            // GALREVAN
+            // OLTSTNM
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1066,7 +1066,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             this.Controls.Add(this.lblRefundMeterEvent);
             this.Controls.Add(this.lblIntializeEvent);
             this.Location = new System.Drawing.Point(0, 50);
-            this.Name = "GALREVAN";
+            this.Name = "OLTSTNM";
             this.Size = new System.Drawing.Size(963, 701);
             ((System.ComponentModel.ISupportInitialize)(this.dgvShowPDFSummary)).EndInit();
             this.splitFormsSummary.Panel1.ResumeLayout(false);

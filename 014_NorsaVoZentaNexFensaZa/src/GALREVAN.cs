@@ -6,15 +6,15 @@ using System.Drawing;
 using System.Collections.Specialized;
 using System.Diagnostics;
 using System.IO;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     /// <summary>
     /// Organizer Screen.
     /// </summary>
-    public partial class GALREVAN : UserControl
+    public partial class OLTSTNM : UserControl
     {
         #region Variables
         bool blnCanAddNextCtrl = false;
@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.FensaZa
         bool mblnCancelGotFocusOprn = true;
         #endregion
 
-        public GALREVAN()
+        public OLTSTNM()
         {
             InitializeComponent();
             this.ApplyTheme();
@@ -776,7 +776,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 
                 case "SCHRPD41281":
                     {
-                        NorsaVo.ZentaNex.FensaZa.GALREVANRPD41281 objRPD41281 = new NorsaVo.ZentaNex.FensaZa.GALREVANRPD41281();
+                        NorsaVo.ZentaNex.NM.GALREVANRPD41281 objRPD41281 = new NorsaVo.ZentaNex.NM.GALREVANRPD41281();
                         objRPD41281.Dock = DockStyle.Fill;
 
 
@@ -947,7 +947,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                     }
                 case "SCHRPD41334":
                     {
-                        NorsaVo.ZentaNex.FensaZa.GALREVANRPD41334 objRPD41334 = new NorsaVo.ZentaNex.FensaZa.GALREVANRPD41334();
+                        NorsaVo.ZentaNex.NM.GALREVANRPD41334 objRPD41334 = new NorsaVo.ZentaNex.NM.GALREVANRPD41334();
                         objRPD41334.Dock = DockStyle.Fill;
 
 
@@ -1422,7 +1422,9 @@ namespace NorsaVo.ZentaNex.FensaZa
         {
             for (int in_Count = 0; in_Count < this.SplitNaviInput.Panel2.Controls.Count; in_Count++)
             {
-                if (this.SplitNaviInput.Panel2.Controls[in_Count].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase") || this.SplitNaviInput.Panel2.Controls[in_Count].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "GeneralForms"))
+                if (this.SplitNaviInput.Panel2.Controls[in_Count].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase") || this.SplitNaviInput.Panel2.Controls[in_Count].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "GeneralForms")
+                    // The state screens of this part and of the libraries it opens are under NorsaVo.ZentaNex too.
+                    || this.SplitNaviInput.Panel2.Controls[in_Count].GetType().ToString().StartsWith("NorsaVo.ZentaNex."))
                 {
                     // The flag is raised only while the screen is disposed, so the screen's own
                     // dispose code can tell it is being unloaded by this header.
@@ -1440,7 +1442,7 @@ namespace NorsaVo.ZentaNex.FensaZa
         #region | LoadSTHelpInformation | 
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {
-            // Characters 5–6 of the Name are the state code, "NM" for "GALREVAN". An empty URL
+            // Characters 5–6 of the Name are the state code, "NM" for "OLTSTNM". An empty URL
             // leaves the current help page in place.
             string strTempURL = BraneNo.buildFAQHtmlForBrowser(dtHelpFile, this.Name.Substring(5, 2));
             if (strTempURL != "")
@@ -1461,7 +1463,7 @@ namespace NorsaVo.ZentaNex.FensaZa
         {
             this.dgvShowPDFSummary.Rows.Clear();
 
-            GALREVANFiledFormsList jalvoTixFiledFormsList = new GALREVANFiledFormsList();
+            OLTSTNMFiledFormsList jalvoTixFiledFormsList = new OLTSTNMFiledFormsList();
 
             DataTable dtFilledFormsPDFs = jalvoTixFiledFormsList.StateFiledFormsList();
             if (dtFilledFormsPDFs.Rows.Count > 0)
@@ -1780,7 +1782,7 @@ namespace NorsaVo.ZentaNex.FensaZa
         {
             if (dtPdfInfo.Rows.Count > 0)
             {
-                frmGALREVANRelatedForms objStateRelatedForms = new frmGALREVANRelatedForms(dtPdfInfo);
+                jalriFenFedRelatedForms objStateRelatedForms = new jalriFenFedRelatedForms(dtPdfInfo);
                 objStateRelatedForms.ShowDialog();
             }
         }
@@ -1813,7 +1815,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 }
             }
 
-            DataTable objFiledFormsTvwNodes = new GALREVANFiledFormsList().StateFiledTvwNodeList();
+            DataTable objFiledFormsTvwNodes = new OLTSTNMFiledFormsList().StateFiledTvwNodeList();
             if (objFiledFormsTvwNodes.Rows.Count > 0)
             {
                 for (int in_Row = 0; in_Row < objFiledFormsTvwNodes.Rows.Count; in_Row++)
@@ -2223,7 +2225,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                     }
                 }
 
-                BrasaNoReturnSummary objPDFReturnSummary = new BrasaNoReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strParenTagValue);
+                OLTSTNMPDFAuditReturnSummary objPDFReturnSummary = new OLTSTNMPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strParenTagValue);
 
                 StringCollection scPdfDets = new StringCollection();
 

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public class GALREVANAmdOthPaymentDone : Form
     {
@@ -135,7 +135,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                     }
                 }
             }
-            TalviRel.OLTFedContextMenu objContext = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu objContext = new TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip menu = objContext.GenerateContextMenu();
             this.ContextMenuStrip = menu;
             // These menu items are looked up by key, so the shared context menu must contain every
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strTableName = strTagVal[2];
                         strFieldName = strTagVal[3];
                         SecondKeyValue = RecordID.ToString();
-                        TalviRel.frmZentaNexScratchPad frmPad = new TalviRel.frmZentaNexScratchPad("nm", strSecondLbl, strFirstLbl, strTableName, strFieldName, SecondKeyValue);
+                        TalviRel.jalriFenStateScratchPad frmPad = new TalviRel.jalriFenStateScratchPad("nm", strSecondLbl, strFirstLbl, strTableName, strFieldName, SecondKeyValue);
                         frmPad.ShowDialog();
                         // Values are reloaded only when the scratch pad reports a change, and the
                         // return is then marked for recalculation.
@@ -547,9 +547,9 @@ namespace NorsaVo.ZentaNex.FensaZa
                 if (TalviRel.BraneNo.IsValidDate(TalviRel.BraneNo.FormatInt(cbonmpaymentyear.Value.ToString()), intMon, intDate) == 0)
                 {
                     this.errproSTNM.SetError(cbonmpaymentyear, TalviRel.BraneNo.getErrorMessage("DateErr"));
-                    cbonmpaymentdate.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                    cbonmpaymentmon.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                    cbonmpaymentyear.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                    cbonmpaymentdate.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                    cbonmpaymentmon.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                    cbonmpaymentyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                     return;
                 }
@@ -558,9 +558,9 @@ namespace NorsaVo.ZentaNex.FensaZa
             {
                 // If any part is blank, the form shows the same date error as for an invalid date.
                 this.errproSTNM.SetError(cbonmpaymentyear, TalviRel.BraneNo.getErrorMessage("DateErr"));
-                cbonmpaymentdate.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                cbonmpaymentmon.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
-                cbonmpaymentyear.Appearance.BackColor = TalviRel.BraneNo.OLTErrColor;
+                cbonmpaymentdate.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                cbonmpaymentmon.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                cbonmpaymentyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
         }

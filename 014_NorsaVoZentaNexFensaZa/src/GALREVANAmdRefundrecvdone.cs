@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
   public partial class GALREVANAmdRefundrecvdone : Form
   {
@@ -120,7 +120,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             ((LinkLabel) control).LinkClicked += new LinkLabelLinkClickedEventHandler(this.LinkLabelClickEvent);
         }
       }
-      NorsaVo.TalviRel.OLTFedContextMenu fedContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+      NorsaVo.TalviRel.JALVOTIXFedContextMenu fedContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
       this.ContextMenuStrip = fedContextMenu.GenerateContextMenu();
       // The context menu is shared code. Delete and the scratch pad item are disabled here, and
       // only reset, help and save are wired to this form.
@@ -451,9 +451,9 @@ namespace NorsaVo.ZentaNex.FensaZa
         if (NorsaVo.TalviRel.BraneNo.IsValidDate(yr, iMonth, iDate) == 0)
         {
           this.errproSTNM.SetError((Control) this.cboNmRefundRecvYear, NorsaVo.TalviRel.BraneNo.getErrorMessage("DateErr"));
-          this.cboNmRefundRecvDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-          this.cboNmRefundRecvMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-          this.cboNmRefundRecvYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+          this.cboNmRefundRecvDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+          this.cboNmRefundRecvMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+          this.cboNmRefundRecvYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
           this.mblnErrFlag = true;
           return;
         }
@@ -461,9 +461,9 @@ namespace NorsaVo.ZentaNex.FensaZa
       else
       {
         this.errproSTNM.SetError((Control) this.cboNmRefundRecvYear, NorsaVo.TalviRel.BraneNo.getErrorMessage("DateErr"));
-        this.cboNmRefundRecvDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-        this.cboNmRefundRecvMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-        this.cboNmRefundRecvYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+        this.cboNmRefundRecvDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+        this.cboNmRefundRecvMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+        this.cboNmRefundRecvYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
         this.mblnErrFlag = true;
       }
     }

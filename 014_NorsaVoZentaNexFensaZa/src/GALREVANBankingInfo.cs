@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class GALREVANBankingInfo : UserControl
 	{
@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             llblRemoveBankDet.TabStop = false;
             llblOverrideBankDet.TabStop = false;
             //Context Menu
-            OLTFedContextMenu OLTGenContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTGenContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip OLTContextMenu = OLTGenContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = OLTContextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         pid = splitval[3];
                         seq_no = splitval[4];
 
-                        frmZentaNexScratchPad frmSPad = new frmZentaNexScratchPad("nm", tbl_nm, fldnm, val, pid, seq_no);
+                        jalriFenStateScratchPad frmSPad = new jalriFenStateScratchPad("nm", tbl_nm, fldnm, val, pid, seq_no);
                         frmSPad.ShowDialog();
                         // A refresh runs only when the scratch pad reports that the totals need
                         // recalculating.
@@ -765,7 +765,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 {
                     tblErr.Rows.Add("Your Routing number is invalid. It must also be 9 digits", "C");
                     errproSTNM.SetError(txtRoutingNumber, tblErr.Rows[tblErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtRoutingNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtRoutingNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (txtRoutingNumber.Text.Trim().Length == 9)
@@ -774,7 +774,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                     {
                         tblErr.Rows.Add("Your Routing number is invalid. Routing number must start with 01 to 12 or 21 to 32. It must also be 9 digits", "C");
                         errproSTNM.SetError(txtRoutingNumber, tblErr.Rows[tblErr.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRoutingNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRoutingNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -782,7 +782,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 {
                     tblErr.Rows.Add("Your account number is an invalid one. Please enter a valid account Number", "C");
                     errproSTNM.SetError(txtAccountNumber, tblErr.Rows[tblErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAccountNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtAccountNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // The retyped routing number is compared only when the routing number itself has
@@ -791,14 +791,14 @@ namespace NorsaVo.ZentaNex.FensaZa
                 {
                     tblErr.Rows.Add("Re-Typed Routing number is invalid. It must match with Routing number", "C");
                     errproSTNM.SetError(txtRoutingNumberRetype, tblErr.Rows[tblErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtRoutingNumberRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtRoutingNumberRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (errproSTNM.GetError(txtAccountNumber).Trim() == "" && txtAccountNumber.Text.Trim() != txtAccountNumberRetype.Text.Trim())
                 {
                     tblErr.Rows.Add("Re-Typed account number is invalid. It must match with account number", "C");
                     errproSTNM.SetError(txtAccountNumberRetype, tblErr.Rows[tblErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAccountNumberRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtAccountNumberRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // The date is checked only when tax is owed and the deadline has not passed.
@@ -813,7 +813,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         {
                             tblErr.Rows.Add("Electronic withdrawal date is invalid", "C");
                             errproSTNM.SetError(cboEWDay, tblErr.Rows[tblErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboEWDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEWDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -823,7 +823,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         {
                             tblErr.Rows.Add("Electronic withdrawal month is invalid", "C");
                             errproSTNM.SetError(cboEWMon, tblErr.Rows[tblErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboEWMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEWMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -833,7 +833,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         {
                             tblErr.Rows.Add("Electronic withdrawal year is invalid", "C");
                             errproSTNM.SetError(cboEWYear, tblErr.Rows[tblErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboEWYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEWYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -868,9 +868,9 @@ namespace NorsaVo.ZentaNex.FensaZa
                                 tblErr.Rows.Add("Electronic withdrawal date is invalid", "C");
                                 errproSTNM.SetError(cboEWYear, tblErr.Rows[tblErr.Rows.Count - 1]["ErrMessage"].ToString());
                             }
-                            cboEWDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboEWMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboEWYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEWDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboEWMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboEWYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                             // This returns early so the range check below does not add a second
                             // message for the same date.
@@ -880,9 +880,9 @@ namespace NorsaVo.ZentaNex.FensaZa
                         {
                             tblErr.Rows.Add("Electronic withdrawal date should be current date or on or before April 15, " + (NorsaVo.TalviRel.BraneNo.TaxYear + 1).ToString(), "C");
                             errproSTNM.SetError(cboEWYear, tblErr.Rows[tblErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboEWDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboEWMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboEWYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboEWDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboEWMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboEWYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -1058,7 +1058,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             {
                 // Only the latest NM amendment record is checked. If it is marked amended, the
                 // bank screen is replaced by the warning box.
-                int maxamd_FedOrSt_ctr = BraneNo.OLTMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='NM' and amended_ind = '" + "1" + "'");
+                int maxamd_FedOrSt_ctr = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='NM' and amended_ind = '" + "1" + "'");
                 dtResData = XMLConnect.XMLQuery("select amended_ind from amended_det where amended_ind = '" + "1" + "' and FedOrSt = 'NM' and amd_FedOrSt_ctr = '" + maxamd_FedOrSt_ctr + "'");
                 if (dtResData.Rows.Count > 0)
                 {
@@ -1410,7 +1410,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 dblamt = Convert.ToDouble(strAmountVal);
-                dblamt = BraneNo.OLTRound(dblamt);
+                dblamt = BraneNo.JALVOTIXRound(dblamt);
             }
             return dblamt;
         }

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	/// <summary>
 	/// Summary description for GALREVANGeneralInfo.

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANGeneralInfo : System.Windows.Forms.UserControl
     {

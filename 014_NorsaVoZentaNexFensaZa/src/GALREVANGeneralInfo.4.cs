@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	using System;
 	using System.Drawing;
@@ -613,6 +613,8 @@ namespace NorsaVo.ZentaNex.FensaZa
 							{
 								// Panel children look for their label among their own child
 								// controls, not in the group box.
+								// Under Mono the error provider's icon windows are unnamed children of the panel.
+								if (lblPanelTxt.Name.Length < 3) continue;
 								Label labeltxt = (Label)lblPanelTxt.Controls["lbl" + lblPanelTxt.Name.Remove(0, 3)];
 								if (lblPanelTxt.GetType().ToString().Equals("Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit"))
 								{

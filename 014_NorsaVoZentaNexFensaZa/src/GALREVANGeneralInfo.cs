@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANGeneralInfo : UserControl
     {
@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 llblAllocate.TabStop = false;
 
                 // Setting up the ContextMenu and Custom Buttons
-                OLTFedContextMenu cmContextMenu = new OLTFedContextMenu();
+                JALVOTIXFedContextMenu cmContextMenu = new JALVOTIXFedContextMenu();
 
                 ContextMenuStrip NavContextMenu;
                 Infragistics.Win.Misc.UltraButton cmdSave;
@@ -135,10 +135,10 @@ namespace NorsaVo.ZentaNex.FensaZa
                 // Setting Context Menu
                 NavContextMenu = cmContextMenu.GenerateContextMenu();
                 this.ContextMenuStrip = NavContextMenu;
-                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
                 this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-                this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
-                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+                this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
 
                 // Setting Save Button
                 cmdSave  = cmContextMenu.GenerateSaveButton();
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                             strGender = arrMsg[3];
                             strAgeTypFlag = arrMsg[4];
 
-                            frmZentaNexScratchPad ofrmStateScratchPad = new frmZentaNexScratchPad("nm",
+                            jalriFenStateScratchPad ofrmStateScratchPad = new jalriFenStateScratchPad("nm",
                                                                                                   strDoc_num,
                                                                                                   strFedIndicator,
                                                                                                   strControlName,

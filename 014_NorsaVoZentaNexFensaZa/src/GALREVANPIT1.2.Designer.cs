@@ -1,12 +1,12 @@
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.FensaZa.Properties;
+using NorsaVo.ZentaNex.NM.Properties;
 using System;
 using System.Drawing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class GALREVANPIT1 : System.Windows.Forms.UserControl
 	{
@@ -1055,7 +1055,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             this.txtNmStLocIncTax.AutoSize = false;
             this.txtNmStLocIncTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance38.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance38.Image = global::NorsaVo.ZentaNex.FensaZa.Properties.Resources.ow;
+            appearance38.Image = global::NorsaVo.ZentaNex.NM.Properties.Resources.ow;
             editorButton57.Appearance = appearance38;
             editorButton57.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButton57.Tag = "NM PIT 1#itemized your federal deduction amount.#nm_pit1#nm_st_loc_inc_tax#1001";

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class GALREVANPIT1 : System.Windows.Forms.UserControl
 	{
@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 						strRcdIdValue = strTagValue[4];
 					
 					
-						frmZentaNexScratchPad frmScratchPadForm = new frmZentaNexScratchPad("nm",strFileNumber,strTableName,strFieldName,strRcdIdField ,strRcdIdValue );
+						jalriFenStateScratchPad frmScratchPadForm = new jalriFenStateScratchPad("nm",strFileNumber,strTableName,strFieldName,strRcdIdField ,strRcdIdValue );
 						frmScratchPadForm.ShowDialog();
 						if(frmScratchPadForm.gblnNeedToCallCalculation)
 						{

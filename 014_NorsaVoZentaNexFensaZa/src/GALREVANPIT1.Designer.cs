@@ -1,5 +1,5 @@
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.FensaZa { partial class GALREVANPIT1 {
+namespace NorsaVo.ZentaNex.NM { partial class GALREVANPIT1 {
 
 public void ApplyTheme() {
 

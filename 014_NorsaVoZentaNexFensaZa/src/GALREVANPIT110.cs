@@ -8,10 +8,10 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.FensaZa;
-namespace NorsaVo.ZentaNex.FensaZa
+using NorsaVo.ZentaNex.NM;
+namespace NorsaVo.ZentaNex.NM
 {
     /// <summary>
     /// Data-entry screen for Form PIT-110 records. A grid lists one row per stored nm_pit110
@@ -94,7 +94,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // in Dispose also persists the data.
             this.Disposed += GALREVANPIT110_Disposed;
             InitializeTagValue();
-            OLTFedContextMenu ObjFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ObjFedContextMenu = new JALVOTIXFedContextMenu();
             cmdSave = ObjFedContextMenu.GenerateSaveButton();
             // Places Save in the panel's bottom-right corner with a 10-pixel margin. With the
             // 602x287 panel and a 75x22 button it lands at (517, 255).
@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         csColumnName = arrPart[1];
                         csRecordID = arrPart[2];
                         csControlName = arrPart[3];
-                        frmZentaNexScratchPad ObjfrmZentaNexScratchPad = new frmZentaNexScratchPad("nm", csTableName, csColumnName, csRecordID, csControlName, nm_pit110ID.ToString());
+                        jalriFenStateScratchPad ObjfrmZentaNexScratchPad = new jalriFenStateScratchPad("nm", csTableName, csColumnName, csRecordID, csControlName, nm_pit110ID.ToString());
                         ObjfrmZentaNexScratchPad.ShowDialog();
                         // The values are recalculated and reloaded only when the pad reports a
                         // change.
@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             {
                 if (txtNmPit110OtherDesc.Text == "" || txtNmPit110OtherDesc.Text.Length == 0)
                 {
-                    txtNmPit110OtherDesc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNmPit110OtherDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     errproSTNM.SetError(txtNmPit110OtherDesc, "Please Enter Description");
                     blnErrFlag = true;
                 }

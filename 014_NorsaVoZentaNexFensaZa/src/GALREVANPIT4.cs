@@ -9,9 +9,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANPIT4 : UserControl
     {
@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             /***************************************************/
             /* Generate Functions Buttons                      */
             /***************************************************/
-            TalviRel.CalraNiaContextMenu Fedfunctionbutton = new TalviRel.CalraNiaContextMenu();
+            TalviRel.JALVOTIXFedContextMenu Fedfunctionbutton = new TalviRel.JALVOTIXFedContextMenu();
 
             //1. Generate Save Button
             cmdSave = Fedfunctionbutton.GenerateSaveButton();
@@ -227,11 +227,11 @@ namespace NorsaVo.ZentaNex.FensaZa
             this.ContextMenuStrip = ctext;
             // These menu item keys must exist in the menu built by GenerateContextMenu; a missing
             // key throws here during construction.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.RenmeTecScreen_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.IxmeDexScreen_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(SolviVo_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(DrameRio_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(WelreRen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             //3. Generate Delete Button-Main
             Infragistics.Win.Misc.UltraButton cmdDelete = Fedfunctionbutton.GenerateDeleteButton();
@@ -489,7 +489,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 
                         // NMPIT4ID is passed so the pad attaches to this screen's record; it stays
                         // "" until something assigns it.
-                        frmZentaNexScratchPad xfrmZentaNexScratchPad = new frmZentaNexScratchPad("nm", strClmForm, strCtrlID, strTable, strColumn, NMPIT4ID.ToString());
+                        jalriFenStateScratchPad xfrmZentaNexScratchPad = new jalriFenStateScratchPad("nm", strClmForm, strCtrlID, strTable, strColumn, NMPIT4ID.ToString());
                         xfrmZentaNexScratchPad.ShowDialog();
 
                         //Call Calculation

@@ -3,11 +3,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANPIT5 : UserControl
     {

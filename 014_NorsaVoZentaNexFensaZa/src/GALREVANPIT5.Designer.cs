@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using Functions = NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     partial class GALREVANPIT5
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 #endregion Namespaces
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class GALREVANPIT5 : System.Windows.Forms.UserControl
 	{
@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 			#endregion Initialize Tag Value
 
 			// Insert Save Button
-			OLTFedContextMenu tmpContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu tmpContextMenu = new JALVOTIXFedContextMenu();
 			cmdSave = tmpContextMenu.GenerateSaveButton();
 			// Set the Location independent of location in Designer
 			cmdSave.Location = new System.Drawing.Point(gbxNMRehabilitation.Width - cmdSave.Width - 10, gbxNMRehabilitation.Height - cmdSave.Height - 10);
@@ -180,11 +180,11 @@ namespace NorsaVo.ZentaNex.FensaZa
 			// ContextMenu
 			System.Windows.Forms.ContextMenuStrip tmp_cm = tmpContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip = tmp_cm;
-			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
-			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTDeleteScreen_ContextMenu);
-			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.OLTHelp_ContextMenu);
-			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTSaveButton_ContextMenu);
-			this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.OLTScratchpad_ContextMenu);
+			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXResetScreen_ContextMenu);
+			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
+			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXHelp_ContextMenu);
+			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
+			this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
 			// Insert Delete Button
 			Infragistics.Win.Misc.UltraButton cmdDelete = tmpContextMenu.GenerateDeleteButton();
 			cmdDelete.Click += new System.EventHandler(this.cmdDelete_Click);
@@ -218,7 +218,6 @@ namespace NorsaVo.ZentaNex.FensaZa
 		#endregion Constructor
 
 		#region Windows Form Designer generated code
-		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.ErrorProvider errproSTNM;
 		private System.Windows.Forms.GroupBox gbxNMRehabilitation;
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNmPit5PriorYears;

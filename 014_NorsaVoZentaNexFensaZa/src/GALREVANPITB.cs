@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class GALREVANPITB : UserControl
 	{
@@ -456,8 +456,8 @@ namespace NorsaVo.ZentaNex.FensaZa
                             strResQueryClause = strParFormulaValue[2];
                             strDisplayName = strParFormulaValue[3];
                             strResResCol = strParFormulaValue[4];
-                            frmZentaNexScratchPad objstscrpad = null;
-                            objstscrpad = new frmZentaNexScratchPad("nm", strResTableID, strResColumnName, strResQueryClause, strDisplayName, strResResCol);
+                            jalriFenStateScratchPad objstscrpad = null;
+                            objstscrpad = new jalriFenStateScratchPad("nm", strResTableID, strResColumnName, strResQueryClause, strDisplayName, strResResCol);
                             objstscrpad.ShowDialog();
                             // The refund is recalculated and the values reloaded only when the pad
                             // reports a change.

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions; //include to use regular expression
 using System.Drawing;
 using System.Drawing.Printing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 
 using Infragistics;
 using Infragistics.Win.UltraWinToolTip;
@@ -15,7 +15,7 @@ using Infragistics.Win.UltraWinEditors ;
 using Infragistics.Win.Misc ;
 using Infragistics.Win.UltraWinTabs;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     /// <summary>
     ///  Control - GALREVANPITCR

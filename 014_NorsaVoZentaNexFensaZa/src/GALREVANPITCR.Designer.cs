@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANPITCR : System.Windows.Forms.UserControl
     {

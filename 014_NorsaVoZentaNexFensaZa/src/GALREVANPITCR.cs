@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANPITCR : UserControl
     {
@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                             strPageNum = strArgs[4];
 
 
-                            frmZentaNexScratchPad oltscratchpad = new frmZentaNexScratchPad("nm", strTaxYear, strSTNMKey, strSSK, strTIN, strPageNum);
+                            jalriFenStateScratchPad oltscratchpad = new jalriFenStateScratchPad("nm", strTaxYear, strSTNMKey, strSSK, strTIN, strPageNum);
                             // ShowDialog blocks until the pad closes, so the flag read below
                             // reflects the pad's final state.
                             oltscratchpad.ShowDialog();

@@ -8,10 +8,10 @@ using Infragistics.Win.UltraWinMaskedEdit; // For UltraMaskedEdit
 using NorsaVo.TalviRel; // For BraneNo
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANPITES : UserControl
     {
@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strTableName = arrStrTag[2];
                         strFieldName = arrStrTag[3];
                         strApprSomInd = arrStrTag[4];
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("nm", strFormName, strAmountDesc, strTableName, strFieldName, strApprSomInd);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("nm", strFormName, strAmountDesc, strTableName, strFieldName, strApprSomInd);
                         frmScratchPad.ShowDialog();
                         // Recalculates and reloads only when the scratch pad reports a change, so
                         // entries it wrote replace what is on screen.

@@ -8,9 +8,9 @@ using System.Threading;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANPITEXT : UserControl
     {
@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strLineNo = strAryValue[3];
                         strElrevanField = strAryValue[4];
 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("nm", strTableName, strSearchField, strFormName, strLineNo, strElrevanField);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("nm", strTableName, strSearchField, strFormName, strLineNo, strElrevanField);
                         frmScratchPad.ShowDialog();
 
                         // Recalculation and reload happen only when the dialog reports a change

@@ -13,9 +13,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANPITRCPage1 : UserControl
     {
@@ -132,10 +132,10 @@ namespace NorsaVo.ZentaNex.FensaZa
 
             //context menu
 
-            CalraNiaContextMenu newContext = new CalraNiaContextMenu();
-            // The menu comes from a second CalraNiaContextMenu instance; newContext is used only
+            JALVOTIXFedContextMenu newContext = new JALVOTIXFedContextMenu();
+            // The menu comes from a second JALVOTIXFedContextMenu instance; newContext is used only
             // for the save button below.
-            ContextMenuStrip contextMenuStrip = new CalraNiaContextMenu().GenerateContextMenu();
+            ContextMenuStrip contextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
             this.ContextMenuStrip = contextMenuStrip;
             // Items are looked up by key, so the generated menu must contain each of these names
             // or the indexer returns null and the constructor throws.
@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strColumn = strOverride[3];
                         strParentId = strOverride[4];
 
-                        frmZentaNexScratchPad objOs = new frmZentaNexScratchPad("nm", strFname, strDocName, strTable, strColumn, strParentId);
+                        jalriFenStateScratchPad objOs = new jalriFenStateScratchPad("nm", strFname, strDocName, strTable, strColumn, strParentId);
                         objOs.ShowDialog();
 
                         // Recalculation and reload run only when the scratch pad reports a change,
@@ -1209,7 +1209,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 dblAmountFmt = Convert.ToDouble(strAmountVal);
-                dblAmountFmt = NorsaVo.TalviRel.BraneNo.OLTRound(dblAmountFmt);
+                dblAmountFmt = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dblAmountFmt);
             }
             return dblAmountFmt;
         }

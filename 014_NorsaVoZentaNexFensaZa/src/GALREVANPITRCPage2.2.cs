@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class GALREVANPITRCPage2 : UserControl{
 		#region "Event Handlers"
@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 						strTreeViewTag = ArrScratchTag [2];
 						strParentTreeViewTag = ArrScratchTag [3];
 						strParameters = ArrScratchTag [4];
-						frmZentaNexScratchPad ScratchPad = new frmZentaNexScratchPad("nm", strCustomerId, strAddRowTag, strTreeViewTag, strParentTreeViewTag, strParameters);
+						jalriFenStateScratchPad ScratchPad = new jalriFenStateScratchPad("nm", strCustomerId, strAddRowTag, strTreeViewTag, strParentTreeViewTag, strParameters);
 						ScratchPad.ShowDialog();
 						if (ScratchPad.gblnNeedToCallCalculation) {
 							CalculateRefundMeter();

@@ -8,11 +8,11 @@ using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 using System.Drawing;
 using System.Xml.Linq;
 using System.Drawing.Printing;
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     /// <summary>
     /// This class contains the code for page 2 of the NM PIT-RC form

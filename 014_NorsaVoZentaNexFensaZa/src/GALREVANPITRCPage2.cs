@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     #region Region class GALREVANPITRCPage2
     /// <summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;  
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANPITB : UserControl
     {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANRPD41244 : UserControl
     {
@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strSection = scrPadInfo[2];
                         strDataGridName = scrPadInfo[3];
                         strUniqueid = scrPadInfo[4];
-                        frmZentaNexScratchPad myNewFormRPD41244ScratchPad = new frmZentaNexScratchPad("nm", strFormName, strStateCode, strSection, strDataGridName, strUniqueid);
+                        jalriFenStateScratchPad myNewFormRPD41244ScratchPad = new jalriFenStateScratchPad("nm", strFormName, strStateCode, strSection, strDataGridName, strUniqueid);
                         myNewFormRPD41244ScratchPad.ShowDialog();
                         // The refund meter is recalculated and the fields reloaded only when the
                         // scratchpad reports that its values changed.

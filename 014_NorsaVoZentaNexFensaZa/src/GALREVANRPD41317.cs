@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using System.Data;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANRPD41317 : UserControl
     {
@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                             if (item.AccessibleDescription == "SCRATCHPAD")
                             {
                                 Infragistics.Win.UltraWinEditors.EditorButton btnScratchpad = new Infragistics.Win.UltraWinEditors.EditorButton(); 
-                                btnScratchpad.Appearance.Image = FensaZa.GALREVANResource.scratchpad;
+                                btnScratchpad.Appearance.Image = GALREVANResource.scratchpad;
                                 btnScratchpad.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonToggleButton;
                                 btnScratchpad.Key = "SCRATCH";
                                 item.ButtonsRight.Add(btnScratchpad);
@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                             l_strFieldName = strScratchPadValue[2];
                             l_strParentId = strScratchPadValue[3];
 
-                            frmZentaNexScratchPad dialog = new frmZentaNexScratchPad(@"nm", 
+                            jalriFenStateScratchPad dialog = new jalriFenStateScratchPad(@"nm", 
                                                                                     l_strJuris, 
                                                                                     l_strPdfSchName, 
                                                                                     l_strFieldName, 

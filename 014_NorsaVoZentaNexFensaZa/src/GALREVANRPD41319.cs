@@ -9,9 +9,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANRPD41319 : UserControl
     {
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                             strColumnName = strSplitTag[2];
                             strCommaOrZero = strSplitTag[3];
 
-                            frmZentaNexScratchPad blankForm = new frmZentaNexScratchPad("nm", strTableName, strColumnText, strColumnName, strCommaOrZero, this.nm_rpd41319ID.ToString());
+                            jalriFenStateScratchPad blankForm = new jalriFenStateScratchPad("nm", strTableName, strColumnText, strColumnName, strCommaOrZero, this.nm_rpd41319ID.ToString());
                             
                             blankForm.ShowDialog();
                             if (blankForm.gblnNeedToCallCalculation)

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANRPD41320 : UserControl
     {
@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 cboNmRpd41320EndYear.Items.Add(i);
             }            
             InitializeTagValue();
-            OLTFedContextMenu oltContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltContextMenu = new JALVOTIXFedContextMenu();
             cmdSave = oltContextMenu.GenerateSaveButton();
             // The save button sits in the bottom-right corner of the group box, inset 10 px.
             cmdSave.Location = new Point(gbxNMAngInvCrt.Width - cmdSave.Width - 10, gbxNMAngInvCrt.Height - cmdSave.Height - 10);
@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strletter = strname[1];
                         strsource = strname[2];
                         strForm = strname[3];
-                        frmZentaNexScratchPad frmSTScratchPdd = new frmZentaNexScratchPad("nm", strparenttablename, strletter, strsource, strForm, nm_rpd41320ID.ToString());
+                        jalriFenStateScratchPad frmSTScratchPdd = new jalriFenStateScratchPad("nm", strparenttablename, strletter, strsource, strForm, nm_rpd41320ID.ToString());
                         frmSTScratchPdd.ShowDialog();
                         // The screen is recalculated and reloaded only when the pad reports that a
                         // value changed.
@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 // The global flag is cleared before the dialog opens, so only a change saved by
                 // the dialog triggers the refund recalculation. It is cleared again afterwards.
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-                NorsaVo.ZentaNex.FensaZa.frmGALREVANRPD41320Scha frmrpd41320scha = new frmGALREVANRPD41320Scha("NMRPD41320SchA", "Add", "0", "Schedule A.");
+                NorsaVo.ZentaNex.NM.frmGALREVANRPD41320Scha frmrpd41320scha = new frmGALREVANRPD41320Scha("NMRPD41320SchA", "Add", "0", "Schedule A.");
                 frmrpd41320scha.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             if (dgv41320SchA.SelectedRows.Count == 1)
             {
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-                NorsaVo.ZentaNex.FensaZa.frmGALREVANRPD41320Scha frmNMRPD41320Scha = new frmGALREVANRPD41320Scha("NMRPD41320SchA", "Edit", dgv41320SchA.SelectedRows[0].Cells["nm_rpd41320_schaID"].Value.ToString(), "Schedule A.");
+                NorsaVo.ZentaNex.NM.frmGALREVANRPD41320Scha frmNMRPD41320Scha = new frmGALREVANRPD41320Scha("NMRPD41320SchA", "Edit", dgv41320SchA.SelectedRows[0].Cells["nm_rpd41320_schaID"].Value.ToString(), "Schedule A.");
                 frmNMRPD41320Scha.ShowDialog();
                 LoadDatagridInformations();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 // editor.
                 if (dgv41320SchA.SelectedRows.Count == 1 && dgv41320SchA.SelectedRows[0].Cells["nm_rpd41320_schaID"].Value != null)
                 {
-                    NorsaVo.ZentaNex.FensaZa.frmGALREVANRPD41320Scha frmNMRPD41320Scha = new frmGALREVANRPD41320Scha("NMRPD41320SchA", "Edit", dgv41320SchA.SelectedRows[0].Cells["nm_rpd41320_schaID"].Value.ToString(), "Schedule A.");
+                    NorsaVo.ZentaNex.NM.frmGALREVANRPD41320Scha frmNMRPD41320Scha = new frmGALREVANRPD41320Scha("NMRPD41320SchA", "Edit", dgv41320SchA.SelectedRows[0].Cells["nm_rpd41320_schaID"].Value.ToString(), "Schedule A.");
                     frmNMRPD41320Scha.ShowDialog();
                     LoadDatagridInformations();
                }
@@ -621,18 +621,18 @@ namespace NorsaVo.ZentaNex.FensaZa
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmRpd41320BeginYear.Value.ToString()), intBeginMonth, intBeginDay) == 0)
                 {
                     errproSTNM.SetError(cboNmRpd41320BeginYear, "Please select a valid date");
-                    cboNmRpd41320BeginDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41320BeginMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41320BeginYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmRpd41320BeginDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41320BeginMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41320BeginYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 errproSTNM.SetError(cboNmRpd41320BeginYear, "Please select a valid date");
-                cboNmRpd41320BeginDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41320BeginMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41320BeginYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNmRpd41320BeginDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41320BeginMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41320BeginYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -645,18 +645,18 @@ namespace NorsaVo.ZentaNex.FensaZa
                 if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNmRpd41320EndYear.Value.ToString()), intBeginMonth, intBeginDay) == 0)
                 {
                     errproSTNM.SetError(cboNmRpd41320EndYear, "Please select a valid date");
-                    cboNmRpd41320EndDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41320EndMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboNmRpd41320EndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNmRpd41320EndDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41320EndMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboNmRpd41320EndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 errproSTNM.SetError(cboNmRpd41320EndYear, "Please select a valid date");
-                cboNmRpd41320EndDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41320EndMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNmRpd41320EndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNmRpd41320EndDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41320EndMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNmRpd41320EndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -673,20 +673,20 @@ namespace NorsaVo.ZentaNex.FensaZa
                         if (BraneNo.FormatInt(cboNmRpd41320BeginDate.Value.ToString()) >= BraneNo.FormatInt(cboNmRpd41320EndDate.Value.ToString()) && BraneNo.FormatInt(cboNmRpd41320BeginMonth.Value.ToString()) >= BraneNo.FormatInt(cboNmRpd41320EndMonth.Value.ToString()) && BraneNo.FormatInt(cboNmRpd41320BeginDate.Value.ToString()) > BraneNo.FormatInt(cboNmRpd41320EndDate.Value.ToString()))
                         {
                             errproSTNM.SetError(cboNmRpd41320EndDate, "Please select a valid Date");
-                            cboNmRpd41320EndDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNmRpd41320EndDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         if (BraneNo.FormatInt(cboNmRpd41320BeginMonth.Value.ToString()) > BraneNo.FormatInt(cboNmRpd41320EndMonth.Value.ToString()))
                         {
                             errproSTNM.SetError(cboNmRpd41320EndMonth, "Please select a valid Month");
-                            cboNmRpd41320EndMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNmRpd41320EndMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
                     if (BraneNo.FormatInt(cboNmRpd41320BeginYear.Value.ToString()) > BraneNo.FormatInt(cboNmRpd41320EndYear.Value.ToString()))
                     {
                         errproSTNM.SetError(cboNmRpd41320EndYear, "Please select a valid Year");
-                        cboNmRpd41320EndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNmRpd41320EndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -697,7 +697,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // "nnnnnnnnnn" in raw mode, so Text holds only the digits.
             if (txtNmRpd41320PhoneNumber.Text.Trim().Length != 0 && txtNmRpd41320PhoneNumber.Text.Trim().Length != 10)
             {
-                txtNmRpd41320PhoneNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmRpd41320PhoneNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNmRpd41320PhoneNumber, "Please enter a valid Phone number.It Should be a 10 digit numeric value");
                 blnErrFlag = true;
             }
@@ -707,7 +707,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 if (((txtNmRpd41320EmailAddrs.Text.Length < 6) || (txtNmRpd41320EmailAddrs.Text.Length > 50)) || (txtNmRpd41320EmailAddrs.Text.IndexOf("@") < 1) || (txtNmRpd41320EmailAddrs.Text.IndexOf(".") < 1) || (txtNmRpd41320EmailAddrs.Text.Substring(0, 4).ToUpper() == "WWW.") || (txtNmRpd41320EmailAddrs.Text.Trim().Contains(",")))
                 {
                     errproSTNM.SetError(txtNmRpd41320EmailAddrs, BraneNo.getErrorMessage("EmailErr"));
-                    txtNmRpd41320EmailAddrs.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNmRpd41320EmailAddrs.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -720,7 +720,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             dt.Columns.Add("ErrType");
             
             DataGridViewCellStyle GridCellstyle = new DataGridViewCellStyle();
-            GridCellstyle.BackColor = BraneNo.OLTErrColor;
+            GridCellstyle.BackColor = BraneNo.JALVOTIXErrColor;
             if (SchB_mblnErrFlag && dt.Rows.Count > 0)
             { 
                valvaNix objfrmNCFormErrorMessage = new valvaNix("NM", "NM RPD41320 EDD", dt);

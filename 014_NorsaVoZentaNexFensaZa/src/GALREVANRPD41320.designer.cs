@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     partial class GALREVANRPD41320
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 using System;
 using System.Collections.Generic;
@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinEditors;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 
     public partial class GALREVANRPD41326 : UserControl
     {
@@ -371,7 +371,7 @@ using NorsaVo.ZentaNex.BrasaNo;
                         strMonth = strTagValue[1];
                         strIDTable = strTagValue[2];
                         strStatecode = strTagValue[3];
-                        frmZentaNexScratchPad spScratchPad = new frmZentaNexScratchPad("nm", strNoOfIDs, strMonth, strIDTable, strStatecode, nm_rpd41326ID.ToString());
+                        jalriFenStateScratchPad spScratchPad = new jalriFenStateScratchPad("nm", strNoOfIDs, strMonth, strIDTable, strStatecode, nm_rpd41326ID.ToString());
                         spScratchPad.ShowDialog();
                         // The scratchpad reports changes through its own flag. Only then is the
                         // refund recalculated and the screen reloaded with the updated totals.

@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Shared;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANRPD41334 : System.Windows.Forms.UserControl
     {
@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strFieldTableName = arrValues[2];
                         strFieldName = arrValues[3];
 
-                        frmZentaNexScratchPad frmStateScratchPad = new frmZentaNexScratchPad("nm", strFormCode, strFieldDescription, strFieldTableName,
+                        jalriFenStateScratchPad frmStateScratchPad = new jalriFenStateScratchPad("nm", strFormCode, strFieldDescription, strFieldTableName,
                             strFieldName, nm_rpd41334ID.ToString());
                         frmStateScratchPad.ShowDialog();
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANRPD41340 : UserControl
     {
@@ -120,7 +120,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // Must stay after the control loop above, which is where the scratch-pad button that
             // InitializeTagValue writes to is created.
             InitializeTagValue();
-            TalviRel.OLTFedContextMenu oltContextMenu = new OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu oltContextMenu = new JALVOTIXFedContextMenu();
             cmdSave = oltContextMenu.GenerateSaveButton();
             // Save is placed 10 pixels in from the group box's bottom-right corner. Its own size
             // is taken from the generated button.
@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         tabName = arrTagVal[1];
                         tabCol = arrTagVal[2];
                         oltTooltipId = arrTagVal[3];
-                        TalviRel.frmZentaNexScratchPad SpFrm = new TalviRel.frmZentaNexScratchPad("nm", frmName, tabName, tabCol, oltTooltipId, nm_rpd41340ID.ToString());
+                        TalviRel.jalriFenStateScratchPad SpFrm = new TalviRel.jalriFenStateScratchPad("nm", frmName, tabName, tabCol, oltTooltipId, nm_rpd41340ID.ToString());
                         SpFrm.ShowDialog();
 
                         // The refresh reloads header values only, so the amount reflects what the
@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 // Reset before the dialog so only this dialog's result is read. It is cleared
                 // again afterwards so later screens do not inherit it.
                 BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.FensaZa.frmGALREVANOverride NMOvrride = new NorsaVo.ZentaNex.FensaZa.frmGALREVANOverride(frmName, tabName, tabCol, oltTooltipId, ovrRsnPnl);
+                NorsaVo.ZentaNex.NM.frmGALREVANOverride NMOvrride = new NorsaVo.ZentaNex.NM.frmGALREVANOverride(frmName, tabName, tabCol, oltTooltipId, ovrRsnPnl);
                 NMOvrride.ShowDialog();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 
             if (txtNMNamOfBusi.Text == "" || txtNMNamOfBusi.Text == null)
             {
-                        txtNMNamOfBusi.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtNMNamOfBusi.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproSTNM.SetError(txtNMNamOfBusi, "Enter Valid Business name");
                         blnErrFlag = true;
             }
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // The CRS number is optional, but when given it must be numeric.
             if(txtNMCrsIdNum.Text.Trim().Length>0 && BraneNo.IsNumeric(txtNMCrsIdNum.Text) == 0)
             {
-                        txtNMCrsIdNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtNMCrsIdNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproSTNM.SetError(txtNMCrsIdNum, "Enter Valid CRS ID Number");
                         blnErrFlag = true;
 
@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 
             if (txtNMTermnlCode.Text == "" || txtNMTermnlCode.Text == null)
             {
-                        txtNMTermnlCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtNMTermnlCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproSTNM.SetError(txtNMTermnlCode, "Enter Valid Terminal Code");
                         blnErrFlag = true;
             }
@@ -586,18 +586,18 @@ namespace NorsaVo.ZentaNex.FensaZa
                         if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNMFromYear.Value.ToString()), intiMonth, intiDate) == 0)
                         {
                             errproSTNM.SetError(cboNMFromYear, "Please select a valid date");
-                            cboNMFromDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboNMFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboNMFromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNMFromDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboNMFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboNMFromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
             }
             else
             {
                 errproSTNM.SetError(cboNMFromYear, "Please select a valid date");
-                cboNMFromDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNMFromMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNMFromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNMFromDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNMFromMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNMFromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
 
             }
@@ -611,18 +611,18 @@ namespace NorsaVo.ZentaNex.FensaZa
                         if (BraneNo.IsValidDate(BraneNo.FormatInt(cboNMToYear.Value.ToString()), intiMonth, intiDate) == 0)
                         {
                             errproSTNM.SetError(cboNMToYear, "Please select a valid date");
-                            cboNMToDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboNMToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboNMToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNMToDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboNMToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboNMToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
             }
             else
             {
                 errproSTNM.SetError(cboNMToYear, "Please select a valid date");
-                cboNMToDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNMToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboNMToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNMToDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNMToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboNMToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -642,7 +642,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                                 && BraneNo.FormatInt(cboNMFromDate.Value.ToString()) > BraneNo.FormatInt(cboNMToDate.Value.ToString()))
                             {
                                 errproSTNM.SetError(cboNMToDate, "Please select a valid Date");
-                                cboNMToDate.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboNMToDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
 
@@ -651,7 +651,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         if (BraneNo.FormatInt(cboNMFromMonth.Value.ToString()) > BraneNo.FormatInt(cboNMToMonth.Value.ToString()))
                         {
                             errproSTNM.SetError(cboNMToMonth, "Please select a valid Month");
-                            cboNMToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNMToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                     if (BraneNo.FormatInt(cboNMFromYear.Value.ToString()) > BraneNo.FormatInt(cboNMToYear.Value.ToString()))
                     {
                         errproSTNM.SetError(cboNMToYear, "Please select a valid Year");
-                        cboNMToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNMToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -672,7 +672,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             if (txtNMContPhNum.Text.Length > 0 && txtNMContPhNum.Text.Length != 10)
             {
                 errproSTNM.SetError(txtNMContPhNum, "Please Enter valid 10 digit Phone Number");
-                txtNMContPhNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNMContPhNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
         }
@@ -684,7 +684,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             ErrTable.Columns.Add("ErrType");
             System.Windows.Forms.DataGridViewCellStyle mErrColor = new System.Windows.Forms.DataGridViewCellStyle();
 
-            mErrColor.BackColor = BraneNo.OLTErrColor;
+            mErrColor.BackColor = BraneNo.JALVOTIXErrColor;
          
             // Count - 1 skips the grid's trailing new-entry row, which is always empty.
             for (int i = 0; i < dgv41340SchA.Rows.Count - 1; i++)

@@ -1,5 +1,5 @@
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 using Infragistics.Win.Misc;
 using System;
 using System.ComponentModel;
@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	/// <summary>
 	/// User control for the RPD-41346 claim screen. It edits the single nm_rpd41346 row (approval
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             InitializeTagValue();
 
             // Add context menu
-            NorsaVo.TalviRel.OLTFedContextMenu oltContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu oltContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             cmdSave = oltContextMenu.GenerateSaveButton();
             // The Save button is pinned to the bottom-right corner of the group box, 25 pixels in
             // from the right and 10 up from the bottom.
@@ -663,18 +663,18 @@ namespace NorsaVo.ZentaNex.FensaZa
                 if ((NorsaVo.TalviRel.BraneNo.IsValidDate(NorsaVo.TalviRel.BraneNo.FormatInt(cboNMGeoFromYear.Value.ToString()), monthvalue, dayvalue)) == 0)
                 {
                     errproSTNM.SetError(this.cboNMGeoFromYear, "Please select a valid date");
-                    cboNMGeoFromDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboNMGeoFromMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboNMGeoFromYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboNMGeoFromDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboNMGeoFromMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboNMGeoFromYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 errproSTNM.SetError(this.cboNMGeoFromYear, "Please select a valid date");
-                cboNMGeoFromDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                cboNMGeoFromMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                cboNMGeoFromYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                cboNMGeoFromDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                cboNMGeoFromMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                cboNMGeoFromYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -686,18 +686,18 @@ namespace NorsaVo.ZentaNex.FensaZa
                 if ((NorsaVo.TalviRel.BraneNo.IsValidDate(NorsaVo.TalviRel.BraneNo.FormatInt(cboNMGeoToYear.Value.ToString()), monthvalue, dayvalue)) == 0)
                 {
                     errproSTNM.SetError(this.cboNMGeoToYear, "Please select a valid date");
-                    cboNMGeoToDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboNMGeoToMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboNMGeoToYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboNMGeoToDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboNMGeoToMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboNMGeoToYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 errproSTNM.SetError(this.cboNMGeoToYear, "Please select a valid date");
-                cboNMGeoToDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                cboNMGeoToMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                cboNMGeoToYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                cboNMGeoToDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                cboNMGeoToMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                cboNMGeoToYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -715,7 +715,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                                 if (NorsaVo.TalviRel.BraneNo.FormatInt(cboNMGeoFromDate.Value.ToString()) > NorsaVo.TalviRel.BraneNo.FormatInt(cboNMGeoToDate.Value.ToString()))
                                 {
                                     errproSTNM.SetError(this.cboNMGeoToDate, "Please select a valid Date");
-                                    cboNMGeoToDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                                    cboNMGeoToDate.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                                     blnErrFlag = true;
                                 }
                             }
@@ -723,14 +723,14 @@ namespace NorsaVo.ZentaNex.FensaZa
                         if (NorsaVo.TalviRel.BraneNo.FormatInt(cboNMGeoFromMonth.Value.ToString()) > NorsaVo.TalviRel.BraneNo.FormatInt(cboNMGeoToMonth.Value.ToString()))
                         {
                             errproSTNM.SetError(this.cboNMGeoToMonth, "Please select a valid Month");
-                            cboNMGeoToMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboNMGeoToMonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
                     if (NorsaVo.TalviRel.BraneNo.FormatInt(cboNMGeoFromYear.Value.ToString()) > NorsaVo.TalviRel.BraneNo.FormatInt(cboNMGeoToYear.Value.ToString()))
                     {
                         errproSTNM.SetError(this.cboNMGeoToYear, "Please select a valid Year");
-                        cboNMGeoToYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboNMGeoToYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -740,7 +740,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // such as a partly typed number, is an error.
             if (txtNmRpd41346PhoneNumber.Text.Trim().Length != 0 && txtNmRpd41346PhoneNumber.Text.Trim().Length != 10)
             {
-                txtNmRpd41346PhoneNumber.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                txtNmRpd41346PhoneNumber.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(this.txtNmRpd41346PhoneNumber, "Please enter a valid Phone number.It Should be a 10 digit numeric value");
                 blnErrFlag = true;
             }
@@ -750,7 +750,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 if (txtNmRpd41346EmailAddrs.Text.Length < 6 || txtNmRpd41346EmailAddrs.Text.Length > 50 || txtNmRpd41346EmailAddrs.Text.IndexOf("@") < 1 || txtNmRpd41346EmailAddrs.Text.IndexOf(".") < 1 || txtNmRpd41346EmailAddrs.Text.Substring(0, 4).ToUpper() == "WWW." || txtNmRpd41346EmailAddrs.Text.Trim().Contains(","))
                 {
                     errproSTNM.SetError(this.txtNmRpd41346EmailAddrs, NorsaVo.TalviRel.BraneNo.getErrorMessage("EmailErr"));
-                    txtNmRpd41346EmailAddrs.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtNmRpd41346EmailAddrs.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

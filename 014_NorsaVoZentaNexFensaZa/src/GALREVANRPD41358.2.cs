@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 public partial class GALREVANRPD41358
 {

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinToolTip;
 
 
 // For NM RPD41358 :New Mexico RPD41358 - PAYMENTS SCREEN
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     /// <summary>
     /// JALVOTIX - 1.0

@@ -5,15 +5,14 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.ComponentModel.Design;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.FensaZa {
+namespace NorsaVo.ZentaNex.NM {
     public partial class GALREVANRPD41358 : UserControl {
         #region " NM PDF 41358 EventHandler Methods"
 

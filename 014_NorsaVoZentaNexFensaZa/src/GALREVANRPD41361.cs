@@ -8,9 +8,9 @@ using System.Drawing;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANRPD41361 : UserControl
     {
@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 
             #region Context Menus
 
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             cmdSave = objOLTFedContextMenu.GenerateSaveButton();
             cmdSave.Location = new Point(gbxNMSustainablrBuilding.Width - cmdSave.Width - 10, gbxNMSustainablrBuilding.Height - cmdSave.Height - 10);
             cmdSave.Name = "cmdSave";
@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 
                         // nm_rpd41361ID is set by VerifyAndSaveCustomerInfo just above, so it
                         // refers to the saved header row.
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("nm", FORMTYPE, LINENO, LINEDESC, TBLANDCOL, nm_rpd41361ID.ToString());
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("nm", FORMTYPE, LINENO, LINEDESC, TBLANDCOL, nm_rpd41361ID.ToString());
                         objfrmZentaNexScratchPad.ShowDialog();
                         // Values are reloaded only when the pad reports that a recalculation is
                         // needed; otherwise the field keeps its current text.
@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 
             if (BraneNo.FixText(txtNmRpd41361NamOwner.Text) == "" || txtNmRpd41361NamOwner.Text == null)
             {
-                txtNmRpd41361NamOwner.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmRpd41361NamOwner.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNmRpd41361NamOwner, "Enter Name of owner of qualified facility");
                 blnErrFlag = true;
             }
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // shorter entry fails.
             if (txtNmRpd41361Ssn.Text == "" || txtNmRpd41361Ssn.Text == null || txtNmRpd41361Ssn.Text.Length != 9)
             {
-                txtNmRpd41361Ssn.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmRpd41361Ssn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNmRpd41361Ssn, BraneNo.getErrorMessage("SsnErr"));
                 blnErrFlag = true;
             }
@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             dtFormErrorMsg.Columns.Add("ErrMessage");
             dtFormErrorMsg.Columns.Add("ErrType");
             DataGridViewCellStyle style = new DataGridViewCellStyle();
-            style.BackColor = BraneNo.OLTErrColor;
+            style.BackColor = BraneNo.JALVOTIXErrColor;
             int intcellvalerr = 0;
 
             // Rows.Count - 1 skips the grid's trailing new-row placeholder. The same bound is used

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public class GALREVANRPD41369 : System.Windows.Forms.UserControl
 	{
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 							strRefColName = key[2];
 							strRefValue = key[3];
 
-							frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("nm", strApprInd, strTableName, strRefColName, strRefValue, nm_rpd41369ID.ToString());
+							jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("nm", strApprInd, strTableName, strRefColName, strRefValue, nm_rpd41369ID.ToString());
 							objScratchPad.ShowDialog();
 							// When the scratchpad changes a value, the refund meter is
 							// recalculated and the fields are reloaded from storage.

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANRPD41372 : UserControl
     {
@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // The combo lists must be filled before LoadStoredValues, otherwise stored values
             // cannot match any item.
             InitializeValue();
-            NorsaVo.TalviRel.CalraNiaContextMenu gcmFedContextMenu = new NorsaVo.TalviRel.CalraNiaContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu gcmFedContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             cmdSave = gcmFedContextMenu.GenerateSaveButton();
             cmdSave.Location = new Point(this.gbxNMSustainablrBuilding.Width - cmdSave.Width - 10, this.gbxNMSustainablrBuilding.Height - cmdSave.Height - 10);
             cmdSave.Name = "cmdSave";
@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 
             if (txtNmRpd41372NamOfClim.Text.Trim().Length == 0)
             {
-                txtNmRpd41372NamOfClim.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                txtNmRpd41372NamOfClim.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNmRpd41372NamOfClim, "Please Enter the Name of claimant");
                 blnErrFlag = true;
             }
@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // nine long fails.
             if (txtNmRpd41372FeinSsn.Text.Trim().Length != 9)
             {
-                txtNmRpd41372FeinSsn.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                txtNmRpd41372FeinSsn.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNmRpd41372FeinSsn, "Please Enter Valid 9 digit SSn");
                 blnErrFlag = true;
 
@@ -579,18 +579,18 @@ namespace NorsaVo.ZentaNex.FensaZa
                 if (NorsaVo.TalviRel.BraneNo.IsValidDate(NorsaVo.TalviRel.BraneNo.FormatInt(cboNm41372VetBegYy.Value.ToString()), iBegDateTemp, iBegDate) == 0)
                 {
                     errproSTNM.SetError(cboNm41372VetBegYy, "Please select a valid date");
-                    cboNm41372VetBegDd.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboNm41372VetBegMm.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboNm41372VetBegYy.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboNm41372VetBegDd.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboNm41372VetBegMm.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboNm41372VetBegYy.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 errproSTNM.SetError(cboNm41372VetBegYy, "Please select a valid date");
-                cboNm41372VetBegDd.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                cboNm41372VetBegMm.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                cboNm41372VetBegYy.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                cboNm41372VetBegDd.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                cboNm41372VetBegMm.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                cboNm41372VetBegYy.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             if (cboNm41372VetEndDd.SelectedIndex > 0 && cboNm41372VetEndMm.SelectedIndex > 0 && cboNm41372VetEndYy.SelectedIndex > 0)
@@ -600,18 +600,18 @@ namespace NorsaVo.ZentaNex.FensaZa
                 if (NorsaVo.TalviRel.BraneNo.IsValidDate(NorsaVo.TalviRel.BraneNo.FormatInt(cboNm41372VetEndYy.Value.ToString()), iEndDateTemp, iEndDate) == 0)
                 {
                     errproSTNM.SetError(cboNm41372VetEndYy, "Please select a valid date");
-                    cboNm41372VetEndDd.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboNm41372VetEndMm.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboNm41372VetEndYy.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboNm41372VetEndDd.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboNm41372VetEndMm.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboNm41372VetEndYy.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
             else
             {
                 errproSTNM.SetError(cboNm41372VetEndYy, "Please select a valid date");
-                cboNm41372VetEndDd.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                cboNm41372VetEndMm.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                cboNm41372VetEndYy.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                cboNm41372VetEndDd.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                cboNm41372VetEndMm.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                cboNm41372VetEndYy.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             // The order check between the beginning and ending dates runs only when all six parts
@@ -628,20 +628,20 @@ namespace NorsaVo.ZentaNex.FensaZa
                         if (BraneNo.FormatInt(cboNm41372VetBegDd.Value.ToString()) >= BraneNo.FormatInt(cboNm41372VetEndDd.Value.ToString()) && BraneNo.FormatInt(cboNm41372VetBegMm.Value.ToString()) >= BraneNo.FormatInt(cboNm41372VetEndMm.Value.ToString()) && BraneNo.FormatInt(cboNm41372VetBegDd.Value.ToString()) > BraneNo.FormatInt(cboNm41372VetEndDd.Value.ToString()))
                         {
                             errproSTNM.SetError(cboNm41372VetEndDd, "Please select a valid Date");
-                            cboNm41372VetEndDd.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNm41372VetEndDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         if (BraneNo.FormatInt(cboNm41372VetBegMm.Value.ToString()) > BraneNo.FormatInt(cboNm41372VetEndMm.Value.ToString()))
                         {
                             errproSTNM.SetError(cboNm41372VetEndMm, "Please select a valid Month");
-                            cboNm41372VetEndMm.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboNm41372VetEndMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
                     if (BraneNo.FormatInt(cboNm41372VetBegYy.Value.ToString()) > BraneNo.FormatInt(cboNm41372VetEndYy.Value.ToString()))
                     {
                         errproSTNM.SetError(cboNm41372VetEndYy, "Please select a valid Year");
-                        cboNm41372VetEndYy.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNm41372VetEndYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }

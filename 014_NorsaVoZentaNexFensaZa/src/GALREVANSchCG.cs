@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     using System.ComponentModel;
     using Infragistics.Win.UltraWinToolTip;
@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             gbxSchCGsub.Visible = false;
 
             // Context menu button Initialization
-            OLTFedContextMenu customMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu customMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip strip = customMenu.GenerateContextMenu();
             this.ContextMenuStrip = strip;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
@@ -814,7 +814,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             if (txtNmPitCgCargivrNam.Text.Trim().Length == 0)
             {
                 errproSTNM.SetError(txtNmPitCgCargivrNam, "Please enter caregiver's name");
-                txtNmPitCgCargivrNam.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmPitCgCargivrNam.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -825,21 +825,21 @@ namespace NorsaVo.ZentaNex.FensaZa
             if (txtNmPitCgCrsidNumb.Text.Trim().Length > 0 && txtNmPitCgCrsidNumb.Text.Length != 9 || BraneNo.IsNumeric(txtNmPitCgCrsidNumb.Text) == 0 || txtNmPitCgCrsidNumb.Text.Length == 0)
             {
                 errproSTNM.SetError(txtNmPitCgCrsidNumb, "Please enter 9 digit vaild SSN.");
-                txtNmPitCgCrsidNumb.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmPitCgCrsidNumb.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
             if (txtNmPitCgAddrsLine1.Text.Trim().Length == 0)
             {
                 errproSTNM.SetError(txtNmPitCgAddrsLine1, BraneNo.getErrorMessage("AddrErr"));
-                txtNmPitCgAddrsLine1.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmPitCgAddrsLine1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
             if (txtNmPitCgCityName.Text.Trim().Length == 0)
             {
                 errproSTNM.SetError(txtNmPitCgCityName, BraneNo.getErrorMessage("CityErr"));
-                txtNmPitCgCityName.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmPitCgCityName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -848,7 +848,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             if (cboNmPitCgStateName.SelectedIndex < 1)
             {
                 errproSTNM.SetError(cboNmPitCgStateName, BraneNo.getErrorMessage("StateErr"));
-                cboNmPitCgStateName.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNmPitCgStateName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -856,7 +856,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // length test.
             if (txtNmPitCgZipCode.Text.Trim().Length != 5 || txtNmPitCgZipCode.Text.Trim() == "")
             {
-                txtNmPitCgZipCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmPitCgZipCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNmPitCgZipCode, BraneNo.getErrorMessage("ZipErr"));
                 blnErrFlag = true;
             }
@@ -872,7 +872,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         if (BraneNo.IsValidZip(cboNmPitCgStateName.Value.ToString(), txtNmPitCgZipCode.Text) == 0)
                         {
                             errproSTNM.SetError(txtNmPitCgZipCode, "Enter valid zip code");
-                            txtNmPitCgZipCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtNmPitCgZipCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -884,7 +884,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             if (txtNmPitCgPhoneNumbr.Text.Trim().Length > 0 && txtNmPitCgPhoneNumbr.Text.Length != 10 || BraneNo.IsNumeric(txtNmPitCgPhoneNumbr.Text) == 0 || txtNmPitCgPhoneNumbr.Text.Length == 0)
             {
                 errproSTNM.SetError(txtNmPitCgPhoneNumbr, "Please enter vaild 10 digit phone number");
-                txtNmPitCgPhoneNumbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmPitCgPhoneNumbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
         }

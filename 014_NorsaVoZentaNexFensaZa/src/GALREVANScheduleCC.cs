@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANScheduleCC : UserControl
     {
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         sFieldName = sTagDetails[3].ToString();
 
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad scratchpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("nm", sFormCode, sPage, sTableName, sFieldName, "1001");
+                        NorsaVo.TalviRel.jalriFenStateScratchPad scratchpad = new NorsaVo.TalviRel.jalriFenStateScratchPad("nm", sFormCode, sPage, sTableName, sFieldName, "1001");
                         scratchpad.ShowDialog();
 
                         // The screen is reloaded only if the scratchpad reports that its result
@@ -378,7 +378,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 // elsewhere cannot skip the recalculation, and this dialog's value cannot reach
                 // later callers.
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.FensaZa.frmGALREVANOverride From1210VO = new NorsaVo.ZentaNex.FensaZa.frmGALREVANOverride(sFormCode, sPage, sTableName, sFieldName, sFunCode);
+                NorsaVo.ZentaNex.NM.frmGALREVANOverride From1210VO = new NorsaVo.ZentaNex.NM.frmGALREVANOverride(sFormCode, sPage, sTableName, sFieldName, sFunCode);
                 From1210VO.ShowDialog();
                 // After the dialog, a false flag means recalculate and reload. The dialog sets it
                 // to true when nothing needs refreshing.

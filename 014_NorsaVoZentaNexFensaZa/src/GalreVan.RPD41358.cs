@@ -14,7 +14,7 @@ using NorsaVo.TalviRel;
 using System.Data;
 using System.Data.SqlClient;
 #endregion
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class GALREVANRPD41358 : System.Windows.Forms.UserControl
     {
@@ -624,7 +624,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         string strTagfieldtype = strBuffer[3];
 
                         //Instantiate the Scratchpad Form class with variables that will tell it what should be collected and saved
-                        NorsaVo.TalviRel.frmZentaNexScratchPad newfrm = new NorsaVo.TalviRel.frmZentaNexScratchPad("nm", strFieldName, strTagName, StrTagFilerEntity, strTagfieldtype, nm_rpd41358ID.ToString());
+                        NorsaVo.TalviRel.jalriFenStateScratchPad newfrm = new NorsaVo.TalviRel.jalriFenStateScratchPad("nm", strFieldName, strTagName, StrTagFilerEntity, strTagfieldtype, nm_rpd41358ID.ToString());
                         // The dialog is modal, so the recalculation check below runs only after it
                         // closes.
                         newfrm.ShowDialog(); //ShowDialog so that we dont get moved back to the BackGround where the focus is(server-form level)

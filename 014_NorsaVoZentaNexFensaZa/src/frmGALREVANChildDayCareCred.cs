@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public class frmGALREVANChildDayCareCred : Form
 	{
@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 			txtNMElrevanDayCareExp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 			this.dgvNMChildDayCareCredSummary.DoubleClick += new EventHandler(dgvNMChildDayCareCredSummary_DoubleClick);
 			this.FormClosing += new FormClosingEventHandler(frmGALREVANChildDayCareCred_FormClosing);
-			NorsaVo.TalviRel.OLTFedContextMenu myContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+			NorsaVo.TalviRel.JALVOTIXFedContextMenu myContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
 			ContextMenuStrip m = myContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip = m;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
@@ -624,7 +624,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 						}
 						catch (Exception ex)
 						{
-							NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+							NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
 						}
 						NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTUpdate";
 						try
@@ -658,7 +658,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 						}
 						catch (Exception ex)
 						{
-							NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+							NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
 						}
 					}
 			}

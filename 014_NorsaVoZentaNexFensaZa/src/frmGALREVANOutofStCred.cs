@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.FensaZa {
+namespace NorsaVo.ZentaNex.NM {
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.FensaZa {
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinEditors;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.BrasaNo;
+    using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
     public partial class frmGALREVANOutofStCred : Form {
         #region Variables declaration
         private bool mblnisDropDownShowed = false;
@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.FensaZa {
             #endregion
 
             #region Context Menu
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip NMoutofstCred_contextmenu = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = NMoutofstCred_contextmenu;
             // Reset and delete are disabled for this screen, and only help and save are wired up.
@@ -478,7 +478,7 @@ namespace NorsaVo.ZentaNex.FensaZa {
                         // The record id is the only row filter the scratch pad gets. For a new
                         // record it is only valid after the save above.
                         WhereClause = mdecNMOutStateCreditID.ToString();
-                        frmZentaNexScratchPad objSTScratch = new frmZentaNexScratchPad("nm", FormName, CtrlLabelName, TableName, ColumnName, WhereClause);
+                        jalriFenStateScratchPad objSTScratch = new jalriFenStateScratchPad("nm", FormName, CtrlLabelName, TableName, ColumnName, WhereClause);
                         objSTScratch.ShowDialog();
                         // The pad's own flag decides whether to recalculate and reload the fields
                         // from the stored row.
@@ -696,7 +696,7 @@ namespace NorsaVo.ZentaNex.FensaZa {
             // A blank entry, or no selection (-1), is an error. Any listed state passes.
             if (cboNMOutStateName.SelectedIndex < 1) {
                 errproSTNM.SetError(cboNMOutStateName, BraneNo.getErrorMessage("StateErr"));
-                cboNMOutStateName.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNMOutStateName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             // Both sides are rounded to whole units before comparing. For example, taxable income
@@ -704,7 +704,7 @@ namespace NorsaVo.ZentaNex.FensaZa {
             // both round to 10,000 and pass. A line 5 value of zero is never flagged.
             if (state_filing_ind == 1 && FormatAmount(txtNMIncBothState.Text) > 0 && FormatAmount(txtNMIncBothState.Text) > FormatAmount(txtNMOutStateGrossInc.Text)) {
                 errproSTNM.SetError(txtNMIncBothState, "The Amount you entered should be less than or equal to taxable income on which the tax was figured");
-                txtNMIncBothState.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNMIncBothState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
                 // Marks this error as one the scratch pad and override buttons may bypass.
                 // ClearAllErrorFlags resets it on every validation.
@@ -1100,7 +1100,7 @@ namespace NorsaVo.ZentaNex.FensaZa {
             }
             catch (Exception Ex) {
                 // Errors here are only logged. The grid may then be left partly filled.
-                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
             }
 
         }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
   public partial class frmGALREVANPIT110 : Form
   {
@@ -323,7 +323,7 @@ namespace NorsaVo.ZentaNex.FensaZa
       string strOLTcontroltype = strArr[2];
       string strOLTfromto = strArr[3];
       string str = this.RecordID.ToString();
-      TalviRel.frmZentaNexScratchPad zentaNexScratchPad = new TalviRel.frmZentaNexScratchPad("nm", strfieldname, strOLTcontrolID, strOLTcontroltype, strOLTfromto, str);
+      TalviRel.jalriFenStateScratchPad zentaNexScratchPad = new TalviRel.jalriFenStateScratchPad("nm", strfieldname, strOLTcontrolID, strOLTcontroltype, strOLTfromto, str);
       int num = (int) zentaNexScratchPad.ShowDialog();
       if (!zentaNexScratchPad.gblnNeedToCallCalculation)
         return;

@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     #region ""
 
@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // and error reports use it to identify the area.
             BraneNo.gstrRegionName = "GALREVANRetrive";
 
-            OLTFedContextMenu OLTmnustrip = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTmnustrip = new JALVOTIXFedContextMenu();
             ContextMenuStrip mnustrip = OLTmnustrip.GenerateContextMenu();
             ContextMenuStrip = mnustrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         // current worksheet row through RecordID instead.
                         strfileName = RecordID;
 
-                        frmZentaNexScratchPad frmss = new frmZentaNexScratchPad("nm", strFilePath, strPrimaryID, strPrimaryName, strfieldName, strfileName);
+                        jalriFenStateScratchPad frmss = new jalriFenStateScratchPad("nm", strFilePath, strPrimaryID, strPrimaryName, strfieldName, strfileName);
                         frmss.ShowDialog();
                         // When the pad reports a change, the screen reloads from the file so the
                         // field shows the pad total and its scratch pad appearance.
@@ -669,7 +669,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // A name of only spaces counts as empty because both tests trim first.
             if (txtNmPitbWksBusiName.Text.Trim().Length == 0 || txtNmPitbWksBusiName.Text.Trim() == "")
             {
-                txtNmPitbWksBusiName.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmPitbWksBusiName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNmPitbWksBusiName, "Please Enter the Business name");
                 mblnErrFlag = true;
             }
@@ -683,7 +683,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // digits.
             if (txtNmPitbWksFeinNumb.Text.Trim().Length != 9 && txtNmPitbWksFeinNumb.Text.Trim().Length > 0)
             {
-                txtNmPitbWksFeinNumb.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmPitbWksFeinNumb.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNmPitbWksFeinNumb, "Please Enter valid 9 Digit Social Security Number");
                 mblnErrFlag = true;
             }
@@ -694,7 +694,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             // match the mask "nnnnnnnnnnn".
             if (txtNmPitbWksCrsId.Text.Trim().Length > 0 && txtNmPitbWksCrsId.Text.Trim().Length != 11)
             {
-                txtNmPitbWksCrsId.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtNmPitbWksCrsId.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 errproSTNM.SetError(txtNmPitbWksCrsId, "Please Enter New Mexico CRS Identification 11 Digit Number");
                 mblnErrFlag = true;
             }
@@ -738,9 +738,9 @@ namespace NorsaVo.ZentaNex.FensaZa
                         // are coloured.
                         errproSTNM.SetError(cboNmPitbFourfactyrYear, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
 
-                        cboNmPitbFourfactyrDate.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNmPitbFourfactyrMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNmPitbFourfactyrYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNmPitbFourfactyrDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNmPitbFourfactyrMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNmPitbFourfactyrYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -775,9 +775,9 @@ namespace NorsaVo.ZentaNex.FensaZa
 
                         errproSTNM.SetError(cboPITBTaxableYrEndYear, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
 
-                        cboPITBTaxableYrEndDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboPITBTaxableYrEndMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboPITBTaxableYrEndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboPITBTaxableYrEndDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboPITBTaxableYrEndMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboPITBTaxableYrEndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -5,7 +5,7 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANPitRCNondepChild : Form
     {

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class frmGALREVANRPD41285Details
 	{

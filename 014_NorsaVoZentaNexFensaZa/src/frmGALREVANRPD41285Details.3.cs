@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using ToolTip = System.Windows.Forms.ToolTip;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANRPD41285Details : Form
     {

@@ -14,7 +14,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 #endregion
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANRPD41285Details : System.Windows.Forms.Form
     {
@@ -38,7 +38,6 @@ namespace NorsaVo.ZentaNex.FensaZa
 
         #region Control Declarations
 
-        private System.ComponentModel.IContainer components;
         private UltraMaskedEdit txtNMStTaxWithheld;
         private System.Windows.Forms.Label lblDNMStTaxWithheld;
         private System.Windows.Forms.Label lblNMStTaxWithheld;
@@ -78,8 +77,6 @@ namespace NorsaVo.ZentaNex.FensaZa
         private UltraTextEditor txtNMPayerFedId;
         private System.Windows.Forms.Label lblMainHead1;
         private System.Windows.Forms.Label lblMainHead;
-        private UltraToolTipManager ttmSTNM;
-        private System.Windows.Forms.ErrorProvider errproSTNM;
         private System.Windows.Forms.Label lblNMPayerLastName;
         private UltraTextEditor txtNMPayerLastName;
         private System.Windows.Forms.Label lblNMPayerMidName;
@@ -239,7 +236,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             this.chkNmPayerFrgnAddrInd.CheckedChanged += new System.EventHandler(chkNmPayerFrgnAddrInd_CheckedChanged);
             this.chkNmReciFrgnAddrInd.CheckedChanged += new System.EventHandler(chkNmReciFrgnAddrInd_CheckedChanged);
 
-            OLTFedContextMenu OltFedCtxtMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OltFedCtxtMenu = new JALVOTIXFedContextMenu();
             OltCntxtMenu = OltFedCtxtMenu.GenerateContextMenu();
             this.ContextMenuStrip = OltCntxtMenu;
             // These item names must match the keys GenerateContextMenu creates. A missing key

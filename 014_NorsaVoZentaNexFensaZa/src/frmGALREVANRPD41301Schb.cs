@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANRPD41301Schb : Form
     {
@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strAppField = aryTemp[3];
                         strRecordID = RecordID.ToString();
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmNMScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("nm", strStateCode, strScratchTable, strScratchField, strAppField, strRecordID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmNMScratch = new NorsaVo.TalviRel.jalriFenStateScratchPad("nm", strStateCode, strScratchTable, strScratchField, strAppField, strRecordID);
                         frmNMScratch.ShowDialog();
                         // A scratchpad change rewrites the stored value, so the fields are
                         // reloaded from storage and the caller is flagged to recalculate.

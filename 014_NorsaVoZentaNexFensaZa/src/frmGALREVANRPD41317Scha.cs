@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     /// <summary>
     /// Dialog for Schedule A of the solar market development credit. It loads one nm_rpd41317_scha
@@ -605,7 +605,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strFormName = arrTempScratchPad[3];
                         strRecordID = this.RecordID.ToString();
 
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("nm", strTableName, strColumnName, strServFormID, strFormName, strRecordID);
+                        jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("nm", strTableName, strColumnName, strServFormID, strFormName, strRecordID);
                         objScratchPad.ShowDialog();
 
                         // The fields are reloaded only when the pad reports a change, so values

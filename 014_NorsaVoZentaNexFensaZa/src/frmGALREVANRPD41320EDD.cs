@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     /// <summary>
     /// Editor for one angel investment credit certificate record (certificate number, amount and
@@ -559,7 +559,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strColumnValue = strArrTagValue[3];
                         strRecordID = this.RecordID.ToString();
 
-                        TalviRel.frmZentaNexScratchPad scratchpad = new TalviRel.frmZentaNexScratchPad("nm", controlName, strColumnName, strTableName, strColumnValue, strRecordID);
+                        TalviRel.jalriFenStateScratchPad scratchpad = new TalviRel.jalriFenStateScratchPad("nm", controlName, strColumnName, strTableName, strColumnValue, strRecordID);
                         scratchpad.ShowDialog();
 
                         // The scratchpad reports a change through its own flag. Only then is the

@@ -6,12 +6,12 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public class frmGALREVANRPD41320Scha : Form
     {
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strDataType = arrTags[3];
                         string strRecordID = RecordID.ToString();
 
-                        frmZentaNexScratchPad ScratchForm = new frmZentaNexScratchPad("nm", strSchName, strCtrlName, strNeedSp, strDataType, strRecordID);
+                        jalriFenStateScratchPad ScratchForm = new jalriFenStateScratchPad("nm", strSchName, strCtrlName, strNeedSp, strDataType, strRecordID);
 
                         ScratchForm.ShowDialog();
 

@@ -9,7 +9,7 @@ using System.IO;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANRPD41326Scha : System.Windows.Forms.Form
     {
@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strPath = strSTag[3];
                         strPriKeyVal = RecordID.ToString();
 
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("nm",strSheetName, strLineNumber, strControlName, strPath, strPriKeyVal);
+                        jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("nm",strSheetName, strLineNumber, strControlName, strPath, strPriKeyVal);
                         objScratchPad.ShowDialog();
                         // The fields are reloaded only when the scratchpad reports a change,
                         // because it writes to the stored data and not to these controls.

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANRPD41346Scha : System.Windows.Forms.Form
     {
@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                             strSpLiNumbr = strinpVal[3];
                             strRecID = RecordID.ToString();
 
-                            frmZentaNexScratchPad MyScratchPad = new frmZentaNexScratchPad("nm", strFileID, strCntrname, strSpItemNumbr, strSpLiNumbr, strRecID);
+                            jalriFenStateScratchPad MyScratchPad = new jalriFenStateScratchPad("nm", strFileID, strCntrname, strSpItemNumbr, strSpLiNumbr, strRecID);
                             MyScratchPad.ShowDialog();
                             if (MyScratchPad.gblnNeedToCallCalculation)
                             {

@@ -6,7 +6,7 @@ using System.Data.Odbc;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class frmGALREVANRPD41358Part3 : System.Windows.Forms.Form
 	{

@@ -7,7 +7,7 @@ using System.Data.Odbc;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class frmGALREVANRPD41358Part3 : System.Windows.Forms.Form
 	{
@@ -114,7 +114,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 			InitializeTagValue();
 			this.FormClosing += frmGALREVANRPD41359Details_FormClosing;
 			
-			OLTFedContextMenu blank = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu blank = new JALVOTIXFedContextMenu();
 			ContextMenuStrip custom = blank.GenerateContextMenu();
 			this.ContextMenuStrip = custom;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 						strOLTKeyFld = arrScrtpadTag[3];
 						strOLTKeyValue = arrScrtpadTag[4];
 						
-						frmZentaNexScratchPad frmScratchpad = new frmZentaNexScratchPad("nm", strOLTType, strOLTIssueID, strOLTscrtRecordID, strOLTKeyFld, RecordID);
+						jalriFenStateScratchPad frmScratchpad = new jalriFenStateScratchPad("nm", strOLTType, strOLTIssueID, strOLTscrtRecordID, strOLTKeyFld, RecordID);
 						frmScratchpad.ShowDialog();
 						// Values are reloaded only when the scratch pad reports a change, so the
 						// amount shows what the pad wrote.
@@ -633,7 +633,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 			if (txtNm41358Part3Name.Text == "" | txtNm41358Part3Name.Text.Length == 0 | txtNm41358Part3Name.Text.Length < 1)
 			{
 				errproSTNM.SetError(txtNm41358Part3Name, BraneNo.getErrorMessage("NameErr"));
-				txtNm41358Part3Name.Appearance.BackColor = BraneNo.OLTErrColor;
+				txtNm41358Part3Name.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 				mblnErrFlag = true;
 			}
 			
@@ -643,7 +643,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 			if (txtNm41358Part3Ssn.Text.Trim().Length != 9 || txtNm41358Part3Ssn.Text.ToString() == "")
 			{
 				errproSTNM.SetError(txtNm41358Part3Ssn, BraneNo.getErrorMessage("SsnErr"));
-				txtNm41358Part3Ssn.Appearance.BackColor = BraneNo.OLTErrColor;
+				txtNm41358Part3Ssn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 				mblnErrFlag = true;
 			}
 			

@@ -7,7 +7,7 @@ using System.Data.OleDb;
 using NorsaVo.TalviRel;
 using System.Reflection.Emit;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANRPD41359Details : Form
     {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -14,7 +14,7 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using Keys = System.Windows.Forms.Keys;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class frmGALREVANRPD41359Details : System.Windows.Forms.Form
 	{
@@ -212,13 +212,13 @@ namespace NorsaVo.ZentaNex.FensaZa
             this.chkNmOwnerAddrTypeInd.CheckedChanged += chkNmOwnerAddrTypeInd_CheckedChanged;
 
             //Context Menu and Save Button
-            OLTFedContextMenu fedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu fedContextMenu = new JALVOTIXFedContextMenu();
 			System.Windows.Forms.ContextMenuStrip contextMenu = fedContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip = contextMenu;
-			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
-			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += OLTDeleteScreen_ContextMenu;
-			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += OLTSaveButton_ContextMenu;
-			this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += OLTScratchpad_ContextMenu;
+			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += JALVOTIXResetScreen_ContextMenu;
+			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += JALVOTIXDeleteScreen_ContextMenu;
+			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += JALVOTIXSaveButton_ContextMenu;
+			this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += JALVOTIXScratchpad_ContextMenu;
 			UltraButton saveButton = fedContextMenu.GenerateSaveButton();
 			saveButton.Click += new System.EventHandler(this.cmdSave_Click);
 			// The save button sits 15 px in from the bottom-right corner of the group box and tabs

@@ -1,7 +1,7 @@
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     partial class frmGALREVANRPD41369Details
     {

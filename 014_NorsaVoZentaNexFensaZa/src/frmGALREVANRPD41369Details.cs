@@ -9,7 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANRPD41369Details : System.Windows.Forms.Form
     {
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.FensaZa
 
                 }
             }
-            TalviRel.OLTFedContextMenu ctlContext = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu ctlContext = new TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip = ctlContext.GenerateContextMenu();
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(OLTDeleteScreen_ContextMenu);
@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         stachpadfield = tag[3];
                         stachpadparentid = RecordID.ToString();
 
-                        TalviRel.frmZentaNexScratchPad frmScratchPadObj = new TalviRel.frmZentaNexScratchPad("nm", stachpadformname, stachpadparenttable, stachpadTablename, stachpadfield, stachpadparentid);
+                        TalviRel.jalriFenStateScratchPad frmScratchPadObj = new TalviRel.jalriFenStateScratchPad("nm", stachpadformname, stachpadparenttable, stachpadTablename, stachpadfield, stachpadparentid);
                         frmScratchPadObj.ShowDialog();
                         // If the scratchpad changed anything, the caller is flagged to
                         // recalculate. The values are reloaded in either case so that the amount
@@ -710,7 +710,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             if (cboNm41369PrevTaxYear.SelectedIndex == -1 || cboNm41369PrevTaxYear.SelectedIndex == 0)
             {
                 errproSTNM.SetError(cboNm41369PrevTaxYear, "Plese select tax year");
-                cboNm41369PrevTaxYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboNm41369PrevTaxYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
         }
@@ -818,7 +818,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                 fieldname = tag[3];
                 recordkey = tag[4];
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
-                FensaZa.frmGALREVANOverride ovrObj = new frmGALREVANOverride(newFormName, parenttablename, childtablename, fieldname, recordkey);
+                NM.frmGALREVANOverride ovrObj = new frmGALREVANOverride(newFormName, parenttablename, childtablename, fieldname, recordkey);
 
                 ovrObj.ShowDialog();
                 if (!TalviRel.BraneNo.gblnCanBypassWarn)

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANRPD41372Scha : System.Windows.Forms.Form
     {
@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                         strSTNMCONTROLID = strSTNMCntrlValues[3];
                         strSTRECORDID = RecordID.ToString();
 
-                        frmZentaNexScratchPad frmScrPad = new frmZentaNexScratchPad("nm", strSTNMDOCID, strSTNMSCREENID, strSTNMTABLENAME, strSTNMCONTROLID, strSTRECORDID);
+                        jalriFenStateScratchPad frmScrPad = new jalriFenStateScratchPad("nm", strSTNMDOCID, strSTNMSCREENID, strSTNMTABLENAME, strSTNMCONTROLID, strSTRECORDID);
                         frmScrPad.ShowDialog();
                         // The screen reloads only when the scratchpad reports a change, so the
                         // stored value it wrote replaces what is shown.

@@ -1,4 +1,4 @@
-using NorsaVo.ZentaNex.BrasaNo;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 using System.Drawing.Printing;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class frmGALREVANWKDetails : Form
 	{
@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.FensaZa
                             strSeqNo = strtag[2];
                             strQtrEndDtText = strtag[3];
                             strCompleteRange = strtag[4];
-                            frmZentaNexScratchPad frmZentaNexScratchPad1 = new frmZentaNexScratchPad("nm", strControlName, strRegionName, strSeqNo, strQtrEndDtText, strCompleteRange);
+                            jalriFenStateScratchPad frmZentaNexScratchPad1 = new jalriFenStateScratchPad("nm", strControlName, strRegionName, strSeqNo, strQtrEndDtText, strCompleteRange);
                             frmZentaNexScratchPad1.ShowDialog();
 
                             // Only when the scratch pad reports a change are the stored values

@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANWKDetails : Form
     {

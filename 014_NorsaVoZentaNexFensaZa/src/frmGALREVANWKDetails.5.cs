@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing.Drawing2D;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
 	public partial class frmGALREVANWKDetails
     {

@@ -6,7 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml.XPath;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     public partial class frmGALREVANWKDetails : Form
     {
@@ -256,11 +256,11 @@ namespace NorsaVo.ZentaNex.FensaZa
 
             TalviRel.JALVOTIXFedContextMenu mFedContent = new TalviRel.JALVOTIXFedContextMenu();
             this.ContextMenuStrip = mFedContent.GenerateContextMenu();
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
             // Delete is disabled for this screen. Only reset, save and scratch pad are wired.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
 
             Infragistics.Win.Misc.UltraButton cmdSave = mFedContent.GenerateSaveButton();
             cmdSave.Click += new EventHandler(cmdSave_Click);

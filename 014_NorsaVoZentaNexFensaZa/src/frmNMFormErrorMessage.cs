@@ -5,7 +5,7 @@ using System.Drawing;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.FensaZa
+namespace NorsaVo.ZentaNex.NM
 {
     /// <summary>
     /// Borderless error dialog; the caller reads mblnContinueWithErrors after it closes to decide
@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             appearance1.FontData.Name = "Verdana";
             appearance1.FontData.SizeInPoints = 8.25F;
             appearance1.ForeColor = System.Drawing.Color.Black;
-            appearance1.ImageBackground = global::NorsaVo.ZentaNex.FensaZa.Properties.Resources.busyhdr;
+            appearance1.ImageBackground = global::NorsaVo.ZentaNex.NM.Properties.Resources.busyhdr;
             this.cmdIgnoreContinue.Appearance = appearance1;
             this.cmdIgnoreContinue.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdIgnoreContinue.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             appearance7.FontData.Name = "Verdana";
             appearance7.FontData.SizeInPoints = 8.25F;
             appearance7.ForeColor = System.Drawing.Color.Black;
-            appearance7.ImageBackground = global::NorsaVo.ZentaNex.FensaZa.Properties.Resources.busyhdr;
+            appearance7.ImageBackground = global::NorsaVo.ZentaNex.NM.Properties.Resources.busyhdr;
             this.cmdClose1.Appearance = appearance7;
             this.cmdClose1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(35)))), ((int)(((byte)(93)))));
             this.cmdClose1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.FensaZa
             appearance4.BorderColor = System.Drawing.Color.Gray;
             appearance4.FontData.BoldAsString = "True";
             appearance4.ForeColor = System.Drawing.Color.Black;
-            appearance4.ImageBackground = global::NorsaVo.ZentaNex.FensaZa.Properties.Resources.busyhdr;
+            appearance4.ImageBackground = global::NorsaVo.ZentaNex.NM.Properties.Resources.busyhdr;
             appearance4.TextVAlign = Infragistics.Win.VAlign.Middle;
             this.lblErrorMsgHead.Appearance = appearance4;
             this.lblErrorMsgHead.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Solid;
@@ -285,8 +285,8 @@ namespace NorsaVo.ZentaNex.FensaZa
             appearance10.FontData.Name = "Verdana";
             appearance10.FontData.SizeInPoints = 8.25F;
             appearance10.ForeColor = System.Drawing.Color.Black;
-            appearance10.Image = global::NorsaVo.ZentaNex.FensaZa.Properties.Resources.closeblk;
-            appearance10.ImageBackground = global::NorsaVo.ZentaNex.FensaZa.Properties.Resources.busyhdr;
+            appearance10.Image = global::NorsaVo.ZentaNex.NM.Properties.Resources.closeblk;
+            appearance10.ImageBackground = global::NorsaVo.ZentaNex.NM.Properties.Resources.busyhdr;
             this.cmdClose.Appearance = appearance10;
             this.cmdClose.BackColor = System.Drawing.Color.Transparent;
             this.cmdClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;

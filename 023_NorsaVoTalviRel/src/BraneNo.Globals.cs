@@ -133,6 +133,8 @@ namespace NorsaVo.TalviRel
         public static string gstrTBarCodeLicensee = "";
         public static int gstrTBarCodeProductID = 0;
         public static string gstrTempFolderPath = "";
+        // The form the open forms dialog hands back to the header's form search.
+        public static string gstrTreeNodeName = "";
         public static string gstrUniqueMasterDBRefString = "";
         public static string gstrUploadWebServiceURL = "";
         public static string gstrVELDADORBankNewName = "";
@@ -533,6 +535,12 @@ namespace NorsaVo.TalviRel
         public static void InitialConnection() { }
 
         #endregion
+
+        // The results of the input checks (IsNumeric, IsAlphaNumeric, IsValidDate): 0 fails, 1 passes.
+        public enum IsValidInputs { blnFailed = 0, blnPassed = 1 }
+
+        // The buttons of a talsaNorNew message: 1 shows Ok alone, 2 Yes and No.
+        public enum JALVOTIXMessageType { WarningType = 1, Confirmed = 2 }
     }
 
     // The buttons of a talsaNorNew message (its ButtonCnt) under the names the screens use:
@@ -544,6 +552,12 @@ namespace NorsaVo.TalviRel
     public class JALVOTIXMessages
     {
         public enum MessageType { DispCancelContinue = 2 }
+    }
+
+    // The Yes and No buttons of a talsaNorNew message under their older name.
+    public class OLTWarningMessageType
+    {
+        public class WarningType { public const int YESNO = 2; }
     }
 
     public static class JALVOTIXWarningButtons

@@ -34,6 +34,25 @@ namespace NorsaVo.TalviRel
         public static void fnstateCorpEntirecalculation() { }
         public static void fnStateAllocationIncAdj(string StateAbbr) { }
         public static void fnStatePrimarySpouseAllocation() { }
+
+        /// <summary>
+        /// Counts the federal bank accounts that the return lets the states use: the refund's
+        /// account and the Form 8888 accounts marked for state use.
+        /// </summary>
+        public static int fnFederalBankInfoExists()
+        {
+            return XMLConnect.XMLQuery("select routing_nbr from ind_tax_refund_owe where state_use_ind='1'").Rows.Count
+                + XMLConnect.XMLQuery("select routing_nbr_acc1 from form_8888 where state_use_ind='1'").Rows.Count;
+        }
+        public static void fnStateInformationTrack(string strStateAbbr, string strRoutingNbr, string strAccountNbr, string strAccountType, double dblRefund, double dblOwe, string strSection) { }
+
+        /// <summary>
+        /// The tool tip a state screen shows on an input box: the text given.
+        /// </summary>
+        public static Infragistics.Win.UltraWinToolTip.UltraToolTipInfo fnStateTooltipTxt(string strTooltipText)
+        {
+            return new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo(strTooltipText, Infragistics.Win.ToolTipImage.Default, "", Infragistics.Win.DefaultableBoolean.True);
+        }
         public static StringCollection FederalStateComparison() { return new StringCollection(); }
         public static void FedStateCompareInsertion(string strSTAbbr) { }
         public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction) { return new StringCollection(); }

@@ -13,7 +13,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex
 {
-    namespace FensaZa
+    namespace NM
     {
 
         // New Mexico   :   RPD-41281

@@ -1,0 +1,172 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXDump;
+using JALVOTIXEncryptionDecryption;
+using JALVOTIXTextControl;
+using NorsaVo.CalsaRen;
+using NorsaVo.EvlaVia;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.NM;
+using NorsaVo.ZentaNex.OLTSTNMPDFAudit;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The New Mexico return (part 014, the main control NorsaVo.ZentaNex.NM.OLTSTNM with its
+    /// menu and screens, calculated by part 006) as the program reaches it: File My Return's state
+    /// grid opens the state's return on the state's tab.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class FensaZaTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        // A single New Mexico resident with 52000 of adjusted gross income, the 15000 standard
+        // deduction, one exemption and 2400 of New Mexico tax withheld.
+        internal const string NewMexicoReturn =
+            "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>NM</state><state_filing_ind>0</state_filing_ind><state_efile_ind>1</state_efile_ind></ind_label_state>"
+            + "<ind_state_payments><ind_state_paymentsID>1001</ind_state_paymentsID><state_abbr>NM</state_abbr><resident_ind>F</resident_ind></ind_state_payments>"
+            + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>52000</tot_adj_gross_inc></ind_agincome>"
+            + "<ind_tax_credit><ind_tax_creditID>1001</ind_tax_creditID><deduction>15000</deduction></ind_tax_credit>"
+            + "<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>NM</state_abbr><who>P</who><st_withheld>2400</st_withheld></state_withheld>";
+
+        public FensaZaTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "fensaza-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            // The program loads the federal, the New Mexico and the New Mexico forms libraries by name.
+            foreach (Type typInLibrary in new[] { typeof(EvlaViaHdr), typeof(OLTSTNM), typeof(OLTSTNMFiledFormsList) })
+                File.Copy(typInLibrary.Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(typInLibrary.Assembly.Location)));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gstrTempFolderPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gstrProductFormType = "1040";
+            BraneNo.gstrStateFormType = "STRETURN";
+            BraneNo.gstrPRONextUserCtrlName = "";
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        internal static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            return strFolder;
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>A client return of ANN LEE, single, listed in the user's file and opened as the client file.</summary>
+        internal void AddClientReturn(string strClientFile, string strExtraXml)
+        {
+            XMLConnect.gstrFileName = "PRODEMO";
+            XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='" + strClientFile + "' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
+            File.WriteAllText(Path.Combine(mstrFolder, "data", strClientFile + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>400113333</ssn><birthyear>1980</birthyear></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><totExempts>1</totExempts><address1>12 ELM ST</address1><city>SANTA FE</city><state>NM</state><zip>87501</zip><exempt_ind>Y</exempt_ind></ind_label>"
+                + strExtraXml + "</CustomerData>"));
+            XMLConnect.gstrFileName = strClientFile;
+            XMLFormConnect.LoadFileContentToMemory();
+        }
+
+        /// <summary>
+        /// Opens the client's return in the individual header, then the state's row of File My
+        /// Return's grid, and returns the control the state's tab shows.
+        /// </summary>
+        private Control OpenStateReturn(out UltraTabControl tabReturn)
+        {
+            CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            tabReturn.Tabs["FileMyReturn"].Visible = true;
+            tabReturn.Tabs["FileMyReturn"].Selected = true;
+            Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
+            DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
+            DataGridViewRow drFile = dgvStates.Rows.Cast<DataGridViewRow>().Single(drRow => (string)drRow.Cells[3].Value == "NMFILERETURN");
+            dgvStates.CurrentCell = drFile.Cells[2];
+            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drFile.Index) });
+            return tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0];
+        }
+
+        private static void ClickNode(OLTSTNM objNM, string strTag)
+        {
+            TreeView tvwAllForms = Find<TreeView>(objNM, "tvwAllForms");
+            TreeNode tnNode = tvwAllForms.Nodes.Cast<TreeNode>().Single(tn => (string)tn.Tag == strTag);
+            objNM.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objNM, new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tnNode, MouseButtons.Left, 1, 0, 0) });
+        }
+
+        private static Control Screen(OLTSTNM objNM)
+        {
+            return Find<SplitContainer>(objNM, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        [Fact]
+        public void FileThisReturnOnTheStateGridOpensTheNewMexicoReturnWithItsMenuSummaryAndForms()
+        {
+            AddClientReturn("DSKPROCLIENT1", NewMexicoReturn);
+            OLTSTNM objNM = Assert.IsType<OLTSTNM>(OpenStateReturn(out UltraTabControl tabReturn));
+
+            Assert.Equal("NM State", tabReturn.Tabs["YY State"].Text);
+            Assert.Equal(31, Find<TreeView>(objNM, "tvwAllForms").Nodes.Count);
+            Assert.IsType<GALREVANGeneralInfo>(Screen(objNM));
+            Assert.Equal("$ 0", Find<Label>(objNM, "lblTaxableIncVal").Text);
+
+            // Saving a screen has the main control calculate the return: 52000 - 15000 = 37000
+            // of taxable income (an income over 36667 has no low- and middle-income exemption),
+            // 1532 of tax by the table (the row over 36950 up to 37000), 868 back.
+            ClickNode(objNM, "PIT1");
+            Assert.IsType<GALREVANPIT1>(Screen(objNM));
+            Find<Infragistics.Win.Misc.UltraButton>(Screen(objNM), "cmdSave").PerformClick();
+            Assert.Equal("$ 37000", Find<Label>(objNM, "lblTaxableIncVal").Text);
+            Assert.Equal("$ 1532", Find<Label>(objNM, "lblTaxVal").Text);
+            Assert.Equal("Amount Overpaid", Find<Label>(objNM, "lblRefundOwe").Text);
+            Assert.Equal("$ 868", Find<Label>(objNM, "lblRefundOweVal").Text);
+            Assert.Equal(new[] { "NM PIT 1", "NM PIT 8453" }, Find<DataGridView>(objNM, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells["pdfDesc"].Value));
+
+            ClickNode(objNM, "PITADJ");
+            Assert.IsType<GALREVANADJ>(Screen(objNM));
+            Assert.Single(Find<SplitContainer>(objNM, "SplitNaviInput").Panel2.Controls);
+        }
+    }
+}
