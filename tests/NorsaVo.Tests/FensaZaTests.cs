@@ -20,16 +20,14 @@ using Xunit;
 namespace NorsaVo.Tests
 {
     /// <summary>
-    /// The New Mexico return (part 014, the main control NorsaVo.ZentaNex.NM.OLTSTNM with its
-    /// menu and screens, calculated by part 006) as the program reaches it: File My Return's state
-    /// grid opens the state's return on the state's tab.
+    /// A program folder with the libraries the program loads for a New Mexico return, and client
+    /// returns in it (the tests of parts 006 and 014).
     /// </summary>
-    [Collection("BraneNo globals")]
-    public class FensaZaTests : IDisposable
+    public abstract class NewMexicoReturnTests : IDisposable
     {
-        private readonly string mstrFolder;
+        protected readonly string mstrFolder;
         private readonly CultureInfo mobjCulture;
-        private readonly Form frmHost = new Form();
+        protected readonly Form frmHost = new Form();
 
         // A single New Mexico resident with 52000 of adjusted gross income, the 15000 standard
         // deduction, one exemption and 2400 of New Mexico tax withheld.
@@ -40,7 +38,7 @@ namespace NorsaVo.Tests
             + "<ind_tax_credit><ind_tax_creditID>1001</ind_tax_creditID><deduction>15000</deduction></ind_tax_credit>"
             + "<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>NM</state_abbr><who>P</who><st_withheld>2400</st_withheld></state_withheld>";
 
-        public FensaZaTests()
+        protected NewMexicoReturnTests()
         {
             mobjCulture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
@@ -79,7 +77,7 @@ namespace NorsaVo.Tests
             Directory.Delete(mstrFolder, true);
         }
 
-        internal static string RepositoryFolder()
+        protected static string RepositoryFolder()
         {
             string strFolder = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
@@ -87,13 +85,13 @@ namespace NorsaVo.Tests
             return strFolder;
         }
 
-        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        protected static T Find<T>(Control ctlScreen, string strName) where T : Control
         {
             return (T)ctlScreen.Controls.Find(strName, true).First();
         }
 
         /// <summary>A client return of ANN LEE, single, listed in the user's file and opened as the client file.</summary>
-        internal void AddClientReturn(string strClientFile, string strExtraXml)
+        protected void AddClientReturn(string strClientFile, string strExtraXml)
         {
             XMLConnect.gstrFileName = "PRODEMO";
             XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='" + strClientFile + "' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
@@ -106,6 +104,16 @@ namespace NorsaVo.Tests
             XMLFormConnect.LoadFileContentToMemory();
         }
 
+    }
+
+    /// <summary>
+    /// The New Mexico return (part 014, the main control NorsaVo.ZentaNex.NM.OLTSTNM with its
+    /// menu and screens, calculated by part 006) as the program reaches it: File My Return's state
+    /// grid opens the state's return on the state's tab.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class FensaZaTests : NewMexicoReturnTests
+    {
         /// <summary>
         /// Opens the client's return in the individual header, then the state's row of File My
         /// Return's grid, and returns the control the state's tab shows.
@@ -167,6 +175,28 @@ namespace NorsaVo.Tests
             ClickNode(objNM, "PITADJ");
             Assert.IsType<GALREVANADJ>(Screen(objNM));
             Assert.Single(Find<SplitContainer>(objNM, "SplitNaviInput").Panel2.Controls);
+        }
+
+        [Fact]
+        public void EachItemOfTheStateMenuOpensItsScreen()
+        {
+            AddClientReturn("DSKPROCLIENT2", NewMexicoReturn);
+            OLTSTNM objNM = Assert.IsType<OLTSTNM>(OpenStateReturn(out UltraTabControl tabReturn));
+            string strFailed = "";
+            foreach (TreeNode tnNode in Find<TreeView>(objNM, "tvwAllForms").Nodes.Cast<TreeNode>().Skip(1))
+            {
+                try
+                {
+                    ClickNode(objNM, (string)tnNode.Tag);
+                    if (Find<SplitContainer>(objNM, "SplitNaviInput").Panel2.Controls.Count != 1) strFailed += tnNode.Tag + ": " + Find<SplitContainer>(objNM, "SplitNaviInput").Panel2.Controls.Count + " screens; ";
+                }
+                catch (Exception ex)
+                {
+                    strFailed += tnNode.Tag + ": " + string.Join(" / ", (ex.InnerException ?? ex).ToString().Split(new[] { (char)10 }).Take(8)) + "; ";
+                }
+            }
+            File.WriteAllText("/tmp/pNM-nodes.txt", strFailed.Replace("; ", "\n"));
+            Assert.Equal("", strFailed);
         }
     }
 }

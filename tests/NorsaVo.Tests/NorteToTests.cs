@@ -118,7 +118,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>The text the PDF shows, one string of its content a line.</summary>
-        private static string PdfText(string strPath)
+        internal static string PdfText(string strPath)
         {
             StringBuilder sbText = new StringBuilder();
             foreach (PdfPage objPage in PdfReader.Open(strPath.Replace('\\', Path.DirectorySeparatorChar), PdfDocumentOpenMode.Import).Pages)

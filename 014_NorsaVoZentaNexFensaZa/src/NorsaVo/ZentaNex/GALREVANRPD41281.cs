@@ -11,10 +11,8 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex
+namespace NorsaVo.ZentaNex.NM
 {
-    namespace NM
-    {
 
         // New Mexico   :   RPD-41281
 
@@ -1475,5 +1473,4 @@ namespace NorsaVo.ZentaNex
             }
         }
 
-    }
 }
