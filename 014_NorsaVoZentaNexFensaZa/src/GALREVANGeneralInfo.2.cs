@@ -38,6 +38,10 @@ namespace NorsaVo.ZentaNex.NM
 					cboNmExtTimeFileYear.Value = "";
 				}
 
+				// The records are inserted when missing, as the PIT-1 and PIT-B screens do, so the
+				// updates below always have a row to write into.
+				if (XMLFormConnect.XMLQuery("select nm_pit1ID from nm_pit1").Rows.Count == 0) XMLFormConnect.XMLQuery("insert into nm_pit1");
+				if (XMLFormConnect.XMLQuery("select nm_pitBID from nm_pitB").Rows.Count == 0) XMLFormConnect.XMLQuery("insert into nm_pitB");
 				string strSqlClause = "update nm_pit1 set ";
 				strSqlClause = strSqlClause + "nm_resi_ind='" + rdoNMResiInd.Value.ToString().Trim() +"'";
                                 if (mstrFilingStatus == "joint")

@@ -198,5 +198,78 @@ namespace NorsaVo.Tests
             File.WriteAllText("/tmp/pNM-nodes.txt", strFailed.Replace("; ", "\n"));
             Assert.Equal("", strFailed);
         }
+
+        /// <summary>
+        /// Runs the action while a timer answers each dialog it opens (Yes to a confirmation, Close
+        /// to the rest), and returns the forms it answered (their type names). The forms a dialog
+        /// ended by Dispose left disabled under Mono are enabled again, as the program does when
+        /// it is idle.
+        /// </summary>
+        private static string[] ClosingDialogs(Action actDo)
+        {
+            System.Collections.Generic.List<string> lstClosed = new System.Collections.Generic.List<string>();
+            using (System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 })
+            {
+                tmrDialog.Tick += delegate
+                {
+                    foreach (Form frmDialog in Application.OpenForms.Cast<Form>().Where(frm => frm.Visible && frm.Modal).ToArray())
+                    {
+                        lstClosed.Add(frmDialog.GetType().Name);
+                        Control cmdYes = frmDialog.Controls.Find("cmdWarningYes", true).FirstOrDefault();
+                        if (cmdYes != null && cmdYes.Visible)
+                            ((Infragistics.Win.Misc.UltraButton)cmdYes).PerformClick();
+                        else
+                            frmDialog.Close();
+                    }
+                };
+                tmrDialog.Start();
+                actDo();
+            }
+            foreach (Form frmOpen in Application.OpenForms)
+                frmOpen.Enabled = true;
+            return lstClosed.ToArray();
+        }
+
+        private static string Stored(string strTable, string strField)
+        {
+            DataTable dtRecord = XMLFormConnect.XMLQuery("select " + strField + " from " + strTable);
+            return dtRecord.Rows.Count > 0 ? dtRecord.Rows[0][strField].ToString() : null;
+        }
+
+        [Fact]
+        public void TheStateScreensTakeInputReportAWrongEntrySaveAndShowItAgain()
+        {
+            AddClientReturn("DSKPROCLIENT3", NewMexicoReturn);
+            OLTSTNM objNM = Assert.IsType<OLTSTNM>(OpenStateReturn(out UltraTabControl tabReturn));
+
+            // General Information: a part-year resident without the dates of the stay is reported
+            // and not saved; a resident is saved and shown again.
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoResident = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(Screen(objNM), "rdoNMResiInd");
+            Assert.Equal(new[] { "talsaNorNew" }, ClosingDialogs(() => rdoResident.CheckedIndex = 1));
+            ClosingDialogs(() => Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(Screen(objNM), "rdoNmExtReqDateInd").CheckedIndex = 1);
+            Assert.Equal(new[] { "frmNMFormErrorMessage" }, ClosingDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(Screen(objNM), "cmdSave").PerformClick()));
+            Assert.Null(Stored("nm_pit1", "nm_resi_ind"));
+            ClosingDialogs(() => rdoResident.CheckedIndex = 2);
+            Assert.Empty(ClosingDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(Screen(objNM), "cmdSave").PerformClick()));
+            Assert.Equal("2", Stored("nm_pit1", "nm_resi_ind"));
+            ClickNode(objNM, "PIT1");
+            ClickNode(objNM, "GI");
+            Assert.Equal(2, Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(Screen(objNM), "rdoNMResiInd").CheckedIndex);
+
+            // PIT-ADJ: an entry that is not an amount is marked; the amounts are saved, Save &
+            // Continue goes on to PIT-CR and the calculation totals them.
+            ClickNode(objNM, "PITADJ");
+            JALVOTIXTxtBox txtAddition = Find<JALVOTIXTxtBox>(Screen(objNM), "txtnm_tax_exemp_int_div");
+            txtAddition.JALVOTIXText = "12a";
+            Find<Button>(Screen(objNM), "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal(JALVOTIXTxtBox.JALVOTIXBoxErrorFlg.Error, txtAddition.JALVOTIXErrorFlag);
+            Assert.IsType<GALREVANADJ>(Screen(objNM));
+            txtAddition.JALVOTIXText = "1200";
+            Find<Button>(Screen(objNM), "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.IsType<GALREVANPITCR>(Screen(objNM));
+            Assert.Equal("1200", Stored("nm_pit_adj", "nm_tot_addition"));
+            ClickNode(objNM, "PITADJ");
+            Assert.Equal("1200", Find<JALVOTIXTxtBox>(Screen(objNM), "txtnm_tax_exemp_int_div").JALVOTIXText);
+        }
     }
 }
