@@ -8,6 +8,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
     using System.Data;
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
+    using NorsaVo.ZentaNex.NM;
     #endregion
     public partial class MITAVEXFID1PG1 : System.Windows.Forms.UserControl
     {

@@ -6,6 +6,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
+    using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
     using System;
     using System.ComponentModel;
@@ -572,7 +573,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                             strTotField = strtemp[2];
                             strDistField = strtemp[3];
                             strAllocPer = strtemp[4];
-                            frmZentaNexScratchPad frmVariable = new frmZentaNexScratchPad("nm", strFormID, RtnVal, strTotField, strDistField, strAllocPer);
+                            jalriFenStateScratchPad frmVariable = new jalriFenStateScratchPad("nm", strFormID, RtnVal, strTotField, strDistField, strAllocPer);
                             frmVariable.ShowDialog();
                             // The scratch pad can change stored amounts, so the refund is
                             // recalculated and then the page reloaded to show the results. When

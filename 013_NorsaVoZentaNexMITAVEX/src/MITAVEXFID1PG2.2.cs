@@ -9,6 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.NM;
 
 namespace NorsaVo.ZentaNex.MITAVEX
 {

@@ -142,18 +142,18 @@ namespace NorsaVo.ZentaNex.MITAVEX
             LoadStoredValues(); 
             ReloadOutOfStateSummary(); 
 
-            OLTFedContextMenu oltContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenu = oltContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTDeleteScreen_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.OLTHelp_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(this.OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTAddButton_ContextMenu);
-            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new System.EventHandler(this.OLTEditButton_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXAddButton_ContextMenu);
+            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXEditButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
 
             //This part is to add and place "Add" and "Edit" Buttons to the Dgv
             Infragistics.Win.Misc.UltraButton cmdAdd = new Infragistics.Win.Misc.UltraButton();   //Create a button 
@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                         strScreenNo = strTag[3];
                         strScreenNum = strTag[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmScratchPad = new TalviRel.frmZentaNexScratchPad("nm", strMdlName, strLogParent, strScreenName, strScreenNo, strScreenNum);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmScratchPad = new TalviRel.jalriFenStateScratchPad("nm", strMdlName, strLogParent, strScreenName, strScreenNo, strScreenNum);
                         frmScratchPad.ShowDialog();
                         // When the scratch pad changed an amount, the refund is recalculated
                         // before the fields are reloaded, so the screen shows the recomputed

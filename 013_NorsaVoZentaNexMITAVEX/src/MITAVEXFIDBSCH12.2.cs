@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.NM;
 using Infragistics.Win;
 
 using Infragistics.Win.UltraWinMaskedEdit;

@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                             strFormField = strParts[3];
                             strDbField = strParts[4];
 
-                            frmZentaNexScratchPad objForm = new frmZentaNexScratchPad("nm", strSchedule, strSchLine, strSchColumn, strFormField, strDbField);
+                            jalriFenStateScratchPad objForm = new jalriFenStateScratchPad("nm", strSchedule, strSchLine, strSchColumn, strFormField, strDbField);
                             objForm.ShowDialog();
                             // Totals are recalculated before stored values are reloaded, so the
                             // reload brings back the recalculated figures. Swapping the two calls

@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
             // The shared current-screen name is set before LoadStoredValues runs.
             BraneNo.gstrControlName = this.Name;
             LoadStoredValues();
-            OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cm = oLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cm;
             //Context Menu Events Assigning Goes Here

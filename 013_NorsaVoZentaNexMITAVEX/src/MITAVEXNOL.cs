@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                             strFileName = ctrArr[3];
                             // "nm" is the state key, and ctrArr[4] is the parent id taken from the
                             // tag ("1001" for every field here).
-                            frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("nm", strTabName, strLineName, strTableName, strFileName, ctrArr[4]);
+                            jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("nm", strTabName, strLineName, strTableName, strFileName, ctrArr[4]);
                             objfrmZentaNexScratchPad.ShowDialog();
                             // Only when the pad reports a change is the refund estimate triggered
                             // and the screen reloaded, so the field shows the pad's total.

@@ -54,7 +54,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
             BraneNo.gstrControlName = this.Name;
             IntializeControls();
             LoadStoredValues();
-            OLTFedContextMenu generateContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu generateContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmsFID1 = generateContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cmsFID1;
             // The reset menu item reloads the stored values and drops unsaved edits. Delete is
@@ -462,7 +462,18 @@ namespace NorsaVo.ZentaNex.MITAVEX
         private void VerifyAndSaveCustomerInfo()
         {
             ValidateInputs("ALL");
-
+            if (!mblnErrFlag)
+            {
+                // A new beneficiary gets its record first; the screen that opened the form
+                // recalculates the return once it is saved.
+                BraneNo.gstrRegionName = "GALREVANUpdate";
+                if (mstrAction.ToUpper() != "EDIT")
+                    mstrRecordID = XMLFormConnect.XMLQuery("insert into nm_corp_fid1_benefici").Rows[0]["nm_corp_fid1_beneficiID"].ToString();
+                XMLFormConnect.XMLQuery("update nm_corp_fid1_benefici set nm_benefi_name='" + BraneNo.FixText(txtNmBenefiName.Text) + "',nm_fed_emp_ID='" + BraneNo.FixText(txtNmFedEmpId.Text)
+                    + "',nm_benefi_add='" + BraneNo.FixText(txtNmBenefiAdd.Text) + "',nm_distri_share='" + BraneNo.FormatAmount(txtNmDistriShare.Text) + "' where nm_corp_fid1_beneficiID='" + mstrRecordID + "'");
+                mstrAction = "Edit";
+                BraneNo.gblnCanCallStateCalcInTabChange = true;
+            }
         }
 
         /// <summary>
