@@ -57,6 +57,7 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsApplicationBusy = false;
         public static bool gblnIsBackClicked = false;
         public static bool gblnIsCtrlFrmCityTaxSumm = false;
+        public static bool gblnIsCtrlFrmPartYrInfo = false;
         public static bool gblnIsFileTransferCompleted = false;
         public static bool gblnIsMailtoEngineer = false;
         public static bool gblnIsPROAdminInd = false;
@@ -75,6 +76,8 @@ namespace NorsaVo.TalviRel
         public static bool gblnSSPTrack = false;
         public static bool gblnUseDskServiceInd = false;
         public static bool gblnUserInputErrFlag = false;
+        public static bool gblnVerifySTCalBlockEvent = false;
+        public static bool gblnVerifySTCalOnTabChange = false;
         public static bool gblnViewClientDataOnly = false;
         public static bool gblnViewPrintBinaryAttach = false;
         public static bool gblnWarningConfirmInd = false;
@@ -143,6 +146,8 @@ namespace NorsaVo.TalviRel
         public static string gstrWebServiceURL = "";
         public static bool mblnEncryptedQuery = false;
         public static bool mblnIsPracticeReturn = false;
+        public static bool mblnStateTabChange = false;
+        public static bool gdblIsStateAmended = false;
         public static string mstrDskCDKey = "";
         public static string mstrDskSerialKey = "";
         public static string mstrIPAddress = "";
@@ -214,12 +219,16 @@ namespace NorsaVo.TalviRel
         // Set when a page name of the session history matches no screen and the checklist opens instead.
         public static bool gblnIsFailedToLoadLastCtrl = false;
         public static bool gblnCanCallStateCalcInTabChange = false;
+        // Set by the primary/spouse income page, so that the state return opens its next page.
+        public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         // How many amended returns may be filed after an accepted one (federal, state, city).
         public static int gintFedAmdAllowedCnt = 3;
         public static int gintStAmdAllowedCnt = 3;
         public static int gintCityAmdAllowedCnt = 3;
         public static string gstrFedFaqHelpFileName = "";
         public enum ConvertType { TOXML, TOORIGINAL }
+        // The buttons of a talsaNor warning: Yes and No.
+        public enum ObroRexType { OLTDeleteWar = 2 }
         public static string gstrSaveErrWarnMsg = "You have entered invalid data on this screen. Do you want to skip the invalid entries and continue?";
         public static int intShowAllocStateWrgMsg = 1;
         public const int lngzero = 0, lngone = 1, lngTwo = 2, lngThree = 3, lngFour = 4;
@@ -548,6 +557,8 @@ namespace NorsaVo.TalviRel
     public enum MessageType { Message = 1, WarningWithMessage = 2 }
 
     public enum enumMessageType { YesOption = 2 }
+
+    public enum JALVOTIXMessageType { YesNoConfirm = 2 }
 
     public class JALVOTIXMessages
     {
