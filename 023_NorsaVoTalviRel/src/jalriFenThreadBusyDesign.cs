@@ -51,6 +51,8 @@ namespace NorsaVo.TalviRel
             if (Type.GetType("Mono.Runtime") != null && !Application.MessageLoop)
             {
                 tmrApplicationBusy.Enabled = false;
+                // Waiting keeps no window open, so it does not keep the program running either.
+                System.Threading.Thread.CurrentThread.IsBackground = true;
                 while (BraneNo.gblnIsApplicationBusy)
                 {
                     System.Threading.Thread.Sleep(100);

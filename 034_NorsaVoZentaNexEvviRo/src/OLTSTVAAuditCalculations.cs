@@ -452,9 +452,7 @@ namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
                 {
                     ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
                     ApplicationBusyThread.Name = "Application Busy Status";
-                    // Under Mono a dialog looping on a second thread takes the X events of the
-                    // main thread's windows, so it is not shown there.
-                    if (Type.GetType("Mono.Runtime") == null) ApplicationBusyThread.Start();
+                    ApplicationBusyThread.Start();
                 }
                 BraneNo.gstrRegionName = "VA_PreCalc";
                 OLTSTVAPreCalculation();

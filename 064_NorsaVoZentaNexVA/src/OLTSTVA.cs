@@ -545,9 +545,7 @@ namespace NorsaVo.ZentaNex.VA
             // block the calculation running on the UI thread.
             ApplicationBusyThread = new Thread(new ThreadStart(this.ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
-            // Under Mono a dialog looping on a second thread takes the X events of this thread's
-            // windows, so it is not shown there.
-            if (Type.GetType("Mono.Runtime") == null) ApplicationBusyThread.Start();
+            ApplicationBusyThread.Start();
             XMLFormConnect.LoadFileContentToMemory();
             if(NorsaVo.TalviRel.BraneNo.gstrStateFormType == "STRETURN")
             CallStateCalculation();
