@@ -8,7 +8,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
-    public partial class GALREVANAuditCalculations
+    public partial class OLTSTNMAuditCalculations
     {
         private void NM_TAX_FROM_TABLE()
         {

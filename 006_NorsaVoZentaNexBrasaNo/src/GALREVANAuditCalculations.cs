@@ -8,7 +8,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
-    public partial class GALREVANAuditCalculations
+    public partial class OLTSTNMAuditCalculations
     {
         /// <summary>
         /// Static, so one busy-indicator thread is shared by every instance.
@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
         #region NMAuditCalculation
 
 
-        public GALREVANAuditCalculations()
+        public OLTSTNMAuditCalculations()
         {
 
             // Both flags default to 0, so when no amended_det row matches, the recalculation below

@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 // of PIT-X, and the amount helper NM_TAX_FROM_TABLE reads the tax table with.
 namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
-    public partial class GALREVANAuditCalculations
+    public partial class OLTSTNMAuditCalculations
     {
         /// <summary>
         /// The PIT-ADJ additions to federal income ("column|line").

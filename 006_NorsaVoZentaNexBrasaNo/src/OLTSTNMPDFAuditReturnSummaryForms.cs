@@ -255,10 +255,10 @@ namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 
         private void ShowNMPitAdj()
         {
-            string[] strLines = new string[GALREVANAuditCalculations.strAdditionLines.Length + GALREVANAuditCalculations.strDeductionLines.Length + 2];
-            GALREVANAuditCalculations.strAdditionLines.CopyTo(strLines, 0);
-            strLines[GALREVANAuditCalculations.strAdditionLines.Length] = "nm_tot_addition|Total additions to federal income";
-            GALREVANAuditCalculations.strDeductionLines.CopyTo(strLines, GALREVANAuditCalculations.strAdditionLines.Length + 1);
+            string[] strLines = new string[OLTSTNMAuditCalculations.strAdditionLines.Length + OLTSTNMAuditCalculations.strDeductionLines.Length + 2];
+            OLTSTNMAuditCalculations.strAdditionLines.CopyTo(strLines, 0);
+            strLines[OLTSTNMAuditCalculations.strAdditionLines.Length] = "nm_tot_addition|Total additions to federal income";
+            OLTSTNMAuditCalculations.strDeductionLines.CopyTo(strLines, OLTSTNMAuditCalculations.strAdditionLines.Length + 1);
             strLines[strLines.Length - 1] = "nm_tot_ded_exemp|Total deductions and exemptions";
             ShowNMSchedule("nm_pit_adj.pdf", "NM PIT ADJ", "SCHEDULE PIT-ADJ NEW MEXICO ADDITIONS AND DEDUCTIONS/EXEMPTIONS", "nm_pit_adj", strLines);
         }
@@ -350,8 +350,8 @@ namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 
         private void ShowNMPitD()
         {
-            string[] strLines = new string[GALREVANAuditCalculations.strDonationLines.Length + 1];
-            GALREVANAuditCalculations.strDonationLines.CopyTo(strLines, 0);
+            string[] strLines = new string[OLTSTNMAuditCalculations.strDonationLines.Length + 1];
+            OLTSTNMAuditCalculations.strDonationLines.CopyTo(strLines, 0);
             strLines[strLines.Length - 1] = "nm_tot_fund_cont|Total contributions";
             ShowNMSchedule("nm_pit_D.pdf", "NM PIT D", "SCHEDULE PIT-D NEW MEXICO VOLUNTARY CONTRIBUTIONS", "nm_pitD", strLines);
         }

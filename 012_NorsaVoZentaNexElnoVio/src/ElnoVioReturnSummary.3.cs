@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             double la_med_device_credit;
             string strValue="";
             string strQuery = "";
-            PELDARIAAuditCalculations streval;
+            OLTSTLAAuditCalculations streval;
 
             dblInnovative = dblUnusedNetInnov = dblMedDeviceCredits = 0;
             la_non_ref_chld_care_cdt = la_non_ref_crd_carry_fwd = la_non_ref_crd_ln1 = la_non_ref_crd_ln2 = la_non_ref_crd_ln3 = la_non_ref_crd_ln4 = la_non_ref_crd_ln7 = 0;
@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
             #region call Calculations
             // The calculation runs for its side effects on stored data; the values already read
             // above are not refreshed by it, so they show the figures from before the call.
-            streval = new PELDARIAAuditCalculations();
+            streval = new OLTSTLAAuditCalculations();
             streval.NonRefChildCareCrd();
             #endregion
 

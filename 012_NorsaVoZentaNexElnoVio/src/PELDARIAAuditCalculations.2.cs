@@ -8,7 +8,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 /// <summary>
 /// Calculation of JALVOTIX-LA Sample Business Rules .
 /// </summary>
-public partial class PELDARIAAuditCalculations
+public partial class OLTSTLAAuditCalculations
     {
 /// <summary>
 /// Method for calculate and update the value for the application.

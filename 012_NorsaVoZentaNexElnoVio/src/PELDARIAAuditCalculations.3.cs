@@ -8,7 +8,7 @@ using System.Drawing.Design;
 
 namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class PELDARIAAuditCalculations
+    public partial class OLTSTLAAuditCalculations
     {
         /// <summary>
         /// Out of State Credit calculation value.

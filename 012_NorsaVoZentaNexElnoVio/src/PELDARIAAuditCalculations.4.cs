@@ -2,7 +2,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class PELDARIAAuditCalculations
+    public partial class OLTSTLAAuditCalculations
     {
         //LA210Calculations
         public double LaForm210R()

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class PELDARIAAuditCalculations
+    public partial class OLTSTLAAuditCalculations
     {
         /// <summary>
         /// Apportions total compensation by the ratio of state duty days to total duty days, summed

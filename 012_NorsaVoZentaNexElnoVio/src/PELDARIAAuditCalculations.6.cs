@@ -4,7 +4,7 @@ using NorsaVo;
 
 namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class PELDARIAAuditCalculations
+    public partial class OLTSTLAAuditCalculations
     {
         /// <summary>
         /// Refundable school readiness credit. Worksheet line 1 (the count in

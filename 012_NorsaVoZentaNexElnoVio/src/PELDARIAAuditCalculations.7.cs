@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class PELDARIAAuditCalculations
+    public partial class OLTSTLAAuditCalculations
     {
         private void LAPreCal()
         {

@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 {
-    public partial class PELDARIAAuditCalculations
+    public partial class OLTSTLAAuditCalculations
     {
         public static string mstrNotReqFileFedInd = "";
         public static string mstrSsnPri = "";

@@ -9,7 +9,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
     /// Builds the list of audit messages for the LA state return. A trailing "#C" marks a message
     /// with a distinct category for the caller.
     /// </summary>
-    public class PELDARIAAuditSummary
+    public class OLTSTLAAuditSummary
     {
         /// <summary>
         /// Reused by every query in the audit; each XMLQuery result replaces the previous table.
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.OLTSTLAPDFAudit
 
         String mstrStateAbbr = "LA";
 
-        public PELDARIAAuditSummary()
+        public OLTSTLAAuditSummary()
         {
             // The control name is stored globally so the error-report dialog can say which audit
             // failed.

@@ -1718,7 +1718,7 @@ namespace NorsaVo.ZentaNex.NM
             if (this.lblRefundMeterEvent.Location.X != 383)
             {
                 BraneNo.gblnCanShowCalProgressBar = true;
-                GALREVANAuditCalculations objAuditCalculations = new GALREVANAuditCalculations();
+                OLTSTNMAuditCalculations objAuditCalculations = new OLTSTNMAuditCalculations();
 
                 if (BraneNo.gstrStateFormType == "STRETURN")
                 {

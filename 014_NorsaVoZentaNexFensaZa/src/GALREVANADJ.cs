@@ -13,9 +13,9 @@ namespace NorsaVo.ZentaNex.NM
         public GALREVANADJ()
             : base("GALREVANADJ", "New Mexico Schedule PIT-ADJ - Additions and Deductions/Exemptions", "nm_pit_adj", "PITCR", "NM PIT ADJ", "NMPITADJ", "nm_pit_adj.pdf")
         {
-            foreach (string strLine in GALREVANAuditCalculations.strAdditionLines)
+            foreach (string strLine in OLTSTNMAuditCalculations.strAdditionLines)
                 mobjFields.Add(strLine.Split('|')[0], "Addition: " + strLine.Split('|')[1], TextBoxType.AmountOnlyTextBox, false);
-            foreach (string strLine in GALREVANAuditCalculations.strDeductionLines)
+            foreach (string strLine in OLTSTNMAuditCalculations.strDeductionLines)
                 mobjFields.Add(strLine.Split('|')[0], "Deduction: " + strLine.Split('|')[1], TextBoxType.AmountOnlyTextBox, false);
             ShowData();
         }

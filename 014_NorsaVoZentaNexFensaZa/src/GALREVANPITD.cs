@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.NM
         public GALREVANPITD()
             : base("GALREVANPITD", "New Mexico Schedule PIT-D - Voluntary Contributions", "nm_pitD", "PITES", "NM PIT D", "NMPITD", "nm_pit_D.pdf")
         {
-            foreach (string strLine in GALREVANAuditCalculations.strDonationLines)
+            foreach (string strLine in OLTSTNMAuditCalculations.strDonationLines)
                 mobjFields.Add(strLine.Split('|')[0], strLine.Split('|')[1], TextBoxType.AmountOnlyTextBox, false);
             ShowData();
         }

@@ -1,15 +1,21 @@
+using System;
 using System.Collections.Specialized;
 using System.Data;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace NorsaVo.TalviRel
 {
     /// <summary>
-    /// Stand-in for the state-return engine hooks that BraneNo hands on to. The state tabs are
-    /// built from the states of the return; the state calculations, comparisons and PDF
-    /// generation belong to the state libraries, which this commit does not tie in here, so those
-    /// calls change nothing and report no messages.
+    /// The state-return engine hooks that BraneNo hands on to. The state tabs are built from the
+    /// states of the return; a state's calculation and its analyzer and audit messages are its
+    /// library's (NorsaVo.ZentaNex.OLTST&lt;state&gt;PDFAudit.dll, or the state's own library), reached by
+    /// the names the program builds, and a state whose library is not there is passed over; the
+    /// income and adjustment allocations are jalriFenStateCommonPart's. Still stand-ins, as no
+    /// part of the commit holds their work: the federal and state comparison, the locality county,
+    /// the business-return state calculations and the state PDF generation, which change nothing.
     /// </summary>
     public class ZentaNexCommonCode
     {
@@ -29,11 +35,62 @@ namespace NorsaVo.TalviRel
             }
         }
 
+        /// <summary>
+        /// The class OLTST&lt;state&gt;&lt;strClass&gt; of a state's library, or null when the state is not
+        /// there: its own library or its FormBase library decides, as for the cities. The class is
+        /// looked for in the state's PDFAudit library, then in its own.
+        /// </summary>
+        private static Type StateLibraryType(string strStateAbbr, string strClass)
+        {
+            string strFolder = BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.";
+            if (!File.Exists(strFolder + strStateAbbr + ".dll") && !File.Exists(strFolder + "OLTST" + strStateAbbr + "FormBase.dll"))
+            {
+                return null;
+            }
+            foreach (string strLibrary in new string[] { "OLTST" + strStateAbbr + "PDFAudit", strStateAbbr })
+            {
+                if (File.Exists(strFolder + strLibrary + ".dll"))
+                {
+                    Type typeClass = Assembly.LoadFrom(strFolder + strLibrary + ".dll").GetType("NorsaVo.ZentaNex." + strLibrary + ".OLTST" + strStateAbbr + strClass, false, true);
+                    if (typeClass != null)
+                    {
+                        return typeClass;
+                    }
+                }
+            }
+            return null;
+        }
+
         public static string fnstateLocalitycounty(string stateabbr) { return ""; }
-        public static void fnstateEntirecalculation() { }
+
+        /// <summary>
+        /// Runs CalculateST&lt;state&gt;Return of each state of the return whose library is there.
+        /// </summary>
+        public static void fnstateEntirecalculation()
+        {
+            foreach (DataRow drState in XMLFormConnect.XMLQuery("select state from ind_label_state").Rows)
+            {
+                string strState = drState["state"].ToString().Trim().ToUpper();
+                Type typeCalculations = strState.Length == 2 ? StateLibraryType(strState, "AuditCalculations") : null;
+                MethodInfo objMethodInfo = typeCalculations == null ? null : typeCalculations.GetMethod("CalculateST" + strState + "Return", Type.EmptyTypes);
+                if (objMethodInfo != null)
+                {
+                    objMethodInfo.Invoke(Activator.CreateInstance(typeCalculations), null);
+                }
+            }
+        }
+
         public static void fnstateCorpEntirecalculation() { }
-        public static void fnStateAllocationIncAdj(string StateAbbr) { }
-        public static void fnStatePrimarySpouseAllocation() { }
+
+        public static void fnStateAllocationIncAdj(string StateAbbr)
+        {
+            jalriFenStateCommonPart.fnStateAllocationIncAdj(StateAbbr);
+        }
+
+        public static void fnStatePrimarySpouseAllocation()
+        {
+            jalriFenStateCommonPart.fnStatePrimarySpouseAllocation();
+        }
 
         /// <summary>
         /// Counts the federal bank accounts that the return lets the states use: the refund's
@@ -55,7 +112,33 @@ namespace NorsaVo.TalviRel
         }
         public static StringCollection FederalStateComparison() { return new StringCollection(); }
         public static void FedStateCompareInsertion(string strSTAbbr) { }
-        public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction) { return new StringCollection(); }
+        /// <summary>
+        /// The state's analyzer messages and, for "ALL", its audit messages too, from its
+        /// OLTST&lt;state&gt;AuditSummary; "ALL" shows them in the examine window when there are any.
+        /// </summary>
+        public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction)
+        {
+            StringCollection strcolAnalyzer = new StringCollection();
+            StringCollection strcolExamine = new StringCollection();
+            Type typeSummary = StateLibraryType(StateAbbr.Trim().ToUpper(), "AuditSummary");
+            if (typeSummary != null)
+            {
+                object objSummary = Activator.CreateInstance(typeSummary);
+                strcolAnalyzer = (StringCollection)typeSummary.GetMethod("ZentaNexAnalyzerFunction").Invoke(objSummary, null);
+                if (strAction.ToUpper().Trim() == "ALL")
+                {
+                    strcolExamine = (StringCollection)typeSummary.GetMethod("ZentaNexAuditFunction").Invoke(objSummary, null);
+                    if (strcolAnalyzer.Count + strcolExamine.Count > 0)
+                    {
+                        new jalriFenExamineMessages(strcolAnalyzer, strcolExamine).ShowDialog();
+                    }
+                }
+            }
+            StringCollection strcolMessages = new StringCollection();
+            foreach (string strMessage in strcolAnalyzer) { strcolMessages.Add(strMessage); }
+            foreach (string strMessage in strcolExamine) { strcolMessages.Add(strMessage); }
+            return strcolMessages;
+        }
         public static void statePdfGen(StringCollection dtFiledFormStArr, StringCollection mstrStateForms, DataTable dtFiledFormsForPMT, StringCollection mstrForms) { }
         public static void stateCorpPdfGen(ListView lsvShowpdf, StringCollection mstrStateForms, DataTable dtFiledFormsForPMT, StringCollection mstrForms) { }
     }

@@ -14,7 +14,7 @@ namespace NorsaVo.TalviRel {
     /// </summary>
     public partial class jalriFenStateCommonPart : System.Windows.Forms.Form {                        
         //MAP StatePrimarySpouseAllocation SP1 - IncomeAndAdjustmentguidetoP1140All20532080
-        public void fnStatePrimarySpouseAllocation() {
+        public static void fnStatePrimarySpouseAllocation() {
             // All work runs in one try block. Any failure opens the error report dialog. Nothing
             // is rethrown, so the caller cannot tell that the split did not finish.
             try {

@@ -9,7 +9,7 @@ namespace NorsaVo.TalviRel
 {
     public partial class jalriFenStateCommonPart : Form
     {
-        private void fnStateAllocationIncAdj(string StateAbbr)
+        internal static void fnStateAllocationIncAdj(string StateAbbr)
         {
             try
             {

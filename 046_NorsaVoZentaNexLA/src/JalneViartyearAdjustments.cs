@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.LA
                                    "Health savings account deduction", "Deductible part of self-employment tax", "Self-employed health insurance", "Penalty on early withdrawal of savings",
                                    "Alimony paid", "Self-employed SEP, SIMPLE and qualified plans", "Moving expenses", "Other adjustments" };
             for (int intLine = 0; intLine < mstrAdjustments.Length; intLine++)
-                AddAmount(mstrAdjustments[intLine], strLabels[intLine]);
+                AddAmount(mstrAdjustments[intLine] + "_adj", strLabels[intLine]);
             ShowData();
         }
 
@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.LA
             base.SaveData();
             double dblTotal = 0;
             foreach (string strColumn in mstrAdjustments)
-                dblTotal += BraneNo.FormatAmount(GetValue(strColumn));
+                dblTotal += BraneNo.FormatAmount(GetValue(strColumn + "_adj"));
             XMLConnect.XMLQuery("update ind_state_info set st_total_adjustments='" + dblTotal + "' where " + mstrKey);
         }
 

@@ -47,7 +47,7 @@ namespace NorsaVo.ZentaNex.LA
                             dblTaxDueStOld = NorsaVo.TalviRel.BraneNo.FormatAmount(dtblRAudit.Rows[0]["la_owe"].ToString());
                         }
                         dtblRAudit = null;
-                        OLTSTLAPDFAudit.PELDARIAAuditCalculations objSTAuditCalc = new OLTSTLAPDFAudit.PELDARIAAuditCalculations();
+                        OLTSTLAPDFAudit.OLTSTLAAuditCalculations objSTAuditCalc = new OLTSTLAPDFAudit.OLTSTLAAuditCalculations();
                         // The old amounts must be read before this call, because it rewrites
                         // la_overpayment and la_owe in la_540.
                         objSTAuditCalc.CalculateSTLAReturn(); 

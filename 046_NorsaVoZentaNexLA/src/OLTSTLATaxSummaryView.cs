@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.LA
 {
     /// <summary>
     /// The LA tax summary that File My Return's state grid opens: each line of the return's
-    /// summary (PELDARIAAuditCalculations.ReturnStateSummary) with its amount, and Close.
+    /// summary (OLTSTLAAuditCalculations.ReturnStateSummary) with its amount, and Close.
     /// </summary>
     public class OLTSTLATaxSummaryView : UserControl
     {
@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.LA
             try
             {
                 XMLFormConnect.LoadFileContentToMemory();
-                DataTable dtblSummary = PELDARIAAuditCalculations.ReturnStateSummary();
+                DataTable dtblSummary = OLTSTLAAuditCalculations.ReturnStateSummary();
                 foreach (DataRow drSummary in dtblSummary.Rows)
                     dgvTaxSummary.Rows.Add(drSummary["Description"].ToString(), "$" + BraneNo.SummaryFieldFmtAmount(drSummary["Amount"].ToString()));
             }

@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.LA
         public void ReloadStateReturnSummary()
         {
             DataTable dtbl;
-            dtbl = PELDARIAAuditCalculations.ReturnStateSummary();
+            dtbl = OLTSTLAAuditCalculations.ReturnStateSummary();
 
             // If neither row is present, the labels keep their previous text.
             DataRow[] refundandOweRows = dtbl.Select("Description='REFUND' or Description='AMOUNT YOU OWE'");
@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.LA
         }
         private void CallStateCalculation()
         {
-            PELDARIAAuditCalculations objSTAuditCalculatuion = new PELDARIAAuditCalculations();
+            OLTSTLAAuditCalculations objSTAuditCalculatuion = new OLTSTLAAuditCalculations();
             // Calculation runs only for a full return. In extension mode the summary and forms
             // list are still reloaded.
             if (BraneNo.gstrStateFormType == "STRETURN")
@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.LA
         private void ShowDetailedReturnSummary(object sender, EventArgs e)
         {
             DataTable dtbl;
-            dtbl = PELDARIAAuditCalculations.ReturnStateSummary();
+            dtbl = OLTSTLAAuditCalculations.ReturnStateSummary();
             // The popup opens only when the summary has rows.
             if (dtbl.Rows.Count > 0)
             {

@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.LA
             cmdHelp.Click += new EventHandler(cmdHelp_Click);
             // Recalculates the LA return before any la_540 figure is read, so the labels show
             // current totals.
-            PELDARIAAuditCalculations dorriTixCal = new PELDARIAAuditCalculations();
+            OLTSTLAAuditCalculations dorriTixCal = new OLTSTLAAuditCalculations();
             dorriTixCal.CalculateSTLAReturn();
             gbxLATaxSummary.Visible = false;
             gbxLATaxSummaryOU.Visible = false;

@@ -589,9 +589,9 @@ namespace NorsaVo.ZentaNex.LA
             }
             if (strCheckName == "ALL" || strCheckName == "txtExemptElrevan")
             {
-                if (cboExemption.Text == "Military Pay Exclusion".ToUpper() && BraneNo.FormatAmount(txtExemptElrevan.JALVOTIXText) > PELDARIAAuditCalculations.dblLaExemptElrevan)
+                if (cboExemption.Text == "Military Pay Exclusion".ToUpper() && BraneNo.FormatAmount(txtExemptElrevan.JALVOTIXText) > OLTSTLAAuditCalculations.dblLaExemptElrevan)
                 {
-                    errprovSTLA.SetError(this.txtExemptElrevan, "Please verify Military Pay Exclusion cannot be exceed $" + PELDARIAAuditCalculations.dblLaExemptElrevan);
+                    errprovSTLA.SetError(this.txtExemptElrevan, "Please verify Military Pay Exclusion cannot be exceed $" + OLTSTLAAuditCalculations.dblLaExemptElrevan);
                     txtExemptElrevan.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtExemptElrevan.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
@@ -599,9 +599,9 @@ namespace NorsaVo.ZentaNex.LA
             }
             if (strCheckName == "ALL" || strCheckName == "txtExemptElrevanSp")
             {
-                if (cboExemption.Text == "Military Pay Exclusion".ToUpper() && BraneNo.FormatAmount(txtExemptAmntSp.JALVOTIXText) > PELDARIAAuditCalculations.dblLaExemptElrevan)
+                if (cboExemption.Text == "Military Pay Exclusion".ToUpper() && BraneNo.FormatAmount(txtExemptAmntSp.JALVOTIXText) > OLTSTLAAuditCalculations.dblLaExemptElrevan)
                 {
-                    errprovSTLA.SetError(this.txtExemptAmntSp, "Please verify Military Pay Exclusion cannot be exceed $" + PELDARIAAuditCalculations.dblLaExemptElrevan);
+                    errprovSTLA.SetError(this.txtExemptAmntSp, "Please verify Military Pay Exclusion cannot be exceed $" + OLTSTLAAuditCalculations.dblLaExemptElrevan);
                     txtExemptAmntSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtExemptAmntSp.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;

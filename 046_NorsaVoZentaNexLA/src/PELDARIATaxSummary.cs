@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.LA
             this.txtNextYrPayment.txtData.LostFocus += new System.EventHandler(ValidateTextOnLostFocus);
             // The return is recalculated before any la_540 values are read, so the figures shown
             // below come from this pass rather than from values stored earlier.
-            PELDARIAAuditCalculations clTax = new PELDARIAAuditCalculations();
+            OLTSTLAAuditCalculations clTax = new OLTSTLAAuditCalculations();
             clTax.CalculateSTLAReturn();
 
             try

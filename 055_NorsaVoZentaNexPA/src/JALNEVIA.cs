@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             if (BraneNo.gstrStateFormType == "STRETURN")
             {
-                JALNEVIAAuditCalculations  auditCalc = new JALNEVIAAuditCalculations();
+                OLTSTPAAuditCalculations  auditCalc = new OLTSTPAAuditCalculations();
                 DataTable tblReturnSummary = auditCalc.ReturnStateSummary();
                 DataRow[] drReturnSummary = tblReturnSummary.Select("Description='REFUND' or Description='AMOUNT YOU OWE'");
 
@@ -660,7 +660,7 @@ namespace NorsaVo.ZentaNex.PA
         {
             // A new calculation object is created for each run, so no state is carried between
             // calculations.
-            JALNEVIAAuditCalculations stateCalc = new JALNEVIAAuditCalculations();
+            OLTSTPAAuditCalculations stateCalc = new OLTSTPAAuditCalculations();
             stateCalc.CalculateSTPAReturn();
         }
 
@@ -682,7 +682,7 @@ namespace NorsaVo.ZentaNex.PA
         {
                 if (BraneNo.gstrStateFormType == "STRETURN")
                 {
-                JALNEVIAAuditCalculations stateCalc = new JALNEVIAAuditCalculations();
+                OLTSTPAAuditCalculations stateCalc = new OLTSTPAAuditCalculations();
                 DataTable tblTaxRetSummary = stateCalc.ReturnStateSummary();
                 if (tblTaxRetSummary.Rows.Count > 0)
                 {

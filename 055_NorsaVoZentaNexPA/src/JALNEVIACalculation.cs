@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.PA
     /// values are instance fields, so one instance should run CalculateSTPAReturn once; the +=
     /// accumulators are never reset between runs.
     /// </summary>
-    public class JALNEVIAAuditCalculations
+    public class OLTSTPAAuditCalculations
     {
         String state_filing_ind = "";
         String pa_partyr_non_resident = "";

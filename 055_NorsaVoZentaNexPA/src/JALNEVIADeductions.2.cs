@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.PA
             }
             // Line 9 is taken from the audit calculation rather than read from pa_40. dynamicallow
             // uses it to decide whether the primary and spouse line 9 panels show.
-            JALNEVIAAuditCalculations JALNEVIAACFormCalc = new JALNEVIAAuditCalculations();
+            OLTSTPAAuditCalculations JALNEVIAACFormCalc = new OLTSTPAAuditCalculations();
             pa_pa40_ln9 = JALNEVIAACFormCalc.TaxableIncCalculation();
             // Failures while loading the saved values are logged and swallowed. Any text box whose
             // row is missing keeps its designer default, and the constructor carries on to layout.

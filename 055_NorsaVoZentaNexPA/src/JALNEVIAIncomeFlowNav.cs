@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.PA
                 {
                     // SchMCCalc runs before the summary page is built, so the page opens with the
                     // computed totals.
-                    JALNEVIAAuditCalculations objPAAudit = new JALNEVIAAuditCalculations();
+                    OLTSTPAAuditCalculations objPAAudit = new OLTSTPAAuditCalculations();
                     objPAAudit.SchMCCalc();
                     objPageLink = new JALNEVIASchMCSumm() { Location = new Point(168, 2) };
                 }
@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 // When there are no schedule flags and no other income, the final schedule summary
                 // is shown directly, after the same calculation.
-                JALNEVIAAuditCalculations objPAAudit = new JALNEVIAAuditCalculations();
+                OLTSTPAAuditCalculations objPAAudit = new OLTSTPAAuditCalculations();
                 objPAAudit.SchMCCalc();
                 objPageLink = new JALNEVIASchMCSumm() { Location = new Point(168, 2) };
             }

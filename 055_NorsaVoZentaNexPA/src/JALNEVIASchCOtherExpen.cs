@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.PA
             VerifyAndSaveCustomerInfo();
             if (blnErrFlag == false)
             {
-                JALNEVIAAuditCalculations jalneViaAuditCalculations = new JALNEVIAAuditCalculations();
+                OLTSTPAAuditCalculations jalneViaAuditCalculations = new OLTSTPAAuditCalculations();
                 // The calculation runs before this page is replaced, using both schedule IDs.
                 jalneViaAuditCalculations.SchCCalc(this.pa_schc_id,this.schC_id);
                 JALNEVIASchCSummary objComp = new JALNEVIASchCSummary();

@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.PA
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
-                JALNEVIAAuditCalculations objCal = new JALNEVIAAuditCalculations();
+                OLTSTPAAuditCalculations objCal = new OLTSTPAAuditCalculations();
                 objCal.SchFCalc(pa_schfID, scheduleF_id);
                 JALNEVIASchFSummary schFCtrl = new JALNEVIASchFSummary();
                 schFCtrl.Location = new Point(168, 2);

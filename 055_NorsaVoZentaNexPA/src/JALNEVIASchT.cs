@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.PA
             // Otherwise this screen remains displayed.
             if (!blnErrFlag)
             {
-                JALNEVIAAuditCalculations ObjAudit = new JALNEVIAAuditCalculations();
+                OLTSTPAAuditCalculations ObjAudit = new OLTSTPAAuditCalculations();
                 // The audit calculation runs before the next screen is created, so that screen
                 // sees updated figures.
                 ObjAudit.SchMCCalc();

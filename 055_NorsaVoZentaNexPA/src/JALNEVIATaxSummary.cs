@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.PA
                     // This flag is held true only for the length of the calculation, so the
                     // progress bar appears just during it.
                     BraneNo.gblnCanShowCalProgressBar = true;
-                    JALNEVIAAuditCalculations objPA = new JALNEVIAAuditCalculations();
+                    OLTSTPAAuditCalculations objPA = new OLTSTPAAuditCalculations();
                     objPA.CalculateSTPAReturn();
                     BraneNo.gblnCanShowCalProgressBar = false;
                 }

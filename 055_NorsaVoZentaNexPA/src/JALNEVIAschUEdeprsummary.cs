@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.PA
             {
                 // Totals across multiple schedule entries are recalculated before the refund
                 // display, so the refund display shows the new totals.
-                new JALNEVIAAuditCalculations().SchUECalc();
+                new OLTSTPAAuditCalculations().SchUECalc();
                 CalculateRefundMeter();
             }
         }

@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex
                     dblTaxDue = BraneNo.FormatAmount(dtPA40.Rows[0]["tax_due"].ToString());
                 }
 
-                new JALNEVIAAuditCalculations().CalculateSTPAReturn();
+                new OLTSTPAAuditCalculations().CalculateSTPAReturn();
 
                 dtPA40 = XMLConnect.XMLQuery("select overpaid,tax_due from pa_40");
                 if (dtPA40.Rows.Count > 0 && (BraneNo.FormatAmount(dtPA40.Rows[0]["overpaid"].ToString()) != dblOverpaid || BraneNo.FormatAmount(dtPA40.Rows[0]["tax_due"].ToString()) != dblTaxDue))

@@ -6,7 +6,7 @@
 // an amended return writes its PA-40 under the prefix given. The field positions of the printed
 // forms are not known here, so each value is written as a labelled line. The forms of the PA city
 // returns belong to that missing library and stay stand-ins: their lists are empty. (The PA
-// return calculations it was also named for are part 055's JALNEVIAAuditCalculations.)
+// return calculations it was also named for are part 055's OLTSTPAAuditCalculations.)
 using System.Collections.Specialized;
 using System.Data;
 using NorsaVo.EvdaRix;

@@ -60,7 +60,7 @@ namespace NorsaVo.Tests
         {
             AddHouseholdReturn("DSKPROCLIENT1", "");
 
-            new GALREVANAuditCalculations().CalculateSTNMReturn();
+            new OLTSTNMAuditCalculations().CalculateSTNMReturn();
 
             // Exemption: 3 x (2500 - 10% of (40000 - 30000)) = 4500; certain dependents: 4000 for
             // the second; 40000 + 1000 - 22500 - 4000 - 4500 - 500 = 9500 of taxable income, whose
@@ -78,7 +78,7 @@ namespace NorsaVo.Tests
                 + "<nm_pit1><nm_pit1ID>1001</nm_pit1ID><nm_resi_ind>1</nm_resi_ind></nm_pit1>"
                 + "<nm_pitB><nm_pitBID>1001</nm_pitBID><fed_wages_salaries_tips>60000</fed_wages_salaries_tips><nm_wages_salaries_tips>15000</nm_wages_salaries_tips></nm_pitB>");
 
-            new GALREVANAuditCalculations().CalculateSTNMReturn();
+            new OLTSTNMAuditCalculations().CalculateSTNMReturn();
 
             // 60000 - 15000 = 45000 of taxable income, 1924 of tax by the table on all of it,
             // times New Mexico's 25% = 481; 300 withheld leaves 181 to pay.
@@ -93,7 +93,7 @@ namespace NorsaVo.Tests
             AddClientReturn("DSKPROCLIENT3", FensaZaTests.NewMexicoReturn
                 + "<nm_override><nm_overrideID>1001</nm_overrideID><table_name>nm_pit1</table_name><field_name>nm_inc_tax_withheld</field_name><parent_id>1001</parent_id><override_elrevan>500</override_elrevan></nm_override>");
 
-            new GALREVANAuditCalculations().CalculateSTNMReturn();
+            new OLTSTNMAuditCalculations().CalculateSTNMReturn();
 
             Assert.Equal(new object[] { "500", "1532", "1032", "0" }, Pit1("nm_inc_tax_withheld,nm_tax,nm_owe,nm_refund").ItemArray);
         }
@@ -104,7 +104,7 @@ namespace NorsaVo.Tests
             AddHouseholdReturn("DSKPROCLIENT4", "");
             // Nothing is filed before the calculation has written the PIT-1.
             Assert.Empty(new OLTSTNMFiledFormsList().StateFiledFormsList().Rows);
-            new GALREVANAuditCalculations().CalculateSTNMReturn();
+            new OLTSTNMAuditCalculations().CalculateSTNMReturn();
 
             string[] strForms;
             using (jalriFenStateViewForms frmForms = new jalriFenStateViewForms("NM"))

@@ -73,7 +73,7 @@ namespace NorsaVo.Tests
                 + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>52000</tot_adj_gross_inc></ind_agincome>"
                 + "<la_540><la_540ID>1001</la_540ID><la_tot_purchase>1000</la_tot_purchase></la_540>" + strExtraXml + "</CustomerData>"));
             XMLFormConnect.LoadFileContentToMemory();
-            new PELDARIAAuditCalculations().CalculateSTLAReturn();
+            new OLTSTLAAuditCalculations().CalculateSTLAReturn();
             XMLFormConnect.StoreMemoryContentToFile();
             XMLFormConnect.LoadFileContentToMemory();
         }

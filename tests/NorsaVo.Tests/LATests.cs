@@ -238,11 +238,11 @@ namespace NorsaVo.Tests
             Assert.Equal("1", Value("select state_filing_ind from ind_label_state where state='LA'", "state_filing_ind"));
             Control ctlIncome = ShownScreen(objLA);
             Assert.Equal("JalneViartyearIncome", ctlIncome.Name);
-            SetText(ctlIncome, "txtst_wages_salaries_tips", "30000");
+            SetText(ctlIncome, "txtst_wages_salaries_tips_adj", "30000");
             SaveAndContinue(ctlIncome);
             Control ctlAdjustments = ShownScreen(objLA);
-            SetText(ctlAdjustments, "txtst_ira_deduction", "2000");
-            SetText(ctlAdjustments, "txtst_alimony_paid", "500");
+            SetText(ctlAdjustments, "txtst_ira_deduction_adj", "2000");
+            SetText(ctlAdjustments, "txtst_alimony_paid_adj", "500");
             SaveAndContinue(ctlAdjustments);
             Assert.Equal("PELDARIAGeneralInfo", ShownScreen(objLA).Name);
             DataTable dtInfo = XMLConnect.XMLQuery("select st_partyear_res_ind,st_stay_frommonth,st_wages_salaries_tips,st_total_adjustments from ind_state_info where st_partyear_state='LA'");
@@ -344,7 +344,7 @@ namespace NorsaVo.Tests
             Assert.Equal("PELDARIATaxSummary", ShownScreen(objLA).Name);
             XMLConnect.XMLQuery("update la_540 set la_1040ES_ind='1'");
             XMLFormConnect.LoadFileContentToMemory();
-            new NorsaVo.ZentaNex.OLTSTLAPDFAudit.PELDARIAAuditCalculations().LAForm540ES();
+            new NorsaVo.ZentaNex.OLTSTLAPDFAudit.OLTSTLAAuditCalculations().LAForm540ES();
             // (60000 - (5000 + 12875)) at 3% is 1263.75, in four vouchers of 316, 316, 316 and the rest.
             DataRow drES = XMLFormConnect.XMLQuery("select la_estimate_inc_tax,la_est_elrevan_quarter1,la_est_elrevan_quarter4 from la_form_540ES").Rows[0];
             Assert.Equal(new object[] { "1264", "316", "316" }, drES.ItemArray);

@@ -236,6 +236,47 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheStateHooksCalculateTheMichiganReturnAndShowItsAuditMessages()
+        {
+            AddClientReturn("DSKPROCLIENT5", MichiganReturn.Replace("<st_withheld>2400</st_withheld>", "<st_withheld>1500</st_withheld>"));
+
+            BraneNo.fnstateEntirecalculation();
+            Assert.Equal("464", XMLFormConnect.XMLQuery("select tax_due from mi_1040").Rows[0]["tax_due"]);
+
+            // A refund whose bank numbers were kept without the deposit flag is reported, and the
+            // examine window shows it.
+            XMLFormConnect.XMLQuery("update mi_1040 set refund='50',refund_dd_ind='0',mi_routing_nbr='011000015',mi_account_nbr='1234'");
+            XMLFormConnect.StoreMemoryContentToFile();
+            string strShown = null;
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmMessages = Application.OpenForms.OfType<jalriFenExamineMessages>().FirstOrDefault(frm => frm.Visible);
+                if (frmMessages != null)
+                {
+                    tmrDialog.Stop();
+                    strShown = Find<RichTextBox>(frmMessages, "rtbExamineMsg").Text;
+                    frmMessages.Close();
+                }
+            };
+            tmrDialog.Start();
+            StringCollection colMessages = BraneNo.JALVOTIXExamineAnalyzer("MI", "ALL");
+            Assert.Contains("Michigan state Bank information need to save properly", colMessages.Cast<string>());
+            Assert.Contains("Michigan state Bank information need to save properly", strShown);
+        }
+
+        [Fact]
+        public void TheStateAllocationHookAddsTheIncomeAllocatedToTheState()
+        {
+            AddClientReturn("DSKPROCLIENT6", "<ind_state_info><ind_state_infoID>1001</ind_state_infoID><st_partyear_state>MI</st_partyear_state><st_wages_salaries_tips_adj>500</st_wages_salaries_tips_adj></ind_state_info>"
+                + "<alloc_pri_sp_state><alloc_pri_sp_stateID>1001</alloc_pri_sp_stateID><state_abbr>MI</state_abbr><st_elrevan_description>inc_wages</st_elrevan_description><st_elrevan_allocated>20000</st_elrevan_allocated></alloc_pri_sp_state>");
+
+            BraneNo.fnStateAllocationIncAdj("MI");
+
+            Assert.Equal("20500", XMLFormConnect.XMLQuery("select st_wages_salaries_tips from ind_state_info where st_partyear_state='MI'").Rows[0]["st_wages_salaries_tips"]);
+        }
+
+        [Fact]
         public void PensionsBeyondTheEightRowsOfForm4884AreListedOnForm4973()
         {
             StringBuilder sbPensions = new StringBuilder("<mi_4884_pension><mi_4884_pensionID>1001</mi_4884_pensionID><tot_retire_ben_line12>9000</tot_retire_ben_line12></mi_4884_pension>");
