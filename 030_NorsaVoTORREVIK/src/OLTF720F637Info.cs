@@ -19,7 +19,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace NorsaVo.TORREVIK
 {
-	public partial class OLTF720F637Info : NorriLor
+	public partial class TORREVIKF637Info : NorriLor
 	{
 
 		#region Events

@@ -18,7 +18,6 @@ namespace NorsaVo.TORREVIK
         #endregion
 
         #region "Controls"
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox gbxF720SchCPG1Inputs;
         private System.Windows.Forms.Label lbl720Head;
         private System.Windows.Forms.Label lblPartnershipName;

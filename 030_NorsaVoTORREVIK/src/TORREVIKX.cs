@@ -78,7 +78,7 @@ namespace NorsaVo.TORREVIK
             ApplyTheme();
 
             //CONTEXTMENU IMPLEMENTATION
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
             TalviRel.BraneNo.gstrControlName = Name;
             ContextMenuStrip = tempPreContextMenu;
 
@@ -90,7 +90,7 @@ namespace NorsaVo.TORREVIK
                 ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
 
             //save button
-            Infragistics.Win.Misc.UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += new EventHandler(cmdSave_Click);
             cmdSave.Name = "cmdSave";
             cmdSave.Location = new Point(gbxForm720X.Width - cmdSave.Width - 15, gbxForm720X.Height - cmdSave.Height - 15);
@@ -99,14 +99,14 @@ namespace NorsaVo.TORREVIK
 
             //liability tax button
 
-            Infragistics.Win.Misc.UltraButton cmdLiabAdd = objOLTFedContextMenu.GenerateAddButton();
+            Infragistics.Win.Misc.UltraButton cmdLiabAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdLiabAdd.Click += new EventHandler(cmdLiabAdd_Click);
             cmdLiabAdd.Name = "cmdLiabAdd";
             cmdLiabAdd.Location = new Point(522, 256);
             cmdLiabAdd.TabIndex = dgvF720XLiability.TabIndex + 1;
             gbxForm720X.Controls.Add(cmdLiabAdd);
 
-            Infragistics.Win.Misc.UltraButton cmdLiabDelete = objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton cmdLiabDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdLiabDelete.Click += new EventHandler(cmdLiabDelete_Click);
             cmdLiabDelete.Name = "cmdLiabDelete";
             cmdLiabDelete.Location = new Point(522, 325);
@@ -115,7 +115,7 @@ namespace NorsaVo.TORREVIK
             cmdLiabDelete.TabIndex = dgvF720XLiability.TabIndex + 3;
             gbxForm720X.Controls.Add(cmdLiabDelete);
 
-            Infragistics.Win.Misc.UltraButton cmdLiabEdit = objOLTFedContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton cmdLiabEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdLiabEdit.Click += new EventHandler(cmdLiabEdit_Click);
             cmdLiabEdit.Name = "cmdLiabEdit";
             cmdLiabEdit.Location = new Point(522, 291);
@@ -146,21 +146,21 @@ namespace NorsaVo.TORREVIK
 
             //schc button
 
-            Infragistics.Win.Misc.UltraButton cmdSchcAdd = objOLTFedContextMenu.GenerateAddButton();
+            Infragistics.Win.Misc.UltraButton cmdSchcAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdSchcAdd.Click += new EventHandler(cmdSchcAdd_Click);
             cmdSchcAdd.Name = "cmdSchcAdd";
             cmdSchcAdd.Location = new Point(522, 256);
             cmdSchcAdd.TabIndex = dgvF720Xschedulec.TabIndex + 1;
             gbxForm720X.Controls.Add(cmdSchcAdd);
 
-            Infragistics.Win.Misc.UltraButton cmdSchcDelete = objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton cmdSchcDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdSchcDelete.Click += new EventHandler(cmdSchcDelete_Click);
             cmdSchcDelete.Name = "cmdSchcDelete";
             cmdSchcDelete.Location = new Point(522, 325);
             cmdSchcDelete.TabIndex = dgvF720Xschedulec.TabIndex + 3;
             gbxForm720X.Controls.Add(cmdSchcDelete);
 
-            Infragistics.Win.Misc.UltraButton cmdSchcEdit = objOLTFedContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton cmdSchcEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdSchcEdit.Click += new EventHandler(cmdSchcEdit_Click);
             cmdSchcEdit.Name = "cmdSchcEdit";
             cmdSchcEdit.Location = new Point(522, 291);
@@ -209,8 +209,8 @@ namespace NorsaVo.TORREVIK
         /// </summary>
         private void IntializeControls()
         {
-            lblF720Xcaution1.Text = BraneNo.OLTTaxYearLabel(lblF720Xcaution1.Text);
-            lblF720Xcaution2.Text = BraneNo.OLTTaxYearLabel(lblF720Xcaution2.Text);
+            lblF720Xcaution1.Text = BraneNo.JALVOTIXTaxYearLabel(lblF720Xcaution1.Text);
+            lblF720Xcaution2.Text = BraneNo.JALVOTIXTaxYearLabel(lblF720Xcaution2.Text);
 
             cboQuarterEndMon.Items.Add("");
             cboQuarterEndMon.Items.Add("03");
@@ -835,7 +835,7 @@ namespace NorsaVo.TORREVIK
                         lobjValidation.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
 
                         errprof720X.SetError(cboQuarterEndYear, lobjValidation.Rows[(lobjValidation.Rows.Count) - 1]["ErrMessage"].ToString());
-                        cboQuarterEndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboQuarterEndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                         mblnErrFlag = true;
                     }
@@ -850,7 +850,7 @@ namespace NorsaVo.TORREVIK
                         lobjValidation.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
 
                         errprof720X.SetError(cboQuarterEndMon, lobjValidation.Rows[(lobjValidation.Rows.Count) - 1]["ErrMessage"].ToString());
-                        cboQuarterEndMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboQuarterEndMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                         mblnErrFlag = true;
                     }

@@ -41,7 +41,7 @@ namespace NorsaVo.TORREVIK
         {
             this.InitializeComponent();
             this.ApplyTheme();
-            this.OLTPreDefinedContextMenu();
+            this.JALVOTIXPreDefinedContextMenu();
             BraneNo.gstrControlName = base.Name;
             base.Icon = PribeNia.ShowIcon;
             this.gblnNeedToCallCalculation = false;
@@ -64,31 +64,31 @@ namespace NorsaVo.TORREVIK
             {
                 base.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             }
-            UltraButton control = this.objOLTFedContextMenu.GenerateAddButton();
+            UltraButton control = this.objJALVOTIXFedContextMenu.GenerateAddButton();
             control.Click += new EventHandler(this.cmdStmntAdd_Click);
             control.Name = "cmdStmntAdd";
             control.Location = new Point(0x20a, 0x23);
             control.TabIndex = this.dgvlStatementSummay.TabIndex + 1;
             base.Controls.Add(control);
-            UltraButton button2 = this.objOLTFedContextMenu.GenerateEditButton();
+            UltraButton button2 = this.objJALVOTIXFedContextMenu.GenerateEditButton();
             button2.Click += new EventHandler(this.cmdStmntEdit_Click);
             button2.Name = "cmdStmntEdit";
             button2.Location = new Point(0x20a, 0x44);
             button2.TabIndex = this.dgvlStatementSummay.TabIndex + 2;
             base.Controls.Add(button2);
-            UltraButton button3 = this.objOLTFedContextMenu.GenerateDeleteButton();
+            UltraButton button3 = this.objJALVOTIXFedContextMenu.GenerateDeleteButton();
             button3.Click += new EventHandler(this.cmdStmntDelete_Click);
             button3.Name = "cmdStmntDelete";
             button3.Location = new Point(0x20a, 0x65);
             button3.TabIndex = this.dgvlStatementSummay.TabIndex + 3;
             base.Controls.Add(button3);
-            UltraButton button4 = this.objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton button4 = this.objJALVOTIXFedContextMenu.GenerateSaveButton();
             button4.Click += new EventHandler(this.cmdSave_Click);
             button4.Name = "cmdSave";
             button4.Location = new Point(520, 0xc0);
             button4.TabIndex = this.txtF637ActAddInfo.TabIndex + 1;
             this.gbxStatementInfo.Controls.Add(button4);
-            UltraButton button5 = this.objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton button5 = this.objJALVOTIXFedContextMenu.GenerateSaveButton();
             button5.Click += new EventHandler(this.cmdClose_Click);
             button5.Name = "cmdClose";
             button5.Location = new Point(530, 370);
@@ -129,7 +129,7 @@ namespace NorsaVo.TORREVIK
             this.cboF637ActLett.Items.Add("UV");
             this.ReloadStmnt();
             this.dgvlStatementSummay.DoubleClick += new EventHandler(this.cmdStmntEdit_Click);
-            Button button6 = this.objOLTFedContextMenu.GenerateEscapeButton();
+            Button button6 = this.objJALVOTIXFedContextMenu.GenerateEscapeButton();
             base.Controls.Add(button6);
             button6.Click += new EventHandler(this.EscapeKeyPress);
             base.CancelButton = button6;
@@ -317,7 +317,7 @@ namespace NorsaVo.TORREVIK
                 if ((this.cboF637ActLett.Text.Trim().Length < 0) || (this.cboF637ActLett.Text == ""))
                 {
                     this.errpro720F637ActInfo.SetError(this.cboF637ActLett, "select the activity letter");
-                    this.cboF637ActLett.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboF637ActLett.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }
@@ -328,7 +328,7 @@ namespace NorsaVo.TORREVIK
                 if ((this.txtF637ActDesc.Text.Length < 0) || (this.txtF637ActDesc.Text == ""))
                 {
                     this.errpro720F637ActInfo.SetError(this.txtF637ActDesc, "Enter the valid description");
-                    this.txtF637ActDesc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtF637ActDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }
@@ -339,7 +339,7 @@ namespace NorsaVo.TORREVIK
                 if ((this.txtF637ActAddInfo.Text.Length < 0) || (this.txtF637ActAddInfo.Text == ""))
                 {
                     this.errpro720F637ActInfo.SetError(this.txtF637ActAddInfo, "Enter the valid inforamtion");
-                    this.txtF637ActAddInfo.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtF637ActAddInfo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }

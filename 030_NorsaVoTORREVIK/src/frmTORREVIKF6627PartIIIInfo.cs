@@ -27,7 +27,7 @@ namespace NorsaVo.TORREVIK
             mstrParentFormID = "";
             InitializeComponent();
             ApplyTheme();
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
             BraneNo.gstrControlName = this.Name;
             this.Icon = PribeNia.ShowIcon;
             gblnNeedToCallCalculation = false;
@@ -37,21 +37,21 @@ namespace NorsaVo.TORREVIK
 
             #region "TabStripControls"
 
-            Infragistics.Win.Misc.UltraButton AddNew = objOLTFedContextMenu.GenerateAddButton();
+            Infragistics.Win.Misc.UltraButton AddNew = objJALVOTIXFedContextMenu.GenerateAddButton();
             AddNew.Click += new EventHandler(cmdStmntAdd_Click);
             AddNew.Name = "cmdStmntAdd";
             AddNew.Location = new Point(522, 35);
             AddNew.TabIndex = dgvlStatementSummay.TabIndex + 1;
             this.Controls.Add(AddNew);
 
-            Infragistics.Win.Misc.UltraButton Edit = objOLTFedContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton Edit = objJALVOTIXFedContextMenu.GenerateEditButton();
             Edit.Click += new EventHandler(cmdStmntEdit_Click);
             Edit.Name = "cmdStmntEdit";
             Edit.Location = new Point(522, 68);
             Edit.TabIndex = dgvlStatementSummay.TabIndex + 2;
             this.Controls.Add(Edit);
 
-            Infragistics.Win.Misc.UltraButton Delete = objOLTFedContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton Delete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             Delete.Click += new EventHandler(cmdStmntDelete_Click);
             Delete.Name = "cmdStmntDelete";
             Delete.Location = new Point(522, 101);
@@ -59,14 +59,14 @@ namespace NorsaVo.TORREVIK
             this.Controls.Add(Delete);
 
 
-            Infragistics.Win.Misc.UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += new EventHandler(cmdSave_Click);
             cmdSave.Name = "cmdSave";
             cmdSave.Location = new Point(520, 185);
             cmdSave.TabIndex = txtEntryValue.TabIndex + 1;
             gbxStatementInfo.Controls.Add(cmdSave);
 
-            Infragistics.Win.Misc.UltraButton cmdClose = objOLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdClose = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdClose.Click += new EventHandler(cmdClose_Click);
             cmdClose.Name = "cmdClose";
             cmdClose.Location = new Point(530, 367);
@@ -99,7 +99,7 @@ namespace NorsaVo.TORREVIK
             chkValueMethInd.CheckedChanged += new EventHandler(chkValueMethInd_CheckedChanged);
             
             
-            Button Escape1 = objOLTFedContextMenu.GenerateEscapeButton();
+            Button Escape1 = objJALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(Escape1);
             Escape1.Click += new EventHandler(EscapeKeyPress);
             this.CancelButton = Escape1;
@@ -232,7 +232,7 @@ namespace NorsaVo.TORREVIK
                     if (!chkValueMethInd.Checked)
                     {
                         dblTaxper = BraneNo.FormatAmount(txtNoOfProd.Text) * BraneNo.FormatAmount(txtOdcWeightProd.Text) * dblTaxRate;
-                        dblTaxper = BraneNo.OLTRound(dblTaxper, 4);
+                        dblTaxper = BraneNo.JALVOTIXRound(dblTaxper, 4);
                         if (dblTaxper <= 0)
                         {
                             dblTaxper = 0;
@@ -242,7 +242,7 @@ namespace NorsaVo.TORREVIK
                     {
                         dblTaxRate = 0.01;
                         dblTaxper = dblTaxRate * BraneNo.FormatAmount(txtEntryValue.Text);
-                        dblTaxper = BraneNo.OLTRound(dblTaxper, 4);
+                        dblTaxper = BraneNo.JALVOTIXRound(dblTaxper, 4);
                         if (dblTaxper <= 0)
                         {
                             dblTaxper = 0;
@@ -415,7 +415,7 @@ namespace NorsaVo.TORREVIK
                 if (cboImportProduct.Text.Trim().Length <= 0 || cboImportProduct.Text == "")
                 {
                     errpro720F6627PartIII.SetError(cboImportProduct, "select the Imported product and the applicable ODC");
-                    cboImportProduct.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboImportProduct.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

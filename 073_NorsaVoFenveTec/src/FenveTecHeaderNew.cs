@@ -36,6 +36,8 @@ namespace NorsaVo.FenveTec
         {
             this.Name = "FenveTecHeaderNew";
             this.Size = new Size(1350, 600);
+            // The office header adds it to its business tab as it is, so it fills the tab itself.
+            this.Dock = DockStyle.Fill;
             this.BackColor = Color.White;
 
             lblBizReturnsHead = new Label();
@@ -170,9 +172,8 @@ namespace NorsaVo.FenveTec
         }
 
         /// <summary>
-        /// Starts a new return of the chosen form: a client file that no return uses yet, holding
-        /// the return's access row that the business screens update, recorded in the list, and the
-        /// return opened on it.
+        /// Starts a new return of the chosen form: a client file that no return uses yet, written
+        /// empty, recorded in the list, and the return opened on it.
         /// </summary>
         private void cmdNewReturn_Click(object sender, EventArgs e)
         {
@@ -188,7 +189,6 @@ namespace NorsaVo.FenveTec
             XMLConnect.gstrFileName = strClientFile;
             XMLFormConnect.LoadFileContentToMemory();
             XMLFormConnect.StoreMemoryContentToFile();
-            XMLConnect.XMLQuery("insert into biz_auth_access where amd_ind='0'");
             OpenBizReturn(strClientFile);
         }
 

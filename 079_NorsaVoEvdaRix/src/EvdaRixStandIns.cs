@@ -1,8 +1,9 @@
 // Stand-ins for further pieces of the federal audit engine of the larger program, which this
 // repository does not hold: the Form 1040-ES calculation, the spouse-forms check made when
 // the filing status changes, the K-1 import from a corporate return, the state extension
-// dialog and the federal tax summary page. What they compute belongs to the federal engine,
-// so they change nothing and report nothing.
+// dialog, the federal tax summary page and the list of forms brought in by an import that the
+// preparer has not opened yet. What they compute belongs to the federal engine, so they change
+// nothing and report nothing.
 using System.Data;
 using System.Windows.Forms;
 
@@ -53,6 +54,24 @@ namespace NorsaVo.EvdaRix
         public JALVOTIXFedFederalTaxSummary()
         {
             this.Name = "JALVOTIXFedFederalTaxSummary";
+        }
+    }
+
+    public class JALVOTIXFedImportedFormsIdentification
+    {
+        public JALVOTIXFedImportedFormsIdentification(string strCalledFrom)
+        {
+        }
+
+        /// <summary>
+        /// The imported forms as TagValue and NotVisitedOnceInd.
+        /// </summary>
+        public DataTable FederalImportedFormsList()
+        {
+            DataTable dtForms = new DataTable();
+            dtForms.Columns.Add("TagValue");
+            dtForms.Columns.Add("NotVisitedOnceInd");
+            return dtForms;
         }
     }
 }

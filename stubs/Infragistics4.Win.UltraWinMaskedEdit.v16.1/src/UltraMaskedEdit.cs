@@ -3,7 +3,8 @@
 // focus it shows the mask (literals in place, PromptChar in the empty positions; a number as it
 // is typed) and takes only what fits; otherwise it shows the entry as DisplayMode says, or
 // NullText when it is empty. Text and Value give the entry back as DataMode says: Raw without
-// the literals ("123456789", "1234.50"), the other modes with them ("123-45-6789", "1,234.50").
+// the literals ("123456789", "1234.50"), the other modes with them ("123-45-6789", "1,234.50");
+// Text of a control displayed Raw is always the raw entry, as the screens read an EIN or SSN.
 using System;
 using System.Globalization;
 using System.Text;
@@ -63,10 +64,10 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
-        /// <summary>The entry as DataMode says; "" when nothing is entered.</summary>
+        /// <summary>The entry as DataMode says, raw when displayed raw; "" when nothing is entered.</summary>
         public override string Text
         {
-            get { return Render(dataMode); }
+            get { return Render(displayMode == MaskMode.Raw ? MaskMode.Raw : dataMode); }
             set
             {
                 string before = Text;

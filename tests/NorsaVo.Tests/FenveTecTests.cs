@@ -1,0 +1,127 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.FenveTec;
+using NorsaVo.TalviRel;
+using NorsaVo.TORREVIK;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The business-returns header (073) as the office header hosts it: it lists the returns of
+    /// the chosen form, starts one and opens it into the form's header, loaded by name.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class FenveTecTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public FenveTecTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "fenvetec-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
+            {
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            }
+            // The header loads the form's library by name from the program's library folder.
+            File.Copy(typeof(TORREVIKFormHdr).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.TORREVIK.dll"));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            // The office header hands the business tab the user's file name with its suffix.
+            BraneNo.gstrPROUserXmlFileName = "PRODEMOF1120S";
+            BraneNo.gstrPROSubUserXmlFileName = "PRODEMOF1120S";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gintSelfprepDesktopProductInd = 0;
+            OLTProConfigFunction.ShowActivationDlg();
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+            {
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+            }
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            OLTProConfigFunction.ShowActivationDlg();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        private FenveTecHeaderNew ShowHeader()
+        {
+            FenveTecHeaderNew objHeader = new FenveTecHeaderNew();
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            return objHeader;
+        }
+
+        private static Control OpenedHeader(FenveTecHeaderNew objHeader)
+        {
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            return tabReturn.Controls["infrJALVOTIXFedPageLayout"].Controls[0];
+        }
+
+        [Fact]
+        public void ANewReturnOfTheChosenFormIsListedAndOpensAgainInItsHeader()
+        {
+            FenveTecHeaderNew objHeader = ShowHeader();
+            Find<ComboBox>(objHeader, "cboBizReturnType").SelectedItem = "Form 720";
+            Find<Button>(objHeader, "cmdNewReturn").PerformClick();
+            string strClientFile = XMLConnect.gstrFileName;
+
+            Assert.Equal("720", BraneNo.gstrProductFormType);
+            Assert.IsType<TORREVIKFormHdr>(OpenedHeader(objHeader));
+            XMLConnect.gstrFileName = "PRODEMOF720";
+            DataTable dtReturns = XMLConnect.XMLQuery("select CustomerXMLRef from oltpro_f720_info");
+            Assert.Equal(strClientFile, dtReturns.Rows.Cast<DataRow>().Single()["CustomerXMLRef"].ToString());
+
+            typeof(FenveTecHeaderNew).GetMethod("llblBizReturns_LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(objHeader, new object[] { null, null });
+            DataGridView dgvReturns = Find<DataGridView>(objHeader, "dgvBizReturns");
+            dgvReturns.Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            Assert.Equal(strClientFile, XMLConnect.gstrFileName);
+            Assert.IsType<TORREVIKFormHdr>(OpenedHeader(objHeader));
+        }
+
+        [Fact]
+        public void OnlyTheFormsWhoseProductIsActiveCanBeStarted()
+        {
+            OLTProConfigFunction.gbln720ProdActive = false;
+            FenveTecHeaderNew objHeader = ShowHeader();
+            Assert.Equal(new object[] { "Form 1120", "Form 5500" }, Find<ComboBox>(objHeader, "cboBizReturnType").Items.Cast<object>().ToArray());
+
+            OLTProConfigFunction.gbln1120ProdActive = false;
+            OLTProConfigFunction.gbln5500ProdActive = false;
+            Assert.False(Find<Button>(ShowHeader(), "cmdNewReturn").Enabled);
+        }
+    }
+}
