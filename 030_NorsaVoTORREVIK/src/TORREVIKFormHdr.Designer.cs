@@ -680,7 +680,9 @@ namespace NorsaVo.TORREVIK
                 NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = true;
                 this.ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
                 this.ApplicationBusyThread.Name = "Application Busy Status";
-                this.ApplicationBusyThread.Start();
+                // Under Mono a dialog looping on a second thread takes the X events of this thread's
+                // windows, so it is not shown there.
+                if (Type.GetType("Mono.Runtime") == null) this.ApplicationBusyThread.Start();
 
                 TORREVIKCalculation.Calculate720Calculation();
                 ReloadF720ReturnSummary();

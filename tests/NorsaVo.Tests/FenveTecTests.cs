@@ -28,18 +28,29 @@ namespace NorsaVo.Tests
         public FenveTecTests()
         {
             mobjCulture = Thread.CurrentThread.CurrentCulture;
+            mstrFolder = PrepareProgramFolder("fenvetec");
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+
+        /// <summary>
+        /// A program folder with the reference tables and the Form 720 library where the header
+        /// loads it, and the globals as the office header leaves them on its business tab.
+        /// </summary>
+        internal static string PrepareProgramFolder(string strPrefix)
+        {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-            mstrFolder = Path.Combine(Path.GetTempPath(), "fenvetec-" + Guid.NewGuid().ToString("N"));
+            string strFolder = Path.Combine(Path.GetTempPath(), strPrefix + "-" + Guid.NewGuid().ToString("N"));
             foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
             {
-                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+                Directory.CreateDirectory(Path.Combine(strFolder, strSub));
             }
             // The header loads the form's library by name from the program's library folder.
-            File.Copy(typeof(TORREVIKFormHdr).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.TORREVIK.dll"));
-            BraneNo.gstrApplicationStartPath = mstrFolder;
-            BraneNo.gstrApplicationServerPath = mstrFolder;
+            File.Copy(typeof(TORREVIKFormHdr).Assembly.Location, Path.Combine(strFolder, "JALVOTIXClassLibraries", "NorsaVo.TORREVIK.dll"));
+            BraneNo.gstrApplicationStartPath = strFolder;
+            BraneNo.gstrApplicationServerPath = strFolder;
             BraneNo.gblnViewClientDataOnly = false;
             BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gblnUserInputErrFlag = false;
             // The office header hands the business tab the user's file name with its suffix.
             BraneNo.gstrPROUserXmlFileName = "PRODEMOF1120S";
             BraneNo.gstrPROSubUserXmlFileName = "PRODEMOF1120S";
@@ -48,9 +59,9 @@ namespace NorsaVo.Tests
             OLTProConfigFunction.ShowActivationDlg();
             foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
             {
-                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+                File.WriteAllText(Path.Combine(strFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
             }
-            frmHost.Size = new System.Drawing.Size(1300, 900);
+            return strFolder;
         }
 
         public void Dispose()
@@ -61,7 +72,7 @@ namespace NorsaVo.Tests
             Directory.Delete(mstrFolder, true);
         }
 
-        private static string RepositoryFolder()
+        internal static string RepositoryFolder()
         {
             string strFolder = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
@@ -71,20 +82,29 @@ namespace NorsaVo.Tests
             return strFolder;
         }
 
-        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        internal static T Find<T>(Control ctlScreen, string strName) where T : Control
         {
             return (T)ctlScreen.Controls.Find(strName, true).First();
         }
 
-        private FenveTecHeaderNew ShowHeader()
+        internal static FenveTecHeaderNew ShowHeader(Form frmHost)
         {
             FenveTecHeaderNew objHeader = new FenveTecHeaderNew();
-            frmHost.Controls.Add(objHeader);
+            // As deep as in the office header: its tab page, its tabs and the header itself.
+            Control ctlOffice = frmHost;
+            for (int i = 0; i < 3; i++)
+            {
+                Panel pnlLevel = new Panel();
+                pnlLevel.Dock = DockStyle.Fill;
+                ctlOffice.Controls.Add(pnlLevel);
+                ctlOffice = pnlLevel;
+            }
+            ctlOffice.Controls.Add(objHeader);
             frmHost.Show();
             return objHeader;
         }
 
-        private static Control OpenedHeader(FenveTecHeaderNew objHeader)
+        internal static Control OpenedHeader(FenveTecHeaderNew objHeader)
         {
             UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
             return tabReturn.Controls["infrJALVOTIXFedPageLayout"].Controls[0];
@@ -93,7 +113,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void ANewReturnOfTheChosenFormIsListedAndOpensAgainInItsHeader()
         {
-            FenveTecHeaderNew objHeader = ShowHeader();
+            FenveTecHeaderNew objHeader = ShowHeader(frmHost);
             Find<ComboBox>(objHeader, "cboBizReturnType").SelectedItem = "Form 720";
             Find<Button>(objHeader, "cmdNewReturn").PerformClick();
             string strClientFile = XMLConnect.gstrFileName;
@@ -116,12 +136,12 @@ namespace NorsaVo.Tests
         public void OnlyTheFormsWhoseProductIsActiveCanBeStarted()
         {
             OLTProConfigFunction.gbln720ProdActive = false;
-            FenveTecHeaderNew objHeader = ShowHeader();
+            FenveTecHeaderNew objHeader = ShowHeader(frmHost);
             Assert.Equal(new object[] { "Form 1120", "Form 5500" }, Find<ComboBox>(objHeader, "cboBizReturnType").Items.Cast<object>().ToArray());
 
             OLTProConfigFunction.gbln1120ProdActive = false;
             OLTProConfigFunction.gbln5500ProdActive = false;
-            Assert.False(Find<Button>(ShowHeader(), "cmdNewReturn").Enabled);
+            Assert.False(Find<Button>(ShowHeader(frmHost), "cmdNewReturn").Enabled);
         }
     }
 }

@@ -1,0 +1,221 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using NorsaVo.FenveTec;
+using NorsaVo.TalviRel;
+using NorsaVo.TORREVIK;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// Part 030, the Form 720 return, opened as the program opens it: from the business-returns
+    /// header, its screens reached from the header's form tree.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class TORREVIKTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public TORREVIKTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            mstrFolder = FenveTecTests.PrepareProgramFolder("torrevik");
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return FenveTecTests.Find<T>(ctlScreen, strName);
+        }
+
+        private TORREVIKFormHdr NewReturn()
+        {
+            FenveTecHeaderNew objHeader = FenveTecTests.ShowHeader(frmHost);
+            Find<ComboBox>(objHeader, "cboBizReturnType").SelectedItem = "Form 720";
+            Find<Button>(objHeader, "cmdNewReturn").PerformClick();
+            return (TORREVIKFormHdr)FenveTecTests.OpenedHeader(objHeader);
+        }
+
+        private static Control Shown(TORREVIKFormHdr objHdr)
+        {
+            return Find<SplitContainer>(objHdr, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+        }
+
+        /// <summary>Opens a form as a click on its node of the header's form tree does.</summary>
+        private static Control OpenForm(TORREVIKFormHdr objHdr, string strNodeText)
+        {
+            TreeView tvwForms = Find<TreeView>(objHdr, "tvwAllForms");
+            TreeNode ndeForm = tvwForms.Nodes.Cast<TreeNode>().First(nde => nde.Text == strNodeText);
+            tvwForms.SelectedNode = ndeForm;
+            typeof(TORREVIKFormHdr).GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHdr, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(ndeForm, MouseButtons.Left, 1, 0, 0) });
+            return Shown(objHdr);
+        }
+
+
+        /// <summary>Acts on the next dialog of the type once it is shown modally.</summary>
+        private static void WhenShown<T>(Action<T> actDialog) where T : Form
+        {
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer();
+            tmrDialog.Interval = 50;
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault(frm => frm.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actDialog(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        /// <summary>Answers the next error list, going on past its errors or not, and gives back what it said.</summary>
+        private static Func<string> AnswerNextErrorList(bool blnContinue)
+        {
+            string strErrors = null;
+            WhenShown<valvaNix>(frmErrors =>
+            {
+                strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                Find<UltraButton>(frmErrors, blnContinue ? "cmdIgnoreContinue" : "cmdClose").PerformClick();
+            });
+            return () => strErrors;
+        }
+
+        private static string Value(string strQuery)
+        {
+            DataTable dtValue = XMLFormConnect.XMLQuery(strQuery);
+            return dtValue.Rows.Count > 0 ? dtValue.Rows[0][0].ToString() : null;
+        }
+
+        private static void FillGeneralInformation(Control objGI, string strEIN)
+        {
+            Find<Control>(objGI, "txtF720Name").Text = "EXCISE TEST CO";
+            Find<Control>(objGI, "txtF720Ein").Text = strEIN;
+            Find<Control>(objGI, "txtF720Staddr").Text = "100 MAIN STREET";
+            Find<Control>(objGI, "txtF720City").Text = "SACRAMENTO";
+            Find<UltraComboEditor>(objGI, "cboF720State").Value = "CA";
+            Find<Control>(objGI, "txtF720Zip").Text = "95814";
+            Find<Control>(objGI, "txtF720PhNo").Text = "9165551234";
+            // The signing officer.
+            Find<Control>(objGI, "txtF720OfficerName").Text = "PAT";
+            Find<Control>(objGI, "txtF720OfficerLastName").Text = "LEE";
+            Find<Control>(objGI, "txtF720OfficerTitle").Text = "PRESIDENT";
+            Find<Control>(objGI, "txtF720OfficerPhoneArea").Text = "916";
+            Find<Control>(objGI, "txtF720OfficerPhoneCode").Text = "5551234";
+            Find<Control>(objGI, "txtF720OfficerPin").Text = "12345";
+            Find<Control>(objGI, "txtF720OfficerSsnEin").Text = "400112222";
+            Find<Control>(objGI, "txtF720OfficerEmail").Text = "pat@example.com";
+            Find<UltraComboEditor>(objGI, "cboF720OffSignMon").Value = "04";
+            Find<UltraComboEditor>(objGI, "cboF720OffSignDay").Value = "15";
+            Find<UltraComboEditor>(objGI, "cboF720OffSignYear").Value = (BraneNo.TaxYear + 1).ToString();
+        }
+
+        /// <summary>
+        /// Picks the quarter, which on a new return asks to confirm the period and saves the
+        /// screen: the confirmation is answered Yes, and the error list it shows is answered.
+        /// </summary>
+        private Func<string> PickQuarterAndSave(Control objGI, bool blnContinue)
+        {
+            WhenShown<talsaNorNew>(frmConfirm => Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick());
+            Func<string> strErrors = AnswerNextErrorList(blnContinue);
+            Find<UltraComboEditor>(objGI, "cboF720QuarterEndingMonth").Value = "03";
+            // As the program does once a dialog ended by Dispose is gone.
+            frmHost.Enabled = true;
+            return strErrors;
+        }
+
+        [Fact]
+        public void ANewReturnOpensOnGeneralInformationWithTheFormsOfTheReturn()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            Assert.IsType<TORREVIKGeneralInformation>(Shown(objHdr));
+            string[] strForms = Find<TreeView>(objHdr, "tvwAllForms").Nodes.Cast<TreeNode>().Select(nde => nde.Text).ToArray();
+            Assert.Contains("Form 720 Page 1", strForms);
+            Assert.Contains("Form 6197", strForms);
+            Assert.IsType<TORREVIKPage1>(OpenForm(objHdr, "Form 720 Page 1"));
+            Assert.IsType<TORREVIKPage2>(OpenForm(objHdr, "Form 720 Page 2"));
+            Assert.IsType<TORREVIKPage4>(OpenForm(objHdr, "Form 720 Page 4"));
+            Assert.IsType<TORREVIKForm6197>(OpenForm(objHdr, "Form 6197"));
+            Assert.IsType<TORREVIKForm6627>(OpenForm(objHdr, "Form 6627"));
+            Assert.IsType<TORREVIKF637Info>(OpenForm(objHdr, "Form 637"));
+            Assert.IsType<TORREVIKPayments>(OpenForm(objHdr, "Payments"));
+        }
+    
+        [Fact]
+        public void GeneralInformationSavesTheFilerWhomTheListShowsAndTheReturnOpensWithItAgain()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            string strClientFile = XMLConnect.gstrFileName;
+            Control objGI = Shown(objHdr);
+            FillGeneralInformation(objGI, "521234567");
+            Func<string> strErrors = PickQuarterAndSave(objGI, true);
+
+            Assert.DoesNotContain("Employer", strErrors() ?? "");
+            Assert.Equal("EXCISE TEST CO", Value("select f720_name from f720_label"));
+            Assert.Equal("521234567", Value("select f720_EIN from f720_label"));
+            Assert.Equal("03", Value("select f720_quarter_ending_month from f720_label"));
+
+            FenveTecHeaderNew objHeader = (FenveTecHeaderNew)frmHost.Controls.Find("FenveTecHeaderNew", true)[0];
+            typeof(FenveTecHeaderNew).GetMethod("llblBizReturns_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHeader, new object[] { null, null });
+            DataGridView dgvReturns = Find<DataGridView>(objHeader, "dgvBizReturns");
+            Assert.Equal("EXCISE TEST CO", dgvReturns.Rows[0].Cells["BizName"].Value);
+            Assert.Equal("521234567", dgvReturns.Rows[0].Cells["EIN"].Value);
+            dgvReturns.Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            Assert.Equal(strClientFile, XMLConnect.gstrFileName);
+            Assert.Equal("EXCISE TEST CO", Find<Control>(Shown((TORREVIKFormHdr)FenveTecTests.OpenedHeader(objHeader)), "txtF720Name").Text);
+        }
+
+        [Fact]
+        public void GeneralInformationReportsAnEINThatIsNotValidAndSavesNothing()
+        {
+            Control objGI = Shown(NewReturn());
+            FillGeneralInformation(objGI, "071234567");
+            Func<string> strErrors = PickQuarterAndSave(objGI, false);
+
+            Assert.Contains("Employer", strErrors());
+            Assert.NotEqual("EXCISE TEST CO", Value("select f720_name from f720_label"));
+        }
+    
+        [Fact]
+        public void TheTaxesOfPages1And2AndTheDepositsGiveTheTotalTaxAndTheBalanceDue()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            Control objPage1 = OpenForm(objHdr, "Form 720 Page 1");
+            Find<Control>(objPage1, "txtDiesFuelTaxGallon").Text = "4000";
+            Find<Control>(objPage1, "txtDiesFuelTax").Text = "976";
+            Find<Control>(objPage1, "txtRetailTax").Text = "24";
+            Find<UltraButton>(objPage1, "cmdSave").PerformClick();
+            Control objPage2 = OpenForm(objHdr, "Form 720 Page 2");
+            Find<Control>(objPage2, "txtGasGuzzlerTax").Text = "500";
+            Find<Control>(objPage2, "txtQuarterDeposit").Text = "300";
+            Find<UltraButton>(objPage2, "cmdSave").PerformClick();
+
+            Assert.Equal("1000", Value("select add_tot_elrevan_part1 from f720_return"));
+            Assert.Equal("500", Value("select add_tot_elrevan_part2 from f720_return"));
+            Assert.Equal("1500", Value("select tot_tax_part1_part2 from f720_return"));
+            Assert.Equal("1200", Value("select balance_due from f720_return"));
+            Assert.Equal("0", Value("select overpayment from f720_return"));
+            Assert.Equal("$ 1500", Find<Label>(objHdr, "lblTotTaxVal").Text);
+            // The screen shows the totals the calculation wrote.
+            Assert.Equal(BraneNo.InputFieldFmtAmount("1200"), Find<Control>(objPage2, "txtBalanceDue").Text);
+            Assert.Equal("4000.00", Find<Control>(OpenForm(objHdr, "Form 720 Page 1"), "txtDiesFuelTaxGallon").Text);
+        }
+    }
+}
