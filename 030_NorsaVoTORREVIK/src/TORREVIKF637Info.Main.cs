@@ -144,9 +144,13 @@ namespace NorsaVo.TORREVIK
                 cboF637State.Value = dr["f637_state"].ToString();
                 cboF637BusiMonth.Text = dr["f637_busi_month"].ToString();
                 cboF637BusiYear.Text = dr["f637_busi_year"].ToString();
-                rdoF637QfetInd.Value = dr["f637_qfet_ind"].ToString();
-                rdoF637PrevRegInd.Value = dr["f637_prev_reg_ind"].ToString();
-                rdoF637LettRegOffInd.Value = dr["f637_lett_reg_off_ind"].ToString();
+                foreach (string[] strAnswer in new string[][] { new[] { "f637_qfet_ind", "rdoF637QfetInd" }, new[] { "f637_prev_reg_ind", "rdoF637PrevRegInd" }, new[] { "f637_lett_reg_off_ind", "rdoF637LettRegOffInd" } })
+                {
+                    if (dr[strAnswer[0]].ToString() != "")
+                    {
+                        ((Infragistics.Win.UltraWinEditors.UltraOptionSet)gbxF720F637Inputs.Controls[strAnswer[1]]).Value = dr[strAnswer[0]].ToString();
+                    }
+                }
                 chkFraudPenaltyIndYes.Checked = dr["fraud_penalty_ind"].ToString() == "1";
                 chkFraudPenaltyIndNo.Checked = dr["fraud_penalty_ind"].ToString() == "0";
                 chkPenaltyIndYes.Checked = dr["penalty_ind"].ToString() == "1";
@@ -207,6 +211,10 @@ namespace NorsaVo.TORREVIK
             chkPenaltyIndYes.Checked = false;
             chkRegRevokIndNo.Checked = false;
             chkRegRevokIndYes.Checked = false;
+            // The questions are answered No until answered.
+            rdoF637QfetInd.Value = "0";
+            rdoF637PrevRegInd.Value = "0";
+            rdoF637LettRegOffInd.Value = "0";
             cboF637State.Text = "";
             cboF637BusiMonth.Text = "";
             cboF637BusiYear.Text = "";

@@ -217,5 +217,100 @@ namespace NorsaVo.Tests
             Assert.Equal(BraneNo.InputFieldFmtAmount("1200"), Find<Control>(objPage2, "txtBalanceDue").Text);
             Assert.Equal("4000.00", Find<Control>(OpenForm(objHdr, "Form 720 Page 1"), "txtDiesFuelTaxGallon").Text);
         }
+    
+        [Fact]
+        public void TheFormsListAndTheForm720PdfAreMadeFromTheReturn()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            FillGeneralInformation(Shown(objHdr), "521234567");
+            PickQuarterAndSave(Shown(objHdr), true);
+            Find<UltraButton>(Shown(objHdr), "cmdSave").PerformClick();
+            Control objPage2 = OpenForm(objHdr, "Form 720 Page 2");
+            Find<Control>(objPage2, "txtGasGuzzlerTax").Text = "750";
+            Find<UltraButton>(objPage2, "cmdSave").PerformClick();
+
+            Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objHdr, "infrF720FormNavHdr").Tabs["FiledForms"].Selected = true;
+            string[] strFiled = Find<TreeView>(objHdr, "tvwByFiledForms").Nodes.Cast<TreeNode>().Select(nde => nde.Text).ToArray();
+            Assert.Contains("Form 720 page 2", strFiled);
+            DataGridView dgvPdfs = Find<DataGridView>(objHdr, "dgvShowPDFSummary");
+            string[] strPdfKeys = dgvPdfs.Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells["showPdfKey"].Value.ToString()).ToArray();
+            Assert.Equal(new[] { "F720", "F720V" }, strPdfKeys);
+
+            foreach (string strKey in strPdfKeys)
+            {
+                string strForm = new NorsaVo.EvdaRix.TORREVIKPDFReturnSummary(strKey, "").ReturnFederalFormNames()[0];
+                string strText = EvdaRixTests.PdfText(strForm.Split('#')[1]);
+                Assert.Contains("EXCISE TEST CO", strText);
+                Assert.Contains("52-1234567", strText);
+                Assert.Contains("750", strText);
+            }
+            Assert.True(File.Exists(Path.Combine(mstrFolder, "Returns", "521234567", "F720V.pdf")));
+        }
+
+        [Fact]
+        public void Form6197AsksForItsPartIIStatementWhenCarsAreReportedAndSavesWithoutThem()
+        {
+            Control objF6197 = OpenForm(NewReturn(), "Form 6197");
+            Find<Control>(objF6197, "txtNoOfCarsSoldLn2").Text = "2";
+            Func<string> strErrors = AnswerNextErrorList(false);
+            Find<UltraButton>(objF6197, "cmdSave").PerformClick();
+            frmHost.Enabled = true;
+            Assert.Contains("Part II", strErrors());
+            Assert.Null(Value("select no_of_cars_sold_ln2 from form_6197"));
+
+            Find<Control>(objF6197, "txtNoOfCarsSoldLn2").Text = "0";
+            Find<Control>(objF6197, "txtNoOfCarsSoldLn3").Text = "0";
+            Find<UltraComboEditor>(objF6197, "cboAlocState").Value = "CA";
+            Find<UltraButton>(objF6197, "cmdSave").PerformClick();
+            Assert.Equal("CA", Value("select aloc_state from form_6197"));
+            Assert.Equal("CA", Find<UltraComboEditor>(objF6197, "cboAlocState").Value);
+        }
+
+        [Fact]
+        public void Form637ReportsAMissingFaxNumberAndShowsItsAnswersAgain()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            Control objF637 = OpenForm(objHdr, "Form 637");
+            Func<string> strErrors = AnswerNextErrorList(false);
+            Find<UltraButton>(objF637, "cmdSave").PerformClick();
+            frmHost.Enabled = true;
+            Assert.Contains("fax number", strErrors());
+
+            Find<Control>(objF637, "txtF637FaxNum").Text = "9165550000";
+            Find<UltraOptionSet>(objF637, "rdoF637QfetInd").Value = "1";
+            Find<CheckBox>(objF637, "chkFraudPenaltyIndNo").Checked = true;
+            Find<UltraButton>(objF637, "cmdSave").PerformClick();
+            Assert.Equal("9165550000", Value("select f637_fax_num from form_637"));
+            Assert.Equal("0", Value("select fraud_penalty_ind from form_637"));
+
+            objF637 = OpenForm(objHdr, "Form 637");
+            Assert.Equal("9165550000", Find<Control>(objF637, "txtF637FaxNum").Text);
+            Assert.Equal("1", Find<UltraOptionSet>(objF637, "rdoF637QfetInd").Value);
+            Assert.True(Find<CheckBox>(objF637, "chkFraudPenaltyIndNo").Checked);
+        }
+
+        [Fact]
+        public void ScheduleCAsksForTheTypeOfUseOfClaimedGallonsAndForm6627SavesItsEntries()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            Control objF6627 = OpenForm(objHdr, "Form 6627");
+            Find<Control>(objF6627, "txtCrudeOilReceUsBarr").Text = "1200";
+            Find<UltraButton>(objF6627, "cmdSave").PerformClick();
+            Control objSchC = OpenForm(objHdr, "Form 720 Page 4");
+            Find<Control>(objSchC, "txtGasolineGallon").Text = "800";
+            Func<string> strErrors = AnswerNextErrorList(false);
+            Find<UltraButton>(objSchC, "cmdSave").PerformClick();
+            frmHost.Enabled = true;
+            Assert.Contains("Select type of use", strErrors());
+            Assert.Null(Value("select gasoline_gallon from f720_schedulec"));
+
+            Find<UltraComboEditor>(objSchC, "cboGasolineTypeOfUse").Text = "2-OFF-HIGHWAY BUSINESS USE";
+            Find<UltraButton>(objSchC, "cmdSave").PerformClick();
+            Assert.Equal("2", Value("select gasoline_typeofuse_no from f720_schedulec"));
+            Assert.Equal("1200", Find<Control>(OpenForm(objHdr, "Form 6627"), "txtCrudeOilReceUsBarr").Text);
+            objSchC = OpenForm(objHdr, "Form 720 Page 4");
+            Assert.Equal("800", Find<Control>(objSchC, "txtGasolineGallon").Text);
+            Assert.Equal("2-OFF-HIGHWAY BUSINESS USE", Find<UltraComboEditor>(objSchC, "cboGasolineTypeOfUse").Text);
+        }
     }
 }
