@@ -304,7 +304,8 @@ namespace NorsaVo.Tests
             Assert.Contains("Select type of use", strErrors());
             Assert.Null(Value("select gasoline_gallon from f720_schedulec"));
 
-            Find<UltraComboEditor>(objSchC, "cboGasolineTypeOfUse").Text = "2-OFF-HIGHWAY BUSINESS USE";
+            UltraComboEditor cboTypeOfUse = Find<UltraComboEditor>(objSchC, "cboGasolineTypeOfUse");
+            cboTypeOfUse.SelectedItem = cboTypeOfUse.Items.Cast<Infragistics.Win.ValueListItem>().Single(objItem => objItem.DisplayText == "2-OFF-HIGHWAY BUSINESS USE");
             Find<UltraButton>(objSchC, "cmdSave").PerformClick();
             Assert.Equal("2", Value("select gasoline_typeofuse_no from f720_schedulec"));
             Assert.Equal("1200", Find<Control>(OpenForm(objHdr, "Form 6627"), "txtCrudeOilReceUsBarr").Text);
