@@ -200,9 +200,10 @@ namespace NorsaVo.BelvaLor
             UltraOptionSet rdoInput = input as UltraOptionSet;
             if (rdoInput != null && rdoInput.Items.Count == 0)
             {
-                // A Yes/No choice, as the option sets of these screens are designed.
+                // A Yes/No choice, as the option sets of these screens are designed, answered No.
                 rdoInput.Items.Add(new ValueListItem("1", "Yes"));
                 rdoInput.Items.Add(new ValueListItem("0", "No"));
+                rdoInput.CheckedIndex = 1;
             }
             host.Controls.Add(input);
         }

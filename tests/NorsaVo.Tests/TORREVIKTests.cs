@@ -313,5 +313,13 @@ namespace NorsaVo.Tests
             Assert.Equal("800", Find<Control>(objSchC, "txtGasolineGallon").Text);
             Assert.Equal("2-OFF-HIGHWAY BUSINESS USE", Find<UltraComboEditor>(objSchC, "cboGasolineTypeOfUse").Text);
         }
+
+        [Fact]
+        public void TheGeneralFormsOfPart043OpenFromTheHeader()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            Assert.IsType<NorsaVo.BelvaLor.AlreDor>(OpenForm(objHdr, "Form 843"));
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedMiscF8833>(OpenForm(objHdr, "8833"));
+        }
     }
 }
