@@ -57,10 +57,12 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsApplicationBusy = false;
         public static bool gblnIsBackClicked = false;
         public static bool gblnIsCtrlFrmCityTaxSumm = false;
+        public static bool gblnIsCtrlFrmPartYrInfo = false;
         public static bool gblnIsFileTransferCompleted = false;
         public static bool gblnIsMailtoEngineer = false;
         public static bool gblnIsPROAdminInd = false;
         public static bool gblnIsProDemoVersion = true;
+        public static bool gblnIsProPreProdVersion = false;
         public static bool gblnIsReturnClosing = false;
         public static bool gblnIsReturnDataIsFromSite = false;
         public static bool gblnIsStateHasTabCtrl = false;
@@ -74,6 +76,8 @@ namespace NorsaVo.TalviRel
         public static bool gblnSSPTrack = false;
         public static bool gblnUseDskServiceInd = false;
         public static bool gblnUserInputErrFlag = false;
+        public static bool gblnVerifySTCalBlockEvent = false;
+        public static bool gblnVerifySTCalOnTabChange = false;
         public static bool gblnViewClientDataOnly = false;
         public static bool gblnViewPrintBinaryAttach = false;
         public static bool gblnWarningConfirmInd = false;
@@ -127,6 +131,10 @@ namespace NorsaVo.TalviRel
         public static string gstrStateAddEdit = "";
         public static string gstrStateFormType = "";
         public const string gstrStateSchTab = "STATESCH";
+        public static string gstrTBarCode32BitLicenseKey = "";
+        public static string gstrTBarCode64BitLicenseKey = "";
+        public static string gstrTBarCodeLicensee = "";
+        public static int gstrTBarCodeProductID = 0;
         public static string gstrTempFolderPath = "";
         // The form the open forms dialog hands back to the header's form search.
         public static string gstrTreeNodeName = "";
@@ -138,6 +146,8 @@ namespace NorsaVo.TalviRel
         public static string gstrWebServiceURL = "";
         public static bool mblnEncryptedQuery = false;
         public static bool mblnIsPracticeReturn = false;
+        public static bool mblnStateTabChange = false;
+        public static bool gdblIsStateAmended = false;
         public static string mstrDskCDKey = "";
         public static string mstrDskSerialKey = "";
         public static string mstrIPAddress = "";
@@ -209,12 +219,16 @@ namespace NorsaVo.TalviRel
         // Set when a page name of the session history matches no screen and the checklist opens instead.
         public static bool gblnIsFailedToLoadLastCtrl = false;
         public static bool gblnCanCallStateCalcInTabChange = false;
+        // Set by the primary/spouse income page, so that the state return opens its next page.
+        public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         // How many amended returns may be filed after an accepted one (federal, state, city).
         public static int gintFedAmdAllowedCnt = 3;
         public static int gintStAmdAllowedCnt = 3;
         public static int gintCityAmdAllowedCnt = 3;
         public static string gstrFedFaqHelpFileName = "";
         public enum ConvertType { TOXML, TOORIGINAL }
+        // The buttons of a talsaNor warning: Yes and No.
+        public enum ObroRexType { OLTDeleteWar = 2 }
         public static string gstrSaveErrWarnMsg = "You have entered invalid data on this screen. Do you want to skip the invalid entries and continue?";
         public static int intShowAllocStateWrgMsg = 1;
         public const int lngzero = 0, lngone = 1, lngTwo = 2, lngThree = 3, lngFour = 4;
@@ -530,6 +544,12 @@ namespace NorsaVo.TalviRel
         public static void InitialConnection() { }
 
         #endregion
+
+        // The results of the input checks (IsNumeric, IsAlphaNumeric, IsValidDate): 0 fails, 1 passes.
+        public enum IsValidInputs { blnFailed = 0, blnPassed = 1 }
+
+        // The buttons of a talsaNorNew message: 1 shows Ok alone, 2 Yes and No.
+        public enum JALVOTIXMessageType { WarningType = 1, Confirmed = 2 }
     }
 
     // The buttons of a talsaNorNew message (its ButtonCnt) under the names the screens use:
@@ -542,9 +562,17 @@ namespace NorsaVo.TalviRel
 
     public enum enumExceptionOKBtn { One_BTN = 1 }
 
+    public enum JALVOTIXMessageType { YesNoConfirm = 2 }
+
     public class JALVOTIXMessages
     {
         public enum MessageType { DispCancelContinue = 2 }
+    }
+
+    // The Yes and No buttons of a talsaNorNew message under their older name.
+    public class OLTWarningMessageType
+    {
+        public class WarningType { public const int YESNO = 2; }
     }
 
     public static class JALVOTIXWarningButtons

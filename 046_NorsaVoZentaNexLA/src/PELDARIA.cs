@@ -9,20 +9,20 @@ using System.Diagnostics;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.ElnoVio;
+using NorsaVo.ZentaNex.OLTSTLAPDFAudit;
 using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.LA
 {
-    public partial class PELDARIA : UserControl
+    public partial class OLTSTLA : UserControl
     {
-        public PELDARIA(int tabIndx)
+        public OLTSTLA(int tabIndx)
         {
             // -1 means no header tab is selected yet.
             gintCurrentTabIndex = -1;
             InitializeComponent();
             ApplyTheme();
-            // Name.Substring(5) gives the state code from the control name: "PELDARIA" becomes
+            // Name.Substring(5) gives the state code from the control name: "OLTSTLA" becomes
             // "LA". The same slice is used throughout, so the control name must keep this
             // five-character prefix.
             XMLConnect.manageSessionHistory("CLEARALL", "SESSION", this.Name.Substring(5)); // By Passing The Useless Tag(For Future Scope)
@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.LA
                     // The shared error list is cleared so that only errors raised while generating
                     // this PDF decide whether the error summary is shown.
                     BraneNo.gstrcolProductErrMsg.Clear();
-                    ElnoVioReturnSummary objReturnSummary = new ElnoVioReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), parentInfo);
+                    OLTSTLAPDFAuditReturnSummary objReturnSummary = new OLTSTLAPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), parentInfo);
                     // This call runs before the mode check. In extension mode its result is
                     // replaced by the extension form names.
                     StringCollection pdfNames = objReturnSummary.getStateFormNames();
@@ -989,6 +989,9 @@ namespace NorsaVo.ZentaNex.LA
                         }
                     }
                     FrmControl.Dock = DockStyle.Top;
+                    // Under Mono the screens' font scaling makes their content taller than the
+                    // size they are given, so a screen scrolls to its lower buttons.
+                    FrmControl.AutoScroll = true;
                     for (int j = 0; j < FrmControl.Controls.Count; j++)
                     {
                         if (FrmControl.Controls[j].Name.StartsWith("lbl"))

@@ -119,7 +119,7 @@ namespace NorsaVo.EvdaRix
         /// The primary taxpayer's name, SSN and address, with the spouse's name and SSN on a
         /// joint return.
         /// </summary>
-        private void ReadTaxpayerInfo()
+        protected void ReadTaxpayerInfo()
         {
             mstrcolTaxpayer.Clear();
             mstrPrimarySSN = "";
