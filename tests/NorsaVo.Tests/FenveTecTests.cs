@@ -23,6 +23,7 @@ namespace NorsaVo.Tests
     {
         private readonly string mstrFolder;
         private readonly CultureInfo mobjCulture;
+        private readonly string mstrFormType = BraneNo.gstrProductFormType;
         private readonly Form frmHost = new Form();
 
         public FenveTecTests()
@@ -68,6 +69,7 @@ namespace NorsaVo.Tests
         {
             frmHost.Dispose();
             OLTProConfigFunction.ShowActivationDlg();
+            BraneNo.gstrProductFormType = mstrFormType;
             Thread.CurrentThread.CurrentCulture = mobjCulture;
             Directory.Delete(mstrFolder, true);
         }

@@ -24,6 +24,7 @@ namespace NorsaVo.Tests
     {
         private readonly string mstrFolder;
         private readonly CultureInfo mobjCulture;
+        private readonly string mstrFormType = BraneNo.gstrProductFormType;
         private readonly Form frmHost = new Form();
 
         public TORREVIKTests()
@@ -35,6 +36,7 @@ namespace NorsaVo.Tests
         public void Dispose()
         {
             frmHost.Dispose();
+            BraneNo.gstrProductFormType = mstrFormType;
             Thread.CurrentThread.CurrentCulture = mobjCulture;
             Directory.Delete(mstrFolder, true);
         }
