@@ -558,6 +558,10 @@ namespace NorsaVo.TalviRel
 
     public enum enumMessageType { YesOption = 2 }
 
+    public enum WarningFormType { WarningOKCancelButtons = 2 }
+
+    public enum enumExceptionOKBtn { One_BTN = 1 }
+
     public enum JALVOTIXMessageType { YesNoConfirm = 2 }
 
     public class JALVOTIXMessages
