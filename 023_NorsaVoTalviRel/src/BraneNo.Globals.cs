@@ -128,6 +128,8 @@ namespace NorsaVo.TalviRel
         public static string gstrStateFormType = "";
         public const string gstrStateSchTab = "STATESCH";
         public static string gstrTempFolderPath = "";
+        // The form the open forms dialog hands back to the header's form search.
+        public static string gstrTreeNodeName = "";
         public static string gstrUniqueMasterDBRefString = "";
         public static string gstrUploadWebServiceURL = "";
         public static string gstrVELDADORBankNewName = "";
@@ -535,6 +537,10 @@ namespace NorsaVo.TalviRel
     public enum MessageType { Message = 1, WarningWithMessage = 2 }
 
     public enum enumMessageType { YesOption = 2 }
+
+    public enum WarningFormType { WarningOKCancelButtons = 2 }
+
+    public enum enumExceptionOKBtn { One_BTN = 1 }
 
     public class JALVOTIXMessages
     {

@@ -16,6 +16,9 @@ namespace NorsaVo.TalviRel
     {
         public string SelectCode = "";
         public string SelectMainBusi = "";
+        // The sub-activity and the product or service of the code; this dialog does not ask them.
+        public string SelectSubBusi = "";
+        public string SelectBusiActivity = "";
         private readonly UltraTextEditor txtBusinessCode = new UltraTextEditor();
         private readonly UltraTextEditor txtBusinessDesc = new UltraTextEditor();
 

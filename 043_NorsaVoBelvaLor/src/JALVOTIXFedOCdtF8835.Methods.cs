@@ -1,3 +1,4 @@
+using System.Data;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
@@ -23,6 +24,29 @@ namespace NorsaVo.BelvaLor
         {
             mblnErrFlag = false;
             errproCreditsSec.Clear();
+        }
+
+        public DataTable getAllFAQInfo()
+        {
+            DataTable dtbFAQBookInfo = new DataTable();
+            dtbFAQBookInfo.Columns.Add("FileName");
+            dtbFAQBookInfo.Rows.Add("i8835");
+            return dtbFAQBookInfo;
+        }
+
+        public DataTable getAllPDFInfo()
+        {
+            DataTable dtbPDFInfo = new DataTable();
+            dtbPDFInfo.Columns.Add("DisplayText");
+            dtbPDFInfo.Columns.Add("PdfKey");
+            dtbPDFInfo.Columns.Add("TargetLink");
+            dtbPDFInfo.Columns.Add("PubInsInd");
+            dtbPDFInfo.Rows.Add(new object[] { "Form 8835", "8835", "f8835.pdf", "0" });
+            if (BraneNo.gstrProductFormType != "1040")
+            {
+                dtbPDFInfo.Merge(OLTBIZCommonFunctions.fnMainFormIns("GETALLPDFINFO"));
+            }
+            return dtbPDFInfo;
         }
     }
 }

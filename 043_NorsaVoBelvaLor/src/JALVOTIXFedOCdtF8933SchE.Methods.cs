@@ -87,5 +87,20 @@ namespace NorsaVo.BelvaLor
             CalculateRefundMeter();
             BraneNo.gblnUserInputErrFlag = false;
         }
+
+        public DataTable getAllPDFInfo()
+        {
+            DataTable dtbPDFInfo = new DataTable();
+            dtbPDFInfo.Columns.Add("DisplayText");
+            dtbPDFInfo.Columns.Add("PdfKey");
+            dtbPDFInfo.Columns.Add("TargetLink");
+            dtbPDFInfo.Columns.Add("PubInsInd");
+            dtbPDFInfo.Rows.Add(new object[] { "8933SCHE", "8933SCHE", "f8933se.pdf", "0" });
+            if (BraneNo.gstrProductFormType != "1040")
+            {
+                dtbPDFInfo.Merge(OLTBIZCommonFunctions.fnMainFormIns("GETALLPDFINFO"));
+            }
+            return dtbPDFInfo;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using NorsaVo.FenleTix;
+using static NorsaVo.FenleTix.ObteTroCommonCalculation;
 using NorsaVo.TalviRel;
 using System;
 using System.Data;

@@ -6,19 +6,9 @@ using Infragistics.Win.UltraWinTabControl;
 using SD = System.Drawing;
 
 using NorsaVo.TalviRel;
-using static NorsaVo.TalviRel.JALVOTIXDataFunctions;
 using static NorsaVo.TalviRel.BraneNo;
 using static NorsaVo.TalviRel.OLTBIZCommonFunctions;
-using static NorsaVo.BelvaLor.JALVOTIXCommonFunctions;
-using static NorsaVo.BelvaLor.JALVOTIXSchedKCDT;
-using static NorsaVo.BelvaLor.JALVOTIXSchedLCDT;
-using static NorsaVo.BelvaLor.JALVOTIXEditLogic;
 using static NorsaVo.FenleTix.ObteTroCommonCalculation;
-using static NorsaVo.BelvaLor.ObroRex8582CRSchedLogic;
-using static NorsaVo.BelvaLor.JALVOTIXTimberFunctions;
-using static NorsaVo.BelvaLor.JALVOTIXSchCFunctions;
-using static NorsaVo.BelvaLor.JALVOTIXTemplateCalculations;
-using static NorsaVo.BelvaLor.JALVOTIXGenPortfolioTaxCalCCorp;
 
 
 namespace NorsaVo.TelriLin

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using System.Data.OleDb;
 using NorsaVo.BelvaLor;
-using TelriLinRes;
 
 namespace NorsaVo.TelriLin
 {
@@ -172,7 +171,7 @@ namespace NorsaVo.TelriLin
 			txtF1120HReltformIntrest.AutoSize = false;
 			txtF1120HReltformIntrest.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
 			appearance118.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance118.Image = global::TelriLinRes.TelriLinRes.ow;
+			appearance118.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorButton7.Appearance = appearance118;
 			editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton7.Tag = "INTDED";
@@ -222,7 +221,7 @@ namespace NorsaVo.TelriLin
 			txtF1120HPmtEstimatTax.Appearance = appearance113;
 			txtF1120HPmtEstimatTax.AutoSize = false;
 			txtF1120HPmtEstimatTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-			appearance116.Image = global::TelriLinRes.TelriLinRes.scratchpad;
+			appearance116.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton34.Appearance = appearance116;
 			editorButton34.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton34.Key = "SCRATCH";
@@ -264,7 +263,7 @@ namespace NorsaVo.TelriLin
 			txtF1120HVehiclCredt8834.Appearance = appearance112;
 			txtF1120HVehiclCredt8834.AutoSize = false;
 			txtF1120HVehiclCredt8834.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-			appearance120.Image = global::TelriLinRes.TelriLinRes.scratchpad;
+			appearance120.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton36.Appearance = appearance120;
 			editorButton36.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton36.Key = "SCRATCH";
@@ -306,7 +305,7 @@ namespace NorsaVo.TelriLin
 			txtF1120HHouseCredit8611.Appearance = appearance121;
 			txtF1120HHouseCredit8611.AutoSize = false;
 			txtF1120HHouseCredit8611.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-			appearance123.Image = global::TelriLinRes.TelriLinRes.scratchpad;
+			appearance123.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton37.Appearance = appearance123;
 			editorButton37.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton37.Key = "SCRATCH";
@@ -348,7 +347,7 @@ namespace NorsaVo.TelriLin
 			txtF1120HPmtOvrpayCrdit.Appearance = appearance115;
 			txtF1120HPmtOvrpayCrdit.AutoSize = false;
 			txtF1120HPmtOvrpayCrdit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-			appearance127.Image = global::TelriLinRes.TelriLinRes.scratchpad;
+			appearance127.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton39.Appearance = appearance127;
 			editorButton39.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton39.Key = "SCRATCH";
@@ -390,7 +389,7 @@ namespace NorsaVo.TelriLin
 			txtF1120HIntrest.Appearance = appearance111;
 			txtF1120HIntrest.AutoSize = false;
 			txtF1120HIntrest.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-			appearance109.Image = global::TelriLinRes.TelriLinRes.scratchpad;
+			appearance109.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton41.Appearance = appearance109;
 			editorButton41.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton41.Key = "SCRATCH";
@@ -433,7 +432,7 @@ namespace NorsaVo.TelriLin
 			txtF1120HDeprectnFrm4562.AutoSize = false;
 			txtF1120HDeprectnFrm4562.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
 			appearance128.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance128.Image = global::TelriLinRes.TelriLinRes.ow;
+			appearance128.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorButton49.Appearance = appearance128;
 			editorButton49.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton49.Tag = "1120H#Depreciation#f1120h_return#f1120h_deprectn_frm_4562#1001";
@@ -678,7 +677,7 @@ namespace NorsaVo.TelriLin
 			txtF1120HReltformTaxLicen.AutoSize = false;
 			txtF1120HReltformTaxLicen.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
 			appearance87.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance87.Image = global::TelriLinRes.TelriLinRes.ow;
+			appearance87.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorButton21.Appearance = appearance87;
 			editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton21.Tag = "TAXANDLIC";

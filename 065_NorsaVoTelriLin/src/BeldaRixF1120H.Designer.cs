@@ -23,67 +23,6 @@ namespace NorsaVo.TelriLin
 	public partial class BeldaRixF1120H : NorriLor
 	{
 
-		private CheckBox chkF1120HTimeshrAsocInd;
-		private CheckBox chkF1120HRestatAsocInd;
-		private CheckBox chkF1120HManageAsocInd;
-		private UltraMaskedEdit txtF1120HIntRecvAccrued;
-		private UltraMaskedEdit txtF11020HAsocTotExpndtu;
-		private UltraMaskedEdit txtF1120HTot90PerExpndtu;
-		private UltraMaskedEdit txtF1102HTotExemFunIncm;
-		private UltraMaskedEdit txtF1120HGrossDividends;
-		private UltraMaskedEdit lblF1120HOtherInterst;
-		private UltraMaskedEdit txtF1120HReltformInterst;
-		private UltraMaskedEdit txtF1120HGrossTaxInterst;
-		private UltraMaskedEdit txtF1120HReltfrmGrosRent;
-		private UltraMaskedEdit txtF1120HGrossRent;
-		private UltraMaskedEdit txtF1120HGrossRents;
-		private UltraMaskedEdit txtF1120HRecv1065GrosRoyl;
-		private UltraMaskedEdit txtF1120HGrossRoyalty;
-		private UltraMaskedEdit txtF1120HGrossRoyalties;
-		private UltraMaskedEdit lblF1120HOtherOtherIncom;
-		private UltraMaskedEdit txtF1120HReltfrmOthrIncm;
-		private UltraMaskedEdit txtF1120HGrossNetgainLos;
-		private UltraMaskedEdit txtF1120HGrossOthrIncome;
-		private UltraMaskedEdit txtF1120HGrossCapNetInc;
-		private UltraMaskedEdit txtF1120HEmplymentCrdit;
-		private UltraMaskedEdit txtF1120HReltfrmEmpCredt;
-		private UltraMaskedEdit txtF1120HDedSalarsWage;
-		private UltraMaskedEdit txtF1120HDedRepairMaint;
-		private UltraMaskedEdit txtF1120HReltfrmRpairMant;
-		private UltraMaskedEdit txtF1120HRepairMaint;
-		private UltraMaskedEdit txtF1120HDedRents;
-		private UltraMaskedEdit txtF1120HReltformRents;
-		private UltraMaskedEdit txtF1120HRents;
-		private UltraMaskedEdit txtF1120HReltformTaxLicen;
-		private UltraMaskedEdit txtF1120HDedTaxeLicens;
-		private UltraMaskedEdit txtF1120HTaxLicens;
-		private UltraMaskedEdit txtF1120HDedDeprciation;
-		private UltraMaskedEdit txtF1120HReltformDeprcatn;
-		private UltraMaskedEdit txtF1120HDedInterest;
-		private UltraMaskedEdit txtF1120HReltformIntrest;
-		private UltraMaskedEdit txtF1120HIntrest;
-		private UltraMaskedEdit txtF1120HDeprectnFrm4562;
-		private UltraMaskedEdit lblF1120HOthersOthrDeduc;
-		private UltraMaskedEdit txtF1120HReltformOthrDed;
-		private UltraMaskedEdit txtF1120HDedOthrDeduct;
-		private UltraMaskedEdit txtF1120HPmtTaxCredit;
-		private Label lblF1120HPmtEstimatTax;
-		private Label lblF1120HPmtOvrpayCrdit;
-		private UltraMaskedEdit txtF1120HPmtEstimatTax;
-		private UltraMaskedEdit txtF1120HPmtOvrpayCrdit;
-		private UltraMaskedEdit txtF1120HPmtFedralTax;
-		private UltraMaskedEdit txtF1120HPmtTaxPaid;
-		private UltraMaskedEdit txtF1120HPmtTaxDepsit;
-		private UltraMaskedEdit txtF1120HPmtTotalTax;
-		private UltraMaskedEdit txtF1120HPmtElrevanRefund;
-		private UltraMaskedEdit txtF1120HPmtEstimatedTax;
-		private Label lblNxtyrEstTaxPay;
-		private UltraMaskedEdit txtF1120HMarketCredt8874;
-		private UltraMaskedEdit txtF1120HVehiclCredt8834;
-		private UltraMaskedEdit txtF1120HHouseCredit8611;
-		private UltraMaskedEdit txtF1120HPmtAmountOwed;
-		private UltraMaskedEdit txtF1120HPmtOverpayment;
-		private UltraMaskedEdit txtF1120HElectivPayElrevan;
 
 		void IntializeControls()
 		{
@@ -200,7 +139,6 @@ namespace NorsaVo.TelriLin
 
 		}
 		
-		private bool mblnErrFlag;
 
 		void ResetAllErrProMsgs()
 		{

@@ -367,7 +367,7 @@ namespace NorsaVo.TelriLin
                 else if (BraneNo.gblnViewClientDataOnly && !blnIsPrepared)
                 {
                     string message = "You have not filed this form / schedule. So you can not view";
-                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", message.Trim(), TalviRel.frmMsgBox.messageIconType.Information);
+                    talsaNorNew talsaNorNew = new talsaNorNew("Warning", message.Trim(), (int)TalviRel.talsaNorNew.FormButtonInfo.OKBUTTON);
                     talsaNorNew.ShowDialog();
                 }
             }
@@ -394,7 +394,7 @@ namespace NorsaVo.TelriLin
         {
             if (OLTBIZCommonFunctions.strF1120ReturnTypeInd == "2")
             {
-                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form Schedule C?", TalviRel.frmMsgBox.messageIconType.Question);
+                talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form Schedule C?", (int)TalviRel.talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -457,7 +457,7 @@ namespace NorsaVo.TelriLin
                         {
                             TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Delete Confirmation",
                                 "Are you sure you want to cancel the override entry for this line.?",
-                                TalviRel.frmMsgBox.messageIconType.Question);
+                                (int)TalviRel.talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             talsaNorNew.ShowDialog();
                             if (TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
@@ -510,7 +510,7 @@ namespace NorsaVo.TelriLin
             else
             {
                 string message = "You have not filed " + llblTemp.Text.Trim() + ". So you can not view";
-                talsaNorNew talsaNorNew = new talsaNorNew("Warning", message.Trim(), TalviRel.frmMsgBox.messageIconType.Information);
+                talsaNorNew talsaNorNew = new talsaNorNew("Warning", message.Trim(), (int)TalviRel.talsaNorNew.FormButtonInfo.OKBUTTON);
                 talsaNorNew.ShowDialog();
             }
         }

@@ -355,7 +355,7 @@ namespace NorsaVo.TelriLin
                         }
                         if (dtblForDelInfo.Rows.Count > 0)
                         { 
-                        talsaNorNew sfrmWar = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)JALVOTIXWarningButtonSets.WarningOKCancel);
+                        talsaNorNew sfrmWar = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                         sfrmWar.ShowDialog();
                         if (BraneNo.gblnWarningConfirmInd)
                         {
@@ -440,7 +440,7 @@ namespace NorsaVo.TelriLin
             else
             {
                 string strMsg = "You have not filed " + lnkLabel.Text.Trim() + ". So you can not view";
-                talsaNorNew frm = new talsaNorNew("Warning", strMsg.Trim(), (int)(JALVOTIXWarningButtonSets.WarningOK));
+                talsaNorNew frm = new talsaNorNew("Warning", strMsg.Trim(), (int)(talsaNorNew.FormButtonInfo.OKBUTTON));
                 frm.ShowDialog();
             }
 

@@ -7,7 +7,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.AppStyling;
 using Infragistics.Win.Misc;
 
 namespace NorsaVo.TelriLin

@@ -90,7 +90,7 @@ namespace NorsaVo.TelriLin
 			this.txtF1120LAddntxSec197F.Appearance = appearance61;
 			this.txtF1120LAddntxSec197F.AutoSize = false;
 			this.txtF1120LAddntxSec197F.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance62.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+			appearance62.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorbutton3.Appearance = appearance62;
 			editorbutton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorbutton3.Key = "SCRATCH";
@@ -140,7 +140,7 @@ namespace NorsaVo.TelriLin
 			this.txtF1120LTaxAdjF8978.AutoSize = false;
 			this.txtF1120LTaxAdjF8978.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance69.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance69.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.ow;
+			appearance69.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorbutton4.Appearance = appearance69;
 			editorbutton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorbutton4.Tag = "1120L Schedule K#1c Tax adjustment from Form 8978#f1120l_schK#f1120l_tax_adj_f8978" +
@@ -291,7 +291,7 @@ namespace NorsaVo.TelriLin
 			this.txtF1120LAlterMinTaxElrevan.AutoSize = false;
 			this.txtF1120LAlterMinTaxElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance73.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance73.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.ow;
+			appearance73.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorbutton5.Appearance = appearance73;
 			editorbutton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorbutton5.Tag = "1120L Schedule K#3 Corporate alternative minimum tax from Form 4626, Part II, line" +
@@ -360,7 +360,7 @@ namespace NorsaVo.TelriLin
 			this.txtF1120LIncTaxF8621.AutoSize = false;
 			this.txtF1120LIncTaxF8621.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance77.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance77.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.ow;
+			appearance77.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorbutton6.Appearance = appearance77;
 			editorbutton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorbutton6.Tag = "1120L Schedule K#1b Section 1291 tax from Form 8621#f1120l_schK#f1120L_inc_tax_f8" +
@@ -455,7 +455,7 @@ namespace NorsaVo.TelriLin
 			this.txtF1120LBaseEroMinTaxElrevan.AutoSize = false;
 			this.txtF1120LBaseEroMinTaxElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance81.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance81.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.ow;
+			appearance81.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorbutton7.Appearance = appearance81;
 			editorbutton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorbutton7.Tag = "1120L Schedule K#1e Base erosion minimum tax#f1120l_schK#f1120l_base_ero_min_tax_" +
@@ -497,7 +497,7 @@ namespace NorsaVo.TelriLin
 			this.txtF1120LAlterMinTaxElrevanTmp.Appearance = appearance83;
 			this.txtF1120LAlterMinTaxElrevanTmp.AutoSize = false;
 			this.txtF1120LAlterMinTaxElrevanTmp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance84.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+			appearance84.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorbutton8.Appearance = appearance84;
 			editorbutton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorbutton8.Key = "SCRATCH";
@@ -539,7 +539,7 @@ namespace NorsaVo.TelriLin
 			this.txtF1120LAlterMinTaxAmtold.Appearance = appearance86;
 			this.txtF1120LAlterMinTaxAmtold.AutoSize = false;
 			this.txtF1120LAlterMinTaxAmtold.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance87.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+			appearance87.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorbutton9.Appearance = appearance87;
 			editorbutton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorbutton9.Key = "SCRATCH";
@@ -609,7 +609,7 @@ namespace NorsaVo.TelriLin
 			this.txtF1120LTaxExemptInterst.AutoSize = false;
 			this.txtF1120LTaxExemptInterst.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance90.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance90.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.ow;
+			appearance90.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorbutton11.Appearance = appearance90;
 			editorbutton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorbutton11.Tag = "1120L Schedule J#2d Tax-exempt interest#f1120l_schJ#f1120l_tax_exempt_interst#1" +
@@ -653,7 +653,7 @@ namespace NorsaVo.TelriLin
 			this.txtF1120LDivReceivdDedct.AutoSize = false;
 			this.txtF1120LDivReceivdDedct.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance93.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance93.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.ow;
+			appearance93.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorbutton12.Appearance = appearance93;
 			editorbutton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorbutton12.Tag = "1120L Schedule J#2c Dividends-received deduction#f1120l_schJ#f1120l_div_receivd" +
@@ -697,7 +697,7 @@ namespace NorsaVo.TelriLin
 			this.txtF1120LSmallInsCompDed.AutoSize = false;
 			this.txtF1120LSmallInsCompDed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance96.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance96.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.ow;
+			appearance96.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorbutton13.Appearance = appearance96;
 			editorbutton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorbutton13.Tag = "1120L Schedule J#2b Small life insurance company deduction#f1120l_schJ#f1120l_sm" +

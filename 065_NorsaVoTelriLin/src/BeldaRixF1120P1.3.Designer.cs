@@ -1,7 +1,6 @@
 using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 using Infragistics.Win;
-using Infragistics.Win.Layout;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using System.Windows.Forms;

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 
-using Infragistics.Win.Layout;
 
 namespace NorsaVo.TelriLin
 {
@@ -124,7 +123,7 @@ namespace NorsaVo.TelriLin
             this.txtIntDedFrmRecetot.AutoSize = false;
             this.txtIntDedFrmRecetot.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance17.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance17.Image = global::TelriLinRes.ow;
+            appearance17.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton3.Appearance = appearance17;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton3.Tag = "INTDED";
@@ -169,7 +168,7 @@ namespace NorsaVo.TelriLin
             this.txtTaxLicenseFrmTot.AutoSize = false;
             this.txtTaxLicenseFrmTot.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance21.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance21.Image = global::TelriLinRes.ow;
+            appearance21.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton2.Appearance = appearance21;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton2.Tag = "TAXANDLIC";
@@ -213,7 +212,7 @@ namespace NorsaVo.TelriLin
             this.txtRentDedFrmschf.AutoSize = false;
             this.txtRentDedFrmschf.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance25.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance25.Image = global::TelriLinRes.ow;
+            appearance25.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton1.Appearance = appearance25;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton1.Tag = "1120#Rents#ccorp_return#rent_ded_frmschf#1001";
@@ -258,7 +257,7 @@ namespace NorsaVo.TelriLin
             this.txtRepairMaintFrmschf.AutoSize = false;
             this.txtRepairMaintFrmschf.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance29.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance29.Image = global::TelriLinRes.ow;
+            appearance29.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton4.Appearance = appearance29;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton4.Tag = "1120#Repairs and maintenance#ccorp_return#repair_maint_frmschf#1001";
@@ -302,7 +301,7 @@ namespace NorsaVo.TelriLin
             this.txtSalWagesFrmSchf.AutoSize = false;
             this.txtSalWagesFrmSchf.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance33.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance33.Image = global::TelriLinRes.ow;
+            appearance33.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton5.Appearance = appearance33;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton5.Tag = "1120#Salaries and wages#ccorp_return#sal_wages_frmschf#1001";
@@ -347,7 +346,7 @@ namespace NorsaVo.TelriLin
             this.txtGrossSalesFrmschf.AutoSize = false;
             this.txtGrossSalesFrmschf.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance37.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance37.Image = global::TelriLinRes.ow;
+            appearance37.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton9.Appearance = appearance37;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton9.Tag = "GROSSSALES";
@@ -391,7 +390,7 @@ namespace NorsaVo.TelriLin
             this.txtIntIncFrmRecetot.AutoSize = false;
             this.txtIntIncFrmRecetot.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance41.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance41.Image = global::TelriLinRes.ow;
+            appearance41.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton12.Appearance = appearance41;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton12.Tag = "INTEREST";
@@ -435,7 +434,7 @@ namespace NorsaVo.TelriLin
             this.txtGrossRentFrmRecetot.AutoSize = false;
             this.txtGrossRentFrmRecetot.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance45.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance45.Image = global::TelriLinRes.ow;
+            appearance45.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton11.Appearance = appearance45;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton11.Tag = "GROSSRENTS";
@@ -477,7 +476,7 @@ namespace NorsaVo.TelriLin
             this.txtGrossRentFrmInp.Appearance = appearance47;
             this.txtGrossRentFrmInp.AutoSize = false;
             this.txtGrossRentFrmInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance8.Image = global::TelriLinRes.scratchpad;
+            appearance8.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton13.Appearance = appearance8;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton13.Key = "SCRATCH";
@@ -520,7 +519,7 @@ namespace NorsaVo.TelriLin
             this.txtGrossRoyalFrmRece1065.AutoSize = false;
             this.txtGrossRoyalFrmRece1065.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance50.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance50.Image = global::TelriLinRes.ow;
+            appearance50.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton16.Appearance = appearance50;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton16.Tag = "1120#Gross royalties from 1065 received k-1#ccorp_return#gross_royal_frm_rece1065#1001";
@@ -562,7 +561,7 @@ namespace NorsaVo.TelriLin
             this.txtGrossRoyaltyInp.Appearance = appearance52;
             this.txtGrossRoyaltyInp.AutoSize = false;
             this.txtGrossRoyaltyInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance10.Image = global::TelriLinRes.scratchpad;
+            appearance10.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton15.Appearance = appearance10;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton15.Key = "SCRATCH";
@@ -605,7 +604,7 @@ namespace NorsaVo.TelriLin
             this.txtEstTaxPenalty.AutoSize = false;
             this.txtEstTaxPenalty.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance56.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance56.Image = global::TelriLinRes.ow;
+            appearance56.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton21.Appearance = appearance56;
             editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             this.txtEstTaxPenalty.ButtonsRight.Add(editorButton21);
@@ -648,7 +647,7 @@ namespace NorsaVo.TelriLin
             this.txtTotPaymntsRefCrdts.AutoSize = false;
             this.txtTotPaymntsRefCrdts.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance60.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-            appearance60.Image = global::TelriLinRes.ow;
+            appearance60.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
             editorButton10.Appearance = appearance60;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton10.Tag = "1120#Total payments and credits (Schedule J, line 23)#ccorp_return#tot_paymnts_ref_crdts#1001";

@@ -11,7 +11,6 @@ using NorsaVo.TalviRel;
 using NorsaVo.BelvaLor;
 
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;

@@ -486,7 +486,7 @@ namespace NorsaVo.TelriLin
 			this.txtEmpBenPgmsInp.Appearance = appearance2;
 			this.txtEmpBenPgmsInp.AutoSize = false;
 			this.txtEmpBenPgmsInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-			appearance30.Image = global::TelriLinRes.scratchpad;
+			appearance30.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButtonEmpBenPgmsEditOPtions.Appearance = appearance30;
 			editorButtonEmpBenPgmsEditOPtions.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ListItem;
 			editorButtonEmpBenPgmsEditOPtions.Key = "SCRATCH";
@@ -532,7 +532,7 @@ namespace NorsaVo.TelriLin
 			this.txtPensProfShareInp.Appearance = appearance31;
 			this.txtPensProfShareInp.AutoSize = false;
 			this.txtPensProfShareInp.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-			appearance36.Image = global::TelriLinRes.scratchpad;
+			appearance36.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButtonPensProfEditOptions.Appearance = appearance36;
 			editorButtonPensProfEditOptions.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ListItem;
 			editorButtonPensProfEditOptions.Key = "SCRATCH";
@@ -622,7 +622,7 @@ namespace NorsaVo.TelriLin
 			this.txtCapitalGain.AutoSize = false;
 			this.txtCapitalGain.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
 			appearance21.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(168)))), ((int)(((byte)(193)))));
-			appearance21.Image = global::TelriLinRes.ow;
+			appearance21.Image = global::NorsaVo.TelriLin.TelriLinRes.ow;
 			editorButtonCapitalGain.Appearance = appearance21;
 			editorButtonCapitalGain.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ListItem;
 			editorButtonCapitalGain.Tag = "1120#Capital gain net income#ccorp_return#capgain_netinc#1001";
@@ -790,7 +790,7 @@ namespace NorsaVo.TelriLin
 			this.txtNxtyrEstTaxPay.Appearance = appearance51;
 			this.txtNxtyrEstTaxPay.AutoSize = false;
 			this.txtNxtyrEstTaxPay.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-			appearance40.Image = global::TelriLinRes.scratchpad;
+			appearance40.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButtonMealsAndEnterpriseZones.Appearance = appearance40;
 			editorButtonMealsAndEnterpriseZones.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ListItem;
 			editorButtonMealsAndEnterpriseZones.Key = "SCRATCH";

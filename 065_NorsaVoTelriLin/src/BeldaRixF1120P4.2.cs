@@ -492,7 +492,7 @@ namespace NorsaVo.TelriLin
 
         private void llblPickList_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            jalriFenCorpBusinessCodeInfo jalriFenCorpBusinessCodeInfo1 = new jalriFenCorpBusinessCodeInfo(txtSchkBusiActivityCode.Text);
+            jalriFenBusinessCodeInfo jalriFenCorpBusinessCodeInfo1 = new jalriFenBusinessCodeInfo(txtSchkBusiActivityCode.Text);
             jalriFenCorpBusinessCodeInfo1.ShowDialog();
 
             if (jalriFenCorpBusinessCodeInfo1.SelectCode.ToString() != "")

@@ -78,7 +78,7 @@ namespace NorsaVo.TelriLin
                  else if (BraneNo.gblnViewClientDataOnly == true && blnViewClientDataOnly == false)
                  {
                      string strWarningMsg = "You have not filed this form / schedule. So you can not view";
-                     talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", strWarningMsg.Trim(), (int)BraneNo.ENWarningButtons.EnJALVOTIXOk);
+                     talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", strWarningMsg.Trim(), (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                      objtalsaNorNew.ShowDialog();
                  }
 
@@ -204,7 +204,7 @@ namespace NorsaVo.TelriLin
                          {
                              talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation",
                                  "Are you sure you want to cancel the override entry for this line.?",
-                                 (int)BraneNo.ENWarningButtons.EnJALVOTIXYesNo);
+                                 (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                              objtalsaNorNew.ShowDialog();
 
                              // Deletion and recalculation happen only when the user confirms with
@@ -341,7 +341,7 @@ namespace NorsaVo.TelriLin
              {
                  // The link's own text names the form in the warning.
                  string strWarningMsg = "You have not filed " + objSender.Text.Trim() + ". So you can not view";
-                 talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", strWarningMsg.Trim(), (int)BraneNo.ENWarningButtons.EnJALVOTIXOk);
+                 talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", strWarningMsg.Trim(), (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                  objtalsaNorNew.ShowDialog();
              }
          }

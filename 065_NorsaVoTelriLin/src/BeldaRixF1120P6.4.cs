@@ -158,8 +158,8 @@ namespace NorsaVo.TelriLin
                     strReturnType = "1120C Page 5";
                 else
                     strReturnType = "1120 Page 6";
-                jalriFenCorpMultiElrevanEntry objCorpMultiElrevanEntry =
-                    new jalriFenCorpMultiElrevanEntry(strTagValue, strReturnType.ToString(), "1001");
+                frmBeldaRixMultipleEntry objCorpMultiElrevanEntry =
+                    new frmBeldaRixMultipleEntry(strTagValue, strReturnType.ToString(), "1001");
                 objCorpMultiElrevanEntry.ShowDialog();
 
                 // Recalculate and reload only when the dialog reports a change, so cancelling

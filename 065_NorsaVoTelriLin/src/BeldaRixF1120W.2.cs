@@ -43,7 +43,7 @@ namespace NorsaVo.TelriLin
             ApplyTheme();
 
             //PreDefined Context Menu
-            OLTPreDefinedContextMenu();
+            JALVOTIXPreDefinedContextMenu();
 
             //Bug# 31937 PBI# 32686: size of form is set based on the continuation lines
             gbxForm1120W.Size = new System.Drawing.Size(644, 1150);
@@ -61,24 +61,24 @@ namespace NorsaVo.TelriLin
             // a missing item is skipped without throwing. If tempPreContextMenu is reused between
             // screens, constructing the screen again adds a second handler to these items.
             if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler( OLTResetScreen_ContextMenu);
+                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler( JALVOTIXResetScreen_ContextMenu);
 
             if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler( OLTDeleteScreen_ContextMenu);
+                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler( JALVOTIXDeleteScreen_ContextMenu);
 
             if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
-                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler( OLTSaveButton_ContextMenu);
+                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler( JALVOTIXSaveButton_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("doOverrideToolStripMenuItem"))
-                this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler( OLTDoOveride_ContextMenu);
+                this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler( JALVOTIXDoOveride_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("undoOverrideScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler( OLTUndoOverride_ContextMenu);
+                this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler( JALVOTIXUndoOverride_ContextMenu);
 
             //to add scratchpad event for context menu
             if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(OLTScratchpad_ContextMenu);
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             //Save button, PBI# 34323
-            UltraButton cmdGenSave = objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton cmdGenSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdGenSave.Click += new System.EventHandler(this.cmdSave_Click);
             cmdGenSave.Name = "cmdSave";
             // Places the save button flush with the bottom of the group box and 15 pixels in from
@@ -233,50 +233,50 @@ namespace NorsaVo.TelriLin
             label79.TabStop = false;
 
             //Changing the Tool tip text to the lables (A, B, C, D)...
-            ttmForm1120WInfo.SetUltraToolTip(txtF1120WTaxShwnPrevyrRet, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtF1120WTaxShwnPrevyrRet)));
+            ttmForm1120WInfo.SetUltraToolTip(txtF1120WTaxShwnPrevyrRet, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtF1120WTaxShwnPrevyrRet)));
             // Each tooltip is read back, passed through OLTTaxYearLabel and set again, so the
             // column placeholders in the designer text become tax-year text at run time. Running
             // this a second time would feed already converted text back in.
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Aa, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Aa)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Ab, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Ab)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Ac, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Ac)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Ad, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Ad)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Aa, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Aa)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Ab, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Ab)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Ac, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Ac)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Ad, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Ad)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Ba, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Ba)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Bb, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Bb)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Bc, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Bc)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Bd, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Bd)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Ba, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Ba)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Bb, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Bb)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Bc, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Bc)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Bd, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Bd)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Ca, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Ca)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Cb, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Cb)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Cc, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Cc)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Cd, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Cd)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Ca, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Ca)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Cb, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Cb)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Cc, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Cc)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Cd, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Cd)));
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncCurryrCola, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncCurryrCola)));//Bug 29446: Only Tooltib change
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncCurryrColb, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncCurryrColb)));//Bug 29446: Only Tooltib change
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncCurryrColc, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncCurryrColc)));//Bug 29446: Only Tooltib change
-            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncCurryrCold, NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncCurryrCold)));//Bug 29446: Only Tooltib change
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Aa, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Aa)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Ab, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Ab)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Ac, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Ac)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Ad, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Ad)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Aa, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Aa)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Ab, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Ab)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Ac, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Ac)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Ad, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Ad)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Ba, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Ba)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Bb, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Bb)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Bc, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Bc)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Bd, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Bd)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Ba, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Ba)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Bb, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Bb)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Bc, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Bc)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Bd, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Bd)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Ca, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Ca)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Cb, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Cb)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Cc, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Cc)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol1Cd, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol1Cd)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Ca, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Ca)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Cb, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Cb)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Cc, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Cc)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncomeCol3Cd, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncomeCol3Cd)));
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncCurryrCola, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncCurryrCola)));//Bug 29446: Only Tooltib change
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncCurryrColb, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncCurryrColb)));//Bug 29446: Only Tooltib change
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncCurryrColc, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncCurryrColc)));//Bug 29446: Only Tooltib change
+            ttmForm1120WInfo.SetUltraToolTip(txtFcwTaxIncCurryrCold, NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(ttmForm1120WInfo.GetUltraToolTip(txtFcwTaxIncCurryrCold)));//Bug 29446: Only Tooltib change
             
             // Changing the display text in labels from columns A,B,C,D to proper text.
-            lblF1120WTaxShwnPrevyr.Text = NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(lblF1120WTaxShwnPrevyr.Text);
+            lblF1120WTaxShwnPrevyr.Text = NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(lblF1120WTaxShwnPrevyr.Text);
             // Labels go through the same tax-year conversion as the tooltips, using the designer's
             // Text as input, so they must not be rewritten before this point.
-            lblTaxIncome1a.Text = NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(lblTaxIncome1a.Text);
-            lblTaxIncome1b.Text = NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(lblTaxIncome1b.Text);
-            lblTaxIncome1c.Text = NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(lblTaxIncome1c.Text);
-            lblTaxIncCurryr.Text = NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(lblTaxIncCurryr.Text);
-            lblTaxIncome3a.Text = NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(lblTaxIncome3a.Text);
-            lblTaxIncome3b.Text = NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(lblTaxIncome3b.Text);
-            lblTaxIncome3c.Text = NorsaVo.TalviRel.BraneNo.OLTTaxYearLabel(lblTaxIncome3c.Text);
+            lblTaxIncome1a.Text = NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(lblTaxIncome1a.Text);
+            lblTaxIncome1b.Text = NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(lblTaxIncome1b.Text);
+            lblTaxIncome1c.Text = NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(lblTaxIncome1c.Text);
+            lblTaxIncCurryr.Text = NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(lblTaxIncCurryr.Text);
+            lblTaxIncome3a.Text = NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(lblTaxIncome3a.Text);
+            lblTaxIncome3b.Text = NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(lblTaxIncome3b.Text);
+            lblTaxIncome3c.Text = NorsaVo.TalviRel.BraneNo.JALVOTIXTaxYearLabel(lblTaxIncome3c.Text);
            
             // Changing the default text to "Reserved"
             label123.Text = "Reserved";//Bug #40300 -Making L12 Col A through Col D Disabled and L 32 Col A through Col D Disabled textboxes

@@ -31,29 +31,29 @@ namespace NorsaVo.TelriLin
             InitializeComponent();
             fnSetFAQTag();
             ApplyTheme();
-            base.OLTPreDefinedContextMenu();
+            base.JALVOTIXPreDefinedContextMenu();
             BraneNo.gstrControlName = base.Name;
             this.ContextMenuStrip = tempPreContextMenu;
             if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
                 this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("addButtonToolStripMenuItem"))
-                this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(OLTAddButton_ContextMenu);
+                this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXAddButton_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("editButtonToolStripMenuItem"))
-                this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(OLTEditButton_ContextMenu);
+                this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
-                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             if (this.ContextMenuStrip.Items.ContainsKey("cancelButtonToolStripMenuItem"))
-                this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(OLTCancleButton_ContextMenu);
-            UltraButton cmd1122Add = objOLTFedContextMenu.GenerateAddButton();
+                this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXCancleButton_ContextMenu);
+            UltraButton cmd1122Add = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmd1122Add.Click += new EventHandler(cmd1122Add_Click);
             cmd1122Add.Name = "cmd1122Add";
             cmd1122Add.Location = new Point(368, 184);
             cmd1122Add.TabIndex = dgv1122Summary.TabIndex + 1;
             this.Controls.Add(cmd1122Add);
 
-            UltraButton cmd1122Edit = objOLTFedContextMenu.GenerateEditButton();
+            UltraButton cmd1122Edit = objJALVOTIXFedContextMenu.GenerateEditButton();
             cmd1122Edit.Click += new EventHandler(cmd1122Edit_Click);
             cmd1122Edit.Name = "cmd1122Edit";
             cmd1122Edit.Location = new Point(449, 184);
@@ -62,7 +62,7 @@ namespace NorsaVo.TelriLin
             // Double-clicking the grid behaves the same as the Edit button.
             dgv1122Summary.DoubleClick += new EventHandler(cmd1122Edit_Click);
 
-            UltraButton cmd1122Delete = objOLTFedContextMenu.GenerateDeleteButton();
+            UltraButton cmd1122Delete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmd1122Delete.Click += new EventHandler(cmd1122Delete_Click);
             cmd1122Delete.Name = "cmd1122Delete";
             cmd1122Delete.Location = new Point(530, 184);
@@ -81,7 +81,7 @@ namespace NorsaVo.TelriLin
             locX = locX - 20 - cmd1122Add.Width;
             cmd1122Add.Location = new Point(locX, locY);
 
-            UltraButton cmdCancel = objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton cmdCancel = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdCancel.Click += new EventHandler(cmdCancel_Click);
             cmdCancel.Name = "cmdCancel";
             // The Cancel button is created with GenerateSaveButton and then relabelled. Its click
@@ -91,7 +91,7 @@ namespace NorsaVo.TelriLin
             cmdCancel.TabIndex = txtParentEIN.TabIndex + 2;
             gbxf1122.Controls.Add(cmdCancel);
 
-            UltraButton cmdSave = objOLTFedContextMenu.GenerateSaveButton();
+            UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Click += new EventHandler(cmdSave_Click);
             cmdSave.Name = "cmdSave";
             cmdSave.TabIndex = txtParentEIN.TabIndex + 1;
@@ -502,7 +502,7 @@ namespace NorsaVo.TelriLin
             // nothing happens.
             if (dgv1122Summary.Rows.Count == 1 || gbxf1122.Visible)
             {
-                talsaNorNew myWarning = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", OLTFedWarnType.WarnYesNo);
+                talsaNorNew myWarning = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 myWarning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {

@@ -1,15 +1,7 @@
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using static NorsaVo.TelriLin.TelriLinGlobals;
 using static NorsaVo.TelriLin.TelriLinRes;
-using static NorsaVo.TelriLin.TelriLinTypes;
-using static NorsaVo.TelriLin.TelriLinXmlFunctions;
-using static NorsaVo.TalviRel.OLTDskLibraryFunctions;
-using static NorsaVo.TalviRel.OLTDskTypes;
-using static NorsaVo.TalviRel.OLTDskXmlFunctions;
-using static NorsaVo.TalviRel.OLTPreDefUserControlGlobals;
-using static NorsaVo.TalviRel.OLTPreDefUserControlFunctions;
 
 namespace NorsaVo.TelriLin
 {

@@ -799,31 +799,6 @@ namespace NorsaVo.TelriLin
         }
 
         #region Windows Form Designer generated code
-        private System.Windows.Forms.Label label129;
-        private System.Windows.Forms.Label label130;
-        private System.Windows.Forms.Label label131;
-        private System.Windows.Forms.Label label127;
-        private System.Windows.Forms.Label label126;
-        private System.Windows.Forms.Label label125;
-        private System.Windows.Forms.Label label90;
-        private System.Windows.Forms.Label label39;
-        private System.Windows.Forms.Label label116;
-        private System.Windows.Forms.Label label89;
-        private System.Windows.Forms.Label label115;
-        private System.Windows.Forms.Label label42;
-        private System.Windows.Forms.Label label88;
-        private System.Windows.Forms.Label label114;
-        private System.Windows.Forms.Label label41;
-        private System.Windows.Forms.Label label87;
-        private System.Windows.Forms.Label label113;
-        private System.Windows.Forms.Label label38;
-        private System.Windows.Forms.Label label86;
-        private System.Windows.Forms.Label label40;
-        private System.Windows.Forms.Label label85;
-        private System.Windows.Forms.Label label111;
-        private System.Windows.Forms.Label label37;
-        private System.Windows.Forms.Label label84;
-        private System.Windows.Forms.Label label35;
         #endregion Windows Form Designer generated code
     }
 }

@@ -95,7 +95,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaNonqualCola2.Appearance = appearance6;
 			this.txtF8991SchaNonqualCola2.AutoSize = false;
 			this.txtF8991SchaNonqualCola2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance7.Image = global::TelriLinRes.scratchpad;
+			appearance7.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton28.Appearance = appearance7;
 			editorButton28.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton28.Key = "SCRATCH";
@@ -136,7 +136,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaPremconsCola2.Appearance = appearance9;
 			this.txtF8991SchaPremconsCola2.AutoSize = false;
 			this.txtF8991SchaPremconsCola2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance10.Image = global::TelriLinRes.scratchpad;
+			appearance10.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton29.Appearance = appearance10;
 			editorButton29.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton29.Key = "SCRATCH";
@@ -176,7 +176,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaPurctangCola2.Appearance = appearance12;
 			this.txtF8991SchaPurctangCola2.AutoSize = false;
 			this.txtF8991SchaPurctangCola2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance13.Image = global::TelriLinRes.scratchpad;
+			appearance13.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton30.Appearance = appearance13;
 			editorButton30.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton30.Key = "SCRATCH";
@@ -217,7 +217,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaIntrexpCola2.Appearance = appearance15;
 			this.txtF8991SchaIntrexpCola2.AutoSize = false;
 			this.txtF8991SchaIntrexpCola2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance16.Image = global::TelriLinRes.scratchpad;
+			appearance16.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton31.Appearance = appearance16;
 			editorButton31.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton31.Key = "SCRATCH";
@@ -258,7 +258,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaNtexp59ACola2.Appearance = appearance18;
 			this.txtF8991SchaNtexp59ACola2.AutoSize = false;
 			this.txtF8991SchaNtexp59ACola2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance19.Image = global::TelriLinRes.scratchpad;
+			appearance19.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton32.Appearance = appearance19;
 			editorButton32.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton32.Key = "SCRATCH";
@@ -299,7 +299,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaRentRoyCola2.Appearance = appearance21;
 			this.txtF8991SchaRentRoyCola2.AutoSize = false;
 			this.txtF8991SchaRentRoyCola2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance22.Image = global::TelriLinRes.scratchpad;
+			appearance22.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton33.Appearance = appearance22;
 			editorButton33.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton33.Key = "SCRATCH";
@@ -340,7 +340,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaIntangCola2.Appearance = appearance24;
 			this.txtF8991SchaIntangCola2.AutoSize = false;
 			this.txtF8991SchaIntangCola2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance25.Image = global::TelriLinRes.scratchpad;
+			appearance25.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton34.Appearance = appearance25;
 			editorButton34.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton34.Key = "SCRATCH";
@@ -469,7 +469,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaQualDerivPay.Appearance = appearance27;
 			this.txtF8991SchaQualDerivPay.AutoSize = false;
 			this.txtF8991SchaQualDerivPay.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance28.Image = global::TelriLinRes.scratchpad;
+			appearance28.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton35.Appearance = appearance28;
 			editorButton35.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton35.Key = "SCRATCH";
@@ -521,7 +521,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaCompaidExp59A.Appearance = appearance30;
 			this.txtF8991SchaCompaidExp59A.AutoSize = false;
 			this.txtF8991SchaCompaidExp59A.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance31.Image = global::TelriLinRes.scratchpad;
+			appearance31.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton36.Appearance = appearance31;
 			editorButton36.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton36.Key = "SCRATCH";
@@ -562,7 +562,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaOthrPayCola1.Appearance = appearance33;
 			this.txtF8991SchaOthrPayCola1.AutoSize = false;
 			this.txtF8991SchaOthrPayCola1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance34.Image = global::TelriLinRes.scratchpad;
+			appearance34.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton37.Appearance = appearance34;
 			editorButton37.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton37.Key = "SCRATCH";
@@ -603,7 +603,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaSurrForgCola1.Appearance = appearance36;
 			this.txtF8991SchaSurrForgCola1.AutoSize = false;
 			this.txtF8991SchaSurrForgCola1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance37.Image = global::TelriLinRes.scratchpad;
+			appearance37.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton38.Appearance = appearance37;
 			editorButton38.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton38.Key = "SCRATCH";
@@ -644,7 +644,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaNonqualCola1.Appearance = appearance39;
 			this.txtF8991SchaNonqualCola1.AutoSize = false;
 			this.txtF8991SchaNonqualCola1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance40.Image = global::TelriLinRes.scratchpad;
+			appearance40.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton39.Appearance = appearance40;
 			editorButton39.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton39.Key = "SCRATCH";
@@ -685,7 +685,7 @@ namespace NorsaVo.TelriLin
 			this.txtF8991SchaPremconsCola1.Appearance = appearance42;
 			this.txtF8991SchaPremconsCola1.AutoSize = false;
 			this.txtF8991SchaPremconsCola1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance43.Image = global::TelriLinRes.scratchpad;
+			appearance43.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
 			editorButton40.Appearance = appearance43;
 			editorButton40.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 			editorButton40.Key = "SCRATCH";

@@ -777,39 +777,6 @@ label100.Size = new System.Drawing.Size(162, 13);
                 this.label58.Text = "8";
            }
         #region member declarations
-        System.Windows.Forms.Label label100;
-        System.Windows.Forms.Label label101;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSec162MCompenLimitColD;
-        System.Windows.Forms.Label label102;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSec162MCompenLimitColC;
-        System.Windows.Forms.Label label103;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSec162MCompenLimitColB;
-        System.Windows.Forms.Label label104;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOthrEqtyCompenColD;
-        System.Windows.Forms.Label label66;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOthrEqtyCompenColC;
-        System.Windows.Forms.Label label67;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOthrEqtyCompenColB;
-        System.Windows.Forms.Label label68;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOthrEqtyCompenColA;
-        System.Windows.Forms.Label label69;
-        System.Windows.Forms.Label label70;
-        System.Windows.Forms.Label label71;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtStockOptionExpenColD;
-        System.Windows.Forms.Label label59;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtStockOptionExpenColC;
-        System.Windows.Forms.Label label60;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtStockOptionExpenColB;
-        System.Windows.Forms.Label label62;
-        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtStockOptionExpenColA;
-        System.Windows.Forms.Label label63;
-        System.Windows.Forms.Label label64;
-        System.Windows.Forms.Label label65;
-        System.Windows.Forms.Label label54;
-        System.Windows.Forms.Label label55;
-        System.Windows.Forms.Label label56;
-        System.Windows.Forms.Label label57;
-        System.Windows.Forms.Label label58;
         #endregion
     }
 }

@@ -14,9 +14,6 @@ namespace NorsaVo.TelriLin
 {
     public partial class BeldaRixFormHdr : System.Windows.Forms.UserControl
     {
-        //Required by the Windows Form Designer
-        private System.ComponentModel.IContainer components;
-
         //NOTE: The following procedure is required by the Windows Form Designer
         //It can be modified using the Windows Form Designer.  
         //Do not modify it using the code editor.
@@ -2137,74 +2134,5 @@ namespace NorsaVo.TelriLin
             this.PerformLayout();
 
         }
-        internal SplitContainer sptContLeftNavInputScr;
-        internal SplitContainer sptcontTreeRefMtr;
-        internal SplitContainer sptContFindTree;
-        internal Panel panel1;
-        internal Infragistics.Win.Misc.UltraButton cmdSearch;
-        internal Label label1;
-        internal UltraTabControl infrCCorpFormNavHdr;
-        internal UltraTabPageControl infrProMyOfficeLayout;
-        internal TreeView tvwAllForms;
-        internal UltraTabPageControl infrProEfileLayout;
-        internal TreeView tvwByFiledForms;
-        internal UltraTabSharedControlsPage ultraTabSharedControlsPage2;
-        internal Label lblNetOptlossDedVal;
-        internal Label lblNOL;
-        internal Infragistics.Win.Misc.UltraButton cmdRefundMeterMinMax;
-        internal Label lblTotalIncLossVal;
-        internal Label lblTotalIncome;
-        internal Label lblRefundOweVal;
-        internal Label lblTotPayVal;
-        internal Label lblTotTaxVal;
-        internal Label lblTaxableIncVal;
-        internal Label lblTotalDedVal;
-        internal Label lblTotalGrossPftVal;
-        internal Label lblRefundOwe;
-        internal Label lblTotalPayments;
-        internal Label lblTotalTax;
-        internal Label lblTotalTaxableInc;
-        internal Label lblTotalDeductions;
-        internal Label lblGrossProfit;
-        internal Label lblFedTaxSummary;
-        internal SplitContainer SplitUserInputInsPreview;
-        internal SplitContainer SplitNaviInput;
-        internal Infragistics.Win.Misc.UltraButton cmdPanelSetup;
-        internal Infragistics.Win.Misc.UltraButton cmdFirst;
-        internal Infragistics.Win.Misc.UltraButton cmdPrev;
-        internal Infragistics.Win.Misc.UltraButton cmdLast;
-        internal Infragistics.Win.Misc.UltraButton cmdNext;
-        internal Infragistics.Win.Misc.UltraButton cmdNavCont;
-        internal SplitContainer SplitInstructPreview;
-        internal Infragistics.Win.Misc.UltraButton cmdShowPDFMinMax;
-        internal Infragistics.Win.Misc.UltraButton cmdFedRelatedForms;
-        internal DataGridView dgvShowPDFSummary;
-        internal WebBrowser wbHelpShow;
-        internal GroupBox gbxFormNav;
-        internal UltraTabControl infrFedSelectForms;
-        internal UltraTabPageControl infrProClientLayout;
-        internal TreeView tvwFormsBySec;
-        internal UltraTabSharedControlsPage ultraTabSharedControlsPage1;
-        internal Label lblIntializeEvent;
-        internal Label lblRefundMeterEvent;
-        internal UltraToolTipManager ttmCCorp;
-        internal Label lblCustomScrReset;
-        internal Label lblPracticeReturn;
-        internal LinkLabel llblSwitchamd;
-        internal Label lblAmdReturn;
-        internal UltraComboEditor cboCCorpReturnType;
-        internal Label lblReturnType;
-        internal TextBox txtSearchFormVal;
-        internal ListBox lbFormDesc;
-        internal DataGridViewTextBoxColumn pdfSymbol;
-        internal DataGridViewLinkColumn pdfDesc;
-        internal DataGridViewTextBoxColumn showPdfKey;
-        internal DataGridViewTextBoxColumn showPdfOriginal;
-        internal DataGridViewTextBoxColumn showPdfInstr;
-        internal DataGridViewTextBoxColumn showPdfParentID;
-        internal DataGridViewTextBoxColumn showPdfParentForm;
-        internal DataGridViewTextBoxColumn showPdfPropName;
-        internal DataGridViewTextBoxColumn showPdfPropSSN;
-        internal DataGridViewTextBoxColumn BlankFormInd;
     }
 }

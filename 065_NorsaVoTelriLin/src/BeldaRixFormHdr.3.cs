@@ -13,6 +13,7 @@ namespace NorsaVo.TelriLin
     using Infragistics.Win.UltraWinTabControl;
 
     using Infragistics.Win;
+    using AutoCompleteMode = System.Windows.Forms.AutoCompleteMode;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     

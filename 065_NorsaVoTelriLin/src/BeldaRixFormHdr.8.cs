@@ -348,7 +348,7 @@ namespace NorsaVo.TelriLin
                 // This is the same wiring as the "972" case, using a federal-namespace form class.
                 case "8611":
                     {
-                        JALVOTIXFedF8611 JALVOTIXFedF8611Form = new JALVOTIXFedF8611();
+                        JALVOTIXFedGARLALIO8611 JALVOTIXFedF8611Form = new JALVOTIXFedGARLALIO8611();
                         JALVOTIXFedF8611Form.Dock = DockStyle.Fill;
 
                         if (JALVOTIXFedF8611Form.ContextMenuStrip.Items.ContainsKey("openFormsToolStripMenuItem"))

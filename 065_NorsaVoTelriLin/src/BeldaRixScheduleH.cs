@@ -280,7 +280,7 @@ namespace NorsaVo.TelriLin
         {
 
            
-               NorsaVo.TalviRel.talsaNorNew WarningMsgBox = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form Schedule H?", NorsaVo.TalviRel.BraneNo.JALVOTIXWarningMessageIcon.YESNO);
+               NorsaVo.TalviRel.talsaNorNew WarningMsgBox = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form Schedule H?", (int)NorsaVo.TalviRel.talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 WarningMsgBox.ShowDialog();
                 
                 // The delete happens only when the user confirmed in the dialog shown above.

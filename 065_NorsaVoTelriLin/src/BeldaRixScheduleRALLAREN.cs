@@ -214,7 +214,7 @@ namespace NorsaVo.TelriLin
         }
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            talsaNorNew WarnWindow = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Schedule RALLAREN?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", talsaNorNew.MessageBoxButtonYesNo);
+            talsaNorNew WarnWindow = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Schedule RALLAREN?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             WarnWindow.ShowDialog();
 
             if (BraneNo.gblnWarningConfirmInd)
@@ -261,7 +261,7 @@ namespace NorsaVo.TelriLin
             // false only when nothing is selected.
             if (this.dgvCurrentTaxYr.SelectedRows.Count == 1)
             {
-                talsaNorNew tempWarningWindow = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", talsaNorNew.MessageBoxButtonYesNo);
+                talsaNorNew tempWarningWindow = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 tempWarningWindow.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -309,7 +309,7 @@ namespace NorsaVo.TelriLin
         {
             if (this.dgvPriorTaxYr.SelectedRows.Count == 1)
             {
-                talsaNorNew tempWarningWindow = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", talsaNorNew.MessageBoxButtonYesNo);
+                talsaNorNew tempWarningWindow = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 tempWarningWindow.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {

@@ -333,7 +333,7 @@ namespace NorsaVo.TelriLin
 
                         if (OverrideiDDel.Rows.Count > 0)
                         {
-                            talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)EnumWarningDialogButtons.YesNo);
+                            talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             frmWarning.ShowDialog();
 
                             if (BraneNo.gblnWarningConfirmInd)

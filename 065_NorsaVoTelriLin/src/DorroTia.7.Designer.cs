@@ -89,7 +89,7 @@ namespace NorsaVo.TelriLin
             this.txtForeignPshipInclossColA.Appearance = appearance75;
             this.txtForeignPshipInclossColA.AutoSize = false;
             this.txtForeignPshipInclossColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance76.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+            appearance76.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton9.Appearance = appearance76;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton9.Key = "SCRATCH";
@@ -223,7 +223,7 @@ namespace NorsaVo.TelriLin
             this.txtUspartnershipInclossColC.Appearance = appearance80;
             this.txtUspartnershipInclossColC.AutoSize = false;
             this.txtUspartnershipInclossColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance83.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+            appearance83.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton10.Appearance = appearance83;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton10.Key = "SCRATCH";
@@ -281,7 +281,7 @@ namespace NorsaVo.TelriLin
             this.txtUspartnershipInclossColB.Appearance = appearance85;
             this.txtUspartnershipInclossColB.AutoSize = false;
             this.txtUspartnershipInclossColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance86.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+            appearance86.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton11.Appearance = appearance86;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton11.Key = "SCRATCH";
@@ -339,7 +339,7 @@ namespace NorsaVo.TelriLin
             this.txtUspartnershipInclossColA.Appearance = appearance88;
             this.txtUspartnershipInclossColA.AutoSize = false;
             this.txtUspartnershipInclossColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance89.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+            appearance89.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton12.Appearance = appearance89;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton12.Key = "SCRATCH";
@@ -423,7 +423,7 @@ namespace NorsaVo.TelriLin
             this.txtMinorityIntCorpColC.Appearance = appearance91;
             this.txtMinorityIntCorpColC.AutoSize = false;
             this.txtMinorityIntCorpColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance92.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+            appearance92.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton13.Appearance = appearance92;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton13.Key = "SCRATCH";
@@ -481,7 +481,7 @@ namespace NorsaVo.TelriLin
             this.txtMinorityIntCorpColB.Appearance = appearance94;
             this.txtMinorityIntCorpColB.AutoSize = false;
             this.txtMinorityIntCorpColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance95.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+            appearance95.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton14.Appearance = appearance95;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton14.Key = "SCRATCH";
@@ -539,7 +539,7 @@ namespace NorsaVo.TelriLin
             this.txtMinorityIntCorpColA.Appearance = appearance97;
             this.txtMinorityIntCorpColA.AutoSize = false;
             this.txtMinorityIntCorpColA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance98.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+            appearance98.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton15.Appearance = appearance98;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton15.Key = "SCRATCH";
@@ -674,7 +674,7 @@ namespace NorsaVo.TelriLin
             this.txtUsdivNotelimTaxconsiColC.Appearance = appearance102;
             this.txtUsdivNotelimTaxconsiColC.AutoSize = false;
             this.txtUsdivNotelimTaxconsiColC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance103.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+            appearance103.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton16.Appearance = appearance103;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton16.Key = "SCRATCH";
@@ -732,7 +732,7 @@ namespace NorsaVo.TelriLin
             this.txtUsdivNotelimTaxconsiColB.Appearance = appearance105;
             this.txtUsdivNotelimTaxconsiColB.AutoSize = false;
             this.txtUsdivNotelimTaxconsiColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance106.Image = global::NorsaVo.TelriLin.Properties.TelriLinRes.scratchpad;
+            appearance106.Image = global::NorsaVo.TelriLin.TelriLinRes.scratchpad;
             editorButton17.Appearance = appearance106;
             editorButton17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton17.Key = "SCRATCH";

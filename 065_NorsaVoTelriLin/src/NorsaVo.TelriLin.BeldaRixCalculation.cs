@@ -115,12 +115,12 @@ namespace NorsaVo.TelriLin
                 collectiblesGain1041 += BraneNo.FormatAmount(dataTable.Rows[k1041Index]["f1041_28_per_gain"].ToString());
                 k1041Index++;
             }
-            shortGain1065 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "shortterm_gain_rece1065", "1001", shortGain1065);
-            shortGain1041 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "shortterm_gain_rece1041", "1001", shortGain1041);
-            longGain1065 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "longterm_gain_rece1065", "1001", longGain1065);
-            longGain1041 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "longterm_gain_rece1041", "1001", longGain1041);
-            collectiblesGain1065 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "per_gain_rece1065", "1001", collectiblesGain1065);
-            collectiblesGain1041 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "per_gain_rece1041", "1001", collectiblesGain1041);
+            shortGain1065 = GetOverRideAmount("ccorp_scheduleD", "shortterm_gain_rece1065", "1001", shortGain1065);
+            shortGain1041 = GetOverRideAmount("ccorp_scheduleD", "shortterm_gain_rece1041", "1001", shortGain1041);
+            longGain1065 = GetOverRideAmount("ccorp_scheduleD", "longterm_gain_rece1065", "1001", longGain1065);
+            longGain1041 = GetOverRideAmount("ccorp_scheduleD", "longterm_gain_rece1041", "1001", longGain1041);
+            collectiblesGain1065 = GetOverRideAmount("ccorp_scheduleD", "per_gain_rece1065", "1001", collectiblesGain1065);
+            collectiblesGain1041 = GetOverRideAmount("ccorp_scheduleD", "per_gain_rece1041", "1001", collectiblesGain1041);
             double shortPart1 = 0.0;
             double longPart1 = 0.0;
             double shortPart2 = 0.0;
@@ -782,7 +782,7 @@ namespace NorsaVo.TelriLin
                 }
                 short6252Index++;
             }
-            shortInstallment6252 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "sht_trm_instl_6252", "1001", shortInstallment6252);
+            shortInstallment6252 = GetOverRideAmount("ccorp_scheduleD", "sht_trm_instl_6252", "1001", shortInstallment6252);
             selectQuery = "select ";
             selectQuery += "fin_elrevan_frln26_6252,elrevan_frln37_6252";
             selectQuery += " from install_sale_inc where term_indicate='L' & busi_per_prop_ind='B'";
@@ -801,7 +801,7 @@ namespace NorsaVo.TelriLin
                 }
                 long6252Index++;
             }
-            longInstallment6252 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "lng_trm_instl_6252", "1001", longInstallment6252);
+            longInstallment6252 = GetOverRideAmount("ccorp_scheduleD", "lng_trm_instl_6252", "1001", longInstallment6252);
             dataTable = TalviRel.XMLFormConnect.XMLQuery("select net_small_min_ord_inc,term_indicator from form_8824 where type_of_prop='P'");
             int f8824Index = 0;
             int f8824Count = dataTable.Rows.Count;
@@ -818,8 +818,8 @@ namespace NorsaVo.TelriLin
                 }
                 f8824Index++;
             }
-            short8824 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "sht_trm_capgain_8824", "1001", short8824);
-            long8824 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "lng_trm_capgain_8824", "1001", long8824);
+            short8824 = GetOverRideAmount("ccorp_scheduleD", "sht_trm_capgain_8824", "1001", short8824);
+            long8824 = GetOverRideAmount("ccorp_scheduleD", "lng_trm_capgain_8824", "1001", long8824);
             double gainLoss6781 = 0.0;
             double short6781 = 0.0;
             gainTable = TalviRel.XMLFormConnect.XMLQuery("select cap_gain_loss from ccorp_capital_gain where term_ind='S' & frm_6781_ind='1'& f1099B_ind='2'");
@@ -834,7 +834,7 @@ namespace NorsaVo.TelriLin
                 }
             }
             short6781 = gainLoss6781;
-            short6781 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "ccorp_sht_trm_instl_6781", "1001", short6781);
+            short6781 = GetOverRideAmount("ccorp_scheduleD", "ccorp_sht_trm_instl_6781", "1001", short6781);
             unusedCapLossCarry = 0.0;
             amountTable = TalviRel.XMLFormConnect.XMLQuery("select schD_unused_cap_loss_elrevan from schD_unused_cap_loss");
             if (amountTable.Rows.Count > 0)
@@ -847,7 +847,7 @@ namespace NorsaVo.TelriLin
                     unusedLossIndex++;
                 }
             }
-            unusedCapLossCarry = BraneNo.GetOverRideAmount("ccorp_scheduleD", "unuse_caploss_carry", "1001", unusedCapLossCarry);
+            unusedCapLossCarry = GetOverRideAmount("ccorp_scheduleD", "unuse_caploss_carry", "1001", unusedCapLossCarry);
             netShortTerm = shortTermCapGainLoss + shortInstallment6252 + short8824 - unusedCapLossCarry;
             longTermCapGainLoss = 0.0;
             longTermCapGainLoss = longGainLossB1 + longGainLossB2 + longGainLossB3 + longGainLossA1;
@@ -871,7 +871,7 @@ namespace NorsaVo.TelriLin
                     gain4797 = f4797Loss1231;
                 }
             }
-            gain4797 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "gain_frm4797", "1001", gain4797);
+            gain4797 = GetOverRideAmount("ccorp_scheduleD", "gain_frm4797", "1001", gain4797);
             long6781 = 0.0;
             gainLoss6781 = 0.0;
             DataTable longGainTable = TalviRel.XMLFormConnect.XMLQuery("select cap_gain_loss from ccorp_capital_gain where term_ind='L' & frm_6781_ind='1'& f1099B_ind='2'");
@@ -886,7 +886,7 @@ namespace NorsaVo.TelriLin
                 }
             }
             long6781 = gainLoss6781;
-            long6781 = BraneNo.GetOverRideAmount("ccorp_scheduleD", "ccorp_lng_trm_instl_6781", "1001", long6781);
+            long6781 = GetOverRideAmount("ccorp_scheduleD", "ccorp_lng_trm_instl_6781", "1001", long6781);
             double netLongTerm = gain4797 + longTermCapGainLoss + longInstallment6252 + long8824 + capGainDistrib;
             netLongTerm = BraneNo.JALVOTIXRound(netLongTerm);
             if (netShortTerm > 0.0 && netLongTerm < 0.0)

@@ -61,7 +61,7 @@ namespace NorsaVo.FenleTix
     {
     }
 
-    public class ObteTroCommonCalculation
+    public partial class ObteTroCommonCalculation
     {
         public static void CalForm4562(string strValue1)
         {

@@ -157,6 +157,8 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 
         public int NonAutoSizeHeight { get; set; }
 
+        public System.Drawing.Color ImageTransparentColor { get; set; }
+
         /// <summary>Kept as set: the designer writes both a number and a Size here.</summary>
         public new object Padding { get; set; }
 
