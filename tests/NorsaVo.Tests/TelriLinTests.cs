@@ -1,0 +1,262 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.TalviRel;
+using NorsaVo.TelriLin;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The corporate return (part 065) as the business-returns header opens it: the product form
+    /// 1120, the user's files named for it, the client file the current data file with its content
+    /// in memory and its access row, and the corporate header BeldaRixFormHdr docked in the return's
+    /// federal page; its screens open in the header, save to the client file and show it again.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class TelriLinTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly string mstrFormType;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public TelriLinTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFormType = BraneNo.gstrProductFormType;
+            mstrFolder = Path.Combine(Path.GetTempPath(), "telrilin-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "data"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "references"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gstrProductFormType = "1120";
+            BraneNo.setBizProXmlFileNames("1120");
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+            {
+                WriteEncrypted(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), File.ReadAllText(strRef));
+            }
+            frmHost.Size = new System.Drawing.Size(1500, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            BraneNo.gstrProductFormType = mstrFormType;
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
+        }
+
+        private static void WriteEncrypted(string strFile, string strXml)
+        {
+            File.WriteAllText(strFile, JALVOTIXEncryptDecrypt.EncryptData(strXml, BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>A corporate client file, in the customer data form, made the current file.</summary>
+        private void OpenClientFile(string strClientFile, string strTablesXml)
+        {
+            File.WriteAllText(Path.Combine(mstrFolder, "data", strClientFile + XMLConnect.mstrCustomerInfoExt), JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><biz_auth_access><biz_auth_accessID>1001</biz_auth_accessID><amd_ind>0</amd_ind></biz_auth_access>" + strTablesXml + "</CustomerData>"));
+            XMLConnect.gstrFileName = strClientFile;
+            XMLFormConnect.LoadFileContentToMemory();
+        }
+
+        /// <summary>
+        /// The corporate header in the federal page of the return's tabs, which the business-returns
+        /// header docks it into (the header finds the tabs three parents up), as deep in the office
+        /// header as the screens look for its customer strip.
+        /// </summary>
+        private BeldaRixFormHdr ShowHeader()
+        {
+            Control ctlOffice = frmHost;
+            for (int i = 0; i < 8; i++)
+            {
+                Panel pnlLevel = new Panel() { Dock = DockStyle.Fill };
+                ctlOffice.Controls.Add(pnlLevel);
+                ctlOffice = pnlLevel;
+            }
+            Panel pnlBusiness = new Panel() { Dock = DockStyle.Fill };
+            UltraTabControl tabReturn = new UltraTabControl() { Dock = DockStyle.Fill, Name = "infrFedStTABctrl" };
+            UltraTab tabFederal = tabReturn.Tabs.Add("Federal", "Federal");
+            tabFederal.TabPage = new UltraTabPageControl() { Name = "infrJALVOTIXFedPageLayout" };
+            pnlBusiness.Controls.Add(tabReturn);
+            ctlOffice.Controls.Add(pnlBusiness);
+            tabReturn.SelectedTab = tabFederal;
+            BeldaRixFormHdr objHeader = new BeldaRixFormHdr();
+            objHeader.Dock = DockStyle.Fill;
+            tabFederal.TabPage.Controls.Add(objHeader);
+            frmHost.Show();
+            return objHeader;
+        }
+
+        private static Control ShownScreen(BeldaRixFormHdr objHeader)
+        {
+            SplitContainer splScreens = Find<SplitContainer>(objHeader, "SplitNaviInput");
+            return splScreens.Panel2.Controls.Cast<Control>().Last();
+        }
+
+        private static void SetText(Control ctlScreen, string strName, string strText)
+        {
+            Find<Control>(ctlScreen, strName).Text = strText;
+        }
+
+        private static void Click(Control ctlScreen, string strName)
+        {
+            Find<UltraButton>(ctlScreen, strName).PerformClick();
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dt = XMLFormConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        /// <summary>Closes the next error list of a screen's check and gives back what it said.</summary>
+        private static Func<string> CloseNextErrorList()
+        {
+            string strErrors = null;
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer();
+            tmrDialog.Interval = 50;
+            tmrDialog.Tick += (sender, e) =>
+            {
+                valvaNix frmErrors = Application.OpenForms.OfType<valvaNix>().FirstOrDefault(frm => frm.Visible);
+                if (frmErrors != null)
+                {
+                    tmrDialog.Stop();
+                    strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                    frmErrors.Close();
+                }
+            };
+            tmrDialog.Start();
+            return () => strErrors;
+        }
+
+        [Fact]
+        public void ANewReturnOpensOnItsGeneralInformationAndFilesForm1120()
+        {
+            OpenClientFile("DSKPROCORP1", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+
+            Assert.IsType<BeldaRixGeneralInfo>(ShownScreen(objHeader));
+            // The all-forms tree shows the filed forms in bold: a new return files its Form 1120.
+            TreeView tvwAll = Find<TreeView>(objHeader, "tvwAllForms");
+            Assert.Equal(new[] { "1120PG1" }, tvwAll.Nodes.Cast<TreeNode>().Where(ndForm => ndForm.NodeFont.Bold).Select(ndForm => ndForm.Tag.ToString()).ToArray());
+        }
+
+        /// <summary>
+        /// General information as a corporation that files electronically gives it: name and
+        /// address, EIN, dates, and its officer.
+        /// </summary>
+        private static void FillGeneralInformation(Control ctlInfo)
+        {
+            SetText(ctlInfo, "txtCcorpName", "ACME WIDGETS INC");
+            SetText(ctlInfo, "txtCcorpStaddr", "100 MAIN ST");
+            SetText(ctlInfo, "txtCcorpCity", "AUSTIN");
+            SetText(ctlInfo, "txtCcorpZip", "78701");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboCcorpState").Value = "TX";
+            SetText(ctlInfo, "txtCcorpEin", "123456789");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboIncorpYear").Value = "2010";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboIncorpMonth").Value = "03";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboIncorpDate").Value = "15";
+            SetText(ctlInfo, "txtF1120OfficerName", "JANE");
+            SetText(ctlInfo, "txtF1120OfficerLastname", "DOE");
+            SetText(ctlInfo, "txtF1120OfficerTitle", "PRESIDENT");
+            SetText(ctlInfo, "txtF1120OfficerSsnEin", "400112222");
+            SetText(ctlInfo, "txtF1120OfficerPhoneArea", "512");
+            SetText(ctlInfo, "txtF1120OfficerPhoneCode", "5550100");
+            SetText(ctlInfo, "txtF1120OfficerPin", "12345");
+            SetText(ctlInfo, "txtF1120EmailAddr", "info@acme.com");
+            SetText(ctlInfo, "txtF1120OfficerEmail", "jane@acme.com");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboF1120OffSignYear").Value = "2026";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboF1120OffSignMon").Value = "03";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboF1120OffSignDay").Value = "02";
+        }
+
+        [Fact]
+        public void GeneralInformationReportsAMissingTaxYearSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP2", "");
+            Control ctlInfo = ShownScreen(ShowHeader());
+            FillGeneralInformation(ctlInfo);
+            Find<CheckBox>(ctlInfo, "chkCalenderYrInd").Checked = false;
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlInfo, "cmdSave");
+
+            Assert.Contains(BraneNo.getErrorMessage("YearErr"), strErrors());
+            Assert.NotEqual("ACME WIDGETS INC", Value("select ccorp_name from ccorp_label", "ccorp_name"));
+
+            Find<CheckBox>(ctlInfo, "chkCalenderYrInd").Checked = true;
+            strErrors = CloseNextErrorList();
+            Click(ctlInfo, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            Assert.Equal("ACME WIDGETS INC", Value("select ccorp_name from ccorp_label", "ccorp_name"));
+
+            frmHost.Controls.Clear();
+            ctlInfo = ShownScreen(ShowHeader());
+            Assert.Equal("ACME WIDGETS INC", Find<Control>(ctlInfo, "txtCcorpName").Text);
+            Assert.Equal("AUSTIN", Find<Control>(ctlInfo, "txtCcorpCity").Text);
+        }
+
+        [Fact]
+        public void Page1IncomeAndDeductionsGiveTheTaxableIncomeAndTheScheduleJTax()
+        {
+            OpenClientFile("DSKPROCORP3", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("1120PG1");
+            Control ctlPage1 = ShownScreen(objHeader);
+            Assert.IsType<BeldaRixF1120P1>(ctlPage1);
+            SetText(ctlPage1, "txtGrossSalesInp", "250000");
+            SetText(ctlPage1, "txtSalWagesInp", "90000");
+            SetText(ctlPage1, "txtRentDedInp", "10000");
+            Click(ctlPage1, "cmdSave");
+
+            // 250,000 less 100,000 of deductions, taxed at 21 percent.
+            Assert.Equal(150000, BraneNo.FormatAmount(Value("select taxable_inc from ccorp_return", "taxable_inc")));
+            Assert.Equal(31500, BraneNo.FormatAmount(Value("select schj_total_tax from ccorp_schJ", "schj_total_tax")));
+            Assert.Equal(31500, BraneNo.FormatAmount(Value("select elrevan_owe from ccorp_return", "elrevan_owe")));
+
+            objHeader.LoadUserControlOnSelection("1120PG1");
+            ctlPage1 = ShownScreen(objHeader);
+            Assert.Equal(250000, BraneNo.FormatAmount(Find<Control>(ctlPage1, "txtGrossSalesInp").Text));
+            Assert.Equal(150000, BraneNo.FormatAmount(Find<Control>(ctlPage1, "txtTaxableIncome").Text));
+            objHeader.LoadUserControlOnSelection("1120PG3");
+            Assert.Equal(31500, BraneNo.FormatAmount(Find<Control>(ShownScreen(objHeader), "txtSchjIncTax").Text));
+        }
+    }
+}
