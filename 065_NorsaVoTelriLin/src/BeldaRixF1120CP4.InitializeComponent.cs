@@ -10,6 +10,7 @@ namespace NorsaVo.TelriLin
         {
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.txtTaxExmptReceFrmtot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.chkF1120CCorp59AIndYes.CheckedChanged += new System.EventHandler(this.chkF1120CCorp59AIndYes_CheckedChanged);
             this.chkF1120CRealSec163IndYes.CheckedChanged += new System.EventHandler(this.chkF1120CRealSec163IndYes_CheckedChanged);
             this.chkF1120CCorpParentSubGrpYes.CheckedChanged += new System.EventHandler(this.chkF1120CCorpParentSubGrpYes_CheckedChanged);

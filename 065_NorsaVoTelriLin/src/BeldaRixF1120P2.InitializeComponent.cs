@@ -10,6 +10,13 @@ namespace NorsaVo.TelriLin
         {
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.txtF1120GlbIntangLowCola.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtF1120HybridTierCorpCola.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtF1120LowTierFrgnCorpCola.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtF1120OthIncluCfcCola.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtF1120Sec250DedElrevanColc.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtIncCtrlFrgnCorpCola.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtTotincDistbnFrm8621.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
         }
     }
 }

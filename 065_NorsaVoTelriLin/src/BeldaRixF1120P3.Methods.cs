@@ -11,7 +11,8 @@ namespace NorsaVo.TelriLin
         private System.ComponentModel.IContainer components;
         private bool mblnErrFlag;
         private bool mblnIsExceptionThrown;
-        private bool mblnBlockScratchData;
+        // False only while the scratch pad saves the screen, which then recalculates itself.
+        private bool mblnBlockScratchData = true;
 
         /// <summary>
         /// Sets up the screen, its context menu, save button and control events, and shows what

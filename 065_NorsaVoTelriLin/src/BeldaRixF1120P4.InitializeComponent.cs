@@ -10,6 +10,11 @@ namespace NorsaVo.TelriLin
         {
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The attachment links carry the statement type that IntializeControls gives them.
+            this.llblDomesStockNot851.Tag = "SOCORP5A";
+            this.llblDomesCorpIntown.Tag = "SOCORP5B";
+            this.txtPryrNolCarryElrevanOverRide.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtTaxExmptReceFrmtot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
         }
     }
 }

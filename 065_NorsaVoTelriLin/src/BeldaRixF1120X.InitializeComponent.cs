@@ -10,6 +10,8 @@ namespace NorsaVo.TelriLin
         {
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.txtOverpayShwnOrgRet.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtTaxDepositOrPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
         }
     }
 }

@@ -10,6 +10,19 @@ namespace NorsaVo.TelriLin
         {
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The statement links carry the statement type that the screen's reset clears, in the order of IntializeControls.
+            this.llblNetIncForgnEnty.Tag = "1120M3INCFE";
+            this.llblNetLossForgnEnty.Tag = "1120M3LOSSFE";
+            this.llblNetIncUsEnty.Tag = "1120M3INCUE";
+            this.llblNetLossUsEnty.Tag = "1120M3LOSSUE";
+            this.llblForgnDisRegEntities.Tag = "1120M3NIFDE";
+            this.llblNetIncRegEnty.Tag = "1120M3INCDE";
+            this.llblNetcQuliSubsidi.Tag = "1120M3INCSE";
+            this.llblAdjTransEnty.Tag = "1120M3ADJNE";
+            this.llblAdjReconIncStmt.Tag = "M3ADJRI";
+            this.llblDivedendAdjustment.Tag = "M3IDADJ";
+            this.llblOtherStatAccnt.Tag = "M3ADJOS";
+            this.llblOthAdjReconcile.Tag = "M3ADJOT";
         }
     }
 }

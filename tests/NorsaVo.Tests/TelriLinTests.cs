@@ -258,5 +258,58 @@ namespace NorsaVo.Tests
             objHeader.LoadUserControlOnSelection("1120PG3");
             Assert.Equal(31500, BraneNo.FormatAmount(Find<Control>(ShownScreen(objHeader), "txtSchjIncTax").Text));
         }
+
+        [Fact]
+        public void AFormWithDataIsListedAsFiledWithItsPdfAndComputed()
+        {
+            OpenClientFile("DSKPROCORP4", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("8916");
+            Control ctlF8916 = ShownScreen(objHeader);
+            SetText(ctlF8916, "txtLifeNonlifeLossLimit", "5000");
+            SetText(ctlF8916, "txtLifeNetoptLossDed", "1200");
+            Click(ctlF8916, "cmdSave");
+            // Lines 1 to 2f add up to 5,000; lines 4a to 4e to 1,200; line 5 is their difference.
+            Assert.Equal(3800, BraneNo.FormatAmount(Value("select f8916_sub_ln5_ln3 from form_8916", "f8916_sub_ln5_ln3")));
+
+            Find<UltraTabControl>(objHeader, "infrCCorpFormNavHdr").Tabs["FiledForms"].Selected = true;
+            TreeView tvwFiled = Find<TreeView>(objHeader, "tvwByFiledForms");
+            Assert.Equal(new[] { "Form 1120", "Form 8916" }, tvwFiled.Nodes.Cast<TreeNode>().Select(ndForm => ndForm.Text).ToArray());
+            DataGridView dgvPdfs = Find<DataGridView>(objHeader, "dgvShowPDFSummary");
+            Assert.Equal(new[] { "f1120.pdf", "f8916.pdf" }, dgvPdfs.Rows.Cast<DataGridViewRow>().Select(drPdf => drPdf.Cells["showPdfOriginal"].Value.ToString()).ToArray());
+        }
+
+        [Fact]
+        public void ScheduleJCreditsStopAtTheTaxAndPaymentsOverThemAreRefunded()
+        {
+            OpenClientFile("DSKPROCORP5", "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><gross_sales_inp>100000</gross_sales_inp></ccorp_return>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("1120PG3");
+            Control ctlSchJ = ShownScreen(objHeader);
+            SetText(ctlSchJ, "txtFrgnTaxCredit", "30000");
+            SetText(ctlSchJ, "txtEstTaxPay", "5000");
+            Click(ctlSchJ, "cmdSave");
+
+            // 21,000 of tax is wiped out by 30,000 of credit; the estimated payments come back.
+            Assert.Equal(21000, BraneNo.FormatAmount(Value("select schj_inc_tax from ccorp_schJ", "schj_inc_tax")));
+            Assert.Equal(0, BraneNo.FormatAmount(Value("select schj_total_tax from ccorp_schJ", "schj_total_tax")));
+            Assert.Equal(5000, BraneNo.FormatAmount(Value("select elrevan_refund from ccorp_return", "elrevan_refund")));
+            Assert.Equal(0, BraneNo.FormatAmount(Find<Control>(ShownScreen(objHeader), "txtSchjTotalTax").Text));
+        }
+
+        [Fact]
+        public void AnAmendedReturnShowsTheNetChangeFromTheOriginalOnForm1120X()
+        {
+            OpenClientFile("DSKPROCORP6", "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><gross_sales_inp>100000</gross_sales_inp></ccorp_return>"
+                + "<form_1120x><form_1120xID>1001</form_1120xID><orgrep_tot_income>90000</orgrep_tot_income><orgrep_tax>18900</orgrep_tax></form_1120x>");
+            XMLFormConnect.XMLQuery("update biz_auth_access set amd_ind='1'");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("1120PG1");
+            Click(ShownScreen(objHeader), "cmdSave");
+
+            Assert.Equal(100000, BraneNo.FormatAmount(Value("select crctamt_tot_income from form_1120x", "crctamt_tot_income")));
+            Assert.Equal(10000, BraneNo.FormatAmount(Value("select netchng_tot_income from form_1120x", "netchng_tot_income")));
+            Assert.Equal(2100, BraneNo.FormatAmount(Value("select netchng_tax from form_1120x", "netchng_tax")));
+        }
     }
 }
