@@ -28,6 +28,7 @@ namespace NorsaVo.Tests
         private readonly string mstrFormType;
         private readonly CultureInfo mobjCulture;
         private readonly Form frmHost = new Form();
+        private readonly System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer();
 
         public TelriLinTests()
         {
@@ -62,6 +63,7 @@ namespace NorsaVo.Tests
 
         public void Dispose()
         {
+            tmrDialog.Dispose();
             frmHost.Dispose();
             BraneNo.gstrProductFormType = mstrFormType;
             Thread.CurrentThread.CurrentCulture = mobjCulture;
@@ -147,13 +149,16 @@ namespace NorsaVo.Tests
             return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
         }
 
-        /// <summary>Closes the next error list of a screen's check and gives back what it said.</summary>
-        private static Func<string> CloseNextErrorList()
+        /// <summary>
+        /// Closes the next error list of a screen's check and gives back what it said (null when
+        /// the check reported nothing by the time it is asked).
+        /// </summary>
+        private Func<string> CloseNextErrorList()
         {
             string strErrors = null;
-            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer();
+            EventHandler evtTick = null;
             tmrDialog.Interval = 50;
-            tmrDialog.Tick += (sender, e) =>
+            evtTick = (sender, e) =>
             {
                 valvaNix frmErrors = Application.OpenForms.OfType<valvaNix>().FirstOrDefault(frm => frm.Visible);
                 if (frmErrors != null)
@@ -163,8 +168,14 @@ namespace NorsaVo.Tests
                     frmErrors.Close();
                 }
             };
+            tmrDialog.Tick += evtTick;
             tmrDialog.Start();
-            return () => strErrors;
+            return () =>
+            {
+                tmrDialog.Stop();
+                tmrDialog.Tick -= evtTick;
+                return strErrors;
+            };
         }
 
         [Fact]
