@@ -322,5 +322,51 @@ namespace NorsaVo.Tests
             Assert.Equal(10000, BraneNo.FormatAmount(Value("select netchng_tot_income from form_1120x", "netchng_tot_income")));
             Assert.Equal(2100, BraneNo.FormatAmount(Value("select netchng_tax from form_1120x", "netchng_tax")));
         }
+
+        [Fact]
+        public void TheCreditAndDeductionScreensOfPart043OpenInTheCorporateHeader()
+        {
+            OpenClientFile("DSKPROCORP7", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("4684");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedDedF4684>(ShownScreen(objHeader));
+            objHeader.LoadUserControlOnSelection("8835");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedOCdtF8835>(ShownScreen(objHeader));
+        }
+
+        [Fact]
+        public void AStatementPopUpKeepsItsRowsAndTheirColumnsReachScheduleM3()
+        {
+            OpenClientFile("DSKPROCORP8", "<corp_mulamt_text><corp_mulamt_textID>1001</corp_mulamt_textID><amttext_type>EXPDEDUC</amttext_type>"
+                + "<amttext_desc>OLD ITEM</amttext_desc><corp_elrevan_cola>50</corp_elrevan_cola></corp_mulamt_text>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("SCHM3PG3");
+            Control ctlPart3 = ShownScreen(objHeader);
+            System.Windows.Forms.Timer tmrStatement = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrStatement.Tick += (sender, e) =>
+            {
+                jalriFenCorp4ElrevanText frmStatement = Application.OpenForms.OfType<jalriFenCorp4ElrevanText>().FirstOrDefault(frm => frm.Visible);
+                if (frmStatement != null)
+                {
+                    tmrStatement.Stop();
+                    DataGridView dgvStatement = Find<DataGridView>(frmStatement, "dgvStatement");
+                    // The old item is emptied, so it goes; a new one is added.
+                    dgvStatement.Rows[0].Cells["amttext_desc"].Value = "";
+                    dgvStatement.Rows[0].Cells["corp_elrevan_cola"].Value = "";
+                    dgvStatement.Rows.Add("GOLF DUES", "700", "200", "100", "");
+                    Click(frmStatement, "cmdSave");
+                }
+            };
+            tmrStatement.Start();
+            typeof(BeldaRixFSchM3P3).GetMethod("llblSchm3Part3ExpDeduc_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPart3, new object[] { null, null });
+            tmrStatement.Dispose();
+
+            DataTable dtItems = XMLFormConnect.XMLQuery("select amttext_desc,corp_elrevan_cold from corp_mulamt_text where amttext_type='EXPDEDUC'");
+            Assert.Equal(1, dtItems.Rows.Count);
+            Assert.Equal("GOLF DUES", dtItems.Rows[0]["amttext_desc"].ToString());
+            // The calculation writes each item's column (d) and takes the items into Schedule M-3.
+            Assert.Equal(1000, BraneNo.FormatAmount(dtItems.Rows[0]["corp_elrevan_cold"].ToString()));
+            Assert.Equal(1000, BraneNo.FormatAmount(Value("select othr_expded_item_diff_colD from ccorp_schM3", "othr_expded_item_diff_colD")));
+        }
     }
 }
