@@ -271,6 +271,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ALifeInsuranceReturnFilesForm1120LAndItsPage1SavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP9", "");
+            XMLFormConnect.XMLQuery("update biz_auth_access set f1120_return_type_ind='4'");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            TreeView tvwAll = Find<TreeView>(objHeader, "tvwAllForms");
+            Assert.Equal(new[] { "1120LPG1" }, tvwAll.Nodes.Cast<TreeNode>().Where(ndForm => ndForm.NodeFont.Bold).Select(ndForm => ndForm.Tag.ToString()).ToArray());
+
+            objHeader.LoadUserControlOnSelection("1120LPG1");
+            Control ctlPage1 = ShownScreen(objHeader);
+            Assert.IsType<BeldaRixF1120LP1>(ctlPage1);
+            SetText(ctlPage1, "txtF1120LNetTaxFrm1062", "1234");
+            Click(ctlPage1, "cmdSave");
+            Assert.Equal(1234, BraneNo.FormatAmount(Value("select f1120l_net_tax_frm1062 from form_1120l", "f1120l_net_tax_frm1062")));
+
+            objHeader.LoadUserControlOnSelection("1120LPG1");
+            Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(ShownScreen(objHeader), "txtF1120LNetTaxFrm1062").Text));
+        }
+
+        [Fact]
         public void AFormWithDataIsListedAsFiledWithItsPdfAndComputed()
         {
             OpenClientFile("DSKPROCORP4", "");
