@@ -35,9 +35,9 @@ namespace NorsaVo.EvdaRix
         double mdblPDFPageHeight;
         double mdblYPos;
         string mstrOutPDFName = "";
-        string mstrPrimarySSN = "";
+        protected string mstrPrimarySSN = "";
         // Name, SSN and address lines printed under the title of every form.
-        StringCollection mstrcolTaxpayer = new StringCollection();
+        protected StringCollection mstrcolTaxpayer = new StringCollection();
 
         public EvdaRixReturnSummary()
         {
@@ -268,7 +268,7 @@ namespace NorsaVo.EvdaRix
             }
         }
 
-        private string Amount(DataRow drValues, string strColumn)
+        protected string Amount(DataRow drValues, string strColumn)
         {
             return BraneNo.FormatAmount(drValues[strColumn].ToString()).ToString();
         }
@@ -278,7 +278,7 @@ namespace NorsaVo.EvdaRix
         /// Original\<strTemplate>, with the title and the taxpayer lines. A file that cannot be
         /// written (held open by a PDF viewer) is listed as opened and gives false.
         /// </summary>
-        private bool BeginForm(string strTemplate, string strOutFile, string strTitle)
+        protected bool BeginForm(string strTemplate, string strOutFile, string strTitle)
         {
             Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrPrimarySSN);
             mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrPrimarySSN + "\\" + mstrOutPDFPrefix + strOutFile;
@@ -316,7 +316,7 @@ namespace NorsaVo.EvdaRix
         /// Writes a label at the left margin and each value right-aligned in its column, moving
         /// down a line; below the bottom margin the form goes on to a new page.
         /// </summary>
-        private void ShowLine(string strLabel, params string[] strValues)
+        protected void ShowLine(string strLabel, params string[] strValues)
         {
             if (mdblYPos < 50)
             {
@@ -331,7 +331,7 @@ namespace NorsaVo.EvdaRix
             mdblYPos -= 14;
         }
 
-        private void EndForm(StringCollection strcolList, string strName)
+        protected void EndForm(StringCollection strcolList, string strName)
         {
             pdf.end_page();
             pdf.close_pdi_page(mintPDFPage);
@@ -344,14 +344,6 @@ namespace NorsaVo.EvdaRix
     public class TORREVIKPDFReturnSummary : EvdaRixReturnSummary
     {
         public TORREVIKPDFReturnSummary(string strDispForms, string strParentInfo) : base(strDispForms, strParentInfo)
-        {
-        }
-    }
-
-    // Stand-in for the corporate return PDF engine that the business header loads by name.
-    public class BeldaRixPDFReturnSummary : EvdaRixReturnSummary
-    {
-        public BeldaRixPDFReturnSummary(string strDispForms, string strParentInfo) : base(strDispForms, strParentInfo)
         {
         }
     }

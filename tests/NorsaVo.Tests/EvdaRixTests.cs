@@ -89,7 +89,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>The text the PDF shows, one string of its content a line.</summary>
-        private static string PdfText(object objPath)
+        internal static string PdfText(object objPath)
         {
             StringBuilder sbText = new StringBuilder();
             foreach (PdfPage objPage in PdfReader.Open(objPath.ToString().Replace('\\', Path.DirectorySeparatorChar), PdfDocumentOpenMode.Import).Pages)

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using JALVOTIXEncryptionDecryption;
+using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 using NorsaVo.TelriLin;
 using Xunit;
@@ -268,6 +269,14 @@ namespace NorsaVo.Tests
             Assert.Equal(150000, BraneNo.FormatAmount(Find<Control>(ctlPage1, "txtTaxableIncome").Text));
             objHeader.LoadUserControlOnSelection("1120PG3");
             Assert.Equal(31500, BraneNo.FormatAmount(Find<Control>(ShownScreen(objHeader), "txtSchjIncTax").Text));
+
+            // The PDF of the return's form in the header's list, as its row asks the PDF engine for it.
+            DataGridView dgvPdfs = Find<DataGridView>(objHeader, "dgvShowPDFSummary");
+            BeldaRixPDFReturnSummary objPdf = new BeldaRixPDFReturnSummary(dgvPdfs["showPdfKey", 0].Value.ToString(), "1001#1120PG1");
+            string strForm = EvdaRixTests.PdfText(objPdf.ReturnFederalFormNames()[0].Split('#')[1]);
+            Assert.Contains("\n1a Gross receipts or sales\n250000\n", strForm);
+            Assert.Contains("\n30 Taxable income\n150000\n", strForm);
+            Assert.Contains("\nTotal tax\n31500\n", strForm);
         }
 
         [Fact]
