@@ -57,6 +57,7 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsApplicationBusy = false;
         public static bool gblnIsBackClicked = false;
         public static bool gblnIsCtrlFrmCityTaxSumm = false;
+        public static bool gblnIsCtrlFrmPartYrInfo = false;
         public static bool gblnIsFileTransferCompleted = false;
         public static bool gblnIsMailtoEngineer = false;
         public static bool gblnIsPROAdminInd = false;
@@ -75,6 +76,8 @@ namespace NorsaVo.TalviRel
         public static bool gblnSSPTrack = false;
         public static bool gblnUseDskServiceInd = false;
         public static bool gblnUserInputErrFlag = false;
+        public static bool gblnVerifySTCalBlockEvent = false;
+        public static bool gblnVerifySTCalOnTabChange = false;
         public static bool gblnViewClientDataOnly = false;
         public static bool gblnViewPrintBinaryAttach = false;
         public static bool gblnWarningConfirmInd = false;
@@ -143,6 +146,8 @@ namespace NorsaVo.TalviRel
         public static string gstrWebServiceURL = "";
         public static bool mblnEncryptedQuery = false;
         public static bool mblnIsPracticeReturn = false;
+        public static bool mblnStateTabChange = false;
+        public static bool gdblIsStateAmended = false;
         public static string mstrDskCDKey = "";
         public static string mstrDskSerialKey = "";
         public static string mstrIPAddress = "";
@@ -546,6 +551,8 @@ namespace NorsaVo.TalviRel
     public enum WarningFormType { WarningOKCancelButtons = 2 }
 
     public enum enumExceptionOKBtn { One_BTN = 1 }
+
+    public enum JALVOTIXMessageType { YesNoConfirm = 2 }
 
     public class JALVOTIXMessages
     {
