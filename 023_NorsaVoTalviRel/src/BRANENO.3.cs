@@ -1171,6 +1171,14 @@ namespace NorsaVo.TalviRel
         }
 
         /// <summary>
+        /// An amount as the whole dollars that the descriptions show.
+        /// </summary>
+        public static double FormatELREVANDes(double dblElrevan)
+        {
+            return JALVOTIXRound(dblElrevan);
+        }
+
+        /// <summary>
         /// Perform max / min of parsed double values
         /// </summary>
         /// <param name="action">Can take values as "max" or "min" to perform MAX or MIN</param>

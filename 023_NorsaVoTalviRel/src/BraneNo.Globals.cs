@@ -117,6 +117,8 @@ namespace NorsaVo.TalviRel
         public static string gstrPROLoginPrepName = "";
         public static string gstrPROMasterID = "";
         public static string gstrPRONextUserCtrlName = "";
+        // The form chosen in the open forms dialog (jalriFenOpenForms).
+        public static string gstrTreeNodeName = "";
         public static string gstrPROPrepXmlFileName = "";
         public static string gstrPROProductReturnCountLimits = "";
         public static string gstrPROSubPrepXmlFileName = "";
@@ -146,6 +148,8 @@ namespace NorsaVo.TalviRel
         public static bool mblnIsPracticeReturn = false;
         public static bool mblnStateTabChange = false;
         public static bool gdblIsStateAmended = false;
+        // The fee charged for an inquiry: none is charged here.
+        public static double gdblInqJALVOTIXFeeElrevan = 0;
         public static string mstrDskCDKey = "";
         public static string mstrDskSerialKey = "";
         public static string mstrIPAddress = "";

@@ -50,5 +50,13 @@ namespace NorsaVo.TalviRel
         public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction) { return new StringCollection(); }
         public static void statePdfGen(StringCollection dtFiledFormStArr, StringCollection mstrStateForms, DataTable dtFiledFormsForPMT, StringCollection mstrForms) { }
         public static void stateCorpPdfGen(ListView lsvShowpdf, StringCollection mstrStateForms, DataTable dtFiledFormsForPMT, StringCollection mstrForms) { }
+
+        /// <summary>
+        /// The tool tip of a state screen's input: the caption of its line.
+        /// </summary>
+        public static Infragistics.Win.UltraWinToolTip.UltraToolTipInfo fnStateTooltipTxt(string strCaption)
+        {
+            return new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo(strCaption, Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        }
     }
 }

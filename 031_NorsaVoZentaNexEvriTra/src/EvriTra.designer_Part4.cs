@@ -9,8 +9,8 @@ using System.Windows.Forms.VisualStyles;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using System.Drawing.Printing;
-using NorsaVo.ZentaNex.SyriVik;
-namespace NorsaVo.ZentaNex.EvriTra
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
+namespace NorsaVo.ZentaNex.IN
  {
 	public partial class JALROLIA1040ES : UserControl
 	 {

@@ -3,9 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
-    public partial class JALROLIA : UserControl
+    public partial class OLTSTIN : UserControl
     {
         private void UserInputScrControlRemoved(object sender, ControlEventArgs e)
         {

@@ -5,9 +5,9 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
-    public partial class JALROLIA : UserControl
+    public partial class OLTSTIN : UserControl
     {
         /// <summary>
         /// Opens the page for the given key in the right-hand panel, hooks its context-menu items

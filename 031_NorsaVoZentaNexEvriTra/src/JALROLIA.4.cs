@@ -1,21 +1,20 @@
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     using System;
     using System.Data;
     using System.Drawing;
     using System.Threading;
     using System.Windows.Forms;
-    using Infragistics.Shared.Serialization;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.SyriVik;
+    using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
 
-    public partial class JALROLIA : UserControl
+    public partial class OLTSTIN : UserControl
     {
 
         #region Summary Meter
@@ -194,9 +193,9 @@ namespace NorsaVo.ZentaNex.EvriTra
             for (int IntCount = 0; IntCount < SplitNaviInput.Panel2.Controls.Count; IntCount++)
             {
                 // This matches controls whose type name starts with a prefix built from the last
-                // two characters of Name. For a Name of "JALROLIA" the prefix is
-                // "NorsaVo.ZentaNex.EvriTra".
-                if ((SplitNaviInput.Panel2.Controls[IntCount].GetType()).ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase"))
+                // two characters of Name: the screens of this library. For a Name of "OLTSTIN"
+                // the prefix is "NorsaVo.ZentaNex.IN.".
+                if ((SplitNaviInput.Panel2.Controls[IntCount].GetType()).ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(this.Name.Length - 2) + "."))
                 {
                     // gblnIsReturnClosing is true only while the control is being disposed, so
                     // code that runs during that disposal sees the return as closing.
@@ -211,7 +210,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 
         private void LoadSTHelpInformation(DataTable dtHelpFile)
         {
-            // Characters 5 and 6 of Name select the state; for "JALROLIA" that is "IN". A Name
+            // Characters 5 and 6 of Name select the state; for "OLTSTIN" that is "IN". A Name
             // shorter than seven characters throws. An empty file name leaves the browser as it
             // was.
             string strFAQFileName = BraneNo.buildFAQHtmlForBrowser(dtHelpFile
@@ -230,7 +229,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             // The grid is cleared first, so reloading the list does not duplicate rows.
             dgvShowPDFSummary.Rows.Clear();
 
-            JALROLIAFiledFormsList ST40FiledFormsList = new JALROLIAFiledFormsList();
+            OLTSTINFiledFormsList ST40FiledFormsList = new OLTSTINFiledFormsList();
             DataTable dtStateFormsList = ST40FiledFormsList.StateFiledFormsList();
             if (dtStateFormsList.Rows.Count > 0)
             {
@@ -565,7 +564,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 // filed loses its bold.
                 this.tvwAllForms.Nodes[IntCount].NodeFont = new Font("Arial", (float)9.00, FontStyle.Regular);
             }
-            JALROLIAFiledFormsList ST40DispFormsList = new JALROLIAFiledFormsList();
+            OLTSTINFiledFormsList ST40DispFormsList = new OLTSTINFiledFormsList();
             DataTable dtStateTvwNodeList = ST40DispFormsList.StateFiledTvwNodeList();
             if (dtStateTvwNodeList.Rows.Count > 0)
             {
@@ -784,21 +783,21 @@ namespace NorsaVo.ZentaNex.EvriTra
         }
         #endregion
 
-        private void JALVOTIXCloseFormOrReturn_ContextMenu(object sender, EventArgs e)
+        private void OLTCloseFormOrReturn_ContextMenu(object sender, EventArgs e)
         {
             // This disposes the sixth ancestor, so it depends on the exact nesting depth of this
             // control.
             this.Parent.Parent.Parent.Parent.Parent.Parent.Dispose();
         }
 
-        private void JALVOTIXNext_ContextMenu(object sender, EventArgs e)
+        private void OLTNext_ContextMenu(object sender, EventArgs e)
         {
             // The Enabled check keeps the context menu from navigating where the button itself
             // would be disabled.
             if (cmdNext.Enabled) cmdNext_Click(sender, e);
         }
 
-        private void JALVOTIXFirst_ContextMenu(object sender, EventArgs e)
+        private void OLTFirst_ContextMenu(object sender, EventArgs e)
         {
             if (cmdFirst.Enabled) cmdFirst_Click(sender, e);
         }

@@ -9,21 +9,21 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
-    public partial class JALROLIA : UserControl
+    public partial class OLTSTIN : UserControl
     {
         #region FormLoad_BrowserNavigation
 
         //ctrl 1
-        private void JALVOTIXLast_ContextMenu(object sender, EventArgs e)
+        private void OLTLast_ContextMenu(object sender, EventArgs e)
         {
             // The shortcut obeys the same enabled state as the button, so it cannot step past the
             // last form.
             if (cmdLast.Enabled)
                 cmdLast_Click(sender, e);
         }
-        private void JALVOTIXPrevious_ContextMenu(object sender, EventArgs e)
+        private void OLTPrevious_ContextMenu(object sender, EventArgs e)
         {
             if (cmdPrev.Enabled)
                 cmdPrev_Click(sender, e);
@@ -207,8 +207,8 @@ namespace NorsaVo.ZentaNex.EvriTra
 
                 }
 
-                NorsaVo.ZentaNex.SyriVik.SyriVikReturnSummary objReturnSummary = new
-                    NorsaVo.ZentaNex.SyriVik.SyriVikReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strParentMsg);
+                NorsaVo.ZentaNex.OLTSTINPDFAudit.OLTSTINPDFAuditReturnSummary objReturnSummary = new
+                    NorsaVo.ZentaNex.OLTSTINPDFAudit.OLTSTINPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strParentMsg);
 
                 System.Collections.Specialized.StringCollection strFormNames = new System.Collections.Specialized.StringCollection();
 

@@ -4,16 +4,16 @@ using Microsoft.Win32;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
-    public partial class JALROLIA : System.Windows.Forms.UserControl
+    public partial class OLTSTIN : System.Windows.Forms.UserControl
     {
         #region Variables
 
         /// <summary>
-        /// Static, so one value is shared by every JALROLIA instance in the process; it starts at
+        /// Static, so one value is shared by every OLTSTIN instance in the process; it starts at
         /// zero.
         /// </summary>
         public static int intInRNRInd = 0;

@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
-    public partial class JALROLIA : System.Windows.Forms.UserControl
+    public partial class OLTSTIN : System.Windows.Forms.UserControl
     {
         private void InitializeComponent()
         {
@@ -1160,7 +1160,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.ttmStateHdr.AutoPopDelay = 3000;
             this.ttmStateHdr.ContainingControl = this;
             // 
-            // JALROLIA
+            // OLTSTIN
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1170,7 +1170,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.Controls.Add(this.lblIntializeEvent);
             this.Location = new System.Drawing.Point(0, 50);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "JALROLIA";
+            this.Name = "OLTSTIN";
             this.Size = new System.Drawing.Size(1284, 863);
             this.SplitUserInputInsPreview.Panel1.ResumeLayout(false);
             this.SplitUserInputInsPreview.Panel2.ResumeLayout(false);

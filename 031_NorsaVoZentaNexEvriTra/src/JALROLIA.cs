@@ -13,18 +13,18 @@ using System.Collections.Specialized;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using System.Diagnostics;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
-    /*Start of class JALROLIA.*/
+    /*Start of class OLTSTIN.*/
     // This class is like an blank container where all sub-menu forms are loaded.
     // It loads all child form in simmilar fashion.
     /// <summary>
     /// This class is like an blank container where all sub-menu forms are loaded. 
     /// It loads all child form in simmilar fashion.
     /// </summary>
-    public partial class JALROLIA : System.Windows.Forms.UserControl
+    public partial class OLTSTIN : System.Windows.Forms.UserControl
     {
         #region Public Variables.
         public double dblinaddline1and2 = 0.0;
@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         /// <summary>
         /// This Function is used to Create the User Interface.
         /// </summary>
-        public JALROLIA()
+        public OLTSTIN()
         {
             InitializeComponent();
             ApplyTheme();
@@ -798,7 +798,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         /// </summary>
         /// <param name="sender">Object which raised the class.</param>
         /// <param name="e">Event argument.</param>
-        private void JALVOTIXOpenForms_Click(object sender, System.EventArgs e)
+        private void OLTOpenForms_Click(object sender, System.EventArgs e)
         {
             jalriFenOpenForms frmOpenFrm = new jalriFenOpenForms(strNodeTextTooltip);
             frmOpenFrm.ShowDialog();
@@ -816,7 +816,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         /// </summary>
         /// <param name="sender">Object which raised the class.</param>
         /// <param name="e">Event argument.</param>
-        private void JALVOTIXViewOrPrint_ContextMenu(object sender, System.EventArgs e)
+        private void OLTViewOrPrint_ContextMenu(object sender, System.EventArgs e)
         {
             jalriFenFedAuditBlankForm frmTreeViewFrm = new jalriFenFedAuditBlankForm("VIEWMYRETURN");
             frmTreeViewFrm.ShowDialog();
@@ -869,5 +869,5 @@ namespace NorsaVo.ZentaNex.EvriTra
         }
         #endregion
     }
-    /*End of class JALROLIA.*/
+    /*End of class OLTSTIN.*/
 }

@@ -4,7 +4,7 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIA1040ES : UserControl
     {

@@ -1,11 +1,11 @@
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.EvriTra;
+using NorsaVo.ZentaNex.IN;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIA1040ES : System.Windows.Forms.UserControl
     {

@@ -1,9 +1,9 @@
-namespace NorsaVo.ZentaNex.EvriTra {
+namespace NorsaVo.ZentaNex.IN {
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using Microsoft.CSharp;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.SyriVik;
+    using NorsaVo.ZentaNex.OLTSTINPDFAudit;
     using System;
     using System.CodeDom.Compiler;
     using System.Data;

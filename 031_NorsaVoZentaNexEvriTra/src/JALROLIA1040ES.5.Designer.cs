@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIA1040ES
     {

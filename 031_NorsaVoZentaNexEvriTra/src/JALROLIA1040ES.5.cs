@@ -5,12 +5,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIA1040ES : UserControl
     {
@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 // When intInRNRInd is 1, the estimated-tax group is hidden behind a message panel,
                 // and the top-level buttons are hidden too.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     // The addition runs before concatenation because + groups left to right, so
                     // the label shows the year after TaxYear as a number.
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         strDefault = strTemp[3];
                         strKey = strTemp[4];
 
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("in", strTable, strField, strElrevan, strDefault, strKey);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("in", strTable, strField, strElrevan, strDefault, strKey);
                         objfrmZentaNexScratchPad.ShowDialog();
                         // The scratch pad reports through gblnNeedToCallCalculation whether
                         // anything changed. When it is false, nothing is reloaded.

@@ -1,4 +1,4 @@
-	namespace NorsaVo.ZentaNex.EvriTra
+	namespace NorsaVo.ZentaNex.IN
 	{
 	    public partial class JALROLIA1040ES
 	    {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIA2210 : UserControl
     {

@@ -2,14 +2,14 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using UltraWinMaskedEdit = Infragistics.Win.UltraWinMaskedEdit;
 using UltraWinEditors = Infragistics.Win.UltraWinEditors;
 
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	public partial class JALROLIA2210 : System.Windows.Forms.UserControl
 	{

@@ -1,10 +1,10 @@
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.SyriVik;
+    using NorsaVo.ZentaNex.OLTSTINPDFAudit;
     using System;
     using System.Data;
     using System.Drawing;
@@ -149,7 +149,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 // Once the RNR form has been started, this schedule is hidden behind a message and
                 // all buttons are hidden, so no data can be entered here.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     this.lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule IT-2210, please go back to the IN IT-40RNR screen and change the answer Eligible To File IN-RNR question.";
                     this.gbxIN2210.Visible = false;

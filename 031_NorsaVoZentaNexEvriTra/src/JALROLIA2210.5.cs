@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	#region Default Using Part
 	using System;
@@ -8,9 +8,8 @@ namespace NorsaVo.ZentaNex.EvriTra
 	using System.Data.OleDb;
 	using System.Resources;
 	using Infragistics.Win;
-	using Infragistics.Win.UltraWinGrid;
 	using NorsaVo.TalviRel;
-	using NorsaVo.ZentaNex.SyriVik;
+	using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 	#endregion
 
 	/// <summary>
@@ -326,7 +325,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 			// dialog closes.
 			talsaNorNew DelInfoConfirmScr = new talsaNorNew("JALVOTIX Confirmation",
 				"Are you sure you want to delete 2210 information?"
-				,(int)NorsaVo.TalviRel.BraneNo.OLTmessageBoxButtons.YesNo);
+				,(int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
 			DelInfoConfirmScr.ShowDialog();
 			if(BraneNo.gblnWarningConfirmInd)
 			{
@@ -410,7 +409,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 						{
 							talsaNorNew DelOverrideConfirmScr = new talsaNorNew("Delete Confirmation",
 								"Are you sure you want to cancel the override entry for this line.?"
-								,(int)NorsaVo.TalviRel.BraneNo.OLTmessageBoxButtons.YesNo);
+								,(int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
 							DelOverrideConfirmScr.ShowDialog();
 							if(BraneNo.gblnWarningConfirmInd)
 							{

@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinEditors;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIA2210 : System.Windows.Forms.UserControl
     {

@@ -7,9 +7,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIA2210 : UserControl
     {

@@ -2,7 +2,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIA2210 : System.Windows.Forms.UserControl
     {

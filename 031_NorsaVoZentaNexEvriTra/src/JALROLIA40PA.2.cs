@@ -3,12 +3,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.SyriVik; 
+using NorsaVo.ZentaNex.OLTSTINPDFAudit; 
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIA40PA : System.Windows.Forms.UserControl
     {
@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                     // validation errors.
                     if (!mblnErrFlag)
                     {
-                        frmZentaNexScratchPad scratchPadForm = new frmZentaNexScratchPad("in", tmpInputIdValue, tmpInputControlName, tmpInputScreenNameTag, tmpValidationMethod, tmpHelpMethod);
+                        jalriFenStateScratchPad scratchPadForm = new jalriFenStateScratchPad("in", tmpInputIdValue, tmpInputControlName, tmpInputScreenNameTag, tmpValidationMethod, tmpHelpMethod);
                         scratchPadForm.ShowDialog();
                         // Refund recalculation and the reload run only when the scratch pad
                         // reports a change that needs them.

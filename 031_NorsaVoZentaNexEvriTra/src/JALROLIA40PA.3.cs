@@ -2,11 +2,11 @@ using System;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	public partial class JALROLIA40PA : System.Windows.Forms.UserControl
 	{

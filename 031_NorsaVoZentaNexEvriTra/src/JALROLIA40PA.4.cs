@@ -14,7 +14,7 @@ using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	public partial class JALROLIA40PA : System.Windows.Forms.UserControl
 	{
@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				// The form is hidden when the return is marked with intInRNRInd, or when the
 				// stored filing status is not exactly "joint" after trimming. An empty status
 				// table leaves mstrFilingStatus unchanged from its earlier value.
-				if (JALROLIA.intInRNRInd == 1 || mstrFilingStatus != "joint")
+				if (OLTSTIN.intInRNRInd == 1 || mstrFilingStatus != "joint")
 				{
 					gbxIn40pa.Visible = false;
 					gbxIn40pa.SendToBack();
@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 					// The ineligibility text replaces the default message only in the non-joint
 					// case without the RNR flag. Otherwise the RNR link and the existing message
 					// stay in place.
-					if(mstrFilingStatus != "joint" && JALROLIA.intInRNRInd == 0)
+					if(mstrFilingStatus != "joint" && OLTSTIN.intInRNRInd == 0)
 					{
 						lblWarning.Text = "Your filing status is not Married Filing Jointly (MFJ). So you are not eligible to file IN-40PA form.";
 						llblIT40RNR.Visible = false;

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     partial class JALROLIA40PA
     {

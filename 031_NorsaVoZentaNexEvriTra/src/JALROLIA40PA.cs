@@ -5,10 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIA40PA : UserControl
     {
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 // The RNR link is hooked only when intInRNRInd is 1. For any other value the link
                 // stays inert.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     // The link is removed from the tab order but can still be clicked.
                     llblIT40RNR.TabStop = false;

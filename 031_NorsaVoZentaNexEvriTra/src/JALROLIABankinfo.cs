@@ -10,7 +10,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIABankInfo : System.Windows.Forms.UserControl
     {
@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                             strSubSection = strScratchpadDetail[2];
                             strLine = strScratchpadDetail[3];
                             strTaxYear = strScratchpadDetail[4];
-                            frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("in", strSection, strFormName, strSubSection, strLine, strTaxYear);
+                            jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("in", strSection, strFormName, strSubSection, strLine, strTaxYear);
                             objfrmZentaNexScratchPad.ShowDialog();
 
                             if (objfrmZentaNexScratchPad.gblnNeedToCallCalculation == true)

@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Diagnostics;
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public class JALROLIACountyinfo : UserControl
     {
@@ -892,7 +892,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 // A return already marked for the IT-40RNR form hides this schedule and shows a
                 // link back to that screen instead.
-                if(JALROLIA.intInRNRInd == 1)
+                if(OLTSTIN.intInRNRInd == 1)
                 {
                     lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule CT-40/CT-40PNR, please go back to the" +
                     "            IN IT-40RNR    "+

@@ -5,13 +5,13 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAExtension : UserControl
     {
@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         {
             // opens jalriFenCommonPart
             BraneNo.gblnCanCallStateCalcInTabChange = false;
-            frmZentaNexCommonPart frmLL = new frmZentaNexCommonPart("IN");
+            jalriFenStateCommonPart frmLL = new jalriFenStateCommonPart("IN");
             frmLL.Dock = DockStyle.Fill;
             frmLL.ShowDialog();
 

@@ -7,11 +7,11 @@ using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAGeneralInfo : System.Windows.Forms.UserControl
     {
@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         private void llblAllocate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             BraneNo.gblnCanCallStateCalcInTabChange = false;
-            frmZentaNexCommonPart frmINStateCommPar = new frmZentaNexCommonPart("IN");
+            jalriFenStateCommonPart frmINStateCommPar = new jalriFenStateCommonPart("IN");
             frmINStateCommPar.Dock = DockStyle.Fill;
             frmINStateCommPar.ShowDialog();
             if (BraneNo.gblnCanCallStateCalcInTabChange)

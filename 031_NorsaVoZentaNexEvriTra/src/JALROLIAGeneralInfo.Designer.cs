@@ -1,6 +1,6 @@
 using System;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAGeneralInfo : System.Windows.Forms.UserControl
     {

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAIt40 : UserControl
     {
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         strLineKey = strTagInfo[2];
                         strFldName = strTagInfo[3];
                         strParentKey = strTagInfo[4];
-                        frmZentaNexScratchPad frmScratchNew = new frmZentaNexScratchPad("in", strState, strFormKey, strLineKey, strFldName, strParentKey);
+                        jalriFenStateScratchPad frmScratchNew = new jalriFenStateScratchPad("in", strState, strFormKey, strLineKey, strFldName, strParentKey);
                         frmScratchNew.ShowDialog();
                         // Recalculation and reload happen only when the scratch pad reports a
                         // change. Otherwise the screen keeps what the user sees now.

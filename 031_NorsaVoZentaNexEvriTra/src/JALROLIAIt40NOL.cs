@@ -6,9 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAIt40NOL : UserControl
     {
@@ -411,8 +411,8 @@ namespace NorsaVo.ZentaNex.EvriTra
                         strFRY_Parent_ID = tagName[3];
                         strIndicator = tagName[4];
 
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new
-                            frmZentaNexScratchPad("in", strFRY_SectionName, strFRY_Field_Name, strFRY_Field_Title, strFRY_Parent_ID, strIndicator);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new
+                            jalriFenStateScratchPad("in", strFRY_SectionName, strFRY_Field_Name, strFRY_Field_Title, strFRY_Parent_ID, strIndicator);
                         objfrmZentaNexScratchPad.ShowDialog();
                         if (objfrmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {
@@ -714,7 +714,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         {
             try
             {
-                if (JALROLIA.intInRNRInd == 1)//IF IT-40RNR
+                if (OLTSTIN.intInRNRInd == 1)//IF IT-40RNR
                 {
                     gbxINSch1.Visible = false;
                     gbxINSch1.SendToBack();

@@ -6,8 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
-namespace NorsaVo.ZentaNex.EvriTra
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAIt40X : UserControl
     {

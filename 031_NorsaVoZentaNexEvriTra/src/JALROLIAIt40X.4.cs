@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAIt40X : UserControl
     {

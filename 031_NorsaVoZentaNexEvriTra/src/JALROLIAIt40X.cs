@@ -15,10 +15,10 @@ using Infragistics.Win.UltraWinEditors;
 using System.Resources;
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAIt40X : System.Windows.Forms.UserControl
     {
@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         strXcoordinate = strScratchvalues[3];
                         strYCoordinate = strScratchvalues[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad jalvotixScratchForm = new NorsaVo.TalviRel.frmZentaNexScratchPad("in", strFormname, strFedOrSt, strLineNum, strXcoordinate, strYCoordinate);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad jalvotixScratchForm = new NorsaVo.TalviRel.jalriFenStateScratchPad("in", strFormname, strFedOrSt, strLineNum, strXcoordinate, strYCoordinate);
                         jalvotixScratchForm.ShowDialog();
                         // Recalculation runs before reload, so the screen shows the values
                         // produced from the pad's new total.

@@ -4,10 +4,10 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAMandatoryInfo : System.Windows.Forms.UserControl
     {

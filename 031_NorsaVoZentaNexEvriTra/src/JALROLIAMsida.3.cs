@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
 using System.Collections.Specialized;
 
@@ -14,7 +14,7 @@ using System.Collections.Specialized;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAMsida : UserControl
     {

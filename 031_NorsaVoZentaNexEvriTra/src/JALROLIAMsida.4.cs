@@ -5,11 +5,11 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.EvriTra;
+using NorsaVo.ZentaNex.IN;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 		/// <summary> 
 		/// Summary description for JALROLIAMsida.

@@ -10,7 +10,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAMsida : System.Windows.Forms.UserControl
         {
@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 // A value of 1 means the state return isn't required. The grid, totals and detail
                 // panel are hidden, and the redirect notice is moved to the top-left and brought
                 // to the front.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                     {
                     gbxINState.Visible = false;
                     gbxINState.SendToBack();

@@ -6,13 +6,13 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvriTra;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.IN;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using System.Drawing;
 using System.Data;
 using System.Collections.Specialized;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public class JALROLIAOsc : UserControl
     {
@@ -667,7 +667,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 // An intInRNRInd of 1 replaces the whole screen with the message box and the link
                 // to the IT-40RNR screen.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Other State Credit, please go back to the                             IN IT-40RNR   screen and change the answer Eligible To File IN-RNR question.";
 

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAPNR : UserControl
     {
@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             // Must run before the Visible check below. It is the only place that can show the
             // redirect panel, and when it does, none of the data loading or event wiring happens.
             SwitchToCorForm();
-            OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltContextMenuStrip = oltFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = oltContextMenuStrip;
             // The normal path: load data, wire the context menu, the save button and the field
@@ -574,7 +574,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 dtblResult.Rows.Add(new object[] { "Select the Primary County Type", "C" });
                 errproSTIN.SetError((Control)txtInPriAmount, dtblResult.Rows[dtblResult.Rows.Count - 1]["ErrMessage"].ToString());
-                txtInPriAmount.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtInPriAmount.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             // The spouse controls are disabled unless the filing status is joint. For other
@@ -584,7 +584,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 dtblResult.Rows.Add(new object[] { "Select the Spouse County Type", "C" });
                 errproSTIN.SetError((Control)txtInSpouseAmount, dtblResult.Rows[dtblResult.Rows.Count - 1]["ErrMessage"].ToString());
-                txtInSpouseAmount.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtInSpouseAmount.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             
@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 DataTable dtState = XMLFormConnect.XMLQuery("select state_filing_ind from ind_label_state where state='IN'");
                 if (dtState.Rows.Count > 0)
                 {
-                    if (dtState.Rows[0]["state_filing_ind"].ToString() == "0" || JALROLIA.intInRNRInd == 1)
+                    if (dtState.Rows[0]["state_filing_ind"].ToString() == "0" || OLTSTIN.intInRNRInd == 1)
                     {
                         // The "0" case is tested first, so IT-40 wins when both conditions hold.
                         // The link tag decides where LinkLabelClickEvent sends the user: "GI" or
@@ -1040,7 +1040,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         }
                         if (dtblTemp.Rows.Count > 0)
                         {
-                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", OLTWarningType.Question);
+                            talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             talsaNorNew.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAPersonalInfo : UserControl
     {
@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                             strColumnName = strButtonValue[2];
                             strIdcolName = strButtonValue[3];
                             strParentID = strButtonValue[4];
-                            frmZentaNexScratchPad objZentaNexScratchPad = new frmZentaNexScratchPad("in", strQuery, strRegionName, strColumnName, strIdcolName, strParentID);
+                            jalriFenStateScratchPad objZentaNexScratchPad = new jalriFenStateScratchPad("in", strQuery, strRegionName, strColumnName, strIdcolName, strParentID);
                             objZentaNexScratchPad.ShowDialog();
                             // The totals are recalculated and reloaded only when the scratch pad
                             // reports that a calculation is needed.

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using System.ComponentModel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     /// <summary>
     /// IN(OH) RNR FORM
@@ -742,7 +742,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 
                             gstrStParemterID = state_form_scr[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad form = new NorsaVo.TalviRel.frmZentaNexScratchPad("in",
+                            NorsaVo.TalviRel.jalriFenStateScratchPad form = new NorsaVo.TalviRel.jalriFenStateScratchPad("in",
                                 gstrStateFormId, gstrStateFormLineNo, gstrStTableName, gstrStFieldName, gstrStParemterID);
 
                             form.ShowDialog();
@@ -2190,7 +2190,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInSpAllowDed.AutoSize = false;
             this.txtInSpAllowDed.BorderStyle = Infragistics.Win.UIElementBorderStyle.FixedSingle;
             appearance14.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance14.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance14.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton6.Appearance = appearance14;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Tag = "IN IT-40RNR#Spouse Allowable deductions: attach federal Schedule 1#in_it_40rnr#in_sp_allow_ded#1001";
@@ -2238,7 +2238,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInPriAllowDed.AutoSize = false;
             this.txtInPriAllowDed.BorderStyle = Infragistics.Win.UIElementBorderStyle.FixedSingle;
             appearance17.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance17.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance17.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton5.Appearance = appearance17;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Tag = "IN IT-40RNR#Primary Allowable deductions: attach federal Schedule 1#in_it_40rnr#in_pri_allow_ded#1001";
@@ -2286,7 +2286,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInRnrSpInc.AutoSize = false;
             this.txtInRnrSpInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.FixedSingle;
             appearance20.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance20.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance20.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton3.Appearance = appearance20;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Tag = "IN IT-40RNR#Spouse gross income  your Indiana employment#in_it_40rnr#in_rnr_sp_inc#1001";
@@ -2334,7 +2334,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInRnrPriInc.AutoSize = false;
             this.txtInRnrPriInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.FixedSingle;
             appearance23.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance23.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance23.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton4.Appearance = appearance23;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Tag = "IN IT-40RNR#Primary gross income your Indiana employment#in_it_40rnr#in_rnr_pri_inc#1001";

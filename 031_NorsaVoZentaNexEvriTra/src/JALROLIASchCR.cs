@@ -10,7 +10,7 @@ using NorsaVo.TalviRel;
 /// <summary>
 /// IN Schedule CR Data Entry tab
 /// </summary>
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchCR : System.Windows.Forms.UserControl
     {
@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
             SwitchToCorForm();
-            OLTFedContextMenu gOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu gOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip = gOLTFedContextMenu.GenerateContextMenu();
 
             // SwitchToCorForm runs first and shows the override box when the nonresident form is
@@ -586,7 +586,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtb.Rows.Add(new object[] { "Please select the offset credit", "C" });
                     errproSTIN.SetError(cboInSchCRCrdCode, dtb.Rows[dtb.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboInSchCRCrdCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboInSchCRCrdCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtb.Rows.Add(new object[] { "Enter valid account number", "C" });
                     errproSTIN.SetError(txtInSchCrAccNo, dtb.Rows[dtb.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtInSchCrAccNo.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtInSchCrAccNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -610,7 +610,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtb.Rows.Add(new object[] { "Enter money value", "C" });
                     errproSTIN.SetError(txtInSchCRElrevan, dtb.Rows[dtb.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtInSchCRElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtInSchCRElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtb.Rows.Add(new object[] { "Enter money value", "C" });
                     errproSTIN.SetError(txtInSchCrNonWthElrevan, dtb.Rows[dtb.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtInSchCrNonWthElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtInSchCrNonWthElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -793,7 +793,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 // An indicator of 1 means the nonresident form is in use: the list and entry panel
                 // are hidden, the override message is moved to the top, and this control's buttons
                 // are hidden.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule CR, please go back to the                            screen and change the answer Eligible To File IN-RNR question.";
                     lblMainHead.Visible = false;

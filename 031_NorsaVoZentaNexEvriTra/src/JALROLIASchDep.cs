@@ -1,11 +1,11 @@
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinToolTip;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.SyriVik;
+    using NorsaVo.ZentaNex.OLTSTINPDFAudit;
     using System;
     using System.Collections.Specialized;
     using System.ComponentModel;
@@ -683,10 +683,10 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.InDepSsn = new DataGridViewTextBoxColumn();
             this.InDepId = new DataGridViewTextBoxColumn();
             this.cboInDepFedId.BeginInit();
-            this.errproSTIN.BeginInit();
+            ((ISupportInitialize)this.errproSTIN).BeginInit();
             this.gbxFormOverrideMsg.SuspendLayout();
             this.gbxINState.SuspendLayout();
-            this.dgvINAdoptDep.BeginInit();
+            ((ISupportInitialize)this.dgvINAdoptDep).BeginInit();
             base.SuspendLayout();
             appearance.BackColor = Color.White;
             appearance.BackColor2 = Color.WhiteSmoke;
@@ -887,10 +887,10 @@ namespace NorsaVo.ZentaNex.EvriTra
             base.Name = "JALROLIASchDep";
             base.Size = new Size(0x271, 0x2e2);
             this.cboInDepFedId.EndInit();
-            this.errproSTIN.EndInit();
+            ((ISupportInitialize)this.errproSTIN).EndInit();
             this.gbxFormOverrideMsg.ResumeLayout(false);
             this.gbxINState.ResumeLayout(false);
-            this.dgvINAdoptDep.EndInit();
+            ((ISupportInitialize)this.dgvINAdoptDep).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
         }
@@ -929,7 +929,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         {
             try
             {
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     this.lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule DEP, please go back to the IN IT-40RNR     screen and change the answer Eligible To File IN-RNR question.";
                     this.lblMainHead.Visible = false;

@@ -8,9 +8,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     /// <summary>
     /// Indiana Schedule DEP-A screen. It lists adopted dependents saved in in_dep_adopt and edits
@@ -730,7 +730,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         {
             try
             {
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule DEP-A, " +
                                         "please go back to the IN IT-40RNR screen and change the answer Eligible To File IN-RNR question.";

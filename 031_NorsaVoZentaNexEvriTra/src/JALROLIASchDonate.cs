@@ -7,9 +7,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchDonate : UserControl
     {
@@ -703,7 +703,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                     this.gbxFormOrdMsgAmd.BringToFront();
                     invisbleButtons(this);
                 }
-                else if (JALROLIA.intInRNRInd == 1)
+                else if (OLTSTIN.intInRNRInd == 1)
                 {
                     this.lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete Schedule IN-DONATE, please go back to the                             IN IT-40RNR   screen and change the answer Eligible To File IN-RNR question.";
                     this.lblMainHead.Visible = false;

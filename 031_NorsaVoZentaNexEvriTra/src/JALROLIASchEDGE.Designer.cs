@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	// Class:	JALROLIASchEDGE
 	// Purpose:		This class is user control of Schedule EDGE of State -Indiana
@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 			//setting up for context menu
 			BraneNo.gstrControlName = this.Name;
 			SwitchToCorForm();
-			OLTFedContextMenu objOLTCntMnu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu objOLTCntMnu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip strpCntMnu = objOLTCntMnu.GenerateContextMenu();
 			this.ContextMenuStrip = strpCntMnu;
 			if (!gbxFormOverrideMsg.Visible) // If gbxFormOverrideMsg is not visible
@@ -601,7 +601,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				{
 					dtErr.Rows.Add("The length of FEIN should be 9.", "C");
 					errproSTIN.SetError(txtINFedID, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-					txtINFedID.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtINFedID.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				{
 					dtErr.Rows.Add("Project Number Should be 6 Digits", "C");
 					errproSTIN.SetError(txtINProNumber, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-					txtINProNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtINProNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 
@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				{
 					dtErr.Rows.Add("The project pin should be 5 digits or 8 digits.", "C");
 					errproSTIN.SetError(txtINProPIN, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-					txtINProPIN.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtINProPIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -638,7 +638,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				{
 					dtErr.Rows.Add("Enter Money Value", "C");
 					errproSTIN.SetError(txtInElrevanClaimed, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-					txtInElrevanClaimed.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtInElrevanClaimed.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -650,7 +650,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				{
 					dtErr.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
 					errproSTIN.SetError(cboINCertYr, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-					cboINCertYr.Appearance.BackColor = BraneNo.OLTErrColor;
+					cboINCertYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -812,7 +812,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 		{
 			try
 			{
-				if (JALROLIA.intInRNRInd == 1)
+				if (OLTSTIN.intInRNRInd == 1)
 				{
 					lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule EDGE, please go back to the IN IT-40RNR screen and change the answer Eligible To File IN-RNR question.";
 					lblMainHead.Visible = false;

@@ -6,7 +6,7 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -15,7 +15,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	/// <summary>
 	/// Screen for the IN Schedule EDGE-R credit list. A grid shows the saved entries, and the
@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 			//// 7) OLTSaveButton_ContextMenu
 			//////Available Child Button Methods Below
 			////// 1) cmdSave_Click,  2) cmdCancel_Click
-			TalviRel.OLTFedContextMenu objFedContext = new NorsaVo.TalviRel.OLTFedContextMenu();
+			TalviRel.JALVOTIXFedContextMenu objFedContext = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
 			ContextMenuStrip cmnuChild = objFedContext.GenerateContextMenu();
 			this.ContextMenuStrip = cmnuChild;
 			// On the redirect path none of the buttons or handlers exist. Any code that looks up
@@ -501,7 +501,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 		{
 			try
 			{
-				if (JALROLIA.intInRNRInd == 1)
+				if (OLTSTIN.intInRNRInd == 1)
 				{
 					lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule EDGE-R, please go back to the IN IT-40RNR screen and change the answer Eligible To File IN-RNR question.";
 					lblMainHead.Visible = false;
@@ -646,7 +646,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				{
 					dtErrDet.Rows.Add(new string[] { "The length of FEIN should be 9", "C" });
 					errproSTIN.SetError(txtINEdgeRFedID, dtErrDet.Rows[dtErrDet.Rows.Count - 1]["ErrMessage"].ToString());
-					txtINEdgeRFedID.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtINEdgeRFedID.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -658,7 +658,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				{
 					dtErrDet.Rows.Add(new string[] { "Project Number Should be 6 Digits", "C" });
 					errproSTIN.SetError(txtInEdgeRProjNo, dtErrDet.Rows[dtErrDet.Rows.Count - 1]["ErrMessage"].ToString());
-					txtInEdgeRProjNo.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtInEdgeRProjNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -670,7 +670,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				{
 					dtErrDet.Rows.Add(new string[] { "The project pin should be 5 digits or 8 digits.", "C" });
 					errproSTIN.SetError(txtInEdgeRProjPIN, dtErrDet.Rows[dtErrDet.Rows.Count - 1]["ErrMessage"].ToString());
-					txtInEdgeRProjPIN.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtInEdgeRProjPIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -682,7 +682,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				{
 					dtErrDet.Rows.Add(new string[] { "Enter Money Value", "C" });
 					errproSTIN.SetError(txtInEdgeRCrdElrevan, dtErrDet.Rows[dtErrDet.Rows.Count - 1]["ErrMessage"].ToString());
-					txtInEdgeRCrdElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtInEdgeRCrdElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -694,7 +694,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				{
 					dtErrDet.Rows.Add(new string[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"), "C" });
 					errproSTIN.SetError(cboInEdgeRYear, dtErrDet.Rows[dtErrDet.Rows.Count - 1]["ErrMessage"].ToString());
-					cboInEdgeRYear.Appearance.BackColor = BraneNo.OLTErrColor;
+					cboInEdgeRYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     partial class JALROLIASchIT40PnrA
     {
@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             appearance12.TextVAlignAsString = "Bottom";
             this.txtInOutsideRecep.Appearance = appearance12;
             this.txtInOutsideRecep.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-            appearance15.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.scratchpad;
+            appearance15.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.scratchpad;
             editorButton16.Appearance = appearance15;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton16.Key = "SCRATCH";
@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             appearance6.TextVAlignAsString = "Bottom";
             this.txtInWithinRecep.Appearance = appearance6;
             this.txtInWithinRecep.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-            appearance8.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.scratchpad;
             editorButton2.Appearance = appearance8;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton2.Key = "SCRATCH";
@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             appearance18.TextVAlignAsString = "Bottom";
             this.txtInBonusDep.Appearance = appearance18;
             this.txtInBonusDep.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-            appearance19.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.scratchpad;
+            appearance19.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.scratchpad;
             editorButton21.Appearance = appearance19;
             editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton21.Key = "SCRATCH";
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             appearance13.TextVAlignAsString = "Bottom";
             this.txtInUsGovtBond.Appearance = appearance13;
             this.txtInUsGovtBond.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-            appearance21.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.scratchpad;
+            appearance21.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.scratchpad;
             editorButton20.Appearance = appearance21;
             editorButton20.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton20.Key = "SCRATCH";
@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             appearance20.TextVAlignAsString = "Bottom";
             this.txtInFedIncBuss.Appearance = appearance20;
             this.txtInFedIncBuss.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetSoft;
-            appearance5.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.scratchpad;
+            appearance5.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.scratchpad;
             editorButton12.Appearance = appearance5;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton12.Key = "SCRATCH";

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchIT40PnrA : UserControl
     {
@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 
                             string douMinCheckStr = "";
 
-                            frmZentaNexScratchPad ScratchPadfrm = new frmZentaNexScratchPad(sbaddStringVal, blnAddStringPosFlag, douMinCheckElrevan, douAddValue, sbConditionTestString, douMinCheckStr);
+                            jalriFenStateScratchPad ScratchPadfrm = new jalriFenStateScratchPad(sbaddStringVal, blnAddStringPosFlag, douMinCheckElrevan, douAddValue, sbConditionTestString, douMinCheckStr);
                             ScratchPadfrm.ShowDialog();
 
                             // When the scratch pad reports a changed value, the refund meter is
@@ -666,14 +666,14 @@ namespace NorsaVo.ZentaNex.EvriTra
         #region "Form Functions"
         /// <summary>
         /// Shows a redirect message instead of the schedule when another form already applies. A
-        /// value of 1 in JALROLIA.intInRNRInd takes priority over a filing indicator of "0". In
+        /// value of 1 in OLTSTIN.intInRNRInd takes priority over a filing indicator of "0". In
         /// either case the entry group box is hidden and the panel moved to the top.
         /// </summary>
         private void SwitchToCorForm()
         {
             try
             {
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule IT-40PNRA, please go back to the IN IT-40RNR screen and change the answer Eligible To File IN-RNR question.";
                     gbxINschdPNRA.Visible = false;

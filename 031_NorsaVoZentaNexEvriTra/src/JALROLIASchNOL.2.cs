@@ -4,8 +4,8 @@ using System.Drawing;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using System.Data;
-using NorsaVo.ZentaNex.SyriVik;
-namespace NorsaVo.ZentaNex.EvriTra
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchNOL: UserControl
     {

@@ -3,7 +3,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -11,7 +11,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchNOL : UserControl
     {
@@ -409,9 +409,9 @@ namespace NorsaVo.ZentaNex.EvriTra
                             string stcalcfld = array[2];
                             string layoutfld = array[3];
                             string fRPFieldName = array[4];
-                            frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("in", stateform, text, stcalcfld, layoutfld, fRPFieldName);
-                            frmZentaNexScratchPad.ShowDialog();
-                            if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+                            jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("in", stateform, text, stcalcfld, layoutfld, fRPFieldName);
+                            jalriFenStateScratchPad.ShowDialog();
+                            if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
                             {
                                 CalculateRefundMeter();
                                 LoadStoredValues();
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         {
             try
             {
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     gbxINSch1.Visible = false;
                     gbxINSch1.SendToBack();

@@ -6,7 +6,7 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchNOL : System.Windows.Forms.UserControl
     {

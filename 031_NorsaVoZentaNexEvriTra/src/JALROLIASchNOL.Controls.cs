@@ -5,11 +5,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
 #endregion Imports
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchNOL : UserControl
     {
@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 // deleting.
                 if (dgvInschnol1.SelectedRows.Count == 1)
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", JALVOTIXOneButton.TwoButton);
+                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                     frmWarning.ShowDialog();
                     // This reads a global flag that the confirmation dialog sets. It is checked
                     // right after ShowDialog returns, before anything else can change it.
@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 else
                 {
                     // The same message is used for every group on this schedule.
-                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", JALVOTIXOneButton.OneButton);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                     frmWarning.ShowDialog();
                 }
             }
@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 if (dgvInschnol2.SelectedRows.Count == 1)
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", JALVOTIXOneButton.TwoButton);
+                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnWarningConfirmInd == true)
                     {
@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 }
                 else
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", JALVOTIXOneButton.OneButton);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                     frmWarning.ShowDialog();
                 }
             }
@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 if (dgvInschnol3.SelectedRows.Count == 1)
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", JALVOTIXOneButton.TwoButton);
+                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnWarningConfirmInd == true)
                     {
@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 }
                 else
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", JALVOTIXOneButton.OneButton);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                     frmWarning.ShowDialog();
                 }
             }
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 if (dgvInschnol4.SelectedRows.Count == 1)
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", JALVOTIXOneButton.TwoButton);
+                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnWarningConfirmInd == true)
                     {
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 }
                 else
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", JALVOTIXOneButton.OneButton);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                     frmWarning.ShowDialog();
                 }
             }
@@ -451,7 +451,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 if (dgvInschnol7.SelectedRows.Count == 1)
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", JALVOTIXOneButton.TwoButton);
+                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnWarningConfirmInd == true)
                     {
@@ -464,7 +464,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 }
                 else
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", JALVOTIXOneButton.OneButton);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                     frmWarning.ShowDialog();
                 }
             }
@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 if (dgvInschnol8.SelectedRows.Count == 1)
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", JALVOTIXOneButton.TwoButton);
+                    talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                     frmWarning.ShowDialog();
                     if (BraneNo.gblnWarningConfirmInd == true)
                     {
@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 }
                 else
                 {
-                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", JALVOTIXOneButton.OneButton);
+                    talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from IN NOL Modification", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                     frmWarning.ShowDialog();
                 }
             }

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public class JALROLIASchOCC : System.Windows.Forms.UserControl
     {
@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         {
             try
             {
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     this.lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule OCC, please go back to the IN IT-40RNR" +
                     "    screen and change the answer Eligible To File IN-RNR question.";

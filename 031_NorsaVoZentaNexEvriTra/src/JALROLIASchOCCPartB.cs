@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	/// <summary>
 	/// User control for the list of other certified credits: a grid of stored entries with a
@@ -592,7 +592,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 			{
 				// An indicator of 1 means the alternate form is in use. The list, total and input
 				// are hidden, the notice is moved to the top, and the buttons are hidden.
-				if (JALROLIA.intInRNRInd == 1)
+				if (OLTSTIN.intInRNRInd == 1)
 				{
                     lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule OCC, please go back to the IN IT-40RNR    screen and change the answer Eligible To File IN-RNR question.";
 					lblMainHead.Visible = false;

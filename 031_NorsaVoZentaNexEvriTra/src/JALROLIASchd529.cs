@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public class JALROLIASchd529 : UserControl
     {
@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             SwitchToCorForm();
             
             /***Adding Context Menu Strip***/
-            OLTFedContextMenu OltConMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OltConMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip conMenStripOLT = OltConMenu.GenerateContextMenu();
 
             this.ContextMenuStrip = conMenStripOLT;
@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         {
                             dtErrors.Rows.Add("It must begin with 61 or 62 with a length of 11 digits - OR- begin with 200, 201, 208 or 209 with a length of 10, and/or begin with 200 or 201 with a length of 16." , "C");
                             errproSTIN.SetError(txtIn529CrdAccno, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtIn529CrdAccno.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtIn529CrdAccno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         {
                             dtErrors.Rows.Add("It must begin with 61 or 62 with a length of 11 digits - OR- begin with 200, 201, 208 or 209 with a length of 10, and/or begin with 200 or 201 with a length of 16.", "C");
                             errproSTIN.SetError(txtIn529CrdAccno, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtIn529CrdAccno.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtIn529CrdAccno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -582,7 +582,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         {
                             dtErrors.Rows.Add("It must begin with 61 or 62 with a length of 11 digits - OR- begin with 200, 201, 208 or 209 with a length of 10, and/or begin with 200 or 201 with a length of 16.", "C");
                             errproSTIN.SetError(txtIn529CrdAccno, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtIn529CrdAccno.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtIn529CrdAccno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                     {
                         dtErrors.Rows.Add("It must begin with 61 or 62 with a length of 11 digits - OR- begin with 200, 201, 208 or 209 with a length of 10, and/or begin with 200 or 201 with a length of 16.", "C");
                         errproSTIN.SetError(txtIn529CrdAccno, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtIn529CrdAccno.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtIn529CrdAccno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtErrors.Rows.Add("Account no should be numeric", "C");
                     errproSTIN.SetError(txtIn529CrdAccno, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtIn529CrdAccno.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtIn529CrdAccno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                     dtErrors.Rows.Add("Enter Money Value", "C");
                     errproSTIN.SetError(txtIn529CrdElrevan, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
                     errproSTIN.SetError(txtIn529CrdElrevan, "Enter Money Value");
-                    txtIn529CrdElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtIn529CrdElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                     dtErrors.Rows.Add("Enter Money Value", "C");
                     errproSTIN.SetError(txtIn529K12EduElrevan, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
                     errproSTIN.SetError(txtIn529K12EduElrevan, "Enter Money Value");
-                    txtIn529K12EduElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtIn529K12EduElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -769,7 +769,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         {
             try
             {
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule 529, please go back to the IN IT-40RNR " +
                                         "   screen and change the answer Eligible To File IN-RNR question.";

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	public partial class JALROLIASchd529A
     {

@@ -4,14 +4,14 @@ using System.Data;
 using System.Drawing;
 using System.Resources;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchd529A : UserControl
     {
@@ -726,7 +726,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         {
             try
             {
-                if (JALROLIA.intInRNRInd == 1) //Form IN IT40RNR is in completed stage
+                if (OLTSTIN.intInRNRInd == 1) //Form IN IT40RNR is in completed stage
                 {
                     lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule 529, please go back to the IN IT-40RNR    screen and change the answer Eligible To File IN-RNR question.";
 

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     using System;
     using System.IO;
@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.EvriTra
     using System.Collections.Specialized;
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.SyriVik;
+    using NorsaVo.ZentaNex.OLTSTINPDFAudit;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinToolTip;
     using Infragistics.Win.UltraWinMaskedEdit;
@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             NorsaVo.TalviRel.BraneNo.gstrControlName=this.Name;
             SwitchToCorForm();
             
-            NorsaVo.TalviRel.OLTFedContextMenu objFedContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu objFedContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip conMenu = objFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = conMenu;
 
@@ -571,7 +571,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 dtbError.Rows.Add(new object[] { "Enter valid Account Number", "C" });
                 errproSTIN.SetError(txtIn529CrdAccno, dtbError.Rows[dtbError.Rows.Count - 1]["ErrMessage"].ToString());
-                txtIn529CrdAccno.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                txtIn529CrdAccno.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
         }
@@ -582,7 +582,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 dtbError.Rows.Add(new object[] { "Enter Money Value", "C" });
                 errproSTIN.SetError(txtIn529CrdElrevan, dtbError.Rows[dtbError.Rows.Count - 1]["ErrMessage"].ToString());
-                txtIn529CrdElrevan.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                txtIn529CrdElrevan.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
         }
@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 dtbError.Rows.Add(new object[] { "Enter Money Value", "C" });
                 errproSTIN.SetError(txtInTotPrevCrdts, dtbError.Rows[dtbError.Rows.Count - 1]["ErrMessage"].ToString());
-                txtInTotPrevCrdts.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                txtInTotPrevCrdts.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
         }
@@ -739,7 +739,7 @@ namespace NorsaVo.ZentaNex.EvriTra
     {
         try
         {
-            if (JALROLIA.intInRNRInd == 1)
+            if (OLTSTIN.intInRNRInd == 1)
             {
                 lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule 529R, please go back to the IN IT-40RNR   screen and change the answer Eligible To File IN-RNR question.";
                 gbxINSchd529R.Visible = false;

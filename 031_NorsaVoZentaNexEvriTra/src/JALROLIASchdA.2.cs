@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchdA : UserControl
     {
@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 // The IT-40RNR check takes priority over the full-year resident check; either case
                 // hides the schedule group, shows the warning group at the top left and hides the
                 // buttons so nothing on this screen can be saved.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule A, please go back to the IN IT-40RNR    screen and change the answer Eligible To File IN-RNR question.";
                     gbxINschdA.Visible = false;

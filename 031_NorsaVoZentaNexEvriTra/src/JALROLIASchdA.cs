@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
  public partial class JALROLIASchdA : UserControl
 	{
@@ -477,8 +477,8 @@ namespace NorsaVo.ZentaNex.EvriTra
                         strcust_TableName = test[3];
                         strcust_AssRuleNbr = test[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad scratchForm =
-                        new NorsaVo.TalviRel.frmZentaNexScratchPad("in", strcust_frmName,
+                        NorsaVo.TalviRel.jalriFenStateScratchPad scratchForm =
+                        new NorsaVo.TalviRel.jalriFenStateScratchPad("in", strcust_frmName,
                             strcust_RegionName, strcust_ColumnName, strcust_TableName, strcust_AssRuleNbr);
                         scratchForm.ShowDialog();
 

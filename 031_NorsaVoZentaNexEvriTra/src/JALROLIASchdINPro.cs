@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchdINPro : UserControl
     {
@@ -788,9 +788,9 @@ namespace NorsaVo.ZentaNex.EvriTra
                 DataTable dtInOtherDed = XMLFormConnect.XMLQuery(selectIndQuery);
                 // The RNR test comes first, so when both conditions hold, the IT-40RNR message and
                 // link are the ones shown.
-                if ((JALROLIA.intInRNRInd == 1) || strStateFilingInd == "0")
+                if ((OLTSTIN.intInRNRInd == 1) || strStateFilingInd == "0")
                 {
-                    if (JALROLIA.intInRNRInd == 1)
+                    if (OLTSTIN.intInRNRInd == 1)
                     {
                         lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule IN-PRO, please go back to the IN IT-40RNR    screen and change the answer Eligible To File IN-RNR question.";
                         llblIT40RNR.Visible = true;

@@ -5,10 +5,10 @@ using System.Data;
  using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 #endregion
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
   public partial class JALROLIASched12 : UserControl 
     {
@@ -377,14 +377,14 @@ namespace NorsaVo.ZentaNex.EvriTra
         }
 
         /// <summary>
-        /// When JALROLIA.intInRNRInd is 1, the schedule group is hidden and the override message is
+        /// When OLTSTIN.intInRNRInd is 1, the schedule group is hidden and the override message is
         /// shown in its place at the top left, with the buttons hidden.
         /// </summary>
         private void SwitchToCorForm()
         {
             try
             {
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     gbxINschd12.Visible = false;
                     gbxINschd12.SendToBack();

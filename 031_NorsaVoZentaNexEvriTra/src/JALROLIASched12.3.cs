@@ -6,11 +6,11 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using NorsaVo.TalviRel;
 using Overridewarnings = Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASched12
     {

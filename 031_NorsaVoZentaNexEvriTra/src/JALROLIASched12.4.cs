@@ -4,10 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASched12 : UserControl
     {

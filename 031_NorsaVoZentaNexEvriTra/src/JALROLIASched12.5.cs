@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASched12 : System.Windows.Forms.UserControl
     {

@@ -4,9 +4,9 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using NorsaVo.ZentaNex;
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASched12 : System.Windows.Forms.UserControl
     {
@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 
                     if (!mblnErrFlag)
                     {
-                        TalviRel.frmZentaNexScratchPad objFrmZentaNexScratchPad = new TalviRel.frmZentaNexScratchPad("in", frm, subfrm, subsubfrm, txtbxname, label_name);
+                        TalviRel.jalriFenStateScratchPad objFrmZentaNexScratchPad = new TalviRel.jalriFenStateScratchPad("in", frm, subfrm, subsubfrm, txtbxname, label_name);
                         objFrmZentaNexScratchPad.ShowDialog();
                         if (objFrmZentaNexScratchPad.gblnNeedToCallCalculation == true)
                         {

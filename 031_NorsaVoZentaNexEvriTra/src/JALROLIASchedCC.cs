@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 using System.Linq;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchedCC : UserControl
     {
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             // This must run before the visibility check below, because it decides whether the
             // schedule or the warning panel is shown.
             SwitchToCorForm();
-            OLTFedContextMenu oltcontmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltcontmenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip conmen = oltcontmenu.GenerateContextMenu();
             this.ContextMenuStrip = conmen;
             // SwitchToCorForm has already run above, so this flag is true only when a nonresident
@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtErrIndMsg.Rows.Add("Please select any one Institution", "C");
                     errproSTIN.SetError(cboInInstitution, dtErrIndMsg.Rows[dtErrIndMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboInInstitution.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboInInstitution.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -611,7 +611,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtErrIndMsg.Rows.Add("Please select any one month", "C");
                     errproSTIN.SetError(cboInMonth, dtErrIndMsg.Rows[dtErrIndMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboInMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboInMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -621,7 +621,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtErrIndMsg.Rows.Add("Please select any one day", "C");
                     errproSTIN.SetError(cboInDay, dtErrIndMsg.Rows[dtErrIndMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboInDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboInDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -631,7 +631,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtErrIndMsg.Rows.Add("Please select any one year", "C");
                     errproSTIN.SetError(cboInYear, dtErrIndMsg.Rows[dtErrIndMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboInYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboInYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }            
@@ -654,9 +654,9 @@ namespace NorsaVo.ZentaNex.EvriTra
                         // The date error icon is placed on the year combo, while all three combos
                         // are coloured.
                         errproSTIN.SetError(cboInYear, dtErrIndMsg.Rows[dtErrIndMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboInDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboInMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboInYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboInDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboInMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboInYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -683,7 +683,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 // A value of 1 means the nonresident return was already started. The schedule is
                 // then hidden and only the warning panel with its link is shown, moved to the top.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     lblWarning.Text = "You have already began completing Form IN IT40RNR. If you need to complete IN Schedule CC-40, please go back to the  IN IT-40RNR screen and change the answer Eligible To File IN-RNR question.";
                     lblMainHead.Visible = false;

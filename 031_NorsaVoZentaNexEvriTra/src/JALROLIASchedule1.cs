@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public class JALROLIASchedule1 : System.Windows.Forms.UserControl
     {
@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                             strTextBoxName = strOverrideId[3];
                             strParentId = strOverrideId[4];
 
-                            frmZentaNexScratchPad ofrmZentaNexScratchPad = new frmZentaNexScratchPad("in", strCategory, strForm, strSection, strTextBoxName, strParentId);
+                            jalriFenStateScratchPad ofrmZentaNexScratchPad = new jalriFenStateScratchPad("in", strCategory, strForm, strSection, strTextBoxName, strParentId);
                             ofrmZentaNexScratchPad.ShowDialog();
                             // The pad reports whether its total changed the field. Only then are a
                             // recalculation and a reload requested.
@@ -756,7 +756,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             {
                 // When the return is flagged for IT-40RNR, the schedule panel is replaced by the
                 // warning panel. Buttons directly on the control are hidden.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     this.gbxINSch1.Visible = false;
                     this.gbxINSch1.SendToBack();

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchedule4 : UserControl
     {
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         strFieldName = strLinktag[3];
                         strParentid = strLinktag[4];
 
-                        frmZentaNexScratchPad OLTPADHDL = new frmZentaNexScratchPad("in", strFieldLabel, strLineNo, strTableName, strFieldName, strParentid);
+                        jalriFenStateScratchPad OLTPADHDL = new jalriFenStateScratchPad("in", strFieldLabel, strLineNo, strTableName, strFieldName, strParentid);
                         OLTPADHDL.ShowDialog();
                         // The calculation and reload run only when the scratchpad reports a
                         // change.
@@ -641,7 +641,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 // When the RNR indicator is 1, this schedule is replaced by the warning group
                 // pointing to IT-40RNR. The early return skips nothing else because this is the
                 // last step.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     gbxINschd5.Visible = false;
                     gbxINschd5.SendToBack();

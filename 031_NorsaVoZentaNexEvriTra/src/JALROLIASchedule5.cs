@@ -4,14 +4,14 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	/// <summary>
 	/// Summary description for JALROLIASchedule5.
@@ -438,7 +438,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         strPAddRevision = arrTagInfo[3];
                         strPAdd_Type = arrTagInfo[4];
 
-                        TalviRel.frmZentaNexScratchPad ScratchPad = new TalviRel.frmZentaNexScratchPad("in", strCallingFormName, strParentTable, strFieldName, strPAddRevision, strPAdd_Type);
+                        TalviRel.jalriFenStateScratchPad ScratchPad = new TalviRel.jalriFenStateScratchPad("in", strCallingFormName, strParentTable, strFieldName, strPAddRevision, strPAdd_Type);
                         ScratchPad.ShowDialog();
                         // The screen is recalculated and reloaded only when the pad reports a
                         // change.
@@ -926,7 +926,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 				TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
 			
 				// The hidden AddID column carries the record ID that the edit dialog opens.
-				ZentaNex.EvriTra.frmJALROLIAAdoptionCredit INAA = new frmJALROLIAAdoptionCredit("Edit", this.dgvINAdopCdt.SelectedRows[0].Cells["AddID"].Value.ToString());
+				ZentaNex.IN.frmJALROLIAAdoptionCredit INAA = new frmJALROLIAAdoptionCredit("Edit", this.dgvINAdopCdt.SelectedRows[0].Cells["AddID"].Value.ToString());
 				INAA.ShowDialog();
 				ReloadINAdoptionCdtSummary();
 				if (TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
@@ -984,7 +984,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 			{
                 // An indicator of 1 means the nonresident form is in use. This screen then shows
                 // only the notice and its link, and hides the schedule.
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     this.gbxINschd5.Visible = false;
                     this.gbxINschd5.SendToBack();
@@ -1513,7 +1513,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInHeadqtrRelocCrd.Appearance = appearance2;
             this.txtInHeadqtrRelocCrd.AutoSize = false;
             this.txtInHeadqtrRelocCrd.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
-            appearance3.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.scratchpad;
+            appearance3.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.scratchpad;
             editorButton1.Appearance = appearance3;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton1.Key = "SCRATCH";
@@ -1605,7 +1605,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInEic.Appearance = appearance5;
             this.txtInEic.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             appearance6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance6.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance6.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton2.Appearance = appearance6;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton2.Tag = "IN Schedule 5/F#Earned income credit#in_it_40#in_EIC#1001";
@@ -1652,7 +1652,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInUnfiedTaxElder.Appearance = appearance8;
             this.txtInUnfiedTaxElder.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             appearance9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance9.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance9.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton3.Appearance = appearance9;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton3.Tag = "IN Schedule 5/F#Unified tax credit for the elderly#in_it_40#in_unfied_tax_elder#1001";
@@ -1697,7 +1697,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             appearance11.TextVAlignAsString = "Bottom";
             this.txtInLakeResIncTaxcredit.Appearance = appearance11;
             this.txtInLakeResIncTaxcredit.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
-            appearance12.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.scratchpad;
+            appearance12.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.scratchpad;
             editorButton4.Appearance = appearance12;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton4.Key = "SCRATCH";
@@ -1741,7 +1741,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             appearance14.TextVAlignAsString = "Bottom";
             this.txtIn2002EstiTax.Appearance = appearance14;
             this.txtIn2002EstiTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
-            appearance15.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.scratchpad;
+            appearance15.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.scratchpad;
             editorButton5.Appearance = appearance15;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton5.Key = "SCRATCH";
@@ -1787,7 +1787,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInAmdPrePaid.Appearance = appearance17;
             this.txtInAmdPrePaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
             appearance18.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance18.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance18.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton6.Appearance = appearance18;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             this.txtInAmdPrePaid.ButtonsRight.Add(editorButton6);

@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIASchedule6 : UserControl
     {
@@ -511,7 +511,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 
                     if (mblnErrFlag == false)
                     {
-                        frmZentaNexScratchPad frmZentaNexScratchPadObj = new frmZentaNexScratchPad("in", strStateCode, strFedElrevan, strCurElrevan, strTableName, strFieldName);
+                        jalriFenStateScratchPad frmZentaNexScratchPadObj = new jalriFenStateScratchPad("in", strStateCode, strFedElrevan, strCurElrevan, strTableName, strFieldName);
                         frmZentaNexScratchPadObj.ShowDialog();
                         // The screen is reloaded only when the scratch pad reports that it changed
                         // a value.
@@ -874,7 +874,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         {
             try
             {
-                if (JALROLIA.intInRNRInd == 1)
+                if (OLTSTIN.intInRNRInd == 1)
                 {
                     gbxINschd6.Visible = false;
                     gbxINschd6.SendToBack();

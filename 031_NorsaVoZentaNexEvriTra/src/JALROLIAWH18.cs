@@ -3,7 +3,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -11,7 +11,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Appearance = Infragistics.Win.Appearance;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class JALROLIAWH18 : UserControl
 	{

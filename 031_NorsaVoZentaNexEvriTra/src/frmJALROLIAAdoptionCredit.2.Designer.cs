@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class frmJALROLIAAdoptionCredit : Form
     {
@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInFedAdopWkshtA1Ln4.AutoSize = false;
             this.txtInFedAdopWkshtA1Ln4.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance65.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance65.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance65.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton1.Appearance = appearance65;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             this.txtInFedAdopWkshtA1Ln4.ButtonsRight.Add(editorButton1);
@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInFedAdopWkshtA2Ln4.AutoSize = false;
             this.txtInFedAdopWkshtA2Ln4.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance70.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance70.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance70.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton2.Appearance = appearance70;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             this.txtInFedAdopWkshtA2Ln4.ButtonsRight.Add(editorButton2);
@@ -664,7 +664,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInFedAdopWkshtA3Ln4.AutoSize = false;
             this.txtInFedAdopWkshtA3Ln4.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance73.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance73.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance73.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton3.Appearance = appearance73;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             this.txtInFedAdopWkshtA3Ln4.ButtonsRight.Add(editorButton3);
@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInFedAdopWkshtA4Ln4.AutoSize = false;
             this.txtInFedAdopWkshtA4Ln4.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance76.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance76.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance76.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton4.Appearance = appearance76;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             this.txtInFedAdopWkshtA4Ln4.ButtonsRight.Add(editorButton4);
@@ -758,7 +758,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             this.txtInFedAdopWkshtA5Ln4.AutoSize = false;
             this.txtInFedAdopWkshtA5Ln4.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance78.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance78.Image = global::NorsaVo.ZentaNex.EvriTra.JALROLIAResource.ow;
+            appearance78.Image = global::NorsaVo.ZentaNex.IN.JALROLIAResource.ow;
             editorButton6.Appearance = appearance78;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             this.txtInFedAdopWkshtA5Ln4.ButtonsRight.Add(editorButton6);

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     partial class frmJALROLIAAdoptionCredit
     {

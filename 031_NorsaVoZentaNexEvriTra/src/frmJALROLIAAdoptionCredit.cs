@@ -10,9 +10,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class frmJALROLIAAdoptionCredit : Form
     {
@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         formID = arrTag[3];
                         recordID = mstrRecordID;
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad theScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("or", tableName, columnName, columnType, formID, recordID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad theScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("or", tableName, columnName, columnType, formID, recordID);
                         theScratchPad.ShowDialog();
                         // Values are reloaded only when the scratch pad reports that a
                         // recalculation is needed.

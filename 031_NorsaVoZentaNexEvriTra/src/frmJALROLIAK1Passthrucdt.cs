@@ -5,9 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class frmJALROLIAK1Passthrucdt : Form
     {
@@ -619,7 +619,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 
                             // Substring(5, 2) of this form's name "frmJALROLIAK1Passthrucdt" gives
                             // "TS".
-                            TalviRel.frmZentaNexScratchPad objJALVOTIXScratchPad = new TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strParameter1, strParameter2, strParameter3, strParameter4, strAcktsCrsysID);
+                            TalviRel.jalriFenStateScratchPad objJALVOTIXScratchPad = new TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strParameter1, strParameter2, strParameter3, strParameter4, strAcktsCrsysID);
                             objJALVOTIXScratchPad.ShowDialog();
                             if (objJALVOTIXScratchPad.gblnNeedToCallCalculation)
                             {

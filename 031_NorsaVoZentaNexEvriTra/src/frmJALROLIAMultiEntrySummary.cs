@@ -6,9 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public class frmJALROLIAMultiEntrySummary : Form
     {
@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             strInForm = HeaderText;
 
             Infragistics.Win.Misc.UltraButton cmdSaveLocal;
-            OLTFedContextMenu localOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu localOLTFedContextMenu = new JALVOTIXFedContextMenu();
 
             System.Windows.Forms.ContextMenuStrip localContextMenu = localOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = localContextMenu;
@@ -866,7 +866,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 if (cboINOtherCode.SelectedIndex < 1)
                 {
                     errproSTIN.SetError(cboINOtherCode, "Please select any one " + strInOthType);
-                    cboINOtherCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboINOtherCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (cboINOtherCode.SelectedIndex > 0)
@@ -881,7 +881,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                             if (disabledIndPri == "N" && disabledIndSp == "N")
                             {
                                 errproSTIN.SetError(cboINOtherCode, "Since you and your spouse are not disabled, you are not able to claim this deduction.");
-                                cboINOtherCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboINOtherCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -890,7 +890,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                             if (disabledIndPri == "N")
                             {
                                 errproSTIN.SetError(cboINOtherCode, "Since you are not disabled, you are not able to claim this deduction.");
-                                cboINOtherCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboINOtherCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -909,13 +909,13 @@ namespace NorsaVo.ZentaNex.EvriTra
                         if ((cboINOtherCode.Value.ToString() == "120" || cboINOtherCode.Value.ToString() == "137" || cboINOtherCode.Value.ToString() == "154" || cboINOtherCode.Value.ToString() == "155") && BraneNo.FormatAmount(txtINOtherElrevan.Text) < 0)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, "Amount cannot be negative for this Add-Back.");
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         else if ((cboINOtherCode.Value.ToString() == "147" || cboINOtherCode.Value.ToString() == "151") && BraneNo.FormatAmount(txtINOtherElrevan.Text) > 0)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, "Amount cannot be positive for this Add-Back.");
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -926,13 +926,13 @@ namespace NorsaVo.ZentaNex.EvriTra
                         if (mstrFilingStatus == "joint" && BraneNo.FormatAmount(txtINOtherElrevan.Text) > 200)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, "Amount cannot exceed $200.");
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         else if (mstrFilingStatus != "joint" && BraneNo.FormatAmount(txtINOtherElrevan.Text) > 100)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, "Amount cannot exceed $100.");
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -943,13 +943,13 @@ namespace NorsaVo.ZentaNex.EvriTra
                         if (BraneNo.FormatAmount(txtINOtherElrevan.Text) > 2500)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, "Amount should be less than or equal to $2,500.");
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         else if (BraneNo.FormatAmount(txtINOtherElrevan.Text) > dblInCode148Elrevan)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, "Amount is greater than the amount of Employer Student Loan Payment($" + dblInCode148Elrevan + ") under add-back.");
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;                         
                         }
                     }
@@ -958,25 +958,25 @@ namespace NorsaVo.ZentaNex.EvriTra
                         if (strInForm == "LOSSNOL" && (cboINOtherCode.Value.ToString() == "401" || cboINOtherCode.Value.ToString() == "402" || cboINOtherCode.Value.ToString() == "403") && BraneNo.FormatAmount(txtINOtherElrevan.Text) > 0)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, "Amount cannot be positive for this NOL Modification.");
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         if (strInForm == "LOSSMODNOL" && (cboINOtherCode.Value.ToString() == "151" || cboINOtherCode.Value.ToString() == "152" || cboINOtherCode.Value.ToString() == "153") && BraneNo.FormatAmount(txtINOtherElrevan.Text) > 0)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, "Amount cannot be positive for this NOL Modification.");
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         if (strInForm == "DISDEBTNOL" && (cboINOtherCode.Value.ToString() == "430" || cboINOtherCode.Value.ToString() == "431" || cboINOtherCode.Value.ToString() == "432") && BraneNo.FormatAmount(txtINOtherElrevan.Text) < 0)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, "Amount cannot be negative for this NOL Modification.");
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                         if (strInForm == "FEDATTRNOL" && (cboINOtherCode.Value.ToString() == "433" || cboINOtherCode.Value.ToString() == "434" || cboINOtherCode.Value.ToString() == "435" || cboINOtherCode.Value.ToString() == "436") && BraneNo.FormatAmount(txtINOtherElrevan.Text) > 0)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, "Amount cannot be positive for this NOL Modification.");
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -986,7 +986,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         if (BraneNo.FormatAmount(txtINOtherElrevan.Text) < 0)
                         {
                             errproSTIN.SetError(txtINOtherElrevan, BraneNo.getErrorMessage("MoneyErr"));
-                            txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -1009,19 +1009,19 @@ namespace NorsaVo.ZentaNex.EvriTra
                                 if (rdoInBusiInc.CheckedIndex == 0 && agePri < 62)
                                 {
                                     errproSTIN.SetError(rdoInBusiInc, "Primary Taxpayer age is less than 62 and you cannot claim this deduction.");
-                                    rdoInBusiInc.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    rdoInBusiInc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                                 else if (rdoInBusiInc.CheckedIndex == 1 && ageSp < 62)
                                 {
                                     errproSTIN.SetError(rdoInBusiInc, "Spouse age is less than 62 and you cannot claim this deduction.");
-                                    rdoInBusiInc.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    rdoInBusiInc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                                 else if (rdoInBusiInc.CheckedIndex == 2 && (agePri < 62 || ageSp < 62))
                                 {
                                     errproSTIN.SetError(rdoInBusiInc, "Your age and your spouse age are less than 62 and you cannot claim this deduction.");
-                                    rdoInBusiInc.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    rdoInBusiInc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                             }
@@ -1031,7 +1031,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                             if (agePri < 62)
                             {
                                 errproSTIN.SetError(txtINOtherElrevan, "Primary Taxpayer age is less than 62 and you cannot claim this deduction.");
-                                txtINOtherElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                                txtINOtherElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -1049,14 +1049,14 @@ namespace NorsaVo.ZentaNex.EvriTra
                                 if (BraneNo.FormatAmount(txtInIt40PcurWrkDay.Text) < 0)
                                 {
                                     errproSTIN.SetError(txtInIt40PcurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you need to Enter the number of days you worked in Indiana during this calendar year.");
-                                    txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
 
                                 if (BraneNo.FormatAmount(txtInIt40PcurWrkDay.Text) > 366)
                                 {
                                     errproSTIN.SetError(txtInIt40PcurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you need to Enter the number of days you worked in Indiana during this calendar year.");
-                                    txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
 
@@ -1065,13 +1065,13 @@ namespace NorsaVo.ZentaNex.EvriTra
                                     if (BraneNo.FormatAmount(txtInIt40ScurWrkDay.Text) < 0)
                                     {
                                         errproSTIN.SetError(txtInIt40ScurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you need to Enter the number of days you worked in Indiana during this calendar year.");
-                                        txtInIt40ScurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                        txtInIt40ScurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                         mblnErrFlag = true;
                                     }
                                     if (BraneNo.FormatAmount(txtInIt40ScurWrkDay.Text) > 366)
                                     {
                                         errproSTIN.SetError(txtInIt40ScurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you need to Enter the number of days you worked in Indiana during this calendar year.");
-                                        txtInIt40ScurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                        txtInIt40ScurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                         mblnErrFlag = true;
                                     }
 
@@ -1080,8 +1080,8 @@ namespace NorsaVo.ZentaNex.EvriTra
                                     {
                                         errproSTIN.SetError(txtInIt40PcurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you or either your spouse need to enter the days.");
                                         errproSTIN.SetError(txtInIt40ScurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you or either your spouse need to enter the days.");
-                                        txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                        txtInIt40ScurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                        txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                        txtInIt40ScurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                         mblnErrFlag = true;
                                     }
                                     if (BraneNo.FormatAmount(txtInIt40PcurWrkDay.Text) > 30 &&
@@ -1089,8 +1089,8 @@ namespace NorsaVo.ZentaNex.EvriTra
                                     {
                                         errproSTIN.SetError(txtInIt40PcurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you or either your spouse need to enter below 30 days.");
                                         errproSTIN.SetError(txtInIt40ScurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you or either your spouse need to enter below 30 days.");
-                                        txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                        txtInIt40ScurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                        txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                        txtInIt40ScurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                         mblnErrFlag = true;
                                     }
                                     else if ((BraneNo.FormatAmount(txtInIt40PcurWrkDay.Text) > 30 ||
@@ -1104,8 +1104,8 @@ namespace NorsaVo.ZentaNex.EvriTra
                                         {
                                             errproSTIN.SetError(txtInIt40PcurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you or either your spouse need to enter below 30 days.");
                                             errproSTIN.SetError(txtInIt40ScurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you or either your spouse need to enter below 30 days.");
-                                            txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                            txtInIt40ScurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                            txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                            txtInIt40ScurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                             mblnErrFlag = true;
                                         }
                                     }                                  
@@ -1116,13 +1116,13 @@ namespace NorsaVo.ZentaNex.EvriTra
                                     if (BraneNo.FormatAmount(txtInIt40PcurWrkDay.Text) == 0)
                                     {
                                         errproSTIN.SetError(txtInIt40PcurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction, you need to enter the days.");
-                                        txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                        txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                         mblnErrFlag = true;
                                     }
                                     else if (BraneNo.FormatAmount(txtInIt40PcurWrkDay.Text) > 30)
                                     {
                                         errproSTIN.SetError(txtInIt40PcurWrkDay, "Since you are claiming 644, 30 Day or Less Nonresident Employee Wage Deduction exists then Current Year work days must be between 1 - 30 on either Taxpayer or Spouse.");
-                                        txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                        txtInIt40PcurWrkDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                         mblnErrFlag = true;
                                     }
                                 }

@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class frmJALROLIAOverride : Form
     {

@@ -9,7 +9,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public partial class frmJALROLIAPhysicalAddress : Form
     {
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         chrFormName = strTagValue1[2];
                         chrSchName = strTagValue1[3];
                         chrCurFldElrevan = strTagValue1[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmScratchpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", chrStateID, chrScratchpadName, chrFormName, chrSchName, chrCurFldElrevan);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmScratchpad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", chrStateID, chrScratchpadName, chrFormName, chrSchName, chrCurFldElrevan);
                         frmScratchpad.ShowDialog();
                         if (frmScratchpad.gblnNeedToCallCalculation)
                         {

@@ -8,10 +8,10 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 #endregion
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	public partial class frmJALROLIASchNOL : System.Windows.Forms.Form
 	{
@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.EvriTra
             
 
             
-            OLTFedContextMenu contextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip menu = contextMenu.GenerateContextMenu();
             this.ContextMenuStrip = menu;
             ((ToolStripMenuItem)this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"]).Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     // A load failure is only logged under the current region name. The form stays
                     // open with whatever was filled in.
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtErrMsg.Rows.Add(new object[] { "The length of FEIN should be 9.", "C" });
                     this.errproSTIN.SetError(this.txtInSchNolTrmFEIN, dtErrMsg.Rows[(dtErrMsg.Rows.Count - 1)]["ErrMessage"].ToString());
-                    this.txtInSchNolTrmFEIN.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtInSchNolTrmFEIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 {
                     dtErrMsg.Rows.Add(new object[] { "Enter Money Value", "C" });
                     this.errproSTIN.SetError(this.txtInSchNolTrmElrevan, dtErrMsg.Rows[(dtErrMsg.Rows.Count - 1)]["ErrMessage"].ToString());
-                    this.txtInSchNolTrmElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtInSchNolTrmElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                 if (BraneNo.FormatAmount(this.txtInSchNolTrmElrevan.Text) > 0)             
                 {
                     this.errproSTIN.SetError(this.txtInSchNolTrmElrevan, "Amount cannot be positive.");
-                    this.txtInSchNolTrmElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtInSchNolTrmElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                     {
                         dtErrMsg.Rows.Add(new object[] { BraneNo.getErrorMessage("YearErr"), "C" });
                         this.errproSTIN.SetError(this.cboInSchNolTrmRepYr, dtErrMsg.Rows[(dtErrMsg.Rows.Count - 1)]["ErrMessage"].ToString());
-                        this.cboInSchNolTrmRepYr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboInSchNolTrmRepYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.EvriTra
 
                         // The two characters at offset 5 of the form name are passed on. For
                         // "frmJALROLIASchNOL" that is "TS".
-                        frmZentaNexScratchPad FRT = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFields, strRegionName, strControlName, strKeywordColumnName, cmdSelectScreen);
+                        jalriFenStateScratchPad FRT = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFields, strRegionName, strControlName, strKeywordColumnName, cmdSelectScreen);
                         FRT.ShowDialog();
                         if (FRT.gblnNeedToCallCalculation)
                         {

@@ -12,7 +12,7 @@ using Infragistics.Win.Misc;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     /// <summary>
     /// Worksheet entry screen for one carryforward row of the state NOL schedule. In "ADD" mode it
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.EvriTra
                         strDatabaseColumn = aryTemp[3];
                         strRecordID = this.mstrRecordID;
 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("in", strInputs, strQueryClause, strControlToChange, strDatabaseColumn,strRecordID);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("in", strInputs, strQueryClause, strControlToChange, strDatabaseColumn,strRecordID);
                         frmScratchPad.ShowDialog();
                         // The screen is reloaded from storage only when the scratch pad reports
                         // that a recalculation is needed. Otherwise the current values stay as

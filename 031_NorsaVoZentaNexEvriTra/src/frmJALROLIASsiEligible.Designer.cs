@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     public class frmJALROLIASsiEligible : System.Windows.Forms.Form
     {

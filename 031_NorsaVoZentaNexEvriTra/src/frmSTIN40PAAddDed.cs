@@ -3,10 +3,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
 	/// <summary>
 	/// Summary description for frmSTIN40PAAddDed.

@@ -7,7 +7,7 @@ using Infragistics.Win;
 using System.Drawing;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.IN
 {
     /// <summary>
     /// Dialog for adding or editing one other-deduction (OTHDED) or other-credit (OTHCDT) row in

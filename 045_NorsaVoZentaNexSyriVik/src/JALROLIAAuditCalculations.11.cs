@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
     
 {
     public partial class JALROLIAAuditCalculations
@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.SyriVik
             }
             // The user can override the counted W-2G total before it is used to compute the
             // exclusion.
-            var_Input2 =  this.GetOverRideAmount("in_lott_ded_wksht", "in_tot_w2g", "1001", var_Input2);
+            var_Input2 =  GetOverRideAmount("in_lott_ded_wksht", "in_tot_w2g", "1001", var_Input2);
 
             var_Schedule1 = BraneNo.JALVOTIXRound(var_Input1);
             var_Schedule1 = GetOverRideAmount("in_lott_ded_wksht", "in_w2g_elrevan", "1001", var_Schedule1);

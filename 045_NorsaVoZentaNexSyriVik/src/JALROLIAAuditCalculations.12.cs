@@ -3,11 +3,10 @@ using System.Data;
 using System.Linq;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
     {
-        public DataTable dtResData = new DataTable();
         public DataTable dtLottWin = new DataTable();
 
         private void fnINSchedule1Calc()

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public class JALROLIAAuditCalculations
+    public partial class JALROLIAAuditCalculations
     {
         private void fnINIT40NOL()
         {

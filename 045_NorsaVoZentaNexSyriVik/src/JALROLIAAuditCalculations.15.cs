@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
     {

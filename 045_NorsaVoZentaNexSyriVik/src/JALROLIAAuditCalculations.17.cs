@@ -1,6 +1,6 @@
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
    public partial class JALROLIAAuditCalculations
     {

@@ -1,7 +1,7 @@
 using NorsaVo.TalviRel;
 using System.Data.OleDb;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
 	/// <summary>
 	/// Summary description for JALROLIAAuditCalculations. 

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
     {

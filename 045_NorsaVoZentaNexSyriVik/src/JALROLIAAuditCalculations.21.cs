@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
     {

@@ -1,11 +1,10 @@
 using System;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
     {
-        System.Threading.Thread ApplicationBusyThread;
 
         public void INSchedule41K1()
         {

@@ -3,16 +3,15 @@ using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     /// <summary>
     /// Builds the state return summary and saves the return's totals and credits as common state
     /// details. The figures come from the main return form (in_it_40) or, in the reciprocal case,
     /// from in_it_40rnr.
     /// </summary>
-    public class JALROLIAAuditCalculations
+    public partial class JALROLIAAuditCalculations
     {
-        public double dblINRnrInd = 0;
         /// <summary>
         /// Returns a two-column table of label and amount. If state_filing_ind is neither 0 nor 1,
         /// the table has its columns but no rows.

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Threading;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
     {
@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.SyriVik
 
        public void CalculateSTINReturn()
        {
-           XMLFormConnect.deleteMultiRowXMLNode("in_adopt_child_det", "in_adop_wksht_chld_lin6");
+           XMLFormConnect.deleteMultiRowXMLNode("in_adopt_child_det", new string[] { "in_adop_wksht_chld_lin6" });
 
            // This select only decides whether the delete is needed. Rows flagged 0 or 1 are always
            // kept.
@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.SyriVik
 
            // Stale override rows for withheld tax and addbacks are removed before INCalculation,
            // so that the calculated values are used.
-           XMLFormConnect.deleteMultiRowXMLNode("in_other_state_cdt", "sc_osc_del_ind");
+           XMLFormConnect.deleteMultiRowXMLNode("in_other_state_cdt", new string[] { "sc_osc_del_ind" });
            XMLFormConnect.XMLQuery("delete from in_override where table_name='in_it_40' and (field_name='in_county_tax_withheld' or field_name='in_state_tax_withheld' or field_name='in_total_addbacks')");
            XMLFormConnect.XMLQuery("delete from in_override where table_name='in_it_40rnr' and (field_name='in_RNR_cnty_tax_withheld' or field_name='in_RNR_st_tax_withheld')");
 

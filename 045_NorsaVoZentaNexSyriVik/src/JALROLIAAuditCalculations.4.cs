@@ -5,11 +5,10 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
     {
-        public DataTable dtResData;
         DataTable dtResCustomerPriData;
 
         #region "Indiana calculations"

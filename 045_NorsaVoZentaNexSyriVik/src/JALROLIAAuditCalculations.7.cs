@@ -1,7 +1,7 @@
 using System.Data;
 using NorsaVo.TalviRel;
 using HdrFunc = NorsaVo.TalviRel.BraneNo;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
 

@@ -4,7 +4,7 @@ using System;
 using System.Data;
 using System.Linq;
 #endregion
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
     {

@@ -1,7 +1,7 @@
 using System.Data;
 using System.Threading;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
     {
@@ -10,18 +10,11 @@ namespace NorsaVo.ZentaNex.SyriVik
         /// possible case.
         /// </summary>
         private string strLottWin = null;
-        private Thread ApplicationBusyThread;
         /// <summary>
         /// Starts at zero, so an unset primary amount reads as zero instead of raising an error.
         /// </summary>
         public double dblInPriAmount = 0;
-        private DataTable dtResCustomerPriData;
-        private DataTable dtNrData;
-        private DataTable dtothercredit;
-        public DataTable dtResData;
         public DataTable dtResEdge;
         public DataTable dtResEdger;
-        public DataTable dtLottWin;
-        public DataTable dtResDataw2;
     }
 }

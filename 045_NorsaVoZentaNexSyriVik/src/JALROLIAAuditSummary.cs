@@ -8,7 +8,7 @@ using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     /// <summary>
     /// Runs the Indiana state audit rules over the return data read through XMLFormConnect and

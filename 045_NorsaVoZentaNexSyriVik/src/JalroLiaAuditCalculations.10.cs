@@ -3,13 +3,12 @@ using System.Data;
 using System.Linq;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     public partial class JALROLIAAuditCalculations
     {
         #region Global Decalarations
 
-        public DataTable dtResData;
 
         #endregion
 

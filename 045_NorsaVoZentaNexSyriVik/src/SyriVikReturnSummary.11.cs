@@ -3,9 +3,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         #region INSCHEDULE2ADD
        

@@ -3,9 +3,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         // Procedure to process IN PFC
         private void FillPfcForm()

@@ -7,9 +7,9 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the two-page Indiana Schedule IT-2210A for the current return. It copies the

@@ -4,9 +4,9 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Collections;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-	public partial class SyriVikReturnSummary
+	public partial class OLTSTINPDFAuditReturnSummary
 	{
 		private void ShowIN1040X()
 		{

@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
 
         //***************************************************

@@ -3,9 +3,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Windows;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         private void ShowINSHD41K1(double mintFormBaseRecordID)
         {

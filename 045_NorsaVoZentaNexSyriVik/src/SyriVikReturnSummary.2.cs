@@ -2,17 +2,17 @@ using System;
 using System.Collections.Specialized;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         #region Class Methods
 
         // core constructor for IN state VIEW-PDF printing...
-        public SyriVikReturnSummary(string strPdfKey, String strMultipleID)
+        public OLTSTINPDFAuditReturnSummary(string strPdfKey, String strMultipleID)
         {
             getsingnatureinfo();
             // Statement collections and the two-column statement table must exist before any form
@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.SyriVik
         }
 
         //main generation function calls into all the sub classes
-        public SyriVikReturnSummary(string FormsToGenerate)
+        public OLTSTINPDFAuditReturnSummary(string FormsToGenerate)
         {
             mstrcolStmtContent = new System.Collections.Specialized.StringCollection();
             mstrcolStStmts = new System.Collections.Specialized.StringCollection();
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.SyriVik
         /// <summary>
         /// Same as the full build but with the action passed through; strAmdInd is not used here.
         /// </summary>
-        public SyriVikReturnSummary(string Action, string FormsToGenerate, string strAmdInd)
+        public OLTSTINPDFAuditReturnSummary(string Action, string FormsToGenerate, string strAmdInd)
         {
 
             mstrcolStmtContent = new System.Collections.Specialized.StringCollection();

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the ES-40 voucher for the quarter given by tmpvalind. It stamps the quarter's

@@ -5,12 +5,12 @@ using System.Diagnostics;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
 	/// <summary>
 	/// Summary description for SyriVikReturnSummary.
 	/// </summary>
-	public partial class SyriVikReturnSummary
+	public partial class OLTSTINPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Only in summary... 

@@ -7,9 +7,9 @@ using System.Web;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-	public partial class SyriVikReturnSummary
+	public partial class OLTSTINPDFAuditReturnSummary
 	{
 		#region GetTable
 		/// <summary>

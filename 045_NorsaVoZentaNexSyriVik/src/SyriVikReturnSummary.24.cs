@@ -8,9 +8,9 @@ using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         private void GetTable_old()
         {

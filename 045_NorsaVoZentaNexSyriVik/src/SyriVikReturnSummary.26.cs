@@ -4,9 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the payments-and-credits schedule from one return row. Writes up to three donation

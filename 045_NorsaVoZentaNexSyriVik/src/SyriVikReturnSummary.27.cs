@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the schedule 7 PDF from the saved return data, writes it under the filer's

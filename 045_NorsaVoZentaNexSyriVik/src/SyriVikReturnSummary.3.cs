@@ -4,12 +4,12 @@ using System.Windows.Forms;
 using System.IO;
 using NorsaVo.TalviRel;
 using System.Collections.Specialized;
-using NorsaVo.ZentaNex.SyriVik;
+using NorsaVo.ZentaNex.OLTSTINPDFAudit;
 
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the state return for the taxpayer: reads the saved amounts and indicators, picks

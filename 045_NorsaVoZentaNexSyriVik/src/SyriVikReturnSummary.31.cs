@@ -4,9 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         private void inscheduleH()
         {

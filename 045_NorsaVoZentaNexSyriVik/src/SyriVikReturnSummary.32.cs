@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 #endregion Required Namespaces
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         #region inscheduledep
         private void inscheduledep()

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills one MSID-A form per issuer statement row. A non-empty id selects that single row;

@@ -3,9 +3,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-	public partial class SyriVikReturnSummary
+	public partial class OLTSTINPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Builds one two-page worksheet PDF per group of up to three adopted children and

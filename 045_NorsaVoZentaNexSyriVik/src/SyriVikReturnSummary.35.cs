@@ -5,9 +5,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {        
         /// <summary>
         /// Writes the three template pages in order, one output page per template page, into the

@@ -6,9 +6,9 @@ using System.Collections;
 using System.Diagnostics;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {   
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         #region Common functions
         #region For Money value prints in xy

@@ -5,9 +5,9 @@ using System.Linq;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         /* --------------- Format Form Names --------------- */
         private string JALVOTIXGetFormDispName(string strInputPdfName)

@@ -3,9 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         #region Init40NR
 

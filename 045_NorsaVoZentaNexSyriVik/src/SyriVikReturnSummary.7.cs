@@ -1,9 +1,9 @@
 using System;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-	public partial class SyriVikReturnSummary
+	public partial class OLTSTINPDFAuditReturnSummary
 	{
 		// Schedule IN - EIC
 		private void ineic40()

@@ -6,9 +6,9 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills Schedule CT-40 for the current return and adds it to the return's form list. The

@@ -6,9 +6,9 @@ using NorsaVo.TalviRel;
 
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         #region PDFFilling
         /// ----------------------------------------------------------------------------- 

@@ -4,9 +4,9 @@ using PDFlib_dotnet;
 using System.Diagnostics;
 using System.Threading;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class SyriVikReturnSummary
+    public partial class OLTSTINPDFAuditReturnSummary
     {
         /// <summary>
         /// Statement counter; it starts at zero and is public, so code outside this class can read
@@ -808,7 +808,7 @@ namespace NorsaVo.ZentaNex.SyriVik
         /// the signature details and writes the state PDFs, so no field can be set by a caller
         /// before generation runs.
         /// </summary>
-        public SyriVikReturnSummary()
+        public OLTSTINPDFAuditReturnSummary()
         {
             // The field initializer already created this collection, so the new one replaces it
             // before anything has been added.

@@ -1,8 +1,8 @@
 // Stand-ins for further pieces of the federal audit engine of the larger program, which this
 // repository does not hold: the Form 1040-ES calculation, the spouse-forms check made when
 // the filing status changes, the K-1 import from a corporate return, the state extension
-// dialog and the federal tax summary page. What they compute belongs to the federal engine,
-// so they change nothing and report nothing.
+// dialog, the federal tax summary page and the forms instructions window. What they compute
+// or show belongs to the federal engine, so they change nothing and report nothing.
 using System.Data;
 using System.Windows.Forms;
 
@@ -53,6 +53,15 @@ namespace NorsaVo.EvdaRix
         public JALVOTIXFedFederalTaxSummary()
         {
             this.Name = "JALVOTIXFedFederalTaxSummary";
+        }
+    }
+
+    public class jalriFenFedAuditFormsIns : Form
+    {
+        public jalriFenFedAuditFormsIns()
+        {
+            this.Name = "jalriFenFedAuditFormsIns";
+            this.StartPosition = FormStartPosition.CenterParent;
         }
     }
 }

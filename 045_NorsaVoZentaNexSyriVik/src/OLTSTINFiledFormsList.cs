@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Infragistics.Win;
-using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.SyriVik;
 
-namespace NorsaVo.ZentaNex.EvriTra
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     /// <summary>
     /// Builds two parallel tables for the Indiana return: navigation nodes (text, tag, tooltip) and
@@ -16,7 +13,7 @@ namespace NorsaVo.ZentaNex.EvriTra
     /// done in the constructor, so the tables reflect the return data as it stood when the object
     /// was created.
     /// </summary>
-    class JALROLIAFiledFormsList
+    public class OLTSTINFiledFormsList
     {
         private DataTable mdtFiledTvwNodes = null;
         private DataTable mdtFiledForms = null;
@@ -34,7 +31,7 @@ namespace NorsaVo.ZentaNex.EvriTra
         /// set, "STRETURN" gives the full return, and any other value leaves both tables empty with
         /// only their columns defined.
         /// </summary>
-        public JALROLIAFiledFormsList()
+        public OLTSTINFiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();
