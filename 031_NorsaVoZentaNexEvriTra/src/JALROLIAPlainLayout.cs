@@ -24,7 +24,8 @@ namespace NorsaVo.ZentaNex.IN
 
         /// <summary>
         /// Creates the components that the screen declares and holds none of yet: its controls
-        /// (named as their fields), grid columns, error provider, tool tip manager and container.
+        /// (named as their fields; a combo is a list to pick from, as in the part's designers),
+        /// grid columns, error provider, tool tip manager and container.
         /// </summary>
         internal static void Create(Control ctlScreen)
         {
@@ -42,6 +43,7 @@ namespace NorsaVo.ZentaNex.IN
                     if (objComponent is DataGridViewColumn) ((DataGridViewColumn)objComponent).Name = fiControl.Name;
                     if (objComponent is UltraToolTipManager) ((UltraToolTipManager)objComponent).ContainingControl = ctlScreen;
                     if (objComponent is ErrorProvider) ((ErrorProvider)objComponent).ContainerControl = ctlScreen as ContainerControl;
+                    if (objComponent is UltraComboEditor) ((UltraComboEditor)objComponent).DropDownStyle = DropDownStyle.DropDownList;
                     fiControl.SetValue(ctlScreen, objComponent);
                 }
             }

@@ -12,6 +12,7 @@ using Infragistics.Win.UltraWinTabControl;
 using JALVOTIXDump;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.CalsaRen;
+using NorsaVo.EvlaVia;
 using NorsaVo.TalviRel;
 using Xunit;
 
@@ -34,8 +35,10 @@ namespace NorsaVo.Tests
             mobjCulture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             mstrFolder = Path.Combine(Path.GetTempPath(), "in-" + Guid.NewGuid().ToString("N"));
-            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries", "Temp" })
                 Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            // The help pane of a screen without help is a blank page written here.
+            BraneNo.gstrTempFolderPath = Path.Combine(mstrFolder, "Temp");
             // The program finds the federal library and the IN libraries by these names.
             foreach (Type typInLibrary in new[] { typeof(NorsaVo.EvlaVia.EvlaViaHdr), typeof(NorsaVo.ZentaNex.IN.OLTSTIN), typeof(NorsaVo.ZentaNex.OLTSTINPDFAudit.OLTSTINPDFAuditReturnSummary) })
                 File.Copy(typInLibrary.Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(typInLibrary.Assembly.Location)));
@@ -152,6 +155,143 @@ namespace NorsaVo.Tests
                 }
             }
             Assert.True(strFailed == "" && !File.Exists(strLog), strFailed + (File.Exists(strLog) ? JALVOTIXEncryptDecrypt.DecryptData(File.ReadAllText(strLog), BraneNo.JALVOTIXEncryptPassword) : ""));
+        }
+
+        /// <summary>
+        /// Clicks a button whose click may show the program's message dialogs; each is read and
+        /// closed as the user closes it, and their texts are returned.
+        /// </summary>
+        private string ClickAndCloseDialogs(UltraButton cmdButton)
+        {
+            string strShown = "";
+            System.Windows.Forms.Timer tmrDialogs = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialogs.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmHost && frm.Visible).ToArray())
+                {
+                    strShown += string.Join(" ", AllControls(frmOpen).Select(ctl => ctl.Text).ToArray()) + "\n";
+                    frmOpen.Close();
+                }
+            };
+            tmrDialogs.Start();
+            cmdButton.PerformClick();
+            tmrDialogs.Stop();
+            return strShown;
+        }
+
+        private static Control[] AllControls(Control ctlParent)
+        {
+            return ctlParent.Controls.Cast<Control>().SelectMany(ctl => new[] { ctl }.Concat(AllControls(ctl))).ToArray();
+        }
+
+        /// <summary>The message that a plain IN screen shows at its field.</summary>
+        private static string ErrorOf(Control ctlScreen, string strName)
+        {
+            ErrorProvider errproSTIN = (ErrorProvider)typeof(NorsaVo.ZentaNex.IN.JALROLIAPlainScreen).GetField("errproSTIN", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            return errproSTIN.GetError(Find<Control>(ctlScreen, strName));
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dt = XMLFormConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        [Fact]
+        public void GeneralInformationWantsTheCountiesAndItsSaveCalculatesTheReturn()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.IN.OLTSTIN objIN = OpenINReturn();
+            Control ctlGeneral = ShownScreen(objIN);
+            string strShown = ClickAndCloseDialogs(Find<UltraButton>(ctlGeneral, "cmdSave"));
+            Assert.Contains("Please select the valid primary county", strShown);
+            Assert.Null(Value("select in_p_county from in_it_40", "in_p_county"));
+
+            Find<UltraComboEditor>(ctlGeneral, "cboInPCounty").Value = "Marion";
+            Find<UltraComboEditor>(ctlGeneral, "cboInJobPCounty").Value = "Marion";
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctlGeneral, "cmdSave")));
+            // The IN control calculates the return: 59000 taxed at 3% and at Marion's 2.02%, less 3000 withheld.
+            Assert.Equal("Marion", Value("select in_p_county from in_it_40", "in_p_county"));
+            Assert.Equal("38", Value("select in_refund from in_it_40", "in_refund"));
+            Assert.Equal("$ 38", Find<Label>(objIN, "lblRefundOweVal").Text);
+            Control ctlAgain = ClickMenu(objIN, "IT40");
+            ctlAgain = ClickMenu(objIN, "GI");
+            Assert.Equal("Marion", Find<UltraComboEditor>(ctlAgain, "cboInPCounty").Value);
+        }
+
+        [Fact]
+        public void ScheduleSevenWantsTheFederalReturnAnsweredAndShowsWhatItSaved()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.IN.OLTSTIN objIN = OpenINReturn();
+            Control ctlSchedule = ClickMenu(objIN, "SCHEDULES7");
+            Find<UltraOptionSet>(ctlSchedule, "rdoin_fed_return_ind").CheckedIndex = -1;
+            Find<UltraButton>(ctlSchedule, "cmdSave").PerformClick();
+            Assert.Equal(BraneNo.getErrorMessage("ComboSelectErr"), ErrorOf(ctlSchedule, "rdoin_fed_return_ind"));
+
+            Find<UltraOptionSet>(ctlSchedule, "rdoin_fed_return_ind").CheckedIndex = 0;
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtin_other_state_inc_pri").Text = "4500";
+            Find<CheckBox>(ctlSchedule, "chkin_farmfish_ind").Checked = true;
+            Find<UltraButton>(ctlSchedule, "cmdSave").PerformClick();
+            Assert.Equal("4500", Value("select in_other_state_inc_pri from in_it_40", "in_other_state_inc_pri"));
+            ctlSchedule = ClickMenu(objIN, "GI");
+            ctlSchedule = ClickMenu(objIN, "SCHEDULES7");
+            Assert.Equal("1", Find<UltraOptionSet>(ctlSchedule, "rdoin_fed_return_ind").Value);
+            Assert.True(Find<CheckBox>(ctlSchedule, "chkin_farmfish_ind").Checked);
+        }
+
+        [Fact]
+        public void AnINK1WithCountyTaxWithheldNamesItsCounty()
+        {
+            AddClientReturn("<in_schdK1><in_schdK1ID>1001</in_schdK1ID><in_corp_name>WABASH TRADERS</in_corp_name><in_fin>351234567</in_fin><in_fed_K1_type>1065</in_fed_K1_type></in_schdK1>");
+            NorsaVo.ZentaNex.IN.OLTSTIN objIN = OpenINReturn();
+            Control ctlK1 = ClickMenu(objIN, "SCHEDULESK1");
+            Assert.Equal("WABASH TRADERS 351234567", Find<UltraComboEditor>(ctlK1, "cboRecord").Text);
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlK1, "txtin_cty_tax_whld").Text = "120";
+            Find<UltraButton>(ctlK1, "cmdSave").PerformClick();
+            Assert.Equal("Please enter the county of the county tax withheld.", ErrorOf(ctlK1, "txtin_k1_county"));
+            Assert.Equal("", Value("select in_cty_tax_whld from in_schdK1", "in_cty_tax_whld"));
+            Find<UltraTextEditor>(ctlK1, "txtin_k1_county").Text = "Marion";
+            Find<UltraButton>(ctlK1, "cmdSave").PerformClick();
+            Assert.Equal(new object[] { "120", "Marion" }, XMLFormConnect.XMLQuery("select in_cty_tax_whld,in_k1_county from in_schdK1").Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void TheFiledFormsOfTheINControlWriteTheIT40()
+        {
+            AddClientReturn("<in_it_40><in_it_40ID>1001</in_it_40ID><in_p_county>Marion</in_p_county><in_job_p_county>Marion</in_job_p_county><in_fed_return_ind>1</in_fed_return_ind></in_it_40>");
+            NorsaVo.ZentaNex.IN.OLTSTIN objIN = OpenINReturn();
+            Find<UltraButton>(ShownScreen(objIN), "cmdSave").PerformClick();
+            DataGridView dgvForms = Find<DataGridView>(objIN, "dgvShowPDFSummary");
+            Assert.Equal(new[] { "IN IT-40", "IN Schedule 3", "IN Schedule 5", "IN Schedule 7", "IN Schedule CT-40", "IN Schedule W", "IN IT-8879" }, dgvForms.Rows.Cast<DataGridViewRow>().Select(drForm => drForm.Cells["pdfDesc"].Value.ToString()).ToArray());
+            dgvForms.CurrentCell = dgvForms["pdfDesc", 0];
+            System.Windows.Forms.Timer tmrMessage = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrMessage.Tick += (sender, e) => { foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmHost && frm.Visible).ToArray()) frmOpen.Close(); };
+            tmrMessage.Start();
+            objIN.GetType().GetMethod("ShowPDFSummaryGridEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objIN, new object[] { 0 });
+            tmrMessage.Stop();
+            string strForm = EvdaRixTests.PdfText(Directory.GetFiles(Path.Combine(mstrFolder, "Returns", "400336677"), "*in_it_40.pdf").Single());
+            foreach (string strFigure in new[] { "JOHN\nHOOSIER", "\n59000\n", "\n1770\n", "\n1192\n", "\n38\n" })
+                Assert.Contains(strFigure, strForm);
+        }
+
+        [Fact]
+        public void FileMyReturnsMoreDetailsAndEFileAuthorizationShowTheINReturn()
+        {
+            AddClientReturn("<in_it_40><in_it_40ID>1001</in_it_40ID><in_state_tax_income>59000</in_state_tax_income><in_tot_tax_line18>2962</in_tot_tax_line18><in_refund>38</in_refund><in_ln39_amount_due>0</in_ln39_amount_due></in_it_40>");
+            XMLConnect.gstrFileName = "DSKPROIN";
+            using (Form frmDetails = new jalriFenBlankIncForm("IN#STTAXSUMMARY#"))
+            {
+                DataGridView dgvSummary = Find<DataGridView>(frmDetails, "dgvTaxSummary");
+                string[] strLines = dgvSummary.Rows.Cast<DataGridViewRow>().Select(drLine => drLine.Cells[0].Value + " " + drLine.Cells[1].Value).ToArray();
+                Assert.Contains("Taxable Income $59,000", strLines);
+                Assert.Equal("Refund $38", strLines.Last());
+            }
+            using (Form frm8453 = new jalriFenBlankIncForm("IN#ST8453PV#"))
+            {
+                Assert.StartsWith("IN IT-8879", Find<LinkLabel>(frm8453, "llblIT8879").Text);
+                Assert.Equal("The return owes no tax.", Find<Label>(frm8453, "lblAmountOwed").Text);
+            }
         }
     }
 }
