@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.IN
             this.AutoScroll = true;
             mstrTable = strTable;
             errproSTIN.ContainerControl = this;
-            JALROLIAPlainLayout.Put(this, gbxINState, 5, 1, 580, 400);
+            JALROLIAPlainLayout.Put(this, gbxINState, 5, 1, 595, 400);
             gbxINState.Name = "gbxINState";
             JALROLIAPlainLayout.Heading(gbxINState, new Label(), strHeading, 12);
             mdtRelatedForms.Columns.Add("DisplayText");
