@@ -117,8 +117,6 @@ namespace NorsaVo.TalviRel
         public static string gstrPROLoginPrepName = "";
         public static string gstrPROMasterID = "";
         public static string gstrPRONextUserCtrlName = "";
-        // The form chosen in the open forms dialog (jalriFenOpenForms).
-        public static string gstrTreeNodeName = "";
         public static string gstrPROPrepXmlFileName = "";
         public static string gstrPROProductReturnCountLimits = "";
         public static string gstrPROSubPrepXmlFileName = "";
@@ -138,6 +136,8 @@ namespace NorsaVo.TalviRel
         public static string gstrTBarCodeLicensee = "";
         public static int gstrTBarCodeProductID = 0;
         public static string gstrTempFolderPath = "";
+        // The form the open forms dialog hands back to the header's form search.
+        public static string gstrTreeNodeName = "";
         public static string gstrUniqueMasterDBRefString = "";
         public static string gstrUploadWebServiceURL = "";
         public static string gstrVELDADORBankNewName = "";
@@ -221,12 +221,16 @@ namespace NorsaVo.TalviRel
         // Set when a page name of the session history matches no screen and the checklist opens instead.
         public static bool gblnIsFailedToLoadLastCtrl = false;
         public static bool gblnCanCallStateCalcInTabChange = false;
+        // Set by the primary/spouse income page, so that the state return opens its next page.
+        public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         // How many amended returns may be filed after an accepted one (federal, state, city).
         public static int gintFedAmdAllowedCnt = 3;
         public static int gintStAmdAllowedCnt = 3;
         public static int gintCityAmdAllowedCnt = 3;
         public static string gstrFedFaqHelpFileName = "";
         public enum ConvertType { TOXML, TOORIGINAL }
+        // The buttons of a talsaNor warning: Yes and No.
+        public enum ObroRexType { OLTDeleteWar = 2 }
         public static string gstrSaveErrWarnMsg = "You have entered invalid data on this screen. Do you want to skip the invalid entries and continue?";
         public static int intShowAllocStateWrgMsg = 1;
         public const int lngzero = 0, lngone = 1, lngTwo = 2, lngThree = 3, lngFour = 4;
@@ -542,6 +546,12 @@ namespace NorsaVo.TalviRel
         public static void InitialConnection() { }
 
         #endregion
+
+        // The results of the input checks (IsNumeric, IsAlphaNumeric, IsValidDate): 0 fails, 1 passes.
+        public enum IsValidInputs { blnFailed = 0, blnPassed = 1 }
+
+        // The buttons of a talsaNorNew message: 1 shows Ok alone, 2 Yes and No.
+        public enum JALVOTIXMessageType { WarningType = 1, Confirmed = 2 }
     }
 
     // The buttons of a talsaNorNew message (its ButtonCnt) under the names the screens use:
@@ -555,6 +565,12 @@ namespace NorsaVo.TalviRel
     public class JALVOTIXMessages
     {
         public enum MessageType { DispCancelContinue = 2 }
+    }
+
+    // The Yes and No buttons of a talsaNorNew message under their older name.
+    public class OLTWarningMessageType
+    {
+        public class WarningType { public const int YESNO = 2; }
     }
 
     public static class JALVOTIXWarningButtons

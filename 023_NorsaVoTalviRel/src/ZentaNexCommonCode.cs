@@ -45,18 +45,18 @@ namespace NorsaVo.TalviRel
                 + XMLConnect.XMLQuery("select routing_nbr_acc1 from form_8888 where state_use_ind='1'").Rows.Count;
         }
         public static void fnStateInformationTrack(string strStateAbbr, string strRoutingNbr, string strAccountNbr, string strAccountType, double dblRefund, double dblOwe, string strSection) { }
+
+        /// <summary>
+        /// The tool tip a state screen shows on an input box: the text given.
+        /// </summary>
+        public static Infragistics.Win.UltraWinToolTip.UltraToolTipInfo fnStateTooltipTxt(string strTooltipText)
+        {
+            return new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo(strTooltipText, Infragistics.Win.ToolTipImage.Default, "", Infragistics.Win.DefaultableBoolean.True);
+        }
         public static StringCollection FederalStateComparison() { return new StringCollection(); }
         public static void FedStateCompareInsertion(string strSTAbbr) { }
         public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction) { return new StringCollection(); }
         public static void statePdfGen(StringCollection dtFiledFormStArr, StringCollection mstrStateForms, DataTable dtFiledFormsForPMT, StringCollection mstrForms) { }
         public static void stateCorpPdfGen(ListView lsvShowpdf, StringCollection mstrStateForms, DataTable dtFiledFormsForPMT, StringCollection mstrForms) { }
-
-        /// <summary>
-        /// The tool tip of a state screen's input: the caption of its line.
-        /// </summary>
-        public static Infragistics.Win.UltraWinToolTip.UltraToolTipInfo fnStateTooltipTxt(string strCaption)
-        {
-            return new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo(strCaption, Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
-        }
     }
 }

@@ -2,40 +2,67 @@ using System;
 using System.Collections.Specialized;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.Misc;
 
 namespace NorsaVo.TalviRel
 {
     /// <summary>
-    /// Open Forms: lists the forms of the return's menu (their texts and tool tips) and hands the
-    /// one chosen back through BraneNo.gstrTreeNodeName, which the header then searches its menu
-    /// for. Closing without a choice leaves the name empty.
+    /// The forms opened in this session, from the headers' context menu: the one chosen is handed
+    /// back in BraneNo.gstrTreeNodeName, which the header then finds in its form tree. Closing the
+    /// dialog leaves it empty.
     /// </summary>
     public class jalriFenOpenForms : Form
     {
-        private ListBox lstForms;
-        private UltraButton cmdOpen;
-        private UltraButton cmdClose;
+        private ListBox lstOpenForms;
+        private Button cmdOpen;
+        private Button cmdClose;
 
-        public jalriFenOpenForms(StringCollection strcolForms)
+        public jalriFenOpenForms(StringCollection scOpenForms)
         {
-            InitializeComponent();
-            this.Icon = PribeNia.ShowIcon;
             BraneNo.gstrTreeNodeName = "";
-            foreach (string strForm in strcolForms)
+            this.Text = "Open Forms";
+            this.Name = "jalriFenOpenForms";
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new Size(360, 300);
+
+            lstOpenForms = new ListBox();
+            lstOpenForms.Location = new Point(10, 10);
+            lstOpenForms.Name = "lstOpenForms";
+            lstOpenForms.Size = new Size(340, 240);
+            foreach (string strForm in scOpenForms)
             {
-                if (!lstForms.Items.Contains(strForm)) lstForms.Items.Add(strForm);
+                lstOpenForms.Items.Add(strForm);
             }
-            lstForms.DoubleClick += new EventHandler(cmdOpen_Click);
+            lstOpenForms.DoubleClick += new EventHandler(cmdOpen_Click);
+
+            cmdOpen = new Button();
+            cmdOpen.Location = new Point(190, 262);
+            cmdOpen.Name = "cmdOpen";
+            cmdOpen.Size = new Size(75, 26);
+            cmdOpen.Text = "Open";
             cmdOpen.Click += new EventHandler(cmdOpen_Click);
+
+            cmdClose = new Button();
+            cmdClose.Location = new Point(275, 262);
+            cmdClose.Name = "cmdClose";
+            cmdClose.Size = new Size(75, 26);
+            cmdClose.Text = "Close";
             cmdClose.Click += new EventHandler(cmdClose_Click);
+
+            this.Controls.Add(lstOpenForms);
+            this.Controls.Add(cmdOpen);
+            this.Controls.Add(cmdClose);
+            this.CancelButton = cmdClose;
         }
 
         private void cmdOpen_Click(object sender, EventArgs e)
         {
-            if (lstForms.SelectedIndex != -1)
+            if (lstOpenForms.SelectedItem != null)
             {
-                BraneNo.gstrTreeNodeName = lstForms.SelectedItem.ToString();
+                BraneNo.gstrTreeNodeName = lstOpenForms.SelectedItem.ToString();
                 this.Close();
             }
         }
@@ -43,32 +70,6 @@ namespace NorsaVo.TalviRel
         private void cmdClose_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void InitializeComponent()
-        {
-            this.lstForms = new ListBox();
-            this.cmdOpen = new UltraButton();
-            this.cmdClose = new UltraButton();
-            this.lstForms.Location = new Point(12, 12);
-            this.lstForms.Size = new Size(360, 300);
-            this.cmdOpen.Location = new Point(186, 322);
-            this.cmdOpen.Size = new Size(90, 26);
-            this.cmdOpen.Text = "Open";
-            this.cmdClose.Location = new Point(282, 322);
-            this.cmdClose.Size = new Size(90, 26);
-            this.cmdClose.Text = "Close";
-            this.ClientSize = new Size(384, 360);
-            this.Controls.Add(this.lstForms);
-            this.Controls.Add(this.cmdOpen);
-            this.Controls.Add(this.cmdClose);
-            this.CancelButton = this.cmdClose;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Name = "jalriFenOpenForms";
-            this.Text = "Open Forms";
         }
     }
 }

@@ -2,93 +2,102 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.Misc;
 
 namespace NorsaVo.TalviRel
 {
     /// <summary>
-    /// Manage Panels: which panels of the input screens show (form search, forms tree, refund
-    /// meter, instructions, PDF preview, navigation bar). The choices are the preparer's screen
-    /// settings that BraneNo.GetInputScreenPanelSettings reads; the header lays its panels out
-    /// again once the dialog closes.
+    /// The panels a return header shows, chosen from its context menu: the indicators of
+    /// OLTPRO_screen_setup in the preparer's file, which BraneNo.GetInputScreenPanelSettings reads
+    /// back when the header lays out its panels after the dialog.
     /// </summary>
     public class jalriFenPanelConfigure : Form
     {
-        private static readonly string[] mstrPanelColumns = { "FormSearchPanelInd", "FormTreePanelInd", "RefundMtrPanelInd", "InstructionPanelInd", "PDFPreviewPanelInd", "NavBarPanelInd" };
-        private static readonly string[] mstrPanelCaptions = { "Form Search", "Forms Tree", "Refund Meter", "Instructions", "PDF Preview", "Navigation Bar" };
-        private CheckBox[] chkPanels = new CheckBox[mstrPanelColumns.Length];
-        private UltraButton cmdSave;
-        private UltraButton cmdClose;
+        private static readonly string[,] strPanels = {
+            { "FormSearchPanelInd", "Form search" }, { "FormTreePanelInd", "Form tree" },
+            { "RefundMtrPanelInd", "Refund meter" }, { "InstructionPanelInd", "Instructions" },
+            { "PDFPreviewPanelInd", "Return preview" }, { "NavBarPanelInd", "Navigation bar" } };
+
+        private CheckBox[] chkPanels = new CheckBox[strPanels.GetLength(0)];
+        private Button cmdSave;
+        private Button cmdClose;
+        private DataTable mdtPanelSettings;
 
         public jalriFenPanelConfigure()
         {
-            InitializeComponent();
-            this.Icon = PribeNia.ShowIcon;
-            DataTable dtPanelSettings = BraneNo.GetInputScreenPanelSettings();
-            for (int intPanel = 0; intPanel < mstrPanelColumns.Length; intPanel++)
+            this.Text = "Manage Panels";
+            this.Name = "jalriFenPanelConfigure";
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new Size(260, 60 + 26 * chkPanels.Length);
+
+            mdtPanelSettings = BraneNo.GetInputScreenPanelSettings();
+            for (int i = 0; i < chkPanels.Length; i++)
             {
-                chkPanels[intPanel].Checked = dtPanelSettings.Rows.Count == 0 || dtPanelSettings.Rows[0][mstrPanelColumns[intPanel]].ToString() != "0";
+                chkPanels[i] = new CheckBox();
+                chkPanels[i].Location = new Point(15, 12 + 26 * i);
+                chkPanels[i].Name = "chk" + strPanels[i, 0];
+                chkPanels[i].Size = new Size(230, 22);
+                chkPanels[i].Text = strPanels[i, 1];
+                chkPanels[i].Checked = mdtPanelSettings.Rows.Count == 0 || mdtPanelSettings.Rows[0][strPanels[i, 0]].ToString().Trim() != "0";
+                this.Controls.Add(chkPanels[i]);
             }
+
+            cmdSave = new Button();
+            cmdSave.Location = new Point(90, this.ClientSize.Height - 38);
+            cmdSave.Name = "cmdSave";
+            cmdSave.Size = new Size(75, 26);
+            cmdSave.Text = "Save";
             cmdSave.Click += new EventHandler(cmdSave_Click);
+
+            cmdClose = new Button();
+            cmdClose.Location = new Point(172, this.ClientSize.Height - 38);
+            cmdClose.Name = "cmdClose";
+            cmdClose.Size = new Size(75, 26);
+            cmdClose.Text = "Close";
             cmdClose.Click += new EventHandler(cmdClose_Click);
+
+            this.Controls.Add(cmdSave);
+            this.Controls.Add(cmdClose);
+            this.CancelButton = cmdClose;
         }
 
         /// <summary>
-        /// Saves the choices in the preparer's file, adding its screen settings record when it
-        /// has none, and closes.
+        /// Writes the indicators to the preparer's file (the program's FILE mode), adding the
+        /// settings row with the other settings at the values read when there is none yet.
         /// </summary>
         private void cmdSave_Click(object sender, EventArgs e)
         {
-            string strOLTXMLFileNameDyn = XMLConnect.gstrFileName;
+            string strCurFileName = XMLConnect.gstrFileName;
             XMLConnect.gstrFileName = BraneNo.gstrPROPrepXmlFileName;
+            string strValues = "";
+            for (int i = 0; i < chkPanels.Length; i++)
+            {
+                strValues += (i == 0 ? "" : ",") + strPanels[i, 0] + "='" + (chkPanels[i].Checked ? "1" : "0") + "'";
+                mdtPanelSettings.Rows[0][strPanels[i, 0]] = chkPanels[i].Checked ? "1" : "0";
+            }
             if (XMLConnect.XMLQuery("select FormSearchPanelInd from OLTPRO_screen_setup").Rows.Count == 0)
             {
-                XMLConnect.XMLQuery("insert into OLTPRO_screen_setup where FormSearchPanelInd='1'");
+                string strRow = "";
+                foreach (DataColumn dcSetting in mdtPanelSettings.Columns)
+                {
+                    strRow += (strRow == "" ? "" : " & ") + dcSetting.ColumnName + "='" + mdtPanelSettings.Rows[0][dcSetting].ToString() + "'";
+                }
+                XMLConnect.XMLQuery("insert into OLTPRO_screen_setup where " + strRow);
             }
-            string strSQLStmt = "update OLTPRO_screen_setup set ";
-            for (int intPanel = 0; intPanel < mstrPanelColumns.Length; intPanel++)
+            else
             {
-                strSQLStmt += (intPanel > 0 ? "," : "") + mstrPanelColumns[intPanel] + "='" + (chkPanels[intPanel].Checked ? "1" : "0") + "'";
+                XMLConnect.XMLQuery("update OLTPRO_screen_setup set " + strValues);
             }
-            XMLConnect.XMLQuery(strSQLStmt);
-            XMLConnect.gstrFileName = strOLTXMLFileNameDyn;
+            XMLConnect.gstrFileName = strCurFileName;
             this.Close();
         }
 
         private void cmdClose_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void InitializeComponent()
-        {
-            for (int intPanel = 0; intPanel < mstrPanelColumns.Length; intPanel++)
-            {
-                chkPanels[intPanel] = new CheckBox();
-                chkPanels[intPanel].Name = "chk" + mstrPanelColumns[intPanel];
-                chkPanels[intPanel].Text = mstrPanelCaptions[intPanel];
-                chkPanels[intPanel].Location = new Point(20, 16 + intPanel * 26);
-                chkPanels[intPanel].Size = new Size(200, 22);
-                this.Controls.Add(chkPanels[intPanel]);
-            }
-            this.cmdSave = new UltraButton();
-            this.cmdClose = new UltraButton();
-            this.cmdSave.Location = new Point(40, 180);
-            this.cmdSave.Size = new Size(90, 26);
-            this.cmdSave.Text = "Save";
-            this.cmdClose.Location = new Point(136, 180);
-            this.cmdClose.Size = new Size(90, 26);
-            this.cmdClose.Text = "Close";
-            this.ClientSize = new Size(250, 218);
-            this.Controls.Add(this.cmdSave);
-            this.Controls.Add(this.cmdClose);
-            this.CancelButton = this.cmdClose;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Name = "jalriFenPanelConfigure";
-            this.Text = "Manage Panels";
         }
     }
 }
