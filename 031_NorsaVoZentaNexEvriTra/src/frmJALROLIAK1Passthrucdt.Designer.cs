@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.IN
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmJALROLIAK1Passthrucdt";
+            this.Name = "OLTSTINK1Passthrucdt";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Part 2 - Pro Rata Share of Indiana Pass-through Tax Credits";
             ((System.ComponentModel.ISupportInitialize)(this.cboINcredit)).EndInit();

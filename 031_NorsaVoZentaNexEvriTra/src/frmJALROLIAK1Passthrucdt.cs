@@ -617,8 +617,8 @@ namespace NorsaVo.ZentaNex.IN
                             strParameter4 = strScrTag[3];
                             strAcktsCrsysID = strRecordID;
 
-                            // Substring(5, 2) of this form's name "frmJALROLIAK1Passthrucdt" gives
-                            // "TS".
+                            // Substring(5, 2) of this form's name "OLTSTINK1Passthrucdt" gives
+                            // "IN".
                             TalviRel.jalriFenStateScratchPad objJALVOTIXScratchPad = new TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strParameter1, strParameter2, strParameter3, strParameter4, strAcktsCrsysID);
                             objJALVOTIXScratchPad.ShowDialog();
                             if (objJALVOTIXScratchPad.gblnNeedToCallCalculation)

@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.IN
             this.Margin = new System.Windows.Forms.Padding(4);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmJALROLIASchNOL";
+            this.Name = "OLTSTINSchNOL";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Current Year Net Operating Loss Modification Information";
             ((System.ComponentModel.ISupportInitialize)(this.cboInSchNolTrmRepYr)).EndInit();

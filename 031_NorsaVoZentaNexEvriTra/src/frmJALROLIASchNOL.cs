@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.IN
 
 
                         // The two characters at offset 5 of the form name are passed on. For
-                        // "frmJALROLIASchNOL" that is "TS".
+                        // "OLTSTINSchNOL" that is "IN".
                         jalriFenStateScratchPad FRT = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFields, strRegionName, strControlName, strKeywordColumnName, cmdSelectScreen);
                         FRT.ShowDialog();
                         if (FRT.gblnNeedToCallCalculation)

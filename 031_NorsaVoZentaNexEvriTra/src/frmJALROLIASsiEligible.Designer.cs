@@ -557,7 +557,7 @@ namespace NorsaVo.ZentaNex.IN
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmJALROLIASsiEligible";
+            this.Name = "OLTSTINSsiEligible";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "IN SSI Statement";
             ((System.ComponentModel.ISupportInitialize)(this.rdoInSsaSsiWhose)).EndInit();
