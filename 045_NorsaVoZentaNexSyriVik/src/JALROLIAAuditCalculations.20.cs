@@ -1,9 +1,9 @@
 using System;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class JALROLIAAuditCalculations
+    public partial class OLTSTINAuditCalculations
     {
         #region GalriTormmonOscCalc - Populate label_state
         private void GalriTormmonOscCalc()

@@ -1,27 +1,20 @@
 using System.Data;
 using System.Threading;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class JALROLIAAuditCalculations
+    public partial class OLTSTINAuditCalculations
     {
         /// <summary>
         /// Stays null until assigned, so readers must treat a missing lottery winnings value as a
         /// possible case.
         /// </summary>
         private string strLottWin = null;
-        private Thread ApplicationBusyThread;
         /// <summary>
         /// Starts at zero, so an unset primary amount reads as zero instead of raising an error.
         /// </summary>
         public double dblInPriAmount = 0;
-        private DataTable dtResCustomerPriData;
-        private DataTable dtNrData;
-        private DataTable dtothercredit;
-        public DataTable dtResData;
         public DataTable dtResEdge;
         public DataTable dtResEdger;
-        public DataTable dtLottWin;
-        public DataTable dtResDataw2;
     }
 }

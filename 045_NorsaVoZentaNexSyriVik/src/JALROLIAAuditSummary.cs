@@ -8,14 +8,14 @@ using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
     /// <summary>
     /// Runs the Indiana state audit rules over the return data read through XMLFormConnect and
     /// XMLConnect. It produces user-facing messages, and it also reports whether the mandatory
     /// county information is missing before printing.
     /// </summary>
-    class JALROLIAAuditSummary
+    class OLTSTINAuditSummary
     {
         DataTable dtFedData1;
         DataTable dtFedData2;
@@ -25,11 +25,11 @@ namespace NorsaVo.ZentaNex.SyriVik
         string mstrStateAbbr = "IN";
         string mstrFilingStatus = "";
 
-        public JALROLIAAuditSummary()
+        public OLTSTINAuditSummary()
         {
             // Both public methods pass this name to the error report, so it must be set before
             // either method runs. It is built from mstrStateAbbr and comes out as
-            // "JALROLIAAuditSummary".
+            // "OLTSTINAuditSummary".
             BraneNo.gstrControlName = "OLTST" + mstrStateAbbr + "AuditSummary";
         }
 
