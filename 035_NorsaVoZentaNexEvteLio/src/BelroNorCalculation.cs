@@ -7,7 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     public class BelroNorCalculation
     {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     /// <summary>
     /// Builds, once at construction, the navigation-node table and the printable-forms table for
@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.EvteLio
     /// All the work happens in the constructor, so each new instance re-queries every form table
     /// and rewrites StateFormsList.
     /// </summary>
-    public class BelroNorFiledFormsList
+    public class OLTSTAZSCorpFiledFormsList
     {        
         private DataTable mdtFiledTvwNodes;
         private DataTable mdtFiledForms;
@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.EvteLio
         /// </summary>
         string mstrStFormsList = "";
 
-        public BelroNorFiledFormsList()
+        public OLTSTAZSCorpFiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();

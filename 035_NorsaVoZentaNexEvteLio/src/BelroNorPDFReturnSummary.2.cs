@@ -6,219 +6,16 @@ using System.Windows.Forms;
 using System.IO;
 
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class BelroNorPDFReturnSummary
+    public partial class OLTSTAZSCorpPDFReturnSummary
     {
-        private System.Collections.Specialized.StringCollection mstrcolSTALLForms;
-        private System.Collections.Specialized.StringCollection mstrcolStmts;
-        private System.Collections.Specialized.StringCollection mstrcolStmtContent;
-        private string[] mstrcolMultipleID;
-
-        private int mintFormBaseRecordID;
-
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFdoc;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private double mdblPDFPageHeight;
-        private double mdblPDFPageWidth;
-        private int pdf;
-
-        private TELBEVIACorpPDFReturnSummary CorpPDFReturnSummary;
-
-        public System.Collections.Specialized.StringCollection mstrcolSTForms = new System.Collections.Specialized.StringCollection();
-        private System.Collections.Specialized.StringCollection mstrcolFedForms = new System.Collections.Specialized.StringCollection();
-        private System.Collections.Specialized.StringCollection mstrcolFedStmts = new System.Collections.Specialized.StringCollection();
-        private System.Collections.Specialized.StringCollection mstrcolFedOpenedFormsStmts = new System.Collections.Specialized.StringCollection();
-        private System.Collections.Specialized.StringCollection mstrcolOpenedFiles = new System.Collections.Specialized.StringCollection();
-
-        private System.Collections.Specialized.StringCollection mstrcolForms = new System.Collections.Specialized.StringCollection();
-        public System.Collections.Specialized.StringCollection mstrcolSTExtForms = new System.Collections.Specialized.StringCollection();
-        private string mstrEIN = "";
-        private string mstrOutPDFPrefix = "";
-        private string strQuery = "";
-
-        public DataTable dtStmtRecord = new DataTable("stmt_details");
-        private PDFlib_dotnet.PDFlib mobjPDF = new PDFlib_dotnet.PDFlib();
-        private string mstrPDFLicence = NorsaVo.TalviRel.BraneNo.gstrPDFLIBLicense;
-        private string mstrPDFfontFace = "Helvetica-Bold";
-
-        private Process objPdfProcess = new Process();
-
-        private string strTaxBeginYear = "";
-        private string strTaxBeginDate = "";
-        private string strTaxBeginMonth = "";
-
-        private string strTaxEndYear = "";
-        private string strTaxEndDate = "";
-        private string strTaxEndMonth = "";
-
-        private string strSelecEffecYear = "";
-        private string strSelecEffecDate = "";
-        private string strSelecEffecMonth = "";
-
-        private string strMainBusiCategory = "";
-        private string strSubBusiCategory = "";
-        private string strBusiCode = "";
-        private string strBussActivCode = "";
-
-        private string strScorpEIN = "";
-
-        private string strIncorpYear = "";
-        private string strIncorpDate = "";
-        private string strIncorpMonth = "";
-
-        private string strScorpname = "";
-
-        private string strScorpStno = "";
-        private string strScorpSuiteno = "";
-        private string strScorpCareAddr = "";
-        private string strScorpStaddr = "";
-        private string strScorpStaddr1 = "";
-        private string strScorpPobox = "";
-        private string strScorpCity = "";
-        private string strScorpState = "";
-        private string strScorpZip = "";
-        private string strScorpZipext = "";
-        private string strScorpAreacode = "";
-        private string strScorpPhone = "";
-
-        private string strofficer_name = "";
-        private string strofficer_phone = "";
-        private string str_officer_title = "";
-
-        private string stroff_sign_date = "";
-
-        private string strShrholdNum = "";
-
-        private string scorp_frgn_addr = "";
-        private string scorp_frgn_addr1 = "";
-        private string scorp_frgn_city = "";
-        private string scorp_frgn_state = "";
-        private string scorp_frgn_country = "";
-        private string scorp_frgn_zip = "";
-
-        private string thirdparty_prep_other = "";
-        private string strprep_or_firm_ind = "";
-        private string strFirmName = "";
-        private string strDisplayFirmOrPrepName = "";
-
-         
-        private string az_priv_tax_no = "";
-        private string az_succ_corp_ein = "";
-        private string az_nmmd_rin_num = "";
-        private string az_busi_areacode = "";
-        private string az_busi_phone = "";
-        private string f1120_share_name = "";
-        private string f1120_share_add1 = "";
-        private string f1120_share_city = "";
-        private string f1120_share_state = "";
-        private string f1120_share_zip = "";
-        private string f1120_share_in = "";
-        private string cola = "";
-        private string colb = "";
-        private string cold = "";
-        private string colf = "";
-        private string colg = "";
-        private string colg_aloc = "";
-        private string colc1 = "";
-        private string colc2 = "";
-        private string colc3 = "";
-        private string az_schd_pay_mon = "";
-        private string az_schd_pay_day = "";
-        private string az_schd_pay_year = "";
-        private string az_oth_assets_desc = "";
-        private string az_busibegn_date = "";
-        private string az_busibegn_month = "";
-        private string az_busibegn_year = "";
-        private string az_txrec_addr = "";
-        private string az_txrec_city = "";
-        private string az_txrec_state = "";
-        private string az_txrec_zip = "";
-        private string az_schB_name = "";
-        private string az_schB_title = "";
-        private string az_schB_areacode = "";
-        private string az_schB_phone = "";
-        private string az_prir_txyrs = "";
-        private string az_txaccnt_mthd_desc = "";
-        public string az_filing_statuss = "";
-        private string az_cr302_ptreholder = "";
-        private string az_cr302_shreholder = "";
-        private string az_cr302_shtin = "";
-        private string az_cr302_pttin = "";
-        private string az_cr319_shr_fname = "";
-        private string az_cr319_ptr_fname = "";
-        private string az_cr319_shtin = "";
-        private string az_cr319_pttin = "";
-        private string az_cr319_shr_mintl = "";
-        private string az_cr319_shr_lname = "";
-        private string az_cr319_ptr_mintl = "";
-        private string az_cr319_ptr_lname = "";
-         
-        private string az_319_scorp1_irrec_mm = "";
-        private string az_319_scorp1_irrec_dd = "";
-        private string az_319_scorp1_irrec_yy = "";
-        private string az_319_scorp1_irec_title = "";
-        private string az_319_scorp2_irrec_mm = "";
-        private string az_319_scorp2_irrec_dd = "";
-        private string az_319_scorp2_irrec_yy = "";
-        private string az_319_scorp2_irec_title = "";
-        private string az_cr320_bussne = "";
-        private string az_cr320_busslction = "";
-        private string az_cr320_state = "";
-        private string az_cr320_city = "";
-        private string az_cr320_zip = "";
-        private string az_cr320_fedin = "";
-        private string az_cr320_withholding = "";
-        private string az_cr320_pttin = "";
-        private string az_cr320_shtin = "";
-        private string az_320_scorp_irrec_mm = "";
-        private string az_320_scorp_irrec_dd = "";
-        private string az_320_scorp_irrec_yy = "";
-        private string az_320_scorp_irec_title = "";
-        private string az_cr320_shr_fname = "";
-        private string az_cr320_shr_mintl = "";
-        private string az_cr320_shr_lname = "";
-        private string az_cr320_ptr_fname = "";
-        private string az_cr320_ptr_mintl = "";
-        private string az_cr320_ptr_lname = "";
-        private string az_cr325_shr_fname = "";
-        private string az_cr325_shr_mintl = "";
-        private string az_cr325_shr_lname = "";
-        private string az_cr325_pttin = "";
-        private string az_cr325_shtin = "";
-        private string az_cr325_ptr_fname = "";
-        private string az_cr325_ptr_mintl = "";
-        private string az_cr325_ptr_lname = "";
-         
-        private string az_325_scorp_irrec_mm = "";
-        private string az_325_scorp_irrec_dd = "";
-        private string az_325_scorp_irrec_yy = "";
-        private string az_325_scorp_irec_title = "";
-        private string strQueryClause = "";
-
-        private string az_SCorp_llc_name = "";
-        private string az_SCorp_llc_fed_tin = "";
-        private string az_SCorp_partner_name = "";
-        private string az_SCorp_partner_ssn = "";
-         
-        private string az_schk1nr_own_name = "";
-        private string az_schk1nr_own_tin = "";
-        private string az_schk1_entity_ind = "";
-        private string az_schk1_entity_val = "";
-        private string az_Corp_llc_name = "";
-        private string az_Corp_llc_fed_tin = "";
-        private string az_Corp_name = "";
-        private string az_Corp_ssn = "";
-
         /// <summary>
         /// Builds the state S-corporation PDFs for one form key. strPdfKey picks the form (blank
         /// skips generation). strMultipleID is either a single record id, a colon-separated id
         /// list, or either of those before a '#'; only the part before the first '#' is read.
         /// </summary>
-        public BelroNorPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTAZSCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
 
             mstrcolStmtContent = new StringCollection();
@@ -431,7 +228,7 @@ namespace NorsaVo.ZentaNex.EvteLio
             {
                 string PdfKey = "";
                 string DisplayText = "";
-                BelroNorFiledFormsList objFiledforms = new BelroNorFiledFormsList();
+                OLTSTAZSCorpFiledFormsList objFiledforms = new OLTSTAZSCorpFiledFormsList();
                 DataTable dtStFiledForms = objFiledforms.StateFiledFormsList();
 
                 for (int a = 0; a < dtStFiledForms.Rows.Count; a++)

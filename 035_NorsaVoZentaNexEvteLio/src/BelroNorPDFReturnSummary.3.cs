@@ -1,9 +1,9 @@
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class BelroNorPDFReturnSummary
+    public partial class OLTSTAZSCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills the return-summary fields from the form tables. Each query is followed by a row

@@ -6,9 +6,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Windows.Forms;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {    
-    public partial class BelroNorPDFReturnSummary
+    public partial class OLTSTAZSCorpPDFReturnSummary
     {
         #region AZ WorkPad
         /// <summary>

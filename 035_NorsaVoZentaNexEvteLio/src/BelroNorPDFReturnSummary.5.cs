@@ -1,14 +1,13 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using PDFlib_NET;
 using System.CodeDom.Compiler;
 using NorsaVo.TalviRel;
 using System.Data.SqlClient;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class BelroNorPDFReturnSummary
+    public partial class OLTSTAZSCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills the five-page state S-corporation return from the template PDF into the per-EIN

@@ -4,9 +4,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class BelroNorPDFReturnSummary
+    public partial class OLTSTAZSCorpPDFReturnSummary
     {
         /// <summary>
         /// Builds one voucher page for each quarter whose estimated amount is above zero, all four

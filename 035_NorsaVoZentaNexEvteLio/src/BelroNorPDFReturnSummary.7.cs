@@ -9,9 +9,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvteLio																
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit																
 {
-    public partial class BelroNorPDFReturnSummary
+    public partial class OLTSTAZSCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills both pages of the Arizona Schedule K-1 for one shareholder. strRecID comes in as

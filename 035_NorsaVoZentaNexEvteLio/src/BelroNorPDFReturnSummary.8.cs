@@ -1,11 +1,11 @@
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     using System;
     using System.Data;
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
 
-    public partial class BelroNorPDFReturnSummary
+    public partial class OLTSTAZSCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills the AZ Schedule K-1(NR) PDF for the given record.

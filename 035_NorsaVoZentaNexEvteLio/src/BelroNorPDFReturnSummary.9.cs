@@ -2,11 +2,10 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using PDFlib;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-	public partial class BelroNorPDFReturnSummary
+	public partial class OLTSTAZSCorpPDFReturnSummary
 	{
 		/// <summary>
 		/// Fills both pages of Form 300 from the stored credit tables. Each source table is queried

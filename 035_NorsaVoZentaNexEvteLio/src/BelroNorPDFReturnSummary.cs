@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Collections.Specialized;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class BelroNorPDFReturnSummary
+    public partial class OLTSTAZSCorpPDFReturnSummary
     {
         /// <summary>
         /// Public so callers can read the list of state forms. The constructor already runs
@@ -790,7 +790,7 @@ namespace NorsaVo.ZentaNex.EvteLio
 
         /// <summary>
         /// The field type is TELBEVIACorpPDFReturnSummary, which is a different type from this
-        /// BelroNorPDFReturnSummary class. The constructor does not create it, so it stays null
+        /// OLTSTAZSCorpPDFReturnSummary class. The constructor does not create it, so it stays null
         /// until some code assigns it.
         /// </summary>
         TELBEVIACorpPDFReturnSummary CorpPDFReturnSummary;
@@ -800,7 +800,7 @@ namespace NorsaVo.ZentaNex.EvteLio
         /// getsignatureinfo or GenerateStatePDFs propagates out of the constructor, and no instance
         /// is returned.
         /// </summary>
-        public BelroNorPDFReturnSummary()
+        public OLTSTAZSCorpPDFReturnSummary()
         {
 
             // Both statement collections must exist before the calls below, because those calls

@@ -6,10 +6,10 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     //Used to generate PDF version of tax return
-    public partial class BelroNorPDFReturnSummary
+    public partial class OLTSTAZSCorpPDFReturnSummary
     {
         /// <summary>
         /// Each Show method builds the template path under Original and the output path under

@@ -6,7 +6,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Threading;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
    /// <summary>
    /// Computes the partnership's Arizona return: Form 165 totals, Schedule C apportionment, the

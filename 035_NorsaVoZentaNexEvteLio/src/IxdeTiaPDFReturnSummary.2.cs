@@ -3,9 +3,9 @@ using System.Data;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-	public partial class IxdeTiaPDFReturnSummary
+	public partial class OLTSTAZPShipPDFReturnSummary
 	{
 		/// <summary>
 		/// Loads every value the return summary prints, one table at a time. Each query reads only

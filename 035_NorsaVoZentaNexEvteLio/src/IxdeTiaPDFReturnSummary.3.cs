@@ -11,12 +11,12 @@ using System.Drawing.Imaging;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
 	/// <summary>
-	/// Summary description for IxdeTiaPDFReturnSummary.
+	/// Summary description for OLTSTAZPShipPDFReturnSummary.
 	/// </summary>
-	 public partial class IxdeTiaPDFReturnSummary :Form
+	 public partial class OLTSTAZPShipPDFReturnSummary :Form
 	 {
 		private void ShowAZ165()	
 		{		 

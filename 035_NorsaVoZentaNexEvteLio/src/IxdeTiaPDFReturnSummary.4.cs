@@ -7,9 +7,9 @@ using PDFlib_dotnet;
 using System.Data.SqlTypes;
 
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class IxdeTiaPDFReturnSummary
+    public partial class OLTSTAZPShipPDFReturnSummary
     {
         /// <summary>
         /// Fills the Arizona 120EXT extension form from the az_120ext.pdf template. The result is

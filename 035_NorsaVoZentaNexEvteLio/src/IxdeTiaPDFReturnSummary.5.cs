@@ -4,9 +4,9 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-	public partial class IxdeTiaPDFReturnSummary : System.Windows.Forms.Form
+	public partial class OLTSTAZPShipPDFReturnSummary : System.Windows.Forms.Form
 	{
 		private void ShowAZSchLORROLIO()
 		{

@@ -6,9 +6,9 @@ using PDFlib_dotnet;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class IxdeTiaPDFReturnSummary
+    public partial class OLTSTAZPShipPDFReturnSummary
     {
         #region Show AZ Schedule K-1(NR)
         private void ShowAZSchK1NR(string strRecID)
@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.EvteLio
             mobjPDF.show_boxed(az_avg_apprtn_ratio.ToString(), 340, 54, 64, 12, "right", "");
             // Column (c) for this line is computed here rather than read from storage: the
             // adjustment times the ratio, then rounded. For example, 1000 × 0.25 gives 250.
-            dblOfpInc = BraneNo.OLTRound(az_ntadj_ofpinc * az_avg_apprtn_ratio);
+            dblOfpInc = BraneNo.JALVOTIXRound(az_ntadj_ofpinc * az_avg_apprtn_ratio);
             mobjPDF.show_boxed(dblOfpInc.ToString(), 427, 54, 64, 12, "right", "");
 
             // The page must be ended before its imported template page is closed. The template

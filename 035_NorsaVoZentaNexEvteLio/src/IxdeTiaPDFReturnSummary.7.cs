@@ -10,57 +10,15 @@ using PDFlib_dotnet;
 using System.Diagnostics;
 using NorsaVo.TalviRel;
  
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     /// <summary>
     /// Builds the state partnership return summary PDFs: it stamps the paid preparer block, places
     /// signature images, gathers missing-signature warnings and lays out continuation statements.
     /// </summary>
-    public class IxdeTiaPDFReturnSummary
+    public partial class OLTSTAZPShipPDFReturnSummary
     {
 
-        #region "Variable declaration"
-        System.Collections.Specialized.StringCollection mstrcolStmts;
-        DataTable  dtResData;
-        /// <summary>
-        /// Incremented before each statement is stored, so statements are numbered from 1. It also
-        /// forms part of the continuation file's name.
-        /// </summary>
-        int mintStmtNumber = 0;
-        int intSignatureNamePrintInd = 0;//if 1 - print name 
-        int intDontprintnameInd = 0;
-        /// <summary>
-        /// Set only by getsignatureinfo, which must run first.
-        /// </summary>
-        bool mblnSignInd = false; //true if any sign pad ind is 1
-        bool mblnPrepFirmSignInd = false;//true if "Dont use any of these option (PREP or FIRM)" isn't selected
-        DataTable dtErrCols;
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFdoc;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
-        double mdblPDFPageHeight;
-        double mdblPDFPageWidth;
-        bool mblnPrintThisForm=true;
-        string mstrEIN;
-        string mstrOutPDFPrefix;
-        /// <summary>
-        /// Holds the StmtNo and StmtData columns, one row per statement line.
-        /// </summary>
-        DataTable dtStmtRecord;
-
-        PDFlib_dotnet.PDFlib mobjPDF = new PDFlib();
-
-        string mstrPDFLicence=NorsaVo.TalviRel.BraneNo.mstrPLLicenseCode;
-
-        string mstrPDFfontFace = "Ryanymn Std";
-
-        private Process objPdfProcess;
-
-        string strPShipEIN, strPShipname, strprep_or_firm_ind, strFirmName, strDisplayFirmOrPrepName;
-        #endregion
 
         #region "Paid preparer information"
         private void PaidPrepInfo(int[] XAxiz, int[] YAxiz)

@@ -7,9 +7,9 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using System.Diagnostics;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-	public partial class IxdeTiaPDFReturnSummary
+	public partial class OLTSTAZPShipPDFReturnSummary
 	{
 		public StringCollection mstrcolSTForms = new StringCollection();
 		private StringCollection mstrcolFedForms = new StringCollection();
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.EvteLio
 		/// The parameterless constructor generates every filed form through the "FLOW" path rather
 		/// than a single requested key.
 		/// </summary>
-		public IxdeTiaPDFReturnSummary()
+		public OLTSTAZPShipPDFReturnSummary()
 		{
 			mstrcolSTStmtContent = new StringCollection();
 			mstrcolStmts = new StringCollection();
@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.EvteLio
 			GenerateStatePDFs("FLOW","ALL FORMS");
 		}
 
-		public IxdeTiaPDFReturnSummary(string strPdfKey,string strMultipleID)
+		public OLTSTAZPShipPDFReturnSummary(string strPdfKey,string strMultipleID)
 		{
 			mstrcolSTStmtContent = new StringCollection();
 			mstrcolStmts = new StringCollection();
@@ -596,7 +596,7 @@ namespace NorsaVo.ZentaNex.EvteLio
 				if (FormsToGenerate == "ALL FORMS")
 				{
 					string strFormName = "";
-					SelveTia objStForm = new SelveTia();
+					OLTSTAZPShipFiledFormsList objStForm = new OLTSTAZPShipFiledFormsList();
 					DataTable mstrFiledForm = objStForm.StateFiledFormsList();
 					for (int firstformi = 0;firstformi < mstrFiledForm.Rows.Count;firstformi++)
 					{

@@ -5,7 +5,7 @@ using System.Data;
 using System.Threading;
 
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     public class RALLEZOCalculation
     {

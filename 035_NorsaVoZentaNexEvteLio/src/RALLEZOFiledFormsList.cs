@@ -5,13 +5,13 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     /// <summary>
     /// Collects the Arizona fiduciary return's navigation nodes and printable forms from the stored
     /// return data when it is constructed. It also holds static helpers for the input screens.
     /// </summary>
-    public class RALLEZOFiledFormsList
+    public class OLTSTAZ1041FiledFormsList
     {
         DataTable mdtFiledTvwNodes;
         DataTable mdtFiledForms;
@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.EvteLio
         /// All queries run here, so a new instance has to be created to reflect later changes to
         /// the return data.
         /// </summary>
-        public RALLEZOFiledFormsList()
+        public OLTSTAZ1041FiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();

@@ -1,22 +1,22 @@
 using System;
 using System.Data;
 using System.Collections.Specialized;
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
 
 
-	public class RALLEZOPDFReturnSummary
+	public class OLTSTAZ1041PDFReturnSummary
 	{
 		/// <summary>
 		/// The default constructor produces every filed form, using "FLOW" as the file-name prefix.
 		/// </summary>
-		public RALLEZOPDFReturnSummary()
+		public OLTSTAZ1041PDFReturnSummary()
 		{
 			getsignatureinfo();
 
 			GenerateStatePDFs("FLOW","ALL FORMS");
 		}
-		public RALLEZOPDFReturnSummary(string strPdfKey,string strMultipleID)
+		public OLTSTAZ1041PDFReturnSummary(string strPdfKey,string strMultipleID)
 		{
 
 			mstrOutPDFPrefix  = "STAZ1041-";
@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.EvteLio
 			}
 		}
 		/// <summary>
-		/// Loads the return data, then produces each form listed by RALLEZOFiledFormsList.
+		/// Loads the return data, then produces each form listed by OLTSTAZ1041FiledFormsList.
 		/// strCalledFrom becomes the file-name prefix, and "AMD" skips the output folder setup
 		/// here.
 		/// </summary>
@@ -159,7 +159,7 @@ namespace NorsaVo.ZentaNex.EvteLio
 			if (mstrcolOpenedFiles.Count == 0 && FormsToGenerate == "ALL FORMS")
 			{
 				string strForm = "";
-				RALLEZOFiledFormsList objFiledFormsList = new RALLEZOFiledFormsList();
+				OLTSTAZ1041FiledFormsList objFiledFormsList = new OLTSTAZ1041FiledFormsList();
 				DataTable dt = objFiledFormsList.StateFiledFormsList();
 				for (int i=0; i<dt.Rows.Count; i++)
 				{

@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     /// <summary>
     /// Computes the state C-corporation return in the order the form lines run. The schedule

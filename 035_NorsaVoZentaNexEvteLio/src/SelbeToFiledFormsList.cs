@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {	
 	/// <summary>
 	/// Turns the records entered for an Arizona C corporation return into two tables: tree view
@@ -15,13 +15,13 @@ namespace NorsaVo.ZentaNex.EvteLio
 	/// filed forms, for example "AZ120#SchLORROLIO#AZ FORM 300#". All the work happens in the
 	/// constructor, so the data is read once per instance.
 	/// </summary>
-	public class SelbeToFiledFormsList
+	public class OLTSTAZCCorpFiledFormsList
 	{
 		private DataTable mdtFiledTvwNodes;
 		private DataTable mdtFiledForms;
 		private string mstrStFormsList = "";
 
-		public SelbeToFiledFormsList()
+		public OLTSTAZCCorpFiledFormsList()
 		{
 			mdtFiledTvwNodes = new DataTable();
 			mdtFiledForms = new DataTable();

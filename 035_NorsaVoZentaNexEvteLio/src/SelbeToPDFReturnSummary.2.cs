@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 using System.Collections.Specialized;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class SelbeToPDFReturnSummary
+    public partial class OLTSTAZCCorpPDFReturnSummary
     {
         public StringCollection getStateFormNames()
         {

@@ -2,15 +2,14 @@
 using System.Data;
 using System.Windows.Forms;
 
-using PDFlib;
 
 using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class SelbeToPDFReturnSummary
+    public partial class OLTSTAZCCorpPDFReturnSummary
     {
         /// <summary>
         /// Copies one stored return into the class fields the printable summary reads. Each table

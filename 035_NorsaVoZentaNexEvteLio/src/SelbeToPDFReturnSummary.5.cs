@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class SelbeToPDFReturnSummary
+    public partial class OLTSTAZCCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills all four pages of the template and saves the result under the client's EIN folder.

@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class SelbeToPDFReturnSummary
+    public partial class OLTSTAZCCorpPDFReturnSummary
     {
         /// <summary>
         /// Each wrapper builds the template path under Original and the output path under

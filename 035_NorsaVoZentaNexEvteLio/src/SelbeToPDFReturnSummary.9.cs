@@ -7,9 +7,9 @@ using PDFlib_dotnet;
 using System.IO;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public partial class SelbeToPDFReturnSummary
+    public partial class OLTSTAZCCorpPDFReturnSummary
     {
         private void az_fr343_lib()
         {

@@ -3,8 +3,8 @@ using System.Collections.Specialized;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio {
-    public partial class SelbeToPDFReturnSummary {
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit {
+    public partial class OLTSTAZCCorpPDFReturnSummary {
         public StringCollection mstrcolSTForms = new StringCollection();
         StringCollection mstrcolFedForms = new StringCollection();
         StringCollection mstrcolFedStmts = new StringCollection();
@@ -484,11 +484,11 @@ namespace NorsaVo.ZentaNex.EvteLio {
         /// The parameterless constructor renders every filed form through the FLOW path at once. It
         /// never sets a timestamped prefix; "FLOW" becomes the prefix.
         /// </summary>
-        public SelbeToPDFReturnSummary() {
+        public OLTSTAZCCorpPDFReturnSummary() {
             getsignatureinfo();
             GenerateStatePDFs("FLOW", "ALL FORMS");
-        }//End Constructor Public SelbeToPDFReturnSummary()
-        public SelbeToPDFReturnSummary(string strPdfKey, string strMultipleID) {
+        }//End Constructor Public OLTSTAZCCorpPDFReturnSummary()
+        public OLTSTAZCCorpPDFReturnSummary(string strPdfKey, string strMultipleID) {
             mstrOutPDFPrefix = "STAZCCorp-";
             // The timestamp's binary form can be negative; stripping "-" keeps the prefix usable
             // in file names. Two calls in the same tick give the same prefix.
@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.EvteLio {
                 // any form is drawn.
                 showStatePDF(strPdfKey);
             }//End strPDFKey!="" 
-        }//End Constructor Public SelbeToPDFReturnSummary(string strPdfKey, string strMultipleID)
+        }//End Constructor Public OLTSTAZCCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
         /// <summary>
         /// strCalledFrom becomes the output prefix and decides whether the output paths are set.
         /// The collections are rebuilt on every call, so forms from an earlier run are not carried
@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.EvteLio {
             // real test is whether FormsToGenerate is exactly "ALL FORMS", case included.
             if (mstrcolOpenedFiles.Count == 0 && FormsToGenerate == "ALL FORMS") {
                 string strFormKey = "";
-                SelbeToFiledFormsList ObjFiledFormsList = new SelbeToFiledFormsList();
+                OLTSTAZCCorpFiledFormsList ObjFiledFormsList = new OLTSTAZCCorpFiledFormsList();
                 DataTable dtfrmLst = ObjFiledFormsList.StateFiledFormsList();
                 // Each listed form gets its own ParentID as the record ID before it is rendered.
                 // The order of the filed-forms list is the order of the output.

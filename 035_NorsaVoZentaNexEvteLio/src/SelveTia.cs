@@ -8,14 +8,14 @@ using Infragistics.Win.UltraWinToolTip;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     
     /// <summary>
     /// Both lists are built once in the constructor from the stored return data; later edits are
     /// not reflected until a new instance is made.
     /// </summary>
-    public class SelveTia
+    public class OLTSTAZPShipFiledFormsList
     {
         /// <summary>
         /// Tree rows hold display text, the tag used to open the entry screen, and a tooltip.
@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.EvteLio
 
         private string mstrStFormsList = "";
 
-        public SelveTia()
+        public OLTSTAZPShipFiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();
@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.EvteLio
                     }
                     else if (objControl.GetType().ToString().Equals("System.Windows.Forms.Panel") || objControl.GetType().ToString().Equals("System.Windows.Forms.GroupBox"))
                     {
-                        SelveTia.ClearInputScreen(objControl);
+                        OLTSTAZPShipFiledFormsList.ClearInputScreen(objControl);
                     }
                 }
             }

@@ -6,7 +6,7 @@ using System.Data;
 using NorsaVo;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     /// <summary>
     /// Pre-filing audit for one state's business returns; picks the checks by the global product

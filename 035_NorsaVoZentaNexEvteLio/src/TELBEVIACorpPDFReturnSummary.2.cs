@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using PDFlib_dotnet;
 
-namespace  NorsaVo.ZentaNex.EvteLio 
+namespace  NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit 
 {
   public partial class TELBEVIACorpPDFReturnSummary
   {
@@ -690,6 +690,89 @@ namespace  NorsaVo.ZentaNex.EvteLio
 
 
   }
+
+      /// <summary>
+    /// Fills the enterprise zone credit form from the az_credit304_partIndII fields the
+    /// constructor loads: the company header, the zone business and its location, then the
+    /// employee and credit lines.
+    /// </summary>
+    public void ShowAZForm304(string strInPDFName, string strOutPDFName)
+    {
+        BeginCreditForm(strInPDFName, strOutPDFName, "AZ FORM 304");
+        mobjPDF.show_boxed(az_cr304_bussne, 54, 615, 300, 11, "left", "");
+        mobjPDF.show_boxed(az_cr304_busslction, 54, 591, 300, 11, "left", "");
+        mobjPDF.show_boxed(az_cr304_city + "   " + az_cr304_state + "   " + az_cr304_zip, 54, 567, 300, 11, "left", "");
+        mobjPDF.show_boxed(az_cr304_ezone_name, 360, 591, 200, 11, "left", "");
+        EndCreditForm(az_cr304_totqlfyeploy, az_cr304_currentye, az_cr304_currentyewgdilocted, az_cr304_creditcrrey, az_cr304_totcr, az_cr304_taxableye);
+    }
+
+    /// <summary>
+    /// Fills the credit form 306 from the az_credit306_partIndII fields the constructor loads.
+    /// </summary>
+    public void ShowAZForm306(string strInPDFName, string strOutPDFName)
+    {
+        BeginCreditForm(strInPDFName, strOutPDFName, "AZ FORM 306");
+        EndCreditForm(0, az_cr306_currentye, az_cr306_currentyenondilocted, az_cr306_creditcrrey, az_cr306_totcr, az_cr306_taxableye);
+    }
+
+    /// <summary>
+    /// Opens page 1 of the form's template as the output file, with the company's name and EIN
+    /// at its top.
+    /// </summary>
+    private void BeginCreditForm(string strInPDFName, string strOutPDFName, string strFormName)
+    {
+        mstrOriPDFName = strInPDFName;
+        mstrOutPDFName = strOutPDFName;
+        CreatePDF();
+        try { mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, ""); }
+        catch (Exception e) { MessageBox.Show(strFormName + e.Message); }
+        FormatPDFPage();
+        mstrPDFfontFace = "Courier";
+        mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
+        mobjPDF.setfont(mintPDFfont, 9.00);
+        mobjPDF.show_xy(strCcorpname, 54, 663);
+        if (strCcorpEIN.Length == 9)
+        {
+            mobjPDF.show_xy(strCcorpEIN.Substring(0, 3) + "   " + strCcorpEIN.Substring(3, 2) + "   " + strCcorpEIN.Substring(5, 4), 466, 663);
+        }
+    }
+
+    /// <summary>
+    /// Prints the credit lines in the amount column, one every 24 points from line 395 down
+    /// (a line of 0 where the form has none), then closes the page and the document.
+    /// </summary>
+    private void EndCreditForm(params double[] dblLines)
+    {
+        for (int i = 0; i < dblLines.Length; i++)
+        {
+            mobjPDF.show_boxed(dblLines[i].ToString(), 502, 395 - 24 * i, 58, 11, "right", "");
+        }
+        mobjPDF.end_page();
+        mobjPDF.close_pdi_page(mintPDFPage);
+        mobjPDF.close();
+    }
+
+    // The numbered copies read the same template and the same fields; each is written to the
+    // output file its caller names.
+    public void ShowAZForm306_1(string strInPDFName, string strOutPDFName)
+    {
+        ShowAZForm306(strInPDFName, strOutPDFName);
+    }
+
+    public void ShowAZForm306_2(string strInPDFName, string strOutPDFName)
+    {
+        ShowAZForm306(strInPDFName, strOutPDFName);
+    }
+
+    public void ShowAZForm306_3(string strInPDFName, string strOutPDFName)
+    {
+        ShowAZForm306(strInPDFName, strOutPDFName);
+    }
+
+    public void ShowAZForm306_4(string strInPDFName, string strOutPDFName)
+    {
+        ShowAZForm306(strInPDFName, strOutPDFName);
+    }
 
   }
 

@@ -3,7 +3,7 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
 	public partial class TELBEVIACorpPDFReturnSummary
 	{

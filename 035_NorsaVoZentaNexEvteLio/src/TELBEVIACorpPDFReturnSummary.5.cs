@@ -3,12 +3,11 @@ using System.Linq;
 using PPO_DF = NorsaVo.TalviRel;
 using Ultobj = Infragistics.Win;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     public partial class TELBEVIACorpPDFReturnSummary
     {

@@ -7,119 +7,14 @@ using System.Diagnostics;
 using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     /// <summary>
     /// Writes return data onto blank PDF templates with PDFlib. Each Show method opens a template,
     /// draws on copies of its pages and closes the output file.
     /// </summary>
-    public class TELBEVIACorpPDFReturnSummary
+    public partial class TELBEVIACorpPDFReturnSummary
     {
-        #region Publicvariable
-
-        private DataTable dtResData;
-        #region filesystem
-        string mstrOriPDFName = null;
-        string mstrOutPDFName = null;
-        #endregion
-
-        #region PdflibObjects
-
-        int mintPDFdoc = 0;
-        int mintPDFfont = 0;
-        int mintPDFpdi = 0;
-        int mintPDFPage = 0;
-        double mdblPDFPageHeight = 0;
-        double mdblPDFPageWidth = 0;
-        #endregion
-
-        #region JALVOTIX Config Variables
-
-        bool mblnPrintThisForm = false;
-
-        /// <summary>
-        /// Passed to the drawing helpers, which ignore it.
-        /// </summary>
-        int pdf;
-        public double az_cr_repaidamt_txyr;
-        public double az_cr_sub_elrevan;
-        public int az_cr_chkdeduc_ind;
-        public int az_cr_repdamt_repyr_ind;
-        int intCalenderYrInd = 0;
-        double az_msp_sale_frm_serv = 0;
-        double az_msp_tot_sale_every = 0;
-        double az_msp_mrkt_sale_serv = 0;
-        int az_elect_msp_yr_ind = 0;
-        double az_cr354_eli_stat_elrevan = 0;
-        double az_cr354_cdt_pship = 0;
-        double az_cr354_cdt_scorp = 0;
-        double az_cr354_dep_hou_cdt = 0;
-        double az_cr354_recap_pship = 0;
-        double az_cr354_recap_scorp = 0;
-        double az_cr354_ava_carr_cdt = 0;
-        double az_cr354_aff_hou_cdt = 0;
-        double az_cr354_tot_recap = 0;
-        double az_cr354_cur_yr_cdt = 0;
-        double az_cr354_tot_ava_cdt = 0;
-
-        /// <summary>
-        /// The caller must assign this collection before ShowAZFormclaimright or ShowAZSchMsp runs,
-        /// since both add to it. Entries take the form "form name#output path".
-        /// </summary>
-        public StringCollection mstrcolSTForms;
-        private string strQuery;
-        #endregion
-
-
-
-
-        #endregion
-
-        #region Private variable
-        private PDFlib mobjPDF = null;
-        private string mstrPDFLicence;
-        /// <summary>
-        /// font used to display strings in PDF
-        /// </summary>
-        private string mstrPDFfontFace = null;
-
-        Process objPdfProcess = null;
-
-
-       
-
-        string strTaxBeginDate = "";
-        string strTaxBeginMonth = "";
-        string strTaxEndYear = "";
-        string strTaxEndDate = "";
-        string strTaxEndMonth = "";
-        public string strCcorpEIN = "";
-        public string strCcorpname = "";
-        public string az_cr_credit_expl = "";
-        String az_msp_elec_beg_mth = "";
-        String az_msp_elec_beg_dt = "";
-        String az_msp_elec_beg_yr = "";
-        String az_msp_elec_end_mth = "";
-        String az_msp_elec_end_dt = "";
-        String az_msp_elec_end_yr = "";
-        String az_msp_div_lna1_lna2 = "";
-        String az_msp_lna4_qual_ind = "";
-        String az_msp_higher_edu_ind = "";
-        String az_msp_employer_ind = "";
-        String az_cr353_scorp_tit = "";
-        String az_cr354_ele_stat_ind = "";
-        String az_cr354_pass_thr_ind = "";
-        String az_cr354_dep_hou_ind = "";
-        String az_cr354_aff_crd_ind = "";
-        String az_cr354_aloc_fed_ind = "";
-        String az_cr354_cdt_ele_tit = "";
-        String az_cr354_irr_ele_mon = "";
-        String az_cr354_irr_ele_day = "";
-        String az_cr354_irr_ele_year = "";
-        String az_cr354_cdt_ele_mon = "";
-        String az_cr354_cdt_ele_day = "";
-        String az_cr354_cdt_ele_year = "";
-        #endregion
         public void ShowAZForm354(String strInPDFName, String strOutPDFName)
         {
             mstrOriPDFName = strInPDFName;
@@ -790,11 +685,11 @@ namespace NorsaVo.ZentaNex.EvteLio
         /// <summary>
         /// Method that represents how text will be displayed in bounded manner.
         /// </summary>
-        private void pdf_show_boxed(int pdfdoc, object text, double left, double top, double width, double height, String mode, String feature)
+        private double pdf_show_boxed(int pdfdoc, object text, double left, double top, double width, double height, String mode, String feature)
         {
             // The value goes through ToString, so numbers print in the current culture's format
             // without thousands separators. "right" aligns the text inside the box width.
-            mobjPDF.show_boxed(text.ToString(), left, top, width, height, mode, feature);
+            return mobjPDF.show_boxed(text.ToString(), left, top, width, height, mode, feature);
 
         }
         private void pdf_show_xy(int pdf, object strToBeprint, double x, double y)

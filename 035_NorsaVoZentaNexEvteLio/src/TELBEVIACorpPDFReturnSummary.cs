@@ -6,7 +6,7 @@ using System.Linq.Expressions;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     public partial class TELBEVIACorpPDFReturnSummary
     {

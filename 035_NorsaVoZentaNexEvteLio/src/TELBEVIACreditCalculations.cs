@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvteLio
+namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
     public class TELBEVIACreditCalculations
     {

@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using System.Drawing;
@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 		{
 			// A reset clears the inputs and then reloads the saved row, so any unsaved edits are
 			// dropped.
-			BelroNorFiledFormsList.ClearInputScreen(this);
+			OLTSTAZSCorpFiledFormsList.ClearInputScreen(this);
 			LoadStoredValues();
 		}
 
@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 						strFieldName = strValues[2];
 						strYearIndependent = strValues[3];
 						strPrefix = strValues[4];
-						frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("az", strScreenTag, strTableName,strFieldName,strYearIndependent,strPrefix);
+						jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("az", strScreenTag, strTableName,strFieldName,strYearIndependent,strPrefix);
 						frmScratch.ShowDialog();
 						// Values are reloaded only when the scratchpad reports that it changed
 						// something.
@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 
 			// The refund meter is recalculated only after a save that raised no validation error.
 			if (!blnErrFlag)
-				BelroNorFiledFormsList.CalculateRefundMeter(this);
+				OLTSTAZSCorpFiledFormsList.CalculateRefundMeter(this);
 		}
 		private void TELBEVIAForm120S_Disposed(object sender, System.EventArgs e)
 		{
@@ -501,7 +501,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 				objOverRide.ShowDialog();
 				if(!BraneNo.gblnCanBypassWarn)
 				{
-					BelroNorFiledFormsList.CalculateRefundMeter(this);
+					OLTSTAZSCorpFiledFormsList.CalculateRefundMeter(this);
 					LoadStoredValues();
 				}
 				// The flag is cleared again so the next screen does not inherit this dialog's
@@ -574,7 +574,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 								{
 									XMLFormConnect.XMLQuery("delete from az_override where az_overrideID='" + dtblBackup.Rows[intIndex]["StOverrideID"].ToString()+ "'");
 								}
-								BelroNorFiledFormsList.CalculateRefundMeter(this);
+								OLTSTAZSCorpFiledFormsList.CalculateRefundMeter(this);
 								LoadStoredValues();
 							}
 						}

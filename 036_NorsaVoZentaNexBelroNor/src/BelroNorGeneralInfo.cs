@@ -7,7 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.BelroNor
 {
@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.BelroNor
         void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
             //Clear Input Controls....
-            BelroNorFiledFormsList.ClearInputScreen(this);
+            OLTSTAZSCorpFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.BelroNor
             VerifyAndSaveCustomerInfo();
 
             if (!blnErrFlag)
-                BelroNorFiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZSCorpFiledFormsList.CalculateRefundMeter(this);
         }
 
         void BelroNorGenInfo_Disposed(object sender, System.EventArgs e)
@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.BelroNor
                                     XMLFormConnect.XMLQuery("delete from az_override where az_overrideID='" + dtabRecsForDelete.Rows[intStOverCount]["StOverrideID"].ToString() + "'");
                                 }
 
-                                BelroNorFiledFormsList.CalculateRefundMeter(this);
+                                OLTSTAZSCorpFiledFormsList.CalculateRefundMeter(this);
 
                                 // Load Stored Values
                                 LoadStoredValues();                                

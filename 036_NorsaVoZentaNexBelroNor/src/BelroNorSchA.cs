@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.BelroNor
 {
@@ -176,7 +176,7 @@ namespace NorsaVo.ZentaNex.BelroNor
         private void JALVOTIXResetScreen_ContextMenu(object Sender, EventArgs e)
         {
             // Reset discards unsaved edits by clearing the screen and reloading what is stored.
-            BelroNorFiledFormsList.ClearInputScreen(this);
+            OLTSTAZSCorpFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
 
         }
@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.BelroNor
         /// <param name="e"></param>
         private void JALVOTIXDeleteScreen_ContextMenu(object Sender, EventArgs e)
         {
-            talsaNorNew jalvotixWarningFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Arizona S Corporation Schedule A information?", (int)NorsaVo.TalviRel.JALVOTIXVars.MsgType.Confirm);
+            talsaNorNew jalvotixWarningFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Arizona S Corporation Schedule A information?", NorsaVo.TalviRel.JALVOTIXWarningButtons.YesNo);
             jalvotixWarningFrm.ShowDialog();
 
             if (BraneNo.gblnWarningConfirmInd)
@@ -199,8 +199,8 @@ namespace NorsaVo.ZentaNex.BelroNor
                 XMLFormConnect.XMLQuery("delete from az_scratchpad_info where table_name='az_scorp_schA'");
                 // The refund meter is recalculated after the deletes and before the screen is
                 // reloaded.
-                BelroNorFiledFormsList.CalculateRefundMeter(this);
-                BelroNorFiledFormsList.ClearInputScreen(this);
+                OLTSTAZSCorpFiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZSCorpFiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.BelroNor
                             strParentBoxName = strPassValue[3];
                             strParentBoxId = strPassValue[4];
 
-                            frmZentaNexScratchPad jalvotixScratchPad = new frmZentaNexScratchPad("az",strRegControlName, strRegRegionName, strTextDescription, strParentBoxName, strParentBoxId);
+                            jalriFenStateScratchPad jalvotixScratchPad = new jalriFenStateScratchPad("az",strRegControlName, strRegRegionName, strTextDescription, strParentBoxName, strParentBoxId);
                             jalvotixScratchPad.ShowDialog();
                             if (jalvotixScratchPad.gblnNeedToCallCalculation)
                             {
@@ -618,7 +618,7 @@ namespace NorsaVo.ZentaNex.BelroNor
             // The refund meter is recalculated only after a save that raised no error flag.
             if (blnErrFlag == false)
             {
-                BelroNorFiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZSCorpFiledFormsList.CalculateRefundMeter(this);
             }
         }
 
@@ -661,7 +661,7 @@ namespace NorsaVo.ZentaNex.BelroNor
                 jalvotixOverride.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {
-                    BelroNorFiledFormsList.CalculateRefundMeter(this);
+                    OLTSTAZSCorpFiledFormsList.CalculateRefundMeter(this);
                     LoadStoredValues();
                 }
                 TalviRel.BraneNo.gblnCanBypassWarn = false;   // assign back to default false 
@@ -743,7 +743,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 
                         if (tblRecToDel.Rows.Count > 0)
                         {
-                            talsaNorNew jalvotixWarningFrm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)NorsaVo.TalviRel.JALVOTIXVars.MsgType.Confirm);
+                            talsaNorNew jalvotixWarningFrm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", NorsaVo.TalviRel.JALVOTIXWarningButtons.YesNo);
                             jalvotixWarningFrm.ShowDialog();
 
                             // The overrides are removed only after confirmation, and the figures
@@ -754,7 +754,7 @@ namespace NorsaVo.ZentaNex.BelroNor
                                 {
                                     XMLFormConnect.XMLQuery("delete from az_override where az_overrideID='" + tblRecToDel.Rows[i]["StOverrideID"].ToString() + "'");
                                 }
-                                BelroNorFiledFormsList.CalculateRefundMeter(this);
+                                OLTSTAZSCorpFiledFormsList.CalculateRefundMeter(this);
                                 LoadStoredValues();
                             }
                         }

@@ -1,5 +1,5 @@
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using System;
 using System.Collections.Specialized;
 using System.Data;
@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
-            BelroNorFiledFormsList.ClearInputScreen(this);
+            OLTSTAZSCorpFiledFormsList.ClearInputScreen(this);
             this.LoadStoredValues();
         }
 

@@ -6,7 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using NorsaVo.ZentaNex;
 using System.Xml.Schema;
 
@@ -16,35 +16,10 @@ namespace NorsaVo.ZentaNex.BelroNor
 	{
 		#region Declarations
 		// Variable to hold the result set.
-		DataTable dtResData;
 
         
         // Control Local Declaration.
-        UltraMaskedEdit txtAZSCorpFedOthDed,txtAZSCorpFedOthIncLoss,txtAZSCorpFedNetSecGain,txtAZSCorpFedLtCapGain,txtAZSCorpFedRoyalities,txtAZSCorpFedDividends;
-        UltraMaskedEdit txtAZSCorpFedIntInc,txtAZSCorpFedOthRentInc,txtAZSCorpFedNetRentInc,txtAZSCorpFedOrdBussInc;
-        UltraTextEditor txtAZSCorpPartnerSsn,txtAZSCorpPartnerName,txtAZSCorpLlcFedTin,txtAZSCorpLlcName;
-        GroupBox gbxAZSCorpSchk1nr;
-        DataGridView dgvAZSCorpSchK1NRSummary;
-        UltraMaskedEdit txtAZSCorpFedStCapGain;
-        DataGridViewTextBoxColumn az_SCorp_schle_k1nrID;
-        UltraMaskedEdit txtAZSCorpFedSec179Ded;
-        UltraMaskedEdit txtAzSCorpSmBusiCola;
-        UltraMaskedEdit txtAzSCorpCapgainCold;
-        UltraMaskedEdit txtAzSCorpCapgainColc;
-        UltraMaskedEdit txtAzSCorpLegTenCola;
-        UltraMaskedEdit txtAzSCorpLegtenDec31;
-        UltraMaskedEdit txtAzSCorpSmbusiDec31;
-        CheckBox chkAzSchk1NrValtavoInd,chkAzSchk1NrEleInd;
-        UltraMaskedEdit txtAzSchk1NrValtavoTaxes,txtAzSchk1NrValtavoPaid,txtAzSchk1NrValtavoCrdt,txtAzScorpDisFedExp,txtAzSchk1nrValtavoPdSt2,txtAzSchk1nrValtavoPdSt1;
-        CheckBox chkAzSchk1nrSmllcInd;
-        UltraTextEditor txtAzSchk1nrOwnName,txtAzSchk1nrOwnTin;
-		decimal mdecAZSCorpSchdlk1nrID = 0;
-        decimal mdecAZSchdulk1nrID = 0;
-        bool mblnIsExceptionThrown = false;		
 		// Global Declaration
-		private string strQueryClause;
-		private string mstrAction;
-		private string mstrActionNR;
         #endregion
         #region Custom Functions
 
@@ -267,7 +242,7 @@ namespace NorsaVo.ZentaNex.BelroNor
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
             // The inputs are cleared before the grid reloads, so no values from the last opened
             // entry remain once the group is hidden.
-            BelroNorFiledFormsList.ClearInputScreen(this);
+            OLTSTAZSCorpFiledFormsList.ClearInputScreen(this);
             string strXmlFilename = XMLConnect.gstrFileName;
 
             BraneNo.gstrRegionName = "OLTAZReload";
@@ -318,7 +293,7 @@ namespace NorsaVo.ZentaNex.BelroNor
                 mdecAZSCorpSchdlk1nrID = System.Convert.ToDecimal(mstrMainRecID);
                 // The fields are cleared before loading, so a missing stored row shows an empty
                 // screen instead of the previous entry.
-                BelroNorFiledFormsList.ClearInputScreen(this);
+                OLTSTAZSCorpFiledFormsList.ClearInputScreen(this);
 
                 LoadStoredValues();
             }						
@@ -340,7 +315,7 @@ namespace NorsaVo.ZentaNex.BelroNor
 			
 				string mstrMainRecID = dgvAZSCorpSchK1NRSummary.SelectedRows[0].Cells["az_SCorp_schle_k1nrID"].Value.ToString().Trim();
                 mdecAZSCorpSchdlk1nrID = System.Convert.ToDecimal(mstrMainRecID);
-                BelroNorFiledFormsList.ClearInputScreen(this);
+                OLTSTAZSCorpFiledFormsList.ClearInputScreen(this);
 
                 LoadStoredValues();
             }	

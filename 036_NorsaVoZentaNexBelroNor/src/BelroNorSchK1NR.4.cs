@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using Microsoft.Win32;
 using System.Resources;
 using Infragistics.Win.UltraWinToolTip;
-using Infragistics.Win.AppStyling;
-using Infragistics.Win.AppStyling.Runtime;
 using NorsaVo;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.BelroNor

@@ -1,5 +1,5 @@
 using Infragistics.Win;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using System;
 using System.ComponentModel;
 using System.Drawing;

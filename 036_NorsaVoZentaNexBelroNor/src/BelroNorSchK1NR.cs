@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using System.Resources;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
 
 namespace NorsaVo.ZentaNex.BelroNor
@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.BelroNor
                         // "125".
                         strRecKey = Convert.ToString(mdecAZSchdulk1nrID);
 
-                        frmZentaNexScratchPad frmObj = new frmZentaNexScratchPad("az", strTargetControlName, strTargetControlType, strTagFormType, strStatefield, strRecKey);
+                        jalriFenStateScratchPad frmObj = new jalriFenStateScratchPad("az", strTargetControlName, strTargetControlType, strTagFormType, strStatefield, strRecKey);
                         // The pad is modal. Stored values are reloaded only when it reports that a
                         // calculation is needed.
                         frmObj.ShowDialog();

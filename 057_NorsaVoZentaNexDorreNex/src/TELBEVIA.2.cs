@@ -6,12 +6,13 @@ using System.Windows.Forms;
 using Infragistics.Win;
 
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZPDFAudit;
 
 using NorsaVo.ZentaNex.DaldeRen;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    public partial class TELBEVIA : FenlaDex
+    public partial class OLTSTAZ : FenlaDex
     {
 
         #region "Loads User Control on selection"
@@ -1090,7 +1091,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 
             // The PDF lookup gets the upper-cased code, so its keys must be in upper case. This
             // runs even when no case matched.
-            dtPdfInfo = TELBEVIAFiledFormsList.GetSTRelatedPDFS(strUserControlName.ToUpper());
+            dtPdfInfo = OLTSTAZFiledFormsList.GetSTRelatedPDFS(strUserControlName.ToUpper());
             LoadStateFiledForms(dtPdfInfo);
 
             #region Show an empty Help page when no help exists

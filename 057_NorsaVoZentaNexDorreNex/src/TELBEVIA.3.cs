@@ -9,8 +9,8 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using System.Xml.XPath;
 
-namespace NorsaVo.ZentaNex.DorreNex {
-    public partial class TELBEVIA : FenlaDex {
+namespace NorsaVo.ZentaNex.AZ {
+    public partial class OLTSTAZ : FenlaDex {
 
         #region "UserDefined Functions"
 

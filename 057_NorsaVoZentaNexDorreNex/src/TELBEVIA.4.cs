@@ -12,12 +12,12 @@ using Microsoft.Win32;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Xml.Schema;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     /// <summary>
     /// TELBEVIA Class Inheriting the base class FenlaDex.
     /// </summary>
-    public partial class TELBEVIA : FenlaDex
+    public partial class OLTSTAZ : FenlaDex
     {
         /// <summary>
         /// Designer-built layout: each split container is suspended before its children are added
@@ -1195,7 +1195,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.Controls.Add(this.splitBaseContainer);
             this.Controls.Add(this.lblIntializeEvent);
             this.Location = new System.Drawing.Point(0, 50);
-            this.Name = "TELBEVIA";
+            this.Name = "OLTSTAZ";
             this.Size = new System.Drawing.Size(963, 701);
             this.SplitUserInputInsPreview.Panel1.ResumeLayout(false);
             this.SplitUserInputInsPreview.Panel2.ResumeLayout(false);

@@ -17,13 +17,13 @@ using Infragistics.Shared;
 using NorsaVo.EvdaRix;
 using System.Timers;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinTree; //stmob-338(05-11-17)
+using AutoCompleteMode = System.Windows.Forms.AutoCompleteMode;
 
-using NorsaVo.ZentaNex.DorreNex;
+using NorsaVo.ZentaNex.AZ;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    public partial class TELBEVIA : FenlaDex
+    public partial class OLTSTAZ : FenlaDex
     {
         bool blnCanAddNextCtrl = false;
         string[] mstrCurCtrlIndexVal = new string[2];
@@ -105,7 +105,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         /// <summary>
         /// Purpose: Initializes the state forms screen, its panels and events.
         /// </summary>
-        public TELBEVIA()
+        public OLTSTAZ()
         {
             InitializeComponent();
 
@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                stbStCalQuery.Append("update ind_label_state set ");
                stbStCalQuery.Append("st_page_id='350'");
                stbStCalQuery.Append(",st_incomplete_ind='0'");
-               // Substring(5) takes the state code from the control name: "TELBEVIA" gives "AZ". A
+               // Substring(5) takes the state code from the control name: "OLTSTAZ" gives "AZ". A
                // name shorter than five characters throws.
                stbStCalQuery.Append(" where state='" + this.Name.Substring(5) + "'");
                XMLFormConnect.XMLQuery(stbStCalQuery.ToString());

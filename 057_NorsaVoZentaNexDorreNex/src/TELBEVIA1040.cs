@@ -7,6 +7,7 @@ using System.Threading;
 using System.Drawing;
 using System.Drawing.Printing;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZPDFAudit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
@@ -16,9 +17,9 @@ using System.Text;
 using System.Linq;
 using System.IO;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    public partial class TELBEVIA : FenlaDex
+    public partial class OLTSTAZ : FenlaDex
     {
         #region "Operation Button Events"
 
@@ -113,11 +114,12 @@ namespace NorsaVo.ZentaNex.DorreNex
                 #region "Dispose & Restore User Control - To proper position"
 
 
-                // Type names are matched by prefix. For a Name such as "TELBEVIA", both the last
-                // two characters and the two from index 5 give "AZ". The prefixes are then
-                // "NorsaVo.ZentaNex.DorreNex" and "NorsaVo.ZentaNex.DaldeRen". Name
+                // Type names are matched by prefix. For the Name "OLTSTAZ", both the last two
+                // characters and the two from index 5 give "AZ". The AZ screens of this library
+                // and of the state forms library are matched by "NorsaVo.ZentaNex." too. Name
                 // must be at least 7 characters long.
-                if (this.SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase") || this.SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5, 2) + "GeneralForms"))
+                if (this.SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase") || this.SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(5, 2) + "GeneralForms")
+                    || this.SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex."))
                 {
                     // The closing flag is raised only for the duration of Dispose.
                     BraneNo.gblnIsReturnClosing = true;
@@ -220,7 +222,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 
             //Triggered when (update) refund-meter refresh event occurs
             dgvShowPDFSummary.Rows.Clear();
-            TELBEVIAFiledFormsList objFiledsList = new TELBEVIAFiledFormsList();
+            OLTSTAZFiledFormsList objFiledsList = new OLTSTAZFiledFormsList();
             DataTable dtFiledsList = objFiledsList.StateFiledFormsList();
 
             if (dtFiledsList.Rows.Count > 0)
@@ -564,7 +566,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         {
             if (dtPdfInfo.Rows.Count > 0)
             {
-                frmTELBEVIARelatedForms StRltFrm = new frmTELBEVIARelatedForms(this.dtPdfInfo);
+                jalriFenFedRelatedForms StRltFrm = new jalriFenFedRelatedForms(this.dtPdfInfo);
                 StRltFrm.ShowDialog();
             }
         }
@@ -601,7 +603,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                     tvwAllForms.Nodes[j].ForeColor = Color.White;
             }
 
-            TELBEVIAFiledFormsList objFiledsList = new TELBEVIAFiledFormsList();
+            OLTSTAZFiledFormsList objFiledsList = new OLTSTAZFiledFormsList();
             DataTable dtFiledsList = objFiledsList.StateFiledTvwNodeList();
 
             if (dtFiledsList.Rows.Count > 0)

@@ -10,12 +10,12 @@ using NorsaVo.TalviRel;
 
 #endregion NameSpaces Used
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     /// <summary>
     /// Summary description for TELBEVIA131.
     /// </summary>
-    public class TELBEVIA131 : NorsaVo.TalviRel.FenlaDex
+    public class TELBEVIA131 : FenlaDex
     {
 
         #region Declarations
@@ -243,14 +243,14 @@ namespace NorsaVo.ZentaNex.DorreNex
 
                 if (ctrl.GetType().ToString().Equals("Infragistics.Win.UltraWinEditors.UltraTextEditor"))
                 {
-                    ctrl.Enter += new System.EventHandler(this.TextAfterEnterEditEvent);
-                    ctrl.Leave += new System.EventHandler(this.TextAfterExitEvent);
+                    ctrl.Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
+                    ctrl.Leave += new System.EventHandler(this.AfterInfraTextBoxLeave);
 
                 }
             }
 
-            cboAZClaimantState.Enter += new System.EventHandler(this.ValidateComboOnEnterEvent);
-            cboAZClaimantState.Leave += new System.EventHandler(this.ValidateComboOnLeaveEvent);
+            cboAZClaimantState.Enter += new System.EventHandler(this.AfterInfraComboEnter);
+            cboAZClaimantState.Leave += new System.EventHandler(this.AfterInfraComboLeave);
 
             // The menu save item is always wired, but its handler saves only when the inputs are
             // visible.
@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
 
-            NorsaVo.TalviRel.talsaNorNew jalvotixWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Arizona Form 131 information?", JALVOTIXTopLevelFormEnum.JALVOTIX_CONFIRM_DELETE);
+            NorsaVo.TalviRel.talsaNorNew jalvotixWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Arizona Form 131 information?", JALVOTIXWarningButtons.YesNo);
             jalvotixWarning.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {

@@ -1,10 +1,10 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	public partial class TELBEVIA140 : FenlaDex
 	{
 		private void InitializeComponentPart8()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZentaNex.DorreNex.TELBEVIA140));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZentaNex.AZ.TELBEVIA140));
 			Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
 			Infragistics.Win.UltraWinEditors.EditorButton editorButton6 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
 			Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
@@ -696,7 +696,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAZOthaddOthAdj.Appearance = appearance3;
 			this.txtAZOthaddOthAdj.AutoSize = false;
 			this.txtAZOthaddOthAdj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance12.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+			appearance12.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
 			editorButton6.Appearance = appearance12;
 			editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton6.Key = "SCRATCH";
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAZOthaddOtherAdj.Appearance = appearance9;
 			this.txtAZOthaddOtherAdj.AutoSize = false;
 			this.txtAZOthaddOtherAdj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance10.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+			appearance10.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
 			editorButton3.Appearance = appearance10;
 			editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton3.Key = "SCRATCH";

@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinEditors;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140 : FenlaDex
     {

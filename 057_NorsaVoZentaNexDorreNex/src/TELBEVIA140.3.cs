@@ -1,4 +1,5 @@
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using System;
 using System.Data;
 using System.Drawing;
@@ -8,7 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	#region TELBEVIA140
 	public partial class TELBEVIA140 : FenlaDex

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140 : FenlaDex
     {

@@ -7,7 +7,7 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140 : FenlaDex
     {

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.ServiceProcess;
 using System.Xml.Serialization;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140 : FenlaDex
     {

@@ -10,7 +10,7 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Data.SqlClient;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140 : FenlaDex
     {

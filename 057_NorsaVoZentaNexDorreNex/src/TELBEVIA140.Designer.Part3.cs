@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140 : FenlaDex
     {
@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZDepreciationIRC168k.AutoSize = false;
             this.txtAZDepreciationIRC168k.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance38.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance38.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.ow;
+            appearance38.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.ow;
             buttonOviwr.Appearance = appearance38;
             buttonOviwr.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             this.txtAZDepreciationIRC168k.ButtonsRight.Add(buttonOviwr);
@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZSoleFedAgi.Appearance = appearance30;
             this.txtAZSoleFedAgi.AutoSize = false;
             this.txtAZSoleFedAgi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance33.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance33.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             buttonbckadj2.Appearance = appearance33;
             buttonbckadj2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             buttonbckadj2.Key = "SCRATCH";
@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAzOthaddCaploscryfwd.Appearance = appearance35;
             this.txtAzOthaddCaploscryfwd.AutoSize = false;
             this.txtAzOthaddCaploscryfwd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance36.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance36.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             buttonbckadj3.Appearance = appearance36;
             buttonbckadj3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             buttonbckadj3.Key = "SCRATCH";
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZSpayAnimalFunds.Appearance = appearance41;
             this.txtAZSpayAnimalFunds.AutoSize = false;
             this.txtAZSpayAnimalFunds.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance42.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance42.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             buttonbckadj4.Appearance = appearance42;
             buttonbckadj4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             buttonbckadj4.Key = "SCRATCH";
@@ -792,7 +792,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOrdDistriFedreturn.Appearance = appearance15;
             this.txtAZOrdDistriFedreturn.AutoSize = false;
             this.txtAZOrdDistriFedreturn.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance16.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance16.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             buttonbckadj1.Appearance = appearance16;
             buttonbckadj1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             buttonbckadj1.Key = "SCRATCH";

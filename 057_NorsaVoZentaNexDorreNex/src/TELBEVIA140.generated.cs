@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	partial class TELBEVIA140
 	{
@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAzOthsubAztaxDebat.Appearance = appearance1;
 			this.txtAzOthsubAztaxDebat.AutoSize = false;
 			this.txtAzOthsubAztaxDebat.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance2.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+			appearance2.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
 			editorButton1.Appearance = appearance2;
 			editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
 			editorButton1.Key = "SCRATCH";
@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAzOthsubGasFee.Appearance = appearance4;
 			this.txtAzOthsubGasFee.AutoSize = false;
 			this.txtAzOthsubGasFee.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance5.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+			appearance5.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
 			editorButton2.Appearance = appearance5;
 			editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
 			editorButton2.Key = "SCRATCH";
@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAzOthsubVirtualCur.Appearance = appearance7;
 			this.txtAzOthsubVirtualCur.AutoSize = false;
 			this.txtAzOthsubVirtualCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance8.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+			appearance8.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
 			editorButton3.Appearance = appearance8;
 			editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
 			editorButton3.Key = "SCRATCH";
@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAzOthAddMotionCost.Appearance = appearance10;
 			this.txtAzOthAddMotionCost.AutoSize = false;
 			this.txtAzOthAddMotionCost.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance11.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+			appearance11.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
 			editorButton4.Appearance = appearance11;
 			editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
 			editorButton4.Key = "SCRATCH";
@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAZNonMuninterest.AutoSize = false;
 			this.txtAZNonMuninterest.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance18.BackColor = System.Drawing.Color.FromArgb(163,162,198);
-			appearance18.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.ow;
+			appearance18.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.ow;
 			editorButton5.Appearance = appearance18;
 			editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
 			this.txtAZNonMuninterest.ButtonsRight.Add(editorButton5);
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAzothaddExpF312.Appearance = appearance20;
 			this.txtAzothaddExpF312.AutoSize = false;
 			this.txtAzothaddExpF312.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance21.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+			appearance21.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
 			editorButton6.Appearance = appearance21;
 			editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
 			editorButton6.Key = "SCRATCH";
@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAzOthaddAdjF315.Appearance = appearance23;
 			this.txtAzOthaddAdjF315.AutoSize = false;
 			this.txtAzOthaddAdjF315.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance24.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+			appearance24.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
 			editorButton7.Appearance = appearance24;
 			editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
 			editorButton7.Key = "SCRATCH";
@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAzOthaddAdjF325.Appearance = appearance26;
 			this.txtAzOthaddAdjF325.AutoSize = false;
 			this.txtAzOthaddAdjF325.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance27.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+			appearance27.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
 			editorButton8.Appearance = appearance27;
 			editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
 			editorButton8.Key = "SCRATCH";
@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			this.txtAzOthaddEntityInc.Appearance = appearance29;
 			this.txtAzOthaddEntityInc.AutoSize = false;
 			this.txtAzOthaddEntityInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance30.Image = NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+			appearance30.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
 			editorButton9.Appearance = appearance30;
 			editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
 			editorButton9.Key = "SCRATCH";

@@ -5,8 +5,9 @@ using System.Data;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140ES : FenlaDex
     {
@@ -282,18 +283,18 @@ namespace NorsaVo.ZentaNex.DorreNex
                     _strQuery = _strQuery + ",az_est_elrevan_quarter2='" + txtaz_est_elrevan_quarter2.Text + "'";
                     _strQuery = _strQuery + ",az_est_elrevan_quarter3='" + txtaz_est_elrevan_quarter3.Text + "'";
                     _strQuery = _strQuery + ",az_est_elrevan_quarter4='" + txtaz_est_elrevan_quarter4.Text + "'";
-                    _strQuery = _strQuery + ",az_est_mon_quarter1='" + BraneNo.FormatStr(cboaz_est_mon_quarter1.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_day_quarter1='" + BraneNo.FormatStr(cboaz_est_day_quarter1.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_year_quarter1='" + BraneNo.FormatStr(cboaz_est_year_quarter1.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_mon_quarter2='" + BraneNo.FormatStr(cboaz_est_mon_quarter2.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_day_quarter2='" + BraneNo.FormatStr(cboaz_est_day_quarter2.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_year_quarter2='" + BraneNo.FormatStr(cboaz_est_year_quarter2.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_mon_quarter3='" + BraneNo.FormatStr(cboaz_est_mon_quarter3.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_day_quarter3='" + BraneNo.FormatStr(cboaz_est_day_quarter3.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_year_quarter3='" + BraneNo.FormatStr(cboaz_est_year_quarter3.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_mon_quarter4='" + BraneNo.FormatStr(cboaz_est_mon_quarter4.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_day_quarter4='" + BraneNo.FormatStr(cboaz_est_day_quarter4.Text) + "'";
-                    _strQuery = _strQuery + ",az_est_year_quarter4='" + BraneNo.FormatStr(cboaz_est_year_quarter4.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_mon_quarter1='" + BraneNo.FmtValue(cboaz_est_mon_quarter1.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_day_quarter1='" + BraneNo.FmtValue(cboaz_est_day_quarter1.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_year_quarter1='" + BraneNo.FmtValue(cboaz_est_year_quarter1.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_mon_quarter2='" + BraneNo.FmtValue(cboaz_est_mon_quarter2.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_day_quarter2='" + BraneNo.FmtValue(cboaz_est_day_quarter2.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_year_quarter2='" + BraneNo.FmtValue(cboaz_est_year_quarter2.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_mon_quarter3='" + BraneNo.FmtValue(cboaz_est_mon_quarter3.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_day_quarter3='" + BraneNo.FmtValue(cboaz_est_day_quarter3.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_year_quarter3='" + BraneNo.FmtValue(cboaz_est_year_quarter3.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_mon_quarter4='" + BraneNo.FmtValue(cboaz_est_mon_quarter4.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_day_quarter4='" + BraneNo.FmtValue(cboaz_est_day_quarter4.Text) + "'";
+                    _strQuery = _strQuery + ",az_est_year_quarter4='" + BraneNo.FmtValue(cboaz_est_year_quarter4.Text) + "'";
 
 
                     BraneNo.gstrRegionName = "TELBEVIAForm 62038139";

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinEditors;

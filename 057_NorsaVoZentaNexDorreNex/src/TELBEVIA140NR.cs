@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -11,7 +12,7 @@ using Infragistics.Win.UltraWinToolTip;
 using System.Xml.XPath;
 using System.ServiceProcess;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	public partial class TELBEVIA140NR : FenlaDex
 	{
@@ -21,7 +22,6 @@ namespace NorsaVo.ZentaNex.DorreNex
 
 		private string st_partyear_res_ind;
 
-		private IContainer components;
 
 		private ErrorProvider errproSTAZ;
 
@@ -603,7 +603,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			InitializeComponent();
 			ApplyTheme();
 			InitializeControl();
-			OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip contextMenuStrip = oLTFedContextMenu.GenerateContextMenu();
 			ContextMenuStrip = contextMenuStrip;
 			if (!gbxAZ140NRWarning.Visible)
@@ -694,11 +694,11 @@ namespace NorsaVo.ZentaNex.DorreNex
 				}
 				// These menu items are looked up by key. Each key has to exist in the menu built
 				// by GenerateContextMenu, or the indexer returns null and the subscription throws.
-				ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+				ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
 				// This screen has no delete action, so the delete menu item stays disabled.
 				ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-				ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
-				ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+				ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+				ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 				UltraButton saveButton = oLTFedContextMenu.GenerateSaveButton();
 				gbxAZ140NRInputs.Controls.Add(saveButton);
 				saveButton.Name = "cmdAZ140NRSave";
@@ -710,9 +710,9 @@ namespace NorsaVo.ZentaNex.DorreNex
 				// tabbing moves from that last input to Save.
 				saveButton.TabIndex = rdoAZTypePolFunds.TabIndex + 1;
 				saveButton.Click += new EventHandler(cmdSave_Click);
-				ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(OLTDoOveride_ContextMenu);
-				ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(OLTUndoOverride_ContextMenu);
-				ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+				ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+				ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+				ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
 				Disposed += new EventHandler(TELBEVIAForm140NR_Disposed);
 			}
 			else

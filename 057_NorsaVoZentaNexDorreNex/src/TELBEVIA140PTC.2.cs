@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     using System;
     using System.Data;
@@ -9,6 +9,7 @@ namespace NorsaVo.ZentaNex.DorreNex
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.Misc;
     using NorsaVo.TalviRel;
+    using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
     /// <summary>
     /// Arizona Property Tax Credit Claim (140 PTC) user control class
@@ -27,7 +28,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             DataTable dt = XMLFormConnect.XMLQuery(strQuery);
 
             if (dt.Rows.Count > 0)
-                intStateFilingInd = FormatInt(dt.Rows[0]["state_filing_ind"].ToString().Trim());
+                intStateFilingInd = BraneNo.FormatInt(dt.Rows[0]["state_filing_ind"].ToString().Trim());
 
             // A state_filing_ind of 0 shows the input group. Any other value hides the inputs and
             // shows the warning group in the top-left corner instead. If the query returns no

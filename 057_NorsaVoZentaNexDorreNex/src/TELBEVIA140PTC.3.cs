@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140PTC : FenlaDex
     {

@@ -13,27 +13,12 @@ using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    public partial class TELBEVIA140PY : NorsaVo.TalviRel.FenlaDex
+    public partial class TELBEVIA140PY : FenlaDex
     {
-        private GroupBox gbxAZ140PYInputs;
-        private Label lblAZApplied;
-        private UltraOptionSet rdoAZTypePolFunds;
-        private Label lblAZExtensions;
-        private Label lblAZTaxpayments;
-        private GroupBox gbxAZ140PYWarning;
-        private LinkLabel llblGeneralInfo;
-        private UltraMaskedEdit txtAZcapgainloss;
-        private LinkLabel llblchardedwrksht;
-        private LinkLabel llblAZWorkSheet;
-        private UltraMaskedEdit txtAZshotcapgain;
-        private UltraMaskedEdit txtAZlongcapgain;
-        private LinkLabel llblDFE;
-        private Label lblhb;
-        private Label lblhc;
-        private LinkLabel lblMCTCP;
         private string strfiling_statuss = "";
         private string state_filing_ind = "";
         private string st_partyear_res_ind = "";

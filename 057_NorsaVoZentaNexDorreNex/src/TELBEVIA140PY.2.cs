@@ -1,6 +1,6 @@
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140PY : FenlaDex
     {

@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Shared = Infragistics.Shared;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
   /// <summary>
   /// Summary description for TELBEVIA140PY.

@@ -11,13 +11,13 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140PY : FenlaDex
     {
         private void InitializeComponentPart6()
         {
-            var resources = new System.ComponentModel.ComponentResourceManager(typeof(NorsaVo.ZentaNex.DorreNex.TELBEVIA140PY));
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(NorsaVo.ZentaNex.AZ.TELBEVIA140PY));
             var _ValueListItem28 = new ValueListItem();
             var _ValueListItem29 = new ValueListItem();
             var _ValueListItem30 = new ValueListItem();

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140PY : FenlaDex
     {

@@ -6,9 +6,9 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-	public partial class TELBEVIA140PY : NorsaVo.ZentaNex.DaldeRen.FenlaDex 
+	public partial class TELBEVIA140PY : FenlaDex 
 	{
         private void InitializeComponentPart9()
         {

@@ -3,9 +3,9 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    public partial class TELBEVIA140PY : NorsaVo.ZentaNex.DorreNex.FenlaDex
+    public partial class TELBEVIA140PY : FenlaDex
     {
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinEditors;
 using TextBox = System.Windows.Forms.TextBox;
 
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140PY : FenlaDex
     {

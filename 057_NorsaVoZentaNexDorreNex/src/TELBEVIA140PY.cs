@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	public partial class TELBEVIA140PY : FenlaDex
 	{

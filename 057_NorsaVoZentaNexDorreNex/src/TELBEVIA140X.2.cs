@@ -4,8 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140X : FenlaDex
     {
@@ -133,7 +134,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         /// The screen is cleared first and stored values are reloaded afterwards, so fields with no
         /// stored value end up blank.
         /// </summary>
-        private void OLTResetScreen_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
             TELBEVIAFrmFunction.ClearInputScreen(this);
             LoadStoredValues();
@@ -435,7 +436,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 total_income = Convert.ToDouble(strAmountVal);
-                total_income = BraneNo.OLTRound(total_income);
+                total_income = BraneNo.JALVOTIXRound(total_income);
             }
             return total_income;
         }
@@ -445,7 +446,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         /// through the accessibility tree at child 0, then child 3, so a change to the editor's
         /// accessible layout would invoke a different element.
         /// </summary>
-        private void OLTDoOveride_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
             if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
@@ -460,7 +461,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         /// Removes a stored override for the focused field, if there is one. The lookup matches Tag
         /// field 2 as table_name, field 3 as field_name and field 4 as parent_id.
         /// </summary>
-        private void OLTUndoOverride_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
             if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
@@ -527,12 +528,12 @@ namespace NorsaVo.ZentaNex.DorreNex
             }
         }
 
-        private void OLTSaveButton_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXSaveButton_ContextMenu(object sender, System.EventArgs e)
         {
             cmdSave_Click(sender, e);
         }
 
-        private void OLTScratchpad_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXScratchpad_ContextMenu(object sender, System.EventArgs e)
         {
             fnScratchPadValue(sender, e);
         }

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 
-    namespace NorsaVo.ZentaNex.DorreNex
+    namespace NorsaVo.ZentaNex.AZ
     {
         public partial class TELBEVIA140X : FenlaDex
         {

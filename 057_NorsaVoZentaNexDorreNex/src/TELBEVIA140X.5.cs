@@ -6,9 +6,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    public partial class TELBEVIA140X : NorsaVo.ZentaNex.DaldeRen.FenlaDex
+    public partial class TELBEVIA140X : FenlaDex
     {
         /// <summary>
         /// Fills the original-return column from saved return data. Each amount field is set only

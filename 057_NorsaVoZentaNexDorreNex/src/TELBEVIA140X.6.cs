@@ -3,9 +3,9 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    public partial class TELBEVIA140X : NorsaVo.ZentaNex.DaldeRen.FenlaDex
+    public partial class TELBEVIA140X : FenlaDex
     {
         /// <summary>
         /// Recolors this page's controls for the active theme. Nothing is restored when the theme

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140X : FenlaDex
     {
@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAzNetCapCrtElrevan.Appearance = appearance7;
             this.txtAzNetCapCrtElrevan.AutoSize = false;
             this.txtAzNetCapCrtElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance8.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton4.Appearance = appearance8;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton4.Key = "SCRATCH";
@@ -692,7 +692,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZAllowSubOrgElrevan.Appearance = appearance10;
             this.txtAZAllowSubOrgElrevan.AutoSize = false;
             this.txtAZAllowSubOrgElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance11.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance11.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton5.Appearance = appearance11;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton5.Key = "SCRATCH";
@@ -757,7 +757,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAzNetCapOrgElrevan.Appearance = appearance13;
             this.txtAzNetCapOrgElrevan.AutoSize = false;
             this.txtAzNetCapOrgElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance14.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance14.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton6.Appearance = appearance14;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton6.Key = "SCRATCH";
@@ -823,7 +823,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZNetLongAssOrgElrevan.Appearance = appearance16;
             this.txtAZNetLongAssOrgElrevan.AutoSize = false;
             this.txtAZNetLongAssOrgElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance17.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance17.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton7.Appearance = appearance17;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton7.Key = "SCRATCH";

@@ -6,7 +6,7 @@ using System.Security.Cryptography;
 using System.ServiceProcess;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140X:FenlaDex
     {

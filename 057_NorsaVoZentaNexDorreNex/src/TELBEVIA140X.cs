@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 
 #endregion Using Directives
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140X : FenlaDex
     {

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140X : FenlaDex
     {
@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZNetShortCrtElrevan.Appearance = appearance5;
             this.txtAZNetShortCrtElrevan.AutoSize = false;
             this.txtAZNetShortCrtElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance1.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance1.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton3.Appearance = appearance1;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Key = "SCRATCH";
@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZNetLongOrgElrevan.Appearance = appearance3;
             this.txtAZNetLongOrgElrevan.AutoSize = false;
             this.txtAZNetLongOrgElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance11.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance11.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton4.Appearance = appearance11;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";
@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZNetShortOrgElrevan.Appearance = appearance25;
             this.txtAZNetShortOrgElrevan.AutoSize = false;
             this.txtAZNetShortOrgElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance27.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance27.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton5.Appearance = appearance27;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Key = "SCRATCH";
@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZAllowSubCrtElrevan.Appearance = appearance28;
             this.txtAZAllowSubCrtElrevan.AutoSize = false;
             this.txtAZAllowSubCrtElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance29.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance29.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton6.Appearance = appearance29;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Key = "SCRATCH";
@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZNetLongCrtElrevan.Appearance = appearance31;
             this.txtAZNetLongCrtElrevan.AutoSize = false;
             this.txtAZNetLongCrtElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance33.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance33.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton7.Appearance = appearance33;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Key = "SCRATCH";
@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZNetLongAssCrtElrevan.Appearance = appearance34;
             this.txtAZNetLongAssCrtElrevan.AutoSize = false;
             this.txtAZNetLongAssCrtElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance1000.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.scratchpad;
+            appearance1000.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton8.Appearance = appearance1000;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Key = "SCRATCH";
@@ -845,7 +845,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtaz_308I_credit_old.AutoSize = false;
             this.txtaz_308I_credit_old.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             appearance8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance8.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.ow;
+            appearance8.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.ow;
             editorButton2.Appearance = appearance8;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             this.txtaz_308I_credit_old.ButtonsRight.Add(editorButton2);

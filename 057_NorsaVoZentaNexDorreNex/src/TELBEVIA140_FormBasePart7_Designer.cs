@@ -2,7 +2,7 @@ using Infragistics.Win.Misc;
 
 #pragma warning disable CS1591
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 public partial class TELBEVIA140
 {

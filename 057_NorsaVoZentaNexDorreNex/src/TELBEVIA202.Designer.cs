@@ -1,4 +1,5 @@
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win;
 using System;
 using System.Data;
@@ -6,7 +7,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public class TELBEVIA202 : FenlaDex
     {

@@ -1,10 +1,11 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	public partial class TELBEVIA301
 	{

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA301 : FenlaDex
     {

@@ -5,7 +5,7 @@ using System.ServiceProcess;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA308I : FenlaDex
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DorreNex {
+namespace NorsaVo.ZentaNex.AZ {
 	#region SYSTEM NAMESPACE IMPORT ---------------------------------------------------------
 	using System;
 	using System.ComponentModel;

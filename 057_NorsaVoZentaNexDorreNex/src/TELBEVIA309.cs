@@ -6,11 +6,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     /// <summary>
     /// Screen for the AZ 309 credit. The top grid lists one row per claimed state or country. The
@@ -345,7 +346,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         /// <summary>
         /// Method: fnScratchPadValue
         /// Purpose: Opens the scratchpad form for the active masked edit control and calculates refund meter if needed.
-        /// Calls: VerifyAndSaveCustomerInfo, frmZentaNexScratchPad, CalculateRefundMeter, ShowSavedData
+        /// Calls: VerifyAndSaveCustomerInfo, jalriFenStateScratchPad, CalculateRefundMeter, ShowSavedData
         /// Parm Type: object, EventArgs
         /// Return Value: (none)
         /// Local Variables: maskedText, scratchCount, names, columnNm, colDesc, argsSection, argsLineNo, frmScHelp
@@ -379,7 +380,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                         argsSection = scratchCount[3];
                         argsLineNo = strFrm309ID.ToString();
                       
-                        frmZentaNexScratchPad frmScHelp = new frmZentaNexScratchPad(
+                        jalriFenStateScratchPad frmScHelp = new jalriFenStateScratchPad(
                             "az", names, columnNm, colDesc, argsSection, argsLineNo);
 
                         frmScHelp.ShowDialog();

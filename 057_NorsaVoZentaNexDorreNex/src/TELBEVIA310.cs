@@ -10,9 +10,9 @@ using NorsaVo.ZentaNex.DaldeRen;
 using Infragistics.Win;
 using System.Windows.Forms.VisualStyles;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    public partial class TELBEVIA310 : NorsaVo.TalviRel.FenlaDex
+    public partial class TELBEVIA310 : FenlaDex
     {
 
         /// <summary>

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    public class TELBEVIA321 : NorsaVo.TalviRel.FenlaDex
+    public class TELBEVIA321 : FenlaDex
     {
         String strAZFormn = "321";
 
@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         private void cmd321Add_Click(object sender, EventArgs e)
         {
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-            NorsaVo.ZentaNex.DorreNex.frmSTAZCredit321Info clsfrmSTAZCredit321Info = new NorsaVo.ZentaNex.DorreNex.frmSTAZCredit321Info("Add", "0", "C");
+            NorsaVo.ZentaNex.AZ.frmSTAZCredit321Info clsfrmSTAZCredit321Info = new NorsaVo.ZentaNex.AZ.frmSTAZCredit321Info("Add", "0", "C");
             clsfrmSTAZCredit321Info.ShowDialog();
             Reload321Summary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             if (dgvAZ321.SelectedRows.Count == 1)
             {
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-                NorsaVo.ZentaNex.DorreNex.frmSTAZCredit321Info clsfrmSTAZCredit321Info = new NorsaVo.ZentaNex.DorreNex.frmSTAZCredit321Info("Edit", dgvAZ321.SelectedRows[0].Cells["az_credit_contchrityID"].Value.ToString(), "C");
+                NorsaVo.ZentaNex.AZ.frmSTAZCredit321Info clsfrmSTAZCredit321Info = new NorsaVo.ZentaNex.AZ.frmSTAZCredit321Info("Edit", dgvAZ321.SelectedRows[0].Cells["az_credit_contchrityID"].Value.ToString(), "C");
                 clsfrmSTAZCredit321Info.ShowDialog();
                 Reload321Summary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         private void cmd321BAdd_Click(object sender, EventArgs e)
         {
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-            NorsaVo.ZentaNex.DorreNex.frmSTAZCredit321Info clsfrmSTAZCredit321Info = new NorsaVo.ZentaNex.DorreNex.frmSTAZCredit321Info("Add", "0", "F");
+            NorsaVo.ZentaNex.AZ.frmSTAZCredit321Info clsfrmSTAZCredit321Info = new NorsaVo.ZentaNex.AZ.frmSTAZCredit321Info("Add", "0", "F");
             clsfrmSTAZCredit321Info.ShowDialog();
             Reload321BSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             if (dgvAZ321B.SelectedRows.Count == 1)
             {
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-                NorsaVo.ZentaNex.DorreNex.frmSTAZCredit321Info clsfrmSTAZCredit321Info = new NorsaVo.ZentaNex.DorreNex.frmSTAZCredit321Info("Edit", dgvAZ321B.SelectedRows[0].Cells["az_credit_contfosterchrityID"].Value.ToString(), "F");
+                NorsaVo.ZentaNex.AZ.frmSTAZCredit321Info clsfrmSTAZCredit321Info = new NorsaVo.ZentaNex.AZ.frmSTAZCredit321Info("Edit", dgvAZ321B.SelectedRows[0].Cells["az_credit_contfosterchrityID"].Value.ToString(), "F");
                 clsfrmSTAZCredit321Info.ShowDialog();
                 Reload321BSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)

@@ -7,8 +7,9 @@ using Infragistics.Win.UltraWinToolTip ;
 using Infragistics.Win.Misc ;
 using Infragistics.Win.UltraWinEditors ;
 using Infragistics.Win.UltraWinMaskedEdit ;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 	{
 	public class TELBEVIA348 : FenlaDex
 		{
@@ -108,7 +109,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                         if ( uMask.AccessibleDescription == "SCRATCHPAD" )
                             {
                             EditorButton Sbutton = new EditorButton();
-                            Sbutton.Appearance.Image = NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+                            Sbutton.Appearance.Image = NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
                             Sbutton.ButtonStyle = UIElementButtonStyle.Office2003ToolbarButton;
                             Sbutton.Key = "SCRATCH";
                             uMask.ButtonsRight.Add(Sbutton);

@@ -5,8 +5,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     /// <summary>
     /// Screen for Form 350: taxpayer and spouse names with their airlines (stored in az_cr350),
@@ -66,7 +67,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             // LoadStoredValues comes after InitializeControls, so the spouse fields are already
             // enabled or disabled when their stored text is filled in.
             LoadStoredValues();
-            ZenneVio ocm = new ZenneVio();
+            JALVOTIXFedContextMenu ocm = new JALVOTIXFedContextMenu();
 
             cmd350Add = ocm.GenerateAddButton();
             cmd350Add.Click += new EventHandler(cmd350Add_Click);
@@ -113,7 +114,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
 
-            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTProcess_ContextMenu);
+            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXProcess_ContextMenu);
             ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
 
             foreach (Control ctrl in gbxAZ350Inputs.Controls)
@@ -673,7 +674,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                 // Example: "1500" converts to 1500.0 and is then passed to OLTRound before being
                 // returned.
                 dblAmountVal = Convert.ToDouble(strAmountVal);
-                dblAmountVal = NorsaVo.TalviRel.BraneNo.OLTRound(dblAmountVal);
+                dblAmountVal = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dblAmountVal);
             }
             return dblAmountVal;
         }

@@ -5,15 +5,16 @@ using System.Windows.Forms;
 using System.Data;
 
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	/// <summary>
 	/// Arizona state bank-details screen. It reads and writes the az_140 record through
 	/// XMLFormConnect. Validation runs only when the account is marked as inside the US. A
 	/// successful save recalculates the refund meter and reloads the screen from the stored record.
 	/// </summary>
-	public class TELBEVIABankInfo : NorsaVo.TalviRel.FenlaDex
+	public class TELBEVIABankInfo : FenlaDex
 	{
 		private System.Windows.Forms.ErrorProvider errproSTAZ;
 		private System.Windows.Forms.GroupBox gbxAZWarningOUTUS;
@@ -105,7 +106,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             int intMaxCtr = 0;
             // This takes the highest counter among the AZ records flagged as amended. When such a
             // record exists, the amounts from az_amended replace the ones read from az_140.
-            intMaxCtr = BraneNo.OLTMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='AZ' and amended_ind = '1'");
+            intMaxCtr = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='AZ' and amended_ind = '1'");
             DataTable dtAmendedInd = XMLConnect.XMLQuery("select amended_ind,amd_type_ind from amended_det where amended_ind = '1' and FedOrSt = 'AZ' and amd_FedOrSt_ctr = '" + intMaxCtr + "'");
             if (dtAmendedInd.Rows.Count>0)
             {
@@ -146,7 +147,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             }
 
 
-            OLTFedContextMenu clsContextmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu clsContextmenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ctxContextmenu = clsContextmenu.GenerateContextMenu();
             this.ContextMenuStrip = ctxContextmenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -740,14 +741,14 @@ namespace NorsaVo.ZentaNex.DorreNex
                     {
                         dtErrmsg.Rows.Add("Your Routing number is invalid. Routing number must start with 01 to 12 or 21 to 32. It must also be 9 digits", "C");
                         errproSTAZ.SetError(txtRoutingNumber, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRoutingNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRoutingNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (txtRoutingNumber.Text.Trim().Length == 9 && BraneNo.IsValidRTN(txtRoutingNumber.Text) == false)
                     {
                         dtErrmsg.Rows.Add("Your Routing number is invalid. Routing number must start with 01 to 12 or 21 to 32. It must also be 9 digits", "C");
                         errproSTAZ.SetError(txtRoutingNumber, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
-                        txtRoutingNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRoutingNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -755,7 +756,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                     {
                         dtErrmsg.Rows.Add("Your account number is an invalid one. Please enter a valid account Number", "C");
                         errproSTAZ.SetError(txtAccountNumber, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
-                        txtAccountNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtAccountNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     // The retyped value is compared only when the primary field has no error, so
@@ -766,7 +767,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                         {
                             dtErrmsg.Rows.Add("Re-Typed Routing number is invalid. It must match with Routing number", "C");
                             errproSTAZ.SetError(txtRoutingNumberRetype, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
-                            txtRoutingNumberRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtRoutingNumberRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -776,7 +777,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                         {
                             dtErrmsg.Rows.Add("Re-Typed account number is invalid. It must match with account number", "C");
                             errproSTAZ.SetError(txtAccountNumberRetype, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
-                            txtAccountNumberRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtAccountNumberRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -786,7 +787,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                     {
                         dtErrmsg.Rows.Add("Arizona State Banking Information: Routing number and Account number should be different", "C");
                         errproSTAZ.SetError(txtAccountNumber, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
-                        txtAccountNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtAccountNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (az_elrevan_owed > 0)
@@ -803,7 +804,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                                 {
                                     dtErrmsg.Rows.Add("Electronic withdrawal date is invalid", "C");
                                     errproSTAZ.SetError(cboToDay, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
-                                    cboToDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    cboToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                             }
@@ -813,7 +814,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                                 {
                                     dtErrmsg.Rows.Add("Electronic withdrawal date month is invalid", "C");
                                     errproSTAZ.SetError(cboToMonth, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
-                                    cboToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    cboToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                             }
@@ -823,7 +824,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                                 {
                                     dtErrmsg.Rows.Add("Electronic withdrawal date year is invalid", "C");
                                     errproSTAZ.SetError(cboToYear, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
-                                    cboToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    cboToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                             }
@@ -835,9 +836,9 @@ namespace NorsaVo.ZentaNex.DorreNex
                                 {
                                     dtErrmsg.Rows.Add("Please enter valid date. Date should be the current date or on or before April 15", "C");
                                     errproSTAZ.SetError(cboToYear, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
-                                    cboToDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    cboToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                             }
@@ -871,18 +872,18 @@ namespace NorsaVo.ZentaNex.DorreNex
                                         dtErrmsg.Rows.Add("Electronic withdrawal date is invalid", "C");
                                         errproSTAZ.SetError(cboToYear, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
                                     }
-                                    cboToDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    cboToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                                 else if (((intMonth == today.Month && intDate < today.Day) || (today.Year == BraneNo.TaxYear + 1 && intMonth < today.Month)))
                                 {
                                     dtErrmsg.Rows.Add("Please enter valid date. Date should be the current date or on or before April 15", "C");
                                     errproSTAZ.SetError(cboToYear, dtErrmsg.Rows[dtErrmsg.Rows.Count - 1]["ErrMessage"].ToString()); 
-                                    cboToDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboToMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    cboToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboToMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     mblnErrFlag = true;
                                 }
                             }

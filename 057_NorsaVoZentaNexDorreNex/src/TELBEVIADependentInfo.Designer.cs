@@ -1,6 +1,6 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    partial class TELBEVIADependentInfo : global::NorsaVo.TalviRel.FenlaDex
+    partial class TELBEVIADependentInfo : FenlaDex
     {
         #region Windows Form Designer generated code
         /// <summary> 

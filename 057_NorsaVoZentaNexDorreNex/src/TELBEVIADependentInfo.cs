@@ -7,7 +7,7 @@ using System.Drawing;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIADependentInfo : FenlaDex
     {
@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         {
             // After the inputs are cleared, the stored values are reloaded, so a reset shows the
             // saved data again instead of a blank screen.
-            NorsaVo.ZentaNex.DorreNex.TELBEVIAFrmFunction.ClearInputScreen(this);
+            NorsaVo.ZentaNex.AZ.TELBEVIAFrmFunction.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -704,7 +704,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                                 // The refund estimate is recalculated before the grids are
                                 // reloaded, so the display reflects the totals without the
                                 // override.
-                                NorsaVo.ZentaNex.DorreNex.TELBEVIAFrmFunction.CalculateRefundMeter(this);
+                                NorsaVo.ZentaNex.AZ.TELBEVIAFrmFunction.CalculateRefundMeter(this);
                                 LoadStoredValues();
                             }
                         }

@@ -2,9 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using System.Collections.Generic;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
   public class TELBEVIAEXT204E : FenlaDex
   {
@@ -220,7 +221,7 @@ namespace NorsaVo.ZentaNex.DorreNex
     /// </summary>
     private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
     {
-      TalviRel.talsaNorNew jalvotixWarn = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this AZ Form 204E (Electronic Filing of Extension Request)?", TalviRel.talsaNorNew.WarningType.YesNo);
+      TalviRel.talsaNorNew jalvotixWarn = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this AZ Form 204E (Electronic Filing of Extension Request)?", TalviRel.JALVOTIXWarningButtons.YesNo);
       jalvotixWarn.ShowDialog();
       if (TalviRel.BraneNo.gblnWarningConfirmInd == true)
       {
@@ -991,7 +992,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             // Confirmation is asked only when a matching override row exists.
             if (dtble.Rows.Count > 0)
             {
-              TalviRel.talsaNorNew jalvotixWarn = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", TalviRel.talsaNorNew.WarningType.YesNo);
+              TalviRel.talsaNorNew jalvotixWarn = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", TalviRel.JALVOTIXWarningButtons.YesNo);
               jalvotixWarn.ShowDialog();
               if (TalviRel.BraneNo.gblnWarningConfirmInd == true)
               {

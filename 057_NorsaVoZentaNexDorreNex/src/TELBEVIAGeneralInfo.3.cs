@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
-    public partial class TELBEVIAGeneralInfo : NorsaVo.TalviRel.FenlaDex
+    public partial class TELBEVIAGeneralInfo : FenlaDex
     {
         /// <summary>
         /// Runs the checks for one control, named in strCheckName, or for every control when it is

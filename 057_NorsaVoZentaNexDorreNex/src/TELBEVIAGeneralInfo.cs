@@ -5,14 +5,14 @@ using System.Data;
  
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.DorreNex;
+using NorsaVo.ZentaNex.AZ;
 
  
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIAGeneralInfo : FenlaDex
     {

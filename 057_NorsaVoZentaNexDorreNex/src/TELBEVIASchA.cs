@@ -2,7 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DorreNex
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIASchA : FenlaDex
     {
@@ -365,7 +366,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         {
             // Only a "Yes" answer, reported through gblnWarningConfirmInd, goes on to remove the
             // schedule rows, their scratch-pad entries and the force-itemize flag.
-            talsaNorNew warnmsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Arizona Schedule A information?", JALVOTIXWrngBtn.JALVOTIXYesNo);
+            talsaNorNew warnmsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Arizona Schedule A information?", JALVOTIXWarningButtons.YesNo);
             warnmsg.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
@@ -706,7 +707,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                         if (dtbl.Rows.Count > 0)
                         {
                             talsaNorNew warnmsg = null;
-                            warnmsg = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", JALVOTIXWrngBtn.JALVOTIXYesNo);
+                            warnmsg = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", JALVOTIXWarningButtons.YesNo);
                             warnmsg.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {

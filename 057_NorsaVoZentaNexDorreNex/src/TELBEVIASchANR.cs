@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 
 	using System;
@@ -11,6 +11,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 	using Infragistics.Win.UltraWinMaskedEdit;
 
 	using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
 
 	/// <summary>
@@ -90,7 +91,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			InitializeControl();
 
 
-			OLTFedContextMenu oltContxtMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oltContxtMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip contextMenu = oltContxtMenu.GenerateContextMenu();
 			this.ContextMenuStrip = contextMenu;
 
@@ -248,7 +249,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 				//Attach the Event for the ContextMenu's
 				ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
 				ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
-				ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTProcess_ContextMenu);
+				ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXProcess_ContextMenu);
 				ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
 				UltraButton cmdSave = oltContxtMenu.GenerateSaveButton();
 				gbxAZSchANRInputs.Controls.Add(cmdSave);
@@ -510,7 +511,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 		private void OLTDeleteScreen_ContextMenu(object sender, EventArgs e)
 		{
 			//-- Show the warning screen
-			NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete Arizona Schedule A NR information?",OLTWarningButtonType.YesNo);
+			NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete Arizona Schedule A NR information?",JALVOTIXWarningButtons.YesNo);
 			frmWarning.ShowDialog();
 
 			if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
@@ -845,7 +846,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 						if (dtbRecIDForDel.Rows.Count > 0)
 						{
 							//-- Show the warning screen
-							NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?",  OLTWarningButtonType.YesNo);
+							NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?",  JALVOTIXWarningButtons.YesNo);
 							frmWarning.ShowDialog();
 
 							if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)

@@ -9,8 +9,9 @@ using System.Text;
 using System.Windows.Forms;
 using NorsaVo;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public class TELBEVIASchAPY : FenlaDex
     {
@@ -543,7 +544,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         private void JALVOTIXDeleteScreen_ContextMenu(Object sender, EventArgs e)
         {
             // This continues only when the user confirms in the dialog.
-            talsaNorNew objfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Arizona Schedule A PY information?", JALVOTIXMessageButtons.YesNo);
+            talsaNorNew objfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Arizona Schedule A PY information?", JALVOTIXWarningButtons.YesNo);
             objfrmWarning.ShowDialog();
 
             if (BraneNo.gblnWarningConfirmInd == true)
@@ -927,7 +928,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                         if(dtRecForDelete.Rows.Count > 0)
                         {
 
-                            talsaNorNew objfrmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line." + "?", JALVOTIXMessageButtons.YesNo);
+                            talsaNorNew objfrmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line." + "?", JALVOTIXWarningButtons.YesNo);
 
                             objfrmWarning.ShowDialog();
 

@@ -6,10 +6,11 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public class TELBEVIASchAPYN : FenlaDex
     {
@@ -1074,7 +1075,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZTotFedItmde.AutoSize = false;
             this.txtAZTotFedItmde.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance1.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.ow;
+            appearance1.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.ow;
             editorButton3.Appearance = appearance1;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003;
             editorButton3.Tag = "AZ Schedule A#Total federal itemized deductions allowed to be taken on federal return" +
@@ -1123,7 +1124,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtInterestDeduction.AutoSize = false;
             this.txtInterestDeduction.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance2.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.ow;
+            appearance2.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.ow;
             editorButton2.Appearance = appearance2;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003;
             editorButton2.Tag = "AZ Schedule A#Mortgage interest you paid for 2018#az_it_schedulea#interest_dedu" +
@@ -1173,7 +1174,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZMedAllowed.AutoSize = false;
             this.txtAZMedAllowed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance3.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.ow;
+            appearance3.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.ow;
             editorButton4.Appearance = appearance3;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003;
             editorButton4.Tag = "AZ Schedule A#Medical expenses allowed to be taken as a federal itemized dedu" +
@@ -1264,7 +1265,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZMedDenIncome.AutoSize = false;
             this.txtAZMedDenIncome.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance9.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.ow;
+            appearance9.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.ow;
             editorButton1.Appearance = appearance9;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003;
             editorButton1.Tag = "AZ Schedule A#Medical and dental expenses#az_it_schedulea#az_med_den_income#1001";
@@ -1503,7 +1504,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAzSchaTaxWkshtLn6.AutoSize = false;
             this.txtAzSchaTaxWkshtLn6.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance4.Image = global::NorsaVo.ZentaNex.DorreNex.TELBEVIAResource.ow;
+            appearance4.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.ow;
             editorButton5.Appearance = appearance4;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003;
             editorButton5.Tag = "AZ Schedule PY#Enter total taxes claimed on federal Schedule A (after limitation" +

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     partial class TELBEVIASchedule_1
     {
@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAzOthAddNonqWdFromCollsp.Appearance = appearance2;
             this.txtAzOthAddNonqWdFromCollsp.AutoSize = false;
             this.txtAzOthAddNonqWdFromCollsp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance3.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance3.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton1.Appearance = appearance3;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton1.Key = "SCRATCH";
@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddMotPic.Appearance = appearance6;
             this.txtAZOthaddMotPic.AutoSize = false;
             this.txtAZOthaddMotPic.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance7.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance7.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton2.Appearance = appearance7;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton2.Key = "SCRATCH";
@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddItemDed.Appearance = appearance9;
             this.txtAZOthaddItemDed.AutoSize = false;
             this.txtAZOthaddItemDed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance10.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance10.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton3.Appearance = appearance10;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton3.Key = "SCRATCH";
@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddAdjBasis.Appearance = appearance12;
             this.txtAZOthaddAdjBasis.AutoSize = false;
             this.txtAZOthaddAdjBasis.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance13.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance13.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton4.Appearance = appearance13;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton4.Key = "SCRATCH";
@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddRghtAdjYrs.Appearance = appearance15;
             this.txtAZOthaddRghtAdjYrs.AutoSize = false;
             this.txtAZOthaddRghtAdjYrs.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance16.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance16.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton5.Appearance = appearance16;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton5.Key = "SCRATCH";
@@ -600,7 +600,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddDepWater.Appearance = appearance18;
             this.txtAZOthaddDepWater.AutoSize = false;
             this.txtAZOthaddDepWater.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance19.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance19.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton6.Appearance = appearance19;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton6.Key = "SCRATCH";
@@ -642,7 +642,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddSolar.Appearance = appearance21;
             this.txtAZOthaddSolar.AutoSize = false;
             this.txtAZOthaddSolar.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance22.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance22.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton7.Appearance = appearance22;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton7.Key = "SCRATCH";
@@ -684,7 +684,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddFidAdj.Appearance = appearance24;
             this.txtAZOthaddFidAdj.AutoSize = false;
             this.txtAZOthaddFidAdj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance25.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance25.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton8.Appearance = appearance25;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton8.Key = "SCRATCH";
@@ -726,7 +726,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddPensAdj.Appearance = appearance27;
             this.txtAZOthaddPensAdj.AutoSize = false;
             this.txtAZOthaddPensAdj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance28.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance28.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton9.Appearance = appearance28;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton9.Key = "SCRATCH";
@@ -959,7 +959,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddOthAdj.Appearance = appearance30;
             this.txtAZOthaddOthAdj.AutoSize = false;
             this.txtAZOthaddOthAdj.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance31.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance31.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton10.Appearance = appearance31;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton10.Key = "SCRATCH";
@@ -1001,7 +1001,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddWageExp.Appearance = appearance33;
             this.txtAZOthaddWageExp.AutoSize = false;
             this.txtAZOthaddWageExp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance34.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance34.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton11.Appearance = appearance34;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton11.Key = "SCRATCH";
@@ -1043,7 +1043,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddOpLoss.Appearance = appearance36;
             this.txtAZOthaddOpLoss.AutoSize = false;
             this.txtAZOthaddOpLoss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance37.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance37.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton12.Appearance = appearance37;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton12.Key = "SCRATCH";
@@ -1085,7 +1085,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddSepRet.Appearance = appearance39;
             this.txtAZOthaddSepRet.AutoSize = false;
             this.txtAZOthaddSepRet.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance40.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance40.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton13.Appearance = appearance40;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton13.Key = "SCRATCH";
@@ -1127,7 +1127,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddWaterCons.Appearance = appearance42;
             this.txtAZOthaddWaterCons.AutoSize = false;
             this.txtAZOthaddWaterCons.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance43.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance43.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton14.Appearance = appearance43;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton14.Key = "SCRATCH";
@@ -1169,7 +1169,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddRghtAdj07.Appearance = appearance45;
             this.txtAZOthaddRghtAdj07.AutoSize = false;
             this.txtAZOthaddRghtAdj07.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance46.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance46.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton15.Appearance = appearance46;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton15.Key = "SCRATCH";
@@ -1211,7 +1211,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddScorpInc.Appearance = appearance48;
             this.txtAZOthaddScorpInc.AutoSize = false;
             this.txtAZOthaddScorpInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance49.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance49.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton16.Appearance = appearance49;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton16.Key = "SCRATCH";
@@ -1253,7 +1253,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZOthaddPartInc.Appearance = appearance51;
             this.txtAZOthaddPartInc.AutoSize = false;
             this.txtAZOthaddPartInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance52.Image = global::NorsaVo.ZentaNex.TELBEVIAResource.scratchpad;
+            appearance52.Image = global::NorsaVo.ZentaNex.AZ.TELBEVIAResource.scratchpad;
             editorButton17.Appearance = appearance52;
             editorButton17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton17.Key = "SCRATCH";
@@ -1391,7 +1391,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             // 
             // telbeVia308IBindingSource
             // 
-            this.telbeVia308IBindingSource.DataSource = typeof(NorsaVo.ZentaNex.DorreNex.TELBEVIA308I);
+            this.telbeVia308IBindingSource.DataSource = typeof(NorsaVo.ZentaNex.AZ.TELBEVIA308I);
             // 
             // TELBEVIASchedule_1
             // 

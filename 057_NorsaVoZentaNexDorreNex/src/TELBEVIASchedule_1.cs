@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Resources;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIASchedule_1 : FenlaDex
     {

@@ -3,9 +3,10 @@ using System.Drawing;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     /// <summary>
     /// Summary description for Form140PY.

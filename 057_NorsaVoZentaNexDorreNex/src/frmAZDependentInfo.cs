@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class frmAZDependentInfo : Form
     {
@@ -54,7 +54,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.Icon = PribeNia.ShowIcon;
             Action = strAction;
             valaz_dependentID = strDEPID;
-            OLTFedContextMenu c = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu c = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContxMenu = c.GenerateContextMenu();
             this.ContextMenuStrip = objContxMenu;
 
@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             {
                 dt.Rows.Add("Please Enter 9 digit SSN", "C");
                 errproSTAZ.SetError(txtSSN, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                txtSSN.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtSSN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             int icnt = 0;
@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 
                     dt.Rows.Add("This ssn(" + strdepssn + ") already exists", "C");
                     errproSTAZ.SetError(txtSSN, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtSSN.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtSSN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -492,28 +492,28 @@ namespace NorsaVo.ZentaNex.DorreNex
             {
                 dt.Rows.Add("This ssn(" + strprimary + ") already exists", "C");
                 errproSTAZ.SetError(txtSSN, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                txtSSN.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtSSN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             else if (strSecondary != "" && strSecondary == txtSSN.Text)
             {
                 dt.Rows.Add("This ssn(" + strSecondary + ") already exists", "C");
                 errproSTAZ.SetError(txtSSN, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                txtSSN.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtSSN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             if (txtFname.Text == "")
             {
                 dt.Rows.Add("Please Enter First Name", "C");
                 errproSTAZ.SetError(txtFname, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                txtFname.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtFname.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             if (txtLname.Text == "")
             {
                 dt.Rows.Add("Please Enter Last Name", "C");
                 errproSTAZ.SetError(txtLname, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                txtLname.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtLname.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 
@@ -521,14 +521,14 @@ namespace NorsaVo.ZentaNex.DorreNex
             {
                 dt.Rows.Add("Please Select months lived with you", "C");
                 errproSTAZ.SetError(cboMonth, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                cboMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             if (cboRelationShip.Text == "")
             {
                 dt.Rows.Add("Please Select Relationship", "C");
                 errproSTAZ.SetError(cboRelationShip, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                cboRelationShip.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboRelationShip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             int ibday = 0;
@@ -550,9 +550,9 @@ namespace NorsaVo.ZentaNex.DorreNex
                 {
                     dt.Rows.Add("Please Enter valid Date", "C");
                     errproSTAZ.SetError(cboAzDepBirthyear, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboAzDepBirthday.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboAzDepBirthmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboAzDepBirthyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboAzDepBirthday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboAzDepBirthmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboAzDepBirthyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -565,9 +565,9 @@ namespace NorsaVo.ZentaNex.DorreNex
                 {
                     dt.Rows.Add("Please Enter valid Date", "C");
                     errproSTAZ.SetError(cboAzDepBirthyear, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboAzDepBirthday.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboAzDepBirthmonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboAzDepBirthyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboAzDepBirthday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboAzDepBirthmonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboAzDepBirthyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
 
@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                 if (age < 65)
                 {
                     errproSTAZ.SetError(cboAzDepBirthyear, "Age must be over 65 years when Dependent is a qualifying parent or grandparent");
-                    cboAzDepBirthyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboAzDepBirthyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                
@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                 if (cboRelationShip.Text != "PARENT" && cboRelationShip.Text != "GRANDPARENT")
                 {
                     errproSTAZ.SetError(cboRelationShip, "Relationship status must be Parent or Grandparent when Dependent is a qualifying parent or grandparent");
-                    cboRelationShip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboRelationShip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 #endregion
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {/* NAMESPACE frmAZOthExemptioninfo_BEGINS*/
 	/// <summary> 
 	/// This class defines methods required by frmAZOthExemptioninfo
@@ -94,8 +94,8 @@ namespace NorsaVo.ZentaNex.DorreNex
             Action = strAction;
             valaz_dependentID = strDEPID;
             #endregion
-            //Add the OLTFedContextMenu to this form
-            NorsaVo.TalviRel.OLTFedContextMenu objcm = new NorsaVo.TalviRel.OLTFedContextMenu();
+            //Add the JALVOTIXFedContextMenu to this form
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu objcm = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip cm = objcm.GenerateContextMenu();
             this.ContextMenuStrip = cm;
             //Customise save button
@@ -611,7 +611,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                     {
                         dtErrDetail.Rows.Add(new object[] { "Please Enter 9 digit SSN", "C" });
                         this.errproSTAZ.SetError(this.txtSSN, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }/* IF az_oth_exem_sborn_ind_ENDS */
@@ -619,14 +619,14 @@ namespace NorsaVo.ZentaNex.DorreNex
                 {/*IF this.txtFname.Text==""_BEGINS*/
                     dtErrDetail.Rows.Add(new object[] { "Please Enter First Name", "C" });
                     this.errproSTAZ.SetError(this.txtFname, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtFname.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    this.txtFname.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }/*IF this.txtFname.Text==""_ENDS*/
                 if (this.txtLname.Text == "")
                 {/*IF this.txtLname.Text==""_BEGINS*/
                     dtErrDetail.Rows.Add(new object[] { "Please Enter Last Name", "C" });
                     this.errproSTAZ.SetError(this.txtLname, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtLname.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    this.txtLname.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }/*IF this.txtLname.Text==""_ENDS*/
                 if (az_oth_exem_sborn_ind.Checked != true)
@@ -669,21 +669,21 @@ namespace NorsaVo.ZentaNex.DorreNex
                         {
                             dtErrDetail.Rows.Add(new object[] { "This ssn(" + strssn + ") already exists", "C" });
                             this.errproSTAZ.SetError(this.txtSSN, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                            this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         else if (YNSsn == this.txtSSN.Text)
                         {
                             dtErrDetail.Rows.Add(new object[] { "This ssn(" + YNSsn + ") already exists", "C" });
                             this.errproSTAZ.SetError(this.txtSSN, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                            this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         else if (NYSsn == this.txtSSN.Text)
                         {
                             dtErrDetail.Rows.Add(new object[] { "This ssn(" + NYSsn + ") already exists", "C" });
                             this.errproSTAZ.SetError(this.txtSSN, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                            this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            this.txtSSN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
@@ -708,9 +708,9 @@ namespace NorsaVo.ZentaNex.DorreNex
                         {
                             dtErrDetail.Rows.Add(new object[] { "Please Enter valid Date", "C" });
                             this.errproSTAZ.SetError(this.cboAzDepBirthyear, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                            this.cboAzDepBirthday.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                            this.cboAzDepBirthmonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                            this.cboAzDepBirthyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            this.cboAzDepBirthday.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                            this.cboAzDepBirthmonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                            this.cboAzDepBirthyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         // The age check runs only when no earlier check in this call set the error
@@ -725,7 +725,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                             {
                                 dtErrDetail.Rows.Add(new object[] { "Age must be 65 or over years when you are claiming other exemption", "C" });
                                 this.errproSTAZ.SetError(this.cboAzDepBirthyear, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                                this.cboAzDepBirthyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                                this.cboAzDepBirthyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }/*IF intAge<65_ENDS*/
                         }/*IF BLERRFLAG FALSE_ENDS*/
@@ -734,9 +734,9 @@ namespace NorsaVo.ZentaNex.DorreNex
                     {/*ELSE_BEGINS*/
                         dtErrDetail.Rows.Add(new object[] { "Please Enter valid Date", "C" });
                         this.errproSTAZ.SetError(this.cboAzDepBirthyear, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.cboAzDepBirthday.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                        this.cboAzDepBirthmonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                        this.cboAzDepBirthyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        this.cboAzDepBirthday.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                        this.cboAzDepBirthmonth.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                        this.cboAzDepBirthyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }/*ELSE_ENDS*/
                 }/* IF az_oth_exem_sborn_ind_ENDS */
@@ -748,7 +748,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                     {
                         dtErrDetail.Rows.Add(new object[] { "Please Enter a valid certificate number", "C" });
                         this.errproSTAZ.SetError(this.az_oth_exem_sborn_nbr, dtErrDetail.Rows[dtErrDetail.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.az_oth_exem_sborn_nbr.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        this.az_oth_exem_sborn_nbr.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }/* ELSE_ENDS */

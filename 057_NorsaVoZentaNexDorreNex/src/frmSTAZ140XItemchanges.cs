@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public class frmSTAZ140XItemchanges : System.Windows.Forms.Form
     {
@@ -306,9 +306,9 @@ namespace NorsaVo.ZentaNex.DorreNex
                         sequenceID = valAZCarryoverID;
 
 
-                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("az", areacode, sourcetablename, columnname, inputType, sequenceID);
-                        frmZentaNexScratchPad.ShowDialog();
-                        if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+                        jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("az", areacode, sourcetablename, columnname, inputType, sequenceID);
+                        jalriFenStateScratchPad.ShowDialog();
+                        if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
                         {
                             // Reloads only when the scratch pad reports a recalculation, so the
                             // fields show the amounts it stored.

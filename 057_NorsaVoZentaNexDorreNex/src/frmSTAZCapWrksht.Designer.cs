@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     partial class frmSTAZCapWrksht
     {

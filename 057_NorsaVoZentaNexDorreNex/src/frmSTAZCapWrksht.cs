@@ -4,9 +4,10 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class frmSTAZCapWrksht : Form
     {
@@ -430,7 +431,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                             StLineNoToCopy = argsForThisEvent[3];
                             StParentID = argsForThisEvent[4];
 
-                            frmZentaNexScratchPad frmSctchpad = new frmZentaNexScratchPad("ny", StTableName, StFieldName, StFieldLinesNp, StLineNoToCopy, StParentID);
+                            jalriFenStateScratchPad frmSctchpad = new jalriFenStateScratchPad("ny", StTableName, StFieldName, StFieldLinesNp, StLineNoToCopy, StParentID);
                             frmSctchpad.ShowDialog();
                             // Reloads only when the scratch pad reports that a recalculation is
                             // needed.

@@ -10,7 +10,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	public class frmSTAZCredit309_Part1Info : System.Windows.Forms.Form
 	{
@@ -333,9 +333,9 @@ namespace NorsaVo.ZentaNex.DorreNex
 						strFldName = array[3];
 						strFldValue = array[4];
 						strRelationValue = array[1];
-						NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("az", strScreenName, strRelationValue, strTableName, strFldName, strFldValue);
-						frmZentaNexScratchPad.ShowDialog();
-						if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+						NorsaVo.TalviRel.jalriFenStateScratchPad jalriFenStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("az", strScreenName, strRelationValue, strTableName, strFldName, strFldValue);
+						jalriFenStateScratchPad.ShowDialog();
+						if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
 						{
 							// The fields are reloaded only when the scratch pad reports that
 							// amounts changed. Reloading also reapplies the scratch-pad look to

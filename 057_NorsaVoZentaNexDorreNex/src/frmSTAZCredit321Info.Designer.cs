@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class frmSTAZCredit321Info : Form
     {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class frmSTAZCredit321Info : Form
     {
@@ -2977,7 +2977,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                         strValue = valAZCreditContChrity;
 
 
-                        frmZentaNexScratchPad frmFedScratchPad = new frmZentaNexScratchPad("az", strTagField, strErrorText, strTableName, strTableFieldName, strValue);
+                        jalriFenStateScratchPad frmFedScratchPad = new jalriFenStateScratchPad("az", strTagField, strErrorText, strTableName, strTableFieldName, strValue);
                         frmFedScratchPad.ShowDialog();
                         // The values are reloaded only when the scratch pad reports a change that
                         // needs recalculation.

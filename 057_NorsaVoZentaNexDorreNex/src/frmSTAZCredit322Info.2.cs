@@ -3,7 +3,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class frmSTAZCredit322Info : System.Windows.Forms.Form
     {

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.ServiceProcess;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class frmSTAZCredit322Info : Form
     {
@@ -302,8 +302,8 @@ namespace NorsaVo.ZentaNex.DorreNex
                         strFormFieldName = tmpStArr[3];
                         strXrefIDValue = valAZCredit322ID;
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad ocScratchPad;
-                        ocScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("az", strModuleName, strFormNumber, strTableName, strFormFieldName, strXrefIDValue);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad ocScratchPad;
+                        ocScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("az", strModuleName, strFormNumber, strTableName, strFormFieldName, strXrefIDValue);
 
                         ocScratchPad.ShowDialog();
                         // Reloads only when the worksheet reports that a recalculation is needed,

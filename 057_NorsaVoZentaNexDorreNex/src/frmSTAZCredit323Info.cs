@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	/// <summary>
 	/// Edits one cash donation row of az_credit_schooltution. Entries are checked, then written to
@@ -114,7 +114,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			LoadStoredValues();
 
 			//Context Menu
-			OLTFedContextMenu OLTConMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu OLTConMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip OLTContext1 = OLTConMenu.GenerateContextMenu();
             this.ContextMenuStrip = OLTContext1;
             // The scratch pad menu item goes through the same path as double-clicking the amount.
@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 						strOrganizerTagName=strValueArray[3];
 						strkeyField=valAZCredit323ID;
 
-						NorsaVo.TalviRel.frmZentaNexScratchPad ObroRex = new NorsaVo.TalviRel.frmZentaNexScratchPad("az", strGroupNumber, strInstanceNumber, strFieldName, strOrganizerTagName, strkeyField);
+						NorsaVo.TalviRel.jalriFenStateScratchPad ObroRex = new NorsaVo.TalviRel.jalriFenStateScratchPad("az", strGroupNumber, strInstanceNumber, strFieldName, strOrganizerTagName, strkeyField);
 						ObroRex.ShowDialog();
 						
 						//After Closing the form, Checking whether the value needs to be recalculate
@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			{
 				dtblErrMsg.Rows.Add(new object[] {"Please Enter Name of school tution organization"});
 				errproSTAZ.SetError(txtAZNamePublic,Convert.ToString(dtblErrMsg.Rows[dtblErrMsg.Rows.Count-1]["ErrMessage"]));
-				txtAZNamePublic.Appearance.BackColor=BraneNo.OLTErrColor;
+				txtAZNamePublic.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 				blnErrFlag=true;
 			}
 
@@ -658,7 +658,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 			{
 				dtblErrMsg.Rows.Add(new object[] {"Please Enter Address of school"});
 				errproSTAZ.SetError(txtAZAddress,Convert.ToString(dtblErrMsg.Rows[dtblErrMsg.Rows.Count-1]["ErrMessage"]));
-				txtAZAddress.Appearance.BackColor=BraneNo.OLTErrColor;
+				txtAZAddress.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 				blnErrFlag=true;
 			}
 
@@ -676,7 +676,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 						if (!(txtAZZip.Text!="" && txtAZZip.Text.Length!=0 && txtAZZip.Text.Length==5) ||BraneNo.IsNumeric(txtAZZip.Text.Trim())==0)
 						{
 							errproSTAZ.SetError(txtAZZip,BraneNo.getErrorMessage("ZipErr"));
-							txtAZZip.Appearance.BackColor=BraneNo.OLTErrColor;
+							txtAZZip.Appearance.BackColor=BraneNo.JALVOTIXErrColor;
 							blnErrFlag=true;
 						}
 					}
@@ -718,14 +718,14 @@ namespace NorsaVo.ZentaNex.DorreNex
 							if(BraneNo.IsValidZip(cboAZState.Value.ToString(),strTargetZipCode)==0)
 							{
 								errproSTAZ.SetError(txtAZZip, BraneNo.getErrorMessage("ZipErr"));
-								txtAZZip.Appearance.BackColor = BraneNo.OLTErrColor;
+								txtAZZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 								blnErrFlag = true;
 							}
 						}
 						else
 						{
 							errproSTAZ.SetError(txtAZZip, BraneNo.getErrorMessage("ZipErr"));
-							txtAZZip.Appearance.BackColor = BraneNo.OLTErrColor;
+							txtAZZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							blnErrFlag = true;
 						}
 					}
@@ -760,9 +760,9 @@ namespace NorsaVo.ZentaNex.DorreNex
 				{
 					dtblErrMsg.Rows.Add(new object[] {"Please Enter valid Date", "C"});
 					errproSTAZ.SetError(this.cboAzSchooltutionYy, Convert.ToString(dtblErrMsg.Rows[dtblErrMsg.Rows.Count - 1]["ErrMessage"]));
-					this.cboAzSchooltutionDd.Appearance.BackColor = BraneNo.OLTErrColor;
-					this.cboAzSchooltutionMm.Appearance.BackColor = BraneNo.OLTErrColor;
-					this.cboAzSchooltutionYy.Appearance.BackColor = BraneNo.OLTErrColor;
+					this.cboAzSchooltutionDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					this.cboAzSchooltutionMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					this.cboAzSchooltutionYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 
@@ -773,14 +773,14 @@ namespace NorsaVo.ZentaNex.DorreNex
 					{
 						dtblErrMsg.Rows.Add(new object[] {"Please select a valid contribution date", "C"});
 						errproSTAZ.SetError(this.cboAzSchooltutionYy, Convert.ToString(dtblErrMsg.Rows[dtblErrMsg.Rows.Count - 1]["ErrMessage"]));
-						this.cboAzSchooltutionYy.Appearance.BackColor = BraneNo.OLTErrColor;
+						this.cboAzSchooltutionYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 					else if((intMonth == 4 && intDate > 15) || intMonth > 4)
 					{
 						dtblErrMsg.Rows.Add(new object[] {"Contribution date should be between April 15", "C"});
 						errproSTAZ.SetError(this.cboAzSchooltutionYy, Convert.ToString(dtblErrMsg.Rows[dtblErrMsg.Rows.Count - 1]["ErrMessage"]));
-						this.cboAzSchooltutionYy.Appearance.BackColor = BraneNo.OLTErrColor;
+						this.cboAzSchooltutionYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 				}
@@ -790,7 +790,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 				{
 					dtblErrMsg.Rows.Add(new object[] {"Please select a valid contribution date", "C"});
 					errproSTAZ.SetError(this.cboAzSchooltutionYy, Convert.ToString(dtblErrMsg.Rows[dtblErrMsg.Rows.Count - 1]["ErrMessage"]));
-					this.cboAzSchooltutionYy.Appearance.BackColor = BraneNo.OLTErrColor;
+					this.cboAzSchooltutionYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}
@@ -798,9 +798,9 @@ namespace NorsaVo.ZentaNex.DorreNex
 			{
 				dtblErrMsg.Rows.Add(new object[] {"Please select a valid date", "C"});
 				errproSTAZ.SetError(this.cboAzSchooltutionYy, Convert.ToString(dtblErrMsg.Rows[dtblErrMsg.Rows.Count - 1]["ErrMessage"]));
-				this.cboAzSchooltutionDd.Appearance.BackColor = BraneNo.OLTErrColor;
-				this.cboAzSchooltutionMm.Appearance.BackColor = BraneNo.OLTErrColor;
-				this.cboAzSchooltutionYy.Appearance.BackColor = BraneNo.OLTErrColor;
+				this.cboAzSchooltutionDd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+				this.cboAzSchooltutionMm.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+				this.cboAzSchooltutionYy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 				blnErrFlag = true;
 			}
 			#endregion

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     partial class frmSTAZCredit348Info
     {
@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZFeePaidSchool.Appearance = appearance6;
             this.txtAZFeePaidSchool.AutoSize = false;
             this.txtAZFeePaidSchool.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance9.Image = global::TELBEVIAResource.scratchpad;
+            appearance9.Image = TELBEVIAResource.scratchpad;
             editorButton1.Appearance = appearance9;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton1.Key = "SCRATCH";
@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             this.txtAZNxtFeePaidSchool.Appearance = appearance15;
             this.txtAZNxtFeePaidSchool.AutoSize = false;
             this.txtAZNxtFeePaidSchool.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance16.Image = global::TELBEVIAResource.scratchpad;
+            appearance16.Image = TELBEVIAResource.scratchpad;
             editorButton2.Appearance = appearance16;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton2.Key = "SCRATCH";

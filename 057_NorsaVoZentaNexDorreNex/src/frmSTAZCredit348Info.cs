@@ -1,6 +1,6 @@
 #pragma warning restore 1591
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     using System;
     using System.ComponentModel;
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                             CurrFieldName = TagSplit[2];
                             CurrApprPath = TagSplit[3];
                             CurrUserKeyID = valAZCredit348ID;
-                            frmZentaNexScratchPad frmSPAdParams = new frmZentaNexScratchPad("az", CurrCaption, CurrSchedName, CurrFieldName, CurrApprPath, CurrUserKeyID);
+                            jalriFenStateScratchPad frmSPAdParams = new jalriFenStateScratchPad("az", CurrCaption, CurrSchedName, CurrFieldName, CurrApprPath, CurrUserKeyID);
                             frmSPAdParams.ShowDialog();
                             // The scratch pad may recalculate the stored amounts, so the fields
                             // are reloaded from the saved row.

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	/// <summary>
 	/// Dialog for one foster-care charity contribution row. Contribution "C" records a gift dated
@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                         strTaxYear = strControlName[2];
                         strFormID = strControlName[3];
                         strScrChildId = valAZCreditContChrity;
-                        NorsaVo.TalviRel.frmZentaNexScratchPad jalriFenScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("az", strScreenName, strFormName, strTaxYear, strFormID, strScrChildId);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad jalriFenScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("az", strScreenName, strFormName, strTaxYear, strFormID, strScrChildId);
                         jalriFenScratchPad.ShowDialog();
                         // Reloads only when the scratch pad reports a change, so the amount shows
                         // the new total.

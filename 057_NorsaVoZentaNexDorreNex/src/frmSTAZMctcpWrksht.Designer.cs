@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     partial class frmSTAZMctcpWrksht : System.Windows.Forms.Form
     {

@@ -6,10 +6,11 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using System.ServiceProcess;
 
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	/// <summary>
 	/// Dialog for the charitable-contribution standard deduction lines of az_140. Lines 1C, 2C and
@@ -390,7 +391,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 							strChldLbl=arrstrLblName[2];
 							strChldField=arrstrLblName[3];
 							strPrntKeyVal=arrstrLblName[4];
-							NorsaVo.TalviRel.frmZentaNexScratchPad objfrm=new NorsaVo.TalviRel.frmZentaNexScratchPad("ny",strPrntLbl,strPrntField,strChldLbl,strChldField,strPrntKeyVal);
+							NorsaVo.TalviRel.jalriFenStateScratchPad objfrm=new NorsaVo.TalviRel.jalriFenStateScratchPad("ny",strPrntLbl,strPrntField,strChldLbl,strChldField,strPrntKeyVal);
 							objfrm.ShowDialog();
 							// Fields are reloaded only when the scratch pad reports that a
 							// recalculation is needed.

@@ -7,7 +7,7 @@ using System.IO;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	public class frmStHelpShow : Form
 	{

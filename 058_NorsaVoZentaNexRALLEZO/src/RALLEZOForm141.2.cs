@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 namespace NorsaVo.ZentaNex.RALLEZO
 {
     public partial class RALLEZOForm141 : UserControl
@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                                 for (int i = 0; i < dtRecForDel.Rows.Count; i++)
                                     XMLFormConnect.XMLQuery("delete from az_override where az_overrideID='" + dtRecForDel.Rows[i]["StOverrideID"].ToString() + "'");
 
-                                RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
                                 LoadStoredValues();
                             }
                         }

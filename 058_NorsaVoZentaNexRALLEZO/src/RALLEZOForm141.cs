@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.RALLEZO
 {	
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         {
             // After the inputs are cleared, the stored values are loaded again, so a reset shows
             // what is stored.
-            RALLEZOFiledFormsList.ClearInputScreen(this);
+            OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                         String strFormID = strTag[2];
                         String strRowID = strTag[3];
                         String strSelectStat = strTag[4];
-                        frmZentaNexScratchPad spfrm = new frmZentaNexScratchPad("az", strFieldType, strCategory, strFormID, strRowID, strSelectStat);
+                        jalriFenStateScratchPad spfrm = new jalriFenStateScratchPad("az", strFieldType, strCategory, strFormID, strRowID, strSelectStat);
                         spfrm.ShowDialog();
                         // Values reload only when the scratch pad reports that a calculation is
                         // needed.
@@ -595,7 +595,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
-                RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
             }
         }
 
@@ -640,7 +640,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 ovrrideFrm.ShowDialog();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
-                    RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                    OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
                     LoadStoredValues();
                 }
 

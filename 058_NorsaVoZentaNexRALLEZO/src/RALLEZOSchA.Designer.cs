@@ -3,7 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 
@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 								{
 									XMLFormConnect.XMLQuery("delete from az_override where az_overrideID='"+dtRecForDel.Rows[i]["StOverrideID"].ToString()+"'");
 								}
-								RALLEZOFiledFormsList.CalculateRefundMeter(this);
+								OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
 								LoadStoredValues();
 							}
 						}

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
             // Clearing and reloading throws away unsaved edits and shows the stored values again.
-            RALLEZOFiledFormsList.ClearInputScreen(this);
+            OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -251,8 +251,8 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 XMLFormConnect.XMLQuery("delete from az_scratchpad_info where table_name='az_fidu_schA'");
                 // The refund meter is recalculated from the emptied data before the screen is
                 // cleared and reloaded.
-                RALLEZOFiledFormsList.CalculateRefundMeter(this);
-                RALLEZOFiledFormsList.ClearInputScreen(this);
+                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }
@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                             strChgRsnCde = strPRsInfo[3];
                             strFieldName = strPRsInfo[4];
 
-                            frmZentaNexScratchPad objPPinfo = new frmZentaNexScratchPad("az", strFormName, strLineNum, strTaxYr, strChgRsnCde, strFieldName);
+                            jalriFenStateScratchPad objPPinfo = new jalriFenStateScratchPad("az", strFormName, strLineNum, strTaxYr, strChgRsnCde, strFieldName);
                             objPPinfo.ShowDialog();
 
                             // Values are reloaded only when the scratch pad reports a change, so
@@ -557,7 +557,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 
                 if (!BraneNo.gblnCanBypassWarn)
                 {
-                    RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                    OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
                     LoadStoredValues();
                 }
                 // Cleared again so the value set by this dialog never carries over to the next
@@ -609,7 +609,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 
             // The refund meter is updated only after a save that raised no error.
             if (!blnErrFlag)
-                RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
         }
 
         private void TELBEVIASchA_Disposed(System.Object sender, System.EventArgs e)

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
             LoadStoredValues();
 
             //Create and apply context menu.
-            CalraNiaContextMenu OLTContextMenu = new CalraNiaContextMenu();
+            JALVOTIXFedContextMenu OLTContextMenu = new JALVOTIXFedContextMenu();
 
             ContextMenuStrip OLTMenuStrip = OLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = OLTMenuStrip;
@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
             // at the end so later tab changes do not recalculate again.
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
             {
-                SelbeToFiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZCCorpFiledFormsList.CalculateRefundMeter(this);
             }            
 
             // Saving after the DFE dialog copies the new DFE total into line B9, and the reload
@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         /// </summary>
         private void OLTResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            RALLEZOFiledFormsList.ClearInputScreen(this);
+            OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
             this.LoadStoredValues();
         }
 
@@ -190,8 +190,8 @@ namespace NorsaVo.ZentaNex.RALLEZO
 
                 // The refund is recalculated before the screen is cleared and reloaded, so the
                 // calculation reads the stored data and not the fields on screen.
-                RALLEZOFiledFormsList.CalculateRefundMeter(this);
-                RALLEZOFiledFormsList.ClearInputScreen(this);
+                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
                 this.LoadStoredValues();
             }
         }
@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                             strCondition_values = strTag[3];
                             strDescription = strTag[4];
 
-                            frmZentaNexScratchPad frmZentaNexScratchPadControl = new frmZentaNexScratchPad("az", strTable_name, strField_name,strCondition_fields,strCondition_values,strDescription);
+                            jalriFenStateScratchPad frmZentaNexScratchPadControl = new jalriFenStateScratchPad("az", strTable_name, strField_name,strCondition_fields,strCondition_values,strDescription);
                             frmZentaNexScratchPadControl.ShowDialog();
                             // The screen is reloaded only when the pad reports that a calculation
                             // is needed.
@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
-                    RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                    OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
                     this.LoadStoredValues();
                 }
                 BraneNo.gblnCanBypassWarn = false;
@@ -618,7 +618,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
             this.VerifyAndSaveCustomerInfo();
             if (blnErrFlag == false)
             {
-                RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
             }
         }
 
@@ -715,7 +715,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                                     XMLFormConnect.XMLQuery("delete from az_override where az_overrideID='" + dtblOverCS.Rows[intLoop]["StOverrideID"].ToString() + "'");
 
                                 }
-                                RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
                                 this.LoadStoredValues();
                             }
                         }

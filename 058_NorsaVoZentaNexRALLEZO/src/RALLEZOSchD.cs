@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.RALLEZO
@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         {
             // Clearing the screen and then reloading discards unsaved edits and shows the stored
             // values again.
-            RALLEZOFiledFormsList.ClearInputScreen(this);
+            OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
 
         }
@@ -164,8 +164,8 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 XMLFormConnect.XMLQuery("delete from az_fidu_schD");
                 XMLFormConnect.XMLQuery("delete from az_override where table_name='az_fidu_schD'");
                 XMLFormConnect.XMLQuery("delete from az_scratchpad_info where table_name='az_fidu_schD'");
-                RALLEZOFiledFormsList.CalculateRefundMeter(this);
-                RALLEZOFiledFormsList.ClearInputScreen(this);
+                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
 
             }
@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                         strTablename = strArr[2];
                         strFieldname = strArr[3];
                         strAmount = strArr[4];
-                        frmZentaNexScratchPad objfrmOLTSTScrachPad = new frmZentaNexScratchPad("az",
+                        jalriFenStateScratchPad objfrmOLTSTScrachPad = new jalriFenStateScratchPad("az",
                             strHeader, strDescription, strTablename, strFieldname, strAmount);
                         objfrmOLTSTScrachPad.ShowDialog();
                         if (objfrmOLTSTScrachPad.gblnNeedToCallCalculation)
@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 // recalculated and the values are reloaded to show the override.
                 if (!BraneNo.gblnCanBypassWarn)
                 {
-                    RALLEZOFiledFormsList.CalculateRefundMeter(this);                                        
+                    OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);                                        
                     LoadStoredValues();
                 }
                 BraneNo.gblnCanBypassWarn = false;
@@ -610,7 +610,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                                 {
                                     XMLFormConnect.XMLQuery("delete from az_override where az_overrideID='" + dtbl_OverRidesToDelete.Rows[intRowIndex]["StOverrideID"].ToString() + "'");
                                 }
-                                RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
                                 LoadStoredValues();
 
                             }
@@ -732,7 +732,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
-                RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
 
             }
         }

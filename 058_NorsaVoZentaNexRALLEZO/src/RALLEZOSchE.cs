@@ -5,7 +5,7 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using System.ComponentModel;
 
 
@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
             // Reset reloads the saved values, so unsaved edits are thrown away.
-            RALLEZOFiledFormsList.ClearInputScreen(this);
+            OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -125,8 +125,8 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 // Deleting all rows clears the schedule. Recalculating the meter before reloading
                 // makes the totals match the empty data.
                 XMLFormConnect.XMLQuery("delete from az_fidu_schE");
-                RALLEZOFiledFormsList.CalculateRefundMeter(this);
-                RALLEZOFiledFormsList.ClearInputScreen(this);
+                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }
@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
             // The refund meter is recalculated only after a successful save.
             if (blnErrFlag == false)
             {
-                RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
             }
         }
 
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 lObjFrmOverride.ShowDialog();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
-                    RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                    OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
                     LoadStoredValues();
                 }
 
@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                                 {
                                     XMLFormConnect.XMLQuery("delete from az_override where az_overrideID='" + ldtbRecForDel.Rows[lInt]["StOverrideID"].ToString() + "'");
                                 }
-                                RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
                                 LoadStoredValues();
                             }
                         }

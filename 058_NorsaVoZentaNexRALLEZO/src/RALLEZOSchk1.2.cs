@@ -7,6 +7,7 @@ using Microsoft.Win32;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.RALLEZO
 {

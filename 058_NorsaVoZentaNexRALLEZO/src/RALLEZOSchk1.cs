@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
        
@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                         strLn = arrValueSp[2];
                         strSeqNo = arrValueSp[3];
                         strRecordId = this.strRecordId.ToString();
-                        NorsaVo.TalviRel.frmZentaNexScratchPad ScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("az", strFormCode, strFormId, strLn, strSeqNo, strRecordId);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad ScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("az", strFormCode, strFormId, strLn, strSeqNo, strRecordId);
                         ScratchPad.ShowDialog();
                         // Values are recalculated and reloaded only when the pad reports a change,
                         // so the fields stay as typed when the pad is closed without one.
@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 // The id comes from the grid's id column and is read before the screen is cleared.
                 // It is the value later handed to the scratch pad.
                 strRecordId = dgvAZFidSchK1Summary.SelectedRows[0].Cells["az_Fid_schle_k1ID"].Value.ToString().Trim();
-                RALLEZOFiledFormsList.ClearInputScreen(this);
+                OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
                 // Scratch tags are set again after the screen is cleared, before the saved data is
                 // shown.
                 InitializeScrtchTxtBxTags();

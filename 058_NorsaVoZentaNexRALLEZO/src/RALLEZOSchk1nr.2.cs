@@ -7,7 +7,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.RALLEZO
 {
@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 				base.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
 				this.mstrAction = "Edit";
 				this.strRecordId = this.dgvAZFidSchK1nrSummary.SelectedRows[0].Cells["az_Fid_schle_k1nrID"].Value.ToString().Trim();
-				RALLEZOFiledFormsList.ClearInputScreen(this);
+				OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
 				this.InitializeScrtchTxtBxTags();
 				this.ShowSavedData();
 			}

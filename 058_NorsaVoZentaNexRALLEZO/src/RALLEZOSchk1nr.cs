@@ -7,7 +7,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.RALLEZO
 {
@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 
 			#region RightClickMenuHandler
 
-			OLTFedContextMenu obj = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu obj = new JALVOTIXFedContextMenu();
 			UltraButton cmEditBtn = obj.GenerateEditButton();
 			cmEditBtn.Click += new EventHandler(cmd319_2Edit_Click);
 			cmEditBtn.Location = new Point(535, 160);
@@ -57,9 +57,9 @@ namespace NorsaVo.ZentaNex.RALLEZO
 			this.gbxAZSchk1nrInputs.ContextMenuStrip = cntxtMenuStrip1;
 			// Menu items are looked up by name. The string indexer returns null for an unknown
 			// name, so a renamed item throws NullReferenceException here.
-			ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.OLTResetScreen_ContextMenu);
-			ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
-			ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+			ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXResetScreen_ContextMenu);
+			ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+			ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
 			// Built with GenerateSaveButton, then renamed and relabelled as Cancel.
 			UltraButton cmbCancel = obj.GenerateSaveButton();
@@ -124,9 +124,9 @@ namespace NorsaVo.ZentaNex.RALLEZO
 
 			this.Disposed += new EventHandler(this.BelroNorSchK1_Disposed);
 
-			ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(OLTEditButton_ContextMenu);
-			ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(OLTCancleButton_ContextMenu);
-			ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+			ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
+			ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXCancleButton_ContextMenu);
+			ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
 			// Handlers run in subscription order, so the in-memory form data is written to file
 			// after BelroNorSchK1_Disposed has run.
 			this.Disposed += new EventHandler(OLTST319_2_Disposed);
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 						tagval_4 = values[3];
 						scratch_keyval = strRecordId.ToString();
 
-						frmZentaNexScratchPad MyNewForm = new frmZentaNexScratchPad("az", tagval_1, tagval_2, tagval_3, tagval_4, scratch_keyval);
+						jalriFenStateScratchPad MyNewForm = new jalriFenStateScratchPad("az", tagval_1, tagval_2, tagval_3, tagval_4, scratch_keyval);
 						MyNewForm.ShowDialog();
 						// Field values are reloaded only when the pad reports that a recalculation
 						// is needed. Otherwise the screen keeps what it showed.

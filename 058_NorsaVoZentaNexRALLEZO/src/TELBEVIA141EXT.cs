@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.EvteLio;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using NorsaVo.TalviRel;
 #endregion
 namespace NorsaVo.ZentaNex.RALLEZO
@@ -344,14 +344,14 @@ namespace NorsaVo.ZentaNex.RALLEZO
 
                         strMaxLimit = values[4];
 
-                        frmZentaNexScratchPad frm = new frmZentaNexScratchPad("az", strTable, strColumn, strTaxRate, strLabel, strMaxLimit);
+                        jalriFenStateScratchPad frm = new jalriFenStateScratchPad("az", strTable, strColumn, strTaxRate, strLabel, strMaxLimit);
 
                         frm.ShowDialog();
                         // Refund and screen values are refreshed only when the scratch pad reports
                         // that a recalculation is needed.
                         if (frm.gblnNeedToCallCalculation)
                         {
-                            RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                            OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
                             LoadStoredValues();
 
                         }
@@ -478,7 +478,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
         {
             // The screen is cleared and then reloaded from storage, so anything still stored comes
             // back.
-            RALLEZOFiledFormsList.ClearInputScreen(this);
+            OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -499,8 +499,8 @@ namespace NorsaVo.ZentaNex.RALLEZO
                 // scratch pad state remains. The refund meter is recalculated before the screen is
                 // cleared.
                 XMLFormConnect.XMLQuery("delete from az_scratchpad_info where table_name='az_corp_141ext'");
-                RALLEZOFiledFormsList.CalculateRefundMeter(this);
-                RALLEZOFiledFormsList.ClearInputScreen(this);
+                OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
+                OLTSTAZ1041FiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }
@@ -518,7 +518,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
             {
                  // The refund meter is not recalculated when validation fails, because nothing was
                  // saved.
-                 RALLEZOFiledFormsList.CalculateRefundMeter(this);
+                 OLTSTAZ1041FiledFormsList.CalculateRefundMeter(this);
             }
             BraneNo.gblnIsApplicationBusy = false;
         }

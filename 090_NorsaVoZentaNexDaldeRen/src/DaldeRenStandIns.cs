@@ -7,6 +7,14 @@ using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.DaldeRen
 {
+    public class TELBEVIA203 : DaldeRenScreen
+    {
+    }
+
+    public class TELBEVIA221 : DaldeRenScreen
+    {
+    }
+
     public class TELBEVIA308ASC : DaldeRenScreen
     {
     }
@@ -16,6 +24,14 @@ namespace NorsaVo.ZentaNex.DaldeRen
     }
 
     public class TELBEVIA315 : DaldeRenScreen
+    {
+    }
+
+    public class TELBEVIA322 : DaldeRenScreen
+    {
+    }
+
+    public class TELBEVIA323 : DaldeRenScreen
     {
     }
 

@@ -8,7 +8,7 @@ namespace NorsaVo
 {
     namespace ZentaNex
     {
-        namespace EvteLio
+        namespace OLTSTAZCorpPDFAudit
         {
             public partial class TELBEVIACorpPDFReturnSummary
             {
