@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.AZ
 				// set it during this click.
 				TalviRel.BraneNo.gblnCanBypassWarn = false;
 
-				frmTELBEVIAOverride objSTAZOveride = new frmTELBEVIAOverride(strSectionName, strTableName, strParentId, strFieldName, strPreOverrideVal);
+				frmTELBEVIAOverride objSTAZOveride = new frmTELBEVIAOverride(strSectionName, strFieldName, strTableName, strFieldName, strParentId);
 				objSTAZOveride.ShowDialog();
 
 				// While the flag is still false after the dialog closes, the refund meter is

@@ -118,29 +118,53 @@ namespace NorsaVo.ZentaNex.AZ
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "TELBEVIA301";
+            // The override buttons carry the tag the screen reads: section#table#record#field#value.
             this.txtAZFr308Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr308Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr308_nonrefund#0";
             this.txtAZFr309Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr309Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr309_nonrefund#0";
             this.txtAZFr310Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr310Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr310_nonrefund#0";
             this.txtAZFr312Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr312Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr312_nonrefund#0";
             this.txtAZFr315Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr315Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr315_nonrefund#0";
             this.txtAZFr321Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr321Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr321_nonrefund#0";
             this.txtAZFr322Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr322Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr322_nonrefund#0";
             this.txtAZFr323Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr323Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr323_nonrefund#0";
             this.txtAZFr325Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr325Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr325_nonrefund#0";
             this.txtAZFr331Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr331Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr331_nonrefund#0";
             this.txtAZFr333Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr333Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr333_nonrefund#0";
             this.txtAZFr335INonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr335INonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr335I_nonrefund#0";
             this.txtAZFr338Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr338Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr338_nonrefund#0";
             this.txtAZFr340Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr340Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr340_nonrefund#0";
             this.txtAZFr341INonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr341INonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr341I_nonrefund#0";
             this.txtAZFr343Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr343Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr343_nonrefund#0";
             this.txtAZFr345Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr345Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr345_nonrefund#0";
             this.txtAZFr346Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr346Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr346_nonrefund#0";
             this.txtAZFr348Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr348Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr348_nonrefund#0";
             this.txtAZFr352Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr352Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr352_nonrefund#0";
             this.txtAZFr353Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr353Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr353_nonrefund#0";
             this.txtAZFr354Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr354Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr354_nonrefund#0";
             this.txtAZFr355Nonrefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtAZFr355Nonrefund.ButtonsRight[0].Tag = "AZ 301#az_credit301#1001#az_fr355_nonrefund#0";
         }
     }
 
@@ -151,6 +175,9 @@ namespace NorsaVo.ZentaNex.AZ
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "TELBEVIA308I";
+            // The screen creates these buttons itself.
+            this.cmdCdtCry308I_2Add.Dispose();
+            this.cmdCdtCry308Add.Dispose();
             this.txtAZCr308ConEx.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtAZCr308CopertPrt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtAZCr308Costt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
@@ -175,6 +202,14 @@ namespace NorsaVo.ZentaNex.AZ
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "TELBEVIAGeneralInfo";
+            // The screen creates these buttons itself.
+            this.dgvPartYearStateInfoAdd.Dispose();
+            this.cmdAZGenSave.Dispose();
+            // The resident types by the index the screen reads: full year, part year, nonresident.
+            this.rdoResidentType.Items.Clear();
+            this.rdoResidentType.Items.Add(new Infragistics.Win.ValueListItem("0", "Full Year Resident"));
+            this.rdoResidentType.Items.Add(new Infragistics.Win.ValueListItem("1", "Part Year Resident"));
+            this.rdoResidentType.Items.Add(new Infragistics.Win.ValueListItem("2", "Nonresident"));
         }
     }
 }

@@ -76,7 +76,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>An Arizona resident's return with the AZ row that the state grid lists.</summary>
-        private void AddClientReturn(string strExtraXml)
+        private void AddClientReturn(string strExtraXml, string strOverrideStatus = "0")
         {
             XMLConnect.gstrFileName = "PRODEMO";
             XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROAZ' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
@@ -84,7 +84,7 @@ namespace NorsaVo.Tests
                 "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ROSA</first_name><last_name>SANDOVAL</last_name><ssn>500113333</ssn><age_o65>N</age_o65></customer>"
                 + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
                 + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><residentof>AZ</residentof><address1>9 MESA DR</address1><city>PHOENIX</city><state>AZ</state><zip>85001</zip><foreign_address_ind>0</foreign_address_ind></ind_label>"
-                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>AZ</state><state_filing_ind>0</state_filing_ind><st_page_id>0</st_page_id><st_incomplete_ind>1</st_incomplete_ind></ind_label_state>"
+                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>AZ</state><state_filing_ind>0</state_filing_ind><st_page_id>0</st_page_id><st_incomplete_ind>1</st_incomplete_ind><st_override_resident_status>" + strOverrideStatus + "</st_override_resident_status></ind_label_state>"
                 + "<auth_access><auth_accessID>1001</auth_accessID><page_id>6000</page_id></auth_access>"
                 + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>61000</tot_adj_gross_inc></ind_agincome>"
                 + strExtraXml + "</CustomerData>"));
@@ -150,6 +150,60 @@ namespace NorsaVo.Tests
                 }
             }
             Assert.True(strFailed == "", strFailed);
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dt = XMLConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 && dt.Columns.Contains(strColumn) ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        private static string ErrorOf(Control ctlScreen, string strName)
+        {
+            ErrorProvider errproSTAZ = (ErrorProvider)ctlScreen.GetType().GetField("errproSTAZ", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            return errproSTAZ.GetError(Find<Control>(ctlScreen, strName));
+        }
+
+        [Fact]
+        public void APartYearResidentMustGiveTheStayAndIsFiledAsSuchAndShownAgain()
+        {
+            // The preparer has already confirmed that the residency differs from the federal return.
+            AddClientReturn("", "1");
+            NorsaVo.ZentaNex.AZ.OLTSTAZ objAZ = OpenAZReturn();
+            Control ctlGeneral = ShownScreen(objAZ);
+            Find<UltraOptionSet>(ctlGeneral, "rdoResidentType").CheckedIndex = 1;
+            Find<UltraButton>(ctlGeneral, "cmdAZGenSave").PerformClick();
+            Assert.Equal(BraneNo.getErrorMessage("MonthErr"), ErrorOf(ctlGeneral, "cboFromMonth"));
+            Assert.Equal("0", Value("select state_filing_ind from ind_label_state where state='AZ'", "state_filing_ind"));
+
+            foreach (string[] strDate in new[] { new[] { "cboFromMonth", "01" }, new[] { "cboFromDay", "01" }, new[] { "cboFromYear", BraneNo.TaxYear.ToString() }, new[] { "cboToMonth", "06" }, new[] { "cboToDay", "30" }, new[] { "cboToYear", BraneNo.TaxYear.ToString() } })
+            {
+                UltraComboEditor cboDate = Find<UltraComboEditor>(ctlGeneral, strDate[0]);
+                cboDate.SelectedIndex = cboDate.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(i => i.DisplayText == strDate[1]);
+            }
+            Find<UltraButton>(ctlGeneral, "cmdAZGenSave").PerformClick();
+            Assert.Equal("", ErrorOf(ctlGeneral, "cboFromMonth"));
+            Assert.Equal("1", Value("select state_filing_ind from ind_label_state where state='AZ'", "state_filing_ind"));
+            Assert.Equal("06", Value("select st_stay_tomonth from ind_state_info where st_partyear_state='AZ'", "st_stay_tomonth"));
+            ClickNode(objAZ, "AZ140");
+            ClickNode(objAZ, "GI");
+            Assert.Equal(1, Find<UltraOptionSet>(ShownScreen(objAZ), "rdoResidentType").CheckedIndex);
+        }
+
+        [Fact]
+        public void Form301TotalsTheNonrefundableCreditsItIsGivenAndShowsThemAgain()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.AZ.OLTSTAZ objAZ = OpenAZReturn();
+            ClickNode(objAZ, "CR301");
+            Control ctl301 = ShownScreen(objAZ);
+            Find<UltraMaskedEdit>(ctl301, "txtAZFr308Nonrefund").Text = "120";
+            Find<UltraMaskedEdit>(ctl301, "txtAZFr321Nonrefund").Text = "75";
+            Find<UltraButton>(ctl301, "cmdAZ301Save").PerformClick();
+            Assert.Equal("195", Value("select az_cr301_credit from az_credit301", "az_cr301_credit"));
+            ClickNode(objAZ, "GI");
+            ClickNode(objAZ, "CR301");
+            Assert.Equal(120, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ShownScreen(objAZ), "txtAZFr308Nonrefund").Text));
         }
     }
 }
