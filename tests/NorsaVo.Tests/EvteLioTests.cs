@@ -1,0 +1,146 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using JALVOTIXDump;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The AZ business returns' calculations, filed forms lists and return summaries (part 035,
+    /// NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit) as the program reaches them: the calculation of an S
+    /// corporation's return on its data, and View Forms (part 023) of a business return, which
+    /// loads the forms list and the return summary of its form type from that library by the
+    /// names it builds. The business-returns header of the 1120S, 1120, 1065 and 1041 forms is not
+    /// in the commit, so the business return is opened as its header would leave it.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class EvteLioTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+
+        public EvteLioTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "evtelio-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            // View Forms finds the AZ business library by this name.
+            File.Copy(typeof(OLTSTAZSCorpFiledFormsList).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit.dll"));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gstrStateFormType = "STRETURN";
+            BraneNo.gstrcolProductErrMsg.Clear();
+            XMLConnect.gstrFileName = "DSKPROAZSC";
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(LATests.RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(LATests.RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        public void Dispose()
+        {
+            BraneNo.gstrStateFormType = "";
+            BraneNo.gstrProductFormType = "1040";
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        /// <summary>A business return of the form type given, with the AZ state row and the data given.</summary>
+        private void WriteReturn(string strFormType, string strXml)
+        {
+            BraneNo.gstrProductFormType = strFormType;
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROAZSC" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>AZ</state></ind_label_state>" + strXml + "</CustomerData>"));
+            XMLFormConnect.LoadFileContentToMemory();
+        }
+
+        private static object[] Figures(string strQuery)
+        {
+            XMLFormConnect.StoreMemoryContentToFile();
+            return XMLFormConnect.XMLQuery(strQuery).Rows[0].ItemArray;
+        }
+
+        /// <summary>
+        /// Opens View Forms of the AZ return, checks its forms and clicks the first; the viewer the
+        /// program then starts is missing here, and its message is closed. Gives the PDF's text.
+        /// </summary>
+        private string ViewFirstForm(string strForm, string strEIN)
+        {
+            jalriFenStateViewForms frmViewForms = new jalriFenStateViewForms("AZ");
+            frmViewForms.Show();
+            DataGridView dgvForms = (DataGridView)frmViewForms.Controls.Find("dgvStatePDFSummary", true).First();
+            Assert.Equal(strForm, dgvForms.Rows[0].Cells[1].Value);
+            System.Windows.Forms.Timer tmrMessage = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrMessage.Tick += (sender, e) => { foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmViewForms && frm.Visible).ToArray()) frmOpen.Close(); };
+            tmrMessage.Start();
+            frmViewForms.GetType().GetMethod("dgvReturnPDFSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frmViewForms, new object[] { dgvForms, new DataGridViewCellEventArgs(dgvForms.Columns["pdfDesc"].Index, 0) });
+            tmrMessage.Stop();
+            frmViewForms.Dispose();
+            return EvdaRixTests.PdfText(Directory.GetFiles(Path.Combine(mstrFolder, "Returns", strEIN), "*.pdf").Single());
+        }
+
+        [Fact]
+        public void TheSCorporationIsTaxedOnItsPassiveIncomeAndViewFormsWritesItsForm120S()
+        {
+            WriteReturn("1120S", "<scorp_label><scorp_labelID>1001</scorp_labelID><scorp_name>SAGUARO TOOLS INC</scorp_name><scorp_EIN>860123456</scorp_EIN></scorp_label>"
+                + "<az_scorp_120s><az_scorp_120sID>1001</az_scorp_120sID><az_excs_netpass_inc>100000</az_excs_netpass_inc><az_apportion_ind>0</az_apportion_ind><az_est_tx_pymnts>1000</az_est_tx_pymnts></az_scorp_120s>");
+            new BelroNorCalculation().CalculateSTAZSCorpReturn();
+            Assert.Equal(new object[] { "100000", "4900", "1000", "3900" }, Figures("select az_scorp_netinc,az_tax,az_tot_pymnts,az_tot_due from az_scorp_120s"));
+            string strForm = ViewFirstForm("AZ120S", "860123456");
+            foreach (string strFigure in new[] { "SAGUARO TOOLS INC", "\n4900\n", "\n3900\n" })
+                Assert.Contains(strFigure, strForm);
+        }
+
+        [Fact]
+        public void TheCCorporationIsTaxedOnItsFederalTaxableIncomeAndViewFormsWritesItsForm120()
+        {
+            WriteReturn("1120", "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_name>MESA FOODS INC</ccorp_name><ccorp_ein>860222333</ccorp_ein></ccorp_label>"
+                + "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><taxable_inc>200000</taxable_inc></ccorp_return><az_ccorp_120><az_ccorp_120ID>1001</az_ccorp_120ID><az_apportion_ind>0</az_apportion_ind></az_ccorp_120>");
+            new SelbeToCalculation().CalculateSTAZCCorpReturn();
+            Assert.Equal(new object[] { "200000", "9800", "9800" }, Figures("select az_txbl_inc,az_tax,az_tot_due from az_ccorp_120"));
+            string strForm = ViewFirstForm("AZ120", "860222333");
+            Assert.Contains("MESA FOODS INC", strForm);
+            Assert.Contains("\n9800\n", strForm);
+        }
+
+        [Fact]
+        public void ThePartnershipsAdditionsMakeItsIncomeAndViewFormsWritesItsForm165()
+        {
+            WriteReturn("1065", "<pship_label><pship_labelID>1001</pship_labelID><partnership_name>RIM PARTNERS</partnership_name><partnership_EIN>860444555</partnership_EIN></pship_label>"
+                + "<az_pship_165><az_pship_165ID>1001</az_pship_165ID><az_apportion_ind>0</az_apportion_ind><az_oth_addns>500</az_oth_addns></az_pship_165>");
+            new IxdeTiaCalculation().CalculateSTAZPShipReturn();
+            Assert.Equal(new object[] { "500", "500" }, Figures("select az_tot_addns_topinc,az_pship_inc from az_pship_165"));
+            string strForm = ViewFirstForm("AZ165", "860444555");
+            Assert.Contains("RIM PARTNERS", strForm);
+            Assert.Contains("\n500\n", strForm);
+        }
+
+        [Fact]
+        public void TheFiduciaryIsTaxedOnItsTaxableIncomeAndViewFormsWritesItsForm141()
+        {
+            WriteReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>VERDE TRUST</estate_trust_name><estate_trust_ein>860666777</estate_trust_ein></f1041_label>"
+                + "<f1041_return><f1041_returnID>1001</f1041_returnID><taxable_inc_elrevan>50000</taxable_inc_elrevan></f1041_return><az_fidu_141><az_fidu_141ID>1001</az_fidu_141ID></az_fidu_141>");
+            new RALLEZOCalculation().CalculateSTAZ1041Return();
+            Assert.Equal(new object[] { "50000", "1250", "1250" }, Figures("select az_txbl_inc,az_tax,az_blnc_due from az_fidu_141"));
+            string strForm = ViewFirstForm("AZ141", "860666777");
+            Assert.Contains("VERDE TRUST", strForm);
+            Assert.Contains("\n1250\n", strForm);
+        }
+    }
+}
