@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.AZ
         /// Validates one field by its control name, or every field when given "ALL". The error flag
         /// is reset at the start, so it reflects only the fields checked in this call.
         /// </summary>
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
         {
 
             this.blnErrFlag = false;

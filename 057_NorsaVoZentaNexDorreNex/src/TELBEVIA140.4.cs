@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.AZ
             }
         }
 
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
         {
             System.Data.DataTable dt = new System.Data.DataTable();
             dt.Columns.Add("ErrMessage");

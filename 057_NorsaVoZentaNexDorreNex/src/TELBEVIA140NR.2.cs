@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.AZ
             }
         }
 
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
         {
             DataTable table = new DataTable();
             table.Columns.Add("ErrMessage");

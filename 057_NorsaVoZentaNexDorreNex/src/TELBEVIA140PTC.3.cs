@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.AZ
     public partial class TELBEVIA140PTC : FenlaDex
     {
         
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
         {
             blnErrFlag = false;
             // Clearing every colour and message first means only the failures found in this pass

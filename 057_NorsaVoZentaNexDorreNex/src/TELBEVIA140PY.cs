@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.AZ
         //Function for validating the entered amounts
         #region "ValidateInputs()"
 
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
 		{
 			DataTable dtErrorNames = new DataTable();
 			dtErrorNames.Columns.Add("ErrMessage");

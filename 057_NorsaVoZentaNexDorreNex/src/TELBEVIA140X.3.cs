@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.AZ
                 }
             }
         }
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("ErrMessage");

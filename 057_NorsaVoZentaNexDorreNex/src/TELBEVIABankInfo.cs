@@ -719,7 +719,7 @@ namespace NorsaVo.ZentaNex.AZ
 			}
 		}
 
-		private void ValidateInputs(string strCheckName)
+		protected override void ValidateInputs(string strCheckName)
 		{
             DataTable dtErrmsg = new DataTable();
             dtErrmsg.Columns.Add("ErrMessage");

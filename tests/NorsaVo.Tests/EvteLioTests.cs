@@ -142,5 +142,44 @@ namespace NorsaVo.Tests
             Assert.Contains("VERDE TRUST", strForm);
             Assert.Contains("\n1250\n", strForm);
         }
+
+        [Fact]
+        public void TheOverrideNeedsAnAmountKeepsItUntilTheCalculatedValueIsChosen()
+        {
+            WriteReturn("1120S", "<az_scorp_120s><az_scorp_120sID>1001</az_scorp_120sID><az_tax>4900</az_tax></az_scorp_120s>");
+            frmTELBEVIAOverride frmOverride = new frmTELBEVIAOverride("AZ 120S", "Tax", "az_scorp_120s", "az_tax", "1001");
+            frmOverride.Show();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)frmOverride.Controls["txtOverride"]).JALVOTIXText = "";
+            ((Button)frmOverride.Controls["cmdSave"]).PerformClick();
+            Assert.Empty(XMLFormConnect.XMLQuery("select az_overrideID from az_override").Rows);
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)frmOverride.Controls["txtOverride"]).JALVOTIXText = "4000";
+            ((Button)frmOverride.Controls["cmdSave"]).PerformClick();
+            Assert.Equal(new object[] { "4000", "4900" }, Figures("select override_elrevan,original_elrevan from az_override where table_name='az_scorp_120s' & field_name='az_tax' & parent_id='1001'"));
+            Assert.Equal("4000", XMLFormConnect.XMLQuery("select az_tax from az_scorp_120s").Rows[0]["az_tax"]);
+
+            frmOverride = new frmTELBEVIAOverride("AZ 120S", "Tax", "az_scorp_120s", "az_tax", "1001");
+            frmOverride.Show();
+            Assert.Equal("4000", ((JALVOTIXTextControl.JALVOTIXTxtBox)frmOverride.Controls["txtOverride"]).JALVOTIXText);
+            ((CheckBox)frmOverride.Controls["chkComputedVal"]).Checked = true;
+            ((Button)frmOverride.Controls["cmdSave"]).PerformClick();
+            Assert.Empty(XMLFormConnect.XMLQuery("select az_overrideID from az_override").Rows);
+        }
+
+        [Fact]
+        public void ScheduleDFETotalsTheExpensesAndNeedsTheRegistryNumberForThem()
+        {
+            WriteReturn("1065", "");
+            frmSTAZSchDFE frmSchDFE = new frmSTAZSchDFE();
+            frmSchDFE.Show();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)frmSchDFE.Controls["txtaz_dfe_wage_sal_elrevan"]).JALVOTIXText = "3000";
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)frmSchDFE.Controls["txtaz_dfe_rent_lease_elrevan"]).JALVOTIXText = "1200";
+            ((Button)frmSchDFE.Controls["cmdSave"]).PerformClick();
+            Assert.Empty(XMLFormConnect.XMLQuery("select az_sche_dfeID from az_sche_dfe").Rows);
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)frmSchDFE.Controls["txtAzDfeAdhsRegNum"]).JALVOTIXText = "ADHS7788";
+            ((Button)frmSchDFE.Controls["cmdSave"]).PerformClick();
+            Assert.Equal(new object[] { "ADHS7788", "4200" }, Figures("select az_dfe_adhs_reg_num,az_dfe_total_elrevan from az_sche_dfe"));
+            Assert.True(BraneNo.gblnCanCallStateCalcInTabChange);
+            BraneNo.gblnCanCallStateCalcInTabChange = false;
+        }
     }
 }

@@ -1,8 +1,5 @@
 using System;
-using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -13,49 +10,25 @@ namespace NorsaVo.Tests
 {
     /// <summary>
     /// The AZ fiduciary screens (part 058, NorsaVo.ZentaNex.OLTSTAZ1041), hosted as the AZ
-    /// fiduciary control that the commit lacks would host them (BelroNorTests.Host).
+    /// fiduciary control that the commit lacks would host them (AZBusinessScreenTests).
     /// </summary>
     [Collection("BraneNo globals")]
-    public class RALLEZOTests : IDisposable
+    public class RALLEZOTests : AZBusinessScreenTests
     {
-        private readonly string mstrFolder;
-        private readonly CultureInfo mobjCulture;
-        private readonly Form frmHost = new Form();
-
-        public RALLEZOTests()
+        public RALLEZOTests() : base("DSKPROAZFID")
         {
-            mobjCulture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-            mstrFolder = Path.Combine(Path.GetTempPath(), "rallezo-" + Guid.NewGuid().ToString("N"));
-            foreach (string strSub in new[] { "data", "references", "Exception" })
-                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
-            BraneNo.gstrApplicationStartPath = mstrFolder;
-            BraneNo.gstrApplicationServerPath = mstrFolder;
-            BraneNo.gblnViewClientDataOnly = false;
-            BraneNo.gstrStateFormType = "STRETURN";
-            XMLConnect.gstrFileName = "DSKPROAZFID";
-            frmHost.Size = new System.Drawing.Size(1300, 900);
-        }
-
-        public void Dispose()
-        {
-            frmHost.Dispose();
-            BraneNo.gstrStateFormType = "";
-            BraneNo.gstrProductFormType = "1040";
-            Thread.CurrentThread.CurrentCulture = mobjCulture;
-            Directory.Delete(mstrFolder, true);
         }
 
         [Fact]
         public void EveryScreenOfThePartOpensWhereTheStateControlHostsIt()
         {
-            BelroNorTests.WriteReturn(mstrFolder, "1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>VERDE TRUST</estate_trust_name></f1041_label>");
+            WriteReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>VERDE TRUST</estate_trust_name></f1041_label>");
             string strFailed = "";
             foreach (Type typScreen in typeof(NorsaVo.ZentaNex.RALLEZO.RALLEZOForm141).Assembly.GetTypes().Where(t => typeof(UserControl).IsAssignableFrom(t) && !t.IsAbstract))
             {
                 try
                 {
-                    BelroNorTests.Host(frmHost, (Control)Activator.CreateInstance(typScreen));
+                    Host((Control)Activator.CreateInstance(typScreen));
                 }
                 catch (Exception exc)
                 {
@@ -69,30 +42,30 @@ namespace NorsaVo.Tests
         [Fact]
         public void Form141SavesTheFiduciaryAdjustmentsHasTheReturnRecalculatedAndShowsThemAgain()
         {
-            BelroNorTests.WriteReturn(mstrFolder, "1041", "<az_fidu_141><az_fidu_141ID>1001</az_fidu_141ID></az_fidu_141>");
+            WriteReturn("1041", "<az_fidu_141><az_fidu_141ID>1001</az_fidu_141ID></az_fidu_141>");
             Control ctl141 = new NorsaVo.ZentaNex.RALLEZO.RALLEZOForm141();
-            Label lblRefundMeterEvent = BelroNorTests.Host(frmHost, ctl141);
-            BelroNorTests.Find<UltraMaskedEdit>(ctl141, "txtaz_ESBT_inc").Text = "2500";
-            BelroNorTests.Find<UltraButton>(ctl141, "cmdAZ141Save").PerformClick();
+            Label lblRefundMeterEvent = Host(ctl141);
+            Find<UltraMaskedEdit>(ctl141, "txtaz_ESBT_inc").Text = "2500";
+            Find<UltraButton>(ctl141, "cmdAZ141Save").PerformClick();
             Assert.Equal(2500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select az_ESBT_inc from az_fidu_141").Rows[0]["az_ESBT_inc"].ToString()));
             Assert.Equal(400, lblRefundMeterEvent.Location.X);
             frmHost.Controls.Clear();
             ctl141 = new NorsaVo.ZentaNex.RALLEZO.RALLEZOForm141();
-            BelroNorTests.Host(frmHost, ctl141);
-            Assert.Equal(2500, BraneNo.FormatAmount(BelroNorTests.Find<UltraMaskedEdit>(ctl141, "txtaz_ESBT_inc").Text));
+            Host(ctl141);
+            Assert.Equal(2500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl141, "txtaz_ESBT_inc").Text));
         }
 
         [Fact]
         public void ScheduleAReportsAStateAmountAboveTheFederalOne()
         {
             // Schedule A takes its amounts for a nonresident estate or trust.
-            BelroNorTests.WriteReturn(mstrFolder, "1041", "<az_fidu_141><az_fidu_141ID>1001</az_fidu_141ID><az_NRResi_esttrst_ind>1</az_NRResi_esttrst_ind></az_fidu_141><az_fidu_schA><az_fidu_schAID>1001</az_fidu_schAID></az_fidu_schA>");
+            WriteReturn("1041", "<az_fidu_141><az_fidu_141ID>1001</az_fidu_141ID><az_NRResi_esttrst_ind>1</az_NRResi_esttrst_ind></az_fidu_141><az_fidu_schA><az_fidu_schAID>1001</az_fidu_schAID></az_fidu_schA>");
             Control ctlSchA = new NorsaVo.ZentaNex.RALLEZO.RALLEZOSchA();
-            BelroNorTests.Host(frmHost, ctlSchA);
-            BelroNorTests.Find<UltraMaskedEdit>(ctlSchA, "txtaz_inc_fedcol_lnA1a").Text = "1000";
-            BelroNorTests.Find<UltraMaskedEdit>(ctlSchA, "txtaz_inc_stcol_lnA1a").Text = "1500";
-            BelroNorTests.Find<UltraButton>(ctlSchA, "cmdAZSchA").PerformClick();
-            Assert.Equal("Enter the Amount Less than or Equal to Federal", BelroNorTests.ErrorOf(ctlSchA, "txtaz_inc_stcol_lnA1a"));
+            Host(ctlSchA);
+            Find<UltraMaskedEdit>(ctlSchA, "txtaz_inc_fedcol_lnA1a").Text = "1000";
+            Find<UltraMaskedEdit>(ctlSchA, "txtaz_inc_stcol_lnA1a").Text = "1500";
+            Find<UltraButton>(ctlSchA, "cmdAZSchA").PerformClick();
+            Assert.Equal("Enter the Amount Less than or Equal to Federal", ErrorOf(ctlSchA, "txtaz_inc_stcol_lnA1a"));
         }
     }
 }
