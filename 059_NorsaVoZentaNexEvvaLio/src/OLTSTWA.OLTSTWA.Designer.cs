@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     partial class OLTSTWA
     {
@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             // 
             // cmdSearchForm
             // 
-            appearance1.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.go_pp;
+            appearance1.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.go_pp;
             this.cmdSearchForm.Appearance = appearance1;
             this.cmdSearchForm.BackColorInternal = System.Drawing.Color.White;
             this.cmdSearchForm.ImageSize = new System.Drawing.Size(22, 22);
@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             // cmdCYTXSummary
             // 
             appearance6.BackColor = System.Drawing.Color.White;
-            appearance6.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.pdf_pp;
+            appearance6.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.pdf_pp;
             this.cmdCYTXSummary.Appearance = appearance6;
             this.cmdCYTXSummary.BackColorInternal = System.Drawing.Color.White;
             this.cmdCYTXSummary.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             // 
             // cmdRefundMeterMinMax
             // 
-            appearance7.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.min;
+            appearance7.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.min;
             this.cmdRefundMeterMinMax.Appearance = appearance7;
             this.cmdRefundMeterMinMax.BackColorInternal = System.Drawing.Color.White;
             this.cmdRefundMeterMinMax.ImageSize = new System.Drawing.Size(22, 22);
@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             // cmdPanelSetup
             // 
             this.cmdPanelSetup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            appearance8.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.ManagePanels_pp;
+            appearance8.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.ManagePanels_pp;
             this.cmdPanelSetup.Appearance = appearance8;
             this.cmdPanelSetup.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdPanelSetup.ImageSize = new System.Drawing.Size(22, 22);
@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             // 
             // cmdFirst
             // 
-            appearance9.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.first1;
+            appearance9.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.first1;
             this.cmdFirst.Appearance = appearance9;
             this.cmdFirst.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdFirst.ImageSize = new System.Drawing.Size(22, 22);
@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             // 
             // cmdPrev
             // 
-            appearance10.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.prev1;
+            appearance10.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.prev1;
             this.cmdPrev.Appearance = appearance10;
             this.cmdPrev.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdPrev.ImageSize = new System.Drawing.Size(22, 22);
@@ -524,7 +524,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             // 
             // cmdLast
             // 
-            appearance11.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.next4;
+            appearance11.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.next4;
             this.cmdLast.Appearance = appearance11;
             this.cmdLast.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdLast.ImageSize = new System.Drawing.Size(22, 22);
@@ -538,7 +538,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             // 
             // cmdNext
             // 
-            appearance12.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.next4;
+            appearance12.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.next4;
             this.cmdNext.Appearance = appearance12;
             this.cmdNext.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdNext.ImageSize = new System.Drawing.Size(22, 22);
@@ -610,7 +610,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             // cmdStateRelatedForms
             // 
             appearance14.BackColor = System.Drawing.Color.White;
-            appearance14.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.pdf_pp;
+            appearance14.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.pdf_pp;
             this.cmdStateRelatedForms.Appearance = appearance14;
             this.cmdStateRelatedForms.BackColorInternal = System.Drawing.Color.White;
             this.cmdStateRelatedForms.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -628,7 +628,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             // 
             // cmdShowPDFMinMax
             // 
-            appearance15.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.min;
+            appearance15.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.min;
             this.cmdShowPDFMinMax.Appearance = appearance15;
             this.cmdShowPDFMinMax.BackColorInternal = System.Drawing.Color.White;
             this.cmdShowPDFMinMax.ImageSize = new System.Drawing.Size(22, 22);

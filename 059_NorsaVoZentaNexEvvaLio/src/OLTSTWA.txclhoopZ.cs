@@ -10,7 +10,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     public partial class OLTSTWA : UserControl
     {
@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             dtPdfInfo = new System.Data.DataTable();
 
             ////Assign a context menu to the tree headers
-            OLTFedContextMenu objTreeContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objTreeContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenu = objTreeContextMenu.GenerateHeaderContextMenu();
 
             this.ContextMenuStrip = objContextMenu;
@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
         /// </summary>
         private void AutoCompleteSearchForm()
         {
-            txtSearchForm.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtSearchForm.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             txtSearchForm.AutoCompleteSource = AutoCompleteSource.CustomSource;
 
             txtSearchForm.AutoCompleteCustomSource.Clear();
@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
         /// </summary>
         private void AutoCompleteSearchFormCYTX()
         {
-            txtSearchForm.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtSearchForm.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             txtSearchForm.AutoCompleteSource = AutoCompleteSource.CustomSource;
 
             txtSearchForm.AutoCompleteCustomSource.Clear();
@@ -1002,7 +1002,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             {
                 case "GI":
 
-                    ZentaNex.EvvaLio.OLTSTWAGeneralInfo objSTWAGenInfo = new OLTSTWAGeneralInfo();
+                    ZentaNex.WA.OLTSTWAGeneralInfo objSTWAGenInfo = new OLTSTWAGeneralInfo();
 
                     objSTWAGenInfo.Dock = DockStyle.Fill;
 
@@ -1055,7 +1055,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
 
                 case "WADEMORACE":
 
-                    NorsaVo.ZentaNex.EvvaLio.OLTSTWADemoRace objSTWADemoRace = new OLTSTWADemoRace();
+                    NorsaVo.ZentaNex.WA.OLTSTWADemoRace objSTWADemoRace = new OLTSTWADemoRace();
 
                     objSTWADemoRace.Dock = DockStyle.Fill;
 
@@ -1402,9 +1402,11 @@ namespace NorsaVo.ZentaNex.EvvaLio
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
                 // The last two characters of the control name give the state code. For "OLTSTWA"
-                // that is "WA", which matches types under "NorsaVo.ZentaNex.EvvaLio".
+                // that is "WA", which matches types under "NorsaVo.ZentaNex.WA".
                 if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring((this.Name.Length - 2)) + "FormBase") ||
-                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.TalviRel."))
+                    SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.TalviRel.")
+                    // The WA screens stand in this control's own namespace.
+                    || SplitNaviInput.Panel2.Controls[i].GetType().Namespace == this.GetType().Namespace)
                 {
                     // gblnIsReturnClosing is raised only for the duration of the Dispose call and
                     // lowered right after it.
@@ -1445,7 +1447,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
 
             if (NorsaVo.TalviRel.BraneNo.gstrStateFormType == "STRETURN")
             {
-                NorsaVo.ZentaNex.EvvaLio.OLTSTWAFiledFormsList objSTWAFiledForms = new OLTSTWAFiledFormsList();
+                NorsaVo.ZentaNex.WA.OLTSTWAFiledFormsList objSTWAFiledForms = new OLTSTWAFiledFormsList();
                 DataTable dtFormsList = objSTWAFiledForms.StateFiledFormsList();
 
                 if (dtFormsList.Rows.Count > 0)
@@ -1850,7 +1852,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
         {
             if (dtPdfInfo.Rows.Count > 0)
             {
-                NorsaVo.ZentaNex.EvvaLio.frmOLTSTWARelatedForms frmDFedRelatedForms = new NorsaVo.ZentaNex.EvvaLio.frmOLTSTWARelatedForms(dtPdfInfo);
+                NorsaVo.TalviRel.jalriFenFedRelatedForms frmDFedRelatedForms = new NorsaVo.TalviRel.jalriFenFedRelatedForms(dtPdfInfo);
                 frmDFedRelatedForms.ShowDialog();
             }
         }
@@ -1876,7 +1878,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
                 tvwAllForms.Nodes[k].NodeFont = new Font("Arial", 9, FontStyle.Regular);
             }
 
-            NorsaVo.ZentaNex.EvvaLio.OLTSTWAFiledFormsList objSTWAFiledForms = new OLTSTWAFiledFormsList();
+            NorsaVo.ZentaNex.WA.OLTSTWAFiledFormsList objSTWAFiledForms = new OLTSTWAFiledFormsList();
             DataTable dtFormsList = objSTWAFiledForms.StateFiledTvwNodeList();
 
             if (dtFormsList.Rows.Count > 0)

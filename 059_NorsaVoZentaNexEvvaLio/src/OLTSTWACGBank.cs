@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     public partial class OLTSTWACGBank : UserControl
     {
@@ -850,7 +850,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
                         strocc = strscratchpad[4];
 
 
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("wa", strformtype, strfieldtype, strpageno, strfldname, strocc);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("wa", strformtype, strfieldtype, strpageno, strfldname, strocc);
                         objfrmZentaNexScratchPad.ShowDialog();
                         if (objfrmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvvaLio {
+namespace NorsaVo.ZentaNex.WA {
     /// <summary>
     /// Screen for the capital gains extension. It loads its values from wa_cap_gain_ext and from
     /// the WA/CITYCGEX row of state_bank_info, checks the entries, and writes them back. On a load
@@ -901,7 +901,7 @@ namespace NorsaVo.ZentaNex.EvvaLio {
                             sOutField = s[2];
                             sModFileName = s[3];
                             sModDataTable = s[4];
-                            frmZentaNexScratchPad frmOLTSTWASch = new frmZentaNexScratchPad("wa", sScreenName, sInField, sOutField, sModFileName, sModDataTable);
+                            jalriFenStateScratchPad frmOLTSTWASch = new jalriFenStateScratchPad("wa", sScreenName, sInField, sOutField, sModFileName, sModDataTable);
                             frmOLTSTWASch.ShowDialog();
                             // The screen reloads only when the pad reports that a calculation is
                             // needed.

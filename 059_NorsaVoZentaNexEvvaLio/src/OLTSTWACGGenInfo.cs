@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     public class OLTSTWACGGenInfo : UserControl
     {
@@ -731,7 +731,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
                             DataField = tags[2];
                             FormNo = tags[3];
                             Page = tags[4];
-                            frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("wa", ScreenName, IndexKey, DataField, FormNo, Page);
+                            jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("wa", ScreenName, IndexKey, DataField, FormNo, Page);
                             frmScratch.ShowDialog();
                             // Check the scratchpad value has changed 
                             if (frmScratch.gblnNeedToCallCalculation)

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     partial class OLTSTWACGPYMT
     {

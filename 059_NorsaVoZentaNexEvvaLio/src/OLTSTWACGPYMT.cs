@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     public partial class OLTSTWACGPYMT : UserControl
     {
@@ -792,7 +792,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
                             strfieldWithIndexName = strTag[3];
                             strOwnerType = strTag[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad zentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("wa", strFormType, strCategoryName, strTaxFieldName, strfieldWithIndexName, strOwnerType);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad zentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("wa", strFormType, strCategoryName, strTaxFieldName, strfieldWithIndexName, strOwnerType);
                             zentaNexScratchPad.ShowDialog();
 
                             // The screen is reloaded only when the scratch pad reports a

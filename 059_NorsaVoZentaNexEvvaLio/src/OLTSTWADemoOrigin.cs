@@ -5,11 +5,11 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.EvvaLio;
+using NorsaVo.ZentaNex.WA;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     /// <summary>
     /// Screen for the WA origin answers. The grid lists one row per household member and the lower
@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
                         strWhoseFlag = strTagValues[2];
                         strWhatInst = strTagValues[3];
                         string strFormRecID = mstrRecordId;
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmSW = new NorsaVo.TalviRel.frmZentaNexScratchPad("WA", strNodeLevel, strElrevanFlag, strWhoseFlag, strWhatInst, strFormRecID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmSW = new NorsaVo.TalviRel.jalriFenStateScratchPad("WA", strNodeLevel, strElrevanFlag, strWhoseFlag, strWhatInst, strFormRecID);
                         frmSW.ShowDialog();
 
                         // The screen is recalculated and reloaded only when the pad reports that
@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
         private void JALVOTIXResetScreen_ContextMenu(Object sender, System.EventArgs e)
         {
             // Clears the inputs and then returns to the summary view with the grid reloaded.
-            EvvaLio.OLTSTWAFrmFunction.ClearInputScreen(this);
+            WA.OLTSTWAFrmFunction.ClearInputScreen(this);
             ReloadOrgSummary();
         }
 

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     partial class OLTSTWADemoRace
     {

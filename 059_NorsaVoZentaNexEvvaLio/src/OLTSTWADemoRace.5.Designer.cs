@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     public partial class OLTSTWADemoRace : System.Windows.Forms.UserControl
     {

@@ -8,7 +8,7 @@ using NorsaVo.TalviRel;
 using System.Collections.Generic;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     /// <summary>
     /// Holds the controls for JALVOTIXStWAGeneralInfo.cs
@@ -470,7 +470,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             this.txtWaEstTaxCdt.AutoSize = false;
             this.txtWaEstTaxCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance2.Image = global::NorsaVo.ZentaNex.EvvaLio.Properties.Resources.ow;
+            appearance2.Image = global::NorsaVo.ZentaNex.WA.Properties.Resources.ow;
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Tag = "WA WFTC#Estimated Tax Credit#wa_form14#wa_est_tax_cdt#1001";

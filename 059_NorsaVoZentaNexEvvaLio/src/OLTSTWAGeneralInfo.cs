@@ -10,7 +10,7 @@ using System.Diagnostics;
 using NorsaVo.TalviRel;
 using System.Collections.Generic;
 
-namespace NorsaVo.ZentaNex.EvvaLio
+namespace NorsaVo.ZentaNex.WA
 {
     public partial class OLTSTWAGeneralInfo : UserControl
 	{
@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
                 strScreenId = strArrTemp[3];
                 strLineName = strArrTemp[4];
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.EvvaLio.frmOLTSTWAOverride formOverride = new NorsaVo.ZentaNex.EvvaLio.frmOLTSTWAOverride(strJALVOTIXFedName, strTableName, strColumnName, strScreenId, strLineName);
+                NorsaVo.ZentaNex.WA.frmOLTSTWAOverride formOverride = new NorsaVo.ZentaNex.WA.frmOLTSTWAOverride(strJALVOTIXFedName, strTableName, strColumnName, strScreenId, strLineName);
                 formOverride.ShowDialog();
                 if (!TalviRel.BraneNo.gblnCanBypassWarn)
                 {
@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
 
         private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            NorsaVo.ZentaNex.EvvaLio.OLTSTWAFrmFunction.ClearInputScreen(this);
+            NorsaVo.ZentaNex.WA.OLTSTWAFrmFunction.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.EvvaLio
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
-                NorsaVo.ZentaNex.EvvaLio.OLTSTWAFrmFunction.CalculateRefundMeter(this);
+                NorsaVo.ZentaNex.WA.OLTSTWAFrmFunction.CalculateRefundMeter(this);
             }
         }
 
@@ -563,11 +563,11 @@ namespace NorsaVo.ZentaNex.EvvaLio
                             strColumnName = arrTemp[2];
                             strScreenId = arrTemp[3];
                             strLineName = arrTemp[4];
-                            TalviRel.frmZentaNexScratchPad jalriFenScratchPadEdit = new TalviRel.frmZentaNexScratchPad("WA", strJALVOTIXFedName, strTableName, strColumnName, strScreenId, strLineName);
+                            TalviRel.jalriFenStateScratchPad jalriFenScratchPadEdit = new TalviRel.jalriFenStateScratchPad("WA", strJALVOTIXFedName, strTableName, strColumnName, strScreenId, strLineName);
                             jalriFenScratchPadEdit.ShowDialog();
                             if (jalriFenScratchPadEdit.gblnNeedToCallCalculation)
                             {
-                                NorsaVo.ZentaNex.EvvaLio.OLTSTWAFrmFunction.CalculateRefundMeter(this);
+                                NorsaVo.ZentaNex.WA.OLTSTWAFrmFunction.CalculateRefundMeter(this);
                                 LoadStoredValues();
                             }
                         }

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvvaLio.Properties {
+namespace NorsaVo.ZentaNex.WA.Properties {
     
     
     /// <summary>
@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.EvvaLio.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.EvvaLio.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.WA.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
