@@ -86,7 +86,8 @@ namespace NorsaVo.Tests
                 "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANNA</first_name><last_name>RAINIER</last_name><ssn>400447788</ssn><age_o65>N</age_o65></customer>"
                 + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
                 + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><residentof>WA</residentof><address1>1 PIKE ST</address1><city>SEATTLE</city><state>WA</state><zip>98101</zip><foreign_address_ind>0</foreign_address_ind></ind_label>"
-                + "<auth_access><auth_accessID>1001</auth_accessID><page_id>6000</page_id></auth_access></CustomerData>"));
+                + "<auth_access><auth_accessID>1001</auth_accessID><page_id>6000</page_id></auth_access>"
+                + "<ind_income><ind_incomeID>1001</ind_incomeID><wages_salaries_tips>21000</wages_salaries_tips></ind_income></CustomerData>"));
             CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
             objHeader.Dock = DockStyle.Fill;
             frmHost.Controls.Add(objHeader);
@@ -166,6 +167,9 @@ namespace NorsaVo.Tests
             ctlGI = ClickMenu(objWA, "GI");
             Assert.Equal(0, Find<UltraOptionSet>(ctlGI, "rdoWaLiveWash183dInd").CheckedIndex);
             Assert.Equal(1, Find<UltraOptionSet>(ctlGI, "rdoWaItemizedFedInd").CheckedIndex);
+            // The calculation after the save carries the federal wages onto the application and the WA summary.
+            Assert.Equal("21000", Value("select wa_wages_from_1040 from wa_form14", "wa_wages_from_1040"));
+            Assert.Equal("$ 21000", Find<Label>(objWA, "lblTotalWages").Text);
             // The saved application is the return's filed form, and its screen is bold in the menu.
             Assert.Equal("WA Working Families Tax Credit", Find<DataGridView>(objWA, "dgvShowPDFSummary").Rows[0].Cells[1].Value);
             Assert.True(Find<TreeView>(objWA, "tvwAllForms").Nodes["GI"].NodeFont.Bold);
