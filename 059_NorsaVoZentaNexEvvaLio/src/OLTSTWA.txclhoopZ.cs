@@ -54,7 +54,8 @@ namespace NorsaVo.ZentaNex.WA
                 strDertaSourceQueryTemp.Append("st_page_id='555'"); 
                 strDertaSourceQueryTemp.Append(",st_incomplete_ind='0'");
                 strDertaSourceQueryTemp.Append(" where state='WA'");
-                XMLFormConnect.XMLQuery(strDertaSourceQueryTemp.ToString());
+                // The state rows are kept in the return's file, where File My Return lists them.
+                XMLConnect.XMLQuery(strDertaSourceQueryTemp.ToString());
 
                 // When the caller asked for a calculation on entry, the label is moved off its
                 // parked X and the handler is called directly. LocationChanged is not subscribed

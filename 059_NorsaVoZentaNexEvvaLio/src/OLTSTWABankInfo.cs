@@ -25,13 +25,16 @@ namespace NorsaVo.ZentaNex.WA
             this.ContextMenuStrip = jalvotixContextMenu.GenerateContextMenu();
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(cmdSave_Click);
 
+            // The block captions the estimated tax and extension payments it was made for.
+            objBribeRenBankingBlock.Controls.Find("lblHead", true)[0].Text = "WA " + BraneNo.TaxYear + " Working Families Tax Credit - Banking Information";
+            objBribeRenBankingBlock.Controls.Find("lblBankInd", true)[0].Text = "Do you want the credit deposited into your bank account?" + new string('.', 12);
             objBribeRenBankingBlock.Location = new Point(0, 0);
-            objBribeRenBankingBlock.Size = new Size(600, 190);
             Infragistics.Win.Misc.UltraButton ultSave = jalvotixContextMenu.GenerateSaveButton();
             ultSave.Location = new Point(500, 200);
             ultSave.Click += new EventHandler(cmdSave_Click);
             this.Controls.Add(objBribeRenBankingBlock);
             this.Controls.Add(ultSave);
+            ultSave.BringToFront();
             this.Disposed += delegate { XMLFormConnect.StoreMemoryContentToFile(); };
         }
 

@@ -127,6 +127,8 @@ namespace NorsaVo.Tests
             Assert.Equal("OLTSTWA", objWA.Name);
             Assert.Equal(new[] { "GI", "WADEMOORIGIN", "WADEMORACE", "WABANKINFO" }, Find<TreeView>(objWA, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => (string)tnForm.Tag).ToArray());
             Assert.Equal("OLTSTWAGeneralInfo", Find<SplitContainer>(objWA, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last().Name);
+            // The state row that File My Return listed records the WA return's start.
+            Assert.Equal(new[] { "WA:555" }, XMLConnect.XMLQuery("select state,st_page_id from ind_label_state").Rows.Cast<DataRow>().Select(drState => drState["state"] + ":" + drState["st_page_id"]).ToArray());
         }
 
         [Fact]
