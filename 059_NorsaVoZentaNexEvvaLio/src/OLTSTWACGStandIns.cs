@@ -12,6 +12,7 @@ namespace NorsaVo.ZentaNex.WA
     {
         public OLTSTWACGStandInScreen(string strTitle)
         {
+            this.Name = GetType().Name;
             this.Size = new Size(625, 400);
             this.Controls.Add(new Label() { Text = strTitle, Location = new Point(10, 10), Size = new Size(600, 20), Font = new Font("Verdana", 9F, FontStyle.Bold) });
             this.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();

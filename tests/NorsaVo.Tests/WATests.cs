@@ -146,6 +146,71 @@ namespace NorsaVo.Tests
             Assert.False(File.Exists(strLog), File.Exists(strLog) ? JALVOTIXEncryptDecrypt.DecryptData(File.ReadAllText(strLog), BraneNo.JALVOTIXEncryptPassword) : "");
         }
 
+        /// <summary>
+        /// The capital gains returns are the WA control's city returns: 050 opens it with the form
+        /// type CITY plus the return's code, here in the host of the opened return.
+        /// </summary>
+        private NorsaVo.ZentaNex.WA.OLTSTWA OpenCapitalGainsReturn(string strCity)
+        {
+            BraneNo.gstrStateFormType = "CITY" + strCity;
+            NorsaVo.ZentaNex.WA.OLTSTWA objWA = new NorsaVo.ZentaNex.WA.OLTSTWA() { Dock = DockStyle.Fill };
+            frmHost.Controls.Add(objWA);
+            objWA.BringToFront();
+            return objWA;
+        }
+
+        private static Control ClickCityMenu(NorsaVo.ZentaNex.WA.OLTSTWA objWA, TreeNode tnForm)
+        {
+            tnForm.TreeView.SelectedNode = tnForm;
+            objWA.GetType().GetMethod("LoadCityControlOnNodeSelect", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objWA, null);
+            return Find<SplitContainer>(objWA, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+        }
+
+        [Fact]
+        public void EachCapitalGainsMenuItemOpensItsScreen()
+        {
+            OpenWAReturn();
+            foreach (string strCity in new[] { "CGTR:CGGENINFO,CGMAIN,CGALLOC,CGCHARDED,CGOJC,CGBANKINFO", "CGEX:CGEXGENINFO", "CGPY:CGPYGENINFO" })
+            {
+                NorsaVo.ZentaNex.WA.OLTSTWA objWA = OpenCapitalGainsReturn(strCity.Split(':')[0]);
+                TreeView tvwCityForms = Find<TreeView>(objWA, "tvwAllCityForms");
+                Assert.Equal(strCity.Split(':')[1], string.Join(",", tvwCityForms.Nodes.Cast<TreeNode>().Select(tnForm => (string)tnForm.Tag).ToArray()));
+                foreach (TreeNode tnForm in tvwCityForms.Nodes.Cast<TreeNode>().Reverse().ToList())
+                {
+                    Control ctlScreen = ClickCityMenu(objWA, tnForm);
+                    Assert.True(ctlScreen.GetType().Namespace == "NorsaVo.ZentaNex.WA" && ctlScreen.Parent.Controls.Count == 1, (string)tnForm.Tag + ": " + ctlScreen.GetType().Name);
+                }
+                objWA.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CapitalGainsGeneralInformationAsksForTheAccountIdThenSavesAndShowsItAgain()
+        {
+            OpenWAReturn();
+            NorsaVo.ZentaNex.WA.OLTSTWA objWA = OpenCapitalGainsReturn("CGTR");
+            TreeView tvwCityForms = Find<TreeView>(objWA, "tvwAllCityForms");
+            Control ctlGI = Find<SplitContainer>(objWA, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+            UltraButton cmdSave = Find<UltraButton>(ctlGI, "cmdSave");
+            cmdSave.PerformClick();
+            Assert.NotEqual("", ErrorOf(ctlGI, "txtWaCgAccId"));
+            Assert.Null(Value("select wa_cg_acc_id from wa_cap_gain", "wa_cg_acc_id"));
+
+            Find<Control>(ctlGI, "txtWaCgAccId").Text = "600123456";
+            Find<UltraTextEditor>(ctlGI, "txtWaCgName").Text = "ANNA RAINIER";
+            Find<UltraTextEditor>(ctlGI, "txtWaCgAddr").Text = "1 PIKE ST";
+            Find<UltraTextEditor>(ctlGI, "txtWaCgCity").Text = "SEATTLE";
+            Find<UltraComboEditor>(ctlGI, "cboWaCgState").Value = "WA";
+            Find<Control>(ctlGI, "txtWaCgZip").Text = "98101";
+            cmdSave.PerformClick();
+            Assert.Equal("", ErrorOf(ctlGI, "txtWaCgAccId"));
+            Assert.Equal("600123456", Value("select wa_cg_acc_id from wa_cap_gain", "wa_cg_acc_id"));
+
+            ClickCityMenu(objWA, tvwCityForms.Nodes["CGMAIN"]);
+            ctlGI = ClickCityMenu(objWA, tvwCityForms.Nodes["CGGENINFO"]);
+            Assert.Equal("SEATTLE", Find<UltraTextEditor>(ctlGI, "txtWaCgCity").Text);
+        }
+
         [Fact]
         public void GeneralInformationAsksForAnUnansweredQuestionThenSavesAndShowsItAgain()
         {
