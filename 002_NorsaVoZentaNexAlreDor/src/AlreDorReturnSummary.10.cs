@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.AlreDor 
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit 
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills both pages of the schedule from the return data and, when it finishes, adds the

@@ -7,9 +7,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Security.Cryptography;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         #region KY
 

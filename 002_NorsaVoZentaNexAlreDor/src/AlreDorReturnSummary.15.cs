@@ -1,12 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using PDFlib;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-	public partial class AlreDorReturnSummary
+	public partial class OLTSTKYPDFAuditReturnSummary
 	{
 		//========= KY_740_2D PROCEDURES STARTS HERE
 

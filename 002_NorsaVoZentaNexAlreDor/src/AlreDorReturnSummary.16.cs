@@ -5,9 +5,9 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the amended-return printout on the template: page 1 carries the original, change

@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         private void KY_740NPX()
         {

@@ -5,9 +5,9 @@ using NorsaVo.TalviRel;
 using System.Data.SqlClient;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         #region OK Stats
         private void KYAmendedExp() 

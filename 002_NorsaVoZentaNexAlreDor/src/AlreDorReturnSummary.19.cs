@@ -4,9 +4,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 #endregion
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
 #region Kentucky "A" Schedule Form Output
 

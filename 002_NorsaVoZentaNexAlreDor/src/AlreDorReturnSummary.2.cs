@@ -6,12 +6,12 @@ using System.Collections.Specialized;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     //This Class Generates the Entire Form For KY.
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
-        public AlreDorReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTKYPDFAuditReturnSummary(string strPdfKey, string strMultipleID)
         {
              try
             {

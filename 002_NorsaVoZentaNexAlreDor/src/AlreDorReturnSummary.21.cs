@@ -3,14 +3,13 @@ using System.Linq;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using PDFlib_dotnet_9._0;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
 	///<summary>
 	///Creates the Return Summary page for PDF Audit
 	///</summary>
-	public partial class AlreDorReturnSummary
+	public partial class OLTSTKYPDFAuditReturnSummary
 	{
 		///<summary>
 		///Shows KY Form 8582K for the primary taxpayer or the spouse,

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-	public partial class AlreDorReturnSummary
+	public partial class OLTSTKYPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Fills the itemized deduction schedule for nonresidents and part-year residents from the

@@ -3,10 +3,10 @@ using System;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
 	//This class holds KY state certified returns summary and audited page.
-	public partial class AlreDorReturnSummary
+	public partial class OLTSTKYPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// This function inserts KY schedule J and statement data into PDF
@@ -212,5 +212,5 @@ namespace NorsaVo.ZentaNex.AlreDor
 			}
 
 		}//end of ShowKY_SchdJ
-	}//end of class AlreDorReturnSummary
+	}//end of class OLTSTKYPDFAuditReturnSummary
 }

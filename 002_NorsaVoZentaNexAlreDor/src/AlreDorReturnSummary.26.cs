@@ -1,5 +1,5 @@
-namespace NorsaVo.ZentaNex.AlreDor {
-    public partial class AlreDorReturnSummary {
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit {
+    public partial class OLTSTKYPDFAuditReturnSummary {
         /// <summary>
         /// strFknolWhos picks whose copy is produced. "S" means the spouse; any other value
         /// produces the filer's copy. The value is also added to the output file name, so the

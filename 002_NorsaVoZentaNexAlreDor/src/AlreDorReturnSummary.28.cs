@@ -5,9 +5,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Diagnostics;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Draws Form 4972-K for one filer: "P" draws the primary filer's columns and "S" the

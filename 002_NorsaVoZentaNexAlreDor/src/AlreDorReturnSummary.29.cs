@@ -6,9 +6,9 @@ using NorsaVo.TalviRel;
 
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds one schedule PDF for the filer picked by parentID ("0" means the primary

@@ -2,22 +2,21 @@ using System;
 using System.Collections.Specialized;
 using System.Windows.Forms;
 
-using PDFlib;
 
-using NorsaVo.ZentaNex.AlreDor;
+using NorsaVo.ZentaNex.OLTSTKYPDFAudit;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
 
         /// <summary>
         /// Builds the return-summary set of state PDFs; on exit the busy flag is cleared even
         /// though this constructor never sets it.
         /// </summary>
-        public AlreDorReturnSummary(string FormsToGenerate)
+        public OLTSTKYPDFAuditReturnSummary(string FormsToGenerate)
         {
             BraneNo.gstrControlName = "AlreDorReturnSummary";
             mstrcolForms = new StringCollection();
@@ -30,7 +29,7 @@ namespace NorsaVo.ZentaNex.AlreDor
             BraneNo.gblnIsApplicationBusy = false;
         }
 
-        public AlreDorReturnSummary(string Action, string FormsToGenerate, string strAmdInd)
+        public OLTSTKYPDFAuditReturnSummary(string Action, string FormsToGenerate, string strAmdInd)
         {
             BraneNo.gstrControlName = "AlreDorReturnSummary";
             mstrcolStmtContent = new StringCollection();

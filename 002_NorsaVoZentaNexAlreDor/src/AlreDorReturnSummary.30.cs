@@ -1,21 +1,9 @@
 using System;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFpdi;
-        int mintPDFPage;
-
-        PDFlib_dotnet.PDFlib mobjPDF;
-
-        string filing_status, ssn, sssn, apartment, address, city, state, zip, zip_ext, areacode, phone;
-        string mstrKYPrimaryFullName;
-        System.Collections.Specialized.StringCollection mstrcolSTOtherForms;
-        private string mstrPrimarySSN, mstrOutPDFPrefix;
-
         private void ShowKY_Tang_Prop_Tax()
         {
             try

@@ -7,12 +7,12 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
     /// Summary description for AlreDor.
     /// </summary>
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         private void ShowKY_Aircraft()
         {

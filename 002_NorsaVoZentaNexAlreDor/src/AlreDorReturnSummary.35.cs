@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         private void ShowKY_PTSCHA()
         {

@@ -1,8 +1,8 @@
 using System;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
-{	public partial class AlreDorReturnSummary
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
+{	public partial class OLTSTKYPDFAuditReturnSummary
 	{
 		private void ShowKY_F8863K()
 		{

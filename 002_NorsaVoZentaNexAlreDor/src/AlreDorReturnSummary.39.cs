@@ -8,9 +8,9 @@ using static NorsaVo.TalviRel.XMLFormConnect;
 using static NorsaVo.TalviRel.XMLConnect;
 
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills both pages of the KY 2441-K template, then saves and lists the result. Providers

@@ -5,9 +5,9 @@ using System.Drawing.Printing;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Linq;
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-	public partial class AlreDorReturnSummary
+	public partial class OLTSTKYPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Builds the audit PDFs for the return. With "ALL FORMS" it picks forms from the state

@@ -4,9 +4,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary 
+    public partial class OLTSTKYPDFAuditReturnSummary 
     {
         /// <summary>
         /// Fills the pension exclusion worksheet once for every ky_schedule_p row whose ID matches

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using System.Data;
 
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the KY 740EPAY voucher from the form tables and records the output file in

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     using System;
     using System.Data;
@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.AlreDor
     using System.Windows.Forms;
     using PDFlib_dotnet;
 
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the Kentucky bank page for the main return and adds it to mstrcolForms. When the

@@ -3,9 +3,9 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-	public partial class AlreDorReturnSummary
+	public partial class OLTSTKYPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Fills the payment voucher from the template's first page and adds the saved PDF to

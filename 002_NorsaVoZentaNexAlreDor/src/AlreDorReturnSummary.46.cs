@@ -5,9 +5,9 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the whole barcode payload as one string of fields, each ended by a carriage

@@ -7,9 +7,9 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         private void ShowFunction(double Xpos, double Ypos, string value, double dblSubVal)
         {

@@ -4,9 +4,9 @@ using PDFlib_dotnet;
 using O = NorsaVo.TalviRel.BraneNo;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the two-page 740-ES worksheet from the first row of ky_form_740ES. If that table

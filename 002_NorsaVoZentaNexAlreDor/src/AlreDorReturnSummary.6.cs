@@ -1,11 +1,11 @@
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     using System;
     using System.Windows.Forms;
 
     using PDFlib_dotnet;
     using TalviRel;
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Loads every figure, name, identifier, address, bank and schedule value the summary needs

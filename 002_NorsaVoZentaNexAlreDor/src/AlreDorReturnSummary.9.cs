@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Renders the three pages of Form 740 into one output PDF, then adds it to mstrcolForms as

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         //define variables used in this class
         private string mstrOriPDFName; //original non-scaled PDF if scaling is needed
@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.AlreDor
         /************************************
          * Constructors                     *
          * ***********************************/
-        public AlreDorReturnSummary()
+        public OLTSTKYPDFAuditReturnSummary()
         {
             // Records this control's name in shared header state before generation starts;
             // anything that reads that name during generation sees this summary.

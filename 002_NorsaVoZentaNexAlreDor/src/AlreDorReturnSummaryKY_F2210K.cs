@@ -1,9 +1,9 @@
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     using System;
     using NorsaVo.TalviRel;
 
-    public partial class AlreDorReturnSummary
+    public partial class OLTSTKYPDFAuditReturnSummary
     {
         /// <summary>
         /// Draws the 2210-K form for the return currently loaded. It takes the saved worksheet

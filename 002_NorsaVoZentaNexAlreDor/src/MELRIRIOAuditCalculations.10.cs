@@ -3,7 +3,7 @@ using NorsaVo.TalviRel;
 using System.Windows;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     public partial class MELRIRIOAuditCalculations
     {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     public partial class MELRIRIOAuditCalculations 
     {

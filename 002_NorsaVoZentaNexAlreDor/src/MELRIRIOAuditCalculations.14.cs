@@ -1,9 +1,9 @@
 using System.Data;
 using System.Data.SqlClient;
-using NorsaVo.ZentaNex.AlreDor;
+using NorsaVo.ZentaNex.OLTSTKYPDFAudit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     public partial class MELRIRIOAuditCalculations
     {

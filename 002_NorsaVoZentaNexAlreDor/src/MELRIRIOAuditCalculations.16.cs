@@ -3,7 +3,7 @@ using NorsaVo.TalviRel;
 using System.Data.OleDb;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     public partial class MELRIRIOAuditCalculations
     {

@@ -6,7 +6,7 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using XMLFunctions = NorsaVo.TalviRel.BraneNo;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     public partial class MELRIRIOAuditCalculations
     {

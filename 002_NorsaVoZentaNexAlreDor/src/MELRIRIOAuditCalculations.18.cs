@@ -2,15 +2,13 @@ using System.Data;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
     /// MELRIRIOAuditCalculations
     /// </summary>
-    public class MELRIRIOAuditCalculations
+    public partial class MELRIRIOAuditCalculations
     {
-
-        private string strQueryClause;
 
         #region Kentucky Audit Calculations ...
 

@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     public partial class MELRIRIOAuditCalculations
     {

@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
     /// This class handles all audit status calculations for the Kentucky Tax Forms.

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
     /// This class is to calculate the State5 System generated biziy forms and rules

@@ -3,7 +3,7 @@ using System.Data;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     public partial class MELRIRIOAuditCalculations
     {

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
     /// this class is used for 740NPR calculations.

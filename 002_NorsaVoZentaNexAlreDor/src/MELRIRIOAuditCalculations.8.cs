@@ -1,7 +1,7 @@
 using System;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
 	/// <summary>
 	/// Description: This Class calculates various fields for Kentucky PDF FROM Audit

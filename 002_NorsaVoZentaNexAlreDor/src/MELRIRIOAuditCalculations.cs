@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Reflection;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     public partial class MELRIRIOAuditCalculations
     {

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
     /// Builds the list of Kentucky warnings shown before the state return is printed. Each entry is
