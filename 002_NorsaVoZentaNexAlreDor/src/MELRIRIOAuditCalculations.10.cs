@@ -3,9 +3,9 @@ using NorsaVo.TalviRel;
 using System.Windows;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
 
         /// <summary>

@@ -6,12 +6,12 @@ using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
     /// This class handles all audit status calculations for the Kentucky Tax Forms.
     /// </summary>
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         #region Kentucky Calculations connected to DB 
 

@@ -3,9 +3,9 @@ using System.Data;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         /// <summary>
         /// Recalculates the nonresident/part-year return in a fixed order: pension exclusion,

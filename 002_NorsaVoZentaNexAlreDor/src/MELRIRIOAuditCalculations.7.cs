@@ -2,12 +2,12 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
     /// this class is used for 740NPR calculations.
     /// </summary>
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         /// <summary>
         /// Calculate Nonresident tax anf set values to database.

@@ -1,12 +1,12 @@
 using System;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
 	/// <summary>
 	/// Description: This Class calculates various fields for Kentucky PDF FROM Audit
 	/// </summary>
-	public partial class MELRIRIOAuditCalculations
+	public partial class OLTSTKYAuditCalculations
 	{
 		/// <summary>
 		/// Calculates the Kentucky pension income exclusion worksheet
