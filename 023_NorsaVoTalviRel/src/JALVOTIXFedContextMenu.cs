@@ -15,13 +15,18 @@ namespace NorsaVo.TalviRel
     {
         #region " Context Menus "
 
+        /// <summary>
+        /// The menu of an input screen; the return header that holds the screen hooks the moves
+        /// between its screens, Manage Panels and Close to it.
+        /// </summary>
         public ContextMenuStrip GenerateContextMenu()
         {
             ContextMenuStrip cmsMenu = new ContextMenuStrip();
             AddItems(cmsMenu, "addButton|Add", "editButton|Edit", "saveButton|Save", "cancelButton|Cancel", "-",
                 "deleteScreen|Delete", "multiDelAll|Delete All", "resetScreen|Reset Screen", "doOverride|Override", "undoOverrideScreen|Undo Override",
                 "addRemainder|Add Reminder", "-", "scratchPad|Scratch Pad", "openForms|Open Forms", "viewprint|View / Print",
-                "printPage|Print This Page", "-", "help|Help");
+                "printPage|Print This Page", "-", "help|Help", "-", "moveFirst|First", "movePrevious|Previous", "moveNext|Next", "moveLast|Last",
+                "managePanel|Manage Panels", "closeFormOrReturn|Close");
             cmsMenu.Items["printPageToolStripMenuItem"].Visible = false;
             return cmsMenu;
         }

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMDGeneralInfo : System.Windows.Forms.UserControl
     {
@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                         // The help files listed by GetSTHelpInfo share this prefix, e.g. 1001001.
                         strHelpIndex = "1001";
 
-                        frmZentaNexScratchPad FORMInstance = new frmZentaNexScratchPad("MD", strStateCode, strContext, strSeq, strTaxType, strHelpIndex);
+                        jalriFenStateScratchPad FORMInstance = new jalriFenStateScratchPad("MD", strStateCode, strContext, strSeq, strTaxType, strHelpIndex);
                         FORMInstance.ShowDialog();
                         // The refund meter is recalculated and values reloaded only when the
                         // scratch pad reports a change.

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     /// <summary>
     ///  This class file Retrives the State Tax Controls Data from the stored return data

@@ -1,10 +1,10 @@
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.DalteDex;
+    using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
     using EvdaRix;
     using System;
     using System.ComponentModel;
@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                         caption = parts[2];
                         lineText = parts[3];
                         formId = "1001";
-                        frmZentaNexScratchPad scratchPad = new frmZentaNexScratchPad("MD", tableName, fieldName, caption, lineText, formId);
+                        jalriFenStateScratchPad scratchPad = new jalriFenStateScratchPad("MD", tableName, fieldName, caption, lineText, formId);
                         scratchPad.ShowDialog();
                         if (scratchPad.gblnNeedToCallCalculation)
                         {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     partial class OLTSTMD500cr
     {

@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD500cr : UserControl
     {

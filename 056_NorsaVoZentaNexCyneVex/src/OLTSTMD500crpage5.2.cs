@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.CyneVex 
+namespace NorsaVo.ZentaNex.MD 
 {
 	public partial class OLTSTMD500crpage5 : System.Windows.Forms.UserControl 
 	{
@@ -227,9 +227,9 @@ namespace NorsaVo.ZentaNex.CyneVex
 						strLineNumber = strControlTag[2];
 						strPartNumber = strControlTag[3];
 						strType = "1001";
-						frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("MD",strFormName,strScreen,strLineNumber,strPartNumber,strType);
-						frmZentaNexScratchPad.ShowDialog();
-						if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+						jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("MD",strFormName,strScreen,strLineNumber,strPartNumber,strType);
+						jalriFenStateScratchPad.ShowDialog();
+						if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
 						{
 							CalculateRefundMeter();
 							LoadStoredValues();

@@ -5,7 +5,7 @@ using System;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD500crpage5 : System.Windows.Forms.UserControl
     {

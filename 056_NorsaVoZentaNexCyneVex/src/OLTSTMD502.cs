@@ -7,9 +7,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Data.SqlClient;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
-    public partial class OLTSTMD502 : System.Windows.Forms.UserControl
+    public partial class OLTSTMD502 : OLTSTMDInputScreen
     {
              
               private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using System.IO;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 	public class OLTSTMD502AE : System.Windows.Forms.UserControl
 	{
@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.CyneVex
 
 			// The menu items are looked up by key. A missing key throws here, except the scratch
 			// pad item, which is checked first.
-			CalraNiaContextMenu objContextMenu = new CalraNiaContextMenu();
+			JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip ctxmnuFormOptions = objContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip = ctxmnuFormOptions ; 
 			
@@ -747,7 +747,7 @@ namespace NorsaVo.ZentaNex.CyneVex
 
                     errList.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproSTMD.SetError(txtMd502AeAddRealZip, errList.Rows[errList.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMd502AeAddRealZip.Appearance.BackColor = BraneNo.BelmeTec;
+                    txtMd502AeAddRealZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else
@@ -782,7 +782,7 @@ namespace NorsaVo.ZentaNex.CyneVex
 
                     errList.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                     errproSTMD.SetError(cboMd502AeAddRealState, errList.Rows[errList.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboMd502AeAddRealState.Appearance.BackColor = BraneNo.BelmeTec;
+                    cboMd502AeAddRealState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -799,7 +799,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                     {
                         errList.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                         errproSTMD.SetError(txtMd502AeAddRealZip, errList.Rows[errList.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtMd502AeAddRealZip.Appearance.BackColor = BraneNo.BelmeTec;
+                        txtMd502AeAddRealZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -814,7 +814,7 @@ namespace NorsaVo.ZentaNex.CyneVex
 
                     errList.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproSTMD.SetError(txtMd502AeTradeBusZip, errList.Rows[errList.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMd502AeTradeBusZip.Appearance.BackColor = BraneNo.BelmeTec;
+                    txtMd502AeTradeBusZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else
@@ -845,7 +845,7 @@ namespace NorsaVo.ZentaNex.CyneVex
 
                     errList.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                     errproSTMD.SetError(cboMd502AeTradeBusState, errList.Rows[errList.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboMd502AeTradeBusState.Appearance.BackColor = BraneNo.BelmeTec;
+                    cboMd502AeTradeBusState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -862,7 +862,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                     {
                         errList.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                         errproSTMD.SetError(txtMd502AeTradeBusZip, errList.Rows[errList.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtMd502AeTradeBusZip.Appearance.BackColor = BraneNo.BelmeTec;
+                        txtMd502AeTradeBusZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

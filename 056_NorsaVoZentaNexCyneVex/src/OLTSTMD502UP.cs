@@ -7,10 +7,10 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using NorsaVo.TalviRel;
 #endregion
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     #region OLTSTMD502UP
     public partial class OLTSTMD502UP : UserControl
@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                         strColCls = "1001";
 
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objJALVOTIXScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("MD", strResScreenName, strRowName, strRowCls, strColName, strColCls);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objJALVOTIXScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("MD", strResScreenName, strRowName, strRowCls, strColName, strColCls);
                         objJALVOTIXScratchPad.ShowDialog();
                         // Recalculates and reloads only when the scratch pad reports a change, so
                         // the field shows the total the pad stored.

@@ -7,11 +7,11 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using Infragistics.Win.Misc;
 #endregion
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public class OLTSTMD502V : System.Windows.Forms.UserControl
     {
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                         strKeyNameValue = strTagValue[2];
                         strSubTbl = strTagValue[3];
                         string pdfAppendYear = "1001";
-                        TalviRel.frmZentaNexScratchPad scratchpad = new TalviRel.frmZentaNexScratchPad("MD", strTaxFormType, keyField, strKeyNameValue, strSubTbl, pdfAppendYear);
+                        TalviRel.jalriFenStateScratchPad scratchpad = new TalviRel.jalriFenStateScratchPad("MD", strTaxFormType, keyField, strKeyNameValue, strSubTbl, pdfAppendYear);
                         scratchpad.ShowDialog();
                         if (scratchpad.gblnNeedToCallCalculation)
                         {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 	/// <summary>
 	/// Class for the Amended JALVOTIX Return Data Entry screen for the State Maryland, STD.

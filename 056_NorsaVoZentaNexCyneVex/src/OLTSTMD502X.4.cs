@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD502X : System.Windows.Forms.UserControl
     {

@@ -8,7 +8,7 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 	public partial class OLTSTMD502X : System.Windows.Forms.UserControl
 	{
@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                         strFormName = sTag[3];
                         strPersonIndex = "1001";
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad JALVOTIXScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("MD", strCallFrom, strPhyFlag, strPhoneNo, strFormName, strPersonIndex);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad JALVOTIXScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("MD", strCallFrom, strPhyFlag, strPhoneNo, strFormName, strPersonIndex);
                         JALVOTIXScratchPad.ShowDialog();
                         // The stored values are recalculated and reloaded only when the scratch
                         // pad reports changes that need it.

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
   public partial class OLTSTMD502cr : System.Windows.Forms.UserControl
   {

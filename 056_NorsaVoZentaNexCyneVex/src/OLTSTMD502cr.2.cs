@@ -3,7 +3,7 @@ using System.Data;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.CyneVex {
+namespace NorsaVo.ZentaNex.MD {
     public partial class OLTSTMD502cr {
         /// <summary>
         /// Reads the filing status and the MD filing and part-year indicators, then enables or

@@ -1,6 +1,6 @@
 using System;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD502cr : System.Windows.Forms.UserControl
     {
@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                             strControlName = strOverride[2];
                             strTabName = strOverride[3];
                             strTypePad = "1001";
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frm = new NorsaVo.TalviRel.frmZentaNexScratchPad("MD", strFileName, strRegionName, strControlName, strTabName, strTypePad);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frm = new NorsaVo.TalviRel.jalriFenStateScratchPad("MD", strFileName, strRegionName, strControlName, strTabName, strTypePad);
                             frm.ShowDialog();
                             if (frm.gblnNeedToCallCalculation)
                             {
@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.CyneVex
         {
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             //DM-KEY-F9-ADD-ENTER-START
-            CyneVex.frmSTMDOtherstatecredit OtherstatecreditAdd = new CyneVex.frmSTMDOtherstatecredit("Add", "0", "");
+            MD.frmSTMDOtherstatecredit OtherstatecreditAdd = new MD.frmSTMDOtherstatecredit("Add", "0", "");
             OtherstatecreditAdd.ShowDialog();
             ReloadOtherstatecreditSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.CyneVex
             //DM-KEY-F9-ADD-ENTER-START
             if (dgvMDOtherstatecredit.SelectedRows.Count == 1)
             {
-                CyneVex.frmSTMDOtherstatecredit OtherstatecreditEdit = new CyneVex.frmSTMDOtherstatecredit("Edit",
+                MD.frmSTMDOtherstatecredit OtherstatecreditEdit = new MD.frmSTMDOtherstatecredit("Edit",
                     dgvMDOtherstatecredit.SelectedRows[0].Cells["StateID"].Value.ToString(),
                     dgvMDOtherstatecredit.SelectedRows[0].Cells["State"].Value.ToString());
                 OtherstatecreditEdit.ShowDialog();
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.CyneVex
             //DM-KEY-F9-ADD-ENTER-START
             if (dgvMDOtherstatecredit.SelectedRows.Count == 1)
             {
-                CyneVex.frmSTMDOtherstatecredit OtherstatecreditEdit = new CyneVex.frmSTMDOtherstatecredit("Edit",
+                MD.frmSTMDOtherstatecredit OtherstatecreditEdit = new MD.frmSTMDOtherstatecredit("Edit",
                     dgvMDOtherstatecredit.SelectedRows[0].Cells["StateID"].Value.ToString(),
                     dgvMDOtherstatecredit.SelectedRows[0].Cells["State"].Value.ToString());
                 OtherstatecreditEdit.ShowDialog();
@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.CyneVex
         {
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             //DM-KEY-F9-ADD-ENTER-START
-            CyneVex.frmSTMDLongteracredit Longterm = new CyneVex.frmSTMDLongteracredit("Add", "0");
+            MD.frmSTMDLongteracredit Longterm = new MD.frmSTMDLongteracredit("Add", "0");
             Longterm.ShowDialog();
             ReloadLongteamcreditSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.CyneVex
             //DM-KEY-F9-ADD-ENTER-START
             if (dgvMDLongcareins.SelectedRows.Count == 1)
             {
-                CyneVex.frmSTMDLongteracredit LongtermEdit = new CyneVex.frmSTMDLongteracredit("Edit",
+                MD.frmSTMDLongteracredit LongtermEdit = new MD.frmSTMDLongteracredit("Edit",
                             dgvMDLongcareins.SelectedRows[0].Cells["SSNID"].Value.ToString());
                 LongtermEdit.ShowDialog();
                 ReloadLongteamcreditSummary();
@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.CyneVex
             //DM-KEY-F9-ADD-ENTER-START
             if (dgvMDLongcareins.SelectedRows.Count == 1)
             {
-                CyneVex.frmSTMDLongteracredit LongtermEdit = new CyneVex.frmSTMDLongteracredit("Edit",
+                MD.frmSTMDLongteracredit LongtermEdit = new MD.frmSTMDLongteracredit("Edit",
                             dgvMDLongcareins.SelectedRows[0].Cells["SSNID"].Value.ToString());
                 LongtermEdit.ShowDialog();
                 ReloadLongteamcreditSummary();
@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                 strOViewName = strOverride[4];
 
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
-                CyneVex.frmSTMDOverride frm = new CyneVex.frmSTMDOverride(strFileName, strRegionName, strControlName, strTabName, strOViewName);
+                MD.frmSTMDOverride frm = new MD.frmSTMDOverride(strFileName, strRegionName, strControlName, strTabName, strOViewName);
                 frm.ShowDialog();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {

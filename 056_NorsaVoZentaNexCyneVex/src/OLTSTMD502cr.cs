@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 #endregion Using Directives
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 /// <summary>
    /// OLTSTMD502cr is used to define

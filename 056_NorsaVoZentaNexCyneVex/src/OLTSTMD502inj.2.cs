@@ -6,8 +6,8 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.DalteDex;
-namespace NorsaVo.ZentaNex.CyneVex
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD502inj : System.Windows.Forms.UserControl
     {

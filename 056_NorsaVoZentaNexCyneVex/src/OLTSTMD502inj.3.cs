@@ -3,12 +3,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 	/// <summary>
 	/// Summary description for OLTSTMD502inj.

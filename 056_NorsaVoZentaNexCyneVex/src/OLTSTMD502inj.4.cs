@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD502inj : UserControl
     {
@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                         strEComputedTax = strValue[2];
                         strCoreComputedTax = strValue[3];
                         strgetDTComputeEventName = "1001";
-                        frmZentaNexScratchPad frmscratchpad = new frmZentaNexScratchPad("MD", strServiceType, strEFileType, strEComputedTax, strCoreComputedTax, strgetDTComputeEventName);
+                        jalriFenStateScratchPad frmscratchpad = new jalriFenStateScratchPad("MD", strServiceType, strEFileType, strEComputedTax, strCoreComputedTax, strgetDTComputeEventName);
                         frmscratchpad.ShowDialog();
 
                         // Values are reloaded only when the pad reports that a recalculation is

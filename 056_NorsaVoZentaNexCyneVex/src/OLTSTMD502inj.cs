@@ -6,16 +6,16 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.CyneVex;
+using NorsaVo.ZentaNex.MD;
 
 /// <summary>
 /// Description: This form is used to enter 502inj data
 ///      MacroName: MDi80502mcr
 ///Called from Xmlform.xml
 /// </summary>
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD502inj : System.Windows.Forms.UserControl
     {

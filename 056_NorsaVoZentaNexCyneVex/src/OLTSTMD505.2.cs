@@ -3,12 +3,12 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD505 : UserControl
     {
@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                             strFieldName = strArr[2];
                             strReturnIndID = strArr[3];
                             strParentID = "1001";
-                            frmZentaNexScratchPad frmSTMDScratchPad = new frmZentaNexScratchPad("MD", strScreen, strTableName, strFieldName, strReturnIndID, strParentID);
+                            jalriFenStateScratchPad frmSTMDScratchPad = new jalriFenStateScratchPad("MD", strScreen, strTableName, strFieldName, strReturnIndID, strParentID);
                             frmSTMDScratchPad.ShowDialog();
                             if (frmSTMDScratchPad.gblnNeedToCallCalculation)
                             {

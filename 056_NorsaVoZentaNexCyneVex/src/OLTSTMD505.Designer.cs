@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     partial class OLTSTMD505
     {

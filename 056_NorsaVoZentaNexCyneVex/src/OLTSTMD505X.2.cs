@@ -3,10 +3,10 @@ using System.Windows.Forms;
 using System;
 using System.Drawing;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD505X : UserControl
     {

@@ -3,7 +3,7 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD505X : UserControl
     {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     using System;
     using System.Windows.Forms;
@@ -8,7 +8,7 @@ namespace NorsaVo.ZentaNex.CyneVex
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.DalteDex;
+    using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 
     public partial class OLTSTMD505X : UserControl
     {

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using NorsaVo.TalviRel; 
 
-namespace NorsaVo.ZentaNex.CyneVex 
+namespace NorsaVo.ZentaNex.MD 
 {
     public partial class OLTSTMD505X : System.Windows.Forms.UserControl
     {

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 public partial class OLTSTMD505X : System.Windows.Forms.UserControl
 {
@@ -373,7 +373,7 @@ private void fnScratchPadValue(object sender, System.EventArgs e)
                 strSubFormDesc = arrSP[2];
                 strSubFormSeq = arrSP[3];
                 strSubFormField = "1001"; //fix at 1001 for all the ScratchPad call.
-                NorsaVo.TalviRel.frmZentaNexScratchPad oltscratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("MD", strFilicite, strSubFormCode,
+                NorsaVo.TalviRel.jalriFenStateScratchPad oltscratch = new NorsaVo.TalviRel.jalriFenStateScratchPad("MD", strFilicite, strSubFormCode,
                                             strSubFormDesc, strSubFormSeq, strSubFormField);
                 oltscratch.ShowDialog();
                 // The panel is recalculated and reloaded only when the worksheet reports that its

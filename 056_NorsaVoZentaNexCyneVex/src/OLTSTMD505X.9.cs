@@ -3,10 +3,10 @@ using System;
 using System.Security.Policy;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD505X : UserControl
     {

@@ -4,10 +4,10 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
-namespace NorsaVo.ZentaNex.CyneVex {
+namespace NorsaVo.ZentaNex.MD {
 	public partial class OLTSTMD505X : UserControl{
 		/// <summary>
 		/// Three tables back this panel. They are separate fields, so a change to one does not

@@ -6,7 +6,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD510SCHK1 : UserControl
     {
@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                         strColumn = strTagVal[2];
                         strSeqNo = strTagVal[3];
                         strSubSeqNo = "1001";
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("MD", strAction, strTable, strColumn, strSeqNo, strSubSeqNo);
+                        jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("MD", strAction, strTable, strColumn, strSeqNo, strSubSeqNo);
                         objScratchPad.ShowDialog();
                         if (objScratchPad.gblnNeedToCallCalculation)
                         {

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD510SCHK1 : UserControl
     {

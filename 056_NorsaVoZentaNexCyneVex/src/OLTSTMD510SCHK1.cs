@@ -6,9 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMD510SCHK1 : UserControl
     {

@@ -1,6 +1,6 @@
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     partial class OLTSTMD588
     {

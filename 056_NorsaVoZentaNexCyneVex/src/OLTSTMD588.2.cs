@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     /// <summary>
     /// State Folder Class

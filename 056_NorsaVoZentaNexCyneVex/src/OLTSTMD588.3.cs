@@ -6,9 +6,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 	public partial class OLTSTMD588 : UserControl
 	{
@@ -584,8 +584,8 @@ namespace NorsaVo.ZentaNex.CyneVex
 			// Exactly one selected row is required so a single md_588ID is passed to the dialog.
 			if(dgv588Summary.SelectedRows.Count == 1)
 			{
-				NorsaVo.ZentaNex.CyneVex.frmOLTSTMD588Info frmEditMD588Info=
-					new NorsaVo.ZentaNex.CyneVex.frmOLTSTMD588Info("Edit",dgv588Summary.SelectedRows[0].Cells["md_588ID"].Value.ToString());
+				NorsaVo.ZentaNex.MD.frmOLTSTMD588Info frmEditMD588Info=
+					new NorsaVo.ZentaNex.MD.frmOLTSTMD588Info("Edit",dgv588Summary.SelectedRows[0].Cells["md_588ID"].Value.ToString());
 				frmEditMD588Info.ShowDialog();
 				// The grid is reloaded whether or not the dialog changed anything.
 				ReloadMD588Summary();

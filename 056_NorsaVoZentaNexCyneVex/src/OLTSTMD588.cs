@@ -4,14 +4,14 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 	public partial class OLTSTMD588 : UserControl
 	{
@@ -529,140 +529,6 @@ namespace NorsaVo.ZentaNex.CyneVex
 
 		private DataTable dtresDataInj;
 
-		private Label lblMainHead;
-
-		private Panel pnlDebitInd;
-
-		private Label label67;
-
-		private UltraOptionSet rdoDirectDebitInd;
-
-		private Panel pnlBankInd;
-
-		private Label label8;
-
-		private UltraOptionSet rdoBankInd;
-
-		private Panel pnlRefundInd;
-
-		private Label label2;
-
-		private UltraOptionSet rdoDirectRefundInd;
-
-		private Panel pnlSingleActInfo;
-
-		private UltraTextEditor txtMdNameAppBankIni;
-
-		private LinkLabel llblRemoveBandDet;
-
-		private LinkLabel llblOverrideBankDet;
-
-		private Label lblLName;
-
-		private UltraComboEditor cbowithyear;
-
-		private Label lblIni;
-
-		private Label lblElrevanOwe;
-
-		private Label lblFName;
-
-		private Label lblName;
-
-		private Label label39;
-
-		private Label label40;
-
-		private UltraTextEditor txtretypeaccnbr;
-
-		private UltraMaskedEdit txtretyperoutnbr;
-
-		private UltraMaskedEdit txtroutnbr;
-
-		private UltraComboEditor cbowithday;
-
-		private UltraComboEditor cbowithmonth;
-
-		private Label label41;
-
-		private UltraMaskedEdit txtwithdrawalamt;
-
-		private Label lblDis;
-
-		private Label label43;
-
-		private Label label44;
-
-		private Label label45;
-
-		private UltraTextEditor txtaccnbr;
-
-		private Label label46;
-
-		private Label label47;
-
-		private UltraOptionSet rdoAccType;
-
-		private Label label50;
-
-		private CheckBox chkMdFinalOutusInd;
-
-		private Label lblAccHead1;
-
-		private Label lblStateWarning;
-
-		private Panel pnlMDEWPay;
-
-		private Label label5;
-
-		private Panel pnl588Info;
-
-		private Label lblUnAlloc;
-
-		private Label label7;
-
-		private Label lblRefundElrevan;
-
-		private Label label1;
-
-		private Label lblAlloRefElrevan;
-
-		private Label label6;
-
-		private DataGridView dgv588Summary;
-
-		private DataGridViewTextBoxColumn md_588ID;
-
-		private DataGridViewTextBoxColumn AccType;
-
-		private DataGridViewTextBoxColumn routing_number;
-
-		private DataGridViewTextBoxColumn account_number;
-
-		private DataGridViewTextBoxColumn amount_acc;
-
-		private Label label14;
-
-		private GroupBox gbxAcctInfo;
-
-		private GroupBox gbxBankAmd;
-
-		private Label label3;
-
-		private Label label23;
-
-		private ErrorProvider errproSTMD;
-
-		private UltraToolTipManager ttmMD588;
-
-		private Panel pnlRefBankName;
-
-		private UltraTextEditor txtMdNameAppBanklname;
-
-		private UltraTextEditor txtMdNameAppBankfname;
-
-		private Label label4;
-
 		private bool mblnErrFlag = false;
 
 		private bool mblnIsBlockValidation = false;
@@ -695,6 +561,5 @@ namespace NorsaVo.ZentaNex.CyneVex
 
 		private string st_partyear_res_ind = "";
 
-		private IContainer components = null;
 	}
 }

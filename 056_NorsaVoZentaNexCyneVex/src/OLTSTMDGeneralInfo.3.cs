@@ -3,13 +3,13 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class OLTSTMDGeneralInfo : UserControl
     {
@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.CyneVex
             // allocation dialog can trigger the refund recalculation. It is reset again afterwards
             // so that no later tab change inherits it.
             BraneNo.gblnCanCallStateCalcInTabChange = false;
-            new frmZentaNexCommonPart("MD")
+            new jalriFenStateCommonPart("MD")
             {
                 Dock = DockStyle.Fill
             }.ShowDialog();

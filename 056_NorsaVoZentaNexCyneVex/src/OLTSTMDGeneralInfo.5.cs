@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 	public partial class OLTSTMDGeneralInfo : System.Windows.Forms.UserControl
 	{

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;

@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     /// <summary>
     /// Panel for the Maryland county, local taxing area and physical address. Saving is started
@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                 {
                     dtErrMsg.Rows.Add("Please select the county where you lived.", "C");
                     errproState.SetError(this.cboCounty, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.cboCounty.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboCounty.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                     {
                         dtErrMsg.Rows.Add(BraneNo.getErrorMessage("ComboSelectErr").ToString(), "C");
                         errproState.SetError(this.cboTaxingArea, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.cboTaxingArea.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.cboTaxingArea.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                 {
                     dtErrMsg.Rows.Add(BraneNo.getErrorMessage("AddrErr").ToString(), "C");
                     errproState.SetError(this.txtMdPhysicalStAddr1, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMdPhysicalStAddr1.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtMdPhysicalStAddr1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                     {
                         dtErrMsg.Rows.Add("Phyiscal Address Can not Contain PO BOX", "C");
                         errproState.SetError(this.txtMdPhysicalStAddr1, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMdPhysicalStAddr1.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMdPhysicalStAddr1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                     {
                         dtErrMsg.Rows.Add("Phyiscal Address Can not Contain PO BOX", "C");
                         errproState.SetError(this.txtMdPhysicalStAddr2, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMdPhysicalStAddr2.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMdPhysicalStAddr2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                 {
                     dtErrMsg.Rows.Add(BraneNo.getErrorMessage("CityErr").ToString(), "C");
                     errproState.SetError(this.txtMdPhysicalCity, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMdPhysicalCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtMdPhysicalCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -452,7 +452,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                     {
                         dtErrMsg.Rows.Add("Please enter a valid Zip ext code (4 digit number)", "C");
                         errproState.SetError(this.txtMdPhysicalZipCodeExt, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMdPhysicalZipCodeExt.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMdPhysicalZipCodeExt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
 
                     }
@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                 {
                     dtErrMsg.Rows.Add(BraneNo.getErrorMessage("ZipErr").ToString(), "C");
                     errproState.SetError(this.txtMdPhysicalZipCode, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMdPhysicalZipCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtMdPhysicalZipCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                 {
                     dtErrMsg.Rows.Add("Enter Valid Maryland Zip Code Only", "C");
                     errproState.SetError(this.txtMdPhysicalZipCode, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMdPhysicalZipCode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtMdPhysicalZipCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 

@@ -9,11 +9,11 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Text;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using NorsaVo.EvdaRix;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 	/// <summary>
 	/// Summary description for OLTSTMD.
@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.CyneVex
             cmdNext.Enabled = false;
             cmdLast.Enabled = false;
             
-            OLTFedContextMenu objFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ctxMenuStrip = objFedContextMenu.GenerateHeaderContextMenu();
             this.ContextMenuStrip = ctxMenuStrip;
 
@@ -976,7 +976,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                 // of the PDF.
                 BraneNo.gstrcolProductErrMsg.Clear();
 
-                DalteDexReturnSummary blnCreatePDFDoc = new DalteDexReturnSummary(dgvShowPDFSummary["showPdfKey", dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString(), strPrtntAsgnNum);
+                OLTSTMDPDFAuditReturnSummary blnCreatePDFDoc = new OLTSTMDPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString(), strPrtntAsgnNum);
                 if (BraneNo.gstrStateFormType == "STEXT")
                 {
                     colStateForms = blnCreatePDFDoc.getStExtFormNames();
@@ -1701,7 +1701,7 @@ namespace NorsaVo.ZentaNex.CyneVex
             blnCanAddNextCtrl = true;
             for (int j = 0; j < SplitNaviInput.Panel2.Controls.Count; j++)
             {
-                if (SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex.CyneVex") || SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms"))
+                if (SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex.MD") || SplitNaviInput.Panel2.Controls[j].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms"))
                 {
                     // The shared flag is true only while each panel is being disposed, so code
                     // that runs during that disposal can read it.
@@ -2235,7 +2235,7 @@ namespace NorsaVo.ZentaNex.CyneVex
         private void OLTVerifyAnalyzer_ContextMenu(object sender, EventArgs e)
         {
             // Substring(5, 2) of "OLTSTMD" is "MD". The analyzer checks every form for that state.
-            StringCollection rtnCol = BraneNo.OLTExamineAnalyzer(this.Name.Substring(5, 2), "ALL");
+            StringCollection rtnCol = BraneNo.JALVOTIXExamineAnalyzer(this.Name.Substring(5, 2), "ALL");
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     public partial class frmOLTSTMD588Info : Form
     {

@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
     /// <summary>
     /// Summary description for frmOLTSTMDMultiEntrySummary.

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 	/// <summary>
 	/// Summary description for frmOLTSTMDPensionInfo.

@@ -7,14 +7,14 @@ using System.ComponentModel;
 using System.Data;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 
 #endregion Using Directives
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
 	public partial class frmSTMDLongteracredit : Form
 	{
@@ -525,7 +525,7 @@ namespace NorsaVo.ZentaNex.CyneVex
                         TabName = strScrVal[2];
                         KeyColumn = strScrVal[3];
                         strKey = mstrRecordID.ToString();
-                        frmZentaNexScratchPad tempfrmScratchPad = new frmZentaNexScratchPad("MD", strParentTable, strParentCol, TabName, KeyColumn, strKey);
+                        jalriFenStateScratchPad tempfrmScratchPad = new jalriFenStateScratchPad("MD", strParentTable, strParentCol, TabName, KeyColumn, strKey);
                         tempfrmScratchPad.ShowDialog();
                         if (tempfrmScratchPad.gblnNeedToCallCalculation)
                         {

@@ -6,9 +6,9 @@ using System.IO;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalteDex
+namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 {
-    public partial class DalteDexReturnSummary
+    public partial class OLTSTMDPDFAuditReturnSummary
     {
         int mintStmtNumber = 0;
         public StringCollection mstrcolStForms = new StringCollection();
@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.DalteDex
         /// second argument is "#"-separated (or ":"-separated, or a single record ID) and may be
         /// empty.
         /// </summary>
-        public DalteDexReturnSummary(String strPdfKey, String strMultipleID)
+        public OLTSTMDPDFAuditReturnSummary(String strPdfKey, String strMultipleID)
         {
             // This flag stays true only while this constructor runs the renderers, and it is reset
             // to false after the dispatch.

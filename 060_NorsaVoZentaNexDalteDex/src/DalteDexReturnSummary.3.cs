@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalteDex
+namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 {
-    public partial class DalteDexReturnSummary
+    public partial class OLTSTMDPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the summary's fields from the stored return, one table at a time, and reads only
@@ -1029,10 +1029,10 @@ namespace NorsaVo.ZentaNex.DalteDex
                 // The line-12 values for each period are kept as numbers rounded to four decimal
                 // places, unlike the neighbouring lines, which are formatted amount strings. For
                 // example, 0.123456 becomes 0.1235. With no row they become 0 rather than empty.
-                md_500up_ln12_april = (JALVOTIXRound(BraneNo.FormatDouble(dtResData.Rows[0]["md_500up_ln12_april"].ToString()), 4));
-                md_500up_ln12_june = (JALVOTIXRound(BraneNo.FormatDouble(dtResData.Rows[0]["md_500up_ln12_june"].ToString()), 4));
-                md_500up_ln12_sept = (JALVOTIXRound(BraneNo.FormatDouble(dtResData.Rows[0]["md_500up_ln12_sept"].ToString()), 4));
-                md_500up_ln12_jan = (JALVOTIXRound(BraneNo.FormatDouble(dtResData.Rows[0]["md_500up_ln12_jan"].ToString()), 4));
+                md_500up_ln12_april = (BraneNo.JALVOTIXRound(BraneNo.FormatDouble(dtResData.Rows[0]["md_500up_ln12_april"].ToString()), 4));
+                md_500up_ln12_june = (BraneNo.JALVOTIXRound(BraneNo.FormatDouble(dtResData.Rows[0]["md_500up_ln12_june"].ToString()), 4));
+                md_500up_ln12_sept = (BraneNo.JALVOTIXRound(BraneNo.FormatDouble(dtResData.Rows[0]["md_500up_ln12_sept"].ToString()), 4));
+                md_500up_ln12_jan = (BraneNo.JALVOTIXRound(BraneNo.FormatDouble(dtResData.Rows[0]["md_500up_ln12_jan"].ToString()), 4));
                 md_500up_ln13_april = (BraneNo.FormatAmount(dtResData.Rows[0]["md_500up_ln13_april"].ToString())).ToString();
                 md_500up_ln13_june = (BraneNo.FormatAmount(dtResData.Rows[0]["md_500up_ln13_june"].ToString())).ToString();
                 md_500up_ln13_sept = (BraneNo.FormatAmount(dtResData.Rows[0]["md_500up_ln13_sept"].ToString())).ToString();

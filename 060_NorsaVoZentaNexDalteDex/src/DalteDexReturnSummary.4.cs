@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalteDex
+namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 {
     #region Using
     using System;
@@ -7,13 +7,11 @@ namespace NorsaVo.ZentaNex.DalteDex
     using NorsaVo.TalviRel;
     #endregion Using
 
-    public partial class DalteDexReturnSummary
+    public partial class OLTSTMDPDFAuditReturnSummary
     {
         #region Variables
 
 
-        string mstrOutPDFName;
-        DataTable dtResData;
 
         #endregion Variables
 

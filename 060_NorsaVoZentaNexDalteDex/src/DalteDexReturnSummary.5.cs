@@ -4,9 +4,9 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DalteDex
+namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 {
-  public partial class DalteDexReturnSummary
+  public partial class OLTSTMDPDFAuditReturnSummary
   {
     /// <summary>
     /// Fills the four-page nonresident return template and saves it under the primary taxpayer's
@@ -699,7 +699,7 @@ namespace NorsaVo.ZentaNex.DalteDex
       // The income factor appears twice: rounded to 3 decimals in the deduction area and to 8
       // decimals at the exemption line. Both are skipped when the factor is zero or empty.
       if (NorsaVo.TalviRel.BraneNo.FormatDouble(this.md_inc_factor) > 0.0)
-        this.mobjPDF.show_xy(this.JALVOTIXRound(NorsaVo.TalviRel.BraneNo.FormatDouble(this.md_inc_factor), 3).ToString(), 297.0, 182.5);
+        this.mobjPDF.show_xy(BraneNo.JALVOTIXRound(NorsaVo.TalviRel.BraneNo.FormatDouble(this.md_inc_factor), 3).ToString(), 297.0, 182.5);
       if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.md_elrevan_deduction) > 0.0)
         this.mobjPDF.show_boxed(this.md_elrevan_deduction, 479.0, 179.0, 75.0, 12.0, "right", "");
       if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.md_net_income) > 0.0)
@@ -707,7 +707,7 @@ namespace NorsaVo.ZentaNex.DalteDex
       if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.md_elrevan_exemption) > 0.0)
         this.mobjPDF.show_boxed(this.md_elrevan_exemption, 479.0, 157.0, 75.0, 12.0, "right", "");
       if (NorsaVo.TalviRel.BraneNo.FormatDouble(this.md_inc_factor) > 0.0)
-        this.mobjPDF.show_xy(this.JALVOTIXRound(NorsaVo.TalviRel.BraneNo.FormatDouble(this.md_inc_factor), 8).ToString(), 489.0, 146.0);
+        this.mobjPDF.show_xy(BraneNo.JALVOTIXRound(NorsaVo.TalviRel.BraneNo.FormatDouble(this.md_inc_factor), 8).ToString(), 489.0, 146.0);
       if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.md_exmp_allowance) > 0.0)
         this.mobjPDF.show_boxed(this.md_exmp_allowance, 479.0, 131.0, 75.0, 12.0, "right", "");
       if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.md_taxable_netincome) > 0.0)

@@ -7,9 +7,9 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DalteDex
+namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 {
-    public partial class DalteDexReturnSummary
+    public partial class OLTSTMDPDFAuditReturnSummary
     {
         public void ShowmdWithnerr()
         {

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.DalteDex
+namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 {
-    public partial class DalteDexReturnSummary
+    public partial class OLTSTMDPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the eight-page 500CR template for the primary filer and saves it. Figures come

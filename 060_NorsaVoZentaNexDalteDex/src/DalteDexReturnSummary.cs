@@ -2,12 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using pdflib_dotnet;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalteDex
+namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 {
-    public partial class DalteDexReturnSummary
+    public partial class OLTSTMDPDFAuditReturnSummary
     {
         private DataTable dtErrCols = null;
         private String mstrOriPDFName = "";

@@ -4,9 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalteDex
+namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 {
-    public class OLTSTMDAuditCalculations
+    public partial class OLTSTMDAuditCalculations
     {
         #region "Earned income"
 
@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.DalteDex
         /// statutory-employee gross income, and remaining wages. The result is both returned and
         /// written to CurrentYearEarnedIinc.
         /// </summary>
-        static private double OLTCalWkshBEarnedIncPart1(double dblTotEarnInc, double dblP517MinstWagesEIC1040, ref double CurrentYearEarnedIinc, int intNeedToUpdate)
+        static private double JALVOTIXCalWkshBEarnedIncPart1(double dblTotEarnInc, double dblP517MinstWagesEIC1040, ref double CurrentYearEarnedIinc, int intNeedToUpdate)
         {
             double CurrentYrNetSeInc = 0;
             double CurrentYrStatEmpInc = 0;
@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.DalteDex
             CurrentYrNumTotNetSchSEInc = CurrentYrNetSchFInc + CurrentYrTotNetSchSEInc;
             CurrentYrTotSchSEDedInc = CurrentYrSchSE_ded_one_half_se_tax;
             CurrentYrNetSeInc = CurrentYrNumTotNetSchSEInc - CurrentYrTotSchSEDedInc;
-            CurrentYrNetSeInc = BraneNo.OLTRound(CurrentYrNetSeInc);
+            CurrentYrNetSeInc = BraneNo.JALVOTIXRound(CurrentYrNetSeInc);
 
             //Schedule C Profit loss
             double LocalNetSchFInc = 0;
@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.DalteDex
             // The non-SE earnings are rounded as one sum before being added to the rounded SE
             // figure.
             PriorYrTotNetSchFCInc = CurrentYrNetK1LncInc + CurrentYrTotNetSchFCInc;
-            PriorYrTotNetSchFCInc = BraneNo.OLTRound(PriorYrTotNetSchFCInc);
+            PriorYrTotNetSchFCInc = BraneNo.JALVOTIXRound(PriorYrTotNetSchFCInc);
 
             //Gross Income
             dttempData = XMLFormConnect.XMLQuery("select schC_gross_income,statutory_emp_inc,schC_statutory_emp_ind,schC_ventur_rent_real_ind from scheduleC");

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalteDex
+namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 {
   public partial class OLTSTMDAuditCalculations
   {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 // Reference the TalviRel namespace in NorsaVo project
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
 {
 	/// <summary>
 	/// Base Form for MD  Supported Print Forms.
@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.CyneVex
 	/// </summary>
 	/// 
 
-	class OLTSTMDFiledFormsList
+	public class OLTSTMDFiledFormsList
 	{
 		private DataTable dTablePdf;
 		private DataTable dtResData;

@@ -1,15 +1,15 @@
 using System;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.DalteDex;
+using NorsaVo.ZentaNex.OLTSTMDPDFAudit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 
 #region Namespace
-namespace NorsaVo.ZentaNex.CyneVex
+namespace NorsaVo.ZentaNex.MD
 {
-    public partial class MELVIVEX500crpage5 : UserControl
+    public partial class OLTSTMD500crpage5 : UserControl
     {
         #region Controls
         private System.Data.DataTable dtResData;
@@ -192,7 +192,6 @@ namespace NorsaVo.ZentaNex.CyneVex
         //Tool Tip Messages
         UltraToolTipInfo objToolTipMsg = new UltraToolTipInfo();
 
-        private System.ComponentModel.IContainer components = null;
         #endregion Declaration Section
 
         #region Component Initialisation
@@ -201,7 +200,7 @@ namespace NorsaVo.ZentaNex.CyneVex
         /// the filing settings and stored values, then wires the field events, tooltips and audit
         /// tags. Steps that read controls or filled lists must follow InitializeComponent.
         /// </summary>
-        public MELVIVEX500crpage5()
+        public OLTSTMD500crpage5()
         {
             // ApplyTheme must run after InitializeComponent, because the theme can only be applied
             // to controls that already exist.
@@ -212,8 +211,8 @@ namespace NorsaVo.ZentaNex.CyneVex
             // code running from here on sees this page as the current control.
             BraneNo.gstrControlName = this.Name;
 
-            // Creating an object of CalraNiaContextMenu
-            CalraNiaContextMenu objTelvoTia = new CalraNiaContextMenu();
+            // Creating an object of JALVOTIXFedContextMenu
+            JALVOTIXFedContextMenu objTelvoTia = new JALVOTIXFedContextMenu();
 
             // Generating the Context menu for the UserControl Without Spriting
             ContextMenuStrip ctxMenu = objTelvoTia.GenerateContextMenu();
@@ -222,13 +221,13 @@ namespace NorsaVo.ZentaNex.CyneVex
             // ToolStripItemCollection's string indexer returns null when the key is absent. The
             // menu items indexed directly here must therefore exist in the generated menu, or
             // attaching Click throws.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.ZendaRex_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.ValsaNix_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.SolviVo_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXHelp_ContextMenu);
             // The scratch pad item is only wired when the generated menu contains it. Without this
             // check a missing item would throw during construction.
-            if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem")) this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.WelreRen_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.DrameRio_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem")) this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
 
             // Adding a button to the form
             Infragistics.Win.Misc.UltraButton btnControl = objTelvoTia.GenerateSaveButton();
@@ -362,7 +361,7 @@ namespace NorsaVo.ZentaNex.CyneVex
             txtMd500CrBBEndowCdt.Leave += new System.EventHandler(AfterMaskedTextBoxLeaveVerify);
             txtMd500CrBBEndowCdt.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
             // Cleanup for the page is tied to the Disposed event, not to an override.
-            this.Disposed += new System.EventHandler(MELVIVEX500crpage5_Disposed);
+            this.Disposed += new System.EventHandler(OLTSTMD500crpage5_Disposed);
 
             // For ScratchPad - Double Click Event
             txtMd500CrSCellEtha.DoubleClick += new System.EventHandler(fnScratchPadValue);

@@ -1,0 +1,177 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.CalsaRen;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The Maryland return (part 056, its main control NorsaVo.ZentaNex.MD.OLTSTMD and screens,
+    /// with the calculation, forms list and PDFs of part 060) reached as the program reaches it:
+    /// File My Return of the federal return loads NorsaVo.ZentaNex.MD.dll and opens OLTSTMD on the
+    /// state's tab, whose tree opens the Maryland screens.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class CyneVexTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        // A single Maryland resident of Montgomery County with 60,000 of wages and 2,800 of
+        // Maryland tax withheld.
+        internal const string MarylandReturn =
+            "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>60000</tot_adj_gross_inc></ind_agincome>"
+            + "<ind_income><ind_incomeID>1001</ind_incomeID><wages_salaries_tips>60000</wages_salaries_tips></ind_income>"
+            + "<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>MD</state_abbr><who>P</who><st_withheld>2800</st_withheld></state_withheld>"
+            + "<md_502><md_502ID>1001</md_502ID><md_county_ne>MONTGOMERY</md_county_ne></md_502>";
+
+        public CyneVexTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "md-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries", "Temp" })
+            {
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            }
+            // The program loads the federal and the Maryland libraries by name from its library folder.
+            foreach (string strLibrary in new[] { "NorsaVo.EvlaVia", "NorsaVo.ZentaNex.MD", "NorsaVo.ZentaNex.OLTSTMDPDFAudit", "NorsaVo.LorveRio" })
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strLibrary + ".dll"), Path.Combine(mstrFolder, "JALVOTIXClassLibraries", strLibrary + ".dll"));
+            }
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gstrTempFolderPath = Path.Combine(mstrFolder, "Temp");
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gblnIsReturnClosing = false;
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+            {
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+            }
+            frmHost.Size = new System.Drawing.Size(1400, 950);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        // A Maryland client return listed in the user's file, single, with the federal figures given.
+        private void AddClientReturn(string strExtraXml)
+        {
+            XMLConnect.gstrFileName = "PRODEMO";
+            XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROMD' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROMD" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>MARY</first_name><last_name>LAND</last_name><ssn>400113333</ssn></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><address1>5 KEY ST</address1><city>ROCKVILLE</city><state>MD</state><zip>20850</zip></ind_label>"
+                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>MD</state><state_filing_ind>0</state_filing_ind></ind_label_state>"
+                + strExtraXml + "</CustomerData>"));
+        }
+
+        // The return opened from the client list, then File This Return on MD's row of File My
+        // Return's state grid.
+        private Control OpenMDReturn()
+        {
+            CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            tabReturn.Tabs["FileMyReturn"].Visible = true;
+            tabReturn.Tabs["FileMyReturn"].Selected = true;
+            Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
+            DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
+            DataGridViewRow drMD = dgvStates.Rows.Cast<DataGridViewRow>().First(drRow => (string)drRow.Cells[3].Value == "MDFILERETURN");
+            dgvStates.CurrentCell = drMD.Cells[2];
+            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drMD.Index) });
+            return tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0];
+        }
+
+        private static Control ShownScreen(Control objMD)
+        {
+            return Find<SplitContainer>(objMD, "SplitNaviInput").Panel2.Controls[0];
+        }
+
+        // A click on the tree node of the state's menu.
+        private static Control OpenFromTree(Control objMD, string strNode)
+        {
+            TreeView tvwForms = Find<TreeView>(objMD, "tvwAllForms");
+            TreeNode tnForm = tvwForms.Nodes[strNode];
+            objMD.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objMD, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
+            return ShownScreen(objMD);
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            XMLFormConnect.LoadFileContentToMemory();
+            DataTable dtResult = XMLConnect.XMLQuery(strQuery);
+            return dtResult.Rows.Count > 0 ? dtResult.Rows[0][strColumn].ToString() : "";
+        }
+
+        [Fact]
+        public void FileMyReturnOpensTheMDReturnWithItsMenuAtGeneralInformation()
+        {
+            AddClientReturn(MarylandReturn);
+            Control objMD = OpenMDReturn();
+
+            Assert.Equal("NorsaVo.ZentaNex.MD.OLTSTMD", objMD.GetType().FullName);
+            Assert.Equal("OLTSTMDGeneralInfo", ShownScreen(objMD).Name);
+            Assert.Equal(24, Find<TreeView>(objMD, "tvwAllForms").Nodes.Count);
+        }
+
+        [Fact]
+        public void EachMenuItemOpensItsScreen()
+        {
+            AddClientReturn(MarylandReturn);
+            Control objMD = OpenMDReturn();
+            foreach (TreeNode tnForm in Find<TreeView>(objMD, "tvwAllForms").Nodes.Cast<TreeNode>().ToList())
+            {
+                Control ctlScreen = OpenFromTree(objMD, tnForm.Name);
+                Assert.StartsWith("OLTSTMD", ctlScreen.Name);
+            }
+        }
+    }
+}
