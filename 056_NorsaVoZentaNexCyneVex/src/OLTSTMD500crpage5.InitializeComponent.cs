@@ -378,6 +378,8 @@ namespace NorsaVo.ZentaNex.MD
             OLTSTMDPlainLayout.EditorButton(this.txtMd500CrRCdtrecap, "SCRATCH", "MD 500CR#500cr r ln21#md_500cr_summ#md_500cr_r_ln21#1001");
             OLTSTMDPlainLayout.EditorButton(this.txtMd500CrSExcdt, "SCRATCH", "MD 500CR#500cr s ln6#md_500cr_summ#md_500cr_s_ln6#1001");
             this.rdoMD500CRPind.ValueChanged += this.rdoMD500CRPind_ValueChanged;
+            // The answer as the screen starts, before a stored one replaces it.
+            this.rdoMD500CRPind.CheckedIndex = 0;
             int intTop = 24;
             OLTSTMDPlainLayout.Row(this.gbxInputs, "500cr p1 pricdt", this.txtMd500CrP1PricdtBef, ref intTop);
             OLTSTMDPlainLayout.Row(this.gbxInputs, "500cr p2 pricdt", this.txtMd500CrP2Pricdt, ref intTop);

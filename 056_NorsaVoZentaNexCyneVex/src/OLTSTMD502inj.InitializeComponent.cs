@@ -193,6 +193,8 @@ namespace NorsaVo.ZentaNex.MD
             OLTSTMDPlainLayout.EditorButton(this.txtInjspOthercdt, "SCRATCH", "MD 502INJ#Injsp other cdt#md_502inj#injsp_other_cdt#1001");
             OLTSTMDPlainLayout.EditorButton(this.txtInjspResTaxPaidVALTAVO, "SCRATCH", "MD 502INJ#Insp res tax paid valtavo#md_502inj#insp_res_tax_paid_valtavo#1001");
             this.chkMDSpChangeFrAddInd.CheckedChanged += this.chkMDSpChangeFrAddInd_CheckedChanged;
+            // The answer as the screen starts, before a stored one replaces it.
+            this.rdoStMdSpAddChangeInd.CheckedIndex = 1;
             int intTop = 24;
             OLTSTMDPlainLayout.Row(this.gbxInputs, "Injsp who", this.rdoStMdPayerWho, ref intTop);
             OLTSTMDPlainLayout.Row(this.gbxInputs, "St md Sp Add change ind", this.rdoStMdSpAddChangeInd, ref intTop);

@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.MD
             this.label75.Name = "label75";
             this.chkMdCarryFwdInd.Name = "chkMdCarryFwdInd";
             this.chkMdCarryBackInd.Name = "chkMdCarryBackInd";
-            OLTSTMDPlainLayout.Options(this.rdoMdFilingStatusOld, "1", "Yes", "0", "No");
+            OLTSTMDPlainLayout.Options(this.rdoMdFilingStatusOld, "single", "Single", "joint", "Married filing jointly", "separate", "Married filing separately", "hoh", "Head of household", "widow", "Qualifying surviving spouse");
             OLTSTMDPlainLayout.Amount(this.txtMdRefundPrior);
             OLTSTMDPlainLayout.Amount(this.txtMdTaxpaidPrior);
             OLTSTMDPlainLayout.Amount(this.txtMdStandardDecOld);
@@ -604,6 +604,12 @@ namespace NorsaVo.ZentaNex.MD
             this.rdoMdAmdDorAuditInd.ValueChanged += this.rdoMdAmdDorAuditInd_ValueChanged;
             this.chkMdCarryBackInd.CheckedChanged += this.chkMdCarryBackInd_CheckedChanged;
             this.chkMdCarryFwdInd.CheckedChanged += this.chkMdCarryFwdInd_CheckedChanged;
+            // The answers as the screen starts: the original figures are used, the questions answered No.
+            this.rdoMdOriChkInd.CheckedIndex = 0;
+            this.rdoMdOriChkItemInd.CheckedIndex = 0;
+            this.rdoMdFilingStatusOld.CheckedIndex = 0;
+            foreach (Infragistics.Win.UltraWinEditors.UltraOptionSet rdoQuestion in new[] { this.rdoMDAddrDiffInd, this.rdoMdAmdAutDisInd, this.rdoMdAmdDorAuditInd, this.rdoMdAmdFedFiledInd, this.rdoMdAmdFiledClaimInd })
+                rdoQuestion.CheckedIndex = 1;
             int intTop = 24;
             OLTSTMDPlainLayout.Row(this.gbxInputs, "Filing status old", this.rdoMdFilingStatusOld, ref intTop);
             OLTSTMDPlainLayout.Row(this.gbxInputs, "Refund prior", this.txtMdRefundPrior, ref intTop);

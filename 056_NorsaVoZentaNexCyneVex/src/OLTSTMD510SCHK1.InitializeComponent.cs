@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.MD
             OLTSTMDPlainLayout.Amount(this.txtMdSchK1NonResTax);
             OLTSTMDPlainLayout.Digits(this.txtMdSchK1MemNbr, 17);
             OLTSTMDPlainLayout.Amount(this.txtMdSchK1DisPerc);
-            OLTSTMDPlainLayout.Options(this.rdoStMdSchK1Who, "P", "P", "S", "S");
+            OLTSTMDPlainLayout.Options(this.rdoStMdSchK1Who, "P", "Taxpayer", "S", "Spouse");
             OLTSTMDPlainLayout.Amount(this.txtMdSchK1OneEliStupCst);
             OLTSTMDPlainLayout.Amount(this.txtMdSchK1OneCumProCst);
             OLTSTMDPlainLayout.Amount(this.txtMdSchK1OneNonPrjInc);

@@ -4,8 +4,7 @@ namespace NorsaVo.ZentaNex.MD
     {
         /// <summary>
         /// The screen's controls; the commit holds no designer part that creates them, so they
-        /// stand in their plainest layout (OLTSTMDPlainLayout), captioned by the return columns
-        /// they are saved to.
+        /// stand in their plainest layout (OLTSTMDPlainLayout), one a row under its caption.
         /// </summary>
         private void InitializeComponent()
         {
@@ -288,7 +287,7 @@ namespace NorsaVo.ZentaNex.MD
             OLTSTMDPlainLayout.Options(this.rdoMdFilePrioryrInd, "1", "Yes", "0", "No");
             OLTSTMDPlainLayout.Options(this.rdoMdResWithinMdInd, "1", "Yes", "0", "No");
             OLTSTMDPlainLayout.Options(this.rdoMdNonmdMilitaryInd, "1", "Yes", "0", "No");
-            OLTSTMDPlainLayout.Options(this.rdoResidentType, "Y", "Yes", "N", "No");
+            OLTSTMDPlainLayout.Options(this.rdoResidentType, "F", "Full-year", "P", "Part-year", "N", "Nonresident");
             OLTSTMDPlainLayout.Digits(this.txtMdPhysicalZipCode, 5);
             OLTSTMDPlainLayout.Options(this.rdoMDHaspin, "1", "Yes", "0", "No");
             OLTSTMDPlainLayout.Amount(this.txtMdCivilianSpouseInc);
@@ -305,59 +304,77 @@ namespace NorsaVo.ZentaNex.MD
             OLTSTMDPlainLayout.EditorButton(this.txtMdCivilianSpouseInc, "SCRATCH", "MD GI#Civilian spouse inc#md_502#md_civilian_spouse_inc#1001");
             this.dgvMDHealthCareCov.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.HealthName, this.HealthSSN, this.HealthToDep, this.HealthID });
             this.dgvMDPenSummary.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.PayerName, this.PenElrevan, this.md_pension_infoID });
+            this.cboMdCounty.SelectionChanged += this.CountyChange;
+            this.cboMdLegalRes.SelectionChanged += this.PACounty;
             this.llblMDVoterReg.LinkClicked += this.llblMDVoterReg_LinkClicked;
             this.llblMDOrganDonReg.LinkClicked += this.llblMDOrganDonReg_LinkClicked;
             int intTop = 24;
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "St stay toyear", this.cboToYear, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "St stay todate", this.cboToDay, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "St stay tomonth", this.cboToMonth, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "St stay fromyear", this.cboFromYear, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "St stay fromdate", this.cboFromDay, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "St stay frommonth", this.cboFromMonth, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Allocate", this.llblAllocate, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "County ne", this.cboMdCounty, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Nonmd military elrevan", this.txtMdNonmdMilitaryElrevan, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "State name", this.cboMdLegalRes, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Res fullyear ind", this.rdoMdResFullyearInd, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Military ind", this.rdoMdMilitaryInd, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "File prioryr ind", this.rdoMdFilePrioryrInd, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Res within md ind", this.rdoMdResWithinMdInd, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Nonmd military ind", this.rdoMdNonmdMilitaryInd, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Taxarea ne", this.cboMdTaxareaNe, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "CmdMDPenEdit", this.rdoResidentType, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Pa county", this.cboMdPACounty, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Physical st addr1", this.txtMdPhysicalStAddr1, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Physical city", this.txtMdPhysicalCity, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Physical zip code", this.txtMdPhysicalZipCode, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Physical st addr2", this.txtMdPhysicalStAddr2, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Health ben exch ind", this.chkMdHealthBenExchInd, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "MDPaid Prep Elec Ind", this.chkMDPaidPrepElecInd, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "MDForce Std Ded Ind", this.chkMDForceStdDedInd, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "MDWithheld Err", this.chkMDWithheldErr, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Md Author Prep", this.chkMdAuthorPrep, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Md1099 GFile Elec", this.chkMd1099GFileElec, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Haspin", this.rdoMDHaspin, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Md588", this.llblmd588, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Special code3", this.cboMdSpecialCode3, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Special code2", this.cboMdSpecialCode2, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Special code1", this.cboMdSpecialCode1, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Civilian spouse inc", this.txtMdCivilianSpouseInc, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "File prioryr", this.rdoMdFilePrioryr, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Res within md tyear", this.cboMdResWithinMdTyear, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Res within md tdate", this.cboMdResWithinMdTdate, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Res within md tmonth", this.cboMdResWithinMdTmonth, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Res within md fyear", this.cboMdResWithinMdFyear, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Res within md fdate", this.cboMdResWithinMdFdate, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Res within md fmonth", this.cboMdResWithinMdFmonth, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "MDVoter Reg", this.llblMDVoterReg, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "MDHealth Care Cov", this.dgvMDHealthCareCov, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Email not req ind", this.chkMdEmailNotReqInd, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "MDPen Summary", this.dgvMDPenSummary, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Pen Bene", this.lblPenBene, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Physical zip code ext", this.txtMdPhysicalZipCodeExt, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "Pol subdivision", this.txtMDPolSubdivision, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "MDPension Info", this.lblMDPensionInfo, ref intTop);
-            OLTSTMDPlainLayout.Row(this.gbxInputs, "MDOrgan Don Reg", this.llblMDOrganDonReg, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Residency status", this.rdoResidentType, ref intTop);
+            OLTSTMDPlainLayout.Box(this.gbxInputs, this.gbxPartYearInfo, ref intTop,
+                "Date of residency from: month", this.cboFromMonth,
+                "Date of residency from: day", this.cboFromDay,
+                "Date of residency from: year", this.cboFromYear,
+                "Date of residency to: month", this.cboToMonth,
+                "Date of residency to: day", this.cboToDay,
+                "Date of residency to: year", this.cboToYear);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Allocate the income and adjustments of the part of the year", this.llblAllocate, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "County of residence on December 31", this.cboMdCounty, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Taxing area (city or town)", this.cboMdTaxareaNe, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Pennsylvania county (nonresident of Pennsylvania)", this.cboMdPACounty, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Physical address: street", this.txtMdPhysicalStAddr1, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Physical address: apartment or suite", this.txtMdPhysicalStAddr2, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Physical address: city", this.txtMdPhysicalCity, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Physical address: ZIP code", this.txtMdPhysicalZipCode, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Physical address: ZIP code extension", this.txtMdPhysicalZipCodeExt, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Political subdivision", this.txtMDPolSubdivision, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "State of legal residence", this.cboMdLegalRes, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Resident of Maryland for the whole year?", this.rdoMdResFullyearInd, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Did you file a Maryland return for the prior year?", this.rdoMdFilePrioryrInd, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Prior year return filed as a resident?", this.rdoMdFilePrioryr, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Are you or your spouse in the military?", this.rdoMdMilitaryInd, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Military income earned outside Maryland?", this.rdoMdNonmdMilitaryInd, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Military income earned outside Maryland", this.txtMdNonmdMilitaryElrevan, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Did you live in Maryland during the year?", this.rdoMdResWithinMdInd, ref intTop);
+            OLTSTMDPlainLayout.Box(this.gbxInputs, this.gbxnonresidentdate, ref intTop,
+                "Lived in Maryland from: month", this.cboMdResWithinMdFmonth,
+                "Lived in Maryland from: day", this.cboMdResWithinMdFdate,
+                "Lived in Maryland from: year", this.cboMdResWithinMdFyear,
+                "Lived in Maryland to: month", this.cboMdResWithinMdTmonth,
+                "Lived in Maryland to: day", this.cboMdResWithinMdTdate,
+                "Lived in Maryland to: year", this.cboMdResWithinMdTyear);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Income of a civilian spouse of a service member", this.txtMdCivilianSpouseInc, ref intTop);
+            OLTSTMDPlainLayout.Box(this.gbxInputs, this.gbxcode, ref intTop,
+                "Special code 1", this.cboMdSpecialCode1,
+                "Special code 2", this.cboMdSpecialCode2,
+                "Special code 3", this.cboMdSpecialCode3);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Has a PIN for electronic filing?", this.rdoMDHaspin, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Receive the 1099-G electronically", this.chkMd1099GFileElec, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Authorize the paid preparer to discuss the return", this.chkMdAuthorPrep, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Paid preparer elects to file on paper", this.chkMDPaidPrepElecInd, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Pension exclusion payers", this.lblPenBene, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Pension exclusion", this.dgvMDPenSummary, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Pension exclusion information", this.lblMDPensionInfo, ref intTop);
+            OLTSTMDPlainLayout.Row(this.gbxInputs, "Form 588: direct deposit into more than one account", this.llblmd588, ref intTop);
+            OLTSTMDPlainLayout.Box(this.gbxInputs, this.gbxMDVoter, ref intTop,
+                "Voter registration", this.llblMDVoterReg,
+                "Organ and tissue donor registration", this.llblMDOrganDonReg);
+            OLTSTMDPlainLayout.Box(this.gbxInputs, this.gbxWithheldError, ref intTop,
+                "The Maryland tax withheld was withheld in error", this.chkMDWithheldErr);
+            OLTSTMDPlainLayout.Box(this.gbxInputs, this.pnlMDForceStdDedInd, ref intTop,
+                "Use the standard deduction (itemized on the federal return)", this.chkMDForceStdDedInd);
+            OLTSTMDPlainLayout.Box(this.gbxInputs, this.gbxMDHealthCareCov, ref intTop,
+                "Maryland Health Care Coverage: share information with the Health Benefit Exchange", this.chkMdHealthBenExchInd,
+                "Do not send email about the Health Benefit Exchange", this.chkMdEmailNotReqInd,
+                "Health care coverage of the household", this.dgvMDHealthCareCov);
+            // As the screen starts: the residency choice opens the boxes that go with it.
+            this.gbxPartYearInfo.Enabled = false;
+            this.gbxnonresidentdate.Enabled = false;
+            this.cboMdCounty.Enabled = false;
+            this.cboMdTaxareaNe.Enabled = false;
+            this.cboMdLegalRes.Enabled = false;
+            this.cboMdPACounty.Enabled = false;
+            this.rdoMdNonmdMilitaryInd.Enabled = false;
+            this.llblAllocate.Visible = false;
             OLTSTMDPlainLayout.Main(this, this.gbxInputs, "Maryland State General Information", intTop);
             this.Name = "OLTSTMDGeneralInfo";
         }

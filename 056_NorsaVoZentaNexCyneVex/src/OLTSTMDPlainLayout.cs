@@ -52,6 +52,21 @@ namespace NorsaVo.ZentaNex.MD
         }
 
         /// <summary>
+        /// A box of rows (a group the screen enables, hides or moves with its rows): the rows,
+        /// caption and control in turn, are laid out in it, and it takes a row of their height.
+        /// </summary>
+        internal static void Box(Control ctlParent, Control ctlBox, ref int intTop, params object[] objRows)
+        {
+            int intInnerTop = 14;
+            for (int i = 0; i + 1 < objRows.Length; i += 2)
+                Row(ctlBox, (string)objRows[i], (Control)objRows[i + 1], ref intInnerTop);
+            ctlBox.Location = new Point(4, intTop);
+            ctlBox.Size = new Size(intCaptionWidth + 250, intInnerTop + 2);
+            ctlParent.Controls.Add(ctlBox);
+            intTop += ctlBox.Height + 4;
+        }
+
+        /// <summary>
         /// The screen's input box, holding its rows with room at the bottom for the Save button
         /// that the screen places there, and the screen's caption.
         /// </summary>

@@ -130,6 +130,8 @@ namespace NorsaVo.Tests
             return tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0];
         }
 
+        public Control OpenForScratch() { AddClientReturn(MarylandReturn); return OpenMDReturn(); }
+
         private static Control ShownScreen(Control objMD)
         {
             return Find<SplitContainer>(objMD, "SplitNaviInput").Panel2.Controls[0];
@@ -149,6 +151,27 @@ namespace NorsaVo.Tests
             XMLFormConnect.LoadFileContentToMemory();
             DataTable dtResult = XMLConnect.XMLQuery(strQuery);
             return dtResult.Rows.Count > 0 ? dtResult.Rows[0][strColumn].ToString() : "";
+        }
+
+        // Save on the screen; the error list that its full check shows is closed, and what it
+        // listed given back ("" when the screen saved without one).
+        private static string Save(Control ctlScreen)
+        {
+            string strErrors = "";
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                valvaNix frmErrors = Application.OpenForms.OfType<valvaNix>().FirstOrDefault(frm => frm.Visible);
+                if (frmErrors != null)
+                {
+                    strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                    frmErrors.Close();
+                }
+            };
+            tmrDialog.Start();
+            Find<UltraButton>(ctlScreen, "cmdSave").PerformClick();
+            tmrDialog.Stop();
+            return strErrors;
         }
 
         [Fact]
@@ -172,6 +195,36 @@ namespace NorsaVo.Tests
                 Control ctlScreen = OpenFromTree(objMD, tnForm.Name);
                 Assert.StartsWith("OLTSTMD", ctlScreen.Name);
             }
+        }
+    
+        [Fact]
+        public void GeneralInformationAsksForTheCountyAndAddressSavesThemAndTheCalculationRuns()
+        {
+            AddClientReturn(MarylandReturn.Replace("<md_county_ne>MONTGOMERY</md_county_ne>", ""));
+            Control objMD = OpenMDReturn();
+            Control objInfo = ShownScreen(objMD);
+            Assert.Contains(BraneNo.getErrorMessage("ComboSelectErr"), Save(objInfo));
+            Assert.Equal("", Value("select md_county_ne from md_502", "md_county_ne"));
+
+            Find<UltraComboEditor>(objInfo, "cboMdCounty").Value = "MONTGOMERY";
+            Find<UltraComboEditor>(objInfo, "cboMdTaxareaNe").Value = "ALL AREAS";
+            Find<UltraTextEditor>(objInfo, "txtMdPhysicalStAddr1").Text = "5 KEY ST";
+            Find<UltraTextEditor>(objInfo, "txtMdPhysicalCity").Text = "ROCKVILLE";
+            Find<UltraMaskedEdit>(objInfo, "txtMdPhysicalZipCode").Text = "20850";
+            Assert.Equal("", Save(objInfo));
+
+            Assert.Equal("MONTGOMERY", Value("select md_county_ne from md_502", "md_county_ne"));
+            Assert.Equal("1600", Value("select md_digit_pol_sub_code from md_502", "md_digit_pol_sub_code"));
+            // The save recalculates the return: 60,000 less the standard deduction (3,350) and one
+            // exemption (3,200) is taxed 2,486, with 1,710 of Montgomery's 3.2%; 2,800 withheld.
+            Assert.Equal("2486", Value("select md_tax from md_502", "md_tax"));
+            Assert.Equal("1710", Value("select md_local_inctx from md_502", "md_local_inctx"));
+            Assert.Equal("1396", Value("select md_tot_atdue from md_502", "md_tot_atdue"));
+            Assert.Equal("Amount You Owe", Find<Label>(objMD, "lblRefundOwe").Text);
+            Assert.Contains("1,396", Find<Label>(objMD, "lblRefundOweVal").Text);
+            Control objReopened = OpenFromTree(objMD, "GI");
+            Assert.Equal("MONTGOMERY", Find<UltraComboEditor>(objReopened, "cboMdCounty").Value);
+            Assert.Equal("ROCKVILLE", Find<UltraTextEditor>(objReopened, "txtMdPhysicalCity").Text);
         }
     }
 }
