@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
                 // Deduction (line 17): the standard deduction, or the itemized deductions less the
                 // state and local income taxes in them, reduced by 7.5% of the federal AGI above
                 // 200,000 (100,000 married filing separately).
-                DataRow drMd502 = FirstRow("select md_itemized_dec,md_tot_itemize,md_state_localinc,md_force_std_ded_ind,md_county_ne,md_personal_tax,md_business_credit,md_refund_perintx,md_recap_stu_loan_cdt"
+                DataRow drMd502 = FirstRow("select md_itemized_dec,md_tot_itemize,md_state_localinc,md_force_std_ded_ind,md_county_ne,md_recap_stu_loan_cdt"
                     + ",md_species_fund,md_finacing_fund,md_cancer_fund,md_fair_camp_fund,md_veteran_trust_fund,md_estimate_payment,md_estimated_pay2003,md_late_filing,md_withheld_506nrs,md_eic_claim_no_fed_ind from md_502");
                 bool blnJointSchedule = mstrFilingStatus == "joint" || mstrFilingStatus == "hoh" || mstrFilingStatus == "widow";
                 double dblStandard = blnJointSchedule ? dblStdDedJoint : dblStdDedSingle;
@@ -123,12 +123,15 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
                 double dblCapGainTax = dblFedAgi > dblCapGainAddTaxAgi ? BraneNo.JALVOTIXRound(dblCapitalGain * dblCapGainAddTaxRate) : 0;
 
                 // Credits: the state earned income credit, half the federal credit up to the tax,
-                // and where that half is more than the tax, 45% of the federal credit beyond the tax as a refund; the personal and business
-                // credits of Form 502CR and 500CR.
+                // and where that half is more than the tax, 45% of the federal credit beyond the
+                // tax as a refund; the individual credits of Form 502CR and the business credits
+                // of Form 500CR, each as an override on the screens leaves it.
                 double dblFedEic = Amount("select eic from ind_payments", "eic");
                 double dblStateEic = Math.Min(dblTax, BraneNo.JALVOTIXRound(dblFedEic * 0.5));
                 double dblRefundableEic = BraneNo.JALVOTIXRound(dblFedEic * 0.5) > dblTax ? Math.Max(0, BraneNo.JALVOTIXRound(dblFedEic * 0.45) - dblTax) : 0;
-                double dblCredits = Math.Min(dblTax, dblStateEic + BraneNo.FormatAmount(Value(drMd502, "md_personal_tax")) + BraneNo.FormatAmount(Value(drMd502, "md_business_credit")));
+                double dblPersonalCredits = Overridden("md_personal_tax", PersonalCredits(dblTax, dblMdAgi));
+                double dblBusinessCredits = Overridden("md_business_credit", BusinessCredits());
+                double dblCredits = Math.Min(dblTax, dblStateEic + dblPersonalCredits + dblBusinessCredits);
                 double dblTaxAfterCredits = dblTax - dblCredits;
 
                 // Local tax (line 28) at the rates of the county of residence; a nonresident pays
@@ -159,7 +162,9 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
                 // Payments (lines 40 to 44): the Maryland tax withheld on the W-2s and 1099s, the
                 // estimated payments, the refundable credits.
                 double dblWithheld = Amount("select st_withheld from state_withheld where state_abbr='MD'", "st_withheld", true);
-                double dblPayments = dblWithheld + dblRefundableEic + Sum(drMd502, "md_estimated_pay2003", "md_refund_perintx", "md_withheld_506nrs");
+                DataRow drCredit = FirstRow("select md_res_ptetax_credit,md_ref_child_dep_exp_cdt,md_ref_child_wth_dis_cdt from md_credit");
+                double dblRefundableCredits = Overridden("md_refund_perintx", Sum(drCredit, "md_res_ptetax_credit", "md_ref_child_dep_exp_cdt", "md_ref_child_wth_dis_cdt"));
+                double dblPayments = dblWithheld + dblRefundableEic + dblRefundableCredits + Sum(drMd502, "md_estimated_pay2003", "md_withheld_506nrs");
                 double dblBalanceDue = Math.Max(0, dblTotalTax - dblPayments);
                 double dblOverPayment = Math.Max(0, dblPayments - dblTotalTax);
                 double dblAppliedNextYear = Math.Min(dblOverPayment, BraneNo.FormatAmount(Value(drMd502, "md_estimate_payment")));
@@ -179,7 +184,8 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
                     + "',md_exempt_totalD_nbr='" + (intSelf + intSpouse + intAged + intBlind + intDependents) + "',md_exempt_totalD_elrevan='" + dblExemptions
                     + "',md_elrevan_exemption='" + dblExemptions + "',md_tot_exemption='" + dblExemptions + "',md_taxable_netincome='" + dblTaxable
                     + "',md_tax='" + dblTax + "',md_taxtable_tax='" + (strFilerType == "N" ? dblTax : 0) + "',md_special_nonres_tax='" + dblSpecialNonres
-                    + "',md_earned_inccredit='" + dblStateEic + "',md_provert_credit='0',md_tot_credit='" + dblCredits + "',md_tax_credit='" + dblTaxAfterCredits
+                    + "',md_earned_inccredit='" + dblStateEic + "',md_provert_credit='0',md_personal_tax='" + dblPersonalCredits + "',md_business_credit='" + dblBusinessCredits
+                    + "',md_refund_perintx='" + dblRefundableCredits + "',md_tot_credit='" + dblCredits + "',md_tax_credit='" + dblTaxAfterCredits
                     + "',md_local_tax_rate='" + dblLocalRate + "',md_local_inctx='" + dblLocalTax + "',md_localearnedinc_credit='" + dblLocalEic
                     + "',md_localproverty_lecredit='0',md_total_credit='" + dblLocalEic + "',md_tot_localtax='" + dblLocalAfterCredits
                     + "',md_cap_gain_loss='" + dblCapitalGain + "',md_addl_tax_cap_gain='" + dblCapGainTax + "',md_net_cap_gain_add_tax='" + dblCapGainTax
@@ -203,6 +209,49 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
+        }
+
+        /// <summary>
+        /// The individual credits of Form 502CR: the tax paid to another state (at most the
+        /// Maryland tax on the income it taxed), long-term care premiums (at most 500 an insured),
+        /// and the credits entered.
+        /// </summary>
+        private static double PersonalCredits(double dblTax, double dblMdAgi)
+        {
+            double dblCredits = 0;
+            DataTable dtOtherStates = XMLFormConnect.XMLQuery("select md_taxable_otherstate,md_state_tax,md_oth_st_cdt_del_ind from md_oth_st_credit");
+            foreach (DataRow drState in dtOtherStates.Rows)
+                if (drState["md_oth_st_cdt_del_ind"].ToString() != "1" && dblMdAgi > 0)
+                    dblCredits += Math.Min(BraneNo.FormatAmount(drState["md_state_tax"].ToString()), BraneNo.JALVOTIXRound(dblTax * Math.Min(1, BraneNo.FormatAmount(drState["md_taxable_otherstate"].ToString()) / dblMdAgi)));
+            DataTable dtCare = XMLFormConnect.XMLQuery("select md_elrevan_paide from md_longt_care");
+            foreach (DataRow drCare in dtCare.Rows)
+                dblCredits += Math.Min(500, BraneNo.FormatAmount(drCare["md_elrevan_paide"].ToString()));
+            DataRow drCredit = FirstRow("select md_tution_credit,md_tution_creditsp,md_credit_aquaculture,md_ven_don_tax_cdt,md_excess_citc_carryover,md_exc_end_tax_cdt_prv_yr,md_phy_pre_tax_cdt,md_nur_prac_pre_tax_cdt,md_phy_asst_tax_cdt,md_ind_liv_tax_cdt,md_end_hist_blk_col_cdt,md_neighbour_credit,md_claim_rightcredit,md_cat_hist_comp_cdt,md_cat_hist_phase_cdt from md_credit");
+            if (drCredit != null)
+                foreach (DataColumn dcCredit in drCredit.Table.Columns)
+                    dblCredits += BraneNo.FormatAmount(drCredit[dcCredit].ToString());
+            return dblCredits;
+        }
+
+        /// <summary>
+        /// The business credits of Form 500CR: the credit of each of its parts.
+        /// </summary>
+        private static double BusinessCredits()
+        {
+            return Sum(FirstRow("select md_500cr_a_cdt,md_500cr_b_cdt,md_500cr_c_cdt,md_500cr_d_cdt from md_500cr1"), "md_500cr_a_cdt", "md_500cr_b_cdt", "md_500cr_c_cdt", "md_500cr_d_cdt")
+                + Sum(FirstRow("select md_500cr_e_cdt,md_500cr_f_cdt,md_500cr_g_cdt,md_500cr_i_cdt,md_500cr_j_cdt,md_500cr_k_cdt,md_500cr_l_cdt,md_500cr_m_cdt,md_500cr_n_tot,md_500cr_o_cdt,md_500cr_p1_cdt,md_500cr_p2_cdt,md_500cr_q_cdt from md_500cr2"),
+                    "md_500cr_e_cdt", "md_500cr_f_cdt", "md_500cr_g_cdt", "md_500cr_i_cdt", "md_500cr_j_cdt", "md_500cr_k_cdt", "md_500cr_l_cdt", "md_500cr_m_cdt", "md_500cr_n_tot", "md_500cr_o_cdt", "md_500cr_p1_cdt", "md_500cr_p2_cdt", "md_500cr_q_cdt")
+                + Sum(FirstRow("select md_500cr_r_cdt,md_500cr_s_cdt from md_500cr_summ"), "md_500cr_r_cdt", "md_500cr_s_cdt")
+                + Amount("select md_500cr_h2_credit from md_500cr_parth", "md_500cr_h2_credit", true);
+        }
+
+        /// <summary>
+        /// The amount of an override of the md_502 line (frmSTMDOverride), else the amount given.
+        /// </summary>
+        private static double Overridden(string strField, double dblCalculated)
+        {
+            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan from md_override where table_name='md_502' & field_name='" + strField + "' & parent_id='1001'");
+            return dtOverride.Rows.Count > 0 ? BraneNo.FormatAmount(dtOverride.Rows[0]["override_elrevan"].ToString()) : dblCalculated;
         }
 
         /// <summary>

@@ -18,13 +18,12 @@ using Xunit;
 namespace NorsaVo.Tests
 {
     /// <summary>
-    /// The Maryland return (part 056, its main control NorsaVo.ZentaNex.MD.OLTSTMD and screens,
-    /// with the calculation, forms list and PDFs of part 060) reached as the program reaches it:
-    /// File My Return of the federal return loads NorsaVo.ZentaNex.MD.dll and opens OLTSTMD on the
-    /// state's tab, whose tree opens the Maryland screens.
+    /// A Maryland client return reached as the program reaches it: File My Return of the federal
+    /// return loads NorsaVo.ZentaNex.MD.dll and opens its control OLTSTMD on the state's tab, whose
+    /// tree opens the Maryland screens (part 056); the calculation, forms list and PDFs are part
+    /// 060's.
     /// </summary>
-    [Collection("BraneNo globals")]
-    public class CyneVexTests : IDisposable
+    public abstract class MarylandReturnHarness : IDisposable
     {
         private readonly string mstrFolder;
         private readonly CultureInfo mobjCulture;
@@ -38,7 +37,7 @@ namespace NorsaVo.Tests
             + "<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>MD</state_abbr><who>P</who><st_withheld>2800</st_withheld></state_withheld>"
             + "<md_502><md_502ID>1001</md_502ID><md_county_ne>MONTGOMERY</md_county_ne></md_502>";
 
-        public CyneVexTests()
+        protected MarylandReturnHarness()
         {
             mobjCulture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
@@ -91,13 +90,13 @@ namespace NorsaVo.Tests
             return strFolder;
         }
 
-        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        protected static T Find<T>(Control ctlScreen, string strName) where T : Control
         {
             return (T)ctlScreen.Controls.Find(strName, true).First();
         }
 
         // A Maryland client return listed in the user's file, single, with the federal figures given.
-        private void AddClientReturn(string strExtraXml)
+        protected void AddClientReturn(string strExtraXml)
         {
             XMLConnect.gstrFileName = "PRODEMO";
             XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROMD' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
@@ -111,7 +110,7 @@ namespace NorsaVo.Tests
 
         // The return opened from the client list, then File This Return on MD's row of File My
         // Return's state grid.
-        private Control OpenMDReturn()
+        protected Control OpenMDReturn()
         {
             CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
             objHeader.Dock = DockStyle.Fill;
@@ -130,15 +129,13 @@ namespace NorsaVo.Tests
             return tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0];
         }
 
-        public Control OpenForScratch() { AddClientReturn(MarylandReturn); return OpenMDReturn(); }
-
-        private static Control ShownScreen(Control objMD)
+        protected static Control ShownScreen(Control objMD)
         {
             return Find<SplitContainer>(objMD, "SplitNaviInput").Panel2.Controls[0];
         }
 
         // A click on the tree node of the state's menu.
-        private static Control OpenFromTree(Control objMD, string strNode)
+        protected static Control OpenFromTree(Control objMD, string strNode)
         {
             TreeView tvwForms = Find<TreeView>(objMD, "tvwAllForms");
             TreeNode tnForm = tvwForms.Nodes[strNode];
@@ -146,7 +143,7 @@ namespace NorsaVo.Tests
             return ShownScreen(objMD);
         }
 
-        private static string Value(string strQuery, string strColumn)
+        protected static string Value(string strQuery, string strColumn)
         {
             XMLFormConnect.LoadFileContentToMemory();
             DataTable dtResult = XMLConnect.XMLQuery(strQuery);
@@ -155,7 +152,7 @@ namespace NorsaVo.Tests
 
         // Save on the screen; the error list that its full check shows is closed, and what it
         // listed given back ("" when the screen saved without one).
-        private static string Save(Control ctlScreen)
+        protected static string Save(Control ctlScreen)
         {
             string strErrors = "";
             System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
@@ -174,6 +171,14 @@ namespace NorsaVo.Tests
             return strErrors;
         }
 
+    }
+
+    /// <summary>
+    /// The Maryland return's control and screens (part 056) as File My Return opens them.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class CyneVexTests : MarylandReturnHarness
+    {
         [Fact]
         public void FileMyReturnOpensTheMDReturnWithItsMenuAtGeneralInformation()
         {
