@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.BrasaNo
+namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
-    public partial class GALREVANAuditCalculations
+    public partial class OLTSTNMAuditCalculations
     {
         private void NM_TAX_FROM_TABLE()
         {

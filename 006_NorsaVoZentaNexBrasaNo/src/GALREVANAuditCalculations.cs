@@ -6,9 +6,9 @@ using System.ComponentModel; //allows the use of background worker object
 using System.IO; //allows for writing to files
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.BrasaNo
+namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
 {
-    public partial class GALREVANAuditCalculations
+    public partial class OLTSTNMAuditCalculations
     {
         /// <summary>
         /// Static, so one busy-indicator thread is shared by every instance.
@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.BrasaNo
         #region NMAuditCalculation
 
 
-        public GALREVANAuditCalculations()
+        public OLTSTNMAuditCalculations()
         {
 
             // Both flags default to 0, so when no amended_det row matches, the recalculation below

@@ -25,8 +25,9 @@ namespace NorsaVo.TalviRel
             AddItems(cmsMenu, "addButton|Add", "editButton|Edit", "saveButton|Save", "cancelButton|Cancel", "-",
                 "deleteScreen|Delete", "multiDelAll|Delete All", "resetScreen|Reset Screen", "doOverride|Override", "undoOverrideScreen|Undo Override",
                 "addRemainder|Add Reminder", "-", "scratchPad|Scratch Pad", "openForms|Open Forms", "viewprint|View / Print",
-                "printPage|Print This Page", "-", "help|Help", "-", "moveFirst|First", "movePrevious|Previous", "moveNext|Next", "moveLast|Last",
-                "managePanel|Manage Panels", "closeFormOrReturn|Close");
+                "printPage|Print This Page", "-", "help|Help");
+            // The state headers hook their navigation, panels and close on a screen's menu too.
+            AddItems(cmsMenu, "-", "moveFirst|First", "movePrevious|Previous", "moveNext|Next", "moveLast|Last", "managePanel|Manage Panels", "closeFormOrReturn|Close");
             cmsMenu.Items["printPageToolStripMenuItem"].Visible = false;
             return cmsMenu;
         }

@@ -6,50 +6,70 @@ using System.Windows.Forms;
 namespace NorsaVo.TalviRel
 {
     /// <summary>
-    /// Open Forms of a return header: lists the forms of its menu (their texts and tool tips) to
-    /// pick one from; the one picked goes back in BraneNo.gstrTreeNodeName, which the header then
-    /// looks up as a search (empty when the dialog is closed without a choice).
+    /// The forms opened in this session, from the headers' context menu: the one chosen is handed
+    /// back in BraneNo.gstrTreeNodeName, which the header then finds in its form tree. Closing the
+    /// dialog leaves it empty.
     /// </summary>
     public class jalriFenOpenForms : Form
     {
-        private ListBox lstForms = new ListBox();
-        private Button cmdOpen = new Button();
+        private ListBox lstOpenForms;
+        private Button cmdOpen;
+        private Button cmdClose;
 
-        public jalriFenOpenForms(StringCollection strcolForms)
+        public jalriFenOpenForms(StringCollection scOpenForms)
         {
-            this.Name = "jalriFenOpenForms";
-            this.Text = "Open Forms";
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MinimizeBox = false;
-            this.MaximizeBox = false;
-            this.ClientSize = new Size(420, 330);
-            lstForms.Name = "lstForms";
-            lstForms.Location = new Point(10, 10);
-            lstForms.Size = new Size(400, 270);
-            foreach (string strForm in strcolForms)
-            {
-                if (!lstForms.Items.Contains(strForm))
-                    lstForms.Items.Add(strForm);
-            }
-            lstForms.DoubleClick += new EventHandler(cmdOpen_Click);
-            cmdOpen.Name = "cmdOpen";
-            cmdOpen.Text = "Open";
-            cmdOpen.Location = new Point(330, 292);
-            cmdOpen.Click += new EventHandler(cmdOpen_Click);
-            this.Controls.Add(lstForms);
-            this.Controls.Add(cmdOpen);
-            this.AcceptButton = cmdOpen;
             BraneNo.gstrTreeNodeName = "";
+            this.Text = "Open Forms";
+            this.Name = "jalriFenOpenForms";
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new Size(360, 300);
+
+            lstOpenForms = new ListBox();
+            lstOpenForms.Location = new Point(10, 10);
+            lstOpenForms.Name = "lstOpenForms";
+            lstOpenForms.Size = new Size(340, 240);
+            foreach (string strForm in scOpenForms)
+            {
+                lstOpenForms.Items.Add(strForm);
+            }
+            lstOpenForms.DoubleClick += new EventHandler(cmdOpen_Click);
+
+            cmdOpen = new Button();
+            cmdOpen.Location = new Point(190, 262);
+            cmdOpen.Name = "cmdOpen";
+            cmdOpen.Size = new Size(75, 26);
+            cmdOpen.Text = "Open";
+            cmdOpen.Click += new EventHandler(cmdOpen_Click);
+
+            cmdClose = new Button();
+            cmdClose.Location = new Point(275, 262);
+            cmdClose.Name = "cmdClose";
+            cmdClose.Size = new Size(75, 26);
+            cmdClose.Text = "Close";
+            cmdClose.Click += new EventHandler(cmdClose_Click);
+
+            this.Controls.Add(lstOpenForms);
+            this.Controls.Add(cmdOpen);
+            this.Controls.Add(cmdClose);
+            this.CancelButton = cmdClose;
         }
 
         private void cmdOpen_Click(object sender, EventArgs e)
         {
-            if (lstForms.SelectedItem != null)
+            if (lstOpenForms.SelectedItem != null)
             {
-                BraneNo.gstrTreeNodeName = lstForms.SelectedItem.ToString();
+                BraneNo.gstrTreeNodeName = lstOpenForms.SelectedItem.ToString();
                 this.Close();
             }
+        }
+
+        private void cmdClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }

@@ -12,7 +12,7 @@ using System.Threading;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.EvviRo;
+using NorsaVo.ZentaNex.OLTSTVAPDFAudit;
 using NorsaVo.TalviRel;
 using NorsaVo.EvlaVia;
 

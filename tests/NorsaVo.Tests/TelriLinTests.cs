@@ -1,0 +1,401 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.EvdaRix;
+using NorsaVo.TalviRel;
+using NorsaVo.TelriLin;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The corporate return (part 065) as the business-returns header opens it: the product form
+    /// 1120, the user's files named for it, the client file the current data file with its content
+    /// in memory and its access row, and the corporate header BeldaRixFormHdr docked in the return's
+    /// federal page; its screens open in the header, save to the client file and show it again.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class TelriLinTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly string mstrFormType;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+        private readonly System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer();
+
+        public TelriLinTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFormType = BraneNo.gstrProductFormType;
+            mstrFolder = Path.Combine(Path.GetTempPath(), "telrilin-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "data"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "references"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gstrProductFormType = "1120";
+            BraneNo.setBizProXmlFileNames("1120");
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+            {
+                WriteEncrypted(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), File.ReadAllText(strRef));
+            }
+            frmHost.Size = new System.Drawing.Size(1500, 900);
+        }
+
+        public void Dispose()
+        {
+            tmrDialog.Dispose();
+            frmHost.Dispose();
+            BraneNo.gstrProductFormType = mstrFormType;
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
+        }
+
+        private static void WriteEncrypted(string strFile, string strXml)
+        {
+            File.WriteAllText(strFile, JALVOTIXEncryptDecrypt.EncryptData(strXml, BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>A corporate client file, in the customer data form, made the current file.</summary>
+        private void OpenClientFile(string strClientFile, string strTablesXml)
+        {
+            File.WriteAllText(Path.Combine(mstrFolder, "data", strClientFile + XMLConnect.mstrCustomerInfoExt), JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><biz_auth_access><biz_auth_accessID>1001</biz_auth_accessID><amd_ind>0</amd_ind></biz_auth_access>" + strTablesXml + "</CustomerData>"));
+            XMLConnect.gstrFileName = strClientFile;
+            XMLFormConnect.LoadFileContentToMemory();
+        }
+
+        /// <summary>
+        /// The corporate header in the federal page of the return's tabs, which the business-returns
+        /// header docks it into (the header finds the tabs three parents up), as deep in the office
+        /// header as the screens look for its customer strip.
+        /// </summary>
+        private BeldaRixFormHdr ShowHeader()
+        {
+            Control ctlOffice = frmHost;
+            for (int i = 0; i < 8; i++)
+            {
+                Panel pnlLevel = new Panel() { Dock = DockStyle.Fill };
+                ctlOffice.Controls.Add(pnlLevel);
+                ctlOffice = pnlLevel;
+            }
+            Panel pnlBusiness = new Panel() { Dock = DockStyle.Fill };
+            UltraTabControl tabReturn = new UltraTabControl() { Dock = DockStyle.Fill, Name = "infrFedStTABctrl" };
+            UltraTab tabFederal = tabReturn.Tabs.Add("Federal", "Federal");
+            tabFederal.TabPage = new UltraTabPageControl() { Name = "infrJALVOTIXFedPageLayout" };
+            pnlBusiness.Controls.Add(tabReturn);
+            ctlOffice.Controls.Add(pnlBusiness);
+            tabReturn.SelectedTab = tabFederal;
+            BeldaRixFormHdr objHeader = new BeldaRixFormHdr();
+            objHeader.Dock = DockStyle.Fill;
+            tabFederal.TabPage.Controls.Add(objHeader);
+            frmHost.Show();
+            return objHeader;
+        }
+
+        private static Control ShownScreen(BeldaRixFormHdr objHeader)
+        {
+            SplitContainer splScreens = Find<SplitContainer>(objHeader, "SplitNaviInput");
+            return splScreens.Panel2.Controls.Cast<Control>().Last();
+        }
+
+        private static void SetText(Control ctlScreen, string strName, string strText)
+        {
+            Find<Control>(ctlScreen, strName).Text = strText;
+        }
+
+        private static void Click(Control ctlScreen, string strName)
+        {
+            Find<UltraButton>(ctlScreen, strName).PerformClick();
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dt = XMLFormConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        /// <summary>
+        /// Closes the next error list of a screen's check and gives back what it said (null when
+        /// the check reported nothing by the time it is asked).
+        /// </summary>
+        private Func<string> CloseNextErrorList()
+        {
+            string strErrors = null;
+            EventHandler evtTick = null;
+            tmrDialog.Interval = 50;
+            evtTick = (sender, e) =>
+            {
+                valvaNix frmErrors = Application.OpenForms.OfType<valvaNix>().FirstOrDefault(frm => frm.Visible);
+                if (frmErrors != null)
+                {
+                    tmrDialog.Stop();
+                    strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                    frmErrors.Close();
+                }
+            };
+            tmrDialog.Tick += evtTick;
+            tmrDialog.Start();
+            return () =>
+            {
+                tmrDialog.Stop();
+                tmrDialog.Tick -= evtTick;
+                return strErrors;
+            };
+        }
+
+        [Fact]
+        public void ANewReturnOpensOnItsGeneralInformationAndFilesForm1120()
+        {
+            OpenClientFile("DSKPROCORP1", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+
+            Assert.IsType<BeldaRixGeneralInfo>(ShownScreen(objHeader));
+            // The all-forms tree shows the filed forms in bold: a new return files its Form 1120.
+            TreeView tvwAll = Find<TreeView>(objHeader, "tvwAllForms");
+            Assert.Equal(new[] { "1120PG1" }, tvwAll.Nodes.Cast<TreeNode>().Where(ndForm => ndForm.NodeFont.Bold).Select(ndForm => ndForm.Tag.ToString()).ToArray());
+        }
+
+        /// <summary>
+        /// General information as a corporation that files electronically gives it: name and
+        /// address, EIN, dates, and its officer.
+        /// </summary>
+        private static void FillGeneralInformation(Control ctlInfo)
+        {
+            SetText(ctlInfo, "txtCcorpName", "ACME WIDGETS INC");
+            SetText(ctlInfo, "txtCcorpStaddr", "100 MAIN ST");
+            SetText(ctlInfo, "txtCcorpCity", "AUSTIN");
+            SetText(ctlInfo, "txtCcorpZip", "78701");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboCcorpState").Value = "TX";
+            SetText(ctlInfo, "txtCcorpEin", "123456789");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboIncorpYear").Value = "2010";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboIncorpMonth").Value = "03";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboIncorpDate").Value = "15";
+            SetText(ctlInfo, "txtF1120OfficerName", "JANE");
+            SetText(ctlInfo, "txtF1120OfficerLastname", "DOE");
+            SetText(ctlInfo, "txtF1120OfficerTitle", "PRESIDENT");
+            SetText(ctlInfo, "txtF1120OfficerSsnEin", "400112222");
+            SetText(ctlInfo, "txtF1120OfficerPhoneArea", "512");
+            SetText(ctlInfo, "txtF1120OfficerPhoneCode", "5550100");
+            SetText(ctlInfo, "txtF1120OfficerPin", "12345");
+            SetText(ctlInfo, "txtF1120EmailAddr", "info@acme.com");
+            SetText(ctlInfo, "txtF1120OfficerEmail", "jane@acme.com");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboF1120OffSignYear").Value = "2026";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboF1120OffSignMon").Value = "03";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboF1120OffSignDay").Value = "02";
+        }
+
+        [Fact]
+        public void GeneralInformationReportsAMissingTaxYearSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP2", "");
+            Control ctlInfo = ShownScreen(ShowHeader());
+            FillGeneralInformation(ctlInfo);
+            Find<CheckBox>(ctlInfo, "chkCalenderYrInd").Checked = false;
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlInfo, "cmdSave");
+
+            Assert.Contains(BraneNo.getErrorMessage("YearErr"), strErrors());
+            Assert.NotEqual("ACME WIDGETS INC", Value("select ccorp_name from ccorp_label", "ccorp_name"));
+
+            Find<CheckBox>(ctlInfo, "chkCalenderYrInd").Checked = true;
+            strErrors = CloseNextErrorList();
+            Click(ctlInfo, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            Assert.Equal("ACME WIDGETS INC", Value("select ccorp_name from ccorp_label", "ccorp_name"));
+
+            frmHost.Controls.Clear();
+            ctlInfo = ShownScreen(ShowHeader());
+            Assert.Equal("ACME WIDGETS INC", Find<Control>(ctlInfo, "txtCcorpName").Text);
+            Assert.Equal("AUSTIN", Find<Control>(ctlInfo, "txtCcorpCity").Text);
+        }
+
+        [Fact]
+        public void Page1IncomeAndDeductionsGiveTheTaxableIncomeAndTheScheduleJTax()
+        {
+            OpenClientFile("DSKPROCORP3", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("1120PG1");
+            Control ctlPage1 = ShownScreen(objHeader);
+            Assert.IsType<BeldaRixF1120P1>(ctlPage1);
+            SetText(ctlPage1, "txtGrossSalesInp", "250000");
+            SetText(ctlPage1, "txtSalWagesInp", "90000");
+            SetText(ctlPage1, "txtRentDedInp", "10000");
+            Click(ctlPage1, "cmdSave");
+
+            // 250,000 less 100,000 of deductions, taxed at 21 percent.
+            Assert.Equal(150000, BraneNo.FormatAmount(Value("select taxable_inc from ccorp_return", "taxable_inc")));
+            Assert.Equal(31500, BraneNo.FormatAmount(Value("select schj_total_tax from ccorp_schJ", "schj_total_tax")));
+            Assert.Equal(31500, BraneNo.FormatAmount(Value("select elrevan_owe from ccorp_return", "elrevan_owe")));
+
+            objHeader.LoadUserControlOnSelection("1120PG1");
+            ctlPage1 = ShownScreen(objHeader);
+            Assert.Equal(250000, BraneNo.FormatAmount(Find<Control>(ctlPage1, "txtGrossSalesInp").Text));
+            Assert.Equal(150000, BraneNo.FormatAmount(Find<Control>(ctlPage1, "txtTaxableIncome").Text));
+            objHeader.LoadUserControlOnSelection("1120PG3");
+            Assert.Equal(31500, BraneNo.FormatAmount(Find<Control>(ShownScreen(objHeader), "txtSchjIncTax").Text));
+
+            // The PDF of the return's form in the header's list, as its row asks the PDF engine for it.
+            DataGridView dgvPdfs = Find<DataGridView>(objHeader, "dgvShowPDFSummary");
+            BeldaRixPDFReturnSummary objPdf = new BeldaRixPDFReturnSummary(dgvPdfs["showPdfKey", 0].Value.ToString(), "1001#1120PG1");
+            string strForm = EvdaRixTests.PdfText(objPdf.ReturnFederalFormNames()[0].Split('#')[1]);
+            Assert.Contains("\n1a Gross receipts or sales\n250000\n", strForm);
+            Assert.Contains("\n30 Taxable income\n150000\n", strForm);
+            Assert.Contains("\nTotal tax\n31500\n", strForm);
+        }
+
+        [Fact]
+        public void ALifeInsuranceReturnFilesForm1120LAndItsPage1SavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP9", "");
+            XMLFormConnect.XMLQuery("update biz_auth_access set f1120_return_type_ind='4'");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            TreeView tvwAll = Find<TreeView>(objHeader, "tvwAllForms");
+            Assert.Equal(new[] { "1120LPG1" }, tvwAll.Nodes.Cast<TreeNode>().Where(ndForm => ndForm.NodeFont.Bold).Select(ndForm => ndForm.Tag.ToString()).ToArray());
+
+            objHeader.LoadUserControlOnSelection("1120LPG1");
+            Control ctlPage1 = ShownScreen(objHeader);
+            Assert.IsType<BeldaRixF1120LP1>(ctlPage1);
+            SetText(ctlPage1, "txtF1120LNetTaxFrm1062", "1234");
+            Click(ctlPage1, "cmdSave");
+            Assert.Equal(1234, BraneNo.FormatAmount(Value("select f1120l_net_tax_frm1062 from form_1120l", "f1120l_net_tax_frm1062")));
+
+            objHeader.LoadUserControlOnSelection("1120LPG1");
+            Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(ShownScreen(objHeader), "txtF1120LNetTaxFrm1062").Text));
+        }
+
+        [Fact]
+        public void AFormWithDataIsListedAsFiledWithItsPdfAndComputed()
+        {
+            OpenClientFile("DSKPROCORP4", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("8916");
+            Control ctlF8916 = ShownScreen(objHeader);
+            SetText(ctlF8916, "txtLifeNonlifeLossLimit", "5000");
+            SetText(ctlF8916, "txtLifeNetoptLossDed", "1200");
+            Click(ctlF8916, "cmdSave");
+            // Lines 1 to 2f add up to 5,000; lines 4a to 4e to 1,200; line 5 is their difference.
+            Assert.Equal(3800, BraneNo.FormatAmount(Value("select f8916_sub_ln5_ln3 from form_8916", "f8916_sub_ln5_ln3")));
+
+            Find<UltraTabControl>(objHeader, "infrCCorpFormNavHdr").Tabs["FiledForms"].Selected = true;
+            TreeView tvwFiled = Find<TreeView>(objHeader, "tvwByFiledForms");
+            Assert.Equal(new[] { "Form 1120", "Form 8916" }, tvwFiled.Nodes.Cast<TreeNode>().Select(ndForm => ndForm.Text).ToArray());
+            DataGridView dgvPdfs = Find<DataGridView>(objHeader, "dgvShowPDFSummary");
+            Assert.Equal(new[] { "f1120.pdf", "f8916.pdf" }, dgvPdfs.Rows.Cast<DataGridViewRow>().Select(drPdf => drPdf.Cells["showPdfOriginal"].Value.ToString()).ToArray());
+        }
+
+        [Fact]
+        public void ScheduleJCreditsStopAtTheTaxAndPaymentsOverThemAreRefunded()
+        {
+            OpenClientFile("DSKPROCORP5", "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><gross_sales_inp>100000</gross_sales_inp></ccorp_return>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("1120PG3");
+            Control ctlSchJ = ShownScreen(objHeader);
+            SetText(ctlSchJ, "txtFrgnTaxCredit", "30000");
+            SetText(ctlSchJ, "txtEstTaxPay", "5000");
+            Click(ctlSchJ, "cmdSave");
+
+            // 21,000 of tax is wiped out by 30,000 of credit; the estimated payments come back.
+            Assert.Equal(21000, BraneNo.FormatAmount(Value("select schj_inc_tax from ccorp_schJ", "schj_inc_tax")));
+            Assert.Equal(0, BraneNo.FormatAmount(Value("select schj_total_tax from ccorp_schJ", "schj_total_tax")));
+            Assert.Equal(5000, BraneNo.FormatAmount(Value("select elrevan_refund from ccorp_return", "elrevan_refund")));
+            Assert.Equal(0, BraneNo.FormatAmount(Find<Control>(ShownScreen(objHeader), "txtSchjTotalTax").Text));
+        }
+
+        [Fact]
+        public void AnAmendedReturnShowsTheNetChangeFromTheOriginalOnForm1120X()
+        {
+            OpenClientFile("DSKPROCORP6", "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><gross_sales_inp>100000</gross_sales_inp></ccorp_return>"
+                + "<form_1120x><form_1120xID>1001</form_1120xID><orgrep_tot_income>90000</orgrep_tot_income><orgrep_tax>18900</orgrep_tax></form_1120x>");
+            XMLFormConnect.XMLQuery("update biz_auth_access set amd_ind='1'");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("1120PG1");
+            Click(ShownScreen(objHeader), "cmdSave");
+
+            Assert.Equal(100000, BraneNo.FormatAmount(Value("select crctamt_tot_income from form_1120x", "crctamt_tot_income")));
+            Assert.Equal(10000, BraneNo.FormatAmount(Value("select netchng_tot_income from form_1120x", "netchng_tot_income")));
+            Assert.Equal(2100, BraneNo.FormatAmount(Value("select netchng_tax from form_1120x", "netchng_tax")));
+        }
+
+        [Fact]
+        public void TheCreditAndDeductionScreensOfPart043OpenInTheCorporateHeader()
+        {
+            OpenClientFile("DSKPROCORP7", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("4684");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedDedF4684>(ShownScreen(objHeader));
+            objHeader.LoadUserControlOnSelection("8835");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedOCdtF8835>(ShownScreen(objHeader));
+        }
+
+        [Fact]
+        public void AStatementPopUpKeepsItsRowsAndTheirColumnsReachScheduleM3()
+        {
+            OpenClientFile("DSKPROCORP8", "<corp_mulamt_text><corp_mulamt_textID>1001</corp_mulamt_textID><amttext_type>EXPDEDUC</amttext_type>"
+                + "<amttext_desc>OLD ITEM</amttext_desc><corp_elrevan_cola>50</corp_elrevan_cola></corp_mulamt_text>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            objHeader.LoadUserControlOnSelection("SCHM3PG3");
+            Control ctlPart3 = ShownScreen(objHeader);
+            System.Windows.Forms.Timer tmrStatement = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrStatement.Tick += (sender, e) =>
+            {
+                jalriFenCorp4ElrevanText frmStatement = Application.OpenForms.OfType<jalriFenCorp4ElrevanText>().FirstOrDefault(frm => frm.Visible);
+                if (frmStatement != null)
+                {
+                    tmrStatement.Stop();
+                    DataGridView dgvStatement = Find<DataGridView>(frmStatement, "dgvStatement");
+                    // The old item is emptied, so it goes; a new one is added.
+                    dgvStatement.Rows[0].Cells["amttext_desc"].Value = "";
+                    dgvStatement.Rows[0].Cells["corp_elrevan_cola"].Value = "";
+                    dgvStatement.Rows.Add("GOLF DUES", "700", "200", "100", "");
+                    Click(frmStatement, "cmdSave");
+                }
+            };
+            tmrStatement.Start();
+            typeof(BeldaRixFSchM3P3).GetMethod("llblSchm3Part3ExpDeduc_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPart3, new object[] { null, null });
+            tmrStatement.Dispose();
+
+            DataTable dtItems = XMLFormConnect.XMLQuery("select amttext_desc,corp_elrevan_cold from corp_mulamt_text where amttext_type='EXPDEDUC'");
+            Assert.Equal(1, dtItems.Rows.Count);
+            Assert.Equal("GOLF DUES", dtItems.Rows[0]["amttext_desc"].ToString());
+            // The calculation writes each item's column (d) and takes the items into Schedule M-3.
+            Assert.Equal(1000, BraneNo.FormatAmount(dtItems.Rows[0]["corp_elrevan_cold"].ToString()));
+            Assert.Equal(1000, BraneNo.FormatAmount(Value("select othr_expded_item_diff_colD from ccorp_schM3", "othr_expded_item_diff_colD")));
+        }
+    }
+}
