@@ -117,8 +117,6 @@ namespace NorsaVo.TalviRel
         public static string gstrPROLoginPrepName = "";
         public static string gstrPROMasterID = "";
         public static string gstrPRONextUserCtrlName = "";
-        // The form name the Open Forms dialog (jalriFenOpenForms) hands back to the header that opened it.
-        public static string gstrTreeNodeName = "";
         public static string gstrPROPrepXmlFileName = "";
         public static string gstrPROProductReturnCountLimits = "";
         public static string gstrPROSubPrepXmlFileName = "";

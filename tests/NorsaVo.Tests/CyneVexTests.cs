@@ -231,5 +231,37 @@ namespace NorsaVo.Tests
             Assert.Equal("MONTGOMERY", Find<UltraComboEditor>(objReopened, "cboMdCounty").Value);
             Assert.Equal("ROCKVILLE", Find<UltraTextEditor>(objReopened, "txtMdPhysicalCity").Text);
         }
+
+        [Fact]
+        public void EachScreenSavesWhatIsEnteredAndShowsItAgain()
+        {
+            AddClientReturn(MarylandReturn);
+            Control objMD = OpenMDReturn();
+            // Menu item, input, entry, the stored column and what it holds once saved (a screen
+            // that computes stores its result).
+            string[][] strScreens = {
+                new[] { "MD 502", "txtmd_species_fund", "25", "select md_species_fund from md_502", "25" },
+                new[] { "MD 505", "txtMdCancerFund", "30", "select md_cancer_fund from md_502", "30" },
+                new[] { "MD 502cr", "txtMdCreditAquaculture", "300", "select md_credit_aquaculture from md_credit", "300" },
+                new[] { "MD 502up", "txtMd500UpLn5", "400", "select md_500up_ln5 from md_500up", "400" },
+                new[] { "MD 502V", "txtMd502VReimbursement", "40", "select md_502v_reimbursement from md_502v", "40" },
+                new[] { "MD 500crpage3", "txtmd_500cr_e_elrevan_cont", "1000", "select md_500cr_e_cdt from md_500cr2", "500" },
+                new[] { "MD 500crpage5", "txtMd500CrP1TaxIncAftr", "1000", "select md_500cr_p1_tax_inc from md_500cr2", "1000" },
+                new[] { "MD500DM", "txtmd_depre_deducol1", "700", "select md_net_dc_modification from md_500DM", "700" },
+                new[] { "MD 510 Schedule K1", "txtMdSchK1ValtavoName", "ACME LLC", "select md_sch_k1_valtavo_name from md_510_sch_k1", "ACME LLC" },
+                new[] { "MD 502R", "txtmd_502r_pri_pension", "1000", "select md_502r_pri_pension from md_502r", "1000" },
+                new[] { "MD 502tp", "txtmd_502tp_pref_items", "15000", "select md_502tp_taxable_tax from md_502tp", "5000" },
+                new[] { "MD 502CG", "txtmd_502cg_prop_desc", "LOT 5", "select md_502cg_prop_desc from md_502cg", "LOT 5" } };
+            foreach (string[] strScreen in strScreens)
+            {
+                Control ctlScreen = OpenFromTree(objMD, strScreen[0]);
+                Find<Control>(ctlScreen, strScreen[1]).Text = strScreen[2];
+                Assert.Equal("", Save(ctlScreen));
+                string strStored = Value(strScreen[3], strScreen[3].Split(' ')[1]);
+                Assert.True(strStored == strScreen[4] || BraneNo.FormatAmount(strStored) == BraneNo.FormatAmount(strScreen[4]), strScreen[0] + ": " + strStored);
+                string strShown = Find<Control>(OpenFromTree(objMD, strScreen[0]), strScreen[1]).Text;
+                Assert.True(strShown == strScreen[2] || BraneNo.FormatAmount(strShown) == BraneNo.FormatAmount(strScreen[2]), strScreen[0] + " shows " + strShown);
+            }
+        }
     }
 }
