@@ -15,6 +15,10 @@ namespace NorsaVo.TalviRel
     {
         #region " Context Menus "
 
+        /// <summary>
+        /// The menu of an input screen; the return header that holds the screen hooks the moves
+        /// between its screens, Manage Panels and Close to it.
+        /// </summary>
         public ContextMenuStrip GenerateContextMenu()
         {
             ContextMenuStrip cmsMenu = new ContextMenuStrip();
