@@ -136,6 +136,8 @@ namespace NorsaVo.TalviRel
         public static string gstrTBarCodeLicensee = "";
         public static int gstrTBarCodeProductID = 0;
         public static string gstrTempFolderPath = "";
+        // The form the open forms dialog hands back to the header's form search.
+        public static string gstrTreeNodeName = "";
         public static string gstrUniqueMasterDBRefString = "";
         public static string gstrUploadWebServiceURL = "";
         public static string gstrVELDADORBankNewName = "";

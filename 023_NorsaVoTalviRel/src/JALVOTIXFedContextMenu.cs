@@ -22,6 +22,8 @@ namespace NorsaVo.TalviRel
                 "deleteScreen|Delete", "multiDelAll|Delete All", "resetScreen|Reset Screen", "doOverride|Override", "undoOverrideScreen|Undo Override",
                 "addRemainder|Add Reminder", "-", "scratchPad|Scratch Pad", "openForms|Open Forms", "viewprint|View / Print",
                 "printPage|Print This Page", "-", "help|Help");
+            // The state headers hook their navigation, panels and close on a screen's menu too.
+            AddItems(cmsMenu, "-", "moveFirst|First", "movePrevious|Previous", "moveNext|Next", "moveLast|Last", "managePanel|Manage Panels", "closeFormOrReturn|Close");
             cmsMenu.Items["printPageToolStripMenuItem"].Visible = false;
             return cmsMenu;
         }

@@ -1,5 +1,5 @@
-namespace NorsaVo.ZentaNex.LorneLin {
-    partial class SOLVELIO {
+namespace NorsaVo.ZentaNex.WV {
+    partial class OLTSTWV {
         /// <summary>
         /// Required designer variable.
         /// </summary>
@@ -1084,7 +1084,7 @@ namespace NorsaVo.ZentaNex.LorneLin {
             this.lblRefundMeterEvent.TabIndex = 7;
             this.lblRefundMeterEvent.Visible = false;
             // 
-            // SOLVELIO
+            // OLTSTWV
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1094,7 +1094,7 @@ namespace NorsaVo.ZentaNex.LorneLin {
             this.Controls.Add(this.lblIntializeEvent);
             this.Location = new System.Drawing.Point(0, 50);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "SOLVELIO";
+            this.Name = "OLTSTWV";
             this.Size = new System.Drawing.Size(1284, 863);
             this.splitBaseContainer.Panel1.ResumeLayout(false);
             this.splitBaseContainer.Panel2.ResumeLayout(false);

@@ -10,11 +10,11 @@ using System.Text;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin {
-    public partial class SOLVELIO : UserControl {
+namespace NorsaVo.ZentaNex.WV {
+    public partial class OLTSTWV : UserControl {
         
 
-        public SOLVELIO() {
+        public OLTSTWV() {
             InitializeComponent();
             ApplyTheme();
 
@@ -79,9 +79,9 @@ namespace NorsaVo.ZentaNex.LorneLin {
             cmdNext.Enabled = false;
             cmdLast.Enabled = false;
             // When the user right clicks, a menu will appear from the ZentaNexHeader  
-            OLTFedContextMenu objFedContextMenuItems;
+            JALVOTIXFedContextMenu objFedContextMenuItems;
             ContextMenuStrip mCntxtMenuStrip;
-            objFedContextMenuItems = new OLTFedContextMenu();
+            objFedContextMenuItems = new JALVOTIXFedContextMenu();
             mCntxtMenuStrip = objFedContextMenuItems.GenerateHeaderContextMenu();
             this.ContextMenuStrip = mCntxtMenuStrip;
 
@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.LorneLin {
                 // The audit calculation runs only for a full return. An extension still gets its
                 // summary, grid and tree fonts refreshed.
                 if (BraneNo.gstrStateFormType == "STRETURN") {
-                    ZentaNex.QuataVo.SOLVELIOAuditCalculations obj_STWVDos = new ZentaNex.QuataVo.SOLVELIOAuditCalculations();
+                    ZentaNex.OLTSTWVPDFAudit.SOLVELIOAuditCalculations obj_STWVDos = new ZentaNex.OLTSTWVPDFAudit.SOLVELIOAuditCalculations();
                     obj_STWVDos.CalculateSTWVReturn();
                 }
                 ReloadStateReturnSummary();
@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.LorneLin {
         private void clearViewLayout(string strAction) {
             int intCtrlCount = 0;
             for (intCtrlCount = 0; intCtrlCount < SplitNaviInput.Panel2.Controls.Count; intCtrlCount++) {
-                if (SplitNaviInput.Panel2.Controls[intCtrlCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name)
+                if (SplitNaviInput.Panel2.Controls[intCtrlCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(5))
                     || SplitNaviInput.Panel2.Controls[intCtrlCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms")) {
                     BraneNo.gblnIsReturnClosing = true;
                     SplitNaviInput.Panel2.Controls[intCtrlCount].Dispose();
@@ -692,7 +692,7 @@ namespace NorsaVo.ZentaNex.LorneLin {
                 // The shared error list is cleared first, so any messages left after the audit
                 // call belong to this form. The errors are shown instead of the PDF.
                 BraneNo.gstrcolProductErrMsg.Clear();
-                ZentaNex.QuataVo.QuataVoReturnSummary objSTWVReturnSummary = new ZentaNex.QuataVo.QuataVoReturnSummary(dgvShowPDFSummary["showPdfKey", dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString(), _parentDetailsSwitch);
+                ZentaNex.OLTSTWVPDFAudit.OLTSTWVPDFAuditReturnSummary objSTWVReturnSummary = new ZentaNex.OLTSTWVPDFAudit.OLTSTWVPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString(), _parentDetailsSwitch);
                 if (BraneNo.gstrStateFormType == "STEXT") _stringCol = objSTWVReturnSummary.getStExtFormNames();
                 else _stringCol = objSTWVReturnSummary.getStateFormNames();
                 if (BraneNo.gstrcolProductErrMsg.Count > 0) {
@@ -887,7 +887,7 @@ namespace NorsaVo.ZentaNex.LorneLin {
         /// </summary>
         private void ReloadStateReturnSummary() {
             if (BraneNo.gstrStateFormType == "STRETURN") {
-                BraneNo.gstrRegionName = "SOLVELIO-IT140Retrieve";
+                BraneNo.gstrRegionName = "OLTSTWV-IT140Retrieve";
                 try {
                     strQueryClause = "select wv_balance_due,wv_agi,wv_fed_agi,wv_taxable_income,wv_inc_tax_withheld,wv_income_tax,wv_taxcredits,wv_net_tax";
                     strQueryClause += ",wv_total_payments_credits,wv_children_trust_fund,wv_refund,wv_owe from wv_it140";
@@ -1001,7 +1001,7 @@ namespace NorsaVo.ZentaNex.LorneLin {
             // instruction flag, parent ID, parent form, name, SSN. BlankFormInd is always "0".
             dgvShowPDFSummary.Rows.Clear();
 
-            ZentaNex.LorneLin.SOLVELIOFiledFormsList objFiledFormsList = new ZentaNex.LorneLin.SOLVELIOFiledFormsList();
+            ZentaNex.OLTSTWVPDFAudit.OLTSTWVFiledFormsList objFiledFormsList = new ZentaNex.OLTSTWVPDFAudit.OLTSTWVFiledFormsList();
             DataTable dtFiledFormsList = objFiledFormsList.StateFiledFormsList();
             if (dtFiledFormsList.Rows.Count > 0) {
                 for (int lsp = 0; lsp < dtFiledFormsList.Rows.Count; lsp++) {
@@ -1181,7 +1181,7 @@ namespace NorsaVo.ZentaNex.LorneLin {
 
                 tvwAllForms.Nodes[i].NodeFont = new Font("Arial", 9, FontStyle.Regular);
             }
-            ZentaNex.LorneLin.SOLVELIOFiledFormsList objFiledFormsList = new ZentaNex.LorneLin.SOLVELIOFiledFormsList();
+            ZentaNex.OLTSTWVPDFAudit.OLTSTWVFiledFormsList objFiledFormsList = new ZentaNex.OLTSTWVPDFAudit.OLTSTWVFiledFormsList();
             DataTable dtFiledTvwNodeList = objFiledFormsList.StateFiledTvwNodeList();
             if (dtFiledTvwNodeList.Rows.Count > 0) {
                 for (int li = 0; li < dtFiledTvwNodeList.Rows.Count; li++) {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     partial class SOLVELIO8379
     {
@@ -2008,7 +2008,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "SOLVELIO8379";
+            this.Name = "OLTSTWV8379";
             this.Size = new System.Drawing.Size(840, 967);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTWV8379)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtInjSpouseAdd)).EndInit();

@@ -5,10 +5,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIO8379 : System.Windows.Forms.UserControl
     {

@@ -11,7 +11,7 @@ using NorsaVo;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIO8379 : System.Windows.Forms.UserControl
     {
@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                 }
 
                 //Update wv_form_8379 table
-                BraneNo.gstrRegionName = "SOLVELIO-8379Update";
+                BraneNo.gstrRegionName = "OLTSTWV-8379Update";
                 try
                 {
                     //Define SQL commands

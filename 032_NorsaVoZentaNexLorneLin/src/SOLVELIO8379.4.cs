@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
 	public partial class SOLVELIO8379: System.Windows.Forms.UserControl
 	{
@@ -521,7 +521,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         strscrchfocusname = "1001";
 
 
-                        frmZentaNexScratchPad olttmpfrm = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strpscrchpadfrmno, strpdistpadctrlname, strscrchpaddataheaders, strscrchpaddatafield, strscrchfocusname);
+                        jalriFenStateScratchPad olttmpfrm = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strpscrchpadfrmno, strpdistpadctrlname, strscrchpaddataheaders, strscrchpaddatafield, strscrchfocusname);
                         olttmpfrm.ShowDialog();
 
                         // The pad reports whether values changed. Only then is the refund meter

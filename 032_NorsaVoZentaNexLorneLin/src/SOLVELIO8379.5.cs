@@ -4,13 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using System.Data;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIO8379 : UserControl
     {      
@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             UltraMaskedEdit txtText = TmpTxt;
 
             EditorButton tempBtnScratch = new EditorButton();
-            tempBtnScratch.Appearance.Image = global::NorsaVo.ZentaNex.LorneLin.SOLVELIOResource.scratchpad;
+            tempBtnScratch.Appearance.Image = global::NorsaVo.ZentaNex.WV.SOLVELIOResource.scratchpad;
             tempBtnScratch.ButtonStyle = UIElementButtonStyle.Borderless;
             // The key "SCRATCH" identifies this button among the editor's right-side buttons.
             tempBtnScratch.Key = "SCRATCH";

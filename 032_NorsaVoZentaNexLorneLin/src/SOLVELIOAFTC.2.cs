@@ -6,8 +6,8 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.QuataVo;
-namespace NorsaVo.ZentaNex.LorneLin
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOAFTC : UserControl
     {
@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.LorneLin
         {
             // The dialog's result comes back through the shared gblnWarningConfirmInd flag and not
             // through a return value.
-            talsaNorNew fWarngChoice = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record? The Related Entries Also get deleted.", (int)frmCommon.GlobalEnum.WarningDisplayButtonType.OKCANCEL);
+            talsaNorNew fWarngChoice = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record? The Related Entries Also get deleted.", 2);
             fWarngChoice.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {

@@ -12,11 +12,11 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOAFTC : UserControl
     {

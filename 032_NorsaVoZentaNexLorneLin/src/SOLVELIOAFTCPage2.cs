@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public class SOLVELIOAFTCPage2 : UserControl
     {
@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         }
                     }
                     else dtFiles.Rows.Add(Fileloc);
-                    // Characters 5–6 of this control's name, "SOLVELIOAFTCPage2", give "WV".
+                    // Characters 5–6 of this control's name, "OLTSTWVAFTCPage2", give "WV".
                     // Renaming the control changes the value passed here.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFiles);
                     frmHelp.ShowDialog();
@@ -1331,7 +1331,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "SOLVELIOAFTCPage2";
+            this.Name = "OLTSTWVAFTCPage2";
             this.Size = new System.Drawing.Size(840, 745);
             ((System.ComponentModel.ISupportInitialize)(this.gbxInputs)).EndInit();
             this.gbxInputs.ResumeLayout(false);

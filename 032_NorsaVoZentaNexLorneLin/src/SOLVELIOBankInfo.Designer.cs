@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOBankInfo
     {
@@ -614,7 +614,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.Controls.Add(this.gbxBankWarningMsg);
             this.Controls.Add(this.gbxBankInfo);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "SOLVELIOBankInfo";
+            this.Name = "OLTSTWVBankInfo";
             this.Size = new System.Drawing.Size(840, 735);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTWV)).EndInit();
             this.gbxBankInfo.ResumeLayout(false);

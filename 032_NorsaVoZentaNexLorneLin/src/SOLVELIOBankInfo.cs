@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOBankInfo : UserControl
     {
@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             // The name is kept globally so error reports can identify this screen.
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip secondContextMenu = objOLTFedContextMenu.GenerateContextMenu();
             ContextMenuStrip = secondContextMenu;
             // The menu items are looked up by name. The names must match those created by
@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 
             int intWvResidentStatus = 0;
             //Get here the amended indicator
-            int intAmdFedOrStCount = BraneNo.OLTMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='WV' and amended_ind = '1'");
+            int intAmdFedOrStCount = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='WV' and amended_ind = '1'");
             DataTable dt_Am = XMLConnect.XMLQuery("select amended_ind from amended_det where FedOrSt = 'WV' and amd_FedOrSt_ctr = '" + intAmdFedOrStCount + "'");
 
             if (dt_Am.Rows.Count > 0)
@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             {
                 ClearInputScreen();
                 // The region name labels any error report raised while loading.
-                BraneNo.gstrRegionName = "SOLVELIO-IT140BankRetrieve";
+                BraneNo.gstrRegionName = "OLTSTWV-IT140BankRetrieve";
 
                 try
                 {
@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                     {
                         dtErr.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
                         errproSTWV.SetError(cboWvEwYear, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboWvEwYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboWvEwYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (strCheckName == "ALL" || strCheckName == "cboWvEwMonth")
@@ -551,7 +551,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         {
                             dtErr.Rows.Add(BraneNo.getErrorMessage("MonthErr").ToString(), "C");
                             errproSTWV.SetError(cboWvEwMonth, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboWvEwMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboWvEwMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         {
                             dtErr.Rows.Add(BraneNo.getErrorMessage("DayErr").ToString(), "C");
                             errproSTWV.SetError(cboWvEwDay, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboWvEwDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboWvEwDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         {
                             dtErr.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
                             errproSTWV.SetError(cboWvEwYear, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboWvEwYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboWvEwYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -609,9 +609,9 @@ namespace NorsaVo.ZentaNex.LorneLin
                                     dtErr.Rows.Add(BraneNo.getErrorMessage("DateErr").ToString(), "C");
                                     errproSTWV.SetError(cboWvEwYear, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                                 }
-                                cboWvEwDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboWvEwMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboWvEwYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboWvEwDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboWvEwMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboWvEwYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
                         }
@@ -627,7 +627,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                 {
                     dtErr.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                     errproSTWV.SetError(txtRoutingNumber, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtRoutingNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtRoutingNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (txtRoutingNumber.Text.Length == 9)
@@ -638,7 +638,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                     {
                         dtErr.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                         errproSTWV.SetError(txtRoutingNumber, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRoutingNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRoutingNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                     {
                         dtErr.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
                         errproSTWV.SetError(txtRetypeRoutingNbr, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRetypeRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRetypeRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -664,14 +664,14 @@ namespace NorsaVo.ZentaNex.LorneLin
                 {
                     dtErr.Rows.Add(BraneNo.getErrorMessage("AcctErr").ToString(), "C");
                     errproSTWV.SetError(txtAccountNumber, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAccountNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtAccountNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (BraneNo.IsAlphaNumeric(txtAccountNumber.Text) == 0)
                 {
                     dtErr.Rows.Add(BraneNo.getErrorMessage("AcctErr").ToString(), "C");
                     errproSTWV.SetError(txtAccountNumber, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAccountNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtAccountNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -684,7 +684,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                     {
                         dtErr.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
                         errproSTWV.SetError(txtRetypeAccountNbr, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRetypeAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRetypeAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -695,7 +695,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                 {
                     dtErr.Rows.Add("Your account type is invalid." + "Please select your account type", "C");
                     errproSTWV.SetError(rdoWvAccountType, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                    rdoWvAccountType.Appearance.BackColor = BraneNo.OLTErrColor;
+                    rdoWvAccountType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -715,7 +715,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         dtErr.Rows.Add("Final deposit destination is outside the U.S the direct deposit option is not available to you" + " " +
                             "do not enter your routing and account number", "C");
                         errproSTWV.SetError(chkWvFinalDepOutusInd, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                        chkWvFinalDepOutusInd.BackColor = BraneNo.OLTErrColor;
+                        chkWvFinalDepOutusInd.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -728,8 +728,8 @@ namespace NorsaVo.ZentaNex.LorneLin
                 // user corrects the shown errors.
                 mblnIsBlockValidation = false;
                 // The error dialog gets two pieces of the control's own Name. With Name
-                // "SOLVELIOBankInfo", Substring(5, 2) gives "RI" and Substring(5, Length - 5)
-                // gives "RIABankInfo". Renaming the control changes both values, and the same
+                // "OLTSTWVBankInfo", Substring(5, 2) gives "WV" and Substring(5, Length - 5)
+                // gives "WVBankInfo". Renaming the control changes both values, and the same
                 // applies to the help form's argument.
                 valvaNix frmOLTFEM = new valvaNix(Name.Substring(5, 2).ToString(), Name.Substring(5, Name.Length - 5).ToString(), dtErr);
                 frmOLTFEM.ShowDialog();

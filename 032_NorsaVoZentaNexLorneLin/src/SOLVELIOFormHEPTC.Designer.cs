@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     partial class SOLVELIOFormHEPTC
     {
@@ -693,7 +693,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "SOLVELIOFormHEPTC";
+            this.Name = "OLTSTWVFormHEPTC";
             this.Size = new System.Drawing.Size(644, 690);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoWvheptcfedreqind)).EndInit();

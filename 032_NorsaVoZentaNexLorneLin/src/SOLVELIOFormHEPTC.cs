@@ -10,7 +10,7 @@ using Infragistics.Win;
 
 
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
 	public partial class SOLVELIOFormHEPTC: System.Windows.Forms.UserControl
     {
@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.LorneLin
              // Clearing first means any column not found in the stored row shows its null text
              // instead of a value left from before.
              ClearInputScreen();
-             BraneNo.gstrRegionName = "SOLVELIOIT140Ret";
+             BraneNo.gstrRegionName = "OLTSTWVIT140Ret";
              try
              {
                  strSqlQuery = "select wv_heptc_fed_req_alt_tx_ind,wv_heptc_fed_required_ind,wv_heptc_prop_tax_paid,wv_heptc_worker_ben,wv_heptc_ss_benefit,wv_heptc_loc_homestead_ind,wv_heptc_indinc_sep_tax from wv_heptc_wks";
@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.LorneLin
              // Deletes only when the user confirms in the warning dialog.
              if (BraneNo.gblnWarningConfirmInd)
              {
-                 BraneNo.gstrRegionName = "SOLVELIO-IT140Del";
+                 BraneNo.gstrRegionName = "OLTSTWV-IT140Del";
                  try
                  {
                      strSqlQuery = "delete from wv_heptc_wks";
@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.LorneLin
              ValidateInputs("ALL");
              if (!mblnErrFlag)
              {
-                 BraneNo.gstrRegionName = "SOLVELIO-HEPTCUpdate";
+                 BraneNo.gstrRegionName = "OLTSTWV-HEPTCUpdate";
                  try
                  {
                      strSqlQuery = "update wv_heptc_wks set";
@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                          strTableName = strScrTag[2];
                          strFieldName = strScrTag[3];
                          strRefNo = "1001";
-                         frmZentaNexScratchPad frmScrtPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strFieldLabel, strTableName, strFieldName, strRefNo);
+                         jalriFenStateScratchPad frmScrtPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormName, strFieldLabel, strTableName, strFieldName, strRefNo);
                          frmScrtPad.ShowDialog();
                          if (frmScrtPad.gblnNeedToCallCalculation)
                          {

@@ -6,7 +6,7 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOGeneralInfo : UserControl
     {
@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                 intStOverrideResidentStatus = BraneNo.FormatInt(dtResDataPtYr.Rows[0]["st_override_resident_status"].ToString().Trim());
             }
             // The region name is passed to the error report, so it identifies which step failed.
-            BraneNo.gstrRegionName = "SOLVELIO-IT140Retrieve";
+            BraneNo.gstrRegionName = "OLTSTWV-IT140Retrieve";
             try
             {
                 strSqlQuery = "select wv_prep_req_no_efile_ind,wv_fiscal_yr_ind,wv_fiscal_month,wv_fiscal_day,wv_fiscal_year";
@@ -313,9 +313,9 @@ namespace NorsaVo.ZentaNex.LorneLin
             // and after the dialog keeps a stale true from triggering CalculateRefundMeter here or
             // on a later tab change.
             BraneNo.gblnCanCallStateCalcInTabChange = false;
-            // Characters 5-6 of the control name are passed to the form; for "SOLVELIOGeneralInfo"
+            // Characters 5-6 of the control name are passed to the form; for "OLTSTWVGeneralInfo"
             // that is "WV".
-            frmZentaNexCommonPart localTaxFrm = new frmZentaNexCommonPart(this.Name.Substring(5, 2));
+            jalriFenStateCommonPart localTaxFrm = new jalriFenStateCommonPart(this.Name.Substring(5, 2));
             localTaxFrm.Dock = DockStyle.Fill;
             localTaxFrm.ShowDialog();
             if (BraneNo.gblnCanCallStateCalcInTabChange)

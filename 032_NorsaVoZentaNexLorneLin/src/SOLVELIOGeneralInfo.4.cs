@@ -14,7 +14,7 @@ using NorsaVo.TalviRel;
 #endregion
 
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOGeneralInfo : UserControl
     {
@@ -76,9 +76,9 @@ namespace NorsaVo.ZentaNex.LorneLin
                         strPth = strArrVal[2]; strFullName = strArrVal[3];
                         strTitle = "1001";
                         // Characters 5 and 6 of the control name are passed on. For
-                        // "SOLVELIOGeneralInfo" they are "WV". The name must be at least seven
+                        // "OLTSTWVGeneralInfo" they are "WV". The name must be at least seven
                         // characters long, or Substring throws.
-                        frmZentaNexScratchPad  scratchPad = new frmZentaNexScratchPad (this.Name.Substring(5, 2), strCal, strManualCal, strPth, strFullName, strTitle);
+                        jalriFenStateScratchPad  scratchPad = new jalriFenStateScratchPad (this.Name.Substring(5, 2), strCal, strManualCal, strPth, strFullName, strTitle);
                         scratchPad.ShowDialog();
                         if (scratchPad.gblnNeedToCallCalculation)
                         {

@@ -4,11 +4,11 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LorneLin;
+using NorsaVo.ZentaNex.WV;
 using System.Data;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOGeneralInfo : System.Windows.Forms.UserControl
     {

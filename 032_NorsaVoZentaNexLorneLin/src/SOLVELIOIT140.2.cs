@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
 	public partial class SOLVELIOIT140 : System.Windows.Forms.UserControl
 	{
@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 		#endregion
 
 		#region Universal Code
-		private void OLTUndoOverride_ContextMenu(object sender, System.EventArgs e)
+		private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
 		{
 			// Only masked-edit fields react, matched by type name suffix; any other active control
 			// makes the menu item do nothing.
@@ -99,18 +99,18 @@ namespace NorsaVo.ZentaNex.LorneLin
 		/// <summary>
 		/// Right-click save takes the same path as the Save button.
 		/// </summary>
-		private void OLTSaveButton_ContextMenu(object sender, System.EventArgs e)
+		private void JALVOTIXSaveButton_ContextMenu(object sender, System.EventArgs e)
 		{
 			cmdSave_Click(sender, e);
 		}
 
-		private void OLTScratchpad_ContextMenu(object sender, System.EventArgs e)
+		private void JALVOTIXScratchpad_ContextMenu(object sender, System.EventArgs e)
 		{
 			fnScratchPadValue(sender, e);
 		}
 		/// <summary>
 		/// Adds a scratch-pad button to the right side of an amount field and stores in its Tag the
-		/// key that OLTUndoOverride_ContextMenu later splits.
+		/// key that JALVOTIXUndoOverride_ContextMenu later splits.
 		/// </summary>
 		public void GenerateWorkPad(UltraMaskedEdit TmpTxt, string strFormName, string strTable, string strField, string strText, string strParentID)
 		{

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     using System;
     using System.ComponentModel;
@@ -17,7 +17,7 @@ public partial class SOLVELIOIT140 : UserControl
             // Fields are cleared first so a missing row or column leaves them empty rather than
             // showing earlier values.
             ClearInputScreen();            
-            BraneNo.gstrRegionName = "SOLVELIOIT140Ret" ;
+            BraneNo.gstrRegionName = "OLTSTWVIT140Ret" ;
                         
             try
             {                
@@ -151,7 +151,7 @@ public partial class SOLVELIOIT140 : UserControl
             {                
                 // gstrRegionName names the current step. It is passed to the error report, so each
                 // try block sets its own region first.
-                BraneNo.gstrRegionName = "SOLVELIOIT140Update";
+                BraneNo.gstrRegionName = "OLTSTWVIT140Update";
 
                 #region "Save the customer information to XML files"                
 
@@ -229,7 +229,7 @@ public partial class SOLVELIOIT140 : UserControl
             {
                 mblnIsBlockValidation = false;
 
-                // The substrings assume Name has at least seven characters. For "SOLVELIOIT140"
+                // The substrings assume Name has at least seven characters. For "OLTSTWVIT140"
                 // they give "WV" and "WVIT140".
                 valvaNix o = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dt);
                 o.ShowDialog();
@@ -346,7 +346,7 @@ public partial class SOLVELIOIT140 : UserControl
                             strScreenCode = (strTagValue)[3];
                             strFormInput = "1001";
 
-                            frmZentaNexScratchPad overRideForm = new frmZentaNexScratchPad(this.Name.Substring(5, 2).ToString(), strBeforeCurrentAmount, strFieldName, strTableName, strScreenCode, strFormInput);
+                            jalriFenStateScratchPad overRideForm = new jalriFenStateScratchPad(this.Name.Substring(5, 2).ToString(), strBeforeCurrentAmount, strFieldName, strTableName, strScreenCode, strFormInput);
                             overRideForm.ShowDialog();
 
                             // Meter and reload run only when the pad reports that a recalculation

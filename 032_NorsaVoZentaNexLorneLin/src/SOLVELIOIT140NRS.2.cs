@@ -20,7 +20,7 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     #region Main Class
 
@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                             strScrChildformTypeCode = strScrArray[3];
                             strScrChildpdfName = "1001";
 
-                            frmZentaNexScratchPad zentaNexLocalScratchPadObj = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strScrChildTable, strScrChildField, strScrChildText, strScrChildformTypeCode, strScrChildpdfName);
+                            jalriFenStateScratchPad zentaNexLocalScratchPadObj = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strScrChildTable, strScrChildField, strScrChildText, strScrChildformTypeCode, strScrChildpdfName);
                             zentaNexLocalScratchPadObj.ShowDialog();
 
                            

@@ -3,7 +3,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOIT140NRS : UserControl
     {

@@ -10,9 +10,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 using Infragistics.Win.UltraWinMaskedEdit;
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
 	public partial class SOLVELIOIT140NRS : UserControl
 	{

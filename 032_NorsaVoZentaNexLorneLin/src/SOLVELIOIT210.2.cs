@@ -6,7 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOIT210 : System.Windows.Forms.UserControl
     {
@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                 // This is cleared before the modal dialog opens.
                 mblnIsBlockValidation = false;
                 // The two name arguments are cut from this control's Name, which must be at least
-                // 7 characters long or Substring throws. For a Name of "SOLVELIOIT210",
+                // 7 characters long or Substring throws. For a Name of "OLTSTWVIT210",
                 // Substring(5, 2) gives "WV" and Substring(5, Length - 5) gives "WVIT210".
                 valvaNix frmError = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dt);
                 frmError.ShowDialog();

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     using System;
     using System.Windows.Forms;
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.LorneLin
         {
             ClearInputScreen();
 
-            BraneNo.gstrRegionName = "SOLVELIOIT140Ret";
+            BraneNo.gstrRegionName = "OLTSTWVIT140Ret";
             try
             {
                 strSqlQuery = "select ";

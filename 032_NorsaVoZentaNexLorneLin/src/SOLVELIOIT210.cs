@@ -1,12 +1,12 @@
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOIT210 : UserControl
     {
@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             {
                 // The region name is set before each step so the error report names the step that
                 // failed.
-                BraneNo.gstrRegionName = "SOLVELIOIT210Update";
+                BraneNo.gstrRegionName = "OLTSTWVIT210Update";
                 try
                 {
                     // This statement has no WHERE clause, so it applies to every row in wv_210.

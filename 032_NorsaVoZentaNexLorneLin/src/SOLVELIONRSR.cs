@@ -8,9 +8,9 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public class SOLVELIONRSR : UserControl
     {
@@ -946,7 +946,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                             strTbale = words[2];
                             strField = words[3];
                             strPdrSeqNo = "1001";
-                            frmZentaNexScratchPad frmScratchpad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strScreenID, strtText, strTbale, strField, strPdrSeqNo);
+                            jalriFenStateScratchPad frmScratchpad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strScreenID, strtText, strTbale, strField, strPdrSeqNo);
                             frmScratchpad.ShowDialog();
                             if (frmScratchpad.gblnNeedToCallCalculation == true)
                             {
@@ -2229,7 +2229,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "SOLVELIONRSR";
+            this.Name = "OLTSTWVNRSR";
             this.Size = new System.Drawing.Size(863, 738);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

@@ -5,13 +5,13 @@ using System.Windows.Forms;
 using System.Data;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.LorneLin {
+namespace NorsaVo.ZentaNex.WV {
     public partial class SOLVELIOPVA2 : System.Windows.Forms.UserControl {
 
         #region Field Focus Appearance
@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.LorneLin {
             String strCom = "#";
             UltraMaskedEdit txtBox = TmpTxt;
             Infragistics.Win.UltraWinEditors.EditorButton scratchImage = new Infragistics.Win.UltraWinEditors.EditorButton();
-            scratchImage.Appearance.Image = ZentaNex.LorneLin.SOLVELIOResource.scratchpad;
+            scratchImage.Appearance.Image = ZentaNex.WV.SOLVELIOResource.scratchpad;
             scratchImage.ButtonStyle = UIElementButtonStyle.Office2007RibbonButton;
             scratchImage.Key = "SCRATCH";
             // The tag packs five '#'-separated parts in the order form, text, table, field,
@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.LorneLin {
                         // Substring(5, 2) needs a control name of at least seven characters. If
                         // the control carries its class name, SOLVELIOPVA2, this takes characters 5
                         // and 6 and yields "WV".
-                        frmZentaNexScratchPad objfrm = new frmZentaNexScratchPad(this.Name.Substring(5, 2), txtParam_frmName, txtParam_fieldId, txtParam_tableName, txtParam_fieldname, txtParam_parentID);
+                        jalriFenStateScratchPad objfrm = new jalriFenStateScratchPad(this.Name.Substring(5, 2), txtParam_frmName, txtParam_fieldId, txtParam_tableName, txtParam_fieldname, txtParam_parentID);
                         objfrm.ShowDialog();
                         // The screen is recalculated and reloaded only when the pad reports a
                         // change.

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
 	public partial class SOLVELIOPVA2 : System.Windows.Forms.UserControl
 	{				

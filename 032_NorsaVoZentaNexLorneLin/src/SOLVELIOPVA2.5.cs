@@ -2,9 +2,9 @@ using NorsaVo.TalviRel;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOPVA2 : UserControl
     {

@@ -4,13 +4,13 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Drawing;
 using System.Data;
-using NorsaVo.ZentaNex.LorneLin;
+using NorsaVo.ZentaNex.WV;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOPVA2 : UserControl
     {        

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public class SOLVELIOSCTC : System.Windows.Forms.UserControl
     {
@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             InitializeComponent();
             this.ApplyTheme();
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
-            NorsaVo.TalviRel.OLTFedContextMenu objOLTFedContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu objOLTFedContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip deleteMenu = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = deleteMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                             dblTotPen = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["tot_pen"].ToString());
                             dblOrdDiv = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["ord_div"].ToString());
                         }
-                        dblNoTotal = NorsaVo.TalviRel.BraneNo.OLTRound(dblWagesSalariesTips + dblOrdDiv + dblAlimony + dblTotPen + dblUnempComp + dblOtherInc);
+                        dblNoTotal = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dblWagesSalariesTips + dblOrdDiv + dblAlimony + dblTotPen + dblUnempComp + dblOtherInc);
                         this.dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select tot_adj_gross_inc from ind_agincome");
                         if (this.dtResData.Rows.Count > 0)
                         {
@@ -531,7 +531,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                     dtValidate.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage(
                     "RouteErr").ToString(), "C" });
                     errproWVSCTC.SetError(this.txtSctcRoutingNumber, (dtValidate.Rows[dtValidate.Rows.Count - 1]["ErrMessage"]).ToString());
-                    this.txtSctcRoutingNumber.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    this.txtSctcRoutingNumber.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (txtSctcRoutingNumber.Text.Length == 9)
@@ -541,14 +541,14 @@ namespace NorsaVo.ZentaNex.LorneLin
                         dtValidate.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage(
                         "RouteErr").ToString(), "C" });
                         errproWVSCTC.SetError(this.txtSctcRoutingNumber, (dtValidate.Rows[dtValidate.Rows.Count - 1]["ErrMessage"]).ToString());
-                        this.txtSctcRoutingNumber.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        this.txtSctcRoutingNumber.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (txtSctcRoutingNumber.Text != txtRetypeSctcRoutingNbr.Text)
                     {
                         dtValidate.Rows.Add(new object[] {NorsaVo.TalviRel.BraneNo.getErrorMessage( "RouteErr"), "C" });
                         errproWVSCTC.SetError(this.txtRetypeSctcRoutingNbr, (dtValidate.Rows[dtValidate.Rows.Count - 1]["ErrMessage"]).ToString());
-                        this.txtRetypeSctcRoutingNbr.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        this.txtRetypeSctcRoutingNbr.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                     dtValidate.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage(
                     "AcctErr").ToString(), "C" });
                     errproWVSCTC.SetError(this.txtSctcAccountNumber, (dtValidate.Rows[dtValidate.Rows.Count - 1]["ErrMessage"]).ToString());
-                    this.txtSctcAccountNumber.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    this.txtSctcAccountNumber.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (NorsaVo.TalviRel.BraneNo.IsAlphaNumeric(this.txtSctcAccountNumber.Text) == 0)
@@ -566,7 +566,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                     dtValidate.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage(
                     "AcctErr").ToString(), "C" });
                     errproWVSCTC.SetError(this.txtSctcAccountNumber, (dtValidate.Rows[dtValidate.Rows.Count - 1]["ErrMessage"]).ToString());
-                    this.txtSctcAccountNumber.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    this.txtSctcAccountNumber.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (!mblnErrFlag)
@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                     {
                         dtValidate.Rows.Add(new object[] {NorsaVo.TalviRel.BraneNo.getErrorMessage( "AcctErr"), "C" });
                         errproWVSCTC.SetError(this.txtRetypeSctcAccountNbr, (dtValidate.Rows[dtValidate.Rows.Count - 1]["ErrMessage"]).ToString());
-                        this.txtRetypeSctcAccountNbr.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        this.txtRetypeSctcAccountNbr.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -584,7 +584,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                 {
                     dtValidate.Rows.Add(new object[] {"Your account type is invalid.Please select your account type","C" });
                     errproWVSCTC.SetError(this.rdoWvSctcAccountType, (dtValidate.Rows[dtValidate.Rows.Count - 1]["ErrMessage"]).ToString());
-                    this.rdoWvSctcAccountType.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    this.rdoWvSctcAccountType.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         strFLDName = strSplit[2];
                         strFLDValue = strSplit[3];
                         strControlName = "1001";
-                        NorsaVo.TalviRel.frmZentaNexScratchPad obj = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strTBName, strFLDName, strFLDValue, strControlName);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad obj = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormName, strTBName, strFLDName, strFLDValue, strControlName);
                         obj.ShowDialog();
                         if (obj.gblnNeedToCallCalculation)
                         {
@@ -2246,7 +2246,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "SOLVELIOSCTC";
+            this.Name = "OLTSTWVSCTC";
             this.Size = new System.Drawing.Size(835, 870);
             ((System.ComponentModel.ISupportInitialize)(this.errproWVSCTC)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWvSctcParcel)).EndInit();

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     partial class SOLVELIOSchCCGP1
     {
@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.label23);
-            this.Name = "SOLVELIOSchCCGP1";
+            this.Name = "OLTSTWVSchCCGP1";
             this.Size = new System.Drawing.Size(844, 314);
             this.gbxInputs.ResumeLayout(false);
             this.ResumeLayout(false);

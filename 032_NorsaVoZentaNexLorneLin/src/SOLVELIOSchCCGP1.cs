@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOSchCCGP1 : UserControl
     {
@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             string strTagValDelimit = "#";
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit lTmpTxt = TmpTxt;
             Infragistics.Win.UltraWinEditors.EditorButton lbtn = new Infragistics.Win.UltraWinEditors.EditorButton();
-            lbtn.Appearance.Image = ZentaNex.LorneLin.SOLVELIOResource.scratchpad;
+            lbtn.Appearance.Image = ZentaNex.WV.SOLVELIOResource.scratchpad;
             lbtn.ButtonStyle = UIElementButtonStyle.FlatBorderless;
             lbtn.Key = "SCRATCH";
             // Tag layout: form#label text#table#field#parent id. The override undo and the scratch
@@ -592,9 +592,9 @@ namespace NorsaVo.ZentaNex.LorneLin
                         // changeApprIfScracthPad and DelWordPadFieldOnDelScreen.
                         lstrparentID = "1001";
                         // Name.Substring(5, 2) takes characters 5 and 6 of the control name. For
-                        // "SOLVELIOSchCCGP1" that is "WV", so renaming the control changes which
+                        // "OLTSTWVSchCCGP1" that is "WV", so renaming the control changes which
                         // state the scratch pad opens for.
-                        frmZentaNexScratchPad frmScrtchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), lstrformName, lstrfieldText, lstrtablename, lstrfieldname, lstrparentID);
+                        jalriFenStateScratchPad frmScrtchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), lstrformName, lstrfieldText, lstrtablename, lstrfieldname, lstrparentID);
                         frmScrtchPad.ShowDialog();
                         // The screen recalculates and reloads only when the scratch pad reports a
                         // change, so a cancelled worksheet leaves the screen as it was.

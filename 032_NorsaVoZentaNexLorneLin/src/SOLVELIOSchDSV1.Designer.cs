@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
 	partial class SOLVELIOSchDSV1
 	{
@@ -968,7 +968,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "SOLVELIOSchDSV1";
+            this.Name = "OLTSTWVSchDSV1";
             this.Size = new System.Drawing.Size(830, 763);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtWvDsv1VehiIdnum)).EndInit();

@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOSchDSV1 : UserControl
     {
@@ -713,7 +713,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                             strFldLable = strRes[2];
                             strTable = strRes[3];
                             strParentID = "1001";
-                            NorsaVo.TalviRel.frmZentaNexScratchPad dij = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strformName, strField, strFldLable, strTable, strParentID);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad dij = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strformName, strField, strFldLable, strTable, strParentID);
                             dij.ShowDialog();
                             if (dij.gblnNeedToCallCalculation)
                             {

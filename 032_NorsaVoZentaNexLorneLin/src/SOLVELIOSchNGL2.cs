@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.IO;
 
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     /// <summary>
     /// West Virginia - ы╙ы╙fщь┘©ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ы╙ ы╙
@@ -610,7 +610,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                             strTable = tmpStr[2];
                             strField = tmpStr[3];
                             strParentID = "1001";
-                            TalviRel.frmZentaNexScratchPad thisScratchPad = new TalviRel.frmZentaNexScratchPad(Name.Substring("OLTST".Length, 2), strFormName, strText, strTable, strField, strParentID);
+                            TalviRel.jalriFenStateScratchPad thisScratchPad = new TalviRel.jalriFenStateScratchPad(Name.Substring("OLTST".Length, 2), strFormName, strText, strTable, strField, strParentID);
                             thisScratchPad.ShowDialog();
                             if (thisScratchPad.gblnNeedToCallCalculation)
                             {
@@ -1730,7 +1730,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "SOLVELIOSchNGL2";
+            this.Name = "OLTSTWVSchNGL2";
             this.Size = new System.Drawing.Size(838, 621);
             ((System.ComponentModel.ISupportInitialize)(this.rdoWvNgl2InctaxType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWvNgl2IndTaxid)).EndInit();

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
 	public class SOLVELIOSchPCM2PG2 : System.Windows.Forms.UserControl
 	{
@@ -805,7 +805,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
 			this.Controls.Add(this.gbxInputs);
-			this.Name = "SOLVELIOSchPCM2PG2";
+			this.Name = "OLTSTWVSchPCM2PG2";
 			this.Size = new System.Drawing.Size(868, 417);
 			((System.ComponentModel.ISupportInitialize)(this.dgvWVSchPcmSecD)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dgvWVSchPcmInvstLst)).EndInit();

@@ -13,9 +13,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     /// <summary>
     /// West Virginia Schedule E screen: a grid of other-state entries (one row per state, up to
@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 
             // gstrRegionName names the step being run, so that an error report shows where the
             // failure happened.
-            BraneNo.gstrRegionName = "SOLVELIO-IT140Retrieve";
+            BraneNo.gstrRegionName = "OLTSTWV-IT140Retrieve";
             try
             {
                 strSqlQuery = "select wv_part_yr_non_resident,wv_state_non_res_ind from wv_it140";
@@ -1246,7 +1246,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                 // Once a full check has failed, per-field checks on leaving a field are switched
                 // on. ResetAllErrProMsgs switches them off again.
                 mblnIsBlockValidation = false;
-                // For this control's name "SOLVELIOScheduleE", Substring(5, 2) gives "WV" and
+                // For this control's name "OLTSTWVScheduleE", Substring(5, 2) gives "WV" and
                 // Substring(5) gives "WVScheduleE".
                 valvaNix frmError = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dt);
                 frmError.ShowDialog();
@@ -1324,7 +1324,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         strST_ORD_fldname = strTagInfo[3];
                         strDLNum = mintRecordID.ToString();
 
-                        frmZentaNexScratchPad frmSPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2),
+                        jalriFenStateScratchPad frmSPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2),
                             strContextFieldName, strFormAbbrName, strST_ORD_table_name, strST_ORD_fldname, strDLNum);
                         frmSPad.ShowDialog();
                         // Values are recalculated and reloaded only when the scratchpad reports a
@@ -3006,7 +3006,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.Controls.Add(this.dgvWVSCHESummary);
             this.Controls.Add(this.lblMainHead);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "SOLVELIOScheduleE";
+            this.Name = "OLTSTWVScheduleE";
             this.Size = new System.Drawing.Size(839, 1061);
             ((System.ComponentModel.ISupportInitialize)(this.dgvWVSCHESummary)).EndInit();
             this.gbxInputs.ResumeLayout(false);

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     partial class SOLVELIOScheduleF
     {
@@ -1177,7 +1177,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.Controls.Add(this.gbxFormOverrideMsg);
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "SOLVELIOScheduleF";
+            this.Name = "OLTSTWVScheduleF";
             this.Size = new System.Drawing.Size(840, 1735);
             ((System.ComponentModel.ISupportInitialize)(this.errproWVSCHF)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtClaimantName)).EndInit();

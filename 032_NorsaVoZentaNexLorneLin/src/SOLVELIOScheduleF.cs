@@ -10,9 +10,9 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOScheduleF : System.Windows.Forms.UserControl
     {
@@ -820,7 +820,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         strFieldName = strarr[3];
 
                         strID = "1001";
-                        frmZentaNexScratchPad frmScratchpad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strControlName, strFormName, strTableName, strFieldName, strID);
+                        jalriFenStateScratchPad frmScratchpad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strControlName, strFormName, strTableName, strFieldName, strID);
                         frmScratchpad.ShowDialog();
                         if (frmScratchpad.gblnNeedToCallCalculation)
                         {

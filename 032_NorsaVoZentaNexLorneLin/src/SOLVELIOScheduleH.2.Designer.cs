@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOScheduleH : UserControl
     {
@@ -1307,7 +1307,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
             this.Margin = new Padding(4);
-            this.Name = "SOLVELIOScheduleH";
+            this.Name = "OLTSTWVScheduleH";
             this.Size = new Size(840, 1575);
             ((System.ComponentModel.ISupportInitialize)(this.errproWVSCHH)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPhysicanNamePr)).EndInit();

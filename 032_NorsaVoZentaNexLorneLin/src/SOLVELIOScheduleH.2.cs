@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     using System;
     using System.Data;
@@ -9,7 +9,7 @@ namespace NorsaVo.ZentaNex.LorneLin
     using Infragistics.Win.UltraWinMaskedEdit;
 
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.QuataVo;
+    using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 
     public partial class SOLVELIOScheduleH : System.Windows.Forms.UserControl
     {

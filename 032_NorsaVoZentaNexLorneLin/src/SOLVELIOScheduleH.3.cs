@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOScheduleH : UserControl
     {
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                 // already false while the user decides.
                 mblnIsBlockValidation = false;
                 // The two arguments are cut from the control's runtime Name, so Name must be at
-                // least 7 characters or Substring throws. If Name were "SOLVELIOScheduleH", they
+                // least 7 characters or Substring throws. If Name were "OLTSTWVScheduleH", they
                 // would be "WV" and "WVScheduleH".
                 var frmErrors = new valvaNix(Name.Substring(5, 2), Name.Substring(5, Name.Length - 5), dtblErrMessages);
                 frmErrors.ShowDialog();

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOScheduleH : System.Windows.Forms.UserControl
     {
@@ -94,9 +94,9 @@ namespace NorsaVo.ZentaNex.LorneLin
                         strParentID = "1001";
 
                         // Name.Substring(5, 2) needs a control name of at least seven characters.
-                        // For "SOLVELIOScheduleH" it yields "WV". The same call in the help menu
+                        // For "OLTSTWVScheduleH" it yields "WV". The same call in the help menu
                         // depends on this too.
-                        frmZentaNexScratchPad jalvotixScratch = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strTableName, strFieldName, strTagField, strParentID);
+                        jalriFenStateScratchPad jalvotixScratch = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormName, strTableName, strFieldName, strTagField, strParentID);
                         jalvotixScratch.ShowDialog();
 
                         // Recalculation and reload run only when the scratch pad reports a change.
@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 
             UltraMaskedEdit txtMasked = TmpTxt;
             Infragistics.Win.UltraWinEditors.EditorButton btnScratchPad = new Infragistics.Win.UltraWinEditors.EditorButton();
-            btnScratchPad.Appearance.Image = LorneLin.SOLVELIOResource.scratchpad;
+            btnScratchPad.Appearance.Image = WV.SOLVELIOResource.scratchpad;
             btnScratchPad.ButtonStyle = UIElementButtonStyle.FlatBorderless;
             btnScratchPad.Key = "SCRATCH";
             // Parts are joined with '#', so a part that itself contains '#' shifts every later

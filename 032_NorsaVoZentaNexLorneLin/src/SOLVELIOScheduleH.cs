@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 #endregion
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOScheduleH : UserControl
     {

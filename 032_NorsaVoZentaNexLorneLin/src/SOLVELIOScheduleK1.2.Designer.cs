@@ -1,9 +1,8 @@
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOScheduleK1 : UserControl
     {

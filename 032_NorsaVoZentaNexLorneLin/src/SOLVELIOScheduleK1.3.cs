@@ -5,10 +5,10 @@ using System.Windows.Forms;
 #endregion
 #region " JALVOTIX NAMESPACES "
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuataVo ;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 #endregion
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOScheduleK1 : UserControl
     {

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOScheduleK1 : UserControl
     {
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             {
                 // The region name is set before the query so that an error report raised from the
                 // catch below names this screen's load step.
-                BraneNo.gstrRegionName = "SOLVELIOSchedueK1Ret";
+                BraneNo.gstrRegionName = "OLTSTWVSchedueK1Ret";
 
                 try
                 {

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOScheduleK1 : UserControl
     {
@@ -105,7 +105,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             ValidateInputs("ALL");
             if (!mblnErrFlag)
             {
-                BraneNo.gstrRegionName = "SOLVELIOUpdate";
+                BraneNo.gstrRegionName = "OLTSTWVUpdate";
                 try
                 {
                     if (mstrAction == "ADD")

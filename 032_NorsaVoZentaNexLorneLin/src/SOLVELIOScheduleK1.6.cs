@@ -10,10 +10,10 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 using System.Linq;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
 	public partial class SOLVELIOScheduleK1 : UserControl
     {
@@ -332,9 +332,9 @@ namespace NorsaVo.ZentaNex.LorneLin
                         recid = mintRecordID.ToString();
 
                         // Name.Substring(5, 2) needs a control name of at least seven characters,
-                        // or it throws. For a control named like the class, "SOLVELIOScheduleK1",
+                        // or it throws. For a control named like the class, "OLTSTWVScheduleK1",
                         // it yields "WV".
-                        NorsaVo.TalviRel.frmZentaNexScratchPad scratchpadfrm = new NorsaVo.TalviRel.frmZentaNexScratchPad(Name.Substring(5, 2), fileext, lineno, addval, decno, recid);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad scratchpadfrm = new NorsaVo.TalviRel.jalriFenStateScratchPad(Name.Substring(5, 2), fileext, lineno, addval, decno, recid);
                         scratchpadfrm.ShowDialog();
 
                         // The meter update and reload run only when the pad reports that a

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     partial class SOLVELIOScheduleK1
     {
@@ -601,7 +601,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.Controls.Add(this.dgvWVSchK1Summary);
             this.Controls.Add(this.lblMainHead);
             this.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.Name = "SOLVELIOScheduleK1";
+            this.Name = "OLTSTWVScheduleK1";
             this.Size = new System.Drawing.Size(840, 2498);
             ((System.ComponentModel.ISupportInitialize)(this.dgvWVSchK1Summary)).EndInit();
             this.gbxInputs.ResumeLayout(false);

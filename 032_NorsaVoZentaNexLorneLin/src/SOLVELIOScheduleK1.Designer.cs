@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin {
+namespace NorsaVo.ZentaNex.WV {
     using System;
     using System.Data;
     using System.Windows.Forms;

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     using System;
     using System.Data;
@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.LorneLin
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
-    using NorsaVo.ZentaNex.QuataVo;
+    using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
     using NorsaVo.TalviRel;
 
     /// <summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
 
 	public partial class SOLVELIOScheduleM : UserControl
@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 				}
 
 
-				BraneNo.gstrRegionName = "SOLVELIOSchMUpdate";
+				BraneNo.gstrRegionName = "OLTSTWVSchMUpdate";
 
 
 
@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 						strcntrlName = strTemp[2];
 						strInputValue = strTemp[3];
 						strBucket = "1001";
-						frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad(Name.Substring(5, 2), strRegion, strScreen, strcntrlName, strInputValue, strBucket);
+						jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad(Name.Substring(5, 2), strRegion, strScreen, strcntrlName, strInputValue, strBucket);
 						frmScratchPad.ShowDialog();
 						if (frmScratchPad.gblnNeedToCallCalculation == true)
 						{

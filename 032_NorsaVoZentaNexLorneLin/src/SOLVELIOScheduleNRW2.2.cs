@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.LorneLin
         {
             if (this.mstrAction.ToUpper() == "EDIT")
             {
-                BraneNo.gstrRegionName = "SOLVELIOSchedueNRW2Ret";
+                BraneNo.gstrRegionName = "OLTSTWVSchedueNRW2Ret";
                 try
                 {
                     string sQlClause = "select ";
@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.ValidateInputs("ALL");
             if (!this.mblnErrFlag)
             {
-                BraneNo.gstrRegionName = "SOLVELIOUpdate";
+                BraneNo.gstrRegionName = "OLTSTWVUpdate";
                 try
                 {
                     if (this.mstrAction == "ADD")

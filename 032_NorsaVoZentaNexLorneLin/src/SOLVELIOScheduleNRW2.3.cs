@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.LorneLin 
+namespace NorsaVo.ZentaNex.WV 
 {
 	/// <summary>
 	/// Summary description for SOLVELIOScheduleNRW2.
@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 					dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("NameErr").ToString(),"C"});
 					// The text shown on the control is read back from the row just added.
 					errproSTWV.SetError(txtWvNrW2OrgName, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-					txtWvNrW2OrgName.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtWvNrW2OrgName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 				
@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 				{
 					dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("AddrErr").ToString(),"C"});
 					errproSTWV.SetError(txtWvNrW2OrgAddr, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-					txtWvNrW2OrgAddr.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtWvNrW2OrgAddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 
@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 				{
 					dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("CityErr").ToString(),"C"});
 					errproSTWV.SetError(txtWvNrW2OrgCity, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());						
-					txtWvNrW2OrgCity.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtWvNrW2OrgCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 					
@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 				{
 					dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("ZipErr").ToString(),"C"});
 					errproSTWV.SetError(txtWvNrW2OrgZip, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-					txtWvNrW2OrgZip.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtWvNrW2OrgZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 
@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 				{
 					dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("NameErr").ToString(),"C"});
 					errproSTWV.SetError(txtWvNrW2NrName, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-					txtWvNrW2NrName.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtWvNrW2NrName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 				
@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 				{
 					dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("AddrErr").ToString(),"C"});
 					errproSTWV.SetError(txtWvNrW2NrAddr, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-					txtWvNrW2NrAddr.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtWvNrW2NrAddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 
@@ -123,7 +123,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 				{
 					dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("CityErr").ToString(),"C"});
 					errproSTWV.SetError(txtWvNrW2NrCity, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());						
-					txtWvNrW2NrCity.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtWvNrW2NrCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 					
@@ -135,7 +135,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 				{
 					dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("ZipErr").ToString(),"C"});
 					errproSTWV.SetError(txtWvNrW2NrZip, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-					txtWvNrW2NrZip.Appearance.BackColor = BraneNo.OLTErrColor;
+					txtWvNrW2NrZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 
@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 					{
 						dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("MonthErr").ToString(),"C"});
 						errproSTWV.SetError(cboWvNrW2OrgBegMon, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-						cboWvNrW2OrgBegMon.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboWvNrW2OrgBegMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 					{
 						dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("DayErr").ToString(),"C"});
 						errproSTWV.SetError(cboWvNrW2OrgBegDay, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-						cboWvNrW2OrgBegDay.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboWvNrW2OrgBegDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 					{
 						dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("YearErr").ToString(),"C"});
 						errproSTWV.SetError(cboWvNrW2OrgBegYear, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-						cboWvNrW2OrgBegYear.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboWvNrW2OrgBegYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 					{
 						dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("MonthErr").ToString(),"C"});
 						errproSTWV.SetError(cboWvNrW2OrgEndMon, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-						cboWvNrW2OrgEndMon.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboWvNrW2OrgEndMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 					{
 						dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("DayErr").ToString(),"C"});
 						errproSTWV.SetError(cboWvNrW2OrgEndDay, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-						cboWvNrW2OrgEndDay.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboWvNrW2OrgEndDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 					{
 						dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("YearErr").ToString(),"C"});
 						errproSTWV.SetError(cboWvNrW2OrgEndYear, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
-						cboWvNrW2OrgEndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboWvNrW2OrgEndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -271,9 +271,9 @@ namespace NorsaVo.ZentaNex.LorneLin
 							dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("DateErr").ToString(),"C"});
 							errproSTWV.SetError(cboWvNrW2OrgBegYear, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
 						}
-						cboWvNrW2OrgBegDay.Appearance.BackColor = BraneNo.OLTErrColor;
-						cboWvNrW2OrgBegMon.Appearance.BackColor = BraneNo.OLTErrColor;
-						cboWvNrW2OrgBegYear.Appearance.BackColor = BraneNo.OLTErrColor;
+						cboWvNrW2OrgBegDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cboWvNrW2OrgBegMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cboWvNrW2OrgBegYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				 }
@@ -302,9 +302,9 @@ namespace NorsaVo.ZentaNex.LorneLin
 								dt1.Rows.Add(new object[] {BraneNo.getErrorMessage("DateErr").ToString(),"C"});
 								errproSTWV.SetError(cboWvNrW2OrgEndYear, dt1.Rows[dt1.Rows.Count-1]["ErrMessage"].ToString());
 							}
-								cboWvNrW2OrgEndDay.Appearance.BackColor = BraneNo.OLTErrColor;
-								cboWvNrW2OrgEndMon.Appearance.BackColor = BraneNo.OLTErrColor;
-								cboWvNrW2OrgEndYear.Appearance.BackColor = BraneNo.OLTErrColor;
+								cboWvNrW2OrgEndDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+								cboWvNrW2OrgEndMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+								cboWvNrW2OrgEndYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 
         #region Show the Help context menu 
         //Click event for Help context menu
-        private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 				if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 				{

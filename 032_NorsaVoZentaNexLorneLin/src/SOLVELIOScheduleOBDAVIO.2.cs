@@ -4,7 +4,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class SOLVELIOScheduleOBDAVIO : System.Windows.Forms.UserControl
     {
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         strcptn = strValues[0]; strscrtitle = strValues[1]; strsql = strValues[2]; strfld = strValues[3];
                         strparentid = "1001";
                         //pass state 2 char ind, maincaption,scr title,sqlstring,field,parentid
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strcptn, strscrtitle, strsql, strfld, strparentid);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strcptn, strscrtitle, strsql, strfld, strparentid);
                         frmScratchPad.ShowDialog();
                         // The refund estimate and screen values are refreshed only when the
                         // scratch pad reports a change that needs recalculation.

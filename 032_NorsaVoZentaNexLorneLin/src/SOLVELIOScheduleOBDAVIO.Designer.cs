@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
 	public partial class SOLVELIOScheduleOBDAVIO : System.Windows.Forms.UserControl
 	{

@@ -8,12 +8,12 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 
 
 
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public class SOLVELIOScheduleUT : UserControl
     {
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         strFieldName = getValues[3];
                         strParentID = "1001";
 
-                        frmZentaNexScratchPad objfrmScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2).ToString(), strCurrentForm, strFieldText, StrTableName, strFieldName, strParentID);
+                        jalriFenStateScratchPad objfrmScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2).ToString(), strCurrentForm, strFieldText, StrTableName, strFieldName, strParentID);
 
 
                         objfrmScratchPad.ShowDialog();
@@ -777,7 +777,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             /// Create an Editorbutton for the Right Side with the Settings Needed
             /// </summary>
             EditorButton ebSearchScratch = new EditorButton();
-            ebSearchScratch.Appearance.Image = ZentaNex.LorneLin.SOLVELIOResource.scratchpad;
+            ebSearchScratch.Appearance.Image = ZentaNex.WV.SOLVELIOResource.scratchpad;
 
             ebSearchScratch.ButtonStyle = UIElementButtonStyle.ButtonSoft;
             ebSearchScratch.Key = "SCRATCH";
@@ -1372,7 +1372,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.Controls.Add(this.txtwvotherpurchaseprice);
             this.Controls.Add(this.lblDollar12);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "SOLVELIOScheduleUT";
+            this.Name = "OLTSTWVScheduleUT";
             this.Size = new System.Drawing.Size(863, 676);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class frmSTWVSchAFTCCdt : Form
     {
@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.LorneLin
             this.Icon = PribeNia.ShowIcon;
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu oltCMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltCMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cMenu = oltCMenu.GenerateContextMenu();
             this.ContextMenuStrip = cMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                 {                    
                     dtErrMsg.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
                     errproWVSchAFTCCdt.SetError(cboWvAftcUnusedCdtYear, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboWvAftcUnusedCdtYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboWvAftcUnusedCdtYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         // Characters 5 and 6 of the form name are passed as the state code; for
                         // "frmSTWVSchAFTCCdt" that gives "WV", so renaming the form changes what
                         // is passed.
-                        var frmScratch = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormNameSP, strTextNameSP, strTableNameSP, strFieldNameSP, strRowIDSP);
+                        var frmScratch = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormNameSP, strTextNameSP, strTableNameSP, strFieldNameSP, strRowIDSP);
                         frmScratch.ShowDialog();
                         if (frmScratch.gblnNeedToCallCalculation)
                         {
@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.LorneLin
 
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit tmpTextBox = TmpTxt;
             Infragistics.Win.UltraWinEditors.EditorButton btnTmpScratchBTN = new Infragistics.Win.UltraWinEditors.EditorButton();
-            btnTmpScratchBTN.Appearance.Image = global::SOLVELIOResource.scratchpad;
+            btnTmpScratchBTN.Appearance.Image = SOLVELIOResource.scratchpad;
             btnTmpScratchBTN.ButtonStyle = UIElementButtonStyle.FlatBorderless;
             btnTmpScratchBTN.Key = "SCRATCH";
             // The field order of this tag is read back by index in fnScratchPadValue: 0 form name,

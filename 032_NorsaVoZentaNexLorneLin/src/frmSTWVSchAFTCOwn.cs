@@ -4,14 +4,13 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win;
-using Infragistics.Win.AppStyling;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
 #endregion
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public partial class frmSTWVSchAFTCOwn : Form {
 
@@ -313,7 +312,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         strTableName = strParseData[2];
                         strFieldItem = strParseData[3];
                         strParentID = mstrRecordID.ToString();
-                        frmZentaNexScratchPad wrkPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strFieldName, strTableName, strFieldItem, strParentID);
+                        jalriFenStateScratchPad wrkPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormName, strFieldName, strTableName, strFieldItem, strParentID);
                         wrkPad.ShowDialog();
                         if (wrkPad.gblnNeedToCallCalculation)
                         {

@@ -9,7 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     public class frmSTWVSchAFTCValtavo : System.Windows.Forms.Form
     {
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         TableName = TagSplit[2];
                         FieldName = TagSplit[3];
                         ParentID = mstrRecordID.ToString();
-                        frmZentaNexScratchPad frmSP = new frmZentaNexScratchPad(this.Name.Substring(5, 2), Formname, Text, TableName, FieldName, ParentID);
+                        jalriFenStateScratchPad frmSP = new jalriFenStateScratchPad(this.Name.Substring(5, 2), Formname, Text, TableName, FieldName, ParentID);
                         frmSP.ShowDialog();
                         //If any changes to the scratchpad amount, then we need to reload the form again.
                         if (frmSP.gblnNeedToCallCalculation)

@@ -10,10 +10,10 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.QuataVo;
+using NorsaVo.ZentaNex.OLTSTWVPDFAudit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     /// <summary>
     /// This program is to handle schedule PCM2 - Investment Listing InputForm.
@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         // Characters 5 and 6 of the form name give the state code:
                         // "frmSTWVSchPcmInvstLst" yields "WV". The form name must therefore be at
                         // least 7 characters long.
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmScrPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), gstrScrFormName, gstrScrFieldCaption, gstrScrTable, gstrScrField, gstrScrKey);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmScrPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), gstrScrFormName, gstrScrFieldCaption, gstrScrTable, gstrScrField, gstrScrKey);
                         frmScrPad.ShowDialog();
                         // When the scratch pad reports that a recalculation is needed, the field
                         // values are reloaded from storage.

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         strTableName = strSplit[2];
                         strFieldName = strSplit[3];
                         strkeyValue = this.mstrRecordID.ToString();
-                        frmZentaNexScratchPad workpad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strParentName, fieldDescription, strTableName, strFieldName, strkeyValue);
+                        jalriFenStateScratchPad workpad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strParentName, fieldDescription, strTableName, strFieldName, strkeyValue);
                         workpad.ShowDialog();
                         if (workpad.gblnNeedToCallCalculation)
                         {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.WV
 {
     using Infragistics.Shared;
     using Infragistics.Win;
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.LorneLin
                         // Name is "frmSTWVSchUTMunicipal", so Substring(5, 2) yields the two
                         // characters after "frmST"; renaming the form changes which code the
                         // scratch pad receives.
-                        frmZentaNexScratchPad frmstscratchpad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strTmpFormIdentifier, strTmpLabelText, strTmpTableName, strTmpFieldName, strTmpScrFieldValue);
+                        jalriFenStateScratchPad frmstscratchpad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strTmpFormIdentifier, strTmpLabelText, strTmpTableName, strTmpFieldName, strTmpScrFieldValue);
                         frmstscratchpad.ShowDialog();
                         // The stored amount is reloaded only when the scratch pad reports a
                         // recalculation, so the field shows the worksheet result.

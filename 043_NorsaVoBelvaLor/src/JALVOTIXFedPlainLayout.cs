@@ -17,7 +17,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace NorsaVo.BelvaLor
 {
-    internal static class JALVOTIXFedPlainLayout
+    public static class JALVOTIXFedPlainLayout
     {
         private const int CaptionLeft = 10;
         private const int InputLeft = 330;
@@ -27,7 +27,7 @@ namespace NorsaVo.BelvaLor
         /// Makes a popup a fixed dialog centred on its owner, with the title, the program's icon
         /// and, when it is not empty, the client size given.
         /// </summary>
-        internal static void Dialog(Form frm, string strTitle, Size size)
+        public static void Dialog(Form frm, string strTitle, Size size)
         {
             frm.Text = strTitle;
             frm.FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -45,7 +45,7 @@ namespace NorsaVo.BelvaLor
         /// Makes a read-only list that selects one whole row at a time, with a column for each
         /// name and header pair given.
         /// </summary>
-        internal static void List(DataGridView dgv, Rectangle bounds, params string[] strColumns)
+        public static void List(DataGridView dgv, Rectangle bounds, params string[] strColumns)
         {
             dgv.Bounds = bounds;
             dgv.AllowUserToAddRows = false;
@@ -63,7 +63,7 @@ namespace NorsaVo.BelvaLor
         /// Creates every control and component field of owner that is still null, in declaration
         /// order; grid columns go to the grid declared before them (or the next one).
         /// </summary>
-        internal static void Build(Control owner, IContainer components)
+        public static void Build(Control owner, IContainer components)
         {
             FieldInfo[] fields = owner.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
                 .OrderBy(f => f.MetadataToken).ToArray();
@@ -105,7 +105,7 @@ namespace NorsaVo.BelvaLor
         /// Lays out controls that a lost part of a designer InitializeComponent would have placed:
         /// one to a row below what host already holds, which grows to take them.
         /// </summary>
-        internal static void Place(Control host, params Control[] controls)
+        public static void Place(Control host, params Control[] controls)
         {
             int intTop = 10;
             foreach (Control child in host.Controls) { intTop = Math.Max(intTop, child.Bottom + 8); }
@@ -220,7 +220,7 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>The name as words: "lblQualEmpowWage" gives "Qual Empow Wage".</summary>
-        internal static string Caption(string strName)
+        public static string Caption(string strName)
         {
             string strSuffix = Suffix(strName);
             if (strSuffix == "") { strSuffix = strName; }

@@ -7,9 +7,9 @@ using PDFlib_dotnet;
 using NorsaVo;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
         private string mstrOriPDFName = "";
         private string mstrOutPDFName = "";

@@ -5,17 +5,11 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
         //variable declaration Starts here
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
-        System.Data.DataTable dtAmdReason;
         //variable declaration ends here
 
 

@@ -2,20 +2,15 @@ using System;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
         /// <summary>
         /// Template path, output path, font handle, import handle and page handle are shared by
         /// every Show method in this class. Each method overwrites them, so two forms must never be
         /// built at the same time.
         /// </summary>
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFfont = 0;
-        int mintPDFpdi;
-        int mintPDFPage = 0;
 
         //WV HEPTC Wks PDF
         private void showWVHEPTC()

@@ -8,28 +8,13 @@ using System.Collections.Specialized;
 using System.Diagnostics;
 using System.Threading;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
-        Thread ApplicationBusyThread;
-        int mintPDFfont = 0; 
         DataTable dtErrCols = new DataTable();
-        int mintStmtNumber;
-        public DataTable dtStmtRecord;
-        StringCollection mstrcolStStmts = new StringCollection();
-        bool mblnIsExceptionThrown = false;
-        string mstrPrimarySSN = "";
-        string mstrOutPDFPrefix = "";
 
-        PDFlib mobjPDF;
 
-        string mstrPDFLicence = "";
-        string mstrPDFfontFace = "";
-        string strSsn = "";
-        string strFirstName = "";
-        string strInitial = "";
-        string strLastName = "";
 
         public void wv_print_date(string strMon, string strDay, string strYear, double x_value, double y_value, string strType)
         {

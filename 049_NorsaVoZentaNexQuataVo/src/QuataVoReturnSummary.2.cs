@@ -6,9 +6,9 @@ using System.Collections.Specialized;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
         private int mintStmtNumber = 0;
 
@@ -1933,7 +1933,7 @@ namespace NorsaVo.ZentaNex.QuataVo
         /// Sets up the statement table, generates the state PDFs, and then works out which
         /// signatures the printout needs from the filing status and the sign pad setup.
         /// </summary>
-        public QuataVoReturnSummary()
+        public OLTSTWVPDFAuditReturnSummary()
         {
             mstrcolStmtContent = new StringCollection();
 

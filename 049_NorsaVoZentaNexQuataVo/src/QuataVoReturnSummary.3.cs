@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     using System;
     using System.Collections.Specialized;
@@ -9,29 +9,18 @@ namespace NorsaVo.ZentaNex.QuataVo
     using NorsaVo.TalviRel;
     using PDFlib_dotnet;
 
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
-        string mstrOriPDFName;
-        string mstrOutPDFName;
 
-        int mintPDFdoc;             // PDF handle created from PDFLib.open_file
-        int mintPDFfont;            // PDF font handle
-        int mintPDFpdi;             // PDF input handle
 
-        int mintPDFPage;              // PDF Page Counter
-        double mdblPDFPageHeight;    // PDF page height
-        double mdblPDFPageWidth;     // PDF page width
 
-        DataTable dtErrCols;
 
         #region Path Declarations
 
-        StringCollection mstrcolStForms;
-        StringCollection mstrcolStStmts;
 
         #endregion
 
-        public QuataVoReturnSummary(string Action, string FormsToGenerate, string strAmd)
+        public OLTSTWVPDFAuditReturnSummary(string Action, string FormsToGenerate, string strAmd)
         {
             mstrcolStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();
@@ -49,7 +38,7 @@ namespace NorsaVo.ZentaNex.QuataVo
             NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
         }
 
-        public QuataVoReturnSummary(string FormsToGenerate)
+        public OLTSTWVPDFAuditReturnSummary(string FormsToGenerate)
         {
             mstrcolStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();

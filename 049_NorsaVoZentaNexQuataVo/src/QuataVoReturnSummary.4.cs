@@ -4,13 +4,10 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFfont, mintPDFpdi, mintPDFPage;
 
         private void showWVSchK1(string strID)
         {

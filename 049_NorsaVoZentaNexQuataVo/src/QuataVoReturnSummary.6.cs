@@ -2,9 +2,9 @@ using System;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the two-page schedule PDF. The input is the blank template under "Original"; the

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     using System;
     using System.Data;
@@ -8,7 +8,7 @@ namespace NorsaVo.ZentaNex.QuataVo
     using NorsaVo.ZentaNex;
     using NorsaVo.TalviRel;
 
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
 
         /// <summary>

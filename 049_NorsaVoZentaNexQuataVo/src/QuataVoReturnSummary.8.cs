@@ -4,16 +4,10 @@ using System.IO;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
-        private string  mstrOriPDFName;
-        private string  mstrOutPDFName;
-        private int     mintPDFfont;
-        private int     mintPDFpdi;
-        private int     mintPDFPage;
-        private DataTable dtRespva2Data;
 
                 private void  ShowWVPVA2()
                 {

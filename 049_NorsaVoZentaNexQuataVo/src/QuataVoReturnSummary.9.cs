@@ -6,16 +6,10 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private DataTable dtResOBDAVIOData;
         //WV SCHA OBDAVIO
         private void ShowWVSCHTCS()
         {

@@ -4,16 +4,14 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Drawing.Imaging;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class QuataVoReturnSummary
+    public partial class OLTSTWVPDFAuditReturnSummary
     {
         /// <summary>
         /// Separate thread so the busy indicator can keep showing while the PDF is built.
         /// </summary>
         private Thread ApplicationBusyThread;
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
         private string mstrOutBarCodeName;
         /// <summary>
         /// PDFlib refers to the output document, loaded font, imported source PDF and imported page
@@ -21,9 +19,6 @@ namespace NorsaVo.ZentaNex.QuataVo
         /// calls.
         /// </summary>
         private int mintPDFdoc;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
         private double mdblPDFPageHeight;
         private double mdblPDFPageWidth;
         private DataTable dtResSchHData;
@@ -34,6 +29,5 @@ namespace NorsaVo.ZentaNex.QuataVo
         private short xpos;
         private short count;
         private DataTable dtAmdReason;
-        private DataTable dtErrCols;
     }
 }

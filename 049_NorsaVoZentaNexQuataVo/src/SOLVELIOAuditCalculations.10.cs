@@ -3,12 +3,10 @@ using System;
 using System.Data;
 using PDFlib_dotnet;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     public partial class SOLVELIOAuditCalculations
     {
-        DataTable dtResData;
-        string strFilingStatus;
 
         /// <summary>
         /// Computes the estimated-tax worksheet from the single wv_it140es row and writes the

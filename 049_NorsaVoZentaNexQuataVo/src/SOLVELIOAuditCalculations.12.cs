@@ -2,13 +2,12 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     // *****************************class for calculations**********************************
 
     public partial class SOLVELIOAuditCalculations
     {
-        private DataTable dtResData;
 
 
         /// <summary>

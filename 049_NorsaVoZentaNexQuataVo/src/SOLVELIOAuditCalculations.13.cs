@@ -3,15 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     public partial class SOLVELIOAuditCalculations
     {
-        private System.Threading.Thread ApplicationBusyThread;
-        DataTable dtResData;
 
-        string strFilingStatus;
-        int intWvStateNonResInd,intWvPartYrNonResident;
 
        
 

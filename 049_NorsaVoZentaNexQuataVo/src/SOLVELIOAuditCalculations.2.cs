@@ -4,7 +4,7 @@ using PDFlib_dotnet;
 using System.Data.OleDb;
 
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
   public partial class SOLVELIOAuditCalculations
   {

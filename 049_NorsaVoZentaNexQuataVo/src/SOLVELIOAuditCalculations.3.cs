@@ -5,15 +5,11 @@ using System.Windows.Forms;
 using System.Threading;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     public partial class SOLVELIOAuditCalculations
     {
-        System.Threading.Thread ApplicationBusyThread = null;    
-        DataTable dtResData = new DataTable();
-        string strFilingStatus = "";
 
-        int intWvStateNonResInd = 0;
 
         /// <summary>
         /// Recalculates the WV return: sets residency indicators, drops stale overrides, runs the

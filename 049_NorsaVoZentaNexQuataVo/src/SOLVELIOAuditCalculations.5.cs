@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
   public partial class SOLVELIOAuditCalculations
   {

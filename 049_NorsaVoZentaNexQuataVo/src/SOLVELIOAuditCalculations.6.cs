@@ -2,7 +2,7 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     public partial class SOLVELIOAuditCalculations
     {

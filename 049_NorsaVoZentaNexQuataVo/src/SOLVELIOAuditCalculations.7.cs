@@ -2,16 +2,12 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
 	public partial class SOLVELIOAuditCalculations
 	{
 		#region "Declarations"
 
-		private System.Data.DataTable dtResData = new System.Data.DataTable();
-		string strFilingStatus = "";
-		int intWvStateNonResInd = 0;
-		int intWvPartYrNonResident = 0;
 		#endregion
 		#region "Schedule-E Calculations"
 		/// <summary>

@@ -2,11 +2,10 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     public partial class SOLVELIOAuditCalculations
     {
-        private DataTable dtResData = null;
 
         /// <summary>
         /// Builds the alternative fuel tax credit schedule: reads the schedule row, works out the

@@ -2,21 +2,11 @@ using System;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     public partial class SOLVELIOAuditCalculations
     {
-        private DataTable dtResData;
-        public DataTable dtResDataSchH;
-        public DataTable dtResDataSchM;
-        public DataTable dtResDataSchA;
-        public DataTable dtResDataSchT;
-        public DataTable dtResDataSchE;
-        public DataTable dtResDataSchAFTC;
 
-        private string strFilingStatus;
-        private string strIndStInfo;
-        private int intTotexempts;
 
         /// <summary>
         /// Recomputes the West Virginia nonresident return. It clears generated schedules, settles

@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     public partial class SOLVELIOAuditCalculations
     {

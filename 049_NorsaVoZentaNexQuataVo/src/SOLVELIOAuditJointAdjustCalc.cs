@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     /// <summary>
     /// Splits a joint return's adjustments to income between the primary filer (P) and the spouse

@@ -2,11 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using PDFlib;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     /// <summary>
     /// Computes the primary and spouse income split for the joint-income audit. All working values

@@ -4,7 +4,7 @@ using System.Text;
 using System.Collections.Specialized;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
 	/// <summary>
 	/// Builds the list of messages shown before the WV return is filed electronically. Each check

@@ -12,25 +12,25 @@ namespace NorsaVo
 {
     namespace ZentaNex
     {
-        namespace QuataVo
+        namespace OLTSTWVPDFAudit
         {
 
-           public partial class QuataVoReturnSummary
+           public partial class OLTSTWVPDFAuditReturnSummary
             {
 
                 #region "PREPARE STATE DATA  - FETCHES STATE DATA TO BE PRINTED"
 
-                #region "-- m: Method - QuataVoReturnSummary()"
+                #region "-- m: Method - OLTSTWVPDFAuditReturnSummary()"
 
                 /// <summary>
-                /// Method   :   QuataVoReturnSummary
+                /// Method   :   OLTSTWVPDFAuditReturnSummary
                 /// Purpose  :   PDF Processing method is called from OLTPDFFunctions class to get the PDF content
                 /// Parameters : 
                 ///              strPdfKey      : PDF Key for which the details are to be fetched.
                 ///              strMultipleID  : List of record_ID's for which PDF form is printed.
                 /// Returns  :   Nil 
                 /// </summary>
-                public QuataVoReturnSummary(string strPdfKey, string strMultipleID)
+                public OLTSTWVPDFAuditReturnSummary(string strPdfKey, string strMultipleID)
                 {
 
                     // Every field is reset here so each instance starts from empty strings, zeros

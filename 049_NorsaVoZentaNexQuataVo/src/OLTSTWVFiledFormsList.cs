@@ -2,13 +2,13 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorneLin
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     /// <summary>
     /// This class will generate a list of state forms to print/preview when filing the return
     /// </summary>
 
-    internal class SOLVELIOFiledFormsList
+    public class OLTSTWVFiledFormsList
     {
         #region "Private Variable declaration block"
         /// <summary>
@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.LorneLin
         /// <summary>
         /// This class is for for Working with attached forms
         /// </summary>
-        public SOLVELIOFiledFormsList()
+        public OLTSTWVFiledFormsList()
         {
             mdtFiledTvwNodes.Rows.Clear();
             mdtFiledForms.Rows.Clear();

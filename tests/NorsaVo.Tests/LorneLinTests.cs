@@ -1,0 +1,152 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXDump;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.CalsaRen;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.WV;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// A West Virginia client return as the program keeps it, in a program folder of its own
+    /// with the libraries the program loads by name and the reference tables.
+    /// </summary>
+    public abstract class WVReturnTests : IDisposable
+    {
+        protected readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        protected readonly Form frmHost = new Form();
+
+        // A single West Virginia resident with 52000 of wages and 2400 of WV tax withheld.
+        protected const string WestVirginiaReturn =
+            "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>WV</state><state_filing_ind>0</state_filing_ind></ind_label_state>"
+            + "<ind_income><ind_incomeID>1001</ind_incomeID><wages_salaries_tips>52000</wages_salaries_tips><total_income>52000</total_income></ind_income>"
+            + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>52000</tot_adj_gross_inc></ind_agincome>"
+            + "<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>WV</state_abbr><who>P</who><st_withheld>2400</st_withheld></state_withheld>";
+
+        protected WVReturnTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "wv-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
+            {
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            }
+            // The program loads the federal and the WV libraries by name from its library folder.
+            foreach (string strLibrary in new[] { "NorsaVo.EvlaVia", "NorsaVo.ZentaNex.WV", "NorsaVo.ZentaNex.OLTSTWVPDFAudit", "NorsaVo.LorveRio" })
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strLibrary + ".dll"), Path.Combine(mstrFolder, "JALVOTIXClassLibraries", strLibrary + ".dll"));
+            }
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gstrTempFolderPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gstrProductFormType = "1040";
+            BraneNo.gstrStateFormType = "STRETURN";
+            BraneNo.gblnCanCallStateCalcInTabChange = false;
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+            {
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+            }
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
+        }
+
+        protected static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>A client return of ANN LEE, single, of Charleston WV, listed in the user's file and opened as the client file.</summary>
+        protected void AddClientReturn(string strClientFile, string strExtraXml)
+        {
+            XMLConnect.gstrFileName = "PRODEMO";
+            XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='" + strClientFile + "' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
+            File.WriteAllText(Path.Combine(mstrFolder, "data", strClientFile + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>400112222</ssn><birthyear>1980</birthyear></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><totExempts>1</totExempts><address1>12 ELM ST</address1><city>CHARLESTON</city><state>WV</state><zip>25301</zip><exempt_ind>Y</exempt_ind><residentof>WV</residentof></ind_label>"
+                + strExtraXml + "</CustomerData>"));
+            XMLConnect.gstrFileName = strClientFile;
+            XMLFormConnect.LoadFileContentToMemory();
+        }
+    }
+
+    /// <summary>
+    /// The West Virginia return's main control (part 032) as the program reaches it: File My
+    /// Return's state grid loads NorsaVo.ZentaNex.WV.dll and opens OLTSTWV on the state's tab,
+    /// whose menu opens the WV screens; the screens save into the client file and ask the WV
+    /// calculation (part 049) to run.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class LorneLinTests : WVReturnTests
+    {
+        /// <summary>File My Return's "File This Return" on WV's row of the state grid, as the program opens a state.</summary>
+        private OLTSTWV OpenWVReturn(string strClientFile, string strExtraXml)
+        {
+            AddClientReturn(strClientFile, strExtraXml);
+            CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            tabReturn.Tabs["FileMyReturn"].Visible = true;
+            tabReturn.Tabs["FileMyReturn"].Selected = true;
+            Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
+            DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
+            DataGridViewRow drFile = dgvStates.Rows.Cast<DataGridViewRow>().Single(drRow => (string)drRow.Cells[3].Value == "WVFILERETURN");
+            dgvStates.CurrentCell = drFile.Cells[2];
+            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drFile.Index) });
+            Assert.Equal("WV State", tabReturn.Tabs["YY State"].Text);
+            return Assert.IsType<OLTSTWV>(tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0]);
+        }
+
+        [Fact]
+        public void FileThisReturnOpensTheWestVirginiaReturnOnItsGeneralInformation()
+        {
+            OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT1", WestVirginiaReturn);
+
+            SplitContainer splScreens = Find<SplitContainer>(objWV, "SplitNaviInput");
+            Assert.IsType<SOLVELIOGeneralInfo>(splScreens.Panel2.Controls[0]);
+            Assert.Equal("OLTSTWVGeneralInfo", splScreens.Panel2.Controls[0].Name);
+        }
+    }
+}
