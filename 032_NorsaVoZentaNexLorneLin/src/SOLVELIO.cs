@@ -39,6 +39,9 @@ namespace NorsaVo.ZentaNex.WV {
             // highlights General Information. An extension replaces the whole tree with the single
             // WVSCHL node.
             if (BraneNo.gstrStateFormType == "STRETURN") {
+                // The return's WV row is written to the file by File My Return; the updates below
+                // work on the loaded copy.
+                XMLFormConnect.LoadFileContentToMemory();
 
                 string strQuery = "update ind_label_state set";
                 strQuery += " st_page_id='550'";
@@ -485,7 +488,7 @@ namespace NorsaVo.ZentaNex.WV {
         private void clearViewLayout(string strAction) {
             int intCtrlCount = 0;
             for (intCtrlCount = 0; intCtrlCount < SplitNaviInput.Panel2.Controls.Count; intCtrlCount++) {
-                if (SplitNaviInput.Panel2.Controls[intCtrlCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(5))
+                if (SplitNaviInput.Panel2.Controls[intCtrlCount].Name.StartsWith(this.Name)
                     || SplitNaviInput.Panel2.Controls[intCtrlCount].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms")) {
                     BraneNo.gblnIsReturnClosing = true;
                     SplitNaviInput.Panel2.Controls[intCtrlCount].Dispose();

@@ -156,6 +156,7 @@ namespace NorsaVo.ZentaNex.WV
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTWVAFTC";
             SOLVELIOPlainLayout.Choices(this.rdoPurchaseType, "0", "Purchase of a new vehicle", "1", "Conversion of a vehicle");
+            this.rdoPurchaseType.CheckedIndex = 0;
             SOLVELIOPlainLayout.AddOverride(this.txtAftcPerIncLi, "WV Schedule AFTC-1", "Personal income tax liability", "wv_sch_aftc", "wv_aftc_inco_tax_liabi");
         }
     }

@@ -148,5 +148,42 @@ namespace NorsaVo.Tests
             Assert.IsType<SOLVELIOGeneralInfo>(splScreens.Panel2.Controls[0]);
             Assert.Equal("OLTSTWVGeneralInfo", splScreens.Panel2.Controls[0].Name);
         }
+
+        [Fact]
+        public void EachItemOfTheWestVirginiaMenuOpensItsScreen()
+        {
+            OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT3", WestVirginiaReturn);
+            TreeView tvwForms = Find<TreeView>(objWV, "tvwAllForms");
+            SplitContainer splScreens = Find<SplitContainer>(objWV, "SplitNaviInput");
+            MethodInfo mtClick = typeof(OLTSTWV).GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            string[] strOpened = tvwForms.Nodes.Cast<TreeNode>().Skip(1).Select(tnForm =>
+            {
+                mtClick.Invoke(objWV, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
+                Assert.Single(splScreens.Panel2.Controls);
+                return splScreens.Panel2.Controls[0].Name;
+            }).ToArray();
+
+            Assert.Equal(new[] { "OLTSTWVIT140", "OLTSTWVScheduleM", "OLTSTWVScheduleA", "OLTSTWVIT140NRS", "OLTSTWVScheduleE", "OLTSTWVScheduleUT",
+                "OLTSTWVScheduleT", "OLTSTWVScheduleNFA", "OLTSTWVAFTC", "OLTSTWVAFTCPage2", "OLTSTWVScheduleOBDAVIO", "OLTSTWVPVA2", "OLTSTWVSB1", "OLTSTWVMV1",
+                "OLTSTWVScheduleH", "OLTSTWVSCTC", "OLTSTWVFormHEPTC", "OLTSTWVScheduleF", "OLTSTWVScheduleNRW2", "OLTSTWVScheduleK1", "OLTSTWV8379",
+                "OLTSTWVIT210", "OLTSTWVIT140ES", "OLTSTWVBankInfo", "OLTSTWVNRSR" }, strOpened);
+        }
+
+        [Fact]
+        public void GeneralInformationReportsAWrongEmailThenSavesTheCountyAndShowsItAgain()
+        {
+            OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT2", WestVirginiaReturn);
+            Control objGeneral = Find<SplitContainer>(objWV, "SplitNaviInput").Panel2.Controls[0];
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboCounty = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(objGeneral, "cboWvCountyName");
+            cboCounty.Text = "BOONE";
+            Find<Control>(objGeneral, "txtWvEmail").Text = "annlee";
+            Find<Infragistics.Win.Misc.UltraButton>(objGeneral, "cmdSave").PerformClick();
+            Assert.Equal(BraneNo.JALVOTIXErrColor, Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(objGeneral, "txtWvEmail").Appearance.BackColor);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select wv_county_name from wv_it140").Rows.Count);
+
+            Find<Control>(objGeneral, "txtWvEmail").Text = "ann@example.com";
+            Find<Infragistics.Win.Misc.UltraButton>(objGeneral, "cmdSave").PerformClick();
+            Assert.Equal(new object[] { "BOONE", "03" }, XMLFormConnect.XMLQuery("select wv_county_name,wv_county_code from wv_it140").Rows[0].ItemArray);
+        }
     }
 }
