@@ -19,6 +19,9 @@ namespace NorsaVo.ZentaNex.WV
         private System.ComponentModel.IContainer components;
         private ErrorProvider errproWVIT210;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmWVIT210;
+        // The box of the form's inputs, so that the annualized worksheet's box, which the form
+        // enables only for its worksheet, does not hold them all.
+        private GroupBox gbxInputs;
         private CheckBox chkWVWaiverInd;
         private CheckBox chkWVFarmerInd;
         private CheckBox chkWVPart4Ind;
