@@ -544,6 +544,12 @@ namespace NorsaVo.TalviRel
         public static void InitialConnection() { }
 
         #endregion
+
+        // The results of the input checks (IsNumeric, IsAlphaNumeric, IsValidDate): 0 fails, 1 passes.
+        public enum IsValidInputs { blnFailed = 0, blnPassed = 1 }
+
+        // The buttons of a talsaNorNew message: 1 shows Ok alone, 2 Yes and No.
+        public enum JALVOTIXMessageType { WarningType = 1, Confirmed = 2 }
     }
 
     // The buttons of a talsaNorNew message (its ButtonCnt) under the names the screens use:
@@ -552,11 +558,21 @@ namespace NorsaVo.TalviRel
 
     public enum enumMessageType { YesOption = 2 }
 
+    public enum WarningFormType { WarningOKCancelButtons = 2 }
+
+    public enum enumExceptionOKBtn { One_BTN = 1 }
+
     public enum JALVOTIXMessageType { YesNoConfirm = 2 }
 
     public class JALVOTIXMessages
     {
         public enum MessageType { DispCancelContinue = 2 }
+    }
+
+    // The Yes and No buttons of a talsaNorNew message under their older name.
+    public class OLTWarningMessageType
+    {
+        public class WarningType { public const int YESNO = 2; }
     }
 
     public static class JALVOTIXWarningButtons

@@ -10,7 +10,7 @@ using System.Reflection;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvviRo
+namespace NorsaVo.ZentaNex.OLTSTVAPDFAudit
 {
     public partial class OLTSTVAAuditCalculations
     {
