@@ -124,7 +124,8 @@ namespace NorsaVo.TalviRel
             if (typeSummary != null)
             {
                 object objSummary = Activator.CreateInstance(typeSummary);
-                strcolAnalyzer = (StringCollection)typeSummary.GetMethod("ZentaNexAnalyzerFunction").Invoke(objSummary, null);
+                MethodInfo objAnalyzer = typeSummary.GetMethod("ZentaNexAnalyzerFunction");
+                strcolAnalyzer = objAnalyzer == null ? strcolAnalyzer : (StringCollection)objAnalyzer.Invoke(objSummary, null);
                 if (strAction.ToUpper().Trim() == "ALL")
                 {
                     strcolExamine = (StringCollection)typeSummary.GetMethod("ZentaNexAuditFunction").Invoke(objSummary, null);

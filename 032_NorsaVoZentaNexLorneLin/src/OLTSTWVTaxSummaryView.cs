@@ -9,7 +9,7 @@ namespace NorsaVo.ZentaNex.WV
     /// <summary>
     /// The West Virginia tax summary, which File My Return's state grid ("More Details") opens by
     /// the name the program builds (NorsaVo.ZentaNex.WV.OLTSTWVTaxSummaryView): the lines of the
-    /// WV calculation's return summary (SOLVELIOAuditCalculations.ReturnStateSummary), its last
+    /// WV calculation's return summary (OLTSTWVAuditCalculations.ReturnStateSummary), its last
     /// line the refund or the amount owed.
     /// </summary>
     public class OLTSTWVTaxSummaryView : UserControl
@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.WV
             this.Controls.Add(dgvTaxSummary);
             this.Controls.Add(lblRetStatusInfo);
             XMLFormConnect.LoadFileContentToMemory();
-            foreach (DataRow drLine in new SOLVELIOAuditCalculations().ReturnStateSummary().Rows)
+            foreach (DataRow drLine in new OLTSTWVAuditCalculations().ReturnStateSummary().Rows)
             {
                 dgvTaxSummary.Rows.Add(drLine["Description"].ToString(), "$" + BraneNo.SummaryFieldFmtAmount(drLine["Amount"].ToString()));
                 lblRetStatusInfo.Text = drLine["Description"].ToString() == "AMOUNT YOU OWE" ? "That means you OWE TAX" : "That means you are due a refund";

@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.WV {
                 // The audit calculation runs only for a full return. An extension still gets its
                 // summary, grid and tree fonts refreshed.
                 if (BraneNo.gstrStateFormType == "STRETURN") {
-                    ZentaNex.OLTSTWVPDFAudit.SOLVELIOAuditCalculations obj_STWVDos = new ZentaNex.OLTSTWVPDFAudit.SOLVELIOAuditCalculations();
+                    ZentaNex.OLTSTWVPDFAudit.OLTSTWVAuditCalculations obj_STWVDos = new ZentaNex.OLTSTWVPDFAudit.OLTSTWVAuditCalculations();
                     obj_STWVDos.CalculateSTWVReturn();
                 }
                 ReloadStateReturnSummary();

@@ -5,7 +5,7 @@ using PDFlib_dotnet;
 using System.Windows.Forms;
 namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
 
         /// <summary>

@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
         /// <summary>
         /// Works out the underpayment penalty for wv_210: it loads the worksheet inputs, picks the

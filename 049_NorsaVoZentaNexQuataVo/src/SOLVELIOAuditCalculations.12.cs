@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     // *****************************class for calculations**********************************
 
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
 
 

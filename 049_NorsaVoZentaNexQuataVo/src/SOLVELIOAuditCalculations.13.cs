@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
 
 

@@ -8,7 +8,7 @@ namespace
     NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     public partial class
-        SOLVELIOAuditCalculations
+        OLTSTWVAuditCalculations
     {
         /// <summary>
         /// Builds the state Schedule M additions and subtractions for the primary filer and, when

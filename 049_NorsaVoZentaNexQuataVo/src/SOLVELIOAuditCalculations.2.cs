@@ -6,7 +6,7 @@ using System.Data.OleDb;
 
 namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-  public partial class SOLVELIOAuditCalculations
+  public partial class OLTSTWVAuditCalculations
   {
     /// <summary>
     /// Separate-filer figure used for the low-income limit check. It sits beside the per-exemption

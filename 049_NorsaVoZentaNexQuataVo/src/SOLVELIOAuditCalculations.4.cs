@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
         /// <summary>
         /// Loads the West Virginia part-year amounts into the fields, then adds them into

@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-  public partial class SOLVELIOAuditCalculations
+  public partial class OLTSTWVAuditCalculations
   {
 #region WV IT-140
     public void WvCalIT140()

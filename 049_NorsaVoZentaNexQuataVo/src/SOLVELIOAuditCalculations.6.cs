@@ -4,7 +4,7 @@ using System;
 
 namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
         #region Schedule A calculations
         /// <summary>

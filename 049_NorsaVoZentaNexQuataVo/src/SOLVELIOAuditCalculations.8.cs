@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
 
         /// <summary>

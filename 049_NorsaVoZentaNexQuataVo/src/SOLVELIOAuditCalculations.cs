@@ -2,7 +2,7 @@ using System.Data;
 
 namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
         #region Variable Declaration
         private System.Threading.Thread ApplicationBusyThread;

@@ -10,13 +10,13 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 	/// Builds the list of messages shown before the WV return is filed electronically. Each check
 	/// adds a message, and the list comes back empty when no check fires.
 	/// </summary>
-	public class SOLVELIOAuditSummary
+	public class OLTSTWVAuditSummary
 	{
 		DataTable dtResData = new DataTable();
 		StringBuilder objStringBuilder = new StringBuilder();
 		string mstrStateAbbr = "WV";
 		string queryclause = "";
-		public SOLVELIOAuditSummary()
+		public OLTSTWVAuditSummary()
 		{
 			// The control name and region name are shared globals. The error-report dialog reads
 			// them, so they must be set before any query that can fail.

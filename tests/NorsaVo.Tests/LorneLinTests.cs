@@ -184,6 +184,23 @@ namespace NorsaVo.Tests
             Find<Control>(objGeneral, "txtWvEmail").Text = "ann@example.com";
             Find<Infragistics.Win.Misc.UltraButton>(objGeneral, "cmdSave").PerformClick();
             Assert.Equal(new object[] { "BOONE", "03" }, XMLFormConnect.XMLQuery("select wv_county_name,wv_county_code from wv_it140").Rows[0].ItemArray);
+            // The save runs the WV calculation, whose refund the return's meter shows.
+            Assert.Equal("$ 789", Find<Label>(objWV, "lblRefundOweVal").Text);
+        }
+
+        [Fact]
+        public void MoreDetailsShowsTheLinesOfTheWestVirginiaSummaryEndingWithTheRefund()
+        {
+            AddClientReturn("DSKPROCLIENT4", WestVirginiaReturn);
+            BraneNo.fnstateEntirecalculation();
+            XMLFormConnect.StoreMemoryContentToFile();
+            using (Form frmDetails = new NorsaVo.EvlaVia.jalriFenBlankIncForm("WV#STTAXSUMMARY#"))
+            {
+                DataGridView dgvSummary = Find<DataGridView>(frmDetails, "dgvTaxSummary");
+                Assert.Equal(new object[] { "Taxable Income", "$50,000" }, dgvSummary.Rows[1].Cells.Cast<DataGridViewCell>().Select(dgcLine => dgcLine.Value).ToArray());
+                Assert.Equal(new object[] { "REFUND", "$789" }, dgvSummary.Rows[dgvSummary.Rows.Count - 1].Cells.Cast<DataGridViewCell>().Select(dgcLine => dgcLine.Value).ToArray());
+                Assert.Equal("That means you are due a refund", Find<Label>(frmDetails, "lblRetStatusInfo").Text);
+            }
         }
     }
 }
