@@ -148,6 +148,8 @@ namespace NorsaVo.TalviRel
         public static bool mblnIsPracticeReturn = false;
         public static bool mblnStateTabChange = false;
         public static bool gdblIsStateAmended = false;
+        // The fee charged for an inquiry: none is charged here.
+        public static double gdblInqJALVOTIXFeeElrevan = 0;
         public static string mstrDskCDKey = "";
         public static string mstrDskSerialKey = "";
         public static string mstrIPAddress = "";

@@ -6,9 +6,9 @@ using System.Xml.Serialization;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class JALROLIAAuditCalculations
+    public partial class OLTSTINAuditCalculations
     {
 
         #region "<<< PDF AUDIT FUNCTIONS >>>"

@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class JALROLIAAuditCalculations
+    public partial class OLTSTINAuditCalculations
     {
         #region IN1040ES
 

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class JALROLIAAuditCalculations
+    public partial class OLTSTINAuditCalculations
     {
 
         public void INScheduleK1()

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class JALROLIAAuditCalculations
+    public partial class OLTSTINAuditCalculations
     {
         #region Indiana Calculations
         private void fnINCalculation()  // Indiana Calculations 

@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class JALROLIAAuditCalculations
+    public partial class OLTSTINAuditCalculations
     {
         /// <summary>
         /// Builds the part-year and nonresident apportionment figures from the return tables and
