@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     using Infragistics.Win.UltraWinMaskedEdit;
     using Infragistics.Win.UltraWinEditors;
@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             }
         }
 
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
         {
             DataTable table = new DataTable();
             table.Columns.Add("ErrMessage");

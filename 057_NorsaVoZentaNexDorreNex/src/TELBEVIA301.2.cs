@@ -1,10 +1,11 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	public partial class TELBEVIA301
 	{
@@ -130,7 +131,7 @@ namespace NorsaVo.ZentaNex.DorreNex
 				// set it during this click.
 				TalviRel.BraneNo.gblnCanBypassWarn = false;
 
-				frmTELBEVIAOverride objSTAZOveride = new frmTELBEVIAOverride(strSectionName, strTableName, strParentId, strFieldName, strPreOverrideVal);
+				frmTELBEVIAOverride objSTAZOveride = new frmTELBEVIAOverride(strSectionName, strFieldName, strTableName, strFieldName, strParentId);
 				objSTAZOveride.ShowDialog();
 
 				// While the flag is still false after the dialog closes, the refund meter is
