@@ -189,6 +189,27 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleMSavesTheInterestOnMoneyBorrowedThatTheCalculationAddsToTheIncome()
+        {
+            OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT5", WestVirginiaReturn);
+            TreeView tvwForms = Find<TreeView>(objWV, "tvwAllForms");
+            SplitContainer splScreens = Find<SplitContainer>(objWV, "SplitNaviInput");
+            MethodInfo mtClick = typeof(OLTSTWV).GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Func<int, Control> fnOpen = intNode =>
+            {
+                mtClick.Invoke(objWV, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes[intNode], MouseButtons.Left, 1, 0, 0) });
+                return splScreens.Panel2.Controls[0];
+            };
+            Control objScheduleM = fnOpen(2);
+            Find<Control>(objScheduleM, "txtWvIntMoneyBorrowed").Text = "1000";
+            Find<Infragistics.Win.Misc.UltraButton>(objScheduleM, "cmdSave").PerformClick();
+
+            Assert.Equal(new object[] { "1000", "53000", "51000" }, XMLFormConnect.XMLQuery("select wv_additions_to_income,wv_agi,wv_taxable_income from wv_it140").Rows[0].ItemArray);
+            fnOpen(1);
+            Assert.Equal("1000.00", Find<Control>(fnOpen(2), "txtWvIntMoneyBorrowed").Text);
+        }
+
+        [Fact]
         public void MoreDetailsShowsTheLinesOfTheWestVirginiaSummaryEndingWithTheRefund()
         {
             AddClientReturn("DSKPROCLIENT4", WestVirginiaReturn);
