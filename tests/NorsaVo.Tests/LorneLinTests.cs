@@ -139,6 +139,14 @@ namespace NorsaVo.Tests
             return Assert.IsType<OLTSTWV>(tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0]);
         }
 
+        /// <summary>A click on an item of the WV menu; the one screen it opens.</summary>
+        private static Control OpenScreen(OLTSTWV objWV, int intNode)
+        {
+            TreeView tvwForms = Find<TreeView>(objWV, "tvwAllForms");
+            typeof(OLTSTWV).GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objWV, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes[intNode], MouseButtons.Left, 1, 0, 0) });
+            return Assert.Single(Find<SplitContainer>(objWV, "SplitNaviInput").Panel2.Controls.Cast<Control>());
+        }
+
         [Fact]
         public void FileThisReturnOpensTheWestVirginiaReturnOnItsGeneralInformation()
         {
@@ -153,15 +161,7 @@ namespace NorsaVo.Tests
         public void EachItemOfTheWestVirginiaMenuOpensItsScreen()
         {
             OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT3", WestVirginiaReturn);
-            TreeView tvwForms = Find<TreeView>(objWV, "tvwAllForms");
-            SplitContainer splScreens = Find<SplitContainer>(objWV, "SplitNaviInput");
-            MethodInfo mtClick = typeof(OLTSTWV).GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            string[] strOpened = tvwForms.Nodes.Cast<TreeNode>().Skip(1).Select(tnForm =>
-            {
-                mtClick.Invoke(objWV, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
-                Assert.Single(splScreens.Panel2.Controls);
-                return splScreens.Panel2.Controls[0].Name;
-            }).ToArray();
+            string[] strOpened = Find<TreeView>(objWV, "tvwAllForms").Nodes.Cast<TreeNode>().Skip(1).Select(tnForm => OpenScreen(objWV, tnForm.Index).Name).ToArray();
 
             Assert.Equal(new[] { "OLTSTWVIT140", "OLTSTWVScheduleM", "OLTSTWVScheduleA", "OLTSTWVIT140NRS", "OLTSTWVScheduleE", "OLTSTWVScheduleUT",
                 "OLTSTWVScheduleT", "OLTSTWVScheduleNFA", "OLTSTWVAFTC", "OLTSTWVAFTCPage2", "OLTSTWVScheduleOBDAVIO", "OLTSTWVPVA2", "OLTSTWVSB1", "OLTSTWVMV1",
@@ -192,21 +192,13 @@ namespace NorsaVo.Tests
         public void ScheduleMSavesTheInterestOnMoneyBorrowedThatTheCalculationAddsToTheIncome()
         {
             OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT5", WestVirginiaReturn);
-            TreeView tvwForms = Find<TreeView>(objWV, "tvwAllForms");
-            SplitContainer splScreens = Find<SplitContainer>(objWV, "SplitNaviInput");
-            MethodInfo mtClick = typeof(OLTSTWV).GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            Func<int, Control> fnOpen = intNode =>
-            {
-                mtClick.Invoke(objWV, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes[intNode], MouseButtons.Left, 1, 0, 0) });
-                return splScreens.Panel2.Controls[0];
-            };
-            Control objScheduleM = fnOpen(2);
+            Control objScheduleM = OpenScreen(objWV, 2);
             Find<Control>(objScheduleM, "txtWvIntMoneyBorrowed").Text = "1000";
             Find<Infragistics.Win.Misc.UltraButton>(objScheduleM, "cmdSave").PerformClick();
 
             Assert.Equal(new object[] { "1000", "53000", "51000" }, XMLFormConnect.XMLQuery("select wv_additions_to_income,wv_agi,wv_taxable_income from wv_it140").Rows[0].ItemArray);
-            fnOpen(1);
-            Assert.Equal("1000.00", Find<Control>(fnOpen(2), "txtWvIntMoneyBorrowed").Text);
+            OpenScreen(objWV, 1);
+            Assert.Equal("1000.00", Find<Control>(OpenScreen(objWV, 2), "txtWvIntMoneyBorrowed").Text);
         }
 
         [Fact]
