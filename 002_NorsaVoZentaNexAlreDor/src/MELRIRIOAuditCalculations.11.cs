@@ -2,9 +2,9 @@ using NorsaVo.TalviRel;
 using System;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         /// <summary>
         /// Returns three amounts: [0] is the primary lump-sum tax, [1] is the spouse lump-sum tax,

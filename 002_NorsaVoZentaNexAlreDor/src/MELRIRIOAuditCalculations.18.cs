@@ -2,15 +2,13 @@ using System.Data;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
-    /// MELRIRIOAuditCalculations
+    /// OLTSTKYAuditCalculations
     /// </summary>
-    public class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
-
-        private string strQueryClause;
 
         #region Kentucky Audit Calculations ...
 
