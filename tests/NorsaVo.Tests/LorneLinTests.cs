@@ -215,5 +215,19 @@ namespace NorsaVo.Tests
                 Assert.Equal("That means you are due a refund", Find<Label>(frmDetails, "lblRetStatusInfo").Text);
             }
         }
+
+        [Fact]
+        public void The8453WindowOffersThePaymentVoucherOfABalanceDue()
+        {
+            AddClientReturn("DSKPROCLIENT6", WestVirginiaReturn.Replace("<st_withheld>2400</st_withheld>", "<st_withheld>1000</st_withheld>"));
+            BraneNo.fnstateEntirecalculation();
+            XMLFormConnect.StoreMemoryContentToFile();
+            using (Form frm8453 = new NorsaVo.EvlaVia.jalriFenBlankIncForm("WV#ST8453PV#"))
+            {
+                Assert.StartsWith("WV 8453", Find<LinkLabel>(frm8453, "llblWV8453").Text);
+                Assert.StartsWith("WV IT-140V", Find<LinkLabel>(frm8453, "llblWVIT140V").Text);
+                Assert.Equal("Amount you owe with the return: $ 611", Find<Label>(frm8453, "lblAmountOwed").Text);
+            }
+        }
     }
 }
