@@ -5,10 +5,10 @@ using
     NorsaVo.TalviRel;
 
 namespace
-    NorsaVo.ZentaNex.QuataVo
+    NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
     public partial class
-        SOLVELIOAuditCalculations
+        OLTSTWVAuditCalculations
     {
         /// <summary>
         /// Builds the state Schedule M additions and subtractions for the primary filer and, when

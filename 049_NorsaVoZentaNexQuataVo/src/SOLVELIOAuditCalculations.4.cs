@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
         /// <summary>
         /// Loads the West Virginia part-year amounts into the fields, then adds them into
