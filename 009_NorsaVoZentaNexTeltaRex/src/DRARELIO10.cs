@@ -6,9 +6,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
-    public partial class DRARELIO10 : UserControl
+    public partial class OLTSTOR10 : UserControl
     {
         /// <summary>
         /// Builds the form with layout suspended; the annualized income worksheet panel starts
@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DRARELIO10));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OLTSTOR10));
             Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo2 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter your net Oregon itemized deductions for each period", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             txtOrFr10Ln04.AutoSize = false;
             txtOrFr10Ln04.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance4.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance4.Image = DRARELIOResource.ow;
+            appearance4.Image = OLTSTORResource.ow;
             editorButton1.Appearance = appearance4;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
             editorButton1.Tag = "OR 10#Current year Oregon tax withheld from wages and other income#or_fr10_payment#or_fr10_ln04#1001";
@@ -480,7 +480,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             txtOrFr10Ln02.AutoSize = false;
             txtOrFr10Ln02.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance7.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance7.Image = DRARELIOResource.ow;
+            appearance7.Image = OLTSTORResource.ow;
             editorButton2.Appearance = appearance7;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
             editorButton2.Tag = "OR 10#Current year refundable tax credits you claimed#or_fr10_payment#or_fr10_ln02#1001";
@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             txtOrFr10Ln01.AutoSize = false;
             txtOrFr10Ln01.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance10.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance10.Image = DRARELIOResource.ow;
+            appearance10.Image = OLTSTORResource.ow;
             editorButton3.Appearance = appearance10;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
             editorButton3.Tag = "OR 10#Current year tax after nonrefundable credits#or_fr10_payment#or_fr10_ln01#1001";
@@ -2189,7 +2189,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(gbxORState);
-            this.Name = "DRARELIO10";
+            this.Name = "OLTSTOR10";
             this.Size = new System.Drawing.Size(636, 940);
             ((System.ComponentModel.ISupportInitialize)gbxORState).EndInit();
             gbxORState.ResumeLayout(false);

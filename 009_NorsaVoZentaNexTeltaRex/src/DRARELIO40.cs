@@ -11,9 +11,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
-	public partial class DRARELIO40 : UserControl
+	public partial class OLTSTOR40 : UserControl
 	{
 		private string mstrFilingStatus = "";
 
@@ -467,7 +467,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
 		/// fields are enabled to match the saved options, and editors, links, the context menu and
 		/// the save button get their handlers.
 		/// </summary>
-		public DRARELIO40()
+		public OLTSTOR40()
 		{
 			InitializeComponent();
 			ApplyTheme();
@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
 			((SubObjectBase)((EditorButtonControlBase)txtOrStPassThroEntry).ButtonsRight[0]).Tag = "Oregon 40#Tax withheld from pass-through entity and real estate transactions#or_40#or_st_pass_thro_entry#1001";
 			// The context menu is generated before the visibility check so both branches have a
 			// ContextMenuStrip; only the normal branch attaches its item handlers.
-			CalraNiaContextMenu calraNiaContextMenu = new CalraNiaContextMenu();
+			JALVOTIXFedContextMenu calraNiaContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip contextMenu = ContextMenuStrip = calraNiaContextMenu.GenerateContextMenu();
 			// Everything in this branch depends on the screen being editable; with the override
 			// message shown, the editors keep their designer state and receive no handlers.
@@ -545,14 +545,14 @@ namespace NorsaVo.ZentaNex.TeltaRex
 				llblScheduleOA2.TabStop = false;
 				llblScheduleOA3.TabStop = false;
 				llblScheduleOA4.TabStop = false;
-				this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += ZendaRex_ContextMenu;
+				this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += JALVOTIXResetScreen_ContextMenu;
 				// Deleting this screen is never offered from its context menu.
 				this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-				this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += SolviVo_ContextMenu;
-				this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += MitaTec_ContextMenu;
-				this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += LorbeTix_ContextMenu;
-				this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += DrameRio_ContextMenu;
-				this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += WelreRen_ContextMenu;
+				this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += JALVOTIXHelp_ContextMenu;
+				this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += JALVOTIXDoOveride_ContextMenu;
+				this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += JALVOTIXUndoOverride_ContextMenu;
+				this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += JALVOTIXSaveButton_ContextMenu;
+				this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += JALVOTIXScratchpad_ContextMenu;
 				// The save button is placed in the bottom-right corner of the group box, 20 pixels
 				// from the right and 15 from the bottom. For example, a 900x600 box and a 75x23
 				// button give a location of (805, 562).
@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
 					}
 				}
 				// The disposal handler is attached only in the editable branch.
-				Disposed += DRARELIO40_Disposed;
+				Disposed += OLTSTOR40_Disposed;
 				llblScheduleORA.LinkClicked += LinkLabelClickEvent;
 				llblScheduleOA.LinkClicked += LinkLabelClickEvent;
 				llblScheduleOA1.LinkClicked += LinkLabelClickEvent;

@@ -6,9 +6,9 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
-    public class DRARELIODepreciation : UserControl
+    public partial class OLTSTORDepreciation : UserControl
     {
         private Label label12;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOrSchdDepreciatMethod;
@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
         private string mstrAction = "";
         private bool mblnIsBlockValidation = false;
         private bool mblnisDropDownShowed = false;
-        public DRARELIODepreciation()
+        public OLTSTORDepreciation()
         {
             InitializeComponent();
             ApplyTheme();
@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             IntializeControls();
 
             //For Context Menu
-            NorsaVo.TalviRel.OLTFedContextMenu oltContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu oltContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip cntmenu = oltContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cntmenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -474,8 +474,8 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtblPickValues.Rows.Add(dgvORDepreSummary["ORDepreDescription", i].Value.ToString(), "", dgvORDepreSummary["ORDepreID", i].Value.ToString());
                 }
-                // Both strings are cut from the control's own name. For "DRARELIODepreciation",
-                // Substring(5, 2) gives "LI" and Substring(5) gives "LIADepreciation", so renaming
+                // Both strings are cut from the control's own name. For "OLTSTORDepreciation",
+                // Substring(5, 2) gives "OR" and Substring(5) gives "ORDepreciation", so renaming
                 // the control changes what the dialog receives.
                 NorsaVo.TalviRel.frmMultiEntryDelete frmMultDel = new NorsaVo.TalviRel.frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(),
                     "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtblPickValues);
@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtblErrorMessage.Rows.Add("Please enter Valid Property life or rate(Property life or rate should be < 480)", "C");
                     this.errproSTOR.SetError(txtOrSchdDepreciatLife, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOrSchdDepreciatLife.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtOrSchdDepreciatLife.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -657,7 +657,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtblErrorMessage.Rows.Add("Please Enter the Valid Description", "C");
                     this.errproSTOR.SetError(txtOrSchdDepreciatDesc, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOrSchdDepreciatDesc.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtOrSchdDepreciatDesc.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // Federal cost is checked against the literal text "0.00" rather than a parsed
@@ -666,7 +666,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtblErrorMessage.Rows.Add("Please Enter the Valid Federal Cost", "C");
                     this.errproSTOR.SetError(txtOrSchdDepFedCost, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOrSchdDepFedCost.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtOrSchdDepFedCost.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -676,7 +676,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtblErrorMessage.Rows.Add("Please Enter the Valid Cost", "C");
                     this.errproSTOR.SetError(txtOrSchdDepreciatCost, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOrSchdDepreciatCost.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtOrSchdDepreciatCost.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -684,7 +684,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtblErrorMessage.Rows.Add("Please Enter the Valid Amount", "C");
                     this.errproSTOR.SetError(txtOrSchdDepreciatAlwdYrs, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOrSchdDepreciatAlwdYrs.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtOrSchdDepreciatAlwdYrs.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // A method is required; -1 means nothing was picked.
@@ -692,7 +692,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtblErrorMessage.Rows.Add("Please Select Oregon depreciation method", "C");
                     this.errproSTOR.SetError(cboOrSchdDepreciatMethod, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboOrSchdDepreciatMethod.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboOrSchdDepreciatMethod.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -700,14 +700,14 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtblErrorMessage.Rows.Add("Please Enter the Valid Amount", "C");
                     this.errproSTOR.SetError(txtOrSchdDepreciatOregon, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOrSchdDepreciatOregon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtOrSchdDepreciatOregon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (txtOrSchdDepreciatFederal.Text == "" || NorsaVo.TalviRel.BraneNo.FormatAmount(txtOrSchdDepreciatFederal.Text) == 0)
                 {
                     dtblErrorMessage.Rows.Add("Please Enter the Valid Amount", "C");
                     this.errproSTOR.SetError(txtOrSchdDepreciatFederal, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOrSchdDepreciatFederal.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtOrSchdDepreciatFederal.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 int intDay = 0;
@@ -722,21 +722,21 @@ namespace NorsaVo.ZentaNex.TeltaRex
                     {
                         dtblErrorMessage.Rows.Add("Date placed into service in Oregon - " + NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"), "C");
                         this.errproSTOR.SetError(cboOrSchdDepreciatSerYear, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboOrSchdDepreciatSerYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboOrSchdDepreciatSerYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (cboOrSchdDepreciatSerMon.SelectedIndex == -1 || cboOrSchdDepreciatSerMon.SelectedIndex == 0)
                     {
                         dtblErrorMessage.Rows.Add("Date placed into service in Oregon - " + NorsaVo.TalviRel.BraneNo.getErrorMessage("MonthErr"), "C");
                         this.errproSTOR.SetError(cboOrSchdDepreciatSerMon, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboOrSchdDepreciatSerMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboOrSchdDepreciatSerMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (cboOrSchdDepreciatSerDay.SelectedIndex == -1 || cboOrSchdDepreciatSerDay.SelectedIndex == 0)
                     {
                         dtblErrorMessage.Rows.Add("Date placed into service in Oregon - " + NorsaVo.TalviRel.BraneNo.getErrorMessage("DayErr"), "C");
                         this.errproSTOR.SetError(cboOrSchdDepreciatSerDay, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboOrSchdDepreciatSerDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cboOrSchdDepreciatSerDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -762,9 +762,9 @@ namespace NorsaVo.ZentaNex.TeltaRex
                                 dtblErrorMessage.Rows.Add("Date placed into service in Oregon - " + NorsaVo.TalviRel.BraneNo.getErrorMessage("DateErr"), "C");
                                 this.errproSTOR.SetError(cboOrSchdDepreciatSerYear, dtblErrorMessage.Rows[dtblErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
                             }
-                            cboOrSchdDepreciatSerDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                            cboOrSchdDepreciatSerMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                            cboOrSchdDepreciatSerYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                            cboOrSchdDepreciatSerDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                            cboOrSchdDepreciatSerMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                            cboOrSchdDepreciatSerYear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -2151,7 +2151,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.ultraGroupBox1.Size = new System.Drawing.Size(618, 511);
             this.ultraGroupBox1.TabIndex = 1368;
             // 
-            // DRARELIODepreciation
+            // OLTSTORDepreciation
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -2162,7 +2162,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.Controls.Add(this.gbxOrDepre);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.ultraGroupBox1);
-            this.Name = "DRARELIODepreciation";
+            this.Name = "OLTSTORDepreciation";
             this.Size = new System.Drawing.Size(639, 659);
             ((System.ComponentModel.ISupportInitialize)(this.cboOrSchdDepreciatMethod)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboOrSchdDepreciatSerYear)).EndInit();

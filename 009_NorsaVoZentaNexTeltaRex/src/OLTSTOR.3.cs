@@ -4,8 +4,10 @@ using System.Data;
 using System.Drawing;
 using System.Threading;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTORFormBase;
+using NorsaVo.ZentaNex.OLTSTORPDFAudit;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR : UserControl
     {
@@ -194,7 +196,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
                 // The base type name is built from the last two characters of this control's name.
-                // For a name ending "OR" the prefix is "NorsaVo.ZentaNex.TeltaRex".
+                // For a name ending "OR" the prefix is "NorsaVo.ZentaNex.OR".
                 if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase"))
                 {
                     // The closing flag is raised only for the time of the Dispose call, so code
@@ -531,7 +533,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             // The related-forms dialog opens only when there is PDF information to list.
             if (dtPdfInfo.Rows.Count > 0)
             {
-                frmOLTSTORRelatedForms fSTORelatedForms = new frmOLTSTORRelatedForms(dtPdfInfo);
+                jalriFenFedRelatedForms fSTORelatedForms = new jalriFenFedRelatedForms(dtPdfInfo);
                 fSTORelatedForms.ShowDialog();
             }
         }

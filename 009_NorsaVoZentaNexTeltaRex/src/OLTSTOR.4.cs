@@ -7,8 +7,10 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTORFormBase;
+using NorsaVo.ZentaNex.OLTSTORPDFAudit;
 
-namespace NorsaVo.ZentaNex.TeltaRex 
+namespace NorsaVo.ZentaNex.OR 
 { 
     public partial class OLTSTOR:UserControl 
     { 
@@ -538,7 +540,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                     }
                 }
 
-                NorriNiaReturnSummary stepdfsummary = new NorriNiaReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strIndvSSN);
+                OLTSTORPDFAuditReturnSummary stepdfsummary = new OLTSTORPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strIndvSSN);
 
                 // The standard state list is fetched first, so it stays the result for any STOTHER
                 // suffix that is not listed below.

@@ -16,7 +16,7 @@ using System.Linq;
 
 
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     //Port for Blank Form//
     public partial class OLTSTOR : System.Windows.Forms.UserControl

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
 	public partial class OLTSTOR10 : UserControl
 	{

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR1040ES : System.Windows.Forms.UserControl
     {
@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strKeyColName = arrRecordset[3];
                         strKeyColValue = arrRecordset[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad myScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("or", strModule, strTableName, strColName, strKeyColName, strKeyColValue);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad myScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("or", strModule, strTableName, strColName, strKeyColName, strKeyColValue);
                         myScratchPad.ShowDialog();
                         if (myScratchPad.gblnNeedToCallCalculation)
                         {

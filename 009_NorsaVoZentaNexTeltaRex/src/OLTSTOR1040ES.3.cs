@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR1040ES : UserControl
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR1040ES : System.Windows.Forms.UserControl
     {

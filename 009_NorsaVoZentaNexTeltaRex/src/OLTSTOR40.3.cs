@@ -8,7 +8,7 @@ using System.Linq;
 using System.Data.Odbc;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR40 : UserControl
     {

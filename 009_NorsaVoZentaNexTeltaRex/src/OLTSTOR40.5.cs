@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR40 : UserControl
     {

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR40 : System.Windows.Forms.UserControl
     {
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         xmlcal = scratchPadarrTag[3];
                         cscr = scratchPadarrTag[4];
 
-                        frmZentaNexScratchPad frmscratchpad = new frmZentaNexScratchPad("or", formname, pagename, label, xmlcal, cscr);
+                        jalriFenStateScratchPad frmscratchpad = new jalriFenStateScratchPad("or", formname, pagename, label, xmlcal, cscr);
                         frmscratchpad.ShowDialog();
 
                         // When the scratch pad changed the value, the meter is recalculated and

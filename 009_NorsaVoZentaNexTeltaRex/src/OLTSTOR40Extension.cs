@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR40Extension : System.Windows.Forms.UserControl
     {
@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                             strTableName = strTags[2];
                             strFieldName = strTags[3];
                             strParentID = strTags[4];
-                            var objScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("or", strName, strDesc, strTableName, strFieldName, strParentID);
+                            var objScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("or", strName, strDesc, strTableName, strFieldName, strParentID);
                             objScratchPad.ShowDialog();
                             // Refreshes only when the scratch pad reports that a recalculation is
                             // needed.
@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 // closes, so a value left over from another screen can neither block nor force the
                 // refresh below. The refresh runs only when the dialog leaves the flag false.
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
-                    var objOverride = new NorsaVo.ZentaNex.TeltaRex.frmOLTSTOROverride(strName, strDesc, strTableName, strFieldName, strParentID);
+                    var objOverride = new NorsaVo.ZentaNex.OR.frmOLTSTOROverride(strName, strDesc, strTableName, strFieldName, strParentID);
                 objOverride.ShowDialog();
                 if (!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                 {

@@ -5,7 +5,7 @@ using System.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
 	public partial class OLTSTOR40N : System.Windows.Forms.UserControl
 	{

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR40P : System.Windows.Forms.UserControl
     {
@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrIntInstallmentSales.Appearance = appearance4;
             this.txtOrIntInstallmentSales.AutoSize = false;
             this.txtOrIntInstallmentSales.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance9.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.scratchpad;
+            appearance9.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.scratchpad;
             editorButton4.Appearance = appearance9;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton4.Key = "SCRATCH";
@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrCurrentYrPayment.Appearance = appearance14;
             this.txtOrCurrentYrPayment.AutoSize = false;
             this.txtOrCurrentYrPayment.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance15.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.scratchpad;
+            appearance15.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.scratchpad;
             editorButton5.Appearance = appearance15;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton5.Key = "SCRATCH";
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrFr10Penalty.Appearance = appearance19;
             this.txtOrFr10Penalty.AutoSize = false;
             this.txtOrFr10Penalty.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance20.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.scratchpad;
+            appearance20.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.scratchpad;
             editorButton6.Appearance = appearance20;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton6.Key = "SCRATCH";
@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrStPassThroEntry.Appearance = appearance29;
             this.txtOrStPassThroEntry.AutoSize = false;
             this.txtOrStPassThroEntry.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance30.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.scratchpad;
+            appearance30.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.scratchpad;
             editorButton7.Appearance = appearance30;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton7.Key = "SCRATCH";
@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrotherAdjSt.AutoSize = false;
             this.txtOrotherAdjSt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance36.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance36.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.ow;
+            appearance36.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.ow;
             editorButton8.Appearance = appearance36;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton8.Tag = "OR 40P#Other adjustments to income#or_40pn#ORother_adj_st#1001";
@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrUnderpayment.AutoSize = false;
             this.txtOrUnderpayment.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance39.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance39.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.ow;
+            appearance39.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.ow;
             editorButton9.Appearance = appearance39;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton9.Tag = "OR 40P#Interest on underpayment of estimated tax#or_40#or_underpayment#1001";
@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrTaxFia40.Appearance = appearance41;
             this.txtOrTaxFia40.AutoSize = false;
             this.txtOrTaxFia40.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance42.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.scratchpad;
+            appearance42.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.scratchpad;
             editorButton10.Appearance = appearance42;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton10.Key = "SCRATCH";
@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrFcgNltcg.Appearance = appearance44;
             this.txtOrFcgNltcg.AutoSize = false;
             this.txtOrFcgNltcg.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance45.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.scratchpad;
+            appearance45.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.scratchpad;
             editorButton11.Appearance = appearance45;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton11.Key = "SCRATCH";
@@ -694,7 +694,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrFcgGainFrm40N.Appearance = appearance47;
             this.txtOrFcgGainFrm40N.AutoSize = false;
             this.txtOrFcgGainFrm40N.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance48.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.scratchpad;
+            appearance48.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.scratchpad;
             editorButton12.Appearance = appearance48;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton12.Key = "SCRATCH";
@@ -741,7 +741,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrPnFdLiability.AutoSize = false;
             this.txtOrPnFdLiability.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance51.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance51.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.ow;
+            appearance51.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.ow;
             editorButton13.Appearance = appearance51;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton13.Tag = "OR 40P#Currnet year federal tax liability#or_40pn#or_pn_fd_liability#1001";

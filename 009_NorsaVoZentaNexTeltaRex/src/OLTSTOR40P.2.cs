@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 using System.Security.Policy;
 using System.ComponentModel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
 	public partial class OLTSTOR40P : System.Windows.Forms.UserControl
 	{

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     partial class OLTSTOR40P
     {

@@ -7,9 +7,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TeltaRex;
+using NorsaVo.ZentaNex.OR;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
 	/// <summary>
 	/// Summary description for OLTSTOR40P.
@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
 							strScrModCaptions = arrOfStr[3];
 							strScrmodUserNames = arrOfStr[4];
 							
-							frmZentaNexScratchPad frmX = new frmZentaNexScratchPad("or", strHideScrModNamesForXMLOut,strHideScrModCaptions,strScrModNamesForXMLOut,strScrModCaptions,strScrmodUserNames);
+							jalriFenStateScratchPad frmX = new jalriFenStateScratchPad("or", strHideScrModNamesForXMLOut,strHideScrModCaptions,strScrModNamesForXMLOut,strScrModCaptions,strScrmodUserNames);
 							frmX.ShowDialog();
 							if(frmX.gblnNeedToCallCalculation)
 							{

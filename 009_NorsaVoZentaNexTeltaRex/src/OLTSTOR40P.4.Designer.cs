@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
 	public partial class OLTSTOR40P : System.Windows.Forms.UserControl
 	{

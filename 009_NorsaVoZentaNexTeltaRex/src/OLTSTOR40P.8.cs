@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR40P : UserControl
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR40P
     {

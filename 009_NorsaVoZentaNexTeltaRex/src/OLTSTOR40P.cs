@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTOR40P : UserControl
     {

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinToolTip;
 
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     /// <summary>
     /// This class is used to build screen and save data for Other Refunds 40 section D screen
@@ -32,10 +32,10 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.ContextMenuStrip = objContextMenu;
             // Menu items are looked up by name. If a name does not match an item, the lookup gives
             // null and wiring its Click throws here.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
 
             Infragistics.Win.Misc.UltraButton buttonSave;
             buttonSave = foltfcm.GenerateSaveButton();

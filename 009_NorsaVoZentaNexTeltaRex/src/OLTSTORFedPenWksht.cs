@@ -7,7 +7,7 @@ using System.Drawing;
 using NorsaVo.TalviRel;
 #endregion
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORFedPenWksht : UserControl
     {
@@ -1562,7 +1562,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strTable = valueSplit[2];
                         strField = valueSplit[3];
                         strRecID = this.mintRecordID.ToString();
-                        frmZentaNexScratchPad scratchPadfrm = new frmZentaNexScratchPad("or", strGroup, strDesc, strTable, strField, strRecID);
+                        jalriFenStateScratchPad scratchPadfrm = new jalriFenStateScratchPad("or", strGroup, strDesc, strTable, strField, strRecID);
                         scratchPadfrm.ShowDialog();
                         if (scratchPadfrm.gblnNeedToCallCalculation == true)
                         {

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORForm24 : UserControl
     {
@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                     string strTableName = arrPadInfo[2];
                     string strFieldName = arrPadInfo[3];
                     string strParentId = arrPadInfo[4];
-                    frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("or", strFormName, strLineDesc, strTableName, strFieldName, strParentId);
+                    jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("or", strFormName, strLineDesc, strTableName, strFieldName, strParentId);
                     frmScratchPad.ShowDialog();
                     // Recalculation and reload run only when the pad reports a change. The reload
                     // shows the value the pad wrote back.

@@ -3,7 +3,7 @@ using NorsaVo.TalviRel;
 using System;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORForm243 : System.Windows.Forms.UserControl
     {

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORForm243 : UserControl
     {
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strAccessToSch = s[3];
                         strOrNeDecd = mstrRecordID;
 
-                        frmZentaNexScratchPad fWait = new frmZentaNexScratchPad("ne", strNESCP11000, strNESCP12, strNESCP30, strAccessToSch, strOrNeDecd);
+                        jalriFenStateScratchPad fWait = new jalriFenStateScratchPad("ne", strNESCP11000, strNESCP12, strNESCP30, strAccessToSch, strOrNeDecd);
                         fWait.ShowDialog();
                         if (fWait.gblnNeedToCallCalculation)
                         {

@@ -3,7 +3,7 @@ using System;
 using System.Data;
 #endregion
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORFormLTD : System.Windows.Forms.UserControl
     {

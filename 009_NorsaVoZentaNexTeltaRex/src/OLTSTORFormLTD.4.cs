@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORFormLTD : UserControl
     {

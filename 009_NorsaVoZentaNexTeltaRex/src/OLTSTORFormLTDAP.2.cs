@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using System.Collections.Generic;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORFormLTDAP : System.Windows.Forms.UserControl
     {

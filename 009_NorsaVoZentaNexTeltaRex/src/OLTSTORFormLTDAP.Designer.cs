@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     partial class OLTSTORFormLTDAP
     {

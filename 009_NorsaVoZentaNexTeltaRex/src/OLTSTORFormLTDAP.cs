@@ -4,11 +4,12 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     /// <summary>
     /// Lead Teacher Disability AP Form
@@ -573,7 +574,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                             strCustomTable = strInfo[3];
                             strCustomWhere = strInfo[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmSubSA = new NorsaVo.TalviRel.frmZentaNexScratchPad("or", strTargetTable, strSecurityType, strCustomfield, strCustomTable, strCustomWhere);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmSubSA = new NorsaVo.TalviRel.jalriFenStateScratchPad("or", strTargetTable, strSecurityType, strCustomfield, strCustomTable, strCustomWhere);
                             frmSubSA.ShowDialog();
 
                             // The screen is recalculated and reloaded only when the pad reports a

@@ -8,7 +8,7 @@ using UltraWinEditors = Infragistics.Win.UltraWinEditors;
 using UltraWinMaskedEdit = Infragistics.Win.UltraWinMaskedEdit;
 using UltraWinToolTip = Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
 	public partial class OLTSTORFormTM : System.Windows.Forms.UserControl
 	{
@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
 					this.gbxFormOverrideMsg.Visible = true;
 					this.gbxFormOverrideMsg.Location = new System.Drawing.Point(5, 1);
 					this.gbxFormOverrideMsg.BringToFront();
-					this.invisbleButtons(this);
+					invisbleButtons(this);
 				}
 			}
 			catch (System.Exception ex)

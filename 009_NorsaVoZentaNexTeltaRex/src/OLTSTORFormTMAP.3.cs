@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORFormTMAP : System.Windows.Forms.UserControl
     {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORFormTMAP : System.Windows.Forms.UserControl
     {
@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strSeqNo = richId[2];
                         strId = richId[3];
                         strFieldDescription = richId[4];
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("or", strStoreId, strCaseNo, strSeqNo, strId, strFieldDescription);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("or", strStoreId, strCaseNo, strSeqNo, strId, strFieldDescription);
                         frmScratchPad.ShowDialog();
                         // The calculation and reload run only when the scratch pad reports a
                         // change that needs them, and the calculation comes first so the reload

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORGeneralInfo : UserControl
     {

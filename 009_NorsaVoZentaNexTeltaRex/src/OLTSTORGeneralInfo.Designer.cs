@@ -1,6 +1,6 @@
 using Utilities = NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     partial class OLTSTORGeneralInfo
     {

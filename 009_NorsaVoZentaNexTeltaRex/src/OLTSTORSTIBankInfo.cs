@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public class OLTSTORSTIBankInfo : UserControl
     {
@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strOverrideFieldName = strArray[2];
                         strParentId = strArray[3];
                         strsttype = strArray[4];
-                        frmZentaNexScratchPad frmSTratchPad = new frmZentaNexScratchPad("or", strTableName, strUserId, strOverrideFieldName, strParentId, strsttype);
+                        jalriFenStateScratchPad frmSTratchPad = new jalriFenStateScratchPad("or", strTableName, strUserId, strOverrideFieldName, strParentId, strsttype);
                         frmSTratchPad.ShowDialog();
                         if (frmSTratchPad.gblnNeedToCallCalculation)
                         {

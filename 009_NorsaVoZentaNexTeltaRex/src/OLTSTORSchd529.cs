@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORSchd529 : UserControl
     {
@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                             strline = strbtnTag[2];
                             strTableNme = strbtnTag[3];
                             strNodeValue = strbtnTag[4];
-                            frmZentaNexScratchPad jalriFenScratchPad = new frmZentaNexScratchPad("or", strSchedule, strPart, strline, strTableNme, strNodeValue);
+                            jalriFenStateScratchPad jalriFenScratchPad = new jalriFenStateScratchPad("or", strSchedule, strPart, strline, strTableNme, strNodeValue);
                             jalriFenScratchPad.ShowDialog();
                             // Recalculate and reload only when the pad reports a change that needs
                             // calculation.

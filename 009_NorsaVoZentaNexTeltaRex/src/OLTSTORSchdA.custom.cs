@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class OLTSTORSchdA : UserControl
     {
@@ -318,12 +318,12 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strbtnid = strtagarr[3];
                         strtag = strtagarr[4];
 
-                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("or", strids, strdesc, stramt, strbtnid, strtag);
-                        frmZentaNexScratchPad.ShowDialog();
+                        jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("or", strids, strdesc, stramt, strbtnid, strtag);
+                        jalriFenStateScratchPad.ShowDialog();
                         // Recalculation runs only when the scratch pad reports a change. The
                         // stored values are reloaded after the calculation so the fields show the
                         // recalculated amounts.
-                        if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+                        if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();

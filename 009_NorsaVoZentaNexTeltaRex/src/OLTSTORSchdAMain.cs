@@ -3,7 +3,7 @@
 #pragma warning disable 0168
 #pragma warning disable 0169
 #pragma warning disable 0219
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
 using System;
 using System.ComponentModel;

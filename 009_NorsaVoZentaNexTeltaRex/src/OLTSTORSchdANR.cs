@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     /// <summary>
     /// Screen for the nonresident adjustments schedule. Each running total is re-read from its own
@@ -914,11 +914,11 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 cobraFieldName = array[2];
                 cobraPIDName = array[3];
                 cobraPID = array[4];
-                frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("or", cobraType, cobraTable, cobraFieldName, cobraPIDName, cobraPID);
-                ((Form)(object)frmZentaNexScratchPad).ShowDialog();
+                jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("or", cobraType, cobraTable, cobraFieldName, cobraPIDName, cobraPID);
+                ((Form)(object)jalriFenStateScratchPad).ShowDialog();
                 // When the scratch pad changed a value, all fields are reloaded after the
                 // recalculation so the new amount is shown.
-                if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+                if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
                 {
                     CalculateRefundMeter();
                     LoadStoredValues();
@@ -2090,7 +2090,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrSubForCdt.AutoSize = false;
             this.txtOrSubForCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance2.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.ow;
+            appearance2.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.ow;
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton1.Tag = "OR 40P#Working family child care credit from WFC#or_40#or_wfc_cdt#1001";
@@ -2166,7 +2166,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             // 
             appearance4.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance4.ForeColor = System.Drawing.Color.Black;
-            appearance4.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.MultiEntry;
+            appearance4.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.MultiEntry;
             appearance4.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance4.TextHAlignAsString = "Left";
             this.cmdSummaryBtn5.Appearance = appearance4;
@@ -2212,7 +2212,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             // 
             appearance5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance5.ForeColor = System.Drawing.Color.Black;
-            appearance5.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.MultiEntry;
+            appearance5.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.MultiEntry;
             appearance5.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance5.TextHAlignAsString = "Left";
             this.cmdSummaryBtn6.Appearance = appearance5;
@@ -2256,7 +2256,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             // 
             appearance6.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance6.ForeColor = System.Drawing.Color.Black;
-            appearance6.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.MultiEntry;
+            appearance6.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.MultiEntry;
             appearance6.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance6.TextHAlignAsString = "Left";
             this.cmdSummaryBtn7.Appearance = appearance6;
@@ -2301,7 +2301,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             // 
             appearance7.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance7.ForeColor = System.Drawing.Color.Black;
-            appearance7.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.MultiEntry;
+            appearance7.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.MultiEntry;
             appearance7.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance7.TextHAlignAsString = "Left";
             this.cmdSummaryBtn61.Appearance = appearance7;
@@ -2585,7 +2585,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             // 
             appearance13.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance13.ForeColor = System.Drawing.Color.Black;
-            appearance13.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.MultiEntry;
+            appearance13.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.MultiEntry;
             appearance13.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance13.TextHAlignAsString = "Left";
             this.cmdSummaryBtn3.Appearance = appearance13;
@@ -2618,7 +2618,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             // 
             appearance14.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance14.ForeColor = System.Drawing.Color.Black;
-            appearance14.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.MultiEntry;
+            appearance14.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.MultiEntry;
             appearance14.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance14.TextHAlignAsString = "Left";
             this.cmdSummaryBtn4.Appearance = appearance14;
@@ -2651,7 +2651,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             // 
             appearance15.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance15.ForeColor = System.Drawing.Color.Black;
-            appearance15.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.MultiEntry;
+            appearance15.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.MultiEntry;
             appearance15.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance15.TextHAlignAsString = "Left";
             this.cmdSummaryBtn2.Appearance = appearance15;
@@ -2683,7 +2683,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             // 
             appearance16.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance16.ForeColor = System.Drawing.Color.Black;
-            appearance16.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.MultiEntry;
+            appearance16.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.MultiEntry;
             appearance16.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance16.TextHAlignAsString = "Left";
             this.cmdSummaryBtn1.Appearance = appearance16;

@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public class OLTSTORSchdEICITIN : System.Windows.Forms.UserControl
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public class OLTSTORSchdValtavo : UserControl
     {
@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strFieldCodeWhr = scratchPadTag[3];
                         strFormBlockCode = scratchPadTag[4];
 
-                        frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("or", strFormName, strFieldTypeCode, strFieldCode, strFieldCodeWhr, strFormBlockCode);
+                        jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("or", strFormName, strFieldTypeCode, strFieldCode, strFieldCodeWhr, strFormBlockCode);
                         frmScratch.ShowDialog();
                         if (frmScratch.gblnNeedToCallCalculation)
                         {

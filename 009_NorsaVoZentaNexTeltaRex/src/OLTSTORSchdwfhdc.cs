@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-namespace NorsaVo.ZentaNex.TeltaRex {
+namespace NorsaVo.ZentaNex.OR {
     public partial class OLTSTORSchdwfhdc : UserControl {
 
         string mstrFilingStatus = "";
@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.TeltaRex {
             // spouse check boxes are enabled.
             IntializeControls();
             LoadStoredValues();
-            NorsaVo.TalviRel.OLTFedContextMenu mnuFedContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu mnuFedContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip mnuContextMenu = mnuFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = mnuContextMenu;
 
@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.TeltaRex {
         }
         void cmdDepreEdit_Click(object sender, EventArgs e) {
             if (dgvORwfcSummary.SelectedRows.Count == 1) {
-                NorsaVo.ZentaNex.TeltaRex.frmOLTSTORWFCMulEntry form = new NorsaVo.ZentaNex.TeltaRex.frmOLTSTORWFCMulEntry("Edit", dgvORwfcSummary.SelectedRows[0].Cells["ORWfcSSN"].Value.ToString());
+                NorsaVo.ZentaNex.OR.frmOLTSTORWFCMulEntry form = new NorsaVo.ZentaNex.OR.frmOLTSTORWFCMulEntry("Edit", dgvORwfcSummary.SelectedRows[0].Cells["ORWfcSSN"].Value.ToString());
                 form.ShowDialog();
                 // The refund meter is refreshed only when the edit dialog reports that something
                 // needs recalculation.
@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.TeltaRex {
             }
         }
         void llblwfccredit_Click(object sender, EventArgs e) {
-            NorsaVo.ZentaNex.TeltaRex.frmOROLTInformation newMsg = new NorsaVo.ZentaNex.TeltaRex.frmOROLTInformation();
+            NorsaVo.ZentaNex.OR.frmOROLTInformation newMsg = new NorsaVo.ZentaNex.OR.frmOROLTInformation();
             newMsg.ShowDialog();
         }
         #region AfterFieldFocusing

@@ -13,7 +13,7 @@ using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public class OLTSTORStateBankingBlock : System.Windows.Forms.UserControl
     {
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strformtype = mystr[3];
                         strstate = mystr[4];
 
-                        TalviRel.frmZentaNexScratchPad myfrm = new TalviRel.frmZentaNexScratchPad("or", strtable, strline, strform, strformtype, strstate);
+                        TalviRel.jalriFenStateScratchPad myfrm = new TalviRel.jalriFenStateScratchPad("or", strtable, strline, strform, strformtype, strstate);
                         myfrm.ShowDialog();
 
                         if (myfrm.gblnNeedToCallCalculation == true)

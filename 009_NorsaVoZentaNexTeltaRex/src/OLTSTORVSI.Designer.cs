@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public class OLTSTORVSI : System.Windows.Forms.UserControl
     {
@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         TotalCntrlList = strspltarr[2];
                         TotalsCntrl = strspltarr[3];
                         IndTypeAndInd = strspltarr[4];
-                        TalviRel.frmZentaNexScratchPad frmScratchPad = new TalviRel.frmZentaNexScratchPad("or",
+                        TalviRel.jalriFenStateScratchPad frmScratchPad = new TalviRel.jalriFenStateScratchPad("or",
                             DispCntrl, DispCntrlText, TotalCntrlList, TotalsCntrl, IndTypeAndInd);
                         frmScratchPad.ShowDialog();
                         if (frmScratchPad.gblnNeedToCallCalculation)

@@ -11,7 +11,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     /// <summary>
     /// Data-entry screen for the Oregon WFHDC worksheet. It reads and writes one row of
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strKeyName = arrTagData[2];
                         strParentId = arrTagData[3];
                         strFieldName = arrTagData[4];
-                        frmZentaNexScratchPad frmSRBScratchPad = new frmZentaNexScratchPad("or", strTag, strTableName, strKeyName, strParentId, strFieldName);
+                        jalriFenStateScratchPad frmSRBScratchPad = new jalriFenStateScratchPad("or", strTag, strTableName, strKeyName, strParentId, strFieldName);
                         frmSRBScratchPad.ShowDialog();
                         // The recalculation and reload happen only when the dialog reports a
                         // change. Otherwise the screen keeps what the user typed.
@@ -1548,7 +1548,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrCurrQualPaid.AutoSize = false;
             this.txtOrCurrQualPaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance20.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance20.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.ow;
+            appearance20.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.ow;
             editorButton7.Appearance = appearance20;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Tag = "OR-WFHDC#Enter your 2022 qualified expenses paid in 2024#or_wfhdc_wksht#or_curr_qual_paid#1001";
@@ -1596,7 +1596,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.txtOrPriorQualPaid.AutoSize = false;
             this.txtOrPriorQualPaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance26.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance26.Image = global::NorsaVo.ZentaNex.TeltaRex.OLTSTORResource.ow;
+            appearance26.Image = global::NorsaVo.ZentaNex.OR.OLTSTORResource.ow;
             editorButton8.Appearance = appearance26;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Tag = "OR-WFHDC#Enter your 2022 qualified expenses paid in 2022#or_wfhdc_wksht#or_prior_qual_paid#1001";

@@ -5,7 +5,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class frmSTORSubMultipleEntry : Form
     {
@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         RecType = arrTag[2];
                         FormId = arrTag[3];
                         File = mstrRecordID;
-                        TalviRel.frmZentaNexScratchPad oFrmStateScratchPad = new TalviRel.frmZentaNexScratchPad("or", SeqNum, fund, RecType, FormId, File);
+                        TalviRel.jalriFenStateScratchPad oFrmStateScratchPad = new TalviRel.jalriFenStateScratchPad("or", SeqNum, fund, RecType, FormId, File);
                         oFrmStateScratchPad.ShowDialog();
                         // The values are reloaded only when the scratch pad reports that a
                         // recalculation is needed, since its result may change the stored amounts.

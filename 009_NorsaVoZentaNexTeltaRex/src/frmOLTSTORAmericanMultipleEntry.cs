@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public class frmOLTSTORAmericanMultipleEntry : System.Windows.Forms.Form
     {
@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         mParm4 = strTemp1[3]; //temp4 - Field name
                         mParm5 = mstrRecordID;
 
-                        TalviRel.frmZentaNexScratchPad apprscratch = new TalviRel.frmZentaNexScratchPad("or", mParm1, mParm2, mParm3, mParm4, mParm5);
+                        TalviRel.jalriFenStateScratchPad apprscratch = new TalviRel.jalriFenStateScratchPad("or", mParm1, mParm2, mParm3, mParm4, mParm5);
                         apprscratch.ShowDialog();
                         if (apprscratch.gblnNeedToCallCalculation == true)
                         {

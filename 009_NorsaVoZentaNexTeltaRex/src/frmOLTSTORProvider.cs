@@ -10,7 +10,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
 	/// <summary>
 	/// Summary description for frmOLTSTORProvider.
@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strCaption = strSplList[3];
                         recID = mstrRecordID.ToString();
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad ScratchForm = new frmZentaNexScratchPad("or", strFormName, strBlockName, strFieldName, strCaption, recID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad ScratchForm = new jalriFenStateScratchPad("or", strFormName, strBlockName, strFieldName, strCaption, recID);
                         ScratchForm.ShowDialog();
                         // The values are reloaded only when the scratch pad reports a
                         // recalculation, so the amount it wrote shows on screen.

@@ -10,10 +10,11 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTORPDFAudit;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public class frmOLTSTORWFCMulEntry : Form
     {
@@ -422,10 +423,10 @@ namespace NorsaVo.ZentaNex.TeltaRex
 
                         SCScreenRow_Ssn =
                             mstrRecordID;
-                        frmZentaNexScratchPad
+                        jalriFenStateScratchPad
                             ofrmStateScratchPad =
                                 new
-                                    frmZentaNexScratchPad
+                                    jalriFenStateScratchPad
                                     ("vt",
                                         Regionname,
                                         ScratchscreenID,

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     #region Namespaces
 
@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strQueryOption = strTags[3];
 
                         strQueryRecordID = mstrRecordID;
-                        NorsaVo.TalviRel.frmZentaNexScratchPad ObjScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("or", strQueryName, strQueryIdFldName, strQueryClause, strQueryOption, strQueryRecordID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad ObjScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("or", strQueryName, strQueryIdFldName, strQueryClause, strQueryOption, strQueryRecordID);
                         ObjScratchPad.ShowDialog();
 
                         // Values are reloaded only when the scratch pad says a calculation is

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public class frmSTORAddMultipleEntry : Form
     {
@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strFieldName = strTagArr[3];
                         strForm = mstrRecordID;
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmStateScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("or", strSPCode, strSPDesc, strSPID, strFieldName, strForm);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("or", strSPCode, strSPDesc, strSPID, strFieldName, strForm);
                         frmStateScratchPad.ShowDialog();
                         // Reloads only when the scratch pad reports a change that needs
                         // recalculation.

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class frmSTORCarryMultipleEntry : System.Windows.Forms.Form
    {
@@ -47,7 +47,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             mstrAction = Action;
             mstrRecordID = RecordID;
             #endregion
-            OLTFedContextMenu olfm = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu olfm = new JALVOTIXFedContextMenu();
             ContextMenuStrip olcms = olfm.GenerateContextMenu();
             this.ContextMenuStrip = olcms;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtErrMsg.Rows.Add("Please select any one of description", "C");
                     errproSTOR.SetError(cboOrDesc, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboOrDesc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOrDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

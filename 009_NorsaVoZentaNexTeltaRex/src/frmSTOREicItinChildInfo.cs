@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class frmSTOREicItinChildInfo : Form
     {
@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             {
                 cboOrChildBirthYear.Items.Add(i);
             }
-            OLTFedContextMenu objContectMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContectMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objConMenuStrip = objContectMenu.GenerateContextMenu();
             this.ContextMenuStrip = objConMenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtErrCode.Rows.Add("Please enter Child First Name", "C");
                     errorProSTOR.SetError(txtOrChildFname, BraneNo.getErrorMessage("FirstNameErr"));
-                    txtOrChildFname.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtOrChildFname.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // 1b.Child last name
@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtErrCode.Rows.Add("Please enter Child Last Name", "C");
                     errorProSTOR.SetError(txtOrChildLname, BraneNo.getErrorMessage("LastNameErr"));
-                    txtOrChildLname.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtOrChildLname.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 txtOrChildTaxId.Text = BraneNo.FormatSSN(txtOrChildTaxId.Text);
@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtErrCode.Rows.Add("Please enter valid child Tax ID number", "C");
                     errorProSTOR.SetError(txtOrChildTaxId, dtErrCode.Rows[dtErrCode.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOrChildTaxId.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtOrChildTaxId.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtErrCode.Rows.Add("Please select child Year of birth", "C");
                     errorProSTOR.SetError(cboOrChildBirthYear, dtErrCode.Rows[dtErrCode.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboOrChildBirthYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOrChildBirthYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtErrCode.Rows.Add("Please select Number of months Child ived with you during the year", "C");
                     errorProSTOR.SetError(cboOrChildLiveMon, dtErrCode.Rows[dtErrCode.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboOrChildLiveMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOrChildLiveMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

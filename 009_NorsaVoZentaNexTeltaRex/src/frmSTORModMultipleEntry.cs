@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class frmSTORModMultipleEntry : Form
     {
@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             this.Icon = PribeNia.ShowIcon;
             mstrAction = Action;
             mstrRecordID = RecordID;
-            OLTFedContextMenu obj = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu obj = new JALVOTIXFedContextMenu();
             ContextMenuStrip objCT = obj.GenerateContextMenu();
             this.ContextMenuStrip = objCT;
 
@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                             strFormDataRowID = arrDataingredients[2];
                             strFormContextMenuItem = arrDataingredients[3];
                             strCurentFormDataRowID = mstrRecordID;
-                            frmZentaNexScratchPad objNextForm = new frmZentaNexScratchPad("or", strFormID, strRegionName, strFormDataRowID, strFormContextMenuItem, strCurentFormDataRowID);
+                            jalriFenStateScratchPad objNextForm = new jalriFenStateScratchPad("or", strFormID, strRegionName, strFormDataRowID, strFormContextMenuItem, strCurentFormDataRowID);
                             objNextForm.ShowDialog();
                             if (objNextForm.gblnNeedToCallCalculation)
                             {
@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                 {
                     dtErrData.Rows.Add(new object[] { "Please select any one of description", "C" });
                     this.errproSTOR.SetError(cboOrDesc, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboOrDesc.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOrDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (strOrCode == "653")
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         {
                             dtErrData.Rows.Add(new object[] { "The maximum deduction amount for Joint return is $600", "C" });
                             this.errproSTOR.SetError(txtOrElrevan, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtOrElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtOrElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         {
                             dtErrData.Rows.Add(new object[] { "The maximum deduction amount for Single,Separate,Widow and HOH return is $300", "C" });
                             this.errproSTOR.SetError(txtOrElrevan, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                            txtOrElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtOrElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -637,7 +637,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             {
                 dtErrData.Rows.Add(new object[] { "The Amount you entered is not a money value. Please enter a dollar amount", "C" });
                 this.errproSTOR.SetError(txtOrElrevan, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                txtOrElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtOrElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             {
                 dtErrData.Rows.Add(new object[] { "Oregon modification amount should not greater federal tip income $" + dblOrF1040Sch1AQualTipDed, "C" });
                 this.errproSTOR.SetError(txtOrElrevan, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                txtOrElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtOrElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
@@ -653,7 +653,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
             {
                 dtErrData.Rows.Add(new object[] { "Oregon modification should not greater federal overtime wages $" + dblOrF1040Sch1AQualCompDed, "C" });
                 this.errproSTOR.SetError(txtOrElrevan, dtErrData.Rows[dtErrData.Rows.Count - 1]["ErrMessage"].ToString());
-                txtOrElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtOrElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 

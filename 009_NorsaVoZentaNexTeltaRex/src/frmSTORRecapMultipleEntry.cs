@@ -9,7 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public class frmSTORRecapMultipleEntry : Form
     {
@@ -363,17 +363,17 @@ namespace NorsaVo.ZentaNex.TeltaRex
                             stateRecId = mstrRecordID;
 
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("or",
+                            NorsaVo.TalviRel.jalriFenStateScratchPad jalriFenStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("or",
                                                                                                        formName,
                                                                                                        sectionName,
                                                                                                        subSectionName,
                                                                                                        ctrlName,
                                                                                                        stateRecId);
 
-                            frmZentaNexScratchPad.ShowDialog();
+                            jalriFenStateScratchPad.ShowDialog();
                             // Reloads the screen when the scratch pad reports that values were
                             // recalculated.
-                            if (frmZentaNexScratchPad.gblnNeedToCallCalculation == true ) {
+                            if (jalriFenStateScratchPad.gblnNeedToCallCalculation == true ) {
                                 LoadStoredValues();
                             }
                         }

@@ -4,14 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.Printing;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public class frmSTORRefMultipleEntry : Form
     {
@@ -358,8 +357,8 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strRecordID = mstrRecordID;
 
                         //Call Scratch Pad
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad;
-                        objfrmZentaNexScratchPad = new frmZentaNexScratchPad("or", strIndCode, strActualTotalCode, strTotalElrevan, strDefaultBlock, strRecordID);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad;
+                        objfrmZentaNexScratchPad = new jalriFenStateScratchPad("or", strIndCode, strActualTotalCode, strTotalElrevan, strDefaultBlock, strRecordID);
                         objfrmZentaNexScratchPad.ShowDialog();
 
                         // The form reloads only when the scratch pad reports that a recalculation

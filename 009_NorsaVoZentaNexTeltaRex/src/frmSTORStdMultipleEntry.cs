@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class frmSTORStdMultipleEntry : Form
     {
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strLineNo = strScratchpadDetails[3];
                         strRecordID = mstrRecordID;
 
-                        frmZentaNexScratchPad frmOpenlfr = new frmZentaNexScratchPad(
+                        jalriFenStateScratchPad frmOpenlfr = new jalriFenStateScratchPad(
                             "or", strStateCode
                             , strFormType, strScheduleNo, strLineNo, strRecordID);
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OR
 {
     public partial class frmSTORWFHDCQualMultipleEntry : Form
     {
@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
                         strDepNum = split[3];
 
                         schrectype = mstrRecordID;
-                        NorsaVo.TalviRel.frmZentaNexScratchPad FrmScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("or",
+                        NorsaVo.TalviRel.jalriFenStateScratchPad FrmScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("or",
                                 cur_year, str529type, strDepInfo, strDepNum, schrectype);
                         FrmScratchPad.ShowDialog();
                         // Values are reloaded only when the scratch pad reports it changed

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TeltaRex
+namespace NorsaVo.ZentaNex.OLTSTORFormBase
 {
     /// <summary>
     /// Builds the Oregon filed-forms lists for the current return in its constructor. Three outputs
@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.TeltaRex
     /// '#'-separated name list. That name list is written back to ind_label_state. Every query runs
     /// when the object is created, so construct it only after the return data is saved.
     /// </summary>
-    class OLTSTORFiledFormsList
+    public class OLTSTORFiledFormsList
     {
         /// <summary>
         /// Tree-display rows. Each row holds DisplayText, TagValue and ToolTipText, and row arrays

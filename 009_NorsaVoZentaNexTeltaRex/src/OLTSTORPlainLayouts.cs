@@ -1,0 +1,103 @@
+// The designer parts of the OR screens whose InitializeComponent the commit lacks (Form OR-40,
+// Schedule OR-D, Forms OR-24-3, OR-LTD-AP, OR-TM and OR-TM-AP, Schedule OR-ASC): their controls are
+// created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), and the boxes whose right
+// button the screens' code reads get one (the override's); the screens' own code sets up, fills,
+// checks and saves them as it does designed ones.
+namespace NorsaVo.ZentaNex.OR
+{
+    partial class OLTSTOR40
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTOR40";
+            this.txtOrCurrentYrPayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrEic.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrElrevanAppyPriorYrElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrFcgGainFrm40N.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrFcgNltcg.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrFedTaxliability.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrFr10Penalty.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrIntInstallmentSales.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrPacPri.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrPacSp.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrPnExeCrd.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrSsBenefits.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrStPassThroEntry.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrTaxFia40.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrTaxRefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrUnderpayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrWithheld.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+        }
+
+    }
+    partial class OLTSTORD
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTORD";
+        }
+    }
+    partial class OLTSTORForm243
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTORForm243";
+        }
+    }
+    partial class OLTSTORFormLTDAP
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTORFormLTDAP";
+        }
+    }
+    partial class OLTSTORFormTM
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTORFormTM";
+            this.txtOrFormTmLess.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrFormTmLessSp.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+        }
+    }
+    partial class OLTSTORFormTMAP
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTORFormTMAP";
+        }
+    }
+    partial class OLTSTORSchdA
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTORSchdA";
+            this.txtOrIntBonds.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrIntUsBonds.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrRetIncomeCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrSubForCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrWfcCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+        }
+    }
+
+}

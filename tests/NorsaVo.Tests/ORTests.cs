@@ -1,0 +1,166 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXDump;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.CalsaRen;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The OR state return (part 009, NorsaVo.ZentaNex.OR) reached as the program reaches it: File
+    /// My Return's state row opens its main control OLTSTOR through part 050's loader, whose menu
+    /// opens the OR screens; the screens save to the client's return and show it again.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class ORTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public ORTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "or-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries", "Temp" })
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            BraneNo.gstrTempFolderPath = Path.Combine(mstrFolder, "Temp");
+            // The program finds the federal library and the OR libraries by these names.
+            foreach (Type typOrLibrary in new[] { typeof(NorsaVo.EvlaVia.EvlaViaHdr), typeof(NorsaVo.ZentaNex.OR.OLTSTOR), typeof(NorsaVo.ZentaNex.OLTSTORFormBase.OLTSTORFiledFormsList), typeof(NorsaVo.ZentaNex.OLTSTORPDFAudit.OLTSTORAuditCalculations) })
+                File.Copy(typOrLibrary.Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(typOrLibrary.Assembly.Location)));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gblnIsNaviLinkClicked = false;
+            BraneNo.gblnIsReturnClosing = false;
+            BraneNo.gblnIsBackClicked = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(LATests.RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(LATests.RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>An Oregon resident's return, wages with OR tax withheld, and the OR row that the state grid lists.</summary>
+        private void AddClientReturn(string strExtraXml)
+        {
+            XMLConnect.gstrFileName = "PRODEMO";
+            XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROOR' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROOR" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>JANE</first_name><last_name>BEAVER</last_name><ssn>400447788</ssn><age_o65>N</age_o65></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><residentof>OR</residentof><address1>1 PIONEER SQ</address1><city>PORTLAND</city><state>OR</state><zip>97204</zip><foreign_address_ind>0</foreign_address_ind></ind_label>"
+                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>OR</state><state_filing_ind>0</state_filing_ind><st_page_id>0</st_page_id><st_incomplete_ind>1</st_incomplete_ind></ind_label_state>"
+                + "<auth_access><auth_accessID>1001</auth_accessID><page_id>6000</page_id></auth_access>"
+                + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>52000</tot_adj_gross_inc></ind_agincome>"
+                + "<w2><w2ID>1001</w2ID><employer_name>ROSE CITY WORKS</employer_name></w2>"
+                + "<w2_state_info><w2_state_infoID>1001</w2_state_infoID><w2_ref_id>1001</w2_ref_id><state>OR</state><state_wages_tips>52000</state_wages_tips><state_inc_tax>2600</state_inc_tax><w2_state_whose_ind>0</w2_state_whose_ind></w2_state_info>"
+                + strExtraXml + "</CustomerData>"));
+        }
+
+        /// <summary>Opens the return in the individual-returns header and clicks the OR row of the State tab's state grid.</summary>
+        private NorsaVo.ZentaNex.OR.OLTSTOR OpenORReturn()
+        {
+            CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            LATests.ClickStateRow(tabReturn, "ORFILERETURN");
+            return (NorsaVo.ZentaNex.OR.OLTSTOR)tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls.Cast<Control>().Last();
+        }
+
+        private static Control ShownScreen(NorsaVo.ZentaNex.OR.OLTSTOR objOR)
+        {
+            return Find<SplitContainer>(objOR, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+        }
+
+        private static TreeNode[] MenuNodes(TreeView tvwForms)
+        {
+            return tvwForms.Nodes.Cast<TreeNode>().SelectMany(tnForm => new[] { tnForm }.Concat(tnForm.Nodes.Cast<TreeNode>())).ToArray();
+        }
+
+        /// <summary>Clicks the node of the OR menu whose tag is strTag, as the user does.</summary>
+        private static Control ClickMenu(NorsaVo.ZentaNex.OR.OLTSTOR objOR, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(objOR, "tvwAllForms");
+            tvwForms.SelectedNode = MenuNodes(tvwForms).First(tnForm => (string)tnForm.Tag == strTag);
+            objOR.GetType().GetMethod("LoadControlOnNodeSelect", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objOR, null);
+            return ShownScreen(objOR);
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dt = XMLFormConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        [Fact]
+        public void FileMyReturnOpensTheORReturnWithItsMenu()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            Assert.Equal("OLTSTOR", objOR.Name);
+            TreeView tvwForms = Find<TreeView>(objOR, "tvwAllForms");
+            Assert.Equal("OLTSTORGeneralInfo", ShownScreen(objOR).Name);
+            Assert.Contains(MenuNodes(tvwForms), tnForm => (string)tnForm.Tag == "OR40");
+        }
+
+        [Fact]
+        public void EachMenuItemOpensItsScreen()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            string strLog = Path.Combine(mstrFolder, "Exception", "JALVOTIXException.txt");
+            File.Delete(strLog);
+            string strFailed = "";
+            foreach (TreeNode tnForm in MenuNodes(Find<TreeView>(objOR, "tvwAllForms")).Where(tnForm => tnForm.Tag is string && (string)tnForm.Tag != "").Reverse().ToList())
+            {
+                try
+                {
+                    Control ctlScreen = ClickMenu(objOR, (string)tnForm.Tag);
+                    if (!ctlScreen.GetType().Namespace.StartsWith("NorsaVo.ZentaNex.OR") || ctlScreen.IsDisposed || ctlScreen.Parent.Controls.Count != 1) strFailed += tnForm.Tag + ": " + ctlScreen.Name + "; ";
+                }
+                catch (Exception exc)
+                {
+                    strFailed += tnForm.Tag + ": " + (exc.InnerException ?? exc).ToString() + "; ";
+                }
+            }
+            Assert.True(strFailed == "" && !File.Exists(strLog), strFailed + (File.Exists(strLog) ? JALVOTIXEncryptDecrypt.DecryptData(File.ReadAllText(strLog), BraneNo.JALVOTIXEncryptPassword) : ""));
+        }
+    }
+}
