@@ -196,8 +196,10 @@ namespace NorsaVo.ZentaNex.OR
             for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
             {
                 // The base type name is built from the last two characters of this control's name.
-                // For a name ending "OR" the prefix is "NorsaVo.ZentaNex.OR".
-                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase"))
+                // For a name ending "OR" the prefix is "NorsaVo.ZentaNex.OLTSTORFormBase"; the OR
+                // screens of this library stand in its own namespace.
+                if (SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + this.Name.Substring(this.Name.Length - 2) + "FormBase")
+                    || SplitNaviInput.Panel2.Controls[i].GetType().Namespace == this.GetType().Namespace)
                 {
                     // The closing flag is raised only for the time of the Dispose call, so code
                     // run during disposal can tell this is a teardown.

@@ -121,6 +121,7 @@ namespace NorsaVo.ZentaNex.OR
             this.rdoResidentType.Items.Add(new Infragistics.Win.ValueListItem("2", "Nonresident"));
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTORGeneralInfo";
+            this.dgvQualParentAnces1.AllowUserToAddRows = false;
             PlaceOnScreen(rdoResidentType);
             this.rdoResidentType.Size = new System.Drawing.Size(420, 22);
         }

@@ -153,7 +153,7 @@ namespace NorsaVo.Tests
                 try
                 {
                     Control ctlScreen = ClickMenu(objOR, (string)tnForm.Tag);
-                    if (!ctlScreen.GetType().Namespace.StartsWith("NorsaVo.ZentaNex.OR") || ctlScreen.IsDisposed || ctlScreen.Parent.Controls.Count != 1) strFailed += tnForm.Tag + ": " + ctlScreen.Name + "; ";
+                    if (ctlScreen.GetType().Namespace != "NorsaVo.ZentaNex.OR" || ctlScreen.IsDisposed || (tnForm.Tag.ToString() != "GI" && ctlScreen is NorsaVo.ZentaNex.OR.OLTSTORGeneralInfo) || ctlScreen.Parent.Controls.Count != 1) strFailed += tnForm.Tag + ": " + ctlScreen.Name + "; ";
                 }
                 catch (Exception exc)
                 {
@@ -161,6 +161,88 @@ namespace NorsaVo.Tests
                 }
             }
             Assert.True(strFailed == "" && !File.Exists(strLog), strFailed + (File.Exists(strLog) ? JALVOTIXEncryptDecrypt.DecryptData(File.ReadAllText(strLog), BraneNo.JALVOTIXEncryptPassword) : ""));
+        }
+
+        /// <summary>
+        /// Clicks a button whose click may show the program's message dialogs; each is read and
+        /// closed as the user closes it, and their texts are returned.
+        /// </summary>
+        private string ClickAndCloseDialogs(UltraButton cmdButton)
+        {
+            string strShown = "";
+            System.Windows.Forms.Timer tmrDialogs = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialogs.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmHost && frm.Visible).ToArray())
+                {
+                    strShown += string.Join(" ", AllControls(frmOpen).Select(ctl => ctl.Text).ToArray()) + "\n";
+                    frmOpen.Close();
+                }
+            };
+            tmrDialogs.Start();
+            cmdButton.PerformClick();
+            tmrDialogs.Stop();
+            return strShown;
+        }
+
+        private static Control[] AllControls(Control ctlParent)
+        {
+            return ctlParent.Controls.Cast<Control>().SelectMany(ctl => new[] { ctl }.Concat(AllControls(ctl))).ToArray();
+        }
+
+        [Fact]
+        public void GeneralInformationWantsAPartYearStayAndShowsItAgain()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            Control ctlGeneral = ShownScreen(objOR);
+            Find<UltraOptionSet>(ctlGeneral, "rdoResidentType").CheckedIndex = 1;
+            Assert.Contains("From Date month is incorrect for primary", ClickAndCloseDialogs(Find<UltraButton>(ctlGeneral, "cmdSave")));
+            Assert.Null(Value("select st_partyear_res_ind from ind_state_info where st_partyear_state='OR'", "st_partyear_res_ind"));
+
+            Find<UltraComboEditor>(ctlGeneral, "cboFromMonth").Value = "03";
+            Find<UltraComboEditor>(ctlGeneral, "cboFromDay").Value = "15";
+            Find<UltraComboEditor>(ctlGeneral, "cboFromYear").Value = BraneNo.TaxYear;
+            Find<UltraComboEditor>(ctlGeneral, "cboToMonth").Value = "12";
+            Find<UltraComboEditor>(ctlGeneral, "cboToDay").Value = "31";
+            Find<UltraComboEditor>(ctlGeneral, "cboToYear").Value = BraneNo.TaxYear;
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctlGeneral, "cmdSave")));
+            Assert.Equal("1", Value("select state_filing_ind from ind_label_state where state='OR'", "state_filing_ind"));
+            Assert.Equal("03", Value("select st_stay_frommonth from ind_state_info where st_partyear_state='OR'", "st_stay_frommonth"));
+            ClickMenu(objOR, "OR40P");
+            ctlGeneral = ClickMenu(objOR, "GI");
+            Assert.Equal(1, Find<UltraOptionSet>(ctlGeneral, "rdoResidentType").CheckedIndex);
+            Assert.Equal("15", Find<UltraComboEditor>(ctlGeneral, "cboFromDay").Value.ToString());
+        }
+
+        [Fact]
+        public void FormOR40ChecksThePoliticalContributionAndShowsWhatItSaved()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID><or_fed_adincome>52000</or_fed_adincome></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            Control ctl40 = ClickMenu(objOR, "OR40");
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctl40, "txtOrPacPri").Text = "80";
+            Assert.Contains("Political contribution amount should not be greater than $50", ClickAndCloseDialogs(Find<UltraButton>(ctl40, "cmdSave")));
+            Assert.Equal("", Value("select or_PAC_pri from or_40", "or_PAC_pri") ?? "");
+
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctl40, "txtOrPacPri").Text = "40";
+            ClickAndCloseDialogs(Find<UltraButton>(ctl40, "cmdSave"));
+            Assert.Equal("40", Value("select or_PAC_pri from or_40", "or_PAC_pri"));
+            ClickMenu(objOR, "GI");
+            ctl40 = ClickMenu(objOR, "OR40");
+            Assert.Equal("40.00", Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctl40, "txtOrPacPri").Text);
+        }
+
+        [Fact]
+        public void TheControlAndViewFormsListTheFiledORForms()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            string[] strForms = Find<DataGridView>(objOR, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(drForm => drForm.Cells["pdfDesc"].Value.ToString()).ToArray();
+            Assert.Contains("OR 40", strForms);
+            Type typList = Assembly.LoadFrom(Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTORFormBase.dll")).GetType("NorsaVo.ZentaNex.OLTSTORFormBase.OLTSTORFiledFormsList", false, true);
+            DataTable dtForms = (DataTable)typList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typList), new object[0]);
+            Assert.Equal(strForms, dtForms.Rows.Cast<DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
         }
     }
 }
