@@ -244,5 +244,23 @@ namespace NorsaVo.Tests
             DataTable dtForms = (DataTable)typList.GetMethod("StateFiledFormsList").Invoke(Activator.CreateInstance(typList), new object[0]);
             Assert.Equal(strForms, dtForms.Rows.Cast<DataRow>().Select(drForm => drForm["DisplayText"].ToString()).ToArray());
         }
+
+        [Fact]
+        public void TheFiledOR40WritesItsPdfWithTheReturnsFigures()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID><or_fed_adincome>52000</or_fed_adincome><or_withheld>2600</or_withheld><or_PAC_pri>40</or_PAC_pri></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            DataGridView dgvForms = Find<DataGridView>(objOR, "dgvShowPDFSummary");
+            int intRow = dgvForms.Rows.Cast<DataGridViewRow>().First(drForm => drForm.Cells["pdfDesc"].Value.ToString() == "OR 40").Index;
+            dgvForms.CurrentCell = dgvForms["pdfDesc", intRow];
+            System.Windows.Forms.Timer tmrMessage = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrMessage.Tick += (sender, e) => { foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmHost && frm.Visible).ToArray()) frmOpen.Close(); };
+            tmrMessage.Start();
+            objOR.GetType().GetMethod("ShowPDFSummaryGridEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objOR, new object[] { intRow });
+            tmrMessage.Stop();
+            string strForm = EvdaRixTests.PdfText(Path.Combine(mstrFolder, "Returns", "400447788", "OR40.pdf"));
+            foreach (string strFigure in new[] { "JANE", "BEAVER", "\n52000\n", "\n2600\n", "\n40\n" })
+                Assert.Contains(strFigure, strForm);
+        }
     }
 }
