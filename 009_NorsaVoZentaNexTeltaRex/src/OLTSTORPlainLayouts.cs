@@ -5,12 +5,33 @@
 // checks and saves them as it does designed ones.
 namespace NorsaVo.ZentaNex.OR
 {
+    internal static class OLTSTORPlainLayout
+    {
+        /// <summary>
+        /// The box that a screen shows in place of its inputs when the return's residency calls
+        /// for another form: hidden until then, with its message labels and link one to a row.
+        /// </summary>
+        internal static void MessageBox(System.Windows.Forms.Control owner, System.Windows.Forms.GroupBox gbxMessage, params System.Windows.Forms.Control[] controls)
+        {
+            gbxMessage.Name = "gbxFormOverrideMsg";
+            gbxMessage.Visible = false;
+            gbxMessage.Size = new System.Drawing.Size(760, 40 + 30 * controls.Length);
+            for (int i = 0; i < controls.Length; i++)
+            {
+                controls[i].Location = new System.Drawing.Point(10, 20 + 30 * i);
+                controls[i].Size = new System.Drawing.Size(740, 28);
+                gbxMessage.Controls.Add(controls[i]);
+            }
+            owner.Controls.Add(gbxMessage);
+        }
+    }
+
     partial class OLTSTOR40
     {
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label(), this.llblGeneralInfo = new System.Windows.Forms.LinkLabel());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTOR40";
             this.txtOrCurrentYrPayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
@@ -47,7 +68,7 @@ namespace NorsaVo.ZentaNex.OR
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTORForm243";
         }
@@ -57,7 +78,7 @@ namespace NorsaVo.ZentaNex.OR
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTORFormLTDAP";
         }
@@ -67,7 +88,7 @@ namespace NorsaVo.ZentaNex.OR
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTORFormTM";
             this.txtOrFormTmLess.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
@@ -79,7 +100,7 @@ namespace NorsaVo.ZentaNex.OR
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTORFormTMAP";
         }
@@ -89,7 +110,7 @@ namespace NorsaVo.ZentaNex.OR
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox() { Visible = false };
+            OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label(), this.llblGeneralInfo = new System.Windows.Forms.LinkLabel());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTORSchdA";
             this.txtOrIntBonds.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
