@@ -4,9 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations 
+    public partial class OLTSTKYAuditCalculations 
     {
 
         private void MELRIRIOCalForm8582k()

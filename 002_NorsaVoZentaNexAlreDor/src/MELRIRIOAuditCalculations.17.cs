@@ -6,9 +6,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using XMLFunctions = NorsaVo.TalviRel.BraneNo;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         #region KY ITEMIZED DEDUCTION
 

@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         /// <summary>
         /// Builds one row per non-KY state in the shared other-state credit table from the KY

@@ -4,12 +4,12 @@ using System.Windows.Forms;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
     /// This class is to calculate the State5 System generated biziy forms and rules
     /// </summary>
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
 
         /// <summary>

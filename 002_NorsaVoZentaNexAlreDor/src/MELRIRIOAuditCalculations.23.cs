@@ -1,9 +1,9 @@
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
        public void KYScheuleLLET()
        {

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-	public partial class MELRIRIOAuditCalculations
+	public partial class OLTSTKYAuditCalculations
 	{
 		private double KYScheulekw2()
 		{

@@ -6,18 +6,18 @@ using System.Runtime.InteropServices;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
     /// <summary>
     /// Builds the list of Kentucky warnings shown before the state return is printed. Each entry is
     /// a user message, and some end with a "#C" suffix.
     /// </summary>
-    public class MELRIRIOAuditSummary
+    public class OLTSTKYAuditSummary
     {
         DataTable dtResData = new DataTable();
         StringBuilder objStringBuilder = new StringBuilder();
         string mstrStateAbbr = "KY";
-        public MELRIRIOAuditSummary()
+        public OLTSTKYAuditSummary()
         {
             // This control name is passed to the error-report dialog in the catch block, so it
             // must be set before any query runs.
@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.AlreDor
                     // nonresident also needs ky_daily_ind set to "1".
                     string strKYPerEarnIncElrevan = "", strKYSpoEarnIncElrevan = "";
                     double[] rKyEarningsArr = new double[6];
-                    MELRIRIOAuditCalculations objMELRIRIOAuditCalculations = new MELRIRIOAuditCalculations();
+                    OLTSTKYAuditCalculations objMELRIRIOAuditCalculations = new OLTSTKYAuditCalculations();
                     // The calculation returns six values. Only index 0 (own earnings), 2 (spouse
                     // earnings) and 4 (eligibility flag) are read here.
                     rKyEarningsArr = objMELRIRIOAuditCalculations.MELRIRIOCalForm740NPR();

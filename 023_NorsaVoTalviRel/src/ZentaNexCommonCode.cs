@@ -114,7 +114,7 @@ namespace NorsaVo.TalviRel
         public static void FedStateCompareInsertion(string strSTAbbr) { }
         /// <summary>
         /// The state's analyzer messages and, for "ALL", its audit messages too, from its
-        /// OLTST&lt;state&gt;AuditSummary; "ALL" shows them in the examine window when there are any.
+        /// OLTST&lt;state&gt;AuditSummary; "ALL" shows them in the examine window when there are any (a summary without analyzer messages gives its audit messages alone).
         /// </summary>
         public static StringCollection JALVOTIXExamineAnalyzer(string StateAbbr, string strAction)
         {
@@ -124,7 +124,8 @@ namespace NorsaVo.TalviRel
             if (typeSummary != null)
             {
                 object objSummary = Activator.CreateInstance(typeSummary);
-                strcolAnalyzer = (StringCollection)typeSummary.GetMethod("ZentaNexAnalyzerFunction").Invoke(objSummary, null);
+                if (typeSummary.GetMethod("ZentaNexAnalyzerFunction") != null)
+                    strcolAnalyzer = (StringCollection)typeSummary.GetMethod("ZentaNexAnalyzerFunction").Invoke(objSummary, null);
                 if (strAction.ToUpper().Trim() == "ALL")
                 {
                     strcolExamine = (StringCollection)typeSummary.GetMethod("ZentaNexAuditFunction").Invoke(objSummary, null);

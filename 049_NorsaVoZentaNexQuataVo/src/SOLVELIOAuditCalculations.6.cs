@@ -2,9 +2,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
         #region Schedule A calculations
         /// <summary>
