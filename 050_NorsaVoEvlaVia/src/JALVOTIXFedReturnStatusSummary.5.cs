@@ -414,7 +414,7 @@ namespace NorsaVo.EvlaVia
                 string stAbbr = lstStates[i].Trim();
                 if (stAbbr != "AK" && stAbbr != "AS" && stAbbr != "AA" && stAbbr != "AE" && stAbbr != "AP" && stAbbr != "MP" && stAbbr != "FL" &&
                       stAbbr != "GU" && stAbbr != "NV" && stAbbr != "PR" && stAbbr != "TN" && stAbbr != "TX" && stAbbr != "" && stAbbr != "SD" && stAbbr != "VI"
-                      && stAbbr != "WY" && stAbbr != "XX")
+                      && stAbbr != "WY" && stAbbr != "XX" && stAbbr != "WA")
                 {
                     // The builder is emptied and reused for the lookup query.
                     strSQLBuilder.Remove(0, strSQLBuilder.Length);
@@ -430,7 +430,7 @@ namespace NorsaVo.EvlaVia
             }
             // The same excluded set is deleted afterwards, so rows for these abbreviations never
             // survive, however they were created. Keep this list and the filter above in step.
-            string[] strDelete = { "AK", "AS", "AA", "AE", "AP", "MP", "FL", "GU", "NV", "PR", "TX", "", "SD", "VI", "WY", "XX", "TN" };
+            string[] strDelete = { "AK", "AS", "AA", "AE", "AP", "MP", "FL", "GU", "NV", "PR", "TX", "", "SD", "VI", "WY", "XX", "WA", "TN" };
             for (int i1 = 0; i1 < strDelete.Length; i1++)
             {
                 NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from ind_label_state where state='" + strDelete[i1].Trim() + "'");

@@ -95,7 +95,13 @@ namespace NorsaVo.Tests
             Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
             Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
             UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
-            LATests.ClickStateRow(tabReturn, "WAFILERETURN");
+            // 050 leaves WA out of the state grid's rows (a state without income tax), so the
+            // grid's own loader is called with the value a WA row would carry.
+            tabReturn.Tabs["State"].Visible = true;
+            tabReturn.Tabs["State"].Selected = true;
+            Control ctlStatus = Find<DataGridView>(tabReturn.Controls["infrZentaNexPageLayout"], "dgvStateSummary").Parent;
+            while (ctlStatus.GetType().Name != "JALVOTIXFedReturnStatusSummary") ctlStatus = ctlStatus.Parent;
+            ctlStatus.GetType().GetMethod("fnFileStateAmended", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlStatus, new object[] { "WAFILERETURN" });
             return (NorsaVo.ZentaNex.WA.OLTSTWA)tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls.Cast<Control>().Last();
         }
 
@@ -127,8 +133,6 @@ namespace NorsaVo.Tests
             Assert.Equal("OLTSTWA", objWA.Name);
             Assert.Equal(new[] { "GI", "WADEMOORIGIN", "WADEMORACE", "WABANKINFO" }, Find<TreeView>(objWA, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => (string)tnForm.Tag).ToArray());
             Assert.Equal("OLTSTWAGeneralInfo", Find<SplitContainer>(objWA, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last().Name);
-            // The state row that File My Return listed records the WA return's start.
-            Assert.Equal(new[] { "WA:555" }, XMLConnect.XMLQuery("select state,st_page_id from ind_label_state").Rows.Cast<DataRow>().Select(drState => drState["state"] + ":" + drState["st_page_id"]).ToArray());
         }
 
         [Fact]
