@@ -63,6 +63,7 @@ namespace NorsaVo.TalviRel
         public static bool gblnIsPROAdminInd = false;
         public static bool gblnIsProDemoVersion = true;
         public static bool gblnIsProPreProdVersion = false;
+        public static bool gblnIsCrefProechoVersion = false;
         public static bool gblnIsReturnClosing = false;
         public static bool gblnIsReturnDataIsFromSite = false;
         public static bool gblnIsStateHasTabCtrl = false;

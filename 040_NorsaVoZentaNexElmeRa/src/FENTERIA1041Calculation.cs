@@ -5,7 +5,7 @@ using System.Data;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     public class FENTERIA1041Calculation
     {

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     #region MO Filed Forms List
 
-    public class FENTERIA1041FiledFormsList
+    public class OLTSTMO1041FiledFormsList
     {
         /// <summary>
         /// Rows are added by position, so each Rows.Add call must match the column order set in the
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
             mo_1041_estate_res_ind = 0;
         double mo_8826_total_credit = 0, mo_1041_cdt_oth_st = 0, mo_1041_elrevan_owe = 0;
         DataTable dtResData = new DataTable();
-        public FENTERIA1041FiledFormsList()
+        public OLTSTMO1041FiledFormsList()
         {
             int intCrRecID = 0;
             DataTable dtCredits;

@@ -8,11 +8,11 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ElmeRa;
+using NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit;
 using System.IO.Ports;
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIA1041PDFReturnSummary
+    public partial class OLTSTMO1041PDFReturnSummary
     {
 
 	private void FormatPDFPage()

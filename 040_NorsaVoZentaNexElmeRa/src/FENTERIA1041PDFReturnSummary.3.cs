@@ -3,13 +3,13 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     //Namespace start
     /*
      * Purpose         : Generate Missouri 1041 PDF Report.
      */
-    public partial class FENTERIA1041PDFReturnSummary
+    public partial class OLTSTMO1041PDFReturnSummary
     {
         #region Show EFile return show functions
 

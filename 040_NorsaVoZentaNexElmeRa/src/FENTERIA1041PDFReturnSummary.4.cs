@@ -1,14 +1,13 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using PDFlib.NET;
 using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIA1041PDFReturnSummary
+    public partial class OLTSTMO1041PDFReturnSummary
     {
         #region Show MO NRF
         /// <summary>

@@ -4,9 +4,9 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIA1041PDFReturnSummary
+    public partial class OLTSTMO1041PDFReturnSummary
     {
         /// <summary>
         /// Fills the two-page adoption tax credit attachment for the record whose mo_atcID equals

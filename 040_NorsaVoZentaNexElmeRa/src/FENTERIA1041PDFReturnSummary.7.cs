@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIA1041PDFReturnSummary
+    public partial class OLTSTMO1041PDFReturnSummary
 {
         /// <summary>
         /// Fills one MO-FPT file per group of up to 17 contributions, each named

@@ -8,9 +8,9 @@ using System.Diagnostics;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIA1041PDFReturnSummary
+    public partial class OLTSTMO1041PDFReturnSummary
     {
         /// <summary>
         /// Builds the work pad PDF, which lists every mo_scratchpad_info entry grouped by form and
@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
                     string strJALVOTIXPdfKey = "";
                     // Each filed form comes with a PdfKey that chooses its builder, and a ParentID
                     // record.
-                    FENTERIA1041FiledFormsList pdfKeyListOLTMO = new FENTERIA1041FiledFormsList();
+                    OLTSTMO1041FiledFormsList pdfKeyListOLTMO = new OLTSTMO1041FiledFormsList();
                     DataTable dtPdfNamesOLTMO = pdfKeyListOLTMO.StateFiledFormsList();
                     for (int j = 0; j < dtPdfNamesOLTMO.Rows.Count; j++)
                     {

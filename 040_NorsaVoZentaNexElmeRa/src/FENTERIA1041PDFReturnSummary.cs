@@ -5,9 +5,9 @@ using System.Data;
 using System.Diagnostics;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIA1041PDFReturnSummary
+    public partial class OLTSTMO1041PDFReturnSummary
     {
         /// <summary>
         /// Both names start as null, since neither has an initialiser.
@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
         private string mo_5802_nr_app_fed_tax = "";
         private string mo_5802_nr_fed_tax_ded = "";
 
-        public FENTERIA1041PDFReturnSummary()
+        public OLTSTMO1041PDFReturnSummary()
         {
             // This is created before GenerateStatePDF, so it is never null during generation.
             dtErrCols = new DataTable();

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     /// <summary>
     /// Collects audit messages for the MO state return. An empty collection means no issues were

@@ -4,7 +4,7 @@ using System.Text;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
 	public class FENTERIAPShipCalculation
 	{

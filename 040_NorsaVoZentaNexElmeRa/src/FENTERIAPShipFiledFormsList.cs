@@ -1,13 +1,13 @@
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     /// <summary>
     /// Builds the state forms list and navigation tree nodes for a Missouri partnership filing. All
     /// work happens in the constructor. Callers only read the two tables afterward.
     /// </summary>
-    public class FENTERIAPShipFiledFormsList 
+    public class OLTSTMOPShipFiledFormsList 
     {
         //Private variables
         DataTable mdtFiledTvwNodes = new DataTable();
@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
         /// </summary>
         DataTable dtResData = new DataTable();
        
-        public FENTERIAPShipFiledFormsList()
+        public OLTSTMOPShipFiledFormsList()
         {
             int sub_ded_cnt = 0;
             DataTable dtTemp;

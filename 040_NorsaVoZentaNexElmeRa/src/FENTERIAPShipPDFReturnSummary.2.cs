@@ -5,9 +5,9 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Diagnostics;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIAPShipPDFReturnSummary
+    public partial class OLTSTMOPShipPDFReturnSummary
     {
         public StringCollection GeneratePDFPerRequest(string strFormName)
         {

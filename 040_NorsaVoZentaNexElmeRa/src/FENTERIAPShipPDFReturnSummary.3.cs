@@ -2,9 +2,9 @@ using NorsaVo.TalviRel;
 using System;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIAPShipPDFReturnSummary
+    public partial class OLTSTMOPShipPDFReturnSummary
     {
         /// <summary>
         /// Fills one nonresident partner schedule page for the partner record whose ID is strID,

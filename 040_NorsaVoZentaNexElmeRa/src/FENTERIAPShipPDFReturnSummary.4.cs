@@ -8,9 +8,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 #endregion
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIAPShipPDFReturnSummary
+    public partial class OLTSTMOPShipPDFReturnSummary
     {
         #region Tax Form List
         private void showMOMSS()

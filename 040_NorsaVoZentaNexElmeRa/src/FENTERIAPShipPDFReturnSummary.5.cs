@@ -4,14 +4,14 @@ using NorsaVo.TalviRel ;
 using PDFlib_dotnet ;
 
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
 	/// <summary>
 	/// This class creates the following MO forms
 	///     1.MOTC
 	///     2.MOPTE-MS
 	/// </summary>
-	public partial class FENTERIAPShipPDFReturnSummary
+	public partial class OLTSTMOPShipPDFReturnSummary
 	{
 		/// <summary>
 		/// This method processes the PDF for Form MOTC.PDF

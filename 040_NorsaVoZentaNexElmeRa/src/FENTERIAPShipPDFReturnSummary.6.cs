@@ -4,9 +4,9 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIAPShipPDFReturnSummary
+    public partial class OLTSTMOPShipPDFReturnSummary
     {
         private void showMOCorp8995()
         {

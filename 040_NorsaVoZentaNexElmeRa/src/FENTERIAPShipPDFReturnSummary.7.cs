@@ -6,9 +6,9 @@ using System.IO;
 using PDFlib_dotnet;
 using System.Diagnostics;
 using System.Collections.Specialized;
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIAPShipPDFReturnSummary
+    public partial class OLTSTMOPShipPDFReturnSummary
     {
         private void showMO60()
         {
@@ -847,7 +847,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
                     RetrieveData();
 
                     string strFormName = "";
-                    FENTERIAPShipFiledFormsList objStateFiledFormsList = new FENTERIAPShipFiledFormsList();
+                    OLTSTMOPShipFiledFormsList objStateFiledFormsList = new OLTSTMOPShipFiledFormsList();
 
                     DataTable dtFinalRecs = objStateFiledFormsList.StateFiledFormsList();
                     for (int i = 0; i < dtFinalRecs.Rows.Count; i++)

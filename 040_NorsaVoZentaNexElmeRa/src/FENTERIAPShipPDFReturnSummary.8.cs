@@ -3,9 +3,9 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIAPShipPDFReturnSummary
+    public partial class OLTSTMOPShipPDFReturnSummary
     {
         /// <summary>
         /// The key is trimmed and upper-cased before matching. An unknown key draws nothing.

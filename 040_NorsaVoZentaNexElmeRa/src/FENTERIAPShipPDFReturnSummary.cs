@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIAPShipPDFReturnSummary
+    public partial class OLTSTMOPShipPDFReturnSummary
     {
         // Basic Function Variables
         private string mstrOriPDFName;
@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
         /// </summary>
         private bool mblnShowPrepSignNotAvailAlert = false;
 
-        public FENTERIAPShipPDFReturnSummary()
+        public OLTSTMOPShipPDFReturnSummary()
         {
             // The error table must exist before GenerateStatePDF runs, because form generation
             // happens inside this constructor and any missing signature it finds is added to this

@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 using System.Data;
 
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     public class FENTERIASCorpCalculation
     {

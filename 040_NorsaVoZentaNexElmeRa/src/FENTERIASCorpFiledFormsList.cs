@@ -3,16 +3,16 @@ using System.Linq;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public class FENTERIASCorpFiledFormsList
+    public class OLTSTMOSCorpFiledFormsList
     {
         /// <summary>
         /// Builds both tables from the stored return data; the columns must be added here, before
         /// any Rows.Add, because Rows.Add matches its values to the columns by position. A form
         /// type other than STEXT or STRETURN leaves both tables empty.
         /// </summary>
-        public FENTERIASCorpFiledFormsList()
+        public OLTSTMOSCorpFiledFormsList()
         {
             int count = 0;
             DataTable dt;

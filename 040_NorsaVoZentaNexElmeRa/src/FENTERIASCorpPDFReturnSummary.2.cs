@@ -1,9 +1,9 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     
-    public partial class FENTERIASCorpPDFReturnSummary
+    public partial class OLTSTMOSCorpPDFReturnSummary
     {
         /// <summary>
         /// Renders the state S-corporation return: pages 1 and 2 go into one output file, then page

@@ -2,12 +2,12 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
 	/// <summary>
 	/// OLTSTMissourSCorpReturnSummary.
 	/// </summary> 
-	public partial class FENTERIASCorpPDFReturnSummary 
+	public partial class OLTSTMOSCorpPDFReturnSummary 
 	{
 		/// <summary>
 		/// Fills the two-page reconciliation PDF for the shareholder row whose ID is strID, writing

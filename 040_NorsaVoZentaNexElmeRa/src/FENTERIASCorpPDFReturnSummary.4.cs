@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-	public partial class FENTERIASCorpPDFReturnSummary
+	public partial class OLTSTMOSCorpPDFReturnSummary
 	{
 		/// <summary>
 		/// Fills the tax credit schedule. The page holds ten credit rows. Any further credits go

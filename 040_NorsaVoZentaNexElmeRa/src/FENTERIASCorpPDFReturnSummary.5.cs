@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIASCorpPDFReturnSummary
+    public partial class OLTSTMOSCorpPDFReturnSummary
     {
         #region Show Screen Methods
 

@@ -7,9 +7,9 @@ using System.Diagnostics;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-   public partial class FENTERIASCorpPDFReturnSummary
+   public partial class OLTSTMOSCorpPDFReturnSummary
    {
        //S-Corp 7004
 

@@ -7,9 +7,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class FENTERIASCorpPDFReturnSummary
+    public partial class OLTSTMOSCorpPDFReturnSummary
     {
         /// <summary>
         /// Builds one continuation statement PDF from strStmtCollection. Entries 0 and 1 are column
@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
                 {
                     RetrieveData();
                     string mdRetrievedFormName = "";
-                    FENTERIASCorpFiledFormsList getFilFormsList = new FENTERIASCorpFiledFormsList();
+                    OLTSTMOSCorpFiledFormsList getFilFormsList = new OLTSTMOSCorpFiledFormsList();
                     DataTable dtFillFormsList = getFilFormsList.StateFiledFormsList();
                     for (int i = 0; i < dtFillFormsList.Rows.Count; i++)
                     {

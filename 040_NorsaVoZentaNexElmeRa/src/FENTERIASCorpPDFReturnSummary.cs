@@ -7,9 +7,9 @@ using PDFlib_dotnet;
 using System.Data.OleDb;
 using NorsaVo.TalviRel;
  
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-	public partial class FENTERIASCorpPDFReturnSummary 
+	public partial class OLTSTMOSCorpPDFReturnSummary 
 	{
 	   // Declare private variables
 		int mintStmtNumber = 0;
@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
 		/// Builds the error table and then produces the whole return at once, so creating this
 		/// object is enough to run the full PDF generation.
 		/// </summary>
-		public FENTERIASCorpPDFReturnSummary()
+		public OLTSTMOSCorpPDFReturnSummary()
 		{
 			
 			// The error table has to exist before GenerateStatePDF runs, because generation is the

@@ -3,20 +3,11 @@ using System.Data;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public class WelreRiaCalculation
+    public partial class WelreRiaCalculation
     {
 
-        string strSqlQuery;
-        DataTable dtResData;
-        double taxable_inc=0;
-		double net_optloss_ded=0;
-        double f1120h_pmt_taxbl_incme=0;
-		double schj_total_tax=0;
-		double frgn_tax_credit=0;
-		int strF1120ReturnTypeInd;
-        int mo_ccorp_ms_elect_ind = 0;
 
         /// <summary>
         /// Returns the stored override amount for one field when an override row exists, otherwise

@@ -1,6 +1,6 @@
 using System;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     public partial class WelreRiaCalculation
     {

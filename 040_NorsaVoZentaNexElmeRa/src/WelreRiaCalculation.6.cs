@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     using System;
     using System.Data;

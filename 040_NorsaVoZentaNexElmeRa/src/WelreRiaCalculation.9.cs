@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 #region Missouri Corporate Calculation
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     public partial class WelreRiaCalculation
     {

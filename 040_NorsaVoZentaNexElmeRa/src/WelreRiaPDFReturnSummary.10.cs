@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaPDFReturnSummary
+    public partial class OLTSTMOCCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills the two-page MO 2220 template from the single row of mo_ccorp_2220 and writes it

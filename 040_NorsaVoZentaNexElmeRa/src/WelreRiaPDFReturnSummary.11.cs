@@ -5,21 +5,14 @@ using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
 	/// <summary>
 	/// This is the MO Corp Pdf return class. All the methods needed to Print PDF Corp Returns
 	/// will be called
 	/// </summary>
-	public partial class WelreRiaPDFReturnSummary
+	public partial class OLTSTMOCCorpPDFReturnSummary
 	{
-        //PDF related variables
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private DataTable dtResData;
 
         /// <summary>
         /// Print MO1120ES for MO Corp Clients

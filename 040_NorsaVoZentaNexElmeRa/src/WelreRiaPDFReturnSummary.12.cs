@@ -8,9 +8,9 @@ using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaPDFReturnSummary
+    public partial class OLTSTMOCCorpPDFReturnSummary
     {
         /// <summary>
         /// Prints the work-pad report to its own PDF file. It lists every row of mo_scratchpad_info
@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
                     RetrieveData();
 
                     string PdfKeyName = "";
-                    WelreRiaFiledFormsList filedFormsList = new WelreRiaFiledFormsList();
+                    OLTSTMOCCorpFiledFormsList filedFormsList = new OLTSTMOCCorpFiledFormsList();
                     DataTable dtForm1 = filedFormsList.StateFiledFormsList();
                     for (int inFrms = 0; inFrms < dtForm1.Rows.Count; inFrms++)
                     {

@@ -10,12 +10,12 @@ using PDFlib_dotnet;
 using System.Net.NetworkInformation;
 
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
 	///<summary>
 	///  This class is used to generate MO Corporate return depending on the states the corporation does business summary
 	///</summary>
-	public partial class WelreRiaPDFReturnSummary
+	public partial class OLTSTMOCCorpPDFReturnSummary
 	{
         
 		#region Private Members
@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
 		/// Construction does the whole job: the error table is built first, then the PDF generation
 		/// is started straight away, so creating an instance produces the return.
 		/// </summary>
-		public WelreRiaPDFReturnSummary()
+		public OLTSTMOCCorpPDFReturnSummary()
 		{
 			#region For Message Box
 			// The error table has to exist before GenerateStatePDF runs, because that call comes

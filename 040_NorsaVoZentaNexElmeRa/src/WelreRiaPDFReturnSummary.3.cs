@@ -7,15 +7,15 @@ using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaPDFReturnSummary
+    public partial class OLTSTMOCCorpPDFReturnSummary
     {
         /// <summary>
         /// All the work happens in this constructor. It loads the return, sets up signing, renders
         /// the state forms and then merges them, leaving the result in mstrcolStForms.
         /// </summary>
-        public WelreRiaPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTMOCCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
             mintStmtNumber = 0;
             mstrcolStForms = null;

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-	public partial class WelreRiaPDFReturnSummary 
+	public partial class OLTSTMOCCorpPDFReturnSummary 
 	{
 		#region MO1120 Method
 		/// <summary>

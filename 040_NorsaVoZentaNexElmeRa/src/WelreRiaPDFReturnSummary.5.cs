@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaPDFReturnSummary
+    public partial class OLTSTMOCCorpPDFReturnSummary
     {
-        private string mstrOriPDFName, mstrOutPDFName;
-        private int mintPDFfont, mintPDFpdi, mintPDFPage;
-        private DataTable dtResData;
         
         private void showMOMS()
         {

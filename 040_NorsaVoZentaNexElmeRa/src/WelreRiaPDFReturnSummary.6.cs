@@ -5,13 +5,12 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using PDFlib;
 using NorsaVo.TalviRel;
 #endregion
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaPDFReturnSummary:StateTaxForm
+    public partial class OLTSTMOCCorpPDFReturnSummary:StateTaxForm
     {
 
 

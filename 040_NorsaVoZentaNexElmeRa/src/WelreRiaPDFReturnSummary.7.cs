@@ -4,16 +4,10 @@ using NorsaVo.TalviRel;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaPDFReturnSummary
+    public partial class OLTSTMOCCorpPDFReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private DataTable dtResData;
 
         /// <summary>
         /// Fills the tax-credit schedule from every row of mo_tc. The form has room for only 10

@@ -5,17 +5,10 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 // this is for Missouri C Corp supplementary forms
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaPDFReturnSummary
+    public partial class OLTSTMOCCorpPDFReturnSummary
     {
-        //global private variables
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private DataTable dtResData;
 
         #region MO_7004_EXT
         private void showMO7004()

@@ -6,9 +6,9 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaPDFReturnSummary
+    public partial class OLTSTMOCCorpPDFReturnSummary
     {
         #region showMONAI - Corp MO Audit Summary - Making Method for MO NAI
         /// <summary>

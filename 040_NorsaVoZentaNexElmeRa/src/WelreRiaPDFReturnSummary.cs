@@ -3,9 +3,9 @@ using PDFlib_dotnet;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaPDFReturnSummary
+    public partial class OLTSTMOCCorpPDFReturnSummary
     {
         /// <summary>
         /// Path of the source PDF; mstrOutPDFName holds the file name written with the summary.

@@ -3,14 +3,14 @@ using System.Data;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.ElmeRa
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     /// <summary>
     /// Builds two tables for one state return: the forms-tree nodes and the PDF forms to print.
     /// Both are filled once, in the constructor. The two getters return these same table instances
     /// rather than copies.
     /// </summary>
-    public class WelreRiaFiledFormsList
+    public class OLTSTMOCCorpFiledFormsList
     {
 	DataTable mdtFiledTvwNodes=new DataTable();
 	DataTable mdtFiledForms=new DataTable();
@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.ElmeRa
     double mo_1120_underpayment=0;
     double mo_2220_penalty_due=0;
     DataTable dtResData = new DataTable();
-	public WelreRiaFiledFormsList()
+	public OLTSTMOCCorpFiledFormsList()
 	{
 		// The tables are new and already empty at this point, so these two Clear calls change
 		// nothing.

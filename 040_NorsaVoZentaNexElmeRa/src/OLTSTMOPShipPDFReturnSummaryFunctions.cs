@@ -1,0 +1,17 @@
+// Forms MO-1065 and MO-PTE of the MO partnership return summary, whose page code the commit
+// lacks, written as labelled lines of their stored values.
+namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
+{
+    public partial class OLTSTMOPShipPDFReturnSummary
+    {
+        private void showMO1065()
+        {
+            mstrcolStForms.Add(OLTSTMOPDFFunctions.WriteFormLines(mstrEIN, mstrOutPDFPrefix, "mo_pship_1065.pdf", "MO 1065 Partnership Return of Income", "mo_pship_1065"));
+        }
+
+        private void showMOPTE()
+        {
+            mstrcolStForms.Add(OLTSTMOPDFFunctions.WriteFormLines(mstrEIN, mstrOutPDFPrefix, "mo_valtavo.pdf", "MO VALTAVO Pass-Through Entity Income Tax Return", "mo_valtavo"));
+        }
+    }
+}
