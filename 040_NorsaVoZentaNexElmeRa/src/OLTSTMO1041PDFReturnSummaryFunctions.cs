@@ -1,3 +1,4 @@
+using System.Collections.Specialized;
 using System.Text;
 using NorsaVo.TalviRel;
 
@@ -7,6 +8,32 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     public partial class OLTSTMO1041PDFReturnSummary
     {
+        /// <summary>
+        /// View Forms' form: writes the form of the key given, for the record whose ID leads
+        /// strMultipleID ("ID#name#EIN..."), into a file of its own.
+        /// </summary>
+        public OLTSTMO1041PDFReturnSummary(string strPdfKey, string strMultipleID)
+        {
+            dtErrCols = OLTSTMOPDFFunctions.SignatureAlerts();
+            RetrieveData();
+            mstrOutPDFPrefix = OLTSTMOPDFFunctions.ViewFormPrefix(mstrEIN);
+            mintFormBaseRecordID = BraneNo.FormatInt(strMultipleID.Split('#')[0]);
+            mstrcolStForms = new StringCollection();
+            mstrcolStStmts = new StringCollection();
+            mstrcolStmtContent = new StringCollection();
+            showStatePDF(strPdfKey.Trim().ToUpper());
+        }
+
+        public StringCollection getStateFormNames()
+        {
+            return mstrcolStForms;
+        }
+
+        public StringCollection getStExtFormNames()
+        {
+            return mstrcolSTExtForms;
+        }
+
         private void CreatePDF()
         {
             mobjPDF = OLTSTMOPDFFunctions.CreatePDF(mstrOutPDFName, mstrOriPDFName, out mintPDFdoc, out mintPDFpdi);

@@ -9,6 +9,16 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     public partial class OLTSTMOCCorpPDFReturnSummary
     {
+        public StringCollection getStateFormNames()
+        {
+            return mstrcolStForms;
+        }
+
+        public StringCollection getStExtFormNames()
+        {
+            return mstrcolSTExtForms;
+        }
+
         private void CreatePDF()
         {
             mobjPDF = OLTSTMOPDFFunctions.CreatePDF(mstrOutPDFName, mstrOriPDFName, out mintPDFdoc, out mintPDFpdi);

@@ -79,6 +79,26 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             return intFont;
         }
 
+        /// <summary>The signature alerts' table, its heading in row 0, as the summaries' constructors build it.</summary>
+        public static DataTable SignatureAlerts()
+        {
+            DataTable dtErrCols = new DataTable();
+            dtErrCols.Columns.Add("WhichType");
+            dtErrCols.Columns.Add("ErrorMessage");
+            dtErrCols.Rows.Add(new object[] { "", "You have selected sign pad in this return. But the following signatures are not available." });
+            return dtErrCols;
+        }
+
+        /// <summary>
+        /// The output prefix of a form View Forms asks for, unique to the moment ("STMO-" and the
+        /// time's digits), once the return's folder is there.
+        /// </summary>
+        public static string ViewFormPrefix(string strEIN)
+        {
+            Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + "\\Returns\\" + strEIN);
+            return "STMO-" + DateTime.Now.ToBinary().ToString().Replace("-", "");
+        }
+
         /// <summary>The box widths of the MO forms' number fields, by the form name the callers pass.</summary>
         public static void ShowField(PDFlib objPDF, string strValue, double dblX, double dblY, string strFormName)
         {

@@ -1,3 +1,4 @@
+using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 
 // The page helpers of the MO S corporation return summary that the commit lacks, written from
@@ -6,7 +7,33 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
     public partial class OLTSTMOSCorpPDFReturnSummary
     {
+        /// <summary>
+        /// View Forms' form: writes the form of the key given, for the record whose ID leads
+        /// strMultipleID ("ID#name#EIN..."), into a file of its own.
+        /// </summary>
+        public OLTSTMOSCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
+        {
+            dtErrCols = OLTSTMOPDFFunctions.SignatureAlerts();
+            RetrieveData();
+            mstrOutPDFPrefix = OLTSTMOPDFFunctions.ViewFormPrefix(mstrEIN);
+            mintFormBaseRecordID = BraneNo.FormatInt(strMultipleID.Split('#')[0]);
+            mstrcolStForms = new StringCollection();
+            mstrcolStStmts = new StringCollection();
+            mstrcolStmtContent = new StringCollection();
+            showStatePDF(strPdfKey.Trim().ToUpper());
+        }
+
         private string strSTStateName = "MISSOURI";
+
+        public StringCollection getStateFormNames()
+        {
+            return mstrcolStForms;
+        }
+
+        public StringCollection getStExtFormNames()
+        {
+            return mstrcolSTExtForms;
+        }
 
         private void CreatePDF()
         {
