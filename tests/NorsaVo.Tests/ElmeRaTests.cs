@@ -141,5 +141,23 @@ namespace NorsaVo.Tests
             Assert.Contains("CEDAR TRUST", strForm);
             Assert.Contains("\n2220\n", strForm);
         }
+
+        [Fact]
+        public void AMultistateCorporationIsTaxedOnItsIncomeApportionedByItsMissouriSales()
+        {
+            WriteReturn("1120", "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_ein>430222333</ccorp_ein></ccorp_label><ccorp_return><ccorp_returnID>1001</ccorp_returnID><taxable_inc>200000</taxable_inc></ccorp_return>"
+                + "<mo_ccorp_1120><mo_ccorp_1120ID>1001</mo_ccorp_1120ID><mo_1120_ms_ind>1</mo_1120_ms_ind></mo_ccorp_1120>"
+                + "<mo_ccorp_ms><mo_ccorp_msID>1001</mo_ccorp_msID><mo_ccorp_ms_elect_ind>3</mo_ccorp_ms_elect_ind><mo_ms1a_elrevan_sales_with_mo>30000</mo_ms1a_elrevan_sales_with_mo><mo_ms1a_total_elrevan_sales>100000</mo_ms1a_total_elrevan_sales></mo_ccorp_ms>");
+            new WelreRiaCalculation().CalculateSTMOCCorpReturn();
+            Assert.Equal(new object[] { "30", "60000", "2400" }, Figures("select mo_1120_app_method_per,mo_1120_taxable_inc,mo_1120_income_tax from mo_ccorp_1120"));
+        }
+
+        [Fact]
+        public void TheExtensionOfACorporationListsItsForm7004AndViewFormsWritesIt()
+        {
+            WriteReturn("1120", "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_name>GATEWAY MILLS INC</ccorp_name><ccorp_ein>430222333</ccorp_ein></ccorp_label>");
+            BraneNo.gstrStateFormType = "STEXT";
+            Assert.Contains("GATEWAY MILLS INC", ViewFirstForm("MO 7004", "430222333"));
+        }
     }
 }
