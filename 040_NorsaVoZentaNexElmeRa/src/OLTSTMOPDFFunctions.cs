@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
             {
                 objPDF.set_parameter("license", BraneNo.gstrPDFLIBLicense);
                 intPDFdoc = objPDF.open_file(strOutPDFName);
-                intPDFpdi = objPDF.open_pdi(strOriPDFName ?? "", "", 0);
+                intPDFpdi = objPDF.open_pdi(strOriPDFName, "", 0);
             }
             catch (Exception exc)
             {

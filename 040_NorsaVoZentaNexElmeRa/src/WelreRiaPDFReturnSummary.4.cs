@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 
 			// The template is read from Original, and the filled copy goes to Returns\<EIN>\ with
 			// mstrOutPDFPrefix in front of the same file name.
-			string mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
+			mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
 			mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
 			mstrOriPDFName += "mo_ccorp_1120.pdf";
 			mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "mo_ccorp_1120.pdf";
