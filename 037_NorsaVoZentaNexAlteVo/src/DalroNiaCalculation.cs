@@ -5,7 +5,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Data.SqlClient;
 using System.Threading;
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public class DalroNiaCalculation
     {

@@ -8,13 +8,13 @@ using Infragistics.Win.UltraWinEditors;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public class DalroNiaFiledFormsList
+    public class OLTSTMTSCorpFiledFormsList
     {
         DataTable mdtFiledTvwNodes = null;
         DataTable mdtFiledForms = null;
-        public DalroNiaFiledFormsList()
+        public OLTSTMTSCorpFiledFormsList()
          {
              /*
              * OLTDHdrInf Columns

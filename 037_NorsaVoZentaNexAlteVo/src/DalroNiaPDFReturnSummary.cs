@@ -4,7 +4,7 @@ using System.IO;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
 	/// <summary>
 	/// Builds the printable Montana S corporation return: fills each filed state form into its own
@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.AlteVo
 	/// mstrcolSTForms. Statement text collects in dtStmtRecord and is laid out as one numbered
 	/// statements PDF.
 	/// </summary>
-	public class DalroNiaPDFReturnSummary
+	public class OLTSTMTSCorpPDFReturnSummary
 	{
 		private string mstrOriPDFName;
 		private string mstrOutPDFName;
@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.AlteVo
         /// "FLOW". The statement table columns must exist before GenerateStatePDFs runs, because
         /// GenerateStmt and GenerateContinuesStmt read and write StmtNo and StmtData.
         /// </summary>
-        public DalroNiaPDFReturnSummary()
+        public OLTSTMTSCorpPDFReturnSummary()
         {
             dtStmtRecord.Columns.Add("StmtNo");
             dtStmtRecord.Columns.Add("StmtData");
@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.AlteVo
 		/// mstrcolMultipleID, or a single number, which becomes mintFormBaseRecordID for the
 		/// schedule 4, 6 and K-1 output names.
 		/// </summary>
-		public DalroNiaPDFReturnSummary(string strPdfKey, string strMultipleID)
+		public OLTSTMTSCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
 		{
             dtStmtRecord.Columns.Add("StmtNo");
             dtStmtRecord.Columns.Add("StmtData");
@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.AlteVo
 					//**********************************
 					//Get Federal Open Forms details
 					//**********************************
-                    DalroNiaFiledFormsList objCorpFiled = new DalroNiaFiledFormsList();
+                    OLTSTMTSCorpFiledFormsList objCorpFiled = new OLTSTMTSCorpFiledFormsList();
                     DataTable dtformopenstmt = objCorpFiled.StateFiledFormsList();
                     for (int intI = 0; intI < dtformopenstmt.Rows.Count; intI++)
 					{

@@ -5,7 +5,7 @@ using System.Data;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public class VALLEZOCalculation
     {

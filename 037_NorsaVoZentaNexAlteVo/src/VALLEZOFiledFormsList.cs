@@ -3,15 +3,15 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public class VALLEZOFiledFormsList
+    public class OLTSTMT1041FiledFormsList
     {
         DataTable mdtFiledTvwNodes = null;
         DataTable mdtFiledForms = null;
-        public VALLEZOFiledFormsList()
+        public OLTSTMT1041FiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();

@@ -10,9 +10,9 @@ using NorsaVo;
 using NorsaVo.TalviRel;
 using System.Security.AccessControl;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public class VALLEZOPDFReturnSummary
+    public class OLTSTMT1041PDFReturnSummary
     {
         string mstrOriPDFName;
         string mstrOutPDFName;
@@ -278,12 +278,12 @@ namespace NorsaVo.ZentaNex.AlteVo
         ZenneRaPDFReturnSummary objfid3pdf = new ZenneRaPDFReturnSummary();
         string[] mstrcolMultipleID = null;
         int mintFormBaseRecordID = 0;
-        public VALLEZOPDFReturnSummary()
+        public OLTSTMT1041PDFReturnSummary()
         {
             getsignatureinfo();
             GenerateStatePDFs("FLOW", "ALL FORMS");
         }
-        public VALLEZOPDFReturnSummary(string strPdfKey,string strMultipleID)
+        public OLTSTMT1041PDFReturnSummary(string strPdfKey,string strMultipleID)
         {
             mstrOutPDFPrefix = "STMT1041-";
             // ToBinary can return a negative value, so the minus sign is stripped. This leaves a
@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.AlteVo
                     // Each filed-form row supplies the PDF key and the parent record ID. The ID is
                     // set before the call because the K-1 output uses it in its file name and
                     // query.
-                    VALLEZOFiledFormsList FiledFormList = new VALLEZOFiledFormsList();
+                    OLTSTMT1041FiledFormsList FiledFormList = new OLTSTMT1041FiledFormsList();
                     DataTable dtStateFiledForms = FiledFormList.StateFiledFormsList();
                     for (int intF = 0; intF < dtStateFiledForms.Rows.Count; intF++)
                     {

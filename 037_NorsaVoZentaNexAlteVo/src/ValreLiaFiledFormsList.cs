@@ -5,9 +5,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public class ValreLiaFiledFormsList
+    public class OLTSTMTCCorpFiledFormsList
     {
         private DataTable mdtFiledTvwNodes = null;
         private DataTable mdtFiledForms = null;
@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.AlteVo
         /// then writes the filed-forms string back to ind_label_state. Creating an instance
         /// therefore changes stored data; the two getters only return the results.
         /// </summary>
-        public ValreLiaFiledFormsList()
+        public OLTSTMTCCorpFiledFormsList()
         {
             string strQuery = "";
             string strVal;

@@ -1,8 +1,8 @@
 using System;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public partial class ValreLiaPDFReturnSummary
+    public partial class OLTSTMTCCorpPDFReturnSummary
     {
         #region Function
         /// <summary>

@@ -4,11 +4,10 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Data;
 using System.Data.Common;
-using Infragistics.Win.UltraWinGrid;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
- public partial class ValreLiaPDFReturnSummary
+ public partial class OLTSTMTCCorpPDFReturnSummary
  {
        #region "MT IXRERIA"
 

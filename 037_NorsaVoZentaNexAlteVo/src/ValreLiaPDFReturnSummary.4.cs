@@ -1,8 +1,8 @@
 using System;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public partial class ValreLiaPDFReturnSummary
+    public partial class OLTSTMTCCorpPDFReturnSummary
     {
         /// <summary>
         /// Draws page 1 of the blank Schedule C template and saves it as a new file under the

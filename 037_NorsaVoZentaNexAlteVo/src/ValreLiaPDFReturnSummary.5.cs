@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-   public partial class ValreLiaPDFReturnSummary
+   public partial class OLTSTMTCCorpPDFReturnSummary
     {
         #region "SCHM Multi IXRERIA"
         /// <summary>

@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using System;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public partial class ValreLiaPDFReturnSummary
+    public partial class OLTSTMTCCorpPDFReturnSummary
     {
         private void ShowMTCLT4SCHKComb()
         {

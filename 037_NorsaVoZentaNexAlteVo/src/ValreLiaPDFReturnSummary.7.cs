@@ -11,9 +11,9 @@ using Infragistics.Win;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public partial class ValreLiaPDFReturnSummary
+    public partial class OLTSTMTCCorpPDFReturnSummary
 	{
         #region ----------MTCC Corp form----------
 

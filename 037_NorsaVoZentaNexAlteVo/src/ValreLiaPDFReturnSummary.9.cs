@@ -3,9 +3,9 @@ using PDFlib_dotnet;
 using System;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public partial class ValreLiaPDFReturnSummary
+    public partial class OLTSTMTCCorpPDFReturnSummary
     {
         public void PrepSignature(int Xpos, int Ypos)
         {

@@ -8,9 +8,9 @@ using NorsaVo.TalviRel;
 using System.IO;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public partial class ValreLiaPDFReturnSummary
+    public partial class OLTSTMTCCorpPDFReturnSummary
     {
         #region Class Global Variables
 
@@ -427,13 +427,13 @@ namespace NorsaVo.ZentaNex.AlteVo
         /// <summary>
         /// The default constructor renders every filed form straight away with the prefix "FLOW".
         /// </summary>
-        public ValreLiaPDFReturnSummary()
+        public OLTSTMTCCorpPDFReturnSummary()
         {
             getsignatureinfo();
             GenerateStatePDFs("FLOW", "ALL FORMS");
         }
 
-        public ValreLiaPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTMTCCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
             mstrOutPDFPrefix = "STMTCCorp-";
             // The prefix gets a timestamp so each run writes distinct file names; ToBinary can be
@@ -582,7 +582,7 @@ namespace NorsaVo.ZentaNex.AlteVo
                 {
                     string strpdfKey = "";
 
-                    ValreLiaFiledFormsList objList = new ValreLiaFiledFormsList();
+                    OLTSTMTCCorpFiledFormsList objList = new OLTSTMTCCorpFiledFormsList();
                     System.Data.DataTable dtStates = objList.StateFiledFormsList();
 
                     // Each filed-form row sets the base record ID before rendering, so a form

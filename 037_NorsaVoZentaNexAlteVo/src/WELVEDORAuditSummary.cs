@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 using System.Data;
 using System.Text;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
 	class WELVEDORAuditSummary
 	{
@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.AlteVo
             if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 dGetElrevanValue = Convert.ToDouble(strAmountVal);
-				dGetElrevanValue =  BraneNo.OLTRound(dGetElrevanValue);
+				dGetElrevanValue =  BraneNo.JALVOTIXRound(dGetElrevanValue);
 			}
             return dGetElrevanValue ;
         }

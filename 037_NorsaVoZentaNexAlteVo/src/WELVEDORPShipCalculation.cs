@@ -11,13 +11,11 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using System.Linq;
 using Infragistics.Shared;
-using Infragistics.Win.UltraWinLayout.GridBagInterfaces;
 #endregion
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     /// <summary>
     /// Runs the partnership pass-through entity calculation and copies its refund, amount owed and

@@ -10,20 +10,18 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using System.Linq;
 using Infragistics.Shared;
-using Infragistics.Win.UltraWinLayout.GridBagInterfaces;
 #endregion
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     /// <summary>
     /// Builds the tree nodes and the printable form rows for the MT partnership return and saves
     /// the '#'-separated form key list to ind_label_state.
     /// </summary>
-    public class WELVEDORPShipFiledFormsList
+    public class OLTSTMTPShipFiledFormsList
     {
         #region Declarations
         DataTable mdtFiledTvwNodes = null;
@@ -34,7 +32,7 @@ namespace NorsaVo.ZentaNex.AlteVo
         /// All the work runs in the constructor, so each new instance queries again and rewrites
         /// StateFormsList.
         /// </summary>
-        public WELVEDORPShipFiledFormsList()
+        public OLTSTMTPShipFiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();

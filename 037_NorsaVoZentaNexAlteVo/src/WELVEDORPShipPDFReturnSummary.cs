@@ -7,14 +7,14 @@ using System.Diagnostics;
 using NorsaVo.TalviRel;
 using System.IO;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     /// <summary>
     /// Builds the state partnership return as PDF files under Returns\&lt;EIN&gt;. Each generated
     /// form is recorded in mstrcolSTForms as "DisplayName#OutputPath". Continuation statements are
     /// recorded the same way in mstrcolStmts.
     /// </summary>
-    public class WELVEDORPShipPDFReturnSummary
+    public class OLTSTMTPShipPDFReturnSummary
     {
         #region Private Variable
 
@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.AlteVo
         /// Writes the full return in one go: every filed form, then the statements. The "FLOW"
         /// prefix keeps these files apart from single-form output.
         /// </summary>
-        public WELVEDORPShipPDFReturnSummary()
+        public OLTSTMTPShipPDFReturnSummary()
         {
             dtStmtRecord.Columns.Add("StmtNo");
             dtStmtRecord.Columns.Add("StmtData");
@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.AlteVo
         /// Produces one form, selected by strPdfKey, plus its statements. Where both exist, they
         /// are merged into one file.
         /// </summary>
-        public WELVEDORPShipPDFReturnSummary(String strPdfKey, String strMultipleID)
+        public OLTSTMTPShipPDFReturnSummary(String strPdfKey, String strMultipleID)
         {
             // *********************************
             //ReInitialize variables
@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.AlteVo
                     String strPdfKey = "";
                     String strDisplayText = "";
 
-                    WELVEDORPShipFiledFormsList objFiledFormsList = new WELVEDORPShipFiledFormsList();
+                    OLTSTMTPShipFiledFormsList objFiledFormsList = new OLTSTMTPShipFiledFormsList();
                     DataTable dtTempFiledFormsList = objFiledFormsList.StateFiledFormsList();
 
                     // Each filed form carries its own ParentID. It is stored in

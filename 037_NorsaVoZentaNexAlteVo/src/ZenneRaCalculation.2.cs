@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaCalculation
     {
@@ -36,8 +36,8 @@ namespace NorsaVo.ZentaNex.AlteVo
                 mt_mine_certified_exp = BraneNo.FormatAmount(dtResData.Rows[i]["mt_mine_certified_exp"].ToString());
                 mt_prior_carryfwd_cdt = BraneNo.FormatAmount(dtResData.Rows[i]["mt_prior_carryfwd_cdt"].ToString());
                 mt_prevtaken_cdt = BraneNo.FormatAmount(dtResData.Rows[i]["mt_prevtaken_cdt"].ToString());
-                mt_mine_incent_cdt = BraneNo.OLTRound(mt_mine_certified_exp * .50);
-                mt_mine_total_cdt = BraneNo.OLTRound(mt_mine_incent_cdt + mt_prior_carryfwd_cdt);
+                mt_mine_incent_cdt = BraneNo.JALVOTIXRound(mt_mine_certified_exp * .50);
+                mt_mine_total_cdt = BraneNo.JALVOTIXRound(mt_mine_incent_cdt + mt_prior_carryfwd_cdt);
                 // The room left under the 20,000,000 lifetime ceiling after credit already taken.
                 // It floors at zero, so an overdrawn history yields no new credit instead of a
                 // negative one.
@@ -46,20 +46,20 @@ namespace NorsaVo.ZentaNex.AlteVo
                     mt_sub_prevtaken_cdt = 0;
                 // Prior carryforward uses up the remaining room first, and only what is left can
                 // absorb this year's new credit.
-                mt_cryfwd_less_cdt = BraneNo.OLTRound(mt_sub_prevtaken_cdt - mt_prior_carryfwd_cdt);
+                mt_cryfwd_less_cdt = BraneNo.JALVOTIXRound(mt_sub_prevtaken_cdt - mt_prior_carryfwd_cdt);
                 if (mt_cryfwd_less_cdt < 0)
                     mt_cryfwd_less_cdt = 0;
                 // The part of this year's 50% credit that does not fit under the ceiling this
                 // year. For example, with 1,000,000 of room and 1,500,000 of new credit, 500,000
                 // is recorded here.
-                mt_earned_future_cdt = BraneNo.OLTRound(mt_cryfwd_less_cdt - mt_mine_incent_cdt);
+                mt_earned_future_cdt = BraneNo.JALVOTIXRound(mt_cryfwd_less_cdt - mt_mine_incent_cdt);
                 if (mt_earned_future_cdt < 0)
                     mt_earned_future_cdt = 0;
                 // The new credit counted this year is the smaller of the remaining room and the
                 // credit itself. Added to the carryforward on the next line, this forms the row's
                 // total.
                 mt_minimum_cdt_elrevan = Math.Min(mt_cryfwd_less_cdt, mt_mine_incent_cdt);
-                mt_total_cdt_amount = BraneNo.OLTRound(mt_prior_carryfwd_cdt + mt_minimum_cdt_elrevan);
+                mt_total_cdt_amount = BraneNo.JALVOTIXRound(mt_prior_carryfwd_cdt + mt_minimum_cdt_elrevan);
                 // A running sum over all detail rows. It becomes the allowable portion only for a
                 // C corporation.
                 tempmt_total_cdt_amount+=mt_total_cdt_amount;
@@ -87,7 +87,7 @@ namespace NorsaVo.ZentaNex.AlteVo
 
             // The incentive is capped at half of the tax liability. When the header row is
             // missing, the liability is zero and so is the incentive.
-            mt_50pertaxliab_elrevan = BraneNo.OLTRound(mt_taxliability_elrevan * 0.50);
+            mt_50pertaxliab_elrevan = BraneNo.JALVOTIXRound(mt_taxliability_elrevan * 0.50);
             mt_mine_incentive_elrevan = Math.Min(mt_allow_portion_elrevan, mt_50pertaxliab_elrevan);
 
             queryclause = "update mt_mine_cred set";
@@ -115,21 +115,21 @@ namespace NorsaVo.ZentaNex.AlteVo
 
                     // Each row's share of the allowable portion is kept to four decimals, so the
                     // shares may not sum to exactly 1. For example, 30000 over 90000 gives 0.3333.
-                    mt_divided_elrevan = BraneNo.OLTRound(mt_total_cdt_amount / mt_allow_portion_elrevan, 4);
+                    mt_divided_elrevan = BraneNo.JALVOTIXRound(mt_total_cdt_amount / mt_allow_portion_elrevan, 4);
                 }
                 else
                 {
                     mt_divided_elrevan = 0;
                 }
 
-                mt_curyr_allow_cdt = BraneNo.OLTRound(mt_mine_incentive_elrevan * mt_divided_elrevan);
+                mt_curyr_allow_cdt = BraneNo.JALVOTIXRound(mt_mine_incentive_elrevan * mt_divided_elrevan);
                 // Whatever part of this year's counted credit is not used against the prorated
                 // incentive carries to later years together with the prior carryforward. It never
                 // goes negative.
-                mt_sub_allowable_elrevan = BraneNo.OLTRound(mt_minimum_cdt_elrevan - mt_curyr_allow_cdt);
+                mt_sub_allowable_elrevan = BraneNo.JALVOTIXRound(mt_minimum_cdt_elrevan - mt_curyr_allow_cdt);
                 if (mt_sub_allowable_elrevan < 0)
                     mt_sub_allowable_elrevan = 0;
-                mt_subyr_cryfwd_elrevan = BraneNo.OLTRound(mt_sub_allowable_elrevan + mt_prior_carryfwd_cdt);
+                mt_subyr_cryfwd_elrevan = BraneNo.JALVOTIXRound(mt_sub_allowable_elrevan + mt_prior_carryfwd_cdt);
 
                 queryclause = "update mt_mine_cred_det set";
                 queryclause += " mt_divided_elrevan ='" + mt_divided_elrevan + "'";
@@ -153,21 +153,21 @@ namespace NorsaVo.ZentaNex.AlteVo
                     ID = dtResData.Rows[i]["mt_mine_cred_partID"].ToString();
                     mt_mine_cert_expend = BraneNo.FormatAmount(dtResData.Rows[i]["mt_mine_cert_expend"].ToString());
                     mt_prev_claimed_cred = BraneNo.FormatAmount(dtResData.Rows[i]["mt_prev_claimed_cred"].ToString());
-                    mt_multiply_cert_cred = BraneNo.OLTRound(mt_mine_cert_expend * .50);
-                    mt_mult_prev_amount = BraneNo.OLTRound(mt_multiply_cert_cred + mt_prev_claimed_cred);
+                    mt_multiply_cert_cred = BraneNo.JALVOTIXRound(mt_mine_cert_expend * .50);
+                    mt_mult_prev_amount = BraneNo.JALVOTIXRound(mt_multiply_cert_cred + mt_prev_claimed_cred);
                     // At or under the 20,000,000 ceiling, the running amount is replaced by this
                     // year's credit alone and no maximum is shown. Above the ceiling, the credit
                     // is limited to what remains of the ceiling after earlier claims.
                     if (mt_mult_prev_amount <= 20000000)
                     {
-                        mt_mult_prev_amount = BraneNo.OLTRound(mt_multiply_cert_cred);
+                        mt_mult_prev_amount = BraneNo.JALVOTIXRound(mt_multiply_cert_cred);
                         mt_maximum_credit = 0;
                         mt_mine_expincent_cdt = 0;
                     }
                     else
                     {
                         mt_maximum_credit = 20000000;
-                        mt_mine_expincent_cdt = BraneNo.OLTRound(mt_maximum_credit-mt_prev_claimed_cred);
+                        mt_mine_expincent_cdt = BraneNo.JALVOTIXRound(mt_maximum_credit-mt_prev_claimed_cred);
                         if (mt_mine_expincent_cdt < 0)
                             mt_mine_expincent_cdt = 0;
 
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.AlteVo
                 // Half of the conversion cost, limited by vehicle weight: 500 at 10,000 or less,
                 // 1000 above that. For example, a cost of 3,000 on a 12,000 vehicle gives
                 // min(1500, 1000) = 1000.
-                mt_multy_line2 = OLTRound(mt_cost_coversion * .50);
+                mt_multy_line2 = JALVOTIXRound(mt_cost_coversion * .50);
                 if (mt_gross_wt <= 10000)
                 {
                     mt_vechile_wt = 500.00;
@@ -228,11 +228,11 @@ namespace NorsaVo.ZentaNex.AlteVo
                 {
                     mt_vechile_wt = 1000.00;
                 }
-                mt_lesse_line2 = OLTRound(Math.Min(mt_multy_line2, mt_vechile_wt));
+                mt_lesse_line2 = JALVOTIXRound(Math.Min(mt_multy_line2, mt_vechile_wt));
                 // This value accumulates across rows, so each saved row holds the running total up
                 // to and including that vehicle. It also starts from whatever this field already
                 // held before the call.
-                mt_elrevan_line5 = OLTRound(mt_elrevan_line5 + mt_lesse_line2); // line 4 for the first time only line 3 for subsequent times
+                mt_elrevan_line5 = JALVOTIXRound(mt_elrevan_line5 + mt_lesse_line2); // line 4 for the first time only line 3 for subsequent times
 
                 queryclause = "update mt_altfuel_credit set";
                 queryclause += " mt_multy_line2='" + mt_multy_line2.ToString() + "'";
@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.AlteVo
             }
 
             mt_bbsc_tot_cdtamt = mt_bbsc_mul_line1 + mt_bbsc_mul_line3 + mt_bbsc_carry1;
-            mt_bbsc_tot_cdtamt = BraneNo.OLTRound(mt_bbsc_tot_cdtamt);
+            mt_bbsc_tot_cdtamt = BraneNo.JALVOTIXRound(mt_bbsc_tot_cdtamt);
 
             queryclause = "update mt_bbsc set";
             queryclause += " mt_bbsc_mul_line1='" + mt_bbsc_mul_line1.ToString() + "'";
@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.AlteVo
             mt_crt_prtII = Math.Round((mt_first_25per + mt_secnd_15per + mt_next_5pert), 4);
 
             // part III Line 14
-            mt_divid_lnw14 = BraneNo.OLTRound(Divide(mt_nuber_dy, mt_total_dyuseey), 2);
+            mt_divid_lnw14 = BraneNo.JALVOTIXRound(Divide(mt_nuber_dy, mt_total_dyuseey), 2);
 
 
             // Part III repeats the same tiers, but each rate is first multiplied by the day ratio.
@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.AlteVo
 
             // The two parts are rounded separately, then added, and the total is capped at
             // 125,000.
-            mt_total_schIIcredit = BraneNo.OLTRound(mt_crt_ptIII) + BraneNo.OLTRound(mt_crt_prtII);
+            mt_total_schIIcredit = BraneNo.JALVOTIXRound(mt_crt_ptIII) + BraneNo.JALVOTIXRound(mt_crt_prtII);
 
             if (mt_total_schIIcredit > 125000)
                 mt_total_schIIcredit = 125000;
@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.AlteVo
                 // Per row: half of the amount paid minus the grant amount, capped at 2000. The sum
                 // over all rows is capped at 25000 after the loop.
                 mt_tetc_tot50_perc = mt_tetc_paid_less_gra * .50;
-                mt_tetc_cdt_elrevan = BraneNo.OLTMaxMin("min", mt_tetc_tot50_perc, 2000);
+                mt_tetc_cdt_elrevan = BraneNo.JALVOTIXMaxMin("min", mt_tetc_tot50_perc, 2000);
                 mt_tetc_cdt_elrevan_tot = mt_tetc_cdt_elrevan_tot + mt_tetc_cdt_elrevan;
 
                 queryclause = "update mt_tetc_info set";
@@ -572,18 +572,18 @@ namespace NorsaVo.ZentaNex.AlteVo
             // Cost is divided per employee and the result is capped at 6300. Then 25% of that is
             // taken and capped at 1575, which is 25% of 6300. For example, 20,000 over 4 employees
             // is 5,000, which gives 1,250 per employee and 5,000 in total.
-            mt_divid_ln910 = OLTRound(Divide(mt_total_depce, mt_total_employee));
+            mt_divid_ln910 = JALVOTIXRound(Divide(mt_total_depce, mt_total_employee));
             mt_divid_ln910 = Math.Min(mt_divid_ln910, 6300);
 
-            mt_multy_ln11bypercent = OLTRound(mt_divid_ln910 * 0.25);
+            mt_multy_ln11bypercent = JALVOTIXRound(mt_divid_ln910 * 0.25);
             mt_multy_ln11bypercent = Math.Min(mt_multy_ln11bypercent, 1575);
 
-            mt_multy_lne12 = OLTRound(mt_multy_ln11bypercent * mt_total_employee);
+            mt_multy_lne12 = JALVOTIXRound(mt_multy_ln11bypercent * mt_total_employee);
             // A quarter of the amount on the incurred line is added to the per-employee total. The
             // carryforward read above does not enter this result.
-            mt_multiply_lne14 = OLTRound(mt_pye_incuree * 0.25);
+            mt_multiply_lne14 = JALVOTIXRound(mt_pye_incuree * 0.25);
 
-            mt_depnt_credit = OLTRound(mt_multy_lne12 + mt_multiply_lne14);
+            mt_depnt_credit = JALVOTIXRound(mt_multy_lne12 + mt_multiply_lne14);
 
             queryclause = "update mt_depent_ct set ";
             queryclause += "mt_divid_ln910 ='" + mt_divid_ln910.ToString() + "'";

@@ -7,10 +7,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinMaskedEdit;
-using PDFlib;
  
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaCalculation
     {

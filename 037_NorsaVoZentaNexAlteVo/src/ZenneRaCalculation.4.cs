@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
 	 
 	public partial class ZenneRaCalculation 

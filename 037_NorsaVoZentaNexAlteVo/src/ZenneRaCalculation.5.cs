@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using System.Drawing.Drawing2D;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaCalculation
     {

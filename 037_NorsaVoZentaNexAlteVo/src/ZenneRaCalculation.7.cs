@@ -4,7 +4,7 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaCalculation
     {

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public class ZenneRaCalculation
+    public partial class ZenneRaCalculation
     {
         /// <summary>
         /// Returns 0 instead of dividing when either operand is zero, so a zero divisor yields 0

@@ -9,7 +9,7 @@ using System.Data.Odbc;
 using System.Net.NetworkInformation;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaCalculation
     {
@@ -292,21 +292,21 @@ namespace NorsaVo.ZentaNex.AlteVo
             // the loop.
             for (int h = 0; h < dtResData.Rows.Count; h++)
             {              
-                mt_hi_emp_month_elrevan = dtResData.Rows[h]["mt_hi_emp_month_elrevan"].ToString().FormatAmount();
-                mt_hi_perc_premium = dtResData.Rows[h]["mt_hi_perc_premium"].ToString().FormatAmount();
-                mt_hi_nomonths_insur = dtResData.Rows[h]["mt_hi_nomonths_insur"].ToString().FormatAmount();
+                mt_hi_emp_month_elrevan = FormatAmount(dtResData.Rows[h]["mt_hi_emp_month_elrevan"].ToString());
+                mt_hi_perc_premium = FormatAmount(dtResData.Rows[h]["mt_hi_perc_premium"].ToString());
+                mt_hi_nomonths_insur = FormatAmount(dtResData.Rows[h]["mt_hi_nomonths_insur"].ToString());
                 // This local id hides the double field of the same name. It is used only to pick
                 // the row to update.
                 String id = dtResData.Rows[h]["mt_healinsur_detailsID"].ToString();
                 // Column D is 25% of the premium percentage entered for the employee, e.g. 80
                 // gives 20. The result is rounded before it is multiplied by the months, so column
                 // G is built from the rounded value.
-                mt_hi_emp_columnd = (((mt_hi_perc_premium * 25) / 100)).JALVOTIXRound();
+                mt_hi_emp_columnd = JALVOTIXRound(((mt_hi_perc_premium * 25) / 100));
                 // Column F is the monthly amount times the number of insured months, e.g. 300 × 12
                 // = 3,600.
-                mt_hi_emp_columnf = (mt_hi_emp_month_elrevan * mt_hi_nomonths_insur).JALVOTIXRound();
+                mt_hi_emp_columnf = JALVOTIXRound(mt_hi_emp_month_elrevan * mt_hi_nomonths_insur);
                 // Column G uses the rounded column D, e.g. 20 × 12 = 240.
-                mt_hi_emp_columng = (mt_hi_emp_columnd * mt_hi_nomonths_insur).JALVOTIXRound();
+                mt_hi_emp_columng = JALVOTIXRound(mt_hi_emp_columnd * mt_hi_nomonths_insur);
 
                 // The running totals are fields that are never reset in this method, so a second
                 // call on the same instance adds every row again on top of the earlier totals.
@@ -322,11 +322,11 @@ namespace NorsaVo.ZentaNex.AlteVo
             }
 
             // Half of the column F total, rounded the same way as the per-row columns.
-            mt_hi_mul_colfbyperc = (mt_hi_tot_columnf * 0.50).JALVOTIXRound();
+            mt_hi_mul_colfbyperc = JALVOTIXRound(mt_hi_tot_columnf * 0.50);
             // The credit is the smaller of half the column F total and the column G total.
             // Example: F total 12,000 gives 6,000; with a G total of 4,500 the credit is 4,500.
             mt_hi_uninsured_credit = Math.Min(mt_hi_mul_colfbyperc, mt_hi_tot_columng);
-            mt_hi_uninsured_credit = mt_hi_uninsured_credit.JALVOTIXRound();
+            mt_hi_uninsured_credit = JALVOTIXRound(mt_hi_uninsured_credit);
             
             // The update has no where clause, so every row of mt_healinsur_credit gets these
             // totals.

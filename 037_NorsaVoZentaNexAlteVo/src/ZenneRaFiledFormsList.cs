@@ -1,7 +1,7 @@
 using System.Text;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public class ZenneRaFiledFormsList
     {

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public  class ZenneRaFunctions
     {

@@ -10,18 +10,10 @@ using System.Data.OleDb;
 
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaPDFReturnSummary
     {
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
-
-        System.Data.DataTable dtResData;
 
 
         public void ShowMTQec(string CorpName, string InFileName, string OutFileName) 

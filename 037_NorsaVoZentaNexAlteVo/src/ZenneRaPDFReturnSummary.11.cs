@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaPDFReturnSummary 
     {
-        string mstrOriPDFName; string mstrOutPDFName;
-        int mintPDFfont; int mintPDFpdi; int mintPDFPage;
-        DataTable dtResData; string queryclause;
         public void ShowMTCorpTETC(string CorpName, string InFileName, string OutFileName)
         {
             string path;

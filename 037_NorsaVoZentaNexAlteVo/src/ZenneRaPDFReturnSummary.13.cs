@@ -4,20 +4,10 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaPDFReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont = 0;
-        private int mintPDFpdi = 0;
-        private int mintPDFPage = 0;
-        private string queryclause;
-        private DataTable dtResPartIIData;
-        private DataTable dtResPartIVData;
-        private DataTable dtResPartVData;
-        private DataTable dtResPartVIData;
         public void ShowMTMINEAttach(string CorpName, string InFileName, string OutFileName)
         {
             mstrOriPDFName = InFileName.ToString();

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaPDFReturnSummary
     {

@@ -5,48 +5,15 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     /// <summary>
     /// This holds the PDFlib handles for one output file and its template, the signature settings,
     /// and the rows for continuation statements. dtStmtRecord and mstrcolStmts must be assigned by
     /// the caller.
     /// </summary>
-    public class ZenneRaPDFReturnSummary
+    public partial class ZenneRaPDFReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFdoc;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private double mdblPDFPageHeight;
-        private double mdblPDFPageWidth;
-        private DataTable dtErrCols;
-        private DataTable dtResData;
-        private PDFlib mobjPDF;
-        private string mstrPDFLicence;
-        private string mstrPDFfontFace;
-        private Double mdblPDFfontSize;
-        System.Diagnostics.Process objPdfProcess;
-        private bool mblnPrintThisForm;
-        /// <summary>
-        /// Each GenerateStmt call raises this number, and it is also used in the statement file
-        /// name.
-        /// </summary>
-        public int mintStmtNumber;
-        public DataTable dtStmtRecord;
-        System.Collections.Specialized.StringCollection mstrcolStmts;
-        private int intSignatureNamePrintInd;
-        private int intDontprintnameInd;
-        private bool mblnSignInd;
-        private bool mblnPrepFirmSignInd;
-        private string strFirmName;
-        private string strDisplayFirmOrPrepName;
-        private string strprep_or_firm_ind;
-        private string mstrStatementName;
-        public string mstrPrimarySSN;
-        public string mstrOutPDFPrefix;
 
 
         #region 30mar2018

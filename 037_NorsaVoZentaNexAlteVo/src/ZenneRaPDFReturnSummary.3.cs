@@ -9,7 +9,7 @@ using System.Data;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     /// <summary>
     /// This class prints  the MT Pass through VALTAVO Forms
@@ -18,12 +18,6 @@ namespace NorsaVo.ZentaNex.AlteVo
     {
         // private variables
 
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
 
         /// <summary>
         /// Method to return all forms names

@@ -5,7 +5,7 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
 	/// <summary>
 	///Return Summary class
@@ -13,13 +13,6 @@ namespace NorsaVo.ZentaNex.AlteVo
 	/// </summary>
 	public partial class ZenneRaPDFReturnSummary
 	{
-	    private string mstrOriPDFName;
-		private string mstrOutPDFName;
-		private int mintPDFfont;
-		private int mintPDFpdi;
-		private int mintPDFPage;
-		private DataTable dtResData;		
-		private string strQueryClause;
 
 		#region Montana tax soft implementation
 	    #region Montana Sch 6

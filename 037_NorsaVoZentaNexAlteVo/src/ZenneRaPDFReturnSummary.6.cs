@@ -3,16 +3,10 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaPDFReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private System.Data.DataTable dtResData;
 
         public void ShowMTPTEAdjWkst(string CorpName, string InFileName, string OutFileName)
         {

@@ -6,19 +6,11 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 #endregion
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaPDFReturnSummary
     {
         #region
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private DataTable dtResData;
-        private string strQueryClause;
 
         #endregion
 

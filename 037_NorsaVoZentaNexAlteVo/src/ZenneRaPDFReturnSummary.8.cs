@@ -3,17 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaPDFReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private DataTable dtResData;
-        private string strQueryClause;
 
         /// <summary>
         /// Fills the single-page apportioned income schedule. CreatePDF starts a new output

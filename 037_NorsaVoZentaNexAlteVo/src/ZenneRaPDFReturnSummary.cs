@@ -3,18 +3,14 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 //Start PDF Specific
 using System.IO;
-using PDFlib;
 using Infragistics.Win;
-using Infragistics.Win.AppStyling;
-using Infragistics.Win.AppStyling.Runtime;
-using Infragistics.Win.UltraWinMask;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 
 
 // THIS PROGRAM ALLOW THE USER TO MERGE THE JACKETCOVERSHEET WITH ERROR REPORT SUMMARY PAGE FOR FILING SUMMARY
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
 	public partial class ZenneRaPDFReturnSummary
 	{

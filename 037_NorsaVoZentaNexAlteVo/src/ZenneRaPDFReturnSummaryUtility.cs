@@ -1,5 +1,4 @@
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using System;
@@ -8,21 +7,10 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     public partial class ZenneRaPDFReturnSummary
     {
-        string mstrOriPDFName;		//Variable used for holding the current PDF Form Name (document name)
-        string mstrOutPDFName;      //Variable holding the curent output file name for the PDF Form
-        int mintPDFfont;			//Variable for save the current pdf document font
-        int mintPDFpdi;				//Variable used for holding the current  PDF Form instance ID
-        int mintPDFPage;			//Variable used for holding the current PDF Form PAGE ID
-        System.Data.DataTable dtResData = new System.Data.DataTable();
-        string queryclause;
-        System.Data.DataTable dtResPartIData;
-        System.Data.DataTable dtResPartIIData;
-        System.Data.DataTable dtResPartVData;
-        System.Data.DataTable dtResPartVIData;
 
         public void ShowMTTEL(string CorpName, string InFileName, string OutFileName)
         {

@@ -1,6 +1,6 @@
 using System.Reflection;
 
-namespace NorsaVo.ZentaNex.AlteVo {
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.AlteVo {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((resourceMan == null)) {
-					global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.AlteVo.ZenneRaResource", typeof(ZenneRaResource).Assembly);
+					global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit.ZenneRaResource", typeof(ZenneRaResource).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

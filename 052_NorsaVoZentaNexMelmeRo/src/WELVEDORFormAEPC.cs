@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 using NorsaVo.ZentaNex.MelmeRo;
 
 namespace NorsaVo.ZentaNex.MelmeRo
@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             ApplyTheme();
             LoadStoredValues();
 
-            OLTFedContextMenu ocmFed = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ocmFed = new JALVOTIXFedContextMenu();
 
             ContextMenuStrip ctxMenu = ocmFed.GenerateContextMenu();
 
@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
             // Deleting the screen is not offered for this form.
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
+            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
 
             ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(OLTDoOveride_ContextMenu);
             ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(OLTUndoOverride_ContextMenu);

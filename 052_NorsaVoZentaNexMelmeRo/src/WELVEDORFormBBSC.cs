@@ -68,7 +68,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             // Filling the boxes here therefore never runs the zero-clearing logic.
             LoadStoredValues();
 
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip ContextMenuStrip1 = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = ContextMenuStrip1;
             // These item keys must exist in the menu that GenerateContextMenu builds. Indexing by
@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         TableName = tagArr[2];
                         FieldName = tagArr[3];
                         ApprovalCode = tagArr[4];
-                        frmZentaNexScratchPad frmPad = new frmZentaNexScratchPad("mt", formName, keyName, TableName, FieldName, ApprovalCode);
+                        jalriFenStateScratchPad frmPad = new jalriFenStateScratchPad("mt", formName, keyName, TableName, FieldName, ApprovalCode);
                         frmPad.ShowDialog();
                         // Recalculation and reload happen only when the pad reports a change.
                         // Reloading brings the pad's total back into the box.
@@ -508,7 +508,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 if (cboMTMonth.SelectedIndex < 1)
                 {
                     errproSTMT.SetError(cboMTMonth, BraneNo.getErrorMessage("MonthErr"));
-                    cboMTMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMTMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -517,7 +517,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 if (cboMTDateInstall.SelectedIndex < 1)
                 {
                     errproSTMT.SetError(cboMTDateInstall, BraneNo.getErrorMessage("DayErr"));
-                    cboMTDateInstall.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMTDateInstall.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 if (cboMtYear.SelectedIndex < 1)
                 {
                     errproSTMT.SetError(cboMtYear, BraneNo.getErrorMessage("YearErr"));
-                    cboMtYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMtYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -555,9 +555,9 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 if (BraneNo.IsValidDate(inpyearval, inpmonthval, inpdayval) == 0)
                 {
                     errproSTMT.SetError(cboMtYear, BraneNo.getErrorMessage("DateErr"));
-                    cboMTDateInstall.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMTMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboMtYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboMTDateInstall.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMTMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboMtYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

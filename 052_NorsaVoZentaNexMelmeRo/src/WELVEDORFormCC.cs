@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             /* ADD COMBO ITEMS END */
 
             LoadStoredValues(); //load stored values from local xml
-            OLTFedContextMenu myCxm = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu myCxm = new JALVOTIXFedContextMenu();
             ContextMenuStrip optionCxm = myCxm.GenerateContextMenu();
             this.ContextMenuStrip = optionCxm;
             //EventHandler
@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strParent_TableName = arrNames[2];
                         strParent_Field = arrNames[3];
                         strParent_ID = arrNames[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad fmSpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("mt", strMyname_Table, strMyname_Field, strParent_TableName, strParent_Field, strParent_ID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad fmSpad = new NorsaVo.TalviRel.jalriFenStateScratchPad("mt", strMyname_Table, strMyname_Field, strParent_TableName, strParent_Field, strParent_ID);
                         fmSpad.ShowDialog();
                         // Totals are recalculated and reloaded only when the scratchpad reports a
                         // change. A cancelled scratchpad leaves the screen as it was.
@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     if (cboMtCollegeDonate.SelectedIndex < 1)
                     {
                         errproSTMT.SetError(cboMtCollegeDonate, "Please select the college to which you made the contribution");
-                        cboMtCollegeDonate.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMtCollegeDonate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         SearchParentTable = strarrTag[2];
                         SearchField = strarrTag[3];
                         strFormType = strarrTag[4];
-                        frmZentaNexScratchPad jalriFenScratch = new frmZentaNexScratchPad("mt", SearchTable, SearchParentId, SearchParentTable, SearchField, strFormType);
+                        jalriFenStateScratchPad jalriFenScratch = new jalriFenStateScratchPad("mt", SearchTable, SearchParentId, SearchParentTable, SearchField, strFormType);
                         jalriFenScratch.ShowDialog();
                         // Recalculation and reload happen only when the scratchpad reports a
                         // change. The reload refreshes the field from its new total.

@@ -8,7 +8,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.MelmeRo
 {
@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             }
 
 
-            OLTFedContextMenu objOltFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOltFedContextMenu = new JALVOTIXFedContextMenu();
             var ContextMenuStrip = objOltFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = ContextMenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);

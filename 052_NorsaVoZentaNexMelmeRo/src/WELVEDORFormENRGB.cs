@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
     using System.Drawing;
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.AlteVo;
+    using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
     public class WELVEDORFormENRGB : UserControl
     {
@@ -369,11 +369,11 @@ namespace NorsaVo.ZentaNex.MelmeRo
                             fieldName = strScrpAccessValues[3];
                             ParentId = strScrpAccessValues[4];
                            
-                            Form scrpad = new frmZentaNexScratchPad("mt", tblName, TitleVal, formId, fieldName, ParentId);
+                            Form scrpad = new jalriFenStateScratchPad("mt", tblName, TitleVal, formId, fieldName, ParentId);
                             scrpad.ShowDialog();
                             // The refund meter is recalculated and the screen reloaded only when
                             // the scratchpad reports a change that needs calculation.
-                            if (((NorsaVo.TalviRel.frmZentaNexScratchPad)scrpad).gblnNeedToCallCalculation)
+                            if (((NorsaVo.TalviRel.jalriFenStateScratchPad)scrpad).gblnNeedToCallCalculation)
                             {
                                 CalculateRefundMeter();
                                 //Load new 

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.MelmeRo
 {
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 this.rdoMtWhoseEnergyC.Value = "0";
             }
             
-            OLTFedContextMenu contextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip clipboardMenu = contextMenu.GenerateContextMenu();
             this.ContextMenuStrip = clipboardMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strOLTFieldName = strotherArrayValues[2];
                         strOLTParentID = strotherArrayValues[3];
                         strOLTWorkInd = strotherArrayValues[4];
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("mt", strObroRexatType, strObroRexName, strOLTFieldName, strOLTParentID, strOLTWorkInd);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("mt", strObroRexatType, strObroRexName, strOLTFieldName, strOLTParentID, strOLTWorkInd);
                         frmScratchPad.ShowDialog();
                         // The totals are recalculated and reloaded only when the scratch pad
                         // reports a change.
@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 if (this.cboMtEcInstallMonth.SelectedIndex < 1)
                 {
                     this.errproSTMT.SetError(this.cboMtEcInstallMonth, BraneNo.getErrorMessage("MonthErr"));
-                    this.cboMtEcInstallMonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboMtEcInstallMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 if (this.cboMtEcInstallDay.SelectedIndex < 1)
                 {
                     this.errproSTMT.SetError(this.cboMtEcInstallDay, BraneNo.getErrorMessage("DayErr"));
-                    this.cboMtEcInstallDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboMtEcInstallDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 if (this.cboMtEcInstallYear.SelectedIndex < 1 )
                 {
                     this.errproSTMT.SetError(this.cboMtEcInstallYear, BraneNo.getErrorMessage("YearErr"));
-                    this.cboMtEcInstallYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboMtEcInstallYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -582,9 +582,9 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 if (BraneNo.IsValidDate(intValidYear, intValidMonth, intValidDay) == 0)
                 {
                     this.errproSTMT.SetError(this.cboMtEcInstallYear, BraneNo.getErrorMessage("DateErr"));
-                    this.cboMtEcInstallDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    this.cboMtEcInstallMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    this.cboMtEcInstallYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.cboMtEcInstallDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.cboMtEcInstallMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    this.cboMtEcInstallYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -600,7 +600,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     {
                         dtErrorList.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "NC");
                         this.errproSTMT.SetError(this.txtMtEnergyCZip, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMtEnergyCZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMtEnergyCZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     // When a state is selected, the zip must also belong to that state. This check
@@ -609,7 +609,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     {
                         dtErrorList.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "NC");
                         this.errproSTMT.SetError(this.txtMtEnergyCZip, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                        this.txtMtEnergyCZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        this.txtMtEnergyCZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                         return;
                     }
@@ -618,7 +618,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 {
                     dtErrorList.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "NC");
                     this.errproSTMT.SetError(this.txtMtEnergyCZip, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtMtEnergyCZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    this.txtMtEnergyCZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }

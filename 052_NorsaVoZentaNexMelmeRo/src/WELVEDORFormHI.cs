@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 
             ApplyTheme();
 
-            NorsaVo.TalviRel.OLTFedContextMenu objFedCntMnu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu objFedCntMnu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
 
             ContextMenuStrip CntMnuStrp = objFedCntMnu.GenerateContextMenu();
             this.ContextMenuStrip = CntMnuStrp;
@@ -378,7 +378,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                             fieldID = strSplit[4];
 
 
-                            frmZentaNexScratchPad fm = new frmZentaNexScratchPad("mt", intakeForm, sectionName, sectionHeadName, fieldName, fieldID);
+                            jalriFenStateScratchPad fm = new jalriFenStateScratchPad("mt", intakeForm, sectionName, sectionHeadName, fieldName, fieldID);
                             fm.ShowDialog();
 
                             if (fm.gblnNeedToCallCalculation)
@@ -628,7 +628,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             {
                 dtRetErrCol.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("EinErr"), "NC");
                 errproSTMT.SetError(txtMTein, dtRetErrCol.Rows[dtRetErrCol.Rows.Count - 1]["ErrMessage"].ToString());
-                txtMTein.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                txtMTein.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
 

@@ -324,8 +324,8 @@ namespace NorsaVo.ZentaNex.MelmeRo
                             scrQualifiedValue = arrLinkCtrlIfo[3];
                             scrID = arrLinkCtrlIfo[4];
 
-                            frmZentaNexScratchPad fZentaNexScratchPad =
-                                new frmZentaNexScratchPad("mt", scrTableName, scrFieldName, scrResultValue, scrQualifiedValue, scrID);
+                            jalriFenStateScratchPad fZentaNexScratchPad =
+                                new jalriFenStateScratchPad("mt", scrTableName, scrFieldName, scrResultValue, scrQualifiedValue, scrID);
 
                             fZentaNexScratchPad.ShowDialog();
 
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
-            ZentaNex.AlteVo.ZenneRaFiledFormsList.ClearInputScreen(this);
+            ZenneRaFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 TalviRel.XMLFormConnect.XMLQuery("delete from mt_iufc");
                 TalviRel.XMLFormConnect.XMLQuery("delete from mt_scratchpad_info where table_name='mt_iufc'");
                 ReloadFormIFSCSummary();
-                ZentaNex.AlteVo.ZenneRaFiledFormsList.ClearInputScreen(this);
+                ZenneRaFiledFormsList.ClearInputScreen(this);
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
@@ -669,8 +669,8 @@ namespace NorsaVo.ZentaNex.MelmeRo
 
                 BraneNo.gblnCanBypassWarn = false;
 
-                ZentaNex.AlteVo.frmWELVEDOROverride ObroverRide =
-                    new AlteVo.frmWELVEDOROverride(scrTableName, scrFieldName, scrResultValue, scrQualifiedValue, scrID);
+                frmWELVEDOROverride ObroverRide =
+                    new frmWELVEDOROverride(scrTableName, scrFieldName, scrResultValue, scrQualifiedValue, scrID);
                 ObroverRide.ShowDialog();
 
                 if (BraneNo.gblnCanBypassWarn == false)

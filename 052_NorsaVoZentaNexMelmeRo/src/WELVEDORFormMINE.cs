@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.MelmeRo//Last Updated on 3/7
 							strTableName = strArrFormControl[2];
 							strTagQuery = strArrFormControl[3];
 							strReturnField = strArrFormControl[4];
-							NorsaVo.TalviRel.frmZentaNexScratchPad jalvotixStaScratch = new frmZentaNexScratchPad("mt", strFormName, strFieldName, strTableName, strTagQuery, strReturnField);
+							NorsaVo.TalviRel.jalriFenStateScratchPad jalvotixStaScratch = new jalriFenStateScratchPad("mt", strFormName, strFieldName, strTableName, strTagQuery, strReturnField);
 							jalvotixStaScratch.ShowDialog();
 							if (jalvotixStaScratch.gblnNeedToCallCalculation)
 							{

@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 using Infragistics.Win;
 
 namespace NorsaVo.ZentaNex.MelmeRo
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strSPSectionName = SPArray[3];
                         strSPParentID = mstrRecordId;
 
-                        frmZentaNexScratchPad winOLTSTP = new frmZentaNexScratchPad("mt", strSPFormatType, strSPTableName, strSPColumnName, strSPSectionName, strSPParentID);
+                        jalriFenStateScratchPad winOLTSTP = new jalriFenStateScratchPad("mt", strSPFormatType, strSPTableName, strSPColumnName, strSPSectionName, strSPParentID);
                         winOLTSTP.ShowDialog();
                         // The pad may have changed the field's total, so the refund meter is
                         // recalculated and the screen reloaded from storage.

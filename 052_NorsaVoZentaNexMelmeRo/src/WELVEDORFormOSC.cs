@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strTaxType = splitter[2];
                         strUpDate = splitter[3];
                         strCorp = splitter[4];
-                        frmZentaNexScratchPad frm = new frmZentaNexScratchPad("mt", strXMLTag, strGroup, strTaxType, strUpDate, strCorp);
+                        jalriFenStateScratchPad frm = new jalriFenStateScratchPad("mt", strXMLTag, strGroup, strTaxType, strUpDate, strCorp);
                         frm.ShowDialog();
 
                         // Recalculate and reload only when the scratch pad reports that a

@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.MelmeRo
 {
@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strLineNo = strLabelName[4];
 
 
-                        frmZentaNexScratchPad spad = new frmZentaNexScratchPad("mt",strScreenNo, strTabName, strFieldName, strParentKey, strLineNo);
+                        jalriFenStateScratchPad spad = new jalriFenStateScratchPad("mt",strScreenNo, strTabName, strFieldName, strParentKey, strLineNo);
                         spad.ShowDialog();
                         // A recalculation and reload happen only when the scratchpad reports a
                         // change, so closing it untouched leaves the screen as it was.

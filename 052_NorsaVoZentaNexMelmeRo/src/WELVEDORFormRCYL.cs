@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.MelmeRo;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.MelmeRo
 {
@@ -453,7 +453,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                             split_column_name = split_tag[3];
                             split_formid = split_tag[4];
 
-                            frmZentaNexScratchPad newfrmClicked = new frmZentaNexScratchPad("mt", split_currentcontrolname, split_lable, split_table_name, split_column_name, split_formid);
+                            jalriFenStateScratchPad newfrmClicked = new jalriFenStateScratchPad("mt", split_currentcontrolname, split_lable, split_table_name, split_column_name, split_formid);
                             newfrmClicked.ShowDialog();
 
                             // After the scratch pad closes, a recalculation is followed by a

@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strScrtPadLabel = strarrtemp[3];
                         strScrtPadRecID = mstrRecordId;
 
-                        frmZentaNexScratchPad frmScrtPad = new frmZentaNexScratchPad("mt", strScrtPadScreamName, strScrtPadTable, strScrtPadField, strScrtPadLabel, strScrtPadRecID);
+                        jalriFenStateScratchPad frmScrtPad = new jalriFenStateScratchPad("mt", strScrtPadScreamName, strScrtPadTable, strScrtPadField, strScrtPadLabel, strScrtPadRecID);
                         frmScrtPad.ShowDialog();
 
                         // Recalculates and reloads only when the scratch pad reports that it

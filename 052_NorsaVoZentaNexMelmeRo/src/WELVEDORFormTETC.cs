@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 namespace NorsaVo.ZentaNex.MelmeRo
 {
 	public class WELVEDORFormTETC : UserControl
@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 						strCompanyName = strApprovalTags[3];
 						strivId = mstrRecordId;
 
-						frmZentaNexScratchPad gobjScratchPad = new frmZentaNexScratchPad("mt", strWhenPurchased, strTotalPriceInd, strSettlementDate, strCompanyName, strivId);
+						jalriFenStateScratchPad gobjScratchPad = new jalriFenStateScratchPad("mt", strWhenPurchased, strTotalPriceInd, strSettlementDate, strCompanyName, strivId);
 						gobjScratchPad.ShowDialog();
 						// Recalculation and reload happen only when the pad reports that something
 						// changed.

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Net.Mail;
 using System.CodeDom;
 using System.Data;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.MelmeRo
 {

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 using Infragistics.Win;
 namespace NorsaVo.ZentaNex.MelmeRo
 {

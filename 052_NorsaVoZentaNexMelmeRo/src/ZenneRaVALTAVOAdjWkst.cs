@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 
 namespace NorsaVo.ZentaNex.MelmeRo
@@ -1129,7 +1129,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 					strSubTableName = Info[3];
 					strID = MTAdjEwSubID.ToString();
 
-					frmZentaNexScratchPad frmZentaNexScratchPad1 = new frmZentaNexScratchPad("mt", strGrid, strGridColumn, strGridRow, strSubTableName, strID);
+					jalriFenStateScratchPad frmZentaNexScratchPad1 = new jalriFenStateScratchPad("mt", strGrid, strGridColumn, strGridRow, strSubTableName, strID);
 					frmZentaNexScratchPad1.ShowDialog();
 
 					if (frmZentaNexScratchPad1.gblnNeedToCallCalculation == true)

@@ -252,18 +252,18 @@ namespace NorsaVo.ZentaNex.MelmeRo
             // Stored values are loaded after all handlers are attached and before the context menu
             // and save button are created.
             LoadStoredValues();
-            CalraNiaContextMenu objOLTContextMenu = new CalraNiaContextMenu();
+            JALVOTIXFedContextMenu objOLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenu = objOLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;
             // Items are looked up by name. If GenerateContextMenu has no item with one of these
             // names, the indexer returns null and the constructor throws NullReferenceException.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             UltraButton btnGen = objOLTContextMenu.GenerateSaveButton();
             gbxApprotIncWkst.Controls.Add(btnGen);
@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strTab=objDetRef[3];
                         strFormCode=objDetRef[4];
                         // "mt" is passed through unchanged along with the five Tag parts.
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objScratchPadPopup = new NorsaVo.TalviRel.frmZentaNexScratchPad("mt", strParity, strAdjRecKey, strElect, strTab, strFormCode);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objScratchPadPopup = new NorsaVo.TalviRel.jalriFenStateScratchPad("mt", strParity, strAdjRecKey, strElect, strTab, strFormCode);
                         objScratchPadPopup.ShowDialog();
                         // Recalculate first, then reload, so the fields show the recalculated
                         // values rather than the ones loaded before the popup.

@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 cboMtStFormedYY.Items.Add(k);
             }
             LoadStoredValues();
-            NorsaVo.TalviRel.OLTFedContextMenu oltControlContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu oltControlContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip = oltControlContextMenu.GenerateContextMenu();
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 {
                     dtErrRef.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"), "C");
                     errproSTMT.SetError(cboMtQualYY, dtErrRef.Rows[dtErrRef.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboMtQualYY.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboMtQualYY.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 {
                     dtErrRef.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("MonthErr"), "C");
                     errproSTMT.SetError(cboMtQualMM, dtErrRef.Rows[dtErrRef.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboMtQualMM.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboMtQualMM.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 {
                     dtErrRef.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("DayErr"), "C");
                     errproSTMT.SetError(cboMtQualDD, dtErrRef.Rows[dtErrRef.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboMtQualDD.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboMtQualDD.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 {
                     dtErrRef.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"), "C");
                     errproSTMT.SetError(cboMtStFormedYY, dtErrRef.Rows[dtErrRef.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboMtStFormedYY.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboMtStFormedYY.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 {
                     dtErrRef.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("MonthErr"), "C");
                     errproSTMT.SetError(cboMtStFormedMM, dtErrRef.Rows[dtErrRef.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboMtStFormedMM.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboMtStFormedMM.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 {
                     dtErrRef.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("DayErr"), "C");
                     errproSTMT.SetError(cboMtStFormedDD, dtErrRef.Rows[dtErrRef.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboMtStFormedDD.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboMtStFormedDD.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -488,9 +488,9 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         dtErrRef.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTMT.SetError(cboMtQualYY, dtErrRef.Rows[dtErrRef.Rows.Count - 1]["ErrMessage"].ToString());
                     }
-                    cboMtQualDD.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboMtQualMM.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboMtQualYY.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboMtQualDD.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboMtQualMM.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboMtQualYY.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 intCtr = 0;
@@ -520,16 +520,16 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         dtErrRef.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTMT.SetError(cboMtStFormedYY, dtErrRef.Rows[dtErrRef.Rows.Count - 1]["ErrMessage"].ToString());
                     }
-                    cboMtStFormedDD.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboMtStFormedMM.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-                    cboMtStFormedYY.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cboMtStFormedDD.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboMtStFormedMM.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                    cboMtStFormedYY.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (NorsaVo.TalviRel.BraneNo.IsAlphaNumeric(txtMtStateSecretaryId.Text) == 0)
                 {
                     dtErrRef.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("AlphaNumErr"), "NC");
                     errproSTMT.SetError(txtMtStateSecretaryId, dtErrRef.Rows[dtErrRef.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMtStateSecretaryId.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtMtStateSecretaryId.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 

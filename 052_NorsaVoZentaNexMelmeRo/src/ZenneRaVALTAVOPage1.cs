@@ -517,7 +517,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                             strScPadLineNumNote = strTags[3];
                             strScPadLineDesc = strTags[4];
 
-                            frmZentaNexScratchPad fPad = new frmZentaNexScratchPad("mt", strScPadFormClass, strScPadFormNumber, intScPadLineNum, strScPadLineNumNote, strScPadLineDesc);
+                            jalriFenStateScratchPad fPad = new jalriFenStateScratchPad("mt", strScPadFormClass, strScPadFormNumber, intScPadLineNum, strScPadLineNumNote, strScPadLineDesc);
                             // ShowDialog is modal, so the flag below is read only after the pad
                             // closes.
                             fPad.ShowDialog();

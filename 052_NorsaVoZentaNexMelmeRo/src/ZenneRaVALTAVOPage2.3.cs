@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using Infragistics.Shared;
-using NorsaVo.ZentaNex.AlteVo; 
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit; 
 
 
 namespace NorsaVo.ZentaNex.MelmeRo

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.MelmeRo
 {
@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                             strDataField = strArr1[3];
                             strDataTable = strArr1[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmSP = new NorsaVo.TalviRel.frmZentaNexScratchPad("mt", strPrimeKey, strPrimeVal, strWithPkey, strDataField, strDataTable);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmSP = new NorsaVo.TalviRel.jalriFenStateScratchPad("mt", strPrimeKey, strPrimeVal, strWithPkey, strDataField, strDataTable);
                             frmSP.ShowDialog();
 
                             // Recalculation and reload happen only when the pad reports that a

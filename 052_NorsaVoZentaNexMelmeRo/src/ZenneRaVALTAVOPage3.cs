@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.MelmeRo
 {
@@ -967,7 +967,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                             strtable = strvalues[2];
                             strapprcol = strvalues[3];
                             strapprvalue = strvalues[4];
-                            frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("mt", strbuttonvalue, strcolumn, strtable, strapprcol, strapprvalue);
+                            jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("mt", strbuttonvalue, strcolumn, strtable, strapprcol, strapprvalue);
                             objScratchPad.ShowDialog();
                             if (objScratchPad.gblnNeedToCallCalculation)
                             {

@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strScratchPadColName = strArrScratchPad[2];
                         strScratchPadType = strArrScratchPad[3];
                         strScratchPadLineDesc = strArrScratchPad[4];
-                        TalviRel.frmZentaNexScratchPad objfrmZentaNexScratchPad = new TalviRel.frmZentaNexScratchPad("mt", strScratchPadNumber, strScratchPadTableName, strScratchPadColName, strScratchPadType, strScratchPadLineDesc);
+                        TalviRel.jalriFenStateScratchPad objfrmZentaNexScratchPad = new TalviRel.jalriFenStateScratchPad("mt", strScratchPadNumber, strScratchPadTableName, strScratchPadColName, strScratchPadType, strScratchPadLineDesc);
                         objfrmZentaNexScratchPad.ShowDialog();
                         // Recalculation and reload run only when the pad reports that it changed
                         // something. The reload makes the field show the pad's new total.

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.MelmeRo
 {
@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             this.InitializeComponent();
             this.ApplyTheme();
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenu = oLTFedContextMenu.GenerateContextMenu();
             ContextMenuStrip = contextMenu;
 
@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 
         private void OLTResetScreen_ContextMenu(object sender, EventArgs e)
         {
-            WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+            OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -635,7 +635,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             gbxMTStateVALTAVOSch2.Visible = false;
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
-            WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+            OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
             String strFileName = XMLConnect.gstrFileName;
             BraneNo.gstrRegionName = "OLTMTReload";
             #region Load Value
@@ -672,7 +672,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
             mstrAction = "ADD";
-            WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+            OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
         }
         private void cmdSubEdit_Click(object sender, EventArgs e)
         {
@@ -684,7 +684,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
                 mstrAction = "EDIT";
                 strMtCorpTaxCreditsID = dgvMTPshipSchII.SelectedRows[0].Cells["MTPshipSch2ID"].Value.ToString().Trim();
-                WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+                OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }
@@ -727,7 +727,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
                 mstrAction = "EDIT";
                 strMtCorpTaxCreditsID = dgvMTPshipSchII.SelectedRows[0].Cells["MTPshipSch2ID"].Value.ToString().Trim();
-                WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+                OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }

@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 
 namespace NorsaVo.ZentaNex.MelmeRo
@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
             // Clears the fields and then reloads them from the stored row of the selected owner.
-            WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+            OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -792,7 +792,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             gbxMTState.Visible = false;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
-            WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+            OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
             string strpathC = XMLConnect.gstrFileName;
             BraneNo.gstrRegionName = "OLTMTReload";
             try
@@ -841,7 +841,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 
                 // Clears the fields first so that values from a previously edited owner cannot
                 // remain if no stored row is found.
-                WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+                OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }
@@ -860,7 +860,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 string strID = dgvMTPshipSchIV.SelectedRows[0].Cells["MTPshipSch4ID"].Value.ToString().Trim();
                 mdecMTPshipSch4ID = Convert.ToDecimal(strID);
 
-                WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+                OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }

@@ -19,7 +19,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 using DataGridViewCellStyle = System.Windows.Forms.DataGridViewCellStyle;
 using DataGridView = System.Windows.Forms.DataGridView;
 using DataGridViewTextBoxColumn = System.Windows.Forms.DataGridViewTextBoxColumn;
@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
         {
             // Reset clears the controls and then reloads from storage, so it shows the last saved
             // state rather than blanks.
-            WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+            OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
         private void WELVEDORPShipSch6_Disposed(object sender, EventArgs e)

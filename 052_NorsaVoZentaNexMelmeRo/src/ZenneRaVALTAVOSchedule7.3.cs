@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using System.Collections.Generic;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 
 namespace NorsaVo.ZentaNex.MelmeRo
@@ -569,7 +569,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strDwShFieldName = strAttributes[3];
                         strParentId = mdecMTDEID.ToString();
 
-                        TalviRel.frmZentaNexScratchPad frmSSP = new TalviRel.frmZentaNexScratchPad("mt", strDeAttributeField, strDwAttributeField, strDeSchFieldName, strDwShFieldName, strParentId);
+                        TalviRel.jalriFenStateScratchPad frmSSP = new TalviRel.jalriFenStateScratchPad("mt", strDeAttributeField, strDwAttributeField, strDeSchFieldName, strDwShFieldName, strParentId);
                         frmSSP.ShowDialog();
                         // The values are reloaded only when the scratch pad reports a change, so
                         // the fields show what it wrote.

@@ -21,7 +21,6 @@ namespace NorsaVo.ZentaNex.MelmeRo
         string mstrAction;
         decimal mdecMTDEID;
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ErrorProvider errproSTMT;
         private System.Windows.Forms.Label lblMainHead;
         private System.Windows.Forms.DataGridView dgvMTDisgEntSummary;
@@ -213,20 +212,20 @@ namespace NorsaVo.ZentaNex.MelmeRo
             // reflects whichever screen was constructed most recently.
             BraneNo.gstrControlName = this.Name;
 
-            CalraNiaContextMenu objFedContextMenu = new CalraNiaContextMenu();
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip stripMnuItem = objFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = stripMnuItem;
             // The menu items are looked up by key, so each key must exist in the strip that
             // GenerateContextMenu returns. A missing key returns null here and the handler
             // attachment throws during construction.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(ZendaRex_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(ValsaNix_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(SolviVo_ContextMenu);
-            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new System.EventHandler(TorbeNo_ContextMenu);
-            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new System.EventHandler(TorsaNo_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(DrameRio_ContextMenu);
-            this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new System.EventHandler(LormeRia_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(WelreRen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXAddButton_ContextMenu);
+            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXEditButton_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["cancelButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXCancleButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             #region CONTROL BUTTONS
 

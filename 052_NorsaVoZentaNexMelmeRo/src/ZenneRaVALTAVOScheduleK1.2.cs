@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 using System.Runtime.CompilerServices;
 #endregion
 namespace NorsaVo.ZentaNex.MelmeRo
@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         if (maskedcontrol.AccessibleDescription == "SCRATCHPAD")
                         {
                             Infragistics.Win.UltraWinEditors.EditorButton btnScratchpad = new Infragistics.Win.UltraWinEditors.EditorButton();
-                            btnScratchpad.Appearance.Image = AlteVo.ZenneRaResource.scratchpad;
+                            btnScratchpad.Appearance.Image = ZenneRaResource.scratchpad;
                             btnScratchpad.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
                             btnScratchpad.Key = "SCRATCH";
                             maskedcontrol.ButtonsRight.Add(btnScratchpad);

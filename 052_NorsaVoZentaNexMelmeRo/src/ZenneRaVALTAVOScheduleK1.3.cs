@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using System.Collections.Specialized;
@@ -51,7 +51,7 @@ public partial class ZenneRaVALTAVOScheduleK1 : System.Windows.Forms.UserControl
 					strKeyValue = strAnObjectId;
 					
 					
-					frmZentaNexScratchPad frmZentaNexScratchPad1= new frmZentaNexScratchPad(strWorkArea, strFormSectionCode, strItemId, NetIncomeLossLine, TabCaption, strKeyValue);
+					jalriFenStateScratchPad frmZentaNexScratchPad1= new jalriFenStateScratchPad(strWorkArea, strFormSectionCode, strItemId, NetIncomeLossLine, TabCaption, strKeyValue);
 					frmZentaNexScratchPad1.ShowDialog();
 					
 					// Recalculate before reloading so the reloaded screen shows the new totals.
@@ -133,7 +133,7 @@ public partial class ZenneRaVALTAVOScheduleK1 : System.Windows.Forms.UserControl
 	//clear whole screen
 	private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
 	{
-		WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+		OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
 		
 		// The screen is cleared first and then reloaded from stored values.
 		LoadStoredValues();

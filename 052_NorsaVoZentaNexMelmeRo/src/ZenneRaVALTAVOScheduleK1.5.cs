@@ -8,7 +8,7 @@ using System.Collections.Specialized;
 
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 namespace NorsaVo.ZentaNex.MelmeRo
 {
     /// <summary>
@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 string strSelectedVal = dgvMTPTESchk1Summary.SelectedRows[0].Cells["MTPshipSchK1ID"].Value.ToString().Trim();
                 mdecMTPshipSchK1ID = Convert.ToDecimal(strSelectedVal);
 
-                WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+                OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
                 ForeignAddressIndCheck(strSelectedVal);
 
                 LoadStoredValues();
@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 
                 string strSelectedVal = dgvMTPTESchk1Summary.SelectedRows[0].Cells["MTPshipSchK1ID"].Value.ToString().Trim();
                 mdecMTPshipSchK1ID = Convert.ToDecimal(strSelectedVal);
-                WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+                OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
                 ForeignAddressIndCheck(strSelectedVal);
                
                 LoadStoredValues();
@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             gbxMTPTESchk1.Visible = false;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
-            WELVEDORPShipFiledFormsList.ClearInputScreen(this);
+            OLTSTMTPShipFiledFormsList.ClearInputScreen(this);
 
             strCorporationId = XMLConnect.gstrFileName;
             TalviRel.BraneNo.gstrRegionName = "OLTMTReload";

@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 
 namespace NorsaVo.ZentaNex.MelmeRo

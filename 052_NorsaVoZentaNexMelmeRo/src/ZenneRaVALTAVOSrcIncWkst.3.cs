@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Data.SqlClient;
 using Microsoft.Win32;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 using System.Security.Cryptography;
 
 

@@ -408,12 +408,12 @@ namespace NorsaVo.ZentaNex.MelmeRo {
 						strDataElement = strParams[2];
 						strDataSource = strParams[3];
 						strColumn = strParams[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("mt", strTfid, strResNo, strDataElement, strDataSource, strColumn);
-						frmZentaNexScratchPad.ShowDialog();
+                        NorsaVo.TalviRel.jalriFenStateScratchPad jalriFenStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("mt", strTfid, strResNo, strDataElement, strDataSource, strColumn);
+						jalriFenStateScratchPad.ShowDialog();
 						// Recalculation runs before the reload so that the screen shows the
 						// recomputed amounts. When the pad does not ask for recalculation, the
 						// screen is left as it was.
-						if(frmZentaNexScratchPad.gblnNeedToCallCalculation) {
+						if(jalriFenStateScratchPad.gblnNeedToCallCalculation) {
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}

@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     }
                 }
             }
-            OLTFedContextMenu objFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedContextMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip objContextMenu = objFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                             strDesc = arrScratchPadValues[3];
                             strControlName = arrScratchPadValues[4];
 
-                            frmZentaNexScratchPad WELVEDORIUFCScratch = new frmZentaNexScratchPad("mt", strTableName, strColumnName, strLineNo, strDesc, strControlName);
+                            jalriFenStateScratchPad WELVEDORIUFCScratch = new jalriFenStateScratchPad("mt", strTableName, strColumnName, strLineNo, strDesc, strControlName);
 
                             WELVEDORIUFCScratch.ShowDialog();
                             if (WELVEDORIUFCScratch.gblnNeedToCallCalculation)
@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 {
                     dtbl.Rows.Add(new object[] { BraneNo.getErrorMessage("NameErr"), "C" });
                     errproSTMT.SetError(txtMTIufcEntityName, dtbl.Rows[dtbl.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMTIufcEntityName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMTIufcEntityName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             {
                 dtbl.Rows.Add(new object[] { BraneNo.getErrorMessage("EinErr"), "NC" });
                 errproSTMT.SetError(txtMTIufcEntityFein, dtbl.Rows[dtbl.Rows.Count - 1]["ErrMessage"].ToString());
-                txtMTIufcEntityFein.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtMTIufcEntityFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
         }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.AlteVo;
+using NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.MelmeRo
 {
@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                             strTagValue = strArrayStr[3];
                             strRedirectForm = strArrayStr[4];
 
-                            TalviRel.frmZentaNexScratchPad frmObj = new TalviRel.frmZentaNexScratchPad("mt", strTable, strField, strTitle, strTagValue, strRedirectForm);
+                            TalviRel.jalriFenStateScratchPad frmObj = new TalviRel.jalriFenStateScratchPad("mt", strTable, strField, strTitle, strTagValue, strRedirectForm);
                             frmObj.ShowDialog();
                             if (frmObj.gblnNeedToCallCalculation == true)
                             {

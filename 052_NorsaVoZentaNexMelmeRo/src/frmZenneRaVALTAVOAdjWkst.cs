@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strFieldName = strSplit[3];
                         strDESchdType = mdescMTAdjWktID.ToString();
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad StPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("mt", strScreenId, strRegion, strFieldArea, strFieldName, strDESchdType);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad StPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("mt", strScreenId, strRegion, strFieldArea, strFieldName, strDESchdType);
                         StPad.ShowDialog();
                         if (StPad.gblnNeedToCallCalculation)
                         {

@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strColName = strTagVal[3];
                         strSchKNo = mVALTAVOReportID.ToString();
 
-                        frmZentaNexScratchPad obj = new frmZentaNexScratchPad("mt", strGBName, strLabelName, strTblName, strColName, strSchKNo);
+                        jalriFenStateScratchPad obj = new jalriFenStateScratchPad("mt", strGBName, strLabelName, strTblName, strColName, strSchKNo);
                         obj.ShowDialog();
                         if (obj.gblnNeedToCallCalculation)
                         {
