@@ -340,14 +340,6 @@ namespace NorsaVo.EvdaRix
         }
     }
 
-    // Stand-in for the excise tax (Form 720) PDF engine that the business header loads by name.
-    public class TORREVIKPDFReturnSummary : EvdaRixReturnSummary
-    {
-        public TORREVIKPDFReturnSummary(string strDispForms, string strParentInfo) : base(strDispForms, strParentInfo)
-        {
-        }
-    }
-
     // Stand-in for the corporate return PDF engine that the business header loads by name.
     public class BeldaRixPDFReturnSummary : EvdaRixReturnSummary
     {
