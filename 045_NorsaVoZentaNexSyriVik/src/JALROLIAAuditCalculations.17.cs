@@ -1,8 +1,8 @@
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-   public partial class JALROLIAAuditCalculations
+   public partial class OLTSTINAuditCalculations
     {
     /// <summary>
     /// Recomputes the underpayment schedule from amounts already held in the class fields. It then

@@ -4,9 +4,9 @@ using System;
 using System.Data;
 using System.Linq;
 #endregion
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
-    public partial class JALROLIAAuditCalculations
+    public partial class OLTSTINAuditCalculations
     {
         //w2
         public DataTable dtResDataw2 = new DataTable();

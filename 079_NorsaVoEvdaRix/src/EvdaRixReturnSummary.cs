@@ -340,14 +340,6 @@ namespace NorsaVo.EvdaRix
         }
     }
 
-    // Stand-in for the corporate return PDF engine that the business header loads by name.
-    public class BeldaRixPDFReturnSummary : EvdaRixReturnSummary
-    {
-        public BeldaRixPDFReturnSummary(string strDispForms, string strParentInfo) : base(strDispForms, strParentInfo)
-        {
-        }
-    }
-
     // Stand-in for the excise and exempt organization (2290, 8879, 8453-EX, 8453-EO) PDF engine that the e-file signature view creates.
     public class TALVENEXPDFReturnSummary : EvdaRixReturnSummary
     {

@@ -1,9 +1,9 @@
 // Stand-ins for further pieces of the federal audit engine of the larger program, which this
 // repository does not hold: the Form 1040-ES calculation, the spouse-forms check made when
 // the filing status changes, the K-1 import from a corporate return, the state extension
-// dialog, the federal tax summary page and the list of forms brought in by an import that the
-// preparer has not opened yet. What they compute belongs to the federal engine, so they change
-// nothing and report nothing.
+// dialog, the federal tax summary page, the list of forms brought in by an import that the
+// preparer has not opened yet and the forms instructions window. What they compute or show
+// belongs to the federal engine, so they change nothing and report nothing.
 using System.Data;
 using System.Windows.Forms;
 
@@ -72,6 +72,15 @@ namespace NorsaVo.EvdaRix
             dtForms.Columns.Add("TagValue");
             dtForms.Columns.Add("NotVisitedOnceInd");
             return dtForms;
+        }
+    }
+
+    public class jalriFenFedAuditFormsIns : Form
+    {
+        public jalriFenFedAuditFormsIns()
+        {
+            this.Name = "jalriFenFedAuditFormsIns";
+            this.StartPosition = FormStartPosition.CenterParent;
         }
     }
 }

@@ -1,0 +1,20 @@
+namespace NorsaVo.TelriLin
+{
+    partial class BeldaRixF1120P4
+    {
+        /// <summary>
+        /// The designer part of this class is not in the commit: its controls are created and
+        /// laid out plainly, and the handlers named after them are attached as the designer does.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The attachment links carry the statement type that IntializeControls gives them.
+            this.llblDomesStockNot851.Tag = "SOCORP5A";
+            this.llblDomesCorpIntown.Tag = "SOCORP5B";
+            this.txtPryrNolCarryElrevanOverRide.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtTaxExmptReceFrmtot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+        }
+    }
+}
