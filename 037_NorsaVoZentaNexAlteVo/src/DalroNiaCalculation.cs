@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             ZenneRaCalculation stmtcal = new ZenneRaCalculation();
             stmtcal.mtcorp_cal_VALTAVO("SCORP");
 
-            DataTable dtStateRef = XMLFormConnect.XMLQuery("select mt_elrevan_owe,mt_elrevan_refund,routing_nbr,account_nbr from mt_scorp_clt4s");
+            DataTable dtStateRef = XMLFormConnect.XMLQuery("select mt_elrevan_owe,mt_elrevan_refund,routing_nbr,account_nbr from mt_pship_return");
             if (dtStateRef.Rows.Count > 0)
             {
                 CalRefund = FormatAmount(dtStateRef.Rows[0]["mt_elrevan_refund"].ToString());

@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             this.txtMTein.AutoSize = false;
             this.txtMTein.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             this.txtMTein.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
-            this.txtMTein.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
+            this.txtMTein.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtMTein.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtMTein.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
             this.txtMTein.InputMask = "##-#######";
