@@ -15,7 +15,7 @@ namespace NorsaVo.TalviRel
     /// the names the program builds, and a state whose library is not there is passed over; the
     /// income and adjustment allocations are jalriFenStateCommonPart's. Still stand-ins, as no
     /// part of the commit holds their work: the federal and state comparison, the locality county,
-    /// the business-return state calculations and the state PDF generation, which change nothing.
+    /// the state PDF generation, which change nothing.
     /// </summary>
     public class ZentaNexCommonCode
     {
@@ -80,7 +80,34 @@ namespace NorsaVo.TalviRel
             }
         }
 
-        public static void fnstateCorpEntirecalculation() { }
+        /// <summary>
+        /// Runs CalculateST&lt;state&gt;&lt;type&gt;Return of OLTST&lt;state&gt;&lt;type&gt;Calculation for each state of
+        /// the business return whose library is there (OLTST&lt;state&gt;CorpPDFAudit, else
+        /// OLTST&lt;state&gt;&lt;type&gt;), the type taken from the form as View Forms takes it.
+        /// </summary>
+        public static void fnstateCorpEntirecalculation()
+        {
+            string strType = new StringDictionary { { "1120S", "SCorp" }, { "1120", "CCorp" }, { "1065", "PShip" }, { "1041", "1041" } }[BraneNo.gstrProductFormType ?? ""];
+            if (strType == null)
+            {
+                return;
+            }
+            foreach (DataRow drState in XMLFormConnect.XMLQuery("select state from ind_label_state").Rows)
+            {
+                string strState = drState["state"].ToString().Trim().ToUpper();
+                foreach (string strLibrary in new string[] { "OLTST" + strState + "CorpPDFAudit", "OLTST" + strState + strType })
+                {
+                    string strFile = BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex." + strLibrary + ".dll";
+                    Type typeCalculation = strState.Length == 2 && File.Exists(strFile) ? Assembly.LoadFrom(strFile).GetType("NorsaVo.ZentaNex." + strLibrary + ".OLTST" + strState + strType + "Calculation", false, true) : null;
+                    MethodInfo objMethodInfo = typeCalculation == null ? null : typeCalculation.GetMethod("CalculateST" + strState + strType + "Return", Type.EmptyTypes);
+                    if (objMethodInfo != null)
+                    {
+                        objMethodInfo.Invoke(Activator.CreateInstance(typeCalculation), null);
+                        break;
+                    }
+                }
+            }
+        }
 
         public static void fnStateAllocationIncAdj(string StateAbbr)
         {

@@ -7,11 +7,11 @@ using System.Data.SqlClient;
 using System.Threading;
 namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public class DalroNiaCalculation
+    public class OLTSTMTSCorpCalculation
     {
         Thread ApplicationBusyThread;
         DataTable dtResData = null;
-        public DalroNiaCalculation()
+        public OLTSTMTSCorpCalculation()
         {
         }
         public void CalculateSTMTSCorpReturn()

@@ -7,7 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public class VALLEZOCalculation
+    public class OLTSTMT1041Calculation
     {
         Thread ApplicationBusyThread;
         DataTable dtResData;
@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
             dblCharitableDed = 0.00, dblAttornAcctRetprepFees = 0.00, dblTaxesDedElrevan = 0.00,
             dblQualResiIntDed = 0.00;
         ZenneRaCalculation objcorpcalc = new ZenneRaCalculation();
-        public VALLEZOCalculation()
+        public OLTSTMT1041Calculation()
         {
 
         }

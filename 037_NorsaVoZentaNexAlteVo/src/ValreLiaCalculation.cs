@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public class ValreLiaCalculation
+    public class OLTSTMTCCorpCalculation
     {
         private Thread ApplicationBusyThread;
         private DataTable dtResData;
@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 
         private ZenneRaCalculation objcorpcalc = new ZenneRaCalculation();
 
-        public ValreLiaCalculation() { }
+        public OLTSTMTCCorpCalculation() { }
 
         /// <summary>
         /// This runs the whole state return in a fixed order: load inputs, water's-edge schedule,

@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
     /// Runs the partnership pass-through entity calculation and copies its refund, amount owed and
     /// bank details into the MT state payment row.
     /// </summary>
-    public class WELVEDORPShipCalculation
+    public class OLTSTMTPShipCalculation
     {
         #region Declarations
         DataTable dtResData;
@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
         #endregion Declarations
         #region Method
 
-        public WELVEDORPShipCalculation()
+        public OLTSTMTPShipCalculation()
         {       
         }
         /// <summary>

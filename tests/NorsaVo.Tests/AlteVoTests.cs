@@ -27,6 +27,9 @@ namespace NorsaVo.Tests
         private readonly string mstrFormType;
         protected readonly Form frmHost = new Form();
 
+        // The return files a Montana return.
+        internal const string MontanaReturn = "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>MT</state><state_filing_ind>1</state_filing_ind></ind_label_state>";
+
         // An S corporation of Helena with 100000 of ordinary business income and 2000 of
         // interest, owned 40% by a shareholder of Washington and 60% by one of Montana.
         internal const string SCorpReturn =
@@ -34,7 +37,7 @@ namespace NorsaVo.Tests
             + "<scorp_schK><scorp_schKID>1001</scorp_schKID><schK_ordbuss_incloss>100000</schK_ordbuss_incloss><schK_int_inc>2000</schK_int_inc></scorp_schK>"
             + "<k1_form_1120s><k1_form_1120sID>1001</k1_form_1120sID><f1120_share_in>400112222</f1120_share_in><f1120_share_name>JOE DOE</f1120_share_name><f1120_share_state>WA</f1120_share_state><f1120_share_percent>40</f1120_share_percent></k1_form_1120s>"
             + "<k1_form_1120s><k1_form_1120sID>1002</k1_form_1120sID><f1120_share_in>400113333</f1120_share_in><f1120_share_name>ANN DOE</f1120_share_name><f1120_share_state>MT</f1120_share_state><f1120_share_percent>60</f1120_share_percent></k1_form_1120s>"
-            + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>MT</state><state_filing_ind>1</state_filing_ind></ind_label_state>"
+            + MontanaReturn
             + "<mt_pship_return><mt_pship_returnID>1001</mt_pship_returnID></mt_pship_return>";
 
         // A corporation with 200000 of taxable income before special deductions and 5000 of
@@ -42,7 +45,7 @@ namespace NorsaVo.Tests
         internal const string CCorpReturn =
             "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_name>GLACIER MILLS INC</ccorp_name><ccorp_ein>810654321</ccorp_ein><ccorp_state>MT</ccorp_state></ccorp_label>"
             + "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><taxable_inc_bfrded>200000</taxable_inc_bfrded><gross_sales>900000</gross_sales></ccorp_return>"
-            + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>MT</state><state_filing_ind>1</state_filing_ind></ind_label_state>"
+            + MontanaReturn
             + "<mt_ccorp_clt4><mt_ccorp_clt4ID>1001</mt_ccorp_clt4ID><mt_quarter_esti_pay>5000</mt_quarter_esti_pay></mt_ccorp_clt4>";
 
         protected MontanaBusinessReturnTests()
@@ -129,8 +132,8 @@ namespace NorsaVo.Tests
     /// The calculations, filed forms lists and PDFs of the Montana business returns, part 037
     /// (NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit): the pass-through entity return of S corporations
     /// and partnerships (Form PTE), the corporation return (CLT-4) and the fiduciary return
-    /// (FID-3), reached as View Forms loads them by name. No business-returns header in the build
-    /// opens a state's business return, so each calculation is run as the state's return runs it.
+    /// (FID-3), reached as View Forms loads them by name; each calculation runs through the state hook
+    /// that the business return's calculation calls for each of its states.
     /// </summary>
     [Collection("BraneNo globals")]
     public class AlteVoTests : MontanaBusinessReturnTests
@@ -139,12 +142,12 @@ namespace NorsaVo.Tests
         public void AnSCorporationWithholdsTheStatesRateOnANonresidentsMontanaShareAndOwesIt()
         {
             OpenBusinessReturn("1120S", SCorpReturn);
-            new DalroNiaCalculation().CalculateSTMTSCorpReturn();
+            BraneNo.fnstateCorpEntirecalculation();
             // Each shareholder's K-1 takes its share of the Schedule K: 40% of 102000.
             Assert.Equal(new object[] { "JOE DOE", "40000", "800", "40800" }, Stored("mt_pship_schk1", "mt_schk1_partner_name,mt_schk1_ord_busi_inc,mt_schk1_interest_inc,mt_schk1_totds_sh_mt", " where mt_schk1_partner_fein='400112222'"));
 
             WithholdForTheNonresident();
-            new DalroNiaCalculation().CalculateSTMTSCorpReturn();
+            BraneNo.fnstateCorpEntirecalculation();
 
             // 6.75% of 40800 is withheld and owed with the return, which the state's payments show.
             Assert.Equal("2754", Stored("mt_pship_schk1", "mt_schk1_inc_tax_wthld", " where mt_schk1_partner_fein='400112222'")[0]);
@@ -158,8 +161,10 @@ namespace NorsaVo.Tests
             OpenBusinessReturn("1065", "<pship_label><pship_labelID>1001</pship_labelID><partnership_name>BITTERROOT PARTNERS</partnership_name><partnership_EIN>817777777</partnership_EIN></pship_label>"
                 + "<pship_schK><pship_schKID>1001</pship_schKID><schK_ordbuss_incloss>50000</schK_ordbuss_incloss></pship_schK>"
                 + "<scorp_schK><scorp_schKID>1001</scorp_schKID><schK_ordbuss_incloss>90000</schK_ordbuss_incloss></scorp_schK>"
-                + "<mt_pship_return><mt_pship_returnID>1001</mt_pship_returnID><mt_est_pay>300</mt_est_pay></mt_pship_return>");
-            new WELVEDORPShipCalculation().CalculateSTMTPShipReturn();
+                + "<mt_pship_return><mt_pship_returnID>1001</mt_pship_returnID><mt_est_pay>300</mt_est_pay></mt_pship_return>" + MontanaReturn
+                + "<ind_label_state><ind_label_stateID>1002</ind_label_stateID><state>ID</state><state_filing_ind>1</state_filing_ind></ind_label_state>");
+            // Idaho's library is not there: its return is passed over, Montana's calculated.
+            BraneNo.fnstateCorpEntirecalculation();
             Assert.Equal(new object[] { "50000", "50000", "300" }, Stored("mt_pship_return", "mt_ord_bus_inc,mt_source_inc,mt_elrevan_refund"));
             Assert.Equal(new object[] { "300", "0" }, Stored("ind_state_payments", "state_refund,state_amount_owe", " where state_abbr='MT'"));
         }
@@ -168,7 +173,7 @@ namespace NorsaVo.Tests
         public void ACorporationOwesTheStatesRateOnItsMontanaTaxableIncomeLessItsPayments()
         {
             OpenBusinessReturn("1120", CCorpReturn);
-            new ValreLiaCalculation().CalculateSTMTCCorpReturn();
+            BraneNo.fnstateCorpEntirecalculation();
             // 6.75% of 200000 is 13500; 5000 paid leaves 8500.
             Assert.Equal(new object[] { "200000", "200000", "13500", "5000", "8500" }, Stored("mt_ccorp_clt4", "mt_fed_taxable_inc,mt_taxable_inc,mt_tax_liability,mt_total_payment,mt_elrevan_owe"));
             Assert.Equal(new object[] { "0", "8500" }, Stored("ind_state_payments", "state_refund,state_amount_owe", " where state_abbr='MT'"));
@@ -178,7 +183,7 @@ namespace NorsaVo.Tests
         public void AWatersEdgeElectionIsTaxedAtSevenPercent()
         {
             OpenBusinessReturn("1120", CCorpReturn.Replace("<mt_quarter_esti_pay>", "<mt_water_edge_ind>1</mt_water_edge_ind><mt_quarter_esti_pay>"));
-            new ValreLiaCalculation().CalculateSTMTCCorpReturn();
+            BraneNo.fnstateCorpEntirecalculation();
             Assert.Equal(new object[] { "14000", "9000" }, Stored("mt_ccorp_clt4", "mt_tax_liability,mt_elrevan_owe"));
         }
 
@@ -186,7 +191,7 @@ namespace NorsaVo.Tests
         public void AnOverriddenFederalFigureIsKeptAndTheCalculatedOneRecorded()
         {
             OpenBusinessReturn("1120", CCorpReturn + "<mt_override><mt_overrideID>1001</mt_overrideID><table_name>mt_ccorp_clt4</table_name><field_name>mt_fed_taxable_inc</field_name><parent_id>1001</parent_id><override_elrevan>100000</override_elrevan></mt_override>");
-            new ValreLiaCalculation().CalculateSTMTCCorpReturn();
+            BraneNo.fnstateCorpEntirecalculation();
             Assert.Equal(new object[] { "100000", "6750", "1750" }, Stored("mt_ccorp_clt4", "mt_fed_taxable_inc,mt_tax_liability,mt_elrevan_owe"));
             Assert.Equal("200000", Stored("mt_override", "original_elrevan")[0]);
         }
@@ -197,8 +202,8 @@ namespace NorsaVo.Tests
             OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>ROSS FAMILY TRUST</estate_trust_name><estate_trust_ein>816543210</estate_trust_ein></f1041_label>"
                 + "<f1041_return><f1041_returnID>1001</f1041_returnID><int_income>30000</int_income><adjust_tot_inc_loss>30000</adjust_tot_inc_loss><exemption_ded_elrevan>100</exemption_ded_elrevan></f1041_return>"
                 + "<mt_1041_sch2><mt_1041_sch2ID>1001</mt_1041_sch2ID></mt_1041_sch2>"
-                + "<mt_1041_fid3><mt_1041_fid3ID>1001</mt_1041_fid3ID><mt_resident_status>1</mt_resident_status><mt_pay_estimated>200</mt_pay_estimated></mt_1041_fid3>");
-            new VALLEZOCalculation().CalculateSTMT1041Return();
+                + "<mt_1041_fid3><mt_1041_fid3ID>1001</mt_1041_fid3ID><mt_resident_status>1</mt_resident_status><mt_pay_estimated>200</mt_pay_estimated></mt_1041_fid3>" + MontanaReturn);
+            BraneNo.fnstateCorpEntirecalculation();
             // 30000 - 100 = 29900 of taxable income, taxed 5.9% less 246 above 20500: 1518; 200 paid.
             Assert.Equal(new object[] { "29900", "1518", "1518", "1318" }, Stored("mt_1041_fid3", "mt_taxable_inc,mt_ordinary_inc_tax,mt_tax_liability,mt_elrevan_owe"));
             Assert.Equal(new object[] { "0", "1318" }, Stored("ind_state_payments", "state_refund,state_amount_owe", " where state_abbr='MT'"));
@@ -208,16 +213,16 @@ namespace NorsaVo.Tests
         public void ViewFormsListsTheMontanaFormsOfTheReturnAndWritesThemWithItsFigures()
         {
             OpenBusinessReturn("1120S", SCorpReturn);
-            new DalroNiaCalculation().CalculateSTMTSCorpReturn();
+            BraneNo.fnstateCorpEntirecalculation();
             WithholdForTheNonresident();
-            new DalroNiaCalculation().CalculateSTMTSCorpReturn();
+            BraneNo.fnstateCorpEntirecalculation();
             Assert.Contains("MT VALTAVO|MTPTEPG1", ViewForms());
             string strPte = FormPdf("SCorp", "MTPTEPG1", "");
             foreach (string strFigure in new[] { "BIG SKY RANCH INC", "810123456", "102000", "2754" })
                 Assert.Contains("\n" + strFigure + "\n", "\n" + strPte);
 
             OpenBusinessReturn("1120", CCorpReturn);
-            new ValreLiaCalculation().CalculateSTMTCCorpReturn();
+            BraneNo.fnstateCorpEntirecalculation();
             Assert.Equal(new[] { "MT IXRERIA|MTCLT4" }, ViewForms());
             string strClt4 = FormPdf("CCorp", "MTCLT4", "");
             foreach (string strFigure in new[] { "GLACIER MILLS INC", "200000", "13500", "8500" })
