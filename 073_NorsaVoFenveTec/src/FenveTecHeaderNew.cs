@@ -226,12 +226,30 @@ namespace NorsaVo.FenveTec
             infrFedStTABctrl.BringToFront();
             llblBizReturns.Visible = true;
             infrFedStTABctrl.SelectedTab = tabFederal;
+            infrFedStTABctrl.SelectedTabChanged += new SelectedTabChangedEventHandler(infrFedStTABctrl_SelectedTabChanged);
 
             int intType = ReturnTypeIndex();
             Assembly asmBizReturn = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/" + strBizReturnHeaders[intType, 2] + ".dll");
             UserControl ucBizHeader = (UserControl)Activator.CreateInstance(asmBizReturn.GetType(strBizReturnHeaders[intType, 2] + "." + strBizReturnHeaders[intType, 3], true));
             ucBizHeader.Dock = DockStyle.Fill;
             tabFederal.TabPage.Controls.Add(ucBizHeader);
+        }
+
+        /// <summary>
+        /// A state's tab, which the form's header adds for each state the return files, shows the
+        /// state's forms of this return (View Forms), and the return goes on on its Federal tab.
+        /// </summary>
+        private void infrFedStTABctrl_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
+        {
+            if (e.Tab != null && e.Tab.Key.Length == 2)
+            {
+                BraneNo.gstrStateFormType = "STRETURN";
+                using (jalriFenStateViewForms frmStateForms = new jalriFenStateViewForms(e.Tab.Key))
+                {
+                    frmStateForms.ShowDialog();
+                }
+                infrFedStTABctrl.SelectedTab = infrFedStTABctrl.Tabs["Federal"];
+            }
         }
 
         /// <summary>

@@ -210,6 +210,46 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ACorporateReturnOfMontanaHasItsStateReturnCalculatedAndItsStateTabListsItsForms()
+        {
+            // The business-returns header starts a Form 1120 return and opens the corporate header.
+            File.Copy(typeof(NorsaVo.TelriLin.BeldaRixFormHdr).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.TelriLin.dll"));
+            BraneNo.gstrPROUserXmlFileName = "PRODEMOF1120";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            OLTProConfigFunction.ShowActivationDlg();
+            NorsaVo.FenveTec.FenveTecHeaderNew objBizHeader = FenveTecTests.ShowHeader(frmHost);
+            FenveTecTests.Find<ComboBox>(objBizHeader, "cboBizReturnType").SelectedItem = "Form 1120";
+            FenveTecTests.Find<Button>(objBizHeader, "cmdNewReturn").PerformClick();
+            XMLFormConnect.XMLQuery("update ccorp_return set gross_sales_inp='200000'");
+            XMLFormConnect.XMLQuery("insert into ind_label_state where state='MT' & state_filing_ind='1'");
+
+            // A saved screen moves the header's label, which has the return calculated.
+            Control ctlCorpHeader = FenveTecTests.OpenedHeader(objBizHeader);
+            ctlCorpHeader.Controls.Find("lblRefundMeterEvent", true).First().Location = new System.Drawing.Point(400, 23);
+            Assert.Equal(new object[] { "200000", "13500", "13500" }, Stored("mt_ccorp_clt4", "mt_taxable_inc,mt_tax_liability,mt_elrevan_owe"));
+
+            // The state's tab shows the state's forms of the return.
+            Infragistics.Win.UltraWinTabControl.UltraTabControl tabReturn = FenveTecTests.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objBizHeader, "infrFedStTABctrl");
+            string[] strListed = null;
+            using (System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 })
+            {
+                tmrDialog.Tick += delegate
+                {
+                    Form frmForms = Application.OpenForms.Cast<Form>().FirstOrDefault(frm => frm is jalriFenStateViewForms && frm.Visible);
+                    if (frmForms == null) return;
+                    tmrDialog.Stop();
+                    strListed = ((DataGridView)frmForms.Controls.Find("dgvStatePDFSummary", true).First()).Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells["showPdfKey"].Value.ToString()).ToArray();
+                    frmForms.Close();
+                };
+                tmrDialog.Start();
+                tabReturn.SelectedTab = tabReturn.Tabs["MT"];
+            }
+            Assert.Equal(new[] { "MTCLT4" }, strListed);
+            Assert.Equal("Federal", tabReturn.SelectedTab.Key);
+        }
+
+        [Fact]
         public void ViewFormsListsTheMontanaFormsOfTheReturnAndWritesThemWithItsFigures()
         {
             OpenBusinessReturn("1120S", SCorpReturn);
