@@ -32,6 +32,8 @@ namespace NorsaVo.Tests
         private T Host<T>(T ctlScreen) where T : Control
         {
             frmHost.Controls.Clear();
+            // A pop-up that disposes itself on save leaves its owner disabled under Mono.
+            frmHost.Enabled = true;
             Control ctlParent = new Panel() { Dock = DockStyle.Fill };
             ctlParent.Controls.Add(lblRefundMeterEvent);
             ctlParent.Controls.Add(new Label() { Name = "lblIntializeEvent" });
@@ -198,16 +200,22 @@ namespace NorsaVo.Tests
         {
             // A pass-through entity enters the parts of the credits that it passes on, a
             // corporation the credits that it claims itself.
-            var screens = new (string strFormType, Func<Control> fnScreen, string strAdd, string strList)[]
+            Action<Control> actNone = delegate { };
+            var screens = new (string strFormType, Func<Control> fnScreen, Action<Control> actAnswers, string strAdd, string strList)[]
             {
-                ("1120S", () => new WELVEDORFormHI(), "cmdMTAdd", "dgvMTFormHICredit"), ("1120S", () => new WELVEDORFormTEL(), "cmdMTAdd", "dgvMTFormTELCredit"),
-                ("1120S", () => new WELVEDORFormMINE(), "cmdMineCredPartAdd", "dgvMTMineCredPart"), ("1120", () => new WELVEDORFormMINE(), "cmdMineCredAdd", "dgvMTMineCredDet"),
+                ("1120S", () => new WELVEDORFormHI(), actNone, "cmdMTAdd", "dgvMTFormHICredit"), ("1120S", () => new WELVEDORFormTEL(), actNone, "cmdMTAdd", "dgvMTFormTELCredit"),
+                ("1120S", () => new WELVEDORFormMINE(), actNone, "cmdMineCredPartAdd", "dgvMTMineCredPart"), ("1120", () => new WELVEDORFormIUFC(), actNone, "cmdIFSCAdd", "dgvMTIFSCCred"),
+                ("1120", () => new WELVEDORFormMINE(), actNone, "cmdMineCredAdd", "dgvMTMineCredDet"),
+                // The entity made payments to parties, whose list opens with the answer.
+                ("1120S", () => new ZenneRaVALTAVOSchedule6(), ctl => Find<CheckBox>(ctl, "chkMtSch6PartypayInd").Checked = true, "cmdSubAdd", "dgvMTSchVIParty"),
+                ("1120S", () => new ZenneRaVALTAVOAdjWkst(), actNone, "cmdMTAddAdjWkstAdd", "dgvMTAdjWkstMtAdd"),
             };
             foreach (var screen in screens)
             {
                 OpenBusinessReturn(screen.strFormType, screen.strFormType == "1120" ? CCorpReturn : SCorpReturn);
                 Control ctlScreen = Host(screen.fnScreen());
                 Fill(ctlScreen);
+                screen.actAnswers(ctlScreen);
                 InPopUp(() => Press(ctlScreen, screen.strAdd));
                 Assert.True(Listed(Host(screen.fnScreen()), screen.strList) == 1, ctlScreen.GetType().Name + " " + screen.strList);
             }
