@@ -2,9 +2,9 @@ using System.Linq;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         /// <summary>
         /// Rebuilds the miscellaneous asset schedule. Each worksheet row gets a replacement value

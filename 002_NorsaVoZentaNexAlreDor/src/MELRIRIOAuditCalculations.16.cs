@@ -3,9 +3,9 @@ using NorsaVo.TalviRel;
 using System.Data.OleDb;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         //Kentucky Property Tax
         private void KY_Property_Tax()

@@ -7,9 +7,9 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
- public partial class MELRIRIOAuditCalculations
+ public partial class OLTSTKYAuditCalculations
     {
         /// <summary>
         /// Returns a two-element array: index 0 is the primary filer's credit total and index 1 is

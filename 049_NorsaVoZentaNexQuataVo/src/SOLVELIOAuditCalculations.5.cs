@@ -5,9 +5,9 @@ using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-  public partial class SOLVELIOAuditCalculations
+  public partial class OLTSTWVAuditCalculations
   {
 #region WV IT-140
     public void WvCalIT140()

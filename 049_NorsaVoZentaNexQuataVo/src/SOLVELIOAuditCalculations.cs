@@ -1,8 +1,8 @@
 using System.Data;
 
-namespace NorsaVo.ZentaNex.QuataVo
+namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 {
-    public partial class SOLVELIOAuditCalculations
+    public partial class OLTSTWVAuditCalculations
     {
         #region Variable Declaration
         private System.Threading.Thread ApplicationBusyThread;

@@ -1,6 +1,6 @@
 using System;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140 : FenlaDex
     {
@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.DorreNex
             }
         }
 
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
         {
             System.Data.DataTable dt = new System.Data.DataTable();
             dt.Columns.Add("ErrMessage");

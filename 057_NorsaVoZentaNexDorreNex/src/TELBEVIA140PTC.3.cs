@@ -7,12 +7,12 @@ using NorsaVo.TalviRel;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140PTC : FenlaDex
     {
         
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
         {
             blnErrFlag = false;
             // Clearing every colour and message first means only the failures found in this pass
