@@ -5,9 +5,9 @@ using System.Data;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public class VALLEZOCalculation
+    public class OLTSTMT1041Calculation
     {
         Thread ApplicationBusyThread;
         DataTable dtResData;
@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.AlteVo
             dblCharitableDed = 0.00, dblAttornAcctRetprepFees = 0.00, dblTaxesDedElrevan = 0.00,
             dblQualResiIntDed = 0.00;
         ZenneRaCalculation objcorpcalc = new ZenneRaCalculation();
-        public VALLEZOCalculation()
+        public OLTSTMT1041Calculation()
         {
 
         }

@@ -6,9 +6,9 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
-    public class ValreLiaCalculation
+    public class OLTSTMTCCorpCalculation
     {
         private Thread ApplicationBusyThread;
         private DataTable dtResData;
@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.AlteVo
 
         private ZenneRaCalculation objcorpcalc = new ZenneRaCalculation();
 
-        public ValreLiaCalculation() { }
+        public OLTSTMTCCorpCalculation() { }
 
         /// <summary>
         /// This runs the whole state return in a fixed order: load inputs, water's-edge schedule,

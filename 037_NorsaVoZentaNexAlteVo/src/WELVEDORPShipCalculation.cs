@@ -11,19 +11,17 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using System.Linq;
 using Infragistics.Shared;
-using Infragistics.Win.UltraWinLayout.GridBagInterfaces;
 #endregion
-namespace NorsaVo.ZentaNex.AlteVo
+namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 {
     /// <summary>
     /// Runs the partnership pass-through entity calculation and copies its refund, amount owed and
     /// bank details into the MT state payment row.
     /// </summary>
-    public class WELVEDORPShipCalculation
+    public class OLTSTMTPShipCalculation
     {
         #region Declarations
         DataTable dtResData;
@@ -31,7 +29,7 @@ namespace NorsaVo.ZentaNex.AlteVo
         #endregion Declarations
         #region Method
 
-        public WELVEDORPShipCalculation()
+        public OLTSTMTPShipCalculation()
         {       
         }
         /// <summary>
