@@ -4,7 +4,7 @@ using System.Text;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
     /// Summary description for FenbeRexCalculation.

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
   /// <summary>
   /// Builds the tree view rows and PDF form rows for an Arkansas partnership return or extension
   /// when it is created. Schedules are included only when their tables hold data.
   /// </summary>
-  public class FenbeRexFiledFormsList
+  public class OLTSTARPShipFiledFormsList
   {
     private DataTable mdtFiledTvwNodes = null;
     private DataTable mdtFiledForms = null;
@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
     /// <summary>
     /// Arkansas Partnership File List
     /// </summary>
-    public FenbeRexFiledFormsList()
+    public OLTSTARPShipFiledFormsList()
     {
       mdtFiledTvwNodes = new DataTable();
       mdtFiledForms = new DataTable();

@@ -10,9 +10,9 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class FenbeRexPDFReturnSummary
+    public partial class OLTSTARPShipPDFReturnSummary
     {
         /// <summary>
         /// Places up to three signature images on the current PDF page. Each XY argument is "x#y";

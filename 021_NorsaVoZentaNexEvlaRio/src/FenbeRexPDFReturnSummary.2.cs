@@ -6,11 +6,11 @@ using System.Security.Cryptography;
 using System.Linq;
 
 using NorsaVo.TalviRel;
-using pdflib_dotnet;
+using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class FenbeRexPDFReturnSummary
+    public partial class OLTSTARPShipPDFReturnSummary
     {
         /// <summary>
         /// Fills the one-page partnership return from the stored return tables and writes it to the

@@ -4,12 +4,12 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-using NorsaVo.ZentaNex.EvlaRio;
+using NorsaVo.ZentaNex.OLTSTARCorpPDFAudit;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class FenbeRexPDFReturnSummary 
+    public partial class OLTSTARPShipPDFReturnSummary 
     {
         /// <summary>
         /// Fills the state partnership e-file declaration form for the current return from the

@@ -1,11 +1,11 @@
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     using NorsaVo.TalviRel;
     using PDFlib_dotnet;
     using System;
     using System.Windows.Forms;
 
-    public partial class FenbeRexPDFReturnSummary
+    public partial class OLTSTARPShipPDFReturnSummary
     {
         /// <summary>
         /// Builds this return's Schedule A output file from the blank form. It uses two pages,

@@ -4,12 +4,11 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class FenbeRexPDFReturnSummary
+    public partial class OLTSTARPShipPDFReturnSummary
     {
         #region Methods
         /// <summary>

@@ -5,9 +5,9 @@ using System.Data;
 using PDFlib_dotnet;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class FenbeRexPDFReturnSummary
+    public partial class OLTSTARPShipPDFReturnSummary
     {
         #region Form_Functions
 

@@ -3,9 +3,9 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class FenbeRexPDFReturnSummary
+    public partial class OLTSTARPShipPDFReturnSummary
     {
         #region  AR SCH K1
 

@@ -7,9 +7,9 @@ using System.Data;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class FenbeRexPDFReturnSummary
+    public partial class OLTSTARPShipPDFReturnSummary
     {
         /// <summary>
         /// Writes the AR work pad PDF, one block per distinct form_name in ar_scratchpad_info. Each

@@ -6,9 +6,9 @@ using Infragistics.Win;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class FenbeRexPDFReturnSummary
+    public partial class OLTSTARPShipPDFReturnSummary
     {
         private PDFlib mobjPDF = new PDFlib();
         private string mstrPDFLicence = BraneNo.gstrPDFLIBLicense;
@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
         string strF1065OffSignDay = "";
         string strF065OffSignYear = "";
 
-        public FenbeRexPDFReturnSummary()
+        public OLTSTARPShipPDFReturnSummary()
         {
             // The statement table gets its two columns once per instance. Adding them again would
             // throw a duplicate-column error.
@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
             GenerateStatePDFs("FLOW", "ALL FORMS");
         }
 
-        public FenbeRexPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTARPShipPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
             // Signature details are loaded before any form is rendered.
             getsingnatureinfo();
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
                 if (FormsToGenerate == "ALL FORMS")
                 {
                     string pdfKey = "";
-                    FenbeRexFiledFormsList welbezoFedFiledForms = new FenbeRexFiledFormsList();
+                    OLTSTARPShipFiledFormsList welbezoFedFiledForms = new OLTSTARPShipFiledFormsList();
                     DataTable dtStateFiledForms = welbezoFedFiledForms.StateFiledFormsList();
                     for (int i = 0; i < dtStateFiledForms.Rows.Count; i++)
                     {

@@ -13,7 +13,7 @@ using Infragistics.Win.Misc;
 using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
     /// Panel for one federal return detail view. The constructor's Action string picks which of the

@@ -4,7 +4,7 @@ using System.Threading;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
     /// Computes the state corporate return from federal return figures and user entries, and writes

@@ -3,18 +3,18 @@ using System.Data;
 using System.Collections.Generic;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
     /// Builds the AR corporate navigation nodes, the printable forms and the saved forms list in
     /// one pass when constructed. The results are fixed after construction, so a new instance is
     /// needed to pick up changed return data.
     /// </summary>
-    public class JallaVanFiledFormsList
+    public class OLTSTARCCorpFiledFormsList
     {
         private DataTable mdtFiledTvwNodes = null;
         private DataTable mdtFiledForms = null;
-        public JallaVanFiledFormsList()
+        public OLTSTARCCorpFiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();

@@ -6,9 +6,9 @@ using Infragistics.Win;
 using System.Data.OleDb;
 using System.Drawing.Printing;
 using System.Data;
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         void ShowAR1100BIC()
         {

@@ -4,9 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         /// <summary>
         /// Builds the filled AR718 page: loads the stored return figures and the company name and

@@ -6,9 +6,9 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         #region FormatStatement
         /// <summary>

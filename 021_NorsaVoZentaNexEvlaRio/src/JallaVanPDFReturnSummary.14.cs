@@ -7,9 +7,9 @@ using System.Diagnostics;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         #region AR_Extention
 

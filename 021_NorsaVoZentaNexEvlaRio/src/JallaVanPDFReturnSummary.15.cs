@@ -10,9 +10,9 @@ using System.Data.SqlClient;
 using System.IO;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         #region Signature on PDF - Star
         /// <summary>

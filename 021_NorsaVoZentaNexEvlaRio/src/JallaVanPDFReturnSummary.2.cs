@@ -9,9 +9,9 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 #endregion Using directives
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills both pages of the AR 1100CT template and writes the result to the Returns folder

@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         /// <summary>
         /// Builds one AR8453C page from the original template and adds it to mstrcolSTForms. Data

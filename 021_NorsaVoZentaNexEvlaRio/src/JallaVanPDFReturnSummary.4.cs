@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
 using System;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-public partial class JallaVanPDFReturnSummary {
+public partial class OLTSTARCCorpPDFReturnSummary {
 /// <summary>
 /// Builds the AR2220A PDF from the ar_2220a and ccorp_label tables and stamps text and amounts at
 /// fixed page positions. It relies on CreatePDF having set up mobjPDF and mintPDFpdi for the

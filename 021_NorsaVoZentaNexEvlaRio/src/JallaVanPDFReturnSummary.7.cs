@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         private void ARESTPMT()
         {

@@ -9,9 +9,9 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         /// <summary>
         /// Builds the contribution page: reads the stored amounts and the company label, draws them

@@ -3,10 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.EvlaRio 
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 
 {
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills the underpayment form from the first row of ar_2220 and of ccorp_label, draws it

@@ -9,13 +9,13 @@ using System.Collections.Specialized;
 using System.Diagnostics;
 using System.Text;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
     /// This class studs each of state forms and make overlay with blank forms
     /// This Class also generate continues Statements.
     /// </summary>
-    public partial class JallaVanPDFReturnSummary
+    public partial class OLTSTARCCorpPDFReturnSummary
     {
         private int mintPDFfont_bold = 0;
         private string mstrOriPDFName;
@@ -78,9 +78,9 @@ namespace NorsaVo.ZentaNex.EvlaRio
         /// <summary>
         /// this is default constructur.
         /// </summary>
-        public JallaVanPDFReturnSummary()
+        public OLTSTARCCorpPDFReturnSummary()
         {
-            BraneNo.gstrControlName = "JallaVanPDFReturnSummary";
+            BraneNo.gstrControlName = "OLTSTARCCorpPDFReturnSummary";
             mstrcolStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();
 
@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
         /// </summary>
         /// <param name="strPdfKey"></param>
         /// <param name="strMultipleID"></param>
-        public JallaVanPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTARCCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
             /* strMultipleID can have 1:2:3:4:5 - it will used to generating PDFs for multiple 540A or NR form
              * It will take 1st value i.e. 1 and generate all forms linked with this Form ID.
@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
             getsingnatureinfo();
             // Set for the duration of the single-form call and reset once it finishes.
             mblnCallFromFormBasedHdr = true;
-            BraneNo.gstrControlName = "JallaVanPDFReturnSummary";
+            BraneNo.gstrControlName = "OLTSTARCCorpPDFReturnSummary";
             mstrcolStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();
 
@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
                 {
                     string strJurisdiction = "";
                     {
-                        JallaVanFiledFormsList objCCorpFiledFormsList = new JallaVanFiledFormsList();
+                        OLTSTARCCorpFiledFormsList objCCorpFiledFormsList = new OLTSTARCCorpFiledFormsList();
                         DataTable dtCCorpFiledFormsList = objCCorpFiledFormsList.StateFiledFormsList();
                         string strFormIDSplit, strFormIDSplit_0, strFormIDSplit_1, strFormIDSplit_2, strFormIDSplit_3;
                         for (int indFromCnt = 0; indFromCnt < dtCCorpFiledFormsList.Rows.Count; indFromCnt++)

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     partial class JallaVanTaxSummaryView
     {

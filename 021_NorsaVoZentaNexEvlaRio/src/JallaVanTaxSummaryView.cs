@@ -7,7 +7,7 @@ using System.Data.OleDb;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     public partial class JallaVanTaxSummaryView : UserControl
     {

@@ -4,7 +4,7 @@ using System.Linq;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
     /// Builds, at construction, the state S-corporation form set for the current return. It fills
@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
     /// a full return it also writes the '#'-joined form keys to the AR filing record. Callers read
     /// the result through StateFiledTvwNodeList and StateFiledFormsList.
     /// </summary>
-    public class TaldaNixFiledFormsList
+    public class OLTSTARSCorpFiledFormsList
     {
         DataTable mdtFiledTvwNodes = null;
         DataTable mdtFiledForms = null;
@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
         /// The update at the end strips that last character.
         /// </summary>
         string mstrStFormsList = "";
-        public TaldaNixFiledFormsList()
+        public OLTSTARSCorpFiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();

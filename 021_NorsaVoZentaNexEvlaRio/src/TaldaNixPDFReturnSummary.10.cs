@@ -4,9 +4,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class TaldaNixPDFReturnSummary
+    public partial class OLTSTARSCorpPDFReturnSummary
     {
         #region Class Subroutines
 

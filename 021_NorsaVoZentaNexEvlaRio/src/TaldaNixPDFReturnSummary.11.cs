@@ -3,9 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-	public partial class TaldaNixPDFReturnSummary
+	public partial class OLTSTARSCorpPDFReturnSummary
 	{
 		/// <summary>
 		/// Draws one Arkansas S-corporation shareholder K-1 onto a fresh copy of the blank form and

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvlaRio 
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
 	using System;
 	using System.IO;
@@ -13,46 +13,8 @@ namespace NorsaVo.ZentaNex.EvlaRio
     /// <summary>
     /// The class used to print forms in PDF format
     /// </summary>	
-	public class TaldaNixPDFReturnSummary
+	public partial class OLTSTARSCorpPDFReturnSummary
 	{
-        #region"Global declaration"
-
-	//Global deceleration of variables for pdf form creation 
-        private string mstrOriPDFName;
-	    private string mstrOutPDFName;
-	    private int mintPDFdoc;
-	    private int mintPDFfont;
-	    private int mintPDFpdi;
-	    private int mintPDFPage;
-	    private double mdblPDFPageHeight;
-	    private double mdblPDFPageWidth;
-	    DataTable dtErrCols;
-	    DataTable dtResData;
-	    private PDFlib_dotnet.PDFlib mobjPDF;
-        private string mstrPDFLicence;
-        private string mstrPDFfontFace;
-        private double mdblPDFfontSize;
-
-	    System.Diagnostics.Process objPdfProcess;
-        bool mblnPrintThisForm = false;
-
-        public StringCollection mstrcolSTForms;
-        private StringCollection mstrcolStmts;
-        private StringCollection mstrcolSTExtStmts;
-        private StringCollection mstrcolStmtContent;
-        string mstrEIN;
-        string strScorpname;
-        public int mintStmtNumber;
-        string mstrOutPDFPrefix;
-        DataTable dtStmtRecord;
-        bool mblnIsExceptionThrown = false;
-        bool mblnSignInd = false;
-
-        bool mblnSpouseSignInd = false;
-
-	    string strSignFilingStatus;
-
-        #endregion
         //AR 1100 WH Start
         private void ShowAR1100WH()
 	    {

@@ -5,12 +5,12 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
-    /// TaldaNixPDFReturnSummary for generating S-corp PDF file
+    /// OLTSTARSCorpPDFReturnSummary for generating S-corp PDF file
     ///  </summary> 
-    public partial class TaldaNixPDFReturnSummary
+    public partial class OLTSTARSCorpPDFReturnSummary
     {
           /// <summary>
         /// Method to print the signature images in driver

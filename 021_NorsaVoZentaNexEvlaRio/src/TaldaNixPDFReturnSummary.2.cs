@@ -3,9 +3,9 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-	public partial class TaldaNixPDFReturnSummary
+	public partial class OLTSTARSCorpPDFReturnSummary
 	{
 		/// <summary>
 		/// Fills the two-page AR1100S template and registers the finished file. It reads the stored

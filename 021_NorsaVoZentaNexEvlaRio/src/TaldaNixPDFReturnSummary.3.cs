@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using System.Data;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class TaldaNixPDFReturnSummary
+    public partial class OLTSTARSCorpPDFReturnSummary
     {
         private void ShowAR8453S()
         {

@@ -1,13 +1,12 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class TaldaNixPDFReturnSummary
+    public partial class OLTSTARSCorpPDFReturnSummary
     {
         /// <summary>
         /// Builds one audit page for this return: gathers every nonzero itemized line into one

@@ -5,9 +5,9 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class TaldaNixPDFReturnSummary
+    public partial class OLTSTARSCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills the second-quarter voucher template and saves it under the return's EIN folder.

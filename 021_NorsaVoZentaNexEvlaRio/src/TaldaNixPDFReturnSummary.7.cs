@@ -4,9 +4,9 @@ using System.Data;
 using System.Linq;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class TaldaNixPDFReturnSummary
+    public partial class OLTSTARSCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills the estimated-payment voucher with payer and address details, bank routing and

@@ -5,9 +5,9 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class TaldaNixPDFReturnSummary
+    public partial class OLTSTARSCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills the apportionment schedule page from the single ar_718 row and the corporation

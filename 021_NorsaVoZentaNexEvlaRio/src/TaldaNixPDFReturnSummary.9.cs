@@ -3,13 +3,13 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Diagnostics;
-using NorsaVo.ZentaNex.EvlaRio;
+using NorsaVo.ZentaNex.OLTSTARCorpPDFAudit;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 #endregion
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class TaldaNixPDFReturnSummary
+    public partial class OLTSTARSCorpPDFReturnSummary
     {       
         /// <summary>
         /// Builds the work-pad PDF from the scratch-pad table. It prints one block for each form,
@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
              string strPrevContent = "";
 
             //THE DATATABLE CONTAINS WORK PAD SCRATCH PAD DETAILS
-            DataTable xdteData = BraneNo.XMLFormConnect.XMLQuery("select form_name,line_desc from ar_scratchpad_info");
+            DataTable xdteData = XMLFormConnect.XMLQuery("select form_name,line_desc from ar_scratchpad_info");
             DataTable formdata = new DataTable();
             formdata.Columns.Add("FormName");
             formdata.Columns.Add("LineDesc");
@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
 
                 // Reads every row of the current form. Quotes are doubled here as well so the form
                 // name can sit inside the quoted query text.
-                xdteData = BraneNo.XMLFormConnect.XMLQuery("select form_line_desc,form_name,line_desc,line_elrevan from ar_scratchpad_info where form_name='" + formnames[k]["FormName"].ToString().Replace("'", "''") + "'");
+                xdteData = XMLFormConnect.XMLQuery("select form_line_desc,form_name,line_desc,line_elrevan from ar_scratchpad_info where form_name='" + formnames[k]["FormName"].ToString().Replace("'", "''") + "'");
 
 
                 // Each form starts with a zero total.

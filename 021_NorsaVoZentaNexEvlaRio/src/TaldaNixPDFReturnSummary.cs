@@ -7,15 +7,14 @@ using PDFlib_dotnet;
 using System.IO; 
 
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio 
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class TaldaNixPDFReturnSummary
+    public partial class OLTSTARSCorpPDFReturnSummary
     {
         int mintPDFfont_bold;
         string mstrOriPDFName, mstrOutPDFName;
@@ -54,7 +53,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
         bool mblnSignInd = false, mblnSpouseSignInd = false;
         string strSignFilingStatus = "";
         string strF1120sOffSignMon = "", strF1120sOffSignDay = "", strF1120sOffSignYear = "";
-        public TaldaNixPDFReturnSummary()
+        public OLTSTARSCorpPDFReturnSummary()
         {
             mstrcolStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();
@@ -64,7 +63,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
             getsingnatureinfo();
             GenerateStatePDFs("FLOW", "ALL FORMS");
         }
-        public TaldaNixPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTARSCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
             getsingnatureinfo();
             mstrcolStmtContent = new StringCollection();
@@ -186,7 +185,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
                  {
                      string strPdfKey = "";
                  
-                     TaldaNixFiledFormsList objStateFiledFormsLst = new TaldaNixFiledFormsList();
+                     OLTSTARSCorpFiledFormsList objStateFiledFormsLst = new OLTSTARSCorpFiledFormsList();
                      DataTable dtFormsList = objStateFiledFormsLst.StateFiledFormsList();                    
 
 

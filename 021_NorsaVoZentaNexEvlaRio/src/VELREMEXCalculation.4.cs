@@ -2,7 +2,7 @@ using System;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
     /// States Arkansas

@@ -3,7 +3,7 @@ using System;
 using System.Data;
 using System.Linq;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     public partial class VELREMEXCalculation
     {

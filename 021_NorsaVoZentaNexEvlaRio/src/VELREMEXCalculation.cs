@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     public partial class VELREMEXCalculation
     {

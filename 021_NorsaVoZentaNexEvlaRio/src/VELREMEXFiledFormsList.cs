@@ -1,18 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinTree;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
     /// Collects the forms for one state fiduciary return. All work happens in the constructor, so
     /// each instance reflects the data at the time it is created; callers read the results through
     /// StateFiledTvwNodeList and StateFiledFormsList.
     /// </summary>
-    public class VELREMEXFiledFormsList
+    public class OLTSTAR1041FiledFormsList
     {
         /// <summary>
         /// Tree nodes to show, as display text, tag and tooltip. Each row gets one node; the first
@@ -31,7 +30,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
         /// </summary>
         private string mstrStFormsList = "";
 
-        public VELREMEXFiledFormsList()
+        public OLTSTAR1041FiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();

@@ -6,9 +6,9 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXPDFReturnSummary
+    public partial class OLTSTAR1041PDFReturnSummary
     {
         #region Arkansas
 

@@ -9,9 +9,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXPDFReturnSummary 
+    public partial class OLTSTAR1041PDFReturnSummary 
     {
         private void Showar1099PT()
         {

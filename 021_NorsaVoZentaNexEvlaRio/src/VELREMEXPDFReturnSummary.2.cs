@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXPDFReturnSummary
+    public partial class OLTSTAR1041PDFReturnSummary
     {
         /// <summary>
         /// Builds the state fiduciary return PDF from the stored return data. It fills three

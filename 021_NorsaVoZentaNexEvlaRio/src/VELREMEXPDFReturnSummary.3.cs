@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXPDFReturnSummary
+    public partial class OLTSTAR1041PDFReturnSummary
     {
         /// <summary>
         /// Fills the nonresident estate and trust return from the saved tables across three

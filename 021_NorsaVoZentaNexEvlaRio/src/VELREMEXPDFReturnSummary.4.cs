@@ -5,9 +5,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXPDFReturnSummary
+    public partial class OLTSTAR1041PDFReturnSummary
     {
         /// <summary>
         /// Stamps one pass-through withholding statement onto a copy of the ar1099PT template. The

@@ -11,9 +11,9 @@ using System.Collections;  //To read errors created
 using NorsaVo.TalviRel;  //Defining sql server and other connections
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXPDFReturnSummary
+    public partial class OLTSTAR1041PDFReturnSummary
     {
         /// <summary>
         /// Builds the AR 2210 page: template from Original\, output under Returns\&lt;EIN&gt;\ with
@@ -223,6 +223,51 @@ namespace NorsaVo.ZentaNex.EvlaRio
             mobjPDF.close();
             // Recorded as "display name#path", so the name and path are split on '#'.
             mstrcolSTForms.Add("AR 2210#" + mstrOutPDFName);
+        }
+
+        /// <summary>
+        /// Builds the AR 2210A page as ShowAR2210 does: the name, EIN and, one line each, the
+        /// rows of the annualized worksheet (ar_annual_wksht) that arCal2210A stores, with their
+        /// four columns.
+        /// </summary>
+        private void ShowAR2210A()
+        {
+            GetFedValues();
+            BraneNo.gstrRegionName = "WELBEZOShowAR2210A_1";
+            mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\AR2210A.pdf";
+            mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\" + mstrOutPDFPrefix + "AR2210A.pdf";
+            CreatePDF();
+            try
+            {
+                mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Show2210A" + ex.Message);
+            }
+            FormatPDFPage();
+            if (strEstateTrustName.Length > 35)
+                mobjPDF.show_xy(strEstateTrustName.Substring(0, 35), 50, 647);
+            else
+                mobjPDF.show_xy(strEstateTrustName, 50, 647);
+            mobjPDF.show_xy(strEstateTrustEin, 409, 647);
+
+            BraneNo.gstrRegionName = "WELBEZOShowAR2210A_2";
+            DataTable dtbl = XMLFormConnect.XMLQuery("select ar_annual_desc,ar_annul_elrevan_A,ar_annul_elrevan_B,ar_annul_elrevan_C,ar_annul_elrevan_D from ar_annual_wksht");
+            double dblYpos = 600;
+            foreach (DataRow drLine in dtbl.Rows)
+            {
+                mobjPDF.show_xy("Line " + drLine["ar_annual_desc"].ToString(), 50, dblYpos);
+                mobjPDF.show_boxed(FormatAmount(drLine["ar_annul_elrevan_A"].ToString()).ToString(), 340, dblYpos, 58, 12, "right", "");
+                mobjPDF.show_boxed(FormatAmount(drLine["ar_annul_elrevan_B"].ToString()).ToString(), 399, dblYpos, 58, 12, "right", "");
+                mobjPDF.show_boxed(FormatAmount(drLine["ar_annul_elrevan_C"].ToString()).ToString(), 459, dblYpos, 58, 12, "right", "");
+                mobjPDF.show_boxed(FormatAmount(drLine["ar_annul_elrevan_D"].ToString()).ToString(), 519, dblYpos, 58, 12, "right", "");
+                dblYpos = dblYpos - 12;
+            }
+            mobjPDF.end_page();
+            mobjPDF.close_pdi_page(mintPDFPage);
+            mobjPDF.close();
+            mstrcolSTForms.Add("AR 2210A#" + mstrOutPDFName);
         }
     }
 }

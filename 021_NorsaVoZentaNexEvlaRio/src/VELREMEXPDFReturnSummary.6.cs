@@ -3,9 +3,9 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXPDFReturnSummary
+    public partial class OLTSTAR1041PDFReturnSummary
     {
         private void ShowARTAXPMT()
         {

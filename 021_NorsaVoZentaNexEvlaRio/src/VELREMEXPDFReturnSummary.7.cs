@@ -4,9 +4,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXPDFReturnSummary
+    public partial class OLTSTAR1041PDFReturnSummary
     {
         /// <summary>
         /// Builds the AR work-pad PDF. Every page is drawn over page 1 of stmt_record_combine.pdf

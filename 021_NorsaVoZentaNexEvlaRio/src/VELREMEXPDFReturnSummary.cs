@@ -13,9 +13,9 @@ using NorsaVo;
 /// EvlaRio - Generatation Of STATE Return PDF file(s)
 /// </summary>
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXPDFReturnSummary
+    public partial class OLTSTAR1041PDFReturnSummary
     {
         String mstrOriPDFName, mstrOutPDFName;
         int mintPDFdoc, mintPDFfont, mintPDFpdi, mintPDFPage;
@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
         string strPrepName = "";
         string strSignFilingStatus = "";
 
-        public VELREMEXPDFReturnSummary()
+        public OLTSTAR1041PDFReturnSummary()
         {
             mstrcolStmtContent = new System.Collections.Specialized.StringCollection();
             mstrcolStmts = new System.Collections.Specialized.StringCollection();
@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
         }
 
 
-        public VELREMEXPDFReturnSummary(String strPdfKey, string strMultipleID)
+        public OLTSTAR1041PDFReturnSummary(String strPdfKey, string strMultipleID)
         {
             getsingnatureinfo();
             mstrcolStmtContent = new System.Collections.Specialized.StringCollection();
@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
                 if (FormsToGenerate == "ALL FORMS")
                 {
                     String strPdfKey = "";
-                    VELREMEXFiledFormsList objFiledFormList = new VELREMEXFiledFormsList();
+                    OLTSTAR1041FiledFormsList objFiledFormList = new OLTSTAR1041FiledFormsList();
                     DataTable dtFiledForms = objFiledFormList.StateFiledFormsList();//get filed forms
 
 

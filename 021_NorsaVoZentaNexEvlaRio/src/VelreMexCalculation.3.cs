@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
 #region CLASS ZentaNex1041Calculation
 

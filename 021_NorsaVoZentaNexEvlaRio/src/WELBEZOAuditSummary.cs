@@ -7,9 +7,9 @@ using System.Drawing.Drawing2D;
 using System.Text;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public class WELBEZOAuditSummary
+    public class OLTSTARCorpAuditSummary
     {
         DataTable dtResData = new DataTable();
         DataTable dtResData_fed_dep = new DataTable();
@@ -24,9 +24,9 @@ namespace NorsaVo.ZentaNex.EvlaRio
         int schA_ar_perc = 0;
         int ar_ccorp_per_att_ar_per = 0;
 
-	    public WELBEZOAuditSummary()
+	    public OLTSTARCorpAuditSummary()
 	    {
-            // This name is reported in the error dialog, giving "WELBEZOCorpAuditSummary".
+            // This name is reported in the error dialog, giving "OLTSTARCorpAuditSummary".
             BraneNo.gstrControlName = "OLTST" + mstrStateAbbr + "CorpAuditSummary";
 	    }
 

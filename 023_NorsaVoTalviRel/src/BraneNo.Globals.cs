@@ -84,6 +84,8 @@ namespace NorsaVo.TalviRel
         public static int gintamendedbackvalue = 0;
         public static int gintConfigSSNInd = 0;
         public static int gintJALVOTIXProDesktopVITAInd = 0;
+        // The characters of one statement line on a PDF page (a Courier 10 line of 80 columns).
+        public static int gintMaxStmtWidth = 80;
         public static int gintSelfprepDesktopProductInd = 0;
         public static string gstramdPaperFiledList = "";
         public static string gstrApplicationBackupPath = Application.StartupPath;

@@ -15,28 +15,25 @@ using Xunit;
 namespace NorsaVo.Tests
 {
     /// <summary>
-    /// The AZ business returns' calculations, filed forms lists and return summaries (part 035,
-    /// NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit) as the program reaches them: the calculation of an S
-    /// corporation's return on its data, and View Forms (part 023) of a business return, which
-    /// loads the forms list and the return summary of its form type from that library by the
-    /// names it builds. The business-returns header of the 1120S, 1120, 1065 and 1041 forms is not
-    /// in the commit, so the business return is opened as its header would leave it.
+    /// The folder, return and View Forms of a state's business library (OLTST&lt;state&gt;CorpPDFAudit),
+    /// which the tests of the AZ and AR business libraries share.
     /// </summary>
-    [Collection("BraneNo globals")]
-    public class EvteLioTests : IDisposable
+    public abstract class BusinessStateLibraryTests : IDisposable
     {
         private readonly string mstrFolder;
+        private readonly string mstrState;
         private readonly CultureInfo mobjCulture;
 
-        public EvteLioTests()
+        protected BusinessStateLibraryTests(string strState, Type typeLibrary)
         {
+            mstrState = strState;
             mobjCulture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             mstrFolder = Path.Combine(Path.GetTempPath(), "evtelio-" + Guid.NewGuid().ToString("N"));
             foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
                 Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
-            // View Forms finds the AZ business library by this name.
-            File.Copy(typeof(OLTSTAZSCorpFiledFormsList).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit.dll"));
+            // View Forms finds the state's business library by this name.
+            File.Copy(typeLibrary.Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTST" + strState + "CorpPDFAudit.dll"));
             BraneNo.gstrApplicationStartPath = mstrFolder;
             BraneNo.gstrApplicationServerPath = mstrFolder;
             BraneNo.gblnViewClientDataOnly = false;
@@ -61,28 +58,28 @@ namespace NorsaVo.Tests
             Directory.Delete(mstrFolder, true);
         }
 
-        /// <summary>A business return of the form type given, with the AZ state row and the data given.</summary>
-        private void WriteReturn(string strFormType, string strXml)
+        /// <summary>A business return of the form type given, with the state's row and the data given.</summary>
+        protected void WriteReturn(string strFormType, string strXml)
         {
             BraneNo.gstrProductFormType = strFormType;
             File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROAZSC" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
-                "<CustomerData><ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>AZ</state></ind_label_state>" + strXml + "</CustomerData>"));
+                "<CustomerData><ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>" + mstrState + "</state></ind_label_state>" + strXml + "</CustomerData>"));
             XMLFormConnect.LoadFileContentToMemory();
         }
 
-        private static object[] Figures(string strQuery)
+        protected static object[] Figures(string strQuery)
         {
             XMLFormConnect.StoreMemoryContentToFile();
             return XMLFormConnect.XMLQuery(strQuery).Rows[0].ItemArray;
         }
 
         /// <summary>
-        /// Opens View Forms of the AZ return, checks its forms and clicks the first; the viewer the
+        /// Opens View Forms of the state's return, checks its forms and clicks the first; the viewer the
         /// program then starts is missing here, and its message is closed. Gives the PDF's text.
         /// </summary>
-        private string ViewFirstForm(string strForm, string strEIN)
+        protected string ViewFirstForm(string strForm, string strEIN)
         {
-            jalriFenStateViewForms frmViewForms = new jalriFenStateViewForms("AZ");
+            jalriFenStateViewForms frmViewForms = new jalriFenStateViewForms(mstrState);
             frmViewForms.Show();
             DataGridView dgvForms = (DataGridView)frmViewForms.Controls.Find("dgvStatePDFSummary", true).First();
             Assert.Equal(strForm, dgvForms.Rows[0].Cells[1].Value);
@@ -93,6 +90,22 @@ namespace NorsaVo.Tests
             tmrMessage.Stop();
             frmViewForms.Dispose();
             return EvdaRixTests.PdfText(Directory.GetFiles(Path.Combine(mstrFolder, "Returns", strEIN), "*.pdf").Single());
+        }
+    }
+
+    /// <summary>
+    /// The AZ business returns' calculations, filed forms lists and return summaries (part 035,
+    /// NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit) as the program reaches them: the calculation of an S
+    /// corporation's return on its data, and View Forms (part 023) of a business return, which
+    /// loads the forms list and the return summary of its form type from that library by the
+    /// names it builds. The business-returns header of the 1120S, 1120, 1065 and 1041 forms is not
+    /// in the commit, so the business return is opened as its header would leave it.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class EvteLioTests : BusinessStateLibraryTests
+    {
+        public EvteLioTests() : base("AZ", typeof(OLTSTAZSCorpFiledFormsList))
+        {
         }
 
         [Fact]
