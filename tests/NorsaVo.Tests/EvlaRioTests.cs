@@ -36,6 +36,14 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void BelowTheLastBracketTheCCorporationsTaxComesFromTheTaxTable()
+        {
+            WriteReturn("1120", "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><gross_sal_bal>5020</gross_sal_bal></ccorp_return><ar_ccorp><ar_ccorpID>1001</ar_ccorpID><ar_filing_ind>0</ar_filing_ind></ar_ccorp>");
+            new JallaVanCalculation().CalculateSTARCCorpReturn();
+            Assert.Equal(new object[] { "5020", "71" }, Figures("select ar_ccorp_net_taxable_inc,ar_ccorp_tax_table from ar_ccorp"));
+        }
+
+        [Fact]
         public void TheCCorporationsExtensionListsTheExtensionForms()
         {
             WriteReturn("1120", "");
