@@ -77,6 +77,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AFiduciaryOwingMoreThan1000OnAnnualizedIncomeFilesFormAR2210AWithItsWorksheet()
+        {
+            WriteReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>PINE BLUFF TRUST</estate_trust_name><estate_trust_ein>710666777</estate_trust_ein></f1041_label>"
+                + "<ar_estate_frm1002><ar_estate_frm1002ID>1001</ar_estate_frm1002ID><f1002_res_type_ind>0</f1002_res_type_ind><f1002_ar_net_profit>150000</f1002_ar_net_profit></ar_estate_frm1002>"
+                + "<ar_2210><ar_2210ID>1001</ar_2210ID><ar_pen_no_except>6</ar_pen_no_except></ar_2210>"
+                + "<ar_annual_wksht><ar_annual_wkshtID>1001</ar_annual_wkshtID><ar_annual_desc>1</ar_annual_desc><ar_annul_elrevan_A>30000</ar_annul_elrevan_A><ar_annul_elrevan_B>60000</ar_annul_elrevan_B><ar_annul_elrevan_C>90000</ar_annul_elrevan_C><ar_annul_elrevan_D>150000</ar_annul_elrevan_D></ar_annual_wksht>");
+            new VELREMEXCalculation().CalculateSTAR1041Return();
+            XMLFormConnect.StoreMemoryContentToFile();
+            Assert.Equal("120000", XMLFormConnect.XMLQuery("select ar_annul_elrevan_A from ar_annual_wksht where ar_annual_desc='4'").Rows[0][0]);
+            Assert.Contains("AR 2210A", new OLTSTAR1041FiledFormsList().StateFiledFormsList().Rows.Cast<DataRow>().Select(drForm => drForm["DisplayText"].ToString()));
+            string strPath = new OLTSTAR1041PDFReturnSummary("AR2210A", "").getStateFormNames()[0].Split('#')[1];
+            string strForm = EvdaRixTests.PdfText(strPath);
+            foreach (string strFigure in new[] { "PINE BLUFF TRUST", "Line 4", "\n120000\n" })
+                Assert.Contains(strFigure, strForm);
+        }
+
+        [Fact]
         public void ViewFormsWritesTheSCorporationsForm1100SWithItsTaxDue()
         {
             WriteReturn("1120S", "<scorp_label><scorp_labelID>1001</scorp_labelID><scorp_name>HOT SPRINGS INC</scorp_name><scorp_EIN>710888999</scorp_EIN></scorp_label>"
