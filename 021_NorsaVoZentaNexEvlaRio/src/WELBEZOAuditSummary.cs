@@ -9,7 +9,7 @@ using System.Text;
 
 namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public class OLTSTARCorpAuditSummary
+    public class WELBEZOAuditSummary
     {
         DataTable dtResData = new DataTable();
         DataTable dtResData_fed_dep = new DataTable();
@@ -24,9 +24,9 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
         int schA_ar_perc = 0;
         int ar_ccorp_per_att_ar_per = 0;
 
-	    public OLTSTARCorpAuditSummary()
+	    public WELBEZOAuditSummary()
 	    {
-            // This name is reported in the error dialog, giving "OLTSTARCorpAuditSummary".
+            // This name is reported in the error dialog, giving "WELBEZOCorpAuditSummary".
             BraneNo.gstrControlName = "OLTST" + mstrStateAbbr + "CorpAuditSummary";
 	    }
 
