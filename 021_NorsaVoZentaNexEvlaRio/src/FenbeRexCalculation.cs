@@ -4,12 +4,12 @@ using System.Text;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
-    /// Summary description for FenbeRexCalculation.
+    /// Summary description for OLTSTARPShipCalculation.
     /// </summary>
-    public class FenbeRexCalculation
+    public class OLTSTARPShipCalculation
     {
         private double ar_dep_deduction = 0.0;
         private double ar_scha_incapptoar = 0.0;
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
                 return res;
             }
         }
-        public FenbeRexCalculation()
+        public OLTSTARPShipCalculation()
         { 
         }
         /// <summary>

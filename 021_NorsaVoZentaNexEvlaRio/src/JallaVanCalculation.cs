@@ -4,7 +4,7 @@ using System.Threading;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
     /// Computes the state corporate return from federal return figures and user entries, and writes
@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
     /// XMLFormConnect and in the few public fields below, so the order of the steps decides which
     /// figures each later step sees.
     /// </summary>
-    public class JallaVanCalculation
+    public class OLTSTARCCorpCalculation
     {
         private Thread ApplicationBusyThread;
 
@@ -138,7 +138,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
         /// </summary>
         public double dblArCcorpPerAttArPer = 0;
 
-        public JallaVanCalculation()
+        public OLTSTARCCorpCalculation()
         {
         }
 

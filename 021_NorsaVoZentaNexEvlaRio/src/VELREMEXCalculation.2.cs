@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     #region
     using System;
@@ -9,7 +9,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
     /// <summary>
     /// This Class in used to Calculate Arkansas Form 1041
     /// </summary>
-    public partial class VELREMEXCalculation
+    public partial class OLTSTAR1041Calculation
     {
         public void ARForm1002()
         {

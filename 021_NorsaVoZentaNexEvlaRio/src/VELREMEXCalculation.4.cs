@@ -2,12 +2,12 @@ using System;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     /// <summary>
     /// States Arkansas
     /// </summary>
-    public partial class VELREMEXCalculation
+    public partial class OLTSTAR1041Calculation
     {
         public void ARFormSchK1()
         {

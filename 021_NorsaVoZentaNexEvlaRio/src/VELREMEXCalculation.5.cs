@@ -3,9 +3,9 @@ using System;
 using System.Data;
 using System.Linq;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXCalculation
+    public partial class OLTSTAR1041Calculation
     {
 
         /// <summary>

@@ -5,9 +5,9 @@ using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXCalculation
+    public partial class OLTSTAR1041Calculation
     {
         private void arCal2210()
         {

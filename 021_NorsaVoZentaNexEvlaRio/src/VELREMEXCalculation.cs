@@ -4,9 +4,9 @@ using System.Linq;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
-    public partial class VELREMEXCalculation
+    public partial class OLTSTAR1041Calculation
     {
         #region Calculated Variables
 
@@ -105,7 +105,7 @@ namespace NorsaVo.ZentaNex.EvlaRio
 
 
         #endregion
-        public VELREMEXCalculation()
+        public OLTSTAR1041Calculation()
         {
         }
         

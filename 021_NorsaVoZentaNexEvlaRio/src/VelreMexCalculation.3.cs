@@ -7,11 +7,11 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
 #region CLASS ZentaNex1041Calculation
 
-  public partial class VELREMEXCalculation
+  public partial class OLTSTAR1041Calculation
     {
     #region METHOD arCalAR4
 

@@ -7,7 +7,7 @@ using System.Drawing.Drawing2D;
 using System.Text;
 
 
-namespace NorsaVo.ZentaNex.EvlaRio
+namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
 {
     public class WELBEZOAuditSummary
     {

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public class BelroNorCalculation
+    public class OLTSTAZSCorpCalculation
     {
         static Thread ApplicationBusyThread;
         string strQueryClause = "";

@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
    /// resident and non-resident K-1 schedules, and the tax balance. Every result is written back
    /// through XMLFormConnect.XMLQuery. When a user override exists, it replaces the computed value.
    /// </summary>
-   public class IxdeTiaCalculation
+   public class OLTSTAZPShipCalculation
     {
        DataTable dtResData;
 

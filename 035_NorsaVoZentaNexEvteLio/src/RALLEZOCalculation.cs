@@ -7,7 +7,7 @@ using System.Threading;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 {
-    public class RALLEZOCalculation
+    public class OLTSTAZ1041Calculation
     {
         private static Thread ApplicationBusyThread;
         string strQueryClause = "";
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
         //schedule C
         double az_Tot_bene_elrevan;
         double az_Tot_fidu_elrevan;
-        public RALLEZOCalculation()
+        public OLTSTAZ1041Calculation()
         {
         }
         //Arizona 1041  calculation 

@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
     /// methods pass their totals back through the az_* fields below, so each schedule must run
     /// before the line that reads its field.
     /// </summary>
-    public class SelbeToCalculation
+    public class OLTSTAZCCorpCalculation
     {
         /// <summary>
         /// Static, so every instance shares one busy-dialog thread. ApplicationStatusCheck reads
@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
         /// </summary>
         private double az_sales_fctr_colC;
         string strQueryClause = "";
-public SelbeToCalculation()
+public OLTSTAZCCorpCalculation()
         {
         }
 

@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public class FENTERIA1041Calculation
+    public class OLTSTMO1041Calculation
     {
         #region CalExp
 
@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 
         #region Constructor
 
-        public FENTERIA1041Calculation()
+        public OLTSTMO1041Calculation()
         {
 
             /* Delete overrides for Entry Parent ID in which no longer exist */

@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-	public class FENTERIAPShipCalculation
+	public class OLTSTMOPShipCalculation
 	{
 
 		//Initialize Variables
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 		double mo_schdk_mo_per_mss = 0;
 		double mo_8826_min_elrevan = 10250;
 
-		public FENTERIAPShipCalculation()
+		public OLTSTMOPShipCalculation()
 		{
 			NorsaVo.TalviRel.BraneNo.gstrRegionName = "FENTERIA1065OverrideRet";
 			try

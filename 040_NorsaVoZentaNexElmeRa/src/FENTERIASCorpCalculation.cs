@@ -8,7 +8,7 @@ using System.Data;
 
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public class FENTERIASCorpCalculation
+    public class OLTSTMOSCorpCalculation
     {
 
         private string strSqlQuery = "";
@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
         /*MO 8826*/
         private double mo_8826_min_elrevan = 10250;
 
-        public FENTERIASCorpCalculation()
+        public OLTSTMOSCorpCalculation()
         {
             //Mo Override XML
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaCalculation
+    public partial class OLTSTMOCCorpCalculation
     {
         public void CalculateSTMOCCorpReturn()
         {

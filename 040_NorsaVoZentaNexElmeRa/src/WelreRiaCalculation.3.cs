@@ -2,7 +2,7 @@ using System;
 using System.Data;
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaCalculation
+    public partial class OLTSTMOCCorpCalculation
     {
         /// <summary>
         /// Works out the return in a fixed order: it reads the stored inputs, builds taxable

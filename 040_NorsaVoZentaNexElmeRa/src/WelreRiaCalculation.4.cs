@@ -2,7 +2,7 @@ using System;
 
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaCalculation
+    public partial class OLTSTMOCCorpCalculation
     {
         //Calculate MO C-Corp Schedule-B Modifications Statement
         private void CalMoCCorpModifications()

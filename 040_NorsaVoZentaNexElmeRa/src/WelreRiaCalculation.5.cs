@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaCalculation
+    public partial class OLTSTMOCCorpCalculation
     {
         /// <summary>
         /// Builds the dividend deduction schedule in a fixed order. It reads the federal amounts,

@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
     using System.Windows.Forms;
     using NorsaVo.TalviRel;
 
-    public partial class WelreRiaCalculation
+    public partial class OLTSTMOCCorpCalculation
     {
         private void CalMoCCorpMs()
         {

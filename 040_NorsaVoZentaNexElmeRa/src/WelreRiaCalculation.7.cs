@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaCalculation
+    public partial class OLTSTMOCCorpCalculation
     {
         #region CalculateTax Credit
         /// <summary>

@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaCalculation
+    public partial class OLTSTMOCCorpCalculation
     {
         #region Method to Calculate Form MO1120 - Schedule NAI
 

@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 #region Missouri Corporate Calculation
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaCalculation
+    public partial class OLTSTMOCCorpCalculation
     {
 
         #region Mo-2220 1120 calc

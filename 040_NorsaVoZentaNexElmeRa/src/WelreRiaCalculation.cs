@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
 {
-    public partial class WelreRiaCalculation
+    public partial class OLTSTMOCCorpCalculation
     {
         //for validation
         string strSqlQuery = "";
@@ -859,7 +859,7 @@ namespace NorsaVo.ZentaNex.OLTSTMOCorpPDFAudit
         #endregion schedule 8826
 
         //for XMl or validation    
-        public WelreRiaCalculation()
+        public OLTSTMOCCorpCalculation()
         {
             BraneNo.gstrRegionName = "FENTERIA1120OverrideRet";   // 'FENTERIA1120 Screen Name Used here Beacuse While saving again in that OverRide Screen we need to Delete What we added in Calcultion class
             try

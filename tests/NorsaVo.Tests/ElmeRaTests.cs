@@ -99,7 +99,7 @@ namespace NorsaVo.Tests
         {
             WriteReturn("1120", "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_name>GATEWAY MILLS INC</ccorp_name><ccorp_ein>430222333</ccorp_ein></ccorp_label>"
                 + "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><taxable_inc>200000</taxable_inc></ccorp_return><mo_ccorp_1120><mo_ccorp_1120ID>1001</mo_ccorp_1120ID><mo_1120_est_tax_payments>1000</mo_1120_est_tax_payments></mo_ccorp_1120>");
-            new WelreRiaCalculation().CalculateSTMOCCorpReturn();
+            new OLTSTMOCCorpCalculation().CalculateSTMOCCorpReturn();
             Assert.Equal(new object[] { "200000", "8000", "1000", "7000" }, Figures("select mo_1120_taxable_inc,mo_1120_income_tax,mo_1120_tot_payments,mo_1120_elrevan_owe from mo_ccorp_1120"));
             Assert.Equal("7000", XMLFormConnect.XMLQuery("select state_amount_owe from ind_state_payments where state_abbr='MO'").Rows[0][0]);
             string strForm = ViewFirstForm("MO 1120", "430222333");
@@ -112,7 +112,7 @@ namespace NorsaVo.Tests
         {
             WriteReturn("1120S", "<scorp_label><scorp_labelID>1001</scorp_labelID><scorp_name>OZARK TOOLS INC</scorp_name><scorp_EIN>430123456</scorp_EIN></scorp_label>"
                 + "<mo_scorp_1120s><mo_scorp_1120sID>1001</mo_scorp_1120sID><mo_scorp_st_loc_taxes>500</mo_scorp_st_loc_taxes><mo_scorp_city_tax>100</mo_scorp_city_tax></mo_scorp_1120s>");
-            new FENTERIASCorpCalculation().CalculateSTMOSCorpReturn();
+            new OLTSTMOSCorpCalculation().CalculateSTMOSCorpReturn();
             Assert.Equal(new object[] { "400", "400", "430123456" }, Figures("select mo_scorp_diff_tax,mo_scorp_net_add,mo_fedID_no from mo_scorp_1120s"));
             Assert.Contains("OZARK TOOLS INC", ViewFirstForm("MO 1120S", "430123456"));
         }
@@ -122,7 +122,7 @@ namespace NorsaVo.Tests
         {
             WriteReturn("1065", "<pship_label><pship_labelID>1001</pship_labelID><partnership_name>BLUFF PARTNERS</partnership_name><partnership_EIN>430444555</partnership_EIN></pship_label>"
                 + "<mo_pship_1065><mo_pship_1065ID>1001</mo_pship_1065ID><mo_pship_st_loc_taxes>900</mo_pship_st_loc_taxes><mo_pship_city_tax>250</mo_pship_city_tax></mo_pship_1065>");
-            new FENTERIAPShipCalculation().CalculateSTMOPShipReturn();
+            new OLTSTMOPShipCalculation().CalculateSTMOPShipReturn();
             Assert.Equal(new object[] { "650", "650", "430444555" }, Figures("select mo_pship_st_city_tax,mo_pship_net_add,mo_fedID_no from mo_pship_1065"));
             string strForm = ViewFirstForm("MO 1065", "430444555");
             Assert.Contains("mo_pship_net_add: 650", strForm);
@@ -134,7 +134,7 @@ namespace NorsaVo.Tests
         {
             WriteReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>CEDAR TRUST</estate_trust_name><estate_trust_ein>430666777</estate_trust_ein></f1041_label>"
                 + "<f1041_return><f1041_returnID>1001</f1041_returnID><taxable_inc_elrevan>50000</taxable_inc_elrevan></f1041_return><mo_fid_1041><mo_fid_1041ID>1001</mo_fid_1041ID><mo_1041_estate_res_ind>0</mo_1041_estate_res_ind></mo_fid_1041>");
-            new FENTERIA1041Calculation().CalculateSTMO1041Return();
+            new OLTSTMO1041Calculation().CalculateSTMO1041Return();
             // 4.8% over $8,911 and $248 below it: $2,220.27, owed in whole dollars.
             Assert.Equal(new object[] { "50000", "2220.272", "2220" }, Figures("select mo_1041_taxable_inc,mo_1041_income_tax,mo_1041_elrevan_owe from mo_fid_1041"));
             string strForm = ViewFirstForm("MO 1041", "430666777");
@@ -148,7 +148,7 @@ namespace NorsaVo.Tests
             WriteReturn("1120", "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_ein>430222333</ccorp_ein></ccorp_label><ccorp_return><ccorp_returnID>1001</ccorp_returnID><taxable_inc>200000</taxable_inc></ccorp_return>"
                 + "<mo_ccorp_1120><mo_ccorp_1120ID>1001</mo_ccorp_1120ID><mo_1120_ms_ind>1</mo_1120_ms_ind></mo_ccorp_1120>"
                 + "<mo_ccorp_ms><mo_ccorp_msID>1001</mo_ccorp_msID><mo_ccorp_ms_elect_ind>3</mo_ccorp_ms_elect_ind><mo_ms1a_elrevan_sales_with_mo>30000</mo_ms1a_elrevan_sales_with_mo><mo_ms1a_total_elrevan_sales>100000</mo_ms1a_total_elrevan_sales></mo_ccorp_ms>");
-            new WelreRiaCalculation().CalculateSTMOCCorpReturn();
+            new OLTSTMOCCorpCalculation().CalculateSTMOCCorpReturn();
             Assert.Equal(new object[] { "30", "60000", "2400" }, Figures("select mo_1120_app_method_per,mo_1120_taxable_inc,mo_1120_income_tax from mo_ccorp_1120"));
         }
 
