@@ -552,6 +552,9 @@ namespace NorsaVo.TalviRel
 
         // The buttons of a talsaNorNew message: 1 shows Ok alone, 2 Yes and No.
         public enum JALVOTIXMessageType { WarningType = 1, Confirmed = 2 }
+
+        // The buttons of a talsaNorNew confirmation: 2 Yes and No.
+        public enum ConfirmationType { YesNo = 2 }
     }
 
     // The buttons of a talsaNorNew message (its ButtonCnt) under the names the screens use:

@@ -7,13 +7,12 @@ using NorsaVo.TalviRel;
 using System.IO;
 using NorsaVo.ZentaNex.SellaVia;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.QuadaRia;
-using Infragistics.Win.AppStyling;
+using NorsaVo.ZentaNex.OK;
 
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    public partial class ZALMEVEX : System.Windows.Forms.UserControl
+    public partial class OLTSTOK : System.Windows.Forms.UserControl
     {
         #region JALVOTIXView/OpenForm/CloseForms/NaviNext/NaviPre
 

@@ -9,9 +9,9 @@ using NorsaVo.EvdaRix;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    public partial class ZALMEVEX : UserControl
+    public partial class OLTSTOK : UserControl
     {
         private void ReloadOKReturnSummary()
         {
@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             blnCanAddNextCtrl = true;
             for (int intLine = 0; intLine < this.SplitNaviInput.Panel2.Controls.Count; intLine++)
             {
-                if (this.SplitNaviInput.Panel2.Controls[intLine].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name))
+                if (this.SplitNaviInput.Panel2.Controls[intLine].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(5) + "."))
                 {
                     // The flag is raised only for the duration of Dispose, so code run during
                     // disposal can tell that the return is being closed rather than edited.
@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                     // skipped.
                     intLine--;
                 }
-                else if (this.SplitNaviInput.Panel2.Controls[intLine].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms"))
+                else if (this.SplitNaviInput.Panel2.Controls[intLine].GetType().ToString().StartsWith("NorsaVo.ZentaNex.SellaVia."))
                 {
                     BraneNo.gblnIsReturnClosing = true;
                     this.SplitNaviInput.Panel2.Controls[intLine].Dispose();
@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             ApplicationBusyThread.Abort();
         }
 
-        private void OLTViewOrPrint_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXViewOrPrint_ContextMenu(object sender, EventArgs e)
         {
             jalriFenFedAuditBlankForm objblankform = new jalriFenFedAuditBlankForm("VIEWMYRETURN");
             objblankform.ShowDialog();
@@ -410,39 +410,39 @@ namespace NorsaVo.ZentaNex.QuadaRia
             tvwAllForms.Focus();
         }
 
-        private void OLTRefundMeter_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXRefundMeter_ContextMenu(object sender, EventArgs e)
         {
             // The button must be a direct child of Panel2. Otherwise the lookup returns null and
             // Focus throws.
             splitFormsSummary.Panel2.Controls["cmdRefundMeterMinMax"].Focus();
         }
 
-        private void OLTInstruction_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXInstruction_ContextMenu(object sender, EventArgs e)
         {
             SplitInstructPreview.Panel1.Controls["wbHelpShow"].Focus();
         }
 
-        private void OLTShowReturn_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXShowReturn_ContextMenu(object sender, EventArgs e)
         {
             SplitInstructPreview.Panel2.Controls["dgvShowPDFSummary"].Focus();
         }
 
-        private void OLTNext_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXNext_ContextMenu(object sender, EventArgs e)
         {
             // Checking Enabled keeps the menu from navigating where the toolbar button is
             // disabled.
             if (cmdNext.Enabled) cmdNext_Click(sender, e);
         }
 
-        private void OLTFirst_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXFirst_ContextMenu(object sender, EventArgs e)
         {
             if (cmdFirst.Enabled) cmdFirst_Click(sender, e);
         }
-        private void OLTLast_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXLast_ContextMenu(object sender, EventArgs e)
         {
             if (cmdLast.Enabled) cmdLast_Click(sender, e);
         }
-        private void OLTPrevious_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXPrevious_ContextMenu(object sender, EventArgs e)
         {
             if (cmdPrev.Enabled) cmdPrev_Click(sender, e);
         }
@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             FocusControl();
         }
 
-        private void OLTCloseFormOrReturn_ContextMenu(object sender, EventArgs e)
+        private void JALVOTIXCloseFormOrReturn_ContextMenu(object sender, EventArgs e)
         {
             // This disposes the ancestor six levels up. It throws NullReferenceException if the
             // control is nested less deeply.

@@ -1,6 +1,6 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    public partial class ZALMEVEX : System.Windows.Forms.UserControl
+    public partial class OLTSTOK : System.Windows.Forms.UserControl
     {
         private void InitializeComponent()
         {
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // 
             this.cmdPanelSetup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance1.BackColor = System.Drawing.Color.Gainsboro;
-            appearance1.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ManagePanels;
+            appearance1.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ManagePanels;
             this.cmdPanelSetup.Appearance = appearance1;
             this.cmdPanelSetup.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdPanelSetup.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPButton;
@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // cmdLast
             // 
             appearance2.BackColor = System.Drawing.Color.Gainsboro;
-            appearance2.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.last1;
+            appearance2.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.last1;
             this.cmdLast.Appearance = appearance2;
             this.cmdLast.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdLast.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPButton;
@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // cmdFirst
             // 
             appearance3.BackColor = System.Drawing.Color.Gainsboro;
-            appearance3.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.first1;
+            appearance3.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.first1;
             this.cmdFirst.Appearance = appearance3;
             this.cmdFirst.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdFirst.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPButton;
@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // cmdNext
             // 
             appearance4.BackColor = System.Drawing.Color.Gainsboro;
-            appearance4.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.next4;
+            appearance4.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.next4;
             this.cmdNext.Appearance = appearance4;
             this.cmdNext.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdNext.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPButton;
@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // cmdPrev
             // 
             appearance5.BackColor = System.Drawing.Color.Gainsboro;
-            appearance5.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.prev1;
+            appearance5.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.prev1;
             this.cmdPrev.Appearance = appearance5;
             this.cmdPrev.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdPrev.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPButton;
@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // cmdShowPDFMinMax
             // 
             appearance8.BackColor = System.Drawing.Color.White;
-            appearance8.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.min;
+            appearance8.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.min;
             this.cmdShowPDFMinMax.Appearance = appearance8;
             this.cmdShowPDFMinMax.BackColorInternal = System.Drawing.Color.White;
             this.cmdShowPDFMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPButton;
@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // cmdSTOKRelatedForms
             // 
             appearance9.BackColor = System.Drawing.Color.White;
-            appearance9.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.pdf1;
+            appearance9.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.pdf1;
             this.cmdSTOKRelatedForms.Appearance = appearance9;
             this.cmdSTOKRelatedForms.BackColorInternal = System.Drawing.Color.White;
             this.cmdSTOKRelatedForms.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPButton;
@@ -677,7 +677,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // 
             // cmdSearchOKForm
             // 
-            appearance13.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.go2;
+            appearance13.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.go2;
             this.cmdSearchOKForm.Appearance = appearance13;
             this.cmdSearchOKForm.BackColorInternal = System.Drawing.Color.White;
             this.cmdSearchOKForm.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPButton;
@@ -928,7 +928,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // cmdRefundMeterMinMax
             // 
             appearance7.BackColor = System.Drawing.Color.White;
-            appearance7.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.min;
+            appearance7.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.min;
             this.cmdRefundMeterMinMax.Appearance = appearance7;
             this.cmdRefundMeterMinMax.BackColorInternal = System.Drawing.Color.White;
             this.cmdRefundMeterMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPButton;
@@ -1064,7 +1064,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.ttmStateHdr.AutoPopDelay = 3000;
             this.ttmStateHdr.ContainingControl = this;
             // 
-            // ZALMEVEX
+            // OLTSTOK
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1073,7 +1073,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.Controls.Add(this.splitBaseContainer);
             this.Controls.Add(this.lblIntializeEvent);
             this.Location = new System.Drawing.Point(0, 50);
-            this.Name = "ZALMEVEX";
+            this.Name = "OLTSTOK";
             this.Size = new System.Drawing.Size(963, 701);
             this.SplitUserInputInsPreview.Panel1.ResumeLayout(false);
             this.SplitUserInputInsPreview.Panel2.ResumeLayout(false);

@@ -8,9 +8,9 @@ using NorsaVo.TalviRel;
 
 using NorsaVo.ZentaNex.MelvaVo;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    public partial class ZALMEVEX : System.Windows.Forms.UserControl
+    public partial class OLTSTOK : System.Windows.Forms.UserControl
     {
         #region Native Methods
 
@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 // A form type other than STRETURN or STEXT skips the calculation, but the reloads
                 // and the save still run.
                 if (BraneNo.gstrStateFormType == "STRETURN")
-                    objSTOKAudit.CalculateSTOKReturn();
+                    new OLTSTOKAuditCalculations().CalculateSTOKReturn();
                 else if (BraneNo.gstrStateFormType == "STEXT")
                     objSTOKAudit.CalculateSTOKExtReturn();
 

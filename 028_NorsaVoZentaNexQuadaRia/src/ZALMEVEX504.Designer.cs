@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     partial class ZALMEVEX504
     {
@@ -830,7 +830,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "ZALMEVEX504";
+            this.Name = "OLTSTOK504";
             this.Size = new System.Drawing.Size(621, 480);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cboOkExtFedDay)).EndInit();

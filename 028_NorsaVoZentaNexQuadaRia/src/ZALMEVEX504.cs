@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX504 : UserControl
     {
@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 // once the user has seen the full error list.
                 mblnIsBlockValidation = false;
                 // The first argument is the two characters after the fifth, and the second is
-                // everything after the fifth. For "ZALMEVEX504" that gives "OK" and "OK504".
+                // everything after the fifth. For "OLTSTOK504" that gives "OK" and "OK504".
                 // Renaming the control to fewer than seven characters makes Substring throw.
                 valvaNix foe = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), oErrors);
                 foe.ShowDialog();
@@ -976,7 +976,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strTableName = strReqIds[2];
                         strColumnName = strReqIds[3];
                         strAvailableScratchKey = "1001";
-                        frmZentaNexScratchPad foscrpad = new frmZentaNexScratchPad("OK", strFormCode, strParentId, strTableName, strColumnName, strAvailableScratchKey);
+                        jalriFenStateScratchPad foscrpad = new jalriFenStateScratchPad("OK", strFormCode, strParentId, strTableName, strColumnName, strAvailableScratchKey);
                         foscrpad.ShowDialog();
                         // The screen is refreshed only when the scratch pad reports that a
                         // recalculation is needed.

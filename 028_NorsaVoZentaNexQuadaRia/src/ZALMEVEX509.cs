@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     using System;
     using System.ComponentModel;
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strSeqNo = strSplit[3];
                         strSupportingFormSeq = "1001";
 
-                        frmZentaNexScratchPad scratchpadPopup = new frmZentaNexScratchPad("OK", strFormID, strFieldName, strFormIndicator, strSeqNo, strSupportingFormSeq);
+                        jalriFenStateScratchPad scratchpadPopup = new jalriFenStateScratchPad("OK", strFormID, strFieldName, strFormIndicator, strSeqNo, strSupportingFormSeq);
                         scratchpadPopup.ShowDialog();
                         if (scratchpadPopup.gblnNeedToCallCalculation)
                         {
@@ -1028,7 +1028,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk509ValoPropTaxPaid.Appearance = appearance1;
             this.txtOk509ValoPropTaxPaid.AutoSize = false;
             this.txtOk509ValoPropTaxPaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance4.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance4.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton5.Appearance = appearance4;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton5.Key = "SCRATCH";
@@ -1073,7 +1073,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk509ValoPropTax2000.Appearance = appearance5;
             this.txtOk509ValoPropTax2000.AutoSize = false;
             this.txtOk509ValoPropTax2000.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance8.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton6.Appearance = appearance8;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton6.Key = "SCRATCH";
@@ -1651,7 +1651,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "ZALMEVEX509";
+            this.Name = "OLTSTOK509";
             this.Size = new System.Drawing.Size(640, 800);
             ((System.ComponentModel.ISupportInitialize)(this.txtOk509PropFirstName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtOk509PropMiddleIni)).EndInit();

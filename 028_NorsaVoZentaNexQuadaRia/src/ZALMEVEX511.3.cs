@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511 : UserControl
     {
@@ -269,7 +269,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                             strFieldName = TagArray[2];
                             strPos = TagArray[3];
                             strMultiInstanceSln = "1001";
-                            frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("OK", strFormCode, strEvent, strFieldName, strPos, strMultiInstanceSln);
+                            jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("OK", strFormCode, strEvent, strFieldName, strPos, strMultiInstanceSln);
                             frmScratch.ShowDialog();
                             if (frmScratch.gblnNeedToCallCalculation)
                             {

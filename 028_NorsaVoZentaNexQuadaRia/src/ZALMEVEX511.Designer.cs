@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511 : System.Windows.Forms.UserControl
     {
@@ -2445,7 +2445,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.gbxFormOverrideMsg);
-            this.Name = "ZALMEVEX511";
+            this.Name = "OLTSTOK511";
             this.Size = new System.Drawing.Size(630, 1175);
             this.gbxOk511UseTax.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoOkUsetaxCh)).EndInit();

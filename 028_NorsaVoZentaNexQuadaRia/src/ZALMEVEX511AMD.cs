@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public class ZALMEVEX511AMD : UserControl
     {
@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         // changeApprIfScracthPad in LoadStoredValues.
                         strrevisedID = "1001";
 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("OK", strformName, strtableName, strfieldName, strfieldValue, strrevisedID);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("OK", strformName, strtableName, strfieldName, strfieldValue, strrevisedID);
                         frmScratchPad.ShowDialog();
 
                         // Recalculation and reload only happen when the scratch pad reports a
@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         fileNameTable.Rows.Add(strTagName.ToString());
 
                     // Characters 5 and 6 of the control name are the state code, so
-                    // "ZALMEVEX511AMD" gives "OK". Renaming the class or control changes what help
+                    // "OLTSTOK511AMD" gives "OK". Renaming the class or control changes what help
                     // form receives.
                     frmHelpShow objHelpFrm = new frmHelpShow(this.Name.Substring(5, 2), fileNameTable);
                     objHelpFrm.ShowDialog();
@@ -1048,7 +1048,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AmdOverPaid.Appearance = appearance9;
             this.txtOk511AmdOverPaid.AutoSize = false;
             this.txtOk511AmdOverPaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance16.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance16.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton13.Appearance = appearance16;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton13.Key = "SCRATCH";
@@ -1120,7 +1120,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AmdTaxPaid.Appearance = appearance15;
             this.txtOk511AmdTaxPaid.AutoSize = false;
             this.txtOk511AmdTaxPaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance18.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance18.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton14.Appearance = appearance18;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton14.Key = "SCRATCH";
@@ -1262,7 +1262,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxWarning);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "ZALMEVEX511AMD";
+            this.Name = "OLTSTOK511AMD";
             this.Size = new System.Drawing.Size(630, 583);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	public class ZALMEVEX511BAT : System.Windows.Forms.UserControl
 	{
@@ -1378,7 +1378,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
 			this.Controls.Add(this.gbxInputs);
-			this.Name = "ZALMEVEX511BAT";
+			this.Name = "OLTSTOK511BAT";
 			this.Size = new System.Drawing.Size(630, 662);
 			this.gbxInputs.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.rdoOkBatBusBeganInd)).EndInit();

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511CR : System.Windows.Forms.UserControl
     {

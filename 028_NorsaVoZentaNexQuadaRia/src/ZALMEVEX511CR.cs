@@ -13,7 +13,7 @@ using Infragistics.Shared;
 using NorsaVo.TalviRel;
 #endregion USING DIRECTIVES
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     #region CLASS DECLARATION
     public partial class ZALMEVEX511CR : System.Windows.Forms.UserControl

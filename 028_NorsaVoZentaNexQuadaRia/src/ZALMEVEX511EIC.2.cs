@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511EIC : UserControl
     {

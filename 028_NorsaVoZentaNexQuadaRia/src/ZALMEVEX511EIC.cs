@@ -8,7 +8,7 @@ using System.Drawing.Printing;
 using Microsoft.Win32;
 
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	public partial class ZALMEVEX511EIC : System.Windows.Forms.UserControl
 	{
@@ -191,7 +191,7 @@ strStmtQry = strStmtQry + ",ok_fed_adj_grs_inc='" + txtOkFedAdjGrsInc.Text + "'"
                     strSeqNoTag = strArryBtnTag[2];
                     strOkPart1Part2Ind = strArryBtnTag[3];
                     strFieldName = "1001";
-                    frmZentaNexScratchPad frmScPad = new frmZentaNexScratchPad("OK", strTabNme, strMemNoTag, strSeqNoTag, strOkPart1Part2Ind, strFieldName);
+                    jalriFenStateScratchPad frmScPad = new jalriFenStateScratchPad("OK", strTabNme, strMemNoTag, strSeqNoTag, strOkPart1Part2Ind, strFieldName);
                     frmScPad.ShowDialog();
                     //if Scretch pad value is changed
                     if (frmScPad.gblnNeedToCallCalculation == true)

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinEditors;
 
 
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511NOL : System.Windows.Forms.UserControl
 		{

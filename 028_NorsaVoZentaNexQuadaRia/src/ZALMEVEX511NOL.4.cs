@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     #region USING DIRECTIVES
 
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             if (mblnErrFlag && (ValidationReport.Rows.Count > 0) && (strCheckName == "ALL"))
             {
                 mblnIsBlockValidation = false;
-                // Both substrings start at index 5 of the control name. For "ZALMEVEX511NOL" this
+                // Both substrings start at index 5 of the control name. For "OLTSTOK511NOL" this
                 // gives "OK" and "OK511NOL". Any name shorter than 7 characters throws.
                 var ShowError = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), ValidationReport);
                 ShowError.ShowDialog();
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strColumnName = strdata[3];
                         strCalledForm = "1001";
 
-                        var frm = new frmZentaNexScratchPad("OK", strDefaultVal, strTitle, strTableName, strColumnName, strCalledForm);
+                        var frm = new jalriFenStateScratchPad("OK", strDefaultVal, strTitle, strTableName, strColumnName, strCalledForm);
                         frm.ShowDialog();
                         // A recalculation and reload happen only when the scratch pad reports that
                         // one is needed.

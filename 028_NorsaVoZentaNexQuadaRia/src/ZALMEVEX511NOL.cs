@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.QuadaRia {
+namespace NorsaVo.ZentaNex.OK {
     public partial class ZALMEVEX511NOL : UserControl {
 
         /// <summary>

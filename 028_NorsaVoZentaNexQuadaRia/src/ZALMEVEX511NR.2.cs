@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 
 {
     public partial class ZALMEVEX511NR : System.Windows.Forms.UserControl
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strFieldname = tagValue[2];
                         strFieldvalue = tagValue[3];
                         strOkPenalty = "1001";
-                        frmZentaNexScratchPad myScratchPad = new frmZentaNexScratchPad("OK", strControlname, strFormId, strFieldname, strFieldvalue, strOkPenalty);
+                        jalriFenStateScratchPad myScratchPad = new jalriFenStateScratchPad("OK", strControlname, strFormId, strFieldname, strFieldvalue, strOkPenalty);
                         myScratchPad.ShowDialog();
                         if (myScratchPad.gblnNeedToCallCalculation)
                         {

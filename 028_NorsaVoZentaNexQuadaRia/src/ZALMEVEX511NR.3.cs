@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	public partial class ZALMEVEX511NR : UserControl
 	{

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia {
+namespace NorsaVo.ZentaNex.OK {
     using NorsaVo.TalviRel;
 
     public partial class ZALMEVEX511NR : System.Windows.Forms.UserControl {

@@ -6,22 +6,10 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     partial class ZALMEVEX511NR
     {
-        /// <summary> 
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         #region Component Designer generated code
 
@@ -2048,7 +2036,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxFormOverrideMsg);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "ZALMEVEX511NR";
+            this.Name = "OLTSTOK511NR";
             this.Size = new System.Drawing.Size(629, 1080);
             ((System.ComponentModel.ISupportInitialize)(this.errorProSTOK)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoOkUsetaxCh)).EndInit();
@@ -2069,111 +2057,5 @@ namespace NorsaVo.ZentaNex.QuadaRia
 
         #endregion
 
-        private ErrorProvider errorProSTOK;
-        private UltraMaskedEdit txtOkElrevanCredNextYear;
-        private UltraToolTipManager uttSTOK;
-        private UltraMaskedEdit txtOkOtherCred;
-        private UltraMaskedEdit txtOkCredTaxPaidOtSt;
-        private UltraMaskedEdit txtOkDeliq125Month;
-        private UltraMaskedEdit txtOkDeliq5per;
-
-        private Label label28;
-        private Label label29;
-
-        private Label label34;
-        internal System.Windows.Forms.LinkLabel llblOKSCH511NRC;
-        private Label label20;
-
-        private Label lblOkAdjFrom511C;
-        private Label lblOkAdjFrom511CNumNR;
-        internal System.Windows.Forms.LinkLabel llblOKSCH511NRB;
-        private Label label51;
-        private Label lblOkStTotSub;
-        private Label lblOkStTotSubNumNR;
-        internal System.Windows.Forms.LinkLabel llblOKSCH511SELNONO;
-        private Label label47;
-        private Label lblOkStTotAdd;
-        private Label lblOkStTotAddNumNR;
-        internal System.Windows.Forms.LinkLabel llblOK511cr;
-        private Label label26;
-        private Label lblOkOtherCred;
-        private Label lblOkOtherCredNumNR;
-        internal System.Windows.Forms.LinkLabel llblOK511tx;
-        private Label label14;
-        private Label lblOkCredTaxPaidOtSt;
-        private Label lblOkCredTaxPaidOtStNumNR;
-        private Label label10;
-        private Label lblOkDeliq125Month;
-        private Label label13;
-        private Label lblOkDeliq5per;
-        private Label label6;
-        private Label lblOkUnderPayElrevanNumNR;
-        private Label lblOkUnderPayElrevan;
-        private Label lblOkPayExtensionNumNR;
-        private Label lblOkEstTaxPaymentNumNR;
-        private Label label7;
-        private Label lblOkEstTaxPayment;
-        private Label label5;
-        private Label label21;
-        private Label lblOkPayExtension;
-        private Label label73;
-        private Label lblOkOutOfStatPurchase;
-        private Label label19;
-        internal GroupBox gbxOk511UseTax;
-        private UltraOptionSet rdoOkUsetaxCh;
-        private UltraMaskedEdit txtOkEstTaxPayment;
-        private UltraMaskedEdit txtOkOutOfStatPurchaseTax;
-        private UltraMaskedEdit txtOkOutOfStatPurchase;
-        private UltraMaskedEdit txtOkUnderPayElrevan;
-        private UltraMaskedEdit txtOkPayExtension;
-        private UltraMaskedEdit txtOkCoalElectCred;
-        private UltraOptionSet rdoOkHsa573Ind;
-        private UltraMaskedEdit txtokHSAWithdrawElrevan;
-        private UltraMaskedEdit txtOkAffortHouseTaxElrevan;
-        private UltraOptionSet rdoOkAffortHouseTaxInd;
-        private Label lblOkOutOfStatPurchaseTax;
-        private UltraMaskedEdit txtOkUseTaxTmp;
-        private UltraMaskedEdit txtOkHomeSchExpCrd;
-        private Label label16;
-        internal Label lblMainHead;
-        internal GroupBox gbxInputs;
-        internal GroupBox gbxOk511UseTax2;
-        private Label label15;
-        private Label label17;
-        internal Label lblLno20;
-        internal GroupBox gbxok511InstPay;
-        private Label lblOkInstallPaymentElrevan;
-        private UltraMaskedEdit txtOkInstallPaymentElrevan;
-        private Label label8;
-        internal GroupBox gbxok511AffTax;
-        private Label lblOkAffortHouseTaxElrevan;
-        private Label lblOkAffortHouseTaxElrevanDr;
-        private UltraOptionSet rdoOkInstallPaymentInd;
-        private System.Windows.Forms.Label lblOkInstallPaymentInd;
-        private System.Windows.Forms.Label lblOkAffortHouseTaxInd;
-        internal Label lblOkAdjFrom511CElrevan;
-        internal Label lblOkStTotSubElrevan;
-        internal Label lblOkStTotAddElrevan;
-        internal GroupBox gbxok511HSA;
-        private Label lblokHSAWithdrawElrevan;
-        private Label lblokHSAWithdrawElrevanDr;
-        internal Label lblLno14;
-        private Label lblOkHsa573Ind;
-        internal LinkLabel llbl578;
-        private Label label3;
-        private Label label4;
-        private Label label23;
-        private Label label9;
-        private Label lblOKFarmingNote;
-        internal System.Windows.Forms.LinkLabel llblOKOW8P;
-        internal GroupBox gbxFormOverrideMsg;
-        private System.Windows.Forms.LinkLabel llblResStatus;
-        private System.Windows.Forms.Label lblWarning;
-        private System.Windows.Forms.Label lblFormOverrideMsg;
-        internal LinkLabel llbl591D;
-        private Label label1;
-        private Label label2;
-        private Label label12;
-        private Label label11;
     }
 }

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511NR : System.Windows.Forms.UserControl
     {

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 public partial class ZALMEVEX511NRSchPg1 : UserControl
 {

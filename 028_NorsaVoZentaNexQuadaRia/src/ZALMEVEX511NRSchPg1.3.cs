@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	public partial class ZALMEVEX511NRSchPg1 : System.Windows.Forms.UserControl
 	{

@@ -5,7 +5,7 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511NRSchPg1 : UserControl
     {
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                             // The form number passed to the scratch pad is fixed for this page and
                             // is not read from the Tag.
                             strFormNum = "1001";
-                            frmZentaNexScratchPad jalriFenScratchPad = new frmZentaNexScratchPad("OK", extTxtBoxName, intStatusIdx, strctrldigitidx, strDescription, strFormNum);
+                            jalriFenStateScratchPad jalriFenScratchPad = new jalriFenStateScratchPad("OK", extTxtBoxName, intStatusIdx, strctrldigitidx, strDescription, strFormNum);
                             jalriFenScratchPad.ShowDialog();
                             // The refund is recalculated and the page is reloaded only when the
                             // worksheet reports that a value changed. The calculation runs before

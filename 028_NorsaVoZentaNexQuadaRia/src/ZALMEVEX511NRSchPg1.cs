@@ -6,7 +6,7 @@ using System.Data;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511NRSchPg1 : System.Windows.Forms.UserControl
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511SchPg1 : UserControl
     {
@@ -77,7 +77,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 // This is cleared before the dialog so that leave events raised while it is open,
                 // or after it closes, validate again.
                 mblnIsBlockValidation = false;
-                // For a Name such as "ZALMEVEX511SchPg1", the arguments are "OK" and "OK511SchPg1".
+                // For a Name such as "OLTSTOK511SchPg1", the arguments are "OK" and "OK511SchPg1".
                 // Name must be at least 7 characters long, or Substring throws.
                 valvaNix frmErrInd = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), DtError);
                 frmErrInd.ShowDialog();
@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                             strFieldName = strAryVals[3];
                             strParentId = "1001";
 
-                            frmZentaNexScratchPad JALVOTIXGetScratchPad = new frmZentaNexScratchPad("OK", strPanelName, strCtrlName, strTableName, strFieldName, strParentId);
+                            jalriFenStateScratchPad JALVOTIXGetScratchPad = new jalriFenStateScratchPad("OK", strPanelName, strCtrlName, strTableName, strFieldName, strParentId);
                             JALVOTIXGetScratchPad.ShowDialog();
                             // Recalculate and reload only when the scratch pad reports a change.
                             // Otherwise the values on screen are kept.

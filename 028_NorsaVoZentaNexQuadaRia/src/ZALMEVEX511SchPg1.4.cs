@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	public partial class ZALMEVEX511SchPg1 : UserControl
 	{

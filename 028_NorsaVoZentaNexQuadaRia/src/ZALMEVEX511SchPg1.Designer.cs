@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511SchPg1 : System.Windows.Forms.UserControl
     {
@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511ANetOpLoss.Appearance = appearance1;
             this.txtOk511ANetOpLoss.AutoSize = false;
             this.txtOk511ANetOpLoss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance12.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance12.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton1.Appearance = appearance12;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton1.Key = "SCRATCH";
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511ADepletion.Appearance = appearance3;
             this.txtOk511ADepletion.AutoSize = false;
             this.txtOk511ADepletion.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance13.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance13.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton2.Appearance = appearance13;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton2.Key = "SCRATCH";
@@ -540,7 +540,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AGnsGovObl.Appearance = appearance5;
             this.txtOk511AGnsGovObl.AutoSize = false;
             this.txtOk511AGnsGovObl.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance14.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance14.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton3.Appearance = appearance14;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton3.Key = "SCRATCH";
@@ -622,7 +622,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AExmRrblInc.Appearance = appearance7;
             this.txtOk511AExmRrblInc.AutoSize = false;
             this.txtOk511AExmRrblInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance15.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance15.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton4.Appearance = appearance15;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton4.Key = "SCRATCH";
@@ -739,7 +739,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511BCollgSavingPlan.Appearance = appearance9;
             this.txtOk511BCollgSavingPlan.AutoSize = false;
             this.txtOk511BCollgSavingPlan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance16.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance16.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton5.Appearance = appearance16;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton5.Key = "SCRATCH";
@@ -821,7 +821,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511BRecapDep.Appearance = appearance17;
             this.txtOk511BRecapDep.AutoSize = false;
             this.txtOk511BRecapDep.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance18.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance18.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton6.Appearance = appearance18;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton6.Key = "SCRATCH";
@@ -904,7 +904,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511BFedNetOpLoss.Appearance = appearance19;
             this.txtOk511BFedNetOpLoss.AutoSize = false;
             this.txtOk511BFedNetOpLoss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance20.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance20.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton7.Appearance = appearance20;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton7.Key = "SCRATCH";
@@ -1046,7 +1046,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AUSRailrdBen.AutoSize = false;
             this.txtOk511AUSRailrdBen.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance24.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance24.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance24.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton11.Appearance = appearance24;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton11.Tag = "Oklahoma Subtractions#U.S. Railroad Retirement Board Benefits#ok_schds_511#ok_511" +
@@ -1096,7 +1096,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511ACapGainDeduction.AutoSize = false;
             this.txtOk511ACapGainDeduction.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance27.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance27.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance27.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton12.Appearance = appearance27;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton12.Tag = "Oklahoma Subtractions#Oklahoma Capital Gain Deduction#ok_schds_511#ok_511A_cap_g" +
@@ -1146,7 +1146,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AIntUsGovObl.AutoSize = false;
             this.txtOk511AIntUsGovObl.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance30.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance30.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance30.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton13.Appearance = appearance30;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton13.Tag = "Oklahoma Subtractions#Interest on U.S Government Obligations#ok_schds_511#ok_511" +
@@ -1260,7 +1260,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AMiscOtSub.Appearance = appearance36;
             this.txtOk511AMiscOtSub.AutoSize = false;
             this.txtOk511AMiscOtSub.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance37.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance37.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton14.Appearance = appearance37;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton14.Key = "SCRATCH";
@@ -1307,7 +1307,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511BOtherAddtions.Appearance = appearance39;
             this.txtOk511BOtherAddtions.AutoSize = false;
             this.txtOk511BOtherAddtions.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance40.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance40.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton15.Appearance = appearance40;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton15.Key = "SCRATCH";
@@ -1386,7 +1386,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511BLumpSumDist.AutoSize = false;
             this.txtOk511BLumpSumDist.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance46.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance46.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance46.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton16.Appearance = appearance46;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton16.Tag = "Oklahoma Additions#Lump sum distributions#ok_schds_511#ok_511B_lump_sum_dist#10" +
@@ -1451,7 +1451,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511BStMunBndInt.AutoSize = false;
             this.txtOk511BStMunBndInt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance49.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance49.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance49.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton17.Appearance = appearance49;
             editorButton17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton17.Tag = "Oklahoma Additions#State and municipal bond interest#ok_schds_511#ok_511B_st_m" +
@@ -1502,7 +1502,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AIncTaxRefund.AutoSize = false;
             this.txtOk511AIncTaxRefund.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance52.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance52.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance52.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton18.Appearance = appearance52;
             editorButton18.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton18.Tag = "Oklahoma Subtractions#Income tax refund#ok_schds_511#ok_511A_inc_tax_refund#10" +
@@ -1552,7 +1552,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511ACivilService.AutoSize = false;
             this.txtOk511ACivilService.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance55.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance55.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance55.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton19.Appearance = appearance55;
             editorButton19.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton19.Tag = "Oklahoma Subtractions#Federal Civil service retirement in lieu of social security" +
@@ -1602,7 +1602,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkMilitaryRetElrevan.AutoSize = false;
             this.txtOkMilitaryRetElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance58.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance58.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance58.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton20.Appearance = appearance58;
             editorButton20.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton20.Tag = "Oklahoma Subtractions#Military Retirement#ok_schds_511#ok_military_ret_elrevan#1001";
@@ -1651,7 +1651,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AFedGovRetTot.AutoSize = false;
             this.txtOk511AFedGovRetTot.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance61.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance61.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance61.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton21.Appearance = appearance61;
             editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton21.Tag = "Oklahoma Subtractions#Oklahoma government or Federal civil service retirement#ok_" +
@@ -1701,7 +1701,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AOtherRetInc.AutoSize = false;
             this.txtOk511AOtherRetInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance64.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance64.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance64.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton22.Appearance = appearance64;
             editorButton22.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton22.Tag = "Oklahoma Subtractions#Other retirement income#ok_schds_511#ok_511A_other_ret_i" +
@@ -1749,7 +1749,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511BLosDistElecValtavo.Appearance = appearance66;
             this.txtOk511BLosDistElecValtavo.AutoSize = false;
             this.txtOk511BLosDistElecValtavo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance67.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance67.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton23.Appearance = appearance67;
             editorButton23.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton23.Key = "SCRATCH";
@@ -1796,7 +1796,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AIncDistElecValtavo.Appearance = appearance69;
             this.txtOk511AIncDistElecValtavo.AutoSize = false;
             this.txtOk511AIncDistElecValtavo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance70.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance70.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton24.Appearance = appearance70;
             editorButton24.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton24.Key = "SCRATCH";
@@ -2385,7 +2385,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // 
             appearance72.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             appearance72.ForeColor = System.Drawing.Color.Black;
-            appearance72.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.MultiEntry;
+            appearance72.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.MultiEntry;
             appearance72.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance72.TextHAlignAsString = "Left";
             this.cmdOKOthLossSumm.Appearance = appearance72;
@@ -2476,7 +2476,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511ABonDepDed.Appearance = appearance73;
             this.txtOk511ABonDepDed.AutoSize = false;
             this.txtOk511ABonDepDed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance74.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance74.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton25.Appearance = appearance74;
             editorButton25.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton25.Key = "SCRATCH";
@@ -2558,7 +2558,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511AQualEquInves.Appearance = appearance76;
             this.txtOk511AQualEquInves.AutoSize = false;
             this.txtOk511AQualEquInves.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance77.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance77.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton26.Appearance = appearance77;
             editorButton26.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton26.Key = "SCRATCH";
@@ -2641,7 +2641,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOk511BBonDepAddback.Appearance = appearance79;
             this.txtOk511BBonDepAddback.AutoSize = false;
             this.txtOk511BBonDepAddback.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance80.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance80.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton27.Appearance = appearance80;
             editorButton27.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton27.Key = "SCRATCH";
@@ -2709,7 +2709,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxWarning);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "ZALMEVEX511SchPg1";
+            this.Name = "OLTSTOK511SchPg1";
             this.Size = new System.Drawing.Size(630, 1025);
             this.Tag = "";
             ((System.ComponentModel.ISupportInitialize)(this.txtOk511ANetOpLossYr)).EndInit();

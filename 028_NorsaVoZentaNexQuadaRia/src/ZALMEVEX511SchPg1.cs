@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     /// <summary>
     /// Description :   The User Control which  will be used to provide user interface for entering 511

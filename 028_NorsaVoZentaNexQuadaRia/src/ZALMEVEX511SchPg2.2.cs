@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia {
+namespace NorsaVo.ZentaNex.OK {
     using System.Data;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.QuadaRia {
                         pblnPrompt = tagDetails[3];
                         pblnTopicId = "1001";
 
-                        frmZentaNexScratchPad ScratchPad = new frmZentaNexScratchPad("OK", pblnRegion, pblnTable, pblnField, pblnPrompt, pblnTopicId);
+                        jalriFenStateScratchPad ScratchPad = new jalriFenStateScratchPad("OK", pblnRegion, pblnTable, pblnField, pblnPrompt, pblnTopicId);
                         ScratchPad.ShowDialog();
                         if (ScratchPad.gblnNeedToCallCalculation)
                         {

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 #endregion // Using Directives
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	#region ZALMEVEX511SchPg2
 

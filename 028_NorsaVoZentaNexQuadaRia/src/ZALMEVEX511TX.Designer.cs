@@ -16,7 +16,7 @@ using NorsaVo.TalviRel;
 
 #endregion Using Directives
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public class ZALMEVEX511TX : UserControl
     {
@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 this.rdoOkWhoPay.Items.Add(item1);
                 this.rdoOkWhoPay.Items.Add(item2);
             }
-            OLTFedContextMenu MyOLTAMOCRContextMenue = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu MyOLTAMOCRContextMenue = new JALVOTIXFedContextMenu();
             ContextMenuStrip MyContextMenuStirpAMOCR = MyOLTAMOCRContextMenue.GenerateContextMenu();
             this.ContextMenuStrip = MyContextMenuStirpAMOCR;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.OLTResetScreen_ContextMenu);
@@ -707,7 +707,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 {
                     MyErrTable.Rows.Add(BraneNo.getErrorMessage("StateErr"),"C");
                     errorProSTOK.SetError(cboOkIncTaxPaidSt, MyErrTable.Rows[MyErrTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboOkIncTaxPaidSt.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOkIncTaxPaidSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -1971,7 +1971,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.Controls.Add(this.gbxOKTXInputs);
             this.Controls.Add(this.dgvOKTXSummary);
             this.Controls.Add(this.lblOKTXHead);
-            this.Name = "ZALMEVEX511TX";
+            this.Name = "OLTSTOK511TX";
             this.Size = new System.Drawing.Size(629, 730);
             ((System.ComponentModel.ISupportInitialize)(this.errproMOCR)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboOkIncTaxPaidSt)).EndInit();

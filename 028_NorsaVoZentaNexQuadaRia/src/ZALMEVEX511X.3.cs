@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511X : UserControl
     {
@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strFieldIdForHelp = strIndHelpArr[3];
                         strCalFormIdForHelp = "1001";
 
-                        frmZentaNexScratchPad frmScrtchPad = new frmZentaNexScratchPad("OK", strFormName, strFormNamePath, strFieldNamePath, strFieldIdForHelp, strCalFormIdForHelp);
+                        jalriFenStateScratchPad frmScrtchPad = new jalriFenStateScratchPad("OK", strFormName, strFormNamePath, strFieldNamePath, strFieldIdForHelp, strCalFormIdForHelp);
                         frmScrtchPad.ShowDialog();
 
                         if (frmScrtchPad.gblnNeedToCallCalculation)

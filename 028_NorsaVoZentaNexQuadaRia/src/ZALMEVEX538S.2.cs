@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX538S : System.Windows.Forms.UserControl
     {
@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strColumnName = mthJALVOTIXScrPad[3];
                         strNSBFormFilter = "1001";
 
-                        frmZentaNexScratchPad mthfrmZentaNexScratchPad = new frmZentaNexScratchPad("OK", strFF1, strFF2, strTableName, strColumnName, strNSBFormFilter);
+                        jalriFenStateScratchPad mthfrmZentaNexScratchPad = new jalriFenStateScratchPad("OK", strFF1, strFF2, strTableName, strColumnName, strNSBFormFilter);
                         mthfrmZentaNexScratchPad.ShowDialog();
                         if (mthfrmZentaNexScratchPad.gblnNeedToCallCalculation == true)
                         {

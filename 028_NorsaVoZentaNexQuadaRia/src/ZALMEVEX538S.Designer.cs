@@ -11,8 +11,8 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuadaRia;
-namespace NorsaVo.ZentaNex.QuadaRia
+using NorsaVo.ZentaNex.OK;
+namespace NorsaVo.ZentaNex.OK
 {
 	public partial class ZALMEVEX538S : UserControl
 	{
@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
 		#endregion
 
 		#region---Method.........!+^+OLTHelp CtxMenu
-		private void OLTHelp_ContextMenu(object sender,EventArgs e)
+		private void JALVOTIXHelp_ContextMenu(object sender,EventArgs e)
 		{
 			string strToolTip = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
 
 		#region-------Override CtxMenu
 
-		private void OLTDoOveride_ContextMenu(object sender, EventArgs e)//--
+		private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)//--
 		{
 			if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
 
 		#region-------UnDoOveride OK CtxMenu
 
-		private void OLTUndoOverride_ContextMenu(object sender, EventArgs e)//--
+		private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)//--
 		{
 			if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
 
 		#region---Method.........OLTSaveButton_ContextMenu
 
-		private void OLTSaveButton_ContextMenu(object sender, EventArgs e)
+		private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
 		{
 			gbxInputs.Controls["cmdsave"].Focus();
 			cmdSave_Click(sender, e);

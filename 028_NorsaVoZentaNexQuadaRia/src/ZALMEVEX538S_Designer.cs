@@ -10,7 +10,7 @@ using Infragistics.Win;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 
 	public partial class ZALMEVEX538S : System.Windows.Forms.UserControl
@@ -1910,7 +1910,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxWarning);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "ZALMEVEX538S";
+            this.Name = "OLTSTOK538S";
             this.Size = new System.Drawing.Size(630, 1183);
             ((System.ComponentModel.ISupportInitialize)(this.dgvOK538SDepIncInfo)).EndInit();
             this.gbxOK538SH.ResumeLayout(false);

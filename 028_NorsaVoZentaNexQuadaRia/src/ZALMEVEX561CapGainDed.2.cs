@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	/// <summary>
 	/// User control document for ok 561 cap gn deduc/page 2312	
@@ -315,4 +315,4 @@ namespace NorsaVo.ZentaNex.QuadaRia
 
 		
 	}//ZALMEVEX561CapGainDed	
-}//NorsaVo.ZentaNex.QuadaRia
+}//NorsaVo.ZentaNex.OK

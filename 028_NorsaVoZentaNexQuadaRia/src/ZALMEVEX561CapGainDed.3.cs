@@ -10,7 +10,7 @@ using NorsaVo.TalviRel;
 #endregion Namespace Importss
 
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX561CapGainDed : System.Windows.Forms.UserControl
     {
@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         // Always "1001", whatever the Tag holds.
                         strSTOKSTCDNo = "1001";
 
-                        frmZentaNexScratchPad frmkentscrtchpad = new frmZentaNexScratchPad("OK",strSTOKField, strSTOKFieldName, strSTOKDataType, strScratchpadUniqueKey, strSTOKSTCDNo);
+                        jalriFenStateScratchPad frmkentscrtchpad = new jalriFenStateScratchPad("OK",strSTOKField, strSTOKFieldName, strSTOKDataType, strScratchpadUniqueKey, strSTOKSTCDNo);
                         frmkentscrtchpad.ShowDialog();
                         // The refund meter and stored values are refreshed only when the dialog
                         // reports a recalculation is needed.

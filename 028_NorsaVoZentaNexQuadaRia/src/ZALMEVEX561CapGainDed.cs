@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX561CapGainDed : System.Windows.Forms.UserControl
     {

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.QuadaRia;
+using NorsaVo.ZentaNex.OK;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	#region DSK UI Class - ZALMEVEX561NRCapGainDed
 

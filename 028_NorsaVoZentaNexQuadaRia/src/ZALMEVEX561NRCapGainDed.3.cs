@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dskf = NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX561NRCapGainDed : UserControl
     {
@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strControlName = strResult[3];
                         strFKey = "1001";
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("OK", strHdrKey, strSourceTable, strColName, strControlName, strFKey);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("OK", strHdrKey, strSourceTable, strColName, strControlName, strFKey);
                         frmScratchPad.ShowDialog();
 
                         // Recalculation and reload happen only when the pad reports that they are

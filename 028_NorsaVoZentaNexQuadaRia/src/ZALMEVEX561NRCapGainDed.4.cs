@@ -1,4 +1,4 @@
-namespace  NorsaVo.ZentaNex.QuadaRia
+namespace  NorsaVo.ZentaNex.OK
 {
 	using System;
 	using System.Windows.Forms;

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX561NRCapGainDed : UserControl
     {
@@ -136,17 +136,17 @@ namespace NorsaVo.ZentaNex.QuadaRia
             ApplyTheme();
 
             //***----------START:Context Menu Strip Items Common For All Forms-----------------***//
-            OLTFedContextMenu ContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ContextMenuRecd = ContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = ContextMenuRecd;
             // The reset, delete, help and save items are indexed without a key check, so the
             // shared menu must always provide them. Scratch pad is wired only when its key exists.
-            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
-            ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
-            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
+            ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
             if (ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
-                ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
-            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
+                ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
+            ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             Infragistics.Win.Misc.UltraButton btnSave = ContextMenu.GenerateSaveButton();
             // The save button is placed 15 pixels in from the bottom-right corner of the input
             // box. This uses the designer size of the box, so it must run after

@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 using System.Collections.Specialized;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	public partial class ZALMEVEX564 : UserControl
 	{

@@ -11,7 +11,7 @@ using Infragistics.Win;
 
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX564 : UserControl
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data.Odbc;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX566 : UserControl
     {
@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 mblnIsBlockValidation = false;
                 // Name.Substring(5, 2) needs a control name of at least 7 characters, and
                 // Substring(5, Length - 5) needs at least 5, or these calls throw. For the name
-                // "ZALMEVEX566" they give "OK" and "OK566".
+                // "OLTSTOK566" they give "OK" and "OK566".
                 valvaNix ofrmError = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), pdtblError);
                 ofrmError.ShowDialog();
                 if (ofrmError.mblnContinueWithErrors)
@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strGridColName = strSrcTag[2];
                         strGridColIndex = strSrcTag[3];
                         strGridColVa = mintRecordID.ToString();
-                        frmZentaNexScratchPad ofrmScratchPad = new frmZentaNexScratchPad("OK", strqryFieldName, strTableName, strGridColName, strGridColIndex, strGridColVa);
+                        jalriFenStateScratchPad ofrmScratchPad = new jalriFenStateScratchPad("OK", strqryFieldName, strTableName, strGridColName, strGridColIndex, strGridColVa);
                         ofrmScratchPad.ShowDialog();
                         // Recalculation and reload happen only when the pad reports a change.
                         // Otherwise the displayed values are left as they were.

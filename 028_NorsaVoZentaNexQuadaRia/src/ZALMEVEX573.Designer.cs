@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX573
     {
@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtokPryr3DetTax.Appearance = appearance10;
             this.txtokPryr3DetTax.AutoSize = false;
             this.txtokPryr3DetTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance11.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance11.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton1.Appearance = appearance11;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";
@@ -662,7 +662,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtokPryr2DetTax.Appearance = appearance13;
             this.txtokPryr2DetTax.AutoSize = false;
             this.txtokPryr2DetTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance14.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance14.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton2.Appearance = appearance14;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Key = "SCRATCH";
@@ -757,7 +757,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtokCuryrTaxInc.AutoSize = false;
             this.txtokCuryrTaxInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance17.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance17.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance17.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton3.Appearance = appearance17;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Tag = "OK573#Enter the XP00 taxable income from Form 511, line 13 or Form 511NR, line 14#ok_frm573#ok_curyr_tax_inc#1001";
@@ -815,7 +815,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtokCuryrElecFrmInc.Appearance = appearance19;
             this.txtokCuryrElecFrmInc.AutoSize = false;
             this.txtokCuryrElecFrmInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance20.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance20.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton4.Appearance = appearance20;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";
@@ -862,7 +862,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtokPryr1DetTax.Appearance = appearance22;
             this.txtokPryr1DetTax.AutoSize = false;
             this.txtokPryr1DetTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance23.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance23.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton5.Appearance = appearance23;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Key = "SCRATCH";
@@ -978,7 +978,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtokPryr1TaxInc.Appearance = appearance25;
             this.txtokPryr1TaxInc.AutoSize = false;
             this.txtokPryr1TaxInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance26.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance26.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton6.Appearance = appearance26;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Key = "SCRATCH";
@@ -1069,7 +1069,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtokPryr3TaxInc.Appearance = appearance28;
             this.txtokPryr3TaxInc.AutoSize = false;
             this.txtokPryr3TaxInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance29.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance29.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton7.Appearance = appearance29;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Key = "SCRATCH";
@@ -1161,7 +1161,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtokPryr2TaxInc.Appearance = appearance31;
             this.txtokPryr2TaxInc.AutoSize = false;
             this.txtokPryr2TaxInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance32.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance32.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton8.Appearance = appearance32;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Key = "SCRATCH";
@@ -1289,7 +1289,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxFormEligibleMsg);
             this.Controls.Add(this.gbx573Inputs);
-            this.Name = "ZALMEVEX573";
+            this.Name = "OLTSTOK573";
             this.Size = new System.Drawing.Size(608, 838);
             this.gbx573Inputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cboOkPryr3FilingStatus)).EndInit();

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX573 : UserControl
     {
@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 // A shown error list turns on per-field validation, so each later Leave rechecks
                 // that field until the screen is reset.
                 this.mblnIsBlockValidation = false;
-                // The control name slices give "OK" and "OK573" for "ZALMEVEX573". This depends on
+                // The control name slices give "OK" and "OK573" for "OLTSTOK573". This depends on
                 // the name keeping its five-character prefix.
                 valvaNix pObroRexErrorMessage = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtdtErrMsg);
                 pObroRexErrorMessage.ShowDialog();
@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strTableName = arrTagValue[3];
                         strScreenInd = "1001";
 
-                        frmZentaNexScratchPad fmrScratchPad = new frmZentaNexScratchPad("OK", strScreenName, strColNameCurYr, strColNamePrYr, strTableName, strScreenInd);
+                        jalriFenStateScratchPad fmrScratchPad = new jalriFenStateScratchPad("OK", strScreenName, strColNameCurYr, strColNamePrYr, strTableName, strScreenInd);
                         fmrScratchPad.ShowDialog();
 
                         // The recalculation and reload run only when the scratch pad reports a
@@ -690,7 +690,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                     else
                         dtHelpInfo.Rows.Add(new object[1] { strFileToLoad });
 
-                    // Substring(5, 2) of "ZALMEVEX573" is "OK", the state code passed to the help
+                    // Substring(5, 2) of "OLTSTOK573" is "OK", the state code passed to the help
                     // form.
                     frmHelpShow pfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpInfo);
                     pfrmHelpShow.ShowDialog();

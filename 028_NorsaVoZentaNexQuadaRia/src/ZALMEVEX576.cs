@@ -8,7 +8,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX576 : UserControl
     {

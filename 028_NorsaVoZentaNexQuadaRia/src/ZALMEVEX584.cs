@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     /// <summary>
     /// This is the data-entry screen for one credit form. A grid lists the saved entries, and an
@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 {
                     dtRecord.Rows.Add(dgvOK584Summ["OK584Fein", i].Value.ToString(), "", dgvOK584Summ["ok_584ID", i].Value.ToString());
                 }
-                // The names passed in are cut from this control's Name. For "ZALMEVEX584",
+                // The names passed in are cut from this control's Name. For "OLTSTOK584",
                 // Substring(5, 2) is "OK" and Substring(5) is "OK584", which gives the title "FORM
                 // - OK584". Renaming the control changes both values and breaks the call if the
                 // name has fewer than seven characters.
@@ -1050,7 +1050,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             {
                 mblnIsBlockValidation = false;
                 // This uses the same name slices as the delete dialog: "OK" and "OK584" for the
-                // name "ZALMEVEX584".
+                // name "OLTSTOK584".
                 valvaNix l_Msgbox_Dialog = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrProvider);
                 l_Msgbox_Dialog.ShowDialog();
                 // When the user chooses to continue despite errors, ResetAllErrProMsgs clears
@@ -1344,7 +1344,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                     }
                     else l_dtHelp.Rows.Add(strHelp);
                     // The help form gets the same two-letter slice of Name ("OK" for
-                    // "ZALMEVEX584").
+                    // "OLTSTOK584").
                     frmHelpShow l_frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), l_dtHelp);
                     l_frmHelpShow.ShowDialog();
                 }
@@ -2567,7 +2567,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.Controls.Add(this.dgvOK584Summ);
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.lblMainHead);
-            this.Name = "ZALMEVEX584";
+            this.Name = "OLTSTOK584";
             this.Size = new System.Drawing.Size(622, 574);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cboOkEmployerToDay)).EndInit();

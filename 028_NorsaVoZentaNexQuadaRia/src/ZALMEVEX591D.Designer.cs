@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     using System;
     using System.ComponentModel;
@@ -1365,7 +1365,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.Controls.Add(this.gbxSTOK591D);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "ZALMEVEX591D";
+            this.Name = "OLTSTOK591D";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Form 591D - Parental Choice Tax Credit For Qualified Home School Expenses";
             this.gbxSTOK591D.ResumeLayout(false);

@@ -3,7 +3,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     /// <summary>
     /// Data-entry form for one eligible family member record (ok_frm592) and its list of eligible
@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             if (mblnErrFlag == false)
             {
                 // An expense id of "0" means a new expense for this record.
-                ZentaNex.QuadaRia.frmZALMEVEX592EligExp frmZALMEVEX592EligExpAdd = new frmZALMEVEX592EligExp("Add", "0", mstrRecordID);
+                ZentaNex.OK.frmZALMEVEX592EligExp frmZALMEVEX592EligExpAdd = new frmZALMEVEX592EligExp("Add", "0", mstrRecordID);
                 frmZALMEVEX592EligExpAdd.ShowDialog();
                 ReloadQuaExpSummary();
             }
@@ -467,7 +467,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 VerifyAndSaveCustomerInfo();
                 if (mblnErrFlag == false)
                 {
-                    ZentaNex.QuadaRia.frmZALMEVEX592EligExp frmZALMEVEX592EligExpEdit = new frmZALMEVEX592EligExp("Edit", dgvOK592EligExp.SelectedRows[0].Cells["ok_592_elig_expID"].Value.ToString(), mstrRecordID);
+                    ZentaNex.OK.frmZALMEVEX592EligExp frmZALMEVEX592EligExpEdit = new frmZALMEVEX592EligExp("Edit", dgvOK592EligExp.SelectedRows[0].Cells["ok_592_elig_expID"].Value.ToString(), mstrRecordID);
                     frmZALMEVEX592EligExpEdit.ShowDialog();
                     ReloadQuaExpSummary();
                 }
@@ -1958,7 +1958,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.Controls.Add(this.gbxSTOK592);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "ZALMEVEX592";
+            this.Name = "OLTSTOK592";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Form 592 - Caring For Caregivers Tax Credit";
             this.gbxSTOK592.ResumeLayout(false);

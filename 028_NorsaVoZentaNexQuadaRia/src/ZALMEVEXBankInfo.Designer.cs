@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     partial class ZALMEVEXBankInfo
     {
@@ -893,7 +893,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.gbxOverRide);
-            this.Name = "ZALMEVEXBankInfo";
+            this.Name = "OLTSTOKBankInfo";
             this.Size = new System.Drawing.Size(623, 703);
             this.gbxOkBankInfo.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoOkAccOutUsInd)).EndInit();

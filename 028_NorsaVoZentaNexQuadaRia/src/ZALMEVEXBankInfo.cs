@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEXBankInfo : UserControl
     {
@@ -1063,7 +1063,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 if (this.mblnErrFlag == true && dtErrorsHolder.Rows.Count > 0 && strCheckName == "ALL")
                 {
                     this.mblnIsBlockValidation = false;
-                    // With the name "ZALMEVEXBankInfo", Substring(5, 2) gives "OK" and Substring(5)
+                    // With the name "OLTSTOKBankInfo", Substring(5, 2) gives "OK" and Substring(5)
                     // gives "OKBankInfo".
                     valvaNix errMsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrorsHolder);
                     errMsg.ShowDialog();

@@ -5,9 +5,9 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    internal partial class ZALMEVEXCalFrm511
+    internal partial class OLTSTOKAuditCalculations
     {
         /// <summary>
         /// Math.Round with no mode rounds halves to even, so an amount of 2.5 becomes 2 and 3.5

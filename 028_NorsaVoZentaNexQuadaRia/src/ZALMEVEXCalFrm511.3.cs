@@ -1,9 +1,9 @@
 using System;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    partial class ZALMEVEXCalFrm511
+    partial class OLTSTOKAuditCalculations
     {
 
         #region Main Calculation

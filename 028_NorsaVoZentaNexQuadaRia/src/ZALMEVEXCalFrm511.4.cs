@@ -1,8 +1,8 @@
 using System;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-	internal partial class ZALMEVEXCalFrm511
+	internal partial class OLTSTOKAuditCalculations
 	{
         #region Step 4 Calculation
         /// <summary>

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    partial class ZALMEVEXCalFrm511 
+    partial class OLTSTOKAuditCalculations 
     {
         /// <summary>
         /// Loads every field the form needs from the return's saved tables and derives the

@@ -3,11 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.QuadaRia;
+using NorsaVo.ZentaNex.OK;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-   partial class ZALMEVEXCalFrm511
+   partial class OLTSTOKAuditCalculations
     {
         /// <summary>
         /// Computes the federal and state retirement income exclusion and the total nonresident

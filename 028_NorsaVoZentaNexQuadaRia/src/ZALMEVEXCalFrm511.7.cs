@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    partial class ZALMEVEXCalFrm511
+    partial class OLTSTOKAuditCalculations
     {
         #region OKCalSchAB
         /// <summary>

@@ -5,9 +5,9 @@ using System.Data;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    partial class ZALMEVEXCalFrm511
+    partial class OLTSTOKAuditCalculations
     {
         string queryclause = "";
         string strSqlQuery = "";

@@ -7,9 +7,9 @@ using System.Threading;
 
 
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    partial class ZALMEVEXCalFrm511
+    partial class OLTSTOKAuditCalculations
     {
          #region declarations
         /// <summary>
@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
 
         #endregion
         #region calculate
-        public void Calculate()
+        public void CalculateSTOKReturn()
         {
             // The busy flag is raised before the dialog thread starts, so it is already true by
             // the time the dialog appears.
@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
 
         private void ApplicationStatusCheck()
         {
-            jalriFenApplicationBusy jalriFenStatus = new jalriFenApplicationBusy("Northwind Filing calculating your OK return");
+            jalriFenApplicationBusyDesign jalriFenStatus = new jalriFenApplicationBusyDesign("Northwind Filing calculating your OK return");
             // ShowDialog blocks this background thread until the dialog closes. The calculation
             // keeps running on the calling thread in the meantime.
             jalriFenStatus.ShowDialog();

@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     /// <summary>
     /// This structure is used for creating the Filed forms list

@@ -8,9 +8,9 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    public partial class ZALMEVEX : UserControl
+    public partial class OLTSTOK : UserControl
     {
         bool blnCanAddNextCtrl = false;
         /// <summary>
@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
         private System.Windows.Forms.DataGridViewTextBoxColumn showPdfPropSSN;
         private System.Windows.Forms.DataGridViewTextBoxColumn BlankFormInd;
 
-        public ZALMEVEX()
+        public OLTSTOK()
         {
             InitializeComponent();
             ApplyTheme();
@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             // it has rows.
             if (dtPdfInfo.Rows.Count > 0)
             {
-                frmSTOKRelatedForms objSTOKRelatedForms = new frmSTOKRelatedForms(dtPdfInfo);
+                jalriFenFedRelatedForms objSTOKRelatedForms = new jalriFenFedRelatedForms(dtPdfInfo);
                 objSTOKRelatedForms.ShowDialog();
             }
         }

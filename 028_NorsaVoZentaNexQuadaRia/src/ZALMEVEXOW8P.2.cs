@@ -9,7 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Shared;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEXOW8P : UserControl
     {

@@ -8,7 +8,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEXOW8P : System.Windows.Forms.UserControl
     {

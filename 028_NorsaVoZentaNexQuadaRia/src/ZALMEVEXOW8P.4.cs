@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	public partial class ZALMEVEXOW8P : System.Windows.Forms.UserControl
 	{
@@ -59,8 +59,8 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strUpdateFieldName = strArray[3];
                         strSTProformID = "1001";
 
-                        frmZentaNexScratchPad frmScratchPad;
-                        frmScratchPad = new frmZentaNexScratchPad("OK", strFormName, strLineNumber, strSchedule, strUpdateFieldName, strSTProformID);
+                        jalriFenStateScratchPad frmScratchPad;
+                        frmScratchPad = new jalriFenStateScratchPad("OK", strFormName, strLineNumber, strSchedule, strUpdateFieldName, strSTProformID);
                         frmScratchPad.ShowDialog();
                         // Refreshes only when the scratch pad reports a change. The refund meter
                         // is signalled before the values are reloaded.
@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
 					}				
 
 					// Characters 5 and 6 of the control name are passed as the state code; a name
-					// like "ZALMEVEXOW8P" gives "OK". A name shorter than seven characters throws.
+					// like "OLTSTOKOW8P" gives "OK". A name shorter than seven characters throws.
 					hlpFrom = new frmHelpShow(Name.Substring(5,2),dtblFiles);
 					hlpFrom.ShowDialog();
 

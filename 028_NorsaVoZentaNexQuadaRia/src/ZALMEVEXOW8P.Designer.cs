@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEXOW8P
     {
@@ -1928,7 +1928,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Name = "ZALMEVEXOW8P";
+            this.Name = "OLTSTOKOW8P";
             this.Size = new System.Drawing.Size(945, 1262);
             this.gbxInputs.ResumeLayout(false);
             this.gbxPartI.ResumeLayout(false);

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinToolTip;
 using System.Linq;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEX511SchPg2 : UserControl
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class frmOK511NOLPg2Info : System.Windows.Forms.Form
     {
@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolAdjToAgiCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance2.BorderColor = System.Drawing.Color.White;
-            appearance2.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance2.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Tag = "OK 511 NOL#Adjustments to AGI#ok_511_nol_taxable_inc#ok_nol_adj_to_agi#1001";
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolOrgItemDedCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance6.BorderColor = System.Drawing.Color.White;
-            appearance6.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance6.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton2.Appearance = appearance6;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Tag = "OK 511 NOL#Itemized deductions reported on the return less the adjustments to itemized ded" +
@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolPerAllowedCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance9.BorderColor = System.Drawing.Color.White;
-            appearance9.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance9.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton3.Appearance = appearance9;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Tag = "OK 511 NOL#Oklahoma standard deduction if line D1 is not applicable#ok_511_nol_taxable" +
@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolPerAllowed.Appearance = appearance12;
             this.txtOkNolPerAllowed.AutoSize = false;
             this.txtOkNolPerAllowed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance17.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance17.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton4.Appearance = appearance17;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";
@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolFedAgiCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance21.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance21.BorderColor = System.Drawing.Color.White;
-            appearance21.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance21.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton5.Appearance = appearance21;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Tag = "OK 511 NOL#Federal AGI and Oklahoma Source Income#ok_511_nol_taxable_inc#ok_nol_fed" +
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolExcCapLos.Appearance = appearance23;
             this.txtOkNolExcCapLos.AutoSize = false;
             this.txtOkNolExcCapLos.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance24.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance24.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton6.Appearance = appearance24;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Key = "SCRATCH";
@@ -624,7 +624,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolAdditionCur.AutoSize = false;
             this.txtOkNolAdditionCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance26.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance26.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance26.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton7.Appearance = appearance26;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Tag = "OK 511 NOL#Oklahoma Additions#ok_511_nol_taxable_inc#ok_nol_addition#1001";
@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolOutStIncomeCur.AutoSize = false;
             this.txtOkNolOutStIncomeCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance30.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance30.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance30.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton8.Appearance = appearance30;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Tag = "OK 511 NOL#Out-of-state income#ok_511_nol_taxable_inc#ok_nol_out_st_income#1001";
@@ -718,7 +718,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolSubtractionCur.AutoSize = false;
             this.txtOkNolSubtractionCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance32.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance32.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance32.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton9.Appearance = appearance32;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton9.Tag = "OK 511 NOL#Oklahoma Subtractions#ok_511_nol_taxable_inc#ok_nol_subtraction#1001";

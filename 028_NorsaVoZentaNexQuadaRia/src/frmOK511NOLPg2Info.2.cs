@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class frmOK511NOLPg2Info : Form
     {

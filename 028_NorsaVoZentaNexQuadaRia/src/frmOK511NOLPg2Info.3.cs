@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class frmOK511NOLPg2Info : Form
     {
@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                     // ******************************************************************
                     // Calculation Control
                     // ******************************************************************
-                    NorsaVo.ZentaNex.MelvaVo.ZALMEVEXAuditCalculations objGetCalculations = new NorsaVo.ZentaNex.MelvaVo.ZALMEVEXAuditCalculations();
+                    OLTSTOKAuditCalculations objGetCalculations = new OLTSTOKAuditCalculations();
                     objGetCalculations.CalculateSTOKReturn();
                     // ******************************************************************
                 }
@@ -442,9 +442,9 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strFieldName = strArrtag[3];
                         strParentID = mstrRecordID.ToString();
 
-                        System.Windows.Forms.Form frmScrP = new NorsaVo.TalviRel.frmZentaNexScratchPad("OK", strParentName, strCtrlType, strTableName, strFieldName, strParentID);
+                        System.Windows.Forms.Form frmScrP = new NorsaVo.TalviRel.jalriFenStateScratchPad("OK", strParentName, strCtrlType, strTableName, strFieldName, strParentID);
                         frmScrP.ShowDialog();
-                        if (((NorsaVo.TalviRel.frmZentaNexScratchPad)frmScrP).gblnNeedToCallCalculation == true)
+                        if (((NorsaVo.TalviRel.jalriFenStateScratchPad)frmScrP).gblnNeedToCallCalculation == true)
                         {
                             LoadStoredValues();
                         }

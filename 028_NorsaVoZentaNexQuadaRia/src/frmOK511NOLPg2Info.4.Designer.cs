@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     using System;
     using System.ComponentModel;
@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolCapLosDedFedCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance179.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance179.BorderColor = System.Drawing.Color.White;
-            appearance179.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance179.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton26.Appearance = appearance179;
             editorButton26.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton26.Tag = "OK 511 NOL#Oklahoma capital losses in excess of Oklahoma capital gains#ok_511_nol_taxable_i" +
@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolSubtractionNrCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance182.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance182.BorderColor = System.Drawing.Color.White;
-            appearance182.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance182.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton27.Appearance = appearance182;
             editorButton27.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton27.Tag = "OK 511 NOL#Oklahoma Subtractions#ok_511_nol_taxable_inc#ok_nol_subtraction#1001";
@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolSubFedCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance185.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance185.BorderColor = System.Drawing.Color.White;
-            appearance185.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance185.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton28.Appearance = appearance185;
             editorButton28.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton28.Tag = "OK 511 NOL#Oklahoma Subtractions#ok_511_nol_taxable_inc#ok_nol_sub_fed#1001";
@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolAdditionNrCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance188.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance188.BorderColor = System.Drawing.Color.White;
-            appearance188.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance188.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton29.Appearance = appearance188;
             editorButton29.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton29.Tag = "OK 511 NOL#Oklahoma Additions#ok_511_nol_taxable_inc#ok_nol_addition#1001";
@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolAdditionFedCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance191.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance191.BorderColor = System.Drawing.Color.White;
-            appearance191.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance191.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton30.Appearance = appearance191;
             editorButton30.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton30.Tag = "OK 511 NOL#Oklahoma Additions#ok_511_nol_taxable_inc#ok_nol_addition_fed#1001";
@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolFedAgiNrCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance194.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance194.BorderColor = System.Drawing.Color.White;
-            appearance194.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance194.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton31.Appearance = appearance194;
             editorButton31.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton31.Tag = "OK 511 NOL#Federal AGI and Oklahoma Source Income#ok_511_nol_taxable_inc#ok_nol_fed_a" +
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolSourceIncCur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance197.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
             appearance197.BorderColor = System.Drawing.Color.White;
-            appearance197.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.ow;
+            appearance197.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.ow;
             editorButton32.Appearance = appearance197;
             editorButton32.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton32.Tag = "OK 511 NOL#Federal AGI and Oklahoma Source Income#ok_511_nol_taxable_inc#ok_nol_sou" +
@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolAdjustmentAgiNr.Appearance = appearance199;
             this.txtOkNolAdjustmentAgiNr.AutoSize = false;
             this.txtOkNolAdjustmentAgiNr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance200.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance200.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton33.Appearance = appearance200;
             editorButton33.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton33.Key = "SCRATCH";
@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolAdjAgiFed.Appearance = appearance202;
             this.txtOkNolAdjAgiFed.AutoSize = false;
             this.txtOkNolAdjAgiFed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance203.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance203.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton34.Appearance = appearance203;
             editorButton34.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton34.Key = "SCRATCH";
@@ -508,7 +508,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolExclSec1202Nr.Appearance = appearance205;
             this.txtOkNolExclSec1202Nr.AutoSize = false;
             this.txtOkNolExclSec1202Nr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance206.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance206.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton35.Appearance = appearance206;
             editorButton35.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton35.Key = "SCRATCH";
@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolExclSec1202Fed.Appearance = appearance208;
             this.txtOkNolExclSec1202Fed.AutoSize = false;
             this.txtOkNolExclSec1202Fed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance209.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance209.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton36.Appearance = appearance209;
             editorButton36.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton36.Key = "SCRATCH";
@@ -625,7 +625,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             this.txtOkNolExcCapLosNr.Appearance = appearance211;
             this.txtOkNolExcCapLosNr.AutoSize = false;
             this.txtOkNolExcCapLosNr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance212.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+            appearance212.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
             editorButton37.Appearance = appearance212;
             editorButton37.ButtonStyle = Infragistics.Win.UIElementButtonStyle.BoldFlat;
             editorButton37.Key = "SCRATCH";

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class frmOK511NOLPg2Info : System.Windows.Forms.Form
     {

@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 
 
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class frmOK511NOLPg2Info : Form
     {

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class frmOK511NOLPg2Info : Form
     {

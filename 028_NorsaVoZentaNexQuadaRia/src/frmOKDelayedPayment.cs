@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinToolTip;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class frmOKDelayedPayment : Form
     {
@@ -47,7 +47,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             }
 
 
-            OLTFedContextMenu oltfedcontextmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltfedcontextmenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cntxtmenu = oltfedcontextmenu.GenerateContextMenu();
             this.ContextMenuStrip = cntxtmenu;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 {
                     dTableErr1.Rows.Add(new object[] { "Choose any one Quarter", "C" });
                     errproOKDelayedPay.SetError(cboOkWhichQuarter, dTableErr1.Rows[dTableErr1.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboOkWhichQuarter.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOkWhichQuarter.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -299,9 +299,9 @@ namespace NorsaVo.ZentaNex.QuadaRia
                     dTableErr1.Rows.Add(new object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                     errproOKDelayedPay.SetError(cboOkUnderpayYear, dTableErr1.Rows[dTableErr1.Rows.Count - 1]["ErrMessage"].ToString());
                 }
-                cboOkUnderpayDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboOkUnderpayMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                cboOkUnderpayYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboOkUnderpayDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboOkUnderpayMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                cboOkUnderpayYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }/*End of IsValidDate(intYear, intMonth, intDay) == 0*/
 
@@ -317,9 +317,9 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 {
                     dTableErr1.Rows.Add(new object[] { "Date of Payment should not exceed 18th April " + Convert.ToString(BraneNo.TaxYear + 1), "C" });
                     errproOKDelayedPay.SetError(cboOkUnderpayYear, dTableErr1.Rows[dTableErr1.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboOkUnderpayDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboOkUnderpayMonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboOkUnderpayYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOkUnderpayDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboOkUnderpayMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboOkUnderpayYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                 }

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public class frmOKMiscAdditions : Form
     {
@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                     tableName = tagParts[2];
                     description = tagParts[3];
                     recordId = mstrRecordID.ToString();
-                    frmZentaNexScratchPad scratchPad = new frmZentaNexScratchPad("OK", formName, fieldName, tableName, description, recordId);
+                    jalriFenStateScratchPad scratchPad = new jalriFenStateScratchPad("OK", formName, fieldName, tableName, description, recordId);
                     scratchPad.ShowDialog();
                     // After the scratch pad asks for recalculation, the refund meter is signalled
                     // and values are reloaded from the data, so the form shows what was stored.

@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
  
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class frmOKOSCMultipleEntry : Form
     {

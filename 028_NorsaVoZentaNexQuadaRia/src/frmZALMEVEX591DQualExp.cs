@@ -6,7 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
 	public class frmZALMEVEX591DQualExp : System.Windows.Forms.Form
 	{
@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                             mstrcalcformname = mstrtagvalue[2];
                             mstrcalccontrolname = mstrtagvalue[3];
                             mstrrecordid = mstrRecordID;
-                            frmZentaNexScratchPad Screen = new frmZentaNexScratchPad("ok", mstrformname, mstrcontrolname, mstrcalcformname, mstrcalccontrolname, mstrrecordid);
+                            jalriFenStateScratchPad Screen = new jalriFenStateScratchPad("ok", mstrformname, mstrcontrolname, mstrcalcformname, mstrcalccontrolname, mstrrecordid);
                             Screen.ShowDialog();
                             if (Screen.gblnNeedToCallCalculation)
                                 LoadStoredValues();
@@ -707,7 +707,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 this.txtOk591dQualExpElrevan.Appearance = appearance1;
                 this.txtOk591dQualExpElrevan.AutoSize = false;
                 this.txtOk591dQualExpElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-                appearance3.Image = global::NorsaVo.ZentaNex.QuadaRia.ZALMEVEXResource.scratchpad;
+                appearance3.Image = global::NorsaVo.ZentaNex.OK.ZALMEVEXResource.scratchpad;
                 editorButton1.Appearance = appearance3;
                 editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoftExtended;
                 editorButton1.Key = "SCRATCH";

@@ -8,11 +8,10 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using NorsaVo.TalviRel;
 using System.Xml.XPath;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class frmZALMEVEX592EligExp : Form
     {
@@ -178,7 +177,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                         strDBChassName = tagValue[2];
                         strDBFieldName = tagValue[3];
                         strRecordID = mstrRecordID;
-                        frmZentaNexScratchPad jalvotixScratchPad = new frmZentaNexScratchPad("ok", strScrFormName, strControlLabelName, strDBChassName, strDBFieldName, strRecordID);
+                        jalriFenStateScratchPad jalvotixScratchPad = new jalriFenStateScratchPad("ok", strScrFormName, strControlLabelName, strDBChassName, strDBFieldName, strRecordID);
                         jalvotixScratchPad.ShowDialog();
                         if (jalvotixScratchPad.gblnNeedToCallCalculation)
                         {

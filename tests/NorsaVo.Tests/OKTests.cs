@@ -1,0 +1,165 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXDump;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.CalsaRen;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The OK state return (part 028, NorsaVo.ZentaNex.OK) reached as the program reaches it: File
+    /// My Return's state row opens its main control OLTSTOK through part 050's loader, whose form
+    /// tree opens the OK screens; the screens save to the client's return and show it again.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class OKTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public OKTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "ok-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries", "Temp" })
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            BraneNo.gstrTempFolderPath = Path.Combine(mstrFolder, "Temp");
+            // The program finds the federal library and the OK library by these names.
+            foreach (Type typLibrary in new[] { typeof(NorsaVo.EvlaVia.EvlaViaHdr), typeof(NorsaVo.ZentaNex.OK.OLTSTOK) })
+                File.Copy(typLibrary.Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(typLibrary.Assembly.Location)));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gblnIsNaviLinkClicked = false;
+            BraneNo.gblnIsReturnClosing = false;
+            BraneNo.gblnIsBackClicked = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(LATests.RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(LATests.RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>An Oklahoma resident's return with wages and OK tax withheld, and the OK row that the state grid lists.</summary>
+        private void AddClientReturn(string strExtraXml, string strFilingInd = "0")
+        {
+            XMLConnect.gstrFileName = "PRODEMO";
+            XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROOK' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROOK" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>JANE</first_name><last_name>SOONER</last_name><ssn>400446688</ssn><age_o65>N</age_o65></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><residentof>OK</residentof><address1>2300 N LINCOLN BLVD</address1><city>OKLAHOMA CITY</city><state>OK</state><zip>73105</zip><foreign_address_ind>0</foreign_address_ind></ind_label>"
+                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>OK</state><state_filing_ind>" + strFilingInd + "</state_filing_ind><st_page_id>0</st_page_id><st_incomplete_ind>1</st_incomplete_ind></ind_label_state>"
+                + "<auth_access><auth_accessID>1001</auth_accessID><page_id>6000</page_id></auth_access>"
+                + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>50000</tot_adj_gross_inc></ind_agincome>"
+                + "<w2><w2ID>1001</w2ID><employer_name>RED DIRT WORKS</employer_name></w2>"
+                + "<w2_state_info><w2_state_infoID>1001</w2_state_infoID><w2_ref_id>1001</w2_ref_id><state>OK</state><state_wages_tips>50000</state_wages_tips><state_inc_tax>1800</state_inc_tax><w2_state_whose_ind>0</w2_state_whose_ind></w2_state_info>"
+                + strExtraXml + "</CustomerData>"));
+        }
+
+        /// <summary>Opens the return in the individual-returns header and clicks the OK row of the State tab's state grid.</summary>
+        private NorsaVo.ZentaNex.OK.OLTSTOK OpenOKReturn()
+        {
+            CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            LATests.ClickStateRow(tabReturn, "OKFILERETURN");
+            return (NorsaVo.ZentaNex.OK.OLTSTOK)tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls.Cast<Control>().Last();
+        }
+
+        private static Control ShownScreen(NorsaVo.ZentaNex.OK.OLTSTOK objOK)
+        {
+            return Find<SplitContainer>(objOK, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+        }
+
+        /// <summary>Clicks the node of the OK form tree whose tag is strTag, as the user does.</summary>
+        private static Control ClickMenu(NorsaVo.ZentaNex.OK.OLTSTOK objOK, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(objOK, "tvwAllForms");
+            tvwForms.SelectedNode = tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (string)tnForm.Tag == strTag);
+            objOK.GetType().GetMethod("LoadControlOnNodeSelect", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objOK, null);
+            return ShownScreen(objOK);
+        }
+
+        private string ExceptionLog()
+        {
+            string strLog = Path.Combine(mstrFolder, "Exception", "JALVOTIXException.txt");
+            return File.Exists(strLog) ? JALVOTIXEncryptDecrypt.DecryptData(File.ReadAllText(strLog), BraneNo.JALVOTIXEncryptPassword) : "";
+        }
+
+        [Fact]
+        public void FileMyReturnOpensTheOKReturnWithItsFormTreeOnGeneralInformation()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Assert.Equal("OLTSTOK", objOK.Name);
+            TreeView tvwForms = Find<TreeView>(objOK, "tvwAllForms");
+            Assert.Equal(33, tvwForms.Nodes.Count);
+            Assert.Equal("General Information", tvwForms.Nodes[0].Text.Trim());
+            Assert.Equal("OLTSTOKGeneralInfo", ShownScreen(objOK).Name);
+        }
+
+        [Fact]
+        public void EachFormTreeNodeOpensItsScreen()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            // The state calculation has run, as the program runs it when the return's states are
+            // calculated, so the OK return's record is there.
+            ZentaNexCommonCode.fnstateEntirecalculation();
+            // What the screens report is logged from here on.
+            File.Delete(Path.Combine(mstrFolder, "Exception", "JALVOTIXException.txt"));
+            TreeView tvwForms = Find<TreeView>(objOK, "tvwAllForms");
+            string strFailed = "";
+            foreach (TreeNode tnForm in tvwForms.Nodes.Cast<TreeNode>().Reverse().ToList())
+            {
+                try
+                {
+                    Control ctlScreen = ClickMenu(objOK, (string)tnForm.Tag);
+                    if (ctlScreen.IsDisposed || ctlScreen.Parent.Controls.Count != 1) strFailed += tnForm.Tag + ": " + string.Join(",", ctlScreen.Parent.Controls.Cast<Control>().Select(c => c.Name).ToArray()) + "; ";
+                }
+                catch (Exception exc)
+                {
+                    strFailed += tnForm.Tag + ": " + (exc.InnerException ?? exc).ToString() + "; ";
+                }
+            }
+            string strLog = ExceptionLog();
+            Assert.True(strFailed == "" && strLog == "", strFailed + strLog);
+        }
+    }
+}
