@@ -15,6 +15,9 @@ namespace NorsaVo.ZentaNex.OK
     {
         public ZALMEVEXGeneralInfo() : base("OK")
         {
+            // The shared screen reads and saves the return's file, the OK screens the return in
+            // memory: the file is brought up to date first, and read back when the screen saves.
+            XMLFormConnect.StoreMemoryContentToFile();
             this.Name = "OLTSTOKGeneralInfo";
             // The state header hooks its navigation and close on the standard screen menu.
             this.ContextMenuStrip = new JALVOTIXFedContextMenu().GenerateContextMenu();
@@ -28,6 +31,7 @@ namespace NorsaVo.ZentaNex.OK
             if (disposing && BraneNo.gblnIsCtrlFrmPartYrInfo)
             {
                 BraneNo.gblnIsCtrlFrmPartYrInfo = false;
+                XMLFormConnect.LoadFileContentToMemory();
                 DataTable dtFiling = XMLFormConnect.XMLQuery("select state_filing_ind from ind_label_state where state='OK'");
                 bool blnResident = dtFiling.Rows.Count == 0 || dtFiling.Rows[0]["state_filing_ind"].ToString().Trim() != "1";
                 BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#" + (blnResident ? "OK511" : "OK511NR");

@@ -161,5 +161,97 @@ namespace NorsaVo.Tests
             string strLog = ExceptionLog();
             Assert.True(strFailed == "" && strLog == "", strFailed + strLog);
         }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dt = XMLFormConnect.XMLQuery(strQuery);
+            return dt.Rows.Count > 0 ? dt.Rows[0][strColumn].ToString() : null;
+        }
+
+        /// <summary>
+        /// Clicks a button whose click may show the program's message dialogs; each is read and
+        /// closed as the user closes it, and their texts are returned.
+        /// </summary>
+        private string ClickAndCloseDialogs(Action actClick)
+        {
+            string strShown = "";
+            System.Windows.Forms.Timer tmrDialogs = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialogs.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmHost && frm.Visible).ToArray())
+                {
+                    strShown += string.Join(" ", AllControls(frmOpen).Select(ctl => ctl.Text).ToArray()) + "\n";
+                    frmOpen.Close();
+                }
+            };
+            tmrDialogs.Start();
+            actClick();
+            tmrDialogs.Stop();
+            return strShown;
+        }
+
+        private static Control[] AllControls(Control ctlParent)
+        {
+            return ctlParent.Controls.Cast<Control>().SelectMany(ctl => new[] { ctl }.Concat(AllControls(ctl))).ToArray();
+        }
+
+        [Fact]
+        public void GeneralInformationSavesThePartYearStayAndGoesOnToForm511NR()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlGeneral = ShownScreen(objOK);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlGeneral, "rdoResidentType").Value = "N";
+            Find<Infragistics.Win.Misc.UltraButton>(ctlGeneral, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal("OLTSTOK511NR", ShownScreen(objOK).Name);
+            Assert.Equal("1", Value("select state_filing_ind from ind_label_state where state='OK'", "state_filing_ind"));
+        }
+
+        [Fact]
+        public void Form511SavesHasTheReturnCalculatedAndShowsItsEntriesAgain()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlForm511 = ClickMenu(objOK, "OK511");
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511, "txtOkEstTaxPayment").Text = "500";
+            Find<Infragistics.Win.Misc.UltraButton>(ctlForm511, "cmdSave").PerformClick();
+            Assert.Equal("500.00", Value("select ok_est_tax_payment from ok_frm511", "ok_est_tax_payment"));
+            // The save has the OK control calculate the return: the payments lessen the tax due.
+            Assert.Equal("500", Value("select ok_tot_pay_cred from ok_frm511", "ok_tot_pay_cred"));
+            Assert.Equal("1926", Value("select ok_tax_due from ok_frm511", "ok_tax_due"));
+            Assert.Equal("$ 500", Find<Label>(objOK, "lblTotPaymentVal").Text);
+            ClickMenu(objOK, "OK511EIC");
+            ctlForm511 = ClickMenu(objOK, "OK511");
+            Assert.Equal("500.00", Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511, "txtOkEstTaxPayment").Text);
+        }
+
+        [Fact]
+        public void Form511ReportsOutOfStatePurchasesUnder1000WithoutRecords()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlForm511 = ClickMenu(objOK, "OK511");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlForm511, "rdoOkUsetaxCh").CheckedIndex = 1;
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPurchases = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511, "txtOkOutOfStatPurchase");
+            txtPurchases.Text = "500";
+            string strShown = ClickAndCloseDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(ctlForm511, "cmdSave").PerformClick());
+            Assert.Contains("Purchases of items costing should not less $1000.", strShown);
+            Assert.Null(Value("select ok_out_of_stat_purchase from ok_frm511", "ok_out_of_stat_purchase"));
+        }
+
+        [Fact]
+        public void TheStateHookCalculatesTheOKReturnOfAResidentFromTheTaxTable()
+        {
+            AddClientReturn("<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>OK</state_abbr><who>P</who><st_withheld>1800</st_withheld></state_withheld>");
+            XMLConnect.gstrFileName = "DSKPROOK";
+            XMLFormConnect.LoadFileContentToMemory();
+            ZentaNexCommonCode.fnstateEntirecalculation();
+            // 50,000 less the standard deduction of 2,750 is taxed at the 47,250-47,300 row of the
+            // OK tax table; the 1,800 withheld leaves 626 due.
+            Assert.Equal("47250", Value("select ok_taxable_inc_mtd1 from ok_frm511", "ok_taxable_inc_mtd1"));
+            Assert.Equal("2426", Value("select ok_tax1 from ok_frm511", "ok_tax1"));
+            Assert.Equal("1800", Value("select ok_withholding from ok_frm511", "ok_withholding"));
+            Assert.Equal("626", Value("select ok_tax_due from ok_frm511", "ok_tax_due"));
+        }
     }
 }
