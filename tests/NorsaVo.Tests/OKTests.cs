@@ -253,5 +253,23 @@ namespace NorsaVo.Tests
             Assert.Equal("1800", Value("select ok_withholding from ok_frm511", "ok_withholding"));
             Assert.Equal("626", Value("select ok_tax_due from ok_frm511", "ok_tax_due"));
         }
+
+        [Fact]
+        public void TheFiledFormsListForm511AndItsPDFHasTheCalculatedFigures()
+        {
+            AddClientReturn("<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>OK</state_abbr><who>P</who><st_withheld>1800</st_withheld></state_withheld>");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlForm511 = ClickMenu(objOK, "OK511");
+            Find<Infragistics.Win.Misc.UltraButton>(ctlForm511, "cmdSave").PerformClick();
+            DataGridView dgvFiledForms = Find<DataGridView>(objOK, "dgvShowPDFSummary");
+            DataGridViewRow drForm511 = dgvFiledForms.Rows.Cast<DataGridViewRow>().First(drForm => (string)drForm.Cells["pdfDesc"].Value == "OK 511");
+            // The PDF engine that the filed form's link runs, with the form's key.
+            System.Collections.Specialized.StringCollection strcolForms = new NorsaVo.ZentaNex.MelvaVo.MelvaVoReturnSummary((string)drForm511.Cells["showPdfKey"].Value, "").getStateFormNames();
+            Assert.Equal("OK 511", strcolForms[0].Split('#')[0]);
+            string strForm = EvdaRixTests.PdfText(strcolForms[0].Split('#')[1]);
+            Assert.Contains("Oklahoma income tax\n2426\n", strForm);
+            Assert.Contains("Oklahoma income tax withheld\n1800\n", strForm);
+            Assert.Contains("Tax due\n626\n", strForm);
+        }
     }
 }
