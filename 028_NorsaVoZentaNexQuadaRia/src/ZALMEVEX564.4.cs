@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.OK
             CheckInput(strCheckName, txtOK564QualEmpName, BraneNo.FixText(txtOK564QualEmpName.Text).Trim() == "", "Please enter a valid name", dtErrors);
             CheckInput(strCheckName, txtOK564QualEmpFein, txtOK564QualEmpFein.Text.Trim().Length != 9 || BraneNo.IsNumeric(txtOK564QualEmpFein.Text.Trim()) == 0, "Enter valid FEIN", dtErrors);
             CheckInput(strCheckName, txtOk564UnuseCryCdtYear, txtOk564UnuseCryCdtYear.Text.Trim() != "" && (txtOk564UnuseCryCdtYear.Text.Trim().Length != 4 || BraneNo.IsNumeric(txtOk564UnuseCryCdtYear.Text.Trim()) == 0), "Enter a valid year", dtErrors);
-            if (mblnErrFlag && strCheckName == "ALL" && mblnIsBlockValidation)
+            if (mblnErrFlag && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
                 valvaNix frmErrors = new valvaNix(this.Name.Substring(5, 2), this.Name.Substring(5, this.Name.Length - 5), dtErrors);

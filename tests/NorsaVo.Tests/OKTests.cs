@@ -271,5 +271,27 @@ namespace NorsaVo.Tests
             Assert.Contains("Oklahoma income tax withheld\n1800\n", strForm);
             Assert.Contains("Tax due\n626\n", strForm);
         }
+
+        [Fact]
+        public void Form564ChecksTheEmployersFEINAndAddsTheCreditToItsSummary()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlForm564 = ClickMenu(objOK, "OK564");
+            Find<Infragistics.Win.Misc.UltraButton>(ctlForm564, "cmdOK564Add").PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(ctlForm564, "txtOK564QualEmpName").Text = "SKYWAY AERO";
+            Infragistics.Win.UltraWinEditors.UltraTextEditor txtFein = Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(ctlForm564, "txtOK564QualEmpFein");
+            txtFein.Text = "12345";
+            Infragistics.Win.Misc.UltraButton cmdSave = Find<Infragistics.Win.Misc.UltraButton>(ctlForm564, "cmdSave");
+            Assert.Contains("Enter valid FEIN", ClickAndCloseDialogs(() => cmdSave.PerformClick()));
+            Assert.Null(Value("select ok_564_qual_emp_fein from ok_564_aerospace_sec", "ok_564_qual_emp_fein"));
+
+            txtFein.Text = "731234567";
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm564, "txtOK564CdtEmpTax").Text = "1200";
+            ClickAndCloseDialogs(() => cmdSave.PerformClick());
+            Assert.Equal("731234567", Value("select ok_564_qual_emp_fein from ok_564_aerospace_sec", "ok_564_qual_emp_fein"));
+            Assert.Equal("1200", Value("select ok_564_cdt_emp_tax from ok_564_aerospace_sec", "ok_564_cdt_emp_tax"));
+            Assert.Equal(1, Find<DataGridView>(ctlForm564, "dgvOK564Summ").Rows.Count);
+        }
     }
 }
