@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             // Clearing first keeps repeated loads from duplicating rows.
             dgvShowPDFSummary.Rows.Clear();
-            ZALMEVEXFiledFormsList StateFormList = new ZALMEVEXFiledFormsList();
+            NorsaVo.ZentaNex.OLTSTOKPDFAudit.OLTSTOKFiledFormsList StateFormList = new NorsaVo.ZentaNex.OLTSTOKPDFAudit.OLTSTOKFiledFormsList();
             DataTable dtFiledForms = StateFormList.StateFiledFormsList();
 
             if (dtFiledForms.Rows.Count > 0)
@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.OK
                 tvwAllForms.Nodes[intLine].NodeFont = new Font("Arial", 9, FontStyle.Regular);
             }
 
-            ZALMEVEXFiledFormsList StateFormList = new ZALMEVEXFiledFormsList();
+            NorsaVo.ZentaNex.OLTSTOKPDFAudit.OLTSTOKFiledFormsList StateFormList = new NorsaVo.ZentaNex.OLTSTOKPDFAudit.OLTSTOKFiledFormsList();
             DataTable dtFiledForms = StateFormList.StateFiledTvwNodeList();
 
             if (dtFiledForms.Rows.Count > 0)

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Threading;
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.MelvaVo;
+using NorsaVo.ZentaNex.OLTSTOKPDFAudit;
 
 namespace NorsaVo.ZentaNex.OK
 {
@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.OK
                 // Clear the shared error list before the audit, so its count reflects only this
                 // form.
                 BraneNo.gstrcolProductErrMsg.Clear();
-                MelvaVoReturnSummary objStateAuditForm = new MelvaVoReturnSummary(dgvShowPDFSummary["showPdfKey", dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString(), customTag);
+                OLTSTOKPDFAuditReturnSummary objStateAuditForm = new OLTSTOKPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString(), customTag);
                 if (BraneNo.gstrStateFormType == "STRETURN")
                     strProdErrArr = objStateAuditForm.getStateFormNames();
                 else if (BraneNo.gstrStateFormType == "STEXT")
@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.OK
 
                     StringCollection strProdErrArr = new StringCollection();
                     BraneNo.gstrcolProductErrMsg.Clear();
-                    MelvaVoReturnSummary objStateAuditForm = new MelvaVoReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), customTag);
+                    OLTSTOKPDFAuditReturnSummary objStateAuditForm = new OLTSTOKPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), customTag);
                     if (BraneNo.gstrStateFormType == "STRETURN")
                         strProdErrArr = objStateAuditForm.getStateFormNames();
                     else if (BraneNo.gstrStateFormType == "STEXT")

@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.OK
             EnableDisableControls();
             if (chkOkAnnualInd.Checked)
             {
-                ZentaNex.MelvaVo.ZALMEVEXAuditCalculations clsCalculations = new ZentaNex.MelvaVo.ZALMEVEXAuditCalculations();
+                ZentaNex.OLTSTOKPDFAudit.ZALMEVEXAuditCalculations clsCalculations = new ZentaNex.OLTSTOKPDFAudit.ZALMEVEXAuditCalculations();
                 clsCalculations.OkCalUnderpay();
             }
         }

@@ -35,8 +35,8 @@ namespace NorsaVo.Tests
             foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries", "Temp" })
                 Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
             BraneNo.gstrTempFolderPath = Path.Combine(mstrFolder, "Temp");
-            // The program finds the federal library and the OK library by these names.
-            foreach (Type typLibrary in new[] { typeof(NorsaVo.EvlaVia.EvlaViaHdr), typeof(NorsaVo.ZentaNex.OK.OLTSTOK) })
+            // The program finds the federal library and the OK libraries by these names.
+            foreach (Type typLibrary in new[] { typeof(NorsaVo.EvlaVia.EvlaViaHdr), typeof(NorsaVo.ZentaNex.OK.OLTSTOK), typeof(NorsaVo.ZentaNex.OLTSTOKPDFAudit.OLTSTOKPDFAuditReturnSummary) })
                 File.Copy(typLibrary.Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(typLibrary.Assembly.Location)));
             BraneNo.gstrApplicationStartPath = mstrFolder;
             BraneNo.gstrApplicationServerPath = mstrFolder;
@@ -255,21 +255,27 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void TheFiledFormsListForm511AndItsPDFHasTheCalculatedFigures()
+        public void ViewFormsListsTheOKFormsAndWritesForm511WithTheCalculatedFigures()
         {
             AddClientReturn("<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>OK</state_abbr><who>P</who><st_withheld>1800</st_withheld></state_withheld>");
             NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
             Control ctlForm511 = ClickMenu(objOK, "OK511");
             Find<Infragistics.Win.Misc.UltraButton>(ctlForm511, "cmdSave").PerformClick();
-            DataGridView dgvFiledForms = Find<DataGridView>(objOK, "dgvShowPDFSummary");
-            DataGridViewRow drForm511 = dgvFiledForms.Rows.Cast<DataGridViewRow>().First(drForm => (string)drForm.Cells["pdfDesc"].Value == "OK 511");
-            // The PDF engine that the filed form's link runs, with the form's key.
-            System.Collections.Specialized.StringCollection strcolForms = new NorsaVo.ZentaNex.MelvaVo.MelvaVoReturnSummary((string)drForm511.Cells["showPdfKey"].Value, "").getStateFormNames();
-            Assert.Equal("OK 511", strcolForms[0].Split('#')[0]);
-            string strForm = EvdaRixTests.PdfText(strcolForms[0].Split('#')[1]);
+            Assert.Contains("OK 511", Find<DataGridView>(objOK, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(drForm => (string)drForm.Cells["pdfDesc"].Value));
+
+            jalriFenStateViewForms frmViewForms = new jalriFenStateViewForms("OK");
+            frmViewForms.Show();
+            DataGridView dgvForms = (DataGridView)frmViewForms.Controls.Find("dgvStatePDFSummary", true).First();
+            int intRow = dgvForms.Rows.Cast<DataGridViewRow>().First(drForm => drForm.Cells[1].Value.ToString() == "OK 511").Index;
+            // The viewer the program then starts is missing here; its message is closed.
+            ClickAndCloseDialogs(() => frmViewForms.GetType().GetMethod("dgvReturnPDFSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(frmViewForms, new object[] { dgvForms, new DataGridViewCellEventArgs(dgvForms.Columns["pdfDesc"].Index, intRow) }));
+            string strForm = EvdaRixTests.PdfText(Path.Combine(mstrFolder, "Returns", "400446688", "OK511.pdf"));
+            Assert.Contains("JANE SOONER", strForm);
             Assert.Contains("Oklahoma income tax\n2426\n", strForm);
             Assert.Contains("Oklahoma income tax withheld\n1800\n", strForm);
             Assert.Contains("Tax due\n626\n", strForm);
+            frmViewForms.Dispose();
         }
 
         [Fact]

@@ -1,11 +1,11 @@
 using System.Data;
 
-namespace NorsaVo.ZentaNex.OK
+namespace NorsaVo.ZentaNex.OLTSTOKPDFAudit
 {
     /// <summary>
     /// This structure is used for creating the Filed forms list
     /// </summary>
-    internal class ZALMEVEXFiledFormsList
+    public class OLTSTOKFiledFormsList
     {
         /// <summary>
         /// One row per navigation-tree node, with columns DisplayText, TagValue and ToolTipText.
@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.OK
         /// filing list back to ind_label_state and saves memory to file. Each instance reflects the
         /// data as it was at construction.
         /// </summary>
-        public ZALMEVEXFiledFormsList()
+        public OLTSTOKFiledFormsList()
         {
             //----------------------------------------------------------------------------'
             // Creates the columns required for the Filed Forms List                      '

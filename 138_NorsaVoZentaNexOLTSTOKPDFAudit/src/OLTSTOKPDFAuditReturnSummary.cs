@@ -1,18 +1,20 @@
-// The Oklahoma PDF audit library NorsaVo.ZentaNex.MelvaVo of the larger program, which this
-// repository does not hold. The Oklahoma screens of part 028 run its extension and underpayment
-// calculations; they belong to that missing library, so they change nothing here (the return's
-// own calculation is part 028's OLTSTOKAuditCalculations). Its PDF engine writes the OK forms that
-// the OK control's filed forms ask of it into Returns\<SSN>\ and lists each as "name#path", on
-// the page writer of the federal engine (EvdaRixReturnSummary): Form 511 and Form 511NR from the
-// figures the OK calculation stored, and the e-file declaration 511-EF. The field positions of
-// the printed forms are not known here, so each value is written as a labelled line; the other
-// OK forms are not written.
+// The Oklahoma PDF audit library of the larger program (NorsaVo.ZentaNex.OLTSTOKPDFAudit, which the
+// OK code of part 028 named NorsaVo.ZentaNex.MelvaVo), which this repository does not hold; View
+// Forms and the OK control load it by that name. The OK screens run its extension and
+// underpayment calculations; they belong to that missing library, so they change nothing here
+// (the return's own calculation is part 028's OLTSTOKAuditCalculations). Its PDF engine writes the
+// OK forms that the OK control's filed forms and View Forms ask of it into Returns\<SSN>\ and
+// lists each as "name#path", on the page writer of the federal engine (EvdaRixReturnSummary):
+// Form 511 and Form 511NR from the figures the OK calculation stored, and the e-file declaration
+// 511-EF. The field positions of the printed forms are not known here, so each value is written
+// as a labelled line; the other OK forms are not written. The OK filed forms list
+// (OLTSTOKFiledFormsList) is part 028's own, moved here so that View Forms finds it.
 using System.Collections.Specialized;
 using System.Data;
 using NorsaVo.EvdaRix;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.MelvaVo
+namespace NorsaVo.ZentaNex.OLTSTOKPDFAudit
 {
     public class ZALMEVEXAuditCalculations
     {
@@ -25,7 +27,7 @@ namespace NorsaVo.ZentaNex.MelvaVo
         }
     }
 
-    public class MelvaVoReturnSummary : EvdaRixReturnSummary
+    public class OLTSTOKPDFAuditReturnSummary : EvdaRixReturnSummary
     {
         StringCollection mstrcolStForms = new StringCollection();
         StringCollection mstrcolSTExtForms = new StringCollection();
@@ -58,7 +60,7 @@ namespace NorsaVo.ZentaNex.MelvaVo
 
         // strFormKey is the PDF key of the OK filed forms list ("OK511", ...); strCustomTag is
         // "parentID#parentForm#name#SSN" of the row the form belongs to.
-        public MelvaVoReturnSummary(string strFormKey, string strCustomTag) : base(strFormKey, strCustomTag)
+        public OLTSTOKPDFAuditReturnSummary(string strFormKey, string strCustomTag) : base(strFormKey, strCustomTag)
         {
             // The OK screens keep the return in memory: it is written out before the forms read it.
             XMLFormConnect.StoreMemoryContentToFile();
