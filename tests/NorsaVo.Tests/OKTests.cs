@@ -299,5 +299,22 @@ namespace NorsaVo.Tests
             Assert.Equal("1200", Value("select ok_564_cdt_emp_tax from ok_564_aerospace_sec", "ok_564_cdt_emp_tax"));
             Assert.Equal(1, Find<DataGridView>(ctlForm564, "dgvOK564Summ").Rows.Count);
         }
+
+        [Fact]
+        public void Form511CRKeepsACreditUnderItsLineAndShowsItAgain()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlForm511CR = ClickMenu(objOK, "OK511CR");
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511CR, "txtOK511CrLineB05").Text = "150";
+            Assert.Equal("", ClickAndCloseDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(ctlForm511CR, "cmdSave").PerformClick()));
+            DataTable dtCredits = XMLFormConnect.XMLQuery("select ok_credit_desc,ok_cdt_elrevan_colb from ok_511_CR");
+            Assert.Single(dtCredits.Rows);
+            Assert.StartsWith("05-", dtCredits.Rows[0]["ok_credit_desc"].ToString());
+            Assert.Equal("150", BraneNo.FormatAmount(dtCredits.Rows[0]["ok_cdt_elrevan_colb"].ToString()).ToString());
+            ClickMenu(objOK, "OK511");
+            ctlForm511CR = ClickMenu(objOK, "OK511CR");
+            Assert.Equal("150", BraneNo.FormatAmount(Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511CR, "txtOK511CrLineB05").Text).ToString());
+        }
     }
 }
