@@ -316,5 +316,24 @@ namespace NorsaVo.Tests
             ctlForm511CR = ClickMenu(objOK, "OK511CR");
             Assert.Equal("150", BraneNo.FormatAmount(Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511CR, "txtOK511CrLineB05").Text).ToString());
         }
+
+        [Fact]
+        public void Form511NRPages4And5ChecksTheStateShareSavesAndShowsItAgain()
+        {
+            AddClientReturn("", "1");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlSchedule = ClickMenu(objOK, "511NRSCHPG1");
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOkFedNRBIncTaxRefund").Text = "100";
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtStateShare = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOkStNRBIncTaxRefund");
+            txtStateShare.Text = "200";
+            Infragistics.Win.Misc.UltraButton cmdSave = Find<Infragistics.Win.Misc.UltraButton>(ctlSchedule, "cmdSave");
+            Assert.Contains("Your OK state amount should not greater than federal amount", ClickAndCloseDialogs(() => cmdSave.PerformClick()));
+            txtStateShare.Text = "80";
+            ClickAndCloseDialogs(() => cmdSave.PerformClick());
+            Assert.Equal("80", BraneNo.FormatAmount(Value("select ok_st_NRB_inc_tax_refund from ok_nr_add_sub", "ok_st_NRB_inc_tax_refund")).ToString());
+            ClickMenu(objOK, "OK511NR");
+            ctlSchedule = ClickMenu(objOK, "511NRSCHPG1");
+            Assert.Equal("80", BraneNo.FormatAmount(Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOkStNRBIncTaxRefund").Text).ToString());
+        }
     }
 }
