@@ -6,11 +6,11 @@ using System.Windows.Forms;
 using System.Threading;
 using NorsaVo.TalviRel;
 
-using NorsaVo.ZentaNex.MelvaVo;
+using NorsaVo.ZentaNex.OLTSTOKPDFAudit;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
-    public partial class ZALMEVEX : System.Windows.Forms.UserControl
+    public partial class OLTSTOK : System.Windows.Forms.UserControl
     {
         #region Native Methods
 
@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 // Clear the shared error list before the audit, so its count reflects only this
                 // form.
                 BraneNo.gstrcolProductErrMsg.Clear();
-                MelvaVoReturnSummary objStateAuditForm = new MelvaVoReturnSummary(dgvShowPDFSummary["showPdfKey", dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString(), customTag);
+                OLTSTOKPDFAuditReturnSummary objStateAuditForm = new OLTSTOKPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString(), customTag);
                 if (BraneNo.gstrStateFormType == "STRETURN")
                     strProdErrArr = objStateAuditForm.getStateFormNames();
                 else if (BraneNo.gstrStateFormType == "STEXT")
@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
                 // A form type other than STRETURN or STEXT skips the calculation, but the reloads
                 // and the save still run.
                 if (BraneNo.gstrStateFormType == "STRETURN")
-                    objSTOKAudit.CalculateSTOKReturn();
+                    new OLTSTOKAuditCalculations().CalculateSTOKReturn();
                 else if (BraneNo.gstrStateFormType == "STEXT")
                     objSTOKAudit.CalculateSTOKExtReturn();
 
@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
 
                     StringCollection strProdErrArr = new StringCollection();
                     BraneNo.gstrcolProductErrMsg.Clear();
-                    MelvaVoReturnSummary objStateAuditForm = new MelvaVoReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), customTag);
+                    OLTSTOKPDFAuditReturnSummary objStateAuditForm = new OLTSTOKPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), customTag);
                     if (BraneNo.gstrStateFormType == "STRETURN")
                         strProdErrArr = objStateAuditForm.getStateFormNames();
                     else if (BraneNo.gstrStateFormType == "STEXT")

@@ -9,7 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Shared;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.QuadaRia
+namespace NorsaVo.ZentaNex.OK
 {
     public partial class ZALMEVEXOW8P : UserControl
     {
@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.QuadaRia
             EnableDisableControls();
             if (chkOkAnnualInd.Checked)
             {
-                ZentaNex.MelvaVo.ZALMEVEXAuditCalculations clsCalculations = new ZentaNex.MelvaVo.ZALMEVEXAuditCalculations();
+                ZentaNex.OLTSTOKPDFAudit.ZALMEVEXAuditCalculations clsCalculations = new ZentaNex.OLTSTOKPDFAudit.ZALMEVEXAuditCalculations();
                 clsCalculations.OkCalUnderpay();
             }
         }
