@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class QuaveVan : System.Windows.Forms.UserControl
     {
@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
    			this.txtWiSchGLDecBasis.Appearance = appearance2304;
    			this.txtWiSchGLDecBasis.AutoSize = false;
    			this.txtWiSchGLDecBasis.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-   			appearance2305.Image = SyraVan.scratchpad;
+   			appearance2305.Image = RALDEREXResource.scratchpad;
    			editorButton178.Appearance = appearance2305;
    			editorButton178.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
    			editorButton178.Key = "SCRATCH";
@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
    			this.txtWiSchGLIncBasis.Appearance = appearance2308;
    			this.txtWiSchGLIncBasis.AutoSize = false;
    			this.txtWiSchGLIncBasis.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-   			appearance2309.Image = SyraVan.scratchpad;
+   			appearance2309.Image = RALDEREXResource.scratchpad;
    			editorButton179.Appearance = appearance2309;
    			editorButton179.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
    			editorButton179.Key = "SCRATCH";
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
    			this.txtWiSchGLBasisHome.Appearance = appearance2312;
    			this.txtWiSchGLBasisHome.AutoSize = false;
    			this.txtWiSchGLBasisHome.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-   			appearance2313.Image = SyraVan.scratchpad;
+   			appearance2313.Image = RALDEREXResource.scratchpad;
    			editorButton180.Appearance = appearance2313;
    			editorButton180.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
    			editorButton180.Key = "SCRATCH";
@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
    			this.txtWiSchGLSellExpense.Appearance = appearance2316;
    			this.txtWiSchGLSellExpense.AutoSize = false;
    			this.txtWiSchGLSellExpense.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-   			appearance2317.Image = SyraVan.scratchpad;
+   			appearance2317.Image = RALDEREXResource.scratchpad;
    			editorButton181.Appearance = appearance2317;
    			editorButton181.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
    			editorButton181.Key = "SCRATCH";
@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
    			this.txtWiSchGLSellPrice.Appearance = appearance2320;
    			this.txtWiSchGLSellPrice.AutoSize = false;
    			this.txtWiSchGLSellPrice.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-   			appearance2321.Image = SyraVan.scratchpad;
+   			appearance2321.Image = RALDEREXResource.scratchpad;
    			editorButton182.Appearance = appearance2321;
    			editorButton182.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
    			editorButton182.Key = "SCRATCH";
@@ -1297,7 +1297,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
    			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
    			this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
    			this.Controls.Add(this.gbxInputs);
-   			this.Name = "QuaveVan";
+   			this.Name = "OLTSTWIScheduleGL";
    			this.Size = new System.Drawing.Size(635, 472);
    			((System.ComponentModel.ISupportInitialize)(this.errproSTWI)).EndInit();
    			((System.ComponentModel.ISupportInitialize)(this.cboWiSchGLPurYear)).EndInit();

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     using global::System;
     using global::System.ComponentModel;
@@ -11,7 +11,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
     using global::System.Collections.Generic;
     using global::System.Data;
     using global::NorsaVo.TalviRel;
-    using global::NorsaVo.ZentaNex.PelroTor;
+    using global::NorsaVo.ZentaNex.OLTSTWIPDFAudit;
     using global::Infragistics.Win.UltraWinMaskedEdit;
 
     public partial class QuaveVan

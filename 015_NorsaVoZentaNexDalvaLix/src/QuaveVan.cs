@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class QuaveVan : System.Windows.Forms.UserControl {
 		private System.Windows.Forms.ErrorProvider errproSTWI;

@@ -10,9 +10,9 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 #endregion
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
-	public partial class RALDEREX : System.Windows.Forms.UserControl
+	public partial class OLTSTWI : System.Windows.Forms.UserControl
 	{
 
 

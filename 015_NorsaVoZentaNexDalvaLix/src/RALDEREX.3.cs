@@ -3,9 +3,9 @@ using System.Collections.Specialized;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
-    public partial class RALDEREX : System.Windows.Forms.UserControl
+    public partial class OLTSTWI : System.Windows.Forms.UserControl
     {
         #region Private Methods
 

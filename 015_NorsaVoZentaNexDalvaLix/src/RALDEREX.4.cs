@@ -7,11 +7,11 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using Infragistics.Win.UltraWinToolTip;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
-    public partial class RALDEREX : UserControl
+    public partial class OLTSTWI : UserControl
     {
         /// <summary>
         /// Builds the nested split layout, the form tree and the summary labels; layout stays
@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // 
             this.cmdPanelSetup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             appearance1.BackColor = System.Drawing.Color.Gainsboro;
-            appearance1.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ManagePanels;
+            appearance1.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ManagePanels;
             this.cmdPanelSetup.Appearance = appearance1;
             this.cmdPanelSetup.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdPanelSetup.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // cmdFirst
             // 
             appearance2.BackColor = System.Drawing.Color.Gainsboro;
-            appearance2.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.first1;
+            appearance2.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.first1;
             this.cmdFirst.Appearance = appearance2;
             this.cmdFirst.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdFirst.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // cmdPrev
             // 
             appearance3.BackColor = System.Drawing.Color.Gainsboro;
-            appearance3.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.prev1;
+            appearance3.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.prev1;
             this.cmdPrev.Appearance = appearance3;
             this.cmdPrev.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdPrev.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // cmdLast
             // 
             appearance4.BackColor = System.Drawing.Color.Gainsboro;
-            appearance4.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.last1;
+            appearance4.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.last1;
             this.cmdLast.Appearance = appearance4;
             this.cmdLast.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdLast.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // cmdNext
             // 
             appearance5.BackColor = System.Drawing.Color.Gainsboro;
-            appearance5.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.next4;
+            appearance5.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.next4;
             this.cmdNext.Appearance = appearance5;
             this.cmdNext.BackColorInternal = System.Drawing.Color.Gainsboro;
             this.cmdNext.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // cmdShowPDFMinMax
             // 
             appearance7.BackColor = System.Drawing.Color.White;
-            appearance7.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.min;
+            appearance7.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.min;
             this.cmdShowPDFMinMax.Appearance = appearance7;
             this.cmdShowPDFMinMax.BackColorInternal = System.Drawing.Color.White;
             this.cmdShowPDFMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -389,11 +389,11 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // cmdSTRelatedForms
             // 
             appearance8.BackColor = System.Drawing.Color.White;
-            appearance8.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.pdf1;
+            appearance8.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.pdf1;
             this.cmdSTRelatedForms.Appearance = appearance8;
             this.cmdSTRelatedForms.BackColorInternal = System.Drawing.Color.White;
             this.cmdSTRelatedForms.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
-            appearance9.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.pdf1;
+            appearance9.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.pdf1;
             this.cmdSTRelatedForms.HotTrackAppearance = appearance9;
             this.cmdSTRelatedForms.ImageSize = new System.Drawing.Size(22, 22);
             this.cmdSTRelatedForms.Location = new System.Drawing.Point(135, 3);
@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // 
             // cmdSearchForm
             // 
-            appearance10.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.go2;
+            appearance10.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.go2;
             this.cmdSearchForm.Appearance = appearance10;
             this.cmdSearchForm.BackColorInternal = System.Drawing.Color.White;
             this.cmdSearchForm.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1068,7 +1068,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // cmdRefundMeterMinMax
             // 
             appearance11.BackColor = System.Drawing.Color.White;
-            appearance11.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.min;
+            appearance11.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.min;
             this.cmdRefundMeterMinMax.Appearance = appearance11;
             this.cmdRefundMeterMinMax.BackColorInternal = System.Drawing.Color.White;
             this.cmdRefundMeterMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1216,7 +1216,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.ttmStateHdr.AutoPopDelay = 3000;
             this.ttmStateHdr.ContainingControl = this;
             // 
-            // RALDEREX
+            // OLTSTWI
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1225,7 +1225,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.Controls.Add(this.splitBaseContainer);
             this.Controls.Add(this.lblIntializeEvent);
             this.Location = new System.Drawing.Point(0, 50);
-            this.Name = "RALDEREX";
+            this.Name = "OLTSTWI";
             this.Size = new System.Drawing.Size(963, 701);
             this.SplitUserInputInsPreview.Panel1.ResumeLayout(false);
             this.SplitUserInputInsPreview.Panel2.ResumeLayout(false);

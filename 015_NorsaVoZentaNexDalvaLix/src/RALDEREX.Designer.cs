@@ -8,9 +8,9 @@ using NorsaVo.TalviRel;
 using System.Data;
 using System.Collections.Specialized;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
-	public partial class RALDEREX : UserControl
+	public partial class OLTSTWI : UserControl
 	{
 		private void FocusControl()
 		{
@@ -34,8 +34,8 @@ namespace NorsaVo.ZentaNex.DalvaLix
 				}
 				StringCollection strResProductArray = new StringCollection();
 				BraneNo.gstrcolProductErrMsg.Clear();
-				NorsaVo.ZentaNex.PelroTor.PelroTorReturnSummary pdfAuditSummary = 
-					new NorsaVo.ZentaNex.PelroTor.PelroTorReturnSummary(this.dgvShowPDFSummary["showPdfKey", this.dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString(), strPdfParentID);
+				NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIPDFAuditReturnSummary pdfAuditSummary = 
+					new NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIPDFAuditReturnSummary(this.dgvShowPDFSummary["showPdfKey", this.dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString(), strPdfParentID);
 				if (BraneNo.gstrStateFormType == "STRETURN")
 				{
 					strResProductArray = pdfAuditSummary.getStateFormNames();
@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 		private void LoadSTPDFInformation(DataTable dtPdfShow)
 		{
 			this.dgvShowPDFSummary.Rows.Clear();
-			RALDEREXFiledFormsList objStPdfInfo = new RALDEREXFiledFormsList();
+			NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIFiledFormsList objStPdfInfo = new NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIFiledFormsList();
 			DataTable stPdfInfo = objStPdfInfo.StateFiledFormsList();
 			if(stPdfInfo.Rows.Count > 0)
 			{
@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 			{
 				this.tvwAllForms.Nodes[intIndex].NodeFont = new Font("Arial", 9, FontStyle.Regular);
 			}
-			RALDEREXFiledFormsList objStPdfInfo = new RALDEREXFiledFormsList();
+			NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIFiledFormsList objStPdfInfo = new NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIFiledFormsList();
 			DataTable stPdfInfo = objStPdfInfo.StateFiledTvwNodeList();
 			if(stPdfInfo.Rows.Count > 0)
 			{

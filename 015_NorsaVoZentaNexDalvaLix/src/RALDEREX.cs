@@ -6,15 +6,15 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	// ****************************************************************
 	//   12/22/2016 - tags added for user navigation.
 	// ***************************************************************************
-	public partial class RALDEREX : UserControl
+	public partial class OLTSTWI : UserControl
 	{
 		#region Local variables declaration
 
@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 		//'                     3. Load the State Return Summary.
 		//'                     4. Load Filed Forms of State Retuns
 		//'*****************************************************************************
-		public RALDEREX()
+		public OLTSTWI()
 		{
 			InitializeComponent();
 			//..............................................
@@ -589,7 +589,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 				ApplicationBusyThread.Start();
 				//'*********************************
 				//' 2011 - 04/06 - Fixed the Global PDF Infor Variable
-				PelroTor.DrateDor objJALVOTIXFedCalc = new NorsaVo.ZentaNex.PelroTor.DrateDor();
+				OLTSTWIPDFAudit.OLTSTWIAuditCalculations objJALVOTIXFedCalc = new NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIAuditCalculations();
 				// Only a return is recalculated. An extension still refreshes the summary, the PDF
 				// list and the filed forms.
 				if (BraneNo.gstrStateFormType == "STRETURN") objJALVOTIXFedCalc.CalculateSTWIReturn();
@@ -833,12 +833,12 @@ namespace NorsaVo.ZentaNex.DalvaLix
 		//'***************************************************
 		private void clearViewLayout(string strAction)
 		{
-			// Only controls whose type name starts with NorsaVo.ZentaNex. followed by this
-			// control's Name, or by the first seven characters of Name plus GeneralForms, are
-			// removed. Name must have at least seven characters.
+			// Only controls whose type name starts with NorsaVo.ZentaNex. followed by the state
+			// code in this control's Name (its screens' namespace), or by the first seven
+			// characters of Name plus GeneralForms, are removed. Name must have at least seven characters.
 			for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
 			{
-				if ((SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name)) ||
+				if ((SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(5) + ".")) ||
 					(SplitNaviInput.Panel2.Controls[i].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + this.Name.Substring(0, 7) + "GeneralForms")))
 				{
 					// gblnIsReturnClosing is true only for the length of each Dispose call, which

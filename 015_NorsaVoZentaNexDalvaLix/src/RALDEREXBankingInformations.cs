@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     /// <summary>
     /// User control for the state bank details: routing and account numbers, account type, whether
@@ -1173,7 +1173,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             {
                 // From here on, leaving a field re-runs its own validation.
                 mblnIsBlockValidation = false;
-                // The name "RALDEREXBankingInformations" gives "WI" from Substring(5, 2) and
+                // The name "OLTSTWIBankingInformations" gives "WI" from Substring(5, 2) and
                 // "WIBankingInformations" from Substring(5).
                 valvaNix frm = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), tblErrorTable);
                 frm.ShowDialog();
@@ -2471,7 +2471,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.Controls.Add(this.gbxFormOverrideMsg1);
             this.Controls.Add(this.gbxFormOverrideMsg);
             this.Controls.Add(this.gbxBankingInfo);
-            this.Name = "RALDEREXBankingInformations";
+            this.Name = "OLTSTWIBankingInformations";
             this.Size = new System.Drawing.Size(630, 550);
             this.gbxBankingInfo.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoWIBankind)).EndInit();

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXDomicileQuestion : UserControl
     {

@@ -3,7 +3,7 @@ using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXDomicileQuestion : UserControl
     {

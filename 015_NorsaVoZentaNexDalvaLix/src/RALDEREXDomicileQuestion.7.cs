@@ -1,7 +1,7 @@
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXDomicileQuestion : System.Windows.Forms.UserControl
     {

@@ -2,10 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXDomicileQuestion : System.Windows.Forms.UserControl
 	{

@@ -8,7 +8,7 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXDomicileQuestion : UserControl
     {

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     /// <summary>
     /// Screen for the WI extension payment amount, stored in wi_extension.st_extension_pay_elrevan and
@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             InitializeComponent();
             this.ApplyTheme();
             // This is set after InitializeComponent so that Name already holds
-            // "RALDEREXExtensionPayment". The error report forms read it from here.
+            // "OLTSTWIExtensionPayment". The error report forms read it from here.
             NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
 
             //Load Context Menu.
@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 // user continues with errors or the screen is reloaded.
                 mblnIsBlockValidation = false;
                 // Both substrings start at index 5 of the control name. For
-                // "RALDEREXExtensionPayment" they give "WI" and "WIExtensionPayment". A name
+                // "OLTSTWIExtensionPayment" they give "WI" and "WIExtensionPayment". A name
                 // shorter than 7 characters would throw ArgumentOutOfRangeException.
                 valvaNix objValvaNix = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), objValidation);
                 objValvaNix.ShowDialog();
@@ -804,7 +804,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxExtensionInfo);
-            this.Name = "RALDEREXExtensionPayment";
+            this.Name = "OLTSTWIExtensionPayment";
             this.Size = new System.Drawing.Size(635, 227);
             this.gbxExtensionInfo.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.errproWIExt)).EndInit();

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXForm1
     {
@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSch2.AutoSize = false;
             this.txtWiSch2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance153.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance153.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance153.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton10.Appearance = appearance153;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton10.Tag = "Form 1#Married couple credit#wi_form1#wi_married_couple_cred#1001";
@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiItemized.AutoSize = false;
             this.txtWiItemized.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance149.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance149.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance149.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton9.Appearance = appearance149;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton9.Tag = "Form 1#Itemized deduction credit#wi_form1#wi_item_ded_cred#1001";
@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxFormOverrideMsg);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXForm1";
+            this.Name = "OLTSTWIForm1";
             this.Size = new System.Drawing.Size(635, 1256);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvWIUsetaxDetails)).EndInit();

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXForm1 : System.Windows.Forms.UserControl
     {
@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strTableName = strButtonControlTag[3];
                         strGroupKey = "1001";
 
-                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strClassName, strMethodName, strFieldName, strTableName, strGroupKey);
+                        jalriFenStateScratchPad frmZentaNexScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strClassName, strMethodName, strFieldName, strTableName, strGroupKey);
                         frmZentaNexScratchPad.ShowDialog();
                         if (frmZentaNexScratchPad.gblnNeedToCallCalculation == true)
                         {

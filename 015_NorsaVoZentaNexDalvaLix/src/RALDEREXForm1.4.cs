@@ -4,12 +4,11 @@ using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXForm1 : UserControl
 	{
@@ -37,11 +36,11 @@ namespace NorsaVo.ZentaNex.DalvaLix
 			}
 			catch (Exception ex)
 			{
-				BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 			}
 		}
 
-		private void OLTDoOveride_ContextMenu(object sender, System.EventArgs e)
+		private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
 		{
 			if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
@@ -57,7 +56,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 			}
 		}
 
-		private void OLTUndoOverride_ContextMenu(object sender, System.EventArgs e)
+		private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strFormName;
 			string strTable;
@@ -120,7 +119,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 				}
 			}
 		}
-        private void OLTSaveButton_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXSaveButton_ContextMenu(object sender, System.EventArgs e)
         {
             cmdSave_Click(sender, e);
         }
@@ -140,14 +139,14 @@ namespace NorsaVo.ZentaNex.DalvaLix
             ndButton.ButtonStyle = (UIElementButtonStyle)9;
             ndButton.Key = "SCRATCH";
             // The tag packs five fields joined by '#' in the order form, text, table, field,
-            // parent ID; OLTUndoOverride_ContextMenu reads them back by position, so the order
+            // parent ID; JALVOTIXUndoOverride_ContextMenu reads them back by position, so the order
             // must match, and a value containing '#' shifts every later field.
             ndButton.Tag = strFormName1 + strTagSplit + strText1 + strTagSplit + strTable1 + strTagSplit + strField1 + strTagSplit + strParentID1;
 
             TmpTxt1.ButtonsRight.Add(ndButton);
         }
 
-        private void OLTScratchpad_ContextMenu(object sender, System.EventArgs e)
+        private void JALVOTIXScratchpad_ContextMenu(object sender, System.EventArgs e)
         {
             fnScratchPadValue(sender, e);
         }

@@ -2,11 +2,10 @@ using System.Drawing;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXForm1 : System.Windows.Forms.UserControl
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     using System;
     using System.ComponentModel;
@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
     using System.Windows.Forms;
     using Infragistics.Win.Misc;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.PelroTor;
+    using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
     public partial class RALDEREXForm1 : UserControl
     {

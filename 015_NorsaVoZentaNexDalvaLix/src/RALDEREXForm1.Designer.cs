@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;

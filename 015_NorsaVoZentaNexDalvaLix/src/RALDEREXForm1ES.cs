@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class RALDEREXForm1ES : UserControl
     {
@@ -765,7 +765,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                     // Turns Leave validation back on, so fields recheck as the user corrects them
                     // after the dialog.
                     mblnIsBlockValidation = false;
-                    // The form code is taken from the control name. For "RALDEREXForm1ES",
+                    // The form code is taken from the control name. For "OLTSTWIForm1ES",
                     // Substring(5, 2) gives "WI" and Substring(5, Length - 5) gives "WIForm1ES".
                     // Renaming the control changes both.
                     NorsaVo.TalviRel.valvaNix errMessage = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), errortable);
@@ -825,7 +825,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strStateName = propertyList[1];
                         strSubType = propertyList[2];
                         strTable = propertyList[3];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad jalvotixScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormType, strStateName, strSubType, strTable, strState);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad jalvotixScratch = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormType, strStateName, strSubType, strTable, strState);
                         jalvotixScratch.ShowDialog();
                         // The screen recalculates and reloads only when the worksheet reports a
                         // change.
@@ -2367,7 +2367,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXForm1ES";
+            this.Name = "OLTSTWIForm1ES";
             this.Size = new System.Drawing.Size(635, 327);
             this.Tag = "1001042";
             this.gbxInputs.ResumeLayout(false);

@@ -1,6 +1,6 @@
 using System;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXForm1Schedule3 :System.Windows.Forms.UserControl
     {
@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                             strCaption = strKeyData[3];
                             strSecondaryKey = "1001";
                             //'calling the scratchpad
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmStateScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strFDD, strTableName, strColumnName, strCaption, strSecondaryKey);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strFDD, strTableName, strColumnName, strCaption, strSecondaryKey);
                             frmStateScratchPad.ShowDialog();
                             if (frmStateScratchPad.gblnNeedToCallCalculation == true)
                             {

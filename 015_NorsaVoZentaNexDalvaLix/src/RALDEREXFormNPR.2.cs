@@ -4,18 +4,17 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using NorsaVo;
 using System.Drawing;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXFormNPR : UserControl
     {

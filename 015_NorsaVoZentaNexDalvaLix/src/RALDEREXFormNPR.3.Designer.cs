@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {    partial class RALDEREXFormNPR
     {
         private void InitializeComponent()
@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSch2.AutoSize = false;
             this.txtWiSch2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance2.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance2.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton3.Appearance = appearance2;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton3.Tag = "Form NPR#Married couple credit#wi_form1#wi_married_couple_cred#1001";
@@ -551,7 +551,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiItemized.AutoSize = false;
             this.txtWiItemized.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance7.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance7.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton4.Appearance = appearance7;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton4.Tag = "Form NPR#Itemized deduction credit#wi_form1#wi_item_ded_cred#1001";
@@ -598,7 +598,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiCreditRepayment.Appearance = appearance16;
             this.txtWiCreditRepayment.AutoSize = false;
             this.txtWiCreditRepayment.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance17.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance17.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton6.Appearance = appearance17;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton6.Key = "SCRATCH";
@@ -647,7 +647,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSalestax.AutoSize = false;
             this.txtWiSalestax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance23.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance23.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance23.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton7.Appearance = appearance23;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton7.Tag = "Form NPR#Sales and use tax#wi_form1#wi_sales_use_tax_due#1001";
@@ -696,7 +696,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchU.AutoSize = false;
             this.txtWiSchU.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance27.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance27.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance27.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton9.Appearance = appearance27;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton9.Tag = "Form NPR#Underpayment Interest#wi_form1#wi_underpay_int#1001";
@@ -745,7 +745,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchFC.AutoSize = false;
             this.txtWiSchFC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance31.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance31.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance31.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton10.Appearance = appearance31;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton10.Tag = "Form NPR#Farmland preservation credit#wi_form1#wi_farm_pres_cred#1001";

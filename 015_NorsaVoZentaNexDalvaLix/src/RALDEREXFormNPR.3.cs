@@ -11,10 +11,10 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXFormNPR : System.Windows.Forms.UserControl
     {
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                             strDesc = strDfltValsoURCETble[2];
                             strSource = strDfltValsoURCETble[3];
                             strCheckTable = "1001";
-                            frmZentaNexScratchPad a_frmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strSection, strDesc, strSource, strCheckTable);
+                            jalriFenStateScratchPad a_frmZentaNexScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormName, strSection, strDesc, strSource, strCheckTable);
                             a_frmZentaNexScratchPad.ShowDialog();
                             if (a_frmZentaNexScratchPad.gblnNeedToCallCalculation == true)
                             {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXFormNPR
     {
@@ -94,7 +94,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiRepaymentCredit.Appearance = appearance7;
             this.txtWiRepaymentCredit.AutoSize = false;
             this.txtWiRepaymentCredit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance6.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance6.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton1.Appearance = appearance6;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton1.Key = "SCRATCH";
@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWIWrktaxcdt.AutoSize = false;
             this.txtWIWrktaxcdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance28.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance28.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance28.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton2.Appearance = appearance28;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton2.Tag = "Form NPR#Working Family Tax Credit#wi_form1#wi_wrk_fmly_tax_cred#1001";
@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefcdts.AutoSize = false;
             this.txtWINonrefcdts.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance34.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance34.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance34.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton3.Appearance = appearance34;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton3.Tag = "Form NPR#Non Refundable Credits#wi_form1#wi_sch_cr_nonref#1001";
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchOS.AutoSize = false;
             this.txtWiSchOS.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance37.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance37.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance37.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton4.Appearance = appearance37;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton4.Tag = "Form NPR#Other state tax credit#wi_form1#wi_os_final_tax_paid_oth_st#1001";
@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWIRefcdts.AutoSize = false;
             this.txtWIRefcdts.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance40.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance40.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance40.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton5.Appearance = appearance40;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton5.Tag = "Form NPR#Refundable Credits#wi_form1#wi_sch_cr_ref#1001";
@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchFCA.AutoSize = false;
             this.txtWiSchFCA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance43.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance43.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance43.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton6.Appearance = appearance43;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton6.Tag = "Form NPR#Farmland preservation credit#wi_form1#wi_farm_pres_cred_fca#1001";
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchH.AutoSize = false;
             this.txtWiSchH.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance46.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance46.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance46.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton7.Appearance = appearance46;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton7.Tag = "Form NPR#Homestead credit#wi_form1#wi_homestead_credit#1001";
@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiTaxWithheld.AutoSize = false;
             this.txtWiTaxWithheld.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance52.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance52.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance52.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton8.Appearance = appearance52;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton8.Tag = "Form NPR#Wisconsin tax withheld#wi_form1#wi_tax_withheld#1001";
@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWIUsGovDiv.Appearance = appearance54;
             this.txtWIUsGovDiv.AutoSize = false;
             this.txtWIUsGovDiv.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance55.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance55.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton9.Appearance = appearance55;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton9.Key = "SCRATCH";
@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWIuninformedserv.Appearance = appearance57;
             this.txtWIuninformedserv.AutoSize = false;
             this.txtWIuninformedserv.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance58.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance58.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton10.Appearance = appearance58;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton10.Key = "SCRATCH";
@@ -623,7 +623,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiRecapInvCrdt.Appearance = appearance60;
             this.txtWiRecapInvCrdt.AutoSize = false;
             this.txtWiRecapInvCrdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance61.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance61.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton11.Appearance = appearance61;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton11.Key = "SCRATCH";
@@ -669,7 +669,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWIPropTaxPaid.AutoSize = false;
             this.txtWIPropTaxPaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance64.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance64.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance64.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton12.Appearance = appearance64;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton12.Tag = "Form NPR#Property taxes paid #wi_form1#wi_prop_tax_paid#1001";

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	using System;
 	using System.Data;
@@ -11,7 +11,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 	using Infragistics.Win.UltraWinMaskedEdit;
 
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.PelroTor;
+    using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
 	public partial class RALDEREXFormNPR : UserControl
 	{

@@ -3,10 +3,10 @@ using NorsaVo.TalviRel;
 using System.Data;
 using Infragistics.Win.UltraWinEditors;
 using System.Drawing;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     /// <summary>
     /// Summary description for WI

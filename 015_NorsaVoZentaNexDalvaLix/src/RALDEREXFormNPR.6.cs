@@ -3,13 +3,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Shared;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXFormNPR : UserControl
     {
@@ -225,7 +224,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.BackColor = Color.FromArgb(245, 244, 247);
             this.Controls.Add(gbxFormOverrideMsg);
             this.Controls.Add(gbxInputs);
-            this.Name = "RALDEREXFormNPR";
+            this.Name = "OLTSTWIFormNPR";
             this.Size = new Size(635, 2065);
             ((ISupportInitialize)cboWISchUCode).EndInit();
             gbxInputs.ResumeLayout(false);

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXFormNPR
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXGeneralInfo : UserControl
 	{

@@ -5,9 +5,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXGeneralInfo : UserControl
     {
@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // The flag is cleared before the dialog opens so that only a change made while the
             // dialog is shown can trigger the recalculation below.
             BraneNo.gblnCanCallStateCalcInTabChange = false;
-            frmZentaNexCommonPart objfrmZentaNexCommonPart = new frmZentaNexCommonPart("WI");
+            jalriFenStateCommonPart objfrmZentaNexCommonPart = new jalriFenStateCommonPart("WI");
             objfrmZentaNexCommonPart.Dock = DockStyle.Fill;
             objfrmZentaNexCommonPart.ShowDialog();
             // Recalculation and message reset run only when the allocation dialog set the shared

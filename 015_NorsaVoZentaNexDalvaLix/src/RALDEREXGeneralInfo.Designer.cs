@@ -5,8 +5,9 @@ using Infragistics.Win.UltraWinToolTip;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Appearance = Infragistics.Win.Appearance;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXGeneralInfo : UserControl
     {
@@ -1496,7 +1497,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             BackColor = Color.FromArgb(245, 244, 247);
             Controls.Add(gbxInputs);
             Location = new Point(5, 10);
-            Name = "RALDEREXGeneralInfo";
+            Name = "OLTSTWIGeneralInfo";
             Size = new Size(635, 1410);
             gbxWIPartYearInfo.ResumeLayout(false);
             ((ISupportInitialize)cboWiNonresFrgCntySp).EndInit();

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXGeneralInfo : System.Windows.Forms.UserControl
 	{

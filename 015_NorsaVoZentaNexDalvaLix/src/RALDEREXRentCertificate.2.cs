@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXRentCertificate : System.Windows.Forms.UserControl
     {
@@ -66,19 +66,8 @@ namespace NorsaVo.ZentaNex.DalvaLix
         private System.Windows.Forms.DataGridView dgvStWIRentcert3;
         private System.Windows.Forms.DataGridViewTextBoxColumn wi_other_occID;
         private UltraMaskedEdit txtWiRenterShareTot;
-        private bool mblnErrFlag;
-        private bool mblnIsExceptionThrown;
 
-        private UltraButton cmdWIRentOccupAdd;
 
-        /*string variables to hold claiment/occupant details to update in certificate.*/
-        private string mstrAction;
-        private string wi_claiment_first_name;
-        private string wi_claiment_mid_ini;
-        private string wi_claiment_last_name;
-        private string w7_itin_not_updated_ind;
-        private string selnono_itin_not_updated_ind;
-        private double wi_rent_paid_occ;
 
         #region "LoadData"
 

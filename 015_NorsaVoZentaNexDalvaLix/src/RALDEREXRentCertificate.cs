@@ -6,8 +6,8 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
-namespace NorsaVo.ZentaNex.DalvaLix
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXRentCertificate : System.Windows.Forms.UserControl
 	{

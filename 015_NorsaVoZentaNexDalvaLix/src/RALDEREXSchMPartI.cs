@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using Infragistics.Shared;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class RALDEREXSchMPartI : UserControl
     {
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             {
                 mblnIsBlockValidation = false;
                 // Substring(5, 2) needs a control name of at least 7 characters;
-                // "RALDEREXSchMPartI" yields "WI" and the rest of the name, "WISchMPartI".
+                // "OLTSTWISchMPartI" yields "WI" and the rest of the name, "WISchMPartI".
                 valvaNix jalriFenError = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtUIErrMessages);
                 jalriFenError.ShowDialog();
                 if (jalriFenError.mblnContinueWithErrors == true)
@@ -642,7 +642,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strSPFormName = strParameters[2];
                         strSPTableName = strParameters[3];
                         strSPCtrlName = "1001";
-                        frmZentaNexScratchPad frmSP = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strSPLineItem, strSPSchLineItem, strSPFormName, strSPTableName, strSPCtrlName);
+                        jalriFenStateScratchPad frmSP = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strSPLineItem, strSPSchLineItem, strSPFormName, strSPTableName, strSPCtrlName);
                         frmSP.ShowDialog();
                         if (frmSP.gblnNeedToCallCalculation)
                         {
@@ -2901,7 +2901,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxFormOverrideMsg);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXSchMPartI";
+            this.Name = "OLTSTWISchMPartI";
             this.Size = new System.Drawing.Size(635, 1118);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvWiSchADOthAddit)).EndInit();

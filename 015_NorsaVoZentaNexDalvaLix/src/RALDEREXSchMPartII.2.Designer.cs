@@ -6,10 +6,10 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXSchMPartII : UserControl
     {
@@ -1599,7 +1599,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.BackColor = Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxFormOverrideMsg);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXSchMPartII";
+            this.Name = "OLTSTWISchMPartII";
             this.Size = new System.Drawing.Size(635, 1378);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvWiOthAdj)).EndInit();

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXSchMPartII : UserControl
     {
@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                             RefValue = Tags[2];
                             RefField = Tags[3];
                             RefNewValue = "1001";
-                            frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), RefTable, RefColumn, RefValue, RefField, RefNewValue);
+                            jalriFenStateScratchPad frmZentaNexScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), RefTable, RefColumn, RefValue, RefField, RefNewValue);
                             frmZentaNexScratchPad.ShowDialog();
                             // Recalculate and reload only when the pad reports that its values
                             // changed.

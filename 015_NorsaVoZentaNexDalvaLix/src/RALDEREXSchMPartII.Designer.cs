@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXSchMPartII : System.Windows.Forms.UserControl
     {

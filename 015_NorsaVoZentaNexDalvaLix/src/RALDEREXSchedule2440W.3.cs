@@ -8,10 +8,10 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using Infragistics.Shared;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalvaLix;
+using NorsaVo.ZentaNex.WI;
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXSchedule2440W : System.Windows.Forms.UserControl
     {
@@ -114,7 +114,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 
         }
 
-        private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null)
@@ -546,12 +546,12 @@ namespace NorsaVo.ZentaNex.DalvaLix
             return intReturnVal;
         }
 
-        private void OLTSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
         {
             // The context menu reuses the Save button's handler so both paths save the same way.
             cmdSave_Click(sender, e);
         }
-        private void OLTScratchpad_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXScratchpad_ContextMenu(System.Object sender, System.EventArgs e)
         {
             fnScratchPadValue(sender, e);
         }

@@ -5,18 +5,10 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXSchedule2440W : UserControl
 	{
-        
-        /// <summary>
-        /// Builds the page with both spouse groups disabled and the non-resident notice hidden.
-        /// </summary>
-        public  RALDEREXSchedule2440W()
-		{
-			InitializeComponent();
-		}
 
 		/// <summary>
 		/// Child controls must be added before the matching ResumeLayout calls at the end.
@@ -1464,7 +1456,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 			this.Controls.Add(this.gbxFormOverrideMsg);
 			this.Controls.Add(this.gbxInputs);
 			this.Controls.Add(this.lblInvisible);
-			this.Name = "RALDEREXSchedule2440W";
+			this.Name = "OLTSTWISchedule2440W";
 			this.Size = new System.Drawing.Size(635, 729);
 			((System.ComponentModel.ISupportInitialize)(this.errproSTWI2440W)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtWiEmpNamePr)).EndInit();

@@ -5,9 +5,9 @@ using Infragistics.Win.UltraWinEditors;
 using System.Drawing;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXSchedule2441: UserControl
     {
@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strOvrConst = controlTag[4];
 
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad ScratchPadForm = new NorsaVo.TalviRel.frmZentaNexScratchPad("ne", strOvrKey, strOvrElrevan, strResSch, strResFld, strOvrConst);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad ScratchPadForm = new NorsaVo.TalviRel.jalriFenStateScratchPad("ne", strOvrKey, strOvrElrevan, strResSch, strResFld, strOvrConst);
                         ScratchPadForm.ShowDialog();
 
                         // The scratch pad reports whether a value changed. Recalculation and

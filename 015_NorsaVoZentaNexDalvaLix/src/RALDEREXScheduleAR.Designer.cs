@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleAR
     {
@@ -525,7 +525,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.gbxInputs);
             this.Location = new System.Drawing.Point(5, 10);
-            this.Name = "RALDEREXScheduleAR";
+            this.Name = "OLTSTWIScheduleAR";
             this.Size = new System.Drawing.Size(635, 578);
             this.gbxInputs.ResumeLayout(false);
             this.gbxWIamdreason.ResumeLayout(false);

@@ -11,7 +11,7 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 #endregion     
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleAR : UserControl
     {   
@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // fails during save.
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu CmlpFedMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu CmlpFedMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ContextMenu = CmlpFedMenu.GenerateContextMenu();            
             this.ContextMenuStrip = ContextMenu;            
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
         {
             // Finds the highest counter among the Wisconsin amended rows, so only the latest
             // amended_det entry is read.
-            int no = BraneNo.OLTMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "amended_ind = '1' and FedOrSt = 'WI'");
+            int no = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "amended_ind = '1' and FedOrSt = 'WI'");
             dtResData = XMLFormConnect.XMLQuery("select amended_ind,amd_type_ind from amended_det where amended_ind = '1' and FedOrSt = 'WI' and amd_FedOrSt_ctr = '" + no + "'");
             // If no row matches, ameneded_ind stays 0 and the screen is treated as an original
             // return.
@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                     {
                         dtErrList.Rows.Add("Please Verify That The Entry Should Not Be Empty" ,"C");
                         errproSTWI.SetError(this.txtExplanation, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());                       
-                        txtExplanation.BackColor = BraneNo.OLTErrColor;                                               
+                        txtExplanation.BackColor = BraneNo.JALVOTIXErrColor;                                               
                         mblnErrFlag = true;
                     }
                 }
@@ -525,7 +525,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             if (mblnErrFlag && dtErrList.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // Name "RALDEREXScheduleAR" gives "WI" from Substring(5, 2) and "WIScheduleAR" from
+                // Name "OLTSTWIScheduleAR" gives "WI" from Substring(5, 2) and "WIScheduleAR" from
                 // Substring(5).
                 valvaNix frmErr = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrList);
                 frmErr.ShowDialog();

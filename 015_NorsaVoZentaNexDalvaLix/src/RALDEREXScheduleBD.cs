@@ -5,10 +5,10 @@ using System.Data;
 using Infragistics.Win.UltraWinToolTip;
 using System.Drawing;
 using System.Text;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     /// <summary>
     /// Summary description for RALDEREXSchedBD.
@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             if (mblnErrFlag && dtErrList.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // Substring(5, Length - 5) on "RALDEREXScheduleBD" gives "WIScheduleBD". Renaming
+                // Substring(5, Length - 5) on "OLTSTWIScheduleBD" gives "WIScheduleBD". Renaming
                 // the control changes both values passed here.
                 valvaNix errmesage = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrList);
                 errmesage.ShowDialog();
@@ -412,10 +412,10 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strFormFieldName =strArray[2];
                         strFormFieldType = strArray[3];
                         strEntityTypeCode = "1001";
-                        // Name is "RALDEREXScheduleBD" and "OLTST" is five characters, so
+                        // Name is "OLTSTWIScheduleBD" and "OLTST" is five characters, so
                         // Substring(5, 2) gives "WI", the state code used by the scratch pad, help
                         // and error dialogs.
-                        frmZentaNexScratchPad fnScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strOrgFieldTypeCode, strFormFieldName, strFormFieldType, strEntityTypeCode);
+                        jalriFenStateScratchPad fnScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormName, strOrgFieldTypeCode, strFormFieldName, strFormFieldType, strEntityTypeCode);
                         fnScratchPad.ShowDialog();
                         // Reload and meter refresh happen only when the pad reports a value
                         // change, so closing it unchanged leaves the screen as it is.
@@ -1355,7 +1355,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXScheduleBD";
+            this.Name = "OLTSTWIScheduleBD";
             this.Size = new System.Drawing.Size(635, 345);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvWISchEntiytDet)).EndInit();

@@ -9,7 +9,7 @@ using System.Data;
 using System.Collections.Specialized;
 using Microsoft.Win32;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
      public partial class RALDEREXScheduleCF : System.Windows.Forms.UserControl
     {
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             if (mblnErrFlag && dt.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
-                // The strings are cut from the control name. "RALDEREXScheduleCF" gives "WI" and
+                // The strings are cut from the control name. "OLTSTWIScheduleCF" gives "WI" and
                 // "WIScheduleCF", so the name must be at least 7 characters long.
                 NorsaVo.TalviRel.valvaNix newMessagefrm = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dt);
                 newMessagefrm.ShowDialog();

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinToolTip;
 using System.Drawing;
 using Microsoft.Win32;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
      public partial class RALDEREXScheduleCF
     {
@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
       this.Controls.Add(this.gbxInputs);
       this.Controls.Add(this.lblMainHead);
       this.Controls.Add(this.dgvWICFcode);
-      this.Name = "RALDEREXScheduleCF";
+      this.Name = "OLTSTWIScheduleCF";
       this.Size = new System.Drawing.Size(635, 606);
       this.gbxInputs.ResumeLayout(false);
       ((System.ComponentModel.ISupportInitialize)(this.dgvWICFyear)).EndInit();

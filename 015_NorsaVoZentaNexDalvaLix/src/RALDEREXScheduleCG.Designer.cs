@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleCG
     {
@@ -1114,7 +1114,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.lblMainHead);
             this.Controls.Add(this.dgvWICGSummary);
-            this.Name = "RALDEREXScheduleCG";
+            this.Name = "OLTSTWIScheduleCG";
             this.Size = new System.Drawing.Size(635, 661);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtWiSchcgOthinvest)).EndInit();

@@ -10,10 +10,10 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using System.Collections.Specialized;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleCG : UserControl
     {
@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         dgvWICGSummary["WiSchCGDaterAssetsold", minCol].Value.ToString(), dgvWICGSummary["wi_sch_CGID", minCol].Value.ToString()});
                 }
                 // The two-letter code is characters 5 and 6 of the control name, and the title
-                // uses everything from index 5. For "RALDEREXScheduleCG" that gives "WI" and "FORM
+                // uses everything from index 5. For "OLTSTWIScheduleCG" that gives "WI" and "FORM
                 // - WIScheduleCG". Renaming the control to something shorter than seven characters
                 // makes Substring throw.
                 frmMultiEntryDelete objfrmWisconsinCG = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), 
@@ -1185,7 +1185,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strTable = TagValues[2];
                         strField = TagValues[3];
                         strParentID = mintRecordID.ToString();
-                        frmZentaNexScratchPad objOLTfrmStateWorkPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strText, strTable, strField, strParentID);
+                        jalriFenStateScratchPad objOLTfrmStateWorkPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormName, strText, strTable, strField, strParentID);
                         objOLTfrmStateWorkPad.ShowDialog();
                         if (objOLTfrmStateWorkPad.gblnNeedToCallCalculation == true)
                         {

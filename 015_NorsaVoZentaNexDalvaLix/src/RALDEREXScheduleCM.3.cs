@@ -8,9 +8,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleCM : System.Windows.Forms.UserControl
     {
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strErrproName = strArrTmp[2];
                         strTableName = strArrTmp[3];
                         mstrRecordID = mintRecordID.ToString();
-                        frmZentaNexScratchPad frmsctch = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strSyncValue, strUserFieldName, strErrproName, strTableName, mstrRecordID);
+                        jalriFenStateScratchPad frmsctch = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strSyncValue, strUserFieldName, strErrproName, strTableName, mstrRecordID);
                         frmsctch.ShowDialog();
                         if (frmsctch.gblnNeedToCallCalculation)
                         {                            

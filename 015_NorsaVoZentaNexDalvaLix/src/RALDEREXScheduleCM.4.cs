@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleCM : System.Windows.Forms.UserControl
     {
@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             // several rows are selected.
             if (dgvWISchEntiytDet.SelectedRows.Count == 1)
             {
-                talsaNorNew tmptalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", JALVOTIXEnumerations.JALVOTIXAlertMessageButtons.YES_NO);
+                talsaNorNew tmptalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 tmptalsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -611,7 +611,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         // without '#' or with no stored override does nothing.
                         if (dtOverRideDel.Rows.Count > 0)
                         {
-                            talsaNorNew tmptalsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", JALVOTIXEnumerations.JALVOTIXAlertMessageButtons.YES_NO);
+                            talsaNorNew tmptalsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             tmptalsaNorNew.ShowDialog();
                             //If confirmed, delete the override entries
                             if (BraneNo.gblnWarningConfirmInd)

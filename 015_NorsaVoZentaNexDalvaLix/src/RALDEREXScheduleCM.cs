@@ -8,12 +8,12 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalvaLix;
+using NorsaVo.ZentaNex.WI;
 
 #endregion
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     /// <summary>
     /// Screen for Wisconsin Schedule CM

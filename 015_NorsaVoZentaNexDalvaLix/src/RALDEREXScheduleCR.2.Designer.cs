@@ -1,6 +1,6 @@
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     #region Imports
 
@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschtc.AutoSize = false;
             this.txtWINonrefschtc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance7.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance7.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance7.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton7.Appearance = appearance7;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Tag = "Schedule CR#Technology Zone credit#wi_sch_cr#wi_schtc_cdt#1001";
@@ -120,7 +120,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchedCdt.AutoSize = false;
             this.txtWiSchcrSchedCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance8.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance8.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance8.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton8.Appearance = appearance8;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Tag = "Schedule CR#Economic development tax credit.#wi_sch_cr#wi_schcr_sched_cdt#1001";
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschvc1.AutoSize = false;
             this.txtWINonrefschvc1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance9.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance9.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance9.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton9.Appearance = appearance9;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton9.Tag = "Schedule CR#Angel Investment credit#wi_sch_cr#wi_schvc1_cdt#1001";
@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschvc2.AutoSize = false;
             this.txtWINonrefschvc2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance10.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance10.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance10.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton10.Appearance = appearance10;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton10.Tag = "Schedule CR#Early Stage Investment credit#wi_sch_cr#wi_schvc2_cdt#1001";
@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWIrefschec.AutoSize = false;
             this.txtWIrefschec.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance11.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance11.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance11.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton11.Appearance = appearance11;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton11.Tag = "Schedule CR#Enterprise Zone jobs credit#wi_sch_cr#wi_schec_crdt#1001";
@@ -629,7 +629,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchedUsedCdt.AutoSize = false;
             this.txtWiSchedUsedCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance12.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance12.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance12.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton12.Appearance = appearance12;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton12.Tag = "Schedule CR#Economic development tax credit#wi_sch_cr#wi_sched_used_cdt#1001";
@@ -676,7 +676,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWIschdcCapInvUsed.AutoSize = false;
             this.txtWIschdcCapInvUsed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance13.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance13.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance13.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton13.Appearance = appearance13;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton13.Tag = "Schedule CR#Capital investment credit#wi_sch_cr#wi_schdc_capinv_used#1001";
@@ -723,7 +723,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschdcUsed.AutoSize = false;
             this.txtWINonrefschdcUsed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance14.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance14.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance14.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton14.Appearance = appearance14;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton14.Tag = "Schedule CR#Development zones credits#wi_sch_cr#wi_schdc_used_cdt#1001";

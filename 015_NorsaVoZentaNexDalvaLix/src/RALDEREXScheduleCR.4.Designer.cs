@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleCR
     {
@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             Infragistics.Win.Appearance appearance83 = new Infragistics.Win.Appearance();
             this.txtWINonrefschvc1Used.AutoSize = false;
             this.txtWINonrefschvc1Used.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance3017.Image = global::NorsaVo.ZentaNex.RALDEREXResource.scratchpad;
+            appearance3017.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton12.Appearance = appearance3017;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton12.Key = "SCRATCH";
@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschvc2Used.Appearance = appearance62;
             this.txtWINonrefschvc2Used.AutoSize = false;
             this.txtWINonrefschvc2Used.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance3018.Image = global::NorsaVo.ZentaNex.RALDEREXResource.scratchpad;
+            appearance3018.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton13.Appearance = appearance3018;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton13.Key = "SCRATCH";
@@ -149,7 +149,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschmsUsed.Appearance = appearance64;
             this.txtWINonrefschmsUsed.AutoSize = false;
             this.txtWINonrefschmsUsed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance3019.Image = global::NorsaVo.ZentaNex.RALDEREXResource.scratchpad;
+            appearance3019.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton14.Appearance = appearance3019;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton14.Key = "SCRATCH";
@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchRCdtUsed.Appearance = appearance66;
             this.txtWiSchcrSchRCdtUsed.AutoSize = false;
             this.txtWiSchcrSchRCdtUsed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance3020.Image = global::NorsaVo.ZentaNex.RALDEREXResource.scratchpad;
+            appearance3020.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton15.Appearance = appearance3020;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton15.Key = "SCRATCH";
@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchHRUsed.Appearance = appearance68;
             this.txtWiSchcrSchHRUsed.AutoSize = false;
             this.txtWiSchcrSchHRUsed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance3021.Image = global::NorsaVo.ZentaNex.RALDEREXResource.scratchpad;
+            appearance3021.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton16.Appearance = appearance3021;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton16.Key = "SCRATCH";
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchagUsed.Appearance = appearance70;
             this.txtWiSchcrSchagUsed.AutoSize = false;
             this.txtWiSchcrSchagUsed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance3022.Image = global::NorsaVo.ZentaNex.RALDEREXResource.scratchpad;
+            appearance3022.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton17.Appearance = appearance3022;
             editorButton17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton17.Key = "SCRATCH";
@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchmaUsed.Appearance = appearance72;
             this.txtWiSchcrSchmaUsed.AutoSize = false;
             this.txtWiSchcrSchmaUsed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance3023.Image = global::NorsaVo.ZentaNex.RALDEREXResource.scratchpad;
+            appearance3023.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton18.Appearance = appearance3023;
             editorButton18.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton18.Key = "SCRATCH";
@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrcmUsedCdt.Appearance = appearance74;
             this.txtWiSchcrcmUsedCdt.AutoSize = false;
             this.txtWiSchcrcmUsedCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance3024.Image = global::NorsaVo.ZentaNex.RALDEREXResource.scratchpad;
+            appearance3024.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton19.Appearance = appearance3024;
             editorButton19.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton19.Key = "SCRATCH";
@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchHrUsedcrd.Appearance = appearance76;
             this.txtWiSchcrSchHrUsedcrd.AutoSize = false;
             this.txtWiSchcrSchHrUsedcrd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance3025.Image = global::NorsaVo.ZentaNex.RALDEREXResource.scratchpad;
+            appearance3025.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton20.Appearance = appearance3025;
             editorButton20.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton20.Key = "SCRATCH";
@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschemUsed.AutoSize = false;
             this.txtWINonrefschemUsed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance3026.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance3026.Image = global::NorsaVo.ZentaNex.RALDEREXResource.ow;
+            appearance3026.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton21.Appearance = appearance3026;
             editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton21.Tag = "Schedule CR#Electronic medical records credit#wi_sch_cr#wi_SchEM_used_cdt#1001";
@@ -563,7 +563,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschebUsed.AutoSize = false;
             this.txtWINonrefschebUsed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance3027.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance3027.Image = global::NorsaVo.ZentaNex.RALDEREXResource.ow;
+            appearance3027.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton22.Appearance = appearance3027;
             editorButton22.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton22.Tag = "Schedule CR#Ethanol and Biodiesel fuel pump credit#wi_sch_cr#wi_scheb_used_cdt#1001";
@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschdiUsed.AutoSize = false;
             this.txtWINonrefschdiUsed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance3028.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance3028.Image = global::NorsaVo.ZentaNex.RALDEREXResource.ow;
+            appearance3028.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton23.Appearance = appearance3028;
             editorButton23.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton23.Tag = "Schedule CR#Dairy and Livestock farm Investment Credit carryforward#wi_sch_cr#wi_sch" +

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 
 using System.Drawing;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
   public partial class RALDEREXScheduleCR : UserControl
   {
@@ -39,9 +39,9 @@ namespace NorsaVo.ZentaNex.DalvaLix
               strParentID = aryTemp[3];
               strPgmID = "1001";
               // Characters 5 and 6 of the control name are passed on as the state code; for
-              // "RALDEREXScheduleCR" that is "WI". The name must be at least 7 characters long or
+              // "OLTSTWIScheduleCR" that is "WI". The name must be at least 7 characters long or
               // Substring throws.
-              NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strTableName, strFieldName, strParentID, strPgmID);
+              NorsaVo.TalviRel.jalriFenStateScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormName, strTableName, strFieldName, strParentID, strPgmID);
               frmZentaNexScratchPad.ShowDialog();
               // Recalculation and reload happen only when the scratchpad reports a change.
               if (frmZentaNexScratchPad.gblnNeedToCallCalculation == true)
@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
         // Cleared before the dialog so a leftover true cannot skip the recalculation, and cleared
         // again afterwards so it does not carry over to the next caller.
         NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
-        NorsaVo.ZentaNex.DalvaLix.frmSTWIOverride theOverride = new NorsaVo.ZentaNex.DalvaLix.frmSTWIOverride(strFormName,strTableName,strFieldName,strParentID,strValidatedInd);
+        NorsaVo.ZentaNex.WI.frmSTWIOverride theOverride = new NorsaVo.ZentaNex.WI.frmSTWIOverride(strFormName,strTableName,strFieldName,strParentID,strValidatedInd);
         theOverride.ShowDialog();
         if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn != true)
         {

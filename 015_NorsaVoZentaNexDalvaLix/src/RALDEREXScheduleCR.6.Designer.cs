@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleCR : System.Windows.Forms.UserControl
     {
@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXScheduleCR";
+            this.Name = "OLTSTWIScheduleCR";
             this.Size = new System.Drawing.Size(635, 1122);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTWI)).EndInit();

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleCR : System.Windows.Forms.UserControl
     {
@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrHealthIns.AutoSize = false;
             this.txtWiSchcrHealthIns.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance4.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance4.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton1.Appearance = appearance4;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton1.Tag = "Schedule CR#Health insurance risk-sharing plan assessments credit carryforward#wi_sch_" +
@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschie.AutoSize = false;
             this.txtWINonrefschie.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance7.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance7.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton8.Appearance = appearance7;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton8.Tag = "Schedule CR#Internet equipment credit carryforward#wi_sch_cr#wi_schie_cdt#1001";
@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchHRstate.AutoSize = false;
             this.txtWiSchcrSchHRstate.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance15.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance15.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton12.Appearance = appearance15;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton12.Tag = "Schedule CR#State historic rehabilitation credit#wi_sch_cr#wi_state_hrcred#1001";
@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchHrcred.AutoSize = false;
             this.txtWiSchcrSchHrcred.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance9.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance9.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton7.Appearance = appearance9;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton7.Tag = "Schedule CR#Supplement to federal historic rehabilitation credit#wi_sch_cr#wi_schhr_cc" +
@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchag.AutoSize = false;
             this.txtWiSchcrSchag.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance18.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance18.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance18.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton9.Appearance = appearance18;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton9.Tag = "Schedule CR#Agriculture Credit#wi_sch_cr#wi_schag_cdt#1001";
@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchma.AutoSize = false;
             this.txtWiSchcrSchma.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance25.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance25.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance25.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton10.Appearance = appearance25;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton10.Tag = "Schedule CR#Manufacturing Credit#wi_sch_cr#wi_schma_cdt#1001";
@@ -651,7 +651,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchR1facCdt.AutoSize = false;
             this.txtWiSchcrSchR1facCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance33.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance33.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance33.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton5.Appearance = appearance33;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton5.Tag = "Schedule CR#Research facilities credit related to internal combustion engines carryfor" +
@@ -757,7 +757,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchcrSchRfacCdt.AutoSize = false;
             this.txtWiSchcrSchRfacCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance21.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance21.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance21.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton6.Appearance = appearance21;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton6.Tag = "Schedule CR#Research facilities credit#wi_sch_cr#wi_schr_faccdt#1001";

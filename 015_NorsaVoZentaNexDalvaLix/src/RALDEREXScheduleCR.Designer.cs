@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleCR : System.Windows.Forms.UserControl
     {
@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschms.AutoSize = false;
             this.txtWINonrefschms.BorderStyle = Infragistics.Win.UIElementBorderStyle.RoundedSolid3;
             appearance2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance2.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance2.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Tag = "Schedule CR#Manufacturer\'s Sales Tax Credit#wi_sch_cr#wi_schms_cdt#1001";
@@ -596,7 +596,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschmi.AutoSize = false;
             this.txtWINonrefschmi.BorderStyle = Infragistics.Win.UIElementBorderStyle.RoundedSolid3;
             appearance5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance5.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance5.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton2.Appearance = appearance5;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Tag = "Schedule CR#Manufacturing Investment Credit#wi_sch_cr#wi_schmi_cdt#1001";
@@ -668,7 +668,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschdi.AutoSize = false;
             this.txtWINonrefschdi.BorderStyle = Infragistics.Win.UIElementBorderStyle.RoundedSolid3;
             appearance8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance8.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance8.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton3.Appearance = appearance8;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Tag = "Schedule CR#Dairy and Livestock farm Investment Credit carryforward#wi_sch_cr#wi_schdi" +
@@ -741,7 +741,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefscheb.AutoSize = false;
             this.txtWINonrefscheb.BorderStyle = Infragistics.Win.UIElementBorderStyle.RoundedSolid3;
             appearance11.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance11.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance11.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton4.Appearance = appearance11;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Tag = "Schedule CR#Ethanol and Biodiesel fuel pump credit#wi_sch_cr#wi_scheb_cdt#1001";
@@ -813,7 +813,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWINonrefschdc.AutoSize = false;
             this.txtWINonrefschdc.BorderStyle = Infragistics.Win.UIElementBorderStyle.RoundedSolid3;
             appearance14.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance14.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance14.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton5.Appearance = appearance14;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Tag = "Schedule CR#Development Zone credit#wi_sch_cr#wi_schdc_cdt#1001";

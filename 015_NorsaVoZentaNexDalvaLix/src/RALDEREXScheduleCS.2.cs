@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleCS : System.Windows.Forms.UserControl
     {
@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                     dgvWISchCS["wi_sch_csID", i].Value.ToString());
                 }
                 // Both substrings assume the control name has at least seven characters. For
-                // "RALDEREXScheduleCS", Substring(5, 2) gives "WI" and Substring(5, 12) gives
+                // "OLTSTWIScheduleCS", Substring(5, 2) gives "WI" and Substring(5, 12) gives
                 // "WIScheduleCS", so the dialog title reads "FORM - WIScheduleCS".
                 NorsaVo.TalviRel.frmMultiEntryDelete frmMnRcFm = new NorsaVo.TalviRel.frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtViewSel);
                 frmMnRcFm.ShowDialog();

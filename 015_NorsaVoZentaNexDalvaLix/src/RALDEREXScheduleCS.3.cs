@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using AppHeader = NorsaVo.TalviRel.BraneNo;
 using AppQuery = NorsaVo.TalviRel.XMLFormConnect;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXScheduleCS : UserControl
 	{

@@ -5,8 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
-namespace NorsaVo.ZentaNex.DalvaLix
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleCS : UserControl
     {

@@ -1,7 +1,7 @@
 #pragma warning disable 108,114
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.DalvaLix {
+namespace NorsaVo.ZentaNex.WI {
         using System;
         using System.Linq;
         using System.Windows.Forms;
@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
                             strPrimaryKeyID = mstrRecordID.ToString();
                             // this.Name must be at least 7 characters, or Substring(5, 2) throws
                             // ArgumentOutOfRangeException.
-                            frmZentaNexScratchPad objJALVOTIXScratchPadfrm = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strTableName, strFieldName, strFieldTitle, strOldValue, strPrimaryKeyID);
+                            jalriFenStateScratchPad objJALVOTIXScratchPadfrm = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strTableName, strFieldName, strFieldTitle, strOldValue, strPrimaryKeyID);
                             objJALVOTIXScratchPadfrm.ShowDialog();
                             // Values are recalculated and reloaded only when the pad reports a
                             // change, with recalculation first.

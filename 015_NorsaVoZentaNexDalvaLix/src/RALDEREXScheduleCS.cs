@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 
 using NorsaVo;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using NorsaVo.TalviRel;
 
 using xmlFormConnect = NorsaVo.TalviRel.XMLFormConnect;
@@ -17,7 +17,7 @@ using Infragistics.Win.Misc;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleCS : UserControl
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleDC
     {
@@ -1111,7 +1111,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXScheduleDC";
+            this.Name = "OLTSTWIScheduleDC";
             this.Size = new System.Drawing.Size(635, 702);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

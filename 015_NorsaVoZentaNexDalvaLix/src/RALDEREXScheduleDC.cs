@@ -8,7 +8,7 @@ using System.Data;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleDC : UserControl
     {
@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strtblName = strarrTaginfo[2].ToString();
                         strcolName = strarrTaginfo[3].ToString();
                         strendYr = "1001";
-                        frmZentaNexScratchPad frmZentaNexScratchPadOBJ = new frmZentaNexScratchPad(Name.Substring(5, 2).ToString(), strfrmCode, strentryform, strtblName, strcolName, strendYr);
+                        jalriFenStateScratchPad frmZentaNexScratchPadOBJ = new jalriFenStateScratchPad(Name.Substring(5, 2).ToString(), strfrmCode, strentryform, strtblName, strcolName, strendYr);
                         frmZentaNexScratchPadOBJ.ShowDialog();
                         // Recalculates and reloads only when the scratch pad reports that values
                         // changed.

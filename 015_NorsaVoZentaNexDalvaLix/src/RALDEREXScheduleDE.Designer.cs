@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleDE
     {
@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.label7);
             this.Controls.Add(this.dgvWIDESummary);
-            this.Name = "RALDEREXScheduleDE";
+            this.Name = "OLTSTWIScheduleDE";
             this.Size = new System.Drawing.Size(635, 448);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtWiSchDEName)).EndInit();

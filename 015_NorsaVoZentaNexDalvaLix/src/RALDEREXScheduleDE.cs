@@ -3,12 +3,12 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 using System.Security;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using System.Data;
 using System.Collections.Specialized;
 
 #pragma warning disable 0219
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleDE : UserControl
     {
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 dtResData = XMLFormConnect.XMLQuery("select wi_sch_deID,wi_sch_de_name,wi_sch_de_fein from wi_sch_de order by wi_sch_deID");
                 for (int i = 0; i < dtResData.Rows.Count; i++)
                 {
-                    dgvWIDESummary.Rows.Add(new String[] { dtResData.Rows[i]["wi_sch_deID"].ToString(), (i + 1).ToString(), dtResData.Rows[i]["wi_sch_de_name"].ToString(), BraneNo.FormatAmount(dtResData.Rows[i]["wi_sch_de_fein"].ToString()) });
+                    dgvWIDESummary.Rows.Add(new String[] { dtResData.Rows[i]["wi_sch_deID"].ToString(), (i + 1).ToString(), dtResData.Rows[i]["wi_sch_de_name"].ToString(), BraneNo.FormatAmount(dtResData.Rows[i]["wi_sch_de_fein"].ToString()).ToString() });
                 }
             }
             catch(Exception err)
@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strParentIndexPath = strSplitTagDets[2];
                         strHdrLevelIndexPath = strSplitTagDets[3];
                         strParentRecordID = mintRecordID.ToString();
-                        frmZentaNexScratchPad frmScrPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strCalcSchedule, strCurrIndexPath, strParentIndexPath, strHdrLevelIndexPath, strParentRecordID);
+                        jalriFenStateScratchPad frmScrPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strCalcSchedule, strCurrIndexPath, strParentIndexPath, strHdrLevelIndexPath, strParentRecordID);
                         frmScrPad.ShowDialog();
 
                         if (frmScrPad.gblnNeedToCallCalculation)

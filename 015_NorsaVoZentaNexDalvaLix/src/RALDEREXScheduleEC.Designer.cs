@@ -5,7 +5,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleEC {
 
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "RALDEREXScheduleEC";
+            this.Name = "OLTSTWIScheduleEC";
             this.Size = new System.Drawing.Size(847, 425);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvWISchEntiytDet)).EndInit();

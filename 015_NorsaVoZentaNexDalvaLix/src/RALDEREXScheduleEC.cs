@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleEC : System.Windows.Forms.UserControl
     {
@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             if ((mblnErrFlag) && (dtErrMessages.Rows.Count > 0) && (strCheckName == "ALL"))
             {
                 mblnIsBlockValidation = false;
-                // Substring(5, 2) of "RALDEREXScheduleEC" is "WI", the state code, and Substring(5)
+                // Substring(5, 2) of "OLTSTWIScheduleEC" is "WI", the state code, and Substring(5)
                 // is "WIScheduleEC". The control name must be at least seven characters long.
                 var frmformerroMessage = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMessages);
                 frmformerroMessage.ShowDialog();
@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         // Fixed at 1001, which matches the fifth tag field and the
                         // changeApprIfScracthPad call.
                         strAppIndicator = "1001";
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strTaxForm, strLineNumber, strTableName, strColName, strAppIndicator);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strTaxForm, strLineNumber, strTableName, strColName, strAppIndicator);
                         objfrmZentaNexScratchPad.ShowDialog();
                         if (objfrmZentaNexScratchPad.gblnNeedToCallCalculation == true)
                         {

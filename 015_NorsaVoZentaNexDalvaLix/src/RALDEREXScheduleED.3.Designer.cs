@@ -1,6 +1,6 @@
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleED
     {
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiTransferElrevan.Appearance = appearance106;
             this.txtWiTransferElrevan.AutoSize = false;
             this.txtWiTransferElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance7.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance7.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton13.Appearance = appearance7;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton13.Key = "SCRATCH";
@@ -1204,7 +1204,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchEDUnusedEcoDev.Appearance = appearance15;
             this.txtWiSchEDUnusedEcoDev.AutoSize = false;
             this.txtWiSchEDUnusedEcoDev.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance16.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance16.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton1.Appearance = appearance16;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton1.Key = "SCRATCH";
@@ -1296,7 +1296,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiSchecPass.Appearance = appearance6;
             this.txtWiSchecPass.AutoSize = false;
             this.txtWiSchecPass.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance48.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance48.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton3.Appearance = appearance48;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton3.Key = "SCRATCH";
@@ -1404,7 +1404,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXScheduleED";
+            this.Name = "OLTSTWIScheduleED";
             this.Size = new System.Drawing.Size(635, 846);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtWiRecipientLname)).EndInit();

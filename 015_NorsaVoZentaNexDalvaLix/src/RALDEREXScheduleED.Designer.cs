@@ -8,7 +8,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXScheduleED : System.Windows.Forms.UserControl
 	{
@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strFieldTitle = strVal[3];
                         strFieldValue = "1001";
 
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strScratchID, StrFormName, strScreenName, strFieldTitle, strFieldValue);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strScratchID, StrFormName, strScreenName, strFieldTitle, strFieldValue);
                         objfrmZentaNexScratchPad.ShowDialog();
                         if (objfrmZentaNexScratchPad.gblnNeedToCallCalculation == true)
                         {

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleES : System.Windows.Forms.UserControl
     {
@@ -345,9 +345,9 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         wsFormInstance = "1001";
 
                         // Characters 5-6 of the control name are the state code passed on. For
-                        // "RALDEREXScheduleES" that gives "WI", so renaming the control changes
+                        // "OLTSTWIScheduleES" that gives "WI", so renaming the control changes
                         // what the scratch pad and help dialogs receive.
-                        frmZentaNexScratchPad oZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), wsstateCode, wsPrimaryformType, wsformName, wsclassName, wsFormInstance);
+                        jalriFenStateScratchPad oZentaNexScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), wsstateCode, wsPrimaryformType, wsformName, wsclassName, wsFormInstance);
                         oZentaNexScratchPad.ShowDialog();
                         // The refund meter and the reload run only when the scratch pad reports a
                         // change. Reloading then shows the value the pad wrote back.

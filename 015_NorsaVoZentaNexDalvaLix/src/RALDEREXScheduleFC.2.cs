@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleFC : UserControl
     {
@@ -87,7 +87,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 
         private void cmdWIDepAdd_Click(object sender, EventArgs e)
         {
-            NorsaVo.ZentaNex.DalvaLix.frmSTWISchFCDep frmobj = new NorsaVo.ZentaNex.DalvaLix.frmSTWISchFCDep("Add", "0", "WI Other Dependents");
+            NorsaVo.ZentaNex.WI.frmSTWISchFCDep frmobj = new NorsaVo.ZentaNex.WI.frmSTWISchFCDep("Add", "0", "WI Other Dependents");
             frmobj.ShowDialog();
             cmdWIDepAdd.Enabled = false;
             ReloadWIDEPSummary();

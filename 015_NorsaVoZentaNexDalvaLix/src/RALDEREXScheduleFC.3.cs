@@ -1,11 +1,11 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     using  System;
     using  System.Data;
     using  System.Drawing;
     using  System.Windows.Forms;
     using  NorsaVo.TalviRel;
-    using  NorsaVo.ZentaNex.PelroTor;
+    using  NorsaVo.ZentaNex.OLTSTWIPDFAudit;
     using  Infragistics.Win;
     using  Infragistics.Win.Misc;
     using  Infragistics.Win.UltraWinEditors;
@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 mblnIsBlockValidation = false;
                 // The first argument is two characters of this control's name starting at index 5,
                 // the second is everything from index 5 on, so the name must be at least 7
-                // characters long. For "RALDEREXScheduleFC" they are "WI" and "WIScheduleFC".
+                // characters long. For "OLTSTWIScheduleFC" they are "WI" and "WIScheduleFC".
                 NorsaVo.TalviRel.valvaNix terr = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), terrTab);
                 terr.ShowDialog();
                 if (terr.mblnContinueWithErrors)
@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strSchedule = strPDFPart[2];
                         strFormRef = strPDFPart[3];
                         strVersion = "1001";
-                        frmZentaNexScratchPad fSPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strYear, strPdfName, strSchedule, strFormRef, strVersion);
+                        jalriFenStateScratchPad fSPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strYear, strPdfName, strSchedule, strFormRef, strVersion);
                         fSPad.ShowDialog();
                         if (fSPad.gblnNeedToCallCalculation)
                         {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix {
+namespace NorsaVo.ZentaNex.WI {
     using global::System;
     partial class RALDEREXScheduleFC {
         private void InitializeComponentPart3() {
@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiWorkComp.Appearance = appearance102;
             this.txtWiWorkComp.AutoSize = false;
             this.txtWiWorkComp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance103.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance103.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton31.Appearance = appearance103;
             editorButton31.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton31.Key = "SCRATCH";
@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiSSpay.Appearance = appearance116;
             this.txtWiSSpay.AutoSize = false;
             this.txtWiSSpay.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance117.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance117.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton36.Appearance = appearance117;
             editorButton36.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton36.Key = "SCRATCH";
@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiContriToIra.Appearance = appearance114;
             this.txtWiContriToIra.AutoSize = false;
             this.txtWiContriToIra.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance115.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance115.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton35.Appearance = appearance115;
             editorButton35.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton35.Key = "SCRATCH";
@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiContri.Appearance = appearance8;
             this.txtWiContri.AutoSize = false;
             this.txtWiContri.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance9.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance9.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton26.Appearance = appearance9;
             editorButton26.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton26.Key = "SCRATCH";
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiChildSup.Appearance = appearance89;
             this.txtWiChildSup.AutoSize = false;
             this.txtWiChildSup.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance90.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance90.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton26a.Appearance = appearance90;
             editorButton26a.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton26a.Key = "SCRATCH";
@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiCashPub.Appearance = appearance155;
             this.txtWiCashPub.AutoSize = false;
             this.txtWiCashPub.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance156.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance156.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton26b.Appearance = appearance156;
             editorButton26b.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton26b.Key = "SCRATCH";
@@ -582,7 +582,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiCapLoss.Appearance = appearance158;
             this.txtWiCapLoss.AutoSize = false;
             this.txtWiCapLoss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance159.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance159.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton26c.Appearance = appearance159;
             editorButton26c.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton26c.Key = "SCRATCH";
@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiCapGain.Appearance = appearance161;
             this.txtWiCapGain.AutoSize = false;
             this.txtWiCapGain.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance162.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance162.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton26d.Appearance = appearance162;
             editorButton26d.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton26d.Key = "SCRATCH";
@@ -716,7 +716,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiAmort.Appearance = appearance164;
             this.txtWiAmort.AutoSize = false;
             this.txtWiAmort.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance165.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance165.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton26e.Appearance = appearance165;
             editorButton26e.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton26e.Key = "SCRATCH";
@@ -783,7 +783,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiNonform.Appearance = appearance92;
             this.txtWiNonform.AutoSize = false;
             this.txtWiNonform.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance93.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance93.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton26f.Appearance = appearance93;
             editorButton26f.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton26f.Key = "SCRATCH";

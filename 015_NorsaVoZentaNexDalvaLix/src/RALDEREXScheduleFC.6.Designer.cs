@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleFC
     {
@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiDep.Appearance = appearance12;
             this.txtWiDep.AutoSize = false;
             this.txtWiDep.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance13.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance13.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton20.Appearance = appearance13;
             editorButton20.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton20.Key = "SCRATCH";
@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiTrustInc.Appearance = appearance15;
             this.txtWiTrustInc.AutoSize = false;
             this.txtWiTrustInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance16.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance16.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton21.Appearance = appearance16;
             editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton21.Key = "SCRATCH";
@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiCorporateInc.Appearance = appearance18;
             this.txtWiCorporateInc.AutoSize = false;
             this.txtWiCorporateInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance19.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance19.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton22.Appearance = appearance19;
             editorButton22.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton22.Key = "SCRATCH";
@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiIncomsp.Appearance = appearance21;
             this.txtWiIncomsp.AutoSize = false;
             this.txtWiIncomsp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance22.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance22.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton23.Appearance = appearance22;
             editorButton23.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton23.Key = "SCRATCH";
@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiincret.Appearance = appearance24;
             this.txtWiincret.AutoSize = false;
             this.txtWiincret.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance25.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance25.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton24.Appearance = appearance25;
             editorButton24.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton24.Key = "SCRATCH";

@@ -2,7 +2,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
@@ -11,7 +11,7 @@ using System.Resources;
 using System.Windows.Forms;
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXScheduleFC : System.Windows.Forms.UserControl
 	{

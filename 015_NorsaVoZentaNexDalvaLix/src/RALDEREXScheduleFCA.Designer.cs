@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleFCA
     {
@@ -961,7 +961,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "RALDEREXScheduleFCA";
+            this.Name = "OLTSTWIScheduleFCA";
             this.Size = new System.Drawing.Size(847, 871);
             this.gbxInputs.ResumeLayout(false);
             this.gbxWIFCAline6.ResumeLayout(false);

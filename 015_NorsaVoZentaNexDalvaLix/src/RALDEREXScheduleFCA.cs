@@ -10,7 +10,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleFCA : UserControl
     {
@@ -756,7 +756,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                             stroltstrColumnName = strcsvTag[3];
                             stroltstrControlName = "1001";
 
-                            frmZentaNexScratchPad foltstscrpad = new frmZentaNexScratchPad(
+                            jalriFenStateScratchPad foltstscrpad = new jalriFenStateScratchPad(
                                    this.Name.Substring(5, 2), stroltstrFormDesc, stroltstrRegionName,
                                      stroltstrTableName, stroltstrColumnName, stroltstrControlName);
                             foltstscrpad.ShowDialog();

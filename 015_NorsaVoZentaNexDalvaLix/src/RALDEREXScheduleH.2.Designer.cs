@@ -1,5 +1,5 @@
-using NorsaVo.ZentaNex.DalvaLix;
-namespace NorsaVo.ZentaNex.DalvaLix
+using NorsaVo.ZentaNex.WI;
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleH : System.Windows.Forms.UserControl
     {

@@ -6,7 +6,7 @@ using BaseType = System.Windows.Forms.UserControl;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleH : System.Windows.Forms.UserControl
     {

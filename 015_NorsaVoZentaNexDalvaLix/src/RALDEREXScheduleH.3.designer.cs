@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix {
+namespace NorsaVo.ZentaNex.WI {
     public partial class RALDEREXScheduleH : System.Windows.Forms.UserControl {
         #region Designer generated code
         
@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiHeatninc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 
             appearance59.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance59.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance59.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton18.Appearance = appearance59;
             editorButton18.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton18.Tag = "WI Schedule H#Heat not included#wi_sch_H#wi_rent_heat_ninc#1001";
@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiHeatinc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 
             appearance61.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance61.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance61.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton19.Appearance = appearance61;
             editorButton19.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton19.Tag = "WI Schedule H#Heat included#wi_sch_H#wi_rent_heat_inc#1001";
@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiNetproptax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 
             appearance64.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance64.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.ow;
+            appearance64.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.ow;
             editorButton20.Appearance = appearance64;
             editorButton20.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton20.Tag = "WI Schedule H#Net property tax#wi_sch_H#wi_net_prop_tax#1001";
@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiSchHdepletion.AutoSize = false;
             this.txtWiSchHdepletion.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 
-            appearance76.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance76.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton21.Appearance = appearance76;
             editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton21.Key = "SCRATCH";
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiSchHdepr.AutoSize = false;
             this.txtWiSchHdepr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 
-            appearance79.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance79.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton22.Appearance = appearance79;
             editorButton22.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton22.Key = "SCRATCH";
@@ -792,7 +792,7 @@ namespace NorsaVo.ZentaNex.DalvaLix {
             this.txtWiSchHLLc.AutoSize = false;
             this.txtWiSchHLLc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 
-            appearance85.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance85.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton23.Appearance = appearance85;
             editorButton23.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton23.Key = "SCRATCH";

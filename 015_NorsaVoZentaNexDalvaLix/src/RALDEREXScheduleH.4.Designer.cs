@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Appearance = Infragistics.Win.Appearance;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXScheduleH : UserControl
 	{
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 		this.AutoScroll = true;
 		this.BackColor = Color.FromArgb(245, 244, 247);
 		this.Controls.Add(this.gbxInputs);
-		this.Name = "RALDEREXScheduleH";
+		this.Name = "OLTSTWIScheduleH";
 		this.Size = new Size(635, 1583);
 		this.gbxInputs.ResumeLayout(false);
 		this.gbxInputs.PerformLayout();

@@ -14,7 +14,7 @@ using Infragistics.Shared;
 using NorsaVo.TalviRel;
 #endregion
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXScheduleH : System.Windows.Forms.UserControl
 	{

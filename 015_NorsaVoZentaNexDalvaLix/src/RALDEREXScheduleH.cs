@@ -4,9 +4,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace  NorsaVo.ZentaNex.DalvaLix
+namespace  NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleH : System.Windows.Forms.UserControl
 	{
@@ -32,69 +32,42 @@ namespace  NorsaVo.ZentaNex.DalvaLix
         /// </summary>
         System.Data.DataTable dtResData_Select;
 
-        /// <summary>
-        /// Each control field from here down is null until InitializeComponent runs in the
-        /// constructor, so nothing may touch them before that call.
-        /// </summary>
-        private System.Windows.Forms.GroupBox gbxInputs;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTWI;
         private System.Windows.Forms.Label label105;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIIntUS;
         private System.Windows.Forms.Label label106;
         private System.Windows.Forms.Label label107;
         private System.Windows.Forms.Label label102;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIIracont;
         private System.Windows.Forms.Label label103;
         private System.Windows.Forms.Label label104;
         private System.Windows.Forms.Label label99;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIDeffrdcont;
         private System.Windows.Forms.Label label100;
         private System.Windows.Forms.Label label101;
         private System.Windows.Forms.Label label96;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIPension;
         private System.Windows.Forms.Label label97;
         private System.Windows.Forms.Label label98;
         private System.Windows.Forms.Label label93;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIRailroad;
         private System.Windows.Forms.Label label94;
         private System.Windows.Forms.Label label95;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiNursHomeZip;
         private System.Windows.Forms.Label label68;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHpublicass;
         private System.Windows.Forms.Label label69;
         private System.Windows.Forms.Label label49;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHcountyreleif;
         private System.Windows.Forms.Label label67;
         private System.Windows.Forms.Label label56;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHpay;
         private System.Windows.Forms.Label label58;
         private System.Windows.Forms.Label label46;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiHeatninc;
         private System.Windows.Forms.Label label47;
         private System.Windows.Forms.Label label48;
         private System.Windows.Forms.Label label45;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiHeatinc;
         private System.Windows.Forms.Label label43;
         private System.Windows.Forms.Label label44;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiNetproptax;
         private System.Windows.Forms.Label label40;
         private System.Windows.Forms.Label label39;
         private System.Windows.Forms.Label label38;
-        /// <summary>
-        /// The cboWiMardiv date is held as three separate year, day and month combos rather than
-        /// one date value. Code reading it has to combine all three and allow for any one of them
-        /// being left unselected.
-        /// </summary>
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboWiMardivyear;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboWiMardivday;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboWiMardivmon;
         private System.Windows.Forms.Label label37;
         private System.Windows.Forms.Label label86;
         private System.Windows.Forms.Label label87;
         private System.Windows.Forms.Label label36;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboWIsplcond;
         private System.Windows.Forms.Label label35;
-        private System.Windows.Forms.LinkLabel linkLabel1;
         private System.Windows.Forms.Label label89;
         private System.Windows.Forms.Label label90;
         private System.Windows.Forms.Label label88;
@@ -103,7 +76,6 @@ namespace  NorsaVo.ZentaNex.DalvaLix
         private System.Windows.Forms.Label label59;
         private System.Windows.Forms.Label label57;
         private System.Windows.Forms.Label label53;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHothsupp;
         private System.Windows.Forms.Label label54;
         private System.Windows.Forms.Label label55;
         private System.Windows.Forms.Label label50;
@@ -127,32 +99,19 @@ namespace  NorsaVo.ZentaNex.DalvaLix
         private System.Windows.Forms.Label label22;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoWiSepHomeind;
         private System.Windows.Forms.Label label23;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoWiMarorDivind;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Label label17;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoWImedicalassind;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label16;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboWiNursHomeState;
         private System.Windows.Forms.Label label15;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtWiNursHomeCity;
         private System.Windows.Forms.Label label14;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtWiNursHomeAddr;
         private System.Windows.Forms.Label label13;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtWiNursHomeName;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label lblZip;
-        /// <summary>
-        /// The nursing-home date is split across three combos in the same way, with the same need
-        /// to combine them and allow for an unselected part.
-        /// </summary>
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboWiNursHomeYear;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboWiNursHomeDay;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboWiNursHomeMonth;
         private System.Windows.Forms.Label lblFrom;
         private System.Windows.Forms.Label label8;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoWiLiveNursHomeInd;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;
@@ -172,37 +131,25 @@ namespace  NorsaVo.ZentaNex.DalvaLix
         private System.Windows.Forms.ErrorProvider errproSTWI;
         private System.Windows.Forms.Label label60;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoWidepend;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHssf;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHUncom;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWIothercap;
         private System.Windows.Forms.Label label108;
         private System.Windows.Forms.Label label109;
         private System.Windows.Forms.Label label110;
-        private System.Windows.Forms.LinkLabel lklblWiHSch;
         private System.Windows.Forms.Label label91;
         private System.Windows.Forms.Label label85;
         private System.Windows.Forms.Label label82;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHdepletion;
         private System.Windows.Forms.Label label83;
         private System.Windows.Forms.Label label84;
         private System.Windows.Forms.Label label79;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHdepr;
         private System.Windows.Forms.Label label80;
         private System.Windows.Forms.Label label76;
         private System.Windows.Forms.Label label81;
-        private System.Windows.Forms.CheckBox chkWiSch3;
-        private System.Windows.Forms.CheckBox chkWiSch2;
         private System.Windows.Forms.CheckBox chkWipartform;
-        private System.Windows.Forms.CheckBox chkWinotpartform;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHLLc;
         private System.Windows.Forms.Label label77;
         private System.Windows.Forms.Label label78;
         private System.Windows.Forms.Label label73;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHincome;
         private System.Windows.Forms.Label label74;
         private System.Windows.Forms.Label label75;
         private System.Windows.Forms.Label label70;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHlosscarry;
         private System.Windows.Forms.Label label71;
         private System.Windows.Forms.Label label72;
         private System.Windows.Forms.Label label64;
@@ -215,22 +162,6 @@ namespace  NorsaVo.ZentaNex.DalvaLix
         private System.Windows.Forms.Label label41;
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoWIdisabled;
         private System.Windows.Forms.Label label42;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHsec121;
-        private System.Windows.Forms.LinkLabel lklblWiSchGL;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHmilbenefit;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchHcompen;
-
-
-        /// <summary>
-        /// InitializeComponent must stay the first call, because it creates every control field
-        /// above; code placed before it would find them null.
-        /// </summary>
-        public RALDEREXScheduleH()
-		{
-			//This call is required by the Windows Form Designer.
-			InitializeComponent();
-
-        }
 
     }
 }

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleHProptaxbill : System.Windows.Forms.UserControl
     {

@@ -7,7 +7,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     /// <summary>
     /// This form is to run program to create Schedule H - Property Tax Bill Form, including Calculation, displaying for all different screen combinations.

@@ -7,7 +7,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleHProptaxbill
     {
@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiBill5AssessValLand.Appearance = appearance441;
             this.txtWiBill5AssessValLand.AutoSize = false;
             this.txtWiBill5AssessValLand.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance442.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance442.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton76.Appearance = appearance442;
             editorButton76.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;
             editorButton76.Key = "SCRATCH";
@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiBill4AssessValLand.Appearance = appearance444;
             this.txtWiBill4AssessValLand.AutoSize = false;
             this.txtWiBill4AssessValLand.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance445.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance445.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton77.Appearance = appearance445;
             editorButton77.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;
             editorButton77.Key = "SCRATCH";
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiBill3AssessValLand.Appearance = appearance447;
             this.txtWiBill3AssessValLand.AutoSize = false;
             this.txtWiBill3AssessValLand.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance448.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance448.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton78.Appearance = appearance448;
             editorButton78.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;
             editorButton78.Key = "SCRATCH";
@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiBill2AssessValLand.Appearance = appearance450;
             this.txtWiBill2AssessValLand.AutoSize = false;
             this.txtWiBill2AssessValLand.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance451.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance451.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton79.Appearance = appearance451;
             editorButton79.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;
             editorButton79.Key = "SCRATCH";
@@ -586,7 +586,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiNetPropTaxes.Appearance = appearance463;
             this.txtWiNetPropTaxes.AutoSize = false;
             this.txtWiNetPropTaxes.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance464.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance464.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton80.Appearance = appearance464;
             editorButton80.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;
             editorButton80.Key = "SCRATCH";
@@ -647,7 +647,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiLotteryGamingCredit.Appearance = appearance466;
             this.txtWiLotteryGamingCredit.AutoSize = false;
             this.txtWiLotteryGamingCredit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance467.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance467.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton81.Appearance = appearance467;
             editorButton81.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013Button;
             editorButton81.Key = "SCRATCH";

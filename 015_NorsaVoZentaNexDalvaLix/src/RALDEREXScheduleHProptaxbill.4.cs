@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     /// <summary>
     /// UserControl that adds the properties of the JALVOTIX form

@@ -1,5 +1,5 @@
 using Infragistics.Win;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleHProptaxbill : System.Windows.Forms.UserControl
     {
@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiPropTaxes.Appearance = appearance1;
             this.txtWiPropTaxes.AutoSize = false;
             this.txtWiPropTaxes.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance2.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance2.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton2.Appearance = appearance2;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton2.Key = "SCRATCH";
@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiAssessValImp.Appearance = appearance52;
             this.txtWiAssessValImp.AutoSize = false;
             this.txtWiAssessValImp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance53.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance53.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton1.Appearance = appearance53;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton1.Key = "SCRATCH";
@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiAssessValLand.Appearance = appearance111;
             this.txtWiAssessValLand.AutoSize = false;
             this.txtWiAssessValLand.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance112.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance112.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton3.Appearance = appearance112;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton3.Key = "SCRATCH";

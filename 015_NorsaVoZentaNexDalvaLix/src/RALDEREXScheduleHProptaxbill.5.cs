@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix {
+namespace NorsaVo.ZentaNex.WI {
   public partial class RALDEREXScheduleHProptaxbill : UserControl {
     #region JALVOTIX FUNCTIONS
     /// <summary>

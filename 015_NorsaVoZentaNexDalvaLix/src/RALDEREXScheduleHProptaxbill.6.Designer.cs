@@ -4,10 +4,10 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.DalvaLix;
+using NorsaVo.ZentaNex.WI;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 
 {
 	public partial class RALDEREXScheduleHProptaxbill : System.Windows.Forms.UserControl
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.label1);
-            this.Name = "RALDEREXScheduleHProptaxbill";
+            this.Name = "OLTSTWIScheduleHProptaxbill";
             this.Size = new System.Drawing.Size(635, 1372);
             gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cboWiYearPropTaxBill)).EndInit();

@@ -1,5 +1,5 @@
 #pragma warning disable 108,114
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	using System;
 	using System.Drawing;
@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 							// Takes two characters from index 5 of this control's Name, e.g. "WI"
 							// for a Name of RALDEREXScheduleHProptaxbill. The Name must be at least
 							// 7 characters long.
-							frmZentaNexScratchPad oScratchPad=new frmZentaNexScratchPad(this.Name.Substring(5,2),strSourceFormName,strDestTable,strDestField,strKeyValue,strCalcName);
+							jalriFenStateScratchPad oScratchPad=new jalriFenStateScratchPad(this.Name.Substring(5,2),strSourceFormName,strDestTable,strDestField,strKeyValue,strCalcName);
 							oScratchPad.ShowDialog();
 							
 							if(oScratchPad.gblnNeedToCallCalculation==true)

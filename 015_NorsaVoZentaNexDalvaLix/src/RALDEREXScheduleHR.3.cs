@@ -7,10 +7,10 @@ using Infragistics.Win;
 using System.Drawing.Printing;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalvaLix;
+using NorsaVo.ZentaNex.WI;
 #endregion
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXScheduleHR : System.Windows.Forms.UserControl
 	{             

@@ -3,9 +3,9 @@ using Infragistics.Win;
 using System.Data.OleDb;
 using NorsaVo.TalviRel;
 using Color = System.Drawing.Color;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleHR : System.Windows.Forms.UserControl
     {

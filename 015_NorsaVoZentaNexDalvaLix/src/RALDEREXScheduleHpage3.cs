@@ -51,7 +51,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleHpage3 : System.Windows.Forms.UserControl
     {
@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 
                 mblnIsBlockValidation = false;
                 // The form code is the two characters after the fifth. For a Name of
-                // "RALDEREXScheduleHpage3" this gives "WI", and the second argument gives
+                // "OLTSTWIScheduleHpage3" this gives "WI", and the second argument gives
                 // "WIScheduleHpage3". Name must be at least seven characters.
                 NorsaVo.TalviRel.valvaNix obj = new NorsaVo.TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtblTemp);
                 obj.ShowDialog();
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         // wordpad call on this page.
                         string strStateForm = "1001";
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad ObjfrmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(Name.Substring(5, 2), strCtrlName, strVar, strRegion, strCtrlType, strStateForm);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad ObjfrmZentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(Name.Substring(5, 2), strCtrlName, strVar, strRegion, strCtrlType, strStateForm);
                         ObjfrmZentaNexScratchPad.ShowDialog();
                         // The meter and screen are refreshed only when the pad reports that a
                         // recalculation is needed.

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleLI
     {
@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiLiCarryOver.Appearance = appearance49;
             this.txtWiLiCarryOver.AutoSize = false;
             this.txtWiLiCarryOver.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance50.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance50.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButtonCarryover.Appearance = appearance50;
             editorButtonCarryover.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButtonCarryover.Key = "SCRATCH";
@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiLiTaxCdt.Appearance = appearance53;
             this.txtWiLiTaxCdt.AutoSize = false;
             this.txtWiLiTaxCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance54.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance54.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButtonTaxElrevan.Appearance = appearance54;
             editorButtonTaxElrevan.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButtonTaxElrevan.Key = "SCRATCH";
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXScheduleLI";
+            this.Name = "OLTSTWIScheduleLI";
             this.Size = new System.Drawing.Size(635, 366);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvWISchEntiytDet)).EndInit();

@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     //Class that holds the controls related schedule LI 
     public partial class RALDEREXScheduleLI : System.Windows.Forms.UserControl
@@ -462,10 +462,10 @@ namespace NorsaVo.ZentaNex.DalvaLix
                        spTaxReturnNo = "1001";
 
                             // The first argument is two characters of this control's Name starting
-                            // at index 5. For "RALDEREXScheduleLI" that gives "WI" (O0 L1 T2 S3 T4
+                            // at index 5. For "OLTSTWIScheduleLI" that gives "WI" (O0 L1 T2 S3 T4
                             // W5 I6), so renaming the control changes what the scratch pad
                             // receives.
-                            frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5,2),spLineNo,spLineDesc,spTableName,spTabFieldName,spTaxReturnNo);
+                            jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5,2),spLineNo,spLineDesc,spTableName,spTabFieldName,spTaxReturnNo);
                             objScratchPad.ShowDialog();
                             
                             // The scratch pad sets this flag when its total changed. Only then are

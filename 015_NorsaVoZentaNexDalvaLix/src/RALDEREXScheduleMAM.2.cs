@@ -7,9 +7,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleMAM : System.Windows.Forms.UserControl
     {
@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         // recalculated.
                         if (TmpDTab.Rows.Count > 0)
                         {
-                            talsaNorNew frmwarning_obj = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)WarningMessageCase.OverrideUndoForIA);
+                            talsaNorNew frmwarning_obj = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             frmwarning_obj.ShowDialog();
 
                             // The answer is read from a shared flag after the modal dialog closes,
@@ -299,17 +299,6 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 this.BackColor = PribeNia.FromArgb_245_244_247;
 
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            // components may be null. It is disposed only on an explicit Dispose, not during
-            // finalization.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleMAM
     {
@@ -1504,7 +1504,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxSchman);
-            this.Name = "RALDEREXScheduleMAM";
+            this.Name = "OLTSTWIScheduleMAM";
             this.Size = new System.Drawing.Size(635, 850);
             this.gbxSchman.ResumeLayout(false);
             this.gbxSchman.PerformLayout();

@@ -1,12 +1,12 @@
 using System;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using System.Data;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleMAM : System.Windows.Forms.UserControl
     {
@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strColumnName = strSplitTag[3];
                         strperid = "1001";
 
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad1 = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strPDFormName, strPDRecPk, strWorkSpace, strColumnName, strperid);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad1 = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strPDFormName, strPDRecPk, strWorkSpace, strColumnName, strperid);
                         objfrmZentaNexScratchPad1.ShowDialog();
                         if (objfrmZentaNexScratchPad1.gblnNeedToCallCalculation == true)
                         {

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class RALDEREXScheduleNOL1 : System.Windows.Forms.UserControl
     {
@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
         }
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + Environment.NewLine + "Note: This will delete all the related entries to Schedule NOL1", NorsaVo.TalviRel.talsaNorNew.EnmMessageType.YesNo);
+            NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + Environment.NewLine + "Note: This will delete all the related entries to Schedule NOL1", (int)NorsaVo.TalviRel.talsaNorNew.FormButtonInfo.YESNOBUTTON);
             frmWarning.ShowDialog();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strJALVOTIXScrCopyCol = words[3];
                         strJALVOTIXScrDollarSign = "1001";
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strJALVOTIXScrTable, strJALVOTIXScrCol, strJALVOTIXScrRowNum, strJALVOTIXScrCopyCol, strJALVOTIXScrDollarSign);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmScratch = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strJALVOTIXScrTable, strJALVOTIXScrCol, strJALVOTIXScrRowNum, strJALVOTIXScrCopyCol, strJALVOTIXScrDollarSign);
                         frmScratch.ShowDialog();
                         if (frmScratch.gblnNeedToCallCalculation == true)
                         {
@@ -1754,7 +1754,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxWiNol1);
-            this.Name = "RALDEREXScheduleNOL1";
+            this.Name = "OLTSTWIScheduleNOL1";
             this.Size = new System.Drawing.Size(635, 537);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTWI)).EndInit();
             this.gbxWiNol1.ResumeLayout(false);

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleNOL2
     {
@@ -744,7 +744,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXScheduleNOL2";
+            this.Name = "OLTSTWIScheduleNOL2";
             this.Size = new System.Drawing.Size(635, 386);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

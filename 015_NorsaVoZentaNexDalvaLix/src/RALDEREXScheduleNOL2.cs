@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalvaLix;
+using NorsaVo.ZentaNex.WI;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleNOL2 : UserControl
     {
@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             txtMaskWorkPad = TmpTxt;
             Infragistics.Win.UltraWinEditors.EditorButton btnSHShow1;
             btnSHShow1 = new Infragistics.Win.UltraWinEditors.EditorButton();
-            btnSHShow1.Appearance.Image = NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            btnSHShow1.Appearance.Image = NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             btnSHShow1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             btnSHShow1.Key = "SCRATCH";
             // The tag is built in the same five-part order as the designer's override tags. The
@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             {
                 mblnIsBlockValidation = false;
                 // The form code comes from fixed character positions in this control's Name. With
-                // "RALDEREXScheduleNOL2", Substring(5, 2) gives "WI" and Substring(5) gives
+                // "OLTSTWIScheduleNOL2", Substring(5, 2) gives "WI" and Substring(5) gives
                 // "WIScheduleNOL2". Renaming the control changes both values.
                 valvaNix tmpfrmZentaNexErrorMessage = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrDetail);
                 tmpfrmZentaNexErrorMessage.ShowDialog();
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         // This uses the same Name slicing as the error dialog, so the scratch pad
                         // receives "WI". The page number is fixed at "1001", the same parent id
                         // carried at the end of every override tag.
-                        frmZentaNexScratchPad tmpfrmZentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormName, strText, strTableName, strFieldName, pgno);
+                        jalriFenStateScratchPad tmpfrmZentaNexScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormName, strText, strTableName, strFieldName, pgno);
                         tmpfrmZentaNexScratchPad.ShowDialog();
                         if (tmpfrmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleNOL3 : System.Windows.Forms.UserControl
     {
@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             {
                 TalviRel.talsaNorNew frmWarn = new TalviRel.talsaNorNew(
                                          "Delete Confirmation", "Are you sure you want to delete this record?"
-                                         , (int)TalviRel.ConfirmAction.YES_NO);
+                                         , (int)TalviRel.talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 frmWarn.ShowDialog();
 
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             {
                 TalviRel.talsaNorNew frmWarn = new TalviRel.talsaNorNew(
                                          "Delete Confirmation", "Are you sure you want to delete this record?"
-                                         , (int)TalviRel.ConfirmAction.YES_NO);
+                                         , (int)TalviRel.talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 frmWarn.ShowDialog();
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
                 {

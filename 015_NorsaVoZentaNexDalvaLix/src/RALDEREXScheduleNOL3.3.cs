@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-	namespace NorsaVo.ZentaNex.DalvaLix
+	namespace NorsaVo.ZentaNex.WI
 	{
     public partial class RALDEREXScheduleNOL3 : System.Windows.Forms.UserControl
     {

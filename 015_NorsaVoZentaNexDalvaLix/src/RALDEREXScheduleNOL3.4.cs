@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleNOL3 : UserControl
     {
@@ -517,7 +517,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 // The error dialog gets two pieces cut from this control's Name: the two
                 // characters starting at index 5, and everything from index 5 to the end. The Name
                 // must be at least seven characters long or Substring throws. For a name like
-                // "RALDEREXScheduleNOL3", the pieces are "WI" and "WIScheduleNOL3".
+                // "OLTSTWIScheduleNOL3", the pieces are "WI" and "WIScheduleNOL3".
                 valvaNix jalriFenErrorMsg = new TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrMessages);
                 jalriFenErrorMsg.ShowDialog();
                 // If the user chooses to go on despite the errors, the red backgrounds and error

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleNOL3
     {
@@ -2026,7 +2026,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.Controls.Add(this.dgvWINOL3Summary);
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.lblMainHead);
-            this.Name = "RALDEREXScheduleNOL3";
+            this.Name = "OLTSTWIScheduleNOL3";
             this.Size = new System.Drawing.Size(635, 998);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cboWiSchNol3LossYr)).EndInit();
@@ -2035,112 +2035,5 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.GroupBox gbxInputs;
-        private System.Windows.Forms.Label lblWiMainSubHead;
-        private System.Windows.Forms.Label lblWiSubHead;
-        private System.Windows.Forms.Label lblMainHead;
-        private System.Windows.Forms.Label lblWiSchNol3LossYrLine;
-        private System.Windows.Forms.Label lblWiSchNol2ModInc;
-        private System.Windows.Forms.Label lblWiSchNol2ModIncLine;
-        private System.Windows.Forms.Label lblWiSchNol3Secondpre;
-        private System.Windows.Forms.Label lblWiSchNol3SecondpreSD;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Secondpre;
-        private System.Windows.Forms.Label lblWiSchNol3SecondpreLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Firstpre;
-        private System.Windows.Forms.Label lblWiSchNol3FirstpreLine;
-        private System.Windows.Forms.Label lblWiSchNol3FirstpreSD;
-        private System.Windows.Forms.Label lblWiSchNol3Firstpre;
-        private System.Windows.Forms.Label lblWiSchNol3TenthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Tenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3TenthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Tenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3EleventhyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Eleventhyr;
-        private System.Windows.Forms.Label lblWiSchNol3EleventhyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Eleventhyr;
-        private System.Windows.Forms.Label lblWiSchNol3FirstyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Firstyr;
-        private System.Windows.Forms.Label lblWiSchNol3FirstyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Firstyr;
-        private System.Windows.Forms.Label lblWiSchNol3TwelthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Twelthyr;
-        private System.Windows.Forms.Label lblWiSchNol3TwelthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Twelthyr;
-        private System.Windows.Forms.Label lblWiSchNol3SecondyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Secondyr;
-        private System.Windows.Forms.Label lblWiSchNol3SecondyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Secondyr;
-        private System.Windows.Forms.Label lblWiSchNol3ThirteenthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Thirteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3ThirteenthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Thirteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3ThirdyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Thirdyr;
-        private System.Windows.Forms.Label lblWiSchNol3ThirdyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Thirdyr;
-        private System.Windows.Forms.Label lblWiSchNol3FourteenthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Fourteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3FourteenthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Fourteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3FourthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Fourthyr;
-        private System.Windows.Forms.Label lblWiSchNol3FourthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Fourthyr;
-        private System.Windows.Forms.Label lblWiSchNol3FifteenthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Fifteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3FifteenthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Fifteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3FifthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Fifthyr;
-        private System.Windows.Forms.Label lblWiSchNol3FifthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Fifthyr;
-        private System.Windows.Forms.Label lblWiSchNol3SixteenthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Sixteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3SixteenthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Sixteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3SixthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Sixthyr;
-        private System.Windows.Forms.Label lblWiSchNol3SixthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Sixthyr;
-        private System.Windows.Forms.Label lblWiSchNol3SeventeenthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Seventeenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3SeventeenthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Seventeenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3SeventhyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Seventhyr;
-        private System.Windows.Forms.Label lblWiSchNol3SeventhyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Seventhyr;
-        private System.Windows.Forms.Label lblWiSchNol3EighteenthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Eighteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3EighteenthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Eighteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3EighthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Eighthyr;
-        private System.Windows.Forms.Label lblWiSchNol3EighthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Eighthyr;
-        private System.Windows.Forms.Label lblWiSchNol3NineteenthyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Nineteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3NineteenthyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Nineteenthyr;
-        private System.Windows.Forms.Label lblWiSchNol3NinethyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Ninethyr;
-        private System.Windows.Forms.Label lblWiSchNol3NinethyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Ninethyr;
-        private System.Windows.Forms.Label lblWiSchNol3TwentythyrLine;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3Twentythyr;
-        private System.Windows.Forms.Label lblWiSchNol3TwentythyrSD;
-        private System.Windows.Forms.Label lblWiSchNol3Twentythyr;
-        private System.Windows.Forms.Label lblWiSchNol1WiIncSD;
-        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTWISchPS;
-        private System.Windows.Forms.ErrorProvider errproWISchPS;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboWiSchNol3LossYr;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label3;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWiSchNol3InfoCary;
-        private System.Windows.Forms.DataGridView dgvWINOL3Summary;
-        private System.Windows.Forms.DataGridViewTextBoxColumn wi_sch_nol3_loss_yr;
-        private System.Windows.Forms.DataGridViewTextBoxColumn wi_sch_nol3ID;
     }
 }

@@ -7,10 +7,10 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalvaLix;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.WI;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix {
+namespace NorsaVo.ZentaNex.WI {
 	public partial class RALDEREXScheduleQI : UserControl {
 
 		/// <summary>

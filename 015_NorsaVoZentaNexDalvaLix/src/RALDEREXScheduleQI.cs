@@ -10,7 +10,7 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleQI : UserControl
     {
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         string[] strTag = txtBox.ButtonsRight[0].Tag.ToString().Split(new Char[] { '#' });
                         strFormNo = strTag[0]; strLineNo = strTag[1]; strMaxLength = strTag[2]; strDataType = strTag[3];
                         strRecID = "1001";
-                        frmZentaNexScratchPad oScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFormNo, strLineNo, strMaxLength, strDataType, strRecID);
+                        jalriFenStateScratchPad oScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFormNo, strLineNo, strMaxLength, strDataType, strRecID);
                         oScratchPad.ShowDialog();
                         if (oScratchPad.gblnNeedToCallCalculation)
                         {

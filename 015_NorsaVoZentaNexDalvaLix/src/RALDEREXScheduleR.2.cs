@@ -7,7 +7,7 @@ using System.Collections.Specialized;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleR : System.Windows.Forms.UserControl
     {
@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 
                 }
                 // The arguments are cut from the control's Name, which must be at least 7
-                // characters long. For a Name of "RALDEREXScheduleR", the first argument is "WI"
+                // characters long. For a Name of "OLTSTWIScheduleR", the first argument is "WI"
                 // and the title is "FORM - WIScheduleR".
                 frmMultiEntryDelete objMultiDelfrm = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(),"FORM - " + this.Name.Substring(5, this.Name.Length-5).ToString(), false, recForDel);
                 objMultiDelfrm.ShowDialog();

@@ -9,7 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleR : UserControl
     {
@@ -340,9 +340,9 @@ namespace NorsaVo.ZentaNex.DalvaLix
                             strRelRecordID = mintRecordID.ToString();
 
                             // Characters 5 and 6 of the control name are taken as a code. For
-                            // "RALDEREXScheduleR" that gives "WI". The name must be at least seven
+                            // "OLTSTWIScheduleR" that gives "WI". The name must be at least seven
                             // characters long.
-                            frmZentaNexScratchPad objform = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFilterColumn, strFilterValue, strTotalElrevanColumn, strTotalBeforeColumn, strRelRecordID);
+                            jalriFenStateScratchPad objform = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFilterColumn, strFilterValue, strTotalElrevanColumn, strTotalBeforeColumn, strRelRecordID);
                             objform.ShowDialog();
 
                             // Stored values are reloaded only when the scratch pad reports that a

@@ -8,7 +8,7 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleSB : System.Windows.Forms.UserControl
 	{
@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         //If no such scenario, you can always give "1001" for any scratchpad
                         strFixedIndexVal = "1001";
 
-                        frmZentaNexScratchPad ScratchPadForm = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strBaseFormAlias, strTableName, strFieldName, strIndex, strFixedIndexVal);
+                        jalriFenStateScratchPad ScratchPadForm = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strBaseFormAlias, strTableName, strFieldName, strIndex, strFixedIndexVal);
                         ScratchPadForm.ShowDialog();
 
                         // The screen is recalculated and reloaded only when the scratchpad reports

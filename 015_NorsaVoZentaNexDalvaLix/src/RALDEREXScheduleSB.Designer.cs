@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleSB
     {
@@ -1481,7 +1481,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxFormOverrideMsg);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXScheduleSB";
+            this.Name = "OLTSTWIScheduleSB";
             this.Size = new System.Drawing.Size(635, 1248);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rdoWimariedjoinind)).EndInit();

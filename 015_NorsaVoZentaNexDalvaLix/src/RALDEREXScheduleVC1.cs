@@ -9,9 +9,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class RALDEREXScheduleVC1 : UserControl
     {
@@ -556,7 +556,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strScratchPadTblName = strSPDetails[2];
                         strScratchPadFldName = strSPDetails[3];
                         strScratchPadIDVal = "1001";
-                        frmZentaNexScratchPad objfrmJALVOTIXScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strScratchPadFormName, strScratchPadFldText, strScratchPadTblName, strScratchPadFldName, strScratchPadIDVal);
+                        jalriFenStateScratchPad objfrmJALVOTIXScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strScratchPadFormName, strScratchPadFldText, strScratchPadTblName, strScratchPadFldName, strScratchPadIDVal);
                         objfrmJALVOTIXScratchPad.ShowDialog();
 
                         //Do value Re-Calculation based on the scratch pad values
@@ -1431,7 +1431,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.Controls.Add(this.dgvWIVCpart4);
             this.Controls.Add(this.dgvWIVCpart3Summary);
             this.Controls.Add(this.lblMainHead);
-            this.Name = "RALDEREXScheduleVC1";
+            this.Name = "OLTSTWIScheduleVC1";
             this.Size = new System.Drawing.Size(635, 500);
             ((System.ComponentModel.ISupportInitialize)(this.dgvWIVCpart3Summary)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproWISchVC1)).EndInit();

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class RALDEREXScheduleWD : System.Windows.Forms.UserControl
     {
@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strField = strTxtBoxTag[3];
                         strParentID = "1001";
 
-                        frmZentaNexScratchPad frmTmpScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strformName, strformCapture, strTable, strField, strParentID);
+                        jalriFenStateScratchPad frmTmpScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strformName, strformCapture, strTable, strField, strParentID);
                         frmTmpScratchPad.ShowDialog();
                         if (frmTmpScratchPad.gblnNeedToCallCalculation)
                         {
@@ -2103,7 +2103,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXScheduleWD";
+            this.Name = "OLTSTWIScheduleWD";
             this.Size = new System.Drawing.Size(635, 728);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using System.Drawing.Printing;
 using NorsaVo;
-using NorsaVo.ZentaNex.DalvaLix;
+using NorsaVo.ZentaNex.WI;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 { 
 	public partial class RALDEREXdeceased : System.Windows.Forms.UserControl
 	{

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     using System;
     using System.ComponentModel;
@@ -9,7 +9,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
-    using NorsaVo.ZentaNex.PelroTor;
+    using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
     using Infragistics.Win.UltraWinToolTip;
     using System.IO.IsolatedStorage;
     using System.Resources;
@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             {
                 mblnIsBlockValidation = false;
                 // The form code and title come from the control's name, so the name must be at
-                // least 7 characters long. For "RALDEREXdeceased", Substring(5, 2) gives "WI" and
+                // least 7 characters long. For "OLTSTWIdeceased", Substring(5, 2) gives "WI" and
                 // Substring(5) gives "WIdeceased".
                 valvaNix valvaNix = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), strErrBlankInfo);
                 valvaNix.ShowDialog();

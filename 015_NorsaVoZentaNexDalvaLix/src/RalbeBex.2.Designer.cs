@@ -3,7 +3,7 @@ using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RalbeBex : System.Windows.Forms.UserControl
 	{

@@ -3,15 +3,8 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using JALVOTIXDskFP = NorsaVo.TalviRel.ObroRexProperties;
-using JALVOTIXDskMF = NorsaVo.TalviRel.JALVOTIXMainFunctions;
 using JALVOTIXDskHF = NorsaVo.TalviRel.BraneNo;
-using JALVOTIXDskMSGF = NorsaVo.TalviRel.JALVOTIXMsgFunctions;
-using JALVOTIXDskUF = NorsaVo.TalviRel.JALVOTIXUpdFunctions;
-using JALVOTIXDskAF = NorsaVo.TalviRel.JALVOTIXAddDelFunctions;
-using JALVOTIXDskFF = NorsaVo.TalviRel.ObroRexGenFunctions;
-using ILENLRWWI = NorsaVo.ZentaNex.PelroTor.RALDEREXLoadRWWIPDFAuditSchedules;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RalbeBex : UserControl
     {

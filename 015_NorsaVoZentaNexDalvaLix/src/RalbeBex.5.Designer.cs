@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RalbeBex
     {
@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo65 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Your Prior Year Tax.", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RalbeBex));
             Infragistics.Win.Appearance appearance304 = new Infragistics.Win.Appearance();
-            appearance299.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance299.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton112.Appearance = appearance299;
             editorButton112.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton112.Key = "SCRATCH";
@@ -116,7 +116,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWiPriorYrTax.Appearance = appearance301;
             this.txtWiPriorYrTax.AutoSize = false;
             this.txtWiPriorYrTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance302.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad;
+            appearance302.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad;
             editorButton113.Appearance = appearance302;
             editorButton113.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton113.Key = "SCRATCH";
@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RalbeBex";
+            this.Name = "OLTSTWIScheduleU";
             this.Size = new System.Drawing.Size(635, 814);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

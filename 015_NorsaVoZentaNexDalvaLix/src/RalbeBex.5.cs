@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	/// <summary>
 	/// State Wisconsin screen

@@ -8,11 +8,11 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using System.Data;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RalbeBex : UserControl
     {
@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                             strScratchPadInd = "1001";
                             // Substring(5, 2) needs a name of at least 7 characters. For
                             // "RalbeBex" it yields "WI".
-                            frmZentaNexScratchPad frm = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strParentID, strTableName, strFieldName, strValIndicator, strScratchPadInd);
+                            jalriFenStateScratchPad frm = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strParentID, strTableName, strFieldName, strValIndicator, strScratchPadInd);
                             frm.ShowDialog();
                             // Reload happens only when the scratch pad reports that values need
                             // recalculating.

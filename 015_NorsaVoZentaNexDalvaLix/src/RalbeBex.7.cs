@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RalbeBex : UserControl
     {

@@ -3,8 +3,8 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
-using NorsaVo.ZentaNex.PelroTor;
-namespace NorsaVo.ZentaNex.DalvaLix
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RalbeBex : System.Windows.Forms.UserControl
 	{

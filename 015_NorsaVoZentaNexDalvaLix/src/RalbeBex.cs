@@ -9,9 +9,9 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using Infragistics.Win.Misc;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RalbeBex : System.Windows.Forms.UserControl
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     partial class RALDEREXScheduleEIT
     {
@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "RALDEREXScheduleEIT";
+            this.Name = "OLTSTWIScheduleEIT";
             this.Size = new System.Drawing.Size(635, 450);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvWISchEntiytDet)).EndInit();

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleEIT : System.Windows.Forms.UserControl
     {
@@ -327,9 +327,9 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strRownVarName = strScratchpadColumns[2];
                         strColumnVarName = strScratchpadColumns[3];
                         strColumnHeadrVarName = "1001"; // Grids not applicable;
-                        // Substring(5, 2) of this control's name "RALDEREXScheduleEIT" gives "WI".
+                        // Substring(5, 2) of this control's name "OLTSTWIScheduleEIT" gives "WI".
                         // Renaming the control changes which state is passed.
-                        frmZentaNexScratchPad frmStWIScratchpad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strScreenDesc, strTableName, strRownVarName, strColumnVarName, strColumnHeadrVarName);
+                        jalriFenStateScratchPad frmStWIScratchpad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strScreenDesc, strTableName, strRownVarName, strColumnVarName, strColumnHeadrVarName);
                         frmStWIScratchpad.ShowDialog();
                         // A scratchpad that changed totals triggers a meter refresh and a reload,
                         // so the field shows the pad's sum.

@@ -1,24 +1,21 @@
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public partial class RALDEREXScheduleHR : UserControl
 	{
-		private bool mblnErrFlag = false;
 		private bool mblnIsBlockValidation = false;
-		private bool mblnIsExceptionThrown = false;
 		private bool mblnisDropDownShowed = false;
 		private bool mblnisScratchPad = false;
 		private Infragistics.Win.Misc.UltraButton cmdSave = new Infragistics.Win.Misc.UltraButton();
 		private string strSqlQuery = "";
-		private string strQueryClause = "";
 		private DataTable dtResData = new DataTable();
 		private double dblWiSchrtElrevanTot = 0.0;
 		private double dblWiSchHrTotElrevan2 = 0.0;

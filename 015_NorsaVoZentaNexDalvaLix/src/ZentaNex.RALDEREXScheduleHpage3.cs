@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DalvaLix;
+using NorsaVo.ZentaNex.WI;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXScheduleHpage3 : UserControl
     {

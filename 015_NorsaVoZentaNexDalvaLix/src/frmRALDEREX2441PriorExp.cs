@@ -9,9 +9,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     /// <summary>
     /// This file is used to capture some of the Attachment A details in Wisconsin
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
         {
             if ((mstrFilingStatus != "joint" && wi_non_resi_ind == 0) || (mstrFilingStatus == "joint" && wi_non_resi_ind == 0 && wi_part_resi_ind == 0))
             {
-                DrateDor objRALDEREXCalculations = new DrateDor();
+                OLTSTWIAuditCalculations objRALDEREXCalculations = new OLTSTWIAuditCalculations();
                 objRALDEREXCalculations.CalculateSTWIReturn();
             }
             else
@@ -644,7 +644,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 
                         strDc5RecId = mstrRecordID.ToString();
 
-                        frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("ar", strObjectAttribute, strObjectType, strObjectName, strDc5TableIden, strDc5RecId);
+                        jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("ar", strObjectAttribute, strObjectType, strObjectName, strDc5TableIden, strDc5RecId);
                         frmScratch.ShowDialog();
 
                         if (frmScratch.gblnNeedToCallCalculation)

@@ -4,7 +4,7 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     /// <summary>
     /// This class contains all the method to create the summary table.

@@ -8,7 +8,7 @@ using Infragistics.Win.Misc;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class frmSTWIBussIncome : Form
     {
@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 
                         strControlName = this.mstrRecordID;
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objscratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strTableName, strColumnName, strFieldType, strAllowPRO, strControlName);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objscratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strTableName, strColumnName, strFieldType, strAllowPRO, strControlName);
                         objscratchPad.ShowDialog();
                         if (objscratchPad.gblnNeedToCallCalculation)
                         {

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Diagnostics.CodeAnalysis;
 using NorsaVo.TalviRel;
 using System.Drawing;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmSTWIRentcertOccupants : System.Windows.Forms.Form
     {
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strAddlMsg = strTagVal[3];
 
                         customerId = mstrRecordID;
-                        frmZentaNexScratchPad objFedScratch = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strConame, strRecordId, strNextAnswer, strAddlMsg, customerId);
+                        jalriFenStateScratchPad objFedScratch = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strConame, strRecordId, strNextAnswer, strAddlMsg, customerId);
                         objFedScratch.ShowDialog();
                         if (objFedScratch.gblnNeedToCallCalculation)
                         {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmSTWISchCFcredit : System.Windows.Forms.Form
     {
@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 this.cbowi_schCF_info_year.Items.Add(TotIncObtoLks);
             }
 
-            NorsaVo.TalviRel.ZenneVio schccontextMenu = new NorsaVo.TalviRel.ZenneVio();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu schccontextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip MnStripMIStateInfo = schccontextMenu.GenerateContextMenu();
             this.ContextMenuStrip = MnStripMIStateInfo;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 }
                 catch (System.Exception excep)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, excep.Message.ToString());
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, excep.Message.ToString());
                 }
             }
             
@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             if (!mblnErrFlag)
             {
                 blnIsSaveClicked = true;
-                ZentaNex.PelroTor.DrateDor objAudCal = new ZentaNex.PelroTor.DrateDor();
+                ZentaNex.OLTSTWIPDFAudit.OLTSTWIAuditCalculations objAudCal = new ZentaNex.OLTSTWIPDFAudit.OLTSTWIAuditCalculations();
 
                 objAudCal.calWIScheduleCR();
                 NorsaVo.TalviRel.XMLFormConnect.StoreMemoryContentToFile();
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         txtwi_schCF_info_used_pryr.Appearance.BackColor = Color.White;
                         errproWISchCF.SetError(txtwi_schCF_info_used_pryr, "");
                         errproWISchCF.SetError(txtwi_schCF_info_used_pryr, "Please enter the amount less than credit computed amount");
-                        txtwi_schCF_info_used_pryr.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtwi_schCF_info_used_pryr.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (tmp < NorsaVo.TalviRel.BraneNo.FormatAmount(txtwi_schCF_info_used_curyr.Text))
@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         txtwi_schCF_info_used_curyr.Appearance.BackColor = Color.White;
                         errproWISchCF.SetError(txtwi_schCF_info_used_curyr, "");
                         errproWISchCF.SetError(txtwi_schCF_info_used_curyr, "Please enter the amount less than $" + tmp + "");
-                        txtwi_schCF_info_used_curyr.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtwi_schCF_info_used_curyr.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 {
                     //--Set the Error Msg to ErrorProvider--//
                     errproWISchCF.SetError(cbowi_schCF_info_year, "Please select the year");
-                    cbowi_schCF_info_year.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    cbowi_schCF_info_year.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                     {
                         //--Set the Error Msg to ErrorProvider--//
                         errproWISchCF.SetError(cbowi_schCF_info_year, "Please select another year");
-                        cbowi_schCF_info_year.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        cbowi_schCF_info_year.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strtext = strChkAry[3];
                         strid = mstrRecordID;
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strformname, strfieldname, strtablename, strtext, strid);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strformname, strfieldname, strtablename, strtext, strid);
                         frmZentaNexScratchPad.ShowDialog();
                         if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {
@@ -705,7 +705,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtStateName = TmpTxt;
             Infragistics.Win.UltraWinEditors.EditorButton editorButton = new Infragistics.Win.UltraWinEditors.EditorButton();
-            editorButton.Appearance.Image = SyraVan.scratchpad;
+            editorButton.Appearance.Image = RALDEREXResource.scratchpad;
             editorButton.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton.Key = "SCRATCH";
             //To Avoid conflict with Help,"#" is used in Scratchpad
@@ -983,7 +983,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtwi_schCF_info_crd_com.Appearance = appearance1;
             this.txtwi_schCF_info_crd_com.AutoSize = false;
             this.txtwi_schCF_info_crd_com.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance2.Image = SyraVan.scratchpad;
+            appearance2.Image = RALDEREXResource.scratchpad;
             editorButton3.Appearance = appearance2;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton3.Key = "SCRATCH";

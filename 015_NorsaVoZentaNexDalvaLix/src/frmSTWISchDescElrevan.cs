@@ -13,9 +13,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmSTWISchDescElrevan : System.Windows.Forms.Form   
     {
@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                             strPDFNames = mstrRecordID;
 
                             //26Feb2011 - multi link start
-                            frmZentaNexScratchPad objScratchPadInfo = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strControlName, strTypes, strHeaders, strShortDes, strPDFNames);
+                            jalriFenStateScratchPad objScratchPadInfo = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strControlName, strTypes, strHeaders, strShortDes, strPDFNames);
                             objScratchPadInfo.ShowDialog();
 
                             // When the scratch pad asks for recalculation, the amount is reloaded

@@ -5,9 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using Infragistics.Win.Misc;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmSTWISchEntityDetails : System.Windows.Forms.Form
     {
@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strWIQualifierVariable = strScratchPadData[3];
                         strWIEntityDetRefID = mstrRecordID;
 
-                        frmZentaNexScratchPad frmFedScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strWITypeChar, strWIPrgID, strWISchPrefix, strWIQualifierVariable, strWIEntityDetRefID);
+                        jalriFenStateScratchPad frmFedScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strWITypeChar, strWIPrgID, strWISchPrefix, strWIQualifierVariable, strWIEntityDetRefID);
                         frmFedScratchPad.ShowDialog();
                         if (frmFedScratchPad.gblnNeedToCallCalculation)
                         {

@@ -10,9 +10,9 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmSTWISchFCContNum : System.Windows.Forms.Form
     {
@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strWhereClause = arrScrPad[2];
                         strPkName = arrScrPad[3];
                         strDispFileName = mstrRecordID;
-                        frmZentaNexScratchPad fScrPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strFileType, strPkVal, strWhereClause, strPkName, strDispFileName);
+                        jalriFenStateScratchPad fScrPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strFileType, strPkVal, strWhereClause, strPkName, strDispFileName);
                         fScrPad.ShowDialog();
                         if (fScrPad.gblnNeedToCallCalculation)
                         {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmSTWISchFCDep : System.Windows.Forms.Form
     {
@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strField = strValues[2];
                         strPrimaryKeyVal = strValues[3];
 
-                        frmZentaNexScratchPad frmOLTSScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strTaxYear, strTable, strField, strPrimaryKeyVal, strID);
+                        jalriFenStateScratchPad frmOLTSScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strTaxYear, strTable, strField, strPrimaryKeyVal, strID);
                         frmOLTSScratchPad.ShowDialog();
                         // 2652: Scratch pad values should be refreshed after processing from the appropriate form
                         if (frmOLTSScratchPad.gblnNeedToCallCalculation)
@@ -1010,7 +1010,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             this.txtWidepenInc.Appearance = appearance12;
             this.txtWidepenInc.AutoSize = false;
             this.txtWidepenInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance13.Image = global::NorsaVo.ZentaNex.DalvaLix.RALDEREXResource.scratchpad ;
+            appearance13.Image = global::NorsaVo.ZentaNex.WI.RALDEREXResource.scratchpad ;
             editorButton1.Appearance = appearance13;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
             editorButton1.Key = "SCRATCH";

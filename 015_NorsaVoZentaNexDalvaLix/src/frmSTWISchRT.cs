@@ -12,9 +12,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
 using System.Data.SqlClient;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmSTWISchRT : Form
     {
@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strFedDataTypecol = lstrPDFFieldAudit[2];
                         strFedcol = lstrPDFFieldAudit[3];
                         strDataType = mstrRecordID;
-                        frmZentaNexScratchPad ovjfrmScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strtablename, strDispcol, strFedDataTypecol, strFedcol, strDataType);
+                        jalriFenStateScratchPad ovjfrmScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strtablename, strDispcol, strFedDataTypecol, strFedcol, strDataType);
                         ovjfrmScratchPad.ShowDialog();
 
                         if (ovjfrmScratchPad.gblnNeedToCallCalculation)

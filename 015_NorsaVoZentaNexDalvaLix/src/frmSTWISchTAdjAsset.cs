@@ -8,8 +8,8 @@ using Infragistics.Win.UltraWinToolTip;
 using System.Data.SqlClient;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
-namespace NorsaVo.ZentaNex.DalvaLix
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
+namespace NorsaVo.ZentaNex.WI
 {
 	public class frmSTWISchTAdjAsset : System.Windows.Forms.Form
 	{
@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 						strtableName=array_S[2];
 						strColumnName=array_S[3];
 						strPrymaryKey=mstrRecordID;
-						frmZentaNexScratchPad _frmZentaNexScratchPad=new frmZentaNexScratchPad(this.Name.Substring(5,2),strFormName,strScreenName,strtableName,strColumnName,strPrymaryKey);
+						jalriFenStateScratchPad _frmZentaNexScratchPad=new jalriFenStateScratchPad(this.Name.Substring(5,2),strFormName,strScreenName,strtableName,strColumnName,strPrymaryKey);
 						_frmZentaNexScratchPad.ShowDialog();
 						if(_frmZentaNexScratchPad.gblnNeedToCallCalculation)
 						{

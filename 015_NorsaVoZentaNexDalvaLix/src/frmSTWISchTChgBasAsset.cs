@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	/// <summary>
 	/// Summary description for frmSTWISchTChgBasAsset.
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 						strColumnName = strSpiltControlNames[3];
 						strRecordId =  mstrRecordID;
 
-						frmZentaNexScratchPad zentaNexScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5,2),
+						jalriFenStateScratchPad zentaNexScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5,2),
 							strScreenName,strFieldCaption,strTableName,strColumnName,strRecordId);
 						zentaNexScratchPad.ShowDialog();
 

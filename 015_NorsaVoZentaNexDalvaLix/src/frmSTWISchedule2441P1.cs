@@ -9,7 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class frmSTWISchedule2441P1 : Form
     {
@@ -324,7 +324,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 strFldnum = strSplit[3];
                 strPid = mstrRecordID.ToString();
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
-                NorsaVo.ZentaNex.DalvaLix.frmSTWIOverride ovr = new NorsaVo.ZentaNex.DalvaLix.frmSTWIOverride(strtarTable, strtarField, strFrmnum, strFldnum, strPid);
+                NorsaVo.ZentaNex.WI.frmSTWIOverride ovr = new NorsaVo.ZentaNex.WI.frmSTWIOverride(strtarTable, strtarField, strFrmnum, strFldnum, strPid);
                 ovr.ShowDialog();
                 // The override dialog leaves gblnCanBypassWarn false when the return needs
                 // recalculating. In that case the return is recalculated and this entry is
@@ -358,12 +358,12 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 // other case goes to the non-resident / part-year calculation.
                 if ((mstrFilingStatus != "joint" && wi_non_resi_ind == 0) || (mstrFilingStatus == "joint" && wi_non_resi_ind == 0 && wi_part_resi_ind == 0))
                 {
-                    NorsaVo.ZentaNex.PelroTor.DrateDor obj_cal = new NorsaVo.ZentaNex.PelroTor.DrateDor();
+                    NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIAuditCalculations obj_cal = new NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIAuditCalculations();
                     obj_cal.CalculateSTWIReturn();
                 }
                 else
                 {
-                    NorsaVo.ZentaNex.PelroTor.RALDEREXAuditCalNpr obj_cal = new NorsaVo.ZentaNex.PelroTor.RALDEREXAuditCalNpr();
+                    NorsaVo.ZentaNex.OLTSTWIPDFAudit.RALDEREXAuditCalNpr obj_cal = new NorsaVo.ZentaNex.OLTSTWIPDFAudit.RALDEREXAuditCalNpr();
                     obj_cal.Calculate();
                 }
             }
@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strFldnum = strSplit[3];
                         strPid = mstrRecordID;
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad sp = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2),strtarTable,strtarField,strFrmnum,strFldnum,strPid);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad sp = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2),strtarTable,strtarField,strFrmnum,strFldnum,strPid);
                         sp.ShowDialog();
                         if (sp.gblnNeedToCallCalculation)
                         { 

@@ -9,9 +9,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public class frmSTWISchedule2441P2 : System.Windows.Forms.Form
 	{
@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 							strOverRideFieldName = strTagValue[3];
 							strInputValue = mstrRecordID;
 
-							frmZentaNexScratchPad oFrm = new frmZentaNexScratchPad("wi", strFormName, strInfoArea, strLineNos, strOverRideFieldName, strInputValue);
+							jalriFenStateScratchPad oFrm = new jalriFenStateScratchPad("wi", strFormName, strInfoArea, strLineNos, strOverRideFieldName, strInputValue);
 							oFrm.ShowDialog();
 
 							if (oFrm.gblnNeedToCallCalculation == true)
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 				if (filing_status != "joint" && wi_non_resi_ind == 0 || filing_status == "joint" && wi_non_resi_ind == 0 && wi_part_resi_ind == 0)
 				{
 
-					DrateDor objCalc = new DrateDor();
+					OLTSTWIAuditCalculations objCalc = new OLTSTWIAuditCalculations();
 					objCalc.CalculateSTWIReturn();
 
 				}

@@ -9,7 +9,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public class frmSTWIScheduleCommAddress : Form
 	{
@@ -92,7 +92,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 			mstrFormIdentifier = FormIdentifier;
 			mstrAction = Action;
 			mstrRecordID = RecordID;
-			OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip contextMenuStrip = oLTFedContextMenu.GenerateContextMenu();
 			base.ContextMenuStrip = contextMenuStrip;
 			base.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.OLTResetScreen_ContextMenu);
@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 					strFldId1Value = array[2];
 					text = array[3];
 					strRecordMasterId = mstrRecordID;
-					frmZentaNexScratchPad scratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), strPhaseIdentifier, strFieldIdentifier, strFldId1Value, text, strRecordMasterId);
+					jalriFenStateScratchPad scratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), strPhaseIdentifier, strFieldIdentifier, strFldId1Value, text, strRecordMasterId);
 					scratchPad.ShowDialog();
 					if (scratchPad.gblnNeedToCallCalculation)
 					{

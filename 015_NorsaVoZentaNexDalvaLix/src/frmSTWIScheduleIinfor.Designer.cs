@@ -4,14 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
-using Infragistics.Win.AppStyling;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	public class frmSTWIScheduleIinfor : Form
 	{
@@ -382,7 +381,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 
 						strCondColVal = mstrRecordID;
 
-						frmZentaNexScratchPad newfrmScratch = new frmZentaNexScratchPad(Name.Substring(5, 2), strFormName, strMeaningDesc, strTablename, strColumnName, strCondColVal);
+						jalriFenStateScratchPad newfrmScratch = new jalriFenStateScratchPad(Name.Substring(5, 2), strFormName, strMeaningDesc, strTablename, strColumnName, strCondColVal);
 						newfrmScratch.ShowDialog();
 						if (newfrmScratch.gblnNeedToCallCalculation)
 						{

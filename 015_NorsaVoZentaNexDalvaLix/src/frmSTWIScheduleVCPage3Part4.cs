@@ -7,7 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmSTWIScheduleVCPage3Part4 : Form
     {
@@ -1196,7 +1196,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strTaxRecordID = mstrRecordID;
 
                         //Scratch pad screen
-                        frmZentaNexScratchPad fmJALVOTIXInPersonDetails = new frmZentaNexScratchPad(this.Name.Substring(5, 2), fieldid, returnBack, lblName, backColor, strTaxRecordID);
+                        jalriFenStateScratchPad fmJALVOTIXInPersonDetails = new jalriFenStateScratchPad(this.Name.Substring(5, 2), fieldid, returnBack, lblName, backColor, strTaxRecordID);
                         fmJALVOTIXInPersonDetails.ShowDialog();
 
                         if (fmJALVOTIXInPersonDetails.gblnNeedToCallCalculation)

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmSTWISchoolpropcred : System.Windows.Forms.Form
     {
@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         strTableName = arrTagValue[3];
                         strRecordID = mstrRecordID;
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad jalvotixScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strTitle, strFieldName, strFieldValue, strTableName, strRecordID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad jalvotixScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strTitle, strFieldName, strFieldValue, strTableName, strRecordID);
                         jalvotixScratchPad.ShowDialog();
                         if (jalvotixScratchPad.gblnNeedToCallCalculation)
                         {

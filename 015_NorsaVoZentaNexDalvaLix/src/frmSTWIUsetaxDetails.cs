@@ -3,11 +3,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
 
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
 	/// <summary>
 	/// Use tax worksheet form. It edits one wi_use_tax record: the amount paid, the county and the
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 						strParentID = mstrRecordID;
 
 						//Open Scratch Pad User Cntrl
-						frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2), SchType, strHelpText, strModTable, strModCol, strParentID);
+						jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2), SchType, strHelpText, strModTable, strModCol, strParentID);
 						frmScratchPad.ShowDialog();
 						if (frmScratchPad.gblnNeedToCallCalculation)
 						{

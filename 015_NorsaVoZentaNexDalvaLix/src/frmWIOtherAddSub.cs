@@ -10,7 +10,7 @@ using System.Linq;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class frmWIOtherAddSub : Form
     {

@@ -1,6 +1,6 @@
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 
 using System;
 using System.ComponentModel;
@@ -8,7 +8,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmWIOtherAddtions : System.Windows.Forms.Form
     {
@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
 
             mstrRecordID = RecordID;
 
-            CalraNiaContextMenu conMenu = new CalraNiaContextMenu();
+            JALVOTIXFedContextMenu conMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip conMenuStrip = conMenu.GenerateContextMenu();
             this.ContextMenuStrip = conMenuStrip;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(SyvoTiaButton_ContextMenu);
@@ -149,7 +149,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                     }
                 catch (Exception stcException)
                 {
-                    BraneNo.TalveTraException(BraneNo.gstrRegionName, BraneNo.gstrControlName, stcException.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, stcException.Message.ToString());
                 }
             }
         }
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 if (cboWIOthAdditDesc.Text == "")
                 {
                     errproSTWI.SetError(cboWIOthAdditDesc, "The description should not be empty");
-                    cboWIOthAdditDesc.Appearance.BackColor = BraneNo.GardaNoColor;
+                    cboWIOthAdditDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                 if (txtWIOthAdditElrevan.Text == "" || txtWIOthAdditElrevan.Text == "0.00")
                 {
                     errproSTWI.SetError(txtWIOthAdditElrevan, "Kindly give the amount greater than zero");
-                    txtWIOthAdditElrevan.Appearance.BackColor = BraneNo.GardaNoColor;
+                    txtWIOthAdditElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                    
@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         if (strTable.Rows[intRow]["wi_oth_addit_desc"].ToString() == cboWIOthAdditDesc.Value.ToString())
                         {
                             errproSTWI.SetError(cboWIOthAdditDesc, "This description already exists, select different description");
-                            cboWIOthAdditDesc.Appearance.BackColor = BraneNo.GardaNoColor;
+                            cboWIOthAdditDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
 
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
                         if (strTable.Rows[intRow]["wi_oth_addit_desc"].ToString() == cboWIOthAdditDesc.Value.ToString())
                         {
                             errproSTWI.SetError(cboWIOthAdditDesc, "This description already exists, select different description");
-                            cboWIOthAdditDesc.Appearance.BackColor = BraneNo.GardaNoColor;
+                            cboWIOthAdditDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class frmWIOtherAdj : Form
     {

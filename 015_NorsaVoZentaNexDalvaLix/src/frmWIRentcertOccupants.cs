@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public class frmWIRentcertOccupants : System.Windows.Forms.Form
 	{

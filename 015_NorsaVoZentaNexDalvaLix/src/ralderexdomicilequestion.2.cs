@@ -1,5 +1,5 @@
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.WI
 {
     public partial class RALDEREXDomicileQuestion : UserControl
     {
@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
             cboWiDepositedYear.Value = cboWiDepositedYear.NullText;
             txtWiStillown.Text = txtWiStillown.NullText;
 
-            txtWiLegalresiExp.Text = txtWiLegalresiExp.NullText;
+            txtWiLegalresiExp.Text = "";
 
             // Error messages are cleared last, after every field is blank, so a message left from
             // an earlier answer does not stay on an emptied screen.

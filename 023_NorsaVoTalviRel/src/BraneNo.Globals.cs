@@ -217,6 +217,8 @@ namespace NorsaVo.TalviRel
         // Set when a page name of the session history matches no screen and the checklist opens instead.
         public static bool gblnIsFailedToLoadLastCtrl = false;
         public static bool gblnCanCallStateCalcInTabChange = false;
+        // The form name picked in the state open-forms dialog, which the state header then finds in its tree.
+        public static string gstrTreeNodeName = "";
         // Set by the primary/spouse income page, so that the state return opens its next page.
         public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         // How many amended returns may be filed after an accepted one (federal, state, city).

@@ -22,6 +22,9 @@ namespace NorsaVo.TalviRel
                 "deleteScreen|Delete", "multiDelAll|Delete All", "resetScreen|Reset Screen", "doOverride|Override", "undoOverrideScreen|Undo Override",
                 "addRemainder|Add Reminder", "-", "scratchPad|Scratch Pad", "openForms|Open Forms", "viewprint|View / Print",
                 "printPage|Print This Page", "-", "help|Help");
+            // The navigation of the state headers that show the screen (the screen hands these on
+            // to the header it is shown in).
+            AddItems(cmsMenu, "-", "moveFirst|First", "movePrevious|Previous", "moveNext|Next", "moveLast|Last", "managePanel|Manage Panels", "closeFormOrReturn|Close");
             cmsMenu.Items["printPageToolStripMenuItem"].Visible = false;
             return cmsMenu;
         }

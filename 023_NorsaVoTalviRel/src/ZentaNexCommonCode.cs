@@ -29,6 +29,16 @@ namespace NorsaVo.TalviRel
             }
         }
 
+        /// <summary>
+        /// The tool tip of a state input: the caption of its line as the screen shows it, its
+        /// doubled ampersands shown once and its spacing made single.
+        /// </summary>
+        public static Infragistics.Win.UltraWinToolTip.UltraToolTipInfo fnStateTooltipTxt(string strCaption)
+        {
+            string strTip = System.Text.RegularExpressions.Regex.Replace(strCaption.Replace("&&", "&"), @"\s+", " ").Trim();
+            return new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo(strTip, Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+        }
+
         public static string fnstateLocalitycounty(string stateabbr) { return ""; }
         public static void fnstateEntirecalculation() { }
         public static void fnstateCorpEntirecalculation() { }

@@ -1,9 +1,9 @@
 using System.Data;
 using System.Data.OleDb;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class DrateDor
+    public partial class OLTSTWIAuditCalculations
     {
         #region All Datatables
         /// <summary>
@@ -789,7 +789,7 @@ namespace NorsaVo.ZentaNex.PelroTor
         /// <summary>
         /// Constructor
         /// </summary>
-        public DrateDor()
+        public OLTSTWIAuditCalculations()
         {
             // This writes a static member of another class, so it is shared by every caller in the
             // process and the most recently constructed instance's name is the one that stays

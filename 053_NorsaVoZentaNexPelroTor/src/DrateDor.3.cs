@@ -3,9 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class DrateDor
+    public partial class OLTSTWIAuditCalculations
     {
         /// <summary>
         /// Computes the whole Wisconsin Form 1 in one pass: loads federal and state inputs,

@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class DrateDor
+    public partial class OLTSTWIAuditCalculations
     {
         #region Wisconsin Schedule 1
 

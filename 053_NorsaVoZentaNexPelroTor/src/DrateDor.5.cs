@@ -4,9 +4,9 @@ using System.Data;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class DrateDor
+    public partial class OLTSTWIAuditCalculations
     {
         #region "Wisconsin Schedule MT Credit"
         public void calWIScheduleMT()

@@ -5,9 +5,9 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-	public partial class DrateDor
+	public partial class OLTSTWIAuditCalculations
 	{
 		public void calWIScheduleWD()
 		{

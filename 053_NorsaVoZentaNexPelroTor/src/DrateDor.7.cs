@@ -3,19 +3,18 @@ using System.Linq;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class DrateDor
+    public partial class OLTSTWIAuditCalculations
     {
         #region Local Variables
-        public static double wi_fed_agincome = 0;
         #endregion
         #region fill data
         /// <summary>
         /// Returns the saved override for this table, field and parent id when one exists, and
         /// otherwise returns dblCurrentValue unchanged.
         /// </summary>
-        private static double GetOverRideAmount(string strTableName, string strFieldName, string strParentIDVal, double dblCurrentValue)
+        internal static double GetOverRideAmount(string strTableName, string strFieldName, string strParentIDVal, double dblCurrentValue)
         {
            
             double dblNewValue = dblCurrentValue;

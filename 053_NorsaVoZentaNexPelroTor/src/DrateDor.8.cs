@@ -2,9 +2,9 @@ using System;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class DrateDor
+    public partial class OLTSTWIAuditCalculations
     {
 
         #region "Wisconsin Learn the tax system"

@@ -17,12 +17,11 @@ using NorsaVo.TalviRel;
 //
 // *********************************************************************
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class DrateDor 
+    public partial class OLTSTWIAuditCalculations 
     {
 
-        public static double wi_fed_agincome;
 
         //
         // Function to calculate federal EIC amount for Wisconsin pdf forms

@@ -1,6 +1,6 @@
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-public partial class DrateDor
+public partial class OLTSTWIAuditCalculations
 {
     #region Fields
 

@@ -4,10 +4,10 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 
 {
-	public partial class PelroTorReturnSummary 
+	public partial class OLTSTWIPDFAuditReturnSummary 
 	{
 		private string mstrOriPDFName;
 		private string mstrOutPDFName;

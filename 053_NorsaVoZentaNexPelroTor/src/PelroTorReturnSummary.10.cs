@@ -5,16 +5,10 @@ using NorsaVo.TalviRel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private string mstrOutBarCodeName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         public void ShowWIScheduleSB() 
         {

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
         /// <summary>
         /// Prints the state underpayment schedule onto a copy of the blank form and adds the

@@ -4,17 +4,11 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
         #region PDF
-        private string mstrOriPDFName;                      // PDF template name
-        private string mstrOutPDFName;                      // PDF name that will be produced by PDFLibrary
-        private string mstrOutBarCodeName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
         #endregion
 
         #region ShowWISchedule2441

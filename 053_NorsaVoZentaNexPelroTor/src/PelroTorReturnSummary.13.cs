@@ -5,16 +5,10 @@ using System.Windows.Forms;
 using PDFlib_dotnet; // Import the PDFlib namespace
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private string mstrOutBarCodeName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         /// <summary>
         /// Draws the estimated-tax banking page on the blank state template and adds it to the

@@ -4,16 +4,10 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private string mstrOutBarCodeName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         /// <summary>
         /// Fills the tuition expense worksheet. Resident returns ("1") and nonresident returns

@@ -5,30 +5,14 @@ using System.Data;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
-        /// <summary>
-        /// Original Form PDF Name
-        /// </summary>
-        private string mstrOriPDFName;
-        /// <summary>
-        /// End Form PDF Name
-        /// </summary>
-        private string mstrOutPDFName;
         /// <summary>
         /// PDF Document Master
         /// </summary>
         private int mintPDFdoc;
-        /// <summary>
-        /// PDF Document
-        /// </summary>
-        private int mintPDFpdi;
-        /// <summary>
-        /// PDF Document Page
-        /// </summary>
-        private int mintPDFPage;
         /// <summary>
         /// PDF Page Height
         /// </summary>

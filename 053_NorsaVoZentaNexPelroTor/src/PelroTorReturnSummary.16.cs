@@ -2,12 +2,11 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-	public class PelroTorReturnSummary
+	public partial class OLTSTWIPDFAuditReturnSummary
 	{
 		#region PDF Fumction
-		private PDFlib_dotnet.PDFlib mobjPDF;
 		/// <summary>
 		/// Prints strVal one character per 5-unit cell: integer digits leftward from x_value,
 		/// fraction digits rightward from aftper_x_value. Example: "12.5" at x=100, after=110 puts

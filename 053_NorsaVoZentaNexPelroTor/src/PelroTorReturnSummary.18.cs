@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the 2D barcode text for the nonresident and part-year return into wi_form1_data.

@@ -7,9 +7,9 @@ using PDFlib_dotnet;
 using System.Data;
 using System.Runtime.Serialization.Formatters.Binary;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-	public partial class PelroTorReturnSummary
+	public partial class OLTSTWIPDFAuditReturnSummary
 	{
 		StringCollection mstrcolStForms = new StringCollection();
 		StringCollection mstrcolSTExtForms = new StringCollection();
@@ -2801,7 +2801,7 @@ namespace NorsaVo.ZentaNex.PelroTor
 		private bool mblnSpouseSignInd = false;
 		private string strSignFilingStatus = "";
 
-		public PelroTorReturnSummary()
+		public OLTSTWIPDFAuditReturnSummary()
 		{
 			// These two collections are created in the constructor rather than at declaration.
 			// They exist before the first call below, so any step that uses them does not find

@@ -8,20 +8,12 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
-        private String mstrOriPDFName;
-        private string mstrOutPDFName;
-        private Int32 mintPDFdoc;
-        private Int32 mintPDFfont;
-        private Int32 mintPDFpdi;
-        private Int32 mintPDFPage;
-        private Double mdblPDFPageHeight;
-        private Double mdblPDFPageWidth;
 
-        public PelroTorReturnSummary(String strPdfKey, String strMultipleID)
+        public OLTSTWIPDFAuditReturnSummary(String strPdfKey, String strMultipleID)
         {
             getsingnatureinfo();
             getsingnaturedateinfo();
@@ -116,7 +108,7 @@ namespace NorsaVo.ZentaNex.PelroTor
             mblnCallFromFormBasedHdr = false;
         }
 
-        public PelroTorReturnSummary(String Action, String FormsToGenerate, string strAmd)
+        public OLTSTWIPDFAuditReturnSummary(String Action, String FormsToGenerate, string strAmd)
         {
             createdirectory();
             mstrcolSTStmtContent = new StringCollection();
@@ -127,7 +119,7 @@ namespace NorsaVo.ZentaNex.PelroTor
             BraneNo.gblnIsApplicationBusy = false;
         }
 
-        public PelroTorReturnSummary(String FormsToGenerate)
+        public OLTSTWIPDFAuditReturnSummary(String FormsToGenerate)
         {
             createdirectory();
 

@@ -5,18 +5,12 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-#region Class: PelroTorReturnSummary
-    public partial class PelroTorReturnSummary
+#region Class: OLTSTWIPDFAuditReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
         #region private Variables
-       private string mstrOriPDFName;
-       private string mstrOutPDFName;
-       private string mstrOutBarCodeName;
-       private int mintPDFfont;
-       private int mintPDFpdi;
-       private int mintPDFPage;
         #endregion
         #region WI Schedule A
         public void ShowWIFedScheduleA()

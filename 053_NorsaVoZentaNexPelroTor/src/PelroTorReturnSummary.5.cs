@@ -7,18 +7,12 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 #endregion
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
         #region Variable Declaration
 
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        string mstrOutBarCodeName;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
 
         #endregion
 

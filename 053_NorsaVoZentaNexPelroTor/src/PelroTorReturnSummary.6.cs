@@ -5,17 +5,11 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
-        private string mstrOriPDFName;         //Original file path and name
-        private string mstrOutPDFName;         //Return file path and name
-        private string mstrOutBarCodeName;      //Barcode file path and name
 
-        private int mintPDFfont;        //PDFlisb font handle
-        private int mintPDFpdi;
-        private int mintPDFPage;
         
         /// <summary>  WI Schedule FC Worksheet  </summary>
         public void ShowWIScheduleFCWksht()

@@ -5,18 +5,12 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
         
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        string mstrOutBarCodeName;
         
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
 
         public void ShowWIScheduleLI()
         {

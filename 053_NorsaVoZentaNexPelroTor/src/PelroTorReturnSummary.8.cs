@@ -7,22 +7,12 @@ using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
         #region "Variables"
 
-        /// <summary>
-        /// These fields hold per-form state. Each Show method overwrites them before use, so the
-        /// two schedules can be produced one after another.
-        /// </summary>
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private string mstrOutBarCodeName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         #endregion
 

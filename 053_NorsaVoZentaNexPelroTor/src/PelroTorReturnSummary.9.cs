@@ -5,17 +5,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
-    public partial class PelroTorReturnSummary
+    public partial class OLTSTWIPDFAuditReturnSummary
     {
         #region Variable Declaration
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private string mstrOutBarCodeName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
     #endregion
 
         #region  SUMMARY OF RETURN

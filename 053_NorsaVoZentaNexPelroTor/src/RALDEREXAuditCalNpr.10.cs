@@ -1,11 +1,11 @@
 using System.Data;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
     /// <summary>
     /// Calculates npr 1040 values.
     /// </summary>
-    public class RALDEREXAuditCalNpr
+    public partial class RALDEREXAuditCalNpr
     {
         #region
         /// <summary>

@@ -2,7 +2,8 @@ using System;
 using System.Linq;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.PelroTor
+using static NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIAuditCalculations;
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
  public partial class RALDEREXAuditCalNpr
  {

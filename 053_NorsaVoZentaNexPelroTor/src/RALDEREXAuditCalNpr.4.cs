@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
-using PDFlib;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
     public partial class RALDEREXAuditCalNpr
     {

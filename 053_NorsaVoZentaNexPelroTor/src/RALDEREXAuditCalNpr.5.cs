@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
     using NorsaVo.TalviRel;
     using System;

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
     public partial class RALDEREXAuditCalNpr
     {

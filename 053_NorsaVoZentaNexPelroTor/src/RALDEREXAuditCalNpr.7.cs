@@ -2,24 +2,10 @@ using System;
 using System.Linq;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
     public partial class RALDEREXAuditCalNpr
     {
-        double wages_salaries_tips = 0,taxable_int=0,tax_exempt_int=0,ord_div=0,capital_gains=0,business_inc=0,supp_income=0,farm_loss=0;
-        DataTable dtResData;
-        string strSqlQuery;
-        string filing_status;
-        string form1040_ind="";
-        string exempt_ind = "";
-        string sp_exempt_ind, ssn;
-        double marr_asOf_taxyr_ind;
-        double birthyear;
-        double tot_adj_gross_inc=0;
-        int PYEI_election_ind=0;
-        int intCombatInd = 0;
-        double dblNontaxCombatPayElect=0;
-        double dblEic = 0;
         public static double wi_fed_income;
         /// <summary>
         /// Loads return data from the in-memory XML tables and sets dblEic to the federal earned

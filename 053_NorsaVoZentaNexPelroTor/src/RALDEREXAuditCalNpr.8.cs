@@ -1,8 +1,9 @@
 using System;
 using System.Data;
 using NorsaVo.TalviRel;
+using static NorsaVo.ZentaNex.OLTSTWIPDFAudit.OLTSTWIAuditCalculations;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
     public partial class RALDEREXAuditCalNpr
     {

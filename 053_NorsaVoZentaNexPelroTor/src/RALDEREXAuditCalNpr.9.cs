@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
     public partial class RALDEREXAuditCalNpr
     {
@@ -11,7 +11,7 @@ namespace NorsaVo.ZentaNex.PelroTor
         /// CurrentYearEarnedIinc. Every data read goes through XMLFormConnect, so results depend on
         /// the loaded return's XML tables.
         /// </summary>
-        private static double JALVOTIXCalWkshBEarnedIncPart1(double dblTotEarnInc, double dblP517MinstWagesEIC1040, ref double CurrentYearEarnedIinc, int intNeedToUpdate)
+        internal static double JALVOTIXCalWkshBEarnedIncPart1(double dblTotEarnInc, double dblP517MinstWagesEIC1040, ref double CurrentYearEarnedIinc, int intNeedToUpdate)
         {
             double dblSelfEmpIncomes = 0.0;
             double dblTotSelfEmp = 0.0;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Windows;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
     public partial class RALDEREXAuditCalNpr
     {

@@ -3,7 +3,7 @@ using System.Data; // Required for DataTable
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.PelroTor
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
     /// <summary>
     /// Provides common calculation functions for the Wisconsin audit forms.
@@ -286,4 +286,4 @@ namespace NorsaVo.ZentaNex.PelroTor
         #endregion
     } // end of class RALDEREXAuditCommonCal
 
-} // end namespace NorsaVo.ZentaNex.PelroTor
+} // end namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit

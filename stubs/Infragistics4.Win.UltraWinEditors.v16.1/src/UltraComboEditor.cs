@@ -233,7 +233,13 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>The index of the item showing exactly this text (any case), or -1.</summary>
         public int FindStringExact(string text)
         {
-            for (int i = 0; i < items.Count; i++)
+            return FindStringExact(text, -1);
+        }
+
+        /// <summary>The index of the first item after startIndex showing exactly this text (any case), or -1.</summary>
+        public int FindStringExact(string text, int startIndex)
+        {
+            for (int i = startIndex + 1; i < items.Count; i++)
             {
                 if (string.Equals(items[i].DisplayText, text, StringComparison.OrdinalIgnoreCase)) return i;
             }

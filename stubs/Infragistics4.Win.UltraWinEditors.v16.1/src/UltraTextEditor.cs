@@ -56,6 +56,12 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
+        /// <summary>The length of the text in the box.</summary>
+        public int TextLength
+        {
+            get { return box.TextLength; }
+        }
+
         public override int MaxLength
         {
             get { return box.MaxLength; }

@@ -6,18 +6,18 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.PelroTor;
+using NorsaVo.ZentaNex.OLTSTWIPDFAudit;
 using System.Data;
 using System.Windows.Forms;
 #endregion
 
-namespace NorsaVo.ZentaNex.DalvaLix
+namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 {
     /// <summary>
     /// Builds the Wisconsin form list and its navigation entries when created. Callers read the
     /// results through the two accessors.
     /// </summary>
-    internal class RALDEREXFiledFormsList
+    public class OLTSTWIFiledFormsList
     {
         /// <summary>
         /// Navigation entries. Columns are display text, tag and tooltip, and every row array below
@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.DalvaLix
         string wi_es_bank_info_ind = "";
         double ext_ind = 0;
         int wi_paper_file_ind = 0;
-        public RALDEREXFiledFormsList()
+        public OLTSTWIFiledFormsList()
         {
             int intFLoopCounter = 0;
             mdtFiledTvwNodes.Rows.Clear();

@@ -1,0 +1,176 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXEncryptionDecryption;
+using JALVOTIXTextControl;
+using NorsaVo.CalsaRen;
+using NorsaVo.EvlaVia;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The Wisconsin return (parts 015 and 053) reached as the program reaches it: File My Return
+    /// of the federal return loads NorsaVo.ZentaNex.WI.dll and opens its header OLTSTWI, whose
+    /// tree of forms opens the WI screens; the screens save into the client file, the WI
+    /// calculations (NorsaVo.ZentaNex.OLTSTWIPDFAudit) run on them, and View Forms lists and
+    /// writes the WI forms.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class WITests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public WITests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "wi-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
+            {
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            }
+            // The program loads the federal and state libraries by name from its library folder.
+            foreach (string strLibrary in new[] { "NorsaVo.EvlaVia", "NorsaVo.ZentaNex.WI", "NorsaVo.ZentaNex.OLTSTWIPDFAudit", "NorsaVo.LorveRio", "NorsaVo.EvdaRix" })
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strLibrary + ".dll"), Path.Combine(mstrFolder, "JALVOTIXClassLibraries", strLibrary + ".dll"));
+            }
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gblnIsNaviLinkClicked = false;
+            BraneNo.gblnIsReturnClosing = false;
+            BraneNo.gblnIsBackClicked = false;
+            BraneNo.gblnVerifySTCalBlockEvent = false;
+            BraneNo.gblnVerifySTCalOnTabChange = false;
+            BraneNo.gblnIsStateTabChangedOnBack = false;
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+            {
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+            }
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+            {
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return strFolder;
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        // A Wisconsin resident's client return, listed in the user's file: single, with PA
+        // wages, withholding and the WI return's progress (st_page_id) as given.
+        private void AddClientReturn(string strPageId, string strExtraXml)
+        {
+            XMLConnect.gstrFileName = "PRODEMO";
+            XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROWI' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROWI" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>400112222</ssn></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><address1>12 MAIN ST</address1><city>MADISON</city><state>WI</state><zip>53703</zip><residentof>WI</residentof></ind_label>"
+                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>WI</state><state_filing_ind>0</state_filing_ind><st_page_id>" + strPageId + "</st_page_id></ind_label_state>"
+                + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>50000</tot_adj_gross_inc></ind_agincome>"
+                + "<w2_state_info><w2_state_infoID>1001</w2_state_infoID><w2_ref_id>1001</w2_ref_id><state>WI</state><state_wages_tips>50000</state_wages_tips><state_tax_withheld>2400</state_tax_withheld></w2_state_info>"
+                + strExtraXml + "</CustomerData>"));
+        }
+
+        // The return opened from the client list, then File This Return on WI's row of File My
+        // Return's state grid.
+        private Control OpenWIReturn()
+        {
+            CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            tabReturn.Tabs["FileMyReturn"].Visible = true;
+            tabReturn.Tabs["FileMyReturn"].Selected = true;
+            Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
+            DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
+            DataGridViewRow drWI = dgvStates.Rows.Cast<DataGridViewRow>().First(drRow => (string)drRow.Cells[3].Value == "WIFILERETURN");
+            dgvStates.CurrentCell = drWI.Cells[2];
+            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drWI.Index) });
+            return tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0];
+        }
+
+        private static Control ShownScreen(Control objWIHdr)
+        {
+            return Find<SplitContainer>(objWIHdr, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            XMLFormConnect.LoadFileContentToMemory();
+            DataTable dtResult = XMLConnect.XMLQuery(strQuery);
+            return dtResult.Rows.Count > 0 ? dtResult.Rows[0][strColumn].ToString() : "";
+        }
+
+        // The messages of the screen's own check, as "control:message".
+        private static string Errors(Control ctlScreen)
+        {
+            ErrorProvider errScreen = ctlScreen.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(fld => fld.FieldType == typeof(ErrorProvider)).Select(fld => (ErrorProvider)fld.GetValue(ctlScreen)).First();
+            return string.Join(",", All(ctlScreen).Where(ctl => ctl is JALVOTIXTxtBox || ctl is UltraComboEditor).ToList().Where(ctl => errScreen.GetError(ctl) != "").Select(ctl => ctl.Name + ":" + errScreen.GetError(ctl)).Distinct());
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control ctlParent)
+        {
+            foreach (Control ctlChild in ctlParent.Controls)
+            {
+                yield return ctlChild;
+                foreach (Control ctlGrandChild in All(ctlChild)) { yield return ctlGrandChild; }
+            }
+        }
+
+        private static void SaveAndContinue(Control ctlScreen)
+        {
+            Find<UltraButton>(ctlScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
+        }
+
+        [Fact]
+        public void FileMyReturnOpensTheWIReturnAtGeneralInformationWithItsTreeOfForms()
+        {
+            AddClientReturn("0", "");
+            Control objWIHdr = OpenWIReturn();
+            Assert.Equal("OLTSTWI", objWIHdr.Name);
+            Assert.Equal("OLTSTWIGeneralInfo", ShownScreen(objWIHdr).Name);
+        }
+    }
+}
