@@ -1,11 +1,11 @@
 using System.Data;
 using System.Data.SqlClient;
-using NorsaVo.ZentaNex.AlreDor;
+using NorsaVo.ZentaNex.OLTSTKYPDFAudit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         /// <summary>
         /// Prices each Schedule A item from its class and age, writes the reportable value back to

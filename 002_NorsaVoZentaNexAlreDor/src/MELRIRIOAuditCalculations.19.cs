@@ -3,9 +3,9 @@ using System.Linq;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         /// <summary>
         /// Computes the itemized deduction and returns a two-slot array. Slot 0 is always 0 and

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         /// <summary>
         /// Computes both columns of the net operating loss schedule and writes every line back to

@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Reflection;
 
-namespace NorsaVo.ZentaNex.AlreDor
+namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
 {
-    public partial class MELRIRIOAuditCalculations
+    public partial class OLTSTKYAuditCalculations
     {
         DataTable dtResData;
         Thread ApplicationBusyThread;
@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.AlreDor
         int mintItemizeqFed = 0;
         string ssn_temp = "";
 
-        public MELRIRIOAuditCalculations()
+        public OLTSTKYAuditCalculations()
         {
             mblnIsFormbaseProduct = false;
             // The form-based product is detected when the caller's assembly name contains this

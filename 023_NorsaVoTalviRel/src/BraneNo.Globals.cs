@@ -136,6 +136,8 @@ namespace NorsaVo.TalviRel
         public static string gstrTBarCodeLicensee = "";
         public static int gstrTBarCodeProductID = 0;
         public static string gstrTempFolderPath = "";
+        // The form the open forms dialog hands back to the header's form search.
+        public static string gstrTreeNodeName = "";
         public static string gstrUniqueMasterDBRefString = "";
         public static string gstrUploadWebServiceURL = "";
         public static string gstrVELDADORBankNewName = "";
@@ -146,6 +148,8 @@ namespace NorsaVo.TalviRel
         public static bool mblnIsPracticeReturn = false;
         public static bool mblnStateTabChange = false;
         public static bool gdblIsStateAmended = false;
+        // The fee charged for an inquiry: none is charged here.
+        public static double gdblInqJALVOTIXFeeElrevan = 0;
         public static string mstrDskCDKey = "";
         public static string mstrDskSerialKey = "";
         public static string mstrIPAddress = "";
@@ -217,8 +221,6 @@ namespace NorsaVo.TalviRel
         // Set when a page name of the session history matches no screen and the checklist opens instead.
         public static bool gblnIsFailedToLoadLastCtrl = false;
         public static bool gblnCanCallStateCalcInTabChange = false;
-        // The form name picked in the state open-forms dialog, which the state header then finds in its tree.
-        public static string gstrTreeNodeName = "";
         // Set by the primary/spouse income page, so that the state return opens its next page.
         public static bool gblnIsCtrlFrmPriSpouseInfo = false;
         // How many amended returns may be filed after an accepted one (federal, state, city).
@@ -544,6 +546,12 @@ namespace NorsaVo.TalviRel
         public static void InitialConnection() { }
 
         #endregion
+
+        // The results of the input checks (IsNumeric, IsAlphaNumeric, IsValidDate): 0 fails, 1 passes.
+        public enum IsValidInputs { blnFailed = 0, blnPassed = 1 }
+
+        // The buttons of a talsaNorNew message: 1 shows Ok alone, 2 Yes and No.
+        public enum JALVOTIXMessageType { WarningType = 1, Confirmed = 2 }
     }
 
     // The buttons of a talsaNorNew message (its ButtonCnt) under the names the screens use:
@@ -552,11 +560,21 @@ namespace NorsaVo.TalviRel
 
     public enum enumMessageType { YesOption = 2 }
 
+    public enum WarningFormType { WarningOKCancelButtons = 2 }
+
+    public enum enumExceptionOKBtn { One_BTN = 1 }
+
     public enum JALVOTIXMessageType { YesNoConfirm = 2 }
 
     public class JALVOTIXMessages
     {
         public enum MessageType { DispCancelContinue = 2 }
+    }
+
+    // The Yes and No buttons of a talsaNorNew message under their older name.
+    public class OLTWarningMessageType
+    {
+        public class WarningType { public const int YESNO = 2; }
     }
 
     public static class JALVOTIXWarningButtons

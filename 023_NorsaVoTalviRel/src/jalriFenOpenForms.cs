@@ -6,45 +6,70 @@ using System.Windows.Forms;
 namespace NorsaVo.TalviRel
 {
     /// <summary>
-    /// The state header's Open Forms dialog: the names of the forms of the state return's tree, of
-    /// which the one picked (OK, Enter or a double click) goes to BraneNo.gstrTreeNodeName for the
-    /// header to find in its tree; Cancel leaves it empty.
+    /// The forms opened in this session, from the headers' context menu: the one chosen is handed
+    /// back in BraneNo.gstrTreeNodeName, which the header then finds in its form tree. Closing the
+    /// dialog leaves it empty.
     /// </summary>
     public class jalriFenOpenForms : Form
     {
-        private ListBox lstForms = new ListBox();
+        private ListBox lstOpenForms;
+        private Button cmdOpen;
+        private Button cmdClose;
 
-        public jalriFenOpenForms(StringCollection strcolFormNames)
+        public jalriFenOpenForms(StringCollection scOpenForms)
         {
             BraneNo.gstrTreeNodeName = "";
             this.Text = "Open Forms";
+            this.Name = "jalriFenOpenForms";
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MinimizeBox = false;
             this.MaximizeBox = false;
-            this.ClientSize = new Size(420, 330);
-            lstForms.Location = new Point(10, 10);
-            lstForms.Size = new Size(400, 270);
-            foreach (string strFormName in strcolFormNames)
+            this.MinimizeBox = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new Size(360, 300);
+
+            lstOpenForms = new ListBox();
+            lstOpenForms.Location = new Point(10, 10);
+            lstOpenForms.Name = "lstOpenForms";
+            lstOpenForms.Size = new Size(340, 240);
+            foreach (string strForm in scOpenForms)
             {
-                lstForms.Items.Add(strFormName);
+                lstOpenForms.Items.Add(strForm);
             }
-            lstForms.DoubleClick += new EventHandler(cmdOK_Click);
-            Button cmdOK = new Button() { Text = "OK", Location = new Point(250, 292), Size = new Size(75, 26) };
-            Button cmdCancel = new Button() { Text = "Cancel", Location = new Point(335, 292), Size = new Size(75, 26), DialogResult = DialogResult.Cancel };
-            cmdOK.Click += new EventHandler(cmdOK_Click);
-            this.AcceptButton = cmdOK;
-            this.CancelButton = cmdCancel;
-            this.Controls.AddRange(new Control[] { lstForms, cmdOK, cmdCancel });
+            lstOpenForms.DoubleClick += new EventHandler(cmdOpen_Click);
+
+            cmdOpen = new Button();
+            cmdOpen.Location = new Point(190, 262);
+            cmdOpen.Name = "cmdOpen";
+            cmdOpen.Size = new Size(75, 26);
+            cmdOpen.Text = "Open";
+            cmdOpen.Click += new EventHandler(cmdOpen_Click);
+
+            cmdClose = new Button();
+            cmdClose.Location = new Point(275, 262);
+            cmdClose.Name = "cmdClose";
+            cmdClose.Size = new Size(75, 26);
+            cmdClose.Text = "Close";
+            cmdClose.Click += new EventHandler(cmdClose_Click);
+
+            this.Controls.Add(lstOpenForms);
+            this.Controls.Add(cmdOpen);
+            this.Controls.Add(cmdClose);
+            this.CancelButton = cmdClose;
         }
 
-        private void cmdOK_Click(object sender, EventArgs e)
+        private void cmdOpen_Click(object sender, EventArgs e)
         {
-            if (lstForms.SelectedItem != null)
+            if (lstOpenForms.SelectedItem != null)
             {
-                BraneNo.gstrTreeNodeName = lstForms.SelectedItem.ToString();
-                this.DialogResult = DialogResult.OK;
+                BraneNo.gstrTreeNodeName = lstOpenForms.SelectedItem.ToString();
+                this.Close();
             }
+        }
+
+        private void cmdClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }

@@ -6,58 +6,98 @@ using System.Windows.Forms;
 namespace NorsaVo.TalviRel
 {
     /// <summary>
-    /// The return header's Manage Panels dialog: which panels of the input screens the preparer
-    /// sees (form search, form tree, refund meter, instructions, PDF preview, navigation bar). It
-    /// shows the settings BraneNo.GetInputScreenPanelSettings reads and saves them to the same row
-    /// of OLTPRO_screen_setup in the preparer's file; the header then lays its panels out again.
+    /// The panels a return header shows, chosen from its context menu: the indicators of
+    /// OLTPRO_screen_setup in the preparer's file, which BraneNo.GetInputScreenPanelSettings reads
+    /// back when the header lays out its panels after the dialog.
     /// </summary>
     public class jalriFenPanelConfigure : Form
     {
-        private static readonly string[] mstrPanels = { "FormSearchPanelInd", "Form search", "FormTreePanelInd", "Form tree", "RefundMtrPanelInd", "Refund meter", "InstructionPanelInd", "Instructions", "PDFPreviewPanelInd", "PDF preview", "NavBarPanelInd", "Navigation bar" };
-        private CheckBox[] chkPanels = new CheckBox[mstrPanels.Length / 2];
+        private static readonly string[,] strPanels = {
+            { "FormSearchPanelInd", "Form search" }, { "FormTreePanelInd", "Form tree" },
+            { "RefundMtrPanelInd", "Refund meter" }, { "InstructionPanelInd", "Instructions" },
+            { "PDFPreviewPanelInd", "Return preview" }, { "NavBarPanelInd", "Navigation bar" } };
+
+        private CheckBox[] chkPanels = new CheckBox[strPanels.GetLength(0)];
+        private Button cmdSave;
+        private Button cmdClose;
+        private DataTable mdtPanelSettings;
 
         public jalriFenPanelConfigure()
         {
             this.Text = "Manage Panels";
+            this.Name = "jalriFenPanelConfigure";
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MinimizeBox = false;
             this.MaximizeBox = false;
-            this.ClientSize = new Size(300, 60 + 24 * chkPanels.Length);
-            DataTable dtPanelSetup = BraneNo.GetInputScreenPanelSettings();
+            this.MinimizeBox = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new Size(260, 60 + 26 * chkPanels.Length);
+
+            mdtPanelSettings = BraneNo.GetInputScreenPanelSettings();
             for (int i = 0; i < chkPanels.Length; i++)
             {
-                chkPanels[i] = new CheckBox() { Text = mstrPanels[2 * i + 1], Location = new Point(20, 12 + 24 * i), Size = new Size(260, 22) };
-                chkPanels[i].Checked = dtPanelSetup.Rows.Count == 0 || dtPanelSetup.Rows[0][mstrPanels[2 * i]].ToString() != "0";
+                chkPanels[i] = new CheckBox();
+                chkPanels[i].Location = new Point(15, 12 + 26 * i);
+                chkPanels[i].Name = "chk" + strPanels[i, 0];
+                chkPanels[i].Size = new Size(230, 22);
+                chkPanels[i].Text = strPanels[i, 1];
+                chkPanels[i].Checked = mdtPanelSettings.Rows.Count == 0 || mdtPanelSettings.Rows[0][strPanels[i, 0]].ToString().Trim() != "0";
                 this.Controls.Add(chkPanels[i]);
             }
-            Button cmdSave = new Button() { Text = "Save", Location = new Point(120, this.ClientSize.Height - 36), Size = new Size(75, 26) };
-            Button cmdCancel = new Button() { Text = "Cancel", Location = new Point(205, this.ClientSize.Height - 36), Size = new Size(75, 26), DialogResult = DialogResult.Cancel };
+
+            cmdSave = new Button();
+            cmdSave.Location = new Point(90, this.ClientSize.Height - 38);
+            cmdSave.Name = "cmdSave";
+            cmdSave.Size = new Size(75, 26);
+            cmdSave.Text = "Save";
             cmdSave.Click += new EventHandler(cmdSave_Click);
-            this.CancelButton = cmdCancel;
+
+            cmdClose = new Button();
+            cmdClose.Location = new Point(172, this.ClientSize.Height - 38);
+            cmdClose.Name = "cmdClose";
+            cmdClose.Size = new Size(75, 26);
+            cmdClose.Text = "Close";
+            cmdClose.Click += new EventHandler(cmdClose_Click);
+
             this.Controls.Add(cmdSave);
-            this.Controls.Add(cmdCancel);
+            this.Controls.Add(cmdClose);
+            this.CancelButton = cmdClose;
         }
 
+        /// <summary>
+        /// Writes the indicators to the preparer's file (the program's FILE mode), adding the
+        /// settings row with the other settings at the values read when there is none yet.
+        /// </summary>
         private void cmdSave_Click(object sender, EventArgs e)
         {
-            string strSet = "";
+            string strCurFileName = XMLConnect.gstrFileName;
+            XMLConnect.gstrFileName = BraneNo.gstrPROPrepXmlFileName;
+            string strValues = "";
             for (int i = 0; i < chkPanels.Length; i++)
             {
-                strSet += (i > 0 ? "," : "") + mstrPanels[2 * i] + "='" + (chkPanels[i].Checked ? "1" : "0") + "'";
+                strValues += (i == 0 ? "" : ",") + strPanels[i, 0] + "='" + (chkPanels[i].Checked ? "1" : "0") + "'";
+                mdtPanelSettings.Rows[0][strPanels[i, 0]] = chkPanels[i].Checked ? "1" : "0";
             }
-            string strFileName = XMLConnect.gstrFileName;
-            XMLConnect.gstrFileName = BraneNo.gstrPROPrepXmlFileName;
             if (XMLConnect.XMLQuery("select FormSearchPanelInd from OLTPRO_screen_setup").Rows.Count == 0)
             {
-                XMLConnect.XMLQuery("insert into OLTPRO_screen_setup where " + strSet.Replace(",", " & "));
+                string strRow = "";
+                foreach (DataColumn dcSetting in mdtPanelSettings.Columns)
+                {
+                    strRow += (strRow == "" ? "" : " & ") + dcSetting.ColumnName + "='" + mdtPanelSettings.Rows[0][dcSetting].ToString() + "'";
+                }
+                XMLConnect.XMLQuery("insert into OLTPRO_screen_setup where " + strRow);
             }
             else
             {
-                XMLConnect.XMLQuery("update OLTPRO_screen_setup set " + strSet);
+                XMLConnect.XMLQuery("update OLTPRO_screen_setup set " + strValues);
             }
-            XMLConnect.gstrFileName = strFileName;
-            this.DialogResult = DialogResult.OK;
+            XMLConnect.gstrFileName = strCurFileName;
+            this.Close();
+        }
+
+        private void cmdClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }

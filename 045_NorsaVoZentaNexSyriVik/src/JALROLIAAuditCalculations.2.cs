@@ -1,17 +1,17 @@
 using NorsaVo.TalviRel;
 using System.Data.OleDb;
 
-namespace NorsaVo.ZentaNex.SyriVik
+namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 {
 	/// <summary>
-	/// Summary description for JALROLIAAuditCalculations. 
+	/// Summary description for OLTSTINAuditCalculations. 
 	/// </summary>
-	public partial class JALROLIAAuditCalculations 
+	public partial class OLTSTINAuditCalculations 
 	{ 
 		/// <summary>
 		/// Constructor of the class 
 		/// </summary>
-		public JALROLIAAuditCalculations()
+		public OLTSTINAuditCalculations()
 		{
 		}
 		/// <summary>

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
 	public partial class TELBEVIA140PY : FenlaDex
 	{
@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.DorreNex
         //Function for validating the entered amounts
         #region "ValidateInputs()"
 
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
 		{
 			DataTable dtErrorNames = new DataTable();
 			dtErrorNames.Columns.Add("ErrMessage");

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DorreNex
+namespace NorsaVo.ZentaNex.AZ
 {
     public partial class TELBEVIA140X : FenlaDex
     {
@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.DorreNex
                 }
             }
         }
-        private void ValidateInputs(string strCheckName)
+        protected override void ValidateInputs(string strCheckName)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("ErrMessage");
