@@ -164,6 +164,44 @@ namespace NorsaVo.Tests
             Find<UltraButton>(ctlScreen, "cmdJALVOTIXSaveandContinue").PerformClick();
         }
 
+        // Clicks a button whose click may show the program's message dialogs; each is closed as
+        // the user closes it, and their texts are returned.
+        private string ClickAndCloseDialogs(UltraButton cmdButton)
+        {
+            string strShown = "";
+            System.Windows.Forms.Timer tmrDialogs = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialogs.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmHost && frm.Visible).ToArray())
+                {
+                    strShown += string.Join(" ", All(frmOpen).Select(ctl => ctl.Text).ToArray()) + "\n";
+                    frmOpen.Close();
+                }
+            };
+            tmrDialogs.Start();
+            cmdButton.PerformClick();
+            tmrDialogs.Stop();
+            return strShown;
+        }
+
+        // The screen of the node of the WI tree of forms whose tag is strTag, clicked as the user does.
+        private static Control ClickNode(Control objWIHdr, string strTag)
+        {
+            TreeView tvwForms = Find<TreeView>(objWIHdr, "tvwAllForms");
+            TreeNode tnForm = tvwForms.Nodes.Cast<TreeNode>().SelectMany(tn => new[] { tn }.Concat(tn.Nodes.Cast<TreeNode>())).First(tn => (string)tn.Tag == strTag);
+            objWIHdr.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objWIHdr, new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
+            return ShownScreen(objWIHdr);
+        }
+
+        // General Information filled in as a Madison resident's, saved.
+        private string SaveGeneralInformation(Control ctlGeneral)
+        {
+            Find<UltraComboEditor>(ctlGeneral, "cboWITaxDistCounty").Value = "Dane";
+            Find<UltraComboEditor>(ctlGeneral, "cboWISchDist").Value = "Madison Metropolitan";
+            Find<UltraTextEditor>(ctlGeneral, "txtWITaxDistName").Text = "MADISON";
+            return ClickAndCloseDialogs(Find<UltraButton>(ctlGeneral, "cmdSave"));
+        }
+
         [Fact]
         public void FileMyReturnOpensTheWIReturnAtGeneralInformationWithItsTreeOfForms()
         {
@@ -171,6 +209,43 @@ namespace NorsaVo.Tests
             Control objWIHdr = OpenWIReturn();
             Assert.Equal("OLTSTWI", objWIHdr.Name);
             Assert.Equal("OLTSTWIGeneralInfo", ShownScreen(objWIHdr).Name);
+        }
+        [Fact]
+        public void GeneralInformationWantsTheCountyAndSchoolDistrictAndItsSaveCalculatesTheReturn()
+        {
+            AddClientReturn("0", "");
+            Control objWIHdr = OpenWIReturn();
+            Control ctlGeneral = ShownScreen(objWIHdr);
+            string strShown = ClickAndCloseDialogs(Find<UltraButton>(ctlGeneral, "cmdSave"));
+            Assert.Contains("Select the county", strShown);
+            Assert.Contains("Select the school district where you lived", strShown);
+
+            Assert.Equal("", SaveGeneralInformation(ctlGeneral));
+            // Form 1 of a single resident with 50,000 of income: the sliding-scale standard
+            // deduction of 9,901 and the tax of the tax table's band of 40,099.
+            Assert.Equal(new object[] { "Dane", "9901", "40099", "1630" }, XMLFormConnect.XMLQuery("select wi_tax_dist_county,wi_std_ded,wi_taxable_inc,wi_tax from wi_form1").Rows[0].ItemArray);
+            Assert.Equal("$ 1,630", Find<Label>(objWIHdr, "lblTaxVal").Text);
+            ClickNode(objWIHdr, "WIFRM");
+            Assert.Equal("Dane", ClickNode(objWIHdr, "GI").Controls.Find("cboWITaxDistCounty", true).Cast<UltraComboEditor>().First().Text);
+        }
+
+        [Fact]
+        public void TheFiledFormsOfTheWIControlWriteForm1WithTheCalculatedFigures()
+        {
+            AddClientReturn("0", "");
+            Control objWIHdr = OpenWIReturn();
+            SaveGeneralInformation(ShownScreen(objWIHdr));
+            DataGridView dgvForms = Find<DataGridView>(objWIHdr, "dgvShowPDFSummary");
+            Assert.Equal("WI Form1", dgvForms["pdfDesc", 0].Value.ToString());
+            dgvForms.CurrentCell = dgvForms["pdfDesc", 0];
+            System.Windows.Forms.Timer tmrMessage = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrMessage.Tick += (sender, e) => { foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmHost && frm.Visible).ToArray()) frmOpen.Close(); };
+            tmrMessage.Start();
+            objWIHdr.GetType().GetMethod("ShowPDFSummaryGridEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objWIHdr, new object[0]);
+            tmrMessage.Stop();
+            string strForm = EvdaRixTests.PdfText(Directory.GetFiles(Path.Combine(mstrFolder, "Returns", "400112222"), "*wi_form1.pdf").Single());
+            foreach (string strFigure in new[] { "WI Form 1", "ANN LEE", "wi_std_ded", "9901", "wi_tax", "1630" })
+                Assert.Contains(strFigure, strForm);
         }
     }
 }
