@@ -140,7 +140,6 @@ namespace NorsaVo.ZentaNex.GalbeRel
         private Label label32;
         private Label label33;
         public UltraOptionSet rdoIaK1PtetInd;
-        private IContainer components = null;
         #endregion
 
         #region Local Variables

@@ -193,9 +193,9 @@ namespace NorsaVo.ZentaNex.GalbeRel
         //save the state data
         private void cmdSave_Click(object sender, EventArgs e)
         {
+            VerifyAndSaveCustomerInfo();
             if (mblnErrFlag == false)
             {
-                VerifyAndSaveCustomerInfo();
                 this.Dispose();
             }
         }
