@@ -1,3 +1,4 @@
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -67,6 +68,22 @@ namespace NorsaVo.Tests
             Assert.Equal(7, BraneNo.FormatInt(dgvrCredit.Cells[0].Value.ToString()));
             Assert.Equal("4455", dgvrCredit.Cells[1].Value);
             Assert.Equal("$ 1200.00", dgvrCredit.Cells[2].Value);
+        }
+
+        [Fact]
+        public void AK1CreditEditedShowsItsEntriesAndSavesTheNewAmount()
+        {
+            WriteReturn("1065", mstrPartner + "<ia_pt_sch_k1_part3><ia_pt_sch_k1_part3ID>1001</ia_pt_sch_k1_part3ID><ia_pt_k1_credit>58</ia_pt_k1_credit><ia_pt_k1_cert_no>4455</ia_pt_k1_cert_no><ia_pt_k1_amount>1200.00</ia_pt_k1_amount><ia_pt_sch_k1_id>1001</ia_pt_sch_k1_id></ia_pt_sch_k1_part3>");
+            frmIaPshipForm1065SSchk1 frmCredit = new frmIaPshipForm1065SSchk1("EDIT", "1001");
+            frmCredit.Show();
+            Assert.Equal("58", Find<UltraComboEditor>(frmCredit, "cboIACreditcode").Value.ToString());
+            UltraMaskedEdit txtAmount = Find<UltraMaskedEdit>(frmCredit, "txtAlSchk1amount");
+            Assert.Equal(1200, BraneNo.FormatAmount(txtAmount.Text));
+            txtAmount.Text = "900";
+            Find<UltraButton>(frmCredit, "cmdSave").PerformClick();
+            DataRow drCredit = XMLFormConnect.XMLQuery("select ia_pt_k1_amount,ia_pt_sch_k1_id from ia_pt_sch_k1_part3").Rows[0];
+            Assert.Equal(900, BraneNo.FormatAmount(drCredit["ia_pt_k1_amount"].ToString()));
+            Assert.Equal("1001", drCredit["ia_pt_sch_k1_id"].ToString());
         }
 
         [Fact]
