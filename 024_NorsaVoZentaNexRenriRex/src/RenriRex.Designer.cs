@@ -10,7 +10,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
 	public class RenriRex : System.Windows.Forms.UserControl
 	{
@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.RenriRex
 
 		private void AutoCompleteSearchForm()
 		{
-			this.txtSearchForm.AutoCompleteMode = AutoCompleteMode.SuggestAppend; 
+			this.txtSearchForm.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend; 
 			this.txtSearchForm.AutoCompleteSource = AutoCompleteSource.CustomSource;
 			this.txtSearchForm.AutoCompleteCustomSource.Clear();
 
@@ -1413,7 +1413,7 @@ namespace NorsaVo.ZentaNex.RenriRex
 		{
 			if(dtPdfInfo.Rows.Count > 0)
 			{
-                frmTALNORARelatedForms loRelForm = new frmTALNORARelatedForms(dtPdfInfo);
+                jalriFenFedRelatedForms loRelForm = new jalriFenFedRelatedForms(dtPdfInfo);
                 loRelForm.ShowDialog();
 			}
 		}
@@ -2849,7 +2849,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.Controls.Add(this.splitBaseContainer);
             this.Controls.Add(this.lblIntializeEvent);
             this.Controls.Add(this.lblRefundMeterEvent);
-            this.Name = "RenriRex";
+            this.Name = "OLTSTHICCorp";
             this.Size = new System.Drawing.Size(963, 701);
             this.splitForms.Panel1.ResumeLayout(false);
             this.splitForms.Panel1.PerformLayout();

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     public partial class RenriRexN30Page1 : System.Windows.Forms.UserControl
     {

@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     public partial class RenriRexN30Page1 : System.Windows.Forms.UserControl
     {
@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.RenriRex
                         lstrHelpFileNumber = arrData[4];
 
 
-                        frmZentaNexScratchPad findValue = new frmZentaNexScratchPad("hi", lstrRespTableName, lstrRespCode, lstrRespFieldName, lstrCBPrefix, lstrHelpFileNumber);
+                        jalriFenStateScratchPad findValue = new jalriFenStateScratchPad("hi", lstrRespTableName, lstrRespCode, lstrRespFieldName, lstrCBPrefix, lstrHelpFileNumber);
                         findValue.ShowDialog();
 
                         // Recalculation and reload run only when the scratch pad reports a change,
@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.RenriRex
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
             // Reset clears the inputs and reloads stored values without recalculating.
-            RenriRexClearInputs.ClearInputScreen(this);
+            BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -489,7 +489,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             clsWarning.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
-                RenriRexClearInputs.ClearInputScreen(this);
+                BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
                 CalculateRefundMeter();
                 LoadStoredValues();
             }

@@ -9,7 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
 	public partial class RenriRexN30Page2 : UserControl
 	{
@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.RenriRex
                         strparentID = strAssociatedValue[4];
 
                         // Call the Screen
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objScr = new NorsaVo.TalviRel.frmZentaNexScratchPad("hi", strSaveValue, strField, strTableName, strStateCode, strparentID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objScr = new NorsaVo.TalviRel.jalriFenStateScratchPad("hi", strSaveValue, strField, strTableName, strStateCode, strparentID);
                         objScr.ShowDialog();
                         // The calculation runs before the reload, so the screen shows the
                         // recalculated stored values. When the pad reports no change, neither step
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.RenriRex
         {
             // The screen is cleared first and then refilled from storage, so any values that are
             // stored reappear after a reset.
-            RenriRexClearInputs.ClearInputScreen(this);
+            BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             objWar.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
-                RenriRexClearInputs.ClearInputScreen(this);
+                BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
                 // After a screen delete, the calculation runs before the reload so the screen
                 // shows the recalculated stored results.
                 CalculateRefundMeter();

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     partial class RenriRexN30Page2
     {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     public partial class RenriRexScheduleO : System.Windows.Forms.UserControl
     {
@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             ApplyTheme();
             LoadStoredValues();
 
-            OLTFedContextMenu ctxMnu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ctxMnu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cstripMnu = ctxMnu.GenerateContextMenu();
 
             this.ContextMenuStrip = cstripMnu;
@@ -159,11 +159,11 @@ namespace NorsaVo.ZentaNex.RenriRex
             // every key here must exist in the generated menu or the subscription throws.
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             // The save button is added before the loop below. The loop then sees it, but as an
             // UltraButton it matches no branch and gets no focus handlers.
@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.RenriRex
                             strType = strarrPassVal[4];
 
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad loScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("hi", strFormName, strFieldName, strFoot, strMask, strType);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad loScratch = new NorsaVo.TalviRel.jalriFenStateScratchPad("hi", strFormName, strFieldName, strFoot, strMask, strType);
                             loScratch.ShowDialog();
                             // ShowDialog blocks, so this flag is read only after the pad closes.
                             // Totals are recalculated and the screen reloaded only when the pad
@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.RenriRex
         /// </summary>
         private void OLTResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            RenriRexClearInputs.ClearInputScreen(this);
+            BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -519,7 +519,7 @@ namespace NorsaVo.ZentaNex.RenriRex
                 // Removes every row of the schedule table. The refund is recalculated after the
                 // delete so totals no longer include these amounts.
                 XMLFormConnect.XMLQuery("delete from hi_ccorp_n30_scho");
-                RenriRexClearInputs.ClearInputScreen(this);
+                BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
                 CalculateRefundMeter();
                 LoadStoredValues();
 

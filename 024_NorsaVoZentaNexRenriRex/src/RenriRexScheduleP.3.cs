@@ -9,7 +9,7 @@ using Infragistics.Win;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     public partial class RenriRexScheduleP : System.Windows.Forms.UserControl
     {

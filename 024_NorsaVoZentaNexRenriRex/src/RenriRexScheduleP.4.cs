@@ -6,7 +6,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win;
 using System.Data.SqlClient;
 
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
 	public partial class RenriRexScheduleP : UserControl
 	{

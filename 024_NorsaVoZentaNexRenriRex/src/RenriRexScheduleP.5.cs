@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     public partial class RenriRexScheduleP : System.Windows.Forms.UserControl
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     public partial class RenriRexScheduleP : System.Windows.Forms.UserControl
     {
@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiRepairsColB.Appearance = appearance1;
             this.txtHiRepairsColB.AutoSize = false;
             this.txtHiRepairsColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance2.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.scratchpad;
+            appearance2.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.scratchpad;
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";
@@ -101,7 +101,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiFrmWithinHiColB.Appearance = appearance5;
             this.txtHiFrmWithinHiColB.AutoSize = false;
             this.txtHiFrmWithinHiColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance6.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.scratchpad;
+            appearance6.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.scratchpad;
             editorButton2.Appearance = appearance6;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Key = "SCRATCH";
@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiLeaseIntColAEOY.Appearance = appearance8;
             this.txtHiLeaseIntColAEOY.AutoSize = false;
             this.txtHiLeaseIntColAEOY.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance9.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.scratchpad;
+            appearance9.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.scratchpad;
             editorButton3.Appearance = appearance9;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Key = "SCRATCH";
@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiPurchOutsideHiColB.Appearance = appearance11;
             this.txtHiPurchOutsideHiColB.AutoSize = false;
             this.txtHiPurchOutsideHiColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance12.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.scratchpad;
+            appearance12.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.scratchpad;
             editorButton4.Appearance = appearance12;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiSalariesColB.Appearance = appearance14;
             this.txtHiSalariesColB.AutoSize = false;
             this.txtHiSalariesColB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance15.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.scratchpad;
+            appearance15.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.scratchpad;
             editorButton5.Appearance = appearance15;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Key = "SCRATCH";
@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiFurniEquipColAEOY.Appearance = appearance17;
             this.txtHiFurniEquipColAEOY.AutoSize = false;
             this.txtHiFurniEquipColAEOY.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance18.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.scratchpad;
+            appearance18.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.scratchpad;
             editorButton6.Appearance = appearance18;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Key = "SCRATCH";

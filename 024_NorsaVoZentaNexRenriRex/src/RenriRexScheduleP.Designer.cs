@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     using System;
     using System.Windows.Forms;
@@ -6,7 +6,6 @@ namespace NorsaVo.ZentaNex.RenriRex
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
-    using Infragistics.Shared.Serialization;
     using System.ComponentModel;
 
     public partial class RenriRexScheduleP : UserControl

@@ -2,7 +2,7 @@ using NorsaVo.TalviRel;
 using System;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     public partial class RenriRexScheduleP : UserControl
     {

@@ -3,18 +3,16 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.AppStyling;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using Infragistics.Win.Printing;
 using Infragistics.Win;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     #region TALNORACorpSchCRPage1
     // *****************************************************************************
@@ -131,15 +129,10 @@ namespace NorsaVo.ZentaNex.RenriRex
         /// line 14 and lblLine14 shows 13a.
         /// </summary>
         private Label lblLine27;
+        private Label label26;
 
         #endregion
 
-        #region TALNORACorpSchCRPage1
-        public TALNORACorpSchCRPage1()
-        {
-            InitializeComponent();
-        }
-        #endregion
 
         /// <summary>
         /// Rows sit about 25 pixels apart, with line 13a at 339, 13b at 364 and 14 at 388. Moving a
@@ -330,7 +323,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiEnrgConsv.AutoSize = false;
             this.txtHiEnrgConsv.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance5.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance5.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance5.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             editorButton1.Appearance = appearance5;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton1.Tag = "HI SCH CR" + "#" + "Carryover of the Energy Conservation Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_enrg_consv" + "#" + "1001";
@@ -378,7 +371,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiLowIncHous.AutoSize = false;
             this.txtHiLowIncHous.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance10.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance10.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance10.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             editorButton2.Appearance = appearance10;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton2.Tag = "HI SCH CR" + "#" + "Tax Credit for Low-Income Housing" + "#" + "hi_corp_schcr" + "#" + "hi_low_inc_hous" + "#" + "1001";
@@ -426,7 +419,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiVocRehabit.AutoSize = false;
             this.txtHiVocRehabit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance13.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance13.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance13.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             editorButton3.Appearance = appearance13;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton3.Tag = "HI SCH CR" + "#" + "Credit for Employment of Vocational Rehabilitation Referrals" + "#" + "hi_corp_schcr" + "#" + "hi_voc_rehabit" + "#" + "1001";
@@ -474,7 +467,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiHitechInvst.AutoSize = false;
             this.txtHiHitechInvst.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance16.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance16.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance16.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             editorButton4.Appearance = appearance16;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton4.Tag = "HI SCH CR" + "#" + "Carryover of the High Technology Business Investment Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_hitech_invst" + "#" + "1001";
@@ -522,7 +515,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiIndiviDev.AutoSize = false;
             this.txtHiIndiviDev.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance19.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance19.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance19.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             editorButton5.Appearance = appearance19;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton5.Tag = "HI SCH CR" + "#" + "Carryover of the Individual Development Account Contribution Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_indivi_dev" + "#" + "1001";
@@ -570,7 +563,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiTechInfRenov.AutoSize = false;
             this.txtHiTechInfRenov.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance23.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance23.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance23.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             editorButton6.Appearance = appearance23;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton6.Tag = "HI SCH CR" + "#" + "Carryover of the Technology Infrastructure Renovation Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_tech_inf_renov" + "#" + "1001";
@@ -618,7 +611,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiSchoolRep.AutoSize = false;
             this.txtHiSchoolRep.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance26.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance26.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance26.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             ultraWinEditorButton2.Appearance = appearance26;
             ultraWinEditorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             ultraWinEditorButton2.Tag = "HI SCH CR" + "#" + "Credit for School Repair and Maintenance" + "#" + "hi_corp_schcr" + "#" + "hi_school_rep" + "#" + "1001";
@@ -666,7 +659,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiNonrefHotConst.AutoSize = false;
             this.txtHiNonrefHotConst.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance29.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance29.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance29.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             ultraWinEditorButton3.Appearance = appearance29;
             ultraWinEditorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             ultraWinEditorButton3.Tag = "HI SCH CR" + "#" + "Carryover of the Hotel Construction and Remodeling Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_nonref_hot_const" + "#" + "1001";
@@ -714,7 +707,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiResiConstRemod.AutoSize = false;
             this.txtHiResiConstRemod.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance32.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance32.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance32.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             ultraWinEditorButton4.Appearance = appearance32;
             ultraWinEditorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             ultraWinEditorButton4.Tag = "HI SCH CR" + "#" + "Carryover of the Residential Construction and Remodeling Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_resi_const_remod" + "#" + "1001";
@@ -762,7 +755,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txthiN323IncomeTaxCdt.AutoSize = false;
             this.txthiN323IncomeTaxCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance35.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance35.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance35.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             ultraWinEditorButton5.Appearance = appearance35;
             ultraWinEditorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             ultraWinEditorButton5.Tag = "HI SCH CR" + "#" + "Carryover of the Renewable Energy Technologies Income Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_n323_income_tax_cdt" + "#" + "1001";
@@ -810,7 +803,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiCapInfraTaxCrdt.AutoSize = false;
             this.txtHiCapInfraTaxCrdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance38.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance38.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance38.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             ultraWinEditorButton6.Appearance = appearance38;
             ultraWinEditorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             ultraWinEditorButton6.Tag = "HI SCH CR" + "#" + "Capital Infrastructure Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_cap_infra_tax_crdt" + "#" + "1001";
@@ -858,7 +851,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHICesspoolCdt.AutoSize = false;
             this.txtHICesspoolCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance41.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance41.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance41.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             ultraWinEditorButton7.Appearance = appearance41;
             ultraWinEditorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             ultraWinEditorButton7.Tag = "HI SCH CR" + "#" + "Cesspool Upgrade, Conversion or Connection Income Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_cesspool_cdt" + "#" + "1001";
@@ -906,7 +899,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHIRenewableFuelsCdt.AutoSize = false;
             this.txtHIRenewableFuelsCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance44.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance44.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance44.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             ultraWinEditorButton8.Appearance = appearance44;
             ultraWinEditorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             ultraWinEditorButton8.Tag = "HI SCH CR" + "#" + "Renewable Fuels Production Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_renewable_fuels_cdt" + "#" + "1001";
@@ -954,7 +947,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHIOrganicFoodsCdt.AutoSize = false;
             this.txtHIOrganicFoodsCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance47.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance47.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance47.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             ultraWinEditorButton9.Appearance = appearance47;
             ultraWinEditorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             ultraWinEditorButton9.Tag = "HI SCH CR" + "#" + "Organic Foods Production Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_organic_foods_cdt" + "#" + "1001";
@@ -1002,7 +995,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiRenewEnrg342.AutoSize = false;
             this.txtHiRenewEnrg342.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance50.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance50.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance50.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             ultraWinEditorButton10.Appearance = appearance50;
             ultraWinEditorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             ultraWinEditorButton10.Tag = "HI SCH CR" + "#" + "Renewable Energy Technologies Income Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_renew_enrg_n342" + "#" + "1001";
@@ -1050,7 +1043,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.txtHiEntprZone.AutoSize = false;
             this.txtHiEntprZone.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance53.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            appearance53.Image = global::NorsaVo.ZentaNex.RenriRex.RenriRexResource.ow;
+            appearance53.Image = global::NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexResource.ow;
             ultraWinEditorButton11.Appearance = appearance53;
             ultraWinEditorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             ultraWinEditorButton11.Tag = "HI SCH CR" + "#" + "Enterprise Zone Tax Credit" + "#" + "hi_corp_schcr" + "#" + "hi_entpr_zone" + "#" + "1001";

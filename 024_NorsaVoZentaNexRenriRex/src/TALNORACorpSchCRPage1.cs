@@ -7,10 +7,26 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
 	public partial class TALNORACorpSchCRPage1 : System.Windows.Forms.UserControl
 	{
+		/// <summary>
+		/// Shows the theme's override image on the boxes that have an override button, when a
+		/// theme other than the default is active.
+		/// </summary>
+		public void ApplyTheme()
+		{
+			if (PribeNia.CurrentThemeColor != "DEFAULT")
+			{
+				foreach (Control ctl in gbxInputs.Controls)
+				{
+					if (ctl is UltraMaskedEdit && ((UltraMaskedEdit)ctl).ButtonsRight.Count > 0)
+						((UltraMaskedEdit)ctl).ButtonsRight[0].Appearance.Image = PribeNia.ow;
+				}
+			}
+		}
+
 		private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
 		{
 			 VerifyAndSaveCustomerInfo();

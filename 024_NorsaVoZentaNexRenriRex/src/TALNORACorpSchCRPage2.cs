@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 #endregion
 
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     /// <summary>
     /// Data-entry page for HI Schedule CR page 2. Only the two withholding lines (26a and 26b) are
@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.RenriRex
                         fldname = strData[2];
                         approption = strData[3];
                         parentid = strData[4];
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("hi", strStatecode, tblname, fldname, approption, parentid);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("hi", strStatecode, tblname, fldname, approption, parentid);
                         objfrmZentaNexScratchPad.ShowDialog();
                         // Only when the pad reports a change is the refund meter recalculated and
                         // the page reloaded.

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     using System;
     using System.ComponentModel;
@@ -19,78 +19,6 @@ namespace NorsaVo.ZentaNex.RenriRex
     public partial class TALNORACorpSchCRPage1 : System.Windows.Forms.UserControl
     {
         private System.Data.DataTable dtResData;
-        private UltraToolTipManager ttmSTHI;
-        private System.Windows.Forms.GroupBox gbxInputs;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label lblLine17;
-        private System.Windows.Forms.Label label17;
-        private System.Windows.Forms.Label label20;
-        private System.Windows.Forms.Label lblLine16;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label lblLine15;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label lblLine13;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label lblLine14;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.Label label48;
-        private System.Windows.Forms.Label label19;
-        private System.Windows.Forms.Label label30;
-        private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.Label label47;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Label label32;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label label33;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.Label label34;
-        private System.Windows.Forms.Label label46;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label label35;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label45;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Label label37;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label lblFour;
-        private System.Windows.Forms.Label lblLine6;
-        private System.Windows.Forms.Label lblLine11;
-        private System.Windows.Forms.Label lblLine4;
-        private System.Windows.Forms.Label lblLine10;
-        private System.Windows.Forms.Label lblLine3;
-        private System.Windows.Forms.Label lblLine7;
-        private System.Windows.Forms.Label lblLine12;
-        private System.Windows.Forms.Label lblLine5;
-        private System.Windows.Forms.Label lblLine9;
-        private System.Windows.Forms.Label lblHiEnrgConsv;
-        private System.Windows.Forms.Label lblLine8;
-        private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.Label lblMainHead;
-        private UltraMaskedEdit txtHiEnrgConsv;
-        private UltraMaskedEdit txtHiLowIncHous;
-        private UltraMaskedEdit txtHiVocRehabit;
-        private UltraMaskedEdit txtHiHitechInvst;
-        private UltraMaskedEdit txtHiIndiviDev;
-        private UltraMaskedEdit txtHiTechInfRenov;
-        private UltraMaskedEdit txtHiSchoolRep;
-        private UltraMaskedEdit txtHiNonrefHotConst;
-        private UltraMaskedEdit txtHiResiConstRemod;
-        private UltraMaskedEdit txthiN323IncomeTaxCdt;
-        private UltraMaskedEdit txtHiCapInfraTaxCrdt;
-        private UltraMaskedEdit txtHICesspoolCdt;
-        private UltraMaskedEdit txtHIRenewableFuelsCdt;
-        private UltraMaskedEdit txtHIOrganicFoodsCdt;
-        private UltraMaskedEdit txtHiRenewEnrg342;
-        private UltraMaskedEdit txtHiEntprZone;
-        private UltraMaskedEdit txtHiRETITCCarryPrYr;
-        private System.Windows.Forms.Label label24;
-        private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.Label lblLine27;
         bool blnErrFlag = false;
         private bool mblnisDropDownShowed = false;
         private System.ComponentModel.IContainer components = null;
@@ -386,7 +314,7 @@ namespace NorsaVo.ZentaNex.RenriRex
                             qName = sTagVal[3];
                             ssType = sTagVal[4];
 
-                            frmZentaNexScratchPad oScratchPad = new frmZentaNexScratchPad("hi", rName, tbName, frmName, qName, ssType);
+                            jalriFenStateScratchPad oScratchPad = new jalriFenStateScratchPad("hi", rName, tbName, frmName, qName, ssType);
                             oScratchPad.ShowDialog();
                             // The screen is recalculated and reloaded only when the pad reports a
                             // change that needs it.

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     public class frmSTHICCorpScheduleC : Form
     {
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.RenriRex
                         strPrevYrField = strTagData[3];
                         strpkValue = mstrPart1RecordID;
 
-                        frmZentaNexScratchPad frmScrapad = new frmZentaNexScratchPad("hi", strPresPath, strPresField, strPrevYrPath, strPrevYrField, strpkValue);
+                        jalriFenStateScratchPad frmScrapad = new jalriFenStateScratchPad("hi", strPresPath, strPresField, strPrevYrPath, strPrevYrField, strpkValue);
 
                         frmScrapad.ShowDialog();
                         // The scratch pad can change the stored amount, so the screen reloads only

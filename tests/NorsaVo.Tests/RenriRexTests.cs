@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The HI C corporation state control and its screens (part 024, NorsaVo.ZentaNex.OLTSTHICCorp).
+    /// No business header of the commit opens a business return's state, so the control is started
+    /// as a state return opens it, and its screens are hosted where the control hosts them.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class RenriRexTests : AZBusinessScreenTests
+    {
+        public RenriRexTests() : base("DSKPROHIBUS")
+        {
+        }
+
+        [Fact]
+        public void TheControlOpensWithTheHIMenuAndEachItemOpensItsScreen()
+        {
+            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>HI</state></ind_label_state>");
+            NorsaVo.ZentaNex.OLTSTHICCorp.RenriRex ctlHI = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRex();
+            frmHost.Controls.Add(ctlHI);
+            frmHost.Show();
+            Assert.Equal("OLTSTHICCorp", ctlHI.Name);
+            TreeView tvwAllForms = ctlHI.Controls.Find("tvwAllForms", true).OfType<TreeView>().First();
+            Assert.True(tvwAllForms.Nodes.Count > 0);
+            SplitContainer splitNaviInput = ctlHI.Controls.Find("SplitNaviInput", true).OfType<SplitContainer>().First();
+            string strFailed = "";
+            foreach (string strScreen in new[] { "HIN30PG1", "HIN30PG2", "HIN30SCHO", "HIN30SCHP", "HISCHCRPG1", "HIGI" })
+            {
+                try
+                {
+                    typeof(NorsaVo.ZentaNex.OLTSTHICCorp.RenriRex).GetMethod("LoadUserControlOnSelection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ctlHI, new object[] { strScreen });
+                    Assert.True(splitNaviInput.Panel2.Controls.Count > 0);
+                }
+                catch (Exception exc)
+                {
+                    strFailed += strScreen + ": " + (exc.InnerException ?? exc).Message + "; ";
+                }
+            }
+            Assert.True(strFailed == "", strFailed);
+        }
+
+        [Fact]
+        public void SchedulePSavesTheInventoryAndShowsItAgain()
+        {
+            WriteReturn("1120", "<hi_ccorp_n30_schp><hi_ccorp_n30_schpID>1001</hi_ccorp_n30_schpID></hi_ccorp_n30_schp>");
+            Control ctlSchP = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexScheduleP();
+            Label lblRefundMeterEvent = Host(ctlSchP);
+            Find<UltraMaskedEdit>(ctlSchP, "txtHiInventoryColA").Text = "2500";
+            Find<UltraButton>(ctlSchP, "cmdSave").PerformClick();
+            Assert.Equal(2500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select hi_inventory_colA from hi_ccorp_n30_schp").Rows[0]["hi_inventory_colA"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlSchP = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexScheduleP();
+            Host(ctlSchP);
+            Assert.Equal(2500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSchP, "txtHiInventoryColA").Text));
+        }
+    }
+}
