@@ -828,7 +828,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
                     LoadSTHelpInformation(dtHelpInfo);
                     break;
                 case "HISCHCRPG1":
-                    IxteRel.TALNORASchCRPage1 objHISCHCRPG1 = new IxteRel.TALNORASchCRPage1();
+                    TALNORACorpSchCRPage1 objHISCHCRPG1 = new TALNORACorpSchCRPage1();
                     objHISCHCRPG1.Dock = DockStyle.Fill;
                     objHISCHCRPG1.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     objHISCHCRPG1.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -845,7 +845,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
                     LoadSTHelpInformation(dtHelpInfo);
                     break;
                 case "HISCHCRPG2":
-                    IxteRel.TALNORASchCRPage2 objHISCHCRPG2 = new IxteRel.TALNORASchCRPage2();
+                    TALNORACorpSchCRPage2 objHISCHCRPG2 = new TALNORACorpSchCRPage2();
                     objHISCHCRPG2.Dock = DockStyle.Fill;
                     objHISCHCRPG2.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     objHISCHCRPG2.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);

@@ -102,14 +102,6 @@ namespace NorsaVo.ZentaNex.IxteRel
     {
     }
 
-    public class TALNORASchCRPage1 : IxteRelScreen
-    {
-    }
-
-    public class TALNORASchCRPage2 : IxteRelScreen
-    {
-    }
-
     public class TALNORAScheduleD1 : IxteRelScreen
     {
     }

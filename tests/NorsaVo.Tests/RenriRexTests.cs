@@ -32,7 +32,7 @@ namespace NorsaVo.Tests
             Assert.True(tvwAllForms.Nodes.Count > 0);
             SplitContainer splitNaviInput = ctlHI.Controls.Find("SplitNaviInput", true).OfType<SplitContainer>().First();
             string strFailed = "";
-            foreach (string strScreen in new[] { "HIN30PG1", "HIN30PG2", "HIN30SCHO", "HIN30SCHP", "HISCHCRPG1", "HIGI" })
+            foreach (string strScreen in new[] { "HIN30PG1", "HIN30PG2", "HIN30SCHO", "HIN30SCHP", "HISCHCRPG1", "HISCHCRPG2", "HIGI" })
             {
                 try
                 {
@@ -61,6 +61,24 @@ namespace NorsaVo.Tests
             ctlSchP = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexScheduleP();
             Host(ctlSchP);
             Assert.Equal(2500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSchP, "txtHiInventoryColA").Text));
+        }
+    
+        [Fact]
+        public void ScheduleCEntryOfPage2IsAddedAndShowsItsDataWhenEdited()
+        {
+            WriteReturn("1120", "");
+            NorsaVo.ZentaNex.OLTSTHICCorp.frmSTHICCorpScheduleC frmSchC = new NorsaVo.ZentaNex.OLTSTHICCorp.frmSTHICCorpScheduleC("Add", "0");
+            frmSchC.Show();
+            Find<Control>(frmSchC, "txtHiSchCName").Text = "ALOHA HOLDINGS";
+            Find<UltraMaskedEdit>(frmSchC, "txtHiSchCQualDiv").Text = "1200";
+            Find<UltraButton>(frmSchC, "cmdSave").PerformClick();
+            System.Data.DataTable dtSchC = XMLFormConnect.XMLQuery("select hi_ccorp_n30_schcID,hi_schC_qual_div from hi_ccorp_n30_schc");
+            Assert.Equal(1, dtSchC.Rows.Count);
+            Assert.Equal(1200, BraneNo.FormatAmount(dtSchC.Rows[0]["hi_schC_qual_div"].ToString()));
+            frmSchC = new NorsaVo.ZentaNex.OLTSTHICCorp.frmSTHICCorpScheduleC("Edit", dtSchC.Rows[0]["hi_ccorp_n30_schcID"].ToString());
+            frmSchC.Show();
+            Assert.Equal("ALOHA HOLDINGS", Find<Control>(frmSchC, "txtHiSchCName").Text);
+            frmSchC.Close();
         }
     }
 }
