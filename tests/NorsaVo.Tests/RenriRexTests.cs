@@ -64,6 +64,22 @@ namespace NorsaVo.Tests
         }
     
         [Fact]
+        public void ScheduleOInItsPlainLayoutSavesTheCharitableContributionsAndShowsThemAgain()
+        {
+            WriteReturn("1120", "<hi_ccorp_n30_scho><hi_ccorp_n30_schoID>1001</hi_ccorp_n30_schoID></hi_ccorp_n30_scho>");
+            Control ctlSchO = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexScheduleO();
+            Label lblRefundMeterEvent = Host(ctlSchO);
+            Find<UltraMaskedEdit>(ctlSchO, "txtHiSchOCharCont").Text = "750";
+            Find<UltraButton>(ctlSchO, "cmdSave").PerformClick();
+            Assert.Equal(750, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select hi_schO_char_cont from hi_ccorp_n30_scho").Rows[0]["hi_schO_char_cont"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlSchO = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexScheduleO();
+            Host(ctlSchO);
+            Assert.Equal(750, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSchO, "txtHiSchOCharCont").Text));
+        }
+
+        [Fact]
         public void ScheduleCEntryOfPage2IsAddedAndShowsItsDataWhenEdited()
         {
             WriteReturn("1120", "");
