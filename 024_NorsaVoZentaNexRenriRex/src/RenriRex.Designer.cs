@@ -10,7 +10,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.RenriRex
+namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
 	public class RenriRex : System.Windows.Forms.UserControl
 	{
@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.RenriRex
 
 		private void AutoCompleteSearchForm()
 		{
-			this.txtSearchForm.AutoCompleteMode = AutoCompleteMode.SuggestAppend; 
+			this.txtSearchForm.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend; 
 			this.txtSearchForm.AutoCompleteSource = AutoCompleteSource.CustomSource;
 			this.txtSearchForm.AutoCompleteCustomSource.Clear();
 
@@ -828,7 +828,7 @@ namespace NorsaVo.ZentaNex.RenriRex
                     LoadSTHelpInformation(dtHelpInfo);
                     break;
                 case "HISCHCRPG1":
-                    IxteRel.TALNORASchCRPage1 objHISCHCRPG1 = new IxteRel.TALNORASchCRPage1();
+                    TALNORACorpSchCRPage1 objHISCHCRPG1 = new TALNORACorpSchCRPage1();
                     objHISCHCRPG1.Dock = DockStyle.Fill;
                     objHISCHCRPG1.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     objHISCHCRPG1.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -845,7 +845,7 @@ namespace NorsaVo.ZentaNex.RenriRex
                     LoadSTHelpInformation(dtHelpInfo);
                     break;
                 case "HISCHCRPG2":
-                    IxteRel.TALNORASchCRPage2 objHISCHCRPG2 = new IxteRel.TALNORASchCRPage2();
+                    TALNORACorpSchCRPage2 objHISCHCRPG2 = new TALNORACorpSchCRPage2();
                     objHISCHCRPG2.Dock = DockStyle.Fill;
                     objHISCHCRPG2.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     objHISCHCRPG2.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -1413,7 +1413,7 @@ namespace NorsaVo.ZentaNex.RenriRex
 		{
 			if(dtPdfInfo.Rows.Count > 0)
 			{
-                frmTALNORARelatedForms loRelForm = new frmTALNORARelatedForms(dtPdfInfo);
+                jalriFenFedRelatedForms loRelForm = new jalriFenFedRelatedForms(dtPdfInfo);
                 loRelForm.ShowDialog();
 			}
 		}
@@ -2849,7 +2849,7 @@ namespace NorsaVo.ZentaNex.RenriRex
             this.Controls.Add(this.splitBaseContainer);
             this.Controls.Add(this.lblIntializeEvent);
             this.Controls.Add(this.lblRefundMeterEvent);
-            this.Name = "RenriRex";
+            this.Name = "OLTSTHICCorp";
             this.Size = new System.Drawing.Size(963, 701);
             this.splitForms.Panel1.ResumeLayout(false);
             this.splitForms.Panel1.PerformLayout();

@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The HI C corporation state control and its screens (part 024, NorsaVo.ZentaNex.OLTSTHICCorp).
+    /// No business header of the commit opens a business return's state, so the control is started
+    /// as a state return opens it, and its screens are hosted where the control hosts them.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class RenriRexTests : AZBusinessScreenTests
+    {
+        public RenriRexTests() : base("DSKPROHIBUS")
+        {
+        }
+
+        [Fact]
+        public void TheControlOpensWithTheHIMenuAndEachItemOpensItsScreen()
+        {
+            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>HI</state></ind_label_state>");
+            NorsaVo.ZentaNex.OLTSTHICCorp.RenriRex ctlHI = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRex();
+            frmHost.Controls.Add(ctlHI);
+            frmHost.Show();
+            Assert.Equal("OLTSTHICCorp", ctlHI.Name);
+            TreeView tvwAllForms = ctlHI.Controls.Find("tvwAllForms", true).OfType<TreeView>().First();
+            Assert.True(tvwAllForms.Nodes.Count > 0);
+            SplitContainer splitNaviInput = ctlHI.Controls.Find("SplitNaviInput", true).OfType<SplitContainer>().First();
+            string strFailed = "";
+            foreach (string strScreen in new[] { "HIN30PG1", "HIN30PG2", "HIN30SCHO", "HIN30SCHP", "HISCHCRPG1", "HISCHCRPG2", "HIGI" })
+            {
+                try
+                {
+                    typeof(NorsaVo.ZentaNex.OLTSTHICCorp.RenriRex).GetMethod("LoadUserControlOnSelection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ctlHI, new object[] { strScreen });
+                    Assert.True(splitNaviInput.Panel2.Controls.Count > 0);
+                }
+                catch (Exception exc)
+                {
+                    strFailed += strScreen + ": " + (exc.InnerException ?? exc).Message + "; ";
+                }
+            }
+            Assert.True(strFailed == "", strFailed);
+        }
+
+        [Fact]
+        public void SchedulePSavesTheInventoryAndShowsItAgain()
+        {
+            WriteReturn("1120", "<hi_ccorp_n30_schp><hi_ccorp_n30_schpID>1001</hi_ccorp_n30_schpID></hi_ccorp_n30_schp>");
+            Control ctlSchP = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexScheduleP();
+            Label lblRefundMeterEvent = Host(ctlSchP);
+            Find<UltraMaskedEdit>(ctlSchP, "txtHiInventoryColA").Text = "2500";
+            Find<UltraButton>(ctlSchP, "cmdSave").PerformClick();
+            Assert.Equal(2500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select hi_inventory_colA from hi_ccorp_n30_schp").Rows[0]["hi_inventory_colA"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlSchP = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexScheduleP();
+            Host(ctlSchP);
+            Assert.Equal(2500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSchP, "txtHiInventoryColA").Text));
+        }
+    
+        [Fact]
+        public void ScheduleOInItsPlainLayoutSavesTheCharitableContributionsAndShowsThemAgain()
+        {
+            WriteReturn("1120", "<hi_ccorp_n30_scho><hi_ccorp_n30_schoID>1001</hi_ccorp_n30_schoID></hi_ccorp_n30_scho>");
+            Control ctlSchO = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexScheduleO();
+            Label lblRefundMeterEvent = Host(ctlSchO);
+            Find<UltraMaskedEdit>(ctlSchO, "txtHiSchOCharCont").Text = "750";
+            Find<UltraButton>(ctlSchO, "cmdSave").PerformClick();
+            Assert.Equal(750, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select hi_schO_char_cont from hi_ccorp_n30_scho").Rows[0]["hi_schO_char_cont"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlSchO = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexScheduleO();
+            Host(ctlSchO);
+            Assert.Equal(750, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSchO, "txtHiSchOCharCont").Text));
+        }
+
+        [Fact]
+        public void ScheduleCEntryOfPage2IsAddedAndShowsItsDataWhenEdited()
+        {
+            WriteReturn("1120", "");
+            NorsaVo.ZentaNex.OLTSTHICCorp.frmSTHICCorpScheduleC frmSchC = new NorsaVo.ZentaNex.OLTSTHICCorp.frmSTHICCorpScheduleC("Add", "0");
+            frmSchC.Show();
+            Find<Control>(frmSchC, "txtHiSchCName").Text = "ALOHA HOLDINGS";
+            Find<UltraMaskedEdit>(frmSchC, "txtHiSchCQualDiv").Text = "1200";
+            Find<UltraButton>(frmSchC, "cmdSave").PerformClick();
+            System.Data.DataTable dtSchC = XMLFormConnect.XMLQuery("select hi_ccorp_n30_schcID,hi_schC_qual_div from hi_ccorp_n30_schc");
+            Assert.Equal(1, dtSchC.Rows.Count);
+            Assert.Equal(1200, BraneNo.FormatAmount(dtSchC.Rows[0]["hi_schC_qual_div"].ToString()));
+            frmSchC = new NorsaVo.ZentaNex.OLTSTHICCorp.frmSTHICCorpScheduleC("Edit", dtSchC.Rows[0]["hi_ccorp_n30_schcID"].ToString());
+            frmSchC.Show();
+            Assert.Equal("ALOHA HOLDINGS", Find<Control>(frmSchC, "txtHiSchCName").Text);
+            frmSchC.Close();
+        }
+    }
+}
