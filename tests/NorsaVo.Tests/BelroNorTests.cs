@@ -89,10 +89,11 @@ namespace NorsaVo.Tests
             mobjCulture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             mstrFolder = Path.Combine(Path.GetTempPath(), strFileName + "-" + Guid.NewGuid().ToString("N"));
-            foreach (string strSub in new[] { "data", "references", "Exception" })
+            foreach (string strSub in new[] { "data", "references", "Exception", "Temp" })
                 Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
             BraneNo.gstrApplicationStartPath = mstrFolder;
             BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gstrTempFolderPath = Path.Combine(mstrFolder, "Temp");
             BraneNo.gblnViewClientDataOnly = false;
             BraneNo.gstrStateFormType = "STRETURN";
             XMLConnect.gstrFileName = strFileName;
