@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                   mstrLolouttbxColumnName = arrScratchPadTag[2];
                   mstrLoloutColTitle = arrScratchPadTag[3];
                   mstrTot = arrScratchPadTag[4];
-                  frmZentaNexScratchPad objScratpad = new frmZentaNexScratchPad(this.Name.Substring(5, 2).Trim().ToLower(), mstrLoloutTableName, mstrLoloutPKColumnName, mstrLolouttbxColumnName, mstrLoloutColTitle, mstrTot);
+                  jalriFenStateScratchPad objScratpad = new jalriFenStateScratchPad(this.Name.Substring(5, 2).Trim().ToLower(), mstrLoloutTableName, mstrLoloutPKColumnName, mstrLolouttbxColumnName, mstrLoloutColTitle, mstrTot);
                   objScratpad.ShowDialog();
 
                   if (objScratpad.gblnNeedToCallCalculation == true)

@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.talsaNorNew objfrmJALVOTIXWarn = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", NorsaVo.TalviRel.talsaNorNew.iButton_Type.YesNocancel);
+            NorsaVo.TalviRel.talsaNorNew objfrmJALVOTIXWarn = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
             objfrmJALVOTIXWarn.ShowDialog();
             // The warning dialog reports the user's choice through this global flag. Only a
             // confirmed answer deletes anything.
@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         }
                         if (dtOverRideID.Rows.Count > 0)
                         {
-                            NorsaVo.TalviRel.talsaNorNew objfrmJALVOTIXWarn = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", NorsaVo.TalviRel.talsaNorNew.iButton_Type.YesNocancel);
+                            NorsaVo.TalviRel.talsaNorNew objfrmJALVOTIXWarn = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objfrmJALVOTIXWarn.ShowDialog();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                             {

@@ -11,71 +11,6 @@ namespace NorsaVo.ZentaNex.JalriLio
 {
     public partial class ZALVETRAAddInfo : UserControl
     {
-        private GroupBox gbxStateMain;
-        private DataGridView dgvBusiLocInNH;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
-        private DataGridViewTextBoxColumn nh_dp80_busilocsinNHID;
-        private Label label82;
-        private Label label81;
-        private Label label77;
-        private Label label78;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNh1120IRS52EndYear;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNh1120IRS52EndDay;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNh1120IRS52EndMon;
-        private Label label79;
-        private Label label80;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNh1120IRS52BegYear;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNh1120IRS52BegDay;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNh1120IRS52BegMon;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNh1120IncchangeDet;
-        private Label label76;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoNh1120IncdueFinalInd;
-        private Label label10;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNh1120FirstretFileyear;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoNh1120UnitJurdiind;
-        private Label label8;
-        private Label label6;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNh1120AffiliEfin;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNh1120AffiliName;
-        private Label lblScorpName;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoNh1120AffiliBusiind;
-        private Label label5;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoNh1120Irs52WeekInd;
-        private Label label1;
-        private Label label21;
-        private Label label70;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNh1120OrgDomiciled;
-        private Label label72;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoNh1120OrgRegStateind;
-        private Label label71;
-        private DataGridView dgvBusiLocoutNH;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private DataGridViewTextBoxColumn nh_dp80_busilocsoutNHID;
-        private Label label32;
-        private Label label12;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNh1120StateIncorp;
-        private Label label13;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNh1120RecLoczipcode;
-        private Label lblScorpCity;
-        private Label lblScorpState;
-        private Label lblScorpZip;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboNh1120RecLocstate;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNh1120RecLoccity;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNh1120RecLoccountry;
-        private Label lblScorpStaddr;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNh1120SecstateRegyear;
-        private Label label14;
-        private Label label20;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNh1120PrinBusiacti;
-        private Label label31;
-        private Label label48;
-        private Label lblMainHead;
-        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmState;
-        private ErrorProvider errproState;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtNh1120StateRegNum;
-        private GroupBox gbxFormOverrideMsg;
-        private Label lblWarning;
-        private Label lblFormOverrideMsg;
         /// <summary>
         /// mblnErrFlag is read after VerifyAndSaveCustomerInfo, and true blocks navigation and the
         /// scratch pad. mblnIsBlockValidation stops the leave handlers from calling ValidateInputs.
@@ -678,7 +613,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
                         // this.Name must be at least 7 characters long. For a Name of
                         // "ZALVETRAAddInfo" the substring at index 5 with length 2 gives "nh".
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2).Trim().ToLower(), NAT_ENUM_NAME, NAT_ENUM, ELECT_ENUM_NAME, ELECT_ENUM, STA_ENUM);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2).Trim().ToLower(), NAT_ENUM_NAME, NAT_ENUM, ELECT_ENUM_NAME, ELECT_ENUM, STA_ENUM);
 
                         frmScratchPad.ShowDialog();
 

@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
 							//To get the State Code
 							string strStateCode = this.Name.Substring(5, 2).Trim().ToLower();
-							frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad(strStateCode, strProductFormName, strControlName, strXMLFieldName, strXMLTableName, strXMLWhereClause);
+							jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad(strStateCode, strProductFormName, strControlName, strXMLFieldName, strXMLTableName, strXMLWhereClause);
 							frmScratchPad.ShowDialog();
 							if (frmScratchPad.gblnNeedToCallCalculation )
 							{

@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         // Takes characters 5-6 of this control's Name, lowercased; a Name of
                         // "ZALVETRABTSUMM" would give "nh". A Name shorter than 7 characters
                         // throws.
-                        frmZentaNexScratchPad frmObj_frmZentaNexScratchPad = new frmZentaNexScratchPad(Name.Substring(5, 2).Trim().ToLower(), strTable, strField, strXmlTable, strXmlField, strFilter);
+                        jalriFenStateScratchPad frmObj_frmZentaNexScratchPad = new jalriFenStateScratchPad(Name.Substring(5, 2).Trim().ToLower(), strTable, strField, strXmlTable, strXmlField, strFilter);
                         frmObj_frmZentaNexScratchPad.ShowDialog();
                         // Recalculates and reloads only when the scratch pad says values changed,
                         // so closing it without a change leaves the screen alone.

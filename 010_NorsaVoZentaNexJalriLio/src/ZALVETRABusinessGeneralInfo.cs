@@ -110,7 +110,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 				cboNhBtCountryCode.Value = "US"; 
 
 			//Context Menu Events
-			OLTFedContextMenu objMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu objMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip newMenu = objMenu.GenerateContextMenu();
 			this.ContextMenuStrip = newMenu; 
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 					{
 						datError.Rows.Add(new object[]{"Invalid Department ID Number (DIN). The DIN must be 9 characters and begin with NL000 or SM000, followed by 4 numeric characters.", "C"});
 					errproState.SetError(txtNhBtDin,datError.Rows[datError.Rows.Count - 1]["ErrMessage"].ToString());
-						txtNhBtDin.Appearance.BackColor = BraneNo.OLTErrColor;
+						txtNhBtDin.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 

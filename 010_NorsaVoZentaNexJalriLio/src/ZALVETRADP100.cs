@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             IntializeControls();
             LoadStoredValues();
 
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip cmnuForms = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cmnuForms;
             cmnuForms.Items["resetScreenToolStripMenuItem"].Click += this.OLTResetScreen_ContextMenu;
@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     dtMessages.Rows.Add("Please verify the Corporate name", "C");
                     errproState.SetError(txtNhDp100OldBusiname, dtMessages.Rows[dtMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtNhDp100OldBusiname.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNhDp100OldBusiname.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     dtMessages.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
                     errproState.SetError(txtNhDp100OldBusiaddr, BraneNo.getErrorMessage("AddrErr"));
-                    txtNhDp100OldBusiaddr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNhDp100OldBusiaddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     dtMessages.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
                     errproState.SetError(txtNhDp100OldBusicity, BraneNo.getErrorMessage("CityErr"));
-                    txtNhDp100OldBusicity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNhDp100OldBusicity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -436,7 +436,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     dtMessages.Rows.Add(BraneNo.getErrorMessage("StateErr"), "NC");
                     errproState.SetError(cboNhDp100OldBusistate, BraneNo.getErrorMessage("StateErr"));
-                    cboNhDp100OldBusistate.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNhDp100OldBusistate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     dtMessages.Rows.Add("Please verify the Corporate name", "C");
                     errproState.SetError(txtNhDp100NewBusiname, dtMessages.Rows[dtMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtNhDp100NewBusiname.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNhDp100NewBusiname.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     dtMessages.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
                     errproState.SetError(txtNhDp100NewBusiaddr, BraneNo.getErrorMessage("AddrErr"));
-                    txtNhDp100NewBusiaddr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNhDp100NewBusiaddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     dtMessages.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
                     errproState.SetError(txtNhDp100NewBusicity, BraneNo.getErrorMessage("CityErr"));
-                    txtNhDp100NewBusicity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNhDp100NewBusicity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     dtMessages.Rows.Add(BraneNo.getErrorMessage("StateErr"), "NC");
                     errproState.SetError(cboNhDp100NewBusistate, BraneNo.getErrorMessage("StateErr"));
-                    cboNhDp100NewBusistate.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboNhDp100NewBusistate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     dtMessages.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproState.SetError(txtNhDp100OldBusizipcode, BraneNo.getErrorMessage("ZipErr"));
-                    txtNhDp100OldBusizipcode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNhDp100OldBusizipcode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (txtNhDp100OldBusizipcode.Text.Trim().Length == 5)
@@ -518,7 +518,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                 {
                     dtMessages.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproState.SetError(txtNhDp100NewBusizipcode, BraneNo.getErrorMessage("ZipErr"));
-                    txtNhDp100NewBusizipcode.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNhDp100NewBusizipcode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (txtNhDp100NewBusizipcode.Text.Trim().Length == 5)

@@ -729,7 +729,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxStateMain);
-            this.Name = "ZALVETRADP10PG1";
+            this.Name = "OLTSTNHDP10PG1";
             this.Size = new System.Drawing.Size(629, 509);
             this.gbxStateMain.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cboNhDp10DateDeceDeathYear)).EndInit();

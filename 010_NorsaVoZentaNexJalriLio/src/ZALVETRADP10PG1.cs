@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         strComments = strTemp[4];
 
                         //Call the scratchpad and send the csv.
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmtemp = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strScreenName, strFieldSSN, strCompany, strLookuptype, strComments);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmtemp = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strScreenName, strFieldSSN, strCompany, strLookuptype, strComments);
                         frmtemp.ShowDialog();
                         // When the scratchpad reports changes, the refund meter is recalculated
                         // and the screen reloaded so the stored values show.

@@ -1049,7 +1049,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
 			this.Controls.Add(this.gbxStateMain);
-			this.Name = "ZALVETRADP10PG4";
+			this.Name = "OLTSTNHDP10PG4";
 			this.Size = new System.Drawing.Size(625, 529);
 			this.gbxStateMain.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)this.errproState).EndInit();
@@ -1561,7 +1561,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 						strFieldName = strSplitVal[3];
 						strSubScrID = strSplitVal[4];
 						
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad(Name.Substring(5, 2), strHeader, strScratchPadMsg, strTable, strFieldName, strSubScrID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmScratch = new NorsaVo.TalviRel.jalriFenStateScratchPad(Name.Substring(5, 2), strHeader, strScratchPadMsg, strTable, strFieldName, strSubScrID);
 						frmScratch.ShowDialog();
 						
 						if (frmScratch.gblnNeedToCallCalculation)

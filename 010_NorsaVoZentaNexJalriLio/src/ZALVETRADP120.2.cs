@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         sTemKeyValue = sStrtagValue[3];
                         sTemNotesColumn = sStrtagValue[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmscr = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2).Trim().ToLower(), sTemRegionName, sTemJmnControlName, sTemKeyColumn, sTemKeyValue, sTemNotesColumn);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmscr = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2).Trim().ToLower(), sTemRegionName, sTemJmnControlName, sTemKeyColumn, sTemKeyValue, sTemNotesColumn);
                         frmscr.ShowDialog();
                         //If globalvalue is true call and load the calulculation respective to form
                         if (frmscr.gblnNeedToCallCalculation)

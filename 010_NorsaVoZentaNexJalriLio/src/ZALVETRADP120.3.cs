@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinDataSource;
 namespace NorsaVo.ZentaNex.JalriLio
 {
     public partial class ZALVETRADP120 : UserControl

@@ -58,9 +58,9 @@ namespace NorsaVo.ZentaNex.JalriLio
             // Each screen builds its own menu, and the handlers below find its items by name.
             // ToolStripItemCollection returns null for a key it does not hold, so if a name
             // differs from the one GenerateContextMenu assigns, the matching += throws a
-            // NullReferenceException and the screen fails to construct. The same OLTFedContextMenu
+            // NullReferenceException and the screen fails to construct. The same JALVOTIXFedContextMenu
             // object is kept to build the save button.
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenu = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;
 

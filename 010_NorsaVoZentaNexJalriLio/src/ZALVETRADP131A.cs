@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
                         //Scratch Pad=============================================================//
 						//Append this Name "[12]ScratchPad" --12 state Code
-						frmZentaNexScratchPad tmpfrmZentaNexScratchPad = new frmZentaNexScratchPad(Name.Substring(5, 2), strProductFormType, strBaseTableName, strBaseColumnName, strBaseTablePkColumnName, strBaseTablePkValue);
+						jalriFenStateScratchPad tmpfrmZentaNexScratchPad = new jalriFenStateScratchPad(Name.Substring(5, 2), strProductFormType, strBaseTableName, strBaseColumnName, strBaseTablePkColumnName, strBaseTablePkValue);
 						
                         // The dialog is modal, so the recalculation flag below is read only after
                         // the scratch pad has closed.

@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.Controls.Add(this.gbxFormOverrideMsg);
             this.Controls.Add(this.gbxStateMain);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "ZALVETRADP131A";
+            this.Name = "OLTSTNHDP131A";
             this.Size = new System.Drawing.Size(820, 616);
             ((System.ComponentModel.ISupportInitialize)(this.dgvState131A)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errproState)).EndInit();

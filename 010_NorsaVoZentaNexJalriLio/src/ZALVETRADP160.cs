@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
                         // Characters 5 and 6 of this control's name, lower-cased, give the state
                         // code; for ZALVETRADP160 that is "nh".
-                        frmZentaNexScratchPad ScratchPad = new frmZentaNexScratchPad(
+                        jalriFenStateScratchPad ScratchPad = new jalriFenStateScratchPad(
                             this.Name.Substring(5, 2).Trim().ToLower(),
                             strTable, strPKCol, strPKValue, strCol, strTitle);
                         ScratchPad.ShowDialog();

@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         strCmplSalesPrice = arrItems[2];
                         strAssetQulins = arrItems[3];
                         strHomeQulExpElrevan = arrItems[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(5, 2), strAssetName
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(5, 2), strAssetName
                             , strAssetClass, strCmplSalesPrice, strAssetQulins, strHomeQulExpElrevan);
                         objScratchPad.ShowDialog();
                         if (objScratchPad.gblnNeedToCallCalculation == true)

@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                             strXMLCtrlName = strArrBtnTag[3];
                             strValueToBeUpdated = strArrBtnTag[4];
 
-                            frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5, 2).Trim().ToLower(),
+                            jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5, 2).Trim().ToLower(),
                             strStateDataBaseName, strXMLFormName, strXMLRegionName, strXMLCtrlName, strValueToBeUpdated);
                             objScratchPad.ShowDialog();
 

@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
 						// Characters 5 and 6 of the control name give the state code. Example:
 						// "ZALVETRAES" gives "nh".
-						frmZentaNexScratchPad jalriFenScratchPad = new frmZentaNexScratchPad(this.Name.Substring(5,2).Trim().ToLower(),strFormName,strFormBookMark,strLineType,strTaxOrAI,strCounty);
+						jalriFenStateScratchPad jalriFenScratchPad = new jalriFenStateScratchPad(this.Name.Substring(5,2).Trim().ToLower(),strFormName,strFormBookMark,strLineType,strTaxOrAI,strCounty);
 						jalriFenScratchPad .ShowDialog();
 						//recalculate and reload values after editing..
 						//it might edit other screens also...so calculation required any ways..

@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         strTableName = arrList[2];
                         strColumnName = arrList[3];
                         strCurRecordID = mstrRecordID;
-                        NorsaVo.TalviRel.frmZentaNexScratchPad tmpfrmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(this.Name.Substring(8, 2), strControlFileName, strCaption, strTableName, strColumnName, strCurRecordID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad tmpfrmZentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(this.Name.Substring(8, 2), strControlFileName, strCaption, strTableName, strColumnName, strCurRecordID);
                         tmpfrmZentaNexScratchPad.ShowDialog();
                         if (tmpfrmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {
@@ -814,7 +814,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.Controls.Add(this.gbxStateMain);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
-            this.Name = "frmZALVETRADP10AnnuitiesInfo";
+            this.Name = "frmOLTSTNHDP10AnnuitiesInfo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Form DP-10  -  Taxable Annuities Information";
             ((System.ComponentModel.ISupportInitialize)(this.txtNhDp10AnnPayer)).EndInit();

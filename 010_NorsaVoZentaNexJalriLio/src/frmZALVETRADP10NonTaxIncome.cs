@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         // Characters 8 and 9 of the form name give the state code. For
                         // "frmZALVETRADP10NonTaxIncome" that is "NH". Renaming the form changes
                         // this value.
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad(this.Name.Substring(8, 2), strFormName, strFieldDesc, strTableName, strFieldName, strRecordID);
+                        jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad(this.Name.Substring(8, 2), strFormName, strFieldDesc, strTableName, strFieldName, strRecordID);
                         objScratchPad.ShowDialog();
                         // The stored values are reloaded only when the worksheet reports that the
                         // amount needs recalculating.
@@ -920,7 +920,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.Controls.Add(this.gbxStateMain);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
-            this.Name = "frmZALVETRADP10NonTaxIncome";
+            this.Name = "frmOLTSTNHDP10NonTaxIncome";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Form DP-10  -  Non Taxable Income Information";
             ((System.ComponentModel.ISupportInitialize)(this.txtNhDp10NtiPayer)).EndInit();

@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.ClientSize = new System.Drawing.Size(617, 208);
             this.Controls.Add(this.gbxStateMain);
-            this.Name = "frmZALVETRADP131AInfo";
+            this.Name = "frmOLTSTNHDP131AInfo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "APPORTIONMENT OF NET OPERATING LOSS (NOL)";
             this.gbxStateMain.ResumeLayout(false);

@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
                         // Characters 8 and 9 of the form name select the state for the scratchpad;
                         // for this form name that gives "NH".
-                        frmZentaNexScratchPad frmTempScratchPad = new frmZentaNexScratchPad(this.Name.Substring(8, 2), tmpPanel, tmpLine, tmpFieldName, tmpFieldName2, tmpCompanyID);
+                        jalriFenStateScratchPad frmTempScratchPad = new jalriFenStateScratchPad(this.Name.Substring(8, 2), tmpPanel, tmpLine, tmpFieldName, tmpFieldName2, tmpCompanyID);
                         frmTempScratchPad.ShowDialog();
                         // The fields are reloaded only when the scratchpad reports that a
                         // calculation is needed, so its results show on this form.

@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.ClientSize = new System.Drawing.Size(617, 178);
             this.Controls.Add(this.gbxStateMain);
             this.MaximizeBox = false;
-            this.Name = "frmZALVETRAScheduleIVAddinfo";
+            this.Name = "frmOLTSTNHScheduleIVAddinfo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Schedule IV- Addition";
             this.gbxStateMain.ResumeLayout(false);

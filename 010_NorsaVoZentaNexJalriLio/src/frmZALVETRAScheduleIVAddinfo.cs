@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         strSectionId = strTag[2];
                         strVariableId = strTag[3];
                         strOwnerId = mstrRecordID;
-                        frmZentaNexScratchPad frmStateGenScPad = new frmZentaNexScratchPad(this.Name.Substring(8, 2), strControlPath, strControlId, strSectionId, strVariableId, strOwnerId);
+                        jalriFenStateScratchPad frmStateGenScPad = new jalriFenStateScratchPad(this.Name.Substring(8, 2), strControlPath, strControlId, strSectionId, strVariableId, strOwnerId);
                         frmStateGenScPad.ShowDialog();
                         if (frmStateGenScPad.gblnNeedToCallCalculation == true)
                         {

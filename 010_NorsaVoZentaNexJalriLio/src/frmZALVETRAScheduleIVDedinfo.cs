@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         strTmpRecordID = this.mstrRecordID;
 
 
-                        TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad(
+                        TalviRel.jalriFenStateScratchPad jalriFenStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad(
                             this.Name.Substring(8, 2),
                             strTmpFolderType,
                             strTmpScreenName,
@@ -334,9 +334,9 @@ namespace NorsaVo.ZentaNex.JalriLio
                             strTmpFieldName,
                             strTmpRecordID);
 
-                        frmZentaNexScratchPad.ShowDialog();
+                        jalriFenStateScratchPad.ShowDialog();
 
-                        if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+                        if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
                         {
                             this.LoadStoredValues();
                         }
@@ -787,7 +787,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.ClientSize = new System.Drawing.Size(617, 178);
             this.Controls.Add(this.gbxStateMain);
             this.MaximizeBox = false;
-            this.Name = "frmZALVETRAScheduleIVDedinfo";
+            this.Name = "frmOLTSTNHScheduleIVDedinfo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Schedule IV- Deduction";
             this.gbxStateMain.ResumeLayout(false);
