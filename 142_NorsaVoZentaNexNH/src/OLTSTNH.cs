@@ -74,6 +74,12 @@ namespace NorsaVo.ZentaNex.NH
             AddMenuItem(mnuGeneratedMenus, "infrStateDP10Page1", " DP-10 Page 1", delegate { OpenScreen(new ZALVETRADP10PG1()); });
             AddMenuItem(mnuGeneratedMenus, "infrStateDP10Page4", " DP-10 Page 4", delegate { OpenScreen(new ZALVETRADP10PG4()); });
             AddMenuItem(mnuGeneratedMenus, "infrStateGeneralInfo", " General Information", delegate { OpenScreen(new ZALVETRABusinessGeneralInfo()); });
+            AddMenuItem(mnuGeneratedMenus, "infrStateBPT", " Business Profits Tax", delegate { OpenScreen(new ZALVETRA1120()); });
+            AddMenuItem(mnuGeneratedMenus, "infrStateAddInfo", " Additional Information", delegate { OpenScreen(new ZALVETRAAddInfo()); });
+            AddMenuItem(mnuGeneratedMenus, "infrStateBET", " BET", delegate { OpenScreen(new ZALVETRABET()); });
+            AddMenuItem(mnuGeneratedMenus, "infrStateBTSummary", " BT-Summary", delegate { OpenScreen(new ZALVETRABTSUMM()); });
+            AddMenuItem(mnuGeneratedMenus, "infrStateDP80", " DP-80", delegate { OpenScreen(new ZALVETRADP80()); });
+            AddMenuItem(mnuGeneratedMenus, "infrStateES", " Estimates", delegate { OpenScreen(new ZALVETRAES()); });
             AddMenuItem(mnuGeneratedMenus, "infrStateDP100", " DP-100", delegate { OpenScreen(new ZALVETRADP100()); });
             AddMenuItem(mnuGeneratedMenus, "infrStateDP131A", " DP-131A", delegate { OpenScreen(new ZALVETRADP131A()); });
             mnuGeneratedMenus.Dock = DockStyle.Top;

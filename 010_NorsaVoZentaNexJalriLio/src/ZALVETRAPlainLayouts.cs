@@ -1,0 +1,75 @@
+// The designer parts of the NH screens whose InitializeComponent the commit lacks: their controls
+// are created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), named so that the
+// state code their code slices from the Name is NH; the screens' own code sets up, fills, checks
+// and saves them as it does designed ones.
+namespace NorsaVo.ZentaNex.JalriLio
+{
+    partial class ZALVETRA1120
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTNH1120";
+            ZALVETRAPlainButtons.Add("SCRATCH", this.txtNh112013BusExp, this.txtNh1120AddBusExp, this.txtNh1120AdjGainLoss, this.txtNh1120DedAssistPay, this.txtNh1120DedBasIncr, this.txtNh1120DedBusExp, this.txtNh1120DepAmorFed, this.txtNh1120ElrevanIncAssets, this.txtNh1120ExmpincRelexps, this.txtNh1120FedNonRecogIRC, this.txtNh1120FrgndivGrsup, this.txtNh1120IncfrantaxAddn, this.txtNh1120IntusObli, this.txtNh1120QualiinvcapRet, this.txtNh1120ResearchContri, this.txtNh1120SepentyPassloss, this.txtNh1120WageAdj);
+            ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNh1120Bet, this.txtNh1120CdtsallowFrmrsa, this.txtNh1120DedOtherItem, this.txtNh1120FedTaxInc, this.txtNh1120NhnetnolDedn, this.txtNh1120OtherDeduction);
+        }
+    }
+
+    partial class ZALVETRABET
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTNHBET";
+            ZALVETRAPlainButtons.Add("SCRATCH", this.txtNhBetTotStatCdtsSC, this.txtNhCdtwkstBetcdtavail1yr, this.txtNhCdtwkstBetcdtavail2yr, this.txtNhCdtwkstBetcdtavail3yr, this.txtNhCdtwkstBetcdtavail4yr, this.txtNhCdtwkstBetcdtavail5yr, this.txtNhCdtwkstBetcdtavail6yr, this.txtNhCdtwkstCuryrbptliab1yr, this.txtNhCdtwkstCuryrbptliab2yr, this.txtNhCdtwkstCuryrbptliab3yr, this.txtNhCdtwkstCuryrbptliab4yr, this.txtNhCdtwkstCuryrbptliab5yr, this.txtNhCdtwkstCuryrbptliab6yr, this.txtNhCdtwkstEigPriAppCrd, this.txtNhCdtwkstEigPriSumCrd, this.txtNhCdtwkstNinPriAppCrd, this.txtNhCdtwkstNinPriSumCrd, this.txtNhCdtwkstSevPriAppCrd, this.txtNhCdtwkstSevPriSumCrd, this.txtNhCdtwkstTaxPaidamntSumCdt, this.txtNhCdtwkstTenpriAppcrd, this.txtNhCdtwkstTenpriSumcrd);
+            ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNhBetCompenwagesPaid, this.txtNhBetDivPaid, this.txtNhBetIntrstPaid, this.txtNhBetTotStatCdts, this.txtNhCdtwkstTaxPaidamntAppCdt);
+        }
+    }
+
+    partial class ZALVETRABTSUMM
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTNHBTSUMM";
+            ZALVETRAPlainButtons.Add("SCRATCH", this.txtNhBtsummCdtcryoverPriyr, this.txtNhBtsummPaidwithOrgret, this.txtNhBtsummTaxpaidWithext, this.txtNhBtsummTotcuryrEstipay);
+            ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNhBtsummBetstatNetcdts, this.txtNhBtsummBptstatNetcdts, this.txtNhBtsummUnderpayEstitax);
+        }
+    }
+
+    partial class ZALVETRADP80
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTNHDP80";
+            ZALVETRAPlainButtons.Add("SCRATCH", this.txtNhDp80PayrollEvyS, this.txtNhDp80PayrollNh, this.txtNhDp80PropbuildBgnevy, this.txtNhDp80PropbuildBgnnh, this.txtNhDp80PropbuildEndevy, this.txtNhDp80PropbuildEndnh, this.txtNhDp80PropfurniBgnevy, this.txtNhDp80PropfurniBgnnh, this.txtNhDp80PropfurniEndevy, this.txtNhDp80PropfurniEndnh, this.txtNhDp80PropinvBgnevyS, this.txtNhDp80PropinvBgnnh, this.txtNhDp80PropinvEndevyS, this.txtNhDp80PropinvEndnh, this.txtNhDp80ProplandBgnevyS, this.txtNhDp80ProplandBgnnh, this.txtNhDp80ProplandEndevyS, this.txtNhDp80ProplandEndnh, this.txtNhDp80PropleaseBgnevy, this.txtNhDp80PropleaseBgnnh, this.txtNhDp80PropleaseEndevy, this.txtNhDp80PropleaseEndnh, this.txtNhDp80ProptangBgnevy, this.txtNhDp80ProptangBgnnh, this.txtNhDp80ProptangEndevy, this.txtNhDp80ProptangEndnh, this.txtNhDp80RentpropNh, this.txtNhDp80RentpropmulEvyT, this.txtNhDp80SalesrecptsEvyS, this.txtNhDp80SalesrecptsNh);
+            ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNhDp80PayrollEvy, this.txtNhDp80PropinvBgnevy, this.txtNhDp80PropinvEndevy, this.txtNhDp80ProplandBgnevy, this.txtNhDp80ProplandEndevy, this.txtNhDp80SalesrecptsEvy);
+        }
+    }
+
+    partial class ZALVETRAES
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTNHES";
+            ZALVETRAPlainButtons.Add("SCRATCH", this.txtEst1StQuarterElrevan, this.txtEst2NdQuarterElrevan, this.txtEst3RdQuarterElrevan, this.txtEst4ThQuarterElrevan, this.txtNhBETCreditBPT, this.txtNhBetTaxBaseApprtment, this.txtNhCDFAInvestTaxBET, this.txtNhCDFAInvestTaxBPT, this.txtNhCTECenterTaxBPT, this.txtNhCoosCountyTaxBET, this.txtNhCoosCountyTaxBPT, this.txtNhERZoneTaxCrdBET, this.txtNhERZoneTaxCrdBPT, this.txtNhESPaymentBET, this.txtNhESPaymentBPT, this.txtNhEducationTaxCrdBET, this.txtNhEducationTaxCrdBPT, this.txtNhGPATaxCrdBET, this.txtNhGPATaxCrdBPT, this.txtNhGrtnMedLevTaxBET, this.txtNhInsuranceTaxBPT, this.txtNhOverPayPrevTaxBET, this.txtNhOverPayPrevTaxBPT, this.txtNhResDevTaxCrdBET, this.txtNhResDevTaxCrdBPT, this.txtNhTaxableBusiProfits);
+        }
+    }
+
+    /// <summary>The button on the right of each box whose button the screen's code reads: a scratch pad's, or an override's where the screen wires the button to its override.</summary>
+    internal static class ZALVETRAPlainButtons
+    {
+        internal static void Add(string strKey, params Infragistics.Win.UltraWinEditors.EditorButtonControlBase[] ctlBoxes)
+        {
+            foreach (Infragistics.Win.UltraWinEditors.EditorButtonControlBase ctlBox in ctlBoxes)
+                ctlBox.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton(strKey));
+        }
+    }
+}
