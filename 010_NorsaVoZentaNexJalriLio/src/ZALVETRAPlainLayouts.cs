@@ -11,6 +11,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNH1120";
+            ZALVETRAPlainButtons.AddMessageBox(this, this.gbxFormOverrideMsg, this.lblWarning);
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtNh112013BusExp, this.txtNh1120AddBusExp, this.txtNh1120AdjGainLoss, this.txtNh1120DedAssistPay, this.txtNh1120DedBasIncr, this.txtNh1120DedBusExp, this.txtNh1120DepAmorFed, this.txtNh1120ElrevanIncAssets, this.txtNh1120ExmpincRelexps, this.txtNh1120FedNonRecogIRC, this.txtNh1120FrgndivGrsup, this.txtNh1120IncfrantaxAddn, this.txtNh1120IntusObli, this.txtNh1120QualiinvcapRet, this.txtNh1120ResearchContri, this.txtNh1120SepentyPassloss, this.txtNh1120WageAdj);
             ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNh1120Bet, this.txtNh1120CdtsallowFrmrsa, this.txtNh1120DedOtherItem, this.txtNh1120FedTaxInc, this.txtNh1120NhnetnolDedn, this.txtNh1120OtherDeduction);
         }
@@ -23,6 +24,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNHBET";
+            ZALVETRAPlainButtons.AddMessageBox(this, this.gbxFormOverrideMsg, this.lblWarning);
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtNhBetTotStatCdtsSC, this.txtNhCdtwkstBetcdtavail1yr, this.txtNhCdtwkstBetcdtavail2yr, this.txtNhCdtwkstBetcdtavail3yr, this.txtNhCdtwkstBetcdtavail4yr, this.txtNhCdtwkstBetcdtavail5yr, this.txtNhCdtwkstBetcdtavail6yr, this.txtNhCdtwkstCuryrbptliab1yr, this.txtNhCdtwkstCuryrbptliab2yr, this.txtNhCdtwkstCuryrbptliab3yr, this.txtNhCdtwkstCuryrbptliab4yr, this.txtNhCdtwkstCuryrbptliab5yr, this.txtNhCdtwkstCuryrbptliab6yr, this.txtNhCdtwkstEigPriAppCrd, this.txtNhCdtwkstEigPriSumCrd, this.txtNhCdtwkstNinPriAppCrd, this.txtNhCdtwkstNinPriSumCrd, this.txtNhCdtwkstSevPriAppCrd, this.txtNhCdtwkstSevPriSumCrd, this.txtNhCdtwkstTaxPaidamntSumCdt, this.txtNhCdtwkstTenpriAppcrd, this.txtNhCdtwkstTenpriSumcrd);
             ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNhBetCompenwagesPaid, this.txtNhBetDivPaid, this.txtNhBetIntrstPaid, this.txtNhBetTotStatCdts, this.txtNhCdtwkstTaxPaidamntAppCdt);
         }
@@ -47,6 +49,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNHDP80";
+            ZALVETRAPlainButtons.AddMessageBox(this, this.gbxFormOverrideMsg, this.lblWarning);
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtNhDp80PayrollEvyS, this.txtNhDp80PayrollNh, this.txtNhDp80PropbuildBgnevy, this.txtNhDp80PropbuildBgnnh, this.txtNhDp80PropbuildEndevy, this.txtNhDp80PropbuildEndnh, this.txtNhDp80PropfurniBgnevy, this.txtNhDp80PropfurniBgnnh, this.txtNhDp80PropfurniEndevy, this.txtNhDp80PropfurniEndnh, this.txtNhDp80PropinvBgnevyS, this.txtNhDp80PropinvBgnnh, this.txtNhDp80PropinvEndevyS, this.txtNhDp80PropinvEndnh, this.txtNhDp80ProplandBgnevyS, this.txtNhDp80ProplandBgnnh, this.txtNhDp80ProplandEndevyS, this.txtNhDp80ProplandEndnh, this.txtNhDp80PropleaseBgnevy, this.txtNhDp80PropleaseBgnnh, this.txtNhDp80PropleaseEndevy, this.txtNhDp80PropleaseEndnh, this.txtNhDp80ProptangBgnevy, this.txtNhDp80ProptangBgnnh, this.txtNhDp80ProptangEndevy, this.txtNhDp80ProptangEndnh, this.txtNhDp80RentpropNh, this.txtNhDp80RentpropmulEvyT, this.txtNhDp80SalesrecptsEvyS, this.txtNhDp80SalesrecptsNh);
             ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNhDp80PayrollEvy, this.txtNhDp80PropinvBgnevy, this.txtNhDp80PropinvEndevy, this.txtNhDp80ProplandBgnevy, this.txtNhDp80ProplandEndevy, this.txtNhDp80SalesrecptsEvy);
         }
@@ -66,6 +69,19 @@ namespace NorsaVo.ZentaNex.JalriLio
     /// <summary>The button on the right of each box whose button the screen's code reads: a scratch pad's, or an override's where the screen wires the button to its override.</summary>
     internal static class ZALVETRAPlainButtons
     {
+        /// <summary>
+        /// The box the screen shows in place of its form when the return does not file it: its
+        /// warning inside, hidden until the screen's code shows it.
+        /// </summary>
+        internal static void AddMessageBox(System.Windows.Forms.Control ctlOwner, System.Windows.Forms.GroupBox gbxMessage, System.Windows.Forms.Label lblWarning)
+        {
+            lblWarning.Parent = gbxMessage;
+            lblWarning.Location = new System.Drawing.Point(10, 20);
+            gbxMessage.Size = new System.Drawing.Size(700, 60);
+            gbxMessage.Visible = false;
+            ctlOwner.Controls.Add(gbxMessage);
+        }
+
         internal static void Add(string strKey, params Infragistics.Win.UltraWinEditors.EditorButtonControlBase[] ctlBoxes)
         {
             foreach (Infragistics.Win.UltraWinEditors.EditorButtonControlBase ctlBox in ctlBoxes)

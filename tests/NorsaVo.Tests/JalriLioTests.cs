@@ -7,6 +7,8 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using JALVOTIXDump;
 using JALVOTIXEncryptionDecryption;
@@ -207,6 +209,53 @@ namespace NorsaVo.Tests
             objPage4 = OpenFromMenu(objNH, "infrStateDP10Page4");
             Assert.Equal(250, BraneNo.FormatAmount(Find<Control>(objPage4, "txtNhDp10ExtensionPay").Text));
             Assert.Equal(400, BraneNo.FormatAmount(Find<Control>(objPage4, "txtNhDp10CyrEstimatePay").Text));
+        }
+        [Fact]
+        public void TheUnderpaymentOverrideOfDP10Page4RefusesAnEmptyAmountAndKeepsAnAmountUntilTheCalculatedValueIsChosen()
+        {
+            OLTSTNH objNH = OpenNewHampshireReturn();
+            Control objPage4 = OpenFromMenu(objNH, "infrStateDP10Page4");
+            UltraMaskedEdit txtUnderpayment = Find<UltraMaskedEdit>(objPage4, "txtNhDp10Underpayment");
+            MethodInfo mthOverride = objPage4.GetType().GetMethod("OverrideButtonClickTypeOne", BindingFlags.Instance | BindingFlags.NonPublic);
+            Func<Action<frmZALVETRAOverride>, string> OverrideWith = actDialog =>
+            {
+                string strError = null;
+                System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    frmZALVETRAOverride frmOverride = Application.OpenForms.OfType<frmZALVETRAOverride>().FirstOrDefault(frm => frm.Visible);
+                    if (frmOverride == null)
+                        return;
+                    tmrDialog.Stop();
+                    actDialog(frmOverride);
+                    Find<Button>(frmOverride, "cmdSave").PerformClick();
+                    strError = frmOverride.Visible ? Find<Control>(frmOverride, "txtOverride").BackColor.Name : null;
+                    frmOverride.Close();
+                };
+                tmrDialog.Start();
+                mthOverride.Invoke(objPage4, new object[] { txtUnderpayment, new EditorButtonEventArgs(txtUnderpayment.ButtonsRight[0]) });
+                return strError;
+            };
+
+            Assert.NotNull(OverrideWith(frmOverride => Find<TextBox>(frmOverride, "txtOverride").Text = ""));
+            Assert.Null(Value("select override_elrevan from nh_override", "override_elrevan"));
+            Assert.Null(OverrideWith(frmOverride => Find<TextBox>(frmOverride, "txtOverride").Text = "150"));
+            Assert.Equal("150", Value("select override_elrevan from nh_override where field_name='nh_dp10_underpayment'", "override_elrevan"));
+            Assert.Equal(150, BraneNo.FormatAmount(Find<Control>(OpenFromMenu(objNH, "infrStateDP10Page4"), "txtNhDp10Underpayment").Text));
+            objPage4 = ShownScreen(objNH);
+            txtUnderpayment = Find<UltraMaskedEdit>(objPage4, "txtNhDp10Underpayment");
+            Assert.Null(OverrideWith(frmOverride => Find<CheckBox>(frmOverride, "chkComputedVal").Checked = true));
+            Assert.Null(Value("select override_elrevan from nh_override", "override_elrevan"));
+        }
+
+        [Fact]
+        public void TheBusinessProfitsTaxScreenOfAnIndividualWithoutBusinessIncomeShowsItsMessageInPlaceOfTheForm()
+        {
+            OLTSTNH objNH = OpenNewHampshireReturn();
+            Control objBPT = OpenFromMenu(objNH, "infrStateBPT");
+
+            Assert.False(Find<GroupBox>(objBPT, "gbxStateMain").Visible);
+            Assert.True(Find<GroupBox>(objBPT, "gbxFormOverrideMsg").Visible);
         }
     }
 }
