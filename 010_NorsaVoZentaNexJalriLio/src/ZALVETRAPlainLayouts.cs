@@ -69,6 +69,18 @@ namespace NorsaVo.ZentaNex.JalriLio
     /// <summary>The button on the right of each box whose button the screen's code reads: a scratch pad's, or an override's where the screen wires the button to its override.</summary>
     internal static class ZALVETRAPlainButtons
     {
+        /// <summary>A dialog's inputs, and its Save and Close buttons at the bottom right; Escape closes it.</summary>
+        internal static void AddSaveAndClose(System.Windows.Forms.Form frmDialog, System.EventHandler evtSave, params System.Windows.Forms.Control[] ctlInputs)
+        {
+            System.Windows.Forms.Button cmdSave = new System.Windows.Forms.Button() { Name = "cmdSave", Text = "Save", Size = new System.Drawing.Size(85, 26), Location = new System.Drawing.Point(frmDialog.ClientSize.Width - 190, frmDialog.ClientSize.Height - 38) };
+            System.Windows.Forms.Button cmdClose = new System.Windows.Forms.Button() { Name = "cmdClose", Text = "Close", Size = new System.Drawing.Size(85, 26), Location = new System.Drawing.Point(frmDialog.ClientSize.Width - 95, frmDialog.ClientSize.Height - 38) };
+            cmdSave.Click += evtSave;
+            cmdClose.Click += delegate { frmDialog.Close(); };
+            frmDialog.Controls.AddRange(ctlInputs);
+            frmDialog.Controls.AddRange(new System.Windows.Forms.Control[] { cmdSave, cmdClose });
+            frmDialog.CancelButton = cmdClose;
+        }
+
         /// <summary>
         /// The box the screen shows in place of its form when the return does not file it: its
         /// warning inside, hidden until the screen's code shows it.

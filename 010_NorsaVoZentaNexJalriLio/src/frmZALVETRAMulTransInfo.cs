@@ -24,12 +24,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             mstrAction = Action;
             mstrRecordID = RecordID;
             this.Name = "frmOLTSTNHMulTransInfo";
-            this.Text = "NH Transaction";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.ClientSize = new Size(420, 120);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Dialog(this, "NH Transaction", new Size(420, 120));
             this.Controls.Add(new Label() { Text = "Transaction", Location = new Point(12, 14), Size = new Size(120, 18) });
             this.Controls.Add(new Label() { Text = "Amount", Location = new Point(12, 44), Size = new Size(120, 18) });
             txtNhMulTransName.Name = "txtNhMulTransName";
@@ -38,12 +33,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             txtNhMulTransAmnt.Name = "txtNhMulTransAmnt";
             txtNhMulTransAmnt.Location = new Point(140, 42);
             txtNhMulTransAmnt.Size = new Size(120, 20);
-            Button cmdSave = new Button() { Name = "cmdSave", Text = "Save", Location = new Point(220, 82), Size = new Size(85, 26) };
-            Button cmdClose = new Button() { Name = "cmdClose", Text = "Close", Location = new Point(315, 82), Size = new Size(85, 26) };
-            cmdSave.Click += new EventHandler(this.cmdSave_Click);
-            cmdClose.Click += delegate { this.Close(); };
-            this.Controls.AddRange(new Control[] { txtNhMulTransName, txtNhMulTransAmnt, cmdSave, cmdClose });
-            this.CancelButton = cmdClose;
+            ZALVETRAPlainButtons.AddSaveAndClose(this, new EventHandler(this.cmdSave_Click), txtNhMulTransName, txtNhMulTransAmnt);
             if (mstrAction == "Edit")
             {
                 DataTable dtResult = XMLFormConnect.XMLQuery("select nh_mul_trans_name,nh_mul_trans_amnt from nh_multrans where nh_multransID='" + mstrRecordID + "'");

@@ -31,12 +31,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             mstrParentIDVal = strParentIDVal;
             mblnIsPercent = blnIsPercent;
             this.Name = "frmZALVETRAOverride";
-            this.Text = "NH Override";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.ClientSize = new Size(460, 190);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Dialog(this, "NH Override", new Size(460, 190));
             BraneNo.gblnCanBypassWarn = true;
 
             DataTable dtResult = XMLFormConnect.XMLQuery("select " + mstrFieldName + " from " + mstrTableName);
@@ -62,12 +57,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             chkComputedVal.Text = "Use the calculated value";
             chkComputedVal.Location = new Point(12, 116);
             chkComputedVal.Size = new Size(260, 22);
-            Button cmdSave = new Button() { Name = "cmdSave", Text = "Save", Location = new Point(270, 150), Size = new Size(85, 26) };
-            Button cmdClose = new Button() { Name = "cmdClose", Text = "Close", Location = new Point(365, 150), Size = new Size(85, 26) };
-            cmdSave.Click += new EventHandler(this.cmdSave_Click);
-            cmdClose.Click += delegate { this.Close(); };
-            this.Controls.AddRange(new Control[] { txtOverride, chkComputedVal, cmdSave, cmdClose });
-            this.CancelButton = cmdClose;
+            ZALVETRAPlainButtons.AddSaveAndClose(this, new EventHandler(this.cmdSave_Click), txtOverride, chkComputedVal);
         }
 
         private string WhereClause()
