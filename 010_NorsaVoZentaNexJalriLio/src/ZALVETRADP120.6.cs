@@ -2309,7 +2309,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxStateMain);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "ZALVETRADP120";
+            this.Name = "OLTSTNHDP120";
             this.Size = new System.Drawing.Size(728, 775);
             ((System.ComponentModel.ISupportInitialize)(this.errproState)).EndInit();
             this.gbxStateMain.ResumeLayout(false);

@@ -79,6 +79,7 @@ namespace NorsaVo.ZentaNex.NH
             AddMenuItem(mnuGeneratedMenus, "infrStateBET", " BET", delegate { OpenScreen(new ZALVETRABET()); });
             AddMenuItem(mnuGeneratedMenus, "infrStateBTSummary", " BT-Summary", delegate { OpenScreen(new ZALVETRABTSUMM()); });
             AddMenuItem(mnuGeneratedMenus, "infrStateDP80", " DP-80", delegate { OpenScreen(new ZALVETRADP80()); });
+            AddMenuItem(mnuGeneratedMenus, "infrStateDP120", " DP-120", delegate { OpenScreen(new ZALVETRADP120()); });
             AddMenuItem(mnuGeneratedMenus, "infrStateES", " Estimates", delegate { OpenScreen(new ZALVETRAES()); });
             AddMenuItem(mnuGeneratedMenus, "infrStateDP100", " DP-100", delegate { OpenScreen(new ZALVETRADP100()); });
             AddMenuItem(mnuGeneratedMenus, "infrStateDP131A", " DP-131A", delegate { OpenScreen(new ZALVETRADP131A()); });

@@ -160,7 +160,7 @@ namespace NorsaVo.Tests
             OLTSTNH objNH = OpenNewHampshireReturn();
 
             Assert.Equal("OLTSTNHDP10PG1", ShownScreen(objNH).Name);
-            Assert.Equal(new[] { "NH DP-10 Page 1", "NH DP-10 Page 4", "NH General Information", "NH Business Profits Tax", "NH Additional Information", "NH BET", "NH BT-Summary", "NH DP-80", "NH Estimates", "NH DP-100", "NH DP-131A" },
+            Assert.Equal(new[] { "NH DP-10 Page 1", "NH DP-10 Page 4", "NH General Information", "NH Business Profits Tax", "NH Additional Information", "NH BET", "NH BT-Summary", "NH DP-80", "NH DP-120", "NH Estimates", "NH DP-100", "NH DP-131A" },
                 ((ToolStrip)objNH.Controls["msStateHeader"]).Items.Cast<ToolStripItem>().Select(mnuItem => mnuItem.Text));
             Assert.IsType<ZALVETRADP10PG4>(OpenFromMenu(objNH, "infrStateDP10Page4"));
             Assert.IsType<ZALVETRABusinessGeneralInfo>(OpenFromMenu(objNH, "infrStateGeneralInfo"));
@@ -169,6 +169,7 @@ namespace NorsaVo.Tests
             Assert.IsType<ZALVETRABET>(OpenFromMenu(objNH, "infrStateBET"));
             Assert.IsType<ZALVETRABTSUMM>(OpenFromMenu(objNH, "infrStateBTSummary"));
             Assert.IsType<ZALVETRADP80>(OpenFromMenu(objNH, "infrStateDP80"));
+            Assert.IsType<ZALVETRADP120>(OpenFromMenu(objNH, "infrStateDP120"));
             Assert.IsType<ZALVETRAES>(OpenFromMenu(objNH, "infrStateES"));
             Assert.IsType<ZALVETRADP100>(OpenFromMenu(objNH, "infrStateDP100"));
             Assert.IsType<ZALVETRADP131A>(OpenFromMenu(objNH, "infrStateDP131A"));
