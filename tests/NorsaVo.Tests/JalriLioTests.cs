@@ -258,5 +258,25 @@ namespace NorsaVo.Tests
             Assert.False(Find<GroupBox>(objBPT, "gbxStateMain").Visible);
             Assert.True(Find<GroupBox>(objBPT, "gbxFormOverrideMsg").Visible);
         }
+        [Fact]
+        public void GeneralInformationReportsAMalformedDINAndSavesAndShowsTheReturnsToFile()
+        {
+            OLTSTNH objNH = OpenNewHampshireReturn();
+            Control objGeneral = OpenFromMenu(objNH, "infrStateGeneralInfo");
+
+            SetText(objGeneral, "txtNhBtDin", "NL0012");
+            Func<string> strErrors = CloseNextErrorList();
+            Find<UltraButton>(objGeneral, "cmdSave").PerformClick();
+            Assert.Contains("Invalid Department ID Number (DIN)", strErrors());
+
+            SetText(objGeneral, "txtNhBtDin", "NL0001234");
+            Find<UltraOptionSet>(objGeneral, "rdoNhBtFilebptretInd").Value = "1";
+            Find<UltraButton>(objGeneral, "cmdSave").PerformClick();
+            Assert.Equal("1", Value("select nh_bt_fileBPTret_ind from nh_bt_general", "nh_bt_fileBPTret_ind"));
+
+            objGeneral = OpenFromMenu(objNH, "infrStateGeneralInfo");
+            Assert.Equal("NL0001234", Find<Control>(objGeneral, "txtNhBtDin").Text);
+            Assert.Equal("1", Find<UltraOptionSet>(objGeneral, "rdoNhBtFilebptretInd").Value.ToString());
+        }
     }
 }
