@@ -86,13 +86,31 @@ namespace NorsaVo.Tests
         /// <summary>Opens a return of a Concord resident from the returns list, and the New Hampshire return from File My Return's state grid.</summary>
         private OLTSTNH OpenNewHampshireReturn()
         {
+            Control objStatus = OpenFileMyReturn("");
+            ClickStateGridRow(objStatus, "NHFILERETURN");
+            UltraTabControl tabReturn = Find<UltraTabControl>(frmHost, "infrFedStTABctrl");
+            Assert.Equal("NH State", tabReturn.Tabs["YY State"].Text);
+            return Assert.IsType<OLTSTNH>(tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0]);
+        }
+
+        private static void ClickStateGridRow(Control objStatus, string strRowKey)
+        {
+            DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
+            DataGridViewRow drFile = dgvStates.Rows.Cast<DataGridViewRow>().Single(drRow => (string)drRow.Cells[3].Value == strRowKey);
+            dgvStates.CurrentCell = drFile.Cells[2];
+            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drFile.Index) });
+        }
+
+        /// <summary>The File My Return tab of the return, whose extra XML is added to the client's data.</summary>
+        private Control OpenFileMyReturn(string strExtraXml)
+        {
             XMLConnect.gstrFileName = "PRODEMO";
             XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROCLIENT1' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
             File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROCLIENT1" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
                 "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>400114444</ssn><birthyear>1980</birthyear></customer>"
                 + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
                 + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><totExempts>1</totExempts><address1>12 ELM ST</address1><city>CONCORD</city><state>NH</state><zip>03301</zip><exempt_ind>Y</exempt_ind></ind_label>"
-                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>NH</state><state_filing_ind>0</state_filing_ind><state_efile_ind>1</state_efile_ind></ind_label_state></CustomerData>"));
+                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>NH</state><state_filing_ind>0</state_filing_ind><state_efile_ind>1</state_efile_ind></ind_label_state>" + strExtraXml + "</CustomerData>"));
             XMLConnect.gstrFileName = "DSKPROCLIENT1";
             XMLFormConnect.LoadFileContentToMemory();
             CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
@@ -104,13 +122,7 @@ namespace NorsaVo.Tests
             UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
             tabReturn.Tabs["FileMyReturn"].Visible = true;
             tabReturn.Tabs["FileMyReturn"].Selected = true;
-            Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
-            DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
-            DataGridViewRow drFile = dgvStates.Rows.Cast<DataGridViewRow>().Single(drRow => (string)drRow.Cells[3].Value == "NHFILERETURN");
-            dgvStates.CurrentCell = drFile.Cells[2];
-            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drFile.Index) });
-            Assert.Equal("NH State", tabReturn.Tabs["YY State"].Text);
-            return Assert.IsType<OLTSTNH>(tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0]);
+            return tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
         }
 
         private static Control ShownScreen(OLTSTNH objNH)
@@ -277,6 +289,27 @@ namespace NorsaVo.Tests
             objGeneral = OpenFromMenu(objNH, "infrStateGeneralInfo");
             Assert.Equal("NL0001234", Find<Control>(objGeneral, "txtNhBtDin").Text);
             Assert.Equal("1", Find<UltraOptionSet>(objGeneral, "rdoNhBtFilebptretInd").Value.ToString());
+        }
+        [Fact]
+        public void MoreDetailsOnTheStateGridShowsTheNewHampshireTaxSummary()
+        {
+            Control objStatus = OpenFileMyReturn("<ind_state_payments><ind_state_paymentsID>1001</ind_state_paymentsID><state_abbr>NH</state_abbr><state_refund>0</state_refund><state_amount_owe>35</state_amount_owe></ind_state_payments>");
+            string[] strLines = null;
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDetails = Application.OpenForms.OfType<jalriFenBlankIncForm>().FirstOrDefault(frm => frm.Visible);
+                if (frmDetails == null)
+                    return;
+                tmrDialog.Stop();
+                strLines = Find<DataGridView>(frmDetails.Controls.OfType<OLTSTNHTaxSummaryView>().Single(), "dgvTaxSummary").Rows.Cast<DataGridViewRow>()
+                    .Select(drRow => drRow.Cells[0].Value + " " + drRow.Cells[1].Value).ToArray();
+                frmDetails.Close();
+            };
+            tmrDialog.Start();
+            ClickStateGridRow(objStatus, "NHTAXSUMMARY");
+
+            Assert.Equal(new[] { "Refund $" + BraneNo.SummaryFieldFmtAmount("0"), "Amount You Owe $" + BraneNo.SummaryFieldFmtAmount("35") }, strLines);
         }
     }
 }
