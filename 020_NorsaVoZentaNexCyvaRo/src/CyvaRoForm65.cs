@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.IxteRel;
 
 namespace NorsaVo.ZentaNex.CyvaRo
 {
@@ -550,7 +551,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
                         ctrlName = arrData[3];
                         parentID = "1001";
 
-                        frmZentaNexScratchPad frmScrPad = new frmZentaNexScratchPad("UT", frm, regName, tblName, ctrlName, parentID);
+                        jalriFenStateScratchPad frmScrPad = new jalriFenStateScratchPad("UT", frm, regName, tblName, ctrlName, parentID);
                         frmScrPad.ShowDialog();
                         if (frmScrPad.gblnNeedToCallCalculation)
                         {
@@ -2132,7 +2133,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "CyvaRoForm65";
+            this.Name = "OLTSTUTPShipForm65";
             this.Size = new System.Drawing.Size(630, 468);
             ((System.ComponentModel.ISupportInitialize)(this.dgvUTusetax)).EndInit();
             this.gbxInputs.ResumeLayout(false);

@@ -2039,7 +2039,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "CyvaRoGeneralInfo";
+            this.Name = "OLTSTUTPShipGeneralInfo";
             this.Size = new System.Drawing.Size(630, 803);
             ((System.ComponentModel.ISupportInitialize)(this.rdoUtPship65EntiTypeInd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtUtPship65EntiOlther)).EndInit();

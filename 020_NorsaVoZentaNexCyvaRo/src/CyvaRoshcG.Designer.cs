@@ -988,7 +988,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.lblMainHead);
             this.Controls.Add(this.dgvUTScheduleG);
-            this.Name = "CyvaRoshcG";
+            this.Name = "OLTSTUTPShipshcG";
             this.Size = new System.Drawing.Size(630, 803);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cboUtPship65GDrawMm)).EndInit();

@@ -698,7 +698,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
               strFilterID = this.mstrRecordID;
 
               //// Displays the scratchpad 
-              frmZentaNexScratchPad frm = new frmZentaNexScratchPad("UT", strControlName, strDisplayName, strTableName, strColumnName, strFilterID);
+              jalriFenStateScratchPad frm = new jalriFenStateScratchPad("UT", strControlName, strDisplayName, strTableName, strColumnName, strFilterID);
               frm.ShowDialog();
               // Reloads every field when the scratchpad reports that a calculation is needed, so
               // the form shows the stored results.

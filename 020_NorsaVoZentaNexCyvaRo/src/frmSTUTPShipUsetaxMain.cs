@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
                         strFormColumnName = strHlpBtnTagSplit[3];
                         strFormRecordID = mstrRecordID;
 
-                        frmZentaNexScratchPad objScratch = new frmZentaNexScratchPad("UT", strFormNo, strFormNoLineDesc, strFormTableName, strFormColumnName, strFormRecordID);
+                        jalriFenStateScratchPad objScratch = new jalriFenStateScratchPad("UT", strFormNo, strFormNoLineDesc, strFormTableName, strFormColumnName, strFormRecordID);
                         objScratch.ShowDialog();
                         if (objScratch.gblnNeedToCallCalculation)
                         {
