@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.IxteRio
 
             LoadStoredValues();
 
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmsScreen = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cmsScreen;
             // The shared context menu is wired to this screen's handlers. Delete is disabled
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                         strTableName = arrTagParts[2];
                         strFieldName = arrTagParts[3];
                         strParentId = arrTagParts[4];
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("nj", strFormName, strLineDesc, strTableName, strFieldName, strParentId);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("nj", strFormName, strLineDesc, strTableName, strFieldName, strParentId);
                         frmScratchPad.ShowDialog();
                         // The values are reloaded only when the scratch pad reports a change that
                         // needs recalculation. Otherwise the screen keeps what it shows.
@@ -452,7 +452,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                 {
                     dtErrors.Rows.Add(new object[] { "Unitary ID Number is invalid. It must also be 12 digits", "C" });
                     errproState.SetError(txtNj1120UnitaryNum, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtNj1120UnitaryNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNj1120UnitaryNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // The character check runs only when the length check has not already set an
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                 {
                     dtErrors.Rows.Add(new object[] { "Unitary ID Number is invalid. It must also be Numeric and alphabets", "C" });
                     errproState.SetError(txtNj1120UnitaryNum, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtNj1120UnitaryNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNj1120UnitaryNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

@@ -828,7 +828,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                             qtrIndic = mystrArray[2];
                             myFormcode = mystrArray[3];
                             myButtonText = mystrArray[4];
-                            NorsaVo.TalviRel.frmZentaNexScratchPad objscratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("nj", myStatecode, myStatedesc, qtrIndic, myFormcode, myButtonText);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad objscratch = new NorsaVo.TalviRel.jalriFenStateScratchPad("nj", myStatecode, myStatedesc, qtrIndic, myFormcode, myButtonText);
                             objscratch.ShowDialog();
                             if (objscratch.gblnNeedToCallCalculation)
                             {

@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                         gstrDependency = gTagValue[3];
                         gstrFldPurpose = gTagValue[4];
 
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("nj", gstrFormName, gstrControlName, gstrCondition, gstrDependency, gstrFldPurpose);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("nj", gstrFormName, gstrControlName, gstrCondition, gstrDependency, gstrFldPurpose);
                         objfrmZentaNexScratchPad.ShowDialog();
                         // The scratch pad reports through its own flag whether a value changed and
                         // a recalculation is needed.

@@ -323,7 +323,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                         strFieldName = strTmp[3];
                         strScratchpadParentId = strTmp[4];
 
-                        frmZentaNexScratchPad objfrmOLTSTScratchPad = new frmZentaNexScratchPad("nj", strFormName, strLabel, strTableName, strFieldName, strScratchpadParentId);
+                        jalriFenStateScratchPad objfrmOLTSTScratchPad = new jalriFenStateScratchPad("nj", strFormName, strLabel, strTableName, strFieldName, strScratchpadParentId);
                         objfrmOLTSTScratchPad.ShowDialog();
 
                         if (objfrmOLTSTScratchPad.gblnNeedToCallCalculation)
@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.IxteRio
         {
             if (dgvState.SelectedRows.Count == 1)
             {
-                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.ButtonSetIndex.YesNo);
+                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 objWarn.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             }
             else
             {
-                talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record", (int)talsaNorNew.ButtonSetIndex.Ok);
+                talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                 objWarn.ShowDialog();
             }
         }
@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.IxteRio
         {
             if (dgvState1.SelectedRows.Count == 1)
             {
-                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.ButtonSetIndex.YesNo);
+                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 objWarn.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             }
             else
             {
-                talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record", (int)talsaNorNew.ButtonSetIndex.Ok);
+                talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                 objWarn.ShowDialog();
             }
         }
@@ -902,7 +902,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                         // nothing.
                         if (objDT.Rows.Count > 0)
                         {
-                            talsaNorNew objWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.ButtonSetIndex.YesNo);
+                            talsaNorNew objWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             objWarn.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
@@ -922,7 +922,7 @@ namespace NorsaVo.ZentaNex.IxteRio
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", (int)talsaNorNew.ButtonSetIndex.YesNo);
+            talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             objWarn.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {

@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             // gstrControlName.
             BraneNo.gstrControlName = this.Name;
             LoadStoredValues();
-            OLTFedContextMenu objCommonFunctions = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objCommonFunctions = new JALVOTIXFedContextMenu();
             ContextMenuStrip ctx = objCommonFunctions.GenerateContextMenu();
             this.ContextMenuStrip = ctx;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                         strAttachInd = result[3];
                         strFormName = result[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("nj", strTable, strLine, strField, strAttachInd, strFormName);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("nj", strTable, strLine, strField, strAttachInd, strFormName);
                         objScratchPad.ShowDialog();
                         if (objScratchPad.gblnNeedToCallCalculation)
                         {
@@ -686,7 +686,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                     {
                         dtErrList.Rows.Add(new object[] { "Please verify Register No.", "C" });
                         errproState.SetError(txtNj1120MRegisterNo, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtNj1120MRegisterNo.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtNj1120MRegisterNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -711,9 +711,9 @@ namespace NorsaVo.ZentaNex.IxteRio
                     {
                         dtErrList.Rows.Add(new object[] { "Date of is incorrect", "C" });
                         errproState.SetError(cboNj1120MRegYear, dtErrList.Rows[dtErrList.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboNj1120MRegDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNj1120MRegMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboNj1120MRegYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboNj1120MRegDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNj1120MRegMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboNj1120MRegYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                             strFldName = strText[3];
                             strRecID = mstrRecordID;
 
-                            frmZentaNexScratchPad objStatePad = new frmZentaNexScratchPad("nj", strLinetIem, strLineDesc, strTblName, strFldName, strRecID);
+                            jalriFenStateScratchPad objStatePad = new jalriFenStateScratchPad("nj", strLinetIem, strLineDesc, strTblName, strFldName, strRecID);
                             objStatePad.ShowDialog();
 
                             // The stored values are reloaded only when the pad says its result

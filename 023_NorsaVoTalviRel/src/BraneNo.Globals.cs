@@ -328,6 +328,12 @@ namespace NorsaVo.TalviRel
             return Regex.Replace(content ?? "", "[^A-Za-z ]", "");
         }
 
+        //Keeps only the letters, digits and spaces of a value
+        public static string FixAN(string content)
+        {
+            return Regex.Replace(content ?? "", "[^A-Za-z0-9 ]", "");
+        }
+
         //Upper-cases a name and keeps only its letters, digits, spaces and hyphens
         public static string FormatName(string content)
         {
