@@ -84,6 +84,22 @@ namespace NorsaVo.ZentaNex.IxteRio
 
             this.gbxStateMain.Controls.Add(newButton);
 
+            // The add, edit and delete buttons of the other increases and decreases stand to the
+            // right of their lists.
+            EventHandler[][] evhLists = { new EventHandler[] { cmdAdd_Click, cmdEdit_Click, cmdDelete_Click }, new EventHandler[] { cmdAdd1_Click, cmdEdit1_Click, cmdDelete1_Click } };
+            DataGridView[] dgvLists = { dgvState, dgvState1 };
+            for (int intList = 0; intList < dgvLists.Length; intList++)
+            {
+                Infragistics.Win.Misc.UltraButton[] cmdButtons = { tmpContextMenu.GenerateAddButton(), tmpContextMenu.GenerateEditButton(), tmpContextMenu.GenerateDeleteButton() };
+                for (int intButton = 0; intButton < cmdButtons.Length; intButton++)
+                {
+                    cmdButtons[intButton].Name += (intList == 0 ? "" : "1");
+                    cmdButtons[intButton].Location = new System.Drawing.Point(dgvLists[intList].Right + 10, dgvLists[intList].Top + intButton * 30);
+                    cmdButtons[intButton].Click += evhLists[intList][intButton];
+                    this.gbxStateMain.Controls.Add(cmdButtons[intButton]);
+                }
+            }
+
             // Both grids are taken out of the tab order, so Tab and the Up/Down remap only move
             // between the amount fields.
             dgvState.TabStop = false;

@@ -91,5 +91,35 @@ namespace NorsaVo.Tests
             Assert.Equal(BraneNo.getErrorMessage("BusiCodeErr"), ErrorOf(ctlGeneral, "txtNj1120FedBusiCode"));
             tmrDialog.Stop();
         }
+
+        [Fact]
+        public void ScheduleC1AddsAnOtherIncreaseOnlyWithItsDescriptionAndListsIt()
+        {
+            WriteReturn("1120", Records);
+            Control ctlScheduleC1 = new DRASALOR1120ScheduleC1();
+            Label lblRefundMeterEvent = Host(ctlScheduleC1);
+            string strDescriptionError = null;
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                frmDRASALORMultipleEntry frmEntry = Application.OpenForms.OfType<frmDRASALORMultipleEntry>().FirstOrDefault(frm => frm.Visible);
+                if (frmEntry == null)
+                    return;
+                tmrDialog.Stop();
+                ((JALVOTIXTextControl.JALVOTIXTxtBox)frmEntry.Controls["txtAmount"]).JALVOTIXText = "1500";
+                ((Button)frmEntry.Controls["cmdSave"]).PerformClick();
+                strDescriptionError = ((ErrorProvider)typeof(frmDRASALORMultipleEntry).GetField("errproState", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(frmEntry)).GetError(frmEntry.Controls["txtDescription"]);
+                frmEntry.Controls["txtDescription"].Text = "INSURANCE PROCEEDS";
+                ((Button)frmEntry.Controls["cmdSave"]).PerformClick();
+            };
+            tmrDialog.Start();
+            Find<UltraButton>(ctlScheduleC1, "cmdAdd").PerformClick();
+            Assert.Equal("Please enter the description.", strDescriptionError);
+            DataGridView dgvIncreases = Find<DataGridView>(ctlScheduleC1, "dgvState");
+            Assert.Equal("INSURANCE PROCEEDS", dgvIncreases.Rows[0].Cells[0].Value.ToString());
+            Assert.Equal(1500, BraneNo.FormatAmount(dgvIncreases.Rows[0].Cells[1].Value.ToString()));
+            Assert.Equal("C1INC", Stored("select nj_1120da_desc_type from nj_1120_desc_elrevan", "nj_1120da_desc_type"));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+        }
     }
 }
