@@ -150,5 +150,20 @@ namespace NorsaVo.Tests
             Assert.Equal("03", Find<UltraComboEditor>(ctlGeneral, "cboUtPship65Regismm").Value.ToString());
             Assert.Equal("15", Find<UltraComboEditor>(ctlGeneral, "cboUtPship65Regisdd").Value.ToString());
         }
+
+        [Fact]
+        public void ScheduleNSavesTheUtahIncomeOfAPartnerAndShowsItAgain()
+        {
+            WriteReturn("1065", Form65);
+            frmSTUTPShipSchdN frmScheduleN = new frmSTUTPShipSchdN("Add", "0");
+            frmScheduleN.Show();
+            Find<UltraMaskedEdit>(frmScheduleN, "txtUtIncomeLoss").Text = "42000";
+            Find<UltraButton>(frmScheduleN, "cmdSave").PerformClick();
+            string strRecordID = Stored("select ut_pship_schnID from ut_pship_schn", "ut_pship_schnID");
+            frmScheduleN = new frmSTUTPShipSchdN("Edit", strRecordID);
+            frmScheduleN.Show();
+            Assert.Equal(42000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmScheduleN, "txtUtIncomeLoss").Text));
+            frmScheduleN.Dispose();
+        }
     }
 }

@@ -121,5 +121,24 @@ namespace NorsaVo.Tests
             Assert.Equal("C1INC", Stored("select nj_1120da_desc_type from nj_1120_desc_elrevan", "nj_1120da_desc_type"));
             Assert.Equal(400, lblRefundMeterEvent.Location.X);
         }
+
+        [Fact]
+        public void ScheduleAMPartIIIAsksForTheYearSavesItsReceiptsAndShowsThemAgain()
+        {
+            WriteReturn("1120", Records);
+            frmDRASALORSchAMPart3Info frmPart3 = new frmDRASALORSchAMPart3Info("Add", "0");
+            frmPart3.Show();
+            Find<UltraMaskedEdit>(frmPart3, "txtNjSchamp1GrReceipt").Text = "80000";
+            Find<UltraButton>(frmPart3, "cmdSave").PerformClick();
+            Assert.Equal("Please select the year", ErrorOf(frmPart3, "cboNjSchamp3Year"));
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmPart3, "cboNjSchamp3Year").SelectedIndex = 1;
+            Find<UltraButton>(frmPart3, "cmdSave").PerformClick();
+            Assert.True(frmPart3.IsDisposed || !frmPart3.Visible);
+            string strRecordID = Stored("select nj_sch_am_part3ID from nj_sch_am_part3", "nj_sch_am_part3ID");
+            frmPart3 = new frmDRASALORSchAMPart3Info("Edit", strRecordID);
+            frmPart3.Show();
+            Assert.Equal(80000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmPart3, "txtNjSchamp1GrReceipt").Text));
+            frmPart3.Dispose();
+        }
     }
 }
