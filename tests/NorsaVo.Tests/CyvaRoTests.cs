@@ -165,5 +165,24 @@ namespace NorsaVo.Tests
             Assert.Equal(42000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmScheduleN, "txtUtIncomeLoss").Text));
             frmScheduleN.Dispose();
         }
+
+        [Fact]
+        public void ScheduleGListsAPartnerOfTheFederalK1sAndAddsNoMoreThanThereAreK1s()
+        {
+            WriteReturn("1065", Form65 + "<k1_form_1065><k1_form_1065ID>1001</k1_form_1065ID><f1065_part_in>521234567</f1065_part_in></k1_form_1065>");
+            Control ctlScheduleG = new CyvaRoshcG();
+            Label lblRefundMeterEvent = Host(ctlScheduleG);
+            UltraButton cmdAdd = Find<UltraButton>(ctlScheduleG, "cmdMdScheduleBAdd");
+            Assert.True(cmdAdd.Enabled);
+            cmdAdd.PerformClick();
+            Find<UltraComboEditor>(ctlScheduleG, "cboUtPship65GSsnEin").Value = "521234567";
+            Find<UltraTextEditor>(ctlScheduleG, "txtUtPship65GPartName").Text = "WASATCH HOLDINGS";
+            Find<UltraButton>(ctlScheduleG, "cmdSave").PerformClick();
+            DataGridView dgvPartners = Find<DataGridView>(ctlScheduleG, "dgvUTScheduleG");
+            Assert.Equal("521234567", dgvPartners.Rows[0].Cells[0].Value.ToString());
+            Assert.Equal("WASATCH HOLDINGS", dgvPartners.Rows[0].Cells[1].Value.ToString());
+            Assert.False(cmdAdd.Enabled);
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+        }
     }
 }
