@@ -84,6 +84,22 @@ namespace NorsaVo.ZentaNex.IxteRio
 
             this.gbxStateMain.Controls.Add(newButton);
 
+            // The add, edit and delete buttons of the other increases and decreases stand to the
+            // right of their lists.
+            EventHandler[][] evhLists = { new EventHandler[] { cmdAdd_Click, cmdEdit_Click, cmdDelete_Click }, new EventHandler[] { cmdAdd1_Click, cmdEdit1_Click, cmdDelete1_Click } };
+            DataGridView[] dgvLists = { dgvState, dgvState1 };
+            for (int intList = 0; intList < dgvLists.Length; intList++)
+            {
+                Infragistics.Win.Misc.UltraButton[] cmdButtons = { tmpContextMenu.GenerateAddButton(), tmpContextMenu.GenerateEditButton(), tmpContextMenu.GenerateDeleteButton() };
+                for (int intButton = 0; intButton < cmdButtons.Length; intButton++)
+                {
+                    cmdButtons[intButton].Name += (intList == 0 ? "" : "1");
+                    cmdButtons[intButton].Location = new System.Drawing.Point(dgvLists[intList].Right + 10, dgvLists[intList].Top + intButton * 30);
+                    cmdButtons[intButton].Click += evhLists[intList][intButton];
+                    this.gbxStateMain.Controls.Add(cmdButtons[intButton]);
+                }
+            }
+
             // Both grids are taken out of the tab order, so Tab and the Up/Down remap only move
             // between the amount fields.
             dgvState.TabStop = false;
@@ -323,7 +339,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                         strFieldName = strTmp[3];
                         strScratchpadParentId = strTmp[4];
 
-                        frmZentaNexScratchPad objfrmOLTSTScratchPad = new frmZentaNexScratchPad("nj", strFormName, strLabel, strTableName, strFieldName, strScratchpadParentId);
+                        jalriFenStateScratchPad objfrmOLTSTScratchPad = new jalriFenStateScratchPad("nj", strFormName, strLabel, strTableName, strFieldName, strScratchpadParentId);
                         objfrmOLTSTScratchPad.ShowDialog();
 
                         if (objfrmOLTSTScratchPad.gblnNeedToCallCalculation)
@@ -381,7 +397,7 @@ namespace NorsaVo.ZentaNex.IxteRio
         {
             if (dgvState.SelectedRows.Count == 1)
             {
-                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.ButtonSetIndex.YesNo);
+                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 objWarn.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -400,7 +416,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             }
             else
             {
-                talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record", (int)talsaNorNew.ButtonSetIndex.Ok);
+                talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                 objWarn.ShowDialog();
             }
         }
@@ -444,7 +460,7 @@ namespace NorsaVo.ZentaNex.IxteRio
         {
             if (dgvState1.SelectedRows.Count == 1)
             {
-                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.ButtonSetIndex.YesNo);
+                talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 objWarn.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -460,7 +476,7 @@ namespace NorsaVo.ZentaNex.IxteRio
             }
             else
             {
-                talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record", (int)talsaNorNew.ButtonSetIndex.Ok);
+                talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                 objWarn.ShowDialog();
             }
         }
@@ -902,7 +918,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                         // nothing.
                         if (objDT.Rows.Count > 0)
                         {
-                            talsaNorNew objWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.ButtonSetIndex.YesNo);
+                            talsaNorNew objWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             objWarn.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
@@ -922,7 +938,7 @@ namespace NorsaVo.ZentaNex.IxteRio
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", (int)talsaNorNew.ButtonSetIndex.YesNo);
+            talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             objWarn.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
