@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     partial class VALBEVEL
     {
@@ -896,7 +896,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             this.Controls.Add(this.splitBaseContainer);
             this.Controls.Add(this.lblRefundMeterEvent);
             this.Controls.Add(this.lblIntializeEvent);
-            this.Name = "VALBEVEL";
+            this.Name = "OLTSTNE1041";
             this.Size = new System.Drawing.Size(963, 701);
             this.SplitInstructPreview.Panel1.ResumeLayout(false);
             this.SplitInstructPreview.Panel2.ResumeLayout(false);

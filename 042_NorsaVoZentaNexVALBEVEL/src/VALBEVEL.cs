@@ -17,7 +17,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 #endregion
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     public partial class VALBEVEL : System.Windows.Forms.UserControl
     {
@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             //-----------------------------
             //  Navigation Header Details
             //-----------------------------
-            OLTFedContextMenu oltFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cMenu = oltFedContextMenu.GenerateHeaderContextMenu();
             this.ContextMenuStrip = cMenu;
             this.ContextMenuStrip.Items["treeViewToolStripMenuItem"].Click += new System.EventHandler(GalnoTix_ContextMenu);
@@ -1060,7 +1060,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             // The grid is rebuilt from the state filed-forms list, and the table passed in is not
             // read.
             dgvShowPDFSummary.Rows.Clear();
-            VALBEVELFiledFormsList valbeVelFiledFormsList = new VALBEVELFiledFormsList();
+            OLTSTNE1041FiledFormsList valbeVelFiledFormsList = new OLTSTNE1041FiledFormsList();
             DataTable dtState = valbeVelFiledFormsList.StateFiledFormsList();
 
             if (dtState.Rows.Count > 0)
@@ -1282,7 +1282,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
                 ApplicationBusyThread.Start();
                 try
                 {
-                    VALBEVELCalculation valbeVelCalculation = new VALBEVELCalculation();
+                    OLTSTNE1041Calculation valbeVelCalculation = new OLTSTNE1041Calculation();
                     if (BraneNo.gstrStateFormType == "STRETURN")
                         valbeVelCalculation.CalculateSTNE1041Return();
                     else if (BraneNo.gstrStateFormType == "STEXT")
@@ -1380,7 +1380,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
                 // longer filed loses its bold.
                 tvwAllForms.Nodes[inc].NodeFont = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular);
             }
-            VALBEVELFiledFormsList valbeVelFiledFormsList = new VALBEVELFiledFormsList();
+            OLTSTNE1041FiledFormsList valbeVelFiledFormsList = new OLTSTNE1041FiledFormsList();
             DataTable dtState = valbeVelFiledFormsList.StateFiledTvwNodeList();
 
             if (dtState.Rows.Count > 0)
@@ -1757,7 +1757,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
                 StringCollection scOutput = new StringCollection();
                 // The key comes from the clicked row, but the dependant parts come from the
                 // current cell's row; these can differ.
-                VALBEVELPDFReturnSummary valbeVelPDFReturnSummary = new VALBEVELPDFReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strShowPdfdependantId);
+                OLTSTNE1041PDFReturnSummary valbeVelPDFReturnSummary = new OLTSTNE1041PDFReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strShowPdfdependantId);
 
                 if (BraneNo.gstrStateFormType == "STRETURN")
                     scOutput = valbeVelPDFReturnSummary.getStateFormNames();

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.TordeVik;
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
 	public partial class VALBEVELFrm1041N :System.Windows.Forms.UserControl
 	{
@@ -56,10 +56,10 @@ namespace NorsaVo.ZentaNex.VALBEVEL
 				else
 					lstrbWhereClause.Append("NE 1041N#Other Credits#type='"+lstrTag+"'##");
 
-				frmBRINERENMultiEntrySummary child = new frmBRINERENMultiEntrySummary(lstrbQueryColumnsList, lstrbClauseValuesList ,lstrbJoinColumnsList,lstrbWhereClause,dtblListBoxSource);
+				frmOLTNEF1041MultipleEntrySummary child = new frmOLTNEF1041MultipleEntrySummary("ne_f1041_statements", lstrTag, "0");
 				
 				child.ShowDialog();
-				if(BraneNo.gblnCanCallStateCalcInTabChange)
+				if(child.gblnNeedToCallCalculation)
 				{
 					CalculateRefundMeter();
 				}

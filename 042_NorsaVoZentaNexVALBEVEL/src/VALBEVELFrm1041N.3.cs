@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     public partial class VALBEVELFrm1041N : UserControl
     {
@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
                             strFieldName = strTags[2];
                             strParentTableID = strTags[3];
                             strFormsDefDID = strTags[4];
-                            frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("ne", strParentTable, strMainField, strFieldName, strParentTableID, strFormsDefDID);
+                            jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("ne", strParentTable, strMainField, strFieldName, strParentTableID, strFormsDefDID);
                             frmScratch.ShowDialog();
                             // The screen is recalculated and reloaded only when the scratch pad
                             // reports that a calculation is needed.

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.VALBEVEL {
+namespace NorsaVo.ZentaNex.OLTSTNE1041 {
     public partial class VALBEVELFrm1041N : System.Windows.Forms.UserControl {
         #region Form and Controls Resources
 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     /// <summary>Overview description for VALBEVELFrm1041N.</summary>    
     public partial class VALBEVELFrm1041N : System.Windows.Forms.UserControl

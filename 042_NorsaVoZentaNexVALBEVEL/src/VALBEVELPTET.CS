@@ -10,7 +10,7 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using UltraWinMaskedEdit = Infragistics.Win.UltraWinMaskedEdit;
 using UltraWinEditors = Infragistics.Win.UltraWinEditors;
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     public class VALBEVELPTET : System.Windows.Forms.UserControl
     {
@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
                             fieldValue = KeyWordSplit[3];
                             tableName = KeyWordSplit[4];
 
-                            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ne", tin, shrhld_id, fieldName, fieldValue, tableName);
+                            jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ne", tin, shrhld_id, fieldName, fieldValue, tableName);
                             frmScratchPad.ShowDialog();
                             if (frmScratchPad.gblnNeedToCallCalculation == true)
                             {

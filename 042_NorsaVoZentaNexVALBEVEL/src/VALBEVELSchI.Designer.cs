@@ -10,7 +10,7 @@ using System.Drawing;
 
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 
 {
     partial class VALBEVELSchI
@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             this.txtNeSchiNeEBSTTax.Appearance = appearance22;
             this.txtNeSchiNeEBSTTax.AutoSize = false;
             this.txtNeSchiNeEBSTTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance20.Image = NorsaVo.ZentaNex.VALBEVEL.VALBEVELResource.scratchpad;            
+            appearance20.Image = NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELResource.scratchpad;            
             editorButton1.Appearance = appearance20;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;            
             editorButton1.Key = "SCRATCH";
@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             this.txtNeSchiNeMinOthTax.AutoSize = false;
             this.txtNeSchiNeMinOthTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance19.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance19.Image = NorsaVo.ZentaNex.VALBEVEL.VALBEVELResource.ow;            
+            appearance19.Image = NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELResource.ow;            
             editorButton2.Appearance = appearance19;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Tag = "NE Schedule I#Nebraska minimum or other tax.#ne_estate_schI#ne_schI_ne_min_oth_tax#1001";

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     public partial class VALBEVELSchI : UserControl
     {
@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             this.ApplyTheme();
             // The control name is recorded for use in error reports.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu oltStCntxtMnu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltStCntxtMnu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cStrip = oltStCntxtMnu.GenerateContextMenu();
             this.ContextMenuStrip = cStrip;
             // Handlers are attached by menu item name, so these names must match the items the
@@ -129,11 +129,11 @@ namespace NorsaVo.ZentaNex.VALBEVEL
                     sbDscrColNm.Append("NE 1041N#Adjustments if any as applied to Nebraska income#type='" + strType + "'##");
                 // The multi-entry dialog is modal, so the recalculation and reload below wait
                 // until it closes.
-                frmBRINERENMultiEntrySummary frmMES = new frmBRINERENMultiEntrySummary(sbLblCaptions, sbLblVisibleInd, sbLblReadonly, sbDscrColNm, dtTempCmb);
+                frmOLTNEF1041MultipleEntrySummary frmMES = new frmOLTNEF1041MultipleEntrySummary("ne_f1041_statements", strType, "0");
                 frmMES.ShowDialog();
                 // Recalculate only when the dialog reported a change. Reload either way so the
                 // totals shown match the stored statements.
-                if (BraneNo.gblnCanCallStateCalcInTabChange)
+                if (frmMES.gblnNeedToCallCalculation)
                 {
                     CalculateRefundMeter();
                 }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using NorsaVo.ZentaNex.TordeVik;
 using DskFunctions = NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
 	public partial class VALBEVELSchII : UserControl
 	{

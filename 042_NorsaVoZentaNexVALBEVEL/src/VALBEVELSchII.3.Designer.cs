@@ -8,10 +8,10 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo;
-using NorsaVo.ZentaNex.VALBEVEL;
+using NorsaVo.ZentaNex.OLTSTNE1041;
 using Appearance = Infragistics.Win.Appearance;
 
-namespace NorsaVo.ZentaNex.VALBEVEL{
+namespace NorsaVo.ZentaNex.OLTSTNE1041{
     public partial class VALBEVELSchII : UserControl{
         private void InitializeComponentPart3(){
             EditorButton editorButton35 = new EditorButton();

@@ -6,7 +6,7 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     #region "Summary"
     /// <summary>

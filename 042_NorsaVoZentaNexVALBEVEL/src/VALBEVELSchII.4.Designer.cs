@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     public partial class VALBEVELSchII : System.Windows.Forms.UserControl
     {
@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             this.txtNeSchiiNeInc.ButtonsRight.Add(editorButton40);
             Infragistics.Win.Appearance appearance_editorButton40 = new Infragistics.Win.Appearance();
             appearance_editorButton40.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance_editorButton40.Image = global::NorsaVo.ZentaNex.VALBEVEL.VALBEVELResource.ow;
+            appearance_editorButton40.Image = global::NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELResource.ow;
             editorButton40.Appearance = appearance_editorButton40;
             editorButton40.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton40.Tag = "NE Schedule II#Nebraska Income.#ne_estate_schII#ne_schII_ne_inc#1001";

@@ -11,7 +11,7 @@ using Infragistics.Shared;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
 	public partial class VALBEVELSchII : System.Windows.Forms.UserControl
 	{

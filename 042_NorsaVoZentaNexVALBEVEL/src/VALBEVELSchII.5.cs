@@ -10,7 +10,7 @@ using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 	{
 	/// <summary>
 	/// Summary description for VALBEVELSchII.
@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
                     qsheader = container[3];
                     qsrate = container[4];
 
-                    frmZentaNexScratchPad frm = new frmZentaNexScratchPad("ne", qskey, qsformname, qscontrolname, qsheader, qsrate);
+                    jalriFenStateScratchPad frm = new jalriFenStateScratchPad("ne", qskey, qsformname, qscontrolname, qsheader, qsrate);
                     frm.ShowDialog();
 
                     // Recalculation and reload run only when the worksheet reports a change, which

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     public partial class VALBEVELSchII : System.Windows.Forms.UserControl
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     using Infragistics.Win;
     using Infragistics.Win.Misc;
@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             this.ttmVASCorp = new UltraToolTipManager(this.components);
             this.errproVASCorp = new ErrorProvider(this.components);
             this.pnlOverride.SuspendLayout();
-            this.errproVASCorp.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproVASCorp)).BeginInit();
             base.SuspendLayout();
             this.pnlOverride.BorderStyle = BorderStyle.FixedSingle;
             this.pnlOverride.Controls.Add(this.cmdClose);
@@ -436,7 +436,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             base.StartPosition = FormStartPosition.CenterParent;
             this.Text = "State NE Override";
             this.pnlOverride.ResumeLayout(false);
-            this.errproVASCorp.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproVASCorp)).EndInit();
             base.ResumeLayout(false);
         }
 

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     partial class frmBRINERENRelatedForms
     {

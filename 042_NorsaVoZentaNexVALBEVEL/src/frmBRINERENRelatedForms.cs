@@ -7,7 +7,7 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using System.Diagnostics;
 
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     public partial class frmBRINERENRelatedForms : Form
     {

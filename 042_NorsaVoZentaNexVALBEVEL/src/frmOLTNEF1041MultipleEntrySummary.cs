@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     public partial class frmOLTNEF1041MultipleEntrySummary : System.Windows.Forms.Form
     {
@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             if (dgvlStatementSummay.SelectedRows.Count == 1)
             {
                 talsaNorNew jalvotixWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",
-                    (int)talsaNorNew.JALVOTIXMessageBoxButtons.YesNo);
+                    (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 jalvotixWarn.ShowDialog();
 
                 // This is read after the warning dialog closes and counts as the user's Yes.
