@@ -2,8 +2,9 @@
 // builds for a 1041 state return (NorsaVo.ZentaNex.OLTSTNE1041: OLTSTNE1041Calculation,
 // OLTSTNE1041FiledFormsList, OLTSTNE1041PDFReturnSummary), which the commit lacks. The filed forms
 // list names each NE form whose screen has saved its data, as the NE control and View Forms read
-// it. The calculation and the PDF pages of the NE fiduciary return belong to the larger program
-// and are stand-ins: the calculation changes nothing and the PDF engine names no form.
+// it. The calculation totals the statements that Form 1041N lists (non-Nebraska bond interest,
+// Nebraska adjustments, other credits) onto the form's lines; the rest of the NE fiduciary
+// calculation and the PDF pages belong to the larger program: the PDF engine names no form.
 using System.Collections.Specialized;
 using System.Data;
 using NorsaVo.TalviRel;
@@ -12,8 +13,27 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     public class OLTSTNE1041Calculation
     {
+        // Statement type and the Form 1041N line that shows its total.
+        private static readonly string[,] mstrStatementLines = new string[,]
+        {
+            { "1041NELCINT", "ne_f1041n_non_ne_int" },
+            { "1041NEADJ", "ne_f1041n_ne_adjustment" },
+            { "1041NOTHCRD", "ne_f1041n_oth_credits" },
+        };
+
         public void CalculateSTNE1041Return()
         {
+            string strQry = "";
+            for (int inc = 0; inc < mstrStatementLines.GetLength(0); inc++)
+            {
+                double dblTotal = 0;
+                foreach (DataRow drStatement in XMLFormConnect.XMLQuery("select amount from ne_f1041_statements where type='" + mstrStatementLines[inc, 0] + "'").Rows)
+                {
+                    dblTotal += BraneNo.FormatAmount(drStatement["amount"].ToString());
+                }
+                strQry += (strQry == "" ? "" : ",") + mstrStatementLines[inc, 1] + "='" + dblTotal + "'";
+            }
+            XMLFormConnect.XMLQuery("update ne_estate_frm1041n set " + strQry);
         }
 
         public void CalculateSTNE1041NExtReturn()

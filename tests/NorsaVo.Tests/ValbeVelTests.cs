@@ -65,5 +65,25 @@ namespace NorsaVo.Tests
             Assert.Equal(1500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl1041N, "txtNeF1041NFarmerCrd").Text));
             Assert.Equal("123456", Find<UltraTextEditor>(ctl1041N, "txtNeF1041NNeIdNo").Text);
         }
+
+        [Fact]
+        public void AStatementOfNonNebraskaBondInterestWantsADescriptionAndIsTotalledOnForm1041N()
+        {
+            WriteReturn("1041", "<ne_estate_frm1041n><ne_estate_frm1041nID>1001</ne_estate_frm1041nID></ne_estate_frm1041n>");
+            NorsaVo.ZentaNex.OLTSTNE1041.frmOLTNEF1041MultipleEntrySummary frmStatements = new NorsaVo.ZentaNex.OLTSTNE1041.frmOLTNEF1041MultipleEntrySummary("ne_f1041_statements", "1041NELCINT", "0");
+            frmStatements.Show();
+            Find<UltraButton>(frmStatements, "cmdStmntAdd").PerformClick();
+            Find<Control>(frmStatements, "txtAmount").Text = "700";
+            Find<UltraButton>(frmStatements, "cmdSave").PerformClick();
+            ErrorProvider errproCCorpStmt = (ErrorProvider)frmStatements.GetType().GetField("errproCCorpStmt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(frmStatements);
+            Assert.Equal(BraneNo.getErrorMessage("DescErr"), errproCCorpStmt.GetError(Find<Control>(frmStatements, "txtDescrip")));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select amount from ne_f1041_statements").Rows.Count);
+            Find<Control>(frmStatements, "txtDescrip").Text = "PLATTE COUNTY BONDS";
+            Find<UltraButton>(frmStatements, "cmdSave").PerformClick();
+            Assert.True(frmStatements.gblnNeedToCallCalculation);
+            frmStatements.Close();
+            new NorsaVo.ZentaNex.OLTSTNE1041.OLTSTNE1041Calculation().CalculateSTNE1041Return();
+            Assert.Equal(700, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ne_f1041n_non_ne_int from ne_estate_frm1041n").Rows[0]["ne_f1041n_non_ne_int"].ToString()));
+        }
     }
 }
