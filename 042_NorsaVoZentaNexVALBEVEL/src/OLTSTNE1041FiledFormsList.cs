@@ -47,8 +47,8 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
         private static readonly string[,] mstrForms = new string[,]
         {
             { "NE1041N", "ne_estate_frm1041n", "Form 1041N" },
-            { "NESCHI", "ne_estate_sch", "Schedule I and II" },
-            { "NEPTET", "ne_corp_ptet", "PTET" },
+            { "NESCHI", "ne_estate_schI", "Schedule I" },
+            { "NESCHII", "ne_estate_schII", "Schedule II" },
         };
 
         System.Data.DataTable mdtFiledTvwNodes = new System.Data.DataTable();

@@ -85,5 +85,73 @@ namespace NorsaVo.Tests
             new NorsaVo.ZentaNex.OLTSTNE1041.OLTSTNE1041Calculation().CalculateSTNE1041Return();
             Assert.Equal(700, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ne_f1041n_non_ne_int from ne_estate_frm1041n").Rows[0]["ne_f1041n_non_ne_int"].ToString()));
         }
+
+        [Fact]
+        public void ScheduleIIReportsAShortNebraskaIdOfABeneficiaryAndSavesTheK1Income()
+        {
+            WriteReturn("1041", "<ne_estate_schII><ne_estate_schIIID>1001</ne_estate_schIIID><ne_schII_ben_name>RUTH OLSEN</ne_schII_ben_name><ne_schII_ben_ssn>400112233</ne_schII_ben_ssn></ne_estate_schII>");
+            Control ctlSchII = new NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELSchII();
+            Host(ctlSchII);
+            DataGridView dgvSummary = Find<DataGridView>(ctlSchII, "dgvNESchdIISummary");
+            Assert.Equal("RUTH OLSEN", dgvSummary.Rows[0].Cells[1].Value);
+            dgvSummary.Rows[0].Selected = true;
+            Find<UltraButton>(ctlSchII, "cmdNESchIIIEdit").PerformClick();
+            Find<Control>(ctlSchII, "txtK1NeIdenNo").Text = "12";
+            Find<UltraMaskedEdit>(ctlSchII, "txt1041ScK1ordbussInc").Text = "2000";
+            System.Windows.Forms.Timer tmrErrors = new System.Windows.Forms.Timer { Interval = 50 };
+            tmrErrors.Tick += (sender, e) => { foreach (valvaNix frmErrors in Application.OpenForms.OfType<valvaNix>().Where(frm => frm.Visible).ToArray()) frmErrors.Close(); };
+            tmrErrors.Start();
+            Find<UltraButton>(ctlSchII, "cmdSave").PerformClick();
+            tmrErrors.Stop();
+            ErrorProvider errproSTNECorp = (ErrorProvider)ctlSchII.GetType().GetField("errproSTNECorp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ctlSchII);
+            Assert.NotEqual("", errproSTNECorp.GetError(Find<Control>(ctlSchII, "txtK1NeIdenNo")));
+            Assert.Equal("", XMLFormConnect.XMLQuery("select ne_k1_OrdBusInc from ne_estate_schII").Rows[0]["ne_k1_OrdBusInc"].ToString());
+            Find<Control>(ctlSchII, "txtK1NeIdenNo").Text = "123456";
+            Find<UltraButton>(ctlSchII, "cmdSave").PerformClick();
+            Assert.Equal(2000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ne_k1_OrdBusInc from ne_estate_schII").Rows[0]["ne_k1_OrdBusInc"].ToString()));
+            frmHost.Controls.Clear();
+            ctlSchII = new NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELSchII();
+            Host(ctlSchII);
+            Find<DataGridView>(ctlSchII, "dgvNESchdIISummary").Rows[0].Selected = true;
+            Find<UltraButton>(ctlSchII, "cmdNESchIIIEdit").PerformClick();
+            Assert.Equal(2000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSchII, "txt1041ScK1ordbussInc").Text));
+        }
+
+        [Fact]
+        public void ScheduleISavesTheESBTTaxAndShowsItAgain()
+        {
+            WriteReturn("1041", "<ne_estate_schI><ne_estate_schIID>1001</ne_estate_schIID></ne_estate_schI>");
+            Control ctlSchI = new NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELSchI();
+            Label lblRefundMeterEvent = Host(ctlSchI);
+            Find<UltraMaskedEdit>(ctlSchI, "txtNeSchiNeEBSTTax").Text = "350";
+            Find<UltraButton>(ctlSchI, "cmdSave").PerformClick();
+            Assert.Equal(350, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ne_schi_ebst_tax from ne_estate_schI").Rows[0]["ne_schi_ebst_tax"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlSchI = new NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELSchI();
+            Host(ctlSchI);
+            Assert.Equal(350, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSchI, "txtNeSchiNeEBSTTax").Text));
+        }
+
+        [Fact]
+        public void SchedulePTETWantsAK1AndSavesAPriorYearShareOnForm1041N()
+        {
+            WriteReturn("1041", "<ne_estate_frm1041n><ne_estate_frm1041nID>1001</ne_estate_frm1041nID></ne_estate_frm1041n>");
+            Control ctlPTET = new NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELPTET();
+            Host(ctlPTET);
+            Assert.True(Find<Control>(ctlPTET, "gbxFormOverrideMsg").Visible);
+            Assert.False(Find<Control>(ctlPTET, "gbxptet").Visible);
+            frmHost.Controls.Clear();
+            WriteReturn("1041", "<k1_form_1041><k1_form_1041ID>1001</k1_form_1041ID></k1_form_1041><ne_estate_frm1041n><ne_estate_frm1041nID>1001</ne_estate_frm1041nID></ne_estate_frm1041n>");
+            ctlPTET = new NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELPTET();
+            Host(ctlPTET);
+            Find<UltraMaskedEdit>(ctlPTET, "txtNePtetPy1Elrevan").Text = "420";
+            Find<UltraButton>(ctlPTET, "cmdSave").PerformClick();
+            Assert.Equal(420, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ne_41n_ptet_py1_elrevan from ne_estate_frm1041n").Rows[0]["ne_41n_ptet_py1_elrevan"].ToString()));
+            frmHost.Controls.Clear();
+            ctlPTET = new NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELPTET();
+            Host(ctlPTET);
+            Assert.Equal(420, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPTET, "txtNePtetPy1Elrevan").Text));
+        }
     }
 }
