@@ -48,14 +48,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Form1041NSavesTheFarmerCreditListsTheFormAndShowsItAgain()
+        public void Form1041NWantsATypeOfTrustSavesTheFarmerCreditListsTheFormAndShowsItAgain()
         {
             WriteReturn("1041", "<ne_estate_frm1041n><ne_estate_frm1041nID>1001</ne_estate_frm1041nID></ne_estate_frm1041n>");
             Control ctl1041N = new NorsaVo.ZentaNex.OLTSTNE1041.VALBEVELFrm1041N();
             Label lblRefundMeterEvent = Host(ctl1041N);
             Find<UltraTextEditor>(ctl1041N, "txtNeF1041NNeIdNo").Text = "123456";
-            Find<CheckBox>(ctl1041N, "chkNeF1041NGrantorInd").Checked = true;
             Find<UltraMaskedEdit>(ctl1041N, "txtNeF1041NFarmerCrd").Text = "1500";
+            System.Windows.Forms.Timer tmrErrors = new System.Windows.Forms.Timer { Interval = 50 };
+            tmrErrors.Tick += (sender, e) => { foreach (valvaNix frmErrors in Application.OpenForms.OfType<valvaNix>().Where(frm => frm.Visible).ToArray()) frmErrors.Close(); };
+            tmrErrors.Start();
+            Find<UltraButton>(ctl1041N, "cmdSave").PerformClick();
+            tmrErrors.Stop();
+            ErrorProvider errproSTNECorp = (ErrorProvider)ctl1041N.GetType().GetField("errproSTNECorp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ctl1041N);
+            Assert.Equal("Please select any one Type of trust", errproSTNECorp.GetError(Find<Control>(ctl1041N, "chkNeF1041NGrantorInd")));
+            Assert.Equal("", XMLFormConnect.XMLQuery("select ne_f1041n_farmer_crd from ne_estate_frm1041n").Rows[0]["ne_f1041n_farmer_crd"].ToString());
+            Find<CheckBox>(ctl1041N, "chkNeF1041NGrantorInd").Checked = true;
             Find<UltraButton>(ctl1041N, "cmdSave").PerformClick();
             Assert.Equal(1500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ne_f1041n_farmer_crd from ne_estate_frm1041n").Rows[0]["ne_f1041n_farmer_crd"].ToString()));
             Assert.Equal("NE1041N", new NorsaVo.ZentaNex.OLTSTNE1041.OLTSTNE1041FiledFormsList().StateFiledTvwNodeList().Rows[0]["TagValue"]);
