@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             this.ApplyTheme();
             base.Icon = PribeNia.ShowIcon;
             // Name is only set inside InitializeComponent, so this must run after it. Characters 8
-            // and 9 of "frmBRINERENOverride" are "NE", which gives the caption "NE Override".
+            // and 9 of "frmOLTSTNEOverride" are "NE", which gives the caption "NE Override".
             this.Text = this.Name.Substring(8, 2) + " Override";
             BraneNo.gstrControlName = this.Name;
             if (this.mblnIsPercent)
@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             base.FormBorderStyle = FormBorderStyle.None;
             base.MaximizeBox = false;
             base.MinimizeBox = false;
-            base.Name = "frmBRINERENOverride";
+            base.Name = "frmOLTSTNEOverride";
             base.StartPosition = FormStartPosition.CenterParent;
             this.Text = "State NE Override";
             this.pnlOverride.ResumeLayout(false);

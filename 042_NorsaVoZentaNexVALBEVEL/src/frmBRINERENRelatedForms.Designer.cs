@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             this.Controls.Add(this.lblDocumentInfoHead);
             this.Controls.Add(this.dgvRelatedShowPDFSummary);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Name = "frmBRINERENRelatedForms";
+            this.Name = "frmOLTSTNERelatedForms";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "frmWELBEZORelatedForms";
             ((System.ComponentModel.ISupportInitialize)(this.dgvRelatedShowPDFSummary)).EndInit();

@@ -161,5 +161,22 @@ namespace NorsaVo.Tests
             Host(ctlPTET);
             Assert.Equal(420, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPTET, "txtNePtetPy1Elrevan").Text));
         }
+
+        [Fact]
+        public void AnOverrideOfForm1041NIsKeptAndTheComputedValueTakesItsPlaceAgain()
+        {
+            WriteReturn("1041", "<ne_estate_frm1041n><ne_estate_frm1041nID>1001</ne_estate_frm1041nID><ne_f1041n_oth_st_crd>90</ne_f1041n_oth_st_crd></ne_estate_frm1041n>");
+            NorsaVo.ZentaNex.OLTSTNE1041.frmBRINERENOverride frmOverride = new NorsaVo.ZentaNex.OLTSTNE1041.frmBRINERENOverride("NE 1041N", "Credit for tax paid to another state", "ne_estate_frm1041n", "ne_f1041n_oth_st_crd", "1001", false);
+            frmOverride.Show();
+            Assert.Equal("NE Override", frmOverride.Text);
+            Find<UltraMaskedEdit>(frmOverride, "txtOverride").Text = "250";
+            Find<UltraButton>(frmOverride, "cmdSave").PerformClick();
+            Assert.Equal(250, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select override_elrevan from ne_override where field_name='ne_f1041n_oth_st_crd'").Rows[0]["override_elrevan"].ToString()));
+            frmOverride = new NorsaVo.ZentaNex.OLTSTNE1041.frmBRINERENOverride("NE 1041N", "Credit for tax paid to another state", "ne_estate_frm1041n", "ne_f1041n_oth_st_crd", "1001", false);
+            frmOverride.Show();
+            Find<CheckBox>(frmOverride, "chkComputedVal").Checked = true;
+            Find<UltraButton>(frmOverride, "cmdSave").PerformClick();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select override_elrevan from ne_override").Rows.Count);
+        }
     }
 }
