@@ -75,7 +75,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void AStatementOfNonNebraskaBondInterestWantsADescriptionAndIsTotalledOnForm1041N()
+        public void AStatementOfNonNebraskaBondInterestWantsADescriptionAndTheStateHookTotalsItOnForm1041N()
         {
             WriteReturn("1041", "<ne_estate_frm1041n><ne_estate_frm1041nID>1001</ne_estate_frm1041nID></ne_estate_frm1041n>");
             NorsaVo.ZentaNex.OLTSTNE1041.frmOLTNEF1041MultipleEntrySummary frmStatements = new NorsaVo.ZentaNex.OLTSTNE1041.frmOLTNEF1041MultipleEntrySummary("ne_f1041_statements", "1041NELCINT", "0");
@@ -90,7 +90,11 @@ namespace NorsaVo.Tests
             Find<UltraButton>(frmStatements, "cmdSave").PerformClick();
             Assert.True(frmStatements.gblnNeedToCallCalculation);
             frmStatements.Close();
-            new NorsaVo.ZentaNex.OLTSTNE1041.OLTSTNE1041Calculation().CalculateSTNE1041Return();
+            // The business returns' state hook runs the NE 1041 calculation from the library by the name it builds.
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(mstrFolder, "JALVOTIXClassLibraries"));
+            System.IO.File.Copy(typeof(NorsaVo.ZentaNex.OLTSTNE1041.OLTSTNE1041Calculation).Assembly.Location, System.IO.Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTNE1041.dll"));
+            XMLFormConnect.XMLQuery("insert into ind_label_state where state='NE'");
+            ZentaNexCommonCode.fnstateCorpEntirecalculation();
             Assert.Equal(700, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ne_f1041n_non_ne_int from ne_estate_frm1041n").Rows[0]["ne_f1041n_non_ne_int"].ToString()));
         }
 
