@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.VALBEVEL
+namespace NorsaVo.ZentaNex.OLTSTNE1041
 {
     using Infragistics.Win;
     using Infragistics.Win.Misc;
@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             this.ApplyTheme();
             base.Icon = PribeNia.ShowIcon;
             // Name is only set inside InitializeComponent, so this must run after it. Characters 8
-            // and 9 of "frmBRINERENOverride" are "NE", which gives the caption "NE Override".
+            // and 9 of "frmOLTSTNEOverride" are "NE", which gives the caption "NE Override".
             this.Text = this.Name.Substring(8, 2) + " Override";
             BraneNo.gstrControlName = this.Name;
             if (this.mblnIsPercent)
@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             this.ttmVASCorp = new UltraToolTipManager(this.components);
             this.errproVASCorp = new ErrorProvider(this.components);
             this.pnlOverride.SuspendLayout();
-            this.errproVASCorp.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproVASCorp)).BeginInit();
             base.SuspendLayout();
             this.pnlOverride.BorderStyle = BorderStyle.FixedSingle;
             this.pnlOverride.Controls.Add(this.cmdClose);
@@ -432,11 +432,11 @@ namespace NorsaVo.ZentaNex.VALBEVEL
             base.FormBorderStyle = FormBorderStyle.None;
             base.MaximizeBox = false;
             base.MinimizeBox = false;
-            base.Name = "frmBRINERENOverride";
+            base.Name = "frmOLTSTNEOverride";
             base.StartPosition = FormStartPosition.CenterParent;
             this.Text = "State NE Override";
             this.pnlOverride.ResumeLayout(false);
-            this.errproVASCorp.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errproVASCorp)).EndInit();
             base.ResumeLayout(false);
         }
 
