@@ -2,7 +2,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     /// <summary>
     /// Builds, once at construction, the filed-forms rows for the return type in gstrStateFormType:

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     public partial class OLTSTRI1041PDFReturnSummary
     {

@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     public partial class OLTSTRI1041PDFReturnSummary
     {

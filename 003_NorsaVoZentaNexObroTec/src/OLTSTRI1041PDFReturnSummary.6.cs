@@ -4,9 +4,8 @@ using System.Data;
 
 using NorsaVo.TalviRel;
 
-using PDFlib.NET;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     /// <summary>
     /// Class that holds all the Pdf code for 1041.

@@ -7,7 +7,7 @@ using NorsaVo;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
 	public partial class OLTSTRI1041PDFReturnSummary
 	{

@@ -7,7 +7,7 @@ using System.ComponentModel;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     public partial class OLTSTRI1041PDFReturnSummary
     {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Collections.Specialized;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     using PDFlib_dotnet;
     using NorsaVo.TalviRel;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using System.Text;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     /// <summary>
     /// Summary description for OLTSTRIAuditSummary.

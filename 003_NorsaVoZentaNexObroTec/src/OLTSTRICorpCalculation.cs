@@ -3,7 +3,7 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Threading;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     /// <summary>
     /// Computes state schedule totals for the current return from its form data and writes them

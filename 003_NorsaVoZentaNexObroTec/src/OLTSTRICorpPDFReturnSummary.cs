@@ -6,7 +6,7 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     public class OLTSTRICorpPDFReturnSummary
     {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     using System;
     using System.Data;
@@ -6,7 +6,6 @@ namespace NorsaVo.ZentaNex.ObroTec
     using System.Windows.Forms;
     using System.Threading;
     using NorsaVo.TalviRel;
-    using Infragistics.Win.UltraWinGrid;
 
     public class OLTSTRIPShipCalculation
     {

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using TBarCode11Lib;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     /// <summary>
     /// Fills the state partnership return PDFs from the stored return data. Each finished file is

@@ -4,9 +4,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Linq;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
-public partial class NorriMexPDFReturnSummary
+public partial class OLTSTRICCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills the one-page underpayment form from values already held in the class fields. It

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.IO;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
-    public partial class NorriMexPDFReturnSummary
+    public partial class OLTSTRICCorpPDFReturnSummary
     {
         private void Show_RIWorkPad()
         {

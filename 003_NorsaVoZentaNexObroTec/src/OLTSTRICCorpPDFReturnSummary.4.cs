@@ -8,9 +8,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
  
 // the following code is the PDF call stuff
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
-    public partial class NorriMexPDFReturnSummary
+    public partial class OLTSTRICCorpPDFReturnSummary
     {
             /// <summary>
             /// Fills the Schedule B-CR credit page from the template in Original. It saves it under

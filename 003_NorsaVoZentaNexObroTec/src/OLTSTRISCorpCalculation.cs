@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Threading;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
-    public class PrileRexCalculation
+    public class OLTSTRISCorpCalculation
     {
         public static string st_schK1_insert1 = "";
         public static int ri_1120s_tot_num_k1 = 0;

@@ -6,9 +6,9 @@ using PDFlib_dotnet;
 using System.Diagnostics;
 using System.IO;
 using System.Data;
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
-    public partial class NorriMexPDFReturnSummary
+    public partial class OLTSTRICCorpPDFReturnSummary
     {
         private void CreatePDF()
         {

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
-    public partial class NorriMexPDFReturnSummary
+    public partial class OLTSTRICCorpPDFReturnSummary
     {
 
         #region RI CORPORATION PDF SUMMARY DIMENSION CONTENTS

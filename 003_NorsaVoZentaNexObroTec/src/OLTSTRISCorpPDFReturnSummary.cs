@@ -6,10 +6,10 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ObroTec;
+using NorsaVo.ZentaNex.OLTSTRICorpPDFAudit;
 using System.Drawing;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     /// <summary>
     /// Builds the state S-corporation return PDFs (RI 1120S, Schedule S, work pad, 2220, K-1, 7004
@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.ObroTec
     /// Returns\&lt;EIN&gt;, and "label#path" entries are collected in mstrcolSTForms or
     /// mstrcolSTExtForms.
     /// </summary>
-    public class PrileRexPDFReturnSummary
+    public class OLTSTRISCorpPDFReturnSummary
     {
         // variable declaration
         #region variable and properties declaration
@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.ObroTec
 
         // Constructor
         #region public Constructor
-        public PrileRexPDFReturnSummary()
+        public OLTSTRISCorpPDFReturnSummary()
         {
 
             // Signature settings are loaded before any PDF is built, because the page code checks
@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.ObroTec
             // file-name prefix.
             GenerateStatePDFs("FLOW", "ALL FORMS");
         }
-        public PrileRexPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTRISCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
             // The prefix makes this run's file names unique. DateTime.ToBinary can be negative, so
             // '-' is removed to keep the name a plain digit string.
@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.ObroTec
             if (mstrcolOpenedFiles.Count == 0 && FormsToGenerate == "ALL FORMS")
             {
                 string strPdfNameToGenerate = "";
-                PrileRexFiledFormsList objStateFiledPdfList = new PrileRexFiledFormsList();
+                OLTSTRISCorpFiledFormsList objStateFiledPdfList = new OLTSTRISCorpFiledFormsList();
                 DataTable dtRes1 = objStateFiledPdfList.StateFiledFormsList();
                 for (int ex = 0; ex < dtRes1.Rows.Count; ex++)
                 {

@@ -6,9 +6,9 @@ using NorsaVo.TalviRel;
 using Infragistics.Win;
 
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
-    public partial class NorriMexPDFReturnSummary
+    public partial class OLTSTRICCorpPDFReturnSummary
     {
         /// <summary>
         /// Builds ri_1120_data as one value per line, each ended by crLf, and finishes with

@@ -7,9 +7,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 #endregion
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
-    public class NorriMexCalculation
+    public class OLTSTRICCorpCalculation
     {
         #region :: MEMBER VARIABLES ::
         Thread ApplicationBusyThread;

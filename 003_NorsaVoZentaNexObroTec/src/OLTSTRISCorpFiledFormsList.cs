@@ -2,19 +2,19 @@ using NorsaVo.TalviRel;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     /// <summary>
     /// Fills a tree-node table and a PDF-form table and builds a "#"-terminated key list, all from
     /// the return type and stored data.
     /// </summary>
-    public class PrileRexFiledFormsList
+    public class OLTSTRISCorpFiledFormsList
     {
 
         System.Data.DataTable mdtFiledTvwNodes;
         System.Data.DataTable mdtFiledForms; string mstrStFormsList = "";
 
-        public PrileRexFiledFormsList()
+        public OLTSTRISCorpFiledFormsList()
         {
             mdtFiledTvwNodes = new System.Data.DataTable();
             mdtFiledForms = new System.Data.DataTable();

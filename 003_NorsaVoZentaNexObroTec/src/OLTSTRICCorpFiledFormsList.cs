@@ -5,13 +5,13 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
     /// <summary>
     /// Builds the filed-forms lists for a state business-corporation return or extension once, in
     /// the constructor. The getters only hand back these tables.
     /// </summary>
-    public class NorriMexFiledFormsList
+    public class OLTSTRICCorpFiledFormsList
     {              
         DataTable mdtFiledTvwNodes;
         DataTable mdtFiledForms;
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.ObroTec
 
         string mstrStFormsList = "";
 
-        public NorriMexFiledFormsList()
+        public OLTSTRICCorpFiledFormsList()
         {
              mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();

@@ -9,9 +9,9 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ObroTec
+namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
 {
-    public partial class NorriMexPDFReturnSummary
+    public partial class OLTSTRICCorpPDFReturnSummary
     {
         public StringCollection mstrcolSTForms;
         public StringCollection mstrcolForms;
@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.ObroTec
         /// The default constructor builds the full return at once: company data and signature data
         /// must be loaded first because every form reads them.
         /// </summary>
-        public NorriMexPDFReturnSummary()
+        public OLTSTRICCorpPDFReturnSummary()
         {
             mstrcolStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.ObroTec
             GenerateStatePDFs("FLOW", "ALL FORMS");
         }
 
-        public NorriMexPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTRICCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
 
             // Set only while this constructor runs and cleared at its end, so form code can tell a
@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.ObroTec
             if (mstrcolOpenedFiles.Count == 0 && FormsToGenerate == "ALL FORMS")
             {
                 string strPdfKey = "";
-                NorriMexFiledFormsList objFormsList1 = new NorriMexFiledFormsList();
+                OLTSTRICCorpFiledFormsList objFormsList1 = new OLTSTRICCorpFiledFormsList();
                 DataTable dtFiledForms = objFormsList1.StateFiledFormsList();
                 for (int i = 0; i < dtFiledForms.Rows.Count; i++)
                 {
