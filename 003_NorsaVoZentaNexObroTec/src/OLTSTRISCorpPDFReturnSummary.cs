@@ -505,9 +505,9 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             if (strPdfKey.Trim() != "")
             {
                 // Must run before the directory checks, because it is getTable's scorp_label read
-                // that sets scorp_EIN. Note that strScorpEIN is filled only by GenerateStatePDFs.
+                // that sets scorp_EIN.
                 getTable();
-                mstrEIN = strScorpEIN;
+                mstrEIN = scorp_EIN;
                 mstrcolSTForms = new StringCollection();
                 if (!Directory.Exists(BraneNo.gstrApplicationStartPath + "/Returns"))
                 {

@@ -34,5 +34,52 @@ namespace NorsaVo.Tests
             foreach (string strFigure in new[] { "NARRAGANSETT MILLS INC", "\n25000\n", "\n1750\n" })
                 Assert.Contains(strFigure, strForm);
         }
+
+        [Fact]
+        public void TheSCorporationPaysTheMinimumTaxForItselfAndEachQSubAndViewFormsWritesItsForm1120S()
+        {
+            WriteReturn("1120S", "<scorp_label><scorp_labelID>1001</scorp_labelID><scorp_name>PAWTUCKET TOOLS INC</scorp_name><scorp_EIN>050123456</scorp_EIN></scorp_label>"
+                + "<scorp_return><scorp_returnID>1001</scorp_returnID><gross_sales>81234</gross_sales></scorp_return>"
+                + "<ri_1120s><ri_1120sID>1001</ri_1120sID><ri_pay_estd_tax>150</ri_pay_estd_tax></ri_1120s><ri_1120s_qsub_sch><ri_1120s_qsub_schID>1001</ri_1120s_qsub_schID></ri_1120s_qsub_sch>");
+            ZentaNexCommonCode.fnstateCorpEntirecalculation();
+            Assert.Equal(new object[] { "81234", "800", "800", "650" }, Figures("select ri_gross_receipts,ri_buss_corp_tax,ri_total_tax,ri_total_due from ri_1120s"));
+            string strForm = ViewFirstForm("RI 1120S", "050123456");
+            Assert.Contains("PAWTUCKET TOOLS INC", strForm);
+            foreach (string strFigure in new[] { "81234", "800", "650" })
+                Assert.Contains(Boxed(strFigure), strForm.Replace("\n", ""));
+        }
+
+        [Fact]
+        public void ThePartnershipPaysTheMinimumTaxOnItsApportionedIncomeAndViewFormsWritesItsForm1065()
+        {
+            WriteReturn("1065", "<pship_label><pship_labelID>1001</pship_labelID><partnership_name>NEWPORT PARTNERS</partnership_name><partnership_EIN>050444555</partnership_EIN></pship_label>"
+                + "<pship_schK><pship_schKID>1001</pship_schKID><schK_net_income>61234</schK_net_income></pship_schK>"
+                + "<ri_1065><ri_1065ID>1001</ri_1065ID><ri_pship_ind>0</ri_pship_ind><ri_pay_estd_tax>150</ri_pay_estd_tax></ri_1065>");
+            ZentaNexCommonCode.fnstateCorpEntirecalculation();
+            Assert.Equal(new object[] { "61234", "400", "400", "250" }, Figures("select ri_federal_tax_inc,ri_buss_corp_tax,ri_total_tax,ri_total_due from ri_1065"));
+            string strForm = ViewFirstForm("RI 1065", "050444555");
+            Assert.Contains("NEWPORT PARTNERS", strForm);
+            foreach (string strFigure in new[] { "61234", "400", "250" })
+                Assert.Contains(Boxed(strFigure), strForm.Replace("\n", ""));
+        }
+
+        [Fact]
+        public void TheTrustIsTaxedByTheTrustRatesAndViewFormsWritesItsForm1041()
+        {
+            WriteReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>BRISTOL TRUST</estate_trust_name><estate_trust_ein>050666777</estate_trust_ein><simple_trust_ind>1</simple_trust_ind></f1041_label>"
+                + "<f1041_return><f1041_returnID>1001</f1041_returnID><tot_inc_elrevan>20000</tot_inc_elrevan></f1041_return>"
+                + "<ri_1041><ri_1041ID>1001</ri_1041ID><ri_non_res_ind>0</ri_non_res_ind></ri_1041>");
+            ZentaNexCommonCode.fnstateCorpEntirecalculation();
+            Assert.Equal(new object[] { "20000", "1045", "1045" }, Figures("select ri_taxable_inc,ri_1041_inc_tax,ri_inc_tax_aftr_allo from ri_1041"));
+            string strForm = ViewFirstForm("RI 1041", "050666777");
+            foreach (string strFigure in new[] { "BRISTOL TRUST", "\n20000\n", "\n1045\n" })
+                Assert.Contains(strFigure, strForm);
+        }
+
+        /// <summary>An amount as the text of its form boxes reads: digit by digit, drawn from the right.</summary>
+        private static string Boxed(string strAmount)
+        {
+            return new string(strAmount.Reverse().ToArray());
+        }
     }
 }
