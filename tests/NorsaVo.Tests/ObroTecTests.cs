@@ -36,6 +36,16 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ACCorporationWithoutRhodeIslandReceiptsPaysTheMinimumTaxAndAnOverpaymentIsRefunded()
+        {
+            WriteReturn("1120", "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><gross_sal_bal>200000</gross_sal_bal><taxable_inc_bfrded>100000</taxable_inc_bfrded></ccorp_return>"
+                + "<ri_1120><ri_1120ID>1001</ri_1120ID><ri_pay_est_tax>1000</ri_pay_est_tax></ri_1120>");
+            new OLTSTRICCorpCalculation().CalculateSTRICCorpReturn();
+            Assert.Equal(new object[] { "0", "400", "0", "600" }, Figures("select ri_appor_taxa_inc,ri_1120_tax,ri_total_due,ri_1120_refund from ri_1120"));
+            Assert.Equal("600", XMLFormConnect.XMLQuery("select state_refund from ind_state_payments where state_abbr='RI'").Rows[0][0]);
+        }
+
+        [Fact]
         public void TheSCorporationPaysTheMinimumTaxForItselfAndEachQSubAndViewFormsWritesItsForm1120S()
         {
             WriteReturn("1120S", "<scorp_label><scorp_labelID>1001</scorp_labelID><scorp_name>PAWTUCKET TOOLS INC</scorp_name><scorp_EIN>050123456</scorp_EIN></scorp_label>"
