@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using System.IO;
@@ -62,7 +61,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             //Add any initialization after the InitializeComponent() call
             BraneNo.gstrControlName = this.Name.ToString();
 
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cMenu = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cMenu;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);

@@ -451,7 +451,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                             stGenericCode = v[2];
                             stOverrideCaption = v[3];
                             stBlankFlag = "1001";
-                            NorsaVo.TalviRel.frmZentaNexScratchPad f = new NorsaVo.TalviRel.frmZentaNexScratchPad("CT", stTable, stColumnName, stGenericCode, stOverrideCaption, stBlankFlag);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad f = new NorsaVo.TalviRel.jalriFenStateScratchPad("CT", stTable, stColumnName, stGenericCode, stOverrideCaption, stBlankFlag);
                             f.ShowDialog();
                             if (f.gblnNeedToCallCalculation == true)
                             {

@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                     strParentID = controlTag[3];
                     strPgToUpdate = "1001";
                     // all required properties are now set
-                    frmZentaNexScratchPad frmScrpad = new frmZentaNexScratchPad("CT", sbjPdfKeyValue, strTableName, strFieldName, strParentID, strPgToUpdate);
+                    jalriFenStateScratchPad frmScrpad = new jalriFenStateScratchPad("CT", sbjPdfKeyValue, strTableName, strFieldName, strParentID, strPgToUpdate);
                     frmScrpad.ShowDialog();
                     if (frmScrpad.gblnNeedToCallCalculation == true)
                     {

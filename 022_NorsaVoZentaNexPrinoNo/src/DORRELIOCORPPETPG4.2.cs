@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         strUpdateClause = strret[3];
                         strState = "1001";
 
-                        frmZentaNexScratchPad frmscr = new frmZentaNexScratchPad("CT", strTable, strColumn, strTaxYear, strUpdateClause, strState);
+                        jalriFenStateScratchPad frmscr = new jalriFenStateScratchPad("CT", strTable, strColumn, strTaxYear, strUpdateClause, strState);
                         frmscr.ShowDialog();
                         // The refund meter is recalculated and the page reloaded only when the
                         // scratch pad reports that its values changed.

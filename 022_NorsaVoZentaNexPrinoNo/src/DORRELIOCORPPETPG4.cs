@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 
             // Setup Context Menu
             TalviRel.BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu uccm = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu uccm = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmsMainForm = uccm.GenerateContextMenu();
             this.ContextMenuStrip = cmsMainForm;
 

@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         arrSPFieldName = arrScratch[3];
                         // mintRecordID is never assigned here, so its value is always 0.
                         recordId = mintRecordID.ToString();
-                        frmZentaNexScratchPad frmsp = new frmZentaNexScratchPad("CT", screenName, fieldname, tableName, arrSPFieldName, recordId);
+                        jalriFenStateScratchPad frmsp = new jalriFenStateScratchPad("CT", screenName, fieldname, tableName, arrSPFieldName, recordId);
                         frmsp.ShowDialog();
                         if (frmsp.gblnNeedToCallCalculation == true)
                         {

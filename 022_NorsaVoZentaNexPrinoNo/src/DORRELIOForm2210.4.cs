@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         strYearFmType = strArray[2];
                         gstrTabName = strArray[3];
                         strYear = "1001";
-                        frmZentaNexScratchPad pad = new frmZentaNexScratchPad("CT", gstrCalCode, gstrFieldName, strYearFmType, gstrTabName, strYear);
+                        jalriFenStateScratchPad pad = new jalriFenStateScratchPad("CT", gstrCalCode, gstrFieldName, strYearFmType, gstrTabName, strYear);
                         pad.ShowDialog();
                         if (pad.gblnNeedToCallCalculation)
                         {

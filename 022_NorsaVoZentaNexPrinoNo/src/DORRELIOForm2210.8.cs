@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo;
 

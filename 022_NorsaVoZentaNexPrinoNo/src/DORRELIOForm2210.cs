@@ -13,12 +13,6 @@ namespace NorsaVo.ZentaNex.PrinoNo
         /// read or reset them. A flag stays at whatever value was last assigned until some code
         /// assigns it again.
         /// </summary>
-        bool mblnErrFlag = false;
-        /// <summary>
-        /// This flag has no initializer, but it still starts false because C# zero-fills instance
-        /// fields before any constructor body runs.
-        /// </summary>
-        bool mblnIsBlockValidation;
         bool mblnIsExceptionThrown = false;
         bool mblnisDropDownShowed = false;
         /// <summary>
@@ -64,13 +58,9 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private System.Windows.Forms.Panel pnlFisherEliWkst;
         private System.Windows.Forms.Label lblCt2210SchBWkshc;
         private System.Windows.Forms.Label label216;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshcLatepayElrevan4;
         private System.Windows.Forms.Label label215;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshcLatepayElrevan3;
         private System.Windows.Forms.Label lblCtWkshcLatepayElrevan1;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshcLatepayElrevan2;
         private System.Windows.Forms.Label label213;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshcLatepayElrevan1;
         private System.Windows.Forms.Label label212;
         private System.Windows.Forms.Label label211;
         private System.Windows.Forms.Label lblCtWkshcLatepayElrevan2;
@@ -92,16 +82,11 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private System.Windows.Forms.Label label118;
         private System.Windows.Forms.Label label105;
         private System.Windows.Forms.Label lblCtWkshaLatepayElrevan1;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshbLatepayElrevan3;
         private System.Windows.Forms.Label label116;
         private System.Windows.Forms.Label label104;
         private System.Windows.Forms.Label label115;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshbLatepayElrevan2;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshaLatepayElrevan2;
         private System.Windows.Forms.Label label103;
         private System.Windows.Forms.Label label114;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshbLatepayElrevan1;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshaLatepayElrevan1;
         private System.Windows.Forms.Label lblCtWkshbLatepayElrevan2;
         private System.Windows.Forms.Label lblCtWkshaLatepayElrevan2;
         private System.Windows.Forms.Label label102;
@@ -111,29 +96,18 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private System.Windows.Forms.Label label203;
         private System.Windows.Forms.Label lblCtWkshbLatepayElrevan3;
         private System.Windows.Forms.Panel pnlFisherEligible;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtEstiTaxpayColb;
         private System.Windows.Forms.Label label169;
         private System.Windows.Forms.Label label168;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtEstiTaxpayColc;
         private System.Windows.Forms.Label label167;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtEstiTaxpayCola;
         private System.Windows.Forms.Label lblMainHead;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshdLatepayElrevan3;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshdLatepayElrevan2;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtWkshdLatepayElrevan1;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtEstiTaxpayCold;
         private System.Windows.Forms.Label lblCtAnnualPayInd;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.Label label191;
-        private System.Windows.Forms.CheckBox chkCtIntLowerInd;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.CheckBox chkCtAnnualPayInd;
         private System.Windows.Forms.Label lblCtWkshdLatepayElrevan3;
-        private System.Windows.Forms.CheckBox chkCtIncVariedInd;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label193;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.CheckBox chkCtFarmerFisherInd;
         private System.Windows.Forms.Label label186;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label lblCtPartYearResiInd;
@@ -142,10 +116,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label189;
         private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.CheckBox chkCtPartYearResiInd;
-        private System.Windows.Forms.CheckBox chkCtTaxLiabilityInd;
         private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.CheckBox chkCtPriorYeartaxInd;
         private System.Windows.Forms.Label lblCtWkshdLatepayElrevan1;
         private System.Windows.Forms.Label label196;
         private System.Windows.Forms.Label label15;
@@ -156,29 +127,22 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private System.Windows.Forms.Label label170;
         private System.Windows.Forms.Label label171;
         private System.Windows.Forms.Label label172;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCt2210MulBylinsCola;
         private System.Windows.Forms.Label label173;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCt2210MulBylinsColb;
         private System.Windows.Forms.Label label174;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCt2210MulBylinsColc;
         private System.Windows.Forms.Label label175;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCt2210MulBylinsCold;
         private System.Windows.Forms.Label label176;
         private System.Windows.Forms.Label label177;
         private System.Windows.Forms.Label label178;
         private System.Windows.Forms.Label label179;
         private System.Windows.Forms.Label label180;
         private System.Windows.Forms.Label label181;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtTaxWithheld;
         private System.Windows.Forms.Label label182;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtCurYearTax;
         private System.Windows.Forms.Label label183;
         private System.Windows.Forms.Label label184;
         private System.Windows.Forms.Label lblCtCurYearTax;
         private System.Windows.Forms.Label label192;
         private System.Windows.Forms.Label label194;
         private System.Windows.Forms.Label label195;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtPastYearTax;
         private System.Windows.Forms.Label label197;
         private System.Windows.Forms.Label label198;
         private System.Windows.Forms.Label lblCtPastYearTax;
@@ -189,13 +153,9 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private System.Windows.Forms.Label label160;
         private System.Windows.Forms.Label label159;
         private System.Windows.Forms.Label label158;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAdjuGrossincCold;
         private System.Windows.Forms.Label label157;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAdjuGrossincColc;
         private System.Windows.Forms.Label label156;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAdjuGrossincColb;
         private System.Windows.Forms.Label label155;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAdjuGrossincCola;
         private System.Windows.Forms.Label label154;
         private System.Windows.Forms.Label label153;
         private System.Windows.Forms.Label lblCt2210SchACola;
@@ -204,14 +164,9 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private System.Windows.Forms.Label lblCt2210SchACold;
         private System.Windows.Forms.Label label142;
         private System.Windows.Forms.Label label123;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAlterMintaxCold;
         private System.Windows.Forms.Label label124;
         private System.Windows.Forms.Label label141;
         private System.Windows.Forms.Panel pnlCt2210Wksh;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAnnualSrc4thinstColb;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAnnualSrc3rdinstColb;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAnnualSrc2ndinstColb;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAnnualSrc1stinstColb;
         private System.Windows.Forms.Label lblWkstLine4Descr;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label23;
@@ -220,12 +175,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAlterMintaxColc;
         private System.Windows.Forms.Panel pnlCtPropertyTax;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtPropertyTaxCola;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtPropertyTaxCold;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtPropertyTaxColc;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtPropertyTaxColb;
         private System.Windows.Forms.Label label136;
         private System.Windows.Forms.Label label135;
         private System.Windows.Forms.Label label134;
@@ -234,30 +184,20 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private System.Windows.Forms.Label label131;
         private System.Windows.Forms.Label label140;
         private System.Windows.Forms.Panel pnlCtTaxpaidOtherst;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtTaxpaidOtherstCold;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtTaxpaidOtherstColc;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtTaxpaidOtherstColb;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtTaxpaidOtherstCola;
         private System.Windows.Forms.Label label152;
         private System.Windows.Forms.Label label151;
         private System.Windows.Forms.Label label150;
         private System.Windows.Forms.Label label149;
         private System.Windows.Forms.Label label148;
         private System.Windows.Forms.Label label147;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAlterMintaxColb;
         private System.Windows.Forms.Label label139;
         private System.Windows.Forms.Label label125;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAlterMintaxCola;
         private System.Windows.Forms.Label label126;
         private System.Windows.Forms.Label label138;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAdjusTaxcreditCola;
         private System.Windows.Forms.Label label127;
         private System.Windows.Forms.Label label130;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAdjusTaxcreditColb;
         private System.Windows.Forms.Label label129;
         private System.Windows.Forms.Label label128;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAdjusTaxcreditCold;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtAdjusTaxcreditColc;
         private System.Windows.Forms.Panel pnlUnderpayNotElig;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.Label label121;
@@ -274,7 +214,6 @@ namespace NorsaVo.ZentaNex.PrinoNo
         /// must handle the case where no item has been chosen yet.
         /// </summary>
         private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoCT2210EligiChkInd;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtPeEntyTaxCdt;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label2;
@@ -284,9 +223,5 @@ namespace NorsaVo.ZentaNex.PrinoNo
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label17;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtPeTaxCold;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtPeTaxColc;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtPeTaxColb;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtPeTaxCola;
     }
 }

@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                             parentID = "1001";
                         }
                         // This function will open Scratch Pad Entry user control to get scratch pad values
-                        frmZentaNexScratchPad frmSCRATCH = new frmZentaNexScratchPad("CT", tag_name, tag_title, tag_table, tag_field, parentID);
+                        jalriFenStateScratchPad frmSCRATCH = new jalriFenStateScratchPad("CT", tag_name, tag_title, tag_table, tag_field, parentID);
                         frmSCRATCH.ShowDialog();
                         // Recalculate and reload only when the scratch pad reports a change.
                         if (frmSCRATCH.gblnNeedToCallCalculation == true)

@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             ApplyTheme();  // Applyed Theme for this Form
 
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip oLTContextMenStrip = oLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = oLTContextMenStrip;
 
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         strCid = strTag[3];
                         strCcalledBy = "1001";
 
-                        frmZentaNexScratchPad Objfrm = new frmZentaNexScratchPad("CT", strCECName, strCtableName, strCfieldName, strCid, strCcalledBy);
+                        jalriFenStateScratchPad Objfrm = new jalriFenStateScratchPad("CT", strCECName, strCtableName, strCfieldName, strCid, strCcalledBy);
                         Objfrm.ShowDialog();
                         // The screen is recalculated and reloaded only when the scratchpad reports
                         // that its entries changed.

@@ -668,7 +668,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 
                         strRecordID = this.mintRecordID.ToString();
 
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("CT", strscrPDTITLE, strscrPDLABEL, strscrPDTABLE, strscrPDCOLUMN, strRecordID);
+                        jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("CT", strscrPDTITLE, strscrPDLABEL, strscrPDTABLE, strscrPDCOLUMN, strRecordID);
 
                         objScratchPad.ShowDialog();
 

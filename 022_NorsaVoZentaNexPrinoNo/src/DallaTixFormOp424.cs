@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         }
         private void JALVOTIXDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            talsaNorNew frmWarningDiag = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?", (int)talsaNorNew.JALVOTIXButtons.YesNoBOX);
+            talsaNorNew frmWarningDiag = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             frmWarningDiag.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         strFdname = strTemp[3];
                         strFormnum = "1001";
 
-                        frmZentaNexScratchPad frmScrPad = new frmZentaNexScratchPad("CT",strHeading, strTable, strField, strFdname, strFormnum);
+                        jalriFenStateScratchPad frmScrPad = new jalriFenStateScratchPad("CT",strHeading, strTable, strField, strFdname, strFormnum);
                         frmScrPad.ShowDialog();
 
                         // The screen is refreshed only when the scratch pad reports that its total

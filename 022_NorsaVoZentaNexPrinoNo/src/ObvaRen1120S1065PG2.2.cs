@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         strShortDesc = strVal[3];
                         strEnCode = "1001";
 
-                        frmZentaNexScratchPad jalriFenFormScratchPad = new frmZentaNexScratchPad("CT", strFormName, tableName, strColumnName, strShortDesc, strEnCode);
+                        jalriFenStateScratchPad jalriFenFormScratchPad = new jalriFenStateScratchPad("CT", strFormName, tableName, strColumnName, strShortDesc, strEnCode);
                         jalriFenFormScratchPad.ShowDialog();
                         // Recalculation and reload happen only when the scratchpad reports that a
                         // value changed; otherwise the screen is left as it is.

@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                             strScrFldName = strTag[2];
                             strScrntryID = strTag[3];
                             strScrPageNo = "1001";
-                            frmZentaNexScratchPad ofrmscrpad = new frmZentaNexScratchPad("CT", strFormName, strScrTblName, strScrFldName, strScrntryID, strScrPageNo);
+                            jalriFenStateScratchPad ofrmscrpad = new jalriFenStateScratchPad("CT", strFormName, strScrTblName, strScrFldName, strScrntryID, strScrPageNo);
                             ofrmscrpad.ShowDialog();
                             // The scratch pad reports whether totals changed. Only then is the
                             // recalculation signalled and the screen reloaded.

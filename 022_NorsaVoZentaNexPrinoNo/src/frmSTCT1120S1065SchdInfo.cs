@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             this.txtCTSubsiPESource.Appearance = appearance57;
             this.txtCTSubsiPESource.AutoSize = false;
             this.txtCTSubsiPESource.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance56.Image = global::DORRELIOGenFormResource.scratchpad;
+            appearance56.Image = global::NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource.scratchpad;
             editorButton2.Appearance = appearance56;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FloatingWindowsXPCommandButton;
             editorButton2.Key = "SCRATCH";
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             this.txtCTSubsiPEFedK1.Appearance = appearance60;
             this.txtCTSubsiPEFedK1.AutoSize = false;
             this.txtCTSubsiPEFedK1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance59.Image = global::DORRELIOGenFormResource.scratchpad;
+            appearance59.Image = global::NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource.scratchpad;
             editorButton3.Appearance = appearance59;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FloatingWindowsXPCommandButton;
             editorButton3.Key = "SCRATCH";
@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             this.txtCTInctaxliab.Appearance = appearance12;
             this.txtCTInctaxliab.AutoSize = false;
             this.txtCTInctaxliab.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance11.Image = global::DORRELIOGenFormResource.scratchpad;
+            appearance11.Image = global::NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource.scratchpad;
             editorButton1.Appearance = appearance11;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FloatingWindowsXPCommandButton;
             editorButton1.Key = "SCRATCH";
@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             this.txtCtSchdPeTaxCrdt.Appearance = appearance16;
             this.txtCtSchdPeTaxCrdt.AutoSize = false;
             this.txtCtSchdPeTaxCrdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance55.Image = global::DORRELIOGenFormResource.scratchpad;
+            appearance55.Image = global::NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource.scratchpad;
             editorButton4.Appearance = appearance55;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FloatingWindowsXPCommandButton;
             editorButton4.Key = "SCRATCH";
@@ -756,7 +756,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         strTableName = strArray[2];
                         strFieldName = strArray[3];
                         strRecordID = mstrRecordID;
-                        NorsaVo.TalviRel.frmZentaNexScratchPad chldForm = new NorsaVo.TalviRel.frmZentaNexScratchPad("CT", strFormMnemonic, strfieldCaption, strTableName, strFieldName, strRecordID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad chldForm = new NorsaVo.TalviRel.jalriFenStateScratchPad("CT", strFormMnemonic, strfieldCaption, strTableName, strFieldName, strRecordID);
                         chldForm.ShowDialog();
                         if (chldForm.gblnNeedToCallCalculation == true)
                         {

@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             this.LoadStoredValues();
 
             //Context menu....
-            OLTFedContextMenu olt = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu olt = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenu = olt.GenerateContextMenu();
             ContextMenuStrip = contextMenu;
             int YAxisSDeldtControl = txtctpeindirtaxcdtsubsi.Location.Y + txtctpeindirtaxcdtsubsi.Height + 25;   
@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                 }
                 catch (Exception e)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
             BraneNo.changeApprIfScracthPad("CT", "ct_sch_ce_pe_combi", "ct_pe_tot_inc_subj_tax", mstrRecordID.ToString(), txtctpetotincsubjtax);
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                 if ((txtctpepasstrughname.Text.Trim() == ""))
                 {
                     this.errproSTCT.SetError(txtctpepasstrughname, "Enter Name of Pass-Through Entity.");
-                    txtctpepasstrughname.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtctpepasstrughname.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
 
@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                 if (txtctpepasstrughfein.Text.Length != 9)
                 {
                     this.errproSTCT.SetError(txtctpepasstrughfein, "Enter FEIN.");
-                    txtctpepasstrughfein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtctpepasstrughfein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }
@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         strNextCtrlName = strArrSPTag[2];
                         strPrimaryKeyfieldName = strArrSPTag[3];
                         strPrimaryKeysfieldValues = mstrRecordID.ToString();
-                        frmZentaNexScratchPad frmOLTSSPad = new frmZentaNexScratchPad("CT", strFormName, strFromHeader, strNextCtrlName, strPrimaryKeyfieldName, strPrimaryKeysfieldValues);
+                        jalriFenStateScratchPad frmOLTSSPad = new jalriFenStateScratchPad("CT", strFormName, strFromHeader, strNextCtrlName, strPrimaryKeyfieldName, strPrimaryKeysfieldValues);
                         frmOLTSSPad.ShowDialog();
                         if (frmOLTSSPad.gblnNeedToCallCalculation == true)
                         {

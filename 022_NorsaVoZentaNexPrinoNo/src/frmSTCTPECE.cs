@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 			IntializeControls();
 			LoadStoredValues();
 
-			OLTFedContextMenu objOLTContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu objOLTContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip mnuContextMenu = objOLTContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip = mnuContextMenu;
 			int ipos = txtCtPeIndirTaxCdt.Location.Y + txtCtPeIndirTaxCdt.Height + 25;
@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 				}
 				catch (Exception ex)
 				{
-					BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 				}
 			}
 			BraneNo.changeApprIfScracthPad("CT", "ct_sch_ce_pe_cdt", "ct_pe_dir_tax_cdt", mstrRecordID.ToString().ToString(), this.txtCtPeDirTaxCdt);
@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 				if (this.txtCtPeMemberName.Text.Trim() == "")
 				{
 					errproSTCT.SetError(this.txtCtPeMemberName, "Enter Name of Pass-Through Entity.");
-					this.txtCtPeMemberName.Appearance.BackColor = BraneNo.OLTErrColor;
+					this.txtCtPeMemberName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 				if (this.txtCtPeMemberFein.Text.Length != 9)
 				{
 					errproSTCT.SetError(this.txtCtPeMemberFein, "Enter FEIN.");
-					this.txtCtPeMemberFein.Appearance.BackColor = BraneNo.OLTErrColor;
+					this.txtCtPeMemberFein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}
@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 					if (this.cboCtPeMemberType.SelectedIndex < 1)
 					{
 						errproSTCT.SetError(this.cboCtPeMemberType, "Please select a Member Type");
-						this.cboCtPeMemberType.Appearance.BackColor = BraneNo.OLTErrColor;
+						this.cboCtPeMemberType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 							strFormatType = strArrorder[2];
 							strHeaderName = strArrorder[3];
 							strRecordId = mstrRecordID.ToString();
-							frmZentaNexScratchPad objfrmaddpad = new frmZentaNexScratchPad("CT", strFormName, strFieldName, strFormatType, strHeaderName, strRecordId);
+							jalriFenStateScratchPad objfrmaddpad = new jalriFenStateScratchPad("CT", strFormName, strFieldName, strFormatType, strHeaderName, strRecordId);
 							objfrmaddpad.ShowDialog();
 							if (objfrmaddpad.gblnNeedToCallCalculation)
 							{

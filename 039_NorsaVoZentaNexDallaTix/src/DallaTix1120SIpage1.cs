@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.DallaTix
 		{
 			if (dgvCTSchdD.SelectedRows.Count == 1)
 			{
-				frmSTCTSchdInfo showDialogForm = new frmSTCTSchdInfo("Edit", dgvCTSchdD.SelectedRows[0].Cells["ct_scorp_schdID"].Value.ToString(), "CT Schedule D");
+				frmSTCT1120S1065SchdInfo showDialogForm = new frmSTCT1120S1065SchdInfo("Edit", dgvCTSchdD.SelectedRows[0].Cells["ct_scorp_schdID"].Value.ToString(), "CT Schedule D");
 				showDialogForm.ShowDialog();
 				ReloadSchDSummary();
 			}
@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.DallaTix
 
 		private void cmdSchdAdd_Click(object sender, System.EventArgs e)
 		{
-			frmSTCTSchdInfo showDialogForm = new frmSTCTSchdInfo("Add", "0", "CT Schedule D");
+			frmSTCT1120S1065SchdInfo showDialogForm = new frmSTCT1120S1065SchdInfo("Add", "0", "CT Schedule D");
 			showDialogForm.ShowDialog();
 			ReloadSchDSummary();
 		}
@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.DallaTix
 		{
 			if (dgvCTSchdD.SelectedRows.Count == 1)
 			{
-				frmSTCTSchdInfo showDialogForm = new frmSTCTSchdInfo("Edit", dgvCTSchdD.SelectedRows[0].Cells["ct_scorp_schdID"].Value.ToString(), "CT Schedule D");
+				frmSTCT1120S1065SchdInfo showDialogForm = new frmSTCT1120S1065SchdInfo("Edit", dgvCTSchdD.SelectedRows[0].Cells["ct_scorp_schdID"].Value.ToString(), "CT Schedule D");
 				showDialogForm.ShowDialog();
 				ReloadSchDSummary();
 			}
@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.DallaTix
 						strTag_Name = strOverRideValues[2];
 						strTag_Value = strOverRideValues[3];
 						strApprovedValue = "1001";
-						frmZentaNexScratchPad objfrmJALVOTIXScratchPad = new frmZentaNexScratchPad("CT", strJALVOTIX_ID, strJALVOTIX_Type, strTag_Name, strTag_Value, strApprovedValue);
+						jalriFenStateScratchPad objfrmJALVOTIXScratchPad = new jalriFenStateScratchPad("CT", strJALVOTIX_ID, strJALVOTIX_Type, strTag_Name, strTag_Value, strApprovedValue);
 						objfrmJALVOTIXScratchPad.ShowDialog();
 						if (objfrmJALVOTIXScratchPad.gblnNeedToCallCalculation)
 						{

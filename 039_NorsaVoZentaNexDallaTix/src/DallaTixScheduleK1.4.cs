@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.DallaTix
                         strLineNum = strSplit[3];
                         strTableName = mintRecordID.ToString();
 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("CT", strFormName, strFormHead, strPageNum, strLineNum, strTableName);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("CT", strFormName, strFormHead, strPageNum, strLineNum, strTableName);
                         frmScratchPad.ShowDialog();
                         if (frmScratchPad.gblnNeedToCallCalculation)
                         {

@@ -1,0 +1,60 @@
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.PrinoNo;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The CT business screens (part 022, NorsaVo.ZentaNex.PrinoNo). No business header or CT
+    /// business control of the build hosts them, so each is opened as such a control would.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class PrinoNoTests : AZBusinessScreenTests
+    {
+        public PrinoNoTests() : base("DSKPROCTSCORP")
+        {
+        }
+
+        private static frmSTCT1120S1065SchdInfo OpenSubsidiary(string strAction, string strRecordID)
+        {
+            frmSTCT1120S1065SchdInfo frmSchd = new frmSTCT1120S1065SchdInfo(strAction, strRecordID, "CT Schedule D");
+            frmSchd.Show();
+            return frmSchd;
+        }
+
+        [Fact]
+        public void ScheduleDSavesASubsidiaryAndShowsItAgainWhenEdited()
+        {
+            WriteReturn("1120S", "<ct_scorp_schd></ct_scorp_schd>");
+            frmSTCT1120S1065SchdInfo frmSchd = OpenSubsidiary("Add", "0");
+            Find<UltraTextEditor>(frmSchd, "txtCTSubsiPEName").Text = "NUTMEG HOLDINGS";
+            Find<UltraMaskedEdit>(frmSchd, "txtCTSubsiPEFein").Text = "061234567";
+            Find<UltraMaskedEdit>(frmSchd, "txtCTSubsiPESource").Text = "4200";
+            Find<UltraButton>(frmSchd, "cmdSave").PerformClick();
+            DataRow drSchd = XMLFormConnect.XMLQuery("select ct_scorp_schdID,ct_schd_subsidi_name from ct_scorp_schd").Rows[0];
+            Assert.Equal("NUTMEG HOLDINGS", drSchd["ct_schd_subsidi_name"].ToString());
+            frmSchd = OpenSubsidiary("Edit", drSchd["ct_scorp_schdID"].ToString());
+            Assert.Equal("061234567", Find<UltraMaskedEdit>(frmSchd, "txtCTSubsiPEFein").Text);
+            Assert.Equal(4200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmSchd, "txtCTSubsiPESource").Text));
+        }
+
+        [Fact]
+        public void ScheduleDReportsASubsidiaryWithoutANameAndSavesNothing()
+        {
+            WriteReturn("1120S", "<ct_scorp_schd></ct_scorp_schd>");
+            frmSTCT1120S1065SchdInfo frmSchd = OpenSubsidiary("Add", "0");
+            Find<UltraMaskedEdit>(frmSchd, "txtCTSubsiPEFein").Text = "061234567";
+            Find<UltraButton>(frmSchd, "cmdSave").PerformClick();
+            ErrorProvider errproSTCT = (ErrorProvider)typeof(frmSTCT1120S1065SchdInfo).GetField("errproSTCT", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmSchd);
+            Assert.Equal("Enter Name of subsidiary PE.", errproSTCT.GetError(Find<Control>(frmSchd, "txtCTSubsiPEName")));
+            Assert.False(frmSchd.IsDisposed);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ct_scorp_schdID from ct_scorp_schd").Rows.Count);
+        }
+    }
+}
