@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         {
             // The confirmation sets the global gblnWarningConfirmInd, which is read right after
             // the dialog closes.
-            talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?"+Environment.NewLine + "Note: This will delete all the related entries to CT PET", JALVOTIXEnumConst.WarningMessageEnum.JALVOTIX_QUESTION);
+            talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?"+Environment.NewLine + "Note: This will delete all the related entries to CT PET", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             frmWarning.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {

@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -26,6 +28,26 @@ namespace NorsaVo.Tests
             frmSTCT1120S1065SchdInfo frmSchd = new frmSTCT1120S1065SchdInfo(strAction, strRecordID, "CT Schedule D");
             frmSchd.Show();
             return frmSchd;
+        }
+
+        [Fact]
+        public void EveryScreenOfThePartOpensWhereTheStateControlHostsIt()
+        {
+            WriteReturn("1120S", "<ct_scorp_1120s><ct_scorp_1120sID>1001</ct_scorp_1120sID></ct_scorp_1120s>");
+            string strFailed = "";
+            foreach (Type typScreen in typeof(frmSTCTOverride).Assembly.GetTypes().Where(t => typeof(UserControl).IsAssignableFrom(t) && !t.IsAbstract))
+            {
+                try
+                {
+                    Host((Control)Activator.CreateInstance(typScreen));
+                }
+                catch (Exception exc)
+                {
+                    strFailed += typScreen.Name + ": " + (exc.InnerException ?? exc).ToString() + "; ";
+                }
+                frmHost.Controls.Clear();
+            }
+            Assert.True(strFailed == "", strFailed);
         }
 
         [Fact]
