@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.DallaTix
 		{
 			if (dgvCTSchdD.SelectedRows.Count == 1)
 			{
-				frmSTCT1120S1065SchdInfo showDialogForm = new frmSTCT1120S1065SchdInfo("Edit", dgvCTSchdD.SelectedRows[0].Cells["ct_scorp_schdID"].Value.ToString(), "CT Schedule D");
+				ZentaNex.PrinoNo.frmSTCT1120S1065SchdInfo showDialogForm = new ZentaNex.PrinoNo.frmSTCT1120S1065SchdInfo("Edit", dgvCTSchdD.SelectedRows[0].Cells["ct_scorp_schdID"].Value.ToString(), "CT Schedule D");
 				showDialogForm.ShowDialog();
 				ReloadSchDSummary();
 			}
@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.DallaTix
 
 		private void cmdSchdAdd_Click(object sender, System.EventArgs e)
 		{
-			frmSTCT1120S1065SchdInfo showDialogForm = new frmSTCT1120S1065SchdInfo("Add", "0", "CT Schedule D");
+			ZentaNex.PrinoNo.frmSTCT1120S1065SchdInfo showDialogForm = new ZentaNex.PrinoNo.frmSTCT1120S1065SchdInfo("Add", "0", "CT Schedule D");
 			showDialogForm.ShowDialog();
 			ReloadSchDSummary();
 		}
@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.DallaTix
 		{
 			if (dgvCTSchdD.SelectedRows.Count == 1)
 			{
-				frmSTCT1120S1065SchdInfo showDialogForm = new frmSTCT1120S1065SchdInfo("Edit", dgvCTSchdD.SelectedRows[0].Cells["ct_scorp_schdID"].Value.ToString(), "CT Schedule D");
+				ZentaNex.PrinoNo.frmSTCT1120S1065SchdInfo showDialogForm = new ZentaNex.PrinoNo.frmSTCT1120S1065SchdInfo("Edit", dgvCTSchdD.SelectedRows[0].Cells["ct_scorp_schdID"].Value.ToString(), "CT Schedule D");
 				showDialogForm.ShowDialog();
 				ReloadSchDSummary();
 			}

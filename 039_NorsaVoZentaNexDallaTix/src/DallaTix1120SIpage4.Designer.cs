@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.DallaTix
     /// <summary>
     /// Summary description for DallaTix1120SIpage4.
     /// </summary>
-    public partial class DallaTix1120SIpage4 : System.Windows.Forms.UserControl
+    public partial class DallaTix1120SIpage1 : System.Windows.Forms.UserControl
     {
         private void AfterWinTextBoxLeaveVerify(object sender, EventArgs e)
         {
