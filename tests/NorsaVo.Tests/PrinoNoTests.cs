@@ -51,6 +51,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PassThroughEntityTaxPage3SavesColumnBHasTheReturnRecalculatedAndShowsItAgain()
+        {
+            WriteReturn("1120S", "<ct_scorp_1120s><ct_scorp_1120sID>1001</ct_scorp_1120sID><ct_pass_thr_elec_ind>1</ct_pass_thr_elec_ind></ct_scorp_1120s><ct_corp_pet><ct_corp_petID>1001</ct_corp_petID></ct_corp_pet>");
+            Control ctlPage3 = new DORRELIOCORPPETPG3();
+            Label lblRefundMeterEvent = Host(ctlPage3);
+            Find<UltraMaskedEdit>(ctlPage3, "txtCtPetOrdBusiincColb").Text = "64000";
+            Find<UltraButton>(ctlPage3, "cmdSave").PerformClick();
+            Assert.Equal(64000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ct_pet_ord_busiinc_colB from ct_corp_pet").Rows[0]["ct_pet_ord_busiinc_colB"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlPage3 = new DORRELIOCORPPETPG3();
+            Host(ctlPage3);
+            Assert.Equal(64000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage3, "txtCtPetOrdBusiincColb").Text));
+        }
+
+        [Fact]
         public void ScheduleDSavesASubsidiaryAndShowsItAgainWhenEdited()
         {
             WriteReturn("1120S", "<ct_scorp_schd></ct_scorp_schd>");
