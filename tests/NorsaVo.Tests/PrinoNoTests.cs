@@ -67,6 +67,38 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AMemberAddedForThePassThroughEntityTaxIsListedOnPage2AndEditedAgain()
+        {
+            WriteReturn("1120S", "<ct_scorp_1120s><ct_scorp_1120sID>1001</ct_scorp_1120sID><ct_pass_thr_elec_ind>1</ct_pass_thr_elec_ind></ct_scorp_1120s><ct_corp_pet><ct_corp_petID>1001</ct_corp_petID></ct_corp_pet><ct_pet_mem_info></ct_pet_mem_info>");
+            frmSTCTPETMemInfo frmMember = new frmSTCTPETMemInfo("Add", "0");
+            frmMember.Show();
+            Find<TextBox>(frmMember, "txtMember").Text = "CORPORATE MEMBER";
+            Find<TextBox>(frmMember, "txtct_pet_mem_tax_cdt").Text = "1500";
+            Find<Button>(frmMember, "cmdSave").PerformClick();
+            Control ctlPage2 = new DORRELIOCORPPETPG2();
+            Host(ctlPage2);
+            DataGridViewRow dgvrMember = Find<DataGridView>(ctlPage2, "dgvCTSchD").Rows[0];
+            Assert.Equal("CORPORATE MEMBER", dgvrMember.Cells[2].Value);
+            Assert.Equal("$1500", dgvrMember.Cells[3].Value);
+            frmMember = new frmSTCTPETMemInfo("Edit", dgvrMember.Cells[0].Value.ToString());
+            Assert.Equal("1500", Find<TextBox>(frmMember, "txtct_pet_mem_tax_cdt").Text);
+        }
+
+        [Fact]
+        public void AMemberWithoutItsTypeIsReportedAndNotAdded()
+        {
+            WriteReturn("1120S", "<ct_ab_mem_info></ct_ab_mem_info>");
+            frmSTCTABMemInfo frmMember = new frmSTCTABMemInfo("Add", "0");
+            frmMember.Show();
+            Find<TextBox>(frmMember, "txtct_ab_mem_tax_cdt").Text = "700";
+            Find<Button>(frmMember, "cmdSave").PerformClick();
+            ErrorProvider errproSTCT = (ErrorProvider)typeof(frmSTCTMemberCredit).GetField("errproSTCT", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmMember);
+            Assert.Equal("Enter the member.", errproSTCT.GetError(Find<Control>(frmMember, "txtMember")));
+            Assert.False(frmMember.IsDisposed);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ct_ab_mem_infoID from ct_ab_mem_info").Rows.Count);
+        }
+
+        [Fact]
         public void ScheduleDSavesASubsidiaryAndShowsItAgainWhenEdited()
         {
             WriteReturn("1120S", "<ct_scorp_schd></ct_scorp_schd>");
