@@ -99,6 +99,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AnOverriddenFigureIsKeptMarkedAndAWrongAmountIsReported()
+        {
+            WriteReturn("1120S", "<ct_scorp_schd><ct_scorp_schdID>1001</ct_scorp_schdID><ct_schd_pe_tax_crdt>100</ct_schd_pe_tax_crdt></ct_scorp_schd><ct_override></ct_override>");
+            frmSTCTOverride frmOverride = new frmSTCTOverride("CT SCHD", "PE Tax Credit", "ct_scorp_schd", "ct_schd_pe_tax_crdt", "1001");
+            frmOverride.Show();
+            Find<TextBox>(frmOverride, "txtOverride").Text = "12a";
+            Find<Button>(frmOverride, "cmdSave").PerformClick();
+            Assert.False(frmOverride.IsDisposed);
+            Assert.True(BraneNo.gblnCanBypassWarn);
+            Find<TextBox>(frmOverride, "txtOverride").Text = "250";
+            Find<Button>(frmOverride, "cmdSave").PerformClick();
+            Assert.False(BraneNo.gblnCanBypassWarn);
+            Assert.Equal(250, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ct_schd_pe_tax_crdt from ct_scorp_schd").Rows[0]["ct_schd_pe_tax_crdt"].ToString()));
+            UltraMaskedEdit txtCredit = new UltraMaskedEdit();
+            BraneNo.changeApprIfOverride("ct", "ct_scorp_schd", "ct_schd_pe_tax_crdt", "1001", txtCredit);
+            Assert.Equal(System.Drawing.Color.PeachPuff, txtCredit.Appearance.BackColor);
+        }
+
+        [Fact]
         public void ScheduleDSavesASubsidiaryAndShowsItAgainWhenEdited()
         {
             WriteReturn("1120S", "<ct_scorp_schd></ct_scorp_schd>");
