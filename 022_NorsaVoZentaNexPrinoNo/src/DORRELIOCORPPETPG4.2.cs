@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         {
             // The confirmation sets the global gblnWarningConfirmInd, which is read right after
             // the dialog closes.
-            talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?"+Environment.NewLine + "Note: This will delete all the related entries to CT PET", JALVOTIXEnumConst.WarningMessageEnum.JALVOTIX_QUESTION);
+            talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?"+Environment.NewLine + "Note: This will delete all the related entries to CT PET", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             frmWarning.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
                         strUpdateClause = strret[3];
                         strState = "1001";
 
-                        frmZentaNexScratchPad frmscr = new frmZentaNexScratchPad("CT", strTable, strColumn, strTaxYear, strUpdateClause, strState);
+                        jalriFenStateScratchPad frmscr = new jalriFenStateScratchPad("CT", strTable, strColumn, strTaxYear, strUpdateClause, strState);
                         frmscr.ShowDialog();
                         // The refund meter is recalculated and the page reloaded only when the
                         // scratch pad reports that its values changed.
