@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "OBROLORES";
+            this.Name = "OLTSTND1041ES";
             this.Size = new System.Drawing.Size(630, 656);
             this.gbxInputs.ResumeLayout(false);
             this.ResumeLayout(false);

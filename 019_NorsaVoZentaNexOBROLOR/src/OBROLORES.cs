@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             // set before any load or save can fail.
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu objFedCntxt = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedCntxt = new JALVOTIXFedContextMenu();
             ContextMenuStrip strxmenu = objFedCntxt.GenerateContextMenu();
             this.ContextMenuStrip = strxmenu;
 
@@ -289,8 +289,8 @@ namespace NorsaVo.ZentaNex.OBROLOR
 
         /// <summary>
         /// The error flag is cleared on each call. The error dialog is shown only for a full check
-        /// ("ALL") and only when rows were collected. For this control's name, "OBROLORES",
-        /// Substring(5, 2) gives "RO" and Substring(5) gives "ROES".
+        /// ("ALL") and only when rows were collected. For this control's name, "OLTSTND1041ES",
+        /// Substring(5, 2) gives "ND" and Substring(5) gives "ND1041ES".
         /// </summary>
         private void ValidateInputs(string strCheckName)
         {
@@ -353,7 +353,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
                             strColumnName = arrCntxtCaption[3].ToString();
                             strParentID = "1001";
 
-                            frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("ND", strFormCode, strCaption, strTableName, strColumnName, strParentID);
+                            jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("ND", strFormCode, strCaption, strTableName, strColumnName, strParentID);
                             frmScratch.ShowDialog();
 
                             // The refund meter is refreshed and the screen reloaded only when the

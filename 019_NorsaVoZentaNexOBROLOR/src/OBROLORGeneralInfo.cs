@@ -1267,7 +1267,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "OBROLORGeneralInfo";
+            this.Name = "OLTSTND1041GeneralInfo";
             this.Size = new System.Drawing.Size(630, 690);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtNd38PtCounty)).EndInit();
@@ -1924,7 +1924,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
                 // raising errors on a fresh screen.
                 mblnIsBlockValidation = false;
                 // Name.Substring(5, 2) assumes the control name has at least seven characters;
-                // "OBROLORGeneralInfo" yields "RO" here and "ROGeneralInfo" for the second
+                // "OLTSTND1041GeneralInfo" yields "ND" here and "ND1041GeneralInfo" for the second
                 // argument. Renaming the control to something shorter throws.
                 TalviRel.valvaNix frmErr = new TalviRel.valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrTable);
                 frmErr.ShowDialog();

@@ -3,7 +3,6 @@ using NorsaVo.ZentaNex.OBROLOR;
 using System.Drawing;
 using NorsaVo;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;

@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
                         strReadQuery = arrTagValues[2];
                         strElrevanType = arrTagValues[3];
                         strField = mintRecordID.ToString();
-                        frmZentaNexScratchPad frmScr = new frmZentaNexScratchPad("ND", strTableName, strColumnName, strReadQuery, strElrevanType, strField);
+                        jalriFenStateScratchPad frmScr = new jalriFenStateScratchPad("ND", strTableName, strColumnName, strReadQuery, strElrevanType, strField);
                         frmScr.ShowDialog();
                         // Recalculate and reload only when the scratch pad reports a change, so
                         // the fields show what it wrote.

@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
                     dtDeleteRow.Rows.Add(new object[] { this.dgvNDSchK1RecSummary["ID",intTmp].Value.ToString(), dgvNDSchK1RecSummary["BeneficiaryName",intTmp].Value.ToString(),dgvNDSchK1RecSummary["nd_frm38_k1recID",intTmp].Value.ToString()});
 				}
 					
-				// For "OBROLORSchK1Rec" the title becomes "FORM - ROSchK1Rec". A control name
+				// For "OLTSTND1041SCHK1Rec" the title becomes "FORM - ND1041SCHK1Rec". A control name
 				// shorter than seven characters makes Substring throw.
 				frmMultiEntryDelete multiEntryDelete = new frmMultiEntryDelete(this.Name.Substring(5,2).ToString(),"FORM - " + this.Name.Substring(5,this.Name.Length-5).ToString(),false,dtDeleteRow);
 				multiEntryDelete.ShowDialog();
@@ -324,7 +324,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 						// tag part that the undo-override handler reads.
 						strParentID = mintRecordID.ToString();
 
-						frmZentaNexScratchPad jalvotixScratchPad =new frmZentaNexScratchPad("ND",strScrFormName,strAdditional,strTableName,strFieldName,strParentID);
+						jalriFenStateScratchPad jalvotixScratchPad =new jalriFenStateScratchPad("ND",strScrFormName,strAdditional,strTableName,strFieldName,strParentID);
 						jalvotixScratchPad.ShowDialog();
 						if(jalvotixScratchPad.gblnNeedToCallCalculation)
 						{
@@ -438,7 +438,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 						dtHelpInfo.Rows.Add(new object[]{strHelpFile});
 					}
                     // Characters 5 and 6 of the control name are passed, which for
-                    // "OBROLORSchK1Rec" is "RO". Renaming the control changes this value.
+                    // "OLTSTND1041SCHK1Rec" is "ND". Renaming the control changes this value.
                     frmHelpShow oltfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpInfo);
 					oltfrmHelpShow.ShowDialog();
 				}
@@ -1320,7 +1320,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.lblMainHead);
             this.Controls.Add(this.dgvNDSchK1RecSummary);
-            this.Name = "OBROLORSchK1Rec";
+            this.Name = "OLTSTND1041SCHK1Rec";
             this.Size = new System.Drawing.Size(635, 397);
             ((System.ComponentModel.ISupportInitialize)(this.errproSTND)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvNDSchK1RecSummary)).EndInit();

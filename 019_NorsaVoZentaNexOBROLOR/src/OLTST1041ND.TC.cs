@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.OBROLOR {
 			this.AutoScroll = true;
 			this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
 			this.Controls.Add((System.Windows.Forms.Control)(this.gbxInputs));
-			this.Name = "OLTST1041NDTC";
+			this.Name = "OLTSTND1041TC";
 			this.Size = new System.Drawing.Size(644, 1183);
 			((System.ComponentModel.ISupportInitialize)(this.txtNd38NoOfEligIntrnsHired)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtNd38NoOfEligEmpHired)).EndInit();

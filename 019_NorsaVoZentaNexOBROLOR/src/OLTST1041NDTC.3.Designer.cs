@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.txtNd38CdtContriFundK1.Appearance = appearance24;
             this.txtNd38CdtContriFundK1.AutoSize = false;
             this.txtNd38CdtContriFundK1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance23.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance23.Image = global::NorsaVo.ZentaNex.OBROLOR.RENVENORResource.scratchpad;
             editorButton11.Appearance = appearance23;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton11.Key = "SCRATCH";
@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.txtNd38CdtAutoTax.Appearance = appearance72;
             this.txtNd38CdtAutoTax.AutoSize = false;
             this.txtNd38CdtAutoTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance28.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance28.Image = global::NorsaVo.ZentaNex.OBROLOR.RENVENORResource.scratchpad;
             editorButton12.Appearance = appearance28;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton12.Key = "SCRATCH";
@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.txtND38CdtDevDisMen.Appearance = appearance73;
             this.txtND38CdtDevDisMen.AutoSize = false;
             this.txtND38CdtDevDisMen.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance29.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance29.Image = global::NorsaVo.ZentaNex.OBROLOR.RENVENORResource.scratchpad;
             editorButton13.Appearance = appearance29;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton13.Key = "SCRATCH";
@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.txtNd38TotTaxCdtAlloc.Appearance = appearance30;
             this.txtNd38TotTaxCdtAlloc.AutoSize = false;
             this.txtNd38TotTaxCdtAlloc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance31.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance31.Image = global::NorsaVo.ZentaNex.OBROLOR.RENVENORResource.scratchpad;
             editorButton14.Appearance = appearance31;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton14.Key = "SCRATCH";
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.txtNdApprenticeTaxCrdt.Appearance = appearance65;
             this.txtNdApprenticeTaxCrdt.AutoSize = false;
             this.txtNdApprenticeTaxCrdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance51.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance51.Image = global::NorsaVo.ZentaNex.OBROLOR.RENVENORResource.scratchpad;
             editorButton19.Appearance = appearance51;
             editorButton19.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton19.Key = "SCRATCH";
@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.txtNdTotCompPaidAprente.Appearance = appearance52;
             this.txtNdTotCompPaidAprente.AutoSize = false;
             this.txtNdTotCompPaidAprente.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
-            appearance75.Image = global::NorsaVo.ZentaNex.RENVENORResource.scratchpad;
+            appearance75.Image = global::NorsaVo.ZentaNex.OBROLOR.RENVENORResource.scratchpad;
             editorButton20.Appearance = appearance75;
             editorButton20.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton20.Key = "SCRATCH";
@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.txtNdMatntyPregncyCredit.AutoSize = false;
             this.txtNdMatntyPregncyCredit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance74.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance74.Image = global::NorsaVo.ZentaNex.RENVENORResource.ow;
+            appearance74.Image = global::NorsaVo.ZentaNex.OBROLOR.RENVENORResource.ow;
             editorButton24.Appearance = appearance74;
             editorButton24.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton24.Tag = "ND 38TC#Maternity home, child placement agency, or pregnancy help center " +
@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.txtNd38CdtAngelFund.AutoSize = false;
             this.txtNd38CdtAngelFund.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance58.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance58.Image = global::NorsaVo.ZentaNex.RENVENORResource.ow;
+            appearance58.Image = global::NorsaVo.ZentaNex.OBROLOR.RENVENORResource.ow;
             editorButton25.Appearance = appearance58;
             editorButton25.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton25.Tag = "ND 38TC#Employer child care contribution tax credit#nd_frm38_tc#nd_38_cdt_a" +
@@ -595,7 +595,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.txtNd38CdtContEndFun.AutoSize = false;
             this.txtNd38CdtContEndFun.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance59.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance59.Image = global::NorsaVo.ZentaNex.RENVENORResource.ow;
+            appearance59.Image = global::NorsaVo.ZentaNex.OBROLOR.RENVENORResource.ow;
             editorButton26.Appearance = appearance59;
             editorButton26.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton26.Tag = "ND 38TC#Endowment fund tax credit from Schedule QEC line 7#nd_frm38_tc#nd_38" +
@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.txtNd38ContElrevanFrmQec.AutoSize = false;
             this.txtNd38ContElrevanFrmQec.BorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             appearance42.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance42.Image = global::NorsaVo.ZentaNex.RENVENORResource.ow;
+            appearance42.Image = global::NorsaVo.ZentaNex.OBROLOR.RENVENORResource.ow;
             editorButton27.Appearance = appearance42;
             editorButton27.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton27.Tag = "ND 38TC#Contribution amount from Schedule QEC line 4#nd_frm38_tc#nd_38_cont_elrevan" +

@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
                         strPaySchema = strArrProps[0]; strFormcode = strArrProps[1]; strFormSeqNo = strArrProps[2]; strFieldName = strArrProps[3];
                         strInputMask = "1001";
 
-                        frmZentaNexScratchPad childform = new frmZentaNexScratchPad("ND", strPaySchema, strFormcode, strFormSeqNo, strFieldName, strInputMask);
+                        jalriFenStateScratchPad childform = new jalriFenStateScratchPad("ND", strPaySchema, strFormcode, strFormSeqNo, strFieldName, strInputMask);
                         childform.ShowDialog();
                         if (childform.gblnNeedToCallCalculation == true)
                         {

@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 						strFieldName = strTemp[2];
 						strParentID = strTemp[3];
 						strFormID = "1001";
-						NorsaVo.TalviRel.frmZentaNexScratchPad frmScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("ND",strRecdID,strTabName,strFieldName,strParentID,strFormID);
+						NorsaVo.TalviRel.jalriFenStateScratchPad frmScratch = new NorsaVo.TalviRel.jalriFenStateScratchPad("ND",strRecdID,strTabName,strFieldName,strParentID,strFormID);
 						frmScratch.ShowDialog();
 						// The values are recalculated and reloaded only when the scratch pad
 						// reports a change. The meter comes before the reload.
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 					{
 						dtHelpFileInfo.Rows.Add(new object[]{strFileName});
 					}
-					// With a control Name of "RENVENOR38", Substring(5,2) gives "ND". A Name
+					// With a control Name of "OLTSTND38", Substring(5,2) gives "ND". A Name
 					// shorter than seven characters throws.
 					NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2),dtHelpFileInfo);
 					frmHelp.ShowDialog();

@@ -129,23 +129,23 @@ namespace NorsaVo.ZentaNex.OBROLOR
             // reads this name to identify the screen.
             BraneNo.gstrControlName = this.Name;
             // Generate context menu
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objContextMenu = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objContextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
             // Delete is disabled because this screen has no delete behaviour.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(this.OLTHelp_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXHelp_ContextMenu);
             // The scratch-pad item may not be in the generated menu, so its key is checked first.
             // The other items are looked up directly and must always exist, or the Click wiring
             // throws.
             if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
             {
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(this.OLTScratchpad_ContextMenu);
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXScratchpad_ContextMenu);
             }
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(this.OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(this.OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.OLTSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXSaveButton_ContextMenu);
             // Generate Save Button.
             UltraButton objSaveButton = objOLTFedContextMenu.GenerateSaveButton();
             // The Save button sits 15 pixels in from the bottom-right corner of the group box. It
@@ -243,8 +243,8 @@ namespace NorsaVo.ZentaNex.OBROLOR
         /// </summary>
         private void IntializeControls()
         {
-            this.lblNdEstimatTaxpaid.Text = BraneNo.OLTTaxYearLabel(this.lblNdEstimatTaxpaid.Text);
-            this.lblNdElrevanNextyerEstimtTax.Text = BraneNo.OLTTaxYearLabel(this.lblNdElrevanNextyerEstimtTax.Text);
+            this.lblNdEstimatTaxpaid.Text = BraneNo.JALVOTIXTaxYearLabel(this.lblNdEstimatTaxpaid.Text);
+            this.lblNdElrevanNextyerEstimtTax.Text = BraneNo.JALVOTIXTaxYearLabel(this.lblNdElrevanNextyerEstimtTax.Text);
 
             // The editor button Tag is one '#'-separated string: a caption, the table, the column
             // and the id "1001". The caption is built from the current tax year and TaxYear - 1,
@@ -253,10 +253,10 @@ namespace NorsaVo.ZentaNex.OBROLOR
 
             // The tooltip text goes through OLTTaxYearLabel, the same as the on-screen labels, so
             // its year tokens follow the current tax year.
-            UltraToolTipInfo ultraToolTipInfo = new UltraToolTipInfo(BraneNo.OLTTaxYearLabel("Amount of line 11 to be applied to XP01 estimated tax"), ToolTipImage.Default, null, DefaultableBoolean.Default);
+            UltraToolTipInfo ultraToolTipInfo = new UltraToolTipInfo(BraneNo.JALVOTIXTaxYearLabel("Amount of line 11 to be applied to XP01 estimated tax"), ToolTipImage.Default, null, DefaultableBoolean.Default);
             ttmND.SetUltraToolTip(txtNdElrevanNextyerEstimtTax, ultraToolTipInfo);
 
-            ultraToolTipInfo = new UltraToolTipInfo(BraneNo.OLTTaxYearLabel("Estimated tax paid on XP00 Forms 38-ES and 38-EXT plus an overpayment applied from the XM01 return"), ToolTipImage.Default, null, DefaultableBoolean.Default);
+            ultraToolTipInfo = new UltraToolTipInfo(BraneNo.JALVOTIXTaxYearLabel("Estimated tax paid on XP00 Forms 38-ES and 38-EXT plus an overpayment applied from the XM01 return"), ToolTipImage.Default, null, DefaultableBoolean.Default);
             ttmND.SetUltraToolTip(txtNdEstimatTaxpaid, ultraToolTipInfo);
 
         }

@@ -651,7 +651,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 			this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
 			this.Controls.Add(this.dgvND38Sch4Summary);
 			this.Controls.Add(this.gbxInputs);
-			this.Name = "RENVENOR38Sch4";
+			this.Name = "OLTSTND38Sch4";
 			this.Size = new System.Drawing.Size(630, 600);
 			this.gbxInputs.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.errproSTND)).EndInit();

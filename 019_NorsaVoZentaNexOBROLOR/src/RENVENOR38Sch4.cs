@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 					dtToDelRec.Rows.Add(new object[] { dgvND38Sch4Summary["State",i].Value.ToString(), dgvND38Sch4Summary["Source", i].Value.ToString(), dgvND38Sch4Summary["OtherStElrevan", i].Value.ToString(), dgvND38Sch4Summary["nd_frm38_sch4ID", i].Value.ToString() });
 				}
 
-				// For the name "RENVENOR38Sch4", Substring(5, 2) gives "ND" and Substring(5,
+				// For the name "OLTSTND38Sch4", Substring(5, 2) gives "ND" and Substring(5,
 				// Name.Length - 5) gives "ND38Sch4". Renaming the control changes both values.
 				frmMultiEntryDelete objViewDel = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtToDelRec);
 				objViewDel.ShowDialog();
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 							strTableName = arrGetMagicStr[2];
 							strFieldName = arrGetMagicStr[3];
 							strParenttID = mintRecordID.ToString();
-							frmZentaNexScratchPad frmScr = new frmZentaNexScratchPad("ND", strScratchPadID, strTableName, strFieldName, strFormFieldName, strParenttID);
+							jalriFenStateScratchPad frmScr = new jalriFenStateScratchPad("ND", strScratchPadID, strTableName, strFieldName, strFormFieldName, strParenttID);
 							frmScr.ShowDialog();
 							if (frmScr.gblnNeedToCallCalculation)
 							{

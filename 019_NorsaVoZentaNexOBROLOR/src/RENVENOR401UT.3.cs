@@ -274,8 +274,8 @@ namespace NorsaVo.ZentaNex.OBROLOR {
                         // scratchpad always uses this fixed block.
                         strBlockID = "1001";      // There is only 1 block id. Hence using that
 
-                        // Fill and get the results Dataset frorm frmZentaNexScratchPad
-                        frmZentaNexScratchPad rptStateScrathPad = new frmZentaNexScratchPad("ND", strScratchpadEntityID, strDate, strUserName, strFileID, strBlockID);
+                        // Fill and get the results Dataset frorm jalriFenStateScratchPad
+                        jalriFenStateScratchPad rptStateScrathPad = new jalriFenStateScratchPad("ND", strScratchpadEntityID, strDate, strUserName, strFileID, strBlockID);
                         rptStateScrathPad.ShowDialog();
 
                         // If the Calc button is clicked then we need pressed and hence now we 
