@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using Xunit;
@@ -47,7 +50,7 @@ namespace NorsaVo.Tests
             Control ctlES = new NorsaVo.ZentaNex.OBROLOR.OBROLORES();
             Label lblRefundMeterEvent = Host(ctlES);
             Find<UltraMaskedEdit>(ctlES, "txtNd1041Es2ndQtrElrevan").Text = "750";
-            Find<Control>(ctlES, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(ctlES, "cmdSave"), null);
+            Find<UltraButton>(ctlES, "cmdSave").PerformClick();
             Assert.Equal(750, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select nd_1041_es_2nd_qtr_elrevan from nd_1041_es").Rows[0][0].ToString()));
             Assert.Equal("1", XMLFormConnect.XMLQuery("select nd_1041_es_ind from nd_frm38").Rows[0][0].ToString());
             Assert.Equal(400, lblRefundMeterEvent.Location.X);
@@ -55,6 +58,55 @@ namespace NorsaVo.Tests
             ctlES = new NorsaVo.ZentaNex.OBROLOR.OBROLORES();
             Host(ctlES);
             Assert.Equal(750, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlES, "txtNd1041Es2ndQtrElrevan").Text));
+        }
+        [Fact]
+        public void GeneralInformationReportsAMistypedRoutingNumberSavesTheBankInformationAndShowsItAgain()
+        {
+            WriteReturn("1041", "<nd_frm38><nd_frm38ID>1001</nd_frm38ID></nd_frm38>");
+            Control ctlGeneral = new NorsaVo.ZentaNex.OBROLOR.OBROLORGeneralInfo();
+            Host(ctlGeneral);
+            Find<UltraOptionSet>(ctlGeneral, "rodNdFrm38BankinfoInd").CheckedIndex = 0;
+            Find<UltraMaskedEdit>(ctlGeneral, "txtNdFrm38RouNum").Text = "011000015";
+            Find<UltraMaskedEdit>(ctlGeneral, "txtNdFrm38RetypeRouNum").Text = "011000016";
+            Find<UltraOptionSet>(ctlGeneral, "rodNdFrm38AccType").CheckedIndex = 0;
+            Find<UltraTextEditor>(ctlGeneral, "txtNdFrm38AccNum").Text = "12345";
+            Find<UltraTextEditor>(ctlGeneral, "txtNdFrm38RetypeAccnum").Text = "12345";
+            Assert.NotEqual("", ClickAndCloseDialogs(Find<UltraButton>(ctlGeneral, "cmdSave")));
+            Assert.NotEqual("", ErrorOfND(ctlGeneral, "txtNdFrm38RetypeRouNum"));
+            Assert.Equal("", XMLFormConnect.XMLQuery("select nd_frm38_rou_num from nd_frm38").Rows[0][0].ToString());
+            Find<UltraMaskedEdit>(ctlGeneral, "txtNdFrm38RetypeRouNum").Text = "011000015";
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctlGeneral, "cmdSave")));
+            Assert.Equal("011000015", XMLFormConnect.XMLQuery("select nd_frm38_rou_num from nd_frm38").Rows[0][0].ToString());
+            frmHost.Controls.Clear();
+            ctlGeneral = new NorsaVo.ZentaNex.OBROLOR.OBROLORGeneralInfo();
+            Host(ctlGeneral);
+            Assert.Equal("011000015", Find<UltraMaskedEdit>(ctlGeneral, "txtNdFrm38RouNum").Text);
+        }
+
+        private static string ErrorOfND(Control ctlScreen, string strName)
+        {
+            ErrorProvider errproSTND = (ErrorProvider)ctlScreen.GetType().GetField("errproSTND", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            return errproSTND.GetError(Find<Control>(ctlScreen, strName));
+        }
+
+        // Clicks a button whose click may show the program's message dialogs; each is closed as
+        // the user closes it, and their texts are returned.
+        private string ClickAndCloseDialogs(UltraButton cmdButton)
+        {
+            string strShown = "";
+            System.Windows.Forms.Timer tmrDialogs = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialogs.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmHost && frm.Visible).ToArray())
+                {
+                    strShown += frmOpen.Name + "\n";
+                    frmOpen.Close();
+                }
+            };
+            tmrDialogs.Start();
+            cmdButton.PerformClick();
+            tmrDialogs.Stop();
+            return strShown;
         }
     }
 }
