@@ -83,6 +83,24 @@ namespace NorsaVo.Tests
             Assert.Equal("011000015", Find<UltraMaskedEdit>(ctlGeneral, "txtNdFrm38RouNum").Text);
         }
 
+        [Fact]
+        public void FormND38SavesThePaymentsHasTheReturnRecalculatedAndShowsThemAgain()
+        {
+            WriteReturn("1041", "<nd_frm38><nd_frm38ID>1001</nd_frm38ID></nd_frm38>");
+            Control ctl38 = new NorsaVo.ZentaNex.OBROLOR.RENVENOR38();
+            Label lblRefundMeterEvent = Host(ctl38);
+            Find<UltraMaskedEdit>(ctl38, "txtNdEstimatTaxpaid").Text = "1200";
+            Find<UltraMaskedEdit>(ctl38, "txtNdInctaxWithheld").Text = "300";
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctl38, "cmdSave")));
+            Assert.Equal(1200, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select nd_estimat_taxpaid from nd_frm38").Rows[0][0].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctl38 = new NorsaVo.ZentaNex.OBROLOR.RENVENOR38();
+            Host(ctl38);
+            Assert.Equal(1200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl38, "txtNdEstimatTaxpaid").Text));
+            Assert.Equal(300, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl38, "txtNdInctaxWithheld").Text));
+        }
+
         private static string ErrorOfND(Control ctlScreen, string strName)
         {
             ErrorProvider errproSTND = (ErrorProvider)ctlScreen.GetType().GetField("errproSTND", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
