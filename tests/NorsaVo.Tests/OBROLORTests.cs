@@ -1,8 +1,10 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using JALVOTIXEncryptionDecryption;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
@@ -99,6 +101,39 @@ namespace NorsaVo.Tests
             Host(ctl38);
             Assert.Equal(1200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl38, "txtNdEstimatTaxpaid").Text));
             Assert.Equal(300, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl38, "txtNdInctaxWithheld").Text));
+        }
+
+        [Fact]
+        public void Schedule4ReportsAMissingStateThenAddsTheOtherStateCreditToItsList()
+        {
+            foreach (string strRef in new[] { "OLTDSKTAB.REF25", "state_zip.REF25" })
+            {
+                File.WriteAllText(Path.Combine(mstrFolder, "references", strRef), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references", strRef + ".xml")), BraneNo.JALVOTIXEncryptPassword));
+            }
+            WriteReturn("1041", "<nd_frm38><nd_frm38ID>1001</nd_frm38ID></nd_frm38>");
+            Control ctlSch4 = new NorsaVo.ZentaNex.OBROLOR.RENVENOR38Sch4();
+            Host(ctlSch4);
+            Find<UltraButton>(ctlSch4, "cmdSch4RecAdd").PerformClick();
+            Find<UltraMaskedEdit>(ctlSch4, "txtNd38sch4TaxpaidOthrSt").Text = "640";
+            Assert.NotEqual("", ClickAndCloseDialogs(Find<UltraButton>(ctlSch4, "cmdSave")));
+            Assert.Equal("Select the Income Tax Paid state", ErrorOfND(ctlSch4, "cboNd38Sch4OtherState"));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select nd_38sch4_other_state from nd_frm38_sch4").Rows.Count);
+            UltraComboEditor cboState = Find<UltraComboEditor>(ctlSch4, "cboNd38Sch4OtherState");
+            Assert.DoesNotContain(cboState.Items.Cast<object>(), objItem => objItem.ToString() == "ND");
+            cboState.Value = "MN";
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctlSch4, "cmdSave")));
+            DataGridView dgvSummary = Find<DataGridView>(ctlSch4, "dgvND38Sch4Summary");
+            Assert.Equal(1, dgvSummary.Rows.Count);
+            Assert.Equal("MN", dgvSummary.Rows[0].Cells[1].Value);
+            Assert.Equal(640, BraneNo.FormatAmount(dgvSummary.Rows[0].Cells[3].Value.ToString()));
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            return strFolder;
         }
 
         private static string ErrorOfND(Control ctlScreen, string strName)
