@@ -29,6 +29,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTND1041SCHK1";
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvNDSchK1Summary, this.dgvNDSchK1Summary.Bounds);
             this.txtNdK1RzBusiExempt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtNdK1RzHistPptyCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtNdK1RzReniasInvstCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));

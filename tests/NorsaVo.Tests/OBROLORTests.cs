@@ -128,6 +128,24 @@ namespace NorsaVo.Tests
             Assert.Equal(640, BraneNo.FormatAmount(dgvSummary.Rows[0].Cells[3].Value.ToString()));
         }
 
+        [Fact]
+        public void ScheduleK1EditsABeneficiarysEntrySavesItAndShowsItAgain()
+        {
+            WriteReturn("1041", "<nd_frm38><nd_frm38ID>1001</nd_frm38ID></nd_frm38><nd_frm38_sch_k1><nd_frm38_sch_k1ID>1001</nd_frm38_sch_k1ID><nd_k1_id_num>123-45-6789</nd_k1_id_num><nd_k1_name>ANNA BERG</nd_k1_name></nd_frm38_sch_k1>");
+            Control ctlK1 = new NorsaVo.ZentaNex.OBROLOR.OBROLORSchK1();
+            Host(ctlK1);
+            DataGridView dgvSummary = Find<DataGridView>(ctlK1, "dgvNDSchK1Summary");
+            Assert.Equal("ANNA BERG", dgvSummary.Rows[0].Cells["BeneficiaryName"].Value);
+            dgvSummary.Rows[0].Selected = true;
+            Find<UltraButton>(ctlK1, "cmdSchKEdit").PerformClick();
+            Find<UltraMaskedEdit>(ctlK1, "txtNdK1IntUsObligations").Text = "250";
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctlK1, "cmdSave")));
+            Assert.Equal(250, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select nd_k1_int_us_obligations from nd_frm38_sch_k1").Rows[0][0].ToString()));
+            dgvSummary.Rows[0].Selected = true;
+            Find<UltraButton>(ctlK1, "cmdSchKEdit").PerformClick();
+            Assert.Equal(250, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlK1, "txtNdK1IntUsObligations").Text));
+        }
+
         private static string RepositoryFolder()
         {
             string strFolder = AppDomain.CurrentDomain.BaseDirectory;
