@@ -146,6 +146,22 @@ namespace NorsaVo.Tests
             Assert.Equal(250, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlK1, "txtNdK1IntUsObligations").Text));
         }
 
+        [Fact]
+        public void TaxCreditsSavesTheResearchExpensesAndShowsThemAgain()
+        {
+            WriteReturn("1041", "<nd_frm38><nd_frm38ID>1001</nd_frm38ID></nd_frm38><nd_frm38_tc><nd_frm38_tcID>1001</nd_frm38_tcID></nd_frm38_tc>");
+            Control ctlTC = new NorsaVo.ZentaNex.OBROLOR.OLTST1041NDTC();
+            Label lblRefundMeterEvent = Host(ctlTC);
+            Find<UltraMaskedEdit>(ctlTC, "txtNd38CdtRsrchExp").Text = "5000";
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctlTC, "cmdSave")));
+            Assert.Equal(5000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select nd_38_cdt_rsrch_exp from nd_frm38_tc").Rows[0][0].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlTC = new NorsaVo.ZentaNex.OBROLOR.OLTST1041NDTC();
+            Host(ctlTC);
+            Assert.Equal(5000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlTC, "txtNd38CdtRsrchExp").Text));
+        }
+
         private static string RepositoryFolder()
         {
             string strFolder = AppDomain.CurrentDomain.BaseDirectory;
