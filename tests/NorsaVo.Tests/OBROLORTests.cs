@@ -162,6 +162,21 @@ namespace NorsaVo.Tests
             Assert.Equal(5000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlTC, "txtNd38CdtRsrchExp").Text));
         }
 
+        [Fact]
+        public void Form38UTSavesLastYearsTaxLiabilityAndShowsItAgain()
+        {
+            WriteReturn("1041", "<nd_frm38><nd_frm38ID>1001</nd_frm38ID></nd_frm38><nd_frm38_ut><nd_frm38_utID>1001</nd_frm38_utID></nd_frm38_ut>");
+            Control ctlUT = new NorsaVo.ZentaNex.OBROLOR.RENVENOR401UT();
+            Host(ctlUT);
+            Find<UltraMaskedEdit>(ctlUT, "txtNdLastYearTaxliabl").Text = "4100";
+            Assert.Equal("", ClickAndCloseDialogs(Find<UltraButton>(ctlUT, "cmdSave")));
+            Assert.Equal(4100, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select nd_last_year_taxliabl from nd_frm38_ut").Rows[0][0].ToString()));
+            frmHost.Controls.Clear();
+            ctlUT = new NorsaVo.ZentaNex.OBROLOR.RENVENOR401UT();
+            Host(ctlUT);
+            Assert.Equal(4100, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlUT, "txtNdLastYearTaxliabl").Text));
+        }
+
         private static string RepositoryFolder()
         {
             string strFolder = AppDomain.CurrentDomain.BaseDirectory;
