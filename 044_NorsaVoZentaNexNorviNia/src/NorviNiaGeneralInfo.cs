@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.NorviNia
         #region Context Menu Code
             private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
             {
-                NorviNiaClearInputs.ClearInputScreen(this);
+                BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
                 // Reset clears the inputs and then reloads the saved values, so it brings back the
                 // last saved state rather than blanks.
                 LoadStoredValues();
@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.NorviNia
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
-                    NorviNiaClearInputs.ClearInputScreen(this);
+                    BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }

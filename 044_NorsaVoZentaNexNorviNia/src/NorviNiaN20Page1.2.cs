@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTHICCorp;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;

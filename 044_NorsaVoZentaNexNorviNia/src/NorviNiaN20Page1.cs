@@ -444,7 +444,7 @@ namespace NorsaVo.ZentaNex.NorviNia
               strQtrElrevan3 = arrIt[4];
 
               //Calls Mutlti Type ScratchPad to Collect the Scratch Pad values
-              NorsaVo.TalviRel.frmZentaNexScratchPad frmStateScrtchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("hi", strTotalElrevan, strRemElrevan, strQtrElrevan1, strQtrElrevan2, strQtrElrevan3);
+              NorsaVo.TalviRel.jalriFenStateScratchPad frmStateScrtchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("hi", strTotalElrevan, strRemElrevan, strQtrElrevan1, strQtrElrevan2, strQtrElrevan3);
               frmStateScrtchPad.ShowDialog();
               
               // The refund is recalculated and the page reloaded only when the scratch pad reports
@@ -542,7 +542,7 @@ namespace NorsaVo.ZentaNex.NorviNia
     {
       // Values are reloaded after clearing, so that stored or calculated amounts show again on the
       // cleared page.
-      NorviNiaClearInputs.ClearInputScreen(this);
+      BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
       LoadStoredValues();
     }
 
@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.NorviNia
       // value.
       if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
       {
-        NorviNiaClearInputs.ClearInputScreen(this);
+        BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
         // After a delete the refund is recalculated before reloading, so the page shows totals
         // without the cleared amounts.
         CalculateRefundMeter();

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTHICCorp;
 using NorsaVo.ZentaNex.NorviNia;
 
 
@@ -47,7 +48,7 @@ namespace NorsaVo.ZentaNex.NorviNia
        
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
-            NorviNiaClearInputs.ClearInputScreen(this);
+            BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -59,7 +60,7 @@ namespace NorsaVo.ZentaNex.NorviNia
             if (BraneNo.gblnWarningConfirmInd)
             {
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from hi_override where table_name='hi_pship_n20_schk'");
-                NorviNiaClearInputs.ClearInputScreen(this);
+                BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
                 CalculateRefundMeter();
                 LoadStoredValues();
             }

@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.NorviNia
                         strCol = strArray[2];
                         strCol2 = strArray[3];
                         strNCol3 = strArray[4];
-                        frmZentaNexScratchPad scratchPad = new frmZentaNexScratchPad("hi", strLine, strNLine, strCol, strCol2, strNCol3);
+                        jalriFenStateScratchPad scratchPad = new jalriFenStateScratchPad("hi", strLine, strNLine, strCol, strCol2, strNCol3);
                         scratchPad.ShowDialog();
                         // The pad reports whether its edits need a recalculation. The refund meter
                         // is recalculated before LoadStoredValues, so the page reloads the updated

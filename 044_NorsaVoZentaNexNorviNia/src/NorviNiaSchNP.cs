@@ -634,7 +634,7 @@ namespace NorsaVo.ZentaNex.NorviNia
                         string SPtable = "", SPparent_id = "", SPform_ref_line = "", SPfield_name = "", SPScratchPadID = "";
                         string[] sparry = tmpdobs.ButtonsRight[0].Tag.ToString().Split('#');
                         SPtable = sparry[0]; SPparent_id = sparry[1]; SPform_ref_line = sparry[2]; SPfield_name = sparry[3]; SPScratchPadID = gdecRecordID.ToString();
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmscratchpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("hi", SPtable, SPparent_id, SPform_ref_line, SPfield_name, SPScratchPadID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmscratchpad = new NorsaVo.TalviRel.jalriFenStateScratchPad("hi", SPtable, SPparent_id, SPform_ref_line, SPfield_name, SPScratchPadID);
                         frmscratchpad.ShowDialog();
                         if (frmscratchpad.gblnNeedToCallCalculation == true)
                         {

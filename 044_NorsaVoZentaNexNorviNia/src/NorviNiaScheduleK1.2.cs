@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.NorviNia
                         strPounds = strCommaArray[3];
                         // The pad is opened against the record id set by Edit.
                         strCurrentRecordId = strRecordId;
-                        frmZentaNexScratchPad ofrmZentaNexScratchPad = new frmZentaNexScratchPad("hi", strFormType, strFormName, strFormCode, strPounds, strCurrentRecordId);
+                        jalriFenStateScratchPad ofrmZentaNexScratchPad = new jalriFenStateScratchPad("hi", strFormType, strFormName, strFormCode, strPounds, strCurrentRecordId);
                         ofrmZentaNexScratchPad.ShowDialog();
                         // this situation should be occurred when any calculated value have to need calculation
                         // once a new scratchpad value added
@@ -569,7 +569,7 @@ namespace NorsaVo.ZentaNex.NorviNia
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
             // Reset clears every input and reloads the K-1 list.
-            NorviNiaClearInputs.ClearInputScreen(this);
+            BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
             ReloadHIK1Summary();
         }
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.NorviNia
             if (BraneNo.gblnWarningConfirmInd)
             {
                 XMLFormConnect.XMLQuery("delete from hi_pship_n20_schk1 where hi_pship_n20_schk1ID");
-                NorviNiaClearInputs.ClearInputScreen(this);
+                BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
                 // Totals are recalculated after the delete, and then the stored values are
                 // reloaded.
                 CalculateRefundMeter();

@@ -5,6 +5,7 @@ namespace NorsaVo.ZentaNex.NorviNia
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
     using NorsaVo.TalviRel;
+    using NorsaVo.ZentaNex.OLTSTHICCorp;
     using System;
     using System.Data;
     using System.Drawing;
@@ -192,7 +193,7 @@ namespace NorsaVo.ZentaNex.NorviNia
 
         private void ResetAllValues()
         {
-            NorviNiaClearInputs.ClearInputScreen(this);
+            BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
         }
 
         private void ClearAllErrorFlags()

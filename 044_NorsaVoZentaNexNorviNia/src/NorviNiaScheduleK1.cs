@@ -1,12 +1,10 @@
 using System.Windows.Forms;
 using System.Data;
-using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;               
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 
 

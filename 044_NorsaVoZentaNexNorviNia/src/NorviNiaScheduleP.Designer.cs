@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.NorviNia
                         strRowIndentColumn = arr[3];
                         strRowIdentifierNo = arr[4];
 
-                        frmZentaNexScratchPad frm = new frmZentaNexScratchPad("hi", strTableName, strtableColumn, strRowIdentifier, strRowIndentColumn, strRowIdentifierNo);
+                        jalriFenStateScratchPad frm = new jalriFenStateScratchPad("hi", strTableName, strtableColumn, strRowIdentifier, strRowIndentColumn, strRowIdentifierNo);
                         frm.ShowDialog();
 
                         if (frm.gblnNeedToCallCalculation == true)
@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.NorviNia
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
             // To Clear Input screen
-            NorviNiaClearInputs.ClearInputScreen(this);
+            BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
 
@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.NorviNia
             {
                 // To Clear Input screen
                 XMLFormConnect.XMLQuery("delete from hi_pship_n20_schp");
-                NorviNiaClearInputs.ClearInputScreen(this);
+                BeltaTo.RenriRexFiledFormsList.ClearInputScreen(this);
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
