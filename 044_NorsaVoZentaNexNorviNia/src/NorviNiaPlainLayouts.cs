@@ -75,6 +75,7 @@ namespace NorsaVo.ZentaNex.NorviNia
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "NorviNiaScheduleP";
+            this.rdoHiSchpSameReptInd.ValueChanged += new System.EventHandler(this.rdoHiSchpSameReptInd_ValueChanged);
             this.txtHiSchPBuildingsBYC.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtHiSchPBuildingsEYC.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtHiSchPInventoriesBYC.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));

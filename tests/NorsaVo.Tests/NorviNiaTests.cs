@@ -1,5 +1,7 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.NorviNia;
@@ -36,6 +38,30 @@ namespace NorsaVo.Tests
             Assert.Equal(4200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage, "txtHiOrdBusIncB").Text));
             Assert.True(Find<CheckBox>(ctlPage, "ChkHiSchkAttachInd").Checked);
             Assert.Equal(650, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage, "txtHiSchkAttachAmount").Text));
+        }
+
+        [Fact]
+        public void SchedulePReportsAMissingExplanationOfADifferentReportThenSavesAndShowsItsFiguresAgain()
+        {
+            WriteReturn("1065", "<hi_pship_n20_schp><hi_pship_n20_schpID>1001</hi_pship_n20_schpID></hi_pship_n20_schp>");
+            Control ctlSchP = new NorviNiaScheduleP();
+            Host(ctlSchP);
+            Find<UltraMaskedEdit>(ctlSchP, "txtHiSchPLandBYB").Text = "1000";
+            Find<UltraOptionSet>(ctlSchP, "rdoHiSchpSameReptInd").CheckedIndex = 1;
+            Control txtExpl = Find<Control>(ctlSchP, "txtHiSchpSameReptExpl");
+            Assert.True(txtExpl.Visible);
+            Find<UltraButton>(ctlSchP, "cmdSave").PerformClick();
+            ErrorProvider errproSTHI = (ErrorProvider)typeof(NorviNiaScheduleP).GetField("errproSTHI", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlSchP);
+            Assert.Equal("Kindly Enter the explanation", errproSTHI.GetError(txtExpl));
+            Assert.Equal("", XMLFormConnect.XMLQuery("select hi_schP_land_BYB from hi_pship_n20_schp").Rows[0]["hi_schP_land_BYB"].ToString());
+            txtExpl.Text = "MERGED WITH ANOTHER PARTNERSHIP";
+            Find<UltraButton>(ctlSchP, "cmdSave").PerformClick();
+            frmHost.Controls.Clear();
+            ctlSchP = new NorviNiaScheduleP();
+            Host(ctlSchP);
+            Assert.Equal(1000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSchP, "txtHiSchPLandBYB").Text));
+            Assert.Equal(1, Find<UltraOptionSet>(ctlSchP, "rdoHiSchpSameReptInd").CheckedIndex);
+            Assert.Equal("MERGED WITH ANOTHER PARTNERSHIP", Find<Control>(ctlSchP, "txtHiSchpSameReptExpl").Text);
         }
     }
 }
