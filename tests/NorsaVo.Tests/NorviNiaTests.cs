@@ -63,5 +63,44 @@ namespace NorsaVo.Tests
             Assert.Equal(1, Find<UltraOptionSet>(ctlSchP, "rdoHiSchpSameReptInd").CheckedIndex);
             Assert.Equal("MERGED WITH ANOTHER PARTNERSHIP", Find<Control>(ctlSchP, "txtHiSchpSameReptExpl").Text);
         }
+
+        [Fact]
+        public void GeneralInformationReportsATaxIdThatIsNotTwelveDigitsThenSavesItAndShowsItAgain()
+        {
+            WriteReturn("1065", "<hi_pship_n20><hi_pship_n20ID>1001</hi_pship_n20ID></hi_pship_n20>");
+            Control ctlInfo = new NorviNiaGeneralInfo();
+            Host(ctlInfo);
+            UltraMaskedEdit txtTaxId = Find<UltraMaskedEdit>(ctlInfo, "txtHiTaxIDno");
+            txtTaxId.Text = "12345";
+            Find<CheckBox>(ctlInfo, "chkKsFinalRetInd").Checked = true;
+            Find<UltraButton>(ctlInfo, "cmdSave").PerformClick();
+            ErrorProvider errproSTHI = (ErrorProvider)typeof(NorviNiaGeneralInfo).GetField("errproSTHI", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlInfo);
+            Assert.Equal("Please verify the entries that it should contain 12 digit Numeric Value.", errproSTHI.GetError(txtTaxId));
+            Assert.Equal("", XMLFormConnect.XMLQuery("select hi_final_ret_ind from hi_pship_n20").Rows[0]["hi_final_ret_ind"].ToString());
+            txtTaxId.Text = "123456789012";
+            Find<UltraButton>(ctlInfo, "cmdSave").PerformClick();
+            frmHost.Controls.Clear();
+            ctlInfo = new NorviNiaGeneralInfo();
+            Host(ctlInfo);
+            Assert.Equal("123456789012", Find<UltraMaskedEdit>(ctlInfo, "txtHiTaxIDno").Text);
+            Assert.True(Find<CheckBox>(ctlInfo, "chkKsFinalRetInd").Checked);
+        }
+
+        [Fact]
+        public void N20Page1SavesTheIncomeLinesHasTheReturnRecalculatedAndShowsThemAgain()
+        {
+            WriteReturn("1065", "<hi_pship_n20><hi_pship_n20ID>1001</hi_pship_n20ID></hi_pship_n20>");
+            Control ctlPage = new NorviNiaN20Page1();
+            Label lblRefundMeterEvent = Host(ctlPage);
+            Find<UltraMaskedEdit>(ctlPage, "txtHiGrossSales").Text = "90000";
+            Find<UltraMaskedEdit>(ctlPage, "txtHiPayWithExt").Text = "300";
+            Find<UltraButton>(ctlPage, "cmdSave").PerformClick();
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlPage = new NorviNiaN20Page1();
+            Host(ctlPage);
+            Assert.Equal(90000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage, "txtHiGrossSales").Text));
+            Assert.Equal(300, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage, "txtHiPayWithExt").Text));
+        }
     }
 }
