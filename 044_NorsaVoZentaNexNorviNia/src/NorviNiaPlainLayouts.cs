@@ -14,6 +14,18 @@ namespace NorsaVo.ZentaNex.NorviNia
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "NorviNiaScheduleK1";
+            // The K-1 list stays above the entry group, which the screen hides until a K-1 is edited.
+            this.Controls.Add(this.dgvHIK1);
+            this.dgvHIK1.Location = new System.Drawing.Point(10, 10);
+            this.dgvHIK1.Size = new System.Drawing.Size(450, 150);
+            this.dgvHIK1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.dgvHIK1.AllowUserToAddRows = false;
+            this.hi_pship_n20_schk1Id.Visible = false;
+            this.gbxHIState.Location = new System.Drawing.Point(0, 200);
+            this.chkHiSchK1generalInd.CheckedChanged += new System.EventHandler(this.chkHiSchK1generalInd_CheckedChanged);
+            this.chkHiSchK1limtedInd.CheckedChanged += new System.EventHandler(this.chkHiSchK1limtedInd_CheckedChanged);
+            this.chkHiSchK1LLCInd.CheckedChanged += new System.EventHandler(this.chkHiSchK1LLCInd_CheckedChanged);
+            this.chkHiSchK1OthLLCInd.CheckedChanged += new System.EventHandler(this.chkHiSchK1OthLLCInd_CheckedChanged);
             this.txtHIK1PassTrghEntyCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtHiK1CapGoods.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtHiK1ContibutionB.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));

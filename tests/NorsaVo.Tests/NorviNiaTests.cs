@@ -102,5 +102,53 @@ namespace NorsaVo.Tests
             Assert.Equal(90000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage, "txtHiGrossSales").Text));
             Assert.Equal(300, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage, "txtHiPayWithExt").Text));
         }
+
+        [Fact]
+        public void ScheduleK1EditsAPartnersShareSavesItHasTheReturnRecalculatedAndShowsItAgain()
+        {
+            WriteReturn("1065", "<hi_pship_n20_schk1><hi_pship_n20_schk1ID>1001</hi_pship_n20_schk1ID><hi_k1_part_name>LANI KAHALE</hi_k1_part_name><hi_k1_part_in>123456789</hi_k1_part_in></hi_pship_n20_schk1>");
+            Control ctlK1 = new NorviNiaScheduleK1();
+            Label lblRefundMeterEvent = Host(ctlK1);
+            DataGridView dgvHIK1 = Find<DataGridView>(ctlK1, "dgvHIK1");
+            Assert.Equal("LANI KAHALE", dgvHIK1.Rows[0].Cells[0].Value);
+            dgvHIK1.Rows[0].Selected = true;
+            Find<UltraButton>(ctlK1, "cmdEdit").PerformClick();
+            Find<UltraMaskedEdit>(ctlK1, "txtHiK1OrdBusIncB").Text = "2500";
+            Find<CheckBox>(ctlK1, "chkHiSchK1generalInd").Checked = true;
+            Find<CheckBox>(ctlK1, "chkHiSchK1LLCInd").Checked = true;
+            Assert.False(Find<CheckBox>(ctlK1, "chkHiSchK1generalInd").Checked);
+            Find<UltraButton>(ctlK1, "cmdSave").PerformClick();
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            Assert.Equal(2500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select hi_k1_ord_bus_incB from hi_pship_n20_schk1").Rows[0]["hi_k1_ord_bus_incB"].ToString()));
+            dgvHIK1.Rows[0].Selected = true;
+            Find<UltraButton>(ctlK1, "cmdEdit").PerformClick();
+            Assert.Equal(2500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlK1, "txtHiK1OrdBusIncB").Text));
+            Assert.True(Find<CheckBox>(ctlK1, "chkHiSchK1LLCInd").Checked);
+        }
+
+        [Fact]
+        public void ScheduleNPReportsAMissingPartnerThenListsTheWithholdingCreditOfTheNonresidentPartnerAndShowsItAgain()
+        {
+            WriteReturn("1065", "<k1_form_1065><k1_form_1065ID>1001</k1_form_1065ID><f1065_part_in>987654321</f1065_part_in><f1065_part_name>Kai Moana</f1065_part_name><aloc_state>CA</aloc_state></k1_form_1065><k1_form_1065><k1_form_1065ID>1002</k1_form_1065ID><f1065_part_in>111223333</f1065_part_in><f1065_part_name>Resident Partner</f1065_part_name><aloc_state>HI</aloc_state></k1_form_1065><hi_corp_schnp></hi_corp_schnp>");
+            Control ctlSchNP = new NorviNiaSchNP();
+            Label lblRefundMeterEvent = Host(ctlSchNP);
+            Find<UltraButton>(ctlSchNP, "cmdHISCHNPAdd").PerformClick();
+            UltraComboEditor cboPartner = Find<UltraComboEditor>(ctlSchNP, "cboHISCHNPid");
+            Assert.Equal(2, cboPartner.Items.Count);
+            Find<UltraMaskedEdit>(ctlSchNP, "txtHiCorpSchnpTaxCrd").Text = "400";
+            Find<UltraButton>(ctlSchNP, "cmdSave").PerformClick();
+            ErrorProvider errproSTHI = (ErrorProvider)typeof(NorviNiaSchNP).GetField("errproSTHI", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlSchNP);
+            Assert.Equal("Please Select the Qualified Taxpayer", errproSTHI.GetError(cboPartner));
+            cboPartner.SelectedIndex = 1;
+            Find<UltraButton>(ctlSchNP, "cmdSave").PerformClick();
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            DataGridView dgvSchNP = Find<DataGridView>(ctlSchNP, "dgvHISCHNP");
+            Assert.Equal("987654321", dgvSchNP.Rows[0].Cells[0].Value);
+            Assert.Equal("$400", dgvSchNP.Rows[0].Cells[1].Value);
+            dgvSchNP.Rows[0].Selected = true;
+            Find<UltraButton>(ctlSchNP, "cmdHISCHNPEdit").PerformClick();
+            Assert.Equal("1001", cboPartner.Value.ToString());
+            Assert.Equal(400, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSchNP, "txtHiCorpSchnpTaxCrd").Text));
+        }
     }
 }
