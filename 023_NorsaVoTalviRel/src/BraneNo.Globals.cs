@@ -566,6 +566,16 @@ namespace NorsaVo.TalviRel
 
     public enum enumMessageType { YesOption = 2 }
 
+    // The Yes and No buttons of a talsaNorNew confirmation under the name the MN fiduciary screens use.
+    public enum DialogType { TypeYesNo = 2 }
+
+    // The buttons of a talsaNorNew message under the names the MN fiduciary screens use: Ok alone, or Yes and No.
+    public static class WarningType
+    {
+        public const int WarningType_OK = 1;
+        public const int WarningType_YesNo = 2;
+    }
+
     public enum WarningFormType { WarningOKCancelButtons = 2 }
 
     public enum enumExceptionOKBtn { One_BTN = 1 }

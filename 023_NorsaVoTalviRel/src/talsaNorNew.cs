@@ -17,6 +17,8 @@ namespace NorsaVo.TalviRel
     {
         // The button counts callers pass as ButtonCnt.
         public enum FormButtonInfo { OKBUTTON = 1, YESNOBUTTON = 2 }
+        // The Yes and No buttons under the name the MN fiduciary Schedule KF uses.
+        public static class ModeEnum { public const int Alert_YesNo = 2; }
         public bool isMouseDown = false;
         public int xLast = 0;
         public int yLast = 0;

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     partial class DORTERIO
     {
@@ -1006,7 +1006,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.Controls.Add(this.lblIntializeEvent);
             this.Controls.Add(this.splitBaseContainer);
             this.Location = new System.Drawing.Point(0, 50);
-            this.Name = "DORTERIO";
+            this.Name = "OLTSTMN1041";
             this.Size = new System.Drawing.Size(963, 701);
             ((System.ComponentModel.ISupportInitialize)(this.dgvShowPDFSummary)).EndInit();
             this.splitFormsSummary.Panel1.ResumeLayout(false);

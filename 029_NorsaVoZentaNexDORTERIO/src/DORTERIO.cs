@@ -12,7 +12,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class DORTERIO : UserControl
     {
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             // some.
             if (dtPdfInfo.Rows.Count > 0)
             {
-                NorsaVo.ZentaNex.RendaNia.frmSTMNRelatedForms frm = new NorsaVo.ZentaNex.RendaNia.frmSTMNRelatedForms(dtPdfInfo);
+                NorsaVo.TalviRel.jalriFenFedRelatedForms frm = new NorsaVo.TalviRel.jalriFenFedRelatedForms(dtPdfInfo);
                 frm.ShowDialog();
             }
         }

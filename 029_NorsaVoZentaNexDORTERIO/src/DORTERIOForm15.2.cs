@@ -6,7 +6,7 @@ using System.Data;
 using System.Data.OleDb;
 
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class DORTERIOForm15 : System.Windows.Forms.UserControl
     {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Linq;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
  public partial class DORTERIOForm15 : System.Windows.Forms.UserControl
  {

@@ -2,7 +2,7 @@
 
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class DORTERIOForm15 : System.Windows.Forms.UserControl
     {

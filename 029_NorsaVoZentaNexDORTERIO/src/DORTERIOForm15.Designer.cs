@@ -1,72 +1,12 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     partial class DORTERIOForm15
     {
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label lblMNpayfourthquarter;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayDayColD;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayMonColD;
-        private System.Windows.Forms.Label label33;
-        private System.Windows.Forms.Label label34;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayYrColD;
-        private System.Windows.Forms.Label lblMNpaythirdquarter;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayDayColC;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayMonColC;
-        private System.Windows.Forms.Label label30;
-        private System.Windows.Forms.Label label31;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayYrColC;
-        private System.Windows.Forms.Label lblMNpaysecondquarter;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayDayColB;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayMonColB;
-        private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.Label label28;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayYrColB;
-        private System.Windows.Forms.Label lblMNpayfirstquarter;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayDayColA;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayMonColA;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.Label label22;
-        private System.Windows.Forms.Label lblMNpaymentdate;
-        private System.Windows.Forms.Label label23;
-        private System.Windows.Forms.Label lblMNannufourthquarter;
-        private System.Windows.Forms.Label lblMNannuthirdquarter;
-        private System.Windows.Forms.Label lblMNannusecondquarter;
-        private System.Windows.Forms.Label lblMNannufirstquarter;
-        private System.Windows.Forms.Label label15;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMn15Ln13ColD;
-        private System.Windows.Forms.Label label14;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMn15Ln13ColC;
-        private System.Windows.Forms.Label label11;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMn15Ln13ColB;
-        private System.Windows.Forms.Label label10;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMn15Ln13ColA;
-        private System.Windows.Forms.Label label53;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayYrColA;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Label label8;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15DayLn11;
-        private System.Windows.Forms.Label label4;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15MonthLn11;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label7;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15YearLn11;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label27;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMnIntBondsOthStGov;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label lbl2;
-        private System.Windows.Forms.Label lblMnIntBondsOthStGov;
-        private System.Windows.Forms.Label lblMainHead;
-        private bool mblnIsBlockValidation = false;
 
         #region Button Events
         

@@ -6,7 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 	public partial class DORTERIOForm15 : System.Windows.Forms.UserControl
 	{
@@ -17,26 +17,15 @@ namespace NorsaVo.ZentaNex.DORTERIO
 		private System.Windows.Forms.Label label12;
 		private System.Windows.Forms.GroupBox gbxRegularMtd;
 		private System.Windows.Forms.Label lblMNpayfourthquarter;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayDayColD;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayMonColD;
 		private System.Windows.Forms.Label label33;
 		private System.Windows.Forms.Label label34;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayYrColD;
 		private System.Windows.Forms.Label lblMNpaythirdquarter;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayDayColC;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayMonColC;
 		private System.Windows.Forms.Label label30;
 		private System.Windows.Forms.Label label31;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayYrColC;
 		private System.Windows.Forms.Label lblMNpaysecondquarter;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayDayColB;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayMonColB;
 		private System.Windows.Forms.Label label26;
 		private System.Windows.Forms.Label label28;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayYrColB;
 		private System.Windows.Forms.Label lblMNpayfirstquarter;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayDayColA;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayMonColA;
 		private System.Windows.Forms.Label label21;
 		private System.Windows.Forms.Label label22;
 		private System.Windows.Forms.Label lblMNpaymentdate;
@@ -47,35 +36,23 @@ namespace NorsaVo.ZentaNex.DORTERIO
 		private System.Windows.Forms.Label lblMNannusecondquarter;
 		private System.Windows.Forms.Label lblMNannufirstquarter;
 		private System.Windows.Forms.Label label15;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMn15Ln13ColD;
 		private System.Windows.Forms.Label label14;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMn15Ln13ColC;
 		private System.Windows.Forms.Label label11;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMn15Ln13ColB;
 		private System.Windows.Forms.Label label10;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMn15Ln13ColA;
 		private System.Windows.Forms.Label label53;
 		private System.Windows.Forms.Label lblPaymentDueDates;
 		private System.Windows.Forms.Label lblAnnualizedAmount;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15PayYrColA;
-		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoMn15AnualWkstInd;
 		private System.Windows.Forms.Label label9;
 		private System.Windows.Forms.Label label8;
 		private System.Windows.Forms.GroupBox gbxShortMethod;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15DayLn11;
 		private System.Windows.Forms.Label label4;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15MonthLn11;
 		private System.Windows.Forms.Label label6;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Label label7;
-		private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMn15YearLn11;
-		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoMn15ShortMtdInd;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label27;
-		private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMnIntBondsOthStGov;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label label2;
-		private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoMn15FarmInd;
 		private System.Windows.Forms.Label lbl2;
 		private System.Windows.Forms.Label lblMnIntBondsOthStGov;
         private System.Windows.Forms.Label lblMainHead;
@@ -84,62 +61,18 @@ namespace NorsaVo.ZentaNex.DORTERIO
 		/// Screen state flags. mblnIsBlockValidation is set to true whenever the error marks are
 		/// reset.
 		/// </summary>
-		bool mblnErrFlag = false;
 		bool mblnIsBlockValidation = false;
-		bool mblnIsExceptionThrown = false;
 		bool mblnisDropDownShowed = false;
 
 		/// <summary>
 		/// Working values for the underpayment computation, one set per quarter column A through D.
 		/// Each starts at zero.
 		/// </summary>
-		double mn15_req_anu_pay = 0;
-		double mn15_short_mtd_ind = 0;
 		int    mn15_short_mtd_eligible_ind = 0; 
-		double mn15_estimat_pay = 0;
-		double mn15_sum_ln2_ln7 = 0;
-		double mn15_sub_ln8_ln6 = 0;
-		double mn15_ln10_elrevan = 0;
-		double mn15_ln11_elrevan = 0;
-		double mn15_short_pen = 0;
-		double mn15_ln13_col_A = 0;
-		double mn15_ln13_col_B = 0;
-		double mn15_ln13_col_C = 0;
-		double mn15_ln13_col_D = 0; 
-		double mn15_cdt_col_A = 0;
-		double mn15_cdt_col_B = 0;
-		double mn15_cdt_col_C = 0;
-		double mn15_cdt_col_D = 0; 
-		double mn15_overpay_col_A = 0;
-		double mn15_overpay_col_B = 0;
-		double mn15_overpay_col_C = 0;
-		double mn15_overpay_col_D = 0; 
-		double mn15_underpay_col_A = 0;
-		double mn15_underpay_col_B = 0;
-		double mn15_underpay_col_C = 0;
-		double mn15_underpay_col_D = 0;
-		double mn15_days_ln18_col_A = 0;
-		double mn15_days_ln18_col_B = 0;
-		double mn15_days_ln18_col_C = 0;
-		double mn15_days_ln18_col_D = 0;
-		double mn15_div_ln19_col_A = 0;
-		double mn15_div_ln19_col_B = 0;
-		double mn15_div_ln19_col_C = 0;
-		double mn15_div_ln19_col_D = 0;
-		double mn15_ln20_col_A = 0;
-		double mn15_ln20_col_B = 0;
-		double mn15_ln20_col_C = 0;
-		double mn15_ln20_col_D = 0;
-		double mn15_ln21_col_A = 0;
-		double mn15_ln21_col_B = 0;
-		double mn15_ln21_col_C = 0;
-		double mn15_ln21_col_D = 0;
-		double mn15_penalty = 0;
 
 		/// <summary>
 		/// Charge, interest and penalty totals for this screen, each initialized to zero.
 		/// </summary>
-		double mn_est_charge   = 0;
 		//Pship Variables
 		double mn_pship_interest = 0;
 		double mn_pship_penalty = 0;

@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class DORTERIOGeneralInfo : System.Windows.Forms.UserControl
     {

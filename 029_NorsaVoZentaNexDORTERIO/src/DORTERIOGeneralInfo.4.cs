@@ -13,7 +13,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
 #endregion
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class DORTERIOGeneralInfo : System.Windows.Forms.UserControl
 	{

@@ -8,7 +8,7 @@ using NorsaVo.ZentaNex.RendaNia;
 using System.Data;
 
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class DORTERIOGeneralInfo : UserControl
     {

@@ -8,7 +8,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Appearance = Infragistics.Win.Appearance;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class DORTERIOM2X : UserControl
     {

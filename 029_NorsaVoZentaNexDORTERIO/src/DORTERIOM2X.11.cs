@@ -12,7 +12,7 @@ using Infragistics.Shared;
 using System.Data.SqlClient;
 #endregion
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 	/// <summary>
 	/// Summary description for DORTERIOM2X.
@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             // 
             // editorButton145
             // 
-            appearance383.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance383.Image = IXTEVELResource.scratchpad;
             editorButton145.Appearance = appearance383;
             editorButton145.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton145.Key = "SCRATCH";
@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XFrgnIncScr.Appearance = appearance386;
             this.txtMnM2XFrgnIncScr.AutoSize = false;
             this.txtMnM2XFrgnIncScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance387.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance387.Image = IXTEVELResource.scratchpad;
             editorButton146.Appearance = appearance387;
             editorButton146.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton146.Key = "SCRATCH";
@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XSec280EExpScr.Appearance = appearance391;
             this.txtMnM2XSec280EExpScr.AutoSize = false;
             this.txtMnM2XSec280EExpScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance392.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance392.Image = IXTEVELResource.scratchpad;
             editorButton147.Appearance = appearance392;
             editorButton147.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton147.Key = "SCRATCH";
@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XDefrdIncScr.Appearance = appearance396;
             this.txtMnM2XDefrdIncScr.AutoSize = false;
             this.txtMnM2XDefrdIncScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance397.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance397.Image = IXTEVELResource.scratchpad;
             editorButton148.Appearance = appearance397;
             editorButton148.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton148.Key = "SCRATCH";
@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XOtherStateCrdt.AutoSize = false;
             this.txtMnM2XOtherStateCrdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance403.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance403.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance403.Image = IXTEVELResource.ow;
             editorButton149.Appearance = appearance403;
             editorButton149.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton149.Tag = "M2X#Credit for taxes paid to another state#mn_1041_m2x#mn_m2x_other_state_crdt#1001";
@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XOtherStateCrdtScr.Appearance = appearance406;
             this.txtMnM2XOtherStateCrdtScr.AutoSize = false;
             this.txtMnM2XOtherStateCrdtScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance407.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance407.Image = IXTEVELResource.scratchpad;
             editorButton150.Appearance = appearance407;
             editorButton150.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton150.Key = "SCRATCH";
@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XHistoricCrdtScr.Appearance = appearance411;
             this.txtMnM2XHistoricCrdtScr.AutoSize = false;
             this.txtMnM2XHistoricCrdtScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance412.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance412.Image = IXTEVELResource.scratchpad;
             editorButton151.Appearance = appearance412;
             editorButton151.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton151.Key = "SCRATCH";
@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XHistoricCrdt.AutoSize = false;
             this.txtMnM2XHistoricCrdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance418.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance418.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance418.Image = IXTEVELResource.ow;
             editorButton53.Appearance = appearance418;
             editorButton53.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton53.Tag = "M2X#Credit for Historic Structure Rehabilitation #mn_1041_m2x#mn_m2x_historic_crdt#" +
@@ -622,7 +622,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XFilmProdCdt.AutoSize = false;
             this.txtMnM2XFilmProdCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance423.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance423.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance423.Image = IXTEVELResource.ow;
             editorButton55.Appearance = appearance423;
             editorButton55.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton55.Tag = "M2X#Film Production Tax Credit#mn_1041_m2x#mn_m2x_film_prod_cdt#1001";
@@ -690,7 +690,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XPassThrCdt.AutoSize = false;
             this.txtMnM2XPassThrCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance426.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance426.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance426.Image = IXTEVELResource.ow;
             editorButton60.Appearance = appearance426;
             editorButton60.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton60.Tag = "M2X#Pass-through Entity Tax Credit#mn_1041_m2x#mn_m2x_pass_thr_cdt#1001";

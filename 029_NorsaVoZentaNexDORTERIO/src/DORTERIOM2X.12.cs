@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DORTERIO {
+namespace NorsaVo.ZentaNex.OLTSTMN1041 {
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XDelNetLossDed.AutoSize = false;
             this.txtMnM2XDelNetLossDed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             qd.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            qd.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            qd.Image = IXTEVELResource.ow;
             qc.Appearance = qd;
             qc.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             qc.Tag = "M2X#Delayed net operating loss deduction#mn_1041_m2x#mn_m2x_del_net_loss_ded#1001";
@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XOthSubtraction.AutoSize = false;
             this.txtMnM2XOthSubtraction.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             qj.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            qj.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            qj.Image = IXTEVELResource.ow;
             qi.Appearance = qj;
             qi.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             qi.Tag = "M2X#Other subtractions#mn_1041_m2x#mn_m2x_oth_subtraction#1001";
@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XDelBusiIntScr.Appearance = qn;
             this.txtMnM2XDelBusiIntScr.AutoSize = false;
             this.txtMnM2XDelBusiIntScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            qp.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            qp.Image = IXTEVELResource.scratchpad;
             qo.Appearance = qp;
             qo.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             qo.Key = "SCRATCH";
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XDelNetLossDedScr.Appearance = qs;
             this.txtMnM2XDelNetLossDedScr.AutoSize = false;
             this.txtMnM2XDelNetLossDedScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            qu.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            qu.Image = IXTEVELResource.scratchpad;
             qt.Appearance = qu;
             qt.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             qt.Key = "SCRATCH";
@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XOthSubtractionScr.Appearance = qx;
             this.txtMnM2XOthSubtractionScr.AutoSize = false;
             this.txtMnM2XOthSubtractionScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            qz.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            qz.Image = IXTEVELResource.scratchpad;
             qy.Appearance = qz;
             qy.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             qy.Key = "SCRATCH";
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMn2xNetInvIncTax.AutoSize = false;
             this.txtMn2xNetInvIncTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             re.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            re.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            re.Image = IXTEVELResource.ow;
             rd.Appearance = re;
             rd.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             rd.Tag = "M2X#Minnesota Net Investment Income Tax#mn_1041_m2x#mn_2x_net_inv_inc_tax#1001";
@@ -380,7 +380,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2xCdtSusAva.AutoSize = false;
             this.txtMnM2xCdtSusAva.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             rj.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            rj.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            rj.Image = IXTEVELResource.ow;
             ri.Appearance = rj;
             ri.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             ri.Tag = "M2X#Credit for sustainable aviation fuel#mn_1041_m2x#mn_m2x_cdt_sus_ava#1001";
@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2xCarryoverCdt.AutoSize = false;
             this.txtMnM2xCarryoverCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             ro.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            ro.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            ro.Image = IXTEVELResource.ow;
             rn.Appearance = ro;
             rn.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             rn.Tag = "M2X#Carryover credits from prior years#mn_1041_m2x#mn_m2x_carryover_cdt#1001";
@@ -489,7 +489,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2xCdtSusAvaScr.Appearance = rt;
             this.txtMnM2xCdtSusAvaScr.AutoSize = false;
             this.txtMnM2xCdtSusAvaScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            rv.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            rv.Image = IXTEVELResource.scratchpad;
             ru.Appearance = rv;
             ru.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             ru.Key = "SCRATCH";
@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XEmpRetCrdSub.AutoSize = false;
             this.txtMnM2XEmpRetCrdSub.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             sa.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            sa.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            sa.Image = IXTEVELResource.ow;
             rz.Appearance = sa;
             rz.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             rz.Tag = "M2X#Employee Retention Credit subtraction#mn_1041_m2x#mn_m2x_emp_ret_crdt#1001";
@@ -589,7 +589,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XEmpRetCrdSubScr.Appearance = se;
             this.txtMnM2XEmpRetCrdSubScr.AutoSize = false;
             this.txtMnM2XEmpRetCrdSubScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            sg.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            sg.Image = IXTEVELResource.scratchpad;
             sf.Appearance = sg;
             sf.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             sf.Key = "SCRATCH";

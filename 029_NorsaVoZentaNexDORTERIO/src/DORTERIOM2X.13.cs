@@ -12,7 +12,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
 using System.Drawing.Drawing2D;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class DORTERIOM2X : UserControl
     {

@@ -6,7 +6,7 @@ using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 	public partial class DORTERIOM2X : UserControl
 	{

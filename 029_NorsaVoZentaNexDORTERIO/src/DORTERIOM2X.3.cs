@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 	public partial class DORTERIOM2X : UserControl
 	{

@@ -13,7 +13,7 @@ using NorsaVo.ZentaNex.RendaNia;
 using Infragistics.Win.UltraWinEditors;
 #endregion
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     /// <summary>
     /// This Child User Control is to take Credit details related input for the screen MN M2X/MN M2AO
@@ -90,11 +90,11 @@ namespace NorsaVo.ZentaNex.DORTERIO
                             // any Substring runs.
                             if (txtMnM2XFilmCertNum.Text.Substring(0, 4) != "TAXC" ||
                                 txtMnM2XFilmCertNum.Text.Substring(4, 1) != "-" ||
-                                BraneNo.IsNumeric(txtMnM2XFilmCertNum.Text.Substring(5, 4)) == false ||
+                                BraneNo.IsNumeric(txtMnM2XFilmCertNum.Text.Substring(5, 4)) == 0 ||
                                 txtMnM2XFilmCertNum.Text.Substring(9, 1) != "-" ||
-                                BraneNo.IsNumeric(txtMnM2XFilmCertNum.Text.Substring(10, 2)) == false ||
+                                BraneNo.IsNumeric(txtMnM2XFilmCertNum.Text.Substring(10, 2)) == 0 ||
                                 txtMnM2XFilmCertNum.Text.Substring(12, 1) != "-" ||
-                                BraneNo.IsNumeric(txtMnM2XFilmCertNum.Text.Substring(13, 4)) == false)
+                                BraneNo.IsNumeric(txtMnM2XFilmCertNum.Text.Substring(13, 4)) == 0)
                             {
                                 objJALVOTIXErrTable.Rows.Add("Please enter Valid Certificate Number. Certificate Number in the Format of TAXC (Hyphen) -> 4 digits (Hyphen) -> 2 digits (Hyphen) -> 4 digits.", "C");
                                 errorProSTMN.SetError(txtMnM2XFilmCertNum, objJALVOTIXErrTable.Rows[objJALVOTIXErrTable.Rows.Count - 1]["ErrMessage"].ToString());
@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
                             // exactly, so the check changes with TaxYear without any edit here.
                             if (txtMnM2XM2XAoCert.Text.Substring(0, 4) != "AO" + BraneNo.TaxYear.ToString().Substring(2) ||
                                 txtMnM2XM2XAoCert.Text.Substring(4, 1) != "-" ||
-                                BraneNo.IsNumeric(txtMnM2XM2XAoCert.Text.Substring(5, 4)) == false)
+                                BraneNo.IsNumeric(txtMnM2XM2XAoCert.Text.Substring(5, 4)) == 0)
                             {
                                 objJALVOTIXErrTable.Rows.Add("Please enter Valid Certificate Number. Certification Number in the Format of AO" + BraneNo.TaxYear.ToString().Substring(2) + "(Hyphen) -> 4 digits.", "C");
                                 errorProSTMN.SetError(txtMnM2XM2XAoCert, objJALVOTIXErrTable.Rows[objJALVOTIXErrTable.Rows.Count - 1]["ErrMessage"].ToString());
@@ -164,9 +164,9 @@ namespace NorsaVo.ZentaNex.DORTERIO
                             // (4+1+4+1+5 = 15). The positions here depend on that length.
                             if (txtMnM2XHseTaxCrdtNo.Text.Substring(0, 4) != "SHTC" ||
                                 txtMnM2XHseTaxCrdtNo.Text.Substring(4, 1) != "-" ||
-                                BraneNo.IsNumeric(txtMnM2XHseTaxCrdtNo.Text.Substring(5, 4)) == false ||
+                                BraneNo.IsNumeric(txtMnM2XHseTaxCrdtNo.Text.Substring(5, 4)) == 0 ||
                                 txtMnM2XHseTaxCrdtNo.Text.Substring(9, 1) != "-" ||
-                                BraneNo.IsNumeric(txtMnM2XHseTaxCrdtNo.Text.Substring(10, 5)) == false)
+                                BraneNo.IsNumeric(txtMnM2XHseTaxCrdtNo.Text.Substring(10, 5)) == 0)
                             {
                                 objJALVOTIXErrTable.Rows.Add("Please enter Valid Certificate Number. Certification Number in the Format of SHTC (Hyphen) -> 4 digits (Hyphen) -> 5 digits.", "C");
                                 errorProSTMN.SetError(txtMnM2XHseTaxCrdtNo, objJALVOTIXErrTable.Rows[objJALVOTIXErrTable.Rows.Count - 1]["ErrMessage"].ToString());
@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
                         strFormCode = "1001";
 
 
-                        frmZentaNexScratchPad obgStateScrPad = new frmZentaNexScratchPad("MN", strMod1040NType,
+                        jalriFenStateScratchPad obgStateScrPad = new jalriFenStateScratchPad("MN", strMod1040NType,
                             strCreditType, strModYrType, strModPgNumber, strFormCode);
 
                         obgStateScrPad.ShowDialog();

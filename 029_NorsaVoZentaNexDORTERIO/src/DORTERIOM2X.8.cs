@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class DORTERIOM2X : System.Windows.Forms.UserControl
     {

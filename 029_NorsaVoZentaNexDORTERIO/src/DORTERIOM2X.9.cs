@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinMaskedEdit.Util;
 using Infragistics.Win.Misc;
 using NorsaVo.ZentaNex.RendaNia;
 using NorsaVo.TalviRel;
@@ -19,7 +18,7 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     /// <summary>
     /// ******* SCRIPT: This control is for the Minnesota 1041 tax return. *****
@@ -101,7 +100,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             // 
             // txtMnM2XTaxFrmEsbtScr
             // 
-            appearance1.Image = global::NorsaVo.ZentaNex.IXTEVELResource.scratchpad;
+            appearance1.Image = IXTEVELResource.scratchpad;
             editorButton1.Appearance = appearance1;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013SquareButton;
             editorButton1.Key = "SCRATCH";
@@ -149,7 +148,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XTaxWithheldScr.Appearance = appearance3;
             this.txtMnM2XTaxWithheldScr.AutoSize = false;
             this.txtMnM2XTaxWithheldScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance4.Image = global::NorsaVo.ZentaNex.IXTEVELResource.scratchpad;
+            appearance4.Image = IXTEVELResource.scratchpad;
             editorButton2.Appearance = appearance4;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013SquareButton;
             editorButton2.Key = "SCRATCH";
@@ -199,7 +198,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XOthRefCdt.AutoSize = false;
             this.txtMnM2XOthRefCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance7.Image = global::NorsaVo.ZentaNex.IXTEVELResource.ow;
+            appearance7.Image = IXTEVELResource.ow;
             editorButton3.Appearance = appearance7;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013SquareButton;
             editorButton3.Tag = "M2X#Other refundable credits#mn_1041_m2x#mn_m2x_oth_ref_cdt#1001";
@@ -249,7 +248,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XElrevanDueOriginal.AutoSize = false;
             this.txtMnM2XElrevanDueOriginal.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance10.Image = global::NorsaVo.ZentaNex.IXTEVELResource.ow;
+            appearance10.Image = IXTEVELResource.ow;
             editorButton4.Appearance = appearance10;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013SquareButton;
             editorButton4.Tag = "M2X#Amount due from original Form M2, line 32#mn_1041_m2x#mn_m2x_elrevan_due_original#1001";
@@ -417,7 +416,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XCapGainScr.Appearance = appearance13;
             this.txtMnM2XCapGainScr.AutoSize = false;
             this.txtMnM2XCapGainScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance14.Image = global::NorsaVo.ZentaNex.IXTEVELResource.scratchpad;
+            appearance14.Image = IXTEVELResource.scratchpad;
             editorButton5.Appearance = appearance14;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013SquareButton;
             editorButton5.Key = "SCRATCH";
@@ -491,7 +490,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XTotalTax.AutoSize = false;
             this.txtMnM2XTotalTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance17.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance17.Image = global::NorsaVo.ZentaNex.IXTEVELResource.ow;
+            appearance17.Image = IXTEVELResource.ow;
             editorButton6.Appearance = appearance17;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013SquareButton;
             editorButton6.Tag = "M2X#Total of tax from#mn_1041_m2x#mn_m2x_total_tax#1001";
@@ -551,7 +550,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XCompIncTax.AutoSize = false;
             this.txtMnM2XCompIncTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance20.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance20.Image = global::NorsaVo.ZentaNex.IXTEVELResource.ow;
+            appearance20.Image = IXTEVELResource.ow;
             editorButton7.Appearance = appearance20;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013SquareButton;
             editorButton7.Tag = "M2X#Composite income tax for nonresidents#mn_1041_m2x#mn_m2x_comp_inc_tax#1001";
@@ -599,7 +598,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XEstTaxExt.AutoSize = false;
             this.txtMnM2XEstTaxExt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance23.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance23.Image = global::NorsaVo.ZentaNex.IXTEVELResource.ow;
+            appearance23.Image = IXTEVELResource.ow;
             editorButton8.Appearance = appearance23;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013SquareButton;
             editorButton8.Tag = "M2X#Estimated tax and/or extension payment#mn_1041_m2x#mn_m2x_est_tax_ext#1001";
@@ -647,7 +646,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XTaxWithheld.AutoSize = false;
             this.txtMnM2XTaxWithheld.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance26.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance26.Image = global::NorsaVo.ZentaNex.IXTEVELResource.ow;
+            appearance26.Image = IXTEVELResource.ow;
             editorButton9.Appearance = appearance26;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013SquareButton;
             editorButton9.Tag = "M2X#Minnesota tax withheld#mn_1041_m2x#mn_m2x_tax_withheld#1001";

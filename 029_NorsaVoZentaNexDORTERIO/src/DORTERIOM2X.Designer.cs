@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     partial class DORTERIOM2X
     {
@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XOthNonrefCdt.AutoSize = false;
             this.txtMnM2XOthNonrefCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance63.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance63.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance63.Image = IXTEVELResource.ow;
             editorButton21.Appearance = appearance63;
             editorButton21.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005RaisedSelected;
             editorButton21.Tag = "M2X#Other nonrefundable credits#mn_1041_m2x#mn_m2x_oth_nonref_cdt#1001";
@@ -563,7 +563,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XRefElrevanOriginal.AutoSize = false;
             this.txtMnM2XRefElrevanOriginal.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance65.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance65.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance65.Image = IXTEVELResource.ow;
             editorButton22.Appearance = appearance65;
             editorButton22.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005RaisedSelected;
             editorButton22.Tag = "M2X#Refund amount from original Form M2, line 37#mn_1041_m2x#mn_m2x_ref_elrevan_original#1001";
@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XDednLoss.AutoSize = false;
             this.txtMnM2XDednLoss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance67.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance67.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance67.Image = IXTEVELResource.ow;
             editorButton23.Appearance = appearance67;
             editorButton23.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005RaisedSelected;
             editorButton23.Tag = "M2X#Deductions and losses not allowed#mn_1041_m2x#mn_m2x_dedn_loss#1001";
@@ -661,7 +661,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XCapGain.AutoSize = false;
             this.txtMnM2XCapGain.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance69.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance69.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance69.Image = IXTEVELResource.ow;
             editorButton24.Appearance = appearance69;
             editorButton24.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005RaisedSelected;
             editorButton24.Tag = "M2X#Capital gain amount of lump-sum distribution#mn_1041_m2x#mn_m2x_cap_gain#1001";
@@ -710,7 +710,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnM2XFidIncNon.AutoSize = false;
             this.txtMnM2XFidIncNon.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance71.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance71.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance71.Image = IXTEVELResource.ow;
             editorButton25.Appearance = appearance71;
             editorButton25.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005RaisedSelected;
             editorButton25.Tag = "M2X#Fiduciarys income from non-Minnesota sources#mn_1041_m2x#mn_m2x_fid_inc_non#1001";

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using Appearance = Infragistics.Win.Appearance;
 
-namespace NorsaVo.ZentaNex.DORTERIO {
+namespace NorsaVo.ZentaNex.OLTSTMN1041 {
   public partial class DORTERIOM2X : UserControl {
     /// <summary>
     /// Top amounts are read-only; scratch fields are editable. Button Tags hold '#'-separated

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     partial class DORTERIOM2X
     {
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.gbxWarning);
-            this.Name = "DORTERIOM2X";
+            this.Name = "OLTSTMN1041M2X";
             this.Size = new System.Drawing.Size(651, 2050);
             ((System.ComponentModel.ISupportInitialize)(this.txtMnM2XM2XAoCert)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMnM2XOtherExp)).EndInit();

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DORTERIO {
+namespace NorsaVo.ZentaNex.OLTSTMN1041 {
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinMaskedEdit;
@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XTaxFrmEsbt.AutoSize = false;
             this.txtMnM2XTaxFrmEsbt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance706.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance706.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance706.Image = IXTEVELResource.ow;
             editorButton23.Appearance = appearance706;
             editorButton23.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton23.Tag = "M2X#Tax from S portion of ESBT#mn_1041_m2x#mn_m2x_tax_frm_ESBT#1001";
@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XTaxCdtOwnr.AutoSize = false;
             this.txtMnM2XTaxCdtOwnr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance709.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance709.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance709.Image = IXTEVELResource.ow;
             editorButton24.Appearance = appearance709;
             editorButton24.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton24.Tag = "M2X#Tax Credit for Owners of Agricultural Assets#mn_1041_m2x#mn_m2x_tax_cdt_ownr#1001" +
@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XFedTaxInc.AutoSize = false;
             this.txtMnM2XFedTaxInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
             appearance712.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance712.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance712.Image = IXTEVELResource.ow;
             editorButton25.Appearance = appearance712;
             editorButton25.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton25.Tag = "M2X#Federal taxable income#mn_1041_m2x#mn_m2x_fed_tax_inc#1001";
@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XPenalty.Appearance = appearance714;
             this.txtMnM2XPenalty.AutoSize = false;
             this.txtMnM2XPenalty.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance715.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance715.Image = IXTEVELResource.scratchpad;
             editorButton26.Appearance = appearance715;
             editorButton26.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton26.Key = "SCRATCH";
@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XInterest.Appearance = appearance717;
             this.txtMnM2XInterest.AutoSize = false;
             this.txtMnM2XInterest.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance718.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance718.Image = IXTEVELResource.scratchpad;
             editorButton27.Appearance = appearance718;
             editorButton27.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton27.Key = "SCRATCH";
@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XFedTaxIncScr.Appearance = appearance720;
             this.txtMnM2XFedTaxIncScr.AutoSize = false;
             this.txtMnM2XFedTaxIncScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance721.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance721.Image = IXTEVELResource.scratchpad;
             editorButton28.Appearance = appearance721;
             editorButton28.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton28.Key = "SCRATCH";
@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XDednLossScr.Appearance = appearance723;
             this.txtMnM2XDednLossScr.AutoSize = false;
             this.txtMnM2XDednLossScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance724.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance724.Image = IXTEVELResource.scratchpad;
             editorButton29.Appearance = appearance724;
             editorButton29.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton29.Key = "SCRATCH";
@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XEstTaxExtScr.Appearance = appearance726;
             this.txtMnM2XEstTaxExtScr.AutoSize = false;
             this.txtMnM2XEstTaxExtScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance727.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance727.Image = IXTEVELResource.scratchpad;
             editorButton30.Appearance = appearance727;
             editorButton30.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton30.Key = "SCRATCH";
@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XCompIncTaxScr.Appearance = appearance729;
             this.txtMnM2XCompIncTaxScr.AutoSize = false;
             this.txtMnM2XCompIncTaxScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance730.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance730.Image = IXTEVELResource.scratchpad;
             editorButton31.Appearance = appearance730;
             editorButton31.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton31.Key = "SCRATCH";
@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XOthRefCdtScr.Appearance = appearance732;
             this.txtMnM2XOthRefCdtScr.AutoSize = false;
             this.txtMnM2XOthRefCdtScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance733.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance733.Image = IXTEVELResource.scratchpad;
             editorButton32.Appearance = appearance733;
             editorButton32.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton32.Key = "SCRATCH";
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XTotalTaxScr.Appearance = appearance735;
             this.txtMnM2XTotalTaxScr.AutoSize = false;
             this.txtMnM2XTotalTaxScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance736.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance736.Image = IXTEVELResource.scratchpad;
             editorButton33.Appearance = appearance736;
             editorButton33.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton33.Key = "SCRATCH";
@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.txtMnM2XFidIncNonScr.Appearance = appearance738;
             this.txtMnM2XFidIncNonScr.AutoSize = false;
             this.txtMnM2XFidIncNonScr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance739.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance739.Image = IXTEVELResource.scratchpad;
             editorButton34.Appearance = appearance739;
             editorButton34.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2013QuickAccessButton;
             editorButton34.Key = "SCRATCH";

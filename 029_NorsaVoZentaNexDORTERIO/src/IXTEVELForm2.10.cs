@@ -8,7 +8,7 @@ using Infragistics.Win;
 using NorsaVo.ZentaNex.RendaNia;
 using System.Drawing.Drawing2D;
 
-namespace NorsaVo.ZentaNex.DORTERIO {
+namespace NorsaVo.ZentaNex.OLTSTMN1041 {
     public partial class IXTEVELForm2 : UserControl {
         /// <summary>
         /// Must run last, since its EndInit and ResumeLayout calls close the batched
@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.DORTERIO {
             this.AutoScroll = true;
             this.BackColor = Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "IXTEVELForm2";
+            this.Name = "OLTSTMNForm2";
             this.Size = new System.Drawing.Size(645, 2045);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

@@ -12,7 +12,7 @@ using NorsaVo.ZentaNex.RendaNia;
 using System.Windows.Forms;
 
 
-namespace NorsaVo.ZentaNex.DORTERIO {
+namespace NorsaVo.ZentaNex.OLTSTMN1041 {
     public partial class IXTEVELForm2 : System.Windows.Forms.UserControl{
         #region "Initialize Controls"
 

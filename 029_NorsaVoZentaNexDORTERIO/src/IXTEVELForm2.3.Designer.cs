@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 	public partial class IXTEVELForm2
 	{
@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnFrgnIntangiInc.Appearance = appearance71;
             this.txtMnFrgnIntangiInc.AutoSize = false;
             this.txtMnFrgnIntangiInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance72.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance72.Image = IXTEVELResource.scratchpad;
             editorButton1.Appearance = appearance72;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton1.Key = "SCRATCH";
@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnSec199ABusiInc.Appearance = appearance70;
             this.txtMnSec199ABusiInc.AutoSize = false;
             this.txtMnSec199ABusiInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance76.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance76.Image = IXTEVELResource.scratchpad;
             editorButton2.Appearance = appearance76;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton2.Key = "SCRATCH";
@@ -286,7 +286,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnCapElrevanLumpDis.AutoSize = false;
             this.txtMnCapElrevanLumpDis.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance80.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance80.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance80.Image = IXTEVELResource.ow;
             editorButton3.Appearance = appearance80;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton3.Tag = "MN FORM2#Capital gain amount of lump-sum distribution#mn_fidu_m2#mn_cap_elrevan_lump_dis" +
@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnHistStRehCdt.Appearance = appearance78;
             this.txtMnHistStRehCdt.AutoSize = false;
             this.txtMnHistStRehCdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance84.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance84.Image = IXTEVELResource.scratchpad;
             editorButton4.Appearance = appearance84;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton4.Key = "SCRATCH";
@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnSubRailExpDed.Appearance = appearance75;
             this.txtMnSubRailExpDed.AutoSize = false;
             this.txtMnSubRailExpDed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance86.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance86.Image = IXTEVELResource.scratchpad;
             editorButton5.Appearance = appearance86;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton5.Key = "SCRATCH";
@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnNetLossCarrySub.Appearance = appearance82;
             this.txtMnNetLossCarrySub.AutoSize = false;
             this.txtMnNetLossCarrySub.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance88.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance88.Image = IXTEVELResource.scratchpad;
             editorButton6.Appearance = appearance88;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton6.Key = "SCRATCH";
@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnNetLossCarryAdd.Appearance = appearance79;
             this.txtMnNetLossCarryAdd.AutoSize = false;
             this.txtMnNetLossCarryAdd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance90.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance90.Image = IXTEVELResource.scratchpad;
             editorButton7.Appearance = appearance90;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton7.Key = "SCRATCH";
@@ -695,7 +695,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnFedDepSubWkshtln5.Appearance = appearance92;
             this.txtMnFedDepSubWkshtln5.AutoSize = false;
             this.txtMnFedDepSubWkshtln5.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance83.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance83.Image = IXTEVELResource.scratchpad;
             editorButton8.Appearance = appearance83;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton8.Key = "SCRATCH";

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DORTERIO  
+namespace NorsaVo.ZentaNex.OLTSTMN1041  
 {
 	public partial class IXTEVELForm2 : System.Windows.Forms.UserControl
 	{

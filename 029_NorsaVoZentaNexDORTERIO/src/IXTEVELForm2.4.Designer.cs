@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 	partial class IXTEVELForm2 : UserControl
 	{
@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
 			this.txtMnStaIncTaxInc.Appearance.TextVAlignAsString = "Bottom";
 			this.txtMnStaIncTaxInc.AutoSize = false;
 			this.txtMnStaIncTaxInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance143.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+			appearance143.Image = IXTEVELResource.scratchpad;
 			editorButton1.Appearance = appearance143;
 			editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton1.Key = "SCRATCH";
@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
 			this.txtMnBondOutMn.AutoSize = false;
 			this.txtMnBondOutMn.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance142.BackColor = System.Drawing.Color.FromArgb(((System.Int32)(((System.Byte)(163)))), ((System.Int32)(((System.Byte)(162)))), ((System.Int32)(((System.Byte)(198)))));
-			appearance142.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+			appearance142.Image = IXTEVELResource.ow;
 			editorButton2.Appearance = appearance142;
 			editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton2.Tag = "MN FORM2#State and municipal bond interest from outside Minnesota#mn_fidu_m2#mn_bond_o" +
@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
 			this.txtMnExpDedFedRet.Appearance.TextVAlignAsString = "Bottom";
 			this.txtMnExpDedFedRet.AutoSize = false;
 			this.txtMnExpDedFedRet.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance145.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+			appearance145.Image = IXTEVELResource.scratchpad;
 			editorButton3.Appearance = appearance145;
 			editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton3.Key = "SCRATCH";
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
 			this.txtMnStaIncDed.Appearance.TextVAlignAsString = "Bottom";
 			this.txtMnStaIncDed.AutoSize = false;
 			this.txtMnStaIncDed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance147.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+			appearance147.Image = IXTEVELResource.scratchpad;
 			editorButton4.Appearance = appearance147;
 			editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton4.Key = "SCRATCH";
@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
 			this.txtMnFiduAddCharge.AutoSize = false;
 			this.txtMnFiduAddCharge.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			appearance148.BackColor = System.Drawing.Color.FromArgb(((System.Int32)(((System.Byte)(163)))), ((System.Int32)(((System.Byte)(162)))), ((System.Int32)(((System.Byte)(198)))));
-			appearance148.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+			appearance148.Image = IXTEVELResource.ow;
 			editorButton5.Appearance = appearance148;
 			editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton5.Tag = "MN FORM2#Additional charge for underpaying estimated tax#mn_fidu_m2#mn_fidu_add_char" +

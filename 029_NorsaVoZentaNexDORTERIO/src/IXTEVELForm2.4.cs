@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
 
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class IXTEVELForm2: System.Windows.Forms.UserControl
     {
@@ -401,8 +401,8 @@ namespace NorsaVo.ZentaNex.DORTERIO
                         // inspected here. Positions 0-3 must be the literal prefix, 4, 9 and 12
                         // hyphens, and 5-8, 10-11 and 13-16 numeric, so "TAXC-1234-56-7890"
                         // passes.
-                        if (txtMnM2FilmCertNum.Text.Substring(0, 4) != "TAXC" || txtMnM2FilmCertNum.Text.Substring(4, 1) != "-" || BraneNo.IsNumeric(txtMnM2FilmCertNum.Text.Substring(5, 4)) == false || txtMnM2FilmCertNum.Text.Substring(9, 1) != "-"
-                            || BraneNo.IsNumeric(txtMnM2FilmCertNum.Text.Substring(10, 2)) == false || txtMnM2FilmCertNum.Text.Substring(12, 1) != "-" || BraneNo.IsNumeric(txtMnM2FilmCertNum.Text.Substring(13, 4)) == false)
+                        if (txtMnM2FilmCertNum.Text.Substring(0, 4) != "TAXC" || txtMnM2FilmCertNum.Text.Substring(4, 1) != "-" || BraneNo.IsNumeric(txtMnM2FilmCertNum.Text.Substring(5, 4)) == 0 || txtMnM2FilmCertNum.Text.Substring(9, 1) != "-"
+                            || BraneNo.IsNumeric(txtMnM2FilmCertNum.Text.Substring(10, 2)) == 0 || txtMnM2FilmCertNum.Text.Substring(12, 1) != "-" || BraneNo.IsNumeric(txtMnM2FilmCertNum.Text.Substring(13, 4)) == 0)
                         {
                             dtError.Rows.Add(new object[] { "Please enter Valid Certificate Number. Certificate Number in the Format of TAXC (Hyphen) -> 4 digits (Hyphen) -> 2 digits (Hyphen) -> 4 digits.", "C" });
                             errproSTMN.SetError(txtMnM2FilmCertNum, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
                         // year, so a tax year of 2023 requires "AO23-" followed by four numeric
                         // characters, 9 characters in total. The Substring(2) call assumes TaxYear
                         // converts to at least two characters.
-                        if (txtMnM2AoCertificateNo.Text.Substring(0, 4) != "AO" + BraneNo.TaxYear.ToString().Substring(2) || txtMnM2AoCertificateNo.Text.Substring(4, 1) != "-" || BraneNo.IsNumeric(txtMnM2AoCertificateNo.Text.Substring(5, 4)) == false)
+                        if (txtMnM2AoCertificateNo.Text.Substring(0, 4) != "AO" + BraneNo.TaxYear.ToString().Substring(2) || txtMnM2AoCertificateNo.Text.Substring(4, 1) != "-" || BraneNo.IsNumeric(txtMnM2AoCertificateNo.Text.Substring(5, 4)) == 0)
                         {
                             dtError.Rows.Add(new object[] { "Please enter Valid Certificate Number. Certification Number in the Format of AO" + BraneNo.TaxYear.ToString().Substring(2) + "(Hyphen) -> 4 digits.", "C" });
                             errproSTMN.SetError(txtMnM2AoCertificateNo, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -458,8 +458,8 @@ namespace NorsaVo.ZentaNex.DORTERIO
                         // Positions 0-3 must be the literal prefix, 4 and 9 hyphens, 5-8 four
                         // numeric characters and 10-14 five numeric characters, so
                         // "SHTC-1234-56789" passes at exactly 15 characters.
-                        if (txtMnM2HseTaxCrdtNo.Text.Substring(0, 4) != "SHTC" || txtMnM2HseTaxCrdtNo.Text.Substring(4, 1) != "-" || BraneNo.IsNumeric(txtMnM2HseTaxCrdtNo.Text.Substring(5, 4)) == false || txtMnM2HseTaxCrdtNo.Text.Substring(9, 1) != "-"
-                            || BraneNo.IsNumeric(txtMnM2HseTaxCrdtNo.Text.Substring(10, 5)) == false)
+                        if (txtMnM2HseTaxCrdtNo.Text.Substring(0, 4) != "SHTC" || txtMnM2HseTaxCrdtNo.Text.Substring(4, 1) != "-" || BraneNo.IsNumeric(txtMnM2HseTaxCrdtNo.Text.Substring(5, 4)) == 0 || txtMnM2HseTaxCrdtNo.Text.Substring(9, 1) != "-"
+                            || BraneNo.IsNumeric(txtMnM2HseTaxCrdtNo.Text.Substring(10, 5)) == 0)
                         {
                             dtError.Rows.Add(new object[] { "Please enter Valid Certificate Number. Certification Number in the Format of SHTC (Hyphen) -> 4 digits (Hyphen) -> 5 digits.", "C" });
                             errproSTMN.SetError(txtMnM2HseTaxCrdtNo, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());

@@ -9,7 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     #region Main Form
     public partial class IXTEVELForm2 : UserControl
@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
                             strCol = strAry[3];
                             strAgency = "1001";
 
-                            frmZentaNexScratchPad frmSch = new frmZentaNexScratchPad("MN",
+                            jalriFenStateScratchPad frmSch = new jalriFenStateScratchPad("MN",
                                                                                       strForm,
                                                                                       strTLoc,
                                                                                       strLine,

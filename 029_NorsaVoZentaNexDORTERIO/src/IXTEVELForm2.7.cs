@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 
 
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class IXTEVELForm2 : UserControl
     {

@@ -5,12 +5,11 @@ using System.Windows.Forms;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinGrid;
 
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class IXTEVELForm2 : UserControl
     {

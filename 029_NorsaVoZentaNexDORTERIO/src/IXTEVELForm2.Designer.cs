@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DORTERIO {
+namespace NorsaVo.ZentaNex.OLTSTMN1041 {
     public partial class IXTEVELForm2 {
     }
 }

@@ -12,7 +12,7 @@ using Infragistics.Win.Misc;
 using System.Drawing.Drawing2D;
 #endregion using Directives
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class IXTEVELForm2 : System.Windows.Forms.UserControl
     {

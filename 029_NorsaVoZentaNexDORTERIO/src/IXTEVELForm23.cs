@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public class IXTEVELForm23 : UserControl
     {
@@ -1639,7 +1639,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "IXTEVELForm23";
+            this.Name = "OLTSTMNForm23";
             this.Size = new System.Drawing.Size(670, 831);
             ((System.ComponentModel.ISupportInitialize)(this.txtMnM23ClaimCity)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMnM23ClaimState)).EndInit();

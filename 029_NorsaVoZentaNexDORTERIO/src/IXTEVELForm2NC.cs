@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 	public partial class IXTEVELForm2NC : UserControl
 	{
@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
 			strformsched = ClASScratchPADCLAUSE[1];
 			strlineno = ClASScratchPADCLAUSE[2];
 			strapprstatind = ClASScratchPADCLAUSE[3];
-			frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("MN", strsoiesc, strformsched, strlineno, strapprstatind, strlasttaxyr);
+			jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("MN", strsoiesc, strformsched, strlineno, strapprstatind, strlasttaxyr);
 			objfrmZentaNexScratchPad.ShowDialog();
 			if (objfrmZentaNexScratchPad.gblnNeedToCallCalculation)
 			{

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinToolTip;
  
  
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 
 	public partial class IXTEVELForm2: System.Windows.Forms.UserControl
@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnFedDepSubWkshtln6.Appearance = appearance2;
             this.txtMnFedDepSubWkshtln6.AutoSize = false;
             this.txtMnFedDepSubWkshtln6.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance3.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance3.Image = IXTEVELResource.scratchpad;
             editorButton1.Appearance = appearance3;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";
@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnFedDepSubWkshtln2.Appearance = appearance5;
             this.txtMnFedDepSubWkshtln2.AutoSize = false;
             this.txtMnFedDepSubWkshtln2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance6.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance6.Image = IXTEVELResource.scratchpad;
             editorButton2.Appearance = appearance6;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Key = "SCRATCH";
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnFedDepSubWkshtln1.Appearance = appearance8;
             this.txtMnFedDepSubWkshtln1.AutoSize = false;
             this.txtMnFedDepSubWkshtln1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance9.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance9.Image = IXTEVELResource.scratchpad;
             editorButton3.Appearance = appearance9;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Key = "SCRATCH";
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnSusLossWkshtln5.Appearance = appearance11;
             this.txtMnSusLossWkshtln5.AutoSize = false;
             this.txtMnSusLossWkshtln5.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance12.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance12.Image = IXTEVELResource.scratchpad;
             editorButton4.Appearance = appearance12;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnSusLossWkshtln2.Appearance = appearance14;
             this.txtMnSusLossWkshtln2.AutoSize = false;
             this.txtMnSusLossWkshtln2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance15.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance15.Image = IXTEVELResource.scratchpad;
             editorButton5.Appearance = appearance15;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Key = "SCRATCH";
@@ -596,7 +596,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnSusLossWkshtln1.Appearance = appearance17;
             this.txtMnSusLossWkshtln1.AutoSize = false;
             this.txtMnSusLossWkshtln1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-            appearance18.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.scratchpad;
+            appearance18.Image = IXTEVELResource.scratchpad;
             editorButton6.Appearance = appearance18;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Key = "SCRATCH";
@@ -657,7 +657,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnFedBonSubDed.AutoSize = false;
             this.txtMnFedBonSubDed.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance21.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance21.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance21.Image = IXTEVELResource.ow;
             editorButton7.Appearance = appearance21;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Tag = "MN FORM2#Federal bonus depreciation subtraction#mn_fidu_m2#mn_fed_bon_sub_ded#1001";
@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMnIntUsBonObl.AutoSize = false;
             this.txtMnIntUsBonObl.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance24.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance24.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance24.Image = IXTEVELResource.ow;
             editorButton8.Appearance = appearance24;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Tag = "MN FORM2#Interest on U.S. government bond obligations, minus any expenses deducted on " +
@@ -757,7 +757,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.txtMn80PerLoss.AutoSize = false;
             this.txtMn80PerLoss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             appearance27.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance27.Image = global::NorsaVo.ZentaNex.DORTERIO.IXTEVELResource.ow;
+            appearance27.Image = IXTEVELResource.ow;
             editorButton9.Appearance = appearance27;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton9.Tag = "MN FORM2#80 percent of the suspended loss from 2001–2005 or 2008-2013 on your fede" +

@@ -10,7 +10,7 @@ using System.Data;
 using NorsaVo.ZentaNex.RendaNia;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 	public partial class IXTEVELFormKF : System.Windows.Forms.UserControl
 	{

@@ -1,5 +1,5 @@
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class IXTEVELFormKF : System.Windows.Forms.UserControl
     {

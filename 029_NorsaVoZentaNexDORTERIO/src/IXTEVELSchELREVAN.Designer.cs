@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     partial class IXTEVELSchELREVAN
     {
@@ -962,7 +962,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "IXTEVELSchELREVAN";
+            this.Name = "OLTSTMNSchELREVAN";
             this.Size = new System.Drawing.Size(630, 641);
             this.gbxInputs.ResumeLayout(false);
             this.ResumeLayout(false);

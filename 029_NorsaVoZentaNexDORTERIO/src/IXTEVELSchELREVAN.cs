@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class IXTEVELSchELREVAN : UserControl
     {
@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
                         // Tag's fifth segment; the two are equal for every box on this screen.
                         strApprID = "1001";
 
-                        frmZentaNexScratchPad frm = new frmZentaNexScratchPad("MN", strScrnName, strCtrlName, strTblName, strFieldName, strApprID);
+                        jalriFenStateScratchPad frm = new jalriFenStateScratchPad("MN", strScrnName, strCtrlName, strTblName, strFieldName, strApprID);
                         frm.ShowDialog();
                         // Recalculates and reloads only when the scratch pad reports a change.
                         // This keeps the typed values when the dialog is cancelled.

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     partial class IXTEVELSchM2RT
     {
@@ -1185,7 +1185,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(2);
-            this.Name = "IXTEVELSchM2RT";
+            this.Name = "OLTSTMNSchM2RT";
             this.Size = new System.Drawing.Size(641, 1098);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

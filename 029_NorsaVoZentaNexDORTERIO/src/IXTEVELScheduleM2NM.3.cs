@@ -1,8 +1,3 @@
-using Infragistics.Documents.Report;
-using Infragistics.Documents.Report.Report;
-using Infragistics.Documents.Report.Section;
-using Infragistics.Documents.Report.Table;
-using Infragistics.Documents.Rtf;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System;
@@ -13,7 +8,7 @@ using System.ComponentModel;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class IXTEVELScheduleM2NM : System.Windows.Forms.UserControl
     {
@@ -213,7 +208,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
                         Transactiontype = str[3];
                         acctype = "1001";
 
-                        TalviRel.frmZentaNexScratchPad frmScratchpadWindow = new TalviRel.frmZentaNexScratchPad("MN", fromUpdate, IntCode, Combine, Transactiontype, acctype);
+                        TalviRel.jalriFenStateScratchPad frmScratchpadWindow = new TalviRel.jalriFenStateScratchPad("MN", fromUpdate, IntCode, Combine, Transactiontype, acctype);
                         frmScratchpadWindow.ShowDialog();
                         // Recalculation and reload happen only when the scratch pad reports a
                         // change.

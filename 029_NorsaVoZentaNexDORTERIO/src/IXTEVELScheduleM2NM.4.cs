@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class IXTEVELScheduleM2NM : UserControl
     {

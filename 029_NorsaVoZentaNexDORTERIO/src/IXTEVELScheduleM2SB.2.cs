@@ -4,20 +4,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinLayout;
-using Infragistics.Win.AppStyling;
-using Infragistics.Win.AppStyling.Runtime;
-using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinMaskedEdit.Design;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RendaNia;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class IXTEVELScheduleM2SB : System.Windows.Forms.UserControl
     {
@@ -260,7 +255,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
                         strMNFormName = strArrTag[2];
                         strControlName = strArrTag[3];
 
-                        frmZentaNexScratchPad frmMNScrathPad = new frmZentaNexScratchPad("MN", strMNTableName, strMNFieldName, strMNFormName, strControlName, strMNYear);
+                        jalriFenStateScratchPad frmMNScrathPad = new jalriFenStateScratchPad("MN", strMNTableName, strMNFieldName, strMNFormName, strControlName, strMNYear);
                         frmMNScrathPad.ShowDialog();
 
                         // The screen is refreshed and reloaded only when the scratchpad reports

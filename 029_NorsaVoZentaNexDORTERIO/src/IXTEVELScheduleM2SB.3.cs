@@ -12,7 +12,7 @@ using System.Drawing.Printing;
 using System.Data;
 using System.Drawing.Imaging;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 	public  partial class IXTEVELScheduleM2SB : System.Windows.Forms.UserControl
 	{

@@ -9,9 +9,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.DORTERIO;
+using NorsaVo.ZentaNex.OLTSTMN1041;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     #region "ScheduleM2SB"
 
@@ -345,7 +345,6 @@ namespace NorsaVo.ZentaNex.DORTERIO
         bool mblnErrFlag = false;
         bool mblnIsBlockValidation = false;
         bool mblnIsExceptionThrown = false;
-        bool mblnisDropDownShowed = false;
         string strSqlQuery = "";
         private System.ComponentModel.IContainer components = null;
         #endregion

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.ZentaNex.RendaNia;
 
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
     public partial class IXTEVELScheduleM2SBNC : System.Windows.Forms.UserControl
     {
@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
                             strOvrRide = strTagDtls[3];
                             strStateNum = "1001";
 
-                            frmZentaNexScratchPad frmOLTSTScratch = new frmZentaNexScratchPad("MN", strLineNum, strXpath, strCtrlName, strOvrRide, strStateNum);
+                            jalriFenStateScratchPad frmOLTSTScratch = new jalriFenStateScratchPad("MN", strLineNum, strXpath, strCtrlName, strOvrRide, strStateNum);
                             frmOLTSTScratch.ShowDialog();
                             if (frmOLTSTScratch.gblnNeedToCallCalculation == true)
                             {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.DORTERIO
+namespace NorsaVo.ZentaNex.OLTSTMN1041
 {
 	public partial class DORTERIOForm15 : System.Windows.Forms.UserControl
 	{
@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.DORTERIO
 						sLineInd = tagArr[3];
 						sLabel = "1001";
 
-						NorsaVo.TalviRel.frmZentaNexScratchPad ss = new NorsaVo.TalviRel.frmZentaNexScratchPad("MN", teldeLixYrE, sDocID, sDocSeqID, sLineInd, sLabel);
+						NorsaVo.TalviRel.jalriFenStateScratchPad ss = new NorsaVo.TalviRel.jalriFenStateScratchPad("MN", teldeLixYrE, sDocID, sDocSeqID, sLineInd, sLabel);
 
 						ss.ShowDialog();
 						// Recalculation and reloading happen only when the scratch pad reports
