@@ -1081,7 +1081,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                     LoadSTHelpInformation(dtHelps);
                     break;
                 case "MNEST":
-                    RendaNia.IXTEVELForm15 IXTEVELEST = new RendaNia.IXTEVELForm15();
+                    DORTERIOForm15 IXTEVELEST = new DORTERIOForm15();
                     IXTEVELEST.Dock = DockStyle.Fill;
                     IXTEVELEST.ContextMenuStrip.Items["viewprintToolStripMenuItem"].Click += new EventHandler(JALVOTIXViewOrPrint_ContextMenu);
                     IXTEVELEST.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -45,6 +46,77 @@ namespace NorsaVo.Tests
                 }
             }
             Assert.True(strFailed == "", strFailed);
+        }
+
+        [Fact]
+        public void FormM2SavesTheFederalTaxableIncomeHasTheReturnRecalculatedAndShowsItAgain()
+        {
+            WriteReturn("1041", "<mn_fidu_m2><mn_fidu_m2ID>1001</mn_fidu_m2ID></mn_fidu_m2><mn_fed_bon_depr_wksht><mn_fed_bon_depr_wkshtID>1001</mn_fed_bon_depr_wkshtID></mn_fed_bon_depr_wksht>");
+            Control ctlM2 = new NorsaVo.ZentaNex.OLTSTMN1041.IXTEVELForm2();
+            Label lblRefundMeterEvent = Host(ctlM2);
+            Find<UltraMaskedEdit>(ctlM2, "txtMnFidFedTaxInc").Text = "12000";
+            Find<UltraButton>(ctlM2, "cmdSave").PerformClick();
+            Assert.Equal(12000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mn_fid_fed_tax_inc from mn_fidu_m2").Rows[0]["mn_fid_fed_tax_inc"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlM2 = new NorsaVo.ZentaNex.OLTSTMN1041.IXTEVELForm2();
+            Host(ctlM2);
+            Assert.Equal(12000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlM2, "txtMnFidFedTaxInc").Text));
+        }
+
+        [Fact]
+        public void FormM2ReportsAFilmProductionCreditWithoutItsCertificateNumber()
+        {
+            WriteReturn("1041", "<mn_fidu_m2><mn_fidu_m2ID>1001</mn_fidu_m2ID></mn_fidu_m2><mn_fed_bon_depr_wksht><mn_fed_bon_depr_wkshtID>1001</mn_fed_bon_depr_wkshtID></mn_fed_bon_depr_wksht>");
+            Control ctlM2 = new NorsaVo.ZentaNex.OLTSTMN1041.IXTEVELForm2();
+            Host(ctlM2);
+            Find<UltraMaskedEdit>(ctlM2, "txtMnM2FilmProdCdt").Text = "500";
+            CloseNextDialog<valvaNix>();
+            Find<UltraButton>(ctlM2, "cmdSave").PerformClick();
+            Assert.StartsWith("Please enter Valid Certificate Number", ErrorOfMN(ctlM2, "txtMnM2FilmCertNum"));
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mn_m2_film_prod_cdt from mn_fidu_m2").Rows[0]["mn_m2_film_prod_cdt"].ToString()));
+        }
+
+        [Fact]
+        public void AnEstimatedPaymentIsKeptInTheQuarterOfItsDateAndAPaymentWithoutAnAmountIsReported()
+        {
+            WriteReturn("1041", "");
+            NorsaVo.ZentaNex.RendaNia.frmSTMNEstPayments frmPayment = new NorsaVo.ZentaNex.RendaNia.frmSTMNEstPayments("Add", "0");
+            frmPayment.Show();
+            Find<DateTimePicker>(frmPayment, "dtpPaymentDate").Value = new DateTime(BraneNo.TaxYear, 6, 15);
+            Find<Button>(frmPayment, "cmdSave").PerformClick();
+            Assert.True(frmPayment.Visible);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select payment_elrevan from mn_est_payment").Rows.Count);
+            Find<TextBox>(frmPayment, "txtPaymentElrevan").Text = "750";
+            Find<Button>(frmPayment, "cmdSave").PerformClick();
+            DataRow drPayment = XMLFormConnect.XMLQuery("select payment_elrevan,quarter_ind,mn_est_paymentID from mn_est_payment").Rows[0];
+            Assert.Equal("750", drPayment["payment_elrevan"].ToString());
+            Assert.Equal("2", drPayment["quarter_ind"].ToString());
+            frmPayment = new NorsaVo.ZentaNex.RendaNia.frmSTMNEstPayments("Edit", drPayment["mn_est_paymentID"].ToString());
+            Assert.Equal("750", Find<TextBox>(frmPayment, "txtPaymentElrevan").Text);
+            frmPayment.Dispose();
+        }
+
+        /// <summary>Closes the next dialog of the type given once it shows.</summary>
+        private static void CloseNextDialog<T>() where T : Form
+        {
+            Timer tmrDialog = new Timer { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault(frm => frm.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    frmDialog.Close();
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        private static string ErrorOfMN(Control ctlScreen, string strName)
+        {
+            ErrorProvider errproSTMN = (ErrorProvider)ctlScreen.GetType().GetField("errproSTMN", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ctlScreen);
+            return errproSTMN.GetError(Find<Control>(ctlScreen, strName));
         }
     }
 }

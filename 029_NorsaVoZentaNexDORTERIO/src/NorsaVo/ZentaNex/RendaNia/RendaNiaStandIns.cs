@@ -1,5 +1,5 @@
 // Stand-ins for the Minnesota fiduciary pages that the MN fiduciary control (OLTSTMN1041) opens from
-// its tree and the commit lacks (Schedule M15, NIIT, ETP, MHP, RAIL, TPD, KFNC): each is a blank page with
+// its tree and the commit lacks (NIIT, ETP, MHP, RAIL, TPD, KFNC): each is a blank page with
 // the standard screen menu and empty help and PDF lists (NorsaVo.ZentaNex.IxteRel.IxteRelScreen).
 // The override dialog of the screens' calculated lines is lacking too: it shows the line and changes
 // nothing, leaving BraneNo.gblnCanBypassWarn set so that the screen does not recalculate.
@@ -9,10 +9,6 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.RendaNia
 {
-    public class IXTEVELForm15 : IxteRel.IxteRelScreen
-    {
-    }
-
     public class IXTEVELNIIT : IxteRel.IxteRelScreen
     {
     }
