@@ -2,7 +2,7 @@
 // part (the controls its code names are created and laid out plainly by
 // NorsaVo.BelvaLor.JALVOTIXFedPlainLayout, with the summary of the beneficiaries' KFs and their Edit,
 // the carryover credit list with Add, Edit and Delete, and Save and Cancel), the fields its load and
-// save code use, its check of the beneficiary, its help lookup and its call of the return's
+// save code use, its check of the film credit's certificate number (as Form M2 checks it), its help lookup and its call of the return's
 // calculation. The screen's own code fills, checks and saves the record.
 using System;
 using System.Data;
@@ -76,18 +76,18 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         }
 
         /// <summary>
-        /// A beneficiary's KF names the beneficiary: with none chosen the save is refused and the
-        /// choice is marked.
+        /// A film production credit needs its certificate number, in the format Form M2 asks for
+        /// (TAXC-1234-56-7890); without it the save is refused and the number is marked.
         /// </summary>
         private void ValidateInputs(string strCheckName)
         {
             mblnErrFlag = false;
-            if (strCheckName == "ALL" || strCheckName == "cboKfPartnerId")
+            if (strCheckName == "ALL" || strCheckName == "txtMnKfFilmCertNum" || strCheckName == "txtMnKfFilmProdCdt")
             {
-                errproSTMN.SetError(cboKfPartnerId, "");
-                if (Convert.ToString(cboKfPartnerId.Text).Trim() == "")
+                errproSTMN.SetError(txtMnKfFilmCertNum, "");
+                if (BraneNo.FormatAmount(txtMnKfFilmProdCdt.Text) > 0 && txtMnKfFilmCertNum.Text.Trim().Length != 17)
                 {
-                    errproSTMN.SetError(cboKfPartnerId, "Please select the beneficiary.");
+                    errproSTMN.SetError(txtMnKfFilmCertNum, "Please enter Valid Certificate Number. Certificate Number in the Format of TAXC (Hyphen) -> 4 digits (Hyphen) -> 2 digits (Hyphen) -> 4 digits.");
                     mblnErrFlag = true;
                 }
             }

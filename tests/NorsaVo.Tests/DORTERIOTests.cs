@@ -97,6 +97,29 @@ namespace NorsaVo.Tests
             frmPayment.Dispose();
         }
 
+        [Fact]
+        public void ScheduleKFEditsABeneficiarysRecordSavesItAndShowsItAgainAndRefusesAFilmCreditWithoutItsCertificate()
+        {
+            WriteReturn("1041", "<mn_sch_kf><mn_sch_kfID>1001</mn_sch_kfID><kf_partner_id>B1</kf_partner_id><kf_estate_name>ANNA TRUST</kf_estate_name></mn_sch_kf>");
+            Control ctlKF = new NorsaVo.ZentaNex.OLTSTMN1041.IXTEVELFormKF();
+            Host(ctlKF);
+            GroupBox gbxInputs = Find<GroupBox>(ctlKF, "gbxInputs");
+            Assert.False(gbxInputs.Visible);
+            Find<Button>(ctlKF, "cmdSchKEdit").PerformClick();
+            Assert.True(gbxInputs.Visible);
+            Find<UltraMaskedEdit>(ctlKF, "txtKfIntDivInc").Text = "300";
+            Find<UltraMaskedEdit>(ctlKF, "txtMnKfFilmProdCdt").Text = "200";
+            Find<Button>(ctlKF, "cmdSave").PerformClick();
+            Assert.True(gbxInputs.Visible);
+            Assert.StartsWith("Please enter Valid Certificate Number", ErrorOfMN(ctlKF, "txtMnKfFilmCertNum"));
+            Find<UltraMaskedEdit>(ctlKF, "txtMnKfFilmProdCdt").Text = "0";
+            Find<Button>(ctlKF, "cmdSave").PerformClick();
+            Assert.False(gbxInputs.Visible);
+            Assert.Equal(300, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select kf_int_div_inc from mn_sch_kf").Rows[0]["kf_int_div_inc"].ToString()));
+            Find<Button>(ctlKF, "cmdSchKEdit").PerformClick();
+            Assert.Equal(300, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlKF, "txtKfIntDivInc").Text));
+        }
+
         /// <summary>Closes the next dialog of the type given once it shows.</summary>
         private static void CloseNextDialog<T>() where T : Form
         {
