@@ -49,6 +49,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GeneralInformationSavesTheTaxIDAndShowsItAgainAndAsksForTheDecedentsSSN()
+        {
+            WriteReturn("1041", "<mn_fidu_m2><mn_fidu_m2ID>1001</mn_fidu_m2ID></mn_fidu_m2>");
+            Control ctlGeneral = new NorsaVo.ZentaNex.OLTSTMN1041.DORTERIOGeneralInfo();
+            Host(ctlGeneral);
+            Find<Control>(ctlGeneral, "txtMnDecDod").Text = "03152025";
+            CloseNextDialog<valvaNix>();
+            Find<UltraButton>(ctlGeneral, "cmdSave").PerformClick();
+            Assert.Equal("Please enter a valid SSN", ErrorOfMN(ctlGeneral, "txtMnDecSsn"));
+            Find<Control>(ctlGeneral, "txtMnDecDod").Text = "";
+            Find<Control>(ctlGeneral, "txtMnTaxidNo").Text = "1234567";
+            Find<UltraButton>(ctlGeneral, "cmdSave").PerformClick();
+            Assert.Equal("1234567", XMLFormConnect.XMLQuery("select mn_taxID_no from mn_fidu_m2").Rows[0]["mn_taxID_no"].ToString());
+            frmHost.Controls.Clear();
+            ctlGeneral = new NorsaVo.ZentaNex.OLTSTMN1041.DORTERIOGeneralInfo();
+            Host(ctlGeneral);
+            Assert.Equal("1234567", Find<Control>(ctlGeneral, "txtMnTaxidNo").Text);
+        }
+
+        [Fact]
         public void FormM2SavesTheFederalTaxableIncomeHasTheReturnRecalculatedAndShowsItAgain()
         {
             WriteReturn("1041", "<mn_fidu_m2><mn_fidu_m2ID>1001</mn_fidu_m2ID></mn_fidu_m2><mn_fed_bon_depr_wksht><mn_fed_bon_depr_wkshtID>1001</mn_fed_bon_depr_wkshtID></mn_fed_bon_depr_wksht>");
