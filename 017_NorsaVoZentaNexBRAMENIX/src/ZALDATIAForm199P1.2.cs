@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                         strFormActivity = strAttachedSCInfo[3];
                         strRefFedSegID = "1001";
 
-                        frmZentaNexScratchPad obfrmZentaNexScratchPad = new frmZentaNexScratchPad("CA", strRefFormID, strRefRecordID, strRefFieldAR, strFormActivity, strRefFedSegID);
+                        jalriFenStateScratchPad obfrmZentaNexScratchPad = new jalriFenStateScratchPad("CA", strRefFormID, strRefRecordID, strRefFieldAR, strFormActivity, strRefFedSegID);
                         obfrmZentaNexScratchPad.ShowDialog();
                         // The totals and fields are recalculated only when the scratchpad reports
                         // that a value changed.

@@ -592,7 +592,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                             tposition = strRgnName[2];
                             tpositionname = strRgnName[3];
                             trootno = strRgnName[4];
-                            frmZentaNexScratchPad gfrm = new frmZentaNexScratchPad("ca", tmpfileno, tmpacconno, tposition, tpositionname, trootno);
+                            jalriFenStateScratchPad gfrm = new jalriFenStateScratchPad("ca", tmpfileno, tmpacconno, tposition, tpositionname, trootno);
                             gfrm.ShowDialog();
                             // Fields are reloaded from the store only when the scratch pad reports
                             // a change.

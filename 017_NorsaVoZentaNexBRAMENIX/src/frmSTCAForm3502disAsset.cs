@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 						str2 = strArrays[2];
 						str3 = strArrays[3];
 						str4 = strArrays[4];
-						frmZentaNexScratchPad _frmZentaNexScratchPad = new frmZentaNexScratchPad("ca", str, str1, str2, str3, str4);
+						jalriFenStateScratchPad _frmZentaNexScratchPad = new jalriFenStateScratchPad("ca", str, str1, str2, str3, str4);
 						_frmZentaNexScratchPad.ShowDialog();
 						// Reloads the screen when the scratch pad reports that it changed the
 						// stored values.

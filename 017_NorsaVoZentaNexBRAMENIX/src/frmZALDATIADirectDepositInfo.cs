@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                 this.dblCATaxDue = BraneNo.FormatAmount(dtResData.Rows[0]["ca_elrevan_owe"].ToString().Trim());
                 this.dblElrevanRefund = BraneNo.FormatAmount(dtResData.Rows[0]["ca_refund"].ToString().Trim());
             }
-            OLTFedContextMenu OLTFedContextMenuGen = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTFedContextMenuGen = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip cntxtMenu = OLTFedContextMenuGen.GenerateContextMenu();
             this.ContextMenuStrip = cntxtMenu;
             if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                 {
                     dtErrMessages.Rows.Add("Kindly, Choose an Account Type", "C");
                     this.errproSTCA.SetError(this.rdoAcctType, dtErrMessages.Rows[dtErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.rdoAcctType.BackColor = BraneNo.OLTErrColor;
+                    this.rdoAcctType.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }
@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                 {
                     dtErrMessages.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
                     this.errproSTCA.SetError(this.txtRoutingNbr, dtErrMessages.Rows[dtErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
                 else if (this.txtRoutingNbr.Text.Length == 9)
@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                     {
                         dtErrMessages.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
                         this.errproSTCA.SetError(this.txtRoutingNbr, dtErrMessages.Rows[dtErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         this.mblnErrFlag = true;
                     }
                     // A mismatch is marked on the retype box, not on the main box. This only works
@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                     {
                         dtErrMessages.Rows.Add(BraneNo.getErrorMessage("RouteErr"), "C");
                         this.errproSTCA.SetError(this.txtRetypeRoutingNbr, dtErrMessages.Rows[dtErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtRetypeRoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtRetypeRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         this.mblnErrFlag = true;
                     }
                 }
@@ -348,14 +348,14 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                 {
                     dtErrMessages.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
                     this.errproSTCA.SetError(this.txtAccountNbr, dtErrMessages.Rows[dtErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
                 else if (this.txtAccountNbr.Text != this.txtReTypeAccountNbr.Text)
                 {
                     dtErrMessages.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
                     this.errproSTCA.SetError(this.txtReTypeAccountNbr, dtErrMessages.Rows[dtErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtReTypeAccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtReTypeAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                 {
                     dtErrMessages.Rows.Add("This refund amount must be less than total refund amount", "C");
                     this.errproSTCA.SetError(this.txtRefundAmount, dtErrMessages.Rows[dtErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtRefundAmount.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtRefundAmount.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }
@@ -755,7 +755,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                             strOrigianlColumnName = arrySch990Data[2];
                             strNewColumnName = arrySch990Data[3];
                             strOldValue = arrySch990Data[4];
-                            frmZentaNexScratchPad Scratch = new frmZentaNexScratchPad("ca", strTableName, strColumnFormat, strOrigianlColumnName, strNewColumnName, strOldValue);
+                            jalriFenStateScratchPad Scratch = new jalriFenStateScratchPad("ca", strTableName, strColumnFormat, strOrigianlColumnName, strNewColumnName, strOldValue);
                             Scratch.ShowDialog();
                             // The values are reloaded only when the scratch pad reports a change.
                             if (Scratch.gblnNeedToCallCalculation)

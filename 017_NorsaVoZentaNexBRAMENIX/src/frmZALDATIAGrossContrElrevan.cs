@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LorvoNex;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -808,7 +807,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                         strPSPValText = strDialogDet[2];
                         strPSpname = strDialogDet[3];
                         strRecordID = getRecordID;
-                        frmZentaNexScratchPad objJALVOTIXScratch = new frmZentaNexScratchPad("ca", strPSP, strDLGID, strPSPValText, strPSpname, strRecordID);
+                        jalriFenStateScratchPad objJALVOTIXScratch = new jalriFenStateScratchPad("ca", strPSP, strDLGID, strPSPValText, strPSpname, strRecordID);
                         objJALVOTIXScratch.ShowDialog();
                         if (objJALVOTIXScratch.gblnNeedToCallCalculation == true)
                         {

@@ -1,0 +1,55 @@
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.BRAMENIX;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The CA exempt organization screens (part 017, NorsaVo.ZentaNex.BRAMENIX). Form 199 page 1,
+    /// which opens the contributor dialog, is not in the build yet, so the dialog is opened as that
+    /// page opens it.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class BRAMENIXTests : AZBusinessScreenTests
+    {
+        public BRAMENIXTests() : base("DSKPROCA199")
+        {
+        }
+
+        private static string ErrorOfCA(Form frmScreen, string strName)
+        {
+            ErrorProvider errproSTCA = (ErrorProvider)frmScreen.GetType().GetField("errproSTCA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmScreen);
+            return errproSTCA.GetError(Find<Control>(frmScreen, strName));
+        }
+
+        [Fact]
+        public void AGrossContributorWithoutANameIsReportedThenSavedAndShownAgain()
+        {
+            WriteReturn("990", "<ca_199_grs_cont_rec></ca_199_grs_cont_rec>");
+            frmZALDATIAGrossContrElrevan frmContributor = new frmZALDATIAGrossContrElrevan("ADD", "");
+            frmContributor.Show();
+            Find<UltraTextEditor>(frmContributor, "txtGrossContAddr").Text = "100 MAIN ST";
+            Find<UltraComboEditor>(frmContributor, "cboGrossContmon").SelectedIndex = 3;
+            Find<UltraComboEditor>(frmContributor, "cboGrossContday").SelectedIndex = 15;
+            Find<UltraComboEditor>(frmContributor, "cboGrossContYear").SelectedIndex = 2;
+            Find<UltraMaskedEdit>(frmContributor, "txtGrossContElrevan").Text = "7500";
+            Find<UltraButton>(frmContributor, "cmdSave").PerformClick();
+            Assert.Equal("Please enter a valid Name", ErrorOfCA(frmContributor, "txtGrossContName"));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ca_199_grs_cont_recID from ca_199_grs_cont_rec").Rows.Count);
+
+            Find<UltraTextEditor>(frmContributor, "txtGrossContName").Text = "GOLDEN STATE DONOR";
+            Find<UltraButton>(frmContributor, "cmdSave").PerformClick();
+            string strRecordID = XMLFormConnect.XMLQuery("select ca_199_grs_cont_recID from ca_199_grs_cont_rec").Rows[0]["ca_199_grs_cont_recID"].ToString();
+            frmContributor = new frmZALDATIAGrossContrElrevan("EDIT", strRecordID);
+            frmContributor.Show();
+            Assert.Equal("GOLDEN STATE DONOR", Find<UltraTextEditor>(frmContributor, "txtGrossContName").Text);
+            Assert.Equal(7500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmContributor, "txtGrossContElrevan").Text));
+            frmContributor.Close();
+        }
+    }
+}
