@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                 {
                     mblnIsBlockValidation = false;
                     // Substring(5, 2) needs a control name of at least seven characters; for
-                    // "ZALDATIAForm199P1" it yields "CA", and Substring(5) yields "CAForm199P1".
+                    // "OLTSTCAForm199P1" it yields "CA", and Substring(5) yields "CAForm199P1".
                     valvaNix obj = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtValidationResProNames);
                     obj.ShowDialog();
                     if (obj.mblnContinueWithErrors)

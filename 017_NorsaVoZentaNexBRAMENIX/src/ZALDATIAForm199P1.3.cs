@@ -5,7 +5,6 @@ using System.Data;
 
 //JALVOTIX Data Manager Libraries
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LorvoNex;
 
 namespace NorsaVo.ZentaNex.BRAMENIX
 {

@@ -10,9 +10,9 @@ using Xunit;
 namespace NorsaVo.Tests
 {
     /// <summary>
-    /// The CA exempt organization screens (part 017, NorsaVo.ZentaNex.BRAMENIX). Form 199 page 1,
-    /// which opens the contributor dialog, is not in the build yet, so the dialog is opened as that
-    /// page opens it.
+    /// The CA exempt organization screens (part 017, NorsaVo.ZentaNex.BRAMENIX). The CA main control
+    /// BRAMENIX is not in the build yet, so Form 199 page 1 is hosted as it would host it, and the
+    /// contributor dialog is opened as that page opens it.
     /// </summary>
     [Collection("BraneNo globals")]
     public class BRAMENIXTests : AZBusinessScreenTests
@@ -50,6 +50,23 @@ namespace NorsaVo.Tests
             Assert.Equal("GOLDEN STATE DONOR", Find<UltraTextEditor>(frmContributor, "txtGrossContName").Text);
             Assert.Equal(7500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmContributor, "txtGrossContElrevan").Text));
             frmContributor.Close();
+        }
+
+        [Fact]
+        public void Form199Page1SavesTheGrossDuesListsTheContributorsAndShowsThemAgain()
+        {
+            WriteReturn("990", "<ca_199><ca_199ID>1001</ca_199ID></ca_199><ca_199_grs_cont_rec><ca_199_grs_cont_recID>1001</ca_199_grs_cont_recID><ca_199_grs_cont_name>GOLDEN STATE DONOR</ca_199_grs_cont_name><ca_199_grs_cont_totamt>7500</ca_199_grs_cont_totamt></ca_199_grs_cont_rec>");
+            Control ctlPage1 = new ZALDATIAForm199P1();
+            Label lblRefundMeterEvent = Host(ctlPage1);
+            Assert.Equal("GOLDEN STATE DONOR", Find<DataGridView>(ctlPage1, "dgvCAGrossContrElrevan").Rows[0].Cells[1].Value);
+            Find<UltraMaskedEdit>(ctlPage1, "txtcaGrossDues").Text = "12000";
+            Find<UltraButton>(ctlPage1, "cmdSave").PerformClick();
+            Assert.Equal(12000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ca_gross_dues from ca_199").Rows[0]["ca_gross_dues"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlPage1 = new ZALDATIAForm199P1();
+            Host(ctlPage1);
+            Assert.Equal(12000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage1, "txtcaGrossDues").Text));
         }
     }
 }
