@@ -1,3 +1,4 @@
+using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -67,6 +68,34 @@ namespace NorsaVo.Tests
             ctlPage1 = new ZALDATIAForm199P1();
             Host(ctlPage1);
             Assert.Equal(12000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage1, "txtcaGrossDues").Text));
+        }
+
+        [Fact]
+        public void DirectDepositReportsAWrongRoutingNumberThenSavesTheAccountAndShowsItAgain()
+        {
+            WriteReturn("990", "<ca_ref_owe><ca_ref_oweID>1001</ca_ref_oweID><ca_refund>900</ca_refund></ca_ref_owe><ca_refund_dd_acc></ca_refund_dd_acc>");
+            frmZALDATIADirectDepositInfo frmDeposit = new frmZALDATIADirectDepositInfo("ADD", 0);
+            frmDeposit.Show();
+            Find<UltraOptionSet>(frmDeposit, "rdoAcctType").CheckedIndex = 0;
+            Find<UltraTextEditor>(frmDeposit, "txtRoutingNbr").Text = "123";
+            Find<UltraTextEditor>(frmDeposit, "txtRetypeRoutingNbr").Text = "123";
+            Find<UltraTextEditor>(frmDeposit, "txtAccountNbr").Text = "12345678";
+            Find<UltraTextEditor>(frmDeposit, "txtReTypeAccountNbr").Text = "12345678";
+            Find<UltraMaskedEdit>(frmDeposit, "txtRefundAmount").Text = "500";
+            Find<UltraButton>(frmDeposit, "cmdSave").PerformClick();
+            Assert.NotEqual("", ErrorOfCA(frmDeposit, "txtRoutingNbr"));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ca_refund_dd_accID from ca_refund_dd_acc").Rows.Count);
+
+            Find<UltraTextEditor>(frmDeposit, "txtRoutingNbr").Text = "011000015";
+            Find<UltraTextEditor>(frmDeposit, "txtRetypeRoutingNbr").Text = "011000015";
+            Find<UltraButton>(frmDeposit, "cmdSave").PerformClick();
+            Assert.True(frmDeposit.IsDisposed);
+            DataRow drAccount = XMLFormConnect.XMLQuery("select ca_refund_dd_accID,ca_routing_nbr_acc1 from ca_refund_dd_acc").Rows[0];
+            Assert.Equal("011000015", drAccount["ca_routing_nbr_acc1"].ToString());
+            frmDeposit = new frmZALDATIADirectDepositInfo("EDIT", BraneNo.FormatInt(drAccount["ca_refund_dd_accID"].ToString()));
+            Assert.Equal("12345678", Find<UltraTextEditor>(frmDeposit, "txtAccountNbr").Text);
+            Assert.Equal(500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmDeposit, "txtRefundAmount").Text));
+            frmDeposit.Dispose();
         }
     }
 }
