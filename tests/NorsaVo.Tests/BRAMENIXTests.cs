@@ -97,5 +97,26 @@ namespace NorsaVo.Tests
             Assert.Equal(500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmDeposit, "txtRefundAmount").Text));
             frmDeposit.Dispose();
         }
+
+        [Fact]
+        public void Form3502UndistributedAssetWithoutADescriptionIsReportedThenSavedAndShownAgain()
+        {
+            WriteReturn("990", "<ca_3502_undis_asset></ca_3502_undis_asset>");
+            frmSTCAForm3502UndisAsset frmAsset = new frmSTCAForm3502UndisAsset("ADD", "0");
+            frmAsset.Show();
+            Find<UltraMaskedEdit>(frmAsset, "txtDescrivalue").Text = "25000";
+            Find<UltraButton>(frmAsset, "cmdSave").PerformClick();
+            Assert.Equal("Please enter a valid Name", ErrorOfCA(frmAsset, "txtDescriplan"));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ca_3502_undis_assetID from ca_3502_undis_asset").Rows.Count);
+
+            Find<UltraTextEditor>(frmAsset, "txtDescriplan").Text = "ENDOWMENT LAND";
+            Find<UltraButton>(frmAsset, "cmdSave").PerformClick();
+            Assert.True(frmAsset.IsDisposed);
+            string strRecordID = XMLFormConnect.XMLQuery("select ca_3502_undis_assetID from ca_3502_undis_asset").Rows[0]["ca_3502_undis_assetID"].ToString();
+            frmAsset = new frmSTCAForm3502UndisAsset("Edit", strRecordID);
+            Assert.Equal("ENDOWMENT LAND", Find<UltraTextEditor>(frmAsset, "txtDescriplan").Text);
+            Assert.Equal(25000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmAsset, "txtDescrivalue").Text));
+            frmAsset.Dispose();
+        }
     }
 }
