@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                             strUpdFieldName = words[3];
                             strRecordID = words[4];
 
-                            frmZentaNexScratchPad frmSp = new frmZentaNexScratchPad("oh", strTablename, strFieldName, strFldTagName, strUpdFieldName, strRecordID);
+                            jalriFenStateScratchPad frmSp = new jalriFenStateScratchPad("oh", strTablename, strFieldName, strFldTagName, strUpdFieldName, strRecordID);
                             frmSp.ShowDialog();
 
                             if (frmSp.gblnNeedToCallCalculation == true)

@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                 cboOhEsYear4qtr.Items.Add(i);
             }
             LoadStoredValues();
-            OLTFedContextMenu fedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu fedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ctxMenuGenerate = fedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = ctxMenuGenerate;
             // The menu items are looked up by name, so the shared context menu must keep these
@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
             cmdSave.Name = "cmdSave";
             // The save button is created by the shared menu helper and placed inside gbxWholeBox,
             // not inside gbx1041es. It stays usable when the answer is No.
-            cmdSave.Location = MELVAVELFunction.locateSaveButton(gbxWholeBox, cmdSave);
+            cmdSave.Location = OLTSTOHFunction.locateSaveButton(gbxWholeBox, cmdSave);
             gbxWholeBox.Controls.Add(cmdSave);
             CntrlEvntHndlrs(this);
             rdoOhEsInd.ValueChanged += new EventHandler(rdoOhEsInd_ValueChanged);
@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         {
             // The screen is cleared first so that values from before a reload, reset or delete do
             // not stay on screen.
-            MELVAVELFunction.ClearInputScreen(this);
+            OLTSTOHFunction.ClearInputScreen(this);
             BraneNo.gstrRegionName = "MELVAVELRetrive";
             try
             {
@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                             strTableName = arrScratchPadTag[2];
                             strFieldName = arrScratchPadTag[3];
                             strParentId = arrScratchPadTag[4];
-                            frmZentaNexScratchPad StateScratchPad = new frmZentaNexScratchPad("oh", strFormCode, strLabel, strTableName, strFieldName, strParentId);
+                            jalriFenStateScratchPad StateScratchPad = new jalriFenStateScratchPad("oh", strFormCode, strLabel, strTableName, strFieldName, strParentId);
                             StateScratchPad.ShowDialog();
                             // Recalculation and reload happen only when the scratch pad reports
                             // that a change needs them.
@@ -579,9 +579,9 @@ namespace NorsaVo.ZentaNex.IXVERIA
                             dtblErrMessages.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTOH.SetError(cboOhEsYear1qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboOhEsDay1qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsMon1qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsYear1qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhEsDay1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsMon1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsYear1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -603,9 +603,9 @@ namespace NorsaVo.ZentaNex.IXVERIA
                             dtblErrMessages.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTOH.SetError(cboOhEsYear2qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboOhEsDay2qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsMon2qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsYear2qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhEsDay2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsMon2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsYear2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -627,9 +627,9 @@ namespace NorsaVo.ZentaNex.IXVERIA
                             dtblErrMessages.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTOH.SetError(cboOhEsYear3qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboOhEsDay3qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsMon3qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsYear3qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhEsDay3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsMon3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsYear3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -651,9 +651,9 @@ namespace NorsaVo.ZentaNex.IXVERIA
                             dtblErrMessages.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTOH.SetError(cboOhEsYear4qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboOhEsDay4qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsMon4qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsYear4qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhEsDay4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsMon4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsYear4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -667,9 +667,9 @@ namespace NorsaVo.ZentaNex.IXVERIA
                         errproSTOH.SetError(cboOhEsDay1qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         errproSTOH.SetError(cboOhEsMon1qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         errproSTOH.SetError(cboOhEsYear1qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboOhEsDay1qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsMon1qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsYear1qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhEsDay1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsMon1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsYear1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -681,9 +681,9 @@ namespace NorsaVo.ZentaNex.IXVERIA
                         errproSTOH.SetError(cboOhEsDay2qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         errproSTOH.SetError(cboOhEsMon2qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         errproSTOH.SetError(cboOhEsYear2qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboOhEsDay2qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsMon2qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsYear2qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhEsDay2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsMon2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsYear2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -695,9 +695,9 @@ namespace NorsaVo.ZentaNex.IXVERIA
                         errproSTOH.SetError(cboOhEsDay3qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         errproSTOH.SetError(cboOhEsMon3qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         errproSTOH.SetError(cboOhEsYear3qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboOhEsDay3qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsMon3qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsYear3qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhEsDay3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsMon3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsYear3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -709,9 +709,9 @@ namespace NorsaVo.ZentaNex.IXVERIA
                         errproSTOH.SetError(cboOhEsDay4qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         errproSTOH.SetError(cboOhEsMon4qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
                         errproSTOH.SetError(cboOhEsYear4qtr, dtblErrMessages.Rows[dtblErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboOhEsDay4qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsMon4qtr.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhEsYear4qtr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhEsDay4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsMon4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhEsYear4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -811,7 +811,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
             // The override form sets this flag to true to skip recalculation. It is reset both
             // before and after the call so a stale value is never read.
             BraneNo.gblnCanBypassWarn = false;
-            frmMELVAVELOverride Override = new frmMELVAVELOverride(strScreenCode, strLabel, strTableName, strFieldName, strParentId);
+            NorsaVo.ZentaNex.CyraVia.frmOLTSTOHOverride Override = new NorsaVo.ZentaNex.CyraVia.frmOLTSTOHOverride(strScreenCode, strLabel, strTableName, strFieldName, strParentId);
             Override.ShowDialog();
             if (BraneNo.gblnCanBypassWarn == false)
             {
@@ -867,7 +867,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
 
         private void OLTResetScreen_ContextMenu(object sender, EventArgs e)
         {
-            MELVAVELFunction.ClearInputScreen(this);
+            OLTSTOHFunction.ClearInputScreen(this);
             LoadStoredValues();
         }
 

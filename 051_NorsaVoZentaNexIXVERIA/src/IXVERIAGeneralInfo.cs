@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                         scratchpad_pid = tagVal[3];
                         scratchpad_taxyear = tagVal[4];
 
-                        frmZentaNexScratchPad ScratchPadObj = new frmZentaNexScratchPad("oh", scrachpad_layout, scrachpad_tablename, scrachpad_fieldname, scratchpad_pid, scratchpad_taxyear);
+                        jalriFenStateScratchPad ScratchPadObj = new jalriFenStateScratchPad("oh", scrachpad_layout, scrachpad_tablename, scrachpad_fieldname, scratchpad_pid, scratchpad_taxyear);
                         ScratchPadObj.ShowDialog();
 
                         // Recalculation and reload happen only when the scratch pad reports a

@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                             strItemName = strArrKeys[2];
                             strPageRefNo = strArrKeys[3];
                             strControlType = strArrKeys[4];
-                            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("oh", strPageDesc, strSectionVar, strItemName, strPageRefNo, strControlType);
+                            jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("oh", strPageDesc, strSectionVar, strItemName, strPageRefNo, strControlType);
                             frmScratchPad.ShowDialog();
                             if (frmScratchPad.gblnNeedToCallCalculation)
                             {

@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                             strFieldid = splstritm[2].ToString();
                             strcolherder = splstritm[3].ToString();
                             strrecordid = strRecordId;
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmScr = new NorsaVo.TalviRel.frmZentaNexScratchPad("oh", strFormid, strsheduleid, strFieldid, strcolherder, strrecordid);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmScr = new NorsaVo.TalviRel.jalriFenStateScratchPad("oh", strFormid, strsheduleid, strFieldid, strcolherder, strrecordid);
                             frmScr.ShowDialog();
                             // The scratch pad can change the stored amount. The refund meter is
                             // recalculated and the form reloaded from the store so the screen

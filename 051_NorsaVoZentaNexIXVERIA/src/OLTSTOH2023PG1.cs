@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                             strParentID = (strTaginfoArr[3]).ToString();
                             strScreenName = (strTaginfoArr[4]).ToString();
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad mfrmStateScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("oh", strPDFName, strFormName, strFieldName, strParentID, strScreenName);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad mfrmStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("oh", strPDFName, strFormName, strFieldName, strParentID, strScreenName);
                             mfrmStateScratchPad.ShowDialog();
                             // The meter is refreshed before the reload. LoadStoredValues then also
                             // reapplies the scratch-pad colouring to both amount fields.

@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                             strCurrLineNo = strSplittedText[3];
                             strCurrColNo = strSplittedText[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad oFrm = new NorsaVo.TalviRel.frmZentaNexScratchPad("oh", strCurrFormScratchPadInfo, strCurrFormName, strCurrPageNo, strCurrLineNo, strCurrColNo);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad oFrm = new NorsaVo.TalviRel.jalriFenStateScratchPad("oh", strCurrFormScratchPadInfo, strCurrFormName, strCurrPageNo, strCurrLineNo, strCurrColNo);
                             oFrm.ShowDialog();
 
                             // If user make change, call calculation

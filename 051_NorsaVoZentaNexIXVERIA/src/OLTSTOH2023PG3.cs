@@ -519,12 +519,12 @@ namespace NorsaVo.ZentaNex.IXVERIA
                         strfomrat = tag[2];
                         strPeriodField = tag[3];
                         strFieldName = tag[4];
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("oh", strLineNumber, strhideBtn, strfomrat, strPeriodField, strFieldName);
-                        objfrmZentaNexScratchPad.ShowDialog();
+                        jalriFenStateScratchPad objjalriFenStateScratchPad = new jalriFenStateScratchPad("oh", strLineNumber, strhideBtn, strfomrat, strPeriodField, strFieldName);
+                        objjalriFenStateScratchPad.ShowDialog();
                         // The refund is recalculated before the values are reloaded, so the fields
                         // show the figures that result from the scratch pad's changes. If the
                         // scratch pad made no change needing calculation, neither step runs.
-                        if (objfrmZentaNexScratchPad.gblnNeedToCallCalculation)
+                        if (objjalriFenStateScratchPad.gblnNeedToCallCalculation)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();

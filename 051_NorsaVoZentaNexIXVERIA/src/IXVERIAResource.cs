@@ -1,0 +1,26 @@
+namespace NorsaVo.ZentaNex.IXVERIA
+{
+    // The images of the OH screens. The commit holds no .resx file: the build
+    // embeds an empty resource set under this name, so each image is blank.
+    public class IXVERIAResource
+    {
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        internal static global::System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    resourceMan = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.IXVERIA.IXVERIAResource", typeof(IXVERIAResource).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        public static System.Drawing.Bitmap scratchpad
+        {
+            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("scratchpad"))); }
+        }
+    }
+}
