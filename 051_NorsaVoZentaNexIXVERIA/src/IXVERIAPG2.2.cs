@@ -286,7 +286,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
 						}
 						if(dtTstAudOverRidetoDel.Rows.Count>0)
 						{
-							talsaNorNew objtalsaNorNew=new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",(int)MessageWarningType.Information);
+							talsaNorNew objtalsaNorNew=new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",(int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
 							objtalsaNorNew.ShowDialog();				
 							// The dialog reports its answer through this global flag rather than
 							// through a return value. Nothing is deleted unless it is set.

@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
 						// a tag without '#' or with no stored override does nothing.
 						if(dtRecordOverridden.Rows.Count >0)
 						{
-							talsaNorNew warningNew = new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",(int)WarningMessage.JALVOTIX_WARNING_MESSAGE_TYPE.OK_CANCEL);
+							talsaNorNew warningNew = new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",(int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
 							warningNew.ShowDialog();
 							// The dialog reports the user's choice through a shared global flag
 							// rather than a return value, so it must be read right after

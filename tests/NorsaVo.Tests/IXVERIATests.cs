@@ -83,5 +83,22 @@ namespace NorsaVo.Tests
             Assert.Equal("987654", Find<Control>(ctlBank, "txtAccountNumber").Text);
             Assert.Equal("C", Find<UltraOptionSet>(ctlBank, "rdoAccountType").Value);
         }
+
+        [Fact]
+        public void ScheduleEPageSavesTheRentIncomeKeepsTheApportionedGainAtMostAHundredAndShowsThemAgain()
+        {
+            WriteReturn("1041", "<oh_2023><oh_2023ID>1001</oh_2023ID></oh_2023>");
+            Control ctlPage2 = new NorsaVo.ZentaNex.IXVERIA.OLTSTOH2023PG2();
+            Host(ctlPage2);
+            Find<Control>(ctlPage2, "txtOhNetIncRent").Text = "3000";
+            Find<Control>(ctlPage2, "txtOhGainLosApporOh").Text = "150";
+            Find<UltraButton>(ctlPage2, "cmdSave").PerformClick();
+            Assert.Equal(3000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select oh_net_inc_rent from oh_2023").Rows[0][0].ToString()));
+            frmHost.Controls.Clear();
+            ctlPage2 = new NorsaVo.ZentaNex.IXVERIA.OLTSTOH2023PG2();
+            Host(ctlPage2);
+            Assert.Equal(3000, BraneNo.FormatAmount(Find<Control>(ctlPage2, "txtOhNetIncRent").Text));
+            Assert.Equal(100, BraneNo.FormatAmount(Find<Control>(ctlPage2, "txtOhGainLosApporOh").Text));
+        }
     }
 }

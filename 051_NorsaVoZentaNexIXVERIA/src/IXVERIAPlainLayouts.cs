@@ -1,0 +1,25 @@
+// The designer parts of the OH fiduciary screens whose InitializeComponent the commit lacks: their
+// controls are created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout); the screens'
+// own code sets up, fills, checks and saves them as it does designed ones.
+namespace NorsaVo.ZentaNex.IXVERIA
+{
+    partial class IXVERIAPG2
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "IXVERIAPG2";
+        }
+    }
+
+    partial class OLTSTOH2023PG2
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTOH2023PG2";
+        }
+    }
+}
