@@ -17,14 +17,9 @@ namespace NorsaVo.ZentaNex.ObviZo
 		private EditorButton owscCoSalesPrice;
 		private EditorButton owscCoCostorbasics;
 		private UltraToolTipManager ttmSTCO;
-		private ErrorProvider errorProSTCO;
 		private UltraGroupBox gbx1316;
 		private GroupBox gbxCODR1316;
-		private UltraComboEditor cboCoOwnerIntMon;
-		private UltraTextEditor txtCoPropertyDesc;
-		private UltraTextEditor txtCoEntityAcNo;
 		private Label label9;
-		private UltraComboEditor cboLcoOwnerIntYear;
 		private Label lblCoOwnerIntMon;
 		private Label label23;
 		private Label label24;
@@ -41,7 +36,6 @@ namespace NorsaVo.ZentaNex.ObviZo
 		private UltraTextEditor txtCoEntityName;
 		private Label lblCoEntityName;
 		private Label label2;
-		private UltraTextEditor txtCoAddRealProperty;
 		private Label lblCoAddRealProperty;
 		private Label label3;
 		private Label label10;
@@ -50,15 +44,6 @@ namespace NorsaVo.ZentaNex.ObviZo
 		private Label label5;
 		private Label label1;
 		private Label label39;
-		private UltraComboEditor cboCoDatePrinevikYear;
-		private UltraComboEditor cboCoDatePrinevikDay;
-		private UltraComboEditor cboCoDateAcqYear;
-		private UltraComboEditor cboCoDateAcqDay;
-		private UltraComboEditor cboCoDatePrinevikMon;
-		private UltraComboEditor cboCoDateOfSaleYear;
-		private UltraComboEditor cboCoDateAcqMon;
-		private UltraComboEditor cboLcoDateOfSaleDay;
-		private UltraComboEditor cboCoDateOfSaleMon;
 		private Label lblCoDateOfSaleMon;
 		private Label label8;
 		private Label label6;
@@ -68,12 +53,8 @@ namespace NorsaVo.ZentaNex.ObviZo
 		private Label lblMainHead;
 		private DataGridView dgvCODR1316;
 		private Label lblCoScorpPrt3Zip;
-		private UltraTextEditor txtCo1316Zip;
 		private Label label11;
-		private UltraComboEditor cboCo1316State;
-		private UltraTextEditor txtCo1316City;
 		private Label lblCoScorpPrt3City;
-		private UltraTextEditor txtCo1316Addr;
 		private Label lblCoScorpPrt3Add;
 		private DataGridViewTextBoxColumn Addprop;
 		private DataGridViewTextBoxColumn description;
@@ -81,17 +62,10 @@ namespace NorsaVo.ZentaNex.ObviZo
 		private System.ComponentModel.IContainer components = null;
 		#endregion
 		#region Private Members
-		private bool mblnErrFlag = false;
-		private string mstrAction = null;
-		private Int32 mintRecordID = 0;
 		/// <summary>
 		/// Kept separate from mintRecordID and starts at 0.
 		/// </summary>
 		private Int32 mintcapgainID = 0;
-		private bool mblnIsBlockValidation = false;
-		private double co_1316_manual_ind = 0;     // 49740
-		private int various_ind = 0;     //51060
-		private int worthless_ind = 0;     //51531
 		private Boolean mblnisDropDownShowed = false;
 		private Boolean mblnIsExceptionThrown = false;     //#CO39000
 		/// <summary>

@@ -35,8 +35,6 @@ namespace NorsaVo.ZentaNex.ObviZo
         Infragistics.Win.UltraWinEditors.UltraTextEditor txtCoJtpPassThruAccno;
         Infragistics.Win.UltraWinEditors.UltraTextEditor txtCoJtpPassThruFein;
 
-        bool mblnErrFlag;
-        bool mblnIsExceptionThrown;
 
         private void AfterMaskedTextBoxEnter(object sender, System.EventArgs e)
         {

@@ -27,7 +27,6 @@ namespace NorsaVo.ZentaNex.ObviZo
         /// The ErrorProvider shows an error icon beside a control once an error string is set for
         /// it, and the icon stays until that string is cleared.
         /// </summary>
-        private ErrorProvider errorProSTCO;
         private GroupBox gpboxJTPEZ;
         private Label label30;
         private DataGridView dGV1366JTPEZ;
@@ -43,23 +42,17 @@ namespace NorsaVo.ZentaNex.ObviZo
         /// Amount entries on this page are UltraMaskedEdit controls, whose accepted input is
         /// governed by each control's InputMask.
         /// </summary>
-        private UltraMaskedEdit txtCoValueInkindContri;
         private Label label43;
-        private UltraMaskedEdit txtCoCashContribut;
         private Label label24;
         private Label label25;
         private Label label26;
-        private UltraMaskedEdit txtCoQualiExpendVCBRC;
         private Label label44;
         private Label lblCoQualiExpendVCBRC;
         private Label label46;
         private Label label47;
-        private UltraMaskedEdit txtCocurtaxliabln59;
         private Label label9;
         private Label label10;
-        private UltraMaskedEdit txtCoFirstPrecExpend;
         private Label label18;
-        private UltraMaskedEdit txtCoQualiExpendREAC;
         private Label label19;
         private Label lblCoFirstPrecExpend;
         private Label label21;
@@ -69,11 +62,7 @@ namespace NorsaVo.ZentaNex.ObviZo
         private Label label49;
         private Label label50;
         private Label label51;
-        private UltraMaskedEdit txtCoSecondPrecExpend;
-        private UltraMaskedEdit txtCoElrevanLn60;
-        private UltraMaskedEdit txtCoElrevanLn59;
         private Label label52;
-        private UltraMaskedEdit txtCoElrevanLn58;
         private Label label53;
         private Label lblCoElrevanLn59;
         private Label label55;
@@ -86,21 +75,17 @@ namespace NorsaVo.ZentaNex.ObviZo
         private Label label32;
         private Label label70;
         private Label label33;
-        private UltraMaskedEdit txtCoQualiJobTraing;
         private Label label34;
         private Label label66;
         private Label lblCoQualiJobTraing;
         private Label label68;
-        private UltraMaskedEdit txtCoamtln65B;
         private Label label7;
-        private UltraMaskedEdit txtCocredituseNEC;
         private Label label6;
         private Label label5;
         private Label label58;
         private Label label12;
         private Label label13;
         private Label label76;
-        private UltraMaskedEdit txtCoaddln38ln40B;
         private Label label14;
         private Label label15;
         private Label label39;
@@ -111,7 +96,6 @@ namespace NorsaVo.ZentaNex.ObviZo
         private Label label29;
         private Label label40;
         private Label label42;
-        private UltraMaskedEdit txtCoamtln46B;
         private Label label45;
         private Label lblCoamtln46;
         private Label label62;
@@ -119,13 +103,11 @@ namespace NorsaVo.ZentaNex.ObviZo
         private Label label67;
         private Label label69;
         private Label label71;
-        private UltraMaskedEdit txtCocurtaxliabln65;
         private Label label72;
         private Label label65;
         private Label label73;
         private Label label74;
         private Label label75;
-        private UltraMaskedEdit txtCoamtln57B;
         private Label label78;
         private Label label81;
         private Label label80;
@@ -135,7 +117,6 @@ namespace NorsaVo.ZentaNex.ObviZo
         private Label label86;
         private Label label87;
         private Label label88;
-        private UltraMaskedEdit txtCocurtaxliabln83;
         private Label label89;
         private Label label85;
         private Label label61;
@@ -171,9 +152,6 @@ namespace NorsaVo.ZentaNex.ObviZo
         private DataGridViewTextBoxColumn JTPEZCrdused;
         private DataGridViewTextBoxColumn co_cdt_cryfwdJTPEZID;
         private Label label4;
-        private UltraMaskedEdit txtCoamtln59B;
-        private UltraMaskedEdit txtCoAmtln60B;
-        private UltraMaskedEdit txtCoamtln58B;
         private Label label54;
         private Label label3;
         private Label label20;
@@ -188,30 +166,12 @@ namespace NorsaVo.ZentaNex.ObviZo
         /// UltraMaskedEdit, so these entries are not limited by an input mask the way the amount
         /// fields are.
         /// </summary>
-        private UltraTextEditor txtCoCezaPassThruAccno;
         private Label label84;
-        private UltraTextEditor txtCoCezaPassThruFein;
         private Label label94;
-        private UltraTextEditor txtCoVcbrPassThruAccno;
         private Label label93;
-        private UltraTextEditor txtCoVcbrPassThruFein;
         private Label label96;
-        private UltraTextEditor txtCoReaPassThruAccno;
         private Label label95;
-        private UltraTextEditor txtCoReaPassThruFein;
         private Label label97;
-        private UltraTextEditor txtCoJtpPassThruAccno;
         private Label label98;
-        private UltraTextEditor txtCoJtpPassThruFein;
-
-        /// <summary>
-        /// The control fields above have no initializers, so they are null until assigned; the
-        /// constructor only calls InitializeComponent, and any constructor code that reads a
-        /// control belongs after that call.
-        /// </summary>
-        public GALRITORFormDR1366PG2()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -1,0 +1,56 @@
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ObviZo;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The Colorado business screens of part 027 (NorsaVo.ZentaNex.ObviZo). Form DR 1316's
+    /// multiple entry dialog is opened as the DR 1316 screen opens it, for a DR 1316 record.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class ObviZoTests : AZBusinessScreenTests
+    {
+        public ObviZoTests() : base("ObviZoTest") { }
+
+        private static string ErrorOf(Form frmDialog, string strName)
+        {
+            ErrorProvider errorProSTCO = (ErrorProvider)frmDialog.GetType().GetField("errorProSTCO", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmDialog);
+            return errorProSTCO.GetError(Find<Control>(frmDialog, strName));
+        }
+
+        [Fact]
+        public void Dr1316MultipleEntryReportsAPercentAbove100ThenSavesTheYearAndShowsItAgain()
+        {
+            WriteReturn("1120", "<co_1316_main><co_1316_mainID>1001</co_1316_mainID></co_1316_main>");
+            frmCOMulEntry frmEntry = new frmCOMulEntry("ADD", 0, 1001);
+            frmEntry.Show();
+            Find<UltraComboEditor>(frmEntry, "cboCo1316SubtableYear").SelectedIndex = 1;
+            Find<UltraMaskedEdit>(frmEntry, "txtCo1316SubtableProperty").Text = "120";
+            UltraButton cmdSave = frmEntry.Controls.Find("cmdSave", true).OfType<UltraButton>().First();
+            cmdSave.PerformClick();
+            Assert.NotEqual("", ErrorOf(frmEntry, "txtCo1316SubtableProperty"));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select co_1316_subtableID from co_1316_subtable").Rows.Count);
+
+            Find<UltraMaskedEdit>(frmEntry, "txtCo1316SubtableProperty").Text = "40";
+            cmdSave.PerformClick();
+            Assert.True(frmEntry.gblnNeedToCallCalculation);
+            DataTable dtRow = XMLFormConnect.XMLQuery("select co_1316_subtableID,co_1316_subtable_year,co_1316_subtable_property from co_1316_subtable where co_1316_main_id='1001'");
+            Assert.Equal(BraneNo.TaxYear.ToString(), dtRow.Rows[0]["co_1316_subtable_year"].ToString());
+            Assert.Equal("40", BraneNo.FormatAmount(dtRow.Rows[0]["co_1316_subtable_property"].ToString()).ToString());
+
+            frmCOMulEntry frmAgain = new frmCOMulEntry("EDIT", BraneNo.FormatAmount(dtRow.Rows[0]["co_1316_subtableID"].ToString()), 1001);
+            frmAgain.Show();
+            Assert.Equal("40", BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmAgain, "txtCo1316SubtableProperty").Text).ToString());
+            Assert.Equal(BraneNo.TaxYear.ToString(), Find<UltraComboEditor>(frmAgain, "cboCo1316SubtableYear").Text);
+            frmAgain.Close();
+        }
+    }
+}
