@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                         strIndLevelQus = strkeys[3];
                         strIndLevelQusAnsCode = strkeys[4];
 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("co", strFormNumber, strFormSchQusAnsCode, strFormSchQus, strIndLevelQus, strIndLevelQusAnsCode);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("co", strFormNumber, strFormSchQusAnsCode, strFormSchQus, strIndLevelQus, strIndLevelQusAnsCode);
                         frmScratchPad.ShowDialog();
 
                         if (frmScratchPad.gblnNeedToCallCalculation)

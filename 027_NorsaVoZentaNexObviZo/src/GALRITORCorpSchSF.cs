@@ -123,7 +123,7 @@ namespace NorsaVo.ZentaNex.ObviZo {
             // shared static field. Each newly constructed screen therefore overwrites the value
             // left by the previous one.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             // The menu items below are looked up by key. If a key is missing from the generated
             // strip, the lookup returns null and attaching the handler throws.
             ContextMenuStrip strip = objContextMenu.GenerateContextMenu();
@@ -133,15 +133,15 @@ namespace NorsaVo.ZentaNex.ObviZo {
             Tooltipcommon();
 
             // To add context menu
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(OLTDeleteScreen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
             // strip and this.ContextMenuStrip are the same object here, so either reference
             // reaches the same items.
-            strip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTProcess_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click +=new EventHandler(OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click +=new EventHandler(OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+            strip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXProcess_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click +=new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click +=new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             //To add the "Save" basic button
             cmdSave = objContextMenu.GenerateSaveButton();

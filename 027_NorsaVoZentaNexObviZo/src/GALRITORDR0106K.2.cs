@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                         strFieldname = strTemp[3];
                         strQuery = strTemp[4];
 
-                        frmZentaNexScratchPad objSP = new frmZentaNexScratchPad("co", strControlName, strRegionname, strTablename, strFieldname, strQuery);
+                        jalriFenStateScratchPad objSP = new jalriFenStateScratchPad("co", strControlName, strRegionname, strTablename, strFieldname, strQuery);
                         objSP.ShowDialog();
                         // The pad asks for recalculation only when it changed something; the
                         // stored values are then reloaded so the screen shows the updated amount.

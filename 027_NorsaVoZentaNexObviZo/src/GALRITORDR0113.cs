@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                         strCaseId = strArr[2];
                         strSchedFormName = strArr[3];
                         strControlName = strArr[4];
-                        TalviRel.frmZentaNexScratchPad frmScratchPad = new TalviRel.frmZentaNexScratchPad("co", strTaxYr, strModule, strCaseId, strSchedFormName, strControlName);
+                        TalviRel.jalriFenStateScratchPad frmScratchPad = new TalviRel.jalriFenStateScratchPad("co", strTaxYr, strModule, strCaseId, strSchedFormName, strControlName);
                         frmScratchPad.ShowDialog();
                         // The pad reports whether totals changed. Only then is the refund meter
                         // recalculated and the stored values reloaded, so the boxes show the new

@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 						strColumnName = strToolTip[3];
 						strAction = strToolTip[4];
 						
-						DESKTOPDSK.frmZentaNexScratchPad scratchpad = new DESKTOPDSK.frmZentaNexScratchPad("co",strFormNumber, strFieldText, strTableName, strColumnName, strAction);
+						DESKTOPDSK.jalriFenStateScratchPad scratchpad = new DESKTOPDSK.jalriFenStateScratchPad("co",strFormNumber, strFieldText, strTableName, strColumnName, strAction);
 
 						scratchpad.ShowDialog();
 						// Only when the pad asks for it: the meter is recalculated, then the

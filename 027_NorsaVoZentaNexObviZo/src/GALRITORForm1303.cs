@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 			//STATE HEADER Changes End
 			NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
 			//**HD Context Menu Events
-			OLTFedContextMenu ContextMenuInit = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu ContextMenuInit = new JALVOTIXFedContextMenu();
 			ContextMenuStrip OLTContextMenu = ContextMenuInit.GenerateContextMenu();
 			this.ContextMenuStrip = OLTContextMenu;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 						strTableName = strCTagSplit[2];
 						strFieldName = strCTagSplit[3];
 						strPubInsInd = strCTagSplit[4];
-						frmZentaNexScratchPad grFrm = new frmZentaNexScratchPad("co", strFedFormType, strToolTipCaptionName, strTableName, strFieldName, strPubInsInd);
+						jalriFenStateScratchPad grFrm = new jalriFenStateScratchPad("co", strFedFormType, strToolTipCaptionName, strTableName, strFieldName, strPubInsInd);
 						grFrm.ShowDialog();
 						if (grFrm.gblnNeedToCallCalculation == true)
 						{
@@ -730,49 +730,49 @@ namespace NorsaVo.ZentaNex.ObviZo
 				{
 					dtErrors.Rows.Add("Please enter valid print name", "C");
 					errorProSTCO.SetError(txtPrintName, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-					txtPrintName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+					txtPrintName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 				if (NorsaVo.TalviRel.BraneNo.IsAlphaNumericsp(txtCoTitle.Text.Trim()) == 0 || txtCoTitle.Text.Length < 1)
 				{
 					dtErrors.Rows.Add("Please enter valid title", "C");
 					errorProSTCO.SetError(txtCoTitle, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-					txtCoTitle.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+					txtCoTitle.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 				if (txtCoPhone1.Text.Length < 1 || txtCoPhone1.Text.Length < 3)
 				{
 					dtErrors.Rows.Add("Please enter valid areacode", "C");
 					errorProSTCO.SetError(txtCoPhone1, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-					txtCoPhone1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+					txtCoPhone1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 				if (txtCoPhone2.Text.Length < 1 || txtCoPhone2.Text.Length < 7)
 				{
 					dtErrors.Rows.Add("Please enter valid Phone number", "C");
 					errorProSTCO.SetError(txtCoPhone2, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-					txtCoPhone2.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+					txtCoPhone2.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 				if (NorsaVo.TalviRel.BraneNo.IsAlphaNumeric(txtCoDonCertiNo.Text.Trim()) == 0 || txtCoDonCertiNo.Text == "")
 				{
 					dtErrors.Rows.Add("Please enter valid certificate number", "C");
 					errorProSTCO.SetError(txtCoDonCertiNo, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-					txtCoDonCertiNo.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+					txtCoDonCertiNo.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 				if (NorsaVo.TalviRel.BraneNo.IsAlphaNumericsp(txtCoAquPro.Text.Trim()) == 0 || txtCoAquPro.Text.Length < 1)
 				{
 					dtErrors.Rows.Add("Please enter how you acquired property ", "C");
 					errorProSTCO.SetError(txtCoAquPro, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-					txtCoAquPro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+					txtCoAquPro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 				if (NorsaVo.TalviRel.BraneNo.IsAlphaNumericsp(txtCoOrgName.Text.Trim()) == 0 || txtCoOrgName.Text.Length < 1)
 				{
 					dtErrors.Rows.Add("Please enter valid organization name ", "C");
 					errorProSTCO.SetError(txtCoOrgName, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-					txtCoOrgName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+					txtCoOrgName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 
@@ -786,7 +786,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 						{
 							dtErrors.Rows.Add("Enter the Date", "C");
 							errorProSTCO.SetError(cboCoDay, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-							cboCoDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+							cboCoDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -796,7 +796,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 						{
 							dtErrors.Rows.Add("Enter the Year", "C");
 							errorProSTCO.SetError(cboCoyear, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-							cboCoyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+							cboCoyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -806,7 +806,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 						{
 							dtErrors.Rows.Add("Enter the Month", "C");
 							errorProSTCO.SetError(cboCoMon, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-							cboCoMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+							cboCoMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -838,9 +838,9 @@ namespace NorsaVo.ZentaNex.ObviZo
 						{
 							errorProSTCO.SetError(cboCoDay, NorsaVo.TalviRel.BraneNo.getErrorMessage("DateErr"));
 						}
-						cboCoDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-						cboCoMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-						cboCoyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+						cboCoDay.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+						cboCoMon.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+						cboCoyear.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -854,7 +854,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 						{
 							dtErrors.Rows.Add("Date of donation for primary", "C");
 							errorProSTCO.SetError(cboCoDateAquPro, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-							cboCoDateAquPro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+							cboCoDateAquPro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -864,7 +864,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 						{
 							dtErrors.Rows.Add("Year of donation for primary", "C");
 							errorProSTCO.SetError(cboCoYearAquPro, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-							cboCoYearAquPro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+							cboCoYearAquPro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -874,7 +874,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 						{
 							dtErrors.Rows.Add("Month of donation for primary", "C");
 							errorProSTCO.SetError(cboCoMonAcqpro, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-							cboCoMonAcqpro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+							cboCoMonAcqpro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 							mblnErrFlag = true;
 						}
 					}
@@ -906,9 +906,9 @@ namespace NorsaVo.ZentaNex.ObviZo
 						{
 							errorProSTCO.SetError(cboCoDateAquPro, NorsaVo.TalviRel.BraneNo.getErrorMessage("DateErr"));
 						}
-						cboCoDateAquPro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-						cboCoMonAcqpro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
-						cboCoYearAquPro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+						cboCoDateAquPro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+						cboCoMonAcqpro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+						cboCoYearAquPro.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}

@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                         uniqueColName = strVal[3];
                         uID = strVal[4];
 
-                        frmZentaNexScratchPad ofrmZentaNexScratchPad = new frmZentaNexScratchPad("co", tableName, colName, keyColumns, uniqueColName, uID);
+                        jalriFenStateScratchPad ofrmZentaNexScratchPad = new jalriFenStateScratchPad("co", tableName, colName, keyColumns, uniqueColName, uID);
                         ofrmZentaNexScratchPad.ShowDialog();
 
                         if (ofrmZentaNexScratchPad.gblnNeedToCallCalculation)

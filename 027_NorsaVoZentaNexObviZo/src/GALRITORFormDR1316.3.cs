@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                         miscValueA = tags[3];
                         mainID = mintRecordID.ToString();
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmAccessScratchPad = new frmZentaNexScratchPad("co",caller_id, caller_form, caller_call, miscValueA,mainID);
+                        jalriFenStateScratchPad frmAccessScratchPad = new jalriFenStateScratchPad("co",caller_id, caller_form, caller_call, miscValueA,mainID);
 
                         frmAccessScratchPad.ShowDialog();
 

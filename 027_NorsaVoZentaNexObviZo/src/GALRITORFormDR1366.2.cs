@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                 strnxtFillinKeyFormName = strSubTag[3];
                 strRptCaption = strSubTag[4];
 
-                frmZentaNexScratchPad ScratchPad1 = new frmZentaNexScratchPad("co", strSourceColumn, strSelectedColumn, strnxtFillinKeyCtrl, strnxtFillinKeyFormName, strRptCaption);
+                jalriFenStateScratchPad ScratchPad1 = new jalriFenStateScratchPad("co", strSourceColumn, strSelectedColumn, strnxtFillinKeyCtrl, strnxtFillinKeyFormName, strRptCaption);
                 ScratchPad1.ShowDialog();
                 if (ScratchPad1.gblnNeedToCallCalculation == true)
                 {

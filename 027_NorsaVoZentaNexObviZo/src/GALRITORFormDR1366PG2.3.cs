@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                             strTableName = arrScratchPadInfo[3];
                             strDFN = arrScratchPadInfo[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("co", strSTState, strSchedule, strDocumentType, strTableName, strDFN);
+                            jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("co", strSTState, strSchedule, strDocumentType, strTableName, strDFN);
                             frmScratchPad.ShowDialog();
                             if (frmScratchPad.gblnNeedToCallCalculation == true)
                             {

@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                             tpvariablename = arrtaginfo[3];
                             tpscreenname = arrtaginfo[4];
 
-                            frmZentaNexScratchPad objFrmZentaNexScratchPad = new frmZentaNexScratchPad("co", tptab, tpsection, tpidentifier, tpvariablename, tpscreenname);
+                            jalriFenStateScratchPad objFrmZentaNexScratchPad = new jalriFenStateScratchPad("co", tptab, tpsection, tpidentifier, tpvariablename, tpscreenname);
                             objFrmZentaNexScratchPad.ShowDialog();
                            
                             if (objFrmZentaNexScratchPad.gblnNeedToCallCalculation == true)

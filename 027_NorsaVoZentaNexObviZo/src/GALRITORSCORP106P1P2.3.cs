@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                             mstroltScratchPadCmLNm = mstrArrScratchPadProdAll[3];
                             mstroltScratchPadVnm = mstrArrScratchPadProdAll[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad jalvotixScrtchPadFrm = new TalviRel.frmZentaNexScratchPad("co",
+                            jalriFenStateScratchPad jalvotixScrtchPadFrm = new TalviRel.jalriFenStateScratchPad("co",
                             mstroltScratchPadRnm,
                                 mstroltScratchPadDNm,
                                 mstroltScratchPadCLNm,

@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                             tempPrimAdd = strArr[2];
                             tempPrimSub = strArr[3];
                             tempTotalAdd = strArr[4];
-                            frmZentaNexScratchPad scratchFrm = new frmZentaNexScratchPad("co", tempSeniorAdd, tempSeniorSub, tempPrimAdd, tempPrimSub, tempTotalAdd);
+                            jalriFenStateScratchPad scratchFrm = new jalriFenStateScratchPad("co", tempSeniorAdd, tempSeniorSub, tempPrimAdd, tempPrimSub, tempTotalAdd);
                             scratchFrm.ShowDialog();
                             if (scratchFrm.gblnNeedToCallCalculation == true)
                             {

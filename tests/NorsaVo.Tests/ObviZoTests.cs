@@ -27,6 +27,47 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void EveryScreenOfThePartOpensWhereTheStateControlHostsIt()
+        {
+            WriteReturn("1120S", "<scorp_label><scorp_labelID>1001</scorp_labelID><scorp_name>ASPEN TOOLS INC</scorp_name></scorp_label>");
+            string strFailed = "";
+            foreach (System.Type typScreen in typeof(GALRITORSCorp106CR).Assembly.GetTypes().Where(t => typeof(UserControl).IsAssignableFrom(t) && !t.IsAbstract))
+            {
+                try
+                {
+                    Host((Control)System.Activator.CreateInstance(typScreen));
+                }
+                catch (System.Exception exc)
+                {
+                    strFailed += typScreen.Name + ": " + (exc.InnerException ?? exc) + "; ";
+                }
+                frmHost.Controls.Clear();
+            }
+            Assert.True(strFailed == "", strFailed);
+        }
+
+        [Fact]
+        public void SCorp106CreditsReportAShortCertificateNumberThenSaveItAndShowItAgain()
+        {
+            WriteReturn("1120S", "<co_scorp_106cr><co_scorp_106crID>1001</co_scorp_106crID></co_scorp_106cr>");
+            Control ctl106CR = new GALRITORSCorp106CR();
+            Host(ctl106CR);
+            Find<Control>(ctl106CR, "txtCo106CrPresCertNum").Text = "4417";
+            Find<UltraButton>(ctl106CR, "cmdSave").PerformClick();
+            ErrorProvider errproSTCO = (ErrorProvider)typeof(GALRITORSCorp106CR).GetField("errproSTCO", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctl106CR);
+            Assert.Equal("Please Enter Valid Certificate Number", errproSTCO.GetError(Find<Control>(ctl106CR, "txtCo106CrPresCertNum")));
+            Assert.Equal("", XMLFormConnect.XMLQuery("select co_106cr_pres_cert_num from co_scorp_106cr").Rows[0]["co_106cr_pres_cert_num"].ToString());
+
+            Find<Control>(ctl106CR, "txtCo106CrPresCertNum").Text = "441766";
+            Find<UltraButton>(ctl106CR, "cmdSave").PerformClick();
+            Assert.Equal("441766", XMLFormConnect.XMLQuery("select co_106cr_pres_cert_num from co_scorp_106cr").Rows[0]["co_106cr_pres_cert_num"].ToString());
+            frmHost.Controls.Clear();
+            ctl106CR = new GALRITORSCorp106CR();
+            Host(ctl106CR);
+            Assert.Equal("441766", Find<Control>(ctl106CR, "txtCo106CrPresCertNum").Text);
+        }
+
+        [Fact]
         public void Dr1316MultipleEntryReportsAPercentAbove100ThenSavesTheYearAndShowsItAgain()
         {
             WriteReturn("1120", "<co_1316_main><co_1316_mainID>1001</co_1316_mainID></co_1316_main>");
