@@ -68,6 +68,36 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Dr1305PartEEntryReportsAMissingAmountThenSavesTheTransferListedOnDr1305()
+        {
+            WriteReturn("1120", "<co_gros_con_eas_crt><co_gros_con_eas_crtID>1001</co_gros_con_eas_crtID><co_name_d>PEAK LAND TRUST</co_name_d></co_gros_con_eas_crt>");
+            frmSTCO1305MultiEntry frmEntry = new frmSTCO1305MultiEntry("ADD", 0, 1001);
+            frmEntry.Show();
+            Find<TextBox>(frmEntry, "txtco_cdt_sold_name_p2").Text = "Aspen Holdings";
+            Find<TextBox>(frmEntry, "txtco_mon_of_transd_p2").Text = "3";
+            Find<TextBox>(frmEntry, "txtco_date_of_transd_p2").Text = "15";
+            Find<TextBox>(frmEntry, "txtco_year_of_transd_p2").Text = "2025";
+            Find<UltraButton>(frmEntry, "cmdSave").PerformClick();
+            ErrorProvider errorProSTCO = (ErrorProvider)typeof(frmSTCO1305EntryDialog).GetField("errorProSTCO", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmEntry);
+            Assert.Equal("Please enter the amount.", errorProSTCO.GetError(Find<Control>(frmEntry, "txtco_elrevan_of_cdt_trasd_p2")));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select co_gros_con_eas_crt_part2ID from co_gros_con_eas_crt_part2").Rows.Count);
+
+            Find<TextBox>(frmEntry, "txtco_elrevan_of_cdt_trasd_p2").Text = "5000";
+            Find<UltraButton>(frmEntry, "cmdSave").PerformClick();
+            Assert.True(frmEntry.gblnNeedToCallCalculation);
+
+            Control ctlDr1305 = new GALRITORFormDR1305();
+            Host(ctlDr1305);
+            DataGridView dgvDr1305 = Find<DataGridView>(ctlDr1305, "dgvCODR1305");
+            dgvDr1305.Rows[0].Selected = true;
+            Find<UltraButton>(ctlDr1305, "cmdDR1305Edit").PerformClick();
+            DataGridViewRow dgrTransfer = Find<DataGridView>(ctlDr1305, "dGV1305PartE").Rows[0];
+            Assert.Equal("ASPEN HOLDINGS", dgrTransfer.Cells[0].Value.ToString());
+            Assert.Equal("3/15/2025", dgrTransfer.Cells[2].Value.ToString());
+            Assert.Equal("5000", dgrTransfer.Cells[3].Value.ToString());
+        }
+
+        [Fact]
         public void Dr1316MultipleEntryReportsAPercentAbove100ThenSavesTheYearAndShowsItAgain()
         {
             WriteReturn("1120", "<co_1316_main><co_1316_mainID>1001</co_1316_mainID></co_1316_main>");
