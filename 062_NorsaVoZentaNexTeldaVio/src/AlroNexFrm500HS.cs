@@ -857,7 +857,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strFieldName = arrTag[4];
 
                         //Call Scratch Pad                        
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("va", strFormName, strSubFormName, strFormType, strTableName, strFieldName);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("va", strFormName, strSubFormName, strFormType, strTableName, strFieldName);
                         objfrmZentaNexScratchPad.ShowDialog();
 
                         // The screen is recalculated and reloaded only when the scratch pad

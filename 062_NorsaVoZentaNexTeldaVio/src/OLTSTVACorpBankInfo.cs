@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strAssetType = strScratchFldArray[2];
                         strAssetClassNbr = strScratchFldArray[3];
                         strAssetFieldName = strScratchFldArray[4];
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("il", strSCHName, strTemp, strAssetType, strAssetClassNbr, strAssetFieldName);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("va", strSCHName, strTemp, strAssetType, strAssetClassNbr, strAssetFieldName);
                         objfrmZentaNexScratchPad.ShowDialog();
                         // The screen is recalculated and reloaded only when the pad reports a
                         // change.

@@ -854,7 +854,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strFieldNm = strPassMsg[4];
 
 
-                        frmZentaNexScratchPad frmScratchObj = new frmZentaNexScratchPad("va", strSchCd, strSchLineNm, strParentTableNm, strTableNm, strFieldNm);
+                        jalriFenStateScratchPad frmScratchObj = new jalriFenStateScratchPad("va", strSchCd, strSchLineNm, strParentTableNm, strTableNm, strFieldNm);
                         frmScratchObj.ShowDialog();
 
                         // The page recalculates and reloads only when the scratch pad reports that

@@ -903,7 +903,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strTableName = strTagSplit[3];
                         strFieldName = strTagSplit[4];
 
-                        frmZentaNexScratchPad frmSTScrPad = new frmZentaNexScratchPad("va", strAppName, strFormName, strControlName, strTableName, strFieldName);
+                        jalriFenStateScratchPad frmSTScrPad = new jalriFenStateScratchPad("va", strAppName, strFormName, strControlName, strTableName, strFieldName);
                         frmSTScrPad.ShowDialog();
 
                         // The screen and the meter are refreshed only when the worksheet reports a

@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
         {
             talsaNorNew jalvotixWarningform = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form MI 1040H?",
-                (int)talsaNorNew.gintWarningType.WarnWithYesOrNo);
+                (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             jalvotixWarningform.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
@@ -740,7 +740,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                             L_strSTFieldName = strOverrideArr[3];
                             L_strSTParentID = strOverrideArr[4];
 
-                            frmZentaNexScratchPad ScratchPad = new frmZentaNexScratchPad("va", L_strSTGeneralOrSchedCd, L_strSTFormCaption,
+                            jalriFenStateScratchPad ScratchPad = new jalriFenStateScratchPad("va", L_strSTGeneralOrSchedCd, L_strSTFormCaption,
                                 L_strSTTableName, L_strSTFieldName, L_strSTParentID);
                             ScratchPad.ShowDialog();
 
@@ -928,7 +928,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         // never overridden, nothing happens.
                         if (dtConfirmToDelete.Rows.Count > 0)
                         {
-                            talsaNorNew jalvotixWarningform = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.gintWarningType.WarnWithYesOrNo);
+                            talsaNorNew jalvotixWarningform = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             jalvotixWarningform.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {

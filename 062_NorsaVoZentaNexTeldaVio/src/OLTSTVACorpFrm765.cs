@@ -650,7 +650,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strstseqnotype = strArr[2];
                         strstseqexcloc = strArr[3];
                         strstseqdispid = strArr[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objfrmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("va", strstid, strstseqno, strstseqnotype, strstseqexcloc, strstseqdispid);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("va", strstid, strstseqno, strstseqnotype, strstseqexcloc, strstseqdispid);
                         objfrmZentaNexScratchPad.ShowDialog();
 
 

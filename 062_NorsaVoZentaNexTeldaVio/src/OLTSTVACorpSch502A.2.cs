@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win;
+using UltraWinMaskedEdit = Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.TeldaVio

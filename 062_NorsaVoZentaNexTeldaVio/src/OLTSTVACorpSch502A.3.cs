@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                             lid_no = norsavotagarr[3];
                             lcorp_name = norsavotagarr[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad f = new NorsaVo.TalviRel.frmZentaNexScratchPad("va", ltbl, lfld, lFormName, lid_no, lcorp_name);
+                            jalriFenStateScratchPad f = new jalriFenStateScratchPad("va", ltbl, lfld, lFormName, lid_no, lcorp_name);
                             f.ShowDialog();
                             // Recalculation runs only when the scratch pad reports a change. The
                             // refund meter is recalculated before the stored values are reloaded,

@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                             strStateOLTID = strPageDtls[2];
                             strTaxYear = strPageDtls[3];
                             stState = strPageDtls[4];
-                            frmZentaNexScratchPad frmStateScratchPad = new frmZentaNexScratchPad("va", strFormName, strRegionName, strStateOLTID, strTaxYear, stState);
+                            jalriFenStateScratchPad frmStateScratchPad = new jalriFenStateScratchPad("va", strFormName, strRegionName, strStateOLTID, strTaxYear, stState);
                             frmStateScratchPad.ShowDialog();
 
                             if (frmStateScratchPad.gblnNeedToCallCalculation)

@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         field_data = TagInfo[3];
                         field_hint = TagInfo[4];
 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("va", language, table_name, field_name, field_data, field_hint);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("va", language, table_name, field_name, field_data, field_hint);
                         frmScratchPad.ShowDialog();
                         // The page recalculates only when the scratch pad reports that a
                         // calculation is needed.

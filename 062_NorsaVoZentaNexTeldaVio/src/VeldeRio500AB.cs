@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
             // Stored values are loaded before the buttons are added. A load failure calls Dispose
             // from inside the constructor.
             LoadStoredValues();
-            OLTFedContextMenu ctmMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ctmMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip ObjContextMenu = ctmMenu.GenerateContextMenu();
             this.ContextMenuStrip = ObjContextMenu;
             // These menu item keys must exist in the menu built by OLTFedContextMenu, or the
@@ -1117,7 +1117,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                             strUniqueKeyValue = strTempArrayCat[3];
                             strScreenName = strTempArrayCat[4];
 
-                            frmZentaNexScratchPad jalriFenScrachPadObj = new frmZentaNexScratchPad("va", strTableName, strFieldName, strUniqueKeyField, strUniqueKeyValue, strScreenName);
+                            jalriFenStateScratchPad jalriFenScrachPadObj = new jalriFenStateScratchPad("va", strTableName, strFieldName, strUniqueKeyField, strUniqueKeyValue, strScreenName);
                             jalriFenScrachPadObj.ShowDialog();
                             // Recalculation and reload happen only when the scratchpad reports a
                             // change.

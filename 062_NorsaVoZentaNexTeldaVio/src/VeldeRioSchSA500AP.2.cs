@@ -202,8 +202,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         dtErrMsg.Rows.Add("Please enter the Certification Number", "C");
                         errproSTVA.SetError(txtVaSchdApCertNum, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
                         errproSTVA.SetError(txtVaSchdApCertNum, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtVaSchdApCertNum.Appearance.BackColor = BraneNo.OLTErrColor;
-                        txtVaSchdApCertNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtVaSchdApCertNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtVaSchdApCertNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (BraneNo.IsAlphaNumericNumsp(txtVaSchdApCertNum.Text.Trim()) == 0)
@@ -211,8 +211,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         dtErrMsg.Rows.Add("Please dont use special characters", "C");
                         errproSTVA.SetError(txtVaSchdApCertNum, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
                         errproSTVA.SetError(txtVaSchdApCertNum, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtVaSchdApCertNum.Appearance.BackColor = BraneNo.OLTErrColor;
-                        txtVaSchdApCertNum.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtVaSchdApCertNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtVaSchdApCertNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 			mstrRecordID = RecordID;
 			gblnNeedToCallCalculation = false;
 
-			CalraNiaContextMenu objContextMenu = new CalraNiaContextMenu();
+			JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip cmsScreenMenu = objContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip = cmsScreenMenu;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(ZendaRex_ContextMenu);
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 						strTableName = arrTagParts[2];
 						strFieldName = arrTagParts[3];
 						strParentID = mstrRecordID;
-						frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("va", strScreenName, strFieldDesc, strTableName, strFieldName, strParentID);
+						jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("va", strScreenName, strFieldDesc, strTableName, strFieldName, strParentID);
 						frmScratchPad.ShowDialog();
 						if (frmScratchPad.gblnNeedToCallCalculation)
 						{
@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 				{
 					dtErrors.Rows.Add(new object[] { "Enter the Name.", "C" });
 					errproSTVACCorp.SetError(txtVa500AbE1Name, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-					txtVa500AbE1Name.Appearance.BackColor = BraneNo.GardaNoColor;
+					txtVa500AbE1Name.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					mblnErrFlag = true;
 				}
 			}

@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strTableName = strCusData[2];
                         strFieldName = strCusData[3];
                         strRecordID = mstrRecordID;
-                        NorsaVo.TalviRel.frmZentaNexScratchPad ObjfrmSTVASP = new NorsaVo.TalviRel.frmZentaNexScratchPad("va", strFormName, strButtonName, strTableName, strFieldName, strRecordID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad ObjfrmSTVASP = new NorsaVo.TalviRel.jalriFenStateScratchPad("va", strFormName, strButtonName, strTableName, strFieldName, strRecordID);
                         ObjfrmSTVASP.ShowDialog();
                         if (ObjfrmSTVASP.gblnNeedToCallCalculation)
                         {

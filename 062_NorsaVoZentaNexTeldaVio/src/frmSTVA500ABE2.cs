@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         // the first insert assigned one.
                         strfkeyValue = this.mstrRecordID;
 
-                        frmZentaNexScratchPad frmSp = new frmZentaNexScratchPad("va", strTableName, strDesc, strfkeyName, strFieldName, strfkeyValue);
+                        jalriFenStateScratchPad frmSp = new jalriFenStateScratchPad("va", strTableName, strDesc, strfkeyName, strFieldName, strfkeyValue);
                         frmSp.ShowDialog();
                         // Need to loadStoredValues because from calc window all the fields need to load if value changed.
                         if (frmSp.gblnNeedToCallCalculation)

@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strInputColumn = strArrParam[3];
                         strInputTableKey = mstrRecordID;
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("va", strTableType, strInputLabel, strInputTable, strInputColumn, strInputTableKey);
+                        jalriFenStateScratchPad frmZentaNexScratchPad = new jalriFenStateScratchPad("va", strTableType, strInputLabel, strInputTable, strInputColumn, strInputTableKey);
                         frmZentaNexScratchPad.ShowDialog();
 
                         // The form reloads only when the scratchpad reports a change, so edits it

@@ -602,7 +602,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         strScrPKCol = mstrRecordID;
 
                         // Form Access Here
-                        NorsaVo.TalviRel.frmZentaNexScratchPad tScratchpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("va", strscrformname, strScrDisplayname, strScrTablename, strScrColumnName, strScrPKCol);
+                        jalriFenStateScratchPad tScratchpad = new jalriFenStateScratchPad("va", strscrformname, strScrDisplayname, strScrTablename, strScrColumnName, strScrPKCol);
 
                         tScratchpad.ShowDialog();
 

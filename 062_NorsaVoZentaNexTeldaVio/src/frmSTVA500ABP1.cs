@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 							reltblidField = array[2];
 							srcfieldName = array[3];
 							srcDataID = this.mstrRecordID;
-							frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("va", contextDesc, masterTable, reltblidField, srcfieldName, srcDataID);
+							jalriFenStateScratchPad frmZentaNexScratchPad = new jalriFenStateScratchPad("va", contextDesc, masterTable, reltblidField, srcfieldName, srcDataID);
 							frmZentaNexScratchPad.ShowDialog();
 							if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
 							{

@@ -1,0 +1,97 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using NorsaVo.TalviRel;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The VA business screens (part 062, NorsaVo.ZentaNex.TeldaVio), hosted as the VA business
+    /// control that the commit lacks would host them (AZBusinessScreenTests).
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class TeldaVioTests : AZBusinessScreenTests
+    {
+        public TeldaVioTests() : base("DSKPROVASCORP")
+        {
+        }
+
+        [Fact]
+        public void EveryScreenOfThePartOpensWhereTheStateControlHostsIt()
+        {
+            WriteReturn("1120S", "" + Frm502 + "<va_corp_bank_info><va_corp_bank_infoID>1001</va_corp_bank_infoID></va_corp_bank_info>");
+            string strFailed = "";
+            foreach (Type typScreen in typeof(NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpFrm502Pg1).Assembly.GetTypes().Where(t => typeof(UserControl).IsAssignableFrom(t) && !t.IsAbstract))
+            {
+                try
+                {
+                    Host((Control)Activator.CreateInstance(typScreen));
+                }
+                catch (Exception exc)
+                {
+                    strFailed += typScreen.Name + ": " + (exc.InnerException ?? exc).ToString() + "; ";
+                }
+                frmHost.Controls.Clear();
+            }
+            Assert.True(strFailed == "", strFailed);
+        }
+
+        private const string Frm502 = "<va_scorp_frm502><va_scorp_frm502ID>1001</va_scorp_frm502ID><frm502_amd_ind>0</frm502_amd_ind></va_scorp_frm502>";
+
+        [Fact]
+        public void Form502Page1SavesTheSubtractionAndShowsItAgain()
+        {
+            WriteReturn("1120S", Frm502);
+            Control ctlPage1 = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpFrm502Pg1();
+            Host(ctlPage1);
+            Find<Control>(ctlPage1, "txtFrm502IncObligUs").Text = "2500";
+            Find<UltraButton>(ctlPage1, "cmdSave").PerformClick();
+            Assert.Equal(2500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select frm502_inc_oblig_us from va_scorp_frm502").Rows[0][0].ToString()));
+            frmHost.Controls.Clear();
+            ctlPage1 = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpFrm502Pg1();
+            Host(ctlPage1);
+            Assert.Equal(2500, BraneNo.FormatAmount(Find<Control>(ctlPage1, "txtFrm502IncObligUs").Text));
+        }
+
+        [Fact]
+        public void BankInformationReportsARoutingNumberThatIsNotNineDigitsThenSavesTheAccountAndShowsItAgain()
+        {
+            // Bank information is asked for only when the corporation owes tax.
+            WriteReturn("1120S", Frm502.Replace("</va_scorp_frm502>", "<va_frm502_sec6_elrevan_due>500</va_frm502_sec6_elrevan_due></va_scorp_frm502>") + "<va_corp_bank_info><va_corp_bank_infoID>1001</va_corp_bank_infoID></va_corp_bank_info>");
+            Control ctlBank = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpBankInfo();
+            Host(ctlBank);
+            Find<UltraOptionSet>(ctlBank, "rdoAccountType").CheckedIndex = 0;
+            Find<Control>(ctlBank, "txtVaAccountName").Text = "ELM TRADING";
+            foreach (string strName in new[] { "txtRoutingNbr", "txtRoutingNbrRetype" }) Find<Control>(ctlBank, strName).Text = "05100001";
+            foreach (string strName in new[] { "txtAccountNbr", "txtAccountNbrRetype" }) Find<Control>(ctlBank, strName).Text = "123456";
+            // The screen lists its errors in the error dialog, which is closed without going on.
+            string strReported = "";
+            Timer tmrErrors = new Timer { Interval = 50 };
+            tmrErrors.Tick += (sender, e) =>
+            {
+                foreach (valvaNix frmErrors in Application.OpenForms.OfType<valvaNix>().Where(frm => frm.Visible).ToList())
+                {
+                    strReported += frmErrors.Controls.Find("rtbErrorMsg", true)[0].Text;
+                    frmErrors.Close();
+                }
+            };
+            tmrErrors.Start();
+            Find<UltraButton>(ctlBank, "cmdSave").PerformClick();
+            Assert.Contains("Your Routing number is invalid. It must also be 9 digits", strReported);
+            Assert.Equal("", XMLFormConnect.XMLQuery("select va_routing_nbr from va_corp_bank_info").Rows[0][0].ToString());
+
+            foreach (string strName in new[] { "txtRoutingNbr", "txtRoutingNbrRetype" }) Find<Control>(ctlBank, strName).Text = "051000017";
+            Find<UltraButton>(ctlBank, "cmdSave").PerformClick();
+            tmrErrors.Stop();
+            Assert.Equal("051000017", XMLFormConnect.XMLQuery("select va_routing_nbr from va_corp_bank_info").Rows[0][0].ToString());
+            frmHost.Controls.Clear();
+            ctlBank = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpBankInfo();
+            Host(ctlBank);
+            Assert.Equal("123456", Find<Control>(ctlBank, "txtAccountNbr").Text);
+            Assert.Equal("ELM TRADING", Find<Control>(ctlBank, "txtVaAccountName").Text);
+        }
+    }
+}
