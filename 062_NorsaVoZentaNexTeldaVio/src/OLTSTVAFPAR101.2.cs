@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;

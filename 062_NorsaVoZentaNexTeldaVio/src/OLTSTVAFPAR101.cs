@@ -146,14 +146,5 @@ namespace NorsaVo.ZentaNex.TeldaVio
         private UltraComboEditor cboTaxBeginYear2;
         private UltraComboEditor cboTaxBeginDate2;
         private UltraComboEditor cboTaxBeginMonth2;
-
-        /// <summary>
-        /// InitializeComponent must stay the first call. Every control field below is null until it
-        /// is assigned, so any setup that touches a control has to come after it.
-        /// </summary>
-        public OLTSTVAFPAR101()
-        {
-            InitializeComponent();
-        }        
     }
 }

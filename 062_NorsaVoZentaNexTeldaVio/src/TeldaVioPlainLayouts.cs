@@ -43,6 +43,26 @@ namespace NorsaVo.ZentaNex.TeldaVio
         }
     }
 
+    partial class OLTSTVAFPAR101
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTVAFPAR101";
+        }
+    }
+
+    partial class OLTSTVAForm760CPg1
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTVAForm760CPg1";
+        }
+    }
+
     partial class OLTSTVACorpSch502ADJ
     {
         // Its designer part (InitializeComponent and its four continuations) is in the commit, but

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -54,6 +55,37 @@ namespace NorsaVo.Tests
             ctlPage1 = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpFrm502Pg1();
             Host(ctlPage1);
             Assert.Equal(2500, BraneNo.FormatAmount(Find<Control>(ctlPage1, "txtFrm502IncObligUs").Text));
+        }
+
+        [Fact]
+        public void Form502Page1OverridesTheTotalDeductionsRefusingAWrongAmountAndMarksTheOverriddenFigure()
+        {
+            WriteReturn("1120S", Frm502);
+            Control ctlPage1 = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpFrm502Pg1();
+            Host(ctlPage1);
+            string strRefused = null;
+            Timer tmrOverride = new Timer { Interval = 50 };
+            tmrOverride.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frm => frm.Visible && frm.Name == "frmOLTSTVAOverride");
+                if (frmOverride == null) return;
+                tmrOverride.Stop();
+                Control txtOverride = frmOverride.Controls["txtOverride"];
+                txtOverride.Text = "nine";
+                ((Button)frmOverride.Controls["cmdSave"]).PerformClick();
+                strRefused = frmOverride.Visible ? "open" : "closed";
+                txtOverride.Text = "900";
+                ((Button)frmOverride.Controls["cmdSave"]).PerformClick();
+            };
+            tmrOverride.Start();
+            ctlPage1.GetType().GetMethod("OverrideButtonClickTypeOne", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPage1, new object[] { Find<Control>(ctlPage1, "txtFrm502TotDed"), null });
+            Assert.Equal("open", strRefused);
+            Assert.Equal(900, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select override_elrevan from va_override where table_name='va_scorp_frm502' & field_name='frm502_tot_ded' & parent_id='1001'").Rows[0][0].ToString()));
+            frmHost.Controls.Clear();
+            ctlPage1 = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpFrm502Pg1();
+            Host(ctlPage1);
+            Assert.Equal(900, BraneNo.FormatAmount(Find<Control>(ctlPage1, "txtFrm502TotDed").Text));
+            Assert.Equal(System.Drawing.Color.PeachPuff, Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlPage1, "txtFrm502TotDed").Appearance.BackColor);
         }
 
         [Fact]
