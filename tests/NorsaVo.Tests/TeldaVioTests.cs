@@ -89,6 +89,32 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Schedule500ABEntityReportsAMissingNameThenSavesTheEntityListsItAndShowsItAgain()
+        {
+            WriteReturn("1120", "<va_corp_frm500><va_corp_frm500ID>1001</va_corp_frm500ID></va_corp_frm500>");
+            Form frmEntity = new NorsaVo.ZentaNex.TeldaVio.frmSTVA500ABE1("Add", "0");
+            frmEntity.Show();
+            MethodInfo mthSave = frmEntity.GetType().GetMethod("cmdSave_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+            mthSave.Invoke(frmEntity, new object[] { null, EventArgs.Empty });
+            ErrorProvider errproSTVACCorp = (ErrorProvider)frmEntity.GetType().GetField("errproSTVACCorp", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmEntity);
+            Assert.Equal("Enter the Name.", errproSTVACCorp.GetError(Find<Control>(frmEntity, "txtVa500AbE1Name")));
+            Assert.Empty(XMLFormConnect.XMLQuery("select va_500ab_e1ID from va_500ab_e1").Rows);
+
+            Find<Control>(frmEntity, "txtVa500AbE1Name").Text = "BIRCH HOLDINGS";
+            Find<Control>(frmEntity, "txtVa500AbE1Grossrev").Text = "48000";
+            mthSave.Invoke(frmEntity, new object[] { null, EventArgs.Empty });
+            Assert.False(frmEntity.Visible);
+            Control ctlSchedule = new NorsaVo.ZentaNex.TeldaVio.VeldeRio500AB();
+            Host(ctlSchedule);
+            DataGridViewRow rowEntity = Find<DataGridView>(ctlSchedule, "dgvVASch500ABSummaryE1").Rows[0];
+            Assert.Equal("BIRCH HOLDINGS", rowEntity.Cells[0].Value);
+            frmEntity = new NorsaVo.ZentaNex.TeldaVio.frmSTVA500ABE1("Edit", rowEntity.Cells["VaSch500ABE1ID"].Value.ToString());
+            Assert.Equal("BIRCH HOLDINGS", Find<Control>(frmEntity, "txtVa500AbE1Name").Text);
+            Assert.Equal(48000, BraneNo.FormatAmount(Find<Control>(frmEntity, "txtVa500AbE1Grossrev").Text));
+            frmEntity.Dispose();
+        }
+
+        [Fact]
         public void BankInformationReportsARoutingNumberThatIsNotNineDigitsThenSavesTheAccountAndShowsItAgain()
         {
             // Bank information is asked for only when the corporation owes tax.
