@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Data.OleDb;
+using Infragistics.Win.UltraWinGrid;
 
 namespace NorsaVo.ZentaNex.TeldaVio
 {
