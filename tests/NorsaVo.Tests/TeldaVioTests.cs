@@ -1,9 +1,11 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using JALVOTIXEncryptionDecryption;
 using NorsaVo.TalviRel;
 using Xunit;
 
@@ -115,17 +117,34 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void BankInformationReportsARoutingNumberThatIsNotNineDigitsThenSavesTheAccountAndShowsItAgain()
+        public void GeneralInformationReportsANaicsCodeShorterThanSixDigitsThenSavesTheEntityAndShowsItAgain()
         {
-            // Bank information is asked for only when the corporation owes tax.
-            WriteReturn("1120S", Frm502.Replace("</va_scorp_frm502>", "<va_frm502_sec6_elrevan_due>500</va_frm502_sec6_elrevan_due></va_scorp_frm502>") + "<va_corp_bank_info><va_corp_bank_infoID>1001</va_corp_bank_infoID></va_corp_bank_info>");
-            Control ctlBank = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpBankInfo();
-            Host(ctlBank);
-            Find<UltraOptionSet>(ctlBank, "rdoAccountType").CheckedIndex = 0;
-            Find<Control>(ctlBank, "txtVaAccountName").Text = "ELM TRADING";
-            foreach (string strName in new[] { "txtRoutingNbr", "txtRoutingNbrRetype" }) Find<Control>(ctlBank, strName).Text = "05100001";
-            foreach (string strName in new[] { "txtAccountNbr", "txtAccountNbrRetype" }) Find<Control>(ctlBank, strName).Text = "123456";
-            // The screen lists its errors in the error dialog, which is closed without going on.
+            WriteReturn("1120S", Frm502);
+            // The states of incorporation come from the program's state list.
+            foreach (string strRef in new[] { "OLTDSKTAB.REF25", "state_zip.REF25" })
+                File.WriteAllText(Path.Combine(mstrFolder, "references", strRef), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(Path.Combine(LATests.RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references", strRef + ".xml")), BraneNo.JALVOTIXEncryptPassword));
+            Control ctlGeneral = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpGeneralInfo();
+            Host(ctlGeneral);
+            Find<UltraComboEditor>(ctlGeneral, "cboF502StIncorporteState").Value = "VA";
+            Find<UltraComboEditor>(ctlGeneral, "cboFrm502EntityType").SelectedIndex = 4;
+            Find<Control>(ctlGeneral, "txtFrm502Naics").Text = "54121";
+            string strReported = CloseErrorsOnSave(ctlGeneral);
+            Assert.Contains("Enter your 6 digit NAICS Code.", strReported);
+            Assert.Equal("", XMLFormConnect.XMLQuery("select frm502_NAICS from va_scorp_frm502").Rows[0][0].ToString());
+
+            Find<Control>(ctlGeneral, "txtFrm502Naics").Text = "541211";
+            Assert.Equal("", CloseErrorsOnSave(ctlGeneral));
+            Assert.Equal("LL", XMLFormConnect.XMLQuery("select frm502_entity_type from va_scorp_frm502").Rows[0][0].ToString());
+            frmHost.Controls.Clear();
+            ctlGeneral = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpGeneralInfo();
+            Host(ctlGeneral);
+            Assert.Equal("541211", Find<Control>(ctlGeneral, "txtFrm502Naics").Text);
+            Assert.Equal("limited liability company", Find<UltraComboEditor>(ctlGeneral, "cboFrm502EntityType").Value);
+        }
+
+        /// <summary>Clicks the screen's Save, closing the error dialog it may show; gives the errors it listed.</summary>
+        private string CloseErrorsOnSave(Control ctlScreen)
+        {
             string strReported = "";
             Timer tmrErrors = new Timer { Interval = 50 };
             tmrErrors.Tick += (sender, e) =>
@@ -137,13 +156,28 @@ namespace NorsaVo.Tests
                 }
             };
             tmrErrors.Start();
-            Find<UltraButton>(ctlBank, "cmdSave").PerformClick();
-            Assert.Contains("Your Routing number is invalid. It must also be 9 digits", strReported);
+            Find<UltraButton>(ctlScreen, "cmdSave").PerformClick();
+            tmrErrors.Stop();
+            return strReported;
+        }
+
+        [Fact]
+        public void BankInformationReportsARoutingNumberThatIsNotNineDigitsThenSavesTheAccountAndShowsItAgain()
+        {
+            // Bank information is asked for only when the corporation owes tax.
+            WriteReturn("1120S", Frm502.Replace("</va_scorp_frm502>", "<va_frm502_sec6_elrevan_due>500</va_frm502_sec6_elrevan_due></va_scorp_frm502>") + "<va_corp_bank_info><va_corp_bank_infoID>1001</va_corp_bank_infoID></va_corp_bank_info>");
+            Control ctlBank = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpBankInfo();
+            Host(ctlBank);
+            Find<UltraOptionSet>(ctlBank, "rdoAccountType").CheckedIndex = 0;
+            Find<Control>(ctlBank, "txtVaAccountName").Text = "ELM TRADING";
+            foreach (string strName in new[] { "txtRoutingNbr", "txtRoutingNbrRetype" }) Find<Control>(ctlBank, strName).Text = "05100001";
+            foreach (string strName in new[] { "txtAccountNbr", "txtAccountNbrRetype" }) Find<Control>(ctlBank, strName).Text = "123456";
+            // The screen lists its errors in the error dialog, which is closed without going on.
+            Assert.Contains("Your Routing number is invalid. It must also be 9 digits", CloseErrorsOnSave(ctlBank));
             Assert.Equal("", XMLFormConnect.XMLQuery("select va_routing_nbr from va_corp_bank_info").Rows[0][0].ToString());
 
             foreach (string strName in new[] { "txtRoutingNbr", "txtRoutingNbrRetype" }) Find<Control>(ctlBank, strName).Text = "051000017";
-            Find<UltraButton>(ctlBank, "cmdSave").PerformClick();
-            tmrErrors.Stop();
+            CloseErrorsOnSave(ctlBank);
             Assert.Equal("051000017", XMLFormConnect.XMLQuery("select va_routing_nbr from va_corp_bank_info").Rows[0][0].ToString());
             frmHost.Controls.Clear();
             ctlBank = new NorsaVo.ZentaNex.TeldaVio.OLTSTVACorpBankInfo();
