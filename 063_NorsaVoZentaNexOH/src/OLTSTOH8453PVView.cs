@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.MisaZa;
 using System.Diagnostics;
 namespace NorsaVo.ZentaNex.OH
 {

@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.OH
             // tab was not changed during the back action. Its second element names the page.
             if (pageBreadCrumbDetails.Length > 0 && !NorsaVo.TalviRel.BraneNo.gblnIsStateTabChangedOnBack)
             {
-                UserControl myPageObject = OLTSTOHFlowNav.getEqualPageObject(pageBreadCrumbDetails[1], "CB");
+                UserControl myPageObject = (UserControl)OLTSTOHFlowNav.getEqualPageObject(pageBreadCrumbDetails[1], "CB");
                 myPageObject.Dock = DockStyle.Top;
                 this.Parent.Controls.Add(myPageObject);
             }

@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.OH
 
             //THIS HADNLES CONTEXT SECDONDS REGION  1
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip CMOLTIndcMenuStrip = objOLTFedContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = CMOLTIndcMenuStrip;
             // Delete is disabled because this screen offers no delete action. Save, Back and Help
@@ -78,12 +78,12 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
             if (BraneNo.canShowBackButton("OH")) // Back button check
             {
-                Infragistics.Win.Misc.UltraButton cmdBack = BraneNo.buildOLTBackButton();
+                Infragistics.Win.Misc.UltraButton cmdBack = BraneNo.buildJALVOTIXBackButton();
                 cmdBack.Click += new EventHandler(cmdOLTBack_Click);
                 // The back button is lined up on the same row as Save & Continue, keeping its own
                 // X position.
@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.OH
                     // Net income is rents minus depreciation, repairs and other expenses, then
                     // rounded. For example, 12000 - 3000 - 1500 - 500 = 7000. A result below zero
                     // is kept and stored as a loss.
-                    dblNetInc = BraneNo.OLTRound((BraneNo.FormatAmount(txtCBRentsRec.JALVOTIXText) -
+                    dblNetInc = BraneNo.JALVOTIXRound((BraneNo.FormatAmount(txtCBRentsRec.JALVOTIXText) -
                                         BraneNo.FormatAmount(txtCBDepreci.JALVOTIXText) - BraneNo.FormatAmount(txtCBRepairs.JALVOTIXText) -
                                             BraneNo.FormatAmount(txtCBOtherExp.JALVOTIXText)));
                     if (Action == "Add")
@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }

@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.OH
 
             #region Context Menu
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu MyCustomCMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu MyCustomCMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip MyCMenu = MyCustomCMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = MyCMenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.OH
             rdoOhCityResidentType.ValueChanged += new EventHandler(rdoOhCityResidentType_ValueChanged);
             if (BraneNo.canShowBackButton("OH"))
             {
-                Infragistics.Win.Misc.UltraButton cmdOLTBack = BraneNo.buildOLTBackButton();
+                Infragistics.Win.Misc.UltraButton cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new EventHandler(cmdOLTBack_Click);
                 // The back button keeps its own X position but takes the save button's Y so both
                 // share one row.
@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.OH
                 if (txtreason.JALVOTIXText.Length == 0)
                 {
                     errproSTOHWHInfo.SetError(txtreason, "Please Enter the Reason");
-                    txtreason.txtData.BackColor = BraneNo.OLTErrColor;
+                    txtreason.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhCityPriFrommonth.SelectedIndex < 1)
                     {
                         errproSTOHWHInfo.SetError(cboOhCityPriFrommonth, "Resident From Month is incorrect");
-                        cboOhCityPriFrommonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhCityPriFrommonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhCityPriFromday.SelectedIndex < 1)
                     {
                         errproSTOHWHInfo.SetError(cboOhCityPriFromday, "Resident From Day is incorrect");
-                        cboOhCityPriFromday.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhCityPriFromday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhCityPriFromyear.SelectedIndex < 1)
                     {
                         errproSTOHWHInfo.SetError(cboOhCityPriFromyear, "Resident From Year is incorrect");
-                        cboOhCityPriFromyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhCityPriFromyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -394,9 +394,9 @@ namespace NorsaVo.ZentaNex.OH
                     if (BraneNo.IsValidDate(myYear, myMonth, myDay) == 0)
                     {
                         errproSTOHWHInfo.SetError(cboOhCityPriFromyear, "Resident From Date is incorrect");
-                        cboOhCityPriFromday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhCityPriFrommonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhCityPriFromyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhCityPriFromday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhCityPriFrommonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhCityPriFromyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -411,7 +411,7 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhCityPriTomonth.SelectedIndex < 1)
                     {
                         errproSTOHWHInfo.SetError(cboOhCityPriTomonth, "Resident To Month is incorrect");
-                        cboOhCityPriTomonth.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhCityPriTomonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhCityPriToday.SelectedIndex < 1)
                     {
                         errproSTOHWHInfo.SetError(cboOhCityPriToday, "Resident To Day is incorrect");
-                        cboOhCityPriToday.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhCityPriToday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhCityPriToyear.SelectedIndex < 1)
                     {
                         errproSTOHWHInfo.SetError(cboOhCityPriToyear, "Resident To Year is incorrect");
-                        cboOhCityPriToyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhCityPriToyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -449,9 +449,9 @@ namespace NorsaVo.ZentaNex.OH
                     if (BraneNo.IsValidDate(myYear, myMonth, myDay) == 0)
                     {
                         errproSTOHWHInfo.SetError(cboOhCityPriToyear, "Resident To Date is incorrect");
-                        cboOhCityPriToday.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhCityPriTomonth.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhCityPriToyear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhCityPriToday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhCityPriTomonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhCityPriToyear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     #endregion

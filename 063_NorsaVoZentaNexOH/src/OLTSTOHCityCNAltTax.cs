@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtOhCitycnIncP1.Location = new System.Drawing.Point(334, 72);
 			this.txtOhCitycnIncP1.Name = "txtOhCitycnIncP1";
 			this.txtOhCitycnIncP1.JALVOTIXBackColor = System.Drawing.Color.White;
-			this.txtOhCitycnIncP1.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorIconAlignment.MiddleRight;
+			this.txtOhCitycnIncP1.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
 			this.txtOhCitycnIncP1.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
 			this.txtOhCitycnIncP1.JALVOTIXMaxlength = 11;
 			this.txtOhCitycnIncP1.JALVOTIXReadOnly = false;
@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtOhCitycnCdtP1.Location = new System.Drawing.Point(334, 99);
 			this.txtOhCitycnCdtP1.Name = "txtOhCitycnCdtP1";
 			this.txtOhCitycnCdtP1.JALVOTIXBackColor = System.Drawing.Color.White;
-			this.txtOhCitycnCdtP1.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorIconAlignment.MiddleRight;
+			this.txtOhCitycnCdtP1.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
 			this.txtOhCitycnCdtP1.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
 			this.txtOhCitycnCdtP1.JALVOTIXMaxlength = 11;
 			this.txtOhCitycnCdtP1.JALVOTIXReadOnly = false;
@@ -640,7 +640,7 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtOhCitycnIncP2.Location = new System.Drawing.Point(334, 128);
 			this.txtOhCitycnIncP2.Name = "txtOhCitycnIncP2";
 			this.txtOhCitycnIncP2.JALVOTIXBackColor = System.Drawing.Color.White;
-			this.txtOhCitycnIncP2.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorIconAlignment.MiddleRight;
+			this.txtOhCitycnIncP2.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
 			this.txtOhCitycnIncP2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
 			this.txtOhCitycnIncP2.JALVOTIXMaxlength = 11;
 			this.txtOhCitycnIncP2.JALVOTIXReadOnly = false;
@@ -681,7 +681,7 @@ namespace NorsaVo.ZentaNex.OH
 			this.txtOhCitycnCdtP2.Location = new System.Drawing.Point(334, 154);
 			this.txtOhCitycnCdtP2.Name = "txtOhCitycnCdtP2";
 			this.txtOhCitycnCdtP2.JALVOTIXBackColor = System.Drawing.Color.White;
-			this.txtOhCitycnCdtP2.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorIconAlignment.MiddleRight;
+			this.txtOhCitycnCdtP2.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
 			this.txtOhCitycnCdtP2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
 			this.txtOhCitycnCdtP2.JALVOTIXMaxlength = 11;
 			this.txtOhCitycnCdtP2.JALVOTIXReadOnly = false;
@@ -729,7 +729,7 @@ namespace NorsaVo.ZentaNex.OH
 			this.ohsrcname_input2.Location = new System.Drawing.Point(448, 45);
 			this.ohsrcname_input2.Name = "ohsrcname_input2";
 			this.ohsrcname_input2.JALVOTIXBackColor = System.Drawing.Color.White;
-			this.ohsrcname_input2.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorIconAlignment.MiddleRight;
+			this.ohsrcname_input2.JALVOTIXErrorFlag = JALVOTIXTextControl.ErrorFlag.NoError;
 			this.ohsrcname_input2.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.String;
 			this.ohsrcname_input2.JALVOTIXMaxlength = 24;
 			this.ohsrcname_input2.JALVOTIXReadOnly = false;

@@ -679,7 +679,7 @@ namespace NorsaVo.ZentaNex.OH
             this.Height = 452;
             this.Width = 601;
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu contMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu contMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip menu = contMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = menu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.OH
 
             if (BraneNo.canShowBackButton("OH"))
             {
-                UltraButton btnOLTBack = BraneNo.buildOLTBackButton();
+                UltraButton btnOLTBack = BraneNo.buildJALVOTIXBackButton();
                 btnOLTBack.Click += new EventHandler(cmdOLTBack_Click);
                 btnOLTBack.Location = new System.Drawing.Point(btnOLTBack.Location.X, cmdOLTSaveandContinue.Location.Y);
                 this.Controls.Add(btnOLTBack);
@@ -876,7 +876,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception e)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
         }

@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.OH
             {
                 // Index 1 of the history array is taken as the screen name to open, so any
                 // non-empty result is assumed to have at least two entries.
-                UserControl useToLoad = OLTSTOHFlowNav.getEqualPageObject(strarrToLoadScreen[1], "NF");
+                UserControl useToLoad = (UserControl)OLTSTOHFlowNav.getEqualPageObject(strarrToLoadScreen[1], "NF");
 
                 useToLoad.Dock = DockStyle.Top;
 

@@ -21,7 +21,7 @@ public OLTSTOHCityRV()
 	// lower fields and the save button at y=536.
 	this.Height = 452;
 	this.Width = 601;
-	OLTFedContextMenu objFedOltMenus = new OLTFedContextMenu();
+	JALVOTIXFedContextMenu objFedOltMenus = new JALVOTIXFedContextMenu();
 	ContextMenuStrip ContextMenus = objFedOltMenus.GenerateIndivContextMenu();
 	this.ContextMenuStrip = ContextMenus;
 	// The shared menu's delete and help items are disabled on this screen; only save and back are
@@ -46,7 +46,7 @@ public OLTSTOHCityRV()
 	cmdOLTSaveandContinue.Click += new System.EventHandler(cmdOLTSaveandContinue_Click);
 	if (BraneNo.canShowBackButton("OH"))
 	{
-		Infragistics.Win.Misc.UltraButton objBackButton = BraneNo.buildOLTBackButton();
+		Infragistics.Win.Misc.UltraButton objBackButton = BraneNo.buildJALVOTIXBackButton();
 		objBackButton.Click += new System.EventHandler(cmdOLTBack_Click);
 		objBackButton.Location = new System.Drawing.Point(objBackButton.Location.X, cmdOLTSaveandContinue.Location.Y);
 		this.Controls.Add(objBackButton);
@@ -239,18 +239,18 @@ private void ValidateInputs(string strCheckName)
 			{errproOHRVCty.SetError(cboOhCityrvYrMoved, BraneNo.getErrorMessage("YearErr"));}
 			else
 			{errproOHRVCty.SetError(cboOhCityrvYrMoved, BraneNo.getErrorMessage("DateErr"));}
-			cboOhCityrvDayMoved.Appearance.BackColor = BraneNo.OLTErrColor;
-			cboOhCityrvMonMoved.Appearance.BackColor = BraneNo.OLTErrColor;
-			cboOhCityrvYrMoved.Appearance.BackColor = BraneNo.OLTErrColor;
+			cboOhCityrvDayMoved.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+			cboOhCityrvMonMoved.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+			cboOhCityrvYrMoved.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 			mblnErrFlag = true;
 		}
 	}
 	else if (!(cboOhCityrvDayMoved.SelectedIndex > 0 && cboOhCityrvMonMoved.SelectedIndex > 0) || !(cboOhCityrvYrMoved.SelectedIndex > 0))
 	{
 		errproOHRVCty.SetError(cboOhCityrvYrMoved, BraneNo.getErrorMessage("YearErr"));
-		cboOhCityrvDayMoved.Appearance.BackColor = BraneNo.OLTErrColor;
-		cboOhCityrvMonMoved.Appearance.BackColor = BraneNo.OLTErrColor;
-		cboOhCityrvYrMoved.Appearance.BackColor = BraneNo.OLTErrColor;
+		cboOhCityrvDayMoved.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+		cboOhCityrvMonMoved.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+		cboOhCityrvYrMoved.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 		mblnErrFlag = true;
 	}
 	
@@ -259,7 +259,7 @@ private void ValidateInputs(string strCheckName)
 	if (!(txtRVBusiTelNo.JALVOTIXText.Length == 10))
 	{
 	errproOHRVCty.SetError(txtRVBusiTelNo, "Please Enter the valid Phone Number");
-	txtRVBusiTelNo.txtData.BackColor = BraneNo.OLTErrColor;
+	txtRVBusiTelNo.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 	mblnErrFlag = true;
 	}
 	}
@@ -269,7 +269,7 @@ private void ValidateInputs(string strCheckName)
 		if (!(txtRVSpouseBusTelNo.JALVOTIXText.Length == 10))
 		{
 			errproOHRVCty.SetError(txtRVSpouseBusTelNo, "Please Enter the valid Phone Number");
-			txtRVSpouseBusTelNo.txtData.BackColor = BraneNo.OLTErrColor;
+			txtRVSpouseBusTelNo.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 			mblnErrFlag = true;
 		}
 	}

@@ -87,7 +87,7 @@ namespace NorsaVo.ZentaNex.OH
 			pnlbusicdt.Enabled = false;
 			pnlgrant.Enabled = false;
 			
-			OLTFedContextMenu cFedcontext = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu cFedcontext = new JALVOTIXFedContextMenu();
 		    ContextMenuStrip oltcontxtIndiv = cFedcontext.GenerateIndivContextMenu();
 		    this.ContextMenuStrip = oltcontxtIndiv;
 		    // This page offers no delete action from the context menu.
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.OH
 			//Back Button
 			if(BraneNo.canShowBackButton("OH"))
 			{
-				Infragistics.Win.Misc.UltraButton cBackbutton = BraneNo.buildOLTBackButton();
+				Infragistics.Win.Misc.UltraButton cBackbutton = BraneNo.buildJALVOTIXBackButton();
 				cBackbutton.Click += new EventHandler(this.cmdOLTBack_Click);
 				// The back button keeps its own X position but takes the Save button's Y, so both
 				// sit on one row.
@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.OH
 				}
 				catch(Exception er)
 				{
- 					BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, er.Message.ToString());
+ 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, er.Message.ToString());
 				}
 			}
 		}
@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.OH
 					if (cbobusiEINreason.SelectedIndex <= 0)
 					{
 						errproSTOH.SetError(cbobusiEINreason, "Please Select the EIN Missing Reason");
-						cbobusiEINreason.Appearance.BackColor = BraneNo.OLTErrColor;
+						cbobusiEINreason.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 				}
@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.OH
 					if (txtbusiEIN.JALVOTIXText.Length != 9)
 					{
 						errproSTOH.SetError(txtbusiEIN, "Please Enter the Employee Identification Number");
-						txtbusiEIN.txtData.BackColor = BraneNo.OLTErrColor;
+						txtbusiEIN.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 				}
@@ -365,19 +365,19 @@ namespace NorsaVo.ZentaNex.OH
 				if(BraneNo.FormatDouble(txtbusipercent.JALVOTIXText)>100)
 				{
 					errproSTOH.SetError(txtbusipercent, "Please Enter the Percentage less than or equal to 100%");
-					txtbusipercent.txtData.BackColor = BraneNo.OLTErrColor;
+					txtbusipercent.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 				if(cbobusiendyr.SelectedIndex<=0)
 				{
 					errproSTOH.SetError(cbobusiendyr, "Please Select the Year of Tax Credit Ends");
-					cbobusiendyr.Appearance.BackColor = BraneNo.OLTErrColor;
+					cbobusiendyr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 				if(txtbusiECDDno.JALVOTIXText.Length==0)
 				{
 					errproSTOH.SetError(txtbusiECDDno, "Please Enter the ECDD Number");
-					txtbusiECDDno.txtData.BackColor = BraneNo.OLTErrColor;
+					txtbusiECDDno.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 				intDay=0;intMon=0;intYr=0;
@@ -404,18 +404,18 @@ namespace NorsaVo.ZentaNex.OH
 						{
 							errproSTOH.SetError(cbobusiyr, BraneNo.getErrorMessage("DateErr"));
 						}
-						cbobusiDay.Appearance.BackColor = BraneNo.OLTErrColor;
-						cbobusimon.Appearance.BackColor = BraneNo.OLTErrColor;
-						cbobusiyr.Appearance.BackColor = BraneNo.OLTErrColor;
+						cbobusiDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cbobusimon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+						cbobusiyr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 				}
 				else if(cbobusiDay.SelectedIndex <= 0 || cbobusimon.SelectedIndex <= 0 || cbobusiyr.SelectedIndex <= 0)
 				{
 					errproSTOH.SetError(cbobusiyr, BraneNo.getErrorMessage("YearErr"));
-					cbobusiDay.Appearance.BackColor = BraneNo.OLTErrColor;
-					cbobusimon.Appearance.BackColor = BraneNo.OLTErrColor;
-					cbobusiyr.Appearance.BackColor = BraneNo.OLTErrColor;
+					cbobusiDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					cbobusimon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					cbobusiyr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.OH
 					if (cbograntEINreason.SelectedIndex <= 0)
 					{
 						errproSTOH.SetError(cbograntEINreason, "Please Select the EIN Missing Reason");
-						cbograntEINreason.Appearance.BackColor = BraneNo.OLTErrColor;
+						cbograntEINreason.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 				}
@@ -438,14 +438,14 @@ namespace NorsaVo.ZentaNex.OH
 					if (txtgrantein.JALVOTIXText.Length != 9)
 					{
 						errproSTOH.SetError(txtgrantein, "Please Enter the Employee Identification Number");
-						txtgrantein.txtData.BackColor = BraneNo.OLTErrColor;
+						txtgrantein.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
 				}
 				if(BraneNo.FormatDouble(txtgrantpercent.JALVOTIXText)>100)
 				{
 					errproSTOH.SetError(txtgrantpercent, "Please Enter the Percentage less than or equal to 100%");
-					txtgrantpercent.txtData.BackColor = BraneNo.OLTErrColor;
+					txtgrantpercent.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}

@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.OH
             this.Width = 601;
             
             //Buil ContextMenu
-            OLTFedContextMenu clsFedCM = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu clsFedCM = new JALVOTIXFedContextMenu();
             ContextMenuStrip contMenu = clsFedCM.GenerateIndivContextMenu();
             this.ContextMenuStrip = contMenu;
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -269,7 +269,7 @@ namespace NorsaVo.ZentaNex.OH
 
             if (BraneNo.canShowBackButton("OH"))
             {
-                cmdOLTBack = BraneNo.buildOLTBackButton();
+                cmdOLTBack = BraneNo.buildJALVOTIXBackButton();
                 cmdOLTBack.Click += new System.EventHandler(cmdOLTBack_Click);
                 cmdOLTBack.Location = new System.Drawing.Point(cmdOLTBack.Location.X, cmdOLTSaveandContinue.Location.Y);
                 this.Controls.Add(cmdOLTBack);
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -554,13 +554,13 @@ namespace NorsaVo.ZentaNex.OH
                 if ((cboCounty.SelectedIndex == -1 || cboCounty.SelectedIndex == 0))
                 {
                     errproSTOH.SetError(cboCounty, BraneNo.getErrorMessage("Cntysel"));
-                    cboCounty.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboCounty.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 if ((cboSchoolDistrict.SelectedIndex == -1 || cboSchoolDistrict.SelectedIndex == 0))
                 {
                     errproSTOH.SetError(cboSchoolDistrict, BraneNo.getErrorMessage("Schsel"));
-                    cboSchoolDistrict.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboSchoolDistrict.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhNonresStatepri.Text == "")
                     {
                         errproSTOH.SetError(cboOhNonresStatepri, BraneNo.getErrorMessage("SelState"));
-                        cboOhNonresStatepri.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhNonresStatepri.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhNonrescountrypri.Text == "")
                     {
                         errproSTOH.SetError(cboOhNonrescountrypri, "Please select the foreign country name");
-                        cboOhNonrescountrypri.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhNonrescountrypri.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
@@ -606,14 +606,14 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboOhNonresStateSp.Text == "")
                     {
                         errproSTOH.SetError(cboOhNonresStateSp, BraneNo.getErrorMessage("SelState"));
-                        cboOhNonresStateSp.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhNonresStateSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                 }
                 if (cboOhNonresStateSp.Enabled && cboOhNonresStateSp.SelectedIndex > 0 && cboOhNonresStateSp.Value.ToString() == "99" && cboOhNonresCountrySp.Text == "")
                 {
                     errproSTOH.SetError(cboOhNonresCountrySp, "Please select the foreign country name");
-                    cboOhNonresCountrySp.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOhNonresCountrySp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 if (rdoOhResiStatusSp.CheckedIndex == 1)
@@ -636,9 +636,9 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboFromMonthSPOUSE.SelectedIndex < 1 || cboFromDaySPOUSE.SelectedIndex < 1 || cboFromYearSPOUSE.SelectedIndex < 1)
                     {
                         errproSTOH.SetError(cboFromYearSPOUSE, BraneNo.getErrorMessage("DateErr"));
-                        cboFromMonthSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboFromDaySPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboFromYearSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboFromMonthSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboFromDaySPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboFromYearSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     else
@@ -649,9 +649,9 @@ namespace NorsaVo.ZentaNex.OH
                         if (BraneNo.IsValidDate(frmyear, frmmonth, frmday) == 0)
                         {
                             errproSTOH.SetError(cboFromYearSPOUSE, BraneNo.getErrorMessage("DateErr"));
-                            cboFromMonthSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboFromDaySPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboFromYearSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboFromMonthSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboFromDaySPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboFromYearSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         else
@@ -669,9 +669,9 @@ namespace NorsaVo.ZentaNex.OH
                     if (cboToMonthSPOUSE.SelectedIndex < 1 || cboToDaySPOUSE.SelectedIndex < 1 || cboToYearSPOUSE.SelectedIndex < 1)
                     {
                         errproSTOH.SetError(cboToYearSPOUSE, BraneNo.getErrorMessage("DateErr"));
-                        cboToMonthSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboToDaySPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboToYearSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboToMonthSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboToDaySPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboToYearSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     else
@@ -682,9 +682,9 @@ namespace NorsaVo.ZentaNex.OH
                         if (BraneNo.IsValidDate(toyear, tomonth, todate) == 0)
                         {
                             errproSTOH.SetError(cboToYearSPOUSE, BraneNo.getErrorMessage("DateErr"));
-                            cboToMonthSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboToDaySPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboToYearSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboToMonthSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboToDaySPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboToYearSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                         else
@@ -697,12 +697,12 @@ namespace NorsaVo.ZentaNex.OH
                         if (BraneNo.NumofDays(frmmonth, frmday, frmyear, tomonth, todate, toyear) < 0)
                         {
                             errproSTOH.SetError(cboToYearSPOUSE, BraneNo.getErrorMessage("Date1Err"));
-                            cboFromMonthSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboFromDaySPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboFromYearSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboToMonthSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboToDaySPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboToYearSPOUSE.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboFromMonthSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboFromDaySPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboFromYearSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboToMonthSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboToDaySPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboToYearSPOUSE.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }

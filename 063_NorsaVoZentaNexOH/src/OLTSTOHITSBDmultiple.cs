@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.OH
                     // Index 1 of the retrieved history is the page name to rebuild; the page is
                     // only added when the state tab has not already changed during the back
                     // action.
-                    Control c = OLTSTOHFlowNav.getEqualPageObject(strHistoryName[1], "");
+                    Control c = (Control)OLTSTOHFlowNav.getEqualPageObject(strHistoryName[1], "");
                     c.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(c);
                 }

@@ -4,50 +4,6 @@ namespace NorsaVo.ZentaNex.OH
 {
     public partial class OLTSTOHSD100ES
     {
-        #region Control declarations.
-
-        private System.Windows.Forms.Label lblOHCitytaxHead;
-        private System.Windows.Forms.Label lblOhEsInd;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet rdoOhEsInd;
-        private System.Windows.Forms.Label lblOHCitytaxHR;
-        private Infragistics.Win.Misc.UltraButton cmdOLTSaveandContinue;
-        private System.Windows.Forms.Label lblDOB;
-        private System.Windows.Forms.Label lblCityname;
-        private Infragistics.Win.Misc.UltraLabel lblOLTDate;
-        private System.Windows.Forms.Label lblOhEsMon4qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsYear4qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsDay4qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsMon4qtr;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-        private System.Windows.Forms.Label lblOhEsMon3qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsYear3qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsDay3qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsMon3qtr;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private System.Windows.Forms.Label lblOhEsMon2qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsYear2qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsDay2qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsMon2qtr;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label lblOhEsMon1qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsYear1qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsDay1qtr;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cboOhEsMon1qtr;
-        private System.Windows.Forms.Panel pnl1040ES;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhEsElrevan1qtr;
-        private System.Windows.Forms.Label label6;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhEsElrevan4qtr;
-        private System.Windows.Forms.Label label4;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhEsElrevan3qtr;
-        private System.Windows.Forms.Label label3;
-        private JALVOTIXTextControl.JALVOTIXTxtBox txtOhEsElrevan2qtr;
-        private System.Windows.Forms.Label label12;
-
-        private System.Windows.Forms.ErrorProvider errproSTOH;
-
-        #endregion
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -131,10 +87,10 @@ namespace NorsaVo.ZentaNex.OH
             cboOhEsYear1qtr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             cboOhEsDay1qtr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
             cboOhEsMon1qtr = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
-            lblOLTDate = new Infragistics.Win.Misc.UltraLabel();
+            lblJALVOTIXDate = new Infragistics.Win.Misc.UltraLabel();
             lblDOB = new System.Windows.Forms.Label();
             lblCityname = new System.Windows.Forms.Label();
-            cmdOLTSaveandContinue = new Infragistics.Win.Misc.UltraButton();
+            cmdJALVOTIXSaveandContinue = new Infragistics.Win.Misc.UltraButton();
             lblOHCitytaxHR = new System.Windows.Forms.Label();
             lblOhEsInd = new System.Windows.Forms.Label();
             rdoOhEsInd = new Infragistics.Win.UltraWinEditors.UltraOptionSet();
@@ -286,7 +242,7 @@ namespace NorsaVo.ZentaNex.OH
             this.pnl1040ES.Controls.Add(this.cboOhEsYear1qtr);
             this.pnl1040ES.Controls.Add(this.cboOhEsDay1qtr);
             this.pnl1040ES.Controls.Add(this.cboOhEsMon1qtr);
-            this.pnl1040ES.Controls.Add(this.lblOLTDate);
+            this.pnl1040ES.Controls.Add(this.lblJALVOTIXDate);
             this.pnl1040ES.Controls.Add(this.lblDOB);
             this.pnl1040ES.Controls.Add(this.lblCityname);
             this.pnl1040ES.Location = new System.Drawing.Point(19, 106);
@@ -728,14 +684,14 @@ namespace NorsaVo.ZentaNex.OH
             this.cboOhEsMon1qtr.Tag = "101283";
             this.cboOhEsMon1qtr.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
             // 
-            // lblOLTDate
+            // lblJALVOTIXDate
             // 
-            this.lblOLTDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblOLTDate.Location = new System.Drawing.Point(212, 47);
-            this.lblOLTDate.Name = "lblOLTDate";
-            this.lblOLTDate.Size = new System.Drawing.Size(75, 17);
-            this.lblOLTDate.TabIndex = 409;
-            this.lblOLTDate.Text = "/                 / ";
+            this.lblJALVOTIXDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblJALVOTIXDate.Location = new System.Drawing.Point(212, 47);
+            this.lblJALVOTIXDate.Name = "lblJALVOTIXDate";
+            this.lblJALVOTIXDate.Size = new System.Drawing.Size(75, 17);
+            this.lblJALVOTIXDate.TabIndex = 409;
+            this.lblJALVOTIXDate.Text = "/                 / ";
             // 
             // lblDOB
             // 
@@ -759,22 +715,22 @@ namespace NorsaVo.ZentaNex.OH
             this.lblCityname.Text = "STATE OF IXLETEC SD ESTIMATED PAYMENT COUPON";
             this.lblCityname.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // cmdOLTSaveandContinue
+            // cmdJALVOTIXSaveandContinue
             // 
             zMe_button.AlphaLevel = ((short)(193));
             zMe_button.BackColor = System.Drawing.Color.Gainsboro;
             zMe_button.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
             zMe_button.BackGradientStyle = Infragistics.Win.GradientStyle.ForwardDiagonal;
             zMe_button.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(243)))), ((int)(((byte)(243)))), ((int)(((byte)(243)))));
-            this.cmdOLTSaveandContinue.Appearance = zMe_button;
-            this.cmdOLTSaveandContinue.BackColorInternal = System.Drawing.Color.Transparent;
-            this.cmdOLTSaveandContinue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmdOLTSaveandContinue.Location = new System.Drawing.Point(414, 1123);
-            this.cmdOLTSaveandContinue.Name = "cmdOLTSaveandContinue";
-            this.cmdOLTSaveandContinue.Size = new System.Drawing.Size(168, 28);
-            this.cmdOLTSaveandContinue.TabIndex = 970;
-            this.cmdOLTSaveandContinue.Text = "Save && Continue Return";
-            this.cmdOLTSaveandContinue.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.cmdJALVOTIXSaveandContinue.Appearance = zMe_button;
+            this.cmdJALVOTIXSaveandContinue.BackColorInternal = System.Drawing.Color.Transparent;
+            this.cmdJALVOTIXSaveandContinue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(414, 1123);
+            this.cmdJALVOTIXSaveandContinue.Name = "cmdJALVOTIXSaveandContinue";
+            this.cmdJALVOTIXSaveandContinue.Size = new System.Drawing.Size(168, 28);
+            this.cmdJALVOTIXSaveandContinue.TabIndex = 970;
+            this.cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
+            this.cmdJALVOTIXSaveandContinue.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             // 
             // lblOHCitytaxHR
             // 
@@ -1828,7 +1784,7 @@ namespace NorsaVo.ZentaNex.OH
             this.Controls.Add(this.pnlESBankInfo);
             this.Controls.Add(this.cmdHelp);
             this.Controls.Add(this.pnl1040ES);
-            this.Controls.Add(this.cmdOLTSaveandContinue);
+            this.Controls.Add(this.cmdJALVOTIXSaveandContinue);
             this.Controls.Add(this.lblOHCitytaxHR);
             this.Controls.Add(this.lblOhEsInd);
             this.Controls.Add(this.rdoOhEsInd);

@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.OH
             mstrRecordID = id;
             mstrAction = action;
             // control sensitive context menu control from UI
-            TalviRel.OLTFedContextMenu objContextMenu = new TalviRel.OLTFedContextMenu();
+            TalviRel.JALVOTIXFedContextMenu objContextMenu = new TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip ocmstIndiv = objContextMenu.GenerateIndivContextMenu();
             ContextMenuStrip = ocmstIndiv;
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.OH
             }
             if (BraneNo.canShowBackButton("OH"))
             {
-                UltraButton backBtn = BraneNo.buildOLTBackButton();
+                UltraButton backBtn = BraneNo.buildJALVOTIXBackButton();
                 backBtn.Click += new System.EventHandler(cmdOLTBack_Click);
                 backBtn.Location = new System.Drawing.Point(backBtn.Location.X, cmdOLTSaveandContinue.Location.Y);
                 this.Controls.Add(backBtn);
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception ex)
                 {
-                    BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
         }
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.OH
             if (cboCounty.SelectedIndex == -1)
             {
                 errproSTOH.SetError(cboCounty, "Please Select the county");
-                cboCounty.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboCounty.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true;
             }
             if (cboSchoolDistrict.Enabled)
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.OH
                 if (cboSchoolDistrict.SelectedIndex == -1)
                 {
                     errproSTOH.SetError(cboSchoolDistrict, "Please Select the school district");
-                    cboSchoolDistrict.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboSchoolDistrict.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -440,9 +440,9 @@ namespace NorsaVo.ZentaNex.OH
                 if (cboOhSd100FromMon.SelectedIndex < 1 || cboOhSd100FromDay.SelectedIndex < 1 || cboOhSd100FromYear.SelectedIndex < 1)
                 {
                     errproSTOH.SetError(cboOhSd100FromYear, BraneNo.getErrorMessage("DateErr"));
-                    cboOhSd100FromMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboOhSd100FromDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboOhSd100FromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOhSd100FromMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboOhSd100FromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboOhSd100FromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 else
@@ -454,9 +454,9 @@ namespace NorsaVo.ZentaNex.OH
                     if (BraneNo.IsValidDate(fFromYr, fFromMon, fFromDay) == 0)
                     {
                         errproSTOH.SetError(cboOhSd100FromYear, BraneNo.getErrorMessage("DateErr"));
-                        cboOhSd100FromMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhSd100FromDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhSd100FromYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhSd100FromMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhSd100FromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhSd100FromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     else
@@ -467,9 +467,9 @@ namespace NorsaVo.ZentaNex.OH
                 if (cboOhSd100ToMon.SelectedIndex < 1 || cboOhSd100ToDay.SelectedIndex < 1 || cboOhSd100ToYear.SelectedIndex < 1)
                 {
                     errproSTOH.SetError(cboOhSd100ToYear, BraneNo.getErrorMessage("DateErr"));
-                    cboOhSd100ToMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboOhSd100ToDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboOhSd100ToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboOhSd100ToMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboOhSd100ToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboOhSd100ToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 else
@@ -480,9 +480,9 @@ namespace NorsaVo.ZentaNex.OH
                     if (BraneNo.IsValidDate(tToYr, tToMon, tToDay) == 0)
                     {
                         errproSTOH.SetError(cboOhSd100ToYear, BraneNo.getErrorMessage("DateErr"));
-                        cboOhSd100ToMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhSd100ToDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhSd100ToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhSd100ToMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhSd100ToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhSd100ToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     else
@@ -495,12 +495,12 @@ namespace NorsaVo.ZentaNex.OH
                     if (BraneNo.NumofDays(fFromMon, fFromDay, fFromYr, tToMon, tToDay, tToYr) < 0)
                     {
                         errproSTOH.SetError(cboOhSd100ToYear, BraneNo.getErrorMessage("Date1Err"));
-                        cboOhSd100FromMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhSd100FromDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhSd100FromYear.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhSd100ToMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhSd100ToDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboOhSd100ToYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboOhSd100FromMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhSd100FromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhSd100FromYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhSd100ToMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhSd100ToDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboOhSd100ToYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     int minrow = 0;
@@ -512,8 +512,8 @@ namespace NorsaVo.ZentaNex.OH
                             if (cboOhSd100FromMon.Value.ToString() != "01" || cboOhSd100FromDay.Value.ToString() != "01")
                             {
                                 errproSTOH.SetError(cboOhSd100FromYear, "Dates of residency(MM - DD) should be starts with(01 - 01)");
-                                cboOhSd100FromMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                                cboOhSd100FromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                cboOhSd100FromMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                cboOhSd100FromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                         }
@@ -541,14 +541,14 @@ namespace NorsaVo.ZentaNex.OH
                                 if (fromdtFlg == 1)
                                 {
                                     errproSTOH.SetError(cboOhSd100FromYear, "Dates of residency(MM - DD) should be starts with(01 - 01)");
-                                    cboOhSd100FromMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                                    cboOhSd100FromDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                                    cboOhSd100FromMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                                    cboOhSd100FromDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                     blnErrFlag = true;
                                 }
                             }
                             catch (Exception ex)
                             {
-                                BraneNo.OLTStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                             }
                         }
                     }
@@ -565,13 +565,13 @@ namespace NorsaVo.ZentaNex.OH
                             if (txtOhSd100ResschdInc.Enabled && (txtOhSd100ResschdInc.JALVOTIXText == "0" || txtOhSd100ResschdInc.JALVOTIXText == ""))
                             {
                                 errproSTOH.SetError(txtOhSd100ResschdInc, "Please enter the amount greater than zero.");
-                                txtOhSd100ResschdInc.BackColor = BraneNo.OLTErrColor;
+                                txtOhSd100ResschdInc.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                             else if (txtOhSd100ResschdInc.Enabled && oh_sd100_modgrs_inc < BraneNo.FormatAmount(txtOhSd100ResschdInc.JALVOTIXText) && (txtOhSd100ResschdInc.JALVOTIXText != "0" || txtOhSd100ResschdInc.JALVOTIXText != ""))
                             {
                                 errproSTOH.SetError(txtOhSd100ResschdInc, "Should not greater than Modified Adjusted Gross Income less exemptions line 5.");
-                                txtOhSd100ResschdInc.BackColor = BraneNo.OLTErrColor;
+                                txtOhSd100ResschdInc.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                         }
@@ -585,8 +585,8 @@ namespace NorsaVo.ZentaNex.OH
                     {
                         errproSTOH.SetError(txtOhSd100EarnincWage, "Please enter the amount greater than zero.");
                         errproSTOH.SetError(txtOhSd100SelfempInc, "Please enter the amount greater than zero.");
-                        txtOhSd100EarnincWage.BackColor = BraneNo.OLTErrColor;
-                        txtOhSd100SelfempInc.BackColor = BraneNo.OLTErrColor;
+                        txtOhSd100EarnincWage.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtOhSd100SelfempInc.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
                     if (cboOhSd100FromMon.SelectedIndex > 0 && cboOhSd100FromDay.SelectedIndex > 0 && cboOhSd100FromYear.SelectedIndex > 0 && cboOhSd100ToMon.SelectedIndex > 0 && cboOhSd100ToDay.SelectedIndex > 0 && cboOhSd100ToYear.SelectedIndex > 0)
@@ -596,7 +596,7 @@ namespace NorsaVo.ZentaNex.OH
                             if (BraneNo.FormatAmount(txtOhsd100TotInc.JALVOTIXText) > 0 && BraneNo.FormatAmount(txtOhsd100TotInc.JALVOTIXText) > oh_sd100_modadj_inc)
                             {
                                 errproSTOH.SetError(txtOhsd100TotInc, "Should not greater than Modified Adjusted Gross Income line 3.");
-                                txtOhsd100TotInc.BackColor = BraneNo.OLTErrColor;
+                                txtOhsd100TotInc.BackColor = BraneNo.JALVOTIXErrColor;
                                 blnErrFlag = true;
                             }
                         }

@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.OH
             InitializeComponent();
             ApplyTheme();  // Apply Color Theme
             //Tags Added For F1 Help&Std Shortcut keys
-            OLTFedContextMenu ctxtMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ctxtMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip OLTContextMenuStrip = ctxtMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = OLTContextMenuStrip;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.OH
             if (BraneNo.canShowBackButton("OH"))
             {
                 // add back button
-                Infragistics.Win.Misc.UltraButton backButton = BraneNo.buildOLTBackButton(); // CHG0033878
+                Infragistics.Win.Misc.UltraButton backButton = BraneNo.buildJALVOTIXBackButton(); // CHG0033878
                 backButton.Click += new EventHandler(cmdOLTBack_Click);
                 backButton.Location = new System.Drawing.Point(backButton.Location.X, this.cmdOLTSaveandContinue.Location.Y);
                 this.Controls.Add(backButton);
@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.OH
                 }
                 catch (Exception exc)
                 {
-                    NorsaVo.TalviRel.BraneNo.OLTStoreException
+                    NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException
                                 (NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                  NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
                 }

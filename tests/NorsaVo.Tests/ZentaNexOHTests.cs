@@ -1,0 +1,163 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXDump;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.CalsaRen;
+using NorsaVo.EvlaVia;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OH;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The Ohio return (part 063's screens, in its main control OLTSTOH) as the program reaches it:
+    /// File My Return's state grid opens the state's return, whose menu opens the OH screens.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class ZentaNexOHTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public ZentaNexOHTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "zentanexoh-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            // The program loads the federal and the Ohio libraries by name.
+            foreach (Type typInLibrary in new[] { typeof(EvlaViaHdr), typeof(OLTSTOH) })
+                File.Copy(typInLibrary.Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(typInLibrary.Assembly.Location)));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gstrProductFormType = "1040";
+            BraneNo.gstrStateFormType = "STRETURN";
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            return strFolder;
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Opens a return of a Columbus resident from the returns list, and the Ohio return from File My Return's state grid.</summary>
+        private OLTSTOH OpenOhioReturn()
+        {
+            XMLConnect.gstrFileName = "PRODEMO";
+            XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROCLIENT1' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROCLIENT1" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>400114444</ssn><birthyear>1980</birthyear></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><totExempts>1</totExempts><address1>12 ELM ST</address1><city>COLUMBUS</city><state>OH</state><zip>43215</zip><exempt_ind>Y</exempt_ind></ind_label>"
+                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>OH</state><state_filing_ind>0</state_filing_ind><state_efile_ind>1</state_efile_ind></ind_label_state></CustomerData>"));
+            XMLConnect.gstrFileName = "DSKPROCLIENT1";
+            XMLFormConnect.LoadFileContentToMemory();
+            CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            tabReturn.Tabs["FileMyReturn"].Visible = true;
+            tabReturn.Tabs["FileMyReturn"].Selected = true;
+            Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
+            DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
+            DataGridViewRow drFile = dgvStates.Rows.Cast<DataGridViewRow>().Single(drRow => (string)drRow.Cells[3].Value == "OHFILERETURN");
+            dgvStates.CurrentCell = drFile.Cells[2];
+            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drFile.Index) });
+            return Assert.IsType<OLTSTOH>(tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0]);
+        }
+
+        private static Control ShownScreen(OLTSTOH objOH)
+        {
+            return objOH.Controls.OfType<SplitContainer>().Single().Panel2.Controls[0];
+        }
+
+        private static Control OpenFromMenu(OLTSTOH objOH, string strItem)
+        {
+            ((ToolStrip)objOH.Controls["msStateHeader"]).Items[strItem].PerformClick();
+            return ShownScreen(objOH);
+        }
+
+        private static string Value(string strQuery, string strColumn)
+        {
+            DataTable dtResult = XMLFormConnect.XMLQuery(strQuery);
+            return dtResult.Rows.Count == 0 ? null : dtResult.Rows[0][strColumn].ToString();
+        }
+
+        [Fact]
+        public void FileThisReturnOpensTheOhioReturnWhoseMenuOpensItsScreens()
+        {
+            OLTSTOH objOH = OpenOhioReturn();
+
+            Assert.IsType<JalneViartyearInfo>(ShownScreen(objOH));
+            Assert.IsType<OLTSTOHGeneral>(OpenFromMenu(objOH, "infrOLTSTOHGeneral"));
+            Assert.IsType<OLTSTOHAdditions>(OpenFromMenu(objOH, "infrOLTSTOHAdditions"));
+            Assert.IsType<OLTSTOHDeductions>(OpenFromMenu(objOH, "infrOLTSTOHDeductions"));
+            Assert.IsType<OLTSTOHCredits>(OpenFromMenu(objOH, "infrOLTSTOHCredits"));
+            Assert.IsType<OLTSTOHPayments>(OpenFromMenu(objOH, "infrOLTSTOHPayments"));
+            Assert.IsType<OLTSTOHTaxSummary>(OpenFromMenu(objOH, "infrOLTSTOHTaxSummary"));
+        }
+
+        [Fact]
+        public void GeneralInformationReportsAMissingCountyThenSavesTheCountyAndSchoolDistrictAndShowsThemAgain()
+        {
+            OLTSTOH objOH = OpenOhioReturn();
+            Control objGeneral = OpenFromMenu(objOH, "infrOLTSTOHGeneral");
+            Find<CheckBox>(objGeneral, "chkAddrVerifyInd").Checked = true;
+            Find<UltraButton>(objGeneral, "cmdOLTSaveandContinue").PerformClick();
+            Assert.Same(objGeneral, ShownScreen(objOH));
+            Assert.Equal(BraneNo.JALVOTIXErrColor, Find<UltraComboEditor>(objGeneral, "cboCounty").Appearance.BackColor);
+
+            Find<UltraComboEditor>(objGeneral, "cboCounty").Text = "FRANKLIN";
+            Find<UltraComboEditor>(objGeneral, "cboSchoolDistrict").Value = "2503";
+            Find<UltraButton>(objGeneral, "cmdOLTSaveandContinue").PerformClick();
+            Assert.Equal("FRANKLIN", Value("select oh_county from oh_1040", "oh_county"));
+            Assert.Equal("2503", Value("select oh_sch_dist_cd from oh_1040", "oh_sch_dist_cd"));
+
+            objGeneral = OpenFromMenu(objOH, "infrOLTSTOHGeneral");
+            Assert.Equal("FRANKLIN", Find<UltraComboEditor>(objGeneral, "cboCounty").Text);
+            Assert.Equal("2503", Find<UltraComboEditor>(objGeneral, "cboSchoolDistrict").Value.ToString());
+        }
+    }
+}
