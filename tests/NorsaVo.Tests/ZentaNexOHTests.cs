@@ -159,5 +159,49 @@ namespace NorsaVo.Tests
             Assert.Equal("FRANKLIN", Find<UltraComboEditor>(objGeneral, "cboCounty").Text);
             Assert.Equal("2503", Find<UltraComboEditor>(objGeneral, "cboSchoolDistrict").Value.ToString());
         }
+
+        [Fact]
+        public void AdditionsSaveTheEnteredAmountAndGoOnToTheOtherDeductionsThenShowItAgain()
+        {
+            OLTSTOH objOH = OpenOhioReturn();
+            Control objAdditions = OpenFromMenu(objOH, "infrOLTSTOHAdditions");
+            Find<Control>(objAdditions, "txtOhTaxPaidOthState").Text = "1250";
+            Find<UltraButton>(objAdditions, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.IsType<OLTSTOHOtherDeductions>(ShownScreen(objOH));
+            Assert.Equal(1250, BraneNo.FormatAmount(Value("select oh_tax_paid_oth_state from oh_schd_A", "oh_tax_paid_oth_state")));
+
+            objAdditions = OpenFromMenu(objOH, "infrOLTSTOHAdditions");
+            Assert.Equal(1250, BraneNo.FormatAmount(Find<Control>(objAdditions, "txtOhTaxPaidOthState").Text));
+        }
+
+        [Fact]
+        public void PaymentsSaveTheExtensionPaymentAndGoOnToTheEstimatesThenShowItAgain()
+        {
+            OLTSTOH objOH = OpenOhioReturn();
+            Control objPayments = OpenFromMenu(objOH, "infrOLTSTOHPayments");
+            Find<Control>(objPayments, "txtExtpayment").Text = "300";
+            Find<UltraButton>(objPayments, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.IsType<OLTSTOH1040ES>(ShownScreen(objOH));
+            Assert.Equal(300, BraneNo.FormatAmount(Value("select oh_ext_payment from oh_1040", "oh_ext_payment")));
+
+            objPayments = OpenFromMenu(objOH, "infrOLTSTOHPayments");
+            Assert.Equal(300, BraneNo.FormatAmount(Find<Control>(objPayments, "txtExtpayment").Text));
+        }
+
+        [Fact]
+        public void TheMeterShowsTheReturnsRefundOrTheAmountOwedInParentheses()
+        {
+            OLTSTOH objOH = OpenOhioReturn();
+            Control pnlMeter = objOH.Controls.OfType<SplitContainer>().Single().Panel1;
+            XMLConnect.XMLQuery("update oh_1040 set oh_refund_elrevan='125' , oh_elrevan_owe='0'");
+            objOH.ReloadStateReturnSummary();
+            Assert.Equal("REFUND", Find<Label>(pnlMeter, "lblRefundOwe").Text);
+            Assert.Equal("$125", Find<Label>(pnlMeter, "lblRefundOweVal").Text);
+
+            XMLConnect.XMLQuery("update oh_1040 set oh_refund_elrevan='0' , oh_elrevan_owe='40'");
+            objOH.ReloadStateReturnSummary();
+            Assert.Equal("AMOUNT YOU OWE", Find<Label>(pnlMeter, "lblRefundOwe").Text);
+            Assert.Equal("($40)", Find<Label>(pnlMeter, "lblRefundOweVal").Text);
+        }
     }
 }
