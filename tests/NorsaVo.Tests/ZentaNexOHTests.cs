@@ -203,5 +203,17 @@ namespace NorsaVo.Tests
             Assert.Equal("AMOUNT YOU OWE", Find<Label>(pnlMeter, "lblRefundOwe").Text);
             Assert.Equal("($40)", Find<Label>(pnlMeter, "lblRefundOweVal").Text);
         }
+
+        [Fact]
+        public void MoreDetailsOpensTheOhioTaxSummaryWithTheReturnsRefund()
+        {
+            OpenOhioReturn();
+            XMLConnect.XMLQuery("update oh_1040 set oh_refund_elrevan='125' , oh_elrevan_owe='0'");
+            using (Form frmDetails = new jalriFenBlankIncForm("OH#STTAXSUMMARY#"))
+            {
+                Assert.Equal("Refund", Find<Label>(frmDetails, "lblRefundOwe").Text);
+                Assert.Equal("$125", Find<Label>(frmDetails, "lblRefunOwedVal").Text);
+            }
+        }
     }
 }
