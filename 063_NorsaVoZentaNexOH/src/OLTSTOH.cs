@@ -82,6 +82,7 @@ namespace NorsaVo.ZentaNex.OH
             SplitFedInputScrPreview.Dock = DockStyle.Fill;
             SplitFedInputScrPreview.Size = this.Size;
             SplitFedInputScrPreview.SplitterDistance = 168;
+            SplitFedInputScrPreview.Panel2.AutoScroll = true;
             SplitFedInputScrPreview.Panel1.Controls.Add(pnlRefundMeter);
             this.Controls.Add(SplitFedInputScrPreview);
         }
