@@ -4,9 +4,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         //cal P972 earned income
         static double JALVOTIXCalP972EarnedInc(double dblLine7WagesSalTip, double dblNontaxCombatPayElect, double dblF1065NetEarnSeTot, double dblTaxScholar, double dblPenalInst, double dblNonQualDeffCompen, double dblSelfEmp50Per, double ny_med_waiver)

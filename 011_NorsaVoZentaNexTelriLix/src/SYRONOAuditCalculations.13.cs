@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     #region "NameSpaces"
     using System;
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.TelriLix
     /// Calculations Covered 
     /// 1. selviria01att Tax Credit Calculations
     /// </summary>
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         #region "IT 238"
         /// <summary>

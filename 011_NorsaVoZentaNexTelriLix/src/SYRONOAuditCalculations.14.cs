@@ -4,9 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Text;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
        public void NYCalSELVIRIA46Credit()
        {

@@ -3,9 +3,9 @@ using System.Linq;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-  public partial class SYRONOAuditCalculations
+  public partial class OLTSTNYAuditCalculations
   {
     #region "NYS252 ForAudit"
 

@@ -1,8 +1,8 @@
 using System;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.TelriLix {
-    public partial class SYRONOAuditCalculations {
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit {
+    public partial class OLTSTNYAuditCalculations {
 
         private void NYCalSELVIRIA61Credit() {
             System.Data.DataTable dt;

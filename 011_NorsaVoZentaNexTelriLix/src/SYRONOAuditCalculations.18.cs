@@ -1,11 +1,11 @@
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     using System;
     using System.Text;
     using System.Data;
     using NorsaVo.TalviRel;
 
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         private void NYCalSELVIRIA72Credit()
         {

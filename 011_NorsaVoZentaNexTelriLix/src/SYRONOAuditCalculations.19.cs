@@ -3,9 +3,9 @@ using System.Data;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /// <summary>
         /// Computes recapture, available and refundable credit for each zone row and writes them

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     using NorsaVo.TalviRel;
     using PDFlib_dotnet;
@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.TelriLix
     using System.Data;
     using System.Windows.Forms;
 
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /// <summary>
         /// Computes the full IT-201 return. It reads income and form data, then computes additions,

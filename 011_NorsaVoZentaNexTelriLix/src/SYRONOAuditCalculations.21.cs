@@ -3,10 +3,10 @@ using System;
 using System.Data;
 using System.Text;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
 
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
 
         private void NYCalIT605Credit()

@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Text;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /// <summary>
         /// This reads Schedule 1 and worksheets A and B, then averages quarterly employee counts

@@ -2,9 +2,9 @@ using NorsaVo.TalviRel;
 using System;
 using System.Text;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /// <summary>
         /// Fills schedule 2 of the 606 return from its saved answers. It averages current and

@@ -4,9 +4,9 @@ using System.Text;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-	public partial class SYRONOAuditCalculations
+	public partial class OLTSTNYAuditCalculations
 	{
 		/// <summary>
 		/// Computes the long-term care insurance credit and its recapture from the first ny_it_613

@@ -3,9 +3,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Text;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
 
         /// <summary>

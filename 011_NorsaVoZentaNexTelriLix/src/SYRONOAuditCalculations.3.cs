@@ -2,12 +2,12 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     /// <summary>
     /// Class for the Nys Auditing PDF, used to update Calculation Forms in the database
     /// </summary>
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /// <summary>
         /// Calculate Nyc1127 form

@@ -4,9 +4,9 @@ using System.Data;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /// <summary>
         /// Works out the IT-638 credit from the single worksheet row and the fiduciary rows tagged

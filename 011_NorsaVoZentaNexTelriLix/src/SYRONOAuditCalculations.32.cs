@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /// <summary>
         /// Works out the IT-647 credit. Individuals (indorprt 1) get a per-row amount from Schedule

@@ -3,9 +3,9 @@ using NorsaVo.TalviRel;
 using System.Data;
 using System.Text;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations 
+    public partial class OLTSTNYAuditCalculations 
     {
         /// <summary>
         /// Sums the schedule A amounts and their second amount column, writes the totals to the

@@ -1,12 +1,11 @@
 using System;
 using System.Data;
 using System.Text;
-using PDFlib;
 
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /// <summary>
         /// Sums NY and federal depreciation and disposal amounts from the non-ACRS worksheets

@@ -1,11 +1,11 @@
 using System.Windows.Forms;
 using NorsaVo.ZentaNex;
-using NorsaVo.ZentaNex.TelriLix;
+using NorsaVo.ZentaNex.OLTSTNYPDFAudit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
 
         #region "Tax Computation"

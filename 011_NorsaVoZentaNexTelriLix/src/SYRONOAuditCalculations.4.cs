@@ -4,9 +4,9 @@ using System.Data;
 using System.Text;
 
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /// <summary>
         /// For each ny_it_112R record not marked deleted (one per other state), this rebuilds the

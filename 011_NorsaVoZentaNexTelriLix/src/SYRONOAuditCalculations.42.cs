@@ -4,41 +4,10 @@ using System.Data;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
-        /*****************************************************************
-         * Variable and Object Declarations
-         * ***************************************************************/
-        System.Threading.Thread ApplicationBusyThread;
-        private DataTable dtResData = new DataTable();
-
-        #region Private variables
-        /// <summary>
-        /// Set by CalITCommon201X from the latest NY amended_det row. A value of 1 reads the
-        /// estimate from ny_amended, and any other value reads it from the backup return file.
-        /// </summary>
-        private int st_amd_type_ind;
-        /// <summary>
-        /// Keeps its previous value when the chosen source has no row.
-        /// </summary>
-        private double amd_estim_tax_payed = 0;
-        #endregion
-        /// <summary>
-        /// ware house(STNC) reduction credit is used for state NC calc. not mixed with NY
-        /// </summary>
-        public double nyc_sch_rate_redu_cdt = 0; // Bug 17235  Int Changed to Double
-
-        /// <summary>
-        /// When this is 1, CodeToCorrectCustomerData clears the IT-112R data, so it must be set
-        /// before that call.
-        /// </summary>
-        public int intNyNonResident;
-        public String strFilingStatus;
-        /* End of variable */
-
-
         /// <summary>
         /// Update SELVIRIA01 Attachment Other Credits
         /// </summary>

@@ -7,9 +7,9 @@ using NorsaVo.TalviRel;
 using System.Data;
 #endregion "Import Directives"
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-	public partial class SYRONOAuditCalculations
+	public partial class OLTSTNYAuditCalculations
 	{
 
 		/// <summary>

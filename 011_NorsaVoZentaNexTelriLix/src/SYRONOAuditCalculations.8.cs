@@ -1,11 +1,11 @@
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     using System;
     using System.Data;
     using System.Linq;
     using NorsaVo.TalviRel;
 
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /*Task#:9512, Calculate values for selviria19 credit*/
         private void NYCalSELVIRIA19Credit()

@@ -10,9 +10,9 @@ using System.Text;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-	public partial class SYRONOAuditCalculations
+	public partial class OLTSTNYAuditCalculations
 	{
 		/// <summary>
 		/// Each calculate call starts a new thread and overwrites this reference. The earlier
@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.TelriLix
 		/// No setup is done here. Every field starts from its own initializer, and string fields
 		/// without one start as null.
 		/// </summary>
-		public SYRONOAuditCalculations()
+		public OLTSTNYAuditCalculations()
 		{
 		}
 

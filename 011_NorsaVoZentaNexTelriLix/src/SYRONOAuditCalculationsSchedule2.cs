@@ -1,9 +1,9 @@
 using System;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class SYRONOAuditCalculations
+    public partial class OLTSTNYAuditCalculations
     {
         /// <summary>
         /// Works the enterprise-zone reduction credit schedule from the saved schedule row, the

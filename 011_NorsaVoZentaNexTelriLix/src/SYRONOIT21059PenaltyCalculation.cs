@@ -5,7 +5,7 @@ using System.Data.OleDb;
 using System.Text;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
 	/// <summary>
 	/// Calculates the IT-2105.9 estimated tax underpayment penalty.

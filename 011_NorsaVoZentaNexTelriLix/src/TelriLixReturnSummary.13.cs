@@ -3,9 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-	public partial class TelriLixReturnSummary
+	public partial class OLTSTNYPDFAuditReturnSummary
 	{
 		private void ShowSELVIRIA03X()
 		{

@@ -1,10 +1,9 @@
-namespace NorsaVo.ZentaNex.TelriLix {
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit {
    using NorsaVo.TalviRel;
-   using PDFlib;
    using System.Data;
    using System.Windows.Forms;
 
-   public partial class TelriLixReturnSummary {
+   public partial class OLTSTNYPDFAuditReturnSummary {
       /// <summary>
       /// Builds both pages of the attachment from the return fields already loaded on this object,
       /// then registers the output file in mstrcolSTForms. The open document and page handles are

@@ -1,9 +1,9 @@
 using System;
 using System.Data;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Writes the allocation form into the returns folder for the primary SSN. Page 1 holds at

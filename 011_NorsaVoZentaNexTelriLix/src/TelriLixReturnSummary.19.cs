@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     #region NAMESPACES
     using System;
@@ -9,42 +9,12 @@ namespace NorsaVo.ZentaNex.TelriLix
     using NorsaVo.TalviRel;
     using PDFlib_dotnet;
     #endregion
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         #region VARPUBLICDECLARATION
-        public string strFilingStatus, strFname, strInitial, StrLName,
-               strSpFname, strSpLname, strSpInitial;
         #endregion
-
         #region VARPRIVATEDECLARATION
-
-        private double
-            dblNyStWages, dblNyTaxableInterst, dblNyOrdDividend, dblNyTaxableRefund,
-            dblNyAlimony, dblNyBusIncome, dblNyCapGain,
-            dblNyOthGain, dblNyTaxIraDed, dblNyTaxPenAnnut, dblNyRentRayInc,
-            dblNyFarmInc, dblNyUnempComp, dblNyTaxSsBenefits, dblNyOtherIncome,
-            dblFedInc, dblFedAgInc, dblFedAgiInc, dblTotAdditions, dblTotSubtractions, dblNyAgInc;
-
-        private string mstrOriPDFName;      //original PDF file name
-        private string mstrOutPDFName;      //output PDF file name
-        private int mintPDFfont;    //font
-        private int mintPDFpdi;         //pdi
-        private int mintPDFPage;    //PDF page
-        public StringCollection mstrcolSTForms;
-        private string mstrPrimarySSN;
-        private string mstrOutPDFPrefix;
-
-        public string strSsn,
-               StrNyTaxYear, TEXT;
-        private string ny_vendor_code;
-
-
-        private PDFlib mobjPDF;             //PDF object
-        private string mstrPDFfontFace;     //font face
-        private double mdblPDFfontSize;     //font Size
-
         #endregion 
-
         #region SHOW IT119
         // ********************************************************
         // Displays the IT 119 form          

@@ -7,9 +7,9 @@ using NorsaVo.TalviRel;
 using NorsaVo;
 using static NorsaVo.TalviRel.BraneNo;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-	public partial class TelriLixReturnSummary
+	public partial class OLTSTNYPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Each summary owns its own PDFlib instance, and the constructor uses it to produce the
@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.TelriLix
 		/// then signature information, and then writes every state form. Any failure in those steps
 		/// surfaces as an exception from the constructor, and no partial object is returned.
 		/// </summary>
-		public TelriLixReturnSummary()
+		public OLTSTNYPDFAuditReturnSummary()
 		{
 			// Replaces the collection created by the field initializer, so statement content
 			// always starts empty for this summary.

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-  public partial class TelriLixReturnSummary
+  public partial class OLTSTNYPDFAuditReturnSummary
 	{
 /// <summary>
 /// Fills the three pages of the NY IT-196 template, in order, and registers the output file in

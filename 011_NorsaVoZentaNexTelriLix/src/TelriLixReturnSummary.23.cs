@@ -7,29 +7,17 @@ using System.Data.OleDb;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
 
-	public partial class TelriLixReturnSummary
+	public partial class OLTSTNYPDFAuditReturnSummary
 	{
 
-        private DataTable dtResData;
 
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
-        public System.Collections.Specialized.StringCollection mstrcolSTForms;
 
-        private string mstrPrimarySSN;
-        private string mstrOutPDFPrefix;
 
-        private PDFlib mobjPDF;
 
-        private string mstrPDFfontFace;
-        private double mdblPDFfontSize;
 
         /// <summary>
         /// Builds the job expense worksheet PDF: one page of job expense lines from ny_jobexp_wk,

@@ -4,12 +4,12 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
 	/// <summary>
-	/// Summary description for TelriLixReturnSummary.
+	/// Summary description for OLTSTNYPDFAuditReturnSummary.
 	/// </summary>
-	public partial class TelriLixReturnSummary
+	public partial class OLTSTNYPDFAuditReturnSummary
 	{
 		#region MisaZaReturnSummary:IT Start Page 1 form
 

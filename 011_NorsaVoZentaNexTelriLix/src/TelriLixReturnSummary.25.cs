@@ -4,37 +4,17 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
-        public string strFname;                    //taxpayer first name
-        public string strInitial;                  //taxpayer middle name
-        public string StrLName;                    //taxpayer last name
-        int intNyNonResident;                   //whether it's non resident or not
-        int intNyPartyearResInd;                //whether it's part year resident or not
 
-        string mstrOriPDFName;                  //Original pdf name
-        string mstrOutPDFName;                  //Output pdf name
 
-        int mintPDFfont;                        //PDF font
-        int mintPDFpdi;                         //PDF pdi
-        int mintPDFPage;                        //Page number for the PDF
 
-        public StringCollection mstrcolSTForms;    //Output PDF file path
-        private string mstrPrimarySSN;             //Primary SSN
 
-        string mstrOutPDFPrefix;                //Output pdf file prefix
-        public string strSsn;                      //SSN
 
-        string ny_vendor_code;                  //NY Vendor Code
-        string suffix;                          //person suffix
-        public String TEXT;
 
-        private PDFlib_dotnet.PDFlib mobjPDF;           //Object for PDF library
 
-        private string mstrPDFfontFace;                 //PDF font face
-        private double mdblPDFfontSize;                 //PDF font size
 
 
         /// <summary>

@@ -1,15 +1,15 @@
 #pragma warning disable 168
 #pragma warning restore 219
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
 	using System;
 	using System.Data;
 	using System.Windows.Forms;
-	using NorsaVo.ZentaNex.TelriLix;
+	using NorsaVo.ZentaNex.OLTSTNYPDFAudit;
 	using NorsaVo.TalviRel;
 
-	public partial class TelriLixReturnSummary
+	public partial class OLTSTNYPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Fills both pages of the attachment from the stored schedule tables. Schedule rows beyond

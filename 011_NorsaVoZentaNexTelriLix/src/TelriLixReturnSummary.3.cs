@@ -7,9 +7,9 @@ using NorsaVo.TalviRel;
 using System.IO;
 using System.Diagnostics;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the NY state output for one form key. strPdfKey selects the form or worksheet; an
@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.TelriLix
         /// used, a ':'-separated list fills mstrcolMultipleID, and a single value becomes
         /// mintFormBaseRecordID.
         /// </summary>
-        public TelriLixReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTNYPDFAuditReturnSummary(string strPdfKey, string strMultipleID)
         {
             mstrcolSTForms = new StringCollection();
             mstrcolSTExtForms = new StringCollection();
@@ -1001,7 +1001,7 @@ namespace NorsaVo.ZentaNex.TelriLix
         /// summary generation receive a table with no StmtNo or StmtData columns. The statement
         /// list mstrcolStmts is also not created in this constructor.
         /// </summary>
-        public TelriLixReturnSummary(string FormsToGenerate)
+        public OLTSTNYPDFAuditReturnSummary(string FormsToGenerate)
         {
             mstrcolSTForms = new StringCollection();
             mstrcolSTStmts = new StringCollection();
@@ -1019,7 +1019,7 @@ namespace NorsaVo.ZentaNex.TelriLix
         /// statement table columns and the statement list, and it does not create new form
         /// collections here.
         /// </summary>
-        public TelriLixReturnSummary(string Action, string FormsToGenerate, string strAmdInd)
+        public OLTSTNYPDFAuditReturnSummary(string Action, string FormsToGenerate, string strAmdInd)
         {
             mstrcolSTStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();

@@ -2,12 +2,11 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using PDFlib;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         private void ShowSELVIRIA14()
         {

@@ -3,9 +3,9 @@ using System;
 using System.Data.Odbc;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the IT 214 worksheet from stored ny_it_214 amounts, writes it to the client's

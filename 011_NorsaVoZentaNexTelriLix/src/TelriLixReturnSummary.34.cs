@@ -6,9 +6,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Draws both pages of the IT-216 onto the imported template and saves the result. Page 1

@@ -1,12 +1,11 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using PDFlib_dotnetNS;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-	public partial class TelriLixReturnSummary
+	public partial class OLTSTNYPDFAuditReturnSummary
 	{
         /// <summary>
         /// Fills both pages of the IT-225 form from the ny_it_225 totals row and the ny_other_add /

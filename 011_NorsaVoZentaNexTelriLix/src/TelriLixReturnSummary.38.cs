@@ -2,14 +2,14 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using NorsaVo.ZentaNex.TelriLix;
+using NorsaVo.ZentaNex.OLTSTNYPDFAudit;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-	public partial class TelriLixReturnSummary
+	public partial class OLTSTNYPDFAuditReturnSummary
 	{
 		/**	Method : ShowSELVIRIA26()
 		 *	Purpose : This method generates IT-226

@@ -3,71 +3,12 @@ using System.Collections.Specialized;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         #region Global objects (variables) and field decalaration
-        public string strFname = "";
-        public string strInitial = "";
-        public string StrLName = "";
-        private double cap_gain_fr_4972;
-        private double nys_elrevan = 0.00;
-        private double nyc_elrevan = 0.00;
-        private double taxable_elrevan_1099r = 0.00;
-        private double death_benf_excul = 0.00;
-        private double tot_taxable_elrevan = 0.00;
-        private double cur_actual_val_anuty = 0.00;
-        private double adj_tot_tax_inc = 0.00;
-        private double mul_adj_tot_50per = 0.00;
-        private double sub_20tous_mul_elrevan = 0.00;
-        private double mul_sub_elrevan_20per = 0.00;
-        private double sub_ln10_ln8 = 0.00;
-        private double sub_ln11_ln7 = 0.00;
-        private double fed_estate_tax = 0.00;
-        private double sub_ln13_ln12 = 0.00;
-        private double ln16_nys_elrevan =0.00;
-        private double ln16_nyc_elrevan =0.00;
-        private double ln17_nys_elrevan =0.00;
-        private double ln17_nyc_elrevan =0.00;
-        private double ln18_nys_elrevan =0.00;
-        private double ln18_nyc_elrevan =0.00;
-        private double ln19_nys_elrevan =0.00;
-        private double ln19_nyc_elrevan =0.00;
-        private double ln20_nys_elrevan =0.00;
-        private double ln20_nyc_elrevan =0.00;
-        private double ln21_nys_elrevan =0.00;
-        private double ln21_nyc_elrevan =0.00;
-        private double ln22_nys_elrevan =0.00;
-        private double ln22_nyc_elrevan =0.00;
-        private double ln23_nys_elrevan =0.00;
-        private double ln23_nyc_elrevan =0.00;
-        private double nystax_lump_sum_disb =0.00;
-        private double nyctax_lump_sum_disb =0.00;
-        private double nys_sep_tax_lsd =0.00;
-        private double nyc_sep_tax_lsd =0.00;
-        private double nys_per_tot_dist =0.00;
-        private double nyc_per_tot_dist = 0.00;
-        private int nys_us_pol_subdiv_ind = 0;
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        public StringCollection mstrcolSTForms;
-        private string mstrPrimarySSN;
-        private string mstrOutPDFPrefix;
-        public string strSsn;
-        public string StrNyTaxYear;
-        private string ny_vendor_code;
-        private string ln15_nys_elrevan;
-        private string ln15_nyc_elrevan;
-        private string suffix;
-        public string TEXT;
 
-        private PDFlib_dotnet.PDFlib mobjPDF;
-        private string mstrPDFfontFace;
-        private double mdblPDFfontSize;
 
         #endregion
         private void ShowSELVIRIA30()

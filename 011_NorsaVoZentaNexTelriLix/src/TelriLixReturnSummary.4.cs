@@ -3,11 +3,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using PDFlib;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
 
         #region << FORM GENERATION>>

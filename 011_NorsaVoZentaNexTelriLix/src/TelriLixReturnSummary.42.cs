@@ -1,8 +1,8 @@
 using System;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills both pages of IT-243 from ny_selviria43, ny_selviria43_indi and the shared entity tables,

@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.TelriLix 
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit 
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Builds the two-page form from the blank template and the saved return data, writes it

@@ -3,13 +3,12 @@ using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using superClass = NorsaVo.ZentaNex.OLTST;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary : superClass, JALVOTIXFile
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         #region - New NY 1120S -
         /// <summary>

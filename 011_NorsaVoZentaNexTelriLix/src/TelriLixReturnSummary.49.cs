@@ -4,9 +4,9 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the one-page credit worksheet from the first row of ny_selviria72_wksht and adds the

@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the three-page city schedule from the stored ny_it_360_1 row with this RecordID

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix {
-	public partial class TelriLixReturnSummary {
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit {
+	public partial class OLTSTNYPDFAuditReturnSummary {
 		
 		private void ShowIT398(){						
 			// Templates are read from Original and each output goes into the filer's own Returns

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using System.IO;
 using NorsaVo.ZentaNex;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         private void ShowIT558()   //This function calls for IT558 Super NY, each forms contains two parts
         {

@@ -7,9 +7,9 @@ using NorsaVo.TalviRel;
 
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         #region DEV_NY_IT-603
         //START: DEV_NY_IT-603

@@ -5,9 +5,9 @@ using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {      
 
         /// <summary>

@@ -1,11 +1,11 @@
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
 	using System;
 	using System.Data;
 	using System.Windows.Forms;
 	using NorsaVo.TalviRel;
 	
-	public partial class TelriLixReturnSummary
+	public partial class OLTSTNYPDFAuditReturnSummary
 	{
 		/// <summary>
 		/// Fills the four pages of the IT-611 template, one page at a time, in the order open page,

@@ -4,9 +4,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Renders the four pages of form IT-611.1 for one return record into its own PDF. Pages

@@ -5,13 +5,13 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 ///<summary>
-///TelriLixReturnSummary contains functions to create 
+///OLTSTNYPDFAuditReturnSummary contains functions to create 
 /// NY pdf selviria01. Pdf output is generated
 ///</summary>
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
 
         /// <summary>

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills both pages of form DTF-626 from the ny_it_626 sheet. Page 1 holds the identity,

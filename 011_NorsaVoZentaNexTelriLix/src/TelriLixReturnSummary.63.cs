@@ -6,9 +6,9 @@ using PDFlib_dotnet;
 using System.Data;
 
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         //Form 641 page structure
         private void ShowIT641()

@@ -4,11 +4,11 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using PDFlib_dotnet;
-using NorsaVo.ZentaNex.TelriLix;
+using NorsaVo.ZentaNex.OLTSTNYPDFAudit;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
 
         private void ShowIT651()
@@ -448,5 +448,5 @@ namespace NorsaVo.ZentaNex.TelriLix
             // The entry is the display name, "#", and the full output path.
             mstrcolSTForms.Add("NY IT 651#" + mstrOutPDFName);
         }   // Show IT651
-    }       //class TelriLixReturnSummary
+    }       //class OLTSTNYPDFAuditReturnSummary
 }

@@ -3,12 +3,12 @@ using System.Linq;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     /// <summary>
     /// Responsible to show the IT-201 Worksheet(1-16), PDF Form.  
     /// </summary>
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the IT-201 tax computation worksheet for the current return. Only one page of the

@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Prints one IT-660 page 1 for every ny_it660 row, in ny_it660ID order. Page 2 is printed

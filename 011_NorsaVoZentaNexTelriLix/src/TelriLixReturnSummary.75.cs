@@ -6,9 +6,9 @@ using System.Linq;
 using System.Security.Cryptography;
 
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills both pages of the IT-661 from the single ny_it661 row and the entity and

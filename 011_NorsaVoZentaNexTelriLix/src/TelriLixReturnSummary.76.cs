@@ -3,9 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix;
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit;
 
-public partial class TelriLixReturnSummary
+public partial class OLTSTNYPDFAuditReturnSummary
 {
     /// <summary>
     /// Fills the IT-662 template. Each row of ny_it662 gets its own page 1. Pages 2 and 3

@@ -9,9 +9,9 @@ using PDFlib_dotnet;
 
 
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         #region it663
 

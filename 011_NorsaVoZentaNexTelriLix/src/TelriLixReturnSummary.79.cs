@@ -3,11 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.TelriLix;
+using NorsaVo.ZentaNex.OLTSTNYPDFAudit;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
 //Show IT 669
 #region "ShowIT669"

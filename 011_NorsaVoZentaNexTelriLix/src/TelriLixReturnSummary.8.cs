@@ -2,9 +2,9 @@ using System;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Draws the itemized deduction worksheet page. The Worksheet 1 block prints only when its

@@ -4,9 +4,9 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
        #region [ Form 639]
         /// <summary>

@@ -6,9 +6,9 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         #region "NY IT 639 ATT"
 

@@ -3,27 +3,12 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Specialized;
 using NorsaVo.TalviRel ;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
        
-        public string strFname;
-        public string strInitial;
-        public string StrLName;
         
-        private string mstrOriPDFName = "";
-        private string mstrOutPDFName = "";
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage; 
-        public StringCollection mstrcolSTForms;
-        private string mstrPrimarySSN;
-        private string mstrOutPDFPrefix;
-        public string strSsn;
-        PDFlib_dotnet.PDFlib mobjPDF;
-        string mstrPDFfontFace;
-        double mdblPDFfontSize;
  ///////////////////////////////////////ny_selviria105_wksht1////////////////////////////////////////////       
         private void ShowSELVIRIA105AnnualNYSWkSht()
         {

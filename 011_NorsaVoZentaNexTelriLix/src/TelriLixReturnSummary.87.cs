@@ -1,10 +1,10 @@
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     using NorsaVo.TalviRel;
     using System;
     using System.Data;
     using System.Windows.Forms;
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills page 1 of the IT-2105 worksheet 3 and 4 template from four queries and records the

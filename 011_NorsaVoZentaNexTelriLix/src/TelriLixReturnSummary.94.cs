@@ -6,12 +6,12 @@ using PDFlib_dotnet;
 using System.Windows.Forms;
 
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     /**<summary>
      Class for Create PDF of New York forms.
      </summary>*/
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /** <summary> Create pdf for the NY DTF 624 Fiduciary (or Pass-Through Entity) Distributive Share of New York State Resident Credits form_Carbon </summary>*/
 

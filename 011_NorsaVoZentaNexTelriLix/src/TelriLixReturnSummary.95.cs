@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet; 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         public void ShowIT6SNY(string RecordID)
         {

@@ -7,9 +7,9 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 #endregion
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         /// <summary>
         /// Fills the New York summary fields from the return's tables. Every query reads only the

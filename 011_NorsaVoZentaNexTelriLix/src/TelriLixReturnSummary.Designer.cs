@@ -1,6 +1,6 @@
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         private void ShowIT604()
         {

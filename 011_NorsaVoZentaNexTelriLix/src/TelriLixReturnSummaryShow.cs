@@ -4,10 +4,10 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     //Form Summary 
-    public partial class TelriLixReturnSummary
+    public partial class OLTSTNYPDFAuditReturnSummary
     {
         //***************** IT-261 ********************
         private void ShowSELVIRIA61()

@@ -8,9 +8,9 @@ namespace NorsaVo
 {
     namespace ZentaNex
     {
-        namespace TelriLix
+        namespace OLTSTNYPDFAudit
         {
-			public partial class TelriLixReturnSummary 
+			public partial class OLTSTNYPDFAuditReturnSummary 
 			{
 				/// <summary>
 				/// Builds all four pages of the IT-209 from the template in the Original folder,

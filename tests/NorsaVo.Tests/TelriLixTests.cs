@@ -1,0 +1,80 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using JALVOTIXDump;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTNYPDFAudit;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The New York calculations and return summaries (part 011, NorsaVo.ZentaNex.OLTSTNYPDFAudit) as
+    /// the program reaches them: 023's state hooks run OLTSTNYAuditCalculations.CalculateSTNYReturn
+    /// from the library by the name they build.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class TelriLixTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+
+        // A single New York resident with 80000 of wages and 4000 of New York tax withheld.
+        private const string NewYorkReturn =
+            "<customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>400114444</ssn><birthyear>1980</birthyear></customer>"
+            + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+            + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><totExempts>1</totExempts><address1>12 ELM ST</address1><city>ALBANY</city><state>NY</state><zip>12207</zip><exempt_ind>Y</exempt_ind></ind_label>"
+            + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>NY</state><state_filing_ind>0</state_filing_ind><state_efile_ind>1</state_efile_ind></ind_label_state>"
+            + "<ind_income><ind_incomeID>1001</ind_incomeID><wages_salaries_tips>80000</wages_salaries_tips><total_income>80000</total_income></ind_income>"
+            + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>80000</tot_adj_gross_inc></ind_agincome>"
+            + "<w2><w2ID>1001</w2ID><wages_salaries_tips>80000</wages_salaries_tips></w2>"
+            + "<w2_state_info><w2_state_infoID>1001</w2_state_infoID><w2_ref_id>1001</w2_ref_id><state>NY</state><state_employer_id>1234567</state_employer_id><state_wages_tips>80000</state_wages_tips><state_inc_tax>4000</state_inc_tax></w2_state_info>"
+            + "<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>NY</state_abbr><who>P</who><st_withheld>4000</st_withheld></state_withheld>"
+            + "<ny_it_201><ny_it_201ID>1001</ny_it_201ID></ny_it_201>";
+
+        public TelriLixTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "telrilix-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            // The program loads the NY calculations by name; the NY return's own library is the state's purchase check.
+            string strLibrary = typeof(OLTSTNYAuditCalculations).Assembly.Location;
+            File.Copy(strLibrary, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(strLibrary)));
+            File.WriteAllText(Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.NY.dll"), "");
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gstrProductFormType = "1040";
+            BraneNo.gstrStateFormType = "STRETURN";
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private void OpenReturn(string strExtraXml)
+        {
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROCLIENT1" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo("<CustomerData>" + NewYorkReturn + strExtraXml + "</CustomerData>"));
+            XMLConnect.gstrFileName = "DSKPROCLIENT1";
+            XMLFormConnect.LoadFileContentToMemory();
+        }
+
+        [Fact]
+        public void StateHookCalculatesTheNewYorkResidentReturn()
+        {
+            OpenReturn("");
+
+            ZentaNexCommonCode.fnstateEntirecalculation();
+
+            DataRow dr201 = XMLFormConnect.XMLQuery("select ny_form_type,ny_st_wages,fed_agi_inc,ny_ag_inc,std_ded,taxable_inc,ny_tax,nys_tax_withheld,ny_refund,ny_elrevan_owe from ny_it_201").Rows[0];
+            // Above the tax table, by the rate schedule: 600 + (72000 - 13900) x 5.5% = 3796; 204 back.
+            Assert.Equal(new object[] { "IT-201", "80000", "80000", "80000", "8000", "72000", "3796", "4000", "204", "0" }, dr201.ItemArray);
+        }
+    }
+}
