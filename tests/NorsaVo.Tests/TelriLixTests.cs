@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Data;
 using System.Globalization;
 using System.IO;
@@ -58,6 +62,27 @@ namespace NorsaVo.Tests
             Directory.Delete(mstrFolder, true);
         }
 
+        /// <summary>The forms the View Forms list of 023 shows for NY: (text, key, parent key, parent form).</summary>
+        private static string[][] ViewFormsList()
+        {
+            using (jalriFenStateViewForms frmForms = new jalriFenStateViewForms("NY"))
+            {
+                return ((DataGridView)frmForms.Controls.Find("dgvStatePDFSummary", true).First()).Rows.Cast<DataGridViewRow>()
+                    .Select(drRow => new[] { drRow.Cells["pdfDesc"].Value.ToString(), drRow.Cells["showPdfKey"].Value.ToString(), drRow.Cells["showPdfParentID"].Value.ToString(), drRow.Cells["showPdfParentForm"].Value.ToString() }).ToArray();
+            }
+        }
+
+        /// <summary>The text of the PDF of a listed form, written by the NY library as View Forms loads it by name.</summary>
+        private string FormPdf(string[] strForm)
+        {
+            Type typSummary = Assembly.LoadFrom(Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTNYPDFAudit.dll")).GetType("NorsaVo.ZentaNex.OLTSTNYPDFAudit.OLTSTNYPDFAuditReturnSummary", false, true);
+            object objSummary = Activator.CreateInstance(typSummary, new object[] { strForm[1], strForm[2] + (strForm[3] != "" ? "#" + strForm[3] : "") });
+            StringCollection colForms = (StringCollection)typSummary.GetMethod("getStateFormNames").Invoke(objSummary, new object[0]);
+            string strPath = colForms[0].Split('#')[1];
+            Assert.StartsWith(Path.Combine(mstrFolder, "Returns", "400114444"), strPath.Replace('\\', Path.DirectorySeparatorChar));
+            return NorteToTests.PdfText(strPath);
+        }
+
         private void OpenReturn(string strExtraXml)
         {
             File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROCLIENT1" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo("<CustomerData>" + NewYorkReturn + strExtraXml + "</CustomerData>"));
@@ -75,6 +100,21 @@ namespace NorsaVo.Tests
             DataRow dr201 = XMLFormConnect.XMLQuery("select ny_form_type,ny_st_wages,fed_agi_inc,ny_ag_inc,std_ded,taxable_inc,ny_tax,nys_tax_withheld,ny_refund,ny_elrevan_owe from ny_it_201").Rows[0];
             // Above the tax table, by the rate schedule: 600 + (72000 - 13900) x 5.5% = 3796; 204 back.
             Assert.Equal(new object[] { "IT-201", "80000", "80000", "80000", "8000", "72000", "3796", "4000", "204", "0" }, dr201.ItemArray);
+        }
+
+        [Fact]
+        public void ViewFormsListsTheFiledFormsAndWritesTheIT201()
+        {
+            OpenReturn("");
+            ZentaNexCommonCode.fnstateEntirecalculation();
+
+            string[][] strForms = ViewFormsList();
+            Assert.Equal(new[] { "NY IT 201", "201" }, strForms[0].Take(2));
+            // The IT-201 takes its figures from the calculation, one digit to a box.
+            string strText = FormPdf(strForms[0]).Replace("\n", "");
+            Assert.Contains("ANNLEE400114444", strText);
+            Assert.Contains("72000", strText);
+            Assert.Contains("3796", strText);
         }
     }
 }
