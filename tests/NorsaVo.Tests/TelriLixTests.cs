@@ -8,6 +8,7 @@ using System.Globalization;
 using System.IO;
 using System.Threading;
 using JALVOTIXDump;
+using JALVOTIXEncryptionDecryption;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.OLTSTNYPDFAudit;
 using Xunit;
@@ -54,6 +55,16 @@ namespace NorsaVo.Tests
             BraneNo.gstrProductFormType = "1040";
             BraneNo.gstrStateFormType = "STRETURN";
             XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            return strFolder;
         }
 
         public void Dispose()
@@ -100,6 +111,23 @@ namespace NorsaVo.Tests
             DataRow dr201 = XMLFormConnect.XMLQuery("select ny_form_type,ny_st_wages,fed_agi_inc,ny_ag_inc,std_ded,taxable_inc,ny_tax,nys_tax_withheld,ny_refund,ny_elrevan_owe from ny_it_201").Rows[0];
             // Above the tax table, by the rate schedule: 600 + (72000 - 13900) x 5.5% = 3796; 204 back.
             Assert.Equal(new object[] { "IT-201", "80000", "80000", "80000", "8000", "72000", "3796", "4000", "204", "0" }, dr201.ItemArray);
+        }
+
+        [Fact]
+        public void BelowTheTableLimitTheTaxComesFromTheNewYorkTaxTable()
+        {
+            OpenReturn("");
+            XMLFormConnect.XMLQuery("update ind_agincome set tot_adj_gross_inc='52000'");
+            XMLFormConnect.XMLQuery("update ind_income set wages_salaries_tips='52000',total_income='52000'");
+            XMLFormConnect.XMLQuery("update w2 set wages_salaries_tips='52000'");
+            XMLFormConnect.XMLQuery("update ind_filing_status set filing_status='hoh'");
+
+            new OLTSTNYAuditCalculations().CalculateSTNYReturn();
+
+            // 52000 less the 11200 of a head of household: 40800, the table's row 40800-40850, taxed
+            // at its middle by the rate schedule: 901 + (40825 - 20900) x 5.5% = 1997.
+            DataRow dr201 = XMLFormConnect.XMLQuery("select std_ded,taxable_inc,ny_tax from ny_it_201").Rows[0];
+            Assert.Equal(new object[] { "11200", "40800", "1997" }, dr201.ItemArray);
         }
 
         [Fact]
