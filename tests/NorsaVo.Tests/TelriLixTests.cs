@@ -131,6 +131,14 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void BeforeTheCalculationNoFormIsFiled()
+        {
+            OpenReturn("");
+
+            Assert.Empty(ViewFormsList());
+        }
+
+        [Fact]
         public void ViewFormsListsTheFiledFormsAndWritesTheIT201()
         {
             OpenReturn("");
