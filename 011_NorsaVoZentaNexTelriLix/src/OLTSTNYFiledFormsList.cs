@@ -18,7 +18,8 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
         // name follows) and the key that writes that form alone.
         static readonly string[,] mstrFormKeys =
         {
-            { "NY-Work Pad", "NYWORKPAD" }, { "NY IT 2", "SELVIRIA" }, { "NY IT 201", "201" }, { "NY IT 201X", "201X" }, { "NY IT 203", "203" },
+            { "NY-Work Pad", "NYWORKPAD" }, { "NY IT 2", "SELVIRIA" }, { "NY IT 215", "215" }, { "NY IT 237", "237" }, { "NY IT 636", "636" },
+            { "NY IT 640", "IT640" }, { "NY DTF 686", "DTF686" }, { "NY IT 201", "201" }, { "NY IT 201X", "201X" }, { "NY IT 203", "203" },
             { "NY IT 203A", "203A" }, { "NY ITEMDEDWKSH", "ITEMDEDWK" }, { "NY IT 203X", "203X" }, { "NY IT 203C", "203C" },
             { "NY IT 203 ATT", "203ATT" }, { "NY IT 203B", "203B" }, { "NY IT 203F", "203F" }, { "NY IT 112C", "112C" },
             { "NY IT 112R", "112R" }, { "NY IT 112 1", "1121" }, { "NY IT 119", "119" }, { "NY IT 135", "135" },

@@ -11,8 +11,10 @@ using ZXing.OneD;
 
 // The page helpers the NY return summary calls and the commit does not hold, written from their
 // callers: the document and page set-up, the amounts and characters drawn one to a box, the
-// statements, the page's 1D barcode (Code 128 through ZXing.Net) and the amount conversions, which
-// hand on to BraneNo's; the return's people and status the forms head with. The form pages the summary names and the commit lacks write nothing.
+// statements, the page's 1D barcode (Code 128 through ZXing.Net), the amount conversions, which
+// hand on to BraneNo's, and the return's people and status the forms head with. The form pages the
+// summary names and the commit lacks write their stored values as labelled lines where their table
+// is known, else nothing.
 namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
     public partial class OLTSTNYPDFAuditReturnSummary
@@ -271,16 +273,47 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
         private void getsingnatureinfo() { }
         private void PrintSignatureImage(string strAction, string strPrimaryXY, string strSpouseXY, string strPreparerXY) { }
 
-        // NY pages the summary names and the commit does not hold: nothing is written for them.
+        /// <summary>
+        /// A form whose page the commit does not hold: the title and each stored value of its
+        /// table's first row as "column: value", one line each from the top of its first page.
+        /// </summary>
+        private void ShowStoredLines(string strFormName, string strPdfName, string strTable)
+        {
+            mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\" + strPdfName;
+            mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrPrimarySSN + "\\" + mstrOutPDFPrefix + strPdfName;
+            CreatePDF();
+            mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
+            FormatPDFPage();
+            double dblY = mdblPDFPageHeight - 40;
+            mobjPDF.show_xy(strFormName + "   " + strFname + " " + StrLName + "   " + strSsn, 40, dblY);
+            DataTable dtValues = XMLFormConnect.XMLQuery("select * from " + strTable);
+            if (dtValues.Rows.Count > 0)
+            {
+                foreach (DataColumn dcValue in dtValues.Columns)
+                {
+                    string strValue = dtValues.Rows[0][dcValue].ToString().Trim();
+                    if (strValue != "" && !dcValue.ColumnName.EndsWith("ID") && dblY > 60)
+                        mobjPDF.show_xy(dcValue.ColumnName + ": " + strValue, 40, dblY -= 14);
+                }
+            }
+            mobjPDF.end_page();
+            mobjPDF.close_pdi_page(mintPDFPage);
+            mobjPDF.close();
+            mstrcolSTForms.Add(strFormName + "#" + mstrOutPDFName);
+        }
+
+        private void ShowSELVIRIA15() { ShowStoredLines("NY IT 215", "ny_selviria15.pdf", "ny_it_215"); }
+        private void ShowSELVIRIA37() { ShowStoredLines("NY IT 237", "ny_selviria37.pdf", "ny_selviria37"); }
+        private void ShowIT636() { ShowStoredLines("NY IT 636", "ny_it636.pdf", "ny_it_636"); }
+        private void ShowIT640() { ShowStoredLines("NY IT 640", "ny_it640.pdf", "ny_it_640"); }
+        private void ShowDTF686() { ShowStoredLines("NY DTF 686", "ny_dtf686.pdf", "ny_dtf686"); }
+
+        // NY pages the summary names whose page and table the commit does not hold: nothing is
+        // written for them.
         private void ShowTR579_1() { }
-        private void ShowSELVIRIA37() { }
-        private void ShowSELVIRIA15() { }
         private void ShowSELVIRIA01V() { }
         private void ShowNYCResident() { }
         private void ShowITY203Sp() { }
         private void ShowITY203() { }
-        private void ShowIT640() { }
-        private void ShowIT636() { }
-        private void ShowDTF686() { }
     }
 }
