@@ -441,6 +441,11 @@ namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 			ApplicationBusyThread.Start();
 			// NYCalculation runs first, and the three follow-up steps run only after it returns.
 			NYCalculation();
+			// The IT-2105.9 underpayment penalty nets against the refund or amount owed just written.
+			if (XMLFormConnect.XMLQuery("select ny_it_2105_9ID from ny_it_2105_9").Rows.Count > 0)
+			{
+				new SYRONOIT21059PenaltyCalculation();
+			}
 			CodeToCorrectCustomerData();
 			fnPopulateValueForOtherState();
 			fnPopulateValueForStateDetails();

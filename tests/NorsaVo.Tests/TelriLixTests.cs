@@ -131,6 +131,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AnUnderpaidReturnWithItsIT21059OwesThePenaltyToo()
+        {
+            // Nothing withheld against last year's tax of 3000, by the short method, nothing paid before April 15.
+            OpenReturn("<ny_it_2105_9><ny_it_2105_9ID>1001</ny_it_2105_9ID><prv_year_tax>3000</prv_year_tax><paymt_mtd>short</paymt_mtd>"
+                + "<upay_frommonth>4</upay_frommonth><upay_fromdate>15</upay_fromdate><upay_fromyear>" + (BraneNo.TaxYear + 1) + "</upay_fromyear></ny_it_2105_9>");
+            XMLFormConnect.XMLQuery("update state_withheld set st_withheld='0'");
+            XMLFormConnect.XMLQuery("update w2_state_info set state_inc_tax='0'");
+
+            ZentaNexCommonCode.fnstateEntirecalculation();
+
+            // The required payment is the lesser of 90% of 3796 and 3000: 3000 x 6.313% = 189 of
+            // penalty, owed with the tax.
+            DataRow dr201 = XMLFormConnect.XMLQuery("select tot_ny_taxes,est_ny_penalty,ny_elrevan_owe from ny_it_201").Rows[0];
+            Assert.Equal(new object[] { "3796", "189", "3985" }, dr201.ItemArray);
+        }
+
+        [Fact]
         public void BeforeTheCalculationNoFormIsFiled()
         {
             OpenReturn("");
