@@ -10,9 +10,9 @@ using System.Text;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.TelriLix
+namespace NorsaVo.ZentaNex.OLTSTNYPDFAudit
 {
-	public partial class SYRONOAuditCalculations
+	public partial class OLTSTNYAuditCalculations
 	{
 		/// <summary>
 		/// Each calculate call starts a new thread and overwrites this reference. The earlier
@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.TelriLix
 		/// No setup is done here. Every field starts from its own initializer, and string fields
 		/// without one start as null.
 		/// </summary>
-		public SYRONOAuditCalculations()
+		public OLTSTNYAuditCalculations()
 		{
 		}
 
@@ -441,6 +441,11 @@ namespace NorsaVo.ZentaNex.TelriLix
 			ApplicationBusyThread.Start();
 			// NYCalculation runs first, and the three follow-up steps run only after it returns.
 			NYCalculation();
+			// The IT-2105.9 underpayment penalty nets against the refund or amount owed just written.
+			if (XMLFormConnect.XMLQuery("select ny_it_2105_9ID from ny_it_2105_9").Rows.Count > 0)
+			{
+				new SYRONOIT21059PenaltyCalculation();
+			}
 			CodeToCorrectCustomerData();
 			fnPopulateValueForOtherState();
 			fnPopulateValueForStateDetails();

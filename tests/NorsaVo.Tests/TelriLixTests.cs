@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using JALVOTIXDump;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTNYPDFAudit;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The New York calculations and return summaries (part 011, NorsaVo.ZentaNex.OLTSTNYPDFAudit) as
+    /// the program reaches them: 023's state hooks run OLTSTNYAuditCalculations.CalculateSTNYReturn
+    /// from the library by the name they build.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class TelriLixTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+
+        // A single New York resident with 80000 of wages and 4000 of New York tax withheld.
+        private const string NewYorkReturn =
+            "<customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>400114444</ssn><birthyear>1980</birthyear></customer>"
+            + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+            + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><totExempts>1</totExempts><address1>12 ELM ST</address1><city>ALBANY</city><state>NY</state><zip>12207</zip><exempt_ind>Y</exempt_ind></ind_label>"
+            + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>NY</state><state_filing_ind>0</state_filing_ind><state_efile_ind>1</state_efile_ind></ind_label_state>"
+            + "<ind_income><ind_incomeID>1001</ind_incomeID><wages_salaries_tips>80000</wages_salaries_tips><total_income>80000</total_income></ind_income>"
+            + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>80000</tot_adj_gross_inc></ind_agincome>"
+            + "<w2><w2ID>1001</w2ID><wages_salaries_tips>80000</wages_salaries_tips></w2>"
+            + "<w2_state_info><w2_state_infoID>1001</w2_state_infoID><w2_ref_id>1001</w2_ref_id><state>NY</state><state_employer_id>1234567</state_employer_id><state_wages_tips>80000</state_wages_tips><state_inc_tax>4000</state_inc_tax></w2_state_info>"
+            + "<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>NY</state_abbr><who>P</who><st_withheld>4000</st_withheld></state_withheld>"
+            + "<ny_it_201><ny_it_201ID>1001</ny_it_201ID></ny_it_201>";
+
+        public TelriLixTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "telrilix-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            // The program loads the NY calculations by name; the NY return's own library is the state's purchase check.
+            string strLibrary = typeof(OLTSTNYAuditCalculations).Assembly.Location;
+            File.Copy(strLibrary, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(strLibrary)));
+            File.WriteAllText(Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.NY.dll"), "");
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gstrProductFormType = "1040";
+            BraneNo.gstrStateFormType = "STRETURN";
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            return strFolder;
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        /// <summary>The forms the View Forms list of 023 shows for NY: (text, key, parent key, parent form).</summary>
+        private static string[][] ViewFormsList()
+        {
+            using (jalriFenStateViewForms frmForms = new jalriFenStateViewForms("NY"))
+            {
+                return ((DataGridView)frmForms.Controls.Find("dgvStatePDFSummary", true).First()).Rows.Cast<DataGridViewRow>()
+                    .Select(drRow => new[] { drRow.Cells["pdfDesc"].Value.ToString(), drRow.Cells["showPdfKey"].Value.ToString(), drRow.Cells["showPdfParentID"].Value.ToString(), drRow.Cells["showPdfParentForm"].Value.ToString() }).ToArray();
+            }
+        }
+
+        /// <summary>The text of the PDF of a listed form, written by the NY library as View Forms loads it by name.</summary>
+        private string FormPdf(string[] strForm)
+        {
+            Type typSummary = Assembly.LoadFrom(Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTNYPDFAudit.dll")).GetType("NorsaVo.ZentaNex.OLTSTNYPDFAudit.OLTSTNYPDFAuditReturnSummary", false, true);
+            object objSummary = Activator.CreateInstance(typSummary, new object[] { strForm[1], strForm[2] + (strForm[3] != "" ? "#" + strForm[3] : "") });
+            StringCollection colForms = (StringCollection)typSummary.GetMethod("getStateFormNames").Invoke(objSummary, new object[0]);
+            string strPath = colForms[0].Split('#')[1];
+            Assert.StartsWith(Path.Combine(mstrFolder, "Returns", "400114444"), strPath.Replace('\\', Path.DirectorySeparatorChar));
+            return NorteToTests.PdfText(strPath);
+        }
+
+        private void OpenReturn(string strExtraXml)
+        {
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROCLIENT1" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo("<CustomerData>" + NewYorkReturn + strExtraXml + "</CustomerData>"));
+            XMLConnect.gstrFileName = "DSKPROCLIENT1";
+            XMLFormConnect.LoadFileContentToMemory();
+        }
+
+        [Fact]
+        public void StateHookCalculatesTheNewYorkResidentReturn()
+        {
+            OpenReturn("");
+
+            ZentaNexCommonCode.fnstateEntirecalculation();
+
+            DataRow dr201 = XMLFormConnect.XMLQuery("select ny_form_type,ny_st_wages,fed_agi_inc,ny_ag_inc,std_ded,taxable_inc,ny_tax,nys_tax_withheld,ny_refund,ny_elrevan_owe from ny_it_201").Rows[0];
+            // Above the tax table, by the rate schedule: 600 + (72000 - 13900) x 5.5% = 3796; 204 back.
+            Assert.Equal(new object[] { "IT-201", "80000", "80000", "80000", "8000", "72000", "3796", "4000", "204", "0" }, dr201.ItemArray);
+        }
+
+        [Fact]
+        public void BelowTheTableLimitTheTaxComesFromTheNewYorkTaxTable()
+        {
+            OpenReturn("");
+            XMLFormConnect.XMLQuery("update ind_agincome set tot_adj_gross_inc='52000'");
+            XMLFormConnect.XMLQuery("update ind_income set wages_salaries_tips='52000',total_income='52000'");
+            XMLFormConnect.XMLQuery("update w2 set wages_salaries_tips='52000'");
+            XMLFormConnect.XMLQuery("update ind_filing_status set filing_status='hoh'");
+
+            new OLTSTNYAuditCalculations().CalculateSTNYReturn();
+
+            // 52000 less the 11200 of a head of household: 40800, the table's row 40800-40850, taxed
+            // at its middle by the rate schedule: 901 + (40825 - 20900) x 5.5% = 1997.
+            DataRow dr201 = XMLFormConnect.XMLQuery("select std_ded,taxable_inc,ny_tax from ny_it_201").Rows[0];
+            Assert.Equal(new object[] { "11200", "40800", "1997" }, dr201.ItemArray);
+        }
+
+        [Fact]
+        public void AnUnderpaidReturnWithItsIT21059OwesThePenaltyToo()
+        {
+            // Nothing withheld against last year's tax of 3000, by the short method, nothing paid before April 15.
+            OpenReturn("<ny_it_2105_9><ny_it_2105_9ID>1001</ny_it_2105_9ID><prv_year_tax>3000</prv_year_tax><paymt_mtd>short</paymt_mtd>"
+                + "<upay_frommonth>4</upay_frommonth><upay_fromdate>15</upay_fromdate><upay_fromyear>" + (BraneNo.TaxYear + 1) + "</upay_fromyear></ny_it_2105_9>");
+            XMLFormConnect.XMLQuery("update state_withheld set st_withheld='0'");
+            XMLFormConnect.XMLQuery("update w2_state_info set state_inc_tax='0'");
+
+            ZentaNexCommonCode.fnstateEntirecalculation();
+
+            // The required payment is the lesser of 90% of 3796 and 3000: 3000 x 6.313% = 189 of
+            // penalty, owed with the tax.
+            DataRow dr201 = XMLFormConnect.XMLQuery("select tot_ny_taxes,est_ny_penalty,ny_elrevan_owe from ny_it_201").Rows[0];
+            Assert.Equal(new object[] { "3796", "189", "3985" }, dr201.ItemArray);
+        }
+
+        [Fact]
+        public void BeforeTheCalculationNoFormIsFiled()
+        {
+            OpenReturn("");
+
+            Assert.Empty(ViewFormsList());
+        }
+
+        [Fact]
+        public void ViewFormsListsTheFiledFormsAndWritesTheIT201()
+        {
+            OpenReturn("");
+            ZentaNexCommonCode.fnstateEntirecalculation();
+
+            string[][] strForms = ViewFormsList();
+            Assert.Equal(new[] { "NY IT 201", "201" }, strForms[0].Take(2));
+            // The IT-201 takes its figures from the calculation, one digit to a box.
+            string strText = FormPdf(strForms[0]).Replace("\n", "");
+            Assert.Contains("ANNLEE400114444", strText);
+            Assert.Contains("72000", strText);
+            Assert.Contains("3796", strText);
+        }
+    }
+}
