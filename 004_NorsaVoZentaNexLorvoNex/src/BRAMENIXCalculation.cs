@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public class BRAMENIXCalculation
+    public class OLTSTCA990Calculation
     {
         private Thread ApplicationBusyThread;
         DataTable dtResData;
@@ -197,9 +197,9 @@ namespace NorsaVo.ZentaNex.LorvoNex
         double ca_3511_carryover_cdt = 0;
 
 
-        public BRAMENIXCalculation()
+        public OLTSTCA990Calculation()
         {
-            BraneNo.gstrControlName = "BRAMENIXCalculation";
+            BraneNo.gstrControlName = "OLTSTCA990Calculation";
 
         }
         /// <summary>

@@ -5,13 +5,13 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     /// <summary>
     /// Builds the California exempt-organization filed-forms data once, in the constructor: tree
     /// entries, PDF rows and the '#'-separated forms list saved to ind_label_state for state 'CA'.
     /// </summary>
-    public class BRAMENIXFiledFormsList
+    public class OLTSTCA990FiledFormsList
     {
         DataTable mdtFiledTvwNodes = null;
         DataTable mdtFiledForms = null;
@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
 
         double ca_balance_due = 0;
        
-        public BRAMENIXFiledFormsList()
+        public OLTSTCA990FiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();

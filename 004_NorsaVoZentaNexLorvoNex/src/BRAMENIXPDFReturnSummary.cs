@@ -7,9 +7,9 @@ using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public class BRAMENIXPDFReturnSummary
+    public class OLTSTCA990PDFReturnSummary
     {
         public StringCollection mstrcolSTForms = new StringCollection();
         private StringCollection mstrcolStmts = null;
@@ -123,7 +123,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
             , ca_amortize_elrevan = "", ca_amort_this_yr_elrevan = "";
         #endregion
 
-        public BRAMENIXPDFReturnSummary()
+        public OLTSTCA990PDFReturnSummary()
         {
             mstrcolSTStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();
@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
             GenerateStatePDFs("FLOW", "ALL FORMS");
         }
 
-        public BRAMENIXPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTCA990PDFReturnSummary(string strPdfKey, string strMultipleID)
         {
             mstrcolSTForms = new StringCollection();
             mstrcolStmts = null;
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
                 if (FormsToGenerate == "ALL FORMS")
                 {
                     String strTmpPDFKey = "";
-                    BRAMENIXFiledFormsList objcol = new BRAMENIXFiledFormsList();
+                    OLTSTCA990FiledFormsList objcol = new OLTSTCA990FiledFormsList();
                     DataTable dtCollectOut = objcol.StateFiledFormsList();
                     for (int i = 0; i < dtCollectOut.Rows.Count; i++)
                     {

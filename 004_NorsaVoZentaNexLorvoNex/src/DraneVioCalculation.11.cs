@@ -7,9 +7,9 @@ using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioCalculation
+    public partial class OLTSTCASCorpCalculation
     {
         public DataTable dtResData;
 

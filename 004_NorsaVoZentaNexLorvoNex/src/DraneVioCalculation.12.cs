@@ -13,11 +13,10 @@ using Microsoft.Win32;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioCalculation
+    public partial class OLTSTCASCorpCalculation
     {
-        public DataTable dtResData;
         //===========================Calculate Sch C Schedule Section : Begin =================================
         public void CalCreditsSection()
         {

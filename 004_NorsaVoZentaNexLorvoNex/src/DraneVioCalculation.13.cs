@@ -6,9 +6,9 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioCalculation
+    public partial class OLTSTCASCorpCalculation
     {
         public void CASorpScheduleD1Cal() 
         {

@@ -3,9 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioCalculation
+    public partial class OLTSTCASCorpCalculation
     {
         /// <summary>
         /// Works out one credit, chosen by its code, and writes the figures back to that credit's

@@ -2,14 +2,14 @@ using System;
 using System.Data;
 using System.Threading;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public class DraneVioCalculation
+    public partial class OLTSTCASCorpCalculation
     {
-        static Thread ApplicationBusyThread;
-        ZALDATIACorpCalculation ObjZALDATIACorpCalculation;
+        Thread ApplicationBusyThread;
+        ZALDATIACorpCalculation ObjZALDATIACorpCalculation = new ZALDATIACorpCalculation();
 
         public void CorpAmendedCalculation()
         {
@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         }
 
         #region Class Helper Functions
-        private static double FormatAmount(string strAmountVal)
+        private double FormatAmount(string strAmountVal)
         {
             if (strAmountVal == "" || strAmountVal == null || strAmountVal == "NaN") strAmountVal = "0";
             bool flag = false;
@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// Returns "0.00" when no statement row matches; otherwise only the first matching row is
         /// read.
         /// </summary>
-        static string ReturnMultipleEntryValue(string strCode, string strType, string strFieldName)
+        string ReturnMultipleEntryValue(string strCode, string strType, string strFieldName)
         {
             string strRetVal = "0.00";
             DataTable dtCurYr = XMLFormConnect.XMLQuery("select " + strFieldName.Trim() + " from scorp_schk_statements where scorp_sno='" + strCode + "' & type='" + strType + "'");

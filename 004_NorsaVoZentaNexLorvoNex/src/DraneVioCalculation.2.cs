@@ -3,9 +3,9 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-	public partial class DraneVioCalculation
+	public partial class OLTSTCASCorpCalculation
 	{
 		/// <summary>
 		/// The four query strings are public, empty on construction, and part of the instance's
@@ -1013,6 +1013,5 @@ namespace NorsaVo.ZentaNex.LorvoNex
 		/// Every instance therefore owns its own ZALDATIACorpCalculation object, which is created
 		/// even if it is never used.
 		/// </summary>
-		ZALDATIACorpCalculation ObjZALDATIACorpCalculation = new ZALDATIACorpCalculation();
 	}
 }

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     using NorsaVo.TalviRel;
     using System;
@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
     using System.Text;
     using System.Threading;
 
-    public partial class DraneVioCalculation
+    public partial class OLTSTCASCorpCalculation
     {
         public void CalculateSTCASCorpReturn()
         {

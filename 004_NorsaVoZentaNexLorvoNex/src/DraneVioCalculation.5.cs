@@ -6,11 +6,10 @@ using System.Data;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioCalculation
+    public partial class OLTSTCASCorpCalculation
     {
-        public DataTable dtResData;
         /// <summary>
         /// Computes the Schedule J total from the listed amounts plus look-back interest and stores
         /// both in ca_scorp_sch_J. Always returns 0.

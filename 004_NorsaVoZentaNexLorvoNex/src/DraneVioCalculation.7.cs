@@ -5,162 +5,17 @@ using System.Data.SqlTypes;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioCalculation
+    public partial class OLTSTCASCorpCalculation
     {
-        public string strUpdateQuery;
-        public double ca_schK_busi_inc;
-        public double ca_schK_rent_inc;
-        public double ca_schK_gross_inc;
-        public double ca_schK_other_rent_inc;
-        public double ca_schK_interest_inc;
-        public double ca_schK_div_inc;
-        public double ca_schK_royl_inc;
-        public double ca_schK_shcap_gain;
-        public double ca_schK_lgcap_gain;
-        public double ca_schK_1231_gain;
-        public double ca_schK_pfolio_inc;
-        public double ca_schK_other_inc;
-        public double ca_schK_exp_deduct;
-        public double ca_schK_chari_contri;
-        public double ca_schK_invest_deduct;
-        public double ca_schK_expenditures;
-        public double ca_schK_pfolio_deduct_inc;
-        public double ca_schK_other_deduct;
-        public double ca_schK_housing_cdt;
-        public double ca_schK_other_13a_cdt;
-        public double ca_schK_rental_cdt;
-        public double ca_schK_other_cdt;
-        public double ca_schK_tot_withhold;
-        public double ca_schK_ELREVAN_adjustment;
-        public double ca_schK_ELREVAN_gain_loss;
-        public double ca_schK_ELREVAN_depletion;
-        public double ca_schK_ELREVAN_gross_inc;
-        public double ca_schK_ELREVAN_deductions;
-        public double ca_schK_ELREVAN_other_items;
-        public double ca_schK_taxexmpt_int;
-        public double ca_schK_other_tax;
-        public double ca_schK_nondeduct_exp;
-        public double ca_schK_tot_prop;
-        public double ca_schK_invest_inc;
-        public double ca_schK_invest_exp;
-        public double ca_schK_div_paid;
-        public double ca_schK_gross_income;
-        public double ca_schK_total_losses;
-        public double ca_schK_other_st_taxes;
-        public double ca_schK_busi_inc_fed;
-        public double ca_schK_rent_inc_fed;
-        public double ca_schK_gross_inc_fed;
-        public double ca_schK_other_rent_inc_fed;
-        public double ca_schK_interest_inc_fed;
-        public double ca_schK_div_inc_fed;
-        public double ca_schK_royl_inc_fed;
-        public double ca_schK_shcap_gain_fed;
-        public double ca_schK_lgcap_gain_fed;
-        public double ca_schK_1231_gain_fed;
-        public double ca_schK_pfolio_inc_fed;
-        public double ca_schK_other_inc_fed;
-        public double ca_schK_exp_deduct_fed;
-        public double ca_schK_chari_contri_fed;
-        public double ca_schK_invest_deduct_fed;
-        public double ca_schK_expenditures_fed;
-        public double ca_schK_pfolio_deduct_inc_fed;
-        public double ca_schK_other_deduct_fed;
-        public double ca_schK_taxexmpt_int_fed;
-        public double ca_schK_other_tax_fed;
-        public double ca_schK_nondeduct_exp_fed;
-        public double ca_schK_tot_prop_fed;
-        public double ca_schK_invest_inc_fed;
-        public double ca_schK_invest_exp_fed;
-        public double ca_schK_div_paid_fed;
-        public double ca_schK_other_items_fed;
-        public double ca_schK_busi_inc_total;
-        public double ca_schK_rent_inc_total;
-        public double ca_schK_gross_inc_total;
-        public double ca_schK_other_rent_inc_total;
-        public double ca_schK_net_rent_inc_fed;
-        public double ca_schK_net_rent_inc;
-        public double ca_schK_net_rent_inc_total;
-        public double ca_schK_interest_inc_total;
-        public double ca_schK_div_inc_total;
-        public double ca_schK_royl_inc_total;
-        public double ca_schK_shcap_gain_total;
-        public double ca_schK_lgcap_gain_total;
-        public double ca_schK_1231_gain_total;
-        public double ca_schK_pfolio_inc_total;
-        public double ca_schK_other_inc_total;
-        public double ca_schK_exp_deduct_total;
-        public double ca_schK_chari_contri_total;
-        public double ca_schK_invest_deduct_total;
-        public double ca_schK_expenditures_total;
-        public double ca_schK_pfolio_deduct_inc_total;
-        public double ca_schK_other_deduct_total;
-        public double ca_schK_taxexmpt_int_total;
-        public double ca_schK_other_tax_total;
-        public double ca_schK_nondeduct_exp_total;
-        public double ca_schK_tot_prop_total;
-        public double ca_schK_invest_inc_total;
-        public double ca_schK_invest_exp_total;
-        public double ca_schK_div_paid_total;
-        public double ca_schK_other_items_total;
-        public double ca_schK_recon_total_income;
-        public double ca_schK_recon_fed_income;
-        public double ca_schK_recon_ca_income;
 
-        public double dblschK_ordbuss_incloss;
-        public double dblnetrent_realest_incloss;
-        public double dbloth_gross_rent_incloss;
-        public double dblexp_othrent_activ;
-        public double dblschK_int_inc;
-        public double dblschK_ord_div;
-        public double dblschK_royalty;
-        public double dblnet_sterm_capgain_loss;
-        public double dblnet_lterm_capgain_loss;
-        public double dblsec1231_gain_loss;
-        public double dblsec179_deduct;
-        public double dblinvest_int_expen;
-        public double dblsec59e2_expen_elrevan;
-        public double dblschK_taxexmpt_intinc;
-        public double dblschK_othtax_exmptinc;
-        public double dblschK_nonded_expen;
-        public double dblschK_prop_dist;
-        public double dblschK_invest_inc;
-        public double dblschK_invest_expen;
-        public double dblschK_acumearn_profit_div;
 
         //Item 10 Schedule K
-        public double SchKline10a;
-        public double SchKline10b;
-        public double SchKline10c;
-        public double SchKline10d;
-        public double SchKline10e;
 
         //Item 12 Schedule K
-        public double SchKline12a;
-        public double SchKline12b;
-        public double SchKline12c;
-        public double SchKline12d;
-        public double SchKline12e;
-        public double SchKline12f;
-        public double SchKline12k;
-        public double SchKline12l;
-        public double SchKline12i;
-        public double SchKline12m;
-        public double SchKline12n;
-        public double SchKline12o;
-        public double SchKline12p;
-        public double SchKline12q;
-        public double SchKline12r;
-        public double SchKline12s;
 
         //Item 17 Schedule K
-        public double SchKline17i;
-        public double SchKline17j;
-        public double SchKline17m;
-        public double SchKline17n;
-        public double SchKline17o;
-        public double SchKline17p;
 
         /// <summary>
         /// Builds every Schedule K figure in a fixed order and writes them all to ca_scorp_sch_K in

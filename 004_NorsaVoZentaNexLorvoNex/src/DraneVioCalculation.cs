@@ -7,19 +7,17 @@ using System.Data;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioCalculation
+    public partial class OLTSTCASCorpCalculation
     {
         /// <summary>
         /// Static, so every instance shares this one slot; assigning it replaces the thread others
         /// see.
         /// </summary>
-        private static Thread ApplicationBusyThread;
         /// <summary>
         /// Holds the calculation's result table for the audit report.
         /// </summary>
-        public DataTable dtResData;
 
     }
 }

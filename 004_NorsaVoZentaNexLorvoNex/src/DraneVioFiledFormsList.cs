@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     /// <summary>
     /// Works out the forms for a California S-corporation return. All the work happens in the
@@ -14,13 +14,13 @@ namespace NorsaVo.ZentaNex.LorvoNex
     /// section adds rows only when its query returns data, so an empty table simply leaves that
     /// form out.
     /// </summary>
-    public class DraneVioFiledFormsList
+    public class OLTSTCASCorpFiledFormsList
     {
         private DataTable mdtFiledTvwNodes = null;
         private DataTable mdtFiledForms = null; 
         string mstrStFormsList = "";
 
-        public DraneVioFiledFormsList()
+        public OLTSTCASCorpFiledFormsList()
         {
             // Rows are added positionally. The order of these columns must match the object arrays
             // used throughout the class.

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-	public partial class DraneVioPDFReturnSummary
+	public partial class OLTSTCASCorpPDFReturnSummary
 	{
 		string mstrOriPDFName;
 		string mstrOutPDFName;

@@ -4,15 +4,10 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioPDFReturnSummary
+    public partial class OLTSTCASCorpPDFReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         /// <summary>
         /// Fills the Schedule H template for an S corporation: header, up to three rows each in

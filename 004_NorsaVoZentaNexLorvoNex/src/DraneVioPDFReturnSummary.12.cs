@@ -6,18 +6,13 @@ using System.Collections.Specialized;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-	public partial class DraneVioPDFReturnSummary
+	public partial class OLTSTCASCorpPDFReturnSummary
 	{
-		private string mstrOriPDFName = "";
-		private string mstrOutPDFName = "";
 
 		private int mintPDFdoc = 0;
-		private int mintPDFfont = 0;
-		private int mintPDFpdi = 0;
 
-		private int mintPDFPage = 0;
 
 		private double mdblPDFPageHeight = 0;
 		private double mdblPDFPageWidth = 0;

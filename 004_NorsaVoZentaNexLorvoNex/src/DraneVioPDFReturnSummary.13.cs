@@ -13,26 +13,25 @@ using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     /// <summary>
     /// Lays out the California statement pages and supplies the formatting, character-placement and
     /// signature-lookup helpers used for them.
     /// </summary>
-    public class DraneVioPDFReturnSummary
+    public partial class OLTSTCASCorpPDFReturnSummary
     {
 
-        private int mintPDFfont;
-        private DataTable dtErrCols;
+        private DataTable dtErrCols = new DataTable();
         public int mintStmtNumber;
-        private StringCollection mstrcolSTStmts;
+        private StringCollection mstrcolSTStmts = new StringCollection();
         private StringCollection mstrcolStmts;
         private string mstrEIN;
         private string mstrOutPDFPrefix;
-        public DataTable dtStmtRecord;
-        private PDFlib mobjPDF;
-        private string mstrPDFLicence;
-        private string mstrPDFfontFace;
+        public DataTable dtStmtRecord = new DataTable("stmt_details");
+        private PDFlib mobjPDF = new PDFlib();
+        private string mstrPDFLicence = BraneNo.gstrPDFLIBLicense;
+        private string mstrPDFfontFace = "Helvetica-Bold";
         private string strScorpname;
 
         /// <summary>

@@ -5,18 +5,16 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioPDFReturnSummary
+    public partial class OLTSTCASCorpPDFReturnSummary
     {
         /// <summary>
         /// A running statement counter that begins at 0. The code that assigns statement numbers
         /// advances it, so the first statement gets the number after it.
         /// </summary>
-        public int mintStmtNumber = 0;
         public StringCollection mstrcolSTForms = new StringCollection();
         public StringCollection mstrcolSTEXTForms = new StringCollection();
-        private StringCollection mstrcolSTStmts = new StringCollection();
         private StringCollection mstrcolFedForms = new StringCollection();
         private StringCollection mstrcolFedStmts = new StringCollection();
         private StringCollection mstrcolFedOpenedFormsStmts = new StringCollection();
@@ -24,11 +22,8 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// <summary>
         /// Left null until the constructor runs. Do not use it from a field initializer.
         /// </summary>
-        private StringCollection mstrcolStmts = null;
         private StringCollection mstrcolStmtContent = new StringCollection();
         private StringCollection mstrcolForms = new StringCollection();
-        private string mstrEIN = null;
-        private string mstrOutPDFPrefix = "";
         /// <summary>
         /// Null until it is loaded. Code that reads it must handle the case where no result data
         /// has been set.
@@ -43,22 +38,18 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// The table name "stmt_details" travels with the DataTable, so it appears when the table
         /// is serialized or added to a DataSet.
         /// </summary>
-        public DataTable dtStmtRecord = new DataTable("stmt_details");
 
         /// <summary>
         /// One PDFlib object per instance, created together with the summary object.
         /// </summary>
-        PDFlib_dotnet.PDFlib mobjPDF = new PDFlib_dotnet.PDFlib();
         /// <summary>
         /// The license string is read once, when the instance is created. A later change to the
         /// shared value has no effect on an instance that already exists.
         /// </summary>
-        private string mstrPDFLicence = BraneNo.gstrPDFLIBLicense;
         /// <summary>
         /// The default font and size used when text is placed on the forms: Helvetica-Bold at 10
         /// points.
         /// </summary>
-        string mstrPDFfontFace = "Helvetica-Bold";
         double mdblPDFfontSize = 10.0;
         /// <summary>
         /// One Process object per instance. It is created here but is not started by the code
@@ -75,7 +66,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// default below, have already run before this body starts, so generation always begins
         /// from empty strings, zero amounts and cleared indicators.
         /// </summary>
-        public DraneVioPDFReturnSummary()
+        public OLTSTCASCorpPDFReturnSummary()
         {
             // This replaces the collection set by the field initializer, so the statement content
             // is empty each time the constructor runs.
@@ -139,7 +130,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
     string strIncorpDate = "";
     string strIncorpMonth = "";
 
-    string strScorpname = "";
 
     string strScorpStno = "";        
     string strScorpSuiteno = "";        

@@ -4,15 +4,15 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Data;
 using System.IO;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 using System.Diagnostics;
 using System.Collections.Specialized;
 using System.Security.Principal;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioPDFReturnSummary
+    public partial class OLTSTCASCorpPDFReturnSummary
     {
         /// <summary>
         /// Builds the California S-corporation return PDF for one key. It resets every field,
@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// sure the output folders exist and renders the forms. Finally, where it applies, it
         /// merges forms and statements into a single "...CAWSTMT.PDF" file.
         /// </summary>
-        public DraneVioPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTCASCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
             // Every return and schedule field starts blank or zero, so values from an earlier
             // return never carry over into this one.

@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-public partial class DraneVioPDFReturnSummary
+public partial class OLTSTCASCorpPDFReturnSummary
 {
 	/// <summary>
 	/// Fills every page of the six-page state S-corporation return template in order, then closes

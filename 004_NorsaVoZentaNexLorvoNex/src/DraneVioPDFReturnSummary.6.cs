@@ -5,14 +5,10 @@ using PDFlib_dotnet;
 using System.Windows.Forms;
 using jalvotix = NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioPDFReturnSummary
+    public partial class OLTSTCASCorpPDFReturnSummary
     {
-        private string mstrOriPDFName, mstrOutPDFName;
-        private Int32 mintPDFfont;
-        private Int32 mintPDFpdi;
-        private int mintPDFPage;
 
         private void ShowCAScheduleQS()
         {

@@ -5,18 +5,13 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-public partial class DraneVioPDFReturnSummary
+public partial class OLTSTCASCorpPDFReturnSummary
 
 {
 #region Variable declaration  
 
-	string mstrOriPDFName;
-	string mstrOutPDFName;
-	int mintPDFfont;
-	int mintPDFpdi;
-	int mintPDFPage;
   #endregion  
     
     /// <summary>

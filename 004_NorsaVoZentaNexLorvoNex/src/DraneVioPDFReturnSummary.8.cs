@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioPDFReturnSummary
+    public partial class OLTSTCASCorpPDFReturnSummary
     {
         /// <summary>
         /// Prints the state Schedule K-1 for one shareholder row, identified by strRecID, into a

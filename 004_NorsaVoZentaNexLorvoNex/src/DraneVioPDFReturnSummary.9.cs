@@ -6,16 +6,13 @@ using NorsaVo.ZentaNex;
 using PDFlib_dotnet;
 using System.Diagnostics;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
 	/// <summary>
 	/// This file will generate the CA corporate return pdf forms and based on the printing type will move/email/print the files.
 	/// </summary>
-	public partial class DraneVioPDFReturnSummary
+	public partial class OLTSTCASCorpPDFReturnSummary
 	{
-		private string mstrOriPDFName;
-		private string mstrOutPDFName;
-		private int mintPDFfont, mintPDFpdi, mintPDFPage;
 
 
 		#region Individual Form

@@ -2,15 +2,12 @@ using System;
 using System.Data;
 using System.Collections.Specialized;
 using System.IO;
-using PDFlib;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioPDFReturnSummary
+    public partial class OLTSTCASCorpPDFReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
 
         public void GenerateStatePDFs(string strCalledFrom, string FormsToGenerate)
         {
@@ -57,7 +54,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
                 if (FormsToGenerate == "ALL FORMS")
                 {
                     string strStateKey = "";
-                    DraneVioFiledFormsList objStateFiled = new DraneVioFiledFormsList();
+                    OLTSTCASCorpFiledFormsList objStateFiled = new OLTSTCASCorpFiledFormsList();
                     DataTable dtFormRecords = objStateFiled.StateFiledFormsList();
                     GetTable();
                     // Forms are rendered in the row order returned by StateFiledFormsList.

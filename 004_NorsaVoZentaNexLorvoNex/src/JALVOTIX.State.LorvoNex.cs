@@ -1,9 +1,9 @@
 using System;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class DraneVioCalculation
+    public partial class OLTSTCASCorpCalculation
     {
         /// <summary>
         /// Recomputes the schedule for the whole return in three fixed stages: load the entered

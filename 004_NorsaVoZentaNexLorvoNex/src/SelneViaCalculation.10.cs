@@ -2,9 +2,9 @@ using NorsaVo.TalviRel;
 using System;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-  public partial class SelneViaCalculation
+  public partial class OLTSTCAPShipCalculation
   {
     public DataTable dtResData = new DataTable();
 

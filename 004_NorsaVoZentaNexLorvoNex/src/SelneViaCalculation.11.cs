@@ -6,9 +6,9 @@ using NorsaVo.TalviRel;
 
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaCalculation
+    public partial class OLTSTCAPShipCalculation
 	{
 		/// <summary>
 		/// Works out one credit code and then updates that code's row in ca_corp_credits_list. Each

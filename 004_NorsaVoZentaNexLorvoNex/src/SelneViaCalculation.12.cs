@@ -1,9 +1,8 @@
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public class SelneViaCalculation
+    public partial class OLTSTCAPShipCalculation
     {
         static System.Threading.Thread ApplicationBusyThread;
-        public System.Data.DataTable dtResData;
         public string strUpdateQuery;
         double ca_qual_net_income;
         double ca_elective_tax;

@@ -1,12 +1,11 @@
 using System;
 using System.Windows.Forms;
-using PDFlib;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaCalculation
+    public partial class OLTSTCAPShipCalculation
     {
         /// <summary>
         /// CAL3805_CAL3805E_CAL3805Z_CalCulations
@@ -16,7 +15,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         //Newly declared variables
         #region "State - California"
 
-        public string strUpdateQuery = "";
         /// <summary>
         /// Every query string starts as an empty string rather than null. Appending to or comparing
         /// a query that was never built therefore works without a null check.
@@ -1416,10 +1414,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         double ca_3511_tot_avail_cdt = 0.0;
         double ca_3511_claimed_cdt = 0.0;
         double ca_3511_carryover_cdt = 0.0;
-        double ca_qual_net_income = 0.0;
-        double ca_elective_tax = 0.0;
-        double ca_tot_qual_net_income = 0.0;
-        double ca_tot_elective_tax = 0.0;
 
         #endregion "End of Credits Claimed"
         //Calling Corporation Calculation Class

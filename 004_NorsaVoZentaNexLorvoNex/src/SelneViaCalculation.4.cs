@@ -3,9 +3,9 @@ using System.Data;
 using System.Linq;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaCalculation
+    public partial class OLTSTCAPShipCalculation
     {
         /// <summary>
         /// Works out the partnership return: flat tax, elective tax, withholding, use tax, then

@@ -1,9 +1,9 @@
 using System;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaCalculation
+    public partial class OLTSTCAPShipCalculation
     {
         /// <summary>
         /// Builds the state Schedule K for a partnership and stores it on the "ca_pship_sch_K"

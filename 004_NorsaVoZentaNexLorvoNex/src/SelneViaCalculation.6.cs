@@ -5,9 +5,9 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaCalculation
+    public partial class OLTSTCAPShipCalculation
     {
         #region "SelneViaScheduleL: Schedule L. Balance Sheets per Books"
         /// <summary>

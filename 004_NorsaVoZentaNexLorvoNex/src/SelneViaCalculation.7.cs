@@ -6,9 +6,9 @@ using NorsaVo;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
- public partial class SelneViaCalculation
+ public partial class OLTSTCAPShipCalculation
  {
 
     public double SelneViaScheduleM1()

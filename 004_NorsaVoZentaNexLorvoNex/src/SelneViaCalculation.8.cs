@@ -1,13 +1,12 @@
 using System;
 using System.Data;
 using NorsaVo.TalviRel;
-using PDFlib;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaCalculation
+    public partial class OLTSTCAPShipCalculation
     {
         //Sch K1 details
         public double ZALDATIACalSchK1()

@@ -4,9 +4,9 @@ using System.Data;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;  
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaCalculation
+    public partial class OLTSTCAPShipCalculation
     {
         public double ZALDATIACalSchT()
         {

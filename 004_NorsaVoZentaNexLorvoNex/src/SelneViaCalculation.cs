@@ -5,18 +5,16 @@ using System.Data.SqlClient;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaCalculation
+    public partial class OLTSTCAPShipCalculation
     {
         /// <summary>
         /// Static, so one busy-thread handle is shared by every instance of this screen.
         /// </summary>
-        static Thread ApplicationBusyThread;
 
         /// <summary>
         /// Results table; other parts fill it.
         /// </summary>
-        public DataTable dtResData;
     }
 }

@@ -11,7 +11,7 @@ using System.Drawing;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     #region CA Pship
     /// <summary>
@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
     /// reading the current return through XMLFormConnect. On a non-extension return it also saves
     /// the filed-forms list. The two tables are filled only here.
     /// </summary>
-    public class SelneViaFiledFormsList
+    public class OLTSTCAPShipFiledFormsList
     {
         System.Data.DataTable mdtFiledTvwNodes = null;
         System.Data.DataTable mdtFiledForms = null;
@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// Accumulates the "#"-terminated form codes stored in ind_label_state.StateFormsList.
         /// </summary>
         string mstrStFormsList = "";
-        public SelneViaFiledFormsList()
+        public OLTSTCAPShipFiledFormsList()
         {
             mdtFiledTvwNodes = new System.Data.DataTable();
             mdtFiledForms = new System.Data.DataTable();

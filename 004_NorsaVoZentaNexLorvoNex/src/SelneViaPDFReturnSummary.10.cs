@@ -5,9 +5,9 @@ using System.Data.SqlClient;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
 
 

@@ -4,20 +4,15 @@ using System.Data;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     /// <summary>
     /// This class prepares the CA payment voucher forms for partnerships and LLCs
     /// </summary>
-	public partial class SelneViaPDFReturnSummary
+	public partial class OLTSTCAPShipPDFReturnSummary
     {
         #region variable Declaration
 
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;// PDF Font variable
-        private int mintPDFpdi;
-        private int mintPDFPage;
         // PDF Variables         
         public System.Collections.Specialized.StringCollection mstrcolSTForms = new System.Collections.Specialized.StringCollection();
         public System.Collections.Specialized.StringCollection mstrcolSTEXTForms = new System.Collections.Specialized.StringCollection();
@@ -25,9 +20,9 @@ namespace NorsaVo.ZentaNex.LorvoNex
         private string mstrOutPDFPrefix;//string prefix to generate file in PDF
         private DataTable dtResData;
         // PDF Variables
-        private PDFlib mobjPDF; // PDF Lib Object
-        private string mstrPDFfontFace;
-        private double mdblPDFfontSize;
+        private PDFlib mobjPDF = new PDFlib(); // PDF Lib Object
+        private string mstrPDFfontFace = "Helvetica-Bold";
+        private double mdblPDFfontSize = 10;
         
         //Partner Variables        
         private string strPartnershipCareAddr;

@@ -9,9 +9,9 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-	public partial class SelneViaPDFReturnSummary
+	public partial class OLTSTCAPShipPDFReturnSummary
 	{
 		private void ShowCAScheduleEO()
 		{

@@ -4,9 +4,9 @@ using System.IO;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
         #region seting the values to particular place in form
 

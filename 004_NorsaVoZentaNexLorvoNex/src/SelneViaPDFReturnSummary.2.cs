@@ -6,9 +6,9 @@ using PDFlib_dotnet;
 using System.Diagnostics;
 using NorsaVo.TalviRel;
 using System.IO;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
         /// <summary>
         /// Builds the print state for one return. The record id and signature-pad settings are read
@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// merged into one PDF. When strPdfKey is blank, no return data is loaded and nothing is
         /// merged.
         /// </summary>
-        public SelneViaPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTCAPShipPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
 
             // Every field is reset here so the values of one return never carry into the next. The
@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
 
 		  //16
 		  intCalenderYrInd=0;
-		  ca_emerg_tax_rel_fire=0.00;
+		  ca_emerg_tax_rel_fire=0;
 		  domestic_LLC_ind=0;
 		  strprepFirstName="";
 		  strprepMiddleIni="";

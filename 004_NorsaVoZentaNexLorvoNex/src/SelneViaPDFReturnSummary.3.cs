@@ -5,16 +5,13 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using PDFlib_dotnetNamespace;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
         #region Members
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
 
         #endregion
         #region Events
@@ -75,7 +72,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
 				{
 					string strForm = "";
 
-                    SelneViaFiledFormsList jalvotixObj = new SelneViaFiledFormsList();
+                    OLTSTCAPShipFiledFormsList jalvotixObj = new OLTSTCAPShipFiledFormsList();
 					DataTable dtDataTable = jalvotixObj.StateFiledFormsList();
 					// GetTable runs before the loop, ahead of any rows being copied into
 					// dtStmtRecord by showStatePDF.

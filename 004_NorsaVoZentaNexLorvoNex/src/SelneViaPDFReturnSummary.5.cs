@@ -7,9 +7,9 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using System.Diagnostics;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
         /// <summary>
         /// Fills all six pages of the CA 565 template in order, writing each page with the same

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.IO;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
         /// <summary>
         /// Fills the seven-page 568 template in a fixed order. Each page is opened from the

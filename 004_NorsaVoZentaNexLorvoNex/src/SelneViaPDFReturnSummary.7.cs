@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     using System;
     using System.Data;
@@ -6,15 +6,10 @@ namespace NorsaVo.ZentaNex.LorvoNex
 
 
     // This class is responsible for handling all the form spec for the form that it represents
-    public partial class SelneViaPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
         #region Globle Defination Area
 
-        private string mstrOriPDFName = "";
-        private string mstrOutPDFName = "";
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
         #endregion
 
 

@@ -8,9 +8,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.Data.SqlClient;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
 
         private void ShowCAScheduleK1(string strRecID)

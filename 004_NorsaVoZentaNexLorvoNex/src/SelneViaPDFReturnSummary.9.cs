@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class SelneViaPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
         /// <summary>
         /// Fills the four-page state partnership schedule for one partner record. It loads the

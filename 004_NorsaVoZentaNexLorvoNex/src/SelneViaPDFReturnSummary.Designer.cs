@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     using System;
     using System.Data;
@@ -6,13 +6,8 @@ namespace NorsaVo.ZentaNex.LorvoNex
     using NorsaVo.TalviRel;
     using System.Windows.Forms;
     
-    public partial class SelneViaPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
 
         private void ShowCA3885(string strRecID)
         {

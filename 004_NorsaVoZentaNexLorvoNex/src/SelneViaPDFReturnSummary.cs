@@ -4,10 +4,10 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Diagnostics;
 using System.Collections.Specialized;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    #region SelneViaPDFReturnSummary
-    public partial class SelneViaPDFReturnSummary
+    #region OLTSTCAPShipPDFReturnSummary
+    public partial class OLTSTCAPShipPDFReturnSummary
     {
         /// <summary>
         /// This is the running statement number. It starts at zero for each instance, so statement
@@ -17,12 +17,10 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// <summary>
         /// This list of state form names is public and begins empty for each instance.
         /// </summary>
-        public StringCollection mstrcolSTForms = new StringCollection();
         /// <summary>
         /// This is the public list of state extension or extra form names. It is kept separate from
         /// mstrcolSTForms.
         /// </summary>
-        public StringCollection mstrcolSTEXTForms = new StringCollection();
         StringCollection mstrcolSTStmts = new StringCollection();
         StringCollection mstrcolFedForms = new StringCollection();
         StringCollection mstrcolFedStmts = new StringCollection();
@@ -50,18 +48,15 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// This holds the employer identification number for the return. It stays null until set,
         /// unlike the string fields in the region below, which default to empty.
         /// </summary>
-        string mstrEIN = null;
         /// <summary>
         /// The output PDF name prefix defaults to an empty string, not null. Code that concatenates
         /// it does not need a null check.
         /// </summary>
-        string mstrOutPDFPrefix = "";
 
         /// <summary>
         /// This holds result data loaded for the return. It is null until filled, so readers must
         /// check for null before use.
         /// </summary>
-        DataTable dtResData = null;
         /// <summary>
         /// This holds the identifiers for multiple records. It is null until assigned.
         /// </summary>
@@ -81,7 +76,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// <summary>
         /// One PDFlib object is created per summary instance and reused for its output.
         /// </summary>
-        PDFlib_dotnet.PDFlib mobjPDF = new PDFlib_dotnet.PDFlib();
         /// <summary>
         /// The PDFlib licence string is taken from BraneNo.gstrPDFLIBLicense when the
         /// instance is created.
@@ -91,11 +85,9 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// Helvetica-Bold is one of the standard PDF base fonts, so it can be used without
         /// embedding a font file.
         /// </summary>
-        string mstrPDFfontFace = "Helvetica-Bold";
         /// <summary>
         /// The default text size is 10 points.
         /// </summary>
-        double mdblPDFfontSize = 10;
         /// <summary>
         /// A single Process object is kept for this instance.
         /// </summary>
@@ -105,22 +97,13 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// This is set per form to decide whether the current form is printed. It starts as false.
         /// </summary>
         private bool mblnPrintThisForm = false;
-        private String strPartnershipCareAddr = "";
-        private String straddress = "";
 
         #region Global Variable declarations
-        string strTaxBeginYear = "";
-        string strTaxBeginDate = "";
-        string strTaxBeginMonth = "";
-        string strTaxEndYear = "";
-        string strTaxEndDate = "";
-        string strTaxEndMonth = "";
         string strMainBusiCategory = "";
         string strSubBusiCategory = "";
         string strPrincBusiActivity = "";
         string strPrincProdService = "";
         string strBusiActivCode = "";
-        string strPartnershipEin = "";
         string strBusiStartYear = "";
         string strBusiStartDate = "";
         string strBusiStartMonth = "";
@@ -129,29 +112,12 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// at zero, so a value that was never loaded reads the same as a real zero.
         /// </summary>
         double dblTotAssets = 0;
-        string strPartnershipname = "";
         string strPartnershipCareofName = "";
-        string strPartnershipStno = "";
-        string strPartnershipSuiteno = "";
-        string strPartnershipStaddr = "";
-        string strPartnershipStaddr1 = "";
         string strPartnershipPobox = "";
-        string strPartnershipCity = "";
-        string strPartnershipState = "";
-        string strPartnershipZip = "";
-        string strPartnershipZipext = "";
         /// <summary>
         /// Indicator fields such as this one are ints that start at 0. A value of 0 is the default
         /// for an indicator that was never set.
         /// </summary>
-        int intForeignAddrInd = 0;
-        string strForeignSuiteno = "";
-        string strForeignAddr = "";
-        string strForeignAddr1 = "";
-        string strForeignCity = "";
-        string strForeignState = "";
-        string strForeignCountry = "";
-        string strForeignZip = "";
         int intInitialRetInd = 0;
         int intFinalRetInd = 0;
         int intNameChngInd = 0;
@@ -168,7 +134,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// </summary>
         int intNoOfSchdK1 = 0;
         int intSchm3Ind = 0;
-        string strPhoneNo = "";
         string strPartnerNumber = "";
         string self_prep_return_ind = "";
         string strTmpName = "";
@@ -180,7 +145,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         string strTmpZipext = "";
         int intCalenderYrInd = 0;
         int ca_emerg_tax_rel_fire = 0;
-        int domestic_LLC_ind = 0;
         string strprepFirstName = "";
         string strprepMiddleIni = "";
         string strprepLastName = "";
@@ -224,8 +188,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         double ca_use_tax = 0;
         double ca_payments_balance = 0;
         double ca_usetax_balance = 0;
-        string ca_pmb_number = "";
-        string ca_pship_DBA_name = "";
         string ca_pship_type = "";
         string ca_account_type = "";
         string ca_bank_name = "";
@@ -277,9 +239,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         double ca_tax_due = 0;
         double ca_refund = 0;
         double ca_penalty_interest = 0;
-        double ca_total_elrevan_due = 0;
         double ca_total_pmt_elrevan_due = 0;
-        string ca_LLC_name = "";
         string ca_LLC_K_ind = "";
         string ca_LLC_L1_ind = "";
         string ca_LLC_L2_ind = "";
@@ -325,7 +285,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         string ca_LLC_other_return = "";
         double ca_LLC_totinc = 0;
         double ca_LLC_fee = 0;
-        double ca_LLC_FTBElrevan = 0;
         double capship_level_tax = 0;
         double ca_LLC_overpay = 0;
         double ca_LLC_withhold = 0;
@@ -347,8 +306,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         double ca_568_line10 = 0;
         double ca_568_line11 = 0;
         double ca_568_line14 = 0;
-        double ca_568_line16 = 0;
-        string ca_pship_sos_num = "";
         string ca_busi_start_month = "";
         string ca_busi_start_date = "";
         string ca_busi_start_year = "";
@@ -1068,7 +1025,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// defaults below are set before this body runs, so generation sees empty strings and zero
         /// amounts for anything not yet loaded.
         /// </summary>
-        public SelneViaPDFReturnSummary()
+        public OLTSTCAPShipPDFReturnSummary()
         {
             // These two collections start as null in their declarations and are only created here.
             // Any other constructor would need to create them too before statements are written.

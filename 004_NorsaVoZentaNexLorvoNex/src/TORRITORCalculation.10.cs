@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using NorsaVo;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORCalculation
+    public partial class OLTSTCA1041Calculation
     {
         /// <summary>
         /// Fills the loss-limitation schedule from the saved form data. It reads the inputs and

@@ -2,13 +2,11 @@ using System;
 using System.Linq;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinTree;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORCalculation
+    public partial class OLTSTCA1041Calculation
     {
        //*************** State 5870 Calculations ********************//
         public void ZALDATIACal5870A()

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORCalculation
+    public partial class OLTSTCA1041Calculation
     {
         /// <summary>
         /// Works out one credit, picked by schP_cdt_code, and writes its figures back to that

@@ -3,10 +3,10 @@ using System.Windows.Forms;
 using System.Threading;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
 
-	public class TORRITORCalculation
+	public partial class OLTSTCA1041Calculation
 	{
 		private Thread ApplicationBusyThread;
 		private string k1_form_1041ID;

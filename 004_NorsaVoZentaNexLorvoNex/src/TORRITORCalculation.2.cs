@@ -1,12 +1,12 @@
 using System.Linq;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 using System.Xml.Serialization;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     //-V5.5-95 2019 PDF Formats
-    public partial class TORRITORCalculation
+    public partial class OLTSTCA1041Calculation
     {
         #region variable declarations
         //variable declarations
@@ -487,7 +487,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
 
         //string data type      
         // F1041K-1 
-        private string k1_form_1041ID = "";
         private string aloc_state = "";
         private string strF1041EstIn = "";
         private string strF1041TrustName = "";
@@ -496,21 +495,8 @@ namespace NorsaVo.ZentaNex.LorvoNex
         private string strF1041EstCity = "";
         private string strF1041EstState = "";
         private string strF1041EstZip = "";
-        private string strF1041BenIn = "";
-        private string strF1041BenName = "";
-        private string strF1041BenAddress = "";
-        private string strF1041BenCity = "";
-        private string strF1041BenState = "";
-        private string strF1041BenZip = "";
         private string strF1041DistrPercen = "";
         //JALVOTIX-22_ERO Process- Foreign Beneficary
-        private string strF1041BenFrgnAddress = "";
-        private string strF1041BenFrgnCity = "";
-        private string strF1041BenFrgnState = "";
-        private string strF1041BenFrgncounty = "";
-        private string strF1041BenFrgnZip = "";
-        private string strF1041BenFrgnInd = "";
-        private string strF1041BenSSNEINInd = "";
         //end
 
         //double data type
@@ -1167,7 +1153,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         private int credits_code_ctr = 0;
         private double ca_3544_tot_cdtamt = 0.00;
         private string schP_cdt_code = "";
-        private string set_clause = "";
         /// <summary>
         /// These indi_ fields are public, so other code can read or write one credit entry's values
         /// directly.
@@ -1892,20 +1877,15 @@ namespace NorsaVo.ZentaNex.LorvoNex
         //Added begin code on 30/01/15
         //CA 541T Variables added on 27/1/15
         //Row ID
-        int ca_fidu_541t_benefID = 0;
         /// <summary>
         /// The estimate field is an int, so a fractional amount stored here is truncated.
         /// </summary>
         int ca_541t_estitax = 0;
         //Test field values
-        double ca_541t_benef_taxamt_tot = 0;
-        double ca_541t_benef_taxamt = 0;
-        double ca_541t_benef_percval = 0;
         /// <summary>
         /// This also has no initializer, so it starts at 0.0 like the fields around it that set 0
         /// explicitly.
         /// </summary>
-        double ca_541t_benef_perctag;
         double ca_541t_totamtalloc = 0;
 
         //CA form541 code 27.01.15

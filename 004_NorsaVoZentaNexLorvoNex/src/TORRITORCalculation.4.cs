@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORCalculation
+    public partial class OLTSTCA1041Calculation
     {
 
         public DataTable dtResData;

@@ -1,9 +1,9 @@
 using NorsaVo.TalviRel;
 using System;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORCalculation
+    public partial class OLTSTCA1041Calculation
     {
         /// <summary>
         /// Builds the state fiduciary Schedule G and writes it back as one row of
@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
                 dblTotalTrustees = 0;
             // The ratio is rounded to four places before use, and the filed figures are based on
             // this rounded ratio. With 1 resident of 3 trustees it becomes 0.3333, not 1/3.
-            dblTotalTrustees = BraneNo.OLTRound(dblTotalTrustees, 4);
+            dblTotalTrustees = BraneNo.JALVOTIXRound(dblTotalTrustees, 4);
 
             // The resident beneficiary ratio has the same zero guard and rounding as the trustee
             // ratio.
@@ -82,66 +82,66 @@ namespace NorsaVo.ZentaNex.LorvoNex
                 dblResiTPer = dblCaResiBenefici / dblCaTotNumBenefici;
             else
                 dblResiTPer = 0;
-            dblResiTPer = BraneNo.OLTRound(dblResiTPer, 4);
+            dblResiTPer = BraneNo.JALVOTIXRound(dblResiTPer, 4);
 
             // In-state source income is the federal line amount minus the non-source part, so it
             // can go negative if the non-source amount is larger than the line.
             dblCaSourceIncInt = dblIntIncome - dblCaNonSrcIncInt;
-            dblCaSourceIncInt = BraneNo.OLTRound(dblCaSourceIncInt);
+            dblCaSourceIncInt = BraneNo.JALVOTIXRound(dblCaSourceIncInt);
 
             // The non-source amount is rounded before it is multiplied, so the saved value and the
             // apportioned shares add up consistently.
-            dblCaNonSrcIncInt = BraneNo.OLTRound(dblCaNonSrcIncInt);
+            dblCaNonSrcIncInt = BraneNo.JALVOTIXRound(dblCaNonSrcIncInt);
             // Step 1 gives the state the resident trustee share of the non-source amount.
             dblCaApporInc1Int = dblTotalTrustees * dblCaNonSrcIncInt;
-            dblCaApporInc1Int = BraneNo.OLTRound(dblCaApporInc1Int);
+            dblCaApporInc1Int = BraneNo.JALVOTIXRound(dblCaApporInc1Int);
 
             // The remainder is taken from the rounded step-1 amount, so step 1 plus the remainder
             // equals the non-source amount exactly. For example, with 1,000 non-source and a ratio
             // of 0.3333, step 1 is 333 and 667 remains.
             dblCaRemNonSrcInt = dblCaNonSrcIncInt - dblCaApporInc1Int;
-            dblCaRemNonSrcInt = BraneNo.OLTRound(dblCaRemNonSrcInt);
+            dblCaRemNonSrcInt = BraneNo.JALVOTIXRound(dblCaRemNonSrcInt);
 
             // Step 2 applies the beneficiary ratio only to the remainder, never to the full
             // non-source amount. Continuing the example with a ratio of 0.5, step 2 is about 334
             // and the state total is the source amount plus 333 plus 334.
             dblCaApporInc2Int = dblResiTPer * dblCaRemNonSrcInt;
-            dblCaApporInc2Int = BraneNo.OLTRound(dblCaApporInc2Int);
+            dblCaApporInc2Int = BraneNo.JALVOTIXRound(dblCaApporInc2Int);
 
             dblCaIncRepCaInt = dblCaSourceIncInt + dblCaApporInc1Int + dblCaApporInc2Int;
-            dblCaIncRepCaInt = BraneNo.OLTRound(dblCaIncRepCaInt);
+            dblCaIncRepCaInt = BraneNo.JALVOTIXRound(dblCaIncRepCaInt);
 
             dblCaSourceIncDiv = dblTotOrdDiv - dblCaNonSrcIncDiv;
-            dblCaSourceIncDiv = BraneNo.OLTRound(dblCaSourceIncDiv);
+            dblCaSourceIncDiv = BraneNo.JALVOTIXRound(dblCaSourceIncDiv);
 
-            dblCaNonSrcIncDiv = BraneNo.OLTRound(dblCaNonSrcIncDiv);
+            dblCaNonSrcIncDiv = BraneNo.JALVOTIXRound(dblCaNonSrcIncDiv);
             dblCaApporInc1Div = dblTotalTrustees * dblCaNonSrcIncDiv;
-            dblCaApporInc1Div = BraneNo.OLTRound(dblCaApporInc1Div);
+            dblCaApporInc1Div = BraneNo.JALVOTIXRound(dblCaApporInc1Div);
 
             dblCaRemNonSrcDiv = dblCaNonSrcIncDiv - dblCaApporInc1Div;
-            dblCaRemNonSrcDiv = BraneNo.OLTRound(dblCaRemNonSrcDiv);
+            dblCaRemNonSrcDiv = BraneNo.JALVOTIXRound(dblCaRemNonSrcDiv);
 
             dblCaApporInc2Div = dblResiTPer * dblCaRemNonSrcDiv;
-            dblCaApporInc2Div = BraneNo.OLTRound(dblCaApporInc2Div);
+            dblCaApporInc2Div = BraneNo.JALVOTIXRound(dblCaApporInc2Div);
 
             dblCaIncRepCaDiv = dblCaSourceIncDiv + dblCaApporInc1Div + dblCaApporInc2Div;
-            dblCaIncRepCaDiv = BraneNo.OLTRound(dblCaIncRepCaDiv);
+            dblCaIncRepCaDiv = BraneNo.JALVOTIXRound(dblCaIncRepCaDiv);
 
             dblCaSourceIncBussInc = dblBusinessIncLoss - dblCaNonSrcIncBussInc;
-            dblCaSourceIncBussInc = BraneNo.OLTRound(dblCaSourceIncBussInc);
+            dblCaSourceIncBussInc = BraneNo.JALVOTIXRound(dblCaSourceIncBussInc);
 
-            dblCaNonSrcIncBussInc = BraneNo.OLTRound(dblCaNonSrcIncBussInc);
+            dblCaNonSrcIncBussInc = BraneNo.JALVOTIXRound(dblCaNonSrcIncBussInc);
             dblCaApporInc1BussInc = dblTotalTrustees * dblCaNonSrcIncBussInc;
-            dblCaApporInc1BussInc = BraneNo.OLTRound(dblCaApporInc1BussInc);
+            dblCaApporInc1BussInc = BraneNo.JALVOTIXRound(dblCaApporInc1BussInc);
 
             dblCaRemNonSrcBussInc = dblCaNonSrcIncBussInc - dblCaApporInc1BussInc;
-            dblCaRemNonSrcBussInc = BraneNo.OLTRound(dblCaRemNonSrcBussInc);
+            dblCaRemNonSrcBussInc = BraneNo.JALVOTIXRound(dblCaRemNonSrcBussInc);
 
             dblCaApporInc2BussInc = dblResiTPer * dblCaRemNonSrcBussInc;
-            dblCaApporInc2BussInc = BraneNo.OLTRound(dblCaApporInc2BussInc);
+            dblCaApporInc2BussInc = BraneNo.JALVOTIXRound(dblCaApporInc2BussInc);
 
             dblCaIncRepCaBussInc = dblCaSourceIncBussInc + dblCaApporInc1BussInc + dblCaApporInc2BussInc;
-            dblCaIncRepCaBussInc = BraneNo.OLTRound(dblCaIncRepCaBussInc);
+            dblCaIncRepCaBussInc = BraneNo.JALVOTIXRound(dblCaIncRepCaBussInc);
 
             // Schedule D is recalculated only when a Schedule D row exists, and it must run first
             // because the capital gain line reads dblCaNetGainTotBenefidu and
@@ -166,104 +166,104 @@ namespace NorsaVo.ZentaNex.LorvoNex
             else
                 dblCaSourceIncCapGain = dblCaCapLossLimitation - dblCaNonSrcIncCapGain;
 
-            dblCaSourceIncCapGain = BraneNo.OLTRound(dblCaSourceIncCapGain);
+            dblCaSourceIncCapGain = BraneNo.JALVOTIXRound(dblCaSourceIncCapGain);
 
-            dblCaNonSrcIncCapGain = BraneNo.OLTRound(dblCaNonSrcIncCapGain);
+            dblCaNonSrcIncCapGain = BraneNo.JALVOTIXRound(dblCaNonSrcIncCapGain);
             dblCaApporInc1CapGain = dblTotalTrustees * dblCaNonSrcIncCapGain;
-            dblCaApporInc1CapGain = BraneNo.OLTRound(dblCaApporInc1CapGain);
+            dblCaApporInc1CapGain = BraneNo.JALVOTIXRound(dblCaApporInc1CapGain);
 
             dblCaRemNonSrcCapGain = dblCaNonSrcIncCapGain - dblCaApporInc1CapGain;
-            dblCaRemNonSrcCapGain = BraneNo.OLTRound(dblCaRemNonSrcCapGain);
+            dblCaRemNonSrcCapGain = BraneNo.JALVOTIXRound(dblCaRemNonSrcCapGain);
 
             dblCaApporInc2CapGain = dblResiTPer * dblCaRemNonSrcCapGain;
-            dblCaApporInc2CapGain = BraneNo.OLTRound(dblCaApporInc2CapGain);
+            dblCaApporInc2CapGain = BraneNo.JALVOTIXRound(dblCaApporInc2CapGain);
 
             dblCaIncRepCaCapGain = dblCaSourceIncCapGain + dblCaApporInc1CapGain + dblCaApporInc2CapGain;
-            dblCaIncRepCaCapGain = BraneNo.OLTRound(dblCaIncRepCaCapGain);
+            dblCaIncRepCaCapGain = BraneNo.JALVOTIXRound(dblCaIncRepCaCapGain);
 
             dblCaSourceIncRentRoyl = dblRentRoyalPartOthest - dblCaNonSrcIncRentRoyl;
-            dblCaSourceIncRentRoyl = BraneNo.OLTRound(dblCaSourceIncRentRoyl);
+            dblCaSourceIncRentRoyl = BraneNo.JALVOTIXRound(dblCaSourceIncRentRoyl);
 
-            dblCaNonSrcIncRentRoyl = BraneNo.OLTRound(dblCaNonSrcIncRentRoyl);
+            dblCaNonSrcIncRentRoyl = BraneNo.JALVOTIXRound(dblCaNonSrcIncRentRoyl);
             dblCaApporInc1RentRoyl = dblTotalTrustees * dblCaNonSrcIncRentRoyl;
-            dblCaApporInc1RentRoyl = BraneNo.OLTRound(dblCaApporInc1RentRoyl);
+            dblCaApporInc1RentRoyl = BraneNo.JALVOTIXRound(dblCaApporInc1RentRoyl);
 
             dblCaRemNonSrcRentRoyl = dblCaNonSrcIncRentRoyl - dblCaApporInc1RentRoyl;
-            dblCaRemNonSrcRentRoyl = BraneNo.OLTRound(dblCaRemNonSrcRentRoyl);
+            dblCaRemNonSrcRentRoyl = BraneNo.JALVOTIXRound(dblCaRemNonSrcRentRoyl);
 
             dblCaApporInc2RentRoyl = dblResiTPer * dblCaRemNonSrcRentRoyl;
-            dblCaApporInc2RentRoyl = BraneNo.OLTRound(dblCaApporInc2RentRoyl);
+            dblCaApporInc2RentRoyl = BraneNo.JALVOTIXRound(dblCaApporInc2RentRoyl);
 
             dblCaIncRepCaRentRoyl = dblCaSourceIncRentRoyl + dblCaApporInc1RentRoyl + dblCaApporInc2RentRoyl;
-            dblCaIncRepCaRentRoyl = BraneNo.OLTRound(dblCaIncRepCaRentRoyl);
+            dblCaIncRepCaRentRoyl = BraneNo.JALVOTIXRound(dblCaIncRepCaRentRoyl);
 
             dblCaSourceIncFarmInc = dblFarmIncLoss - dblCaNonSrcIncFarmInc;
-            dblCaSourceIncFarmInc = BraneNo.OLTRound(dblCaSourceIncFarmInc);
+            dblCaSourceIncFarmInc = BraneNo.JALVOTIXRound(dblCaSourceIncFarmInc);
 
-            dblCaNonSrcIncFarmInc = BraneNo.OLTRound(dblCaNonSrcIncFarmInc);
+            dblCaNonSrcIncFarmInc = BraneNo.JALVOTIXRound(dblCaNonSrcIncFarmInc);
             dblCaApporInc1FarmInc = dblTotalTrustees * dblCaNonSrcIncFarmInc;
-            dblCaApporInc1FarmInc = BraneNo.OLTRound(dblCaApporInc1FarmInc);
+            dblCaApporInc1FarmInc = BraneNo.JALVOTIXRound(dblCaApporInc1FarmInc);
 
             dblCaRemNonSrcFarmInc = dblCaNonSrcIncFarmInc - dblCaApporInc1FarmInc;
-            dblCaRemNonSrcFarmInc = BraneNo.OLTRound(dblCaRemNonSrcFarmInc);
+            dblCaRemNonSrcFarmInc = BraneNo.JALVOTIXRound(dblCaRemNonSrcFarmInc);
 
             dblCaApporInc2FarmInc = dblResiTPer * dblCaRemNonSrcFarmInc;
-            dblCaApporInc2FarmInc = BraneNo.OLTRound(dblCaApporInc2FarmInc);
+            dblCaApporInc2FarmInc = BraneNo.JALVOTIXRound(dblCaApporInc2FarmInc);
 
             dblCaIncRepCaFarmInc = dblCaSourceIncFarmInc + dblCaApporInc1FarmInc + dblCaApporInc2FarmInc;
-            dblCaIncRepCaFarmInc = BraneNo.OLTRound(dblCaIncRepCaFarmInc);
+            dblCaIncRepCaFarmInc = BraneNo.JALVOTIXRound(dblCaIncRepCaFarmInc);
 
             dblCaSourceIncOrdGain = dblOrdinaryGainLoss - dblCaNonSrcIncOrdGain;
-            dblCaSourceIncOrdGain = BraneNo.OLTRound(dblCaSourceIncOrdGain);
+            dblCaSourceIncOrdGain = BraneNo.JALVOTIXRound(dblCaSourceIncOrdGain);
 
-            dblCaNonSrcIncOrdGain = BraneNo.OLTRound(dblCaNonSrcIncOrdGain);
+            dblCaNonSrcIncOrdGain = BraneNo.JALVOTIXRound(dblCaNonSrcIncOrdGain);
             dblCaApporInc1OrdGain = dblTotalTrustees * dblCaNonSrcIncOrdGain;
-            dblCaApporInc1OrdGain = BraneNo.OLTRound(dblCaApporInc1OrdGain);
+            dblCaApporInc1OrdGain = BraneNo.JALVOTIXRound(dblCaApporInc1OrdGain);
 
             dblCaRemNonSrcOrdGain = dblCaNonSrcIncOrdGain - dblCaApporInc1OrdGain;
-            dblCaRemNonSrcOrdGain = BraneNo.OLTRound(dblCaRemNonSrcOrdGain);
+            dblCaRemNonSrcOrdGain = BraneNo.JALVOTIXRound(dblCaRemNonSrcOrdGain);
 
             dblCaApporInc2OrdGain = dblResiTPer * dblCaRemNonSrcOrdGain;
-            dblCaApporInc2OrdGain = BraneNo.OLTRound(dblCaApporInc2OrdGain);
+            dblCaApporInc2OrdGain = BraneNo.JALVOTIXRound(dblCaApporInc2OrdGain);
 
             dblCaIncRepCaOrdGain = dblCaSourceIncOrdGain + dblCaApporInc1OrdGain + dblCaApporInc2OrdGain;
-            dblCaIncRepCaOrdGain = BraneNo.OLTRound(dblCaIncRepCaOrdGain);
+            dblCaIncRepCaOrdGain = BraneNo.JALVOTIXRound(dblCaIncRepCaOrdGain);
 
             dblCaSourceIncOthInc = dblOthIncElrevan - dblCaNonSrcIncOthInc;
-            dblCaSourceIncOthInc = BraneNo.OLTRound(dblCaSourceIncOthInc);
+            dblCaSourceIncOthInc = BraneNo.JALVOTIXRound(dblCaSourceIncOthInc);
 
-            dblCaNonSrcIncOthInc = BraneNo.OLTRound(dblCaNonSrcIncOthInc);
+            dblCaNonSrcIncOthInc = BraneNo.JALVOTIXRound(dblCaNonSrcIncOthInc);
             dblCaApporInc1OthInc = dblTotalTrustees * dblCaNonSrcIncOthInc;
-            dblCaApporInc1OthInc = BraneNo.OLTRound(dblCaApporInc1OthInc);
+            dblCaApporInc1OthInc = BraneNo.JALVOTIXRound(dblCaApporInc1OthInc);
 
             dblCaRemNonSrcOthInc = dblCaNonSrcIncOthInc - dblCaApporInc1OthInc;
-            dblCaRemNonSrcOthInc = BraneNo.OLTRound(dblCaRemNonSrcOthInc);
+            dblCaRemNonSrcOthInc = BraneNo.JALVOTIXRound(dblCaRemNonSrcOthInc);
 
             dblCaApporInc2OthInc = dblResiTPer * dblCaRemNonSrcOthInc;
-            dblCaApporInc2OthInc = BraneNo.OLTRound(dblCaApporInc2OthInc);
+            dblCaApporInc2OthInc = BraneNo.JALVOTIXRound(dblCaApporInc2OthInc);
 
             dblCaIncRepCaOthInc = dblCaSourceIncOthInc + dblCaApporInc1OthInc + dblCaApporInc2OthInc;
-            dblCaIncRepCaOthInc = BraneNo.OLTRound(dblCaIncRepCaOthInc);
+            dblCaIncRepCaOthInc = BraneNo.JALVOTIXRound(dblCaIncRepCaOthInc);
 
             // The line totals are sums of already rounded line amounts. They are not recomputed
             // from the raw data, so each total matches the sum of its printed column.
             dblCaSourceIncTotInc = dblCaSourceIncInt + dblCaSourceIncDiv + dblCaSourceIncBussInc + dblCaSourceIncCapGain + dblCaSourceIncRentRoyl + dblCaSourceIncFarmInc + dblCaSourceIncOrdGain + dblCaSourceIncOthInc;
-            dblCaSourceIncTotInc = BraneNo.OLTRound(dblCaSourceIncTotInc);
+            dblCaSourceIncTotInc = BraneNo.JALVOTIXRound(dblCaSourceIncTotInc);
 
             dblCaNonSrcIncTotInc = dblCaNonSrcIncInt + dblCaNonSrcIncDiv + dblCaNonSrcIncBussInc + dblCaNonSrcIncCapGain + dblCaNonSrcIncRentRoyl + dblCaNonSrcIncFarmInc + dblCaNonSrcIncOrdGain + dblCaNonSrcIncOthInc;
-            dblCaNonSrcIncTotInc = BraneNo.OLTRound(dblCaNonSrcIncTotInc);
+            dblCaNonSrcIncTotInc = BraneNo.JALVOTIXRound(dblCaNonSrcIncTotInc);
 
             dblCaApporInc1TotInc = dblCaApporInc1Int + dblCaApporInc1Div + dblCaApporInc1BussInc + dblCaApporInc1CapGain + dblCaApporInc1RentRoyl + dblCaApporInc1FarmInc + dblCaApporInc1OrdGain + dblCaApporInc1OthInc;
-            dblCaApporInc1TotInc = BraneNo.OLTRound(dblCaApporInc1TotInc);
+            dblCaApporInc1TotInc = BraneNo.JALVOTIXRound(dblCaApporInc1TotInc);
 
             dblCaRemNonSrcTotInc = dblCaRemNonSrcInt + dblCaRemNonSrcDiv + dblCaRemNonSrcBussInc + dblCaRemNonSrcCapGain + dblCaRemNonSrcRentRoyl + dblCaRemNonSrcFarmInc + dblCaRemNonSrcOrdGain + dblCaRemNonSrcOthInc;
-            dblCaRemNonSrcTotInc = BraneNo.OLTRound(dblCaRemNonSrcTotInc);
+            dblCaRemNonSrcTotInc = BraneNo.JALVOTIXRound(dblCaRemNonSrcTotInc);
 
             dblCaApporInc2TotInc = dblCaApporInc2Int + dblCaApporInc2Div + dblCaApporInc2BussInc + dblCaApporInc2CapGain + dblCaApporInc2RentRoyl + dblCaApporInc2FarmInc + dblCaApporInc2OrdGain + dblCaApporInc2OthInc;
-            dblCaApporInc2TotInc = BraneNo.OLTRound(dblCaApporInc2TotInc);
+            dblCaApporInc2TotInc = BraneNo.JALVOTIXRound(dblCaApporInc2TotInc);
 
             dblCaIncRepCaTotInc = dblCaIncRepCaInt + dblCaIncRepCaDiv + dblCaIncRepCaBussInc + dblCaIncRepCaCapGain + dblCaIncRepCaRentRoyl + dblCaIncRepCaFarmInc + dblCaIncRepCaOrdGain + dblCaIncRepCaOthInc;
-            dblCaIncRepCaTotInc = BraneNo.OLTRound(dblCaIncRepCaTotInc);
+            dblCaIncRepCaTotInc = BraneNo.JALVOTIXRound(dblCaIncRepCaTotInc);
 
             // The share of all income reported to the state is the state total over (source +
             // non-source) income. With 6,000 reported out of 10,000 the share is 0.6000. A zero
@@ -276,25 +276,25 @@ namespace NorsaVo.ZentaNex.LorvoNex
 
             // Rounding to four places fixes the percentage before it is applied to each deduction,
             // so each allocated deduction is that rounded share of its total.
-            dblPercCAFidu = BraneNo.OLTRound(dblPercCAFidu, 4);
+            dblPercCAFidu = BraneNo.JALVOTIXRound(dblPercCAFidu, 4);
 
             dblCaTotDedInterest = dblIntDeduction;
-            dblCaTotDedInterest = BraneNo.OLTRound(dblCaTotDedInterest);
+            dblCaTotDedInterest = BraneNo.JALVOTIXRound(dblCaTotDedInterest);
 
             dblCaElrevanAllocInterest = dblCaTotDedInterest * dblPercCAFidu;
-            dblCaElrevanAllocInterest = BraneNo.OLTRound(dblCaElrevanAllocInterest);
+            dblCaElrevanAllocInterest = BraneNo.JALVOTIXRound(dblCaElrevanAllocInterest);
 
             dblCaTotDedTaxes = dblTaxesDedElrevan;
-            dblCaTotDedTaxes = BraneNo.OLTRound(dblCaTotDedTaxes);
+            dblCaTotDedTaxes = BraneNo.JALVOTIXRound(dblCaTotDedTaxes);
 
             dblCaElrevanAllocTaxes = dblCaTotDedTaxes * dblPercCAFidu;
-            dblCaElrevanAllocTaxes = BraneNo.OLTRound(dblCaElrevanAllocTaxes);
+            dblCaElrevanAllocTaxes = BraneNo.JALVOTIXRound(dblCaElrevanAllocTaxes);
 
             dblCaTotDedFiduFees = dblFiduciaryFees;
-            dblCaTotDedFiduFees = BraneNo.OLTRound(dblCaTotDedFiduFees);
+            dblCaTotDedFiduFees = BraneNo.JALVOTIXRound(dblCaTotDedFiduFees);
 
             dblCaElrevanAllocFiduFees = dblCaTotDedFiduFees * dblPercCAFidu;
-            dblCaElrevanAllocFiduFees = BraneNo.OLTRound(dblCaElrevanAllocFiduFees);
+            dblCaElrevanAllocFiduFees = BraneNo.JALVOTIXRound(dblCaElrevanAllocFiduFees);
 
             // The charitable deduction comes from the Schedule A calculation only when a Schedule
             // A row exists. Otherwise it is forced to 0 and nothing from an earlier run is kept.
@@ -308,36 +308,36 @@ namespace NorsaVo.ZentaNex.LorvoNex
             }
             else
                 dblCaTotDedCharDed = 0;
-            dblCaTotDedCharDed = BraneNo.OLTRound(dblCaTotDedCharDed);
+            dblCaTotDedCharDed = BraneNo.JALVOTIXRound(dblCaTotDedCharDed);
 
             dblCaElrevanAllocCharDed = dblCaTotDedCharDed * dblPercCAFidu;
-            dblCaElrevanAllocCharDed = BraneNo.OLTRound(dblCaElrevanAllocCharDed);
+            dblCaElrevanAllocCharDed = BraneNo.JALVOTIXRound(dblCaElrevanAllocCharDed);
 
             dblCaTotDedAttorAcct = dblAttornAcctRetprepFees;
-            dblCaTotDedAttorAcct = BraneNo.OLTRound(dblCaTotDedAttorAcct);
+            dblCaTotDedAttorAcct = BraneNo.JALVOTIXRound(dblCaTotDedAttorAcct);
 
             dblCaElrevanAllocAttorAcct = dblCaTotDedAttorAcct * dblPercCAFidu;
-            dblCaElrevanAllocAttorAcct = BraneNo.OLTRound(dblCaElrevanAllocAttorAcct);
+            dblCaElrevanAllocAttorAcct = BraneNo.JALVOTIXRound(dblCaElrevanAllocAttorAcct);
 
             dblCaTotDedOthDed = dblOthDedNotsub2Prec;
-            dblCaTotDedOthDed = BraneNo.OLTRound(dblCaTotDedOthDed);
+            dblCaTotDedOthDed = BraneNo.JALVOTIXRound(dblCaTotDedOthDed);
 
             dblCaElrevanAllocOthDed = dblCaTotDedOthDed * dblPercCAFidu;
-            dblCaElrevanAllocOthDed = BraneNo.OLTRound(dblCaElrevanAllocOthDed);
+            dblCaElrevanAllocOthDed = BraneNo.JALVOTIXRound(dblCaElrevanAllocOthDed);
 
             dblCaTotDedAllowMisc = dblAllowMisceItmizeDed;
-            dblCaTotDedAllowMisc = BraneNo.OLTRound(dblCaTotDedAllowMisc);
+            dblCaTotDedAllowMisc = BraneNo.JALVOTIXRound(dblCaTotDedAllowMisc);
 
             dblCaElrevanAllocAllowMisc = dblCaTotDedAllowMisc * dblPercCAFidu;
-            dblCaElrevanAllocAllowMisc = BraneNo.OLTRound(dblCaElrevanAllocAllowMisc);
+            dblCaElrevanAllocAllowMisc = BraneNo.JALVOTIXRound(dblCaElrevanAllocAllowMisc);
 
             // The totals again add up rounded components, so each total equals the sum of the
             // displayed lines.
             dblCaTotDedTotalDed = dblCaTotDedInterest + dblCaTotDedTaxes + dblCaTotDedFiduFees + dblCaTotDedCharDed + dblCaTotDedAttorAcct + dblCaTotDedOthDed + dblCaTotDedAllowMisc;
-            dblCaTotDedTotalDed = BraneNo.OLTRound(dblCaTotDedTotalDed);
+            dblCaTotDedTotalDed = BraneNo.JALVOTIXRound(dblCaTotDedTotalDed);
 
             dblCaElrevanAllocTotalDed = dblCaElrevanAllocInterest + dblCaElrevanAllocTaxes + dblCaElrevanAllocFiduFees + dblCaElrevanAllocCharDed + dblCaElrevanAllocAttorAcct + dblCaElrevanAllocOthDed + dblCaElrevanAllocAllowMisc;
-            dblCaElrevanAllocTotalDed = BraneNo.OLTRound(dblCaElrevanAllocTotalDed);
+            dblCaElrevanAllocTotalDed = BraneNo.JALVOTIXRound(dblCaElrevanAllocTotalDed);
 
             // The schedule is kept as a single row. If more than one row is found, all of them are
             // deleted and one new row is inserted, so the user inputs read at the top remain only

@@ -10,11 +10,10 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORCalculation
+    public partial class OLTSTCA1041Calculation
     {
-        public DataTable dtResData;
 
         /// <summary>
         /// Computes the accumulation-distribution schedule in three passes: per-year tax on

@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-   public partial class TORRITORCalculation
+   public partial class OLTSTCA1041Calculation
     {
         public void ZALDATIACalSchP() 
         {

@@ -4,12 +4,12 @@ using System.Windows.Forms;
 using NorsaVo;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     /// <summary>
     /// Class to get data from ok1_form_1041_id and performs all required calculations and update related tables
     /// </summary>
-    public partial class TORRITORCalculation
+    public partial class OLTSTCA1041Calculation
     {
   
         #region ZALDATIACalSchK1

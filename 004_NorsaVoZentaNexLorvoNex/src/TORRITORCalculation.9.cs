@@ -7,11 +7,10 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORCalculation
+    public partial class OLTSTCA1041Calculation
     {
-        public DataTable dtResData;
 
         public void ZALDATIACal3563()
         {

@@ -6,9 +6,9 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-	public class TORRITORFiledFormsList
+	public class OLTSTCA1041FiledFormsList
 	{
 		/// <summary>
 		/// These tables hold the navigation nodes and the forms to generate. The navigation table
@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
 		private string schP_cdt_code = "";
 
 		// Constructor
-		public TORRITORFiledFormsList()
+		public OLTSTCA1041FiledFormsList()
 		{
 			
 			mdtFiledTvwNodes = new DataTable();

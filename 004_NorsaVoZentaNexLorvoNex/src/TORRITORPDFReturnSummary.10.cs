@@ -3,9 +3,9 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORPDFReturnSummary
+    public partial class OLTSTCA1041PDFReturnSummary
     {
         /// <summary>
         /// Fills in one beneficiary's state fiduciary Schedule K-1 and saves it as a PDF. strRecID

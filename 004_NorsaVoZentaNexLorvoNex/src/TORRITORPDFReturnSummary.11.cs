@@ -7,9 +7,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-   public partial class TORRITORPDFReturnSummary
+   public partial class OLTSTCA1041PDFReturnSummary
     {
         public void ShowCA3563()
         {

@@ -3,19 +3,14 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORPDFReturnSummary
+    public partial class OLTSTCA1041PDFReturnSummary
     {
         /// <summary>
         /// These fields are shared by every form method and overwritten on each call, so only one
         /// form can be built at a time.
         /// </summary>
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         /// <summary>
         /// Fills the investment interest expense form from the single stored ca_form_3526 row. It

@@ -3,15 +3,10 @@ using PDFlib_dotnet;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORPDFReturnSummary
+    public partial class OLTSTCA1041PDFReturnSummary
     {
-        String mstrOriPDFName;
-        String mstrOutPDFName;
-        Int32 mintPDFfont;
-        Int32 mintPDFpdi;
-        Int32 mintPDFPage;
 
         void ShowCASCHD1()
         {

@@ -3,17 +3,12 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet; 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORPDFReturnSummary
+    public partial class OLTSTCA1041PDFReturnSummary
     {
 
         #region Variable Declare
-        private string mstrOriPDFName,
-            mstrOutPDFName;
-        private int mintPDFfont,
-            mintPDFpdi,
-            mintPDFPage;
 
         #endregion
 
@@ -172,5 +167,35 @@ namespace NorsaVo.ZentaNex.LorvoNex
             // The entry is the display name and output path joined by '#'.
             mstrcolSTForms.Add("CA 5805F#" + mstrOutPDFName);
         }
-    }
+            /// <summary>
+        /// Form 5805, whose page code the commit lacks: the figures the fiduciary calculation
+        /// stored in ca_5805, one "column: value" line each from the top of the template's page.
+        /// </summary>
+        private void ShowCA5805()
+        {
+            mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\CA_5805.pdf";
+            mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\" + mstrOutPDFPrefix + "CA_5805.pdf";
+            CreatePDF();
+            mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
+            FormatPDFPage();
+            double dblY = mdblPDFPageHeight - 40;
+            mobjPDF.show_xy("CA Form 5805 Underpayment of Estimated Tax by Individuals and Fiduciaries", 40, dblY);
+            dtResData = XMLFormConnect.XMLQuery("select * from ca_5805");
+            if (dtResData.Rows.Count > 0)
+            {
+                foreach (System.Data.DataColumn dcValue in dtResData.Columns)
+                {
+                    string strValue = dtResData.Rows[0][dcValue].ToString().Trim();
+                    if (strValue == "" || dcValue.ColumnName.EndsWith("ID") || dblY < 60)
+                        continue;
+                    dblY -= 14;
+                    mobjPDF.show_xy(dcValue.ColumnName + ": " + strValue, 40, dblY);
+                }
+            }
+            mobjPDF.end_page();
+            mobjPDF.close_pdi_page(mintPDFPage);
+            mobjPDF.close();
+            mstrcolSTForms.Add("CA 5805#" + mstrOutPDFName);
+        }
+}
 }

@@ -6,9 +6,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORPDFReturnSummary
+    public partial class OLTSTCA1041PDFReturnSummary
     {
         /// <summary>
         /// Writes one CA 5870A PDF with three template pages for every row in ca_5870A, then adds

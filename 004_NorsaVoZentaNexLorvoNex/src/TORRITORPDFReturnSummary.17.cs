@@ -7,17 +7,12 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORPDFReturnSummary
+    public partial class OLTSTCA1041PDFReturnSummary
     {
         #region Variables
 
-        private  string mstrOriPDFName;
-        private  string mstrOutPDFName;
-        private  int mintPDFfont;
-        private  int mintPDFpdi;
-        private  int mintPDFPage;
 
         #endregion
 

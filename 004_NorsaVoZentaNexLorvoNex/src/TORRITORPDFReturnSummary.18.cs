@@ -7,34 +7,29 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using System.Diagnostics;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-	public class TORRITORPDFReturnSummary
+	public partial class OLTSTCA1041PDFReturnSummary
 	{
-		private string mstrOriPDFName; // pdi file
-		private string mstrOutPDFName; // generated pdf file
 		private int mintPDFdoc;
-		private int mintPDFfont;
-		private int mintPDFpdi;
-		private int mintPDFPage;
 
 		private double mdblPDFPageHeight;
 		private double mdblPDFPageWidth;
 
 		private int mintStmtNumber;
 
-		private StringCollection mstrcolSTStmts;
+		private StringCollection mstrcolSTStmts = new StringCollection();
 		private StringCollection mstrcolStmts;
 
 		private string mstrEIN;
 		private string mstrOutPDFPrefix;
 
-		public DataTable dtStmtRecord;
+		public DataTable dtStmtRecord = new DataTable("stmt_details");
 
-		private PDFlib_dotnet.PDFlib mobjPDF; // PDFlib class object
-		private string mstrPDFLicence;
-		private string mstrPDFfontFace;
-		private double mdblPDFfontSize;
+		private PDFlib_dotnet.PDFlib mobjPDF = new PDFlib_dotnet.PDFlib(); // PDFlib class object
+		private string mstrPDFLicence = BraneNo.gstrPDFLIBLicense;
+		private string mstrPDFfontFace = "Helvetica-Bold";
+		private double mdblPDFfontSize = 10;
 
 		private System.Diagnostics.Process objPdfProcess;
 		private bool mblnPrintThisForm;

@@ -4,21 +4,19 @@ using System.Diagnostics;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-	public partial class TORRITORPDFReturnSummary
+	public partial class OLTSTCA1041PDFReturnSummary
 	{
 		/// <summary>
 		/// Starts at zero for each new instance, so statement numbering restarts with every return
 		/// that is built.
 		/// </summary>
-		private int mintStmtNumber = 0;
 
 		/// <summary>
 		/// Created with the field initializer, so it is never null, even before the constructor
 		/// body runs.
 		/// </summary>
-		private StringCollection mstrcolSTStmts = new StringCollection();
 
 		/// <summary>
 		/// Public so callers can read the list of state forms once generation has finished.
@@ -43,15 +41,12 @@ namespace NorsaVo.ZentaNex.LorvoNex
 		/// <summary>
 		/// Null here on purpose; the constructor creates it before generation starts.
 		/// </summary>
-		private StringCollection mstrcolStmts = null;
 		/// <summary>
 		/// Null here on purpose; the constructor creates it before generation starts.
 		/// </summary>
 		private StringCollection mstrcolStmtContent = null;
 
 		private StringCollection mstrcolForms = new StringCollection();
-		private string mstrEIN = null;
-		private string mstrOutPDFPrefix = "";
 
 		/// <summary>
 		/// Null until something assigns a result table to it; code reading it has to allow for
@@ -70,27 +65,20 @@ namespace NorsaVo.ZentaNex.LorvoNex
 		/// Public and created at declaration. The constructor adds its StmtNo and StmtData columns,
 		/// and both are string-typed.
 		/// </summary>
-		public DataTable dtStmtRecord = new DataTable("stmt_details");
 		/// <summary>
 		/// Each instance gets its own PDFlib object, so two summaries never share a document
 		/// handle.
 		/// </summary>
-		PDFlib mobjPDF = new PDFlib();
 		/// <summary>
 		/// Read from the shared header value once, when the instance is created. A later change to
 		/// the shared value does not reach an instance that already exists.
 		/// </summary>
-		string mstrPDFLicence = BraneNo.gstrPDFLIBLicense;
-		string mstrPDFfontFace = "Helvetica-Bold";
 		/// <summary>
 		/// Font size in points, used together with the bold face set above.
 		/// </summary>
-		double mdblPDFfontSize = 10;
 		/// <summary>
 		/// One Process object per instance. It is created up front but not started here.
 		/// </summary>
-		Process objPdfProcess = new Process();
-        bool mblnPrintThisForm = false;
 
         string str1041EIN = "";
         string str1041name = "";
@@ -182,7 +170,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
 		string ca_541_to_day = "";
 		string ca_541_to_mon = "";
 		string ca_541_to_year = "";
-		string ca_541_name_est_rtrust = "";
 		string ca_541_federal_ein_no = "";
 		string ca_541_fidu_name_title = "";
 		string ca_541_pba_code = "";
@@ -1243,10 +1230,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         public string ca_D1_gain_f3805E = "";
         public string ca_D1_p3_postmay_gains = "";
         public string ca_D1_p1_gain = "";
-        public string ca_D1_fed_gain_loss = "";
-        public string ca_D1_ca_gain_loss = "";
-        public string ca_D1_ca_adjust_21a = "";
-        public string ca_D1_ca_adjust_21b = "";
 
         /// <summary>
         /// The withdrawal date is held as separate month, day and year strings, like the other
@@ -1266,7 +1249,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
 		/// before that call. Field initializers run before this body, and the steps here run in
 		/// order ahead of it.
 		/// </summary>
-		public TORRITORPDFReturnSummary()
+		public OLTSTCA1041PDFReturnSummary()
 		{
 			// These two collections are null at their declarations and only become usable here.
 			// Creating them before GenerateStatePDFs keeps a statement added during generation

@@ -1,8 +1,7 @@
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LorvoNex;
-using pdflib_dotnet;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 using System;
 using System.Collections.Specialized;
 using System.Data;
@@ -10,13 +9,11 @@ using System.IO;
 using System.Windows.Forms;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORPDFReturnSummary
+    public partial class OLTSTCA1041PDFReturnSummary
     {
         //Original and output Pdf file paths
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
 
         /// <summary>
         /// Produces the filed California fiduciary forms for the current return. Only a
@@ -74,7 +71,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
                 {
                     string strStateKey = "";
                     //ALL FORMS*********
-                    TORRITORFiledFormsList CAState1041FiledFormslst = new TORRITORFiledFormsList();
+                    OLTSTCA1041FiledFormsList CAState1041FiledFormslst = new OLTSTCA1041FiledFormsList();
                     DataTable dtCAFiledStates = CAState1041FiledFormslst.StateFiledFormsList();
                     GetTable();
                     // Forms are produced in the row order that StateFiledFormsList returns.

@@ -1,6 +1,6 @@
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORPDFReturnSummary
+    public partial class OLTSTCA1041PDFReturnSummary
     {
         /// <summary>
         /// Method ShowCA541 to generate the tax return form for

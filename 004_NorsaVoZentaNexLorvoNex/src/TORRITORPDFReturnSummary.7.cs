@@ -7,9 +7,9 @@ using System.Drawing.Printing;
 using Microsoft.Win32;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class TORRITORPDFReturnSummary
+    public partial class OLTSTCA1041PDFReturnSummary
     {
         #region 1041_ca_FID
         #region Page 1_CA_541_2016_CA_8453_FID

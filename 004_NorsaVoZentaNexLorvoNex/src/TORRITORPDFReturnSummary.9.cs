@@ -4,17 +4,12 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-	public partial class TORRITORPDFReturnSummary
+	public partial class OLTSTCA1041PDFReturnSummary
 	{
 		#region "Declaration"
 		// Declare Private Member Variables Here.
-		private string mstrOriPDFName;
-		private string mstrOutPDFName;
-		private int mintPDFfont;
-		private int mintPDFpdi;
-		private int mintPDFPage;
 		#endregion 
 
 		#region "Functions"

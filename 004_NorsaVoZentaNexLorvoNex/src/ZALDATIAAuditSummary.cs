@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Text;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public class ZALDATIAAuditSummary
     {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     /// <summary>
     /// Works out the state schedule for sales of business property. It computes each item's

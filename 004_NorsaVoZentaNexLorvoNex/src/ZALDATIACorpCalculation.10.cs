@@ -2,7 +2,7 @@ using NorsaVo.TalviRel;
 using System;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {

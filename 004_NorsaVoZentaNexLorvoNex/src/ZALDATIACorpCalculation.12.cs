@@ -7,11 +7,10 @@ using System.Drawing.Imaging;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {
-        private DataTable dtResData;
 
         /// <summary>
         /// Recomputes every ca_3808 credit row and writes the derived figures back to it. The

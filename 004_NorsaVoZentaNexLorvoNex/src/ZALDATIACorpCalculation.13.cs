@@ -4,11 +4,10 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {
-        DataTable dtResData;
         /// <summary>
         /// Computes the 3809 credit lines for every ca_3809 row and writes them back to that row.
         /// The caller passes ca_remain_cdt_elrevan, which is used only on 1120 returns where the

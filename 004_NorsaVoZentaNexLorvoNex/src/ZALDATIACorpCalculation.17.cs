@@ -3,14 +3,13 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {
         #region Variables
 
         private System.Threading.Thread ApplicationBusyThread;
-        private DataTable dtResData;
         #endregion
 
         /// <summary>

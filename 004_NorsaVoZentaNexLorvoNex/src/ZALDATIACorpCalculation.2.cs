@@ -3,7 +3,7 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {

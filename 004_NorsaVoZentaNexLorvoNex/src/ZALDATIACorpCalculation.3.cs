@@ -1,12 +1,10 @@
 using System.Linq;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {
         #region INITIALIZE VARIABLE      
 
-        System.Threading.Thread ApplicationBusyThread;
-        System.Data.DataTable dtResData;
         #endregion
         public void CalculateSTCACorpReturn()
         {

@@ -3,11 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {
-        DataTable dtResData;
 
         public void ca_form_593_Calculation()
         {

@@ -7,7 +7,7 @@ using System.Data.SqlTypes;
 
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {
@@ -15,7 +15,6 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// This field holds the result of the most recent query and is reused across the steps of
         /// the calculation.
         /// </summary>
-        DataTable dtResData;
         /// <summary>
         /// Computes the apportionment worksheet for one parent id and form number. It reads the
         /// stored figures, derives the in-area percentages and apportioned amounts, records

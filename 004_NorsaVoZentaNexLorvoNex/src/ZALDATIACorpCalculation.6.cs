@@ -6,14 +6,13 @@ using NorsaVo.TalviRel;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     /// <summary>
     ///     This class is used for doing all calculations related to CA.
     /// </summary>
     public partial class ZALDATIACorpCalculation
     {
-        private DataTable dtResData;
 
         /// <summary>
         ///     This Function is used for doing all calculations related to CA worksheet IV.

@@ -1,9 +1,8 @@
 using System;
 using System.Linq;
 using NorsaVo.TalviRel;
-using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;    
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {

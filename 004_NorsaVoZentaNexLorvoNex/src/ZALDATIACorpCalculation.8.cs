@@ -3,11 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {
-        private DataTable dtResData;
         private double ca_total_credit_ava;
         private double ca_total_credit_cla;
         private double ca_total_credit_fut;

@@ -1,16 +1,12 @@
-using PDFlib;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpCalculation
     {
         // Other variables:
-        System.Threading.Thread ApplicationBusyThread;
-        System.Data.DataTable dtResData;
         /// <summary>
         /// Credit totals for the return: available, claimed, and carried forward to future years.
         /// </summary>
-        double ca_total_credit_ava, ca_total_credit_cla, ca_total_credit_fut;
         /// <summary>
         /// Integer indicators holding the form 5806 estimated-payment calculation options.
         /// </summary>

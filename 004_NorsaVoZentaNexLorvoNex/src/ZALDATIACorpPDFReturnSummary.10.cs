@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     //  Class to display State Return Summary documents
     public partial class ZALDATIACorpPDFReturnSummary

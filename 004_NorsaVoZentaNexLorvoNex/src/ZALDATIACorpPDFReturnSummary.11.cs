@@ -3,16 +3,10 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {
-        private DataTable dtResData;
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
 
         #region CA_3523
         /// <summary>

@@ -4,7 +4,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {
@@ -12,12 +12,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// Holds the rows of the form being filled; each Show method replaces it with its own query
         /// result.
         /// </summary>
-        private DataTable dtResData;
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
 
-        private int mintPDFfont, mintPDFpdi;
-        private int mintPDFPage;
 
         /// <summary>
         /// Doubles each single quote so the value can sit inside a quoted SQL literal without

@@ -12,22 +12,16 @@ using Infragistics.Shared;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {
         #region 变量定义
 
         #region 数据库相关变量
-        private DataTable dtResData;//存储结果集
         #endregion
 
         #region PDF相关变量
-        private string mstrOriPDFName;//原始pdf文件名，包含路径
-        private string mstrOutPDFName;//生成pdf文件名，包含路径
-        private int mintPDFfont;//字体
-        private int mintPDFpdi;//已安装表单句柄
-        private int mintPDFPage;//添加至pdf文件的页数
         #endregion
 
         #endregion 变量定义

@@ -5,20 +5,14 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
 	public partial class ZALDATIACorpPDFReturnSummary 
 	{
 
-		DataTable dtResData;
 
 		//----------Start States 
 
-		string mstrOriPDFName;
-		string mstrOutPDFName;
-		int mintPDFfont;
-		int mintPDFpdi;
-		int mintPDFPage;
 		//--------------- End state
 
 		public void ShowCA3807()

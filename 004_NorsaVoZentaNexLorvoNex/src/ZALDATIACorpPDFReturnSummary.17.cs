@@ -7,14 +7,10 @@ using NorsaVo;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {
-        DataTable dtResData;
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFfont, mintPDFpdi, mintPDFPage;
 
         /// <summary>
         /// Fills both pages of ca_3541.pdf from the ca_3541 tables and adds the output file to

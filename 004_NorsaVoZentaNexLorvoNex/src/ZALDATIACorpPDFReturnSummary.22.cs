@@ -5,13 +5,10 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
 	public partial class ZALDATIACorpPDFReturnSummary
 	{
-		DataTable dtResData;
-		string mstrOriPDFName, mstrOutPDFName;
-		int mintPDFfont,mintPDFpdi,mintPDFPage;
 
 		public void ShowCA3805Q()
 		{

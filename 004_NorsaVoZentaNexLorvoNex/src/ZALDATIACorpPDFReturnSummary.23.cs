@@ -8,18 +8,12 @@ using PDFlib_dotnet;
 #endregion
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {
         #region 3809
 
-        DataTable dtResData;
-        string mstrOriPDFName;
-        string mstrOutPDFName;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
 
         public void ShowCA3809(string strRecID)
         {

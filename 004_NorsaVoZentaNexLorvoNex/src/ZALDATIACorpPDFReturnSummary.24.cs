@@ -3,20 +3,14 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex 
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit 
 {
     // Class to display the CA corp return form summary in a PDF document
     public partial class ZALDATIACorpPDFReturnSummary
     {
         #region Private variables
 
-        private DataTable dtResData;        // datatable for form data array
 
-        private string mstrOriPDFName;		// Holds the orginal PDF name 
-        private string mstrOutPDFName;		// Holds the content PDF name - only content w/o template
-        private int mintPDFfont;			// Holds the PDF font object
-        private int mintPDFpdi;				// Holds the PDF document
-        private int mintPDFPage;
 
         #endregion
 

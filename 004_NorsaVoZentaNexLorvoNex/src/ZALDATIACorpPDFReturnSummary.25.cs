@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using PDFlib;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {

@@ -4,16 +4,10 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {
-        DataTable dtResData = null;
-        string mstrOriPDFName = null;
-        string mstrOutPDFName = null;
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
 
         //********************Main Function to Generate PDF's
         public void ShowCA3805Z(string strRecID)

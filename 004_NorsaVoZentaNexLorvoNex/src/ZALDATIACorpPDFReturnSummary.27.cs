@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     /// <summary>
     /// Audit pdf. CA3554

@@ -4,14 +4,10 @@ using PDFlib_dotnet;
 using System.Data.SqlClient;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {
-        System.Data.DataTable dtResData;
-        private string mstrOriPDFName = "";
-        private string mstrOutPDFName = "";
-        private int mintPDFfont, mintPDFpdi, mintPDFPage = 0;
 
         #region " CA 3805E "
 

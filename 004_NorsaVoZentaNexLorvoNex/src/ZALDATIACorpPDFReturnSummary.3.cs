@@ -7,7 +7,7 @@ using NorsaVo.TalviRel;
 using System.IO;  //For Return Folder Creation
 using System.Diagnostics;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
 	public partial class ZALDATIACorpPDFReturnSummary
 	{

@@ -4,14 +4,10 @@ using System.Data;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {
-        DataTable dtResData = new DataTable();
-        string mstrOriPDFName = string.Empty;
-        string mstrOutPDFName = string.Empty;
-        int mintPDFfont, mintPDFpdi, mintPDFPage;
 
         public void ShowCA3539()
         {

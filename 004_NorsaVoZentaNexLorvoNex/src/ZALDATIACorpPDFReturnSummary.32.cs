@@ -4,15 +4,10 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
 	public partial class ZALDATIACorpPDFReturnSummary
 	{
-		private string mstrOriPDFName ;
-		private string mstrOutPDFName ;
-		private int mintPDFfont ;
-		private int mintPDFpdi;
-		private int mintPDFPage ;
 
 		/// <summary>
 		/// Prints one voucher page per installment whose amount is above zero, in order 1 to 4,

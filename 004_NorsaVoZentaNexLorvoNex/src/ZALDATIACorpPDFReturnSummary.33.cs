@@ -4,17 +4,11 @@ using System.IO;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
     
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {
-        private DataTable dtResData = new DataTable();
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         /// <summary>
         /// Fills both pages of the amended return template and writes them to

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
   public partial class ZALDATIACorpPDFReturnSummary
     {

@@ -8,18 +8,11 @@ using System.ComponentModel;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     public partial class ZALDATIACorpPDFReturnSummary
     {
-        private DataTable dtResData;
-        private string mstrOriPDFName = "";
-        private string mstrOutPDFName = "";
         private int mintPDFdoc;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
-        private double mdblPDFPageHeight;
         private double mdblPDFPageWidth;
         private DataTable dtErrCols;
 

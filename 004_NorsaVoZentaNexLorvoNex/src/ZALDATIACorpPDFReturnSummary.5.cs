@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Microsoft.Win32;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     /// <summary>
     /// This is California Forms Class.

@@ -5,16 +5,10 @@ using System.Windows.Forms;
 using System.IO;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
 public partial class ZALDATIACorpPDFReturnSummary
 { 
-	private DataTable dtResData;
-	private string mstrOriPDFName = string.Empty;
-	private string mstrOutPDFName = string.Empty;
-	private int mintPDFfont;
-	private int mintPDFpdi;
-	private int mintPDFPage;
     
     public void ShowCA8453C()
     {

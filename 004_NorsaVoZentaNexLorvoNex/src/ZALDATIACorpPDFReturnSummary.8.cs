@@ -1,11 +1,10 @@
 using System;
 using System.IO;
 using NorsaVo.TalviRel;
-using PDFlib;
 using System.Windows.Forms;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
         public partial class ZALDATIACorpPDFReturnSummary
         {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorvoNex {
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.LorvoNex {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((resourceMan == null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.LorvoNex.ZALDATIACorpResource", typeof(ZALDATIACorpResource).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NorsaVo.ZentaNex.OLTSTCACorpPDFAudit.ZALDATIACorpResource", typeof(ZALDATIACorpResource).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     using System;
     using System.Data;

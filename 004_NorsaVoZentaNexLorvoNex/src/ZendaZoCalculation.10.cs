@@ -4,14 +4,13 @@ using NorsaVo.TalviRel;
 using System.Data;
 using static NorsaVo.TalviRel.BraneNo;
 using static NorsaVo.TalviRel.XMLFormConnect;
-using static NorsaVo.TalviRel.XMLGenerateEtaxFile;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
         DataTable dtResData = new DataTable();
 
@@ -20,6 +19,45 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// is called right after each computed figure, and its result replaces that figure, so
         /// every later line uses the returned value rather than the raw calculation.
         /// </summary>
+        /// <summary>
+        /// Schedule R of the C corporation, which the commit lacks (its Schedules
+        /// too): the apportioned and allocated net income from the lines loaded from ca_corp_schR,
+        /// where lines 4, 6, 18a, 20 and 22 stand as the screens saved them.
+        /// </summary>
+        public void ZALDATIACalSchR()
+        {
+            ca_SchR_line1a_net_inc = GetOverRideAmount("ca_corp_schR", "ca_SchR_line1a_net_inc", "1001", Math.Round(ca_net_afterstate_adj));
+            ca_schR_tot_net_inc = Math.Round(ca_SchR_line1a_net_inc + ca_water_edge_int);
+            ca_tot_nonbusi_inc = Math.Round(ca_SchR_line2_div + ca_SchR_line3_int + ca_SchR_line4_frm_schr3 + ca_SchR_line5_royal + ca_SchR_line6_frm_schr4 + ca_SchR_line7_gain + ca_SchR_line8_misc_inc);
+            ca_SchR_line14_tot_inc = Math.Round(ca_SchR_line10_inc + ca_SchR_line11_inc + ca_SchR_line12_prior_inc + ca_SchR_line13_cap_gain);
+            ca_SchR_line15_tot_inc = ca_schR_tot_net_inc - (ca_tot_nonbusi_inc + ca_SchR_line14_tot_inc);
+            ca_schR1_apport_perc = ca_SchR_line18a_frm_schr1;
+            if ((ca_SchR_line2_div > 0 || ca_SchR_line3_int > 0) && ca_schR1_apport_perc > 0)
+            {
+                ZALDATIACalSchR5();
+                ca_SchR_line16_frm_schr5 = Math.Round(ca_schR5_line16 > 0 ? ca_schR5_line16 : ca_schR5_line7_expense);
+            }
+            ca_SchR_line16_frm_schr5 = GetOverRideAmount("ca_corp_schR", "ca_SchR_line16_frm_schr5", "1001", ca_SchR_line16_frm_schr5);
+            ca_SchR_line17_inc = Math.Round(ca_SchR_line15_tot_inc + ca_SchR_line16_frm_schr5);
+            ca_SchR_line18b_inc = Math.Round((ca_SchR_line17_inc * Math.Round(ca_SchR_line18a_frm_schr1, 4)) / 100);
+            ca_schR_line25_tot_inc = ca_SchR_line18b_inc == 0 ? 0 : Math.Round(ca_SchR_line19a_div + ca_SchR_line19b_int + ca_SchR_line20_frm_schr3 + ca_SchR_line21_royal + ca_SchR_line22_frm_schr4 + ca_SchR_line23_gain_loss + ca_SchR_line24_misc_inc);
+            ca_schR_line27_net_nonbus = ca_SchR_line18b_inc == 0 ? 0 : ca_schR_line25_tot_inc - Math.Round(ca_SchR_line26_int);
+            ca_schR_line31_inc = Math.Round(ca_SchR_line28_inc + ca_SchR_line29_inc_loss + ca_SchR_line30_prior_inc);
+            ca_schR_before_contri = Math.Round(ca_SchR_line18b_inc + ca_schR_line27_net_nonbus + ca_schR_line31_inc + ca_SchR_line32_alloc_elrevan);
+            if (ca_schR_line25_tot_inc > 0)
+            {
+                ZALDATIACalSchR6();
+                ca_SchR_line34_frm_schr6 = GetOverRideAmount("ca_corp_schR", "ca_SchR_line34_frm_schr6", "1001", Math.Round(ca_schR6_line15_cont_adj));
+            }
+            ca_schR_net_inc = Math.Round(ca_schR_before_contri + ca_SchR_line34_frm_schr6);
+
+            XMLQuery("update ca_corp_schR set ca_SchR_line1a_net_inc='" + ca_SchR_line1a_net_inc + "',ca_schR_tot_net_inc='" + ca_schR_tot_net_inc + "',ca_tot_nonbusi_inc='" + ca_tot_nonbusi_inc
+                + "',ca_SchR_line14_tot_inc='" + ca_SchR_line14_tot_inc + "',ca_SchR_line15_tot_inc='" + ca_SchR_line15_tot_inc + "',ca_SchR_line16_frm_schr5='" + ca_SchR_line16_frm_schr5
+                + "',ca_SchR_line17_inc='" + ca_SchR_line17_inc + "',ca_SchR_line18b_inc='" + ca_SchR_line18b_inc + "',ca_schR_line25_tot_inc='" + ca_schR_line25_tot_inc
+                + "',ca_schR_line27_net_nonbus='" + ca_schR_line27_net_nonbus + "',ca_schR_line31_inc='" + ca_schR_line31_inc + "',ca_schR_before_contri='" + ca_schR_before_contri
+                + "',ca_SchR_line34_frm_schr6='" + ca_SchR_line34_frm_schr6 + "',ca_schR_net_inc='" + ca_schR_net_inc + "'");
+        }
+
         public void ZALDATIACalSchR5()
         {
             ca_schR5_int_expense = Math.Round(ca_schF_interest);

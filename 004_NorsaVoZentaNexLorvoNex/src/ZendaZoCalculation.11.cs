@@ -3,9 +3,9 @@ using System.Linq;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
         #region variable
         private double ca_SchP_line_2l;

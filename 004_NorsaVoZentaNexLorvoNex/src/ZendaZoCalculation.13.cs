@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
         public void CalCdtSelection()
         {

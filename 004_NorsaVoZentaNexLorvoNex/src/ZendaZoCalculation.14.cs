@@ -6,14 +6,14 @@ using NorsaVo.TalviRel;
 using System.Windows.Forms;
 
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
 
         private System.Threading.Thread ApplicationBusyThread;
 
-        ZALDATIACorpCalculation ObjZALDATIACorpCalculation;
+        ZALDATIACorpCalculation ObjZALDATIACorpCalculation = new ZALDATIACorpCalculation();
         public void CorpAmendedCalculation()
         {
             ObjZALDATIACorpCalculation.CACAL100X();

@@ -2,11 +2,10 @@ using System.Windows.Forms;
 using Infragistics.Shared;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 { 
-    public partial class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
-	    ZALDATIACorpCalculation ObjZALDATIACorpCalculation = new ZALDATIACorpCalculation();
 		/// <summary>
 		/// These query and clause builders start as empty strings, so text can be appended to them
 		/// without a null check. They keep their contents from one use to the next unless they are

@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Threading;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
        
         public void CalculateSTCACCorpReturn()

@@ -3,12 +3,11 @@ using System.Linq;
 using System.Data;
 using NorsaVo.TalviRel;
 using System.Data;
-using PDFlib;
 using Infragistics.Win.UltraWinEditors;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
         //All calculations for Form 100 (Resources)
 
@@ -527,7 +526,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
                 // ca_rate keeps its previous value.
                 if (ca_use_tax_ind == "1")
                 {
-                    dtResData = XMLFormConnect.XMLQuery("SELECT ca_rate FROM ref_ca_use_tax_rate_stca where ca_county='" + XMLFormConnect.sql_literal(ca_use_tax_county_name ?? "") + "'");
+                    dtResData = XMLFormConnect.XMLQuery("SELECT ca_rate FROM ref_ca_use_tax_rate_stca where ca_county='" + BraneNo.Quote(ca_use_tax_county_name ?? "") + "'");
                     if (dtResData.Rows.Count > 0)
                     {
                         ca_rate = BraneNo.FormatDouble(dtResData.Rows[0]["ca_rate"].ToString());
@@ -703,10 +702,10 @@ namespace NorsaVo.ZentaNex.LorvoNex
             strQueryClause = strQueryClause + ",ca_payments_balance='" + ca_payments_balance + "'";
             strQueryClause = strQueryClause + ",ca_usetax_balance='" + ca_usetax_balance + "'";
             strQueryClause = strQueryClause + ",ca_penalty_interest='" + ca_penalty_interest + "'";
-            strQueryClause = strQueryClause + ",ca_cdt_nam1='" + XMLFormConnect.sql_literal(ca_cdt_nam1 ?? "") + "'";
+            strQueryClause = strQueryClause + ",ca_cdt_nam1='" + BraneNo.Quote(ca_cdt_nam1 ?? "") + "'";
             strQueryClause = strQueryClause + ",ca_cdt_code_1='" + ca_cdt_code_1 + "'";
             strQueryClause = strQueryClause + ",ca_cdt_elrevan_1='" + ca_cdt_elrevan_1 + "'";
-            strQueryClause = strQueryClause + ",ca_cdt_nam2='" + XMLFormConnect.sql_literal(ca_cdt_nam2 ?? "") + "'";
+            strQueryClause = strQueryClause + ",ca_cdt_nam2='" + BraneNo.Quote(ca_cdt_nam2 ?? "") + "'";
             strQueryClause = strQueryClause + ",ca_cdt_code_2='" + ca_cdt_code_2 + "'";
             strQueryClause = strQueryClause + ",ca_cdt_elrevan_2='" + ca_cdt_elrevan_2 + "'";
             strQueryClause = strQueryClause + ",ca_more_cdts_elrevan='" + ca_more_cdts_elrevan + "'";

@@ -2,11 +2,10 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
-        DataTable dtResData = new DataTable();
         #region calculation sheet199
         /// <summary>
         /// Computes the exempt-organization return figures in a fixed order: it reads stored

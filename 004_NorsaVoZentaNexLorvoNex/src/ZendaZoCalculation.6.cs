@@ -3,9 +3,9 @@ using System.Linq;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
         public void CACCorpScheduleD1Cal()
         {

@@ -1,12 +1,11 @@
 using System;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-	public partial class ZendaZoCalculation
+	public partial class OLTSTCACCorpCalculation
 	{
 		#region member Declaration...!
-		private DataTable dtResData;
 		#endregion
 
 		#region Sch F calculation...!

@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
         /// <summary>
         /// Builds the balance-sheet schedule for both year ends. Column A (beginning) and column C

@@ -6,11 +6,10 @@ using System.Data.SqlTypes;
 
 using System.Drawing.Printing;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoCalculation
+    public partial class OLTSTCACCorpCalculation
     {
-        private DataTable dtResData;
 
         #region ScheduleM1
         /// <summary>

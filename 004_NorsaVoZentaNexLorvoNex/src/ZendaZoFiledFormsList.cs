@@ -7,13 +7,13 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     /// <summary>
     /// Decides which California corporate forms a return needs, using the return data. The results
     /// are held as tree-view node rows, printable PDF rows, and a '#'-separated forms list.
     /// </summary>
-    public class ZendaZoFiledFormsList
+    public class OLTSTCACCorpFiledFormsList
     {
         /// <summary>
         /// Columns: DisplayText, TagValue, ToolTipText. TagValue is the key passed to
@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// All decisions are made here, once, when the object is built. Later changes to the return
         /// data need a new instance.
         /// </summary>
-        public ZendaZoFiledFormsList()
+        public OLTSTCACCorpFiledFormsList()
         {
             mdtFiledTvwNodes = new DataTable();
             mdtFiledForms = new DataTable();

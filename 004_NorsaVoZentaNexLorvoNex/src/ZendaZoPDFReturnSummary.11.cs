@@ -4,15 +4,10 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
-        int mintPDFfont;
-        int mintPDFpdi;
-        int mintPDFPage;
-        string mstrOriPDFName;
-        string mstrOutPDFName;
         /// <summary>
         /// Writes one CA 3726 page per row of ca_ccorp_3726 into a single output PDF. Each page has
         /// three tables (prior-year DISA, current-year DISA, capital gains recognized). A table

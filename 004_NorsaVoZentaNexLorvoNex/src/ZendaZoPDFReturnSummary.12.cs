@@ -3,16 +3,11 @@ using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-public partial class ZendaZoPDFReturnSummary
+public partial class OLTSTCACCorpPDFReturnSummary
     {
         //Start
-			private string mstrOriPDFName="";
-			private string mstrOutPDFName="";
-			private int mintPDFfont;
-			private int mintPDFpdi;
-			private int mintPDFPage;
 		//end
 		 
 

@@ -8,18 +8,13 @@ using PDFlib_dotnet;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
         /// <summary>
         /// PDF File name and path.
         /// </summary>
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
 
         /// <summary>
         /// Show the California corporate Schedule P worksheet.

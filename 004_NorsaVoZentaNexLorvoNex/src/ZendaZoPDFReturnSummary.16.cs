@@ -5,15 +5,10 @@ using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
-        private string	mstrOriPDFName;
-        private string	mstrOutPDFName;
-        private int		mintPDFfont;
-        private int		mintPDFpdi;
-        private int		mintPDFPage;
 
         /// <summary>
         /// Builds the CA work pad PDF from the scratchpad table. Entries are grouped by form name,

@@ -7,16 +7,11 @@ using System.Collections.Specialized;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
         private int mintPDFdoc;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
         private double mdblPDFPageHeight;
         private double mdblPDFPageWidth;        
         /// <summary>

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
     using NorsaVo.TalviRel;
     using PDFlib_dotnet;
@@ -6,7 +6,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
     using System.Data;
     using System.IO;
 
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
         private DataTable dtErrCols;
 

@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
         /// <summary>
         /// Statement numbering for this run starts at zero. CAmintStmtNumber below starts at one,
@@ -863,7 +863,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
         /// the body below. Every field therefore holds its default (empty string, zero or false)
         /// when generation starts, and a new instance is needed for each run.
         /// </summary>
-        public ZendaZoPDFReturnSummary()
+        public OLTSTCACCorpPDFReturnSummary()
         {
             // These two collections are created here, not in an initializer. They must exist
             // before GenerateStatePDFs runs at the end of this constructor, so any new setup must

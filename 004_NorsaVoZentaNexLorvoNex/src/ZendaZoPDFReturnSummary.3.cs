@@ -10,58 +10,34 @@ using System.Windows.Forms;
 using System.Collections.Specialized;
 using System.Diagnostics;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
         #region  variables 
 
-        string[] mstrcolMultipleID = null;
-
-        int mintFormBaseRecordID = 0;
-        int mintStmtNumber = 0;
-        StringCollection mstrcolSTForms = new StringCollection();// STATE
-        StringCollection mstrcolSTEXTForms = new StringCollection();// STATE-EXTERNAL
-
-        StringCollection mstrcolSTStmts = new StringCollection();// STATE-STATEMENT
-
-        StringCollection mstrcolFedForms = new StringCollection();
-
-        StringCollection mstrcolFedStmts = new StringCollection();// Federal-Statement
-
-        StringCollection mstrcolFedOpenedFormsStmts = new StringCollection();
-        StringCollection mstrcolOpenedFiles = new StringCollection();
 
 
-        StringCollection mstrcolSTALLForms = null;
 
-        StringCollection mstrcolStmts = null;
-        StringCollection mstrcolStmtContent = null;
 
-        StringCollection mstrcolForms = new StringCollection();
 
-        private string mstrEIN = null;
 
-        public string mstrOutPDFPrefix = "";
 
-        DataTable dtResData = null;
 
-        DataTable dtStmtRecord = new DataTable("stmt_details");
 
-        private PDFlib_dotnet.PDFlib mobjPDF = new PDFlib_dotnet.PDFlib();
-        private string mstrPDFLicence = BraneNo.gstrPDFLIBLicense;
-        private string mstrPDFfontFace = "Helvetica-Bold";
-        private double mdblPDFfontSize = 10;
 
-        Process objPdfProcess = new Process();
-        bool mblnPrintThisForm = false;
+
+
+
+
+
         #endregion
 
         /// <summary>
         /// Parses the ID string, loads signature settings, renders the state PDF, and merges it
         /// with its statements into one file.
         /// </summary>
-        public ZendaZoPDFReturnSummary(string strPdfKey, string strMultipleID)
+        public OLTSTCACCorpPDFReturnSummary(string strPdfKey, string strMultipleID)
         {
             mstrcolStmtContent = new StringCollection();
             mstrcolStmts = new StringCollection();

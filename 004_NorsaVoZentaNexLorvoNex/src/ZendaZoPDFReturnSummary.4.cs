@@ -5,13 +5,11 @@ using System.Windows.Forms;
 
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
 
-        private string mstrOriPDFName; //Original PDF file name with path
-        private string mstrOutPDFName; //Output File Name
 
         public void GenerateStatePDFs(string strCalledFrom, string FormsToGenerate)
         {
@@ -63,7 +61,7 @@ namespace NorsaVo.ZentaNex.LorvoNex
                     {
 
                         var pdfKey = "";
-                        ZendaZoFiledFormsList objFiledFormsList=new ZendaZoFiledFormsList();
+                        OLTSTCACCorpFiledFormsList objFiledFormsList=new OLTSTCACCorpFiledFormsList();
                         DataTable dtFiledForms = objFiledFormsList.StateFiledFormsList();
                         GetTable();
                         

@@ -2,9 +2,9 @@ using System;
 using NorsaVo.TalviRel;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
         /// <summary>
         /// Fills the summary's fields from the saved return, one table at a time, always reading

@@ -5,13 +5,11 @@ using NorsaVo.TalviRel;
 using System.IO;
 using System.Data;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Documents.Excel;
 using System.Data.SqlClient;
-using PDFlib.NET;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
 
         /// <summary>

@@ -6,9 +6,9 @@ using System.IO;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
         #region "Methods"
 

@@ -7,16 +7,11 @@ using NorsaVo.TalviRel;
 using PDFlib_dotnet;
 using System.Drawing.Printing;
 #endregion
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
         #region variable declaration
-        private string mstrOriPDFName;
-        private string mstrOutPDFName;
-        private int mintPDFfont;
-        private int mintPDFpdi;
-        private int mintPDFPage;
         #endregion
 
         #region ShowCACCorp199

@@ -3,35 +3,30 @@ using System.Windows.Forms;
 using System.Data;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
-namespace NorsaVo.ZentaNex.LorvoNex
+namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 {
-    public partial class ZendaZoPDFReturnSummary
+    public partial class OLTSTCACCorpPDFReturnSummary
     {
         /// <summary>
         /// Path of the blank template that CreatePDF is expected to open; it is rebuilt on every
         /// call to a Show method.
         /// </summary>
-        private string mstrOriPDFName;
         /// <summary>
         /// Path the filled copy is written to; it is also the part after the '#' in the entry added
         /// to mstrcolSTForms.
         /// </summary>
-        private string mstrOutPDFName;
         /// <summary>
         /// Font handle from load_font; it is reloaded for each form because each form is a new
         /// PDFlib document.
         /// </summary>
-        private int mintPDFfont;
         /// <summary>
         /// Template document handle used by open_pdi_page; the shown methods read it but never set
         /// it.
         /// </summary>
-        private int mintPDFpdi;
         /// <summary>
         /// Handle of page 1 of the template; it must be released with close_pdi_page after end_page
         /// and before close.
         /// </summary>
-        private int mintPDFPage;
 
         /// <summary>
         /// Fills the water's-edge variant of Schedule H: the H100, H100w and H100a sections plus

@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 using NorsaVo.ZentaNex.BraroTra;
 
 namespace NorsaVo.ZentaNex.BRAMENIX
@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
             #region Load state forms
             // The filed forms are looked up by the upper-cased tag. The returned table is kept for
             // the related forms button.
-            dtPdfInfo = BRAMENIXFiledFormsList.GetSTRelatedPDFS(strUserControlName.ToUpper());
+            dtPdfInfo = OLTSTCA990FiledFormsList.GetSTRelatedPDFS(strUserControlName.ToUpper());
             LoadStateFiledForms(dtPdfInfo);
             #endregion
 
@@ -762,7 +762,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
         private void LoadStateFiledForms(DataTable dtPdfShow)
         {
             dgvShowPDFSummary.Rows.Clear();
-            BRAMENIXFiledFormsList objSTFiledFormsList = new BRAMENIXFiledFormsList();
+            OLTSTCA990FiledFormsList objSTFiledFormsList = new OLTSTCA990FiledFormsList();
             DataTable dtFiledFormsList = objSTFiledFormsList.StateFiledFormsList();
             //First setup the DGV with all data
             if (dtFiledFormsList.Rows.Count > 0)
@@ -982,7 +982,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                 this.ApplicationBusyThread.Start();
                 // The order matters. The calculation writes the data, then the summary, filed grid
                 // and bold tree nodes read it, and only after that is memory saved to file.
-                new BRAMENIXCalculation().CalculateSTCA990Return();
+                new OLTSTCA990Calculation().CalculateSTCA990Return();
                 ReloadStateReturnSummary();
                 LoadStateFiledForms(dtPdfInfo);
                 LoadFiledTvwNodes();
@@ -1073,7 +1073,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
             {
                 tvwAllForms.Nodes[intParentIndex].NodeFont = new Font("Arial", 9, FontStyle.Regular);
             }
-            BRAMENIXFiledFormsList objST100FiledFormsList = new BRAMENIXFiledFormsList();
+            OLTSTCA990FiledFormsList objST100FiledFormsList = new OLTSTCA990FiledFormsList();
             DataTable dtFilTvwNodeList = objST100FiledFormsList.StateFiledTvwNodeList();
             if (dtFilTvwNodeList.Rows.Count > 0)
             {
@@ -1459,7 +1459,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                 }
                 // The first returned name is split on '#' and element 1 is taken as the file to
                 // open. A name with no '#' throws.
-                string[] strPrintfturn = new BRAMENIXPDFReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strPDFInput).getStateFormNames()[0].ToString().Split('#');
+                string[] strPrintfturn = new OLTSTCA990PDFReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strPDFInput).getStateFormNames()[0].ToString().Split('#');
                 Show_Print_Pdf(strPrintfturn[1]);
             }
         }

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Specialized;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The California business returns, part 004 (NorsaVo.ZentaNex.OLTSTCACorpPDFAudit): the
+    /// calculations run through the state hook of a business return's calculation, the forms
+    /// lists and PDFs as View Forms loads them by name.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class LorvoNexTests : MontanaBusinessReturnTests
+    {
+        internal const string CaliforniaReturn = "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state><state_filing_ind>1</state_filing_ind></ind_label_state>";
+
+        public LorvoNexTests()
+        {
+            string strLibrary = typeof(OLTSTCACCorpFiledFormsList).Assembly.Location;
+            File.Copy(strLibrary, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(strLibrary)));
+        }
+
+        internal const string CCorpReturn =
+            "<ccorp_label><ccorp_labelID>1001</ccorp_labelID><ccorp_name>GOLDEN MILLS INC</ccorp_name><ccorp_ein>951234567</ccorp_ein><ccorp_state>CA</ccorp_state></ccorp_label>"
+            + "<ccorp_return><ccorp_returnID>1001</ccorp_returnID><gross_sales>200000</gross_sales></ccorp_return>" + CaliforniaReturn
+            + "<ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID><ca_corp_type>A</ca_corp_type><ca_esti_payments>5000</ca_esti_payments></ca_ccorp_100>";
+
+        [Fact]
+        public void ACorporationOwesTheStatesRateOnItsNetIncomeLessItsPayments()
+        {
+            OpenBusinessReturn("1120", CCorpReturn);
+            BraneNo.fnstateCorpEntirecalculation();
+            // 8.84% of 200000 is 17680; 5000 paid leaves 12680.
+            Assert.Equal(new object[] { "200000", "17680", "5000", "12680" }, Stored("ca_ccorp_100", "ca_net_taxable_inc,ca_total_tax,ca_total_payments,ca_total_elrevan_due"));
+            Assert.Equal("12680", Stored("ind_state_payments", "state_amount_owe", " where state_abbr='CA'")[0]);
+        }
+
+        [Fact]
+        public void ScheduleRApportionsTheBusinessIncomeByItsPercentage()
+        {
+            OpenBusinessReturn("1120", CCorpReturn + "<ca_ccorp_sch_Q><ca_ccorp_sch_QID>1001</ca_ccorp_sch_QID><ca_schR_inc_ind>1</ca_schR_inc_ind></ca_ccorp_sch_Q>"
+                + "<ca_corp_schR><ca_corp_schRID>1001</ca_corp_schRID><ca_SchR_line18a_frm_schr1>25</ca_SchR_line18a_frm_schr1><ca_SchR_line28_inc>1000</ca_SchR_line28_inc></ca_corp_schR>");
+            BraneNo.fnstateCorpEntirecalculation();
+            // 25% of 200000 of business income and 1000 allocated to the state: 51000, taxed 8.84%.
+            Assert.Equal(new object[] { "50000", "51000" }, Stored("ca_corp_schR", "ca_SchR_line18b_inc,ca_schR_net_inc"));
+            Assert.Equal(new object[] { "51000", "4508" }, Stored("ca_ccorp_100", "ca_net_taxable_inc,ca_total_tax"));
+        }
+
+        [Fact]
+        public void ViewFormsListsTheCaliforniaFormsAndWritesForm100WithTheReturnsFigures()
+        {
+            OpenBusinessReturn("1120", CCorpReturn);
+            BraneNo.fnstateCorpEntirecalculation();
+            using (jalriFenStateViewForms frmForms = new jalriFenStateViewForms("CA"))
+                Assert.Contains("CA 100W|CA100W", ((DataGridView)frmForms.Controls.Find("dgvStatePDFSummary", true).First()).Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells["pdfDesc"].Value + "|" + drRow.Cells["showPdfKey"].Value));
+            Type typSummary = Assembly.LoadFrom(Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTCACorpPDFAudit.dll")).GetType("NorsaVo.ZentaNex.OLTSTCACorpPDFAudit.OLTSTCACCorpPDFReturnSummary");
+            StringCollection colForms = (StringCollection)typSummary.GetMethod("getStateFormNames").Invoke(Activator.CreateInstance(typSummary, new object[] { "CA100", "" }), new object[0]);
+            string strForm100 = NorteToTests.PdfText(colForms[0].Split('#')[1]);
+            Assert.Contains("GOLDEN MILLS INC", strForm100);
+            Assert.Contains("17680", strForm100);
+            Assert.Contains("12680", strForm100);
+        }
+    }
+}
