@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
         {
             // SuggestAppend with a custom source completes only to node texts, which are the same
             // strings the exact-match search compares against.
-            txtSearchForm.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtSearchForm.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             txtSearchForm.AutoCompleteSource = AutoCompleteSource.CustomSource;
             txtSearchForm.AutoCompleteCustomSource.Clear();
             for (int intParentIndex = 0; intParentIndex < tvwAllForms.Nodes.Count; intParentIndex++)
@@ -1042,7 +1042,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
         {
             if (dtPdfInfo.Rows.Count > 0)
             {
-                frmZALDATIARelatedForms objStateRelatedForms = new frmZALDATIARelatedForms(dtPdfInfo);
+                jalriFenFedRelatedForms objStateRelatedForms = new jalriFenFedRelatedForms(dtPdfInfo);
                 objStateRelatedForms.ShowDialog();
             }
         }
@@ -2346,7 +2346,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
             this.Controls.Add(this.lblIntializeEvent);
             this.Controls.Add(this.splitBaseContainer);
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Name = "BRAMENIX";
+            this.Name = "OLTSTCA990";
             this.Size = new System.Drawing.Size(1444, 1078);
             this.SplitInstructPreview.Panel1.ResumeLayout(false);
             this.SplitInstructPreview.Panel2.ResumeLayout(false);

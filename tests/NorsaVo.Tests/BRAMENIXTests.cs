@@ -29,6 +29,41 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheControlOpensWithTheCAMenuEachItemOpensItsScreenAndASavedPageIsCalculatedAndListed()
+        {
+            WriteReturn("990", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_199><ca_199ID>1001</ca_199ID></ca_199>");
+            BRAMENIX ctlCA = new BRAMENIX();
+            frmHost.Controls.Add(ctlCA);
+            frmHost.Show();
+            Assert.Equal("OLTSTCA990", ctlCA.Name);
+            TreeView tvwAllForms = Find<TreeView>(ctlCA, "tvwAllForms");
+            SplitContainer splitNaviInput = Find<SplitContainer>(ctlCA, "SplitNaviInput");
+            string strFailed = "";
+            foreach (TreeNode tnForm in tvwAllForms.Nodes)
+            {
+                try
+                {
+                    typeof(BRAMENIX).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { tnForm.Tag.ToString() });
+                    Assert.True(splitNaviInput.Panel2.Controls.Count > 0);
+                }
+                catch (System.Exception exc)
+                {
+                    strFailed += tnForm.Tag + ": " + (exc.InnerException ?? exc).Message + "; ";
+                }
+            }
+            Assert.True(strFailed == "", strFailed);
+
+            // Form 199 page 1 saved in the control has the return calculated (004's calculation)
+            // and its forms listed from 004's filed forms list.
+            typeof(BRAMENIX).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "199PG1" });
+            Control ctlPage1 = splitNaviInput.Panel2.Controls[splitNaviInput.Panel2.Controls.Count - 1];
+            Find<UltraMaskedEdit>(ctlPage1, "txtcaGrossDues").Text = "12000";
+            Find<UltraButton>(ctlPage1, "cmdSave").PerformClick();
+            Assert.Equal("$ 12000", Find<Label>(ctlCA, "lblTotalIncome").Text);
+            Assert.Equal("CA 199", Find<DataGridView>(ctlCA, "dgvShowPDFSummary").Rows[0].Cells[1].Value);
+        }
+
+        [Fact]
         public void AGrossContributorWithoutANameIsReportedThenSavedAndShownAgain()
         {
             WriteReturn("990", "<ca_199_grs_cont_rec></ca_199_grs_cont_rec>");
