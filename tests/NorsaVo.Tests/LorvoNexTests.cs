@@ -66,5 +66,17 @@ namespace NorsaVo.Tests
             Assert.Contains("17680", strForm100);
             Assert.Contains("12680", strForm100);
         }
+
+        [Fact]
+        public void AFiduciarysForm5805IsListedAndWrittenWithItsStoredFigures()
+        {
+            OpenBusinessReturn("1041", "<f1041_label><f1041_labelID>1001</f1041_labelID><estate_trust_name>SIERRA TRUST</estate_trust_name><estate_trust_ein>953333333</estate_trust_ein></f1041_label>" + CaliforniaReturn
+                + "<ca_organizer><ca_organizerID>1001</ca_organizerID><ca_F5805_file_ind>1</ca_F5805_file_ind></ca_organizer>"
+                + "<ca_5805><ca_5805ID>1001</ca_5805ID><ca_5805_penalty>137</ca_5805_penalty></ca_5805>");
+            using (jalriFenStateViewForms frmForms = new jalriFenStateViewForms("CA"))
+                Assert.Contains("CA 5805|CA5805", ((DataGridView)frmForms.Controls.Find("dgvStatePDFSummary", true).First()).Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells["pdfDesc"].Value + "|" + drRow.Cells["showPdfKey"].Value));
+            StringCollection colForms = new OLTSTCA1041PDFReturnSummary("CA5805", "").getStateFormNames();
+            Assert.Contains("ca_5805_penalty: 137", NorteToTests.PdfText(colForms[0].Split('#')[1]));
+        }
     }
 }
