@@ -1,15 +1,10 @@
 // Stand-ins of the CA exempt organization screens (Form 199) that the CA main control of part
-// 017 (BRAMENIX) opens from its menu and the commit does not hold: General Information, Form 199
-// page 2 (part 017's own file lacks its fields, layout and save), Forms 3502, 3509 and 3872 and
-// the banking information. Each is a blank page (BraroTraScreen).
+// 017 (BRAMENIX) opens from its menu and the commit does not hold: General Information, Forms
+// 3502, 3509 and 3872 and the banking information. Each is a blank page (BraroTraScreen).
 
 namespace NorsaVo.ZentaNex.BraroTra
 {
     public class ZALDATIAGeneralInfo : BraroTraScreen
-    {
-    }
-
-    public class ZALDATIAForm199P2 : BraroTraScreen
     {
     }
 

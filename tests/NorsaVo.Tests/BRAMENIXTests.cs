@@ -64,6 +64,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form199Page2SavesTheBalanceSheetAndReconciliationAndShowsThemAgain()
+        {
+            WriteReturn("990", "");
+            Control ctlPage2 = new ZALDATIAForm199P2();
+            Label lblRefundMeterEvent = Host(ctlPage2);
+            Find<UltraMaskedEdit>(ctlPage2, "txtcaSchLcashD").Text = "4200";
+            Find<UltraMaskedEdit>(ctlPage2, "txtcaNetIncBooks").Text = "950";
+            Find<UltraButton>(ctlPage2, "cmdSave").PerformClick();
+            Assert.Equal(4200, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ca_cashD from ca_199_schL").Rows[0]["ca_cashD"].ToString()));
+            Assert.Equal(950, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ca_net_income_book from ca_199_schM1").Rows[0]["ca_net_income_book"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlPage2 = new ZALDATIAForm199P2();
+            Host(ctlPage2);
+            Assert.Equal(4200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage2, "txtcaSchLcashD").Text));
+            Assert.Equal(950, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage2, "txtcaNetIncBooks").Text));
+        }
+
+        [Fact]
         public void AGrossContributorWithoutANameIsReportedThenSavedAndShownAgain()
         {
             WriteReturn("990", "<ca_199_grs_cont_rec></ca_199_grs_cont_rec>");
