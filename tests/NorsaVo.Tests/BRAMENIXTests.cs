@@ -29,6 +29,60 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheControlOpensWithTheCAMenuEachItemOpensItsScreenAndASavedPageIsCalculatedAndListed()
+        {
+            WriteReturn("990", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_199><ca_199ID>1001</ca_199ID></ca_199>");
+            BRAMENIX ctlCA = new BRAMENIX();
+            frmHost.Controls.Add(ctlCA);
+            frmHost.Show();
+            Assert.Equal("OLTSTCA990", ctlCA.Name);
+            TreeView tvwAllForms = Find<TreeView>(ctlCA, "tvwAllForms");
+            SplitContainer splitNaviInput = Find<SplitContainer>(ctlCA, "SplitNaviInput");
+            string strFailed = "";
+            foreach (TreeNode tnForm in tvwAllForms.Nodes)
+            {
+                try
+                {
+                    typeof(BRAMENIX).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { tnForm.Tag.ToString() });
+                    Assert.True(splitNaviInput.Panel2.Controls.Count > 0);
+                }
+                catch (System.Exception exc)
+                {
+                    strFailed += tnForm.Tag + ": " + (exc.InnerException ?? exc).Message + "; ";
+                }
+            }
+            Assert.True(strFailed == "", strFailed);
+
+            // Form 199 page 1 saved in the control has the return calculated (004's calculation)
+            // and its forms listed from 004's filed forms list.
+            typeof(BRAMENIX).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "199PG1" });
+            Control ctlPage1 = splitNaviInput.Panel2.Controls[splitNaviInput.Panel2.Controls.Count - 1];
+            Find<UltraMaskedEdit>(ctlPage1, "txtcaGrossDues").Text = "12000";
+            Find<UltraButton>(ctlPage1, "cmdSave").PerformClick();
+            Assert.Equal("$ 12000", Find<Label>(ctlCA, "lblTotalIncome").Text);
+            Assert.Equal("CA 199", Find<DataGridView>(ctlCA, "dgvShowPDFSummary").Rows[0].Cells[1].Value);
+        }
+
+        [Fact]
+        public void Form199Page2SavesTheBalanceSheetAndReconciliationAndShowsThemAgain()
+        {
+            WriteReturn("990", "");
+            Control ctlPage2 = new ZALDATIAForm199P2();
+            Label lblRefundMeterEvent = Host(ctlPage2);
+            Find<UltraMaskedEdit>(ctlPage2, "txtcaSchLcashD").Text = "4200";
+            Find<UltraMaskedEdit>(ctlPage2, "txtcaNetIncBooks").Text = "950";
+            Find<UltraButton>(ctlPage2, "cmdSave").PerformClick();
+            Assert.Equal(4200, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ca_cashD from ca_199_schL").Rows[0]["ca_cashD"].ToString()));
+            Assert.Equal(950, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ca_net_income_book from ca_199_schM1").Rows[0]["ca_net_income_book"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlPage2 = new ZALDATIAForm199P2();
+            Host(ctlPage2);
+            Assert.Equal(4200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage2, "txtcaSchLcashD").Text));
+            Assert.Equal(950, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage2, "txtcaNetIncBooks").Text));
+        }
+
+        [Fact]
         public void AGrossContributorWithoutANameIsReportedThenSavedAndShownAgain()
         {
             WriteReturn("990", "<ca_199_grs_cont_rec></ca_199_grs_cont_rec>");
