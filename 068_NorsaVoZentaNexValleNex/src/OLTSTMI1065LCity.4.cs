@@ -92,7 +92,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 						strParentCtrlName = strSplitTag[3];
 						strParentControlValue = strSplitTag[4];
 
-						frmZentaNexScratchPad ofrmScratchPad = new frmZentaNexScratchPad("mi", strScreenID, strFieldName, strTableName, strParentCtrlName, strParentControlValue);
+						jalriFenStateScratchPad ofrmScratchPad = new jalriFenStateScratchPad("mi", strScreenID, strFieldName, strTableName, strParentCtrlName, strParentControlValue);
 						ofrmScratchPad.ShowDialog();
 
 						//Check if needto callCalculation again

@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         Col_TableName = strArray[3];
                         Col_KeyField = strArray[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frm = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi", FormName, Col_PDFFileName, Col_DatabaseName, Col_TableName, Col_KeyField);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frm = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi", FormName, Col_PDFFileName, Col_DatabaseName, Col_TableName, Col_KeyField);
                         frm.ShowDialog();
                         if (frm.gblnNeedToCallCalculation == true)
                         {

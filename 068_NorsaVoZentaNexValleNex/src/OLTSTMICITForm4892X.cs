@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                             strScreenName = strArguments[2];
                             strScreenId = strArguments[3];
                             strCurrentScreenName = strArguments[4];
-                            frmZentaNexScratchPad objZentaNexScratchPad = new frmZentaNexScratchPad("mi", strRowId, strRegionName, strScreenName, strScreenId, strCurrentScreenName);
+                            jalriFenStateScratchPad objZentaNexScratchPad = new jalriFenStateScratchPad("mi", strRowId, strRegionName, strScreenName, strScreenId, strCurrentScreenName);
                             objZentaNexScratchPad.ShowDialog();
                             if (objZentaNexScratchPad.gblnNeedToCallCalculation == true)
                             {

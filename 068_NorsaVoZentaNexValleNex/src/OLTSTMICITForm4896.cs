@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.InitializeComponent();
             this.ApplyTheme();
             BraneNo.gstrControlName = this.Name;
-            NorsaVo.TalviRel.OLTFedContextMenu OLTFedContextMenuObj = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu OLTFedContextMenuObj = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip myMenu = OLTFedContextMenuObj.GenerateContextMenu();
             this.ContextMenuStrip = myMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
                     dtErrMessage.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("NameErr"), "C");
                     errproMISCorp.SetError(txtMi4896Name, NorsaVo.TalviRel.BraneNo.getErrorMessage("AddrErr"));
-                    txtMi4896Name.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi4896Name.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
                     dtErrMessage.Rows.Add("Please verify Federal Employer Identification Number", "C");
                     errproMISCorp.SetError(txtMi4896Fein, "Please verify Federal Employer Identification Number");
-                    txtMi4896Fein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi4896Fein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

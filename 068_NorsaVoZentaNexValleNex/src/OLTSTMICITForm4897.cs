@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Error reports from LoadStoredValues use this name, so it must be set before the
             // first load.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu c = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu c = new JALVOTIXFedContextMenu();
             ContextMenuStrip cs = c.GenerateContextMenu();
             this.ContextMenuStrip = cs;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);

@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strColumnName = split[3];
                         weforeHeadCode = split[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmSectionScheduleScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi",
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmSectionScheduleScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi",
                             sForm, strLocationName, strTableName, strColumnName, weforeHeadCode);
 
                         frmSectionScheduleScratchPad.ShowDialog();

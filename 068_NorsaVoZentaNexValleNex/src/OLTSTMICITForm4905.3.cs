@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strScratchpadmaxid = strsplitArr[3];
                         strFormName = strsplitArr[4];
 
-                        frmZentaNexScratchPad objSP = new frmZentaNexScratchPad
+                        jalriFenStateScratchPad objSP = new jalriFenStateScratchPad
                             ("mi", strScratchpadtblname, strScratchpadfieldname, strScatchpadrecid, strScratchpadmaxid, strFormName);
                         objSP.ShowDialog();
                         if (objSP.gblnNeedToCallCalculation == true)

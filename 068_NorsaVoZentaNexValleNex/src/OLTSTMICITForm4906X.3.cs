@@ -254,9 +254,9 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strCaption = strTempInfo[2];
                         strMask = strTempInfo[3];
                         strParentId = strTempInfo[4];
-                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("mi", strFormCode, strFieldCode, strCaption, strMask, strParentId);
-                        frmZentaNexScratchPad.ShowDialog();
-                        if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+                        jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("mi", strFormCode, strFieldCode, strCaption, strMask, strParentId);
+                        jalriFenStateScratchPad.ShowDialog();
+                        if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();

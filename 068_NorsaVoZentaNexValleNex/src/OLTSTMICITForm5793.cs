@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 							// than five parts throws IndexOutOfRangeException.
 							string[] strTagArr = objZaltetroMaskedTextBox.ButtonsRight[0].Tag.ToString().Split('#');
 							strHeadName = strTagArr[0]; strScrFormName = strTagArr[1]; strScrTableName = strTagArr[2]; strScrFieldName = strTagArr[3]; strIndex = strTagArr[4];
-							frmZentaNexScratchPad frm = new frmZentaNexScratchPad("mi", strHeadName, strScrFormName, strScrTableName, strScrFieldName, strIndex);
+							jalriFenStateScratchPad frm = new jalriFenStateScratchPad("mi", strHeadName, strScrFormName, strScrTableName, strScrFieldName, strIndex);
 							frm.ShowDialog();
 							// The refund and the fields are refreshed only when the scratchpad
 							// reports that a value changed. Reloading also re-applies the

@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         gstrFldName = strTokenValue[3];
                         gstrFldValue = strTokenValue[4];
 
-                        frmZentaNexScratchPad frm = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi",gstrLineCode,gstrScreenName,gstrTableKey,gstrFldName,gstrFldValue);
+                        jalriFenStateScratchPad frm = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi",gstrLineCode,gstrScreenName,gstrTableKey,gstrFldName,gstrFldValue);
                         frm.ShowDialog();
 
                         if (frm.gblnNeedToCallCalculation == true)

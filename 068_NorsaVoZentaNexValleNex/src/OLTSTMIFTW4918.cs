@@ -148,21 +148,21 @@ namespace NorsaVo.ZentaNex.ValleNex
             LoadStoredValues();
             
             //Allow the Grid to inherit right clicks from css header -Windows Context Menu Fix
-            OLTFedContextMenu cm = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu cm = new JALVOTIXFedContextMenu();
             // Each screen gets its own menu instance from the generator; the items are then looked
             // up by name, so renaming an item in the generator breaks these lookups.
             ContextMenuStrip cms = cm.GenerateContextMenu();
             this.ContextMenuStrip = cms;
             // Enable menu items depending upon the form requirements            
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += JALVOTIXResetScreen_ContextMenu;
             // This screen cannot be deleted as a whole, so the delete item is disabled rather than
             // given a handler.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += OLTHelp_ContextMenu;
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += OLTDoOveride_ContextMenu;
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += OLTUndoOverride_ContextMenu;
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += OLTSaveButton_ContextMenu;
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += OLTScratchpad_ContextMenu;
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += JALVOTIXHelp_ContextMenu;
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += JALVOTIXDoOveride_ContextMenu;
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += JALVOTIXUndoOverride_ContextMenu;
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += JALVOTIXSaveButton_ContextMenu;
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += JALVOTIXScratchpad_ContextMenu;
             //Add the Buttons to the Form
             Infragistics.Win.Misc.UltraButton deleteButton = cm.GenerateDeleteButton();
             deleteButton.Click += new EventHandler(this.cmdDelete_Click);

@@ -399,11 +399,11 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strPartNumber = arrStrParts[3];
                         strChildNumber = arrStrParts[4];
 
-                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("mi", strScreen, strFormNumber, strPartName, strPartNumber, strChildNumber);
-                        frmZentaNexScratchPad.ShowDialog();
+                        jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("mi", strScreen, strFormNumber, strPartName, strPartNumber, strChildNumber);
+                        jalriFenStateScratchPad.ShowDialog();
                         // The pad may change stored amounts, so the refund meter is recalculated
                         // and the fields are reloaded only when it reports that this is needed.
-                        if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+                        if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();

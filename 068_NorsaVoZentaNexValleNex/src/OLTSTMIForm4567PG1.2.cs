@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strFieldName = splValidationDetail[3];
                         strCntrlName = splValidationDetail[4];
 
-                        frmZentaNexScratchPad obj = new frmZentaNexScratchPad("mi", strFormName, strSchName, strTableName, strFieldName, strCntrlName);
+                        jalriFenStateScratchPad obj = new jalriFenStateScratchPad("mi", strFormName, strSchName, strTableName, strFieldName, strCntrlName);
                         obj.ShowDialog();
                         if (obj.gblnNeedToCallCalculation)
                         {

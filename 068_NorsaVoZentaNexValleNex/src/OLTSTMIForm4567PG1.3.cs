@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         // When no override row matched, no prompt is shown and nothing is deleted.
                         if (dt.Rows.Count > 0)
                         {
-                            TalviRel.talsaNorNew frmWarningScreen = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", MessageBoxButtons.AbortRetryIgnore);
+                            TalviRel.talsaNorNew frmWarningScreen = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             frmWarningScreen.ShowDialog();
                             // The dialog's result is read from this shared flag after the dialog
                             // closes, not from a return value.

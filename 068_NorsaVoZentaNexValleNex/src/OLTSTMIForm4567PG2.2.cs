@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strfilename = strSplitValues[3];
                         strWhereCondition = strSplitValues[4];
 
-                        frmZentaNexScratchPad frmInstance = new frmZentaNexScratchPad("mi",strLstMisKeys, strLstMisValues, strToPath, strfilename, strWhereCondition);
+                        jalriFenStateScratchPad frmInstance = new jalriFenStateScratchPad("mi",strLstMisKeys, strLstMisValues, strToPath, strfilename, strWhereCondition);
                         frmInstance.ShowDialog();
 
                         //For Refund / Tax Due 

@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strBlakFldName = arrStrTagVale[3];
                         strFormType = arrStrTagVale[4];
 
-                        frmZentaNexScratchPad objStateScratchPad = new frmZentaNexScratchPad("mi", strScreenName, strBlakFldDesc, strBlakTableName, strBlakFldName, strFormType);
+                        jalriFenStateScratchPad objStateScratchPad = new jalriFenStateScratchPad("mi", strScreenName, strBlakFldDesc, strBlakTableName, strBlakFldName, strFormType);
                         objStateScratchPad.ShowDialog();
                         // The screen is recalculated and reloaded only when the scratch pad
                         // reports a change.

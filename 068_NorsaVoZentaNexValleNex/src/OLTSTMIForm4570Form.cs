@@ -84,12 +84,12 @@ namespace NorsaVo.ZentaNex.ValleNex
 						strArg3 = tagParts[2];
 						strArg4 = tagParts[3];
 						strArg5 = tagParts[4];
-						frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("mi", strArg1, strArg2, strArg3, strArg4, strArg5);
-						frmZentaNexScratchPad.ShowDialog();
+						jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("mi", strArg1, strArg2, strArg3, strArg4, strArg5);
+						jalriFenStateScratchPad.ShowDialog();
 						// The pad reports through this flag whether totals need recomputing. The
 						// refund is recalculated before the stored values are reloaded, so the
 						// screen shows the new results.
-						if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+						if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
 						{
 							CalculateRefundMeter();
 							LoadStoredValues();

@@ -497,7 +497,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 						stScreenName = strarray[3];
 						stUseAutoCal = strarray[4];
 
-						NorsaVo.TalviRel.frmZentaNexScratchPad stfrmsp = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi", stFieldName, stStateCalcField, stIsHardship, stScreenName, stUseAutoCal);
+						NorsaVo.TalviRel.jalriFenStateScratchPad stfrmsp = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi", stFieldName, stStateCalcField, stIsHardship, stScreenName, stUseAutoCal);
 						stfrmsp.ShowDialog();
 						// Calculation must run before the reload; otherwise the screen would show
 						// the values from before the scratch pad change.

@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strTable = strTagValues[2];
                         strField = strTagValues[3];
                         strParentID = strTagValues[4];
-                        frmZentaNexScratchPad objScratchpad = new frmZentaNexScratchPad("mi", strForm, strControl, strTable, strField, strParentID);
+                        jalriFenStateScratchPad objScratchpad = new jalriFenStateScratchPad("mi", strForm, strControl, strTable, strField, strParentID);
                         objScratchpad.ShowDialog();
                         // The screen recalculates and reloads only when the scratchpad reports a
                         // change. A cancelled dialog leaves the screen as it is.

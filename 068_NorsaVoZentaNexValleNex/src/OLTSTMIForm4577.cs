@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                             strFieldCap = txtCMask.ButtonsRight[0].Tag.ToString().Split(new char[] { '#' })[3];
                             strTableName = strRecordId;
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad ScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi", strFirstName, strMidInit, strLastName, strFieldCap, strTableName);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad ScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi", strFirstName, strMidInit, strLastName, strFieldCap, strTableName);
                             ScratchPad.ShowDialog();
                             if (ScratchPad.gblnNeedToCallCalculation)
                             {

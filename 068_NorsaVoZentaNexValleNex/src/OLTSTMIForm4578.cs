@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strModiFiedField = strarrRefundData[3];
                         strFormId = this.strRecordId;
 
-                        frmZentaNexScratchPad objScratchpad = new frmZentaNexScratchPad("mi", strCol, strId, strTable, strModiFiedField, strFormId);
+                        jalriFenStateScratchPad objScratchpad = new jalriFenStateScratchPad("mi", strCol, strId, strTable, strModiFiedField, strFormId);
                         objScratchpad.ShowDialog();
                         if (objScratchpad.gblnNeedToCallCalculation)
                         {

@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strColumName = scratchpadParams[3];
                         strFormNo = scratchpadParams[4];
 
-                        frmZentaNexScratchPad scratchform = new frmZentaNexScratchPad("mi", strlabelFormType, strlabelAmount, strTableName, strColumName, strFormNo);
+                        jalriFenStateScratchPad scratchform = new jalriFenStateScratchPad("mi", strlabelFormType, strlabelAmount, strTableName, strColumName, strFormNo);
                         scratchform.ShowDialog();
                         if (scratchform.gblnNeedToCallCalculation == true)
                         {

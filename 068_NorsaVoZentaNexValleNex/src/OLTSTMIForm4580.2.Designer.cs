@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802ALithium.Appearance = appearance22;
             this.txtMi45802ALithium.AutoSize = false;
             this.txtMi45802ALithium.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance23.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance23.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton1.Appearance = appearance23;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";
@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802ALargeScale.Appearance = appearance25;
             this.txtMi45802ALargeScale.AutoSize = false;
             this.txtMi45802ALargeScale.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance26.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance26.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton2.Appearance = appearance26;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Key = "SCRATCH";
@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802ABattManu.Appearance = appearance28;
             this.txtMi45802ABattManu.AutoSize = false;
             this.txtMi45802ABattManu.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance29.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance29.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton3.Appearance = appearance29;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Key = "SCRATCH";
@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AAdvBatt.Appearance = appearance31;
             this.txtMi45802AAdvBatt.AutoSize = false;
             this.txtMi45802AAdvBatt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance32.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance32.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton4.Appearance = appearance32;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";
@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802ABattInt.Appearance = appearance34;
             this.txtMi45802ABattInt.AutoSize = false;
             this.txtMi45802ABattInt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance35.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance35.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton5.Appearance = appearance35;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton5.Key = "SCRATCH";
@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMegaPoly.Appearance = appearance37;
             this.txtMi45802AMegaPoly.AutoSize = false;
             this.txtMi45802AMegaPoly.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance38.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance38.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton6.Appearance = appearance38;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Key = "SCRATCH";
@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMbtMegaPlugin.Appearance = appearance40;
             this.txtMi45802AMbtMegaPlugin.AutoSize = false;
             this.txtMi45802AMbtMegaPlugin.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance41.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance41.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton7.Appearance = appearance41;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton7.Key = "SCRATCH";
@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMbtBonus.Appearance = appearance43;
             this.txtMi45802AMbtBonus.AutoSize = false;
             this.txtMi45802AMbtBonus.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance44.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance44.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton8.Appearance = appearance44;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton8.Key = "SCRATCH";
@@ -614,7 +614,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802ATaxpaid.Appearance = appearance46;
             this.txtMi45802ATaxpaid.AutoSize = false;
             this.txtMi45802ATaxpaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded3;
-            appearance47.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance47.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton9.Appearance = appearance47;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton9.Key = "SCRATCH";

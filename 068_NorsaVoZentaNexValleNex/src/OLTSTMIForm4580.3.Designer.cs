@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AEstPay.Appearance = appearance61;
             this.txtMi45802AEstPay.AutoSize = false;
             this.txtMi45802AEstPay.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance63.Image = NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance63.Image = NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButtonOwnerSelection7.Appearance = appearance63;
             editorButtonOwnerSelection7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ThemedButton;
             editorButtonOwnerSelection7.Key = "SCRATCH";
@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AOverpayMabt.Appearance = appearance64;
             this.txtMi45802AOverpayMabt.AutoSize = false;
             this.txtMi45802AOverpayMabt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance66.Image = NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance66.Image = NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButtonOwnerSelection8.Appearance = appearance66;
             editorButtonOwnerSelection8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ThemedButton;
             editorButtonOwnerSelection8.Key = "SCRATCH";
@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMbtFilmInfra.Appearance = appearance67;
             this.txtMi45802AMbtFilmInfra.AutoSize = false;
             this.txtMi45802AMbtFilmInfra.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance69.Image = NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance69.Image = NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButtonOwnerSelection9.Appearance = appearance69;
             editorButtonOwnerSelection9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ThemedButton;
             editorButtonOwnerSelection9.Key = "SCRATCH";
@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMbtFilmJob.Appearance = appearance70;
             this.txtMi45802AMbtFilmJob.AutoSize = false;
             this.txtMi45802AMbtFilmJob.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance72.Image = NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance72.Image = NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButtonOwnerSelection10.Appearance = appearance72;
             editorButtonOwnerSelection10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ThemedButton;
             editorButtonOwnerSelection10.Key = "SCRATCH";
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMbtBrnRedev.Appearance = appearance73;
             this.txtMi45802AMbtBrnRedev.AutoSize = false;
             this.txtMi45802AMbtBrnRedev.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance75.Image = NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance75.Image = NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButtonOwnerSelection11.Appearance = appearance75;
             editorButtonOwnerSelection11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ThemedButton;
             editorButtonOwnerSelection11.Key = "SCRATCH";
@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMbtIndiFami.Appearance = appearance76;
             this.txtMi45802AMbtIndiFami.AutoSize = false;
             this.txtMi45802AMbtIndiFami.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance78.Image = NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance78.Image = NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButtonOwnerSelection12.Appearance = appearance78;
             editorButtonOwnerSelection12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ThemedButton;
             editorButtonOwnerSelection12.Key = "SCRATCH";
@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMbtMega.Appearance = appearance79;
             this.txtMi45802AMbtMega.AutoSize = false;
             this.txtMi45802AMbtMega.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance81.Image = NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance81.Image = NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButtonOwnerSelection13.Appearance = appearance81;
             editorButtonOwnerSelection13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ThemedButton;
             editorButtonOwnerSelection13.Key = "SCRATCH";
@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMbtPaycrd.Appearance = appearance82;
             this.txtMi45802AMbtPaycrd.AutoSize = false;
             this.txtMi45802AMbtPaycrd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance84.Image = NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance84.Image = NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButtonOwnerSelection14.Appearance = appearance84;
             editorButtonOwnerSelection14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ThemedButton;
             editorButtonOwnerSelection14.Key = "SCRATCH";
@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMbtTaxval.Appearance = appearance85;
             this.txtMi45802AMbtTaxval.AutoSize = false;
             this.txtMi45802AMbtTaxval.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance87.Image = NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance87.Image = NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButtonOwnerSelection15.Appearance = appearance87;
             editorButtonOwnerSelection15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ThemedButton;
             editorButtonOwnerSelection15.Key = "SCRATCH";
@@ -619,7 +619,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMbtLowgrd.Appearance = appearance88;
             this.txtMi45802AMbtLowgrd.AutoSize = false;
             this.txtMi45802AMbtLowgrd.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance90.Image = NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance90.Image = NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButtonOwnerSelection16.Appearance = appearance90;
             editorButtonOwnerSelection16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ThemedButton;
             editorButtonOwnerSelection16.Key = "SCRATCH";

@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strCaption = arrTag[3];
 
                         strRecordID = mintRecordID.ToString();
-                        frmZentaNexScratchPad test = new frmZentaNexScratchPad("mi", strFieldName, strFieldValue, strScreenName, strCaption, strRecordID);
+                        jalriFenStateScratchPad test = new jalriFenStateScratchPad("mi", strFieldName, strFieldValue, strScreenName, strCaption, strRecordID);
                         test.ShowDialog();
                         // Recalculate and reload only when the scratch pad reports a change that
                         // needs it.

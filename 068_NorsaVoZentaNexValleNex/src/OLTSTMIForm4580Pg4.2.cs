@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strfieldval = arrstrarryfrmcontrolid[4];
                         {
                             // Need to show scratch pad
-                            frmZentaNexScratchPad objfrmscratchvalue = new frmZentaNexScratchPad("mi",strtype,
+                            jalriFenStateScratchPad objfrmscratchvalue = new jalriFenStateScratchPad("mi",strtype,
                         strcodeforms, strdescription, strfieldname, strfieldval);
                             objfrmscratchvalue.ShowDialog();
                             if (objfrmscratchvalue.gblnNeedToCallCalculation)

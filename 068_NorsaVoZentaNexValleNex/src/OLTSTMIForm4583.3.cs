@@ -7,39 +7,6 @@ namespace NorsaVo.ZentaNex.ValleNex
 {
     public partial class OLTSTMIForm4583 : UserControl
     {
-        public OLTSTMIForm4583()
-        {
-            InitializeComponent();
-            // Runs only after InitializeComponent, so the records are read once the controls
-            // exist; a load failure shows a message box during construction.
-            ReadMaster();
-        }
-
-        /// <summary>
-        /// Loads the "MI-2220" record, then the "MI-RECALC" record, through the same shared reader
-        /// and object by ref, so the second load leaves its own result in those globals. If the
-        /// first load fails, its error is shown and the second is never tried.
-        /// </summary>
-        private void ReadMaster()
-        {
-            if (jalvotixSTFunctions.GetThisMaster(
-                ref jalvotixGlobalSettings.gContext, ref jalvotixGlobalSettings.gErrStr,
-                ref jalvotixSTFunctions.gSTReadeMaster, "MI-2220", jalvotixGlobalSettings.gPractice,
-                jalvotixGlobalSettings.gClientCode, ref jalvotixSTFunctions.gSTObjMaster) == false)
-            {
-                MessageBox.Show(jalvotixGlobalSettings.gErrStr);
-                return;
-            }
-
-            if (jalvotixSTFunctions.GetThisMaster(
-             ref jalvotixGlobalSettings.gContext, ref jalvotixGlobalSettings.gErrStr,
-             ref jalvotixSTFunctions.gSTReadeMaster, "MI-RECALC", jalvotixGlobalSettings.gPractice,
-             jalvotixGlobalSettings.gClientCode, ref jalvotixSTFunctions.gSTObjMaster) == false)
-            {
-                MessageBox.Show(jalvotixGlobalSettings.gErrStr);
-                return;
-            }
-        }
         /// <summary>
         /// Empty body: calls from the host return without doing anything.
         /// </summary>

@@ -581,7 +581,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         objectvaluetype = parameter[4];
                         //Getting Tag to pass as parameter to scratch pad - ends
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad F = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi", objectname, objectcolumn1, objectcolumn2, objectvalue, objectvaluetype);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad F = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi", objectname, objectcolumn1, objectcolumn2, objectvalue, objectvaluetype);
                         F.ShowDialog();
                         // Recalculate first, then reload, so the fields show the values produced
                         // by the scratch pad's changes rather than the stale ones.

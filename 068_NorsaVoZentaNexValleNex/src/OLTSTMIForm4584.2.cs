@@ -24,7 +24,6 @@ namespace NorsaVo.ZentaNex.ValleNex
         private bool mblnErrFlag = false;
         private bool mblnIsExceptionThrown = false;
         StringBuilder objStringBuilder = new StringBuilder();
-        private System.ComponentModel.IContainer components = null;
         #endregion
         #region Methods
         /// <summary>

@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                             strFieldName = strKeyValue[3];
                             strPrimaryKey = strKeyValue[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad objfrmStateScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi", strQuestionNo, strObjectName, strTableName, strFieldName, strPrimaryKey);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad objfrmStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi", strQuestionNo, strObjectName, strTableName, strFieldName, strPrimaryKey);
                             objfrmStateScratchPad.ShowDialog();
 
                             if (objfrmStateScratchPad.gblnNeedToCallCalculation == true)

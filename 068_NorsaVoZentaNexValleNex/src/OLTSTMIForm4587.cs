@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strTablename = strSpValue[2];
                         strFieldname = strSpValue[3];
                         strParentId = strSpValue[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad strFrmSp = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi", strFormname, strDescription, strTablename, strFieldname, strParentId);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad strFrmSp = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi", strFormname, strDescription, strTablename, strFieldname, strParentId);
                         strFrmSp.ShowDialog();
                         if (strFrmSp.gblnNeedToCallCalculation)
                         {

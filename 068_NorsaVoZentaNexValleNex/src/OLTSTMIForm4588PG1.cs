@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strScratchPadTableName = strTagList[2];
                         strFormPageNumber = strTagList[3];
                         strFormType = strTagList[4];
-                        frmZentaNexScratchPad objfrmJALVOTIXScratchpad = new frmZentaNexScratchPad("mi", strFormCode, strStoreProc, strScratchPadTableName, strFormPageNumber, strFormType);
+                        jalriFenStateScratchPad objfrmJALVOTIXScratchpad = new jalriFenStateScratchPad("mi", strFormCode, strStoreProc, strScratchPadTableName, strFormPageNumber, strFormType);
                         objfrmJALVOTIXScratchpad.ShowDialog();
                         if (objfrmJALVOTIXScratchpad.gblnNeedToCallCalculation)
                         {

@@ -149,7 +149,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                             strControlName = strArrTagPros[3];
                             strFldLength = strArrTagPros[4];
 
-                            frmZentaNexScratchPad objTempOVFrmScratchPad = new frmZentaNexScratchPad("mi", strApptype, strSrnum, strFrmName, strControlName, strFldLength);
+                            jalriFenStateScratchPad objTempOVFrmScratchPad = new jalriFenStateScratchPad("mi", strApptype, strSrnum, strFrmName, strControlName, strFldLength);
                             objTempOVFrmScratchPad.ShowDialog();
                             if (objTempOVFrmScratchPad.gblnNeedToCallCalculation)
                             {

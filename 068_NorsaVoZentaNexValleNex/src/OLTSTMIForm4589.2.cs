@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strState = strTag[2];
                         strControl = strTag[3];
                         strProject = strTag[4];
-                        frmZentaNexScratchPad objAdd = new frmZentaNexScratchPad("mi", strJalvotix_engmt_id, strRegion, strState, strControl, strProject);
+                        jalriFenStateScratchPad objAdd = new jalriFenStateScratchPad("mi", strJalvotix_engmt_id, strRegion, strState, strControl, strProject);
                         objAdd.ShowDialog();
                         if (objAdd.gblnNeedToCallCalculation)
                         {

@@ -117,16 +117,16 @@ namespace NorsaVo.ZentaNex.ValleNex
             // Records this control's name in shared state before the context menu is generated.
             // The menu builder may depend on it, so keep this ahead of GenerateContextMenu.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu objFedContext = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objFedContext = new JALVOTIXFedContextMenu();
             ContextMenuStrip ctxMenu = objFedContext.GenerateContextMenu();
             this.ContextMenuStrip = ctxMenu;
             
             // ✅ Explicit event subscription for context menu items
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += OLTDeleteScreen_ContextMenu;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += OLTHelp_ContextMenu;
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += OLTSaveButton_ContextMenu;
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += OLTScratchpad_ContextMenu;
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += JALVOTIXResetScreen_ContextMenu;
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += JALVOTIXDeleteScreen_ContextMenu;
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += JALVOTIXHelp_ContextMenu;
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += JALVOTIXSaveButton_ContextMenu;
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += JALVOTIXScratchpad_ContextMenu;
 
             // ✅ Explicitly defined Delete Button
             UltraButton cmdDeleteP2 = objFedContext.GenerateDeleteButton();

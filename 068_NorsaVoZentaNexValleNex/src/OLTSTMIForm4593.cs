@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                             strLnType = strarr[2];
                             strFieldcaption = strarr[3];
                             strID = mintRecordID.ToString();
-                            frmZentaNexScratchPad frmscratchpad = new frmZentaNexScratchPad("mi", strWhroot, strStateCode, strLnType, strFieldcaption, strID);
+                            jalriFenStateScratchPad frmscratchpad = new jalriFenStateScratchPad("mi", strWhroot, strStateCode, strLnType, strFieldcaption, strID);
                             frmscratchpad.ShowDialog();
                             // When the scratchpad reports a change, the stored total is reloaded
                             // into the field so it shows the scratchpad result rather than the

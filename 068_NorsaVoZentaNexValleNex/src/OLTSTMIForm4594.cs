@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strControlName = arrTag[2];
                         strParentTableName = arrTag[3];
                         strTableRecID = arrTag[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi", strFormNumber, strRegionName, strControlName, strParentTableName, strTableRecID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objScratch = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi", strFormNumber, strRegionName, strControlName, strParentTableName, strTableRecID);
                         objScratch.ShowDialog();
                         // When a scratch pad total was applied, the values are recalculated and
                         // then reloaded, so the field shows the new stored amount.

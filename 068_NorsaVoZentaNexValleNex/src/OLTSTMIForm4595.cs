@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strFieldType = strTemp[2];
                         strFieldDescription = strTemp[3];
                         strFormType = strTemp[4];
-                        var frmScratch = new frmZentaNexScratchPad("mi", strJalvotixBoxNo, strStateHelp, strFieldType,
+                        var frmScratch = new jalriFenStateScratchPad("mi", strJalvotixBoxNo, strStateHelp, strFieldType,
                             strFieldDescription, strFormType);
 
                         frmScratch.ShowDialog();

@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             llblF4595.TabStop = false;
             llblF4584_5.TabStop = false;
 
-            OLTFedContextMenu objOltContext = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOltContext = new JALVOTIXFedContextMenu();
             ContextMenuStrip OltContextCMenu = objOltContext.GenerateContextMenu();
             this.ContextMenuStrip = OltContextCMenu;
             // The menu items are looked up by key. GenerateContextMenu must create every key used

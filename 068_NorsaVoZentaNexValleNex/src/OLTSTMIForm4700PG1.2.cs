@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strFieldName = strSplit[2];
                         strLinkTo = strSplit[3];
                         strFieldType = strSplit[4];
-                        frmZentaNexScratchPad objZentaNexScratchPad = new frmZentaNexScratchPad("mi", strChange, strTableName, strFieldName, strLinkTo, strFieldType);
+                        jalriFenStateScratchPad objZentaNexScratchPad = new jalriFenStateScratchPad("mi", strChange, strTableName, strFieldName, strLinkTo, strFieldType);
                         objZentaNexScratchPad.ShowDialog();
                         //WHEN REFUND-METER CHANGES THEN NEW UPDATED VALUES NEED TO BE LEVERAGED THRU GLOBAL FLAG
                         if (objZentaNexScratchPad.gblnNeedToCallCalculation)

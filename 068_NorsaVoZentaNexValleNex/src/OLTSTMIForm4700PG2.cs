@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strTableName = strTag[2];
                         strColumnName = strTag[3];
                         strLocationID = strTag[4];
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("mi", strForm, strSection, strTableName, strColumnName, strLocationID);
+                        jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("mi", strForm, strSection, strTableName, strColumnName, strLocationID);
                         // The dialog is modal, so the recalculation below runs only after it
                         // closes.
                         objScratchPad.ShowDialog();

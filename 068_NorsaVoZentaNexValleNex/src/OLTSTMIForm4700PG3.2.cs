@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     strIniName = tag[3];
                     strCaption = tag[4];
 
-                    frmZentaNexScratchPad objForm = new frmZentaNexScratchPad("mi", strRegionName, strControlName, strWSText, strIniName, strCaption);
+                    jalriFenStateScratchPad objForm = new jalriFenStateScratchPad("mi", strRegionName, strControlName, strWSText, strIniName, strCaption);
                     objForm.ShowDialog();
 
                     // Refresh only when the worksheet reports that a calculation is needed.

@@ -559,7 +559,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         mstrCurrObj = formTag[3];     //Current Object
                         mstrYear = formTag[4];        //Year
 
-                        frmZentaNexScratchPad objScrPad = new frmZentaNexScratchPad("mi", mstrGroup, mstrFormLine, mstrColumn, mstrCurrObj, mstrYear);
+                        jalriFenStateScratchPad objScrPad = new jalriFenStateScratchPad("mi", mstrGroup, mstrFormLine, mstrColumn, mstrCurrObj, mstrYear);
                         // ShowDialog blocks until the pad closes, so the flag below is read only
                         // after the user is done.
                         objScrPad.ShowDialog();

@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strValueColumn = strArrayVal[2];
                         strFormIDColumn = strArrayVal[3];
                         strFormSeqId = strArrayVal[4];
-                        frmZentaNexScratchPad obj = new frmZentaNexScratchPad("mi", strFormName, strCodeColumn, strValueColumn, strFormIDColumn, strFormSeqId);
+                        jalriFenStateScratchPad obj = new jalriFenStateScratchPad("mi", strFormName, strCodeColumn, strValueColumn, strFormIDColumn, strFormSeqId);
                         obj.ShowDialog();
                         if (obj.gblnNeedToCallCalculation)
                         {

@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strConLblName = strContNames[2];
                         strContLocType = strContNames[3];
                         strConFormatType = strContNames[4];
-                        frmZentaNexScratchPad frmSp = new frmZentaNexScratchPad("mi", strContName, strContTag,
+                        jalriFenStateScratchPad frmSp = new jalriFenStateScratchPad("mi", strContName, strContTag,
                             strConLblName, strContLocType, strConFormatType);
                         frmSp.ShowDialog();
                         // Reload and recalculate only when the scratchpad reports that something

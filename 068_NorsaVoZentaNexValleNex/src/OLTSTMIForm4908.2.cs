@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                             strScratchTableName = strarrScratchPadData[3];
                             strScratchColName = strarrScratchPadData[4];
 
-                            frmZentaNexScratchPad callFPete = new frmZentaNexScratchPad("mi", strScrtachFormName, strScratchRegName, strScratchXsd, strScratchTableName, strScratchColName);
+                            jalriFenStateScratchPad callFPete = new jalriFenStateScratchPad("mi", strScrtachFormName, strScratchRegName, strScratchXsd, strScratchTableName, strScratchColName);
                             callFPete.ShowDialog();
 
                             if (callFPete.gblnNeedToCallCalculation)

@@ -679,9 +679,9 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strSourceDocName = HandlingProcsplit[2];
                         strSourceTableName = HandlingProcsplit[3];
                         strSourceColumnName = HandlingProcsplit[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi", strTaxName, strLineRefText, strSourceDocName, strSourceTableName, strSourceColumnName);
-                        frmZentaNexScratchPad.ShowDialog();
-                        if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+                        NorsaVo.TalviRel.jalriFenStateScratchPad jalriFenStateScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi", strTaxName, strLineRefText, strSourceDocName, strSourceTableName, strSourceColumnName);
+                        jalriFenStateScratchPad.ShowDialog();
+                        if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
                         {
                             this.CalculateRefundMeter();
                             this.LoadStoredValues();

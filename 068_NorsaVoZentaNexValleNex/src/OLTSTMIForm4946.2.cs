@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                             strTableName = strCtrlTag[2];
                             strFieldName = strCtrlTag[3];
                             strParentID = strCtrlTag[4];
-                            frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("mi", strMetaDataFormName, strMetaDataCtrlName, strTableName, strFieldName, strParentID);
+                            jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("mi", strMetaDataFormName, strMetaDataCtrlName, strTableName, strFieldName, strParentID);
                             objScratchPad.ShowDialog();
                             // The scratch pad reports through its own field whether values
                             // changed. The screen recalculates and reloads only in that case.

@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                             strParentID = strScratchPadTag[2];
                             strLongElrevan = strScratchPadTag[3];
                             strShortElrevan = strScratchPadTag[4];
-                            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("mi", strTable, strField, strParentID, strLongElrevan, strShortElrevan);
+                            jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("mi", strTable, strField, strParentID, strLongElrevan, strShortElrevan);
                             frmScratchPad.ShowDialog();
                             // Recalculate and reload only when the pad reports a change. The
                             // refund is recalculated before reloading so the fields show the

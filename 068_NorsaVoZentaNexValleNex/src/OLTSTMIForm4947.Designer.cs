@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4947P1AnchCompa.AutoSize = false;
             this.txtMi4947P1AnchCompa.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance86.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance86.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.ow;
+            appearance86.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.ow;
             editorButton11.Appearance = appearance86;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton11.Tag = "MI 4947" + "#" + "Anchor Company Payroll Credit from Form 4568, line 37" + "#" + "mi_scorp_4947" + "#" + "mi_4947_P1_anch_com" + "#" + "1001";
@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4947P1MEGAplugIn.AutoSize = false;
             this.txtMi4947P1MEGAplugIn.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance89.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance89.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.ow;
+            appearance89.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.ow;
             editorButton12.Appearance = appearance89;
             editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton12.Tag = "MI 4947" + "#" + "MEGA Plug-In Traction Battery Manufacturing Credit from Form 4568, line 36" + "#" + "mi_scorp_4947" + "#" + "mi_4947_P1_mega_plugin" + "#" + "1001";
@@ -318,7 +318,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4947P1FilmInfraCre.AutoSize = false;
             this.txtMi4947P1FilmInfraCre.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance92.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance92.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.ow;
+            appearance92.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.ow;
             editorButton13.Appearance = appearance92;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton13.Tag = "MI 4947" + "#" + "Film Infrastructure Credit from Form 4568, line 35" + "#" + "mi_scorp_4947" + "#" + "mi_4947_P1_film_infra_cre" + "#" + "1001";
@@ -411,7 +411,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4947P1BrowRedevCre.AutoSize = false;
             this.txtMi4947P1BrowRedevCre.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance95.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance95.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.ow;
+            appearance95.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.ow;
             editorButton14.Appearance = appearance95;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton14.Tag = "MI 4947" + "#" + "Brownfield Redevelopment Credit from Form 4568, line 32" + "#" + "mi_scorp_4947" + "#" + "mi_4947_P1_brow_redev_cre" + "#" + "1001";
@@ -538,7 +538,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4947P1MEGAFedContr.AutoSize = false;
             this.txtMi4947P1MEGAFedContr.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance98.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance98.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.ow;
+            appearance98.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.ow;
             editorButton15.Appearance = appearance98;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton15.Tag = "MI 4947" + "#" + "MEGA Federal Contracts Credit from Form 4568, line 28" + "#" + "mi_scorp_4947" + "#" + "mi_4947_P1_mega_fed_con" + "#" + "1001";
@@ -631,7 +631,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi4947P1HisPreserCre.AutoSize = false;
             this.txtMi4947P1HisPreserCre.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance101.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance101.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.ow;
+            appearance101.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.ow;
             editorButton16.Appearance = appearance101;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton16.Tag = "MI 4947" + "#" + "Historic Preservation Credit Net of Recapture from Form 4568, line 22" + "#" + "mi_scorp_4947" + "#" + "mi_4947_P1_his_prese_cre" + "#" + "1001";

@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Shared;
-using Infragistics.Shared.Serialization;
 using Infragistics.Win.Misc;
 using System.Windows.Forms.VisualStyles;
 using System.Runtime.InteropServices;
@@ -41,7 +40,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             ApplyTheme();
             LoadStoredValues();
             //Context Menu
-            OLTFedContextMenu oltContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmsFed = oltContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cmsFed;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);

@@ -1032,7 +1032,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         else
                             strRecID = Convert.ToString(mintRecordID);
 
-                        frmZentaNexScratchPad frmssp = new frmZentaNexScratchPad("mi", strCount, strVariableCode, strTableName, strColumnName, strRecID);
+                        jalriFenStateScratchPad frmssp = new jalriFenStateScratchPad("mi", strCount, strVariableCode, strTableName, strColumnName, strRecID);
                         frmssp.ShowDialog();
                         if (frmssp.gblnNeedToCallCalculation)
                         {

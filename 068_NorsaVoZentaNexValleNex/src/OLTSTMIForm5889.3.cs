@@ -343,13 +343,13 @@ namespace NorsaVo.ZentaNex.ValleNex
                             strScreenName = strToken[4];
 
 
-                            frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("mi", strControlName, strPrimaryName, strColumnName, strFormCodeValue, strScreenName);
+                            jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("mi", strControlName, strPrimaryName, strColumnName, strFormCodeValue, strScreenName);
 
-                            frmZentaNexScratchPad.ShowDialog();
+                            jalriFenStateScratchPad.ShowDialog();
 
                             // Recalculate and reload only when the scratch pad reports a change.
                             // This keeps the screen showing the value it drove.
-                            if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+                            if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
                             {
                                 CalculateRefundMeter();
                                 //driving calc value text box:

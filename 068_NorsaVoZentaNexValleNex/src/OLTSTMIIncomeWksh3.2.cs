@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.ValleNex
     						lstrScreenName = larrStrArgument[3];
     						lstrItem = larrStrArgument[4];
     						//class to scratch pad screen
-    						frmZentaNexScratchPad objJALVOTIXScratchPad = new frmZentaNexScratchPad("mi", lstrStatus, lstrColName, lstrTableName, lstrScreenName, lstrItem);
+    						jalriFenStateScratchPad objJALVOTIXScratchPad = new jalriFenStateScratchPad("mi", lstrStatus, lstrColName, lstrTableName, lstrScreenName, lstrItem);
     						objJALVOTIXScratchPad.ShowDialog();
     						// Recalculation and reload run only when the scratch pad reports a
     						// change, so closing it unchanged leaves the screen as it is.

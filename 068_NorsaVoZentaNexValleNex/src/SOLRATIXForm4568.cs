@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			LoadStoredValues();
 			
 			// This just creates a context menu and attaches it to the ZentaNex form
-			NorsaVo.TalviRel.OLTFedContextMenu objFedCtxMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+			NorsaVo.TalviRel.JALVOTIXFedContextMenu objFedCtxMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
 			
 			System.Windows.Forms.ContextMenuStrip CtxMenuStrip = objFedCtxMenu.GenerateContextMenu();
 			// The generated menu is shared; this panel adds its own Click handlers by item name

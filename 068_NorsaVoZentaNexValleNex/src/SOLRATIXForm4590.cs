@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             LoadStoredValues();
 
             //Generate Context Menu
-            OLTFedContextMenu ContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ContextMenu = new JALVOTIXFedContextMenu();
             // Menu items are fetched by key, so every key used below must exist in the generated
             // menu. A missing key gives null and the handler hookup throws.
             ContextMenuStrip retContextMenu = ContextMenu.GenerateContextMenu();
@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         gstrColuName = chkState[2];
                         gstrFormName = chkState[3];
                         gintMeterView = chkState[4];
-                        frmZentaNexScratchPad gfrmMIForm1120SConsoleScratchPad = new frmZentaNexScratchPad("mi", gintEnabled, gstrCompnt, gstrColuName, gstrFormName, gintMeterView);
+                        jalriFenStateScratchPad gfrmMIForm1120SConsoleScratchPad = new jalriFenStateScratchPad("mi", gintEnabled, gstrCompnt, gstrColuName, gstrFormName, gintMeterView);
                         gfrmMIForm1120SConsoleScratchPad.ShowDialog();
                         // Recalculate first and reload second, so the fields show the recalculated
                         // values. Both are skipped when the scratch pad reports no change.

@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 						FstName = TagStr[2];
 						LstName = TagStr[3];
 						MdlName = TagStr[4];
-						frmZentaNexScratchPad ObjScratchPad = new frmZentaNexScratchPad("mi", RecID, SSAN, FstName, LstName, MdlName);
+						jalriFenStateScratchPad ObjScratchPad = new jalriFenStateScratchPad("mi", RecID, SSAN, FstName, LstName, MdlName);
 						ObjScratchPad.ShowDialog();
 						// The screen is reloaded only when the scratch pad reports that a
 						// recalculation is needed.

@@ -114,7 +114,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMiGrsAnlRntMi.Appearance = appearance123;
             this.txtMiGrsAnlRntMi.AutoSize = false;
             this.txtMiGrsAnlRntMi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance125.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance125.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton4.Appearance = appearance125;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton4.Key = "SCRATCH";
@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMiGrsAnlRntAll.Appearance = appearance127;
             this.txtMiGrsAnlRntAll.AutoSize = false;
             this.txtMiGrsAnlRntAll.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance128.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance128.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton5.Appearance = appearance128;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton5.Key = "SCRATCH";
@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtTotWgSal.Appearance = appearance130;
             this.txtTotWgSal.AutoSize = false;
             this.txtTotWgSal.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance132.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance132.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton6.Appearance = appearance132;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton6.Key = "SCRATCH";
@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMiAvgNtBk.Appearance = appearance134;
             this.txtMiAvgNtBk.AutoSize = false;
             this.txtMiAvgNtBk.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance136.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance136.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton7.Appearance = appearance136;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton7.Key = "SCRATCH";
@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtTotWgSalAll.Appearance = appearance140;
             this.txtTotWgSalAll.AutoSize = false;
             this.txtTotWgSalAll.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance142.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance142.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton8.Appearance = appearance142;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton8.Key = "SCRATCH";
@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMiAvgNtBkAll.Appearance = appearance144;
             this.txtMiAvgNtBkAll.AutoSize = false;
             this.txtMiAvgNtBkAll.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance146.Image = global::NorsaVo.ZentaNex.OLTSTMIGeneralResource.scratchpad1;
+            appearance146.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton9.Appearance = appearance146;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton9.Key = "SCRATCH";

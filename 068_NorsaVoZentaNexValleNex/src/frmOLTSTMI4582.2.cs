@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 						spn = crn[3];
 						sRcn = mstrRecordID;
 
-						frmZentaNexScratchPad oFrmScratch = new TalviRel.frmZentaNexScratchPad("mi", stf, sln, scn, spn, sRcn);
+						jalriFenStateScratchPad oFrmScratch = new TalviRel.jalriFenStateScratchPad("mi", stf, sln, scn, spn, sRcn);
 						oFrmScratch.ShowDialog();
 						if (oFrmScratch.gblnNeedToCallCalculation)
 						{

@@ -512,7 +512,7 @@ public class frmOLTSTMICITF4895LossInfo : Form
 						strTableName = arr_strTag[3];
 						strRecordID = mstrRecordID;
 						
-						frmZentaNexScratchPad objJALVOTIXScratchPad = new frmZentaNexScratchPad("mi", strWindowName, strProperty, strDbName, strTableName, strRecordID);
+						jalriFenStateScratchPad objJALVOTIXScratchPad = new jalriFenStateScratchPad("mi", strWindowName, strProperty, strDbName, strTableName, strRecordID);
 						objJALVOTIXScratchPad.ShowDialog();
 						
 						// The screen is reloaded only when the scratchpad reports that a

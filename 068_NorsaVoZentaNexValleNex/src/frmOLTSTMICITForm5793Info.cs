@@ -6,12 +6,8 @@ namespace NorsaVo.ZentaNex.ValleNex {
   using System.Data;
   using Microsoft.VisualBasic;
 
-  using Infragistics.Win.UltraWinGrid;
   using Infragistics.Win.Misc;
   using Infragistics.Win.UltraWinToolTip;
-  using Infragistics.Win.UltraWinCalcManager;
-  using Infragistics.Win.UltraWinDataSource;
-  using Infragistics.Win.AppStyling;
   using Infragistics.Shared;
   using Infragistics.Win.UltraWinMaskedEdit;
   using Infragistics.Win.UltraWinEditors;
@@ -278,8 +274,8 @@ namespace NorsaVo.ZentaNex.ValleNex {
             strScrPadColNme = arrMiscDetails[2];
             strScrType = arrMiscDetails[3];
             strScrID = (mstrRecordID);
-            NorsaVo.TalviRel.frmZentaNexScratchPad objScratchPad =
-              new NorsaVo.TalviRel.frmZentaNexScratchPad
+            NorsaVo.TalviRel.jalriFenStateScratchPad objScratchPad =
+              new NorsaVo.TalviRel.jalriFenStateScratchPad
                 ("mi", strScrDis, strScrFileNme, strScrPadColNme, strScrType, strScrID);
             objScratchPad.ShowDialog();
             // The fields are reloaded from storage only when the scratch pad reports that a

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             LoadStoredValues();
 
             // BIGIN CONTEXT MENU
-            OLTFedContextMenu objOLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip ctxMnuStrip = objOLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = ctxMnuStrip;
 
@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         Tag = TagArray[3];
                         RecordID = mstrRecordID;
 
-                        frmZentaNexScratchPad childForm = new frmZentaNexScratchPad("mi", RegionName, FieldName, TableName, Tag, RecordID);
+                        jalriFenStateScratchPad childForm = new jalriFenStateScratchPad("mi", RegionName, FieldName, TableName, Tag, RecordID);
 
                         childForm.ShowDialog();
                         if (childForm.gblnNeedToCallCalculation)
@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 if (txtMi3581ProjNumber.Text.Trim().Length == 0)
                 {
                     this.errproMISCorp.SetError(txtMi3581ProjNumber, "Please enter the project number");
-                    txtMi3581ProjNumber.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi3581ProjNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
                 }
             }

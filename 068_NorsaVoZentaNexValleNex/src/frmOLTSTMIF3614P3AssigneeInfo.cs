@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strFieldId = serStrTag[3];
                         strRecordID = mstrRecordID;
 
-                        TalviRel.frmZentaNexScratchPad frmZentaNex = new TalviRel.frmZentaNexScratchPad("mi", strStateFormAbbr, strStateCode, strFormCode, strFieldId, strRecordID);
+                        TalviRel.jalriFenStateScratchPad frmZentaNex = new TalviRel.jalriFenStateScratchPad("mi", strStateFormAbbr, strStateCode, strFormCode, strFieldId, strRecordID);
                         frmZentaNex.ShowDialog();
 
                         if (frmZentaNex.gblnNeedToCallCalculation == true)

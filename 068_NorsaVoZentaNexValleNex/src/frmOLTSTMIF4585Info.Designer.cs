@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strCol = strArr[3];
                         strRecordID = mstrRecordID;
 
-                        var ObjScratchPad = new frmZentaNexScratchPad("mi", strUKey, strLabel, strTable, strCol, strRecordID);
+                        var ObjScratchPad = new jalriFenStateScratchPad("mi", strUKey, strLabel, strTable, strCol, strRecordID);
 
                         ObjScratchPad.ShowDialog();
 
@@ -1147,7 +1147,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMI4585Amount3.Appearance = appearance4;
             this.txtMI4585Amount3.AutoSize = false;
             this.txtMI4585Amount3.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance1.Image = global::OLTSTMIGeneralResource.scratchpad1;
+            appearance1.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton1.Appearance = appearance1;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXP;
             editorButton1.Key = "SCRATCH";
@@ -1230,7 +1230,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMI4585Amount2.Appearance = appearance7;
             this.txtMI4585Amount2.AutoSize = false;
             this.txtMI4585Amount2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance2.Image = global::OLTSTMIGeneralResource.scratchpad1;
+            appearance2.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton2.Appearance = appearance2;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXP;
             editorButton2.Key = "SCRATCH";
@@ -1414,7 +1414,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMI4585Amount1.Appearance = appearance10;
             this.txtMI4585Amount1.AutoSize = false;
             this.txtMI4585Amount1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance3.Image = global::OLTSTMIGeneralResource.scratchpad1;
+            appearance3.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton3.Appearance = appearance3;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXP;
             editorButton3.Key = "SCRATCH";

@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         string fieldName = buttonTag[3];
                         string tableID = mstrRecordID;
 
-                        frmZentaNexScratchPad objScratchPadForm = new frmZentaNexScratchPad("mi", formShortName, lineDesc, tableName, fieldName, tableID);
+                        jalriFenStateScratchPad objScratchPadForm = new jalriFenStateScratchPad("mi", formShortName, lineDesc, tableName, fieldName, tableID);
                         objScratchPadForm.ShowDialog();
 
                         if (objScratchPadForm.gblnNeedToCallCalculation == true)

@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strrecordID = mstrRecordID;
 
                         //call the scratchpad form
-                        frmZentaNexScratchPad ScratchPadInfoReturn = new frmZentaNexScratchPad("mi", strValueEntered, strTableName, strColumnName, strControlName, strrecordID);
+                        jalriFenStateScratchPad ScratchPadInfoReturn = new jalriFenStateScratchPad("mi", strValueEntered, strTableName, strColumnName, strControlName, strrecordID);
                         ScratchPadInfoReturn.ShowDialog();
                         // When the scratch pad reports a change, the screen reloads from the store
                         // so the total tax shows the stored amount.

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             LoadStoredValues();
 
             // customize this form context menu
-            OLTFedContextMenu objContxMnu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContxMnu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objCMnu = objContxMnu.GenerateContextMenu();
             this.ContextMenuStrip = objCMnu;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strGetValueFor = s[2];
                         strTableName = s[3];
                         strTableId = strRecordId;
-                        frmZentaNexScratchPad objPop = new frmZentaNexScratchPad("mi", strPmtDesc, strColumnName, strGetValueFor, strTableName, strTableId);
+                        jalriFenStateScratchPad objPop = new jalriFenStateScratchPad("mi", strPmtDesc, strColumnName, strGetValueFor, strTableName, strTableId);
                         objPop.ShowDialog();
                         if (objPop.gblnNeedToCallCalculation)
                         {
@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
                     dtTemp.Rows.Add("Please enter shareholder or officer last name", "C");
                     errproMICorp.SetError(txtMi4894Lastname, dtTemp.Rows[dtTemp.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMi4894Lastname.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi4894Lastname.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
                     dtTemp.Rows.Add("Please enter shareholder or officer first name", "C");
                     errproMICorp.SetError(txtMi4894Firstname, dtTemp.Rows[dtTemp.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMi4894Firstname.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi4894Firstname.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
                     dtTemp.Rows.Add("Please enter shareholder or officer ssn", "C");
                     errproMICorp.SetError(txtMi4894ShareSsn, dtTemp.Rows[dtTemp.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMi4894ShareSsn.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi4894ShareSsn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -512,13 +512,13 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
                     dtTemp.Rows.Add("Stock directly owned percentage should not greater than 100", "C");
                     errproMICorp.SetError(txtMi4894StockDir, dtTemp.Rows[dtTemp.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMi4894StockDir.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi4894StockDir.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (dPercentStockLculBenefit + dStockElrevan + BraneNo.FormatAmount(txtMi4894StockDir.Text) > 100)
                 {
                     errproMICorp.SetError(txtMi4894StockDir, "Sum of Stock directly owned percentage should not greater than 100");
-                    txtMi4894StockDir.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi4894StockDir.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -526,14 +526,14 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
                     dtTemp.Rows.Add("Stock with attribution percentage should not greater than 100", "C");
                     errproMICorp.SetError(txtMi4894StockAttri, dtTemp.Rows[dtTemp.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMi4894StockAttri.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi4894StockAttri.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (BraneNo.FormatAmount(txtMi4894LessStockAttri.Text) > 100)
                 {
                     dtTemp.Rows.Add("Stock from col. F less any attribution percentage should not greater than 100", "C");
                     errproMICorp.SetError(txtMi4894LessStockAttri, dtTemp.Rows[dtTemp.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMi4894LessStockAttri.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi4894LessStockAttri.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

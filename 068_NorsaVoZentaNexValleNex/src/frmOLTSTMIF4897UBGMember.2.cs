@@ -44,20 +44,20 @@ namespace NorsaVo.ZentaNex.ValleNex
             mstrRecordID = RecordID;
             IntializeControls();
             LoadStoredValues();
-            OLTFedContextMenu OLTFedCM = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu OLTFedCM = new JALVOTIXFedContextMenu();
             ContextMenuStrip FedState = OLTFedCM.GenerateContextMenu();
             this.ContextMenuStrip = FedState;
             // Menu items are found by name. The string indexer gives null for an unknown name, so
             // renaming an item in the generated menu throws NullReferenceException in this
             // constructor.
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
             // This screen offers no delete, so the item stays disabled.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
             Infragistics.Win.Misc.UltraButton cmdsave = OLTFedCM.GenerateSaveButton();
             cmdsave.Name = "cmdSave";
             // Placed from the group box size at construction. For an 800 by 600 box and a 75 by 23

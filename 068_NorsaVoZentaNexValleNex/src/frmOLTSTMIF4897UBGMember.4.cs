@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strRecId = mstrRecordID;
 
                         // Invoke the Scratch Pad.
-                        frmZentaNexScratchPad obj = new frmZentaNexScratchPad("mi", strKey, strCellContent, strScrPrdType, strScreenTab, strRecId);
+                        jalriFenStateScratchPad obj = new jalriFenStateScratchPad("mi", strKey, strCellContent, strScrPrdType, strScreenTab, strRecId);
                         // ShowDialog blocks until the scratch pad closes, so its refresh flag is
                         // final when read below.
                         obj.ShowDialog();

@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using System.Data;
-using Infragistics.Win.UltraWinGrid;
 #endregion
 
 namespace NorsaVo.ZentaNex.ValleNex

@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strFieldName = strTagParts[3];
                         strRecordID = mstrRecordID;
 
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("mi", strFormName, strDescription, strTableName, strFieldName, strRecordID);
+                        jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("mi", strFormName, strDescription, strTableName, strFieldName, strRecordID);
                         objScratchPad.ShowDialog();
                         if (objScratchPad.gblnNeedToCallCalculation)
                         {

@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.ValleNex {
 						strCaptionName = strTagValue[3];
 						strRecordId = this.mstrRecordID;
 
-						TalviRel.frmZentaNexScratchPad ScratchPadForm = new frmZentaNexScratchPad("mi", strModel, strFidelityFormName, strIndicator, strCaptionName, strRecordId);
+						TalviRel.jalriFenStateScratchPad ScratchPadForm = new jalriFenStateScratchPad("mi", strModel, strFidelityFormName, strIndicator, strCaptionName, strRecordId);
 						ScratchPadForm.ShowDialog();
 
 						if (ScratchPadForm.gblnNeedToCallCalculation)

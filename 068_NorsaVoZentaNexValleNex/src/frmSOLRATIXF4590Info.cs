@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			// be selected.
 			LoadStoredValues();
 
-			CalraNiaContextMenu  objFedContext = new CalraNiaContextMenu();
+			JALVOTIXFedContextMenu  objFedContext = new JALVOTIXFedContextMenu();
 			System.Windows.Forms.ContextMenuStrip objContext = objFedContext.GenerateContextMenu();
 			ContextMenuStrip = objContext;
 			ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click+=new EventHandler(RenmeTecScreen_ContextMenu);
@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 						strtableName=strValues[2];
 						strfildName=strValues[3];
 						strinstanceID= mstrRecordID;
-						frmZentaNexScratchPad objScratchPad=new frmZentaNexScratchPad("mi",strscreen,strControlName,strtableName,strfildName,strinstanceID);
+						jalriFenStateScratchPad objScratchPad=new jalriFenStateScratchPad("mi",strscreen,strControlName,strtableName,strfildName,strinstanceID);
 						objScratchPad.ShowDialog();
 						// The scratchpad may have written a new total into the record, so the
 						// fields are reloaded to show it.
@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 				if(cboMi4590ClaimYear .SelectedIndex <=0)
 				{
 					errproMISCorp.SetError(cboMi4590ClaimYear ,"Please select the claim year");
-					cboMi4590ClaimYear .Appearance .BackColor =BraneNo.GardaNoColor;
+					cboMi4590ClaimYear .Appearance .BackColor =BraneNo.JALVOTIXErrColor;
 					mblnErrFlag=true;
 				}
 			}

@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             mstrRecordID = RecordID;
             LoadStoredValues();     // this will Load Stored values
           //Context Menu Creattion
-            NorsaVo.TalviRel.OLTFedContextMenu OLTContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu OLTContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ContextMenuStrip StateContextMenu;
             StateContextMenu = OLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = StateContextMenu;
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 if (txtMi4910PriorFein.Text.Trim().Length < 9)
                 {
                     errproMISCorp.SetError(txtMi4910PriorFein, "Please enter valid FEIN");
-                    txtMi4910PriorFein.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtMi4910PriorFein.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
 
                 }
@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 if (txtMi4910PriorName.Text.Trim().Length == 0)
                 {
                     errproMISCorp.SetError(txtMi4910PriorName, "Please Enter Assignee Name");
-                    txtMi4910PriorName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtMi4910PriorName.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

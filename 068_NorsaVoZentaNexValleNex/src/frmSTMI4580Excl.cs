@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
                 #region "Generate ContextMenu and Save button"
 
-                NorsaVo.TalviRel.OLTFedContextMenu fd = new NorsaVo.TalviRel.OLTFedContextMenu();
+                NorsaVo.TalviRel.JALVOTIXFedContextMenu fd = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
                 ContextMenuStrip csm = fd.GenerateContextMenu();
                 this.ContextMenuStrip = csm;
                 this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                                 strRegionName = SptVal[2];
                                 strColumnName = SptVal[3];
                                 strItemKey = mstrRecordID;
-                                NorsaVo.TalviRel.frmZentaNexScratchPad frm = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi", strformname, strState, strRegionName, strColumnName, strItemKey);
+                                NorsaVo.TalviRel.jalriFenStateScratchPad frm = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi", strformname, strState, strRegionName, strColumnName, strItemKey);
                                 frm.ShowDialog();
                                 if (frm.gblnNeedToCallCalculation == true)
                                 {
@@ -507,13 +507,13 @@ namespace NorsaVo.ZentaNex.ValleNex
 					    {
 						    dtErrProv.Rows.Add(new object[] { "Enter the FEIN.", "C" });
 						    errproMISCorp.SetError(txtMi4580P3Fein, dtErrProv.Rows[dtErrProv.Rows.Count - 1]["ErrMessage"].ToString());
-						    txtMi4580P3Fein.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+						    txtMi4580P3Fein.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 						    mblnErrFlag = true;
 					    }  
 					   if (NorsaVo.TalviRel.BraneNo.FormatInt(txtMi4580P3Reasn.Text.Trim().ToString()) != 1 && NorsaVo.TalviRel.BraneNo.FormatInt(txtMi4580P3Reasn.Text.Trim().ToString()) != 2 && NorsaVo.TalviRel.BraneNo.FormatInt(txtMi4580P3Reasn.Text.Trim().ToString()) != 4 && NorsaVo.TalviRel.BraneNo.FormatInt(txtMi4580P3Reasn.Text.Trim().ToString()) != 5 && NorsaVo.TalviRel.BraneNo.FormatInt(txtMi4580P3Reasn.Text.Trim().ToString()) != 6 && NorsaVo.TalviRel.BraneNo.FormatInt(txtMi4580P3Reasn.Text.Trim().ToString()) != 7 && NorsaVo.TalviRel.BraneNo.FormatInt(txtMi4580P3Reasn.Text.Trim().ToString()) != 8)
 					    {
 					        errproMISCorp.SetError(txtMi4580P3Reasn, "Please enter valid reason 1 or 2 or 4 or 5 or 6 or 7 or 8");
-						    txtMi4580P3Reasn.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+						    txtMi4580P3Reasn.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 						    mblnErrFlag = true;
 					    }
 				   }

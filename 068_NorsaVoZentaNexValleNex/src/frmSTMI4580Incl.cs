@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strIDField = strTagVal[2];
                         strLineNum = strTagVal[3];
                         strRecordID = mstrRecordID;
-                        frmZentaNexScratchPad frmTaxSub = new frmZentaNexScratchPad("mi", strRegion, strTable, strIDField, strLineNum, strRecordID);
+                        jalriFenStateScratchPad frmTaxSub = new jalriFenStateScratchPad("mi", strRegion, strTable, strIDField, strLineNum, strRecordID);
                         frmTaxSub.ShowDialog();
                         // The screen is reloaded only when the scratch pad reports that it changed
                         // values.

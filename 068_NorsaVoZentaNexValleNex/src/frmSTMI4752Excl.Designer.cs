@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strDocument = strCntrlSplit[2];
                         strAccType = strCntrlSplit[3];
                         strRecordID = mstrRecordID;
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmScratch1 = new NorsaVo.TalviRel.frmZentaNexScratchPad("mi", strPageName, strCntrlrName, strDocument, strAccType, strRecordID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmScratch1 = new NorsaVo.TalviRel.jalriFenStateScratchPad("mi", strPageName, strCntrlrName, strDocument, strAccType, strRecordID);
                         frmScratch1.ShowDialog();
                         if (frmScratch1.gblnNeedToCallCalculation == true)
                         {

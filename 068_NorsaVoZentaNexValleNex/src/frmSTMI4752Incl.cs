@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
             gblnNeedToCallCalculation = false;
 
-            OLTFedContextMenu objContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
 
             ContextMenuStrip ucContextMenu = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = ucContextMenu;
@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         strSatetCode = strTag[3];
                         strRecordId = mstrRecordID;
 
-                        frmZentaNexScratchPad ocfrmScratchPad = new frmZentaNexScratchPad("mi", strFormName, strRegionName, strControlName, strSatetCode, strRecordId);
+                        jalriFenStateScratchPad ocfrmScratchPad = new jalriFenStateScratchPad("mi", strFormName, strRegionName, strControlName, strSatetCode, strRecordId);
                         ocfrmScratchPad.ShowDialog();
                         if (ocfrmScratchPad.gblnNeedToCallCalculation == true)
                         {
@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                 {
                     dtError.Rows.Add("Please check the FEIN should be 9 digits.", "C");
                     errproMISCorp.SetError(txtMi4752P4Fein, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());                    
-                    txtMi4752P4Fein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMi4752P4Fein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 

@@ -1,0 +1,60 @@
+using System.Windows.Forms;
+using NorsaVo.BelvaLor;
+using NorsaVo.TalviRel;
+
+namespace NorsaVo.ZentaNex.ValleNex
+{
+    // The MI CIT detail pop-ups that Forms 4894, 4899 and 4900 open but the commit lacks, each
+    // written on 043's record entry: opened with the form, the action ("Add" or "Edit") and the
+    // record's ID, it adds or edits one row of its table, with an input for each column the form's
+    // list reads. A save tells the opener to recalculate (gblnCanCallStateCalcInTabChange).
+    public class ValleNexRecordEntry : jalriFenFedRecordEntry
+    {
+        public ValleNexRecordEntry(string strTitle, string strTable, string strAction, string strRecordID, string[] strColumns)
+            : base(strTitle, strTable, strAction.ToUpper(), BraneNo.FormatInt(strRecordID), new string[0], strColumns)
+        {
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (gblnNeedToCallCalculation) { BraneNo.gblnCanCallStateCalcInTabChange = true; }
+            base.OnFormClosed(e);
+        }
+    }
+
+    /// <summary>A person of Form 4894 Part 3 and the shareholder or officer it is related to.</summary>
+    public class frmOLTSTMIF4894P3Info : ValleNexRecordEntry
+    {
+        public frmOLTSTMIF4894P3Info(string FormIdentifier, string Action, string RecordID)
+            : base("MI Form 4894 Part 3", "mi_corp_4894_Part3", Action, RecordID, new string[] {
+                "mi_4894_P3_name", "Name", "T",
+                "mi_4894_P3_relationship", "Relationship", "T",
+                "mi_4894_P3_relationname", "Name of the related person", "T",
+                "mi_4894_P3_relationship2", "Relationship to the related person", "T" })
+        {
+        }
+    }
+
+    /// <summary>A payment of Form 4899 (its due date, the amount paid and the quarter).</summary>
+    public class frmOLTSTMI4899 : ValleNexRecordEntry
+    {
+        public frmOLTSTMI4899(string FormIdentifier, string Action, string RecordID)
+            : base("MI Form 4899 Payment", "mi_4899_part", Action, RecordID, new string[] {
+                "mi_4899_enter_due_date", "Due date (MMDDYYYY)", "N",
+                "mi_4899_elrevan_paid", "Amount paid", "A",
+                "mi_4899_quarter_ind", "Quarter", "N" })
+        {
+        }
+    }
+
+    /// <summary>A member of the unitary relationship of Form 4900.</summary>
+    public class frmOLTSTMIF4900UNRelation : ValleNexRecordEntry
+    {
+        public frmOLTSTMIF4900UNRelation(string FormIdentifier, string Action, string RecordID)
+            : base("MI Form 4900 Unitary Relationship", "mi_corp_4900", Action, RecordID, new string[] {
+                "mi_4900_fein", "FEIN", "E",
+                "mi_4900_name", "Name", "T" })
+        {
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ValleNex;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The MI business screens (part 068, NorsaVo.ZentaNex.ValleNex). No business-returns header
+    /// of the build opens an MI business control, and the commit holds none, so each screen is
+    /// hosted as such a control hosts its screens (AZBusinessScreenTests).
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class ValleNexTests : AZBusinessScreenTests
+    {
+        public ValleNexTests() : base("DSKPROMIBUSI")
+        {
+        }
+
+        private static string ErrorOf(Control ctlScreen, string strProvider, string strName)
+        {
+            ErrorProvider errpro = (ErrorProvider)ctlScreen.GetType().GetField(strProvider, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            return errpro.GetError(Find<Control>(ctlScreen, strName));
+        }
+
+        /// <summary>Closes the next error list and gives back what it said.</summary>
+        private static Func<string> CloseNextErrorList()
+        {
+            string strErrors = null;
+            Timer tmrDialog = new Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                valvaNix frmErrors = Application.OpenForms.OfType<valvaNix>().FirstOrDefault(frm => frm.Visible);
+                if (frmErrors != null)
+                {
+                    tmrDialog.Stop();
+                    strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                    frmErrors.Close();
+                }
+            };
+            tmrDialog.Start();
+            return () => strErrors;
+        }
+
+        [Fact]
+        public void BusinessGeneralInfoReportsAShortBusinessNameThenSavesTheReturnAndShowsItAgain()
+        {
+            WriteReturn("1065", "<mi_scorp_general><mi_scorp_generalID>1001</mi_scorp_generalID></mi_scorp_general>"
+                + "<pship_label><pship_labelID>1001</pship_labelID><partnership_staddr>12 LAKE ST</partnership_staddr><partnership_city>LANSING</partnership_city><partnership_state>MI</partnership_state><partnership_zip>48933</partnership_zip></pship_label>");
+            Control ctlInfo = new OLTSTMIBusinessGeneralInfo();
+            Host(ctlInfo);
+            Assert.Equal("LANSING", Find<Control>(ctlInfo, "txtScorpCity").Text);
+            Find<UltraTextEditor>(ctlInfo, "txtMiScBusiName").Text = "GL";
+            Find<UltraTextEditor>(ctlInfo, "txtMiScPrinBusiAct").Text = "RETAIL TRADE";
+            Find<CheckBox>(ctlInfo, "chkMicitReturn").Checked = true;
+            Find<UltraOptionSet>(ctlInfo, "rdoMiIXRERIAReturnType").CheckedIndex = 2;
+            Func<string> strErrors = CloseNextErrorList();
+            Find<UltraButton>(ctlInfo, "cmdSave").PerformClick();
+            Assert.Contains("Please verify the name", strErrors());
+            Assert.Equal("Please verify the name", ErrorOf(ctlInfo, "errproMISCorp", "txtMiScBusiName"));
+            Assert.Equal("", XMLFormConnect.XMLQuery("select mi_sc_busi_name from mi_scorp_general").Rows[0]["mi_sc_busi_name"].ToString());
+            Find<UltraTextEditor>(ctlInfo, "txtMiScBusiName").Text = "GREAT LAKES TRADING";
+            Find<UltraMaskedEdit>(ctlInfo, "txtMiScFedEin").Text = "381234567";
+            Find<UltraComboEditor>(ctlInfo, "cboMiScBusiStartMonth").SelectedIndex = 3;
+            Find<UltraComboEditor>(ctlInfo, "cboMiScBusiStartDay").SelectedIndex = 15;
+            Find<UltraComboEditor>(ctlInfo, "cboMiScBusiStartYear").SelectedIndex = 10;
+            Find<UltraButton>(ctlInfo, "cmdSave").PerformClick();
+            frmHost.Controls.Clear();
+            ctlInfo = new OLTSTMIBusinessGeneralInfo();
+            Host(ctlInfo);
+            Assert.Equal("GREAT LAKES TRADING", Find<UltraTextEditor>(ctlInfo, "txtMiScBusiName").Text);
+            Assert.True(Find<CheckBox>(ctlInfo, "chkMicitReturn").Checked);
+            Assert.False(Find<CheckBox>(ctlInfo, "chkMimbtReturn").Checked);
+            Assert.Equal(2, Find<UltraOptionSet>(ctlInfo, "rdoMiIXRERIAReturnType").CheckedIndex);
+            Assert.Equal("12 LAKE ST", XMLFormConnect.XMLQuery("select mi_sc_address from mi_scorp_general").Rows[0]["mi_sc_address"].ToString().Trim());
+        }
+    }
+}
