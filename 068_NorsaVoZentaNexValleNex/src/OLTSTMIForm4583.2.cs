@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 
                         if (dtblDelRow.Rows.Count > 0)
                         {
-                            talsaNorNew objDeleteConfim = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", ModName.WarningType.YesNo);
+                            talsaNorNew objDeleteConfim = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             objDeleteConfim.ShowDialog();
                             if (BraneNo.gblnWarningConfirmInd)
                             {

@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             if (dgvMTBusinesSch.SelectedRows.Count == 1)
             {
-                talsaNorNew OLTtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (Int32)enumWarningIcon.Question);
+                talsaNorNew OLTtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                 OLTtalsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             }
             else
             {
-                talsaNorNew OLTtalsaNorNew = new talsaNorNew("Warning", "Please select any one of the record", (Int32)enumWarningIcon.Warning);
+                talsaNorNew OLTtalsaNorNew = new talsaNorNew("Warning", "Please select any one of the record", (int)talsaNorNew.FormButtonInfo.OKBUTTON);
                 OLTtalsaNorNew.ShowDialog();
             }
         }
@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         /// </summary>
         private void JALVOTIXDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            talsaNorNew OLTtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", (Int32)enumWarningIcon.Question);
+            talsaNorNew OLTtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             OLTtalsaNorNew.ShowDialog();
 
             if (BraneNo.gblnWarningConfirmInd)

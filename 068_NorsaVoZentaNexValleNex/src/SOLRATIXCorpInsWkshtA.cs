@@ -6,7 +6,7 @@ using System;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {
-    public partial class SOLRATIXCorpInsWkshtA : System.Windows.Forms.UserControl
+    public partial class OLTSTMICorpInsWkshtA : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// Builds every control; scratch buttons tag fields as "#"-separated title, table and
@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinEditors.EditorButton editorButton123 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             Infragistics.Win.Appearance appearance57 = new Infragistics.Win.Appearance();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SOLRATIXCorpInsWkshtA));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OLTSTMICorpInsWkshtA));
             Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo0 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Gross direct premiums written in Michigan ColA", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             Infragistics.Win.Appearance appearance31 = new Infragistics.Win.Appearance();
@@ -1560,7 +1560,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxStateMain);
-            this.Name = "SOLRATIXCorpInsWkshtA";
+            this.Name = "OLTSTMICorpInsWkshtA";
             this.Size = new System.Drawing.Size(615, 530);
             this.gbxStateMain.ResumeLayout(false);
             this.ResumeLayout(false);

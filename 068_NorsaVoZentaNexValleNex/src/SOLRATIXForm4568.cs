@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {
-	public partial class SOLRATIXForm4568 : System.Windows.Forms.UserControl
+	public partial class OLTSTMIForm4568 : System.Windows.Forms.UserControl
 	{
 		
 		
@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		
 		private System.ComponentModel.IContainer components = null;
 		
-		public SOLRATIXForm4568()
+		public OLTSTMIForm4568()
 		{
 			
 			//This call is required by the Windows Form Designer.
@@ -45,12 +45,12 @@ namespace NorsaVo.ZentaNex.ValleNex
 			this.ContextMenuStrip = CtxMenuStrip;
 
 			//Now, add handles for the individual menu items from the "Parent" context menu items handled within this form
-			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
-			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += OLTDeleteScreen_ContextMenu;
-			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += OLTHelp_ContextMenu;
-			this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += OLTDoOveride_ContextMenu;
-			this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += OLTUndoOverride_ContextMenu;
-			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += OLTSaveButton_ContextMenu;
+			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += JALVOTIXResetScreen_ContextMenu;
+			this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += JALVOTIXDeleteScreen_ContextMenu;
+			this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += JALVOTIXHelp_ContextMenu;
+			this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += JALVOTIXDoOveride_ContextMenu;
+			this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += JALVOTIXUndoOverride_ContextMenu;
+			this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += JALVOTIXSaveButton_ContextMenu;
 
 			Infragistics.Win.Misc.UltraButton objCmdButton = new Infragistics.Win.Misc.UltraButton();
 			objCmdButton = objFedCtxMenu.GenerateSaveButton();

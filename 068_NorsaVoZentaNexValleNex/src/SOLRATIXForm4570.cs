@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {
-    public partial class SOLRATIXForm4570 : UserControl
+    public partial class OLTSTMIForm4570 : UserControl
     {
         /// <summary>
         /// Designer layout; tooltips and editor buttons are registered on the shared ttmSTMI
@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             System.Windows.Forms.DataGridViewCellStyle Dgv10_Headers_DataGridViewTextBoxCell = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle Dgv10_RowHeadersDataGridViewTextBoxCell = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle Dgv10_RowDataTextBoxCell = new System.Windows.Forms.DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SOLRATIXForm4570));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OLTSTMIForm4570));
             Infragistics.Win.Appearance appearance32 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinEditors.EditorButton buttontool45 = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
             Infragistics.Win.Appearance buttonappearance17 = new Infragistics.Win.Appearance();
@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             txtMi4570P3TaxbfrSur.AutoSize = false;
             txtMi4570P3TaxbfrSur.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             TxtTotalMiElrevan_ButtonAppearance.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            TxtTotalMiElrevan_ButtonAppearance.Image = SOLRATIXGeneralResource.ow;
+            TxtTotalMiElrevan_ButtonAppearance.Image = OLTSTMIGeneralResource.ow;
             EditorButton1_ButtonTool.Appearance = TxtTotalMiElrevan_ButtonAppearance;
             EditorButton1_ButtonTool.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             EditorButton1_ButtonTool.Tag = "Form 4570#Tax Before Surcharge from Form 4567, line 51, or Form 4590, line 22#m" + "i_scorp_4570#mi_4570_p3_taxbfr_sur#1001";
@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             txtMi4570P2NetRecap.AutoSize = false;
             txtMi4570P2NetRecap.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             TxtTotalMiAm_ButtonAppearance.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            TxtTotalMiAm_ButtonAppearance.Image = SOLRATIXGeneralResource.ow;
+            TxtTotalMiAm_ButtonAppearance.Image = OLTSTMIGeneralResource.ow;
             EditorButton6_ButtonTool.Appearance = TxtTotalMiAm_ButtonAppearance;
             EditorButton6_ButtonTool.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             EditorButton6_ButtonTool.Tag = "Form 4570#Net Recapture Amount from Single Business Tax Assets from Form 4585, l" + "ine 7#mi_scorp_4570#mi_4570_p2_net_recap#1001";
@@ -524,7 +524,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             txtMi4570P1MiComp.Appearance = TxtTotalMiAmos_appearance;
             txtMi4570P1MiComp.AutoSize = false;
             txtMi4570P1MiComp.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            TxtTotalMiAmos_ButtonAppearance.Image = SOLRATIXGeneralResource.scratchpad1;
+            TxtTotalMiAmos_ButtonAppearance.Image = OLTSTMIGeneralResource.scratchpad1;
             EditorButton2_ButtonTool.Appearance = TxtTotalMiAmos_ButtonAppearance;
             EditorButton2_ButtonTool.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             EditorButton2_ButtonTool.Key = "SCRATCH";
@@ -618,7 +618,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             txtMi4570TaxLiability.AutoSize = false;
             txtMi4570TaxLiability.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             TxtTotalMiElrevan_ButtonAppearance1.BackColor = System.Drawing.Color.FromArgb(163, 162, 198);
-            TxtTotalMiElrevan_ButtonAppearance1.Image = SOLRATIXGeneralResource.ow;
+            TxtTotalMiElrevan_ButtonAppearance1.Image = OLTSTMIGeneralResource.ow;
             EditorButton5_ButtonTool.Appearance = TxtTotalMiElrevan_ButtonAppearance1;
             EditorButton5_ButtonTool.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             EditorButton5_ButtonTool.Tag = "Form 4570#Tax liability before the Compensation and Investment Tax Credits from" + " Form 4568, line 3#mi_scorp_4570#mi_4570_tax_liability#1001";
@@ -712,7 +712,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             txtMi4570P4Research.Appearance = TxtTotalMiElrevan_appearance3;
             txtMi4570P4Research.AutoSize = false;
             txtMi4570P4Research.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            TxtTotalMiElrevan_ButtonAppearance2.Image = SOLRATIXGeneralResource.scratchpad1;
+            TxtTotalMiElrevan_ButtonAppearance2.Image = OLTSTMIGeneralResource.scratchpad1;
             EditorButton3_ButtonTool.Appearance = TxtTotalMiElrevan_ButtonAppearance2;
             EditorButton3_ButtonTool.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             EditorButton3_ButtonTool.Key = "SCRATCH";
@@ -1101,7 +1101,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             txtMi4570P2TotCostPaid.Appearance = appearance32;
             txtMi4570P2TotCostPaid.AutoSize = false;
             txtMi4570P2TotCostPaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            buttonappearance17.Image = SOLRATIXGeneralResource.scratchpad1;
+            buttonappearance17.Image = OLTSTMIGeneralResource.scratchpad1;
             buttontool45.Appearance = buttonappearance17;
             buttontool45.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             buttontool45.Key = "SCRATCH";
@@ -1558,14 +1558,14 @@ namespace NorsaVo.ZentaNex.ValleNex
     "pment        Form 4570 - Page 1";
             lblMainHead.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SOLRATIXForm4570
+            // OLTSTMIForm4570
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(gbxStateMain);
-            this.Name = "SOLRATIXForm4570";
+            this.Name = "OLTSTMIForm4570";
             this.Size = new System.Drawing.Size(625, 1211);
             gbxStateMain.ResumeLayout(false);
             gbxStateMain.PerformLayout();

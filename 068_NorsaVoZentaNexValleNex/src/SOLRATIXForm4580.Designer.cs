@@ -14,7 +14,7 @@ using NorsaVo ;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {
-    public partial class SOLRATIXForm4580 : System.Windows.Forms.UserControl
+    public partial class OLTSTMIForm4580 : System.Windows.Forms.UserControl
     {
 		private void InitializeComponentPart8()
 		{
@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802ATotsal.Appearance = appearance336;
             this.txtMi45802ATotsal.AutoSize = false;
             this.txtMi45802ATotsal.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance337.Image = global::NorsaVo.ZentaNex.SOLRATIXGeneralResource.scratchpad1;
+            appearance337.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton1.Appearance = appearance337;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton1.Key = "SCRATCH";
@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802ASales.Appearance = appearance339;
             this.txtMi45802ASales.AutoSize = false;
             this.txtMi45802ASales.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance340.Image = global::NorsaVo.ZentaNex.SOLRATIXGeneralResource.scratchpad1;
+            appearance340.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton2.Appearance = appearance340;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton2.Key = "SCRATCH";

@@ -5,14 +5,14 @@ using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {
-    public partial class SOLRATIXForm4580 : System.Windows.Forms.UserControl 
+    public partial class OLTSTMIForm4580 : System.Windows.Forms.UserControl 
     {
         /// <summary>
         /// Lays out the numbered schedule lines; empty amount fields display 0.00.
         /// </summary>
         private void InitializeComponentPart6()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(SOLRATIXForm4580));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(OLTSTMIForm4580));
             Infragistics.Win.Appearance appearance527 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo64 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter Taxes on or measured by net income", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             Infragistics.Win.Appearance appearance528 = new Infragistics.Win.Appearance();
@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AIntInc.Appearance = appearance528;
             this.txtMi45802AIntInc.AutoSize = false;
             this.txtMi45802AIntInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance529.Image = global::NorsaVo.ZentaNex.ValleNex.SOLRATIXGeneralResource.scratchpad1;
+            appearance529.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton170.Appearance = appearance529;
             editorButton170.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton170.Key = "SCRATCH";
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802ABusiInc.AutoSize = false;
             this.txtMi45802ABusiInc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance532.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance532.Image = global::NorsaVo.ZentaNex.ValleNex.SOLRATIXGeneralResource.ow;
+            appearance532.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.ow;
             editorButton182.Appearance = appearance532;
             editorButton182.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton182.Tag = "MI 4580#Business income.#mi_4580_ubg#mi_4580_2a_busi_inc#1001";
@@ -489,7 +489,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AExcessProhib.AutoSize = false;
             this.txtMi45802AExcessProhib.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance535.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance535.Image = global::NorsaVo.ZentaNex.ValleNex.SOLRATIXGeneralResource.ow;
+            appearance535.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.ow;
             editorButton183.Appearance = appearance535;
             editorButton183.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton183.Tag = "MI 4580#Excess enrichment prohibition tax collected.#mi_4580_ubg#mi_4580_2a_excess" +
@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AEnrichProhib.Appearance = appearance537;
             this.txtMi45802AEnrichProhib.AutoSize = false;
             this.txtMi45802AEnrichProhib.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance538.Image = global::NorsaVo.ZentaNex.ValleNex.SOLRATIXGeneralResource.scratchpad1;
+            appearance538.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton184.Appearance = appearance538;
             editorButton184.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton184.Key = "SCRATCH";
@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802APayCont.Appearance = appearance540;
             this.txtMi45802APayCont.AutoSize = false;
             this.txtMi45802APayCont.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance541.Image = global::NorsaVo.ZentaNex.ValleNex.SOLRATIXGeneralResource.scratchpad1;
+            appearance541.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton185.Appearance = appearance541;
             editorButton185.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton185.Key = "SCRATCH";
@@ -656,7 +656,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.txtMi45802AMiscGros.Appearance = appearance543;
             this.txtMi45802AMiscGros.AutoSize = false;
             this.txtMi45802AMiscGros.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance544.Image = global::NorsaVo.ZentaNex.ValleNex.SOLRATIXGeneralResource.scratchpad1;
+            appearance544.Image = global::NorsaVo.ZentaNex.ValleNex.OLTSTMIGeneralResource.scratchpad1;
             editorButton186.Appearance = appearance544;
             editorButton186.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton186.Key = "SCRATCH";

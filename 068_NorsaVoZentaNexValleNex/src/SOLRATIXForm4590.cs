@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinToolTip;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {
-    public partial class SOLRATIXForm4590 : UserControl
+    public partial class OLTSTMIForm4590 : UserControl
     {
         private GroupBox gbxStateMain;
         private LinkLabel llblF4568;
@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         private StringBuilder objStringBuilder = new StringBuilder();
         private System.ComponentModel.IContainer components = null;
 
-        public SOLRATIXForm4590()
+        public OLTSTMIForm4590()
         {
             InitializeComponent();
             ApplyTheme();
@@ -127,16 +127,16 @@ namespace NorsaVo.ZentaNex.ValleNex
             ContextMenuStrip retContextMenu = ContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = retContextMenu;
             //Overriding existing Menu Items
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
             // Deleting the whole screen is not offered from this form's menu.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(OLTHelp_ContextMenu);
-            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(OLTAddButton_ContextMenu);
-            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(OLTEditButton_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXAddButton_ContextMenu);
+            this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             //Adding Save Button
             UltraButton btnSave = ContextMenu.GenerateSaveButton();
@@ -578,8 +578,8 @@ namespace NorsaVo.ZentaNex.ValleNex
         {
             // Used to enable bypass call calc before call calc happens and call calc when user moves away from the form
            BraneNo.gblnCanCallStateCalcInTabChange = false;
-            NorsaVo.ZentaNex.ValleNex.frmSOLRATIXF4590Info gfrmSOLRATIXF4590Info = new frmSOLRATIXF4590Info("Add","0");
-            gfrmSOLRATIXF4590Info.ShowDialog();
+            NorsaVo.ZentaNex.ValleNex.frmOLTSTMIF4590Info gfrmOLTSTMIF4590Info = new frmOLTSTMIF4590Info("Add","0");
+            gfrmOLTSTMIF4590Info.ShowDialog();
             ReloadSummaryPart1();
             // The flag is cleared before the dialog opens, so only the dialog can turn it on. The
             // grid is reloaded before any recalculation.

@@ -64,6 +64,12 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMIForm4567PG2";
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4567P2HouseDed, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4567P3CorpIncTaxadj, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4567P3NonrefundCrd, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4567P3RecapDed, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4567P4PenaltyInt, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4567P4RefundCrd, 1);
             ValleNexPlainLayout.Choices(this.rdoMi4567DedTypeInd, 3);
         }
     }
@@ -75,6 +81,27 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMIForm4580Pg4";
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BBusincElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BDedElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BDeprassElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BEnrichElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BExcenElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BFilmElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BGrreceElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BIncatrElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BInvacqElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BLossattElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BMatsupElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BMbtElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BMisc2Elim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BMiscElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BMiscsubElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BPaymElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BQahpElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BQuaaffElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BSalesElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BStfcoElim, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi45802BTotsalElim, 1);
         }
     }
 
@@ -85,6 +112,9 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMIForm4588PG1";
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4588CorpIncTaxadj, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4588CrdMiscCrd, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4588CrdRecapCrd, 1);
         }
     }
 
@@ -95,6 +125,9 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMIForm4595";
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4595AppPerc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4595BusiInc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4595TaxLiable, 1);
             ValleNexPlainLayout.Choices(this.rdoMi4595TaxPeriodInd, 4);
             this.chkMiFirstLoctdZoneInd.CheckedChanged += new EventHandler(this.chkMiFirstLoctdZoneInd_CheckedChanged);
         }
@@ -107,6 +140,25 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMIForm4700PG1";
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700Form1120Ln10, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700Form1120Ln1C, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700Form1120Lns47, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700Form1120SchdPrc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700Form4797GrossPrc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700Form4797GrsPrice, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700P3Form4797GrsSal, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700P3Form8825GrsInc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700P3GrsOthRenInc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700P3GrsReceipts, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700P3IntDivRoyInc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700P3OthIncome, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700P3OtherInc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700P3SchdSalPrc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700Part1TotRent, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700SchcGrsRecp, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700SchcOthInc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700SchdShrLongPrice, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4700TotalRoyal, 1);
         }
     }
 
@@ -137,6 +189,9 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMIForm4908";
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4908PenaltyInt, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4908RecaCerBusi, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4908WHPayment, 1);
         }
     }
 
@@ -147,6 +202,28 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMIForm4946";
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P1Salestaxpay, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P1TotSalestaxpay, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2AdjEligidepre, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2AppIncFlowthro, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2CarrybackFed, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2DividendsRoy, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2FedtaxInc, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2IncFlowThroEntity, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2InterIncObli, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2InterIncObliga, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2MiscellaAdd, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2MiscellaSub, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2NetBounsdepre, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2RoyalInter, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2TaxesMeasur, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P2TotElimina, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P3SmallBusiness, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P4CerNonrefCre, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P4CerRefCre, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P4RecCerBus, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P5RefundCre, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4946P5TotMBTLiability, 1);
         }
     }
 
@@ -157,6 +234,92 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMIIncomeWksh3";
+        }
+    }
+
+    partial class frmOLTSTMIF4897UBGMember
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "frmOLTSTMIF4897UBGMember";
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4897Capitalloss, 1);
+            this.chkMi4897FrgnAddrInd.CheckedChanged += new EventHandler(this.chkMi4897FrgnAddrInd_CheckedChanged);
+            this.chkMi4897MemNexInd.CheckedChanged += new EventHandler(this.chkMi4897MemNexInd_CheckedChanged);
+        }
+    }
+
+    partial class OLTSTMIForm4568
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMIForm4568";
+        }
+
+        /// <summary>The plain layout keeps the default colours under every theme.</summary>
+        public void ApplyTheme()
+        {
+        }
+    }
+
+    partial class OLTSTMIForm4590
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMIForm4590";
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4590P1CorpIncTaxadj, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4590P1NonrefCrd, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4590P1RecapCrd, 1);
+            ValleNexPlainLayout.OverrideButtons(this.txtMi4590P2RefundCrd, 1);
+        }
+    }
+
+    partial class OLTSTMIForm4573
+    {
+        private void InitializeComponent()
+        {
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, null);
+            this.Name = "OLTSTMIForm4573";
+        }
+
+        /// <summary>The plain layout keeps the default colours under every theme.</summary>
+        public void ApplyTheme()
+        {
+        }
+    }
+
+    partial class OLTSTMIForm4746
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMIForm4746";
+        }
+
+        /// <summary>The plain layout keeps the default colours under every theme.</summary>
+        public void ApplyTheme()
+        {
+        }
+    }
+
+    partial class OLTSTMICITForm4906X
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMICITForm4906X";
+        }
+
+        /// <summary>The plain layout keeps the default colours under every theme.</summary>
+        public void ApplyTheme()
+        {
         }
     }
 
@@ -172,6 +335,16 @@ namespace NorsaVo.ZentaNex.ValleNex
             for (int i = 0; i < intCount; i++)
                 rdoChoices.Items.Add(new ValueListItem(i.ToString(), "Type " + i));
             rdoChoices.Size = new System.Drawing.Size(400, 22);
+        }
+
+        /// <summary>
+        /// Gives an input box the right buttons its screen's code reads by index (the override's
+        /// and the scratch pad's), as the designer gave them.
+        /// </summary>
+        internal static void OverrideButtons(Infragistics.Win.UltraWinEditors.EditorButtonControlBase txtInput, int intCount)
+        {
+            while (txtInput.ButtonsRight.Count < intCount)
+                txtInput.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
         }
     }
 }

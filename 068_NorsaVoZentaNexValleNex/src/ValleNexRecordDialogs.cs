@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {
-    // The MI CIT detail pop-ups that Forms 4894, 4899 and 4900 open but the commit lacks, each
+    // The MI detail pop-ups that Forms 4575, 4587, 4894, 4899, 4900 and 4966 open but the commit lacks, each
     // written on 043's record entry: opened with the form, the action ("Add" or "Edit") and the
     // record's ID, it adds or edits one row of its table, with an input for each column the form's
     // list reads. A save tells the opener to recalculate (gblnCanCallStateCalcInTabChange).
@@ -54,6 +54,41 @@ namespace NorsaVo.ZentaNex.ValleNex
             : base("MI Form 4900 Unitary Relationship", "mi_corp_4900", Action, RecordID, new string[] {
                 "mi_4900_fein", "FEIN", "E",
                 "mi_4900_name", "Name", "T" })
+        {
+        }
+    }
+
+    /// <summary>An available business loss of Form 4575 (the tax year's end and the loss).</summary>
+    public class frmOLTSTMIF4575LossInfo : ValleNexRecordEntry
+    {
+        public frmOLTSTMIF4575LossInfo(string Action, string RecordID)
+            : base("MI Form 4575 Available Loss", "mi_scorp_4575_avail_loss", Action, RecordID, new string[] {
+                "mi_avlos_end_date", "Tax year end (MMDDYYYY)", "N",
+                "mi_avlos_adj_busi_inc", "Adjusted business income (loss)", "A" })
+        {
+        }
+    }
+
+    /// <summary>An asset sold, listed on Form 4587.</summary>
+    public class frmOLTSTMIF4587Assets : ValleNexRecordEntry
+    {
+        public frmOLTSTMIF4587Assets(string Action, string RecordID)
+            : base("MI Form 4587 Asset", "mi_scorp_4587_assets", Action, RecordID, new string[] {
+                "mi_4587_description", "Description", "T",
+                "mi_4587_gross_sale", "Gross sales price", "A",
+                "mi_4587_gain_loss", "Gain or loss", "A" })
+        {
+        }
+    }
+
+    /// <summary>A business of the Form 4966 schedule.</summary>
+    public class frmOLTSTMIF4966BusinesSchInfo : ValleNexRecordEntry
+    {
+        public frmOLTSTMIF4966BusinesSchInfo(string FormIdentifier, string Action, string RecordID)
+            : base("MI Form 4966 Business", "mi_corp_4966_bussch", Action, RecordID, new string[] {
+                "mi_4966_bussch_fein", "FEIN", "E",
+                "mi_4966_bussch_name", "Name", "T",
+                "mi_4966_WHeny_inc", "Income", "A" })
         {
         }
     }

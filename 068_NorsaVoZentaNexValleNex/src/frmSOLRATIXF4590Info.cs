@@ -8,9 +8,9 @@ using System.Data;
 namespace NorsaVo.ZentaNex.ValleNex
 {
 	/// <summary>
-	/// Summary description for frmSOLRATIXF4590Info.
+	/// Summary description for frmOLTSTMIF4590Info.
 	/// </summary>
-	public class frmSOLRATIXF4590Info : System.Windows.Forms.Form
+	public class frmOLTSTMIF4590Info : System.Windows.Forms.Form
 	{
 		#region Lists and declare variables
 
@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		
 		#region Constructor
 
-		public frmSOLRATIXF4590Info(string Action,string RecordID)
+		public frmOLTSTMIF4590Info(string Action,string RecordID)
 		{
 			InitializeComponent();
 			ApplyTheme();
@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			txtMi4590MinReguElrevan.Leave+=new EventHandler(AfterMaskedTextBoxLeave);
 			txtMi4590MinReguElrevan.KeyDown+=new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-			FormClosing+=new FormClosingEventHandler(frmSOLRATIXF4594P1Info_FormClosing);
+			FormClosing+=new FormClosingEventHandler(frmOLTSTMIF4594P1Info_FormClosing);
 			txtMi4590EquCapital.DoubleClick+=new EventHandler(fnScratchPadValue);
 			txtMi4590Goodwill.DoubleClick+=new EventHandler(fnScratchPadValue);
 			txtMi4590AvgBookvalMi.DoubleClick+=new EventHandler(fnScratchPadValue);
@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			Dispose(); 
 		}
 		
-		private void frmSOLRATIXF4594P1Info_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmOLTSTMIF4594P1Info_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			//Context Right click close
 			if(!blnIsSaveClicked)
@@ -459,7 +459,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			{
 				// The region names here and in LoadStoredValues tell the error report which step
 				// failed.
-				BraneNo.gstrRegionName="SOLRATIXUpdate"; 
+				BraneNo.gstrRegionName="OLTSTMIUpdate"; 
 				try
 				{   
 					BraneNo.gblnCanCallStateCalcInTabChange=true;
@@ -559,7 +559,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 				// The screen is cleared before loading. If no row matches the ID, the fields show
 				// NullText rather than stale values.
 				ClearInputScreen();
-				BraneNo.gstrRegionName="SOLRATIXRetrive";
+				BraneNo.gstrRegionName="OLTSTMIRetrive";
 				try
 				{
 					objStringBuilder.Remove(0,objStringBuilder .Length );
@@ -893,7 +893,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			this.txtMi4590MinReguElrevan.Appearance = appearance1;
 			this.txtMi4590MinReguElrevan.AutoSize = false;
 			this.txtMi4590MinReguElrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance26.Image = SOLRATIXGeneralResource.scratchpad1;
+			appearance26.Image = OLTSTMIGeneralResource.scratchpad1;
 			editorButton7.Appearance = appearance26;
 			editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
 			editorButton7.Key = "SCRATCH";
@@ -973,7 +973,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			this.txtMi4590ActCapFund.Appearance = appearance28;
 			this.txtMi4590ActCapFund.AutoSize = false;
 			this.txtMi4590ActCapFund.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance29.Image = SOLRATIXGeneralResource.scratchpad1;
+			appearance29.Image = OLTSTMIGeneralResource.scratchpad1;
 			editorButton6.Appearance = appearance29;
 			editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
 			editorButton6.Key = "SCRATCH";
@@ -1053,7 +1053,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			this.txtMi4590AvgBookvalUs.Appearance = appearance34;
 			this.txtMi4590AvgBookvalUs.AutoSize = false;
 			this.txtMi4590AvgBookvalUs.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance35.Image = SOLRATIXGeneralResource.scratchpad1;
+			appearance35.Image = OLTSTMIGeneralResource.scratchpad1;
 			editorButton5.Appearance = appearance35;
 			editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
 			editorButton5.Key = "SCRATCH";
@@ -1133,7 +1133,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			this.txtMi4590AvgBookvalMi.Appearance = appearance30;
 			this.txtMi4590AvgBookvalMi.AutoSize = false;
 			this.txtMi4590AvgBookvalMi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance31.Image = SOLRATIXGeneralResource.scratchpad1;
+			appearance31.Image = OLTSTMIGeneralResource.scratchpad1;
 			editorButton4.Appearance = appearance31;
 			editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
 			editorButton4.Key = "SCRATCH";
@@ -1213,7 +1213,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			this.txtMi4590Goodwill.Appearance = appearance37;
 			this.txtMi4590Goodwill.AutoSize = false;
 			this.txtMi4590Goodwill.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance38.Image = SOLRATIXGeneralResource.scratchpad1;
+			appearance38.Image = OLTSTMIGeneralResource.scratchpad1;
 			editorButton3.Appearance = appearance38;
 			editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
 			editorButton3.Key = "SCRATCH";
@@ -1322,7 +1322,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			this.txtMi4590EquCapital.Appearance = appearance43;
 			this.txtMi4590EquCapital.AutoSize = false;
 			this.txtMi4590EquCapital.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance44.Image = SOLRATIXGeneralResource.scratchpad1;
+			appearance44.Image = OLTSTMIGeneralResource.scratchpad1;
 			editorButton2.Appearance = appearance44;
 			editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
 			editorButton2.Key = "SCRATCH";
@@ -1415,7 +1415,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			this.errproMISCorp.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
 			this.errproMISCorp.ContainerControl = this;
 			// 
-			// frmSOLRATIXF4590Info
+			// frmOLTSTMIF4590Info
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1424,7 +1424,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 			this.Controls.Add(this.gbxStateMain);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.MaximizeBox = false;
-			this.Name = "frmSOLRATIXF4590Info";
+			this.Name = "frmOLTSTMIF4590Info";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = " Form 4590 - Part 1: Franchise Tax";
 			this.gbxStateMain.ResumeLayout(false);

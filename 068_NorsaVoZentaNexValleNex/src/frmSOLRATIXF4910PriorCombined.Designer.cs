@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.ValleNex
 {
-    partial class frmSOLRATIXF4910PriorCombined
+    partial class frmOLTSTMIF4910PriorCombined
     {
         /// <summary>
         /// Required designer variable.
@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.ttmSTMI.Appearance = appearance36;
             this.ttmSTMI.AutoPopDelay = 3000;
             // 
-            // frmSOLRATIXF4910PriorCombined
+            // frmOLTSTMIF4910PriorCombined
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             this.Controls.Add(this.gbxStateMain);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
-            this.Name = "frmSOLRATIXF4910PriorCombined";
+            this.Name = "frmOLTSTMIF4910PriorCombined";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Form 4910 - The Prior Combined Return";
             this.gbxStateMain.ResumeLayout(false);

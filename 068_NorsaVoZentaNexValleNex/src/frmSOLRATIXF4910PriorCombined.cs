@@ -5,7 +5,7 @@ using System.Drawing;
 using Infragistics.Win.UltraWinToolTip;
 namespace NorsaVo.ZentaNex.ValleNex
 {
-    public partial class frmSOLRATIXF4910PriorCombined : Form
+    public partial class frmOLTSTMIF4910PriorCombined : Form
     {
         #region DECLARATIONS
         string mstrFormIdentifier = "";
@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         DataTable dtResData;
         #endregion
         #region CONSTRUCTORS
-        public frmSOLRATIXF4910PriorCombined(string FormIdentifier, string Action, string RecordID)
+        public frmOLTSTMIF4910PriorCombined(string FormIdentifier, string Action, string RecordID)
         {
             InitializeComponent();
             ApplyTheme();
@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             ValidateInputs("ALL");                                // Here we are doing validations for all input fields
             if (!mblnErrFlag)                                       // Checking the error Flag
             {
-                NorsaVo.TalviRel.BraneNo.gstrRegionName = "SOLRATIXUpdate";
+                NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTMIUpdate";
                 try
                 {
                     NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = true;
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             if (mstrAction.ToUpper() == "EDIT")
             {
                 ClearInputScreen();
-                NorsaVo.TalviRel.BraneNo.gstrRegionName = "SOLRATIXRetrive";
+                NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTMIRetrive";
                 try
                 {
                     strQueryClause = "select ";

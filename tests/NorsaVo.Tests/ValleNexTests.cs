@@ -80,5 +80,54 @@ namespace NorsaVo.Tests
             Assert.Equal(2, Find<UltraOptionSet>(ctlInfo, "rdoMiIXRERIAReturnType").CheckedIndex);
             Assert.Equal("12 LAKE ST", XMLFormConnect.XMLQuery("select mi_sc_address from mi_scorp_general").Rows[0]["mi_sc_address"].ToString().Trim());
         }
+    
+        /// <summary>Fills the next visible dialog of type T as actDialog says, once it shows.</summary>
+        private static void WhenShown<T>(Action<T> actDialog) where T : Form
+        {
+            Timer tmrDialog = new Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault(frm => frm.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actDialog(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        [Fact]
+        public void Form4900AddsAUnitaryRelationshipMemberThroughItsDialogAndListsIt()
+        {
+            WriteReturn("1120", "");
+            Control ctl4900 = new OLTSTMICITForm4900();
+            Label lblRefundMeterEvent = Host(ctl4900);
+            WhenShown<frmOLTSTMIF4900UNRelation>(frm =>
+            {
+                frm.Controls["mi_4900_fein"].Text = "381234567";
+                frm.Controls["mi_4900_name"].Text = "HURON PARTS INC";
+                ((UltraButton)frm.Controls["cmdSave"]).PerformClick();
+            });
+            Find<UltraButton>(ctl4900, "cmdUNRMemberAdd").PerformClick();
+            DataGridView dgvMembers = Find<DataGridView>(ctl4900, "dgvMT4900UniRelation");
+            Assert.Equal("HURON PARTS INC", dgvMembers.Rows[0].Cells[0].Value);
+            Assert.Equal("381234567", dgvMembers.Rows[0].Cells[1].Value);
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+        }
+
+        [Fact]
+        public void EveryScreenOfThePartOpensWhereAnMIBusinessControlHostsIt()
+        {
+            WriteReturn("1120", "");
+            foreach (Type typeScreen in typeof(OLTSTMIBusinessGeneralInfo).Assembly.GetTypes()
+                .Where(t => typeof(UserControl).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null))
+            {
+                Control ctlScreen = (Control)Activator.CreateInstance(typeScreen);
+                Host(ctlScreen);
+                Assert.False(ctlScreen.IsDisposed, typeScreen.Name);
+                frmHost.Controls.Clear();
+            }
+        }
     }
 }
