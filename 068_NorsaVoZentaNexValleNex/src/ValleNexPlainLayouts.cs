@@ -323,6 +323,21 @@ namespace NorsaVo.ZentaNex.ValleNex
         }
     }
 
+    partial class OLTSTMICITForm4905
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMICITForm4905";
+        }
+
+        /// <summary>The plain layout keeps the default colours under every theme.</summary>
+        public void ApplyTheme()
+        {
+        }
+    }
+
     internal static class ValleNexPlainLayout
     {
         /// <summary>
