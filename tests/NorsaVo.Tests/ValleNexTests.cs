@@ -129,5 +129,47 @@ namespace NorsaVo.Tests
                 frmHost.Controls.Clear();
             }
         }
+    
+        [Fact]
+        public void Form4891SavesTheCITLinesHasTheReturnRecalculatedAndShowsThemAgain()
+        {
+            WriteReturn("1120", "<mi_scorp_general><mi_scorp_generalID>1001</mi_scorp_generalID></mi_scorp_general><mi_corp_4891><mi_corp_4891ID>1001</mi_corp_4891ID></mi_corp_4891>");
+            Control ctl4891 = new OLTSTMICITForm4891();
+            Label lblRefundMeterEvent = Host(ctl4891);
+            Find<UltraMaskedEdit>(ctl4891, "txtMi4891SalesCorp").Text = "5000";
+            Find<UltraMaskedEdit>(ctl4891, "txtMi4891EstiTaxPay").Text = "800";
+            Find<UltraButton>(ctl4891, "cmdSave").PerformClick();
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctl4891 = new OLTSTMICITForm4891();
+            Host(ctl4891);
+            Assert.Equal(5000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl4891, "txtMi4891SalesCorp").Text));
+            Assert.Equal(800, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl4891, "txtMi4891EstiTaxPay").Text));
+        }
+
+        [Fact]
+        public void Form4891OverrideRefusesAnEmptyAmountThenKeepsTheOverrideAndMarksTheLine()
+        {
+            WriteReturn("1120", "<mi_scorp_general><mi_scorp_generalID>1001</mi_scorp_generalID></mi_scorp_general><mi_corp_4891><mi_corp_4891ID>1001</mi_corp_4891ID></mi_corp_4891>");
+            OLTSTMICITForm4891 ctl4891 = new OLTSTMICITForm4891();
+            Host(ctl4891);
+            string strRefused = null;
+            WhenShown<frmOLTSTMIOverride>(frm =>
+            {
+                Control txtOverride = frm.Controls["txtOverride"];
+                ((Button)frm.Controls["cmdSave"]).PerformClick();
+                ErrorProvider errproSTMI = (ErrorProvider)typeof(frmOLTSTMIOverride).GetField("errproSTMI", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                strRefused = errproSTMI.GetError(txtOverride);
+                ((JALVOTIXTextControl.JALVOTIXTxtBox)txtOverride).JALVOTIXText = "1200";
+                ((Button)frm.Controls["cmdSave"]).PerformClick();
+            });
+            ctl4891.ActiveControl = Find<UltraMaskedEdit>(ctl4891, "txtMi4891FedInc");
+            ctl4891.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].PerformClick();
+            Assert.Equal("Please enter the override amount.", strRefused);
+            Assert.Equal("1200", XMLFormConnect.XMLQuery("select override_elrevan from mi_override where field_name='mi_4891_fed_inc'").Rows[0]["override_elrevan"].ToString());
+            UltraMaskedEdit txtFedInc = Find<UltraMaskedEdit>(ctl4891, "txtMi4891FedInc");
+            Assert.Equal(1200, BraneNo.FormatAmount(txtFedInc.Text));
+            Assert.Equal(System.Drawing.Color.PeachPuff, txtFedInc.Appearance.BackColor);
+        }
     }
 }
