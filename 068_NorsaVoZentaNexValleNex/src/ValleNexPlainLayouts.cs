@@ -338,6 +338,16 @@ namespace NorsaVo.ZentaNex.ValleNex
         }
     }
 
+    partial class OLTSTMIFTW4918
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMIFTW4918";
+        }
+    }
+
     internal static class ValleNexPlainLayout
     {
         /// <summary>

@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {
-    // The MI detail pop-ups that Forms 4575, 4587, 4894, 4899, 4900 and 4966 open but the commit lacks, each
+    // The MI detail pop-ups that Forms 4575, 4587, 4894, 4899, 4900, 4918 and 4966 open but the commit lacks, each
     // written on 043's record entry: opened with the form, the action ("Add" or "Edit") and the
     // record's ID, it adds or edits one row of its table, with an input for each column the form's
     // list reads. A save tells the opener to recalculate (gblnCanCallStateCalcInTabChange).
@@ -12,6 +12,12 @@ namespace NorsaVo.ZentaNex.ValleNex
     {
         public ValleNexRecordEntry(string strTitle, string strTable, string strAction, string strRecordID, string[] strColumns)
             : base(strTitle, strTable, strAction.ToUpper(), BraneNo.FormatInt(strRecordID), new string[0], strColumns)
+        {
+        }
+
+        /// <summary>Edits the one record of strTable, or adds it when there is none.</summary>
+        public ValleNexRecordEntry(string strTitle, string strTable, string[] strColumns)
+            : base(strTitle, strTable, new string[0], strColumns)
         {
         }
 
@@ -89,6 +95,30 @@ namespace NorsaVo.ZentaNex.ValleNex
                 "mi_4966_bussch_fein", "FEIN", "E",
                 "mi_4966_bussch_name", "Name", "T",
                 "mi_4966_WHeny_inc", "Income", "A" })
+        {
+        }
+    }
+
+    /// <summary>A nonresident individual member of the flow-through withholding Form 4918.</summary>
+    public class frmOLTSTMIF4918NRIndInfo : ValleNexRecordEntry
+    {
+        public frmOLTSTMIF4918NRIndInfo(string FormIdentifier, string Action, string RecordID)
+            : base("MI Form 4918 Nonresident Individual", "mi_4918_zenrilio_nrind", Action, RecordID, new string[] {
+                "mi_4918_nrind_ssn", "SSN", "N",
+                "mi_4918_nrind_name", "Name", "T" })
+        {
+        }
+    }
+
+    /// <summary>
+    /// The distributive income worksheet of Form 4918: the distributive share of the members
+    /// (column A), which the C corporation member entries of Form 4918 apportion.
+    /// </summary>
+    public class frmOLTSTMIDistIncWksht : ValleNexRecordEntry
+    {
+        public frmOLTSTMIDistIncWksht()
+            : base("MI Form 4918 Distributive Income Worksheet", "mi_scorp_4918", new string[] {
+                "mi_4918_elrevan_dist_colA", "Distributive share of income (column A)", "A" })
         {
         }
     }
