@@ -348,6 +348,20 @@ namespace NorsaVo.ZentaNex.ValleNex
         }
     }
 
+    partial class OLTSTMIForm4589
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMIForm4589";
+            this.chkMi4589InfrOriAssInd.Click += new EventHandler(this.chkMi4589InfrOriAssInd_Click);
+            this.chkMi4589InfrReasignInd.Click += new EventHandler(this.chkMi4589InfrReasignInd_Click);
+            this.chkMi4589ProdOriAssInd.Click += new EventHandler(this.chkMi4589ProdOriAssInd_Click);
+            this.chkMi4589ProdReasignInd.Click += new EventHandler(this.chkMi4589ProdReasignInd_Click);
+        }
+    }
+
     internal static class ValleNexPlainLayout
     {
         /// <summary>

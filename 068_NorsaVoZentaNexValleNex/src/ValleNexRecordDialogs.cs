@@ -4,7 +4,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {
-    // The MI detail pop-ups that Forms 4575, 4587, 4894, 4899, 4900, 4918 and 4966 open but the commit lacks, each
+    // The MI detail pop-ups that Forms 4575, 4587, 4589, 4894, 4899, 4900, 4918 and 4966 open but the commit lacks, each
     // written on 043's record entry: opened with the form, the action ("Add" or "Edit") and the
     // record's ID, it adds or edits one row of its table, with an input for each column the form's
     // list reads. A save tells the opener to recalculate (gblnCanCallStateCalcInTabChange).
@@ -12,6 +12,12 @@ namespace NorsaVo.ZentaNex.ValleNex
     {
         public ValleNexRecordEntry(string strTitle, string strTable, string strAction, string strRecordID, string[] strColumns)
             : base(strTitle, strTable, strAction.ToUpper(), BraneNo.FormatInt(strRecordID), new string[0], strColumns)
+        {
+        }
+
+        /// <summary>strLinks holds pairs of a column and its value, written on insert.</summary>
+        public ValleNexRecordEntry(string strTitle, string strTable, string strAction, string strRecordID, string[] strLinks, string[] strColumns)
+            : base(strTitle, strTable, strAction.ToUpper(), BraneNo.FormatInt(strRecordID), strLinks, strColumns)
         {
         }
 
@@ -119,6 +125,20 @@ namespace NorsaVo.ZentaNex.ValleNex
         public frmOLTSTMIDistIncWksht()
             : base("MI Form 4918 Distributive Income Worksheet", "mi_scorp_4918", new string[] {
                 "mi_4918_elrevan_dist_colA", "Distributive share of income (column A)", "A" })
+        {
+        }
+    }
+
+    /// <summary>
+    /// An assignee of the credit of Form 4589, listed in the part (P2 or P3) that opens it.
+    /// </summary>
+    public class frmOLTSTMIF3614AssigneeInfo : ValleNexRecordEntry
+    {
+        public frmOLTSTMIF3614AssigneeInfo(string FormIdentifier, string Action, string RecordID)
+            : base("MI Form 4589 Assignee", "mi_scorp_4589_credits", Action, RecordID, new string[] { "mi_4589_crd_part", FormIdentifier }, new string[] {
+                "mi_4589_crd_fein", "FEIN", "E",
+                "mi_4589_crd_name", "Name", "T",
+                "mi_4589_crd_perc", "Percentage assigned", "N" })
         {
         }
     }
