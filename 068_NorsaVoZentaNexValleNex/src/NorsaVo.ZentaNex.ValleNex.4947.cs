@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
+using Appearance = Infragistics.Win.Appearance;
 namespace NorsaVo.ZentaNex.ValleNex
 {
 	public partial class OLTSTMIForm4947 : System.Windows.Forms.UserControl
