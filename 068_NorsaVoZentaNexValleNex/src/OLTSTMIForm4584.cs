@@ -3,6 +3,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 
 namespace NorsaVo.ZentaNex.ValleNex
 {
