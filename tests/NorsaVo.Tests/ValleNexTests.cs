@@ -1,0 +1,175 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.ValleNex;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The MI business screens (part 068, NorsaVo.ZentaNex.ValleNex). No business-returns header
+    /// of the build opens an MI business control, and the commit holds none, so each screen is
+    /// hosted as such a control hosts its screens (AZBusinessScreenTests).
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class ValleNexTests : AZBusinessScreenTests
+    {
+        public ValleNexTests() : base("DSKPROMIBUSI")
+        {
+        }
+
+        private static string ErrorOf(Control ctlScreen, string strProvider, string strName)
+        {
+            ErrorProvider errpro = (ErrorProvider)ctlScreen.GetType().GetField(strProvider, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            return errpro.GetError(Find<Control>(ctlScreen, strName));
+        }
+
+        /// <summary>Closes the next error list and gives back what it said.</summary>
+        private static Func<string> CloseNextErrorList()
+        {
+            string strErrors = null;
+            Timer tmrDialog = new Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                valvaNix frmErrors = Application.OpenForms.OfType<valvaNix>().FirstOrDefault(frm => frm.Visible);
+                if (frmErrors != null)
+                {
+                    tmrDialog.Stop();
+                    strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                    frmErrors.Close();
+                }
+            };
+            tmrDialog.Start();
+            return () => strErrors;
+        }
+
+        [Fact]
+        public void BusinessGeneralInfoReportsAShortBusinessNameThenSavesTheReturnAndShowsItAgain()
+        {
+            WriteReturn("1065", "<mi_scorp_general><mi_scorp_generalID>1001</mi_scorp_generalID></mi_scorp_general>"
+                + "<pship_label><pship_labelID>1001</pship_labelID><partnership_staddr>12 LAKE ST</partnership_staddr><partnership_city>LANSING</partnership_city><partnership_state>MI</partnership_state><partnership_zip>48933</partnership_zip></pship_label>");
+            Control ctlInfo = new OLTSTMIBusinessGeneralInfo();
+            Host(ctlInfo);
+            Assert.Equal("LANSING", Find<Control>(ctlInfo, "txtScorpCity").Text);
+            Find<UltraTextEditor>(ctlInfo, "txtMiScBusiName").Text = "GL";
+            Find<UltraTextEditor>(ctlInfo, "txtMiScPrinBusiAct").Text = "RETAIL TRADE";
+            Find<CheckBox>(ctlInfo, "chkMicitReturn").Checked = true;
+            Find<UltraOptionSet>(ctlInfo, "rdoMiIXRERIAReturnType").CheckedIndex = 2;
+            Func<string> strErrors = CloseNextErrorList();
+            Find<UltraButton>(ctlInfo, "cmdSave").PerformClick();
+            Assert.Contains("Please verify the name", strErrors());
+            Assert.Equal("Please verify the name", ErrorOf(ctlInfo, "errproMISCorp", "txtMiScBusiName"));
+            Assert.Equal("", XMLFormConnect.XMLQuery("select mi_sc_busi_name from mi_scorp_general").Rows[0]["mi_sc_busi_name"].ToString());
+            Find<UltraTextEditor>(ctlInfo, "txtMiScBusiName").Text = "GREAT LAKES TRADING";
+            Find<UltraMaskedEdit>(ctlInfo, "txtMiScFedEin").Text = "381234567";
+            Find<UltraComboEditor>(ctlInfo, "cboMiScBusiStartMonth").SelectedIndex = 3;
+            Find<UltraComboEditor>(ctlInfo, "cboMiScBusiStartDay").SelectedIndex = 15;
+            Find<UltraComboEditor>(ctlInfo, "cboMiScBusiStartYear").SelectedIndex = 10;
+            Find<UltraButton>(ctlInfo, "cmdSave").PerformClick();
+            frmHost.Controls.Clear();
+            ctlInfo = new OLTSTMIBusinessGeneralInfo();
+            Host(ctlInfo);
+            Assert.Equal("GREAT LAKES TRADING", Find<UltraTextEditor>(ctlInfo, "txtMiScBusiName").Text);
+            Assert.True(Find<CheckBox>(ctlInfo, "chkMicitReturn").Checked);
+            Assert.False(Find<CheckBox>(ctlInfo, "chkMimbtReturn").Checked);
+            Assert.Equal(2, Find<UltraOptionSet>(ctlInfo, "rdoMiIXRERIAReturnType").CheckedIndex);
+            Assert.Equal("12 LAKE ST", XMLFormConnect.XMLQuery("select mi_sc_address from mi_scorp_general").Rows[0]["mi_sc_address"].ToString().Trim());
+        }
+    
+        /// <summary>Fills the next visible dialog of type T as actDialog says, once it shows.</summary>
+        private static void WhenShown<T>(Action<T> actDialog) where T : Form
+        {
+            Timer tmrDialog = new Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault(frm => frm.Visible);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actDialog(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+        }
+
+        [Fact]
+        public void Form4900AddsAUnitaryRelationshipMemberThroughItsDialogAndListsIt()
+        {
+            WriteReturn("1120", "");
+            Control ctl4900 = new OLTSTMICITForm4900();
+            Label lblRefundMeterEvent = Host(ctl4900);
+            WhenShown<frmOLTSTMIF4900UNRelation>(frm =>
+            {
+                frm.Controls["mi_4900_fein"].Text = "381234567";
+                frm.Controls["mi_4900_name"].Text = "HURON PARTS INC";
+                ((UltraButton)frm.Controls["cmdSave"]).PerformClick();
+            });
+            Find<UltraButton>(ctl4900, "cmdUNRMemberAdd").PerformClick();
+            DataGridView dgvMembers = Find<DataGridView>(ctl4900, "dgvMT4900UniRelation");
+            Assert.Equal("HURON PARTS INC", dgvMembers.Rows[0].Cells[0].Value);
+            Assert.Equal("381234567", dgvMembers.Rows[0].Cells[1].Value);
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+        }
+
+        [Fact]
+        public void EveryScreenOfThePartOpensWhereAnMIBusinessControlHostsIt()
+        {
+            WriteReturn("1120", "");
+            foreach (Type typeScreen in typeof(OLTSTMIBusinessGeneralInfo).Assembly.GetTypes()
+                .Where(t => typeof(UserControl).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null))
+            {
+                Control ctlScreen = (Control)Activator.CreateInstance(typeScreen);
+                Host(ctlScreen);
+                Assert.False(ctlScreen.IsDisposed, typeScreen.Name);
+                frmHost.Controls.Clear();
+            }
+        }
+    
+        [Fact]
+        public void Form4891SavesTheCITLinesHasTheReturnRecalculatedAndShowsThemAgain()
+        {
+            WriteReturn("1120", "<mi_scorp_general><mi_scorp_generalID>1001</mi_scorp_generalID></mi_scorp_general><mi_corp_4891><mi_corp_4891ID>1001</mi_corp_4891ID></mi_corp_4891>");
+            Control ctl4891 = new OLTSTMICITForm4891();
+            Label lblRefundMeterEvent = Host(ctl4891);
+            Find<UltraMaskedEdit>(ctl4891, "txtMi4891SalesCorp").Text = "5000";
+            Find<UltraMaskedEdit>(ctl4891, "txtMi4891EstiTaxPay").Text = "800";
+            Find<UltraButton>(ctl4891, "cmdSave").PerformClick();
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctl4891 = new OLTSTMICITForm4891();
+            Host(ctl4891);
+            Assert.Equal(5000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl4891, "txtMi4891SalesCorp").Text));
+            Assert.Equal(800, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl4891, "txtMi4891EstiTaxPay").Text));
+        }
+
+        [Fact]
+        public void Form4891OverrideRefusesAnEmptyAmountThenKeepsTheOverrideAndMarksTheLine()
+        {
+            WriteReturn("1120", "<mi_scorp_general><mi_scorp_generalID>1001</mi_scorp_generalID></mi_scorp_general><mi_corp_4891><mi_corp_4891ID>1001</mi_corp_4891ID></mi_corp_4891>");
+            OLTSTMICITForm4891 ctl4891 = new OLTSTMICITForm4891();
+            Host(ctl4891);
+            string strRefused = null;
+            WhenShown<frmOLTSTMIOverride>(frm =>
+            {
+                Control txtOverride = frm.Controls["txtOverride"];
+                ((Button)frm.Controls["cmdSave"]).PerformClick();
+                ErrorProvider errproSTMI = (ErrorProvider)typeof(frmOLTSTMIOverride).GetField("errproSTMI", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                strRefused = errproSTMI.GetError(txtOverride);
+                ((JALVOTIXTextControl.JALVOTIXTxtBox)txtOverride).JALVOTIXText = "1200";
+                ((Button)frm.Controls["cmdSave"]).PerformClick();
+            });
+            ctl4891.ActiveControl = Find<UltraMaskedEdit>(ctl4891, "txtMi4891FedInc");
+            ctl4891.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].PerformClick();
+            Assert.Equal("Please enter the override amount.", strRefused);
+            Assert.Equal("1200", XMLFormConnect.XMLQuery("select override_elrevan from mi_override where field_name='mi_4891_fed_inc'").Rows[0]["override_elrevan"].ToString());
+            UltraMaskedEdit txtFedInc = Find<UltraMaskedEdit>(ctl4891, "txtMi4891FedInc");
+            Assert.Equal(1200, BraneNo.FormatAmount(txtFedInc.Text));
+            Assert.Equal(System.Drawing.Color.PeachPuff, txtFedInc.Appearance.BackColor);
+        }
+    }
+}
