@@ -83,6 +83,9 @@ namespace NorsaVo.ZentaNex.OH
             SplitFedInputScrPreview.Size = this.Size;
             SplitFedInputScrPreview.SplitterDistance = 168;
             SplitFedInputScrPreview.Panel2.AutoScroll = true;
+            // A page that sets its own height before it is placed here shows its scroll bars only
+            // once it is laid out again in its place.
+            SplitFedInputScrPreview.Panel2.ControlAdded += delegate(object sender, ControlEventArgs e) { e.Control.PerformLayout(); };
             SplitFedInputScrPreview.Panel1.Controls.Add(pnlRefundMeter);
             this.Controls.Add(SplitFedInputScrPreview);
         }
