@@ -144,6 +144,7 @@ namespace NorsaVo.Tests
         {
             OLTSTOH objOH = OpenOhioReturn();
             Control objGeneral = OpenFromMenu(objOH, "infrOLTSTOHGeneral");
+            Assert.True(((ScrollableControl)objGeneral).VerticalScroll.Visible);
             Find<CheckBox>(objGeneral, "chkAddrVerifyInd").Checked = true;
             Find<UltraButton>(objGeneral, "cmdOLTSaveandContinue").PerformClick();
             Assert.Same(objGeneral, ShownScreen(objOH));
