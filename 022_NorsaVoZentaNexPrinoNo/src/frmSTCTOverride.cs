@@ -49,6 +49,12 @@ namespace NorsaVo.ZentaNex.PrinoNo
             this.CancelButton = cmdClose;
         }
 
+        // The CT 1120 screens' call, which also hands in the box's input mask; the amount is checked as above.
+        public frmSTCTOverride(string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentID, string strInputMask)
+            : this(strFormName, strLineDesc, strTableName, strFieldName, strParentID)
+        {
+        }
+
         private string WhereOverride()
         {
             return " where table_name='" + mstrTableName + "' & field_name='" + mstrFieldName + "' & parent_id='" + mstrParentID + "'";

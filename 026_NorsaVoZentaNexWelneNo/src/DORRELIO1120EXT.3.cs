@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         /// indexed 1 to 12, with slot 0 unused. Any year divisible by 4 gets a 29-day February, so
         /// day 29 of month 2 passes only in those years.
         /// </summary>
-        private static int IsValidDateCT(int year, int month, int cday)
+        private int IsValidDateCT(int year, int month, int cday)
         {
 
             int[] Feb = new int[13];
@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                         strDataEntryTable  = strChkValue[2];
                         strFieldName = strChkValue[3];
                         strColumnID = "1001";
-                        var fm = new TalviRel.frmZentaNexScratchPad("CT", strFormID,  strLineNo, strDataEntryTable, strFieldName, strColumnID);
+                        var fm = new TalviRel.jalriFenStateScratchPad("CT", strFormID,  strLineNo, strDataEntryTable, strFieldName, strColumnID);
                                 fm.ShowDialog();
                         // Recalculation and reload run only when the worksheet reports a change.
                         if (fm.gblnNeedToCallCalculation == true)

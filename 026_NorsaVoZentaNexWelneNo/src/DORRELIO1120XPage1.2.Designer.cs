@@ -10,6 +10,7 @@ using Infragistics.Win.Misc;
 using System.Xml.XPath;
 using System.Linq;
 
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     public partial class DORRELIO1120XPage1 : System.Windows.Forms.UserControl {
@@ -218,7 +219,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120TaxPaidOrg.Appearance = appearance25;
             this.txtCt1120TaxPaidOrg.AutoSize = false;
             this.txtCt1120TaxPaidOrg.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance108.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+            appearance108.Image = DORRELIOResource.scratchpad;
             editorButton4.Appearance = appearance108;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";
@@ -325,7 +326,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120TaxPaid.AutoSize = false;
             this.txtCt1120TaxPaid.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance103.BackGradientStyle = Infragistics.Win.GradientStyle.None;
-            appearance103.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+            appearance103.Image = DORRELIOResource.scratchpad;
             editorButton6.Appearance = appearance103;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton6.Key = "SCRATCH";

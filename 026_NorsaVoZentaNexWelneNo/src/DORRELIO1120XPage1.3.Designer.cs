@@ -1,3 +1,4 @@
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     partial class DORRELIO1120XPage1
@@ -111,7 +112,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120OverpaymtOrgOveride.AutoSize = false;
             this.txtCt1120OverpaymtOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance48.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance48.Image = global::NorsaVo.ZentaNex.DORRELIOResource.ow;
+            appearance48.Image = DORRELIOResource.ow;
             editorButton35.Appearance = appearance48;
             editorButton35.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton35.Tag = "CT 1120X Page 2#Overpayment from prior year#ct_amended_1120x#ct_1120_overpaymt_org#1001";
@@ -180,7 +181,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120PaidEstiOrgOveride.AutoSize = false;
             this.txtCt1120PaidEstiOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance51.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance51.Image = global::NorsaVo.ZentaNex.DORRELIOResource.ow;
+            appearance51.Image = DORRELIOResource.ow;
             editorButton34.Appearance = appearance51;
             editorButton34.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton34.Tag = "CT 1120X Page 2#Paid with estimates from Forms CT-1120 ESA, ESB, ESC, & ESD#ct_amended_1120x#ct_1120_paid_esti_org#1001";
@@ -229,7 +230,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120AppfracSchbOrgOveride.AutoSize = false;
             this.txtCt1120AppfracSchbOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance56.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance56.Image = global::NorsaVo.ZentaNex.DORRELIOResource.ow;
+            appearance56.Image = DORRELIOResource.ow;
             editorButton36.Appearance = appearance56;
             editorButton36.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton36.Tag = "CT 1120X Page 1#Schedule B Line 2 - Apportionment fraction#ct_amended_1120x#ct_1120_appfrac_schb_org#1001";
@@ -279,7 +280,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120PaidExtOrgOveride.AutoSize = false;
             this.txtCt1120PaidExtOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance59.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance59.Image = global::NorsaVo.ZentaNex.DORRELIOResource.ow;
+            appearance59.Image = DORRELIOResource.ow;
             editorButton37.Appearance = appearance59;
             editorButton37.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton37.Tag = "CT 1120X Page 2#Paid with application for extension from Form CT-1120 EXT#ct_amended_1120x#ct_1120_paid_ext_org#1001";
@@ -328,7 +329,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120ApportFractOrgOveride.AutoSize = false;
             this.txtCt1120ApportFractOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance62.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance62.Image = global::NorsaVo.ZentaNex.DORRELIOResource.ow;
+            appearance62.Image = DORRELIOResource.ow;
             editorButton30.Appearance = appearance62;
             editorButton30.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton30.Tag = "CT 1120X Page 1#Schedule A Line 2 - Apportionment fraction#ct_amended_1120x#ct_1120_apport_fract_org#1001";
@@ -400,7 +401,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120OplosCryovrOrgOveride.AutoSize = false;
             this.txtCt1120OplosCryovrOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance65.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance65.Image = global::NorsaVo.ZentaNex.DORRELIOResource.ow;
+            appearance65.Image = DORRELIOResource.ow;
             editorButton31.Appearance = appearance65;
             editorButton31.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton31.Tag = "CT 1120X Page 1#Schedule A Line 4 - Operating loss carryover from Form CT-1120 ATT, Schedule H, Line 21, Column D#ct_amended_1120x#ct_1120_oplos_cryovr_org#1001";
@@ -449,7 +450,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120ValtavoCdtOrgOveride.AutoSize = false;
             this.txtCt1120ValtavoCdtOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance68.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance68.Image = global::NorsaVo.ZentaNex.DORRELIOResource.ow;
+            appearance68.Image = DORRELIOResource.ow;
             editorButton32.Appearance = appearance68;
             editorButton32.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton32.Tag = "CT 1120X Page 2#PE credit from Form CT-1120PE, Line 3#ct_amended_1120x#ct_1120_valtavo_cdt_org#1001";
@@ -498,7 +499,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120MinTaxbaseOrgOveride.AutoSize = false;
             this.txtCt1120MinTaxbaseOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance71.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance71.Image = global::NorsaVo.ZentaNex.DORRELIOResource.ow;
+            appearance71.Image = DORRELIOResource.ow;
             editorButton33.Appearance = appearance71;
             editorButton33.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton33.Tag = "CT 1120X Page 1#Schedule B Line 1 - Minimum tax base from Schedule E, Line 6, Column C#ct_amended_1120x#ct_1120_min_taxbase_org#1001";
@@ -569,7 +570,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120NetIncomeOrgOveride.AutoSize = false;
             this.txtCt1120NetIncomeOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance74.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance74.Image = global::NorsaVo.ZentaNex.DORRELIOResource.ow;
+            appearance74.Image = DORRELIOResource.ow;
             editorButton38.Appearance = appearance74;
             editorButton38.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton38.Tag = "CT 1120X Page 1#Schedule A Line 1 - Net income: Enter amount from Schedule D, Line 24#ct_amended_1120x#ct_1120_net_income_org#1001";
@@ -629,7 +630,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120TaxcdtsKOrgOveride.AutoSize = false;
             this.txtCt1120TaxcdtsKOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance77.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance77.Image = global::NorsaVo.ZentaNex.DORRELIOResource.ow;
+            appearance77.Image = DORRELIOResource.ow;
             editorButton39.Appearance = appearance77;
             editorButton39.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton39.Tag = "CT 1120X Page 2#Schedule C Line 5 - Tax credits from Form CT-1120K#ct_amended_1120x#ct_1120_taxcdts_k_org#1001";

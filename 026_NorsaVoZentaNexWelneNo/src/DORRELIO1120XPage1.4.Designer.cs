@@ -9,6 +9,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.PrinoNo;
 
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
+using Appearance = Infragistics.Win.Appearance;
 namespace NorsaVo.ZentaNex.WelneNo
 {
 	public partial class DORRELIO1120XPage1 : UserControl

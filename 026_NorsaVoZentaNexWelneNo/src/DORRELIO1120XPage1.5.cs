@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                         strForceId = strParaMeters[3];
                         strFieldSubType = "1001";
 
-                        frmZentaNexScratchPad jalriFenScratchPad = new frmZentaNexScratchPad("CT", strFormName, strGroupId, strFieldName, strForceId, strFieldSubType);
+                        jalriFenStateScratchPad jalriFenScratchPad = new jalriFenStateScratchPad("CT", strFormName, strGroupId, strFieldName, strForceId, strFieldSubType);
                         jalriFenScratchPad.ShowDialog();
                         // Recalculate and reload only when the scratch pad says its change affects
                         // the calculation.

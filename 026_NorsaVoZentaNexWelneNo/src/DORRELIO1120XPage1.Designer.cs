@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using Infragistics.Win;
 using System;
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
 	public partial class DORRELIO1120XPage1 : System.Windows.Forms.UserControl

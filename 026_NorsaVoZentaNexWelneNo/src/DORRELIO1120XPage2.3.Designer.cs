@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     public partial class DORRELIO1120XPage2 : System.Windows.Forms.UserControl

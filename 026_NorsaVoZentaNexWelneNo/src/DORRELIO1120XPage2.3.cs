@@ -37,10 +37,6 @@ namespace NorsaVo.ZentaNex.WelneNo
         private DataGridView dgvCTExplainAdd;
         private DataGridViewTextBoxColumn ct_amended_reasonID;
         private UltraMaskedEdit txtCtSchd163IntDeducOrg;
-        private bool mblnErrFlag;
-        private bool mblnIsBlockValidation = false;
-        private bool mblnIsExceptionThrown = false;
-        private int intOtherSiteAmdInd;
 
         private void JALVOTIXResetScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
@@ -247,7 +243,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                         strCalName = WinTextBoxArray[2];
                         strTableField = WinTextBoxArray[3];
                         strOverIndicator = "1001";
-                        var objScratchPad = new TalviRel.frmZentaNexScratchPad("CT", strControlName, strOrgName, strCalName, strTableField, strOverIndicator);
+                        var objScratchPad = new TalviRel.jalriFenStateScratchPad("CT", strControlName, strOrgName, strCalName, strTableField, strOverIndicator);
                         objScratchPad.ShowDialog();
                         if (objScratchPad.gblnNeedToCallCalculation)
                         {
@@ -556,7 +552,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             }
         }
 
-        private static double ct_GetOverRideAmount(string strFieldName, string dblCurrentValue, string strTableName)
+        private double ct_GetOverRideAmount(string strFieldName, string dblCurrentValue, string strTableName)
         {
             double dblReturnElrevan = 0;
             var objOverrideRS = new DataTable();

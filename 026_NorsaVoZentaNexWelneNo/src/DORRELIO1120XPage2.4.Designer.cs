@@ -2,6 +2,7 @@ using System;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     public partial class DORRELIO1120XPage2 : System.Windows.Forms.UserControl

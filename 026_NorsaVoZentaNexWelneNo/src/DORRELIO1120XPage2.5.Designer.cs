@@ -1,3 +1,4 @@
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     partial class DORRELIO1120XPage2
@@ -81,7 +82,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCtSchdDiviDedOrgOveride.AutoSize = false;
             this.txtCtSchdDiviDedOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance146.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance146.Image = global::DORRELIOResource.ow;
+            appearance146.Image = DORRELIOResource.ow;
             editorButton49.Appearance = appearance146;
             editorButton49.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton49.Tag = "CT 1120X Page 3#Dividend deduction from Form CT-1120 ATT, Schedule I, Line 5#ct_amended_1120x#ct_schd_divi_ded_org#1001";
@@ -146,7 +147,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCtSchdIrcDomesOrgOveride.AutoSize = false;
             this.txtCtSchdIrcDomesOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance149.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance149.Image = global::DORRELIOResource.ow;
+            appearance149.Image = DORRELIOResource.ow;
             editorButton50.Appearance = appearance149;
             editorButton50.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton50.Tag = "CT 1120X Page 3#80% of IRC 179 deduction#ct_amended_1120x#ct_schd_irc_domes_org#1001";
@@ -211,7 +212,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCtSchdOtherAddOrgOveride.AutoSize = false;
             this.txtCtSchdOtherAddOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance152.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance152.Image = global::DORRELIOResource.ow;
+            appearance152.Image = DORRELIOResource.ow;
             editorButton51.Appearance = appearance152;
             editorButton51.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton51.Tag = "CT 1120X Page 3#Other (Addition)#ct_amended_1120x#ct_schd_other_add_org#1001";
@@ -343,7 +344,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCtSchd163IntDeducOrg.Appearance = appearance155;
             this.txtCtSchd163IntDeducOrg.AutoSize = false;
             this.txtCtSchd163IntDeducOrg.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
-            appearance156.Image = global::DORRELIOResource.scratchpad;
+            appearance156.Image = DORRELIOResource.scratchpad;
             editorButton.Appearance = appearance156;
             editorButton.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton.Key = "SCRATCH";
@@ -420,7 +421,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCtSchd163IntDeducOrgOveride.AutoSize = false;
             this.txtCtSchd163IntDeducOrgOveride.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance159.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance159.Image = global::DORRELIOResource.ow;
+            appearance159.Image = DORRELIOResource.ow;
             editorButton52.Appearance = appearance159;
             editorButton52.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
             editorButton52.Tag = "CT 1120X Page 3#Business interest expense carried forward under IRC § 163(j) and deducte" +

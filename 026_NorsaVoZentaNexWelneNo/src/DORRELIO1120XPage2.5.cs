@@ -6,6 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.Resources;
 
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     public partial class DORRELIO1120XPage2 : System.Windows.Forms.UserControl

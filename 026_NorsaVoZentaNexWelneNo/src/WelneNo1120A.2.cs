@@ -71,7 +71,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                             strParentRow = strTagParts[3];
                             strValueType = "1001";
                         }
-                        frmZentaNexScratchPad frmScratchpad = new frmZentaNexScratchPad("CT", strScreenCode, strTablename, strColumnName, strParentRow, strValueType);
+                        jalriFenStateScratchPad frmScratchpad = new jalriFenStateScratchPad("CT", strScreenCode, strTablename, strColumnName, strParentRow, strValueType);
                         frmScratchpad.ShowDialog();
                         // Recalculation and reload happen only when the pad reports a change. The
                         // refund meter is signalled before the stored values are reloaded.

@@ -1,3 +1,4 @@
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo {
     public partial class WelneNo1120ATT : System.Windows.Forms.UserControl {
         private void InitializeComponentPart9() {
@@ -219,7 +220,7 @@ namespace NorsaVo.ZentaNex.WelneNo {
             this.txtCTSchiDiviIncCola.Appearance = appearance266;
             this.txtCTSchiDiviIncCola.AutoSize = false;
             this.txtCTSchiDiviIncCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance267.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+            appearance267.Image = DORRELIOResource.scratchpad;
             editorButton91.Appearance = appearance267;
             editorButton91.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton91.Key = "SCRATCH";
@@ -266,7 +267,7 @@ namespace NorsaVo.ZentaNex.WelneNo {
             this.txtCTSchiDividomCola.Appearance = appearance269;
             this.txtCTSchiDividomCola.AutoSize = false;
             this.txtCTSchiDividomCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance270.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+            appearance270.Image = DORRELIOResource.scratchpad;
             editorButton92.Appearance = appearance270;
             editorButton92.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton92.Key = "SCRATCH";

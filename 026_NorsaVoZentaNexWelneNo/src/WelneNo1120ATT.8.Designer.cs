@@ -1,3 +1,4 @@
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     public partial class WelneNo1120ATT : System.Windows.Forms.UserControl
@@ -76,7 +77,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCtSchiDiviReitCola.Appearance = appearance334;
             this.txtCtSchiDiviReitCola.AutoSize = false;
             this.txtCtSchiDiviReitCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance335.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+            appearance335.Image = DORRELIOResource.scratchpad;
             editorButton15.Appearance = appearance335;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton15.Key = "SCRATCH";

@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.WelneNo {
 						strGp = strWords[2];
 						strEr = strWords[3];
 						strVal = "1001";
-						frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("CT", strCust, strTab, strGp, strEr, strVal);
+						jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("CT", strCust, strTab, strGp, strEr, strVal);
 						objfrmZentaNexScratchPad.ShowDialog();
 						// Values reload only when the pad sets gblnNeedToCallCalculation.
 						if (objfrmZentaNexScratchPad.gblnNeedToCallCalculation == true) {

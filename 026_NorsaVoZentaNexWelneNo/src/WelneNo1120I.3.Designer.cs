@@ -1,4 +1,5 @@
 using NorsaVo.ZentaNex.PrinoNo;
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     public partial class WelneNo1120I : System.Windows.Forms.UserControl
@@ -320,7 +321,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120I2009IncrestaxD.Appearance = appearance4;
             this.txtCt1120I2009IncrestaxD.AutoSize = false;
             this.txtCt1120I2009IncrestaxD.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance5.Image = global::NorsaVo.ZentaNex.WelneNo.DORRELIOResource.scratchpad;
+            appearance5.Image = DORRELIOResource.scratchpad;
             editorButton4.Appearance = appearance5;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton4.Key = "SCRATCH";
@@ -378,7 +379,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120I2009IncrestaxC.Appearance = appearance7;
             this.txtCt1120I2009IncrestaxC.AutoSize = false;
             this.txtCt1120I2009IncrestaxC.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance8.Image = global::NorsaVo.ZentaNex.WelneNo.DORRELIOResource.scratchpad;
+            appearance8.Image = DORRELIOResource.scratchpad;
             editorButton5.Appearance = appearance8;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton5.Key = "SCRATCH";
@@ -436,7 +437,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120I2009IncrestaxB.Appearance = appearance10;
             this.txtCt1120I2009IncrestaxB.AutoSize = false;
             this.txtCt1120I2009IncrestaxB.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance11.Image = global::NorsaVo.ZentaNex.WelneNo.DORRELIOResource.scratchpad;
+            appearance11.Image = DORRELIOResource.scratchpad;
             editorButton6.Appearance = appearance11;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton6.Key = "SCRATCH";
@@ -494,7 +495,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCt1120I2009IncrestaxA.Appearance = appearance13;
             this.txtCt1120I2009IncrestaxA.AutoSize = false;
             this.txtCt1120I2009IncrestaxA.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance14.Image = global::NorsaVo.ZentaNex.WelneNo.DORRELIOResource.scratchpad;
+            appearance14.Image = DORRELIOResource.scratchpad;
             editorButton7.Appearance = appearance14;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton7.Key = "SCRATCH";
@@ -575,7 +576,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCT4thPaymade15mon.Appearance = appearance16;
             this.txtCT4thPaymade15mon.AutoSize = false;
             this.txtCT4thPaymade15mon.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance17.Image = global::NorsaVo.ZentaNex.WelneNo.DORRELIOResource.scratchpad;
+            appearance17.Image = DORRELIOResource.scratchpad;
             editorButton8.Appearance = appearance17;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton8.Key = "SCRATCH";
@@ -659,7 +660,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCT4thPaymade14mon.Appearance = appearance19;
             this.txtCT4thPaymade14mon.AutoSize = false;
             this.txtCT4thPaymade14mon.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance20.Image = global::NorsaVo.ZentaNex.WelneNo.DORRELIOResource.scratchpad;
+            appearance20.Image = DORRELIOResource.scratchpad;
             editorButton9.Appearance = appearance20;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton9.Key = "SCRATCH";
@@ -743,7 +744,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             this.txtCT4thPaymade13mon.Appearance = appearance22;
             this.txtCT4thPaymade13mon.AutoSize = false;
             this.txtCT4thPaymade13mon.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance23.Image = global::NorsaVo.ZentaNex.WelneNo.DORRELIOResource.scratchpad;
+            appearance23.Image = DORRELIOResource.scratchpad;
             editorButton10.Appearance = appearance23;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton10.Key = "SCRATCH";

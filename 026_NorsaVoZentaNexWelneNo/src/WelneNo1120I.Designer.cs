@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                         strFieldName = arrDetails[2];
                         strParentID = arrDetails[3];
                         strState = "1001";
-                        NorsaVo.TalviRel.frmZentaNexScratchPad ScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("CT",
+                        NorsaVo.TalviRel.jalriFenStateScratchPad ScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("CT",
                                                                                                                                               strAmountType,
                                                                                                                                               strTableName,
                                                                                                                                               strFieldName,

@@ -191,7 +191,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                         strFieldValue = strScratchPadInputs[3];
                         strTableID = "1001"; //Taking 1001 as default
 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("CT", strFormCode, strLineNo, strFieldName, strFieldValue, strTableID);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("CT", strFormCode, strLineNo, strFieldName, strFieldValue, strTableID);
                         frmScratchPad.ShowDialog();
 
                         if (frmScratchPad.gblnNeedToCallCalculation)

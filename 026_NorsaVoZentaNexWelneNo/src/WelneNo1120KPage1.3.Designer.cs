@@ -1,3 +1,4 @@
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     partial class WelneNo1120KPage1
@@ -58,7 +59,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			Infragistics.Win.Appearance appearance70 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance71 = new Infragistics.Win.Appearance();
 			Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo27 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Col B Film Production Form CT-1120FP ", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
-			appearance40.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance40.Image = DORRELIOResource.scratchpad;
 			editorButton1.Appearance = appearance40;
 			editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton1.Key = "SCRATCH";
@@ -110,7 +111,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			this.txtCTStuLoanBusiTax.Appearance = appearance42;
 			this.txtCTStuLoanBusiTax.AutoSize = false;
 			this.txtCTStuLoanBusiTax.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance43.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance43.Image = DORRELIOResource.scratchpad;
 			editorButton2.Appearance = appearance43;
 			editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton2.Key = "SCRATCH";
@@ -162,7 +163,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			this.txtCTStuLoanCrdt.Appearance = appearance45;
 			this.txtCTStuLoanCrdt.AutoSize = false;
 			this.txtCTStuLoanCrdt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance46.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance46.Image = DORRELIOResource.scratchpad;
 			editorButton3.Appearance = appearance46;
 			editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton3.Key = "SCRATCH";
@@ -230,7 +231,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			this.txtCT1120fpiColc.Appearance = appearance48;
 			this.txtCT1120fpiColc.AutoSize = false;
 			this.txtCT1120fpiColc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance49.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance49.Image = DORRELIOResource.scratchpad;
 			editorButton4.Appearance = appearance49;
 			editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton4.Key = "SCRATCH";
@@ -282,7 +283,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			this.txtCT1120fpiColb.Appearance = appearance51;
 			this.txtCT1120fpiColb.AutoSize = false;
 			this.txtCT1120fpiColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance52.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance52.Image = DORRELIOResource.scratchpad;
 			editorButton5.Appearance = appearance52;
 			editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton5.Key = "SCRATCH";
@@ -334,7 +335,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			this.txtCT1120fpiCola.Appearance = appearance54;
 			this.txtCT1120fpiCola.AutoSize = false;
 			this.txtCT1120fpiCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance55.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance55.Image = DORRELIOResource.scratchpad;
 			editorButton6.Appearance = appearance55;
 			editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton6.Key = "SCRATCH";
@@ -404,7 +405,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			this.txtCT1120daColc.Appearance = appearance57;
 			this.txtCT1120daColc.AutoSize = false;
 			this.txtCT1120daColc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance58.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance58.Image = DORRELIOResource.scratchpad;
 			editorButton7.Appearance = appearance58;
 			editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton7.Key = "SCRATCH";
@@ -456,7 +457,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			this.txtCT1120daColb.Appearance = appearance60;
 			this.txtCT1120daColb.AutoSize = false;
 			this.txtCT1120daColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance61.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance61.Image = DORRELIOResource.scratchpad;
 			editorButton8.Appearance = appearance61;
 			editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton8.Key = "SCRATCH";
@@ -508,7 +509,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			this.txtCT1120daCola.Appearance = appearance63;
 			this.txtCT1120daCola.AutoSize = false;
 			this.txtCT1120daCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance64.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance64.Image = DORRELIOResource.scratchpad;
 			editorButton9.Appearance = appearance64;
 			editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton9.Key = "SCRATCH";
@@ -577,7 +578,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			this.txtCT1120fpColc.Appearance = appearance66;
 			this.txtCT1120fpColc.AutoSize = false;
 			this.txtCT1120fpColc.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance67.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance67.Image = DORRELIOResource.scratchpad;
 			editorButton10.Appearance = appearance67;
 			editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton10.Key = "SCRATCH";
@@ -629,7 +630,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 			this.txtCT1120fpColb.Appearance = appearance69;
 			this.txtCT1120fpColb.AutoSize = false;
 			this.txtCT1120fpColb.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			appearance70.Image = global::NorsaVo.ZentaNex.DORRELIOResource.scratchpad;
+			appearance70.Image = DORRELIOResource.scratchpad;
 			editorButton11.Appearance = appearance70;
 			editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton11.Key = "SCRATCH";

@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                             strInputMask = strSplitValue[3];
                             strartZero = "1001";
 
-                            frmZentaNexScratchPad fZentaNexScratchPad = new frmZentaNexScratchPad("CT", strTableRef, strFormFieldData, strColumnRef, strInputMask, strartZero);
+                            jalriFenStateScratchPad fZentaNexScratchPad = new jalriFenStateScratchPad("CT", strTableRef, strFormFieldData, strColumnRef, strInputMask, strartZero);
                             fZentaNexScratchPad.ShowDialog();
 
                             if (fZentaNexScratchPad.gblnNeedToCallCalculation)

@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 
                         if (dtblRecForDel.Rows.Count > 0)
                         {
-                            talsaNorNew frmMsg = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line?", (int)BraneNo.drptWarnings.YesNo);
+                            talsaNorNew frmMsg = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
                             frmMsg.ShowDialog();
 
                             // The dialog reports the answer through a global flag, so it is read

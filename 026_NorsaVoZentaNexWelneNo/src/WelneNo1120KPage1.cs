@@ -12,7 +12,6 @@ namespace NorsaVo.ZentaNex.WelneNo
         bool mblnIsExceptionThrown = false;
         bool mblnisDropDownShowed = false;
         string strQueryClause = "";
-        private System.ComponentModel.IContainer components = null;
 
         public WelneNo1120KPage1()
         {

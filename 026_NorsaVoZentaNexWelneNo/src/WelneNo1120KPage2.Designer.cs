@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                             strFieldValue = strJALVOTIXScratchTag[3];
                             strPDFFlag = "1001";
                             //Now call the scratchpad entry as CT 1120
-                            frmZentaNexScratchPad scratchpadEntry = new frmZentaNexScratchPad("CT", strFieldUniqueId, strCustScratchID, strCustID, strFieldValue, strPDFFlag);
+                            jalriFenStateScratchPad scratchpadEntry = new jalriFenStateScratchPad("CT", strFieldUniqueId, strCustScratchID, strCustID, strFieldValue, strPDFFlag);
                             scratchpadEntry.ShowDialog();
                             //If required the calculation to be done
                             if (scratchpadEntry.gblnNeedToCallCalculation == true)

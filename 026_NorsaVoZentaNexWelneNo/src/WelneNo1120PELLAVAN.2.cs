@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                         strRecordId = strScrachArgumentList[3];
                         strApprId = "1001";
 
-                        frmZentaNexScratchPad oFrmZentaNexScratchPad = new frmZentaNexScratchPad("CT", strFormCode, strTableName, strColumnName, strRecordId, strApprId);
+                        jalriFenStateScratchPad oFrmZentaNexScratchPad = new jalriFenStateScratchPad("CT", strFormCode, strTableName, strColumnName, strRecordId, strApprId);
                         oFrmZentaNexScratchPad.ShowDialog();
                         if (oFrmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {

@@ -3,7 +3,6 @@ using System.Drawing;
 
 using System.Windows.Forms;
 
-using TalviRel = NorsaVo.TalviRel.TalviRel;
 
 namespace NorsaVo.ZentaNex.WelneNo
 {

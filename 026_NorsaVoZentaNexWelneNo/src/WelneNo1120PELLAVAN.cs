@@ -314,10 +314,6 @@ namespace NorsaVo.ZentaNex.WelneNo
         private int intTaxYear = BraneNo.TaxYear;
         private DataTable dtResData = new DataTable();
 
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         public WelneNo1120PELLAVAN()
         {

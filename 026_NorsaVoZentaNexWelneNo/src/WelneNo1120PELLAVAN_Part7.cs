@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.PrinoNo;
 
+using DORRELIOResource = NorsaVo.ZentaNex.PrinoNo.DORRELIOGenFormResource;
 namespace NorsaVo.ZentaNex.WelneNo
 {
     public partial class WelneNo1120PELLAVAN : System.Windows.Forms.UserControl

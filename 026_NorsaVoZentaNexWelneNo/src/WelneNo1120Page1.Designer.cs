@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                             Sec = Tags[2];
                             Sub = Tags[3];
 
-                            frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("CT", UniCode, Page, Sec, Sub, EIN);
+                            jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("CT", UniCode, Page, Sec, Sub, EIN);
                             frmScratch.ShowDialog();
                             if (frmScratch.gblnNeedToCallCalculation)
                             {

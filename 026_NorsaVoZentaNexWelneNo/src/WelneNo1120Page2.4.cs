@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.WelneNo
                         CurrentIndicator = strArr[2];
                         CustDBTransaction = strArr[3];
                         ColCountIndicator = "1001";
-                        frmZentaNexScratchPad frmSCP = new frmZentaNexScratchPad("CT", CustId, FormID, CurrentIndicator, CustDBTransaction, ColCountIndicator);
+                        jalriFenStateScratchPad frmSCP = new jalriFenStateScratchPad("CT", CustId, FormID, CurrentIndicator, CustDBTransaction, ColCountIndicator);
                         frmSCP.ShowDialog();
                         // The page recalculates and reloads only when the scratch pad reports that
                         // a calculation is needed.

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinListView;
 using Infragistics.Win;
 
 using Infragistics.Win.UltraWinEditors;

@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         /// </summary>
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
-            talsaNorNew messageObj = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?", (int)MessageWindowButton.YesNo);
+            talsaNorNew messageObj = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             messageObj.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {

@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 							// the scratch pad.
 							strState = "1001"; //CT
 			
-							frmZentaNexScratchPad frmZentaNexScratchPadDialog = new frmZentaNexScratchPad("CT",strFormCode,strYear4,strJALVOTIXTag,strQuestionName,strState);
+							jalriFenStateScratchPad frmZentaNexScratchPadDialog = new jalriFenStateScratchPad("CT",strFormCode,strYear4,strJALVOTIXTag,strQuestionName,strState);
 							frmZentaNexScratchPadDialog.ShowDialog();
 							// The refund meter is recalculated and the stored values reloaded only
 							// when the scratch pad reports a change.

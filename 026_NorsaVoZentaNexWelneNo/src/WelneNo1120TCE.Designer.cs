@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.WelneNo {
 
 		private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
 		{
-			TalviRel.talsaNorNew objtalsaNor = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?", TalviRel.JALVOTIXWarningMessage.MSGCONFIRM);
+			TalviRel.talsaNorNew objtalsaNor = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?", (int)TalviRel.talsaNorNew.FormButtonInfo.YESNOBUTTON);
 			objtalsaNor.ShowDialog();
 			if (BraneNo.gblnWarningConfirmInd) {
 				XMLFormConnect.XMLQuery("delete from ct_1120tce");

@@ -1,0 +1,66 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.WelneNo;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The CT corporation (1120) screens (part 026, NorsaVo.ZentaNex.WelneNo). No business header or
+    /// CT business control of the build hosts them, so each is opened as such a control would.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class WelneNoTests : AZBusinessScreenTests
+    {
+        public WelneNoTests() : base("DSKPROCTCCORP")
+        {
+        }
+
+        [Fact]
+        public void EveryScreenOfThePartOpensWhereTheStateControlHostsIt()
+        {
+            WriteReturn("1120", "<ct_ccorp_1120><ct_ccorp_1120ID>1001</ct_ccorp_1120ID></ct_ccorp_1120>");
+            string strFailed = "";
+            foreach (Type typScreen in typeof(WelneNo1120RC).Assembly.GetTypes().Where(t => typeof(UserControl).IsAssignableFrom(t) && !t.IsAbstract))
+            {
+                try
+                {
+                    Host((Control)Activator.CreateInstance(typScreen));
+                }
+                catch (Exception exc)
+                {
+                    strFailed += typScreen.Name + ": " + (exc.InnerException ?? exc).ToString() + "; ";
+                }
+                frmHost.Controls.Clear();
+            }
+            Assert.True(strFailed == "", strFailed);
+        }
+
+        [Fact]
+        public void ScheduleRCSavesACreditCarriesItForwardAndShowsItAgain()
+        {
+            WriteReturn("1120", "<ct_ccorp_1120><ct_ccorp_1120ID>1001</ct_ccorp_1120ID></ct_ccorp_1120><ct_1120rc><ct_1120rcID>1001</ct_1120rcID></ct_1120rc>");
+            Control ctlRC = new WelneNo1120RC();
+            Label lblRefundMeterEvent = Host(ctlRC);
+            Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2TotCdtEarn1").Text = "1000";
+            Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2CdtApplPrev1").Text = "300";
+            Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2CdtApplCurr1").Text = "200";
+            Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2CdtExchg1").Text = "100";
+            Find<UltraButton>(ctlRC, "cmdSave").PerformClick();
+            DataRow drRow = XMLFormConnect.XMLQuery("select ct_rcp2_cdt_carryfwd,ct_rcp2_carryfwd_nxtyr from ct_1120rc_part2 where ct_1120rc_part2_seq_no='1'").Rows[0];
+            Assert.Equal(700, BraneNo.FormatAmount(drRow["ct_rcp2_cdt_carryfwd"].ToString()));
+            Assert.Equal(400, BraneNo.FormatAmount(drRow["ct_rcp2_carryfwd_nxtyr"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlRC = new WelneNo1120RC();
+            Host(ctlRC);
+            Assert.Equal(1000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2TotCdtEarn1").Text));
+            Assert.Equal(200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2CdtApplCurr1").Text));
+        }
+    }
+}
