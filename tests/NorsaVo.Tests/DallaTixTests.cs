@@ -26,7 +26,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Closes the next error list and gives back what it said.</summary>
-        private static Func<string> CloseNextErrorList()
+        internal static Func<string> CloseNextErrorList()
         {
             string strErrors = null;
             System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.WelneNo;
@@ -61,6 +62,42 @@ namespace NorsaVo.Tests
             Host(ctlRC);
             Assert.Equal(1000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2TotCdtEarn1").Text));
             Assert.Equal(200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlRC, "txtCtRcp2CdtApplCurr1").Text));
+        }
+
+        [Fact]
+        public void ScheduleIRFReportsAShortAssignorTaxRegistrationNumberAndSavesNothing()
+        {
+            WriteReturn("1120", "<ct_1120irf><ct_1120irfID>1001</ct_1120irfID></ct_1120irf>");
+            Control ctlIRF = new WelneNo1120IRF();
+            Host(ctlIRF);
+            Find<CheckBox>(ctlIRF, "chkCtIrfAssignInd").Checked = true;
+            Find<UltraMaskedEdit>(ctlIRF, "txtCtIrfAssignorTaxregno").Text = "12345";
+            Find<UltraMaskedEdit>(ctlIRF, "txtCtIrfTotinsReinv").Text = "5000";
+            Func<string> strErrors = DallaTixTests.CloseNextErrorList();
+            Find<UltraButton>(ctlIRF, "cmdSave").PerformClick();
+            Assert.Contains("Please enter valid SSN name.", strErrors());
+            Assert.Equal("", XMLFormConnect.XMLQuery("select ct_irf_totins_reinv from ct_1120irf").Rows[0]["ct_irf_totins_reinv"].ToString());
+        }
+
+        [Fact]
+        public void ScheduleIRFSavesTheFundAndACreditCarriedForwardAndShowsThemAgain()
+        {
+            WriteReturn("1120", "<ct_1120irf><ct_1120irfID>1001</ct_1120irfID></ct_1120irf>");
+            Control ctlIRF = new WelneNo1120IRF();
+            Host(ctlIRF);
+            Find<UltraTextEditor>(ctlIRF, "txtCtIrfNameInsurFund").Text = "HARBOR FUND";
+            Find<CheckBox>(ctlIRF, "chkCtIrfInvestInd").Checked = true;
+            Find<UltraMaskedEdit>(ctlIRF, "txtCtIrfp2TotCdtEarn2").Text = "900";
+            Find<UltraMaskedEdit>(ctlIRF, "txtCtIrfp2CdtApplPrev2").Text = "100";
+            Find<UltraMaskedEdit>(ctlIRF, "txtCtIrfp2CdtApplCurr2").Text = "300";
+            Find<UltraButton>(ctlIRF, "cmdSave").PerformClick();
+            Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ct_irfp2_carryfwd_nxtyr from ct_1120irf_part2 where ct_irfp2_seq_no='2'").Rows[0]["ct_irfp2_carryfwd_nxtyr"].ToString()));
+            frmHost.Controls.Clear();
+            ctlIRF = new WelneNo1120IRF();
+            Host(ctlIRF);
+            Assert.Equal("HARBOR FUND", Find<UltraTextEditor>(ctlIRF, "txtCtIrfNameInsurFund").Text);
+            Assert.True(Find<CheckBox>(ctlIRF, "chkCtIrfInvestInd").Checked);
+            Assert.Equal(900, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlIRF, "txtCtIrfp2TotCdtEarn2").Text));
         }
     }
 }
