@@ -99,5 +99,25 @@ namespace NorsaVo.Tests
             Assert.True(Find<CheckBox>(ctlIRF, "chkCtIrfInvestInd").Checked);
             Assert.Equal(900, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlIRF, "txtCtIrfp2TotCdtEarn2").Text));
         }
+
+        [Fact]
+        public void TheAttachmentSchedulesSaveALossCarriedOverAndShowItAgain()
+        {
+            WriteReturn("1120", "<ct_ccorp_1120><ct_ccorp_1120ID>1001</ct_ccorp_1120ID></ct_ccorp_1120>");
+            Control ctlATT = new WelneNo1120ATT();
+            Label lblRefundMeterEvent = Host(ctlATT);
+            Assert.Equal(BraneNo.TaxYear.ToString(), Find<Label>(ctlATT, "lblCTSchhYear21").Text);
+            Find<UltraMaskedEdit>(ctlATT, "txtCTSchhApplossCold15").Text = "2500";
+            Find<UltraMaskedEdit>(ctlATT, "txtCTSchiDiviIncCola").Text = "800";
+            Find<UltraButton>(ctlATT, "cmdSave").PerformClick();
+            DataRow drATT = XMLFormConnect.XMLQuery("select ct_schh_apploss_cold15,ct_schi_divi_inc_cola from ct_1120att").Rows[0];
+            Assert.Equal(2500, BraneNo.FormatAmount(drATT["ct_schh_apploss_cold15"].ToString()));
+            Assert.Equal(800, BraneNo.FormatAmount(drATT["ct_schi_divi_inc_cola"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlATT = new WelneNo1120ATT();
+            Host(ctlATT);
+            Assert.Equal(2500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlATT, "txtCTSchhApplossCold15").Text));
+        }
     }
 }
