@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.BelvaLor;
 using NorsaVo.TalviRel;
 
-// The constructors of CT Schedule A, the CT 1120 estimates and Schedule IRF, and the members of
+// The constructors of CT Schedule A, Form CT-1120I, the CT 1120 estimates and Schedule IRF, and the members of
 // the estimates and Schedule IRF that their code calls, which the commit lacks. Each screen is
 // joined to its own code as the CT 1120 screens that the commit holds are (Schedule RC): the
 // shared context menu, a save button, the entry handlers, the stored values loaded, the data
@@ -64,6 +64,20 @@ namespace NorsaVo.ZentaNex.WelneNo
             LoadStoredValues();
             WelneNoScreenJoin.JoinInputs(this, AfterMaskedTextBoxEnter, AfterMaskedTextBoxLeaveVerify, ChangeTabNavOnKeyUpDown);
             this.Disposed += new EventHandler(WelneNo1120A_Disposed);
+        }
+    }
+
+    partial class WelneNo1120I
+    {
+        public WelneNo1120I()
+        {
+            InitializeComponent();
+            ApplyTheme();
+            WelneNoScreenJoin.Join(this, cmdSave_Click, JALVOTIXResetScreen_ContextMenu, JALVOTIXDeleteScreen_ContextMenu, JALVOTIXHelp_ContextMenu, JALVOTIXScratchpad_ContextMenu, JALVOTIXSaveButton_ContextMenu, JALVOTIXDoOveride_ContextMenu, JALVOTIXUndoOverride_ContextMenu);
+            IntializeControls();
+            LoadStoredValues();
+            WelneNoScreenJoin.JoinInputs(this, AfterMaskedTextBoxEnter, AfterMaskedTextBoxLeaveVerify, ChangeTabNavOnKeyUpDown);
+            this.Disposed += new EventHandler(WelneNo1120I_Disposed);
         }
     }
 

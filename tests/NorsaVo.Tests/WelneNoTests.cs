@@ -119,5 +119,23 @@ namespace NorsaVo.Tests
             Host(ctlATT);
             Assert.Equal(2500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlATT, "txtCTSchhApplossCold15").Text));
         }
+
+        [Fact]
+        public void Form1120IOpensTheCreditsOnlyAboveTheMinimumTaxAndSavesTheIncomeAndShowsItAgain()
+        {
+            WriteReturn("1120", "<ct_ccorp_1120><ct_ccorp_1120ID>1001</ct_ccorp_1120ID><ct_1120_total_tax>250</ct_1120_total_tax></ct_ccorp_1120><ct_1120i><ct_1120iID>1001</ct_1120iID></ct_1120i><ct_1120i_partIV><ct_1120i_partIVID>1001</ct_1120i_partIVID></ct_1120i_partIV>");
+            Control ctl1120I = new WelneNo1120I();
+            Host(ctl1120I);
+            Assert.False(Find<UltraMaskedEdit>(ctl1120I, "txtCT1120iBusiTaxcdtA").Enabled);
+            Find<UltraMaskedEdit>(ctl1120I, "txtCT1120iCorpBusiincA").Text = "42000";
+            Find<UltraButton>(ctl1120I, "cmdSave").PerformClick();
+            Assert.Equal(42000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ct_1120i_corp_busiinc_A from ct_1120i").Rows[0]["ct_1120i_corp_busiinc_A"].ToString()));
+            XMLFormConnect.XMLQuery("update ct_ccorp_1120 set ct_1120_total_tax='300'");
+            frmHost.Controls.Clear();
+            ctl1120I = new WelneNo1120I();
+            Host(ctl1120I);
+            Assert.True(Find<UltraMaskedEdit>(ctl1120I, "txtCT1120iBusiTaxcdtA").Enabled);
+            Assert.Equal(42000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl1120I, "txtCT1120iCorpBusiincA").Text));
+        }
     }
 }
