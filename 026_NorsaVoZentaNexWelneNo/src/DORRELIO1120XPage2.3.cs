@@ -582,10 +582,8 @@ namespace NorsaVo.ZentaNex.WelneNo
         {
             // Parsing uses the current culture, but output is round-trip format in the invariant
             // culture, so the SQL always gets a dot decimal separator. For example, "1234.5" is
-            // written as 1234.5, even where the user's culture writes 1234,5. Empty or non-numeric
-            // text throws a FormatException, which the save path's catch turns into an error
-            // report.
-            return Convert.ToDouble(strValue).ToString("R", CultureInfo.InvariantCulture);
+            // written as 1234.5, even where the user's culture writes 1234,5. An empty box is 0.
+            return BraneNo.FormatDouble(strValue).ToString("R", CultureInfo.InvariantCulture);
         }
 
         private void ChangeTabNavOnKeyUpDown(Object sender, KeyEventArgs e)

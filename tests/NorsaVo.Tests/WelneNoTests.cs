@@ -137,5 +137,48 @@ namespace NorsaVo.Tests
             Assert.True(Find<UltraMaskedEdit>(ctl1120I, "txtCT1120iBusiTaxcdtA").Enabled);
             Assert.Equal(42000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl1120I, "txtCT1120iCorpBusiincA").Text));
         }
+
+        [Theory]
+        [InlineData(typeof(DORRELIO1120XPage1), "txtCt1120TaxPaid", "ct_amended_1120x", "ct_1120_tax_paid")]
+        [InlineData(typeof(DORRELIO1120XPage2), "txtCtSchdIntIncOrg", "ct_amended_1120x", "ct_schd_int_inc_org")]
+        [InlineData(typeof(WelneNo1120A), "txtCt1120AGrsRecPropCt", "ct_1120a", "ct_1120a_grs_rec_prop_ct")]
+        [InlineData(typeof(WelneNo1120ES), "txtCt1120Es1StInstalmt", "ct_1120es", "ct_1120es_1st_instalmt")]
+        [InlineData(typeof(WelneNo1120KPage1), "txtCTNeighAssisCola", "ct_1120k", "ct_neigh_assis_cola")]
+        [InlineData(typeof(WelneNo1120KPage2), "txtCT1120hpcCola", "ct_1120k", "ct_1120hpc_cola")]
+        [InlineData(typeof(WelneNo1120PELLAVAN), "txtCt1120PellavanResdevExp", "ct_1120rdc", "ct_1120rdc_resdev_exp")]
+        [InlineData(typeof(WelneNo1120Page1), "txtCT1120EstimateTax", "ct_ccorp_1120", "ct_1120_estimate_tax")]
+        [InlineData(typeof(WelneNo1120Page2), "txtCTSchdIntInc", "ct_ccorp_1120", "ct_schd_int_inc")]
+        [InlineData(typeof(WelneNo1120TCE), "txtCtTceEmpMon1Cola", "ct_1120tce", "ct_tce_emp_mon1_cola")]
+        public void EachScreenSavesAnAmountAndShowsItAgain(Type typScreen, string strField, string strTable, string strColumn)
+        {
+            // An amended CT return (1120X) is one that the return's amended details mark; its original
+            // figures are entered where the return was first filed elsewhere.
+            WriteReturn("1120", "<ct_ccorp_1120><ct_ccorp_1120ID>1001</ct_ccorp_1120ID></ct_ccorp_1120><amended_det><amended_detID>1001</amended_detID><FedOrSt>CT</FedOrSt><amended_ind>1</amended_ind></amended_det>"
+                + "<biz_auth_access><biz_auth_accessID>1001</biz_auth_accessID><amd_ind>1</amd_ind><OtherSiteAmdInd>1</OtherSiteAmdInd></biz_auth_access>"
+                + (strTable == "ct_ccorp_1120" ? "" : "<" + strTable + "><" + strTable + "ID>1001</" + strTable + "ID><ct_1120_tax_due>0</ct_1120_tax_due></" + strTable + ">"));
+            Control ctlScreen = (Control)Activator.CreateInstance(typScreen);
+            Host(ctlScreen);
+            Find<Control>(ctlScreen, strField).Text = "1234";
+            Find<UltraButton>(ctlScreen, "cmdSave").PerformClick();
+            Assert.Equal(1234, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select " + strColumn + " from " + strTable).Rows[0][strColumn].ToString()));
+            frmHost.Controls.Clear();
+            ctlScreen = (Control)Activator.CreateInstance(typScreen);
+            Host(ctlScreen);
+            Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(ctlScreen, strField).Text));
+        }
+
+        [Fact]
+        public void TheExtensionReportsAnExtendedDueDateWithoutItsMonthAndSavesNothing()
+        {
+            WriteReturn("1120", "<ct_ccorp_1120><ct_ccorp_1120ID>1001</ct_ccorp_1120ID></ct_ccorp_1120><ct_1120ext><ct_1120extID>1001</ct_1120extID></ct_1120ext>");
+            Control ctlExtension = new DORRELIO1120EXT();
+            Host(ctlExtension);
+            Find<UltraOptionSet>(ctlExtension, "rdoCt1120ExtCalInd").CheckedIndex = 0;
+            Find<UltraMaskedEdit>(ctlExtension, "txtCt1120ExtTottax").Text = "1234";
+            Func<string> strErrors = DallaTixTests.CloseNextErrorList();
+            Find<UltraButton>(ctlExtension, "cmdSave").PerformClick();
+            Assert.Contains("Please select a valid month in Extended Due Date.", strErrors());
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ct_1120ext_tottax from ct_1120ext").Rows[0]["ct_1120ext_tottax"].ToString()));
+        }
     }
 }
