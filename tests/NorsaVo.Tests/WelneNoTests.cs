@@ -180,5 +180,17 @@ namespace NorsaVo.Tests
             Assert.Contains("Please select a valid month in Extended Due Date.", strErrors());
             Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ct_1120ext_tottax from ct_1120ext").Rows[0]["ct_1120ext_tottax"].ToString()));
         }
+
+        [Fact]
+        public void GeneralInformationReportsAMissingTaxRegistrationNumberAndSavesNothing()
+        {
+            WriteReturn("1120", "<ct_ccorp_1120><ct_ccorp_1120ID>1001</ct_ccorp_1120ID></ct_ccorp_1120>");
+            Control ctlGeneralInfo = new WelneNoGeneralInfo();
+            Host(ctlGeneralInfo);
+            Func<string> strErrors = DallaTixTests.CloseNextErrorList();
+            Find<UltraButton>(ctlGeneralInfo, "cmdSave").PerformClick();
+            Assert.Contains("Please Enter the Valid Tax Registration Number", strErrors());
+            Assert.Equal("", XMLFormConnect.XMLQuery("select ct_1120_taxreg_no from ct_ccorp_1120").Rows[0]["ct_1120_taxreg_no"].ToString());
+        }
     }
 }
