@@ -10,6 +10,9 @@ using System.Drawing;
 using System.Collections.Specialized;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinToolTip;
+using NorsaVo.ZentaNex.IxteRel;
+using NorsaVo.ZentaNex.BRAMENIX;
 
 namespace NorsaVo.ZentaNex.ZendaZo
 {
@@ -88,7 +91,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                  //// for right click feature
                  /////////////////////////////////////START #3607 CONTEXT SCREEN//////////////////////////
 
-                 OLTFedContextMenu objOLTCntxtMenu = new OLTFedContextMenu();
+                 JALVOTIXFedContextMenu objOLTCntxtMenu = new JALVOTIXFedContextMenu();
                  ContextMenuStrip ctst = objOLTCntxtMenu.GenerateContextMenu();
                  this.ContextMenuStrip = ctst;
                  this.gbxCAState.ContextMenuStrip = ctst;
@@ -105,7 +108,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
 
                  //////////////////////End #3607  Context Screen///////////////////////////
                  //// 3380 : Dynamically creating the add, edit, delete and save button.
-                 OLTFedContextMenu oltCntxtMenu = objOLTCntxtMenu;
+                 JALVOTIXFedContextMenu oltCntxtMenu = objOLTCntxtMenu;
 
                  UltraButton tmpbtnSave = new UltraButton();
                  tmpbtnSave = oltCntxtMenu.GenerateSaveButton();
@@ -467,7 +470,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                              tmpformName = result[3];
                              tmpTaxYear = result[4];
 
-                             frmZentaNexScratchPad objScrtpad = new frmZentaNexScratchPad("ca", tmpTableName, tmpVarName, fieldname, tmpformName, tmpTaxYear);
+                             jalriFenStateScratchPad objScrtpad = new jalriFenStateScratchPad("ca", tmpTableName, tmpVarName, fieldname, tmpformName, tmpTaxYear);
 
                              objScrtpad.ShowDialog();
                              if (objScrtpad.gblnNeedToCallCalculation == true)
@@ -871,7 +874,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                      if (cboAcqMM.SelectedIndex < 1)
                      {
                          this.errproSTCA.SetError(cboAcqMM, BraneNo.getErrorMessage("MonthErr"));
-                         cboAcqMM.Appearance.BackColor = BraneNo.OLTErrColor;
+                         cboAcqMM.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                          this.blnErrFlag = true;
                      }
                  }
@@ -880,7 +883,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                      if (cboAcqDD.SelectedIndex < 1)
                      {
                          this.errproSTCA.SetError(cboAcqDD, BraneNo.getErrorMessage("DayErr"));
-                         cboAcqDD.Appearance.BackColor = BraneNo.OLTErrColor;
+                         cboAcqDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                          this.blnErrFlag = true;
                      }
                  }
@@ -889,7 +892,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                      if (cboAcqYY.SelectedIndex < 1)
                      {
                          this.errproSTCA.SetError(cboAcqYY, BraneNo.getErrorMessage("YearErr"));
-                         cboAcqYY.Appearance.BackColor = BraneNo.OLTErrColor;
+                         cboAcqYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                          this.blnErrFlag = true;
                      }
                  }
@@ -898,7 +901,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                      if (cboSoldMM.SelectedIndex < 1)
                      {
                          this.errproSTCA.SetError(cboSoldMM, BraneNo.getErrorMessage("MonthErr"));
-                         cboSoldMM.Appearance.BackColor = BraneNo.OLTErrColor;
+                         cboSoldMM.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                          this.blnErrFlag = true;
                      }
                  }
@@ -907,7 +910,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                      if (cboSoldDD.SelectedIndex < 1)
                      {
                          this.errproSTCA.SetError(cboSoldDD, BraneNo.getErrorMessage("DayErr"));
-                         cboSoldDD.Appearance.BackColor = BraneNo.OLTErrColor;
+                         cboSoldDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                          this.blnErrFlag = true;
                      }
                  }
@@ -916,7 +919,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                      if (cboSoldYY.SelectedIndex < 1)
                      {
                          this.errproSTCA.SetError(cboSoldYY, BraneNo.getErrorMessage("YearErr"));
-                         cboSoldYY.Appearance.BackColor = BraneNo.OLTErrColor;
+                         cboSoldYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                          this.blnErrFlag = true;
                      }
                  }
@@ -954,9 +957,9 @@ namespace NorsaVo.ZentaNex.ZendaZo
                          {
                              this.errproSTCA.SetError(cboAcqYY, BraneNo.getErrorMessage("DateErr"));
                          }
-                         cboAcqDD.Appearance.BackColor = BraneNo.OLTErrColor;
-                         cboAcqMM.Appearance.BackColor = BraneNo.OLTErrColor;
-                         cboAcqYY.Appearance.BackColor = BraneNo.OLTErrColor;
+                         cboAcqDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                         cboAcqMM.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                         cboAcqYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                          this.blnErrFlag = true;
                      }
 
@@ -985,9 +988,9 @@ namespace NorsaVo.ZentaNex.ZendaZo
                          {
                              this.errproSTCA.SetError(cboSoldYY, BraneNo.getErrorMessage("DateErr"));
                          }
-                         cboSoldDD.Appearance.BackColor = BraneNo.OLTErrColor;
-                         cboSoldMM.Appearance.BackColor = BraneNo.OLTErrColor;
-                         cboSoldYY.Appearance.BackColor = BraneNo.OLTErrColor;
+                         cboSoldDD.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                         cboSoldMM.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                         cboSoldYY.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                          this.blnErrFlag = true;
                      }
                      // The ordering check only runs once both dates have passed every check above,

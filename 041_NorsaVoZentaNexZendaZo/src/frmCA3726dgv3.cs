@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         strMnum = tmpSplitArg[2];
                         strMyear = tmpSplitArg[3];
                         strMRecordID = mdecRecordID.ToString();
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ca", strType, strMstrType, strMnum, strMyear, strMRecordID);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ca", strType, strMstrType, strMnum, strMyear, strMRecordID);
                         frmScratchPad.ShowDialog();
                         if (frmScratchPad.gblnNeedToCallCalculation)
                         {

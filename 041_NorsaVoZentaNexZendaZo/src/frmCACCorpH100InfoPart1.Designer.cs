@@ -10,6 +10,7 @@ using System.Data;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
+using NorsaVo.ZentaNex.IxteRel;
 
 namespace NorsaVo.ZentaNex.ZendaZo
 {
@@ -82,7 +83,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                 }
             }
 
-            OLTFedContextMenu clsOLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu clsOLTContextMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip SaveContextmenu = clsOLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = SaveContextmenu;
 
@@ -444,14 +445,14 @@ namespace NorsaVo.ZentaNex.ZendaZo
                 {
                     validationTable.Rows.Add("Kindly Enter valid Dividend Payer.", "C");
                     errproSTCA.SetError(txtcaH100DivPayer, validationTable.Rows[validationTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtcaH100DivPayer.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtcaH100DivPayer.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 if (txtcaH100DivPayee.Text.Trim() == "")
                 {
                     validationTable.Rows.Add("Kindly Enter valid Dividend Payee.", "C");
                     errproSTCA.SetError(txtcaH100DivPayee, validationTable.Rows[validationTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtcaH100DivPayee.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtcaH100DivPayee.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -494,7 +495,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                             strOLTTableName = strOLTSplitCaption[2];
                             strOLTColName = strOLTSplitCaption[3];
                             strResDBName = "1001";
-                            frmZentaNexScratchPad frmScr = new frmZentaNexScratchPad("ca", strOLTpblHeadName, strOLTFieldCaption, strOLTTableName, strOLTColName, strResDBName);
+                            jalriFenStateScratchPad frmScr = new jalriFenStateScratchPad("ca", strOLTpblHeadName, strOLTFieldCaption, strOLTTableName, strOLTColName, strResDBName);
                             frmScr.ShowDialog();
                         }
                         #endregion

@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Linq;
+using NorsaVo.ZentaNex.IxteRel;
 namespace NorsaVo.ZentaNex.ZendaZo
 {
     public class frmCACCorpH100InfoPart2 : Form
@@ -458,7 +459,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         strTableName = strtag[2];
                         strSchema = strtag[3];
                         strdeclarestmt = "1001";
-                        frmZentaNexScratchPad frmStatescratch = new frmZentaNexScratchPad("ca", strcell, strDatabaseName, strTableName, strSchema, strdeclarestmt);
+                        jalriFenStateScratchPad frmStatescratch = new jalriFenStateScratchPad("ca", strcell, strDatabaseName, strTableName, strSchema, strdeclarestmt);
                         frmStatescratch.ShowDialog();
                     }
                 }

@@ -6,6 +6,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
+using NorsaVo.ZentaNex.IxteRel;
 
 namespace NorsaVo.ZentaNex.ZendaZo
 {
@@ -637,7 +638,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         strQryTable = strScrPadValues[2];
                         strQryColumn = strScrPadValues[3];
                         strReadOnly = "1001";
-                        frmZentaNexScratchPad frmScrPad1 = new frmZentaNexScratchPad("ca", strFormId, strFormName, strQryTable, strQryColumn, strReadOnly);
+                        jalriFenStateScratchPad frmScrPad1 = new jalriFenStateScratchPad("ca", strFormId, strFormName, strQryTable, strQryColumn, strReadOnly);
 
                         frmScrPad1.ShowDialog();
 
