@@ -48,5 +48,37 @@ namespace NorsaVo.Tests
             Assert.Equal(85, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmPart2, "txtPercOwnerDiv").Text));
             frmPart2.Dispose();
         }
+
+        [Fact]
+        public void ScheduleDReportsASaleBeforeItsAcquisitionThenListsTheSavedPropertyAgain()
+        {
+            WriteReturn("1120", "<ca_ccorp_sch_D><ca_ccorp_sch_DID>1001</ca_ccorp_sch_DID></ca_ccorp_sch_D><ca_ccorp_schd_property></ca_ccorp_schd_property>");
+            Control ctlScheduleD = new ZendaZoScheduleD();
+            Label lblRefundMeterEvent = Host(ctlScheduleD);
+            Find<UltraButton>(ctlScheduleD, "cmdAdd").PerformClick();
+            Find<UltraTextEditor>(ctlScheduleD, "txtDescOfProp").Text = "OFFICE BUILDING";
+            Find<UltraComboEditor>(ctlScheduleD, "cboAcqMM").Value = "06";
+            Find<UltraComboEditor>(ctlScheduleD, "cboAcqDD").Value = "15";
+            Find<UltraComboEditor>(ctlScheduleD, "cboAcqYY").SelectedIndex = 3;
+            Find<UltraComboEditor>(ctlScheduleD, "cboSoldMM").Value = "01";
+            Find<UltraComboEditor>(ctlScheduleD, "cboSoldDD").Value = "10";
+            Find<UltraComboEditor>(ctlScheduleD, "cboSoldYY").SelectedIndex = 5;
+            Find<UltraMaskedEdit>(ctlScheduleD, "txtSalesPrice").Text = "90000";
+            Find<UltraMaskedEdit>(ctlScheduleD, "txtCostPrice").Text = "60000";
+            Control gbxCAState = Find<GroupBox>(ctlScheduleD, "gbxCAState");
+            Find<UltraButton>(gbxCAState, "cmdSave").PerformClick();
+            ErrorProvider errproSTCA = (ErrorProvider)ctlScheduleD.GetType().GetField("errproSTCA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScheduleD);
+            Assert.Equal("The given acquired date must be less than sold date", errproSTCA.GetError(Find<Control>(ctlScheduleD, "cboSoldYY")));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ca_ccorp_schd_propertyID from ca_ccorp_schd_property").Rows.Count);
+
+            Find<UltraComboEditor>(ctlScheduleD, "cboSoldYY").SelectedIndex = 1;
+            Find<UltraButton>(gbxCAState, "cmdSave").PerformClick();
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            Assert.Equal("OFFICE BUILDING", XMLFormConnect.XMLQuery("select descrip from ca_ccorp_schd_property").Rows[0]["descrip"].ToString());
+            frmHost.Controls.Clear();
+            ctlScheduleD = new ZendaZoScheduleD();
+            Host(ctlScheduleD);
+            Assert.Equal("OFFICE BUILDING", Find<DataGridView>(ctlScheduleD, "dgvCASchdeuleD").Rows[0].Cells[0].Value);
+        }
     }
 }
