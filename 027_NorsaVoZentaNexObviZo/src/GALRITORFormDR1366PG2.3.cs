@@ -35,8 +35,6 @@ namespace NorsaVo.ZentaNex.ObviZo
         Infragistics.Win.UltraWinEditors.UltraTextEditor txtCoJtpPassThruAccno;
         Infragistics.Win.UltraWinEditors.UltraTextEditor txtCoJtpPassThruFein;
 
-        bool mblnErrFlag;
-        bool mblnIsExceptionThrown;
 
         private void AfterMaskedTextBoxEnter(object sender, System.EventArgs e)
         {
@@ -190,7 +188,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                             strTableName = arrScratchPadInfo[3];
                             strDFN = arrScratchPadInfo[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("co", strSTState, strSchedule, strDocumentType, strTableName, strDFN);
+                            jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("co", strSTState, strSchedule, strDocumentType, strTableName, strDFN);
                             frmScratchPad.ShowDialog();
                             if (frmScratchPad.gblnNeedToCallCalculation == true)
                             {
