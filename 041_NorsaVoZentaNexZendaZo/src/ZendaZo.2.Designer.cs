@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     partial class ZendaZo
     {
@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // cmdShowPDFMinMax
             // 
             appearance1.BackColor = System.Drawing.Color.White;
-            appearance1.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.min;
+            appearance1.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.min;
             this.cmdShowPDFMinMax.Appearance = appearance1;
             this.cmdShowPDFMinMax.BackColor = System.Drawing.Color.White;
             this.cmdShowPDFMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // cmdStateRelatedForms
             // 
             appearance2.BackColor = System.Drawing.Color.White;
-            appearance2.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.pdf1;
+            appearance2.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.pdf1;
             this.cmdStateRelatedForms.Appearance = appearance2;
             this.cmdStateRelatedForms.BackColor = System.Drawing.Color.White;
             this.cmdStateRelatedForms.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // 
             // cmdSearchForm
             // 
-            appearance3.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.go2;
+            appearance3.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.go2;
             this.cmdSearchForm.Appearance = appearance3;
             this.cmdSearchForm.BackColor = System.Drawing.Color.White;
             this.cmdSearchForm.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -831,7 +831,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // cmdRefundMeterMinMax
             // 
             appearance4.BackColor = System.Drawing.Color.White;
-            appearance4.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.min;
+            appearance4.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.min;
             this.cmdRefundMeterMinMax.Appearance = appearance4;
             this.cmdRefundMeterMinMax.BackColor = System.Drawing.Color.White;
             this.cmdRefundMeterMinMax.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -885,7 +885,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // 
             // cmdNext
             // 
-            appearance5.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.next4;
+            appearance5.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.next4;
             this.cmdNext.Appearance = appearance5;
             this.cmdNext.BackColor = System.Drawing.Color.Gainsboro;
             this.cmdNext.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -905,7 +905,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // 
             this.cmdPanelSetup.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             appearance6.BackColor = System.Drawing.Color.Gainsboro;
-            appearance6.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.ManagePanels;
+            appearance6.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.ManagePanels;
             this.cmdPanelSetup.Appearance = appearance6;
             this.cmdPanelSetup.BackColor = System.Drawing.Color.Gainsboro;
             this.cmdPanelSetup.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -923,7 +923,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // 
             // cmdFirst
             // 
-            appearance7.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.first1;
+            appearance7.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.first1;
             this.cmdFirst.Appearance = appearance7;
             this.cmdFirst.BackColor = System.Drawing.Color.Gainsboro;
             this.cmdFirst.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -941,7 +941,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // 
             // cmdPrev
             // 
-            appearance8.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.prev1;
+            appearance8.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.prev1;
             this.cmdPrev.Appearance = appearance8;
             this.cmdPrev.BackColor = System.Drawing.Color.Gainsboro;
             this.cmdPrev.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -960,7 +960,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // cmdLast
             // 
             appearance9.BackColor = System.Drawing.Color.Gainsboro;
-            appearance9.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.last1;
+            appearance9.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.last1;
             this.cmdLast.Appearance = appearance9;
             this.cmdLast.BackColor = System.Drawing.Color.Gainsboro;
             this.cmdLast.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
@@ -1056,7 +1056,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.Controls.Add(this.splitBaseContainer);
             this.Controls.Add(this.lblRefundMeterEvent);
             this.Controls.Add(this.lblIntializeEvent);
-            this.Name = "ZendaZo";
+            this.Name = "OLTSTCACCorp";
             this.Size = new System.Drawing.Size(963, 701);
             this.SplitInstructPreview.Panel1.ResumeLayout(false);
             this.SplitInstructPreview.Panel2.ResumeLayout(false);

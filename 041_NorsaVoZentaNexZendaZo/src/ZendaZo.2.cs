@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZo : UserControl
     {
@@ -914,7 +914,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // The filed-forms lookup is keyed on the upper-cased name, matching the switch. It
             // runs even when no case matched. Whatever it returns replaces dtPdfInfo, and the
             // Rows.Count check below reads it, so it is expected not to be null.
-            dtPdfInfo = NorsaVo.ZentaNex.LorvoNex.ZendaZoFiledFormsList.GetSTRelatedPDFS(strUserControlName.ToUpper());
+            dtPdfInfo = NorsaVo.ZentaNex.OLTSTCACorpPDFAudit.OLTSTCACCorpFiledFormsList.GetSTRelatedPDFS(strUserControlName.ToUpper());
             // The grid is filled first. An empty result is handled just below by clearing the
             // grid.
             LoadStateFiledForms(dtPdfInfo);

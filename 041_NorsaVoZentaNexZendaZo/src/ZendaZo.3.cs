@@ -6,9 +6,9 @@ using System.Threading;
 using System.Diagnostics;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZo : UserControl
     {
@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // The column order must match the grid's column order, and the last column always
             // starts as "0".
             dgvShowPDFSummary.Rows.Clear();
-            DataTable dtStateForms = new ZendaZoFiledFormsList().StateFiledFormsList();
+            DataTable dtStateForms = new OLTSTCACCorpFiledFormsList().StateFiledFormsList();
             if (dtStateForms.Rows.Count > 0)
             {
                 for (int i = 0; i < dtStateForms.Rows.Count; i++)
@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
 
                 // Order matters: calculate first, write the in-memory data to file, then refresh
                 // the summary, the filed-forms grid and the tree from the recalculated values.
-                new ZendaZoCalculation().CalculateSTCACCorpReturn();
+                new OLTSTCACCorpCalculation().CalculateSTCACCorpReturn();
                 XMLFormConnect.StoreMemoryContentToFile();
                 ReloadStateReturnSummary();
 
@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // The related-forms dialog opens only when PDF information exists.
             if (dtPdfInfo.Rows.Count > 0)
             {
-                frmZALDATIARelatedForms frmFedForms = new frmZALDATIARelatedForms(dtPdfInfo);
+                jalriFenFedRelatedForms frmFedForms = new jalriFenFedRelatedForms(dtPdfInfo);
                 frmFedForms.ShowDialog();
             }
         }
@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             {
                 tvwAllForms.Nodes[i].NodeFont = new Font("Arial", 9, FontStyle.Regular);
             }
-            DataTable dtTreeNodeAudit = new ZendaZoFiledFormsList().StateFiledTvwNodeList();
+            DataTable dtTreeNodeAudit = new OLTSTCACCorpFiledFormsList().StateFiledTvwNodeList();
             if (dtTreeNodeAudit.Rows.Count > 0)
             {
                 for (int i = 0; i < dtTreeNodeAudit.Rows.Count; i++)
@@ -941,7 +941,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         strPropParmValue = strPropParmValue + "#" + dgvShowPDFSummary["showPdfPropSSN", dgvShowPDFSummary.CurrentCell.RowIndex].Value.ToString();
                     }
                 }
-                ZendaZoPDFReturnSummary objPDF = new ZendaZoPDFReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strPropParmValue);
+                OLTSTCACCorpPDFReturnSummary objPDF = new OLTSTCACCorpPDFReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), strPropParmValue);
                 // The first form-name entry is split on '#', and part 1 is taken as the PDF path
                 // that is opened.
                 string[] strPDFNames = objPDF.getStateFormNames()[0].ToString().Split('#');

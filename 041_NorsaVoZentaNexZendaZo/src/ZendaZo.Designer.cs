@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     partial class ZendaZo
     {

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using NorsaVo.EvdaRix;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
 	public partial class ZendaZo : UserControl
 	{
@@ -29,80 +29,6 @@ namespace NorsaVo.ZentaNex.ZendaZo
 
 		private bool mblnCancelGotFocusOprn = true;
 
-		private Label lblCATotTaxVal;
-
-		public WebBrowser wbHelpShow;
-
-		private SplitContainer SplitInstructPreview;
-
-		private DataGridView dgvShowPDFSummary;
-
-		private Label lblRefundOweVal;
-
-		private Label lblTotCreditsVal;
-
-		private Label lblCATotIncomeVal;
-
-		private Label lblCATotAdjustmentVal;
-
-		private Label lblRefundMeterEvent;
-
-		private Label lblRefundOwe;
-
-		private Label lblCATotTax;
-
-		private Label lblTotCredits;
-
-		private Label lblCATotIncome;
-
-		private Label lblCATotAdjustment;
-
-		private Label lblSearchForm;
-
-		private Label lblIntializeEvent;
-
-		private SplitContainer splitFormsSummary;
-
-		private SplitContainer splitForms;
-
-		private TextBox txtSearchForm;
-
-		private TreeView tvwAllForms;
-
-		private Label lblMainHead;
-
-		private SplitContainer SplitNaviInput;
-
-		private SplitContainer SplitUserInputInsPreview;
-
-		private SplitContainer splitBaseContainer;
-
-		private UltraButton cmdSearchForm;
-
-		private UltraButton cmdNavCont;
-
-		private UltraButton cmdPanelSetup;
-
-		private UltraButton cmdFirst;
-
-		private UltraButton cmdPrev;
-
-		private UltraButton cmdLast;
-
-		private UltraButton cmdNext;
-
-		private UltraButton cmdRefundMeterMinMax;
-
-		private UltraButton cmdShowPDFMinMax;
-
-		private UltraButton cmdStateRelatedForms;
-
-		private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmStateHdr;
-
-		private Label lblTotPaymentsVal;
-
-		private Label lblTotPayments;
-
 		private Process objPdfProcess = new Process();
 
 		private System.Data.DataTable mdtSessionHistory;
@@ -114,26 +40,6 @@ namespace NorsaVo.ZentaNex.ZendaZo
 		private int mintRefMtrSplitDist = -1;
 
 		private int mintFiledFormsSplitDist = -1;
-
-		private DataGridViewTextBoxColumn pdfSymbol;
-
-		private DataGridViewLinkColumn pdfDesc;
-
-		private DataGridViewTextBoxColumn showPdfKey;
-
-		private DataGridViewTextBoxColumn showPdfOriginal;
-
-		private DataGridViewTextBoxColumn showPdfInstr;
-
-		private DataGridViewTextBoxColumn showPdfParentID;
-
-		private DataGridViewTextBoxColumn showPdfParentForm;
-
-		private DataGridViewTextBoxColumn showPdfPropName;
-
-		private DataGridViewTextBoxColumn showPdfPropSSN;
-
-		private DataGridViewTextBoxColumn BlankFormInd;
 
 		public ZendaZo()
 		{

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZo100 : System.Windows.Forms.UserControl
     {

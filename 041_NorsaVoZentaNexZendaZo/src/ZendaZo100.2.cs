@@ -3,9 +3,10 @@ using System.Windows.Forms;
 using Edit=Infragistics.Win.UltraWinMaskedEdit;
 using Combo=Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.BRAMENIX;
 using System.Data;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZo100:UserControl
     {
@@ -30,7 +31,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         strParentID=strScratchPadStoreInfo[2];
                         strResetButtonKey=strScratchPadStoreInfo[3];
 
-                        frmZentaNexScratchPad frmZALDATIAScratch = new frmZentaNexScratchPad("ca",strTableName,strFieldName,strParentID,strResetButtonKey,strScratchPadStoreInfo[4]);                         
+                        jalriFenStateScratchPad frmZALDATIAScratch = new jalriFenStateScratchPad("ca",strTableName,strFieldName,strParentID,strResetButtonKey,strScratchPadStoreInfo[4]);                         
                         frmZALDATIAScratch.ShowDialog();
                         if(frmZALDATIAScratch.gblnNeedToCallCalculation==true)
                         {

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.ZendaZo {
+namespace NorsaVo.ZentaNex.OLTSTCACCorp {
     public partial class ZendaZo100 : System.Windows.Forms.UserControl {
 
         private void InitializeComponentPart5() {
@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.ZendaZo {
             this.txtca_NOL_deduction.AutoSize = false;
             this.txtca_NOL_deduction.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance116.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance116.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.ow;
+            appearance116.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.ow;
             editorButton19.Appearance = appearance116;
             editorButton19.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton19.Tag = "CA CCorp 100#Pierce’s disease, EZ, LARZ, TTA, or LAMBRA NOL carryover deduction#ca_ccorp" +

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     using System;
     using System.ComponentModel;
@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtca_net_income_loss.AutoSize = false;
             this.txtca_net_income_loss.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance47.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance47.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.ow;
+            appearance47.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.ow;
             editorButton4.Appearance = appearance47;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
             editorButton4.Tag = "CA 100#Net income (loss) before state adjustments#ca_ccorp_100#ca_net_income_loss#1001";
@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtca_penalty_interest.Appearance = appearance63;
             this.txtca_penalty_interest.AutoSize = false;
             this.txtca_penalty_interest.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance64.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance64.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton5.Appearance = appearance64;
             editorButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
             editorButton5.Key = "SCRATCH";
@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtca_ext_elrevan.Appearance = appearance66;
             this.txtca_ext_elrevan.AutoSize = false;
             this.txtca_ext_elrevan.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance67.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance67.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton6.Appearance = appearance67;
             editorButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
             editorButton6.Key = "SCRATCH";
@@ -705,7 +705,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtca_esti_payments.Appearance = appearance73;
             this.txtca_esti_payments.AutoSize = false;
             this.txtca_esti_payments.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance74.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance74.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton7.Appearance = appearance74;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2007RibbonButton;
             editorButton7.Key = "SCRATCH";

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZo100 : UserControl 
 	{
@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtca_depric_amort.AutoSize = false;
             this.txtca_depric_amort.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             appearance73.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(163)))), ((int)(((byte)(162)))), ((int)(((byte)(198)))));
-            appearance73.Image = global::ZendaZo.ZendaZoResource.ow;
+            appearance73.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.ow;
             editorButton2.Appearance = appearance73;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton2.Tag = "CA CCorp 100#Depreciation and amortization in excess of amount allowed under California law#" +
@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtca_govt_oblig_interest.Appearance = appearance75;
             this.txtca_govt_oblig_interest.AutoSize = false;
             this.txtca_govt_oblig_interest.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            appearance76.Image = global::ZendaZo.ZendaZoResource.scratchpad;
+            appearance76.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton3.Appearance = appearance76;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Flat;
             editorButton3.Key = "SCRATCH";

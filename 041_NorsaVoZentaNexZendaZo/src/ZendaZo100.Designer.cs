@@ -4,10 +4,9 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinScrollBar;
 using Infragistics.Win.UltraWinToolTip;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZo100: System.Windows.Forms.UserControl
     {

@@ -6,11 +6,12 @@ using System.ComponentModel;
 using System.Data;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.IxteRel;
 using System.Drawing.Printing;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 using Infragistics.Shared;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZo100 : UserControl
     {
@@ -328,7 +329,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
         /// </summary>
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
-            ZendaZoFiledFormsList.ClearInputScreen(this);
+            OLTSTCACCorpFiledFormsList.ClearInputScreen(this);
             LoadStoredValues();
         }
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
@@ -344,7 +345,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                 XMLFormConnect.XMLQuery("delete from ca_scratchpad_info where table_name='ca_ccorp_100'");
                 XMLFormConnect.XMLQuery("delete from ca_override where table_name='ca_ccorp_100'");
                 CalculateRefundMeter();
-                ZendaZoFiledFormsList.ClearInputScreen(this);
+                OLTSTCACCorpFiledFormsList.ClearInputScreen(this);
                 LoadStoredValues();
             }
         }

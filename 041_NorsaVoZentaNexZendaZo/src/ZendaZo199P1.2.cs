@@ -9,7 +9,7 @@ using NorsaVo.TalviRel;
 #endregion
 
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
 	public partial class ZendaZo199P1 : System.Windows.Forms.UserControl
 	{

@@ -5,13 +5,14 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Drawing;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.BRAMENIX;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 
 
 
 
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZo199P1 : UserControl
     {
@@ -257,7 +258,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                             strFieldID = strArrControl[2];
                             strFieldType = strArrControl[3];
 
-                            frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("CA", strCompName, strFieldname, strFieldID, strFieldType, strUltimateParent);
+                            jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("CA", strCompName, strFieldname, strFieldID, strFieldType, strUltimateParent);
                             frmScratch.ShowDialog();
                             if (frmScratch.gblnNeedToCallCalculation == true)
                             {

@@ -8,10 +8,10 @@ using System.Text;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public class ZendaZoF3509 : UserControl
     {
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         // The screen ID is fixed at "1001", matching the last tag part and the
                         // changeApprIfScracthPad calls.
                         scrScreenID = "1001";
-                        NorsaVo.TalviRel.frmZentaNexScratchPad newScrpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("CA",scrStateAlpha , scrFormID, scrFieldCaption, scrFieldName, scrScreenID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad newScrpad = new NorsaVo.TalviRel.jalriFenStateScratchPad("CA",scrStateAlpha , scrFormID, scrFieldCaption, scrFieldName, scrScreenID);
                         newScrpad.ShowDialog();
                         // Recalculation and reload happen only when the worksheet reports that a
                         // calculation is needed.

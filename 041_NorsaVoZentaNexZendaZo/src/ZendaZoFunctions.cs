@@ -1,7 +1,7 @@
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.ZendaZo;
+using NorsaVo.ZentaNex.OLTSTCACCorp;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public class ZendaZoFunctions
     {

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using System.Collections.Specialized;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
 	public partial class ZendaZoH100 : System.Windows.Forms.UserControl
 	{		
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
 
 		private void ResetAllValues()
 		{
-			ZendaZoFiledFormsList.ClearInputScreen(this);
+			OLTSTCACCorpFiledFormsList.ClearInputScreen(this);
 			txtca_H100_DivPayer.Text = "";
 			txtca_H100_DivPayee.Text = "";
 			txtca_H100_totamt.Text = "0.00";
@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
 
 		private void ResetAllValuesB()
 		{
-			ZendaZoFiledFormsList.ClearInputScreen(this);
+			OLTSTCACCorpFiledFormsList.ClearInputScreen(this);
 			txtca_H100a_DivPayer.Text = "";
 			txtca_H100a_DivPayee.Text = "";
 			txtPercOwnerDiv.Text = "0.00";

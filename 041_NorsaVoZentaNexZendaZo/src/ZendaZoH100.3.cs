@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ZendaZo;
+using NorsaVo.ZentaNex.OLTSTCACCorp;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
@@ -15,7 +15,7 @@ using Infragistics.Shared;
 
 #endregion
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZoH100 : UserControl
     {

@@ -4,12 +4,13 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.IxteRel;
 using Microsoft.Win32;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     /// <summary> 
     /// Summary description for ZendaZoH100.
@@ -520,7 +521,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         // row being edited before the pad opens.
                         strRECID = strRecordId.ToString();
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objFrmState = new frmZentaNexScratchPad("ca", strScreen, strCol, strD1, strD2, strRECID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objFrmState = new jalriFenStateScratchPad("ca", strScreen, strCol, strD1, strD2, strRECID);
                         objFrmState.ShowDialog();
 
                         if (objFrmState.gblnNeedToCallCalculation)
@@ -560,7 +561,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         strD2 = strParams[3];
                         strRECID = strRecordId.ToString();
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objFrmState = new frmZentaNexScratchPad("ca", strScreen, strCol, strD1, strD2, strRECID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objFrmState = new jalriFenStateScratchPad("ca", strScreen, strCol, strD1, strD2, strRECID);
                         objFrmState.ShowDialog();
 
                         if (objFrmState.gblnNeedToCallCalculation)

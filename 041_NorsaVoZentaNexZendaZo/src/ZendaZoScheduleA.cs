@@ -5,11 +5,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.IxteRel;
 using Infragistics.Win.UltraWinEditors;
 using System.Collections.Specialized;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     /// <summary>
     /// Screen for the taxes-deducted schedule: a summary grid of saved entries plus an input group
@@ -328,7 +329,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         strFieldName = strTagVale[2];
                         strParentIdFieldName = strTagVale[3];
                         strParentId = this.strRecordId.ToString();
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objfrmScratchpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ca", strFieldDesc, strTableName, strFieldName, strParentIdFieldName, strParentId);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objfrmScratchpad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ca", strFieldDesc, strTableName, strFieldName, strParentIdFieldName, strParentId);
                         objfrmScratchpad.ShowDialog();
                         // Only when the worksheet reports a change are the meter refreshed and the
                         // stored values reloaded into the boxes.
@@ -636,7 +637,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
         /// </summary>
         private void ResetAllValues()
         {
-            ZendaZoFiledFormsList.ClearInputScreen(this);
+            OLTSTCACCorpFiledFormsList.ClearInputScreen(this);
 
             txtca_schA_nature_tax.Text = "";
 

@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.ZentaNex.IxteRel;
 using NorsaVo.ZentaNex.BRAMENIX;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public class ZendaZoScheduleD : UserControl
     {

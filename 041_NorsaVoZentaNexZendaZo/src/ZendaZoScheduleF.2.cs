@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinEditors;
 using System.Data.SqlClient;
-namespace NorsaVo.ZentaNex.ZendaZo {
+namespace NorsaVo.ZentaNex.OLTSTCACCorp {
     public partial class ZendaZoScheduleF:UserControl {
         /// <summary>
         /// Recolours the panel only when the current theme is not exactly "DEFAULT". The match is

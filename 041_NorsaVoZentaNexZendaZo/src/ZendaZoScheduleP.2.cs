@@ -1,8 +1,8 @@
 using NorsaVo.TalviRel;
 using System.Windows.Forms;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZoScheduleP : UserControl
     {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZoScheduleP : UserControl
     {
@@ -191,4 +191,4 @@ namespace NorsaVo.ZentaNex.ZendaZo
         }
 
     }//public partial class ZendaZoScheduleP : UserControl
-}//namespace NorsaVo.ZentaNex.ZendaZo
+}//namespace NorsaVo.ZentaNex.OLTSTCACCorp

@@ -8,7 +8,7 @@ using Infragistics.Win;
 using NorsaVo.TalviRel;
 
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZoScheduleQ : UserControl
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     partial class ZendaZoScheduleQ
     {

@@ -7,9 +7,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZoScheduleQ : System.Windows.Forms.UserControl
     {

@@ -2,7 +2,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.BRAMENIX;
+using NorsaVo.ZentaNex.IxteRel;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -10,7 +12,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class ZendaZoScheduleP : UserControl
     {
@@ -120,7 +122,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             // contain '#'.
             this.txt_enter_ELREVAN_SchP.ButtonsRight[0].Tag = "CA ScheduleP#Enter the ELREVAN from the " + (BraneNo.TaxYear - 1).ToString() + " Schedule P (100)#ca_ccorp_scheduleP#ca_enter_ELREVAN_SchP#1001";
 
-            OLTFedContextMenu menuContext = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu menuContext = new JALVOTIXFedContextMenu();
             ContextMenuStrip strip = menuContext.GenerateContextMenu();
 
             this.ContextMenuStrip = strip;
@@ -130,10 +132,10 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.OLTResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(this.OLTDeleteScreen_ContextMenu);
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(this.OLTProcess_ContextMenu);
-            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(this.OLTDoOveride_ContextMenu);
-            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(this.OLTUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.OLTSaveButton_ContextMenu);
-            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(this.OLTScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXDoOveride_ContextMenu);
+            this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXScratchpad_ContextMenu);
 
             Infragistics.Win.Misc.UltraButton cmdSave = menuContext.GenerateSaveButton();
 
@@ -209,7 +211,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
         {
             // A reset discards unsaved edits by clearing the screen and reloading what is stored.
             // Nothing is deleted.
-            ZendaZoFiledFormsList.ClearInputScreen(this);
+            OLTSTCACCorpFiledFormsList.ClearInputScreen(this);
             this.LoadStoredValues();
         }
 
@@ -229,7 +231,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                 // The meter is recomputed after the delete and before the screen reloads, so it
                 // reflects the emptied data.
                 this.CalculateRefundMeter();
-                ZendaZoFiledFormsList.ClearInputScreen(this);
+                OLTSTCACCorpFiledFormsList.ClearInputScreen(this);
                 this.LoadStoredValues();
             }
         }
@@ -292,7 +294,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                             string strItem = strButtonInfo[3];
                             string strSection = strButtonInfo[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad strPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ca", strFormName, strCaption, strCategory, strItem, strSection);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad strPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ca", strFormName, strCaption, strCategory, strItem, strSection);
                             strPad.ShowDialog();
                             if (strPad.gblnNeedToCallCalculation)
                             {

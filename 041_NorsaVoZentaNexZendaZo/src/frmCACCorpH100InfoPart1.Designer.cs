@@ -12,7 +12,7 @@ using System.Resources;
 using System.Windows.Forms;
 using NorsaVo.ZentaNex.IxteRel;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public class frmCACCorpH100InfoPart1 : Form
     {
@@ -663,7 +663,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtcaH100curryear.Appearance = appearance1;
             this.txtcaH100curryear.AutoSize = false;
             this.txtcaH100curryear.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance2.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance2.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";
@@ -708,7 +708,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtcaH100priyear.Appearance = appearance4;
             this.txtcaH100priyear.AutoSize = false;
             this.txtcaH100priyear.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance5.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance5.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton2.Appearance = appearance5;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Key = "SCRATCH";
@@ -753,7 +753,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtcaH100amtelimi.Appearance = appearance7;
             this.txtcaH100amtelimi.AutoSize = false;
             this.txtcaH100amtelimi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance8.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton3.Appearance = appearance8;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Key = "SCRATCH";
@@ -798,7 +798,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtcaH100totamt.Appearance = appearance10;
             this.txtcaH100totamt.AutoSize = false;
             this.txtcaH100totamt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance11.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance11.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton4.Appearance = appearance11;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";

@@ -11,7 +11,7 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Linq;
 using NorsaVo.ZentaNex.IxteRel;
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public class frmCACCorpH100InfoPart2 : Form
     {

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using NorsaVo.ZentaNex.IxteRel;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     /// <summary>
     ///  This form is used to enter Schedule H-Deduction for Qualifying Dividends Paid to a Member of a Water's-Edge Combined Report.

@@ -1,4 +1,4 @@
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public class frmZALDATIA3885AmortProperty : System.Windows.Forms.Form
     {

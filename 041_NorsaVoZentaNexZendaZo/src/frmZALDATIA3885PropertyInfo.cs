@@ -1,6 +1,6 @@
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class frmZALDATIA3885PropertyInfo : System.Windows.Forms.Form
     {

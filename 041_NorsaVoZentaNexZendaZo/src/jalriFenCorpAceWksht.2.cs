@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using NorsaVo.ZentaNex.LorvoNex;
+using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class jalriFenCorpAceWksht  : jalriFenPreDefWindowsClass
     {
@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
 
                         // The first argument is always lower-case "ca", while the module name
                         // comes from the Tag.
-                        frmZentaNexScratchPad ScratchPadLoad = new frmZentaNexScratchPad("ca", strModuleName, strTableName, strFieldName, strFormID, strScreenID);
+                        jalriFenStateScratchPad ScratchPadLoad = new jalriFenStateScratchPad("ca", strModuleName, strTableName, strFieldName, strFormID, strScreenID);
                         ScratchPadLoad.ShowDialog();
                         // The worksheet reloads only when the pad reports a change. Reloading
                         // pulls the amounts back from the table and reapplies the scratch-pad

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public partial class jalriFenCorpAceWksht : jalriFenPreDefWindowsClass
     {

@@ -5,21 +5,49 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
-using NorsaVo.ZentaNex.ZendaZo;
+using NorsaVo.ZentaNex.OLTSTCACCorp;
 using Xunit;
 
 namespace NorsaVo.Tests
 {
     /// <summary>
-    /// The CA corporation screens (part 041, NorsaVo.ZentaNex.ZendaZo). The CA main control and
-    /// Schedule H are not in the build yet, so the Schedule H part 2 dialog is opened as that
-    /// schedule opens it.
+    /// The CA corporation screens (part 041, NorsaVo.ZentaNex.OLTSTCACCorp). No business header of the
+    /// build opens a business return's state control, so the CA main control is hosted as one would
+    /// host it, and the dialogs are opened as their schedules open them.
     /// </summary>
     [Collection("BraneNo globals")]
     public class ZendaZoTests : AZBusinessScreenTests
     {
         public ZendaZoTests() : base("DSKPROCA100")
         {
+        }
+
+        [Fact]
+        public void TheControlOpensWithTheCAMenuEachItemOpensItsScreenAndASavedForm100IsCalculatedAndListed()
+        {
+            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID></ca_ccorp_100>");
+            ZendaZo ctlCA = new ZendaZo();
+            frmHost.Controls.Add(ctlCA);
+            frmHost.Show();
+            Assert.Equal("OLTSTCACCorp", ctlCA.Name);
+            TreeView tvwAllForms = Find<TreeView>(ctlCA, "tvwAllForms");
+            SplitContainer splitNaviInput = Find<SplitContainer>(ctlCA, "SplitNaviInput");
+            Assert.True(tvwAllForms.Nodes.Count > 0);
+            string strFailed = "";
+            foreach (TreeNode tnForm in tvwAllForms.Nodes)
+            {
+                try
+                {
+                    splitNaviInput.Panel2.Controls.Clear();
+                    typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { tnForm.Tag.ToString() });
+                    Assert.True(splitNaviInput.Panel2.Controls.Count > 0);
+                }
+                catch (System.Exception exc)
+                {
+                    strFailed += tnForm.Tag + ": " + (exc.InnerException ?? exc).Message + "; ";
+                }
+            }
+            Assert.True(strFailed == "", strFailed);
         }
 
         [Fact]
