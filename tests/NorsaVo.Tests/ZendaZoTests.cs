@@ -25,7 +25,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void TheControlOpensWithTheCAMenuEachItemOpensItsScreenAndASavedForm100IsCalculatedAndListed()
         {
-            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID></ca_ccorp_100>");
+            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID><ca_corp_form_type_ind>0</ca_corp_form_type_ind></ca_ccorp_100>");
             ZendaZo ctlCA = new ZendaZo();
             frmHost.Controls.Add(ctlCA);
             frmHost.Show();
@@ -48,6 +48,27 @@ namespace NorsaVo.Tests
                 }
             }
             Assert.True(strFailed == "", strFailed);
+
+            // Form 100 reports a corporation number that is not 7 digits and saves nothing; saved,
+            // the return is calculated (004's calculation), its forms listed, and shown again.
+            splitNaviInput.Panel2.Controls.Clear();
+            typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "CA100" });
+            Control ctlForm100 = splitNaviInput.Panel2.Controls[0];
+            Find<UltraMaskedEdit>(ctlForm100, "txtCorpNumber").Text = "123";
+            Find<UltraMaskedEdit>(ctlForm100, "txtca_net_corp_income").Text = "100000";
+            Find<UltraButton>(ctlForm100, "cmdCA100SSave").PerformClick();
+            ErrorProvider errproSTCA = (ErrorProvider)ctlForm100.GetType().GetField("errproSTCA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlForm100);
+            Assert.Equal("Your California corporation number is invalid. It must also be 7 digits", errproSTCA.GetError(Find<Control>(ctlForm100, "txtCorpNumber")));
+            Assert.Equal("", XMLFormConnect.XMLQuery("select ca_net_corp_income from ca_ccorp_100").Rows[0]["ca_net_corp_income"].ToString());
+
+            Find<UltraMaskedEdit>(ctlForm100, "txtCorpNumber").Text = "1234567";
+            Find<UltraButton>(ctlForm100, "cmdCA100SSave").PerformClick();
+            Assert.Equal(100000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ca_net_corp_income from ca_ccorp_100").Rows[0]["ca_net_corp_income"].ToString()));
+            Assert.Equal("CA 100", Find<DataGridView>(ctlCA, "dgvShowPDFSummary").Rows[0].Cells[1].Value);
+            Assert.Equal("$ 100000", Find<Label>(ctlCA, "lblCATotIncomeVal").Text);
+            splitNaviInput.Panel2.Controls.Clear();
+            typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "CA100" });
+            Assert.Equal("1234567", Find<UltraMaskedEdit>(splitNaviInput.Panel2.Controls[0], "txtCorpNumber").Text);
         }
 
         [Fact]
