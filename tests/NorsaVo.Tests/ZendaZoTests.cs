@@ -34,17 +34,22 @@ namespace NorsaVo.Tests
             SplitContainer splitNaviInput = Find<SplitContainer>(ctlCA, "SplitNaviInput");
             Assert.True(tvwAllForms.Nodes.Count > 0);
             string strFailed = "";
+            System.Collections.Generic.List<string> strScreens = new System.Collections.Generic.List<string> { "199PG1", "3509", "CASCHA", "CASCHD", "P", "H" };
             foreach (TreeNode tnForm in tvwAllForms.Nodes)
+            {
+                strScreens.Add(tnForm.Tag.ToString());
+            }
+            foreach (string strScreen in strScreens)
             {
                 try
                 {
                     splitNaviInput.Panel2.Controls.Clear();
-                    typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { tnForm.Tag.ToString() });
+                    typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { strScreen });
                     Assert.True(splitNaviInput.Panel2.Controls.Count > 0);
                 }
                 catch (System.Exception exc)
                 {
-                    strFailed += tnForm.Tag + ": " + (exc.InnerException ?? exc).Message + "; ";
+                    strFailed += strScreen + ": " + (exc.InnerException ?? exc).Message + "; ";
                 }
             }
             Assert.True(strFailed == "", strFailed);
@@ -69,6 +74,23 @@ namespace NorsaVo.Tests
             splitNaviInput.Panel2.Controls.Clear();
             typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "CA100" });
             Assert.Equal("1234567", Find<UltraMaskedEdit>(splitNaviInput.Panel2.Controls[0], "txtCorpNumber").Text);
+        }
+
+        [Fact]
+        public void ScheduleHSavesADividendListsItAndShowsItAgain()
+        {
+            WriteReturn("1120", "<ca_ccorp_H100></ca_ccorp_H100><ca_ccorp_H100a></ca_ccorp_H100a>");
+            Control ctlScheduleH = new ZendaZoH100();
+            Host(ctlScheduleH);
+            Find<UltraButton>(ctlScheduleH, "cmdPart1Add").PerformClick();
+            Find<UltraTextEditor>(ctlScheduleH, "txtca_H100_DivPayer").Text = "GOLDEN STATE BANK";
+            Find<UltraMaskedEdit>(ctlScheduleH, "txtca_H100_totamt").Text = "25000";
+            Find<UltraButton>(ctlScheduleH, "cmdPart1Save").PerformClick();
+            Assert.Equal(25000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ca_H100_totamt from ca_ccorp_H100").Rows[0]["ca_H100_totamt"].ToString()));
+            frmHost.Controls.Clear();
+            ctlScheduleH = new ZendaZoH100();
+            Host(ctlScheduleH);
+            Assert.Equal("GOLDEN STATE BANK", Find<DataGridView>(ctlScheduleH, "dgvCAH100Part1").Rows[0].Cells[0].Value);
         }
 
         [Fact]
