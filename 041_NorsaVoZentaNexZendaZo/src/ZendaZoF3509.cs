@@ -315,8 +315,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                 // Clearing the block flag from here on lets each field's LeaveVerify handler
                 // re-run the check. Errors then clear as the user fills the descriptions in.
                 mblnIsBlockValidation = false;
-                // For "ZendaZoF3509", Substring(5, 2) gives "Ri" and Substring(5, Length - 5)
-                // gives "RioF3509". The name must be at least 7 characters long or Substring
+                // For "OLTSTCAF3509", Substring(5, 2) gives "CA" and Substring(5, Length - 5)
+                // gives "CAF3509". The name must be at least 7 characters long or Substring
                 // throws.
                 valvaNix newErrorMessageBox = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrData);
                 newErrorMessageBox.ShowDialog();
@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
                         }
                     }
                     else { dtHelp.Rows.Add(new object[] { strHelpFileName }); }
-                    // Substring(5, 2) of this control's name, "Ri" for "ZendaZoF3509", is passed
+                    // Substring(5, 2) of this control's name, "CA" for "OLTSTCAF3509", is passed
                     // as the help prefix.
                     frmHelpShow newHelpScreen = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     newHelpScreen.ShowDialog();
@@ -1885,7 +1885,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxFormOverrideMsg);
             this.Controls.Add(this.gbxInputs);
-            this.Name = "ZendaZoF3509";
+            this.Name = "OLTSTCAF3509";
             this.Size = new System.Drawing.Size(623, 800);
             ((System.ComponentModel.ISupportInitialize)(this.txtcaAttemptInfluStmt)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtcaContFundsStmt)).EndInit();
