@@ -9,7 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public class frmCA3726dgv3 : System.Windows.Forms.Form
     {
@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         strMnum = tmpSplitArg[2];
                         strMyear = tmpSplitArg[3];
                         strMRecordID = mdecRecordID.ToString();
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ca", strType, strMstrType, strMnum, strMyear, strMRecordID);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ca", strType, strMstrType, strMnum, strMyear, strMRecordID);
                         frmScratchPad.ShowDialog();
                         if (frmScratchPad.gblnNeedToCallCalculation)
                         {

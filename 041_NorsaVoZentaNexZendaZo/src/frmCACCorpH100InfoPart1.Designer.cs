@@ -10,8 +10,9 @@ using System.Data;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
+using NorsaVo.ZentaNex.IxteRel;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     public class frmCACCorpH100InfoPart1 : Form
     {
@@ -82,7 +83,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                 }
             }
 
-            OLTFedContextMenu clsOLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu clsOLTContextMenu = new JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip SaveContextmenu = clsOLTContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = SaveContextmenu;
 
@@ -444,14 +445,14 @@ namespace NorsaVo.ZentaNex.ZendaZo
                 {
                     validationTable.Rows.Add("Kindly Enter valid Dividend Payer.", "C");
                     errproSTCA.SetError(txtcaH100DivPayer, validationTable.Rows[validationTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtcaH100DivPayer.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtcaH100DivPayer.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 if (txtcaH100DivPayee.Text.Trim() == "")
                 {
                     validationTable.Rows.Add("Kindly Enter valid Dividend Payee.", "C");
                     errproSTCA.SetError(txtcaH100DivPayee, validationTable.Rows[validationTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtcaH100DivPayee.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtcaH100DivPayee.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
             }
@@ -494,7 +495,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                             strOLTTableName = strOLTSplitCaption[2];
                             strOLTColName = strOLTSplitCaption[3];
                             strResDBName = "1001";
-                            frmZentaNexScratchPad frmScr = new frmZentaNexScratchPad("ca", strOLTpblHeadName, strOLTFieldCaption, strOLTTableName, strOLTColName, strResDBName);
+                            jalriFenStateScratchPad frmScr = new jalriFenStateScratchPad("ca", strOLTpblHeadName, strOLTFieldCaption, strOLTTableName, strOLTColName, strResDBName);
                             frmScr.ShowDialog();
                         }
                         #endregion
@@ -662,7 +663,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtcaH100curryear.Appearance = appearance1;
             this.txtcaH100curryear.AutoSize = false;
             this.txtcaH100curryear.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance2.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance2.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";
@@ -707,7 +708,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtcaH100priyear.Appearance = appearance4;
             this.txtcaH100priyear.AutoSize = false;
             this.txtcaH100priyear.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance5.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance5.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton2.Appearance = appearance5;
             editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton2.Key = "SCRATCH";
@@ -752,7 +753,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtcaH100amtelimi.Appearance = appearance7;
             this.txtcaH100amtelimi.AutoSize = false;
             this.txtcaH100amtelimi.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance8.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance8.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton3.Appearance = appearance8;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton3.Key = "SCRATCH";
@@ -797,7 +798,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
             this.txtcaH100totamt.Appearance = appearance10;
             this.txtcaH100totamt.AutoSize = false;
             this.txtcaH100totamt.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
-            appearance11.Image = global::NorsaVo.ZentaNex.ZendaZo.ZendaZoResource.scratchpad;
+            appearance11.Image = global::NorsaVo.ZentaNex.OLTSTCACCorp.ZendaZoResource.scratchpad;
             editorButton4.Appearance = appearance11;
             editorButton4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton4.Key = "SCRATCH";

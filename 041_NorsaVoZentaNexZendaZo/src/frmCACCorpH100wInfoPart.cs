@@ -6,8 +6,9 @@ using NorsaVo.TalviRel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
+using NorsaVo.ZentaNex.IxteRel;
 
-namespace NorsaVo.ZentaNex.ZendaZo
+namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     /// <summary>
     ///  This form is used to enter Schedule H-Deduction for Qualifying Dividends Paid to a Member of a Water's-Edge Combined Report.
@@ -637,7 +638,7 @@ namespace NorsaVo.ZentaNex.ZendaZo
                         strQryTable = strScrPadValues[2];
                         strQryColumn = strScrPadValues[3];
                         strReadOnly = "1001";
-                        frmZentaNexScratchPad frmScrPad1 = new frmZentaNexScratchPad("ca", strFormId, strFormName, strQryTable, strQryColumn, strReadOnly);
+                        jalriFenStateScratchPad frmScrPad1 = new jalriFenStateScratchPad("ca", strFormId, strFormName, strQryTable, strQryColumn, strReadOnly);
 
                         frmScrPad1.ShowDialog();
 

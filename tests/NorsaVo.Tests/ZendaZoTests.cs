@@ -1,0 +1,155 @@
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTCACCorp;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The CA corporation screens (part 041, NorsaVo.ZentaNex.OLTSTCACCorp). No business header of the
+    /// build opens a business return's state control, so the CA main control is hosted as one would
+    /// host it, and the dialogs are opened as their schedules open them.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class ZendaZoTests : AZBusinessScreenTests
+    {
+        public ZendaZoTests() : base("DSKPROCA100")
+        {
+        }
+
+        [Fact]
+        public void TheControlOpensWithTheCAMenuEachItemOpensItsScreenAndASavedForm100IsCalculatedAndListed()
+        {
+            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID><ca_corp_form_type_ind>0</ca_corp_form_type_ind></ca_ccorp_100>");
+            ZendaZo ctlCA = new ZendaZo();
+            frmHost.Controls.Add(ctlCA);
+            frmHost.Show();
+            Assert.Equal("OLTSTCACCorp", ctlCA.Name);
+            TreeView tvwAllForms = Find<TreeView>(ctlCA, "tvwAllForms");
+            SplitContainer splitNaviInput = Find<SplitContainer>(ctlCA, "SplitNaviInput");
+            Assert.True(tvwAllForms.Nodes.Count > 0);
+            string strFailed = "";
+            System.Collections.Generic.List<string> strScreens = new System.Collections.Generic.List<string> { "199PG1", "3509", "CASCHA", "CASCHD", "P", "H" };
+            foreach (TreeNode tnForm in tvwAllForms.Nodes)
+            {
+                strScreens.Add(tnForm.Tag.ToString());
+            }
+            foreach (string strScreen in strScreens)
+            {
+                try
+                {
+                    splitNaviInput.Panel2.Controls.Clear();
+                    typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { strScreen });
+                    Assert.True(splitNaviInput.Panel2.Controls.Count > 0);
+                }
+                catch (System.Exception exc)
+                {
+                    strFailed += strScreen + ": " + (exc.InnerException ?? exc).Message + "; ";
+                }
+            }
+            Assert.True(strFailed == "", strFailed);
+
+            // Form 100 reports a corporation number that is not 7 digits and saves nothing; saved,
+            // the return is calculated (004's calculation), its forms listed, and shown again.
+            splitNaviInput.Panel2.Controls.Clear();
+            typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "CA100" });
+            Control ctlForm100 = splitNaviInput.Panel2.Controls[0];
+            Find<UltraMaskedEdit>(ctlForm100, "txtCorpNumber").Text = "123";
+            Find<UltraMaskedEdit>(ctlForm100, "txtca_net_corp_income").Text = "100000";
+            Find<UltraButton>(ctlForm100, "cmdCA100SSave").PerformClick();
+            ErrorProvider errproSTCA = (ErrorProvider)ctlForm100.GetType().GetField("errproSTCA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlForm100);
+            Assert.Equal("Your California corporation number is invalid. It must also be 7 digits", errproSTCA.GetError(Find<Control>(ctlForm100, "txtCorpNumber")));
+            Assert.Equal("", XMLFormConnect.XMLQuery("select ca_net_corp_income from ca_ccorp_100").Rows[0]["ca_net_corp_income"].ToString());
+
+            Find<UltraMaskedEdit>(ctlForm100, "txtCorpNumber").Text = "1234567";
+            Find<UltraButton>(ctlForm100, "cmdCA100SSave").PerformClick();
+            Assert.Equal(100000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ca_net_corp_income from ca_ccorp_100").Rows[0]["ca_net_corp_income"].ToString()));
+            Assert.Equal("CA 100", Find<DataGridView>(ctlCA, "dgvShowPDFSummary").Rows[0].Cells[1].Value);
+            Assert.Equal("$ 100000", Find<Label>(ctlCA, "lblCATotIncomeVal").Text);
+            splitNaviInput.Panel2.Controls.Clear();
+            typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "CA100" });
+            Assert.Equal("1234567", Find<UltraMaskedEdit>(splitNaviInput.Panel2.Controls[0], "txtCorpNumber").Text);
+        }
+
+        [Fact]
+        public void ScheduleHSavesADividendListsItAndShowsItAgain()
+        {
+            WriteReturn("1120", "<ca_ccorp_H100></ca_ccorp_H100><ca_ccorp_H100a></ca_ccorp_H100a>");
+            Control ctlScheduleH = new ZendaZoH100();
+            Host(ctlScheduleH);
+            Find<UltraButton>(ctlScheduleH, "cmdPart1Add").PerformClick();
+            Find<UltraTextEditor>(ctlScheduleH, "txtca_H100_DivPayer").Text = "GOLDEN STATE BANK";
+            Find<UltraMaskedEdit>(ctlScheduleH, "txtca_H100_totamt").Text = "25000";
+            Find<UltraButton>(ctlScheduleH, "cmdPart1Save").PerformClick();
+            Assert.Equal(25000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ca_H100_totamt from ca_ccorp_H100").Rows[0]["ca_H100_totamt"].ToString()));
+            frmHost.Controls.Clear();
+            ctlScheduleH = new ZendaZoH100();
+            Host(ctlScheduleH);
+            Assert.Equal("GOLDEN STATE BANK", Find<DataGridView>(ctlScheduleH, "dgvCAH100Part1").Rows[0].Cells[0].Value);
+        }
+
+        [Fact]
+        public void ScheduleHInsuranceDividendsReportAnOwnershipUnder80ThenSaveAndShowAgain()
+        {
+            WriteReturn("1120", "<ca_ccorp_H100a></ca_ccorp_H100a>");
+            frmCACCorpH100InfoPart2 frmPart2 = new frmCACCorpH100InfoPart2("Add", "0");
+            frmPart2.Show();
+            Find<UltraTextEditor>(frmPart2, "txtca_H100a_DivPayer").Text = "GOLDEN STATE INSURANCE";
+            Find<UltraTextEditor>(frmPart2, "txtca_H100a_DivPayee").Text = "PACIFIC HOLDINGS";
+            Find<UltraMaskedEdit>(frmPart2, "txtTotDivRecev").Text = "40000";
+            Find<UltraMaskedEdit>(frmPart2, "txtPercOwnerDiv").Text = "50";
+            Find<UltraMaskedEdit>(frmPart2, "txtQualifyDivPerc").Text = "80";
+            Find<UltraButton>(frmPart2, "cmdPart1Save").PerformClick();
+            ErrorProvider errproSTCA = (ErrorProvider)frmPart2.GetType().GetField("errproSTCA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frmPart2);
+            Assert.Equal("Ownership percentage must be at least 80%", errproSTCA.GetError(Find<Control>(frmPart2, "txtPercOwnerDiv")));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ca_ccorp_H100aID from ca_ccorp_H100a").Rows.Count);
+
+            Find<UltraMaskedEdit>(frmPart2, "txtPercOwnerDiv").Text = "85";
+            Find<UltraButton>(frmPart2, "cmdPart1Save").PerformClick();
+            Assert.True(frmPart2.IsDisposed);
+            string strRecordID = XMLFormConnect.XMLQuery("select ca_ccorp_H100aID from ca_ccorp_H100a").Rows[0]["ca_ccorp_H100aID"].ToString();
+            frmPart2 = new frmCACCorpH100InfoPart2("Edit", strRecordID);
+            Assert.Equal("GOLDEN STATE INSURANCE", Find<UltraTextEditor>(frmPart2, "txtca_H100a_DivPayer").Text);
+            Assert.Equal(40000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmPart2, "txtTotDivRecev").Text));
+            Assert.Equal(85, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmPart2, "txtPercOwnerDiv").Text));
+            frmPart2.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleDReportsASaleBeforeItsAcquisitionThenListsTheSavedPropertyAgain()
+        {
+            WriteReturn("1120", "<ca_ccorp_sch_D><ca_ccorp_sch_DID>1001</ca_ccorp_sch_DID></ca_ccorp_sch_D><ca_ccorp_schd_property></ca_ccorp_schd_property>");
+            Control ctlScheduleD = new ZendaZoScheduleD();
+            Label lblRefundMeterEvent = Host(ctlScheduleD);
+            Find<UltraButton>(ctlScheduleD, "cmdAdd").PerformClick();
+            Find<UltraTextEditor>(ctlScheduleD, "txtDescOfProp").Text = "OFFICE BUILDING";
+            Find<UltraComboEditor>(ctlScheduleD, "cboAcqMM").Value = "06";
+            Find<UltraComboEditor>(ctlScheduleD, "cboAcqDD").Value = "15";
+            Find<UltraComboEditor>(ctlScheduleD, "cboAcqYY").SelectedIndex = 3;
+            Find<UltraComboEditor>(ctlScheduleD, "cboSoldMM").Value = "01";
+            Find<UltraComboEditor>(ctlScheduleD, "cboSoldDD").Value = "10";
+            Find<UltraComboEditor>(ctlScheduleD, "cboSoldYY").SelectedIndex = 5;
+            Find<UltraMaskedEdit>(ctlScheduleD, "txtSalesPrice").Text = "90000";
+            Find<UltraMaskedEdit>(ctlScheduleD, "txtCostPrice").Text = "60000";
+            Control gbxCAState = Find<GroupBox>(ctlScheduleD, "gbxCAState");
+            Find<UltraButton>(gbxCAState, "cmdSave").PerformClick();
+            ErrorProvider errproSTCA = (ErrorProvider)ctlScheduleD.GetType().GetField("errproSTCA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScheduleD);
+            Assert.Equal("The given acquired date must be less than sold date", errproSTCA.GetError(Find<Control>(ctlScheduleD, "cboSoldYY")));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ca_ccorp_schd_propertyID from ca_ccorp_schd_property").Rows.Count);
+
+            Find<UltraComboEditor>(ctlScheduleD, "cboSoldYY").SelectedIndex = 1;
+            Find<UltraButton>(gbxCAState, "cmdSave").PerformClick();
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            Assert.Equal("OFFICE BUILDING", XMLFormConnect.XMLQuery("select descrip from ca_ccorp_schd_property").Rows[0]["descrip"].ToString());
+            frmHost.Controls.Clear();
+            ctlScheduleD = new ZendaZoScheduleD();
+            Host(ctlScheduleD);
+            Assert.Equal("OFFICE BUILDING", Find<DataGridView>(ctlScheduleD, "dgvCASchdeuleD").Rows[0].Cells[0].Value);
+        }
+    }
+}
