@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strchkLabelName = strSCvaules[2];
                         strDynamicButtonTagValue = strSCvaules[3];
                         strParent_id = strSCvaules[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad obj = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strStateSCtableName, strchkFieldName, strchkLabelName, strDynamicButtonTagValue, strParent_id);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad obj = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strStateSCtableName, strchkFieldName, strchkLabelName, strDynamicButtonTagValue, strParent_id);
                         obj.ShowDialog();
                         if (obj.gblnNeedToCallCalculation)
                         {

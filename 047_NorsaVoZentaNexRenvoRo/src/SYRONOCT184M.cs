@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // match an item.
             LoadStoredValues();
 
-            OLTFedContextMenu fedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu fedContextMenu = new JALVOTIXFedContextMenu();
             this.ContextMenuStrip = fedContextMenu.GenerateContextMenu();
             // Menu items are looked up by name. A name the generated menu lacks returns null, and
             // the next member access throws.

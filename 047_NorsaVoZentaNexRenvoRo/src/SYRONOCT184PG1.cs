@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strWheelQuer = sCntNames[3];
                         strKeyValue = sCntNames[4];
 
-                        frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("ny", strSenderControlName, strKeyClause, strFormClause, strWheelQuer, strKeyValue);
+                        jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("ny", strSenderControlName, strKeyClause, strFormClause, strWheelQuer, strKeyValue);
 
                         frmScratch.ShowDialog();
 
@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // does not fire focus or allocation-method handlers.
             LoadStoredValues();
 
-            OLTFedContextMenu ofcmn = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu ofcmn = new JALVOTIXFedContextMenu();
 
             System.Windows.Forms.ContextMenuStrip cmStrip = ofcmn.GenerateContextMenu();
 

@@ -480,7 +480,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             TabName = arrayval[3];
                             ActColumnName = arrayval[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad jalvotixScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", FormNumber, SectionName, ColumnName, TabName,ActColumnName);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad jalvotixScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", FormNumber, SectionName, ColumnName, TabName,ActColumnName);
                             jalvotixScratchPad.ShowDialog();
 
                             // Recalculate first and reload second, so the page shows values after

@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
+using UltraWinMaskedEdit = Infragistics.Win.UltraWinMaskedEdit;
+using UltraWinToolTip = Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 using System.Security.Cryptography;
 using System.Data.SqlClient;
@@ -581,7 +583,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						strFieldName = strArrFormRoute[2];
 						strFedRoutingNo= strArrFormRoute[3];
 						strRegsIndex = strArrFormRoute[4];
-						TalviRel.frmZentaNexScratchPad frmTempForm = new TalviRel.frmZentaNexScratchPad("ny",strFormName,strFedFormName,strFieldName,strFedRoutingNo,strRegsIndex);
+						TalviRel.jalriFenStateScratchPad frmTempForm = new TalviRel.jalriFenStateScratchPad("ny",strFormName,strFedFormName,strFieldName,strFedRoutingNo,strRegsIndex);
 						frmTempForm.ShowDialog();
 						// When the worksheet reports a change, the refund meter is recalculated
 						// before the values are reloaded, so the screen shows the recalculated

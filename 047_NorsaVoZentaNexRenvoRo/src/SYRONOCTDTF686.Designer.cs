@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strScratchFieldname = arrTags[2];
                             strScratchParentId = arrTags[3];
                             strScratchParentName = arrTags[4];
-                            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ny", strScratchCreateModifyDate, strScratchMasterTable, strScratchFieldname, strScratchParentId, strScratchParentName);
+                            jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ny", strScratchCreateModifyDate, strScratchMasterTable, strScratchFieldname, strScratchParentId, strScratchParentName);
                             frmScratchPad.ShowDialog();
                             if (frmScratchPad.gblnNeedToCallCalculation)
                             {

@@ -510,7 +510,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             lstrItemNum = stagArray[2];
                             lstrMovementCode = stagArray[3];
                             lstrItemRefNo = stagArray[4];
-                            frmZentaNexScratchPad oScratch = new frmZentaNexScratchPad("ny", lstrFormname, lstrPosOffset, lstrItemNum, lstrMovementCode, lstrItemRefNo);
+                            jalriFenStateScratchPad oScratch = new jalriFenStateScratchPad("ny", lstrFormname, lstrPosOffset, lstrItemNum, lstrMovementCode, lstrItemRefNo);
                             oScratch.ShowDialog();
                             // Recalculation and reload run only when the pad reports that a value
                             // changed. A cancelled pad leaves the screen as it was.

@@ -521,7 +521,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         RelatedColumnName2 = spliter[3];
                         RelatedColumnName3 = spliter[4];
 
-                        frmZentaNexScratchPad frmSP = new frmZentaNexScratchPad("ny", strColumnname, strTableName, RelatedColumnName1, RelatedColumnName2, RelatedColumnName3);
+                        jalriFenStateScratchPad frmSP = new jalriFenStateScratchPad("ny", strColumnname, strTableName, RelatedColumnName1, RelatedColumnName2, RelatedColumnName3);
                         frmSP.ShowDialog();
                         // The scratch pad reports whether its values changed through its own flag
                         // rather than the global used by the add/edit dialogs.

@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         // throws. The parts are passed in order as table, column and three keys.
                         string[] keyArr = txtTemp.ButtonsRight[0].Tag.ToString().Split('#');
                         tableName = keyArr[0]; colName = keyArr[1]; primKey1 = keyArr[2]; primKey2 = keyArr[3]; primKey3 = keyArr[4];
-                        frmZentaNexScratchPad scratchPad = new frmZentaNexScratchPad("ny", tableName, colName, primKey1, primKey2, primKey3);
+                        jalriFenStateScratchPad scratchPad = new jalriFenStateScratchPad("ny", tableName, colName, primKey1, primKey2, primKey3);
                         scratchPad.ShowDialog();
                         // The results are recalculated and reloaded only when the scratch pad
                         // reports a change.

@@ -538,7 +538,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strLine = strArrScratchPadValues[3];
                             strDescription = strArrScratchPadValues[4];
 
-                            frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("ny", strFormName, strNumber, strSchedule, strLine, strDescription);
+                            jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("ny", strFormName, strNumber, strSchedule, strLine, strDescription);
                             objfrmZentaNexScratchPad.ShowDialog();
 
                             // Recalculation and reload run only when the scratch pad reports that

@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						strFormName = strScratchArray[3];
 						strSourceNo = strScratchArray[4];
 
-						frmZentaNexScratchPad ScratchPadDlg = new frmZentaNexScratchPad("ny", strRegionName,
+						jalriFenStateScratchPad ScratchPadDlg = new jalriFenStateScratchPad("ny", strRegionName,
 							strTableName, strFieldName, strFormName, strSourceNo);
 						ScratchPadDlg.ShowDialog();
 

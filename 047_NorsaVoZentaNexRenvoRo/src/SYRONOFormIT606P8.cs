@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strDBfld = strarrTag[2];
                             strStFldNm = strarrTag[3];
                             strTitle = strarrTag[4];
-                            frmZentaNexScratchPad jalriFen = new frmZentaNexScratchPad("ny", strTblNm, strFldNm, strDBfld, strStFldNm, strTitle);
+                            jalriFenStateScratchPad jalriFen = new jalriFenStateScratchPad("ny", strTblNm, strFldNm, strDBfld, strStFldNm, strTitle);
                             jalriFen.ShowDialog();
                             // The scratch pad sets this flag when its total changed. Only then are
                             // the meter and the fields refreshed.

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using System.Xml.XPath;
 using NorsaVo.TalviRel;

@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         fileName = spSplit[3];
                         iyear = spSplit[4];
 
-                        frmZentaNexScratchPad oscratch = new frmZentaNexScratchPad("ny", strTaxYr, sttab, formtype, fileName, iyear);
+                        jalriFenStateScratchPad oscratch = new jalriFenStateScratchPad("ny", strTaxYr, sttab, formtype, fileName, iyear);
                         oscratch.ShowDialog();
                         if (oscratch.gblnNeedToCallCalculation)
                         {

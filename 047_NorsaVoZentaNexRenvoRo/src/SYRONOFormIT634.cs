@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFieldName = tagInfo[3];
                         strParentId = tagInfo[4];
                         //Open the Scrath Pad screen 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ny", strFedFileName, strFormName, strTableName, strFieldName, strParentId);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ny", strFedFileName, strFormName, strTableName, strFieldName, strParentId);
                         frmScratchPad.ShowDialog();
                         // The screen is only recalculated and reloaded when the scratchpad reports
                         // a change. Closing it without changes leaves the current text untouched.

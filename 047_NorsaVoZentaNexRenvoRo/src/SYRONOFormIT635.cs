@@ -374,11 +374,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strChildSSN = strTagApprovalVal_arr[2];
                         strChildUsername = strTagApprovalVal_arr[3];
                         strChildPassword = strTagApprovalVal_arr[4];
-                        Form objScrScr = new frmZentaNexScratchPad("ny", strFormType, strChildName, strChildSSN, strChildUsername, strChildPassword);
+                        Form objScrScr = new jalriFenStateScratchPad("ny", strFormType, strChildName, strChildSSN, strChildUsername, strChildPassword);
                         objScrScr.ShowDialog();
                         // Recalculates and reloads only when the pad reports a change that needs
                         // calculation, so closing it unchanged leaves the fields as they were.
-                        if (((frmZentaNexScratchPad)objScrScr).gblnNeedToCallCalculation == true)
+                        if (((jalriFenStateScratchPad)objScrScr).gblnNeedToCallCalculation == true)
                         {
                             this.CalculateRefundMeter();
                             this.LoadStoredValues();

@@ -464,7 +464,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strLineNumber = splitTag[4];
 
                         //Launch the Main ScratchPadScreen
-                        frmZentaNexScratchPad frmStScr = new frmZentaNexScratchPad("ny", strFormType, strTableName, strFieldName, strEntityId, strLineNumber);
+                        jalriFenStateScratchPad frmStScr = new jalriFenStateScratchPad("ny", strFormType, strTableName, strFieldName, strEntityId, strLineNumber);
                         frmStScr.ShowDialog();
                         // The pad sets this flag when its values changed. Only then does the meter
                         // recalculate and the screen reload stored values.

@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strParentID = strvalArr[4];
 
 
-                        TalviRel.frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("ny", strControlName, strParamName, strTableName, strFieldName, strParentID);
+                        TalviRel.jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("ny", strControlName, strParamName, strTableName, strFieldName, strParentID);
                         frmScratch.ShowDialog();
 
                         // The meter is recalculated and the fields reloaded only when the

@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFName = strArrtagVal[3];
                         strParentId = strArrtagVal[4];
 
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("ny", strFormName, strLnNo, strTName, strFName, strParentId);
+                        jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("ny", strFormName, strLnNo, strTName, strFName, strParentId);
                         objScratchPad.ShowDialog();
 
                         //Needs to call calculation after scratchpad entry.

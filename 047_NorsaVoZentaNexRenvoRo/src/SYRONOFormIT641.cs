@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strParentId = tagValues[3];
                         strRecName = tagValues[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objfrmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strRecType, strTableName, strFieldName, strParentId, strRecName);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objfrmZentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strRecType, strTableName, strFieldName, strParentId, strRecName);
                         objfrmZentaNexScratchPad.ShowDialog();
                         // The scratch pad reports through this field whether its values changed
                         // enough to require recalculation.

@@ -782,7 +782,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strSourceField = strMemoryVars[2];
                         strParentKeyName = strMemoryVars[3];
                         strParenKeyValue = strMemoryVars[4];
-                        frmZentaNexScratchPad objfrmEvlaViaScratchPad = new frmZentaNexScratchPad("ny", strFormName, strSourceTable,
+                        jalriFenStateScratchPad objfrmEvlaViaScratchPad = new jalriFenStateScratchPad("ny", strFormName, strSourceTable,
                             strSourceField, strParentKeyName, strParenKeyValue);
                         objfrmEvlaViaScratchPad.ShowDialog();
                         // Recalculation runs only when the scratch pad reports that a value

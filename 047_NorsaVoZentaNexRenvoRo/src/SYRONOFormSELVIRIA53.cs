@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFormType = scraSplit[2];
                         strSectionType = scraSplit[3];
                         strParentId = scraSplit[4];
-                        frmZentaNexScratchPad frmOLTSTScratchPad = new frmZentaNexScratchPad("ny", strDataType, strFormID, strFormType, strSectionType, strParentId);
+                        jalriFenStateScratchPad frmOLTSTScratchPad = new jalriFenStateScratchPad("ny", strDataType, strFormID, strFormType, strSectionType, strParentId);
                         frmOLTSTScratchPad.ShowDialog();
                         // The refresh runs only when the scratch pad reports that a recalculation
                         // is needed.

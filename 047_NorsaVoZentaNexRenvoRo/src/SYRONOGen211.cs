@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     // The scratch pad button Tag must hold five '#'-separated parts in this order:
                     // table, field, parent id, primary key name, primary key value. Fewer parts
                     // throw IndexOutOfRangeException here.
-                    frmZentaNexScratchPad objfrmZentaNexScratchpad = new frmZentaNexScratchPad("ny", strtblName, strFieldName, strParentID, strPriKey, strPriVal);
+                    jalriFenStateScratchPad objfrmZentaNexScratchpad = new jalriFenStateScratchPad("ny", strtblName, strFieldName, strParentID, strPriKey, strPriVal);
 
                     objfrmZentaNexScratchpad.ShowDialog();
                     // The refund meter is recalculated only when the scratch pad dialog reports

@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         dataType = selectedValue[4];
 
 
-                        frmZentaNexScratchPad ScratchPadForm = new frmZentaNexScratchPad("ny", modName, COLName, sourceFormName, sourceControlName, dataType);
+                        jalriFenStateScratchPad ScratchPadForm = new jalriFenStateScratchPad("ny", modName, COLName, sourceFormName, sourceControlName, dataType);
                         ScratchPadForm.ShowDialog();
 
                         // The screen recalculates and reloads only when the pad reports that it

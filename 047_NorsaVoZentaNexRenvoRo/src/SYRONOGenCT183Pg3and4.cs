@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strTaxtab = strDataArray[2];
                         strSonarTagName = strDataArray[3];
                         strTaxYear = strDataArray[4];
-                        frmZentaNexScratchPad scratchPad = new frmZentaNexScratchPad("ny", strCompanyName, strFieldDescription, strTaxtab, strSonarTagName, strTaxYear);
+                        jalriFenStateScratchPad scratchPad = new jalriFenStateScratchPad("ny", strCompanyName, strFieldDescription, strTaxtab, strSonarTagName, strTaxYear);
                         scratchPad.ShowDialog();
                         if (scratchPad.gblnNeedToCallCalculation)
                         {

@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strSPType = strSplit[4];
 
                             
-                            frmZentaNexScratchPad frmSPad = new frmZentaNexScratchPad("ny", strScreenCode, strLineNum, strColNum, strRegionName, strSPType);
+                            jalriFenStateScratchPad frmSPad = new jalriFenStateScratchPad("ny", strScreenCode, strLineNum, strColNum, strRegionName, strSPType);
                             frmSPad.ShowDialog();
                             if (frmSPad.gblnNeedToCallCalculation)
                             {

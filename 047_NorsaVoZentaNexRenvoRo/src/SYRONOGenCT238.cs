@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFieldName = strSrachPadVal[3];
                         strParentId = strSrachPadVal[4];
 
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad( "ny", strStateName, strFormName, strTableName, strFieldName, strParentId);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad( "ny", strStateName, strFormName, strTableName, strFieldName, strParentId);
                         objfrmZentaNexScratchPad.ShowDialog();
                         // Values are only refreshed when the worksheet reports that the line
                         // changed. Otherwise the screen keeps what was just saved.

@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			this.SwitchToCorForm();
 			this.ReloadNYCT241Summary();
 			this.gbxCT241.Visible = false;
-			OLTFedContextMenu oLTFedContextMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu oLTFedContextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip contextMenuStrip = oLTFedContextMenu.GenerateContextMenu();
 			this.ContextMenuStrip = contextMenuStrip;
 			this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.OLTResetScreen_ContextMenu);
@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						text3 = array[2];
 						text4 = array[3];
 						text5 = this.strRecordId.ToString();
-						frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("ny", text, text2, text3, text4, text5);
+						jalriFenStateScratchPad frmZentaNexScratchPad = new jalriFenStateScratchPad("ny", text, text2, text3, text4, text5);
 						frmZentaNexScratchPad.ShowDialog();
 						if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
 						{

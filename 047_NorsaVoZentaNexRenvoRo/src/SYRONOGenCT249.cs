@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strTableID = strArrTag[2];
                         strIDAvailable = strArrTag[3];
                         strIDName = strArrTag[4];
-                        frmZentaNexScratchPad frmSptPd = new frmZentaNexScratchPad("ny", strFieldName, strTableName, strTableID, strIDAvailable, strIDName);
+                        jalriFenStateScratchPad frmSptPd = new jalriFenStateScratchPad("ny", strFieldName, strTableName, strTableID, strIDAvailable, strIDName);
                         frmSptPd.ShowDialog();
                         // The screen is recalculated and reloaded only when the scratch pad
                         // reports that its total changed.

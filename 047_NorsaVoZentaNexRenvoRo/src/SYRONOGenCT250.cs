@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strFormName = strArrTag[2];
                             strScreenName = strArrTag[3];
                             strFormSeq = strArrTag[4];
-                            NorsaVo.TalviRel.frmZentaNexScratchPad scratchPadWin = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strTableName, strFieldName, strFormName, strScreenName, strFormSeq);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad scratchPadWin = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strTableName, strFieldName, strFormName, strScreenName, strFormSeq);
                             scratchPadWin.ShowDialog();
                             // The screen is recalculated and reloaded only when the scratch pad
                             // reports that its total changed.

@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						tblPkField = array[2];
 						recPkValue = array[3];
 						dropdownValue = array[4];
-						frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("ny", tblName, fieldName, tblPkField, recPkValue, dropdownValue);
+						jalriFenStateScratchPad frmZentaNexScratchPad = new jalriFenStateScratchPad("ny", tblName, fieldName, tblPkField, recPkValue, dropdownValue);
 						frmZentaNexScratchPad.ShowDialog();
 						// The scratch pad sets this flag when it changed a stored value. Only then
 						// is the refresh meter nudged and the screen reloaded from storage.

@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             BraneNo.gstrControlName = Name;
             LoadStoredValues();
             ReloadCT33p2Summary();           
-            OLTFedContextMenu oLTContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oLTContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cm = oLTContextMenu.GenerateContextMenu();
             ContextMenuStrip = cm;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(OLTResetScreen_ContextMenu);
@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strParaId = strTestArray[2];
                             strParaName = strTestArray[3];
                             strIndexId = strTestArray[4];
-                            frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("ny", strUKeyinTbname, strUKeyinField, strParaId, strParaName, strIndexId);
+                            jalriFenStateScratchPad frmZentaNexScratchPad = new jalriFenStateScratchPad("ny", strUKeyinTbname, strUKeyinField, strParaId, strParaName, strIndexId);
                             frmZentaNexScratchPad.ShowDialog();
                             // Recalculation and reload happen only when the scratch pad reports a
                             // change. Otherwise the shown values stay as they are.

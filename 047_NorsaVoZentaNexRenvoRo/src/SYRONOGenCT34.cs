@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						strLine = strControlMemory[2];
 						strInOut= strControlMemory[3];
 						strStOrVal=strControlMemory[4];
-						frmZentaNexScratchPad tmpZentaNexScratchPad=new frmZentaNexScratchPad("ny",strRegion,strWksht,strLine,strInOut,strStOrVal);
+						jalriFenStateScratchPad tmpZentaNexScratchPad=new jalriFenStateScratchPad("ny",strRegion,strWksht,strLine,strInOut,strStOrVal);
 							
 						tmpZentaNexScratchPad.ShowDialog();
 						if(tmpZentaNexScratchPad.gblnNeedToCallCalculation)

@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     strFieldName = strHelp[2].ToString();
                     strMultiFormInstance = strHelp[3].ToString();
                     strLineNo = strHelp[4].ToString();
-                    TalviRel.frmZentaNexScratchPad frmScr = new TalviRel.frmZentaNexScratchPad("ny", strFormID, strTableName, strFieldName, strMultiFormInstance, strLineNo);
+                    TalviRel.jalriFenStateScratchPad frmScr = new TalviRel.jalriFenStateScratchPad("ny", strFormID, strTableName, strFieldName, strMultiFormInstance, strLineNo);
                     frmScr.ShowDialog();
                     if (frmScr.gblnNeedToCallCalculation == true)
                     {

@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strParentID = strTagInfo[4]; 
 
                             // Open Display
-                            frmZentaNexScratchPad frmObjScrPad = new frmZentaNexScratchPad("ny", strState, strFormName, strFieldName, strApportionInd, strParentID);
+                            jalriFenStateScratchPad frmObjScrPad = new jalriFenStateScratchPad("ny", strState, strFormName, strFieldName, strApportionInd, strParentID);
                             frmObjScrPad.ShowDialog();
                             // Refresh happens only when the scratch pad reports a change that
                             // needs recalculation, so cancelling it leaves unsaved screen state as

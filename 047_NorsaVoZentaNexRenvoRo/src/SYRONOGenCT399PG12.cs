@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strTable_Name = strPassControlArray[2];
                             strTable_Column = strPassControlArray[3];
                             strRecord_id = strFrmID;
-                            frmZentaNexScratchPad frmNewScratchPad = new frmZentaNexScratchPad("ny", strForm_Type, strDesc, strTable_Name, strTable_Column, strRecord_id);
+                            jalriFenStateScratchPad frmNewScratchPad = new jalriFenStateScratchPad("ny", strForm_Type, strDesc, strTable_Name, strTable_Column, strRecord_id);
                             frmNewScratchPad.ShowDialog();
                             // Reloads the entry only when the scratch pad reports a change, so
                             // that its total replaces the amount shown in the field.

@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
 
                             strkeyval = strFrmID;
-                            frmZentaNexScratchPad JALVOTIX_StateScratchPad = new frmZentaNexScratchPad("ny", strtbl, strpropdesc, strcol, strfieldname, strkeyval);
+                            jalriFenStateScratchPad JALVOTIX_StateScratchPad = new jalriFenStateScratchPad("ny", strtbl, strpropdesc, strcol, strfieldname, strkeyval);
 
                             JALVOTIX_StateScratchPad.ShowDialog();
                             // The scratchpad can overwrite the amount, so the entry is reloaded to

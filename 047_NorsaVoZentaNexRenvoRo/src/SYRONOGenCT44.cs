@@ -87,7 +87,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.SwitchToCorForm();
             // Error reports built later read this global as the name of the failing control.
             BraneNo.gstrControlName = this.Name;
-            OLTFedContextMenu _OLTFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu _OLTFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip _OLTContextMenuStrip = _OLTFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = _OLTContextMenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);

@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                         strFieldName = arrStringTagValue[3];
                         strSCRecId = arrStringTagValue[4];
 
-                        frmZentaNexScratchPad tempForm = new frmZentaNexScratchPad("ny", strRegionName, strControlName, strTableName, strFieldName, strSCRecId);
+                        jalriFenStateScratchPad tempForm = new jalriFenStateScratchPad("ny", strRegionName, strControlName, strTableName, strFieldName, strSCRecId);
                         tempForm.ShowDialog();
                         // Recalculation and reload happen only when the scratch pad reports a
                         // change. Otherwise the screen keeps its current text.

@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFieldName = strTempArr[2];
                         strSubHead = strTempArr[3];
                         strLegend = strTempArr[4];
-                        frmZentaNexScratchPad ScratchPadForm = new frmZentaNexScratchPad("ny", strStateNameInd, strTableName, strFieldName, strSubHead, strLegend);
+                        jalriFenStateScratchPad ScratchPadForm = new jalriFenStateScratchPad("ny", strStateNameInd, strTableName, strFieldName, strSubHead, strLegend);
                         ScratchPadForm.ShowDialog();
                         // if some records attached, then value would have been saved. so refresh screen.
                         if (ScratchPadForm.gblnNeedToCallCalculation == true)

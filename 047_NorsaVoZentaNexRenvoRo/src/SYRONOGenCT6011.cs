@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strTableName = strOverRideVal[2];
                             strFeildName = strOverRideVal[3];
                             strParentID = mstrRecordId;
-                            frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("ny", strYear, strFormName, strTableName, strFeildName, strParentID);
+                            jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("ny", strYear, strFormName, strTableName, strFeildName, strParentID);
                             objScratchPad.ShowDialog();
                             // A recalculation and reload happen only when the scratchpad reports a
                             // change. Cancelling it leaves the screen as it was.

@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         LocationValue = tagNames[3];
                         // Every worksheet opened from this panel uses the same fixed key.
                         PrimeKeyValue = "1001";
-                        frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("NY", LocName, columnName,
+                        jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("NY", LocName, columnName,
                             NonPrimeColumn, LocationValue, PrimeKeyValue);
                         frmScratch.ShowDialog();
 

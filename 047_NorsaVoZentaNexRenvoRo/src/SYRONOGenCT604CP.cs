@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             txtNyQezeRedCdt.DoubleClick += new EventHandler(fnScratchPadValue);
 
             //Context Menu
-            OLTFedContextMenu objZentaNexContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu objZentaNexContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmnu = objZentaNexContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cmnu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         sFieldName = arr[2];
                         sDesLocation = arr[3];
                         sParent_ID = arr[4];
-                        frmZentaNexScratchPad newfrm = new frmZentaNexScratchPad("ny", sTable, sFieldDisplayName, sFieldName, sDesLocation, sParent_ID);
+                        jalriFenStateScratchPad newfrm = new jalriFenStateScratchPad("ny", sTable, sFieldDisplayName, sFieldName, sDesLocation, sParent_ID);
                         newfrm.ShowDialog();
                         // Recalculates and reloads only when the scratch pad reports that it
                         // changed something.
@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     // the error provider.
                     dtValidate.Rows.Add(new object[] { "Zone allocation factor should not be greater than 1 and in negative", "C" });
                     errproSTNY.SetError(txtNyZoneAllFact, dtValidate.Rows[dtValidate.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtNyZoneAllFact.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNyZoneAllFact.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

@@ -546,7 +546,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         // override path, the key is not refreshed from the selected grid row.
                         ScratchPadKeywordId = mstrRecordId;
 
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("ny", TableXMLPath, MainKeyword, Subkeyword, JustificationKeyword, ScratchPadKeywordId);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("ny", TableXMLPath, MainKeyword, Subkeyword, JustificationKeyword, ScratchPadKeywordId);
                         objfrmZentaNexScratchPad.ShowDialog();
 
                         //Recalculate and Populate Values....

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Xml.Serialization;
 using Infragistics.Win;
-using Infragistics.Win.AppStyling;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
@@ -62,7 +61,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     strFieldName_SchFlds = arrSplitValues[2].ToString();                    
                     strFormFcn_Sch = arrSplitValues[3].ToString();
                     strSt = arrSplitValues[4].ToString();
-                    frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ny", strResult_AsDocWill, strFormType_JalvotixSch, strFieldName_SchFlds, strFormFcn_Sch, strSt);
+                    jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ny", strResult_AsDocWill, strFormType_JalvotixSch, strFieldName_SchFlds, strFormFcn_Sch, strSt);
                     frmScratchPad.ShowDialog();
                     if (frmScratchPad.gblnNeedToCallCalculation == true)
                     {

@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         tabRevisionNumber = strScrachData[3];
                         tabPDFFileNameToShow = strScrachData[4];
 
-                        frmZentaNexScratchPad oScratchPad = new frmZentaNexScratchPad("ny", tabFormName, tabApplicationName, tabFormType, tabRevisionNumber, tabPDFFileNameToShow);
+                        jalriFenStateScratchPad oScratchPad = new jalriFenStateScratchPad("ny", tabFormName, tabApplicationName, tabFormType, tabRevisionNumber, tabPDFFileNameToShow);
                         oScratchPad.ShowDialog();
 
                         if (oScratchPad.gblnNeedToCallCalculation == true)

@@ -627,7 +627,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strColName = strOverRideValues[3];
                             strOverRideValue = strOverRideValues[4];
 
-                            frmZentaNexScratchPad ScratchPadform = new frmZentaNexScratchPad("ny", strFormName, strLineNumber, strDataSetNum, strColName, strOverRideValue);
+                            jalriFenStateScratchPad ScratchPadform = new jalriFenStateScratchPad("ny", strFormName, strLineNumber, strDataSetNum, strColName, strOverRideValue);
                             ScratchPadform.ShowDialog();
 
                             // The scratch pad reports through its own flag, not gblnCanBypassWarn.

@@ -7,7 +7,6 @@ using System.IO;
 #region Namespace Developer Programming - User Area Start
 //Developer Programming - User Area Start
 using Infragistics.Win.Misc;
-using JALVOTIXCommonConstants = NorsaVo.TalviRel.JALVOTIXCommonConstants;
 using NorsaVo.TalviRel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

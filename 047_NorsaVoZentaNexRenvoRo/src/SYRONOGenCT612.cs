@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strCurPg = arrParam[4];
 
                             //show the form
-                            frmZentaNexScratchPad frmTemp = new frmZentaNexScratchPad("ny", IntKeyID, strObjID, strFileName, strProductFormType, strCurPg);
+                            jalriFenStateScratchPad frmTemp = new jalriFenStateScratchPad("ny", IntKeyID, strObjID, strFileName, strProductFormType, strCurPg);
                             frmTemp.ShowDialog();
 
                             // Recalculation happens only when the pad reports a change. Reloading

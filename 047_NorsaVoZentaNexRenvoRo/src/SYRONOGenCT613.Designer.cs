@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                         keyValue = scrChk[2];
                         ColName = scrChk[3];
                         OneToOne = scrChk[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frm = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", tableName, keyName, keyValue, ColName, OneToOne);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frm = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", tableName, keyName, keyValue, ColName, OneToOne);
                         frm.ShowDialog();
                         if (frm.gblnNeedToCallCalculation) {
                             CalculateRefundMeter();

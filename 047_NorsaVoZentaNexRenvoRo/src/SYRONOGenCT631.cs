@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 cboNyCt631CerYear.Items.Add(counter);
             }
             LoadStoredValues();
-            OLTFedContextMenu tempContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu tempContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip mnu = tempContextMenu.GenerateContextMenu();
             ContextMenuStrip = mnu;
             // Each key must exist in the menu built by GenerateContextMenu. The string indexer
@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strApprState = strtag[3];
                         strParentId = strtag[4];
 
-                        frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("ny", strFormName, strChildTable, strFieldName, strApprState, strParentId);
+                        jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("ny", strFormName, strChildTable, strFieldName, strApprState, strParentId);
                         frmScratch.ShowDialog();
 
                         // The screen is reloaded only when the scratch pad reports a change. That

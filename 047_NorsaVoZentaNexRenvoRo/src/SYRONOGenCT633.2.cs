@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						strScrFieldVal = strValue[3];
 						strWhereID = strValue[4];
 
-						TalviRel.frmZentaNexScratchPad mfrmTemp = new TalviRel.frmZentaNexScratchPad("ny", strRefDataSource, strRefTableName, strRefFieldName, strScrFieldVal, strWhereID);
+						TalviRel.jalriFenStateScratchPad mfrmTemp = new TalviRel.jalriFenStateScratchPad("ny", strRefDataSource, strRefTableName, strRefFieldName, strScrFieldVal, strWhereID);
 						mfrmTemp.ShowDialog();
 						// The form is recalculated and reloaded only when the scratch pad reports
 						// that a value changed.

@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
 
 
-                            frmZentaNexScratchPad objSt = new frmZentaNexScratchPad("ny", strFormName, strTableName, strFieldName, strScrTag, strParentId);
+                            jalriFenStateScratchPad objSt = new jalriFenStateScratchPad("ny", strFormName, strTableName, strFieldName, strScrTag, strParentId);
 							objSt.ShowDialog();
 
 

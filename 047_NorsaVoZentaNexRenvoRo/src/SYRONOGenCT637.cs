@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strIntSingleTot = arr[3];
                         strIntCheckTot = arr[4];
 
-                        frmZentaNexScratchPad frmST = new frmZentaNexScratchPad("ny",strFormType, strTable, strField, strIntSingleTot, strIntCheckTot);
+                        jalriFenStateScratchPad frmST = new jalriFenStateScratchPad("ny",strFormType, strTable, strField, strIntSingleTot, strIntCheckTot);
                         frmST.ShowDialog();
                         // The host is recalculated and values are reloaded only when the scratch
                         // pad reports that a recalculation is needed.

@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strField = tagDetail[3];
                         strQuery = tagDetail[4];
                  
-                        frmZentaNexScratchPad theForm = new frmZentaNexScratchPad("ny",strformName, strRegionName, strTable, strField, strQuery);
+                        jalriFenStateScratchPad theForm = new jalriFenStateScratchPad("ny",strformName, strRegionName, strTable, strField, strQuery);
                         theForm.ShowDialog();
                         // Recalculation and reload happen only when the pad reports a change.
                         if (theForm.gblnNeedToCallCalculation == true)

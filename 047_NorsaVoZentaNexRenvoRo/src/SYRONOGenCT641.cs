@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strFieldName = scratchPadTag[2];
                             strChildTableName = scratchPadTag[3];
                             strParentId = scratchPadTag[4];
-                            frmZentaNexScratchPad tZentaNexScratchPad = new frmZentaNexScratchPad("ny", strFormName, strRegionName, strFieldName, strChildTableName, strParentId);
+                            jalriFenStateScratchPad tZentaNexScratchPad = new jalriFenStateScratchPad("ny", strFormName, strRegionName, strFieldName, strChildTableName, strParentId);
                             tZentaNexScratchPad.ShowDialog();
                             // The stored values are reloaded only when the scratch pad reports
                             // that recalculation is needed.

@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strParentCol = param[2];
                             strParentID = param[3];
                             strRegName = param[4];
-                            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ny", strTableName, strFieldName, strParentCol, strParentID, strRegName);
+                            jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ny", strTableName, strFieldName, strParentCol, strParentID, strRegName);
                             frmScratchPad.ShowDialog();
                             //*Set calculation and load stored value call flag
                             if (frmScratchPad.gblnNeedToCallCalculation == true)

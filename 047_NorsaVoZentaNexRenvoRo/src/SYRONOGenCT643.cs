@@ -775,7 +775,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strTableName = strIndividualTags[2];
                         strFieldName = strIndividualTags[3];
                         strParentID = strIndividualTags[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad1 = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strPDFFormName, strPDFRowNumbers, strTableName, strFieldName, strParentID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmZentaNexScratchPad1 = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strPDFFormName, strPDFRowNumbers, strTableName, strFieldName, strParentID);
                         frmZentaNexScratchPad1.ShowDialog();
                         // The screen reloads only when the scratch pad reports a change, so
                         // unchanged values the user typed are not replaced.

@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strKeyField2Val = strArrayTag[3].ToString();
                         strKeyField3Val = strArrayTag[4].ToString();
 
-                        frmZentaNexScratchPad ofrmZentaNexScratchPad = new frmZentaNexScratchPad("ny", strTableNameVal, strAddlInfoVal, strKeyField1Val, strKeyField2Val, strKeyField3Val);
+                        jalriFenStateScratchPad ofrmZentaNexScratchPad = new jalriFenStateScratchPad("ny", strTableNameVal, strAddlInfoVal, strKeyField1Val, strKeyField2Val, strKeyField3Val);
                         ofrmZentaNexScratchPad.ShowDialog();
                         // Recalculate and reload only when the worksheet reports it changed
                         // something.

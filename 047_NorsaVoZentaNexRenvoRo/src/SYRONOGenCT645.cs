@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFieldName = info[2];
                         strRowID = info[3];
                         strScreenName = info[4];
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("ny", strModuleName, strTransType, strFieldName, strRowID, strScreenName);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("ny", strModuleName, strTransType, strFieldName, strRowID, strScreenName);
                         objfrmZentaNexScratchPad.ShowDialog();
 
                         if (objfrmZentaNexScratchPad.gblnNeedToCallCalculation)

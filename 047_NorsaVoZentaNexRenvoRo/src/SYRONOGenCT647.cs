@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             }
 
             //Save Button ContextMenu
-            OLTFedContextMenu oltContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltContextMenu = new JALVOTIXFedContextMenu();
            ContextMenuStrip mnsMenu= oltContextMenu.GenerateContextMenu();
            this.ContextMenuStrip = mnsMenu;
            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.OLTResetScreen_ContextMenu);
@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strFieldName = strCOS[2];
                             strParentID = strCOS[3];
                             strYear = strCOS[4];
-                            frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("ny", strMethodIndc, strTableName, strFieldName, strParentID, strYear);
+                            jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("ny", strMethodIndc, strTableName, strFieldName, strParentID, strYear);
                             frmScratch.ShowDialog();
                             // Recalculation and reload happen only when the pad reports a change.
                             if (frmScratch.gblnNeedToCallCalculation)
@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     dtbErrMessages.Rows.Add("Please enter a valid Ein", "C");
                     errproSTNY.SetError(txtNYCT647Ein, dtbErrMessages.Rows[dtbErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtNYCT647Ein.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNYCT647Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -494,7 +494,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                     dtbErrMessages.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
                     errproSTNY.SetError(txtNYCT647Street, dtbErrMessages.Rows[dtbErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtNYCT647Street.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNYCT647Street.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         dtbErrMessages.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
                         errproSTNY.SetError(txtNYCT647City, dtbErrMessages.Rows[dtbErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtNYCT647City.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtNYCT647City.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -524,7 +524,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         dtbErrMessages.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
                         errproSTNY.SetError(txtNYCT647City, dtbErrMessages.Rows[dtbErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtNYCT647City.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtNYCT647City.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     if (BraneNo.IsValidZip(cboNYCT647State.Value.ToString(), txtNYCT647Zip.Text) == 0)
                     {
                         errproSTNY.SetError(txtNYCT647Zip, BraneNo.getErrorMessage("ZipErr"));
-                        txtNYCT647Zip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtNYCT647Zip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     dtbErrMessages.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproSTNY.SetError(txtNYCT647Zip, dtbErrMessages.Rows[dtbErrMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtNYCT647Zip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtNYCT647Zip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (strCheckName == "txtNYCT647Zip")

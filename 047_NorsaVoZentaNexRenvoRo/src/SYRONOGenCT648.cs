@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFieldName = arrTag[2];
                         strColIndex = arrTag[3];
                         strPID = arrTag[4];
-                        frmZentaNexScratchPad objNYScratchPad = new frmZentaNexScratchPad("ny", strRegName, strTableName, strFieldName, strColIndex, strPID);
+                        jalriFenStateScratchPad objNYScratchPad = new jalriFenStateScratchPad("ny", strRegName, strTableName, strFieldName, strColIndex, strPID);
                         objNYScratchPad.ShowDialog();
                         // The screen recalculates and reloads only if the pad reports a change.
                         if (objNYScratchPad.gblnNeedToCallCalculation)

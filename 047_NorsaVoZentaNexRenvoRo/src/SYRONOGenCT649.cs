@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strScratchFieldName = strarrFldProperty[3];
                             strParentId = strarrFldProperty[4];
 
-                            frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("ny", strScratchControlName, strScratchFormName, strScratchRegionName, strScratchFieldName, strParentId);
+                            jalriFenStateScratchPad frmZentaNexScratchPad = new jalriFenStateScratchPad("ny", strScratchControlName, strScratchFormName, strScratchRegionName, strScratchFieldName, strParentId);
                             frmZentaNexScratchPad.ShowDialog();
                             if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
                             {

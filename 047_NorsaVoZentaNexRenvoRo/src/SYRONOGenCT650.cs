@@ -2022,7 +2022,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strFormField = arrStrTag[2].ToString();
                             strFormName = arrStrTag[3].ToString();
                             strFormTagName = arrStrTag[4].ToString();
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmSTScrPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strTableName, strScratchLinkFieldName, strFormField, strFormName, strFormTagName);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmSTScrPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strTableName, strScratchLinkFieldName, strFormField, strFormName, strFormTagName);
                             frmSTScrPad.ShowDialog();
                             // The screen is reloaded only when the pad reports that a
                             // recalculation is needed, so closing the pad with no changes leaves

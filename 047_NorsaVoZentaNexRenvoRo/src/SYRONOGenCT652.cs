@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                         strColumnName = token[3];
                         strIDValue = mstrRecordId.ToString();
 
-                        frmZentaNexScratchPad objStatescrathpad = new frmZentaNexScratchPad("ny", strFormName, strFieldName, strTableName, strColumnName, strIDValue);
+                        jalriFenStateScratchPad objStatescrathpad = new jalriFenStateScratchPad("ny", strFormName, strFieldName, strTableName, strColumnName, strIDValue);
                         objStatescrathpad.ShowDialog();
 
                         //If function called from scratch pad then calculate field

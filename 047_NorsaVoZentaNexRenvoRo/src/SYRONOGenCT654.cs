@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFieldName = strTagValues[3];
                         strParentID = strTagValues[4];
 
-                        frmZentaNexScratchPad newScratchPad = new frmZentaNexScratchPad("ny", strScreenName, strLineNoDesc, strTableName, strFieldName, strParentID);
+                        jalriFenStateScratchPad newScratchPad = new jalriFenStateScratchPad("ny", strScreenName, strLineNoDesc, strTableName, strFieldName, strParentID);
                         newScratchPad.ShowDialog();
 
                         // The scratch pad reports through this flag whether totals changed. Only

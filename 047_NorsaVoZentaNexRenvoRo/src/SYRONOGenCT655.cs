@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         varFieldName = digits[2];
                         varIndex = digits[3];
                         varCount = digits[4];
-                        var INF758 = new frmZentaNexScratchPad("ny", varForm, varTableName, varFieldName, varIndex, varCount); INF758.ShowDialog();
+                        var INF758 = new jalriFenStateScratchPad("ny", varForm, varTableName, varFieldName, varIndex, varCount); INF758.ShowDialog();
 
                         if (INF758.gblnNeedToCallCalculation == true)
                         {

@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 					string tableName = tagParts[2];
 					string fieldName = tagParts[3];
 					string parentId = mstrRecordId.ToString();
-					frmZentaNexScratchPad scratchPad = new frmZentaNexScratchPad("ny", formName, lineDesc, tableName, fieldName, parentId);
+					jalriFenStateScratchPad scratchPad = new jalriFenStateScratchPad("ny", formName, lineDesc, tableName, fieldName, parentId);
 					scratchPad.ShowDialog();
 					if (scratchPad.gblnNeedToCallCalculation)
 					{

@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         tableName = FieldInfo[2];
                         fieldName = FieldInfo[3];
                         stateCode = FieldInfo[4];
-                        DesktopFunctions.frmZentaNexScratchPad objScratchPad = new DesktopFunctions.frmZentaNexScratchPad("ny", rowId, primKeyName, tableName, fieldName, stateCode);
+                        DesktopFunctions.jalriFenStateScratchPad objScratchPad = new DesktopFunctions.jalriFenStateScratchPad("ny", rowId, primKeyName, tableName, fieldName, stateCode);
                         objScratchPad.ShowDialog();
                         if (objScratchPad.gblnNeedToCallCalculation)
                         {

@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         gstrSourceFieldName = splitControlRouteTags[2];
                         gstrSourceUniqueCtrl = splitControlRouteTags[3];
                         gstrReference = splitControlRouteTags[4];
-                        frmZentaNexScratchPad oJalriFenScratchPad = new frmZentaNexScratchPad("ny", gstrAction, gstrSourceTableName, gstrSourceFieldName, gstrSourceUniqueCtrl, gstrReference);
+                        jalriFenStateScratchPad oJalriFenScratchPad = new jalriFenStateScratchPad("ny", gstrAction, gstrSourceTableName, gstrSourceFieldName, gstrSourceUniqueCtrl, gstrReference);
                         oJalriFenScratchPad.ShowDialog();
                         // Recalculation and reload run only when the scratchpad dialog reports
                         // that a value changed.

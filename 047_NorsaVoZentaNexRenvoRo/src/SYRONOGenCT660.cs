@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
 
 						strParentID = mstrRecordId.ToString();
-						NorsaVo.TalviRel.frmZentaNexScratchPad frmObj = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strTableName, strFieldName, strControlName, strFormName, strParentID);
+						NorsaVo.TalviRel.jalriFenStateScratchPad frmObj = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strTableName, strFieldName, strControlName, strFormName, strParentID);
 						frmObj.ShowDialog();
 						if (frmObj.gblnNeedToCallCalculation)
 						{

@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strRelatedPDF = arrScratchPadValue[3];
                         strPubInsInd = arrScratchPadValue[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strTableName, strFieldName, strQuestion, strRelatedPDF, strPubInsInd);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strTableName, strFieldName, strQuestion, strRelatedPDF, strPubInsInd);
                         frmScratchPad.ShowDialog();
 
                         if (frmScratchPad.gblnNeedToCallCalculation)

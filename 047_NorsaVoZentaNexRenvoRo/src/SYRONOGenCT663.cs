@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                             strTableName = strButtonTag[2];
                             strFieldName = strButtonTag[3];
                             strRecordId = strButtonTag[4];
-                            NorsaVo.TalviRel.frmZentaNexScratchPad fm = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strFormName, strDisplayText, strTableName, strFieldName, strRecordId);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad fm = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strFormName, strDisplayText, strTableName, strFieldName, strRecordId);
                             fm.ShowDialog();
                             // Recalculation and reload happen only when the scratch pad reports a
                             // change, so the boxes show the new total and its highlighting.

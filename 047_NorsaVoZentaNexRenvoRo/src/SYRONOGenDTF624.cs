@@ -480,7 +480,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strElrevanType = strHiddenArray[3];
                             strApprInd = strHiddenArray[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmScratchObj = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strtablename, strfieldname, strsecid, strElrevanType, strApprInd);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmScratchObj = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strtablename, strfieldname, strsecid, strElrevanType, strApprInd);
                             frmScratchObj.ShowDialog();
                             if (frmScratchObj.gblnNeedToCallCalculation)
                             {

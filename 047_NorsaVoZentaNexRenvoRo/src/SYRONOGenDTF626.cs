@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strPrimaryKeyName = strScrachInfo[2];
                         strPrimaryKeyValue = strScrachInfo[3];
                         strOvrDefaultValue = strScrachInfo[4];
-                        frmZentaNexScratchPad jalriFenScratchPad = new frmZentaNexScratchPad("ny", strTableName, strOvrFieldName, strPrimaryKeyName, strPrimaryKeyValue, strOvrDefaultValue);
+                        jalriFenStateScratchPad jalriFenScratchPad = new jalriFenStateScratchPad("ny", strTableName, strOvrFieldName, strPrimaryKeyName, strPrimaryKeyValue, strOvrDefaultValue);
                         jalriFenScratchPad.ShowDialog();
                         // The totals are refreshed and the screen reloaded only when the scratch
                         // pad reports a change. The reload also picks up the scratch pad look set

@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strFrmCode = strScrachKeys[3];
                             strRelTagKey = strScrachKeys[4];
 
-                            frmZentaNexScratchPad scrachPad = new frmZentaNexScratchPad("ny", strRlnTable, strRlnField, strPRORelFieldKey, strFrmCode, strRelTagKey);
+                            jalriFenStateScratchPad scrachPad = new jalriFenStateScratchPad("ny", strRlnTable, strRlnField, strPRORelFieldKey, strFrmCode, strRelTagKey);
                             scrachPad.ShowDialog();
                             if (scrachPad.gblnNeedToCallCalculation)
                             {

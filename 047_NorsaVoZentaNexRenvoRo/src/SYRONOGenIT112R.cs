@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         // On Add, mstrRecordId was cleared in cmdNY112RAdd_Click, so the scratch
                         // pad receives whatever this field holds after the save above.
                         RecordID = this.mstrRecordId;
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ny", stateCode, PartIndex, LineIndex, Category, RecordID);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ny", stateCode, PartIndex, LineIndex, Category, RecordID);
                         frmScratchPad.ShowDialog();
                         // Recalculation runs before reloading so the reloaded fields show the
                         // recalculated amounts.

@@ -656,7 +656,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strFieldName = splitText[2];
                             strOveridePara = splitText[3];
                             strParentID = splitText[4];
-                            frmZentaNexScratchPad frmZentaNexScratchPad1 = new frmZentaNexScratchPad("ny", strTableName, strAppearInd, strFieldName, strOveridePara, strParentID);
+                            jalriFenStateScratchPad frmZentaNexScratchPad1 = new jalriFenStateScratchPad("ny", strTableName, strAppearInd, strFieldName, strOveridePara, strParentID);
                             frmZentaNexScratchPad1.ShowDialog();
                             if (frmZentaNexScratchPad1.gblnNeedToCallCalculation == true)
                             {

@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strFieldName = strScratchTag[2];
                             strIncludeInd = strScratchTag[3];
                             strApprovalLevel = strScratchTag[4];
-                            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ny", strTableName, strFieldDesc, strFieldName, strIncludeInd, strApprovalLevel);
+                            jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ny", strTableName, strFieldDesc, strFieldName, strIncludeInd, strApprovalLevel);
                             frmScratchPad.ShowDialog();
                             // The refund is recalculated and the screen reloaded only when the
                             // scratch pad reports a change, so closing it without changes leaves

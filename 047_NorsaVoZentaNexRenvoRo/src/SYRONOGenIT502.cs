@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strTableName = strArrScratchPadInfo[2];
                             strFieldName = strArrScratchPadInfo[3];
                             strParentId = strArrScratchPadInfo[4];
-                            frmZentaNexScratchPad objJalvotixStScratchPad = new frmZentaNexScratchPad("ny", strStateName, strFormName, strTableName, strFieldName, strParentId);
+                            jalriFenStateScratchPad objJalvotixStScratchPad = new jalriFenStateScratchPad("ny", strStateName, strFormName, strTableName, strFieldName, strParentId);
                             objJalvotixStScratchPad.ShowDialog();
 
                             // Recalculates and reloads only when the pad reports a change.

@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strDispHeading = ArrVal[2];
                         strTableName = ArrVal[3];
                         strParentId = ArrVal[4];
-                        frmZentaNexScratchPad ScrDataForm = new frmZentaNexScratchPad("ny", strTabName, strFieldName, strDispHeading, strTableName, strParentId);
+                        jalriFenStateScratchPad ScrDataForm = new jalriFenStateScratchPad("ny", strTabName, strFieldName, strDispHeading, strTableName, strParentId);
                         ScrDataForm.ShowDialog();
                         // The meter is only recalculated and values reloaded when the pad reports
                         // that a calculation is needed.

@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             // Each menu item is looked up by its fixed key. If GenerateContextMenu renames an
             // item, the indexer returns null and the Click wiring throws.
-            var oltCntext = new OLTFedContextMenu();
+            var oltCntext = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltContextMnu = oltCntext.GenerateContextMenu();
 
             this.ContextMenuStrip = oltContextMnu;

@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                         strParentID = mstrRecordId.ToString();
 
-                        frmZentaNexScratchPad ofrmScratchPad = new frmZentaNexScratchPad("ny", strFormType, strFormId, strPkFieldName, strTableName, strParentID);
+                        jalriFenStateScratchPad ofrmScratchPad = new jalriFenStateScratchPad("ny", strFormType, strFormId, strPkFieldName, strTableName, strParentID);
                         ofrmScratchPad.ShowDialog();
 
                         // Only reload when the scratchpad reports a value that needs

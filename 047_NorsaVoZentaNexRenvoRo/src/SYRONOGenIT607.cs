@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strSrcScr = passingVal[2];
                             strLnFiller = passingVal[3];
                             strFormType = passingVal[4];
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmScract = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny",
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmScract = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny",
                               strSrcId, strLn, strSrcScr, strLnFiller, strFormType);
                             frmScract.ShowDialog();
                             // The dialog is modal. Recalculation and reload happen only when the

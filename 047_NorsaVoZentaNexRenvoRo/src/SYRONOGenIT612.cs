@@ -522,7 +522,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             _strLobName = _arrTmpStringArray[3];
                             _strModelName = _arrTmpStringArray[4];
 
-                            frmZentaNexScratchPad frmScratchpad = new frmZentaNexScratchPad("ny", _strFormName, _strFieldName, _strTableName, _strLobName, _strModelName);
+                            jalriFenStateScratchPad frmScratchpad = new jalriFenStateScratchPad("ny", _strFormName, _strFieldName, _strTableName, _strLobName, _strModelName);
                             frmScratchpad.ShowDialog();
                             if (frmScratchpad.gblnNeedToCallCalculation)
                             {

@@ -464,7 +464,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strModelCode = strTags[2];
                         strFormDescription = strTags[3];
                         strStateReportPDF = strTags[4];
-                        frmZentaNexScratchPad fScratch = new frmZentaNexScratchPad("ny", strAuthCode, strStateCode, strModelCode, strFormDescription, strStateReportPDF);
+                        jalriFenStateScratchPad fScratch = new jalriFenStateScratchPad("ny", strAuthCode, strStateCode, strModelCode, strFormDescription, strStateReportPDF);
                         fScratch.ShowDialog();
                         // Recalculation and reload run only when the scratch pad reports a change,
                         // and reloading refreshes the fields with the recalculated values.

@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 							strRecordId = strDataArr[2];
 							strTaxYear = strDataArr[3];
 							string gstrOptionOvrReason = strDataArr[4];
-							frmZentaNexScratchPad frmSCP = new frmZentaNexScratchPad(strScreenName, strTableName, strFieldName, strRecordId, strTaxYear, gstrOptionOvrReason);
+							jalriFenStateScratchPad frmSCP = new jalriFenStateScratchPad(strScreenName, strTableName, strFieldName, strRecordId, strTaxYear, gstrOptionOvrReason);
 							frmSCP.ShowDialog();
 							// Recalculates and reloads only when the scratch pad reports a change.
 							// Reloading after the refund signal shows any value the scratch pad

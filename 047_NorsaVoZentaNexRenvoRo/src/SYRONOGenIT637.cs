@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                             strScrPadTableName = strScrPadButTags[2];
                             strScrPadColumnName = strScrPadButTags[3];
                             strScrPadApprIndex = strScrPadButTags[4];
-                            frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("ny", strScrPadButtonInputType, strScrPadFormName, strScrPadTableName, strScrPadColumnName, strScrPadApprIndex);
+                            jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("ny", strScrPadButtonInputType, strScrPadFormName, strScrPadTableName, strScrPadColumnName, strScrPadApprIndex);
                             objScratchPad.ShowDialog();
                             // Recalculation and reload happen only when the scratchpad reports
                             // that a value changed.

@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // below can fail.
             BraneNo.gstrControlName = this.Name;
 
-            OLTFedContextMenu t_OLTSNYFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu t_OLTSNYFedContextMenu = new JALVOTIXFedContextMenu();
 
             System.Windows.Forms.ContextMenuStrip tt = t_OLTSNYFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = tt;

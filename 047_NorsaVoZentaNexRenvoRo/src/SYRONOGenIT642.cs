@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFldnm = strData[3];
                         strcurVal = strData[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad scratchFrm = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strstate, strfrmIT, strtblnm, strFldnm, strcurVal);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad scratchFrm = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strstate, strfrmIT, strtblnm, strFldnm, strcurVal);
                         scratchFrm.ShowDialog();
                         // Recalculation and reload happen only when the scratch pad reports a
                         // change that needs them.

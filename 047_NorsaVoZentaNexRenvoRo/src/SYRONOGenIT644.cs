@@ -836,7 +836,7 @@ using NorsaVo.TalviRel;
                         strTableName = strTagValue[2];
                         strFldName = strTagValue[3];
                         strParentId = strTagValue[4];
-                        TalviRel.frmZentaNexScratchPad jalriFenStScr = new TalviRel.frmZentaNexScratchPad("ny", strConName, strRegName, strTableName, strFldName, strParentId);
+                        TalviRel.jalriFenStateScratchPad jalriFenStScr = new TalviRel.jalriFenStateScratchPad("ny", strConName, strRegName, strTableName, strFldName, strParentId);
                         jalriFenStScr.ShowDialog();
                         if (jalriFenStScr.gblnNeedToCallCalculation)
                         {

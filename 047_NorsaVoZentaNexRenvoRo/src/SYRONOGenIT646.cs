@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strColumnName = strSCRACTHs[2];
                             strParentTable = strSCRACTHs[3];
                             strParentId = strSCRACTHs[4];
-                            frmZentaNexScratchPad frmOLTSSP = new frmZentaNexScratchPad("ny", strScratchFormName, strScreenName, strColumnName, strParentTable, strParentId);
+                            jalriFenStateScratchPad frmOLTSSP = new jalriFenStateScratchPad("ny", strScratchFormName, strScreenName, strColumnName, strParentTable, strParentId);
                             frmOLTSSP.ShowDialog();
                             // The refund meter and the screen are refreshed only when the scratch
                             // pad reports that a recalculation is needed.

@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             }
        
             #region Context Menu For Screen
-            NorsaVo.TalviRel.OLTFedContextMenu oContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu oContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             System.Windows.Forms.ContextMenuStrip myContextMenu = oContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = myContextMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -428,8 +428,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strCaption = arrLineMapDetail[4];
                             #endregion
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad jalriFenScratchPad =
-                                new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strTableName,
+                            NorsaVo.TalviRel.jalriFenStateScratchPad jalriFenScratchPad =
+                                new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strTableName,
                                 strFieldMapName, strFieldNameSet, strFieldValueSet, strCaption);
                             jalriFenScratchPad.ShowDialog();
 
@@ -522,7 +522,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     oDataTable.Rows.Add("Please enter a valid Ein", "C");
                     errproSTNY.SetError(txtValviRel647Ein, oDataTable.Rows[oDataTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtValviRel647Ein.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtValviRel647Ein.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     oDataTable.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
                     errproSTNY.SetError(txtValviRel647Street, oDataTable.Rows[oDataTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    this.txtValviRel647Street.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    this.txtValviRel647Street.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         oDataTable.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("CityErr"), "C");
                         errproSTNY.SetError(this.txtValviRel647City, oDataTable.Rows[oDataTable.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtValviRel647City.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                        txtValviRel647City.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         if (BraneNo.IsValidZip(this.cboValviRel647State.Value.ToString(), this.txtValviRel647Zip.Text) == 0)
                         {
                             errproSTNY.SetError(this.txtValviRel647Zip, BraneNo.getErrorMessage("ZipErr"));
-                            this.txtValviRel647Zip.Appearance.BackColor = BraneNo.OLTErrColor;
+                            this.txtValviRel647Zip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
 
@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                     oDataTable.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"), "C");
                     errproSTNY.SetError(this.txtValviRel647Zip, oDataTable.Rows[oDataTable.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtValviRel647Zip.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.OLTErrColor;
+                    txtValviRel647Zip.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else if (strCheckName == "txtValviRel647Zip")

@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strDbKeyName = strarrlstItems[3];
                             strDbKeyVal = strarrlstItems[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad toScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strRegion, strDbTabName, strDbColName, strDbKeyName, strDbKeyVal);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad toScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strRegion, strDbTabName, strDbColName, strDbKeyName, strDbKeyVal);
                             toScratchPad.ShowDialog();
                             // The flag means the scratch pad changed a stored value. Only then
                             // does the screen recalculate and reload.

@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strScreenId = arrScratchPad[2];
                             strTableName = arrScratchPad[3];
                             strColumnName = arrScratchPad[4];
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmSP = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strFormId, strFormName, strScreenId, strTableName, strColumnName);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmSP = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strFormId, strFormName, strScreenId, strTableName, strColumnName);
                             frmSP.ShowDialog();
                             if (frmSP.gblnNeedToCallCalculation)
                             {

@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strLINENO = strTempArr[3];
                         strSMARTCTRLID = strTempArr[4];
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad jalvotixScreachPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strTABLENAME, strCOLNAME, strTOTVALUE, strLINENO, strSMARTCTRLID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad jalvotixScreachPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strTABLENAME, strCOLNAME, strTOTVALUE, strLINENO, strSMARTCTRLID);
                         jalvotixScreachPad.ShowDialog();
                         if (jalvotixScreachPad.gblnNeedToCallCalculation)
                         {

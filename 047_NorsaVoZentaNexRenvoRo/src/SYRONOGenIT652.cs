@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             taxYear = str[2];
                             formName = str[3];
                             screenName = str[4];
-                            frmZentaNexScratchPad FedWages = new frmZentaNexScratchPad("ny", tableName, columnName, taxYear, formName, screenName);
+                            jalriFenStateScratchPad FedWages = new jalriFenStateScratchPad("ny", tableName, columnName, taxYear, formName, screenName);
                             FedWages.ShowDialog();
                             // The scratch pad raises this flag when its total changed.
                             // Recalculation and a reload only happen then, so the field shows the

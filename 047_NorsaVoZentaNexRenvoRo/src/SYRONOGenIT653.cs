@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
                             strRecordid = strRecordId;
 
-                            frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("ny", strscreenname, strLinenumber, strFieldDescription, strTableName, strRecordid);
+                            jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("ny", strscreenname, strLinenumber, strFieldDescription, strTableName, strRecordid);
                             objScratchPad.ShowDialog();
                             // Call refund meter and value upade in according calculation button window
                             if (objScratchPad.gblnNeedToCallCalculation)

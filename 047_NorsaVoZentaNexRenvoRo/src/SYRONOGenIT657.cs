@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             //Add any initialization after the InitializeComponent() call
             ApplyTheme();
-            var objFedContextMenu = new NorsaVo.TalviRel.OLTFedContextMenu();
+            var objFedContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             var mnuContext = objFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = mnuContext;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += OLTDeleteScreen_ContextMenu;
@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             stParentFieldName = arrstrTag[2];
                             stRecordID = arrstrTag[3];
                             stKeyName = arrstrTag[4];
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", stTableName, stFieldName, stParentFieldName, stRecordID, stKeyName);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", stTableName, stFieldName, stParentFieldName, stRecordID, stKeyName);
                             frmZentaNexScratchPad.ShowDialog();
                             // The refund meter is recalculated only when the scratch pad reports
                             // that something changed.

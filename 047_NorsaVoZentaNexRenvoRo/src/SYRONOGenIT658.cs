@@ -335,8 +335,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strMasterParentID = assignSctachPad[4];
 
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmscratch = null;
-                            frmscratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strMasterTableName, strMasterParentIDField, strMasterFormName, strMasterScreenName, strMasterParentID);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmscratch = null;
+                            frmscratch = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strMasterTableName, strMasterParentIDField, strMasterFormName, strMasterScreenName, strMasterParentID);
                             frmscratch.ShowDialog();
                             // The refund total is recalculated and the screen reloaded only when
                             // the scratch pad reports that a change needs it.

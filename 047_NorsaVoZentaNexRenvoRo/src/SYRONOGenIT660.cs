@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strControl = strTag[3];
                         strRecord = strTag[4];
 
-                        frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("ny", strFormName, strFormLabel, strTableName, strControl, strRecord);
+                        jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("ny", strFormName, strFormLabel, strTableName, strControl, strRecord);
                         objfrmZentaNexScratchPad.ShowDialog();
                         // The totals and this record's values are refreshed only when the scratch
                         // pad reports a change.

@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             ApplyTheme();
 
             //-------Adding Rightclick function for Screen----------         
-            OLTFedContextMenu rightClick = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu rightClick = new JALVOTIXFedContextMenu();
             ContextMenuStrip strip = rightClick.GenerateContextMenu();
             this.ContextMenuStrip = strip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -852,7 +852,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     dtErrType.Rows.Add("Please enter a valid EIN", "C");
                     errproSTNY.SetError(this.txtValviRel662EntityEin, dtErrType.Rows[dtErrType.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtValviRel662EntityEin.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtValviRel662EntityEin.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -875,7 +875,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         dtErrType.Rows.Add("Please enter a valid Address", "C");
                         errproSTNY.SetError(this.txtValviRel662EntityAddr, BraneNo.getErrorMessage("AddrErr"));
-                        txtValviRel662EntityAddr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtValviRel662EntityAddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
 
                     }
@@ -893,7 +893,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         dtErrType.Rows.Add("Please enter a valid City Name", "C");
                         errproSTNY.SetError(this.txtValviRel662EntityCity, BraneNo.getErrorMessage("CityErr"));
-                        txtValviRel662EntityCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtValviRel662EntityCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -909,7 +909,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         dtErrType.Rows.Add("Please enter a valid Zip", "C");
                         errproSTNY.SetError(this.txtValviRel662EntityZip, BraneNo.getErrorMessage("ZipErr"));
-                        txtValviRel662EntityZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtValviRel662EntityZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (strCheckName == "txtValviRel662EntityZip")
@@ -931,7 +931,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         {
                             dtErrType.Rows.Add("Please enter a valid Zip", "C");
                             errproSTNY.SetError(this.txtValviRel662EntityZip, BraneNo.getErrorMessage("ZipErr"));
-                            txtValviRel662EntityZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtValviRel662EntityZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -946,7 +946,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         dtErrType.Rows.Add("Please Select a valid State", "C");
                         errproSTNY.SetError(this.cboValviRel662EntityState, BraneNo.getErrorMessage("StateErr"));
-                        cboValviRel662EntityState.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboValviRel662EntityState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (this.txtValviRel662EntityZip.Text.Length > 0)
@@ -957,7 +957,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         {
                             dtErrType.Rows.Add("Entered Zip not matched with selected state", "C");
                             errproSTNY.SetError(this.txtValviRel662EntityZip, BraneNo.getErrorMessage("ZipErr"));
-                            txtValviRel662EntityZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                            txtValviRel662EntityZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -973,7 +973,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         dtErrType.Rows.Add("Please enter a valid Cert No", "C");
                         errproSTNY.SetError(this.txtValviRel662CertNo, "Please enter a valid Cert No");
-                        txtValviRel662CertNo.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtValviRel662CertNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strFieldName = sArray[3];
                             strID = sArray[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strAmount, strLabel, strTableName, strFieldName, strID);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strAmount, strLabel, strTableName, strFieldName, strID);
 
                             frmZentaNexScratchPad.ShowDialog();
 

@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strfieldname = strsplitvalue[2];
                             strrecordidlabel = strsplitvalue[3];
                             strrecordidvalue = strsplitvalue[4];
-                            frmZentaNexScratchPad objscrtachpad = new frmZentaNexScratchPad("ny", strformname, strtablename, strfieldname, strrecordidlabel, strrecordidvalue);
+                            jalriFenStateScratchPad objscrtachpad = new jalriFenStateScratchPad("ny", strformname, strtablename, strfieldname, strrecordidlabel, strrecordidvalue);
                             objscrtachpad.ShowDialog();
                             if (objscrtachpad.gblnNeedToCallCalculation)
                             {

@@ -60,5 +60,15 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 return ((byte[])(obj));
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Byte[].
+        /// </summary>
+        internal static byte[] ow {
+            get {
+                object obj = ResourceManager.GetObject("ow", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
     }
 }

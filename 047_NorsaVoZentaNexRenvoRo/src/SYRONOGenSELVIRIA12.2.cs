@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strTblName = strOverlay[2];
                             strFldName = strOverlay[3];
                             strDisp = strOverlay[4];
-                            frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("ny", strIndex, strFormID, strTblName, strFldName, strDisp);
+                            jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("ny", strIndex, strFormID, strTblName, strFldName, strDisp);
                             objfrmZentaNexScratchPad.ShowDialog();
                             // Totals are recalculated and the fields reloaded only when the dialog
                             // reports that a calculation is needed. Otherwise the screen keeps its

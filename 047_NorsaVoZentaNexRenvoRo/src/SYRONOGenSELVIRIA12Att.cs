@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strSPField = scrData[3];
                             strSPCtrlNm = scrData[4];
 
-                            frmZentaNexScratchPad frmSTTotScratch = new frmZentaNexScratchPad("ny", strAmount, strSPRegion, strSPTable, strSPField, strSPCtrlNm);
+                            jalriFenStateScratchPad frmSTTotScratch = new jalriFenStateScratchPad("ny", strAmount, strSPRegion, strSPTable, strSPField, strSPCtrlNm);
                             frmSTTotScratch.ShowDialog();
                             // The scratch pad sets gblnNeedToCallCalculation only when its total
                             // changed. Only then is the refund recalculated and the screen

@@ -692,7 +692,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         pageName = scratchPadStr[2];
                         controlName = scratchPadStr[3];
                         controlValue = scratchPadStr[4];
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPadObj = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", xmlFileName, formName, pageName, controlName, controlValue);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmZentaNexScratchPadObj = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", xmlFileName, formName, pageName, controlName, controlValue);
                         frmZentaNexScratchPadObj.ShowDialog();
                         // Values are recalculated and reloaded only when the scratch pad reports a
                         // change.

@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         ControlName = strArySplitTagValue[2];
                         AuthOvr = strArySplitTagValue[3];
                         NameAccount = strArySplitTagValue[4];
-                        frmZentaNexScratchPad ScratchpadId = new frmZentaNexScratchPad("ny", CheckName, Region, ControlName, AuthOvr, NameAccount);
+                        jalriFenStateScratchPad ScratchpadId = new jalriFenStateScratchPad("ny", CheckName, Region, ControlName, AuthOvr, NameAccount);
                         ScratchpadId.ShowDialog();
                         // Recalculates and reloads only when the pad reports a change.
                         if (ScratchpadId.gblnNeedToCallCalculation)

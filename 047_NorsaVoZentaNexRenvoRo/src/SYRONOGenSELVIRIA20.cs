@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strWorkSheet = strParamValues[2];
                             strTaxLine = strParamValues[3];
                             strfilingstate = strParamValues[4];
-                            NorsaVo.TalviRel.frmZentaNexScratchPad OLTobjConnectEF = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny",strBasebook,
+                            NorsaVo.TalviRel.jalriFenStateScratchPad OLTobjConnectEF = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny",strBasebook,
                             strSubBasebook, strWorkSheet,strTaxLine, strfilingstate);
                             OLTobjConnectEF.ShowDialog();
                             if (OLTobjConnectEF.gblnNeedToCallCalculation)

@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strTblName = strTagValues[2];
                             strFieldNm = strTagValues[3];
                             strViewField = strTagValues[4];
-                            frmZentaNexScratchPad frmScrtchPad = new frmZentaNexScratchPad("ny", strPdfKey, strViewAction, strTblName, strFieldNm, strViewField);
+                            jalriFenStateScratchPad frmScrtchPad = new jalriFenStateScratchPad("ny", strPdfKey, strViewAction, strTblName, strFieldNm, strViewField);
                             frmScrtchPad.ShowDialog();
                             if (frmScrtchPad.gblnNeedToCallCalculation)
                             {

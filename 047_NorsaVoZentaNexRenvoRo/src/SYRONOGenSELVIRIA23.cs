@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strState = TagFields[3].ToString();
                         strIndex = mstrRecordId.ToString();
 
-                        frmZentaNexScratchPad ocxScratchPad = new frmZentaNexScratchPad("ny", strColumnName, strTablename, strYear, strState, strIndex);
+                        jalriFenStateScratchPad ocxScratchPad = new jalriFenStateScratchPad("ny", strColumnName, strTablename, strYear, strState, strIndex);
                         ocxScratchPad.ShowDialog();
                         // Recalculation and reload happen only when the scratch pad reports that
                         // it changed something.

@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         indexFieldValue = strTag[3];
                         value = strTag[4];
 
-                        frmZentaNexScratchPad frmSP = new frmZentaNexScratchPad("ny", tableColumn, tableName, indexField, indexFieldValue, value);
+                        jalriFenStateScratchPad frmSP = new jalriFenStateScratchPad("ny", tableColumn, tableName, indexField, indexFieldValue, value);
                         frmSP.ShowDialog();
                         // Recalculation and reload run only when the scratch pad reports a change.
                         // Closing it without edits leaves the screen as it was.

@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         gField_name = strApprInd[3];
                         gApprIndValue = strApprInd[4];
 
-                        frmZentaNexScratchPad frmInput = new frmZentaNexScratchPad("ny", gShowvalue, gColumn_name, gTable_name, gField_name, gApprIndValue);
+                        jalriFenStateScratchPad frmInput = new jalriFenStateScratchPad("ny", gShowvalue, gColumn_name, gTable_name, gField_name, gApprIndValue);
                         frmInput.ShowDialog();
 
                         // The refund meter is moved and the screen reloaded only when the pad

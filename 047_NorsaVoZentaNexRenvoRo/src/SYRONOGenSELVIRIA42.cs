@@ -436,7 +436,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strSTFieldName = scratchpadParam[3];
                             strSTParentID = scratchpadParam[4];
                             
-                            frmZentaNexScratchPad frmScratchPadForStates = new frmZentaNexScratchPad("ny", strSTScreenName, strSTScreenRegionName, strSTTableName, strSTFieldName, strSTParentID);
+                            jalriFenStateScratchPad frmScratchPadForStates = new jalriFenStateScratchPad("ny", strSTScreenName, strSTScreenRegionName, strSTTableName, strSTFieldName, strSTParentID);
                             frmScratchPadForStates.ShowDialog();
 
                             // The scratch pad reports whether it changed anything. Only then is

@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strRemarkOfTheLine = strData[3];
                             strColumnName = strData[4];
 
-                            NorsaVo.TalviRel.frmZentaNexScratchPad frmSp = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strSectionName, strLineNo, strValueOfTheLine, strRemarkOfTheLine, strColumnName);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad frmSp = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strSectionName, strLineNo, strValueOfTheLine, strRemarkOfTheLine, strColumnName);
                             frmSp.ShowDialog();
 
                             // The amounts are recalculated and the screen reloaded only when the

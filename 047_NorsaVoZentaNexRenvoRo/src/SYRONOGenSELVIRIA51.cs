@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strPKValue2 = values[3];
                             strYear = values[4];
 
-                            frmZentaNexScratchPad tempscratch = new frmZentaNexScratchPad("ny", strCallFormName, strPKname, strPKValue1, strPKValue2, strYear);
+                            jalriFenStateScratchPad tempscratch = new jalriFenStateScratchPad("ny", strCallFormName, strPKname, strPKValue1, strPKValue2, strYear);
                             tempscratch.ShowDialog();
 
                             // The screen recalculates and reloads only when the scratchpad dialog

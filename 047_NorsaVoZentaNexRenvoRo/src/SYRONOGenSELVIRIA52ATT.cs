@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strColumnName = strArrIds[3];
                             strIndexVal = strArrIds[4];
 
-                            frmZentaNexScratchPad ofrmSp = new frmZentaNexScratchPad("ny", strControl, strTableName, strFieldName, strColumnName, strIndexVal);
+                            jalriFenStateScratchPad ofrmSp = new jalriFenStateScratchPad("ny", strControl, strTableName, strFieldName, strColumnName, strIndexVal);
                             ofrmSp.ShowDialog();
                             // The refund meter is recalculated and the screen reloaded only when
                             // the scratch pad reports that a recalculation is needed.

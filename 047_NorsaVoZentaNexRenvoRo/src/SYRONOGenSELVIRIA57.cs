@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						text3 = array[2];
 						text4 = array[3];
 						text5 = array[4];
-						frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("ny", text, text2, text3, text4, text5);
+						jalriFenStateScratchPad frmZentaNexScratchPad = new jalriFenStateScratchPad("ny", text, text2, text3, text4, text5);
 						frmZentaNexScratchPad.ShowDialog();
 						if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
 						{

@@ -365,8 +365,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             values = tagval[3];
                             datatype = tagval[4];
 
-                            TalviRel.frmZentaNexScratchPad objZentaNexScratchPad;
-                            objZentaNexScratchPad = new TalviRel.frmZentaNexScratchPad("ny", headerid, tablename, fields, values, datatype);
+                            TalviRel.jalriFenStateScratchPad objZentaNexScratchPad;
+                            objZentaNexScratchPad = new TalviRel.jalriFenStateScratchPad("ny", headerid, tablename, fields, values, datatype);
                             objZentaNexScratchPad.ShowDialog();
 
                             // The refund is recalculated and the screen reloaded only when the

@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             // parentID is taken from mstrRecordId, not from the tag's fifth part,
                             // because the tag can still hold 0 from Add time.
                             parentID = mstrRecordId.ToString();
-                            frmZentaNexScratchPad scrPad = new frmZentaNexScratchPad("ny", partkey, fldkey, tblName, fldName, parentID);
+                            jalriFenStateScratchPad scrPad = new jalriFenStateScratchPad("ny", partkey, fldkey, tblName, fldName, parentID);
                             scrPad.ShowDialog();
                             // A recalculation and reload happen only when the scratchpad reports a
                             // change, so the amount shown reflects the scratchpad total.

@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strScreen = utilTag[3];
                             strRecordID = mstrRecordID;
 
-                            frmZentaNexScratchPad ScratchPad = new frmZentaNexScratchPad("ny", strPayrollID, formName, ctrlName, strScreen, strRecordID);
+                            jalriFenStateScratchPad ScratchPad = new jalriFenStateScratchPad("ny", strPayrollID, formName, ctrlName, strScreen, strRecordID);
                             ScratchPad.ShowDialog();
 
                             // The screen is reloaded from storage only when the scratch pad

@@ -581,7 +581,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         string[] strRetFullName = txtUMask.ButtonsRight[0].Tag.ToString().Split(new Char[] { '#' });
                         strHoldControl = strRetFullName[0]; strHoldFormIdentifier = strRetFullName[1]; strHoldCompareAmount = strRetFullName[2]; strHoldIsSaveOldRecord = strRetFullName[3]; strSsCorpTrstHldrID = mstrRecordID;
 
-                        frmZentaNexScratchPad objZentaNexScratchpad = new frmZentaNexScratchPad("ny", strHoldControl, strHoldFormIdentifier, strHoldCompareAmount, strHoldIsSaveOldRecord, strSsCorpTrstHldrID);
+                        jalriFenStateScratchPad objZentaNexScratchpad = new jalriFenStateScratchPad("ny", strHoldControl, strHoldFormIdentifier, strHoldCompareAmount, strHoldIsSaveOldRecord, strSsCorpTrstHldrID);
                         objZentaNexScratchpad.ShowDialog();
                         // Values are reloaded only when the scratch pad reports that it changed
                         // amounts, so untouched edits on the form are kept otherwise.

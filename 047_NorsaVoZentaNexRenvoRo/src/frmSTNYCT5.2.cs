@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						line = array[2];
 						part = array[3];
 						amountType = array[4];
-						NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", area, section, line, part, amountType);
+						NorsaVo.TalviRel.jalriFenStateScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", area, section, line, part, amountType);
 						frmZentaNexScratchPad.ShowDialog();
 						// The screen reloads only when the scratchpad reports that a recalculation
 						// is needed. Otherwise the fields keep their current text.

@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strPadVersionID = strValues[2];
                         strPaddescription = strValues[3];
                         strPadRecordID = mstrRecordID;
-                        var frmPad = new frmZentaNexScratchPad("ny",
+                        var frmPad = new jalriFenStateScratchPad("ny",
                             strValue, strFieldname, strPadVersionID,
                             strPaddescription, strPadRecordID);
                         frmPad.ShowDialog();

@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFieldName = strValues[3];
                         strResId = mstrRecordID;
                         // Invoke ScratchPad
-                        NorsaVo.TalviRel.frmZentaNexScratchPad objScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strResType,
+                        NorsaVo.TalviRel.jalriFenStateScratchPad objScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strResType,
                             strAppContextText, strTableName, strFieldName, strResId);
                         objScratchPad.ShowDialog();
                         if (objScratchPad.gblnNeedToCallCalculation == true)

@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strHeaderID = strTemp[2];
                             strRealField = strTemp[3];
                             strTotalDataID = mstrRecordID;
-                            frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("ny", strCalledFrom, strFileName, strHeaderID, strRealField, strTotalDataID);
+                            jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("ny", strCalledFrom, strFileName, strHeaderID, strRealField, strTotalDataID);
                             frmScratch.ShowDialog();
                             if (frmScratch.gblnNeedToCallCalculation == true)
                             {

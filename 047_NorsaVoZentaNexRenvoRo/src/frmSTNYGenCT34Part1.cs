@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             ScratchPadPath = spValue[3];
                             RecordID = mstrRecordID;
 
-                            frmZentaNexScratchPad mfrmJALVOTIXScratchpad = new frmZentaNexScratchPad("ny", GrpName, ControlName, ScrXmlFormName, ScratchPadPath, RecordID);
+                            jalriFenStateScratchPad mfrmJALVOTIXScratchpad = new jalriFenStateScratchPad("ny", GrpName, ControlName, ScrXmlFormName, ScratchPadPath, RecordID);
                             mfrmJALVOTIXScratchpad.ShowDialog();
                             // Stored values are reloaded only when the scratch pad reports that a
                             // recalculation is needed.

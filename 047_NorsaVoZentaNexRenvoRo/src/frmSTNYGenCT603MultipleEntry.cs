@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strRefTable = (mskInfragistic.ButtonsRight[0].Tag.ToString().Split('#'))[2];
                         strRefColumnName = (mskInfragistic.ButtonsRight[0].Tag.ToString().Split('#'))[3];
                         strRecID = mstrRecordID;
-                        frmZentaNexScratchPad clsScratchPad = new frmZentaNexScratchPad("ny", strTitle, strRefName, strRefTable, strRefColumnName, strRecID);
+                        jalriFenStateScratchPad clsScratchPad = new jalriFenStateScratchPad("ny", strTitle, strRefName, strRefTable, strRefColumnName, strRecID);
                         clsScratchPad.ShowDialog();
                         // The scratch pad may write to the stored column, so the fields are
                         // reloaded to show its result.

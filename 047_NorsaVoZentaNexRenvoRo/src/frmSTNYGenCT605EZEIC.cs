@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strParentID = sampletags[2];
                         strGenFormParentID = sampletags[3];
                         strGenFormParentFormName = valNYSchAID;
-                        frmZentaNexScratchPad frmscratchpad = new frmZentaNexScratchPad("ny", strFormName, strTagValue, strParentID, strGenFormParentID, strGenFormParentFormName);
+                        jalriFenStateScratchPad frmscratchpad = new jalriFenStateScratchPad("ny", strFormName, strTagValue, strParentID, strGenFormParentID, strGenFormParentFormName);
                         frmscratchpad.ShowDialog();
                         // The values are reloaded only when the scratch pad reports that
                         // calculation is needed, since it may have changed stored amounts.

@@ -631,7 +631,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         fieldNametypecd = vt[3];
                         pState = valNYSchAID;
 
-                        frmZentaNexScratchPad tmpZentaNexScratch = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", tableName, fieldName, recordID, fieldNametypecd, pState);
+                        jalriFenStateScratchPad tmpZentaNexScratch = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", tableName, fieldName, recordID, fieldNametypecd, pState);
                         tmpZentaNexScratch.ShowDialog();
                         // The form reloads from the store only when the scratch pad reports that a
                         // recalculation is needed.

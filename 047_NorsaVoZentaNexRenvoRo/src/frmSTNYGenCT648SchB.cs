@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinToolTip;
-using Infragistics.Win.UltraWinGrid;
 
 namespace NorsaVo.ZentaNex.RenvoRo
 {

@@ -86,8 +86,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 lblMainHead.Text = "List below each qualified targeted employee used to compute the EZ wage tax credit";
             }
 
-            OLTFedContextMenu OLTFedContextMenu = new OLTFedContextMenu();
-            System.Windows.Forms.ContextMenuStrip tempDynamicContextMenu = OLTFedContextMenu.GenerateContextMenu();
+            JALVOTIXFedContextMenu JALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
+            System.Windows.Forms.ContextMenuStrip tempDynamicContextMenu = JALVOTIXFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = tempDynamicContextMenu;
             ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += OLTResetScreen_ContextMenu;
             // Delete is disabled because this dialog edits a single entry and offers no removal.
@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             ContextMenuStrip.Items["helpToolStripMenuItem"].Click += OLTHelp_ContextMenu;
             ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += OLTSaveButton_ContextMenu;
 
-            Infragistics.Win.Misc.UltraButton cmdSave = OLTFedContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdSave = JALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Name = "cmdSave";
             cmdSave.Location = new Point(480, 120);
             // Places Save right after the year combo in tab order, so it follows the last date
@@ -109,7 +109,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             txtEnityName.KeyDown += ChangeTabNavOnKeyUpDown;
             FormClosing += frmSTNYEntityDetails_FormClosing;
 
-            Button cmdEscape = OLTFedContextMenu.GenerateEscapeButton();
+            Button cmdEscape = JALVOTIXFedContextMenu.GenerateEscapeButton();
             this.Controls.Add(cmdEscape);
             cmdEscape.Click += EscapeKeyPress;
             // Setting CancelButton lets the Esc key trigger cmdEscape, which disposes the form.
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         dtErrors.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
                         errproSTNY.SetError(cboValviRelMon, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboValviRelMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboValviRelMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         dtErrors.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTNY.SetError(cboValviRelDay, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboValviRelDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboValviRelDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         dtErrors.Rows.Add(BraneNo.getErrorMessage("YearErr"), "C");
                         errproSTNY.SetError(cboValviRelYear, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboValviRelYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboValviRelYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -400,9 +400,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         errproSTNY.SetError(cboValviRelDay, BraneNo.getErrorMessage("DateErr"));
                     }
-                    cboValviRelDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboValviRelMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                    cboValviRelYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboValviRelDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboValviRelMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    cboValviRelYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 

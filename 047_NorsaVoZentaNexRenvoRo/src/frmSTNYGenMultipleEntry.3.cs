@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         string strFld = strArrInfo[2];
                         string strServState = strArrInfo[3];
                         string strRecID = mstrRecordID;
-                        frmZentaNexScratchPad scratchForm = new frmZentaNexScratchPad("ny", strCustKey, strRecKey, strFld, strServState, strRecID);
+                        jalriFenStateScratchPad scratchForm = new jalriFenStateScratchPad("ny", strCustKey, strRecKey, strFld, strServState, strRecID);
                         scratchForm.ShowDialog();
                         // Stored values are reloaded only when the scratch pad asks for a
                         // recalculation.

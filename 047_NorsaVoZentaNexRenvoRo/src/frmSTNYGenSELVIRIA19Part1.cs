@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         // The current record ID travels as the last argument so the scratch pad
                         // works on this row.
                         strMemoryMessage = mstrRecordID;
-                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("ny", strFormID, strLineID, strRecordID, strColNumber, strMemoryMessage);
+                        jalriFenStateScratchPad frmZentaNexScratchPad = new jalriFenStateScratchPad("ny", strFormID, strLineID, strRecordID, strColNumber, strMemoryMessage);
                         frmZentaNexScratchPad.ShowDialog();
                         if (frmZentaNexScratchPad.gblnNeedToCallCalculation==true)
                         {

@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strSPStateCode = arrstrSPFileName[3];
                             strSPRecordID = mstrRecordID;
 
-                            frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ny", strSPOfficeName, strSPKCCheck, strSPFormNumber, strSPStateCode, strSPRecordID);
+                            jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ny", strSPOfficeName, strSPKCCheck, strSPFormNumber, strSPStateCode, strSPRecordID);
                             frmScratchPad.ShowDialog();
 
                             // The screen reloads only when the scratch pad reports that a

@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strStoreWhom1 = strSplitAttr[2];
                         strStoreWhom2 = strSplitAttr[3];
                         strEntityID = mstrRecordID;
-                        frmZentaNexScratchPad frmScratch = new frmZentaNexScratchPad("ny", strfedId, strTaxYear, strStoreWhom1, strStoreWhom2, strEntityID);
+                        jalriFenStateScratchPad frmScratch = new jalriFenStateScratchPad("ny", strfedId, strTaxYear, strStoreWhom1, strStoreWhom2, strEntityID);
                         frmScratch.ShowDialog();
                         if (frmScratch.gblnNeedToCallCalculation == true)
                         {

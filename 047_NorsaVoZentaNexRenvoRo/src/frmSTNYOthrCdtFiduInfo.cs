@@ -636,7 +636,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strTableName = strTmpharry[2];
                             strColumnName = strTmpharry[3];
                             strRecordID = mstrRecordID;
-                            frmZentaNexScratchPad jalvotixScratchPad = new frmZentaNexScratchPad("ny", strModuleName, strQuestionName, strTableName, strColumnName, strRecordID);
+                            jalriFenStateScratchPad jalvotixScratchPad = new jalriFenStateScratchPad("ny", strModuleName, strQuestionName, strTableName, strColumnName, strRecordID);
                             jalvotixScratchPad.ShowDialog();
                             // The amounts are reloaded only when the scratchpad reports that it
                             // changed data needing recalculation. Otherwise the fields keep what

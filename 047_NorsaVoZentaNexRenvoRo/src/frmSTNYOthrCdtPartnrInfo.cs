@@ -940,7 +940,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strColumnName = strArr[3];
                             strRecordID = mstrRecordID;
 
-                            frmZentaNexScratchPad oNYSP = new frmZentaNexScratchPad("ny", strFieldName, strDisplayName, strTableName, strColumnName, strRecordID);
+                            jalriFenStateScratchPad oNYSP = new jalriFenStateScratchPad("ny", strFieldName, strDisplayName, strTableName, strColumnName, strRecordID);
                             oNYSP.ShowDialog();
                             // The pad's result is shown only by reloading the stored row, and only
                             // when the pad reports that a recalculation is needed.

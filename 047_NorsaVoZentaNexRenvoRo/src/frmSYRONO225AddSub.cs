@@ -622,7 +622,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strScrCtrlValue = strTag[3];
                             strScrID = mstrRecordId;
 
-                            frmZentaNexScratchPad frmnew_StateScratchPad = new frmZentaNexScratchPad("ks", strStateCode, strScrCtrlName, strScrTableName, strScrCtrlValue, strScrID);
+                            jalriFenStateScratchPad frmnew_StateScratchPad = new jalriFenStateScratchPad("ks", strStateCode, strScrCtrlName, strScrTableName, strScrCtrlValue, strScrID);
                             frmnew_StateScratchPad.ShowDialog();
 
                             // Recalculation and reload happen only when the scratch pad reports

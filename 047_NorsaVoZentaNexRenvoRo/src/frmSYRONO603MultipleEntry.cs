@@ -669,7 +669,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         ScratchpadFileName = TagInfo[2];
                         ScratchpadNodeName = TagInfo[3];
                         ScratchpadRecordID = mstrRecordID;
-                        TalviRel.frmZentaNexScratchPad ScratchPad = new TalviRel.frmZentaNexScratchPad("ny", ScratchpadMessage, ScratchpadFeed, ScratchpadFileName, ScratchpadNodeName, ScratchpadRecordID);
+                        TalviRel.jalriFenStateScratchPad ScratchPad = new TalviRel.jalriFenStateScratchPad("ny", ScratchpadMessage, ScratchpadFeed, ScratchpadFileName, ScratchpadNodeName, ScratchpadRecordID);
                         ScratchPad.ShowDialog();
                         // Values are reloaded only when the scratch pad reports a change, so edits
                         // made there appear in this form.

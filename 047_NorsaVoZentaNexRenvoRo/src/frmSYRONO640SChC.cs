@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         string strRecordID = mstrRecordID;
 						
                         //Creating a scratchpad form, and passing the required details of the current form
-                        frmZentaNexScratchPad frmZentaNexScratch = new frmZentaNexScratchPad("ny", strBoxNumber, strDBFieldName, strScrTable, strWhere, strRecordID);
+                        jalriFenStateScratchPad frmZentaNexScratch = new jalriFenStateScratchPad("ny", strBoxNumber, strDBFieldName, strScrTable, strWhere, strRecordID);
 						
                         frmZentaNexScratch.ShowDialog();
 						

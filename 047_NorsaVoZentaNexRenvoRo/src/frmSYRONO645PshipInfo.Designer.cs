@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strFormIdentifier = array[2];
                         strReturnFile = array[3];
                         strRecordID = this.mstrRecordID;
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", text, text2, strFormIdentifier, strReturnFile, strRecordID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", text, text2, strFormIdentifier, strReturnFile, strRecordID);
                         frmZentaNexScratchPad.ShowDialog();
                         if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
                         {

@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strClientType = strLowDetails[3];
                         strFormRecordID = mstrRecordID;
 
-                        frmZentaNexScratchPad frmSYRONOStateScratchPad = new frmZentaNexScratchPad("ny", strSrcTable, strSrcFld, strSrcRecordID, strClientType, strFormRecordID);
+                        jalriFenStateScratchPad frmSYRONOStateScratchPad = new jalriFenStateScratchPad("ny", strSrcTable, strSrcFld, strSrcRecordID, strClientType, strFormRecordID);
                         frmSYRONOStateScratchPad.ShowDialog();
                         // Values are reloaded only when the scratch pad reports that it changed
                         // something, so the fields show the recalculated amounts.

@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strPreFillQuestion = arrStr[2]; strClickedControlName = arrStr[3];
 
                         strRecordID = mstrRecordID;
-                        frmZentaNexScratchPad frmUDS = new frmZentaNexScratchPad("ny", strActiveForm,
+                        jalriFenStateScratchPad frmUDS = new jalriFenStateScratchPad("ny", strActiveForm,
                             strControlCaption, strPreFillQuestion, strClickedControlName, strRecordID);
                         frmUDS.ShowDialog();
                         // When the pad reports a changed value, the record is reloaded so the

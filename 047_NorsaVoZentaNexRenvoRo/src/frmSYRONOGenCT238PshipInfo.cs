@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         formLine = TagData[3];
                         formCtrlId = mstrRecordID;
 
-                        frmZentaNexScratchPad f1 = new frmZentaNexScratchPad("ny", formType, formYear, formPage, formLine, formCtrlId);
+                        jalriFenStateScratchPad f1 = new jalriFenStateScratchPad("ny", formType, formYear, formPage, formLine, formCtrlId);
                         f1.ShowDialog();
                         // The fields are reloaded only when the scratch pad reports that it
                         // recalculated, so the amount it wrote back is shown.

@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strIndex = strCtrlInfo[3];
                         RecordID = this.mstrRecordID;
 
-                        frmZentaNexScratchPad ScratchPad = new frmZentaNexScratchPad("ny", FormID, TableName, ColumnName, strIndex, RecordID);
+                        jalriFenStateScratchPad ScratchPad = new jalriFenStateScratchPad("ny", FormID, TableName, ColumnName, strIndex, RecordID);
                         ScratchPad.ShowDialog();
                         // Values are reloaded only when the scratch pad reports that recalculation
                         // is needed.

@@ -272,7 +272,7 @@ public class frmSYRONOGenCT241Part1 : Form
 			strFormName = array[2];
 			strModName = array[3];
 			string strWorkingUID = mstrRecordID;
-			NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strStateID, strFormID, strFormName, strModName, strWorkingUID);
+			NorsaVo.TalviRel.jalriFenStateScratchPad frmZentaNexScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strStateID, strFormID, strFormName, strModName, strWorkingUID);
 			frmZentaNexScratchPad.ShowDialog();
 			if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
 			{

@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             strApprFieldName = strMaskArr[2];
                             strControlText = strMaskArr[3];
                             stroltID = valStrID;
-                            frmZentaNexScratchPad frmSPad = new frmZentaNexScratchPad("ny", strTable, strField, strApprFieldName, strControlText, stroltID);
+                            jalriFenStateScratchPad frmSPad = new jalriFenStateScratchPad("ny", strTable, strField, strApprFieldName, strControlText, stroltID);
                             frmSPad.ShowDialog();
                             // Only when the worksheet reports a change are the stored values read
                             // back, which refreshes the amounts and the field appearance it may

@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strControlName = strTagArray[2];
                         strRecPageValue = strTagArray[3];
                         strAppType = strTagArray[4];
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ny", strFormName, strRecordId, strControlName, strRecPageValue, strAppType);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("ny", strFormName, strRecordId, strControlName, strRecPageValue, strAppType);
                         frmScratchPad.ShowDialog();
                         // When the scratch pad reports that a recalculation is needed, the fields
                         // are reloaded so that the amount shows the value the pad stored.

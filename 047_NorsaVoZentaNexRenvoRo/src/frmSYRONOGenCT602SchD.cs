@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             Key3 = TagValues[2];
             Key4 = TagValues[3];
             RecordID = mstrSchDRecordID;
-            using (frmZentaNexScratchPad ScrpadObj = new frmZentaNexScratchPad("ny", Key1, Key2, Key3, Key4, RecordID))
+            using (jalriFenStateScratchPad ScrpadObj = new jalriFenStateScratchPad("ny", Key1, Key2, Key3, Key4, RecordID))
             {
               ScrpadObj.ShowDialog();
               if (ScrpadObj.gblnNeedToCallCalculation)

@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strParentID = InputTags[3];
                         strEditorButtonTag = InputTags[4];
 
-                        frmZentaNexScratchPad dlgScratchPad = new frmZentaNexScratchPad("ny", strFormName, strControlName, strTabName, strParentID, strEditorButtonTag);
+                        jalriFenStateScratchPad dlgScratchPad = new jalriFenStateScratchPad("ny", strFormName, strControlName, strTabName, strParentID, strEditorButtonTag);
                         dlgScratchPad.ShowDialog();
                         // The stored values are reloaded only when the scratch pad reports a
                         // change, so an unchanged scratch pad leaves unsaved edits in place.

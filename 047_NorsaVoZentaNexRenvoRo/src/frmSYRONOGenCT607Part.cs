@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						
 
 						strPrntRecordId=mstrPartARecordID;
-						frmZentaNexScratchPad spForm = new frmZentaNexScratchPad("ny",strFormId,strRecordId,strControlName,strControlText,strPrntRecordId);
+						jalriFenStateScratchPad spForm = new jalriFenStateScratchPad("ny",strFormId,strRecordId,strControlName,strControlText,strPrntRecordId);
 						spForm.ShowDialog();
 						// Fields reload only when the scratch pad reports that it changed a
 						// calculated value. Otherwise the on-screen edits stay as typed.

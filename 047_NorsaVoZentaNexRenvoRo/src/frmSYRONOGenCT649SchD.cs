@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             strCurValue = strarrTag[3];
             strRecordID = mstrRecordID;
 
-            NorsaVo.TalviRel.frmZentaNexScratchPad scratchForm = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", strSchName, strLineno, strColName, strCurValue, strRecordID);
+            NorsaVo.TalviRel.jalriFenStateScratchPad scratchForm = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strSchName, strLineno, strColName, strCurValue, strRecordID);
             scratchForm.ShowDialog();
             // The scratch pad can change stored data, so the form reloads when it reports a
             // recalculation.

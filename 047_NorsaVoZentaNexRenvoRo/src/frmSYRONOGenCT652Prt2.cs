@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         StrData2 = arrSplit1[3];
                         strNumAvail = valNYSchAID;
 
-                        frmZentaNexScratchPad frmForm = new frmZentaNexScratchPad("ny", strSendData, strRetData, StrData1, StrData2, strNumAvail);
+                        jalriFenStateScratchPad frmForm = new jalriFenStateScratchPad("ny", strSendData, strRetData, StrData1, StrData2, strNumAvail);
                         frmForm.ShowDialog();
 
                         // The scratch pad may have changed stored amounts, so the row is read back

@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                         strSchType = mstrRecordID.ToString(); ;
 
-                        frmZentaNexScratchPad frmSTABCsc = new frmZentaNexScratchPad("ny", strStateType, strPrgType, strFormID, strFieldID,strSchType);
+                        jalriFenStateScratchPad frmSTABCsc = new jalriFenStateScratchPad("ny", strStateType, strPrgType, strFormID, strFieldID,strSchType);
                         frmSTABCsc.ShowDialog();
 
                         // The stored values are reloaded only when the pad reports a change, so

@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strColumnName = ctr_GetScrPadValue[2];
                         strScrPadTitle = ctr_GetScrPadValue[3];
                         strKeyValue = valNYSchAID;
-                        TalviRel.frmZentaNexScratchPad frm = new TalviRel.frmZentaNexScratchPad("ny", strScrPadValue, strTableName, strColumnName, strScrPadTitle, strKeyValue);
+                        TalviRel.jalriFenStateScratchPad frm = new TalviRel.jalriFenStateScratchPad("ny", strScrPadValue, strTableName, strColumnName, strScrPadTitle, strKeyValue);
                         frm.ShowDialog();
                         if (frm.gblnNeedToCallCalculation == true)
                         {

@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             dataDist = arrStr[2];
                             dataTag = arrStr[3];
                             strRecordID = mstrRecordID;
-                            NorsaVo.TalviRel.frmZentaNexScratchPad myscrachpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", formid, dataDocID, dataDist, dataTag, strRecordID);
+                            NorsaVo.TalviRel.jalriFenStateScratchPad myscrachpad = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", formid, dataDocID, dataDist, dataTag, strRecordID);
                             myscrachpad.ShowDialog();
                             // The stored row is reloaded only when the scratch pad reports that it
                             // changed values.

@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             LoadStoredValues();
 
             //To Bind OLT Context Menu
-            OLTFedContextMenu oltFedContextmenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltFedContextmenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip oltContextMenu = oltFedContextmenu.GenerateContextMenu();
             this.ContextMenuStrip = oltContextMenu;
 
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strValueRecordID = this.mstrRecordID;
 
 
-                        frmZentaNexScratchPad frmStValviRel652_sacsp = new frmZentaNexScratchPad("ny", strValueSource, strValueFileName, strValueCaption, strValuedisPlayText, strValueRecordID);
+                        jalriFenStateScratchPad frmStValviRel652_sacsp = new jalriFenStateScratchPad("ny", strValueSource, strValueFileName, strValueCaption, strValuedisPlayText, strValueRecordID);
                         frmStValviRel652_sacsp.ShowDialog();
                         if (frmStValviRel652_sacsp.gblnNeedToCallCalculation == true)
                         {
@@ -399,14 +399,14 @@ namespace NorsaVo.ZentaNex.RenvoRo
             if (txtValviRel652Prt1Address.Text.Length == 0)
             {
                 errproSTNY.SetError(txtValviRel652Prt1Address, "Please enter the Address");
-                txtValviRel652Prt1Address.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtValviRel652Prt1Address.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
             if (txtValviRel652Prt1City.Text == "" || txtValviRel652Prt1City.Text.Length == 0 || txtValviRel652Prt1City.Text.Length < 3 || BraneNo.FmtNamesp(txtValviRel652Prt1City.Text) == 0)
             {
                 errproSTNY.SetError(txtValviRel652Prt1City, "Please enter the valid city name (minimum 3 letters)");
-                txtValviRel652Prt1City.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtValviRel652Prt1City.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 if (txtValviRel652Prt1Zip.Text.Length != 5)
                 {
                     errproSTNY.SetError(txtValviRel652Prt1Zip, "Please enter the Zipcode");
-                    txtValviRel652Prt1Zip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtValviRel652Prt1Zip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             if (cboValviRel652Prt1State.SelectedIndex <= 0)
             {
                 errproSTNY.SetError(cboValviRel652Prt1State, "Please Select the State");
-                cboValviRel652Prt1State.Appearance.BackColor = BraneNo.OLTErrColor;
+                cboValviRel652Prt1State.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 

@@ -332,7 +332,7 @@ public class frmStVALVIREL652SchApart2 : Form
                             //To get the record id of the transaction
                             strTransId = mstrRecordID;
 
-                            frmZentaNexScratchPad ScratchPad = new frmZentaNexScratchPad("ny", strOtherFormName,
+                            jalriFenStateScratchPad ScratchPad = new jalriFenStateScratchPad("ny", strOtherFormName,
                                                                             strFunctionName, strTagName, strFieldName, strTransId);
                             ScratchPad.ShowDialog();
 

@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             InitializeComponent();
             ApplyTheme();
 
-            OLTFedContextMenu oltContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu oltContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip strMenu = oltContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = strMenu;
 
@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             FieldName = strAry[3];
                             Lookup = strAry[4];
 
-                            frmZentaNexScratchPad ofrm = new frmZentaNexScratchPad("ny", TableName, ParentField, ParentId, FieldName, Lookup);
+                            jalriFenStateScratchPad ofrm = new jalriFenStateScratchPad("ny", TableName, ParentField, ParentId, FieldName, Lookup);
                             ofrm.ShowDialog();
                             if (ofrm.gblnNeedToCallCalculation)
                             {

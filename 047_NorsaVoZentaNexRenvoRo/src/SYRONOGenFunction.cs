@@ -1,0 +1,54 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace NorsaVo.ZentaNex.RenvoRo
+{
+    // The layout and clearing helpers that the NY screens share, which the commit lacks.
+    public class SYRONOGenFunction
+    {
+        /// <summary>
+        /// Puts the add, edit and delete buttons of a list beside it: one above the other at its
+        /// right ("V"), else in a row below it.
+        /// </summary>
+        public static void alignButton1(DataGridView dgvList, Control cmdAdd, Control cmdEdit, Control cmdDelete, string strDirection)
+        {
+            Control[] ctlButtons = { cmdAdd, cmdEdit, cmdDelete };
+            for (int i = 0; i < ctlButtons.Length; i++)
+            {
+                ctlButtons[i].Location = strDirection == "V"
+                    ? new Point(dgvList.Right + 5, dgvList.Top + i * (ctlButtons[i].Height + 5))
+                    : new Point(dgvList.Left + i * (ctlButtons[i].Width + 5), dgvList.Bottom + 5);
+            }
+        }
+
+        /// <summary>
+        /// Puts the save and cancel buttons at the bottom right of their group, below its lowest input.
+        /// </summary>
+        public static void alignSaveCancelButton1(Control gbxMain, Control cmdCancel, Control cmdSave)
+        {
+            int intBottom = 0;
+            foreach (Control ctlInput in gbxMain.Controls)
+            {
+                if (ctlInput != cmdSave && ctlInput != cmdCancel && ctlInput.Bottom > intBottom)
+                {
+                    intBottom = ctlInput.Bottom;
+                }
+            }
+            cmdCancel.Location = new Point(gbxMain.Width - cmdCancel.Width - 10, intBottom + 8);
+            cmdSave.Location = new Point(cmdCancel.Left - cmdSave.Width - 6, intBottom + 8);
+        }
+
+        public static void alignSaveCancelButton(Control gbxMain, Control cmdCancel, Control cmdSave)
+        {
+            alignSaveCancelButton1(gbxMain, cmdCancel, cmdSave);
+        }
+
+        /// <summary>
+        /// Empties every input of a screen, nested group boxes and panels included.
+        /// </summary>
+        public static void ClearInputScreen(Control ctlScreen)
+        {
+            NorsaVo.ZentaNex.BeltaTo.RenriRexFiledFormsList.ClearInputScreen(ctlScreen);
+        }
+    }
+}
