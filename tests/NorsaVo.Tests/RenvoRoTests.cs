@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using NorsaVo.TalviRel;
@@ -31,24 +30,6 @@ namespace NorsaVo.Tests
             ctlIT501 = new NorsaVo.ZentaNex.RenvoRo.SYRONOGenIT501();
             Host(ctlIT501);
             Assert.Equal(1200, BraneNo.FormatAmount(Find<Control>(ctlIT501, "txtNy501TemDefNonRef").Text));
-        }
-
-        [Fact]
-        public void TheNewYorkControlsMenuOpensFormIT501WhoseSavedCreditIsWrittenToTheReturnsFile()
-        {
-            WriteReturn("1040", "<ny_it501><ny_it501ID>1001</ny_it501ID></ny_it501><ny_oth_credit_ind><ny_oth_credit_indID>1001</ny_oth_credit_indID></ny_oth_credit_ind>");
-            NorsaVo.ZentaNex.NY.OLTSTNY objNY = new NorsaVo.ZentaNex.NY.OLTSTNY();
-            frmHost.Controls.Add(objNY);
-            frmHost.Show();
-            ToolStripMenuItem mnuCredits = (ToolStripMenuItem)((ToolStrip)objNY.Controls["msStateHeader"]).Items["infrStateCredits"];
-            Assert.Equal("NY Credits", mnuCredits.Text);
-            mnuCredits.DropDownItems["infrStateIT501"].PerformClick();
-            Control ctlIT501 = objNY.Controls.Find("gbxIT501", true).Single().Parent;
-            Assert.IsType<NorsaVo.ZentaNex.RenvoRo.SYRONOGenIT501>(ctlIT501);
-            Find<Control>(ctlIT501, "txtNy501TemDefNonRef").Text = "800";
-            Find<UltraButton>(ctlIT501, "cmdSave").PerformClick();
-            XMLFormConnect.LoadFileContentToMemory();
-            Assert.Equal(800, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ny_501_tem_def_non_ref from ny_it501").Rows[0][0].ToString()));
         }
     }
 }

@@ -1,0 +1,128 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinTabControl;
+using JALVOTIXDump;
+using JALVOTIXEncryptionDecryption;
+using NorsaVo.CalsaRen;
+using NorsaVo.EvlaVia;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.NY;
+using NorsaVo.ZentaNex.RenvoRo;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The New York return (part 047's screens, in the main control 169) as the program reaches
+    /// it: File My Return's state grid opens the state's return, whose menu opens the NY screens.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class NYTests : IDisposable
+    {
+        private readonly string mstrFolder;
+        private readonly CultureInfo mobjCulture;
+        private readonly Form frmHost = new Form();
+
+        public NYTests()
+        {
+            mobjCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            mstrFolder = Path.Combine(Path.GetTempPath(), "ny-" + Guid.NewGuid().ToString("N"));
+            foreach (string strSub in new[] { "data", "references", "Exception", "JALVOTIXClassLibraries" })
+                Directory.CreateDirectory(Path.Combine(mstrFolder, strSub));
+            // The program loads the federal and the New York libraries by name.
+            foreach (Type typInLibrary in new[] { typeof(EvlaViaHdr), typeof(OLTSTNY) })
+                File.Copy(typInLibrary.Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(typInLibrary.Assembly.Location)));
+            BraneNo.gstrApplicationStartPath = mstrFolder;
+            BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gblnViewClientDataOnly = false;
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gstrProductFormType = "1040";
+            BraneNo.gstrStateFormType = "STRETURN";
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
+            string strIcon = Path.Combine(Application.StartupPath, "images", "ShowIcon.ico");
+            if (!File.Exists(strIcon))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strIcon));
+                File.Copy(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "images", "ShowIcon.ico"), strIcon);
+            }
+            foreach (string strRef in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+            frmHost.Size = new System.Drawing.Size(1300, 900);
+        }
+
+        public void Dispose()
+        {
+            frmHost.Dispose();
+            Thread.CurrentThread.CurrentCulture = mobjCulture;
+            Directory.Delete(mstrFolder, true);
+        }
+
+        private static string RepositoryFolder()
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+                strFolder = Path.GetDirectoryName(strFolder.TrimEnd(Path.DirectorySeparatorChar));
+            return strFolder;
+        }
+
+        private static T Find<T>(Control ctlScreen, string strName) where T : Control
+        {
+            return (T)ctlScreen.Controls.Find(strName, true).First();
+        }
+
+        /// <summary>Opens a return of a New York City resident from the returns list, and the New York return from File My Return's state grid.</summary>
+        private OLTSTNY OpenNewYorkReturn()
+        {
+            XMLConnect.gstrFileName = "PRODEMO";
+            XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROCLIENT1' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROCLIENT1" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
+                "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>400114444</ssn><birthyear>1980</birthyear></customer>"
+                + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><totExempts>1</totExempts><address1>12 MAIN ST</address1><city>NEW YORK</city><state>NY</state><zip>10001</zip><exempt_ind>Y</exempt_ind></ind_label>"
+                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>NY</state><state_filing_ind>0</state_filing_ind><state_efile_ind>1</state_efile_ind></ind_label_state>"
+                + "<ny_it501><ny_it501ID>1001</ny_it501ID></ny_it501><ny_oth_credit_ind><ny_oth_credit_indID>1001</ny_oth_credit_indID></ny_oth_credit_ind></CustomerData>"));
+            XMLConnect.gstrFileName = "DSKPROCLIENT1";
+            XMLFormConnect.LoadFileContentToMemory();
+            CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            tabReturn.Tabs["FileMyReturn"].Visible = true;
+            tabReturn.Tabs["FileMyReturn"].Selected = true;
+            Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
+            DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
+            DataGridViewRow drFile = dgvStates.Rows.Cast<DataGridViewRow>().Single(drRow => (string)drRow.Cells[3].Value == "NYFILERETURN");
+            dgvStates.CurrentCell = drFile.Cells[2];
+            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drFile.Index) });
+            Assert.Equal("NY State", tabReturn.Tabs["YY State"].Text);
+            return Assert.IsType<OLTSTNY>(tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0]);
+        }
+
+        [Fact]
+        public void FileThisReturnOpensTheNewYorkReturnWhoseMenuOpensFormIT501AndItsSavedCreditIsInTheReturnsFile()
+        {
+            OLTSTNY objNY = OpenNewYorkReturn();
+            Assert.Single(objNY.Controls.Find("gbxIT558", true));
+            ToolStripMenuItem mnuCredits = (ToolStripMenuItem)((ToolStrip)objNY.Controls["msStateHeader"]).Items["infrStateCredits"];
+            Assert.Equal("NY Credits", mnuCredits.Text);
+            mnuCredits.DropDownItems["infrStateIT501"].PerformClick();
+            Control ctlIT501 = Assert.IsType<SYRONOGenIT501>(objNY.Controls.Find("gbxIT501", true).Single().Parent);
+            Find<Control>(ctlIT501, "txtNy501TemDefNonRef").Text = "800";
+            Find<UltraButton>(ctlIT501, "cmdSave").PerformClick();
+            XMLFormConnect.LoadFileContentToMemory();
+            Assert.Equal(800, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ny_501_tem_def_non_ref from ny_it501").Rows[0][0].ToString()));
+        }
+    }
+}
