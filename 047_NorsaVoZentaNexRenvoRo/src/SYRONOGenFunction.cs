@@ -44,11 +44,39 @@ namespace NorsaVo.ZentaNex.RenvoRo
         }
 
         /// <summary>
-        /// Empties every input of a screen, nested group boxes and panels included.
+        /// Empties every input of a screen, as the NY screens clear their own: editors show their
+        /// null text, check boxes and combos lose their choice, option sets go back to their second
+        /// choice ("No"); panels and group boxes are cleared in turn, labels left alone.
         /// </summary>
         public static void ClearInputScreen(Control ctlScreen)
         {
-            NorsaVo.ZentaNex.BeltaTo.RenriRexFiledFormsList.ClearInputScreen(ctlScreen);
+            foreach (Control ctlInput in ctlScreen.Controls)
+            {
+                if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)
+                {
+                    ctlInput.Text = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).NullText;
+                }
+                else if (ctlInput is Infragistics.Win.UltraWinEditors.UltraTextEditor)
+                {
+                    ctlInput.Text = ((Infragistics.Win.UltraWinEditors.UltraTextEditor)ctlInput).NullText;
+                }
+                else if (ctlInput is CheckBox)
+                {
+                    ((CheckBox)ctlInput).Checked = false;
+                }
+                else if (ctlInput is Infragistics.Win.UltraWinEditors.UltraComboEditor)
+                {
+                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ctlInput).SelectedIndex = -1;
+                }
+                else if (ctlInput is Infragistics.Win.UltraWinEditors.UltraOptionSet)
+                {
+                    ((Infragistics.Win.UltraWinEditors.UltraOptionSet)ctlInput).CheckedIndex = 1;
+                }
+                else if (ctlInput is Panel || ctlInput is GroupBox)
+                {
+                    ClearInputScreen(ctlInput);
+                }
+            }
         }
     }
 }

@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.NY
         #region Generate Child Controls
 
         /// <summary>
-        /// Builds the state's top menu: the decoupling adjustments, then the credit forms under one
+        /// Builds the state's top menu: the decoupling adjustments, sales and use tax, then the credit forms under one
         /// item; each top item's text starts with the state code from Name.Substring(5).
         /// </summary>
         private ToolStrip GenerateMenuStrip()
@@ -72,13 +72,15 @@ namespace NorsaVo.ZentaNex.NY
             mnuGeneratedMenus.AutoSize = false;
             mnuGeneratedMenus.Height = 21;
             mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT558", this.Name.Substring(5) + " IT-558", delegate { OpenScreen(new SYRONOFormIT558()); }));
+            mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT135", this.Name.Substring(5) + " IT-135", delegate { OpenScreen(new SYRONOFormIT135()); }));
             ToolStripMenuItem mnuCredits = MenuItem("infrStateCredits", this.Name.Substring(5) + " Credits", null);
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT501", "IT-501 Temporary Deferral Nonrefundable Payout Credit", delegate { OpenScreen(new SYRONOGenIT501()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT502", "IT-502 Temporary Deferral Refundable Payout Credit", delegate { OpenScreen(new SYRONOGenIT502()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT606", "IT-606 QEZE Credit for Real Property Taxes", delegate { OpenScreen(new SYRONOFormIT606P1()); }));
+            mnuCredits.DropDownItems.Add(MenuItem("infrStateIT607", "IT-607 Excelsior Jobs Program Tax Credit", delegate { OpenScreen(new SYRONOGenIT607()); }));
+            mnuCredits.DropDownItems.Add(MenuItem("infrStateIT612", "IT-612 Brownfield Redevelopment Tax Credit", delegate { OpenScreen(new SYRONOGenIT612()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT631", "IT-631 Security Officer Training Tax Credit", delegate { OpenScreen(new SYRONOGenIT631()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT634", "IT-634 Empire State Jobs Retention Program Credit", delegate { OpenScreen(new SYRONOFormIT634()); }));
-            mnuCredits.DropDownItems.Add(MenuItem("infrStateIT635", "IT-635 New York Youth Works Tax Credit", delegate { OpenScreen(new SYRONOFormIT635()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT636", "IT-636 Alcoholic Beverage Production Credit", delegate { OpenScreen(new SYRONOFormIT636()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT637", "IT-637 Alternative Fuels and Electric Vehicle Recharging Property Credit", delegate { OpenScreen(new SYRONOGenIT637()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT640", "IT-640 START-UP NY Telecommunication Services Excise Tax Credit", delegate { OpenScreen(new SYRONOFormIT640()); }));
@@ -120,7 +122,9 @@ namespace NorsaVo.ZentaNex.NY
         {
             XMLFormConnect.LoadFileContentToMemory();
             SplitInput.Panel2.Controls.Clear();
-            SplitInput.Panel2.Controls.Add(ctlScreen);
+            // A screen that could not read its data has reported it and disposed itself.
+            if (!ctlScreen.IsDisposed)
+                SplitInput.Panel2.Controls.Add(ctlScreen);
         }
 
         /// <summary>

@@ -124,5 +124,22 @@ namespace NorsaVo.Tests
             XMLFormConnect.LoadFileContentToMemory();
             Assert.Equal(800, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ny_501_tem_def_non_ref from ny_it501").Rows[0][0].ToString()));
         }
+
+        [Fact]
+        public void EachItemOfTheNewYorkMenuOpensItsScreen()
+        {
+            OLTSTNY objNY = OpenNewYorkReturn();
+            ToolStrip msStateHeader = (ToolStrip)objNY.Controls["msStateHeader"];
+            string strFailed = "";
+            foreach (ToolStripMenuItem mnuItem in msStateHeader.Items.Cast<ToolStripMenuItem>().SelectMany(mnuTop => mnuTop.DropDownItems.Count > 0 ? mnuTop.DropDownItems.Cast<ToolStripMenuItem>() : new[] { mnuTop }))
+            {
+                mnuItem.PerformClick();
+                Control ctlShown = objNY.Controls.Find("lblRefundMeterEvent", false).Single().Parent.Controls.OfType<SplitContainer>().Single()
+                    .Panel2.Controls.OfType<SplitContainer>().Single().Panel2.Controls.OfType<SplitContainer>().Single().Panel2.Controls.Cast<Control>().SingleOrDefault();
+                if (ctlShown == null || ctlShown.IsDisposed || !ctlShown.Name.StartsWith("SYRONO") || ctlShown.Controls.Count == 0)
+                    strFailed += mnuItem.Name + "; ";
+            }
+            Assert.True(strFailed == "", strFailed);
+        }
     }
 }
