@@ -42,4 +42,24 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.Name = "SYRONOGenIT612";
         }
     }
+
+    partial class SYRONOGenIT613
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "SYRONOGenIT613";
+        }
+    }
+
+    partial class frmSTNYGenMultipleEntry
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "frmSTNYGenMultipleEntry";
+        }
+    }
 }

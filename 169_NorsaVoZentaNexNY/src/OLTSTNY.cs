@@ -60,7 +60,8 @@ namespace NorsaVo.ZentaNex.NY
         #region Generate Child Controls
 
         /// <summary>
-        /// Builds the state's top menu: the decoupling adjustments, sales and use tax, then the credit forms under one
+        /// Builds the state's top menu: the modifications, special depreciation, deductions, lump-sum
+        /// distributions, decoupling adjustments and sales and use tax forms, then the credit forms under one
         /// item; each top item's text starts with the state code from Name.Substring(5).
         /// </summary>
         private ToolStrip GenerateMenuStrip()
@@ -72,6 +73,10 @@ namespace NorsaVo.ZentaNex.NY
             mnuGeneratedMenus.AutoSize = false;
             mnuGeneratedMenus.Height = 21;
             mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT558", this.Name.Substring(5) + " IT-558", delegate { OpenScreen(new SYRONOFormIT558()); }));
+            mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT225", this.Name.Substring(5) + " IT-225", delegate { OpenScreen(new SYRONOFormSELVIRIA25()); }));
+            mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT211", this.Name.Substring(5) + " IT-211", delegate { OpenScreen(new SYRONOGen211()); }));
+            mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT223", this.Name.Substring(5) + " IT-223", delegate { OpenScreen(new SYRONOGenSELVIRIA23()); }));
+            mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT230", this.Name.Substring(5) + " IT-230", delegate { OpenScreen(new SYRONOGenSELVIRIA30()); }));
             mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT135", this.Name.Substring(5) + " IT-135", delegate { OpenScreen(new SYRONOFormIT135()); }));
             ToolStripMenuItem mnuCredits = MenuItem("infrStateCredits", this.Name.Substring(5) + " Credits", null);
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT501", "IT-501 Temporary Deferral Nonrefundable Payout Credit", delegate { OpenScreen(new SYRONOGenIT501()); }));
@@ -79,11 +84,18 @@ namespace NorsaVo.ZentaNex.NY
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT606", "IT-606 QEZE Credit for Real Property Taxes", delegate { OpenScreen(new SYRONOFormIT606P1()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT607", "IT-607 Excelsior Jobs Program Tax Credit", delegate { OpenScreen(new SYRONOGenIT607()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT612", "IT-612 Brownfield Redevelopment Tax Credit", delegate { OpenScreen(new SYRONOGenIT612()); }));
+            mnuCredits.DropDownItems.Add(MenuItem("infrStateIT242", "IT-242 Claim for Conservation Easement Tax Credit", delegate { OpenScreen(new SYRONOGenSELVIRIA42()); }));
+            mnuCredits.DropDownItems.Add(MenuItem("infrStateIT613", "IT-613 Environmental Remediation Insurance Credit", delegate { OpenScreen(new SYRONOGenIT613()); }));
+            mnuCredits.DropDownItems.Add(MenuItem("infrStateDTF624", "DTF-624 Claim for Low-Income Housing Credit", delegate { OpenScreen(new SYRONOGenDTF624()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT631", "IT-631 Security Officer Training Tax Credit", delegate { OpenScreen(new SYRONOGenIT631()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT634", "IT-634 Empire State Jobs Retention Program Credit", delegate { OpenScreen(new SYRONOFormIT634()); }));
+            mnuCredits.DropDownItems.Add(MenuItem("infrStateIT635", "IT-635 New York Youth Works Tax Credit", delegate { OpenScreen(new SYRONOFormIT635()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT636", "IT-636 Alcoholic Beverage Production Credit", delegate { OpenScreen(new SYRONOFormIT636()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT637", "IT-637 Alternative Fuels and Electric Vehicle Recharging Property Credit", delegate { OpenScreen(new SYRONOGenIT637()); }));
+            mnuCredits.DropDownItems.Add(MenuItem("infrStateIT638", "IT-638 START-UP NY Tax Elimination Credit", delegate { OpenScreen(new SYRONOGenIT638()); }));
+            mnuCredits.DropDownItems.Add(MenuItem("infrStateIT639", "IT-639 Minimum Wage Reimbursement Credit", delegate { OpenScreen(new SYRONOFormIT639()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT640", "IT-640 START-UP NY Telecommunication Services Excise Tax Credit", delegate { OpenScreen(new SYRONOFormIT640()); }));
+            mnuCredits.DropDownItems.Add(MenuItem("infrStateIT641", "IT-641 Manufacturer's Real Property Tax Credit", delegate { OpenScreen(new SYRONOFormIT641()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT642", "IT-642 Empire State Musical and Theatrical Production Credit", delegate { OpenScreen(new SYRONOGenIT642()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT646", "IT-646 Employee Training Incentive Program Tax Credit", delegate { OpenScreen(new SYRONOGenIT646()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT647", "IT-647 Farm Workforce Retention Credit", delegate { OpenScreen(new SYRONOGenIT647()); }));
