@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.NY
                 this.Controls.Add(GenerateMenuStrip());
             lblRefundMeterEvent.LocationChanged += new EventHandler(this.lblRefundMeterEvent_LocationChanged);
             lblIntializeEvent.LocationChanged += new EventHandler(this.lblIntializeEvent_LocationChanged);
-            OpenScreen(new SYRONOFormIT558());
+            OpenScreen(new SYRONOGenIT558());
         }
 
         private void InitializeComponent()
@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.NY
             mnuGeneratedMenus.GripStyle = ToolStripGripStyle.Hidden;
             mnuGeneratedMenus.AutoSize = false;
             mnuGeneratedMenus.Height = 21;
-            mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT558", this.Name.Substring(5) + " IT-558", delegate { OpenScreen(new SYRONOFormIT558()); }));
+            mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT558", this.Name.Substring(5) + " IT-558", delegate { OpenScreen(new SYRONOGenIT558()); }));
             mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT225", this.Name.Substring(5) + " IT-225", delegate { OpenScreen(new SYRONOFormSELVIRIA25()); }));
             mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT211", this.Name.Substring(5) + " IT-211", delegate { OpenScreen(new SYRONOGen211()); }));
             mnuGeneratedMenus.Items.Add(MenuItem("infrStateIT223", this.Name.Substring(5) + " IT-223", delegate { OpenScreen(new SYRONOGenSELVIRIA23()); }));

@@ -114,7 +114,7 @@ namespace NorsaVo.Tests
         public void FileThisReturnOpensTheNewYorkReturnWhoseMenuOpensFormIT501AndItsSavedCreditIsInTheReturnsFile()
         {
             OLTSTNY objNY = OpenNewYorkReturn();
-            Assert.Single(objNY.Controls.Find("gbxIT558", true));
+            Assert.Single(objNY.Controls.Find("SYRONOGenIT558", true));
             ToolStripMenuItem mnuCredits = (ToolStripMenuItem)((ToolStrip)objNY.Controls["msStateHeader"]).Items["infrStateCredits"];
             Assert.Equal("NY Credits", mnuCredits.Text);
             mnuCredits.DropDownItems["infrStateIT501"].PerformClick();

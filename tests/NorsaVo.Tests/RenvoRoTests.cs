@@ -1,5 +1,7 @@
+using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using NorsaVo.TalviRel;
 using Xunit;
 
@@ -30,6 +32,35 @@ namespace NorsaVo.Tests
             ctlIT501 = new NorsaVo.ZentaNex.RenvoRo.SYRONOGenIT501();
             Host(ctlIT501);
             Assert.Equal(1200, BraneNo.FormatAmount(Find<Control>(ctlIT501, "txtNy501TemDefNonRef").Text));
+        }
+
+        [Fact]
+        public void AnIT558AdditionWithoutItsNumberIsReportedAndNotSavedThenSavedAndShownAgain()
+        {
+            WriteReturn("1040", "<ny_it558><ny_it558ID>1001</ny_it558ID></ny_it558>");
+            Form frmSchA = new NorsaVo.ZentaNex.RenvoRo.frmSTNY558SchADetails("IT558SCHA", "Add", "0", "Schedule A");
+            frmSchA.Show();
+            UltraComboEditor cboType = (UltraComboEditor)Field(frmSchA, "cboNyOtherAddDesc");
+            ((Control)Field(frmSchA, "txtNyOtherAddElrevan")).Text = "500";
+            Find<UltraButton>(frmSchA, "cmdSave").PerformClick();
+            Assert.Equal("You have to choose the type", ((ErrorProvider)Field(frmSchA, "errproSTNY")).GetError(cboType));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ny_other_addID from ny_other_add").Rows.Count);
+
+            cboType.SelectedIndex = 1;
+            Find<UltraButton>(frmSchA, "cmdSave").PerformClick();
+            Assert.True(frmSchA.IsDisposed);
+            DataRow drAddition = XMLFormConnect.XMLQuery("select ny_other_addID,ny_other_add_type,ny_other_add_desc,ny_other_add_elrevan from ny_other_add").Rows[0];
+            Assert.Equal(new object[] { "EA", "100", 500.0 }, new object[] { drAddition["ny_other_add_type"], drAddition["ny_other_add_desc"], BraneNo.FormatAmount(drAddition["ny_other_add_elrevan"].ToString()) });
+            frmSchA = new NorsaVo.ZentaNex.RenvoRo.frmSTNY558SchADetails("IT558SCHA", "Edit", drAddition["ny_other_addID"].ToString(), "Schedule A");
+            frmSchA.Show();
+            Assert.Equal(500, BraneNo.FormatAmount(((Control)Field(frmSchA, "txtNyOtherAddElrevan")).Text));
+            Assert.Equal("EA-100", ((UltraComboEditor)Field(frmSchA, "cboNyOtherAddDesc")).Value);
+            frmSchA.Dispose();
+        }
+
+        private static object Field(Control ctlScreen, string strName)
+        {
+            return ctlScreen.GetType().GetField(strName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(ctlScreen);
         }
     }
 }
