@@ -1531,6 +1531,9 @@ namespace NorsaVo.EvlaVia.VelvaTro
             this.BackColor = System.Drawing.Color.White;
             this.Name = "JALVOTIXFedPerAdditionalInformation";
             this.Size = new System.Drawing.Size(601, 2166);
+            // The page's code places Save & Continue below its (here empty) panels, among the
+            // inputs laid out one to a row: it stays in front of them.
+            this.cmdJALVOTIXSaveandContinue.BringToFront();
             this.ResumeLayout(false);
         }
 

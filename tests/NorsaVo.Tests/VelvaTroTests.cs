@@ -389,6 +389,7 @@ namespace NorsaVo.Tests
         {
             JALVOTIXFedPerAdditionalInformation objScreen = new JALVOTIXFedPerAdditionalInformation();
             pnlHost.Controls.Add(objScreen);
+            Assert.Equal(0, objScreen.Controls.GetChildIndex(Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue")));
             Find<UltraOptionSet>(objScreen, "rdoFedIdentProofIndPr").CheckedIndex = 0;
             Find<CheckBox>(objScreen, "chkDonotWishDrivIndPr").Checked = false;
             Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Value = "";
