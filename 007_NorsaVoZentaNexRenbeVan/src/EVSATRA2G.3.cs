@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                             strRecordName = ((Infragistics.Shared.SubObjectBase)(txtbox.ButtonsRight[0])).Tag.ToString().Split('#')[2];
                             strRecordType = ((Infragistics.Shared.SubObjectBase)(txtbox.ButtonsRight[0])).Tag.ToString().Split('#')[3];
                             strRecordID = mintRecordID.ToString();
-                            frmZentaNexScratchPad frmScratchpad = new frmZentaNexScratchPad("MA", strFolderName, strTaxYear, strRecordName, strRecordType, strRecordID);
+                            jalriFenStateScratchPad frmScratchpad = new jalriFenStateScratchPad("MA", strFolderName, strTaxYear, strRecordName, strRecordType, strRecordID);
                             frmScratchpad.ShowDialog();
                             // The refund is recalculated and the stored values reloaded only when
                             // the scratch pad asks for it. The reload comes after the calculation

@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.RenbeVan {
                         strvarBoxUniformLineNum = strMeterValues[3];
                         strRecId = mintRecordID.ToString();
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad JalriFenScratchpad = new NorsaVo.TalviRel.frmZentaNexScratchPad("MA", strlblRefundMeterTotalChangeEvent, strvarBoxNarrativeLocate, strvarBoxUniformTable, strvarBoxUniformLineNum, strRecId);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad JalriFenScratchpad = new NorsaVo.TalviRel.jalriFenStateScratchPad("MA", strlblRefundMeterTotalChangeEvent, strvarBoxNarrativeLocate, strvarBoxUniformTable, strvarBoxUniformLineNum, strRecId);
                         JalriFenScratchpad.ShowDialog();
                         // Only when the scratch pad reports that a calculation is needed is the
                         // refund meter updated and the stored values reloaded into this panel.

@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         strDropDownA = strValues[2];
                         strDropDownB = strValues[3];
                         strColorCode = "1001";
-                        frmZentaNexScratchPad fmcrtiPad = new frmZentaNexScratchPad("MA", strTableName, strFieldName, strDropDownA, strDropDownB, strColorCode);
+                        jalriFenStateScratchPad fmcrtiPad = new jalriFenStateScratchPad("MA", strTableName, strFieldName, strDropDownA, strDropDownB, strColorCode);
                         fmcrtiPad.ShowDialog();
                         if (fmcrtiPad.gblnNeedToCallCalculation == true)
                         {

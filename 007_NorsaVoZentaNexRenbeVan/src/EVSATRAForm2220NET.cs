@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         // Tag holds.
                         strScrPadVersionId = "1001";
 
-                        frmZentaNexScratchPad frmOSP = new frmZentaNexScratchPad("MA", strScrPadCsNumber, gStrScrPadMode, gStrScrPadClassName, gStrScrPadFieldName, strScrPadVersionId);
+                        jalriFenStateScratchPad frmOSP = new jalriFenStateScratchPad("MA", strScrPadCsNumber, gStrScrPadMode, gStrScrPadClassName, gStrScrPadFieldName, strScrPadVersionId);
                         frmOSP.ShowDialog();
 
                         // The screen is recalculated and reloaded only when the scratch pad

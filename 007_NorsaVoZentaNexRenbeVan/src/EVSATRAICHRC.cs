@@ -267,9 +267,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         strAdditionalColumnValue = wordsEditor[3];
 
                         strParentID = mintRecordID.ToString();
-                        frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("MA", strParentTable, strParentColumn, strAdditionalColumn, strAdditionalColumnValue, strParentID);
-                        frmZentaNexScratchPad.ShowDialog();
-                        if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+                        jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("MA", strParentTable, strParentColumn, strAdditionalColumn, strAdditionalColumnValue, strParentID);
+                        jalriFenStateScratchPad.ShowDialog();
+                        if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();

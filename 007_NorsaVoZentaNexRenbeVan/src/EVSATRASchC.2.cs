@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.dgvMASchC);
             this.Controls.Add(this.lblMainHead);
-            this.Name = "EVSATRASchC";
+            this.Name = "OLTSTMASchC";
             this.Size = new System.Drawing.Size(648, 1683);
             ((System.ComponentModel.ISupportInitialize)(this.dgvMASchC)).EndInit();
             this.gbxInputs.ResumeLayout(false);

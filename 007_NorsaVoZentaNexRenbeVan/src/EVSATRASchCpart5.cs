@@ -9,16 +9,10 @@ using System.Windows.Forms;
 //Infragistics Heading 
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTree;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinDataSource;
-using Infragistics.Win.UltraWinTabbedMdi;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         strSTYear = strSplitValue[2];
                         strFormControlName = strSplitValue[3];
                         strFormRegionName = "1001";
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("MA", strSTSchedule, strSTLineNo, strSTYear, strFormControlName, strFormRegionName);
+                        jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("MA", strSTSchedule, strSTLineNo, strSTYear, strFormControlName, strFormRegionName);
                         objScratchPad.ShowDialog();
                         if (objScratchPad.gblnNeedToCallCalculation)
                         {

@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 this.AutoScroll = true;
                 this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
                 this.Controls.Add(this.gbxInputs);
-                this.Name = "EVSATRAScheduleA";
+                this.Name = "OLTSTMAScheduleA";
                 this.Size = new System.Drawing.Size(630, 1275);
                 this.gbxInputs.ResumeLayout(false);
                 this.ResumeLayout(false);

@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                             strScreenRow = strTokens[2];
                             strScreenCol = strTokens[3];
                             strPageNo = "1001";
-                            var frmZentaNexScratchPadNew = new frmZentaNexScratchPad("MA",strFileNo ,strScreenID, strScreenRow, strScreenCol, strPageNo);
+                            var frmZentaNexScratchPadNew = new jalriFenStateScratchPad("MA",strFileNo ,strScreenID, strScreenRow, strScreenCol, strPageNo);
                             frmZentaNexScratchPadNew.ShowDialog();
                             if (frmZentaNexScratchPadNew.gblnNeedToCallCalculation == true)
                             {

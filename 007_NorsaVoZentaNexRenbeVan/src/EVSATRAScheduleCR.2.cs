@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
       strHelpMsg = strTemp[3];
       strFocusCtl = "1001";
 
-      frmZentaNexScratchPad oltfrmZentaNexScratchPad = new frmZentaNexScratchPad("MA", strSTCode, strFormat, strFieldName, strHelpMsg, strFocusCtl);
+      jalriFenStateScratchPad oltfrmZentaNexScratchPad = new jalriFenStateScratchPad("MA", strSTCode, strFormat, strFieldName, strHelpMsg, strFocusCtl);
       oltfrmZentaNexScratchPad.ShowDialog();
 
       // The values are recalculated and reloaded only when the scratch pad reports that a

@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                             p_err_ind_field = strSplit[2];
                             p_paper_value = strSplit[3];
                             p_return_date = "1001";
-                            frmZentaNexScratchPad objfrmZentaNexScratchPad = new frmZentaNexScratchPad("MA", p_table_name, p_table_field, p_err_ind_field, p_paper_value, p_return_date);
+                            jalriFenStateScratchPad objfrmZentaNexScratchPad = new jalriFenStateScratchPad("MA", p_table_name, p_table_field, p_err_ind_field, p_paper_value, p_return_date);
                             objfrmZentaNexScratchPad.ShowDialog();
                             // The values are recalculated and reloaded only when the scratch pad
                             // reports that its values changed.

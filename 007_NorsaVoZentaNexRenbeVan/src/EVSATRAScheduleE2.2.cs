@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         fieldTable = TagList[2];
                         fieldDefaultValue = TagList[3];
                         fieldApprCd = "1001";
-                        frmZentaNexScratchPad objScratchPad = new frmZentaNexScratchPad("MA", fieldName, fieldValue, fieldTable, fieldDefaultValue, fieldApprCd);
+                        jalriFenStateScratchPad objScratchPad = new jalriFenStateScratchPad("MA", fieldName, fieldValue, fieldTable, fieldDefaultValue, fieldApprCd);
                         objScratchPad.ShowDialog();
                         // Recalculation and reload happen only when the scratch pad reports a
                         // change that needs them.

@@ -2496,7 +2496,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "EVSATRAScheduleF";
+            this.Name = "OLTSTMAScheduleF";
             this.Size = new System.Drawing.Size(630, 780);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
                         // The first argument is the fixed code "MA". The values split from the Tag
                         // follow in the order above.
-                        frmZentaNexScratchPad ScratchPad = new frmZentaNexScratchPad("MA", strHdrState, strHdrClientno, strHdrMainframeseq, strHdrTreatyNo, strHdrFormNo);
+                        jalriFenStateScratchPad ScratchPad = new jalriFenStateScratchPad("MA", strHdrState, strHdrClientno, strHdrMainframeseq, strHdrTreatyNo, strHdrFormNo);
                         ScratchPad.ShowDialog();
                         // The refund is recalculated only when the pad reports that a calculation
                         // is needed. Closing the pad without that flag leaves the screen values as

@@ -40,28 +40,12 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private CheckBox chkMaFileRetInd2;
         private CheckBox chkMaBusRegInd2;
         private CheckBox chkMaBusAccOrdInd2;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaPropOwnedAll;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaPropOwnedMa;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaPropRentedAll;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaPropRentedMa;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaTotPayAll;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaTotPayMa;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaSaleThrowAll;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaSaleThrowMa;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaSaleRntAll;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaSaleRntMa;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaSaleSerAll;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaSaleSerMa;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaSaleOtherAll;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaSaleOtherMa;
-        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaSaleDestMa;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor cboMaBusinessSt6;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtMaBusinessCty6;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtMaBusFacType6;
         private CheckBox chkMaFileRetInd6;
         private CheckBox chkMaBusRegInd6;
         private CheckBox chkMaBusAccOrdInd6;
-        private CheckBox chkMaChgeMetdCalcuInd;
         private bool mblnErrFlag;
         private bool mblnIsExceptionThrown;
 

@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         strEntityId = strTagData[3];
                         strPgmYr = "1001";
 
-                        frmZentaNexScratchPad frmScrPadObj = new frmZentaNexScratchPad("MA", strProcessName, strTableName, strColumnName, strEntityId, strPgmYr);
+                        jalriFenStateScratchPad frmScrPadObj = new jalriFenStateScratchPad("MA", strProcessName, strTableName, strColumnName, strEntityId, strPgmYr);
                         frmScrPadObj.ShowDialog();
                         // Recalculates and reloads only when the worksheet reports a change, so
                         // the field and its worksheet mark pick up the new value.

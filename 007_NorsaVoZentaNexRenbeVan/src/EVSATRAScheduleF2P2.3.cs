@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using NorsaVo.TalviRel;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinDataSource;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {

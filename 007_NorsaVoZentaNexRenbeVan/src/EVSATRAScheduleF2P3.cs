@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 							//static
 							strProType = "1001";
 							//open the scratch pad window
-							NorsaVo.TalviRel.frmZentaNexScratchPad ScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("MA", strClientId, strPageNum, strLineNum, strRuleName, strProType);
+							NorsaVo.TalviRel.jalriFenStateScratchPad ScratchPad = new NorsaVo.TalviRel.jalriFenStateScratchPad("MA", strClientId, strPageNum, strLineNum, strRuleName, strProType);
 							ScratchPad.ShowDialog();
 
 							//recalculate the refund meter

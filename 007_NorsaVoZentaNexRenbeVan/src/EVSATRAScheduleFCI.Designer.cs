@@ -1355,7 +1355,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.Controls.Add(this.label59);
             this.Controls.Add(this.gbxInputs);
             this.Controls.Add(this.lblHide);
-            this.Name = "EVSATRAScheduleFCI";
+            this.Name = "OLTSTMAScheduleFCI";
             this.Size = new System.Drawing.Size(625, 1000);
             ((System.ComponentModel.ISupportInitialize)(this.ma_fci_shar_name)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ma_fci_no_forg_corp)).EndInit();

@@ -686,7 +686,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                             strTaxType = "1001"; // Income Tax//
 
                             //Launch Scratchpad Screen
-                            frmZentaNexScratchPad objScratchpad = new frmZentaNexScratchPad("MA", strOpenXMLLQuery, strAccountFilter, strTaxYear
+                            jalriFenStateScratchPad objScratchpad = new jalriFenStateScratchPad("MA", strOpenXMLLQuery, strAccountFilter, strTaxYear
                                 , strMASSAccountDesc, strTaxType);
                             objScratchpad.ShowDialog();
                             // When the scratchpad changed amounts, the refresh is triggered and

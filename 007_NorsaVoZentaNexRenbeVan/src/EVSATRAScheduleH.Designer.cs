@@ -1409,7 +1409,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "EVSATRAScheduleH";
+            this.Name = "OLTSTMAScheduleH";
             this.Size = new System.Drawing.Size(840, 814);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtMaRdRecDesc)).EndInit();

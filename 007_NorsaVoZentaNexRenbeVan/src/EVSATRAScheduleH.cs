@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         strParentId = strScratchPadString[3];
                         strAccPropInd = "1001";
 
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("MA", strARLType, strTableName, strFieldName, strParentId, strAccPropInd);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("MA", strARLType, strTableName, strFieldName, strParentId, strAccPropInd);
                         frmScratchPad.ShowDialog();
                         if (frmScratchPad.gblnNeedToCallCalculation)
                         {

@@ -817,7 +817,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         strFieldDesc = strArray[3];
                         strRecordID = this.mintRecordID.ToString();
 
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmZentaNexScratchPad1 = new NorsaVo.TalviRel.frmZentaNexScratchPad("MA", strTableName, strScreenName, strFieldName, strFieldDesc, strRecordID);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmZentaNexScratchPad1 = new NorsaVo.TalviRel.jalriFenStateScratchPad("MA", strTableName, strScreenName, strFieldName, strFieldDesc, strRecordID);
                         frmZentaNexScratchPad1.ShowDialog();
 
                         // When the scratch pad asks for a recalculation, the stored values are
@@ -2281,7 +2281,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.Controls.Add(this.dgvMASchH2Summ);
             this.Controls.Add(this.lblMainHead);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "EVSATRAScheduleH2";
+            this.Name = "OLTSTMAScheduleH2";
             this.Size = new System.Drawing.Size(840, 1108);
             this.gbxInputs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cboMaScorpH2DisYr)).EndInit();

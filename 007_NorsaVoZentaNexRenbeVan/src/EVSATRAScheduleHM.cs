@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 			ApplyTheme();
 
 			//Enable Context Menu
-			OLTFedContextMenu gobjMyContMenu = new OLTFedContextMenu();
+			JALVOTIXFedContextMenu gobjMyContMenu = new JALVOTIXFedContextMenu();
 			// Items are looked up by key. Only the scratchpad item is checked with ContainsKey
 			// first; for the others a missing key gives null and the next member access throws.
 			ContextMenuStrip gcmnuTemp = gobjMyContMenu.GenerateContextMenu();
@@ -427,12 +427,12 @@ namespace NorsaVo.ZentaNex.RenbeVan
 						gstrTableName=arrgstrDialogCapLabel[3];
 						gstrColumnName="1001";
 					
-						frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("MA",gstrDialogCapLabel,gstrDialogCapLabel2,gstrDialogCapLabel3,gstrTableName,gstrColumnName);
-						frmZentaNexScratchPad.ShowDialog();
+						jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("MA",gstrDialogCapLabel,gstrDialogCapLabel2,gstrDialogCapLabel3,gstrTableName,gstrColumnName);
+						jalriFenStateScratchPad.ShowDialog();
 					
 						// The refund signal and reload happen only when the worksheet reports a
 						// change, so closing it unchanged leaves the screen as it is.
-						if (frmZentaNexScratchPad.gblnNeedToCallCalculation) 
+						if (jalriFenStateScratchPad.gblnNeedToCallCalculation) 
 						{
 							CalculateRefundMeter();
 							LoadStoredValues();
@@ -1802,7 +1802,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(245)), ((System.Byte)(244)), ((System.Byte)(247)));
 			this.Controls.Add(this.gbxInputs);
-			this.Name = "EVSATRAScheduleHM";
+			this.Name = "OLTSTMAScheduleHM";
 			this.Size = new System.Drawing.Size(630, 526);
 			this.gbxInputs.ResumeLayout(false);
 			this.gbxInputs.PerformLayout();

@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             // Set before loading, because error reports built during load use gstrControlName.
             BraneNo.gstrControlName = this.Name;  // Name is being supplied to Header Function Control Name
 
-            OLTFedContextMenu mobjFedContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu mobjFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip mobjContextMenuStrip = mobjFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = mobjContextMenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(OLTResetScreen_ContextMenu);
@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                             strScr_TableName = StrarScratchEntry[2];
                             strScr_FieldName = StrarScratchEntry[3];
                             strScr_ParentId = "1001";
-                            frmZentaNexScratchPad mobjfrStateScratchPad = new frmZentaNexScratchPad("MA", strScratchTitle, strScr_AppLevel, strScr_TableName, strScr_FieldName, strScr_ParentId);
+                            jalriFenStateScratchPad mobjfrStateScratchPad = new jalriFenStateScratchPad("MA", strScratchTitle, strScr_AppLevel, strScr_TableName, strScr_FieldName, strScr_ParentId);
                             mobjfrStateScratchPad.ShowDialog();
                             // Recalculates and reloads only when the scratch pad reports that it
                             // changed something. Otherwise the on-screen text is kept.

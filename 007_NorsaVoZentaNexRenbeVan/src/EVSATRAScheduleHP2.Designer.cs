@@ -1053,7 +1053,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "EVSATRAScheduleHP2";
+            this.Name = "OLTSTMAScheduleHP2";
             this.Size = new System.Drawing.Size(840, 828);
             this.Load += new System.EventHandler(this.MelteVikHP2_Load);
             this.gbxInputs.ResumeLayout(false);

@@ -814,7 +814,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "EVSATRAScheduleHP3";
+            this.Name = "OLTSTMAScheduleHP3";
             this.Size = new System.Drawing.Size(840, 1207);
             this.gbxInputs.ResumeLayout(false);
             this.ResumeLayout(false);

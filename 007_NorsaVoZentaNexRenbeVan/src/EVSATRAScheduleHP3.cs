@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         gstrWordPadTableName = WordPadValue[2];
                         gstrWordPadFieldName = WordPadValue[3];
                         gstrStateUniProID = "1001";
-                        frmZentaNexScratchPad frmWordPad = new frmZentaNexScratchPad("MA", gstrWordPadState, gstrWordPadYear, gstrWordPadTableName, gstrWordPadFieldName, gstrStateUniProID);
+                        jalriFenStateScratchPad frmWordPad = new jalriFenStateScratchPad("MA", gstrWordPadState, gstrWordPadYear, gstrWordPadTableName, gstrWordPadFieldName, gstrStateUniProID);
                         frmWordPad.ShowDialog();
                         // Recalculation and reload happen only when the scratch pad reports that
                         // its value changed the return.

@@ -220,11 +220,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                             // The tax period is fixed at "1001", the same value the delete path
                             // uses.
                             strTaxPeriod = "1001";
-                            frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("MA", strformName, strregionName, strfieldName, strForm_No, strTaxPeriod);
-                            frmZentaNexScratchPad.ShowDialog();
+                            jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("MA", strformName, strregionName, strfieldName, strForm_No, strTaxPeriod);
+                            jalriFenStateScratchPad.ShowDialog();
                             // The totals are refreshed only when the scratchpad reports a change
                             // that needs calculation.
-                            if (frmZentaNexScratchPad.gblnNeedToCallCalculation == true)
+                            if (jalriFenStateScratchPad.gblnNeedToCallCalculation == true)
                             {
                                 CalculateRefundMeter();
                                 LoadStoredValues();

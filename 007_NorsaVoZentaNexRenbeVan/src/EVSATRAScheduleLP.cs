@@ -660,7 +660,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         strScrTableName = strArray[2];
                         strScrColumnName = strArray[3];
                         strPageID = "1001";
-                        frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("MA", strScrFormatName, strScrTaxYear, strScrTableName, strScrColumnName, strPageID);
+                        jalriFenStateScratchPad frmScratchPad = new jalriFenStateScratchPad("MA", strScrFormatName, strScrTaxYear, strScrTableName, strScrColumnName, strPageID);
                         frmScratchPad.ShowDialog();
                         // Recalculates and reloads only when the scratchpad reports a change.
                         // Reloading afterwards shows the total the scratchpad wrote back.
@@ -1593,7 +1593,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "EVSATRAScheduleLP";
+            this.Name = "OLTSTMAScheduleLP";
             this.Size = new System.Drawing.Size(840, 742);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

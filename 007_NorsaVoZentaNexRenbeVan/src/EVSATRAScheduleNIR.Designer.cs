@@ -489,7 +489,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.Controls.Add(this.dgvMASchNIRForeignEntities);
             this.Controls.Add(this.lblMainHead);
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "EVSATRAScheduleNIR";
+            this.Name = "OLTSTMAScheduleNIR";
             this.Size = new System.Drawing.Size(840, 997);
             ((System.ComponentModel.ISupportInitialize)(this.dgvMASchNIRForeignEntities)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMASchNIRUSEntities)).EndInit();

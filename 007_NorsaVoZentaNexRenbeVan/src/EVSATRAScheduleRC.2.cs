@@ -201,8 +201,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         strLine_Id = loc_Data[2];
                         strYear_Id = loc_Data[3];
                         strRev_Id = "1001";
-                        NorsaVo.TalviRel.frmZentaNexScratchPad frmState =
-                        new NorsaVo.TalviRel.frmZentaNexScratchPad("MA",
+                        NorsaVo.TalviRel.jalriFenStateScratchPad frmState =
+                        new NorsaVo.TalviRel.jalriFenStateScratchPad("MA",
                          strScreen_Id, strSub_Id, strLine_Id,
                         strYear_Id, strRev_Id);
                         frmState.ShowDialog();

@@ -439,7 +439,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         strBdReqId = strMessageParts[3];
                         strVersionid = "1001";
 
-                        frmZentaNexScratchPad objfrmScratchPad = new frmZentaNexScratchPad("MA", strSubType, strReq, strCustId, strBdReqId, strVersionid);
+                        jalriFenStateScratchPad objfrmScratchPad = new jalriFenStateScratchPad("MA", strSubType, strReq, strCustId, strBdReqId, strVersionid);
                         objfrmScratchPad.ShowDialog();
                         // Values are recalculated and reloaded only when the scratch pad reports
                         // that a calculation is needed.

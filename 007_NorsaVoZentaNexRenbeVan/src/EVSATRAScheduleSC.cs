@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Context = Infragistics.Win.ListControlDisplayItemFormatEventArgs;
 using System.Data.OleDb;
 using Infragistics.Win;
 using System.Drawing.Printing;

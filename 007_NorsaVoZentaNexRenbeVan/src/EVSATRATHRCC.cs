@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         parentIDValue = strtagArray[2]; //Parent ID Value
                         userRole = strtagArray[3];
                         parentKeyID = mintRecordID.ToString();
-                        frmZentaNexScratchPad jalriFenScratch = new frmZentaNexScratchPad("MA", tableName, parentIDName, parentIDValue, userRole, parentKeyID);
+                        jalriFenStateScratchPad jalriFenScratch = new jalriFenStateScratchPad("MA", tableName, parentIDName, parentIDValue, userRole, parentKeyID);
                         jalriFenScratch.ShowDialog();
                         // The totals are recalculated and the entry reloaded only when the pad
                         // reports a change, so the credit box shows the amount worked out on the

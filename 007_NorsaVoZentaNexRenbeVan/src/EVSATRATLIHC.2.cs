@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 						strWidth = strToken[2];
 						strFormat = strToken[3];
 			
-						TalviRel.frmZentaNexScratchPad frmScratch = new TalviRel.frmZentaNexScratchPad("MA", strColumnName, strColumnLbl, strWidth, strFormat, strParentID);
+						TalviRel.jalriFenStateScratchPad frmScratch = new TalviRel.jalriFenStateScratchPad("MA", strColumnName, strColumnLbl, strWidth, strFormat, strParentID);
 						frmScratch.ShowDialog();
 						if(frmScratch.gblnNeedToCallCalculation)
 						{

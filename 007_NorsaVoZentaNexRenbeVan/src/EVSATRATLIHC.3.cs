@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Name of Transferor", "C");
                     errproSTMA.SetError(txtMATLIHCTransfererName, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMATLIHCTransfererName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMATLIHCTransfererName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Correct SSN or FEIN", "C");
                     errproSTMA.SetError(txtTransfererSSNFEIN, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtTransfererSSNFEIN.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtTransfererSSNFEIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Street address of Transferor", "C");
                     errproSTMA.SetError(txtTransfererStreetAddr, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtTransfererStreetAddr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtTransfererStreetAddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
                     errproSTMA.SetError(txtTransfererCity, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtTransfererCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtTransfererCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproSTMA.SetError(txtTransfererZip, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtTransfererZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtTransfererZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else
@@ -159,7 +159,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                     errproSTMA.SetError(cboTransfererSt, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboTransfererSt.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboTransfererSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                         errproSTMA.SetError(txtTransfererZip, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtTransfererZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtTransfererZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "C");
                     errproSTMA.SetError(txtTransfererZipext, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtTransfererZipext.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtTransfererZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Name of Transferee", "C");
                     errproSTMA.SetError(txtMATLIHCTransfereeName, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMATLIHCTransfereeName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMATLIHCTransfereeName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Correct SSN or FEIN", "C");
                     errproSTMA.SetError(txtTransfereeSSNFEIN, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtTransfereeSSNFEIN.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtTransfereeSSNFEIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Street address of Transferee", "C");
                     errproSTMA.SetError(txtTransfereeStreetAddr, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtTransfereeStreetAddr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtTransfereeStreetAddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
                     errproSTMA.SetError(txtTransfereeCity, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtTransfereeCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtTransfereeCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproSTMA.SetError(txtTransfereeZip, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtTransfereeZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtTransfereeZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else
@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                     errproSTMA.SetError(cboTransfereeSt, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboTransfereeSt.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboTransfereeSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                         errproSTMA.SetError(txtTransfereeZip, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtTransfereeZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtTransfereeZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "C");
                     errproSTMA.SetError(txtTransfereeZipext, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtTransfereeZipext.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtTransfereeZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Name of Project", "C");
                     errproSTMA.SetError(txtMATLIHCProjName, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMATLIHCProjName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMATLIHCProjName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Correct Building Identification Number", "C");
                     errproSTMA.SetError(txtBIN, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtBIN.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtBIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Street address of Project", "C");
                     errproSTMA.SetError(txtprojStreetAddr, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtprojStreetAddr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtprojStreetAddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
                     errproSTMA.SetError(txtprojCity, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtprojCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtprojCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproSTMA.SetError(txtprojZip, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtprojZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtprojZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else
@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                     errproSTMA.SetError(cboprojSt, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboprojSt.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboprojSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                         errproSTMA.SetError(txtprojZip, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtprojZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtprojZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "C");
                     errproSTMA.SetError(txtprojZipext, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtprojZipext.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtprojZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Name of Project Owner", "C");
                     errproSTMA.SetError(txtMATLIHCPrOwnName, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMATLIHCPrOwnName.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMATLIHCPrOwnName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -508,7 +508,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Correct FEIN", "C");
                     errproSTMA.SetError(txtOwnFEIN, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtOwnFEIN.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtOwnFEIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Street address of Project Owner", "C");
                     errproSTMA.SetError(txtPrOwnStreetAddr, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtPrOwnStreetAddr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtPrOwnStreetAddr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -538,7 +538,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
                     errproSTMA.SetError(txtPrOwnCity, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtPrOwnCity.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtPrOwnCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                     errproSTMA.SetError(txtPrOwnZip, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtPrOwnZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtPrOwnZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 else
@@ -586,7 +586,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                     errproSTMA.SetError(cboPrOwnSt, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    cboPrOwnSt.Appearance.BackColor = BraneNo.OLTErrColor;
+                    cboPrOwnSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -600,7 +600,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
                         errproSTMA.SetError(txtPrOwnZip, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtPrOwnZip.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtPrOwnZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "C");
                     errproSTMA.SetError(txtPrOwnZipext, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtPrOwnZipext.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtPrOwnZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -631,7 +631,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Contact Person Name", "C");
                     errproSTMA.SetError(txtMATLIHCContact, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMATLIHCContact.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMATLIHCContact.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     dt.Rows.Add("Please Enter Correct Phone Number", "C");
                     errproSTMA.SetError(txtMALIHCPhoneNo, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMALIHCPhoneNo.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMALIHCPhoneNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -703,9 +703,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
                             dt.Rows.Add(BraneNo.getErrorMessage("DateErr").ToString(), "C");
                             errproSTMA.SetError(cboMATLIHCYear, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
                         }
-                        cboMATLIHCDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMATLIHCMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                        cboMATLIHCYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMATLIHCDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMATLIHCMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        cboMATLIHCYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -724,21 +724,21 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("DayErr").ToString(), "C");
                         errproSTMA.SetError(cboMATLIHCDay, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMATLIHCDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMATLIHCDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (cboMATLIHCMon.SelectedIndex <= 0)
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("MonthErr").ToString(), "C");
                         errproSTMA.SetError(cboMATLIHCMon, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMATLIHCMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMATLIHCMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     if (cboMATLIHCYear.SelectedIndex <= 0)
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
                         errproSTMA.SetError(cboMATLIHCYear, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMATLIHCYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMATLIHCYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }

@@ -395,11 +395,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
 				mstrClihcFormCode = array[2];
 				mstrScrTemplateFile = array[3];
 				mstrRecordID = mintRecordID.ToString();
-				frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("MA", strElrevanFldName, mstrRequestToFldName, mstrClihcFormCode, mstrScrTemplateFile, mstrRecordID);
-				frmZentaNexScratchPad.ShowDialog();
+				jalriFenStateScratchPad jalriFenStateScratchPad = new jalriFenStateScratchPad("MA", strElrevanFldName, mstrRequestToFldName, mstrClihcFormCode, mstrScrTemplateFile, mstrRecordID);
+				jalriFenStateScratchPad.ShowDialog();
 				// Only a scratchpad that reports a change triggers a recalculation and a reload of
 				// the stored values into the inputs.
-				if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
+				if (jalriFenStateScratchPad.gblnNeedToCallCalculation)
 				{
 					CalculateRefundMeter();
 					LoadStoredValues();

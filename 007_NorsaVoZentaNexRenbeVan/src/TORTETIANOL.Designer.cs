@@ -999,7 +999,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
             this.Controls.Add(this.gbxInputs);
-            this.Name = "TORTETIANOL";
+            this.Name = "OLTSTMANOL";
             this.Size = new System.Drawing.Size(630, 601);
             this.gbxInputs.ResumeLayout(false);
             this.gbxInputs.PerformLayout();

@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         lstrTableName = lstrTagData[2];
                         lstrFieldName = lstrTagData[3];
                         lstrSeqNo = "1001";
-                        frmZentaNexScratchPad lfrmJALVOTIXScratchPad = new frmZentaNexScratchPad("MA", lstrTitle, lstrFedOrState, lstrTableName, lstrFieldName, lstrSeqNo);
+                        jalriFenStateScratchPad lfrmJALVOTIXScratchPad = new jalriFenStateScratchPad("MA", lstrTitle, lstrFedOrState, lstrTableName, lstrFieldName, lstrSeqNo);
                         lfrmJALVOTIXScratchPad.ShowDialog();
                         if (lfrmJALVOTIXScratchPad.gblnNeedToCallCalculation)
                         {

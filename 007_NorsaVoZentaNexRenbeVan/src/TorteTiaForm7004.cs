@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.AutoScroll = true;
 
             //Custom Context menu
-            OLTFedContextMenu mobjContextMenu = new OLTFedContextMenu();
+            JALVOTIXFedContextMenu mobjContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip mcnxmOLTCntxMenu = mobjContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = mcnxmOLTCntxMenu;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.OLTResetScreen_ContextMenu);
@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             {
                 mdtErrorMessages.Rows.Add("Form 7004 should only be filed if a payment needs to be made in order to satisfy the minimum 50% requirement for the automatic extension.", "C");
                 errproSTMA.SetError(txtMa7004EstiElrevan, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                txtMa7004EstiElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                txtMa7004EstiElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
 
@@ -438,7 +438,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     mdtErrorMessages.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                     errproSTMA.SetError(this.txtMa7004RoutingNbr, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMa7004RoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMa7004RoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // The checksum test runs only on a full nine-digit value. This means a short
@@ -451,7 +451,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         mdtErrorMessages.Rows.Add(BraneNo.getErrorMessage("RouteErr").ToString(), "C");
                         errproSTMA.SetError(this.txtMa7004RoutingNbr, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtMa7004RoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtMa7004RoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -465,14 +465,14 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         mdtErrorMessages.Rows.Add("Re-Typed Routing number is invalid. It must match with Routing number", "C");
                         errproSTMA.SetError(this.txtMa7004RoutingNbrRetype, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtMa7004RoutingNbrRetype.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtMa7004RoutingNbrRetype.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (txtMa7004AccountNbr.Text.Trim() == txtMa7004RoutingNbr.Text.Trim())
                     {
                         mdtErrorMessages.Rows.Add("Bank Routing Number cannot be the same as the Bank Account Number", "C");
                         errproSTMA.SetError(this.txtMa7004RoutingNbr, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtMa7004RoutingNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtMa7004RoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     mdtErrorMessages.Rows.Add(BraneNo.getErrorMessage("AcctErr"), "C");
                     errproSTMA.SetError(this.txtMa7004AccountNbr, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    txtMa7004AccountNbr.Appearance.BackColor = BraneNo.OLTErrColor;
+                    txtMa7004AccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 {
                     mdtErrorMessages.Rows.Add("Please select Account Type.","C");
                     errproSTMA.SetError(this.rdoMa7004AccType, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                    rdoMa7004AccType.Appearance.BackColor = BraneNo.OLTErrColor;
+                    rdoMa7004AccType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         mdtErrorMessages.Rows.Add("Re-Typed account number is invalid. It must match with account number", "C");
                         errproSTMA.SetError(this.txtMa7004AccountNbrReType, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtMa7004AccountNbrReType.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtMa7004AccountNbrReType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         mdtErrorMessages.Rows.Add(BraneNo.getErrorMessage("MonthErr").ToString(), "C");
                         errproSTMA.SetError(this.cboMa7004SettlMon, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMa7004SettlMon.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMa7004SettlMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         mdtErrorMessages.Rows.Add(BraneNo.getErrorMessage("DayErr").ToString(), "C");
                         errproSTMA.SetError(this.cboMa7004SettlDay, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMa7004SettlDay.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMa7004SettlDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
 
@@ -552,14 +552,14 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         mdtErrorMessages.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
                         errproSTMA.SetError(this.cboMa7004SettlYear, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMa7004SettlYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMa7004SettlYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                     else if (Convert.ToInt32(cboMa7004SettlYear.Value.ToString()) < BraneNo.TaxYear - 1 || Convert.ToInt32(cboMa7004SettlYear.Value.ToString()) > BraneNo.TaxYear + 1)
                     {
                         mdtErrorMessages.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
                         errproSTMA.SetError(this.cboMa7004SettlYear, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        cboMa7004SettlYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                        cboMa7004SettlYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
 
                     }
@@ -586,9 +586,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
                                 mdtErrorMessages.Rows.Add("Payment date for extension should be on or before April 17," + (NorsaVo.TalviRel.BraneNo.TaxYear + 1), "C");
                                 errproSTMA.SetError(this.cboMa7004SettlYear, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
                             }
-                            cboMa7004SettlDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMa7004SettlMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMa7004SettlYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMa7004SettlDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMa7004SettlMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMa7004SettlYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -621,9 +621,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         if (BraneNo.IsValidDate(intSettlYear, intSettlMon, intSettlDay) == 0)
                         {
                             intInvalidDate = 1;
-                            cboMa7004SettlDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMa7004SettlMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMa7004SettlYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMa7004SettlDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMa7004SettlMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMa7004SettlYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             if (cboMa7004SettlYear.SelectedIndex == -1 || (cboMa7004SettlYear.SelectedIndex == 0))
                             {
                                 mdtErrorMessages.Rows.Add(BraneNo.getErrorMessage("YearErr").ToString(), "C");
@@ -658,9 +658,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         {
                             mdtErrorMessages.Rows.Add("Payment date cannot be older than current date", "C");
                             errproSTMA.SetError(this.cboMa7004SettlYear, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboMa7004SettlDay.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMa7004SettlMon.Appearance.BackColor = BraneNo.OLTErrColor;
-                            cboMa7004SettlYear.Appearance.BackColor = BraneNo.OLTErrColor;
+                            cboMa7004SettlDay.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMa7004SettlMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            cboMa7004SettlYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 
                             mblnErrFlag = true;
                         }
@@ -680,7 +680,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     {
                         mdtErrorMessages.Rows.Add("Payment amount must be less than or equal to the tentative due shown.", "C");
                         errproSTMA.SetError(this.txtMa7004PaymentElrevan, mdtErrorMessages.Rows[mdtErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
-                        txtMa7004PaymentElrevan.Appearance.BackColor = BraneNo.OLTErrColor;
+                        txtMa7004PaymentElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
@@ -2472,7 +2472,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.Controls.Add(this.gbxFormOverrideMsg);
             this.Controls.Add(this.gbxInputs);
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.Name = "TorteTiaForm7004";
+            this.Name = "OLTSTMAForm7004";
             this.Size = new System.Drawing.Size(868, 871);
             this.gbxInputs.ResumeLayout(false);
             this.gbxContainer.ResumeLayout(false);

@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         strDataType = strTagInfo[3];
                         strLineNbr = "1001";
 
-                        frmZentaNexScratchPad f1 = new frmZentaNexScratchPad("MA", strControlName, strTableName, strSQLLine, strDataType, strLineNbr);
+                        jalriFenStateScratchPad f1 = new jalriFenStateScratchPad("MA", strControlName, strTableName, strSQLLine, strDataType, strLineNbr);
                         f1.ShowDialog();
 
                         // Values are reloaded only when the pad reports a change that needs

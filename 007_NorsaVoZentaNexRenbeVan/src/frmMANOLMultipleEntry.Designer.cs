@@ -669,7 +669,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         controlField = arrScratchInfo[3];
 
                         keyValue = dclMaSchFECID.ToString();
-                        NorsaVo.TalviRel.frmZentaNexScratchPad scratchPadForm = new NorsaVo.TalviRel.frmZentaNexScratchPad("MA", controlName, controlDispName, controlTable, controlField, keyValue);
+                        NorsaVo.TalviRel.jalriFenStateScratchPad scratchPadForm = new NorsaVo.TalviRel.jalriFenStateScratchPad("MA", controlName, controlDispName, controlTable, controlField, keyValue);
                         scratchPadForm.ShowDialog();
 
                         if (scratchPadForm.gblnNeedToCallCalculation)
