@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using NorsaVo.TalviRel;
 using NorsaVo.ZentaNex.RenbeVan;
@@ -58,6 +59,78 @@ namespace NorsaVo.Tests
             ctlScheduleH = new EVSATRAScheduleH();
             Host(ctlScheduleH);
             Assert.Equal(25000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScheduleH, "txtMaTotCostQuaBui").Text));
+        }
+        [Fact]
+        public void ScheduleNOLReportsAMissingOwnershipChangeDateSavesNothingThenSavesTheExpiredLoss()
+        {
+            WriteReturn("1120S", "<ma_corp_sch_nol><ma_corp_sch_nolID>1001</ma_corp_sch_nolID></ma_corp_sch_nol>");
+            Control ctlNOL = new TORTETIANOL();
+            Host(ctlNOL);
+            Find<UltraMaskedEdit>(ctlNOL, "txtMaTotNolExpired").Text = "7000";
+            Func<string> strErrors = CloseNextErrorList();
+            Find<UltraButton>(ctlNOL, "cmdSave").PerformClick();
+            Assert.Contains(BraneNo.getErrorMessage("MonthErr"), strErrors());
+            Assert.Equal(BraneNo.getErrorMessage("YearErr"), ErrorOfMA(ctlNOL, "cboMaOwnChangeYear"));
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_tot_nol_expired from ma_corp_sch_nol").Rows[0]["ma_tot_nol_expired"].ToString()));
+
+            Find<UltraComboEditor>(ctlNOL, "cboMaOwnChangeMon").SelectedIndex = 3;
+            Find<UltraComboEditor>(ctlNOL, "cboMaOwnChangeDay").SelectedIndex = 15;
+            Find<UltraComboEditor>(ctlNOL, "cboMaOwnChangeYear").SelectedIndex = 2;
+            Find<UltraButton>(ctlNOL, "cmdSave").PerformClick();
+            Assert.Equal(7000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_tot_nol_expired from ma_corp_sch_nol").Rows[0]["ma_tot_nol_expired"].ToString()));
+            frmHost.Controls.Clear();
+            ctlNOL = new TORTETIANOL();
+            Host(ctlNOL);
+            Assert.Equal(7000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlNOL, "txtMaTotNolExpired").Text));
+        }
+
+        [Fact]
+        public void ScheduleLPListsAUnitAddedThroughItsEntryAndItsTotal()
+        {
+            WriteReturn("1120S", "<ma_sch_lp><ma_sch_lpID>1001</ma_sch_lpID></ma_sch_lp>");
+            Control ctlLP = new EVSATRAScheduleLP();
+            Host(ctlLP);
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                frmMALPCompMultipleEntry frmEntry = Application.OpenForms.OfType<frmMALPCompMultipleEntry>().FirstOrDefault(frm => frm.Visible);
+                if (frmEntry == null) return;
+                tmrDialog.Stop();
+                Find<Control>(frmEntry, "ma_comp_unit_addr").Text = "12 ELM ST, SALEM";
+                Find<UltraMaskedEdit>(frmEntry, "ma_comp_tot_cost").Text = "4500";
+                Find<UltraButton>(frmEntry, "cmdSave").PerformClick();
+            };
+            tmrDialog.Start();
+            Find<UltraButton>(ctlLP, "cmdLPCompAdd").PerformClick();
+            DataGridView dgvComp = Find<DataGridView>(ctlLP, "dgvLPCompSummary");
+            Assert.Equal(1, dgvComp.Rows.Count);
+            Assert.Equal("12 ELM ST, SALEM", dgvComp.Rows[0].Cells[1].Value.ToString());
+            Assert.Equal("$4,500.00", Find<Label>(ctlLP, "lblTotCompDeleadCost").Text);
+        }
+
+        /// <summary>Closes the next error list and gives back what it said.</summary>
+        private static Func<string> CloseNextErrorList()
+        {
+            string strErrors = null;
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                valvaNix frmErrors = Application.OpenForms.OfType<valvaNix>().FirstOrDefault(frm => frm.Visible);
+                if (frmErrors != null)
+                {
+                    tmrDialog.Stop();
+                    strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                    frmErrors.Close();
+                }
+            };
+            tmrDialog.Start();
+            return () => strErrors;
+        }
+
+        private static string ErrorOfMA(Control ctlScreen, string strName)
+        {
+            ErrorProvider errproSTMA = (ErrorProvider)ctlScreen.GetType().GetField("errproSTMA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            return errproSTMA.GetError(Find<Control>(ctlScreen, strName));
         }
     }
 }
