@@ -5,8 +5,8 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace NorsaVo.ZentaNex.RenbeVan
 {
-    // The clearing of the MA screens' inputs and error marks, which the screens of Schedules E, CR,
-    // RFC, AHRC, EELIHC, ICHRC and Form 2220 call and the commit lacks for them: every input of the
+    // The clearing of the MA screens' inputs and error marks, which the EELIHC and ICHRC screens
+    // call and the commit lacks for them: every input of the
     // screen is emptied as the other MA screens empty theirs (to its NullText, unchecked), and every
     // error mark is taken off with its colour.
     internal static class EVSATRAInputs
