@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
+using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.RenbeVan;
+using Xunit;
+
+namespace NorsaVo.Tests
+{
+    /// <summary>
+    /// The MA S corporation screens (part 007, NorsaVo.ZentaNex.OLTSTMASCorp). The MA S corporation
+    /// control of a business return, which would host them, is not in the commit, so each screen is
+    /// hosted as a business state control hosts its screens (AZBusinessScreenTests).
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class RenbeVanTests : AZBusinessScreenTests
+    {
+        public RenbeVanTests() : base("DSKPROMABUS")
+        {
+        }
+
+        [Fact]
+        public void EveryScreenOfThePartOpensWhereTheStateControlHostsIt()
+        {
+            WriteReturn("1120S", "<scorp_label><scorp_labelID>1001</scorp_labelID><scorp_name>BAY STATE TOOLS INC</scorp_name></scorp_label>");
+            string strFailed = "";
+            foreach (Type typScreen in typeof(EVSATRAScheduleH).Assembly.GetTypes().Where(t => typeof(UserControl).IsAssignableFrom(t) && !t.IsAbstract))
+            {
+                try
+                {
+                    Control ctlScreen = (Control)Activator.CreateInstance(typScreen);
+                    Host(ctlScreen);
+                    Assert.StartsWith("OLTSTMA", ctlScreen.Name);
+                }
+                catch (Exception exc)
+                {
+                    strFailed += typScreen.Name + ": " + (exc.InnerException ?? exc).Message + "; ";
+                }
+                frmHost.Controls.Clear();
+            }
+            Assert.True(strFailed == "", strFailed);
+        }
+
+        [Fact]
+        public void ScheduleHSavesTheCostsHasTheReturnRecalculatedAndShowsThemAgain()
+        {
+            WriteReturn("1120S", "<ma_scorp_h><ma_scorp_hID>1001</ma_scorp_hID></ma_scorp_h>");
+            Control ctlScheduleH = new EVSATRAScheduleH();
+            Label lblRefundMeterEvent = Host(ctlScheduleH);
+            Find<UltraMaskedEdit>(ctlScheduleH, "txtMaTotCostQuaBui").Text = "25000";
+            Find<UltraButton>(ctlScheduleH, "cmdSave").PerformClick();
+            Assert.Equal(25000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_tot_cost_qua_bui from ma_scorp_h").Rows[0]["ma_tot_cost_qua_bui"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlScheduleH = new EVSATRAScheduleH();
+            Host(ctlScheduleH);
+            Assert.Equal(25000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScheduleH, "txtMaTotCostQuaBui").Text));
+        }
+        [Fact]
+        public void ScheduleNOLReportsAMissingOwnershipChangeDateSavesNothingThenSavesTheExpiredLoss()
+        {
+            WriteReturn("1120S", "<ma_corp_sch_nol><ma_corp_sch_nolID>1001</ma_corp_sch_nolID></ma_corp_sch_nol>");
+            Control ctlNOL = new TORTETIANOL();
+            Host(ctlNOL);
+            Find<UltraMaskedEdit>(ctlNOL, "txtMaTotNolExpired").Text = "7000";
+            Func<string> strErrors = CloseNextErrorList();
+            Find<UltraButton>(ctlNOL, "cmdSave").PerformClick();
+            Assert.Contains(BraneNo.getErrorMessage("MonthErr"), strErrors());
+            Assert.Equal(BraneNo.getErrorMessage("YearErr"), ErrorOfMA(ctlNOL, "cboMaOwnChangeYear"));
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_tot_nol_expired from ma_corp_sch_nol").Rows[0]["ma_tot_nol_expired"].ToString()));
+
+            Find<UltraComboEditor>(ctlNOL, "cboMaOwnChangeMon").SelectedIndex = 3;
+            Find<UltraComboEditor>(ctlNOL, "cboMaOwnChangeDay").SelectedIndex = 15;
+            Find<UltraComboEditor>(ctlNOL, "cboMaOwnChangeYear").SelectedIndex = 2;
+            Find<UltraButton>(ctlNOL, "cmdSave").PerformClick();
+            Assert.Equal(7000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_tot_nol_expired from ma_corp_sch_nol").Rows[0]["ma_tot_nol_expired"].ToString()));
+            frmHost.Controls.Clear();
+            ctlNOL = new TORTETIANOL();
+            Host(ctlNOL);
+            Assert.Equal(7000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlNOL, "txtMaTotNolExpired").Text));
+        }
+
+        [Fact]
+        public void ScheduleLPListsAUnitAddedThroughItsEntryAndItsTotal()
+        {
+            WriteReturn("1120S", "<ma_sch_lp><ma_sch_lpID>1001</ma_sch_lpID></ma_sch_lp>");
+            Control ctlLP = new EVSATRAScheduleLP();
+            Host(ctlLP);
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                frmMALPCompMultipleEntry frmEntry = Application.OpenForms.OfType<frmMALPCompMultipleEntry>().FirstOrDefault(frm => frm.Visible);
+                if (frmEntry == null) return;
+                tmrDialog.Stop();
+                Find<Control>(frmEntry, "ma_comp_unit_addr").Text = "12 ELM ST, SALEM";
+                Find<UltraMaskedEdit>(frmEntry, "ma_comp_tot_cost").Text = "4500";
+                Find<UltraButton>(frmEntry, "cmdSave").PerformClick();
+            };
+            tmrDialog.Start();
+            Find<UltraButton>(ctlLP, "cmdLPCompAdd").PerformClick();
+            DataGridView dgvComp = Find<DataGridView>(ctlLP, "dgvLPCompSummary");
+            Assert.Equal(1, dgvComp.Rows.Count);
+            Assert.Equal("12 ELM ST, SALEM", dgvComp.Rows[0].Cells[1].Value.ToString());
+            Assert.Equal("$4,500.00", Find<Label>(ctlLP, "lblTotCompDeleadCost").Text);
+        }
+
+        /// <summary>Closes the next error list and gives back what it said.</summary>
+        private static Func<string> CloseNextErrorList()
+        {
+            string strErrors = null;
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                valvaNix frmErrors = Application.OpenForms.OfType<valvaNix>().FirstOrDefault(frm => frm.Visible);
+                if (frmErrors != null)
+                {
+                    tmrDialog.Stop();
+                    strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                    frmErrors.Close();
+                }
+            };
+            tmrDialog.Start();
+            return () => strErrors;
+        }
+
+        private static string ErrorOfMA(Control ctlScreen, string strName)
+        {
+            ErrorProvider errproSTMA = (ErrorProvider)ctlScreen.GetType().GetField("errproSTMA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            return errproSTMA.GetError(Find<Control>(ctlScreen, strName));
+        }
+    }
+}
