@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -25,7 +26,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         public static void ResetErrors(Control ctlScreen, ErrorProvider errproSTMA)
         {
-            foreach (Control ctlInput in ctlScreen.Controls)
+            // A copy of the list: setting an error adds the provider's icon to the same parent.
+            foreach (Control ctlInput in ctlScreen.Controls.Cast<Control>().ToArray())
             {
                 errproSTMA.SetError(ctlInput, "");
                 if (ctlInput is UltraMaskedEdit) ((UltraMaskedEdit)ctlInput).Appearance.BackColor = Color.White;

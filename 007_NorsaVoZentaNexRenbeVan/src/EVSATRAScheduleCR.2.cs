@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
       txtMaEcoDevPgmCdtCertno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
       mblnErrFlag = true;
      }
-     else if (BraneNo.IsNumeric(txtMaEcoDevPgmCdtCertno.Text.Substring(0, 4)) == false || BraneNo.IsNumeric(txtMaEcoDevPgmCdtCertno.Text.Substring(4, 1)) == true || BraneNo.IsNumeric(txtMaEcoDevPgmCdtCertno.Text.Substring(5)) == false)
+     else if (BraneNo.IsNumeric(txtMaEcoDevPgmCdtCertno.Text.Substring(0, 4)) == 0 || BraneNo.IsNumeric(txtMaEcoDevPgmCdtCertno.Text.Substring(4, 1)) == 1 || BraneNo.IsNumeric(txtMaEcoDevPgmCdtCertno.Text.Substring(5)) == 0)
      {
       dtblErrMsg.Rows.Add(new object[] { "Enter Certification Number in the Format of 4 digits -> an alpha character -> 5 digits", "C" });
 
@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
     {
      // A 9-character value passes with letters in any position, as long as IsAlphaNumeric accepts
      // it.
-     if (txtMaLihCdtBuildno.Text.Length != 9 || BraneNo.IsAlphaNumeric(txtMaLihCdtBuildno.Text) == false)
+     if (txtMaLihCdtBuildno.Text.Length != 9 || BraneNo.IsAlphaNumeric(txtMaLihCdtBuildno.Text) == 0)
      {
       dtblErrMsg.Rows.Add(new object[] { "Enter Certification Number with 9 digits", "C" });
 
@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
     if (BraneNo.FormatAmount(txtMaBrownCdt.Text) > 0)
     {
-     if (txtMaBrownCdtCertno.Text.Length != 10 || BraneNo.IsAlphaNumeric(txtMaBrownCdtCertno.Text) == false)
+     if (txtMaBrownCdtCertno.Text.Length != 10 || BraneNo.IsAlphaNumeric(txtMaBrownCdtCertno.Text) == 0)
      {
       dtblErrMsg.Rows.Add(new object[] { "Enter Certification Number with 10 digits", "C" });
 
@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
      // Three characters must all be digits, for example "123". Four characters must be three
      // digits followed by a non-digit, for example "123B". Any other length falls to the length
      // error below.
-     if (txtMaHistRehCdtCertno.Text.Length == 3 && BraneNo.IsNumeric(txtMaHistRehCdtCertno.Text.Substring(0, 3)) == false)
+     if (txtMaHistRehCdtCertno.Text.Length == 3 && BraneNo.IsNumeric(txtMaHistRehCdtCertno.Text.Substring(0, 3)) == 0)
      {
       dtblErrMsg.Rows.Add(new object[] { "Enter Certification Number in the Format of 3 digits plus an optional alpha character", "C" });
 
@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
       txtMaHistRehCdtCertno.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
       mblnErrFlag = true;
      }
-     else if (txtMaHistRehCdtCertno.Text.Length == 4 && (BraneNo.IsNumeric(txtMaHistRehCdtCertno.Text.Substring(0, 3)) == false || BraneNo.IsNumeric(txtMaHistRehCdtCertno.Text.Substring(3)) == true))
+     else if (txtMaHistRehCdtCertno.Text.Length == 4 && (BraneNo.IsNumeric(txtMaHistRehCdtCertno.Text.Substring(0, 3)) == 0 || BraneNo.IsNumeric(txtMaHistRehCdtCertno.Text.Substring(3)) == 1))
      {
       dtblErrMsg.Rows.Add(new object[] { "Enter Certification Number in the Format of 3 digits plus an optional alpha character", "C" });
 
@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
        // The required pattern is 4 digits, the letter "F", then 5 digits, for example
        // "1234F56789". The comparison is case-sensitive, so "f" fails.
-       if (BraneNo.IsNumeric(strItemValue) == false || strYearpart != "F" || BraneNo.IsNumeric(strMonthpart) == false)
+       if (BraneNo.IsNumeric(strItemValue) == 0 || strYearpart != "F" || BraneNo.IsNumeric(strMonthpart) == 0)
        {
         dtblErrMsg.Rows.Add(new object[] { "Enter Certification Number in the Format of 4 digits -> F -> 5 digits", "C" });
 
@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
        strMonthpart = txtMaMedDevCdtCertno.Text.Trim().Substring(5);
 
        // The letter must be an uppercase "M", for example "1234M56789".
-       if (BraneNo.IsNumeric(strItemValue) == false || strYearpart != "M" || BraneNo.IsNumeric(strMonthpart) == false)
+       if (BraneNo.IsNumeric(strItemValue) == 0 || strYearpart != "M" || BraneNo.IsNumeric(strMonthpart) == 0)
        {
         dtblErrMsg.Rows.Add(new object[] { "Enter Certification Number in the Format of 4 digits -> M -> 5 digits", "C" });
 
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
        strYearpart = txtMaEmpWellCertno.Text.Trim().Substring(5, 1);
        strMonthpart = txtMaEmpWellCertno.Text.Trim().Substring(6);
 
-       if (BraneNo.IsNumeric(strItemValue) == false || strYearpart != "W" || BraneNo.IsNumeric(strMonthpart) == false)
+       if (BraneNo.IsNumeric(strItemValue) == 0 || strYearpart != "W" || BraneNo.IsNumeric(strMonthpart) == 0)
        {
         dtblErrMsg.Rows.Add(new object[] { "Enter Certification Number in the Format of 5 digits -> W -> 4 digits", "C" });
 

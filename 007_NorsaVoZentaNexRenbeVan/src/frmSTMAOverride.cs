@@ -71,6 +71,13 @@ namespace NorsaVo.ZentaNex.RenbeVan
             lblOriginalVal.Text = dblOriginalVal.ToString();
         }
 
+        // MA Schedule E opens it with its tag's parts in its own order (table, field, line, form,
+        // record) and the box's input mask, which the dialog does not need.
+        public frmSTMAOverride(string strTableName, string strFieldName, string strLineDesc, string strFormName, string strParentIDVal, string strInputMask)
+            : this(strFormName, strLineDesc, strTableName, strFieldName, strParentIDVal)
+        {
+        }
+
         private void cmdSave_Click(object sender, EventArgs e)
         {
             double dblOverride;

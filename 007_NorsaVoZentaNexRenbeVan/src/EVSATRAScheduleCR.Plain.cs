@@ -1,0 +1,57 @@
+using NorsaVo.TalviRel;
+// The designer part of MA Schedule CR, whose InitializeComponent the commit lacks: its controls are
+// created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), named as its code slices the
+// state from, and the boxes that the screen marks as overridden get the override button and its tag;
+// the screen's own code sets up, fills, checks and saves them as it does designed ones.
+namespace NorsaVo.ZentaNex.RenbeVan
+{
+    partial class EVSATRAScheduleCR
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMAScheduleCR";
+            this.txtMaEcoOppCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "MA Schedule CR#" + NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Caption("txtMaEcoOppCdt") + "#ma_scorp_cr#ma_eco_opp_cdt#1001" });
+            this.txtMaEcoOppCdt.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
+            this.txtMaCdtExpInv.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "MA Schedule CR#" + NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Caption("txtMaCdtExpInv") + "#ma_scorp_cr#ma_cdt_exp_inv#1001" });
+            this.txtMaCdtExpInv.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
+            this.txtMaVanpoolCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "MA Schedule CR#" + NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Caption("txtMaVanpoolCdt") + "#ma_scorp_cr#ma_vanpool_cdt#1001" });
+            this.txtMaVanpoolCdt.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
+            this.txtMaResearchCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "MA Schedule CR#" + NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Caption("txtMaResearchCdt") + "#ma_scorp_cr#ma_research_cdt#1001" });
+            this.txtMaResearchCdt.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
+            this.txtMaHmtCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "MA Schedule CR#" + NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Caption("txtMaHmtCdt") + "#ma_scorp_cr#ma_hmt_cdt#1001" });
+            this.txtMaHmtCdt.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
+        }
+
+        // The constructor, which the commit lacks: the layout, the shared context menu and save
+        // button wired to the screen's own handlers, then the stored values.
+        public EVSATRAScheduleCR()
+        {
+            InitializeComponent();
+            ApplyTheme();
+            BraneNo.gstrControlName = this.Name;
+            JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objJALVOTIXFedContextMenu.GenerateContextMenu();
+            if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
+                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXResetScreen_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
+                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("helpToolStripMenuItem"))
+                this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXHelp_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("doOverrideToolStripMenuItem"))
+                this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDoOveride_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("undoOverrideScreenToolStripMenuItem"))
+                this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
+                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
+            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
+            cmdSave.Location = new System.Drawing.Point(this.gbxInputs.Width - cmdSave.Width - 15, this.gbxInputs.Height - cmdSave.Height - 15);
+            cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
+            this.gbxInputs.Controls.Add(cmdSave);
+            LoadStoredValues();
+        }
+    }
+}
