@@ -108,6 +108,28 @@ namespace NorsaVo.Tests
             Assert.Equal("$4,500.00", Find<Label>(ctlLP, "lblTotCompDeleadCost").Text);
         }
 
+        [Fact]
+        public void ScheduleCRReportsACertificationNumberNotOfTenSavesNothingThenSavesTheCredit()
+        {
+            WriteReturn("1120S", "<ma_scorp_cr><ma_scorp_crID>1001</ma_scorp_crID></ma_scorp_cr>");
+            Control ctlCR = new EVSATRAScheduleCR();
+            Host(ctlCR);
+            Find<UltraMaskedEdit>(ctlCR, "txtMaEcoDevPgmCdt").Text = "3000";
+            Find<UltraMaskedEdit>(ctlCR, "txtMaEcoDevPgmCdtCertno").Text = "1234A";
+            Func<string> strErrors = CloseNextErrorList();
+            Find<UltraButton>(ctlCR, "cmdSave").PerformClick();
+            Assert.Contains("Enter Certification Number with 10 digits", strErrors());
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_eco_dev_pgm_cdt from ma_scorp_cr").Rows[0]["ma_eco_dev_pgm_cdt"].ToString()));
+
+            Find<UltraMaskedEdit>(ctlCR, "txtMaEcoDevPgmCdtCertno").Text = "1234A56789";
+            Find<UltraButton>(ctlCR, "cmdSave").PerformClick();
+            frmHost.Controls.Clear();
+            ctlCR = new EVSATRAScheduleCR();
+            Host(ctlCR);
+            Assert.Equal(3000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlCR, "txtMaEcoDevPgmCdt").Text));
+            Assert.Equal("1234A56789", Find<UltraMaskedEdit>(ctlCR, "txtMaEcoDevPgmCdtCertno").Text);
+        }
+
         /// <summary>Closes the next error list and gives back what it said.</summary>
         private static Func<string> CloseNextErrorList()
         {
