@@ -130,6 +130,23 @@ namespace NorsaVo.Tests
             Assert.Equal("1234A56789", Find<UltraMaskedEdit>(ctlCR, "txtMaEcoDevPgmCdtCertno").Text);
         }
 
+        [Fact]
+        public void CLIHCListOpensAnEntryFromAddAndReportsAnEntryWithoutRecipientSavingNothing()
+        {
+            WriteReturn("1120S", "");
+            Control ctlCLIHC = new TORTETIALIHC();
+            Host(ctlCLIHC);
+            Control gbxInputs = Find<GroupBox>(ctlCLIHC, "gbxInputs");
+            Assert.False(gbxInputs.Visible);
+            Find<UltraButton>(ctlCLIHC, "cmdMACLIHCAdd").PerformClick();
+            Assert.True(gbxInputs.Visible);
+            Func<string> strErrors = CloseNextErrorList();
+            Find<UltraButton>(ctlCLIHC, "cmdSave").PerformClick();
+            Assert.Contains("Please Enter Name of Receipient", strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ma_clihcID from ma_clihc").Rows.Count);
+            Assert.Equal(0, Find<DataGridView>(ctlCLIHC, "dgvMACLIHCSummary").Rows.Count);
+        }
+
         /// <summary>Closes the next error list and gives back what it said.</summary>
         private static Func<string> CloseNextErrorList()
         {
