@@ -92,6 +92,16 @@ namespace NorsaVo.TalviRel
             {
                 return;
             }
+            // The return files the state the business is a resident of (its General Information),
+            // as an individual return files its own.
+            foreach (DataRow drResident in XMLFormConnect.XMLQuery("select residentof from " + OLTBIZCommonFunctions.fnGetCorpLabelFields()[0]).Rows)
+            {
+                string strResident = drResident["residentof"].ToString().Trim().ToUpper();
+                if (strResident.Length == 2 && XMLFormConnect.XMLQuery("select ind_label_stateID from ind_label_state where state='" + strResident + "'").Rows.Count == 0)
+                {
+                    XMLFormConnect.XMLQuery("insert into ind_label_state where state_filing_ind='1' & st_incomplete_ind='1' & state='" + strResident + "'");
+                }
+            }
             foreach (DataRow drState in XMLFormConnect.XMLQuery("select state from ind_label_state").Rows)
             {
                 string strState = drState["state"].ToString().Trim().ToUpper();

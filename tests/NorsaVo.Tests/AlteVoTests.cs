@@ -121,6 +121,42 @@ namespace NorsaVo.Tests
             return NorteToTests.PdfText(colForms[0].Split('#')[1]);
         }
 
+        /// <summary>A Form 1120 return that the business-returns header starts, with 200000 of gross receipts, in its corporate header.</summary>
+        protected NorsaVo.FenveTec.FenveTecHeaderNew StartCorporateReturn()
+        {
+            File.Copy(typeof(NorsaVo.TelriLin.BeldaRixFormHdr).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.TelriLin.dll"));
+            BraneNo.gstrPROUserXmlFileName = "PRODEMOF1120";
+            BraneNo.gstrPostFixString = "";
+            BraneNo.gblnCanAccessAllSubUsers = false;
+            OLTProConfigFunction.ShowActivationDlg();
+            NorsaVo.FenveTec.FenveTecHeaderNew objBizHeader = FenveTecTests.ShowHeader(frmHost);
+            FenveTecTests.Find<ComboBox>(objBizHeader, "cboBizReturnType").SelectedItem = "Form 1120";
+            FenveTecTests.Find<Button>(objBizHeader, "cmdNewReturn").PerformClick();
+            XMLFormConnect.XMLQuery("update ccorp_return set gross_sales_inp='200000'");
+            return objBizHeader;
+        }
+
+        /// <summary>The keys of the forms View Forms lists when the state's tab of the open return is chosen.</summary>
+        protected static string[] StateTabForms(NorsaVo.FenveTec.FenveTecHeaderNew objBizHeader, string strState)
+        {
+            Infragistics.Win.UltraWinTabControl.UltraTabControl tabReturn = FenveTecTests.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objBizHeader, "infrFedStTABctrl");
+            string[] strListed = null;
+            using (System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 })
+            {
+                tmrDialog.Tick += delegate
+                {
+                    Form frmForms = Application.OpenForms.Cast<Form>().FirstOrDefault(frm => frm is jalriFenStateViewForms && frm.Visible);
+                    if (frmForms == null) return;
+                    tmrDialog.Stop();
+                    strListed = ((DataGridView)frmForms.Controls.Find("dgvStatePDFSummary", true).First()).Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells["showPdfKey"].Value.ToString()).ToArray();
+                    frmForms.Close();
+                };
+                tmrDialog.Start();
+                tabReturn.SelectedTab = tabReturn.Tabs[strState];
+            }
+            return strListed;
+        }
+
         /// <summary>Marks the Washington shareholder a nonresident individual whose share the corporation withholds on.</summary>
         protected static void WithholdForTheNonresident()
         {
@@ -213,15 +249,7 @@ namespace NorsaVo.Tests
         public void ACorporateReturnOfMontanaHasItsStateReturnCalculatedAndItsStateTabListsItsForms()
         {
             // The business-returns header starts a Form 1120 return and opens the corporate header.
-            File.Copy(typeof(NorsaVo.TelriLin.BeldaRixFormHdr).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.TelriLin.dll"));
-            BraneNo.gstrPROUserXmlFileName = "PRODEMOF1120";
-            BraneNo.gstrPostFixString = "";
-            BraneNo.gblnCanAccessAllSubUsers = false;
-            OLTProConfigFunction.ShowActivationDlg();
-            NorsaVo.FenveTec.FenveTecHeaderNew objBizHeader = FenveTecTests.ShowHeader(frmHost);
-            FenveTecTests.Find<ComboBox>(objBizHeader, "cboBizReturnType").SelectedItem = "Form 1120";
-            FenveTecTests.Find<Button>(objBizHeader, "cmdNewReturn").PerformClick();
-            XMLFormConnect.XMLQuery("update ccorp_return set gross_sales_inp='200000'");
+            NorsaVo.FenveTec.FenveTecHeaderNew objBizHeader = StartCorporateReturn();
             XMLFormConnect.XMLQuery("insert into ind_label_state where state='MT' & state_filing_ind='1'");
 
             // A saved screen moves the header's label, which has the return calculated.
@@ -230,22 +258,8 @@ namespace NorsaVo.Tests
             Assert.Equal(new object[] { "200000", "13500", "13500" }, Stored("mt_ccorp_clt4", "mt_taxable_inc,mt_tax_liability,mt_elrevan_owe"));
 
             // The state's tab shows the state's forms of the return.
+            Assert.Equal(new[] { "MTCLT4" }, StateTabForms(objBizHeader, "MT"));
             Infragistics.Win.UltraWinTabControl.UltraTabControl tabReturn = FenveTecTests.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objBizHeader, "infrFedStTABctrl");
-            string[] strListed = null;
-            using (System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 })
-            {
-                tmrDialog.Tick += delegate
-                {
-                    Form frmForms = Application.OpenForms.Cast<Form>().FirstOrDefault(frm => frm is jalriFenStateViewForms && frm.Visible);
-                    if (frmForms == null) return;
-                    tmrDialog.Stop();
-                    strListed = ((DataGridView)frmForms.Controls.Find("dgvStatePDFSummary", true).First()).Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells["showPdfKey"].Value.ToString()).ToArray();
-                    frmForms.Close();
-                };
-                tmrDialog.Start();
-                tabReturn.SelectedTab = tabReturn.Tabs["MT"];
-            }
-            Assert.Equal(new[] { "MTCLT4" }, strListed);
             Assert.Equal("Federal", tabReturn.SelectedTab.Key);
         }
 

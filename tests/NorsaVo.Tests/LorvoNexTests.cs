@@ -42,6 +42,28 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ACorporationOfTheStateSavedOnItsGeneralInformationHasItsStateReturnCalculatedOnItsStateTab()
+        {
+            // The business-returns header starts a Form 1120 return on its General Information.
+            NorsaVo.FenveTec.FenveTecHeaderNew objBizHeader = StartCorporateReturn();
+            XMLFormConnect.XMLQuery("insert into ca_ccorp_100 where ca_corp_type='A'");
+            Control ctlInfo = FenveTecTests.Find<SplitContainer>(FenveTecTests.OpenedHeader(objBizHeader), "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+            TelriLinTests.FillGeneralInformation(ctlInfo);
+            FenveTecTests.Find<CheckBox>(ctlInfo, "chkCalenderYrInd").Checked = true;
+            FenveTecTests.Find<Control>(ctlInfo, "txtCcorpCity").Text = "SACRAMENTO";
+            FenveTecTests.Find<Control>(ctlInfo, "txtCcorpZip").Text = "95814";
+            FenveTecTests.Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlInfo, "cboCcorpState").Value = "CA";
+            Assert.Equal("California", FenveTecTests.Find<Control>(ctlInfo, "cboResidentOf").Text);
+
+            // Saved, it has the return calculated: the corporation files the state it is a resident of.
+            FenveTecTests.Find<Infragistics.Win.Misc.UltraButton>(ctlInfo, "cmdSave").PerformClick();
+            Assert.Equal(new object[] { "200000", "17680" }, Stored("ca_ccorp_100", "ca_net_taxable_inc,ca_total_tax"));
+
+            // The state's tab shows the state's forms of the return.
+            Assert.Contains("CA100W", StateTabForms(objBizHeader, "CA"));
+        }
+
+        [Fact]
         public void ScheduleRApportionsTheBusinessIncomeByItsPercentage()
         {
             OpenBusinessReturn("1120", CCorpReturn + "<ca_ccorp_sch_Q><ca_ccorp_sch_QID>1001</ca_ccorp_sch_QID><ca_schR_inc_ind>1</ca_schR_inc_ind></ca_ccorp_sch_Q>"

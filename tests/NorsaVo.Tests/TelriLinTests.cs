@@ -195,7 +195,7 @@ namespace NorsaVo.Tests
         /// General information as a corporation that files electronically gives it: name and
         /// address, EIN, dates, and its officer.
         /// </summary>
-        private static void FillGeneralInformation(Control ctlInfo)
+        internal static void FillGeneralInformation(Control ctlInfo)
         {
             SetText(ctlInfo, "txtCcorpName", "ACME WIDGETS INC");
             SetText(ctlInfo, "txtCcorpStaddr", "100 MAIN ST");
