@@ -1,83 +1,22 @@
-using System;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.PrinoNo
 {
     /// <summary>
-    /// The override of a calculated CT figure, which the commit lacks. The CT screens open it with
-    /// the five parts of an override button's tag (form, line, table, field, record ID). The
-    /// preparer's amount is kept on ct_override, where the screens mark it (BraneNo.changeApprIfOverride)
-    /// and clear it; leaving the amount empty removes it. Closing without saving leaves
-    /// BraneNo.gblnCanBypassWarn set, so the screen does not recalculate.
+    /// The override of a calculated CT figure, which the commit lacks: the shared amount override,
+    /// kept on ct_override.
     /// </summary>
-    public class frmSTCTOverride : Form
+    public class frmSTCTOverride : jalriFenStateAmountOverride
     {
-        private string mstrTableName, mstrFieldName, mstrParentID;
-        private TextBox txtOverride = new TextBox();
-        private ErrorProvider errproSTCT = new ErrorProvider();
-
         public frmSTCTOverride(string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentID)
+            : base("ct", strFormName, strLineDesc, strTableName, strFieldName, strParentID)
         {
-            mstrTableName = strTableName;
-            mstrFieldName = strFieldName;
-            mstrParentID = strParentID;
-            this.Name = "frmSTCTOverride";
-            this.Text = "CT Override - " + strFormName;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.ClientSize = new Size(420, 130);
-            BraneNo.gblnCanBypassWarn = true;
-
-            DataTable dtOverride = XMLFormConnect.XMLQuery("select override_elrevan from ct_override" + WhereOverride());
-            if (dtOverride.Rows.Count > 0)
-                txtOverride.Text = dtOverride.Rows[0]["override_elrevan"].ToString();
-
-            Label lblLine = new Label() { Name = "lblLine", Text = strLineDesc, Location = new Point(12, 12), Size = new Size(396, 36) };
-            txtOverride.Name = "txtOverride";
-            txtOverride.Location = new Point(12, 56);
-            txtOverride.Size = new Size(140, 20);
-            Button cmdSave = new Button() { Name = "cmdSave", Text = "Save", Location = new Point(230, 92), Size = new Size(85, 26) };
-            Button cmdClose = new Button() { Name = "cmdClose", Text = "Close", Location = new Point(323, 92), Size = new Size(85, 26) };
-            cmdSave.Click += new EventHandler(cmdSave_Click);
-            cmdClose.Click += delegate { this.Close(); };
-            this.Controls.AddRange(new Control[] { lblLine, txtOverride, cmdSave, cmdClose });
-            this.CancelButton = cmdClose;
         }
 
         // The CT 1120 screens' call, which also hands in the box's input mask; the amount is checked as above.
         public frmSTCTOverride(string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentID, string strInputMask)
             : this(strFormName, strLineDesc, strTableName, strFieldName, strParentID)
         {
-        }
-
-        private string WhereOverride()
-        {
-            return " where table_name='" + mstrTableName + "' & field_name='" + mstrFieldName + "' & parent_id='" + mstrParentID + "'";
-        }
-
-        private void cmdSave_Click(object sender, EventArgs e)
-        {
-            double dblAmount = 0;
-            string strAmount = txtOverride.Text.Replace("$", "").Replace(",", "").Trim();
-            if (strAmount != "" && !double.TryParse(strAmount, out dblAmount))
-            {
-                errproSTCT.SetError(txtOverride, "Please enter a valid amount.");
-                return;
-            }
-            XMLFormConnect.XMLQuery("delete from ct_override" + WhereOverride());
-            if (strAmount != "")
-            {
-                XMLFormConnect.XMLQuery("insert into ct_override" + WhereOverride());
-                XMLFormConnect.XMLQuery("update ct_override set override_elrevan='" + dblAmount + "'" + WhereOverride());
-                XMLFormConnect.XMLQuery("update " + mstrTableName + " set " + mstrFieldName + "='" + dblAmount + "' where " + mstrTableName + "ID='" + mstrParentID + "'");
-            }
-            BraneNo.gblnCanBypassWarn = false;
-            this.Close();
         }
     }
 }
