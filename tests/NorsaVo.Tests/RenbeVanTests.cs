@@ -172,4 +172,31 @@ namespace NorsaVo.Tests
             return errproSTMA.GetError(Find<Control>(ctlScreen, strName));
         }
     }
+
+    /// <summary>
+    /// MA Schedule C (EVSATRASchC), whose layout the commit holds in six pieces and nothing more;
+    /// hosted as a business state control hosts its screens.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class RenbeVanScheduleCTests : AZBusinessScreenTests
+    {
+        public RenbeVanScheduleCTests() : base("DSKPROMASCHC")
+        {
+        }
+
+        [Fact]
+        public void ScheduleCOpensWithItsBusinessListAndTheInputsOfEveryPieceInTheirSections()
+        {
+            WriteReturn("1120S", "");
+            Control ctlSchC = new EVSATRASchC();
+            Host(ctlSchC);
+            Assert.Equal("OLTSTMASchC", ctlSchC.Name);
+            Assert.Equal(4, Find<DataGridView>(ctlSchC, "dgvMASchC").Columns.Count);
+            Control gbxInputs = Find<GroupBox>(ctlSchC, "gbxInputs");
+            Assert.False(gbxInputs.Visible);
+            // One input or heading laid out by each later piece of the layout.
+            foreach (string strName in new[] { "lblSchCOfficeExp", "lblSchCOtherCosts", "lblOthInc", "cmdSchCOtherExpSummay", "txtMacAbdBldRenDed" })
+                Assert.NotEqual(System.Drawing.Point.Empty, Find<Control>(gbxInputs, strName).Location);
+        }
+    }
 }
