@@ -173,7 +173,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             // The delete happens only if the dialog sets gblnWarningConfirmInd. Choosing No or
             // closing the dialog leaves the saved data as it was.
-            talsaNorNew dlg = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Schedule A?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", btnType.btnYesNo);
+            talsaNorNew dlg = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Schedule A?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
             dlg.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
