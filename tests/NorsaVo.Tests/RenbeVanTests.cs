@@ -172,4 +172,46 @@ namespace NorsaVo.Tests
             return errproSTMA.GetError(Find<Control>(ctlScreen, strName));
         }
     }
+
+    /// <summary>
+    /// MA Schedule A, the balance sheet (EVSATRAScheduleA), hosted as the MA state control would host
+    /// it (RenbeVanTests).
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class RenbeVanScheduleATests : AZBusinessScreenTests
+    {
+        public RenbeVanScheduleATests() : base("DSKPROMABUS")
+        {
+        }
+
+        [Fact]
+        public void ScheduleASavesTheBalanceSheetShowsItAgainAndDeletesItOnceConfirmed()
+        {
+            WriteReturn("1120S", "<ma_scorp_a><ma_scorp_aID>1001</ma_scorp_aID></ma_scorp_a>");
+            Control ctlScheduleA = new EVSATRAScheduleA();
+            Label lblRefundMeterEvent = Host(ctlScheduleA);
+            Assert.Equal("OLTSTMAScheduleA", ctlScheduleA.Name);
+            Find<UltraMaskedEdit>(ctlScheduleA, "txtMaCash").Text = "1500";
+            Find<UltraMaskedEdit>(ctlScheduleA, "txtMaTresStock").Text = "200";
+            Find<UltraButton>(ctlScheduleA, "cmdSave").PerformClick();
+            Assert.Equal(1500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_cash from ma_scorp_a").Rows[0]["ma_cash"].ToString()));
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlScheduleA = new EVSATRAScheduleA();
+            Host(ctlScheduleA);
+            Assert.Equal(1500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScheduleA, "txtMaCash").Text));
+            Assert.Equal(200, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScheduleA, "txtMaTresStock").Text));
+
+            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
+                if (frmConfirm != null) { tmrConfirm.Stop(); Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick(); }
+            };
+            tmrConfirm.Start();
+            ctlScheduleA.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ma_scorp_aID from ma_scorp_a").Rows.Count);
+            Assert.Equal(0, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScheduleA, "txtMaCash").Text));
+        }
+    }
 }
