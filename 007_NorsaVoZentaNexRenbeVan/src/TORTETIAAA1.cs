@@ -114,12 +114,12 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         #region "Right Click"
 
-        private void OLTResetScreen_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXResetScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
             LoadStoredValues();
         }
 
-        private void OLTDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
+        private void JALVOTIXDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
             talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Form?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             talsaNorNew.ShowDialog();

@@ -148,7 +148,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Closes the next error list and gives back what it said.</summary>
-        private static Func<string> CloseNextErrorList()
+        internal static Func<string> CloseNextErrorList()
         {
             string strErrors = null;
             System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
@@ -170,6 +170,97 @@ namespace NorsaVo.Tests
         {
             ErrorProvider errproSTMA = (ErrorProvider)ctlScreen.GetType().GetField("errproSTMA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
             return errproSTMA.GetError(Find<Control>(ctlScreen, strName));
+        }
+    }
+
+    /// <summary>MA Schedule F-2 pages 2 and 3 and Form AA-1 (part 007), hosted as a state control hosts them.</summary>
+    [Collection("BraneNo globals")]
+    public class RenbeVanScheduleF2AndAA1Tests : AZBusinessScreenTests
+    {
+        public RenbeVanScheduleF2AndAA1Tests() : base("DSKPROMABUS")
+        {
+        }
+
+        [Fact]
+        public void FormAA1ReportsAZipNotOfFiveDigitsSavesNothingThenSavesTheAddressAndDate()
+        {
+            WriteReturn("1120", "<ma_corp_aa1><ma_corp_aa1ID>1001</ma_corp_aa1ID></ma_corp_aa1>");
+            Control ctlAA1 = new TORTETIAAA1();
+            Host(ctlAA1);
+            Assert.StartsWith("OLTSTMA", ctlAA1.Name);
+            Find<UltraTextEditor>(ctlAA1, "txtMACORPAA1CorpName").Text = "BAY STATE TOOLS INC";
+            Find<UltraTextEditor>(ctlAA1, "txtMACORPAA1PresZip").Text = "0210";
+            Func<string> strErrors = RenbeVanTests.CloseNextErrorList();
+            Find<UltraButton>(ctlAA1, "cmdSave").PerformClick();
+            Assert.Contains(BraneNo.getErrorMessage("ZipErr"), strErrors());
+            Assert.Equal("", XMLFormConnect.XMLQuery("select ma_aa1_corpname from ma_corp_aa1").Rows[0]["ma_aa1_corpname"].ToString());
+
+            Find<UltraTextEditor>(ctlAA1, "txtMACORPAA1PresZip").Text = "02108";
+            Find<UltraComboEditor>(ctlAA1, "cboMACORPAA1CorpOfficerMon").Value = "02";
+            Find<UltraComboEditor>(ctlAA1, "cboMACORPAA1CorpOfficerDay").Value = "30";
+            Find<UltraComboEditor>(ctlAA1, "cboMACORPAA1CorpOfficerYear").SelectedIndex = 2;
+            strErrors = RenbeVanTests.CloseNextErrorList();
+            Find<UltraButton>(ctlAA1, "cmdSave").PerformClick();
+            Assert.Contains(BraneNo.getErrorMessage("DateErr"), strErrors());
+
+            Find<UltraComboEditor>(ctlAA1, "cboMACORPAA1CorpOfficerDay").Value = "14";
+            Find<UltraButton>(ctlAA1, "cmdSave").PerformClick();
+            frmHost.Controls.Clear();
+            ctlAA1 = new TORTETIAAA1();
+            Host(ctlAA1);
+            Assert.Equal("BAY STATE TOOLS INC", Find<UltraTextEditor>(ctlAA1, "txtMACORPAA1CorpName").Text);
+            Assert.Equal("02108", Find<UltraTextEditor>(ctlAA1, "txtMACORPAA1PresZip").Text);
+            Assert.Equal("14", Find<UltraComboEditor>(ctlAA1, "cboMACORPAA1CorpOfficerDay").Text);
+        }
+
+        [Fact]
+        public void ScheduleF2Page2ReportsACapacityAboveOneSavesNothingThenSavesTheBookValueAndShowsItAgain()
+        {
+            WriteReturn("1120S", "<ma_scorp_f2><ma_scorp_f2ID>1001</ma_scorp_f2ID></ma_scorp_f2>");
+            Control ctlPage2 = new EVSATRAScheduleF2P2();
+            Host(ctlPage2);
+            Find<UltraMaskedEdit>(ctlPage2, "txtMaF2BookvalMaCurryr").Text = "50000";
+            Find<UltraMaskedEdit>(ctlPage2, "txtMaF2CapacityCurryr").Text = "1.5";
+            Func<string> strErrors = RenbeVanTests.CloseNextErrorList();
+            Find<UltraButton>(ctlPage2, "cmdSave").PerformClick();
+            Assert.Contains("The Value must be Less than One", strErrors());
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_f2_bookval_ma_curryr from ma_scorp_f2").Rows[0]["ma_f2_bookval_ma_curryr"].ToString()));
+
+            Find<UltraMaskedEdit>(ctlPage2, "txtMaF2CapacityCurryr").Text = "0.75";
+            Find<UltraButton>(ctlPage2, "cmdSave").PerformClick();
+            frmHost.Controls.Clear();
+            ctlPage2 = new EVSATRAScheduleF2P2();
+            Host(ctlPage2);
+            Assert.Equal(50000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage2, "txtMaF2BookvalMaCurryr").Text));
+            Assert.Equal(0.75, BraneNo.FormatDouble(Find<UltraMaskedEdit>(ctlPage2, "txtMaF2CapacityCurryr").Text));
+        }
+
+        [Fact]
+        public void ScheduleF2Page3SavesTheEmployeesAndShowsThemAgain()
+        {
+            WriteReturn("1120S", "<ma_scorp_f2><ma_scorp_f2ID>1001</ma_scorp_f2ID></ma_scorp_f2>");
+            Control ctlPage3 = new EVSATRAScheduleF2P3();
+            Host(ctlPage3);
+            Find<UltraMaskedEdit>(ctlPage3, "txtMaF2SalesMa").Text = "12";
+            Find<UltraMaskedEdit>(ctlPage3, "txtMaF2NoofempMa1").Text = "7";
+            Find<UltraButton>(ctlPage3, "cmdSave").PerformClick();
+            frmHost.Controls.Clear();
+            ctlPage3 = new EVSATRAScheduleF2P3();
+            Host(ctlPage3);
+            Assert.Equal(12, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlPage3, "txtMaF2SalesMa").Text));
+            Assert.Equal("7", Find<UltraMaskedEdit>(ctlPage3, "txtMaF2NoofempMa1").Text);
+        }
+
+        [Fact]
+        public void ScheduleF2Page3OfACorporationWhoseForm355LocksItSavesItsEmployeesAsZero()
+        {
+            WriteReturn("1120", "<ma_ccorp_355><ma_ccorp_355ID>1001</ma_ccorp_355ID><ma_38mft_type_ind>1</ma_38mft_type_ind></ma_ccorp_355>"
+                + "<ma_scorp_f2><ma_scorp_f2ID>1001</ma_scorp_f2ID><ma_f2_sales_ma>12</ma_f2_sales_ma></ma_scorp_f2>");
+            Control ctlPage3 = new EVSATRAScheduleF2P3();
+            Host(ctlPage3);
+            Assert.False(Find<GroupBox>(ctlPage3, "gbxF2pg3").Enabled);
+            Find<UltraButton>(ctlPage3, "cmdSave").PerformClick();
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_f2_sales_ma from ma_scorp_f2").Rows[0]["ma_f2_sales_ma"].ToString()));
         }
     }
 }

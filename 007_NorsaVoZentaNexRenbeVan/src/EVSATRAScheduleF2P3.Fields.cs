@@ -1,0 +1,90 @@
+using System.Data;
+
+namespace NorsaVo.ZentaNex.RenbeVan
+{
+    // The fields of EVSATRAScheduleF2P3 that its pieces use and the commit does not declare.
+    public partial class EVSATRAScheduleF2P3
+    {
+        private System.Windows.Forms.GroupBox gbxInputs;
+        private System.Windows.Forms.GroupBox gbxF2pg3;
+        private System.Windows.Forms.Label lblMainHead;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2ExeAdminManMa;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2ExeAdminManWw;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2ProfspecMa;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2ProfspecWw;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2TechrelatMa;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2TechrelatWw;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2SalesMa;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2SalesWw;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2AdminsuppMa;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2AdminsuppWw;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2ServiceMa;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2ServiceWw;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2PrecprodMa;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2PrecprodWw;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2OperfabricMa;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2OperfabricWw;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2LoccodeMa1;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2NoofempMa1;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2LoccodeMa2;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2NoofempMa2;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2LoccodeMa3;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2NoofempMa3;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2LoccodeMa4;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2NoofempMa4;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2LoccodeMa5;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2NoofempMa5;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2LoccodeMa6;
+        private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMaF2NoofempMa6;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.ErrorProvider errproSTMA;
+        private bool mblnErrFlag;
+        private bool mblnIsBlockValidation;
+        private bool mblnIsExceptionThrown;
+        private bool mblnisDropDownShowed;
+        private string strSqlQuery;
+        private DataTable dtResData;
+        private int ma_38mft_type_ind;
+        private int ma_mutfund_type_ind;
+    }
+}
