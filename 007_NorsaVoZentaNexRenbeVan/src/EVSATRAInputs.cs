@@ -35,5 +35,74 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 else ResetErrors(ctlInput, errproSTMA);
             }
         }
+
+        // The list of transfers of the THRCC and TLIHC screens, which their code fills and reads
+        // by these column names, with its Add, Edit and Delete buttons (named from strButtons)
+        // and the total credit beside them, above the entry box.
+        public static void Transfers(Control ctlScreen, GroupBox gbxInputs, DataGridView dgvSummary, Label lblCredit, string strIDColumn, string strButtons, params System.EventHandler[] evhButtons)
+        {
+            ctlScreen.Controls.Add(dgvSummary);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(dgvSummary, new Rectangle(10, 10, 500, 120), "TransfererName", "Transferor", "transferedcredit", "Credit transferred", strIDColumn, "");
+            dgvSummary.Columns[strIDColumn].Visible = false;
+            string[] strNames = { "Add", "Edit", "Delete" };
+            for (int i = 0; i < evhButtons.Length; i++)
+            {
+                Infragistics.Win.Misc.UltraButton cmdButton = new Infragistics.Win.Misc.UltraButton() { Name = strButtons + strNames[i], Text = strNames[i], Bounds = new Rectangle(10 + 90 * i, 136, 80, 26) };
+                cmdButton.Click += evhButtons[i];
+                ctlScreen.Controls.Add(cmdButton);
+            }
+            lblCredit.Location = new Point(300, 140);
+            ctlScreen.Controls.Add(lblCredit);
+            gbxInputs.Top = 170;
+        }
+
+        // The choices of the transfer screens' lists, blank first: the states by abbreviation (the
+        // text their ZIP check reads), the transfer date's month, day and year, and SSN or FEIN (in
+        // place of the plain layout's Yes and No).
+        public static void Lists(UltraComboEditor[] cboStates, UltraComboEditor cboMonth, UltraComboEditor cboDay, UltraComboEditor cboYear, params UltraOptionSet[] rdoSSNFEIN)
+        {
+            System.Data.DataTable dtStates = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
+            foreach (UltraComboEditor cboState in cboStates)
+            {
+                cboState.Items.Add("", "");
+                foreach (System.Data.DataRow drState in dtStates.Rows) { cboState.Items.Add(drState["state_abbr"].ToString().ToUpper(), drState["state_abbr"].ToString().ToUpper()); }
+            }
+            int intYear = NorsaVo.TalviRel.BraneNo.TaxYear;
+            int[,] intRanges = { { 1, 12 }, { 1, 31 }, { intYear - 5, intYear + 1 } };
+            UltraComboEditor[] cboDates = { cboMonth, cboDay, cboYear };
+            for (int j = 0; j < cboDates.Length; j++)
+            {
+                cboDates[j].Items.Add("", "");
+                for (int i = intRanges[j, 0]; i <= intRanges[j, 1]; i++) { cboDates[j].Items.Add(i.ToString(), i.ToString()); }
+            }
+            foreach (UltraOptionSet rdo in rdoSSNFEIN)
+            {
+                rdo.Items.Clear();
+                rdo.Items.Add("0", "SSN");
+                rdo.Items.Add("1", "FEIN");
+                rdo.CheckedIndex = -1;
+            }
+        }
+            // The shared context menu of a transfer screen, wired to its own handlers (reset, delete,
+        // help, scratch pad, save), and its Save and Cancel buttons at the foot of the entry box.
+        public static void Commands(Control ctlScreen, GroupBox gbxInputs, params System.EventHandler[] evhCommands)
+        {
+            NorsaVo.TalviRel.JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
+            ctlScreen.ContextMenuStrip = objJALVOTIXFedContextMenu.GenerateContextMenu();
+            string[] strItems = { "resetScreenToolStripMenuItem", "deleteScreenToolStripMenuItem", "helpToolStripMenuItem", "scratchPadToolStripMenuItem", "saveButtonToolStripMenuItem" };
+            for (int i = 0; i < strItems.Length; i++)
+            {
+                if (ctlScreen.ContextMenuStrip.Items.ContainsKey(strItems[i]))
+                    ctlScreen.ContextMenuStrip.Items[strItems[i]].Click += evhCommands[i];
+            }
+            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
+            cmdSave.Location = new Point(gbxInputs.Width - cmdSave.Width - 15, gbxInputs.Height - cmdSave.Height - 15);
+            cmdSave.Click += evhCommands[strItems.Length];
+            gbxInputs.Controls.Add(cmdSave);
+            Infragistics.Win.Misc.UltraButton cmdCancel = objJALVOTIXFedContextMenu.GenerateCancelButton();
+            cmdCancel.Location = new Point(cmdSave.Left - cmdCancel.Width - 10, cmdSave.Top);
+            cmdCancel.Click += evhCommands[strItems.Length + 1];
+            gbxInputs.Controls.Add(cmdCancel);
+        }
     }
 }

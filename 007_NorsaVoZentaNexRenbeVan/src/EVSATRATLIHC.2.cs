@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 			if( this.dgvMATLIHCSummary.SelectedRows.Count == 1 )
 			{
 				talsaNorNew objfrmWarning = new talsaNorNew("Delete Confirmation", 
-					"Are you sure you want to delete this record?", (int)enumWarningType.YESNO);
+					"Are you sure you want to delete this record?", (int)talsaNorNew.FormButtonInfo.YESNOBUTTON);
 				objfrmWarning.ShowDialog();
 				if( BraneNo.gblnWarningConfirmInd == true )
 				{

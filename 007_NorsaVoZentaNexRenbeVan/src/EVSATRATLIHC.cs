@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                         dgvMATLIHCSummary["transferedcredit", i].Value.ToString(), dgvMATLIHCSummary["ma_tlihcID",i].Value.ToString()});
                 }
                 
-                // The name is sliced from index 5. For a Name of "EVSATRATLIHC", this gives "MA"
+                // The name is sliced from index 5. For a Name of "OLTSTMATLIHC", this gives "MA"
                 // and "FORM - MATLIHC". A Name shorter than seven characters would throw here.
                 frmMultiEntryDelete objDel = new frmMultiEntryDelete(this.Name.Substring(5, 2).ToString(), "FORM - " + this.Name.Substring(5, this.Name.Length - 5).ToString(), false, dtGridValue);
                 objDel.ShowDialog();

@@ -172,4 +172,89 @@ namespace NorsaVo.Tests
             return errproSTMA.GetError(Find<Control>(ctlScreen, strName));
         }
     }
+
+    /// <summary>
+    /// The MA THRCC and TLIHC lists of transferred credits (part 007), hosted as a state control
+    /// hosts its screens: an entry opened from Add, checked, saved into the list and its total,
+    /// and shown again from Edit.
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class RenbeVanTransferTests : AZBusinessScreenTests
+    {
+        public RenbeVanTransferTests() : base("DSKPROMATRANS")
+        {
+            string strFolder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.Directory.Exists(System.IO.Path.Combine(strFolder, "067_NorsaVoAlteVex")))
+                strFolder = System.IO.Path.GetDirectoryName(strFolder.TrimEnd(System.IO.Path.DirectorySeparatorChar));
+            foreach (string strRef in new[] { "OLTDSKTAB.REF25", "state_zip.REF25" })
+                System.IO.File.WriteAllText(System.IO.Path.Combine(mstrFolder, "references", strRef), JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(System.IO.File.ReadAllText(System.IO.Path.Combine(strFolder, "067_NorsaVoAlteVex", "datafiles", "references", strRef + ".xml")), BraneNo.JALVOTIXEncryptPassword));
+            WriteReturn("1120S", "");
+        }
+
+        /// <param name="strOwnFields">The screen's credit, contact, phone, other input and total label.</param>
+        [Theory]
+        [InlineData(typeof(EVSATRATHRCC), "MATHRCC", "txtMATHRCCredit txtMATHRCContact txtMATHRCCPhoneNo txtMATHRCCCertNumber lblThrccCredit", "txtMATHRCCCertNumber", "12", "123A", "Enter Certification Number in the Format of 3 digits")]
+        [InlineData(typeof(EVSATRATLIHC), "MATLIHC", "txtMATLIHCCredit txtMATLIHCContact txtMALIHCPhoneNo txtMaTlihcYrCrEarn lblTlihcCredit", "txtMATLIHCTransfererName", "", "HARBOR HOMES LLC", "Please Enter Name of Transferor")]
+        public void TransferListReportsAWrongEntrySavingNothingThenListsTheTransferWithItsTotalAndShowsItAgain(Type typScreen, string strForm, string strOwnFields, string strChecked, string strWrong, string strRight, string strMessage)
+        {
+            string[] strFields = strOwnFields.Split(' ');
+            Control ctlScreen = (Control)Activator.CreateInstance(typScreen);
+            Host(ctlScreen);
+            Assert.Equal("OLTST" + strForm, ctlScreen.Name);
+            Find<UltraButton>(ctlScreen, "cmd" + strForm + "Add").PerformClick();
+            foreach (string strParty in new[] { "Transferer", "Transferee", "proj", "PrOwn" })
+            {
+                Find<UltraTextEditor>(ctlScreen, "txt" + strParty + "StreetAddr").Text = "1 MAIN ST";
+                Find<UltraTextEditor>(ctlScreen, "txt" + strParty + "City").Text = "BOSTON";
+                Find<UltraTextEditor>(ctlScreen, "txt" + strParty + "Zip").Text = "02110";
+                Find<UltraComboEditor>(ctlScreen, "cbo" + strParty + "St").Value = "MA";
+            }
+            Find<UltraTextEditor>(ctlScreen, "txt" + strForm + "TransfererName").Text = "HARBOR HOMES LLC";
+            Find<UltraTextEditor>(ctlScreen, "txt" + strForm + "TransfereeName").Text = "BAY STATE TOOLS INC";
+            Find<UltraTextEditor>(ctlScreen, "txt" + strForm + "ProjName").Text = "PIER LOFTS";
+            Find<UltraTextEditor>(ctlScreen, "txt" + strForm + "PrOwnName").Text = "PIER LOFTS LP";
+            Find<UltraMaskedEdit>(ctlScreen, "txtTransfererSSNFEIN").Text = "041234567";
+            Find<UltraMaskedEdit>(ctlScreen, "txtTransfereeSSNFEIN").Text = "047654321";
+            Find<UltraTextEditor>(ctlScreen, "txtBIN").Text = "MA0012345";
+            Find<UltraTextEditor>(ctlScreen, "txtOwnFEIN").Text = "041112223";
+            Find<UltraMaskedEdit>(ctlScreen, strFields[0]).Text = "2500";
+            Find<UltraTextEditor>(ctlScreen, strFields[1]).Text = "ANN LEE";
+            Find<UltraTextEditor>(ctlScreen, strFields[2]).Text = "6175550100";
+            Find<UltraTextEditor>(ctlScreen, strFields[3]).Text = "123";
+            Find<UltraTextEditor>(ctlScreen, strChecked).Text = strWrong;
+            Assert.Contains(strMessage, SaveAndReadErrors(ctlScreen));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ma_" + strForm.Substring(2).ToLower() + "ID from ma_" + strForm.Substring(2).ToLower()).Rows.Count);
+
+            Find<UltraTextEditor>(ctlScreen, strChecked).Text = strRight;
+            Assert.Equal("", SaveAndReadErrors(ctlScreen) ?? "");
+            DataGridView dgvSummary = Find<DataGridView>(ctlScreen, "dgv" + strForm + "Summary");
+            Assert.Equal(1, dgvSummary.Rows.Count);
+            Assert.Equal("HARBOR HOMES LLC", dgvSummary.Rows[0].Cells["TransfererName"].Value);
+            Assert.Equal("$2,500.00", Find<Label>(ctlScreen, strFields[4]).Text);
+            dgvSummary.Rows[0].Selected = true;
+            Find<UltraButton>(ctlScreen, "cmd" + strForm + "Edit").PerformClick();
+            Assert.Equal(strRight, Find<UltraTextEditor>(ctlScreen, strChecked).Text);
+            Assert.Equal("BAY STATE TOOLS INC", Find<UltraTextEditor>(ctlScreen, "txt" + strForm + "TransfereeName").Text);
+            Assert.Equal("MA", Find<UltraComboEditor>(ctlScreen, "cboprojSt").Value);
+            Assert.Equal(2500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScreen, strFields[0]).Text));
+        }
+
+        /// <summary>Saves the entry and gives back what the error list said (null when none opened).</summary>
+        private static string SaveAndReadErrors(Control ctlScreen)
+        {
+            string strErrors = null;
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                valvaNix frmErrors = Application.OpenForms.OfType<valvaNix>().FirstOrDefault(frm => frm.Visible);
+                if (frmErrors == null) return;
+                strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                frmErrors.Close();
+            };
+            tmrDialog.Start();
+            Find<UltraButton>(ctlScreen, "cmdSave").PerformClick();
+            tmrDialog.Stop();
+            return strErrors;
+        }
+    }
 }

@@ -1,0 +1,33 @@
+using NorsaVo.TalviRel;
+// The designer part of MA TLIHC (EVSATRATLIHC), whose InitializeComponent the commit lacks: its controls
+// are created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), named as its code slices
+// the state from, with the list of transfers and its Add, Edit and Delete buttons above the entry box;
+// the screen's own code sets up, fills, checks and saves them as it does designed ones.
+namespace NorsaVo.ZentaNex.RenbeVan
+{
+    partial class EVSATRATLIHC
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMATLIHC";
+            EVSATRAInputs.Transfers(this, this.gbxInputs, this.dgvMATLIHCSummary, this.lblTlihcCredit, "ma_tlihcID", "cmdMATLIHC", this.cmdMATLIHCAdd_Click, this.cmdMATLIHCEdit_Click, this.cmdMATLIHCDelete_Click);
+            EVSATRAInputs.Lists(new[] { cboTransfererSt, cboTransfereeSt, cboprojSt, cboPrOwnSt }, cboMATLIHCMon, cboMATLIHCDay, cboMATLIHCYear, rdoTransfererSSNFEINind, rdoTransfereeSSNFEINind);
+            this.rdoTransfererSSNFEINind.ValueChanged += new System.EventHandler(this.rdoTransfererSSNFEINind_ValueChanged);
+            this.rdoTransfereeSSNFEINind.ValueChanged += new System.EventHandler(this.rdoTransfereeSSNFEINind_ValueChanged);
+            foreach (System.Windows.Forms.Control txtZip in new System.Windows.Forms.Control[] { txtTransfererZip, txtTransfereeZip, txtprojZip, txtPrOwnZip })
+                txtZip.Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
+        }
+
+        // The constructor, which the commit lacks: the layout, the shared context menu, save and
+        // cancel buttons wired to the screen's own handlers, then the list of transfers.
+        public EVSATRATLIHC()
+        {
+            InitializeComponent();
+            BraneNo.gstrControlName = this.Name;
+            EVSATRAInputs.Commands(this, this.gbxInputs, this.JALVOTIXResetScreen_ContextMenu, this.JALVOTIXDeleteScreen_ContextMenu, this.JALVOTIXHelp_ContextMenu, this.JALVOTIXScratchpad_ContextMenu, this.JALVOTIXSaveButton_ContextMenu, this.cmdSave_Click, this.cmdCancel_Click);
+            ReloadMATLIHC();
+        }
+    }
+}
