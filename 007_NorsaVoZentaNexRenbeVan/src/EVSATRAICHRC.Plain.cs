@@ -12,6 +12,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMAICHRC";
+            // The certificate prefix: LoadStoredValues takes four characters off a stored number.
+            this.lblMaHrc.Text = "HRC.";
         }
 
         // The constructor, which the commit lacks: the layout, the shared context menu and save

@@ -12,6 +12,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMAScheduleCR";
+            // The certificate prefix: LoadStoredValues takes four characters off a stored number, this prefix and its dot.
+            this.lblMaHrc.Text = "HRC";
             this.txtMaEcoOppCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "MA Schedule CR#" + NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Caption("txtMaEcoOppCdt") + "#ma_scorp_cr#ma_eco_opp_cdt#1001" });
             this.txtMaEcoOppCdt.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
             this.txtMaCdtExpInv.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "MA Schedule CR#" + NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Caption("txtMaCdtExpInv") + "#ma_scorp_cr#ma_cdt_exp_inv#1001" });

@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             EVSATRAInputs.Transfers(this, this.gbxInputs, this.dgvMATHRCCSummary, this.lblThrccCredit, "ma_thrccID", "cmdMATHRCC", this.cmdMATHRCCAdd_Click, this.cmdMATHRCCEdit_Click, this.cmdMATHRCCDelete_Click);
             EVSATRAInputs.Lists(new[] { cboTransfererSt, cboTransfereeSt, cboprojSt, cboPrOwnSt }, cboMATHRCCMon, cboMATHRCCDay, cboMATHRCCYear, rdoTransfererSSNFEINind, rdoTransfereeSSNFEINind);
             // The four characters that LoadStoredValues takes off a stored certificate number.
-            this.lblMaHrc.Text = "HRC-";
+            this.lblMaHrc.Text = "HRC.";
             this.rdoTransfererSSNFEINind.ValueChanged += new System.EventHandler(this.rdoTransfererSSNFEINind_ValueChanged);
             this.rdoTransfereeSSNFEINind.ValueChanged += new System.EventHandler(this.rdoTransfereeSSNFEINind_ValueChanged);
             foreach (System.Windows.Forms.Control txtZip in new System.Windows.Forms.Control[] { txtTransfererZip, txtTransfereeZip, txtprojZip, txtPrOwnZip })

@@ -25,6 +25,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 cmdButton.Click += evhButtons[i];
                 this.Controls.Add(cmdButton);
             }
+            this.rdoMACLIHCRecipSSNFEINind.Items.Clear();
             this.rdoMACLIHCRecipSSNFEINind.Items.Add("0", "SSN");
             this.rdoMACLIHCRecipSSNFEINind.Items.Add("1", "FEIN");
         }

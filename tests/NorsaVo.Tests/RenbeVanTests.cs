@@ -122,12 +122,14 @@ namespace NorsaVo.Tests
             Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_eco_dev_pgm_cdt from ma_scorp_cr").Rows[0]["ma_eco_dev_pgm_cdt"].ToString()));
 
             Find<UltraMaskedEdit>(ctlCR, "txtMaEcoDevPgmCdtCertno").Text = "1234A56789";
+            Find<UltraMaskedEdit>(ctlCR, "txtMaHistRehCdtCertno").Text = "123";
             Find<UltraButton>(ctlCR, "cmdSave").PerformClick();
             frmHost.Controls.Clear();
             ctlCR = new EVSATRAScheduleCR();
             Host(ctlCR);
             Assert.Equal(3000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlCR, "txtMaEcoDevPgmCdt").Text));
             Assert.Equal("1234A56789", Find<UltraMaskedEdit>(ctlCR, "txtMaEcoDevPgmCdtCertno").Text);
+            Assert.Equal("123", Find<UltraMaskedEdit>(ctlCR, "txtMaHistRehCdtCertno").Text);
         }
 
         [Fact]
