@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 for (int intCtr = 0; intCtr < strcolRecIDtoDel.Count; intCtr++)
                 {
                     XMLFormConnect.XMLQuery("delete from ma_aahrc where ma_aahrcID='" + strcolRecIDtoDel[intCtr] + "'");
-                    XMLFormConnect.XMLQuery("delete from ma_aahrc_recip where ma_aahrc_recipID='" + strcolRecIDtoDel[intCtr] + "'");
+                    XMLFormConnect.XMLQuery("delete from ma_aahrc_recip where ma_aahrcID='" + strcolRecIDtoDel[intCtr] + "'");
                     XMLFormConnect.XMLQuery("delete from ma_scratchpad_info where table_name='ma_aahrc' & parent_id='" + strcolRecIDtoDel[intCtr] + "' ");
                     XMLFormConnect.XMLQuery("delete from ma_scratchpad_info where table_name='ma_aahrc_recip' & parent_id='" + strcolRecIDtoDel[intCtr] + "' ");
                 }

@@ -148,7 +148,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Closes the next error list and gives back what it said.</summary>
-        private static Func<string> CloseNextErrorList()
+        internal static Func<string> CloseNextErrorList()
         {
             string strErrors = null;
             System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
@@ -170,6 +170,88 @@ namespace NorsaVo.Tests
         {
             ErrorProvider errproSTMA = (ErrorProvider)ctlScreen.GetType().GetField("errproSTMA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
             return errproSTMA.GetError(Find<Control>(ctlScreen, strName));
+        }
+    }
+
+    /// <summary>MA Schedule AHRC and Form 2220 (part 007), hosted as the other MA screens are.</summary>
+    [Collection("BraneNo globals")]
+    public class RenbeVanAHRCForm2220Tests : AZBusinessScreenTests
+    {
+        public RenbeVanAHRCForm2220Tests() : base("DSKPROMABUS")
+        {
+            foreach (string strRef in new[] { "OLTDSKTAB.REF25", "state_zip.REF25" })
+                System.IO.File.WriteAllText(System.IO.Path.Combine(mstrFolder, "references", strRef), JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(System.IO.File.ReadAllText(System.IO.Path.Combine(LATests.RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references", strRef + ".xml")), BraneNo.JALVOTIXEncryptPassword));
+        }
+
+        [Fact]
+        public void ScheduleAHRCReportsAProjectWithoutNameThenSavesItWithItsRecipientsCreditTotalledAndShowsItAgain()
+        {
+            WriteReturn("1120S", "");
+            Control ctlAHRC = new EVSATRAAHRC();
+            Host(ctlAHRC);
+            Find<UltraButton>(ctlAHRC, "cmdMAAHRCAdd").PerformClick();
+            Func<string> strErrors = RenbeVanTests.CloseNextErrorList();
+            Find<UltraButton>(ctlAHRC, "cmdSave").PerformClick();
+            Assert.Contains("Please Enter Name of Project", strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ma_aahrcID from ma_aahrc").Rows.Count);
+
+            string[] strInputs = { "txtMAAHRCProjName", "MILL LOFTS", "txtBIN", "MA0012345", "txtprojStreetAddr", "1 MILL ST", "txtprojCity", "LOWELL", "txtprojZip", "01852",
+                "txtMAAHRCPrOwnName", "MILL LOFTS LLC", "txtOwnFEIN", "041234567", "txtPrOwnStreetAddr", "2 MAIN ST", "txtPrOwnCity", "BOSTON", "txtPrOwnZip", "02108", "txtMAAHRCCertNumber", "123A" };
+            for (int i = 0; i < strInputs.Length; i += 2) Find<Control>(ctlAHRC, strInputs[i]).Text = strInputs[i + 1];
+            Find<UltraComboEditor>(ctlAHRC, "cboprojSt").Value = "MA";
+            Find<UltraComboEditor>(ctlAHRC, "cboPrOwnSt").Value = "MA";
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                frmEVSATRAALIHC frmEntry = Application.OpenForms.OfType<frmEVSATRAALIHC>().FirstOrDefault(frm => frm.Visible);
+                if (frmEntry == null) return;
+                tmrDialog.Stop();
+                Find<Control>(frmEntry, "ma_aahrc_recip_name").Text = "JOHN SMITH";
+                Find<UltraMaskedEdit>(frmEntry, "ma_aahrc_credit").Text = "1500";
+                Find<UltraButton>(frmEntry, "cmdSave").PerformClick();
+            };
+            tmrDialog.Start();
+            Find<UltraButton>(ctlAHRC, "cmdRecipientAdd").PerformClick();
+            Assert.Equal(BraneNo.InputFieldFmtMoney("1500"), Find<Label>(ctlAHRC, "lblAhrcCredit").Text);
+            Find<UltraButton>(ctlAHRC, "cmdSave").PerformClick();
+
+            frmHost.Controls.Clear();
+            ctlAHRC = new EVSATRAAHRC();
+            Host(ctlAHRC);
+            DataGridView dgvProjects = Find<DataGridView>(ctlAHRC, "dgvMAAHRCSummary");
+            Assert.Equal("MILL LOFTS", dgvProjects.Rows[0].Cells["ProjectName"].Value.ToString());
+            dgvProjects.Rows[0].Selected = true;
+            Find<UltraButton>(ctlAHRC, "cmdMAAHRCEdit").PerformClick();
+            Assert.Equal("123A", Find<Control>(ctlAHRC, "txtMAAHRCCertNumber").Text);
+            Assert.Equal("JOHN SMITH", Find<DataGridView>(ctlAHRC, "dgvDistributionSummary").Rows[0].Cells["RecipientName"].Value.ToString());
+        }
+
+        [Fact]
+        public void Form2220ReportsAnInstalmentDateThatIsNoneThenSavesTheInstalmentsWithTheirDefaultDueDateAndShowsThemAgain()
+        {
+            WriteReturn("1120S", "");
+            Control ctl2220 = new EVSATRAForm2220();
+            Host(ctl2220);
+            Find<UltraMaskedEdit>(ctl2220, "txtMa2220PreTax").Text = "12000";
+            Find<UltraMaskedEdit>(ctl2220, "txtMa2220ElrevanPaid1").Text = "3000";
+            Find<UltraComboEditor>(ctl2220, "cboMa2220InsMn1").Value = "02";
+            Find<UltraComboEditor>(ctl2220, "cboMa2220InsDy1").Value = "30";
+            Find<UltraComboEditor>(ctl2220, "cboMa2220InsYr1").Value = BraneNo.TaxYear.ToString();
+            Func<string> strErrors = RenbeVanTests.CloseNextErrorList();
+            Find<UltraButton>(ctl2220, "cmdSave").PerformClick();
+            Assert.Contains(BraneNo.getErrorMessage("YearErr"), strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ma_2220_pre_tax from ma_scorp_2220").Rows.Count);
+
+            Find<UltraComboEditor>(ctl2220, "cboMa2220InsDy1").Value = "28";
+            Find<UltraButton>(ctl2220, "cmdSave").PerformClick();
+            frmHost.Controls.Clear();
+            ctl2220 = new EVSATRAForm2220();
+            Host(ctl2220);
+            Assert.Equal(12000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl2220, "txtMa2220PreTax").Text));
+            Assert.Equal(3000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctl2220, "txtMa2220ElrevanPaid1").Text));
+            Assert.Equal("28", Find<UltraComboEditor>(ctl2220, "cboMa2220InsDy1").Value);
+            Assert.Equal("03", Find<UltraComboEditor>(ctl2220, "cboMa2220InsMn2").Value);
+            Assert.Equal((BraneNo.TaxYear + 1).ToString(), Find<UltraComboEditor>(ctl2220, "cboMa2220InsYr2").Value);
         }
     }
 }

@@ -1,0 +1,116 @@
+using System;
+using NorsaVo.TalviRel;
+// The designer part of MA Schedule AHRC, whose InitializeComponent the commit lacks: its controls are
+// created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), named as its code slices the
+// state from; the projects' list with its Add, Edit and Delete buttons stands above the entry box, and
+// the recipients' list with its own buttons and Cancel inside it. The screen's own code sets up, fills,
+// checks and saves them as it does designed ones.
+namespace NorsaVo.ZentaNex.RenbeVan
+{
+    partial class EVSATRAAHRC
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMAAHRC";
+            this.Controls.Add(this.dgvMAAHRCSummary);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvMAAHRCSummary, new System.Drawing.Rectangle(10, 10, 500, 120), "ProjectName", "Project", "ProjectOwner", "Owner", "ma_aahrcID", "");
+            this.dgvMAAHRCSummary.Columns["ma_aahrcID"].Visible = false;
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvDistributionSummary, this.dgvDistributionSummary.Bounds, "RecipientName", "Recipient", "RecipientSSN", "SSN or FEIN", "allotedcredit", "Allotted credit", "ma_aahrc_recipID", "");
+            this.dgvDistributionSummary.Columns["ma_aahrc_recipID"].Visible = false;
+            this.gbxInputs.Top = 170;
+            // The certification number is kept after its four-character prefix.
+            this.lblMaHrc.Text = "HRC-";
+            this.txtMAAHRCTotAlloc.InputMask = "{double:11.2}";
+            this.txtMAAHRCTotAlloc.NullText = "0.00";
+            this.cboprojSt.Items.Add("", "");
+            OLTBIZCommonFunctions.fnGetCorpStateCombo(this.cboprojSt);
+            this.cboPrOwnSt.Items.Add("", "");
+            OLTBIZCommonFunctions.fnGetCorpStateCombo(this.cboPrOwnSt);
+            string[] strButtons = { "cmdMAAHRCAdd", "Add", "cmdMAAHRCEdit", "Edit", "cmdMAAHRCDelete", "Delete", "cmdRecipientAdd", "Add recipient", "cmdRecipientEdit", "Edit recipient", "cmdRecipientDelete", "Delete recipient", "cmdCancel", "Cancel" };
+            EventHandler[] evhButtons = { this.cmdMAAHRCAdd_Click, this.cmdMAAHRCEdit_Click, this.cmdMAAHRCDelete_Click, this.cmdRecipientAdd_Click, this.cmdRecipientEdit_Click, this.cmdRecipientDelete_Click, this.cmdCancel_Click };
+            for (int i = 0; i < evhButtons.Length; i++)
+            {
+                Infragistics.Win.Misc.UltraButton cmdButton = new Infragistics.Win.Misc.UltraButton() { Name = strButtons[2 * i], Text = strButtons[2 * i + 1] };
+                cmdButton.Click += evhButtons[i];
+                if (i < 3)
+                {
+                    cmdButton.Bounds = new System.Drawing.Rectangle(10 + 90 * i, 136, 80, 26);
+                    this.Controls.Add(cmdButton);
+                }
+                else
+                {
+                    cmdButton.Bounds = new System.Drawing.Rectangle(10 + 120 * (i - 3), this.gbxInputs.Height - 40, 110, 26);
+                    this.gbxInputs.Controls.Add(cmdButton);
+                }
+            }
+            this.gbxInputs.Height += 40;
+            this.Height = this.gbxInputs.Bottom + 20;
+            this.Disposed += new EventHandler(this.EVSATRAAHRC_Disposed);
+        }
+
+        // The constructor, which the commit lacks: the layout, the shared context menu and save
+        // button wired to the screen's own handlers, then the list of projects.
+        public EVSATRAAHRC()
+        {
+            InitializeComponent();
+            BraneNo.gstrControlName = this.Name;
+            JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objJALVOTIXFedContextMenu.GenerateContextMenu();
+            if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
+                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("helpToolStripMenuItem"))
+                this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXHelp_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXScratchpad_ContextMenu);
+            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
+            cmdSave.Location = new System.Drawing.Point(this.gbxInputs.Width - cmdSave.Width - 15, this.gbxInputs.Height - cmdSave.Height - 15);
+            cmdSave.Click += new EventHandler(this.cmdSave_Click);
+            this.gbxInputs.Controls.Add(cmdSave);
+            ReloadMAAHRCSummary();
+        }
+
+        // The load, which the commit lacks and Edit and the scratch pad call: the project that
+        // mintRecordID names, as the save writes it, and its recipients.
+        private void LoadStoredValues()
+        {
+            BraneNo.gstrRegionName = "JALVOTIXRetriveMAAHRC";
+            try
+            {
+                strQuery = "select ma_aahrc_proj_name,ma_aahrc_proj_bin,ma_aahrc_proj_addr,ma_aahrc_proj_city,ma_aahrc_proj_st,ma_aahrc_proj_zip,ma_aahrc_proj_zipext";
+                strQuery = strQuery + ",ma_aahrc_own_name,ma_aahrc_own_ssnfein,ma_aahrc_own_addr,ma_aahrc_own_city,ma_aahrc_own_st,ma_aahrc_own_zip,ma_aahrc_own_zipext,ma_aahrc_cert_num,ma_aahrc_tot_alloc";
+                strQuery = strQuery + " from ma_aahrc where ma_aahrcID='" + mintRecordID + "'";
+                dTableTemp = XMLFormConnect.XMLQuery(strQuery);
+                if (dTableTemp.Rows.Count > 0)
+                {
+                    txtMAAHRCProjName.Text = dTableTemp.Rows[0]["ma_aahrc_proj_name"].ToString();
+                    txtBIN.Text = dTableTemp.Rows[0]["ma_aahrc_proj_bin"].ToString();
+                    txtprojStreetAddr.Text = dTableTemp.Rows[0]["ma_aahrc_proj_addr"].ToString();
+                    txtprojCity.Text = dTableTemp.Rows[0]["ma_aahrc_proj_city"].ToString();
+                    cboprojSt.Value = dTableTemp.Rows[0]["ma_aahrc_proj_st"].ToString();
+                    txtprojZip.Text = dTableTemp.Rows[0]["ma_aahrc_proj_zip"].ToString();
+                    txtprojZipext.Text = dTableTemp.Rows[0]["ma_aahrc_proj_zipext"].ToString();
+                    txtMAAHRCPrOwnName.Text = dTableTemp.Rows[0]["ma_aahrc_own_name"].ToString();
+                    txtOwnFEIN.Text = dTableTemp.Rows[0]["ma_aahrc_own_ssnfein"].ToString();
+                    txtPrOwnStreetAddr.Text = dTableTemp.Rows[0]["ma_aahrc_own_addr"].ToString();
+                    txtPrOwnCity.Text = dTableTemp.Rows[0]["ma_aahrc_own_city"].ToString();
+                    cboPrOwnSt.Value = dTableTemp.Rows[0]["ma_aahrc_own_st"].ToString();
+                    txtPrOwnZip.Text = dTableTemp.Rows[0]["ma_aahrc_own_zip"].ToString();
+                    txtPrOwnZipext.Text = dTableTemp.Rows[0]["ma_aahrc_own_zipext"].ToString();
+                    if (dTableTemp.Rows[0]["ma_aahrc_cert_num"].ToString().StartsWith(lblMaHrc.Text))
+                        txtMAAHRCCertNumber.Text = dTableTemp.Rows[0]["ma_aahrc_cert_num"].ToString().Remove(0, lblMaHrc.Text.Length);
+                    txtMAAHRCTotAlloc.Text = BraneNo.InputFieldFmtAmount(dTableTemp.Rows[0]["ma_aahrc_tot_alloc"].ToString());
+                }
+                ReloadDistributionSummary();
+            }
+            catch (Exception ex)
+            {
+                mblnIsExceptionThrown = true;
+                draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+                objdraveLia.ShowDialog();
+                Dispose();
+            }
+        }
+    }
+}
