@@ -16,7 +16,6 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private string strQuery;
         private DataTable dTableTemp;
         private System.Windows.Forms.Label lblMainHead;
-        private System.Windows.Forms.DataGridView dgvMAAHRCSummary;
         private System.Windows.Forms.GroupBox gbxInputs;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtMAAHRCProjName;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtBIN;
@@ -37,6 +36,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         private Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMAAHRCTotAlloc;
         private System.Windows.Forms.DataGridView dgvDistributionSummary;
         private System.Windows.Forms.Label lblAhrcCredit;
+        private System.Windows.Forms.DataGridView dgvMAAHRCSummary;
 
         private void ResetAllErrProMsgs()
         {

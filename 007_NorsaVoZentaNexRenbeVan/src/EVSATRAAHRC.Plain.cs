@@ -41,11 +41,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 }
                 else
                 {
-                    cmdButton.Bounds = new System.Drawing.Rectangle(10 + 120 * (i - 3), this.gbxInputs.Height - 40, 110, 26);
+                    cmdButton.Bounds = new System.Drawing.Rectangle(10 + 120 * (i - 3), this.lblAhrcCredit.Bottom + 10, 110, 26);
                     this.gbxInputs.Controls.Add(cmdButton);
                 }
             }
-            this.gbxInputs.Height += 40;
+            this.gbxInputs.Height = this.lblAhrcCredit.Bottom + 80;
             this.Height = this.gbxInputs.Bottom + 20;
             this.Disposed += new EventHandler(this.EVSATRAAHRC_Disposed);
         }
