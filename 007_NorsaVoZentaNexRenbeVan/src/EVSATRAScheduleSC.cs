@@ -71,22 +71,22 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
 
             string strTableName2 = "ma_sch_sc";
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_elrevan_loan", "1001", (Control)txtamtloan);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_elrevan_better", "1001", (Control)txtamtbetter);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_elrevan_loan", "1001", txtamtloan);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_elrevan_better", "1001", txtamtbetter);
 
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_avai_cdt1", "1001", (Control)txtMatotavaicredit1);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_avai_cdt2", "1001", (Control)txtMatotavailcredit2);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_avai_cdt3", "1001", (Control)txtMatotavailcredit3);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_avai_cdt4", "1001", (Control)txtMAtotavailcredit4);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_avai_cdt1", "1001", txtMatotavaicredit1);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_avai_cdt2", "1001", txtMatotavailcredit2);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_avai_cdt3", "1001", txtMatotavailcredit3);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_avai_cdt4", "1001", txtMAtotavailcredit4);
 
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_pryr5", "1001", (Control)txtMatotamtpryr5);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_pryr4", "1001", (Control)txtMatotamtpryr4);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_pryr3", "1001", (Control)txtMatotamtpryr3);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_pryr2", "1001", (Control)txtMatotamtpryr2);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_pryr1", "1001", (Control)txtMatotamtpryr1);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_txyr", "1001", (Control)txtmatotamttxyr);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_inter_paid", "1001", (Control)txtmatotintpaid);
-            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_sc_grant_reimb", "1001", (Control)txtMaScGrantReimb);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_pryr5", "1001", txtMatotamtpryr5);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_pryr4", "1001", txtMatotamtpryr4);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_pryr3", "1001", txtMatotamtpryr3);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_pryr2", "1001", txtMatotamtpryr2);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_pryr1", "1001", txtMatotamtpryr1);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_elrevan_txyr", "1001", txtmatotamttxyr);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_tot_inter_paid", "1001", txtmatotintpaid);
+            BraneNo.changeApprIfScracthPad("MA", strTableName2, "ma_sc_grant_reimb", "1001", txtMaScGrantReimb);
         }
    
         private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)

@@ -148,7 +148,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Closes the next error list and gives back what it said.</summary>
-        private static Func<string> CloseNextErrorList()
+        internal static Func<string> CloseNextErrorList()
         {
             string strErrors = null;
             System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
@@ -170,6 +170,97 @@ namespace NorsaVo.Tests
         {
             ErrorProvider errproSTMA = (ErrorProvider)ctlScreen.GetType().GetField("errproSTMA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
             return errproSTMA.GetError(Find<Control>(ctlScreen, strName));
+        }
+    }
+
+    /// <summary>
+    /// MA Schedules SC and BC, hosted as the other MA screens (RenbeVanTests, whose test that every
+    /// screen of the part opens takes them too).
+    /// </summary>
+    [Collection("BraneNo globals")]
+    public class RenbeVanScheduleSCBCTests : AZBusinessScreenTests
+    {
+        public RenbeVanScheduleSCBCTests() : base("DSKPROMABUS")
+        {
+        }
+
+        [Fact]
+        public void ScheduleSCReportsAMissingCertificationDateSavesNothingThenSavesTheLoanAndShowsItAgain()
+        {
+            foreach (string strRef in new[] { "OLTDSKTAB.REF25", "state_zip.REF25" })
+                System.IO.File.WriteAllText(System.IO.Path.Combine(mstrFolder, "references", strRef), JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.EncryptData(System.IO.File.ReadAllText(System.IO.Path.Combine(FenveTecTests.RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references", strRef + ".xml")), BraneNo.JALVOTIXEncryptPassword));
+            WriteReturn("1120S", "<ma_sch_sc><ma_sch_scID>1001</ma_sch_scID></ma_sch_sc>");
+            Control ctlSC = new EVSATRAScheduleSC();
+            Label lblRefundMeterEvent = Host(ctlSC);
+            Find<UltraMaskedEdit>(ctlSC, "txtamtloan").Text = "12000";
+            Find<UltraTextEditor>(ctlSC, "txtCity").Text = "WORCESTER";
+            Find<UltraComboEditor>(ctlSC, "cboState").Value = "MA";
+            Find<UltraTextEditor>(ctlSC, "txtZip").Text = "01608";
+            Func<string> strErrors = RenbeVanTests.CloseNextErrorList();
+            Find<UltraButton>(ctlSC, "cmdSave").PerformClick();
+            Assert.Contains(BraneNo.getErrorMessage("MonthErr"), strErrors());
+            Assert.DoesNotContain(BraneNo.getErrorMessage("StateErr"), strErrors());
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ma_elrevan_loan from ma_sch_sc").Rows[0]["ma_elrevan_loan"].ToString()));
+
+            Find<UltraComboEditor>(ctlSC, "cboMaCertMon").SelectedIndex = 6;
+            Find<UltraComboEditor>(ctlSC, "cboMaCertDay").SelectedIndex = 15;
+            Find<UltraComboEditor>(ctlSC, "cboMaCertYear").SelectedIndex = 2;
+            Find<UltraButton>(ctlSC, "cmdSave").PerformClick();
+            Assert.Equal(400, lblRefundMeterEvent.Location.X);
+            frmHost.Controls.Clear();
+            ctlSC = new EVSATRAScheduleSC();
+            Host(ctlSC);
+            Assert.Equal(12000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSC, "txtamtloan").Text));
+            Assert.Equal("06", Find<UltraComboEditor>(ctlSC, "cboMaCertMon").Value);
+        }
+
+        [Fact]
+        public void ScheduleSCListsAComputerEntryAddedThroughItsEntryAndItsTotal()
+        {
+            WriteReturn("1120S", "<ma_sch_sc><ma_sch_scID>1001</ma_sch_scID></ma_sch_sc>");
+            Control ctlSC = new EVSATRAScheduleSC();
+            Host(ctlSC);
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                frmMASCMultipleEntry frmEntry = Application.OpenForms.OfType<frmMASCMultipleEntry>().FirstOrDefault(frm => frm.Visible);
+                if (frmEntry == null) return;
+                tmrDialog.Stop();
+                Find<Control>(frmEntry, "ma_brif_desc").Text = "SEPTIC PUMP";
+                Find<UltraMaskedEdit>(frmEntry, "ma_act_cost").Text = "2500";
+                Find<UltraButton>(frmEntry, "cmdSave").PerformClick();
+            };
+            tmrDialog.Start();
+            Find<UltraButton>(ctlSC, "cmdSCAdd").PerformClick();
+            DataGridView dgvSC = Find<DataGridView>(ctlSC, "dgvSCSummary");
+            Assert.Equal(1, dgvSC.Rows.Count);
+            Assert.Equal("SEPTIC PUMP", dgvSC.Rows[0].Cells["ssn"].Value.ToString());
+            Assert.Equal("$2,500.00", Find<Label>(ctlSC, "lblTotBusInc").Text);
+        }
+
+        [Fact]
+        public void ScheduleBCReportsACertificationNumberWithoutItsBSavesNothingThenSavesItAndShowsItAgain()
+        {
+            WriteReturn("1120S", "<ma_schedule_bc><ma_schedule_bcID>1001</ma_schedule_bcID></ma_schedule_bc>");
+            Control ctlBC = new EVSATRAScheduleBC();
+            Host(ctlBC);
+            Find<UltraTextEditor>(ctlBC, "txtMaProjLoc").Text = "SPRINGFIELD";
+            Find<UltraTextEditor>(ctlBC, "txtMaBcCertNo").Text = "1234C56789";
+            Find<UltraComboEditor>(ctlBC, "cboMaFilMon").SelectedIndex = 3;
+            Find<UltraComboEditor>(ctlBC, "cboMaFilDay").SelectedIndex = 10;
+            Find<UltraComboEditor>(ctlBC, "cboMaFilYear").SelectedIndex = 1;
+            Func<string> strErrors = RenbeVanTests.CloseNextErrorList();
+            Find<UltraButton>(ctlBC, "cmdSave").PerformClick();
+            Assert.Contains("Enter Certification Number in the Format of 4 digits -> B -> 5 digits", strErrors());
+            Assert.Equal("", XMLFormConnect.XMLQuery("select ma_bc_cert_no from ma_schedule_bc").Rows[0]["ma_bc_cert_no"].ToString());
+
+            Find<UltraTextEditor>(ctlBC, "txtMaBcCertNo").Text = "1234B56789";
+            Find<UltraButton>(ctlBC, "cmdSave").PerformClick();
+            frmHost.Controls.Clear();
+            ctlBC = new EVSATRAScheduleBC();
+            Host(ctlBC);
+            Assert.Equal("1234B56789", Find<UltraTextEditor>(ctlBC, "txtMaBcCertNo").Text);
+            Assert.Equal("SPRINGFIELD", Find<UltraTextEditor>(ctlBC, "txtMaProjLoc").Text);
         }
     }
 }

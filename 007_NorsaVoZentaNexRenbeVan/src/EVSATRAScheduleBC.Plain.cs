@@ -1,0 +1,68 @@
+using NorsaVo.TalviRel;
+// The designer part of MA Schedule BC, whose InitializeComponent the commit lacks: its controls are
+// created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), named as its code slices the
+// state from; the filing date gets its lists, the carryovers the override button and its tag, and
+// the list of costs its Add, Edit and Delete buttons; the screen's own code sets up, fills, checks
+// and saves them as it does designed ones.
+namespace NorsaVo.ZentaNex.RenbeVan
+{
+    partial class EVSATRAScheduleBC
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.Name = "OLTSTMAScheduleBC";
+            this.Disposed += new System.EventHandler(this.EVSATRASchE_Disposed);
+            for (int i = 0; i <= 31; i++)
+            {
+                if (i <= 12) this.cboMaFilMon.Items.Add(i == 0 ? "" : i.ToString("00"), i == 0 ? "" : i.ToString("00"));
+                this.cboMaFilDay.Items.Add(i == 0 ? "" : i.ToString("00"), i == 0 ? "" : i.ToString("00"));
+            }
+            this.cboMaFilYear.Items.Add("", "");
+            for (int i = BraneNo.TaxYear; i >= (BraneNo.TaxYear - 20); i--)
+                this.cboMaFilYear.Items.Add(i.ToString(), i.ToString());
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit[] txtCarryovers = { txtMaCarBcPryr1, txtMaCarBcPryr2, txtMaCarBcPryr3, txtMaCarBcPryr4 };
+            for (int i = 0; i < txtCarryovers.Length; i++)
+            {
+                txtCarryovers[i].ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "MA Schedule BC#Carryover from " + (BraneNo.TaxYear - 4 + i) + "#ma_schedule_bc#ma_car_bc_pryr" + (i + 1) + "#1001" });
+                txtCarryovers[i].EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
+            }
+            // The list of costs, its total below it and its buttons beside it.
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvBCSummary, this.dgvBCSummary.Bounds);
+            this.ID.Visible = false;
+            this.ssn.HeaderText = "Name of the property";
+            this.cost.HeaderText = "Cost";
+            string[] strButtons = { "cmdBCAdd", "Add", "cmdBCEdit", "Edit", "cmdBCDelete", "Delete" };
+            System.EventHandler[] evhButtons = { this.cmdBCAdd_Click, this.cmdBCEdit_Click, this.cmdBCDelete_Click };
+            for (int i = 0; i < evhButtons.Length; i++)
+            {
+                Infragistics.Win.Misc.UltraButton cmdButton = new Infragistics.Win.Misc.UltraButton() { Name = strButtons[2 * i], Text = strButtons[2 * i + 1], Bounds = new System.Drawing.Rectangle(this.dgvBCSummary.Right + 10, this.dgvBCSummary.Top + 32 * i, 80, 26) };
+                cmdButton.Click += evhButtons[i];
+                this.gbxInputs.Controls.Add(cmdButton);
+            }
+            this.dgvBCSummary.DoubleClick += new System.EventHandler(this.dgvFECSummary_DoubleClick);
+        }
+
+        // The constructor, which the commit lacks: the layout, the shared context menu and save
+        // button wired to the screen's own handlers, then the stored values.
+        public EVSATRAScheduleBC()
+        {
+            InitializeComponent();
+            BraneNo.gstrControlName = this.Name;
+            JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
+            this.ContextMenuStrip = objJALVOTIXFedContextMenu.GenerateContextMenu();
+            if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
+                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("helpToolStripMenuItem"))
+                this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXHelp_ContextMenu);
+            if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
+                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
+            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
+            cmdSave.Location = new System.Drawing.Point(this.gbxInputs.Width - cmdSave.Width - 15, this.gbxInputs.Height - cmdSave.Height - 15);
+            cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
+            this.gbxInputs.Controls.Add(cmdSave);
+            LoadStoredValues();
+        }
+    }
+}
