@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.dgvDistributionSummary.Columns["ma_aahrc_recipID"].Visible = false;
             this.gbxInputs.Top = 170;
             // The certification number is kept after its four-character prefix.
-            this.lblMaHrc.Text = "HRC-";
+            this.lblMaHrc.Text = "HRC.";
             this.txtMAAHRCTotAlloc.InputMask = "{double:11.2}";
             this.txtMAAHRCTotAlloc.NullText = "0.00";
             this.cboprojSt.Items.Add("", "");
@@ -56,18 +56,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             InitializeComponent();
             BraneNo.gstrControlName = this.Name;
-            JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
-            this.ContextMenuStrip = objJALVOTIXFedContextMenu.GenerateContextMenu();
-            if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
-            if (this.ContextMenuStrip.Items.ContainsKey("helpToolStripMenuItem"))
-                this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXHelp_ContextMenu);
-            if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXScratchpad_ContextMenu);
-            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
-            cmdSave.Location = new System.Drawing.Point(this.gbxInputs.Width - cmdSave.Width - 15, this.gbxInputs.Height - cmdSave.Height - 15);
-            cmdSave.Click += new EventHandler(this.cmdSave_Click);
-            this.gbxInputs.Controls.Add(cmdSave);
+            EVSATRAInputs.Commands(this, this.gbxInputs, null, this.JALVOTIXDeleteScreen_ContextMenu, this.JALVOTIXHelp_ContextMenu, this.JALVOTIXScratchpad_ContextMenu, null, null, null, this.cmdSave_Click);
             ReloadMAAHRCSummary();
         }
 

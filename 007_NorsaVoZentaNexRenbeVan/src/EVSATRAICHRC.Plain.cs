@@ -1,7 +1,7 @@
 using NorsaVo.TalviRel;
 // The designer part of MA ICHRC, whose InitializeComponent the commit lacks: its controls are
 // created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), named as its code slices the
-// state from, and the boxes that the screen marks as overridden get the override button and its tag;
+// state from, with the list of entries and its Add, Edit and Delete buttons above the entry box;
 // the screen's own code sets up, fills, checks and saves them as it does designed ones.
 namespace NorsaVo.ZentaNex.RenbeVan
 {
@@ -12,31 +12,28 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMAICHRC";
+            EVSATRAInputs.Entries(this, this.gbxInputs, this.dgvMAICHRCSummary, this.lblIchrcCredit, new[] { "RecipientName", "Recipient", "allotedcredit", "Allotted credit", "ma_ichrcID", "" }, "cmdMAICHRC", this.cmdMAICHRCAdd_Click, this.cmdMAICHRCEdit_Click, this.cmdMAICHRCDelete_Click);
+            this.rdoMAICHRCRecipSSNFEINind.Items.Clear();
+            this.rdoMAICHRCRecipSSNFEINind.Items.Add("0", "SSN");
+            this.rdoMAICHRCRecipSSNFEINind.Items.Add("1", "FEIN");
             // The certificate prefix: LoadStoredValues takes four characters off a stored number.
             this.lblMaHrc.Text = "HRC.";
+            // The state lists, blank first, which its checks require chosen.
+            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboState in new[] { this.cboRecpSt, this.cboPrOwnSt, this.cboprojSt })
+            {
+                cboState.Items.Add("", "");
+                OLTBIZCommonFunctions.fnGetCorpStateCombo(cboState);
+            }
         }
 
-        // The constructor, which the commit lacks: the layout, the shared context menu and save
-        // button wired to the screen's own handlers, then the stored values.
+        // The constructor, which the commit lacks: the layout, the shared context menu, save and
+        // cancel buttons wired to the screen's own handlers, then the list of entries.
         public EVSATRAICHRC()
         {
             InitializeComponent();
             BraneNo.gstrControlName = this.Name;
-            JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
-            this.ContextMenuStrip = objJALVOTIXFedContextMenu.GenerateContextMenu();
-            if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXResetScreen_ContextMenu);
-            if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
-            if (this.ContextMenuStrip.Items.ContainsKey("helpToolStripMenuItem"))
-                this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXHelp_ContextMenu);
-            if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
-            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
-            cmdSave.Location = new System.Drawing.Point(this.gbxInputs.Width - cmdSave.Width - 15, this.gbxInputs.Height - cmdSave.Height - 15);
-            cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
-            this.gbxInputs.Controls.Add(cmdSave);
-            LoadStoredValues();
+            EVSATRAInputs.Commands(this, this.gbxInputs, this.JALVOTIXResetScreen_ContextMenu, this.JALVOTIXDeleteScreen_ContextMenu, this.JALVOTIXHelp_ContextMenu, this.JALVOTIXScratchpad_ContextMenu, null, null, null, this.cmdSave_Click, this.cmdCancel_Click);
+            ReloadMAICHRC();
         }
     }
 }

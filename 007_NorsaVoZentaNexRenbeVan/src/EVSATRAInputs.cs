@@ -36,14 +36,14 @@ namespace NorsaVo.ZentaNex.RenbeVan
             }
         }
 
-        // The list of transfers of the THRCC and TLIHC screens, which their code fills and reads
-        // by these column names, with its Add, Edit and Delete buttons (named from strButtons)
-        // and the total credit beside them, above the entry box.
-        public static void Transfers(Control ctlScreen, GroupBox gbxInputs, DataGridView dgvSummary, Label lblCredit, string strIDColumn, string strButtons, params System.EventHandler[] evhButtons)
+        // The list of entries of the THRCC, TLIHC and ICHRC screens, with the columns their code
+        // fills and reads (name, credit, record ID, each with its caption), its Add, Edit and Delete
+        // buttons (named from strButtons) and the total credit beside them, above the entry box.
+        public static void Entries(Control ctlScreen, GroupBox gbxInputs, DataGridView dgvSummary, Label lblCredit, string[] strColumns, string strButtons, params System.EventHandler[] evhButtons)
         {
             ctlScreen.Controls.Add(dgvSummary);
-            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(dgvSummary, new Rectangle(10, 10, 500, 120), "TransfererName", "Transferor", "transferedcredit", "Credit transferred", strIDColumn, "");
-            dgvSummary.Columns[strIDColumn].Visible = false;
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(dgvSummary, new Rectangle(10, 10, 500, 120), strColumns);
+            dgvSummary.Columns[strColumns[4]].Visible = false;
             string[] strNames = { "Add", "Edit", "Delete" };
             for (int i = 0; i < evhButtons.Length; i++)
             {
@@ -83,22 +83,24 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 rdo.CheckedIndex = -1;
             }
         }
-            // The shared context menu of a transfer screen, wired to its own handlers (reset, delete,
-        // help, scratch pad, save), and its Save and Cancel buttons at the foot of the entry box.
+        // The shared context menu of a screen whose constructor the commit lacks, wired to its own
+        // handlers in this order (null where it has none): reset, delete, help, scratch pad, do and
+        // undo override, save; then its Save button, and Cancel where given, at the foot of the entry box.
         public static void Commands(Control ctlScreen, GroupBox gbxInputs, params System.EventHandler[] evhCommands)
         {
             NorsaVo.TalviRel.JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             ctlScreen.ContextMenuStrip = objJALVOTIXFedContextMenu.GenerateContextMenu();
-            string[] strItems = { "resetScreenToolStripMenuItem", "deleteScreenToolStripMenuItem", "helpToolStripMenuItem", "scratchPadToolStripMenuItem", "saveButtonToolStripMenuItem" };
+            string[] strItems = { "resetScreenToolStripMenuItem", "deleteScreenToolStripMenuItem", "helpToolStripMenuItem", "scratchPadToolStripMenuItem", "doOverrideToolStripMenuItem", "undoOverrideScreenToolStripMenuItem", "saveButtonToolStripMenuItem" };
             for (int i = 0; i < strItems.Length; i++)
             {
-                if (ctlScreen.ContextMenuStrip.Items.ContainsKey(strItems[i]))
+                if (evhCommands[i] != null && ctlScreen.ContextMenuStrip.Items.ContainsKey(strItems[i]))
                     ctlScreen.ContextMenuStrip.Items[strItems[i]].Click += evhCommands[i];
             }
             Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Location = new Point(gbxInputs.Width - cmdSave.Width - 15, gbxInputs.Height - cmdSave.Height - 15);
             cmdSave.Click += evhCommands[strItems.Length];
             gbxInputs.Controls.Add(cmdSave);
+            if (evhCommands.Length == strItems.Length + 1) return;
             Infragistics.Win.Misc.UltraButton cmdCancel = objJALVOTIXFedContextMenu.GenerateCancelButton();
             cmdCancel.Location = new Point(cmdSave.Left - cmdCancel.Width - 10, cmdSave.Top);
             cmdCancel.Click += evhCommands[strItems.Length + 1];

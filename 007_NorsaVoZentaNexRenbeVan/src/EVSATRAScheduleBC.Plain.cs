@@ -50,18 +50,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             InitializeComponent();
             BraneNo.gstrControlName = this.Name;
-            JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
-            this.ContextMenuStrip = objJALVOTIXFedContextMenu.GenerateContextMenu();
-            if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
-                this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXDeleteScreen_ContextMenu);
-            if (this.ContextMenuStrip.Items.ContainsKey("helpToolStripMenuItem"))
-                this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXHelp_ContextMenu);
-            if (this.ContextMenuStrip.Items.ContainsKey("scratchPadToolStripMenuItem"))
-                this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXScratchpad_ContextMenu);
-            Infragistics.Win.Misc.UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
-            cmdSave.Location = new System.Drawing.Point(this.gbxInputs.Width - cmdSave.Width - 15, this.gbxInputs.Height - cmdSave.Height - 15);
-            cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
-            this.gbxInputs.Controls.Add(cmdSave);
+            EVSATRAInputs.Commands(this, this.gbxInputs, null, this.JALVOTIXDeleteScreen_ContextMenu, this.JALVOTIXHelp_ContextMenu, this.JALVOTIXScratchpad_ContextMenu, null, null, null, this.cmdSave_Click);
             LoadStoredValues();
         }
     }

@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMATHRCC";
-            EVSATRAInputs.Transfers(this, this.gbxInputs, this.dgvMATHRCCSummary, this.lblThrccCredit, "ma_thrccID", "cmdMATHRCC", this.cmdMATHRCCAdd_Click, this.cmdMATHRCCEdit_Click, this.cmdMATHRCCDelete_Click);
+            EVSATRAInputs.Entries(this, this.gbxInputs, this.dgvMATHRCCSummary, this.lblThrccCredit, new[] { "TransfererName", "Transferor", "transferedcredit", "Credit transferred", "ma_thrccID", "" }, "cmdMATHRCC", this.cmdMATHRCCAdd_Click, this.cmdMATHRCCEdit_Click, this.cmdMATHRCCDelete_Click);
             EVSATRAInputs.Lists(new[] { cboTransfererSt, cboTransfereeSt, cboprojSt, cboPrOwnSt }, cboMATHRCCMon, cboMATHRCCDay, cboMATHRCCYear, rdoTransfererSSNFEINind, rdoTransfereeSSNFEINind);
             // The four characters that LoadStoredValues takes off a stored certificate number.
             this.lblMaHrc.Text = "HRC.";
@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             InitializeComponent();
             BraneNo.gstrControlName = this.Name;
-            EVSATRAInputs.Commands(this, this.gbxInputs, this.JALVOTIXResetScreen_ContextMenu, this.JALVOTIXDeleteScreen_ContextMenu, this.JALVOTIXHelp_ContextMenu, this.JALVOTIXScratchpad_ContextMenu, this.JALVOTIXSaveButton_ContextMenu, this.cmdSave_Click, this.cmdCancel_Click);
+            EVSATRAInputs.Commands(this, this.gbxInputs, this.JALVOTIXResetScreen_ContextMenu, this.JALVOTIXDeleteScreen_ContextMenu, this.JALVOTIXHelp_ContextMenu, this.JALVOTIXScratchpad_ContextMenu, null, null, this.JALVOTIXSaveButton_ContextMenu, this.cmdSave_Click, this.cmdCancel_Click);
             ReloadMATLIHC();
         }
     }

@@ -12,7 +12,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMATLIHC";
-            EVSATRAInputs.Transfers(this, this.gbxInputs, this.dgvMATLIHCSummary, this.lblTlihcCredit, "ma_tlihcID", "cmdMATLIHC", this.cmdMATLIHCAdd_Click, this.cmdMATLIHCEdit_Click, this.cmdMATLIHCDelete_Click);
+            EVSATRAInputs.Entries(this, this.gbxInputs, this.dgvMATLIHCSummary, this.lblTlihcCredit, new[] { "TransfererName", "Transferor", "transferedcredit", "Credit transferred", "ma_tlihcID", "" }, "cmdMATLIHC", this.cmdMATLIHCAdd_Click, this.cmdMATLIHCEdit_Click, this.cmdMATLIHCDelete_Click);
             EVSATRAInputs.Lists(new[] { cboTransfererSt, cboTransfereeSt, cboprojSt, cboPrOwnSt }, cboMATLIHCMon, cboMATLIHCDay, cboMATLIHCYear, rdoTransfererSSNFEINind, rdoTransfereeSSNFEINind);
             this.rdoTransfererSSNFEINind.ValueChanged += new System.EventHandler(this.rdoTransfererSSNFEINind_ValueChanged);
             this.rdoTransfereeSSNFEINind.ValueChanged += new System.EventHandler(this.rdoTransfereeSSNFEINind_ValueChanged);
@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             InitializeComponent();
             BraneNo.gstrControlName = this.Name;
-            EVSATRAInputs.Commands(this, this.gbxInputs, this.JALVOTIXResetScreen_ContextMenu, this.JALVOTIXDeleteScreen_ContextMenu, this.JALVOTIXHelp_ContextMenu, this.JALVOTIXScratchpad_ContextMenu, this.JALVOTIXSaveButton_ContextMenu, this.cmdSave_Click, this.cmdCancel_Click);
+            EVSATRAInputs.Commands(this, this.gbxInputs, this.JALVOTIXResetScreen_ContextMenu, this.JALVOTIXDeleteScreen_ContextMenu, this.JALVOTIXHelp_ContextMenu, this.JALVOTIXScratchpad_ContextMenu, null, null, this.JALVOTIXSaveButton_ContextMenu, this.cmdSave_Click, this.cmdCancel_Click);
             ReloadMATLIHC();
         }
     }

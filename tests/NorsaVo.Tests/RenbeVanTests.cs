@@ -401,6 +401,40 @@ namespace NorsaVo.Tests
             Assert.Equal(2500, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlScreen, strFields[0]).Text));
         }
 
+        [Fact]
+        public void ICHRCListReportsAnEntryWithoutRecipientSavingNothingThenListsItWithItsTotalAndShowsItAgain()
+        {
+            Control ctlScreen = new EVSATRAICHRC();
+            Host(ctlScreen);
+            Find<UltraButton>(ctlScreen, "cmdMAICHRCAdd").PerformClick();
+            foreach (string strParty in new[] { "Recp", "proj", "PrOwn" })
+            {
+                Find<UltraTextEditor>(ctlScreen, "txt" + strParty + "StreetAddr").Text = "1 MAIN ST";
+                Find<UltraTextEditor>(ctlScreen, "txt" + strParty + "City").Text = "BOSTON";
+                Find<UltraTextEditor>(ctlScreen, "txt" + strParty + "Zip").Text = "02110";
+                Find<UltraComboEditor>(ctlScreen, "cbo" + strParty + "St").Value = "MA";
+            }
+            Find<UltraTextEditor>(ctlScreen, "txtSSNFEIN").Text = "041234567";
+            Find<UltraTextEditor>(ctlScreen, "txtMAICHRCProjName").Text = "PIER LOFTS";
+            Find<UltraTextEditor>(ctlScreen, "txtMAICHRCPrOwnName").Text = "PIER LOFTS LP";
+            Find<UltraTextEditor>(ctlScreen, "txtBIN").Text = "MA0012345";
+            Find<UltraTextEditor>(ctlScreen, "txtOwnFEIN").Text = "041112223";
+            Find<UltraTextEditor>(ctlScreen, "txtMAICHRCCertNumber").Text = "123";
+            Find<UltraMaskedEdit>(ctlScreen, "txtMAICHRCCredit").Text = "2500";
+            Assert.NotNull(SaveAndReadErrors(ctlScreen));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ma_ichrcID from ma_ichrc").Rows.Count);
+
+            Find<UltraTextEditor>(ctlScreen, "txtMAICHRCRecipName").Text = "HARBOR HOMES LLC";
+            Assert.Equal("", SaveAndReadErrors(ctlScreen) ?? "");
+            DataGridView dgvSummary = Find<DataGridView>(ctlScreen, "dgvMAICHRCSummary");
+            Assert.Equal("HARBOR HOMES LLC", dgvSummary.Rows[0].Cells["RecipientName"].Value);
+            Assert.Equal("$2,500.00", Find<Label>(ctlScreen, "lblIchrcCredit").Text);
+            dgvSummary.Rows[0].Selected = true;
+            Find<UltraButton>(ctlScreen, "cmdMAICHRCEdit").PerformClick();
+            Assert.Equal("123", Find<UltraTextEditor>(ctlScreen, "txtMAICHRCCertNumber").Text);
+            Assert.Equal("MA", Find<UltraComboEditor>(ctlScreen, "cboprojSt").Value);
+        }
+
         /// <summary>Saves the entry and gives back what the error list said (null when none opened).</summary>
         private static string SaveAndReadErrors(Control ctlScreen)
         {
