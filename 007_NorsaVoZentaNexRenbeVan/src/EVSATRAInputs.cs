@@ -36,9 +36,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
             }
         }
 
-        // The list of entries of the THRCC, TLIHC and ICHRC screens, with the columns their code
-        // fills and reads (name, credit, record ID, each with its caption), its Add, Edit and Delete
-        // buttons (named from strButtons) and the total credit beside them, above the entry box.
+        // The list of entries of the CLIHC, EELIHC, THRCC, TLIHC and ICHRC screens, with the columns their code
+        // fills and reads (two shown and the record ID, each with its caption), its Add, Edit and Delete
+        // buttons (named from strButtons) and the total credit beside them (if any), above the entry box.
         public static void Entries(Control ctlScreen, GroupBox gbxInputs, DataGridView dgvSummary, Label lblCredit, string[] strColumns, string strButtons, params System.EventHandler[] evhButtons)
         {
             ctlScreen.Controls.Add(dgvSummary);
@@ -51,8 +51,11 @@ namespace NorsaVo.ZentaNex.RenbeVan
                 cmdButton.Click += evhButtons[i];
                 ctlScreen.Controls.Add(cmdButton);
             }
-            lblCredit.Location = new Point(300, 140);
-            ctlScreen.Controls.Add(lblCredit);
+            if (lblCredit != null)
+            {
+                lblCredit.Location = new Point(300, 140);
+                ctlScreen.Controls.Add(lblCredit);
+            }
             gbxInputs.Top = 170;
         }
 

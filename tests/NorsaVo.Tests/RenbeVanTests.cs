@@ -402,6 +402,38 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void EELIHCListReportsAnEntryWithoutProjectSavingNothingThenListsItAndShowsItAgain()
+        {
+            Control ctlScreen = new EVSATRAEELIHC();
+            Host(ctlScreen);
+            Find<UltraButton>(ctlScreen, "cmdMAEELIHCAdd").PerformClick();
+            foreach (string strParty in new[] { "proj", "PrOwn" })
+            {
+                Find<UltraTextEditor>(ctlScreen, "txt" + strParty + "StreetAddr").Text = "1 MAIN ST";
+                Find<UltraTextEditor>(ctlScreen, "txt" + strParty + "City").Text = "BOSTON";
+                Find<UltraTextEditor>(ctlScreen, "txt" + strParty + "Zip").Text = "02110";
+                Find<UltraComboEditor>(ctlScreen, "cbo" + strParty + "St").Value = "MA";
+            }
+            foreach (string strPhone in new[] { "txtMAEELIHCPhoneNo", "txtMaEelihcProjPhNum", "txtMaEelihcOwnPhNum" })
+                Find<UltraMaskedEdit>(ctlScreen, strPhone).Text = "6175550100";
+            Find<UltraTextEditor>(ctlScreen, "txtMAEELIHCPrOwnName").Text = "PIER LOFTS LP";
+            Find<UltraTextEditor>(ctlScreen, "txtMAEELIHCContact").Text = "ANN LEE";
+            Find<UltraTextEditor>(ctlScreen, "txtBIN").Text = "MA0012345";
+            Find<UltraMaskedEdit>(ctlScreen, "txtOwnSSNFEIN").Text = "041112223";
+            Assert.NotNull(SaveAndReadErrors(ctlScreen));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ma_eelihcID from ma_eelihc").Rows.Count);
+
+            Find<UltraTextEditor>(ctlScreen, "txtMAEELIHCProjName").Text = "PIER LOFTS";
+            Assert.Equal("", SaveAndReadErrors(ctlScreen) ?? "");
+            DataGridView dgvSummary = Find<DataGridView>(ctlScreen, "dgvMAEELIHCSummary");
+            Assert.Equal("PIER LOFTS LP", dgvSummary.Rows[0].Cells["ProjectOwner"].Value);
+            dgvSummary.Rows[0].Selected = true;
+            Find<UltraButton>(ctlScreen, "cmdMAEELIHCEdit").PerformClick();
+            Assert.Equal("PIER LOFTS", Find<UltraTextEditor>(ctlScreen, "txtMAEELIHCProjName").Text);
+            Assert.Equal("MA", Find<UltraComboEditor>(ctlScreen, "cboprojSt").Value);
+        }
+
+        [Fact]
         public void ICHRCListReportsAnEntryWithoutRecipientSavingNothingThenListsItWithItsTotalAndShowsItAgain()
         {
             Control ctlScreen = new EVSATRAICHRC();
