@@ -93,11 +93,12 @@ namespace NorsaVo.TalviRel
                 return;
             }
             // The return files the state the business is a resident of (its General Information),
-            // as an individual return files its own.
+            // as an individual return files its own, where that state's business library is there.
             foreach (DataRow drResident in XMLFormConnect.XMLQuery("select residentof from " + OLTBIZCommonFunctions.fnGetCorpLabelFields()[0]).Rows)
             {
                 string strResident = drResident["residentof"].ToString().Trim().ToUpper();
-                if (strResident.Length == 2 && XMLFormConnect.XMLQuery("select ind_label_stateID from ind_label_state where state='" + strResident + "'").Rows.Count == 0)
+                string strResidentLibrary = BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.OLTST" + strResident;
+                if (strResident.Length == 2 && (File.Exists(strResidentLibrary + "CorpPDFAudit.dll") || File.Exists(strResidentLibrary + strType + ".dll")) && XMLFormConnect.XMLQuery("select ind_label_stateID from ind_label_state where state='" + strResident + "'").Rows.Count == 0)
                 {
                     XMLFormConnect.XMLQuery("insert into ind_label_state where state_filing_ind='1' & st_incomplete_ind='1' & state='" + strResident + "'");
                 }

@@ -64,6 +64,15 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ACorporationOfAStateWithoutItsBusinessLibraryFilesNoStateReturn()
+        {
+            // Its state tab would open the state's forms from a library that is not there.
+            OpenBusinessReturn("1120", CCorpReturn.Replace(CaliforniaReturn, "").Replace("<ccorp_state>CA</ccorp_state>", "<ccorp_state>TX</ccorp_state><residentof>TX</residentof>"));
+            BraneNo.fnstateCorpEntirecalculation();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ind_label_stateID from ind_label_state").Rows.Count);
+        }
+
+        [Fact]
         public void ScheduleRApportionsTheBusinessIncomeByItsPercentage()
         {
             OpenBusinessReturn("1120", CCorpReturn + "<ca_ccorp_sch_Q><ca_ccorp_sch_QID>1001</ca_ccorp_sch_QID><ca_schR_inc_ind>1</ca_schR_inc_ind></ca_ccorp_sch_Q>"
