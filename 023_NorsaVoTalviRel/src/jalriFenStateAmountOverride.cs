@@ -11,16 +11,18 @@ namespace NorsaVo.TalviRel
     /// this one) with the five parts of an override button's tag (form, line, table, field, record ID).
     /// The amount is kept on the state's <st>_override table, where the screens mark it
     /// (BraneNo.changeApprIfOverride) and clear it, and in the field; leaving the amount empty removes it. Closing without saving leaves
-    /// BraneNo.gblnCanBypassWarn set, so the screen does not recalculate.
+    /// BraneNo.gblnCanBypassWarn set, so the screen does not recalculate. A percentage is from 0 to 100.
     /// </summary>
     public class jalriFenStateAmountOverride : Form
     {
         private string mstrOverrideTable, mstrTableName, mstrFieldName, mstrParentID;
+        private bool mblnIsPercent;
         private TextBox txtOverride = new TextBox();
         private ErrorProvider errproState = new ErrorProvider();
 
-        public jalriFenStateAmountOverride(string strState, string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentID)
+        public jalriFenStateAmountOverride(string strState, string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentID, bool blnIsPercent = false)
         {
+            mblnIsPercent = blnIsPercent;
             mstrOverrideTable = strState.ToLower() + "_override";
             mstrTableName = strTableName;
             mstrFieldName = strFieldName;
@@ -58,10 +60,10 @@ namespace NorsaVo.TalviRel
         private void cmdSave_Click(object sender, EventArgs e)
         {
             double dblAmount = 0;
-            string strAmount = txtOverride.Text.Replace("$", "").Replace(",", "").Trim();
-            if (strAmount != "" && !double.TryParse(strAmount, out dblAmount))
+            string strAmount = txtOverride.Text.Replace("$", "").Replace(",", "").Replace("%", "").Trim();
+            if (strAmount != "" && (!double.TryParse(strAmount, out dblAmount) || (mblnIsPercent && (dblAmount < 0 || dblAmount > 100))))
             {
-                errproState.SetError(txtOverride, "Please enter a valid amount.");
+                errproState.SetError(txtOverride, mblnIsPercent ? "Please enter a percentage from 0 to 100." : "Please enter a valid amount.");
                 return;
             }
             XMLFormConnect.XMLQuery("delete from " + mstrOverrideTable + WhereOverride());
