@@ -1,110 +1,17 @@
-using System;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.NM
 {
     /// <summary>
     /// The override of a calculated NM figure, which the commit lacks: opened with the tag of the
-    /// field's override button (form, line, table, field, record), it shows the calculated value
-    /// and keeps the preparer's own on nm_override, which the calculation then uses. "Use the
-    /// calculated value" removes the override. Closing without saving leaves
-    /// BraneNo.gblnCanBypassWarn set, so the screen does not recalculate.
+    /// field's override button (form, line, table, field, record), the shared state override, kept
+    /// on nm_override, which the calculation then uses.
     /// </summary>
-    public class frmGALREVANOverride : Form
+    public class frmGALREVANOverride : jalriFenStateOverride
     {
-        private readonly string mstrFormName, mstrLineDesc, mstrTableName, mstrFieldName, mstrParentIDVal;
-        private double mdblOriginalVal = 0;
-        private readonly JALVOTIXTxtBox txtOverride = new JALVOTIXTxtBox();
-        private readonly CheckBox chkComputedVal = new CheckBox();
-        private readonly ErrorProvider errproSTNM = new ErrorProvider();
-
         public frmGALREVANOverride(string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentIDVal)
+            : base("nm", strFormName, strLineDesc, strTableName, strFieldName, strParentIDVal)
         {
-            mstrFormName = strFormName;
-            mstrLineDesc = strLineDesc;
-            mstrTableName = strTableName;
-            mstrFieldName = strFieldName;
-            mstrParentIDVal = strParentIDVal;
-            this.Name = "frmGALREVANOverride";
-            this.Text = "NM Override";
-            this.Icon = PribeNia.ShowIcon;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.ClientSize = new Size(460, 190);
-            BraneNo.gstrControlName = this.Name;
-            BraneNo.gblnCanBypassWarn = true;
-
-            DataTable dtResult = XMLFormConnect.XMLQuery("select " + mstrFieldName + " from " + mstrTableName);
-            if (dtResult.Rows.Count > 0)
-                mdblOriginalVal = BraneNo.FormatAmount(dtResult.Rows[0][mstrFieldName].ToString());
-            dtResult = XMLFormConnect.XMLQuery("select original_elrevan,override_elrevan from nm_override where table_name='" + mstrTableName + "' & field_name='" + mstrFieldName + "' & parent_id='" + mstrParentIDVal + "'");
-            if (dtResult.Rows.Count > 0)
-            {
-                mdblOriginalVal = BraneNo.FormatAmount(dtResult.Rows[0]["original_elrevan"].ToString());
-                txtOverride.JALVOTIXText = dtResult.Rows[0]["override_elrevan"].ToString();
-            }
-
-            AddLabel("lblWarningHead", " Form " + mstrFormName, 10, FontStyle.Bold);
-            AddLabel("lblLineDesc", mstrLineDesc, 35, FontStyle.Regular);
-            AddLabel("lblOriginalVal", "Calculated value: $ " + mdblOriginalVal, 60, FontStyle.Regular);
-            AddLabel("lblOverride", "Override value:", 88, FontStyle.Regular);
-            txtOverride.Name = "txtOverride";
-            txtOverride.JALVOTIXTextBoxType = TextBoxType.AmountOnlyTextBox;
-            txtOverride.Location = new Point(160, 86);
-            txtOverride.Size = new Size(120, 20);
-            chkComputedVal.Name = "chkComputedVal";
-            chkComputedVal.Text = "Use the calculated value";
-            chkComputedVal.Location = new Point(12, 116);
-            chkComputedVal.Size = new Size(260, 22);
-            Button cmdSave = new Button() { Name = "cmdSave", Text = "Save", Location = new Point(270, 150), Size = new Size(85, 26) };
-            Button cmdClose = new Button() { Name = "cmdClose", Text = "Close", Location = new Point(365, 150), Size = new Size(85, 26) };
-            cmdSave.Click += new EventHandler(this.cmdSave_Click);
-            cmdClose.Click += delegate { this.Close(); };
-            this.Controls.AddRange(new Control[] { txtOverride, chkComputedVal, cmdSave, cmdClose });
-            this.CancelButton = cmdClose;
-        }
-
-        private void AddLabel(string strName, string strText, int intTop, FontStyle enmStyle)
-        {
-            this.Controls.Add(new Label() { Name = strName, Text = strText, Location = new Point(12, intTop), Size = new Size(436, 18), Font = new Font("Verdana", 8.25F, enmStyle) });
-        }
-
-        /// <summary>
-        /// Keeps the override (an amount is required) or removes it, then lets the screen
-        /// recalculate.
-        /// </summary>
-        private void cmdSave_Click(object sender, EventArgs e)
-        {
-            double dblOverride;
-            if (!chkComputedVal.Checked && !double.TryParse(txtOverride.JALVOTIXText.Trim(), out dblOverride))
-            {
-                errproSTNM.SetError(txtOverride, "Please enter the override amount.");
-                txtOverride.txtData.BackColor = BraneNo.JALVOTIXErrColor;
-                return;
-            }
-            string strWhere = " where table_name='" + mstrTableName + "' & field_name='" + mstrFieldName + "' & parent_id='" + mstrParentIDVal + "'";
-            DataTable dtOverride = XMLFormConnect.XMLQuery("select nm_overrideID from nm_override" + strWhere);
-            if (chkComputedVal.Checked)
-            {
-                if (dtOverride.Rows.Count > 0)
-                    XMLFormConnect.XMLQuery("delete from nm_override where nm_overrideID='" + dtOverride.Rows[0]["nm_overrideID"] + "'");
-            }
-            else
-            {
-                if (dtOverride.Rows.Count == 0)
-                    XMLFormConnect.XMLQuery("insert into nm_override where table_name='" + mstrTableName + "' & field_name='" + mstrFieldName + "' & parent_id='" + mstrParentIDVal + "'");
-                XMLFormConnect.XMLQuery("update nm_override set override_elrevan='" + BraneNo.FormatAmount(txtOverride.JALVOTIXText) + "',original_elrevan='" + mdblOriginalVal
-                    + "',form_name='" + mstrFormName.Replace("'", "''") + "',line_desc='" + mstrLineDesc.Replace("'", "''") + "'" + strWhere);
-                XMLFormConnect.XMLQuery("update " + mstrTableName + " set " + mstrFieldName + "='" + BraneNo.FormatAmount(txtOverride.JALVOTIXText) + "'");
-            }
-            BraneNo.gblnCanBypassWarn = false;
-            this.Close();
         }
     }
 }

@@ -1,8 +1,3 @@
-using System;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.IxteRio
@@ -10,110 +5,14 @@ namespace NorsaVo.ZentaNex.IxteRio
     /// <summary>
     /// The override of a calculated NJ corporation figure, which the NJ screens open from a field's
     /// override button with its tag (form, line, table, field, record) and which the commit lacks:
-    /// it shows the calculated value and keeps the preparer's own in nj_override, which the screens
-    /// mark and whose removal they offer. "Use the calculated value" removes the override. Closing
-    /// without saving leaves BraneNo.gblnCanBypassWarn set, so the screen does not recalculate. A
-    /// factor (Schedule A-M's allocation factor) is kept as entered, not as whole dollars.
+    /// the shared state override, kept in nj_override. A factor (Schedule A-M's allocation factor)
+    /// is kept as entered, not as whole dollars.
     /// </summary>
-    public class frmDRASALOROverride : Form
+    public class frmDRASALOROverride : jalriFenStateOverride
     {
-        private readonly string mstrFormName, mstrLineDesc, mstrTableName, mstrFieldName, mstrParentIDVal;
-        private double mdblOriginalVal = 0;
-        private readonly bool mblnIsFactor;
-        private readonly JALVOTIXTxtBox txtOverride = new JALVOTIXTxtBox();
-        private readonly CheckBox chkComputedVal = new CheckBox();
-        private readonly ErrorProvider errproState = new ErrorProvider();
-
         public frmDRASALOROverride(string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentIDVal, bool blnIsFactor)
+            : base("nj", strFormName, strLineDesc, strTableName, strFieldName, strParentIDVal, blnIsFactor: blnIsFactor)
         {
-            mblnIsFactor = blnIsFactor;
-            mstrFormName = strFormName;
-            mstrLineDesc = strLineDesc;
-            mstrTableName = strTableName;
-            mstrFieldName = strFieldName;
-            mstrParentIDVal = strParentIDVal;
-            this.Name = "frmDRASALOROverride";
-            this.Text = "NJ Override";
-            this.Icon = PribeNia.ShowIcon;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.ClientSize = new Size(460, 190);
-            BraneNo.gstrControlName = this.Name;
-            BraneNo.gblnCanBypassWarn = true;
-
-            DataTable dtResult = XMLFormConnect.XMLQuery("select " + mstrFieldName + " from " + mstrTableName);
-            if (dtResult.Rows.Count > 0 && dtResult.Columns.Contains(mstrFieldName))
-                mdblOriginalVal = BraneNo.FormatAmount(dtResult.Rows[0][mstrFieldName].ToString());
-            dtResult = XMLFormConnect.XMLQuery("select original_elrevan,override_elrevan from nj_override" + WhereClause());
-            if (dtResult.Rows.Count > 0)
-            {
-                mdblOriginalVal = BraneNo.FormatAmount(dtResult.Rows[0]["original_elrevan"].ToString());
-                txtOverride.JALVOTIXText = dtResult.Rows[0]["override_elrevan"].ToString();
-            }
-
-            AddLabel("lblWarningHead", " Form " + mstrFormName, 10, FontStyle.Bold);
-            AddLabel("lblLineDesc", mstrLineDesc, 35, FontStyle.Regular);
-            AddLabel("lblOriginalVal", "Calculated value: $ " + mdblOriginalVal, 60, FontStyle.Regular);
-            AddLabel("lblOverride", "Override value:", 88, FontStyle.Regular);
-            txtOverride.Name = "txtOverride";
-            if (!mblnIsFactor)
-                txtOverride.JALVOTIXTextBoxType = TextBoxType.AmountOnlyTextBox;
-            txtOverride.Location = new Point(160, 86);
-            txtOverride.Size = new Size(120, 20);
-            chkComputedVal.Name = "chkComputedVal";
-            chkComputedVal.Text = "Use the calculated value";
-            chkComputedVal.Location = new Point(12, 116);
-            chkComputedVal.Size = new Size(260, 22);
-            Button cmdSave = new Button() { Name = "cmdSave", Text = "Save", Location = new Point(270, 150), Size = new Size(85, 26) };
-            Button cmdClose = new Button() { Name = "cmdClose", Text = "Close", Location = new Point(365, 150), Size = new Size(85, 26) };
-            cmdSave.Click += new EventHandler(this.cmdSave_Click);
-            cmdClose.Click += delegate { this.Close(); };
-            this.Controls.AddRange(new Control[] { txtOverride, chkComputedVal, cmdSave, cmdClose });
-            this.CancelButton = cmdClose;
-        }
-
-        private string WhereClause()
-        {
-            return " where table_name='" + mstrTableName + "' & field_name='" + mstrFieldName + "' & parent_id='" + mstrParentIDVal + "'";
-        }
-
-        private void AddLabel(string strName, string strText, int intTop, FontStyle enmStyle)
-        {
-            this.Controls.Add(new Label() { Name = strName, Text = strText, Location = new Point(12, intTop), Size = new Size(436, 18), Font = new Font("Verdana", 8.25F, enmStyle) });
-        }
-
-        /// <summary>
-        /// Keeps the override, whose amount is required, with the field's value, or removes it;
-        /// then lets the screen recalculate.
-        /// </summary>
-        private void cmdSave_Click(object sender, EventArgs e)
-        {
-            double dblOverride;
-            if (!chkComputedVal.Checked && !double.TryParse(txtOverride.JALVOTIXText.Trim(), out dblOverride))
-            {
-                errproState.SetError(txtOverride, "Please enter the override amount.");
-                txtOverride.txtData.BackColor = BraneNo.JALVOTIXErrColor;
-                return;
-            }
-            DataTable dtOverride = XMLFormConnect.XMLQuery("select nj_overrideID from nj_override" + WhereClause());
-            if (chkComputedVal.Checked)
-            {
-                if (dtOverride.Rows.Count > 0)
-                    XMLFormConnect.XMLQuery("delete from nj_override where nj_overrideID='" + dtOverride.Rows[0]["nj_overrideID"] + "'");
-            }
-            else
-            {
-                if (dtOverride.Rows.Count == 0)
-                    XMLFormConnect.XMLQuery("insert into nj_override where table_name='" + mstrTableName + "' & field_name='" + mstrFieldName + "' & parent_id='" + mstrParentIDVal + "'");
-                string strOverride = mblnIsFactor ? txtOverride.JALVOTIXText.Trim() : BraneNo.FormatAmount(txtOverride.JALVOTIXText).ToString();
-                XMLFormConnect.XMLQuery("update nj_override set override_elrevan='" + strOverride + "',original_elrevan='" + mdblOriginalVal
-                    + "',form_name='" + BraneNo.FmtValue(mstrFormName) + "',line_desc='" + BraneNo.FmtValue(mstrLineDesc) + "'" + WhereClause());
-                XMLFormConnect.XMLQuery("update " + mstrTableName + " set " + mstrFieldName + "='" + strOverride + "'");
-            }
-            BraneNo.gblnCanBypassWarn = false;
-            this.Close();
         }
     }
 }

@@ -13,17 +13,23 @@ namespace NorsaVo.TalviRel
     /// and keeps the preparer's own in the state's <st>_override table, which the screens mark and
     /// whose removal they offer. "Use the calculated value" removes the override. Closing
     /// without saving leaves BraneNo.gblnCanBypassWarn set, so the screen does not recalculate.
+    /// A percentage (from 0 to 100) or a factor is kept as entered, not as whole dollars; a figure
+    /// of a table of several records is the field of the record whose ID the tag gives.
     /// </summary>
     public class jalriFenStateOverride : Form
     {
         private readonly string mstrOverrideTable, mstrFormName, mstrLineDesc, mstrTableName, mstrFieldName, mstrParentIDVal;
         private double mdblOriginalVal = 0;
+        private readonly bool mblnIsPercent, mblnAsEntered, mblnOfRecord;
         private readonly JALVOTIXTxtBox txtOverride = new JALVOTIXTxtBox();
         private readonly CheckBox chkComputedVal = new CheckBox();
         private readonly ErrorProvider errproState = new ErrorProvider();
 
-        public jalriFenStateOverride(string strState, string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentIDVal)
+        public jalriFenStateOverride(string strState, string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentIDVal, bool blnIsPercent = false, bool blnIsFactor = false, bool blnOfRecord = false)
         {
+            mblnIsPercent = blnIsPercent;
+            mblnAsEntered = blnIsPercent || blnIsFactor;
+            mblnOfRecord = blnOfRecord;
             mstrOverrideTable = strState.ToLower() + "_override";
             mstrFormName = strFormName;
             mstrLineDesc = strLineDesc;
@@ -41,22 +47,23 @@ namespace NorsaVo.TalviRel
             BraneNo.gstrControlName = this.Name;
             BraneNo.gblnCanBypassWarn = true;
 
-            DataTable dtResult = XMLFormConnect.XMLQuery("select " + mstrFieldName + " from " + mstrTableName);
+            DataTable dtResult = XMLFormConnect.XMLQuery("select " + mstrFieldName + " from " + mstrTableName + RecordWhere());
             if (dtResult.Rows.Count > 0 && dtResult.Columns.Contains(mstrFieldName))
-                mdblOriginalVal = BraneNo.FormatAmount(dtResult.Rows[0][mstrFieldName].ToString());
+                mdblOriginalVal = Figure(dtResult.Rows[0][mstrFieldName].ToString());
             dtResult = XMLFormConnect.XMLQuery("select original_elrevan,override_elrevan from " + mstrOverrideTable + WhereClause());
             if (dtResult.Rows.Count > 0)
             {
-                mdblOriginalVal = BraneNo.FormatAmount(dtResult.Rows[0]["original_elrevan"].ToString());
+                mdblOriginalVal = Figure(dtResult.Rows[0]["original_elrevan"].ToString());
                 txtOverride.JALVOTIXText = dtResult.Rows[0]["override_elrevan"].ToString();
             }
 
             AddLabel("lblWarningHead", " Form " + mstrFormName, 10, FontStyle.Bold);
             AddLabel("lblLineDesc", mstrLineDesc, 35, FontStyle.Regular);
-            AddLabel("lblOriginalVal", "Calculated value: $ " + mdblOriginalVal, 60, FontStyle.Regular);
+            AddLabel("lblOriginalVal", "Calculated value: " + (mblnIsPercent ? mdblOriginalVal + " %" : "$ " + mdblOriginalVal), 60, FontStyle.Regular);
             AddLabel("lblOverride", "Override value:", 88, FontStyle.Regular);
             txtOverride.Name = "txtOverride";
-            txtOverride.JALVOTIXTextBoxType = TextBoxType.AmountOnlyTextBox;
+            if (!mblnAsEntered)
+                txtOverride.JALVOTIXTextBoxType = TextBoxType.AmountOnlyTextBox;
             txtOverride.Location = new Point(160, 86);
             txtOverride.Size = new Size(120, 20);
             chkComputedVal.Name = "chkComputedVal";
@@ -76,6 +83,17 @@ namespace NorsaVo.TalviRel
             return " where table_name='" + mstrTableName + "' & field_name='" + mstrFieldName + "' & parent_id='" + mstrParentIDVal + "'";
         }
 
+        private string RecordWhere()
+        {
+            return mblnOfRecord ? " where " + mstrTableName + "ID='" + mstrParentIDVal + "'" : "";
+        }
+
+        private double Figure(string strValue)
+        {
+            double dblValue;
+            return !mblnAsEntered ? BraneNo.FormatAmount(strValue) : double.TryParse(strValue.Trim(), out dblValue) ? dblValue : 0;
+        }
+
         private void AddLabel(string strName, string strText, int intTop, FontStyle enmStyle)
         {
             this.Controls.Add(new Label() { Name = strName, Text = strText, Location = new Point(12, intTop), Size = new Size(436, 18), Font = new Font("Verdana", 8.25F, enmStyle) });
@@ -88,9 +106,9 @@ namespace NorsaVo.TalviRel
         private void cmdSave_Click(object sender, EventArgs e)
         {
             double dblOverride;
-            if (!chkComputedVal.Checked && !double.TryParse(txtOverride.JALVOTIXText.Trim(), out dblOverride))
+            if (!chkComputedVal.Checked && (!double.TryParse(txtOverride.JALVOTIXText.Trim(), out dblOverride) || (mblnIsPercent && (dblOverride < 0 || dblOverride > 100))))
             {
-                errproState.SetError(txtOverride, "Please enter the override amount.");
+                errproState.SetError(txtOverride, mblnIsPercent ? "Please enter a percentage from 0 to 100." : "Please enter the override amount.");
                 txtOverride.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                 return;
             }
@@ -104,9 +122,9 @@ namespace NorsaVo.TalviRel
             {
                 if (dtOverride.Rows.Count == 0)
                     XMLFormConnect.XMLQuery("insert into " + mstrOverrideTable + " where table_name='" + mstrTableName + "' & field_name='" + mstrFieldName + "' & parent_id='" + mstrParentIDVal + "'");
-                XMLFormConnect.XMLQuery("update " + mstrOverrideTable + " set override_elrevan='" + BraneNo.FormatAmount(txtOverride.JALVOTIXText) + "',original_elrevan='" + mdblOriginalVal
+                XMLFormConnect.XMLQuery("update " + mstrOverrideTable + " set override_elrevan='" + Figure(txtOverride.JALVOTIXText) + "',original_elrevan='" + mdblOriginalVal
                     + "',form_name='" + BraneNo.FmtValue(mstrFormName) + "',line_desc='" + BraneNo.FmtValue(mstrLineDesc) + "'" + WhereClause());
-                XMLFormConnect.XMLQuery("update " + mstrTableName + " set " + mstrFieldName + "='" + BraneNo.FormatAmount(txtOverride.JALVOTIXText) + "'");
+                XMLFormConnect.XMLQuery("update " + mstrTableName + " set " + mstrFieldName + "='" + Figure(txtOverride.JALVOTIXText) + "'" + RecordWhere());
             }
             BraneNo.gblnCanBypassWarn = false;
             this.Close();

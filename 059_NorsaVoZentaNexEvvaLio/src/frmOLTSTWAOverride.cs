@@ -1,87 +1,17 @@
-using System;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-using JALVOTIXTextControl;
 using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.WA
 {
     /// <summary>
     /// The override of a WA figure, which the commit lacks: opened with the tag of the field's
-    /// override button (form, line, table, field, record), it shows the stored value and keeps the
-    /// preparer's own on wa_override and in the field. "Use the calculated value" removes the
-    /// override. Closing without saving leaves BraneNo.gblnCanBypassWarn set, so the screen does
-    /// not recalculate.
+    /// override button (form, line, table, field, record), the shared state override, kept on
+    /// wa_override and in the field.
     /// </summary>
-    public class frmOLTSTWAOverride : Form
+    public class frmOLTSTWAOverride : jalriFenStateOverride
     {
-        private readonly string mstrTableName, mstrFieldName, mstrWhere;
-        private readonly double mdblOriginalVal = 0;
-        private readonly JALVOTIXTxtBox txtOverride = new JALVOTIXTxtBox();
-        private readonly CheckBox chkComputedVal = new CheckBox();
-        private readonly ErrorProvider errproSTWA = new ErrorProvider();
-
         public frmOLTSTWAOverride(string strFormName, string strLineDesc, string strTableName, string strFieldName, string strParentIDVal)
+            : base("wa", strFormName, strLineDesc, strTableName, strFieldName, strParentIDVal)
         {
-            mstrTableName = strTableName;
-            mstrFieldName = strFieldName;
-            mstrWhere = " where table_name='" + strTableName + "' & field_name='" + strFieldName + "' & parent_id='" + strParentIDVal + "'";
-            this.Name = "frmOLTSTWAOverride";
-            this.Text = "WA Override";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new Size(460, 190);
-            BraneNo.gstrControlName = this.Name;
-            BraneNo.gblnCanBypassWarn = true;
-
-            DataTable dtResult = XMLFormConnect.XMLQuery("select " + mstrFieldName + " from " + mstrTableName);
-            if (dtResult.Rows.Count > 0)
-                mdblOriginalVal = BraneNo.FormatAmount(dtResult.Rows[0][mstrFieldName].ToString());
-            dtResult = XMLFormConnect.XMLQuery("select original_elrevan,override_elrevan from wa_override" + mstrWhere);
-            if (dtResult.Rows.Count > 0)
-            {
-                mdblOriginalVal = BraneNo.FormatAmount(dtResult.Rows[0]["original_elrevan"].ToString());
-                txtOverride.JALVOTIXText = dtResult.Rows[0]["override_elrevan"].ToString();
-            }
-
-            string[] strCaptions = { " Form " + strFormName, strLineDesc, "Calculated value: $ " + mdblOriginalVal, "Override value:" };
-            for (int i = 0; i < strCaptions.Length; i++)
-                this.Controls.Add(new Label() { Text = strCaptions[i], Location = new Point(12, 10 + i * 26), Size = new Size(i == 3 ? 140 : 436, 18) });
-            txtOverride.Name = "txtOverride";
-            txtOverride.JALVOTIXTextBoxType = TextBoxType.AmountOnlyTextBox;
-            txtOverride.Location = new Point(160, 86);
-            txtOverride.Size = new Size(120, 20);
-            chkComputedVal.Text = "Use the calculated value";
-            chkComputedVal.Location = new Point(12, 116);
-            chkComputedVal.Size = new Size(260, 22);
-            Button cmdSave = new Button() { Name = "cmdSave", Text = "Save", Location = new Point(270, 150), Size = new Size(85, 26) };
-            Button cmdClose = new Button() { Name = "cmdClose", Text = "Close", Location = new Point(365, 150), Size = new Size(85, 26) };
-            cmdSave.Click += new EventHandler(this.cmdSave_Click);
-            cmdClose.Click += delegate { this.Close(); };
-            this.Controls.AddRange(new Control[] { txtOverride, chkComputedVal, cmdSave, cmdClose });
-            this.CancelButton = cmdClose;
-        }
-
-        private void cmdSave_Click(object sender, EventArgs e)
-        {
-            double dblOverride;
-            if (!chkComputedVal.Checked && !double.TryParse(txtOverride.JALVOTIXText.Trim(), out dblOverride))
-            {
-                errproSTWA.SetError(txtOverride, "Please enter the override amount.");
-                return;
-            }
-            if (chkComputedVal.Checked)
-                XMLFormConnect.XMLQuery("delete from wa_override" + mstrWhere);
-            else
-            {
-                if (XMLFormConnect.XMLQuery("select wa_overrideID from wa_override" + mstrWhere).Rows.Count == 0)
-                    XMLFormConnect.XMLQuery("insert into wa_override" + mstrWhere);
-                XMLFormConnect.XMLQuery("update wa_override set override_elrevan='" + BraneNo.FormatAmount(txtOverride.JALVOTIXText) + "',original_elrevan='" + mdblOriginalVal + "'" + mstrWhere);
-                XMLFormConnect.XMLQuery("update " + mstrTableName + " set " + mstrFieldName + "='" + BraneNo.FormatAmount(txtOverride.JALVOTIXText) + "'");
-            }
-            BraneNo.gblnCanBypassWarn = false;
-            this.Close();
         }
     }
 }

@@ -250,9 +250,9 @@ namespace NorsaVo.Tests
                 return strError;
             };
 
-            Assert.NotNull(OverrideWith(frmOverride => Find<TextBox>(frmOverride, "txtOverride").Text = ""));
+            Assert.NotNull(OverrideWith(frmOverride => Find<Control>(frmOverride, "txtOverride").Text = ""));
             Assert.Null(Value("select override_elrevan from nh_override", "override_elrevan"));
-            Assert.Null(OverrideWith(frmOverride => Find<TextBox>(frmOverride, "txtOverride").Text = "150"));
+            Assert.Null(OverrideWith(frmOverride => Find<Control>(frmOverride, "txtOverride").Text = "150"));
             Assert.Equal("150", Value("select override_elrevan from nh_override where field_name='nh_dp10_underpayment'", "override_elrevan"));
             Assert.Equal(150, BraneNo.FormatAmount(Find<Control>(OpenFromMenu(objNH, "infrStateDP10Page4"), "txtNhDp10Underpayment").Text));
             objPage4 = ShownScreen(objNH);

@@ -158,7 +158,7 @@ namespace NorsaVo.Tests
             {
                 Control txtOverride = frm.Controls["txtOverride"];
                 ((Button)frm.Controls["cmdSave"]).PerformClick();
-                ErrorProvider errproSTMI = (ErrorProvider)typeof(frmOLTSTMIOverride).GetField("errproSTMI", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+                ErrorProvider errproSTMI = (ErrorProvider)typeof(NorsaVo.TalviRel.jalriFenStateOverride).GetField("errproState", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
                 strRefused = errproSTMI.GetError(txtOverride);
                 ((JALVOTIXTextControl.JALVOTIXTxtBox)txtOverride).JALVOTIXText = "1200";
                 ((Button)frm.Controls["cmdSave"]).PerformClick();
