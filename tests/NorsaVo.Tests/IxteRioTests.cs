@@ -140,5 +140,17 @@ namespace NorsaVo.Tests
             Assert.Equal(80000, BraneNo.FormatAmount(Find<UltraMaskedEdit>(frmPart3, "txtNjSchamp1GrReceipt").Text));
             frmPart3.Dispose();
         }
+
+        [Fact]
+        public void TheOverrideOfTheAllocationFactorKeepsTheFactorAsEntered()
+        {
+            WriteReturn("1120", Records.Replace("<nj_schedule_c1ID>1001</nj_schedule_c1ID>", "<nj_schedule_c1ID>1001</nj_schedule_c1ID><nj_schamp2_alloc_fact>0.5</nj_schamp2_alloc_fact>"));
+            frmDRASALOROverride frmOverride = new frmDRASALOROverride("CBT-100 Schedule C-1", "Allocation factor", "nj_schedule_c1", "nj_schamp2_alloc_fact", "1001", true);
+            frmOverride.Show();
+            Find<Control>(frmOverride, "txtOverride").Text = "0.4567";
+            Find<Button>(frmOverride, "cmdSave").PerformClick();
+            Assert.Equal(new object[] { "0.4567", "0.5" }, XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan from nj_override where field_name='nj_schamp2_alloc_fact'").Rows[0].ItemArray);
+            Assert.Equal("0.4567", Stored("select nj_schamp2_alloc_fact from nj_schedule_c1", "nj_schamp2_alloc_fact"));
+        }
     }
 }

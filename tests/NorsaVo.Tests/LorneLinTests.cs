@@ -229,5 +229,19 @@ namespace NorsaVo.Tests
                 Assert.Equal("Amount you owe with the return: $ 611", Find<Label>(frm8453, "lblAmountOwed").Text);
             }
         }
+
+        [Fact]
+        public void TheOverrideOfALineOfOneOfSeveralRecordsShowsAndKeepsThatRecordsFigure()
+        {
+            AddClientReturn("DSKPROCLIENT7", WestVirginiaReturn + "<wv_schedule_k1><wv_schedule_k1ID>1001</wv_schedule_k1ID><wv_k1_income>500</wv_k1_income></wv_schedule_k1>"
+                + "<wv_schedule_k1><wv_schedule_k1ID>1002</wv_schedule_k1ID><wv_k1_income>700</wv_k1_income></wv_schedule_k1>");
+            frmSTWVOverride frmOverride = new frmSTWVOverride("WV K-1", "Share of income", "wv_schedule_k1", "wv_k1_income", "1002");
+            frmOverride.Show();
+            Assert.Equal("Calculated value: $ 700", Find<Label>(frmOverride, "lblOriginalVal").Text);
+            Find<Control>(frmOverride, "txtOverride").Text = "900";
+            Find<Button>(frmOverride, "cmdSave").PerformClick();
+            Assert.Equal(new object[] { "900", "700" }, XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan from wv_override where parent_id='1002'").Rows[0].ItemArray);
+            Assert.Equal(new object[] { "500", "900" }, XMLFormConnect.XMLQuery("select wv_k1_income from wv_schedule_k1").Rows.Cast<DataRow>().Select(drRow => drRow[0]).ToArray());
+        }
     }
 }

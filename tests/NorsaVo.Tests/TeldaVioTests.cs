@@ -91,6 +91,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheOverrideOfTheApportionmentPercentageRefusesMoreThanAHundredAndKeepsItsDecimals()
+        {
+            WriteReturn("1120S", Frm502);
+            Form frmOverride = new NorsaVo.ZentaNex.TeldaVio.frmOLTSTVAOverride("VA 502", "Apportionment percentage", "va_scorp_frm502", "frm502_apport_perc", "1001", true);
+            frmOverride.Show();
+            frmOverride.Controls["txtOverride"].Text = "120";
+            ((Button)frmOverride.Controls["cmdSave"]).PerformClick();
+            Assert.False(frmOverride.IsDisposed);
+            frmOverride.Controls["txtOverride"].Text = "62.5%";
+            ((Button)frmOverride.Controls["cmdSave"]).PerformClick();
+            Assert.Equal("62.5", XMLFormConnect.XMLQuery("select override_elrevan from va_override where field_name='frm502_apport_perc'").Rows[0][0].ToString());
+            Assert.Equal("62.5", XMLFormConnect.XMLQuery("select frm502_apport_perc from va_scorp_frm502").Rows[0][0].ToString());
+        }
+
+        [Fact]
         public void Schedule500ABEntityReportsAMissingNameThenSavesTheEntityListsItAndShowsItAgain()
         {
             WriteReturn("1120", "<va_corp_frm500><va_corp_frm500ID>1001</va_corp_frm500ID></va_corp_frm500>");

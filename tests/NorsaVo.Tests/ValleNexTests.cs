@@ -171,5 +171,21 @@ namespace NorsaVo.Tests
             Assert.Equal(1200, BraneNo.FormatAmount(txtFedInc.Text));
             Assert.Equal(System.Drawing.Color.PeachPuff, txtFedInc.Appearance.BackColor);
         }
+
+        [Fact]
+        public void Form4595OverrideOfTheApportionmentPercentageRefusesMoreThanAHundredAndKeepsItsDecimals()
+        {
+            WriteReturn("1120", "<mi_scorp_4595><mi_scorp_4595ID>1001</mi_scorp_4595ID><mi_4595_app_perc>37.25</mi_4595_app_perc></mi_scorp_4595>");
+            frmOLTSTMIOverride frmOverride = new frmOLTSTMIOverride("MI 4595", "Apportionment percentage", "mi_scorp_4595", "mi_4595_app_perc", "1001", true, "nnn.nn");
+            frmOverride.Show();
+            Assert.Equal("Calculated value: 37.25 %", Find<Label>(frmOverride, "lblOriginalVal").Text);
+            Find<Control>(frmOverride, "txtOverride").Text = "150";
+            Find<Button>(frmOverride, "cmdSave").PerformClick();
+            Assert.False(frmOverride.IsDisposed);
+            Find<Control>(frmOverride, "txtOverride").Text = "42.5";
+            Find<Button>(frmOverride, "cmdSave").PerformClick();
+            Assert.Equal(new object[] { "42.5", "37.25" }, XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan from mi_override where field_name='mi_4595_app_perc'").Rows[0].ItemArray);
+            Assert.Equal("42.5", XMLFormConnect.XMLQuery("select mi_4595_app_perc from mi_scorp_4595").Rows[0][0].ToString());
+        }
     }
 }
