@@ -3,7 +3,7 @@ using NorsaVo.TalviRel;
 // The designer part of MA Schedule AHRC, whose InitializeComponent the commit lacks: its controls are
 // created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), named as its code slices the
 // state from; the projects' list with its Add, Edit and Delete buttons stands above the entry box, and
-// the recipients' list with its own buttons and Cancel inside it. The screen's own code sets up, fills,
+// the recipients' list with its own buttons inside it. The screen's own code sets up, fills,
 // checks and saves them as it does designed ones.
 namespace NorsaVo.ZentaNex.RenbeVan
 {
@@ -14,12 +14,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTMAAHRC";
-            this.Controls.Add(this.dgvMAAHRCSummary);
-            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvMAAHRCSummary, new System.Drawing.Rectangle(10, 10, 500, 120), "ProjectName", "Project", "ProjectOwner", "Owner", "ma_aahrcID", "");
-            this.dgvMAAHRCSummary.Columns["ma_aahrcID"].Visible = false;
+            EVSATRAInputs.Entries(this, this.gbxInputs, this.dgvMAAHRCSummary, null, new[] { "ProjectName", "Project", "ProjectOwner", "Owner", "ma_aahrcID", "" }, "cmdMAAHRC", this.cmdMAAHRCAdd_Click, this.cmdMAAHRCEdit_Click, this.cmdMAAHRCDelete_Click);
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvDistributionSummary, this.dgvDistributionSummary.Bounds, "RecipientName", "Recipient", "RecipientSSN", "SSN or FEIN", "allotedcredit", "Allotted credit", "ma_aahrc_recipID", "");
             this.dgvDistributionSummary.Columns["ma_aahrc_recipID"].Visible = false;
-            this.gbxInputs.Top = 170;
             // The certification number is kept after its four-character prefix.
             this.lblMaHrc.Text = "HRC.";
             this.txtMAAHRCTotAlloc.InputMask = "{double:11.2}";
@@ -28,22 +25,13 @@ namespace NorsaVo.ZentaNex.RenbeVan
             OLTBIZCommonFunctions.fnGetCorpStateCombo(this.cboprojSt);
             this.cboPrOwnSt.Items.Add("", "");
             OLTBIZCommonFunctions.fnGetCorpStateCombo(this.cboPrOwnSt);
-            string[] strButtons = { "cmdMAAHRCAdd", "Add", "cmdMAAHRCEdit", "Edit", "cmdMAAHRCDelete", "Delete", "cmdRecipientAdd", "Add recipient", "cmdRecipientEdit", "Edit recipient", "cmdRecipientDelete", "Delete recipient", "cmdCancel", "Cancel" };
-            EventHandler[] evhButtons = { this.cmdMAAHRCAdd_Click, this.cmdMAAHRCEdit_Click, this.cmdMAAHRCDelete_Click, this.cmdRecipientAdd_Click, this.cmdRecipientEdit_Click, this.cmdRecipientDelete_Click, this.cmdCancel_Click };
+            string[] strButtons = { "cmdRecipientAdd", "Add recipient", "cmdRecipientEdit", "Edit recipient", "cmdRecipientDelete", "Delete recipient" };
+            EventHandler[] evhButtons = { this.cmdRecipientAdd_Click, this.cmdRecipientEdit_Click, this.cmdRecipientDelete_Click };
             for (int i = 0; i < evhButtons.Length; i++)
             {
-                Infragistics.Win.Misc.UltraButton cmdButton = new Infragistics.Win.Misc.UltraButton() { Name = strButtons[2 * i], Text = strButtons[2 * i + 1] };
+                Infragistics.Win.Misc.UltraButton cmdButton = new Infragistics.Win.Misc.UltraButton() { Name = strButtons[2 * i], Text = strButtons[2 * i + 1], Bounds = new System.Drawing.Rectangle(10 + 120 * i, this.lblAhrcCredit.Bottom + 10, 110, 26) };
                 cmdButton.Click += evhButtons[i];
-                if (i < 3)
-                {
-                    cmdButton.Bounds = new System.Drawing.Rectangle(10 + 90 * i, 136, 80, 26);
-                    this.Controls.Add(cmdButton);
-                }
-                else
-                {
-                    cmdButton.Bounds = new System.Drawing.Rectangle(10 + 120 * (i - 3), this.lblAhrcCredit.Bottom + 10, 110, 26);
-                    this.gbxInputs.Controls.Add(cmdButton);
-                }
+                this.gbxInputs.Controls.Add(cmdButton);
             }
             this.gbxInputs.Height = this.lblAhrcCredit.Bottom + 80;
             this.Height = this.gbxInputs.Bottom + 20;
@@ -56,7 +44,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             InitializeComponent();
             BraneNo.gstrControlName = this.Name;
-            EVSATRAInputs.Commands(this, this.gbxInputs, null, this.JALVOTIXDeleteScreen_ContextMenu, this.JALVOTIXHelp_ContextMenu, this.JALVOTIXScratchpad_ContextMenu, null, null, null, this.cmdSave_Click);
+            EVSATRAInputs.Commands(this, this.gbxInputs, null, this.JALVOTIXDeleteScreen_ContextMenu, this.JALVOTIXHelp_ContextMenu, this.JALVOTIXScratchpad_ContextMenu, null, null, null, this.cmdSave_Click, this.cmdCancel_Click);
             ReloadMAAHRCSummary();
         }
 

@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             }
         }
 
-        // The list of entries of the CLIHC, EELIHC, THRCC, TLIHC and ICHRC screens, with the columns their code
+        // The list of entries of the CLIHC, EELIHC, THRCC, TLIHC, ICHRC and AHRC screens, with the columns their code
         // fills and reads (two shown and the record ID, each with its caption), its Add, Edit and Delete
         // buttons (named from strButtons) and the total credit beside them (if any), above the entry box.
         public static void Entries(Control ctlScreen, GroupBox gbxInputs, DataGridView dgvSummary, Label lblCredit, string[] strColumns, string strButtons, params System.EventHandler[] evhButtons)
