@@ -36,6 +36,19 @@ namespace NorsaVo.ZentaNex.RenbeVan
             }
         }
 
+        // A list's Add, Edit and Delete buttons, named strButtons and their text, the first at ptFirst
+        // and each next one szStep further.
+        public static void Buttons(Control ctlParent, string strButtons, Point ptFirst, Size szStep, params System.EventHandler[] evhButtons)
+        {
+            string[] strNames = { "Add", "Edit", "Delete" };
+            for (int i = 0; i < evhButtons.Length; i++)
+            {
+                Infragistics.Win.Misc.UltraButton cmdButton = new Infragistics.Win.Misc.UltraButton() { Name = strButtons + strNames[i], Text = strNames[i], Bounds = new Rectangle(ptFirst.X + szStep.Width * i, ptFirst.Y + szStep.Height * i, 80, 26) };
+                cmdButton.Click += evhButtons[i];
+                ctlParent.Controls.Add(cmdButton);
+            }
+        }
+
         // The list of entries of the CLIHC, EELIHC, THRCC, TLIHC, ICHRC and AHRC screens, with the columns their code
         // fills and reads (two shown and the record ID, each with its caption), its Add, Edit and Delete
         // buttons (named from strButtons) and the total credit beside them (if any), above the entry box.
@@ -44,13 +57,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             ctlScreen.Controls.Add(dgvSummary);
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(dgvSummary, new Rectangle(10, 10, 500, 120), strColumns);
             dgvSummary.Columns[strColumns[4]].Visible = false;
-            string[] strNames = { "Add", "Edit", "Delete" };
-            for (int i = 0; i < evhButtons.Length; i++)
-            {
-                Infragistics.Win.Misc.UltraButton cmdButton = new Infragistics.Win.Misc.UltraButton() { Name = strButtons + strNames[i], Text = strNames[i], Bounds = new Rectangle(10 + 90 * i, 136, 80, 26) };
-                cmdButton.Click += evhButtons[i];
-                ctlScreen.Controls.Add(cmdButton);
-            }
+            Buttons(ctlScreen, strButtons, new Point(10, 136), new Size(90, 0), evhButtons);
             if (lblCredit != null)
             {
                 lblCredit.Location = new Point(300, 140);

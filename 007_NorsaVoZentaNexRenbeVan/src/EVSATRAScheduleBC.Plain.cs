@@ -33,14 +33,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.ID.Visible = false;
             this.ssn.HeaderText = "Name of the property";
             this.cost.HeaderText = "Cost";
-            string[] strButtons = { "cmdBCAdd", "Add", "cmdBCEdit", "Edit", "cmdBCDelete", "Delete" };
-            System.EventHandler[] evhButtons = { this.cmdBCAdd_Click, this.cmdBCEdit_Click, this.cmdBCDelete_Click };
-            for (int i = 0; i < evhButtons.Length; i++)
-            {
-                Infragistics.Win.Misc.UltraButton cmdButton = new Infragistics.Win.Misc.UltraButton() { Name = strButtons[2 * i], Text = strButtons[2 * i + 1], Bounds = new System.Drawing.Rectangle(this.dgvBCSummary.Right + 10, this.dgvBCSummary.Top + 32 * i, 80, 26) };
-                cmdButton.Click += evhButtons[i];
-                this.gbxInputs.Controls.Add(cmdButton);
-            }
+            EVSATRAInputs.Buttons(this.gbxInputs, "cmdBC", new System.Drawing.Point(this.dgvBCSummary.Right + 10, this.dgvBCSummary.Top), new System.Drawing.Size(0, 32), this.cmdBCAdd_Click, this.cmdBCEdit_Click, this.cmdBCDelete_Click);
             this.dgvBCSummary.DoubleClick += new System.EventHandler(this.dgvFECSummary_DoubleClick);
         }
 

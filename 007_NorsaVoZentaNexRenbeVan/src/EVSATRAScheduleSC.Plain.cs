@@ -41,14 +41,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             this.ID.Visible = false;
             this.ssn.HeaderText = "Brief description";
             this.cost.HeaderText = "Actual cost";
-            string[] strButtons = { "cmdSCAdd", "Add", "cmdSCEdit", "Edit", "cmdSCDelete", "Delete" };
-            System.EventHandler[] evhButtons = { this.cmdSCAdd_Click, this.cmdSCEdit_Click, this.cmdSCDelete_Click };
-            for (int i = 0; i < evhButtons.Length; i++)
-            {
-                Infragistics.Win.Misc.UltraButton cmdButton = new Infragistics.Win.Misc.UltraButton() { Name = strButtons[2 * i], Text = strButtons[2 * i + 1], Bounds = new System.Drawing.Rectangle(this.dgvSCSummary.Right + 10, this.dgvSCSummary.Top + 32 * i, 80, 26) };
-                cmdButton.Click += evhButtons[i];
-                this.gbxInputs.Controls.Add(cmdButton);
-            }
+            EVSATRAInputs.Buttons(this.gbxInputs, "cmdSC", new System.Drawing.Point(this.dgvSCSummary.Right + 10, this.dgvSCSummary.Top), new System.Drawing.Size(0, 32), this.cmdSCAdd_Click, this.cmdSCEdit_Click, this.cmdSCDelete_Click);
             this.dgvSCSummary.DoubleClick += new System.EventHandler(this.dgvSCSummary_DoubleClick);
         }
 
