@@ -28,6 +28,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
         string strAgeO65Sp = "";
 
         double mdecStLocIncTax = 0;
+        double mdecStLocIncTaxW2 = 0;
         bool blnErrFlag;
         int intGenSalesTaxInd = 0;
         //Object declarations
@@ -100,6 +101,10 @@ namespace NorsaVo.EvlaVia.PeldaFen
                         this.rdoGenSalestaxTypeInd.CheckedIndex = 2;
                     }
                     intGenSalesTaxInd = BraneNo.FormatInt(ldtbResultTemp.Rows[0]["gen_sales_tax_ind"].ToString());
+                }
+                else
+                {
+                    this.rdoGenSalestaxTypeInd.CheckedIndex = 2;
                 }
                 ldtbResultTemp = XMLConnect.XMLQuery("select age_o65 from customer where relation='P'");
                 if (ldtbResultTemp.Rows.Count > 0)
@@ -366,6 +371,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
 
                 lblStLocIncTaxW2.Text = ldecConTmp.ToString();
+                mdecStLocIncTaxW2 = ldecConTmp;
                 lblPARefundFrmW2Elrevan.Text = ldecPARefundFrmW2Elrevan.ToString();
                 if (ldecConTmp == 0)
                 {
@@ -819,7 +825,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     }
                     else
                     {
-                        ldecTotal = BraneNo.FormatAmount(txtStLocIncTaxEn.JALVOTIXText) + BraneNo.FormatAmount(lblPARefundFrmW2Elrevan.Text);
+                        ldecTotal = mdecStLocIncTaxW2 + BraneNo.FormatAmount(lblPARefundFrmW2Elrevan.Text);
                     }
                     lblStLocIncTaxW2.Text = ldecTotal.ToString();
                     mdecStLocIncTax =

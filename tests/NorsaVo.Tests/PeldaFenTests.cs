@@ -141,6 +141,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ANewReturnKeepsOtherStateIncomeTaxOnceOnScheduleA()
+        {
+            XMLConnect.XMLQuery("delete from itemizeded");
+            PeldaFenChkList objChkList = new PeldaFenChkList();
+            Find<UltraOptionSet>(objChkList, "rdoDeductionOption").Value = "itemzd";
+            Control objSchA = SaveAndContinue(objChkList);
+            SetText(objSchA, "txtStLocIncTaxEn", "1200");
+
+            SaveAndContinue(objSchA);
+
+            Assert.Equal("1200", Value("select stLocIncTaxEn from itemizeded", "stLocIncTaxEn"));
+            Assert.Equal("0", Value("select stLocIncTaxW2 from itemizeded", "stLocIncTaxW2"));
+            Assert.Equal("1200", Value("select stLocIncTax from itemizeded", "stLocIncTax"));
+            Assert.Equal("1200", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(new JALVOTIXFedSchAMedicalExp(), "txtStLocIncTaxEn").JALVOTIXText);
+        }
+
+        [Fact]
         public void TheLastDeductionScreenEndsTheSection()
         {
             XMLConnect.XMLQuery("update ind_label set option_name='stdded',itemizeq='2'");
