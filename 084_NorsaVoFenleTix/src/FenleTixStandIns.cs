@@ -2,9 +2,10 @@
 // not hold. The business return headers (1120, 720, 5500) create its form screens by name and
 // dock them (FenleTixScreen); its calculations and rate tables feed the corporate calculation.
 // The screens, the tables they fill and the computations belong to that missing part: each
-// screen is a blank page, each calculation leaves the data as it is and returns zero, and the
-// excise and chemical rate tables are zero. The few statutory figures set below (section 291
-// share, Form 8991 threshold and rate) and the drop-down year limit are filled in.
+// screen is a blank page and each calculation leaves the data as it is and returns zero. The
+// figures of ObteTroConstants that the parts read (the excise and chemical rates of Forms 6627,
+// 6197 and 720 Schedule C, the corporate figures) are the public ones of the tax year, each
+// with its source.
 using System;
 using System.Collections.Specialized;
 using System.Data;
@@ -317,100 +318,115 @@ namespace NorsaVo.FenleTix
 
     public class ObteTroConstants
     {
-        public static double dblAcetyleneRate = 0;
-        public static double dblAmmoniaRate = 0;
-        public static double dblAntimonyRate = 0;
-        public static double dblAntimonyTrioxideRate = 0;
-        public static double dblArsenicRate = 0;
-        public static double dblArsenicTrioxideRate = 0;
-        public static double dblBariumSulfideRate = 0;
-        public static double dblBenzeneRate = 0;
-        public static double dblBromineRate = 0;
-        public static double dblButadieneRate = 0;
-        public static double dblButaneRate = 0;
-        public static double dblButyleneRate = 0;
-        public static double dblCadmiumRate = 0;
-        public static double dblChlorineRate = 0;
-        public static double dblChromiteRate = 0;
-        public static double dblChromiumRate = 0;
-        public static double dblCobaltRate = 0;
-        public static double dblCommercialAviatGalonCons = 0;
-        public static double dblCupricOxideRate = 0;
-        public static double dblCupricSulfateRate = 0;
-        public static double dblCuprousOxideRate = 0;
-        public static double dblDefPeriodYear = 0;
-        public static double dblEthyleneRate = 0;
-        public static double dblExportedGallonCons = 0;
-        public static double dblF1120F8991TaxrtCurYr = 0.10;
-        public static double dblF1120HDedSpecialDed = 0;
-        public static double dblF1120LLimitationElrevan = 0;
-        public static double dblF6197TaxRateL10Clmc = 0;
-        public static double dblF6197TaxRateL11Clmc = 0;
-        public static double dblF6197TaxRateL12Clmc = 0;
-        public static double dblF6197TaxRateL2Clmc = 0;
-        public static double dblF6197TaxRateL3Clmc = 0;
-        public static double dblF6197TaxRateL4Clmc = 0;
-        public static double dblF6197TaxRateL5Clmc = 0;
-        public static double dblF6197TaxRateL6Clmc = 0;
-        public static double dblF6197TaxRateL7Clmc = 0;
-        public static double dblF6197TaxRateL8Clmc = 0;
-        public static double dblF6197TaxRateL9Clmc = 0;
+        // The figures of the tax year the program prepares (2025), from the forms' instructions.
+        // Form 6627, taxable chemicals: the tax per ton of IRC 4661(b) (the rates of 1995 doubled
+        // from July 2022, not indexed).
+        public static double dblAcetyleneRate = 9.74;
+        public static double dblAmmoniaRate = 5.28;
+        public static double dblAntimonyRate = 8.90;
+        public static double dblAntimonyTrioxideRate = 7.50;
+        public static double dblArsenicRate = 8.90;
+        public static double dblArsenicTrioxideRate = 6.82;
+        public static double dblBariumSulfideRate = 4.60;
+        public static double dblBenzeneRate = 9.74;
+        public static double dblBromineRate = 8.90;
+        public static double dblButadieneRate = 9.74;
+        public static double dblButaneRate = 9.74;
+        public static double dblButyleneRate = 9.74;
+        public static double dblCadmiumRate = 8.90;
+        public static double dblChlorineRate = 5.40;
+        public static double dblChromiteRate = 3.04;
+        public static double dblChromiumRate = 8.90;
+        public static double dblCobaltRate = 8.90;
+        public static double dblCupricOxideRate = 7.18;
+        public static double dblCupricSulfateRate = 3.74;
+        public static double dblCuprousOxideRate = 7.94;
+        public static double dblEthyleneRate = 9.74;
+        public static double dblHydrochloricAcidRate = 0.58;
+        public static double dblHydrogenFluorideRate = 8.46;
+        public static double dblLeadOxideRate = 8.28;
+        public static double dblMercuryRate = 8.90;
+        public static double dblMethaneRate = 6.88;
+        public static double dblNaphthaleneRate = 9.74;
+        public static double dblNickelRate = 8.90;
+        public static double dblNitricAcidRate = 0.48;
+        public static double dblPhosphorusRate = 8.90;
+        public static double dblPotasiumDichroRate = 3.38;
+        public static double dblPotasiumHydroxidRate = 0.44;
+        public static double dblPropyleneRate = 9.74;
+        public static double dblSodiumDichromateRate = 3.74;
+        public static double dblSodiumHydroxideRate = 0.56;
+        public static double dblStannicChlorideRate = 4.24;
+        public static double dblStannousChlorideRate = 5.70;
+        public static double dblSulfuricAcidRate = 0.52;
+        public static double dblTolueneRate = 9.74;
+        public static double dblXyleneRate = 9.74;
+        public static double dblZincChlorideRate = 4.44;
+        public static double dblZincSulfateRate = 3.80;
+        // Form 6627, petroleum: the Superfund rate per barrel of IRC 4611(c)(2)(A), 16.4 cents indexed
+        // for inflation from 2023 (19 cents for 2025), on crude oil and on imported petroleum products.
+        public static double dblTaxableCrudeRateL3aa = 0.19;
+        public static double dblImpPetrolSprFundRate = 0.19;
+        // Form 6627, ozone-depleting chemicals: the tax per pound of IRC 4681(b), the base amount for
+        // 2025 ($5.35 plus $0.45 a year after 1995: $18.85) times the chemical's ozone-depletion factor.
+        public static double dblTaxCFC11 = 18.85; // factor 1.0
+        public static double dblTaxCFC12 = 18.85; // factor 1.0
+        public static double dblTaxCFC113 = 15.08; // factor 0.8
+        public static double dblTaxCFC114 = 18.85; // factor 1.0
+        public static double dblTaxCFC115 = 11.31; // factor 0.6
+        public static double dblTaxHALON1211 = 56.55; // factor 3.0
+        public static double dblTaxHALON1301 = 188.50; // factor 10.0
+        public static double dblTaxHALON2402 = 113.10; // factor 6.0
+        public static double dblTaxCARTET = 20.735; // carbon tetrachloride, factor 1.1
+        public static double dblTaxMETCHL = 1.885; // methyl chloroform, factor 0.1
+        public static double dblTaxCFC217 = 18.85; // CFC-13, 111, 112, 211 to 217, factor 1.0
+        // Form 6197, gas guzzler tax per car of IRC 4064(a), lines 2 to 12 (fuel economy from 21.5
+        // down to less than 12.5 miles per gallon).
+        public static double dblF6197TaxRateL2Clmc = 1000;
+        public static double dblF6197TaxRateL3Clmc = 1300;
+        public static double dblF6197TaxRateL4Clmc = 1700;
+        public static double dblF6197TaxRateL5Clmc = 2100;
+        public static double dblF6197TaxRateL6Clmc = 2600;
+        public static double dblF6197TaxRateL7Clmc = 3000;
+        public static double dblF6197TaxRateL8Clmc = 3700;
+        public static double dblF6197TaxRateL9Clmc = 4500;
+        public static double dblF6197TaxRateL10Clmc = 5400;
+        public static double dblF6197TaxRateL11Clmc = 6400;
+        public static double dblF6197TaxRateL12Clmc = 7700;
+        // Form 720 Schedule C, claim rates per gallon (Schedule C instructions).
+        public static double dblGasolineGallonCons = 0.183; // line 1a, gasoline, nontaxable use
+        public static double dblExportedGallonCons = 0.184; // line 1b, gasoline exported
+        public static double dblCommercialAviatGalonCons = 0.15; // line 2a, aviation gasoline used in commercial aviation
+        public static double dblOthNontaxTypeGalonCons = 0.193; // line 2b, aviation gasoline, other nontaxable use
+        public static double dblNontaxAviatExportGalonCons = 0.194; // line 2c, aviation gasoline exported
+        public static double dblNontaxAviatLusttaxGalonCons = 0.001; // line 2d, LUST tax on aviation fuels used in foreign trade
+        public static double dblNontaxTypeOfUseGallonCons = 0.243; // line 3, undyed diesel fuel, nontaxable use
+        public static double dblUndyediesTrainUseGallonCons = 0.243; // undyed diesel fuel used in trains
+        public static double dblUndyediesCertInterGallonCons = 0.17; // undyed diesel fuel used in certain intercity and local buses
+        public static double dblUndyediesFarmPurGallonCons = 0.243; // undyed diesel fuel used on a farm for farming purposes
+        public static double dblUndyediesExportGallonCons = 0.244; // undyed diesel fuel exported
+        public static double dblKerosTypeOfUseGallonCons = 0.243; // line 4, undyed kerosene, nontaxable use
+        public static double dblKerosCertInterGallonCons = 0.17; // undyed kerosene used in certain intercity and local buses
+        public static double dblKerosFarmPurGallonCons = 0.243; // undyed kerosene used on a farm for farming purposes
+        public static double dblKerosExportGallonCons = 0.244; // undyed kerosene exported
+        public static double dblKerosNontaxGallonCons = 0.043; // undyed kerosene, nontaxable use taxed at $.044
+        public static double dblKerosNontax219GallonCons = 0.218; // undyed kerosene, nontaxable use taxed at $.219
+        public static double dblKerosCommerAviatGallonCons = 0.200; // line 5, kerosene used in commercial aviation taxed at $.244
+        public static double dblKerosCommer219AviatGalonCons = 0.175; // kerosene used in commercial aviation taxed at $.219
+        public static double dblKerosNontax244GalonCons = 0.243; // kerosene used in aviation, nontaxable use taxed at $.244
+        public static double dblKerosAviatTax219GallonCons = 0.218; // kerosene used in aviation, nontaxable use taxed at $.219
+        public static double dblKerosLustTaxAviatGallonCons = 0.001; // LUST tax on aviation fuels used in foreign trade
+        // Schedule H (Form 1120), section 280H: the months of the year, less those of the deferral
+        // period, give the nondeferral period.
+        public static double dblDefPeriodYear = 12;
+        // Form 1120-H: the specific deduction of $100 (IRC 528(d)(2)).
+        public static double dblF1120HDedSpecialDed = 100;
+        // Form 1120-L Schedule G: the first $5,000,000 of specified policy acquisition expenses that
+        // a small company amortizes over 60 months (IRC 848(f)).
+        public static double dblF1120LLimitationElrevan = 5000000;
         // Form 8991 (BEAT): average annual gross receipts test and the tax rate for the year.
+        public static double dblF1120F8991TaxrtCurYr = 0.10;
         public static double dblF8991AvgAnualGrsRcptLimit = 500000000;
-        public static double dblGasolineGallonCons = 0;
-        public static double dblHydrochloricAcidRate = 0;
-        public static double dblHydrogenFluorideRate = 0;
-        public static double dblImpPetrolSprFundRate = 0;
-        public static double dblKerosAviatTax219GallonCons = 0;
-        public static double dblKerosCertInterGallonCons = 0;
-        public static double dblKerosCommer219AviatGalonCons = 0;
-        public static double dblKerosCommerAviatGallonCons = 0;
-        public static double dblKerosExportGallonCons = 0;
-        public static double dblKerosFarmPurGallonCons = 0;
-        public static double dblKerosLustTaxAviatGallonCons = 0;
-        public static double dblKerosNontax219GallonCons = 0;
-        public static double dblKerosNontax244GalonCons = 0;
-        public static double dblKerosNontaxGallonCons = 0;
-        public static double dblKerosTypeOfUseGallonCons = 0;
-        public static double dblLeadOxideRate = 0;
-        public static double dblMercuryRate = 0;
-        public static double dblMethaneRate = 0;
-        public static double dblNaphthaleneRate = 0;
-        public static double dblNickelRate = 0;
-        public static double dblNitricAcidRate = 0;
-        public static double dblNontaxAviatExportGalonCons = 0;
-        public static double dblNontaxAviatLusttaxGalonCons = 0;
-        public static double dblNontaxTypeOfUseGallonCons = 0;
-        public static double dblOthNontaxTypeGalonCons = 0;
-        public static double dblPhosphorusRate = 0;
-        public static double dblPotasiumDichroRate = 0;
-        public static double dblPotasiumHydroxidRate = 0;
-        public static double dblPropyleneRate = 0;
-        public static double dblSodiumDichromateRate = 0;
-        public static double dblSodiumHydroxideRate = 0;
-        public static double dblStannicChlorideRate = 0;
-        public static double dblStannousChlorideRate = 0;
-        public static double dblSulfuricAcidRate = 0;
-        public static double dblTaxCARTET = 0;
-        public static double dblTaxCFC11 = 0;
-        public static double dblTaxCFC113 = 0;
-        public static double dblTaxCFC114 = 0;
-        public static double dblTaxCFC115 = 0;
-        public static double dblTaxCFC12 = 0;
-        public static double dblTaxCFC217 = 0;
-        public static double dblTaxHALON1211 = 0;
-        public static double dblTaxHALON1301 = 0;
-        public static double dblTaxHALON2402 = 0;
-        public static double dblTaxMETCHL = 0;
-        public static double dblTaxableCrudeRateL3aa = 0;
-        public static double dblTolueneRate = 0;
-        public static double dblUndyediesCertInterGallonCons = 0;
-        public static double dblUndyediesExportGallonCons = 0;
-        public static double dblUndyediesFarmPurGallonCons = 0;
-        public static double dblUndyediesTrainUseGallonCons = 0;
-        public static double dblXyleneRate = 0;
-        public static double dblZincChlorideRate = 0;
-        public static double dblZincSulfateRate = 0;
         // Section 291 share of depreciation recaptured as ordinary income by a corporation.
         public static double f4797OrdIncSec291Per = 0.20;
         // Earliest year the business year drop-downs list.
