@@ -41,6 +41,7 @@ namespace NorsaVo.TORREVIK
             {
                 txtCrudeOilReceUsBarr.Text = tbTemp.Rows[0]["crude_oil_rece_us_barr"].ToString();
                 txtCrudeOilTaxBarr.Text = tbTemp.Rows[0]["crude_oil_tax_barr"].ToString();
+                txtImportPetrolProdBarr.Text = tbTemp.Rows[0]["import_petrol_prod_barr"].ToString();
                 txtCrudeOilExportUsTax.Text = BraneNo.InputFieldFmtAmount(tbTemp.Rows[0]["crude_oil_export_us_tax"].ToString());
                 txtImportPetrolProdTax.Text = BraneNo.InputFieldFmtAmount(tbTemp.Rows[0]["import_petrol_prod_tax"].ToString());
 
@@ -216,6 +217,7 @@ namespace NorsaVo.TORREVIK
                     strSQLTempBuff = strSQLTempBuff + ",crude_oil_tax_barr='" + this.txtCrudeOilTaxBarr.Text + "'";
                     strSQLTempBuff = strSQLTempBuff + ",crude_oil_export_us_tax='" + this.txtCrudeOilExportUsTax.Text + "'";
                     strSQLTempBuff = strSQLTempBuff + ",import_petrol_prod_tax='" + this.txtImportPetrolProdTax.Text + "'";
+                    strSQLTempBuff = strSQLTempBuff + ",import_petrol_prod_barr='" + this.txtImportPetrolProdBarr.Text + "'";
                     strSQLTempBuff = strSQLTempBuff + ",crude_oil_exp_bar_l4aa='" + this.txtCrudeOilExpBarL4Aa.Text + "'";
                     strSQLTempBuff = strSQLTempBuff + ",crude_oil_exp_tax_l4ac='" + this.txtCrudeOilExpTaxL4Ac.Text + "'";
                     strSQLTempBuff = strSQLTempBuff + ",imp_petrol_sprfund_bar='" + this.txtImpPetrolSprfundBar.Text + "'";

@@ -205,7 +205,7 @@ namespace NorsaVo.Tests
             Find<Control>(objPage1, "txtRetailTax").Text = "24";
             Find<UltraButton>(objPage1, "cmdSave").PerformClick();
             Control objPage2 = OpenForm(objHdr, "Form 720 Page 2");
-            Find<Control>(objPage2, "txtGasGuzzlerTax").Text = "500";
+            Find<Control>(objPage2, "txtVaccinesTax").Text = "500";
             Find<Control>(objPage2, "txtQuarterDeposit").Text = "300";
             Find<UltraButton>(objPage2, "cmdSave").PerformClick();
 
@@ -221,6 +221,37 @@ namespace NorsaVo.Tests
         }
     
         [Fact]
+        public void Form6627AndThePage1BasesGiveTheirLinesAndTheTotalUnlessALineIsOverridden()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            Control objF6627 = OpenForm(objHdr, "Form 6627");
+            Find<Control>(objF6627, "txtCrudeOilReceUsBarr").Text = "10000";
+            Find<Control>(objF6627, "txtCrudeOilExpBarL4Aa").Text = "10000";
+            Find<Control>(objF6627, "txtBenzeneTons").Text = "100";
+            Find<UltraButton>(objF6627, "cmdSave").PerformClick();
+            Control objPage1 = OpenForm(objHdr, "Form 720 Page 1");
+            Find<Control>(objPage1, "txtTransportProp").Text = "16000";
+            Find<UltraButton>(objPage1, "cmdSave").PerformClick();
+
+            // 10,000 barrels at 9 cents (oil spill) and at 19 cents (Superfund), 100 tons of
+            // benzene at $9.74, 6.25% of 16,000.
+            Assert.Equal("900", Value("select domes_petrol_tax from f720_return"));
+            Assert.Equal("1900", Value("select domes_petrol_fund_tax from f720_return"));
+            Assert.Equal("974", Value("select chemicals_other_odcs from f720_return"));
+            Assert.Equal("974", Value("select benzene_tax from form_6627"));
+            Assert.Equal("1000", Value("select transport_prop_tax from f720_return"));
+            Assert.Equal("4774", Value("select add_tot_elrevan_part1 from f720_return"));
+            Assert.Equal(BraneNo.InputFieldFmtAmount("1900"), Find<Control>(objPage1, "txtDomesPetrolFundTax").Text);
+
+            XMLFormConnect.XMLQuery("insert into fed_override");
+            XMLFormConnect.XMLQuery("update fed_override set table_name='f720_return',field_name='domes_petrol_tax',parent_id='1001',override_elrevan='1250'");
+            Find<UltraButton>(objPage1, "cmdSave").PerformClick();
+            Assert.Equal("1250", Value("select domes_petrol_tax from f720_return"));
+            Assert.Equal("900", Value("select original_elrevan from fed_override"));
+            Assert.Equal("5124", Value("select balance_due from f720_return"));
+        }
+
+        [Fact]
         public void TheFormsListAndTheForm720PdfAreMadeFromTheReturn()
         {
             TORREVIKFormHdr objHdr = NewReturn();
@@ -228,7 +259,7 @@ namespace NorsaVo.Tests
             PickQuarterAndSave(Shown(objHdr), true);
             Find<UltraButton>(Shown(objHdr), "cmdSave").PerformClick();
             Control objPage2 = OpenForm(objHdr, "Form 720 Page 2");
-            Find<Control>(objPage2, "txtGasGuzzlerTax").Text = "750";
+            Find<Control>(objPage2, "txtVaccinesTax").Text = "750";
             Find<UltraButton>(objPage2, "cmdSave").PerformClick();
 
             Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objHdr, "infrF720FormNavHdr").Tabs["FiledForms"].Selected = true;
