@@ -1,4 +1,4 @@
-// Stand-ins of the CA corporation screens that the CA main control (ZendaZo) opens from its tree
+// Stand-ins of the CA corporation screens that the CA main control (OLTSTCACCorp) opens from its tree
 // and the commit does not hold: Form 199 page 2, Schedules F (its file lacks its fields and
 // layout), J, L, V, M-1, M-2 and Q (its file is another version), the use tax worksheet and
 // Form 3726. Each is a blank page (part 088's BraroTraScreen).

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
@@ -18,11 +19,12 @@ namespace NorsaVo.FenveTec
     /// </summary>
     public class FenveTecHeaderNew : UserControl
     {
-        // Form type, its name, the library and the class of its return header.
+        // Form type, its name, the library and the class of its return header, and the type that
+        // names its states' business libraries (OLTST<state><type>).
         private static readonly string[,] strBizReturnHeaders = {
-            { "1120", "Form 1120", "NorsaVo.TelriLin", "BeldaRixFormHdr" },
-            { "720", "Form 720", "NorsaVo.TORREVIK", "TORREVIKFormHdr" },
-            { "5500", "Form 5500", "NorsaVo.RALVIVO", "RALVIVOFormHdr" } };
+            { "1120", "Form 1120", "NorsaVo.TelriLin", "BeldaRixFormHdr", "CCorp" },
+            { "720", "Form 720", "NorsaVo.TORREVIK", "TORREVIKFormHdr", "720" },
+            { "5500", "Form 5500", "NorsaVo.RALVIVO", "RALVIVOFormHdr", "5500" } };
 
         private Label lblBizReturnsHead;
         private ComboBox cboBizReturnType;
@@ -202,10 +204,12 @@ namespace NorsaVo.FenveTec
 
         /// <summary>
         /// Makes the client's file the current data file, its content the one the headers read,
-        /// and shows the return's tabs, starting on the form's return header.
+        /// and shows the return's tabs, starting on the form's return header. Its states are
+        /// state returns, calculated as such from the first save.
         /// </summary>
         private void OpenBizReturn(string strClientFile)
         {
+            BraneNo.gstrStateFormType = "STRETURN";
             XMLConnect.gstrFileName = strClientFile;
             XMLConnect.manageSessionHistory("CLEARALL", "SESSION");
             XMLFormConnect.LoadFileContentToMemory();
@@ -233,17 +237,37 @@ namespace NorsaVo.FenveTec
             UserControl ucBizHeader = (UserControl)Activator.CreateInstance(asmBizReturn.GetType(strBizReturnHeaders[intType, 2] + "." + strBizReturnHeaders[intType, 3], true));
             ucBizHeader.Dock = DockStyle.Fill;
             tabFederal.TabPage.Controls.Add(ucBizHeader);
+            BraneNo.CreateStateTab(infrFedStTABctrl);
         }
 
         /// <summary>
-        /// A state's tab, which the form's header adds for each state the return files, shows the
-        /// state's forms of this return (View Forms), and the return goes on on its Federal tab.
+        /// A state's tab, which the form's header adds for each state the return files, hosts the
+        /// state's business control (OLTST&lt;state&gt;&lt;type&gt; of the library of that name). Where
+        /// that library holds none, it shows the state's forms of this return (View Forms), and the
+        /// return goes on on its Federal tab.
         /// </summary>
         private void infrFedStTABctrl_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
         {
             if (e.Tab != null && e.Tab.Key.Length == 2)
             {
                 BraneNo.gstrStateFormType = "STRETURN";
+                string strStateReturn = "OLTST" + e.Tab.Key + strBizReturnHeaders[ReturnTypeIndex(), 4];
+                string strStateLibrary = BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex." + strStateReturn + ".dll";
+                if (e.Tab.TabPage == null && File.Exists(strStateLibrary))
+                {
+                    Type typeStateReturn = Assembly.LoadFrom(strStateLibrary).GetType("NorsaVo.ZentaNex." + strStateReturn + "." + strStateReturn, false, true);
+                    if (typeStateReturn != null)
+                    {
+                        UserControl ucStateReturn = (UserControl)Activator.CreateInstance(typeStateReturn);
+                        ucStateReturn.Dock = DockStyle.Fill;
+                        e.Tab.TabPage = new UltraTabPageControl();
+                        e.Tab.TabPage.Controls.Add(ucStateReturn);
+                    }
+                }
+                if (e.Tab.TabPage != null)
+                {
+                    return;
+                }
                 using (jalriFenStateViewForms frmStateForms = new jalriFenStateViewForms(e.Tab.Key))
                 {
                     frmStateForms.ShowDialog();

@@ -42,8 +42,13 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void ACorporationOfTheStateSavedOnItsGeneralInformationHasItsStateReturnCalculatedOnItsStateTab()
+        public void ACorporationOfTheStateSavedOnItsGeneralInformationHasItsStateReturnCalculatedOnItsStateTabAndAgainWhenOpened()
         {
+            // The state's business control is in the program's library folder too, and the program
+            // starts with no state form type set.
+            string strControlLibrary = typeof(NorsaVo.ZentaNex.OLTSTCACCorp.OLTSTCACCorp).Assembly.Location;
+            File.Copy(strControlLibrary, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(strControlLibrary)));
+            BraneNo.gstrStateFormType = "";
             // The business-returns header starts a Form 1120 return on its General Information.
             NorsaVo.FenveTec.FenveTecHeaderNew objBizHeader = StartCorporateReturn();
             XMLFormConnect.XMLQuery("insert into ca_ccorp_100 where ca_corp_type='A'");
@@ -59,8 +64,17 @@ namespace NorsaVo.Tests
             FenveTecTests.Find<Infragistics.Win.Misc.UltraButton>(ctlInfo, "cmdSave").PerformClick();
             Assert.Equal(new object[] { "200000", "17680" }, Stored("ca_ccorp_100", "ca_net_taxable_inc,ca_total_tax"));
 
-            // The state's tab shows the state's forms of the return.
-            Assert.Contains("CA100W", StateTabForms(objBizHeader, "CA"));
+            // The state's tab hosts the state's business control (no View Forms), which lists the forms of the return.
+            Assert.Null(StateTabForms(objBizHeader, "CA"));
+            Control ctlCA = FenveTecTests.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objBizHeader, "infrFedStTABctrl").Tabs["CA"].TabPage.Controls[0];
+            Assert.Equal("OLTSTCACCorp", ctlCA.Name);
+            Assert.Contains("CA 100W", FenveTecTests.Find<DataGridView>(ctlCA, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells[1].Value));
+
+            // Closed and opened again, the return has its state's tab.
+            typeof(NorsaVo.FenveTec.FenveTecHeaderNew).GetMethod("llblBizReturns_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objBizHeader, new object[] { null, null });
+            FenveTecTests.Find<DataGridView>(objBizHeader, "dgvBizReturns").Rows[0].Selected = true;
+            FenveTecTests.Find<Button>(objBizHeader, "cmdOpenReturn").PerformClick();
+            Assert.True(FenveTecTests.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objBizHeader, "infrFedStTABctrl").Tabs.Exists("CA"));
         }
 
         [Fact]

@@ -10,8 +10,8 @@ namespace NorsaVo.Tests
 {
     /// <summary>
     /// The HI C corporation state control and its screens (part 024, NorsaVo.ZentaNex.OLTSTHICCorp).
-    /// No business header of the commit opens a business return's state, so the control is started
-    /// as a state return opens it, and its screens are hosted where the control hosts them.
+    /// The control is started as the business header's HI tab starts it, and its screens are hosted
+    /// where the control hosts them.
     /// </summary>
     [Collection("BraneNo globals")]
     public class RenriRexTests : AZBusinessScreenTests
@@ -24,7 +24,7 @@ namespace NorsaVo.Tests
         public void TheControlOpensWithTheHIMenuAndEachItemOpensItsScreen()
         {
             WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>HI</state></ind_label_state>");
-            NorsaVo.ZentaNex.OLTSTHICCorp.RenriRex ctlHI = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRex();
+            NorsaVo.ZentaNex.OLTSTHICCorp.OLTSTHICCorp ctlHI = new NorsaVo.ZentaNex.OLTSTHICCorp.OLTSTHICCorp();
             frmHost.Controls.Add(ctlHI);
             frmHost.Show();
             Assert.Equal("OLTSTHICCorp", ctlHI.Name);
@@ -36,7 +36,7 @@ namespace NorsaVo.Tests
             {
                 try
                 {
-                    typeof(NorsaVo.ZentaNex.OLTSTHICCorp.RenriRex).GetMethod("LoadUserControlOnSelection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ctlHI, new object[] { strScreen });
+                    typeof(NorsaVo.ZentaNex.OLTSTHICCorp.OLTSTHICCorp).GetMethod("LoadUserControlOnSelection", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ctlHI, new object[] { strScreen });
                     Assert.True(splitNaviInput.Panel2.Controls.Count > 0);
                 }
                 catch (Exception exc)

@@ -11,9 +11,9 @@ using Xunit;
 namespace NorsaVo.Tests
 {
     /// <summary>
-    /// The CA corporation screens (part 041, NorsaVo.ZentaNex.OLTSTCACCorp). No business header of the
-    /// build opens a business return's state control, so the CA main control is hosted as one would
-    /// host it, and the dialogs are opened as their schedules open them.
+    /// The CA corporation screens (part 041, NorsaVo.ZentaNex.OLTSTCACCorp). The CA main control is
+    /// hosted as the business header's CA tab hosts it, and the dialogs are opened as their schedules
+    /// open them.
     /// </summary>
     [Collection("BraneNo globals")]
     public class ZendaZoTests : AZBusinessScreenTests
@@ -26,7 +26,7 @@ namespace NorsaVo.Tests
         public void TheControlOpensWithTheCAMenuEachItemOpensItsScreenAndASavedForm100IsCalculatedAndListed()
         {
             WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID><ca_corp_form_type_ind>0</ca_corp_form_type_ind></ca_ccorp_100>");
-            ZendaZo ctlCA = new ZendaZo();
+            OLTSTCACCorp ctlCA = new OLTSTCACCorp();
             frmHost.Controls.Add(ctlCA);
             frmHost.Show();
             Assert.Equal("OLTSTCACCorp", ctlCA.Name);
@@ -44,7 +44,7 @@ namespace NorsaVo.Tests
                 try
                 {
                     splitNaviInput.Panel2.Controls.Clear();
-                    typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { strScreen });
+                    typeof(OLTSTCACCorp).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { strScreen });
                     Assert.True(splitNaviInput.Panel2.Controls.Count > 0);
                 }
                 catch (System.Exception exc)
@@ -57,7 +57,7 @@ namespace NorsaVo.Tests
             // Form 100 reports a corporation number that is not 7 digits and saves nothing; saved,
             // the return is calculated (004's calculation), its forms listed, and shown again.
             splitNaviInput.Panel2.Controls.Clear();
-            typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "CA100" });
+            typeof(OLTSTCACCorp).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "CA100" });
             Control ctlForm100 = splitNaviInput.Panel2.Controls[0];
             Find<UltraMaskedEdit>(ctlForm100, "txtCorpNumber").Text = "123";
             Find<UltraMaskedEdit>(ctlForm100, "txtca_net_corp_income").Text = "100000";
@@ -72,7 +72,7 @@ namespace NorsaVo.Tests
             Assert.Equal("CA 100", Find<DataGridView>(ctlCA, "dgvShowPDFSummary").Rows[0].Cells[1].Value);
             Assert.Equal("$ 100000", Find<Label>(ctlCA, "lblCATotIncomeVal").Text);
             splitNaviInput.Panel2.Controls.Clear();
-            typeof(ZendaZo).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "CA100" });
+            typeof(OLTSTCACCorp).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "CA100" });
             Assert.Equal("1234567", Find<UltraMaskedEdit>(splitNaviInput.Panel2.Controls[0], "txtCorpNumber").Text);
         }
 

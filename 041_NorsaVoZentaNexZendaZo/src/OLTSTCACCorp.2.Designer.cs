@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
-    partial class ZendaZo
+    partial class OLTSTCACCorp
     {
         #region Component Designer generated code
 
@@ -1048,7 +1048,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             this.ttmStateHdr.Appearance = appearance11;
             this.ttmStateHdr.AutoPopDelay = 3000;
             // 
-            // ZendaZo
+            // OLTSTCACCorp
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -10,7 +10,7 @@ using NorsaVo.ZentaNex.OLTSTCACorpPDFAudit;
 
 namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
-    public partial class ZendaZo : UserControl
+    public partial class OLTSTCACCorp : UserControl
     {
         #region btnHelp_Click - Help Button - User Defined Function
         /// <summary>

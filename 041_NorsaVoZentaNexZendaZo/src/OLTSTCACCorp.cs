@@ -13,7 +13,7 @@ using NorsaVo.EvdaRix;
 
 namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
-	public partial class ZendaZo : UserControl
+	public partial class OLTSTCACCorp : UserControl
 	{
 		private IContainer components;
 
@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
 
 		private int mintFiledFormsSplitDist = -1;
 
-		public ZendaZo()
+		public OLTSTCACCorp()
 		{
 			// The constructor writes the return's filing and amendment flags before building the
 			// tree, so the tree, first screen and totals load against state rows already set for

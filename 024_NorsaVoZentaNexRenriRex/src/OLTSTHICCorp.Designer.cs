@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinToolTip;
 using NorsaVo.TalviRel;
 namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
-	public class RenriRex : System.Windows.Forms.UserControl
+	public class OLTSTHICCorp : System.Windows.Forms.UserControl
 	{
 
 		private System.Threading.Thread ApplicationBusyThread;
@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
         private UltraToolTipManager ttmStateHdr;
         private System.ComponentModel.IContainer components;
 
-        public RenriRex()
+        public OLTSTHICCorp()
 		{
             InitializeComponent();
             ApplyTheme();
@@ -2841,7 +2841,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             this.ttmStateHdr.AutoPopDelay = 3000;
             this.ttmStateHdr.ContainingControl = this;
             // 
-            // RenriRex
+            // OLTSTHICCorp
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

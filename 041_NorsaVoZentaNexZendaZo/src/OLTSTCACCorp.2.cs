@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
-    public partial class ZendaZo : UserControl
+    public partial class OLTSTCACCorp : UserControl
     {
       
         #region Private Methods  

@@ -1,6 +1,6 @@
 namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
-    partial class ZendaZo
+    partial class OLTSTCACCorp
     {
         public void ApplyTheme()
         {
