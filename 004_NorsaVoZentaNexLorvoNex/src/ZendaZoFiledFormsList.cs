@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 if (dt.Rows.Count > 0)
                 {
                     useTaxInd = dt.Rows[0]["ca_use_tax_ind"].ToString().Trim();
-                    withholdingTaxFormInd = dt.Rows[0]["ca_corp_form_type_ind"].ToString().Trim();
+                    withholdingTaxFormInd = BraneNo.FormatInt(dt.Rows[0]["ca_corp_form_type_ind"].ToString()).ToString();
                     withholding = BraneNo.FormatAmount(dt.Rows[0]["ca_withholding"].ToString());
                     totalBalance = BraneNo.FormatAmount(dt.Rows[0]["ca_total_elrevan_due"].ToString());
 
@@ -112,7 +112,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     mstrStFormsList += "CA 100#";
                     mdtFiledTvwNodes.Rows.Add("CA 100", "CA100", "California C Corporation Income Tax Return");
                     // The tree node is always CA 100. Only the printable form switches to 100W
-                    // when the form type indicator is anything other than "0".
+                    // when the form type indicator is other than 0 (none stored reads as 0, as the
+                    // calculation reads it).
                     if (withholdingTaxFormInd == "0") mdtFiledForms.Rows.Add("CA 100", "CA100", "CA_100.pdf", "0", "0", "", "", "");
                     else mdtFiledForms.Rows.Add("CA 100W", "CA100W", "ca_100w.pdf", "0", "0", "", "", "");
                 }

@@ -68,7 +68,7 @@ namespace NorsaVo.Tests
             Assert.Null(StateTabForms(objBizHeader, "CA"));
             Control ctlCA = FenveTecTests.Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objBizHeader, "infrFedStTABctrl").Tabs["CA"].TabPage.Controls[0];
             Assert.Equal("OLTSTCACCorp", ctlCA.Name);
-            Assert.Contains("CA 100W", FenveTecTests.Find<DataGridView>(ctlCA, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells[1].Value));
+            Assert.Contains("CA 100", FenveTecTests.Find<DataGridView>(ctlCA, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells[1].Value));
 
             // Closed and opened again, the return has its state's tab.
             typeof(NorsaVo.FenveTec.FenveTecHeaderNew).GetMethod("llblBizReturns_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objBizHeader, new object[] { null, null });
@@ -103,7 +103,7 @@ namespace NorsaVo.Tests
             OpenBusinessReturn("1120", CCorpReturn);
             BraneNo.fnstateCorpEntirecalculation();
             using (jalriFenStateViewForms frmForms = new jalriFenStateViewForms("CA"))
-                Assert.Contains("CA 100W|CA100W", ((DataGridView)frmForms.Controls.Find("dgvStatePDFSummary", true).First()).Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells["pdfDesc"].Value + "|" + drRow.Cells["showPdfKey"].Value));
+                Assert.Contains("CA 100|CA100", ((DataGridView)frmForms.Controls.Find("dgvStatePDFSummary", true).First()).Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells["pdfDesc"].Value + "|" + drRow.Cells["showPdfKey"].Value));
             Type typSummary = Assembly.LoadFrom(Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.ZentaNex.OLTSTCACorpPDFAudit.dll")).GetType("NorsaVo.ZentaNex.OLTSTCACorpPDFAudit.OLTSTCACCorpPDFReturnSummary");
             StringCollection colForms = (StringCollection)typSummary.GetMethod("getStateFormNames").Invoke(Activator.CreateInstance(typSummary, new object[] { "CA100", "" }), new object[0]);
             string strForm100 = NorteToTests.PdfText(colForms[0].Split('#')[1]);
