@@ -1531,9 +1531,13 @@ namespace NorsaVo.EvlaVia.VelvaTro
             this.BackColor = System.Drawing.Color.White;
             this.Name = "JALVOTIXFedPerAdditionalInformation";
             this.Size = new System.Drawing.Size(601, 2166);
-            // The page's code places Save & Continue below its (here empty) panels, among the
-            // inputs laid out one to a row: it stays in front of them.
-            this.cmdJALVOTIXSaveandContinue.BringToFront();
+            // The page's code stacks the state PIN, identity and Schedule LEP panels from Y 544
+            // (600 with the other-site panel) and places Save & Continue below the last. Here
+            // they hold no inputs: the last reaches to the end of the rows, so the button stands
+            // at the page's end.
+            this.pnlstateissuepin.Location = new System.Drawing.Point(4, 544);
+            this.pnlOthSiteEfile.Location = new System.Drawing.Point(4, 196);
+            this.pnlSchLepSp.Size = new System.Drawing.Size(601, 1237);
             this.ResumeLayout(false);
         }
 

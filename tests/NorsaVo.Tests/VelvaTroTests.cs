@@ -389,8 +389,13 @@ namespace NorsaVo.Tests
         {
             JALVOTIXFedPerAdditionalInformation objScreen = new JALVOTIXFedPerAdditionalInformation();
             pnlHost.Controls.Add(objScreen);
-            Assert.Equal(0, objScreen.Controls.GetChildIndex(Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue")));
+            // Save & Continue stands at the page's end, below every row, as the page loads and
+            // as its answers place it anew.
+            UltraButton cmdSave = Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue");
+            Func<string> fnNotAboveSave = () => string.Join(",", objScreen.Controls.Cast<Control>().Where(ctl => ctl.Visible && ctl.Bottom > cmdSave.Top && ctl != cmdSave && ctl.Name != "lblhidden").Select(ctl => ctl.Name));
+            Assert.Equal("", fnNotAboveSave());
             Find<UltraOptionSet>(objScreen, "rdoFedIdentProofIndPr").CheckedIndex = 0;
+            Assert.Equal("", fnNotAboveSave());
             Find<CheckBox>(objScreen, "chkDonotWishDrivIndPr").Checked = false;
             Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Value = "";
 
