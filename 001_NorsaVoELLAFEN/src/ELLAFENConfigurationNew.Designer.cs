@@ -1138,6 +1138,7 @@ namespace NorsaVo.ELLAFEN
             // 
             // pnlPrepSettingContainer
             // 
+            this.pnlPrepSettingContainer.AutoScroll = true;
             this.pnlPrepSettingContainer.BackColor = System.Drawing.Color.White;
             this.pnlPrepSettingContainer.Controls.Add(this.chkManageNotesRemindInd);
             this.pnlPrepSettingContainer.Controls.Add(this.panel1);

@@ -219,6 +219,7 @@ namespace NorsaVo.ELLAFEN
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.Controls.Add(this.spltSetupContainer);
+            this.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ForeColor = System.Drawing.Color.Black;
             this.Location = new System.Drawing.Point(0, 5);
             this.Name = "EllaFenSetupMenu";

@@ -277,7 +277,17 @@ namespace NorsaVo.Tests
         [Fact]
         public void ConfigurationOptionsAreSavedForThePreparerAndShownAgain()
         {
-            EllaFenConfigurationNew objConfig = Open(new EllaFenConfigurationNew());
+            // Reached from the Setup menu as the header's Setup page holds it: Save lies beyond the
+            // pane's right edge, and the settings scroll to it within the window.
+            frmHost.Controls.Clear();
+            EllaFenSetupMenu objMenu = new EllaFenSetupMenu();
+            frmHost.Controls.Add(objMenu);
+            frmHost.Show();
+            Find<ToolStrip>(objMenu, "tstrpEllaFenMngReturnHdr").Items["tspicnSettings"].PerformClick();
+            EllaFenConfigurationNew objConfig = (EllaFenConfigurationNew)Find<SplitContainer>(objMenu, "spltSetupContainer").Panel2.Controls[0];
+            UltraButton cmdSave = Find<UltraButton>(objConfig, "cmdSave");
+            Find<Panel>(objConfig, "pnlPrepSettingContainer").ScrollControlIntoView(cmdSave);
+            Assert.True(frmHost.RectangleToScreen(frmHost.ClientRectangle).Contains(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)));
             CheckBox chkRound = Find<CheckBox>(objConfig, "chkRoundtoNextDigitInd");
             chkRound.Checked = !chkRound.Checked;
             bool blnChecked = chkRound.Checked;
