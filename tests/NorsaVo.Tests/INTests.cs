@@ -84,7 +84,7 @@ namespace NorsaVo.Tests
                 "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>JOHN</first_name><last_name>HOOSIER</last_name><ssn>400336677</ssn><age_o65>N</age_o65></customer>"
                 + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
                 + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><residentof>IN</residentof><address1>10 MONUMENT CIR</address1><city>INDIANAPOLIS</city><state>IN</state><zip>46204</zip><foreign_address_ind>0</foreign_address_ind></ind_label>"
-                + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>IN</state><state_filing_ind>" + strFilingInd + "</state_filing_ind><st_page_id>0</st_page_id><st_incomplete_ind>1</st_incomplete_ind></ind_label_state>"
+                + (strFilingInd == null ? "" : "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>IN</state><state_filing_ind>" + strFilingInd + "</state_filing_ind><st_page_id>0</st_page_id><st_incomplete_ind>1</st_incomplete_ind></ind_label_state>")
                 + "<auth_access><auth_accessID>1001</auth_accessID><page_id>6000</page_id></auth_access>"
                 + "<ind_agincome><ind_agincomeID>1001</ind_agincomeID><tot_adj_gross_inc>60000</tot_adj_gross_inc></ind_agincome>"
                 + "<w2><w2ID>1001</w2ID><employer_name>CIRCLE CITY WORKS</employer_name></w2>"
@@ -130,6 +130,21 @@ namespace NorsaVo.Tests
             Assert.Equal(36, tvwForms.Nodes.Count);
             Assert.Equal("General Information", tvwForms.Nodes[0].Text.Trim());
             Assert.Equal("JALROLIAGeneralInfo", ShownScreen(objIN).Name);
+        }
+
+        [Fact]
+        public void FileThisReturnOpensGeneralInformationOnTheResidencyThatFileMyReturnHasJustListed()
+        {
+            // A new return: its IN row is written to the file by File My Return, after the return was opened.
+            AddClientReturn("", null);
+            System.Windows.Forms.Timer tmrDialogs = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialogs.Tick += (sender, e) => { foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm != frmHost && frm.Visible).ToArray()) frmOpen.Close(); };
+            tmrDialogs.Start();
+            NorsaVo.ZentaNex.IN.OLTSTIN objIN = OpenINReturn();
+            tmrDialogs.Stop();
+            Control ctlGeneral = ShownScreen(objIN);
+            Assert.Equal("JALROLIAGeneralInfo", ctlGeneral.Name);
+            Assert.Equal("F", Find<UltraOptionSet>(ctlGeneral, "rdoResidentType").Value);
         }
 
         [Fact]
