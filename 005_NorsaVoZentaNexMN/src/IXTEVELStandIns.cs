@@ -5,7 +5,8 @@
 // the rows they save and their calculations belong to that missing code, so each page shows its
 // title only and the split changes nothing. The pages that begin a section of the interview save
 // as the part's pages do (which takes the state's progress on to them) and open the page that
-// follows, so the interview goes on past them.
+// follows, so the interview goes on past them; so do the entry pages on the interview's way,
+// which open the next page of their entry or go back to its list.
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
 
@@ -165,7 +166,7 @@ namespace NorsaVo.ZentaNex.MN
     public class IXTEVELKpiPg2 : IXTEVELStandInPage
     {
         public IXTEVELKpiPg2(string strKPIID)
-            : base("OLTSTMNKpiPg2", "Form KPI - Page 2", null)
+            : base("OLTSTMNKpiPg2", "Form KPI - Page 2", () => new IXTEVELKpiPg3(strKPIID))
         {
         }
     }
@@ -173,7 +174,7 @@ namespace NorsaVo.ZentaNex.MN
     public class IXTEVELKsPg2 : IXTEVELStandInPage
     {
         public IXTEVELKsPg2(string strKSID)
-            : base("OLTSTMNKsPg2", "Form KS - Page 2", null)
+            : base("OLTSTMNKsPg2", "Form KS - Page 2", () => new IXTEVELKsPg3(strKSID))
         {
         }
     }
@@ -205,7 +206,7 @@ namespace NorsaVo.ZentaNex.MN
     public class IXTEVELFormM1HomeInfoRem : IXTEVELStandInPage
     {
         public IXTEVELFormM1HomeInfoRem(string strMNHomeID)
-            : base("OLTSTMNFormM1HomeInfoRem", "Form M1HOME - Withdrawal", null)
+            : base("OLTSTMNFormM1HomeInfoRem", "Form M1HOME - Withdrawal", () => new IXTEVELFormM1Home())
         {
         }
     }
@@ -229,7 +230,7 @@ namespace NorsaVo.ZentaNex.MN
     public class IXTEVELETP : IXTEVELStandInPage
     {
         public IXTEVELETP(string strAction, string strID)
-            : base("OLTSTMNETP", "Schedule M1ETP", null)
+            : base("OLTSTMNETP", "Schedule M1ETP", () => new IXTEVELETPSummary())
         {
         }
     }
@@ -237,7 +238,7 @@ namespace NorsaVo.ZentaNex.MN
     public class IXTEVELCMD : IXTEVELStandInPage
     {
         public IXTEVELCMD(string strAction, string strID)
-            : base("OLTSTMNCMD", "Schedule M1CMD", null)
+            : base("OLTSTMNCMD", "Schedule M1CMD", () => new IXTEVELCMDSummary())
         {
         }
     }

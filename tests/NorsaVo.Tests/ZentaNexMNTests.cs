@@ -331,14 +331,12 @@ namespace NorsaVo.Tests
             Assert.Equal("1200", Find<JALVOTIXTxtBox>(ctlAgain, "txtMnTravelExpCola").JALVOTIXText);
         }
 
-        [Fact]
-        public void AFormKPIPartnershipNeedsItsMinnesotaTaxIdAndIsListedWithTheForms()
+        // Page 1 of a Form KPI entry, filled in with the partnership's Minnesota tax id strTaxId.
+        private static void EnterPartnership(Control ctlPartnership, string strTaxId)
         {
-            UserControl objState = OpenState("300", "<mn_organizer><mn_organizerID>1001</mn_organizerID><mn_kpi_cdt_ind>1</mn_kpi_cdt_ind></mn_organizer>");
-            Control ctlPartnership = Click(objState, Open(objState, "llblKPINav"), "cmdMNKPISummaryAdd");
             Find<JALVOTIXTxtBox>(ctlPartnership, "txtKpiPshipName").JALVOTIXText = "RIVER PARTNERS";
             Find<JALVOTIXTxtBox>(ctlPartnership, "txtKpiPshipFedId").JALVOTIXText = "411234567";
-            Find<JALVOTIXTxtBox>(ctlPartnership, "txtKpiMnTaxId").JALVOTIXText = "12345";
+            Find<JALVOTIXTxtBox>(ctlPartnership, "txtKpiMnTaxId").JALVOTIXText = strTaxId;
             Find<JALVOTIXTxtBox>(ctlPartnership, "txtAddress1").JALVOTIXText = "100 MAIN ST";
             Find<JALVOTIXTxtBox>(ctlPartnership, "txtCity").JALVOTIXText = "DULUTH";
             Find<UltraComboEditor>(ctlPartnership, "cboState").Value = "MN";
@@ -349,6 +347,14 @@ namespace NorsaVo.Tests
             Find<UltraComboEditor>(ctlPartnership, "cboKpiFiscalEndMonth").Value = "12";
             Find<UltraComboEditor>(ctlPartnership, "cboKpiFiscalEndDay").Value = "31";
             Find<UltraComboEditor>(ctlPartnership, "cboKpiFiscalEndYear").SelectedIndex = 0;
+        }
+
+        [Fact]
+        public void AFormKPIPartnershipNeedsItsMinnesotaTaxIdAndIsListedWithTheForms()
+        {
+            UserControl objState = OpenState("300", "<mn_organizer><mn_organizerID>1001</mn_organizerID><mn_kpi_cdt_ind>1</mn_kpi_cdt_ind></mn_organizer>");
+            Control ctlPartnership = Click(objState, Open(objState, "llblKPINav"), "cmdMNKPISummaryAdd");
+            EnterPartnership(ctlPartnership, "12345");
             Assert.Same(ctlPartnership, Click(objState, ctlPartnership, "cmdJALVOTIXSaveandContinue"));
             Assert.Equal(1, Find<JALVOTIXTxtBox>(ctlPartnership, "txtKpiMnTaxId").JALVOTIXErrorFlag);
 
@@ -357,6 +363,28 @@ namespace NorsaVo.Tests
             ListView lvwPartnerships = Find<ListView>(Open(objState, "llblKPINav"), "lvwMNKpiSummary");
             Assert.Equal("RIVER PARTNERS", lvwPartnerships.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
             Assert.Equal("DULUTH", Row("select kpi_pship_city from mn_kpi")["kpi_pship_city"]);
+        }
+
+        [Fact]
+        public void TheInterviewGoesOnPastTheSecondPageOfAFormKPIEntryToTheDeductions()
+        {
+            UserControl objState = OpenState("0", "<mn_organizer><mn_organizerID>1001</mn_organizerID><mn_kpi_cdt_ind>1</mn_kpi_cdt_ind></mn_organizer>");
+            Control ctlScreen = ShownScreen(objState);
+            for (int intPage = 0; intPage < 4; intPage++)
+            {
+                ctlScreen = Click(objState, ctlScreen, "cmdJALVOTIXSaveandContinue");
+            }
+            Assert.Equal("OLTSTMNKpiSummary", ctlScreen.Name);
+            ctlScreen = Click(objState, ctlScreen, "cmdMNKPISummaryAdd");
+            EnterPartnership(ctlScreen, "1234567");
+            ctlScreen = Click(objState, Click(objState, ctlScreen, "cmdJALVOTIXSaveandContinue"), "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTMNKpiPg3", ctlScreen.Name);
+            Find<JALVOTIXTxtBox>(ctlScreen, "txtKpiAppPercentage").JALVOTIXText = "1";
+            ctlScreen = Click(objState, Click(objState, ctlScreen, "cmdOLTSaveandContinue"), "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTMNKpiSummary", ctlScreen.Name);
+            Assert.Equal("1", Row("select kpi_app_percentage from mn_kpi")["kpi_app_percentage"]);
+            Assert.Equal("OLTSTMNSubtractions", Click(objState, ctlScreen, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.True(MenuItem(objState, "llblDeductionsNav").Enabled);
         }
 
         [Fact]
