@@ -200,9 +200,15 @@ namespace NorsaVo.CalsaRen
         /// <summary>
         /// A tab shown with an empty page gets its screen: the federal return header on Federal,
         /// the return status on State and FileMyReturn, whose state grid opens the state returns.
+        /// The return status is built again each time, so that it shows the states as the return
+        /// names them now.
         /// </summary>
         private void infrFedStTABctrl_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
         {
+            while (e.Tab != null && (e.Tab.Key == "FileMyReturn" || e.Tab.Key == "State") && e.Tab.TabPage.Controls.Count > 0)
+            {
+                e.Tab.TabPage.Controls[0].Dispose();
+            }
             if (e.Tab == null || e.Tab.TabPage == null || e.Tab.TabPage.Controls.Count > 0)
             {
                 return;

@@ -275,6 +275,35 @@ namespace NorsaVo.Tests
             Assert.Contains("MDFILERETURN", strActions);
         }
 
+        /// <summary>The rows of the state grid that File My Return shows for the return's file: text, amount and action.</summary>
+        internal static string[] StateGridRows()
+        {
+            using (JALVOTIXFedReturnStatusSummary objStatus = new JALVOTIXFedReturnStatusSummary())
+            {
+                return Find<DataGridView>(objStatus, "dgvStateSummary").Rows.Cast<DataGridViewRow>().Select(drRow => drRow.Cells[0].Value + "|" + drRow.Cells[1].Value + "|" + drRow.Cells[3].Value).ToArray();
+            }
+        }
+
+        [Fact]
+        public void TheStateTabShowsTheResidentStateChangedSinceItWasLastShown()
+        {
+            AddClientReturn("DSKPROCLIENT7", "<auth_access><auth_accessID>1001</auth_accessID><page_id>6000</page_id></auth_access>");
+            CalsaRenHeaderNew objHeader = ShowHeader();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            tabReturn.Tabs["State"].Visible = true;
+            foreach (string strResident in new[] { "PA", "MD" })
+            {
+                // The resident state as Address Information saves it, then back to the State tab.
+                XMLConnect.XMLQuery("update ind_label set residentof='" + strResident + "'");
+                tabReturn.Tabs["Federal"].Selected = true;
+                tabReturn.Tabs["State"].Selected = true;
+                DataGridView dgvStates = Find<DataGridView>(tabReturn.Controls["infrZentaNexPageLayout"], "dgvStateSummary");
+                Assert.Contains(dgvStates.Rows.Cast<DataGridViewRow>(), drRow => (string)drRow.Cells[3].Value == strResident + "FILERETURN");
+            }
+        }
+
         [Fact]
         public void InterestChangeScreenChecksThePayerNumberAndSavesTheCorrection()
         {
