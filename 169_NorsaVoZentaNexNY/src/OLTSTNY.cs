@@ -1,14 +1,19 @@
 // The New York return's main control, which File My Return's state grid opens by the name the
 // program builds (NorsaVo.ZentaNex.NY.OLTSTNY) and which no part of the commit holds. It is
 // modelled on the main controls the commit holds (142 OLTSTNH, 131 OLTSTKY): the state's menu,
-// which opens the NY screens of part 047, and the hidden lblRefundMeterEvent that the screens move
+// which opens the NY screens of part 047 and the NY tax summary, the refund meter of the NY
+// calculation and the list of the filed forms, whose links write their PDFs (the calculation, the
+// forms list and the PDFs are part 011's); the hidden lblRefundMeterEvent that the screens move
 // seven parents up from themselves when they have saved, and lblIntializeEvent, which they move
-// to ask for help. The NY calculation is part 011's; this control holds no refund meter or forms
-// list.
+// to ask for help.
 using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using NorsaVo.TalviRel;
+using NorsaVo.ZentaNex.OLTSTNYPDFAudit;
 using NorsaVo.ZentaNex.RenvoRo;
 
 namespace NorsaVo.ZentaNex.NY
@@ -23,6 +28,11 @@ namespace NorsaVo.ZentaNex.NY
         private SplitContainer SplitInput = new SplitContainer();
         private Label lblRefundMeterEvent = new Label();
         private Label lblIntializeEvent = new Label();
+        // The refund meter and the list of the filed forms stand left of the screens.
+        private Panel pnlRefundMeter = new Panel { Dock = DockStyle.Top, Height = 57 };
+        private Label lblRefundOwe = new Label { Name = "lblRefundOwe", BackColor = Color.FromArgb(141, 29, 128), ForeColor = Color.White, Font = new Font("Arial", 9F, FontStyle.Bold), Location = new Point(7, 10), Size = new Size(155, 35), TextAlign = ContentAlignment.TopCenter };
+        private Label lblRefundOweVal = new Label { Name = "lblRefundOweVal", BackColor = Color.White, Font = new Font("Arial", 8.25F), Location = new Point(14, 26), Size = new Size(142, 14), TextAlign = ContentAlignment.MiddleCenter };
+        private DataGridView dgvShowPDFSummary = new DataGridView { Name = "dgvShowPDFSummary", AllowUserToAddRows = false, BackgroundColor = Color.White, BorderStyle = BorderStyle.None, RowHeadersVisible = false, ReadOnly = true, Dock = DockStyle.Fill };
 
         #endregion
 
@@ -36,6 +46,10 @@ namespace NorsaVo.ZentaNex.NY
                 this.Controls.Add(GenerateMenuStrip());
             lblRefundMeterEvent.LocationChanged += new EventHandler(this.lblRefundMeterEvent_LocationChanged);
             lblIntializeEvent.LocationChanged += new EventHandler(this.lblIntializeEvent_LocationChanged);
+            dgvShowPDFSummary.CellContentClick += new DataGridViewCellEventHandler(this.dgvShowPDFSummary_CellContentClick);
+            // The return is calculated as it opens, so the meter and the forms show the return as
+            // it stands.
+            RefundMeterCallculation();
             OpenScreen(new SYRONOGenIT558());
         }
 
@@ -51,8 +65,17 @@ namespace NorsaVo.ZentaNex.NY
             foreach (SplitContainer split in new[] { SplitBase, SplitNavi, SplitInput })
             {
                 split.Dock = DockStyle.Fill;
-                split.Panel1Collapsed = true;
+                split.Panel1Collapsed = split != SplitBase;
             }
+
+            pnlRefundMeter.Controls.Add(lblRefundOweVal);
+            pnlRefundMeter.Controls.Add(lblRefundOwe);
+            dgvShowPDFSummary.Columns.Add(new DataGridViewLinkColumn { Name = "pdfDesc", HeaderText = "NY State Forms", Width = 150 });
+            dgvShowPDFSummary.Columns.Add(new DataGridViewTextBoxColumn { Name = "showPdfKey", Visible = false });
+            SplitBase.Size = this.Size;
+            SplitBase.SplitterDistance = 168;
+            SplitBase.Panel1.Controls.Add(dgvShowPDFSummary);
+            SplitBase.Panel1.Controls.Add(pnlRefundMeter);
             SplitInput.Panel2.AutoScroll = true;
             SplitNavi.Panel2.Controls.Add(SplitInput);
             SplitBase.Panel2.Controls.Add(SplitNavi);
@@ -114,6 +137,7 @@ namespace NorsaVo.ZentaNex.NY
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT662", "IT-662 Child Care Creation and Expansion Credit", delegate { OpenScreen(new SYRONOGenIT662()); }));
             mnuCredits.DropDownItems.Add(MenuItem("infrStateIT663", "IT-663 Commercial Security Credit", delegate { OpenScreen(new SYRONOGenIT663()); }));
             mnuGeneratedMenus.Items.Add(mnuCredits);
+            mnuGeneratedMenus.Items.Add(MenuItem("infrStateTaxSummary", this.Name.Substring(5) + " TaxSummary", delegate { OpenScreen(new OLTSTNYTaxSummaryView()); }));
             mnuGeneratedMenus.Dock = DockStyle.Top;
             return mnuGeneratedMenus;
         }
@@ -146,15 +170,60 @@ namespace NorsaVo.ZentaNex.NY
         }
 
         /// <summary>
-        /// A saved screen moves the label to ask for the state's calculation, which is part 011's;
-        /// the saved data is written to file and the label is set back.
+        /// A saved screen moves the label to ask for the state's calculation; the label is set back.
         /// </summary>
         private void lblRefundMeterEvent_LocationChanged(object sender, EventArgs e)
         {
             if (lblRefundMeterEvent.Location.X != 400)
                 return;
-            XMLFormConnect.StoreMemoryContentToFile();
+            RefundMeterCallculation();
             lblRefundMeterEvent.Location = new Point(0, 0);
+        }
+
+        /// <summary>
+        /// Runs the NY calculation on the return in memory, as the screens saved it, shows the
+        /// refund or the amount owed (in red, in parentheses) and the filed forms, and writes the
+        /// return to file.
+        /// </summary>
+        public void RefundMeterCallculation()
+        {
+            if (BraneNo.gstrStateFormType != "STRETURN")
+                return;
+            OLTSTNYAuditCalculations objCalculations = new OLTSTNYAuditCalculations();
+            objCalculations.CalculateSTNYReturn();
+            DataRow drMeter = objCalculations.ReturnStateSummary().Select("Description='Refund' or Description='Amount You Owe'")[0];
+            lblRefundOwe.Text = drMeter["Description"].ToString().ToUpper();
+            bool blnRefund = lblRefundOwe.Text == "REFUND";
+            lblRefundOweVal.ForeColor = blnRefund ? Color.Black : Color.Red;
+            lblRefundOweVal.Text = (blnRefund ? "$" : "($") + BraneNo.SummaryFieldFmtAmount(drMeter["Amount"].ToString()) + (blnRefund ? "" : ")");
+            dgvShowPDFSummary.Rows.Clear();
+            foreach (DataRow drForm in new OLTSTNYFiledFormsList().StateFiledFormsList().Rows)
+                dgvShowPDFSummary.Rows.Add(drForm["DisplayText"].ToString(), drForm["PdfKey"].ToString());
+            XMLFormConnect.StoreMemoryContentToFile();
+        }
+
+        /// <summary>
+        /// Writes the PDF of the form whose link was clicked and opens it with the desktop's viewer.
+        /// </summary>
+        private void dgvShowPDFSummary_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex == -1 || dgvShowPDFSummary.Columns[e.ColumnIndex].Name != "pdfDesc")
+                return;
+            BraneNo.gstrcolProductErrMsg.Clear();
+            StringCollection colForms = new OLTSTNYPDFAuditReturnSummary(dgvShowPDFSummary["showPdfKey", e.RowIndex].Value.ToString(), "").getStateFormNames();
+            if (BraneNo.gstrcolProductErrMsg.Count > 0)
+                new jalriFenErrSolutionSummary().ShowDialog();
+            else
+            {
+                try
+                {
+                    Process.Start(colForms[0].Split('#')[1]);
+                }
+                catch (Exception ex1)
+                {
+                    MessageBox.Show("Show Printf" + ex1.Message);
+                }
+            }
         }
 
         /// <summary>

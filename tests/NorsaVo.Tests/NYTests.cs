@@ -80,7 +80,7 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Opens a return of a New York City resident from the returns list, and the New York return from File My Return's state grid.</summary>
-        private OLTSTNY OpenNewYorkReturn()
+        private OLTSTNY OpenNewYorkReturn(string strExtraXml = "")
         {
             XMLConnect.gstrFileName = "PRODEMO";
             XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROCLIENT1' & ReturnCreatedDate='01/02/2026' & FedStatus='ACCEPTED'");
@@ -89,7 +89,7 @@ namespace NorsaVo.Tests
                 + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
                 + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><totExempts>1</totExempts><address1>12 MAIN ST</address1><city>NEW YORK</city><state>NY</state><zip>10001</zip><exempt_ind>Y</exempt_ind></ind_label>"
                 + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>NY</state><state_filing_ind>0</state_filing_ind><state_efile_ind>1</state_efile_ind></ind_label_state>"
-                + "<ny_it501><ny_it501ID>1001</ny_it501ID></ny_it501><ny_oth_credit_ind><ny_oth_credit_indID>1001</ny_oth_credit_indID></ny_oth_credit_ind></CustomerData>"));
+                + "<ny_it501><ny_it501ID>1001</ny_it501ID></ny_it501><ny_oth_credit_ind><ny_oth_credit_indID>1001</ny_oth_credit_indID></ny_oth_credit_ind>" + strExtraXml + "</CustomerData>"));
             XMLConnect.gstrFileName = "DSKPROCLIENT1";
             XMLFormConnect.LoadFileContentToMemory();
             CalsaRenHeaderNew objHeader = new CalsaRenHeaderNew();
@@ -126,6 +126,16 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheNewYorkReturnOpensCalculatedWithItsRefundAndItsFiledForms()
+        {
+            OLTSTNY objNY = OpenNewYorkReturn("<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>NY</state_abbr><who>P</who><st_withheld>300</st_withheld></state_withheld>");
+            Assert.Equal("REFUND", Find<Label>(objNY, "lblRefundOwe").Text);
+            Assert.Equal("$300", Find<Label>(objNY, "lblRefundOweVal").Text);
+            Assert.Equal("NY IT 201", Find<DataGridView>(objNY, "dgvShowPDFSummary")["pdfDesc", 0].Value);
+            Assert.Contains("NY State Return||NYVIEWFORMS", EvlaViaTests.StateGridRows());
+        }
+
+        [Fact]
         public void EachItemOfTheNewYorkMenuOpensItsScreen()
         {
             OLTSTNY objNY = OpenNewYorkReturn();
@@ -136,7 +146,7 @@ namespace NorsaVo.Tests
                 mnuItem.PerformClick();
                 Control ctlShown = objNY.Controls.Find("lblRefundMeterEvent", false).Single().Parent.Controls.OfType<SplitContainer>().Single()
                     .Panel2.Controls.OfType<SplitContainer>().Single().Panel2.Controls.OfType<SplitContainer>().Single().Panel2.Controls.Cast<Control>().SingleOrDefault();
-                if (ctlShown == null || ctlShown.IsDisposed || !ctlShown.Name.StartsWith("SYRONO") || ctlShown.Controls.Count == 0)
+                if (ctlShown == null || ctlShown.IsDisposed || !(ctlShown.Name.StartsWith("SYRONO") || ctlShown is OLTSTNYTaxSummaryView) || ctlShown.Controls.Count == 0)
                     strFailed += mnuItem.Name + "; ";
             }
             Assert.True(strFailed == "", strFailed);

@@ -148,6 +148,19 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheIT558AdjustmentsAreTheIT225sAdditionsAndSubtractions()
+        {
+            OpenReturn("<ny_other_add><ny_other_addID>1001</ny_other_addID><ny_other_add_type>EA</ny_other_add_type><ny_other_add_desc>100</ny_other_add_desc><ny_other_add_elrevan>3000</ny_other_add_elrevan></ny_other_add>"
+                + "<ny_other_sub><ny_other_subID>1001</ny_other_subID><ny_other_sub_type>ES</ny_other_sub_type><ny_other_sub_desc>100</ny_other_sub_desc><ny_other_sub_elrevan>1000</ny_other_sub_elrevan></ny_other_sub>");
+
+            new OLTSTNYAuditCalculations().CalculateSTNYReturn();
+
+            // 80,000 with 3,000 added and 1,000 taken off: 82,000 of New York AGI.
+            DataRow dr201 = XMLFormConnect.XMLQuery("select ny_tot_oth_addition,ny_tot_oth_subtraction,ny_ag_inc from ny_it_201").Rows[0];
+            Assert.Equal(new object[] { "3000", "1000", "82000" }, dr201.ItemArray);
+        }
+
+        [Fact]
         public void BeforeTheCalculationNoFormIsFiled()
         {
             OpenReturn("");
