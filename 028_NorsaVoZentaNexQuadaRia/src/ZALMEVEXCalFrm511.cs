@@ -174,6 +174,14 @@ namespace NorsaVo.ZentaNex.OK
             {
                 NRCalculation();
             }
+            // The return's residency, refund and amount owed go to its payments row, which File My
+            // Return's state grid shows, as the other states' calculations write it.
+            dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select st_partyear_res_ind from ind_state_info where st_partyear_state='OK'");
+            string strFilerType = state_filing_ind == 0 ? "F" : dtResData.Rows.Count > 0 && dtResData.Rows[0]["st_partyear_res_ind"].ToString() == "1" ? "P" : "N";
+            if (NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ind_state_paymentsID from ind_state_payments where state_abbr='OK'").Rows.Count == 0)
+                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("insert into ind_state_payments where state_abbr='OK'");
+            foreach (DataRow dr511 in NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ok_refund,ok_tax_due from ok_frm511").Rows)
+                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("update ind_state_payments set resident_ind='" + strFilerType + "',state_refund='" + dr511["ok_refund"] + "',state_amount_owe='" + dr511["ok_tax_due"] + "' where state_abbr='OK'");
             // The busy flag is lowered only under the same setting that raised it, and only after
             // the resident or non-resident calculation has returned.
             if (NorsaVo.TalviRel.BraneNo.gblnCanShowCalProgressBar)

@@ -12,7 +12,9 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
         /// <summary>
         /// Calculates the Wisconsin return by the rule the Wisconsin control's refund meter goes
         /// by: Form 1 when the taxpayer is not a nonresident (on a joint return, when neither
-        /// spouse is a nonresident or part-year resident), else Form 1NPR.
+        /// spouse is a nonresident or part-year resident), else Form 1NPR. The return is then marked
+        /// for e-file, and its residency, refund and amount owed go to its payments row, which File
+        /// My Return's state grid shows, as the other states' calculations do.
         /// </summary>
         public void CalculateSTWIReturn()
         {
@@ -25,6 +27,13 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 RALDEREXCalForm1();
             else
                 new RALDEREXAuditCalNpr().Calculate();
+            XMLFormConnect.XMLQuery("update ind_label_state set state_efile_ind='1' where state='WI'");
+            // The taxpayer's residency as General Information stores it: 0 full-year, 1 nonresident, 2 part-year.
+            string strFilerType = intNonResiInd == 0 ? "F" : intNonResiInd == 2 ? "P" : "N";
+            if (XMLFormConnect.XMLQuery("select ind_state_paymentsID from ind_state_payments where state_abbr='WI'").Rows.Count == 0)
+                XMLFormConnect.XMLQuery("insert into ind_state_payments where state_abbr='WI'");
+            foreach (DataRow drForm1 in XMLFormConnect.XMLQuery("select wi_refund,wi_elrevan_owe from wi_form1").Rows)
+                XMLFormConnect.XMLQuery("update ind_state_payments set resident_ind='" + strFilerType + "',state_refund='" + drForm1["wi_refund"] + "',state_amount_owe='" + drForm1["wi_elrevan_owe"] + "' where state_abbr='WI'");
         }
 
         /// <summary>

@@ -10,7 +10,8 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
     /// factor, and Form 505 with its nonresident tax for a nonresident. It reads the federal
     /// return and the Maryland screens' entries and stores the lines on md_502 (and md_505nr),
     /// where the screens, the refund meter, the forms list and the return summary read them; the
-    /// return's residency, refund and amount owed go to ind_state_payments for File My Return.
+    /// return is marked for e-file, and its residency, refund and amount owed go to
+    /// ind_state_payments, for File My Return.
     /// </summary>
     public partial class OLTSTMDAuditCalculations
     {
@@ -199,8 +200,9 @@ namespace NorsaVo.ZentaNex.OLTSTMDPDFAudit
                         + "',md505nr_exempt_val='" + dblExemptions + "',md505nr_tax_netincome='" + dblTaxable + "',md505nr_md_tax='" + dblTax + "',md505nr_spc_nonres_tax='" + dblSpecialNonres + "'");
                 }
 
-                // The return's residency, refund and amount owed, which File My Return's state grid
-                // shows.
+                // The return is marked for e-file, and its residency, refund and amount owed go to
+                // its payments row: File My Return's state grid shows them for such a return.
+                XMLFormConnect.XMLQuery("update ind_label_state set state_efile_ind='1' where state='MD'");
                 if (XMLFormConnect.XMLQuery("select ind_state_paymentsID from ind_state_payments where state_abbr='MD'").Rows.Count == 0)
                     XMLFormConnect.XMLQuery("insert into ind_state_payments where state_abbr='MD'");
                 XMLFormConnect.XMLQuery("update ind_state_payments set resident_ind='" + strFilerType + "',state_refund='" + dblRefund + "',state_amount_owe='" + dblTotalDue + "' where state_abbr='MD'");

@@ -126,6 +126,16 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FileMyReturnShowsTheCalculatedReturnsRefundAndItsViewForms()
+        {
+            Calculate(MarylandReturn.Replace("<st_withheld>2800", "<st_withheld>5000"));
+            XMLFormConnect.StoreMemoryContentToFile();
+            string[] strRows = EvlaViaTests.StateGridRows();
+            Assert.Contains("You Are Due A Refund|$ 804|MDTAXSUMMARY", strRows);
+            Assert.Contains("MD State Return||MDVIEWFORMS", strRows);
+        }
+
+        [Fact]
         public void AnOverrideOfTheIndividualCreditsStandsForTheCalculatedOnes()
         {
             Calculate(MarylandReturn + "<md_credit><md_creditID>1001</md_creditID><md_credit_aquaculture>300</md_credit_aquaculture></md_credit>");

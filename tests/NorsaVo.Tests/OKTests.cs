@@ -255,6 +255,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FileMyReturnShowsTheCalculatedReturnsRefundAndItsViewForms()
+        {
+            AddClientReturn("<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>OK</state_abbr><who>P</who><st_withheld>3000</st_withheld></state_withheld>");
+            XMLConnect.gstrFileName = "DSKPROOK";
+            XMLFormConnect.LoadFileContentToMemory();
+            ZentaNexCommonCode.fnstateEntirecalculation();
+            XMLFormConnect.StoreMemoryContentToFile();
+            string[] strRows = EvlaViaTests.StateGridRows();
+            Assert.Contains("Resident Status|Resident|", strRows);
+            Assert.Contains("You Are Due A Refund|$ 574|OKTAXSUMMARY", strRows);
+            Assert.Contains("OK State Return||OKVIEWFORMS", strRows);
+            // Its More Details: the OK tax summary, loaded by the name the grid builds.
+            using (Form frmSummary = new NorsaVo.EvlaVia.jalriFenBlankIncForm("OK#STTAXSUMMARY#"))
+            {
+                Assert.Equal("$574", Find<DataGridView>(frmSummary, "dgvTaxSummary")["Amount", 0].Value);
+            }
+        }
+
+        [Fact]
         public void ViewFormsListsTheOKFormsAndWritesForm511WithTheCalculatedFigures()
         {
             AddClientReturn("<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>OK</state_abbr><who>P</who><st_withheld>1800</st_withheld></state_withheld>");

@@ -230,6 +230,17 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FileMyReturnShowsTheCalculatedReturnsAmountAndItsViewForms()
+        {
+            AddClientReturn("0", "");
+            SaveGeneralInformation(ShownScreen(OpenWIReturn()));
+            string[] strRows = EvlaViaTests.StateGridRows();
+            Assert.Contains("Resident Status|Resident|", strRows);
+            Assert.Contains("You Owe Tax|$ 1630|WITAXSUMMARY", strRows);
+            Assert.Contains("WI State Return||WIVIEWFORMS", strRows);
+        }
+
+        [Fact]
         public void TheFiledFormsOfTheWIControlWriteForm1WithTheCalculatedFigures()
         {
             AddClientReturn("0", "");
