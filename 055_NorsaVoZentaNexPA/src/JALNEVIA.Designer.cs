@@ -207,6 +207,9 @@ namespace NorsaVo.ZentaNex.PA
             // lblRefundMeterEvent
             // 
             this.lblRefundMeterEvent.AutoSize = true;
+            // Hidden, the label reports every move under Mono too, where a shown one moved back
+            // within its own move event misses the next request for a recalculation.
+            this.lblRefundMeterEvent.Visible = false;
             this.lblRefundMeterEvent.Location = new System.Drawing.Point(383, 23);
             this.lblRefundMeterEvent.Name = "lblRefundMeterEvent";
             this.lblRefundMeterEvent.Size = new System.Drawing.Size(0, 13);

@@ -339,5 +339,37 @@ namespace NorsaVo.Tests
             Assert.Contains(All(frm8453), ctlLink => ctlLink.Text == "PA-8453" && File.Exists(((string)ctlLink.Tag).Replace('\\', '/')));
             frm8453.Dispose();
         }
+
+        // Schedule D71's property, sold in 2025 and acquired in 1959: its entry screen from the
+        // summary's Add, saved with the summary shown again.
+        private static void AddScheduleD71Sale(Control objPAHdr, string strProperty, string strSalePrice, string strBasis)
+        {
+            Find<UltraButton>(ShownScreen(objPAHdr), "cmdSchDPropAdd").PerformClick();
+            Control objSale = ShownScreen(objPAHdr);
+            Find<JALVOTIXTxtBox>(objSale, "txtPropDesc").JALVOTIXText = strProperty;
+            Find<JALVOTIXTxtBox>(objSale, "txtGrossSalePrice").JALVOTIXText = strSalePrice;
+            Find<JALVOTIXTxtBox>(objSale, "txtAdjBasis").JALVOTIXText = strBasis;
+            foreach (string strCombo in new[] { "cboDateMm1:03", "cboDateDd1:05", "cboDateYyyy1:2025", "cboDateMm2:02", "cboDateDd2:02", "cboDateYyyy2:1959" })
+            {
+                Find<UltraComboEditor>(objSale, strCombo.Split(':')[0]).Value = strCombo.Split(':')[1];
+            }
+            SaveAndContinue(objSale);
+            Assert.Equal("OLTSTPASchDSumm", ShownScreen(objPAHdr).Name);
+        }
+
+        [Fact]
+        public void EachSavedScheduleD71GainIsTaxedOnPA40Line5AndTheMeter()
+        {
+            AddClientReturn("1400", PAWages);
+            Control objPAHdr = OpenPAReturn();
+            OpenFromMenu(objPAHdr, "infrStIncome", "llblPASchD71Nav");
+            AddScheduleD71Sale(objPAHdr, "FARM LOT", "48000", "12000");
+            Assert.Equal("36000", Value("select ngl_prop from pa_40", "ngl_prop"));
+
+            // The header recalculates on every save, not only on the first one.
+            AddScheduleD71Sale(objPAHdr, "WOOD LOT", "10000", "6000");
+            Assert.Equal("40000", Value("select ngl_prop from pa_40", "ngl_prop"));
+            Assert.Equal("$ 1163", Find<Label>(objPAHdr, "lblRefundOweVal").Text);
+        }
     }
 }
