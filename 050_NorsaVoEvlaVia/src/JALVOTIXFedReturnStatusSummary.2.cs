@@ -177,6 +177,9 @@ namespace NorsaVo.EvlaVia
                             /********************************Non Form Base State*****************************************************************************/
                             else
                             {
+                                // As for a form-base state, the state module starts from the
+                                // file, where this grid has just added the return's states.
+                                XMLFormConnect.LoadFileContentToMemory();
                                 Assembly objZentaNex = Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex." + StateName + ".dll");
                                 UserControl jalriFenStProduct = null;
                                 // Creation is tried with the parameterless constructor first, with

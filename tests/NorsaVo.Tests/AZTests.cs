@@ -205,5 +205,23 @@ namespace NorsaVo.Tests
             ClickNode(objAZ, "CR301");
             Assert.Equal(120, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ShownScreen(objAZ), "txtAZFr308Nonrefund").Text));
         }
+
+        [Fact]
+        public void ANewReturnsGeneralInformationOpensOnTheStateRowFileMyReturnAddedAndSavesIt()
+        {
+            // A new return names AZ in its address only: File My Return adds AZ's row to the file
+            // after the return was loaded.
+            AddClientReturn("");
+            XMLConnect.gstrFileName = "DSKPROAZ";
+            XMLConnect.XMLQuery("delete from ind_label_state where state='AZ'");
+            XMLConnect.gstrFileName = "PRODEMO";
+            NorsaVo.ZentaNex.AZ.OLTSTAZ objAZ = OpenAZReturn();
+            Control ctlGeneral = ShownScreen(objAZ);
+            Assert.Equal(0, Find<UltraOptionSet>(ctlGeneral, "rdoResidentType").CheckedIndex);
+
+            Find<UltraButton>(ctlGeneral, "cmdAZGenSave").PerformClick();
+            Assert.Equal("0", Value("select state_filing_ind from ind_label_state where state='AZ'", "state_filing_ind"));
+            Assert.Equal("350", Value("select st_page_id from ind_label_state where state='AZ'", "st_page_id"));
+        }
     }
 }

@@ -276,6 +276,36 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AStateReturnSavedFromTheStateGridLeavesEveryStateOfTheGridNamed()
+        {
+            // File This Return opens the AZ return from its library, as the program does.
+            foreach (Type tpLibrary in new[] { typeof(NorsaVo.ZentaNex.AZ.OLTSTAZ), typeof(NorsaVo.ZentaNex.OLTSTAZPDFAudit.OLTSTAZFiledFormsList) })
+            {
+                File.Copy(tpLibrary.Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", Path.GetFileName(tpLibrary.Assembly.Location)));
+            }
+            AddClientReturn("DSKPROCLIENT7", "<auth_access><auth_accessID>1001</auth_accessID><page_id>6000</page_id></auth_access>");
+            CalsaRenHeaderNew objHeader = ShowHeader();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+            // The address names AZ only: the grid adds AZ's row to the return's file.
+            XMLConnect.XMLQuery("update ind_label set residentof='AZ'");
+            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            tabReturn.Tabs["FileMyReturn"].Visible = true;
+            tabReturn.Tabs["FileMyReturn"].Selected = true;
+            Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
+            DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
+            DataGridViewRow drAZ = dgvStates.Rows.Cast<DataGridViewRow>().First(drRow => (string)drRow.Cells[3].Value == "AZFILERETURN");
+            dgvStates.CurrentCell = drAZ.Cells[2];
+            Invoke(objStatus, "dgvStateSummary_CellContentClick", dgvStates, new DataGridViewCellEventArgs(2, drAZ.Index));
+            Control ctlGeneral = tabReturn.Controls["infrJALVOTIXIndivStateLayout"];
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlGeneral, "rdoResidentType").CheckedIndex = 0;
+            Find<UltraButton>(ctlGeneral, "cmdAZGenSave").PerformClick();
+
+            dgvStates = Find<DataGridView>(new JALVOTIXFedReturnStatusSummary(), "dgvStateSummary");
+            Assert.Equal(new[] { "ARIZONA" }, dgvStates.Rows.Cast<DataGridViewRow>().Where(drRow => ((string)drRow.Cells[3].Value).EndsWith("FILERETURN")).Select(drRow => (string)dgvStates.Rows[drRow.Index - 1].Cells[0].Value));
+        }
+
+        [Fact]
         public void InterestChangeScreenChecksThePayerNumberAndSavesTheCorrection()
         {
             AddClientReturn("DSKPROCLIENT5", "<int1099><int1099ID>1001</int1099ID><payername>FIRST BANK</payername><who>P</who><int_inc>1200</int_inc><payerin>111111111</payerin></int1099>");
