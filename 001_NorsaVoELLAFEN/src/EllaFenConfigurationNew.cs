@@ -264,6 +264,16 @@ namespace NorsaVo.ELLAFEN
             }
         }
 
+        /// <summary>
+        /// The settings take only the part of the Setup pane that the window shows, so that where
+        /// the pane reaches past the window their panels scroll to Save within it.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            MaximumSize = Rectangle.Intersect(Parent.RectangleToScreen(Parent.ClientRectangle), FindForm().RectangleToScreen(FindForm().ClientRectangle)).Size;
+        }
+
         void UtabProdSettings_BackgroundImageChanged(object sender, EventArgs e)
         {
             ApplyTheme();

@@ -277,17 +277,20 @@ namespace NorsaVo.Tests
         [Fact]
         public void ConfigurationOptionsAreSavedForThePreparerAndShownAgain()
         {
-            // Reached from the Setup menu as the header's Setup page holds it: Save lies beyond the
-            // pane's right edge, and the settings scroll to it within the window.
-            frmHost.Controls.Clear();
-            EllaFenSetupMenu objMenu = new EllaFenSetupMenu();
-            frmHost.Controls.Add(objMenu);
-            frmHost.Show();
-            Find<ToolStrip>(objMenu, "tstrpEllaFenMngReturnHdr").Items["tspicnSettings"].PerformClick();
-            EllaFenConfigurationNew objConfig = (EllaFenConfigurationNew)Find<SplitContainer>(objMenu, "spltSetupContainer").Panel2.Controls[0];
+            // Reached from the header's Setup page in the program's own window, whose header tabs
+            // reach past it: the settings, with their scroll bar, stay within the window and scroll
+            // to Save, beyond their right edge.
+            frmHost.Size = new System.Drawing.Size(1370, 714);
+            EllaFenHeaderNew objHeader = Open(new EllaFenHeaderNew());
+            Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objHeader, "infrPROHeadTab").Tabs["setup"].Selected = true;
+            Find<ToolStrip>(objHeader, "tstrpEllaFenMngReturnHdr").Items["tspicnSettings"].PerformClick();
+            EllaFenConfigurationNew objConfig = Find<EllaFenConfigurationNew>(objHeader, "EllaFenConfigurationNew");
             UltraButton cmdSave = Find<UltraButton>(objConfig, "cmdSave");
-            Find<Panel>(objConfig, "pnlPrepSettingContainer").ScrollControlIntoView(cmdSave);
-            Assert.True(frmHost.RectangleToScreen(frmHost.ClientRectangle).Contains(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)));
+            Panel pnlSettings = Find<Panel>(objConfig, "pnlPrepSettingContainer");
+            System.Drawing.Rectangle rctWindow = frmHost.RectangleToScreen(frmHost.ClientRectangle);
+            Assert.True(rctWindow.Contains(pnlSettings.Parent.RectangleToScreen(pnlSettings.Bounds)));
+            pnlSettings.ScrollControlIntoView(cmdSave);
+            Assert.True(rctWindow.Contains(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)));
             CheckBox chkRound = Find<CheckBox>(objConfig, "chkRoundtoNextDigitInd");
             chkRound.Checked = !chkRound.Checked;
             bool blnChecked = chkRound.Checked;
