@@ -397,5 +397,39 @@ namespace NorsaVo.Tests
             Assert.Equal(1000, BraneNo.FormatAmount(dtItems.Rows[0]["corp_elrevan_cold"].ToString()));
             Assert.Equal(1000, BraneNo.FormatAmount(Value("select othr_expded_item_diff_colD from ccorp_schM3", "othr_expded_item_diff_colD")));
         }
+
+        /// <summary>The screen the corporate header shows for a key of its forms tree.</summary>
+        private Control OpenFromHeader(BeldaRixFormHdr objHeader, string strKey)
+        {
+            objHeader.LoadUserControlOnSelection(strKey);
+            return ShownScreen(objHeader);
+        }
+
+        [Fact]
+        public void Form7210ReportsAMissingFacilityAddressThenSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP10", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF7210 = OpenFromHeader(objHeader, "7210");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedOCdtF7210>(ctlF7210);
+            SetText(ctlF7210, "txtF7210FacilityCity", "AUSTIN");
+            SetText(ctlF7210, "txtF7210FacilityZipcode", "78701");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF7210, "cboF7210FacilityState").Value = "TX";
+            SetText(ctlF7210, "txtF7210Ln6AQualHydroKg", "1500");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF7210, "cmdSave");
+            Assert.Contains(BraneNo.getErrorMessage("AddrErr"), strErrors());
+            Assert.Null(Value("select f7210_facility_city from form_7210", "f7210_facility_city"));
+
+            SetText(ctlF7210, "txtF7210FacilityAddress", "1 PLANT RD");
+            strErrors = CloseNextErrorList();
+            Click(ctlF7210, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+
+            ctlF7210 = OpenFromHeader(objHeader, "7210");
+            Assert.Equal("1 PLANT RD", Find<Control>(ctlF7210, "txtF7210FacilityAddress").Text);
+            Assert.Equal("TX", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF7210, "cboF7210FacilityState").Value);
+            Assert.Equal(1500, BraneNo.FormatAmount(Find<Control>(ctlF7210, "txtF7210Ln6AQualHydroKg").Text));
+        }
     }
 }
