@@ -60,11 +60,7 @@ namespace NorsaVo.BelvaLor
         {
             mblnErrFlag = false;
             errproOtherTaxesSec.Clear();
-            foreach (Control input in Inputs())
-            {
-                if (input is Infragistics.Win.UltraWinEditors.UltraComboEditor) { ((Infragistics.Win.UltraWinEditors.UltraComboEditor)input).Appearance.BackColor = System.Drawing.Color.White; }
-                else if (input is Infragistics.Win.UltraWinEditors.TextEditorControlBase) { ((Infragistics.Win.UltraWinEditors.TextEditorControlBase)input).Appearance.BackColor = System.Drawing.Color.White; }
-            }
+            JALVOTIXFedRecordBinding.Unmark(Inputs());
         }
 
         private void LoadStoredValues()
@@ -72,23 +68,13 @@ namespace NorsaVo.BelvaLor
             NorriLor.isUserInputMode = false;
             ClearInputScreen();
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
-            try
+            DataTable dtF7210 = XMLFormConnect.XMLQuery("select " + JALVOTIXFedRecordBinding.Columns(Inputs()) + " from form_7210");
+            if (dtF7210.Rows.Count > 0)
             {
-                DataTable dtF7210 = XMLFormConnect.XMLQuery("select " + JALVOTIXFedRecordBinding.Columns(Inputs()) + " from form_7210");
-                if (dtF7210.Rows.Count > 0)
-                {
-                    JALVOTIXFedRecordBinding.Load(dtF7210.Rows[0], Inputs());
-                    BraneNo.changeApprIfScracthPad("FEDERAL", "form_7210", "f7210_reduct_tot_gov_gran", "1001", txtF7210ReductTotGovGran);
-                    BraneNo.changeApprIfScracthPad("FEDERAL", "form_7210", "f7210_reduct_tot_add", "1001", txtF7210ReductTotAdd);
-                    BraneNo.changeApprIfScracthPad("FEDERAL", "form_7210", "f7210_pryr_unallow_cdts", "1001", txtF7210PryrUnallowCdts);
-                }
-            }
-            catch (Exception ex)
-            {
-                mblnIsExceptionThrown = true;
-                draveLia msgFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
-                msgFrm.ShowDialog();
-                this.ParentForm.Dispose();
+                JALVOTIXFedRecordBinding.Load(dtF7210.Rows[0], Inputs());
+                BraneNo.changeApprIfScracthPad("FEDERAL", "form_7210", "f7210_reduct_tot_gov_gran", "1001", txtF7210ReductTotGovGran);
+                BraneNo.changeApprIfScracthPad("FEDERAL", "form_7210", "f7210_reduct_tot_add", "1001", txtF7210ReductTotAdd);
+                BraneNo.changeApprIfScracthPad("FEDERAL", "form_7210", "f7210_pryr_unallow_cdts", "1001", txtF7210PryrUnallowCdts);
             }
             NorriLor.isUserInputMode = true;
         }
@@ -138,27 +124,17 @@ namespace NorsaVo.BelvaLor
             ValidateInputs("ALL");
             if (mblnErrFlag) { return; }
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
-            try
+            // The prior-year unallowed credits count only for an activity the corporation
+            // takes part in.
+            if (rdoActPartInd.CheckedIndex != 0)
             {
-                // The prior-year unallowed credits count only for an activity the corporation
-                // takes part in.
-                if (rdoActPartInd.CheckedIndex != 0)
-                {
-                    txtF7210PryrUnallowCdts.Text = "";
-                    XMLFormConnect.XMLQuery("delete from fed_scratchpad_info where table_name='form_7210' & field_name='f7210_pryr_unallow_cdts' & parent_id='1001'");
-                }
-                XMLFormConnect.XMLQuery("update form_7210 set " + JALVOTIXFedRecordBinding.Assignments(Inputs()));
-                if (mblnBlockScratchData == true)
-                {
-                    CalculateRefundMeter();
-                }
+                txtF7210PryrUnallowCdts.Text = "";
+                XMLFormConnect.XMLQuery("delete from fed_scratchpad_info where table_name='form_7210' & field_name='f7210_pryr_unallow_cdts' & parent_id='1001'");
             }
-            catch (Exception ex)
+            XMLFormConnect.XMLQuery("update form_7210 set " + JALVOTIXFedRecordBinding.Assignments(Inputs()));
+            if (mblnBlockScratchData == true)
             {
-                mblnIsExceptionThrown = true;
-                draveLia msgFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
-                msgFrm.ShowDialog();
-                this.ParentForm.Dispose();
+                CalculateRefundMeter();
             }
             NorriLor.isUserInputMode = false;
             BraneNo.gblnUserInputErrFlag = false;

@@ -64,6 +64,16 @@ namespace NorsaVo.BelvaLor
             }
         }
 
+        /// <summary>Takes the error colour off the inputs that a check marked.</summary>
+        internal static void Unmark(IEnumerable<Control> inputs)
+        {
+            foreach (Control input in inputs)
+            {
+                if (input is UltraComboEditor) { ((UltraComboEditor)input).Appearance.BackColor = System.Drawing.Color.White; }
+                else if (input is TextEditorControlBase) { ((TextEditorControlBase)input).Appearance.BackColor = System.Drawing.Color.White; }
+            }
+        }
+
         /// <summary>The "column='value',..." list of an update that keeps the inputs.</summary>
         internal static string Assignments(IEnumerable<Control> inputs)
         {

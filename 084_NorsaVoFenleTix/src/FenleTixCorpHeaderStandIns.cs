@@ -109,10 +109,6 @@ namespace NorsaVo.FenleTix
     {
     }
 
-    public class JALVOTIXFedOCdtF7213 : FenleTixScreen
-    {
-    }
-
     public class JALVOTIXFedOCdtF8826 : FenleTixScreen
     {
     }

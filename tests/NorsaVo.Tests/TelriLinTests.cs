@@ -431,5 +431,35 @@ namespace NorsaVo.Tests
             Assert.Equal("TX", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF7210, "cboF7210FacilityState").Value);
             Assert.Equal(1500, BraneNo.FormatAmount(Find<Control>(ctlF7210, "txtF7210Ln6AQualHydroKg").Text));
         }
+
+        [Fact]
+        public void Form7213ReportsNoPartChosenThenSavesItsPartIAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP11", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF7213 = OpenFromHeader(objHeader, "7213");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedOCdtF7213>(ctlF7213);
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF7213, "cmdSave");
+            Assert.Contains("Please select any one of the options.", strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select form_7213ID from form_7213").Rows.Count);
+
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlF7213, "rdoF7213NueCdtPartInd").CheckedIndex = 0;
+            SetText(ctlF7213, "txtF7213P1FcltyName", "RIVER BEND UNIT 2");
+            Find<CheckBox>(ctlF7213, "chkF7213PlOwnerPrjIndYes").Checked = true;
+            SetText(ctlF7213, "txtF7213P1FcltyAddr", "9 REACTOR WAY");
+            SetText(ctlF7213, "txtF7213P1FcltyCity", "AUSTIN");
+            SetText(ctlF7213, "txtF7213P1FcltyZip", "78701");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF7213, "cboF7213P1FcltyState").Value = "TX";
+            strErrors = CloseNextErrorList();
+            Click(ctlF7213, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+
+            ctlF7213 = OpenFromHeader(objHeader, "7213");
+            Assert.Equal("RIVER BEND UNIT 2", Find<Control>(ctlF7213, "txtF7213P1FcltyName").Text);
+            Assert.True(Find<CheckBox>(ctlF7213, "chkF7213PlOwnerPrjIndYes").Checked);
+            // Part II stays closed for a Part I claimant.
+            Assert.False(Find<Control>(ctlF7213, "txtF7213P2FcltyName").Enabled);
+        }
     }
 }
