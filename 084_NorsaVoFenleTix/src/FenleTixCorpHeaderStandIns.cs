@@ -53,10 +53,6 @@ namespace NorsaVo.FenleTix
     {
     }
 
-    public class JALVOTIXFedAdjF8903 : FenleTixScreen
-    {
-    }
-
     public class JALVOTIXFedF7004 : FenleTixScreen
     {
     }

@@ -461,5 +461,22 @@ namespace NorsaVo.Tests
             // Part II stays closed for a Part I claimant.
             Assert.False(Find<Control>(ctlF7213, "txtF7213P2FcltyName").Enabled);
         }
+
+        [Fact]
+        public void Form8903SavesItsReceiptsAndWagesAndShowsThemAgain()
+        {
+            OpenClientFile("DSKPROCORP12", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF8903 = OpenFromHeader(objHeader, "8903");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedAdjF8903>(ctlF8903);
+            SetText(ctlF8903, "txtDomProdGrossRec", "80000");
+            SetText(ctlF8903, "txtFormW2Wages", "25000");
+            Click(ctlF8903, "cmdSave");
+            Assert.Equal(80000, BraneNo.FormatAmount(Value("select dom_prod_gross_rec from form_8903", "dom_prod_gross_rec")));
+
+            ctlF8903 = OpenFromHeader(objHeader, "8903");
+            Assert.Equal(80000, BraneNo.FormatAmount(Find<Control>(ctlF8903, "txtDomProdGrossRec").Text));
+            Assert.Equal(25000, BraneNo.FormatAmount(Find<Control>(ctlF8903, "txtFormW2Wages").Text));
+        }
     }
 }
