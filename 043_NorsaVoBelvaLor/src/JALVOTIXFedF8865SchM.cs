@@ -345,11 +345,11 @@ namespace NorsaVo.BelvaLor
             dtLinkLabel.Columns.Add("LinkName");
             dtLinkLabel.Columns.Add("TableName");
             dtLinkLabel.Columns.Add("FieldType");
-            dtLinkLabel.Rows.Add(new object[] { "llblSchmOtherAttachB", "corp_statements", "type" });
-            dtLinkLabel.Rows.Add(new object[] { "llblSchmOtherAttachD", "corp_statements", "type" });
-            dtLinkLabel.Rows.Add(new object[] { "llblM1OtherDeduction", "corp_statements", "type" });
-            dtLinkLabel.Rows.Add(new object[] { "llbM2OtherInc", "corp_statements", "type" });
-            dtLinkLabel.Rows.Add(new object[] { "llbM2OtherDecrease", "corp_statements", "type" });
+            dtLinkLabel.Rows.Add(new object[] { "llblSchmOtherAttachB", "corp_multiamt_stmt", "multiamt_type" });
+            dtLinkLabel.Rows.Add(new object[] { "llblSchmOtherAttachD", "corp_multiamt_stmt", "multiamt_type" });
+            dtLinkLabel.Rows.Add(new object[] { "llblM1OtherDeduction", "corp_multiamt_stmt", "multiamt_type" });
+            dtLinkLabel.Rows.Add(new object[] { "llbM2OtherInc", "corp_multiamt_stmt", "multiamt_type" });
+            dtLinkLabel.Rows.Add(new object[] { "llbM2OtherDecrease", "corp_multiamt_stmt", "multiamt_type" });
              // Registered last, so that the programmatic setup above happens before the
              // state-change handlers are attached.
              base.SetFormStateChangeHandlers(this);

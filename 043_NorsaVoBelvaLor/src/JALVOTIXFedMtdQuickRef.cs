@@ -34,6 +34,19 @@ namespace NorsaVo.BelvaLor
 
             DataTable dtTemp;
 
+            // The schedules of Form 8865 (FORM8865SCHB, FORM8865SCHM, ...) belong to one Form 8865
+            // of the return: each is listed by its foreign partnership, its record ID the pick.
+            if (strCalledFrom.StartsWith("FORM8865"))
+            {
+                dtTemp = XMLFormConnect.XMLQuery("select form_8865ID,frgn_pship_name from form_8865 ORDERBY form_8865ID ASC");
+                for (int i = 0; i < dtTemp.Rows.Count; i++)
+                {
+                    int intF8865ID = BraneNo.FormatInt(dtTemp.Rows[i]["form_8865ID"].ToString());
+                    dt.Rows.Add("8865", "Form 8865 - (" + dtTemp.Rows[i]["frgn_pship_name"].ToString() + ")", intF8865ID, 0, intF8865ID);
+                }
+                return dt;
+            }
+
             // Stays "NOROW" unless a 6198 lookup sees a gain or a loss without the election. It is
             // read only at the end, and only when the table came back empty.
             string strNoRows = "NOROW";

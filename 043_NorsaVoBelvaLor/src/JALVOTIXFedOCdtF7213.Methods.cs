@@ -142,9 +142,10 @@ namespace NorsaVo.BelvaLor
             Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
         }
 
+        /// <summary>A click on the form goes to the facility name of the part filed.</summary>
         private void gbxForm7213_Click(object sender, EventArgs e)
         {
-            rdoF7213NueCdtPartInd.Focus();
+            (txtF7213P2FcltyName.Enabled ? txtF7213P2FcltyName : txtF7213P1FcltyName).Focus();
         }
 
         private void NextRltdCtrlLinkLabelClicked(object sender, LinkLabelLinkClickedEventArgs e)

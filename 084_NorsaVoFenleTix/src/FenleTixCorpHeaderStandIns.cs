@@ -69,10 +69,6 @@ namespace NorsaVo.FenleTix
     {
     }
 
-    public class JALVOTIXFedF8865SchM : FenleTixScreen
-    {
-    }
-
     public class JALVOTIXFedF8873 : FenleTixScreen
     {
     }

@@ -478,5 +478,65 @@ namespace NorsaVo.Tests
             Assert.Equal(80000, BraneNo.FormatAmount(Find<Control>(ctlF8903, "txtDomProdGrossRec").Text));
             Assert.Equal(25000, BraneNo.FormatAmount(Find<Control>(ctlF8903, "txtFormW2Wages").Text));
         }
+
+        /// <summary>
+        /// Picks the row given of the next activity pick list as the user does, or closes the list
+        /// with no pick for a row of -1.
+        /// </summary>
+        private void PickNextActivity(int intRow)
+        {
+            System.Windows.Forms.Timer tmrPick = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrPick.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenFedMultiCodePick frmPick = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenFedMultiCodePick>().FirstOrDefault(frm => frm.Visible);
+                if (frmPick != null)
+                {
+                    tmrPick.Dispose();
+                    if (intRow < 0)
+                    {
+                        frmPick.Close();
+                        return;
+                    }
+                    Find<DataGridView>(frmPick, "dgvActivity").Rows[intRow].Selected = true;
+                    Click(frmPick, "cmdLinkForm");
+                }
+            };
+            tmrPick.Start();
+        }
+
+        private static void ClickLink(Control ctlScreen, string strHandler)
+        {
+            ctlScreen.GetType().GetMethod(strHandler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlScreen, new object[] { null, null });
+        }
+
+        [Fact]
+        public void Form8865ScheduleMAsksForItsForm8865ThenSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP13", "<form_8865><form_8865ID>1001</form_8865ID><category1filer_ind>1</category1filer_ind><frgn_pship_name>ALPINE KG</frgn_pship_name></form_8865>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlSchM = OpenFromHeader(objHeader, "8865SCHM");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedF8865SchM>(ctlSchM);
+            Click(ctlSchM, "cmdF8865SchMAdd");
+            // The list of Forms 8865 closed with none picked.
+            Func<string> strErrors = CloseNextErrorList();
+            PickNextActivity(-1);
+            ClickLink(ctlSchM, "llblPickList_LinkClicked");
+            Assert.Contains("Pick any one of the entry from list", strErrors());
+
+            PickNextActivity(0);
+            ClickLink(ctlSchM, "llblPickList_LinkClicked");
+            SetText(ctlSchM, "txtSchm1Netinc", "5000");
+            strErrors = CloseNextErrorList();
+            Click(ctlSchM, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            Assert.Equal(5000, BraneNo.FormatAmount(Value("select schM1_netinc from f8865_scheduleM1 where f8865_parent_schM1_id='1001'", "schM1_netinc")));
+
+            ctlSchM = OpenFromHeader(objHeader, "8865SCHM");
+            DataGridView dgvSchedules = Find<DataGridView>(ctlSchM, "dgvF8865SchMSummary");
+            Assert.Equal("Form 8865 - (ALPINE KG)", dgvSchedules.Rows[0].Cells[0].Value);
+            dgvSchedules.Rows[0].Selected = true;
+            Click(ctlSchM, "cmdF8865SchMEdit");
+            Assert.Equal(5000, BraneNo.FormatAmount(Find<Control>(ctlSchM, "txtSchm1Netinc").Text));
+        }
     }
 }
