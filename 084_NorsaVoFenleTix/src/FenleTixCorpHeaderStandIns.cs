@@ -89,10 +89,6 @@ namespace NorsaVo.FenleTix
     {
     }
 
-    public class JALVOTIXFedIncF6252 : FenleTixScreen
-    {
-    }
-
     public class JALVOTIXFedIncF6781 : FenleTixScreen
     {
     }

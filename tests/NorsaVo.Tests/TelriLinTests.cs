@@ -538,5 +538,42 @@ namespace NorsaVo.Tests
             Click(ctlSchM, "cmdF8865SchMEdit");
             Assert.Equal(5000, BraneNo.FormatAmount(Find<Control>(ctlSchM, "txtSchm1Netinc").Text));
         }
+
+        [Fact]
+        public void Form6252ReportsAWrongDescriptionThenSavesTheSaleAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP14", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF6252 = OpenFromHeader(objHeader, "6252");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedIncF6252>(ctlF6252);
+            Click(ctlF6252, "cmdForm6252Add");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF6252, "cboDateSoldYYYY").Value = "2025";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF6252, "cboDateSoldMM").Value = "06";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF6252, "cboDateSoldDD").Value = "15";
+            SetText(ctlF6252, "txtSellPriceIncMort", "100000");
+            SetText(ctlF6252, "txtCostOrBasis", "60000");
+            SetText(ctlF6252, "txtPayReceDuryr", "20000");
+            SetText(ctlF6252, "txtDescOfProperty", "WAREHOUSE #5");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF6252, "cmdJALVOTIXSaveandContinue");
+            Assert.Contains("Enter a valid description of property.", strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select install_sale_incID from install_sale_inc").Rows.Count);
+
+            SetText(ctlF6252, "txtDescOfProperty", "WAREHOUSE LOT");
+            strErrors = CloseNextErrorList();
+            Click(ctlF6252, "cmdJALVOTIXSaveandContinue");
+            Assert.True(strErrors() == null, strErrors());
+            // The calculation takes the sale in: a gross profit of 40,000 on a contract price of
+            // 100,000, so 40 percent of this year's 20,000 of payments is income.
+            Assert.Equal(8000, BraneNo.FormatAmount(Value("select inst_sal_inc from install_sale_inc", "inst_sal_inc")));
+
+            ctlF6252 = OpenFromHeader(objHeader, "6252");
+            DataGridView dgvSales = Find<DataGridView>(ctlF6252, "dgv6252Summary");
+            Assert.Equal("WAREHOUSE LOT", dgvSales.Rows[0].Cells["DescProp"].Value);
+            dgvSales.Rows[0].Selected = true;
+            Click(ctlF6252, "cmdForm6252Edit");
+            Assert.Equal(100000, BraneNo.FormatAmount(Find<Control>(ctlF6252, "txtSellPriceIncMort").Text));
+            Assert.Equal("06", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF6252, "cboDateSoldMM").Value);
+        }
     }
 }
