@@ -93,10 +93,6 @@ namespace NorsaVo.FenleTix
     {
     }
 
-    public class JALVOTIXFedMiscF982 : FenleTixScreen
-    {
-    }
-
     public class JALVOTIXFedOCdtF8826 : FenleTixScreen
     {
     }

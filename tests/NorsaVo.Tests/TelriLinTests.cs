@@ -575,5 +575,58 @@ namespace NorsaVo.Tests
             Assert.Equal(100000, BraneNo.FormatAmount(Find<Control>(ctlF6252, "txtSellPriceIncMort").Text));
             Assert.Equal("06", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF6252, "cboDateSoldMM").Value);
         }
+
+        [Fact]
+        public void Form982ReportsAMissingStateThenSavesAndItsInsolvencyWorksheetKeepsAWorksheet()
+        {
+            OpenClientFile("DSKPROCORP15", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF982 = OpenFromHeader(objHeader, "982");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedMiscF982>(ctlF982);
+            Find<CheckBox>(ctlF982, "chkIndebtedExtentInsolve").Checked = true;
+            SetText(ctlF982, "txtTotElrevanIndebted", "40000");
+            SetText(ctlF982, "txtElrevanExcluSect1081B", "2500");
+            SetText(ctlF982, "txtPart3TransdescSec1081", "MERGER OF SUBSIDIARY");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF982, "cmdJALVOTIXSaveandContinue");
+            Assert.Contains(BraneNo.getErrorMessage("StateErr"), strErrors());
+
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cboStateOfInc").Value = "DE";
+            foreach (string strDate in new[] { "Begin", "End" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cbo" + strDate + "Year").Value = "2025";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cbo" + strDate + "Month").Value = strDate == "Begin" ? "01" : "12";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cbo" + strDate + "Day").Value = strDate == "Begin" ? "01" : "31";
+            }
+            strErrors = CloseNextErrorList();
+            Click(ctlF982, "cmdJALVOTIXSaveandContinue");
+            Assert.True(strErrors() == null, strErrors());
+
+            // The insolvency worksheet: a worksheet for the date the debt was canceled.
+            System.Windows.Forms.Timer tmrWorksheet = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrWorksheet.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenFedMiscInsolvencyWksh frmWorksheet = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenFedMiscInsolvencyWksh>().FirstOrDefault(frm => frm.Visible);
+                if (frmWorksheet != null)
+                {
+                    tmrWorksheet.Stop();
+                    Click(frmWorksheet, "cmdStmntAdd");
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmWorksheet, "cboDebtYear").Value = "2025";
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmWorksheet, "cboDebtMonth").Value = "03";
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmWorksheet, "cboDebtDay").Value = "10";
+                    SetText(frmWorksheet, "txtCrdcardDbtElrevan", "15000");
+                    Click(frmWorksheet, "cmdSave");
+                    frmWorksheet.Close();
+                }
+            };
+            tmrWorksheet.Start();
+            ClickLink(ctlF982, "NextCtrlLinkLabelClicked");
+            tmrWorksheet.Dispose();
+            Assert.Equal(15000, BraneNo.FormatAmount(Value("select crdcard_dbt_elrevan from insolvency_wksh where debt_month='03'", "crdcard_dbt_elrevan")));
+
+            ctlF982 = OpenFromHeader(objHeader, "982");
+            Assert.Equal("DE", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cboStateOfInc").Value);
+            Assert.Equal(2500, BraneNo.FormatAmount(Find<Control>(ctlF982, "txtElrevanExcluSect1081B").Text));
+        }
     }
 }
