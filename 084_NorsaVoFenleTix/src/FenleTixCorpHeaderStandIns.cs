@@ -120,10 +120,6 @@ namespace NorsaVo.FenleTix
     public class OLTF7208ExciseTax : FenleTixScreen
     {
     }
-
-    public class ObteTroF8621 : FenleTixScreen
-    {
-    }
 }
 
 namespace NorsaVo.BelvaLor

@@ -628,5 +628,68 @@ namespace NorsaVo.Tests
             Assert.Equal("DE", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cboStateOfInc").Value);
             Assert.Equal(2500, BraneNo.FormatAmount(Find<Control>(ctlF982, "txtElrevanExcluSect1081B").Text));
         }
+
+        private static void SetValue(Control ctlScreen, string strName, string strValue)
+        {
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlScreen, strName).Value = strValue;
+        }
+
+        [Fact]
+        public void Form8621ReportsAWrongEinThenSavesAndKeepsADeemedDividendElection()
+        {
+            OpenClientFile("DSKPROCORP16", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF8621 = OpenFromHeader(objHeader, "8621");
+            Assert.IsType<NorsaVo.BelvaLor.ObteTroF8621>(ctlF8621);
+            SetText(ctlF8621, "txtF8621PficEin", "12345");
+            SetText(ctlF8621, "txtF8621PficUsAddrss", "1 FUND PLAZA");
+            SetText(ctlF8621, "txtF8621PficUsCity", "AUSTIN");
+            SetText(ctlF8621, "txtF8621PficUsZip", "78701");
+            SetValue(ctlF8621, "cboF8621PficUsState", "TX");
+            Find<CheckBox>(ctlF8621, "chkCalenderYrInd").Checked = true;
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF8621, "cmdSave");
+            Assert.Contains(BraneNo.getErrorMessage("FinErr"), strErrors());
+
+            SetText(ctlF8621, "txtF8621PficEin", "123456789");
+            strErrors = CloseNextErrorList();
+            Click(ctlF8621, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+
+            // The deemed dividend election of the form, in the dialog its link opens.
+            System.Windows.Forms.Timer tmrElection = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrElection.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenCorpF8621PartI frmElection = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenCorpF8621PartI>().FirstOrDefault(frm => frm.Visible);
+                if (frmElection != null)
+                {
+                    tmrElection.Stop();
+                    Click(frmElection, "cmdAdd");
+                    SetText(frmElection, "txtf8621demdname", "ALPINE FUND AG");
+                    SetText(frmElection, "txtf8621demdein", "123456789");
+                    SetValue(frmElection, "cbof8621demamtincyear", "2024");
+                    SetText(frmElection, "txtf8621demdusaddrss", "1 FUND PLAZA");
+                    SetText(frmElection, "txtf8621demduscity", "AUSTIN");
+                    SetText(frmElection, "txtf8621demduszip", "78701");
+                    SetValue(frmElection, "cbof8621demdusstate", "TX");
+                    foreach (string strDate in new[] { "CFCQual", "BegEelec", "EndElec" })
+                    {
+                        SetValue(frmElection, "cboF8621" + strDate + "Mon", strDate == "EndElec" ? "12" : "01");
+                        SetValue(frmElection, "cboF8621" + strDate + "Day", strDate == "EndElec" ? "31" : "01");
+                        SetValue(frmElection, "cboF8621" + strDate + "Year", "2025");
+                    }
+                    Click(frmElection, "cmdSave");
+                    frmElection.Close();
+                }
+            };
+            tmrElection.Start();
+            ClickLink(ctlF8621, "llblF8621PartI_LinkClicked");
+            tmrElection.Dispose();
+            Assert.Equal("ALPINE FUND AG", Value("select f8621_demd_name from corp_f8621demd where f8621_parent_id='1001'", "f8621_demd_name"));
+
+            ctlF8621 = OpenFromHeader(objHeader, "8621");
+            Assert.Equal("123456789", Find<Control>(ctlF8621, "txtF8621PficEin").Text);
+            Assert.Equal("TX", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8621, "cboF8621PficUsState").Value);
+        }
     }
 }
