@@ -29,21 +29,10 @@ namespace NorsaVo.BelvaLor
 
         private void IntializeControls()
         {
-            foreach (UltraComboEditor cboDate in new[] { cboDateAcqMM, cboDateAcqDD, cboDateAcqYYYY, cboDateSoldMM, cboDateSoldDD, cboDateSoldYYYY, cboSecDispMm, cboSecDispDd, cboSecDispYyyy, cboRelParSt, cboAlocState, cboF6252RelFrgnCountry })
+            JALVOTIXFedRecordBinding.FillDateLists(new[] { cboDateAcqMM, cboDateSoldMM, cboSecDispMm }, new[] { cboDateAcqDD, cboDateSoldDD, cboSecDispDd }, new[] { cboDateAcqYYYY, cboDateSoldYYYY, cboSecDispYyyy }, BraneNo.TaxYear);
+            foreach (UltraComboEditor cboList in new[] { cboRelParSt, cboAlocState, cboF6252RelFrgnCountry })
             {
-                cboDate.Items.Add("");
-            }
-            for (int n = 1; n <= 12; n++)
-            {
-                foreach (UltraComboEditor cboMonth in new[] { cboDateAcqMM, cboDateSoldMM, cboSecDispMm }) { cboMonth.Items.Add(n.ToString("0#")); }
-            }
-            for (int n = 1; n <= 31; n++)
-            {
-                foreach (UltraComboEditor cboDay in new[] { cboDateAcqDD, cboDateSoldDD, cboSecDispDd }) { cboDay.Items.Add(n.ToString("0#")); }
-            }
-            for (int n = BraneNo.TaxYear; n >= 1890; n--)
-            {
-                foreach (UltraComboEditor cboYear in new[] { cboDateAcqYYYY, cboDateSoldYYYY, cboSecDispYyyy }) { cboYear.Items.Add(n.ToString()); }
+                cboList.Items.Add("");
             }
             DataTable dtbl_state_abbr = XMLConnect.XMLQuery("select state_name,state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
             for (int i = 0; i < dtbl_state_abbr.Rows.Count; i++)

@@ -21,25 +21,9 @@ namespace NorsaVo.BelvaLor
         private void IntializeControls()
         {
             // The date lists start with an empty entry, which the checks read as no date given.
-            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboDate in new[] { cboF7210FcltyConstMon, cboF7210FcltyConstDay, cboF7210FcltyConstYear, cboF7210PlaceServMon, cboF7210PlaceServDay, cboF7210PlaceServYear, cboF7210FacilityState })
-            {
-                cboDate.Items.Add("");
-            }
-            for (int n = 1; n <= 12; n++)
-            {
-                cboF7210FcltyConstMon.Items.Add(n.ToString("0#"));
-                cboF7210PlaceServMon.Items.Add(n.ToString("0#"));
-            }
-            for (int n = 1; n <= 31; n++)
-            {
-                cboF7210FcltyConstDay.Items.Add(n.ToString("0#"));
-                cboF7210PlaceServDay.Items.Add(n.ToString("0#"));
-            }
-            for (int n = BraneNo.TaxYear; n >= 1890; n--)
-            {
-                cboF7210FcltyConstYear.Items.Add(n.ToString());
-                cboF7210PlaceServYear.Items.Add(n.ToString());
-            }
+            JALVOTIXFedRecordBinding.FillDateLists(new[] { cboF7210FcltyConstMon, cboF7210PlaceServMon }, new[] { cboF7210FcltyConstDay, cboF7210PlaceServDay },
+                new[] { cboF7210FcltyConstYear, cboF7210PlaceServYear }, BraneNo.TaxYear);
+            cboF7210FacilityState.Items.Add("");
             DataTable dtrefstate = XMLConnect.XMLQuery("select state_name,state_abbr from ref_state_zip distinct state_name,state_abbr ORDERBY state_abbr ASC");
             for (int i = 0; i < dtrefstate.Rows.Count; i++)
             {

@@ -42,23 +42,10 @@ namespace NorsaVo.BelvaLor
             rdoF7213NueCdtPartInd.Items.Clear();
             rdoF7213NueCdtPartInd.Items.Add(new ValueListItem("0", "Part I"));
             rdoF7213NueCdtPartInd.Items.Add(new ValueListItem("1", "Part II"));
-            foreach (UltraComboEditor cboList in new[] { cboF7213P1ConstMon, cboF7213P1ConstDay, cboF7213P1ConstYear, cboF7213PlServiceMon, cboF7213PlServiceDay, cboF7213PlServiceYear,
-                cboF7213PlIrsAcptMon, cboF7213PlIrsAcptDay, cboF7213PlIrsAcptYear, cboF7213P1FcltyState, cboF7213P2FcltyState })
-            {
-                cboList.Items.Add("");
-            }
-            for (int n = 1; n <= 12; n++)
-            {
-                foreach (UltraComboEditor cboMonth in new[] { cboF7213P1ConstMon, cboF7213PlServiceMon, cboF7213PlIrsAcptMon }) { cboMonth.Items.Add(n.ToString("0#")); }
-            }
-            for (int n = 1; n <= 31; n++)
-            {
-                foreach (UltraComboEditor cboDay in new[] { cboF7213P1ConstDay, cboF7213PlServiceDay, cboF7213PlIrsAcptDay }) { cboDay.Items.Add(n.ToString("0#")); }
-            }
-            for (int n = BraneNo.TaxYear; n >= 1890; n--)
-            {
-                foreach (UltraComboEditor cboYear in new[] { cboF7213P1ConstYear, cboF7213PlServiceYear, cboF7213PlIrsAcptYear }) { cboYear.Items.Add(n.ToString()); }
-            }
+            JALVOTIXFedRecordBinding.FillDateLists(new[] { cboF7213P1ConstMon, cboF7213PlServiceMon, cboF7213PlIrsAcptMon }, new[] { cboF7213P1ConstDay, cboF7213PlServiceDay, cboF7213PlIrsAcptDay },
+                new[] { cboF7213P1ConstYear, cboF7213PlServiceYear, cboF7213PlIrsAcptYear }, BraneNo.TaxYear);
+            cboF7213P1FcltyState.Items.Add("");
+            cboF7213P2FcltyState.Items.Add("");
             DataTable dtrefstate = XMLConnect.XMLQuery("select state_name,state_abbr from ref_state_zip distinct state_name,state_abbr ORDERBY state_abbr ASC");
             for (int i = 0; i < dtrefstate.Rows.Count; i++)
             {

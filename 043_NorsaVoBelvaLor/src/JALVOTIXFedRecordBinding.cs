@@ -64,6 +64,29 @@ namespace NorsaVo.BelvaLor
             }
         }
 
+        /// <summary>
+        /// Fills the lists of a date: the months "01" to "12", the days "01" to "31" and the years
+        /// from intLastYear down to 1890, each after an empty entry that stands for no date.
+        /// </summary>
+        internal static void FillDateLists(UltraComboEditor[] cboMonths, UltraComboEditor[] cboDays, UltraComboEditor[] cboYears, int intLastYear)
+        {
+            foreach (UltraComboEditor cboMonth in cboMonths)
+            {
+                cboMonth.Items.Add("");
+                for (int n = 1; n <= 12; n++) { cboMonth.Items.Add(n.ToString("0#")); }
+            }
+            foreach (UltraComboEditor cboDay in cboDays)
+            {
+                cboDay.Items.Add("");
+                for (int n = 1; n <= 31; n++) { cboDay.Items.Add(n.ToString("0#")); }
+            }
+            foreach (UltraComboEditor cboYear in cboYears)
+            {
+                cboYear.Items.Add("");
+                for (int n = intLastYear; n >= 1890; n--) { cboYear.Items.Add(n.ToString()); }
+            }
+        }
+
         /// <summary>Takes the error colour off the inputs that a check marked.</summary>
         internal static void Unmark(IEnumerable<Control> inputs)
         {

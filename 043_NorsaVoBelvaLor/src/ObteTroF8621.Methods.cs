@@ -52,22 +52,11 @@ namespace NorsaVo.BelvaLor
 
         private void IntializeControls()
         {
-            foreach (UltraComboEditor cboList in new[] { cboF8621PficUsState, cboF8621PficCntry, cboOthTaxBeginMonth, cboOthTaxBeginDay, cboOthTaxBeginYear, cboOthTaxEndMonth,
-                cboOthTaxEndDay, cboOthTaxEndYear, cboF8621AcquireTaxMonth, cboF8621AcquireTaxDay, cboF8621AcquireTaxYear, cboAlocState })
+            JALVOTIXFedRecordBinding.FillDateLists(new[] { cboOthTaxBeginMonth, cboOthTaxEndMonth, cboF8621AcquireTaxMonth }, new[] { cboOthTaxBeginDay, cboOthTaxEndDay, cboF8621AcquireTaxDay },
+                new[] { cboOthTaxBeginYear, cboOthTaxEndYear, cboF8621AcquireTaxYear }, BraneNo.TaxYear + 1);
+            foreach (UltraComboEditor cboList in new[] { cboF8621PficUsState, cboF8621PficCntry, cboAlocState })
             {
                 cboList.Items.Add("");
-            }
-            for (int n = 1; n <= 12; n++)
-            {
-                foreach (UltraComboEditor cboMonth in new[] { cboOthTaxBeginMonth, cboOthTaxEndMonth, cboF8621AcquireTaxMonth }) { cboMonth.Items.Add(n.ToString("0#")); }
-            }
-            for (int n = 1; n <= 31; n++)
-            {
-                foreach (UltraComboEditor cboDay in new[] { cboOthTaxBeginDay, cboOthTaxEndDay, cboF8621AcquireTaxDay }) { cboDay.Items.Add(n.ToString("0#")); }
-            }
-            for (int n = BraneNo.TaxYear + 1; n >= 1890; n--)
-            {
-                foreach (UltraComboEditor cboYear in new[] { cboOthTaxBeginYear, cboOthTaxEndYear, cboF8621AcquireTaxYear }) { cboYear.Items.Add(n.ToString()); }
             }
             DataTable dtStates = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
             for (int i = 0; i < dtStates.Rows.Count; i++)

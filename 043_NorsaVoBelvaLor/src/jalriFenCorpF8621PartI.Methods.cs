@@ -67,23 +67,10 @@ namespace NorsaVo.BelvaLor
             this.Controls.Add(cmdEscape);
             this.CancelButton = cmdEscape;
 
-            foreach (UltraComboEditor cboList in new[] { cbof8621demamtincyear, cbof8621demdusstate, cboF8621PficCntry, cboF8621CFCQualMon, cboF8621CFCQualDay, cboF8621CFCQualYear,
-                cboF8621BegEelecMon, cboF8621BegEelecDay, cboF8621BegEelecYear, cboF8621EndElecMon, cboF8621EndElecDay, cboF8621EndElecYear })
-            {
-                cboList.Items.Add("");
-            }
-            for (int n = 1; n <= 12; n++)
-            {
-                foreach (UltraComboEditor cboMonth in new[] { cboF8621CFCQualMon, cboF8621BegEelecMon, cboF8621EndElecMon }) { cboMonth.Items.Add(n.ToString("0#")); }
-            }
-            for (int n = 1; n <= 31; n++)
-            {
-                foreach (UltraComboEditor cboDay in new[] { cboF8621CFCQualDay, cboF8621BegEelecDay, cboF8621EndElecDay }) { cboDay.Items.Add(n.ToString("0#")); }
-            }
-            for (int n = BraneNo.TaxYear; n >= 1890; n--)
-            {
-                foreach (UltraComboEditor cboYear in new[] { cbof8621demamtincyear, cboF8621CFCQualYear, cboF8621BegEelecYear, cboF8621EndElecYear }) { cboYear.Items.Add(n.ToString()); }
-            }
+            JALVOTIXFedRecordBinding.FillDateLists(new[] { cboF8621CFCQualMon, cboF8621BegEelecMon, cboF8621EndElecMon }, new[] { cboF8621CFCQualDay, cboF8621BegEelecDay, cboF8621EndElecDay },
+                new[] { cbof8621demamtincyear, cboF8621CFCQualYear, cboF8621BegEelecYear, cboF8621EndElecYear }, BraneNo.TaxYear);
+            cbof8621demdusstate.Items.Add("");
+            cboF8621PficCntry.Items.Add("");
             DataTable dtStates = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
             for (int i = 0; i < dtStates.Rows.Count; i++)
             {

@@ -232,12 +232,7 @@ namespace NorsaVo.BelvaLor
             this.Controls.Add(cmdEscape);
             this.CancelButton = cmdEscape;
 
-            cboDebtMonth.Items.Add("");
-            cboDebtDay.Items.Add("");
-            cboDebtYear.Items.Add("");
-            for (int i = 1; i <= 12; i++) { cboDebtMonth.Items.Add(i.ToString("0#")); }
-            for (int i = 1; i <= 31; i++) { cboDebtDay.Items.Add(i.ToString("0#")); }
-            for (int i = BraneNo.TaxYear; i >= 1900; i--) { cboDebtYear.Items.Add(i.ToString()); }
+            JALVOTIXFedRecordBinding.FillDateLists(new[] { cboDebtMonth }, new[] { cboDebtDay }, new[] { cboDebtYear }, BraneNo.TaxYear);
             ResetAllValues();
             SetFormStateChangeHandlers(this);
         }
