@@ -148,10 +148,6 @@ namespace NorsaVo.BelvaLor
     {
     }
 
-    public class ObteTro5471SchO : NorsaVo.FenleTix.FenleTixScreen
-    {
-    }
-
     public class ObteTroF5471 : NorsaVo.FenleTix.FenleTixScreen
     {
     }

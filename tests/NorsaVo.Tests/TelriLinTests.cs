@@ -691,5 +691,49 @@ namespace NorsaVo.Tests
             Assert.Equal("123456789", Find<Control>(ctlF8621, "txtF8621PficEin").Text);
             Assert.Equal("TX", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8621, "cboF8621PficUsState").Value);
         }
+
+        [Fact]
+        public void Form5471ScheduleOReportsAMissingExplanationThenKeepsAShareholderOfItsForm5471()
+        {
+            OpenClientFile("DSKPROCORP17", "<form_5471><form_5471ID>1001</form_5471ID><forgn_corp_businame>ROMA SRL</forgn_corp_businame><categoryof_filer3_ind>1</categoryof_filer3_ind></form_5471>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlSchO = OpenFromHeader(objHeader, "5471SCHO");
+            Assert.IsType<NorsaVo.BelvaLor.ObteTro5471SchO>(ctlSchO);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlSchO, "rdoF5471DescriptionInd").CheckedIndex = 0;
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlSchO, "cmdSaveExpl");
+            Assert.Contains("Please enter valid explanation", strErrors());
+
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlSchO, "rdoF5471DescriptionInd").CheckedIndex = 1;
+            Click(ctlSchO, "cmdF5471SchOAdd");
+            SetValue(ctlSchO, "cboF5471ParentSchoId", "1001");
+            // A shareholder of Part II Section A, in the dialog its Add opens.
+            System.Windows.Forms.Timer tmrShareholder = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrShareholder.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenCorpOffDirInfo frmShareholder = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenCorpOffDirInfo>().FirstOrDefault(frm => frm.Visible);
+                if (frmShareholder != null)
+                {
+                    tmrShareholder.Stop();
+                    SetText(frmShareholder, "shareholder_name", "JOHN SMITH");
+                    SetText(frmShareholder, "shareholder_ein", "123456789");
+                    Click(frmShareholder, "cmdSave");
+                }
+            };
+            tmrShareholder.Start();
+            strErrors = CloseNextErrorList();
+            Click(ctlSchO, "cmdUSShareHolderAdd");
+            tmrShareholder.Dispose();
+            Assert.True(strErrors() == null, strErrors());
+            Click(ctlSchO, "cmdSave");
+
+            ctlSchO = OpenFromHeader(objHeader, "5471SCHO");
+            DataGridView dgvSchedules = Find<DataGridView>(ctlSchO, "dgvF5471SchOSummary");
+            Assert.Equal(1, dgvSchedules.Rows.Count);
+            dgvSchedules.Rows[0].Selected = true;
+            Click(ctlSchO, "cmdF5471SchOEdit");
+            Assert.Equal("1001", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlSchO, "cboF5471ParentSchoId").Value);
+            Assert.Equal("JOHN SMITH", Find<DataGridView>(ctlSchO, "dgvUSShareHolderInfo").Rows[0].Cells[0].Value);
+        }
     }
 }
