@@ -16,17 +16,17 @@ namespace NorsaVo.BelvaLor
     /// words joined by '_' (txtQualEmpowWage in qual_empow_wage, rdoGeneralBusinessInd in
     /// general_business_ind).
     /// </summary>
-    internal static class JALVOTIXFedRecordBinding
+    public static class JALVOTIXFedRecordBinding
     {
         /// <summary>The column an input is kept in.</summary>
-        internal static string Column(Control input)
+        public static string Column(Control input)
         {
             string strSuffix = Regex.Replace(input.Name, "^[a-z]+", "");
             return Regex.Replace(strSuffix, "(?<=[a-z0-9])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", "_").ToLower();
         }
 
         /// <summary>The comma-separated columns of the inputs, for a select.</summary>
-        internal static string Columns(IEnumerable<Control> inputs)
+        public static string Columns(IEnumerable<Control> inputs)
         {
             List<string> lstColumns = new List<string>();
             foreach (Control input in inputs) { lstColumns.Add(Column(input)); }
@@ -34,7 +34,7 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>Shows the stored values of the record in the inputs.</summary>
-        internal static void Load(DataRow drRecord, IEnumerable<Control> inputs)
+        public static void Load(DataRow drRecord, IEnumerable<Control> inputs)
         {
             foreach (Control input in inputs)
             {
@@ -53,7 +53,7 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>Empties the inputs: no text, the first entry of a list, no choice made.</summary>
-        internal static void Clear(IEnumerable<Control> inputs)
+        public static void Clear(IEnumerable<Control> inputs)
         {
             foreach (Control input in inputs)
             {
@@ -68,7 +68,7 @@ namespace NorsaVo.BelvaLor
         /// Fills the lists of a date: the months "01" to "12", the days "01" to "31" and the years
         /// from intLastYear down to 1890, each after an empty entry that stands for no date.
         /// </summary>
-        internal static void FillDateLists(UltraComboEditor[] cboMonths, UltraComboEditor[] cboDays, UltraComboEditor[] cboYears, int intLastYear)
+        public static void FillDateLists(UltraComboEditor[] cboMonths, UltraComboEditor[] cboDays, UltraComboEditor[] cboYears, int intLastYear)
         {
             foreach (UltraComboEditor cboMonth in cboMonths)
             {
@@ -88,7 +88,7 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>Takes the error colour off the inputs that a check marked.</summary>
-        internal static void Unmark(IEnumerable<Control> inputs)
+        public static void Unmark(IEnumerable<Control> inputs)
         {
             foreach (Control input in inputs)
             {
@@ -98,7 +98,7 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>The "column='value',..." list of an update that keeps the inputs.</summary>
-        internal static string Assignments(IEnumerable<Control> inputs)
+        public static string Assignments(IEnumerable<Control> inputs)
         {
             List<string> lstSet = new List<string>();
             foreach (Control input in inputs)

@@ -735,5 +735,46 @@ namespace NorsaVo.Tests
             Assert.Equal("1001", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlSchO, "cboF5471ParentSchoId").Value);
             Assert.Equal("JOHN SMITH", Find<DataGridView>(ctlSchO, "dgvUSShareHolderInfo").Rows[0].Cells[0].Value);
         }
+
+        [Fact]
+        public void ScheduleOReportsAWrongDateThenSavesAMemberOfTheGroupAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP18", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlSchO = OpenFromHeader(objHeader, "O");
+            Assert.IsType<BeldaRixScheduleO>(ctlSchO);
+            Find<CheckBox>(ctlSchO, "chkParentSubsidiGrpInd").Checked = true;
+            SetText(ctlSchO, "txtGrpMemFrmYr", "31022024");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlSchO, "cmdSave");
+            Assert.Contains(BraneNo.getErrorMessage("DateErr"), strErrors());
+
+            SetText(ctlSchO, "txtGrpMemFrmYr", "01012024");
+            Find<CheckBox>(ctlSchO, "chkOthTaxRetCompInd").Checked = true;
+            strErrors = CloseNextErrorList();
+            Click(ctlSchO, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            System.Windows.Forms.Timer tmrMember = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrMember.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenFedRecordEntry frmMember = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenFedRecordEntry>().FirstOrDefault(frm => frm.Visible);
+                if (frmMember != null)
+                {
+                    tmrMember.Stop();
+                    SetText(frmMember, "member_name", "ACME SUB INC");
+                    SetText(frmMember, "taxable_inc_apport", "50000");
+                    SetText(frmMember, "inc_tax_apport", "7500");
+                    Click(frmMember, "cmdSave");
+                }
+            };
+            tmrMember.Start();
+            Click(ctlSchO, "cmdAdd");
+            tmrMember.Dispose();
+
+            ctlSchO = OpenFromHeader(objHeader, "O");
+            Assert.Equal("01012024", Find<Control>(ctlSchO, "txtGrpMemFrmYr").Text);
+            Assert.True(Find<CheckBox>(ctlSchO, "chkParentSubsidiGrpInd").Checked);
+            Assert.Equal("ACME SUB INC", Find<DataGridView>(ctlSchO, "dgvIncTaxApportSummary").Rows[0].Cells[0].Value);
+        }
     }
 }

@@ -1,0 +1,36 @@
+namespace NorsaVo.TelriLin
+{
+    partial class BeldaRixScheduleO
+    {
+        /// <summary>
+        /// The designer part of this class is not in the commit: its controls are created and
+        /// laid out plainly (each date entered as DDMMYYYY), the handlers named after them
+        /// attached as the designer does; the record IDs of the lists stay hidden.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.TaxableIncMemberID.Visible = false;
+            this.IncTaxMemberID.Visible = false;
+            foreach (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDate in new[] { this.txtGrpMemFrmYr, this.txtGrpMemUntilEndyr, this.txtAdoptApprotPlanEndyr, this.txtAmendApprotPlanEndyr,
+                this.txtTermiAdoptApprplanEndyr, this.txtApportAlreadyPlanEndyr, this.txtStatueLimitExpireEndyr, this.txtStatueLinitAgryrUntil, this.txtStatueLimitExtendAgryr })
+            {
+                txtDate.InputMask = "nnnnnnnn";
+            }
+            this.chkParentSubsidiGrpInd.Click += new System.EventHandler(this.chkParentSubsidiGrpInd_Click);
+            this.chkBrotherSisGrpInd.Click += new System.EventHandler(this.chkBrotherSisGrpInd_Click);
+            this.chkCombinedGrpInd.Click += new System.EventHandler(this.chkCombinedGrpInd_Click);
+            this.chkLifeInsurCompInd.Click += new System.EventHandler(this.chkLifeInsurCompInd_Click);
+            this.chkAdoptApprotPlanInd.Click += new System.EventHandler(this.chkAdoptApprotPlanInd_Click);
+            this.chkAmendApprotPlanInd.Click += new System.EventHandler(this.chkAmendApprotPlanInd_Click);
+            this.chkTerminateApprotPlanInd.Click += new System.EventHandler(this.chkTerminateApprotPlanInd_Click);
+            this.chkTermiAdoptApprplanInd.Click += new System.EventHandler(this.chkTermiAdoptApprplanInd_Click);
+            this.chkNoApprotPlanInd.Click += new System.EventHandler(this.chkNoApprotPlanInd_Click);
+            this.chkApportAlreadyPlanInd.Click += new System.EventHandler(this.chkApportAlreadyPlanInd_Click);
+            this.chkTrmntAprtVlntryInd.Click += new System.EventHandler(this.chkTrmntAprtVlntryInd_Click);
+            this.chkTrmntAprtInvlntryInd.Click += new System.EventHandler(this.chkTrmntAprtInvlntryInd_Click);
+            this.Click += new System.EventHandler(this.BeldaRixScheduleO_Click);
+        }
+    }
+}
