@@ -14,10 +14,6 @@ namespace NorsaVo.TelriLin
     {
     }
 
-    public class BeldaRixF1120CP4I : NorsaVo.FenleTix.FenleTixScreen
-    {
-    }
-
     public class JALVOTIXBizImportedFormsIdentification
     {
         public JALVOTIXBizImportedFormsIdentification(string strCalledFrom)

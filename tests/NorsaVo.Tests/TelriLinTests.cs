@@ -776,5 +776,32 @@ namespace NorsaVo.Tests
             Assert.True(Find<CheckBox>(ctlSchO, "chkParentSubsidiGrpInd").Checked);
             Assert.Equal("ACME SUB INC", Find<DataGridView>(ctlSchO, "dgvIncTaxApportSummary").Rows[0].Cells[0].Value);
         }
+
+        [Fact]
+        public void Form1120CPage4ReportsAWrongPercentThenSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP19", "");
+            XMLFormConnect.XMLQuery("update biz_auth_access set f1120_return_type_ind='3'");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlPage4 = OpenFromHeader(objHeader, "1120CPG4I");
+            Assert.IsType<BeldaRixF1120CP4I>(ctlPage4);
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage4, "cboIncorpYear").Value = "2010";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage4, "cboIncorpMonth").Value = "03";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage4, "cboIncorpDate").Value = "15";
+            Find<CheckBox>(ctlPage4, "chkCorpSubsidiaryIndYes").Checked = true;
+            SetText(ctlPage4, "txtParentCompName", "FARM COOP INC");
+            SetText(ctlPage4, "txtF1120CParentOwnPercent", "150");
+            Click(ctlPage4, "cmdSave");
+            ErrorProvider errproF1120CP4I = (ErrorProvider)ctlPage4.GetType().GetField("errproF1120CP4I", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlPage4);
+            Assert.Equal(BraneNo.getErrorMessage("PercentErr"), errproF1120CP4I.GetError(Find<Control>(ctlPage4, "txtF1120CParentOwnPercent")));
+            Assert.Equal("", Value("select parent_comp_name from ccorp_schK", "parent_comp_name") ?? "");
+
+            SetText(ctlPage4, "txtF1120CParentOwnPercent", "60");
+            Click(ctlPage4, "cmdSave");
+            ctlPage4 = OpenFromHeader(objHeader, "1120CPG4I");
+            Assert.True(Find<CheckBox>(ctlPage4, "chkCorpSubsidiaryIndYes").Checked);
+            Assert.Equal("FARM COOP INC", Find<Control>(ctlPage4, "txtParentCompName").Text);
+            Assert.Equal("03", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage4, "cboIncorpMonth").Value);
+        }
     }
 }
