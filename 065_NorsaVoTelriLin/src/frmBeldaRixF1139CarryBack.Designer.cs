@@ -1169,7 +1169,7 @@ namespace NorsaVo.TelriLin
             editorButton17.Appearance = appearance94;
             editorButton17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton17.Key = "SCRATCH";
-            editorButton17.Tag = "Form 1139#17 Alternative minimum tax - (Before Carryback)#form_1139#ELREVAN_bfcarry_bac" +
+            editorButton17.Tag = "Form 1139#18 Base erosion minimum tax - (Before Carryback)#form_1139#base_ero_min_tax_bfcarry_bac" +
     "k#1001";
             this.txtBaseEroMinTaxBfcarryBack.ButtonsRight.Add(editorButton17);
             this.txtBaseEroMinTaxBfcarryBack.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -1214,7 +1214,7 @@ namespace NorsaVo.TelriLin
             editorButton18.Appearance = appearance97;
             editorButton18.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton18.Key = "SCRATCH";
-            editorButton18.Tag = "Form 1139#17 Alternative minimum tax - (After Carryback)#form_1139#ELREVAN_afcarry_bac" +
+            editorButton18.Tag = "Form 1139#18 Base erosion minimum tax - (After Carryback)#form_1139#base_ero_min_tax_afcarry_bac" +
     "k#1001";
             this.txtBaseEroMinTaxAfcarryBack.ButtonsRight.Add(editorButton18);
             this.txtBaseEroMinTaxAfcarryBack.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;

@@ -803,5 +803,51 @@ namespace NorsaVo.Tests
             Assert.Equal("FARM COOP INC", Find<Control>(ctlPage4, "txtParentCompName").Text);
             Assert.Equal("03", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage4, "cboIncorpMonth").Value);
         }
+
+        [Fact]
+        public void Form1139ReportsAWrongParentEinThenSavesACarrybackYearAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP20", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF1139 = OpenFromHeader(objHeader, "1139");
+            Assert.IsType<BeldaRixF1139>(ctlF1139);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlF1139, "rdoCarybakConsolRetInd").Value = "1";
+            SetText(ctlF1139, "txtParentCompName", "ACME PARENT INC");
+            SetText(ctlF1139, "txtParentCompEIN", "071234567");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF1139, "cmdSave");
+            Assert.Contains(BraneNo.getErrorMessage("EinErr"), strErrors());
+            Assert.Null(Value("select parent_comp_name from f1139_label", "parent_comp_name"));
+
+            SetText(ctlF1139, "txtParentCompEIN", "123456789");
+            strErrors = CloseNextErrorList();
+            Click(ctlF1139, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            System.Windows.Forms.Timer tmrCarryBack = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrCarryBack.Tick += (sender, e) =>
+            {
+                frmBeldaRixF1139CarryBack frmCarryBack = Application.OpenForms.OfType<frmBeldaRixF1139CarryBack>().FirstOrDefault(frm => frm.Visible);
+                if (frmCarryBack != null)
+                {
+                    tmrCarryBack.Stop();
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmCarryBack, "cboReturnFiledYear").Value = "2023";
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmCarryBack, "cboReturnFiledMon").Value = "12";
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmCarryBack, "cboReturnFiledDay").Value = "31";
+                    SetText(frmCarryBack, "txtTaxincBfcarryBack", "50000");
+                    SetText(frmCarryBack, "txtNolDedAfcarryBack", "20000");
+                    Click(frmCarryBack, "cmdSave");
+                }
+            };
+            tmrCarryBack.Start();
+            Click(ctlF1139, "cmdCarryBackAdd");
+            tmrCarryBack.Dispose();
+            // The calculation takes the NOL deduction off the year's taxable income.
+            Assert.Equal(30000, BraneNo.FormatAmount(Value("select taxable_inc_afcarry_back from form_1139", "taxable_inc_afcarry_back")));
+
+            ctlF1139 = OpenFromHeader(objHeader, "1139");
+            Assert.Equal("123456789", Find<Control>(ctlF1139, "txtParentCompEIN").Text);
+            Assert.Equal("ACME PARENT INC", Find<Control>(ctlF1139, "txtParentCompName").Text);
+            Assert.Equal("2023", Find<DataGridView>(ctlF1139, "dgvF1139Summay").Rows[0].Cells[0].Value);
+        }
     }
 }
