@@ -5,26 +5,25 @@ namespace NorsaVo.BelvaLor
         /// <summary>
         /// The designer part of this class is not in the commit: its controls are created and
         /// laid out plainly; those that only its theme code names (another version's inputs)
-        /// stay hidden.
+        /// stay off the page.
         /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            JALVOTIXFedPlainLayout.Build(this, this.components);
-            foreach (System.Windows.Forms.Control ctlOther in new System.Windows.Forms.Control[] {
-                this.label27, this.label28, this.label29, this.label20, this.label21, this.label22,
-                this.label24, this.label25, this.lblHead, this.cboF5471AddAcqYear, this.label7, this.cboF5471AddAcqDate,
-                this.label5, this.cboF5471AddAcqMon, this.label4, this.label3, this.lblDate2, this.cboF5471OrgAcqYear,
-                this.cboF5471OrgAcqDate, this.cboF5471OrgAcqMon, this.lblDate1, this.txtF5471Ein, this.lblF990EZEin, this.txtF7571SchOP2IRSCenter,
-                this.label6, this.label2, this.lblLineInpI, this.chkForeignAddrInd, this.txtF5471SchOShareholderName, this.label1,
-                this.cboF5471SchOForeignCountry, this.txtForeignSuiteno, this.lblForeignState, this.lblForeignCountry, this.lblForeignZipCode, this.lblForeignSuiteno,
-                this.txtForeignState, this.txtForeignCity, this.lblForeignCity, this.txtForeignZipCode, this.txtForeignStaddr, this.lblForeignStaddr,
-                this.lblF990EZStaddr, this.txtF5471Staddr, this.txtF5471City, this.txtF5471Zipext, this.cboF5471State, this.lblF990EZZip,
-                this.lblF990EZState, this.lblF990EZCity, this.txtF5471Zip, this.label11, this.label9, this.label16,
-                this.label17, this.label18, this.txtF5471Name1, this.label8, this.label19, this.label26 })
+            // Made before the layout, which then leaves them off the page.
+            foreach (string strOther in new string[] {
+                "label27", "label28", "label29", "label20", "label21", "label22", "label24", "label25", "lblHead", "cboF5471AddAcqYear", "label7", "cboF5471AddAcqDate",
+                "label5", "cboF5471AddAcqMon", "label4", "label3", "lblDate2", "cboF5471OrgAcqYear", "cboF5471OrgAcqDate", "cboF5471OrgAcqMon", "lblDate1",
+                "txtF5471Ein", "lblF990EZEin", "txtF7571SchOP2IRSCenter", "label6", "label2", "lblLineInpI", "chkForeignAddrInd", "txtF5471SchOShareholderName",
+                "label1", "cboF5471SchOForeignCountry", "txtForeignSuiteno", "lblForeignState", "lblForeignCountry", "lblForeignZipCode", "lblForeignSuiteno",
+                "txtForeignState", "txtForeignCity", "lblForeignCity", "txtForeignZipCode", "txtForeignStaddr", "lblForeignStaddr", "lblF990EZStaddr", "txtF5471Staddr",
+                "txtF5471City", "txtF5471Zipext", "cboF5471State", "lblF990EZZip", "lblF990EZState", "lblF990EZCity", "txtF5471Zip", "label11", "label9", "label16",
+                "label17", "label18", "txtF5471Name1", "label8", "label19", "label26" })
             {
-                ctlOther.Visible = false;
+                System.Reflection.FieldInfo fldOther = GetType().GetField(strOther, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                fldOther.SetValue(this, System.Activator.CreateInstance(fldOther.FieldType));
             }
+            JALVOTIXFedPlainLayout.Build(this, this.components);
         }
     }
 }

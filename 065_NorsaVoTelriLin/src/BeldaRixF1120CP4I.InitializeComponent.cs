@@ -6,11 +6,19 @@ namespace NorsaVo.TelriLin
         /// The designer part of this class is not in the commit: its controls are created and
         /// laid out plainly. The lines whose button the screen's override code and theme use carry
         /// it (tagged with the line's form, caption, table, column and record, or with the lines
-        /// it totals); the Form 1120-L inputs that only the theme code names stay hidden.
+        /// it totals); the Form 1120-L inputs that only the theme code names stay off the page.
         /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            // The Form 1120-L inputs are made before the layout, which then leaves them off the page.
+            foreach (System.Reflection.FieldInfo fldF1120L in GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+            {
+                if (fldF1120L.Name.Contains("F1120L") || fldF1120L.Name.StartsWith("llblSchedule") || fldF1120L.Name.StartsWith("llblForm965B") || fldF1120L.Name.StartsWith("llblForm8816"))
+                {
+                    fldF1120L.SetValue(this, System.Activator.CreateInstance(fldF1120L.FieldType));
+                }
+            }
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             string[] strOverrides = { "txtIncTaxF8621", "1c Tax from Form 8621", "inc_tax_f8621", "txtSchjBaseEroMinTaxElrevan", "3 Base erosion minimum tax", "schj_base_ero_min_tax_elrevan",
                 "txtCorpAltMinTaxElrevan", "4 Corporate alternative minimum tax", "corp_alt_min_tax_elrevan", "txtFrgnTaxCredit", "5a Foreign tax credit", "frgn_tax_credit",
@@ -26,13 +34,6 @@ namespace NorsaVo.TelriLin
             this.txtCdtsFrm57358834.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "CDTFRM8834AND5735" });
             this.llblOthTaxTotElrevanFrmStmt.Tag = "1120JOT";
             this.llbl5zOtherTaxCdt.Tag = "1120JOC";
-            foreach (System.Windows.Forms.Control ctlF1120L in this.gbxForm1120C4IInputs.Controls)
-            {
-                if (ctlF1120L.Name.Contains("F1120L") || ctlF1120L.Text.StartsWith("F1120 L") || ctlF1120L.Name.StartsWith("llblSchedule") || ctlF1120L.Name.StartsWith("llblForm965B") || ctlF1120L.Name.StartsWith("llblForm8816"))
-                {
-                    ctlF1120L.Visible = false;
-                }
-            }
             foreach (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1120L in new[] { this.txtF1120LGrossPremFrmschf, this.txtF1120LLimitNoninsurLoss, this.txtF1120LNet965Elrevan, this.txtF1120LPolcyholSurplsAcc,
                 this.txtF1120LPrevyrEstTaxPay, this.txtF1120LRefundCrdtFrm8827, this.txtF1120LSmalLifeIncsurDed, this.txtF1120LSpecialDiscuntElrevan, this.txtF1120L965BPartiElrevan })
             {
