@@ -23,7 +23,7 @@ namespace NorsaVo.BelvaLor
                 this.cmd8865k1OthInfoSummary.Enabled = true;
                 //Total the other info amounts for this schedule...
                 DataTable LclRstGetRecords = new DataTable();
-                LclRstGetRecords = XMLConnect.XMLQuery("select k1_f8865_oth_info_elrevan from k1_f8865_other_info where f8865_schK1_id=" + mintRecordID.ToString());
+                LclRstGetRecords = XMLFormConnect.XMLQuery("select k1_f8865_oth_info_elrevan from k1_f8865_other_info where f8865_schK1_id=" + mintRecordID.ToString());
                 for (int i = 0; i < LclRstGetRecords.Rows.Count; i++)
                 {
                     lintTotalRpts += Convert.ToDouble(LclRstGetRecords.Rows[i]["k1_f8865_oth_info_elrevan"]);

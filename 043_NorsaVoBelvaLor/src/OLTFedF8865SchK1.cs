@@ -228,9 +228,9 @@ namespace NorsaVo.BelvaLor
         /// The save entry in the context menu runs the same handler as the Save and Continue
         /// button, so both paths save in the same way.
         /// </summary>
-        private void OLTSaveButton_ContextMenu (object sender, EventArgs e)
+        private void JALVOTIXSaveButton_ContextMenu (object sender, EventArgs e)
         {
-            this.cmdOLTSaveandContinue_Click(sender, e);
+            this.cmdJALVOTIXSaveandContinue_Click(sender, e);
         }
     }
 }

@@ -61,10 +61,6 @@ namespace NorsaVo.FenleTix
     {
     }
 
-    public class JALVOTIXFedF8865SchK1 : FenleTixScreen
-    {
-    }
-
     public class JALVOTIXFedF8865SchKP1 : FenleTixScreen
     {
     }

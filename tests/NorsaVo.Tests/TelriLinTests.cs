@@ -849,5 +849,41 @@ namespace NorsaVo.Tests
             Assert.Equal("ACME PARENT INC", Find<Control>(ctlF1139, "txtParentCompName").Text);
             Assert.Equal("2023", Find<DataGridView>(ctlF1139, "dgvF1139Summay").Rows[0].Cells[0].Value);
         }
+
+        [Fact]
+        public void Form8865ScheduleK1ReportsAMissingPartnerNameThenSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP21", "<form_8865><form_8865ID>1001</form_8865ID><category1filer_ind>1</category1filer_ind><frgn_pship_name>ALPINE KG</frgn_pship_name></form_8865>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlSchK1 = OpenFromHeader(objHeader, "8865SCHK1");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedF8865SchK1>(ctlSchK1);
+            Click(ctlSchK1, "cmdSchK18865Add");
+            Find<CheckBox>(ctlSchK1, "chkF8865K1LnEEinreasonIndAppForYes").Checked = true;
+            SetText(ctlSchK1, "txtF8865K1PartAdd1", "1 MAIN ST");
+            SetText(ctlSchK1, "txtF8865K1PartCity", "AUSTIN");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlSchK1, "cboF8865K1PartState").Value = "TX";
+            SetText(ctlSchK1, "txtF8865K1PartZip", "78701");
+            Func<string> strErrors = CloseNextErrorList();
+            PickNextActivity(0);
+            ClickLink(ctlSchK1, "llblPickList_LinkClicked");
+            Assert.Contains(BraneNo.getErrorMessage("NameErr"), strErrors());
+
+            SetText(ctlSchK1, "txtF8865K1PartName", "JOHN PARTNER");
+            strErrors = CloseNextErrorList();
+            Click(ctlSchK1, "cmdJALVOTIXSaveandContinue");
+            Assert.True(strErrors() == null, strErrors());
+            // An item of the other income statement of the K-1, which the page totals.
+            string strK1ID = Value("select f8865_schK1ID from f8865_schK1", "f8865_schK1ID");
+            string strItemID = XMLFormConnect.XMLQuery("insert into k1_f8865_other_inc").Rows[0]["k1_f8865_other_incID"].ToString();
+            XMLFormConnect.XMLQuery("update k1_f8865_other_inc set k1_f8865_othr_inc_cd='A',k1_f8865_othr_inc_elrevan='1250',f8865_schK1_id='" + strK1ID + "' where k1_f8865_other_incID='" + strItemID + "'");
+
+            ctlSchK1 = OpenFromHeader(objHeader, "8865SCHK1");
+            DataGridView dgvK1s = Find<DataGridView>(ctlSchK1, "dgv8865SchK1Summary");
+            Assert.Equal("JOHN PARTNER", dgvK1s.Rows[0].Cells[0].Value);
+            dgvK1s.Rows[0].Selected = true;
+            Click(ctlSchK1, "cmdSchK18865Edit");
+            Assert.Equal("1 MAIN ST", Find<Control>(ctlSchK1, "txtF8865K1PartAdd1").Text);
+            Assert.Equal("$1,250.00", Find<Control>(ctlSchK1, "lblTotalOthIncElrevan").Text);
+        }
     }
 }
