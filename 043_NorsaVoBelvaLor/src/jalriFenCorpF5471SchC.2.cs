@@ -74,7 +74,7 @@ namespace NorsaVo.BelvaLor
                         strWhereClauseNames = strArrTag[1];
                         strWhereClauseValues = strArrTag[2];
                         strQueryTableName = strArrTag[3];
-                        strRecordID = mintRecordID.ToString();
+                        strRecordID = mintId.ToString();
                         jalriFenScratchPad jalriFenScratchPadObj = new jalriFenScratchPad(strSelectSQLValue, strWhereClauseNames, strWhereClauseValues, strQueryTableName, strRecordID);
                         jalriFenScratchPadObj.ShowDialog();
                         if (jalriFenScratchPadObj.gblnNeedToCallCalculation)

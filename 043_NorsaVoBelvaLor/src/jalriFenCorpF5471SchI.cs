@@ -89,6 +89,11 @@ namespace NorsaVo.BelvaLor
                     DataTable dtbl = XMLFormConnect.XMLQuery(strQuery);
                     if (dtbl.Rows.Count > 0)
                     {
+                        this.txtSubpartfIncome.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["subpartf_income"].ToString());
+                        this.txtEarningsInvestProperty.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["earnings_invest_property"].ToString());
+                        this.txtPrevExcludedsubpartfInc.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["prev_excludedsubpartf_inc"].ToString());
+                        this.txtWithdrawnExportTradeinc.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["withdrawn_export_tradeinc"].ToString());
+
                         this.txtSubpartLowtierDivInc.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["subpart_lowtier_div_inc"].ToString());
 
                         this.txtSubpartHybridDivInc.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["subpart_hybrid_div_inc"].ToString());

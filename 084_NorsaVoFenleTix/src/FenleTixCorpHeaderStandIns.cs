@@ -1,10 +1,8 @@
 // Stand-ins for the form screens that the corporate header of part 065 (BeldaRixFormHdr) creates
 // by name and docks, and that no part of the build holds: screens of the larger program's
-// libraries (forms 1125-E, 8827, 8938, 1099s received, K-1s received, and others), and the screens
-// of part 043 that stay out of its build (their designer parts, pop-ups or save code are missing
-// from the commit; the 043 section of the README names them). Each is a blank page with the
-// standard screen menu, like the screens of FenleTixStandIns.cs; drop a stand-in once its screen
-// is in the build. The Schedule N and Form 5713 calculations that the 1120 calculation calls
+// libraries (forms 1125-E, 8827, 8938, 1099s received, K-1s received, and others). Each is a
+// blank page with the standard screen menu, like the screens of FenleTixStandIns.cs; drop a
+// stand-in once its screen is in the build. The Schedule N and Form 5713 calculations that the 1120 calculation calls
 // belong to the same library as those forms' screens: like the others of ObteTroCommonCalculation,
 // they leave the data as it is.
 
@@ -141,10 +139,6 @@ namespace NorsaVo.BelvaLor
     }
 
     public class JALVOTIXFedMiscF2848 : NorsaVo.FenleTix.FenleTixScreen
-    {
-    }
-
-    public class ObteTroF5471 : NorsaVo.FenleTix.FenleTixScreen
     {
     }
 

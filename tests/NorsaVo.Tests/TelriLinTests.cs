@@ -885,5 +885,63 @@ namespace NorsaVo.Tests
             Assert.Equal("1 MAIN ST", Find<Control>(ctlSchK1, "txtF8865K1PartAdd1").Text);
             Assert.Equal("$1,250.00", Find<Control>(ctlSchK1, "lblTotalOthIncElrevan").Text);
         }
+
+        [Fact]
+        public void Form5471ReportsAMissingTaxYearThenSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP22", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF5471 = OpenFromHeader(objHeader, "5471");
+            Assert.IsType<NorsaVo.BelvaLor.ObteTroF5471>(ctlF5471);
+            Click(ctlF5471, "cmdF5471Add");
+            SetText(ctlF5471, "txtForgnCorpBusiname", "ALPINE GMBH");
+            SetText(ctlF5471, "txtF5471ReferenceIdNo", "REF001");
+            SetText(ctlF5471, "txtPrinciBusiActcode", "523000");
+            // A category 4 filer files every schedule.
+            Find<CheckBox>(ctlF5471, "chkCategoryofFiler4Ind").Checked = true;
+            foreach (string strPeriod in new[] { "Tax", "AccPrdTax" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cbo" + strPeriod + "MonthBeg").Value = "01";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cbo" + strPeriod + "DayBeg").Value = "01";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cbo" + strPeriod + "YearBeg").Value = "2025";
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboTaxMonthEnding").Value = "12";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboTaxDayEnding").Value = "31";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboTaxYearEnding").Value = "2025";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboAccPrdTaxMonthEnd").Value = "12";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboAccPrdTaxDayEnd").Value = "31";
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF5471, "cmdSave");
+            Assert.Contains("Please select a valid end year", strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select form_5471ID from form_5471").Rows.Count);
+
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboAccPrdTaxYearEnd").Value = "2025";
+            strErrors = CloseNextErrorList();
+            Click(ctlF5471, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+
+            ctlF5471 = OpenFromHeader(objHeader, "5471");
+            DataGridView dgvForms = Find<DataGridView>(ctlF5471, "dgvF5471Summary");
+            Assert.Equal("ALPINE GMBH", dgvForms.Rows[0].Cells[0].Value);
+            dgvForms.Rows[0].Selected = true;
+            Click(ctlF5471, "cmdF5471Edit");
+            Assert.Equal("REF001", Find<Control>(ctlF5471, "txtF5471ReferenceIdNo").Text);
+            // A U.S. shareholder of Schedule B, kept by its dialog and listed on the form.
+            System.Windows.Forms.Timer tmrShareholder = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrShareholder.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenCorpF5471SchB frmShareholder = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenCorpF5471SchB>().FirstOrDefault(frm => frm.Visible);
+                if (frmShareholder != null)
+                {
+                    tmrShareholder.Stop();
+                    SetText(frmShareholder, "f5471schB_shldr_name", "JANE OWNER");
+                    Click(frmShareholder, "cmdSave");
+                }
+            };
+            tmrShareholder.Start();
+            Click(ctlF5471, "cmdF5471SchBAdd");
+            tmrShareholder.Dispose();
+            Assert.Equal("JANE OWNER", Find<DataGridView>(ctlF5471, "dgvF5471SchBSumry").Rows[0].Cells[0].Value);
+        }
     }
 }
