@@ -397,5 +397,551 @@ namespace NorsaVo.Tests
             Assert.Equal(1000, BraneNo.FormatAmount(dtItems.Rows[0]["corp_elrevan_cold"].ToString()));
             Assert.Equal(1000, BraneNo.FormatAmount(Value("select othr_expded_item_diff_colD from ccorp_schM3", "othr_expded_item_diff_colD")));
         }
+
+        /// <summary>The screen the corporate header shows for a key of its forms tree.</summary>
+        private Control OpenFromHeader(BeldaRixFormHdr objHeader, string strKey)
+        {
+            objHeader.LoadUserControlOnSelection(strKey);
+            return ShownScreen(objHeader);
+        }
+
+        [Fact]
+        public void Form7210ReportsAMissingFacilityAddressThenSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP10", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF7210 = OpenFromHeader(objHeader, "7210");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedOCdtF7210>(ctlF7210);
+            SetText(ctlF7210, "txtF7210FacilityCity", "AUSTIN");
+            SetText(ctlF7210, "txtF7210FacilityZipcode", "78701");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF7210, "cboF7210FacilityState").Value = "TX";
+            SetText(ctlF7210, "txtF7210Ln6AQualHydroKg", "1500");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF7210, "cmdSave");
+            Assert.Contains(BraneNo.getErrorMessage("AddrErr"), strErrors());
+            Assert.Null(Value("select f7210_facility_city from form_7210", "f7210_facility_city"));
+
+            SetText(ctlF7210, "txtF7210FacilityAddress", "1 PLANT RD");
+            strErrors = CloseNextErrorList();
+            Click(ctlF7210, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+
+            ctlF7210 = OpenFromHeader(objHeader, "7210");
+            Assert.Equal("1 PLANT RD", Find<Control>(ctlF7210, "txtF7210FacilityAddress").Text);
+            Assert.Equal("TX", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF7210, "cboF7210FacilityState").Value);
+            Assert.Equal(1500, BraneNo.FormatAmount(Find<Control>(ctlF7210, "txtF7210Ln6AQualHydroKg").Text));
+        }
+
+        [Fact]
+        public void Form7213ReportsNoPartChosenThenSavesItsPartIAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP11", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF7213 = OpenFromHeader(objHeader, "7213");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedOCdtF7213>(ctlF7213);
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF7213, "cmdSave");
+            Assert.Contains("Please select any one of the options.", strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select form_7213ID from form_7213").Rows.Count);
+
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlF7213, "rdoF7213NueCdtPartInd").CheckedIndex = 0;
+            SetText(ctlF7213, "txtF7213P1FcltyName", "RIVER BEND UNIT 2");
+            Find<CheckBox>(ctlF7213, "chkF7213PlOwnerPrjIndYes").Checked = true;
+            SetText(ctlF7213, "txtF7213P1FcltyAddr", "9 REACTOR WAY");
+            SetText(ctlF7213, "txtF7213P1FcltyCity", "AUSTIN");
+            SetText(ctlF7213, "txtF7213P1FcltyZip", "78701");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF7213, "cboF7213P1FcltyState").Value = "TX";
+            strErrors = CloseNextErrorList();
+            Click(ctlF7213, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+
+            ctlF7213 = OpenFromHeader(objHeader, "7213");
+            Assert.Equal("RIVER BEND UNIT 2", Find<Control>(ctlF7213, "txtF7213P1FcltyName").Text);
+            Assert.True(Find<CheckBox>(ctlF7213, "chkF7213PlOwnerPrjIndYes").Checked);
+            // Part II stays closed for a Part I claimant.
+            Assert.False(Find<Control>(ctlF7213, "txtF7213P2FcltyName").Enabled);
+        }
+
+        [Fact]
+        public void Form8903SavesItsReceiptsAndWagesAndShowsThemAgain()
+        {
+            OpenClientFile("DSKPROCORP12", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF8903 = OpenFromHeader(objHeader, "8903");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedAdjF8903>(ctlF8903);
+            SetText(ctlF8903, "txtDomProdGrossRec", "80000");
+            SetText(ctlF8903, "txtFormW2Wages", "25000");
+            Click(ctlF8903, "cmdSave");
+            Assert.Equal(80000, BraneNo.FormatAmount(Value("select dom_prod_gross_rec from form_8903", "dom_prod_gross_rec")));
+
+            ctlF8903 = OpenFromHeader(objHeader, "8903");
+            Assert.Equal(80000, BraneNo.FormatAmount(Find<Control>(ctlF8903, "txtDomProdGrossRec").Text));
+            Assert.Equal(25000, BraneNo.FormatAmount(Find<Control>(ctlF8903, "txtFormW2Wages").Text));
+        }
+
+        /// <summary>
+        /// Picks the row given of the next activity pick list as the user does, or closes the list
+        /// with no pick for a row of -1.
+        /// </summary>
+        private void PickNextActivity(int intRow)
+        {
+            System.Windows.Forms.Timer tmrPick = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrPick.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenFedMultiCodePick frmPick = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenFedMultiCodePick>().FirstOrDefault(frm => frm.Visible);
+                if (frmPick != null)
+                {
+                    tmrPick.Dispose();
+                    if (intRow < 0)
+                    {
+                        frmPick.Close();
+                        return;
+                    }
+                    Find<DataGridView>(frmPick, "dgvActivity").Rows[intRow].Selected = true;
+                    Click(frmPick, "cmdLinkForm");
+                }
+            };
+            tmrPick.Start();
+        }
+
+        private static void ClickLink(Control ctlScreen, string strHandler)
+        {
+            ctlScreen.GetType().GetMethod(strHandler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlScreen, new object[] { null, null });
+        }
+
+        [Fact]
+        public void Form8865ScheduleMAsksForItsForm8865ThenSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP13", "<form_8865><form_8865ID>1001</form_8865ID><category1filer_ind>1</category1filer_ind><frgn_pship_name>ALPINE KG</frgn_pship_name></form_8865>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlSchM = OpenFromHeader(objHeader, "8865SCHM");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedF8865SchM>(ctlSchM);
+            Click(ctlSchM, "cmdF8865SchMAdd");
+            // The list of Forms 8865 closed with none picked.
+            Func<string> strErrors = CloseNextErrorList();
+            PickNextActivity(-1);
+            ClickLink(ctlSchM, "llblPickList_LinkClicked");
+            Assert.Contains("Pick any one of the entry from list", strErrors());
+
+            PickNextActivity(0);
+            ClickLink(ctlSchM, "llblPickList_LinkClicked");
+            SetText(ctlSchM, "txtSchm1Netinc", "5000");
+            strErrors = CloseNextErrorList();
+            Click(ctlSchM, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            Assert.Equal(5000, BraneNo.FormatAmount(Value("select schM1_netinc from f8865_scheduleM1 where f8865_parent_schM1_id='1001'", "schM1_netinc")));
+
+            ctlSchM = OpenFromHeader(objHeader, "8865SCHM");
+            DataGridView dgvSchedules = Find<DataGridView>(ctlSchM, "dgvF8865SchMSummary");
+            Assert.Equal("Form 8865 - (ALPINE KG)", dgvSchedules.Rows[0].Cells[0].Value);
+            dgvSchedules.Rows[0].Selected = true;
+            Click(ctlSchM, "cmdF8865SchMEdit");
+            Assert.Equal(5000, BraneNo.FormatAmount(Find<Control>(ctlSchM, "txtSchm1Netinc").Text));
+        }
+
+        [Fact]
+        public void Form6252ReportsAWrongDescriptionThenSavesTheSaleAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP14", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF6252 = OpenFromHeader(objHeader, "6252");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedIncF6252>(ctlF6252);
+            Click(ctlF6252, "cmdForm6252Add");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF6252, "cboDateSoldYYYY").Value = "2025";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF6252, "cboDateSoldMM").Value = "06";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF6252, "cboDateSoldDD").Value = "15";
+            SetText(ctlF6252, "txtSellPriceIncMort", "100000");
+            SetText(ctlF6252, "txtCostOrBasis", "60000");
+            SetText(ctlF6252, "txtPayReceDuryr", "20000");
+            SetText(ctlF6252, "txtDescOfProperty", "WAREHOUSE #5");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF6252, "cmdJALVOTIXSaveandContinue");
+            Assert.Contains("Enter a valid description of property.", strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select install_sale_incID from install_sale_inc").Rows.Count);
+
+            SetText(ctlF6252, "txtDescOfProperty", "WAREHOUSE LOT");
+            strErrors = CloseNextErrorList();
+            Click(ctlF6252, "cmdJALVOTIXSaveandContinue");
+            Assert.True(strErrors() == null, strErrors());
+            // The calculation takes the sale in: a gross profit of 40,000 on a contract price of
+            // 100,000, so 40 percent of this year's 20,000 of payments is income.
+            Assert.Equal(8000, BraneNo.FormatAmount(Value("select inst_sal_inc from install_sale_inc", "inst_sal_inc")));
+
+            ctlF6252 = OpenFromHeader(objHeader, "6252");
+            DataGridView dgvSales = Find<DataGridView>(ctlF6252, "dgv6252Summary");
+            Assert.Equal("WAREHOUSE LOT", dgvSales.Rows[0].Cells["DescProp"].Value);
+            dgvSales.Rows[0].Selected = true;
+            Click(ctlF6252, "cmdForm6252Edit");
+            Assert.Equal(100000, BraneNo.FormatAmount(Find<Control>(ctlF6252, "txtSellPriceIncMort").Text));
+            Assert.Equal("06", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF6252, "cboDateSoldMM").Value);
+        }
+
+        [Fact]
+        public void Form982ReportsAMissingStateThenSavesAndItsInsolvencyWorksheetKeepsAWorksheet()
+        {
+            OpenClientFile("DSKPROCORP15", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF982 = OpenFromHeader(objHeader, "982");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedMiscF982>(ctlF982);
+            Find<CheckBox>(ctlF982, "chkIndebtedExtentInsolve").Checked = true;
+            SetText(ctlF982, "txtTotElrevanIndebted", "40000");
+            SetText(ctlF982, "txtElrevanExcluSect1081B", "2500");
+            SetText(ctlF982, "txtPart3TransdescSec1081", "MERGER OF SUBSIDIARY");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF982, "cmdJALVOTIXSaveandContinue");
+            Assert.Contains(BraneNo.getErrorMessage("StateErr"), strErrors());
+
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cboStateOfInc").Value = "DE";
+            foreach (string strDate in new[] { "Begin", "End" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cbo" + strDate + "Year").Value = "2025";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cbo" + strDate + "Month").Value = strDate == "Begin" ? "01" : "12";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cbo" + strDate + "Day").Value = strDate == "Begin" ? "01" : "31";
+            }
+            strErrors = CloseNextErrorList();
+            Click(ctlF982, "cmdJALVOTIXSaveandContinue");
+            Assert.True(strErrors() == null, strErrors());
+
+            // The insolvency worksheet: a worksheet for the date the debt was canceled.
+            System.Windows.Forms.Timer tmrWorksheet = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrWorksheet.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenFedMiscInsolvencyWksh frmWorksheet = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenFedMiscInsolvencyWksh>().FirstOrDefault(frm => frm.Visible);
+                if (frmWorksheet != null)
+                {
+                    tmrWorksheet.Stop();
+                    Click(frmWorksheet, "cmdStmntAdd");
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmWorksheet, "cboDebtYear").Value = "2025";
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmWorksheet, "cboDebtMonth").Value = "03";
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmWorksheet, "cboDebtDay").Value = "10";
+                    SetText(frmWorksheet, "txtCrdcardDbtElrevan", "15000");
+                    Click(frmWorksheet, "cmdSave");
+                    frmWorksheet.Close();
+                }
+            };
+            tmrWorksheet.Start();
+            ClickLink(ctlF982, "NextCtrlLinkLabelClicked");
+            tmrWorksheet.Dispose();
+            Assert.Equal(15000, BraneNo.FormatAmount(Value("select crdcard_dbt_elrevan from insolvency_wksh where debt_month='03'", "crdcard_dbt_elrevan")));
+
+            ctlF982 = OpenFromHeader(objHeader, "982");
+            Assert.Equal("DE", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF982, "cboStateOfInc").Value);
+            Assert.Equal(2500, BraneNo.FormatAmount(Find<Control>(ctlF982, "txtElrevanExcluSect1081B").Text));
+        }
+
+        private static void SetValue(Control ctlScreen, string strName, string strValue)
+        {
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlScreen, strName).Value = strValue;
+        }
+
+        [Fact]
+        public void Form8621ReportsAWrongEinThenSavesAndKeepsADeemedDividendElection()
+        {
+            OpenClientFile("DSKPROCORP16", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF8621 = OpenFromHeader(objHeader, "8621");
+            Assert.IsType<NorsaVo.BelvaLor.ObteTroF8621>(ctlF8621);
+            SetText(ctlF8621, "txtF8621PficEin", "12345");
+            SetText(ctlF8621, "txtF8621PficUsAddrss", "1 FUND PLAZA");
+            SetText(ctlF8621, "txtF8621PficUsCity", "AUSTIN");
+            SetText(ctlF8621, "txtF8621PficUsZip", "78701");
+            SetValue(ctlF8621, "cboF8621PficUsState", "TX");
+            Find<CheckBox>(ctlF8621, "chkCalenderYrInd").Checked = true;
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF8621, "cmdSave");
+            Assert.Contains(BraneNo.getErrorMessage("FinErr"), strErrors());
+
+            SetText(ctlF8621, "txtF8621PficEin", "123456789");
+            strErrors = CloseNextErrorList();
+            Click(ctlF8621, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+
+            // The deemed dividend election of the form, in the dialog its link opens.
+            System.Windows.Forms.Timer tmrElection = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrElection.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenCorpF8621PartI frmElection = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenCorpF8621PartI>().FirstOrDefault(frm => frm.Visible);
+                if (frmElection != null)
+                {
+                    tmrElection.Stop();
+                    Click(frmElection, "cmdAdd");
+                    SetText(frmElection, "txtf8621demdname", "ALPINE FUND AG");
+                    SetText(frmElection, "txtf8621demdein", "123456789");
+                    SetValue(frmElection, "cbof8621demamtincyear", "2024");
+                    SetText(frmElection, "txtf8621demdusaddrss", "1 FUND PLAZA");
+                    SetText(frmElection, "txtf8621demduscity", "AUSTIN");
+                    SetText(frmElection, "txtf8621demduszip", "78701");
+                    SetValue(frmElection, "cbof8621demdusstate", "TX");
+                    foreach (string strDate in new[] { "CFCQual", "BegEelec", "EndElec" })
+                    {
+                        SetValue(frmElection, "cboF8621" + strDate + "Mon", strDate == "EndElec" ? "12" : "01");
+                        SetValue(frmElection, "cboF8621" + strDate + "Day", strDate == "EndElec" ? "31" : "01");
+                        SetValue(frmElection, "cboF8621" + strDate + "Year", "2025");
+                    }
+                    Click(frmElection, "cmdSave");
+                    frmElection.Close();
+                }
+            };
+            tmrElection.Start();
+            ClickLink(ctlF8621, "llblF8621PartI_LinkClicked");
+            tmrElection.Dispose();
+            Assert.Equal("ALPINE FUND AG", Value("select f8621_demd_name from corp_f8621demd where f8621_parent_id='1001'", "f8621_demd_name"));
+
+            ctlF8621 = OpenFromHeader(objHeader, "8621");
+            Assert.Equal("123456789", Find<Control>(ctlF8621, "txtF8621PficEin").Text);
+            Assert.Equal("TX", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8621, "cboF8621PficUsState").Value);
+        }
+
+        [Fact]
+        public void Form5471ScheduleOReportsAMissingExplanationThenKeepsAShareholderOfItsForm5471()
+        {
+            OpenClientFile("DSKPROCORP17", "<form_5471><form_5471ID>1001</form_5471ID><forgn_corp_businame>ROMA SRL</forgn_corp_businame><categoryof_filer3_ind>1</categoryof_filer3_ind></form_5471>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlSchO = OpenFromHeader(objHeader, "5471SCHO");
+            Assert.IsType<NorsaVo.BelvaLor.ObteTro5471SchO>(ctlSchO);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlSchO, "rdoF5471DescriptionInd").CheckedIndex = 0;
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlSchO, "cmdSaveExpl");
+            Assert.Contains("Please enter valid explanation", strErrors());
+
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlSchO, "rdoF5471DescriptionInd").CheckedIndex = 1;
+            Click(ctlSchO, "cmdF5471SchOAdd");
+            SetValue(ctlSchO, "cboF5471ParentSchoId", "1001");
+            // A shareholder of Part II Section A, in the dialog its Add opens.
+            System.Windows.Forms.Timer tmrShareholder = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrShareholder.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenCorpOffDirInfo frmShareholder = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenCorpOffDirInfo>().FirstOrDefault(frm => frm.Visible);
+                if (frmShareholder != null)
+                {
+                    tmrShareholder.Stop();
+                    SetText(frmShareholder, "shareholder_name", "JOHN SMITH");
+                    SetText(frmShareholder, "shareholder_ein", "123456789");
+                    Click(frmShareholder, "cmdSave");
+                }
+            };
+            tmrShareholder.Start();
+            strErrors = CloseNextErrorList();
+            Click(ctlSchO, "cmdUSShareHolderAdd");
+            tmrShareholder.Dispose();
+            Assert.True(strErrors() == null, strErrors());
+            Click(ctlSchO, "cmdSave");
+
+            ctlSchO = OpenFromHeader(objHeader, "5471SCHO");
+            DataGridView dgvSchedules = Find<DataGridView>(ctlSchO, "dgvF5471SchOSummary");
+            Assert.Equal(1, dgvSchedules.Rows.Count);
+            dgvSchedules.Rows[0].Selected = true;
+            Click(ctlSchO, "cmdF5471SchOEdit");
+            Assert.Equal("1001", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlSchO, "cboF5471ParentSchoId").Value);
+            Assert.Equal("JOHN SMITH", Find<DataGridView>(ctlSchO, "dgvUSShareHolderInfo").Rows[0].Cells[0].Value);
+        }
+
+        [Fact]
+        public void ScheduleOReportsAWrongDateThenSavesAMemberOfTheGroupAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP18", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlSchO = OpenFromHeader(objHeader, "O");
+            Assert.IsType<BeldaRixScheduleO>(ctlSchO);
+            Find<CheckBox>(ctlSchO, "chkParentSubsidiGrpInd").Checked = true;
+            SetText(ctlSchO, "txtGrpMemFrmYr", "31022024");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlSchO, "cmdSave");
+            Assert.Contains(BraneNo.getErrorMessage("DateErr"), strErrors());
+
+            SetText(ctlSchO, "txtGrpMemFrmYr", "01012024");
+            Find<CheckBox>(ctlSchO, "chkOthTaxRetCompInd").Checked = true;
+            strErrors = CloseNextErrorList();
+            Click(ctlSchO, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            System.Windows.Forms.Timer tmrMember = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrMember.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenFedRecordEntry frmMember = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenFedRecordEntry>().FirstOrDefault(frm => frm.Visible);
+                if (frmMember != null)
+                {
+                    tmrMember.Stop();
+                    SetText(frmMember, "member_name", "ACME SUB INC");
+                    SetText(frmMember, "taxable_inc_apport", "50000");
+                    SetText(frmMember, "inc_tax_apport", "7500");
+                    Click(frmMember, "cmdSave");
+                }
+            };
+            tmrMember.Start();
+            Click(ctlSchO, "cmdAdd");
+            tmrMember.Dispose();
+
+            ctlSchO = OpenFromHeader(objHeader, "O");
+            Assert.Equal("01012024", Find<Control>(ctlSchO, "txtGrpMemFrmYr").Text);
+            Assert.True(Find<CheckBox>(ctlSchO, "chkParentSubsidiGrpInd").Checked);
+            Assert.Equal("ACME SUB INC", Find<DataGridView>(ctlSchO, "dgvIncTaxApportSummary").Rows[0].Cells[0].Value);
+        }
+
+        [Fact]
+        public void Form1120CPage4ReportsAWrongPercentThenSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP19", "");
+            XMLFormConnect.XMLQuery("update biz_auth_access set f1120_return_type_ind='3'");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlPage4 = OpenFromHeader(objHeader, "1120CPG4I");
+            Assert.IsType<BeldaRixF1120CP4I>(ctlPage4);
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage4, "cboIncorpYear").Value = "2010";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage4, "cboIncorpMonth").Value = "03";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage4, "cboIncorpDate").Value = "15";
+            Find<CheckBox>(ctlPage4, "chkCorpSubsidiaryIndYes").Checked = true;
+            SetText(ctlPage4, "txtParentCompName", "FARM COOP INC");
+            SetText(ctlPage4, "txtF1120CParentOwnPercent", "150");
+            Click(ctlPage4, "cmdSave");
+            ErrorProvider errproF1120CP4I = (ErrorProvider)ctlPage4.GetType().GetField("errproF1120CP4I", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlPage4);
+            Assert.Equal(BraneNo.getErrorMessage("PercentErr"), errproF1120CP4I.GetError(Find<Control>(ctlPage4, "txtF1120CParentOwnPercent")));
+            Assert.Equal("", Value("select parent_comp_name from ccorp_schK", "parent_comp_name") ?? "");
+
+            SetText(ctlPage4, "txtF1120CParentOwnPercent", "60");
+            Click(ctlPage4, "cmdSave");
+            ctlPage4 = OpenFromHeader(objHeader, "1120CPG4I");
+            Assert.True(Find<CheckBox>(ctlPage4, "chkCorpSubsidiaryIndYes").Checked);
+            Assert.Equal("FARM COOP INC", Find<Control>(ctlPage4, "txtParentCompName").Text);
+            Assert.Equal("03", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage4, "cboIncorpMonth").Value);
+        }
+
+        [Fact]
+        public void Form1139ReportsAWrongParentEinThenSavesACarrybackYearAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP20", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF1139 = OpenFromHeader(objHeader, "1139");
+            Assert.IsType<BeldaRixF1139>(ctlF1139);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlF1139, "rdoCarybakConsolRetInd").Value = "1";
+            SetText(ctlF1139, "txtParentCompName", "ACME PARENT INC");
+            SetText(ctlF1139, "txtParentCompEIN", "071234567");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF1139, "cmdSave");
+            Assert.Contains(BraneNo.getErrorMessage("EinErr"), strErrors());
+            Assert.Null(Value("select parent_comp_name from f1139_label", "parent_comp_name"));
+
+            SetText(ctlF1139, "txtParentCompEIN", "123456789");
+            strErrors = CloseNextErrorList();
+            Click(ctlF1139, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            System.Windows.Forms.Timer tmrCarryBack = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrCarryBack.Tick += (sender, e) =>
+            {
+                frmBeldaRixF1139CarryBack frmCarryBack = Application.OpenForms.OfType<frmBeldaRixF1139CarryBack>().FirstOrDefault(frm => frm.Visible);
+                if (frmCarryBack != null)
+                {
+                    tmrCarryBack.Stop();
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmCarryBack, "cboReturnFiledYear").Value = "2023";
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmCarryBack, "cboReturnFiledMon").Value = "12";
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmCarryBack, "cboReturnFiledDay").Value = "31";
+                    SetText(frmCarryBack, "txtTaxincBfcarryBack", "50000");
+                    SetText(frmCarryBack, "txtNolDedAfcarryBack", "20000");
+                    Click(frmCarryBack, "cmdSave");
+                }
+            };
+            tmrCarryBack.Start();
+            Click(ctlF1139, "cmdCarryBackAdd");
+            tmrCarryBack.Dispose();
+            // The calculation takes the NOL deduction off the year's taxable income.
+            Assert.Equal(30000, BraneNo.FormatAmount(Value("select taxable_inc_afcarry_back from form_1139", "taxable_inc_afcarry_back")));
+
+            ctlF1139 = OpenFromHeader(objHeader, "1139");
+            Assert.Equal("123456789", Find<Control>(ctlF1139, "txtParentCompEIN").Text);
+            Assert.Equal("ACME PARENT INC", Find<Control>(ctlF1139, "txtParentCompName").Text);
+            Assert.Equal("2023", Find<DataGridView>(ctlF1139, "dgvF1139Summay").Rows[0].Cells[0].Value);
+        }
+
+        [Fact]
+        public void Form8865ScheduleK1ReportsAMissingPartnerNameThenSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP21", "<form_8865><form_8865ID>1001</form_8865ID><category1filer_ind>1</category1filer_ind><frgn_pship_name>ALPINE KG</frgn_pship_name></form_8865>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlSchK1 = OpenFromHeader(objHeader, "8865SCHK1");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedF8865SchK1>(ctlSchK1);
+            Click(ctlSchK1, "cmdSchK18865Add");
+            Find<CheckBox>(ctlSchK1, "chkF8865K1LnEEinreasonIndAppForYes").Checked = true;
+            SetText(ctlSchK1, "txtF8865K1PartAdd1", "1 MAIN ST");
+            SetText(ctlSchK1, "txtF8865K1PartCity", "AUSTIN");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlSchK1, "cboF8865K1PartState").Value = "TX";
+            SetText(ctlSchK1, "txtF8865K1PartZip", "78701");
+            Func<string> strErrors = CloseNextErrorList();
+            PickNextActivity(0);
+            ClickLink(ctlSchK1, "llblPickList_LinkClicked");
+            Assert.Contains(BraneNo.getErrorMessage("NameErr"), strErrors());
+
+            SetText(ctlSchK1, "txtF8865K1PartName", "JOHN PARTNER");
+            strErrors = CloseNextErrorList();
+            Click(ctlSchK1, "cmdJALVOTIXSaveandContinue");
+            Assert.True(strErrors() == null, strErrors());
+            // An item of the other income statement of the K-1, which the page totals.
+            string strK1ID = Value("select f8865_schK1ID from f8865_schK1", "f8865_schK1ID");
+            string strItemID = XMLFormConnect.XMLQuery("insert into k1_f8865_other_inc").Rows[0]["k1_f8865_other_incID"].ToString();
+            XMLFormConnect.XMLQuery("update k1_f8865_other_inc set k1_f8865_othr_inc_cd='A',k1_f8865_othr_inc_elrevan='1250',f8865_schK1_id='" + strK1ID + "' where k1_f8865_other_incID='" + strItemID + "'");
+
+            ctlSchK1 = OpenFromHeader(objHeader, "8865SCHK1");
+            DataGridView dgvK1s = Find<DataGridView>(ctlSchK1, "dgv8865SchK1Summary");
+            Assert.Equal("JOHN PARTNER", dgvK1s.Rows[0].Cells[0].Value);
+            dgvK1s.Rows[0].Selected = true;
+            Click(ctlSchK1, "cmdSchK18865Edit");
+            Assert.Equal("1 MAIN ST", Find<Control>(ctlSchK1, "txtF8865K1PartAdd1").Text);
+            Assert.Equal("$1,250.00", Find<Control>(ctlSchK1, "lblTotalOthIncElrevan").Text);
+        }
+
+        [Fact]
+        public void Form5471ReportsAMissingTaxYearThenSavesAndShowsItAgain()
+        {
+            OpenClientFile("DSKPROCORP22", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF5471 = OpenFromHeader(objHeader, "5471");
+            Assert.IsType<NorsaVo.BelvaLor.ObteTroF5471>(ctlF5471);
+            Click(ctlF5471, "cmdF5471Add");
+            SetText(ctlF5471, "txtForgnCorpBusiname", "ALPINE GMBH");
+            SetText(ctlF5471, "txtF5471ReferenceIdNo", "REF001");
+            SetText(ctlF5471, "txtPrinciBusiActcode", "523000");
+            // A category 4 filer files every schedule.
+            Find<CheckBox>(ctlF5471, "chkCategoryofFiler4Ind").Checked = true;
+            foreach (string strPeriod in new[] { "Tax", "AccPrdTax" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cbo" + strPeriod + "MonthBeg").Value = "01";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cbo" + strPeriod + "DayBeg").Value = "01";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cbo" + strPeriod + "YearBeg").Value = "2025";
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboTaxMonthEnding").Value = "12";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboTaxDayEnding").Value = "31";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboTaxYearEnding").Value = "2025";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboAccPrdTaxMonthEnd").Value = "12";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboAccPrdTaxDayEnd").Value = "31";
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF5471, "cmdSave");
+            Assert.Contains("Please select a valid end year", strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select form_5471ID from form_5471").Rows.Count);
+
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF5471, "cboAccPrdTaxYearEnd").Value = "2025";
+            strErrors = CloseNextErrorList();
+            Click(ctlF5471, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+
+            ctlF5471 = OpenFromHeader(objHeader, "5471");
+            DataGridView dgvForms = Find<DataGridView>(ctlF5471, "dgvF5471Summary");
+            Assert.Equal("ALPINE GMBH", dgvForms.Rows[0].Cells[0].Value);
+            dgvForms.Rows[0].Selected = true;
+            Click(ctlF5471, "cmdF5471Edit");
+            Assert.Equal("REF001", Find<Control>(ctlF5471, "txtF5471ReferenceIdNo").Text);
+            // A U.S. shareholder of Schedule B, kept by its dialog and listed on the form.
+            System.Windows.Forms.Timer tmrShareholder = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrShareholder.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenCorpF5471SchB frmShareholder = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenCorpF5471SchB>().FirstOrDefault(frm => frm.Visible);
+                if (frmShareholder != null)
+                {
+                    tmrShareholder.Stop();
+                    SetText(frmShareholder, "f5471schB_shldr_name", "JANE OWNER");
+                    Click(frmShareholder, "cmdSave");
+                }
+            };
+            tmrShareholder.Start();
+            Click(ctlF5471, "cmdF5471SchBAdd");
+            tmrShareholder.Dispose();
+            Assert.Equal("JANE OWNER", Find<DataGridView>(ctlF5471, "dgvF5471SchBSumry").Rows[0].Cells[0].Value);
+        }
     }
 }
