@@ -37,6 +37,8 @@ namespace NorsaVo.Tests
             Directory.CreateDirectory(Path.Combine(mstrFolder, "references"));
             Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
             Directory.CreateDirectory(Path.Combine(mstrFolder, "JALVOTIXClassLibraries"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "Temp"));
+            BraneNo.gstrTempFolderPath = Path.Combine(mstrFolder, "Temp");
             // The header loads the federal library by name from the program's library folder.
             File.Copy(typeof(EvlaViaHdr).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.EvlaVia.dll"));
             BraneNo.gstrApplicationStartPath = mstrFolder;

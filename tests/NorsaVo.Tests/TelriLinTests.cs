@@ -40,8 +40,10 @@ namespace NorsaVo.Tests
             Directory.CreateDirectory(Path.Combine(mstrFolder, "data"));
             Directory.CreateDirectory(Path.Combine(mstrFolder, "references"));
             Directory.CreateDirectory(Path.Combine(mstrFolder, "Exception"));
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "Temp"));
             BraneNo.gstrApplicationStartPath = mstrFolder;
             BraneNo.gstrApplicationServerPath = mstrFolder;
+            BraneNo.gstrTempFolderPath = Path.Combine(mstrFolder, "Temp");
             BraneNo.gblnViewClientDataOnly = false;
             BraneNo.gblnCanAccessAllSubUsers = false;
             BraneNo.gstrPROUserXmlFileName = "PRODEMO";
