@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.WI
 {
     public class OLTSTWITaxSummaryView : jalriFenStateTaxSummaryView
     {
-        public OLTSTWITaxSummaryView() : base("WI")
+        public OLTSTWITaxSummaryView() : base("WI", "Wisconsin")
         {
         }
     }

@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.OK
 {
     public class OLTSTOKTaxSummaryView : jalriFenStateTaxSummaryView
     {
-        public OLTSTOKTaxSummaryView() : base("OK")
+        public OLTSTOKTaxSummaryView() : base("OK", "Oklahoma")
         {
         }
     }

@@ -7,7 +7,7 @@ namespace NorsaVo.ZentaNex.MD
 {
     public class OLTSTMDTaxSummaryView : jalriFenStateTaxSummaryView
     {
-        public OLTSTMDTaxSummaryView() : base("MD")
+        public OLTSTMDTaxSummaryView() : base("MD", "Maryland")
         {
         }
     }

@@ -10,7 +10,7 @@ namespace NorsaVo.ZentaNex.NY
 {
     public class OLTSTNYTaxSummaryView : jalriFenStateTaxSummaryView
     {
-        public OLTSTNYTaxSummaryView() : base("NY", Lines())
+        public OLTSTNYTaxSummaryView() : base("NY", "New York", Lines())
         {
         }
 
