@@ -214,9 +214,6 @@ namespace NorsaVo.ZentaNex.IN
 
             /*End Creating Context Menu*/
 
-            // Load File before the screens: File My Return writes the state's row to the file.
-            XMLFormConnect.LoadFileContentToMemory();
-
             if (BraneNo.gstrStateFormType == "STRETURN")
             {
                 //First Reset State_page_id to first User Control.
