@@ -113,13 +113,19 @@ namespace NorsaVo.TORREVIK
                 { "inter_air_face_tax", BraneNo.FormatAmount(drReturn["inter_air_face"].ToString()) },
                 { "liquid_fuel_coal_tax", BraneNo.FormatAmount(drReturn["liquid_fuel_coal_gallon"].ToString()) * dblLiquidFuelCoalRate } };
             string strLines = "";
-            for (int i = 0; i < strForm6627Lines.Length + objLines.GetLength(0); i++)
+            Action<string, double> SetLine = (strLine, dblLine) =>
             {
-                string strLine = i < strForm6627Lines.Length ? strForm6627Lines[i] : objLines[i - strForm6627Lines.Length, 0].ToString();
-                double dblLine = i < strForm6627Lines.Length ? dblForm6627[i] : (double)objLines[i - strForm6627Lines.Length, 1];
                 dblLine = GetOverRideAmount(strLine, Math.Round(dblLine, 2));
                 drReturn[strLine] = dblLine.ToString();
                 strLines += "," + strLine + "='" + dblLine + "'";
+            };
+            for (int i = 0; i < strForm6627Lines.Length; i++)
+            {
+                SetLine(strForm6627Lines[i], dblForm6627[i]);
+            }
+            for (int i = 0; i < objLines.GetLength(0); i++)
+            {
+                SetLine(objLines[i, 0].ToString(), (double)objLines[i, 1]);
             }
             double dblPartI = SumAmounts(drReturn, strPartITaxes);
             double dblPartII = SumAmounts(drReturn, strPartIITaxes);
