@@ -2,8 +2,9 @@
 // program builds (NorsaVo.ZentaNex.NH.OLTSTNH) and which no part of the commit holds. It is
 // modelled on the main controls the commit holds (131 OLTSTKY, 056 OLTSTMD): the state's menu,
 // which opens the NH screens of part 010, and the hidden lblRefundMeterEvent that the screens move
-// seven parents up from themselves when they have saved. The commit holds no NH calculation,
-// forms list or PDFs, so there is no refund meter or forms list.
+// seven parents up from themselves when they have saved, and lblIntializeEvent, which they move
+// to ask for help. The commit holds no NH calculation, forms list or PDFs, so there is no refund
+// meter or forms list.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -21,6 +22,7 @@ namespace NorsaVo.ZentaNex.NH
         private SplitContainer SplitNavi = new SplitContainer();
         private SplitContainer SplitInput = new SplitContainer();
         private Label lblRefundMeterEvent = new Label();
+        private Label lblIntializeEvent = new Label();
 
         #endregion
 
@@ -33,6 +35,7 @@ namespace NorsaVo.ZentaNex.NH
             if (BraneNo.gstrStateFormType == "STRETURN")
                 this.Controls.Add(GenerateMenuStrip());
             lblRefundMeterEvent.LocationChanged += new EventHandler(this.lblRefundMeterEvent_LocationChanged);
+            lblIntializeEvent.LocationChanged += new EventHandler(this.lblIntializeEvent_LocationChanged);
             OpenScreen(new ZALVETRADP10PG1());
         }
 
@@ -43,6 +46,8 @@ namespace NorsaVo.ZentaNex.NH
             this.BackColor = Color.White;
             lblRefundMeterEvent.Name = "lblRefundMeterEvent";
             lblRefundMeterEvent.Visible = false;
+            lblIntializeEvent.Name = "lblIntializeEvent";
+            lblIntializeEvent.Visible = false;
             foreach (SplitContainer split in new[] { SplitBase, SplitNavi, SplitInput })
             {
                 split.Dock = DockStyle.Fill;
@@ -53,6 +58,7 @@ namespace NorsaVo.ZentaNex.NH
             SplitBase.Panel2.Controls.Add(SplitNavi);
             this.Controls.Add(SplitBase);
             this.Controls.Add(lblRefundMeterEvent);
+            this.Controls.Add(lblIntializeEvent);
         }
 
         #endregion
@@ -121,6 +127,18 @@ namespace NorsaVo.ZentaNex.NH
                 return;
             XMLFormConnect.StoreMemoryContentToFile();
             lblRefundMeterEvent.Location = new Point(0, 0);
+        }
+
+        /// <summary>
+        /// A screen entered moves the label with its help request ("SHOWHELP#key"); the NH help
+        /// pages are not in the commit, so the request is taken and the label set back.
+        /// </summary>
+        private void lblIntializeEvent_LocationChanged(object sender, EventArgs e)
+        {
+            if (!BraneNo.gstrPRONextUserCtrlName.StartsWith("SHOWHELP"))
+                return;
+            BraneNo.gstrPRONextUserCtrlName = "";
+            lblIntializeEvent.Location = new Point(0, 0);
         }
 
         #endregion

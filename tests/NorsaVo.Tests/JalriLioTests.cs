@@ -215,7 +215,14 @@ namespace NorsaVo.Tests
             OLTSTNH objNH = OpenNewHampshireReturn();
             Control objPage4 = OpenFromMenu(objNH, "infrStateDP10Page4");
 
+            // The amounts are entered as a user tabs between them; each one entered asks the main control for its help.
+            frmHost.Activate();
+            Control txtExtensionPay = Find<Control>(objPage4, "txtNhDp10ExtensionPay");
+            txtExtensionPay.Focus();
             SetText(objPage4, "txtNhDp10ExtensionPay", "250");
+            txtExtensionPay.Parent.SelectNextControl(txtExtensionPay, true, true, true, false);
+            Assert.Equal("txtNhDp10CyrEstimatePay", ((ContainerControl)objPage4).ActiveControl.Name);
+            Assert.Equal("", BraneNo.gstrPRONextUserCtrlName);
             SetText(objPage4, "txtNhDp10CyrEstimatePay", "400");
             Find<UltraButton>(objPage4, "cmdSave").PerformClick();
 
