@@ -1,8 +1,7 @@
 // The restore program that the Restore screen (part 001, EllaFenRestoreDataNew,
 // cmdRestoreComplete_Click) starts with its fixed key and the folder to restore from (the files it
-// combined from the backup, or the data folder the user named), and then ends the program. Once the
-// program has gone it puts that folder's files in place of the data folder's files and starts the
-// program again.
+// combined from the backup, or the data folder the user named), and then ends the program. It puts
+// that folder's files in place of the data folder's files and starts the program again.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -24,14 +23,12 @@ namespace ProRestore
             }
             // The screen names this program with backslashes, which Mono keeps in its location.
             string strProgramFolder = Path.GetDirectoryName(Path.GetDirectoryName(typeof(Program).Assembly.Location.Replace('\\', Path.DirectorySeparatorChar)));
-            foreach (Process objProgram in Process.GetProcessesByName(strProgramName))
-            {
-                objProgram.WaitForExit(60000);
-            }
             RestoreData(args[1], Path.Combine(strProgramFolder, "data"));
 
             ProcessStartInfo objStart = new ProcessStartInfo(Path.Combine(strProgramFolder, strProgramName + ".exe"));
             objStart.WorkingDirectory = strProgramFolder;
+            // Not through the shell, so that Mono runs the program itself.
+            objStart.UseShellExecute = false;
             Process.Start(objStart);
             return 0;
         }

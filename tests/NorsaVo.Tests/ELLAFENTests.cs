@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -578,6 +579,93 @@ namespace NorsaVo.Tests
                 keyProduct.Close();
                 if (!blnKeyWas) { Registry.LocalMachine.DeleteSubKey(strKey); }
             }
+        }
+
+        [Fact]
+        public void BackupNowCopiesTheDataFolderThenItsChangedFilesAsTheRestoreScreenCombinesThem()
+        {
+            // The backup program where the install puts it, beside the path the screen writes for it.
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "backupmgmt"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ProBackupProcess.exe"), Path.Combine(mstrFolder, "backupmgmt", "ProBackupProcess.exe"));
+            string strBackup = Path.Combine(mstrFolder, "Backups");
+            Directory.CreateDirectory(strBackup);
+            string strData = Path.Combine(mstrFolder, "data");
+            foreach (string strFile in Directory.GetFiles(strData))
+            {
+                File.SetLastWriteTime(strFile, DateTime.Now.AddHours(-1));
+            }
+            string strKey = @"SOFTWARE\TormeLix\EllaFenDesktop" + BraneNo.TaxYear;
+            bool blnKeyWas = Registry.LocalMachine.OpenSubKey(strKey) != null;
+            RegistryKey keyProduct = Registry.LocalMachine.CreateSubKey(strKey);
+            object objPath = keyProduct.GetValue("BackupDataPath");
+            object objCount = keyProduct.GetValue("BackupDataCount");
+            try
+            {
+                EllaFenBackupDataNew objBackup = All(Open(new EllaFenBackupRestoreHdrNew())).OfType<EllaFenBackupDataNew>().First();
+                ClosingMessages(() => Find<TextBox>(objBackup, "txtDestFolderPath").Text = strBackup);
+                ClosingMessages(() => Find<UltraComboEditor>(objBackup, "cboBackupNum").Value = "05");
+                ClickClosingMessages(Find<UltraButton>(objBackup, "cmdTakeBackupNow"));
+                string strRoot = Path.Combine(strBackup, "EllaFenDesktop" + BraneNo.TaxYear + "-Backup");
+                string strFull = Directory.GetDirectories(Path.Combine(strRoot, "RegularBk-1"), "FULL-1-1-*").Single();
+                Assert.Equal(Directory.GetFiles(strData).Select(Path.GetFileName).OrderBy(strName => strName), Directory.GetFiles(strFull).Select(Path.GetFileName).OrderBy(strName => strName));
+
+                File.WriteAllText(Path.Combine(strData, "PREPDEMO2025.JALVOTIX25"), "changed");
+                Find<UltraOptionSet>(objBackup, "rdoBackupOption").Value = "1";
+                ClickClosingMessages(Find<UltraButton>(objBackup, "cmdTakeBackupNow"));
+                string strChanged = Directory.GetDirectories(Path.Combine(strRoot, "RegularBk-1"), "INCR-1-2-*").Single();
+                Assert.Equal(new[] { "PREPDEMO2025.JALVOTIX25" }, Directory.GetFiles(strChanged).Select(Path.GetFileName));
+
+                // The complete restore starts from the full backup with the changed files over it.
+                string strCombined = (string)typeof(EllaFenRestoreDataNew).GetMethod("CombineBackupFromPath", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new EllaFenRestoreDataNew(), new object[] { strRoot });
+                Assert.Equal("changed", File.ReadAllText(Path.Combine(strCombined, "PREPDEMO2025.JALVOTIX25")));
+                Assert.Equal(File.ReadAllText(Path.Combine(strData, "ELLAFEN30001.JALVOTIX25")), File.ReadAllText(Path.Combine(strCombined, "ELLAFEN30001.JALVOTIX25")));
+            }
+            finally
+            {
+                keyProduct = Registry.LocalMachine.OpenSubKey(strKey, true);
+                foreach (Tuple<string, object> tplValue in new[] { Tuple.Create("BackupDataPath", objPath), Tuple.Create("BackupDataCount", objCount) })
+                {
+                    if (tplValue.Item2 != null) { keyProduct.SetValue(tplValue.Item1, tplValue.Item2); }
+                    else { keyProduct.DeleteValue(tplValue.Item1, false); }
+                }
+                keyProduct.Close();
+                if (!blnKeyWas) { Registry.LocalMachine.DeleteSubKey(strKey); }
+            }
+        }
+
+        [Fact]
+        public void CompleteRestorePutsTheBackupInPlaceOfTheDataFolderOnlyWithTheRestoreScreensKey()
+        {
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "backupmgmt"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ProRestore.exe"), Path.Combine(mstrFolder, "backupmgmt", "ProRestore.exe"));
+            string strData = Path.Combine(mstrFolder, "data");
+            string strBackup = Path.Combine(mstrFolder, "RECVRYBK", "TmpDB_1");
+            Directory.CreateDirectory(strBackup);
+            foreach (string strFile in Directory.GetFiles(strData))
+            {
+                File.Copy(strFile, Path.Combine(strBackup, Path.GetFileName(strFile)));
+            }
+            string strPrep = File.ReadAllText(Path.Combine(strData, "PREPDEMO2025.JALVOTIX25"));
+            File.Delete(Path.Combine(strData, "PREPDEMO2025.JALVOTIX25"));
+            File.WriteAllText(Path.Combine(strData, "ELLAFEN30006.JALVOTIX25"), "changed");
+            File.WriteAllText(Path.Combine(strData, "DSKPROFNEW.JALVOTIX25"), "new");
+
+            // Started as the Restore screen starts it: its key, then the quoted folder.
+            Func<string, int> fnRestore = strKey =>
+            {
+                Process objRestore = Process.Start(new ProcessStartInfo(Path.Combine(mstrFolder, "backupmgmt", "ProRestore.exe"), strKey + " \"" + strBackup + "\"") { UseShellExecute = false, RedirectStandardError = true });
+                objRestore.StandardError.ReadToEnd();
+                objRestore.WaitForExit();
+                return objRestore.ExitCode;
+            };
+            Assert.Equal(1, fnRestore("TLO!JALVOTIX@BACKUPFILEM"));
+            Assert.Equal("changed", File.ReadAllText(Path.Combine(strData, "ELLAFEN30006.JALVOTIX25")));
+
+            // The program it then starts again is not in this folder.
+            fnRestore("TLO!JALVOTIX@BACKUPFILEM#");
+            Assert.Equal(Directory.GetFiles(strBackup).Select(Path.GetFileName).OrderBy(strName => strName), Directory.GetFiles(strData).Select(Path.GetFileName).OrderBy(strName => strName));
+            Assert.Equal(strPrep, File.ReadAllText(Path.Combine(strData, "PREPDEMO2025.JALVOTIX25")));
+            Assert.Equal(File.ReadAllText(Path.Combine(strBackup, "ELLAFEN30006.JALVOTIX25")), File.ReadAllText(Path.Combine(strData, "ELLAFEN30006.JALVOTIX25")));
         }
 
         [Fact]
