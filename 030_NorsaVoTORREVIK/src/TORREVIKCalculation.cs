@@ -174,9 +174,9 @@ namespace NorsaVo.TORREVIK
                 strUpdate += "," + objChemicals[i, 0] + "_tax='" + dblTax + "'";
             }
             dblChemicals = Math.Round(dblChemicals, 2);
-            double dblOzoneDeplet = StatementTax("f6627_ozone_deplet");
+            double dblOzoneDeplet = OdcStatementTax("f6627_ozone_deplet", ObteTroConstants.dblOdcTaxPerPound);
             double dblOdcImportProd = StatementTax("f6627_odc_tax");
-            double dblFloorStock = StatementTax("f6627_floor_stock");
+            double dblFloorStock = OdcStatementTax("f6627_floor_stock", ObteTroConstants.dblOdcFloorStockTaxPerPound);
             XMLFormConnect.XMLQuery(strUpdate + ",total_chemical_tax='" + dblChemicals + "',tot_ozone_deplet_tax='" + dblOzoneDeplet
                 + "',tot_odc_tax_import_prod='" + dblOdcImportProd + "',tot_floor_stock_tax='" + dblFloorStock + "'");
             return new double[] { dblCrudeOilSpill, dblImportOilSpill, dblCrudeSuperfund, dblImportSuperfund, dblChemicals,
@@ -194,6 +194,26 @@ namespace NorsaVo.TORREVIK
                 dblTax += BraneNo.FormatAmount(drStatement["tax"].ToString());
             }
             return Math.Round(dblTax, 2);
+        }
+
+        /// <summary>
+        /// The taxes of an ODC statement of Form 6627 (Part II, the ODCs sold or used; Part IV,
+        /// their floor stocks): each row's pounds at the rate per pound times the chemical's
+        /// ozone-depletion factor, written to the row, and their total.
+        /// </summary>
+        private static double OdcStatementTax(string strTable, double dblRate)
+        {
+            double dblTotal = 0;
+            foreach (DataRow drStatement in XMLFormConnect.XMLQuery("select " + strTable + "ID,odc_name,no_of_pounds from " + strTable).Rows)
+            {
+                double dblFactor;
+                ObteTroConstants.dicOdcFactors.TryGetValue(drStatement["odc_name"].ToString(), out dblFactor);
+                double dblTaxPerPound = Math.Round(dblRate * dblFactor, 4);
+                double dblTax = Math.Round(BraneNo.FormatDouble(drStatement["no_of_pounds"].ToString()) * dblTaxPerPound, 2);
+                XMLFormConnect.XMLQuery("update " + strTable + " set tax_per_pound='" + dblTaxPerPound + "',tax='" + dblTax + "' where " + strTable + "ID='" + drStatement[strTable + "ID"] + "'");
+                dblTotal += dblTax;
+            }
+            return Math.Round(dblTotal, 2);
         }
 
         /// <summary>

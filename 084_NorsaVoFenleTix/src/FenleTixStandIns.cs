@@ -7,6 +7,7 @@
 // 6197 and 720 Schedule C, the corporate figures) are the public ones of the tax year, each
 // with its source.
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
 using System.Windows.Forms;
@@ -380,6 +381,16 @@ namespace NorsaVo.FenleTix
         public static double dblTaxCARTET = 20.735; // carbon tetrachloride, factor 1.1
         public static double dblTaxMETCHL = 1.885; // methyl chloroform, factor 0.1
         public static double dblTaxCFC217 = 18.85; // CFC-13, 111, 112, 211 to 217, factor 1.0
+        // Form 6627, Parts II and IV, the statements of the ODCs sold or used and of their floor
+        // stocks: the base amount per pound above ($18.85 for 2025), and the floor stocks tax per
+        // pound of IRC 4682(h), the increase of that amount on January 1 ($0.45), each times the
+        // chemical's ozone-depletion factor, which the table of IRC 4682(b) gives.
+        public static double dblOdcTaxPerPound = 18.85;
+        public static double dblOdcFloorStockTaxPerPound = 0.45;
+        public static Dictionary<string, double> dicOdcFactors = new Dictionary<string, double> {
+            { "CFC-11", 1.0 }, { "CFC-12", 1.0 }, { "CFC-113", 0.8 }, { "CFC-114", 1.0 }, { "CFC-115", 0.6 },
+            { "HALON-1211", 3.0 }, { "HALON-1301", 10.0 }, { "HALON-2402", 6.0 }, { "CARBON TETRACHLORIDE", 1.1 },
+            { "METHYL CHLOROFORM", 0.1 }, { "CFC-13", 1.0 }, { "CFC-111", 1.0 }, { "CFC-112", 1.0 }, { "CFC-211 THROUGH CFC-217", 1.0 } };
         // Form 6197, gas guzzler tax per car of IRC 4064(a), lines 2 to 12 (fuel economy from 21.5
         // down to less than 12.5 miles per gallon).
         public static double dblF6197TaxRateL2Clmc = 1000;

@@ -252,6 +252,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TheOdcStatementsOfForm6627GiveEachChemicalsTaxAndTheirLines()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            Control objF6627 = OpenForm(objHdr, "Form 6627");
+            // The rows as the statements' grids save them: the chemical and its pounds.
+            XMLFormConnect.XMLQuery("insert into f6627_ozone_deplet where odc_name='CFC-11'");
+            XMLFormConnect.XMLQuery("update f6627_ozone_deplet set no_of_pounds='100'");
+            XMLFormConnect.XMLQuery("insert into f6627_floor_stock where odc_name='HALON-1301'");
+            XMLFormConnect.XMLQuery("update f6627_floor_stock set no_of_pounds='10'");
+            Find<UltraButton>(objF6627, "cmdSave").PerformClick();
+
+            // 100 pounds of CFC-11 (factor 1) at $18.85; 10 pounds of Halon-1301 (factor 10) held
+            // on January 1 at $0.45.
+            Assert.Equal("1885", Value("select tax from f6627_ozone_deplet"));
+            Assert.Equal("1885", Value("select ozone_deplet_chemical from f720_return"));
+            Assert.Equal("4.5", Value("select tax_per_pound from f6627_floor_stock"));
+            Assert.Equal("45", Value("select ozone_deplet_chem_tax from f720_return"));
+        }
+
+        [Fact]
         public void TheFormsListAndTheForm720PdfAreMadeFromTheReturn()
         {
             TORREVIKFormHdr objHdr = NewReturn();
