@@ -111,7 +111,7 @@ namespace NorsaVo.TORREVIK
                 { "teletype_exch_serv_tax", BraneNo.FormatAmount(drReturn["teletype_exch_serv"].ToString()) * dblTeletypeExchServRate },
                 { "transport_prop_tax", BraneNo.FormatAmount(drReturn["transport_prop"].ToString()) * dblTransportPropRate },
                 { "inter_air_face_tax", BraneNo.FormatAmount(drReturn["inter_air_face"].ToString()) },
-                { "liquid_fuel_coal_tax", BraneNo.FormatAmount(drReturn["liquid_fuel_coal_gallon"].ToString()) * dblLiquidFuelCoalRate } };
+                { "liquid_fuel_coal_tax", BraneNo.FormatDouble(drReturn["liquid_fuel_coal_gallon"].ToString()) * dblLiquidFuelCoalRate } };
             string strLines = "";
             Action<string, double> SetLine = (strLine, dblLine) =>
             {
@@ -159,17 +159,17 @@ namespace NorsaVo.TORREVIK
                 return new double[strForm6627Lines.Length];
             }
             DataRow drForm6627 = dtForm6627.Rows[0];
-            double dblTaxableCrude = BraneNo.FormatAmount(drForm6627["crude_oil_rece_us_barr"].ToString()) + BraneNo.FormatAmount(drForm6627["crude_oil_tax_barr"].ToString());
+            double dblTaxableCrude = BraneNo.FormatDouble(drForm6627["crude_oil_rece_us_barr"].ToString()) + BraneNo.FormatDouble(drForm6627["crude_oil_tax_barr"].ToString());
             double dblCrudeOilSpill = Math.Round(dblTaxableCrude * dblOilSpillRate, 2);
-            double dblImportOilSpill = Math.Round(BraneNo.FormatAmount(drForm6627["import_petrol_prod_barr"].ToString()) * dblOilSpillRate, 2);
-            double dblCrudeSuperfund = Math.Round(BraneNo.FormatAmount(drForm6627["crude_oil_exp_bar_l4aa"].ToString()) * ObteTroConstants.dblTaxableCrudeRateL3aa, 2);
-            double dblImportSuperfund = Math.Round(BraneNo.FormatAmount(drForm6627["imp_petrol_sprfund_bar"].ToString()) * ObteTroConstants.dblImpPetrolSprFundRate, 2);
+            double dblImportOilSpill = Math.Round(BraneNo.FormatDouble(drForm6627["import_petrol_prod_barr"].ToString()) * dblOilSpillRate, 2);
+            double dblCrudeSuperfund = Math.Round(BraneNo.FormatDouble(drForm6627["crude_oil_exp_bar_l4aa"].ToString()) * ObteTroConstants.dblTaxableCrudeRateL3aa, 2);
+            double dblImportSuperfund = Math.Round(BraneNo.FormatDouble(drForm6627["imp_petrol_sprfund_bar"].ToString()) * ObteTroConstants.dblImpPetrolSprFundRate, 2);
             string strUpdate = "update form_6627 set taxable_crude_oil_barr='" + dblTaxableCrude + "',crude_oil_export_us_tax='" + dblCrudeOilSpill
                 + "',import_petrol_prod_tax='" + dblImportOilSpill + "',crude_oil_exp_tax_l4ac='" + dblCrudeSuperfund + "',imp_petrol_sprfund_tax='" + dblImportSuperfund + "'";
             double dblChemicals = 0;
             for (int i = 0; i < objChemicals.GetLength(0); i++)
             {
-                double dblTax = Math.Round(BraneNo.FormatAmount(drForm6627[objChemicals[i, 0] + "_tons"].ToString()) * (double)objChemicals[i, 1], 2);
+                double dblTax = Math.Round(BraneNo.FormatDouble(drForm6627[objChemicals[i, 0] + "_tons"].ToString()) * (double)objChemicals[i, 1], 2);
                 dblChemicals += dblTax;
                 strUpdate += "," + objChemicals[i, 0] + "_tax='" + dblTax + "'";
             }
@@ -248,7 +248,7 @@ namespace NorsaVo.TORREVIK
             double dblClaims = 0;
             for (int i = 0; dtScheduleC.Rows.Count > 0 && i < objLines.GetLength(0); i++)
             {
-                dblClaims += BraneNo.FormatAmount(dtScheduleC.Rows[0][objLines[i, 0].ToString()].ToString()) * (double)objLines[i, 1];
+                dblClaims += BraneNo.FormatDouble(dtScheduleC.Rows[0][objLines[i, 0].ToString()].ToString()) * (double)objLines[i, 1];
             }
             return Math.Round(dblClaims, 2);
         }

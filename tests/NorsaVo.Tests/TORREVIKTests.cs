@@ -272,6 +272,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TonsAndGallonsAreTaxedAndClaimedAsEnteredWithTheirFractions()
+        {
+            TORREVIKFormHdr objHdr = NewReturn();
+            Control objF6627 = OpenForm(objHdr, "Form 6627");
+            Find<Control>(objF6627, "txtBenzeneTons").Text = "40.5";
+            Find<UltraButton>(objF6627, "cmdSave").PerformClick();
+            Control objSchC = OpenForm(objHdr, "Form 720 Page 4");
+            Find<Control>(objSchC, "txtGasolineGallon").Text = "100.5";
+            UltraComboEditor cboTypeOfUse = Find<UltraComboEditor>(objSchC, "cboGasolineTypeOfUse");
+            cboTypeOfUse.SelectedItem = cboTypeOfUse.Items.Cast<Infragistics.Win.ValueListItem>().Single(objItem => objItem.DisplayText == "2-OFF-HIGHWAY BUSINESS USE");
+            Find<UltraButton>(objSchC, "cmdSave").PerformClick();
+
+            // 40.5 tons of benzene at $9.74; 100.5 gallons of gasoline at $.183.
+            Assert.Equal("394.47", Value("select benzene_tax from form_6627"));
+            Assert.Equal("394.47", Value("select chemicals_other_odcs from f720_return"));
+            Assert.Equal("18.39", Value("select claims_frm_schedulec from f720_return"));
+        }
+
+        [Fact]
         public void TheFormsListAndTheForm720PdfAreMadeFromTheReturn()
         {
             TORREVIKFormHdr objHdr = NewReturn();
