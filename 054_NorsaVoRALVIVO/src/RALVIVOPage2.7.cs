@@ -352,7 +352,7 @@ namespace NorsaVo.RALVIVO
             this.txtActivParticipantEnd.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtActivParticipantEnd.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.FormattedText;
             this.txtActivParticipantEnd.InputMask = "nn,nnn,nnn";
-            this.txtActivParticipantEnd.Location = new System.Drawing.Point(525, 295);
+            this.txtActivParticipantEnd.Location = new System.Drawing.Point(525, 266);
             this.txtActivParticipantEnd.Margin = new System.Windows.Forms.Padding(0);
             appearance57.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
             appearance57.FontData.Name = "Verdana";
@@ -368,7 +368,7 @@ namespace NorsaVo.RALVIVO
             this.txtActivParticipantEnd.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtActivParticipantEnd.ShowInkButton = Infragistics.Win.ShowInkButton.OnControlActive;
             this.txtActivParticipantEnd.Size = new System.Drawing.Size(120, 16);
-            this.txtActivParticipantEnd.TabIndex = 34;
+            this.txtActivParticipantEnd.TabIndex = 33;
             this.txtActivParticipantEnd.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.Field;
             this.txtActivParticipantEnd.Tag = "792001626";
             ttm5500Page2.SetUltraToolTip(this.txtActivParticipantEnd, new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter the Active participants", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default));

@@ -512,7 +512,7 @@ namespace NorsaVo.RALVIVO
             this.txtSeparaParticiBenefits.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtSeparaParticiBenefits.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.FormattedText;
             this.txtSeparaParticiBenefits.InputMask = "nn,nnn,nnn";
-            this.txtSeparaParticiBenefits.Location = new System.Drawing.Point(525, 266);
+            this.txtSeparaParticiBenefits.Location = new System.Drawing.Point(525, 295);
             this.txtSeparaParticiBenefits.Margin = new System.Windows.Forms.Padding(0);
             appearance14.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
             appearance14.FontData.Name = "Verdana";
@@ -528,7 +528,7 @@ namespace NorsaVo.RALVIVO
             this.txtSeparaParticiBenefits.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtSeparaParticiBenefits.ShowInkButton = Infragistics.Win.ShowInkButton.OnControlInactive;
             this.txtSeparaParticiBenefits.Size = new System.Drawing.Size(120, 16);
-            this.txtSeparaParticiBenefits.TabIndex = 33;
+            this.txtSeparaParticiBenefits.TabIndex = 34;
             this.txtSeparaParticiBenefits.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             this.txtSeparaParticiBenefits.Tag = "792001627";
             ultraToolTipInfo8.ToolTipText = "Enter the Retired or separated participants receiving benefits";

@@ -231,6 +231,26 @@ namespace NorsaVo.Tests
             Assert.IsType<RALVIVOScheduleMbPage1and2>(Screen(objHeader));
         }
 
+        /// <summary>The box of Form 5500 page 2 on the row of a line's label.</summary>
+        private static Control BoxOnRow(Control ctlPage2, string strLabel)
+        {
+            Control ctlLabel = Find<Label>(ctlPage2, strLabel);
+            return ctlLabel.Parent.Controls.OfType<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>().Single(txtBox => txtBox.Left > ctlLabel.Right && Math.Abs(txtBox.Top - ctlLabel.Top) < 10);
+        }
+
+        [Fact]
+        public void Form5500Page2SavesTheParticipantsOfLines6a2And6bTypedOnTheirRows()
+        {
+            Control ctlPage2 = Locate(OpenReturn(Access("0", "0")), "Form 5500 Page 2");
+            // label65 is line 6a(2), label44 line 6b.
+            BoxOnRow(ctlPage2, "label65").Text = "60";
+            BoxOnRow(ctlPage2, "label44").Text = "2";
+            Click(ctlPage2, "cmdSave");
+
+            Assert.Equal("60", Value("select activ_participant_end from form_5500", "activ_participant_end"));
+            Assert.Equal("2", Value("select separa_partici_benefits from form_5500", "separa_partici_benefits"));
+        }
+
         [Fact]
         public void Form5500Page1ReportsAMissingPlanNameThenSavesThePlanAndShowsItAgain()
         {
