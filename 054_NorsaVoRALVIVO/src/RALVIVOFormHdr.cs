@@ -253,6 +253,9 @@ namespace NorsaVo.RALVIVO
                 }
                 else if (lstrUseShortForm == "0" || lstrUseShortForm == "")
                 {
+                    // A new return, which has no form type yet, opens as Form 5500: it is marked
+                    // so, as the filed forms list reads it.
+                    XMLFormConnect.XMLQuery("update biz_auth_access set use_shortform_ind='0'");
                     tvwAllForms.Nodes[0].BackColor = PribeNia.FromArgb_88_18_80;
                     tvwAllForms.Nodes[0].ForeColor = System.Drawing.Color.White;
                     strPrevNodeIndex = tvwAllForms.Nodes[0].Name;

@@ -231,6 +231,16 @@ namespace NorsaVo.Tests
             Assert.IsType<RALVIVOScheduleMbPage1and2>(Screen(objHeader));
         }
 
+        [Fact]
+        public void NewReturnAnsweredNoToForm5500SFListsForm5500()
+        {
+            RALVIVOFormHdr objHeader = OpenReturn("");
+            Click(Locate(objHeader, "Form 5500-SF Page 1"), "cmdNo");
+
+            Assert.IsType<RALVIVOPage1>(Screen(objHeader));
+            Assert.Equal(new[] { "Form 5500" }, Find<DataGridView>(objHeader, "dgvShowPDFSummary").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["pdfDesc"].Value.ToString()));
+        }
+
         /// <summary>The box of Form 5500 page 2 on the row of a line's label.</summary>
         private static Control BoxOnRow(Control ctlPage2, string strLabel)
         {
