@@ -111,7 +111,7 @@ namespace NorsaVo.TORREVIK
                 { "teletype_exch_serv_tax", BraneNo.FormatAmount(drReturn["teletype_exch_serv"].ToString()) * dblTeletypeExchServRate },
                 { "transport_prop_tax", BraneNo.FormatAmount(drReturn["transport_prop"].ToString()) * dblTransportPropRate },
                 { "inter_air_face_tax", BraneNo.FormatAmount(drReturn["inter_air_face"].ToString()) },
-                { "liquid_fuel_coal_tax", BraneNo.FormatAmount(drReturn["liquid_fuel_coal_gallon"].ToString()) * dblLiquidFuelCoalRate } };
+                { "liquid_fuel_coal_tax", BraneNo.FormatDouble(drReturn["liquid_fuel_coal_gallon"].ToString()) * dblLiquidFuelCoalRate } };
             string strLines = "";
             Action<string, double> SetLine = (strLine, dblLine) =>
             {
@@ -159,24 +159,24 @@ namespace NorsaVo.TORREVIK
                 return new double[strForm6627Lines.Length];
             }
             DataRow drForm6627 = dtForm6627.Rows[0];
-            double dblTaxableCrude = BraneNo.FormatAmount(drForm6627["crude_oil_rece_us_barr"].ToString()) + BraneNo.FormatAmount(drForm6627["crude_oil_tax_barr"].ToString());
+            double dblTaxableCrude = BraneNo.FormatDouble(drForm6627["crude_oil_rece_us_barr"].ToString()) + BraneNo.FormatDouble(drForm6627["crude_oil_tax_barr"].ToString());
             double dblCrudeOilSpill = Math.Round(dblTaxableCrude * dblOilSpillRate, 2);
-            double dblImportOilSpill = Math.Round(BraneNo.FormatAmount(drForm6627["import_petrol_prod_barr"].ToString()) * dblOilSpillRate, 2);
-            double dblCrudeSuperfund = Math.Round(BraneNo.FormatAmount(drForm6627["crude_oil_exp_bar_l4aa"].ToString()) * ObteTroConstants.dblTaxableCrudeRateL3aa, 2);
-            double dblImportSuperfund = Math.Round(BraneNo.FormatAmount(drForm6627["imp_petrol_sprfund_bar"].ToString()) * ObteTroConstants.dblImpPetrolSprFundRate, 2);
+            double dblImportOilSpill = Math.Round(BraneNo.FormatDouble(drForm6627["import_petrol_prod_barr"].ToString()) * dblOilSpillRate, 2);
+            double dblCrudeSuperfund = Math.Round(BraneNo.FormatDouble(drForm6627["crude_oil_exp_bar_l4aa"].ToString()) * ObteTroConstants.dblTaxableCrudeRateL3aa, 2);
+            double dblImportSuperfund = Math.Round(BraneNo.FormatDouble(drForm6627["imp_petrol_sprfund_bar"].ToString()) * ObteTroConstants.dblImpPetrolSprFundRate, 2);
             string strUpdate = "update form_6627 set taxable_crude_oil_barr='" + dblTaxableCrude + "',crude_oil_export_us_tax='" + dblCrudeOilSpill
                 + "',import_petrol_prod_tax='" + dblImportOilSpill + "',crude_oil_exp_tax_l4ac='" + dblCrudeSuperfund + "',imp_petrol_sprfund_tax='" + dblImportSuperfund + "'";
             double dblChemicals = 0;
             for (int i = 0; i < objChemicals.GetLength(0); i++)
             {
-                double dblTax = Math.Round(BraneNo.FormatAmount(drForm6627[objChemicals[i, 0] + "_tons"].ToString()) * (double)objChemicals[i, 1], 2);
+                double dblTax = Math.Round(BraneNo.FormatDouble(drForm6627[objChemicals[i, 0] + "_tons"].ToString()) * (double)objChemicals[i, 1], 2);
                 dblChemicals += dblTax;
                 strUpdate += "," + objChemicals[i, 0] + "_tax='" + dblTax + "'";
             }
             dblChemicals = Math.Round(dblChemicals, 2);
-            double dblOzoneDeplet = StatementTax("f6627_ozone_deplet");
+            double dblOzoneDeplet = OdcStatementTax("f6627_ozone_deplet", ObteTroConstants.dblOdcTaxPerPound);
             double dblOdcImportProd = StatementTax("f6627_odc_tax");
-            double dblFloorStock = StatementTax("f6627_floor_stock");
+            double dblFloorStock = OdcStatementTax("f6627_floor_stock", ObteTroConstants.dblOdcFloorStockTaxPerPound);
             XMLFormConnect.XMLQuery(strUpdate + ",total_chemical_tax='" + dblChemicals + "',tot_ozone_deplet_tax='" + dblOzoneDeplet
                 + "',tot_odc_tax_import_prod='" + dblOdcImportProd + "',tot_floor_stock_tax='" + dblFloorStock + "'");
             return new double[] { dblCrudeOilSpill, dblImportOilSpill, dblCrudeSuperfund, dblImportSuperfund, dblChemicals,
@@ -194,6 +194,26 @@ namespace NorsaVo.TORREVIK
                 dblTax += BraneNo.FormatAmount(drStatement["tax"].ToString());
             }
             return Math.Round(dblTax, 2);
+        }
+
+        /// <summary>
+        /// The taxes of an ODC statement of Form 6627 (Part II, the ODCs sold or used; Part IV,
+        /// their floor stocks): each row's pounds at the rate per pound times the chemical's
+        /// ozone-depletion factor, written to the row, and their total.
+        /// </summary>
+        private static double OdcStatementTax(string strTable, double dblRate)
+        {
+            double dblTotal = 0;
+            foreach (DataRow drStatement in XMLFormConnect.XMLQuery("select " + strTable + "ID,odc_name,no_of_pounds from " + strTable).Rows)
+            {
+                double dblFactor;
+                ObteTroConstants.dicOdcFactors.TryGetValue(drStatement["odc_name"].ToString(), out dblFactor);
+                double dblTaxPerPound = Math.Round(dblRate * dblFactor, 4);
+                double dblTax = Math.Round(BraneNo.FormatDouble(drStatement["no_of_pounds"].ToString()) * dblTaxPerPound, 2);
+                XMLFormConnect.XMLQuery("update " + strTable + " set tax_per_pound='" + dblTaxPerPound + "',tax='" + dblTax + "' where " + strTable + "ID='" + drStatement[strTable + "ID"] + "'");
+                dblTotal += dblTax;
+            }
+            return Math.Round(dblTotal, 2);
         }
 
         /// <summary>
@@ -228,7 +248,7 @@ namespace NorsaVo.TORREVIK
             double dblClaims = 0;
             for (int i = 0; dtScheduleC.Rows.Count > 0 && i < objLines.GetLength(0); i++)
             {
-                dblClaims += BraneNo.FormatAmount(dtScheduleC.Rows[0][objLines[i, 0].ToString()].ToString()) * (double)objLines[i, 1];
+                dblClaims += BraneNo.FormatDouble(dtScheduleC.Rows[0][objLines[i, 0].ToString()].ToString()) * (double)objLines[i, 1];
             }
             return Math.Round(dblClaims, 2);
         }
