@@ -217,6 +217,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FirmInformationTakesAStateTypedIntoItsBox()
+        {
+            EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
+            FillFirm(objFirm);
+            UltraComboEditor cboState = Find<UltraComboEditor>(objFirm, "cboState");
+            cboState.Value = null;
+            // Typed into the box key by key, as the window's WM_CHAR messages bring it.
+            foreach (char chrKey in "ny")
+            {
+                Message msgKey = Message.Create(cboState.Controls[0].Handle, 0x102, (IntPtr)chrKey, IntPtr.Zero);
+                cboState.Controls[0].WindowTarget.OnMessage(ref msgKey);
+            }
+            Box(objFirm, "txtZip").JALVOTIXText = "10001";
+            Click(objFirm, "cmdJALVOTIXSaveandContinue");
+
+            Assert.Equal("", Marked(objFirm));
+            Assert.Equal("NY", Value("ELLAFEN30006", "select firmState from ELLAFEN_firm_info", "firmState"));
+        }
+
+        [Fact]
         public void FirmInformationWithoutAContactPersonIsReported()
         {
             EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());

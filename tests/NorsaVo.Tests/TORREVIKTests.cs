@@ -185,6 +185,24 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GeneralInformationTakesAStateTypedIntoItsList()
+        {
+            Control objGI = Shown(NewReturn());
+            FillGeneralInformation(objGI, "521234567");
+            Control cboState = Find<UltraComboEditor>(objGI, "cboF720State").Controls[0];
+            // Typed key by key, as the window's WM_CHAR messages bring it.
+            foreach (char chrKey in "WA")
+            {
+                Message msgKey = Message.Create(cboState.Handle, 0x102, (IntPtr)chrKey, IntPtr.Zero);
+                cboState.WindowTarget.OnMessage(ref msgKey);
+            }
+            Find<Control>(objGI, "txtF720Zip").Text = "98101";
+            PickQuarterAndSave(objGI, true);
+
+            Assert.Equal("WA", Value("select f720_state from f720_label"));
+        }
+
+        [Fact]
         public void GeneralInformationReportsAnEINThatIsNotValidAndSavesNothing()
         {
             Control objGI = Shown(NewReturn());

@@ -22,6 +22,7 @@ namespace Infragistics.Win.UltraWinEditors
         private AutoCompleteMode autoCompleteMode;
         private ValueListSortStyle sortStyle;
         private int syncing;
+        private string typed = "";
 
         public UltraComboEditor()
         {
@@ -39,6 +40,8 @@ namespace Infragistics.Win.UltraWinEditors
             box.TextChanged += delegate(object s, EventArgs e)
             {
                 if (syncing > 0) return;
+                // A typed text that an item shows (any case) chooses that item.
+                if (box.SelectedIndex < 0 && box.Text.Length > 0 && FindStringExact(box.Text) >= 0) box.SelectedIndex = FindStringExact(box.Text);
                 OnTextChanged(e);
                 if (box.SelectedIndex < 0) OnValueChanged(e);
             };
@@ -48,6 +51,10 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 if (CharacterCasing == CharacterCasing.Upper) e.KeyChar = char.ToUpper(e.KeyChar);
                 else if (CharacterCasing == CharacterCasing.Lower) e.KeyChar = char.ToLower(e.KeyChar);
+                // A list that takes no typing chooses the item whose text the keys typed in turn spell.
+                if (dropDownStyle != DropDownStyle.DropDownList || char.IsControl(e.KeyChar)) return;
+                typed = FindStringExact(typed + e.KeyChar) >= 0 ? typed + e.KeyChar : e.KeyChar.ToString();
+                if (FindStringExact(typed) >= 0) box.SelectedIndex = FindStringExact(typed);
             };
         }
 
