@@ -172,9 +172,9 @@ namespace NorsaVo.TalviRel
                 }
                 else
                 {
-                    // Image.FromFile keeps the file locked until the returned Image is disposed,
-                    // so PNG files loaded here cannot be replaced on disk while in use.
-                    objImage = System.Drawing.Image.FromFile(strFilePath);
+                    // Read from its bytes like a GIF: GDI+ opens a file by the path as written,
+                    // which under Mono does not take the Windows path built above.
+                    objImage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(strFilePath)));
                 }
                 return objImage;
             }
