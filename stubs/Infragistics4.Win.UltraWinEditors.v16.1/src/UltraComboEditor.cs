@@ -51,10 +51,10 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 if (CharacterCasing == CharacterCasing.Upper) e.KeyChar = char.ToUpper(e.KeyChar);
                 else if (CharacterCasing == CharacterCasing.Lower) e.KeyChar = char.ToLower(e.KeyChar);
-                // A list that takes no typing chooses the item whose text the keys typed in turn spell.
+                // A list that takes no typing chooses the first item whose text begins with the keys typed in turn.
                 if (dropDownStyle != DropDownStyle.DropDownList || char.IsControl(e.KeyChar)) return;
-                typed = FindStringExact(typed + e.KeyChar) >= 0 ? typed + e.KeyChar : e.KeyChar.ToString();
-                if (FindStringExact(typed) >= 0) box.SelectedIndex = FindStringExact(typed);
+                typed = FindStringStart(typed + e.KeyChar) >= 0 ? typed + e.KeyChar : e.KeyChar.ToString();
+                if (FindStringStart(typed) >= 0) box.SelectedIndex = FindStringStart(typed);
             };
         }
 
@@ -249,6 +249,16 @@ namespace Infragistics.Win.UltraWinEditors
             for (int i = startIndex + 1; i < items.Count; i++)
             {
                 if (string.Equals(items[i].DisplayText, text, StringComparison.OrdinalIgnoreCase)) return i;
+            }
+            return -1;
+        }
+
+        /// <summary>The index of the first item whose shown text begins with this text (any case), or -1.</summary>
+        private int FindStringStart(string text)
+        {
+            for (int i = 0; i < items.Count; i++)
+            {
+                if (items[i].DisplayText.StartsWith(text, StringComparison.OrdinalIgnoreCase)) return i;
             }
             return -1;
         }
