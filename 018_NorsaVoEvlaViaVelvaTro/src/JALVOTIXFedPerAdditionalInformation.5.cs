@@ -1393,7 +1393,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             this.lblhidden.Name = "lblhidden";
             this.lblhidden.Size = new System.Drawing.Size(545, 20);
             this.lblhidden.TabIndex = 104;
-            this.lblhidden.Text = "Hidden";
+            this.lblhidden.Text = "";
             this.Controls.Add(this.lblhidden);
             this.lblhidden.Font = new System.Drawing.Font("Verdana", 8.25F);
             // 
@@ -1531,14 +1531,76 @@ namespace NorsaVo.EvlaVia.VelvaTro
             this.BackColor = System.Drawing.Color.White;
             this.Name = "JALVOTIXFedPerAdditionalInformation";
             this.Size = new System.Drawing.Size(601, 2166);
-            // The page's code stacks the state PIN, identity and Schedule LEP panels from Y 544
-            // (600 with the other-site panel) and places Save & Continue below the last. Here
-            // they hold no inputs: the last reaches to the end of the rows, so the button stands
-            // at the page's end.
-            this.pnlstateissuepin.Location = new System.Drawing.Point(4, 544);
-            this.pnlOthSiteEfile.Location = new System.Drawing.Point(4, 196);
-            this.pnlSchLepSp.Size = new System.Drawing.Size(601, 1237);
+            // Each panel that the page's code shows, enables and places holds its rows: the
+            // taxpayer's and the spouse's (Pr, Sp) and those of each section. The other-site
+            // panel lies over the first, which the code moves below it when it shows it; with no
+            // spouse the code moves the state PIN panel up to Y 544, where the spouse's stands.
+            Nest(this.pnlEnablePaperFileQues, 0, this.label40, this.rdoOthsiteOriPaperfileInd);
+            Nest(this.pnlOthSiteEfile, 0, this.lblOthersiteOriEfileInd, this.rdoOthersiteOriEfileInd, this.pnlEnablePaperFileQues);
+            Nest(this.pnlAdditionalInfo, 0, this.lblFAddiInfoSummary, this.lblHR1, this.lblFedIdentProofIndPr, this.rdoFedIdentProofIndPr, this.chkDonotWishDrivIndPr, this.llblMoreInfoPri);
+            Nest(this.pnlNoDriIDPr, 0, this.chkDonotIssuedDrivIndPr);
+            Nest(this.pnlShownotePr, 0, this.llblMoreInfoPr, this.llblWhatThisPr);
+            Nest(this.pnlAddiInfoMain, 0, this.lblFedIdTypePr, this.cboFedIdTypePr, this.lblFedIdIndentStCdPr, this.cboFedIdIndentStCdPr, this.lblSubHead2, this.txtFedIdNumPr,
+                this.lblFedIdIssueAuthorityPr, this.txtFedIdIssueAuthorityPr, this.label13, this.cboFedIdIssueMonPr, this.cboFedIdIssueDayPr, this.cboFedIdIssueYearPr, this.chkIssuedtNotavailIndPr,
+                this.lblFedIdExpDayPr, this.cboFedIdExpMonPr, this.cboFedIdExpDayPr, this.cboFedIdExpYearPr, this.chkExpirdtNotavailIndPr, this.pnlNoDriIDPr, this.lblPriAddInfo, this.txtDrivAddiInfoPr, this.pnlShownotePr);
+            Nest(this.pnlNoDriIDSp, 0, this.chkDonotIssuedDrivIndSp);
+            Nest(this.pnlShownoteSp, 0, this.llblMoreInfoSp, this.llblWhatThisSp);
+            Nest(this.pnlAddiInfoSp, 0, this.lblFedIdTypeSp, this.cboFedIdTypeSp, this.lblFedIdIndentStCdSp, this.cboFedIdIndentStCdSp, this.label10, this.txtFedIdNumSp,
+                this.lblFedIdIssueAuthoritySp, this.txtFedIdIssueAuthoritySp, this.label1, this.cboFedIdIssueMonSp, this.cboFedIdIssueDaySp, this.cboFedIdIssueYearSp, this.chkIssuedtNotavailIndSp,
+                this.lblFedIdExpDaySp, this.cboFedIdExpMonSp, this.cboFedIdExpDaySp, this.cboFedIdExpYearSp, this.chkExpirdtNotavailIndSp, this.pnlNoDriIDSp, this.lblSpAddInfo, this.txtDrivAddiInfoSp, this.pnlShownoteSp);
+            Nest(this.pnlAddiInfoSpouse, 0, this.lblFedIdentProofIndSp, this.rdoFedIdentProofIndSp, this.chkDonotWishDrivIndSp, this.llblMoreInfoSps, this.pnlAddiInfoSp);
+            Nest(this.pnlstateissuepin, 0, this.label12, this.txtStateIssuedPin, this.lblnote, this.lblnoteVA);
+            Nest(this.pnlTaxpayerGovPic, 0, this.chkTaxprGovtidValidInd, this.chkTaxprGovtidVerifiedInd);
+            Nest(this.pnlTaxpayerSecondVer, 0, this.chkTaxprFinancialnoInd, this.chkTaxprSecondgovtidInd);
+            Nest(this.pnlPersonStatus, 0, this.chkTaxprGovtidInd, this.pnlTaxpayerGovPic, this.pnlTaxpayerSecondVer);
+            Nest(this.pnlRemoteStatus, 0, this.chkTaxprRemoteBothidInd, this.chkTaxprRemoteEitheridInd);
+            Nest(this.pnlTaxpayerIdent, 0, this.label18, this.rdoTaxpayerInpersonInd, this.pnlPersonStatus, this.label24, this.rdoTaxpayerRemoteInd, this.pnlRemoteStatus);
+            Nest(this.pnlSchLEP, 0, this.label38, this.rdoSchLEPInd, this.lblLangPrefCode, this.cboLangPrefCode);
+            Nest(this.pnlSchLepSp, 0, this.lblSchLepIndSp, this.rdoSchLepIndSp, this.lblLangPrefCodeSp, this.cboLangPrefCodeSp);
+            Nest(this.pnlPriEICNoQualChild, 0, this.lblFosterHomelessYouthIndPr, this.rdoFosterHomelessYouthIndPr, this.lblSpecifiedStudentIndPr, this.rdoSpecifiedStudentIndPr,
+                this.lblFosterHomelessConsentIndPr, this.rdoFosterHomelessConsentIndPr);
+            Nest(this.pnlSpEICNoQualChild, 0, this.lblFosterHomelessYouthIndSp, this.rdoFosterHomelessYouthIndSp, this.lblSpecifiedStudentIndSp, this.rdoSpecifiedStudentIndSp,
+                this.lblFosterHomelessConsentIndSp, this.rdoFosterHomelessConsentIndSp);
+            Nest(this.pnlElectionJntTyStmt, 0, this.lblElectionNote, this.label50, this.txtElectionJntTyDesc, this.lblElectionHead);
+            Nest(this.pnlElectionJnt6013gStmt, 0, this.lblElection6013gNote, this.lblElection6013gstmtNote, this.lblElection6013gstmtP3, this.lblElection6013gstmtP2,
+                this.lblElection6013gstmtP1, this.lblElection6013gstmtHead, this.txtElectionJnt6013gDesc, this.lblElection6013gexpHead, this.lblElection6013gHead);
+            Nest(this.pnlNonresiSp, 0, this.pnlElectionJntTyStmt, this.lblNonresinote, this.label55, this.rdoNonresiSpusResiInd, this.pnlElectionJnt6013gStmt,
+                this.lblNonresi6013gnote, this.lblElection6013gquestion, this.rdoNonresiSpus6013gInd);
+            Nest(this, 80, this.pnlOthSiteEfile);
+            Nest(this, 80, this.pnlAdditionalInfo, this.pnlAddiInfoMain, this.pnlAddiInfoSpouse, this.pnlstateissuepin, this.pnlTaxpayerIdent, this.pnlSchLEP, this.pnlSchLepSp,
+                this.pnlPriEICNoQualChild, this.pnlSpEICNoQualChild, this.pnlNonresiSp);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Puts parts into host one row under another from intTop: the parts that stood on one
+        /// row of the plain layout above share a row again, a panel takes a row of its own
+        /// height. A panel host takes the height of its rows.
+        /// </summary>
+        private static void Nest(Control host, int intTop, params Control[] parts)
+        {
+            int intRowY = int.MinValue;
+            int intRowTop = intTop;
+            foreach (Control part in parts)
+            {
+                if (part is Panel || part.Top != intRowY)
+                {
+                    intRowY = part is Panel ? int.MinValue : part.Top;
+                    intRowTop = intTop;
+                }
+                if (part is Panel)
+                {
+                    part.Left = host is Panel ? 0 : 4;
+                    part.Width = 590;
+                }
+                part.Top = intRowTop;
+                host.Controls.Add(part);
+                intTop = Math.Max(intTop, intRowTop + part.Height + 4);
+            }
+            if (host is Panel)
+            {
+                host.Height = intTop;
+            }
         }
 
         #endregion

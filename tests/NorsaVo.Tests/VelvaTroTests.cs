@@ -394,8 +394,11 @@ namespace NorsaVo.Tests
             UltraButton cmdSave = Find<UltraButton>(objScreen, "cmdJALVOTIXSaveandContinue");
             Func<string> fnNotAboveSave = () => string.Join(",", objScreen.Controls.Cast<Control>().Where(ctl => ctl.Visible && ctl.Bottom > cmdSave.Top && ctl != cmdSave && ctl.Name != "lblhidden").Select(ctl => ctl.Name));
             Assert.Equal("", fnNotAboveSave());
+            // The taxpayer's inputs stand in the panel that the answer enables.
+            Assert.False(Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Enabled);
             Find<UltraOptionSet>(objScreen, "rdoFedIdentProofIndPr").CheckedIndex = 0;
             Assert.Equal("", fnNotAboveSave());
+            Assert.True(Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Enabled);
             Find<CheckBox>(objScreen, "chkDonotWishDrivIndPr").Checked = false;
             Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Value = "";
 
