@@ -66,8 +66,6 @@ namespace NorsaVo.BelvaLor
         private System.Windows.Forms.DataGridViewTextBoxColumn PARTIID;
         private System.Windows.Forms.ErrorProvider errproF8621;
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmCorpF8621;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
         private System.ComponentModel.IContainer components;
     }
 }
