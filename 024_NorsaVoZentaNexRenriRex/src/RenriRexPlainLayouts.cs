@@ -1,8 +1,8 @@
 // The designer parts of the HI corporation screens whose InitializeComponent the commit lacks (Form N-30
 // pages 1 and 2, Schedule O): their controls are created and laid out plainly
-// (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), and the boxes whose right button the screens' code reads
-// get one (the override's); the screens' own code sets up, fills, checks and saves them as it does
-// designed ones.
+// (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), the boxes of the N-30 pages are amounts, and the boxes
+// whose right button the screens' code reads get one (the override's); the screens' own code sets up,
+// fills, checks and saves them as it does designed ones.
 namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
     partial class RenriRexN30Page1
@@ -12,6 +12,13 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "RenriRexN30Page1";
+            foreach (System.Windows.Forms.Control ctlInput in this.gbxHIState.Controls)
+            {
+                if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)
+                {
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = "{double:-11.2}";
+                }
+            }
             this.txtHiCostGoods.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtHiElrevanPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtHiEstimatedTax.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
@@ -36,6 +43,13 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "RenriRexN30Page2";
+            foreach (System.Windows.Forms.Control ctlInput in this.gbxHISCrop.Controls)
+            {
+                if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)
+                {
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = "{double:-11.2}";
+                }
+            }
             this.txtHiSchJCapGoodCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtHiSchJCapInfraTaxCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtHiSchJFloodVictimCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));

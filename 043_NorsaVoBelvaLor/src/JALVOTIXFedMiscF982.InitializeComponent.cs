@@ -4,12 +4,20 @@ namespace NorsaVo.BelvaLor
     {
         /// <summary>
         /// The designer part of this class is not in the commit: its controls are created and
-        /// laid out plainly, and the handlers named after them are attached as the designer does.
+        /// laid out plainly, each box an amount, and the handlers named after them are attached as
+        /// the designer does.
         /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            foreach (System.Windows.Forms.Control ctlInput in this.gbxF982Inputs.Controls)
+            {
+                if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)
+                {
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = "{double:-11.2}";
+                }
+            }
         }
     }
 }
