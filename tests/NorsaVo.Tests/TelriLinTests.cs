@@ -473,7 +473,10 @@ namespace NorsaVo.Tests
             Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedAdjF8903>(ctlF8903);
             SetText(ctlF8903, "txtDomProdGrossRec", "80000");
             SetText(ctlF8903, "txtFormW2Wages", "25000");
+            // An amount box takes no letters.
+            SetText(ctlF8903, "txtDAPDeductCooper", "5X0");
             Click(ctlF8903, "cmdSave");
+            Assert.Equal("50", Value("select dap_deduct_cooper from form_8903", "dap_deduct_cooper"));
             Assert.Equal(80000, BraneNo.FormatAmount(Value("select dom_prod_gross_rec from form_8903", "dom_prod_gross_rec")));
 
             ctlF8903 = OpenFromHeader(objHeader, "8903");
