@@ -62,8 +62,8 @@ namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
         /// <summary>
         /// Calculates the New Mexico return from the federal return and the state's schedules and
         /// stores the results on nm_pit1, nm_pit_adj, nm_pitB, nm_pitRC, nm_pitD, the worksheets
-        /// and the state's row of ind_state_payments. A figure that the preparer overrode
-        /// (nm_override) is kept as entered.
+        /// and the state's row of ind_state_payments, and marks the return for e-file. A figure that
+        /// the preparer overrode (nm_override) is kept as entered.
         /// </summary>
         public void CalculateSTNMReturn()
         {
@@ -175,10 +175,13 @@ namespace NorsaVo.ZentaNex.OLTSTNMPDFAudit
                 + "',nm_claim_rebate_cred_sch='" + dblRebates + "',nm_inc_tax_withheld='" + dblWithheld + "',nm_tot_payments='" + dblPayments + "',nm_tax_due='" + dblTaxDue
                 + "',nm_owe='" + nm_owe + "',nm_overpayment='" + dblOverpayment + "',nm_refund_donations='" + dblRefundDonations + "',nm_refund='" + nm_refund + "'");
 
-            // File My Return's state grid shows the refund or the amount owed of the state's row.
+            // The return is marked for e-file, and its residency (0 resident, 1 part-year, 2
+            // nonresident, 3 first-year resident), refund and amount owed go to its payments row:
+            // File My Return's state grid shows them for such a return.
+            XMLFormConnect.XMLQuery("update ind_label_state set state_efile_ind='1' where state='NM'");
             if (XMLFormConnect.XMLQuery("select ind_state_paymentsID from ind_state_payments where state_abbr='NM'").Rows.Count == 0)
                 XMLFormConnect.XMLQuery("insert into ind_state_payments where state_abbr='NM'");
-            XMLFormConnect.XMLQuery("update ind_state_payments set state_refund='" + nm_refund + "',state_amount_owe='" + nm_owe + "' where state_abbr='NM'");
+            XMLFormConnect.XMLQuery("update ind_state_payments set resident_ind='" + (nm_resi_ind == 0 ? "F" : nm_resi_ind == 2 ? "N" : "P") + "',state_refund='" + nm_refund + "',state_amount_owe='" + nm_owe + "' where state_abbr='NM'");
         }
 
         /// <summary>

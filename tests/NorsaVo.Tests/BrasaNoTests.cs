@@ -72,6 +72,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FileMyReturnShowsTheCalculatedReturnsRefundAndItsViewForms()
+        {
+            AddHouseholdReturn("DSKPROCLIENT5", "");
+            new OLTSTNMAuditCalculations().CalculateSTNMReturn();
+            XMLFormConnect.StoreMemoryContentToFile();
+            string[] strRows = EvlaViaTests.StateGridRows();
+            Assert.Contains("Resident Status|Resident|", strRows);
+            Assert.Contains("You Are Due A Refund|$ 317|NMTAXSUMMARY", strRows);
+            Assert.Contains("NM State Return||NMVIEWFORMS", strRows);
+        }
+
+        [Fact]
         public void APartYearResidentIsTaxedOnTheNewMexicoShareAndAShortfallIsOwed()
         {
             AddClientReturn("DSKPROCLIENT2", FensaZaTests.NewMexicoReturn.Replace("52000", "60000").Replace("2400", "300")
