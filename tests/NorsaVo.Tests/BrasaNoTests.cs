@@ -81,6 +81,11 @@ namespace NorsaVo.Tests
             Assert.Contains("Resident Status|Resident|", strRows);
             Assert.Contains("You Are Due A Refund|$ 317|NMTAXSUMMARY", strRows);
             Assert.Contains("NM State Return||NMVIEWFORMS", strRows);
+            // Its More Details: the NM tax summary, loaded by the name the grid builds.
+            using (Form frmSummary = new NorsaVo.EvlaVia.jalriFenBlankIncForm("NM#STTAXSUMMARY#"))
+            {
+                Assert.Equal("$317", Find<DataGridView>(frmSummary, "dgvTaxSummary")["Amount", 0].Value);
+            }
         }
 
         [Fact]
