@@ -239,6 +239,7 @@ namespace NorsaVo.ZentaNex.PA
                     strQuery = strQuery + ",pa_consent_to_share_ind='" + Convert.ToInt16(chkPaConsentToShareInd.Checked).ToString() + "'";
                     // The Value is the DataValue of the chosen item: "1" for Yes and "0" for No.
                     strQuery = strQuery + ",pa_health_care_ind='" + rdoPaHealthCareInd.Value.ToString() + "'";
+                    strQuery = strQuery + ",pa_rev1882_ind='" + Convert.ToString(rdoPaRev1882Ind.Value) + "'";
 
                     XMLConnect.XMLQuery(strQuery);
                 }

@@ -236,6 +236,30 @@ namespace NorsaVo.Tests
             Assert.Equal("P", Find<UltraOptionSet>(objReopened, "rdoResidentType").Value);
             Assert.Equal("12", Find<UltraComboEditor>(objReopened, "cboToMonth").Value);
         }
+        // General Information's first page, saved as it stands, leads to its second page.
+        private static Control OpenGeneralInfoPage2(Control objPAHdr)
+        {
+            MenuItem(objPAHdr, "infrStGeneralInfo", "llblGeneralInfoNav").PerformClick();
+            SaveAndContinue(ShownScreen(objPAHdr));
+            Assert.Equal("OLTSTPAGeneralInfo1", ShownScreen(objPAHdr).Name);
+            return ShownScreen(objPAHdr);
+        }
+
+        [Fact]
+        public void GeneralInfoSavesTheHealthCoverageAnswerAndShowsItAgain()
+        {
+            AddClientReturn("1400", "<pa_40><pa_40ID>1001</pa_40ID></pa_40>");
+            Control objPAHdr = OpenPAReturn();
+            Control objGeneral = OpenGeneralInfoPage2(objPAHdr);
+            Find<UltraOptionSet>(objGeneral, "rdoPaRev1882Ind").Value = "Y";
+            Find<UltraComboEditor>(objGeneral, "cboCounty").Value = "PHILADELPHIA";
+            Find<UltraComboEditor>(objGeneral, "cboSchDistCd").Value = "PHILADELPHIA CITY,51500";
+            SaveAndContinue(objGeneral);
+            Assert.Equal("OLTSTPAPropTaxQues", ShownScreen(objPAHdr).Name);
+            Assert.Equal("Y", Value("select pa_rev1882_ind from pa_40", "pa_rev1882_ind"));
+            Assert.Equal("Y", Find<UltraOptionSet>(OpenGeneralInfoPage2(objPAHdr), "rdoPaRev1882Ind").Value);
+        }
+
         // A resident with a PA W-2 of 50,000 and 1,600 of PA tax withheld, PA's progress at its end.
         private const string PAWages = "<w2><w2ID>1001</w2ID><state1>PA</state1><st1_wages_tips>50000</st1_wages_tips></w2>"
             + "<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>PA</state_abbr><who>P</who><st_withheld>1600</st_withheld></state_withheld>";
