@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             String sqlstr = "select ";
             sqlstr += "ok_pr_100per_disb_ind,ok_sp_100per_disb_ind,ok_torn_cred_1999_ind,ok_torn_cred_2001_ind,";
-            sqlstr += "ok_est_tax_payment,ok_bio_research_contr,ok_pay_extension,ok_usetax_ch,ok_out_of_stat_purchase,";
+            sqlstr += "ok_est_tax_payment,ok_bio_research_contr,ok_pay_extension,ok_usetax_ch,ok_usetax,ok_out_of_stat_purchase,";
             sqlstr += "ok_st_withhold,ok_organ_donor_don,ok_elrevan_cred_next_year,routing_nbr,account_nbr,account_type,ok_qual_former,";
             sqlstr += "ok_out_of_stat_purchase_tax from ok_frm511";
             dtResData = XMLFormConnect.XMLQuery(sqlstr);
@@ -35,6 +35,7 @@ namespace NorsaVo.ZentaNex.OK
                 ok_bio_research_contr = FormatAmount(dtResData.Rows[0]["ok_bio_research_contr"].ToString());
                 ok_pay_extension = FormatAmount(dtResData.Rows[0]["ok_pay_extension"].ToString());
                 ok_usetax_ch = FormatAmount(dtResData.Rows[0]["ok_usetax_ch"].ToString());
+                ok_usetax = FormatAmount(dtResData.Rows[0]["ok_usetax"].ToString());
                 ok_out_of_stat_purchase = FormatAmount(dtResData.Rows[0]["ok_out_of_stat_purchase"].ToString());
                 ok_st_withhold = FormatAmount(dtResData.Rows[0]["ok_st_withhold"].ToString());
                 ok_organ_donor_don = FormatAmount(dtResData.Rows[0]["ok_organ_donor_don"].ToString());
@@ -928,7 +929,8 @@ namespace NorsaVo.ZentaNex.OK
 
             // ok_usetax_ch chooses the worksheet. At 0, worksheet 1 uses 7% of out-of-state
             // purchases. At 1, worksheet 2 adds the table or AGI-based amount to 7% of purchases.
-            // Any other value gives no use tax. For example, under worksheet 1, 1000 in purchases
+            // At 3, the use tax the taxpayer worked out and entered stands; any other value gives no
+            // use tax. For example, under worksheet 1, 1000 in purchases
             // gives 70, and with 20 already paid elsewhere the use tax is 50. A negative result is
             // clamped to 0.
             if (ok_usetax_ch == 0)
@@ -981,7 +983,7 @@ namespace NorsaVo.ZentaNex.OK
                 if (ok_usetax < 0)
                     ok_usetax = 0;
             }
-            else
+            else if (ok_usetax_ch != 3)
             {
                 //Line 45
                 ok_usetax = 0;

@@ -234,7 +234,8 @@ namespace NorsaVo.ZentaNex.OK
                 usetax_elrevan = Math.Round(tot_adj_gross_inc * 0.00056);
             
             // Choice 0 uses 7% of out-of-state purchases only. Choice 1 adds the table or
-            // percentage amount to that. Any other choice means no use tax. In both computed
+            // percentage amount to that. Choice 3 keeps the amount entered on the screen; any other
+            // choice means no use tax. In both computed
             // cases, tax already paid to other states is subtracted.
             if (ok_usetax_ch == 0)
             {
@@ -248,7 +249,7 @@ namespace NorsaVo.ZentaNex.OK
                 line2a_mul_7 = BraneNo.JALVOTIXRound(ok_out_of_stat_purchase * 0.07, 4);
                 ok_usetax = BraneNo.JALVOTIXRound(usetax_elrevan + line2a_mul_7 - ok_out_of_stat_purchase_tax);
             }
-            else
+            else if (ok_usetax_ch != 3)
             {
                 ok_usetax = 0;
             }

@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.OK
                 ok_st_NRB_tot_sub = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["ok_st_NRB_tot_sub"].ToString());
             }
             strSqlQuery = "select ok_res_type_ind,ok_bio_research_contr,ok_out_of_stat_purchase,ok_out_of_stat_purchase_tax";
-            strSqlQuery = strSqlQuery + ",ok_est_tax_payment,ok_pay_extension,ok_elrevan_cred_next_year,ok_organ_donor_don,ok_usetax_ch from ok_frm511";
+            strSqlQuery = strSqlQuery + ",ok_est_tax_payment,ok_pay_extension,ok_elrevan_cred_next_year,ok_organ_donor_don,ok_usetax_ch,ok_usetax from ok_frm511";
 
             dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSqlQuery);
 
@@ -258,6 +258,7 @@ namespace NorsaVo.ZentaNex.OK
                 ok_elrevan_cred_next_year = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["ok_elrevan_cred_next_year"].ToString());
                 ok_organ_donor_don = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["ok_organ_donor_don"].ToString());
                 ok_usetax_ch = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["ok_usetax_ch"].ToString());
+                ok_usetax = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["ok_usetax"].ToString());
             }
 
             String strOKUnderPay = "select ";

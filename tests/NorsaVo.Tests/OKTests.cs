@@ -226,6 +226,36 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form511KeepsTheUseTaxTheTaxpayerCalculatedInTheTaxDue()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlForm511 = ClickMenu(objOK, "OK511");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlForm511, "rdoOkUsetaxCh").Value = "3";
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511, "txtOkUseTaxTmp").Text = "60";
+            Find<Infragistics.Win.Misc.UltraButton>(ctlForm511, "cmdSave").PerformClick();
+            // The calculation on the save adds the 60 to the income tax of 2,426.
+            Assert.Equal("60", Value("select ok_usetax from ok_frm511", "ok_usetax"));
+            Assert.Equal("2486", Value("select ok_tax_due from ok_frm511", "ok_tax_due"));
+            ClickMenu(objOK, "OK511EIC");
+            ctlForm511 = ClickMenu(objOK, "OK511");
+            Assert.Equal("60.00", Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511, "txtOkUseTaxTmp").Text);
+        }
+
+        [Fact]
+        public void Form511NRKeepsTheUseTaxTheTaxpayerCalculated()
+        {
+            AddClientReturn("", "1");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlForm511NR = ClickMenu(objOK, "OK511NR");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlForm511NR, "rdoOkUsetaxCh").Value = "3";
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlForm511NR, "txtOkUseTaxTmp").Text = "60";
+            ClickAndCloseDialogs(() => Find<Infragistics.Win.Misc.UltraButton>(ctlForm511NR, "cmdSave").PerformClick());
+            Assert.Equal("60", Value("select ok_usetax from ok_frm511", "ok_usetax"));
+            Assert.Equal("60", Value("select ok_balance_tax from ok_frm511", "ok_balance_tax"));
+        }
+
+        [Fact]
         public void Form511ReportsOutOfStatePurchasesUnder1000WithoutRecords()
         {
             AddClientReturn("");
