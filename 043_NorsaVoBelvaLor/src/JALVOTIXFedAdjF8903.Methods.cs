@@ -35,23 +35,29 @@ namespace NorsaVo.BelvaLor
             SetFormStateChangeHandlers(this);
         }
 
-        /// <summary>The inputs of Form 8903, as they are kept in form_8903.</summary>
+        /// <summary>
+        /// The inputs of Form 8903, as they are kept in domestic_prod_act_ded, where its calculation reads them;
+        /// the cooperative's deduction and the oil pass-through income, whose columns it names with capitals, are kept apart.
+        /// </summary>
         private Control[] Inputs()
         {
             return new Control[] { txtDomProdGrossRec, txtDomProdGrossRecOil, txtAllocCostGoodsSold, txtAllocCostGoodsSoldOil, txtDirAllocDeduct, txtDirAllocDeductOil,
-                txtIndirAllocDeduct, txtIndirAllocDeductOil, txtQPAPassThruInc, txtQPAPassThruIncOil, txtQualProdIncElrevanAlloc, txtQualProdIncElrevanAllocOil,
-                txtFormW2Wages, txtFormW2PassThruWages, txtFormW2PassThruWagesOver, txtW2WagesIncElrevanAlloc, txtDAPDeductCooper, txtExpAffGroupAlloc };
+                txtIndirAllocDeduct, txtIndirAllocDeductOil, txtQPAPassThruInc, txtQualProdIncElrevanAlloc, txtQualProdIncElrevanAllocOil,
+                txtFormW2Wages, txtFormW2PassThruWages, txtFormW2PassThruWagesOver, txtW2WagesIncElrevanAlloc, txtExpAffGroupAlloc };
         }
 
         private void LoadStoredValues()
         {
             NorriLor.isUserInputMode = false;
             JALVOTIXFedRecordBinding.Clear(Inputs());
+            txtDAPDeductCooper.Text = txtQPAPassThruIncOil.Text = "";
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
-            DataTable dtF8903 = XMLFormConnect.XMLQuery("select " + JALVOTIXFedRecordBinding.Columns(Inputs()) + " from form_8903");
+            DataTable dtF8903 = XMLFormConnect.XMLQuery("select " + JALVOTIXFedRecordBinding.Columns(Inputs()) + ",DAP_deduct_cooper,QPA_pass_thru_inc_oil from domestic_prod_act_ded");
             if (dtF8903.Rows.Count > 0)
             {
                 JALVOTIXFedRecordBinding.Load(dtF8903.Rows[0], Inputs());
+                txtDAPDeductCooper.Text = BraneNo.InputFieldFmtAmount(dtF8903.Rows[0]["DAP_deduct_cooper"].ToString());
+                txtQPAPassThruIncOil.Text = BraneNo.InputFieldFmtAmount(dtF8903.Rows[0]["QPA_pass_thru_inc_oil"].ToString());
             }
             NorriLor.isUserInputMode = true;
         }
@@ -68,18 +74,19 @@ namespace NorsaVo.BelvaLor
             msgFrmWarning.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
-                XMLFormConnect.XMLQuery("delete from form_8903");
+                XMLFormConnect.XMLQuery("delete from domestic_prod_act_ded");
                 JALVOTIXFedCommonFunctions.fnForm8453();
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
         }
 
-        /// <summary>Keeps the form in form_8903 and shows it as kept.</summary>
+        /// <summary>Keeps the form in domestic_prod_act_ded and shows it as kept.</summary>
         private void cmdSave_Click(object sender, EventArgs e)
         {
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
-            XMLFormConnect.XMLQuery("update form_8903 set " + JALVOTIXFedRecordBinding.Assignments(Inputs()));
+            XMLFormConnect.XMLQuery("update domestic_prod_act_ded set " + JALVOTIXFedRecordBinding.Assignments(Inputs())
+                + ",DAP_deduct_cooper='" + BraneNo.FormatAmount(txtDAPDeductCooper.Text) + "',QPA_pass_thru_inc_oil='" + BraneNo.FormatAmount(txtQPAPassThruIncOil.Text) + "'");
             CalculateRefundMeter();
             NorriLor.isUserInputMode = false;
             BraneNo.gblnUserInputErrFlag = false;
