@@ -25,7 +25,9 @@ namespace NorsaVo.BelvaLor
                 errpro8865SchK1.SetError(llblPickList, "");
             }
             ValidateInputs("ALL");
-            if (!mblnErrFlag && mintSelectedFormID != 0)
+            // The partnership part shows the picked form unless the pick itself was refused; the
+            // partner's own inputs, still to be entered, do not hold it back.
+            if (errpro8865SchK1.GetError(llblPickList) == "" && mintSelectedFormID != 0)
             {
                 IntializeControls();
             }
