@@ -27,6 +27,7 @@ namespace NorsaVo.TelriLin
             { "Schedule UTP", "RALLAREN", "Uncertain Tax Position Statement", "ccorp_schRALLAREN", "f1120utp.pdf" },
             { "Form 1120-X", "1120X", "Amended U.S. Corporation Income Tax Return", "form_1120x", "f1120x.pdf" },
             { "Form 1122", "1122", "Authorization and Consent of Subsidiary Corporation", "form_1122", "f1122.pdf" },
+            { "Form 5471", "5471", "Information Return of U.S. Persons With Respect To Certain Foreign Corporations", "form_5471", "f5471.pdf" },
             { "Form 8916", "8916", "Reconciliation of Schedule M-3 Taxable Income with Tax Return Taxable Income", "form_8916", "f8916.pdf" },
             { "Form 8991", "8991", "Tax on Base Erosion Payments", "form_8991", "f8991.pdf" },
         };
