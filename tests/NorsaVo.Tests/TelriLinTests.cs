@@ -465,7 +465,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Form8903SavesItsReceiptsAndWagesAndShowsThemAgain()
+        public void Form8903SavesItsReceiptsAndWagesWhereItsCalculationReadsThemAndShowsThemAgain()
         {
             OpenClientFile("DSKPROCORP12", "");
             BeldaRixFormHdr objHeader = ShowHeader();
@@ -476,8 +476,10 @@ namespace NorsaVo.Tests
             // An amount box takes no letters.
             SetText(ctlF8903, "txtDAPDeductCooper", "5X0");
             Click(ctlF8903, "cmdSave");
-            Assert.Equal("50", Value("select dap_deduct_cooper from form_8903", "dap_deduct_cooper"));
-            Assert.Equal(80000, BraneNo.FormatAmount(Value("select dom_prod_gross_rec from form_8903", "dom_prod_gross_rec")));
+            Assert.Equal("50", Value("select DAP_deduct_cooper from domestic_prod_act_ded", "DAP_deduct_cooper"));
+            // The calculation reads them: the receipts less no costs, and the cooperative's deduction in the total.
+            Assert.Equal(80000, BraneNo.FormatAmount(Value("select QPA_net_inc_recpt from domestic_prod_act_ded", "QPA_net_inc_recpt")));
+            Assert.Equal(50, BraneNo.FormatAmount(Value("select dom_prod_act_deduct from domestic_prod_act_ded", "dom_prod_act_deduct")));
 
             ctlF8903 = OpenFromHeader(objHeader, "8903");
             Assert.Equal(80000, BraneNo.FormatAmount(Find<Control>(ctlF8903, "txtDomProdGrossRec").Text));
@@ -872,6 +874,7 @@ namespace NorsaVo.Tests
             PickNextActivity(0);
             ClickLink(ctlSchK1, "llblPickList_LinkClicked");
             Assert.Contains(BraneNo.getErrorMessage("NameErr"), strErrors());
+            Assert.Equal("ALPINE KG", Find<Control>(ctlSchK1, "txtF8865K1PshipName").Text);
 
             SetText(ctlSchK1, "txtF8865K1PartName", "JOHN PARTNER");
             strErrors = CloseNextErrorList();
@@ -924,6 +927,8 @@ namespace NorsaVo.Tests
             strErrors = CloseNextErrorList();
             Click(ctlF5471, "cmdSave");
             Assert.True(strErrors() == null, strErrors());
+            Find<UltraTabControl>(objHeader, "infrCCorpFormNavHdr").Tabs["FiledForms"].Selected = true;
+            Assert.Contains("Form 5471", Find<TreeView>(objHeader, "tvwByFiledForms").Nodes.Cast<TreeNode>().Select(ndForm => ndForm.Text));
 
             ctlF5471 = OpenFromHeader(objHeader, "5471");
             DataGridView dgvForms = Find<DataGridView>(ctlF5471, "dgvF5471Summary");
