@@ -895,6 +895,47 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form8865TakesItsTaxYearFromItsBoxesThenSavesAndShowsItAndItsScheduleAOwnersAgain()
+        {
+            OpenClientFile("DSKPROCORP23", "<form_8865><form_8865ID>1001</form_8865ID><frgn_pship_name>ALPINE KG</frgn_pship_name></form_8865>"
+                + "<f8865_schA_owner_info><f8865_schA_owner_infoID>1</f8865_schA_owner_infoID><f8865_parent_schA_id>1001</f8865_parent_schA_id><constr_ownername>HANS MEIER</constr_ownername></f8865_schA_owner_info>");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF8865 = OpenFromHeader(objHeader, "8865");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedF8865>(ctlF8865);
+            Click(ctlF8865, "cmdF8865Add");
+            // Each box of the tax year is what a click on it reaches.
+            foreach (string strBox in new[] { "cobTaxmonthBeg", "cobTaxdayBeg", "cobTaxyearBeg", "cobTaxmonthEnd" })
+            {
+                Control ctlBox = Find<Control>(ctlF8865, strBox);
+                Assert.Same(ctlBox, ctlBox.Parent.GetChildAtPoint(new System.Drawing.Point(ctlBox.Left + ctlBox.Width / 2, ctlBox.Top + ctlBox.Height / 2)));
+            }
+            SetText(ctlF8865, "txtFrgnPshipName", "BERGEN AS");
+            SetText(ctlF8865, "txtFrgnpashipEin", "981234567");
+            string[] strDate = { "07", "01", "2024", "06", "30", "2025" };
+            string[] strBoxes = { "cobTaxmonthBeg", "cobTaxdayBeg", "cobTaxyearBeg", "cobTaxmonthEnd", "cobTaxdayEnd", "cobTaxyearEnd" };
+            for (int i = 0; i < strBoxes.Length; i++)
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8865, strBoxes[i]).Value = strDate[i];
+            }
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF8865, "cmdF8865Save");
+            Assert.True(strErrors() == null, strErrors());
+
+            ctlF8865 = OpenFromHeader(objHeader, "8865");
+            DataGridView dgvForms = Find<DataGridView>(ctlF8865, "dgvF8865Summary");
+            dgvForms.ClearSelection();
+            dgvForms.Rows.Cast<DataGridViewRow>().First(dgvr => dgvr.Cells[0].Value.ToString().Contains("BERGEN AS")).Selected = true;
+            Click(ctlF8865, "cmdF8865Edit");
+            Assert.Equal("07", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8865, "cobTaxmonthBeg").Value);
+            Assert.Equal("06", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8865, "cobTaxmonthEnd").Value);
+            // The form's Schedule A lists its owners.
+            dgvForms.ClearSelection();
+            dgvForms.Rows.Cast<DataGridViewRow>().First(dgvr => dgvr.Cells[0].Value.ToString().Contains("ALPINE KG")).Selected = true;
+            Click(ctlF8865, "cmdF8865Edit");
+            Assert.Equal("HANS MEIER", Find<DataGridView>(ctlF8865, "dgvF8865SchA").Rows[0].Cells[0].Value);
+        }
+
+        [Fact]
         public void Form5471ReportsAMissingTaxYearThenSavesAndShowsItAgain()
         {
             OpenClientFile("DSKPROCORP22", "");
