@@ -70,9 +70,26 @@ namespace NorsaVo.BelvaLor
                 this.gbxF8865Inputs.Controls.Remove(ctlPlaced);
             }
             JALVOTIXFedPlainLayout.Place(this.gbxF8865Inputs, this.dgvF8865SchA3, this.dgvF8865SchA1, this.label116, this.dgvF8865SchA, this.label122, this.label120, this.label113, this.txtNumFrgnpartSec846Trans, this.txtNumoffrgnDisregarowned);
-            JALVOTIXFedPlainLayout.Place(this.gbxF8865Inputs, this.chkLocBooksaddrInd, this.pnlFrgnAddLnG42, this.cboLocBooksFrgncountry, this.label108, this.label109, this.label110, this.txtLocBooksFrgnprovstate, this.txtLocBooksFrgncity, this.label111, this.txtLocBooksFrgnpostcode, this.txtLocBooksFrgnaddr1, this.txtLocBooksFrgnaddr, this.label112, this.pnlUsAddLnG42, this.label54, this.txtLocBooksUsaddr1, this.txtLocBooksUsaddr, this.txtLocBooksUscity, this.txtLocBooksUszipext, this.txtLocBooksUszip, this.cboLocBooksUsstate, this.label55, this.label56, this.label107);
-            // The panel holds nothing here; last, it covers none of them.
+            // The location of books stands in the panels the screen's code switches (the foreign and
+            // the US address, by chkLocBooksaddrInd) and enables (pnlG42, by chkLocDiffInd); Part 4
+            // places the US city, state and zip rows inside their panel, the rest stands beside them.
+            this.pnlG42.Width = this.pnlFrgnAddLnG42.Width = this.pnlUsAddLnG42.Width = 600;
+            JALVOTIXFedPlainLayout.Place(this.pnlFrgnAddLnG42, this.cboLocBooksFrgncountry, this.label108, this.label109, this.label110, this.txtLocBooksFrgnprovstate, this.txtLocBooksFrgncity, this.label111, this.txtLocBooksFrgnpostcode, this.txtLocBooksFrgnaddr1, this.txtLocBooksFrgnaddr, this.label112);
+            this.pnlUsAddLnG42.Controls.AddRange(new System.Windows.Forms.Control[] { this.label54, this.txtLocBooksUsaddr, this.txtLocBooksUsaddr1, this.txtLocBooksUscity, this.txtLocBooksUszipext, this.txtLocBooksUszip, this.cboLocBooksUsstate, this.label55, this.label56, this.label107 });
+            this.label54.Text = JALVOTIXFedPlainLayout.Caption(this.txtLocBooksUsaddr.Name);
+            this.label54.Bounds = new System.Drawing.Rectangle(16, 1, 201, 17);
+            this.txtLocBooksUsaddr.Bounds = new System.Drawing.Rectangle(239, 1, 265, 17);
+            this.txtLocBooksUsaddr1.Bounds = new System.Drawing.Rectangle(239, 26, 265, 17);
+            this.txtLocBooksUscity.Bounds = new System.Drawing.Rectangle(239, 52, 265, 17);
+            this.txtLocBooksUszipext.Location = new System.Drawing.Point(512, 86);
+            this.pnlUsAddLnG42.Height = 112;
+            this.chkLocBooksaddrInd.Bounds = new System.Drawing.Rectangle(10, 10, 400, 24);
+            this.chkLocBooksaddrInd.Text = JALVOTIXFedPlainLayout.Caption(this.chkLocBooksaddrInd.Name);
+            this.pnlFrgnAddLnG42.Top = this.pnlUsAddLnG42.Top = 38;
+            this.pnlG42.Controls.AddRange(new System.Windows.Forms.Control[] { this.chkLocBooksaddrInd, this.pnlFrgnAddLnG42, this.pnlUsAddLnG42 });
+            this.pnlG42.Height = this.pnlFrgnAddLnG42.Bottom;
             JALVOTIXFedPlainLayout.Place(this.gbxF8865Inputs, this.pnlG42);
+            this.gbxF8865Inputs.Height = this.pnlG42.Bottom + 40;
         }
     }
 }

@@ -917,6 +917,17 @@ namespace NorsaVo.Tests
             {
                 Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8865, strBoxes[i]).Value = strDate[i];
             }
+            // The location of books: the switch shows the foreign address in place of the US one.
+            Find<CheckBox>(ctlF8865, "chkLocDiffInd").Checked = true;
+            Find<CheckBox>(ctlF8865, "chkLocBooksaddrInd").Checked = true;
+            Assert.False(Find<Control>(ctlF8865, "txtLocBooksUszip").Visible);
+            Assert.True(Find<Control>(ctlF8865, "txtLocBooksFrgncity").Visible);
+            Find<CheckBox>(ctlF8865, "chkLocBooksaddrInd").Checked = false;
+            Assert.True(Find<Control>(ctlF8865, "txtLocBooksUszip").Visible);
+            SetText(ctlF8865, "txtLocBooksUsaddr", "1 MAIN ST");
+            SetText(ctlF8865, "txtLocBooksUscity", "AUSTIN");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8865, "cboLocBooksUsstate").Value = "TX";
+            SetText(ctlF8865, "txtLocBooksUszip", "78701");
             Func<string> strErrors = CloseNextErrorList();
             Click(ctlF8865, "cmdF8865Save");
             Assert.True(strErrors() == null, strErrors());
@@ -928,6 +939,8 @@ namespace NorsaVo.Tests
             Click(ctlF8865, "cmdF8865Edit");
             Assert.Equal("07", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8865, "cobTaxmonthBeg").Value);
             Assert.Equal("06", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8865, "cobTaxmonthEnd").Value);
+            Assert.Equal("TX", Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlF8865, "cboLocBooksUsstate").Value);
+            Assert.Equal("78701", Find<Control>(ctlF8865, "txtLocBooksUszip").Text);
             // The form's Schedule A lists its owners.
             dgvForms.ClearSelection();
             dgvForms.Rows.Cast<DataGridViewRow>().First(dgvr => dgvr.Cells[0].Value.ToString().Contains("ALPINE KG")).Selected = true;
