@@ -163,17 +163,12 @@ namespace NorsaVo.TalviRel
                     // same path from strFileName.
                     objImage = ReadIconFromFile(strFileName).ToBitmap();
                 }
-                else if (objFileInfo.Extension.ToUpper() == ".GIF")
-                {
-                    // A GIF is decoded from an in-memory copy of its bytes, so the file on disk is
-                    // not held open. GDI+ needs the source stream for as long as the image lives,
-                    // which is why this MemoryStream is left open.
-                    objImage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(strFilePath)));
-                }
                 else
                 {
-                    // Read from its bytes like a GIF: GDI+ opens a file by the path as written,
-                    // which under Mono does not take the Windows path built above.
+                    // A GIF or PNG is decoded from an in-memory copy of its bytes, so the file on disk is
+                    // not held open (GDI+ would open it by the path as written, which under Mono does not
+                    // take the Windows path built above). GDI+ needs the source stream for as long as the
+                    // image lives, which is why this MemoryStream is left open.
                     objImage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(strFilePath)));
                 }
                 return objImage;

@@ -551,6 +551,30 @@ namespace NorsaVo.Tests
             Assert.Equal("150", Box(objReopened, "txtFedFixedRate").JALVOTIXText);
         }
 
+        /// <summary>Runs a test of the backup screen, then puts the product key's backup folder and count back as they were.</summary>
+        private static void WithBackupSettingsKept(string strKey, Action actTest)
+        {
+            bool blnKeyWas = Registry.LocalMachine.OpenSubKey(strKey) != null;
+            RegistryKey keyProduct = Registry.LocalMachine.CreateSubKey(strKey);
+            object objPath = keyProduct.GetValue("BackupDataPath");
+            object objCount = keyProduct.GetValue("BackupDataCount");
+            try
+            {
+                actTest();
+            }
+            finally
+            {
+                keyProduct = Registry.LocalMachine.OpenSubKey(strKey, true);
+                foreach (Tuple<string, object> tplValue in new[] { Tuple.Create("BackupDataPath", objPath), Tuple.Create("BackupDataCount", objCount) })
+                {
+                    if (tplValue.Item2 != null) { keyProduct.SetValue(tplValue.Item1, tplValue.Item2); }
+                    else { keyProduct.DeleteValue(tplValue.Item1, false); }
+                }
+                keyProduct.Close();
+                if (!blnKeyWas) { Registry.LocalMachine.DeleteSubKey(strKey); }
+            }
+        }
+
         [Fact]
         public void BackupFolderIsSavedForBackupNowAndShownAgainAndNeedsItsPath()
         {
@@ -559,11 +583,7 @@ namespace NorsaVo.Tests
             string strBackup = Path.Combine(mstrFolder, "Backups");
             Directory.CreateDirectory(strBackup);
             string strKey = @"SOFTWARE\TormeLix\EllaFenDesktop" + BraneNo.TaxYear;
-            bool blnKeyWas = Registry.LocalMachine.OpenSubKey(strKey) != null;
-            RegistryKey keyProduct = Registry.LocalMachine.CreateSubKey(strKey);
-            object objPath = keyProduct.GetValue("BackupDataPath");
-            object objCount = keyProduct.GetValue("BackupDataCount");
-            try
+            WithBackupSettingsKept(strKey, () =>
             {
                 EllaFenBackupDataNew objBackup = All(Open(new EllaFenBackupRestoreHdrNew())).OfType<EllaFenBackupDataNew>().First();
                 ErrorProvider errBackup = (ErrorProvider)Field(objBackup, "errProBackup");
@@ -587,18 +607,7 @@ namespace NorsaVo.Tests
                 EllaFenRestoreDataNew objRestore = Open(new EllaFenRestoreDataNew());
                 Assert.False(Find<Panel>(objRestore, "pnlBaseContainer").Enabled);
                 Assert.Contains("latest updates", Find<RichTextBox>(objRestore, "rtbBasicInfoWarnText").Text);
-            }
-            finally
-            {
-                keyProduct = Registry.LocalMachine.OpenSubKey(strKey, true);
-                foreach (Tuple<string, object> tplValue in new[] { Tuple.Create("BackupDataPath", objPath), Tuple.Create("BackupDataCount", objCount) })
-                {
-                    if (tplValue.Item2 != null) { keyProduct.SetValue(tplValue.Item1, tplValue.Item2); }
-                    else { keyProduct.DeleteValue(tplValue.Item1, false); }
-                }
-                keyProduct.Close();
-                if (!blnKeyWas) { Registry.LocalMachine.DeleteSubKey(strKey); }
-            }
+            });
         }
 
         [Fact]
@@ -615,11 +624,7 @@ namespace NorsaVo.Tests
                 File.SetLastWriteTime(strFile, DateTime.Now.AddHours(-1));
             }
             string strKey = @"SOFTWARE\TormeLix\EllaFenDesktop" + BraneNo.TaxYear;
-            bool blnKeyWas = Registry.LocalMachine.OpenSubKey(strKey) != null;
-            RegistryKey keyProduct = Registry.LocalMachine.CreateSubKey(strKey);
-            object objPath = keyProduct.GetValue("BackupDataPath");
-            object objCount = keyProduct.GetValue("BackupDataCount");
-            try
+            WithBackupSettingsKept(strKey, () =>
             {
                 EllaFenBackupDataNew objBackup = All(Open(new EllaFenBackupRestoreHdrNew())).OfType<EllaFenBackupDataNew>().First();
                 ClosingMessages(() => Find<TextBox>(objBackup, "txtDestFolderPath").Text = strBackup);
@@ -639,18 +644,7 @@ namespace NorsaVo.Tests
                 string strCombined = (string)typeof(EllaFenRestoreDataNew).GetMethod("CombineBackupFromPath", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new EllaFenRestoreDataNew(), new object[] { strRoot });
                 Assert.Equal("changed", File.ReadAllText(Path.Combine(strCombined, "PREPDEMO2025.JALVOTIX25")));
                 Assert.Equal(File.ReadAllText(Path.Combine(strData, "ELLAFEN30001.JALVOTIX25")), File.ReadAllText(Path.Combine(strCombined, "ELLAFEN30001.JALVOTIX25")));
-            }
-            finally
-            {
-                keyProduct = Registry.LocalMachine.OpenSubKey(strKey, true);
-                foreach (Tuple<string, object> tplValue in new[] { Tuple.Create("BackupDataPath", objPath), Tuple.Create("BackupDataCount", objCount) })
-                {
-                    if (tplValue.Item2 != null) { keyProduct.SetValue(tplValue.Item1, tplValue.Item2); }
-                    else { keyProduct.DeleteValue(tplValue.Item1, false); }
-                }
-                keyProduct.Close();
-                if (!blnKeyWas) { Registry.LocalMachine.DeleteSubKey(strKey); }
-            }
+            });
         }
 
         [Fact]
