@@ -47,5 +47,27 @@ namespace NorsaVo.Tests
                 Assert.Equal("FILE", BraneNo.gstrSoftwareModeInd);
             }
         }
+
+        [Fact]
+        public void CheckForUpdatesInTheBuiltProgramsFolderListsTheProgramAsUnableToCheckWithoutTheServer()
+        {
+            // The program's folder as its build leaves it; the check asks no server.
+            BraneNo.gstrApplicationStartPath = Path.Combine(LATests.RepositoryFolder(), "bin");
+            BraneNo.gstrInternetConnection = false;
+            BraneNo.gblnBlockInetChecking = true;
+            try
+            {
+                using (EllaFenFedStateUpdatesInfo ctlUpdates = new EllaFenFedStateUpdatesInfo("PROHEADER"))
+                {
+                    DataGridViewRow dgvrProgram = Assert.Single(((DataGridView)ctlUpdates.Controls.Find("dgvFedStUpdates", true).First()).Rows.Cast<DataGridViewRow>());
+                    Assert.Equal("OLTPRODESKTOP", dgvrProgram.Cells["JALVOTIXProductName"].Value);
+                    Assert.Equal("UNABLE TO CHECK", dgvrProgram.Cells["AdditionalInfo"].Value);
+                }
+            }
+            finally
+            {
+                BraneNo.gblnBlockInetChecking = false;
+            }
+        }
     }
 }
