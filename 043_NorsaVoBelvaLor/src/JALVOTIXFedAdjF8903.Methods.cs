@@ -37,12 +37,12 @@ namespace NorsaVo.BelvaLor
 
         /// <summary>
         /// The inputs of Form 8903, as they are kept in domestic_prod_act_ded, where its calculation reads them;
-        /// the cooperative's deduction and the oil pass-through income, whose columns it names with capitals, are kept apart.
+        /// the cooperative's deduction and the pass-through incomes, whose columns it names with capitals, are kept apart.
         /// </summary>
         private Control[] Inputs()
         {
             return new Control[] { txtDomProdGrossRec, txtDomProdGrossRecOil, txtAllocCostGoodsSold, txtAllocCostGoodsSoldOil, txtDirAllocDeduct, txtDirAllocDeductOil,
-                txtIndirAllocDeduct, txtIndirAllocDeductOil, txtQPAPassThruInc, txtQualProdIncElrevanAlloc, txtQualProdIncElrevanAllocOil,
+                txtIndirAllocDeduct, txtIndirAllocDeductOil, txtQualProdIncElrevanAlloc, txtQualProdIncElrevanAllocOil,
                 txtFormW2Wages, txtFormW2PassThruWages, txtFormW2PassThruWagesOver, txtW2WagesIncElrevanAlloc, txtExpAffGroupAlloc };
         }
 
@@ -50,13 +50,14 @@ namespace NorsaVo.BelvaLor
         {
             NorriLor.isUserInputMode = false;
             JALVOTIXFedRecordBinding.Clear(Inputs());
-            txtDAPDeductCooper.Text = txtQPAPassThruIncOil.Text = "";
+            txtDAPDeductCooper.Text = txtQPAPassThruInc.Text = txtQPAPassThruIncOil.Text = "";
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
-            DataTable dtF8903 = XMLFormConnect.XMLQuery("select " + JALVOTIXFedRecordBinding.Columns(Inputs()) + ",DAP_deduct_cooper,QPA_pass_thru_inc_oil from domestic_prod_act_ded");
+            DataTable dtF8903 = XMLFormConnect.XMLQuery("select " + JALVOTIXFedRecordBinding.Columns(Inputs()) + ",DAP_deduct_cooper,QPA_pass_thru_inc,QPA_pass_thru_inc_oil from domestic_prod_act_ded");
             if (dtF8903.Rows.Count > 0)
             {
                 JALVOTIXFedRecordBinding.Load(dtF8903.Rows[0], Inputs());
                 txtDAPDeductCooper.Text = BraneNo.InputFieldFmtAmount(dtF8903.Rows[0]["DAP_deduct_cooper"].ToString());
+                txtQPAPassThruInc.Text = BraneNo.InputFieldFmtAmount(dtF8903.Rows[0]["QPA_pass_thru_inc"].ToString());
                 txtQPAPassThruIncOil.Text = BraneNo.InputFieldFmtAmount(dtF8903.Rows[0]["QPA_pass_thru_inc_oil"].ToString());
             }
             NorriLor.isUserInputMode = true;
@@ -86,7 +87,7 @@ namespace NorsaVo.BelvaLor
         {
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
             XMLFormConnect.XMLQuery("update domestic_prod_act_ded set " + JALVOTIXFedRecordBinding.Assignments(Inputs())
-                + ",DAP_deduct_cooper='" + BraneNo.FormatAmount(txtDAPDeductCooper.Text) + "',QPA_pass_thru_inc_oil='" + BraneNo.FormatAmount(txtQPAPassThruIncOil.Text) + "'");
+                + ",DAP_deduct_cooper='" + BraneNo.FormatAmount(txtDAPDeductCooper.Text) + "',QPA_pass_thru_inc='" + BraneNo.FormatAmount(txtQPAPassThruInc.Text) + "',QPA_pass_thru_inc_oil='" + BraneNo.FormatAmount(txtQPAPassThruIncOil.Text) + "'");
             CalculateRefundMeter();
             NorriLor.isUserInputMode = false;
             BraneNo.gblnUserInputErrFlag = false;

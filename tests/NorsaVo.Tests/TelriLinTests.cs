@@ -484,6 +484,13 @@ namespace NorsaVo.Tests
             ctlF8903 = OpenFromHeader(objHeader, "8903");
             Assert.Equal(80000, BraneNo.FormatAmount(Find<Control>(ctlF8903, "txtDomProdGrossRec").Text));
             Assert.Equal(25000, BraneNo.FormatAmount(Find<Control>(ctlF8903, "txtFormW2Wages").Text));
+
+            // With no K-1 figure the calculation keeps the oil pass-through income as the pass-through income, and the box shows it.
+            SetText(ctlF8903, "txtQPAPassThruInc", "3000");
+            SetText(ctlF8903, "txtQPAPassThruIncOil", "700");
+            Click(ctlF8903, "cmdSave");
+            ctlF8903 = OpenFromHeader(objHeader, "8903");
+            Assert.Equal(700, BraneNo.FormatAmount(Find<Control>(ctlF8903, "txtQPAPassThruInc").Text));
         }
 
         /// <summary>
