@@ -71,7 +71,7 @@ namespace NorsaVo.ZentaNex.OLTSTOKPDFAudit
                     PrintForm("ok511.pdf", "OK511.pdf", "Form 511  Oklahoma Resident Individual Income Tax Return", "OK 511", "select * from ok_frm511", mstr511Lines);
                     break;
                 case "OK511NR":
-                    PrintForm("ok511nr.pdf", "OK511NR.pdf", "Form 511NR  Oklahoma Nonresident/Part-Year Income Tax Return", "OK 511NR", "select * from ok_frm511NR", mstr511NRLines);
+                    PrintForm("ok511nr.pdf", "OK511NR.pdf", "Form 511NR  Oklahoma Nonresident/Part-Year Income Tax Return", "OK 511NR", "select * from ok_frm511NR", mstr511NRLines, "select * from ok_frm511");
                     break;
                 case "OK511EF":
                     PrintForm("ok511ef.pdf", "OK511EF.pdf", "Form 511-EF  Oklahoma Individual Income Tax Declaration for Electronic Filing", "OK 511EF", "select * from ok_frm511", mstr511EFLines);
@@ -80,16 +80,21 @@ namespace NorsaVo.ZentaNex.OLTSTOKPDFAudit
         }
 
         /// <summary>
-        /// One form per row the query finds, each line as its label and the row's amount.
+        /// One form per row the query finds, each line as its label and the row's amount; a line
+        /// whose column the row lacks is read from the first row of strOtherQuery (the 511NR
+        /// calculation writes only its income columns to ok_frm511NR, its tax, payments, refund and
+        /// amount due to ok_frm511).
         /// </summary>
-        private void PrintForm(string strTemplate, string strOutFile, string strTitle, string strName, string strQuery, string[] strLines)
+        private void PrintForm(string strTemplate, string strOutFile, string strTitle, string strName, string strQuery, string[] strLines, string strOtherQuery = null)
         {
             DataTable dtForm = XMLConnect.XMLQuery(strQuery);
+            DataTable dtOther = strOtherQuery == null ? dtForm : XMLConnect.XMLQuery(strOtherQuery);
             for (int intRow = 0; intRow < dtForm.Rows.Count && BeginForm(strTemplate, strOutFile, strTitle + "  " + BraneNo.TaxYear); intRow++)
             {
                 for (int i = 0; i < strLines.Length; i += 2)
                 {
-                    ShowLine(strLines[i], dtForm.Columns.Contains(strLines[i + 1]) ? Amount(dtForm.Rows[intRow], strLines[i + 1]) : "0");
+                    ShowLine(strLines[i], dtForm.Columns.Contains(strLines[i + 1]) ? Amount(dtForm.Rows[intRow], strLines[i + 1])
+                        : dtOther.Rows.Count > 0 && dtOther.Columns.Contains(strLines[i + 1]) ? Amount(dtOther.Rows[0], strLines[i + 1]) : "0");
                 }
                 EndForm(mstrcolStForms, strName);
             }

@@ -328,6 +328,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form511NRPrintsThePaymentsAndRefundOfTheNonresidentsCalculation()
+        {
+            AddClientReturn("<state_withheld><state_withheldID>1001</state_withheldID><state_abbr>OK</state_abbr><who>P</who><st_withheld>400</st_withheld></state_withheld>"
+                + "<ok_frm511><ok_frm511ID>1001</ok_frm511ID><ok_usetax_ch>3</ok_usetax_ch><ok_usetax>75</ok_usetax></ok_frm511>", "1");
+            XMLConnect.gstrFileName = "DSKPROOK";
+            XMLFormConnect.LoadFileContentToMemory();
+            ZentaNexCommonCode.fnstateEntirecalculation();
+            new NorsaVo.ZentaNex.OLTSTOKPDFAudit.OLTSTOKPDFAuditReturnSummary("OK511NR", "");
+            // No Oklahoma-source income: the 400 withheld less the use tax of 75 is refunded.
+            string strForm = EvdaRixTests.PdfText(Path.Combine(mstrFolder, "Returns", "400446688", "OK511NR.pdf"));
+            Assert.Contains("Total payments and credits\n400\n", strForm);
+            Assert.Contains("Refund\n325\n", strForm);
+        }
+
+        [Fact]
         public void Form564ChecksTheEmployersFEINAndAddsTheCreditToItsSummary()
         {
             AddClientReturn("");
