@@ -514,6 +514,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
             fnFedIdentProofSp();
             fnChangeAddInfoPr();
             fnChangeAddInfoSp();
+            fnChangePriAppIdStatePr();
+            fnChangePriAppIdStateSp();
             fnIssuedtNotavailIndPr();
             fnIssuedtNotavailIndSp();
             fnExpirdtNotavailIndPr();

@@ -309,11 +309,13 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private void cboFedIdTypePr_ValueChanged(object sender, EventArgs e)
         {
             fnChangeAddInfoPr();
+            fnChangePriAppIdStatePr();
         }
 
         private void cboFedIdTypeSp_ValueChanged(object sender, EventArgs e)
         {
             fnChangeAddInfoSp();
+            fnChangePriAppIdStateSp();
         }
 
 

@@ -388,7 +388,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // 
             this.lblFedIdentProofIndSp.Location = new System.Drawing.Point(15, 80);
             this.lblFedIdentProofIndSp.Name = "lblFedIdentProofIndSp";
-            this.lblFedIdentProofIndSp.Size = new System.Drawing.Size(400, 20);
+            this.lblFedIdentProofIndSp.Size = new System.Drawing.Size(400, 40);
             this.lblFedIdentProofIndSp.TabIndex = 2;
             this.lblFedIdentProofIndSp.Text = "Ident Proof (spouse)";
             this.Controls.Add(this.lblFedIdentProofIndSp);
@@ -1033,7 +1033,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // 
             this.lblFedIdentProofIndPr.Location = new System.Drawing.Point(15, 1238);
             this.lblFedIdentProofIndPr.Name = "lblFedIdentProofIndPr";
-            this.lblFedIdentProofIndPr.Size = new System.Drawing.Size(400, 20);
+            this.lblFedIdentProofIndPr.Size = new System.Drawing.Size(400, 40);
             this.lblFedIdentProofIndPr.TabIndex = 69;
             this.lblFedIdentProofIndPr.Text = "Ident Proof (taxpayer)";
             this.Controls.Add(this.lblFedIdentProofIndPr);

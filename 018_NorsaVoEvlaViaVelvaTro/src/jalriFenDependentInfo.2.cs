@@ -62,12 +62,12 @@ namespace NorsaVo.EvlaVia.VelvaTro
                          (BraneNo.IsValidITIN(BraneNo.FormatDouble(BraneNo.FormatSSN(txtDepSSN.JALVOTIXText.Replace("-", "").Trim()))) || chkDeptCreateW7Ind.Checked)))
                     {
                         gblnNeedToCallCalculation = true;
-                        // The form is disposed before the earned-income form opens modally, and
-                        // the flags are set after that dialog returns.
-                        Dispose();
+                        // The form is closed as Continue, and the earned-income form opens
+                        // modally after it.
+                        blnIsContinueClicked = true;
+                        Close();
                         jalriFenDependentEICInfo frmEIC = new jalriFenDependentEICInfo(gstrAction, gdecRecordID, gstrHohDependent);
                         frmEIC.ShowDialog();
-                        blnIsContinueClicked = true;
                         return;
                     }
                 }

@@ -260,9 +260,13 @@ namespace NorsaVo.Tests
             Find<UltraOptionSet>(frmDependent, "rdoDepLive").Value = "Y";
             Find<UltraOptionSet>(frmDependent, "rdoDepResident").Value = "Y";
             Find<UltraOptionSet>(frmDependent, "rdoDepDependent").Value = "1";
+            bool blnClosed = false;
+            frmDependent.FormClosed += delegate { blnClosed = true; };
             ClickClosingDialogs(Find<UltraButton>(frmDependent, "cmdJALVOTIXSaveandContinue"));
             string strID = Value("select customerID from customer where ssn='" + strSSN.Replace("-", "") + "'", "customerID");
             Assert.True(strID != null, Errors(frmDependent));
+            // The summary's modal dialog ends only when it closes.
+            Assert.True(blnClosed);
             return Convert.ToDecimal(strID);
         }
 
@@ -406,6 +410,9 @@ namespace NorsaVo.Tests
             Assert.Contains("cboFedIdTypePr: " + BraneNo.getErrorMessage("ComboSelectErr"), Errors(objScreen));
 
             Find<UltraComboEditor>(objScreen, "cboFedIdTypePr").Value = "DR LICENSE US";
+            // A driver's licence is issued by a state: the state list stands in place of the
+            // free-text issuing authority, which the save does not keep.
+            Assert.False(Find<Control>(objScreen, "txtFedIdIssueAuthorityPr").Visible);
             SetText(objScreen, "txtFedIdNumPr", "X1234567");
             Assert.Same(objScreen, SaveAndContinue(objScreen));
             Assert.Contains("cboFedIdIndentStCdPr: " + BraneNo.getErrorMessage("StateErr"), Errors(objScreen));
@@ -416,6 +423,9 @@ namespace NorsaVo.Tests
             Find<CheckBox>(objScreen, "chkExpirdtNotavailIndPr").Checked = true;
             Assert.True(SaveAndContinue(objScreen) is JALVOTIXFedPerF9000Info, Errors(objScreen));
             Assert.Equal("X1234567", Value("select fed_ID_num_pr from ind_return_info", "fed_ID_num_pr"));
+            JALVOTIXFedPerAdditionalInformation objReopened = new JALVOTIXFedPerAdditionalInformation();
+            pnlHost.Controls.Add(objReopened);
+            Assert.False(Find<Control>(objReopened, "txtFedIdIssueAuthorityPr").Visible);
         }
 
         [Fact]
