@@ -407,9 +407,10 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // 
             // lblFedIdIssueAuthorityPr
             // 
-            this.lblFedIdIssueAuthorityPr.Location = new System.Drawing.Point(15, 106);
+            this.lblFedIdIssueAuthorityPr.Location = new System.Drawing.Point(15, 184);
             this.lblFedIdIssueAuthorityPr.Name = "lblFedIdIssueAuthorityPr";
             this.lblFedIdIssueAuthorityPr.Size = new System.Drawing.Size(400, 20);
+            this.lblFedIdIssueAuthorityPr.Visible = false;
             this.lblFedIdIssueAuthorityPr.TabIndex = 4;
             this.lblFedIdIssueAuthorityPr.Text = "ID Issue Authority (taxpayer)";
             this.Controls.Add(this.lblFedIdIssueAuthorityPr);
@@ -417,7 +418,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // 
             // txtFedIdIssueAuthorityPr
             // 
-            this.txtFedIdIssueAuthorityPr.Location = new System.Drawing.Point(420, 106);
+            this.txtFedIdIssueAuthorityPr.Location = new System.Drawing.Point(420, 184);
             this.txtFedIdIssueAuthorityPr.Name = "txtFedIdIssueAuthorityPr";
             this.txtFedIdIssueAuthorityPr.Size = new System.Drawing.Size(140, 20);
             this.txtFedIdIssueAuthorityPr.TabIndex = 5;
@@ -518,9 +519,10 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // 
             // lblFedIdIssueAuthoritySp
             // 
-            this.lblFedIdIssueAuthoritySp.Location = new System.Drawing.Point(15, 236);
+            this.lblFedIdIssueAuthoritySp.Location = new System.Drawing.Point(15, 314);
             this.lblFedIdIssueAuthoritySp.Name = "lblFedIdIssueAuthoritySp";
             this.lblFedIdIssueAuthoritySp.Size = new System.Drawing.Size(400, 20);
+            this.lblFedIdIssueAuthoritySp.Visible = false;
             this.lblFedIdIssueAuthoritySp.TabIndex = 16;
             this.lblFedIdIssueAuthoritySp.Text = "ID Issue Authority (spouse)";
             this.Controls.Add(this.lblFedIdIssueAuthoritySp);
@@ -528,7 +530,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // 
             // txtFedIdIssueAuthoritySp
             // 
-            this.txtFedIdIssueAuthoritySp.Location = new System.Drawing.Point(420, 236);
+            this.txtFedIdIssueAuthoritySp.Location = new System.Drawing.Point(420, 314);
             this.txtFedIdIssueAuthoritySp.Name = "txtFedIdIssueAuthoritySp";
             this.txtFedIdIssueAuthoritySp.Size = new System.Drawing.Size(140, 20);
             this.txtFedIdIssueAuthoritySp.TabIndex = 17;
@@ -1540,13 +1542,13 @@ namespace NorsaVo.EvlaVia.VelvaTro
             Nest(this.pnlAdditionalInfo, 0, this.lblFAddiInfoSummary, this.lblHR1, this.lblFedIdentProofIndPr, this.rdoFedIdentProofIndPr, this.chkDonotWishDrivIndPr, this.llblMoreInfoPri);
             Nest(this.pnlNoDriIDPr, 0, this.chkDonotIssuedDrivIndPr);
             Nest(this.pnlShownotePr, 0, this.llblMoreInfoPr, this.llblWhatThisPr);
-            Nest(this.pnlAddiInfoMain, 0, this.lblFedIdTypePr, this.cboFedIdTypePr, this.lblFedIdIndentStCdPr, this.cboFedIdIndentStCdPr, this.lblSubHead2, this.txtFedIdNumPr,
-                this.lblFedIdIssueAuthorityPr, this.txtFedIdIssueAuthorityPr, this.label13, this.cboFedIdIssueMonPr, this.cboFedIdIssueDayPr, this.cboFedIdIssueYearPr, this.chkIssuedtNotavailIndPr,
+            Nest(this.pnlAddiInfoMain, 0, this.lblFedIdTypePr, this.cboFedIdTypePr, this.lblFedIdIndentStCdPr, this.cboFedIdIndentStCdPr, this.lblFedIdIssueAuthorityPr, this.txtFedIdIssueAuthorityPr,
+                this.lblSubHead2, this.txtFedIdNumPr, this.label13, this.cboFedIdIssueMonPr, this.cboFedIdIssueDayPr, this.cboFedIdIssueYearPr, this.chkIssuedtNotavailIndPr,
                 this.lblFedIdExpDayPr, this.cboFedIdExpMonPr, this.cboFedIdExpDayPr, this.cboFedIdExpYearPr, this.chkExpirdtNotavailIndPr, this.pnlNoDriIDPr, this.lblPriAddInfo, this.txtDrivAddiInfoPr, this.pnlShownotePr);
             Nest(this.pnlNoDriIDSp, 0, this.chkDonotIssuedDrivIndSp);
             Nest(this.pnlShownoteSp, 0, this.llblMoreInfoSp, this.llblWhatThisSp);
-            Nest(this.pnlAddiInfoSp, 0, this.lblFedIdTypeSp, this.cboFedIdTypeSp, this.lblFedIdIndentStCdSp, this.cboFedIdIndentStCdSp, this.label10, this.txtFedIdNumSp,
-                this.lblFedIdIssueAuthoritySp, this.txtFedIdIssueAuthoritySp, this.label1, this.cboFedIdIssueMonSp, this.cboFedIdIssueDaySp, this.cboFedIdIssueYearSp, this.chkIssuedtNotavailIndSp,
+            Nest(this.pnlAddiInfoSp, 0, this.lblFedIdTypeSp, this.cboFedIdTypeSp, this.lblFedIdIndentStCdSp, this.cboFedIdIndentStCdSp, this.lblFedIdIssueAuthoritySp, this.txtFedIdIssueAuthoritySp,
+                this.label10, this.txtFedIdNumSp, this.label1, this.cboFedIdIssueMonSp, this.cboFedIdIssueDaySp, this.cboFedIdIssueYearSp, this.chkIssuedtNotavailIndSp,
                 this.lblFedIdExpDaySp, this.cboFedIdExpMonSp, this.cboFedIdExpDaySp, this.cboFedIdExpYearSp, this.chkExpirdtNotavailIndSp, this.pnlNoDriIDSp, this.lblSpAddInfo, this.txtDrivAddiInfoSp, this.pnlShownoteSp);
             Nest(this.pnlAddiInfoSpouse, 0, this.lblFedIdentProofIndSp, this.rdoFedIdentProofIndSp, this.chkDonotWishDrivIndSp, this.llblMoreInfoSps, this.pnlAddiInfoSp);
             Nest(this.pnlstateissuepin, 0, this.label12, this.txtStateIssuedPin, this.lblnote, this.lblnoteVA);
