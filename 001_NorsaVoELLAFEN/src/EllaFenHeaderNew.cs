@@ -756,7 +756,7 @@ namespace NorsaVo.ELLAFEN
                 frmEllaFenHomeA.Location = new System.Drawing.Point(1, 1);
                 this.Parent.Controls.Add(frmEllaFenHomeA);
             }
-            this.Dispose();
+            this.BeginInvoke(new MethodInvoker(this.Dispose));
             BraneNo.gblnIsLogoutInd = false;
         }
 

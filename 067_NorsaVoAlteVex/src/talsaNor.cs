@@ -11,7 +11,7 @@ namespace NorsaVo.AlteVex
     {
         public talsaNor() : base("Exit", "Do you want to exit the application?", 2)
         {
-            this.FormClosed += delegate(object sender, FormClosedEventArgs e)
+            this.Disposed += delegate(object sender, System.EventArgs e)
             {
                 frmAlteVex.strAppCloseStatus = BraneNo.gblnWarningConfirmInd ? "YES" : "NO";
             };

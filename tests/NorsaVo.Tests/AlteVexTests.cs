@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.AlteVex;
 using NorsaVo.ELLAFEN;
@@ -45,6 +46,26 @@ namespace NorsaVo.Tests
                 Assert.Equal(PribeNia.gstrApplicationName + " " + BraneNo.TaxYear + " Evaluation Version", frmHome.Text);
                 Assert.Single(frmHome.Controls.OfType<EllaFenHomeNew>());
                 Assert.Equal("FILE", BraneNo.gstrSoftwareModeInd);
+            }
+        }
+
+        [Fact]
+        public void YesOnTheExitQuestionClosesTheHomeForm()
+        {
+            using (frmAlteVex frmHome = new frmAlteVex())
+            {
+                frmHome.Show();
+                EventHandler objYes = delegate
+                {
+                    foreach (NorsaVo.AlteVex.talsaNor frmQuestion in Application.OpenForms.OfType<NorsaVo.AlteVex.talsaNor>().Where(frm => frm.Visible).ToArray())
+                    {
+                        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frmQuestion.Controls.Find("lblWarningYes", true).First(), new object[] { EventArgs.Empty });
+                    }
+                };
+                Application.Idle += objYes;
+                try { frmHome.Close(); }
+                finally { Application.Idle -= objYes; }
+                Assert.True(frmHome.IsDisposed);
             }
         }
 

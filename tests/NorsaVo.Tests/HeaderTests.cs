@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
@@ -16,7 +17,7 @@ namespace NorsaVo.Tests
     /// <summary>
     /// The office header that the login opens, signed in as the evaluation account: it opens on
     /// its Individual tab with the individual-returns header, and shows it again when the tab is
-    /// selected anew.
+    /// selected anew; LOGOUT leaves it for the login screen.
     /// </summary>
     [Collection("BraneNo globals")]
     public class HeaderTests : IDisposable
@@ -92,6 +93,34 @@ namespace NorsaVo.Tests
             Assert.Empty(pgIndiv.Controls.OfType<CalsaRenHeaderNew>());
             tabHead.Tabs["Indiv"].Selected = true;
             Assert.True(pgIndiv.Controls.OfType<CalsaRenHeaderNew>().Single().Visible);
+        }
+
+        [Fact]
+        public void LogoutLeavesTheHeaderForTheLoginScreenOnceItsLinkHasHandledTheClick()
+        {
+            EllaFenHeaderNew objHeader = new EllaFenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            LinkLabel llblLogout = (LinkLabel)objHeader.Controls.Find("llblPrepLogout", true).First();
+            // No on the backup question.
+            EventHandler objNo = delegate
+            {
+                foreach (talsaNorNew frmOpen in Application.OpenForms.OfType<talsaNorNew>().Where(frm => frm.Visible).ToArray()) { frmOpen.Close(); }
+            };
+            Application.Idle += objNo;
+            try
+            {
+                // The left button pressed and released on the link, as the mouse does.
+                foreach (int intMsg in new[] { 0x201, 0x202 })
+                {
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblLogout, new object[] { Message.Create(llblLogout.Handle, intMsg, (IntPtr)(intMsg == 0x201 ? 1 : 0), (IntPtr)((llblLogout.Height / 2 << 16) | 5)) });
+                }
+                Application.DoEvents();
+            }
+            finally { Application.Idle -= objNo; }
+            Assert.True(objHeader.IsDisposed);
+            Assert.Single(frmHost.Controls.OfType<EllaFenHomeNew>());
         }
     }
 }
