@@ -32,10 +32,10 @@ namespace NorsaVo.ELLAFEN
         /// </summary>
         private void EnableorDisableTab()
         {
-            // Five levels of Parent must lead to the host holding "infrPROHeadTab". If this
-            // control is placed at another depth, or that tab control is missing, the lookup
-            // returns null and the next line throws.
-            Infragistics.Win.UltraWinTabControl.UltraTabControl jalvotixInfrProPrepHeadMsgTab = (Infragistics.Win.UltraWinTabControl.UltraTabControl)this.Parent.Parent.Parent.Parent.Parent.Controls["infrPROHeadTab"];
+            // Six levels of Parent lead from the Setup menu's panel to the header holding
+            // "infrPROHeadTab". If this control is placed at another depth, or that tab control
+            // is missing, the lookup returns null and the next line throws.
+            Infragistics.Win.UltraWinTabControl.UltraTabControl jalvotixInfrProPrepHeadMsgTab = (Infragistics.Win.UltraWinTabControl.UltraTabControl)this.Parent.Parent.Parent.Parent.Parent.Parent.Controls["infrPROHeadTab"];
             // The tab is disabled first, so any failed check below leaves it off. Only the full
             // chain of checks turns it back on.
             jalvotixInfrProPrepHeadMsgTab.Tabs["Business"].Enabled = false;
@@ -91,11 +91,14 @@ namespace NorsaVo.ELLAFEN
         private void EnableorDisableLinks()
         {
 
-            System.Windows.Forms.ToolStrip msHeader = (System.Windows.Forms.ToolStrip)this.Parent.Parent.Controls["msProSetupHeader"];
-            System.Windows.Forms.ToolStripMenuItem oltmnuSettings = (System.Windows.Forms.ToolStripMenuItem)msHeader.Items["mnuStripSettings"];
+            // The Setup menu's own strip, in the first panel of the split container that hosts
+            // this page. Its Settings item is a button with no drop-down, so oltmnuSettings is
+            // null there; that menu enables its Firm item for admins only.
+            System.Windows.Forms.ToolStrip msHeader = (System.Windows.Forms.ToolStrip)((System.Windows.Forms.SplitContainer)this.Parent.Parent).Panel1.Controls["tstrpEllaFenMngReturnHdr"];
+            System.Windows.Forms.ToolStripMenuItem oltmnuSettings = msHeader.Items["tspicnSettings"] as System.Windows.Forms.ToolStripMenuItem;
             // The settings menu starts disabled and is re-enabled only when every required record
             // exists.
-            msHeader.Items["mnuStripSettings"].Enabled = false;
+            msHeader.Items["tspicnSettings"].Enabled = false;
 
             // Admins and same-as-admin users get the whole settings menu. The per-item access
             // flags below apply only to other users.
@@ -165,7 +168,7 @@ namespace NorsaVo.ELLAFEN
                 }
                 if (isnonempty)
                 {
-                    msHeader.Items["mnuStripSettings"].Enabled = true;
+                    msHeader.Items["tspicnSettings"].Enabled = true;
                 }
             }
             else
@@ -252,7 +255,7 @@ namespace NorsaVo.ELLAFEN
 
                 if (isnonempty)
                 {
-                    msHeader.Items["mnuStripSettings"].Enabled = true;
+                    msHeader.Items["tspicnSettings"].Enabled = true;
                     // The flags apply only when the trimmed value is exactly 10 characters. Any
                     // other length leaves the four sub-items in whatever state they already had.
                     // For example, "0011000000" has '1' at index 2 and index 3, so both the

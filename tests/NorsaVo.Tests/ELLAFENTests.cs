@@ -72,6 +72,7 @@ namespace NorsaVo.Tests
         public void Dispose()
         {
             frmHost.Dispose();
+            BraneNo.gblnIsDummyAccount = false;
             Thread.CurrentThread.CurrentCulture = mobjCulture;
             Directory.Delete(mstrFolder, true);
         }
@@ -235,6 +236,21 @@ namespace NorsaVo.Tests
 
             Assert.Equal("", Marked(objFirm));
             Assert.Equal("NY", Value("ELLAFEN30006", "select firmState from ELLAFEN_firm_info", "firmState"));
+        }
+
+        [Fact]
+        public void FirmInformationUpdatedOnTheSetupTabKeepsItsZip()
+        {
+            // The login flags the account named DEMO2025 so.
+            BraneNo.gblnIsDummyAccount = true;
+            EllaFenHeaderNew objHeader = Open(new EllaFenHeaderNew());
+            Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(objHeader, "infrPROHeadTab").Tabs["setup"].Selected = true;
+            Find<ToolStrip>(objHeader, "tstrpEllaFenMngReturnHdr").Items["tspicnFirminfo"].PerformClick();
+            EllaFenFirmInfo objFirm = (EllaFenFirmInfo)Find<SplitContainer>(objHeader, "spltSetupContainer").Panel2.Controls[0];
+            FillFirm(objFirm);
+            Click(objFirm, "cmdJALVOTIXSaveandContinue");
+
+            Assert.Equal("DALLAS", Value("OLTPROZD", "select city from userdefined_zip_code where zipcode='75201'", "city"));
         }
 
         [Fact]
