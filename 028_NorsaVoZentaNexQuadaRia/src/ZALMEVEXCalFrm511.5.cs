@@ -230,6 +230,27 @@ namespace NorsaVo.ZentaNex.OK
                 st_AMSA_ded = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["st_AMSA_ded"].ToString());
                 st_jury_duty_pay_elrevan = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["st_jury_duty_pay_elrevan"].ToString());
             }
+            // The additions of Schedule 511NR-A are totalled and written back before the totals
+            // are read below, as CalSub does for the subtractions.
+            strSqlQuery = "select ok_fed_SELNONO_st_mun_bnd_int,ok_fed_SELNONO_lump_sum_dist,ok_fed_SELNONO_fed_net_op_loss,ok_fed_SELNONO_recap_dep,ok_fed_SELNONO_collg_sav_plan,ok_fed_los_dist_elec_valtavo,ok_fed_SELNONO_other_addtions,ok_fed_bon_dep_addback";
+            strSqlQuery += ",ok_st_SELNONO_st_mun_bnd_int,ok_st_SELNONO_lump_sum_dist,ok_st_SELNONO_fed_net_op_loss,ok_st_SELNONO_recap_dep,ok_st_SELNONO_collg_sav_plan,ok_st_los_dist_elec_valtavo,ok_st_SELNONO_other_addtions,ok_st_bon_dep_addback from ok_nr_add_sub";
+            dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSqlQuery);
+            if (dtResData.Rows.Count > 0)
+            {
+                ok_fed_SELNONO_tot_add = 0;
+                ok_st_SELNONO_tot_add = 0;
+                foreach (DataColumn dcAdd in dtResData.Columns)
+                {
+                    if (dcAdd.ColumnName.StartsWith("ok_fed_"))
+                        ok_fed_SELNONO_tot_add += NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0][dcAdd].ToString());
+                    else
+                        ok_st_SELNONO_tot_add += NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0][dcAdd].ToString());
+                }
+                strSqlQuery = "update ok_nr_add_sub set";
+                strSqlQuery = strSqlQuery + " ok_fed_SELNONO_tot_add='" + ok_fed_SELNONO_tot_add.ToString() + "'";
+                strSqlQuery = strSqlQuery + ",ok_st_SELNONO_tot_add='" + ok_st_SELNONO_tot_add.ToString() + "'";
+                NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSqlQuery);
+            }
             strSqlQuery = "select ok_fed_SELNONO_tot_add,ok_st_SELNONO_tot_add,ok_fed_NRB_tot_sub,ok_st_NRB_tot_sub from ok_nr_add_sub";
             dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSqlQuery);
 

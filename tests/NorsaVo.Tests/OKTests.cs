@@ -343,6 +343,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form511NRTakesTheAdditionsOfSchedule511NRAInBothColumns()
+        {
+            AddClientReturn("<ok_nr_add_sub><ok_nr_add_subID>1001</ok_nr_add_subID><ok_fed_SELNONO_other_addtions>8000</ok_fed_SELNONO_other_addtions><ok_st_SELNONO_other_addtions>5000</ok_st_SELNONO_other_addtions></ok_nr_add_sub>", "1");
+            XMLConnect.gstrFileName = "DSKPROOK";
+            XMLFormConnect.LoadFileContentToMemory();
+            ZentaNexCommonCode.fnstateEntirecalculation();
+            Assert.Equal("8000", Value("select ok_fed_tot_add from ok_frm511NR", "ok_fed_tot_add"));
+            Assert.Equal("5000", Value("select ok_st_tot_add from ok_frm511NR", "ok_st_tot_add"));
+            Assert.Equal("5000", Value("select ok_st_gross_income from ok_frm511NR", "ok_st_gross_income"));
+        }
+
+        [Fact]
         public void Form564ChecksTheEmployersFEINAndAddsTheCreditToItsSummary()
         {
             AddClientReturn("");
