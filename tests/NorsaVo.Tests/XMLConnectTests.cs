@@ -124,6 +124,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AZipKeptOnASaveFillsItsCityAndStateWithTheShippedReferencesAndLogsNothing()
+        {
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "references"));
+            foreach (string strRef in Directory.GetFiles(Path.Combine(LATests.RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "references"), "*.xml"))
+                File.WriteAllText(Path.Combine(mstrFolder, "references", Path.GetFileNameWithoutExtension(strRef)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strRef), BraneNo.JALVOTIXEncryptPassword));
+            XMLConnect.gstrFileName = "TESTCLIENT";
+
+            Assert.True(BraneNo.storeCityStateonZipDB("75299", "OAK HILL", "TX"));
+            DataTable dt = BraneNo.AutoPopulateByZipCode("75299");
+
+            Assert.Equal("OAK HILL", dt.Rows[0]["city"]);
+            Assert.Equal("TX", dt.Rows[0]["state"]);
+            Assert.Equal(0, BraneNo.AutoPopulateByZipCode("75298").Rows.Count);
+            Assert.False(File.Exists(Path.Combine(mstrFolder, "Exception", "JALVOTIXException.txt")));
+        }
+
+        [Fact]
         public void SessionHistoryBackReturnsThePreviousPageAndDropsTheCurrentOne()
         {
             XMLConnect.manageSessionHistory("CLEARALL", "SESSION", "ZZ");
