@@ -50,9 +50,16 @@ namespace NorsaVo.ZentaNex.OLTSTOKPDFAudit
 
         static readonly string[] mstr511NRLines = {
             "Federal adjusted gross income", "ok_fed_adj_gross_inc", "Oklahoma adjusted gross income", "ok_agincome",
-            "Oklahoma taxable income", "ok_taxable_inc_mtd1", "Oklahoma income tax", "ok_inc_tax",
-            "Oklahoma income tax withheld", "ok_withholding", "Total payments and credits", "ok_tot_pay_cred",
-            "Refund", "ok_refund", "Tax due", "ok_tax_due" };
+            "Oklahoma adjustments (Schedule 511NR-C)", "ok_adj_from_511C", "Income after adjustments", "ok_inc_after_adj",
+            "Standard or itemized deductions", "ok_std_fed_item_ded", "Exemptions", "ok_exemptions",
+            "Total deductions and exemptions", "ok_tot_ded_exempt", "Oklahoma taxable income", "ok_taxable_inc_mtd1",
+            "Tax on taxable income", "ok_nr_net_tax", "Child care / child tax credit", "ok_child_care_cred", "Base tax", "ok_nr_base_tax",
+            "Oklahoma income tax", "ok_inc_tax", "Credit for taxes paid to another state", "ok_cred_tax_paid_ot_st",
+            "Other credits", "ok_other_cred", "Income tax less credits", "ok_bal_inc_tax", "Use tax", "ok_usetax",
+            "Balance", "ok_balance_tax", "Oklahoma income tax withheld", "ok_withholding", "Earned income credit", "ok_eic",
+            "Total payments and credits", "ok_tot_pay_cred", "Overpayment", "ok_overpayment", "Donations from refund", "ok_don_from_refund",
+            "Refund", "ok_refund", "Tax due", "ok_tax_due", "Underpayment of estimated tax interest", "ok_underpay_est_tax",
+            "Delinquent penalty and interest", "ok_del_pay", "Total tax, donations, penalties and interest", "ok_tot_tax_don_pen_int" };
 
         static readonly string[] mstr511EFLines = {
             "Oklahoma taxable income", "ok_taxable_inc_mtd1", "Oklahoma income tax", "ok_tax1",

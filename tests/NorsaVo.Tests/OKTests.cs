@@ -343,6 +343,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form511NRPrintsTheUseTaxAndTheTotalWithPenaltiesAndInterestOfANonresidentWhoOwes()
+        {
+            AddClientReturn("<ok_frm511><ok_frm511ID>1001</ok_frm511ID><ok_usetax_ch>3</ok_usetax_ch><ok_usetax>900</ok_usetax><ok_est_tax_payment>20</ok_est_tax_payment></ok_frm511>"
+                + "<ok_under_pay_pen><ok_under_pay_penID>1001</ok_under_pay_penID><ok_deliq_5_per>44</ok_deliq_5_per><ok_deliq_125_month>11</ok_deliq_125_month></ok_under_pay_pen>", "1");
+            XMLConnect.gstrFileName = "DSKPROOK";
+            XMLFormConnect.LoadFileContentToMemory();
+            ZentaNexCommonCode.fnstateEntirecalculation();
+            new NorsaVo.ZentaNex.OLTSTOKPDFAudit.OLTSTOKPDFAuditReturnSummary("OK511NR", "");
+            // The use tax of 900 less the 20 paid leaves 880 due; the penalty and interest make it 935.
+            string strForm = EvdaRixTests.PdfText(Path.Combine(mstrFolder, "Returns", "400446688", "OK511NR.pdf"));
+            Assert.Contains("Use tax\n900\n", strForm);
+            Assert.Contains("Total tax, donations, penalties and interest\n935\n", strForm);
+        }
+
+        [Fact]
         public void Form564ChecksTheEmployersFEINAndAddsTheCreditToItsSummary()
         {
             AddClientReturn("");
