@@ -1419,7 +1419,7 @@ namespace NorsaVo.ELLAFEN
                 }
                 else
                 {
-                    dtp = XMLConnect.XMLQuery("select CustomerXMLRef from ellafen_customer_info");
+                    dtp = XMLConnect.XMLQuery("select CustomerXMLRef from oltpro_customer_info");
                 }
                 for (int j = 0; j < dtp.Rows.Count; j++)
                 {

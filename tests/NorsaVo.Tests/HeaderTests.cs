@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.CalsaRen;
@@ -17,7 +18,7 @@ namespace NorsaVo.Tests
     /// <summary>
     /// The office header that the login opens, signed in as the evaluation account: it opens on
     /// its Individual tab with the individual-returns header, and shows it again when the tab is
-    /// selected anew; LOGOUT leaves it for the login screen.
+    /// selected anew; LOGOUT leaves it for the login screen, backing up the client returns when asked.
     /// </summary>
     [Collection("BraneNo globals")]
     public class HeaderTests : IDisposable
@@ -62,6 +63,8 @@ namespace NorsaVo.Tests
             BraneNo.gstrPROUserXmlFileName = "PRODEMO2025";
             BraneNo.gstrPROPrepXmlFileName = "PREPDEMO2025";
             BraneNo.gstrPROAccountName = "DEMO2025";
+            BraneNo.gstrPROAccountNameEnc = "DEMO2025";
+            BraneNo.gstrApplicationBackupPath = mstrFolder;
             BraneNo.gblnIsPROAdminInd = true;
             BraneNo.gblnSameAsAdminInd = false;
             BraneNo.gstrPostFixString = "";
@@ -98,17 +101,40 @@ namespace NorsaVo.Tests
         [Fact]
         public void LogoutLeavesTheHeaderForTheLoginScreenOnceItsLinkHasHandledTheClick()
         {
+            EllaFenHeaderNew objHeader = ClickLogout(false);
+            Assert.True(objHeader.IsDisposed);
+            Assert.Single(frmHost.Controls.OfType<EllaFenHomeNew>());
+        }
+
+        [Fact]
+        public void LogoutsBackupHoldsTheClientReturnsWhenItIsConfirmed()
+        {
+            // A return listed under Client Returns, as a new return records it in the user's file.
+            XMLConnect.gstrFileName = "PRODEMO2025";
+            XMLConnect.XMLQuery("insert into oltpro_customer_info where CustomerXMLRef='DSKPROTEST01'");
+            File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROTEST01" + XMLConnect.mstrCustomerInfoExt), "");
+            ClickLogout(true);
+            string strDated = Directory.GetDirectories(Path.Combine(mstrFolder, "Backup data", "DEMO2025")).Single();
+            Assert.True(File.Exists(Path.Combine(strDated, "DSKPROTEST01" + XMLConnect.mstrCustomerInfoExt)));
+        }
+
+        /// <summary>Clicks LOGOUT on a new header, answering the backup question yes or no.</summary>
+        private EllaFenHeaderNew ClickLogout(bool blnYes)
+        {
             EllaFenHeaderNew objHeader = new EllaFenHeaderNew();
             objHeader.Dock = DockStyle.Fill;
             frmHost.Controls.Add(objHeader);
             frmHost.Show();
             LinkLabel llblLogout = (LinkLabel)objHeader.Controls.Find("llblPrepLogout", true).First();
-            // No on the backup question.
-            EventHandler objNo = delegate
+            EventHandler objAnswer = delegate
             {
-                foreach (talsaNorNew frmOpen in Application.OpenForms.OfType<talsaNorNew>().Where(frm => frm.Visible).ToArray()) { frmOpen.Close(); }
+                foreach (talsaNorNew frmOpen in Application.OpenForms.OfType<talsaNorNew>().Where(frm => frm.Visible).ToArray())
+                {
+                    if (blnYes) { ((UltraButton)frmOpen.Controls.Find("cmdWarningYes", true).First()).PerformClick(); }
+                    else { frmOpen.Close(); }
+                }
             };
-            Application.Idle += objNo;
+            Application.Idle += objAnswer;
             try
             {
                 // The left button pressed and released on the link, as the mouse does.
@@ -118,9 +144,8 @@ namespace NorsaVo.Tests
                 }
                 Application.DoEvents();
             }
-            finally { Application.Idle -= objNo; }
-            Assert.True(objHeader.IsDisposed);
-            Assert.Single(frmHost.Controls.OfType<EllaFenHomeNew>());
+            finally { Application.Idle -= objAnswer; }
+            return objHeader;
         }
     }
 }
