@@ -8,8 +8,10 @@ namespace JALVOTIXEncryptionDecryption
     /// <summary>
     /// The program's encryption of its settings, reference and data files and of the messages it
     /// exchanges. AES-256 in CBC mode, followed by an HMAC-SHA256 over salt, IV and cipher text;
-    /// both keys are derived from the caller's password (PBKDF2) with a random salt, so the same
-    /// text encrypts differently each time. Layout: salt (16) | IV (16) | cipher text | MAC (32).
+    /// both keys are derived from the caller's password (PBKDF2) with a salt that, like the IV, is
+    /// taken from an HMAC of the text under the password, so the same text encrypts to the same
+    /// result each time (the login names the account's Temp and backup folders after its encrypted
+    /// account name). Layout: salt (16) | IV (16) | cipher text | MAC (32).
     /// Text is UTF-8 inside and Base64 outside, so encrypted text is plain ASCII.
     /// </summary>
     public class JALVOTIXEncryptDecrypt
@@ -50,15 +52,18 @@ namespace JALVOTIXEncryptionDecryption
         private static byte[] Encrypt(byte[] data, string password)
         {
             byte[] salt = new byte[SaltSize];
-            using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
+            byte[] iv = new byte[SaltSize];
+            using (HMACSHA256 hmacText = new HMACSHA256(Encoding.UTF8.GetBytes(password)))
             {
-                rng.GetBytes(salt);
+                byte[] textMac = hmacText.ComputeHash(data);
+                Buffer.BlockCopy(textMac, 0, salt, 0, SaltSize);
+                Buffer.BlockCopy(textMac, SaltSize, iv, 0, SaltSize);
             }
             using (Aes aes = Aes.Create())
             {
                 byte[] macKey;
                 aes.Key = DeriveKeys(password, salt, out macKey);
-                aes.GenerateIV();
+                aes.IV = iv;
                 using (MemoryStream ms = new MemoryStream())
                 {
                     ms.Write(salt, 0, salt.Length);

@@ -22,7 +22,10 @@ namespace NorsaVo.Tests
             string strEncrypted = JALVOTIXEncryptDecrypt.EncryptData(Xml, BraneNo.JALVOTIXEncryptPassword);
             Assert.DoesNotContain("CustomerData", strEncrypted);
             Assert.Equal(Xml, JALVOTIXEncryptDecrypt.DecryptData(strEncrypted + "\r\n", BraneNo.JALVOTIXEncryptPassword));
-            Assert.NotEqual(strEncrypted, JALVOTIXEncryptDecrypt.EncryptData(Xml, BraneNo.JALVOTIXEncryptPassword));
+            // The same text encrypts the same each time: the login names the account's Temp and
+            // backup folders after its encrypted account name, and a backup reads the last one's date.
+            Assert.Equal(strEncrypted, JALVOTIXEncryptDecrypt.EncryptData(Xml, BraneNo.JALVOTIXEncryptPassword));
+            Assert.NotEqual(strEncrypted, JALVOTIXEncryptDecrypt.EncryptData(Xml + " ", BraneNo.JALVOTIXEncryptPassword));
         }
 
         [Fact]
