@@ -5,6 +5,9 @@
 // meter of the state's calculation (the stand-in 098), and the label whose move the screens use to
 // ask for the calculation again. The return opens on
 // its residency (the states' shared Residential Status screen), then goes on to General Information.
+// Like PA's control (055), it adds the return's cities (fnCityEntirecalculation); a city row of
+// File My Return (form type "CITY" plus the city's code) opens, with no menu, the city's allocation
+// page, and the meter then runs the city calculation instead of the state's.
 using System;
 using System.Data;
 using System.Drawing;
@@ -41,7 +44,15 @@ namespace NorsaVo.ZentaNex.OH
             if (BraneNo.gstrStateFormType == "STRETURN")
                 this.Controls.Add(GenerateMenuStrip());
             RefundMeterCallculation();
-            ShowPage("JalneViartyearInfo");
+            BraneNo.fnCityEntirecalculation();
+            if (BraneNo.gstrStateFormType.Contains("CITY"))
+            {
+                LanriTorInterCommonPart ctrlCity = new LanriTorInterCommonPart("OH", BraneNo.gstrStateFormType.Substring(4));
+                ctrlCity.Location = new Point(0, 1);
+                SplitFedInputScrPreview.Panel2.Controls.Add(ctrlCity);
+            }
+            else
+                ShowPage("JalneViartyearInfo");
             SplitFedInputScrPreview.Panel2.ControlRemoved += new ControlEventHandler(this.SplitFedInputScrPreview_Panel2_ControlRemoved);
             lblRefundMeterEvent.LocationChanged += new EventHandler(this.lblRefundMeterEvent_LocationChanged);
         }
@@ -154,6 +165,8 @@ namespace NorsaVo.ZentaNex.OH
             XMLFormConnect.LoadFileContentToMemory();
             if (BraneNo.gstrStateFormType == "STRETURN")
                 new NorsaVo.ZentaNex.MisaZa.OLTSTOHAuditCalculations().CalculateSTOHReturn();
+            else if (BraneNo.gstrStateFormType.Contains("CITY"))
+                BraneNo.fnCityCalculation("OH");
             ReloadStateReturnSummary();
             XMLFormConnect.StoreMemoryContentToFile();
         }

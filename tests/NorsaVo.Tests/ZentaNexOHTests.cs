@@ -87,7 +87,7 @@ namespace NorsaVo.Tests
             File.WriteAllText(Path.Combine(mstrFolder, "data", "DSKPROCLIENT1" + XMLConnect.mstrCustomerInfoExt), JALVOTIXDumpProc.JALVOTIXPutInfo(
                 "<CustomerData><customer><customerID>1001</customerID><relation>P</relation><first_name>ANN</first_name><last_name>LEE</last_name><ssn>400114444</ssn><birthyear>1980</birthyear></customer>"
                 + "<ind_filing_status><ind_filing_statusID>1001</ind_filing_statusID><filing_status>single</filing_status></ind_filing_status>"
-                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><totExempts>1</totExempts><address1>12 ELM ST</address1><city>COLUMBUS</city><state>OH</state><zip>43215</zip><exempt_ind>Y</exempt_ind></ind_label>"
+                + "<ind_label><ind_labelID>1001</ind_labelID><form1040_ind>1040</form1040_ind><totExempts>1</totExempts><address1>12 ELM ST</address1><city>COLUMBUS</city><state>OH</state><zip>43215</zip><residentof>OH</residentof><residentof_city>COKA</residentof_city><exempt_ind>Y</exempt_ind></ind_label>"
                 + "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>OH</state><state_filing_ind>0</state_filing_ind><state_efile_ind>1</state_efile_ind></ind_label_state></CustomerData>"));
             XMLConnect.gstrFileName = "DSKPROCLIENT1";
             XMLFormConnect.LoadFileContentToMemory();
@@ -97,12 +97,18 @@ namespace NorsaVo.Tests
             frmHost.Show();
             Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
             Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
-            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            return OpenFromFileMyReturn("OHFILERETURN");
+        }
+
+        /// <summary>Clicks a row's link in File My Return's state grid (the row whose key is strRowKey).</summary>
+        private OLTSTOH OpenFromFileMyReturn(string strRowKey)
+        {
+            UltraTabControl tabReturn = Find<UltraTabControl>(frmHost, "infrFedStTABctrl");
             tabReturn.Tabs["FileMyReturn"].Visible = true;
             tabReturn.Tabs["FileMyReturn"].Selected = true;
             Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
             DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
-            DataGridViewRow drFile = dgvStates.Rows.Cast<DataGridViewRow>().Single(drRow => (string)drRow.Cells[3].Value == "OHFILERETURN");
+            DataGridViewRow drFile = dgvStates.Rows.Cast<DataGridViewRow>().Single(drRow => (string)drRow.Cells[3].Value == strRowKey);
             dgvStates.CurrentCell = drFile.Cells[2];
             objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drFile.Index) });
             return Assert.IsType<OLTSTOH>(tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0]);
@@ -137,6 +143,19 @@ namespace NorsaVo.Tests
             Assert.IsType<OLTSTOHCredits>(OpenFromMenu(objOH, "infrOLTSTOHCredits"));
             Assert.IsType<OLTSTOHPayments>(OpenFromMenu(objOH, "infrOLTSTOHPayments"));
             Assert.IsType<OLTSTOHTaxSummary>(OpenFromMenu(objOH, "infrOLTSTOHTaxSummary"));
+        }
+
+        [Fact]
+        public void FileThisReturnAddsTheResidentsCityWhoseRowOpensItsAllocationPageWithNoStateMenu()
+        {
+            OpenOhioReturn();
+            Assert.Equal("0", Value("select city_manual_delete_ind from ind_label_city where state='OH' and city='COKA'", "city_manual_delete_ind"));
+
+            OLTSTOH objCity = OpenFromFileMyReturn("OHCOKACITYRETURN");
+            Assert.Equal("CITYCOKA", BraneNo.gstrStateFormType);
+            Assert.IsType<LanriTorInterCommonPart>(ShownScreen(objCity));
+            Assert.Null(objCity.Controls["msStateHeader"]);
+            Assert.NotNull(Value("select ind_city_infoID from ind_city_info where state='OH' and city='COKA'", "ind_city_infoID"));
         }
 
         [Fact]
