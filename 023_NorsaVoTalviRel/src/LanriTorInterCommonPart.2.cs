@@ -202,6 +202,9 @@ namespace NorsaVo.TalviRel
 			strFieldName = tagData[1];
 			strFieldPath = tagData[2];
 			strDLLPath = tagData[3];
+			// The state's first city calculation creates the city's ind_city_info row after this
+			// page has loaded, so the stored allocation and its key are read again first.
+			fnGetStateAllocIncAdj();
 			// The override is keyed to this return's ind_city_info primary key.
 			strEntityId = ind_city_infoID;  //Pass Ind_city_Info Primary Key ID
 

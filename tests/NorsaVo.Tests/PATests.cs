@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using JALVOTIXEncryptionDecryption;
 using JALVOTIXTextControl;
@@ -119,14 +120,19 @@ namespace NorsaVo.Tests
             frmHost.Show();
             Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
             Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
-            UltraTabControl tabReturn = Find<UltraTabControl>(objHeader, "infrFedStTABctrl");
+            return OpenFromFileMyReturn(Find<UltraTabControl>(objHeader, "infrFedStTABctrl"), "PAFILERETURN");
+        }
+
+        // The link of File My Return's row whose key is given (File This Return, Edit This Return).
+        private static Control OpenFromFileMyReturn(UltraTabControl tabReturn, string strRowKey)
+        {
             tabReturn.Tabs["FileMyReturn"].Visible = true;
             tabReturn.Tabs["FileMyReturn"].Selected = true;
             Control objStatus = tabReturn.Controls["infrJALVOTIXFileMyReturnLayout"].Controls[0];
             DataGridView dgvStates = Find<DataGridView>(objStatus, "dgvStateSummary");
-            DataGridViewRow drPA = dgvStates.Rows.Cast<DataGridViewRow>().First(drRow => (string)drRow.Cells[3].Value == "PAFILERETURN");
-            dgvStates.CurrentCell = drPA.Cells[2];
-            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drPA.Index) });
+            DataGridViewRow drState = dgvStates.Rows.Cast<DataGridViewRow>().First(drRow => Convert.ToString(drRow.Cells[3].Value) == strRowKey);
+            dgvStates.CurrentCell = drState.Cells[2];
+            objStatus.GetType().GetMethod("dgvStateSummary_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objStatus, new object[] { dgvStates, new DataGridViewCellEventArgs(2, drState.Index) });
             return tabReturn.Controls["infrJALVOTIXIndivStateLayout"].Controls[0];
         }
 
@@ -394,6 +400,34 @@ namespace NorsaVo.Tests
             AddScheduleD71Sale(objPAHdr, "WOOD LOT", "10000", "6000");
             Assert.Equal("40000", Value("select ngl_prop from pa_40", "ngl_prop"));
             Assert.Equal("$ 1163", Find<Label>(objPAHdr, "lblRefundOweVal").Text);
+        }
+
+        [Fact]
+        public void TheFirstOverrideOnAPhiladelphiaReturnsAllocationPageIsKept()
+        {
+            AddClientReturn("0", "<ind_income><ind_incomeID>1001</ind_incomeID><line7_WagesSalTip>40000</line7_WagesSalTip></ind_income>");
+            XMLConnect.gstrFileName = "DSKPROPA";
+            XMLConnect.XMLQuery("update ind_label set residentof='PA',residentof_city='PHAA'");
+            // Opening the PA return lists the city; its row of File My Return opens the city return.
+            OpenPAReturn();
+            Control objCity = OpenFromFileMyReturn(Find<UltraTabControl>(frmHost, "infrFedStTABctrl"), "PAPHAACITYRETURN");
+            Control objAllocation = All(objCity).First(ctl => ctl is LanriTorInterCommonPart);
+            UltraMaskedEdit txtWages = Find<UltraMaskedEdit>(objAllocation, "txtCityWages");
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 50 };
+            tmrDialog.Tick += delegate
+            {
+                jalriFenCityOverride frmOverride = Application.OpenForms.OfType<jalriFenCityOverride>().FirstOrDefault(frm => frm.Visible);
+                if (frmOverride == null) { return; }
+                tmrDialog.Stop();
+                Find<UltraMaskedEdit>(frmOverride, "txtOverride").Text = "30000";
+                Find<UltraButton>(frmOverride, "cmdSave").PerformClick();
+            };
+            tmrDialog.Start();
+            objAllocation.GetType().GetMethod("OverrideButtonClickTypeOne", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objAllocation, new object[] { txtWages, new EditorButtonEventArgs(txtWages.ButtonsRight[0]) });
+            tmrDialog.Dispose();
+
+            Assert.Equal("30000", Value("select city_wages_salaries_tips from ind_city_info where city='PHAA'", "city_wages_salaries_tips"));
+            Assert.Equal(30000, BraneNo.FormatAmount(txtWages.Text));
         }
     }
 }
