@@ -1009,7 +1009,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                             this.pnlSelectPreparer.Visible = false;
                         }
 
-                        XMLConnect.gstrFileName = "OLTPRO30001";
+                        XMLConnect.gstrFileName = "ELLAFEN30001";
                         DataTable dtPROMstAuth = new DataTable();
                         string strMasterXML = "";
                         if (BraneNo.gstrSoftwareModeInd == "SQL")
@@ -1019,7 +1019,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                         }
                         else
                         {
-                            strMasterXML = "select uniqueRefMasterKey,PROPrepRefXML,OLTPRO_userID from oltpro_master_auth";
+                            strMasterXML = "select uniqueRefMasterKey,PROPrepRefXML,ELLAFEN_userID from ellafen_master_auth";
                             dtPROMstAuth = XMLConnect.XMLQuery(strMasterXML);
                         }
 
@@ -1041,7 +1041,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                             else
                             {
                                 XMLConnect.gstrFileName = dtPROMstAuth.Rows[i]["PROPrepRefXML"].ToString().Trim();
-                                strSql = "select prepFirstName,prepMiddleIni,prepLastName,prep_type from OLTPRO_prep_info";
+                                strSql = "select prepFirstName,prepMiddleIni,prepLastName,prep_type from ELLAFEN_prep_info";
                                 dtPREP = XMLConnect.XMLQuery(strSql);
                             }
 

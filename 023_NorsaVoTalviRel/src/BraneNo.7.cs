@@ -83,7 +83,10 @@ namespace NorsaVo.TalviRel
                     {
                         XMLConnect.gstrFileName = gstrPROPrepXmlFileName;
                     }
-                    dtbPrep = XMLConnect.XMLQuery(strSql);
+                    // Part 001 keeps the preparer in ELLAFEN_prep_info; its preference columns are read below under these names.
+                    dtbPrep = XMLConnect.XMLQuery(strSql.Replace("oltproPrefIdInd", "ellafenPrefIdInd").Replace("OLTPRO_", "ELLAFEN_"));
+                    dtbPrep.Columns["ellafenPrefIdInd"].ColumnName = "oltproPrefIdInd";
+                    dtbPrep.Columns["ELLAFEN_prep_allow_ssn_ind"].ColumnName = "OLTPRO_prep_allow_ssn_ind";
                 }
                 // VALRIVAN50410***Modified End***
                 strSql = "select ";
@@ -102,8 +105,8 @@ namespace NorsaVo.TalviRel
                 {
                     // In XML mode the firm record lives in its own fixed reference file rather
                     // than under a master ID.
-                    XMLConnect.gstrFileName = "OLTPRO30006";
-                    dtbFirm = XMLConnect.XMLQuery(strSql);
+                    XMLConnect.gstrFileName = "ELLAFEN30006";
+                    dtbFirm = XMLConnect.XMLQuery(strSql.Replace("OLTPRO_firm_info", "ELLAFEN_firm_info"));
                 }
                 // VALRIVAN50410***End***
                 DataTable dtPROPrepRef = new DataTable();
@@ -119,8 +122,8 @@ namespace NorsaVo.TalviRel
                 }
                 else
                 {
-                    XMLConnect.gstrFileName = "OLTPRO30001";
-                    strSql = "select prepSelfEmpInd,PROPrepRefXML,OLTPRO_userID from oltpro_master_auth where oltpro_admin_ind=1";
+                    XMLConnect.gstrFileName = "ELLAFEN30001";
+                    strSql = "select prepSelfEmpInd,PROPrepRefXML,ELLAFEN_userID from ellafen_master_auth where ellafen_admin_ind=1";
                     dtRemoteAdminDtls = XMLConnect.XMLQuery(strSql);
                 }
                 // VALRIVAN50410***End***
@@ -137,7 +140,7 @@ namespace NorsaVo.TalviRel
                     }
                     else
                     {
-                        strSql = "select prepAddress1,prepAddress2,prepCity,prepState,prepZip,foreign_addr_ind,foreign_apartment,foreign_Addr,foreign_Addr2,foreign_city,foreign_state,foreign_country,foreign_country_code,foreign_zip from OLTPRO_prep_info";
+                        strSql = "select prepAddress1,prepAddress2,prepCity,prepState,prepZip,foreign_addr_ind,foreign_apartment,foreign_Addr,foreign_Addr2,foreign_city,foreign_state,foreign_country,foreign_country_code,foreign_zip from ELLAFEN_prep_info";
                         dtPROPrepRef = XMLConnect.XMLQuery(strSql);
                     }
                     // VALRIVAN50410***End***
@@ -173,8 +176,8 @@ namespace NorsaVo.TalviRel
                 }
                 else
                 {
-                    XMLConnect.gstrFileName = "OLTPRO30006";
-                    dtEFINVal = XMLConnect.XMLQuery("select firmDefaultEFIN from OLTPRO_firm_info");
+                    XMLConnect.gstrFileName = "ELLAFEN30006";
+                    dtEFINVal = XMLConnect.XMLQuery("select firmDefaultEFIN from ELLAFEN_firm_info");
                 }
                 if (dtEFINVal.Rows.Count > 0)
                 {
@@ -186,7 +189,7 @@ namespace NorsaVo.TalviRel
                     }
                     else
                     {
-                        strEFINDtlsSql = strEFINDtlsSql + "from OLTPRO_firm_efins where OLTPRO_efin='" + EscapeSqlValue(dtEFINVal.Rows[0]["firmDefaultEFIN"].ToString().Trim()) + "' & firm_efins_exclude_ind='0'";
+                        strEFINDtlsSql = "select ELLAFEN_firm_efinsID,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_efin='" + EscapeSqlValue(dtEFINVal.Rows[0]["firmDefaultEFIN"].ToString().Trim()) + "' & firm_efins_exclude_ind='0'";
                         dtEFINDtls = XMLConnect.XMLQuery(strEFINDtlsSql);
                     }
                     // If the default EFIN has no matching row, or the row is excluded,
@@ -324,7 +327,9 @@ namespace NorsaVo.TalviRel
                             else
                             {
                                 XMLConnect.gstrFileName = dtRemoteAdminDtls.Rows[0]["PROPrepRefXML"].ToString().Trim();
-                                dtbRetPrepDets = XMLConnect.XMLQuery("select prepSSN,prepPTIN,oltproPrefIdInd,prepFirstName,prepMiddleIni,prepLastName,OLTPRO_prep_allow_ssn_ind from OLTPRO_prep_info");
+                                dtbRetPrepDets = XMLConnect.XMLQuery("select prepSSN,prepPTIN,ellafenPrefIdInd,prepFirstName,prepMiddleIni,prepLastName,ELLAFEN_prep_allow_ssn_ind from ELLAFEN_prep_info");
+                                dtbRetPrepDets.Columns["ellafenPrefIdInd"].ColumnName = "oltproPrefIdInd";
+                                dtbRetPrepDets.Columns["ELLAFEN_prep_allow_ssn_ind"].ColumnName = "OLTPRO_prep_allow_ssn_ind";
                             }
                             // If the admin record is missing, the SSN, PTIN and names stay "" and
                             // strPrefId stays "". FormatInt is then given "" for the preference.
