@@ -157,9 +157,12 @@ namespace NorsaVo.FenveTec
 
         /// <summary>
         /// Lists each return of the chosen form with the EIN and name its screens saved to the list.
+        /// The returns listed, started and opened are the logged-in preparer's.
         /// </summary>
         public void ReloadBizReturns()
         {
+            BraneNo.gstrPROSubUserXmlFileName = BraneNo.gstrPROUserXmlFileName;
+            BraneNo.gstrPROSubPrepXmlFileName = BraneNo.gstrPROPrepXmlFileName;
             dgvBizReturns.Rows.Clear();
             string[] strInfoFields = OLTBIZCommonFunctions.fnGetCorpProBasicInfo(BraneNo.gstrProductFormType);
             XMLConnect.gstrFileName = BizListFileName();
@@ -191,6 +194,8 @@ namespace NorsaVo.FenveTec
             XMLConnect.gstrFileName = strClientFile;
             XMLFormConnect.LoadFileContentToMemory();
             XMLFormConnect.StoreMemoryContentToFile();
+            // The office's preparer and firm copied into the return, which opening it reads.
+            BraneNo.UpdateDSKPreparerInfo();
             OpenBizReturn(strClientFile);
         }
 

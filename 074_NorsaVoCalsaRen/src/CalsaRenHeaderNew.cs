@@ -102,9 +102,13 @@ namespace NorsaVo.CalsaRen
 
         /// <summary>
         /// Lists each client return with the primary taxpayer's SSN and name from its own file.
+        /// The returns listed, started and opened are the logged-in preparer's (the check list's
+        /// change of preparer sets another for the open return).
         /// </summary>
         public void ReloadClientReturns()
         {
+            BraneNo.gstrPROSubUserXmlFileName = BraneNo.gstrPROUserXmlFileName;
+            BraneNo.gstrPROSubPrepXmlFileName = BraneNo.gstrPROPrepXmlFileName;
             dgvClientReturns.Rows.Clear();
             XMLConnect.gstrFileName = ClientListFileName();
             DataTable dtClients = XMLConnect.XMLQuery("select CustomerXMLRef,ReturnCreatedDate,FedStatus from oltpro_customer_info");
@@ -148,6 +152,9 @@ namespace NorsaVo.CalsaRen
             XMLFormConnect.StoreMemoryContentToFile();
             // The return's progress, which the federal header reads as a number: no screen reached yet.
             XMLConnect.XMLQuery("insert into auth_access where page_id='0'");
+            // The office's preparer and firm copied into the return, then read into memory again.
+            BraneNo.UpdateDSKPreparerInfo();
+            XMLFormConnect.LoadFileContentToMemory();
             OpenClientReturn(strClientFile);
         }
 

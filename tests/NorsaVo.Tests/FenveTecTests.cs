@@ -135,6 +135,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ANewReturnCarriesTheOfficesPreparerAndFirm()
+        {
+            foreach (string strFile in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "data"), "*.xml"))
+            {
+                File.WriteAllText(Path.Combine(mstrFolder, "data", Path.GetFileNameWithoutExtension(strFile)), JALVOTIXEncryptDecrypt.EncryptData(File.ReadAllText(strFile), BraneNo.JALVOTIXEncryptPassword));
+            }
+            // The evaluation account's administrator, as the login sets it.
+            BraneNo.gstrPROPrepXmlFileName = "PREPDEMO2025";
+            BraneNo.gblnIsPROAdminInd = true;
+            FenveTecHeaderNew objHeader = ShowHeader(frmHost);
+            Find<ComboBox>(objHeader, "cboBizReturnType").SelectedItem = "Form 720";
+            Find<Button>(objHeader, "cmdNewReturn").PerformClick();
+
+            DataTable dtPrep = XMLConnect.XMLQuery("select prepLastName,firmName from OLTPRODSK_prep_info");
+            Assert.Equal("PREPARER", dtPrep.Rows[0]["prepLastName"]);
+            Assert.Equal("EVALUATION FIRM", dtPrep.Rows[0]["firmName"]);
+        }
+
+        [Fact]
         public void OnlyTheFormsWhoseProductIsActiveCanBeStarted()
         {
             OLTProConfigFunction.gbln720ProdActive = false;

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -9,6 +10,7 @@ using Infragistics.Win.UltraWinTabControl;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.CalsaRen;
 using NorsaVo.ELLAFEN;
+using NorsaVo.EvlaVia;
 using NorsaVo.TalviRel;
 using Xunit;
 
@@ -93,6 +95,22 @@ namespace NorsaVo.Tests
             Assert.Empty(pgIndiv.Controls.OfType<CalsaRenHeaderNew>());
             tabHead.Tabs["Indiv"].Selected = true;
             Assert.True(pgIndiv.Controls.OfType<CalsaRenHeaderNew>().Single().Visible);
+        }
+
+        [Fact]
+        public void ANewReturnCarriesTheOfficesPreparerAndFirm()
+        {
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "JALVOTIXClassLibraries"));
+            File.Copy(typeof(EvlaViaHdr).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.EvlaVia.dll"));
+            EllaFenHeaderNew objHeader = new EllaFenHeaderNew();
+            objHeader.Dock = DockStyle.Fill;
+            frmHost.Controls.Add(objHeader);
+            frmHost.Show();
+            ((Button)objHeader.Controls.Find("cmdNewReturn", true).First()).PerformClick();
+
+            DataTable dtPrep = XMLConnect.XMLQuery("select prepFirstName,prepLastName,firmName from OLTPRODSK_prep_info");
+            Assert.Equal("EVALUATION PREPARER", dtPrep.Rows[0]["prepFirstName"] + " " + dtPrep.Rows[0]["prepLastName"]);
+            Assert.Equal("EVALUATION FIRM", dtPrep.Rows[0]["firmName"]);
         }
 
         [Fact]
