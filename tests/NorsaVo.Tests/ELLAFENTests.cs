@@ -73,6 +73,7 @@ namespace NorsaVo.Tests
         {
             frmHost.Dispose();
             BraneNo.gblnIsDummyAccount = false;
+            BraneNo.gstrPROSubPrepXmlFileName = "";
             Thread.CurrentThread.CurrentCulture = mobjCulture;
             Directory.Delete(mstrFolder, true);
         }
@@ -264,6 +265,26 @@ namespace NorsaVo.Tests
             Assert.True((bool)Field(objFirm, "blnErrFlag"));
             Assert.Equal(1, Box(objFirm, "txtContactPerson").JALVOTIXErrorFlag);
             Assert.Equal("EVALUATION PREPARER", Value("ELLAFEN30006", "select firmContactName from ELLAFEN_firm_info", "firmContactName"));
+        }
+
+        [Fact]
+        public void SavedPreparerAndFirmAreCopiedIntoTheReturnsPreparerRecord()
+        {
+            EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
+            FillFirm(objFirm);
+            Click(objFirm, "cmdJALVOTIXSaveandContinue");
+            XMLConnect.gstrFileName = "PREPDEMO2025";
+            XMLConnect.XMLQuery("update ELLAFEN_prep_info set prepPTIN='P01234586',prepSSN='123456789',ellafenPrefIdInd='SSN'");
+            BraneNo.gstrPROSubPrepXmlFileName = "PREPDEMO2025";
+            XMLConnect.gstrFileName = "DSKPRO1001";
+            BraneNo.UpdateDSKPreparerInfo();
+
+            Assert.Equal("PREPARER", Value("DSKPRO1001", "select prepLastName from OLTPRODSK_prep_info", "prepLastName"));
+            Assert.Equal("P01234586", Value("DSKPRO1001", "select prepPTIN from OLTPRODSK_prep_info", "prepPTIN"));
+            Assert.Equal("0", Value("DSKPRO1001", "select oltproPrefIdInd from OLTPRODSK_prep_info", "oltproPrefIdInd"));
+            Assert.Equal("LEE TAX SERVICE", Value("DSKPRO1001", "select firmName from OLTPRODSK_prep_info", "firmName"));
+            Assert.Equal("751234567", Value("DSKPRO1001", "select firmFedEIN from OLTPRODSK_prep_info", "firmFedEIN"));
+            Assert.Equal("123456", Value("DSKPRO1001", "select firmEFIN from OLTPRODSK_prep_info", "firmEFIN"));
         }
 
         [Fact]

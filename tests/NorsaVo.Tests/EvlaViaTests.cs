@@ -146,6 +146,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ChecklistOfANewReturnListsTheOfficesPreparersWithTheSignedInOneSelected()
+        {
+            foreach (string strFile in Directory.GetFiles(Path.Combine(RepositoryFolder(), "067_NorsaVoAlteVex", "datafiles", "data"), "*.xml"))
+            {
+                WriteEncrypted(Path.Combine(mstrFolder, "data", Path.GetFileNameWithoutExtension(strFile)), File.ReadAllText(strFile));
+            }
+            BraneNo.gstrPROUserXmlFileName = "PRODEMO2025";
+            CalsaRenHeaderNew objHeader = ShowHeader();
+            Find<Button>(objHeader, "cmdNewReturn").PerformClick();
+
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboPreparer = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ShownScreen(FederalHeader(objHeader)), "cboPreparerName");
+            Assert.Equal("EVALUATION PREPARER", cboPreparer.SelectedItem.DisplayText);
+        }
+
+        [Fact]
         public void ANewReturnGoesOnPastScreensThatSaveIntoItsProgressAndOpensOtherTaxes()
         {
             CalsaRenHeaderNew objHeader = ShowHeader();
