@@ -52,8 +52,8 @@ namespace NorsaVo.ZentaNex.PA
             // The designer text has the year 2016 written in. For example, with TaxYear 2018 the
             // label reads "Gross Compensation received in 2018. Enclose 2018 W-2 form(s)".
             this.lblAdvRecipt.Text = this.lblAdvRecipt.Text.Replace("2016", BraneNo.TaxYear.ToString());
-            this.label9.Text = this.lblAdvRecipt.Text.Replace("$taxyear", BraneNo.TaxYear.ToString());
-            this.label3.Text = this.lblAdvRecipt.Text.Replace("$nxtyear", (Convert.ToString(BraneNo.TaxYear + 1)));
+            this.label9.Text = this.label9.Text.Replace("$taxyear", BraneNo.TaxYear.ToString());
+            this.label3.Text = this.label3.Text.Replace("$nxtyear", (Convert.ToString(BraneNo.TaxYear + 1)));
 
             // The region name tags any exception stored from the load below.
             BraneNo.gstrRegionName = "OLTSTPACityPHEETpage1Retrive";
