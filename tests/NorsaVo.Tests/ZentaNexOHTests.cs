@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using JALVOTIXDump;
 using JALVOTIXEncryptionDecryption;
+using JALVOTIXTextControl;
 using NorsaVo.CalsaRen;
 using NorsaVo.EvlaVia;
 using NorsaVo.TalviRel;
@@ -156,6 +157,25 @@ namespace NorsaVo.Tests
             Assert.IsType<LanriTorInterCommonPart>(ShownScreen(objCity));
             Assert.Null(objCity.Controls["msStateHeader"]);
             Assert.NotNull(Value("select ind_city_infoID from ind_city_info where state='OH' and city='COKA'", "ind_city_infoID"));
+        }
+
+        [Fact]
+        public void ColumbusAdjustmentsToWagesWithNoBirthDatePickedAreSavedAndShownAgain()
+        {
+            OpenOhioReturn();
+            Control pnlPages = ShownScreen(OpenFromFileMyReturn("OHCOKACITYRETURN")).Parent;
+            OLTSTOHCityCBPartCInd objPartC = new OLTSTOHCityCBPartCInd();
+            pnlPages.Controls.Add(objPartC);
+            Find<UltraOptionSet>(objPartC, "rdoOhCityCBFileInd").CheckedIndex = 0;
+            Find<UltraButton>(objPartC, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Control objDetails = pnlPages.Controls.OfType<OLTSTOHCityCBIR22Details>().Single();
+            Find<JALVOTIXTxtBox>(objDetails, "txtCBReasonAdj").JALVOTIXText = "REMOTE WORK";
+            Find<JALVOTIXTxtBox>(objDetails, "txtOhCitycbWrkfrmhme").JALVOTIXText = "4000";
+            Find<UltraButton>(objDetails, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.Equal(4000, BraneNo.FormatAmount(Value("select oh_citycb_wrk_frm_hme from oh_cityCB", "oh_citycb_wrk_frm_hme")));
+
+            objDetails = new OLTSTOHCityCBIR22Details();
+            Assert.Equal("REMOTE WORK", Find<JALVOTIXTxtBox>(objDetails, "txtCBReasonAdj").JALVOTIXText);
         }
 
         [Fact]

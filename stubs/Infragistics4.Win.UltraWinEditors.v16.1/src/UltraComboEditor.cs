@@ -1,7 +1,8 @@
 // Stand-in for Infragistics.Win.UltraWinEditors (Infragistics4.Win.UltraWinEditors.v16.1),
 // written for this project from its callers: a combo editor built on a ComboBox. Its items are
 // ValueListItems (a data value and the text shown); Value is the data value of the selected
-// item, or the typed text when the style allows typing and no item matches.
+// item; with no item selected it is the text (empty or not) when the style allows typing, and
+// null for a DropDownList.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -82,7 +83,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 ValueListItem item = SelectedItem;
                 if (item != null) return item.DataValue;
-                if (dropDownStyle != DropDownStyle.DropDownList && box.Text.Length > 0) return box.Text;
+                if (dropDownStyle != DropDownStyle.DropDownList) return box.Text;
                 return null;
             }
             set
