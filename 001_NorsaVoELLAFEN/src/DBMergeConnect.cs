@@ -115,7 +115,7 @@ namespace NorsaVo.ELLAFEN
             {
                 if (e.Message.ToString().StartsWith("Timeout expired."))
                 {
-                    MakeConnection();
+                    MakeConnection(strDbName);
                 }
                 else
                 {
@@ -187,23 +187,25 @@ namespace NorsaVo.ELLAFEN
                             try
                             {
                                 SqlCommand OLTdbCmd = new SqlCommand(strQueryClause, OLTDBConn);
-                                SqlDataReader OLTdbReader = OLTdbCmd.ExecuteReader();
-                                string[] strArrColumnNames = new string[OLTdbReader.FieldCount];
-                                for (int intCtr = 0; intCtr < OLTdbReader.FieldCount; intCtr++)
+                                using (SqlDataReader OLTdbReader = OLTdbCmd.ExecuteReader())
                                 {
-                                    strArrColumnNames[intCtr] = OLTdbReader.GetName(intCtr);
-                                    JALVOTIXDataTabel.Columns.Add(strArrColumnNames[intCtr]);
-                                }
-                                while (OLTdbReader.Read())
-                                {
-                                    DataRow OLTdbRow = JALVOTIXDataTabel.NewRow();
+                                    string[] strArrColumnNames = new string[OLTdbReader.FieldCount];
                                     for (int intCtr = 0; intCtr < OLTdbReader.FieldCount; intCtr++)
                                     {
-                                        OLTdbRow[strArrColumnNames[intCtr]] = OLTdbReader[intCtr].ToString().Trim();
+                                        strArrColumnNames[intCtr] = OLTdbReader.GetName(intCtr);
+                                        JALVOTIXDataTabel.Columns.Add(strArrColumnNames[intCtr]);
                                     }
-                                    JALVOTIXDataTabel.Rows.Add(OLTdbRow);
+                                    while (OLTdbReader.Read())
+                                    {
+                                        DataRow OLTdbRow = JALVOTIXDataTabel.NewRow();
+                                        for (int intCtr = 0; intCtr < OLTdbReader.FieldCount; intCtr++)
+                                        {
+                                            OLTdbRow[strArrColumnNames[intCtr]] = OLTdbReader[intCtr].ToString().Trim();
+                                        }
+                                        JALVOTIXDataTabel.Rows.Add(OLTdbRow);
+                                    }
+                                    OLTdbReader.Close();
                                 }
-                                OLTdbReader.Close();
                             }
                             catch (Exception e)
                             {
@@ -305,6 +307,7 @@ namespace NorsaVo.ELLAFEN
             {
                 if (BraneNo.gstrDBInstanceName == "PRODT22" || BraneNo.gstrDBInstanceName == "PRODT22JALVOTIX" || BraneNo.gstrDBInstanceName == "PRODT14" || BraneNo.gstrDBInstanceName == "PRODT14JALVOTIX")
                 {
+                    MakeConnection(strDbName);
                     strQueryClause = fnChangeAssymetricQuery(strQueryClause);
                 }
             }
@@ -482,6 +485,27 @@ namespace NorsaVo.ELLAFEN
             return strTmpVal;
         }
 
+        private static string[] SplitOutsideQuotes(string strValue)
+        {
+            System.Collections.Generic.List<string> lstParts = new System.Collections.Generic.List<string>();
+            bool blnInQuote = false;
+            int intStart = 0;
+            for (int intCtr = 0; intCtr < strValue.Length; intCtr++)
+            {
+                if (strValue[intCtr] == '\'')
+                {
+                    blnInQuote = !blnInQuote;
+                }
+                else if (strValue[intCtr] == ',' && !blnInQuote)
+                {
+                    lstParts.Add(strValue.Substring(intStart, intCtr - intStart));
+                    intStart = intCtr + 1;
+                }
+            }
+            lstParts.Add(strValue.Substring(intStart));
+            return lstParts.ToArray();
+        }
+
 
         public DataTable OLTDBGetDataTypes(string strQueryClause)
         {
@@ -649,7 +673,7 @@ namespace NorsaVo.ELLAFEN
 
                                 for (int intCtrSch = 0; intCtrSch < arrColmn.Count; intCtrSch++)
                                 {
-                                    if (arrColmn[intCtrSch].Contains(argTabAsNm + ".*") || arrColmn[intCtrSch].Contains(argTabAsNm + "*"))
+                                    if (arrColmn[intCtrSch].Contains(argTabAsNm + ".*") || arrColmn[intCtrSch].Trim() == argTabAsNm + "*")
                                     {
                                         BraneNo.mblnEncryptedQuery = false;
                                         DataTable OLTDTTblCols = OLTDBQuery("select COLUMN_NAME from INFORMATION_SCHEMA.COLUMNS where TABLE_NAME = '" + argTabNm.Replace("'", "''") + "'");
@@ -811,11 +835,11 @@ namespace NorsaVo.ELLAFEN
                             for (int intCtrColumns = 0; intCtrColumns < arrColmn.Count; intCtrColumns++)
                             {
                                 //------------Added for distinct
-                                if (arrColmn[intCtrColumns].ToUpper().Contains("TOP") || arrColmn[intCtrColumns].ToUpper().Contains("MAX(") || arrColmn[intCtrColumns].ToUpper().Contains("DISTINCT"))
+                                if (arrColmn[intCtrColumns].ToUpper().Contains("TOP") || arrColmn[intCtrColumns].ToUpper().Contains("DISTINCT"))
                                 //------------Added for distinct
                                 {
                                     strUpdatedqry += " " + arrColmn[intCtrColumns] + " " + arrColmn[++intCtrColumns] + " ";
-                                    blnisFrstColm = false;
+                                    blnisFrstColm = !arrColmn[intCtrColumns - 1].ToUpper().Contains("TOP");
                                 }
                                 else
                                 {
@@ -915,7 +939,7 @@ namespace NorsaVo.ELLAFEN
                             strHardCodeVal = "";
                             for (int intCtrArrCols = 0; intCtrArrCols < strNewColVal.Length; intCtrArrCols++)
                             {
-                                strUpdateTableName = strNewColVal[intCtrArrCols].Split('=');
+                                strUpdateTableName = strNewColVal[intCtrArrCols].Split(new char[] { '=' }, 2);
 
                                 if (intCtrArrCols != 0)
                                 {
@@ -984,7 +1008,7 @@ namespace NorsaVo.ELLAFEN
                         arr2Val2 = (strDelObj.Substring(intInitCtrVal, intValCtr)).Trim();
                         /* Privacy Issue Encryption Code Starts */
                         string[] arrCol = arr2Val1.Split(',');
-                        string[] arrCol2 = arr2Val2.Split(',');
+                        string[] arrCol2 = SplitOutsideQuotes(arr2Val2);
                         if (arrCol.Length == arrCol2.Length)
                         {
                             arr2Val2 = "";
