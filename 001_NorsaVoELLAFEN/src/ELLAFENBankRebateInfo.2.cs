@@ -9,6 +9,7 @@ namespace NorsaVo.ELLAFEN
     {
         private void CmdRegister_Click(object sender, System.EventArgs e)
         {
+            string strPrevFileName = XMLConnect.gstrFileName;
             try
             {
                 ValidateInputs();
@@ -168,8 +169,10 @@ namespace NorsaVo.ELLAFEN
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XMLConnect.gstrFileName = strPrevFileName;
+                MessageBox.Show(ex.Message, "Bank Rebate Info", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
