@@ -51,10 +51,10 @@ namespace NorsaVo.ELLAFEN
             mstrCmpName = txtCmpName.JALVOTIXText.ToString();
 
 
+            mstrCmpaddress = "";
             if (txtAmeStAdd.JALVOTIXText.ToString() != "")
             {
-                // mstrCmpaddress is not reset when the street field is empty, so a value from an
-                // earlier call carries over and is drawn again.
+                // mstrCmpaddress is reset above, so an empty street field draws no address.
                 mstrCmpaddress = (txtAmeStAdd.JALVOTIXText.ToString()) + ",";
             }
 
@@ -552,15 +552,20 @@ namespace NorsaVo.ELLAFEN
                 FileName = txtFolderName.Text.Trim();
 
 
-                // The image path comes straight from the text box; FromFile runs before the empty
-                // check below, so an empty or missing path throws here.
-                System.Drawing.Image img = System.Drawing.Image.FromFile(FileName);
-                int H = img.Height;
-                int W = img.Width;
+                // The image path comes straight from the text box; the image is read only when
+                // the path is not empty and the file exists.
+                int H = 0;
+                int W = 0;
+                if (FileName != "" && File.Exists(FileName))
+                {
+                    System.Drawing.Image img = System.Drawing.Image.FromFile(FileName);
+                    H = img.Height;
+                    W = img.Width;
 
-                img.Dispose();
+                    img.Dispose();
+                }
 
-                if (FileName.Trim() != "")
+                if (FileName.Trim() != "" && File.Exists(FileName))
                 {
                     FileInfo fi = new FileInfo(FileName);
                     string ImageType = fi.Extension.Replace(".", "").ToUpper();
