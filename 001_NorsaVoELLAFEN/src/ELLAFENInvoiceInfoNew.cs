@@ -386,7 +386,7 @@ namespace NorsaVo.ELLAFEN
                         isJALVOTIXServerInService = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(isJALVOTIXServerInService, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
 
                         //if server is up then verify invoice information
-                        if (isJALVOTIXServerInService.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (isJALVOTIXServerInService.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             isJALVOTIXServiceAvailable = true;
                         }
@@ -564,15 +564,27 @@ namespace NorsaVo.ELLAFEN
                                 objtalsaNorNew.ShowDialog();
                             }
                         }
+                        else
+                        {
+                            //close busy status
+                            NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+                            NorsaVo.TalviRel.talsaNorNew objtalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("ELLAFEN Information", "Currently we are unable to process your request. Please try again later.", 1);
+                            objtalsaNorNew.ShowDialog();
+                        }
                     }
                     else if (NorsaVo.TalviRel.BraneNo.gblnBlockInetChecking == false)
                     {
                         //close busy status
                         NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
-                        // The busy flag is also left set when gblnBlockInetChecking is true and
-                        // there is no connection, because no branch clears it on that path.
+                        // When gblnBlockInetChecking is true and there is no connection, the busy
+                        // flag is cleared in the branch below without a message.
                         NorsaVo.TalviRel.talsaNorNew objtalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("ELLAFEN Information", "Your system is currently not connected with internet.", 1);
                         objtalsaNorNew.ShowDialog();
+                    }
+                    else
+                    {
+                        //close busy status
+                        NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
                     }
                 }
                 catch (Exception)
