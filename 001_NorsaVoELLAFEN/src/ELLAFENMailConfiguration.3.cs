@@ -70,7 +70,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         Microsoft.Win32.RegistryKey regkey;
                         regkey = Microsoft.Win32.Registry.LocalMachine;
-                        regkey = regkey.OpenSubKey("SOFTWARE", true);
+                        regkey = regkey.OpenSubKey("SOFTWARE", false);
 
                         if (regkey.OpenSubKey(stroutlookexpr) != null && regkey.OpenSubKey((stroutlookexpr + ("\\" + strregkeyname))) != null)
                         {
@@ -308,7 +308,7 @@ namespace NorsaVo.ELLAFEN
             else if (strOperation == "SAVE") //save the values
             {
                 string strupdatesql = "";
-                strTempFilename = XMLConnect.gstrFileName;
+                string strTempFilename = XMLConnect.gstrFileName;
                 XMLConnect.gstrFileName = "ELLAFEN30003";
                 DataTable dtrestable = new DataTable();
                 try
