@@ -10,6 +10,11 @@ namespace NorsaVo.ELLAFEN
 {
 public partial class EllaFenNavigatorBankEnrollment : UserControl
 {
+private static string EscapeSqlText(string strValue)
+{
+	return strValue == null ? "" : BraneNo.gstrSoftwareModeInd == "SQL" ? strValue.Replace("'", "''") : strValue;
+}
+
 private void cmdRegister_Click(System.Object sender, System.EventArgs e)
 {
 	BraneNo.gstrRegionName = "NAVIGATORBANKREGISTERINFO";
@@ -209,10 +214,10 @@ private void cmdRegister_Click(System.Object sender, System.EventArgs e)
 						strsqlqry += (",sb_fee='0'");
 					}
 					if (BraneNo.gblnCmnTransFeeInd == true) txtTransmitterFee.JALVOTIXText = "0";
-					strsqlqry = strsqlqry + ",transmitter_fee='" + txtTransmitterFee.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",bank_accname='" + txtBankAccname.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",bank_rtn='" + txtBankRtn.JALVOTIXText + "'";
-                    strsqlqry = strsqlqry + ",bank_dan='" + txtBankDan.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",transmitter_fee='" + EscapeSqlText(txtTransmitterFee.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",bank_accname='" + EscapeSqlText(txtBankAccname.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",bank_rtn='" + EscapeSqlText(txtBankRtn.JALVOTIXText) + "'";
+                    strsqlqry = strsqlqry + ",bank_dan='" + EscapeSqlText(txtBankDan.JALVOTIXText) + "'";
                     strsqlqry = strsqlqry + ",bank_acctype='" + Convert.ToString(rdoBankAcctype.Value) + "'";
                     strsqlqry = strsqlqry + ",bank_relationtype='" + Convert.ToString(rdoBankRelationtype.Value) + "'";
                     strsqlqry = strsqlqry + ",bankcheck_stock='" + Convert.ToString(cboBankcheckStock.Value) + "'";
@@ -246,42 +251,42 @@ private void cmdRegister_Click(System.Object sender, System.EventArgs e)
 					mstrRPCurrentCtrl = "PG3";
 					break;
 				case "PG3":
-					strsqlqry = strsqlqry + ",Enroll_efin='" + txtEnrollEfin.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",Enroll_efin='" + EscapeSqlText(txtEnrollEfin.JALVOTIXText) + "'";
 					if (mstrServiceBureauInd == "1" && mstrSbMasterEfin != "")
-						strsqlqry = strsqlqry + ",Master_efin='" + txtMasterEfin.JALVOTIXText + "'";
+						strsqlqry = strsqlqry + ",Master_efin='" + EscapeSqlText(txtMasterEfin.JALVOTIXText) + "'";
 					else
 						strsqlqry = strsqlqry + ",Master_efin=''";
-					strsqlqry = strsqlqry + ",office_name='" + txtOfficeName.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_email='" + txtOfficeEmail.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_ein='" + txtOfficeEin.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",office_name='" + EscapeSqlText(txtOfficeName.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_email='" + EscapeSqlText(txtOfficeEmail.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_ein='" + EscapeSqlText(txtOfficeEin.JALVOTIXText) + "'";
 					strsqlqry = strsqlqry + ",office_type='" + cboOfficeType.Value + "'";
 					string strEroEin = txtEroEin.JALVOTIXText.Replace("-", "");
-					strsqlqry = strsqlqry + ",ERO_ein='" + strEroEin + "'";
+					strsqlqry = strsqlqry + ",ERO_ein='" + EscapeSqlText(strEroEin) + "'";
 					strsqlqry = strsqlqry + ",Multi_office_efin_ind='" + Convert.ToString(rdoMultiOfficeEfinInd.Value) + "'";
-					strsqlqry = strsqlqry + ",ein_business_name='" + txtEinBusinessName.JALVOTIXText.Trim() + "'";
-					strsqlqry = strsqlqry + ",office_address1='" + txtOfficeAddress1.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_address2='" + txtOfficeAddress2.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_city='" + txtOfficeCity.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_zipcode='" + txtOfficeZipcode.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_zipext='" + txtOfficeZipext.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_ph_code='" + txtOfficePhCode.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_ph_num='" + txtOfficePhNum.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_cell_code='" + txtOfficeCellCode.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_cell_num='" + txtOfficeCellNum.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_alt_ph_code='" + txtOfficeAltPhCode.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_alt_ph_num='" + txtOfficeAltPhNum.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_fax_code='" + txtOfficeFaxCode.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",office_fax_num='" + txtOfficeFaxNum.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",ein_business_name='" + EscapeSqlText(txtEinBusinessName.JALVOTIXText.Trim()) + "'";
+					strsqlqry = strsqlqry + ",office_address1='" + EscapeSqlText(txtOfficeAddress1.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_address2='" + EscapeSqlText(txtOfficeAddress2.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_city='" + EscapeSqlText(txtOfficeCity.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_zipcode='" + EscapeSqlText(txtOfficeZipcode.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_zipext='" + EscapeSqlText(txtOfficeZipext.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_ph_code='" + EscapeSqlText(txtOfficePhCode.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_ph_num='" + EscapeSqlText(txtOfficePhNum.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_cell_code='" + EscapeSqlText(txtOfficeCellCode.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_cell_num='" + EscapeSqlText(txtOfficeCellNum.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_alt_ph_code='" + EscapeSqlText(txtOfficeAltPhCode.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_alt_ph_num='" + EscapeSqlText(txtOfficeAltPhNum.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_fax_code='" + EscapeSqlText(txtOfficeFaxCode.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",office_fax_num='" + EscapeSqlText(txtOfficeFaxNum.JALVOTIXText) + "'";
 					strsqlqry = strsqlqry + ",organization_type='" + cboOrganizationType.Value + "'";
 					if (txtNumofPersonnelInoffice.JALVOTIXText != "")
-						strsqlqry = strsqlqry + ",Numof_personnel_inoffice='" + txtNumofPersonnelInoffice.JALVOTIXText + "'";
+						strsqlqry = strsqlqry + ",Numof_personnel_inoffice='" + EscapeSqlText(txtNumofPersonnelInoffice.JALVOTIXText) + "'";
 					else
 						strsqlqry += (",Numof_personnel_inoffice='0'");
-					strsqlqry = strsqlqry + ",Numofyr_business='" + txtNumofyrBusiness.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",Numofyr_doing_efile='" + txtNumofyrDoingEfile.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",website='" + txtWebsite.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",Numofyr_business='" + EscapeSqlText(txtNumofyrBusiness.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",Numofyr_doing_efile='" + EscapeSqlText(txtNumofyrDoingEfile.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",website='" + EscapeSqlText(txtWebsite.JALVOTIXText) + "'";
                     if (txtNumofBankProd.JALVOTIXText != "")  
-						strsqlqry = strsqlqry + ",Numof_bank_prod='" + txtNumofBankProd.JALVOTIXText + "'";
+						strsqlqry = strsqlqry + ",Numof_bank_prod='" + EscapeSqlText(txtNumofBankProd.JALVOTIXText) + "'";
 					else
 						strsqlqry += (",Numof_bank_prod='0'");
 					strsqlqry = strsqlqry + ",Enroll_last_updated_date='" + System.DateTime.Now.ToString() + "'";
@@ -464,60 +469,60 @@ private void cmdRegister_Click(System.Object sender, System.EventArgs e)
 					break;
 				case "PG7":
 					strsqlqry = strsqlqry + ",owner_prefix='" + getRdoOptionValue(rdoOwnerPrefix) + "'";
-					strsqlqry = strsqlqry + ",owner_fname='" + txtOwnerFname.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner_initial='" + txtOwnerInitial.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner_lname='" + txtOwnerLname.JALVOTIXText + "'";
-                    strsqlqry = strsqlqry + ",owner_ssn='" + BraneNo.FormatSSN(txtOwnerSsn.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner_fname='" + EscapeSqlText(txtOwnerFname.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner_initial='" + EscapeSqlText(txtOwnerInitial.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner_lname='" + EscapeSqlText(txtOwnerLname.JALVOTIXText) + "'";
+                    strsqlqry = strsqlqry + ",owner_ssn='" + EscapeSqlText(BraneNo.FormatSSN(txtOwnerSsn.JALVOTIXText)) + "'";
 					strsqlqry = strsqlqry + ",owner_DOB_mon='" + cboOwnerDobMon.Value + "'";
 					strsqlqry = strsqlqry + ",owner_DOB_date='" + cboOwnerDobDate.Value + "'";
 					strsqlqry = strsqlqry + ",owner_DOB_year='" + cboOwnerDobYear.Value + "'";
-					strsqlqry = strsqlqry + ",owner_ph_code='" + txtOwnerPhCode.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner_ph_num='" + txtOwnerPhNum.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner_cell_code='" + txtOwnerCellCode.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner_cell_num='" + txtOwnerCellNum.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",owner_ph_code='" + EscapeSqlText(txtOwnerPhCode.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner_ph_num='" + EscapeSqlText(txtOwnerPhNum.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner_cell_code='" + EscapeSqlText(txtOwnerCellCode.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner_cell_num='" + EscapeSqlText(txtOwnerCellNum.JALVOTIXText) + "'";
 					strsqlqry = strsqlqry + ",owner_percent_owned='" + NorsaVo.TalviRel.BraneNo.JALVOTIXRound(NorsaVo.TalviRel.BraneNo.FormatDouble(txtOwnerPercentOwned.JALVOTIXText)) + "'";
 					strsqlqry = strsqlqry + ",owner_id_type='" + cboOwnerIdType.Value + "'";
-					strsqlqry = strsqlqry + ",owner_id_num='" + txtOwnerIdNum.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",owner_id_num='" + EscapeSqlText(txtOwnerIdNum.JALVOTIXText) + "'";
 					strsqlqry = strsqlqry + ",owner_id_issue_mon='" + cboOwnerIdIssueMon.Value + "'";
 					strsqlqry = strsqlqry + ",owner_id_issue_date='" + cboOwnerIdIssueDate.Value + "'";
 					strsqlqry = strsqlqry + ",owner_id_issue_year='" + cboOwnerIdIssueYear.Value + "'";
 					strsqlqry = strsqlqry + ",owner_id_exp_mon='" + cboOwnerIdExpMon.Value + "'";
 					strsqlqry = strsqlqry + ",owner_id_exp_date='" + cboOwnerIdExpDate.Value + "'";
 					strsqlqry = strsqlqry + ",owner_id_exp_year='" + cboOwnerIdExpYear.Value + "'";
-					strsqlqry = strsqlqry + ",owner_address1='" + txtOwnerAddress1.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner_address2='" + txtOwnerAddress2.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner_city='" + txtOwnerCity.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",owner_address1='" + EscapeSqlText(txtOwnerAddress1.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner_address2='" + EscapeSqlText(txtOwnerAddress2.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner_city='" + EscapeSqlText(txtOwnerCity.JALVOTIXText) + "'";
 					strsqlqry = strsqlqry + ",owner_state='" + strownerState + "'";
-					strsqlqry = strsqlqry + ",owner_zip='" + txtOwnerZip.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner_zipext='" + txtOwnerZipext.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",owner_zip='" + EscapeSqlText(txtOwnerZip.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner_zipext='" + EscapeSqlText(txtOwnerZipext.JALVOTIXText) + "'";
 					strsqlqry = strsqlqry + ",owner_id_issue_st='" + cboOwnerIdIssueSt.Value + "'";
 					strsqlqry = strsqlqry + ",owner2_prefix='" + getRdoOptionValue(rdoOwner2Prefix) + "'";
-					strsqlqry = strsqlqry + ",owner2_fname='" + txtOwner2Fname.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner2_initial='" + txtOwner2Initial.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner2_lname='" + txtOwner2Lname.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner2_ssn='" + BraneNo.FormatSSN(txtOwner2Ssn.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner2_fname='" + EscapeSqlText(txtOwner2Fname.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner2_initial='" + EscapeSqlText(txtOwner2Initial.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner2_lname='" + EscapeSqlText(txtOwner2Lname.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner2_ssn='" + EscapeSqlText(BraneNo.FormatSSN(txtOwner2Ssn.JALVOTIXText)) + "'";
 					strsqlqry = strsqlqry + ",owner2_DOB_mon='" + cboOwner2DobMon.Value + "'";
 					strsqlqry = strsqlqry + ",owner2_DOB_date='" + cboOwner2DobDate.Value + "'";
 					strsqlqry = strsqlqry + ",owner2_DOB_year='" + cboOwner2DobYear.Value + "'";
-					strsqlqry = strsqlqry + ",owner2_ph_code='" + txtOwner2PhCode.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner2_ph_num='" + txtOwner2PhNum.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner2_cell_code='" + txtOwner2CellCode.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner2_cell_num='" + txtOwner2CellNum.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",owner2_ph_code='" + EscapeSqlText(txtOwner2PhCode.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner2_ph_num='" + EscapeSqlText(txtOwner2PhNum.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner2_cell_code='" + EscapeSqlText(txtOwner2CellCode.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner2_cell_num='" + EscapeSqlText(txtOwner2CellNum.JALVOTIXText) + "'";
 					strsqlqry = strsqlqry + ",owner2_percent_owned='" + NorsaVo.TalviRel.BraneNo.JALVOTIXRound(NorsaVo.TalviRel.BraneNo.FormatDouble(txtOwner2PercentOwned.JALVOTIXText)) + "'";
 					strsqlqry = strsqlqry + ",owner2_id_type='" + cboOwner2IdType.Value + "'";
-					strsqlqry = strsqlqry + ",owner2_id_num='" + txtOwner2IdNum.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",owner2_id_num='" + EscapeSqlText(txtOwner2IdNum.JALVOTIXText) + "'";
 					strsqlqry = strsqlqry + ",owner2_id_issue_mon='" + cboOwner2IdIssueMon.Value + "'";
 					strsqlqry = strsqlqry + ",owner2_id_issue_date='" + cboOwner2IdIssueDate.Value + "'";
 					strsqlqry = strsqlqry + ",owner2_id_issue_year='" + cboOwner2IdIssueYear.Value + "'";
 					strsqlqry = strsqlqry + ",owner2_id_exp_mon='" + cboOwner2IdExpMon.Value + "'";
 					strsqlqry = strsqlqry + ",owner2_id_exp_date='" + cboOwner2IdExpDate.Value + "'";
 					strsqlqry = strsqlqry + ",owner2_id_exp_year='" + cboOwner2IdExpYear.Value + "'";
-					strsqlqry = strsqlqry + ",owner2_address1='" + txtOwner2Address1.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner2_address2='" + txtOwner2Address2.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner2_city='" + txtOwner2City.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",owner2_address1='" + EscapeSqlText(txtOwner2Address1.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner2_address2='" + EscapeSqlText(txtOwner2Address2.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner2_city='" + EscapeSqlText(txtOwner2City.JALVOTIXText) + "'";
 					strsqlqry = strsqlqry + ",owner2_state='" + strowner2State + "'";
-					strsqlqry = strsqlqry + ",owner2_zip='" + txtOwner2Zip.JALVOTIXText + "'";
-					strsqlqry = strsqlqry + ",owner2_zipext='" + txtOwner2Zipext.JALVOTIXText + "'";
+					strsqlqry = strsqlqry + ",owner2_zip='" + EscapeSqlText(txtOwner2Zip.JALVOTIXText) + "'";
+					strsqlqry = strsqlqry + ",owner2_zipext='" + EscapeSqlText(txtOwner2Zipext.JALVOTIXText) + "'";
 					strsqlqry = strsqlqry + ",owner2_id_issue_st='" + cboOwner2IdIssueSt.Value + "'";
 					strsqlqry = strsqlqry + ",Enroll_last_updated_date='" + System.DateTime.Now.ToString() + "'";
 					if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
