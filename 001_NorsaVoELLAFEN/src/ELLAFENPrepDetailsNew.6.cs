@@ -76,7 +76,8 @@ namespace NorsaVo.ELLAFEN
 
             if (txtPrepSSN.JALVOTIXText.Trim().Length == 11)
             {
-                double dblTemp = Convert.ToDouble(txtPrepSSN.JALVOTIXText.Trim().Substring(0, 3) + txtPrepSSN.JALVOTIXText.Trim().Substring(4, 2) + txtPrepSSN.JALVOTIXText.Trim().Substring(7, 4));
+                double dblTemp;
+                double.TryParse(txtPrepSSN.JALVOTIXText.Trim().Substring(0, 3) + txtPrepSSN.JALVOTIXText.Trim().Substring(4, 2) + txtPrepSSN.JALVOTIXText.Trim().Substring(7, 4), out dblTemp);
             }
 
             // Preparers of type DTENOL are exempt from the PTIN rule. Every other type needs an
@@ -154,7 +155,7 @@ namespace NorsaVo.ELLAFEN
                 strphno = strphno.Replace(")", "");
                 strphno = strphno.Replace("-", "");
             }
-            if (txtPrepPhoneNum.JALVOTIXText != "")
+            if (txtPrepPhoneNum.JALVOTIXText != "" && strphno.Length >= 3)
             {
                 if (!BraneNo.IsValidAreaCode(strphno.ToString().Substring(0, 3)) || !BraneNo.IsValidPhoneNum(strphno.ToString().Substring(3)))
                 {
@@ -836,9 +837,8 @@ namespace NorsaVo.ELLAFEN
                             }
 
                             // On the SQL path any returned row is another user's. On the XML path
-                            // the rows returned by the query are counted, and so is any other-user
-                            // match found by Select.
-                            if (dtPtinCount.Rows.Count > 0 || intFlag == 1)
+                            // only an other-user match found by Select is counted.
+                            if ((BraneNo.gstrSoftwareModeInd == "SQL" && dtPtinCount.Rows.Count > 0) || intFlag == 1)
                             {
                                 this.errproELLAFEN.SetError(this.txtPrepPTIN, "One or more sub user has same PTIN. Please edit the preparer information and provide valid unique PTIN for each sub user.");
                                 this.txtPrepPTIN.txtData.BackColor = BraneNo.JALVOTIXErrColor;
