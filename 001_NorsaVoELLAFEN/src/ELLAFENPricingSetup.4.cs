@@ -79,7 +79,7 @@ namespace NorsaVo.ELLAFEN
                     dgvFedFormsPrice[1, intRecCount].Value = "$" + strFedFormPrice;
                     String strFedForm = dgvFedFormsPrice[4, intRecCount].Value.ToString();
                     dcmlUniqueID = 0;
-                    if (dgvFedFormsPrice[1, intRecCount].Value.ToString() != "0")
+                    if (Convert.ToDouble(strFedFormPrice) != 0)
                     {
                         if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
                         {
@@ -118,7 +118,7 @@ namespace NorsaVo.ELLAFEN
                     }
                     if (mstrSetPriceFor == "INDIVIDUAL")
                     {
-                        if (dgvFedFormsPrice[2, intRecCount].Value.ToString() != "0" && dgvFedFormsPrice[2, intRecCount].Value.ToString() != "NA")
+                        if (strFedFormPricePerItem != "" && Convert.ToDouble(strFedFormPricePerItem) != 0 && dgvFedFormsPrice[2, intRecCount].Value.ToString() != "NA")
                         {
                             if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
                             {
