@@ -99,8 +99,8 @@ namespace NorsaVo.ELLAFEN
         }
         /// <summary>
         /// Rewrites the whole file: it decrypts, changes one element, encrypts again, and
-        /// overwrites the file with FileMode.Create. When the file exists, only an existing
-        /// EnableReturnStatussummary element is updated.
+        /// overwrites the file with FileMode.Create. When the file exists, the
+        /// EnableReturnStatussummary element is updated, or added if it is missing.
         /// </summary>
         private void fnSaveEnableRetSumDetails(string strFilePath, string strEnableReturnstatussum, bool blnFileAvail)
         {
@@ -130,6 +130,12 @@ namespace NorsaVo.ELLAFEN
                 if (root.SelectSingleNode("EnableReturnStatussummary") != null)
                 {
                     root.SelectSingleNode("EnableReturnStatussummary").InnerText = strEnableReturnstatussum;
+                }
+                else
+                {
+                    XmlElement elNew = xmlDoc.CreateElement("EnableReturnStatussummary");
+                    elNew.AppendChild(xmlDoc.CreateTextNode(strEnableReturnstatussum));
+                    root.AppendChild(elNew);
                 }
             }
             else
@@ -905,6 +911,12 @@ namespace NorsaVo.ELLAFEN
                 if (root.SelectSingleNode("AutoUpdateConfigType") != null)
                 {
                     root.SelectSingleNode("AutoUpdateConfigType").InnerText = strConfigType;
+                }
+                else
+                {
+                    XmlElement elNew = xmlDoc.CreateElement("AutoUpdateConfigType");
+                    elNew.AppendChild(xmlDoc.CreateTextNode(strConfigType));
+                    root.AppendChild(elNew);
                 }
             }
             else
