@@ -857,8 +857,8 @@ namespace NorsaVo.ELLAFEN
         private void lblLaunchTaskSchd_Click(object sender, EventArgs e)
         {
             // The information dialog is modal, so the scheduler console starts only after the user
-            // closes it. The "runas" verb asks Windows for elevation, and declining the prompt
-            // makes Start throw.
+            // closes it. The "runas" verb asks Windows for elevation; declining the prompt makes
+            // Start throw, and that is logged.
             talsaNorNew objtalsaNorNew = new talsaNorNew("ELLAFEN Information", "Windows Task Scheduler is launching, please wait...", 1);
             objtalsaNorNew.ShowDialog();
             Process procTskSchd = new Process();
@@ -866,7 +866,14 @@ namespace NorsaVo.ELLAFEN
             procTskSchd.StartInfo.Verb = "runas";
             procTskSchd.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
             procTskSchd.StartInfo.CreateNoWindow = true;
-            procTskSchd.Start();
+            try
+            {
+                procTskSchd.Start();
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                BraneNo.fnBackupLogFile("Problem in Launching Task Scheduler :" + ex.Message);
+            }
         }
 
         /// <summary>
