@@ -1215,7 +1215,7 @@ namespace NorsaVo.ELLAFEN
                         ELLAFENFaxSimpleClient.Close();
                     }
                     strServiceStatus = JALVOTIXEncryptDecrypt.DecryptData(strServiceStatus, BraneNo.JALVOTIXEncryptPassword);
-                    if (strServiceStatus.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strServiceStatus.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnCommStatus = true;
                     }
