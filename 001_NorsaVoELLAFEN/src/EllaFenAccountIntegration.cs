@@ -1051,6 +1051,10 @@ namespace NorsaVo.ELLAFEN
                             }
                         }
                         #endregion "Synchronize Preparer Information"
+                        if (!blnImportInd)
+                        {
+                            break;
+                        }
 
                         #region "Account Link Database"
                         try
@@ -1123,37 +1127,37 @@ namespace NorsaVo.ELLAFEN
                                                 strTableName == "ELLAFEN_F5500_INFO" || strTableName == "ELLAFEN_F8849_INFO")
                                             {
                                                 string strCustRefNo = dt.Rows[intRecord]["CustomerXMLRef"].ToString();
-                                                if (File.Exists(strImportPath + "//data//" + strCustRefNo + XMLConnect.mstrCustomerInfoExt))
+                                                if (File.Exists(strImportPath + "//data//" + strCustRefNo + XMLConnect.mstrCustomerInfoExt) && !File.Exists(BraneNo.gstrApplicationServerPath + "//data//" + strCustRefNo + XMLConnect.mstrCustomerInfoExt))
                                                 {
                                                     File.Copy(strImportPath + "//data//" + strCustRefNo + XMLConnect.mstrCustomerInfoExt,
                                                         BraneNo.gstrApplicationServerPath + "//data//" + strCustRefNo + XMLConnect.mstrCustomerInfoExt);
                                                 }
 
-                                                if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + ".gif"))
+                                                if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + ".gif") && !File.Exists(strSignpadInfoPath + strCustRefNo + ".gif"))
                                                 {
                                                     File.Copy(strImportPath + "//signpad//" + strCustRefNo + ".gif", strSignpadInfoPath + strCustRefNo + ".gif");
                                                 }
-                                                if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + ".bmp"))
+                                                if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + ".bmp") && !File.Exists(strSignpadInfoPath + strCustRefNo + ".bmp"))
                                                 {
                                                     File.Copy(strImportPath + "//signpad//" + strCustRefNo + ".bmp", strSignpadInfoPath + strCustRefNo + ".bmp");
                                                 }
-                                                if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + "sp" + ".gif"))
+                                                if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + "sp" + ".gif") && !File.Exists(strSignpadInfoPath + strCustRefNo + "sp" + ".gif"))
                                                 {
                                                     File.Copy(strImportPath + "//signpad//" + strCustRefNo + "sp" + ".gif", strSignpadInfoPath + strCustRefNo + "sp" + ".gif");
                                                 }
-                                                if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + "sp" + ".bmp"))
+                                                if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + "sp" + ".bmp") && !File.Exists(strSignpadInfoPath + strCustRefNo + "sp" + ".bmp"))
                                                 {
                                                     File.Copy(strImportPath + "//signpad//" + strCustRefNo + "sp" + ".bmp", strSignpadInfoPath + strCustRefNo + "sp" + ".bmp");
                                                 }
 
                                                 if (strTableName == "ELLAFEN_F5500_INFO")
                                                 {
-                                                    if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + "dfe" + ".gif"))
+                                                    if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + "dfe" + ".gif") && !File.Exists(strSignpadInfoPath + strCustRefNo + "dfe" + ".gif"))
                                                     {
                                                         File.Copy(strImportPath + "//signpad//" + strCustRefNo + "dfe" + ".gif", strSignpadInfoPath + strCustRefNo + "dfe" + ".gif");
                                                     }
 
-                                                    if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + "dfe" + ".bmp"))
+                                                    if (File.Exists(strImportPath + "//signpad//" + strCustRefNo + "dfe" + ".bmp") && !File.Exists(strSignpadInfoPath + strCustRefNo + "dfe" + ".bmp"))
                                                     {
                                                         File.Copy(strImportPath + "//signpad//" + strCustRefNo + "dfe" + ".bmp", strSignpadInfoPath + strCustRefNo + "dfe" + ".bmp");
                                                     }
@@ -1162,7 +1166,7 @@ namespace NorsaVo.ELLAFEN
                                             else if (strTableName == "ELLAFEN_DOC_MANAGER")
                                             {
                                                 string strDocName = dt.Rows[intRecord]["doc_path"].ToString();
-                                                if (File.Exists(strImportPath + "//documents//" + strDocName))
+                                                if (File.Exists(strImportPath + "//documents//" + strDocName) && !File.Exists(strApplicationServerPathDocuments + strDocName))
                                                 {
                                                     File.Copy(strImportPath + "//documents//" + strDocName, strApplicationServerPathDocuments + strDocName);
 
@@ -1257,7 +1261,7 @@ namespace NorsaVo.ELLAFEN
 
                         DirectoryInfo diExportDir = new DirectoryInfo(strExportDataPath);
                         System.Security.AccessControl.DirectorySecurity dSecurity = diExportDir.GetAccessControl();
-                        System.Security.Principal.SecurityIdentifier sid = new System.Security.Principal.SecurityIdentifier(System.Security.Principal.WellKnownSidType.WorldSid, null);
+                        System.Security.Principal.SecurityIdentifier sid = System.Security.Principal.WindowsIdentity.GetCurrent().User;
                         dSecurity.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(
                             sid, System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
                         diExportDir.SetAccessControl(dSecurity);
@@ -1288,11 +1292,11 @@ namespace NorsaVo.ELLAFEN
                             string strSignpadFileName = ralmeDexInfoName.Rows[0]["PROPrepRefXML"].ToString();
                             if (File.Exists(BraneNo.gstrApplicationServerPath + "//signpad//" + strSignpadFileName + ".gif"))
                             {
-                                File.Copy(BraneNo.gstrApplicationServerPath + "//signpad//" + strSignpadFileName + ".gif", strExportSPPath + strSignpadFileName + ".gif");
+                                File.Copy(BraneNo.gstrApplicationServerPath + "//signpad//" + strSignpadFileName + ".gif", strExportSPPath + strSignpadFileName + ".gif", true);
                             }
                             if (File.Exists(BraneNo.gstrApplicationServerPath + "//signpad//" + strSignpadFileName + ".bmp"))
                             {
-                                File.Copy(BraneNo.gstrApplicationServerPath + "//signpad//" + strSignpadFileName + ".bmp", strExportSPPath + strSignpadFileName + ".bmp");
+                                File.Copy(BraneNo.gstrApplicationServerPath + "//signpad//" + strSignpadFileName + ".bmp", strExportSPPath + strSignpadFileName + ".bmp", true);
                             }
                         }
 
