@@ -80,6 +80,7 @@ namespace NorsaVo.ELLAFEN
 
             cmdChangePath.Click += new System.EventHandler(this.cmdChangePath_Click);
             txtDestFolderPath.TextChanged += new System.EventHandler(this.txtDestFolderPath_TextChanged);
+            txtDestFolderPath.Leave += new System.EventHandler(this.txtDestFolderPath_Leave);
             cmdTakeBackupNow.Click += new System.EventHandler(this.cmdTakeBackupNow_Click);
             lblLaunchTaskSchd.Click += new EventHandler(this.lblLaunchTaskSchd_Click);
             lblLaunchTaskSchdCopy.Click += new EventHandler(this.lblLaunchTaskSchd_Click);
@@ -743,7 +744,14 @@ namespace NorsaVo.ELLAFEN
                     CreateNoWindow = true
                 }
             };
-            p.Start();
+            try
+            {
+                p.Start();
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                BraneNo.fnBackupLogFile("Task Scheduler not launched :" + ex.Message);
+            }
         }
 
         private void cmdTakeBackupNow_Click(object sender, EventArgs e)
@@ -770,11 +778,18 @@ namespace NorsaVo.ELLAFEN
                     pStart.StartInfo.Arguments = rdoBackupOption.Value.ToString();
                     pStart.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                     pStart.StartInfo.CreateNoWindow = true;
-                    pStart.Start();
-                    pStart.WaitForExit();
-                    if (pStart.HasExited == true)
+                    try
                     {
-                        pStart.Dispose();
+                        pStart.Start();
+                        pStart.WaitForExit();
+                        if (pStart.HasExited == true)
+                        {
+                            pStart.Dispose();
+                        }
+                    }
+                    catch (System.ComponentModel.Win32Exception ex)
+                    {
+                        BraneNo.fnBackupLogFile("Manual Backup not started :" + ex.Message);
                     }
                     BraneNo.gblnIsApplicationBusy = false;
                     BraneNo.fnBackupLogFile("Manual Backup Completed." + rdoBackupOption.Value.ToString());
@@ -800,13 +815,18 @@ namespace NorsaVo.ELLAFEN
 
         }
 
+        private void txtDestFolderPath_Leave(object sender, EventArgs e)
+        {
+            txtDestFolderPath_TextChanged(null, e);
+        }
+
         private void txtDestFolderPath_TextChanged(object sender, EventArgs e)
         {
             this.errProBackup.SetError(this.txtDestFolderPath, "");
             bool blnError = false;
             // Skipped when the box is empty or matches the registry path (trimmed, ignoring case).
             // This way, loading the saved path does not write it again or show the message.
-            if ((txtDestFolderPath.Text != "") && (strRegistryBackupPath.ToUpper().Trim() != txtDestFolderPath.Text.ToUpper().Trim()))
+            if ((txtDestFolderPath.Text != "") && ((sender == null) || (txtDestFolderPath.Focused == false)) && (strRegistryBackupPath.ToUpper().Trim() != txtDestFolderPath.Text.ToUpper().Trim()))
             {
                 if (System.IO.Directory.Exists(txtDestFolderPath.Text.Trim()) == true)
                 {
@@ -875,6 +895,7 @@ namespace NorsaVo.ELLAFEN
                         //end
                         myReg = myReg.OpenSubKey(strApplicationName + strApplicationProdYear.ToString(), true);
                         myReg.SetValue("BackupDataPath", txtDestFolderPath.Text.Trim());
+                        strRegistryBackupPath = txtDestFolderPath.Text.Trim();
                         myReg.Close();
                         BraneNo.fnBackupLogFile("New backup path assigned." + rdoBackupOption.Value.ToString());
                     }
