@@ -165,8 +165,8 @@ namespace NorsaVo.ELLAFEN
         }
 
         /// <summary>
-        /// Writes the chosen count to BackupDataCount only when it differs from the value read at
-        /// startup; registry errors are swallowed, so no message appears on failure.
+        /// Writes the chosen count to BackupDataCount only when it differs from the value last read
+        /// or saved; registry errors are swallowed, so no message appears on failure.
         /// </summary>
         private void cboBackupNum_SelectionChanged(object sender, EventArgs e)
         {
@@ -192,6 +192,7 @@ namespace NorsaVo.ELLAFEN
                     RegistryKey LocalSubKey = LocalMachineKey.OpenSubKey(strApplicationName + strApplicationProdYear.ToString(), true);
                     LocalSubKey.SetValue("BackupDataCount", Convert.ToString(cboBackupNum.Value));
                     LocalSubKey.Close();
+                    strNumberofBackupCount = Convert.ToString(cboBackupNum.Value);
                     talsaNorNew frmwarn = new talsaNorNew("ELLAFEN Information", "New information saved successfully for future use.", 1);
                     frmwarn.ShowDialog();
                     BraneNo.fnBackupLogFile("New backup count assigned." + rdoBackupOption.Value.ToString());
@@ -846,8 +847,17 @@ namespace NorsaVo.ELLAFEN
                     runProcess.StartInfo.Arguments = rdoBackupOption.Value.ToString();
                     runProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     runProcess.StartInfo.CreateNoWindow = true;
-                    runProcess.Start();
-                    runProcess.WaitForExit();
+                    try
+                    {
+                        runProcess.Start();
+                        runProcess.WaitForExit();
+                    }
+                    catch (Win32Exception ex)
+                    {
+                        BraneNo.gblnIsApplicationBusy = false;
+                        BraneNo.fnBackupLogFile("Problem in starting backup :" + ex.Message);
+                        return;
+                    }
                     if (runProcess.HasExited)
                     {
                         runProcess.Dispose();
@@ -959,11 +969,14 @@ namespace NorsaVo.ELLAFEN
                     }
                     catch (Exception ex)
                     {
+                        BraneNo.fnBackupLogFile("Problem in writing registry :" + ex.Message);
+                        errProBackup.SetError(txtDestFolderPath, "Unable to save backup folder path.");
+                        return;
                        
                     }
 
-                    // This confirmation is shown whether or not the registry write above
-                    // succeeded, since that failure is caught silently.
+                    // This confirmation is shown only when the registry write above
+                    // succeeded.
                     talsaNorNew frmwarn = new talsaNorNew("ELLAFEN Information", "New backup folder path saved successfully for future use.", 1);
                     frmwarn.ShowDialog();
                 }
