@@ -498,7 +498,7 @@ namespace NorsaVo.ELLAFEN
 									olttstclient.Close();
 								}
 								strResult = JALVOTIXEncryptDecrypt.DecryptData(strResult, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-								if (strResult.ToUpper().IndexOf("SUCCESS") > 0) {
+								if (strResult.ToUpper().IndexOf("SUCCESS") >= 0) {
 									blnSuccessInd = true;
 								}
 								if (blnSuccessInd) {
