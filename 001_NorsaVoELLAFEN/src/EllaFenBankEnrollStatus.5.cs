@@ -118,7 +118,7 @@ namespace NorsaVo.ELLAFEN
                     }
 
                     strMessage = JALVOTIXEncryptDecrypt.DecryptData(strMessage, BraneNo.JALVOTIXEncryptPassword);
-                    if (strMessage.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strMessage.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnUpdateRecord = true;
                     }
