@@ -1412,6 +1412,18 @@ namespace NorsaVo.ELLAFEN
                                 String strInsertQuery = "";
                                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                                 {
+                                    foreach (DataColumn dcolLastYear in dtblLastYearBankData.Columns)
+                                    {
+                                        if (dcolLastYear.DataType == typeof(String) && dtblLastYearBankData.Rows[0][dcolLastYear] != DBNull.Value)
+                                        {
+                                            dcolLastYear.ReadOnly = false;
+                                            dcolLastYear.MaxLength = -1;
+                                            dtblLastYearBankData.Rows[0][dcolLastYear] = dtblLastYearBankData.Rows[0][dcolLastYear].ToString().Replace("'", "''");
+                                        }
+                                    }
+                                }
+                                if (BraneNo.gstrSoftwareModeInd == "SQL")
+                                {
                                     objDBConnect.OLTDBQuery(
                                   "insert into ELLAFEN_Bank_Enrollment (ELLAFEN_masterID,Enroll_efin,taxyear) " +
                                   "values ('" + BraneNo.gstrPROMasterID + "','" + mstrEFIN + "','" + BraneNo.BankRegisterYear + "')");
