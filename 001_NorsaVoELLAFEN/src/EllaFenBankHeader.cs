@@ -145,7 +145,10 @@ namespace NorsaVo.ELLAFEN
                         }
                         else
                         {
+                            string strold = NorsaVo.TalviRel.XMLConnect.gstrFileName;
+                            NorsaVo.TalviRel.XMLConnect.gstrFileName = "ELLAFEN30007NXTYR";
                             dt = NorsaVo.TalviRel.XMLConnect.XMLQuery("select TotalReturns from ellafen_paymentresult where taxyear='" + NorsaVo.TalviRel.BraneNo.BankRegisterYear + "'");
+                            NorsaVo.TalviRel.XMLConnect.gstrFileName = strold;
                         }
 
                         if (dt.Rows.Count > 0)
