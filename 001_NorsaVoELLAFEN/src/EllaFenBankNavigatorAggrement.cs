@@ -304,14 +304,29 @@ namespace NorsaVo.ELLAFEN
 
             if (BraneNo.gstrSoftwareModeInd == "SQL")
             {
-                // This constructor looks up the enrollment row by BankRegisterYear and, in XML
-                // mode, in the "NXTYR" store, whatever the value of strEnrollmentFor.
-                dtELLAFEN30005 = objDBConnect.OLTDBQuery("select Bank_enroll_status,office_state,owner_state from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + SqlText(BraneNo.gstrPROMasterID) + "' and Enroll_efin='" + SqlText(mstrEFIN) + "' and taxyear='" + BraneNo.BankRegisterYear + "'");
+                // For NEXTYEAR the enrollment row is looked up by BankRegisterYear and, in XML
+                // mode, in the "NXTYR" store. Otherwise TaxYear and the normal store are used.
+                if (mstrEnrollmentFor == "NEXTYEAR")
+                {
+                    dtELLAFEN30005 = objDBConnect.OLTDBQuery("select Bank_enroll_status,office_state,owner_state from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + SqlText(BraneNo.gstrPROMasterID) + "' and Enroll_efin='" + SqlText(mstrEFIN) + "' and taxyear='" + BraneNo.BankRegisterYear + "'");
+                }
+                else
+                {
+                    dtELLAFEN30005 = objDBConnect.OLTDBQuery("select Bank_enroll_status,office_state,owner_state from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + SqlText(BraneNo.gstrPROMasterID) + "' and Enroll_efin='" + SqlText(mstrEFIN) + "' and taxyear='" + BraneNo.TaxYear + "'");
+                }
             }
             else
             {
-                XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
-                dtELLAFEN30005 = XMLConnect.XMLQuery("select Bank_enroll_status,office_state,owner_state from ELLAFEN_bank_enrollment where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.BankRegisterYear + "'");
+                if (mstrEnrollmentFor == "NEXTYEAR")
+                {
+                    XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
+                    dtELLAFEN30005 = XMLConnect.XMLQuery("select Bank_enroll_status,office_state,owner_state from ELLAFEN_bank_enrollment where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.BankRegisterYear + "'");
+                }
+                else
+                {
+                    XMLConnect.gstrFileName = "ELLAFEN30005";
+                    dtELLAFEN30005 = XMLConnect.XMLQuery("select Bank_enroll_status,office_state,owner_state from ELLAFEN_bank_enrollment where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.TaxYear + "'");
+                }
             }
 
             if (dtELLAFEN30005.Rows.Count > 0)
@@ -327,7 +342,7 @@ namespace NorsaVo.ELLAFEN
             }
 
             // Restores the file name saved before the enrollment lookup, as in the first
-            // constructor. In XML mode this undoes the "ELLAFEN30005NXTYR" switch.
+            // constructor. In XML mode this undoes the enrollment store switch.
             XMLConnect.gstrFileName = strELLAFEN30005FileName;
 
             cmdAgree.Click += new EventHandler(this.cmdAgree_Click);
@@ -673,11 +688,11 @@ namespace NorsaVo.ELLAFEN
                     XMLConnect.gstrFileName = "ELLAFEN30006";
                     if (BraneNo.gstrSoftwareModeInd == "SQL")
                     {
-                        objDBConnect.OLTDBQuery("update ELLAFEN_firm_efins set enroll_complete_ind='1' where ELLAFEN_masterID='" + SqlText(BraneNo.gstrPROMasterID) + "' and ELLAFEN_firm_efinsID='" + SqlText(mstrEFINID) + "' and taxyear='" + BraneNo.BankRegisterYear + "'");
+                        objDBConnect.OLTDBQuery("update ELLAFEN_firm_efins set enroll_complete_ind='1' where ELLAFEN_masterID='" + SqlText(BraneNo.gstrPROMasterID) + "' and ELLAFEN_firm_efinsID='" + SqlText(mstrEFINID) + "' and taxyear='" + BraneNo.TaxYear + "'");
                     }
                     else
                     {
-                        XMLConnect.XMLQuery("update ELLAFEN_firm_efins set enroll_complete_ind='1' where ELLAFEN_firm_efinsID='" + mstrEFINID + "' & taxyear='" + BraneNo.BankRegisterYear + "'");
+                        XMLConnect.XMLQuery("update ELLAFEN_firm_efins set enroll_complete_ind='1' where ELLAFEN_firm_efinsID='" + mstrEFINID + "' & taxyear='" + BraneNo.TaxYear + "'");
                     }
 
                     XMLConnect.gstrFileName = "ELLAFEN30005";
