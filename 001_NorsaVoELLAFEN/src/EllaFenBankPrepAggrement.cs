@@ -38,7 +38,7 @@ namespace NorsaVo.ELLAFEN
             ApplyTheme();
 
             lblAgreementHead.Text = BraneNo.gstrVELDADORBankNewName + " - Online Enrollment Application";
-            rtbVeldadorAgree.Text.Replace("Bank", BraneNo.gstrVELDADORBankNewName);
+            rtbVeldadorAgree.Text = rtbVeldadorAgree.Text.Replace("Bank", BraneNo.gstrVELDADORBankNewName);
 
             mstrEFINID = strEFINID;
 
@@ -147,7 +147,7 @@ namespace NorsaVo.ELLAFEN
             ApplyTheme();
 
             lblAgreementHead.Text = BraneNo.gstrVELDADORBankNewName + " - Online Enrollment Application";
-            rtbVeldadorAgree.Text.Replace("Bank", BraneNo.gstrVELDADORBankNewName);
+            rtbVeldadorAgree.Text = rtbVeldadorAgree.Text.Replace("Bank", BraneNo.gstrVELDADORBankNewName);
 
             mstrEFINID = strEFINID;
             mstrEnrollmentFor = strEnrollmentFor;
@@ -283,6 +283,8 @@ namespace NorsaVo.ELLAFEN
         /// </summary>
         private void cmdNotAgree_Click(object sender, System.EventArgs e)
         {
+            string strFile = XMLConnect.gstrFileName;
+
             string strSQL = "";
 
             if (BraneNo.gstrSoftwareModeInd == "SQL")
@@ -320,6 +322,8 @@ namespace NorsaVo.ELLAFEN
 
                 XMLConnect.XMLQuery(strSQL);
             }
+
+            XMLConnect.gstrFileName = strFile;
 
             if (mstrEnrollmentFor == "NEXTYEAR")
             {
