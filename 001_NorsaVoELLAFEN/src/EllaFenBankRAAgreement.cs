@@ -589,8 +589,8 @@ namespace NorsaVo.ELLAFEN
                     TalviRel.XMLConnect.XMLQuery("insert into ELLAFEN_bank_enrollment_history where Enroll_efin='" + mstrEFIN + "' & Enroll_history='" + strHistory + "' & Enroll_history_date='" + strDateTime + "' & ip='" + BraneNo.GetIPAddress() + "' & taxyear='" + BraneNo.TaxYear + "'");
                 }
             }
-            // Agreeing marks the EFIN row complete for BankRegisterYear in both branches; only the
-            // XML store name depends on "NEXTYEAR".
+            // Agreeing marks the EFIN row complete for BankRegisterYear in next-year mode and for
+            // TaxYear otherwise; the XML store name also depends on "NEXTYEAR".
             if (mstrEnrollmentFor == "NEXTYEAR")
             {
                 TalviRel.XMLConnect.gstrFileName = "ELLAFEN30006NXTYR";
@@ -626,11 +626,11 @@ namespace NorsaVo.ELLAFEN
                 TalviRel.XMLConnect.gstrFileName = "ELLAFEN30006";
                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                 {
-                    this.objDBConnect.OLTDBQuery("update ELLAFEN_firm_efins set enroll_complete_ind='1' where ELLAFEN_masterID='" + EscapeSqlValue(BraneNo.gstrPROMasterID) + "' and ELLAFEN_firm_efinsID='" + EscapeSqlValue(mstrEFINID) + "' and taxyear='" + BraneNo.BankRegisterYear + "'");
+                    this.objDBConnect.OLTDBQuery("update ELLAFEN_firm_efins set enroll_complete_ind='1' where ELLAFEN_masterID='" + EscapeSqlValue(BraneNo.gstrPROMasterID) + "' and ELLAFEN_firm_efinsID='" + EscapeSqlValue(mstrEFINID) + "' and taxyear='" + BraneNo.TaxYear + "'");
                 }
                 else
                 {
-                    TalviRel.XMLConnect.XMLQuery("update ELLAFEN_firm_efins set enroll_complete_ind='1' where ELLAFEN_firm_efinsID='" + mstrEFINID + "' & taxyear='" + BraneNo.BankRegisterYear + "'");
+                    TalviRel.XMLConnect.XMLQuery("update ELLAFEN_firm_efins set enroll_complete_ind='1' where ELLAFEN_firm_efinsID='" + mstrEFINID + "' & taxyear='" + BraneNo.TaxYear + "'");
                 }
                 TalviRel.XMLConnect.gstrFileName = "ELLAFEN30005";
                 if ((mstrBankProdInd == "2" || mstrBankProdInd == "7") && (BraneNo.gstrSiteID == "0" && mstrBankStatus != "ACCEPTED"))
