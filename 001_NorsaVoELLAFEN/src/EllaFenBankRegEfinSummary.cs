@@ -650,13 +650,14 @@ namespace NorsaVo.ELLAFEN
                             strBankProds = "";
                         }
 
-                        // The " (ADMIN EFIN)" suffix is added before the bank lookup and before
-                        // the default and firm EFIN comparisons below. Those comparisons use the
-                        // suffixed text.
+                        // The " (ADMIN EFIN)" suffix is added only to the displayed text. The
+                        // bank lookup and the default and firm EFIN comparisons below use the
+                        // plain EFIN.
+                        string strEfinDisplay = strEfins;
                         if (strMasterInd == "1")
                         {
                             if (strEfins.Length > 0)
-                                strEfins = strEfins + " (ADMIN EFIN)";
+                                strEfinDisplay = strEfins + " (ADMIN EFIN)";
                         }
 
                         // firm_info is read again for every EFIN row, and only its first row is
@@ -880,7 +881,7 @@ namespace NorsaVo.ELLAFEN
                         // Values are added in designer column order. The last two cells are the
                         // hidden EFINID and EnrollOrViewStatus that the click handler reads back
                         // by name.
-                        dgvEFINSummary.Rows.Add((i + 1).ToString(), strEfins, bankName, EllaFenResource.no, strBankStatus, string.Format("{0:C}",dblSBFees), string.Format("{0:C}", dblTransFees), EllaFenResource.enroll, EllaFenResource.edit, EllaFenResource.defaultSet, EllaFenResource.delete, dtEFINDetails.Rows[i]["ELLAFEN_firm_efinsID"].ToString(),  TempEnrollInd);
+                        dgvEFINSummary.Rows.Add((i + 1).ToString(), strEfinDisplay, bankName, EllaFenResource.no, strBankStatus, string.Format("{0:C}",dblSBFees), string.Format("{0:C}", dblTransFees), EllaFenResource.enroll, EllaFenResource.edit, EllaFenResource.defaultSet, EllaFenResource.delete, dtEFINDetails.Rows[i]["ELLAFEN_firm_efinsID"].ToString(),  TempEnrollInd);
                         dgvEFINSummary.Rows[i].Cells[8].ToolTipText = "EDIT EFIN";
                         dgvEFINSummary.Rows[i].Cells[10].ToolTipText = "DELETE";
                         dgvEFINSummary.Rows[i].Cells[9].ToolTipText = "DEFAULT";
@@ -950,9 +951,10 @@ namespace NorsaVo.ELLAFEN
                     new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrorReport.ShowDialog();
 
-                // The parent is disposed first and then this control, so the whole host view
-                // closes after an error.
-                this.Parent.Dispose();
+                // When there is a parent, it is disposed first and then this control, so the
+                // whole host view closes after an error.
+                if (this.Parent != null)
+                    this.Parent.Dispose();
                 this.Dispose();
             }
             objDBConnect.ForceDBClose();
