@@ -530,6 +530,8 @@ namespace NorsaVo.ELLAFEN
             this.ApplicationBusyThread.Name = "Application Busy Status";
             this.ApplicationBusyThread.Start();
 
+            try
+            {
             // For each image column there are three cases. An empty path writes DEFAULT. A path
             // with the change flag set copies the file and writes its new name. A path without the
             // flag leaves the column out, so the stored file name stays as it is.
@@ -626,7 +628,11 @@ namespace NorsaVo.ELLAFEN
             // One UPDATE with no WHERE clause covers every row of the table, which
             // LoadStoredValues reads as a single row.
             XMLConnect.XMLFileQuery(strSQL, strFilePath);
-            BraneNo.gblnIsApplicationBusy = false;
+            }
+            finally
+            {
+                BraneNo.gblnIsApplicationBusy = false;
+            }
 
             if (this.mblnLogoChangeInd || this.mblnDesignLogoChangeInd || this.mblnIconChangeInd || this.mblnHomeScrChangeInd || this.mblnMidLogoChangeInd)
             {
