@@ -517,6 +517,8 @@ namespace NorsaVo.ELLAFEN
                 this.ApplicationBusyThread.Name = "Application Busy Status";
                 this.ApplicationBusyThread.Start();
 
+                try
+                {
                 string LogoFileName = "";
                 string DesignLogoFileName = "";
                 string IconFileName = "";
@@ -730,6 +732,11 @@ namespace NorsaVo.ELLAFEN
                 // are cleared. A second Save then copies nothing again.
                 IntializeControls();
                 LoadStoredValues();
+                }
+                finally
+                {
+                    NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+                }
             }
         }
         /// <summary>
