@@ -637,10 +637,10 @@ namespace NorsaVo.ELLAFEN
                     // Service replies are encrypted with the same shared password as the requests.
                     strResult = JALVOTIXEncryptDecrypt.DecryptData(strResult, BraneNo.JALVOTIXEncryptPassword);
 
-                    // The connection counts as working only when "SUCCESS" appears after the first
-                    // character of the decrypted reply; a reply that begins with it does not
-                    // match. If the test fails, no version data is sent and blnReturn stays false.
-                    if (strResult.ToUpper().IndexOf("SUCCESS") > 0)
+                    // The connection counts as working only when "SUCCESS" appears anywhere in the
+                    // decrypted reply, including at its start. If the test fails, no version data
+                    // is sent and blnReturn stays false.
+                    if (strResult.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnWSConn = true;                        
                     }
