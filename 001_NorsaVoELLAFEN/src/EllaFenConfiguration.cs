@@ -356,6 +356,7 @@ namespace NorsaVo.ELLAFEN
         /// <param name="e"></param>
         private void llbldgvClearAll_Click(object sender, EventArgs e)
         {
+            IntializeControls();
             chkFormSearchPanelInd.Checked = false;
             chkFormTreePanelInd.Checked = false;
             chkRefundMtrPanelInd.Checked = false;
@@ -392,7 +393,6 @@ namespace NorsaVo.ELLAFEN
                 chkIncFedrlAnalyzr.Checked = false;
                 chkIncAllWorksheet.Checked = false;
             }
-            IntializeControls();
         }
         /// <summary>
         /// Select All details
@@ -495,6 +495,7 @@ namespace NorsaVo.ELLAFEN
                 chkNvrShowEntryModeDialogInd.Checked = (dttScreenSetup.Rows[0]["NvrShowEntryModeDialogInd"].ToString() == "1");
                 chkNvrShowCntTransDialog.Checked = (dttScreenSetup.Rows[0]["NvrShowCntTransDialogInd"].ToString() == "1");
                 chkShowLngFrmInd.Checked = (dttScreenSetup.Rows[0]["prepShowLongFormInd"].ToString() == "1");
+                chkExportEINdbtoCSVind.Checked = (dttScreenSetup.Rows[0]["setexporteindbtocsvind"].ToString() == "1");
                 chkConfigPryrInfoEemindInd.Checked = (dttScreenSetup.Rows[0]["ConfigPryrInfoRemindInd"].ToString() == "1");
                 chkPrintNameInd.Checked = (dttScreenSetup.Rows[0]["SignatureNamePrintInd"].ToString() == "1");
                 chkShowMobileAppInd.Checked = (dttScreenSetup.Rows[0]["ShowMobileAppInd"].ToString() == "1");
