@@ -20,9 +20,10 @@ namespace NorsaVo.ELLAFEN
         private void cmdSave_Click(System.Object sender, System.EventArgs e)
         {
             System.Collections.Specialized.StringCollection strObjPrepColl = new System.Collections.Specialized.StringCollection();
-            // The row selected in the grid is the default target. SelectedRows[0] needs at least
-            // one selected row, or this line throws before anything is saved.
-            strObjPrepColl.Add(dgvPrepUserSummary.SelectedRows[0].Cells["PROPrepXmlFname"].Value.ToString());
+            // The row selected in the grid is the default target. SelectedRows[0] is read only
+            // when at least one row is selected.
+            if (dgvPrepUserSummary.SelectedRows.Count > 0)
+                strObjPrepColl.Add(dgvPrepUserSummary.SelectedRows[0].Cells["PROPrepXmlFname"].Value.ToString());
 
             if (chkUpdateMoreUsers.Checked)
             {
