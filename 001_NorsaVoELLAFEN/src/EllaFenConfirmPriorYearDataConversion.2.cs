@@ -311,7 +311,7 @@ namespace NorsaVo.ELLAFEN
                             strSQL = strSQL + ",zip='" + EscapeUpdateValue(strZip) + "'";
                             strSQL = strSQL + ",zip_ext='" + EscapeUpdateValue(strZipExt) + "'";
                             strSQL = strSQL + ",pryr_paid_ind ='" + EscapeUpdateValue(strPaidInd) + "'";
-                            int dChildCount = 0;
+                            int dChildCount = 1;
                             dtOrgzer = XMLConnect.PriorXMLQuery("select relation,ssn,first_name,middle_initial,last_name,suffix,birthyear,birthmonth,birthday,months_lived from customer", strCustomerXMLFile);
                             if (dtOrgzer.Rows.Count > 0)
                             {
@@ -441,7 +441,7 @@ namespace NorsaVo.ELLAFEN
                 strCustomerXMLFile = strLocalDirectory + "\\" + dt.Rows[i]["CustomerXMLRef"].ToString() + strPriorYrFileExt;
 
                 int iOrgzerID = 0;
-                int dChildCount = 0;
+                int dChildCount = 1;
                 if (File.Exists(strCustomerXMLFile))
                 {
                     DataRow[] drTemp = null;
