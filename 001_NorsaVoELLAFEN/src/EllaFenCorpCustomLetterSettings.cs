@@ -64,13 +64,15 @@ namespace NorsaVo.ELLAFEN
         private void tsbBackcolor_Click(object sender, EventArgs e)
         {
             Color newColor = PickAColor();
-            OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (newColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!newColor.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (newColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
 
         private void tsbForecolor_Click(object sender, EventArgs e)
         {
             Color newColor = PickAColor();
-            OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (newColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!newColor.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (newColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
 
         private Color PickAColor()
@@ -79,7 +81,8 @@ namespace NorsaVo.ELLAFEN
             colorPick.AllowFullOpen = true;
             colorPick.ShowHelp = true;
             colorPick.Color = this.ForeColor;
-            colorPick.ShowDialog();
+            if (colorPick.ShowDialog() != DialogResult.OK)
+                return Color.Empty;
             return Color.FromArgb(colorPick.Color.R, colorPick.Color.G, colorPick.Color.B);
         }
 
