@@ -227,7 +227,8 @@ namespace NorsaVo.ELLAFEN
         private void cmdDeleteContent_Click(object sender, System.EventArgs e)
         {
             string strTmp = rtxtLetterBody.SelectedText;
-            rtxtLetterBody.Text = rtxtLetterBody.Text.Replace(strTmp, "");
+            if (strTmp.Length > 0)
+                rtxtLetterBody.SelectedText = "";
         }
         private void cmdReset_Click(object sender, System.EventArgs e)
         {
