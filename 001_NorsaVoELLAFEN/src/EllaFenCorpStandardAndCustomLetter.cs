@@ -75,13 +75,15 @@ namespace NorsaVo.ELLAFEN
         }
         private void cmdSaveStdLtrSettings_Click(object sender, EventArgs e)
         {
-            // The busy flag is raised before the dialog thread starts and is lowered only after
-            // both writes finish. The dialog runs on its own thread so it can show while this UI
+            // The busy flag is raised before the dialog thread starts and is lowered once the
+            // save ends, even if a write fails. The dialog runs on its own thread so it can show while this UI
             // thread does the save.
             BraneNo.gblnIsApplicationBusy = true;
             ApplicationBusyThread = new Thread(ApplicationStatusCheck);
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
+            try
+            {
             string _strFileName = XMLConnect.gstrFileName;
             DataTable dtbl = new DataTable();
             string strSql = "";
@@ -136,8 +138,12 @@ namespace NorsaVo.ELLAFEN
                 // table.
                 XMLConnect.XMLQuery(strSql);
             }
-            BraneNo.gblnIsApplicationBusy = false;
-            objDBConnect.ForceDBClose();
+            }
+            finally
+            {
+                BraneNo.gblnIsApplicationBusy = false;
+                objDBConnect.ForceDBClose();
+            }
         }
         private void ApplicationStatusCheck()
         {
