@@ -491,6 +491,7 @@ namespace NorsaVo.ELLAFEN
                 // The restored text becomes the saved baseline, so switching letters right after a
                 // restore does not prompt to save.
                 strLastSavedTxtBoxLen = OLTHTMLEditor.DocumentText.Trim();
+                BraneNo.gblnIsApplicationBusy = false;
             }
         }
 
@@ -603,11 +604,12 @@ namespace NorsaVo.ELLAFEN
                     LoadClickedControlsText(strRadioValue);
                 }
                 catch
-                { }
+                {
+                    MessageBox.Show("The letter could not be saved.");
+                }
                 finally
                 {
-                    // The busy flag is cleared here so it resets even when the save throws,
-                    // because the empty catch swallows the exception.
+                    // The busy flag is cleared here so it resets even when the save throws.
                     BraneNo.gblnIsApplicationBusy = false;
                     XMLConnect.gstrFileName = strFileName;
                 }
