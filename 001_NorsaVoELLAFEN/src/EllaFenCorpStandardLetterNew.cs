@@ -790,7 +790,14 @@ namespace NorsaVo.ELLAFEN
             {
                 // An empty stored message clears the editor. The baseline is not updated in this
                 // case.
-                OLTHTMLEditor.DocumentText = "";
+                if (this.OLTHTMLEditor.Document.Body == null)
+                {
+                    OLTHTMLEditor.DocumentText = "";
+                }
+                else
+                {
+                    this.OLTHTMLEditor.Document.Body.InnerHtml = "";
+                }
             }
 
             // Records which letter the editor now shows, so the next save targets it.
