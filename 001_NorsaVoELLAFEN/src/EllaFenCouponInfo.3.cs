@@ -521,7 +521,7 @@ namespace NorsaVo.ELLAFEN
 				}
 				if (txtphone.JALVOTIXText!="") 
 				{
-					 if(	!NorsaVo.TalviRel.BraneNo.IsValidAreaCode(strphone.ToString().Substring(0,3)) ||
+					 if(	strphone.Length<3 || !NorsaVo.TalviRel.BraneNo.IsValidAreaCode(strphone.ToString().Substring(0,3)) ||
 						!NorsaVo.TalviRel.BraneNo.IsValidPhoneNum(strphone.ToString().Substring(3)))
 		      		   {
 			       errproEllaFen.SetError(txtphone,NorsaVo.TalviRel.BraneNo.getErrorMessage("ArPhErr"));
