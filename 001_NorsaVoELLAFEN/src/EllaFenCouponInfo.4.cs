@@ -446,11 +446,14 @@ namespace NorsaVo.ELLAFEN
                 strActualPath = NorsaVo.TalviRel.BraneNo.gstrApplicationServerPath + "\\images\\coupon\\" + strSelectedFile;
                 // File.Copy without overwrite throws if the target exists, so any existing file of
                 // that name is deleted first.
-                if (System.IO.File.Exists(strActualPath))
+                if (!string.Equals(System.IO.Path.GetFullPath(strFullName), System.IO.Path.GetFullPath(strActualPath), StringComparison.OrdinalIgnoreCase))
                 {
-                    System.IO.File.Delete(strActualPath);
+                    if (System.IO.File.Exists(strActualPath))
+                    {
+                        System.IO.File.Delete(strActualPath);
+                    }
+                    System.IO.File.Copy(strFullName, strActualPath);
                 }
-                System.IO.File.Copy(strFullName, strActualPath);
                 this.pbxImageShow.ImageLocation = strActualPath;
                 cmdPreview.Enabled = true;
                 llblViewImage.Visible = true;
