@@ -436,7 +436,7 @@ namespace NorsaVo.ELLAFEN
         {
             string imageLocation = this.pbxImageShow.ImageLocation;
 
-            if (imageLocation != "")
+            if (!string.IsNullOrEmpty(imageLocation))
             {
                 System.Diagnostics.ProcessStartInfo startInfo = null;
                 startInfo = new System.Diagnostics.ProcessStartInfo(imageLocation);
