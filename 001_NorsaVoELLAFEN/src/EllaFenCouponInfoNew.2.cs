@@ -443,14 +443,19 @@ namespace NorsaVo.ELLAFEN
 
                 string strDestinationPath = NorsaVo.TalviRel.BraneNo.gstrApplicationServerPath + "\\images\\coupon\\" + strImagPath;
 
+                bool blnSameFile = string.Equals(System.IO.Path.GetFullPath(strSourcePath), System.IO.Path.GetFullPath(strDestinationPath), StringComparison.OrdinalIgnoreCase);
+
                 //Deleting the coupon picture which is already exist in the folder.
-                if (System.IO.File.Exists(strDestinationPath))
+                if (!blnSameFile && System.IO.File.Exists(strDestinationPath))
                 {
                     System.IO.File.Delete(strDestinationPath);
                 }
 
                 //Copying the sourcefile to the destination File.
-                System.IO.File.Copy(strSourcePath, strDestinationPath);
+                if (!blnSameFile)
+                {
+                    System.IO.File.Copy(strSourcePath, strDestinationPath);
+                }
 
                 //Loading the picture in picturebox.
                 pbxImageShow.ImageLocation = strDestinationPath;
