@@ -374,7 +374,10 @@ namespace NorsaVo.ELLAFEN
                 }
                 else
                 {
-                    dt = XMLConnect.XMLQuery("select ELLAFEN_couponID from ELLAFEN_coupon where coupon_name='" + txtModelName.JALVOTIXText.Trim() + "'");
+                    // The file store reads the condition as XPath, which has no escape for a quote: a name holding ' is enclosed in ".
+                    string strModelName = txtModelName.JALVOTIXText.Trim();
+                    string strQuote = strModelName.Contains("'") ? "\"" : "'";
+                    dt = XMLConnect.XMLQuery("select ELLAFEN_couponID from ELLAFEN_coupon where coupon_name=" + strQuote + strModelName + strQuote);
                 }
                 if (dt.Rows.Count > 0)
                 { blnErrFlag = true; }
@@ -395,6 +398,7 @@ namespace NorsaVo.ELLAFEN
             }
             if (rdoTypeofCoupon.Value.ToString() == "0")
             {
+                bool blnPrevErrFlag = blnErrFlag;
                 int iRow = 0;
                 for (iRow = 0; iRow < dgvModelDetail.Rows.Count; iRow++)
                 {
@@ -419,7 +423,7 @@ namespace NorsaVo.ELLAFEN
                     errorMessge.ShowDialog();
                     if (errorMessge.mblnContinueWithErrors)
                     {
-                        blnErrFlag = false;
+                        blnErrFlag = blnPrevErrFlag;
                     }
                     else
                     {
@@ -501,7 +505,7 @@ namespace NorsaVo.ELLAFEN
                     }
                     if (txtphone.JALVOTIXText != "")
                     {
-                        if ((BraneNo.IsValidAreaCode(strtickerNumber.ToString().Substring(0, 3)) == false) || (BraneNo.IsValidPhoneNum(strtickerNumber.ToString().Substring(3)) == false))
+                        if ((strtickerNumber.Length < 3) || (BraneNo.IsValidAreaCode(strtickerNumber.ToString().Substring(0, 3)) == false) || (BraneNo.IsValidPhoneNum(strtickerNumber.ToString().Substring(3)) == false))
                         {
                             errproEllaFen.SetError(txtphone, BraneNo.getErrorMessage("ArPhErr"));
                             txtphone.txtData.BackColor = BraneNo.JALVOTIXErrColor;
