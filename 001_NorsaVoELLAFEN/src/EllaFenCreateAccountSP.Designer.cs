@@ -901,7 +901,7 @@ namespace NorsaVo.ELLAFEN
                                     xmlNewElm = null;
                                     xmlNewText = null;
 
-                                    strResponseData = strPROPrepXmlFileName;
+                                    strResponseData = strUserID;
                                     try
                                     {
                                         if (NorsaVo.TalviRel.BraneNo.CheckInternetConnection(false))
