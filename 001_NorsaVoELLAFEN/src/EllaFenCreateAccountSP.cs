@@ -147,9 +147,12 @@ namespace NorsaVo.ELLAFEN
                     this.txtPrepPhoneNum.JALVOTIXErrorFlag = 1;
                     this.blnErrFlag = true;
                 }
-                this.txtPrepPhoneNum.txtData.BackColor = Color.White;
-                this.errproELLAFEN.SetError((Control)this.txtPrepPhoneNum, "");
-                this.txtPrepPhoneNum.JALVOTIXErrorFlag = 0;
+                if (this.txtPrepPhoneNum.JALVOTIXErrorFlag == 0)
+                {
+                    this.txtPrepPhoneNum.txtData.BackColor = Color.White;
+                    this.errproELLAFEN.SetError((Control)this.txtPrepPhoneNum, "");
+                    this.txtPrepPhoneNum.JALVOTIXErrorFlag = 0;
+                }
                 string text = this.txtPrepPhoneNum.JALVOTIXText;
                 if (text.Length == 13)
                 {
@@ -157,7 +160,7 @@ namespace NorsaVo.ELLAFEN
                     text = text.Replace(")", "");
                     text = text.Replace("-", "");
                 }
-                if (this.txtPrepPhoneNum.JALVOTIXText != "" && (!BraneNo.IsValidAreaCode(text.ToString().Substring(0, 3)) || !BraneNo.IsValidPhoneNum(text.ToString().Substring(3))))
+                if (this.txtPrepPhoneNum.JALVOTIXErrorFlag == 0 && this.txtPrepPhoneNum.JALVOTIXText != "" && (!BraneNo.IsValidAreaCode(text.ToString().Substring(0, 3)) || !BraneNo.IsValidPhoneNum(text.ToString().Substring(3))))
                 {
                     this.errproELLAFEN.SetError((Control)this.txtPrepPhoneNum, BraneNo.getErrorMessage("ArPhErr"));
                     this.txtPrepPhoneNum.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -367,6 +370,11 @@ namespace NorsaVo.ELLAFEN
                     string strLOCNFedPriceOption = "";
                     string strLOCNStatePriceOption = "";
                     dataTable = BraneNo.gstrSoftwareModeInd != "SQL" ? XMLConnect.XMLQuery("select fedPriceOptInd,statePriceOptInd from ELLAFEN_price_info") : this.objDBConnect.OLTDBQuery("select fedPriceOptInd,statePriceOptInd from ELLAFEN_price_info where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "'");
+                    if (dataTable.Rows.Count > 0)
+                    {
+                        strLOCNFedPriceOption = dataTable.Rows[0]["fedPriceOptInd"].ToString().Trim();
+                        strLOCNStatePriceOption = dataTable.Rows[0]["statePriceOptInd"].ToString().Trim();
+                    }
                     if (dataTable.Rows.Count == 0)
                         str = "PRICINGINFO";
                     else if (dataTable.Rows.Count > 0 && (strLOCNFedPriceOption == "" && strLOCNStatePriceOption == "" || strLOCNFedPriceOption == "" || strLOCNStatePriceOption == ""))
