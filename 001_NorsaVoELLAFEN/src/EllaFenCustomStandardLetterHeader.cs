@@ -116,7 +116,9 @@ namespace NorsaVo.ELLAFEN
                     // removed. Controls of other types stay on the page.
                     if (this.infrProIndivLetterLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.ELLAFEN"))
                     {
+                        Control ctrlIndiv = this.infrProIndivLetterLayout.Controls[i];
                         this.infrProIndivLetterLayout.Controls.RemoveAt(i);
+                        ctrlIndiv.Dispose();
                         this.blnCanAddNextCtrl = true;
                     }
                 }//for each controls
@@ -129,7 +131,9 @@ namespace NorsaVo.ELLAFEN
                 {
                     if (this.infrProCorporateLetterLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.ELLAFEN"))
                     {
+                        Control ctrlCorp = this.infrProCorporateLetterLayout.Controls[i];
                         this.infrProCorporateLetterLayout.Controls.RemoveAt(i);
+                        ctrlCorp.Dispose();
                         this.blnCanAddNextCtrl = true;
                     }
                 }//for each controls
