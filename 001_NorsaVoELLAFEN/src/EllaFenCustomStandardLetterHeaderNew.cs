@@ -117,7 +117,9 @@ namespace NorsaVo.ELLAFEN
                     // stays.
                     if (infrProIndivLetterLayout.Controls[j].GetType().ToString().StartsWith("NorsaVo.ELLAFEN"))
                     {
+                        Control ctrlRemoved = infrProIndivLetterLayout.Controls[j];
                         infrProIndivLetterLayout.Controls.RemoveAt(j);
+                        ctrlRemoved.Dispose();
                         blnCanAddNextCtrl = true;
                     }
                 }
@@ -128,7 +130,9 @@ namespace NorsaVo.ELLAFEN
                 {
                     if (infrProCorporateLetterLayout.Controls[j].GetType().ToString().StartsWith("NorsaVo.ELLAFEN"))
                     {
+                        Control ctrlRemoved = infrProCorporateLetterLayout.Controls[j];
                         infrProCorporateLetterLayout.Controls.RemoveAt(j);
+                        ctrlRemoved.Dispose();
                         blnCanAddNextCtrl = true;
                     }
                 }
