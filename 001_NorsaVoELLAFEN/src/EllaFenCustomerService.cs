@@ -195,7 +195,7 @@ namespace NorsaVo.ELLAFEN
 
             if (flag)
             {
-                System.Diagnostics.Process.Start("IExplore", "http://help.taxsupport.example/php/enduser/ask.php");
+                System.Diagnostics.Process.Start("IExplore", "https://help.taxsupport.example/php/enduser/ask.php");
             }
             else
             {
