@@ -208,6 +208,20 @@ namespace NorsaVo.ELLAFEN
 
                                         if (dtbl0.Rows.Count > 0)
                                         {
+                                            if (BraneNo.gstrSoftwareModeInd == "SQL")
+                                            {
+                                                foreach (DataRow drEsc in dtbl0.Rows)
+                                                {
+                                                    foreach (DataColumn dcEsc in dtbl0.Columns)
+                                                    {
+                                                        if (dcEsc.DataType == typeof(string) && drEsc[dcEsc] != DBNull.Value)
+                                                        {
+                                                            drEsc[dcEsc] = drEsc[dcEsc].ToString().Replace("'", "''");
+                                                        }
+                                                    }
+                                                }
+                                            }
+
                                             for (int k = 0; k < dtbl0.Rows.Count; k++)
                                             {
                                                 DataTable dtbl_LocationInfo1 = new DataTable();
@@ -220,6 +234,13 @@ namespace NorsaVo.ELLAFEN
                                                 }
                                                 else
                                                 {
+                                                    foreach (DataRow drPrep in dtbl_PrepAuth.Rows)
+                                                    {
+                                                        if (drPrep["ELLAFEN_userID"].ToString() == dtbl0.Rows[k]["ELLAFEN_userID"].ToString())
+                                                        {
+                                                            XMLConnect.gstrFileName = drPrep["uniqueRefMasterKey"].ToString() + "DM";
+                                                        }
+                                                    }
                                                     dtbl_LocationInfo1 = XMLConnect.XMLQuery("select ELLAFEN_DM_LocationInfoID from ELLAFEN_DM_LocationInfo");
                                                 }
 
@@ -464,7 +485,10 @@ namespace NorsaVo.ELLAFEN
             }
             else
             {
+                string strTempFileName = XMLConnect.gstrFileName;
+                XMLConnect.gstrFileName = mstrPrepUniqueIdRef + "DM";
                 dtblLocationInfo = XMLConnect.XMLQuery("select Manager_first_name,Manager_last_name,Manager_areacode,Manager_phone_no,Manager_email,Operator_first_name,Operator_last_name,Operator_areacode,Operator_phone_no,Operator_email,Location_address,Location_city,Location_state,Location_zip,Location_zip_ext,default_contact from ELLAFEN_DM_LocationInfo");
+                XMLConnect.gstrFileName = strTempFileName;
             }
 
             if (dtblLocationInfo.Rows.Count > 0)
