@@ -240,7 +240,7 @@ namespace NorsaVo.ELLAFEN
             if (this.dgvEINDetSummary.SelectedRows.Count == 1 && this.dgvEINDetSummary.CurrentRow.Index != this.mintCurrIndexVal)
             {
                 tempStrok = dgvEINDetSummary.SelectedRows[0].Cells["PROEinRefFileName"].Value.ToString();
-                mstrDisplayOptions = tempStrok.Trim();
+                mstrDisplayOptions = tempStrok.Trim() == "" ? "ALL" : tempStrok.Trim();
                 strEin = dgvEINDetSummary.SelectedRows[0].Cells["empEin"].Value.ToString();
                 if (strEin.Length != 9)
                 {
