@@ -157,7 +157,7 @@ namespace NorsaVo.ELLAFEN
                 fwObj.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
-                    NorsaVo.TalviRel.XMLConnect.gstrFileName = RefFileName;
+                    NorsaVo.TalviRel.XMLConnect.gstrFileName = RefFileName == "USERDEFINED" ? "OLTPROZD" : RefFileName;
                     string cityVal = this.txtCity.JALVOTIXText.ToString().Trim();
                     if (BraneNo.gstrSoftwareModeInd == "SQL")
                     {
@@ -326,7 +326,7 @@ namespace NorsaVo.ELLAFEN
                                 udpStringBuilder += ",state='" + cboZipState.Value + "'";
                                 udpStringBuilder += ",zipcode='" + txtZipCode.JALVOTIXText.Substring(0, 5).ToString() + "'";
                                 udpStringBuilder += ",county='" + EscapeSqlText(txtCounty.JALVOTIXText.Trim()) + "'";
-                                udpStringBuilder += " where zipcode='" + zip.Replace("-", "").ToString() + "' and city = '" + EscapeSqlText(this.txtCity.JALVOTIXText.ToString().Trim()) + "'";
+                                udpStringBuilder += " where zipcode='" + zip.Replace("-", "").ToString() + "' and city = '" + EscapeSqlText(this.dgvZIPDetSummary[0, this.dgvZIPDetSummary.CurrentCell.RowIndex].Value.ToString().Trim()) + "'";
                                  objDBConnect.OLTDBQuery(udpStringBuilder);
                             }
                             dtResultSet = objDBConnect.OLTDBQuery("select city,state,zipcode,county from userdefined_zip_code where zipcode='" + zip.Trim() + "' and city ='" + EscapeSqlText(this.dgvZIPDetSummary[0, this.dgvZIPDetSummary.CurrentCell.RowIndex].Value.ToString().Trim()) + "'");
@@ -771,7 +771,7 @@ namespace NorsaVo.ELLAFEN
                 this.cboZipState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 blnErrFlag = true; 
             }
-            if (cboZipState.SelectedIndex != 1)
+            if (cboZipState.SelectedIndex != -1)
             {
                 txtZipCode.txtData.BackColor = Color.White;
                 errproELLAFEN.SetError(this.txtZipCode, "");
