@@ -680,7 +680,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         int intStartIPAddress = BraneNo.FormatInt(txtStartIPAddress4.JALVOTIXText.Trim());
                         int intEndIPAddress = BraneNo.FormatInt(txtEndIPAddressRange.JALVOTIXText.Trim());
-                        if (intEndIPAddress - intStartIPAddress > 1)
+                        if (intEndIPAddress - intStartIPAddress >= 1)
                         {
                             for (int intIPAdd = intStartIPAddress; intIPAdd <= intEndIPAddress; intIPAdd++)
                             {
@@ -776,7 +776,7 @@ namespace NorsaVo.ELLAFEN
                                     System.Data.DataTable dtbValriVan = objDBConnect.OLTDBQuery("select max(ELLAFEN_SecurityID) ELLAFEN_SecurityID from ELLAFEN_Security where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "'");
                                     if (dtbValriVan.Rows.Count > 0)
                                     {
-                                        mintRecordID = BraneNo.FormatInt(dtbEllaFen.Rows[0]["ELLAFEN_SecurityID"].ToString());
+                                        mintRecordID = BraneNo.FormatInt(dtbValriVan.Rows[0]["ELLAFEN_SecurityID"].ToString());
                                     }
                                 }
                             }
@@ -879,6 +879,9 @@ namespace NorsaVo.ELLAFEN
                 catch (Exception)
                 {
                     BraneNo.gblnIsApplicationBusy = false;
+                    mblnErrFlag = true;
+                    var ffrmWarning = new talsaNorNew("ELLAFEN Warning", "Unable to save IP address details. Please try again.", 1);
+                    ffrmWarning.ShowDialog();
                 }
             }
             objDBConnect.ForceDBClose();
