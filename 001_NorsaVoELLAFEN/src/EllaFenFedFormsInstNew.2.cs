@@ -93,10 +93,10 @@ namespace NorsaVo.ELLAFEN
                         objPdfProcess.StartInfo.CreateNoWindow = false;
 
                         // Start the process.
-                        objPdfProcess.Start();
+                        bool blnStarted = objPdfProcess.Start();
                         // The process is disposed only if it has already exited right after Start.
                         // A viewer that is still running keeps its Process object.
-                        if (objPdfProcess.HasExited)
+                        if (blnStarted && objPdfProcess.HasExited)
                         {
                             objPdfProcess.Dispose ();
                         }
@@ -157,10 +157,10 @@ namespace NorsaVo.ELLAFEN
                             StartInfo = processStartInfo
                         };
                         // Start the process.
-                        processToStart.Start();
+                        bool blnStarted = processToStart.Start();
                         // As with the federal list, the process is disposed only if it has already
                         // exited.
-                        if (processToStart.HasExited)
+                        if (blnStarted && processToStart.HasExited)
                         {
                             processToStart.Dispose();
                         }
@@ -199,6 +199,8 @@ namespace NorsaVo.ELLAFEN
                 Name = "Application Busy Status"
             };
             ApplicationBusyThread.Start();
+            try
+            {
             dgvstFormDet.Rows.Clear();
             // The table name is built from the Tag. For example, a Tag of "NY" queries
             // ref_ELLAFEN_NY_price_per_form. A state without such a table makes the query fail.
@@ -210,7 +212,11 @@ namespace NorsaVo.ELLAFEN
                 string[] route = { dstempData.Rows[intIndex]["stPdfFileName"].ToString(), dstempData.Rows[intIndex]["stFormName"].ToString(), ReplaceXMLInvalidChars(dstempData.Rows[intIndex]["stFormDesc"].ToString()) };
                 dgvstFormDet.Rows.Add(route);
             }
-            NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            }
+            finally
+            {
+                NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            }
         }
         private void populateCorrespondsingStateLinks(string StateName)
         {
