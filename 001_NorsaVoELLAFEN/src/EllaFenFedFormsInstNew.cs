@@ -277,11 +277,10 @@ namespace NorsaVo.ELLAFEN {
                             objPdfProcess.StartInfo.FileName = strCONTROLFILE1;                            
                             objPdfProcess.StartInfo.Arguments = "Acrobat";
                             objPdfProcess.StartInfo.CreateNoWindow = false;
-                            objPdfProcess.Start();
                             // When the shell passes the file to a viewer that is already running,
-                            // the started process can exit at once. In that case HasExited is
-                            // already true at this point.
-                            if (objPdfProcess.HasExited) {
+                            // Start returns false and no process is associated, so HasExited is
+                            // read only when a process was started.
+                            if (objPdfProcess.Start() && objPdfProcess.HasExited) {
                                 objPdfProcess.Dispose();
                             }
                         }
@@ -309,8 +308,7 @@ namespace NorsaVo.ELLAFEN {
                             objPdfProcess.StartInfo.FileName = strCONTROLFILE1;                            
                             objPdfProcess.StartInfo.Arguments = "Acrobat";
                             objPdfProcess.StartInfo.CreateNoWindow = false;
-                            objPdfProcess.Start();
-                            if (objPdfProcess.HasExited) {
+                            if (objPdfProcess.Start() && objPdfProcess.HasExited) {
                                 objPdfProcess.Dispose();
                             }
                         }
@@ -393,8 +391,7 @@ namespace NorsaVo.ELLAFEN {
                     objPdfProcess.StartInfo.FileName = strCONTROLFILE1;                    
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited) {
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited) {
                         objPdfProcess.Dispose();
                     }
                 }
@@ -426,8 +423,7 @@ namespace NorsaVo.ELLAFEN {
                     objPdfProcess.StartInfo.FileName = strCONTROLFILE1;                    
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited) {
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited) {
                         objPdfProcess.Dispose();
                     }
                 }
