@@ -163,10 +163,9 @@ namespace NorsaVo.ELLAFEN
                         // file. They must be decrypted before any text test.
                         strTestingResult = JALVOTIXEncryptDecrypt.DecryptData(strTestingResult, BraneNo.JALVOTIXEncryptPassword);
 
-                        // The reply counts as a pass only when "SUCCESS" appears after at least
-                        // one leading character. IndexOf returns 0 for a reply that starts with
-                        // the word, and 0 does not pass this test.
-                        if (strTestingResult.ToUpper().IndexOf("SUCCESS") > 0)
+                        // The reply counts as a pass when "SUCCESS" appears anywhere in it,
+                        // including at the very start, where IndexOf returns 0.
+                        if (strTestingResult.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnTestingCompleted = true;
                         }
