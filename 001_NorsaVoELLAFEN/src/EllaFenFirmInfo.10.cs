@@ -429,7 +429,7 @@ namespace NorsaVo.ELLAFEN
                             }
                         }
                         strReturn = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReturn, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-                        if (strReturn.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strReturn.ToUpper().IndexOf("SUCCESS") != -1)
                         {
                             blnReturn = true;
                         }
