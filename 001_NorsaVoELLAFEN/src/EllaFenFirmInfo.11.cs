@@ -116,10 +116,12 @@ namespace NorsaVo.ELLAFEN
                         }
                         if (mintPDFpdi == -1)
                         {
+                            errorList.Rows.Add("Unable to open the selected PDF file", "C");
                             bPDFError = true;        
                         }
                         else if (File.ReadAllBytes(StrFilePath).Length > 1048576)
                         {
+                            errorList.Rows.Add("The selected PDF file size must not exceed 1 MB", "C");
                             bPDFError = true;                           
                         }
                         else
