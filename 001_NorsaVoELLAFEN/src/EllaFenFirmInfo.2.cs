@@ -228,7 +228,7 @@ namespace NorsaVo.ELLAFEN
                             }
 
                             strReturnString = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReturnString, BraneNo.JALVOTIXEncryptPassword);
-                            if (strReturnString.ToUpper().IndexOf("SUCCESS") > 0)
+                            if (strReturnString.ToUpper().IndexOf("SUCCESS") >= 0)
                             {
                                 blnSuccess = true;
                             }
