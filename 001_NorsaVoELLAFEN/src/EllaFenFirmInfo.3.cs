@@ -68,6 +68,8 @@ namespace NorsaVo.ELLAFEN
             // even when an older copy is still open in the viewer and could not be deleted above.
             mstrOutPDFName = mstrOutPDFName + "EFINApplicationInstructions" + BraneNo.TaxYear + System.DateTime.Now.ToBinary().ToString() + ".pdf";
             this.CreatePDF();
+            if (mintPDFdoc == -1 || mintPDFpdi == -1)
+                return;
             // Each of the four source pages is imported, drawn on a new page of the same size by
             // FormatPDFPage, ended, and released in that order; end_page must come before
             // close_pdi_page.
@@ -129,6 +131,8 @@ namespace NorsaVo.ELLAFEN
             }
             catch (Exception ex)
             {
+                mintPDFdoc = -1;
+                mintPDFpdi = -1;
                 MessageBox.Show("CreatePDF" + ex.Message);
             }
         }
