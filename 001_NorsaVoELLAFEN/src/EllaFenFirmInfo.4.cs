@@ -121,7 +121,7 @@ namespace NorsaVo.ELLAFEN
                                         xe = null;
                                         node = null;
                                         String file2upload = dgvEFINSummary.CurrentRow.Cells["FileName"].Value.ToString().Trim();
-                                        if (StrFilePath != "")
+                                        if (StrFilePath != "" && StrFilePath.Substring(StrFilePath.LastIndexOf("\\") + 1) == file2upload)
                                         {
                                             if (StrFilePath != "")
                                             {
@@ -153,10 +153,12 @@ namespace NorsaVo.ELLAFEN
                                                         }
                                                         if (mintPDFpdi == -1)
                                                         {
+                                                            tblerror.Rows.Add("Upload valid pdf file only.", "C");
                                                             ValidationFailedFlag = true;
                                                         }
                                                         else if (File.ReadAllBytes(StrFilePath).Length > 1048576)
                                                         {
+                                                            tblerror.Rows.Add("File size should not exceed 1 MB.", "C");
                                                             ValidationFailedFlag = true;
                                                         }
                                                         else
@@ -321,7 +323,7 @@ namespace NorsaVo.ELLAFEN
                                                                             DataTable tblEFIN_Status_history = XMLConnect.XMLQuery("select EFIN,taxyear from ELLAFEN_EFIN_status_history where EFIN='" + dgvEFINSummary.CurrentRow.Cells["EFIN"].Value.ToString().Trim() + "' & taxyear='" + BraneNo.TaxYear + "'");
                                                                             if (tblEFIN_Status_history.Rows.Count == 0)
                                                                             {
-                                                                                XMLConnect.XMLQuery("insert into ELLAFEN_EFIN_status_history(ELLAFEN_masterID, ELLAFEN_UserID, EFIN, tracking_num, taxyear, filename) values('" + BraneNo.gstrPROMasterID + "', '" + BraneNo.gstrPROUserID + "', '" + dgvEFINSummary.CurrentRow.Cells["EFIN"].Value.ToString().Trim() + "', '" + tracking_num + "', '" + BraneNo.TaxYear + "','" + filename + "'");
+                                                                                XMLConnect.XMLQuery("insert into ELLAFEN_EFIN_status_history where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_UserID='" + BraneNo.gstrPROUserID + "' & EFIN='" + dgvEFINSummary.CurrentRow.Cells["EFIN"].Value.ToString().Trim() + "' & tracking_num='" + tracking_num + "' & taxyear='" + BraneNo.TaxYear + "' & filename='" + filename + "'");
                                                                             }
                                                                         }
                                                                         strSQLUpdate = "update ELLAFEN_EFIN_status_history set ";
@@ -692,6 +694,8 @@ namespace NorsaVo.ELLAFEN
             catch
             {
                 BraneNo.gblnIsApplicationBusy = false;
+                talsaNorNew objfrmWarningErr = new talsaNorNew("ELLAFEN Information", "Currently we are unable to process your request. Please try again later.", 1);
+                objfrmWarningErr.ShowDialog();
             }
 
             if (e.ColumnIndex == 6 || e.ColumnIndex == 7)
