@@ -225,6 +225,7 @@ namespace NorsaVo.ELLAFEN
                 }
                 else
                 {
+                    XMLConnect.gstrFileName = "ELLAFEN30006";
                     objDataTable = XMLConnect.XMLQuery("select firmname_display from ELLAFEN_firm_info_display");
                 }
                 if (objDataTable.Rows.Count > 0)
@@ -433,7 +434,8 @@ namespace NorsaVo.ELLAFEN
                 }
                 if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
                 {
-                    strSQL = "select ELLAFEN_efin from ELLAFEN_firm_efins where taxyear='" + NorsaVo.TalviRel.BraneNo.TaxYear + "' and efin_not_used_ind='0'";
+                    strSQL = "select ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_masterID='" + fnEscapeSqlValue(NorsaVo.TalviRel.BraneNo.gstrPROMasterID)
+                        + "' and taxyear='" + NorsaVo.TalviRel.BraneNo.TaxYear + "' and efin_not_used_ind='0'";
                     objDataTable = objDBConnect.OLTDBQuery(strSQL);
                 }
                 else
