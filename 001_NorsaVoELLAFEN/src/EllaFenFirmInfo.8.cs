@@ -932,7 +932,7 @@ namespace NorsaVo.ELLAFEN
 
                                 strRetStatRes = JALVOTIXEncryptDecrypt.DecryptData(strRetStatRes, BraneNo.JALVOTIXEncryptPassword);
 
-                                if (strRetStatRes.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strRetStatRes.ToUpper().IndexOf("SUCCESS") != -1)
                                 {
                                     blnInternetConn = true;
                                 }
