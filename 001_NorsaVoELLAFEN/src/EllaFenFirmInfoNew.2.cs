@@ -220,7 +220,7 @@ namespace NorsaVo.ELLAFEN
                             }
 
                             strCheckSite = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strCheckSite, BraneNo.JALVOTIXEncryptPassword);
-                            if ((strCheckSite.ToUpper()).IndexOf("SUCCESS") > 0)
+                            if ((strCheckSite.ToUpper()).IndexOf("SUCCESS") >= 0)
                             {
                                 blnAllowToCheckSite = true;
                             }
