@@ -258,7 +258,7 @@ namespace NorsaVo.ELLAFEN
 																		}
 																	} else {
 																		if (NorsaVo.TalviRel.XMLConnect.XMLQuery("select EFIN,taxyear from ELLAFEN_EFIN_status_history where EFIN='" + dgvEFINSummary.CurrentRow.Cells["EFIN"].Value.ToString().Trim() + "' & taxyear='" + NorsaVo.TalviRel.BraneNo.TaxYear + "'").Rows.Count == 0) {
-																			NorsaVo.TalviRel.XMLConnect.XMLQuery("insert into ELLAFEN_EFIN_status_history(ELLAFEN_masterID, ELLAFEN_UserID, EFIN, tracking_num, taxyear, filename) values('" + NorsaVo.TalviRel.BraneNo.gstrPROMasterID + "', '" + NorsaVo.TalviRel.BraneNo.gstrPROUserID + "', '" + dgvEFINSummary.CurrentRow.Cells["EFIN"].Value.ToString().Trim() + "', '" + tracking_num + "', '" + NorsaVo.TalviRel.BraneNo.TaxYear + "','" + filename + "'");
+																			NorsaVo.TalviRel.XMLConnect.XMLQuery("insert into ELLAFEN_EFIN_status_history where ELLAFEN_masterID='" + NorsaVo.TalviRel.BraneNo.gstrPROMasterID + "' & ELLAFEN_UserID='" + NorsaVo.TalviRel.BraneNo.gstrPROUserID + "' & EFIN='" + dgvEFINSummary.CurrentRow.Cells["EFIN"].Value.ToString().Trim() + "' & tracking_num='" + tracking_num + "' & taxyear='" + NorsaVo.TalviRel.BraneNo.TaxYear + "' & filename='" + filename + "'");
 																		}
 																	}
 																	vSQL = "update ELLAFEN_EFIN_status_history set ";
@@ -351,7 +351,7 @@ namespace NorsaVo.ELLAFEN
 								frmMessage.ShowDialog();
 								if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd) {
 									//Update
-									if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd == "SQL" && dt.Rows.Count > 0) {
+									if (dt.Rows.Count > 0) {
 										XmlDocument doc = new XmlDocument();
 										doc.LoadXml("<ReceiveOLTPROTABLEInfo/>");
 										XmlElement rootData = null;
@@ -554,6 +554,8 @@ namespace NorsaVo.ELLAFEN
 				catch
 				{
 					NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+					NorsaVo.TalviRel.talsaNorNew frmErrMessage = new NorsaVo.TalviRel.talsaNorNew("ELLAFEN Information", "Currently we are unable to process your request. Please try again later.", 1);
+					frmErrMessage.ShowDialog();
 				}
 
 				if (e.ColumnIndex == 6 || e.ColumnIndex == 7) {
