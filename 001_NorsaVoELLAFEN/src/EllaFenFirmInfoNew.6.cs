@@ -440,7 +440,7 @@ namespace NorsaVo.ELLAFEN
 				System.Data.DataTable dtResult;
 				if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd=="SQL")
 				{
-					string strFirmEfinquery="select ELLAFEN_efin from ELLAFEN_firm_efins where taxyear='" + NorsaVo.TalviRel.BraneNo.TaxYear +"'" +
+					string strFirmEfinquery="select ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_masterID='" + fnSqlSafe(NorsaVo.TalviRel.BraneNo.gstrPROMasterID) + "' and taxyear='" + NorsaVo.TalviRel.BraneNo.TaxYear +"'" +
 						" and efin_not_used_ind='0'";
 					dtResult=objDBConnect.OLTDBQuery(strFirmEfinquery);
 				}
@@ -532,6 +532,7 @@ namespace NorsaVo.ELLAFEN
 		{
 			
 			string strSelfEMprepUserName="";
+			string strCallerFileName=NorsaVo.TalviRel.XMLConnect.gstrFileName;
 			System.Data.DataTable dtResult=new System.Data.DataTable();
 			if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd=="SQL")
 			{
@@ -553,9 +554,8 @@ namespace NorsaVo.ELLAFEN
 			{
 				
 				strSelfEMprepUserName=dtResult.Rows[0]["ELLAFEN_userID"].ToString().Trim();
-				// Switches XMLConnect to the file named in the preparer's PROPrepRefXML. It is not
-				// restored here, so later XMLQuery calls in the caller read that file until
-				// gstrFileName is set again.
+				// Switches XMLConnect to the file named in the preparer's PROPrepRefXML. The
+				// caller's file name is restored once the preparer info has been read.
 				NorsaVo.TalviRel.XMLConnect.gstrFileName = dtResult.Rows[0]["PROPrepRefXML"].ToString().Trim();
 			}
 			System.Data.DataTable dt_Prep=new System.Data.DataTable();
@@ -573,6 +573,7 @@ namespace NorsaVo.ELLAFEN
 				sqlQuery=sqlQuery + " from ELLAFEN_prep_info"; 
 				dt_Prep=NorsaVo.TalviRel.XMLConnect.XMLQuery(sqlQuery); //getting details from prep table for prep address
 			}
+			NorsaVo.TalviRel.XMLConnect.gstrFileName=strCallerFileName;
 			if (dt_Prep.Rows.Count>0)
 			{
 				string strContactFirstName=dt_Prep.Rows[0]["prepFirstName"].ToString().Trim();
