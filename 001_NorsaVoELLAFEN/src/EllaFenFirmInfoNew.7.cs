@@ -787,7 +787,7 @@ namespace NorsaVo.ELLAFEN
                                     objSvc.Close();
                                 }
                                 strResponse = JALVOTIXEncryptDecrypt.DecryptData(strResponse, BraneNo.JALVOTIXEncryptPassword);
-                                if (strResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strResponse.ToUpper().IndexOf("SUCCESS") != -1)
                                 {
                                     blGetLocation = true;
                                 }
