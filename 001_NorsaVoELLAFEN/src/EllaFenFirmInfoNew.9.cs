@@ -221,9 +221,9 @@ namespace NorsaVo.ELLAFEN
             txtFirmEFINNumber.txtData.BackColor = System.Drawing.Color.White;
             errproELLAFEN.SetError(txtFirmEFINNumber, "");
             txtFirmEFINNumber.JALVOTIXErrorFlag = 0;
-            // The EFIN must be exactly 6 numeric characters. The length check on line 200 uses the
-            // untrimmed text, so padding spaces make it fail.
-            if (txtFirmEFINNumber.JALVOTIXText.Trim() == "" || txtFirmEFINNumber.JALVOTIXText.Trim().Length == 0 || txtFirmEFINNumber.JALVOTIXText.Length != 6 || BraneNo.IsNumeric(txtFirmEFINNumber.JALVOTIXText.Trim()) == 0)
+            // The EFIN must be exactly 6 numeric characters. Both the untrimmed and trimmed
+            // lengths must be 6, so padding spaces make it fail.
+            if (txtFirmEFINNumber.JALVOTIXText.Trim() == "" || txtFirmEFINNumber.JALVOTIXText.Trim().Length != 6 || txtFirmEFINNumber.JALVOTIXText.Length != 6 || BraneNo.IsNumeric(txtFirmEFINNumber.JALVOTIXText.Trim()) == 0)
             {
                 errproELLAFEN.SetError(txtFirmEFINNumber, BraneNo.getErrorMessage("FirmEFINNumberErr"));
                 txtFirmEFINNumber.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -402,7 +402,7 @@ namespace NorsaVo.ELLAFEN
                         // Responses are encrypted the same way as requests and must be decrypted
                         // before they are read.
                         strResult = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strResult, BraneNo.JALVOTIXEncryptPassword);
-                        if (strResult.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strResult.ToUpper().IndexOf("SUCCESS") != -1)
                         {
                             blnCheckTestConnection = true;
                         }
