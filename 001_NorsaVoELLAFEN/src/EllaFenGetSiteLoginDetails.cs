@@ -280,7 +280,7 @@ namespace NorsaVo.ELLAFEN
 
                     //Query to insert error account details
                     string SSPQuery1 = "insert into SSP_login_fail_track_" + BraneNo.TaxYear + " (SSP_accName,password,siteid,local_ip,current_dttm,fromProduct,frompage,reason_for_fail) values ";
-                    SSPQuery1 += "('" + txtSiteAccName.JALVOTIXText.Trim().Replace("'", "''") + "','" + SqlText(JALVOTIXEncryptDecrypt.EncryptData(txtSitePassword.JALVOTIXText.Trim(), BraneNo.JALVOTIXEncryptPassword)) + "','" + SqlText(BraneNo.gstrSiteID) + "','" + SqlText(BraneNo.GetIPAddress()) + "','" + DateTime.Now.ToString() + "','PRODT','OLTPROHOME','" + SqlText(strReason) + "')";
+                    SSPQuery1 += "('" + txtSiteAccName.JALVOTIXText.Trim().Replace("'", "''") + "','','" + SqlText(BraneNo.gstrSiteID) + "','" + SqlText(BraneNo.GetIPAddress()) + "','" + DateTime.Now.ToString() + "','PRODT','OLTPROHOME','" + SqlText(strReason) + "')";
                     objDBConnect.OLTDBQuery(SSPQuery1);
                 }
             }
