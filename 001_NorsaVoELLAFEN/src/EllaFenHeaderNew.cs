@@ -1284,6 +1284,8 @@ namespace NorsaVo.ELLAFEN
                 ApplicationBusyThread = new System.Threading.Thread(ApplicationStatusCheck);
                 ApplicationBusyThread.Name = "Application Busy Status";
                 ApplicationBusyThread.Start();
+                try
+                {
 
                 DateTime dtime = DateTime.Now;
                 string actTime = dtime.ToString();
@@ -1358,7 +1360,8 @@ namespace NorsaVo.ELLAFEN
                         {
                             foreach (string s in System.IO.Directory.GetFiles(strSourcePath, "*.*", System.IO.SearchOption.AllDirectories))
                             {
-                                string p = System.IO.Path.GetFileName(s);
+                                string p = s.Substring(strSourcePath.Length + 1);
+                                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(strDestPath + "\\" + p));
                                 System.IO.File.Copy(s, strDestPath + "\\" + p);
                             }
                         }
@@ -1438,6 +1441,11 @@ namespace NorsaVo.ELLAFEN
                 }
                 XMLConnect.gstrFileName = prevXml;
                 objDBConnect.ForceDBClose();
+                }
+                finally
+                {
+                    BraneNo.gblnIsApplicationBusy = false;
+                }
             }
             BraneNo.gblnIsApplicationBusy = false;
         }
