@@ -258,6 +258,11 @@ namespace NorsaVo.ELLAFEN
                     frmobjWarning.ShowDialog();
                     return;
                 }
+                else if (blockind != "0")
+                {
+                    objDBConnect.ForceDBClose();
+                    BraneNo.gblnIsApplicationBusy = false;
+                }
             }
             else
             {
