@@ -62,7 +62,7 @@ namespace NorsaVo.ELLAFEN {
                 serverpath = Application.StartupPath;
             }
             if (pingStatus == "SUCCESS") {
-                if (!File.Exists(serverpath + "\\data\\" + ProdConstant + "PRODT25.mdf") || !File.Exists(Application.StartupPath + "\\data\\" + ProdConstant + "PRODT25_Log.ldf")) {
+                if (!File.Exists(serverpath + "\\data\\" + ProdConstant + "PRODT25.mdf") || !File.Exists(serverpath + "\\data\\" + ProdConstant + "PRODT25_Log.ldf")) {
                     blnRetVal = false;
                 }
                 string infoFileFullPath = serverpath + "\\data\\OLTPROINFO001" + NorsaVo.TalviRel.XMLConnect.mstrRefFileExt;
