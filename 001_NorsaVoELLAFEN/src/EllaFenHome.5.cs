@@ -484,6 +484,7 @@ namespace NorsaVo.ELLAFEN
             {
                 dtChangePwdInfoCount = XMLConnect.XMLQuery("select ELLAFEN_prep_infoID from ELLAFEN_prep_info where prepLoginpwdUpdInd='1'");
             }
+            XMLConnect.gstrFileName = strPROXmlFilename;
             if (dtChangePwdInfoCount.Rows.Count > 0)
             {
                 // blnLoadControls reports to the caller whether the password-change dialog was
