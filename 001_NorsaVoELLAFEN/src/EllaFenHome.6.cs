@@ -48,7 +48,7 @@ namespace NorsaVo.ELLAFEN
                         }
                     }
                     strData = JALVOTIXEncryptDecrypt.DecryptData(strData, BraneNo.JALVOTIXEncryptPassword);
-                    if (strData.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strData.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnConnect = true;
                     }
