@@ -189,6 +189,10 @@ namespace NorsaVo.ELLAFEN
                                             }
                                         }
                                     }
+                                    if (strProcessStatus != "0")
+                                    {
+                                        strErrorMessage = "Your account is still locked. Please try again later.";
+                                    }
 
                                 }
                                 else
