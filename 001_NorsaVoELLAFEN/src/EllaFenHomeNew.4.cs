@@ -76,7 +76,7 @@ namespace NorsaVo.ELLAFEN
             if (pstrPingStatus == "SUCCESS")
             {
                 if (!File.Exists(pstrSERVERPath + @"\data\" + pstrDatabaseName + "PRODT25.mdf") ||
-                    !File.Exists(Application.StartupPath + @"\data\" + pstrDatabaseName + "PRODT25_Log.ldf"))
+                    !File.Exists(pstrSERVERPath + @"\data\" + pstrDatabaseName + "PRODT25_Log.ldf"))
                 {
                     pblnStartDownLoaderFlag = false;
                 }
@@ -112,7 +112,7 @@ namespace NorsaVo.ELLAFEN
                             if (dataLines.Count == 3 && dataLines[2].ToLower() == completedSuccessfully.ToLower() && dataLines[1].StartsWith("Local time "))
                             {
                                 string localTimeStartText = "is";
-                                int pos = dataLines[1].ToLower().IndexOf(localTimeStartText);
+                                int pos = dataLines[1].ToLower().IndexOf(" " + localTimeStartText + " ") + 1;
                                 strDateTime = dataLines[1].Substring(pos + localTimeStartText.Length + 1);
                             }
                         }
@@ -151,7 +151,8 @@ namespace NorsaVo.ELLAFEN
                     }
                     if (pstrProinfoLastRunTime != "")
                     {
-                        if (Convert.ToDateTime(strDateTime).Subtract(Convert.ToDateTime(pstrProinfoLastRunTime)).TotalHours > 1)
+                        DateTime dtCurrentTime, dtLastRunTime;
+                        if (DateTime.TryParse(strDateTime, out dtCurrentTime) && DateTime.TryParse(pstrProinfoLastRunTime, out dtLastRunTime) && dtCurrentTime.Subtract(dtLastRunTime).TotalHours > 1)
                         {
                             pblnStartDownLoaderFlag = true;
                         }
@@ -433,7 +434,7 @@ namespace NorsaVo.ELLAFEN
                         }
                     }
                     pstrDOSVCTestingResult = (JALVOTIXEncryptDecrypt.DecryptData(pstrDOSVCTestingResult, BraneNo.JALVOTIXEncryptPassword));
-                    if (pstrDOSVCTestingResult.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (pstrDOSVCTestingResult.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         pblnConnectThroughDSTInd = true;
                     }
