@@ -546,6 +546,7 @@ namespace NorsaVo.ELLAFEN
             {
                 dataCheck = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ELLAFEN_prep_infoID from ELLAFEN_prep_info where prepLoginpwdUpdInd='1'");
             }
+            NorsaVo.TalviRel.XMLConnect.gstrFileName = strFileName;
             if ((dataCheck.Rows.Count > 0))
             {
                 blnLoadControls = true;
