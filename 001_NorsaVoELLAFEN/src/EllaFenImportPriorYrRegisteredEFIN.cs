@@ -1050,12 +1050,12 @@ namespace NorsaVo.ELLAFEN
                         DataTable dtyou = new DataTable();
                         if (TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
                         {
-                            dtyou = objDBConnect.OLTDBQuery("select Bank_program_ind,RT_retail_price_ind,Bank_enroll_status,sb_fee,transmitter_fee from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + TalviRel.BraneNo.gstrPROMasterID + "' and Enroll_efin='" + SqlValue(strEFIN) + "' and taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'");
+                            dtyou = objDBConnect.OLTDBQuery("select Bank_program_ind,RT_retail_price_ind,Bank_enroll_status,sb_fee,transmitter_fee from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + TalviRel.BraneNo.gstrPROMasterID + "' and Enroll_efin='" + SqlValue(dtEfin.Rows[iCnt]["ELLAFEN_efin"].ToString().Trim()) + "' and taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'");
                         }
                         else
                         {
                             TalviRel.XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
-                            dtyou = TalviRel.XMLConnect.XMLQuery("select Bank_program_ind,RT_retail_price_ind,Bank_enroll_status,sb_fee,transmitter_fee from ELLAFEN_bank_enrollment where Enroll_efin='" + strEFIN + "' & taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'");
+                            dtyou = TalviRel.XMLConnect.XMLQuery("select Bank_program_ind,RT_retail_price_ind,Bank_enroll_status,sb_fee,transmitter_fee from ELLAFEN_bank_enrollment where Enroll_efin='" + dtEfin.Rows[iCnt]["ELLAFEN_efin"].ToString().Trim() + "' & taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'");
                         }
                         if (dtyou.Rows.Count > 0)
                         {
@@ -1307,7 +1307,7 @@ namespace NorsaVo.ELLAFEN
                             }
                             else
                             {
-                                TalviRel.XMLConnect.gstrFileName = "ELLAFEN30005";
+                                TalviRel.XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
                                 dtEnroll = TalviRel.XMLConnect.XMLQuery("select ELLAFEN_bank_enrollmentID from ELLAFEN_bank_enrollment where Enroll_efin='" + strEFIN + "' & taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'");
                             }
                             if (dtEnroll.Rows.Count > 0)
@@ -1425,12 +1425,12 @@ namespace NorsaVo.ELLAFEN
                         DataTable dtData = new DataTable();
                         if (TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
                         {
-                            strSQL = "select " + strMainTableName + "ID from " + strMainTableName + " where ELLAFEN_masterID='" + TalviRel.BraneNo.gstrPROMasterID + "' and " + strMainTableName + "ID='" + SqlValue(dgvNextYrEFINSummary.CurrentRow.Cells["NextYrEFINID"].Value.ToString().Trim()) + "' and taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'";
+                            strSQL = "select * from " + strMainTableName + " where ELLAFEN_masterID='" + TalviRel.BraneNo.gstrPROMasterID + "' and " + strMainTableName + "ID='" + SqlValue(dgvNextYrEFINSummary.CurrentRow.Cells["NextYrEFINID"].Value.ToString().Trim()) + "' and taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'";
                             dtData = objDBConnect.OLTDBQuery(strSQL);
                         }
                         else
                         {
-                            strSQL = "select " + strMainTableName + "ID from " + strMainTableName + " where " + strMainTableName + "ID='" + dgvNextYrEFINSummary.CurrentRow.Cells["NextYrEFINID"].Value.ToString().Trim() + "' & taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'";
+                            strSQL = "select * from " + strMainTableName + " where " + strMainTableName + "ID='" + dgvNextYrEFINSummary.CurrentRow.Cells["NextYrEFINID"].Value.ToString().Trim() + "' & taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'";
                             dtData = TalviRel.XMLConnect.XMLQuery(strSQL);
                         }
 
