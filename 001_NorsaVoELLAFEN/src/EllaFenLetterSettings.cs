@@ -465,10 +465,9 @@ namespace NorsaVo.ELLAFEN
                     if (strExtension.ToUpper() == "JPG") strExtension = "JPEG";
                     if (strExtension.ToUpper() == "JPEG" || strExtension.ToUpper() == "GIF" || strExtension.ToUpper() == "PNG")
                     {
-                        // An existing file with the same name in the images folder is kept and not
-                        // overwritten. A new logo with a reused name therefore shows the older
-                        // image.
-                        if (!File.Exists(BraneNo.gstrApplicationImagesPath + "\\images\\" + strLogoName))
+                        // An existing file with the same name in the images folder is overwritten,
+                        // unless the chosen file is already that file in the images folder.
+                        if (!string.Equals(Path.GetFullPath(strFullPathAndName), Path.GetFullPath(BraneNo.gstrApplicationImagesPath + "\\images\\" + strLogoName), StringComparison.OrdinalIgnoreCase))
                         {
                             File.Copy(strFullPathAndName, BraneNo.gstrApplicationImagesPath + "\\images\\" + strLogoName, true);
                         }
