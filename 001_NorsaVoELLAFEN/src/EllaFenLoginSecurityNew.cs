@@ -501,7 +501,7 @@ namespace NorsaVo.ELLAFEN
                                                 dtblData = XMLConnect.XMLQuery("select ELLAFEN_login_securityID from ELLAFEN_login_security where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + strWhrCondUN + "'");
                                                 if (dtblData.Rows.Count == 0)
                                                 {
-                                                    objDBConnect.OLTDBQuery("insert into ELLAFEN_login_security where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + strWhrCondUN + "'");
+                                                    XMLConnect.XMLQuery("insert into ELLAFEN_login_security where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + strWhrCondUN + "'");
                                                 }
                                                 strUpdateStatement = strUpdateStatement + " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + strWhrCondUN + "'";
                                                 XMLConnect.XMLQuery(strUpdateStatement);
