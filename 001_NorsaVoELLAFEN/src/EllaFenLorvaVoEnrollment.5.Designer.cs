@@ -235,7 +235,7 @@ namespace NorsaVo.ELLAFEN
             this.txtEfinOwnerIdNum.JALVOTIXShowAsLabel = false;
             this.txtEfinOwnerIdNum.JALVOTIXText = "";
             this.txtEfinOwnerIdNum.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtEfinOwnerIdNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.DecimalLessThanHundredMillion;
+            this.txtEfinOwnerIdNum.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.StringNumber;
             this.txtEfinOwnerIdNum.JALVOTIXUpperCase = true;
             this.txtEfinOwnerIdNum.Size = new System.Drawing.Size(248, 21);
             this.txtEfinOwnerIdNum.TabIndex = 12;
