@@ -372,7 +372,7 @@ namespace NorsaVo.ELLAFEN
                         if (dt.Rows.Count == 0)
                         {
                             XMLConnect.XMLQuery("insert into ELLAFEN_readonly_efins where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' " +
-                                                "& ELLAFEN_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.TaxYear + "' & efin_readonly_ind='1'");
+                                                "& ELLAFEN_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.BankRegisterYear + "' & efin_readonly_ind='1'");
                         }
                     }
 
@@ -413,7 +413,7 @@ namespace NorsaVo.ELLAFEN
                         if (dt.Rows.Count == 0)
                         {
                             XMLConnect.XMLQuery("insert into ELLAFEN_readonly_efins where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' " +
-                                                "& ELLAFEN_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.TaxYear + "' & efin_readonly_ind='1'");
+                                                "& ELLAFEN_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.BankRegisterYear + "' & efin_readonly_ind='1'");
                         }
                     }
 
