@@ -451,11 +451,11 @@ namespace NorsaVo.ELLAFEN
             XMLConnect.gstrFileName = "ELLAFEN30006";
             if (BraneNo.gstrSoftwareModeInd == "SQL")
             {
-                dtResData = objDBConnect.OLTDBQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_efin='" + mstrEFINID + "' and taxyear='" + TalviRel.BraneNo.TaxYear + "' and firm_efins_exclude_ind='0'");
+                dtResData = objDBConnect.OLTDBQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_firm_efinsID='" + mstrEFINID + "' and taxyear='" + TalviRel.BraneNo.TaxYear + "' and firm_efins_exclude_ind='0'");
             }
             else
             {
-                dtResData = XMLConnect.XMLQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_efin='" + mstrEFINID + "' & taxyear='" + TalviRel.BraneNo.TaxYear + "' & firm_efins_exclude_ind='0'");
+                dtResData = XMLConnect.XMLQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_firm_efinsID='" + mstrEFINID + "' & taxyear='" + TalviRel.BraneNo.TaxYear + "' & firm_efins_exclude_ind='0'");
             }
             if (dtResData.Rows.Count > 0)
             {
