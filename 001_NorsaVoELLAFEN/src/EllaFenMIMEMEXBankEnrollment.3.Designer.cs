@@ -742,7 +742,7 @@ namespace NorsaVo.ELLAFEN
             this.txtPrimContJobTitle.JALVOTIXShowAsLabel = false;
             this.txtPrimContJobTitle.JALVOTIXText = "";
             this.txtPrimContJobTitle.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtPrimContJobTitle.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.PTIN;
+            this.txtPrimContJobTitle.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.None;
             this.txtPrimContJobTitle.JALVOTIXUpperCase = true;
             this.txtPrimContJobTitle.Size = new System.Drawing.Size(186, 18);
             this.txtPrimContJobTitle.TabIndex = 1;
