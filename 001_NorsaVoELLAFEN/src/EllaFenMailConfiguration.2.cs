@@ -294,12 +294,16 @@ namespace NorsaVo.ELLAFEN
             #region To load Mail subject controls
             if (strMailSubj != "")
             {
-                // The subject decodes only these three tokens. Merge tags such as [:TAXYEAR:] are
+                // The subject decodes these merge tokens and the character tokens. Merge tags such as [:TAXYEAR:] are
                 // expanded to real values for editing, and SaveOrAddMailContent turns them back
                 // into tokens.
                 strMailSubj = strMailSubj.Replace("[:PRODUCTNAME:]", PribeNia.gstrProductName);
                 strMailSubj = strMailSubj.Replace("[:MINUS:]", "-");
                 strMailSubj = strMailSubj.Replace("[:TAXYEAR:]", BraneNo.TaxYear.ToString());
+                strMailSubj = strMailSubj.Replace("[:AMP:]", "&");
+                strMailSubj = strMailSubj.Replace("[:COMMA:]", ",");
+                strMailSubj = strMailSubj.Replace("[:QUOTE:]", "'");
+                strMailSubj = strMailSubj.Replace("[:DBQUOTE:]", "\"");
             }
             txtMailsub.JALVOTIXText = strMailSubj;
             #endregion
