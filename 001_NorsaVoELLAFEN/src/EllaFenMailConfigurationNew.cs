@@ -566,6 +566,10 @@ namespace NorsaVo.ELLAFEN
                 strMailMessageSub = strMailMessageSub.Replace("[:PRODUCTNAME:]", TalviRel.PribeNia.gstrProductName);
                 strMailMessageSub = strMailMessageSub.Replace("[:MINUS:]", "-");
                 strMailMessageSub = strMailMessageSub.Replace("[:TAXYEAR:]", TalviRel.BraneNo.TaxYear.ToString());
+                strMailMessageSub = strMailMessageSub.Replace("[:COMMA:]", ",");
+                strMailMessageSub = strMailMessageSub.Replace("[:AMP:]", "&");
+                strMailMessageSub = strMailMessageSub.Replace("[:QUOTE:]", "'");
+                strMailMessageSub = strMailMessageSub.Replace("[:DBQUOTE:]", "\"");
             }
             this.txtMailsub.JALVOTIXText = strMailMessageSub;
             XMLConnect.gstrFileName = strTempFilename;
@@ -784,6 +788,8 @@ namespace NorsaVo.ELLAFEN
                 }
             }
             string strStyltag = "<FONT size=4 face=\"Courier New\">" + strMailContent + "</FONT>";
+            if (IHTMLDoc == null)
+                return;
             IHTMLTxtRange objSelectRange = IHTMLDoc.selection.createRange() as IHTMLTxtRange;
             objSelectRange.pasteHTML(strStyltag.Trim());
             objSelectRange.collapse(true);
