@@ -1016,7 +1016,7 @@ namespace NorsaVo.ELLAFEN
                             DataTable dtELLAFENCheckEFINQuery = new DataTable();
                             if (TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
                             {
-                                dtELLAFENCheckEFINQuery = objDBConnect.OLTDBQuery("select ELLAFEN_firm_efinsID,firm_efins_exclude_ind from ELLAFEN_firm_efins where ELLAFEN_masterID='" + TalviRel.BraneNo.gstrPROMasterID + "' and ELLAFEN_efin='" + txtFirmEFINNumber.JALVOTIXText.Trim() + "' and taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'");
+                                dtELLAFENCheckEFINQuery = objDBConnect.OLTDBQuery("select ELLAFEN_firm_efinsID,firm_efins_exclude_ind from ELLAFEN_firm_efins where ELLAFEN_masterID='" + TalviRel.BraneNo.gstrPROMasterID + "' and ELLAFEN_efin='" + txtFirmEFINNumber.JALVOTIXText.Trim() + "' and taxyear='" + TalviRel.BraneNo.BankRegisterYear + "' and firm_efins_exclude_ind='0'");
                             }
                             else
                             {
@@ -1212,7 +1212,7 @@ namespace NorsaVo.ELLAFEN
                         //ends here
 
                         strResult = JALVOTIXEncryptDecrypt.DecryptData(strResult, TalviRel.BraneNo.JALVOTIXEncryptPassword);
-                        if (strResult.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strResult.ToUpper().IndexOf("SUCCESS") != -1)
                         {
                             blnTestingConnection = true;
                         }
