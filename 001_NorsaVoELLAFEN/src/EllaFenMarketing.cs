@@ -207,10 +207,10 @@ namespace NorsaVo.ELLAFEN
                     }
                     else
                     {
-                        strQuery = "select " + strSrcTable + "ID from " + strSrcTable + " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & " + strSrcTable + "ID='" + mintRecordID + "'";
+                        strQuery = "select " + strSrcTable + "ID from " + strSrcTable + " where " + strSrcTable + "ID='" + mintRecordID + "'";
                     }
 
-                    DataTable dtTmp = objDBConnect.OLTDBQuery(strQuery);
+                    DataTable dtTmp = (BraneNo.gstrSoftwareModeInd == "SQL") ? objDBConnect.OLTDBQuery(strQuery) : XMLConnect.XMLQuery(strQuery);
 
                     if (dtTmp.Rows.Count > 0)
                     {
