@@ -167,10 +167,10 @@ namespace NorsaVo.ELLAFEN
                     }
                     else
                     {
-                        sqlText = "select " + strTableName + "ID from " + strTableName + " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & " + strTableName + "ID='" + mintRecordID + "'";
+                        sqlText = "select " + strTableName + "ID from " + strTableName + " where " + strTableName + "ID='" + mintRecordID + "'";
                     }
 
-                    DataTable dt = objDBConnect.OLTDBQuery(sqlText);
+                    DataTable dt = BraneNo.gstrSoftwareModeInd == "SQL" ? objDBConnect.OLTDBQuery(sqlText) : XMLConnect.XMLQuery(sqlText);
 
                     if (dt.Rows.Count > 0)
                     {
