@@ -703,6 +703,7 @@ namespace NorsaVo.ELLAFEN
             this.ApplicationBusyThread.Start();
             try
             {
+                BlnMergeFailed = false;
                 for (int rowindex = 0; rowindex < dgvDataFolderSummary.Rows.Count; rowindex++)
                 {
                     if (dgvDataFolderSummary["DataFolderPath", rowindex].Value.ToString().Trim() == BraneNo.gstrApplicationStartPath + "\\data")
@@ -725,6 +726,7 @@ namespace NorsaVo.ELLAFEN
                         break;
                     DoMergeOpp(dgvDataFolderSummary["DataFolderPath", rowindex].Value.ToString().Trim(), dgvDataFolderSummary["DbAttachName", rowindex].Value.ToString().Trim());
                 }
+                DetachAllTmpDB("ALL");
 
                 BraneNo.gblnIsApplicationBusy = false;
             }
@@ -902,6 +904,25 @@ namespace NorsaVo.ELLAFEN
                                         AddToHistory("Problem in Configure data. Data folder is used by another application.");
                                     }
                                 }
+                                if (blnLocalError == false)
+                                {
+                                    if (sqlConnectEfile.State.ToString().ToUpper() == "OPEN")
+                                        sqlConnectEfile.Close();
+                                    sqlConnectEfile = new SqlConnection("Data Source=" + strMainServerName + "\\" + instance_Name + ";Initial Catalog=master;Integrated Security=True;");
+                                    sqlConnectEfile.Open();
+                                    try
+                                    {
+                                        sqlCommandset.Connection = sqlConnectEfile;
+                                        sqlCommandset.CommandText = "sp_attach_db '" + strMergeDbaName + "','" + mfilename.Replace("'", "''") + "','" + mfilename1.Replace("'", "''") + "'";
+                                        sqlCommandset.ExecuteReader().Close();
+                                        AddToHistory("ATTACH: " + strDbAttachName + " DONE SUCCESSFULLY");
+                                    }
+                                    catch (SqlException SqlEx)
+                                    {
+                                        blnLocalError = true;
+                                        AddToHistory("Problem in attaching database " + SqlEx.Message);
+                                    }
+                                }
                             }
                         }
                         else
@@ -1069,7 +1090,8 @@ namespace NorsaVo.ELLAFEN
                 }                
 
             }
-            sqlConnectEfile.ChangeDatabase("master");
+            if (sqlConnectEfile.State.ToString().ToUpper() == "OPEN")
+                sqlConnectEfile.ChangeDatabase("master");
             sqlCommandset.Dispose();
             if (sqlConnectEfile.State.ToString().ToUpper() == "OPEN")
                 sqlConnectEfile.Close();
@@ -1177,7 +1199,7 @@ namespace NorsaVo.ELLAFEN
 
                                                 if (mstrDecryptedXML.StartsWith("<CustomerData>"))
                                                 {
-                                                    mstrReadStream = mstrDecryptedXML.Replace("<CustomerData>", "<CustomerData strdpt10='" + BraneNo.JALVOTIXDataEncryptPassword + "'></CustomerData>");
+                                                    clsDocument.DocumentElement.SetAttribute("strdpt10", BraneNo.JALVOTIXDataEncryptPassword);
                                                 }
                                                 else
                                                 {
@@ -1231,7 +1253,6 @@ namespace NorsaVo.ELLAFEN
                 AddToHistory("MERGED SUCCESSFULLY");
                 objJALVOTIXSql.ChangeDatabase("master");
                 objJALVOTIXSql.ForceDBClose();
-                DetachAllTmpDB("ALL");
             }
             else
             {
