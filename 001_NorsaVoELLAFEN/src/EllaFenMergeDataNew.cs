@@ -98,19 +98,13 @@ namespace NorsaVo.ELLAFEN
 
         private bool CheckData()
         {
-            // Grant Everyone full control of the folder.
+            // Check that each data folder's customer file is readable.
             bool blnRdble = false;
             if (dgvDataFolderSummary.Rows.Count > 0)
             {
                 for (int i = 0; i < dgvDataFolderSummary.Rows.Count; i++)
                 {
                     string strpath = dgvDataFolderSummary["DataFolderPath", i].Value.ToString();
-                    System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(strpath);
-                    System.Security.AccessControl.DirectorySecurity ds = dirInfo.GetAccessControl();
-                    System.Security.Principal.SecurityIdentifier everyone = new System.Security.Principal.SecurityIdentifier(WellKnownSidType.WorldSid, null);
-                    ds.AddAccessRule(new FileSystemAccessRule(everyone, FileSystemRights.FullControl, InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit, PropagationFlags.NoPropagateInherit, AccessControlType.Allow));
-                    dirInfo.SetAccessControl(ds);
-
                     System.IO.DirectoryInfo dirFileInfo = new System.IO.DirectoryInfo(strpath);
                     System.IO.FileInfo[] fileinfo = dirFileInfo.GetFiles("dskPro*" + BraneNo.gstrCustFileNameSuffix + XMLConnect.mstrCustomerInfoExt);
                     var path = "";
@@ -346,6 +340,7 @@ namespace NorsaVo.ELLAFEN
                     }
                     DoMergeOpp(dgvDataFolderSummary["DataFolderPath", i].Value.ToString().Trim(), dgvDataFolderSummary["DbAttachName", i].Value.ToString().Trim());
                 }
+                DetachAllTmpDB("ALL");
                 BraneNo.gblnIsApplicationBusy = false;//application renew..
             }
             catch (Exception ex)
@@ -743,7 +738,10 @@ namespace NorsaVo.ELLAFEN
                 }
             }
 
-            Conn.ChangeDatabase("master");
+            if (Conn.State.ToString().ToUpper() == "OPEN")
+            {
+                Conn.ChangeDatabase("master");
+            }
             QueryCmd.Dispose();
             if (Conn.State.ToString().ToUpper() == "OPEN")
             {
@@ -954,7 +952,6 @@ namespace NorsaVo.ELLAFEN
                 AddToHistory("MERGED SUCCESSFULLY");
                 dbMergeConnect.ChangeDatabase("master");
                 dbMergeConnect.ForceDBClose();
-                DetachAllTmpDB("ALL");
             }
             else
             {
