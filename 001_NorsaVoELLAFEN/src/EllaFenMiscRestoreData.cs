@@ -308,6 +308,8 @@ namespace NorsaVo.ELLAFEN
                 ApplicationBusyThread.Name = "Application Busy Status";
                 ApplicationBusyThread.Start();
 
+                try
+                {
                 if (txtSignaturePadFolderPath.JALVOTIXText.ToString().Trim() != "")
                 {
                     string strsignpadpath = txtSignaturePadFolderPath.JALVOTIXText.ToString().Trim();
@@ -412,7 +414,11 @@ namespace NorsaVo.ELLAFEN
                 }
 
                 fnLoadImage();
+                }
+                finally
+                {
                 BraneNo.gblnIsApplicationBusy = false;
+                }
                 talsaNorNew objtalsaNorNew = new talsaNorNew("Information", "Sucessfully Signpad details merged with your returns", 1);
                 objtalsaNorNew.ShowDialog(); 
 
@@ -432,6 +438,8 @@ namespace NorsaVo.ELLAFEN
                 ApplicationBusyThread.Start();
 
 
+                try
+                {
                 if (BraneNo.gstrSiteID == "9016")
                 {
                     if (txtDocumentsFolderPath.JALVOTIXText.ToString().Trim() != "")
@@ -615,7 +623,11 @@ namespace NorsaVo.ELLAFEN
 
                     }
                 }
+                }
+                finally
+                {
                 BraneNo.gblnIsApplicationBusy = false;
+                }
 
 
                 talsaNorNew objtalsaNorNew = new talsaNorNew("Information", "Sucessfully Document merged with your account", 1);
