@@ -418,7 +418,8 @@ namespace NorsaVo.ELLAFEN
                 ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
                 ApplicationBusyThread.Name = "Application Busy Status";
                 ApplicationBusyThread.Start();
-
+                try
+                {
                 if (BraneNo.gstrSiteID == "9016")
                 {
                     if (txtDocumentsFolderPath.JALVOTIXText.ToString().Trim() != "")
@@ -561,6 +562,14 @@ namespace NorsaVo.ELLAFEN
 
                         }
                     }
+                }
+                }
+                catch (Exception ex)
+                {
+                    BraneNo.gblnIsApplicationBusy = false;
+                    draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, "", ex.Message.ToString());
+                    objdraveLia.ShowDialog();
+                    return;
                 }
                 BraneNo.gblnIsApplicationBusy = false;
                 talsaNorNew wintalsaNorNew = new talsaNorNew("Information", "Sucessfully Document merged with your account", 1);
