@@ -745,7 +745,7 @@ namespace NorsaVo.ELLAFEN
             this.txtOfficeAddress2.JALVOTIXShowAsLabel = false;
             this.txtOfficeAddress2.JALVOTIXText = "";
             this.txtOfficeAddress2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOfficeAddress2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.RestrictedNumeric;
+            this.txtOfficeAddress2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Normal;
             this.txtOfficeAddress2.JALVOTIXUpperCase = true;
             this.txtOfficeAddress2.Size = new System.Drawing.Size(182, 18);
             this.txtOfficeAddress2.TabIndex = 10;
