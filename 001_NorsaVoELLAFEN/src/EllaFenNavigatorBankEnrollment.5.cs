@@ -7,6 +7,12 @@ namespace NorsaVo.ELLAFEN
 {
 	public partial class EllaFenNavigatorBankEnrollment : UserControl
 	{
+		// Shipping entries kept while the shipping box is checked.
+		private string mstrShipStashAddress1;
+		private string mstrShipStashCity;
+		private string mstrShipStashState;
+		private string mstrShipStashZip;
+		private string mstrShipStashZipExt;
         /// <summary>
         /// Any exception from the connection check is treated the same as having no connection and
         /// shows the same warning.
@@ -43,11 +49,11 @@ namespace NorsaVo.ELLAFEN
 			{
 				// This must run before RetrieveOfficeAddress, which fills the mstrTmp fields
 				// copied in below; otherwise the restore branch would bring back office values.
-				mstrOfficeAddress1 =txtShippingAddress1.JALVOTIXText;
-				mstrOfficeCity =txtShippingCity.JALVOTIXText;
-				mstrOfficeState = System.Convert.ToString(cboShippingState.Value);
-				mstrOfficeZip = txtShippingZip.JALVOTIXText;
-                mstrOfficeZipExt = txtShippingZipext.JALVOTIXText;
+				mstrShipStashAddress1 =txtShippingAddress1.JALVOTIXText;
+				mstrShipStashCity =txtShippingCity.JALVOTIXText;
+				mstrShipStashState = System.Convert.ToString(cboShippingState.Value);
+				mstrShipStashZip = txtShippingZip.JALVOTIXText;
+                mstrShipStashZipExt = txtShippingZipext.JALVOTIXText;
 				RetrieveOfficeAddress();
 				txtShippingAddress1.JALVOTIXText = mstrTmpOfficeAddress1;
 				txtShippingCity.JALVOTIXText = mstrTmpOfficeCity;
@@ -57,18 +63,18 @@ namespace NorsaVo.ELLAFEN
             }
 			else
 			{
-				// Restores whatever was last stashed. The mailing handler writes to the same
-				// mstrOffice fields, so checking both boxes leaves only the later stash.
-				txtShippingAddress1.JALVOTIXText = mstrOfficeAddress1;
-				txtShippingCity.JALVOTIXText = mstrOfficeCity;
-				cboShippingState.Value = mstrOfficeState;
-				txtShippingZip.JALVOTIXText = mstrOfficeZip;
-				txtShippingZipext.JALVOTIXText = mstrOfficeZipExt;
+				// Restores the shipping entries stashed when the box was checked. The mailing
+				// handler keeps its own stash, so checking both boxes keeps each one.
+				txtShippingAddress1.JALVOTIXText = mstrShipStashAddress1;
+				txtShippingCity.JALVOTIXText = mstrShipStashCity;
+				cboShippingState.Value = mstrShipStashState;
+				txtShippingZip.JALVOTIXText = mstrShipStashZip;
+				txtShippingZipext.JALVOTIXText = mstrShipStashZipExt;
 			}
 		}
 
 		/// <summary>
-		/// Mirrors chkShipAddInd_Click for the mailing fields and writes to the same shared stash.
+		/// Mirrors chkShipAddInd_Click for the mailing fields and stashes them in the mstrOffice fields.
 		/// </summary>
 		private void chkMailAddInd_Click(System.Object sender, System.EventArgs e)
 		{
