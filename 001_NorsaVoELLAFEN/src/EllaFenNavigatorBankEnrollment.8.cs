@@ -884,9 +884,9 @@ namespace NorsaVo.ELLAFEN
                     int mil_Date1Val = 0;
                     int mil_Year1Val = 0;
 
-                    mil_Year1Val = BraneNo.FormatInt(cboEfinOwnerIdIssueYear.Value.ToString());
-                    mil_Mon1Val = BraneNo.FormatInt(cboEfinOwnerIdIssueMon.Value.ToString());
-                    mil_Date1Val = BraneNo.FormatInt(cboEfinOwnerIdIssueDate.Value.ToString());
+                    mil_Year1Val = BraneNo.FormatInt(Convert.ToString(cboEfinOwnerIdIssueYear.Value));
+                    mil_Mon1Val = BraneNo.FormatInt(Convert.ToString(cboEfinOwnerIdIssueMon.Value));
+                    mil_Date1Val = BraneNo.FormatInt(Convert.ToString(cboEfinOwnerIdIssueDate.Value));
                     if (BraneNo.IsValidDate(mil_Year1Val, mil_Mon1Val, mil_Date1Val) == 0)
                     {
                         errproELLAFEN.SetError(cboEfinOwnerIdIssueMon, BraneNo.getErrorMessage("DateErr"));
@@ -1000,7 +1000,7 @@ namespace NorsaVo.ELLAFEN
                 String mstrPSRLSTCheck2 = "";
                 if (txtEfinOwnerPtin.JALVOTIXText != "")
                 {
-                    mstrPSRLSTCheck2 = txtEfinOwnerPtin.JALVOTIXText.Substring(0, 2);
+                    mstrPSRLSTCheck2 = txtEfinOwnerPtin.JALVOTIXText.Substring(0, Math.Min(2, txtEfinOwnerPtin.JALVOTIXText.Length));
 
                     // A PTIN starting with "PS" needs 7 numeric characters after the prefix.
                     if (mstrPSRLSTCheck2.ToUpper() == "PS")
@@ -1804,9 +1804,9 @@ namespace NorsaVo.ELLAFEN
                     int mil_Date1Val = 0;
                     int mil_Year1Val = 0;
 
-                    mil_Year1Val = BraneNo.FormatInt(cboOwner2IdExpYear.Value.ToString());
-                    mil_Mon1Val = BraneNo.FormatInt(cboOwner2IdExpMon.Value.ToString());
-                    mil_Date1Val = BraneNo.FormatInt(cboOwner2IdExpDate.Value.ToString());
+                    mil_Year1Val = BraneNo.FormatInt(Convert.ToString(cboOwner2IdExpYear.Value));
+                    mil_Mon1Val = BraneNo.FormatInt(Convert.ToString(cboOwner2IdExpMon.Value));
+                    mil_Date1Val = BraneNo.FormatInt(Convert.ToString(cboOwner2IdExpDate.Value));
                     if (IsValidExpireDate(mil_Year1Val, mil_Mon1Val, mil_Date1Val) == 0)
                     {
                         errproELLAFEN.SetError(cboOwner2IdExpMon, BraneNo.getErrorMessage("DateErr"));
@@ -2150,7 +2150,7 @@ namespace NorsaVo.ELLAFEN
                 String mstrPSRLSTCheck2 = "";
                 if (txtPrimContPtin.JALVOTIXText != "")
                 {
-                    mstrPSRLSTCheck2 = txtPrimContPtin.JALVOTIXText.Substring(0, 2);
+                    mstrPSRLSTCheck2 = txtPrimContPtin.JALVOTIXText.Substring(0, Math.Min(2, txtPrimContPtin.JALVOTIXText.Length));
 
                     if (mstrPSRLSTCheck2.ToUpper() == "PS")
                     {
