@@ -412,13 +412,13 @@ namespace NorsaVo.ELLAFEN
             TalviRel.XMLConnect.gstrFileName = "ELLAFEN30006";
             if (TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
             {
-                // This lookup filters on mstrEFINID against ELLAFEN_efin and skips excluded
+                // This lookup filters on mstrEFINID against ELLAFEN_firm_efinsID and skips excluded
                 // EFINs. If no row is found, mstrBankProdInd stays "28".
-                dtResData = objDBConnect.OLTDBQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_masterID='" + EscapeSqlValue(TalviRel.BraneNo.gstrPROMasterID) + "' and ELLAFEN_efin='" + EscapeSqlValue(mstrEFINID) + "' and taxyear='" + TalviRel.BraneNo.TaxYear + "' and firm_efins_exclude_ind='0'");
+                dtResData = objDBConnect.OLTDBQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_masterID='" + EscapeSqlValue(TalviRel.BraneNo.gstrPROMasterID) + "' and ELLAFEN_firm_efinsID='" + EscapeSqlValue(mstrEFINID) + "' and taxyear='" + TalviRel.BraneNo.TaxYear + "' and firm_efins_exclude_ind='0'");
             }
             else
             {
-                dtResData = TalviRel.XMLConnect.XMLQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_efin='" + mstrEFINID + "' & taxyear='" + BraneNo.TaxYear + "' & firm_efins_exclude_ind='0'");
+                dtResData = TalviRel.XMLConnect.XMLQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_firm_efinsID='" + mstrEFINID + "' & taxyear='" + BraneNo.TaxYear + "' & firm_efins_exclude_ind='0'");
             }
 
             if (dtResData.Rows.Count > 0)
