@@ -246,7 +246,7 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     for (int Columnctr = 0; Columnctr < dt.Columns.Count; Columnctr++)
                                     {
-                                        if (!dt.Columns[Columnctr].ColumnName.ToString().Contains(strExcludeFieldList))
+                                        if (Array.IndexOf(strExcludeFieldList.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries), dt.Columns[Columnctr].ColumnName.ToString().Trim()) == -1)
                                         {
                                             strFieldList += ",";
                                             strFieldList += "[" + dt.Columns[Columnctr].ColumnName.ToString().Trim().Replace("]", "]]") + "]";
@@ -259,7 +259,7 @@ namespace NorsaVo.ELLAFEN
                                 strValues = "";
                                 for (int Columnctr = 0; Columnctr < dt.Columns.Count; Columnctr++)
                                 {
-                                    if (!dt.Columns[Columnctr].ColumnName.ToString().Contains(strExcludeFieldList))
+                                    if (Array.IndexOf(strExcludeFieldList.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries), dt.Columns[Columnctr].ColumnName.ToString().Trim()) == -1)
                                     {
                                         strValues += ",";
                                         strValues += "'" + dt.Rows[rowctr][Columnctr].ToString().Replace("'", "''") + "'";
