@@ -585,7 +585,7 @@ namespace NorsaVo.ELLAFEN
                     // DECRYPT RECEIVED FILE
                     strResultXmlStr = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strResultXmlStr, BraneNo.JALVOTIXEncryptPassword);
 
-                    if (strResultXmlStr.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strResultXmlStr.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnInternetConnectedInd = true;
                     }
