@@ -31,6 +31,8 @@ namespace NorsaVo.ELLAFEN
 
             
             BraneNo.gblnIsApplicationBusy = true;
+            try
+            {
 
             // The busy dialog runs modally on its own thread, so this handler can keep running on
             // the UI thread while the dialog is shown.
@@ -201,14 +203,14 @@ namespace NorsaVo.ELLAFEN
                     varId = new decimal();
 
                     // The price is normalised and written back to the grid before the zero check
-                    // below. The check therefore compares against the "$"-prefixed cell value.
+                    // below. The check therefore compares the normalised amount, not the cell value.
                     string strStFixPrice = FixMoney(dgvStateFormsPrice[1, i].Value.ToString().ToUpper());
                     dgvStateFormsPrice[1, i].Value = "$" + strStFixPrice;
                     string strStFormName = dgvStateFormsPrice[2, i].Value.ToString();
                     string strSqlStateAbbr = EscapeSqlText(((TextEditorControlBase)cboSelState).Value.ToString());
                     string strSqlFormName = EscapeSqlText(strStFormName);
                     string strSqlFormType = EscapeSqlText(Convert.ToString(llblFedMainForm.Tag));
-                    if (dgvStateFormsPrice[1, i].Value.ToString() != "0")
+                    if (Convert.ToDouble(strStFixPrice) != 0)
                     {
 
                         if (BraneNo.gstrSoftwareModeInd == "SQL")
@@ -358,7 +360,11 @@ namespace NorsaVo.ELLAFEN
                     fnShowCloseButton();
                 }
             }
+            }
+            finally
+            {
                 BraneNo.gblnIsApplicationBusy = false;
+            }
         }
 
         /// <summary>
