@@ -569,8 +569,6 @@ namespace NorsaVo.ELLAFEN
 			this.cmdExportFedPrice.Click += new EventHandler(cmdExportFedPrice_Click);
 			this.cmdImportFedFrmFromExcel.Click += new EventHandler(cmdImportFromExcel_Click);
 			this.Disposed += new EventHandler(EllaFenPricingSetup_Disposed);
-            lnkExport.Click += new EventHandler(cmdExport_Click);
-            lnkImport.Click += new EventHandler(cmdImport_Click);
             cmdExport.Click += new EventHandler(cmdExport_Click);
             cmdImport.Click += new EventHandler(cmdImport_Click);
 
