@@ -143,7 +143,7 @@ namespace NorsaVo.ELLAFEN
 			this.cmdClose.ButtonStyle = Infragistics.Win.UIElementButtonStyle.PopupSoft;
 			this.cmdClose.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.cmdClose.ImageSize = new System.Drawing.Size(182, 24);
-			this.cmdClose.Location = new System.Drawing.Point(-260, 48);
+			this.cmdClose.Location = new System.Drawing.Point(394, 48);
 			this.cmdClose.Name = "cmdClose";
 			this.cmdClose.ShowOutline = false;
 			this.cmdClose.Size = new System.Drawing.Size(184, 26);
