@@ -806,8 +806,8 @@ namespace NorsaVo.ELLAFEN
 		private void GenerateServerConfig(object sender, System.EventArgs e)
 		{
 			// The configuration is saved first so that the generated server file reflects the
-			// current choices. blnErrFlag is read here but never set in this file, so it always
-			// stays false.
+			// current choices. blnErrFlag is set by the save when it fails, so the generate
+			// dialog is skipped then.
 			this.VerifyAndSaveConfiguration("GENERATECONFIGFILE");
 				if(!blnErrFlag)
 				{
@@ -917,8 +917,9 @@ namespace NorsaVo.ELLAFEN
 		{
 			// Writes the main configuration, the optional separate data folder configuration and
 			// the marker file. It then points the application's global paths at the result and
-			// decides which screen follows. Any exception is swallowed, and the busy flag is
-			// cleared in finally.
+			// decides which screen follows. Any exception is reported and sets blnErrFlag, and
+			// the busy flag is cleared in finally.
+			blnErrFlag = false;
 			try
 			{
 				// The busy form runs on its own thread with its own modal loop, so it stays
@@ -1523,8 +1524,12 @@ namespace NorsaVo.ELLAFEN
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				blnErrFlag = true;
+				BraneNo.gblnIsApplicationBusy = false;
+				talsaNorNew objfrmJALVOTIXSaveError = new talsaNorNew("JALVOTIX Warning", "Configuration could not be saved. " + ex.Message, 1);
+				objfrmJALVOTIXSaveError.ShowDialog();
 			}
 			finally
 			{
