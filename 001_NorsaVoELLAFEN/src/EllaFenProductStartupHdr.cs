@@ -524,7 +524,7 @@ namespace NorsaVo.ELLAFEN
                 // The key is HKLM\SOFTWARE\<company>\<product><prior year>, for example
                 // ...\EllaFenDesktop2023. The Wow6432Node branch is only tried when the company
                 // key is missing under SOFTWARE.
-                lobjsoft = lobjsoft.OpenSubKey("SOFTWARE", true);
+                lobjsoft = lobjsoft.OpenSubKey("SOFTWARE", false);
                 if (lobjsoft.OpenSubKey(lstrRegValue) != null)
                 {
                     if (lobjsoft.OpenSubKey(lstrRegValue + "\\" + lstrProductName + lstrPriorYear.ToString()) != null)
@@ -543,7 +543,7 @@ namespace NorsaVo.ELLAFEN
                 }
                 else
                 {
-                    lobjsoft = lobjsoft.OpenSubKey("Wow6432Node", true);
+                    lobjsoft = lobjsoft.OpenSubKey("Wow6432Node", false);
                     if (lobjsoft.OpenSubKey(lstrRegValue) != null)
                     {
                         if (lobjsoft.OpenSubKey(lstrRegValue + "\\" + lstrProductName + lstrPriorYear.ToString()) != null)
