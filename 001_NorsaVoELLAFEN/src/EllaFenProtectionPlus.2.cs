@@ -210,6 +210,7 @@ namespace NorsaVo.ELLAFEN
 							XMLConnect.gstrFileName = gstrFileName;
 							if (this.pnlProtPlusBox1.Visible)
 							{
+								if (BraneNo.gstrSoftwareModeInd != "SQL") XMLConnect.gstrFileName = "ELLAFEN30005";
 								if (BraneNo.gstrSoftwareModeInd == "SQL")
 								{
 									if (this.objDBConnect.OLTDBQuery(string.Concat(new object[]
@@ -425,7 +426,7 @@ namespace NorsaVo.ELLAFEN
 							{
 								string gstrFileName2 = XMLConnect.gstrFileName;
 								XMLConnect.gstrFileName = "ELLAFEN30005";
-								DataTable dataTable = XMLConnect.XMLQuery("select unique_id from prot_plus_enroll where taxyear='" + BraneNo.BankRegisterYear + "' & delete_ind='0'");
+								DataTable dataTable = XMLConnect.XMLQuery("select unique_id from prot_plus_enroll where taxyear='" + BraneNo.BankRegisterYear + "' & delete_ind='0' & pp_enroll_efin='" + this.mstrEnrollEfin + "'");
 								if (dataTable.Rows.Count > 0)
 								{
 									strUniqueId = dataTable.Rows[0]["unique_id"].ToString();
