@@ -251,8 +251,11 @@ namespace NorsaVo.ELLAFEN
                 //ZipExt - END
 
                 //Check Zip validation with State - START
+                if (txtEroZip.JALVOTIXErrorFlag == 0)
+                {
                 txtEroZip.txtData.BackColor = Color.White;
                     errproEllaFen.SetError(txtEroZip, "");
+                }
                     // The zip-against-state check runs only when an item past index 0 is selected.
                     // With no selection or index 0 the zip is checked only for length.
                     if (cboEroState.SelectedIndex != -1 && cboEroState.SelectedIndex != 0)
