@@ -298,16 +298,16 @@ namespace NorsaVo.ELLAFEN
                                                                 }
                                                             }
                                                             string Query = "update ELLAFEN_ppapi_resp set ";
-                                                            Query += " resp_type='" + dtPPApiRespTmp.Rows[j]["resp_type"].ToString().Trim() + "'";
-                                                            Query += ",resp_which='" + dtPPApiRespTmp.Rows[j]["resp_which"].ToString().Trim() + "'";
-                                                            Query += ",resp_error='" + dtPPApiRespTmp.Rows[j]["resp_error"].ToString().Trim() + "'";
-                                                            Query += ",resp_column='" + dtPPApiRespTmp.Rows[j]["resp_column"].ToString().Trim() + "'";
-                                                            Query += ",resp_oldvalue='" + dtPPApiRespTmp.Rows[j]["resp_oldvalue"].ToString().Trim() + "'";
-                                                            Query += ",resp_newvalue='" + dtPPApiRespTmp.Rows[j]["resp_newvalue"].ToString().Trim() + "'";
-                                                            Query += ",resp_datetime='" + dtPPApiRespTmp.Rows[j]["resp_datetime"].ToString().Trim() + "'";
+                                                            Query += " resp_type='" + EscapeRespValue(dtPPApiRespTmp.Rows[j]["resp_type"].ToString().Trim()) + "'";
+                                                            Query += ",resp_which='" + EscapeRespValue(dtPPApiRespTmp.Rows[j]["resp_which"].ToString().Trim()) + "'";
+                                                            Query += ",resp_error='" + EscapeRespValue(dtPPApiRespTmp.Rows[j]["resp_error"].ToString().Trim()) + "'";
+                                                            Query += ",resp_column='" + EscapeRespValue(dtPPApiRespTmp.Rows[j]["resp_column"].ToString().Trim()) + "'";
+                                                            Query += ",resp_oldvalue='" + EscapeRespValue(dtPPApiRespTmp.Rows[j]["resp_oldvalue"].ToString().Trim()) + "'";
+                                                            Query += ",resp_newvalue='" + EscapeRespValue(dtPPApiRespTmp.Rows[j]["resp_newvalue"].ToString().Trim()) + "'";
+                                                            Query += ",resp_datetime='" + EscapeRespValue(dtPPApiRespTmp.Rows[j]["resp_datetime"].ToString().Trim()) + "'";
                                                             if (BraneNo.gstrSoftwareModeInd == "SQL")
                                                             {
-                                                                Query += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and taxyear='" + BraneNo.BankRegisterYear + "' and ero_efin='" + dtPPApiRespTmp.Rows[j]["ero_efin"].ToString().Trim() + "'" + "and ero_account_code='" + dtPPApiRespTmp.Rows[j]["ero_account_code"].ToString().Trim() + "'";
+                                                                Query += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and taxyear='" + BraneNo.BankRegisterYear + "' and ero_efin='" + EscapeRespValue(dtPPApiRespTmp.Rows[j]["ero_efin"].ToString().Trim()) + "'" + "and ero_account_code='" + EscapeRespValue(dtPPApiRespTmp.Rows[j]["ero_account_code"].ToString().Trim()) + "'";
                                                                 objDBConnect.OLTDBQuery(Query);
                                                             }
                                                             else
@@ -725,7 +725,11 @@ namespace NorsaVo.ELLAFEN
                         }
                         else
                         {
-                            dtEFIN = objDBConnect.OLTDBQuery("select ero_efin from ELLAFEN_PPAgent_Info where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and taxyear='" + BraneNo.BankRegisterYear + "' and ero_efin='" + mstrEnrollEfin + "' and ero_efin not in (select ero_efin from ELLAFEN_PPAgent_Trans where taxyear='" + BraneNo.BankRegisterYear + "' & ero_efin='" + mstrEnrollEfin + "')");
+                            dtEFIN = XMLConnect.XMLQuery("select ero_efin from ELLAFEN_PPAgent_Info where taxyear='" + BraneNo.BankRegisterYear + "' & ero_efin='" + mstrEnrollEfin + "'");
+                            if (XMLConnect.XMLQuery("select ELLAFEN_PPAgent_TransID from ELLAFEN_PPAgent_Trans where taxyear='" + BraneNo.BankRegisterYear + "' & ero_efin='" + mstrEnrollEfin + "'").Rows.Count > 0)
+                            {
+                                dtEFIN.Clear();
+                            }
                         }
                         if (dtEFIN.Rows.Count > 0)
                         {
@@ -1084,6 +1088,11 @@ namespace NorsaVo.ELLAFEN
                     BraneNo.gblnIsApplicationBusy = false;
                 }
             }
+        }
+
+        private string EscapeRespValue(string strValue)
+        {
+            return BraneNo.gstrSoftwareModeInd == "SQL" ? strValue.Replace("'", "''") : strValue;
         }
 
         private void ApplicationStatusCheck()
