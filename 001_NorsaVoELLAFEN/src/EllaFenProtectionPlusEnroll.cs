@@ -240,6 +240,9 @@ namespace NorsaVo.ELLAFEN
 					lblProtPlusTotFee.Text            = "Total Product Fee For Audit Tax Solutions";
 				}
 			}
+			// The file name current at this point is restored at the end of the constructor. Every
+			// file switch in between is undone by that single restore.
+			mstrCustomerFileName = TalviRel.XMLConnect.gstrFileName;
 			// For every type except 10 and 11, opening the screen removes this EFIN's rows from
 			// the agent info, firm PPO and agent transaction tables. A row is deleted only after a
 			// select finds one.
@@ -252,8 +255,8 @@ namespace NorsaVo.ELLAFEN
 				else
 				{
 					// XMLQuery reads whatever file gstrFileName names, so the file must be set
-					// before each XML query. This file name then stays in place until it is
-					// captured below.
+					// before each XML query. This file name then stays in place for the
+					// queries that follow.
 					TalviRel.XMLConnect.gstrFileName = "ELLAFEN30005";
 					dtResData = TalviRel.XMLConnect.XMLQuery("select ELLAFEN_PPAgent_InfoID from ELLAFEN_PPAgent_Info where ELLAFEN_masterID='"+BraneNo.gstrPROMasterID+"' & taxyear='"+BraneNo.BankRegisterYear+"' & ero_efin='"+mstrEnroll_efin+"'");
 				}
@@ -312,9 +315,6 @@ namespace NorsaVo.ELLAFEN
 					}
 				}
 			}
-			// The file name current at this point is restored at the end of the constructor. Every
-			// file switch in between is undone by that single restore.
-			mstrCustomerFileName = TalviRel.XMLConnect.gstrFileName;
 			dtResData = new DataTable();
 			if(BraneNo.gstrSoftwareModeInd == "SQL")
 			{
@@ -515,7 +515,7 @@ namespace NorsaVo.ELLAFEN
 				errproEllaFen.SetError(txtAuditGuardAddon,"");
 				txtAuditGuardAddon.JALVOTIXErrorFlag = 0;
 				// This cap is used only in the error text: 55 by default, 65 for 17, 60 for 12 and
-				// 40 for 10. The actual checks are in the condition below.
+				// 40 for 10 and 14. The actual checks are in the condition below.
 				string strMaxAddOnFee = "55";
 				if(mstrAuditType == "17")
 				{
@@ -525,7 +525,7 @@ namespace NorsaVo.ELLAFEN
 				{
 					strMaxAddOnFee = "60";
 				}
-				else if(mstrAuditType == "10")
+				else if(mstrAuditType == "10" || mstrAuditType == "14")
 				{
 					strMaxAddOnFee = "40";
 				}
@@ -542,7 +542,7 @@ namespace NorsaVo.ELLAFEN
 				}
 				else if(
 					((BraneNo.FormatDouble(txtProtPlusAddon.JALVOTIXText)>55)&&(mstrAuditType=="10" || mstrAuditType=="16" || mstrAuditType=="21"))||
-					((BraneNo.FormatDouble(txtProtPlusAddon.JALVOTIXText)>40)&&(mstrAuditType=="10"))||
+					((BraneNo.FormatDouble(txtProtPlusAddon.JALVOTIXText)>40)&&(mstrAuditType=="10" || mstrAuditType=="14"))||
 					((BraneNo.FormatDouble(txtProtPlusAddon.JALVOTIXText)>65)&&(mstrAuditType=="17"))||
 					((BraneNo.FormatDouble(txtProtPlusAddon.JALVOTIXText)>60)&&(mstrAuditType=="12"))
 				)
@@ -811,7 +811,7 @@ namespace NorsaVo.ELLAFEN
 								theService.Close();
 							}
 							strMessage = (JALVOTIXEncryptDecrypt.DecryptData(strMessage,BraneNo.JALVOTIXEncryptPassword));
-							if((strMessage.ToUpper()).IndexOf("SUCCESS") > 0)
+							if((strMessage.ToUpper()).IndexOf("SUCCESS") >= 0)
 							{
 								blnIntConnection = true;
 							}
@@ -865,6 +865,7 @@ namespace NorsaVo.ELLAFEN
 										}
 										else
 										{
+											TalviRel.XMLConnect.gstrFileName = "ELLAFEN30005";
 											DataTable dtResult = TalviRel.XMLConnect.XMLQuery("select prot_plus_enrollID,unique_id from prot_plus_enroll where taxyear='"+BraneNo.BankRegisterYear+"'");
 											for(int i =0;i < dtResult.Rows.Count;i++)
 											{
@@ -874,6 +875,7 @@ namespace NorsaVo.ELLAFEN
 													TalviRel.XMLConnect.XMLQuery("delete from prot_plus_enroll where prot_plus_enrollID='"+dtResult.Rows[i]["prot_plus_enrollID"].ToString()+"'");
 												}
 											}
+											TalviRel.XMLConnect.gstrFileName = strOldFile;
 										}
 										if(theDS.Tables.Count>0)
 										{
