@@ -68,7 +68,7 @@ namespace NorsaVo.ELLAFEN
                 XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                 {
-                    OLTInsQuery = OLTInsQuery + " from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+                    OLTInsQuery = OLTInsQuery + " from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
                     oltData = objDBConnect.OLTDBQuery(OLTInsQuery);
                 }
                 else
@@ -83,7 +83,7 @@ namespace NorsaVo.ELLAFEN
                 XMLConnect.gstrFileName = "ELLAFEN30005";
                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                 {
-                    OLTInsQuery = OLTInsQuery + " from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'";
+                    OLTInsQuery = OLTInsQuery + " from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'";
                     oltData = objDBConnect.OLTDBQuery(OLTInsQuery);
                 }
                 else
@@ -224,7 +224,7 @@ namespace NorsaVo.ELLAFEN
                                 {
                                     OLTInsQuery = "INSERT INTO ELLAFEN_bank_enrollment_history (ELLAFEN_masterID,Enroll_efin,Enroll_history,Enroll_history_date,ip,taxyear) values (";
                                     OLTInsQuery = OLTInsQuery + "'" + BraneNo.gstrPROMasterID + "',";
-                                    OLTInsQuery = OLTInsQuery + "'" + mstrEFIN + "',";
+                                    OLTInsQuery = OLTInsQuery + "'" + mstrEFIN.Replace("'", "''") + "',";
                                     OLTInsQuery = OLTInsQuery + "'" + BraneNo.FmtAlphaNumSp(arreditsteps[j].ToString().Trim()) + "',";
                                     OLTInsQuery = OLTInsQuery + "'" + intFinal + "',";
                                     OLTInsQuery = OLTInsQuery + "'" + BraneNo.GetIPAddress() + "',";
@@ -262,7 +262,7 @@ namespace NorsaVo.ELLAFEN
                     {
                         OLTInsQuery = "INSERT INTO ELLAFEN_bank_enrollment_history (ELLAFEN_masterID,Enroll_efin,Enroll_history,Enroll_history_date,ip,taxyear) values (";
                         OLTInsQuery = OLTInsQuery + "'" + BraneNo.gstrPROMasterID + "',";
-                        OLTInsQuery = OLTInsQuery + "'" + mstrEFIN + "',";
+                        OLTInsQuery = OLTInsQuery + "'" + mstrEFIN.Replace("'", "''") + "',";
                         OLTInsQuery = OLTInsQuery + "'" + "Successfully Edited Registration" + "',";
                         OLTInsQuery = OLTInsQuery + "'" + intFinal + "',";
                         OLTInsQuery = OLTInsQuery + "'" + BraneNo.GetIPAddress() + "',";
