@@ -244,10 +244,12 @@ namespace NorsaVo.ELLAFEN
                 if (pnlFeeDetails.Visible)
                     pnlFeeDetails.Location = new System.Drawing.Point(pnlCriminalOffence.Location.X, pnlCriminalOffence.Location.Y + pnlCriminalOffence.Height + 3);
 
-                // The height comes from the fee panel even when it is hidden, so with product "10"
-                // the box is sized from that panel's stale position and not from the criminal
-                // offence panel.
-                yloc = pnlFeeDetails.Location.Y + pnlFeeDetails.Height + 30;
+                // The height comes from the fee panel when it is shown, and from the criminal
+                // offence panel otherwise.
+                if (pnlFeeDetails.Visible)
+                    yloc = pnlFeeDetails.Location.Y + pnlFeeDetails.Height + 30;
+                else
+                    yloc = pnlCriminalOffence.Location.Y + pnlCriminalOffence.Height + 30;
 
                 gbxEnrolmentInfo.Height = yloc;
                 // Only Register is repositioned, because Back stays hidden in this mode.
