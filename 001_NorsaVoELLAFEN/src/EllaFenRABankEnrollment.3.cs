@@ -457,15 +457,14 @@ namespace NorsaVo.ELLAFEN
 
             if (BraneNo.gstrSoftwareModeInd == "SQL")
             {
-                // This lookup matches ELLAFEN_efin against mstrEFINID, while the query above
-                // matches ELLAFEN_firm_efinsID against the same value. A row is found only when
-                // both hold the same text.
+                // This lookup matches ELLAFEN_firm_efinsID against mstrEFINID, as the query above
+                // does.
                 dtResData = objDBConnect.OLTDBQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_masterID='" +
-                        BraneNo.gstrPROMasterID.Replace("'", "''") + "' and ELLAFEN_efin='" + mstrEFINID.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "' and firm_efins_exclude_ind='0'");
+                        BraneNo.gstrPROMasterID.Replace("'", "''") + "' and ELLAFEN_firm_efinsID='" + mstrEFINID.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "' and firm_efins_exclude_ind='0'");
             }
             else
             {
-                dtResData = XMLConnect.XMLQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_efin='" +
+                dtResData = XMLConnect.XMLQuery("select Bank_Prod_Ind,ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_firm_efinsID='" +
                         mstrEFINID + "' & taxyear='" + BraneNo.TaxYear + "' & firm_efins_exclude_ind='0'");
             }
 
