@@ -206,10 +206,12 @@ namespace NorsaVo.ELLAFEN
                 {
                     if (mstrEnrollmentFor != "NEXTYEAR")
                     {
+                        XMLConnect.gstrFileName = "ELLAFEN30005";
                         strQryData = strQryData + " from ELLAFEN_bank_enrollment where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.TaxYear + "'";
                     }
                     else
                     {
+                        XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
                         strQryData = strQryData + " from ELLAFEN_bank_enrollment where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.BankRegisterYear + "'";
                     }
                     dtResData = XMLConnect.XMLQuery(strQryData);
