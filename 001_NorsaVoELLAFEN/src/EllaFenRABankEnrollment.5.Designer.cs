@@ -673,7 +673,7 @@ namespace NorsaVo.ELLAFEN
             this.txtAltOfficeCont2Email.JALVOTIXShowAsLabel = false;
             this.txtAltOfficeCont2Email.JALVOTIXText = "";
             this.txtAltOfficeCont2Email.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtAltOfficeCont2Email.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaSpace;
+            this.txtAltOfficeCont2Email.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Email;
             this.txtAltOfficeCont2Email.JALVOTIXUpperCase = true;
             this.txtAltOfficeCont2Email.Size = new System.Drawing.Size(186, 18);
             this.txtAltOfficeCont2Email.TabIndex = 9;
