@@ -317,7 +317,7 @@ namespace NorsaVo.ELLAFEN
                             }
                             strConnectionString = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strConnectionString, BraneNo.JALVOTIXEncryptPassword);
 
-                            if (strConnectionString.ToUpper().IndexOf("SUCCESS") > 0)
+                            if (strConnectionString.ToUpper().IndexOf("SUCCESS") >= 0)
                                 blnConnectionEstablished = true;
 
                             if (blnConnectionEstablished)
