@@ -992,16 +992,15 @@ namespace NorsaVo.ELLAFEN
                     cboEfinOwnerIdIssueYear.Appearance.BackColor = Color.White;
                     errproELLAFEN.SetError(cboEfinOwnerIdIssueYear, "");
                     // The issue date is optional. Once any one of its parts is chosen, the whole
-                    // date must pass IsValidDate. Its .Value.ToString() calls assume none of the
-                    // three Values is null.
+                    // date must pass IsValidDate. An unselected part is read as an empty string.
                     if ((Convert.ToString(cboEfinOwnerIdIssueMon.Value) != "" || Convert.ToString(cboEfinOwnerIdIssueDate.Value) != "") || Convert.ToString(cboEfinOwnerIdIssueYear.Value) != "")
                     {
                         int intCurrFldDate = 0;
                         int intCurrFldMon = 0;
                         int intCurrFldYear = 0;
-                        intCurrFldYear = BraneNo.FormatInt(cboEfinOwnerIdIssueYear.Value.ToString());
-                        intCurrFldMon = BraneNo.FormatInt(cboEfinOwnerIdIssueMon.Value.ToString());
-                        intCurrFldDate = BraneNo.FormatInt(cboEfinOwnerIdIssueDate.Value.ToString());
+                        intCurrFldYear = BraneNo.FormatInt(Convert.ToString(cboEfinOwnerIdIssueYear.Value));
+                        intCurrFldMon = BraneNo.FormatInt(Convert.ToString(cboEfinOwnerIdIssueMon.Value));
+                        intCurrFldDate = BraneNo.FormatInt(Convert.ToString(cboEfinOwnerIdIssueDate.Value));
                         if (BraneNo.IsValidDate(intCurrFldYear, intCurrFldMon, intCurrFldDate) == 0)
                         {
                             errproELLAFEN.SetError(cboEfinOwnerIdIssueMon, BraneNo.getErrorMessage("DateErr"));
@@ -1110,11 +1109,11 @@ namespace NorsaVo.ELLAFEN
                     string strFirstChar = "";
                     string strRemainingpart = "";
                     string strFirstTwoDigts = "";
-                    // A PTIN is optional. Substring(0, 2) assumes at least 2 characters, so a
-                    // 1-character entry would throw ArgumentOutOfRangeException.
+                    // A PTIN is optional. A 1-character entry is taken whole as its first two
+                    // characters.
                     if (txtEfinOwnerPtin.JALVOTIXText != "")
                     {
-                        strFirstTwoDigts = txtEfinOwnerPtin.JALVOTIXText.Substring(0, 2);
+                        strFirstTwoDigts = txtEfinOwnerPtin.JALVOTIXText.Length < 2 ? txtEfinOwnerPtin.JALVOTIXText : txtEfinOwnerPtin.JALVOTIXText.Substring(0, 2);
                         // After a "PS" prefix, the remainder must be numeric and exactly 7
                         // characters long.
                         if (strFirstTwoDigts.ToUpper() == "PS")
@@ -1322,10 +1321,10 @@ namespace NorsaVo.ELLAFEN
                     string strRemainingpart = "";
                     string strFirstTwoDigts = "";
                     // The contact PTIN is checked the same way as the owner PTIN at 983, including
-                    // the 2-character Substring and the inverted IsValidPTIN branch.
+                    // the short-entry handling and the IsValidPTIN branch.
                     if (txtPrimContPtin.JALVOTIXText != "")
                     {
-                        strFirstTwoDigts = txtPrimContPtin.JALVOTIXText.Substring(0, 2);
+                        strFirstTwoDigts = txtPrimContPtin.JALVOTIXText.Length < 2 ? txtPrimContPtin.JALVOTIXText : txtPrimContPtin.JALVOTIXText.Substring(0, 2);
                         if (strFirstTwoDigts.ToUpper() == "PS")
                         {
                             if (BraneNo.IsNumeric(txtPrimContPtin.JALVOTIXText.Substring(2)) == 0)
@@ -1996,9 +1995,9 @@ namespace NorsaVo.ELLAFEN
                         int intCurrFldDate = 0;
                         int intCurrFldMon = 0;
                         int intCurrFldYear = 0;
-                        intCurrFldYear = BraneNo.FormatInt(cboOwnerIdIssueYear.Value.ToString());
-                        intCurrFldMon = BraneNo.FormatInt(cboOwnerIdIssueMon.Value.ToString());
-                        intCurrFldDate = BraneNo.FormatInt(cboOwnerIdIssueDate.Value.ToString());
+                        intCurrFldYear = BraneNo.FormatInt(Convert.ToString(cboOwnerIdIssueYear.Value));
+                        intCurrFldMon = BraneNo.FormatInt(Convert.ToString(cboOwnerIdIssueMon.Value));
+                        intCurrFldDate = BraneNo.FormatInt(Convert.ToString(cboOwnerIdIssueDate.Value));
                         if (BraneNo.IsValidDate(intCurrFldYear, intCurrFldMon, intCurrFldDate) == 0)
                         {
                             errproELLAFEN.SetError(cboOwnerIdIssueMon, BraneNo.getErrorMessage("DateErr"));
@@ -2241,15 +2240,15 @@ namespace NorsaVo.ELLAFEN
                     errproELLAFEN.SetError(cboOwner2IdExpYear, "");
                     // When required or partly filled, the owner 2 expiry goes straight to
                     // IsValidExpireDate. There is no separate empty-part message as there is for
-                    // owner 1. Its .Value.ToString() calls assume no Value is null.
+                    // owner 1. An unselected part is read as an empty string.
                     if (blnOtherErr == true || (Convert.ToString(cboOwner2IdExpMon.Value) != "" || Convert.ToString(cboOwner2IdExpDate.Value) != "") || Convert.ToString(cboOwner2IdExpYear.Value) != "")
                     {
                         int intCurrFldDate = 0;
                         int intCurrFldMon = 0;
                         int intCurrFldYear = 0;
-                        intCurrFldYear = BraneNo.FormatInt(cboOwner2IdExpYear.Value.ToString());
-                        intCurrFldMon = BraneNo.FormatInt(cboOwner2IdExpMon.Value.ToString());
-                        intCurrFldDate = BraneNo.FormatInt(cboOwner2IdExpDate.Value.ToString());
+                        intCurrFldYear = BraneNo.FormatInt(Convert.ToString(cboOwner2IdExpYear.Value));
+                        intCurrFldMon = BraneNo.FormatInt(Convert.ToString(cboOwner2IdExpMon.Value));
+                        intCurrFldDate = BraneNo.FormatInt(Convert.ToString(cboOwner2IdExpDate.Value));
                         if (IsValidExpireDate(intCurrFldYear, intCurrFldMon, intCurrFldDate) == 0)
                         {
                             errproELLAFEN.SetError(cboOwner2IdExpMon, BraneNo.getErrorMessage("DateErr"));
