@@ -216,17 +216,32 @@ namespace NorsaVo.ELLAFEN
             strSelect = "";
             string strTransmitterFee = "0";
             string strRebateProgramInd = "";
-            // Unlike the firm lookup above, this enrollment lookup always uses BankRegisterYear
-            // and the NXTYR store, whatever mstrEnrollmentFor holds.
+            // Like the firm lookup above, this enrollment lookup uses BankRegisterYear and the
+            // NXTYR store only when mstrEnrollmentFor is "NEXTYEAR".
             if (BraneNo.gstrSoftwareModeInd == "SQL")
             {
-                strSelect = "select rebate_program_ind,transmitter_fee from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + SqlString(mstrEFIN) + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+                if (mstrEnrollmentFor == "NEXTYEAR")
+                {
+                    strSelect = "select rebate_program_ind,transmitter_fee from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + SqlString(mstrEFIN) + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+                }
+                else
+                {
+                    strSelect = "select rebate_program_ind,transmitter_fee from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + SqlString(mstrEFIN) + "' and taxyear='" + BraneNo.TaxYear + "'";
+                }
                 dt = objDBConnect.OLTDBQuery(strSelect);
             }
             else
             {
-                XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
-                strSelect = "select rebate_program_ind,transmitter_fee from ELLAFEN_bank_enrollment where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.BankRegisterYear + "'";
+                if (mstrEnrollmentFor == "NEXTYEAR")
+                {
+                    XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
+                    strSelect = "select rebate_program_ind,transmitter_fee from ELLAFEN_bank_enrollment where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.BankRegisterYear + "'";
+                }
+                else
+                {
+                    XMLConnect.gstrFileName = "ELLAFEN30005";
+                    strSelect = "select rebate_program_ind,transmitter_fee from ELLAFEN_bank_enrollment where Enroll_efin='" + mstrEFIN + "' & taxyear='" + BraneNo.TaxYear + "'";
+                }
                 dt = XMLConnect.XMLQuery(strSelect);
             }
             if (dt.Rows.Count > 0)
