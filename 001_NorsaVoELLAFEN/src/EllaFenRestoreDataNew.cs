@@ -112,17 +112,17 @@ namespace NorsaVo.ELLAFEN
                 {
                     BraneNo.fnBackupLogFile("------------------------Restore");
                     RegistryKey startKey = Registry.LocalMachine;
-                    startKey = startKey.OpenSubKey("SOFTWARE", true);
+                    startKey = startKey.OpenSubKey("SOFTWARE", false);
                     if (startKey.OpenSubKey(strApplnCompanyName) != null)
                     {
-                        startKey = startKey.OpenSubKey(strApplnCompanyName, true);
+                        startKey = startKey.OpenSubKey(strApplnCompanyName, false);
                     }
                     else
                     {
-                        startKey = startKey.OpenSubKey("Wow6432Node", true);
+                        startKey = startKey.OpenSubKey("Wow6432Node", false);
                         if (startKey.OpenSubKey(strApplnCompanyName) != null)
                         {
-                            startKey = startKey.OpenSubKey(strApplnCompanyName, true);
+                            startKey = startKey.OpenSubKey(strApplnCompanyName, false);
                         }
                     }
                     if (startKey.OpenSubKey(strApplicationName + strApplicationProdYear.ToString()) != null)
@@ -446,7 +446,7 @@ namespace NorsaVo.ELLAFEN
                                     }
                                     strDBName = strTmpDBName;
                                 }
-                                catch (SqlException)
+                                catch (Exception)
                                 {
                                 }
                             }
@@ -1219,7 +1219,7 @@ namespace NorsaVo.ELLAFEN
             if (strCalledFor == "cboSearchBy1")
             {
                 txtSearchVal1.JALVOTIXText = "";
-                switch (cboSearchBy1.Value.ToString().ToUpper().Trim())
+                switch (Convert.ToString(cboSearchBy1.Value).ToUpper().Trim())
                 {
                     case "FIRST_NAME":
                     case "LAST_NAME":
