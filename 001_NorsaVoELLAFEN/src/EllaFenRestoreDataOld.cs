@@ -286,6 +286,8 @@ namespace NorsaVo.ELLAFEN
                                new System.Threading.ThreadStart(ApplicationStatusCheck));
                     ApplicationBusyThread.Name = "Application Busy Status";
                     ApplicationBusyThread.Start();
+                    try
+                    {
                     //same as backup   
                     TakeUserDataBackUp();
 
@@ -311,7 +313,11 @@ namespace NorsaVo.ELLAFEN
                             }
                         }
                     }
-                    BraneNo.gblnIsApplicationBusy = false;
+                    }
+                    finally
+                    {
+                        BraneNo.gblnIsApplicationBusy = false;
+                    }
                     talsaNorNew jalriFenRestoreInfo = new talsaNorNew("ELLAFEN Information", "Please relogin.", 1);
                     jalriFenRestoreInfo.ShowDialog();
                     // The next screen is set to the login page and the hosting form three levels
