@@ -181,7 +181,7 @@ namespace NorsaVo.ELLAFEN
                     }
                     else
                     {
-                        XMLConnect.XMLQuery("delete from ELLAFEN_ReturnStages where ReturnStage_code='" + chkreturnstagecode + "' & ReturnStage_text='" + txtControl.Text.ToString() + "'");
+                        XMLConnect.XMLQuery("delete from ELLAFEN_ReturnStages where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ReturnStage_code='" + chkreturnstagecode + "'");
                     }
                 }
                 sqlStatement = "select ELLAFEN_firm_setupID from ELLAFEN_firm_setup";
