@@ -727,8 +727,15 @@ namespace NorsaVo.ELLAFEN
                 strAuditQuery = strAuditQuery + " and obe.taxyear = firm.taxyear and obe.taxyear = '" + BraneNo.BankRegisterYear + "' and obe.Enroll_efin = firm.ELLAFEN_efin and firm.firm_efins_exclude_ind = 0 and firm.enroll_complete_ind = 1";
                 strAuditQuery = strAuditQuery + " and obe.Bank_Prod_Ind = firm.Bank_Prod_Ind and obe.Bank_enroll_status in('ACCEPTED','APPROVED')";
                 dt = objDBConnect.OLTDBQuery(strAuditQuery);
-                string audtitlementno = "select ELLAFEN_efin from ELLAFEN_firm_efins where taxyear='" + BraneNo.BankRegisterYear + "' and firm_efins_exclude_ind='0'";
+                string audtitlementno = "select ELLAFEN_efin from ELLAFEN_firm_efins where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and taxyear='" + BraneNo.BankRegisterYear + "' and firm_efins_exclude_ind='0'";
                 dtSB = objDBConnect.OLTDBQuery(audtitlementno);
+            }
+            else
+            {
+                String strEfinFileName = XMLConnect.gstrFileName;
+                XMLConnect.gstrFileName = "ELLAFEN30006";
+                dtSB = (DataTable)XMLConnect.XMLQuery("select ELLAFEN_efin from ELLAFEN_firm_efins where taxyear='" + BraneNo.BankRegisterYear + "' & firm_efins_exclude_ind='0'");
+                XMLConnect.gstrFileName = strEfinFileName;
             }
             strAuditEFIN = "";
             cboBankAcceptedEFIN.Items.Add("", "-Select-");
