@@ -929,9 +929,9 @@ namespace NorsaVo.ELLAFEN
         private void clearViewLayout(string strAction)
         {
             blnCanAddNextCtrl = true;
-            for (int i = 0; i <= (pnlProInpScrContainer.Controls.Count - 1); i++)
+            for (int i = (pnlProInpScrContainer.Controls.Count - 1); i >= 0; i--)
             {
-                if ((pnlProInpScrContainer.Controls[i].GetType().ToString().StartsWith("NorsaVo.ELLAFEN")))
+                if ((pnlProInpScrContainer.Controls[i].GetType().ToString().StartsWith("NorsaVo.")))
                 {
                     pnlProInpScrContainer.Controls.RemoveAt(i);
                     blnCanAddNextCtrl = true;
