@@ -117,6 +117,8 @@ namespace NorsaVo.ELLAFEN
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
             //---------------------------- OLTH Application Busy Status End---------------
+            try
+            {
 
             string strFileName = XMLConnect.gstrFileName;
             DataTable RS = new DataTable();
@@ -169,10 +171,14 @@ namespace NorsaVo.ELLAFEN
                 // table.
                 XMLConnect.XMLQuery(strUpdtQry);
             }
+            }
+            finally
+            {
             // Clearing this flag is what lets the busy dialog on the other thread close; it is
-            // reset only on this normal path.
+            // reset whether or not the save succeeds.
             BraneNo.gblnIsApplicationBusy = false;
             objDBConnect.ForceDBClose();
+            }
         }
         #endregion
 
