@@ -453,7 +453,7 @@ namespace NorsaVo.ELLAFEN
         }
 
         /// <summary>
-        /// Saves only when blnErrFlag is false. Any exception ends the save quietly. The finally
+        /// Saves only when blnErrFlag is false. Any exception ends the save and tells the user. The finally
         /// block still clears the busy flag and restores gstrFileName.
         /// </summary>
         private void VerifyandSaveInfo()
@@ -528,7 +528,7 @@ namespace NorsaVo.ELLAFEN
                     LoadClickedControlsText(strRadioValue);
 
                 } catch {
-
+                    MessageBox.Show("The letter could not be saved.", "Standard Letter", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 } finally {
 
