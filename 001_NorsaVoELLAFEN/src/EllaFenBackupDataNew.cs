@@ -81,6 +81,7 @@ namespace NorsaVo.ELLAFEN
            
             cmdChangePath.Click += new EventHandler(cmdChangePath_Click);
             txtDestFolderPath.TextChanged += new EventHandler(txtDestFolderPath_TextChanged);
+            txtDestFolderPath.Leave += new EventHandler(txtDestFolderPath_Leave);
             cmdTakeBackupNow.Click += new EventHandler(cmdTakeBackupNow_Click);
 
             lblLaunchTaskSchd.Click += new EventHandler(lblLaunchTaskSchd_Click);
@@ -817,7 +818,14 @@ namespace NorsaVo.ELLAFEN
             runProcess.StartInfo.Verb = "runas";
             runProcess.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
             runProcess.StartInfo.CreateNoWindow = true;
-            runProcess.Start();
+            try
+            {
+                runProcess.Start();
+            }
+            catch (Win32Exception ex)
+            {
+                BraneNo.fnBackupLogFile("Task Scheduler not launched :" + ex.Message);
+            }
         }
 
         /// <summary>
@@ -887,18 +895,24 @@ namespace NorsaVo.ELLAFEN
             }
         }
 
+        private void txtDestFolderPath_Leave(object sender, EventArgs e)
+        {
+            txtDestFolderPath_TextChanged(null, e);
+        }
+
         /// <summary>
         /// Saves a new backup folder: it must exist and accept a test file write before the path is
         /// written to backup.txt in the backupmgmt folder and to the registry value BackupDataPath.
+        /// A path typed into the box is saved when the box is left, not on each key.
         /// </summary>
         private void txtDestFolderPath_TextChanged(object sender, EventArgs e)
         {
             errProBackup.SetError(txtDestFolderPath, "");
             bool blnIsCanWrite = false;
-            // Skipped when the box is empty or holds the path already loaded from the registry,
-            // compared without case or surrounding spaces, so filling the box at startup does not
-            // save it again.
-            if (txtDestFolderPath.Text != "" && strRegistryBackupPath.ToUpper().Trim() != txtDestFolderPath.Text.ToUpper().Trim())
+            // Skipped while the box is typed into, or when it is empty or holds the path last loaded
+            // or saved, compared without case or surrounding spaces, so filling the box at startup
+            // does not save it again.
+            if (txtDestFolderPath.Text != "" && (sender == null || !txtDestFolderPath.Focused) && strRegistryBackupPath.ToUpper().Trim() != txtDestFolderPath.Text.ToUpper().Trim())
             {
 
                 if (Directory.Exists(txtDestFolderPath.Text.Trim()))
@@ -964,6 +978,7 @@ namespace NorsaVo.ELLAFEN
                         }
                         RegistryKey LocalSubKey = LocalMachineKey.OpenSubKey(strApplicationName + strApplicationProdYear.ToString(), true);
                         LocalSubKey.SetValue("BackupDataPath", txtDestFolderPath.Text.Trim());
+                        strRegistryBackupPath = txtDestFolderPath.Text.Trim();
                         LocalSubKey.Close();
                         BraneNo.fnBackupLogFile("New backup path assigned." + rdoBackupOption.Value.ToString());
                     }
