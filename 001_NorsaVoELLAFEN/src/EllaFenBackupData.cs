@@ -175,7 +175,7 @@ namespace NorsaVo.ELLAFEN
 
         private void cboBackupNum_SelectionChanged(object sender, EventArgs e)
         {
-            // Writes only when the picked value differs from the one read at load time. Assigning
+            // Writes only when the picked value differs from the one last read or saved. Assigning
             // the loaded value in the constructor therefore does not save it back or show the
             // message.
             if (strNumberofBackupCount != Convert.ToString(cboBackupNum.Value))
@@ -201,6 +201,7 @@ namespace NorsaVo.ELLAFEN
                     RegistryKey myProReg = myReg.OpenSubKey(strApplicationName + strApplicationProdYear.ToString(), true);
                     myProReg.SetValue("BackupDataCount", Convert.ToString(cboBackupNum.Value));
                     myProReg.Close();
+                    strNumberofBackupCount = Convert.ToString(cboBackupNum.Value);
                     TalviRel.talsaNorNew s = new TalviRel.talsaNorNew("ELLAFEN Information", "New information saved successfully for future use.", 1);
                     s.ShowDialog();
                     BraneNo.fnBackupLogFile("New backup count assigned." + rdoBackupOption.Value.ToString());
@@ -855,7 +856,7 @@ namespace NorsaVo.ELLAFEN
                 if (blnError == false)
                 {
                     // backup.txt is rewritten with the new path before the registry is updated. A
-                    // registry failure below is ignored, and the saved message is still shown.
+                    // registry failure below is reported on the box in place of the saved message.
                     string strFilePath = BraneNo.gstrApplicationStartPath + "//backupmgmt//backup.txt";
                     if (System.IO.File.Exists(strFilePath) == true)
                     {
@@ -899,9 +900,11 @@ namespace NorsaVo.ELLAFEN
                         myReg.Close();
                         BraneNo.fnBackupLogFile("New backup path assigned." + rdoBackupOption.Value.ToString());
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-                        // do nothing
+                        BraneNo.fnBackupLogFile("Problem in writing registry :" + ex.Message);
+                        this.errProBackup.SetError(this.txtDestFolderPath, "Unable to save backup folder path.");
+                        return;
                     }
                     TalviRel.talsaNorNew s = new TalviRel.talsaNorNew("ELLAFEN Information", "New backup folder path saved successfully for future use.", 1);
                     s.ShowDialog();
