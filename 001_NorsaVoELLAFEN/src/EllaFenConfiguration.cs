@@ -549,7 +549,8 @@ namespace NorsaVo.ELLAFEN
         {
             string strDBQuery = "";
             System.Collections.Specialized.StringCollection strObjPrepColl = new System.Collections.Specialized.StringCollection();
-            strObjPrepColl.Add(dgvPrepUserSummary.SelectedRows[0].Cells["PROPrepXmlFname"].Value.ToString());
+            if (dgvPrepUserSummary.SelectedRows.Count > 0)
+                strObjPrepColl.Add(dgvPrepUserSummary.SelectedRows[0].Cells["PROPrepXmlFname"].Value.ToString());
             if (chkUpdateMoreUsers.Checked)
             {
                 strObjPrepColl.Clear();
