@@ -431,6 +431,7 @@ namespace NorsaVo.ELLAFEN
                 chkNvrShowCntTransDialog.Checked = (dt.Rows[0]["NvrShowCntTransDialogInd"].ToString() == "1" ? true : false);
 
                 chkShowLngFrmInd.Checked = (dt.Rows[0]["prepShowLongFormInd"].ToString() == "1" ? true : false);
+                chkExportEINdbtoCSVind.Checked = (dt.Rows[0]["setexporteindbtocsvind"].ToString() == "1" ? true : false);
                 chkConfigPryrInfoEemindInd.Checked = (dt.Rows[0]["ConfigPryrInfoRemindInd"].ToString() == "1" ? true : false);
 
                 chkPrintNameInd.Checked = (dt.Rows[0]["SignatureNamePrintInd"].ToString() == "1" ? true : false);
