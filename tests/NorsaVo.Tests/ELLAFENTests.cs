@@ -742,5 +742,22 @@ namespace NorsaVo.Tests
             DataGridView dgvAgain = Find<DataGridView>(Open(new EllaFenBankHeader()), "dgvEFINSummary");
             Assert.StartsWith("ZALVATIA Financial", Convert.ToString(dgvAgain.Rows[0].Cells[2].Value));
         }
+
+        [Fact]
+        public void AdminEFINShowsItsBankEnrollmentStatusAndFees()
+        {
+            EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
+            FillFirm(objFirm);
+            Click(objFirm, "cmdJALVOTIXSaveandContinue");
+            XMLConnect.gstrFileName = "ELLAFEN30006";
+            XMLConnect.XMLQuery("update ELLAFEN_firm_efins set ELLAFEN_master_efin_ind='1' where ELLAFEN_efin='123456'");
+            XMLConnect.gstrFileName = "ELLAFEN30005";
+            XMLConnect.XMLQuery("insert into ELLAFEN_bank_enrollment where Enroll_efin='123456' & taxyear='" + BraneNo.TaxYear + "' & Bank_enroll_status='ACCEPTED' & sb_fee='25'");
+
+            DataGridView dgvEfins = Find<DataGridView>(Open(new EllaFenBankHeader()), "dgvEFINSummary");
+            Assert.Equal("123456 (ADMIN EFIN)", Convert.ToString(dgvEfins.Rows[0].Cells[1].Value));
+            Assert.Equal("ACCEPTED", Convert.ToString(dgvEfins.Rows[0].Cells[4].Value));
+            Assert.Equal("$25.00", Convert.ToString(dgvEfins.Rows[0].Cells[5].Value));
+        }
     }
 }
