@@ -438,7 +438,7 @@ namespace NorsaVo.ELLAFEN
                         {
                             talsaNorNew objfrmWarningNew = new talsaNorNew("ELLAFEN Information", "Are you sure you want to set as" + dgvEFINSummary.CurrentRow.Cells["EFIN"].Value.ToString().Trim() + " as not used?", 2);
                             objfrmWarningNew.ShowDialog();
-                            if (BraneNo.gblnWarningConfirmInd && BraneNo.gstrSoftwareModeInd == "SQL")
+                            if (BraneNo.gblnWarningConfirmInd)
                             {
                                 if (tb.Rows.Count > 0)
                                 {
