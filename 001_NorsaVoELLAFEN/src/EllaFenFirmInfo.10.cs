@@ -234,9 +234,9 @@ namespace NorsaVo.ELLAFEN
             txtFirmEFINNumber.txtData.BackColor = System.Drawing.Color.White;
             errproELLAFEN.SetError(txtFirmEFINNumber, "");
             txtFirmEFINNumber.JALVOTIXErrorFlag = 0;
-            // The filer ID must be 6 characters untrimmed and numeric when trimmed. A failure also
-            // blocks the server in-use check through strValidEFIN.
-            if (txtFirmEFINNumber.JALVOTIXText.Trim() == "" || txtFirmEFINNumber.JALVOTIXText.Trim().Length == 0 || txtFirmEFINNumber.JALVOTIXText.Length != 6 || NorsaVo.TalviRel.BraneNo.IsNumeric(txtFirmEFINNumber.JALVOTIXText.Trim()) == 0)
+            // The filer ID must be 6 characters both untrimmed and trimmed, and numeric. A failure
+            // also blocks the server in-use check through strValidEFIN.
+            if (txtFirmEFINNumber.JALVOTIXText.Trim() == "" || txtFirmEFINNumber.JALVOTIXText.Trim().Length != 6 || txtFirmEFINNumber.JALVOTIXText.Length != 6 || NorsaVo.TalviRel.BraneNo.IsNumeric(txtFirmEFINNumber.JALVOTIXText.Trim()) == 0)
             {
                 errproELLAFEN.SetError(txtFirmEFINNumber, NorsaVo.TalviRel.BraneNo.getErrorMessage("FirmEFINNumberErr"));
                 txtFirmEFINNumber.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
