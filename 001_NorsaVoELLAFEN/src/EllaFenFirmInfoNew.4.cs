@@ -116,7 +116,7 @@ namespace NorsaVo.ELLAFEN
 									rootData = null;
 									myXmlText = null;
 
-									if ((StrFilePath != "") && (StrFilePath != "")) {
+									if ((StrFilePath != "") && (StrFilePath.Substring(StrFilePath.LastIndexOf("\\") + 1) == dgvEFINSummary.CurrentRow.Cells["FileName"].Value.ToString().Trim())) {
 										try {
 											if (System.IO.File.Exists(StrFilePath)) {
 												try {
@@ -139,8 +139,10 @@ namespace NorsaVo.ELLAFEN
 												}
 
 												if (mintPDFpdi == -1) {
+													dtErrors.Rows.Add("Upload valid pdf file only.", "C");
 													blnValid = true;
 												} else if (System.IO.File.ReadAllBytes(StrFilePath).Length > 1024 * 1024) {
+													dtErrors.Rows.Add("File size should not exceed 1 MB.", "C");
 													blnValid = true;
 												} else {
 													//working on server
