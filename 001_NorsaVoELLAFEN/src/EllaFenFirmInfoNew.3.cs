@@ -71,6 +71,8 @@ namespace NorsaVo.ELLAFEN
             this.mstrOutPDFName = this.mstrOutPDFName + "EFINApplicationInstructions" + BraneNo.TaxYear + DateTime.Now.ToBinary().ToString() + ".pdf";
             // Creates The New Pdf.
             this.CreatePDF();
+            if (this.mintPDFdoc == -1 || this.mintPDFpdi == -1)
+                return;
             // A page that fails to open is only logged, and the steps after it still run on
             // whatever page handle is left from before.
             try
@@ -151,6 +153,8 @@ namespace NorsaVo.ELLAFEN
                 mintPDFpdi = mobjPDF.open_pdi(mstrOriPDFName, "", 0);
 			}
 			catch (Exception JalvotixEx) {
+				mintPDFdoc = -1;
+				mintPDFpdi = -1;
 				MessageBox.Show("CreatePDF" + JalvotixEx.Message);
 			}
 		}
