@@ -268,6 +268,17 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FirmDisplayNameIsShownWhenTheFirmTakesThePreparersAddress()
+        {
+            XMLConnect.gstrFileName = "ELLAFEN30006";
+            XMLConnect.XMLQuery("update ELLAFEN_firm_info set same_admin_addr_ind='1'");
+            XMLConnect.XMLQuery("insert into ELLAFEN_firm_info_display where ELLAFEN_masterID='200001' & firmname_display='LEE TAX'");
+            EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
+
+            Assert.Equal("LEE TAX", Box(objFirm, "txtFirmDisplayName").JALVOTIXText);
+        }
+
+        [Fact]
         public void SavedPreparerAndFirmAreCopiedIntoTheReturnsPreparerRecord()
         {
             EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
