@@ -2215,9 +2215,9 @@ namespace NorsaVo.ELLAFEN
                         int intCurrFldDate = 0;
                         int intCurrFldMon = 0;
                         int intCurrFldYear = 0;
-                        intCurrFldYear = BraneNo.FormatInt(cboOwner2IdIssueYear.Value.ToString());
-                        intCurrFldMon = BraneNo.FormatInt(cboOwner2IdIssueMon.Value.ToString());
-                        intCurrFldDate = BraneNo.FormatInt(cboOwner2IdIssueDate.Value.ToString());
+                        intCurrFldYear = BraneNo.FormatInt(Convert.ToString(cboOwner2IdIssueYear.Value));
+                        intCurrFldMon = BraneNo.FormatInt(Convert.ToString(cboOwner2IdIssueMon.Value));
+                        intCurrFldDate = BraneNo.FormatInt(Convert.ToString(cboOwner2IdIssueDate.Value));
                         if (BraneNo.IsValidDate(intCurrFldYear, intCurrFldMon, intCurrFldDate) == 0)
                         {
                             errproELLAFEN.SetError(cboOwner2IdIssueMon, BraneNo.getErrorMessage("DateErr"));
