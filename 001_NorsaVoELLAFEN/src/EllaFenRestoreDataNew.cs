@@ -619,6 +619,8 @@ namespace NorsaVo.ELLAFEN
             ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
+            try
+            {
 
             string strDatabaseFile = "";
             string strRestoredDBName = "";
@@ -823,8 +825,12 @@ namespace NorsaVo.ELLAFEN
                     File.Delete(fileItems[iCnt1].FullName);
                 }
             }
-            BraneNo.gblnIsApplicationBusy = false;
             return DirRegularBkFolders.FullName;
+            }
+            finally
+            {
+                BraneNo.gblnIsApplicationBusy = false;
+            }
         }
 
         #endregion
