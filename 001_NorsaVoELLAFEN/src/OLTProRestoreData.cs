@@ -96,22 +96,21 @@ namespace NorsaVo.ELLAFEN
 
                     //Get Regsitry Values
                     RegistryKey rkey = Registry.LocalMachine;
-                    // The subkeys are opened writable, which needs administrator rights on HKLM. A
-                    // failure lands in the catch below and leaves the backup path empty.
-                    rkey = rkey.OpenSubKey("SOFTWARE", true);
+                    // The subkeys are opened read-only, as only a value is read.
+                    rkey = rkey.OpenSubKey("SOFTWARE", false);
 
                     if (rkey.OpenSubKey(strApplnCompanyName) != null)
                     {
-                        rkey = rkey.OpenSubKey(strApplnCompanyName, true);
+                        rkey = rkey.OpenSubKey(strApplnCompanyName, false);
                     }//if (rkey.OpenSubKey(strApplnCompanyName) != null)
                     else
                     {
                         // The Wow6432Node branch is tried when the company key is not directly
                         // under SOFTWARE, so 32-bit installs on 64-bit Windows are found.
-                        rkey = rkey.OpenSubKey("Wow6432Node", true);
+                        rkey = rkey.OpenSubKey("Wow6432Node", false);
                         if (rkey.OpenSubKey(strApplnCompanyName) != null)
                         {
-                            rkey = rkey.OpenSubKey(strApplnCompanyName, true);
+                            rkey = rkey.OpenSubKey(strApplnCompanyName, false);
                         }
                     }//if (rkey.OpenSubKey(strApplnCompanyName) != null)
 
@@ -560,7 +559,7 @@ namespace NorsaVo.ELLAFEN
 
                                     strAttachDBName = strTmpDBName;
                                 }//Try
-                                catch (SqlException sqlError)
+                                catch (Exception sqlError)
                                 {}//Catch
                             }//Chk : Valid MDF and LDF files
                         }//Chk: Any DB files available
@@ -1620,7 +1619,7 @@ namespace NorsaVo.ELLAFEN
             if (strCalledFor == "cboSearchBy1")
             {
                 txtSearchVal1.JALVOTIXText = "";
-                string strSearchBy = cboSearchBy1.Value.ToString().ToUpper().Trim();
+                string strSearchBy = Convert.ToString(cboSearchBy1.Value).ToUpper().Trim();
                 switch (strSearchBy)
                 {
                     case "FIRST_NAME":
