@@ -151,7 +151,7 @@ namespace NorsaVo.ELLAFEN {
                         objDBConnect.OLTDBQuery("delete from ELLAFEN_ReturnStages where ELLAFEN_masterID='" + NorsaVo.TalviRel.BraneNo.gstrPROMasterID + "' and ReturnStage_code = '" + sCode + "'");
                     }
                     else {
-                        NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from ELLAFEN_ReturnStages where ReturnStage_code='" + sCode + "' & ReturnStage_text='" + txt.Text.ToString() + "'");
+                        NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from ELLAFEN_ReturnStages where ELLAFEN_masterID='" + NorsaVo.TalviRel.BraneNo.gstrPROMasterID + "' & ReturnStage_code='" + sCode + "'");
                     }
                 }
 
