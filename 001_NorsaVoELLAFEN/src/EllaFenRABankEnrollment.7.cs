@@ -31,7 +31,7 @@ namespace NorsaVo.ELLAFEN
 						DataTable dtbl = new DataTable();
 						if (BraneNo.gstrSoftwareModeInd == "SQL")
 						{
-							dtbl = objDBConnect.OLTDBQuery("select ELLAFEN_allow_master_efin_regID,access_ind from ELLAFEN_allow_master_efin_reg where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_efin='" + mstrEFIN + "'");
+							dtbl = objDBConnect.OLTDBQuery("select ELLAFEN_allow_master_efin_regID,access_ind from ELLAFEN_allow_master_efin_reg where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_efin='" + mstrEFIN.Replace("'", "''") + "'");
 						}
 						else
 						{
@@ -56,12 +56,12 @@ namespace NorsaVo.ELLAFEN
 							if (mstrEnrollmentFor == "NEXTYEAR")
 							{
 								XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
-								dtblCheckRegister = objDBConnect.OLTDBQuery("select transmitter_fee from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'");
+								dtblCheckRegister = objDBConnect.OLTDBQuery("select transmitter_fee from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'");
 							}
 							else
 							{
 								XMLConnect.gstrFileName = "ELLAFEN30005";
-								dtblCheckRegister = objDBConnect.OLTDBQuery("select transmitter_fee from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'");
+								dtblCheckRegister = objDBConnect.OLTDBQuery("select transmitter_fee from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'");
 							}
 						}
 						else
@@ -83,11 +83,11 @@ namespace NorsaVo.ELLAFEN
 							{
 								if (mstrEnrollmentFor == "NEXTYEAR")
 								{
-									objDBConnect.OLTDBQuery("insert into ELLAFEN_bank_enrollment (ELLAFEN_masterID,Enroll_efin,taxyear) values ('" + BraneNo.gstrPROMasterID + "','" + mstrEFIN + "','" + BraneNo.BankRegisterYear + "')");
+									objDBConnect.OLTDBQuery("insert into ELLAFEN_bank_enrollment (ELLAFEN_masterID,Enroll_efin,taxyear) values ('" + BraneNo.gstrPROMasterID + "','" + mstrEFIN.Replace("'", "''") + "','" + BraneNo.BankRegisterYear + "')");
 								}
 								else
 								{
-									objDBConnect.OLTDBQuery("insert into ELLAFEN_bank_enrollment (ELLAFEN_masterID,Enroll_efin,taxyear) values ('" + BraneNo.gstrPROMasterID + "','" + mstrEFIN + "','" + BraneNo.TaxYear + "')");
+									objDBConnect.OLTDBQuery("insert into ELLAFEN_bank_enrollment (ELLAFEN_masterID,Enroll_efin,taxyear) values ('" + BraneNo.gstrPROMasterID + "','" + mstrEFIN.Replace("'", "''") + "','" + BraneNo.TaxYear + "')");
 								}
 							}
 							else
@@ -178,11 +178,11 @@ namespace NorsaVo.ELLAFEN
 									{
 										if (mstrEnrollmentFor == "NEXTYEAR")
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
 										}
 										else
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'";
 										}
 										objDBConnect.OLTDBQuery(strsql);
 									}
@@ -265,11 +265,11 @@ namespace NorsaVo.ELLAFEN
 								{
 									if (mstrEnrollmentFor == "NEXTYEAR")
 									{
-										strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+										strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
 									}
 									else
 									{
-										strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'";
+										strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'";
 									}
 									objDBConnect.OLTDBQuery(strsql);
 								}
@@ -334,11 +334,11 @@ namespace NorsaVo.ELLAFEN
 									{
 										if (mstrEnrollmentFor == "NEXTYEAR")
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
 										}
 										else
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'";
 										}
 										objDBConnect.OLTDBQuery(strsql);
 									}
@@ -396,11 +396,11 @@ namespace NorsaVo.ELLAFEN
 									{
 										if (mstrEnrollmentFor == "NEXTYEAR")
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
 										}
 										else
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'";
 										}
 										objDBConnect.OLTDBQuery(strsql);
 									}
@@ -445,11 +445,11 @@ namespace NorsaVo.ELLAFEN
 									{
 										if (mstrEnrollmentFor == "NEXTYEAR")
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
 										}
 										else
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'";
 										}
 										objDBConnect.OLTDBQuery(strsql);
 									}
@@ -494,11 +494,11 @@ namespace NorsaVo.ELLAFEN
 									{
 										if (mstrEnrollmentFor == "NEXTYEAR")
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
 										}
 										else
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'";
 										}
 										objDBConnect.OLTDBQuery(strsql);
 									}
@@ -581,11 +581,11 @@ namespace NorsaVo.ELLAFEN
 									{
 										if (mstrEnrollmentFor == "NEXTYEAR")
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
 										}
 										else
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'";
 										}
 										objDBConnect.OLTDBQuery(strsql);
 									}
@@ -624,11 +624,11 @@ namespace NorsaVo.ELLAFEN
 									{
 										if (mstrEnrollmentFor == "NEXTYEAR")
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
 										}
 										else
 										{
-											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'";
+											strsql += " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'";
 										}
 										objDBConnect.OLTDBQuery(strsql);
 									}
