@@ -78,9 +78,9 @@ namespace NorsaVo.ELLAFEN
                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                 {
                     if (mstrEnrollmentFor == "NEXTYEAR")
-                    { strSql += " from ELLAFEN_firm_efins where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_efin='" + mstrEFIN + "' and ELLAFEN_firm_efinsID='" + mstrEFINID + "' and taxyear='" + BraneNo.BankRegisterYear + "'"; }
+                    { strSql += " from ELLAFEN_firm_efins where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_efin='" + mstrEFIN.Replace("'", "''") + "' and ELLAFEN_firm_efinsID='" + mstrEFINID + "' and taxyear='" + BraneNo.BankRegisterYear + "'"; }
                     else
-                    { strSql += " from ELLAFEN_firm_efins where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_efin='" + mstrEFIN + "' and ELLAFEN_firm_efinsID='" + mstrEFINID + "' and taxyear='" + BraneNo.TaxYear + "'"; }
+                    { strSql += " from ELLAFEN_firm_efins where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' and ELLAFEN_efin='" + mstrEFIN.Replace("'", "''") + "' and ELLAFEN_firm_efinsID='" + mstrEFINID + "' and taxyear='" + BraneNo.TaxYear + "'"; }
                     dtAgentAction = objDBConnect.OLTDBQuery(strSql);
                 }
                 else
@@ -103,7 +103,7 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.gstrSoftwareModeInd == "SQL")
                     {
                         strSql += " from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID +
-                            "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
+                            "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.BankRegisterYear + "'";
                         dtBnkEnroll = objDBConnect.OLTDBQuery(strSql);
                     }
                     else
@@ -118,7 +118,7 @@ namespace NorsaVo.ELLAFEN
                     if (BraneNo.gstrSoftwareModeInd == "SQL")
                     {
                         strSql += " from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID +
-                            "' and Enroll_efin='" + mstrEFIN + "' and taxyear='" + BraneNo.TaxYear + "'";
+                            "' and Enroll_efin='" + mstrEFIN.Replace("'", "''") + "' and taxyear='" + BraneNo.TaxYear + "'";
                         dtBnkEnroll = objDBConnect.OLTDBQuery(strSql);
                     }
                     else
