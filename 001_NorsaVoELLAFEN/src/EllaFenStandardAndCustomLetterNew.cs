@@ -95,13 +95,15 @@ namespace NorsaVo.ELLAFEN
 
         private void cmdSaveStdLtrSettings_Click(object sender, EventArgs e)
         {
-            // The busy flag is raised before the busy dialog thread starts, and it is cleared only
-            // after the update has run.
+            // The busy flag is raised before the busy dialog thread starts, and it is cleared
+            // whether or not the save succeeds.
             BraneNo.gblnIsApplicationBusy = true;
             ApplicationBusyThread = new System.Threading.Thread(
             new System.Threading.ThreadStart(ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
+            try
+            {
 
             String strFileName = XMLConnect.gstrFileName;
             DataTable dt = new DataTable();
@@ -158,9 +160,12 @@ namespace NorsaVo.ELLAFEN
                 // file's table.
                 TalviRel.XMLConnect.XMLQuery(strCmd);
             }
-
+            }
+            finally
+            {
             BraneNo.gblnIsApplicationBusy = false;
             objDBConnect.ForceDBClose();
+            }
         }
 
         /// <summary>
