@@ -639,8 +639,8 @@ namespace NorsaVo.ELLAFEN
                 }
                 catch
                 {
-                    // A failed save is swallowed silently, with no message to the user, and the
-                    // editor keeps its unsaved text.
+                    // A failed save tells the user, and the editor keeps its unsaved text.
+                    MessageBox.Show("The letter could not be saved.", "Standard Letter", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 finally
