@@ -384,6 +384,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ReturnStageUncheckedAfterItsTextChangedIsRemoved()
+        {
+            EllaFenReturnStagesSettingsNew objStages = Open(new EllaFenReturnStagesSettingsNew());
+            Find<CheckBox>(objStages, "chk3").Checked = true;
+            Find<UltraTextEditor>(objStages, "txtDOCUMENT").Text = "PAPERS IN";
+            Click(objStages, "cmdSaveSet");
+
+            EllaFenReturnStagesSettingsNew objReopened = Open(new EllaFenReturnStagesSettingsNew());
+            Find<UltraTextEditor>(objReopened, "txtDOCUMENT").Text = "PAPERS OUT";
+            Find<CheckBox>(objReopened, "chk3").Checked = false;
+            Click(objReopened, "cmdSaveSet");
+
+            Assert.Null(Value("ELLAFEN30006", "select ReturnStage_text from ELLAFEN_ReturnStages where ReturnStage_code='30'", "ReturnStage_text"));
+            Assert.False(Find<CheckBox>(Open(new EllaFenReturnStagesSettingsNew()), "chk3").Checked);
+        }
+
+        [Fact]
         public void WatermarkIsSavedAndShownAgainAndNeedsItsText()
         {
             EllaFenWaterMarkNew objMark = Open(new EllaFenWaterMarkNew());
