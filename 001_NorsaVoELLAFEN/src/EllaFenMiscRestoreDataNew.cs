@@ -316,6 +316,8 @@ namespace NorsaVo.ELLAFEN
                 ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
                 ApplicationBusyThread.Name = "Application Busy Status";
                 ApplicationBusyThread.Start();
+                try
+                {
                 if (txtSignaturePadFolderPath.JALVOTIXText.ToString().Trim() != "")
                 {
                     string strPath = txtSignaturePadFolderPath.JALVOTIXText.ToString().Trim();
@@ -404,7 +406,11 @@ namespace NorsaVo.ELLAFEN
                     }
                 }
                 fnLoadImage();
+                }
+                finally
+                {
                 BraneNo.gblnIsApplicationBusy = false;
+                }
                 talsaNorNew wintalsaNorNew = new talsaNorNew("Information", "Sucessfully Signpad details merged with your returns", 1);
                 wintalsaNorNew.ShowDialog();
             }
