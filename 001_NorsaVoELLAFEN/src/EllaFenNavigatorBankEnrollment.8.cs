@@ -1574,9 +1574,9 @@ namespace NorsaVo.ELLAFEN
                     int mil_Date1Val = 0;
                     int mil_Year1Val = 0;
 
-                    mil_Year1Val = BraneNo.FormatInt(cboOwnerIdIssueYear.Value.ToString());
-                    mil_Mon1Val = BraneNo.FormatInt(cboOwnerIdIssueMon.Value.ToString());
-                    mil_Date1Val = BraneNo.FormatInt(cboOwnerIdIssueDate.Value.ToString());
+                    mil_Year1Val = BraneNo.FormatInt(Convert.ToString(cboOwnerIdIssueYear.Value));
+                    mil_Mon1Val = BraneNo.FormatInt(Convert.ToString(cboOwnerIdIssueMon.Value));
+                    mil_Date1Val = BraneNo.FormatInt(Convert.ToString(cboOwnerIdIssueDate.Value));
                     if (BraneNo.IsValidDate(mil_Year1Val, mil_Mon1Val, mil_Date1Val) == 0)
                     {
                         errproELLAFEN.SetError(cboOwnerIdIssueMon, BraneNo.getErrorMessage("DateErr"));
