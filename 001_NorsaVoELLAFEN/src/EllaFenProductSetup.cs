@@ -310,9 +310,9 @@ namespace NorsaVo.ELLAFEN
                     mstrNetServerName = Convert.ToString(strReturnValue[0]);
                     mstrNetDataPath = Convert.ToString(strReturnValue[1]);
                     mstrNetImagesPath = Convert.ToString(strReturnValue[2]);
-                    mstrNetDownloadsPath = Convert.ToString(strReturnValue[3]);
-                    mstrNetBackupPath = Convert.ToString(strReturnValue[4]);
-                    mstrNetDocumentsPath = Convert.ToString(strReturnValue[5]);
+                    mstrNetBackupPath = Convert.ToString(strReturnValue[3]);
+                    mstrNetDocumentsPath = Convert.ToString(strReturnValue[4]);
+                    mstrNetDownloadsPath = Convert.ToString(strReturnValue[5]);
                     mstrNetSignpadPath = Convert.ToString(strReturnValue[6]);
 
 
