@@ -616,6 +616,37 @@ namespace NorsaVo.Tests
             Assert.Equal("150", Box(objReopened, "txtFedFixedRate").JALVOTIXText);
         }
 
+        [Fact]
+        public void PricingExportLinkOpensOnlyTheXmlExport()
+        {
+            string strSiteWas = PribeNia.gstrSiteID;
+            PribeNia.gstrSiteID = "9016";
+            try
+            {
+                EllaFenPricingSetup objPricing = Open(new EllaFenPricingSetup("INDIVIDUAL"));
+                Click(objPricing, "cmdWarningOK");
+                LinkLabel lnkExport = Find<LinkLabel>(objPricing, "lnkExport");
+                string strShown = "";
+                EventHandler objClose = delegate
+                {
+                    foreach (jalriFenPricingExport frmExport in Application.OpenForms.OfType<jalriFenPricingExport>().Where(frm => frm.Visible).ToArray())
+                    {
+                        strShown += All(frmExport).OfType<Label>().First().Text + "|";
+                        frmExport.Close();
+                    }
+                };
+                Application.Idle += objClose;
+                try { typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lnkExport, new object[] { EventArgs.Empty }); }
+                finally { Application.Idle -= objClose; }
+
+                Assert.Equal("Select the pricing tables to export as XML:|", strShown);
+            }
+            finally
+            {
+                PribeNia.gstrSiteID = strSiteWas;
+            }
+        }
+
         /// <summary>Runs a test of the backup screen, then puts the product key's backup folder and count back as they were.</summary>
         private static void WithBackupSettingsKept(string strKey, Action actTest)
         {
