@@ -110,19 +110,19 @@ namespace NorsaVo.ELLAFEN
                     // Looks for the company key under SOFTWARE first, then under Wow6432Node. If
                     // neither has it, the product-key lookup below finds nothing and both values
                     // stay empty.
-                    myReg = myReg.OpenSubKey("SOFTWARE", true); // Get to the Right Folder
+                    myReg = myReg.OpenSubKey("SOFTWARE", false); // Get to the Right Folder
                     BraneNo.fnBackupLogFile("Read Registy Values.");
                     //for 64 bit
                     if (myReg.OpenSubKey(strApplnCompanyName) != null)
                     {
-                        myReg = myReg.OpenSubKey(strApplnCompanyName, true);
+                        myReg = myReg.OpenSubKey(strApplnCompanyName, false);
                     }
                     else
                     {
-                        myReg = myReg.OpenSubKey("Wow6432Node", true); // Get to the Right Folder
+                        myReg = myReg.OpenSubKey("Wow6432Node", false); // Get to the Right Folder
                         if (myReg.OpenSubKey(strApplnCompanyName) != null)
                         {
-                            myReg = myReg.OpenSubKey(strApplnCompanyName, true);
+                            myReg = myReg.OpenSubKey(strApplnCompanyName, false);
                         }
                     }
                     //end

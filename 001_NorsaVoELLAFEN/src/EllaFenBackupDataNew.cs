@@ -115,19 +115,19 @@ namespace NorsaVo.ELLAFEN
                     // Wow6432Node, where 32-bit installs are placed on 64-bit Windows; the same
                     // lookup is repeated in the two registry writers below.
                     RegistryKey LocalMachineKey = Microsoft.Win32.Registry.LocalMachine;
-                    LocalMachineKey = LocalMachineKey.OpenSubKey("SOFTWARE", true);
+                    LocalMachineKey = LocalMachineKey.OpenSubKey("SOFTWARE", false);
                     BraneNo.fnBackupLogFile("Read Registy Values.");
 
                     if (LocalMachineKey.OpenSubKey(strApplnCompanyName) != null)
                     {
-                        LocalMachineKey = LocalMachineKey.OpenSubKey(strApplnCompanyName, true);
+                        LocalMachineKey = LocalMachineKey.OpenSubKey(strApplnCompanyName, false);
                     }
                     else
                     {
-                        LocalMachineKey = LocalMachineKey.OpenSubKey("Wow6432Node", true);
+                        LocalMachineKey = LocalMachineKey.OpenSubKey("Wow6432Node", false);
                         if (LocalMachineKey.OpenSubKey(strApplnCompanyName) != null)
                         {
-                            LocalMachineKey = LocalMachineKey.OpenSubKey(strApplnCompanyName, true);
+                            LocalMachineKey = LocalMachineKey.OpenSubKey(strApplnCompanyName, false);
                         }
                     }
 
