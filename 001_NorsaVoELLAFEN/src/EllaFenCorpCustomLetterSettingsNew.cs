@@ -104,13 +104,15 @@ namespace NorsaVo.ELLAFEN
         {
             System.Drawing.Color pickedColor;
             pickedColor = PickAColor();
-            OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (pickedColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!pickedColor.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (pickedColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
         private void tsbForecolor_Click(object sender, System.EventArgs e)
         {
             System.Drawing.Color pickedColor;
             pickedColor = PickAColor();
-            OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (pickedColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!pickedColor.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (pickedColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
         private System.Drawing.Color PickAColor()
         {
@@ -122,7 +124,8 @@ namespace NorsaVo.ELLAFEN
             // Sets the initial color select to the current text color.
             MyDialog.Color = this.ForeColor;
 
-            MyDialog.ShowDialog();
+            if (MyDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                return System.Drawing.Color.Empty;
             return System.Drawing.Color.FromArgb(MyDialog.Color.R, MyDialog.Color.G, MyDialog.Color.B);
         }
         private void SetLetterDesign(object sender, System.EventArgs e)
