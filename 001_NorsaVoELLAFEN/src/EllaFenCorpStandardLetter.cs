@@ -187,13 +187,15 @@ namespace NorsaVo.ELLAFEN
             Color clr = PickAColor();
             // ToArgb packs alpha into the top byte. Masking with 0x00FFFFFF keeps RGB only, and
             // "X6" pads to six hex digits: pure red (255, 0, 0) becomes "FF0000".
-            OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (clr.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!clr.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (clr.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
 
         private void tsbForecolor_Click(object sender, System.EventArgs e)
         {
             Color clr = PickAColor();
-            OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (clr.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!clr.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (clr.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
 
         private Color PickAColor()
@@ -202,7 +204,8 @@ namespace NorsaVo.ELLAFEN
             clrDialog.AllowFullOpen = true;
             clrDialog.ShowHelp = true;
             clrDialog.Color = this.ForeColor;
-            clrDialog.ShowDialog();
+            if (clrDialog.ShowDialog() != DialogResult.OK)
+                return Color.Empty;
 
             // The colour is rebuilt from its RGB parts, so the result is always fully opaque with
             // no named colour attached.
