@@ -176,13 +176,15 @@ namespace NorsaVo.ELLAFEN
             // ToArgb packs the color as AARRGGBB. Masking with 0x00FFFFFF drops the alpha, and
             // "X6" pads to six hex digits, giving RRGGBB. For example, pure red 0xFFFF0000 becomes
             // "FF0000", and black becomes "000000" rather than "0".
-            this.OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (color.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!color.IsEmpty)
+                this.OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (color.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
 
         private void tsbForecolor_Click(object sender, EventArgs e)
         {
             Color color = PickAColor();
-            this.OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (color.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!color.IsEmpty)
+                this.OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (color.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
 
         private Color PickAColor()
@@ -193,9 +195,9 @@ namespace NorsaVo.ELLAFEN
             // Starts the dialog at this control's ForeColor rather than at the current selection's
             // color.
             colorDialog.Color = this.ForeColor;
-            colorDialog.ShowDialog();
-            // Rebuilds the color from R, G and B only, so the alpha is always 255. The dialog's
-            // color is used whether or not it was cancelled.
+            if (colorDialog.ShowDialog() != DialogResult.OK)
+                return Color.Empty;
+            // Rebuilds the color from R, G and B only, so the alpha is always 255.
             return Color.FromArgb(colorDialog.Color.R, colorDialog.Color.G, colorDialog.Color.B);
         }
 
