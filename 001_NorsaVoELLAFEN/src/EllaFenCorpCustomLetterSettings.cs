@@ -239,7 +239,8 @@ namespace NorsaVo.ELLAFEN
         private void cmdDeleteContent_Click(object sender, EventArgs e)
         {
             string selectedTxt = rtxtLetterBody.SelectedText;
-            rtxtLetterBody.Text = rtxtLetterBody.Text.Replace(selectedTxt, "");
+            if (selectedTxt.Length > 0)
+                rtxtLetterBody.SelectedText = "";
         }
 
         private void cmdReset_Click(object sender, EventArgs e)
