@@ -722,7 +722,14 @@ namespace NorsaVo.ELLAFEN
             }
             else
             {
-                OLTHTMLEditor.DocumentText = "";
+                if (OLTHTMLEditor.Document.Body == null)
+                {
+                    OLTHTMLEditor.DocumentText = "";
+                }
+                else
+                {
+                    OLTHTMLEditor.Document.Body.InnerHtml = "";
+                }
             }
 
             // Records which stored letter the editor now shows. Later saves update that row.
