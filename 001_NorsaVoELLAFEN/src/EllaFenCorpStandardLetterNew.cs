@@ -530,7 +530,7 @@ namespace NorsaVo.ELLAFEN
                 // The restored text becomes the new baseline, so switching letters right after a
                 // restore does not prompt for a save.
                 strLastSavedTxtBoxLen = this.OLTHTMLEditor.DocumentText.Trim();
-                
+                BraneNo.gblnIsApplicationBusy = false;
             }
         }
 
