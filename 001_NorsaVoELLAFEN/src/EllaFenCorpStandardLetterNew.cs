@@ -653,6 +653,7 @@ namespace NorsaVo.ELLAFEN
                 }
                 catch
                 {
+                    MessageBox.Show("The letter could not be saved.");
                     return;
                 }
                 finally
