@@ -104,14 +104,15 @@ namespace NorsaVo.ELLAFEN
         private void cmdSaveStdLtrSettings_Click(object sender, EventArgs e)
         {
 
-            // The busy flag is raised before the status thread starts and is cleared only after
-            // the writes are done.
+            // The busy flag is raised before the status thread starts and is cleared once the
+            // save ends, even if a write fails.
             NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = true;
             //Start Status Bar Thread
             this.ApplicationBusyThread = new Thread(new ThreadStart(this.ApplicationStatusCheck));
             this.ApplicationBusyThread.Name = "Application Busy Status";
             this.ApplicationBusyThread.Start();
-
+            try
+            {
             string strFileName = NorsaVo.TalviRel.XMLConnect.gstrFileName;
             DataTable dtblStdLtrSettings = new DataTable();
 
@@ -187,9 +188,13 @@ namespace NorsaVo.ELLAFEN
                 NorsaVo.TalviRel.XMLConnect.XMLQuery(strSQLComm);
             }
 
-            // This clears the busy flag raised at the start of the save.
-            NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
-            objDBConnect.ForceDBClose();
+            }
+            finally
+            {
+                // This clears the busy flag raised at the start of the save.
+                NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+                objDBConnect.ForceDBClose();
+            }
 
         }//cmdSaveStdLtrSettings_Click() - end
 
