@@ -410,6 +410,7 @@ namespace NorsaVo.ELLAFEN
 
 			if((rdoTypeofCoupon.Value).ToString()=="0")
 			{
+					bool blnPrevErrFlag = blnErrFlag;
 					for(int i=0; i<dgvModelDetail.Rows.Count; i++)
 					{
 						if(dgvModelDetail.Rows[i].Cells["ypos"].Value != null && !(IsValideMoneyValue(dgvModelDetail.Rows[i].Cells["ypos"].Value.ToString().Trim())))
@@ -434,7 +435,7 @@ namespace NorsaVo.ELLAFEN
 						NorsaVo.TalviRel.valvaNix objfrmJALVOTIXErrorMessage = new NorsaVo.TalviRel.valvaNix("FED", "Coupon", dtbMessage);
 						objfrmJALVOTIXErrorMessage.ShowDialog();
 						if (objfrmJALVOTIXErrorMessage.mblnContinueWithErrors)
-							blnErrFlag = false;
+							blnErrFlag = blnPrevErrFlag;
 						else
 							blnErrFlag = true;
 						return;
