@@ -382,7 +382,10 @@ namespace NorsaVo.ELLAFEN
 					}
 						else
 					{
-						 dt = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ELLAFEN_couponID from ELLAFEN_coupon where coupon_name='" + txtModelName.JALVOTIXText.Trim() + "'");
+						 // The file store reads the condition as XPath, which has no escape for a quote: a name holding ' is enclosed in ".
+						 string strModelName = txtModelName.JALVOTIXText.Trim();
+						 string strQuote = strModelName.Contains("'") ? "\"" : "'";
+						 dt = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ELLAFEN_couponID from ELLAFEN_coupon where coupon_name=" + strQuote + strModelName + strQuote);
 					
 					
 					}
