@@ -601,6 +601,18 @@ namespace NorsaVo.Tests
             DataGridView dgvZips = Find<DataGridView>(objReopened, "dgvZIPDetSummary");
             Assert.Contains(dgvZips.Rows.Cast<DataGridViewRow>(), rowZip => Convert.ToString(rowZip.Cells[0].Value) == "OAK HILL" && Convert.ToString(rowZip.Cells[2].Value) == "75299");
         }
+        [Fact]
+        public void ZipCodeOutsideTheFirstListedStatesRangeIsRefused()
+        {
+            EllaFenEditZipCodeDatabase objZip = Open(new EllaFenEditZipCodeDatabase());
+            Box(objZip, "txtZipCode").JALVOTIXText = "75299";
+            Find<UltraComboEditor>(objZip, "cboZipState").Value = "AA";
+            Box(objZip, "txtCity").JALVOTIXText = "OAK HILL";
+            Click(objZip, "cmdSave");
+            Assert.True((bool)Field(objZip, "blnErrFlag"));
+            Assert.Contains("txtZipCode:", Marked(objZip));
+            Assert.Null(Value("OLTPROZD", "select state from userdefined_zip_code where zipcode='75299'", "state"));
+        }
             [Fact]
         public void FederalPricingIsSavedAndShownAgain()
         {
