@@ -653,7 +653,8 @@ namespace NorsaVo.ELLAFEN
         private void tsbBackcolor_Click(object sender, EventArgs e)
         {
             System.Drawing.Color clrSelected = PickAColor("BACKCOLOR");
-            OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (clrSelected.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!clrSelected.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (clrSelected.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
         /// <summary>
         /// Set Html Editor Fore Color, based on fore Color tool strip selection
@@ -663,7 +664,8 @@ namespace NorsaVo.ELLAFEN
         private void tsbForecolor_Click(object sender, EventArgs e)
         {
             System.Drawing.Color clrSelected = PickAColor("FORECOLOR");
-            OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (clrSelected.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!clrSelected.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (clrSelected.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
         /// <summary>
         /// Pick a color from color dialog box
@@ -678,7 +680,8 @@ namespace NorsaVo.ELLAFEN
             if (strColorFor == "FORECOLOR")
                 JALVOTIXColorDialog.Color = System.Drawing.Color.Black;
             else JALVOTIXColorDialog.Color = System.Drawing.Color.White;
-            JALVOTIXColorDialog.ShowDialog();
+            if (JALVOTIXColorDialog.ShowDialog() != DialogResult.OK)
+                return System.Drawing.Color.Empty;
             return System.Drawing.Color.FromArgb(JALVOTIXColorDialog.Color.R, JALVOTIXColorDialog.Color.G, JALVOTIXColorDialog.Color.B);
         }
         #endregion

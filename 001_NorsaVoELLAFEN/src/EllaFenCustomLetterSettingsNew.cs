@@ -681,13 +681,15 @@ namespace NorsaVo.ELLAFEN
         private void tsbBackcolor_Click(object sender, EventArgs e)
         {
             Color color = PickAColor("BACKCOLOR");
-            OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (color.ToArgb() & 0xFFFFFF).ToString("X6"));
+            if (!color.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (color.ToArgb() & 0xFFFFFF).ToString("X6"));
         }
 
         private void tsbForecolor_Click(object sender, EventArgs e)
         {
             Color color = PickAColor("FORECOLOR");
-            OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (color.ToArgb() & 0xFFFFFF).ToString("X6"));
+            if (!color.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (color.ToArgb() & 0xFFFFFF).ToString("X6"));
         }
 
         private Color PickAColor(string strColorFor)
@@ -703,7 +705,8 @@ namespace NorsaVo.ELLAFEN
             {
                 dlg.Color = Color.White;
             }
-            dlg.ShowDialog();
+            if (dlg.ShowDialog() != DialogResult.OK)
+                return Color.Empty;
             return Color.FromArgb(dlg.Color.R, dlg.Color.G, dlg.Color.B);
         }
 

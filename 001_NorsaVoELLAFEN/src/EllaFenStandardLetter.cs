@@ -163,17 +163,19 @@ namespace NorsaVo.ELLAFEN
             Chosencolor = PickAColor();
             // ToArgb packs alpha into the top byte, and the mask drops it, leaving six hex digits
             // of RGB. For example, pure red (255,0,0) gives 0xFFFF0000, which becomes FF0000.
-            OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (Chosencolor.ToArgb() & 0xFFFFFF).ToString("X6"));
+            if (!Chosencolor.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (Chosencolor.ToArgb() & 0xFFFFFF).ToString("X6"));
         }
         private void tsbForecolor_Click(object sender, EventArgs e)
         {
             Color Chosencolor;
             Chosencolor = PickAColor();
-            OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (Chosencolor.ToArgb() & 0xFFFFFF).ToString("X6"));
+            if (!Chosencolor.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (Chosencolor.ToArgb() & 0xFFFFFF).ToString("X6"));
         }
         /// <summary>
-        /// The dialog result is not checked. If the dialog is cancelled, the colour it started with
-        /// (this control's ForeColor) is returned and applied. Alpha is always 255.
+        /// If the dialog is cancelled, Color.Empty is returned and the callers apply nothing.
+        /// Alpha is always 255.
         /// </summary>
         private Color PickAColor()
         {
@@ -181,7 +183,8 @@ namespace NorsaVo.ELLAFEN
             colordlg.AllowFullOpen = true;
             colordlg.ShowHelp = true;
             colordlg.Color = this.ForeColor;
-            colordlg.ShowDialog();
+            if (colordlg.ShowDialog() != DialogResult.OK)
+                return Color.Empty;
             return Color.FromArgb(colordlg.Color.R, colordlg.Color.G, colordlg.Color.B);
         }
         /// <summary>
@@ -639,7 +642,14 @@ namespace NorsaVo.ELLAFEN
                 this.strLastSavedTxtBoxLen = this.OLTHTMLEditor.DocumentText.Trim();
 
             } else {
-                this.OLTHTMLEditor.DocumentText = "";
+                if (this.OLTHTMLEditor.Document.Body == null)
+                {
+                    this.OLTHTMLEditor.DocumentText = "";
+                }
+                else
+                {
+                    this.OLTHTMLEditor.Document.Body.InnerHtml = "";
+                }
             }
             this.rboLastSaved = strLetterNameTmp.Trim();
             NorsaVo.TalviRel.XMLConnect.gstrFileName = ellaFen;

@@ -198,13 +198,15 @@ namespace NorsaVo.ELLAFEN
             Color SelectedColor = PickAColor();
             // Masking drops the alpha byte and X6 produces six hex digits. For example, pure red
             // gives ToArgb 0xFFFF0000, which becomes "FF0000".
-            OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (SelectedColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!SelectedColor.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("BACKCOLOR", false, (SelectedColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
        
         private void tsbForecolor_Click(object sender, EventArgs e)
         {
             Color SelectedColor = PickAColor();
-            OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (SelectedColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
+            if (!SelectedColor.IsEmpty)
+                OLTHTMLEditor.Document.ExecCommand("FORECOLOR", false, (SelectedColor.ToArgb() & 0x00FFFFFF).ToString("X6"));
         }
        
         private Color PickAColor()
@@ -217,9 +219,9 @@ namespace NorsaVo.ELLAFEN
             // Sets the initial color select to the current text color.
             MyDialog.Color = this.ForeColor;
 
-            // The dialog result is ignored, so Cancel still applies the dialog's current colour,
-            // which starts as this control's ForeColor.
-            MyDialog.ShowDialog();
+            // Cancel returns Color.Empty, which the callers skip.
+            if (MyDialog.ShowDialog() != DialogResult.OK)
+                return Color.Empty;
             // Rebuilds the colour from its RGB parts only, so the result is always fully opaque.
             return Color.FromArgb(MyDialog.Color.R, MyDialog.Color.G, MyDialog.Color.B);
         }
@@ -757,7 +759,14 @@ namespace NorsaVo.ELLAFEN
             }
             else
             {
-                OLTHTMLEditor.DocumentText = "";
+                if (OLTHTMLEditor.Document.Body == null)
+                {
+                    OLTHTMLEditor.DocumentText = "";
+                }
+                else
+                {
+                    OLTHTMLEditor.Document.Body.InnerHtml = "";
+                }
             }
             rboLastSaved = strLetterNameTmp.Trim();
 
