@@ -848,7 +848,14 @@ namespace NorsaVo.ELLAFEN
             taskschd.StartInfo.Verb = "runas";
             taskschd.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
             taskschd.StartInfo.CreateNoWindow = true;
-            taskschd.Start();
+            try
+            {
+                taskschd.Start();
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                BraneNo.fnBackupLogFile("Problem in Launching Task Scheduler :" + ex.Message);
+            }
         }
         private void fnGetConfigDetails()
         {
