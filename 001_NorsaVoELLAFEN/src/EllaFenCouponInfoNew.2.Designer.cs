@@ -33,6 +33,7 @@ namespace NorsaVo.ELLAFEN
             #region Cmpany Details for coupon Image
             mstrCmpName = this.txtCmpName.JALVOTIXText.ToString();
 
+            mstrCmpaddress = "";
             if (txtAmeStAdd.JALVOTIXText.ToString() != "")
             {
                 mstrCmpaddress = txtAmeStAdd.JALVOTIXText.ToString() + ",";
@@ -492,11 +493,16 @@ namespace NorsaVo.ELLAFEN
             string strfile = "";
 
             strfile = txtFolderName.Text.Trim();
-            System.Drawing.Image img = System.Drawing.Image.FromFile(strfile);
-            int height = img.Height;
-            int width = img.Width;
-            img.Dispose();
-            if (strfile.Trim() != "")
+            int height = 0;
+            int width = 0;
+            if (strfile != "" && System.IO.File.Exists(strfile))
+            {
+                System.Drawing.Image img = System.Drawing.Image.FromFile(strfile);
+                height = img.Height;
+                width = img.Width;
+                img.Dispose();
+            }
+            if (strfile.Trim() != "" && System.IO.File.Exists(strfile))
             {
                 System.IO.FileInfo fileInfo = new System.IO.FileInfo(strfile);
                 string imageType = fileInfo.Extension.Replace(".", "").ToUpper();
