@@ -1266,7 +1266,7 @@ namespace NorsaVo.ELLAFEN
                     try
                     {
                         var regLM = Registry.LocalMachine;
-                        regLM = regLM.OpenSubKey("SOFTWARE", true);
+                        regLM = regLM.OpenSubKey("SOFTWARE", false);
                         if (regLM.OpenSubKey(UninstallRegLM_Microsoft) != null)
                         {
                             if (regLM.OpenSubKey(UninstallRegLM_Microsoft + "\\" + UninstallRegLM_WLMail) != null)
@@ -1472,7 +1472,7 @@ namespace NorsaVo.ELLAFEN
             {
                 #region 
                 string strxml = "";
-                strTempFilename = XMLConnect.gstrFileName;
+                string strTempFilename = XMLConnect.gstrFileName;
                 XMLConnect.gstrFileName = "ELLAFEN30003";
                 DataTable dtresult = new DataTable();
                 try
