@@ -457,6 +457,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void MailConfigurationSaveGivesBackTheOpenFile()
+        {
+            EllaFenMailConfigurationNew objMail = Open(new EllaFenMailConfigurationNew("MAILINGCONFIG"));
+            Find<UltraOptionSet>(objMail, "rdoMailMode").Value = "2";
+            Box(objMail, "txtPrepEmailAddr").JALVOTIXText = "ann@leetax.com";
+            Box(objMail, "txtPrepEmailPwd").JALVOTIXText = "Secret#1";
+            Box(objMail, "txtPrepSMTPserver").JALVOTIXText = "smtp.leetax.com";
+            Box(objMail, "txtPrepEmailPort").JALVOTIXText = "587";
+            XMLConnect.gstrFileName = "PREPDEMO2025";
+            string strMessages = ClickClosingMessages(Find<UltraButton>(objMail, "cmdSaveMailConfig"));
+            Assert.False((bool)Field(objMail, "blnErrFlag"), strMessages);
+            Assert.Equal("PREPDEMO2025", XMLConnect.gstrFileName);
+        }
+
+        [Fact]
         public void PreparerDetailsAreEditedFromTheUsersListAndShownAgain()
         {
             EllaFenUsersMgmtNew objUsers = Open(new EllaFenUsersMgmtNew());
