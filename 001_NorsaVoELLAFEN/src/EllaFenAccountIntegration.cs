@@ -637,7 +637,7 @@ namespace NorsaVo.ELLAFEN
 
                                         
 
-                                        if (strConstatus.ToUpper().IndexOf("SUCCESS") > 0)
+                                        if (strConstatus.ToUpper().IndexOf("SUCCESS") >= 0)
                                         {
                                             blnIsBusy = true;
                                            

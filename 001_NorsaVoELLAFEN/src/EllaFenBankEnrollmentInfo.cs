@@ -192,7 +192,7 @@ namespace NorsaVo.ELLAFEN
                         }
                     }
                     strReturnResponse = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReturnResponse, BraneNo.JALVOTIXEncryptPassword);
-                    if (strReturnResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strReturnResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnConnectionSuccess = true;
                     }
@@ -715,7 +715,7 @@ namespace NorsaVo.ELLAFEN
                         }
                     }
                     strReturnResponse = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReturnResponse, BraneNo.JALVOTIXEncryptPassword);
-                    if (strReturnResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strReturnResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnConnectionSuccess = true;
                     }

@@ -303,7 +303,7 @@ namespace NorsaVo.ELLAFEN
 
                     strData = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strData, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
 
-                    if (strData.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strData.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnConnectionStatus = true;
                     }

@@ -793,7 +793,7 @@ namespace NorsaVo.ELLAFEN
                             }
 
                                 validationResult = JALVOTIXEncryptDecrypt.DecryptData(validationResult, BraneNo.JALVOTIXEncryptPassword);
-                                if (validationResult.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (validationResult.ToUpper().IndexOf("SUCCESS") >= 0)
                                 {
                                     blnIsValid = true;
                                 }

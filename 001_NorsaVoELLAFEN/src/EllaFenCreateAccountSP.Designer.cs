@@ -156,7 +156,7 @@ namespace NorsaVo.ELLAFEN
                                     }
                                 }
                                 strReturn = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReturn, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-								if (strReturn.ToUpper().IndexOf("SUCCESS") > 0)
+								if (strReturn.ToUpper().IndexOf("SUCCESS") >= 0)
 								{
 									blnTestInetInd = true;
 								}
@@ -929,7 +929,7 @@ namespace NorsaVo.ELLAFEN
                                                 }
                                             }
                                             strReturn = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReturn, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-                                            if (strReturn.ToUpper().IndexOf("SUCCESS") > 0)
+                                            if (strReturn.ToUpper().IndexOf("SUCCESS") >= 0)
                                             {
                                                 blnTestInetInd = true;
                                             }
@@ -1553,7 +1553,7 @@ namespace NorsaVo.ELLAFEN
                                                 }
                                             }
                                             strReturn = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReturn, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-                                            if (strReturn.ToUpper().IndexOf("SUCCESS") > 0)
+                                            if (strReturn.ToUpper().IndexOf("SUCCESS") >= 0)
                                             {
                                                 blnTestInetInd = true;
                                             }

@@ -146,7 +146,7 @@ namespace NorsaVo.ELLAFEN
                                     svcUpSer.Close();
                                 }
                                 strConnectionResponse = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strConnectionResponse, BraneNo.JALVOTIXEncryptPassword);
-                                if (strConnectionResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strConnectionResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                                 {
                                     IsNetConnectionAvailable = true;
                                 }

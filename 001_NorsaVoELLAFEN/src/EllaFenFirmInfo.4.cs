@@ -188,7 +188,7 @@ namespace NorsaVo.ELLAFEN
                                                                     }
                                                                 }
                                                                 DoStringStatus = JALVOTIXEncryptDecrypt.DecryptData(DoStringStatus, BraneNo.JALVOTIXEncryptPassword);
-                                                                if (DoStringStatus.ToUpper().IndexOf("SUCCESS") > 0)
+                                                                if (DoStringStatus.ToUpper().IndexOf("SUCCESS") >= 0)
                                                                 {
                                                                     IsNetConnectionAvailable = true;
                                                                 }
@@ -502,7 +502,7 @@ namespace NorsaVo.ELLAFEN
                                             }
                                         }
                                         SaveMessage3 = JALVOTIXEncryptDecrypt.DecryptData(SaveMessage3, BraneNo.JALVOTIXEncryptPassword);
-                                        if (SaveMessage3.ToUpper().IndexOf("SUCCESS") > 0)
+                                        if (SaveMessage3.ToUpper().IndexOf("SUCCESS") >= 0)
                                         {
                                             IsNetConnectionAvailable = true;
                                         }

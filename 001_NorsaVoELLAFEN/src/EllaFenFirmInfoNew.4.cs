@@ -163,7 +163,7 @@ namespace NorsaVo.ELLAFEN
 															tmpWSClient.Close();
 														}
 														jsonRet = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(jsonRet, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-														if (jsonRet.ToUpper().IndexOf("SUCCESS") > 0) {
+														if (jsonRet.ToUpper().IndexOf("SUCCESS") >= 0) {
 															IsNetConnectionAvailable = true;
 														}
 
@@ -411,7 +411,7 @@ namespace NorsaVo.ELLAFEN
 												tmpWSClient.Close();
 											}
 											jsonRet = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(jsonRet, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-											if (jsonRet.ToUpper().IndexOf("SUCCESS") > 0) {
+											if (jsonRet.ToUpper().IndexOf("SUCCESS") >= 0) {
 												IsNetConnectionAvailable = true;
 											}
 											if (IsNetConnectionAvailable) {

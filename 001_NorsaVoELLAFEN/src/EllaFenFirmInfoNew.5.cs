@@ -318,7 +318,7 @@ namespace NorsaVo.ELLAFEN
                                         oltprodayclient.Close();
                                     }
                                 strStatuspsInfo = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strStatuspsInfo, BraneNo.OLTEncryptPassword);
-                                if (strStatuspsInfo.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strStatuspsInfo.ToUpper().IndexOf("SUCCESS") >= 0)
                                     IsNetConnectionAvailable = true;
 
                                 byte[] oltSourceByte = new byte[0];

@@ -901,7 +901,7 @@ namespace NorsaVo.ELLAFEN
                     }
 
                     opResult = JALVOTIXEncryptDecrypt.DecryptData(opResult, BraneNo.OLTEncryptPassword);
-                    if (opResult.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (opResult.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         result = true;
                     }

@@ -99,7 +99,7 @@ namespace NorsaVo.ELLAFEN
                         // the first character of the decrypted reply, in any letter case. An empty
                         // or failed reply leaves blnTestingStatus false, and the user gets the
                         // "unable to process" message.
-                        if (strResult.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strResult.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnTestingStatus = true;
                         }

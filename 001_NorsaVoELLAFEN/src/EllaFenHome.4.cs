@@ -336,7 +336,7 @@ namespace NorsaVo.ELLAFEN {
                             client.Close();
                         }
                         strConnectStatus = JALVOTIXEncryptDecrypt.DecryptData(strConnectStatus, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-                        if (strConnectStatus.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strConnectStatus.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             boolConnect = true;
                         }

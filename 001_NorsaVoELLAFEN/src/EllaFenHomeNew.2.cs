@@ -94,7 +94,7 @@ namespace NorsaVo.ELLAFEN
                             }
                         }
                         strMessageFromServer = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strMessageFromServer, BraneNo.JALVOTIXEncryptPassword);
-                        if (strMessageFromServer.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strMessageFromServer.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnTestingWebService = true;
                         }

@@ -471,7 +471,7 @@ namespace NorsaVo.ELLAFEN
                     }
 
                     strVal = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strVal, TalviRel.BraneNo.JALVOTIXEncryptPassword);
-                    if (strVal.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strVal.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnIsWebServiceAvailable = true;
                     }

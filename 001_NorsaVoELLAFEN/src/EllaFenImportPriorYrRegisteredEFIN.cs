@@ -303,7 +303,7 @@ namespace NorsaVo.ELLAFEN
                     }
                     strValue = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strValue, TalviRel.BraneNo.OLTEncryptPassword);
 
-                    if (strValue.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strValue.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnLinkisUp = true;
                     }

@@ -208,7 +208,7 @@ namespace NorsaVo.ELLAFEN
                                     clbcls.Close();
                                 }
                                 strCountData1Temp = JALVOTIXEncryptDecrypt.DecryptData(strCountData1Temp, BraneNo.JALVOTIXEncryptPassword);
-                                if (strCountData1Temp.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strCountData1Temp.ToUpper().IndexOf("SUCCESS") >= 0)
                                 {
                                     blnInternetActiveInd = true;
                                 }
@@ -448,7 +448,7 @@ namespace NorsaVo.ELLAFEN
                                     clbcls.Close();
                                 }
                                 strCountData1Temp = JALVOTIXEncryptDecrypt.DecryptData(strCountData1Temp, BraneNo.JALVOTIXEncryptPassword);
-                                if (strCountData1Temp.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strCountData1Temp.ToUpper().IndexOf("SUCCESS") >= 0)
                                 {
                                     blnInternetActiveInd = true;
                                 }

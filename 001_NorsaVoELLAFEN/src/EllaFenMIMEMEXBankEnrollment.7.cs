@@ -402,7 +402,7 @@ namespace NorsaVo.ELLAFEN
 
 										strXMLResponseData = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strXMLResponseData, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
 
-										if (strXMLResponseData.ToUpper().IndexOf("SUCCESS") > 0)
+										if (strXMLResponseData.ToUpper().IndexOf("SUCCESS") >= 0)
 										{
 											blnInternetExists = true;
 										}

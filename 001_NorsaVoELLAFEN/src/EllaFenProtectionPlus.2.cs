@@ -719,7 +719,7 @@ namespace NorsaVo.ELLAFEN
 									ellafenWebServiceClient.Close();
 								}
 								strConnResult = JALVOTIXEncryptDecrypt.DecryptData(strConnResult, BraneNo.JALVOTIXEncryptPassword);
-								if (strConnResult.ToUpper().IndexOf("SUCCESS") > 0)
+								if (strConnResult.ToUpper().IndexOf("SUCCESS") >= 0)
 								{
 									blnConnected = true;
 								}

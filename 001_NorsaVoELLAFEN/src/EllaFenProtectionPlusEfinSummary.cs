@@ -198,7 +198,7 @@ namespace NorsaVo.ELLAFEN
                                 objEllaFenWebServiceClient.Close();
                             }
                             stResult = JALVOTIXEncryptDecrypt.DecryptData(stResult, BraneNo.OLTEncryptPassword);
-                            if (stResult.ToUpper().IndexOf("SUCCESS") > 0)
+                            if (stResult.ToUpper().IndexOf("SUCCESS") >= 0)
                             {
                                 blnSuccessInd = true;
                             }
@@ -530,7 +530,7 @@ namespace NorsaVo.ELLAFEN
                                 objEllaFenWebServiceClient.Close();
                             }
                             stResult = JALVOTIXEncryptDecrypt.DecryptData(stResult, BraneNo.OLTEncryptPassword);
-                            if (stResult.ToUpper().IndexOf("SUCCESS") > 0)
+                            if (stResult.ToUpper().IndexOf("SUCCESS") >= 0)
                             {
                                 blnSuccessInd = true;
                             }
@@ -917,7 +917,7 @@ namespace NorsaVo.ELLAFEN
                             objEllaFenWebServiceClient.Close();
                         }
                         stResult = JALVOTIXEncryptDecrypt.DecryptData(stResult, BraneNo.OLTEncryptPassword);
-                        if (stResult.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (stResult.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnSuccessInd = true;
                         }

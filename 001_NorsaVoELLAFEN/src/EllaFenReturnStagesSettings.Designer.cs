@@ -267,7 +267,7 @@ namespace NorsaVo.ELLAFEN {
 
                                 strCheckSVC = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strCheckSVC, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
 
-                                if (strCheckSVC.ToUpper().IndexOf("SUCCESS") > 0) {
+                                if (strCheckSVC.ToUpper().IndexOf("SUCCESS") >= 0) {
                                     blnSVCCheck = true;
                                 }
 

@@ -306,7 +306,7 @@ namespace NorsaVo.ELLAFEN
                                     client.Close();
                                 }
                                 resultset = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(resultset, BraneNo.JALVOTIXEncryptPassword);
-                                if (resultset.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (resultset.ToUpper().IndexOf("SUCCESS") >= 0)
                                 {
                                     blnIsServiceUp = true;
                                 }

@@ -362,7 +362,7 @@ namespace NorsaVo.ELLAFEN
                             SS.Close();
                         }
                         sSTRVAL = JALVOTIXMobileCrypto.decrypt(sSTRVAL);
-                        if (sSTRVAL.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (sSTRVAL.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             gblnCanSearch = true;
                         }

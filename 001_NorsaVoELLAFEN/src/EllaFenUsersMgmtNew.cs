@@ -506,7 +506,7 @@ namespace NorsaVo.ELLAFEN
                             strActCheck = JALVOTIXMobileCrypto.decrypt(strActCheck);
                             // IndexOf must be greater than 0, so "SUCCESS" at the very start of
                             // the reply does not count as online.
-                            if (strActCheck.ToUpper().IndexOf("SUCCESS") > 0)
+                            if (strActCheck.ToUpper().IndexOf("SUCCESS") >= 0)
                                 blnJALVOTIXOnlineStatus = true;
                             else
                                 blnJALVOTIXOnlineStatus = false;

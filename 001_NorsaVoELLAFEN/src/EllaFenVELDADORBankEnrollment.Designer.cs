@@ -201,7 +201,7 @@ namespace NorsaVo.ELLAFEN
                                 }
 
                                 strTstConnString = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strTstConnString, TalviRel.BraneNo.OLTEncryptPassword);
-                                if (strTstConnString.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strTstConnString.ToUpper().IndexOf("SUCCESS") >= 0)
                                 {
                                     blnInet = true;
                                 }

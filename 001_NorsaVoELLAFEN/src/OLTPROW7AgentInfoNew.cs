@@ -238,7 +238,7 @@ namespace NorsaVo.ELLAFEN
                                                                 DecryptData(strTestingConnection, BraneNo.JALVOTIXEncryptPassword);
                         //End Decrypting Data
 
-                        if (strTestingConnection.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strTestingConnection.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnWebServiceCalling = true;
                         }
@@ -465,7 +465,7 @@ namespace NorsaVo.ELLAFEN
                     strTestingConnection = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strTestingConnection, BraneNo.JALVOTIXEncryptPassword);
                     //End Decrypting Data
 
-                    if (strTestingConnection.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strTestingConnection.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnWebServiceCalling = true;
                     }
@@ -986,7 +986,7 @@ namespace NorsaVo.ELLAFEN
                         strTestingConnection = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strTestingConnection, BraneNo.JALVOTIXEncryptPassword);
                         //End Decrypting Data
 
-                        if (strTestingConnection.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strTestingConnection.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnWebServiceCalling = true;
                         }

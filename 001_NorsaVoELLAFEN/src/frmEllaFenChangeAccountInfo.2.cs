@@ -155,7 +155,7 @@ namespace NorsaVo.ELLAFEN {
 							}
 						}
 						strReply = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReply, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-						if (strReply.ToUpper().IndexOf("SUCCESS") > 0) {
+						if (strReply.ToUpper().IndexOf("SUCCESS") >= 0) {
 							blnCheckFlag = true;
 						}
 						if (blnCheckFlag == true) {

@@ -378,7 +378,7 @@ namespace NorsaVo.ELLAFEN
                             objPSS.Close();
                         }
                         strRes = JALVOTIXEncryptDecrypt.DecryptData(strRes, BraneNo.JALVOTIXEncryptPassword);
-                        if (strRes.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strRes.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnLic = true;
                         }

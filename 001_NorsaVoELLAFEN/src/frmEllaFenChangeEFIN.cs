@@ -500,7 +500,7 @@ namespace NorsaVo.ELLAFEN
                         }
                         _message = JALVOTIXEncryptDecrypt.DecryptData(_message, BraneNo.JALVOTIXEncryptPassword);
 
-                        if (_message.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (_message.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnEfinSubmitted = true;
                         }

@@ -586,7 +586,7 @@ namespace NorsaVo.ELLAFEN
                         // The connection counts as usable only when "SUCCESS" appears after the
                         // first character. IndexOf returns 0 for a response that starts with it,
                         // and 0 is not greater than 0.
-                        if (strTResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strTResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnConAccessInd = true;
                         }
@@ -947,7 +947,7 @@ namespace NorsaVo.ELLAFEN
                         strTResponse = JALVOTIXEncryptDecrypt.DecryptData(Convert.ToString(strTResponse), BraneNo.JALVOTIXEncryptPassword);
                         // Same test-response rule as the update: "SUCCESS" must appear after the
                         // first character.
-                        if (strTResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strTResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnConAccessInd = true;
                         }

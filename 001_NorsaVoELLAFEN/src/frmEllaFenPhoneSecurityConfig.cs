@@ -279,7 +279,7 @@ namespace NorsaVo.ELLAFEN
                         objEllaFenService.Close();
                     }
                     strResponse = JALVOTIXEncryptDecrypt.DecryptData(strResponse, BraneNo.JALVOTIXEncryptPassword);
-                    if (strResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                         blnAllowFlag = true;
 
                     if (blnAllowFlag == true)
@@ -901,7 +901,7 @@ namespace NorsaVo.ELLAFEN
                                 objEllaFenService.Close();
                             }
                             strResponse = JALVOTIXEncryptDecrypt.DecryptData(strResponse, BraneNo.JALVOTIXEncryptPassword);
-                            if (strResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                            if (strResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                                 blnAllowFlag = true;
 
                             if (blnAllowFlag == true)

@@ -505,7 +505,7 @@ namespace NorsaVo.TalviRel
                         strResponse = service.TestingConnection();
                     }
                     strResponse = JALVOTIXEncryptDecrypt.DecryptData(strResponse, JALVOTIXEncryptPassword);
-                    if (strResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnConnected = true;
                     }
@@ -686,7 +686,7 @@ namespace NorsaVo.TalviRel
                                 service.Close();
                             }
                             strResponse = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strResponse, JALVOTIXEncryptPassword);
-                            if (strResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                            if (strResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                             {
                                 blnConnected = true;
                             }

@@ -160,7 +160,7 @@ namespace NorsaVo.TalviRel
 
                         strConnectResult = JALVOTIXEncryptDecrypt.DecryptData(strConnectResult, OLTEncryptPassword);
 
-                        if (strConnectResult.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strConnectResult.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                                 blnRemoteLinkOK = true;
 

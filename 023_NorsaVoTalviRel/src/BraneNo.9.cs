@@ -513,7 +513,7 @@ namespace NorsaVo.TalviRel
 
                     // The match must not start at position 0, so a reply that begins with
                     // "SUCCESS" does not count as connected.
-                    if (strReturn.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strReturn.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnConnected = true;
                     }

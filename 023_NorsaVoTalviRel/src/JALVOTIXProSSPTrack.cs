@@ -234,7 +234,7 @@ namespace NorsaVo.TalviRel
                                     // IndexOf must be greater than 0, so a decrypted reply that
                                     // starts with "SUCCESS" at index 0 does not count as a working
                                     // connection.
-                                    if (strPingCheck.ToUpper().IndexOf("SUCCESS") > 0)
+                                    if (strPingCheck.ToUpper().IndexOf("SUCCESS") >= 0)
                                     {
                                         blnReturn = true;
                                     }

@@ -830,7 +830,7 @@ namespace NorsaVo.TalviRel
                                     strAppNetConnect = JALVOTIXEncryptDecrypt.DecryptData(strAppNetConnect, BraneNo.JALVOTIXEncryptPassword);
                                     // IndexOf must be greater than 0, so a reply that begins with
                                     // "SUCCESS" at position 0 does not count as connected.
-                                    if (strAppNetConnect.ToUpper().IndexOf("SUCCESS") > 0)
+                                    if (strAppNetConnect.ToUpper().IndexOf("SUCCESS") >= 0)
                                     {
                                         IsNetConnectionAvailable = true;
                                     }

@@ -190,7 +190,7 @@ namespace NorsaVo.TalviRel
                                     }
                                 }
                                 strResult = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strResult, BraneNo.JALVOTIXEncryptPassword);
-                                if (strResult.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strResult.ToUpper().IndexOf("SUCCESS") >= 0)
                                     isConnect = true;
                                 if (isConnect)
                                 {
@@ -432,7 +432,7 @@ namespace NorsaVo.TalviRel
                                 }
                             }
                             strResult = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strResult, BraneNo.JALVOTIXEncryptPassword);
-                            if (strResult.ToUpper().IndexOf("SUCCESS") > 0)
+                            if (strResult.ToUpper().IndexOf("SUCCESS") >= 0)
                                 isConnect = true;
                             if (isConnect)
                             {
@@ -684,7 +684,7 @@ namespace NorsaVo.TalviRel
                             }
                         }
                         strResult = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strResult, BraneNo.JALVOTIXEncryptPassword);
-                        if (strResult.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strResult.ToUpper().IndexOf("SUCCESS") >= 0)
                             isConnect = true;
                         if (isConnect)
                         {

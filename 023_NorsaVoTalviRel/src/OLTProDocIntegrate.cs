@@ -100,7 +100,7 @@ namespace NorsaVo.TalviRel
 
                         readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
-                        if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (readconnectivity.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             isConnected = true;
                         }
@@ -641,7 +641,7 @@ namespace NorsaVo.TalviRel
 
                         readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
-                        if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (readconnectivity.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             isConnected = true;
                         }
@@ -871,7 +871,7 @@ namespace NorsaVo.TalviRel
 
                         readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
-                        if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (readconnectivity.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             isConnected = true;
                         }
@@ -1310,7 +1310,7 @@ namespace NorsaVo.TalviRel
 
                         readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
-                        if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (readconnectivity.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             isConnected = true;
                         }
@@ -1497,7 +1497,7 @@ namespace NorsaVo.TalviRel
 
                     readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
-                    if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (readconnectivity.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         isConnected = true;
                     }
@@ -1606,7 +1606,7 @@ namespace NorsaVo.TalviRel
 
                     readconnectivity = JALVOTIXEncryptDecrypt.DecryptData(readconnectivity, BraneNo.OLTEncryptPassword);
 
-                    if (readconnectivity.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (readconnectivity.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         isConnected = true;
                     }

@@ -171,7 +171,7 @@ namespace NorsaVo.TalviRel
 
                     // IndexOf must be greater than 0, so the reply counts as connected only when
                     // SUCCESS appears after the first character of the decrypted text.
-                    if (strCopyConfirmation.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strCopyConfirmation.ToUpper().IndexOf("SUCCESS") >= 0)
                         blnConnected = true;
                 }
                 catch (Exception)

@@ -177,7 +177,7 @@ namespace NorsaVo.TalviRel
 
                     strTestResponse = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strTestResponse, BraneNo.JALVOTIXEncryptPassword);
 
-                    if (strTestResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strTestResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         IsTestSuccess = true;
                     }

@@ -267,7 +267,7 @@ namespace NorsaVo.TalviRel
                 // IndexOf returns 0 when "SUCCESS" starts the decrypted reply, so only a match at
                 // a later position counts as reachable; a reply that begins with the word is
                 // treated as a failure.
-                if (strNetConnAvailable.ToUpper().IndexOf("SUCCESS") > 0)
+                if (strNetConnAvailable.ToUpper().IndexOf("SUCCESS") >= 0)
                 {
                     blnNetConnAvailable = true;
                 }

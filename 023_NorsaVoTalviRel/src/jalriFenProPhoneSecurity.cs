@@ -596,7 +596,7 @@ namespace NorsaVo.TalviRel
 
                         serviceResult = JALVOTIXEncryptDecrypt.DecryptData(serviceResult, BraneNo.JALVOTIXEncryptPassword);
 
-                        if (serviceResult.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (serviceResult.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             blnInternetPresent = true;
                         }
