@@ -279,8 +279,7 @@ namespace NorsaVo.ELLAFEN
                 Proc.StartInfo.FileName = mstrOutPDFName;
                 Proc.StartInfo.Arguments = "Acrobat";
                 Proc.StartInfo.CreateNoWindow = false;
-                Proc.Start();
-                if (Proc.HasExited)
+                if (Proc.Start() && Proc.HasExited)
                 {
                     Proc.Dispose();
                 }

@@ -276,8 +276,7 @@ namespace NorsaVo.ELLAFEN
                 {
                     StartInfo = new System.Diagnostics.ProcessStartInfo(mstrOutPDFName) { Arguments = "Acrobat", CreateNoWindow = false }
                 };
-                objProcess.Start();
-                if (objProcess.HasExited)
+                if (objProcess.Start() && objProcess.HasExited)
                 {
                     objProcess.Dispose();
                 }

@@ -102,8 +102,7 @@ namespace NorsaVo.ELLAFEN
                 pReader.StartInfo.Arguments = "Acrobat";
                 pReader.StartInfo.CreateNoWindow = false;
                 //Start 
-                pReader.Start();
-                if (pReader.HasExited)
+                if (pReader.Start() && pReader.HasExited)
                 {
                     pReader.Dispose();
                 }

@@ -149,8 +149,7 @@ namespace NorsaVo.ELLAFEN
                         process.StartInfo.CreateNoWindow = false;
                         // Opening the file relies on the shell's PDF association. Any exception in
                         // this block shows the Acrobat message.
-                        process.Start();
-                        if (process.HasExited)
+                        if (process.Start() && process.HasExited)
                         {
                             process.Dispose();
                         }

@@ -527,10 +527,9 @@ namespace NorsaVo.ELLAFEN
                     objPdfProcess.StartInfo.Arguments = @"Acrobat";
                     //Shell with argument
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
                     // HasExited is checked right after Start, so the process object is usually
                     // left alive for the next preview.
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -554,9 +553,8 @@ namespace NorsaVo.ELLAFEN
                 // handler is registered, Start throws a Win32Exception, which is caught below.
                 p.StartInfo.Verb = "Print";
                 p.StartInfo.CreateNoWindow = true;
-                p.Start();
 
-                if (p.HasExited)
+                if (p.Start() && p.HasExited)
                 {
                     p.Close();
                 }

@@ -835,8 +835,7 @@ namespace NorsaVo.ELLAFEN
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -856,8 +855,7 @@ namespace NorsaVo.ELLAFEN
                 p.StartInfo.FileName = FileName;
                 p.StartInfo.Verb = "Print";
                 p.StartInfo.CreateNoWindow = true;
-                p.Start();
-                if (p.HasExited)
+                if (p.Start() && p.HasExited)
                 {
                     p.Close();
                 }

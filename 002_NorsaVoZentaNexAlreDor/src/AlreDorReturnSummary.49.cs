@@ -386,8 +386,7 @@ namespace NorsaVo.ZentaNex.OLTSTKYPDFAudit
                 // without showing it.
                 objPdfProcess.StartInfo.Verb = "Print";
                 objPdfProcess.StartInfo.CreateNoWindow = true;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Close();
                 }

@@ -910,9 +910,8 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited) // Added for releasing Pdf Object
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited) // Added for releasing Pdf Object
                     {
                         objPdfProcess.Dispose();
                     }
@@ -937,11 +936,10 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                 pd.StartInfo.FileName = FileName;
                 pd.StartInfo.Verb = "Print";
                 pd.StartInfo.CreateNoWindow = true;
-                pd.Start();
 
                 // The process handle is closed only when the process has already exited at this
                 // check.
-                if (pd.HasExited) // Added for releasing Pdf Object
+                if (pd.Start() && pd.HasExited) // Added for releasing Pdf Object
                 {
                     pd.Close();
                 }

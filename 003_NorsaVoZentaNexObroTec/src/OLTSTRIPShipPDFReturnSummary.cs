@@ -3068,8 +3068,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -3171,9 +3170,8 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
             pdfProcess.StartInfo.FileName = FileName;
             pdfProcess.StartInfo.Verb = "Print";
             pdfProcess.StartInfo.CreateNoWindow = true;
-            pdfProcess.Start();
 
-            if (pdfProcess.HasExited)
+            if (pdfProcess.Start() && pdfProcess.HasExited)
             {
                 pdfProcess.Close();
             }

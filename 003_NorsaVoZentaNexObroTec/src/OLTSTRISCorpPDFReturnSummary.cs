@@ -4072,9 +4072,8 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                         objPdfProcess.Dispose();
                 }
             }
@@ -4095,8 +4094,7 @@ namespace NorsaVo.ZentaNex.OLTSTRICorpPDFAudit
                 pdfReader.StartInfo.FileName = FileName;
                 pdfReader.StartInfo.Verb = "Print";
                 pdfReader.StartInfo.CreateNoWindow = true;
-                pdfReader.Start();
-                if (pdfReader.HasExited)
+                if (pdfReader.Start() && pdfReader.HasExited)
                     pdfReader.Close();
             }
             catch (Win32Exception ex)

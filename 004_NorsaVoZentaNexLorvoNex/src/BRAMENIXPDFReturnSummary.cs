@@ -2747,8 +2747,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -2767,8 +2766,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 objPdfProcess.StartInfo.FileName = FileName;
                 objPdfProcess.StartInfo.Verb = "Print";
                 objPdfProcess.StartInfo.CreateNoWindow = true;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Close();
                 }

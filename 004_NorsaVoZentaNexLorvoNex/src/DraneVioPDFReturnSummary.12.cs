@@ -596,8 +596,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 				objPDFPrintProcess.StartInfo.FileName = FileName;
 				objPDFPrintProcess.StartInfo.Verb = "Print";
 				objPDFPrintProcess.StartInfo.CreateNoWindow = true;
-				objPDFPrintProcess.Start();
-				if (objPDFPrintProcess.HasExited)
+				if (objPDFPrintProcess.Start() && objPDFPrintProcess.HasExited)
 				{
 
 					objPDFPrintProcess.Close();

@@ -452,8 +452,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 printForm.StartInfo.FileName = FileName;
                 printForm.StartInfo.Verb = "Print";
                 printForm.StartInfo.CreateNoWindow = true;
-                printForm.Start();
-                if (printForm.HasExited)
+                if (printForm.Start() && printForm.HasExited)
                 {
                     printForm.Close();
                 }

@@ -520,8 +520,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 					objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
-					objPdfProcess.Start();
-					if (objPdfProcess.HasExited)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
 					}
@@ -543,8 +542,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
 				pdfPrint.StartInfo.FileName = FileName;
 				pdfPrint.StartInfo.Verb = "Print";
 				pdfPrint.StartInfo.CreateNoWindow = true;
-				pdfPrint.Start();
-				if (pdfPrint.HasExited)
+				if (pdfPrint.Start() && pdfPrint.HasExited)
 				{
 					pdfPrint.Close();
 				}

@@ -305,8 +305,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -327,8 +326,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACorpPDFAudit
                 objPDFPrint.StartInfo.FileName = FileName;
                 objPDFPrint.StartInfo.Verb = "Print";
                 objPDFPrint.StartInfo.CreateNoWindow = true;
-                objPDFPrint.Start();
-                if (objPDFPrint.HasExited)
+                if (objPDFPrint.Start() && objPDFPrint.HasExited)
                 {
                     objPDFPrint.Close();
                 }

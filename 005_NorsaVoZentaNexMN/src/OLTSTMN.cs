@@ -615,9 +615,8 @@ namespace NorsaVo.ZentaNex.MN
                 p1.StartInfo.FileName = strOutPDFName;
                 p1.StartInfo.Arguments = "Acrobat";
                 p1.StartInfo.CreateNoWindow = false;
-                p1.Start();
 
-                if (p1.HasExited)
+                if (p1.Start() && p1.HasExited)
                 {
                     p1.Dispose();
                 }

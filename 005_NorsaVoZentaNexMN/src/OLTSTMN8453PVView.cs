@@ -117,11 +117,10 @@ namespace NorsaVo.ZentaNex.MN
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
 
-					objPdfProcess.Start();
 
 					// HasExited is checked right after Start, so the process is disposed only if
 					// it has already ended; otherwise it stays in use for the next click.
-					if(objPdfProcess.HasExited)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
 
@@ -148,9 +147,8 @@ namespace NorsaVo.ZentaNex.MN
 				// window.
 				myProcess.StartInfo.Verb = "Print";
 				myProcess.StartInfo.CreateNoWindow = true;
-				myProcess.Start();
 
-				if(myProcess.HasExited)
+				if (myProcess.Start() && myProcess.HasExited)
 				{
 					myProcess.Close();
 

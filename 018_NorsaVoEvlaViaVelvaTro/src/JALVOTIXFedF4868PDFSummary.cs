@@ -494,8 +494,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                 // Show_Print_Pdf.
                 pPDFToPrint.StartInfo.Verb = "Print";
                 pPDFToPrint.StartInfo.CreateNoWindow = true;
-                pPDFToPrint.Start();
-                if (pPDFToPrint.HasExited)
+                if (pPDFToPrint.Start() && pPDFToPrint.HasExited)
                 {
                     pPDFToPrint.Close();
                 }

@@ -480,8 +480,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
                     objPdfProcess.StartInfo.FileName = olpPath;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }

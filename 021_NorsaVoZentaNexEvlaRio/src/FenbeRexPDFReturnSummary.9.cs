@@ -543,11 +543,10 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
                     // The process is disposed only if the viewer has already exited. A running
                     // viewer keeps its handle until CreatePDF closes it.
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -575,9 +574,8 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 objPrintProcess.StartInfo.Verb = "Print";
                 objPrintProcess.StartInfo.CreateNoWindow = true;
 
-                objPrintProcess.Start();
 
-                if (objPrintProcess.HasExited)
+                if (objPrintProcess.Start() && objPrintProcess.HasExited)
                 {
                     objPrintProcess.Close();
                 }

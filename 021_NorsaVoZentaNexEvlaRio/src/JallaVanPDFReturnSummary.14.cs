@@ -924,9 +924,8 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -952,9 +951,8 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 printPdfProcess.StartInfo.FileName = FileName;
                 printPdfProcess.StartInfo.Verb = "Print";
                 printPdfProcess.StartInfo.CreateNoWindow = true;
-                printPdfProcess.Start();
 
-                if (printPdfProcess.HasExited)
+                if (printPdfProcess.Start() && printPdfProcess.HasExited)
                 {
                     printPdfProcess.Close();
                 }

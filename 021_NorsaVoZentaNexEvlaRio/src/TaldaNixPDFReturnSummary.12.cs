@@ -461,9 +461,8 @@ private void ky_char_val(double Xpos, double Ypos, string value)
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -490,9 +489,8 @@ private void ky_char_val(double Xpos, double Ypos, string value)
                 processPdf.StartInfo.Verb = "Print";
                 processPdf.StartInfo.CreateNoWindow = true;
 
-                processPdf.Start();
 
-                if (processPdf.HasExited)
+                if (processPdf.Start() && processPdf.HasExited)
                 {
                     processPdf.Close();
                 }

@@ -609,9 +609,8 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -631,9 +630,8 @@ namespace NorsaVo.ZentaNex.OLTSTARCorpPDFAudit
                 myProcess.StartInfo.FileName = FileName;
                 myProcess.StartInfo.Verb = "Print";
                 myProcess.StartInfo.CreateNoWindow = true;
-                myProcess.Start();
 
-                if (myProcess.HasExited)
+                if (myProcess.Start() && myProcess.HasExited)
                 {
                     myProcess.Close();
                 }

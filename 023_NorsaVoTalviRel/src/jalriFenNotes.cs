@@ -837,9 +837,8 @@ namespace NorsaVo.TalviRel
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -859,9 +858,8 @@ namespace NorsaVo.TalviRel
                 myProcess.StartInfo.FileName = FileName;
                 myProcess.StartInfo.Verb = "Print";
                 myProcess.StartInfo.CreateNoWindow = true;
-                myProcess.Start();
 
-                if (myProcess.HasExited)
+                if (myProcess.Start() && myProcess.HasExited)
                 {
                     myProcess.Close();
                 }

@@ -832,8 +832,7 @@ namespace NorsaVo.TalviRel
                 pdfPrintProc.StartInfo.FileName = FileName;
                 pdfPrintProc.StartInfo.Verb = "Print";
                 pdfPrintProc.StartInfo.CreateNoWindow = true;
-                pdfPrintProc.Start();
-                if (pdfPrintProc.HasExited)
+                if (pdfPrintProc.Start() && pdfPrintProc.HasExited)
                 {
                     pdfPrintProc.Close();
                 }
@@ -863,8 +862,7 @@ namespace NorsaVo.TalviRel
                     // itself is opened through the shell.
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }

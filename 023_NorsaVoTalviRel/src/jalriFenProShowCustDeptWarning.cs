@@ -49,8 +49,7 @@ namespace NorsaVo.TalviRel
                     // Start opens the PDF with the program Windows associates with it. Any
                     // failure, such as no associated viewer, is caught below and shown as the
                     // reader-not-available message.
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                         objPdfProcess.Dispose();
                 }
                 else

@@ -1148,9 +1148,8 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
 				objPdfProcess.StartInfo.FileName =  strOutPDFName;
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false;
-				objPdfProcess.Start();
 
-				if (objPdfProcess.HasExited)
+				if (objPdfProcess.Start() && objPdfProcess.HasExited)
 				{
 					objPdfProcess.Dispose();
 				}

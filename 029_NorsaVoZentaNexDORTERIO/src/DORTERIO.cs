@@ -1374,8 +1374,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited) { objPdfProcess.Dispose(); }
+                if (objPdfProcess.Start() && objPdfProcess.HasExited) { objPdfProcess.Dispose(); }
             }
             catch (Exception ex)
             {

@@ -1030,8 +1030,7 @@ namespace NorsaVo.ZentaNex.WV {
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited) {
+                if (objPdfProcess.Start() && objPdfProcess.HasExited) {
                     objPdfProcess.Dispose();
                 }
             }

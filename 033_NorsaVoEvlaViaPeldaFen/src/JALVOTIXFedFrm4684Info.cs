@@ -403,8 +403,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 					objPdfProcess.StartInfo.FileName=file;
 					objPdfProcess.StartInfo.Arguments="Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow=false;
-					objPdfProcess.Start();
-					if(objPdfProcess.HasExited)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
 					}

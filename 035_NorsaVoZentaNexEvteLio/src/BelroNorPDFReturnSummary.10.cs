@@ -531,8 +531,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -555,8 +554,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 // propagate.
                 myProcess.StartInfo.Verb = "Print";
                 myProcess.StartInfo.CreateNoWindow = true;
-                myProcess.Start();
-                if (myProcess.HasExited)
+                if (myProcess.Start() && myProcess.HasExited)
                 {
                     myProcess.Close();
                 }

@@ -522,9 +522,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                         objPdfProcess.Dispose();
 
                 }
@@ -546,8 +545,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 printJob.StartInfo.FileName = FileName;
                 printJob.StartInfo.Verb = "Print";
                 printJob.StartInfo.CreateNoWindow = true;                
-                printJob.Start();                
-                if (printJob.HasExited)
+                if (printJob.Start() && printJob.HasExited)
                     printJob.Close();                
             }
             catch (Win32Exception exc)

@@ -2770,8 +2770,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 					objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
-					objPdfProcess.Start();
-					if (objPdfProcess.HasExited)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
 					}
@@ -2795,8 +2794,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
 				PrintPDFprocess.StartInfo.FileName = FileName;
 				PrintPDFprocess.StartInfo.Verb = "Print";
 				PrintPDFprocess.StartInfo.CreateNoWindow = true;
-				PrintPDFprocess.Start();
-				if (PrintPDFprocess.HasExited)
+				if (PrintPDFprocess.Start() && PrintPDFprocess.HasExited)
 				{
 					PrintPDFprocess.Close();
 				}

@@ -424,8 +424,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -451,8 +450,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 myProcess.StartInfo.Verb = "Print";
                 myProcess.StartInfo.CreateNoWindow = true;
 
-                myProcess.Start();
-                if (myProcess.HasExited)
+                if (myProcess.Start() && myProcess.HasExited)
                 {
 
                     myProcess.Close();

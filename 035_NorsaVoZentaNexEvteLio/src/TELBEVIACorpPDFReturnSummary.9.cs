@@ -643,9 +643,8 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -669,8 +668,7 @@ namespace NorsaVo.ZentaNex.OLTSTAZCorpPDFAudit
                 // errors, such as a missing association, are caught.
                 ProcessPDF.StartInfo.Verb = "Print";
                 ProcessPDF.StartInfo.CreateNoWindow = true;
-                ProcessPDF.Start();
-                if (ProcessPDF.HasExited)
+                if (ProcessPDF.Start() && ProcessPDF.HasExited)
                 {
                     ProcessPDF.Close();
                 }

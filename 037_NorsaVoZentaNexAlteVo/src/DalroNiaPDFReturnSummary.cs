@@ -1456,8 +1456,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
 					objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
-					objPdfProcess.Start();
-					if (objPdfProcess.HasExited)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
 					}
@@ -1478,8 +1477,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 objPDF.StartInfo.Verb = "Print";
                 objPDF.StartInfo.CreateNoWindow = true;
 
-                objPDF.Start();
-                if (objPDF.HasExited)
+                if (objPDF.Start() && objPDF.HasExited)
                 {
                     objPDF.Close();
                 }

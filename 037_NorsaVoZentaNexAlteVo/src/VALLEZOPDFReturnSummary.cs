@@ -2979,8 +2979,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;                    
 
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -3002,8 +3001,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 objPdfProcess.StartInfo.FileName = FileName;
                 objPdfProcess.StartInfo.Verb = "Print";
                 objPdfProcess.StartInfo.CreateNoWindow = true;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Close();
                 }

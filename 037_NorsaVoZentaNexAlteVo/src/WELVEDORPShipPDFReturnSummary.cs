@@ -1622,8 +1622,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -1645,9 +1644,8 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 // registered for PDF files. Only Win32Exception is caught here.
                 Proc.StartInfo.Verb = "Print";
                 Proc.StartInfo.CreateNoWindow = true;
-                Proc.Start();
 
-                if (Proc.HasExited)
+                if (Proc.Start() && Proc.HasExited)
                 {
                     Proc.Close();
                 }

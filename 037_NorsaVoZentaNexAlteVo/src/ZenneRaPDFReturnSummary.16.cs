@@ -344,8 +344,7 @@ namespace NorsaVo.ZentaNex.OLTSTMTCorpPDFAudit
                 objPrintProcess.StartInfo.FileName = FileName;
                 objPrintProcess.StartInfo.Verb = "Print";
                 objPrintProcess.StartInfo.CreateNoWindow = true;
-                objPrintProcess.Start();
-                if (objPrintProcess.HasExited)
+                if (objPrintProcess.Start() && objPrintProcess.HasExited)
                 {
                     objPrintProcess.Close();
                 }

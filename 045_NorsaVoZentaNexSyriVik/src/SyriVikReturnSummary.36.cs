@@ -503,8 +503,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -604,8 +603,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 process.StartInfo.FileName = FileName;
                 process.StartInfo.Verb = "Print";
                 process.StartInfo.CreateNoWindow = true;
-                process.Start();
-                if (process.HasExited)
+                if (process.Start() && process.HasExited)
                 {
                     process.Close();
                 }

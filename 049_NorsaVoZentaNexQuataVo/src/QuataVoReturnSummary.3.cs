@@ -270,8 +270,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
                     PdfProcess.StartInfo.FileName = mstrOutPDFName;
                     PdfProcess.StartInfo.Arguments = "Acrobat";
                     PdfProcess.StartInfo.CreateNoWindow = false;
-                    PdfProcess.Start();
-                    if (PdfProcess.HasExited)
+                    if (PdfProcess.Start() && PdfProcess.HasExited)
                     {
                         PdfProcess.Dispose();
                     }
@@ -377,8 +376,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
                 objPrintProcess.StartInfo.FileName = FileName;
                 objPrintProcess.StartInfo.Verb = "Print";
                 objPrintProcess.StartInfo.CreateNoWindow = true;
-                objPrintProcess.Start();
-                if (objPrintProcess.HasExited)
+                if (objPrintProcess.Start() && objPrintProcess.HasExited)
                 {
                     objPrintProcess.Close();
                 }

@@ -111,11 +111,10 @@ namespace NorsaVo.EvlaVia
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
 
                 // HasExited is read just after Start, so the process object is disposed only when
                 // the viewer has already exited by then.
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -140,9 +139,8 @@ namespace NorsaVo.EvlaVia
                 // with no window shown.
                 pdfProcess.StartInfo.Verb = "Print";
                 pdfProcess.StartInfo.CreateNoWindow = true;
-                pdfProcess.Start();
 
-                if (pdfProcess.HasExited)
+                if (pdfProcess.Start() && pdfProcess.HasExited)
                 {
                     pdfProcess.Close();
                 }

@@ -243,8 +243,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = ("Acrobat");
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -269,9 +268,8 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     PdfProcess.StartInfo.FileName = mstrOutPDFName;
                     PdfProcess.StartInfo.Arguments = ("Acrobat");
                     PdfProcess.StartInfo.CreateNoWindow = false;
-                    PdfProcess.Start();
 
-                    if (PdfProcess.HasExited)
+                    if (PdfProcess.Start() && PdfProcess.HasExited)
                     {
                         PdfProcess.Dispose();
                     }
@@ -368,8 +366,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 objProcess.StartInfo.FileName = FileName;
                 objProcess.StartInfo.Verb = "Print";
                 objProcess.StartInfo.CreateNoWindow = true;
-                objProcess.Start();
-                if (objProcess.HasExited)
+                if (objProcess.Start() && objProcess.HasExited)
                 {
                     objProcess.Close();
                 }

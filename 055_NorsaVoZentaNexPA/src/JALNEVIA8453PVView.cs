@@ -176,8 +176,7 @@ namespace NorsaVo.ZentaNex.PA
 				// The "Print" verb asks the PDF handler to print without showing the document.
 				process.StartInfo.Verb = "Print";
 				process.StartInfo.CreateNoWindow = true;
-				process.Start();
-				if (process.HasExited)
+				if (process.Start() && process.HasExited)
 				{
 					process.Close();
 				}

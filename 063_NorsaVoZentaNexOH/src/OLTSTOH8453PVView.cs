@@ -94,8 +94,7 @@ namespace NorsaVo.ZentaNex.OH
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -119,9 +118,8 @@ namespace NorsaVo.ZentaNex.OH
 
                 pInfo.StartInfo.CreateNoWindow = true;
 
-                pInfo.Start();
 
-                if (pInfo.HasExited)
+                if (pInfo.Start() && pInfo.HasExited)
                 {
                     pInfo.Close();
                 }

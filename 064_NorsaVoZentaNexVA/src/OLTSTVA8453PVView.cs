@@ -207,8 +207,7 @@ namespace NorsaVo.ZentaNex.VA
                 // showing it.
                 pdfProcess.StartInfo.Verb = "Print";
                 pdfProcess.StartInfo.CreateNoWindow = true;
-                pdfProcess.Start();
-                if (pdfProcess.HasExited)
+                if (pdfProcess.Start() && pdfProcess.HasExited)
                 {
                     pdfProcess.Close();
                 }

@@ -200,8 +200,7 @@ namespace NorsaVo.ZentaNex.MI
                 showpdf.StartInfo.FileName = strOutPDFName;
                 showpdf.StartInfo.Arguments = "Acrobat";
                 showpdf.StartInfo.CreateNoWindow = false;
-                showpdf.Start();
-                if (showpdf.HasExited)
+                if (showpdf.Start() && showpdf.HasExited)
                 {
                     showpdf.Dispose();
                 }

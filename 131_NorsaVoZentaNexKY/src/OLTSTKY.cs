@@ -201,8 +201,7 @@ namespace NorsaVo.ZentaNex.KY
                 showpdf.StartInfo.FileName = strOutPDFName;
                 showpdf.StartInfo.Arguments = "Acrobat";
                 showpdf.StartInfo.CreateNoWindow = false;
-                showpdf.Start();
-                if (showpdf.HasExited)
+                if (showpdf.Start() && showpdf.HasExited)
                 {
                     showpdf.Dispose();
                 }
