@@ -166,7 +166,7 @@ namespace NorsaVo.TalviRel
                 {
                     if (exDBConnexceptInsMsg.Message.ToString().StartsWith("Timeout expired."))
                     {
-                        MakeConnection();
+                        QRMakeConnection();
                     }
                     else
                     {
@@ -242,30 +242,31 @@ namespace NorsaVo.TalviRel
                             try
                             {
                                 SqlCommand cmdSelectQuery = new SqlCommand(strQueryClause, OLTDBConn);
-                                SqlDataReader dbData = cmdSelectQuery.ExecuteReader();
-
-                                #region Results Select Query block  - Create Columns
-
-                                String[] FieldNames = new string[dbData.FieldCount];
-                                for (int j = 0; j < dbData.FieldCount; j++)
+                                using (SqlDataReader dbData = cmdSelectQuery.ExecuteReader())
                                 {
-                                    FieldNames[j] = dbData.GetName(j);
-                                    dtbResult.Columns.Add(FieldNames[j]);
-                                }
+                                    #region Results Select Query block  - Create Columns
 
-                                while (dbData.Read())
-                                {
-                                    System.Data.DataRow newRows = dtbResult.NewRow();
+                                    String[] FieldNames = new string[dbData.FieldCount];
                                     for (int j = 0; j < dbData.FieldCount; j++)
                                     {
-                                        newRows[FieldNames[j]] = dbData[j].ToString().Trim();
+                                        FieldNames[j] = dbData.GetName(j);
+                                        dtbResult.Columns.Add(FieldNames[j]);
                                     }
-                                    dtbResult.Rows.Add(newRows);
+
+                                    while (dbData.Read())
+                                    {
+                                        System.Data.DataRow newRows = dtbResult.NewRow();
+                                        for (int j = 0; j < dbData.FieldCount; j++)
+                                        {
+                                            newRows[FieldNames[j]] = dbData[j].ToString().Trim();
+                                        }
+                                        dtbResult.Rows.Add(newRows);
+                                    }
+
+                                    dbData.Close();
+
+                                    #endregion
                                 }
-
-                                dbData.Close();
-
-                                #endregion
 
                             }
                             catch (Exception exSelectQuery)
@@ -571,7 +572,7 @@ namespace NorsaVo.TalviRel
 
                                 for (int intQryCnt = 0; intQryCnt < arrSelectInnerQry.Count; intQryCnt++)
                                 {
-                                    if ((arrSelectInnerQry[intQryCnt].Contains(strTableAlias + ".*")) || (arrSelectInnerQry[intQryCnt].Contains(strTableAlias + "*")))
+                                    if ((arrSelectInnerQry[intQryCnt].Contains(strTableAlias + ".*")) || (arrSelectInnerQry[intQryCnt].Trim() == strTableAlias + "*"))
                                     {
                                         BraneNo.mblnEncryptedQuery = false;
                                         DataTable dtbTables = OLTDBQuery("select COLUMN_NAME from INFORMATION_SCHEMA.COLUMNS where TABLE_NAME = '" + strTableName.Replace("'", "''") + "'");
@@ -759,10 +760,10 @@ namespace NorsaVo.TalviRel
 
                             for (int intCnt4 = 0; intCnt4 < arrSelectInnerQry.Count; intCnt4++)
                             {
-                                if ((arrSelectInnerQry[intCnt4].ToUpper().Contains("TOP")) || (arrSelectInnerQry[intCnt4].ToUpper().Contains("MAX(")) || (arrSelectInnerQry[intCnt4].ToUpper().Contains("DISTINCT")))
+                                if ((arrSelectInnerQry[intCnt4].ToUpper().Contains("TOP")) || (arrSelectInnerQry[intCnt4].ToUpper().Contains("DISTINCT")))
                                 {
                                     strDBQryClause = strDBQryClause + " " + arrSelectInnerQry[intCnt4] + " " + arrSelectInnerQry[++intCnt4] + " ";
-                                    blnFldName = false;
+                                    blnFldName = !arrSelectInnerQry[intCnt4 - 1].ToUpper().Contains("TOP");
                                 }
                                 else
                                 {
@@ -890,7 +891,7 @@ namespace NorsaVo.TalviRel
 
                             for (int intColCnt = 0; intColCnt < strUpdateColumns.Length; intColCnt++)
                             {
-                                strUpdateColVals = strUpdateColumns[intColCnt].Split('=');
+                                strUpdateColVals = strUpdateColumns[intColCnt].Split(new char[] { '=' }, 2);
 
                                 if (intColCnt != 0)
                                 {
@@ -1170,30 +1171,31 @@ namespace NorsaVo.TalviRel
                             try
                             {
                                 SqlCommand cmdSelectQuery = new SqlCommand(strQueryClause, OLTDBConn);
-                                SqlDataReader dbData = cmdSelectQuery.ExecuteReader();
-
-                                #region Results Select Query block  - Create Columns
-
-                                String[] FieldNames = new string[dbData.FieldCount];
-                                for (int j = 0; j < dbData.FieldCount; j++)
+                                using (SqlDataReader dbData = cmdSelectQuery.ExecuteReader())
                                 {
-                                    FieldNames[j] = dbData.GetName(j);
-                                    dtbResult.Columns.Add(FieldNames[j]);
-                                }
+                                    #region Results Select Query block  - Create Columns
 
-                                while (dbData.Read())
-                                {
-                                    DataRow newRows = dtbResult.NewRow();
+                                    String[] FieldNames = new string[dbData.FieldCount];
                                     for (int j = 0; j < dbData.FieldCount; j++)
                                     {
-                                        newRows[FieldNames[j]] = dbData[j].ToString().Trim();
+                                        FieldNames[j] = dbData.GetName(j);
+                                        dtbResult.Columns.Add(FieldNames[j]);
                                     }
-                                    dtbResult.Rows.Add(newRows);
+
+                                    while (dbData.Read())
+                                    {
+                                        DataRow newRows = dtbResult.NewRow();
+                                        for (int j = 0; j < dbData.FieldCount; j++)
+                                        {
+                                            newRows[FieldNames[j]] = dbData[j].ToString().Trim();
+                                        }
+                                        dtbResult.Rows.Add(newRows);
+                                    }
+
+                                    dbData.Close();
+
+                                    #endregion
                                 }
-
-                                dbData.Close();
-
-                                #endregion
 
                             }
                             catch (Exception exSelectQuery)
