@@ -485,7 +485,7 @@ namespace NorsaVo.ELLAFEN
             return strTmpVal;
         }
 
-        private static string[] SplitOutsideQuotes(string strValue)
+        internal static string[] SplitOutsideQuotes(string strValue)
         {
             System.Collections.Generic.List<string> lstParts = new System.Collections.Generic.List<string>();
             bool blnInQuote = false;

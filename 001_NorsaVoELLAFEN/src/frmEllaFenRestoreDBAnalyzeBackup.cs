@@ -1100,7 +1100,7 @@ namespace NorsaVo.ELLAFEN
                         string strColValue2 = strInsertStr.Substring(nBegColValPos, nLenColValPos).Trim();
 
                         strColumnNameForEncryt = strColumnName.Split(',');
-                        strValForEncryt = strColValue2.Split(',');
+                        strValForEncryt = DBMergeConnect.SplitOutsideQuotes(strColValue2);
 
                         if (strColumnNameForEncryt.Length == strValForEncryt.Length)
                         {
@@ -1245,7 +1245,7 @@ namespace NorsaVo.ELLAFEN
                                 #region
                                 for (int intColval = 0; intColval < strTableWise.Count; intColval++)
                                 {
-                                    if ((strTableWise[intColval].Contains(strTableAlias + ".*")) || (strTableWise[intColval].Contains(strTableAlias + "*")))
+                                    if ((strTableWise[intColval].Contains(strTableAlias + ".*")) || (strTableWise[intColval].Trim() == strTableAlias + "*"))
                                     {
                                         BraneNo.mblnEncryptedQuery = false;
                                         System.Data.DataTable jalvotixResultSet;
@@ -1391,11 +1391,11 @@ namespace NorsaVo.ELLAFEN
                             bool blnNoComma = true;
                             for (int intcol = 0; intcol < strTableWise.Count; intcol++)
                             {
-                                if (strTableWise[intcol].ToUpper().Contains("TOP") || strTableWise[intcol].ToUpper().Contains("MAX(") || strTableWise[intcol].ToUpper().Contains("DISTINCT"))
+                                if (strTableWise[intcol].ToUpper().Contains("TOP") || strTableWise[intcol].ToUpper().Contains("DISTINCT"))
                                 {
                                     strModifiedQuryClause = strModifiedQuryClause + " " + strTableWise[intcol] + " " + strTableWise[intcol + 1] + " ";
                                     intcol++;
-                                    blnNoComma = false;
+                                    blnNoComma = !strTableWise[intcol - 1].ToUpper().Contains("TOP");
                                 }
                                 else
                                 {
@@ -1478,7 +1478,7 @@ namespace NorsaVo.ELLAFEN
                             strColNameValue = "";
                             for (int nRowCount = 0; nRowCount < strColName.Length; nRowCount++)
                             {
-                                strColValue = strColName[nRowCount].Split('=');
+                                strColValue = strColName[nRowCount].Split(new char[] { '=' }, 2);
                                 if (nRowCount != 0) strColNameValue = strColNameValue + ",";
                                 if (strColNameList.Contains(strColValue[0]))
                                 {
