@@ -854,12 +854,12 @@ namespace NorsaVo.ELLAFEN
                                 DataTable dtyou = new DataTable();
                                 if (TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
                                 {
-                                    dtyou = objDBConnect.OLTDBQuery("select Bank_program_ind,RT_retail_price_ind from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + TalviRel.BraneNo.gstrPROMasterID + "' and Enroll_efin='" + SqlValue(strEFIN) + "' and taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'");
+                                    dtyou = objDBConnect.OLTDBQuery("select Bank_program_ind,RT_retail_price_ind from ELLAFEN_bank_enrollment where ELLAFEN_masterID='" + TalviRel.BraneNo.gstrPROMasterID + "' and Enroll_efin='" + SqlValue(dtEfin.Rows[iCnt]["ELLAFEN_efin"].ToString().Trim()) + "' and taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'");
                                 }
                                 else
                                 {
                                     TalviRel.XMLConnect.gstrFileName = "ELLAFEN30005NXTYR";
-                                    dtyou = TalviRel.XMLConnect.XMLQuery("select Bank_program_ind,RT_retail_price_ind from ELLAFEN_bank_enrollment where Enroll_efin='" + strEFIN + "' & taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'");
+                                    dtyou = TalviRel.XMLConnect.XMLQuery("select Bank_program_ind,RT_retail_price_ind from ELLAFEN_bank_enrollment where Enroll_efin='" + dtEfin.Rows[iCnt]["ELLAFEN_efin"].ToString().Trim() + "' & taxyear='" + TalviRel.BraneNo.BankRegisterYear + "'");
                                 }
                                 if (dtyou.Rows.Count > 0)
                                 {
