@@ -485,9 +485,9 @@ namespace NorsaVo.ELLAFEN
                     }
                     if (strFileType.ToUpper() == "JPEG" || strFileType.ToUpper() == "GIF" || strFileType.ToUpper() == "PNG")
                     {
-                        // An existing file with the same name is not replaced, so choosing a
-                        // different image with an identical name keeps the old picture.
-                        if (!File.Exists(BraneNo.gstrApplicationImagesPath + @"\images\" + strLogoName))
+                        // An existing file with the same name is replaced, unless the chosen file
+                        // is already that file in the images folder.
+                        if (!string.Equals(Path.GetFullPath(strFileName), Path.GetFullPath(BraneNo.gstrApplicationImagesPath + @"\images\" + strLogoName), StringComparison.OrdinalIgnoreCase))
                         {
                             File.Copy(strFileName, BraneNo.gstrApplicationImagesPath + @"\images\" + strLogoName, true);
                         }
