@@ -518,12 +518,6 @@ namespace NorsaVo.ELLAFEN
                 for (int rowindex = 0; rowindex < dgvDataFolderSummary.Rows.Count; rowindex++)
                 {
                     string mDirectoryPath = dgvDataFolderSummary["DataFolderPath", rowindex].Value.ToString();
-                    DirectoryInfo dDir = new DirectoryInfo(mDirectoryPath);
-                    DirectorySecurity dSecurity = dDir.GetAccessControl();
-                    SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
-                    dSecurity.AddAccessRule(new FileSystemAccessRule(sid, FileSystemRights.FullControl, InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit, PropagationFlags.NoPropagateInherit, AccessControlType.Allow));
-                    dDir.SetAccessControl(dSecurity);
-
                     DirectoryInfo DI = new System.IO.DirectoryInfo(mDirectoryPath);
                     string strfilename = "";
 
