@@ -545,7 +545,27 @@ namespace NorsaVo.ELLAFEN
                                         AddToHistory("Problem in Configure data. Data folder is used by another application.");
                                     }
                                 }
-
+                                if (blnErr == false)
+                                {
+                                    if (Conn.State.ToString().ToUpper() == "OPEN")
+                                    {
+                                        Conn.Close();
+                                    }
+                                    Conn = new SqlConnection("Data Source=" + strHostName + "\\" + strMSSQLINST + ";Initial Catalog=master;Integrated Security=True;");
+                                    Conn.Open();
+                                    try
+                                    {
+                                        QueryCmd.Connection = Conn;
+                                        QueryCmd.CommandText = "sp_attach_db '" + strDatabase + "','" + strMdbPath.Replace("'", "''") + "','" + strLogPath.Replace("'", "''") + "'";
+                                        QueryCmd.ExecuteReader().Close();
+                                        AddToHistory("ATTACH: " + strDbAttachName + " DONE SUCCESSFULLY");
+                                    }
+                                    catch (SqlException exc)
+                                    {
+                                        blnErr = true;
+                                        AddToHistory("Problem in attaching database " + exc.Message);
+                                    }
+                                }
                             }
                         }
                         else
