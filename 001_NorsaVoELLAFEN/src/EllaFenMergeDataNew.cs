@@ -908,7 +908,7 @@ namespace NorsaVo.ELLAFEN
                                                     byte[] bytes;
                                                     if (strvalue.StartsWith("<CustomerData>"))
                                                     {
-                                                        fcXML = strvalue.Replace("<CustomerData>", "<CustomerData strdpt10='" + BraneNo.JALVOTIXDataEncryptPassword + "'></CustomerData>");
+                                                        doc.DocumentElement.SetAttribute("strdpt10", BraneNo.JALVOTIXDataEncryptPassword);
                                                     }
                                                     else
                                                     {
