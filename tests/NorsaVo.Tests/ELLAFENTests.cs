@@ -628,6 +628,31 @@ namespace NorsaVo.Tests
             Assert.Contains("txtZipCode:", Marked(objZip));
             Assert.Null(Value("OLTPROZD", "select state from userdefined_zip_code where zipcode='75299'", "state"));
         }
+
+        [Fact]
+        public void MarketingDetailDeletedFromTheListIsKeptInItsHistory()
+        {
+            EllaFenMarketingNew objMarketing = Open(new EllaFenMarketingNew());
+            Box(objMarketing, "txtMarketingSubject").JALVOTIXText = "SPRING MAILER";
+            Find<TextBox>(objMarketing, "txtMarketingDesc").Text = "Mailer to prior year clients";
+            Find<UltraComboEditor>(objMarketing, "cboMarketingType").Value = "MAILER";
+            Find<UltraComboEditor>(objMarketing, "cboMarketingYear").Value = 2024;
+            Click(objMarketing, "cmdSave");
+            Assert.False((bool)Field(objMarketing, "blnErrFlag"), Marked(objMarketing));
+            DataGridView dgvMarketing = Find<DataGridView>(objMarketing, "dgvMarketingSummary");
+            dgvMarketing.Rows[0].Selected = true;
+            Invoke(objMarketing, "dgvMarketingSummary_Click", dgvMarketing, EventArgs.Empty);
+            // A failed query shows a plain message box: it is closed so that the check below reports it.
+            EventHandler objCloseOthers = delegate
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm.Modal && !(frm is talsaNorNew)).ToArray()) { frmOpen.Close(); }
+            };
+            Application.Idle += objCloseOthers;
+            try { ClosingMessages(Find<UltraButton>(objMarketing, "cmdDelete").PerformClick, true); }
+            finally { Application.Idle -= objCloseOthers; }
+            Assert.Null(Value("ELLAFEN30006", "select Marketing_Subject from ELLAFEN_Marketing", "Marketing_Subject"));
+            Assert.Equal("SPRING MAILER", Value("ELLAFEN30006", "select Marketing_Subject from ELLAFEN_Marketing_History", "Marketing_Subject"));
+        }
             [Fact]
         public void FederalPricingIsSavedAndShownAgain()
         {
