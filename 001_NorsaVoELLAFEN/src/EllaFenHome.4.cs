@@ -115,7 +115,8 @@ namespace NorsaVo.ELLAFEN {
                         }
                     }
                     if (lastRunTime != "") {
-                        if (System.Convert.ToDateTime(serverTime).Subtract(System.Convert.ToDateTime(lastRunTime)).TotalHours > 1) {
+                        DateTime dtServerTime, dtLastRunTime;
+                        if (DateTime.TryParse(serverTime, out dtServerTime) && DateTime.TryParse(lastRunTime, out dtLastRunTime) && dtServerTime.Subtract(dtLastRunTime).TotalHours > 1) {
                             blnRetVal = true;
                         } else {
                             blnRetVal = false;
