@@ -607,6 +607,14 @@ namespace NorsaVo.Tests
             Assert.Equal(1, Box(objZip, "txtCity").JALVOTIXErrorFlag);
 
             Box(objZip, "txtCity").JALVOTIXText = "OAK HILL";
+            // The first state of the list checks its ZIP range as every other state does.
+            Find<UltraComboEditor>(objZip, "cboZipState").Value = "AA";
+            Click(objZip, "cmdSave");
+            Assert.True((bool)Field(objZip, "blnErrFlag"));
+            Assert.Contains("txtZipCode:", Marked(objZip));
+            Assert.Null(Value("OLTPROZD", "select state from userdefined_zip_code where zipcode='75299'", "state"));
+
+            Find<UltraComboEditor>(objZip, "cboZipState").Value = "TX";
             string strMessages = ClickClosingMessages(Find<UltraButton>(objZip, "cmdSave"));
             Assert.False((bool)Field(objZip, "blnErrFlag"), Marked(objZip) + strMessages);
             Assert.Equal("TX", Value("OLTPROZD", "select state from userdefined_zip_code where zipcode='75299'", "state"));
@@ -615,18 +623,6 @@ namespace NorsaVo.Tests
             Click(objReopened, "cmdSearch");
             DataGridView dgvZips = Find<DataGridView>(objReopened, "dgvZIPDetSummary");
             Assert.Contains(dgvZips.Rows.Cast<DataGridViewRow>(), rowZip => Convert.ToString(rowZip.Cells[0].Value) == "OAK HILL" && Convert.ToString(rowZip.Cells[2].Value) == "75299");
-        }
-        [Fact]
-        public void ZipCodeOutsideTheFirstListedStatesRangeIsRefused()
-        {
-            EllaFenEditZipCodeDatabase objZip = Open(new EllaFenEditZipCodeDatabase());
-            Box(objZip, "txtZipCode").JALVOTIXText = "75299";
-            Find<UltraComboEditor>(objZip, "cboZipState").Value = "AA";
-            Box(objZip, "txtCity").JALVOTIXText = "OAK HILL";
-            Click(objZip, "cmdSave");
-            Assert.True((bool)Field(objZip, "blnErrFlag"));
-            Assert.Contains("txtZipCode:", Marked(objZip));
-            Assert.Null(Value("OLTPROZD", "select state from userdefined_zip_code where zipcode='75299'", "state"));
         }
 
         [Fact]
