@@ -99,8 +99,8 @@ namespace NorsaVo.ELLAFEN
         }
         /// <summary>
         /// Rewrites the whole file: it decrypts, changes one element, encrypts again, and
-        /// overwrites the file with FileMode.Create. When the file exists, only an existing
-        /// EnableReturnStatussummary element is updated.
+        /// overwrites the file with FileMode.Create. When the file exists, the
+        /// EnableReturnStatussummary element is updated, or added if it is missing.
         /// </summary>
         private void fnSaveEnableRetSumDetails(string strFilePath, string strEnableReturnstatussum, bool blnFileAvail)
         {
@@ -130,6 +130,12 @@ namespace NorsaVo.ELLAFEN
                 if (root.SelectSingleNode("EnableReturnStatussummary") != null)
                 {
                     root.SelectSingleNode("EnableReturnStatussummary").InnerText = strEnableReturnstatussum;
+                }
+                else
+                {
+                    XmlElement elNew = xmlDoc.CreateElement("EnableReturnStatussummary");
+                    elNew.AppendChild(xmlDoc.CreateTextNode(strEnableReturnstatussum));
+                    root.AppendChild(elNew);
                 }
             }
             else
@@ -842,7 +848,14 @@ namespace NorsaVo.ELLAFEN
             taskschd.StartInfo.Verb = "runas";
             taskschd.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
             taskschd.StartInfo.CreateNoWindow = true;
-            taskschd.Start();
+            try
+            {
+                taskschd.Start();
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                BraneNo.fnBackupLogFile("Problem in Launching Task Scheduler :" + ex.Message);
+            }
         }
         private void fnGetConfigDetails()
         {
@@ -905,6 +918,12 @@ namespace NorsaVo.ELLAFEN
                 if (root.SelectSingleNode("AutoUpdateConfigType") != null)
                 {
                     root.SelectSingleNode("AutoUpdateConfigType").InnerText = strConfigType;
+                }
+                else
+                {
+                    XmlElement elNew = xmlDoc.CreateElement("AutoUpdateConfigType");
+                    elNew.AppendChild(xmlDoc.CreateTextNode(strConfigType));
+                    root.AppendChild(elNew);
                 }
             }
             else

@@ -80,6 +80,7 @@ namespace NorsaVo.ELLAFEN
 
             cmdChangePath.Click += new System.EventHandler(this.cmdChangePath_Click);
             txtDestFolderPath.TextChanged += new System.EventHandler(this.txtDestFolderPath_TextChanged);
+            txtDestFolderPath.Leave += new System.EventHandler(this.txtDestFolderPath_Leave);
             cmdTakeBackupNow.Click += new System.EventHandler(this.cmdTakeBackupNow_Click);
             lblLaunchTaskSchd.Click += new EventHandler(this.lblLaunchTaskSchd_Click);
             lblLaunchTaskSchdCopy.Click += new EventHandler(this.lblLaunchTaskSchd_Click);
@@ -109,19 +110,19 @@ namespace NorsaVo.ELLAFEN
                     // Looks for the company key under SOFTWARE first, then under Wow6432Node. If
                     // neither has it, the product-key lookup below finds nothing and both values
                     // stay empty.
-                    myReg = myReg.OpenSubKey("SOFTWARE", true); // Get to the Right Folder
+                    myReg = myReg.OpenSubKey("SOFTWARE", false); // Get to the Right Folder
                     BraneNo.fnBackupLogFile("Read Registy Values.");
                     //for 64 bit
                     if (myReg.OpenSubKey(strApplnCompanyName) != null)
                     {
-                        myReg = myReg.OpenSubKey(strApplnCompanyName, true);
+                        myReg = myReg.OpenSubKey(strApplnCompanyName, false);
                     }
                     else
                     {
-                        myReg = myReg.OpenSubKey("Wow6432Node", true); // Get to the Right Folder
+                        myReg = myReg.OpenSubKey("Wow6432Node", false); // Get to the Right Folder
                         if (myReg.OpenSubKey(strApplnCompanyName) != null)
                         {
-                            myReg = myReg.OpenSubKey(strApplnCompanyName, true);
+                            myReg = myReg.OpenSubKey(strApplnCompanyName, false);
                         }
                     }
                     //end
@@ -174,7 +175,7 @@ namespace NorsaVo.ELLAFEN
 
         private void cboBackupNum_SelectionChanged(object sender, EventArgs e)
         {
-            // Writes only when the picked value differs from the one read at load time. Assigning
+            // Writes only when the picked value differs from the one last read or saved. Assigning
             // the loaded value in the constructor therefore does not save it back or show the
             // message.
             if (strNumberofBackupCount != Convert.ToString(cboBackupNum.Value))
@@ -200,6 +201,7 @@ namespace NorsaVo.ELLAFEN
                     RegistryKey myProReg = myReg.OpenSubKey(strApplicationName + strApplicationProdYear.ToString(), true);
                     myProReg.SetValue("BackupDataCount", Convert.ToString(cboBackupNum.Value));
                     myProReg.Close();
+                    strNumberofBackupCount = Convert.ToString(cboBackupNum.Value);
                     TalviRel.talsaNorNew s = new TalviRel.talsaNorNew("ELLAFEN Information", "New information saved successfully for future use.", 1);
                     s.ShowDialog();
                     BraneNo.fnBackupLogFile("New backup count assigned." + rdoBackupOption.Value.ToString());
@@ -743,7 +745,14 @@ namespace NorsaVo.ELLAFEN
                     CreateNoWindow = true
                 }
             };
-            p.Start();
+            try
+            {
+                p.Start();
+            }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                BraneNo.fnBackupLogFile("Task Scheduler not launched :" + ex.Message);
+            }
         }
 
         private void cmdTakeBackupNow_Click(object sender, EventArgs e)
@@ -770,11 +779,18 @@ namespace NorsaVo.ELLAFEN
                     pStart.StartInfo.Arguments = rdoBackupOption.Value.ToString();
                     pStart.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                     pStart.StartInfo.CreateNoWindow = true;
-                    pStart.Start();
-                    pStart.WaitForExit();
-                    if (pStart.HasExited == true)
+                    try
                     {
-                        pStart.Dispose();
+                        pStart.Start();
+                        pStart.WaitForExit();
+                        if (pStart.HasExited == true)
+                        {
+                            pStart.Dispose();
+                        }
+                    }
+                    catch (System.ComponentModel.Win32Exception ex)
+                    {
+                        BraneNo.fnBackupLogFile("Manual Backup not started :" + ex.Message);
                     }
                     BraneNo.gblnIsApplicationBusy = false;
                     BraneNo.fnBackupLogFile("Manual Backup Completed." + rdoBackupOption.Value.ToString());
@@ -800,13 +816,18 @@ namespace NorsaVo.ELLAFEN
 
         }
 
+        private void txtDestFolderPath_Leave(object sender, EventArgs e)
+        {
+            txtDestFolderPath_TextChanged(null, e);
+        }
+
         private void txtDestFolderPath_TextChanged(object sender, EventArgs e)
         {
             this.errProBackup.SetError(this.txtDestFolderPath, "");
             bool blnError = false;
             // Skipped when the box is empty or matches the registry path (trimmed, ignoring case).
             // This way, loading the saved path does not write it again or show the message.
-            if ((txtDestFolderPath.Text != "") && (strRegistryBackupPath.ToUpper().Trim() != txtDestFolderPath.Text.ToUpper().Trim()))
+            if ((txtDestFolderPath.Text != "") && ((sender == null) || (txtDestFolderPath.Focused == false)) && (strRegistryBackupPath.ToUpper().Trim() != txtDestFolderPath.Text.ToUpper().Trim()))
             {
                 if (System.IO.Directory.Exists(txtDestFolderPath.Text.Trim()) == true)
                 {
@@ -835,7 +856,7 @@ namespace NorsaVo.ELLAFEN
                 if (blnError == false)
                 {
                     // backup.txt is rewritten with the new path before the registry is updated. A
-                    // registry failure below is ignored, and the saved message is still shown.
+                    // registry failure below is reported on the box in place of the saved message.
                     string strFilePath = BraneNo.gstrApplicationStartPath + "//backupmgmt//backup.txt";
                     if (System.IO.File.Exists(strFilePath) == true)
                     {
@@ -875,12 +896,15 @@ namespace NorsaVo.ELLAFEN
                         //end
                         myReg = myReg.OpenSubKey(strApplicationName + strApplicationProdYear.ToString(), true);
                         myReg.SetValue("BackupDataPath", txtDestFolderPath.Text.Trim());
+                        strRegistryBackupPath = txtDestFolderPath.Text.Trim();
                         myReg.Close();
                         BraneNo.fnBackupLogFile("New backup path assigned." + rdoBackupOption.Value.ToString());
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-                        // do nothing
+                        BraneNo.fnBackupLogFile("Problem in writing registry :" + ex.Message);
+                        this.errProBackup.SetError(this.txtDestFolderPath, "Unable to save backup folder path.");
+                        return;
                     }
                     TalviRel.talsaNorNew s = new TalviRel.talsaNorNew("ELLAFEN Information", "New backup folder path saved successfully for future use.", 1);
                     s.ShowDialog();

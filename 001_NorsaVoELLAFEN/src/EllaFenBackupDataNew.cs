@@ -81,6 +81,7 @@ namespace NorsaVo.ELLAFEN
            
             cmdChangePath.Click += new EventHandler(cmdChangePath_Click);
             txtDestFolderPath.TextChanged += new EventHandler(txtDestFolderPath_TextChanged);
+            txtDestFolderPath.Leave += new EventHandler(txtDestFolderPath_Leave);
             cmdTakeBackupNow.Click += new EventHandler(cmdTakeBackupNow_Click);
 
             lblLaunchTaskSchd.Click += new EventHandler(lblLaunchTaskSchd_Click);
@@ -114,19 +115,19 @@ namespace NorsaVo.ELLAFEN
                     // Wow6432Node, where 32-bit installs are placed on 64-bit Windows; the same
                     // lookup is repeated in the two registry writers below.
                     RegistryKey LocalMachineKey = Microsoft.Win32.Registry.LocalMachine;
-                    LocalMachineKey = LocalMachineKey.OpenSubKey("SOFTWARE", true);
+                    LocalMachineKey = LocalMachineKey.OpenSubKey("SOFTWARE", false);
                     BraneNo.fnBackupLogFile("Read Registy Values.");
 
                     if (LocalMachineKey.OpenSubKey(strApplnCompanyName) != null)
                     {
-                        LocalMachineKey = LocalMachineKey.OpenSubKey(strApplnCompanyName, true);
+                        LocalMachineKey = LocalMachineKey.OpenSubKey(strApplnCompanyName, false);
                     }
                     else
                     {
-                        LocalMachineKey = LocalMachineKey.OpenSubKey("Wow6432Node", true);
+                        LocalMachineKey = LocalMachineKey.OpenSubKey("Wow6432Node", false);
                         if (LocalMachineKey.OpenSubKey(strApplnCompanyName) != null)
                         {
-                            LocalMachineKey = LocalMachineKey.OpenSubKey(strApplnCompanyName, true);
+                            LocalMachineKey = LocalMachineKey.OpenSubKey(strApplnCompanyName, false);
                         }
                     }
 
@@ -165,8 +166,8 @@ namespace NorsaVo.ELLAFEN
         }
 
         /// <summary>
-        /// Writes the chosen count to BackupDataCount only when it differs from the value read at
-        /// startup; registry errors are swallowed, so no message appears on failure.
+        /// Writes the chosen count to BackupDataCount only when it differs from the value last read
+        /// or saved; registry errors are swallowed, so no message appears on failure.
         /// </summary>
         private void cboBackupNum_SelectionChanged(object sender, EventArgs e)
         {
@@ -192,6 +193,7 @@ namespace NorsaVo.ELLAFEN
                     RegistryKey LocalSubKey = LocalMachineKey.OpenSubKey(strApplicationName + strApplicationProdYear.ToString(), true);
                     LocalSubKey.SetValue("BackupDataCount", Convert.ToString(cboBackupNum.Value));
                     LocalSubKey.Close();
+                    strNumberofBackupCount = Convert.ToString(cboBackupNum.Value);
                     talsaNorNew frmwarn = new talsaNorNew("ELLAFEN Information", "New information saved successfully for future use.", 1);
                     frmwarn.ShowDialog();
                     BraneNo.fnBackupLogFile("New backup count assigned." + rdoBackupOption.Value.ToString());
@@ -816,7 +818,14 @@ namespace NorsaVo.ELLAFEN
             runProcess.StartInfo.Verb = "runas";
             runProcess.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
             runProcess.StartInfo.CreateNoWindow = true;
-            runProcess.Start();
+            try
+            {
+                runProcess.Start();
+            }
+            catch (Win32Exception ex)
+            {
+                BraneNo.fnBackupLogFile("Task Scheduler not launched :" + ex.Message);
+            }
         }
 
         /// <summary>
@@ -846,8 +855,17 @@ namespace NorsaVo.ELLAFEN
                     runProcess.StartInfo.Arguments = rdoBackupOption.Value.ToString();
                     runProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     runProcess.StartInfo.CreateNoWindow = true;
-                    runProcess.Start();
-                    runProcess.WaitForExit();
+                    try
+                    {
+                        runProcess.Start();
+                        runProcess.WaitForExit();
+                    }
+                    catch (Win32Exception ex)
+                    {
+                        BraneNo.gblnIsApplicationBusy = false;
+                        BraneNo.fnBackupLogFile("Problem in starting backup :" + ex.Message);
+                        return;
+                    }
                     if (runProcess.HasExited)
                     {
                         runProcess.Dispose();
@@ -877,18 +895,24 @@ namespace NorsaVo.ELLAFEN
             }
         }
 
+        private void txtDestFolderPath_Leave(object sender, EventArgs e)
+        {
+            txtDestFolderPath_TextChanged(null, e);
+        }
+
         /// <summary>
         /// Saves a new backup folder: it must exist and accept a test file write before the path is
         /// written to backup.txt in the backupmgmt folder and to the registry value BackupDataPath.
+        /// A path typed into the box is saved when the box is left, not on each key.
         /// </summary>
         private void txtDestFolderPath_TextChanged(object sender, EventArgs e)
         {
             errProBackup.SetError(txtDestFolderPath, "");
             bool blnIsCanWrite = false;
-            // Skipped when the box is empty or holds the path already loaded from the registry,
-            // compared without case or surrounding spaces, so filling the box at startup does not
-            // save it again.
-            if (txtDestFolderPath.Text != "" && strRegistryBackupPath.ToUpper().Trim() != txtDestFolderPath.Text.ToUpper().Trim())
+            // Skipped while the box is typed into, or when it is empty or holds the path last loaded
+            // or saved, compared without case or surrounding spaces, so filling the box at startup
+            // does not save it again.
+            if (txtDestFolderPath.Text != "" && (sender == null || !txtDestFolderPath.Focused) && strRegistryBackupPath.ToUpper().Trim() != txtDestFolderPath.Text.ToUpper().Trim())
             {
 
                 if (Directory.Exists(txtDestFolderPath.Text.Trim()))
@@ -954,16 +978,20 @@ namespace NorsaVo.ELLAFEN
                         }
                         RegistryKey LocalSubKey = LocalMachineKey.OpenSubKey(strApplicationName + strApplicationProdYear.ToString(), true);
                         LocalSubKey.SetValue("BackupDataPath", txtDestFolderPath.Text.Trim());
+                        strRegistryBackupPath = txtDestFolderPath.Text.Trim();
                         LocalSubKey.Close();
                         BraneNo.fnBackupLogFile("New backup path assigned." + rdoBackupOption.Value.ToString());
                     }
                     catch (Exception ex)
                     {
+                        BraneNo.fnBackupLogFile("Problem in writing registry :" + ex.Message);
+                        errProBackup.SetError(txtDestFolderPath, "Unable to save backup folder path.");
+                        return;
                        
                     }
 
-                    // This confirmation is shown whether or not the registry write above
-                    // succeeded, since that failure is caught silently.
+                    // This confirmation is shown only when the registry write above
+                    // succeeded.
                     talsaNorNew frmwarn = new talsaNorNew("ELLAFEN Information", "New backup folder path saved successfully for future use.", 1);
                     frmwarn.ShowDialog();
                 }

@@ -192,7 +192,7 @@ namespace NorsaVo.ELLAFEN
                         }
                     }
                     strReturnResponse = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReturnResponse, BraneNo.JALVOTIXEncryptPassword);
-                    if (strReturnResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strReturnResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnConnectionSuccess = true;
                     }
@@ -715,7 +715,7 @@ namespace NorsaVo.ELLAFEN
                         }
                     }
                     strReturnResponse = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strReturnResponse, BraneNo.JALVOTIXEncryptPassword);
-                    if (strReturnResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strReturnResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnConnectionSuccess = true;
                     }
@@ -1410,6 +1410,18 @@ namespace NorsaVo.ELLAFEN
                             if (dtblLastYearBankData.Rows.Count > 0)
                             {
                                 String strInsertQuery = "";
+                                if (BraneNo.gstrSoftwareModeInd == "SQL")
+                                {
+                                    foreach (DataColumn dcolLastYear in dtblLastYearBankData.Columns)
+                                    {
+                                        if (dcolLastYear.DataType == typeof(String) && dtblLastYearBankData.Rows[0][dcolLastYear] != DBNull.Value)
+                                        {
+                                            dcolLastYear.ReadOnly = false;
+                                            dcolLastYear.MaxLength = -1;
+                                            dtblLastYearBankData.Rows[0][dcolLastYear] = dtblLastYearBankData.Rows[0][dcolLastYear].ToString().Replace("'", "''");
+                                        }
+                                    }
+                                }
                                 if (BraneNo.gstrSoftwareModeInd == "SQL")
                                 {
                                     objDBConnect.OLTDBQuery(

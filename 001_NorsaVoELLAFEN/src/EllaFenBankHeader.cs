@@ -145,7 +145,10 @@ namespace NorsaVo.ELLAFEN
                         }
                         else
                         {
+                            string strold = NorsaVo.TalviRel.XMLConnect.gstrFileName;
+                            NorsaVo.TalviRel.XMLConnect.gstrFileName = "ELLAFEN30007NXTYR";
                             dt = NorsaVo.TalviRel.XMLConnect.XMLQuery("select TotalReturns from ellafen_paymentresult where taxyear='" + NorsaVo.TalviRel.BraneNo.BankRegisterYear + "'");
+                            NorsaVo.TalviRel.XMLConnect.gstrFileName = strold;
                         }
 
                         if (dt.Rows.Count > 0)
@@ -300,7 +303,7 @@ namespace NorsaVo.ELLAFEN
 
                     strData = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strData, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
 
-                    if (strData.ToUpper().IndexOf("SUCCESS") > 0)
+                    if (strData.ToUpper().IndexOf("SUCCESS") >= 0)
                     {
                         blnConnectionStatus = true;
                     }

@@ -382,7 +382,10 @@ namespace NorsaVo.ELLAFEN
 					}
 						else
 					{
-						 dt = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ELLAFEN_couponID from ELLAFEN_coupon where coupon_name='" + txtModelName.JALVOTIXText.Trim() + "'");
+						 // The file store reads the condition as XPath, which has no escape for a quote: a name holding ' is enclosed in ".
+						 string strModelName = txtModelName.JALVOTIXText.Trim();
+						 string strQuote = strModelName.Contains("'") ? "\"" : "'";
+						 dt = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ELLAFEN_couponID from ELLAFEN_coupon where coupon_name=" + strQuote + strModelName + strQuote);
 					
 					
 					}
@@ -410,6 +413,7 @@ namespace NorsaVo.ELLAFEN
 
 			if((rdoTypeofCoupon.Value).ToString()=="0")
 			{
+					bool blnPrevErrFlag = blnErrFlag;
 					for(int i=0; i<dgvModelDetail.Rows.Count; i++)
 					{
 						if(dgvModelDetail.Rows[i].Cells["ypos"].Value != null && !(IsValideMoneyValue(dgvModelDetail.Rows[i].Cells["ypos"].Value.ToString().Trim())))
@@ -434,7 +438,7 @@ namespace NorsaVo.ELLAFEN
 						NorsaVo.TalviRel.valvaNix objfrmJALVOTIXErrorMessage = new NorsaVo.TalviRel.valvaNix("FED", "Coupon", dtbMessage);
 						objfrmJALVOTIXErrorMessage.ShowDialog();
 						if (objfrmJALVOTIXErrorMessage.mblnContinueWithErrors)
-							blnErrFlag = false;
+							blnErrFlag = blnPrevErrFlag;
 						else
 							blnErrFlag = true;
 						return;
@@ -521,7 +525,7 @@ namespace NorsaVo.ELLAFEN
 				}
 				if (txtphone.JALVOTIXText!="") 
 				{
-					 if(	!NorsaVo.TalviRel.BraneNo.IsValidAreaCode(strphone.ToString().Substring(0,3)) ||
+					 if(	strphone.Length<3 || !NorsaVo.TalviRel.BraneNo.IsValidAreaCode(strphone.ToString().Substring(0,3)) ||
 						!NorsaVo.TalviRel.BraneNo.IsValidPhoneNum(strphone.ToString().Substring(3)))
 		      		   {
 			       errproEllaFen.SetError(txtphone,NorsaVo.TalviRel.BraneNo.getErrorMessage("ArPhErr"));

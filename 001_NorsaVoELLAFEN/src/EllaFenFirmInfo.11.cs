@@ -116,10 +116,12 @@ namespace NorsaVo.ELLAFEN
                         }
                         if (mintPDFpdi == -1)
                         {
+                            errorList.Rows.Add("Unable to open the selected PDF file", "C");
                             bPDFError = true;        
                         }
                         else if (File.ReadAllBytes(StrFilePath).Length > 1048576)
                         {
+                            errorList.Rows.Add("The selected PDF file size must not exceed 1 MB", "C");
                             bPDFError = true;                           
                         }
                         else
@@ -144,7 +146,7 @@ namespace NorsaVo.ELLAFEN
                                     svcUpSer.Close();
                                 }
                                 strConnectionResponse = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(strConnectionResponse, BraneNo.JALVOTIXEncryptPassword);
-                                if (strConnectionResponse.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strConnectionResponse.ToUpper().IndexOf("SUCCESS") >= 0)
                                 {
                                     IsNetConnectionAvailable = true;
                                 }

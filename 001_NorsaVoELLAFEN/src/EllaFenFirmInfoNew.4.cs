@@ -116,7 +116,7 @@ namespace NorsaVo.ELLAFEN
 									rootData = null;
 									myXmlText = null;
 
-									if ((StrFilePath != "") && (StrFilePath != "")) {
+									if ((StrFilePath != "") && (StrFilePath.Substring(StrFilePath.LastIndexOf("\\") + 1) == dgvEFINSummary.CurrentRow.Cells["FileName"].Value.ToString().Trim())) {
 										try {
 											if (System.IO.File.Exists(StrFilePath)) {
 												try {
@@ -139,8 +139,10 @@ namespace NorsaVo.ELLAFEN
 												}
 
 												if (mintPDFpdi == -1) {
+													dtErrors.Rows.Add("Upload valid pdf file only.", "C");
 													blnValid = true;
 												} else if (System.IO.File.ReadAllBytes(StrFilePath).Length > 1024 * 1024) {
+													dtErrors.Rows.Add("File size should not exceed 1 MB.", "C");
 													blnValid = true;
 												} else {
 													//working on server
@@ -161,7 +163,7 @@ namespace NorsaVo.ELLAFEN
 															tmpWSClient.Close();
 														}
 														jsonRet = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(jsonRet, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-														if (jsonRet.ToUpper().IndexOf("SUCCESS") > 0) {
+														if (jsonRet.ToUpper().IndexOf("SUCCESS") >= 0) {
 															IsNetConnectionAvailable = true;
 														}
 
@@ -258,7 +260,7 @@ namespace NorsaVo.ELLAFEN
 																		}
 																	} else {
 																		if (NorsaVo.TalviRel.XMLConnect.XMLQuery("select EFIN,taxyear from ELLAFEN_EFIN_status_history where EFIN='" + dgvEFINSummary.CurrentRow.Cells["EFIN"].Value.ToString().Trim() + "' & taxyear='" + NorsaVo.TalviRel.BraneNo.TaxYear + "'").Rows.Count == 0) {
-																			NorsaVo.TalviRel.XMLConnect.XMLQuery("insert into ELLAFEN_EFIN_status_history(ELLAFEN_masterID, ELLAFEN_UserID, EFIN, tracking_num, taxyear, filename) values('" + NorsaVo.TalviRel.BraneNo.gstrPROMasterID + "', '" + NorsaVo.TalviRel.BraneNo.gstrPROUserID + "', '" + dgvEFINSummary.CurrentRow.Cells["EFIN"].Value.ToString().Trim() + "', '" + tracking_num + "', '" + NorsaVo.TalviRel.BraneNo.TaxYear + "','" + filename + "'");
+																			NorsaVo.TalviRel.XMLConnect.XMLQuery("insert into ELLAFEN_EFIN_status_history where ELLAFEN_masterID='" + NorsaVo.TalviRel.BraneNo.gstrPROMasterID + "' & ELLAFEN_UserID='" + NorsaVo.TalviRel.BraneNo.gstrPROUserID + "' & EFIN='" + dgvEFINSummary.CurrentRow.Cells["EFIN"].Value.ToString().Trim() + "' & tracking_num='" + tracking_num + "' & taxyear='" + NorsaVo.TalviRel.BraneNo.TaxYear + "' & filename='" + filename + "'");
 																		}
 																	}
 																	vSQL = "update ELLAFEN_EFIN_status_history set ";
@@ -351,7 +353,7 @@ namespace NorsaVo.ELLAFEN
 								frmMessage.ShowDialog();
 								if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd) {
 									//Update
-									if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd == "SQL" && dt.Rows.Count > 0) {
+									if (dt.Rows.Count > 0) {
 										XmlDocument doc = new XmlDocument();
 										doc.LoadXml("<ReceiveOLTPROTABLEInfo/>");
 										XmlElement rootData = null;
@@ -409,7 +411,7 @@ namespace NorsaVo.ELLAFEN
 												tmpWSClient.Close();
 											}
 											jsonRet = JALVOTIXEncryptionDecryption.JALVOTIXEncryptDecrypt.DecryptData(jsonRet, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-											if (jsonRet.ToUpper().IndexOf("SUCCESS") > 0) {
+											if (jsonRet.ToUpper().IndexOf("SUCCESS") >= 0) {
 												IsNetConnectionAvailable = true;
 											}
 											if (IsNetConnectionAvailable) {
@@ -554,6 +556,8 @@ namespace NorsaVo.ELLAFEN
 				catch
 				{
 					NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+					NorsaVo.TalviRel.talsaNorNew frmErrMessage = new NorsaVo.TalviRel.talsaNorNew("ELLAFEN Information", "Currently we are unable to process your request. Please try again later.", 1);
+					frmErrMessage.ShowDialog();
 				}
 
 				if (e.ColumnIndex == 6 || e.ColumnIndex == 7) {

@@ -62,7 +62,7 @@ namespace NorsaVo.ELLAFEN {
                 serverpath = Application.StartupPath;
             }
             if (pingStatus == "SUCCESS") {
-                if (!File.Exists(serverpath + "\\data\\" + ProdConstant + "PRODT25.mdf") || !File.Exists(Application.StartupPath + "\\data\\" + ProdConstant + "PRODT25_Log.ldf")) {
+                if (!File.Exists(serverpath + "\\data\\" + ProdConstant + "PRODT25.mdf") || !File.Exists(serverpath + "\\data\\" + ProdConstant + "PRODT25_Log.ldf")) {
                     blnRetVal = false;
                 }
                 string infoFileFullPath = serverpath + "\\data\\OLTPROINFO001" + NorsaVo.TalviRel.XMLConnect.mstrRefFileExt;
@@ -115,7 +115,8 @@ namespace NorsaVo.ELLAFEN {
                         }
                     }
                     if (lastRunTime != "") {
-                        if (System.Convert.ToDateTime(serverTime).Subtract(System.Convert.ToDateTime(lastRunTime)).TotalHours > 1) {
+                        DateTime dtServerTime, dtLastRunTime;
+                        if (DateTime.TryParse(serverTime, out dtServerTime) && DateTime.TryParse(lastRunTime, out dtLastRunTime) && dtServerTime.Subtract(dtLastRunTime).TotalHours > 1) {
                             blnRetVal = true;
                         } else {
                             blnRetVal = false;
@@ -336,7 +337,7 @@ namespace NorsaVo.ELLAFEN {
                             client.Close();
                         }
                         strConnectStatus = JALVOTIXEncryptDecrypt.DecryptData(strConnectStatus, NorsaVo.TalviRel.BraneNo.JALVOTIXEncryptPassword);
-                        if (strConnectStatus.ToUpper().IndexOf("SUCCESS") > 0)
+                        if (strConnectStatus.ToUpper().IndexOf("SUCCESS") >= 0)
                         {
                             boolConnect = true;
                         }

@@ -208,7 +208,7 @@ namespace NorsaVo.ELLAFEN
                                     clbcls.Close();
                                 }
                                 strCountData1Temp = JALVOTIXEncryptDecrypt.DecryptData(strCountData1Temp, BraneNo.JALVOTIXEncryptPassword);
-                                if (strCountData1Temp.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strCountData1Temp.ToUpper().IndexOf("SUCCESS") >= 0)
                                 {
                                     blnInternetActiveInd = true;
                                 }
@@ -448,7 +448,7 @@ namespace NorsaVo.ELLAFEN
                                     clbcls.Close();
                                 }
                                 strCountData1Temp = JALVOTIXEncryptDecrypt.DecryptData(strCountData1Temp, BraneNo.JALVOTIXEncryptPassword);
-                                if (strCountData1Temp.ToUpper().IndexOf("SUCCESS") > 0)
+                                if (strCountData1Temp.ToUpper().IndexOf("SUCCESS") >= 0)
                                 {
                                     blnInternetActiveInd = true;
                                 }
@@ -501,7 +501,7 @@ namespace NorsaVo.ELLAFEN
                                                 dtblData = XMLConnect.XMLQuery("select ELLAFEN_login_securityID from ELLAFEN_login_security where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + strWhrCondUN + "'");
                                                 if (dtblData.Rows.Count == 0)
                                                 {
-                                                    objDBConnect.OLTDBQuery("insert into ELLAFEN_login_security where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + strWhrCondUN + "'");
+                                                    XMLConnect.XMLQuery("insert into ELLAFEN_login_security where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + strWhrCondUN + "'");
                                                 }
                                                 strUpdateStatement = strUpdateStatement + " where ELLAFEN_masterID='" + BraneNo.gstrPROMasterID + "' & ELLAFEN_userID='" + strWhrCondUN + "'";
                                                 XMLConnect.XMLQuery(strUpdateStatement);

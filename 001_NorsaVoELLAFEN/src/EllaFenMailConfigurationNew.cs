@@ -566,6 +566,10 @@ namespace NorsaVo.ELLAFEN
                 strMailMessageSub = strMailMessageSub.Replace("[:PRODUCTNAME:]", TalviRel.PribeNia.gstrProductName);
                 strMailMessageSub = strMailMessageSub.Replace("[:MINUS:]", "-");
                 strMailMessageSub = strMailMessageSub.Replace("[:TAXYEAR:]", TalviRel.BraneNo.TaxYear.ToString());
+                strMailMessageSub = strMailMessageSub.Replace("[:COMMA:]", ",");
+                strMailMessageSub = strMailMessageSub.Replace("[:AMP:]", "&");
+                strMailMessageSub = strMailMessageSub.Replace("[:QUOTE:]", "'");
+                strMailMessageSub = strMailMessageSub.Replace("[:DBQUOTE:]", "\"");
             }
             this.txtMailsub.JALVOTIXText = strMailMessageSub;
             XMLConnect.gstrFileName = strTempFilename;
@@ -784,6 +788,8 @@ namespace NorsaVo.ELLAFEN
                 }
             }
             string strStyltag = "<FONT size=4 face=\"Courier New\">" + strMailContent + "</FONT>";
+            if (IHTMLDoc == null)
+                return;
             IHTMLTxtRange objSelectRange = IHTMLDoc.selection.createRange() as IHTMLTxtRange;
             objSelectRange.pasteHTML(strStyltag.Trim());
             objSelectRange.collapse(true);
@@ -1260,7 +1266,7 @@ namespace NorsaVo.ELLAFEN
                     try
                     {
                         var regLM = Registry.LocalMachine;
-                        regLM = regLM.OpenSubKey("SOFTWARE", true);
+                        regLM = regLM.OpenSubKey("SOFTWARE", false);
                         if (regLM.OpenSubKey(UninstallRegLM_Microsoft) != null)
                         {
                             if (regLM.OpenSubKey(UninstallRegLM_Microsoft + "\\" + UninstallRegLM_WLMail) != null)
@@ -1466,7 +1472,7 @@ namespace NorsaVo.ELLAFEN
             {
                 #region 
                 string strxml = "";
-                strTempFilename = XMLConnect.gstrFileName;
+                string strTempFilename = XMLConnect.gstrFileName;
                 XMLConnect.gstrFileName = "ELLAFEN30003";
                 DataTable dtresult = new DataTable();
                 try

@@ -98,19 +98,13 @@ namespace NorsaVo.ELLAFEN
 
         private bool CheckData()
         {
-            // Grant Everyone full control of the folder.
+            // Check that each data folder's customer file is readable.
             bool blnRdble = false;
             if (dgvDataFolderSummary.Rows.Count > 0)
             {
                 for (int i = 0; i < dgvDataFolderSummary.Rows.Count; i++)
                 {
                     string strpath = dgvDataFolderSummary["DataFolderPath", i].Value.ToString();
-                    System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(strpath);
-                    System.Security.AccessControl.DirectorySecurity ds = dirInfo.GetAccessControl();
-                    System.Security.Principal.SecurityIdentifier everyone = new System.Security.Principal.SecurityIdentifier(WellKnownSidType.WorldSid, null);
-                    ds.AddAccessRule(new FileSystemAccessRule(everyone, FileSystemRights.FullControl, InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit, PropagationFlags.NoPropagateInherit, AccessControlType.Allow));
-                    dirInfo.SetAccessControl(ds);
-
                     System.IO.DirectoryInfo dirFileInfo = new System.IO.DirectoryInfo(strpath);
                     System.IO.FileInfo[] fileinfo = dirFileInfo.GetFiles("dskPro*" + BraneNo.gstrCustFileNameSuffix + XMLConnect.mstrCustomerInfoExt);
                     var path = "";
@@ -346,6 +340,7 @@ namespace NorsaVo.ELLAFEN
                     }
                     DoMergeOpp(dgvDataFolderSummary["DataFolderPath", i].Value.ToString().Trim(), dgvDataFolderSummary["DbAttachName", i].Value.ToString().Trim());
                 }
+                DetachAllTmpDB("ALL");
                 BraneNo.gblnIsApplicationBusy = false;//application renew..
             }
             catch (Exception ex)
@@ -550,7 +545,27 @@ namespace NorsaVo.ELLAFEN
                                         AddToHistory("Problem in Configure data. Data folder is used by another application.");
                                     }
                                 }
-
+                                if (blnErr == false)
+                                {
+                                    if (Conn.State.ToString().ToUpper() == "OPEN")
+                                    {
+                                        Conn.Close();
+                                    }
+                                    Conn = new SqlConnection("Data Source=" + strHostName + "\\" + strMSSQLINST + ";Initial Catalog=master;Integrated Security=True;");
+                                    Conn.Open();
+                                    try
+                                    {
+                                        QueryCmd.Connection = Conn;
+                                        QueryCmd.CommandText = "sp_attach_db '" + strDatabase + "','" + strMdbPath.Replace("'", "''") + "','" + strLogPath.Replace("'", "''") + "'";
+                                        QueryCmd.ExecuteReader().Close();
+                                        AddToHistory("ATTACH: " + strDbAttachName + " DONE SUCCESSFULLY");
+                                    }
+                                    catch (SqlException exc)
+                                    {
+                                        blnErr = true;
+                                        AddToHistory("Problem in attaching database " + exc.Message);
+                                    }
+                                }
                             }
                         }
                         else
@@ -743,7 +758,10 @@ namespace NorsaVo.ELLAFEN
                 }
             }
 
-            Conn.ChangeDatabase("master");
+            if (Conn.State.ToString().ToUpper() == "OPEN")
+            {
+                Conn.ChangeDatabase("master");
+            }
             QueryCmd.Dispose();
             if (Conn.State.ToString().ToUpper() == "OPEN")
             {
@@ -890,7 +908,7 @@ namespace NorsaVo.ELLAFEN
                                                     byte[] bytes;
                                                     if (strvalue.StartsWith("<CustomerData>"))
                                                     {
-                                                        fcXML = strvalue.Replace("<CustomerData>", "<CustomerData strdpt10='" + BraneNo.JALVOTIXDataEncryptPassword + "'></CustomerData>");
+                                                        doc.DocumentElement.SetAttribute("strdpt10", BraneNo.JALVOTIXDataEncryptPassword);
                                                     }
                                                     else
                                                     {
@@ -954,7 +972,6 @@ namespace NorsaVo.ELLAFEN
                 AddToHistory("MERGED SUCCESSFULLY");
                 dbMergeConnect.ChangeDatabase("master");
                 dbMergeConnect.ForceDBClose();
-                DetachAllTmpDB("ALL");
             }
             else
             {

@@ -268,6 +268,17 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void FirmDisplayNameIsShownWhenTheFirmTakesThePreparersAddress()
+        {
+            XMLConnect.gstrFileName = "ELLAFEN30006";
+            XMLConnect.XMLQuery("update ELLAFEN_firm_info set same_admin_addr_ind='1'");
+            XMLConnect.XMLQuery("insert into ELLAFEN_firm_info_display where ELLAFEN_masterID='200001' & firmname_display='LEE TAX'");
+            EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
+
+            Assert.Equal("LEE TAX", Box(objFirm, "txtFirmDisplayName").JALVOTIXText);
+        }
+
+        [Fact]
         public void SavedPreparerAndFirmAreCopiedIntoTheReturnsPreparerRecord()
         {
             EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
@@ -373,6 +384,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ReturnStageUncheckedAfterItsTextChangedIsRemoved()
+        {
+            EllaFenReturnStagesSettingsNew objStages = Open(new EllaFenReturnStagesSettingsNew());
+            Find<CheckBox>(objStages, "chk3").Checked = true;
+            Find<UltraTextEditor>(objStages, "txtDOCUMENT").Text = "PAPERS IN";
+            Click(objStages, "cmdSaveSet");
+
+            EllaFenReturnStagesSettingsNew objReopened = Open(new EllaFenReturnStagesSettingsNew());
+            Find<UltraTextEditor>(objReopened, "txtDOCUMENT").Text = "PAPERS OUT";
+            Find<CheckBox>(objReopened, "chk3").Checked = false;
+            Click(objReopened, "cmdSaveSet");
+
+            Assert.Null(Value("ELLAFEN30006", "select ReturnStage_text from ELLAFEN_ReturnStages where ReturnStage_code='30'", "ReturnStage_text"));
+            Assert.False(Find<CheckBox>(Open(new EllaFenReturnStagesSettingsNew()), "chk3").Checked);
+        }
+
+        [Fact]
         public void WatermarkIsSavedAndShownAgainAndNeedsItsText()
         {
             EllaFenWaterMarkNew objMark = Open(new EllaFenWaterMarkNew());
@@ -426,6 +454,21 @@ namespace NorsaVo.Tests
             EllaFenMailConfigurationNew objReopened = Open(new EllaFenMailConfigurationNew("MAILINGCONFIG"));
             Assert.Equal("smtp.leetax.com", Box(objReopened, "txtPrepSMTPserver").JALVOTIXText);
             Assert.Equal("2", Convert.ToString(Find<UltraOptionSet>(objReopened, "rdoMailMode").Value));
+        }
+
+        [Fact]
+        public void MailConfigurationSaveGivesBackTheOpenFile()
+        {
+            EllaFenMailConfigurationNew objMail = Open(new EllaFenMailConfigurationNew("MAILINGCONFIG"));
+            Find<UltraOptionSet>(objMail, "rdoMailMode").Value = "2";
+            Box(objMail, "txtPrepEmailAddr").JALVOTIXText = "ann@leetax.com";
+            Box(objMail, "txtPrepEmailPwd").JALVOTIXText = "Secret#1";
+            Box(objMail, "txtPrepSMTPserver").JALVOTIXText = "smtp.leetax.com";
+            Box(objMail, "txtPrepEmailPort").JALVOTIXText = "587";
+            XMLConnect.gstrFileName = "PREPDEMO2025";
+            string strMessages = ClickClosingMessages(Find<UltraButton>(objMail, "cmdSaveMailConfig"));
+            Assert.False((bool)Field(objMail, "blnErrFlag"), strMessages);
+            Assert.Equal("PREPDEMO2025", XMLConnect.gstrFileName);
         }
 
         [Fact]
@@ -564,6 +607,14 @@ namespace NorsaVo.Tests
             Assert.Equal(1, Box(objZip, "txtCity").JALVOTIXErrorFlag);
 
             Box(objZip, "txtCity").JALVOTIXText = "OAK HILL";
+            // The first state of the list checks its ZIP range as every other state does.
+            Find<UltraComboEditor>(objZip, "cboZipState").Value = "AA";
+            Click(objZip, "cmdSave");
+            Assert.True((bool)Field(objZip, "blnErrFlag"));
+            Assert.Contains("txtZipCode:", Marked(objZip));
+            Assert.Null(Value("OLTPROZD", "select state from userdefined_zip_code where zipcode='75299'", "state"));
+
+            Find<UltraComboEditor>(objZip, "cboZipState").Value = "TX";
             string strMessages = ClickClosingMessages(Find<UltraButton>(objZip, "cmdSave"));
             Assert.False((bool)Field(objZip, "blnErrFlag"), Marked(objZip) + strMessages);
             Assert.Equal("TX", Value("OLTPROZD", "select state from userdefined_zip_code where zipcode='75299'", "state"));
@@ -572,6 +623,31 @@ namespace NorsaVo.Tests
             Click(objReopened, "cmdSearch");
             DataGridView dgvZips = Find<DataGridView>(objReopened, "dgvZIPDetSummary");
             Assert.Contains(dgvZips.Rows.Cast<DataGridViewRow>(), rowZip => Convert.ToString(rowZip.Cells[0].Value) == "OAK HILL" && Convert.ToString(rowZip.Cells[2].Value) == "75299");
+        }
+
+        [Fact]
+        public void MarketingDetailDeletedFromTheListIsKeptInItsHistory()
+        {
+            EllaFenMarketingNew objMarketing = Open(new EllaFenMarketingNew());
+            Box(objMarketing, "txtMarketingSubject").JALVOTIXText = "SPRING MAILER";
+            Find<TextBox>(objMarketing, "txtMarketingDesc").Text = "Mailer to prior year clients";
+            Find<UltraComboEditor>(objMarketing, "cboMarketingType").Value = "MAILER";
+            Find<UltraComboEditor>(objMarketing, "cboMarketingYear").Value = 2024;
+            Click(objMarketing, "cmdSave");
+            Assert.False((bool)Field(objMarketing, "blnErrFlag"), Marked(objMarketing));
+            DataGridView dgvMarketing = Find<DataGridView>(objMarketing, "dgvMarketingSummary");
+            dgvMarketing.Rows[0].Selected = true;
+            Invoke(objMarketing, "dgvMarketingSummary_Click", dgvMarketing, EventArgs.Empty);
+            // A failed query shows a plain message box: it is closed so that the check below reports it.
+            EventHandler objCloseOthers = delegate
+            {
+                foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frm => frm.Modal && !(frm is talsaNorNew)).ToArray()) { frmOpen.Close(); }
+            };
+            Application.Idle += objCloseOthers;
+            try { ClosingMessages(Find<UltraButton>(objMarketing, "cmdDelete").PerformClick, true); }
+            finally { Application.Idle -= objCloseOthers; }
+            Assert.Null(Value("ELLAFEN30006", "select Marketing_Subject from ELLAFEN_Marketing", "Marketing_Subject"));
+            Assert.Equal("SPRING MAILER", Value("ELLAFEN30006", "select Marketing_Subject from ELLAFEN_Marketing_History", "Marketing_Subject"));
         }
             [Fact]
         public void FederalPricingIsSavedAndShownAgain()
@@ -586,6 +662,37 @@ namespace NorsaVo.Tests
             EllaFenPricingSetup objReopened = Open(new EllaFenPricingSetup("INDIVIDUAL"));
             Assert.True(Find<RadioButton>(objReopened, "rdoFedFixedRate").Checked);
             Assert.Equal("150", Box(objReopened, "txtFedFixedRate").JALVOTIXText);
+        }
+
+        [Fact]
+        public void PricingExportLinkOpensOnlyTheXmlExport()
+        {
+            string strSiteWas = PribeNia.gstrSiteID;
+            PribeNia.gstrSiteID = "9016";
+            try
+            {
+                EllaFenPricingSetup objPricing = Open(new EllaFenPricingSetup("INDIVIDUAL"));
+                Click(objPricing, "cmdWarningOK");
+                LinkLabel lnkExport = Find<LinkLabel>(objPricing, "lnkExport");
+                string strShown = "";
+                EventHandler objClose = delegate
+                {
+                    foreach (jalriFenPricingExport frmExport in Application.OpenForms.OfType<jalriFenPricingExport>().Where(frm => frm.Visible).ToArray())
+                    {
+                        strShown += All(frmExport).OfType<Label>().First().Text + "|";
+                        frmExport.Close();
+                    }
+                };
+                Application.Idle += objClose;
+                try { typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lnkExport, new object[] { EventArgs.Empty }); }
+                finally { Application.Idle -= objClose; }
+
+                Assert.Equal("Select the pricing tables to export as XML:|", strShown);
+            }
+            finally
+            {
+                PribeNia.gstrSiteID = strSiteWas;
+            }
         }
 
         /// <summary>Runs a test of the backup screen, then puts the product key's backup folder and count back as they were.</summary>
@@ -741,6 +848,23 @@ namespace NorsaVo.Tests
             Assert.Equal("16", Value("ELLAFEN30006", "select Bank_Prod_Ind from ELLAFEN_firm_efins", "Bank_Prod_Ind"));
             DataGridView dgvAgain = Find<DataGridView>(Open(new EllaFenBankHeader()), "dgvEFINSummary");
             Assert.StartsWith("ZALVATIA Financial", Convert.ToString(dgvAgain.Rows[0].Cells[2].Value));
+        }
+
+        [Fact]
+        public void AdminEFINShowsItsBankEnrollmentStatusAndFees()
+        {
+            EllaFenFirmInfo objFirm = Open(new EllaFenFirmInfo());
+            FillFirm(objFirm);
+            Click(objFirm, "cmdJALVOTIXSaveandContinue");
+            XMLConnect.gstrFileName = "ELLAFEN30006";
+            XMLConnect.XMLQuery("update ELLAFEN_firm_efins set ELLAFEN_master_efin_ind='1' where ELLAFEN_efin='123456'");
+            XMLConnect.gstrFileName = "ELLAFEN30005";
+            XMLConnect.XMLQuery("insert into ELLAFEN_bank_enrollment where Enroll_efin='123456' & taxyear='" + BraneNo.TaxYear + "' & Bank_enroll_status='ACCEPTED' & sb_fee='25'");
+
+            DataGridView dgvEfins = Find<DataGridView>(Open(new EllaFenBankHeader()), "dgvEFINSummary");
+            Assert.Equal("123456 (ADMIN EFIN)", Convert.ToString(dgvEfins.Rows[0].Cells[1].Value));
+            Assert.Equal("ACCEPTED", Convert.ToString(dgvEfins.Rows[0].Cells[4].Value));
+            Assert.Equal("$25.00", Convert.ToString(dgvEfins.Rows[0].Cells[5].Value));
         }
     }
 }
