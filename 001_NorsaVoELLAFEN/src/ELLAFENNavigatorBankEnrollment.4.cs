@@ -12,7 +12,7 @@ public partial class EllaFenNavigatorBankEnrollment : UserControl
 {
 private static string EscapeSqlText(string strValue)
 {
-	return strValue == null ? "" : BraneNo.gstrSoftwareModeInd == "SQL" ? strValue.Replace("'", "''") : strValue;
+	return strValue == null ? "" : BraneNo.gstrSoftwareModeInd == "SQL" ? fnSqlText(strValue) : strValue;
 }
 
 private void cmdRegister_Click(System.Object sender, System.EventArgs e)
