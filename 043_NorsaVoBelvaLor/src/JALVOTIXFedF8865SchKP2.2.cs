@@ -255,6 +255,7 @@ namespace NorsaVo.BelvaLor
                     draveLia newErrMessage = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strCurrFilename, ex.Message.ToString());
                     newErrMessage.ShowDialog();
                     Dispose();
+                    return;
                 }
                 // Call For Refund Calculation
                 CalculateRefundMeter();
