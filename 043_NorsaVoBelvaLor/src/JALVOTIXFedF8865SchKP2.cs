@@ -278,7 +278,7 @@ namespace NorsaVo.BelvaLor
                 ",tax_red_avail_cred,oth_forgn_tax_info,schK_oth_item_elrevan,schK_incloss_reconcil,f8865_scheduleKID,f8865_schk2_attach_ind" +
                 " from f8865_scheduleK where f8865_parent_schK_id =" + mintSelectedFormID);
             // mintRecordID and mintF8865ParentID are assigned only when a row is found. Otherwise
-            // they keep whatever values they held before.
+            // they are reset to 0.
             if (dtF8865Info.Rows.Count > 0)
             {
                
@@ -301,6 +301,11 @@ namespace NorsaVo.BelvaLor
                 // empty value, leaves it unchecked.
                 chkF8865Schk2AttachInd.Checked = (dtF8865Info.Rows[0]["f8865_schk2_attach_ind"].ToString() == "1" ? true : false);
                 mintF8865ParentID = mintSelectedFormID;
+            }
+            else
+            {
+                mintRecordID = 0;
+                mintF8865ParentID = 0;
             }
             // This query has no filter, so the first row returned fills both allocation fields.
             dtF8865Info = XMLFormConnect.XMLQuery("select "+
