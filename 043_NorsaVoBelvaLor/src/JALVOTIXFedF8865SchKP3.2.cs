@@ -236,6 +236,7 @@ namespace NorsaVo.BelvaLor
             }
             else
             {
+                this.Controls["cmdF8865SchKP3Add"].Enabled = true;
                 this.Controls["cmdF8865SchKP3Edit"].Enabled = true;
                 gbxFormOverrideMsg.Visible = false;
             }
