@@ -206,7 +206,7 @@ namespace NorsaVo.BelvaLor
 				double dblAmount = fSummary.gdblTotalElrevan;
 				// The dialog total replaces the field text even when the dialog made no change.
 				txtSchkLn20cCodeW.Text = BraneNo.InputFieldFmtAmount(dblAmount.ToString());
-				InsertMultipleEntryOne("W", "Other information", BraneNo.FormatAmount(txtSchkLn20cCodeW.Text), "KI");
+				InsertMultipleEntryOne("W", "Other information", BraneNo.FormatAmount(txtSchkLn20cCodeW.Text), "KIW");
 				if (fSummary.gblnNeedToCallCalculation)
 				{
 					CalculateRefundMeter();
@@ -699,12 +699,12 @@ namespace NorsaVo.BelvaLor
 				}
 				else if (keyData == Keys.Right)
 				{
-					// Horizontal steps keep the Y value unnegated, unlike the vertical branches.
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					// Horizontal steps negate the Y value the same way as the vertical branches.
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
