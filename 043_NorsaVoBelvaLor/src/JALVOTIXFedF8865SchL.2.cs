@@ -59,11 +59,11 @@ namespace NorsaVo.BelvaLor
                     {
                         //Delete at datastore side
                         StringCollection strcolSelectID = new StringCollection();
-                        // While an entry is open, only the parent form chosen for it is passed on
+                        // While an entry is open, only the schedule record being edited is passed on
                         // for deletion, not the other summary rows.
                         if (gbxF8865SchLInputs.Visible)
                         {
-                            strcolSelectID.Add(mintSelectedFormID.ToString().Trim());
+                            strcolSelectID.Add(mintRecordID.ToString().Trim());
                             ActionOnDeleteRecord(strcolSelectID);
                         }
                         else
