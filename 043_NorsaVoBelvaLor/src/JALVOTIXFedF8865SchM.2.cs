@@ -25,7 +25,7 @@ namespace NorsaVo.BelvaLor
             txtSchm1DepreBook.Text = "0.00" ;
             txtSchm1TravEntertain.Text = "0.00" ;
             txtSchm1OthrexpnBook.Text = "0.00" ;
-            txtSchm1OthrexpnBook.Text = "0.00" ;
+            txtSchm1TotLn1Ln3.Text = "0.00" ;
             txtSchm1TaxExmptint.Text = "0.00" ;
             txtSchm1OthrInc.Text = "0.00" ;
             txtSchm1DepreSchk.Text = "0.00" ;
@@ -221,6 +221,7 @@ namespace NorsaVo.BelvaLor
                 if (!gbxFormOverrideMsg.Visible)
                 {
                     ClearInputScreen();
+                    NorriLor.isUserInputMode = true;
                 }
             }
             else if (mstrAction.ToUpper() == "EDIT")
