@@ -568,27 +568,31 @@ namespace NorsaVo.BelvaLor
         ////
         private void IntializeControls()
         {
-            //Add Items to the combo box
-            cboF8865SchOCashTranMon.Items.Add("");
-            cboF8865SchOCashTranDate.Items.Add("");
-            cboF8865SchOCashTranYear.Items.Add("");
-
             int llngTempLoop;
             string lstrTaxIDType;
 
+            //Add Items to the combo box (only once, later calls keep the existing lists)
+            bool lblnFillCombos = (cboF8865SchOCashTranMon.Items.Count == 0);
+            if (lblnFillCombos)
+            {
+                cboF8865SchOCashTranMon.Items.Add("");
+                cboF8865SchOCashTranDate.Items.Add("");
+                cboF8865SchOCashTranYear.Items.Add("");
+            }
+
             // Months and days are zero-padded ("01".."12", "01".."31") to match the text stored in
             // the cashmonth_transfer and cashday_transfer columns.
-            for (llngTempLoop = 1; llngTempLoop <= 12; llngTempLoop++)
+            for (llngTempLoop = 1; lblnFillCombos && llngTempLoop <= 12; llngTempLoop++)
             {
                 cboF8865SchOCashTranMon.Items.Add(llngTempLoop.ToString("0#"));
             }
-            for (llngTempLoop = 1; llngTempLoop <= 31; llngTempLoop++)
+            for (llngTempLoop = 1; lblnFillCombos && llngTempLoop <= 31; llngTempLoop++)
             {
                 cboF8865SchOCashTranDate.Items.Add(llngTempLoop.ToString("0#"));
             }
             // The year list runs from one year past the tax year down to 1890, newest first. For a
             // tax year of 2023 that is 2024 down to 1890, or 135 entries after the blank one.
-            for (llngTempLoop = (BraneNo.TaxYear + 1); llngTempLoop >= 1890; llngTempLoop += -1)
+            for (llngTempLoop = (BraneNo.TaxYear + 1); lblnFillCombos && llngTempLoop >= 1890; llngTempLoop += -1)
             {
                 cboF8865SchOCashTranYear.Items.Add(llngTempLoop.ToString());
             }
@@ -1461,6 +1465,7 @@ namespace NorsaVo.BelvaLor
                                 if (ldtblTemp.Rows.Count > 0)
                                 {
                                     mintRecordID = BraneNo.FormatInt(ldtblTemp.Rows[0]["f8865_schOID"].ToString());
+                                    mintF8865ParentID = mintSelectedFormID;
                                 }
                             }
                             //For Edit and Delete buttons
