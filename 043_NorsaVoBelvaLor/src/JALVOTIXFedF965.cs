@@ -412,10 +412,11 @@ namespace NorsaVo.BelvaLor
                 mblnIsExceptionThrown = true;
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrErrorLocation, ex.Message.ToString());
                 frmSendError.ShowDialog();
-                // After a load failure the error report is shown modally and then the parent form
-                // is disposed. The catch does not rethrow, so isUserInputMode is still set back to
-                // true below.
-                ParentForm.Dispose();
+                // After a load failure the error report is shown modally and then the parent form,
+                // if there is one yet, is disposed. The catch does not rethrow, so isUserInputMode
+                // is still set back to true below.
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
             // Restored on both the success and the failure path. Loading runs with it false so
             // that values set by code are not taken as user input.
