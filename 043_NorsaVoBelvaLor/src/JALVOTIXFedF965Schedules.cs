@@ -675,6 +675,7 @@ namespace NorsaVo.BelvaLor
             // Zero means there is no saved record yet. The first save inserts one and replaces
             // this ID.
             mintRecordID = 0;
+            mstrCategoryCode = "";
             ReloadF965Country();
             ReloadF965SchFSummary();
             gbxF965SchedulesInputs.Controls["cboF965SchCategoryCode"].Focus();
