@@ -250,7 +250,8 @@ namespace NorsaVo.BelvaLor
                 mblnIsExceptionThrown = true;
                 draveLia mObj_draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 mObj_draveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             NorriLor.isUserInputMode = true;
         }
