@@ -334,13 +334,13 @@ namespace NorsaVo.BelvaLor
 					} else {
 						//Add state and zip 
 						lstrSQL += ",f8611_build_state='" + cboF8611BuildState.Value + "'";
-						lstrSQL += ",f8611_build_zip_ext='" + txtF8611BuildZipExt.Text + "'";
+						lstrSQL += ",f8611_build_zip_ext='" + BraneNo.FmtValue(txtF8611BuildZipExt.Text) + "'";
 						lstrSQL += ",f8611_foreign_country_code='US'";
 						lstrSQL += ",f8611_foreign_state=''";
 						lstrSQL += ",f8611_foreign_country=''";
 					}
-					lstrSQL += ",f8611_build_zip='" + txtF8611BuildZip.Text.Trim() + "'";
-					lstrSQL += ",f8611_build_bin='" + txtF8611BuildBin.Text.Trim() + "'";
+					lstrSQL += ",f8611_build_zip='" + BraneNo.FmtValue(txtF8611BuildZip.Text.Trim()) + "'";
+					lstrSQL += ",f8611_build_bin='" + BraneNo.FmtValue(txtF8611BuildBin.Text.Trim()) + "'";
 					//Date Of Service
 					lstrSQL += ",f8611_service_day='" + cboF8611ServiceDay.Value + "'";
 					lstrSQL += ",f8611_service_month='" + cboF8611ServiceMonth.Value + "'";
