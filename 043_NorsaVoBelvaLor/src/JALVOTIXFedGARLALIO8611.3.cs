@@ -557,8 +557,8 @@ namespace NorsaVo.BelvaLor
                 else if (keyData == Keys.Prior) this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down) this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up) this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
-                else if (keyData == Keys.Right) this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
-                else if (keyData == Keys.Left) this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                else if (keyData == Keys.Right) this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
+                else if (keyData == Keys.Left) this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 // The key is still passed to the base class after scrolling, so normal dialog-key
                 // handling such as focus movement still happens.
                 return base.ProcessDialogKey(keyData);
