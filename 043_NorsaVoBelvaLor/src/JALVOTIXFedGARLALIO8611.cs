@@ -284,6 +284,7 @@ namespace NorsaVo.BelvaLor
         {
             txtF8611BuildAddress.Text = "";
             txtF8611BuildZip.Text = "";
+            txtF8611BuildZipExt.Text = "";
             txtF8611BuildCity.Text = "";
             txtF8611BuildAddress1.Text = "";
             txtF8611ForeignState.Text = "";
@@ -307,6 +308,7 @@ namespace NorsaVo.BelvaLor
             cboF8611ForeignCountry.Value = "";
 
             chkFlowThruEntityInd.Checked = false;
+            chkF8611AddChangeInd.Checked = false;
 
             txtF8611TotCdtsPryr.Text = "0.00";
             txtF8611AddnQualiBasis.Text = "0.00";
