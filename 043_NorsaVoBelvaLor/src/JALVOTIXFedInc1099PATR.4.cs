@@ -48,7 +48,7 @@ namespace NorsaVo.BelvaLor
                     strTemp = BraneNo.FmtValue(txtF1099PatrPayerName.Text.Trim());
                     strTemp = BraneNo.FormatEmpName(strTemp);
                     strDBQuery =  strDBQuery + "f1099patr_payer_name='" + strTemp + "'";
-                    strDBQuery = strDBQuery + ",f1099patr_payer_in='" + txtF1099PatrPayerIn.Text.Trim() + "'";
+                    strDBQuery = strDBQuery + ",f1099patr_payer_in='" + BraneNo.FmtValue(txtF1099PatrPayerIn.Text.Trim()) + "'";
                     if (chkPATR1099PayerFrgnAddInd.Checked)
                     {
                         strDBQuery = strDBQuery + ",payer_frgn_address='" + BraneNo.FormatAddress(txtPATR1099PayerFrgnAddress.Text) + "'";
@@ -271,7 +271,7 @@ namespace NorsaVo.BelvaLor
                             string strEIN = txtF1099PatrPayerIn.Text;
                             if (BraneNo.gstrSoftwareModeInd == "SQL")
                             {
-                                     strEIN = strEIN.Replace("-", "").ToString();
+                                     strEIN = BraneNo.FmtValue(strEIN.Replace("-", "")).ToString();
                                      DBConnect objTemp = new DBConnect();
                                      try
                                      {
