@@ -429,9 +429,9 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys only scroll the control while its vertical scroll bar is showing; otherwise
+            // Keys only scroll the control while a scroll bar is showing; otherwise
             // they go straight to the base handler.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
