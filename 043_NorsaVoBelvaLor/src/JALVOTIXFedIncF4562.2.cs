@@ -555,8 +555,8 @@ namespace NorsaVo.BelvaLor
                     lblSchBSTDWarn.Location = new Point(9, lblTotalActAmount.Location.Y + lblTotalActAmount.Height + 10);
             }
             // For these linked forms, the property, detail, vehicle and view-switch controls are
-            // all disabled. This block runs after the 2106 block, so re-enabling the vehicle panel
-            // here in the else branch overrides the 2106 disable.
+            // all disabled. This block runs after the 2106 block, so the else branch re-enables
+            // the vehicle panel only when the linked form is not 2106.
             if (strForForm == "SK1S" || strForForm == "SK1P")
             {
                 pnl4562PropCompact.Enabled = false;
@@ -573,7 +573,7 @@ namespace NorsaVo.BelvaLor
                 dgvF4562PropDetail.Enabled = true;
                 this.pnl4562PropDetailed.Enabled = true;
                 pnlF4562belowdet.Enabled = true;
-                pnlVehicleInfo.Enabled = true;
+                pnlVehicleInfo.Enabled = strForForm != "F2106";
                 llblSwitchView.Enabled = true;
                 txtLn17MacrsDedInp.Enabled = true;
             }
