@@ -199,6 +199,10 @@ namespace NorsaVo.BelvaLor
         {
             NorsaVo.TalviRel.talsaNorNew objDeleteCheckForm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
             objDeleteCheckForm.ShowDialog();
+            if (!BraneNo.gblnWarningConfirmInd)
+            {
+                return;
+            }
 
             if (BraneNo.gblnWarningConfirmInd)
             {
