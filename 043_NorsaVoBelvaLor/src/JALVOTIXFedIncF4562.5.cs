@@ -259,10 +259,13 @@ namespace NorsaVo.BelvaLor
 						this.chkElectUndSec168Ind.Checked = (dataTable.Rows[0]["elect_und_sec168_ind"].ToString() == "1" ? true : false);
 						this.chkQuesForEmployInd.Checked = (dataTable.Rows[0]["ques_for_employ_ind"].ToString() == "1" ? true : false);
 						this.txtCarryoverLstyr4562.Text = BraneNo.InputFieldFmtAmount(dataTable.Rows[0]["carryover_lstyr4562"].ToString());
-						this.chkOwnAircraftInd.Checked = (dataTable.Rows[0]["own_aircraft_ind"].ToString() == "1" ? true : false);
-						this.chkLeaseAircraftInd.Checked = (dataTable.Rows[0]["lease_aircraft_ind"].ToString() == "1" ? true : false);
-						this.chkCharterAircraftInd.Checked = (dataTable.Rows[0]["charter_aircraft_ind"].ToString() == "1" ? true : false);
-						this.txtLn23bBasis263AOthElrevan.Text = BraneNo.InputFieldFmtAmount(dataTable.Rows[0]["ln23b_Basis_263A_oth_elrevan"].ToString());
+						if (BraneNo.gstrProductFormType == "1040")
+						{
+							this.chkOwnAircraftInd.Checked = (dataTable.Rows[0]["own_aircraft_ind"].ToString() == "1" ? true : false);
+							this.chkLeaseAircraftInd.Checked = (dataTable.Rows[0]["lease_aircraft_ind"].ToString() == "1" ? true : false);
+							this.chkCharterAircraftInd.Checked = (dataTable.Rows[0]["charter_aircraft_ind"].ToString() == "1" ? true : false);
+							this.txtLn23bBasis263AOthElrevan.Text = BraneNo.InputFieldFmtAmount(dataTable.Rows[0]["ln23b_Basis_263A_oth_elrevan"].ToString());
+						}
 						this.txtLn23Basis263AElrevan.Text = BraneNo.InputFieldFmtAmount(dataTable.Rows[0]["ln23_Basis_263A_elrevan"].ToString());
 						// A positive amort_cost_bef2003 takes priority. Otherwise the field shows
 						// amort_compu_prior_val.
