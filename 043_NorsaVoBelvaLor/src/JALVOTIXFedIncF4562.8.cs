@@ -13,8 +13,8 @@ namespace NorsaVo.BelvaLor
         /// <summary>
         /// Validates Form 4562 entries for one field or, when strCheckName is "ALL", for the whole
         /// form. Any failure sets mblnErrFlag, and problems that were added to the error table are
-        /// shown in a dialog. If the user chooses to continue with errors, the flag is cleared only
-        /// in the detailed grid pass. The first block's result is kept when that pass finds
+        /// shown in a dialog. If the user chooses to continue with errors, the flag is cleared.
+        /// The first block's result is kept when the detailed grid pass finds
         /// nothing.
         /// </summary>
         public override void ValidateInputs(string strCheckName)
@@ -496,10 +496,10 @@ namespace NorsaVo.BelvaLor
                     valvaNix1.ShowDialog();
                     if (valvaNix1.mblnContinueWithErrors)
                     {
-                        // Continuing with errors only clears the on-screen markers. It does not
-                        // clear mblnErrFlag, so the detailed pass below starts from the current
-                        // flag.
+                        // Continuing with errors clears the on-screen markers and mblnErrFlag, so
+                        // the detailed pass below starts from a cleared flag.
                         ResetAllErrProMsgs();
+                        mblnErrFlag = false;
                     }
                 }
 
@@ -525,13 +525,9 @@ namespace NorsaVo.BelvaLor
                     {
                         if (dgvF4562PropDetail.Rows[intRowIndex].Cells["ElectedCost"].Value != null && IsValideMoneyValue(dgvF4562PropDetail.Rows[intRowIndex].Cells["ElectedCost"].Value.ToString().Trim()))
                         {
-                             // Here the limit is CostPrice times ElectedCost/100, so ElectedCost
-                             // is read as a percentage. For example, cost 1000 and elected 50
-                             // gives a limit of 500, and 50 is not above 500. The comparison then
-                             // treats the same ElectedCost as an amount. A limit is hit only when
-                             // cost × e/100 < e, meaning a cost under 100.
-                             double dblElectedCost = BraneNo.FormatAmount(Convert.ToString(dgvF4562PropDetail.Rows[intRowIndex].Cells["CostPrice"].Value).Trim()) *
-                                (BraneNo.FormatAmount(dgvF4562PropDetail.Rows[intRowIndex].Cells["ElectedCost"].Value.ToString().Trim()) / 100);
+                             // Here the limit is CostPrice, and ElectedCost as an amount may not
+                             // be above it.
+                             double dblElectedCost = BraneNo.FormatAmount(Convert.ToString(dgvF4562PropDetail.Rows[intRowIndex].Cells["CostPrice"].Value).Trim());
                             if (BraneNo.FormatAmount(dgvF4562PropDetail.Rows[intRowIndex].Cells["ElectedCost"].Value.ToString().Trim()) > dblElectedCost)
                             {
                                 mblnErrFlag = true;
