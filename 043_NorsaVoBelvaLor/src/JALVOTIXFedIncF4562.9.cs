@@ -99,8 +99,8 @@ namespace NorsaVo.BelvaLor
         }
         private void cboAlocState_ValueChanged(object sender, EventArgs e)
         {
-            // The city list is rebuilt from the selected state. A null state value throws here.
-            NorsaVo.TalviRel.LanriTorAllocation.fnCityCombo(this.pnlAlocCity, this.cboAlocState.Value.ToString(), this.cboAlocCity);
+            // The city list is rebuilt from the selected state. A null state value empties it.
+            NorsaVo.TalviRel.LanriTorAllocation.fnCityCombo(this.pnlAlocCity, Convert.ToString(this.cboAlocState.Value), this.cboAlocCity);
         }
         private void AssignPanelLocation()
         {
@@ -425,32 +425,31 @@ namespace NorsaVo.BelvaLor
                 if (keyData == Keys.PageDown)
                 {
                     // AutoScrollPosition reads back as negative offsets but must be set with
-                    // positive ones, so the Y is negated before adding 50 for a page step. For
-                    // example, a read-back Y of -200 becomes a new offset of 250.
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    // positive ones, so both axes are negated, the Y before adding 50 for a page
+                    // step. For example, a read-back Y of -200 becomes a new offset of 250.
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // Only the scrolled axis is negated; the other axis is passed back as the
-                    // negative read-back value, which the setter treats as its absolute value and
-                    // so keeps in place.
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    // Both axes are negated back to positive offsets, so the axis that is not
+                    // scrolled stays in place.
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -537,14 +536,19 @@ namespace NorsaVo.BelvaLor
                    this.dgvF4562PropDetail.Enabled = false;
                 }
                 this.pnl4562OtherPart.Location = new Point(this.pnl4562OtherPart.Location.X, this.pnl4562PropDetailed.Location.Y + this.pnl4562PropDetailed.Height + 10);
-                // These handlers are added on every switch to the detailed view and never removed.
-                // Repeated switches attach the same handler again, so it runs more than once per
-                // event.
+                // Each handler is removed before it is added, so repeated switches to the detailed
+                // view leave a single subscription per event.
+                dgvF4562PropDetail.CellContentClick -= new DataGridViewCellEventHandler(dgvF4562PropDetail_CellContentClick);
                 dgvF4562PropDetail.CellContentClick += new DataGridViewCellEventHandler(dgvF4562PropDetail_CellContentClick);
+                dgvF4562PropDetail.CellFormatting -= new DataGridViewCellFormattingEventHandler(dgvF4562PropDetail_CellFormatting);
                 dgvF4562PropDetail.CellFormatting += new DataGridViewCellFormattingEventHandler(dgvF4562PropDetail_CellFormatting);
+                dgvF4562PropDetail.DoubleClick -= new EventHandler(dgvF4562PropDetail_DoubleClick);
                 dgvF4562PropDetail.DoubleClick += new EventHandler(dgvF4562PropDetail_DoubleClick);
+                dgvF4562PropDetail.EditingControlShowing -= new DataGridViewEditingControlShowingEventHandler(dgvF4562PropDetail_EditingControlShowing);
                 dgvF4562PropDetail.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(dgvF4562PropDetail_EditingControlShowing);
+                dgvF4562PropDetail.KeyPress -= new KeyPressEventHandler(dgvF4562PropDetail_KeyPress);
                 dgvF4562PropDetail.KeyPress += new KeyPressEventHandler(dgvF4562PropDetail_KeyPress);
+                dgvF4562PropDetail.KeyDown -= new KeyEventHandler(dgvF4562PropDetail_KeyDown);
                 dgvF4562PropDetail.KeyDown += new KeyEventHandler(dgvF4562PropDetail_KeyDown);
 
                 // The group box grows by the height difference between the detailed and compact
