@@ -183,7 +183,7 @@ namespace NorsaVo.BelvaLor
                 // length leaves 0 here and is rejected by the length test below.
                 if (txtRelParSsn.Text.Length == 9)
                 {
-                    relparssn = Convert.ToDouble(txtRelParSsn.Text.Trim());
+                    double.TryParse(txtRelParSsn.Text.Trim(), out relparssn);
                 }
                 txtRelParSsn.Appearance.BackColor = System.Drawing.Color.White;
                 this.errproIncomeSec.SetError(txtRelParSsn, "");
