@@ -526,7 +526,7 @@ namespace NorsaVo.BelvaLor
                             }
                         }
 
-                        actions = TalviRel.XMLFormConnect.XMLQuery("select health_insur_wkshID from health_insur_wksh where attached_with='SCHF' & attached_form_id='" + mintRecordID.ToString() + "'");
+                        actions = TalviRel.XMLFormConnect.XMLQuery("select health_insur_wkshID from health_insur_wksh where health_insur_wksh_who='" + healthWho + "' & attached_with='SCHF' & attached_form_id='" + mintRecordID.ToString() + "'");
                         if (actions.Rows.Count == 0)
                         {
                             actions = TalviRel.XMLFormConnect.XMLQuery("insert into health_insur_wksh where health_insur_wksh_who='" + healthWho + "' & dep_ind='" + dependent.ToString() + "' & attached_with='SCHF' & attached_form_id='" + mintRecordID.ToString() + "'");
@@ -601,7 +601,7 @@ namespace NorsaVo.BelvaLor
                         }
                         else
                         {
-                            strSql += " where attached_with='SCHF' & attached_form_id='" + mintRecordID.ToString() + "'";
+                            strSql += " where attached_with='SCHF' & health_insur_wksh_who='" + healthWho + "' & attached_form_id='" + mintRecordID.ToString() + "'";
                         }
 
                         TalviRel.XMLFormConnect.XMLQuery(strSql);
@@ -653,6 +653,10 @@ namespace NorsaVo.BelvaLor
                             {
                                 TalviRel.XMLFormConnect.XMLQuery("delete from health_insur_wksh where health_insur_wksh_who='S' & attached_with='SCHF' & attached_form_id='" + mintRecordID.ToString() + "'");
                             }
+                        }
+                        else
+                        {
+                            TalviRel.XMLFormConnect.XMLQuery("delete from health_insur_wksh where health_insur_wksh_who='P' & attached_with='SCHF' & attached_form_id='" + mintRecordID.ToString() + "'");
                         }
                     }
                     else
