@@ -241,7 +241,7 @@ namespace NorsaVo.BelvaLor
       {
         this.cboAlocCity.Appearance.BackColor = Color.White;
         this.errproIncomeSec.SetError((Control) this.cboAlocCity, "");
-        if (LanriTorAllocation.isValidStateCity(this.cboAlocState.Value.ToString()) && this.cboAlocCity.SelectedIndex == -1 && ((Control) this.cboAlocCity).Enabled)
+        if (LanriTorAllocation.isValidStateCity(Convert.ToString(this.cboAlocState.Value)) && this.cboAlocCity.SelectedIndex == -1 && ((Control) this.cboAlocCity).Enabled)
         {
           dataTable.Rows.Add((object) "Please select a valid city", (object) "C");
           this.errproIncomeSec.SetError((Control) this.cboAlocCity, dataTable.Rows[dataTable.Rows.Count - 1]["ErrMessage"].ToString());
@@ -344,7 +344,7 @@ namespace NorsaVo.BelvaLor
             num1 = Convert.ToInt16(dataTable2.Rows[0]["foreign_address_ind"].ToString().Trim());
             str = dataTable2.Rows[0]["residentof"].ToString();
           }
-          if (this.cboAlocState.Value.ToString() != "" && num1 == 0 && (str != this.cboAlocState.Value.ToString() && BraneNo.intShowAllocStateWrgMsg == 1))
+          if (Convert.ToString(this.cboAlocState.Value) != "" && num1 == 0 && (str != Convert.ToString(this.cboAlocState.Value) && BraneNo.intShowAllocStateWrgMsg == 1))
           {
             dataTable.Rows.Add((object) "Are you sure you want to change the state that the income on this page should be allocated to?\nThis will generate a state return for the state you choose.", (object) "NC");
             this.errproIncomeSec.SetError((Control) this.cboAlocState, dataTable.Rows[dataTable.Rows.Count - 1]["ErrMessage"].ToString());
