@@ -300,7 +300,7 @@ namespace NorsaVo.BelvaLor
 
         private void cboAlocState_ValueChanged(object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.LanriTorAllocation.fnCityCombo(this.pnlAlocCity, cboAlocState.Value.ToString(), this.cboAlocCity);
+            NorsaVo.TalviRel.LanriTorAllocation.fnCityCombo(this.pnlAlocCity, cboAlocState.Value != null ? cboAlocState.Value.ToString() : "", this.cboAlocCity);
             // The state also decides whether pnlJoint is shown, so the layout is recomputed after
             // the city list is rebuilt.
             fnQualVenture();
