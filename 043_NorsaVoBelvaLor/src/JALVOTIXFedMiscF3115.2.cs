@@ -234,6 +234,14 @@ namespace NorsaVo.BelvaLor
             chkConferenceIrsIndNo.Checked = false;
             chkAppealsOfficerInd.Checked = false;
             chkCounselGovernInd.Checked = false;
+            chkNotUnderExamInd.Checked = false;
+            chk3MonthWindowInd.Checked = false;
+            chk120DaysPeriodInd.Checked = false;
+            chkMethodNotBefDirecInd.Checked = false;
+            chkNegAdjustInd.Checked = false;
+            chkCAPInd.Checked = false;
+            chkAuditProtectAtEndInd.Checked = false;
+            chkOtherInd.Checked = false;
             cboChangePrecedingMonth1.Value = "";
             cboChangePrecedingYear1.Value = "";
             // Amounts reset to "0.00" rather than empty. Colour and ReadOnly are restored here
