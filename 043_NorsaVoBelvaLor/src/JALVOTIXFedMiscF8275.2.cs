@@ -512,17 +512,17 @@ namespace NorsaVo.BelvaLor
                 // sets 120 + 50 = 170. PageUp/PageDown move 50 pixels, Up/Down move 5, and
                 // Left/Right move 50 horizontally.
                 if (keyData == Keys.PageDown)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, ((0 - AutoScrollPosition.Y) + 50));
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X), ((0 - AutoScrollPosition.Y) + 50));
                 else if (keyData == Keys.PageUp)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, ((0 - AutoScrollPosition.Y) - 50));
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X), ((0 - AutoScrollPosition.Y) - 50));
                 else if (keyData == Keys.Down)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, ((0 - AutoScrollPosition.Y) + 5));
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X), ((0 - AutoScrollPosition.Y) + 5));
                 else if (keyData == Keys.Up)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, ((0 - AutoScrollPosition.Y) - 5));
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X), ((0 - AutoScrollPosition.Y) - 5));
                 else if (keyData == Keys.Right)
-                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X + 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X + 50), (0 - AutoScrollPosition.Y));
                 else if (keyData == Keys.Left)
-                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X - 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X - 50), (0 - AutoScrollPosition.Y));
                 return base.ProcessDialogKey(keyData);
             }
             else return base.ProcessDialogKey(keyData);
