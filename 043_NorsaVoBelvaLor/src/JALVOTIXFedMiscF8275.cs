@@ -361,6 +361,8 @@ namespace NorsaVo.BelvaLor
             txtF8275DisclFrgnState.Text = "";
             cboF8275DisclFrgnCountry.Value = "";
             txtF8275DisclFrgnZip.Text = "";
+            txtFrgnEntName.Text = "";
+            txtFrgnEmpEin.Text = "";
 
             // Unchecking this box, once its handler is attached, switches back to the domestic
             // address panel.
