@@ -152,6 +152,7 @@ namespace NorsaVo.BelvaLor
 				DataTable dataTable = XMLFormConnect.XMLQuery("select f8833ID,whose_f8833,f8833_payer_name from f8833");
 				for (int i = 0; i < dataTable.Rows.Count; i++)
 				{
+					text = null;
 					// For the 1120S, 1065, 720 and 990 product types the list shows the stored
 					// payer name. For other types it shows the name of the primary customer when
 					// whose_f8833 is 0, or the spouse when it is 1.
