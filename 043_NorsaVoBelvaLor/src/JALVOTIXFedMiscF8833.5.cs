@@ -110,32 +110,32 @@ namespace NorsaVo.BelvaLor
                 if (keyData == Keys.Next)
                 {
                     // Panel Page Down 
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     // Panel Page Up 
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Panel Arrow Down 
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     // Panel Arrow Up 
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Panel Arrow Right 
-                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, -base.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     // Panel Arrow Left 
-                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, -base.AutoScrollPosition.Y);
                 }
                 // Every key, scroll key or not, still passes to the base handler, so normal
                 // dialog-key processing such as Tab still happens after the panel moves.
