@@ -441,17 +441,17 @@ namespace NorsaVo.BelvaLor
                 // always present, and the width loop relies on that.
                 if (BraneNo.gstrProductFormType == "1120S" || BraneNo.gstrProductFormType == "1065" || BraneNo.gstrProductFormType == "720" || BraneNo.gstrProductFormType == "990")
                 {
-                    this.cboWhoseF8833.Items.Add("0", strOfficerName.ToString().ToUpper().Trim());
+                    this.cboWhoseF8833.Items.Add("0", (strOfficerName ?? "").ToUpper().Trim());
                     this.cboWhoseF8833.Size = new System.Drawing.Size(258, 16);
                 }
                 else if (this.mstrFilingStatus == "joint")
                 {
-                    this.cboWhoseF8833.Items.Add("0", "P - " + strOfficerName.ToString().ToUpper().Trim());
-                    this.cboWhoseF8833.Items.Add("1", "S - " + strSPOfficerName.ToString().ToUpper().Trim());
+                    this.cboWhoseF8833.Items.Add("0", "P - " + (strOfficerName ?? "").ToUpper().Trim());
+                    this.cboWhoseF8833.Items.Add("1", "S - " + (strSPOfficerName ?? "").ToUpper().Trim());
                 }
                 else
                 {
-                    this.cboWhoseF8833.Items.Add("0", "P - " + strOfficerName.ToString().ToUpper().Trim());
+                    this.cboWhoseF8833.Items.Add("0", "P - " + (strOfficerName ?? "").ToUpper().Trim());
                 }
                 //  Adjust Dropdownlist width
                 int intMaxItemLength = this.cboWhoseF8833.Items[0].ToString().Length;
@@ -502,7 +502,10 @@ namespace NorsaVo.BelvaLor
                 this.mblnIsExceptionThrown = true;
                 draveLia objError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 objError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // These calls run after the try block whether or not loading succeeded. They set which
             // address panel is shown and whether the treaty explanation can be edited.
