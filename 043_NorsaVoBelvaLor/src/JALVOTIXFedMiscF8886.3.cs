@@ -154,8 +154,8 @@ namespace NorsaVo.BelvaLor
                         string strFormat = "";
                         string strFormatecond = "";
 
-                        strFormatecond = txtF8886SheltRegNo.Text.Trim().Substring(0, 2);
-                        strFormat = txtF8886SheltRegNo.Text.Trim().Substring(2, 7);
+                        strFormatecond = txtF8886SheltRegNo.Text.Substring(0, 2);
+                        strFormat = txtF8886SheltRegNo.Text.Substring(2, 7);
 
                         // checks if the format has  ("MA") twodigit alpha
                         if (strFormatecond != "MA" || BraneNo.IsNumeric(strFormat) == 0)
