@@ -85,10 +85,9 @@ namespace NorsaVo.BelvaLor
                     // record ID.
                     if (strName.Trim() == "") strName = "Schedule C - " + (i + 1);
                     bool blnWriteRec = false;
-                    // Unlike the other blocks, a single Schedule C is matched on its position (i +
-                    // 1), not on ID minus 1000. The two agree only while the IDs run 1001, 1002,
-                    // ... in query order.
-                    if (strOptionType == "ALL" || (strOptionType == strCode && strFormSchOccNo == (i + 1).ToString()))
+                    // As in the other blocks, a single Schedule C is matched on record ID minus
+                    // 1000.
+                    if (strOptionType == "ALL" || (strOptionType == strCode && strFormSchOccNo == lngFormOccurNo))
                         blnWriteRec = true;
 
                     if (blnWriteRec)
@@ -122,7 +121,7 @@ namespace NorsaVo.BelvaLor
                             }
                         }
                         else
-                            dt.Rows.Add(strCode, strName, (i + 1).ToString(), 0, BraneNo.FormatInt(dtTemp.Rows[i]["scheduleCID"].ToString()));
+                            dt.Rows.Add(strCode, strName, lngFormOccurNo, 0, BraneNo.FormatInt(dtTemp.Rows[i]["scheduleCID"].ToString()));
                     }
                 }
             }
