@@ -390,7 +390,7 @@ namespace NorsaVo.BelvaLor
             {
                 DataTable dtEinElrevan = new DataTable();
                 string Query = ("select " + "oth_cdt_ein_elrevanID,oth_cdt_ein,oth_cdt_elrevan,oth_cdt_desc "
-                    + "from oth_cdt_ein_elrevan where form_type='F3468' & oth_cdt_desc=''");
+                    + "from oth_cdt_ein_elrevan where form_type='F3468'");
                 // The grid is cleared before the query runs. If the query throws, the grid is left
                 // empty.
                 dgvEinElrevanSummary.Rows.Clear();
