@@ -71,9 +71,9 @@ namespace NorsaVo.BelvaLor
 								" p1_facility_forgn_addr_ind='" + Convert.ToInt16(chkP1FacilityForgnAddrInd.Checked) + "'";
 					if (chkP1FacilityForgnAddrInd.Checked)
 					{
-						strquery = strquery + ", p1_facility_address1='" + txtP1FrgnFacilityAddress1.Text + "'";
-						strquery = strquery + ", p1_facility_city='" + txtP1FrgnFacilityCity.Text + "'";
-						strquery = strquery + ", p1_facility_forgn_state='" + txtP1FacilityForgnState.Text + "'";
+						strquery = strquery + ", p1_facility_address1='" + BraneNo.FmtValue(txtP1FrgnFacilityAddress1.Text) + "'";
+						strquery = strquery + ", p1_facility_city='" + BraneNo.FmtValue(txtP1FrgnFacilityCity.Text) + "'";
+						strquery = strquery + ", p1_facility_forgn_state='" + BraneNo.FmtValue(txtP1FacilityForgnState.Text) + "'";
 						strquery = strquery + ", p1_facility_forgn_cntry_code='" + cboP1FacilityForgnCntryCode.Value + "'";
 						strquery = strquery + ", p1_facility_forgn_zip='" + txtP1FacilityForgnZip.Text + "'";
 						strquery +=", p1_facility_state=''";
@@ -82,8 +82,8 @@ namespace NorsaVo.BelvaLor
 					}
 					else
 					{
-						strquery = strquery + ", p1_facility_address1='" + txtP1FacilityAddress1.Text + "'";
-						strquery = strquery + ", p1_facility_city='" + txtP1FacilityCity.Text + "'";
+						strquery = strquery + ", p1_facility_address1='" + BraneNo.FmtValue(txtP1FacilityAddress1.Text) + "'";
+						strquery = strquery + ", p1_facility_city='" + BraneNo.FmtValue(txtP1FacilityCity.Text) + "'";
 						strquery = strquery + ", p1_facility_state='" + cboP1FacilityState.Value + "'";
 						strquery = strquery + ", p1_facility_zipcode='" + txtP1FacilityZipcode.Text + "'";
 						strquery = strquery + ", p1_facility_zipcode_ext='" + txtP1FacilityZipcodeExt.Text + "'";
@@ -95,10 +95,10 @@ namespace NorsaVo.BelvaLor
 					strquery = strquery + ",  p1_prof_rate_lca_ind           	= '" + Convert.ToInt16(chkP1ProfRateLcaInd.Checked).ToString() + "'";
 					strquery = strquery + ",  p1_qual_intercon_prop_ind           	= '" + Convert.ToInt16(chkP1QualInterconPropInd.Checked).ToString() + "'";
 					strquery = strquery + ",  p1_irs_issued_reg_num             	= '" + txtP1IrsIssuedRegNum.Text + "'";
-					strquery = strquery + ",  p1_type_facility                  	= '" + txtP1TypeFacility.Text + "'";
+					strquery = strquery + ",  p1_type_facility                  	= '" + BraneNo.FmtValue(txtP1TypeFacility.Text) + "'";
 					strquery = strquery + ",  p1_owner_tin                  	= '" + txtP1OwnerTin.Text + "'";
 					strquery = strquery + ",  p1_pass_thrgh_ein                  	= '" + txtP1PassThrghEin.Text + "'";
-					strquery = strquery + ",  p1_owner_name                  	= '" + txtP1OwnerName.Text + "'";
+					strquery = strquery + ",  p1_owner_name                  	= '" + BraneNo.FmtValue(txtP1OwnerName.Text) + "'";
 					strquery = strquery + ",  p1_coordinates_latitute           	= '" + txtP1CoordinatesLatitute.Text + "'";
 					strquery = strquery + ",  p1_coordinates_longitude          	= '" + txtP1CoordinatesLongitude.Text + "'";
 					strquery = strquery + ",  p1_construction_begin_mon         	= '" + cboP1ConstructionBeginMon.Value + "'";
@@ -111,10 +111,10 @@ namespace NorsaVo.BelvaLor
 					strquery = strquery + ",  p1_proj_outputless1MV_ind         	= '" + rdoP1ProjOutputless1MvInd.Value + "'";
 					strquery = strquery + ",  p1_proj_wage_app_ind              	= '" + rdoP1ProjWageAppInd.Value + "'";
 					strquery = strquery + ",  p1_dom_content_bonus_ind          	= '" + rdoP1DomContentBonusInd.Value + "'";
-					strquery = strquery + ",  p1_dom_content_bonus_desc         	= '" + txtP1DomContentBonusDesc.Text + "'";
+					strquery = strquery + ",  p1_dom_content_bonus_desc         	= '" + BraneNo.FmtValue(txtP1DomContentBonusDesc.Text) + "'";
 					strquery = strquery + ",  p1_proj_qual_48a14_ind            	= '" + rdoP1ProjQual48A14Ind.Value + "'";
 					strquery = strquery + ",  p1_proj_qual_48e2_ind             	= '" + rdoP1ProjQual48E2Ind.Value + "'";
-					strquery = strquery + ",  p1_proj_qual_48e2_desc            	= '" + txtP1ProjQual48E2Desc.Text + "'";
+					strquery = strquery + ",  p1_proj_qual_48e2_desc            	= '" + BraneNo.FmtValue(txtP1ProjQual48E2Desc.Text) + "'";
 					strquery = strquery + ",  p1_invest_credit_less_ind         	= '" + rdoP1InvestCreditLessInd.Value + "'";
 					strquery = strquery + ",  p2_secA_gas_comp_cyc_prop ='" + BraneNo.FormatAmount(txtP2SecaGasCompCycProp.Text).ToString() + "'";
 					strquery = strquery + ",  p2_secA_coal_based_prop= '" + BraneNo.FormatAmount(txtP2SecaCoalBasedProp.Text).ToString() + "'";
@@ -127,7 +127,7 @@ namespace NorsaVo.BelvaLor
 					strquery = strquery + ",  p1_solar_track_device_ind           	= '" + Convert.ToInt16(chkP1SolarTrackDeviceInd.Checked).ToString() + "'";
 					strquery = strquery + ",  p1_wind_nameplt_cap_desc          	= '" + BraneNo.FormatAmount(txtP1WindNamepltCapDesc.Text).ToString() + "'";
 					strquery = strquery + ",  sec2_coal_gen_tech_prop          	= '" + BraneNo.FormatAmount(txtSec2CoalGenTechProp1.Text).ToString() + "'";
-					strquery = strquery + ",  p1_wind_egyprop_oth_des          	= '" + txtP1WindEgypropOthDes.Text + "'";
+					strquery = strquery + ",  p1_wind_egyprop_oth_des          	= '" + BraneNo.FmtValue(txtP1WindEgypropOthDes.Text) + "'";
 					strquery = strquery + ",  p1_kw_type_ac_or_dc_ind         	= '" + rdoP1KwTypeAcOrDcInd.Value + "'";
 					strquery = strquery + ",  p1_pwrcapacity_rating         	= '" + BraneNo.FormatAmount(txtP1PwrcapacityRating.Text).ToString() + "'";
 					strquery = strquery + ",  p1_energystore_cap_kwhqty         	= '" + BraneNo.FormatAmount(txtP1EnergystoreCapKwhqty.Text).ToString() + "'";
