@@ -405,7 +405,10 @@ namespace NorsaVo.BelvaLor
                 draveLia.ShowDialog();
                 // A load failure is reported and the whole host form is closed, since the screen
                 // cannot run without its carryover data.
-                base.ParentForm.Dispose();
+                if (base.ParentForm != null)
+                {
+                    base.ParentForm.Dispose();
+                }
             }
 
             // Focus is set only when loading worked; after an exception the parent form has
