@@ -554,7 +554,7 @@ namespace NorsaVo.BelvaLor
 
             DataTable form5884BInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select form_5884BID from form_5884B");
             DataTable OthCdtEinElrevanInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select oth_cdt_ein_elrevanID from oth_cdt_ein_elrevan where form_type='F5884B'");
-            DataTable form5884BRetainedWorkerInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select f3800_p4_carryover_GBCsID from f3800_p4_carryover_GBCs where form_type='F5884B '");
+            DataTable form5884BRetainedWorkerInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select f3800_p4_carryover_GBCsID from f3800_p4_carryover_GBCs where form_type='F5884B'");
 
             //Update the indicator value if the records are more than the zero in the table.
             if (form5884BInfo.Rows.Count > 0 || OthCdtEinElrevanInfo.Rows.Count > 0 || form5884BRetainedWorkerInfo.Rows.Count > 0)
