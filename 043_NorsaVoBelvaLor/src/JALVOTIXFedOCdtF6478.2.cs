@@ -171,7 +171,7 @@ namespace NorsaVo.BelvaLor
                 mdblF6478AllowedPassiveCdt = 0;
                 // Only the first matching row is read, and the allowed passive credit stays 0 when
                 // there is none.
-                MyDT = XMLFormConnect.XMLQuery("select f8582cr_allowed_crd from form_8582CR_final_crd_amts f8582cr_attach_form='F6478'");
+                MyDT = XMLFormConnect.XMLQuery("select f8582cr_allowed_crd from form_8582CR_final_crd_amts where f8582cr_attach_form='F6478'");
                 if (MyDT.Rows.Count > 0)
                 {
                     mdblF6478AllowedPassiveCdt = BraneNo.FormatAmount(MyDT.Rows[0]["f8582cr_allowed_crd"].ToString());
