@@ -214,6 +214,7 @@ namespace NorsaVo.BelvaLor
 				}
 				catch(Exception ex)
 				{
+					mblnIsExceptionThrown=true;
 					draveLia frmObj=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,strFileName,ex.Message.ToString());
 					frmObj.ShowDialog();
 					ParentForm.Dispose();
