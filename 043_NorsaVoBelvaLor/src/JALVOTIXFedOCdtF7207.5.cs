@@ -178,7 +178,7 @@ namespace NorsaVo.BelvaLor
             // Page keys scroll by 50 pixels and arrow keys by 5. AutoScrollPosition reads back
             // negative, so it is negated before the offset is added. The key is still passed on to
             // the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -289,6 +289,8 @@ namespace NorsaVo.BelvaLor
             if (txtF7207Zip.Text.Trim() != "" && txtF7207Zip.Text.Trim().Length == 5 && strControlName == "txtF7207Zip")
             {
                 DataTable dtblCity = BraneNo.AutoPopulateByZipCode(txtF7207Zip.Text.Trim().Trim());
+                if (dtblCity.Rows.Count == 0)
+                    return;
 
                 if (dtblCity.Rows.Count > 1)
                 {
