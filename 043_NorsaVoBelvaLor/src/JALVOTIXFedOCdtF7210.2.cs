@@ -25,9 +25,14 @@ namespace NorsaVo.BelvaLor
             objTbErrProDetails.Columns.Add("ErrMessage");
             objTbErrProDetails.Columns.Add("ErrType");
 
-            // The control number is checked on every call, whatever strCheckName is, and its
-            // colour and error text are never reset here. An empty value or "0" skips the check.
-            if (txtF7210EnrgyCntrlNum.Text != "" && txtF7210EnrgyCntrlNum.Text != "0")
+            // The control number is checked on a full check or when strCheckName names it, and its
+            // colour and error text are reset first. An empty value or "0" skips the check.
+            if (strCheckName == "ALL" || strCheckName == "txtF7210EnrgyCntrlNum")
+            {
+                txtF7210EnrgyCntrlNum.Appearance.BackColor = System.Drawing.Color.White;
+                errproOtherTaxesSec.SetError(txtF7210EnrgyCntrlNum, "");
+            }
+            if ((strCheckName == "ALL" || strCheckName == "txtF7210EnrgyCntrlNum") && txtF7210EnrgyCntrlNum.Text != "" && txtF7210EnrgyCntrlNum.Text != "0")
             {
                 // A length other than 9 is rejected here. The hyphen rule below applies only to
                 // 9-character values, so a wrong length yields one error row, not two.
