@@ -222,6 +222,10 @@ namespace NorsaVo.BelvaLor
             if (txtF7210FacilityZipcode.Text.Trim() != "" && txtF7210FacilityZipcode.Text.Trim().Length == 5 && strControlName == "txtF7210FacilityZipcode")
             {
                 DataTable dt = BraneNo.AutoPopulateByZipCode(txtF7210FacilityZipcode.Text.Trim().Trim());
+                if (dt.Rows.Count == 0)
+                {
+                    return;
+                }
                 // Several rows mean the ZIP spans more than one city, so the user picks one; the
                 // state is still taken from the first row either way.
                 if (dt.Rows.Count > 1)
@@ -237,7 +241,7 @@ namespace NorsaVo.BelvaLor
                 }
                 else
                 {
-                    // Assumes the lookup returned at least one row; an empty result throws here.
+                    // Reached only when the lookup returned exactly one row.
                     txtF7210FacilityCity.Text = dt.Rows[0]["city"].ToString();
                 }
                 // Clears any earlier validation highlight and error text, since the values now
