@@ -287,6 +287,15 @@ namespace NorsaVo.BelvaLor
             rdoF7211QuaDomBoncdtInd.CheckedIndex = 1;
           }
 
+          if (dt_read.Rows[0]["f7211_phase_elec_sec_ind"].ToString() == "1")
+          {
+            rdoF7211PhaseElecSecInd.CheckedIndex = 0;
+          }
+          else
+          {
+            rdoF7211PhaseElecSecInd.CheckedIndex = 1;
+          }
+
           // When the indicator is not "1", the scratchpad entries for the prior-year unallowed
           // credits are removed, matching the save path that forces that amount to 0.
           if (dt_read.Rows[0]["f7211_act_part_ind"].ToString() == "1")
