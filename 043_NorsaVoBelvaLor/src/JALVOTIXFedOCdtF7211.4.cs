@@ -234,7 +234,11 @@ namespace NorsaVo.BelvaLor
 				DataTable dttblZipValues = BraneNo.AutoPopulateByZipCode(((Control)txtF7211FacilityZipcode).Text.Trim().Trim());
 				// With several matches the user picks the city, and an empty pick keeps the
 				// current city. Row 0 is read for the state either way, and with no rows at all
-				// the indexing throws.
+				// city and state are left as they are.
+				if (dttblZipValues.Rows.Count == 0)
+				{
+					return;
+				}
 				if (dttblZipValues.Rows.Count > 1)
 				{
 					NorsaVo.TalviRel.elraLin frmPopulateLanriTorStateZip = new NorsaVo.TalviRel.elraLin(dttblZipValues, ((Control)txtF7211FacilityZipcode).Text.ToString(), ((Control)txtF7211FacilityCity).Text.Trim());
