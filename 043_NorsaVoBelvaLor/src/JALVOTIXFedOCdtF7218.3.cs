@@ -97,11 +97,11 @@ namespace NorsaVo.BelvaLor
                     {
                         str = str + ",f7218_owners_tin=''";
                     }
-                    str = str + ", f7218_faclty_address='" + this.txtF7218FacilityAddress.Text + "'";
-                    str = str + ", f7218_faclty_city='" + this.txtF7218FacilityCity.Text + "'";
+                    str = str + ", f7218_faclty_address='" + BraneNo.FmtValue(this.txtF7218FacilityAddress.Text) + "'";
+                    str = str + ", f7218_faclty_city='" + BraneNo.FmtValue(this.txtF7218FacilityCity.Text) + "'";
                     str = str + ", f7218_faclty_state='" + this.cboF7218FacilityState.Value + "'";
-                    str = str + ", f7218_faclty_zipcode='" + this.txtF7218FacilityZipcode.Text + "'";
-                    str = str + ", f7218_faclty_zip_ext='" + this.txtF7218FacilityZipExt.Text + "'";
+                    str = str + ", f7218_faclty_zipcode='" + BraneNo.FmtValue(this.txtF7218FacilityZipcode.Text) + "'";
+                    str = str + ", f7218_faclty_zip_ext='" + BraneNo.FmtValue(this.txtF7218FacilityZipExt.Text) + "'";
                     str = str + ",f7218_loc_latitute='" + BraneNo.FmtValue(this.txtF7218LocLatitute.Text) + "'";
                     str = str + ",f7218_loc_longitude='" + BraneNo.FmtValue(this.txtF7218LocLongitude.Text) + "'";
                     str = str + ",f7218_const_began_mon='" + this.cboF7218ConstBeganMon.Value + "'";
