@@ -135,6 +135,8 @@ namespace NorsaVo.BelvaLor
 				DataTable dtbClnt;
 				if (BraneNo.gstrProductFormType == "1040")
 				{
+					mdblF8586BefCdtFromSk1Auto = 0;
+					mdblF8586AftCdtFromSk1Auto = 0;
 					dtbClnt = XMLConnect.XMLQuery("select f1065_recap_cdt_code,f1065_recap_cdt_elrevan from k1_f1065_recap_cdt");
 					if (dtbClnt.Rows.Count > 0)
 					{
