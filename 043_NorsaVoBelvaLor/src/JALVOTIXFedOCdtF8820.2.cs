@@ -355,7 +355,7 @@ namespace NorsaVo.BelvaLor
                     strQry = strQry + "qua_clinic_test_exp='" + txtQualifiedClinical.Text.Trim() + "'";
                     strQry = strQry + ",crd_sec_280c_ind='" + rdoCrdSec280cInd.Value.ToString() + "'";
                     strQry = strQry + ",qua_clinic_differ_wages='" + txtQuaClinicDifferWages.Text.Trim() + "'";
-                    strQry = strQry + ",f8820_act_part_ind='" + rdoActPartInd.Value.ToString() + "'";
+                    strQry = strQry + ",f8820_act_part_ind='" + Convert.ToString(rdoActPartInd.Value) + "'";
                     strQry = strQry + ",general_business_ind='" + rdoGeneralBusinessInd.Value.ToString() + "'";
                     // The estate/trust input is written only for the 1041 product. Other products
                     // leave that stored column untouched.
@@ -598,9 +598,9 @@ namespace NorsaVo.BelvaLor
         #region Keyboard page down and page up
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) tests the vertical-scroll flag. Without a vertical scrollbar,
+            // GetScrollState tests the scroll bar flags. Without a scrollbar,
             // arrow and paging keys pass straight to the base handler with no manual scrolling.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
