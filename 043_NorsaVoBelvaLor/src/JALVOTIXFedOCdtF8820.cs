@@ -527,7 +527,10 @@ namespace NorsaVo.BelvaLor
 				errorReport.ShowDialog();
 				// After the error report, the whole parent form is closed rather than left showing
 				// a partly loaded screen.
-				base.ParentForm.Dispose();
+				if (base.ParentForm != null)
+				{
+					base.ParentForm.Dispose();
+				}
 			}
 			NorriLor.isUserInputMode = true;
 		}
