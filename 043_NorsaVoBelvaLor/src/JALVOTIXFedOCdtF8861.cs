@@ -291,7 +291,8 @@ namespace NorsaVo.BelvaLor
                 objError.ShowDialog();
                 // After a load or save failure is reported, the whole hosting form is closed
                 // rather than leaving a half-filled screen open.
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
             isUserInputMode = true;
         }
