@@ -461,7 +461,7 @@ namespace NorsaVo.BelvaLor
                 DataTable tblF1041 = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select k1_f1041_credit_elrevan from k1_f1041_credit where k1_f1041_credit_code='O'");
                 for (int i = 0; i < tblF1041.Rows.Count; i++)
                 {
-                    mdbl8864PassthruCdt = NorsaVo.TalviRel.BraneNo.FormatAmount(tblF1041.Rows[i]["k1_f1041_credit_elrevan"].ToString());
+                    mdbl8864PassthruCdt += NorsaVo.TalviRel.BraneNo.FormatAmount(tblF1041.Rows[i]["k1_f1041_credit_elrevan"].ToString());
                 }
 
 
