@@ -577,6 +577,7 @@ namespace NorsaVo.BelvaLor
             txtQualStupCost.Text = "0.00";
             txtF8881NumofEmpEligible.Text = "0";
             txtF8881AutoEnrollRetSav.Text = "0.00";
+            txtF8881SmallEmpCrdt.Text = "0.00";
             txtPryrUnallowCdts.Text = "0.00";
             txtF8881CarryFwd.Text = "0.00";
             txtF8881CarryBack.Text = "0.00";
@@ -602,6 +603,7 @@ namespace NorsaVo.BelvaLor
             rdoF8881TermPlanInd.Appearance.BackColor = Color.White;
             txtF8881NumofEmpEligible.Appearance.BackColor = Color.White;
             txtF8881AutoEnrollRetSav.Appearance.BackColor = Color.White;
+            txtF8881SmallEmpCrdt.Appearance.BackColor = Color.White;
             txtF8881GroupCredit.Appearance.BackColor = Color.White;
             txtPryrUnallowCdts.Appearance.BackColor = Color.White;
             txtF8881CarryFwd.Appearance.BackColor = Color.White;
@@ -615,6 +617,7 @@ namespace NorsaVo.BelvaLor
             txtQualStupCost.ReadOnly = false;
             txtF8881NumofEmpEligible.ReadOnly = false;
             txtF8881AutoEnrollRetSav.ReadOnly = false;
+            txtF8881SmallEmpCrdt.ReadOnly = false;
             txtF8881GroupCredit.ReadOnly = false;
             txtPryrUnallowCdts.ReadOnly = false;
             txtF8881CarryFwd.ReadOnly = false;
