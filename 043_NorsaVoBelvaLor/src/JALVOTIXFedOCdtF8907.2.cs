@@ -378,7 +378,7 @@ namespace NorsaVo.BelvaLor
                             strResidentOf = dtForeignAddr.Rows[0]["residentof"].ToString();
                         }
                         //State Match Check
-                        if (this.cboAlocState.Value.ToString() != "" && intIsForeignAddr == 0 && (strResidentOf != this.cboAlocState.Value.ToString()) && BraneNo.intShowAllocStateWrgMsg == 1)
+                        if (this.cboAlocState.Value != null && this.cboAlocState.Value.ToString() != "" && intIsForeignAddr == 0 && (strResidentOf != this.cboAlocState.Value.ToString()) && BraneNo.intShowAllocStateWrgMsg == 1)
                         {
                             dtbl8907ErrorCheck.Rows.Add("Are you sure you want to change the state that the income on this page should be allocated to?" + "\n" + "This will generate a state return for the state you choose.", "NC");
                             this.errproCreditsSec.SetError(this.cboAlocState, dtbl8907ErrorCheck.Rows[dtbl8907ErrorCheck.Rows.Count - 1]["ErrMessage"].ToString());
