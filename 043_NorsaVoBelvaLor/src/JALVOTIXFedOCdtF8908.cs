@@ -564,7 +564,7 @@ namespace NorsaVo.BelvaLor
                   strInputQuery = strInputQuery + ",tot_eng_resi_certifi='" + txtTotEngResiCertifi.Text.Trim() + "'";
                   strInputQuery = strInputQuery + ",tot_eng_multi_not_certifi='" + txtTotEngMultiNotCertifi.Text.Trim() + "'";
                   strInputQuery = strInputQuery + ",tot_eng_multi_certifi='" + txtTotEngMultiCertifi.Text.Trim() + "'";
-                  strInputQuery = strInputQuery + ",f8908_act_part_ind='" + rdoActPartInd.Value.ToString() + "'";
+                  strInputQuery = strInputQuery + ",f8908_act_part_ind='" + Convert.ToString(rdoActPartInd.Value) + "'";
                   string strTempAlocState = "";
                   string strTempAlocCity = "";
                   if (cboAlocState.Value != null)
