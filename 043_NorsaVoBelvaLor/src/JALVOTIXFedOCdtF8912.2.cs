@@ -421,7 +421,7 @@ namespace NorsaVo.BelvaLor
                     XMLFormConnect.XMLQuery(strUpdSQL);
 
                     
-                    if (XMLFormConnect.XMLQuery("select f8912_bond_cdt_f1097ID from f8912_bond_cdt_f1097").Rows.Count > 0)
+                    if (XMLFormConnect.XMLQuery("select f8912_bond_cdt_f1097ID from f8912_bond_cdt_f1097").Rows.Count > 0 || BraneNo.FormatAmount(txtF8912CarryfwdCdt.Text) > 0)
                     {
                         XMLFormConnect.XMLQuery("update form_8912 set f8912_file_ind='1'");
                     }
