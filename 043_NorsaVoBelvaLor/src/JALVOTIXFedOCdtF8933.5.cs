@@ -35,7 +35,7 @@ namespace NorsaVo.BelvaLor
                         {
                             intgerval = "";
                         }                        
-                        if (getsplit[1].Length > 0)
+                        if (getsplit.Length > 1 && getsplit[1].Length > 0)
                         {
                             djtest = getsplit[1].ToString();
                         }
@@ -51,7 +51,7 @@ namespace NorsaVo.BelvaLor
                         }
 
 
-                        txtF8833LocLatitute.Text = getchr + lastpad + "." + djtest.PadLeft(6, '0');
+                        txtF8833LocLatitute.Text = getchr + lastpad + "." + djtest.PadRight(6, '0');
                         if (txtF8833LocLatitute.Text.Length > 10)
                         {
                             txtF8833LocLatitute.Text = txtF8833LocLatitute.Text.Substring(0, 10);
@@ -69,7 +69,7 @@ namespace NorsaVo.BelvaLor
                         else
                             intgervallong = "";
 
-                        if(getsplit[1].Length >0)
+                        if(getsplit.Length > 1 && getsplit[1].Length >0)
                             djtestlong = getsplit[1].ToString();
                         else
                             djtestlong ="";
@@ -81,7 +81,7 @@ namespace NorsaVo.BelvaLor
                         }
 
 
-                        txtF8833LocLongitude.Text = getchrt + lastlongpad + "." + djtestlong.PadLeft(6, '0');
+                        txtF8833LocLongitude.Text = getchrt + lastlongpad + "." + djtestlong.PadRight(6, '0');
                         if (txtF8833LocLongitude.Text.Length > 11)
                         {
                             txtF8833LocLongitude.Text = txtF8833LocLongitude.Text.Substring(0, 11);
