@@ -18,6 +18,9 @@ namespace NorsaVo.BelvaLor {
 				if (txtF8833FacltyZipcode.Text.Trim().Length == 5) {
 					if (strControlName == "txtF8833FacltyZipcode") {
 						DataTable dt = BraneNo.AutoPopulateByZipCode(txtF8833FacltyZipcode.Text.Trim().Trim());
+						if (dt.Rows.Count == 0) {
+							return;
+						}
 						// With more than one match, the user picks the city. The state is always
 						// taken from the first row.
 						if (dt.Rows.Count > 1) {
@@ -168,9 +171,9 @@ namespace NorsaVo.BelvaLor {
 				} else if (keyData == Keys.Up) {
 					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y-5);
 				} else if (keyData == Keys.Right) {
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 				} else if (keyData == Keys.Left) {
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 				}
 				// The key is still passed to the base class after scrolling, so focus navigation
 				// runs as well.
