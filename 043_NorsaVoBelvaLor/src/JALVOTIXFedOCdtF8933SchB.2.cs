@@ -202,8 +202,11 @@ namespace NorsaVo.BelvaLor
             }
             if (strCheckName == "ALL" || strCheckName == "txtOperatorEin")
             {
-                txtOperatorEin.Appearance.BackColor = System.Drawing.Color.White;
-                errproF8933SchB.SetError(txtOperatorEin, "");
+                if (errproF8933SchB.GetError(txtOperatorEin) == "")
+                {
+                    txtOperatorEin.Appearance.BackColor = System.Drawing.Color.White;
+                    errproF8933SchB.SetError(txtOperatorEin, "");
+                }
                 if (txtOperatorEin.Text == "" || txtOperatorEin.Text.Length != 9)
                 {
                     dtErrorTBL.Rows.Add(BraneNo.getErrorMessage("EinErr"), "C");
@@ -216,10 +219,10 @@ namespace NorsaVo.BelvaLor
             /*************************************************
              * SECTION - Coporation Organization Begin Date
              ************************************************/
-            if (cboCoBegunYear.Text == "" || cboCoBegunMon.Text == "" || cboCoBegunDay.Text == "")
+            if (cboCoBegunYear.Text == "" || cboCoBegunMon.Text == "" || cboCoBegunDay.Text == "" || strCheckName == "ALL")
             {
-                // The date checks run only while at least one part of the begin date is still
-                // blank.
+                // The date checks run while at least one part of the begin date is still
+                // blank, and always on a full "ALL" pass.
                 if (strCheckName == "ALL" || strCheckName == "cboCoBegunYear")
                 {
                     cboCoBegunYear.Appearance.BackColor = System.Drawing.Color.White;
