@@ -510,10 +510,10 @@ namespace NorsaVo.BelvaLor
                     StringCollection mintKeyId = new StringCollection();
                     mintKeyId.Add(this.dgvF8933SchBSummary.SelectedRows[0].Cells["F8933SchBSummaryID"].Value.ToString().Trim());
                     ActionOnDeleteRecord(mintKeyId);
-                }
 
-                string mstrAttchID = "F8933SCHBLN7", mstrDesc = "MRV Plan", mstrCaption = "Form 8933 Schedule B Line 7 MRV Plan or URL Related Attachments.(*required)";
-                BraneNo.UpdateBinaryFederalAttach("f8933_schb", "f8933_schb_id", mstrCaption, this.mintRecordID.ToString(), 1, "FED", mstrAttchID, mstrDesc, "1");
+                    string mstrAttchID = "F8933SCHBLN7", mstrDesc = "MRV Plan", mstrCaption = "Form 8933 Schedule B Line 7 MRV Plan or URL Related Attachments.(*required)";
+                    BraneNo.UpdateBinaryFederalAttach("f8933_schb", "f8933_schb_id", mstrCaption, mintKeyId[0], 1, "FED", mstrAttchID, mstrDesc, "1");
+                }
 
             }
         }
