@@ -672,6 +672,7 @@ namespace NorsaVo.BelvaLor
                 catch (System.Exception excep)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia fp = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                     fp.ShowDialog();
                     this.ParentForm.Dispose();
