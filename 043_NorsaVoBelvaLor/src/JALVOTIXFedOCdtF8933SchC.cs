@@ -545,18 +545,16 @@ namespace NorsaVo.BelvaLor
                 TalviRel.talsaNorNew JALVOTIXWarning = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXWarning.ShowDialog();
                 // The record is removed only if the user confirms. The attachment updates below
-                // still run when the user cancels.
+                // also run only when the user confirms.
                 if (BraneNo.gblnWarningConfirmInd)
                 {
+                    string strDeleteId = dgvF8933SchCSummary.SelectedRows[0].Cells["F8933SchCSummaryID"].Value.ToString().Trim();
                     StringCollection strIds = new StringCollection();
-                    strIds.Add(dgvF8933SchCSummary.SelectedRows[0].Cells["F8933SchCSummaryID"].Value.ToString().Trim());
+                    strIds.Add(strDeleteId);
                     ActionOnDeleteRecord(strIds);
 
-                }
 
-
-                // Every attachment call below passes mintRecordID, which is the record last opened
-                // for add or edit, not the row selected in the grid.
+                // Every attachment call below passes the id of the row selected in the grid.
                 string file_desc_abbr, file_sub_module_code, lbl_review_text;
 
                 // The attachment calls that pass "0" as the last argument use an empty sub-module
@@ -564,41 +562,42 @@ namespace NorsaVo.BelvaLor
                 file_desc_abbr = "F8933SCHCLN14";
                 file_sub_module_code = ""; //Empty sub_module_code as it should nt be incorporated in attachment grid data 
                 lbl_review_text = "Form 8933 Schedule C Line 14 Related Attachments.(*required)";
-                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, mintRecordID.ToString(), 1, "FED", file_desc_abbr, file_sub_module_code, "0");
+                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, strDeleteId, 1, "FED", file_desc_abbr, file_sub_module_code, "0");
 
                 //Deleting Petroleum Engineer attachment
                 file_desc_abbr = "F8933SCHCLN8";
                 file_sub_module_code = "Petroleum Engineer Certification";
                 lbl_review_text = "Form 8933 Schedule C Line 8 Related Attachments.(*required)";
-                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, mintRecordID.ToString(), 1, "FED", file_desc_abbr, file_sub_module_code, "1");
+                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, strDeleteId, 1, "FED", file_desc_abbr, file_sub_module_code, "1");
 
                 //Delete other sub codes:
 
                 file_desc_abbr = "F8933SCHCLN15RR";
                 file_sub_module_code = "MRV Plan";
                 lbl_review_text = "Form 8933 Schedule C Line 15 Subpart RR Related Attachments.(*required)";
-                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, mintRecordID.ToString(), 1, "FED", file_desc_abbr, file_sub_module_code, "1");
+                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, strDeleteId, 1, "FED", file_desc_abbr, file_sub_module_code, "1");
 
                 // These ISO 27916 attachments sit under a line 15 key, while their review text
                 // refers to line 17.
                 file_desc_abbr = "F8933SCHCLN15ISO";
                 file_sub_module_code = "ISO 27916";
                 lbl_review_text = "Form 8933 Schedule C Line 17 ISO 27916 Related Attachments.(*required)";
-                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, mintRecordID.ToString(), 1, "FED", file_desc_abbr, file_sub_module_code, "1");
+                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, strDeleteId, 1, "FED", file_desc_abbr, file_sub_module_code, "1");
 
                 // The ISO engineer certification attachments also use a line 15 key, while their
                 // review text refers to line 18.
                 file_desc_abbr = "F8933SCHCLN15ISOEC";
                 file_sub_module_code = "Engineer Certification";
                 lbl_review_text = "Form 8933 Schedule C Line 18 ISO Engineer Certification Related Attachments.(*required)";
-                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, mintRecordID.ToString(), 1, "FED", file_desc_abbr, file_sub_module_code, "1");
+                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, strDeleteId, 1, "FED", file_desc_abbr, file_sub_module_code, "1");
 
                 // The line 16 attachments follow the line 14 pattern: empty sub-module code and a
                 // trailing "0".
                 file_desc_abbr = "F8933SCHCLN16";                
                 file_sub_module_code = "";   //Empty sub_module_code as it should nt be incorporated in attachment grid data 
                 lbl_review_text = "Form 8933 Schedule C Line 16 Related Attachments.(*required)";
-                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, mintRecordID.ToString(), 1, "FED", file_desc_abbr, file_sub_module_code, "0");
+                BraneNo.UpdateBinaryFederalAttach("f8933_schc", "f8933_schc_id", lbl_review_text, strDeleteId, 1, "FED", file_desc_abbr, file_sub_module_code, "0");
+                }
 
             }
         }
