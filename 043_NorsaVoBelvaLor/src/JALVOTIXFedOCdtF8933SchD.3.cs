@@ -345,7 +345,10 @@ namespace NorsaVo.BelvaLor
 
                     if ((BraneNo.gstrProductFormType == "1040"))
                     {
-                        if (Convert.ToDouble(txtMatricCoLeakAtmos.Text) < Convert.ToDouble(txtMatricTonsCoLeak.Text))
+                        double dblCoLeakAtmos, dblTonsCoLeak;
+                        double.TryParse(txtMatricCoLeakAtmos.Text, out dblCoLeakAtmos);
+                        double.TryParse(txtMatricTonsCoLeak.Text, out dblTonsCoLeak);
+                        if (dblCoLeakAtmos < dblTonsCoLeak)
                         {
                             string templateID = "F8933SCHDLN3";
                             string attachmentName = "Engineer Certification";
