@@ -140,9 +140,9 @@ namespace NorsaVo.BelvaLor
                     sqlstmt += ",owner_frgn_addr_ind='1'";
                     sqlstmt += ",owner_frgn_adress='" + BraneNo.FormatAddress(txtOwnerFrgnAdress.Text) + "'";
                     sqlstmt += ",owner_frgn_city='" + BraneNo.FormatCity(txtOwnerFrgnCity.Text) + "'";
-                    sqlstmt += ",owner_frgn_state='" + txtOwnerFrgnState.Text + "'";
+                    sqlstmt += ",owner_frgn_state='" + BraneNo.Formatdescription(txtOwnerFrgnState.Text) + "'";
                     sqlstmt += ",owner_frgn_country='" + cboOwnerFrgnCountry.Value + "'";
-                    sqlstmt += ",owner_frgn_zip='" + txtOwnerFrgnZip.Text + "'";
+                    sqlstmt += ",owner_frgn_zip='" + BraneNo.Formatdescription(txtOwnerFrgnZip.Text) + "'";
                 }
                 else
                 {
@@ -150,11 +150,11 @@ namespace NorsaVo.BelvaLor
                     sqlstmt += ",owner_address='" + BraneNo.FormatAddress(txtOwnerAddress.Text) + "'";
                     sqlstmt += ",owner_city='" + BraneNo.FormatCity(txtOwnerCity.Text) + "'";
                     sqlstmt += ",owner_state='" + cboOwnerState.Value + "'";
-                    sqlstmt += ",owner_zipcode='" + txtOwnerZipcode.Text + "'";
-                    sqlstmt += ",owner_zipcode_ext='" + txtOwnerZipcodeExt.Text + "'";
+                    sqlstmt += ",owner_zipcode='" + BraneNo.Formatdescription(txtOwnerZipcode.Text) + "'";
+                    sqlstmt += ",owner_zipcode_ext='" + BraneNo.Formatdescription(txtOwnerZipcodeExt.Text) + "'";
                 }
 
-                sqlstmt += ",owner_ein='" + txtOwnerEin.Text + "'";
+                sqlstmt += ",owner_ein='" + BraneNo.Formatdescription(txtOwnerEin.Text) + "'";
                 sqlstmt += ",supplier_name='" + BraneNo.Formatdescription(txtSupplierName.Text) + "'";
                 sqlstmt += ",supplier_ein='" + txtSupplierEin.Text + "'";
                 sqlstmt += ",supplier_faci_name='" + BraneNo.Formatdescription(txtSupplierFaciName.Text) + "'";
