@@ -376,7 +376,7 @@ namespace NorsaVo.BelvaLor
             {
                 cboAlocCity.Appearance.BackColor = System.Drawing.Color.White;
                 errproCreditSec.SetError(cboAlocCity, "");
-                if (LanriTorAllocation.isValidStateCity(cboAlocState.Value.ToString()))
+                if (cboAlocState.Value != null && LanriTorAllocation.isValidStateCity(cboAlocState.Value.ToString()))
                 {
                     if (cboAlocCity.SelectedIndex == -1 && cboAlocCity.Enabled)
                     {
@@ -401,7 +401,7 @@ namespace NorsaVo.BelvaLor
                         foreignAddressInd = Convert.ToInt16(xmlIndTable.Rows[0]["foreign_address_ind"].ToString().Trim());
                         residentOf = xmlIndTable.Rows[0]["residentof"].ToString();
                     }
-                    if (cboAlocState.Value.ToString() != "" && foreignAddressInd == 0 && (residentOf != cboAlocState.Value.ToString()))
+                    if (cboAlocState.Value != null && cboAlocState.Value.ToString() != "" && foreignAddressInd == 0 && (residentOf != cboAlocState.Value.ToString()))
                     {
                         if (BraneNo.intShowAllocStateWrgMsg == 1)
                         {
