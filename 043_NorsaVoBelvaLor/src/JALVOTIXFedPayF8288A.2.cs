@@ -253,7 +253,7 @@ namespace NorsaVo.BelvaLor
         /// </summary>
         private void updateFormFiledIndicator()
         {
-            if (XMLFormConnect.XMLQuery("select Form_8288ID from form_8288a").Rows.Count > 0)
+            if (XMLFormConnect.XMLQuery("select form_8288aID from form_8288a").Rows.Count > 0)
             {
                 XMLFormConnect.XMLQuery("update organiser_ind set f8288a_ind='1'");
             }
