@@ -61,10 +61,11 @@ namespace NorsaVo.BelvaLor
 
                 if (txtAgentIdNum.Text != "")
                 {
+                    double dblSsn;
                     // The ID is checked against the chosen kind: index 1 uses the EIN rule and
                     // index 0 the SSN rule. The SSN check works on the text converted to a number.
                     // An empty ID is not flagged here.
-                    if ((rdoF8288AAgentSsnEinInd.CheckedIndex == 1 && (BraneNo.IsValidEIN(txtAgentIdNum.Text.Trim()) == 0)) || (rdoF8288AAgentSsnEinInd.CheckedIndex == 0 && (!BraneNo.IsValidSSN(Convert.ToDouble((txtAgentIdNum.Text.Trim()))))))
+                    if ((rdoF8288AAgentSsnEinInd.CheckedIndex == 1 && (BraneNo.IsValidEIN(txtAgentIdNum.Text.Trim()) == 0)) || (rdoF8288AAgentSsnEinInd.CheckedIndex == 0 && (!double.TryParse(txtAgentIdNum.Text.Trim(), out dblSsn) || !BraneNo.IsValidSSN(dblSsn))))
                     {
                         // The message matches the kind that was selected. The generic EIN/SSN text
                         // is used when neither index 0 nor 1 is selected.
@@ -124,12 +125,12 @@ namespace NorsaVo.BelvaLor
                     mblnErrFlag = true;
                 }
             }
-            if (strCheckName == "ALL" || strCheckName == "txtPropDesc" || BraneNo.IsAlphaNumericsp(txtPropDesc.Text)==0)
+            if (strCheckName == "ALL" || strCheckName == "txtPropDesc")
             {
                 txtPropDesc.Appearance.BackColor = System.Drawing.Color.White;
                 errproF8288a.SetError(txtPropDesc, "");
 
-                if (txtPropDesc.Text == "" || txtPropDesc.Text.Length == 0)
+                if (txtPropDesc.Text == "" || txtPropDesc.Text.Length == 0 || BraneNo.IsAlphaNumericsp(txtPropDesc.Text)==0)
                 {
                     errproF8288a.SetError(txtPropDesc, "Please enter the description");
                     txtPropDesc.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -186,7 +187,7 @@ namespace NorsaVo.BelvaLor
                 {
                     txtAgentZipExt.Appearance.BackColor = System.Drawing.Color.White;
                     errproF8288a.SetError(txtAgentZipExt, "");
-                    if ((txtAgentZipExt.Text != "" || txtAgentZipExt.Text.Length > 0) && txtAgentZipExt.Text.Length != 4 || BraneNo.IsNumeric(txtAgentZipExt.Text) == 0)
+                    if ((txtAgentZipExt.Text != "" || txtAgentZipExt.Text.Length > 0) && (txtAgentZipExt.Text.Length != 4 || BraneNo.IsNumeric(txtAgentZipExt.Text) == 0))
                     {
                         dtblError.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "C");
                         errproF8288a.SetError(txtAgentZipExt, dtblError.Rows[dtblError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -523,7 +524,7 @@ namespace NorsaVo.BelvaLor
                     {
                         txtMailZipExt.Appearance.BackColor = System.Drawing.Color.White;
                         errproF8288a.SetError(txtMailZipExt, "");
-                        if ((txtMailZipExt.Text != "" || txtMailZipExt.Text.Length > 0) && txtMailZipExt.Text.Length != 4 || BraneNo.IsNumeric(txtMailZipExt.Text) == 0)
+                        if ((txtMailZipExt.Text != "" || txtMailZipExt.Text.Length > 0) && (txtMailZipExt.Text.Length != 4 || BraneNo.IsNumeric(txtMailZipExt.Text) == 0))
                         {
                             dtblError.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "C");
                             errproF8288a.SetError(txtMailZipExt, dtblError.Rows[dtblError.Rows.Count - 1]["ErrMessage"].ToString());
