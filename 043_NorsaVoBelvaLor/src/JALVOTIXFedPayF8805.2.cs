@@ -49,9 +49,10 @@ namespace NorsaVo.BelvaLor
             if ((strCheckName == "ALL") || (strCheckName == "txtF8805PartnerSsn"))
             {
                 double d = 0;
+                bool blnSsnParsed = true;
                 if (txtF8805PartnerSsn.Text.Length == 9)
                 {
-                    d = Convert.ToDouble(txtF8805PartnerSsn.Text.Trim());
+                    blnSsnParsed = double.TryParse(txtF8805PartnerSsn.Text.Trim(), out d);
                 }
                 txtF8805PartnerSsn.Appearance.BackColor = Color.White;
                 errproF8805.SetError(txtF8805PartnerSsn, "");
@@ -59,7 +60,7 @@ namespace NorsaVo.BelvaLor
                 // The SSN failure sets the icon and colour but adds no row to ErrorMessagedt. On
                 // its own it sets mblnErrFlag yet leaves the table empty, so the dialog at the end
                 // is not shown for it.
-                if (txtF8805PartnerSsn.Text == "" || txtF8805PartnerSsn.Text.Length == 0 || txtF8805PartnerSsn.Text.Length != 9 || (TalviRel.BraneNo.IsValidSSN(d)==false))
+                if (txtF8805PartnerSsn.Text == "" || txtF8805PartnerSsn.Text.Length == 0 || txtF8805PartnerSsn.Text.Length != 9 || !blnSsnParsed || (TalviRel.BraneNo.IsValidSSN(d)==false))
                 {
                     errproF8805.SetError(txtF8805PartnerSsn, TalviRel.BraneNo.getErrorMessage("SsnErr"));
                     txtF8805PartnerSsn.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
