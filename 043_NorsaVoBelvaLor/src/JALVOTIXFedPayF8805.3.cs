@@ -366,34 +366,34 @@ namespace NorsaVo.BelvaLor
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // The argument 2 asks about the vertical scroll bar, yet the arrow keys also move the
-            // view sideways while it is shown. AutoScrollPosition reads back as negative values,
+            // The check covers either scroll bar, and the arrow keys move the view in both
+            // directions while one is shown. AutoScrollPosition reads back as negative values,
             // so it is negated before the step is added: a Y of -100 with Page Down becomes 150.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateVScrollVisible | ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
                 }
                 // The key is still passed to the base class, so normal focus and dialog handling
                 // run after the scroll.
