@@ -137,6 +137,8 @@ namespace NorsaVo.BelvaLor
                         string strTemp = "";		
                         string strEin = "";		
                         strEin = txtF8805PshipEin.Text.Trim();		
+                        try		
+                        {		
                         if (BraneNo.gstrSoftwareModeInd == "SQL")		
                         {		
                             strEin = BraneNo.FmtValue(strEin.Replace("-", "").ToString());		
@@ -222,7 +224,11 @@ namespace NorsaVo.BelvaLor
                                 mblnIsUpdate = false;		
                             }		
                         }		
-                        XMLConnect.gstrFileName = strCurrentFile;		
+                        }		
+                        finally		
+                        {		
+                            XMLConnect.gstrFileName = strCurrentFile;		
+                        }		
                     } //mblnisupdate		
                     if ( (txtF8805PshipZip.Text != "") && (txtF8805PshipZip.Text.Length == 5) && (BraneNo.IsNumeric(txtF8805PshipZip.Text.Trim()) == 1) && (cboF8805PshipState.SelectedIndex != 1) )		
                     {		
