@@ -183,6 +183,10 @@ namespace NorsaVo.BelvaLor
             {
                 DataTable dtExtendedPropPayment;
                 dtExtendedPropPayment = BraneNo.AutoPopulateByZipCode(txtF7218FacilityZipcode.Text.Trim().Trim());
+                if (dtExtendedPropPayment.Rows.Count == 0)
+                {
+                    return;
+                }
                 // Several matching rows mean the ZIP covers more than one city, so the user picks
                 // one. A single row fills the city directly.
                 if (dtExtendedPropPayment.Rows.Count > 1)
