@@ -218,9 +218,10 @@ namespace NorsaVo.BelvaLor
                 mblnIsExceptionThrown = true;
                 draveLia objSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendReport.ShowDialog();
-                // After a load error the hosting form is disposed, so the screen never stays open
-                // with partly loaded values.
-                this.ParentForm.Dispose();
+                // After a load error the hosting form, if there is one yet, is disposed, so the
+                // screen never stays open with partly loaded values.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
 
             }
 
