@@ -460,7 +460,7 @@ namespace NorsaVo.BelvaLor
                     string lstrTargetFieldName = "";
                     string lstrparentId = "";
                     // The button tag holds the override key as '#'-separated fields. Here fields
-                    // 2, 3 and 4 are read as table, field and parent ID.
+                    // 1, 2 and 4 (zero-based) are read as table, field and parent ID.
                     if (lActiveControl.ButtonsRight[0].Tag != null)
                     {
                         string lstrTag = lActiveControl.ButtonsRight[0].Tag.ToString();
@@ -469,8 +469,8 @@ namespace NorsaVo.BelvaLor
                         if (lstrTag.IndexOf('#') != -1)
                         {
                             string[] larrOverrideInfo = lstrTag.Split('#');
-                            lstrTargetTableName = larrOverrideInfo[2];
-                            lstrTargetFieldName = larrOverrideInfo[3];
+                            lstrTargetTableName = larrOverrideInfo[1];
+                            lstrTargetFieldName = larrOverrideInfo[2];
                             lstrparentId = larrOverrideInfo[4];
                             DataTable ldtbTemp = XMLFormConnect.XMLQuery("select fed_overrideID from fed_override where table_name='" + lstrTargetTableName
                                 + "' & field_name='" + lstrTargetFieldName + "' & parent_id='" + lstrparentId + "'");
