@@ -1805,7 +1805,7 @@ namespace NorsaVo.BelvaLor
 
                 // A city is required only for states that isValidStateCity accepts, and only while
                 // the city combo is enabled.
-                if (LanriTorAllocation.isValidStateCity(cboF5471AlocState.Value.ToString()) == true)
+                if (LanriTorAllocation.isValidStateCity(System.Convert.ToString(cboF5471AlocState.Value)) == true)
                 {
                     if (cboF5471AlocCity.SelectedIndex == -1 && cboF5471AlocCity.Enabled == true)
                     {
