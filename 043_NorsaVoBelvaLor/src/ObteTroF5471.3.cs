@@ -219,8 +219,8 @@ namespace NorsaVo.BelvaLor
       }
       else if (this.chkCategoryofFiler2Ind.Checked && this.chkCategoryofFiler5Ind.Checked) {
         this.cmdF5471ScheduleA.Enabled = false;
-        this.dgvF5471SchBSumry.Enabled = false;
-        this.dgvF5471SchBp2Sumry.Enabled = false;
+        this.dgvF5471SchBSumry.Enabled = true;
+        this.dgvF5471SchBp2Sumry.Enabled = true;
         this.cmdF5471ScheduleC.Enabled = false;
         this.cmdF5471ScheduleE.Enabled = false;
         this.txtUsIncProfitstaxes.Enabled = false;
@@ -231,12 +231,12 @@ namespace NorsaVo.BelvaLor
         this.dgvF5471SchISumry.Enabled = true;
         this.dgvF5471SchI1Sumry.Enabled = true;
         this.cmdF5471Cate3FilerStmt.Enabled = false;
-        this.pnlF5471.Controls["cmdF5471SchBAdd"].Enabled = false;
-        this.pnlF5471.Controls["cmdF5471SchBEdit"].Enabled = false;
-        this.pnlF5471.Controls["cmdF5471SchBDelete"].Enabled = false;
-        this.pnlF5471.Controls["cmdF5471SchBp2Add"].Enabled = false;
-        this.pnlF5471.Controls["cmdF5471SchBp2Edit"].Enabled = false;
-        this.pnlF5471.Controls["cmdF5471SchBp2Delete"].Enabled = false;
+        this.pnlF5471.Controls["cmdF5471SchBAdd"].Enabled = true;
+        this.pnlF5471.Controls["cmdF5471SchBEdit"].Enabled = true;
+        this.pnlF5471.Controls["cmdF5471SchBDelete"].Enabled = true;
+        this.pnlF5471.Controls["cmdF5471SchBp2Add"].Enabled = true;
+        this.pnlF5471.Controls["cmdF5471SchBp2Edit"].Enabled = true;
+        this.pnlF5471.Controls["cmdF5471SchBp2Delete"].Enabled = true;
         this.pnlF5471.Controls["cmdF5471SchH1Add"].Enabled = true;
         this.pnlF5471.Controls["cmdF5471SchH1Edit"].Enabled = true;
         this.pnlF5471.Controls["cmdF5471SchH1Delete"].Enabled = true;
