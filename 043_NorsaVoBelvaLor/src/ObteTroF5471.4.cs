@@ -339,9 +339,9 @@ namespace NorsaVo.BelvaLor
             #region loading label
 
 
-            // The name is reset before the lookup. For business return types it then stays null
-            // when the label table has no row.
-            mstrPTNameandSSN = null;
+            // The name is reset before the lookup. It then stays empty when the label or customer
+            // table has no row.
+            mstrPTNameandSSN = string.Empty;
             if (NorsaVo.TalviRel.BraneNo.gstrProductFormType == "1120")
             {
                 // For business and fiduciary types the display text is "NAME  [EIN]", with two
