@@ -284,7 +284,7 @@ namespace NorsaVo.BelvaLor
 
         /// <summary>
         /// Deletes the selected Schedule H-1 row. It clears the parent's H-1 indicator when no H-1
-        /// rows remain in the table.
+        /// rows remain for that parent.
         /// </summary>
         private void cmdF5471SchH1Delete_Click(object sender, EventArgs e)
         {
@@ -298,9 +298,9 @@ namespace NorsaVo.BelvaLor
                     // once it is gone.
                     DataTable dtParent = (DataTable)XMLFormConnect.XMLQuery("select form_5471_id from f5471_schh1 where f5471_schh1ID='" + BraneNo.FormatInt(dgvF5471SchH1Sumry.SelectedRows[0].Cells["F5471schh1ID"].Value.ToString().Trim()) + "'");
                     XMLFormConnect.XMLQuery("delete from f5471_schh1 where f5471_schh1ID='" + BraneNo.FormatInt(dgvF5471SchH1Sumry.SelectedRows[0].Cells["F5471schh1ID"].Value.ToString().Trim()) + "'");
-                    // This count is over the whole f5471_schh1 table, not only this parent's rows.
+                    // This count covers only this parent's rows in f5471_schh1.
                     // The indicator is reset only if the parent lookup found a row.
-                    if (((DataTable)XMLFormConnect.XMLQuery("select f5471_schh1ID from f5471_schh1")).Rows.Count == 0 && dtParent.Rows.Count > 0)
+                    if (dtParent.Rows.Count > 0 && ((DataTable)XMLFormConnect.XMLQuery("select f5471_schh1ID from f5471_schh1 where form_5471_id='" + BraneNo.FormatInt(dtParent.Rows[0]["form_5471_id"].ToString()) + "'")).Rows.Count == 0)
                     {
                         int intIDTemp = BraneNo.FormatInt(dtParent.Rows[0]["form_5471_id"].ToString());
                         XMLFormConnect.XMLQuery("update form_5471 set f5471_schH1_ind='0' where form_5471ID='" + intIDTemp + "'");
@@ -524,9 +524,9 @@ namespace NorsaVo.BelvaLor
                     XMLFormConnect.XMLQuery("delete from form_8992_scha where f8992_parent_schA_id='" + BraneNo.FormatInt(dgvF5471SchI1Sumry.SelectedRows[0].Cells["F5471schI1ID"].Value.ToString().Trim()) + "'");
                     XMLFormConnect.XMLQuery("delete from f5471_schI1 where f5471_schI1ID='" + BraneNo.FormatInt(dgvF5471SchI1Sumry.SelectedRows[0].Cells["F5471schI1ID"].Value.ToString().Trim()) + "'");
                     string strTagNameFirst, strTagNameSecond, strTagNameThird;
-                    // As with H-1, this count spans the whole f5471_schI1 table. The parent's I-1
-                    // indicator is cleared only when the table is empty and a parent was found.
-                    if (((DataTable)XMLFormConnect.XMLQuery("select f5471_schI1ID from f5471_schI1")).Rows.Count == 0 && dtParent.Rows.Count > 0)
+                    // As with H-1, this count covers only this parent's f5471_schI1 rows. The parent's I-1
+                    // indicator is cleared only when it has none left and a parent was found.
+                    if (dtParent.Rows.Count > 0 && ((DataTable)XMLFormConnect.XMLQuery("select f5471_schI1ID from f5471_schI1 where f5471_parent_schI1_id='" + BraneNo.FormatInt(dtParent.Rows[0]["f5471_parent_schI1_id"].ToString()) + "'")).Rows.Count == 0)
                     {
                         int intIDTemp = BraneNo.FormatInt(dtParent.Rows[0]["f5471_parent_schI1_id"].ToString());
                         XMLFormConnect.XMLQuery("update form_5471 set f5471_schI1_ind='0' where form_5471ID='" + intIDTemp + "'");
