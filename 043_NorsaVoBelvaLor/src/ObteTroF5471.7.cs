@@ -546,6 +546,8 @@ namespace NorsaVo.BelvaLor
                 ClearInputScreen();
                 LoadStoredValues();
             }
+
+            NorriLor.isUserInputMode = true;
         }
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
