@@ -313,8 +313,8 @@ namespace NorsaVo.BelvaLor
                     XMLFormConnect.XMLQuery("delete from f5471_schQ_info where f5471_parent_schQ_info_id='" + strRecIDtoDelete.ToString() + "'");
                     XMLFormConnect.XMLQuery("delete from f5471_schQ where f5471_schQID='" + strRecIDtoDelete + "'");
                     // The corporation's Schedule Q flag is cleared only when no Schedule Q record
-                    // remains at all. It is also skipped when the id to delete matched no row.
-                    if ((XMLFormConnect.XMLQuery("select f5471_schQID from f5471_schQ").Rows.Count == 0) && dtbSchQRecord.Rows.Count > 0)
+                    // remains for that corporation. It is also skipped when the id to delete matched no row.
+                    if (dtbSchQRecord.Rows.Count > 0 && (XMLFormConnect.XMLQuery("select f5471_schQID from f5471_schQ where f5471_parent_schQ_id='" + dtbSchQRecord.Rows[0]["f5471_parent_schQ_id"].ToString() + "'").Rows.Count == 0))
                     {
                         int intParentSchQInd = BraneNo.FormatInt(dtbSchQRecord.Rows[0]["f5471_parent_schQ_id"].ToString());
                         XMLFormConnect.XMLQuery("update form_5471 set f5471_schQ_ind='0' where form_5471ID='" + intParentSchQInd + "'");
@@ -494,8 +494,7 @@ namespace NorsaVo.BelvaLor
                     //Update the Record
                     sqlstring = "update f5471_schQ set ";
 
-                    sqlstring = sqlstring + "f5471_schQ_sep_catgry='" + cboF5471ParentSchQId.Value.ToString() + "'";
-                    sqlstring = sqlstring + ",f5471_schQ_sep_catgry='" + cboF5471SchQSepCatgry.Value.ToString() + "'";
+                    sqlstring = sqlstring + "f5471_schQ_sep_catgry='" + cboF5471SchQSepCatgry.Value.ToString() + "'";
 
                     //Suppress Partnership Code if sepcategory is NOT PAS
                     if (cboF5471SchQSepCatgry.Value.ToString() == "PAS")
