@@ -670,10 +670,10 @@ namespace NorsaVo.BelvaLor
 					// entry is left pointing at a deleted parent.
 					XMLFormConnect.XMLQuery("delete from f5471_schR_info where f5471_parent_schR_info_id='" + strlF5471_schR_ID.ToString() + "'");
 					XMLFormConnect.XMLQuery("delete from f5471_schR where f5471_schRID='" + strlF5471_schR_ID + "'");
-					// The parent form_5471 record's schedule R flag is cleared only when no
-					// f5471_schR rows remain at all, not just when none remain for that parent.
+					// The parent form_5471 record's schedule R flag is cleared when no f5471_schR
+					// rows remain for that parent.
 					// The parent id is read before the delete, because afterwards the row is gone.
-					if (XMLFormConnect.XMLQuery("select f5471_schRID from f5471_schR").Rows.Count == 0)
+					if (tblTemp.Rows.Count == 0 || XMLFormConnect.XMLQuery("select f5471_schRID from f5471_schR where f5471_parent_schR_id='" + tblTemp.Rows[0]["f5471_parent_schR_id"].ToString() + "'").Rows.Count == 0)
 					{
 						if (tblTemp.Rows.Count > 0)
 						{
