@@ -139,27 +139,27 @@ namespace NorsaVo.BelvaLor
 				{
 					// The AutoScrollPosition getter returns negative offsets and the setter takes
 					// positive ones, hence the negation before stepping.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == System.Windows.Forms.Keys.PageUp)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Right)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Left)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 				}
                 // Scrolling does not consume the key; it still gets its normal dialog handling.
                 return base.ProcessDialogKey(keyData);
