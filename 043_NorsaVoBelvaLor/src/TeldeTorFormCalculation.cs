@@ -244,7 +244,7 @@ namespace NorsaVo.BelvaLor
                                 // into those columns.
                                 if (strcols[i].Trim() == "*" && JALVOTIXNodesCustData != null)
                                 {
-                                    for (int iCtr = 0; iCtr < JALVOTIXNodesCustData[0].ChildNodes.Count; iCtr++)
+                                    for (int iCtr = 0; JALVOTIXNodesCustData.Count > 0 && iCtr < JALVOTIXNodesCustData[0].ChildNodes.Count; iCtr++)
                                     {
                                         dtrRes.Columns.Add(JALVOTIXNodesCustData[0].ChildNodes[iCtr].Name);
                                     }
@@ -415,8 +415,8 @@ namespace NorsaVo.BelvaLor
                             XmlNode JALVOTIXNodeCustData1 = tmpDoc.SelectSingleNode(tempao1);
                             // No matching record means one is created under the document root with
                             // ID 1001 and no other fields. The filter is then evaluated again to
-                            // find it. That only succeeds when the filter is the plain TID form or
-                            // otherwise matches a bare record.
+                            // find it. When the filter does not match a bare record, the new
+                            // record is removed again and nothing is updated.
                             if (JALVOTIXNodeCustData1 == null)
                             {
                                 XmlNode rootNode37 = tmpDoc.DocumentElement;
@@ -428,6 +428,11 @@ namespace NorsaVo.BelvaLor
                                 childElement37.AppendChild(childSSNElement37);
                                 rootNode37.AppendChild(childElement37);
                                 JALVOTIXNodeCustData1 = tmpDoc.SelectSingleNode(tempao1);
+                                if (JALVOTIXNodeCustData1 == null)
+                                {
+                                    rootNode37.RemoveChild(childElement37);
+                                    break;
+                                }
                             }
                             for (int jCnt = 0; jCnt < value3.Length; jCnt++)
                             {
