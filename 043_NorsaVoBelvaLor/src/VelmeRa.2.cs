@@ -245,6 +245,7 @@ namespace NorsaVo.BelvaLor
             if (mstrAction.ToUpper() == "ADD")
             {
                 ClearInputScreen();
+                isUserInputMode = true;
             }
             else
             {
