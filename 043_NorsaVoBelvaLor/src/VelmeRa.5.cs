@@ -86,9 +86,9 @@ namespace NorsaVo.BelvaLor
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) must be true before the keys scroll the panel. When it is false,
+            // A scroll bar must be visible before the keys scroll the panel. When none is,
             // every key goes straight to the base handling with no scrolling.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 // Page Down and Page Up move by 50 pixels, and the Up and Down arrows move by 5.
                 // Each step is measured from the current offset, so repeated key presses add up.
@@ -96,31 +96,31 @@ namespace NorsaVo.BelvaLor
                 {
                     // Windows Forms reports AutoScrollPosition with negative coordinates, so the
                     // value is negated to get the positive offset before stepping. For example, a
-                    // reading of (0, -200) becomes 250 on Page Down. X keeps its raw, non-negated
-                    // value in the vertical cases.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    // reading of (0, -200) becomes 250 on Page Down. X is negated too, so it keeps
+                    // its current offset in the vertical cases.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // Here the horizontal offset is negated and stepped by 50, and the raw Y value
-                    // is passed back unchanged, which mirrors the vertical cases.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    // Here the horizontal offset is negated and stepped by 50, and the Y value is
+                    // negated and kept, which mirrors the vertical cases.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 // Both branches hand the key to the base handler after any scrolling. Arrow and
