@@ -446,7 +446,7 @@ namespace NorsaVo.BelvaLor
                     decQinfoID = mdecRecordID;
                     mintFormQInfoID = mdecRecordID;
                     strSQLQuery = "update f5471_schQ_info set ";
-                    strSQLQuery += "QB_Unit_Name='" + txtQbUnitName.Text + "'";
+                    strSQLQuery += "QB_Unit_Name='" + BraneNo.FmtValue(txtQbUnitName.Text) + "'";
                     strSQLQuery += ",Country_Cd='" + cboCountryCd.Value.ToString() + "'";
                     strSQLQuery += ",Grss_Inc_Elrevan='" + txtGrssIncElrevan.Text + "'";
                     strSQLQuery += ",Def_Rltd_Expn_Elrevan='" + txtDefRltdExpnElrevan.Text + "'";
