@@ -62,8 +62,8 @@ namespace NorsaVo.BelvaLor
 
                         ldbl = "update f5471_schE_partI set ";
                         ldbl = ldbl + "payor_name_entity='" + BraneNo.FormatCorpdescription(txtPayorNameEntity.Text.Trim()) + "'";
-                        ldbl = ldbl + ",payor_reference_id_no='" + txtPayorReferenceIdNo.Text + "'";
-                        ldbl = ldbl + ",payor_ein='" + txtPayorEin.Text + "'";
+                        ldbl = ldbl + ",payor_reference_id_no='" + BraneNo.FmtValue(txtPayorReferenceIdNo.Text) + "'";
+                        ldbl = ldbl + ",payor_ein='" + BraneNo.FmtValue(txtPayorEin.Text) + "'";
                         if (chkTaxpaidUsSrcIncInd.Checked)
                         {
                             ldbl = ldbl + ",taxpaid_us_src_inc_ind='1'";
@@ -105,16 +105,16 @@ namespace NorsaVo.BelvaLor
                         ldbl = ldbl + ",ustax_frgncorp_rel_mon='" + Convert.ToString(cboUstaxFrgncorpRelMon.Value) + "'";
                         ldbl = ldbl + ",ustax_frgncorp_rel_year='" + Convert.ToString(cboUstaxFrgncorpRelYear.Value) + "'";
 
-                        ldbl = ldbl + ",income_sub_frgn_juri='" + txtIncomeSubFrgnJuri.Text + "'";
+                        ldbl = ldbl + ",income_sub_frgn_juri='" + BraneNo.FmtValue(txtIncomeSubFrgnJuri.Text) + "'";
 
-                        ldbl = ldbl + ",tax_paid_or_accrued_desc='" + txtTaxPaidOrAccruedDesc.Text + "'";
+                        ldbl = ldbl + ",tax_paid_or_accrued_desc='" + BraneNo.FmtValue(txtTaxPaidOrAccruedDesc.Text) + "'";
 
-                        ldbl = ldbl + ",tax_paid_or_accrued_elrevan='" + txtTaxPaidOrAccruedElrevan.Text + "'";
+                        ldbl = ldbl + ",tax_paid_or_accrued_elrevan='" + BraneNo.FmtValue(txtTaxPaidOrAccruedElrevan.Text) + "'";
 
-                        ldbl = ldbl + ",conversion_rate_us_dollar='" + txtConversionRateUsDollar.Text + "'";
+                        ldbl = ldbl + ",conversion_rate_us_dollar='" + BraneNo.FmtValue(txtConversionRateUsDollar.Text) + "'";
 
                         ldbl = ldbl + ",accured_div_rate_indollar='" + accruedDivRate + "'";
-                        ldbl = ldbl + ",functional_cury_frgn_dolr='" + txtFunctionalCuryFrgnDolr.Text + "'";
+                        ldbl = ldbl + ",functional_cury_frgn_dolr='" + BraneNo.FmtValue(txtFunctionalCuryFrgnDolr.Text) + "'";
 
                         ldbl = ldbl + ",f5471_parent_schEPI_id='" + mintParent5471SchOID + "'";
 
@@ -132,15 +132,15 @@ namespace NorsaVo.BelvaLor
                         taxElrevan = BraneNo.FormatAmount(taxElrevan.ToString());
                         ldbl = "update f5471_schE_partIII set ";
                         ldbl = ldbl + "payor_name_entity_disalow='" + BraneNo.FormatCorpdescription(txtPayorNameEntityDisalow.Text.Trim()) + "'";
-                        ldbl = ldbl + ",payor_refer_idno_disalow='" + txtPayorReferIdnoDisalow.Text + "'";
-                        ldbl = ldbl + ",payor_ein_disallow='" + txtPayorEinDisallow.Text + "'";
+                        ldbl = ldbl + ",payor_refer_idno_disalow='" + BraneNo.FmtValue(txtPayorReferIdnoDisalow.Text) + "'";
+                        ldbl = ldbl + ",payor_ein_disallow='" + BraneNo.FmtValue(txtPayorEinDisallow.Text) + "'";
 
-                        ldbl = ldbl + ",section_901i_tax_elrevan='" + txtSection901ITaxElrevan.Text + "'";
-                        ldbl = ldbl + ",section_901kj_tax_elrevan='" + txtSection901KjTaxElrevan.Text + "'";
-                        ldbl = ldbl + ",section_901m_tax_elrevan='" + txtSection901MTaxElrevan.Text + "'";
-                        ldbl = ldbl + ",sec_959c3ep_tax_elrevan='" + txtSec959C3EpTaxElrevan.Text + "'";
-                        ldbl = ldbl + ",us_taxes_elrevan='" + txtUsTaxesElrevan.Text + "'";
-                        ldbl = ldbl + ",other_taxes_elrevan='" + txtOtherTaxesElrevan.Text + "'";
+                        ldbl = ldbl + ",section_901i_tax_elrevan='" + BraneNo.FmtValue(txtSection901ITaxElrevan.Text) + "'";
+                        ldbl = ldbl + ",section_901kj_tax_elrevan='" + BraneNo.FmtValue(txtSection901KjTaxElrevan.Text) + "'";
+                        ldbl = ldbl + ",section_901m_tax_elrevan='" + BraneNo.FmtValue(txtSection901MTaxElrevan.Text) + "'";
+                        ldbl = ldbl + ",sec_959c3ep_tax_elrevan='" + BraneNo.FmtValue(txtSec959C3EpTaxElrevan.Text) + "'";
+                        ldbl = ldbl + ",us_taxes_elrevan='" + BraneNo.FmtValue(txtUsTaxesElrevan.Text) + "'";
+                        ldbl = ldbl + ",other_taxes_elrevan='" + BraneNo.FmtValue(txtOtherTaxesElrevan.Text) + "'";
                         ldbl = ldbl + ",total_taxes_elrevan='" + taxElrevan + "'";
 
                         ldbl = ldbl + ",f5471_parent_schEPIII_id='" + mintParent5471SchOID + "'";
@@ -160,8 +160,8 @@ namespace NorsaVo.BelvaLor
                         totIncPtepElrevan = BraneNo.FormatAmount(totIncPtepElrevan.ToString());
                         ldbl = "update f5471_schE_partI_sec2 set ";
                         ldbl = ldbl + "payor_name_entity_sec2='" + BraneNo.FormatCorpdescription(txtPayorNameEntitySec2.Text.Trim()) + "'";
-                        ldbl = ldbl + ",payor_reference_id_no_sec2='" + txtPayorReferenceIdNoSec2.Text + "'";
-                        ldbl = ldbl + ",payor_ein_sec2='" + txtPayorEinSec2.Text + "'";
+                        ldbl = ldbl + ",payor_reference_id_no_sec2='" + BraneNo.FmtValue(txtPayorReferenceIdNoSec2.Text) + "'";
+                        ldbl = ldbl + ",payor_ein_sec2='" + BraneNo.FmtValue(txtPayorEinSec2.Text) + "'";
                         if (cboPayorCountrySec2.Value != null)
                         {
                             ldbl = ldbl + ",payor_country_sec2='" + cboPayorCountrySec2.Value.ToString() + "'";
@@ -186,9 +186,9 @@ namespace NorsaVo.BelvaLor
                         {
                             ldbl = ldbl + ",annual_ptep_acc_yr=''";
                         }
-                        ldbl = ldbl + ",dist_prev_txd_incm_elrevan='" + txtDistPrevTxdIncmElrevan.Text + "'";
-                        ldbl = ldbl + ",tot_ptep_grpamt='" + txtTotPtepGrpamt.Text + "'";
-                        ldbl = ldbl + ",tot_ptep_grp_txs_elrevan='" + txtTotPtepGrpTxsElrevan.Text + "'";
+                        ldbl = ldbl + ",dist_prev_txd_incm_elrevan='" + BraneNo.FmtValue(txtDistPrevTxdIncmElrevan.Text) + "'";
+                        ldbl = ldbl + ",tot_ptep_grpamt='" + BraneNo.FmtValue(txtTotPtepGrpamt.Text) + "'";
+                        ldbl = ldbl + ",tot_ptep_grp_txs_elrevan='" + BraneNo.FmtValue(txtTotPtepGrpTxsElrevan.Text) + "'";
 
                         ldbl = ldbl + ",frgn_inc_ptep_dmd_pdamt='" + totIncPtepElrevan + "'";
                         ldbl = ldbl + ",f5471_parent_schEsec2_id='" + mintParent5471SchOID + "'";
