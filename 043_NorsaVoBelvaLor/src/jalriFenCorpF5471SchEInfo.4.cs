@@ -125,11 +125,14 @@ namespace NorsaVo.BelvaLor
 				// To check if the Fiscal Year Ending Year is valid
 				if (strCheckName == "ALL" || strCheckName == "cboFrgntaxFrgncorpRelYear")
 				{
-					// This block resets the year combo's color and message after the combined
-					// check above. Under "ALL", the message left on the year field is the one from
-					// this per-field check, so reordering these blocks changes what the user sees.
-					cboFrgntaxFrgncorpRelYear.Appearance.BackColor = Color.White;
-					errproF5471SchEPart1.SetError(cboFrgntaxFrgncorpRelYear, "");
+					// This block resets the year combo's color and message for a single-field
+					// check. Under "ALL", the combined check above has already reset them, so its
+					// result stays unless this per-field check also fails.
+					if (strCheckName != "ALL")
+					{
+						cboFrgntaxFrgncorpRelYear.Appearance.BackColor = Color.White;
+						errproF5471SchEPart1.SetError(cboFrgntaxFrgncorpRelYear, "");
+					}
 					if (cboFrgntaxFrgncorpRelYear.SelectedIndex == -1 || cboFrgntaxFrgncorpRelYear.SelectedIndex == 0)
 					{
 						tblErrors.Rows.Add("Please select a valid beginning year", "C");
@@ -141,8 +144,11 @@ namespace NorsaVo.BelvaLor
 				// To check if the Fiscal Year Ending Month is valid
 				if (strCheckName == "ALL" || strCheckName == "cboFrgntaxFrgncorpRelMon")
 				{
-					cboFrgntaxFrgncorpRelMon.Appearance.BackColor = Color.White;
-					errproF5471SchEPart1.SetError(cboFrgntaxFrgncorpRelMon, "");
+					if (strCheckName != "ALL")
+					{
+						cboFrgntaxFrgncorpRelMon.Appearance.BackColor = Color.White;
+						errproF5471SchEPart1.SetError(cboFrgntaxFrgncorpRelMon, "");
+					}
 					if (cboFrgntaxFrgncorpRelMon.SelectedIndex == -1 || cboFrgntaxFrgncorpRelMon.SelectedIndex == 0)
 					{
 						tblErrors.Rows.Add("Please select a valid beginning month", "C");
@@ -154,8 +160,11 @@ namespace NorsaVo.BelvaLor
 				// To Check if the Fiscal Year Ending Day is valid
 				if (strCheckName == "ALL" || strCheckName == "cboFrgntaxFrgncorpRelDay")
 				{
-					cboFrgntaxFrgncorpRelDay.Appearance.BackColor = Color.White;
-					errproF5471SchEPart1.SetError(cboFrgntaxFrgncorpRelDay, "");
+					if (strCheckName != "ALL")
+					{
+						cboFrgntaxFrgncorpRelDay.Appearance.BackColor = Color.White;
+						errproF5471SchEPart1.SetError(cboFrgntaxFrgncorpRelDay, "");
+					}
 					if (cboFrgntaxFrgncorpRelDay.SelectedIndex == -1 || cboFrgntaxFrgncorpRelDay.SelectedIndex == 0)
 					{
 						tblErrors.Rows.Add("Please select a valid beginning day", "C");
@@ -208,10 +217,13 @@ namespace NorsaVo.BelvaLor
 				// To check if the Fiscal Year Ending Year is valid
 				if (strCheckName == "ALL" || strCheckName == "cboUstaxFrgncorpRelYear")
 				{
-					// As with the first date, this reset runs after the combined check and
-					// replaces whatever that check put on the year combo.
-					cboUstaxFrgncorpRelYear.Appearance.BackColor = Color.White;
-					errproF5471SchEPart1.SetError(cboUstaxFrgncorpRelYear, "");
+					// As with the first date, this reset runs only for a single-field check, so
+					// the combined check's result stays under "ALL".
+					if (strCheckName != "ALL")
+					{
+						cboUstaxFrgncorpRelYear.Appearance.BackColor = Color.White;
+						errproF5471SchEPart1.SetError(cboUstaxFrgncorpRelYear, "");
+					}
 					if (cboUstaxFrgncorpRelYear.SelectedIndex == -1 || cboUstaxFrgncorpRelYear.SelectedIndex == 0)
 					{
 						tblErrors.Rows.Add("Please select a valid beginning year", "C");
@@ -223,8 +235,11 @@ namespace NorsaVo.BelvaLor
 				// To check if the Fiscal Year Ending Month is valid
 				if (strCheckName == "ALL" || strCheckName == "cboUstaxFrgncorpRelMon")
 				{
-					cboUstaxFrgncorpRelMon.Appearance.BackColor = Color.White;
-					errproF5471SchEPart1.SetError(cboUstaxFrgncorpRelMon, "");
+					if (strCheckName != "ALL")
+					{
+						cboUstaxFrgncorpRelMon.Appearance.BackColor = Color.White;
+						errproF5471SchEPart1.SetError(cboUstaxFrgncorpRelMon, "");
+					}
 					if (cboUstaxFrgncorpRelMon.SelectedIndex == -1 || cboUstaxFrgncorpRelMon.SelectedIndex == 0)
 					{
 						tblErrors.Rows.Add("Please select a valid beginning month", "C");
@@ -236,8 +251,11 @@ namespace NorsaVo.BelvaLor
 				// To Check if the Fiscal Year Ending Day is valid
 				if (strCheckName == "ALL" || strCheckName == "cboUstaxFrgncorpRelDay")
 				{
-					cboUstaxFrgncorpRelDay.Appearance.BackColor = Color.White;
-					errproF5471SchEPart1.SetError(cboUstaxFrgncorpRelDay, "");
+					if (strCheckName != "ALL")
+					{
+						cboUstaxFrgncorpRelDay.Appearance.BackColor = Color.White;
+						errproF5471SchEPart1.SetError(cboUstaxFrgncorpRelDay, "");
+					}
 					if (cboUstaxFrgncorpRelDay.SelectedIndex == -1 || cboUstaxFrgncorpRelDay.SelectedIndex == 0)
 					{
 						tblErrors.Rows.Add("Please select a valid beginning day", "C");
