@@ -178,6 +178,7 @@ namespace NorsaVo.BelvaLor
 							",sec_901j_cntry_cd_5cb='" + cboSecs901JCntryCd5Cb + "'" +
 							",sec_901j_cntry_cd_5cc='" + cboSecs901JCntryCd5Cc + "'" +
 							",sec_901j_cntry_cd_5cd='" + cboSecs901JCntryCd5Cd + "'" +
+							",f5471_schh_sep_catgry='" + f5471_schH_sep_catgry + "'" +
 							" where f5471_schHID='" + mdecRecId.ToString() + "'");
 
 					//For F1040 calling lines below to insert 
