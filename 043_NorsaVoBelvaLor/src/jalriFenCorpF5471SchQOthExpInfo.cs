@@ -159,7 +159,7 @@ namespace NorsaVo.BelvaLor
                 // Storing database values in Variables
                 string strQuery = "select ";
                 strQuery = strQuery + "f5471_schQ_oth_exp_infoID,Oth_Exp_Desc,QB_Unit_Name,Country_Cd,Oth_Exp_Elrevan,reference_id_no";
-                strQuery = strQuery + " from f5471_schQ_oth_exp_info where f5471_schQ_oth_exp_infoID='" + mintCurrRowID.ToString() + "' & f5471_prnt_schQ_oth_exp_id='" + mintparentQInfoID + "'";
+                strQuery = strQuery + " from f5471_schQ_oth_exp_info where f5471_schQ_oth_exp_infoID='" + mdecRecordID.ToString() + "' & f5471_prnt_schQ_oth_exp_id='" + mintparentQInfoID + "'";
                 DataTable dtTemp = XMLFormConnect.XMLQuery(strQuery);
 
                 if ((dtTemp.Rows.Count > 0))
