@@ -611,7 +611,7 @@ namespace NorsaVo.BelvaLor
             this.txtF5471WkcAvgexcRate.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF5471WkcAvgexcRate.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF5471WkcAvgexcRate.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
-            this.txtF5471WkcAvgexcRate.InputMask = "{double:11.2}";
+            this.txtF5471WkcAvgexcRate.InputMask = "{double:11.6}";
             this.txtF5471WkcAvgexcRate.Location = new System.Drawing.Point(454, 272);
             this.txtF5471WkcAvgexcRate.Margin = new System.Windows.Forms.Padding(0);
             appearance17.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));

@@ -129,7 +129,7 @@ namespace NorsaVo.BelvaLor
                     this.txtF5471WkcInvstLscntry.Text = BraneNo.InputFieldFmtAmount(dtTable.Rows[0]["f5471wkC_invst_lscntry"].ToString());
                     this.txtF5471WkcUsprortaShre.Text = BraneNo.InputFieldFmtAmount(dtTable.Rows[0]["f5471wkC_usprorta_shre"].ToString());
                     this.txtF5471WkcNodaysFrgncfc.Text = dtTable.Rows[0]["f5471wkC_nodays_frgncfc"].ToString();
-                    this.txtF5471WkcAvgexcRate.Text = BraneNo.InputFieldFmtAmount(dtTable.Rows[0]["f5471wkC_avgexc_rate"].ToString());
+                    this.txtF5471WkcAvgexcRate.Text = dtTable.Rows[0]["f5471wkC_avgexc_rate"].ToString();
                 }
                 
             }
