@@ -137,7 +137,8 @@ namespace NorsaVo.BelvaLor
             {
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             jalriFenPreDefWindowsClass.isfrmUserInputMode = true;
         }
@@ -203,7 +204,8 @@ namespace NorsaVo.BelvaLor
                 {
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
                 isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
