@@ -868,7 +868,8 @@ namespace NorsaVo.BelvaLor
                 // instead of leaving a half-filled screen open.
                 NorsaVo.TalviRel.draveLia tmpErrorForm = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                 tmpErrorForm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             NorsaVo.TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = true;
@@ -958,7 +959,8 @@ namespace NorsaVo.BelvaLor
                 {
                     NorsaVo.TalviRel.draveLia tmpErrorForm = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                     tmpErrorForm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
 
                 // After saving, input mode and the shared error flag are reset for the next
