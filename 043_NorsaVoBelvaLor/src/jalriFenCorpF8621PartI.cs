@@ -299,6 +299,7 @@ namespace NorsaVo.BelvaLor
 				{
 					NorsaVo.TalviRel.draveLia frmSndErrorRep = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 					frmSndErrorRep.ShowDialog();
+					NorsaVo.TalviRel.XMLConnect.gstrFileName = strSoftWareMode;
 					this.ParentForm.Dispose();
 				}
 
