@@ -142,11 +142,14 @@ namespace NorsaVo.BelvaLor
 				// against the other.
 				if (strCheckName == "ALL" ) 
         {
-					// The extension and ZIP error texts are cleared again here, so an extension
-					// error found above stays visible only through its back colour on an ALL run.
-					txtF5471P2ZipExt.Appearance.BackColor = System.Drawing.Color.White;
-					errproF5471SchOPart2SecB.SetError(txtF5471P2ZipExt,"");
-					errproF5471SchOPart2SecB.SetError(txtF5471P2Zip,"");
+					// The extension and ZIP error texts are cleared again here only when no earlier
+					// check failed, so an extension or ZIP error found above stays visible on an ALL run.
+					if (!mblnErrFlag)
+					{
+						txtF5471P2ZipExt.Appearance.BackColor = System.Drawing.Color.White;
+						errproF5471SchOPart2SecB.SetError(txtF5471P2ZipExt,"");
+						errproF5471SchOPart2SecB.SetError(txtF5471P2Zip,"");
+					}
 
 					// The check is skipped when no state is chosen, since index 0 is treated like
 					// no choice and Value may not hold a state code then.
