@@ -604,7 +604,10 @@ namespace NorsaVo.BelvaLor
                         {
                             draveLia frmSendRepot = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                             frmSendRepot.ShowDialog();
-                            this.ParentForm.Dispose();
+                            if (this.ParentForm != null)
+                            {
+                                this.ParentForm.Dispose();
+                            }
                         }
                         break;
                     case ("OthDed"):
@@ -657,7 +660,10 @@ namespace NorsaVo.BelvaLor
                         {
                             draveLia frmSendRepot = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                             frmSendRepot.ShowDialog();
-                            this.ParentForm.Dispose();
+                            if (this.ParentForm != null)
+                            {
+                                this.ParentForm.Dispose();
+                            }
                         }
                         break;
                     case ("SelfEarn"):
@@ -704,7 +710,10 @@ namespace NorsaVo.BelvaLor
                         {
                             draveLia frmSendRepot = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                             frmSendRepot.ShowDialog();
-                            this.ParentForm.Dispose();
+                            if (this.ParentForm != null)
+                            {
+                                this.ParentForm.Dispose();
+                            }
                         }
                         break;
                     case ("CdtRec"):
@@ -752,7 +761,10 @@ namespace NorsaVo.BelvaLor
                         {
                             draveLia frmSendRepot = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                             frmSendRepot.ShowDialog();
-                            this.ParentForm.Dispose();
+                            if (this.ParentForm != null)
+                            {
+                                this.ParentForm.Dispose();
+                            }
                         }
                         break;
                     case ("Foreign"):
@@ -810,7 +822,10 @@ namespace NorsaVo.BelvaLor
                         {
                             draveLia frmSendRepot = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                             frmSendRepot.ShowDialog();
-                            this.ParentForm.Dispose();
+                            if (this.ParentForm != null)
+                            {
+                                this.ParentForm.Dispose();
+                            }
                         }
                         break;
                     case ("ELREVAN"):
@@ -856,7 +871,10 @@ namespace NorsaVo.BelvaLor
                         {
                             draveLia frmSendRepot = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                             frmSendRepot.ShowDialog();
-                            this.ParentForm.Dispose();
+                            if (this.ParentForm != null)
+                            {
+                                this.ParentForm.Dispose();
+                            }
                         }
                         break;
                     case ("TaxEmpt"):
@@ -903,7 +921,10 @@ namespace NorsaVo.BelvaLor
                         {
                             draveLia frmSendRepot = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                             frmSendRepot.ShowDialog();
-                            this.ParentForm.Dispose();
+                            if (this.ParentForm != null)
+                            {
+                                this.ParentForm.Dispose();
+                            }
                         }
                         break;
                     case ("Distr"):
@@ -950,7 +971,10 @@ namespace NorsaVo.BelvaLor
                         {
                             draveLia frmSendRepot = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                             frmSendRepot.ShowDialog();
-                            this.ParentForm.Dispose();
+                            if (this.ParentForm != null)
+                            {
+                                this.ParentForm.Dispose();
+                            }
                         }
                         break;
                     case ("OthInfo"):
@@ -998,7 +1022,10 @@ namespace NorsaVo.BelvaLor
                         {
                             draveLia frmSendRepot = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                             frmSendRepot.ShowDialog();
-                            this.ParentForm.Dispose();
+                            if (this.ParentForm != null)
+                            {
+                                this.ParentForm.Dispose();
+                            }
                         }
                         break;
                 }
@@ -1221,6 +1248,21 @@ namespace NorsaVo.BelvaLor
                                             strToSQL = strToSQL + " where k1_f8865_distributionID='" + strMulID + "'";
                                             XMLFormConnect.XMLQuery(strToSQL);
                                             break;
+                                        case ("Foreign"):
+                                            strToSQL = "update k1_f1065_foreign_tran set ";
+                                            strToSQL = strToSQL + "f1065_foreign_tran_code='" + strBoxAValue + "'";
+                                            if (strBoxAValue.Trim().ToUpper() == "A")
+                                            {
+                                                strToSQL = strToSQL + ",f1065_foreign_country='" + strAmountB + "'";
+                                            }
+                                            else
+                                            {
+                                                strToSQL = strToSQL + ",f1065_foreign_tran_elrevan='" + strAmountB + "'";
+                                            }
+                                            strToSQL = strToSQL + ",f8865_schK1_id='" + mdecChildRecordID.ToString() + "'";
+                                            strToSQL = strToSQL + " where k1_f1065_foreign_tranID='" + strMulID + "'";
+                                            XMLFormConnect.XMLQuery(strToSQL);
+                                            break;
                                         case ("OthInfo"):
                                             strToSQL = "update k1_f8865_other_info set ";
                                             strToSQL = strToSQL + "k1_f8865_oth_info_cd='" + strBoxAValue + "'";
@@ -1258,7 +1300,10 @@ namespace NorsaVo.BelvaLor
                 {
                     draveLia frmSendRepot = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendRepot.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
                 jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
