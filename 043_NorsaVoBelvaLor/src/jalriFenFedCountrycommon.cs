@@ -151,7 +151,8 @@ namespace NorsaVo.BelvaLor
                     this.mblnIsExceptionThrown = true;
                     draveLia frmERR = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmERR.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
                 jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
@@ -221,7 +222,8 @@ namespace NorsaVo.BelvaLor
                     this.mblnIsExceptionThrown = true;
                     draveLia frmERR = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmERR.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
             }
             jalriFenPreDefWindowsClass.isfrmUserInputMode = true;
