@@ -146,7 +146,8 @@ namespace NorsaVo.BelvaLor
                     mblnIsExceptionThrown = true;
 					var SendErrorForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrorForm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
             }
             isfrmUserInputMode = true;
@@ -185,7 +186,8 @@ namespace NorsaVo.BelvaLor
                     mblnIsExceptionThrown = true;
 					var SendErrorForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrorForm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
                 isfrmUserInputMode = false;
                 gblnfrmUserInputErrFlag = false;
