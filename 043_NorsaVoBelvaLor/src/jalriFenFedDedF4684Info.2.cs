@@ -405,7 +405,7 @@ namespace NorsaVo.BelvaLor
 
 
                     }
-                    else if (((this.dgvF4684ApdixSummary.Rows[i].Cells["F4684Date"].Value) == null) && ((dgvF4684ApdixSummary.Rows[i].Cells["F4684Year"].Value) != null) && (dgvF4684ApdixSummary.Rows[i].Cells["F4684Year"].Value.ToString() != ""))
+                    else if ((((this.dgvF4684ApdixSummary.Rows[i].Cells["F4684Date"].Value) == null) || ((this.dgvF4684ApdixSummary.Rows[i].Cells["F4684Date"].Value).ToString() == "")) && ((dgvF4684ApdixSummary.Rows[i].Cells["F4684Year"].Value) != null) && (dgvF4684ApdixSummary.Rows[i].Cells["F4684Year"].Value.ToString() != ""))
                     {
                         mblnErrFlag = true;
                         errMessage.Rows.Add("Please do not leave Date field empty in 'Part II Required statements and declarations' Line " + (i + 1) + "", "C");
