@@ -52,10 +52,11 @@ namespace NorsaVo.BelvaLor
                     // The parts are range-checked first: a month up to 12, a day up to 31, and a
                     // year from 1890 to one past the tax year. For "12312019" this gives month 12,
                     // day 31 and year 2019.
-                    if (Convert.ToInt32(strMonth) <= 12 && Convert.ToInt32(strDay) <= 31 && Convert.ToInt32(strYear) >= 1890 && Convert.ToInt32(strYear) <= BraneNo.TaxYear + 1)
+                    DateTime dtpConv;
+                    if (Convert.ToInt32(strMonth) <= 12 && Convert.ToInt32(strDay) <= 31 && Convert.ToInt32(strYear) >= 1890 && Convert.ToInt32(strYear) <= BraneNo.TaxYear + 1
+                        && DateTime.TryParseExact(e.Value.ToString().Replace("/", ""), "MMddyyyy", DateTimeFormatInfo.InvariantInfo, DateTimeStyles.None, out dtpConv))
                     {
-                        DateTime dtpConv = DateTime.ParseExact(e.Value.ToString().Replace("/", ""), "mmddyyyy", DateTimeFormatInfo.InvariantInfo);
-                        e.Value = dtpConv.ToString("mm/dd/yyyy", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+                        e.Value = dtpConv.ToString("MM/dd/yyyy", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                         e.FormattingApplied = true;
                     }
 
@@ -408,7 +409,8 @@ namespace NorsaVo.BelvaLor
                     mblnIsExceptionThrown = true;
                     draveLia ErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excp.Message.ToString());
                     ErrorReport.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                        ParentForm.Dispose();
                 }
                 // Runs outside the try block and also after a load failure. Each amount box is
                 // marked by its column name and record ID for the scratch pad.
