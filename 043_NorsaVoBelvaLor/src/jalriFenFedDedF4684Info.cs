@@ -131,9 +131,8 @@ namespace NorsaVo.BelvaLor
                     // Choosing the worksheet forces prop_type to "2" and zeroes the cost,
                     // reimbursement and market-value fields, overriding the prop_type written a
                     // few lines earlier. The two sets of fields are kept mutually exclusive in the
-                    // stored record. rdoPropType.Value is dereferenced here without the null check
-                    // used above, so a blank selection throws and lands in the catch.
-                    if (rdoPropType.Value.ToString() != "0" && chkF4684AppendixaWkshInd.Checked == true)
+                    // stored record. A blank property type is tested as an empty string.
+                    if (strPropType != "0" && chkF4684AppendixaWkshInd.Checked == true)
                     {
                         strSql = strSql + ",f4684_appendixA_wksh_ind='" + "1" + "'";
                         strSql = strSql + ",f4684_appnxA_init_invest='" + BraneNo.FmtValue(txtF4684AppnxaInitInvest.Text.Trim()) + "'";
@@ -204,7 +203,7 @@ namespace NorsaVo.BelvaLor
                     // The delete branch tests the same condition as the worksheet block above,
                     // negated, so the stored date rows stay in step with whether the worksheet
                     // fields were written or cleared.
-                    if (rdoPropType.Value.ToString() == "0" || chkF4684AppendixaWkshInd.Checked == false)
+                    if (strPropType == "0" || chkF4684AppendixaWkshInd.Checked == false)
                     {
                         XMLFormConnect.XMLQuery("delete from f4684_appnxA_wksh_date where prop_key_id=" + mintRecordID.ToString());
                     }
