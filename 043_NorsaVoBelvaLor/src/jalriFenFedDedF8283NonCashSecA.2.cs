@@ -240,13 +240,13 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>
-        /// While the vertical scroll bar is shown (scroll state 2), Page Up/Down scroll 50 pixels,
+        /// While a scroll bar is shown, Page Up/Down scroll 50 pixels,
         /// arrow Up/Down scroll 5, and Left/Right scroll 50. The AutoScrollPosition getter returns
         /// negative offsets while the setter takes positive ones, hence the sign flip.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
