@@ -278,11 +278,13 @@ namespace NorsaVo.BelvaLor
                         cboStDonee.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
-                    // This clears any zip error set earlier in the same "ALL" pass, so a zip that
-                    // is not 5 characters loses its length error when a state is selected and
-                    // IsValidZip does not flag it.
-                    txtZipDonee.Appearance.BackColor = Color.White;
-                    errproDeductionSec.SetError(txtZipDonee, "");
+                    // A zip of 5 characters passed the length check above, so its marker is
+                    // cleared before the agreement check; any other zip keeps its length error.
+                    if (txtZipDonee.Text.Length == 5)
+                    {
+                        txtZipDonee.Appearance.BackColor = Color.White;
+                        errproDeductionSec.SetError(txtZipDonee, "");
+                    }
                     // Zip and state agreement is checked only when a state is chosen and the zip
                     // has 5 characters, so one failure is not reported twice.
                     if (cboStDonee.SelectedIndex != -1 && cboStDonee.SelectedIndex != 0)
