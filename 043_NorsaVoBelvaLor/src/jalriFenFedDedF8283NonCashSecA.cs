@@ -516,12 +516,15 @@ namespace NorsaVo.BelvaLor
             if (!blnIsContinueClicked && BraneNo.gblnIsBackClicked == false)
             {
                 NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing = true;
-                Dispose();
 
                 // A pending validation error from the last save attempt keeps the form open.
                 if (mblnErrFlag)
                 {
                     e.Cancel = true;
+                }
+                else
+                {
+                    Dispose();
                 }
 
                 NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing = false;
