@@ -278,6 +278,10 @@ namespace NorsaVo.BelvaLor
                     if (strCheckName == "ALL")
                     {
                         //9
+                        this.cboF3800ATransfrTaxendDay.Appearance.BackColor = Color.White;
+                        this.cboF3800ATransfrTaxendMon.Appearance.BackColor = Color.White;
+                        this.cboF3800ATransfrTaxendYr.Appearance.BackColor = Color.White;
+                        this.errproCreditsSec.SetError(cboF3800ATransfrTaxendYr, "");
                         if (this.cboF3800ATransfrTaxendDay.SelectedIndex != -1 && this.cboF3800ATransfrTaxendDay.SelectedIndex != 0 ||
                             this.cboF3800ATransfrTaxendMon.SelectedIndex != -1 && this.cboF3800ATransfrTaxendMon.SelectedIndex != 0 ||
                             this.cboF3800ATransfrTaxendYr.SelectedIndex != -1 && this.cboF3800ATransfrTaxendYr.SelectedIndex != 0)
@@ -305,8 +309,7 @@ namespace NorsaVo.BelvaLor
                             }
 
                             // A date block only starts when at least one of its three parts is
-                            // chosen. A fully empty date is allowed and leaves the colours as they
-                            // are.
+                            // chosen. A fully empty date is allowed.
                             if (BraneNo.IsValidDate(intYear, intMon, intDay) == 0)
                             {
                                 // A missing year gets the year message. Any other failure, such as
@@ -332,6 +335,10 @@ namespace NorsaVo.BelvaLor
                         }
 
                         //11
+                        this.cboF3800ATransfeTaxendDay.Appearance.BackColor = Color.White;
+                        this.cboF3800ATransfeTaxendMon.Appearance.BackColor = Color.White;
+                        this.cboF3800ATransfeTaxendYr.Appearance.BackColor = Color.White;
+                        this.errproCreditsSec.SetError(cboF3800ATransfeTaxendYr, "");
                         if (this.cboF3800ATransfeTaxendDay.SelectedIndex != -1 && this.cboF3800ATransfeTaxendDay.SelectedIndex != 0 ||
                             this.cboF3800ATransfeTaxendMon.SelectedIndex != -1 && this.cboF3800ATransfeTaxendMon.SelectedIndex != 0 ||
                             this.cboF3800ATransfeTaxendYr.SelectedIndex != -1 && this.cboF3800ATransfeTaxendYr.SelectedIndex != 0)
@@ -374,6 +381,10 @@ namespace NorsaVo.BelvaLor
 
                         //14 
 
+                        this.cboF3800ACrdtPayDayCola.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayMonCola.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayYrCola.Appearance.BackColor = Color.White;
+                        this.errproCreditsSec.SetError(cboF3800ACrdtPayYrCola, "");
                         if (this.cboF3800ACrdtPayDayCola.SelectedIndex != -1 && this.cboF3800ACrdtPayDayCola.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayMonCola.SelectedIndex != -1 && this.cboF3800ACrdtPayMonCola.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayYrCola.SelectedIndex != -1 && this.cboF3800ACrdtPayYrCola.SelectedIndex != 0)
@@ -413,6 +424,10 @@ namespace NorsaVo.BelvaLor
                         }
 
                         //19
+                        this.cboF3800ACrdtPayDayColb.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayMonColb.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayYrColb.Appearance.BackColor = Color.White;
+                        this.errproCreditsSec.SetError(cboF3800ACrdtPayYrColb, "");
                         if (this.cboF3800ACrdtPayDayColb.SelectedIndex != -1 && this.cboF3800ACrdtPayDayColb.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayMonColb.SelectedIndex != -1 && this.cboF3800ACrdtPayMonColb.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayYrColb.SelectedIndex != -1 && this.cboF3800ACrdtPayYrColb.SelectedIndex != 0)
@@ -453,6 +468,10 @@ namespace NorsaVo.BelvaLor
                         }
 
                         //24
+                        this.cboF3800ACrdtPayDayColc.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayMonColc.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayYrColc.Appearance.BackColor = Color.White;
+                        this.errproCreditsSec.SetError(cboF3800ACrdtPayYrColc, "");
                         if (this.cboF3800ACrdtPayDayColc.SelectedIndex != -1 && this.cboF3800ACrdtPayDayColc.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayMonColc.SelectedIndex != -1 && this.cboF3800ACrdtPayMonColc.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayYrColc.SelectedIndex != -1 && this.cboF3800ACrdtPayYrColc.SelectedIndex != 0)
@@ -493,6 +512,10 @@ namespace NorsaVo.BelvaLor
                         }
 
                         //29
+                        this.cboF3800ACrdtPayDayCold.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayMonCold.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayYrCold.Appearance.BackColor = Color.White;
+                        this.errproCreditsSec.SetError(cboF3800ACrdtPayYrCold, "");
                         if (this.cboF3800ACrdtPayDayCold.SelectedIndex != -1 && this.cboF3800ACrdtPayDayCold.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayMonCold.SelectedIndex != -1 && this.cboF3800ACrdtPayMonCold.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayYrCold.SelectedIndex != -1 && this.cboF3800ACrdtPayYrCold.SelectedIndex != 0)
@@ -533,6 +556,10 @@ namespace NorsaVo.BelvaLor
                         }
 
                         //34
+                        this.cboF3800ACrdtPayDayCole.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayMonCole.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayYrCole.Appearance.BackColor = Color.White;
+                        this.errproCreditsSec.SetError(cboF3800ACrdtPayYrCole, "");
                         if (this.cboF3800ACrdtPayDayCole.SelectedIndex != -1 && this.cboF3800ACrdtPayDayCole.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayMonCole.SelectedIndex != -1 && this.cboF3800ACrdtPayMonCole.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayYrCole.SelectedIndex != -1 && this.cboF3800ACrdtPayYrCole.SelectedIndex != 0)
@@ -575,6 +602,10 @@ namespace NorsaVo.BelvaLor
                         }
 
                         //39
+                        this.cboF3800ACrdtPayDayColf.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayMonColf.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayYrColf.Appearance.BackColor = Color.White;
+                        this.errproCreditsSec.SetError(cboF3800ACrdtPayYrColf, "");
                         if (this.cboF3800ACrdtPayDayColf.SelectedIndex != -1 && this.cboF3800ACrdtPayDayColf.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayMonColf.SelectedIndex != -1 && this.cboF3800ACrdtPayMonColf.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayYrColf.SelectedIndex != -1 && this.cboF3800ACrdtPayYrColf.SelectedIndex != 0)
@@ -615,6 +646,10 @@ namespace NorsaVo.BelvaLor
                         }
 
                         // 44
+                        this.cboF3800ACrdtPayDayColg.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayMonColg.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayYrColg.Appearance.BackColor = Color.White;
+                        this.errproCreditsSec.SetError(cboF3800ACrdtPayYrColg, "");
                         if (this.cboF3800ACrdtPayDayColg.SelectedIndex != -1 && this.cboF3800ACrdtPayDayColg.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayMonColg.SelectedIndex != -1 && this.cboF3800ACrdtPayMonColg.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayYrColg.SelectedIndex != -1 && this.cboF3800ACrdtPayYrColg.SelectedIndex != 0)
@@ -654,6 +689,10 @@ namespace NorsaVo.BelvaLor
                         }
 
                         // 49
+                        this.cboF3800ACrdtPayDayColh.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayMonColh.Appearance.BackColor = Color.White;
+                        this.cboF3800ACrdtPayYrColh.Appearance.BackColor = Color.White;
+                        this.errproCreditsSec.SetError(cboF3800ACrdtPayYrColh, "");
                         if (this.cboF3800ACrdtPayDayColh.SelectedIndex != -1 && this.cboF3800ACrdtPayDayColh.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayMonColh.SelectedIndex != -1 && this.cboF3800ACrdtPayMonColh.SelectedIndex != 0 ||
                             this.cboF3800ACrdtPayYrColh.SelectedIndex != -1 && this.cboF3800ACrdtPayYrColh.SelectedIndex != 0)
