@@ -452,7 +452,8 @@ public partial class jalriFenFedF8838P : jalriFenPreDefWindowsClass
 
                 errorWin = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 errorWin.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             isfrmUserInputMode = true;
         }
