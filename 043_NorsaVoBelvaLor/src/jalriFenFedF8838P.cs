@@ -54,8 +54,8 @@ namespace NorsaVo.BelvaLor
                         ",f8838p_prop_day='" + cboF8838PPropDay.Value + "'" +
                         ",f8838p_prop_descrip='" +
                         BraneNo.Formatdescription(txtF8838PPropDescrip.Text) + "'" +
-                        ",f8838p_prop_name='" + txtF8838PPropName.Text + "'" +
-                        ",f8838p_prop_id_num='" + txtF8838PPropIdNum.Text + "'" +
+                        ",f8838p_prop_name='" + BraneNo.FmtValue(txtF8838PPropName.Text) + "'" +
+                        ",f8838p_prop_id_num='" + BraneNo.FmtValue(txtF8838PPropIdNum.Text) + "'" +
                         ",f8838p_completed_ind='1'" +
                         " where form_8838pID='" + mintRecordID + "' & form_8838p_parent_id = '" +
                         mintParent8865SchOID + "'";
