@@ -407,10 +407,13 @@ namespace NorsaVo.BelvaLor
                 {
                     //To log Exceptions
                     draveLia _objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
-                    // The report is shown modally. Then the owning parent form is disposed, not
-                    // just this dialog.
+                    // The report is shown modally. Then the owning parent form, if any, is
+                    // disposed, not just this dialog.
                     _objJALVOTIXSendErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
             // Reached on every path, including after the error report.
