@@ -38,8 +38,8 @@ namespace NorsaVo.BelvaLor
                             strSQLUpdate = strSQLUpdate + ",acquisit_usaddr1='" + TalviRel.BraneNo.FormatAddress(txtAcquisitUsaddr1.Text.Trim()) + "'";
                             strSQLUpdate = strSQLUpdate + ",acquisit_uscity='" + TalviRel.BraneNo.FormatCity(txtAcquisitUscity.Text.Trim()) + "'";
                             strSQLUpdate = strSQLUpdate + ",acquisit_usstate='" + cboAcquisitUsstate.Value + "'";
-                            strSQLUpdate = strSQLUpdate + ",acquisit_uszip='" + txtAcquisitUszip.Text.Trim() + "'";
-                            strSQLUpdate = strSQLUpdate + ",acquisit_uszipext='" + txtAcquisitUszipext.Text.Trim() + "'";
+                            strSQLUpdate = strSQLUpdate + ",acquisit_uszip='" + TalviRel.BraneNo.FmtValue(txtAcquisitUszip.Text.Trim()) + "'";
+                            strSQLUpdate = strSQLUpdate + ",acquisit_uszipext='" + TalviRel.BraneNo.FmtValue(txtAcquisitUszipext.Text.Trim()) + "'";
                         }
                         if (pnlForeignAddress.Visible == true)
                         {
@@ -50,14 +50,14 @@ namespace NorsaVo.BelvaLor
                             strSQLUpdate = strSQLUpdate + ",frgn_acquisit_country='" + cboForeignCountry.Value + "'";
                             strSQLUpdate = strSQLUpdate + ",frgn_acquisit_postcode='" + TalviRel.BraneNo.Formatdescription(TalviRel.BraneNo.FmtValue(txtForeignZipCode.Text.Trim())) + "'";
                         }
-                        strSQLUpdate = strSQLUpdate + ",acquisit_idnumber='" + txtAcquisitIdnumber.Text.Trim() + "'";
+                        strSQLUpdate = strSQLUpdate + ",acquisit_idnumber='" + TalviRel.BraneNo.FmtValue(txtAcquisitIdnumber.Text.Trim()) + "'";
                         strSQLUpdate = strSQLUpdate + ",day_acquisition='" + cboDayAcquisition.Value + "'";
                         strSQLUpdate = strSQLUpdate + ",month_acquisition='" + cboMonthAcquisition.Value + "'";
                         strSQLUpdate = strSQLUpdate + ",year_acquisition='" + cboYearAcquisition.Value + "'";
-                        strSQLUpdate = strSQLUpdate + ",fmv_intacq='" + txtFmvIntacq.Text.Trim() + "'";
-                        strSQLUpdate = strSQLUpdate + ",basis_inint_acq='" + txtBasisInintAcq.Text.Trim() + "'";
-                        strSQLUpdate = strSQLUpdate + ",per_befr_acq='" + txtPerBefrAcq.Text.Trim() + "'";
-                        strSQLUpdate = strSQLUpdate + ",per_intafteracq='" + txtPerIntafteracq.Text.Trim() + "'";
+                        strSQLUpdate = strSQLUpdate + ",fmv_intacq='" + TalviRel.BraneNo.FmtValue(txtFmvIntacq.Text.Trim()) + "'";
+                        strSQLUpdate = strSQLUpdate + ",basis_inint_acq='" + TalviRel.BraneNo.FmtValue(txtBasisInintAcq.Text.Trim()) + "'";
+                        strSQLUpdate = strSQLUpdate + ",per_befr_acq='" + TalviRel.BraneNo.FmtValue(txtPerBefrAcq.Text.Trim()) + "'";
+                        strSQLUpdate = strSQLUpdate + ",per_intafteracq='" + TalviRel.BraneNo.FmtValue(txtPerIntafteracq.Text.Trim()) + "'";
                         strSQLUpdate = strSQLUpdate + ",per_befr_exp='" + TalviRel.BraneNo.Formatdescription(txtPerBefrExp.Text.Trim().ToUpper()) + "'";
                         strSQLUpdate = strSQLUpdate + ",per_intaft_exp='" + TalviRel.BraneNo.Formatdescription(txtPerIntaftExp.Text.Trim().ToUpper()) + "'";
                         strSQLUpdate = strSQLUpdate + " where f8865_schP_partIID='" + mintRecordID + "' & f8865_parent_schP_part1_id= '" + mdesf8865SchPParentID.ToString() + "'";
