@@ -398,7 +398,7 @@ namespace NorsaVo.BelvaLor
             // Records are loaded only in EDIT mode. If no row matches, the fields stay empty.
             if (mstrAction == "EDIT")
             {
-                mintRecordID = Convert.ToInt16(strRecordID);
+                mintRecordID = Convert.ToInt32(strRecordID);
                 DataTable dt = new DataTable();
                BraneNo.gstrRegionName = "OLTRetrive";
                 string strMyFile = XMLConnect.gstrFileName;
