@@ -356,7 +356,7 @@ namespace NorsaVo.BelvaLor
                 odt = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(
                     "select f965_scheduleHID,f965schH_s965a_pass_thru_schF" +
                     ",f965schH_cy_not_pass_thru_elrevan,f965schH_cy_tax_schF_ln17_elrevan,f965schH_cy_app_pass_thru_elrevan" +
-                    ",f965schH_cy_frgn_pass_thru_elrevan" +
+                    ",f965schH_cy_frgn_pass_thru_elrevan,f965schH_cy_s965c_pas_thru_elrevan" +
                     " from f965_scheduleH where f965schH_categry_parent_id='" + mintF965SchParentID.ToString() + "'");
 
                 // With no row yet, the fields keep their current values and mdecRecordID keeps its
@@ -372,6 +372,7 @@ namespace NorsaVo.BelvaLor
                     // amount.
                     txtF965SchhCyAppPassThruElrevan.Text = odt.Rows[0]["f965schH_cy_app_pass_thru_elrevan"].ToString();
                     txtF965SchhS965AIncluSchgElrevan.Text = BraneNo.InputFieldFmtAmount(odt.Rows[0]["f965schH_cy_frgn_pass_thru_elrevan"].ToString());
+                    txtF965SchhCyS965CPasThruElrevan.Text = BraneNo.InputFieldFmtAmount(odt.Rows[0]["f965schH_cy_s965c_pas_thru_elrevan"].ToString());
                 }
 
                 //highlight scratch pad data for visited fields
@@ -394,9 +395,10 @@ namespace NorsaVo.BelvaLor
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
-                // After the error dialog the parent window is disposed, so the user cannot keep
-                // working in a screen whose load failed.
-                this.ParentForm.Dispose();
+                // After the error dialog the parent window, if any, is disposed, so the user cannot
+                // keep working in a screen whose load failed.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             // Input mode is set back on here, outside the try, so it is restored whether the load
             // worked or not.
@@ -468,6 +470,7 @@ namespace NorsaVo.BelvaLor
                             // rtnFormId is filled only when a row was just inserted; on later
                             // saves it stays empty when the attachment records are updated below.
                             rtnFormId = dt.Rows[0]["f965_scheduleHID"].ToString();
+                            mdecRecordID = BraneNo.FormatInt(rtnFormId);
                         }
                     }
 
@@ -542,7 +545,8 @@ namespace NorsaVo.BelvaLor
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
                 // After a save attempt the form leaves input mode and clears the shared error
                 // flag, whether the update worked or not.
@@ -618,8 +622,8 @@ namespace NorsaVo.BelvaLor
                         strSrType = strUPK[1];
                         strSrFormId = strUPK[2];
                         strTable = strUPK[3];
-                        // On a first save mdecRecordID is not set by the save, so the pad gets the
-                        // id from the last load.
+                        // mdecRecordID holds the id from the last load, or from the insert on a
+                        // first save.
                         strformid = mdecRecordID.ToString();
 
                         jalriFenScratchPad f = new jalriFenScratchPad(strScrName, strSrType, strSrFormId, strTable, strformid);
