@@ -254,7 +254,7 @@ namespace NorsaVo.BelvaLor
                         }
 
                         XMLFormConnect.XMLQuery("update form_4136 set " +
-                        "f4136gallons='" + txtPart2Line2Ac.Text + "'" +
+                        "f4136gallons='" + BraneNo.FormatAmount(txtPart2Line2Ac.Text).ToString() + "'" +
                         ",f4136_actual_fuel_cost = '" + BraneNo.FormatAmount(txtPart2Line2Ad.Text).ToString() + "'" +
                         " where f4136part='2' & f4136linenum='a'" +
                         " & f4136_form_type = 'f4136scha' & form_4136_main_id = '" + mintRecordID + "'");
