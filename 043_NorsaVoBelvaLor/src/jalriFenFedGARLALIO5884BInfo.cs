@@ -158,7 +158,8 @@ namespace NorsaVo.BelvaLor
                 {
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strPath, er.Message.ToString());
                     draveLia.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
                 #endregion
                 jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
@@ -218,7 +219,8 @@ namespace NorsaVo.BelvaLor
             {
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strPath, er.Message.ToString());
                 draveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             #endregion
             jalriFenPreDefWindowsClass.isfrmUserInputMode = true;
