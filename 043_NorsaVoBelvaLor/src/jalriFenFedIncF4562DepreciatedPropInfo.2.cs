@@ -289,9 +289,9 @@ namespace NorsaVo.BelvaLor
                                 int intYear;
                                 int intMonth;
                                 int intDate;
-                                intYear = BraneNo.FormatInt(cboYear.Value.ToString());
-                                intMonth = BraneNo.FormatInt(cboMonth.Value.ToString());
-                                intDate = BraneNo.FormatInt(cboDay.Value.ToString());
+                                intYear = BraneNo.FormatInt(Convert.ToString(cboYear.Value));
+                                intMonth = BraneNo.FormatInt(Convert.ToString(cboMonth.Value));
+                                intDate = BraneNo.FormatInt(Convert.ToString(cboDay.Value));
                                 //JALVOTIX4-3071 _ Start
                                 if (BraneNo.FormatInt(mstrTaxBeginYear) == intYear)
                                 {
