@@ -97,13 +97,13 @@ namespace NorsaVo.BelvaLor
                     // The acquired and sold dates are read from the combo values here even when
                     // the "various" boxes are checked. NumofDays receives whatever those combos
                     // hold at that moment.
-                    intRecDays = BraneNo.FormatInt(cboF4797DateAcqMon.Value.ToString());
-                    ddlDay = BraneNo.FormatInt(cboF4797DateAcqDay.Value.ToString());
-                    ddlYear = BraneNo.FormatInt(cboF4797DateAcqYear.Value.ToString());
+                    intRecDays = BraneNo.FormatInt(Convert.ToString(cboF4797DateAcqMon.Value));
+                    ddlDay = BraneNo.FormatInt(Convert.ToString(cboF4797DateAcqDay.Value));
+                    ddlYear = BraneNo.FormatInt(Convert.ToString(cboF4797DateAcqYear.Value));
 
-                    ddlMon1 = BraneNo.FormatInt(cboF4797DateSoldMon.Value.ToString());
-                    ddlDay1 = BraneNo.FormatInt(cboF4797DateSoldDay.Value.ToString());
-                    ddlYear1 = BraneNo.FormatInt(cboF4797DateSoldYear.Value.ToString());
+                    ddlMon1 = BraneNo.FormatInt(Convert.ToString(cboF4797DateSoldMon.Value));
+                    ddlDay1 = BraneNo.FormatInt(Convert.ToString(cboF4797DateSoldDay.Value));
+                    ddlYear1 = BraneNo.FormatInt(Convert.ToString(cboF4797DateSoldYear.Value));
 
                     decRresult = System.Convert.ToDecimal(BraneNo.NumofDays(intRecDays, ddlDay, ddlYear, ddlMon1, ddlDay1, ddlYear1));
 
@@ -489,12 +489,12 @@ namespace NorsaVo.BelvaLor
                         }
                         else
                         {
-                            sqlQuery = sqlQuery + ",f4797_recap_cdt_claim_ind='" + (rdoF4797RecapCdtClaimInd.Value).ToString() + "'";
+                            sqlQuery = sqlQuery + ",f4797_recap_cdt_claim_ind='" + Convert.ToString(rdoF4797RecapCdtClaimInd.Value) + "'";
                         }
                     }
                     else
                     {
-                        sqlQuery = sqlQuery + ",f4797_recap_cdt_claim_ind='" + (rdoF4797RecapCdtClaimInd.Value).ToString() + "'";
+                        sqlQuery = sqlQuery + ",f4797_recap_cdt_claim_ind='" + Convert.ToString(rdoF4797RecapCdtClaimInd.Value) + "'";
                     }
 
                     // The typed depreciation and the computed depreciation are both stored. The
@@ -616,7 +616,7 @@ namespace NorsaVo.BelvaLor
                         {
                             // This excludes the case that was forced to P1 above, so the stored
                             // Section 1252 year indicator written earlier is not cleared.
-                            if (!((cboF4797IrsCode.Value.ToString() == "Section 1252") && ((cboF4797Sec1252YearInd.Value).ToString() == "Held 10 or More years")))
+                            if (!((cboF4797IrsCode.Value.ToString() == "Section 1252") && (Convert.ToString(cboF4797Sec1252YearInd.Value) == "Held 10 or More years")))
                             {
                                 // This condition is the exact complement of the gate on the
                                 // section block further down, apart from its empty-code check.
@@ -688,7 +688,7 @@ namespace NorsaVo.BelvaLor
                     // The recapture record follows the on-screen claim radio value. It is created
                     // if it is missing, then refreshed, and it is deleted when the claim value is
                     // not "1". Only one record per property is looked up, by related_4797_id.
-                    if (rdoF4797RecapCdtClaimInd.Value.ToString() == "1")
+                    if (Convert.ToString(rdoF4797RecapCdtClaimInd.Value) == "1")
                     {
                         tblDTTmp = XMLFormConnect.XMLQuery("select recap_invest_propertyID from recap_invest_property where related_4797_id='" + mintRecordID.ToString() + "'");
 
