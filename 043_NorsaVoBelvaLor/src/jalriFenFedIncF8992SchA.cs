@@ -292,7 +292,8 @@ namespace NorsaVo.BelvaLor
                 frmSendErrorReport.ShowDialog();
                 // On a failed read or write, the containing parent form is closed, not just this
                 // window.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             // These run even when the query found no row or failed. Each one marks its box
@@ -335,7 +336,8 @@ namespace NorsaVo.BelvaLor
                     mblnIsExceptionThrown = true;
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFunctionName, exc.Message.ToString());
                     frmSendErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
 
 
