@@ -299,7 +299,8 @@ namespace NorsaVo.BelvaLor
             {
                 draveLia objJALVOTIXErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
                 objJALVOTIXErrorReport.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
             funHeaderCellIndex();
 
@@ -362,7 +363,8 @@ namespace NorsaVo.BelvaLor
                 {
                     draveLia objJALVOTIXErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
                     objJALVOTIXErrorReport.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                        ParentForm.Dispose();
                 }
                 jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
@@ -380,7 +382,7 @@ namespace NorsaVo.BelvaLor
 
             for (int i = 0; i < dgvMultiNameEin.Rows.Count; i++)
             {
-                if (dgvMultiNameEin.Rows[i].Cells["dgvEin"].Value != null && dgvMultiNameEin.Rows[i].Cells["dgvEin"].Value.ToString().Length != 9)
+                if (dgvMultiNameEin.Rows[i].Cells["dgvEin"].Value != null && dgvMultiNameEin.Rows[i].Cells["dgvEin"].Value.ToString().Length != 0 && dgvMultiNameEin.Rows[i].Cells["dgvEin"].Value.ToString().Length != 9)
                 {
                     mblnErrFlag = true;
                     objDatatable.Rows.Add(new object[] { "Please enter a valid EIN", "C" });
@@ -477,7 +479,7 @@ namespace NorsaVo.BelvaLor
                 DataTable dtAutoPopulateEIN = BraneNo.AutoPopulateByEin(strEIN);
                 if (dtAutoPopulateEIN.Rows.Count > 0)
                 {
-                    dgvMultiNameEin.SelectedRows[0].Cells[1].Value = dtAutoPopulateEIN.Rows[0]["Emp_Name"].ToString().Trim();
+                    dgvMultiNameEin.CurrentRow.Cells[1].Value = dtAutoPopulateEIN.Rows[0]["Emp_Name"].ToString().Trim();
                 }
             }
         }
