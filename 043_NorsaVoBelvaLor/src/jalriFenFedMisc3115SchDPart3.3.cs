@@ -70,9 +70,9 @@ namespace NorsaVo.BelvaLor
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Flag 0x02 is ScrollStateVScrollVisible. The keyboard scrolling runs only while the
-            // vertical scroll bar is shown; otherwise every key goes straight to the base.
-            if (this.GetScrollState(0x02))
+            // The keyboard scrolling runs only while a scroll bar is shown; otherwise every
+            // key goes straight to the base.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -80,37 +80,37 @@ namespace NorsaVo.BelvaLor
                     // ones, so the Y value is negated before adding. For example, when scrolled
                     // 200 pixels down, the getter gives Y = -200 and Page Down sets Y = 200 + 50 =
                     // 250. WinForms keeps the new position within the scrollable range.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     // Page Up moves 50 pixels up, the same step as Page Down. The arrow keys below
                     // use 5 pixels vertically and 50 pixels horizontally.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // If Down Key is pressed, scroll down by 5 pixels and reset the AutoscrollPositions
                     // AutoscrollPosition defines the current scrolled position
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     // If Up Key is pressed, scroll up by 5 pixels and reset the AutoscrollPositions
                     // AutoscrollPosition defines the current scrolled position
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // If Right Key is pressed, scroll right by 50 pixels and reset the AutoscrollPositions
                     // AutoscrollPosition defines the current scrolled position
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     // If Left Key is pressed, scroll left by 50 pixels and reset the AutoscrollPositions
                     // AutoscrollPosition defines the current scrolled position
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // Every key still goes on to the base after any scrolling, so the base class's
                 // normal key handling runs as well. Returning true here instead would swallow the
