@@ -516,6 +516,7 @@ namespace NorsaVo.BelvaLor
             BraneNo.gblnfrmUserInputErrFlag = false;
 
             gbxSchEInfo.Visible = false;
+            gstrAction = "";
             this.Controls["cmdSchEAdd"].Enabled = true;
             // cmdSave here is the save button inside the group box, which was added at runtime.
             gbxSchEInfo.Controls["cmdSave"].Focus();
@@ -883,6 +884,9 @@ namespace NorsaVo.BelvaLor
         private void fnSupplementalInfo(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+
+            if (mblnErrFlag == true && gstrAction.ToUpper() == "ADD")
+                return;
 
             string strCorpModule = ""; string strCorpScheduleName = "";
             const string strTableName = "corp_supplemental_info";
