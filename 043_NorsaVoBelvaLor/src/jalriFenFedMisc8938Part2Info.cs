@@ -196,7 +196,7 @@ namespace NorsaVo.BelvaLor
                         _strQuery = _strQuery + ",f8938_OFA_GIIN_No='" + BraneNo.FmtAlphaNumSp(txtF8938OfaGiinNo.Text) + "'";
                         _strQuery = _strQuery + ",f8938_OFA_for_type_ind='" + rdoF8938OfaForTypeInd.Value.ToString() + "'";
                         _strQuery = _strQuery + ",f8938_OFA_FFI_addrs='" + BraneNo.FormatAddress(txtF8938OfaFfiAddrs.Text) + "'";
-                        _strQuery = _strQuery + ",f8938_OFA_FFI_aptno='" + txtF8938OfaFfiAptno.Text + "'";
+                        _strQuery = _strQuery + ",f8938_OFA_FFI_aptno='" + BraneNo.FormatAddress(txtF8938OfaFfiAptno.Text) + "'";
                         _strQuery = _strQuery + ",f8938_OFA_FFI_city='" + BraneNo.FormatCity(txtF8938OfaFfiCity.Text) + "'";
 
                         _strQuery = _strQuery + ",f8938_OFA_FFI_zip='" + txtF8938OfaFfiZip.Text + "'";
@@ -212,7 +212,7 @@ namespace NorsaVo.BelvaLor
                         }
                         if (rdoF8938OfaForaddrInd.CheckedIndex == 1)
                         {
-                            _strQuery = _strQuery + ",f8938_OFA_FFI_state='" + txtF8938OfaFfiState.Text + "'";
+                            _strQuery = _strQuery + ",f8938_OFA_FFI_state='" + BraneNo.FormatCity(txtF8938OfaFfiState.Text) + "'";
                             _strQuery = _strQuery + ",f8938_OFA_FFI_country='" + cboF8938OfaFfiCountry.Value + "'";
                             _strQuery = _strQuery + ",f8938_OFA_FFI_cntry_name='" + _cnatryDesc + "'";
                         }
