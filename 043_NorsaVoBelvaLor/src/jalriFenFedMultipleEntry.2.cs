@@ -339,7 +339,7 @@ namespace NorsaVo.BelvaLor {
                                     strSQL += "k1_f1041_otherinfo_code='" + cboFedDescrip.SelectedItem.DisplayText.Trim().Substring(0, 1) + "'";
                                     strSQL += ",k1_f1041_otherinfo_elrevan='" + txtFedElrevan.Text + "'";
                                     strSQL += ",otherinfo_title='" + BraneNo.Formatdescription(txtOtherinfoTitle.Text) + "'";
-                                    strSQL += ",otherinfo_type='" + txtOtherinfoType.Text + "'";
+                                    strSQL += ",otherinfo_type='" + BraneNo.Formatdescription(txtOtherinfoType.Text) + "'";
                                     if (BraneNo.gstrProductFormType == "1041" && cboFedDescrip.SelectedItem.DisplayText.Trim().Substring(0, 1) == "I") {
                                         strSQL += ",k1_f1041_othinf_codeI='" + cboForForm.Value.ToString() + "'";
                                     }
