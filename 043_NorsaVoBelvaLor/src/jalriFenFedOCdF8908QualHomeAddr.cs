@@ -122,11 +122,11 @@ namespace NorsaVo.BelvaLor
                         }
                     }
                     string strSQL = "update f8908_qual_home_addr set ";
-                    strSQL += " f8908_p3_address='" + txtF8908P3Address.Text + "'";
-                    strSQL += ", f8908_p3_city='" + txtF8908P3City.Text + "'";
+                    strSQL += " f8908_p3_address='" + BraneNo.FmtValue(txtF8908P3Address.Text) + "'";
+                    strSQL += ", f8908_p3_city='" + BraneNo.FmtValue(txtF8908P3City.Text) + "'";
                     strSQL += ", f8908_p3_state='" + cboF8908P3State.Value + "'";
-                    strSQL += ", f8908_p3_zip='" + txtF8908P3Zip.Text + "'";
-                    strSQL += ", f8908_p3_zip_ext='" + txtF8908P3ZipExt.Text + "'";
+                    strSQL += ", f8908_p3_zip='" + BraneNo.FmtValue(txtF8908P3Zip.Text) + "'";
+                    strSQL += ", f8908_p3_zip_ext='" + BraneNo.FmtValue(txtF8908P3ZipExt.Text) + "'";
 
                     strSQL += (" where f8908_qual_home_addrID='" + mintRecordID + "'");
                     XMLFormConnect.XMLQuery(strSQL);
