@@ -159,10 +159,11 @@ namespace NorsaVo.BelvaLor
             cmdDeleteAll.Location = new System.Drawing.Point(iX, iY);
 
             this.LoadStoredValues();
+            fnBondValue();
 
             // These handlers are attached after LoadStoredValues, so the bond type and rows set
-            // during the first load do not raise them. The column headers follow the bond type
-            // only for changes made after construction.
+            // during the first load do not raise them. The column headers are set once above for
+            // the loaded bond type and then follow later changes.
             rdoBondType.ValueChanged += new EventHandler(rdoBondType_ValueChanged);
 
             dgvF8912Sum.CellFormatting += new DataGridViewCellFormattingEventHandler(dgvF8912Sum_CellFormatting);
@@ -478,12 +479,12 @@ namespace NorsaVo.BelvaLor
                         strissueDate = cboIssueMonth.Value + "-" + cboIssueDay.Value + "-" + cboIssueYear.Value;
                     }
 
-                    if (cboDisposeMonth.Value.ToString() != "" && cboDisposeDay.Value.ToString() != "" && cboDisposeYear.Value.ToString() != "")
+                    if (cboDisposeMonth.SelectedIndex > 0 && cboDisposeDay.SelectedIndex > 0 && cboDisposeYear.SelectedIndex > 0)
                     {
                         strDisposedDate = cboDisposeMonth.Value + "-" + cboDisposeDay.Value + "-" + cboDisposeYear.Value;
                     }
 
-                    if (cboMatureMonth.Value.ToString() != "" && cboMatureDay.Value.ToString() != "" && cboMatureYear.Value.ToString() != "")
+                    if (cboMatureMonth.SelectedIndex > 0 && cboMatureDay.SelectedIndex > 0 && cboMatureYear.SelectedIndex > 0)
                     {
                         strBondMaturedDate = cboMatureMonth.Value + "-" + cboMatureDay.Value + "-" + cboMatureYear.Value;
                     }
