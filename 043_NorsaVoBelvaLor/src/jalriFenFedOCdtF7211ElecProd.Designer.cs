@@ -109,7 +109,10 @@ namespace NorsaVo.BelvaLor
 			{
 				this.mblnIsExceptionThrown = true;
 				new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
-				base.ParentForm.Dispose();
+				if (base.ParentForm != null)
+				{
+					base.ParentForm.Dispose();
+				}
 			}
 			NorsaVo.TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = true;
 		}
