@@ -303,13 +303,13 @@ namespace NorsaVo.BelvaLor
                     string strCode = this.txtF7218TypeFuel.Text;
                     strCode = strCode.Replace(",", "[:COMMA:]");
                     strCode = strCode.Replace("&", "[:AMP:]");
-                    strSQL = strSQL + "f7218_type_fuel='" + strCode.Trim() + "'";
+                    strSQL = strSQL + "f7218_type_fuel='" + BraneNo.FmtValue(strCode.Trim()) + "'";
 
                     strCode = this.lblF7218TypeFeedstocklblF7218TypeFeedstock.Text;
                     strCode = strCode.Replace(",", "[:COMMA:]");
                     strCode = strCode.Replace("&", "[:AMP:]");
-                    strSQL = strSQL + ",f7218_type_feedstock='" + strCode.Trim() + "'";
-                    strSQL = strSQL + ",f7218_cal_year_sold='" + this.cboF7218CalYearSold.Value + "'";
+                    strSQL = strSQL + ",f7218_type_feedstock='" + BraneNo.FmtValue(strCode.Trim()) + "'";
+                    strSQL = strSQL + ",f7218_cal_year_sold='" + BraneNo.FmtValue(Convert.ToString(this.cboF7218CalYearSold.Value)) + "'";
                     strSQL = strSQL + ",f7218_emission_rate='" + this.txtF7218EmissionRate.Text + "'";
                     strSQL = strSQL + ",f7218_gall_or_equiv='" + this.txtF7218GallOrEquiv.Text + "'";
                     strSQL = strSQL + ",f7218_inflat_adj_elrevan='" + this.txtF7218InflatAdjElrevan.Text.Trim() + "'";
