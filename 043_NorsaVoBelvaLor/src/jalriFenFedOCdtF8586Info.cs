@@ -558,7 +558,10 @@ namespace NorsaVo.BelvaLor
                     mblnIsExceptionThrown = true;
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorReport.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                    {
+                        ParentForm.Dispose();
+                    }
                 }
             }
             // This line runs on every path, including after the catch has disposed the parent
