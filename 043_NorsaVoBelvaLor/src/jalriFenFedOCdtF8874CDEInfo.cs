@@ -211,7 +211,10 @@ namespace NorsaVo.BelvaLor
                     // Display the Send Error Report Window  
                     draveLia frmSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, ex.Message.ToString());
                     frmSendReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
             fnShowFrngAddr();
