@@ -221,9 +221,12 @@ namespace NorsaVo.BelvaLor
                 {
                     draveLia ShowErrMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exSQL.Message.ToString());
                     ShowErrMsg.ShowDialog();
-                    // On a load error, the report dialog is shown and then the parent form is
-                    // disposed, closing the dialog with it.
-                    this.ParentForm.Dispose();
+                    // On a load error, the report dialog is shown and then the parent form, if
+                    // there is one, is disposed, closing the dialog with it.
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
             isfrmUserInputMode = true;
