@@ -378,6 +378,9 @@ namespace NorsaVo.BelvaLor
 			// a call for any other control does nothing.
 			if ((txtF8911SaProptyZipcode.Text.Trim() != "" && txtF8911SaProptyZipcode.Text.Trim().Length==5 && strControlName == "txtF8911SaProptyZipcode")) {
                 DataTable lobjDisbDgDt = BraneNo.AutoPopulateByZipCode(txtF8911SaProptyZipcode.Text.Trim().Trim());
+				if (lobjDisbDgDt.Rows.Count == 0) {
+					return;
+				}
 				// When the ZIP maps to more than one row, the user picks a city in a dialog. An
 				// empty pick keeps the city already typed.
 				if (lobjDisbDgDt.Rows.Count > 1) {
