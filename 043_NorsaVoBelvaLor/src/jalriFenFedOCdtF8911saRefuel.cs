@@ -281,6 +281,23 @@ namespace NorsaVo.BelvaLor
                             rdoF8911SaRefuelServInd.CheckedIndex = 0;
                         }
                         txtF8911Sa2015CensGeoid.Text = dtbl.Rows[0]["f8911sa_2015_cens_GEOID"].ToString();
+                        if (dtbl.Rows[0]["f8911sa_appendA_ind"].ToString() == "0")
+                        {
+                            rdoF8911SaAppendaInd.CheckedIndex = 1;
+                        }
+                        else
+                        {
+                            rdoF8911SaAppendaInd.CheckedIndex = 0;
+                        }
+                        txtF8911Sa2020CensGeoid.Text = dtbl.Rows[0]["f8911sa_2020_cens_GEOID"].ToString();
+                        if (dtbl.Rows[0]["f8911sa_appendB_ind"].ToString() == "0")
+                        {
+                            rdoF8911SaAppendbInd.CheckedIndex = 1;
+                        }
+                        else
+                        {
+                            rdoF8911SaAppendbInd.CheckedIndex = 0;
+                        }
                         txtF8911SaCertiPermitNum.Text = dtbl.Rows[0]["f8911sa_certi_permit_num"].ToString();
                         txtF8911SaQualAltVehCost.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["f8911sa_qual_alt_veh_cost"].ToString()).ToString();
                         txtF8911SaBusiInvPercent.Text = dtbl.Rows[0]["f8911sa_busi_inv_percent"].ToString();
@@ -403,15 +420,15 @@ namespace NorsaVo.BelvaLor
                     }
 
                     string strQry = "update form_8911sa set ";
-                    strQry = strQry + "f8911sa_irs_reg_num='" + txtF8911SaIrsRegNum.Text + "'";
+                    strQry = strQry + "f8911sa_irs_reg_num='" + BraneNo.FmtValue(txtF8911SaIrsRegNum.Text) + "'";
                     strQry = strQry + ",f8911sa_refuel_prop_desc='" + BraneNo.Formatdescription(txtF8911SaRefuelPropDesc.Text) + "'";
                     strQry = strQry + ",f8911sa_owners_name='" + BraneNo.FormatName(txtF8911SaOwnersName.Text.Trim()) + "'";
                     strQry = strQry + ",f8911sa_owners_tin='" + BraneNo.FormatNumber(txtF8911SaOwnersTin.Text.Trim()) + "'";
-                    strQry = strQry + ", f8911sa_propty_address='" + txtF8911SaProptyAddress.Text + "'";
-                    strQry = strQry + ", f8911sa_propty_city='" + txtF8911SaProptyCity.Text + "'";
+                    strQry = strQry + ", f8911sa_propty_address='" + BraneNo.FmtValue(txtF8911SaProptyAddress.Text) + "'";
+                    strQry = strQry + ", f8911sa_propty_city='" + BraneNo.FmtValue(txtF8911SaProptyCity.Text) + "'";
                     strQry = strQry + ", f8911sa_propty_state='" + cboF8911SaProptyState.Value + "'";
-                    strQry = strQry + ", f8911sa_propty_zipcode='" + txtF8911SaProptyZipcode.Text + "'";
-                    strQry = strQry + ", f8911sa_propty_zip_ext='" + txtF8911SaProptyZipExt.Text + "'";
+                    strQry = strQry + ", f8911sa_propty_zipcode='" + BraneNo.FmtValue(txtF8911SaProptyZipcode.Text) + "'";
+                    strQry = strQry + ", f8911sa_propty_zip_ext='" + BraneNo.FmtValue(txtF8911SaProptyZipExt.Text) + "'";
                     strQry = strQry + ",f8911sa_loc_latitute='" + BraneNo.FmtValue(txtF8911SaLocLatitute.Text) + "'";
                     strQry = strQry + ",f8911sa_loc_longitude='" + BraneNo.FmtValue(txtF8911SaLocLongitude.Text) + "'";
                     strQry = strQry + ",f8911sa_const_began_mon='" + cboF8911SaConstBeganMon.Value + "'";
@@ -423,8 +440,11 @@ namespace NorsaVo.BelvaLor
                     strQry = strQry + ",f8911sa_refuel_serv_ind='" + rdoF8911SaRefuelServInd.Value.ToString() + "'";
                     if (rdoF8911SaRefuelServInd.CheckedIndex == 0)
                     {
-                        strQry = strQry + ",f8911sa_2015_cens_GEOID='" + txtF8911Sa2015CensGeoid.Text + "'";
-                        strQry = strQry + ",f8911sa_certi_permit_num='" + txtF8911SaCertiPermitNum.Text + "'";
+                        strQry = strQry + ",f8911sa_2015_cens_GEOID='" + BraneNo.FmtValue(txtF8911Sa2015CensGeoid.Text) + "'";
+                        strQry = strQry + ",f8911sa_appendA_ind='" + Convert.ToString(rdoF8911SaAppendaInd.Value) + "'";
+                        strQry = strQry + ",f8911sa_2020_cens_GEOID='" + BraneNo.FmtValue(txtF8911Sa2020CensGeoid.Text) + "'";
+                        strQry = strQry + ",f8911sa_appendB_ind='" + Convert.ToString(rdoF8911SaAppendbInd.Value) + "'";
+                        strQry = strQry + ",f8911sa_certi_permit_num='" + BraneNo.FmtValue(txtF8911SaCertiPermitNum.Text) + "'";
                         strQry = strQry + ",f8911sa_qual_alt_veh_cost='" + txtF8911SaQualAltVehCost.Text.Trim() + "'";
                         strQry = strQry + ",f8911sa_busi_inv_percent='" + txtF8911SaBusiInvPercent.Text + "'";
                         strQry = strQry + ",f8911sa_sec179_exp_ded='" + txtF8911SaSec179ExpDed.Text.Trim() + "'";
@@ -434,6 +454,9 @@ namespace NorsaVo.BelvaLor
                     else
                     {
                         strQry += ",f8911sa_2015_cens_GEOID=''";
+                        strQry += ",f8911sa_appendA_ind='0'";
+                        strQry += ",f8911sa_2020_cens_GEOID=''";
+                        strQry += ",f8911sa_appendB_ind='0'";
                         strQry += ",f8911sa_certi_permit_num=''";
                         strQry += ",f8911sa_qual_alt_veh_cost='0'";
                         strQry += ",f8911sa_busi_inv_percent='0'";
