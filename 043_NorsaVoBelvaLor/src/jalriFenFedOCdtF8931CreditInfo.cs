@@ -289,11 +289,12 @@ namespace NorsaVo.BelvaLor
 				}
 				catch (Exception ex)
 				{
-					// On a load or save failure, an error report is shown and the parent form is
-					// disposed, not only this dialog.
+					// On a load or save failure, an error report is shown and the parent form, if
+					// there is one, is disposed, not only this dialog.
 					TalviRel.draveLia objdraveLia=new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName,TalviRel.BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					objdraveLia.ShowDialog();
-					this.ParentForm.Dispose();
+					if (this.ParentForm != null)
+						this.ParentForm.Dispose();
 				}
 			}
 			
