@@ -142,7 +142,7 @@ namespace NorsaVo.BelvaLor
                     }
                         string strQry = "";
                         strQry = "update f8933_qual_co_supp set ";
-                        strQry = strQry + "qual_supplier_name='" + txtQualiSupplierName.Text + "'";
+                        strQry = strQry + "qual_supplier_name='" + BraneNo.FmtValue(txtQualiSupplierName.Text) + "'";
                         strQry = strQry + ",qual_metric_ton_deli='" + txtQualMetricTonDeli.Text + "'";
                         strQry = strQry + ",qual_metric_ton_stor='" + txtQualMetricTonStor.Text + "'";
                         strQry = strQry + " where f8933_qual_co_suppID='" + mintRecordID + "' & f8933_schedule_id = '" + mintF8933ScheduleId + "'& f8933_form_type = '" + strTagValue + "' & f8933_company_info_id='" + mintF8933CompanyInfoId + "'";
