@@ -282,7 +282,7 @@ namespace NorsaVo.BelvaLor
 			commandLineString += "select qual_metric_ton_stor,qual_metric_ton_deli";
 			commandLineString = commandLineString + " from f8933_qual_co_supp where f8933_schedule_id='" + mintF8933ScheduleId + "' & f8933_form_type='" + strTag + "' & f8933_company_info_id ='" + mintRecordID + "'";
 			DataTable dataTable = XMLFormConnect.XMLQuery(commandLineString);
-			if (dataTable.Rows.Count > 0)
+			if (dataTable != null)
 			{
 				for (int index = 0; index < dataTable.Rows.Count; index++)
 				{
