@@ -460,27 +460,27 @@ namespace NorsaVo.ZentaNex.RenbeVan
      // AutoScrollPosition reads back as negative values but is set with positive ones, which is
      // why the current value is negated. For example, when scrolled 100 pixels down, Y reads -100,
      // so PageDown sets it to 150.
-     AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
     }
     if (keyData == Keys.PageUp)
     {
-     AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
     }
     if (keyData == Keys.Down)
     {
-     AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
     }
     if (keyData == Keys.Up)
     {
-     AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
     }
     if (keyData == Keys.Right)
     {
-     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
     }
     if (keyData == Keys.Left)
     {
-     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
     }
 
     // The key is still passed on, so normal dialog-key handling such as focus moves runs after the

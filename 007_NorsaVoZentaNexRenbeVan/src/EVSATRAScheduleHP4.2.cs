@@ -414,31 +414,31 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     // expects positive ones, so Y is negated before the step is added. For
                     // example, scrolled 120 pixels down, the getter gives Y = -120, and Page Down
                     // sets 170.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Down)
                 {
                     // Arrow keys scroll in 5 pixel steps, while Page Up and Page Down scroll in 50
                     // pixel steps.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 {
                     // The same sign rule applies to X. A view scrolled 30 pixels right is set to
                     // 80.
-                    this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) + 50), -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) - 50), -this.AutoScrollPosition.Y);
                 }
                 // The key is still passed to the base class, so normal dialog handling such as
                 // focus movement also runs after scrolling.

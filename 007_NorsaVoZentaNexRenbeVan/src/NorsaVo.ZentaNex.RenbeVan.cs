@@ -87,27 +87,27 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so Y is negated before adding. For example, scrolled 100 px down, the
                     // getter gives Y = -100 and Page Down sets 150.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 5));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 5));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point((-AutoScrollPosition.X + 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point((-AutoScrollPosition.X + 50), -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point((-AutoScrollPosition.X - 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point((-AutoScrollPosition.X - 50), -AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handler after scrolling, so normal dialog-key
                 // handling also runs.

@@ -76,32 +76,32 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     // ones, so the Y value is negated before adding. For example, when the panel
                     // is scrolled 120 pixels down, Y reads -120 and the new value is 170, which
                     // moves the view 50 pixels further down.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else
                     if (keyData == Keys.Prior)
                     {
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                     }
                     else
                         if (keyData == Keys.Down)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                         }
                         else
                             if (keyData == Keys.Up)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                             }
                             else
                                 if (keyData == Keys.Right)
                                 {
-                                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                                 }
                                 else
                                     if (keyData == Keys.Left)
                                     {
-                                        AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                                        AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                                     }
                 // The key is still passed to the base class after scrolling, so arrows and Page
                 // keys keep their normal dialog handling as well.

@@ -381,27 +381,27 @@ namespace NorsaVo.ZentaNex.RenbeVan
                     // AutoScrollPosition reads back negative, so it is negated before the offset
                     // is added. Page keys move 50 pixels, Up and Down move 5, and Left and Right
                     // move 50.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X + 50), -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X - 50), -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -1137,12 +1137,12 @@ namespace NorsaVo.ZentaNex.OR
                 // AutoScrollPosition reads back negative, so it is negated before use. A reading
                 // of (0, -100) becomes 150 after PageDown; PageUp/PageDown move 50 px, Up/Down 5
                 // px, Left/Right 50 px.
-                if (keyData == Keys.PageDown) AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
-                else if (keyData == Keys.PageUp) AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
-                else if (keyData == Keys.Down) AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
-                else if (keyData == Keys.Up) AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
-                else if (keyData == Keys.Right) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
-                else if (keyData == Keys.Left) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                if (keyData == Keys.PageDown) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                else if (keyData == Keys.PageUp) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                else if (keyData == Keys.Down) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                else if (keyData == Keys.Up) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                else if (keyData == Keys.Right) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
+                else if (keyData == Keys.Left) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 return base.ProcessDialogKey(keyData);
             }
             else { return base.ProcessDialogKey(keyData); }

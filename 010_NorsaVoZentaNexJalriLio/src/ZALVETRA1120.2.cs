@@ -161,12 +161,12 @@ namespace NorsaVo.ZentaNex.JalriLio
                   {
                      if (e.KeyCode == Keys.Next)
                      {
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y) * -1 + 50));
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y) * -1 + 50));
                         e.Handled = true;
                      }
                      else if (e.KeyCode == Keys.Prior)
                      {
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y) * -1 - 50));
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y) * -1 - 50));
                         e.Handled = true;
                      }
                   }

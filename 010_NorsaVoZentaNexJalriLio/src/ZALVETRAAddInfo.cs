@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                                     // step of 50 pixels from the current position. For example,
                                     // when scrolled 120 down the getter gives -120 and the new
                                     // position is 170.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                                                                         -this.AutoScrollPosition.Y
                                                                         + 50
                                     );
@@ -566,7 +566,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                                 {
                                     // This uses the same negation as Page Down. When scrolled 120
                                     // down, the new position is 70.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                                                                         -this.AutoScrollPosition.Y
                                                                         - 50);
                                     e.Handled = true;

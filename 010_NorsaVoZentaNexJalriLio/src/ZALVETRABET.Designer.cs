@@ -237,12 +237,12 @@ namespace NorsaVo.ZentaNex.JalriLio
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, (-(AutoScrollPosition.Y)) + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, (-(AutoScrollPosition.Y)) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, (-(AutoScrollPosition.Y)) - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, (-(AutoScrollPosition.Y)) - 50);
                                 e.Handled = true;
                             }
                         }

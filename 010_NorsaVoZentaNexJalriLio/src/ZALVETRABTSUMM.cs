@@ -528,12 +528,12 @@ namespace NorsaVo.ZentaNex.JalriLio
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // values, so Y is negated. For example, scrolled 120 down reads
                                 // -120, and the new position is 170.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, (-(AutoScrollPosition.Y)) + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, (-(AutoScrollPosition.Y)) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, (-(AutoScrollPosition.Y)) - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, (-(AutoScrollPosition.Y)) - 50);
                                 e.Handled = true;
                             }
 

@@ -467,12 +467,12 @@ namespace NorsaVo.ZentaNex.JalriLio
 							{
 								// AutoScrollPosition reads back as negative, so it is negated
 								// before adding the 50-pixel step.
-								AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+								AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if(e.KeyCode == Keys.Prior)
 							{
-								AutoScrollPosition = new Point(AutoScrollPosition.X,  -AutoScrollPosition.Y - 50);
+								AutoScrollPosition = new Point(-AutoScrollPosition.X,  -AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}

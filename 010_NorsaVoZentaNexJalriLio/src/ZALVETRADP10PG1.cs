@@ -272,13 +272,13 @@ namespace NorsaVo.ZentaNex.JalriLio
                             // The AutoScrollPosition getter returns negative offsets, so Y is
                             // negated before the step is added. A position of Y = -120 becomes 120
                             // + 50 = 170 on PageDown.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else
                             if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                     }

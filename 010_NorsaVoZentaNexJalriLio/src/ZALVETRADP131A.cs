@@ -320,14 +320,14 @@ namespace NorsaVo.ZentaNex.JalriLio
                                 // a positive one. The sign is flipped so the setter receives the
                                 // current offset, which is then moved by 50 pixels. For example, a
                                 // getter value of -100 becomes 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
                                 // Going below zero is clamped by the control, so paging up from
                                 // the top has no effect.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }

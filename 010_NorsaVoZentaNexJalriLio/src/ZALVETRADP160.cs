@@ -265,14 +265,14 @@ namespace NorsaVo.ZentaNex.JalriLio
                                 // AutoScrollPosition reads back as negative and is set as
                                 // positive. If the page is scrolled 120 pixels down, Y reads -120,
                                 // and this sets 170, a 50-pixel step down.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
                                 // Same sign flip as above: from 120 down this sets 70, a 50-pixel
                                 // step up.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

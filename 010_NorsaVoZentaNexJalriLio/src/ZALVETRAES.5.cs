@@ -215,11 +215,11 @@ namespace NorsaVo.ZentaNex.JalriLio
 								// positive ones, so the Y value is negated before adding. Example:
 								// scrolled 100 px down, the getter gives Y = -100, and PageDown
 								// sets Y = 150, moving down 50 px.
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == System.Windows.Forms.Keys.Prior){
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-50);
 								e.Handled = true;
 							}
 						}

@@ -260,12 +260,12 @@ namespace NorsaVo.ZentaNex.JalriLio
                                 // AutoScrollPosition reads back negative, so it is negated before
                                 // the 50-pixel step is added. A reading of -100 gives a new
                                 // position of 150 for Page Down.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

@@ -244,12 +244,12 @@ namespace NorsaVo.ZentaNex.JalriLio
                             // AutoScrollPosition reads back negative but is set with positive
                             // values, hence the negation. For example, a read value of -100 with
                             // PageDown sets the position to 150.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }

@@ -458,14 +458,14 @@ namespace NorsaVo.ZentaNex.MITAVEX
                                 // setter takes positive ones, hence the sign flip. For example,
                                 // when scrolled down 100 the getter gives -100 and PageDown sets
                                 // 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y
                                                                 + 50);
                                 e.Handled = true;
                                 return;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y
                                                                 - 50);
                                 e.Handled = true;
                                 return;

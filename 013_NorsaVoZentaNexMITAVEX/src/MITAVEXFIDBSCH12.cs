@@ -542,7 +542,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                             // AutoScrollPosition reads back negative but is set with positive
                             // offsets, so the Y is negated first. For example, a read of -100
                             // becomes 150, which scrolls 50 pixels further down.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                             // Same sign flip as Page Down, minus 50. A read of -100 becomes 50,
                             // which scrolls 50 pixels back up. Offsets below zero are clamped by
                             // Windows Forms.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

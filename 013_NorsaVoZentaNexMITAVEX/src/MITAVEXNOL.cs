@@ -307,12 +307,12 @@ namespace NorsaVo.ZentaNex.MITAVEX
                             // The AutoScrollPosition getter returns negative offsets while the
                             // setter expects positive ones, hence the negation. Each key press
                             // scrolls 50 pixels.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

@@ -258,14 +258,14 @@ namespace NorsaVo.ZentaNex.NM
           return;
         if (e.KeyCode == Keys.Next)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
           e.Handled = true;
         }
         else
         {
           if (e.KeyCode != Keys.Prior)
             return;
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
           e.Handled = true;
         }
       }

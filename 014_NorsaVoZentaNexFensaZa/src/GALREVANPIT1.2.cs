@@ -45,12 +45,12 @@ namespace NorsaVo.ZentaNex.NM
 							{
 								// AutoScrollPosition reads back as negative but must be set with a
 								// positive value, hence the sign flip; the page moves 50 pixels.
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y +50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y +50);
 								e.Handled =true;
 							}
 							else if(e.KeyCode==Keys.Prior)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y -50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y -50);
 								e.Handled =true;
 							}
 						}

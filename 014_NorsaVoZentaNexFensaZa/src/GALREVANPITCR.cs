@@ -475,12 +475,12 @@ namespace NorsaVo.ZentaNex.NM
                                 // with positive ones, so Y is negated before the step is added.
                                 // When the screen is scrolled 120 px down, the getter gives -120
                                 // and Page Down sets 170, which is a 50 px step.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                                 e.Handled = true;
                             }
                         }

@@ -390,13 +390,13 @@ namespace NorsaVo.ZentaNex.NM
                                     // positive values, hence the sign flip. Example: scrolled 100
                                     // px, the getter gives -100, and the new position is 150.
                                     this.AutoScrollPosition =
-                                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
                                     this.AutoScrollPosition =
-                                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }

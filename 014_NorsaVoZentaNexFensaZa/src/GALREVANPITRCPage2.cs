@@ -638,7 +638,7 @@ namespace NorsaVo.ZentaNex.NM
                                 // setter expects a positive offset, so the sign is flipped first.
                                 // For example, a getter Y of -120 sets the offset to 170, which
                                 // scrolls 50 pixels further down.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
@@ -647,7 +647,7 @@ namespace NorsaVo.ZentaNex.NM
                                 // sets the offset to 70, which scrolls 50 pixels back up. WinForms
                                 // clamps the offset to the scrollable range, so going past the top
                                 // or bottom stops at the edge.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

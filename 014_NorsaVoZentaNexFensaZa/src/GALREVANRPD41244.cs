@@ -383,12 +383,12 @@ namespace NorsaVo.ZentaNex.NM
                                 // setter takes positive ones, hence the negation. Example:
                                 // scrolled 100 pixels down, the getter gives -100, and this sets
                                 // 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                                 e.Handled = true;
                             }
                         }

@@ -503,12 +503,12 @@ namespace NorsaVo.ZentaNex.NM
 						{
 							// The AutoScrollPosition getter returns negative offsets while the
 							// setter takes positive ones, hence the negation.
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 							e.Handled = true;
 						}
 						else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
 						{
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 							e.Handled = true;
 						}
 					}

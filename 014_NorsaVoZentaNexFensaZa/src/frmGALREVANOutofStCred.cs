@@ -436,13 +436,13 @@ namespace NorsaVo.ZentaNex.NM {
                         if (e.KeyCode == Keys.Next) {
                             // AutoScrollPosition is read as negative but set as positive. Negating
                             // Y and adding 50 scrolls the form 50 pixels down.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior) {
                             // The same arithmetic minus 50 scrolls up. Values beyond the scroll
                             // range are clamped by Windows Forms.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

@@ -271,12 +271,12 @@ namespace NorsaVo.ZentaNex.NM
           return;
         if (e.KeyCode == Keys.Next)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
           e.Handled = true;
         }
         if (e.KeyCode != Keys.Prior)
           return;
-        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
         e.Handled = true;
       }
     }

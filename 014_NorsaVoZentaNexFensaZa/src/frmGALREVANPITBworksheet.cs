@@ -435,12 +435,12 @@ namespace NorsaVo.ZentaNex.NM
                             // AutoScrollPosition reads back negative, so it is negated before the
                             // 50 px step. For example, a reading of -120 gives 170 for PageDown
                             // and 70 for PageUp.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }

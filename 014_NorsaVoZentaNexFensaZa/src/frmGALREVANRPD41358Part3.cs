@@ -426,12 +426,12 @@ namespace NorsaVo.ZentaNex.NM
 								// AutoScrollPosition reads back negative, so it is negated before
 								// the 50-pixel step. For example, a reading of -100 with Page Down
 								// sets the position to 150.
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (- this.AutoScrollPosition.Y) + 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (- this.AutoScrollPosition.Y) + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (- this.AutoScrollPosition.Y) - 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (- this.AutoScrollPosition.Y) - 50);
 								e.Handled = true;
 							}
 						}

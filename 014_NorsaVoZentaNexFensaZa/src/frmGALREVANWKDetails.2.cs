@@ -61,13 +61,13 @@ namespace NorsaVo.ZentaNex.NM
                                     // AutoScrollPosition reads back negative, so its Y is negated
                                     // before adding 50; for example a read of -120 scrolls to 170
                                     // on Page Down.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                     return;
                                 }
                                 if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                     return;
                                 }

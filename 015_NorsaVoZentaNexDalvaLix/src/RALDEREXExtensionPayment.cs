@@ -406,33 +406,33 @@ namespace NorsaVo.ZentaNex.WI
                     // The AutoScrollPosition getter returns negative offsets, so Y is negated
                     // before adding. Page keys move 50 pixels, arrow keys 5, and left and right
                     // move 50.
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == (Keys.Prior))
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == (Keys.Down))
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == (Keys.Up))
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == (Keys.Right))
                 {
                     this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X + 50,
-                    this.AutoScrollPosition.Y));
+                    -this.AutoScrollPosition.Y));
                 }
                 else if (keyData == (Keys.Left))
                 {
                     this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X - 50,
-                    this.AutoScrollPosition.Y));
+                    -this.AutoScrollPosition.Y));
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -909,35 +909,34 @@ namespace NorsaVo.ZentaNex.WI
                     // the reading is negated first. For example, scrolled 100 px down it reads
                     // -100, and Page Down sets it to 150. The key is still passed to the base
                     // handler afterwards.
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                            -this.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                            -this.AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                            -this.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                            -this.AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // The horizontal cases keep Y as read (negative) instead of negating it,
-                    // unlike the vertical cases.
+                    // The horizontal cases negate Y as well, as the vertical cases negate X.
                     this.AutoScrollPosition = (new Point(
-                           -this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y));
+                           -this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition = (new Point(
-                           -this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y));
+                           -this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y));
                 }
 
                 return base.ProcessDialogKey(keyData);

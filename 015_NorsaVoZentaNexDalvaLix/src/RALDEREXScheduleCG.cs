@@ -1292,22 +1292,22 @@ namespace NorsaVo.ZentaNex.WI
                     // AutoScrollPosition reads back as negative offsets but must be set with
                     // positive ones, hence the negation before adding. For example, a read of (0,
                     // -100) becomes a new position of 150 with Page Down.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, 
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, 
                         -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
@@ -1315,12 +1315,12 @@ namespace NorsaVo.ZentaNex.WI
                     // Left and Right shift the view 50 px horizontally, but only when the vertical
                     // scroll bar is visible, since that is the only state tested.
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,
-                        this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,
-                        this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.Y);
                 }
                 // The key is still passed to the base class, so arrow and Tab handling also runs
                 // after the scroll is adjusted.

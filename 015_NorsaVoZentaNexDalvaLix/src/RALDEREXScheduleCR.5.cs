@@ -190,27 +190,27 @@ namespace NorsaVo.ZentaNex.WI
           // The getter returns negative offsets and the setter takes positive ones, so Y is
           // negated. At 120 px down, Y reads -120 and Page Down sets 170. Paging moves 50 px and
           // arrows move 5 px.
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
         }
         else if (keyData == Keys.Prior)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
         }
         else if (keyData == Keys.Down)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
         }
         else if (keyData == Keys.Up)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
         }
         else if (keyData == Keys.Right)
         {
-          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
         }
         else if (keyData == Keys.Left)
         {
-          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
         }
         // After scrolling, the key is still passed to the base handler.
         return base.ProcessDialogKey(keyData);

@@ -173,33 +173,33 @@ namespace NorsaVo.ZentaNex.WI {
                     // The AutoScrollPosition getter returns negative offsets but the setter takes
                     // positive ones, hence the sign flip. For example, scrolled 120 px down the
                     // getter gives Y = -120, and Page Down sets 170.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
                                         + 50));
                 }
                 if (((this.GetScrollState(2) == true) 
                             && (keyData == System.Windows.Forms.Keys.Prior))) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
                                         - 50));
                 }
                 if (((this.GetScrollState(2) == true) 
                             && (keyData == System.Windows.Forms.Keys.Down))) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
                                         + 5));
                 }
                 if (((this.GetScrollState(2) == true) 
                             && (keyData == System.Windows.Forms.Keys.Up))) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
                                         - 5));
                 }
                 if (((this.GetScrollState(2) == true) 
                             && (keyData == System.Windows.Forms.Keys.Right))) {
                     this.AutoScrollPosition = new Point(((this.AutoScrollPosition.X * -1) 
-                                    + 50), this.AutoScrollPosition.Y);
+                                    + 50), -this.AutoScrollPosition.Y);
                 }
                 if (((this.GetScrollState(2) == true) 
                             && (keyData == System.Windows.Forms.Keys.Left))) {
                     this.AutoScrollPosition = new Point(((this.AutoScrollPosition.X * -1) 
-                                    - 50), this.AutoScrollPosition.Y);
+                                    - 50), -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

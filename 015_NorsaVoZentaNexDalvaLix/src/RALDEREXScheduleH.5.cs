@@ -33,27 +33,27 @@ namespace NorsaVo.ZentaNex.WI
 					// AutoScrollPosition reads back negative offsets but is set with positive
 					// ones, so Y is negated first. Scrolled 120 px down, the getter gives -120 and
 					// Page Down sets 170.
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y +50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y +50);
 				}
 				else if(keyData == Keys.Prior) // Page up Key
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y -50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y -50);
 				}
 				else if (keyData == Keys.Down) // Down Key
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y +5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y +5);
 				}
 				else if(keyData == Keys.Up) //Up Key
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y -5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y -5);
 				}
 				else if (keyData == Keys.Right) // Right Key
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X +50,AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X +50,-AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)  // Left Key
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X -50,AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X -50,-AutoScrollPosition.Y);
 				} 
 			
 				// The base handler still receives the key after scrolling, so normal dialog-key

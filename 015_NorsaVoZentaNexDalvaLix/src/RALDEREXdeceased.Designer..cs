@@ -412,12 +412,12 @@ namespace NorsaVo.ZentaNex.WI
                 // The AutoScrollPosition getter returns negative offsets, but the setter expects
                 // positive ones, so the current value is negated. For example, a Y of -100
                 // followed by PageDown sets 150. The key still goes to the base class afterwards.
-                if (keyData == Keys.PageDown) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); }
-                else if (keyData == Keys.PageUp) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
-                else if (keyData == Keys.Down) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); }
-                else if (keyData == Keys.Up) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
-                else if (keyData == Keys.Right) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y); }
-                else if (keyData == Keys.Left) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y); }
+                if (keyData == Keys.PageDown) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); }
+                else if (keyData == Keys.PageUp) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
+                else if (keyData == Keys.Down) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); }
+                else if (keyData == Keys.Up) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
+                else if (keyData == Keys.Right) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y); }
+                else if (keyData == Keys.Left) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y); }
                 return base.ProcessDialogKey(keyData);
             }
             else

@@ -407,35 +407,35 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                     // The AutoScrollPosition getter returns negative offsets, but the setter takes
                     // positive ones, hence the negation. For example, when scrolled down 100 the
                     // getter gives -100, and Page Down sets 150.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // The arrow keys move by 5 pixels, while the page keys and horizontal arrows
                     // move by 50.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50,
-                        this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50,
-                        this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.Y);
                 }
                 // The key is still passed to the base method after scrolling, so normal dialog-key
                 // handling such as focus movement also runs.

@@ -645,12 +645,12 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                             // AutoScrollPosition reads back negative but is set with a positive
                             // value. For example, a Y of -100 becomes 150 on Page Down and 50 on
                             // Page Up.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }

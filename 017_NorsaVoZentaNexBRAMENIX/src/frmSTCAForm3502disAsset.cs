@@ -698,13 +698,13 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 							// AutoScrollPosition reads back as negative but is set with positive
 							// values, so Y is negated. For example, a reading of -100 becomes 150
 							// on Page Down.
-							AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+							AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 							e.Handled = true;
 							return;
 						}
 						if (e.KeyCode == Keys.Prior)
 						{
-							AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+							AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 							e.Handled = true;
 						}
 					}

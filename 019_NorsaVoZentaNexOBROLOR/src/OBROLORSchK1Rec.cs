@@ -455,27 +455,27 @@ namespace NorsaVo.ZentaNex.OBROLOR
 					// AutoScrollPosition reads back negative offsets but is set with positive
 					// ones, hence the negation. For example, scrolled 100 pixels down, the getter
 					// gives -100 and PageDown sets 150.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);  
 				}
 				else if (keyData == Keys.PageUp)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);  
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);  
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);  
 				}
 				else if (keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50,AutoScrollPosition.Y);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50,-AutoScrollPosition.Y);  
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50,AutoScrollPosition.Y);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50,-AutoScrollPosition.Y);  
 				}
 				
 				return base.ProcessDialogKey(keyData);

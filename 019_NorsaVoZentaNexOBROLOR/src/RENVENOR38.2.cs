@@ -261,27 +261,27 @@ namespace NorsaVo.ZentaNex.OBROLOR
 					// The AutoScrollPosition getter returns negated offsets, while the setter
 					// takes positive ones. For example, scrolled 120 down, Y reads -120, so
 					// PageDown sets 170. The base handler still runs afterwards.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y + 50));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y + 50));
 				}
 				else if(keyData.Equals(Keys.Prior))
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y - 50));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y - 50));
 				}
 				else if(keyData.Equals(Keys.Down))
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y + 5));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y + 5));
 				}
 				else if(keyData.Equals(Keys.Up))
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y - 5));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y - 5));
 				}
 				else if(keyData.Equals(Keys.Right))
 				{
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50),this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50),-this.AutoScrollPosition.Y);
 				}
 				else if(keyData.Equals(Keys.Left))
 				{
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50),this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50),-this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

@@ -656,29 +656,29 @@ namespace NorsaVo.ZentaNex.OBROLOR
 					// Reading AutoScrollPosition gives negative offsets, but setting it expects
 					// positive ones, so the current value is negated. For example, Y = -100 with
 					// PageDown sets 150, which is 50 pixels further down.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
 				}
 				else if (keyData == Keys.PageUp)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
 					// Left and Right step 50 pixels horizontally, the same as PageUp and PageDown.
 					// Up and Down step only 5.
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

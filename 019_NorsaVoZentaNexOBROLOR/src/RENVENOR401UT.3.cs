@@ -441,28 +441,28 @@ namespace NorsaVo.ZentaNex.OBROLOR {
                     // The AutoScrollPosition getter returns negative offsets, while the setter
                     // takes positive ones. That is why Y is negated first. At 120 px scrolled
                     // down, the getter gives -120 and Page Down sets 170.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) + 50));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) + 50));
                 }
                 // Handle Page Up
                 else if (keyData == System.Windows.Forms.Keys.Prior) {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) - 50));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) - 50));
                 }
                 // Handle Down
                 else if (keyData == System.Windows.Forms.Keys.Down) {
                     // Arrow keys step 5 px vertically, but 50 px horizontally below.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) + 5));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) + 5));
                 }
                 // Handle Up
                 else if (keyData == System.Windows.Forms.Keys.Up) {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) - 5));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) - 5));
                 }
                 // Handle Right
                 else if (keyData == System.Windows.Forms.Keys.Right) {
-                    this.AutoScrollPosition = new System.Drawing.Point(((this.AutoScrollPosition.X * -1) + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(((this.AutoScrollPosition.X * -1) + 50), -this.AutoScrollPosition.Y);
                 }
                 // Handle Left
                 else if (keyData == System.Windows.Forms.Keys.Left) {
-                    this.AutoScrollPosition = new System.Drawing.Point(((this.AutoScrollPosition.X * -1) - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(((this.AutoScrollPosition.X * -1) - 50), -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base class after scrolling, so its usual dialog
                 // handling also runs.

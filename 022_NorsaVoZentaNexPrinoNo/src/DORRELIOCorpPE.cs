@@ -448,17 +448,17 @@ namespace NorsaVo.ZentaNex.PrinoNo
             if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
-                { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50); }
+                { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50); }
                 else if (keyData == Keys.Prior)
-                { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y - 50); }
+                { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y - 50); }
                 else if (keyData == Keys.Down)
-                { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y + 5); }
+                { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 5); }
                 else if (keyData == Keys.Up)
-                { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y - 5); }
+                { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y - 5); }
                 else if (keyData == Keys.Right)
-                { this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, this.AutoScrollPosition.Y); }
+                { this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y); }
                 else if (keyData == Keys.Left)
-                { this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, this.AutoScrollPosition.Y); }
+                { this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y); }
                 return base.ProcessDialogKey(keyData);
             }
             else

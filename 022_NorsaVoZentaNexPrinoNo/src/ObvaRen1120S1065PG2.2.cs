@@ -430,22 +430,22 @@ namespace NorsaVo.ZentaNex.PrinoNo
                     // takes positive ones, so Y is negated before stepping. For example, scrolled
                     // 120 pixels down, the getter gives Y = -120 and Page Down sets 120 + 50 =
                     // 170.
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else
                     if (keyData == Keys.Prior)
                     {
-                        AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                     }
                     else
                         if (keyData == Keys.Down)
                         {
-                            AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                            AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                         }
                         else
                             if (keyData == Keys.Up)
                             {
-                                AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                                AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                             }
                 // Horizontal keys are checked separately from the vertical chain, but each key
                 // press matches only one branch.
@@ -453,12 +453,12 @@ namespace NorsaVo.ZentaNex.PrinoNo
                 {
                     // The same sign rule applies horizontally: scrolled 30 pixels right, the
                     // getter gives X = -30 and Right sets 30 + 50 = 80.
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else
                     if (keyData == Keys.Left)
                     {
-                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                     }
 
                 // The key still goes to the base handler after scrolling, so normal dialog-key

@@ -458,12 +458,12 @@ namespace NorsaVo.TalviRel
                         {
                             // AutoScrollPosition reads back negative but is set positive, hence
                             // the sign flip; from a reading of -100, PageDown sets 150.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                             e.Handled = true;
                         }
                     }

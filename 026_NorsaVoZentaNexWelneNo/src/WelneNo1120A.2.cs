@@ -236,27 +236,27 @@ namespace NorsaVo.ZentaNex.WelneNo
 					// AutoScrollPosition reads back negative offsets but is set with positive
 					// ones, hence the negation. If the page is scrolled 100 px down, the getter
 					// gives Y = -100 and PageDown sets 150.
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y + 50);
 				}
 				else if(keyData == Keys.PageUp)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y - 50);
 				}
 				else if(keyData == Keys.Down )
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y + 5);
 				}
 				else if(keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y - 5);
 				}
 				else if(keyData == Keys.Right )
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50,AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50,-AutoScrollPosition.Y);
 				}
 				else if(keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50,AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50,-AutoScrollPosition.Y);
 				}
 				// After scrolling, the key still goes to the base handler, so the usual focus
 				// movement also happens.

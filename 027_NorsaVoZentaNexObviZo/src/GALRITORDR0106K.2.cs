@@ -286,12 +286,12 @@ namespace NorsaVo.ZentaNex.ObviZo
 								{
 									// AutoScrollPosition reads back negative, so its Y is negated
 									// before the offset is added when the position is set.
-									AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+									AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 									e.Handled = true;
 								}
 								else if (e.KeyCode == Keys.PageUp)
 								{
-									AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+									AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 									e.Handled = true;
 								}
 							}

@@ -139,13 +139,13 @@ namespace NorsaVo.ZentaNex.ObviZo {
                         if ((this.GetScrollState(2) == true)) {
                             if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)) {
                                 if ((e.KeyCode == Keys.Next)) {
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) 
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) 
                                                     + 50));
                                     e.Handled = true;
                                 }
                                 else {
                                     if ((e.KeyCode == Keys.Prior)) {
-                                        this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) 
+                                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) 
                                                         - 50));
                                         e.Handled = true;
                                     }

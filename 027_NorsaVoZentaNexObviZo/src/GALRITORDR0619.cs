@@ -498,12 +498,12 @@ namespace NorsaVo.ZentaNex.ObviZo
 								// The AutoScrollPosition getter returns negative offsets while the
 								// setter takes positive ones, hence the negation. +50 moves the
 								// view 50 px down; -50 on PageUp moves it up.
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}

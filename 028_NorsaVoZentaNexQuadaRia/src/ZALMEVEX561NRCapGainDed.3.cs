@@ -432,27 +432,27 @@ namespace NorsaVo.ZentaNex.OK
                     // ones, so the sign is flipped before adding. Scrolled 100 px down, Y reads
                     // -100 and PageDown sets 150, moving 50 further. PageUp and PageDown step 50,
                     // Up and Down step 5, Left and Right step 50 horizontally.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y)) + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y)) + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y)) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y)) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y)) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y)) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y)) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y)) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-(this.AutoScrollPosition.X)) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-(this.AutoScrollPosition.X)) + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-(this.AutoScrollPosition.X)) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-(this.AutoScrollPosition.X)) - 50, -this.AutoScrollPosition.Y);
                 }
 
                 // The key still goes to the base handler after scrolling, so normal dialog-key

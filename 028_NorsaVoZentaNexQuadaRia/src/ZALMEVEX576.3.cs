@@ -353,41 +353,40 @@ namespace NorsaVo.ZentaNex.OK
                 {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so the current Y is negated before adding. For example, a reading of
-                    // -100 with PageDown sets 150. The X part is passed through as read, which is
-                    // negative.
+                    // -100 with PageDown sets 150. The X part is negated the same way.
                     this.AutoScrollPosition =
-                    new System.Drawing.Point(this.AutoScrollPosition.X,
+                    new System.Drawing.Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
                     this.AutoScrollPosition =
-                    new System.Drawing.Point(this.AutoScrollPosition.X,
+                    new System.Drawing.Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     this.AutoScrollPosition =
-                    new System.Drawing.Point(this.AutoScrollPosition.X,
+                    new System.Drawing.Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     this.AutoScrollPosition =
-                    new System.Drawing.Point(this.AutoScrollPosition.X,
+                    new System.Drawing.Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition =
                     new System.Drawing.Point(-this.AutoScrollPosition.X + 50,
-                    this.AutoScrollPosition.Y);
+                    -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition =
                     new System.Drawing.Point(-this.AutoScrollPosition.X - 50,
-                    this.AutoScrollPosition.Y);
+                    -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -18,28 +18,28 @@ namespace NorsaVo.TORREVIK
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so Y is negated before adding. A page step moves 50 pixels, so at a
                     // read of (0, -120) Page Down sets (0, 170).
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // Horizontal scrolling negates X for the same reason and keeps Y as read.
-                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X + 50, base.AutoScrollPosition.Y);
+                    // Horizontal scrolling negates X and Y for the same reason.
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X + 50, -base.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X - 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X - 50, -base.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

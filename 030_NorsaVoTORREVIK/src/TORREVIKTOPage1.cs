@@ -1346,12 +1346,12 @@ namespace NorsaVo.TORREVIK
             // current offset is negated first. For example, a Y of -100 becomes 150 on PageDown.
             if (GetScrollState((int)System.Windows.Forms.ScrollBars.Vertical))
             {
-                if (keyData == Keys.PageDown) this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
-                else if (keyData == Keys.PageUp) this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
-                else if (keyData == Keys.Down) this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
-                else if (keyData == Keys.Up) this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
-                else if (keyData == Keys.Right) this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
-                else if (keyData == Keys.Left) this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                if (keyData == Keys.PageDown) this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                else if (keyData == Keys.PageUp) this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                else if (keyData == Keys.Down) this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                else if (keyData == Keys.Up) this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                else if (keyData == Keys.Right) this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
+                else if (keyData == Keys.Left) this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 // The key is still passed to the base class after scrolling, so normal dialog key
                 // handling runs as well.
                 return base.ProcessDialogKey(keyData);

@@ -531,12 +531,12 @@ namespace NorsaVo.ZentaNex.IN
                                 // AutoScrollPosition reads back negative offsets but is set with
                                 // positive ones, hence the sign flip. Scrolled 120 px down, Y
                                 // reads -120, and PageDown sets 170, a 50 px step.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                          }

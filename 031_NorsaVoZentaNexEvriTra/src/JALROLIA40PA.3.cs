@@ -227,33 +227,33 @@ namespace NorsaVo.ZentaNex.IN
 					// The AutoScrollPosition getter returns negative offsets and the setter takes
 					// positive ones, so Y is negated before adding. Page keys move 50 pixels and
 					// Up/Down move 5.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 					return true;
 				}
 				else if(keyData == System.Windows.Forms.Keys.PageUp)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 					return true;
 				}
 				else if(keyData == System.Windows.Forms.Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 					return true;
 				}
 				else if(keyData == System.Windows.Forms.Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 					return true;
 				}
 				else if(keyData == System.Windows.Forms.Keys.Right)
 				{
 					// Left and Right move 50 pixels and keep the vertical offset as it is.
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 					return true;
 				}
 				else if(keyData == System.Windows.Forms.Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 					return true;
 				}
 				else

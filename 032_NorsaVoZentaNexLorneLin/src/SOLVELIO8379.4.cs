@@ -624,28 +624,28 @@ namespace NorsaVo.ZentaNex.WV
                     // The AutoScrollPosition getter returns negative offsets while the setter
                     // takes positive ones, hence the negation. Scrolled 120 down, the getter gives
                     // Y = -120, and Page Down sets 170.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)//33
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)// &H28
                 {
                     // Arrow keys move 5 pixels vertically; Page Up and Page Down move 50.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)// &H26
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)// &H27
                 {
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)// &H25
                 {
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

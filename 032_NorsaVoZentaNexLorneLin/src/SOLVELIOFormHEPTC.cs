@@ -462,17 +462,17 @@ namespace NorsaVo.ZentaNex.WV
              if (this.GetScrollState(2))
              {
                  if (keyData == Keys.Next)
-                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);  //Page down
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);  //Page down
                  if (keyData == Keys.Prior)
-                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); //Page up
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); //Page up
                  if (keyData == Keys.Down)
-                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); //Line down
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); //Line down
                  if (keyData == Keys.Up)
-                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); //Line up
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); //Line up
                  if (keyData == Keys.Right)
-                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y); //Line right
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y); //Line right
                  if (keyData == Keys.Left)
-                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y); //Line left
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y); //Line left
                  return base.ProcessDialogKey(keyData);
              }
              else

@@ -773,36 +773,36 @@ namespace NorsaVo.ZentaNex.WV
                 {
                     //Vertically scroll the screen
                     this.AutoScrollPosition = new System.Drawing.Point(
-                        this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
+                        -this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
                 }
                 else if (keyData == System.Windows.Forms.Keys.Prior)
                 {
                     //Vertically scroll the screen
                     this.AutoScrollPosition = new System.Drawing.Point(
-                        this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
+                        -this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
                 }
                 else if (keyData == System.Windows.Forms.Keys.Down)
                 {
                     //Vertically scroll the screen
                     this.AutoScrollPosition = new System.Drawing.Point(
-                        this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 5));
+                        -this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 5));
                 }
                 else if (keyData == System.Windows.Forms.Keys.Up)
                 {
                     //Vertically scroll the screen
                     this.AutoScrollPosition =
-                        new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 5));
+                        new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 5));
                 }
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 {
                     //Horizontally scroll the screen
                     this.AutoScrollPosition = new System.Drawing.Point(
-                        ((-this.AutoScrollPosition.X) + 50), this.AutoScrollPosition.Y);
+                        ((-this.AutoScrollPosition.X) + 50), -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Left)
                 {
                     //Horizontally scroll the screen
-                    this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) - 50), -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

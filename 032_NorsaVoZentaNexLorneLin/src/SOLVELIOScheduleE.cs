@@ -1520,33 +1520,33 @@ namespace NorsaVo.ZentaNex.WV
                     // Reading AutoScrollPosition gives negative offsets, while setting it takes
                     // positive ones, hence the negation. With Y = −100, PageDown sets 150, which
                     // scrolls 50 pixels further down.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         (-this.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         (-this.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
                     this.AutoScrollPosition = new Point(
-                        this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                        -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition = new Point(
-                        -this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition = new Point(
-                        -this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

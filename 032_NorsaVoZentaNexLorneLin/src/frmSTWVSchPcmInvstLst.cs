@@ -476,32 +476,32 @@ namespace NorsaVo.ZentaNex.WV
                     // ones, so Y is negated. For example, a reading of (0, -100) followed by Page
                     // Down sets (0, 150).
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition =
-                        new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                        new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition =
-                        new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                        new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handler after scrolling, so normal dialog key
                 // handling is kept.

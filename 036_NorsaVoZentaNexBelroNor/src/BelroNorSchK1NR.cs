@@ -608,14 +608,14 @@ namespace NorsaVo.ZentaNex.BelroNor
                             // positive ones, hence the sign flip. Scrolled 200 px down, the getter
                             // gives Y = -200 and this sets 250, moving the view 50 px further
                             // down.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
                             // Same sign flip as Page Down: from a getter Y of -200 this sets 150,
                             // moving the view 50 px up.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

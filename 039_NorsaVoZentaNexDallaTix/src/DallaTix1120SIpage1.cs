@@ -486,35 +486,35 @@ namespace NorsaVo.ZentaNex.DallaTix
 
 				if (keyData == System.Windows.Forms.Keys.Next)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 50);
 				}
 				//PageUp key
 				if (keyData == System.Windows.Forms.Keys.Prior)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 50);
 				}
 
 				//Down arrow key
 				if (keyData == System.Windows.Forms.Keys.Down)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 5);
 				}
 				//Up arrow key
 				if (keyData == System.Windows.Forms.Keys.Up)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 5);
 				}
 
 				//Right arrow key
 				if (keyData == System.Windows.Forms.Keys.Right)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) + 50, -this.AutoScrollPosition.Y);
 				}
 
 				//Left arrow key
 				if (keyData == System.Windows.Forms.Keys.Left)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

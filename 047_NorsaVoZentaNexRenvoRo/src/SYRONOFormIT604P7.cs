@@ -487,12 +487,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
 								// The AutoScrollPosition getter returns negative offsets, so Y is
 								// negated before adding 50. For example, scrolled 100 px down, the
 								// getter gives -100 and this sets 150.
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}

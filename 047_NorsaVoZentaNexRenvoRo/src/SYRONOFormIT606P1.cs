@@ -520,12 +520,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
                                 // setter takes positive ones, so Y is negated first. Scrolled 120
                                 // pixels down, the getter gives -120, and Page Down sets 120 + 50
                                 // = 170.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 50);
                                 e.Handled = true;
                             }
                         }

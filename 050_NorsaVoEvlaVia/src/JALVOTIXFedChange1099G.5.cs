@@ -397,14 +397,14 @@ namespace NorsaVo.EvlaVia
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // offsets, so the Y sign is flipped; 50 pixels per key, e.g. a
                                 // read of -200 becomes 250 to move down.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
                                 // Same sign flip as Page Down, moving 50 pixels back up; e.g. a
                                 // read of -200 becomes 150.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

@@ -482,14 +482,14 @@ namespace NorsaVo.EvlaVia {
                                 // setter takes a positive one, so the Y value is negated. For
                                 // example, scrolled 120 px down, the getter gives -120 and this
                                 // sets 170, moving 50 px further down.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
                                 // This uses the same sign flip as above, moving 50 px up. Scrolled
                                 // 120 px down, it sets 70.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

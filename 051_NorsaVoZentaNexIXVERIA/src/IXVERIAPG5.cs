@@ -1278,12 +1278,12 @@ namespace NorsaVo.ZentaNex.IXVERIA
                                 // AutoScrollPosition reads back as negative offsets but is set
                                 // with positive ones. The Y value is negated before 50 is added or
                                 // subtracted.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

@@ -1090,12 +1090,12 @@ namespace NorsaVo.ZentaNex.MelmeRo
 					{
 						// AutoScrollPosition reads back negative, so it is negated before the
 						// offset is added; setting it takes a positive value.
-						this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+						this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
 						e.Handled = true;
 					}
 					else if (e.KeyCode == Keys.Prior)
 					{
-						this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+						this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
 						e.Handled = true;
 					}
 				}

@@ -266,12 +266,12 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }

@@ -309,27 +309,27 @@ namespace NorsaVo.RALVIVO
                     // positive ones, so the value is negated first. For example, scrolled 120
                     // down, the getter gives Y = -120, and Page Down sets 170. Page Up/Down move
                     // 50 pixels and the arrow keys 5. The control clamps values below zero.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, ((-AutoScrollPosition.Y) + 50));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, ((-AutoScrollPosition.Y) + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, ((-AutoScrollPosition.Y) - 50));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, ((-AutoScrollPosition.Y) - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, ((-AutoScrollPosition.Y) + 5));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, ((-AutoScrollPosition.Y) + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, ((-AutoScrollPosition.Y) - 5));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, ((-AutoScrollPosition.Y) - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(((-AutoScrollPosition.X) + 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(((-AutoScrollPosition.X) + 50), -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(((-AutoScrollPosition.X) - 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(((-AutoScrollPosition.X) - 50), -AutoScrollPosition.Y);
                 }
                 // The key is still passed on after scrolling, so normal dialog-key handling such
                 // as focus movement also happens.

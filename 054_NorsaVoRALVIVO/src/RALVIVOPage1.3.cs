@@ -329,17 +329,17 @@ namespace NorsaVo.RALVIVO
 					// The AutoScrollPosition getter returns negative offsets, but the setter
 					// expects positive ones, hence the negation. Scrolled 100 down, Y reads -100,
 					// and Page Down sets 150.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				} else if ((keyData == System.Windows.Forms.Keys.Prior)) {
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				} else if ((keyData == System.Windows.Forms.Keys.Down)) {
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				} else if ((keyData == System.Windows.Forms.Keys.Up)) {
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				} else if ((keyData == System.Windows.Forms.Keys.Right)) {
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				} else if ((keyData == System.Windows.Forms.Keys.Left)) {
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			} else {

@@ -298,34 +298,34 @@ namespace NorsaVo.RALVIVO
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so the Y value is negated before adding the step; e.g. reading
                     // (0,-120) and pressing Page Down sets a position of 120 + 50 = 170.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 
                 }
                 else if (keyData == Keys.Right)
                 {
                     // The X value is negated for the same reason as the vertical case, and the Y
-                    // value is passed through unchanged.
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    // value is negated too.
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 
                 }
 

@@ -534,27 +534,27 @@ namespace NorsaVo.ZentaNex.MD
                     // The AutoScrollPosition getter returns negative offsets, so it is negated
                     // before adding. For example, a view scrolled 100 pixels down reads Y = -100,
                     // and Page Down sets it to 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 5));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 5));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) + 50), -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) - 50), -this.AutoScrollPosition.Y);
                 }
 
                 // The base handler still runs, so normal dialog-key processing follows the scroll.

@@ -291,30 +291,30 @@ namespace NorsaVo.ZentaNex.MD
                     // ones, so the Y value is negated before adding the 50-pixel page step;
                     // without the negation the view would jump. Setting a value beyond the scroll
                     // range is clamped by Windows Forms.
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50)));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50)));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50)));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50)));
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys scroll in 5-pixel steps, a tenth of the page step.
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5)));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5)));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5)));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5)));
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Horizontal steps negate X for the same reason as the vertical ones and use a
                     // 50-pixel step.
-                    this.AutoScrollPosition = (new Point((-this.AutoScrollPosition.X + 50), this.AutoScrollPosition.Y));
+                    this.AutoScrollPosition = (new Point((-this.AutoScrollPosition.X + 50), -this.AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = (new Point((-this.AutoScrollPosition.X - 50), this.AutoScrollPosition.Y));
+                    this.AutoScrollPosition = (new Point((-this.AutoScrollPosition.X - 50), -this.AutoScrollPosition.Y));
                 }
            
                 return base.ProcessDialogKey(keyData);

@@ -430,12 +430,12 @@ namespace NorsaVo.ZentaNex.RALLEZO
 								// getter gives Y = -120 and PageDown sets 170. Page keys scroll
 								// only when focus is inside an UltraTextEditor; elsewhere they are
 								// left unhandled.
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
 								e.Handled = true;
 							}
 						}

@@ -491,12 +491,12 @@ namespace NorsaVo.ZentaNex.GalbeRel
                                     // The AutoScrollPosition getter returns negative coordinates
                                     // but the setter expects positive ones, hence the sign flip. A
                                     // getter Y of -120 sets 170 here, scrolling down 50 px.
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
 

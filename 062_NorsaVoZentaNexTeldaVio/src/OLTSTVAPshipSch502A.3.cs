@@ -480,37 +480,37 @@ namespace NorsaVo.ZentaNex.TeldaVio
                 {
                     //Page Down 
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     //Page Up
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     //Cursor Down
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     //Cursor Up
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     //Next Window
                     this.AutoScrollPosition =
-                        new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                        new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     //Previous Window
                     this.AutoScrollPosition =
-                        new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                        new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handler, so normal dialog-key processing happens
                 // after the scroll.

@@ -1068,12 +1068,12 @@ namespace NorsaVo.ZentaNex.TeldaVio
                                     // The AutoScrollPosition getter returns negative offsets, so
                                     // the Y value is negated before 50 is added. For example, a
                                     // getter Y of -100 sets 150 for Page Down and 50 for Page Up.
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }

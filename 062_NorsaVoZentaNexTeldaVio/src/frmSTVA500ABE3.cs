@@ -548,12 +548,12 @@ namespace NorsaVo.ZentaNex.TeldaVio
                                     // AutoScrollPosition reads back as negative offsets, so Y is
                                     // negated before use. Page Down scrolls 50 pixels further
                                     // down, and Page Up (below) 50 pixels back.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }

@@ -423,13 +423,13 @@ namespace NorsaVo.ZentaNex.TeldaVio
 						{
 							if (e.KeyCode == Keys.Next)
 							{
-								base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+								base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 								return;
 							}
 							if (e.KeyCode == Keys.Prior)
 							{
-								base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+								base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 								return;
 							}

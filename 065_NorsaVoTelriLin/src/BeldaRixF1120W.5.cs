@@ -257,20 +257,20 @@ namespace NorsaVo.TelriLin {
                 if( keyData == System.Windows.Forms.Keys.Next ) {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so the Y is negated before adding 50. Example: a read of -200 becomes
-                    // a set of 250. X is passed through as read and keeps its sign.
-                    this.AutoScrollPosition = new System.Drawing.Point( this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50 );
+                    // a set of 250. X is negated the same way.
+                    this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50 );
                 } else if( keyData == System.Windows.Forms.Keys.Prior ) {
-                    this.AutoScrollPosition = new System.Drawing.Point( this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50 );
+                    this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50 );
                 } else if( keyData == System.Windows.Forms.Keys.Down ) {
-                    this.AutoScrollPosition = new System.Drawing.Point( this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5 );
+                    this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5 );
                 } else if( keyData == System.Windows.Forms.Keys.Up ) {
-                    this.AutoScrollPosition = new System.Drawing.Point( this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5 );
+                    this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5 );
                 } else if( keyData == System.Windows.Forms.Keys.Right ) {
-                    // Right and Left move 50 pixels along X and pass Y through as read; Down and
+                    // Right and Left move 50 pixels along X and negate Y as well; Down and
                     // Up move only 5 pixels per press.
-                    this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y );
+                    this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y );
                 } else if( keyData == System.Windows.Forms.Keys.Left ) {
-                    this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y );
+                    this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y );
                 }
                 return base.ProcessDialogKey( keyData );
             } else {

@@ -23,29 +23,29 @@ namespace NorsaVo.TelriLin
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so the current Y is negated before adding the step. For example, a
                     // reading of -200 becomes a set of 250 on Page Down.
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -(base.AutoScrollPosition.Y) + 50);
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -(base.AutoScrollPosition.Y) + 50);
                 }
                 else if ((keyData == Keys.Prior))
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -(base.AutoScrollPosition.Y) - 50);
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -(base.AutoScrollPosition.Y) - 50);
                 }
                 else if ((keyData == Keys.Down))
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -(base.AutoScrollPosition.Y) + 5);
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -(base.AutoScrollPosition.Y) + 5);
                 }
                 else if ((keyData == Keys.Up))
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -(base.AutoScrollPosition.Y) - 5);
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -(base.AutoScrollPosition.Y) - 5);
                 }
                 else if ((keyData == Keys.Right))
                 {
                     // The same negation applies on the horizontal axis. Left and Right move 50
                     // pixels per key press, the same as Page Up and Page Down.
-                    base.AutoScrollPosition = new System.Drawing.Point(-(base.AutoScrollPosition.X) + 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new System.Drawing.Point(-(base.AutoScrollPosition.X) + 50, -base.AutoScrollPosition.Y);
                 }
                 else if ((keyData == Keys.Left))
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(-(base.AutoScrollPosition.X) - 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new System.Drawing.Point(-(base.AutoScrollPosition.X) - 50, -base.AutoScrollPosition.Y);
                 }
                 // The base handler still runs after scrolling, so arrow keys also move focus
                 // between fields as usual.

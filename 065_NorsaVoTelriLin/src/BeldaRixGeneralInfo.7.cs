@@ -396,27 +396,27 @@ namespace NorsaVo.TelriLin
                          // AutoScrollPosition reads back as negative offsets but is set with
                          // positive ones, hence the sign flip. Scrolled 100 px down, Y reads -100
                          // and Page Down sets 100 + 50 = 150.
-                         AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                         AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                      }
                      else if (keyData == Keys.Prior)
                      {
-                         AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                         AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                      }
                      else if (keyData == Keys.Down)
                      {
-                         AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                         AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                      }
                      else if (keyData == Keys.Up)
                      {
-                         AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                         AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                      }
                      else if (keyData == Keys.Right)
                      {
-                         AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                         AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                      }
                      else if (keyData == Keys.Left)
                      {
-                         AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                         AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                      }
                 // The key still goes to the base handler after scrolling, so normal dialog-key
                 // handling is kept.

@@ -68,22 +68,22 @@ namespace NorsaVo.TelriLin
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so the read value is negated first. For example, scrolled 100 pixels
                     // down gives Y = -100, and Page Down sets 100 + 50 = 150.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down )
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right )
@@ -91,12 +91,12 @@ namespace NorsaVo.TelriLin
                     // The same sign flip applies on the horizontal axis. Scrolled 30 pixels right
                     // gives X = -30, and Right Arrow sets 30 + 50 = 80.
                     AutoScrollPosition = new Point(-AutoScrollPosition.X + 50,
-                        AutoScrollPosition.Y);
+                        -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     AutoScrollPosition = new Point(-AutoScrollPosition.X - 50,
-                        AutoScrollPosition.Y);
+                        -AutoScrollPosition.Y);
                 }
 
                 // Returning the base result keeps normal dialog key handling, such as focus

@@ -148,14 +148,14 @@ namespace NorsaVo.ZentaNex.ValleNex
                             // AutoScrollPosition is read back as negative but set as positive, so
                             // the sign is flipped before the 50 pixels are added. For example, a
                             // read value of -200 becomes 250, which scrolls 50 pixels down.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
                             // Same sign flip as above. For example, a read value of -200 becomes
                             // 150, which scrolls 50 pixels up.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }

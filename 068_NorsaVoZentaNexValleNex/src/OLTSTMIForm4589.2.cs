@@ -128,12 +128,12 @@ namespace NorsaVo.ZentaNex.ValleNex
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
