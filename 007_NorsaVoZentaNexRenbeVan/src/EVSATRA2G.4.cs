@@ -119,9 +119,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
         }
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData) {
-            // Arrow and page keys scroll this panel only while GetScrollState(2) is true.
+            // Arrow and page keys scroll this panel only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true.
             // Otherwise every key goes straight to the base handler.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.PageDown)
                 {

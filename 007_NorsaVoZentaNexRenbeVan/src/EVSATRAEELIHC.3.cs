@@ -16,9 +16,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling applies only while the horizontal scroll bar is visible. Page
+            // Keyboard scrolling applies only while a scroll bar is visible. Page
             // Up/Down move 50 px, Up/Down move 5 px and Left/Right move 50 px sideways.
-            if ((this.GetScrollState(ScrollStateHScrollVisible)))
+            if ((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)))
             {
                 if (keyData == Keys.Next)
                 {

@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
 
             //To know the scroll is active or not
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -524,10 +524,10 @@ namespace NorsaVo.ZentaNex.RenbeVan
         #region Page Scroll Key
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 0x0002 asks for the vertical scroll bar state; key scrolling applies only when it is
+            // Key scrolling applies only when either scroll bar is
             // shown. AutoScrollPosition reads back negative, so it is negated before the offset is
             // added.
-            if (GetScrollState(0x0002))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == (Keys.Next))
                 {

@@ -451,9 +451,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
   protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
   {
-   // Key scrolling applies only while the horizontal scroll bar is visible. Otherwise the keys go
+   // Key scrolling applies only while a scroll bar is visible. Otherwise the keys go
    // straight to the base handler.
-   if (GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true)
+   if (GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
    {
     if (keyData == Keys.PageDown)
     {

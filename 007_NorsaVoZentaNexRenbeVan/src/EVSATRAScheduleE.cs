@@ -441,9 +441,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
         //Key Stroke scrolling
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 0x00000002 is the vertical-scroll state flag that GetScrollState tests. Keys are
-            // handled here only while the vertical scroll bar is present.
-            if (this.GetScrollState(0x00000002) == true)
+            // Keys are handled here only while a scroll bar is present.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

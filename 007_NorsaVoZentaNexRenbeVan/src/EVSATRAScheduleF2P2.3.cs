@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2)) // vertical scroll bar is visible
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) // a scroll bar is visible
             {
                 if (keyData == Keys.Next)
                 {
@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
                 // The base handler still runs after scrolling, so arrow and page keys also keep
                 // their default dialog behaviour. The Left and Right scrolling only happens while
-                // the vertical scroll bar is visible.
+                // a scroll bar is visible.
                 return base.ProcessDialogKey(keyData);
             }
             else

@@ -847,9 +847,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll state 2 is the vertical scrollbar. The arrow and page keys scroll the screen
-            // only while it is shown.
-            if (this.GetScrollState(2))
+            // The arrow and page keys scroll the screen
+            // only while a scrollbar is shown.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                     this.AutoScrollPosition = new System.Drawing.Point((int)this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);

@@ -502,9 +502,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // GetScrollState(2) tests whether the vertical scroll bar is visible. Without it, the
+            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests whether either scroll bar is visible. Without it, the
             // keys get only the default handling.
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -404,9 +404,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) tests the ScrollStateHScrollVisible flag. The keys below move the
-            // view only while that scroll state is set.
-            if (this.GetScrollState(2) == true)
+            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests both scroll bar flags. The keys below move the
+            // view only while either flag is set.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

@@ -473,12 +473,12 @@ namespace NorsaVo.ZentaNex.RenbeVan
         }
 
         /// <summary>
-        /// These keys scroll the whole screen only while the vertical scroll state holds. In every
+        /// These keys scroll the whole screen only while the scroll state holds. In every
         /// case the key still passes on to the base handler.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 //Next
                 if (keyData == Keys.Next)

@@ -92,9 +92,8 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 2 is the vertical-scrollbar-visible flag, so keys are remapped only while the screen
-            // can scroll vertically.
-            if (this.GetScrollState(2))
+            // Keys are remapped only while the screen shows a scrollbar.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 //For Page Down key movement in the screen
                 if (keyData == Keys.Next)

@@ -73,9 +73,9 @@ namespace NorsaVo.ZentaNex.RenbeVan {
         /// To Set AutoScrollPosition
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData) {
-            // Key scrolling happens only while the horizontal scroll bar is shown. Otherwise every
+            // Key scrolling happens only while a scroll bar is shown. Otherwise every
             // key goes straight to the base handling.
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true) {
+            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true) {
                 if (keyData == Keys.Next) {
                     // The AutoScrollPosition getter returns negative offsets and the setter takes
                     // positive ones, hence the negation. At offset 120 the getter gives -120, so

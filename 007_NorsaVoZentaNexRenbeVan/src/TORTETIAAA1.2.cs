@@ -66,9 +66,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling applies only when scroll state flag 2 is set. Otherwise every key
+            // Keyboard scrolling applies only when a scroll bar is shown. Otherwise every key
             // goes straight to the base handling.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -909,14 +909,14 @@ namespace NorsaVo.ZentaNex.RenbeVan
         }
 
         /// <summary>
-        /// Scrolls the user control with the navigation keys while scroll lock is on.
+        /// Scrolls the user control with the navigation keys while a scroll bar is shown.
         /// </summary>
         #region "Scroll Feature Implementation"
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) is the protected ScrollableControl state test. The navigation keys
+            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is the protected ScrollableControl state test. The navigation keys
             // scroll the view only while it is set. Otherwise they fall through unchanged.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

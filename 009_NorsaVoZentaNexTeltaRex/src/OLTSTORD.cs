@@ -459,10 +459,10 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     else
                     {
-                        // Page keys scroll only when the horizontal scroll bar is visible and the
+                        // Page keys scroll only when a scroll bar is visible and the
                         // focused control sits inside an UltraTextEditor. Otherwise they are not
                         // handled and reach the control as usual.
-                        if (GetScrollState(ScrollStateHScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {

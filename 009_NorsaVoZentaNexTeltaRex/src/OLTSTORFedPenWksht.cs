@@ -1495,13 +1495,13 @@ namespace NorsaVo.ZentaNex.OR
         }
 
         /// <summary>
-        /// Scrolls the page by keys only while the horizontal scrollbar is shown: 50 px per Page
+        /// Scrolls the page by keys only while a scrollbar is shown: 50 px per Page
         /// Up/Down or Left/Right, and 5 px per arrow Up/Down. The getter returns negative offsets,
         /// which is why the current value is negated before adding.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

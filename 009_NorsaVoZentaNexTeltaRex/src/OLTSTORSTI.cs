@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     else
                     {
-                        if ((GetScrollState(2) && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
+                        if ((GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                     }
                     else
                     {
-                        if (GetScrollState(2) == true && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -518,10 +518,10 @@ namespace NorsaVo.ZentaNex.JalriLio
                     }
                     else
                     {
-                        // Page keys scroll only when the horizontal scrollbar is showing and focus
+                        // Page keys scroll only when a scrollbar is showing and focus
                         // is inside an UltraTextEditor. Otherwise they stay unhandled and go to
                         // the control.
-                        if (GetScrollState(ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
 		/// <summary>
 		/// Up and Down arrows act as Shift+Tab and Tab inside text editors. Page Down and Page Up
-		/// scroll the screen by 50 pixels, but only when a vertical scroll bar is present and focus
+		/// scroll the screen by 50 pixels, but only when a scroll bar is present and focus
 		/// is inside an editor.
 		/// </summary>
 		private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 					}
 					else
 					{
-						if(GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if(GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if(e.KeyCode == Keys.Next)
 							{

@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                     }
                     else
                     {
-                        if (GetScrollState(2))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                         {
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {

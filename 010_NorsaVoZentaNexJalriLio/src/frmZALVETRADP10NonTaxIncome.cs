@@ -251,9 +251,9 @@ namespace NorsaVo.ZentaNex.JalriLio
                     }
                     else
                     {
-                        // Page Up and Page Down scroll the form only while its horizontal scroll
+                        // Page Up and Page Down scroll the form only while a scroll
                         // bar is visible and the focus is inside an UltraTextEditor.
-                        if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

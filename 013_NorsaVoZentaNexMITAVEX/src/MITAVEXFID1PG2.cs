@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2))
+                    else if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {

@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.NM
 
         /// <summary>
         /// In single-line editors, Down acts as Tab and Up as Shift+Tab. Page Down and Page Up
-        /// scroll the form by 50 pixels only when a vertical scroll bar is shown.
+        /// scroll the form by 50 pixels only when a scroll bar is shown.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.NM
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {

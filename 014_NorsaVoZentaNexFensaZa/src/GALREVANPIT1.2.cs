@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.NM
 							SendKeys.Send("+{Tab}");
 						return;
 					}
-					else if(GetScrollState(2))
+					else if(GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 					{ 
 						if(ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{

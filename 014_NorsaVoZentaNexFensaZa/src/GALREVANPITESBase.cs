@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.NM
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Next || e.KeyCode == Keys.Prior)
             {
                 // Up and Down move focus like Tab and Shift+Tab in text fields. Page Up and Page
-                // Down scroll only when the vertical scroll bar is shown and the focus is inside a
+                // Down scroll only when a scroll bar is shown and the focus is inside a
                 // text editor.
                 if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") || ActiveControl.GetType().Name.EndsWith("UltraTextEditor") || ActiveControl.GetType().Name.EndsWith("TextBox") || ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                 {
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.NM
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {

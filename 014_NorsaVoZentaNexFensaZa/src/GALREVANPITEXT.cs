@@ -328,9 +328,9 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        // Page keys scroll only when scroll state flag 2 is set and the focus sits
+                        // Page keys scroll only when a scroll bar is shown and the focus sits
                         // inside an UltraTextEditor. Otherwise the key passes through unhandled.
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        if (this.GetScrollState(2))
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                         {
                             //PageUp PageDown
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))

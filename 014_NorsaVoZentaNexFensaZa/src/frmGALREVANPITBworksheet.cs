@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.NM
         private void ChangeTabNavOnKeyUpDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Up and Down act as Shift+Tab and Tab inside text fields. PageUp and PageDown scroll
-            // only when a vertical scroll bar is present.
+            // only when a scroll bar is present.
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.PageUp)
             {
                 bool blnIsTextBox = false;
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.NM
                         }
 
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {

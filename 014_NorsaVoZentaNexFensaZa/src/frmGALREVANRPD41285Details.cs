@@ -485,8 +485,8 @@ namespace NorsaVo.ZentaNex.NM
         #endregion
         /// <summary>
         /// Down and Up are turned into Tab and Shift+Tab through SendKeys, so the arrows step
-        /// through fields. Page Down and Page Up scroll the form by 50 pixels only when scroll
-        /// state bit 0x02 is set and focus sits inside an UltraTextEditor.
+        /// through fields. Page Down and Page Up scroll the form by 50 pixels only when a scroll
+        /// bar is shown and focus sits inside an UltraTextEditor.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
@@ -518,7 +518,7 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        if (this.GetScrollState(0x02) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

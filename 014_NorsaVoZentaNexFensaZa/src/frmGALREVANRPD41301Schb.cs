@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.NM
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
             // Down and Up arrows are turned into Tab and Shift+Tab in text editors. PageDown and
-            // PageUp scroll the form by 50 pixels, but only when the vertical scrollbar is shown
+            // PageUp scroll the form by 50 pixels, but only when a scrollbar is shown
             // and the focus is inside an UltraTextEditor. AutoScrollPosition reads back negative,
             // which is why the Y value is negated.
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Next || e.KeyCode == Keys.Prior)
@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.NM
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2))
+                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {

@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        if (this.GetScrollState(2) &&
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) &&
                             this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)

@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.NM
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
             // Up and Down move focus like Shift+Tab and Tab in text-type fields, sent as
-            // keystrokes. Page keys scroll the form 50 pixels only when the vertical scroll state
+            // keystrokes. Page keys scroll the form 50 pixels only when the scroll state
             // is active and focus is inside a text editor's inner box.
             if ((e.KeyCode == Keys.Down) || (e.KeyCode == Keys.Up) || (e.KeyCode == Keys.Next) || (e.KeyCode == Keys.Prior))
             {
@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.NM
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2))
+                    else if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                     {
                         if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {

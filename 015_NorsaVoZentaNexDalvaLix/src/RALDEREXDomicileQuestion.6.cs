@@ -108,8 +108,8 @@ namespace NorsaVo.ZentaNex.WI
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            //Scroll with PAGEDOWN, PAGEUP, DOWN, UP, Right, Left Arrow Keys while Scroll Lock is on..
-            if (GetScrollState(0x2)) // ScrollLockON=0x02
+            //Scroll with PAGEDOWN, PAGEUP, DOWN, UP, Right, Left Arrow Keys while a Scroll Bar is shown..
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -398,8 +398,8 @@ namespace NorsaVo.ZentaNex.WI
 
         protected override bool ProcessDialogKey(Keys keyData)
         {//Start Of ProcessDialog
-            /* Check for Scroll Lock ON State */
-            if (this.GetScrollState(0x02))
+            /* Check for Scroll Bar Visible State */
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == (Keys.Next))
                 {

@@ -895,13 +895,12 @@ namespace NorsaVo.ZentaNex.WI
             }
         }
         /// <summary>
-        /// Gives keyboard scrolling when the vertical scrollbar is visible. 0x2 is
-        /// ScrollableControl's vertical-scroll-visible state flag.
+        /// Gives keyboard scrolling when either scrollbar is visible.
         /// </summary>
         protected override 
              bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(0x2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

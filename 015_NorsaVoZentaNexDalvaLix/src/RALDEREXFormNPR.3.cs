@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.WI
         #region Page and arrow key codes ovverriding to handle scrolling on form
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -50,9 +50,9 @@ namespace NorsaVo.ZentaNex.WI
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Bit 0x2 of the scroll state is tested; when it is clear, keys pass straight to the
+            // When no scroll bar is shown, keys pass straight to the
             // base handling with no manual scrolling.
-            if (GetScrollState(0x2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

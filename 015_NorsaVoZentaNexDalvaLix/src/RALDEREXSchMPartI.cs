@@ -721,10 +721,10 @@ namespace NorsaVo.ZentaNex.WI
         #region Scroll to Control when focused mech.
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling applies only while the horizontal scroll bar is visible.
+            // Custom scrolling applies only while a scroll bar is visible.
             // AutoScrollPosition reads back as negative offsets, so they are negated before
             // setting. For example, a read of Y = -120 sets 170 on PageDown.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

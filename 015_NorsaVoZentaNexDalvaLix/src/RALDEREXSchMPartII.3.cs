@@ -383,15 +383,15 @@ namespace NorsaVo.ZentaNex.WI
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    // GetScrollState(2) is the vertical-scroll flag, so these keys only move the
-                    // view when the control can scroll vertically. AutoScrollPosition reads back
+                    // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests both scroll bar flags, so these keys only move the
+                    // view when the control can scroll. AutoScrollPosition reads back
                     // negative offsets but is set with positive ones, so the Y is negated before
                     // adding; for example a read of -120 with PageDown sets 170. Horizontal keys
-                    // use the same rule, but only while a vertical scrollbar shows.
+                    // use the same rule.
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)

@@ -605,13 +605,13 @@ namespace NorsaVo.ZentaNex.WI
         }
 
         /// <summary>
-        /// Scroll keys work only while the horizontal scrollbar is visible. AutoScrollPosition
+        /// Scroll keys work only while a scrollbar is visible. AutoScrollPosition
         /// reads back as negative, so it is negated before offsetting. Page keys move 50 pixels;
         /// arrow keys move 5.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 switch (keyData)
                 {

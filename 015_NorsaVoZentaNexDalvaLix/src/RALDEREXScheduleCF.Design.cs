@@ -603,9 +603,9 @@ namespace NorsaVo.ZentaNex.WI
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scrolling by key applies only while the horizontal scrollbar is showing. In every
+            // Scrolling by key applies only while a scrollbar is showing. In every
             // case the key still goes on to the base handling.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

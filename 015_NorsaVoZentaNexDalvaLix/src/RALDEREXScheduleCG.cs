@@ -1283,9 +1283,9 @@ namespace NorsaVo.ZentaNex.WI
         ***********************************************************/
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) tests the vertical-scroll-visible flag, so paging keys scroll the
-            // control only while it can scroll vertically.
-            if (this.GetScrollState(2) == true)
+            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the scroll-bar-visible flags, so paging keys scroll the
+            // control only while it can scroll.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
@@ -1312,8 +1312,8 @@ namespace NorsaVo.ZentaNex.WI
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // Left and Right shift the view 50 px horizontally, but only when the vertical
-                    // scroll bar is visible, since that is the only state tested.
+                    // Left and Right shift the view 50 px horizontally, but only when a
+                    // scroll bar is visible.
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,
                         -this.AutoScrollPosition.Y);
                 }

@@ -550,10 +550,10 @@ namespace NorsaVo.ZentaNex.WI
         }
 
         // Scrolls the control with the page and arrow keys
-        // while the horizontal scroll bar is visible.
+        // while a scroll bar is visible.
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
             {
                 // Scroll when page down is pressed
                 if (keyData == Keys.PageDown)

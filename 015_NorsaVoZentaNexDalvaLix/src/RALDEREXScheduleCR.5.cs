@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.WI
     }
     protected override bool ProcessDialogKey(Keys keyData)
     {
-      if (this.GetScrollState(2))
+      if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
       {
         if (keyData == Keys.Next)
         {

@@ -635,14 +635,14 @@ namespace NorsaVo.ZentaNex.WI
 
         #region "Method ToProcess Scroll Tabs, PageUp/Down when Scroller Visible"
         /// <summary>
-        /// When the vertical scroll bar shows, paging keys scroll 50 pixels and arrow keys scroll 5
+        /// When a scroll bar shows, paging keys scroll 50 pixels and arrow keys scroll 5
         /// pixels vertically or 50 horizontally. The key is then still passed to the base handling.
         /// AutoScrollPosition reads back negative, which is why it is negated before the offset is
         /// added.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);

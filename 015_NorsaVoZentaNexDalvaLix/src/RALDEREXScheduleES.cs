@@ -424,9 +424,9 @@ namespace NorsaVo.ZentaNex.WI
         {
 
             // AutoScrollPosition reads back as negative offsets, so each value is negated before
-            // the step is added. Keys scroll the screen only while the horizontal scroll bar is
+            // the step is added. Keys scroll the screen only while a scroll bar is
             // visible; in every case the key is still passed on to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

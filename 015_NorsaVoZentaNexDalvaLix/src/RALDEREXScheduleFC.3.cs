@@ -286,9 +286,9 @@ namespace NorsaVo.ZentaNex.WI
         
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys are handled here only when a horizontal scrollbar is shown. The key is always
+            // Keys are handled here only when a scrollbar is shown. The key is always
             // passed on to the base class afterwards.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if ((keyData == Keys.PageDown))
                 {

@@ -852,9 +852,8 @@ namespace NorsaVo.ZentaNex.WI
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // State 2 is the vertical-scrollbar-visible flag, so the keys scroll the screen only
-            // when it is taller than its view.
-            if (this.GetScrollState(2))
+            // The keys scroll the screen only while a scrollbar is shown.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

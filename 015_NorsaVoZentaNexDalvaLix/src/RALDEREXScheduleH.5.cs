@@ -24,9 +24,9 @@ namespace NorsaVo.ZentaNex.WI
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// Keyboard scrolling happens only while the horizontal scroll bar state is set,
+			// Keyboard scrolling happens only while a scroll bar is shown,
 			// including for Up and Down; otherwise keys go straight to base handling.
-			if(GetScrollState(ScrollStateHScrollVisible)) // It returns True if it is Enabled else returns False
+			if(GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) // It returns True if it is Enabled else returns False
 			{
 				if(keyData == Keys.Next) // Page Down Key
 				{

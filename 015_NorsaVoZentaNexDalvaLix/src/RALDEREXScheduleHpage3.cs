@@ -480,9 +480,9 @@ namespace NorsaVo.ZentaNex.WI
         //wrote this proc to get the event on arrow keys when the dynamic tab is picked up
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys scroll only while the horizontal scroll bar is shown. Otherwise
+            // Arrow and page keys scroll only while a scroll bar is shown. Otherwise
             // the key goes straight to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

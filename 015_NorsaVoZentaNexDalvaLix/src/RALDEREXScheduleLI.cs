@@ -551,7 +551,7 @@ namespace NorsaVo.ZentaNex.WI
         //Overriding the tab keys etc and making the corresponding functionalities
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

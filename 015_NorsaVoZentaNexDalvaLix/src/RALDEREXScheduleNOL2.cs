@@ -608,9 +608,8 @@ namespace NorsaVo.ZentaNex.WI
         #region Overriding Screen Functions
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll keys are handled here only while the vertical scroll bar is shown. Value 2 is
-            // the vertical-visible bit of ScrollableControl.
-            if (this.GetScrollState(2))
+            // Scroll keys are handled here only while a scroll bar is shown.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

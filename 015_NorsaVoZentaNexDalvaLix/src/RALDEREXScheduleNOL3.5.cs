@@ -68,9 +68,9 @@ namespace NorsaVo.ZentaNex.WI
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys are remapped to scrolling only while scroll state bit 2 is set;
+            // Arrow and page keys are remapped to scrolling only while a scroll bar is shown;
             // otherwise every key goes to the base class unchanged.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

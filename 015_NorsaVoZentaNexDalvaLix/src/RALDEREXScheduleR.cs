@@ -423,12 +423,12 @@ namespace NorsaVo.ZentaNex.WI
         }
 
         /// <summary>
-        /// Arrow and page keys scroll the panel, but only while the horizontal scrollbar is
+        /// Arrow and page keys scroll the panel, but only while a scrollbar is
         /// visible. The key is always passed on to the base handler afterwards.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
             {
                 // Handling PgUp/PgDn/Up/Down/Left/Right to allow scrolling with Keyboard
                 if (keyData == System.Windows.Forms.Keys.PageDown)

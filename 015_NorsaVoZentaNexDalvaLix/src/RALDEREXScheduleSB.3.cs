@@ -399,9 +399,9 @@ namespace NorsaVo.ZentaNex.WI
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scrolling is adjusted only when the vertical scroll bar is shown, the meaning given
-            // here to GetScrollState(2). Either way the key still goes on to the base handler.
-            if (this.GetScrollState(2))
+            // Scrolling is adjusted only when a scroll bar is shown, the meaning given
+            // here to GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible). Either way the key still goes on to the base handler.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

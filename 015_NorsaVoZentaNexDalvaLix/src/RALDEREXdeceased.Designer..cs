@@ -406,8 +406,8 @@ namespace NorsaVo.ZentaNex.WI
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // This applies only while the vertical scrollbar is visible.
-            if (GetScrollState(2) == true)
+            // This applies only while a scrollbar is visible.
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 // The AutoScrollPosition getter returns negative offsets, but the setter expects
                 // positive ones, so the current value is negated. For example, a Y of -100

@@ -1234,10 +1234,10 @@ namespace NorsaVo.ZentaNex.WI
         #region Key Navigation
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The handling applies only while a vertical scrollbar is shown. AutoScrollPosition
+            // The handling applies only while a scrollbar is shown. AutoScrollPosition
             // reads as negative, so its sign is flipped before the offset is added. For example, a
             // reading of -100 with Page Down sets the position to 150.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -769,7 +769,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
         }
         /// <summary>
         /// Down and Up act as Tab and Shift+Tab inside text boxes. Page Down and Page Up scroll the
-        /// form by 50 pixels, but only when a vertical scroll bar is shown. AutoScrollPosition
+        /// form by 50 pixels, but only when a scroll bar is shown. AutoScrollPosition
         /// reads back as a negative value, so it is negated before the offset is applied.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
@@ -800,7 +800,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {

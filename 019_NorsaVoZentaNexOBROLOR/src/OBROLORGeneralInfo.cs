@@ -2039,7 +2039,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == System.Windows.Forms.Keys.PageDown)
                 {

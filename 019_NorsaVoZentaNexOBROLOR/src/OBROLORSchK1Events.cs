@@ -397,9 +397,9 @@ namespace NorsaVo.ZentaNex.OBROLOR
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll-state flag 2 is tested here; without it every key goes straight to the base
+            // A scroll bar must be shown here; without one every key goes straight to the base
             // handler.
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

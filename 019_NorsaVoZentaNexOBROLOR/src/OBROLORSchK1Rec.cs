@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 		//Allow Mouse Scroll For The Page.
 		protected override bool ProcessDialogKey(Keys keyData)  
 		{  
-			if (GetScrollState(0x2))  
+			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))  
 			{  
 				if (keyData == Keys.PageDown)
 				{

@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
         //Function for arrow key movement
         protected override Boolean ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

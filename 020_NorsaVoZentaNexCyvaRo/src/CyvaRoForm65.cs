@@ -719,9 +719,9 @@ namespace NorsaVo.ZentaNex.CyvaRo
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Bar 2 is the vertical scroll bar. Page keys move by 50 pixels and arrow keys by 5
+            // While a scroll bar is shown, page keys move by 50 pixels and arrow keys by 5
             // (left and right by 50). AutoScrollPosition reads back negative, hence the sign flip.
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
 
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

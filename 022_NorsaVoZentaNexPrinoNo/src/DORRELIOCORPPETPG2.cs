@@ -596,10 +596,10 @@ namespace NorsaVo.ZentaNex.PrinoNo
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // Scroll state 2 is the vertical-scroll flag. While the page scrolls, PageUp and
+            // While the page scrolls, PageUp and
             // PageDown move it 50 pixels and the arrow keys move it 5. AutoScrollPosition reads
             // back negative, so its sign is flipped before being set.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -725,11 +725,11 @@ namespace NorsaVo.ZentaNex.PrinoNo
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The arrow and page keys scroll the control only while the horizontal scrollbar is
+            // The arrow and page keys scroll the control only while a scrollbar is
             // visible. AutoScrollPosition reads back negative, so its sign is flipped before the
             // offset is added. Page keys move 50 pixels vertically, Up and Down move 5, and Left
             // and Right move 50 horizontally.
-            bool scrollableStatus = GetScrollState(ScrollStateHScrollVisible);
+            bool scrollableStatus = GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible);
             if (scrollableStatus)
             {
                 if (keyData == Keys.Next)

@@ -433,9 +433,9 @@ namespace NorsaVo.ZentaNex.PrinoNo
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 0x2 is the vertical scroll-state bit. Without a vertical scroll bar the keys go
+            // Without a scroll bar the keys go
             // straight to the base handling.
-            if (this.GetScrollState(0x2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

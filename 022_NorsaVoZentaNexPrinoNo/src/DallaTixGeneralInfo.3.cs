@@ -68,12 +68,12 @@ public partial class DallaTixGeneralInfo : System.Windows.Forms.UserControl {
     }
 
     /// <summary>
-    /// Keyboard scrolling applies only while the horizontal scroll bar is visible. Page keys move
+    /// Keyboard scrolling applies only while a scroll bar is visible. Page keys move
     /// 50 pixels vertically, Up and Down move 5, and Left and Right move 50 horizontally. The key
     /// is always passed on to the base class as well.
     /// </summary>
     protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData) {
-        if (this.GetScrollState(ScrollStateHScrollVisible)) {
+        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
             if (keyData == System.Windows.Forms.Keys.PageDown) {
                 // AutoScrollPosition reads back as negative offsets but is set with positive ones,
                 // so each axis is negated before the step is added.

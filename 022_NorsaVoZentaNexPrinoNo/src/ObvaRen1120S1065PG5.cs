@@ -762,12 +762,12 @@ namespace NorsaVo.ZentaNex.PrinoNo
 
 
         /// <summary>
-        /// Only when the vertical scrollbar is visible (scroll state 0x02) are the paging and arrow
+        /// Only when a scrollbar is visible are the paging and arrow
         /// keys turned into scrolling. The key is always passed on to the base class as well.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(0x02) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -672,7 +672,7 @@ namespace NorsaVo.TalviRel
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2))
+                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {

@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -506,9 +506,9 @@ namespace NorsaVo.ZentaNex.WelneNo
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling applies only while the horizontal scrollbar is visible. Page keys
+            // Custom scrolling applies only while a scrollbar is visible. Page keys
             // move 50 pixels vertically, Up and Down move 5, and Left and Right move 50.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(0x02))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 		}
 		/// <summary>
 		/// Up and Down act like Shift+Tab and Tab in text editors; PageUp and PageDown scroll the
-		/// panel 50 pixels, but only when the horizontal scroll bar is visible and focus is inside
+		/// panel 50 pixels, but only when a scroll bar is visible and focus is inside
 		/// an UltraTextEditor.
 		/// </summary>
 		private void ChangeTabNavOnKeyUpDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 					}
 					else
 					{ 
-						if (GetScrollState(ScrollStateHScrollVisible))
+						if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 						{ 
 							if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 							{

@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 					}
 					else
 					{
-						if (this.GetScrollState(0x02) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // set to Horizontal Scroll bar available
+						if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // set when either Scroll bar is available
 						{
 							if (e.KeyCode == Keys.Next)
 							{

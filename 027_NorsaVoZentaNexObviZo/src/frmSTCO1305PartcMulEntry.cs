@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 
         /// <summary>
         /// Up/Down are turned into Tab/Shift+Tab on editors so arrow keys walk the fields.
-        /// PageUp/PageDown scroll the form by 50 px only when a horizontal scroll bar shows.
+        /// PageUp/PageDown scroll the form by 50 px only when a scroll bar shows.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {

@@ -99,10 +99,10 @@ namespace NorsaVo.ZentaNex.OK
 		///</summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// Keyboard scrolling applies only while the horizontal scrollbar is visible. The key
+			// Keyboard scrolling applies only while a scrollbar is visible. The key
 			// is always passed on to the base class afterwards, so normal focus movement still
 			// happens.
-			if (GetScrollState(ScrollStateHScrollVisible))
+			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{

@@ -276,12 +276,12 @@ namespace NorsaVo.ZentaNex.OK
         }
 
         /// <summary>
-        /// Paging and arrow keys scroll the page only while scroll state flag 2 is set. The key is
+        /// Paging and arrow keys scroll the page only while a scroll bar is shown. The key is
         /// then still passed to the base for normal handling.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -163,9 +163,9 @@ namespace NorsaVo.ZentaNex.OK
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // Scrolls only when scroll state bit 2 is set. Either way the key still goes to the
+            // Scrolls only when a scroll bar is shown. Either way the key still goes to the
             // base handler, so normal dialog-key handling still runs.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 // The AutoScrollPosition getter returns negative offsets, while the setter takes
                 // positive ones. So Y is negated first. Scrolled 120 px down, the getter gives

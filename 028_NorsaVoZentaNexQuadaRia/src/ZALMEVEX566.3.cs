@@ -429,14 +429,14 @@ namespace NorsaVo.ZentaNex.OK
             }
         }
         /// <summary>
-        /// Only acts when a vertical scroll bar is present (scroll state 2). AutoScrollPosition
+        /// Only acts when a scroll bar is present. AutoScrollPosition
         /// reads back negative but is set positive, hence the negated Y. PageDown and PageUp move
         /// 50 pixels and the arrow keys move 5. The key is then still passed to the base class, so
         /// focus navigation still happens.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == (Keys.Next))
                 {
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.OK
                 else if (keyData == (Keys.Right))
                 {
                     // Left and Right move horizontally by 50 pixels. They still need the
-                    // vertical-scroll state checked above.
+                    // scroll state checked above.
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == (Keys.Left))

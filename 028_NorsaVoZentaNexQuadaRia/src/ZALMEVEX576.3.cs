@@ -341,13 +341,13 @@ namespace NorsaVo.ZentaNex.OK
 
         #region USERCONTROL SCROLLING USING ARROW KEYS
         /// <summary>
-        /// Scroll keys are handled only while the horizontal scroll bar is visible. Page keys move
+        /// Scroll keys are handled only while a scroll bar is visible. Page keys move
         /// 50 pixels and arrow keys move 5 vertically; Left and Right move 50 horizontally. Every
         /// key, handled or not, is still passed to the base class.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -609,10 +609,10 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Paging and arrow keys scroll the form only while the vertical scroll bar is present.
+            // Paging and arrow keys scroll the form only while a scroll bar is present.
             // AutoScrollPosition reads back as negative, so it is negated before an offset is
             // applied. Every key is still passed to the base handling.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -23,9 +23,9 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         /// </summary>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // Keys only scroll the panel while its horizontal scroll bar state is set. Otherwise
+            // Keys only scroll the panel while a scroll bar is shown. Otherwise
             // every key goes straight to the base handling below.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -458,9 +458,9 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The scroll keys act only while the horizontal scroll bar is shown. Otherwise the key
+            // The scroll keys act only while a scroll bar is shown. Otherwise the key
             // goes straight to the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

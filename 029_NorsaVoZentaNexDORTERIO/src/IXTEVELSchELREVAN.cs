@@ -519,13 +519,13 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         }
 
         /// <summary>
-        /// Scrolls the screen by keyboard only while the horizontal scrollbar is visible: 50 px per
+        /// Scrolls the screen by keyboard only while a scrollbar is visible: 50 px per
         /// Page Up/Down or Left/Right, and 5 px per Up/Down. The key is then still passed on to the
         /// base handler.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true)
+            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

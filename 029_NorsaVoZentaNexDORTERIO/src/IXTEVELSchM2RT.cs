@@ -850,9 +850,9 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys scroll the control only while a horizontal scroll bar is shown;
+            // Arrow and page keys scroll the control only while a scroll bar is shown;
             // otherwise they keep their normal handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible) == false)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == false)
             {
                 return base.ProcessDialogKey(keyData);
             }

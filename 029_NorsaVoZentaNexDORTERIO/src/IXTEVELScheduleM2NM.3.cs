@@ -346,11 +346,11 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         /* The below function has to be called to make it work the up,down,left,right,pgup,pgdn keys with the provided scroll bars*/
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The keys scroll only while the vertical scroll bar is shown. Page keys move 50
+            // The keys scroll only while a scroll bar is shown. Page keys move 50
             // pixels, arrow keys move 5 vertically and 50 horizontally. AutoScrollPosition reads
             // back negative, so it is negated before the offset is added. Either way the key still
             // goes to the base handler.
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

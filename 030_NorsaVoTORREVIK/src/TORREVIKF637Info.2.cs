@@ -106,10 +106,10 @@ namespace NorsaVo.TORREVIK
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // GetScrollState(2) checks the vertical-scroll flag of ScrollableControl, so these key
-            // shortcuts only move the view when a vertical scroll bar is showing. Without one,
+            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) checks the scroll-bar flags of ScrollableControl, so these key
+            // shortcuts only move the view when a scroll bar is showing. Without one,
             // every key goes straight to the base handling.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
 
                 if (keyData == Keys.Next)

@@ -147,9 +147,9 @@ namespace NorsaVo.TORREVIK {
         }
 
         protected override bool ProcessDialogKey(Keys keyData) {
-            // GetScrollState(0x00000002) tests the vertical scroll bar; without one the keys fall
+            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the scroll bars; without one the keys fall
             // straight through to the base handling.
-            if (GetScrollState(0x00000002)) {
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
                 if (keyData == Keys.Next) {
                     // AutoScrollPosition reads back negative but is set with positive offsets, so
                     // the Y is negated before adding. For example, scrolled 120 down it reads -120
@@ -163,7 +163,7 @@ namespace NorsaVo.TORREVIK {
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 } else if (keyData == Keys.Right) {
                     // The horizontal step is 50 with the same sign flip, and it is only reached
-                    // when the vertical bar is showing.
+                    // when a scroll bar is showing.
                     AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 } else if (keyData == Keys.Left) {
                     AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);

@@ -664,7 +664,7 @@ namespace NorsaVo.TORREVIK
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, (-(AutoScrollPosition.Y) + 50));

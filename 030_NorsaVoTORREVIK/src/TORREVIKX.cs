@@ -944,11 +944,11 @@ namespace NorsaVo.TORREVIK
         //Scroll the group box with arrow keys
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys scroll the control only while the horizontal scrollbar is
+            // Arrow and page keys scroll the control only while a scrollbar is
             // visible. The getter returns negative offsets and the setter takes positive ones,
             // which is why each current value is negated. Page keys move 50 px, and up/down moves
             // 5 px. The key is still passed to the base class.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);

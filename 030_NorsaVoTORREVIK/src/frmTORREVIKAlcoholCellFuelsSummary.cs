@@ -263,7 +263,7 @@ namespace NorsaVo.TORREVIK
         {
             // Keys only scroll the form when this scroll state is set; otherwise default key
             // handling runs unchanged.
-            if (GetScrollState(0x02))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -276,7 +276,7 @@ namespace NorsaVo.TORREVIK
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(0x0002))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

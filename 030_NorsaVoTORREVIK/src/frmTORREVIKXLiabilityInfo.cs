@@ -1005,9 +1005,9 @@ namespace NorsaVo.TORREVIK
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // When the vertical scrollbar is present, paging and arrow keys scroll the form by 50
+            // When a scrollbar is present, paging and arrow keys scroll the form by 50
             // or 5 pixels; AutoScrollPosition reads negative, so it is negated before adding.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -522,9 +522,9 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else 
                     {
-                        // Page keys scroll only when GetScrollState(2) is true and the focus sits
+                        // Page keys scroll only when GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true and the focus sits
                         // inside an UltraTextEditor. Otherwise they pass through unhandled.
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

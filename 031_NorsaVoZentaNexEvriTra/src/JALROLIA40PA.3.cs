@@ -215,12 +215,12 @@ namespace NorsaVo.ZentaNex.IN
 			return dtHelpInfo;
 		}
 		/// <summary>
-		/// These keys scroll the screen only while the horizontal scroll bar is visible. In that
+		/// These keys scroll the screen only while a scroll bar is visible. In that
 		/// state, keys not handled here return false and are not passed to the base class.
 		/// </summary>
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+			if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
 			{
 				if(keyData == System.Windows.Forms.Keys.PageDown)
 				{

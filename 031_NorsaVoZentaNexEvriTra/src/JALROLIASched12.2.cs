@@ -489,14 +489,14 @@ namespace NorsaVo.ZentaNex.IN
         #endregion
 
         /// <summary>
-        /// Paging and arrow keys scroll the control only while a horizontal scroll bar is visible.
+        /// Paging and arrow keys scroll the control only while a scroll bar is visible.
         /// AutoScrollPosition reads back negative, so it is negated before adding. Page keys move
         /// 50, up and down move 5, and left and right move 50. Other keys return false, which stops
         /// default dialog handling.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true)
+            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -974,14 +974,14 @@ namespace NorsaVo.ZentaNex.IN
         }
 
         /// <summary>
-        /// This applies only while the horizontal scroll bar is visible; otherwise keys go through
+        /// This applies only while a scroll bar is visible; otherwise keys go through
         /// normal dialog handling and other keys are swallowed. AutoScrollPosition reads back
         /// negative, so it is negated before the step is added: Page keys move 50 pixels
         /// vertically, Up and Down move 5, Left and Right move 50.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
             {
                 switch (keyData)
                 {

@@ -612,12 +612,12 @@ namespace NorsaVo.ZentaNex.WV
 
 
         /// <summary>
-        /// Keyboard scrolling applies only while the horizontal scroll bar is visible. Both
+        /// Keyboard scrolling applies only while a scroll bar is visible. Both
         /// branches still pass the key to the base class, so default key handling happens too.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)//34
                 {

@@ -457,9 +457,8 @@ namespace NorsaVo.ZentaNex.WV
          //Allows keys to scroll workpaper area
          protected override bool ProcessDialogKey(Keys keyData)
          {
-             // Scroll state 2 is the vertical scroll bar; keys only scroll the panel while it
-             // shows.
-             if (this.GetScrollState(2))
+             // Keys only scroll the panel while a scroll bar shows.
+             if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
              {
                  if (keyData == Keys.Next)
                      this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);  //Page down

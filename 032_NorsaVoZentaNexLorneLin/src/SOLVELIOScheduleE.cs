@@ -1511,9 +1511,9 @@ namespace NorsaVo.ZentaNex.WV
         #region JALVOTIX ProcessDialogKey
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The arrow and page keys scroll only when the horizontal scroll bar is showing. The
+            // The arrow and page keys scroll only when a scroll bar is showing. The
             // key is always passed on to the base class as well.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

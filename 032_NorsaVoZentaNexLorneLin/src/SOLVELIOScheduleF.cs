@@ -891,7 +891,7 @@ namespace NorsaVo.ZentaNex.WV
         //Owerriden Method to scroll the contents with up and down keys
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -172,9 +172,9 @@ namespace NorsaVo.ZentaNex.WV
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // State bit 2 means the vertical scrollbar is visible. Without it, keys go straight to
+            // Without a visible scrollbar, keys go straight to
             // the base handling.
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

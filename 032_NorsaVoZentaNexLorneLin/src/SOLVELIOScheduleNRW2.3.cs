@@ -448,9 +448,8 @@ namespace NorsaVo.ZentaNex.WV
 
 		protected override bool ProcessDialogKey(Keys keyData) 
 		{
-			// 0x2 is ScrollableControl's vertical-scroll-visible state. Without a vertical bar,
-			// every key goes straight to the base handler.
-			if(this.GetScrollState(0x2) == true)
+			// Without a scroll bar, every key goes straight to the base handler.
+			if(this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
 			{
 				if (keyData == Keys.PageDown)
 				{

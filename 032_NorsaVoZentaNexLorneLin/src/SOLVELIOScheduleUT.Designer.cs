@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.WV
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -466,9 +466,9 @@ namespace NorsaVo.ZentaNex.WV
         /// <returns>True/False based Scroll is available or not</returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The scroll keys are handled only while the form reports scroll state 2. All other
+            // The scroll keys are handled only while the form shows a scroll bar. All other
             // keys go straight to the base handler.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.WV
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -426,9 +426,9 @@ namespace NorsaVo.ZentaNex.WV
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // Scrollbar flag 0x2 is tested; when it is set, the page and arrow keys move the
+            // Scrollbar flags are tested; when one is set, the page and arrow keys move the
             // scroll position by 50 or 5 pixels before normal key handling.
-            if (GetScrollState(0x2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

@@ -448,9 +448,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The argument 2 is ScrollableControl's ScrollStateHScrollVisible bit. Keys are only
-            // remapped to scrolling while that state is set; otherwise they go straight to base.
-            if (this.GetScrollState(2) == true)
+            // The argument holds ScrollableControl's two scroll-bar-visible bits. Keys are only
+            // remapped to scrolling while either state is set; otherwise they go straight to base.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

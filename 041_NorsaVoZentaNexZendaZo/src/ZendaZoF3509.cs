@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         }
 
         /// <summary>
-        /// Arrow and page keys scroll the control only while scroll state flag 2 is set; otherwise
+        /// Arrow and page keys scroll the control only while a scroll bar is shown; otherwise
         /// every key goes straight to the base handling. The AutoScrollPosition getter returns
         /// negative offsets and the setter takes positive ones, so each branch negates the current
         /// value before adding the step: 50 pixels per page key, 5 per Up/Down, 50 per Left/Right.
@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		}
 		/// <summary>
 		/// Up and Down act as Shift+Tab and Tab inside edit boxes. Page Up and Page Down scroll 50
-		/// px only when a horizontal scroll bar shows and the focus sits inside an UltraTextEditor.
+		/// px only when a scroll bar shows and the focus sits inside an UltraTextEditor.
 		/// </summary>
 		private void ChangeTabNavOnKeyUpDown(Object sender, KeyEventArgs e)
 		{              
@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						}
 						
 					}
-					else if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true)
+					else if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true)
 					{
 						if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{

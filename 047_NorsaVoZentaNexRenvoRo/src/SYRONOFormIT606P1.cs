@@ -511,8 +511,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     else
                     {
                         // Page keys scroll only when the focus is inside an UltraTextEditor and
-                        // the scroll state bit is set. Otherwise the key is left to the control.
-                        if (this.GetScrollState(0x00000002) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        // a scroll state bit is set. Otherwise the key is left to the control.
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
                             {

@@ -435,12 +435,12 @@ namespace NorsaVo.EvlaVia
 
 
         /// <summary>
-        /// Keyboard scrolling is applied only while the horizontal scroll bar is shown; otherwise
+        /// Keyboard scrolling is applied only while a scroll bar is shown; otherwise
         /// keys pass straight to the base handling.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
 
                 // The AutoScrollPosition getter returns negative offsets while the setter takes

@@ -387,10 +387,10 @@ namespace NorsaVo.EvlaVia
                     }
                     else
                     {
-                        // Page keys scroll the panel only when a vertical scroll bar is present
+                        // Page keys scroll the panel only when a scroll bar is present
                         // and the focus is inside an UltraTextEditor; otherwise the key is left
                         // unhandled.
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

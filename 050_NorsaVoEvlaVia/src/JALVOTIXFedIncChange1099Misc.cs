@@ -466,9 +466,9 @@ namespace NorsaVo.EvlaVia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The custom scrolling only runs while the horizontal scroll bar is shown. Otherwise
+            // The custom scrolling only runs while a scroll bar is shown. Otherwise
             // every key goes straight to the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

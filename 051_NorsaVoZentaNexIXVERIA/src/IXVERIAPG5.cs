@@ -1239,7 +1239,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         #region ChangeTabNavOnKeyUpDown
         /// <summary>
         /// Up and Down move focus like Shift+Tab and Tab inside text editors. PageDown (Next) and
-        /// PageUp (Prior) scroll the control by 50 pixels, but only when the horizontal scroll bar
+        /// PageUp (Prior) scroll the control by 50 pixels, but only when a scroll bar
         /// is visible and the focus is inside an UltraTextEditor.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
@@ -1271,7 +1271,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                     }
                     else
                     {
-                        if ((this.GetScrollState(ScrollStateHScrollVisible) == true) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

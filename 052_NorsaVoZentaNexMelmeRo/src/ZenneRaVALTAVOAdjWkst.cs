@@ -1059,7 +1059,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 		private void ChangeTabNavOnKeyUpDown(Object sender, KeyEventArgs e)
 		{//This code is to modify the tab navingation to up and down cursor navigation instead of left to right navigation
 			// Up and Down move between text editors like Tab and Shift+Tab. Page Up and Page Down
-			// scroll the control by 50 pixels, but only when a vertical scrollbar is present and
+			// scroll the control by 50 pixels, but only when a scrollbar is present and
 			// focus is inside a text editor.
 			if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Next || e.KeyCode == Keys.Prior)
 			{
@@ -1084,7 +1084,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 						SendKeys.Send("+{Tab}");
 					}
 				}
-				else if (this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+				else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
 				{
 					if (e.KeyCode == Keys.Next)
 					{

@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     }
                     else
                     {
-                        if (this.GetScrollState(2) == true)
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {

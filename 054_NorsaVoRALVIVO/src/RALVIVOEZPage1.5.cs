@@ -299,9 +299,9 @@ namespace NorsaVo.RALVIVO
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling is active only when GetScrollState(2) reports true. Otherwise
+            // Keyboard scrolling is active only when GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) reports true. Otherwise
             // keys pass straight to the base handler.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

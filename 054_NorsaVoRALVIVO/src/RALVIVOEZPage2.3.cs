@@ -608,12 +608,12 @@ namespace NorsaVo.RALVIVO
         }
 
         /// <summary>
-        /// Arrow and page keys scroll the page only when the horizontal scroll bar is shown; each
+        /// Arrow and page keys scroll the page only when a scroll bar is shown; each
         /// key is still passed to the base handler afterwards.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible) == true)
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 // Page keys and left/right move 50 pixels per press and up/down move 5;
                 // AutoScrollPosition reads back negative, so its Y is negated before the step is

@@ -594,9 +594,9 @@ namespace NorsaVo.RALVIVO
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys only scroll while the horizontal scroll bar is visible.
+            // Arrow and page keys only scroll while a scroll bar is visible.
             // Otherwise the key goes straight to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

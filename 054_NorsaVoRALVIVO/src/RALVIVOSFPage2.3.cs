@@ -247,9 +247,9 @@ namespace NorsaVo.RALVIVO
         } 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling is applied only when a vertical scroll bar is shown (scroll state
-            // 2); otherwise keys are passed straight on.
-            if (this.GetScrollState(2))
+            // Custom scrolling is applied only when a scroll bar is shown;
+            // otherwise keys are passed straight on.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -703,8 +703,8 @@ namespace NorsaVo.RALVIVO
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The keys scroll the control only while this scroll-state flag is set.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            // The keys scroll the control only while either scroll-state flag is set.
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 // Page down, scroll down
                 if (keyData == Keys.PageDown)

@@ -287,11 +287,11 @@ namespace NorsaVo.RALVIVO
         /// <summary>
         /// Page Up and Page Down move the view 50 pixels, the arrow keys move it 5 pixels
         /// vertically or 50 pixels sideways, and every key is still passed on to the base handler
-        /// afterwards. Keys are handled only while the horizontal scroll bar is visible.
+        /// afterwards. Keys are handled only while a scroll bar is visible.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -492,7 +492,7 @@ namespace NorsaVo.RALVIVO
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(0x0002))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -175,9 +175,9 @@ namespace NorsaVo.ZentaNex.MD
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // Custom scrolling only applies while the horizontal scroll bar is visible; the key is
+            // Custom scrolling only applies while a scroll bar is visible; the key is
             // still passed to the base handler either way.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.MD
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (base.GetScrollState(2))
+            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

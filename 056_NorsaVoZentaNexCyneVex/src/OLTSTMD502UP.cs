@@ -523,9 +523,9 @@ namespace NorsaVo.ZentaNex.MD
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll keys are adjusted only when this scroll-state bit is set. Otherwise the key
+            // Scroll keys are adjusted only when either scroll-state bit is set. Otherwise the key
             // goes straight to the base handling.
-            bool blnIsVerticalScrollEnabled = this.GetScrollState(0x02);
+            bool blnIsVerticalScrollEnabled = this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible);
 
             if (blnIsVerticalScrollEnabled)
             {

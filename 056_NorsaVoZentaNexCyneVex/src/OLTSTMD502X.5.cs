@@ -280,10 +280,10 @@ namespace NorsaVo.ZentaNex.MD
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // Scroll keys are only applied while the panel shows a vertical scroll bar. Either way
+            // Scroll keys are only applied while the panel shows a scroll bar. Either way
             // the key still goes to the base handler, so normal dialog handling such as focus
             // movement is kept.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

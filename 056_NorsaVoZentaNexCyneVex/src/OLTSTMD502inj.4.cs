@@ -438,13 +438,13 @@ namespace NorsaVo.ZentaNex.MD
         }
 
         /// <summary>
-        /// The keys scroll the panel only when its vertical scrollbar is visible (0x02 is the
-        /// vertical bar flag). The key is still passed to the base handler, so normal focus
+        /// The keys scroll the panel only when a scrollbar is visible.
+        /// The key is still passed to the base handler, so normal focus
         /// movement also happens.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(0x02) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

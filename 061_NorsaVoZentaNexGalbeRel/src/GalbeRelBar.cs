@@ -479,9 +479,9 @@ namespace NorsaVo.ZentaNex.GalbeRel
                     }
                     else
                     {
-                        if (GetScrollState(2))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                         {
-                            // Paging only scrolls when the vertical scroll state check passes and
+                            // Paging only scrolls when the scroll state check passes and
                             // focus is inside an UltraTextEditor; other fields ignore Page Up and
                             // Page Down.
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))

@@ -526,9 +526,9 @@ namespace NorsaVo.ZentaNex.TeldaVio
        
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys change the scroll offset only when scroll state flag 2 is set. Otherwise they
+            // Keys change the scroll offset only when a scroll bar is shown. Otherwise they
             // go straight to the base handling.
-            if (GetScrollState(2)) // This is scroll state is VISIBLE will be true
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) // This is scroll state is VISIBLE will be true
             {
                 if (keyData == Keys.Next) // for Page  Down
                 {

@@ -815,10 +815,10 @@ namespace NorsaVo.ZentaNex.TeldaVio
         //scroll area with keyboard
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // GetScrollState(2) tests the vertical scroll bit. Keys only scroll when a vertical
+            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the scroll bar bits. Keys only scroll when a scroll
             // bar is present. Page keys move 50 pixels and arrows move 5. AutoScrollPosition reads
             // back negative, hence the sign flip.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

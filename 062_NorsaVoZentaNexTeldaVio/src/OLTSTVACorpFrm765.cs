@@ -721,12 +721,12 @@ namespace NorsaVo.ZentaNex.TeldaVio
             }
         }
 
-        // Scroll the page by keyboard when it has a vertical scrollbar
+        // Scroll the page by keyboard when it has a scrollbar
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll bar 2 is the vertical bar; the page moves only when it is shown, by 50 pixels
+            // The page moves only when a scroll bar is shown, by 50 pixels
             // for Page Up and Page Down and 5 for the arrows.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -498,9 +498,8 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     }
                     else
                     {
-                        // 0x0002 is the vertical-scrollbar-visible state, so paging scrolls only
-                        // when the page can scroll vertically.
-                        if (GetScrollState(0x0002) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        // Paging scrolls only when the page shows a scroll bar.
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -573,7 +572,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(0x0002))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

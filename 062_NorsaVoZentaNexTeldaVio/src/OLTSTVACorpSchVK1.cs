@@ -806,9 +806,9 @@ namespace NorsaVo.ZentaNex.TeldaVio
         /// base class or not</returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys scroll the screen only while the horizontal scroll bar is
+            // Arrow and page keys scroll the screen only while a scroll bar is
             // visible. The base handler still runs afterwards in every case.
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

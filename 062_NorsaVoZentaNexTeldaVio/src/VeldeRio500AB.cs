@@ -1057,9 +1057,9 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     }
                     else
                     {
-                        // Page keys scroll only when the horizontal scroll state is set and focus
+                        // Page keys scroll only when a scroll bar is shown and focus
                         // is inside an UltraTextEditor.
-                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true)
+                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
                         {
                             if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                             {

@@ -398,9 +398,9 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     else
                     {
                         // Page Down and Page Up scroll the form by 50 pixels only when
-                        // GetScrollState(2) is true and the focus is inside an UltraTextEditor.
+                        // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true and the focus is inside an UltraTextEditor.
                         // Otherwise the keys are left unhandled.
-                        if (!GetScrollState(2) || (!this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (!GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) || (!this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         { }
                         else
                         {

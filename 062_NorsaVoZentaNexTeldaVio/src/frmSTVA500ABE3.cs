@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     else
                     {
                         // To avoid navigating from UltraGridClinerControl
-                        if (this.GetScrollState(2))
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {

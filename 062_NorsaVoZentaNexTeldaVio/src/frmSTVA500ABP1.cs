@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 							return;
 						}
 					}
-					else if (base.GetScrollState(2))
+					else if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 					{
 						if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{

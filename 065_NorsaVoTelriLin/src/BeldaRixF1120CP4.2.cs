@@ -337,9 +337,9 @@ namespace NorsaVo.TelriLin
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The keys move the view only while the horizontal scrollbar shows. Whichever branch
+            // The keys move the view only while a scrollbar shows. Whichever branch
             // runs, the key is still passed to the base handler.
-            if (GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+            if (GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

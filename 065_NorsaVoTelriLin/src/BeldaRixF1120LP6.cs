@@ -420,10 +420,10 @@ namespace NorsaVo.TelriLin
         //*--------------- ProcessDialogKey Event Implementation Begins---------------*//
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The key scrolling only runs when the horizontal scroll bar is visible. Both branches
+            // The key scrolling only runs when a scroll bar is visible. Both branches
             // still pass the key to the base class, so the normal dialog-key handling always
             // happens too.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

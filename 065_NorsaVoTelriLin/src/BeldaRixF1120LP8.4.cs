@@ -215,13 +215,13 @@ namespace NorsaVo.TelriLin
 		#region ProcessDialogKey
 		/// <summary>
 		/// Page Down/Up move the view by 50 pixels and the arrow keys by 5 (vertical) or 50
-		/// (horizontal), and only while a vertical scroll bar is shown. The key is still passed to
+		/// (horizontal), and only while a scroll bar is shown. The key is still passed to
 		/// the base class afterwards, so normal dialog-key handling such as focus movement also
 		/// runs.
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if ((keyData == Keys.Next))
 				{

@@ -251,10 +251,10 @@ namespace NorsaVo.TelriLin
 
          protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
          {
-             // Keyboard scrolling only runs while the horizontal scroll bar is shown. Both
+             // Keyboard scrolling only runs while a scroll bar is shown. Both
              // branches still pass the key to the base class, so focus movement and dialog keys
              // behave as usual.
-             if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+             if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
              {
                  // Page Down and Page Up move 50 pixels vertically, the arrow keys Up and Down
                  // move 5, and Left and Right move 50 horizontally.

@@ -99,7 +99,7 @@ namespace NorsaVo.TelriLin
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (base.GetScrollState(2) == true)
+            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

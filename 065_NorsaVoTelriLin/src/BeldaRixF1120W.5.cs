@@ -251,9 +251,9 @@ namespace NorsaVo.TelriLin {
         // Event Handlers:
         protected override bool ProcessDialogKey( System.Windows.Forms.Keys keyData ) {
 
-            // Keys only scroll while the horizontal scroll bar is visible; the vertical branches
+            // Keys only scroll while a scroll bar is visible; the vertical branches
             // are gated on that state too. Either way the key still goes to the base class.
-            if( GetScrollState( ScrollStateHScrollVisible ) == true ) {
+            if( GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true ) {
                 if( keyData == System.Windows.Forms.Keys.Next ) {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so the Y is negated before adding 50. Example: a read of -200 becomes

@@ -271,9 +271,9 @@ namespace NorsaVo.TelriLin
         /// </summary>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // Arrow and page keys scroll only while the horizontal scroll bar is visible.
+            // Arrow and page keys scroll only while a scroll bar is visible.
             // Otherwise every key goes straight to the base handling.
-            if (base.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true)
+            if (base.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -267,9 +267,9 @@ namespace NorsaVo.TelriLin
         protected override bool ProcessDialogKey(Keys keyData)
         {
             #region custom scroll on form control
-            // Custom scrolling only runs while the vertical scroll bar is shown; the key is still
+            // Custom scrolling only runs while a scroll bar is shown; the key is still
             // passed to the base class afterwards so normal focus handling continues.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -482,10 +482,10 @@ namespace NorsaVo.TelriLin
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll state 2 is passed to GetScrollState to check the vertical scroll bar. Only
+            // GetScrollState checks that a scroll bar is shown. Only
             // then do Page Up/Down move the view by 50 pixels, arrow Up/Down by 5, and Left/Right
             // by 50.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -14,9 +14,9 @@ namespace NorsaVo.TelriLin
         #region "Code for Scrolling"
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling applies only while the scroll state reported for flag 2 is set.
+            // Keyboard scrolling applies only while a scroll bar is shown.
             // Otherwise the key goes straight to the base handler.
-            if (((base.GetScrollState(2)) == true))
+            if (((base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) == true))
             {
                 if ((keyData == Keys.Next))
                 {

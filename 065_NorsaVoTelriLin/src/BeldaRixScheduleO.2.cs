@@ -52,15 +52,15 @@ namespace NorsaVo.TelriLin
         }
         
         /// <summary>
-        /// Keyboard scrolling only applies while the horizontal scroll bar is visible. In every
+        /// Keyboard scrolling only applies while a scroll bar is visible. In every
         /// case the key still goes on to the base dialog processing.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
             // Add ability to scroll within control using Page Down, Page Up,
-            // Down Arrow, Up Arrow, Right Arrow, Left Arrow when the horizontal scroll bar is visible
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true)    
+            // Down Arrow, Up Arrow, Right Arrow, Left Arrow when a scroll bar is visible
+            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true)    
             {
                 // Page keys move 50 pixels and arrow keys move 5 pixels.
                 if (keyData == Keys.PageDown )

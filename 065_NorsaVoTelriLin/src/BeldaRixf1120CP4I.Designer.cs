@@ -483,7 +483,7 @@ namespace NorsaVo.TelriLin
         {
             //Added to Support Up and Down key to scroll...
 
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 //Handling Next
                 if (keyData == Keys.Next)

@@ -24,9 +24,9 @@ namespace NorsaVo.TelriLin
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling only happens while the horizontal scroll bar is visible. Either way
+            // Custom scrolling only happens while a scroll bar is visible. Either way
             // the key is still passed to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible) == true)
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

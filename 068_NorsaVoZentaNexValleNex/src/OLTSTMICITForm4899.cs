@@ -366,10 +366,10 @@ namespace NorsaVo.ZentaNex.ValleNex
                     else
                     {
                         // Page Down and Page Up scroll the screen by 50 pixels only when the
-                        // state-2 scroll check passes and the focus is inside an Infragistics text
+                        // scroll-bar check passes and the focus is inside an Infragistics text
                         // editor. AutoScrollPosition is read back as a negative value, so its sign
                         // is flipped before being set.
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

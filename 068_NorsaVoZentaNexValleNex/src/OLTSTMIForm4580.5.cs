@@ -208,10 +208,10 @@ namespace NorsaVo.ZentaNex.ValleNex
                     }
                     else
                     {
-                        // GetScrollState(2) tests ScrollStateVScrollVisible. Page keys scroll only
-                        // when the vertical bar is shown and focus is inside an UltraTextEditor;
+                        // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests both scroll bars. Page keys scroll only
+                        // when a scroll bar is shown and focus is inside an UltraTextEditor;
                         // otherwise they are left unhandled.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -323,10 +323,10 @@ namespace NorsaVo.ZentaNex.ValleNex
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // When the vertical bar is visible, keys scroll the panel (pages 50 px, arrows 5 px,
+            // When a scroll bar is visible, keys scroll the panel (pages 50 px, arrows 5 px,
             // left/right 50 px). The key is still passed to the base, so normal focus handling
             // also happens.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

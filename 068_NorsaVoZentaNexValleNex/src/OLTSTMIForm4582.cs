@@ -449,9 +449,9 @@ namespace NorsaVo.ZentaNex.ValleNex
                     }
                     else
                     {
-                        // GetScrollState(2) is the protected ScrollStateVScrollVisible flag, so
-                        // paging happens only when the vertical scroll bar is showing.
-                        if (this.GetScrollState(2))
+                        // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the protected scroll-bar flags, so
+                        // paging happens only when a scroll bar is showing.
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {

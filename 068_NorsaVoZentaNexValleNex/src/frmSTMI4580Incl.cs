@@ -495,10 +495,10 @@ namespace NorsaVo.ZentaNex.ValleNex
                         // FOR PAGE UP AND PAGE DOWN NAVIGATION FOR COMMENTS
                     else
                     {
-                        // Page keys scroll the form by 50 pixels only when a horizontal scrollbar
+                        // Page keys scroll the form by 50 pixels only when a scrollbar
                         // is visible and focus is inside a text editor. AutoScrollPosition reads
                         // back negative, so its Y is negated before the offset is added.
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {

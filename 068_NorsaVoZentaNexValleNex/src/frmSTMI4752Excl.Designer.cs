@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     }
                     else
                     {
-                        if (this.GetScrollState(2))
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
