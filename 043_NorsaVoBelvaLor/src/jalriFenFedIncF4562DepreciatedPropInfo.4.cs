@@ -99,11 +99,10 @@ namespace NorsaVo.BelvaLor
                     if (((BraneNo.gstrProductFormType == "1120") || (BraneNo.gstrProductFormType == "1120S") || (BraneNo.gstrProductFormType == "1065") || (BraneNo.gstrProductFormType == "1041") || (BraneNo.gstrProductFormType == "990")) && mblnTaxYearCheck)
                     {
                         bool blnInTaxYear = false;
-                        // These calls assume cboYear and cboMonth hold values. A null here throws,
-                        // and the catch block handles it.
-                        int iCheckYear = BraneNo.FormatInt(cboYear.Value.ToString());
-                        int iCheckMonth = BraneNo.FormatInt(cboMonth.Value.ToString());
-                        BraneNo.FormatInt(cboDay.Value.ToString());
+                        // An empty date combo counts as 0.
+                        int iCheckYear = BraneNo.FormatInt(Convert.ToString(cboYear.Value));
+                        int iCheckMonth = BraneNo.FormatInt(Convert.ToString(cboMonth.Value));
+                        BraneNo.FormatInt(Convert.ToString(cboDay.Value));
                         if (BraneNo.FormatInt(mstrTaxBeginYear) == iCheckYear)
                         {
                             if ((BraneNo.FormatInt(mstrTaxBeginMonth) <= iCheckMonth) && (12 >= iCheckMonth))
@@ -284,7 +283,7 @@ namespace NorsaVo.BelvaLor
 
                     // The vehicle acquisition answer is stored for assets in service from 2018 on
                     // that are not type "7". Every other case stores '2'.
-                    if (BraneNo.FormatInt(cboYear.Value.ToString())>=2018 && cboVehicleTypeInd.Value.ToString() != "7")
+                    if (BraneNo.FormatInt(Convert.ToString(cboYear.Value))>=2018 && cboVehicleTypeInd.Value.ToString() != "7")
                         strQuery = strQuery + ",f4562_vehicle_acq_ind='" + rdoF4562VehicleAcqInd.Value.ToString() + "'";
                     else
                         strQuery = strQuery + ",f4562_vehicle_acq_ind='2'";
