@@ -82,7 +82,8 @@ namespace NorsaVo.BelvaLor
                             , err_Renamed.Message);
 
                     lclsReport.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                        ParentForm.Dispose();
                 }
 
                 //Turn off the tracking of changes of NON-USER inputs to windows objects
