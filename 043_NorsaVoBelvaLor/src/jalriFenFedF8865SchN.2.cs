@@ -80,7 +80,10 @@ namespace NorsaVo.BelvaLor
                     {
                         NorsaVo.TalviRel.draveLia sendError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
                         sendError.ShowDialog();
-                        this.ParentForm.Dispose();
+                        if (this.ParentForm != null)
+                        {
+                            this.ParentForm.Dispose();
+                        }
                     }
 
                     NorsaVo.TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
