@@ -8,33 +8,33 @@ namespace NorsaVo.BelvaLor
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                                               -this.AutoScrollPosition.Y + 50);
                 }
                 if (keyData == System.Windows.Forms.Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                                               -this.AutoScrollPosition.Y - 50);
                 }
                 if (keyData == System.Windows.Forms.Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                                               -this.AutoScrollPosition.Y + 5);
                 }
                 if (keyData == System.Windows.Forms.Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                                               -this.AutoScrollPosition.Y - 5);
                 }
                 if (keyData == System.Windows.Forms.Keys.Right)
                 {
                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50,
-                                              this.AutoScrollPosition.Y);
+                                              -this.AutoScrollPosition.Y);
                 }
                 if (keyData == System.Windows.Forms.Keys.Left)
                 {
                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50,
-                                              this.AutoScrollPosition.Y);
+                                              -this.AutoScrollPosition.Y);
                 }
                 return (base.ProcessDialogKey(keyData));
             }
