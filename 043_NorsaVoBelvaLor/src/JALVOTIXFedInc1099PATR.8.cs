@@ -23,36 +23,36 @@ namespace NorsaVo.BelvaLor
                     // AutoScrollPosition reads back negative offsets, so the Y value is negated
                     // before adding; Page Down moves 50 pixels (0x32), e.g. a reading of -100
                     // becomes a request for 150.
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y) + 0x32);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y) + 0x32);
                     // The key is still passed to the base handler after scrolling, so normal focus
                     // navigation runs as well.
                     return base.ProcessDialogKey(keyData);
                 }
                 if (keyData == Keys.Prior)
                 {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y) - 50);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y) - 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 if (keyData == Keys.Down)
                 {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y) + 5);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y) + 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 if (keyData == Keys.Up)
                 {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y) - 5);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y) - 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 if (keyData == Keys.Right)
                 {
                     // Right and Left scroll horizontally by 50 pixels. They are reached only when
                     // the vertical scroll state is set.
-                    base.AutoScrollPosition = new Point((-base.AutoScrollPosition.X) + 0x32, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point((-base.AutoScrollPosition.X) + 0x32, -base.AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 if (keyData == Keys.Left)
                 {
-                    base.AutoScrollPosition = new Point((-base.AutoScrollPosition.X) - 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point((-base.AutoScrollPosition.X) - 50, -base.AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
             }
