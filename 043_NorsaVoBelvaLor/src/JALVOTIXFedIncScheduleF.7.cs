@@ -63,29 +63,29 @@ namespace NorsaVo.BelvaLor
                     // AutoScrollPosition getter returns negative offsets but the setter takes
                     // positive ones, so Y is negated before stepping. For example, scrolled 100
                     // pixels down, the getter gives Y = -100 and Page Down sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Horizontal steps negate X and move 50 pixels per Right or Left key, the same
                     // step as Page Down and Page Up.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handler after scrolling, so normal dialog-key
                 // handling (focus moves, for instance) also takes place.
