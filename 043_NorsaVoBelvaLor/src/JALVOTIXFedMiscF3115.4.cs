@@ -432,20 +432,19 @@ namespace NorsaVo.BelvaLor
                     // AutoScrollPosition reads back negative but is set with positive offsets, so
                     // the current value is negated before adding the step. Example: read Y = -120,
                     // PageDown sets 120 + 50 = 170.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
                 } else if (keyData == Keys.Prior) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
                 } else if (keyData == Keys.Down) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
                 } else if (keyData == Keys.Up) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
                 } else if (keyData == Keys.Right) {
                     // Horizontal steps are always 50 and vertical arrows are 5, against 50 for
-                    // Page Up and Page Down; the Y coordinate here is passed back still negative
-                    // as read.
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    // Page Up and Page Down; the Y coordinate here is negated back, so it is kept.
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
                 } else if (keyData == Keys.Left) {
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             } else {
