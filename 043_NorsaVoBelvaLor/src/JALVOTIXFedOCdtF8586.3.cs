@@ -239,27 +239,27 @@ namespace NorsaVo.BelvaLor
                     // The AutoScrollPosition getter returns negative offsets, but the setter takes
                     // positive ones, so the sign is flipped. For example, when the view is
                     // scrolled 100 down, the getter gives Y = -100 and Page Down sets 150.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 5));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 5));
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point((-AutoScrollPosition.X + 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point((-AutoScrollPosition.X + 50), -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point((-AutoScrollPosition.X - 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point((-AutoScrollPosition.X - 50), -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
