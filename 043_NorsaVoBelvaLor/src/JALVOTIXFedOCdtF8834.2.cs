@@ -428,27 +428,27 @@ namespace NorsaVo.BelvaLor
             {
                 if (keyData == Keys.Next)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y + 50));
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y - 50));
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y + 5));
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y - 5));
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point((-base.AutoScrollPosition.X + 50), base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new System.Drawing.Point((-base.AutoScrollPosition.X + 50), -base.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point((-base.AutoScrollPosition.X - 50), base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new System.Drawing.Point((-base.AutoScrollPosition.X - 50), -base.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
