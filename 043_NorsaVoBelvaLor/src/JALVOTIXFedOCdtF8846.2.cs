@@ -539,33 +539,33 @@ namespace NorsaVo.BelvaLor
             {
                 if (keyData == Keys.Next)                                               //Page Down
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X
                                                                                          , (-1 * this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)                                //Page UP
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X
                                                                                          , (-1 * this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)                                //Down key
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X
                                                                                          , (-1 * this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)                                 //Up key
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X
                                                                                          , (-1 * this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)                                 //Right key
                 {
                     this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) + 50
-                                                                                         , this.AutoScrollPosition.Y);
+                                                                                         , -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)                                //Left key
                 {
                     this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) - 50
-                                                                                         , this.AutoScrollPosition.Y);
+                                                                                         , -this.AutoScrollPosition.Y);
                 }
                 return (base.ProcessDialogKey(keyData));
             }
