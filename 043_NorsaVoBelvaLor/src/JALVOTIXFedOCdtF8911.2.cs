@@ -664,30 +664,30 @@ namespace NorsaVo.BelvaLor
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so the current value is negated before adding the step; for example, a
                     // read of -100 plus Page Down sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50 * 1);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50 * 1);
 
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50 * 1);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50 * 1);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5 * 1);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5 * 1);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5 * 1);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5 * 1);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // Horizontal keys rebuild only X, but the Y passed back is the raw negative
-                    // read, so the vertical offset is not preserved by these branches.
-                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) + 50 * 1, this.AutoScrollPosition.Y);
+                    // Horizontal keys step only X, and the Y read is negated back, so the vertical
+                    // offset is preserved by these branches.
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) + 50 * 1, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) - 50 * 1, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) - 50 * 1, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
