@@ -1142,27 +1142,27 @@ namespace NorsaVo.BelvaLor
 			{
 				if(keyData == Keys.Next)
 				{
-					this.AutoScrollPosition = new Point( this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point( -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if(keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new Point( this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point( -this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
 				}
 				else if(keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point( this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point( -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if(keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point( this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point( -this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
 				}
 				else if(keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y );
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y );
 				}
 				else if(keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,-this.AutoScrollPosition.Y);
 				}
 			 	return base.ProcessDialogKey(keyData);
 			}
