@@ -293,5 +293,21 @@ namespace NorsaVo.Tests
             Assert.Equal(0, XMLFormConnect.XMLQuery("select f3800_other_cdtID from f3800_other_cdt").Rows.Count);
             Assert.Equal("0", Value("select f3800_ind from oth_cdt_organiser_ind", "f3800_ind"));
         }
+
+        [Fact]
+        public void Form8833OpensWithTheTaxpayerEntryWhenNoNameIsStored()
+        {
+            // A corporation's client file has no individual name, so the taxpayer entry is blank.
+            bool blnError = false;
+            WhenShown<draveLia>(frmError =>
+            {
+                blnError = true;
+                frmError.Close();
+            });
+            JALVOTIXFedMiscF8833 objF8833 = Open<JALVOTIXFedMiscF8833>();
+
+            Assert.False(blnError);
+            Assert.Equal("P -", Find<UltraComboEditor>(objF8833, "cboWhoseF8833").Items[0].DisplayText.Trim());
+        }
     }
 }
