@@ -134,9 +134,9 @@ namespace NorsaVo.BelvaLor
                 mstrAction = "DELETE";
                 for (int iInd = 0; iInd < strcolRecIDtoDel.Count; iInd++)
                 {
-                    // Each ID is a parent record; its child schedule rows are removed first, then
-                    // every statement type attached to that parent.
-                    XMLFormConnect.XMLQuery("delete from f8865_scheduleL where f8865_parent_schL_id='" + strcolRecIDtoDel[iInd] + "'");
+                    // Each ID is a schedule L record; the record is removed first, then every
+                    // statement type attached to it.
+                    XMLFormConnect.XMLQuery("delete from f8865_scheduleL where f8865_scheduleLID='" + strcolRecIDtoDel[iInd] + "'");
                     // Five statement types hang off one record; a new statement type must be added
                     // to this list, or its rows are left behind with no parent.
                     XMLFormConnect.XMLQuery("delete from corp_multiamt_stmt where multiamt_type='8865OCA' & multiamt_parent_id='" + strcolRecIDtoDel[iInd] + "'");
