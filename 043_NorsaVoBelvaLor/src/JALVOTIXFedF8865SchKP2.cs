@@ -535,6 +535,7 @@ namespace NorsaVo.BelvaLor
             }
             else
             {
+                this.Controls["cmdF8865SchKP2Add"].Enabled = true;
                 this.Controls["cmdF8865SchKP2Edit"].Enabled = true;
                 gbxFormOverrideMsg.Visible = false;
             }
