@@ -285,6 +285,7 @@ namespace NorsaVo.BelvaLor
             }
             else
             {
+                Controls["cmdF8865SchLAdd"].Enabled = true;
                 Controls["cmdF8865SchLEdit"].Enabled = true;
                 this.gbxFormOverrideMsg.Visible = false;
             }
