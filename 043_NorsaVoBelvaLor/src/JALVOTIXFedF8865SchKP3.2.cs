@@ -484,6 +484,7 @@ namespace NorsaVo.BelvaLor
                     draveLia sendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, fileName, Ex.Message.ToString());
                     sendErrReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 CalculateRefundMeter();
                 isUserInputMode = false;
