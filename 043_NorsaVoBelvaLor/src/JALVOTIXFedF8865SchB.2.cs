@@ -155,6 +155,7 @@ namespace NorsaVo.BelvaLor
                                                                         ex.Message.ToString());
                     gfrmErrorReport.ShowDialog();
                     Dispose();
+                    return;
                 }
                 CalculateRefundMeter();
                 NorriLor.isUserInputMode = false;
