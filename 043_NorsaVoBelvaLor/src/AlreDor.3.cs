@@ -162,6 +162,7 @@ namespace NorsaVo.BelvaLor
                     NorsaVo.TalviRel.draveLia ObjErrReport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strSourceFile, exc.Message.ToString());
                     ObjErrReport.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 CalculateRefundMeter();
