@@ -58,6 +58,11 @@ namespace NorsaVo.BelvaLor
                 mintRecordID = BraneNo.FormatInt(myDataTableK.Rows[0]["f8865_scheduleKID"].ToString().Trim());
                 mintF8865ParentID = mintSelectedFormID;
             }
+            else
+            {
+                mintRecordID = 0;
+                mintF8865ParentID = 0;
+            }
             txtSchkOthrAltminItem.Text = ReturnMultipleEntryValue("F", "KIF", "amount_inp");
 
             BraneNo.changeApprIfScracthPad("FEDERAL", " f8865_scheduleK", "post1986_dep_adjus", mintRecordID.ToString(), txtPost1986DepAdjus);
