@@ -309,5 +309,29 @@ namespace NorsaVo.Tests
             Assert.False(blnError);
             Assert.Equal("P -", Find<UltraComboEditor>(objF8833, "cboWhoseF8833").Items[0].DisplayText.Trim());
         }
+
+        [Fact]
+        public void Form8865ScheduleKOffersAddOnceTheReturnHasAForm8865()
+        {
+            XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category1filer_ind='1'");
+
+            Assert.True(Find<UltraButton>(Open<JALVOTIXFedF8865SchKP3>(), "cmdF8865SchKP3Add").Enabled);
+        }
+
+        [Fact]
+        public void Form965SchedulesRefusesASecondScheduleOfTheSameCategory()
+        {
+            JALVOTIXFedF965Schedules objF965 = Open<JALVOTIXFedF965Schedules>();
+            Click(objF965, "cmdF965Add");
+            Find<UltraComboEditor>(objF965, "cboF965SchCategoryCode").Value = "PAS";
+            Click(objF965, "cmdSave");
+            Click(objF965, "cmdF965Add");
+            Find<UltraComboEditor>(objF965, "cboF965SchCategoryCode").Value = "PAS";
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF965, "cmdSave");
+
+            Assert.Contains("Passive Category Income", strErrors());
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select f965_sep_catgry_scheduleID from f965_sep_catgry_schedule").Rows.Count);
+        }
     }
 }
