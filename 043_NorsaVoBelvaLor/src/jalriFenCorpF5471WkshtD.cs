@@ -634,7 +634,7 @@ namespace NorsaVo.BelvaLor
             this.txtF5471WkdAvgexcRate.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF5471WkdAvgexcRate.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF5471WkdAvgexcRate.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
-            this.txtF5471WkdAvgexcRate.InputMask = "{double:11.2}";
+            this.txtF5471WkdAvgexcRate.InputMask = "{double:11.6}";
             this.txtF5471WkdAvgexcRate.Location = new System.Drawing.Point(460, 300);
             this.txtF5471WkdAvgexcRate.Margin = new System.Windows.Forms.Padding(0);
             appearance17.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
@@ -859,7 +859,7 @@ namespace NorsaVo.BelvaLor
                     // The day count is copied unformatted because its field takes whole digits,
                     // not amounts.
                     txtF5471WkdNodaysFrgncfc.Text = tmpJALVOTIXTable.Rows[0]["f5471wkD_nodays_frgncfc"].ToString();
-                    txtF5471WkdAvgexcRate.Text = BraneNo.InputFieldFmtAmount(tmpJALVOTIXTable.Rows[0]["f5471wkD_avgexc_rate"].ToString()); 
+                    txtF5471WkdAvgexcRate.Text = tmpJALVOTIXTable.Rows[0]["f5471wkD_avgexc_rate"].ToString(); 
                 }
             }
             catch (Exception excep)
