@@ -237,7 +237,7 @@ namespace NorsaVo.BelvaLor
             // only checked when the property type is not "0" and the Appendix A worksheet box is
             // ticked. This is the reverse of the branch that checks the loss date and property
             // address, so a form never shows errors from both groups at once.
-            if (rdoPropType.Value.ToString() != "0" && chkF4684AppendixaWkshInd.Checked == true)
+            if (Convert.ToString(rdoPropType.Value) != "0" && chkF4684AppendixaWkshInd.Checked == true)
             {
                 txtF4684AppnxaPerInvest.Appearance.BackColor = Color.White;
                 errproIncomeSec.SetError(txtF4684AppnxaPerInvest, "");

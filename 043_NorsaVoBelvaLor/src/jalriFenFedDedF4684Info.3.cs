@@ -157,7 +157,7 @@ namespace NorsaVo.BelvaLor
             // The worksheet panel is shown only when the box is checked and the property type
             // value is not "0". The casualty group and the save button then move to fixed
             // positions below it.
-            if (chkF4684AppendixaWkshInd.Checked && rdoPropType.Value.ToString() != "0")
+            if (chkF4684AppendixaWkshInd.Checked && Convert.ToString(rdoPropType.Value) != "0")
             {
                 pnlworksheet.Visible = true;
                 pnlnotworksheet.Visible = false;
@@ -172,7 +172,7 @@ namespace NorsaVo.BelvaLor
                 // type radio for type "0" and 50 pixels below it otherwise. The casualty group is
                 // stacked 10 pixels under the panel, and the save button 20 pixels under the
                 // group.
-                if (rdoPropType.Value.ToString() == "0")
+                if (Convert.ToString(rdoPropType.Value) == "0")
                 {
                     pnlnotworksheet.Location = new System.Drawing.Point(5, rdoPropType.Location.Y + rdoPropType.Height + 20);
                     gbxCasulalty.Location = new System.Drawing.Point(3, pnlnotworksheet.Location.Y + pnlnotworksheet.Height + 10);
