@@ -491,13 +491,14 @@ namespace NorsaVo.BelvaLor
                         // The year must fall between 1890 and the current tax year. A year outside
                         // that range, or a month above 12 or a day above 31, leaves the value
                         // unformatted instead of converting it.
-                        if (Convert.ToInt32(month) <= 12 && Convert.ToInt32(day) <= 31 && Convert.ToInt32(year) >= 1890 && Convert.ToInt32(year) <= BraneNo.TaxYear)
+                        // The pattern passed to TryParseExact must match the digits-only text
+                        // built from e.Value, and the output pattern decides what the grid
+                        // cell shows.
+                        DateTime dt;
+                        if (Convert.ToInt32(month) <= 12 && Convert.ToInt32(day) <= 31 && Convert.ToInt32(year) >= 1890 && Convert.ToInt32(year) <= BraneNo.TaxYear
+                            && DateTime.TryParseExact(e.Value.ToString().Replace("/", ""), "MMddyyyy", System.Globalization.DateTimeFormatInfo.InvariantInfo, System.Globalization.DateTimeStyles.None, out dt))
                         {
-                            // The pattern passed to ParseExact must match the digits-only text
-                            // built from e.Value, and the output pattern decides what the grid
-                            // cell shows.
-                            DateTime dt = DateTime.ParseExact(e.Value.ToString().Replace("/", ""), "mmddyyyy", System.Globalization.DateTimeFormatInfo.InvariantInfo);
-                            e.Value = dt.ToString("mm/dd/yyyy", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+                            e.Value = dt.ToString("MM/dd/yyyy", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                             e.FormattingApplied = true;
                         }
                     }
