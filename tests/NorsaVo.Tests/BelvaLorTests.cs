@@ -333,5 +333,19 @@ namespace NorsaVo.Tests
             Assert.Contains("Passive Category Income", strErrors());
             Assert.Equal(1, XMLFormConnect.XMLQuery("select f965_sep_catgry_scheduleID from f965_sep_catgry_schedule").Rows.Count);
         }
+
+        [Fact]
+        public void Form5471ScheduleHKeepsItsSeparateCategory()
+        {
+            WhenShown<jalriFenCorpF5471SchH>(frmSchH =>
+            {
+                Find<UltraComboEditor>(frmSchH, "cboF5471SchhSepCatgry").Value = "GEN";
+                Click(frmSchH, "cmdSave");
+            });
+            new jalriFenCorpF5471SchH(1001).ShowDialog();
+
+            Assert.Equal("GEN", Value("select f5471_schh_sep_catgry from f5471_schH", "f5471_schh_sep_catgry"));
+            Assert.Equal("GEN", Find<UltraComboEditor>(new jalriFenCorpF5471SchH(1001), "cboF5471SchhSepCatgry").Value);
+        }
     }
 }
