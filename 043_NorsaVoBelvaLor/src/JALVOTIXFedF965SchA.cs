@@ -1163,10 +1163,10 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // When the vertical scroll bar is showing, paging keys scroll by 50 px and arrow keys
+            // When a scroll bar is showing, paging keys scroll by 50 px and arrow keys
             // by 5 px. AutoScrollPosition reads back as negative, hence the sign flip. The key is
             // still passed on to the base class.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
