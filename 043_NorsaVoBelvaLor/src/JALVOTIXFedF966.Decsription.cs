@@ -149,12 +149,12 @@ namespace NorsaVo.BelvaLor
 
         /// <summary>
         /// Scrolls the control from the keyboard. Page Down and Page Up move 50 pixels, Down and Up
-        /// move 5, and Right and Left move 50. This applies only while GetScrollState(2) is set;
+        /// move 5, and Right and Left move 50. This applies only while a scroll bar is shown;
         /// otherwise the key goes straight to the base class.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
