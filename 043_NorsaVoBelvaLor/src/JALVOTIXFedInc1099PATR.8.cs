@@ -16,7 +16,7 @@ namespace NorsaVo.BelvaLor
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (base.GetScrollState(2))
+            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
