@@ -424,10 +424,10 @@ namespace NorsaVo.BelvaLor
         /// <remarks></remarks>
         
         protected override bool ProcessDialogKey(Keys keyData) {
-            // Keyboard scrolling applies only when GetScrollState(2) reports the control can
+            // Keyboard scrolling applies only when a scroll bar shows that the control can
             // scroll; either way the key still goes to the base handler, so the return value is
             // the base class's.
-            if (this.GetScrollState(2)) {
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
                 if (keyData == (Keys.Next)) {
                     // AutoScrollPosition reads back negative but is set with positive offsets, so
                     // the current value is negated before adding the step. Example: read Y = -120,
