@@ -646,13 +646,13 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>
-        /// Scrolls the page from the keyboard only when GetScrollState(2) is true. Paging moves 50
+        /// Scrolls the page from the keyboard only when a scroll bar is shown. Paging moves 50
         /// pixels and arrow keys move 5 vertically or 50 horizontally. The key is still passed to
         /// the base class, so focus handling continues as usual.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)//PageDown
                 {
