@@ -232,7 +232,7 @@ namespace NorsaVo.BelvaLor
         {
             // Keyboard scrolling applies only when scroll state bit 2 is set. In either case the
             // key is still passed to the base handler.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
