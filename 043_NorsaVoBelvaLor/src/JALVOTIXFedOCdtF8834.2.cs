@@ -421,10 +421,10 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys scroll the view only while the vertical scroll bar is shown. AutoScrollPosition
+            // Keys scroll the view only while a scroll bar is shown. AutoScrollPosition
             // reads back negative offsets but is set with positive ones, which is why the current
             // value is negated. For example, a reading of -100 with Page Down sets 150.
-            if (base.GetScrollState(2))
+            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
