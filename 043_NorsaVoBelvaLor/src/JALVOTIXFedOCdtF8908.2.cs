@@ -382,9 +382,9 @@ namespace NorsaVo.BelvaLor
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // Manual scrolling applies only while GetScrollState(2) is true. The key is still
+            // Manual scrolling applies only while a scroll bar is shown. The key is still
             // passed to the base class afterwards in either branch.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
