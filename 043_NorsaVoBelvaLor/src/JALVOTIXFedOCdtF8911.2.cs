@@ -655,9 +655,9 @@ namespace NorsaVo.BelvaLor
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // GetScrollState(2) is tested here so that keys only move the page when it can scroll;
+            // The scroll bars are tested here so that keys only move the page when it can scroll;
             // in both cases the key is still passed to the base handling afterwards.
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
