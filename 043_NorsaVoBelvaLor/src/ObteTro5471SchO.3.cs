@@ -592,8 +592,8 @@ namespace NorsaVo.BelvaLor
         //Method to perform respective page actions based on keyboard keys
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            //Check whether vertical scroll bar is visible
-            if (GetScrollState(2))
+            //Check whether a scroll bar is visible
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 //If scroll bar visible then process corresponding keypress events
 
@@ -603,25 +603,25 @@ namespace NorsaVo.BelvaLor
                     // The getter returns negative offsets while the setter expects positive ones,
                     // hence the sign flip. For example, when scrolled 100 down the getter gives Y
                     // = -100, and setting 100 + 50 moves to 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
 
                     //Previous Key - Scrolls up by a page
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
 
                     //Down Key - Scrolls down slightly
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
 
                     //Up Key - Scrolls up slightly
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
 
                     //Right Key - Scrolls right
@@ -629,13 +629,13 @@ namespace NorsaVo.BelvaLor
                 {
                     // The same sign flip is applied on the horizontal axis. Scrolled 20 right
                     // gives X = -20, so the new X is 20 + 50 = 70.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
 
                     //Left Key - Scrolls left
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key is still passed to the base handler after scrolling, so its normal
                 // dialog handling also happens.
