@@ -979,34 +979,34 @@ namespace NorsaVo.BelvaLor
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// Bar value 2 selects the vertical scroll bar. Page keys scroll by 50 pixels and arrow
+			// Either scroll bar lets the keys scroll. Page keys scroll by 50 pixels and arrow
 			// keys by 5 vertically, or 50 horizontally. AutoScrollPosition reads back negative, so
 			// its value is negated before the offset is added.
-			if (GetScrollState(2))
+			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
