@@ -487,10 +487,10 @@ namespace NorsaVo.BelvaLor
         // To handle the Arrow Key events
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // These keys scroll only while a vertical scroll bar is showing. The key is still
+            // These keys scroll only while a scroll bar is showing. The key is still
             // passed to the base handler afterwards, so focus movement and the default handling go
             // on as usual.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
