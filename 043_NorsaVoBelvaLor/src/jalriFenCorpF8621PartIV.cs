@@ -887,13 +887,13 @@ namespace NorsaVo.BelvaLor
             cmdSave_Click(sender, e);
         }
         /// <summary>
-        /// Page and arrow keys scroll the form only while its vertical scrollbar is shown. The key
+        /// Page and arrow keys scroll the form only while a scrollbar is shown. The key
         /// is then still passed to the base handling.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //..Start - Auto scroll while autoscroll is true 
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
