@@ -460,13 +460,13 @@ namespace NorsaVo.BelvaLor
         #endregion
 
         /// <summary>
-        /// Scrolls the form by keyboard only while GetScrollState(2) reports true. Page Down and
+        /// Scrolls the form by keyboard only while a scroll bar is shown. Page Down and
         /// Page Up move 50 pixels; the Up and Down arrows move 5, and Left and Right move 50
         /// sideways. The key is still passed to the base class in every case.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {
