@@ -150,10 +150,10 @@ namespace NorsaVo.BelvaLor
 		}
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-            // Manual scrolling is handled only while GetScrollState(2) is set. AutoScrollPosition
+            // Manual scrolling is handled only while a scroll bar is shown. AutoScrollPosition
             // reads back as negative offsets, so it is negated before being set again. Page Down
             // and Page Up move 50 pixels, Up and Down 5, Left and Right 50.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
