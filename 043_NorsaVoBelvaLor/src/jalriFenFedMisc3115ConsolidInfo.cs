@@ -835,7 +835,7 @@ namespace NorsaVo.BelvaLor
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
