@@ -422,11 +422,11 @@ namespace NorsaVo.BelvaLor
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // When the form has a vertical scrollbar, paging and arrow keys scroll it. Page keys
+            // When the form has a scrollbar, paging and arrow keys scroll it. Page keys
             // move 50 pixels and arrow keys move 5. AutoScrollPosition reads back negative, so it
             // is negated before the offset is added. The key is still passed on to the base
             // handler afterwards.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
