@@ -805,13 +805,13 @@ namespace NorsaVo.BelvaLor
         #region Scrolling Procedures
 
         /// <summary>
-        /// Scrolling keys act only while the form's vertical scroll bar is shown.
+        /// Scrolling keys act only while a scroll bar of the form is shown.
         /// AutoScrollPosition reads back as negative offsets, so the values are negated before the
         /// step is added: 50 px for Page and Left/Right keys, 5 px for Up/Down.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
