@@ -429,7 +429,7 @@ namespace NorsaVo.BelvaLor
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (GetScrollState(2))
+			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
