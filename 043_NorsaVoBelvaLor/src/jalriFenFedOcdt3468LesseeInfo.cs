@@ -453,10 +453,10 @@ namespace NorsaVo.BelvaLor
         // Handle up/down/left/right keys for screen scrolling
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 2 asks for the vertical scroll bar. The arrow and page keys, left and right
-            // included, scroll only while that bar shows. The getter returns negative offsets, so
+            // The arrow and page keys, left and right included, scroll only while a scroll
+            // bar shows. The getter returns negative offsets, so
             // they are negated: scrolled 100 down, Page Down sets 150.
-            if (GetScrollState(2) == true)//if vertical-scrol bar appear
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)//if a scroll bar appears
             {
                 if (keyData == Keys.Next)
                 {
