@@ -347,5 +347,30 @@ namespace NorsaVo.Tests
             Assert.Equal("GEN", Value("select f5471_schh_sep_catgry from f5471_schH", "f5471_schh_sep_catgry"));
             Assert.Equal("GEN", Find<UltraComboEditor>(new jalriFenCorpF5471SchH(1001), "cboF5471SchhSepCatgry").Value);
         }
+
+        [Fact]
+        public void Form8908SavesAHomeAddressWithACommaAndAnApostropheAsTyped()
+        {
+            jalriFenFedOCdF8908QualHomeAddr frmAddress = new jalriFenFedOCdF8908QualHomeAddr("ADD", 0);
+            frmAddress.Show();
+            SetText(frmAddress, "txtF8908P3Address", "1 O'HARE PLAZA, SUITE 4");
+            SetText(frmAddress, "txtF8908P3City", "NEW YORK");
+            Find<UltraComboEditor>(frmAddress, "cboF8908P3State").Value = "NY";
+            SetText(frmAddress, "txtF8908P3Zip", "10001");
+            Click(frmAddress, "cmdJALVOTIXSaveandContinue");
+
+            Assert.Equal("1 O'HARE PLAZA, SUITE 4", Value("select f8908_p3_address from f8908_qual_home_addr", "f8908_p3_address"));
+            Assert.Equal("10001", Value("select f8908_p3_zip from f8908_qual_home_addr", "f8908_p3_zip"));
+        }
+
+        [Fact]
+        public void Form8912NamesTheScheduleColumnsAfterTheBondTypeItOpensWith()
+        {
+            jalriFenFedOCdF8912CleanGulfInfo frmBond = new jalriFenFedOCdF8912CleanGulfInfo("ADD", 0);
+            DataGridView dgvSchedule = Find<DataGridView>(frmBond, "dgvF8912Sum");
+
+            Assert.Equal("BAB", Find<UltraOptionSet>(frmBond, "rdoBondType").Value);
+            Assert.Equal("Interest payable ($)", dgvSchedule.Columns[2].HeaderText);
+        }
     }
 }
