@@ -782,27 +782,27 @@ namespace NorsaVo.BelvaLor
                     // The AutoScrollPosition getter returns negative offsets, while the setter
                     // takes positive ones, so Y is negated first. Example: scrolled 100 px down,
                     // the getter gives -100 and the new position is 150.
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);//50 pixels
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);//50 pixels
                 }
                 else if (Keys.Prior == keyData)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
                 }
                 else if (Keys.Down == keyData)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);//5 pixels
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);//5 pixels
                 }
                 else if (Keys.Up == keyData)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
                 }
                 else if (Keys.Right == keyData)
                 {
-                    this.AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
                 }
                 else if (Keys.Left == keyData)
                 {
-                    this.AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -124,27 +124,27 @@ namespace NorsaVo.BelvaLor
 				{
 					// Scroll positions come back negative, so Y is flipped before the offset is
 					// added. Example: at -200, Page Down sets Y to 250.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (AutoScrollPosition.Y * -1) + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (AutoScrollPosition.Y * -1) + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (AutoScrollPosition.Y * -1) - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (AutoScrollPosition.Y * -1) - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (AutoScrollPosition.Y * -1) + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (AutoScrollPosition.Y * -1) + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (AutoScrollPosition.Y * -1) - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (AutoScrollPosition.Y * -1) - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point((AutoScrollPosition.X * -1) + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point((AutoScrollPosition.X * -1) + 50, -AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point((AutoScrollPosition.X * -1) - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point((AutoScrollPosition.X * -1) - 50, -AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
