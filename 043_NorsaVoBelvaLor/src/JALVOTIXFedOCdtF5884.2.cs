@@ -64,7 +64,10 @@ namespace NorsaVo.BelvaLor
                 mblnIsExceptionThrown = true;
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             if (!mblnIsExceptionThrown)
             {
@@ -273,7 +276,10 @@ namespace NorsaVo.BelvaLor
                 mblnIsExceptionThrown = true;
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
             BraneNo.changeApprIfScracthPad("FEDERAL", "form_5884", "f5884_wages_120hrs", "1001", txtF5884Wages120hrs);
