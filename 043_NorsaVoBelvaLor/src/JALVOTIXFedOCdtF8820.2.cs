@@ -108,7 +108,10 @@ namespace NorsaVo.BelvaLor
                 alert.ShowDialog();
                 // A load error reports once and then disposes the whole parent form, so callers
                 // must not touch the control after this.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // mblnIsExceptionThrown is never reset here. After one failure, later reloads also
             // skip setting focus.
@@ -263,7 +266,10 @@ namespace NorsaVo.BelvaLor
                 mblnIsExceptionThrown = true;
                 draveLia alert = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, sysError.Message.ToString());
                 alert.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // This width check runs even after a failed load, when the grid is empty.
             if (dgvOrpDrugInfoSummary.Rows.Count > 4)

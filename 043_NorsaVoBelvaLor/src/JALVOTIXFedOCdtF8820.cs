@@ -627,7 +627,10 @@ namespace NorsaVo.BelvaLor
 				this.mblnIsExceptionThrown = true;
 				draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				errorReport.ShowDialog();
-				base.ParentForm.Dispose();
+				if (base.ParentForm != null)
+				{
+					base.ParentForm.Dispose();
+				}
 			}
 			// Focus moves only when the reload succeeded: to Edit if rows exist, otherwise to Add.
 			if (!this.mblnIsExceptionThrown)
