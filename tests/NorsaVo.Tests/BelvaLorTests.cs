@@ -372,5 +372,18 @@ namespace NorsaVo.Tests
             Assert.Equal("BAB", Find<UltraOptionSet>(frmBond, "rdoBondType").Value);
             Assert.Equal("Interest payable ($)", dgvSchedule.Columns[2].HeaderText);
         }
+
+        [Fact]
+        public void Form3468ShowsTheCreditPassedFrom1099PatrBesideTheEntityGrid()
+        {
+            XMLFormConnect.XMLQuery("insert into oth_cdt_ein_elrevan where form_type='F3468' & oth_cdt_ein='201234567' & oth_cdt_elrevan='300' & oth_cdt_desc=''");
+            XMLFormConnect.XMLQuery("insert into oth_cdt_ein_elrevan where form_type='F3468' & oth_cdt_ein='301234567' & oth_cdt_elrevan='700' & oth_cdt_desc='FROM 1099PATR'");
+
+            JALVOTIXFedOCdtF3468 objF3468 = Open<JALVOTIXFedOCdtF3468>();
+            DataGridView dgvEntities = Find<DataGridView>(objF3468, "dgvEinElrevanSummary");
+            Assert.Equal(1, dgvEntities.Rows.Count);
+            Assert.Equal("201234567", dgvEntities.Rows[0].Cells[0].Value.ToString());
+            Assert.Equal("700", Find<Label>(objF3468, "lblCreditFromCorp").Text);
+        }
     }
 }
