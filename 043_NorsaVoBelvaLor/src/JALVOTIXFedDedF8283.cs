@@ -1420,10 +1420,10 @@ namespace NorsaVo.BelvaLor
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys scroll the screen only while a horizontal scrollbar is visible.
+            // Arrow and page keys scroll the screen only while a scrollbar is visible.
             // Page keys move 50 pixels, up and down arrows 5 and left and right arrows 50. The key
             // is still passed to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

@@ -398,9 +398,9 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scrolling by key applies only when the vertical scroll state check passes. Otherwise
+            // Scrolling by key applies only when the scroll state check passes. Otherwise
             // every key goes straight to the base handler.
-            if (this.GetScrollState(0x2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -421,9 +421,9 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // Scrolling keys are handled only while scroll-state bit 0x02 is set; otherwise every
+            // Scrolling keys are handled only while a scroll bar is shown; otherwise every
             // key goes straight to the base handler.
-            if (this.GetScrollState(0x02))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.PageDown)
                 {
@@ -448,7 +448,7 @@ namespace NorsaVo.BelvaLor
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 {
                     // Left and Right move 50 pixels horizontally and pass the vertical position
-                    // through as read.
+                    // back negated.
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Left)

@@ -496,9 +496,9 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling applies only when scroll state flag 2 is reported. In every case
+            // Custom scrolling applies only while a scroll bar is shown. In every case
             // the key is still passed to the base handler.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

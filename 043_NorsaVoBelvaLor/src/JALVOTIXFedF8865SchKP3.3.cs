@@ -674,9 +674,9 @@ namespace NorsaVo.BelvaLor
 		#region IPadArrowButtonFunction
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// Scrolling is applied only when scroll state 2 is set. The key is passed to the base
+			// Scrolling is applied only while a scroll bar is shown. The key is passed to the base
 			// handler in both branches, so focus movement still happens after scrolling.
-			if (base.GetScrollState(2) == true)
+			if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
 			{
 				if (keyData == Keys.Next)
 				{

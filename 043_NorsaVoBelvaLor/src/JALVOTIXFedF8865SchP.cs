@@ -1614,9 +1614,9 @@ namespace NorsaVo.BelvaLor
         #region --- focus methods ---
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys scroll the screen only while the horizontal scroll bar is visible. Page keys
+            // Keys scroll the screen only while a scroll bar is visible. Page keys
             // and Left/Right move by intValue50, while Up/Down move by intValue5.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -676,9 +676,9 @@ namespace NorsaVo.BelvaLor
         //To handle the Pgup, Pgdn, up arrow & down arrow scroll operation
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys are handled only when the horizontal scrollbar is showing. The key is always
+            // Keys are handled only when a scrollbar is showing. The key is always
             // passed on to the base class afterwards.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 //Page down
                 if (keyData == System.Windows.Forms.Keys.PageDown)

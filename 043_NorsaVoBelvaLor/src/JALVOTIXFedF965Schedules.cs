@@ -1320,9 +1320,9 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Paging keys scroll the control only while a vertical scroll bar is present.
+            // Paging keys scroll the control only while a scroll bar is present.
             // Otherwise the keys get default handling.
-            if (base.GetScrollState(2))
+            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -542,7 +542,7 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>
-        /// Scrolls the panel by key only while GetScrollState(2) is true. Page keys move 50 pixels
+        /// Scrolls the panel by key only while a scroll bar is shown. Page keys move 50 pixels
         /// vertically, arrow Up/Down move 5, and Left/Right move 50.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
@@ -550,7 +550,7 @@ namespace NorsaVo.BelvaLor
             // The AutoScrollPosition getter returns negative offsets, but the setter takes
             // positive ones, hence the negation. For example, scrolled 100 down, the getter gives
             // Y = -100, and Page Down sets 150.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50);

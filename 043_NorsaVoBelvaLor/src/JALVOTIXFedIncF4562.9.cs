@@ -417,10 +417,10 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling runs only while the horizontal scroll bar is visible. Either way
+            // Custom scrolling runs only while a scroll bar is visible. Either way
             // the key still goes on to the base handler, so normal dialog key handling such as Tab
             // navigation is kept.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -388,9 +388,9 @@ public System.Data.DataTable getAllFAQInfo()
 #region ScrollUpDownArrowKey
    protected override bool ProcessDialogKey(Keys keyData)
    {
-      // Keys scroll the screen only while GetScrollState(2) is true. Otherwise they go straight to
+      // Keys scroll the screen only while a scroll bar is shown. Otherwise they go straight to
       // the base handling.
-      if (this.GetScrollState(2) == true)
+      if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
       {
           if (keyData == Keys.Next)
           {

@@ -55,11 +55,11 @@ namespace NorsaVo.BelvaLor
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
-                    // GetScrollState(2) must hold before any key is handled here. The
+                    // A scroll bar must be shown before any key is handled here. The
                     // AutoScrollPosition getter returns negative offsets but the setter takes
                     // positive ones, so Y is negated before stepping. For example, scrolled 100
                     // pixels down, the getter gives Y = -100 and Page Down sets 150.

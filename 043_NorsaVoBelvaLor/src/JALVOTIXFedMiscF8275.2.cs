@@ -502,10 +502,10 @@ namespace NorsaVo.BelvaLor
         
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Key scrolling applies only while the horizontal scroll bar is visible. In either
+            // Key scrolling applies only while a scroll bar is visible. In either
             // case the key is still passed to the base class, so normal dialog-key handling such
             // as focus movement continues.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 // The AutoScrollPosition getter returns negative offsets, but the setter expects
                 // positive ones, so each line negates first. For example, Y = -120 with PageDown

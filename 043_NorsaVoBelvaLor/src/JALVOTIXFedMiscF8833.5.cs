@@ -102,10 +102,10 @@ namespace NorsaVo.BelvaLor
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // GetScrollState(2) checks one ScrollStateFlags bit of ScrollableControl; only while
-            // it is set do the keys below move the panel. Otherwise the key goes straight to the
+            // GetScrollState checks two ScrollStateFlags bits of ScrollableControl; only while
+            // either is set do the keys below move the panel. Otherwise the key goes straight to the
             // base handling.
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -377,10 +377,10 @@ namespace NorsaVo.BelvaLor
         #endregion
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling is applied only while the horizontal scrollbar is showing.
+            // Custom scrolling is applied only while a scrollbar is showing.
             // AutoScrollPosition reads back negative, so it is negated before the offset is added:
             // 50 pixels per page key or Left/Right, 5 per Up/Down.
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -775,7 +775,7 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (Keys.Next == keyData)
                 {

@@ -83,10 +83,10 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 0x0002 is the vertical-scroll state flag; keys only scroll while a vertical
+            // Keys only scroll while a horizontal or vertical
             // scrollbar is shown. The Y value is negated because AutoScrollPosition reads back
             // negative but is set as positive.
-            if (this.GetScrollState(0x0002) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {

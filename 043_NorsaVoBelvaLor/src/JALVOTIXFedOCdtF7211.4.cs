@@ -118,7 +118,7 @@ namespace NorsaVo.BelvaLor
 		}
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (GetScrollState(2))
+			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{

@@ -1213,10 +1213,10 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys scroll only when this scroll state bit is set.
+            // Arrow and page keys scroll only when a scroll bar is shown.
             // AutoScrollPosition reads back as negative, so it is negated before the offset is
             // applied. For example, a position read as (0,-100) followed by PageDown sets (0,150).
-            if (GetScrollState(0x00000002))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);

@@ -940,9 +940,9 @@ namespace NorsaVo.BelvaLor {
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // The arrow and page keys scroll the screen only while the horizontal scrollbar is
+            // The arrow and page keys scroll the screen only while a scrollbar is
             // visible. Otherwise they keep their normal behaviour.
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.PageDown)
                 {

@@ -1080,14 +1080,14 @@ namespace NorsaVo.BelvaLor
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // AutoScrollPosition reads as negative and is set as positive, so the sign is
                     // flipped. Each key moves the view by a fixed step (50 for Page Up/Down and
                     // Left/Right, 5 for Up/Down), and the key is still passed on to base
-                    // processing. This only happens while the horizontal scrollbar is visible.
+                    // processing. This only happens while a scrollbar is visible.
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)

@@ -1097,13 +1097,13 @@ namespace NorsaVo.BelvaLor
         #region Page Arround Events
 
         /// <summary>
-        /// Arrow and page keys scroll the screen only while the horizontal scroll bar is visible.
+        /// Arrow and page keys scroll the screen only while a scroll bar is visible.
         /// AutoScrollPosition reads back as negative, so it is negated before stepping. For
         /// example, a Y of -100 with Page Down sets 150, which scrolls down 50 pixels.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (Keys.Next == keyData)
                 {

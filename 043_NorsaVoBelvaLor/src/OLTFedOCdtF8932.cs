@@ -1102,9 +1102,9 @@ namespace NorsaVo.BelvaLor
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The scrolling applies only while the horizontal scrollbar is visible; the key is
+            // The scrolling applies only while a scrollbar is visible; the key is
             // always passed on to the base class afterwards.
-            bool scrollState = GetScrollState(ScrollStateHScrollVisible);
+            bool scrollState = GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible);
             if (scrollState)
             {
                 if (keyData == Keys.Next)

@@ -772,26 +772,26 @@ namespace NorsaVo.BelvaLor
             // AutoScrollPosition reads back negative offsets but is set with positive ones, hence
             // the negation. For example, with Y = -100, PageDown sets 150. Page keys and
             // Left/Right move 50 px and Up/Down move 5 px.
-            if (this.GetScrollState(0x02) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                     // If User Press PageDown key
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
                     // If User Press PageUp key
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
                     //' If User Press Down key
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
                     //' If User Press Up key
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
                     //'' If User Press Right key
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
                     //' If User Press Left Key
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 
                 // The key is still passed to the base handler after scrolling, so default focus
                 // navigation also takes place.

@@ -179,9 +179,9 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling applies only while GetScrollState(0x2) is true. Otherwise keys go
+            // Keyboard scrolling applies only while a scroll bar is shown. Otherwise keys go
             // straight to the base handler.
-            if (GetScrollState(0x2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

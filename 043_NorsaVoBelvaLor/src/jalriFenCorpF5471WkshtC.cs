@@ -435,31 +435,31 @@ namespace NorsaVo.BelvaLor
         #region Process Dialog key
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 + 50));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 - 50));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 + 5));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 - 5));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X * -1 + 50, this.AutoScrollPosition.Y));
+                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X * -1 + 50, -this.AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X * -1 - 50, this.AutoScrollPosition.Y));
+                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X * -1 - 50, -this.AutoScrollPosition.Y));
                 }
 
                 return base.ProcessDialogKey(keyData);

@@ -1166,45 +1166,45 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>
-        /// While the vertical scrollbar shows, paging keys move the view by 50 pixels and arrow
+        /// While a scrollbar shows, paging keys move the view by 50 pixels and arrow
         /// keys by 5. The key is still passed on to the base handler afterwards.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2)) //if scrollbar is visible
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) //if scrollbar is visible
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition is read back as negative offsets but set with positive
                     // ones, hence the sign flip. For example, a reading of −100 becomes 150 for
                     // Page Down.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                  -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                  -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                  -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                  -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     AutoScrollPosition = new Point(-AutoScrollPosition.X + 50,
-                                  AutoScrollPosition.Y);
+                                  -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     AutoScrollPosition = new Point(-AutoScrollPosition.X - 50,
-                                 AutoScrollPosition.Y);
+                                 -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -175,7 +175,7 @@ namespace NorsaVo.BelvaLor
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(0x0002))
+			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.PageDown)
 				{

@@ -151,10 +151,9 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Key scrolling only applies while the form's vertical scroll bar is shown
-            // (ScrollableControl state flag 0x0002). Without a scroll bar, keys go straight to the
-            // base handling.
-            if (this.GetScrollState(0x0002))
+            // Key scrolling only applies while one of the form's scroll bars is shown. Without a
+            // scroll bar, keys go straight to the base handling.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

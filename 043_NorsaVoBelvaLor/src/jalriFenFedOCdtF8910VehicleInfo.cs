@@ -720,18 +720,18 @@ namespace NorsaVo.BelvaLor
         #region Automatic Keyboard Navigation
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible) == true)
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 // The AutoScrollPosition getter returns negative offsets, and the setter takes
                 // positive ones, so the current value is negated before adding the step. Page keys
                 // move 50 pixels and arrows move 5, vertically. Left and right move 50
                 // horizontally.
-                if (keyData == Keys.Next) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); } //Page Down
-                else if (keyData == Keys.Prior) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); } //Page Up
-                else if (keyData == Keys.Down) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); } //Down arrow
-                else if (keyData == Keys.Up) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }  // Up arrow
-                else if (keyData == Keys.Right) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y); }// Right arrow
-                else if (keyData == Keys.Left) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y); }// Left arrow
+                if (keyData == Keys.Next) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); } //Page Down
+                else if (keyData == Keys.Prior) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); } //Page Up
+                else if (keyData == Keys.Down) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); } //Down arrow
+                else if (keyData == Keys.Up) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }  // Up arrow
+                else if (keyData == Keys.Right) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y); }// Right arrow
+                else if (keyData == Keys.Left) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y); }// Left arrow
                 return base.ProcessDialogKey(keyData);
             }
             else

@@ -450,17 +450,17 @@ namespace NorsaVo.BelvaLor
 		
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// The keys scroll the view only while a horizontal scroll bar is shown. Every key is
+			// The keys scroll the view only while a scroll bar is shown. Every key is
 			// still passed to the base handler. The negation turns the negative AutoScrollPosition
 			// read back into the positive value the setter expects.
-			if (this.GetScrollState(ScrollStateHScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
-				if (keyData == Keys.Next){this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);}
-				else if(keyData == Keys.Prior){this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);}
-				else if(keyData == Keys.Down){this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);}
-				else if(keyData == Keys.Up){this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);}
-				else if(keyData == Keys.Right){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);}
-				else if(keyData == Keys.Left){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);}
+				if (keyData == Keys.Next){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);}
+				else if(keyData == Keys.Prior){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);}
+				else if(keyData == Keys.Down){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);}
+				else if(keyData == Keys.Up){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);}
+				else if(keyData == Keys.Right){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);}
+				else if(keyData == Keys.Left){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);}
 				return base.ProcessDialogKey(keyData);
 			}
 			else
