@@ -430,11 +430,11 @@ namespace NorsaVo.BelvaLor
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     strcolRecIDtoDel.Add(this.dgvF8933SchDSummary.SelectedRows[0].Cells["f8933_schdID"].Value.ToString().Trim());
                     this.ActionOnDeleteRecord(strcolRecIDtoDel);
+                    attachCode = "F8933SCHDLN3";
+                    attachName = "Engineer Certification";
+                    attachDesc = "Form 8933 Schedule D Part II Line 3 Engineer Certification Related Attachments.(*required)";
+                    BraneNo.UpdateBinaryFederalAttach("f8933_schd", "f8933_schd_id", attachDesc, strcolRecIDtoDel[0], 1, "FED", attachCode, attachName, "1");
                 }
-                attachCode = "F8933SCHDLN3";
-                attachName = "Engineer Certification";
-                attachDesc = "Form 8933 Schedule D Part II Line 3 Engineer Certification Related Attachments.(*required)";
-                BraneNo.UpdateBinaryFederalAttach("f8933_schd", "f8933_schd_id", attachDesc, this.mintRecordID.ToString(), 1, "FED", attachCode, attachName, "1");
             }
         }
 
