@@ -202,28 +202,26 @@ namespace NorsaVo.BelvaLor
                     strPdfLock.Add(dgvF8933SchFSummary.SelectedRows[0].Cells["F8933SchFSummaryID"].Value.ToString().Trim());
 
                     ActionOnDeleteRecord(strPdfLock);
-                }
 
-                // These attachment entries are refreshed after the confirmation dialog whether or
-                // not the user confirmed, so the attachment list is rebuilt on every delete click
-                // with one selected row.
+                // The deleted row's attachment entries are removed only after the user confirms.
                 string strFieldName = "F8933SCHFLN5C", strFieldFormName = "Commercial Market", strInformationText;
                 strInformationText = "Form 8933 Schedule F Related Line 5c Attachments.(required)";
 
                 // The last argument marks the entry as required ("1") or optional ("0"); lines 5c
                 // and 9 are required and Part II line 4 is optional.
-                BraneNo.UpdateBinaryFederalAttach("f8933_schf", "f8933_schf_id", strInformationText, mintRecordID.ToString(), 1, "FED",
+                BraneNo.UpdateBinaryFederalAttach("f8933_schf", "f8933_schf_id", strInformationText, strPdfLock[0], 1, "FED",
                  strFieldName, strFieldFormName, "1");
 
                 strFieldName = "F8933SCHFLN9"; strFieldFormName = "LCA Letter"; strInformationText = "Form 8933 Schedule F Line 9 Related Attachments.(required)";
 
-                BraneNo.UpdateBinaryFederalAttach("f8933_schf", "f8933_schf_id", strInformationText, mintRecordID.ToString(), 1, "FED",
+                BraneNo.UpdateBinaryFederalAttach("f8933_schf", "f8933_schf_id", strInformationText, strPdfLock[0], 1, "FED",
                  strFieldName, strFieldFormName, "1");
 
                 strFieldName = "F8933SCHFLN4"; strFieldFormName = ""; strInformationText = "Form 8933 Schedule F Part II Line 4 Related Attachments.(optional)";
 
-                BraneNo.UpdateBinaryFederalAttach("f8933_schf", "f8933_schf_id", strInformationText, mintRecordID.ToString(), 1, "FED",
+                BraneNo.UpdateBinaryFederalAttach("f8933_schf", "f8933_schf_id", strInformationText, strPdfLock[0], 1, "FED",
                  strFieldName, strFieldFormName, "0");
+                }
 
             }
         }
