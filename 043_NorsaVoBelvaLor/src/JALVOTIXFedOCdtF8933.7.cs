@@ -163,13 +163,13 @@ namespace NorsaVo.BelvaLor {
 			//LTE-143 For non querty function button function need to move up page contents
 			if (GetScrollState(2) == true) {
 				if (keyData == Keys.Next)
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				else if (keyData == Keys.Prior) {
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 				} else if (keyData == Keys.Down) {
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 				} else if (keyData == Keys.Up) {
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y-5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y-5);
 				} else if (keyData == Keys.Right) {
 					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 				} else if (keyData == Keys.Left) {
