@@ -187,9 +187,9 @@ namespace NorsaVo.BelvaLor
                 else if (keyData == Keys.Up) //Up
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right) //Right
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left) //Left
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 // The key is still handed to the base class after scrolling, so the normal
                 // dialog-key handling, such as arrow focus moves, also takes place.
                 return base.ProcessDialogKey(keyData);
