@@ -79,7 +79,7 @@ namespace NorsaVo.BelvaLor
                 errproCreditsSec.SetError(cboAlocCity, "");
                 // A city is required only when isValidStateCity accepts the chosen state, no city
                 // is selected and the city box is enabled. A disabled box is never flagged.
-                if (LanriTorAllocation.isValidStateCity(cboAlocState.Value.ToString()) && cboAlocCity.SelectedIndex == -1 && cboAlocCity.Enabled == true)
+                if (LanriTorAllocation.isValidStateCity(Convert.ToString(cboAlocState.Value)) && cboAlocCity.SelectedIndex == -1 && cboAlocCity.Enabled == true)
                 {
                     dtblErrMsgs.Rows.Add("Please select a valid city", "C");
                     errproCreditsSec.SetError(cboAlocCity, dtblErrMsgs.Rows[dtblErrMsgs.Rows.Count - 1]["ErrMessage"].ToString());
@@ -110,7 +110,7 @@ namespace NorsaVo.BelvaLor
                     // the chosen state differs from the stored resident state, and
                     // intShowAllocStateWrgMsg is 1. It still sets mblnErrFlag like the other
                     // checks.
-                    if (cboAlocState.Value.ToString() != "" && intFlagF == 0 && strResidentOfState != cboAlocState.Value.ToString()
+                    if (Convert.ToString(cboAlocState.Value) != "" && intFlagF == 0 && strResidentOfState != Convert.ToString(cboAlocState.Value)
                         && BraneNo.intShowAllocStateWrgMsg == 1)
                     {
                         dtblErrMsgs.Rows.Add("Are you sure you want to change the state that the income on this page should be allocated to?\nThis will generate a state return for the state you choose.", "NC");
