@@ -468,7 +468,7 @@ namespace NorsaVo.BelvaLor
                 // A city is required only when the chosen allocation state uses city allocation
                 // and the city box is enabled. SelectedIndex -1 means nothing was picked from the
                 // list.
-                if (LanriTorAllocation.isValidStateCity(cboAlocState.Value.ToString()) && cboAlocCity.SelectedIndex == -1 && cboAlocCity.Enabled)
+                if (LanriTorAllocation.isValidStateCity(Convert.ToString(cboAlocState.Value)) && cboAlocCity.SelectedIndex == -1 && cboAlocCity.Enabled)
                 {
                     dtErrors.Rows.Add("Please select a valid city", "C");
                     errproF8621.SetError(cboAlocCity, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
@@ -546,7 +546,7 @@ namespace NorsaVo.BelvaLor
                         // the state of residence and the shared setting to show the
                         // allocation-state warning is 1. The row is added as "NC", so it is listed
                         // alongside the real errors even though it is a question.
-                        if (cboAlocState.Value.ToString() != "" && lintpageforinfo == 0 && lstrsoldresident != cboAlocState.Value.ToString() && NorsaVo.TalviRel.BraneNo.intShowAllocStateWrgMsg == 1)
+                        if (Convert.ToString(cboAlocState.Value) != "" && lintpageforinfo == 0 && lstrsoldresident != Convert.ToString(cboAlocState.Value) && NorsaVo.TalviRel.BraneNo.intShowAllocStateWrgMsg == 1)
                         {
                             dtErrors.Rows.Add("Are you sure you want to change the state that the income on this page should be allocated to?\nThis will generate a state return for the state you choose.", "NC");
                             errproF8621.SetError(cboAlocState, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
