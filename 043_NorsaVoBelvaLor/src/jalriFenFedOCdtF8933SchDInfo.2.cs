@@ -290,8 +290,8 @@ namespace NorsaVo.BelvaLor
                                 strSQLString = strSQLString + ",geologic_frgn_city='" + NorsaVo.TalviRel.BraneNo.FormatCity(txtGeologicFrgnCity.Text) + "'";
                                 strSQLString = strSQLString + ",geologic_frgn_state='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtGeologicFrgnState.Text) + "'";
                                 strSQLString = strSQLString + ",geologic_frgn_cntry='" + cboGeologicFrgnCntry.Value + "'";
-                                strSQLString = strSQLString + ",geologic_frgn_zip='" + txtGeologicFrgnZip.Text + "'";
-                                strSQLString = strSQLString + ",geologic_frgn_zip='" + txtGeologicFrgnZip.Text + "'";
+                                strSQLString = strSQLString + ",geologic_frgn_zip='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtGeologicFrgnZip.Text) + "'";
+                                strSQLString = strSQLString + ",geologic_frgn_zip='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtGeologicFrgnZip.Text) + "'";
                             }
                             else
                             {
