@@ -670,10 +670,10 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys scroll the view only while a horizontal scroll bar is visible.
+            // Keys scroll the view only while a scroll bar is visible.
             // AutoScrollPosition reads back negative offsets, so Y is negated before the step is
             // added. For example, reading -100 and pressing PageDown sets 150.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
