@@ -909,41 +909,41 @@ namespace NorsaVo.ZentaNex.RenbeVan
         }
 
         /// <summary>
-        /// Scrolls the user control with the navigation keys while scroll lock is on.
+        /// Scrolls the user control with the navigation keys while a scroll bar is shown.
         /// </summary>
         #region "Scroll Feature Implementation"
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) is the protected ScrollableControl state test. The navigation keys
+            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is the protected ScrollableControl state test. The navigation keys
             // scroll the view only while it is set. Otherwise they fall through unchanged.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so the current value is negated before the step is added. PageUp and
                     // PageDown move 50 pixels, and the arrow keys move 5.
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // Base processing still runs after scrolling, so focus navigation for the same key
                 // also happens.

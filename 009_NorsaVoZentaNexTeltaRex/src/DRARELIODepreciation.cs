@@ -1132,17 +1132,17 @@ namespace NorsaVo.ZentaNex.OR
 
         protected override bool ProcessDialogKey(Keys keyData)  //to process Naviagtion key in Scroll Panel
         {
-            if (GetScrollState(2)==true)
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)==true)
             {
                 // AutoScrollPosition reads back negative, so it is negated before use. A reading
                 // of (0, -100) becomes 150 after PageDown; PageUp/PageDown move 50 px, Up/Down 5
                 // px, Left/Right 50 px.
-                if (keyData == Keys.PageDown) AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
-                else if (keyData == Keys.PageUp) AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
-                else if (keyData == Keys.Down) AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
-                else if (keyData == Keys.Up) AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
-                else if (keyData == Keys.Right) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
-                else if (keyData == Keys.Left) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                if (keyData == Keys.PageDown) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                else if (keyData == Keys.PageUp) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                else if (keyData == Keys.Down) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                else if (keyData == Keys.Up) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                else if (keyData == Keys.Right) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
+                else if (keyData == Keys.Left) AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 return base.ProcessDialogKey(keyData);
             }
             else { return base.ProcessDialogKey(keyData); }

@@ -459,10 +459,10 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     else
                     {
-                        // Page keys scroll only when the horizontal scroll bar is visible and the
+                        // Page keys scroll only when a scroll bar is visible and the
                         // focused control sits inside an UltraTextEditor. Otherwise they are not
                         // handled and reach the control as usual.
-                        if (GetScrollState(ScrollStateHScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
@@ -470,12 +470,12 @@ namespace NorsaVo.ZentaNex.OR
                                 // setter takes positive ones, so Y is negated first. If the view
                                 // is scrolled 200 px down, the getter gives -200 and the view
                                 // moves to 250. PageUp below would move it to 150.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }

@@ -157,16 +157,16 @@ namespace NorsaVo.ZentaNex.JalriLio
                }
                else
                {
-                  if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                  if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                   {
                      if (e.KeyCode == Keys.Next)
                      {
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y) * -1 + 50));
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y) * -1 + 50));
                         e.Handled = true;
                      }
                      else if (e.KeyCode == Keys.Prior)
                      {
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y) * -1 - 50));
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y) * -1 - 50));
                         e.Handled = true;
                      }
                   }

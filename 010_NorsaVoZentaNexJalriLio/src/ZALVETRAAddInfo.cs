@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                     }
                     else
                     {
-                            if (this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 //The active control is inside a text editor,
                                 //so scroll the form by a fixed step.
@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                                     // step of 50 pixels from the current position. For example,
                                     // when scrolled 120 down the getter gives -120 and the new
                                     // position is 170.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                                                                         -this.AutoScrollPosition.Y
                                                                         + 50
                                     );
@@ -566,7 +566,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                                 {
                                     // This uses the same negation as Page Down. When scrolled 120
                                     // down, the new position is 70.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                                                                         -this.AutoScrollPosition.Y
                                                                         - 50);
                                     e.Handled = true;

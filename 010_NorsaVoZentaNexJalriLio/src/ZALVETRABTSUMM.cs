@@ -518,22 +518,22 @@ namespace NorsaVo.ZentaNex.JalriLio
                     }
                     else
                     {
-                        // Page keys scroll only when the horizontal scrollbar is showing and focus
+                        // Page keys scroll only when a scrollbar is showing and focus
                         // is inside an UltraTextEditor. Otherwise they stay unhandled and go to
                         // the control.
-                        if (GetScrollState(ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // values, so Y is negated. For example, scrolled 120 down reads
                                 // -120, and the new position is 170.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, (-(AutoScrollPosition.Y)) + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, (-(AutoScrollPosition.Y)) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, (-(AutoScrollPosition.Y)) - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, (-(AutoScrollPosition.Y)) - 50);
                                 e.Handled = true;
                             }
 

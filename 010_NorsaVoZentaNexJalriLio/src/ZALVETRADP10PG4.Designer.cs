@@ -1467,16 +1467,16 @@ namespace NorsaVo.ZentaNex.JalriLio
 					{
 						//Use for Scrolling Main Frame
 						
-						if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) & this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) & this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.Next)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}

@@ -251,21 +251,21 @@ namespace NorsaVo.ZentaNex.JalriLio
                     }
                     else
                     {
-                        // Page Up and Page Down scroll the form only while its horizontal scroll
+                        // Page Up and Page Down scroll the form only while a scroll
                         // bar is visible and the focus is inside an UltraTextEditor.
-                        if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative, so it is negated before
                                 // the 50-pixel step is added. A reading of -100 gives a new
                                 // position of 150 for Page Down.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

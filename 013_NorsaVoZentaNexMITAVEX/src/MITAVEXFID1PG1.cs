@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                         // Page keys scroll the page only under the scroll-state check and when
                         // focus is inside an UltraTextEditor. Otherwise they pass through
                         // untouched.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -522,12 +522,12 @@ namespace NorsaVo.ZentaNex.MITAVEX
                                 // setter takes positive ones, so Y is negated before adding. For
                                 // example, scrolled 120 px down, the getter gives -120, and
                                 // -(-120) + 50 sets 170.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
 

@@ -300,19 +300,19 @@ namespace NorsaVo.ZentaNex.MITAVEX
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // The AutoScrollPosition getter returns negative offsets while the
                             // setter expects positive ones, hence the negation. Each key press
                             // scrolls 50 pixels.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

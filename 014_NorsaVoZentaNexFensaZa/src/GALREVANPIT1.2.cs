@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.NM
 							SendKeys.Send("+{Tab}");
 						return;
 					}
-					else if(GetScrollState(2))
+					else if(GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 					{ 
 						if(ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
@@ -45,12 +45,12 @@ namespace NorsaVo.ZentaNex.NM
 							{
 								// AutoScrollPosition reads back as negative but must be set with a
 								// positive value, hence the sign flip; the page moves 50 pixels.
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y +50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y +50);
 								e.Handled =true;
 							}
 							else if(e.KeyCode==Keys.Prior)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y -50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y -50);
 								e.Handled =true;
 							}
 						}

@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.NM
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Next || e.KeyCode == Keys.Prior)
             {
                 // Up and Down move focus like Tab and Shift+Tab in text fields. Page Up and Page
-                // Down scroll only when the vertical scroll bar is shown and the focus is inside a
+                // Down scroll only when a scroll bar is shown and the focus is inside a
                 // text editor.
                 if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") || ActiveControl.GetType().Name.EndsWith("UltraTextEditor") || ActiveControl.GetType().Name.EndsWith("TextBox") || ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                 {
@@ -374,18 +374,18 @@ namespace NorsaVo.ZentaNex.NM
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // AutoScrollPosition reads back negative, so it is negated before
                             // adding 50 pixels. Example: read at (0, -100), set to (0, 150).
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
 

@@ -328,21 +328,21 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        // Page keys scroll only when scroll state flag 2 is set and the focus sits
+                        // Page keys scroll only when a scroll bar is shown and the focus sits
                         // inside an UltraTextEditor. Otherwise the key passes through unhandled.
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // values. If the getter gives Y = -100, this sets 150, which
                                 // scrolls down 50 px.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

@@ -497,18 +497,18 @@ namespace NorsaVo.ZentaNex.NM
 							System.Windows.Forms.SendKeys.Send("+{Tab}");
 						}
 					}
-					else if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if (e.KeyCode == System.Windows.Forms.Keys.Next)
 						{
 							// The AutoScrollPosition getter returns negative offsets while the
 							// setter takes positive ones, hence the negation.
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 							e.Handled = true;
 						}
 						else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
 						{
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 							e.Handled = true;
 						}
 					}

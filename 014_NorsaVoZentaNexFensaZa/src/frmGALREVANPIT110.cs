@@ -267,16 +267,16 @@ namespace NorsaVo.ZentaNex.NM
       }
       else
       {
-        if (!this.GetScrollState(2) || !this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+        if (!this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) || !this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
           return;
         if (e.KeyCode == Keys.Next)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
           e.Handled = true;
         }
         if (e.KeyCode != Keys.Prior)
           return;
-        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
         e.Handled = true;
       }
     }

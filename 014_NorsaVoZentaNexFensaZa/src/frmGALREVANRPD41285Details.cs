@@ -485,8 +485,8 @@ namespace NorsaVo.ZentaNex.NM
         #endregion
         /// <summary>
         /// Down and Up are turned into Tab and Shift+Tab through SendKeys, so the arrows step
-        /// through fields. Page Down and Page Up scroll the form by 50 pixels only when scroll
-        /// state bit 0x02 is set and focus sits inside an UltraTextEditor.
+        /// through fields. Page Down and Page Up scroll the form by 50 pixels only when a scroll
+        /// bar is shown and focus sits inside an UltraTextEditor.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
@@ -518,20 +518,20 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        if (this.GetScrollState(0x02) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // values, hence the negation. Example: Y reads -100, so 150 is set
                                 // and the form moves down 50.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                                 return;
                             }
                             if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                                 return;
                             }

@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.NM
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
             // Up and Down move focus like Shift+Tab and Tab in text-type fields, sent as
-            // keystrokes. Page keys scroll the form 50 pixels only when the vertical scroll state
+            // keystrokes. Page keys scroll the form 50 pixels only when the scroll state
             // is active and focus is inside a text editor's inner box.
             if ((e.KeyCode == Keys.Down) || (e.KeyCode == Keys.Up) || (e.KeyCode == Keys.Next) || (e.KeyCode == Keys.Prior))
             {
@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.NM
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2))
+                    else if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                     {
                         if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
@@ -384,12 +384,12 @@ namespace NorsaVo.ZentaNex.NM
                             {
                                 // AutoScrollPosition reads back negative, so it is negated before
                                 // the offset is added; a read of -100 gives a new position of 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

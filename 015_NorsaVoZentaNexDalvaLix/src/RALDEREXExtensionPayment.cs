@@ -398,41 +398,41 @@ namespace NorsaVo.ZentaNex.WI
 
         protected override bool ProcessDialogKey(Keys keyData)
         {//Start Of ProcessDialog
-            /* Check for Scroll Lock ON State */
-            if (this.GetScrollState(0x02))
+            /* Check for Scroll Bar Visible State */
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == (Keys.Next))
                 {
                     // The AutoScrollPosition getter returns negative offsets, so Y is negated
                     // before adding. Page keys move 50 pixels, arrow keys 5, and left and right
                     // move 50.
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == (Keys.Prior))
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == (Keys.Down))
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == (Keys.Up))
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == (Keys.Right))
                 {
                     this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X + 50,
-                    this.AutoScrollPosition.Y));
+                    -this.AutoScrollPosition.Y));
                 }
                 else if (keyData == (Keys.Left))
                 {
                     this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X - 50,
-                    this.AutoScrollPosition.Y));
+                    -this.AutoScrollPosition.Y));
                 }
                 return base.ProcessDialogKey(keyData);
             }

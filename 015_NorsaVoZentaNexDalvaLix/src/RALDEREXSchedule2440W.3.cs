@@ -151,38 +151,38 @@ namespace NorsaVo.ZentaNex.WI
         }
 
         /// <summary>
-        /// GetScrollState(2) tests the vertical-scrollbar-visible flag, so keyboard scrolling
-        /// applies only when the schedule is taller than its view. The AutoScrollPosition getter
+        /// GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the scrollbar-visible flags, so keyboard scrolling
+        /// applies only when the schedule does not fit its view. The AutoScrollPosition getter
         /// returns negative offsets but the setter takes positive ones, hence the negation.
         /// Scrolled 100 px down, the getter gives Y = -100 and Page Down sets 150.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 5));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 5));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handler, so focus movement and other dialog keys
                 // keep working after the scroll.

@@ -605,33 +605,33 @@ namespace NorsaVo.ZentaNex.WI
         }
 
         /// <summary>
-        /// Scroll keys work only while the horizontal scrollbar is visible. AutoScrollPosition
+        /// Scroll keys work only while a scrollbar is visible. AutoScrollPosition
         /// reads back as negative, so it is negated before offsetting. Page keys move 50 pixels;
         /// arrow keys move 5.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 switch (keyData)
                 {
                     case Keys.Next:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                         break;
                     case Keys.Prior:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                         break;
                     case Keys.Down:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                         break;
                     case Keys.Up:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                         break;
                     case Keys.Right:
-                        AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                         break;
                     case Keys.Left:
-                        AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                         break;
 
                 }

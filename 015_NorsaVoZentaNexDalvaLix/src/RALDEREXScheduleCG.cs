@@ -1283,44 +1283,44 @@ namespace NorsaVo.ZentaNex.WI
         ***********************************************************/
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) tests the vertical-scroll-visible flag, so paging keys scroll the
-            // control only while it can scroll vertically.
-            if (this.GetScrollState(2) == true)
+            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the scroll-bar-visible flags, so paging keys scroll the
+            // control only while it can scroll.
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back as negative offsets but must be set with
                     // positive ones, hence the negation before adding. For example, a read of (0,
                     // -100) becomes a new position of 150 with Page Down.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, 
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, 
                         -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // Left and Right shift the view 50 px horizontally, but only when the vertical
-                    // scroll bar is visible, since that is the only state tested.
+                    // Left and Right shift the view 50 px horizontally, but only when a
+                    // scroll bar is visible.
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,
-                        this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,
-                        this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.Y);
                 }
                 // The key is still passed to the base class, so arrow and Tab handling also runs
                 // after the scroll is adjusted.

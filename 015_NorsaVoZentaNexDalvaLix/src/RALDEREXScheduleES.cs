@@ -424,33 +424,33 @@ namespace NorsaVo.ZentaNex.WI
         {
 
             // AutoScrollPosition reads back as negative offsets, so each value is negated before
-            // the step is added. Keys scroll the screen only while the horizontal scroll bar is
+            // the step is added. Keys scroll the screen only while a scroll bar is
             // visible; in every case the key is still passed on to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -24,36 +24,36 @@ namespace NorsaVo.ZentaNex.WI
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// Keyboard scrolling happens only while the horizontal scroll bar state is set,
+			// Keyboard scrolling happens only while a scroll bar is shown,
 			// including for Up and Down; otherwise keys go straight to base handling.
-			if(GetScrollState(ScrollStateHScrollVisible)) // It returns True if it is Enabled else returns False
+			if(GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) // It returns True if it is Enabled else returns False
 			{
 				if(keyData == Keys.Next) // Page Down Key
 				{
 					// AutoScrollPosition reads back negative offsets but is set with positive
 					// ones, so Y is negated first. Scrolled 120 px down, the getter gives -120 and
 					// Page Down sets 170.
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y +50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y +50);
 				}
 				else if(keyData == Keys.Prior) // Page up Key
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y -50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y -50);
 				}
 				else if (keyData == Keys.Down) // Down Key
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y +5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y +5);
 				}
 				else if(keyData == Keys.Up) //Up Key
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y -5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y -5);
 				}
 				else if (keyData == Keys.Right) // Right Key
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X +50,AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X +50,-AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)  // Left Key
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X -50,AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X -50,-AutoScrollPosition.Y);
 				} 
 			
 				// The base handler still receives the key after scrolling, so normal dialog-key

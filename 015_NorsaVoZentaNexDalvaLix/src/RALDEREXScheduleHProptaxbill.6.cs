@@ -131,31 +131,31 @@ namespace NorsaVo.ZentaNex.WI
 			// AutoScrollPosition reads back negative and is set with positive values, hence the
 			// negation. Scrolled 100 px down, Y reads -100, and Page Down sets it to 150. The key
 			// is still passed to the base afterwards.
-			if(this.GetScrollState(2))
+			if(this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if(keyData==Keys.Next)
 				{
-					this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+(50*1));
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+(50*1));
 				}
 				else if(keyData==Keys.Prior)
 				{
-					this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-(50*1));
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-(50*1));
 				}
 				else if(keyData==Keys.Down)
 				{
-					this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+(5*1));
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+(5*1));
 				}
 				else if(keyData==Keys.Up)
 				{
-					this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-(5*1));
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-(5*1));
 				}
 				else if(keyData==Keys.Right)
 				{
-					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X+(50*1),this.AutoScrollPosition.Y);
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X+(50*1),-this.AutoScrollPosition.Y);
 				}
 				else if(keyData==Keys.Left)
 				{
-					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X-(50*1),this.AutoScrollPosition.Y);
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X-(50*1),-this.AutoScrollPosition.Y);
 				}
 				
 				return base.ProcessDialogKey(keyData);

@@ -14,26 +14,26 @@ namespace NorsaVo.ZentaNex.WI {
 	public partial class RALDEREXScheduleQI : UserControl {
 
 		/// <summary>
-		/// Keyboard scrolling applies only while GetScrollState(2) is true. Pages move 50 px and
+		/// Keyboard scrolling applies only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true. Pages move 50 px and
 		/// arrow keys 5 px vertically or 50 px horizontally.
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData) {
-			if (this.GetScrollState(2)) {
+			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
 				if (keyData == Keys.Next) {
 					// AutoScrollPosition reads back as negative offsets but is set with positive
 					// ones, so Y is negated before stepping. For example, 120 px down reads as Y =
 					// -120, and Page Down sets 170.
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				} else if (keyData == Keys.Prior) {
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				} else if (keyData == Keys.Down) {
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				} else if (keyData == Keys.Up) {
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				} else if (keyData == Keys.Right) {
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				} else if (keyData == Keys.Left) {
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				// The key is still passed to the base class, so normal dialog-key handling runs
 				// after the scroll.

@@ -1234,34 +1234,34 @@ namespace NorsaVo.ZentaNex.WI
         #region Key Navigation
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The handling applies only while a vertical scrollbar is shown. AutoScrollPosition
+            // The handling applies only while a scrollbar is shown. AutoScrollPosition
             // reads as negative, so its sign is flipped before the offset is added. For example, a
             // reading of -100 with Page Down sets the position to 150.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

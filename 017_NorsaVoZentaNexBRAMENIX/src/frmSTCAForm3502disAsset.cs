@@ -691,20 +691,20 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 							return;
 						}
 					}
-					else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if (e.KeyCode == Keys.Next)
 						{
 							// AutoScrollPosition reads back as negative but is set with positive
 							// values, so Y is negated. For example, a reading of -100 becomes 150
 							// on Page Down.
-							AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+							AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 							e.Handled = true;
 							return;
 						}
 						if (e.KeyCode == Keys.Prior)
 						{
-							AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+							AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 							e.Handled = true;
 						}
 					}

@@ -448,34 +448,34 @@ namespace NorsaVo.ZentaNex.OBROLOR
 		//Allow Mouse Scroll For The Page.
 		protected override bool ProcessDialogKey(Keys keyData)  
 		{  
-			if (GetScrollState(0x2))  
+			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))  
 			{  
 				if (keyData == Keys.PageDown)
 				{
 					// AutoScrollPosition reads back negative offsets but is set with positive
 					// ones, hence the negation. For example, scrolled 100 pixels down, the getter
 					// gives -100 and PageDown sets 150.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);  
 				}
 				else if (keyData == Keys.PageUp)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);  
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);  
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);  
 				}
 				else if (keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50,AutoScrollPosition.Y);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50,-AutoScrollPosition.Y);  
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50,AutoScrollPosition.Y);  
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50,-AutoScrollPosition.Y);  
 				}
 				
 				return base.ProcessDialogKey(keyData);

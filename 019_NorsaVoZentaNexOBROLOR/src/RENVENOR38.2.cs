@@ -254,34 +254,34 @@ namespace NorsaVo.ZentaNex.OBROLOR
 		}
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if(this.GetScrollState(2))
+			if(this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if(keyData.Equals(Keys.Next))
 				{
 					// The AutoScrollPosition getter returns negated offsets, while the setter
 					// takes positive ones. For example, scrolled 120 down, Y reads -120, so
 					// PageDown sets 170. The base handler still runs afterwards.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y + 50));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y + 50));
 				}
 				else if(keyData.Equals(Keys.Prior))
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y - 50));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y - 50));
 				}
 				else if(keyData.Equals(Keys.Down))
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y + 5));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y + 5));
 				}
 				else if(keyData.Equals(Keys.Up))
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y - 5));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y - 5));
 				}
 				else if(keyData.Equals(Keys.Right))
 				{
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50),this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50),-this.AutoScrollPosition.Y);
 				}
 				else if(keyData.Equals(Keys.Left))
 				{
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50),this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50),-this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

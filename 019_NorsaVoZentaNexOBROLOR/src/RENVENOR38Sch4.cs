@@ -647,38 +647,38 @@ namespace NorsaVo.ZentaNex.OBROLOR
 		/// <returns>true if the key was processed by the control; otherwise, false.</returns>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// GetScrollState(ScrollStateHScrollVisible) gates this branch. Inside it, each key
+			// GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) gates this branch. Inside it, each key
 			// moves the view by a step before the default key handling still runs.
-			if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true)
+			if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
 			{
 				if (keyData == Keys.PageDown)
 				{
 					// Reading AutoScrollPosition gives negative offsets, but setting it expects
 					// positive ones, so the current value is negated. For example, Y = -100 with
 					// PageDown sets 150, which is 50 pixels further down.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
 				}
 				else if (keyData == Keys.PageUp)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
 					// Left and Right step 50 pixels horizontally, the same as PageUp and PageDown.
 					// Up and Down step only 5.
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

@@ -596,42 +596,42 @@ namespace NorsaVo.ZentaNex.PrinoNo
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // Scroll state 2 is the vertical-scroll flag. While the page scrolls, PageUp and
+            // While the page scrolls, PageUp and
             // PageDown move it 50 pixels and the arrow keys move it 5. AutoScrollPosition reads
             // back negative, so its sign is flipped before being set.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
 
                         -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
 
                         -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
 
                         -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
 
                         -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

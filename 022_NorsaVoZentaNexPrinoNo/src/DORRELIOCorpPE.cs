@@ -442,23 +442,23 @@ namespace NorsaVo.ZentaNex.PrinoNo
         #region Copy From FormView Custom screen
         protected override bool ProcessDialogKey(Keys keyData) //Added to enable cursor navigation everywhere
         {
-            // Arrow and page keys scroll the view only when a horizontal scroll bar is showing,
+            // Arrow and page keys scroll the view only when a scroll bar is showing,
             // and the key is then still passed on to the base class. Subtracting the negative
             // AutoScrollPosition turns it back into a positive offset.
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
-                { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50); }
+                { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50); }
                 else if (keyData == Keys.Prior)
-                { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y - 50); }
+                { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y - 50); }
                 else if (keyData == Keys.Down)
-                { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y + 5); }
+                { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 5); }
                 else if (keyData == Keys.Up)
-                { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y - 5); }
+                { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y - 5); }
                 else if (keyData == Keys.Right)
-                { this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, this.AutoScrollPosition.Y); }
+                { this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y); }
                 else if (keyData == Keys.Left)
-                { this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, this.AutoScrollPosition.Y); }
+                { this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y); }
                 return base.ProcessDialogKey(keyData);
             }
             else

@@ -672,7 +672,7 @@ namespace NorsaVo.TalviRel
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2))
+                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
@@ -680,12 +680,12 @@ namespace NorsaVo.TalviRel
                             {
                                 // AutoScrollPosition reads back as negative values but is set with
                                 // positive ones, so the Y value is negated and moved by 50 pixels.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

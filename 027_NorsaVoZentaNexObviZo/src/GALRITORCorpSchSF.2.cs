@@ -36,20 +36,20 @@ namespace NorsaVo.ZentaNex.ObviZo
                                 SendKeys.Send("+{Tab}");
                     }
                     else
-                        if (GetScrollState(2))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                         {
                             // multi-line text box's key event delegate to the form
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.Next)
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else
                                     if (e.KeyCode == Keys.Prior)
                                     {
-                                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                         e.Handled = true;
                                     }
                             }

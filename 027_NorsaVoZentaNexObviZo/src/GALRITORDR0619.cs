@@ -491,19 +491,19 @@ namespace NorsaVo.ZentaNex.ObviZo
 					}
 					else
 					{
-						if (this.GetScrollState(0x02) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // set to Horizontal Scroll bar available
+						if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // set when either Scroll bar is available
 						{
 							if (e.KeyCode == Keys.Next)
 							{
 								// The AutoScrollPosition getter returns negative offsets while the
 								// setter takes positive ones, hence the negation. +50 moves the
 								// view 50 px down; -50 on PageUp moves it up.
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}

@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 
         /// <summary>
         /// Up/Down are turned into Tab/Shift+Tab on editors so arrow keys walk the fields.
-        /// PageUp/PageDown scroll the form by 50 px only when a horizontal scroll bar shows.
+        /// PageUp/PageDown scroll the form by 50 px only when a scroll bar shows.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
@@ -375,19 +375,19 @@ namespace NorsaVo.ZentaNex.ObviZo
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
                                 // AutoScrollPosition reads back negative offsets but is set with
                                 // positive ones, so Y is negated before adding 50. For example, a
                                 // reading of -100 becomes a new position of 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

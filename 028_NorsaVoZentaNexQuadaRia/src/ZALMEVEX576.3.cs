@@ -341,53 +341,52 @@ namespace NorsaVo.ZentaNex.OK
 
         #region USERCONTROL SCROLLING USING ARROW KEYS
         /// <summary>
-        /// Scroll keys are handled only while the horizontal scroll bar is visible. Page keys move
+        /// Scroll keys are handled only while a scroll bar is visible. Page keys move
         /// 50 pixels and arrow keys move 5 vertically; Left and Right move 50 horizontally. Every
         /// key, handled or not, is still passed to the base class.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so the current Y is negated before adding. For example, a reading of
-                    // -100 with PageDown sets 150. The X part is passed through as read, which is
-                    // negative.
+                    // -100 with PageDown sets 150. The X part is negated the same way.
                     this.AutoScrollPosition =
-                    new System.Drawing.Point(this.AutoScrollPosition.X,
+                    new System.Drawing.Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
                     this.AutoScrollPosition =
-                    new System.Drawing.Point(this.AutoScrollPosition.X,
+                    new System.Drawing.Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     this.AutoScrollPosition =
-                    new System.Drawing.Point(this.AutoScrollPosition.X,
+                    new System.Drawing.Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     this.AutoScrollPosition =
-                    new System.Drawing.Point(this.AutoScrollPosition.X,
+                    new System.Drawing.Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition =
                     new System.Drawing.Point(-this.AutoScrollPosition.X + 50,
-                    this.AutoScrollPosition.Y);
+                    -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition =
                     new System.Drawing.Point(-this.AutoScrollPosition.X - 50,
-                    this.AutoScrollPosition.Y);
+                    -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -522,21 +522,21 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else 
                     {
-                        // Page keys scroll only when GetScrollState(2) is true and the focus sits
+                        // Page keys scroll only when GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true and the focus sits
                         // inside an UltraTextEditor. Otherwise they pass through unhandled.
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative offsets but is set with
                                 // positive ones, hence the sign flip. Scrolled 120 px down, Y
                                 // reads -120, and PageDown sets 170, a 50 px step.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                          }

@@ -215,45 +215,45 @@ namespace NorsaVo.ZentaNex.IN
 			return dtHelpInfo;
 		}
 		/// <summary>
-		/// These keys scroll the screen only while the horizontal scroll bar is visible. In that
+		/// These keys scroll the screen only while a scroll bar is visible. In that
 		/// state, keys not handled here return false and are not passed to the base class.
 		/// </summary>
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+			if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
 			{
 				if(keyData == System.Windows.Forms.Keys.PageDown)
 				{
 					// The AutoScrollPosition getter returns negative offsets and the setter takes
 					// positive ones, so Y is negated before adding. Page keys move 50 pixels and
 					// Up/Down move 5.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 					return true;
 				}
 				else if(keyData == System.Windows.Forms.Keys.PageUp)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 					return true;
 				}
 				else if(keyData == System.Windows.Forms.Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 					return true;
 				}
 				else if(keyData == System.Windows.Forms.Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 					return true;
 				}
 				else if(keyData == System.Windows.Forms.Keys.Right)
 				{
 					// Left and Right move 50 pixels and keep the vertical offset as it is.
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 					return true;
 				}
 				else if(keyData == System.Windows.Forms.Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 					return true;
 				}
 				else

@@ -612,40 +612,40 @@ namespace NorsaVo.ZentaNex.WV
 
 
         /// <summary>
-        /// Keyboard scrolling applies only while the horizontal scroll bar is visible. Both
+        /// Keyboard scrolling applies only while a scroll bar is visible. Both
         /// branches still pass the key to the base class, so default key handling happens too.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)//34
                 {
                     // The AutoScrollPosition getter returns negative offsets while the setter
                     // takes positive ones, hence the negation. Scrolled 120 down, the getter gives
                     // Y = -120, and Page Down sets 170.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)//33
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)// &H28
                 {
                     // Arrow keys move 5 pixels vertically; Page Up and Page Down move 50.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)// &H26
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)// &H27
                 {
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)// &H25
                 {
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

@@ -1511,42 +1511,42 @@ namespace NorsaVo.ZentaNex.WV
         #region JALVOTIX ProcessDialogKey
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The arrow and page keys scroll only when the horizontal scroll bar is showing. The
+            // The arrow and page keys scroll only when a scroll bar is showing. The
             // key is always passed on to the base class as well.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // Reading AutoScrollPosition gives negative offsets, while setting it takes
                     // positive ones, hence the negation. With Y = −100, PageDown sets 150, which
                     // scrolls 50 pixels further down.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         (-this.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                         (-this.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
                     this.AutoScrollPosition = new Point(
-                        this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                        -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition = new Point(
-                        -this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition = new Point(
-                        -this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -466,9 +466,9 @@ namespace NorsaVo.ZentaNex.WV
         /// <returns>True/False based Scroll is available or not</returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The scroll keys are handled only while the form reports scroll state 2. All other
+            // The scroll keys are handled only while the form shows a scroll bar. All other
             // keys go straight to the base handler.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -476,32 +476,32 @@ namespace NorsaVo.ZentaNex.WV
                     // ones, so Y is negated. For example, a reading of (0, -100) followed by Page
                     // Down sets (0, 150).
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     this.AutoScrollPosition =
-                        new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                        new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition =
-                        new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                        new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition =
-                        new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                        new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handler after scrolling, so normal dialog key
                 // handling is kept.

@@ -206,7 +206,7 @@ namespace NorsaVo.BelvaLor
 				double dblAmount = fSummary.gdblTotalElrevan;
 				// The dialog total replaces the field text even when the dialog made no change.
 				txtSchkLn20cCodeW.Text = BraneNo.InputFieldFmtAmount(dblAmount.ToString());
-				InsertMultipleEntryOne("W", "Other information", BraneNo.FormatAmount(txtSchkLn20cCodeW.Text), "KI");
+				InsertMultipleEntryOne("W", "Other information", BraneNo.FormatAmount(txtSchkLn20cCodeW.Text), "KIW");
 				if (fSummary.gblnNeedToCallCalculation)
 				{
 					CalculateRefundMeter();
@@ -674,37 +674,37 @@ namespace NorsaVo.BelvaLor
 		#region IPadArrowButtonFunction
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// Scrolling is applied only when scroll state 2 is set. The key is passed to the base
+			// Scrolling is applied only while a scroll bar is shown. The key is passed to the base
 			// handler in both branches, so focus movement still happens after scrolling.
-			if (base.GetScrollState(2) == true)
+			if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
 			{
 				if (keyData == Keys.Next)
 				{
 					// AutoScrollPosition reads back as negative offsets but is set with positive
 					// ones, hence the negation. Scrolled 100 px down, the getter gives -100, and
 					// Page Down sets 150.
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					// Horizontal steps keep the Y value unnegated, unlike the vertical branches.
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					// Horizontal steps negate the Y value the same way as the vertical branches.
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

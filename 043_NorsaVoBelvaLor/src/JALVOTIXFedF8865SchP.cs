@@ -1614,35 +1614,35 @@ namespace NorsaVo.BelvaLor
         #region --- focus methods ---
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys scroll the screen only while the horizontal scroll bar is visible. Page keys
+            // Keys scroll the screen only while a scroll bar is visible. Page keys
             // and Left/Right move by intValue50, while Up/Down move by intValue5.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // AutoScrollPosition reads back negative offsets, so it is negated before
                     // adding the step.
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + TeldeToreralConstant.intValue50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + TeldeToreralConstant.intValue50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - TeldeToreralConstant.intValue50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - TeldeToreralConstant.intValue50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + TeldeToreralConstant.intValue5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + TeldeToreralConstant.intValue5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - TeldeToreralConstant.intValue5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - TeldeToreralConstant.intValue5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + TeldeToreralConstant.intValue50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + TeldeToreralConstant.intValue50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - TeldeToreralConstant.intValue50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - TeldeToreralConstant.intValue50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

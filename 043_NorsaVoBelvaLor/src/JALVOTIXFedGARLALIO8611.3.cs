@@ -542,7 +542,7 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>
-        /// Scrolls the panel by key only while GetScrollState(2) is true. Page keys move 50 pixels
+        /// Scrolls the panel by key only while a scroll bar is shown. Page keys move 50 pixels
         /// vertically, arrow Up/Down move 5, and Left/Right move 50.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
@@ -550,15 +550,15 @@ namespace NorsaVo.BelvaLor
             // The AutoScrollPosition getter returns negative offsets, but the setter takes
             // positive ones, hence the negation. For example, scrolled 100 down, the getter gives
             // Y = -100, and Page Down sets 150.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
-                else if (keyData == Keys.Prior) this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
-                else if (keyData == Keys.Down) this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
-                else if (keyData == Keys.Up) this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
-                else if (keyData == Keys.Right) this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
-                else if (keyData == Keys.Left) this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                else if (keyData == Keys.Prior) this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                else if (keyData == Keys.Down) this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                else if (keyData == Keys.Up) this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                else if (keyData == Keys.Right) this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
+                else if (keyData == Keys.Left) this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 // The key is still passed to the base class after scrolling, so normal dialog-key
                 // handling such as focus movement still happens.
                 return base.ProcessDialogKey(keyData);

@@ -388,37 +388,37 @@ public System.Data.DataTable getAllFAQInfo()
 #region ScrollUpDownArrowKey
    protected override bool ProcessDialogKey(Keys keyData)
    {
-      // Keys scroll the screen only while GetScrollState(2) is true. Otherwise they go straight to
+      // Keys scroll the screen only while a scroll bar is shown. Otherwise they go straight to
       // the base handling.
-      if (this.GetScrollState(2) == true)
+      if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
       {
           if (keyData == Keys.Next)
           {
               // AutoScrollPosition is read back as a negative value but is set with a positive
               // one, so the read value is negated first. For example, when scrolled 100 down the
               // getter returns -100, and Page Down sets 150.
-              this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+              this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
           }
           else if (keyData == Keys.Prior)
           {
-              this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+              this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
           }
           else if (keyData == Keys.Down)
           {
               // Arrow keys move 5 pixels and page keys move 50.
-              this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+              this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
           }
           else if (keyData == Keys.Up)
           {
-             this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+             this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
           }
           else if (keyData == Keys.Right)
           {
-              this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+              this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
           }
           else if (keyData == Keys.Left)
           {
-              this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+              this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
           }
 
          // The key is still passed to the base handler after scrolling, so normal dialog key

@@ -55,37 +55,37 @@ namespace NorsaVo.BelvaLor
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
-                    // GetScrollState(2) must hold before any key is handled here. The
+                    // A scroll bar must be shown before any key is handled here. The
                     // AutoScrollPosition getter returns negative offsets but the setter takes
                     // positive ones, so Y is negated before stepping. For example, scrolled 100
                     // pixels down, the getter gives Y = -100 and Page Down sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Horizontal steps negate X and move 50 pixels per Right or Left key, the same
                     // step as Page Down and Page Up.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handler after scrolling, so normal dialog-key
                 // handling (focus moves, for instance) also takes place.
@@ -300,7 +300,7 @@ namespace NorsaVo.BelvaLor
 
         private void cboAlocState_ValueChanged(object sender, EventArgs e)
         {
-            NorsaVo.TalviRel.LanriTorAllocation.fnCityCombo(this.pnlAlocCity, cboAlocState.Value.ToString(), this.cboAlocCity);
+            NorsaVo.TalviRel.LanriTorAllocation.fnCityCombo(this.pnlAlocCity, cboAlocState.Value != null ? cboAlocState.Value.ToString() : "", this.cboAlocCity);
             // The state also decides whether pnlJoint is shown, so the layout is recomputed after
             // the city list is rebuilt.
             fnQualVenture();

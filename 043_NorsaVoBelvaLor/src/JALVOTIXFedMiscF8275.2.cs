@@ -502,27 +502,27 @@ namespace NorsaVo.BelvaLor
         
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Key scrolling applies only while the horizontal scroll bar is visible. In either
+            // Key scrolling applies only while a scroll bar is visible. In either
             // case the key is still passed to the base class, so normal dialog-key handling such
             // as focus movement continues.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 // The AutoScrollPosition getter returns negative offsets, but the setter expects
                 // positive ones, so each line negates first. For example, Y = -120 with PageDown
                 // sets 120 + 50 = 170. PageUp/PageDown move 50 pixels, Up/Down move 5, and
                 // Left/Right move 50 horizontally.
                 if (keyData == Keys.PageDown)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, ((0 - AutoScrollPosition.Y) + 50));
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X), ((0 - AutoScrollPosition.Y) + 50));
                 else if (keyData == Keys.PageUp)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, ((0 - AutoScrollPosition.Y) - 50));
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X), ((0 - AutoScrollPosition.Y) - 50));
                 else if (keyData == Keys.Down)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, ((0 - AutoScrollPosition.Y) + 5));
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X), ((0 - AutoScrollPosition.Y) + 5));
                 else if (keyData == Keys.Up)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, ((0 - AutoScrollPosition.Y) - 5));
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X), ((0 - AutoScrollPosition.Y) - 5));
                 else if (keyData == Keys.Right)
-                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X + 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X + 50), (0 - AutoScrollPosition.Y));
                 else if (keyData == Keys.Left)
-                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X - 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point((0 - AutoScrollPosition.X - 50), (0 - AutoScrollPosition.Y));
                 return base.ProcessDialogKey(keyData);
             }
             else return base.ProcessDialogKey(keyData);

@@ -102,40 +102,40 @@ namespace NorsaVo.BelvaLor
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // GetScrollState(2) checks one ScrollStateFlags bit of ScrollableControl; only while
-            // it is set do the keys below move the panel. Otherwise the key goes straight to the
+            // GetScrollState checks two ScrollStateFlags bits of ScrollableControl; only while
+            // either is set do the keys below move the panel. Otherwise the key goes straight to the
             // base handling.
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
                     // Panel Page Down 
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     // Panel Page Up 
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Panel Arrow Down 
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     // Panel Arrow Up 
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Panel Arrow Right 
-                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, -base.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     // Panel Arrow Left 
-                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, -base.AutoScrollPosition.Y);
                 }
                 // Every key, scroll key or not, still passes to the base handler, so normal
                 // dialog-key processing such as Tab still happens after the panel moves.

@@ -154,8 +154,8 @@ namespace NorsaVo.BelvaLor
                         string strFormat = "";
                         string strFormatecond = "";
 
-                        strFormatecond = txtF8886SheltRegNo.Text.Trim().Substring(0, 2);
-                        strFormat = txtF8886SheltRegNo.Text.Trim().Substring(2, 7);
+                        strFormatecond = txtF8886SheltRegNo.Text.Substring(0, 2);
+                        strFormat = txtF8886SheltRegNo.Text.Substring(2, 7);
 
                         // checks if the format has  ("MA") twodigit alpha
                         if (strFormatecond != "MA" || BraneNo.IsNumeric(strFormat) == 0)
@@ -362,7 +362,7 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))        // Checks if Scroll lock is on//
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))        // Checks if a scroll bar is shown//
             {
                 if (keyData == Keys.Next) // Number pad 3//
                 {

@@ -554,7 +554,7 @@ namespace NorsaVo.BelvaLor
 
             DataTable form5884BInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select form_5884BID from form_5884B");
             DataTable OthCdtEinElrevanInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select oth_cdt_ein_elrevanID from oth_cdt_ein_elrevan where form_type='F5884B'");
-            DataTable form5884BRetainedWorkerInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select f3800_p4_carryover_GBCsID from f3800_p4_carryover_GBCs where form_type='F5884B '");
+            DataTable form5884BRetainedWorkerInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select f3800_p4_carryover_GBCsID from f3800_p4_carryover_GBCs where form_type='F5884B'");
 
             //Update the indicator value if the records are more than the zero in the table.
             if (form5884BInfo.Rows.Count > 0 || OthCdtEinElrevanInfo.Rows.Count > 0 || form5884BRetainedWorkerInfo.Rows.Count > 0)
@@ -775,34 +775,34 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (Keys.Next == keyData)
                 {
                     // The AutoScrollPosition getter returns negative offsets, while the setter
                     // takes positive ones, so Y is negated first. Example: scrolled 100 px down,
                     // the getter gives -100 and the new position is 150.
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);//50 pixels
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);//50 pixels
                 }
                 else if (Keys.Prior == keyData)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
                 }
                 else if (Keys.Down == keyData)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);//5 pixels
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);//5 pixels
                 }
                 else if (Keys.Up == keyData)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
                 }
                 else if (Keys.Right == keyData)
                 {
-                    this.AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
                 }
                 else if (Keys.Left == keyData)
                 {
-                    this.AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -83,36 +83,36 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 0x0002 is the vertical-scroll state flag; keys only scroll while a vertical
+            // Keys only scroll while a horizontal or vertical
             // scrollbar is shown. The Y value is negated because AutoScrollPosition reads back
             // negative but is set as positive.
-            if (this.GetScrollState(0x0002) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Left and Right scroll horizontally by 50, Page keys by 50 and arrow keys by
                     // 5 vertically; the key is still passed on to the base handler.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
 
@@ -222,6 +222,10 @@ namespace NorsaVo.BelvaLor
             if (txtF7210FacilityZipcode.Text.Trim() != "" && txtF7210FacilityZipcode.Text.Trim().Length == 5 && strControlName == "txtF7210FacilityZipcode")
             {
                 DataTable dt = BraneNo.AutoPopulateByZipCode(txtF7210FacilityZipcode.Text.Trim().Trim());
+                if (dt.Rows.Count == 0)
+                {
+                    return;
+                }
                 // Several rows mean the ZIP spans more than one city, so the user picks one; the
                 // state is still taken from the first row either way.
                 if (dt.Rows.Count > 1)
@@ -237,7 +241,7 @@ namespace NorsaVo.BelvaLor
                 }
                 else
                 {
-                    // Assumes the lookup returned at least one row; an empty result throws here.
+                    // Reached only when the lookup returned exactly one row.
                     txtF7210FacilityCity.Text = dt.Rows[0]["city"].ToString();
                 }
                 // Clears any earlier validation highlight and error text, since the values now

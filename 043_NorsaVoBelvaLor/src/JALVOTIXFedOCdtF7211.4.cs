@@ -118,33 +118,33 @@ namespace NorsaVo.BelvaLor
 		}
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (GetScrollState(2))
+			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
 					// Scroll positions come back negative, so Y is flipped before the offset is
 					// added. Example: at -200, Page Down sets Y to 250.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (AutoScrollPosition.Y * -1) + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (AutoScrollPosition.Y * -1) + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (AutoScrollPosition.Y * -1) - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (AutoScrollPosition.Y * -1) - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (AutoScrollPosition.Y * -1) + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (AutoScrollPosition.Y * -1) + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (AutoScrollPosition.Y * -1) - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (AutoScrollPosition.Y * -1) - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point((AutoScrollPosition.X * -1) + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point((AutoScrollPosition.X * -1) + 50, -AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point((AutoScrollPosition.X * -1) - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point((AutoScrollPosition.X * -1) - 50, -AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
@@ -234,7 +234,11 @@ namespace NorsaVo.BelvaLor
 				DataTable dttblZipValues = BraneNo.AutoPopulateByZipCode(((Control)txtF7211FacilityZipcode).Text.Trim().Trim());
 				// With several matches the user picks the city, and an empty pick keeps the
 				// current city. Row 0 is read for the state either way, and with no rows at all
-				// the indexing throws.
+				// city and state are left as they are.
+				if (dttblZipValues.Rows.Count == 0)
+				{
+					return;
+				}
 				if (dttblZipValues.Rows.Count > 1)
 				{
 					NorsaVo.TalviRel.elraLin frmPopulateLanriTorStateZip = new NorsaVo.TalviRel.elraLin(dttblZipValues, ((Control)txtF7211FacilityZipcode).Text.ToString(), ((Control)txtF7211FacilityCity).Text.Trim());

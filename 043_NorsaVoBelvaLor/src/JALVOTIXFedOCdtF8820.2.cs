@@ -108,7 +108,10 @@ namespace NorsaVo.BelvaLor
                 alert.ShowDialog();
                 // A load error reports once and then disposes the whole parent form, so callers
                 // must not touch the control after this.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // mblnIsExceptionThrown is never reset here. After one failure, later reloads also
             // skip setting focus.
@@ -263,7 +266,10 @@ namespace NorsaVo.BelvaLor
                 mblnIsExceptionThrown = true;
                 draveLia alert = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, sysError.Message.ToString());
                 alert.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // This width check runs even after a failed load, when the grid is empty.
             if (dgvOrpDrugInfoSummary.Rows.Count > 4)
@@ -355,7 +361,7 @@ namespace NorsaVo.BelvaLor
                     strQry = strQry + "qua_clinic_test_exp='" + txtQualifiedClinical.Text.Trim() + "'";
                     strQry = strQry + ",crd_sec_280c_ind='" + rdoCrdSec280cInd.Value.ToString() + "'";
                     strQry = strQry + ",qua_clinic_differ_wages='" + txtQuaClinicDifferWages.Text.Trim() + "'";
-                    strQry = strQry + ",f8820_act_part_ind='" + rdoActPartInd.Value.ToString() + "'";
+                    strQry = strQry + ",f8820_act_part_ind='" + Convert.ToString(rdoActPartInd.Value) + "'";
                     strQry = strQry + ",general_business_ind='" + rdoGeneralBusinessInd.Value.ToString() + "'";
                     // The estate/trust input is written only for the 1041 product. Other products
                     // leave that stored column untouched.
@@ -598,38 +604,38 @@ namespace NorsaVo.BelvaLor
         #region Keyboard page down and page up
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) tests the vertical-scroll flag. Without a vertical scrollbar,
+            // GetScrollState tests the scroll bar flags. Without a scrollbar,
             // arrow and paging keys pass straight to the base handler with no manual scrolling.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, hence the negation. For example, a reading of -120 becomes 170 after
                     // PageDown, moving down 50 pixels.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // Horizontal moves negate X the same way but pass Y through unnegated. The
+                    // Horizontal moves negate X the same way, and Y too so it is kept. The
                     // base handler still runs afterward, so focus may also move.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

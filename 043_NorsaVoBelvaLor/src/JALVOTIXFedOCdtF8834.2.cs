@@ -421,34 +421,34 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys scroll the view only while the vertical scroll bar is shown. AutoScrollPosition
+            // Keys scroll the view only while a scroll bar is shown. AutoScrollPosition
             // reads back negative offsets but is set with positive ones, which is why the current
             // value is negated. For example, a reading of -100 with Page Down sets 150.
-            if (base.GetScrollState(2))
+            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y + 50));
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y - 50));
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y + 5));
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y - 5));
+                    base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point((-base.AutoScrollPosition.X + 50), base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new System.Drawing.Point((-base.AutoScrollPosition.X + 50), -base.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    base.AutoScrollPosition = new System.Drawing.Point((-base.AutoScrollPosition.X - 50), base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new System.Drawing.Point((-base.AutoScrollPosition.X - 50), -base.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

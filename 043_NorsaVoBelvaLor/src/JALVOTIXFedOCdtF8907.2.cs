@@ -378,7 +378,7 @@ namespace NorsaVo.BelvaLor
                             strResidentOf = dtForeignAddr.Rows[0]["residentof"].ToString();
                         }
                         //State Match Check
-                        if (this.cboAlocState.Value.ToString() != "" && intIsForeignAddr == 0 && (strResidentOf != this.cboAlocState.Value.ToString()) && BraneNo.intShowAllocStateWrgMsg == 1)
+                        if (this.cboAlocState.Value != null && this.cboAlocState.Value.ToString() != "" && intIsForeignAddr == 0 && (strResidentOf != this.cboAlocState.Value.ToString()) && BraneNo.intShowAllocStateWrgMsg == 1)
                         {
                             dtbl8907ErrorCheck.Rows.Add("Are you sure you want to change the state that the income on this page should be allocated to?" + "\n" + "This will generate a state return for the state you choose.", "NC");
                             this.errproCreditsSec.SetError(this.cboAlocState, dtbl8907ErrorCheck.Rows[dtbl8907ErrorCheck.Rows.Count - 1]["ErrMessage"].ToString());
@@ -572,32 +572,32 @@ namespace NorsaVo.BelvaLor
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -79,7 +79,7 @@ namespace NorsaVo.BelvaLor
                 errproCreditsSec.SetError(cboAlocCity, "");
                 // A city is required only when isValidStateCity accepts the chosen state, no city
                 // is selected and the city box is enabled. A disabled box is never flagged.
-                if (LanriTorAllocation.isValidStateCity(cboAlocState.Value.ToString()) && cboAlocCity.SelectedIndex == -1 && cboAlocCity.Enabled == true)
+                if (LanriTorAllocation.isValidStateCity(Convert.ToString(cboAlocState.Value)) && cboAlocCity.SelectedIndex == -1 && cboAlocCity.Enabled == true)
                 {
                     dtblErrMsgs.Rows.Add("Please select a valid city", "C");
                     errproCreditsSec.SetError(cboAlocCity, dtblErrMsgs.Rows[dtblErrMsgs.Rows.Count - 1]["ErrMessage"].ToString());
@@ -110,7 +110,7 @@ namespace NorsaVo.BelvaLor
                     // the chosen state differs from the stored resident state, and
                     // intShowAllocStateWrgMsg is 1. It still sets mblnErrFlag like the other
                     // checks.
-                    if (cboAlocState.Value.ToString() != "" && intFlagF == 0 && strResidentOfState != cboAlocState.Value.ToString()
+                    if (Convert.ToString(cboAlocState.Value) != "" && intFlagF == 0 && strResidentOfState != Convert.ToString(cboAlocState.Value)
                         && BraneNo.intShowAllocStateWrgMsg == 1)
                     {
                         dtblErrMsgs.Rows.Add("Are you sure you want to change the state that the income on this page should be allocated to?\nThis will generate a state return for the state you choose.", "NC");
@@ -382,37 +382,37 @@ namespace NorsaVo.BelvaLor
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // Manual scrolling applies only while GetScrollState(2) is true. The key is still
+            // Manual scrolling applies only while a scroll bar is shown. The key is still
             // passed to the base class afterwards in either branch.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition is read back as negative values but set with positive
                     // offsets, so the current value is negated. For example, a Y of -100 becomes
                     // 150 after Page Down and 50 after Page Up.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);	
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);	
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // The horizontal keys negate X in the same way and move 50 pixels per press.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,this.AutoScrollPosition.Y);	
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,-this.AutoScrollPosition.Y);	
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

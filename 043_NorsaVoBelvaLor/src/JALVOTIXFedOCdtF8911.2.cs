@@ -655,39 +655,39 @@ namespace NorsaVo.BelvaLor
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // GetScrollState(2) is tested here so that keys only move the page when it can scroll;
+            // The scroll bars are tested here so that keys only move the page when it can scroll;
             // in both cases the key is still passed to the base handling afterwards.
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so the current value is negated before adding the step; for example, a
                     // read of -100 plus Page Down sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50 * 1);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50 * 1);
 
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50 * 1);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50 * 1);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5 * 1);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5 * 1);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5 * 1);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5 * 1);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // Horizontal keys rebuild only X, but the Y passed back is the raw negative
-                    // read, so the vertical offset is not preserved by these branches.
-                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) + 50 * 1, this.AutoScrollPosition.Y);
+                    // Horizontal keys step only X, and the Y read is negated back, so the vertical
+                    // offset is preserved by these branches.
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) + 50 * 1, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) - 50 * 1, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) - 50 * 1, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

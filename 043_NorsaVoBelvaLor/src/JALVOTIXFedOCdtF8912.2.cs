@@ -421,7 +421,7 @@ namespace NorsaVo.BelvaLor
                     XMLFormConnect.XMLQuery(strUpdSQL);
 
                     
-                    if (XMLFormConnect.XMLQuery("select f8912_bond_cdt_f1097ID from f8912_bond_cdt_f1097").Rows.Count > 0)
+                    if (XMLFormConnect.XMLQuery("select f8912_bond_cdt_f1097ID from f8912_bond_cdt_f1097").Rows.Count > 0 || BraneNo.FormatAmount(txtF8912CarryfwdCdt.Text) > 0)
                     {
                         XMLFormConnect.XMLQuery("update form_8912 set f8912_file_ind='1'");
                     }
@@ -746,31 +746,31 @@ namespace NorsaVo.BelvaLor
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -18,6 +18,9 @@ namespace NorsaVo.BelvaLor {
 				if (txtF8833FacltyZipcode.Text.Trim().Length == 5) {
 					if (strControlName == "txtF8833FacltyZipcode") {
 						DataTable dt = BraneNo.AutoPopulateByZipCode(txtF8833FacltyZipcode.Text.Trim().Trim());
+						if (dt.Rows.Count == 0) {
+							return;
+						}
 						// With more than one match, the user picks the city. The state is always
 						// taken from the first row.
 						if (dt.Rows.Count > 1) {
@@ -158,19 +161,19 @@ namespace NorsaVo.BelvaLor {
 
 		protected override bool ProcessDialogKey(Keys keyData) {
 			//LTE-143 For non querty function button function need to move up page contents
-			if (GetScrollState(2) == true) {
+			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) {
 				if (keyData == Keys.Next)
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				else if (keyData == Keys.Prior) {
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 				} else if (keyData == Keys.Down) {
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 				} else if (keyData == Keys.Up) {
-					AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y-5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y-5);
 				} else if (keyData == Keys.Right) {
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 				} else if (keyData == Keys.Left) {
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 				}
 				// The key is still passed to the base class after scrolling, so focus navigation
 				// runs as well.

@@ -313,8 +313,8 @@ namespace NorsaVo.BelvaLor
                     XMLFormConnect.XMLQuery("delete from f5471_schQ_info where f5471_parent_schQ_info_id='" + strRecIDtoDelete.ToString() + "'");
                     XMLFormConnect.XMLQuery("delete from f5471_schQ where f5471_schQID='" + strRecIDtoDelete + "'");
                     // The corporation's Schedule Q flag is cleared only when no Schedule Q record
-                    // remains at all. It is also skipped when the id to delete matched no row.
-                    if ((XMLFormConnect.XMLQuery("select f5471_schQID from f5471_schQ").Rows.Count == 0) && dtbSchQRecord.Rows.Count > 0)
+                    // remains for that corporation. It is also skipped when the id to delete matched no row.
+                    if (dtbSchQRecord.Rows.Count > 0 && (XMLFormConnect.XMLQuery("select f5471_schQID from f5471_schQ where f5471_parent_schQ_id='" + dtbSchQRecord.Rows[0]["f5471_parent_schQ_id"].ToString() + "'").Rows.Count == 0))
                     {
                         int intParentSchQInd = BraneNo.FormatInt(dtbSchQRecord.Rows[0]["f5471_parent_schQ_id"].ToString());
                         XMLFormConnect.XMLQuery("update form_5471 set f5471_schQ_ind='0' where form_5471ID='" + intParentSchQInd + "'");
@@ -494,8 +494,7 @@ namespace NorsaVo.BelvaLor
                     //Update the Record
                     sqlstring = "update f5471_schQ set ";
 
-                    sqlstring = sqlstring + "f5471_schQ_sep_catgry='" + cboF5471ParentSchQId.Value.ToString() + "'";
-                    sqlstring = sqlstring + ",f5471_schQ_sep_catgry='" + cboF5471SchQSepCatgry.Value.ToString() + "'";
+                    sqlstring = sqlstring + "f5471_schQ_sep_catgry='" + cboF5471SchQSepCatgry.Value.ToString() + "'";
 
                     //Suppress Partnership Code if sepcategory is NOT PAS
                     if (cboF5471SchQSepCatgry.Value.ToString() == "PAS")
@@ -773,26 +772,26 @@ namespace NorsaVo.BelvaLor
             // AutoScrollPosition reads back negative offsets but is set with positive ones, hence
             // the negation. For example, with Y = -100, PageDown sets 150. Page keys and
             // Left/Right move 50 px and Up/Down move 5 px.
-            if (this.GetScrollState(0x02) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                     // If User Press PageDown key
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
                     // If User Press PageUp key
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
                     //' If User Press Down key
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
                     //' If User Press Up key
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
                     //'' If User Press Right key
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
                     //' If User Press Left Key
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 
                 // The key is still passed to the base handler after scrolling, so default focus
                 // navigation also takes place.

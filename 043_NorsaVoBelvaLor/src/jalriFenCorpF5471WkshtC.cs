@@ -129,7 +129,7 @@ namespace NorsaVo.BelvaLor
                     this.txtF5471WkcInvstLscntry.Text = BraneNo.InputFieldFmtAmount(dtTable.Rows[0]["f5471wkC_invst_lscntry"].ToString());
                     this.txtF5471WkcUsprortaShre.Text = BraneNo.InputFieldFmtAmount(dtTable.Rows[0]["f5471wkC_usprorta_shre"].ToString());
                     this.txtF5471WkcNodaysFrgncfc.Text = dtTable.Rows[0]["f5471wkC_nodays_frgncfc"].ToString();
-                    this.txtF5471WkcAvgexcRate.Text = BraneNo.InputFieldFmtAmount(dtTable.Rows[0]["f5471wkC_avgexc_rate"].ToString());
+                    this.txtF5471WkcAvgexcRate.Text = dtTable.Rows[0]["f5471wkC_avgexc_rate"].ToString();
                 }
                 
             }
@@ -137,7 +137,8 @@ namespace NorsaVo.BelvaLor
             {
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             jalriFenPreDefWindowsClass.isfrmUserInputMode = true;
         }
@@ -203,7 +204,8 @@ namespace NorsaVo.BelvaLor
                 {
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
                 isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
@@ -433,31 +435,31 @@ namespace NorsaVo.BelvaLor
         #region Process Dialog key
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 + 50));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 - 50));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 + 5));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 - 5));
+                    this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, this.AutoScrollPosition.Y * -1 - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X * -1 + 50, this.AutoScrollPosition.Y));
+                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X * -1 + 50, -this.AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X * -1 - 50, this.AutoScrollPosition.Y));
+                    this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X * -1 - 50, -this.AutoScrollPosition.Y));
                 }
 
                 return base.ProcessDialogKey(keyData);

@@ -634,7 +634,7 @@ namespace NorsaVo.BelvaLor
             this.txtF5471WkdAvgexcRate.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF5471WkdAvgexcRate.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtF5471WkdAvgexcRate.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
-            this.txtF5471WkdAvgexcRate.InputMask = "{double:11.2}";
+            this.txtF5471WkdAvgexcRate.InputMask = "{double:11.6}";
             this.txtF5471WkdAvgexcRate.Location = new System.Drawing.Point(460, 300);
             this.txtF5471WkdAvgexcRate.Margin = new System.Windows.Forms.Padding(0);
             appearance17.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
@@ -859,7 +859,7 @@ namespace NorsaVo.BelvaLor
                     // The day count is copied unformatted because its field takes whole digits,
                     // not amounts.
                     txtF5471WkdNodaysFrgncfc.Text = tmpJALVOTIXTable.Rows[0]["f5471wkD_nodays_frgncfc"].ToString();
-                    txtF5471WkdAvgexcRate.Text = BraneNo.InputFieldFmtAmount(tmpJALVOTIXTable.Rows[0]["f5471wkD_avgexc_rate"].ToString()); 
+                    txtF5471WkdAvgexcRate.Text = tmpJALVOTIXTable.Rows[0]["f5471wkD_avgexc_rate"].ToString(); 
                 }
             }
             catch (Exception excep)
@@ -868,7 +868,8 @@ namespace NorsaVo.BelvaLor
                 // instead of leaving a half-filled screen open.
                 NorsaVo.TalviRel.draveLia tmpErrorForm = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                 tmpErrorForm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             NorsaVo.TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = true;
@@ -958,7 +959,8 @@ namespace NorsaVo.BelvaLor
                 {
                     NorsaVo.TalviRel.draveLia tmpErrorForm = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                     tmpErrorForm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
 
                 // After saving, input mode and the shared error flag are reset for the next
@@ -1164,45 +1166,45 @@ namespace NorsaVo.BelvaLor
         }
 
         /// <summary>
-        /// While the vertical scrollbar shows, paging keys move the view by 50 pixels and arrow
+        /// While a scrollbar shows, paging keys move the view by 50 pixels and arrow
         /// keys by 5. The key is still passed on to the base handler afterwards.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2)) //if scrollbar is visible
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) //if scrollbar is visible
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition is read back as negative offsets but set with positive
                     // ones, hence the sign flip. For example, a reading of −100 becomes 150 for
                     // Page Down.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                  -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                  -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                  -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                  -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     AutoScrollPosition = new Point(-AutoScrollPosition.X + 50,
-                                  AutoScrollPosition.Y);
+                                  -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     AutoScrollPosition = new Point(-AutoScrollPosition.X - 50,
-                                 AutoScrollPosition.Y);
+                                 -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -237,7 +237,7 @@ namespace NorsaVo.BelvaLor
             // only checked when the property type is not "0" and the Appendix A worksheet box is
             // ticked. This is the reverse of the branch that checks the loss date and property
             // address, so a form never shows errors from both groups at once.
-            if (rdoPropType.Value.ToString() != "0" && chkF4684AppendixaWkshInd.Checked == true)
+            if (Convert.ToString(rdoPropType.Value) != "0" && chkF4684AppendixaWkshInd.Checked == true)
             {
                 txtF4684AppnxaPerInvest.Appearance.BackColor = Color.White;
                 errproIncomeSec.SetError(txtF4684AppnxaPerInvest, "");
@@ -405,7 +405,7 @@ namespace NorsaVo.BelvaLor
 
 
                     }
-                    else if (((this.dgvF4684ApdixSummary.Rows[i].Cells["F4684Date"].Value) == null) && ((dgvF4684ApdixSummary.Rows[i].Cells["F4684Year"].Value) != null) && (dgvF4684ApdixSummary.Rows[i].Cells["F4684Year"].Value.ToString() != ""))
+                    else if ((((this.dgvF4684ApdixSummary.Rows[i].Cells["F4684Date"].Value) == null) || ((this.dgvF4684ApdixSummary.Rows[i].Cells["F4684Date"].Value).ToString() == "")) && ((dgvF4684ApdixSummary.Rows[i].Cells["F4684Year"].Value) != null) && (dgvF4684ApdixSummary.Rows[i].Cells["F4684Year"].Value.ToString() != ""))
                     {
                         mblnErrFlag = true;
                         errMessage.Rows.Add("Please do not leave Date field empty in 'Part II Required statements and declarations' Line " + (i + 1) + "", "C");

@@ -52,10 +52,11 @@ namespace NorsaVo.BelvaLor
                     // The parts are range-checked first: a month up to 12, a day up to 31, and a
                     // year from 1890 to one past the tax year. For "12312019" this gives month 12,
                     // day 31 and year 2019.
-                    if (Convert.ToInt32(strMonth) <= 12 && Convert.ToInt32(strDay) <= 31 && Convert.ToInt32(strYear) >= 1890 && Convert.ToInt32(strYear) <= BraneNo.TaxYear + 1)
+                    DateTime dtpConv;
+                    if (Convert.ToInt32(strMonth) <= 12 && Convert.ToInt32(strDay) <= 31 && Convert.ToInt32(strYear) >= 1890 && Convert.ToInt32(strYear) <= BraneNo.TaxYear + 1
+                        && DateTime.TryParseExact(e.Value.ToString().Replace("/", ""), "MMddyyyy", DateTimeFormatInfo.InvariantInfo, DateTimeStyles.None, out dtpConv))
                     {
-                        DateTime dtpConv = DateTime.ParseExact(e.Value.ToString().Replace("/", ""), "mmddyyyy", DateTimeFormatInfo.InvariantInfo);
-                        e.Value = dtpConv.ToString("mm/dd/yyyy", System.Globalization.DateTimeFormatInfo.InvariantInfo);
+                        e.Value = dtpConv.ToString("MM/dd/yyyy", System.Globalization.DateTimeFormatInfo.InvariantInfo);
                         e.FormattingApplied = true;
                     }
 
@@ -156,7 +157,7 @@ namespace NorsaVo.BelvaLor
             // The worksheet panel is shown only when the box is checked and the property type
             // value is not "0". The casualty group and the save button then move to fixed
             // positions below it.
-            if (chkF4684AppendixaWkshInd.Checked && rdoPropType.Value.ToString() != "0")
+            if (chkF4684AppendixaWkshInd.Checked && Convert.ToString(rdoPropType.Value) != "0")
             {
                 pnlworksheet.Visible = true;
                 pnlnotworksheet.Visible = false;
@@ -171,7 +172,7 @@ namespace NorsaVo.BelvaLor
                 // type radio for type "0" and 50 pixels below it otherwise. The casualty group is
                 // stacked 10 pixels under the panel, and the save button 20 pixels under the
                 // group.
-                if (rdoPropType.Value.ToString() == "0")
+                if (Convert.ToString(rdoPropType.Value) == "0")
                 {
                     pnlnotworksheet.Location = new System.Drawing.Point(5, rdoPropType.Location.Y + rdoPropType.Height + 20);
                     gbxCasulalty.Location = new System.Drawing.Point(3, pnlnotworksheet.Location.Y + pnlnotworksheet.Height + 10);
@@ -408,7 +409,8 @@ namespace NorsaVo.BelvaLor
                     mblnIsExceptionThrown = true;
                     draveLia ErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excp.Message.ToString());
                     ErrorReport.ShowDialog();
-                    ParentForm.Dispose();
+                    if (ParentForm != null)
+                        ParentForm.Dispose();
                 }
                 // Runs outside the try block and also after a load failure. Each amount box is
                 // marked by its column name and record ID for the scratch pad.

@@ -80,7 +80,10 @@ namespace NorsaVo.BelvaLor
                     {
                         NorsaVo.TalviRel.draveLia sendError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
                         sendError.ShowDialog();
-                        this.ParentForm.Dispose();
+                        if (this.ParentForm != null)
+                        {
+                            this.ParentForm.Dispose();
+                        }
                     }
 
                     NorsaVo.TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
@@ -172,31 +175,31 @@ namespace NorsaVo.BelvaLor
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(0x0002))
+			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.PageDown)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.PageUp)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 
 				return base.ProcessDialogKey(keyData);

@@ -85,22 +85,22 @@ namespace NorsaVo.BelvaLor {
         }
 
         protected override bool ProcessDialogKey(Keys keyData) {
-            if (this.GetScrollState(2)) {
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
                 // The AutoScrollPosition getter returns negative offsets, but the setter takes
                 // positive ones, hence the negation. For example, when scrolled 100 down the
                 // getter gives -100, and Page Down sets 150.
                 if (keyData == Keys.Next)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 
                 // The key is still passed to the base class, so normal dialog-key handling
                 // continues.

@@ -303,13 +303,13 @@ namespace NorsaVo.BelvaLor
                     string strCode = this.txtF7218TypeFuel.Text;
                     strCode = strCode.Replace(",", "[:COMMA:]");
                     strCode = strCode.Replace("&", "[:AMP:]");
-                    strSQL = strSQL + "f7218_type_fuel='" + strCode.Trim() + "'";
+                    strSQL = strSQL + "f7218_type_fuel='" + BraneNo.FmtValue(strCode.Trim()) + "'";
 
                     strCode = this.lblF7218TypeFeedstocklblF7218TypeFeedstock.Text;
                     strCode = strCode.Replace(",", "[:COMMA:]");
                     strCode = strCode.Replace("&", "[:AMP:]");
-                    strSQL = strSQL + ",f7218_type_feedstock='" + strCode.Trim() + "'";
-                    strSQL = strSQL + ",f7218_cal_year_sold='" + this.cboF7218CalYearSold.Value + "'";
+                    strSQL = strSQL + ",f7218_type_feedstock='" + BraneNo.FmtValue(strCode.Trim()) + "'";
+                    strSQL = strSQL + ",f7218_cal_year_sold='" + BraneNo.FmtValue(Convert.ToString(this.cboF7218CalYearSold.Value)) + "'";
                     strSQL = strSQL + ",f7218_emission_rate='" + this.txtF7218EmissionRate.Text + "'";
                     strSQL = strSQL + ",f7218_gall_or_equiv='" + this.txtF7218GallOrEquiv.Text + "'";
                     strSQL = strSQL + ",f7218_inflat_adj_elrevan='" + this.txtF7218InflatAdjElrevan.Text.Trim() + "'";
@@ -475,31 +475,31 @@ namespace NorsaVo.BelvaLor
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

@@ -289,11 +289,12 @@ namespace NorsaVo.BelvaLor
 				}
 				catch (Exception ex)
 				{
-					// On a load or save failure, an error report is shown and the parent form is
-					// disposed, not only this dialog.
+					// On a load or save failure, an error report is shown and the parent form, if
+					// there is one, is disposed, not only this dialog.
 					TalviRel.draveLia objdraveLia=new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName,TalviRel.BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					objdraveLia.ShowDialog();
-					this.ParentForm.Dispose();
+					if (this.ParentForm != null)
+						this.ParentForm.Dispose();
 				}
 			}
 			
@@ -449,17 +450,17 @@ namespace NorsaVo.BelvaLor
 		
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// The keys scroll the view only while a horizontal scroll bar is shown. Every key is
+			// The keys scroll the view only while a scroll bar is shown. Every key is
 			// still passed to the base handler. The negation turns the negative AutoScrollPosition
 			// read back into the positive value the setter expects.
-			if (this.GetScrollState(ScrollStateHScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
-				if (keyData == Keys.Next){this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);}
-				else if(keyData == Keys.Prior){this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);}
-				else if(keyData == Keys.Down){this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);}
-				else if(keyData == Keys.Up){this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);}
-				else if(keyData == Keys.Right){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);}
-				else if(keyData == Keys.Left){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);}
+				if (keyData == Keys.Next){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);}
+				else if(keyData == Keys.Prior){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);}
+				else if(keyData == Keys.Down){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);}
+				else if(keyData == Keys.Up){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);}
+				else if(keyData == Keys.Right){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);}
+				else if(keyData == Keys.Left){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);}
 				return base.ProcessDialogKey(keyData);
 			}
 			else

@@ -453,40 +453,40 @@ namespace NorsaVo.BelvaLor
         // Handle up/down/left/right keys for screen scrolling
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 2 asks for the vertical scroll bar. The arrow and page keys, left and right
-            // included, scroll only while that bar shows. The getter returns negative offsets, so
+            // The arrow and page keys, left and right included, scroll only while a scroll
+            // bar shows. The getter returns negative offsets, so
             // they are negated: scrolled 100 down, Page Down sets 150.
-            if (GetScrollState(2) == true)//if vertical-scrol bar appear
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)//if a scroll bar appears
             {
                 if (keyData == Keys.Next)
                 {
                     //Page-down
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     //Page-up
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     //Down
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     //Up
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     //Right
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     //Left
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The base call still runs after scrolling, so the keys also keep their normal
                 // dialog behaviour.

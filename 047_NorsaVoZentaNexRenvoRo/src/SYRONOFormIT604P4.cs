@@ -490,16 +490,16 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		}
 		/// <summary>
 		/// Up and Down act as Shift+Tab and Tab inside edit boxes. Page Up and Page Down scroll 50
-		/// px only when a horizontal scroll bar shows and the focus sits inside an UltraTextEditor.
+		/// px only when a scroll bar shows and the focus sits inside an UltraTextEditor.
 		/// </summary>
 		private void ChangeTabNavOnKeyUpDown(Object sender, KeyEventArgs e)
 		{              
@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 						}
 						
 					}
-					else if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true)
+					else if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true)
 					{
 						if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
@@ -487,12 +487,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
 								// The AutoScrollPosition getter returns negative offsets, so Y is
 								// negated before adding 50. For example, scrolled 100 px down, the
 								// getter gives -100 and this sets 150.
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}

@@ -387,24 +387,24 @@ namespace NorsaVo.EvlaVia
                     }
                     else
                     {
-                        // Page keys scroll the panel only when a vertical scroll bar is present
+                        // Page keys scroll the panel only when a scroll bar is present
                         // and the focus is inside an UltraTextEditor; otherwise the key is left
                         // unhandled.
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // offsets, so the Y sign is flipped; 50 pixels per key, e.g. a
                                 // read of -200 becomes 250 to move down.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
                                 // Same sign flip as Page Down, moving 50 pixels back up; e.g. a
                                 // read of -200 becomes 150.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

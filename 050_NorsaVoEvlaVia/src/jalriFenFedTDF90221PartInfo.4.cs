@@ -315,17 +315,17 @@ namespace NorsaVo.EvlaVia
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (((GetScrollState(2) == true) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
+                    else if (((GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
 
                         if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

@@ -1239,7 +1239,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
         #region ChangeTabNavOnKeyUpDown
         /// <summary>
         /// Up and Down move focus like Shift+Tab and Tab inside text editors. PageDown (Next) and
-        /// PageUp (Prior) scroll the control by 50 pixels, but only when the horizontal scroll bar
+        /// PageUp (Prior) scroll the control by 50 pixels, but only when a scroll bar
         /// is visible and the focus is inside an UltraTextEditor.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
@@ -1271,19 +1271,19 @@ namespace NorsaVo.ZentaNex.IXVERIA
                     }
                     else
                     {
-                        if ((this.GetScrollState(ScrollStateHScrollVisible) == true) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back as negative offsets but is set
                                 // with positive ones. The Y value is negated before 50 is added or
                                 // subtracted.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

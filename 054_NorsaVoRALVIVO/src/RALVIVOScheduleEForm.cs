@@ -287,45 +287,45 @@ namespace NorsaVo.RALVIVO
         /// <summary>
         /// Page Up and Page Down move the view 50 pixels, the arrow keys move it 5 pixels
         /// vertically or 50 pixels sideways, and every key is still passed on to the base handler
-        /// afterwards. Keys are handled only while the horizontal scroll bar is visible.
+        /// afterwards. Keys are handled only while a scroll bar is visible.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so the Y value is negated before adding the step; e.g. reading
                     // (0,-120) and pressing Page Down sets a position of 120 + 50 = 170.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 
                 }
                 else if (keyData == Keys.Right)
                 {
                     // The X value is negated for the same reason as the vertical case, and the Y
-                    // value is passed through unchanged.
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    // value is negated too.
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 
                 }
 

@@ -464,34 +464,34 @@ private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 
 protected override bool ProcessDialogKey(Keys keyData)
 {
-    // Scrolling keys are handled only while GetScrollState(2) is true. AutoScrollPosition reads
+    // Scrolling keys are handled only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true. AutoScrollPosition reads
     // back negative, so it is negated before the offset is added. Example: Y reads -100, and Page
     // Down sets it to 150.
-    if (this.GetScrollState(2))
+    if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
     {
         if (keyData == Keys.Next)
         {
-            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
         }
         else if (keyData == Keys.Prior)
         {
-            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
         }
         else if (keyData == Keys.Down)
         {
-            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
         }
         else if (keyData == Keys.Up)
         {
-            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
         }
         else if (keyData == Keys.Right)
         {
-            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
         }
         else if (keyData == Keys.Left)
         {
-            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
         }
         // The key is still passed on, so normal dialog key handling also takes place after the
         // scroll.

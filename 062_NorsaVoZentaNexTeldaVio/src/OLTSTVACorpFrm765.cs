@@ -721,38 +721,38 @@ namespace NorsaVo.ZentaNex.TeldaVio
             }
         }
 
-        // Scroll the page by keyboard when it has a vertical scrollbar
+        // Scroll the page by keyboard when it has a scrollbar
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll bar 2 is the vertical bar; the page moves only when it is shown, by 50 pixels
+            // The page moves only when a scroll bar is shown, by 50 pixels
             // for Page Up and Page Down and 5 for the arrows.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back as negative but is set as positive, so the Y
                     // value is negated before the step is added.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50 , this.AutoScrollPosition.Y );
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50 , -this.AutoScrollPosition.Y );
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y );
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y );
                 }
                
                 // The base still gets the key after scrolling, so Tab and the other dialog keys

@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 		{
 			// Up and Down move focus like Tab and Shift+Tab, but only in text-like editors.
 			// PageDown (Next) and PageUp (Prior) scroll 50 px only when the focus is inside an
-			// UltraTextEditor and GetScrollState(2) is true.
+			// UltraTextEditor and GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true.
 			if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Next || e.KeyCode == Keys.Prior)
 			{
 				bool blnCheck = false;
@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 					else
 					{
 
-						if (this.GetScrollState(2))
+						if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 						{
 							if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 							{
@@ -415,12 +415,12 @@ namespace NorsaVo.ZentaNex.TeldaVio
 									// with positive ones, hence the negation. Scrolled 120 px
 									// down, the getter gives Y = -120, so the new Y of 170 moves
 									// 50 px further.
-									this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+									this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 									e.Handled = true;
 								}
 								else if (e.KeyCode == Keys.Prior)
 								{
-									this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+									this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 									e.Handled = true;
 								}
 							}
@@ -484,32 +484,32 @@ namespace NorsaVo.ZentaNex.TeldaVio
 
 
 
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 
 				if (keyData == Keys.Next)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				// After scrolling, the base class still processes the key.
 				return base.ProcessDialogKey(keyData);

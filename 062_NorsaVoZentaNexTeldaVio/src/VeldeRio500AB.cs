@@ -1057,9 +1057,9 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     }
                     else
                     {
-                        // Page keys scroll only when the horizontal scroll state is set and focus
+                        // Page keys scroll only when a scroll bar is shown and focus
                         // is inside an UltraTextEditor.
-                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true)
+                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
                         {
                             if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                             {
@@ -1068,12 +1068,12 @@ namespace NorsaVo.ZentaNex.TeldaVio
                                     // The AutoScrollPosition getter returns negative offsets, so
                                     // the Y value is negated before 50 is added. For example, a
                                     // getter Y of -100 sets 150 for Page Down and 50 for Page Up.
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }

@@ -417,19 +417,19 @@ namespace NorsaVo.ZentaNex.TeldaVio
 							return;
 						}
 					}
-					else if (base.GetScrollState(2))
+					else if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 					{
 						if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.Next)
 							{
-								base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+								base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 								return;
 							}
 							if (e.KeyCode == Keys.Prior)
 							{
-								base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+								base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 								return;
 							}

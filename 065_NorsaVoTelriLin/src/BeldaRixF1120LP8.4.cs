@@ -215,40 +215,40 @@ namespace NorsaVo.TelriLin
 		#region ProcessDialogKey
 		/// <summary>
 		/// Page Down/Up move the view by 50 pixels and the arrow keys by 5 (vertical) or 50
-		/// (horizontal), and only while a vertical scroll bar is shown. The key is still passed to
+		/// (horizontal), and only while a scroll bar is shown. The key is still passed to
 		/// the base class afterwards, so normal dialog-key handling such as focus movement also
 		/// runs.
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
 			{
 				if ((keyData == Keys.Next))
 				{
 					// AutoScrollPosition reads back as negative offsets but is set with positive
 					// ones, so the getter is negated before the step is added. For example, a
 					// reading of -120 with Page Down sets 170.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
 				}
 				else if ((keyData == Keys.Prior))
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
 				}
 				else if ((keyData == Keys.Down))
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5));
 				}
 				else if ((keyData == Keys.Up))
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
 				}
 				else if ((keyData == Keys.Right))
 				{
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50), this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50), -this.AutoScrollPosition.Y);
 				}
 				else if ((keyData == Keys.Left))
 				{
-					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50), this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50), -this.AutoScrollPosition.Y);
 				}
 				
 				return base.ProcessDialogKey(keyData);

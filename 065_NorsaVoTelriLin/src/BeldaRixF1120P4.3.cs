@@ -251,10 +251,10 @@ namespace NorsaVo.TelriLin
 
          protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
          {
-             // Keyboard scrolling only runs while the horizontal scroll bar is shown. Both
+             // Keyboard scrolling only runs while a scroll bar is shown. Both
              // branches still pass the key to the base class, so focus movement and dialog keys
              // behave as usual.
-             if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+             if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
              {
                  // Page Down and Page Up move 50 pixels vertically, the arrow keys Up and Down
                  // move 5, and Left and Right move 50 horizontally.
@@ -263,27 +263,27 @@ namespace NorsaVo.TelriLin
                      // AutoScrollPosition reads back as negative offsets but is set with positive
                      // ones, so the current value is negated before adding the step. For example,
                      // a read of -120 plus Page Down sets 170.
-                     this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                  }
                  else if (keyData == System.Windows.Forms.Keys.Prior)
                  {
-                     this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                  }
                  else if (keyData == System.Windows.Forms.Keys.Down)
                  {
-                     this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                  }
                  else if (keyData == System.Windows.Forms.Keys.Up)
                  {
-                     this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                  }
                  else if (keyData == System.Windows.Forms.Keys.Right)
                  {
-                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                  }
                  else if (keyData == System.Windows.Forms.Keys.Left)
                  {
-                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                  }
 
                  return base.ProcessDialogKey(keyData);

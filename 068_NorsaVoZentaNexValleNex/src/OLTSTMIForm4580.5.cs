@@ -208,22 +208,22 @@ namespace NorsaVo.ZentaNex.ValleNex
                     }
                     else
                     {
-                        // GetScrollState(2) tests ScrollStateVScrollVisible. Page keys scroll only
-                        // when the vertical bar is shown and focus is inside an UltraTextEditor;
+                        // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests both scroll bars. Page keys scroll only
+                        // when a scroll bar is shown and focus is inside an UltraTextEditor;
                         // otherwise they are left unhandled.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back as a negative offset but is set
                                 // with a positive one. When scrolled 120 px down, Y reads -120, so
                                 // this sets 170.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
 
@@ -323,34 +323,34 @@ namespace NorsaVo.ZentaNex.ValleNex
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // When the vertical bar is visible, keys scroll the panel (pages 50 px, arrows 5 px,
+            // When a scroll bar is visible, keys scroll the panel (pages 50 px, arrows 5 px,
             // left/right 50 px). The key is still passed to the base, so normal focus handling
             // also happens.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

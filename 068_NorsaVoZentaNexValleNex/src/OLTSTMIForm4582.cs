@@ -449,9 +449,9 @@ namespace NorsaVo.ZentaNex.ValleNex
                     }
                     else
                     {
-                        // GetScrollState(2) is the protected ScrollStateVScrollVisible flag, so
-                        // paging happens only when the vertical scroll bar is showing.
-                        if (this.GetScrollState(2))
+                        // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the protected scroll-bar flags, so
+                        // paging happens only when a scroll bar is showing.
+                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
@@ -459,12 +459,12 @@ namespace NorsaVo.ZentaNex.ValleNex
                                 {
                                     // AutoScrollPosition reads back negative but is set with
                                     // positive values, hence the sign flip before moving 50 px.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
                                     e.Handled = true;
                                 }
                             }

@@ -124,16 +124,16 @@ namespace NorsaVo.ZentaNex.ValleNex
                     }
                     else
                     {
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }

@@ -375,16 +375,16 @@ namespace NorsaVo.ZentaNex.ValleNex
                             }
                             else
                             {
-                                if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                                if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                                 {
                                     if (e.KeyCode == Keys.PageDown)
                                     {
-                                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                         e.Handled = true;
                                     }
                                     else if (e.KeyCode == Keys.PageUp)
                                     {
-                                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                         e.Handled = true;
                                     }
                                 }

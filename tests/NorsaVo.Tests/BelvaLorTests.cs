@@ -293,5 +293,97 @@ namespace NorsaVo.Tests
             Assert.Equal(0, XMLFormConnect.XMLQuery("select f3800_other_cdtID from f3800_other_cdt").Rows.Count);
             Assert.Equal("0", Value("select f3800_ind from oth_cdt_organiser_ind", "f3800_ind"));
         }
+
+        [Fact]
+        public void Form8833OpensWithTheTaxpayerEntryWhenNoNameIsStored()
+        {
+            // A corporation's client file has no individual name, so the taxpayer entry is blank.
+            bool blnError = false;
+            WhenShown<draveLia>(frmError =>
+            {
+                blnError = true;
+                frmError.Close();
+            });
+            JALVOTIXFedMiscF8833 objF8833 = Open<JALVOTIXFedMiscF8833>();
+
+            Assert.False(blnError);
+            Assert.Equal("P -", Find<UltraComboEditor>(objF8833, "cboWhoseF8833").Items[0].DisplayText.Trim());
+        }
+
+        [Fact]
+        public void Form8865ScheduleKOffersAddOnceTheReturnHasAForm8865()
+        {
+            XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category1filer_ind='1'");
+
+            Assert.True(Find<UltraButton>(Open<JALVOTIXFedF8865SchKP3>(), "cmdF8865SchKP3Add").Enabled);
+        }
+
+        [Fact]
+        public void Form965SchedulesRefusesASecondScheduleOfTheSameCategory()
+        {
+            JALVOTIXFedF965Schedules objF965 = Open<JALVOTIXFedF965Schedules>();
+            Click(objF965, "cmdF965Add");
+            Find<UltraComboEditor>(objF965, "cboF965SchCategoryCode").Value = "PAS";
+            Click(objF965, "cmdSave");
+            Click(objF965, "cmdF965Add");
+            Find<UltraComboEditor>(objF965, "cboF965SchCategoryCode").Value = "PAS";
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF965, "cmdSave");
+
+            Assert.Contains("Passive Category Income", strErrors());
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select f965_sep_catgry_scheduleID from f965_sep_catgry_schedule").Rows.Count);
+        }
+
+        [Fact]
+        public void Form5471ScheduleHKeepsItsSeparateCategory()
+        {
+            WhenShown<jalriFenCorpF5471SchH>(frmSchH =>
+            {
+                Find<UltraComboEditor>(frmSchH, "cboF5471SchhSepCatgry").Value = "GEN";
+                Click(frmSchH, "cmdSave");
+            });
+            new jalriFenCorpF5471SchH(1001).ShowDialog();
+
+            Assert.Equal("GEN", Value("select f5471_schh_sep_catgry from f5471_schH", "f5471_schh_sep_catgry"));
+            Assert.Equal("GEN", Find<UltraComboEditor>(new jalriFenCorpF5471SchH(1001), "cboF5471SchhSepCatgry").Value);
+        }
+
+        [Fact]
+        public void Form8908SavesAHomeAddressWithACommaAndAnApostropheAsTyped()
+        {
+            jalriFenFedOCdF8908QualHomeAddr frmAddress = new jalriFenFedOCdF8908QualHomeAddr("ADD", 0);
+            frmAddress.Show();
+            SetText(frmAddress, "txtF8908P3Address", "1 O'HARE PLAZA, SUITE 4");
+            SetText(frmAddress, "txtF8908P3City", "NEW YORK");
+            Find<UltraComboEditor>(frmAddress, "cboF8908P3State").Value = "NY";
+            SetText(frmAddress, "txtF8908P3Zip", "10001");
+            Click(frmAddress, "cmdJALVOTIXSaveandContinue");
+
+            Assert.Equal("1 O'HARE PLAZA, SUITE 4", Value("select f8908_p3_address from f8908_qual_home_addr", "f8908_p3_address"));
+            Assert.Equal("10001", Value("select f8908_p3_zip from f8908_qual_home_addr", "f8908_p3_zip"));
+        }
+
+        [Fact]
+        public void Form8912NamesTheScheduleColumnsAfterTheBondTypeItOpensWith()
+        {
+            jalriFenFedOCdF8912CleanGulfInfo frmBond = new jalriFenFedOCdF8912CleanGulfInfo("ADD", 0);
+            DataGridView dgvSchedule = Find<DataGridView>(frmBond, "dgvF8912Sum");
+
+            Assert.Equal("BAB", Find<UltraOptionSet>(frmBond, "rdoBondType").Value);
+            Assert.Equal("Interest payable ($)", dgvSchedule.Columns[2].HeaderText);
+        }
+
+        [Fact]
+        public void Form3468ShowsTheCreditPassedFrom1099PatrBesideTheEntityGrid()
+        {
+            XMLFormConnect.XMLQuery("insert into oth_cdt_ein_elrevan where form_type='F3468' & oth_cdt_ein='201234567' & oth_cdt_elrevan='300' & oth_cdt_desc=''");
+            XMLFormConnect.XMLQuery("insert into oth_cdt_ein_elrevan where form_type='F3468' & oth_cdt_ein='301234567' & oth_cdt_elrevan='700' & oth_cdt_desc='FROM 1099PATR'");
+
+            JALVOTIXFedOCdtF3468 objF3468 = Open<JALVOTIXFedOCdtF3468>();
+            DataGridView dgvEntities = Find<DataGridView>(objF3468, "dgvEinElrevanSummary");
+            Assert.Equal(1, dgvEntities.Rows.Count);
+            Assert.Equal("201234567", dgvEntities.Rows[0].Cells[0].Value.ToString());
+            Assert.Equal("700", Find<Label>(objF3468, "lblCreditFromCorp").Text);
+        }
     }
 }
