@@ -793,7 +793,7 @@ namespace NorsaVo.ELLAFEN
             {
                 // An empty stored message clears the editor. The baseline is not updated in this
                 // case.
-                if (this.OLTHTMLEditor.Document.Body == null)
+                if (this.OLTHTMLEditor.Document == null || this.OLTHTMLEditor.Document.Body == null)
                 {
                     OLTHTMLEditor.DocumentText = "";
                 }

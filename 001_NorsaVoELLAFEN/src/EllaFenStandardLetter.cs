@@ -642,7 +642,7 @@ namespace NorsaVo.ELLAFEN
                 this.strLastSavedTxtBoxLen = this.OLTHTMLEditor.DocumentText.Trim();
 
             } else {
-                if (this.OLTHTMLEditor.Document.Body == null)
+                if (this.OLTHTMLEditor.Document == null || this.OLTHTMLEditor.Document.Body == null)
                 {
                     this.OLTHTMLEditor.DocumentText = "";
                 }

@@ -759,7 +759,7 @@ namespace NorsaVo.ELLAFEN
             }
             else
             {
-                if (OLTHTMLEditor.Document.Body == null)
+                if (OLTHTMLEditor.Document == null || OLTHTMLEditor.Document.Body == null)
                 {
                     OLTHTMLEditor.DocumentText = "";
                 }

@@ -525,6 +525,17 @@ namespace NorsaVo.Tests
 
             Assert.Equal("1", Value("ELLAFEN30003", "select IncPreSessionLtrInd from ELLAFEN_IncLtr_ViewOrPrint", "IncPreSessionLtrInd"));
             Assert.True(Find<CheckBox>(Open(new EllaFenStandardAndCustomLetterNew()), "chkIncPreSession").Checked);
+
+            // Step 1 of the Standard Letter link, with no letter stored yet: the pick opens step 2.
+            Invoke(objLetters, "LoadClickedControls", "STANDARDLETTER");
+            EllaFenStandardLetterNew objStandard = All(objLetters).OfType<EllaFenStandardLetterNew>().First();
+            Find<RadioButton>(objStandard, "rdoPrivacyNoticeLetter").PerformClick();
+            Assert.True(Find<Control>(objStandard, "gbxThree").Enabled);
+            EllaFenCorpStandardAndCustomLetterNew objCorpLetters = Open(new EllaFenCorpStandardAndCustomLetterNew());
+            Invoke(objCorpLetters, "LoadClickedControls", "STANDARDLETTER");
+            EllaFenCorpStandardLetterNew objCorpStandard = All(objCorpLetters).OfType<EllaFenCorpStandardLetterNew>().First();
+            Find<RadioButton>(objCorpStandard, "rdoPrivacyNoticeLetter").PerformClick();
+            Assert.True(Find<Control>(objCorpStandard, "gbxThree").Enabled);
         }
 
         [Fact]
