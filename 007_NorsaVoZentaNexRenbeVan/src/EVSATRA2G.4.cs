@@ -119,9 +119,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
         }
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData) {
-            // Arrow and page keys scroll this panel only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true.
+            // Arrow and page keys scroll this panel only while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true.
             // Otherwise every key goes straight to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.PageDown)
                 {

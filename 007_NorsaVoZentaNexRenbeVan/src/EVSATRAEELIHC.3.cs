@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             // Keyboard scrolling applies only while a scroll bar is visible. Page
             // Up/Down move 50 px, Up/Down move 5 px and Left/Right move 50 px sideways.
-            if ((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)))
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)))
             {
                 if (keyData == Keys.Next)
                 {

@@ -560,7 +560,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
 
             //To know the scroll is active or not
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

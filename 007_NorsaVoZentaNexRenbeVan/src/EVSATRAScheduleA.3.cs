@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         /// </summary>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);

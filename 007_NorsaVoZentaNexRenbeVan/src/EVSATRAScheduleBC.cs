@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
             // Key scrolling applies only when either scroll bar is
             // shown. AutoScrollPosition reads back negative, so it is negated before the offset is
             // added.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == (Keys.Next))
                 {

@@ -453,7 +453,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
   {
    // Key scrolling applies only while a scroll bar is visible. Otherwise the keys go
    // straight to the base handler.
-   if (GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
+   if ((GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) == true)
    {
     if (keyData == Keys.PageDown)
     {

@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // Keys are handled here only while a scroll bar is present.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

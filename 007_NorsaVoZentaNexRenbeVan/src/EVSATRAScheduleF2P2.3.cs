@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) // a scroll bar is visible
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) // a scroll bar is visible
             {
                 if (keyData == Keys.Next)
                 {

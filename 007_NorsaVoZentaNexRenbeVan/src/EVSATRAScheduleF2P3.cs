@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				//This will scroll the screen based on key board keys
 

@@ -849,7 +849,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             // The arrow and page keys scroll the screen
             // only while a scrollbar is shown.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                     this.AutoScrollPosition = new System.Drawing.Point((int)this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);

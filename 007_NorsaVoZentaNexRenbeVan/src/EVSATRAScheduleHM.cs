@@ -591,7 +591,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{

@@ -502,9 +502,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests whether either scroll bar is visible. Without it, the
+            // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) tests whether either scroll bar is visible. Without it, the
             // keys get only the default handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

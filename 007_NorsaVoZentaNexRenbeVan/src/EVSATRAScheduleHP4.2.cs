@@ -404,9 +404,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests both scroll bar flags. The keys below move the
+            // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) tests both scroll bar flags. The keys below move the
             // view only while either flag is set.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

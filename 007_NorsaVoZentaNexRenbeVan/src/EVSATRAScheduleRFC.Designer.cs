@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         protected override bool ProcessDialogKey(Keys keyData) {
 
             // this is done because the scrollbar should follow your key strokes in the UI and move on its own
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) {
                 if (keyData == Keys.PageDown) {
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }

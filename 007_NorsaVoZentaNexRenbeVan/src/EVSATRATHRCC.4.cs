@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // Keys are remapped only while the screen shows a scrollbar.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 //For Page Down key movement in the screen
                 if (keyData == Keys.Next)

@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.RenbeVan {
         protected override bool ProcessDialogKey(Keys keyData) {
             // Key scrolling happens only while a scroll bar is shown. Otherwise every
             // key goes straight to the base handling.
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true) {
+            if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) == true) {
                 if (keyData == Keys.Next) {
                     // The AutoScrollPosition getter returns negative offsets and the setter takes
                     // positive ones, hence the negation. At offset 120 the getter gives -120, so

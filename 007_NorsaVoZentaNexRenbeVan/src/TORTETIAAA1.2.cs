@@ -68,7 +68,7 @@ namespace NorsaVo.ZentaNex.RenbeVan
         {
             // Keyboard scrolling applies only when a scroll bar is shown. Otherwise every key
             // goes straight to the base handling.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -72,9 +72,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys only scroll the control while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true. Page Up and Page Down
+            // Keys only scroll the control while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true. Page Up and Page Down
             // move 50 px, Up and Down move 5 px, and Left and Right move 50 px sideways.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -914,9 +914,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
         #region "Scroll Feature Implementation"
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is the protected ScrollableControl state test. The navigation keys
+            // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is the protected ScrollableControl state test. The navigation keys
             // scroll the view only while it is set. Otherwise they fall through unchanged.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

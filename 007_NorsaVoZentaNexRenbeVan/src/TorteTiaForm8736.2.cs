@@ -372,9 +372,9 @@ namespace NorsaVo.ZentaNex.RenbeVan
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling applies only when GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is set. The key is still passed
+            // Custom scrolling applies only when GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is set. The key is still passed
             // to the base class afterwards.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -1132,7 +1132,7 @@ namespace NorsaVo.ZentaNex.OR
 
         protected override bool ProcessDialogKey(Keys keyData)  //to process Naviagtion key in Scroll Panel
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)==true)
+            if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))==true)
             {
                 // AutoScrollPosition reads back negative, so it is negated before use. A reading
                 // of (0, -100) becomes 150 after PageDown; PageUp/PageDown move 50 px, Up/Down 5

@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.OR
                         // Page keys scroll only when a scroll bar is visible and the
                         // focused control sits inside an UltraTextEditor. Otherwise they are not
                         // handled and reach the control as usual.
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {

@@ -1501,7 +1501,7 @@ namespace NorsaVo.ZentaNex.OR
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

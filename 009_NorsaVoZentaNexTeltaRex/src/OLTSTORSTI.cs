@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     else
                     {
-                        if ((GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
+                        if (((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

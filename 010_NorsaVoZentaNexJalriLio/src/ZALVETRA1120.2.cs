@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                }
                else
                {
-                  if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                  if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                   {
                      if (e.KeyCode == Keys.Next)
                      {

@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                     }
                     else
                     {
-                            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 //The active control is inside a text editor,
                                 //so scroll the form by a fixed step.

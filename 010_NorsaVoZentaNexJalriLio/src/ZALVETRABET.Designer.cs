@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                     }
                     else
                     {
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

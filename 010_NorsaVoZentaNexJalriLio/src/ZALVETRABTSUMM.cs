@@ -521,7 +521,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         // Page keys scroll only when a scrollbar is showing and focus
                         // is inside an UltraTextEditor. Otherwise they stay unhandled and go to
                         // the control.
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

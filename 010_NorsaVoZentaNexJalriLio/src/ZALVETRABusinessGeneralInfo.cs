@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 					}
 					else
 					{
-						if(GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if(e.KeyCode == Keys.Next)
 							{

@@ -1467,7 +1467,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 					{
 						//Use for Scrolling Main Frame
 						
-						if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) & this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if ((this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) & this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.Next)
 							{

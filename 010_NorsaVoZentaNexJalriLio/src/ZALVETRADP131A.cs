@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 
                         
 
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         //scroll setting is by +50 to -50 value from the present position
                         {
                             //if scroll is available for scroll then only apply page wise scrolling

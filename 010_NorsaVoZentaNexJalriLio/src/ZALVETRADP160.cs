@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                     {
                         // Page Down and Page Up scroll the page only when the focus is inside an
                         // UltraTextEditor. For other editors the key is left unhandled.
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

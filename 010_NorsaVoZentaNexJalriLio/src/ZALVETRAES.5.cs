@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.JalriLio
 					else{
 						// PageDown and PageUp are handled here only under this condition;
 						// otherwise the key is left for the control.
-						if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)
+						if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
 							&& this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == System.Windows.Forms.Keys.Next){

@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                     }
                     else
                     {
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                        if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {

@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                         SendKeys.Send("+{Tab}");
                     }
                 }
-                else if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ((Control)ActiveControl).Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                else if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && ((Control)ActiveControl).Parent.GetType().Name.EndsWith("UltraTextEditor"))
                 {
                     if (e.KeyCode == Keys.Next)
                     {

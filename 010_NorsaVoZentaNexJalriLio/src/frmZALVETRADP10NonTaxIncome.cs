@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.JalriLio
                     {
                         // Page Up and Page Down scroll the form only while a scroll
                         // bar is visible and the focus is inside an UltraTextEditor.
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

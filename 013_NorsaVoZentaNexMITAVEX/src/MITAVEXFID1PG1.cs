@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                         // Page keys scroll the page only under the scroll-state check and when
                         // focus is inside an UltraTextEditor. Otherwise they pass through
                         // untouched.
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

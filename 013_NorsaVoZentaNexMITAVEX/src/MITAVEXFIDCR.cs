@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.MITAVEX
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                    else if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
                     {
                         // Paging applies only when the focused control is the text box hosted
                         // inside an UltraTextEditor. In any other field, Page Up and Page Down are

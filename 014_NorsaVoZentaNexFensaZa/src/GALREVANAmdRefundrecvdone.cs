@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.NM
         // Page Down and Page Up scroll the form by 50 pixels only when the scroll state check
         // passes and focus is inside an UltraTextEditor. AutoScrollPosition reads back negative,
         // so it is negated. A reported Y of -100 becomes 150 on Page Down.
-        if (!this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) || !this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+        if (!(this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) || !this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
           return;
         if (e.KeyCode == Keys.Next)
         {

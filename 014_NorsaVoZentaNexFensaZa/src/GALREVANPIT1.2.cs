@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.NM
 							SendKeys.Send("+{Tab}");
 						return;
 					}
-					else if(GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+					else if(GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 					{ 
 						if(ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{

@@ -465,9 +465,9 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        // Page keys scroll only when GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true and focus is inside
+                        // Page keys scroll only when GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true and focus is inside
                         // an UltraTextEditor; otherwise they are left unhandled.
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.NM
                     {
                         // Page keys scroll only when a scroll bar is shown and the focus sits
                         // inside an UltraTextEditor. Otherwise the key passes through unhandled.
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

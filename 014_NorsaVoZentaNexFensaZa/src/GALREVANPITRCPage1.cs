@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                        if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             //PageUp PageDown
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))

@@ -630,7 +630,7 @@ namespace NorsaVo.ZentaNex.NM
                         // Page Up and Page Down are handled only when the focus sits inside an
                         // UltraTextEditor and the scroll state test passes. Any other box keeps
                         // its default key handling, and e.Handled stays false.
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -497,7 +497,7 @@ namespace NorsaVo.ZentaNex.NM
 							System.Windows.Forms.SendKeys.Send("+{Tab}");
 						}
 					}
-					else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if (e.KeyCode == System.Windows.Forms.Keys.Next)
 						{

@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.NM {
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
+                    else if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
                         if (e.KeyCode == Keys.Next) {
                             // AutoScrollPosition is read as negative but set as positive. Negating
                             // Y and adding 50 scrolls the form 50 pixels down.

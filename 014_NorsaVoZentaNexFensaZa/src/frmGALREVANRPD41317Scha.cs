@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) &&
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) &&
                             this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)

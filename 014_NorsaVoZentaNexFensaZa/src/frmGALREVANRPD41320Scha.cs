@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

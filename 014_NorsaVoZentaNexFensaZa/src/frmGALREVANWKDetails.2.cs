@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.NM
                     }
                     else
                     {
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                        if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             { 

@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.WI
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
 
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
 
                 if (keyData == System.Windows.Forms.Keys.Next) // Page Dn Keypress

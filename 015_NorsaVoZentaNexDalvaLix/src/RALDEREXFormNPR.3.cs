@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.WI
         #region Page and arrow key codes ovverriding to handle scrolling on form
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             // When no scroll bar is shown, keys pass straight to the
             // base handling with no manual scrolling.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -724,7 +724,7 @@ namespace NorsaVo.ZentaNex.WI
             // Custom scrolling applies only while a scroll bar is visible.
             // AutoScrollPosition reads back as negative offsets, so they are negated before
             // setting. For example, a read of Y = -120 sets 170 on PageDown.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

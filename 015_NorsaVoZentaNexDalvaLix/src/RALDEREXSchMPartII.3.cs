@@ -383,11 +383,11 @@ namespace NorsaVo.ZentaNex.WI
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests both scroll bar flags, so these keys only move the
+                    // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) tests both scroll bar flags, so these keys only move the
                     // view when the control can scroll. AutoScrollPosition reads back
                     // negative offsets but is set with positive ones, so the Y is negated before
                     // adding; for example a read of -120 with PageDown sets 170. Horizontal keys

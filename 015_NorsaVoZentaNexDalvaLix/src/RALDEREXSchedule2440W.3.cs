@@ -151,14 +151,14 @@ namespace NorsaVo.ZentaNex.WI
         }
 
         /// <summary>
-        /// GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the scrollbar-visible flags, so keyboard scrolling
+        /// GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) tests the scrollbar-visible flags, so keyboard scrolling
         /// applies only when the schedule does not fit its view. The AutoScrollPosition getter
         /// returns negative offsets but the setter takes positive ones, hence the negation.
         /// Scrolled 100 px down, the getter gives Y = -100 and Page Down sets 150.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

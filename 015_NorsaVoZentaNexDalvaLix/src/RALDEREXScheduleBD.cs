@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.WI
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //Process the key aginst the current AutoScrollPosition
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true)
+            if ((GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -605,7 +605,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             // Scrolling by key applies only while a scrollbar is showing. In every
             // case the key still goes on to the base handling.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

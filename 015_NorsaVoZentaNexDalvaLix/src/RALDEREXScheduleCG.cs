@@ -1283,9 +1283,9 @@ namespace NorsaVo.ZentaNex.WI
         ***********************************************************/
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the scroll-bar-visible flags, so paging keys scroll the
+            // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) tests the scroll-bar-visible flags, so paging keys scroll the
             // control only while it can scroll.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

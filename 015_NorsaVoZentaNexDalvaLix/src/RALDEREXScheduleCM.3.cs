@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.WI
         // while a scroll bar is visible.
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 // Scroll when page down is pressed
                 if (keyData == Keys.PageDown)

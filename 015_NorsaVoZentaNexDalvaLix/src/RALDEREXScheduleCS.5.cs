@@ -164,11 +164,11 @@ namespace NorsaVo.ZentaNex.WI {
             
             /// <summary>
             /// The key still goes to base.ProcessDialogKey after scrolling, so normal dialog-key
-            /// handling also runs. Each scroll step is applied only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is
+            /// handling also runs. Each scroll step is applied only while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is
             /// true.
             /// </summary>
             protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData) {
-                if (((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) 
+                if ((((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true) 
                             && (keyData == System.Windows.Forms.Keys.Next))) {
                     // The AutoScrollPosition getter returns negative offsets but the setter takes
                     // positive ones, hence the sign flip. For example, scrolled 120 px down the
@@ -176,27 +176,27 @@ namespace NorsaVo.ZentaNex.WI {
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
                                         + 50));
                 }
-                if (((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) 
+                if ((((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true) 
                             && (keyData == System.Windows.Forms.Keys.Prior))) {
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
                                         - 50));
                 }
-                if (((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) 
+                if ((((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true) 
                             && (keyData == System.Windows.Forms.Keys.Down))) {
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
                                         + 5));
                 }
-                if (((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) 
+                if ((((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true) 
                             && (keyData == System.Windows.Forms.Keys.Up))) {
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) 
                                         - 5));
                 }
-                if (((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) 
+                if ((((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true) 
                             && (keyData == System.Windows.Forms.Keys.Right))) {
                     this.AutoScrollPosition = new Point(((this.AutoScrollPosition.X * -1) 
                                     + 50), -this.AutoScrollPosition.Y);
                 }
-                if (((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) 
+                if ((((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true) 
                             && (keyData == System.Windows.Forms.Keys.Left))) {
                     this.AutoScrollPosition = new Point(((this.AutoScrollPosition.X * -1) 
                                     - 50), -this.AutoScrollPosition.Y);

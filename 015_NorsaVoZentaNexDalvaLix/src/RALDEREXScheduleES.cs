@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.WI
             // AutoScrollPosition reads back as negative offsets, so each value is negated before
             // the step is added. Keys scroll the screen only while a scroll bar is
             // visible; in every case the key is still passed on to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

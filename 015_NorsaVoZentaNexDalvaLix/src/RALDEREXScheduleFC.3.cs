@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             // Keys are handled here only when a scrollbar is shown. The key is always
             // passed on to the base class afterwards.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if ((keyData == Keys.PageDown))
                 {

@@ -853,7 +853,7 @@ namespace NorsaVo.ZentaNex.WI
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // The keys scroll the screen only while a scrollbar is shown.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.WI
 		{
 			// Keyboard scrolling happens only while a scroll bar is shown,
 			// including for Up and Down; otherwise keys go straight to base handling.
-			if(GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) // It returns True if it is Enabled else returns False
+			if(GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) // It returns True if it is Enabled else returns False
 			{
 				if(keyData == Keys.Next) // Page Down Key
 				{

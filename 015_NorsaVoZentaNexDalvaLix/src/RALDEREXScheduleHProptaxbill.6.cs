@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.WI
 			// AutoScrollPosition reads back negative and is set with positive values, hence the
 			// negation. Scrolled 100 px down, Y reads -100, and Page Down sets it to 150. The key
 			// is still passed to the base afterwards.
-			if(this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if(this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if(keyData==Keys.Next)
 				{

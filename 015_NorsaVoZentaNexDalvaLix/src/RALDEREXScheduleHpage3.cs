@@ -482,7 +482,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             // Arrow and page keys scroll only while a scroll bar is shown. Otherwise
             // the key goes straight to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -551,7 +551,7 @@ namespace NorsaVo.ZentaNex.WI
         //Overriding the tab keys etc and making the corresponding functionalities
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -609,7 +609,7 @@ namespace NorsaVo.ZentaNex.WI
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // Scroll keys are handled here only while a scroll bar is shown.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

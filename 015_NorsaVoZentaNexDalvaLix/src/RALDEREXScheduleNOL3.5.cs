@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             // Arrow and page keys are remapped to scrolling only while a scroll bar is shown;
             // otherwise every key goes to the base class unchanged.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

@@ -14,11 +14,11 @@ namespace NorsaVo.ZentaNex.WI {
 	public partial class RALDEREXScheduleQI : UserControl {
 
 		/// <summary>
-		/// Keyboard scrolling applies only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true. Pages move 50 px and
+		/// Keyboard scrolling applies only while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true. Pages move 50 px and
 		/// arrow keys 5 px vertically or 50 px horizontally.
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData) {
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) {
 				if (keyData == Keys.Next) {
 					// AutoScrollPosition reads back as negative offsets but is set with positive
 					// ones, so Y is negated before stepping. For example, 120 px down reads as Y =

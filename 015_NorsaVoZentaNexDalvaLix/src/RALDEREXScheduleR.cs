@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.WI
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 // Handling PgUp/PgDn/Up/Down/Left/Right to allow scrolling with Keyboard
                 if (keyData == System.Windows.Forms.Keys.PageDown)

@@ -400,8 +400,8 @@ namespace NorsaVo.ZentaNex.WI
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // Scrolling is adjusted only when a scroll bar is shown, the meaning given
-            // here to GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible). Either way the key still goes on to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            // here to GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible). Either way the key still goes on to the base handler.
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.WI
             // AutoScrollPosition reads back negative offsets but is set with positive ones, hence
             // the negation. For example, scrolled 120 pixels down, Y reads -120 and Page Down sets
             // 170.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.WI
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // This applies only while a scrollbar is visible.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 // The AutoScrollPosition getter returns negative offsets, but the setter expects
                 // positive ones, so the current value is negated. For example, a Y of -100

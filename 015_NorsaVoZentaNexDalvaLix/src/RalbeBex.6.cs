@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.WI
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))//Scrollbar check
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))//Scrollbar check
             {
                 if (keyData == Keys.Next)
                 {

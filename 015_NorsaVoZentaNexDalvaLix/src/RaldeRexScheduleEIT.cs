@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.WI
         {
             // AutoScrollPosition reads back negative offsets but is set with positive ones, hence
             // the sign flip. For example, a read of -100 followed by PageDown sets 150.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -1237,7 +1237,7 @@ namespace NorsaVo.ZentaNex.WI
             // The handling applies only while a scrollbar is shown. AutoScrollPosition
             // reads as negative, so its sign is flipped before the offset is added. For example, a
             // reading of -100 with Page Down sets the position to 150.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -998,7 +998,7 @@ namespace NorsaVo.ZentaNex.WI
 		/// <returns>true if the key was processed by the control; otherwise, false.</returns>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
                 if (keyData == Keys.Next)
                 {

@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.IxteRio
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
             // Up and Down act like Shift+Tab and Tab in text editors. PageUp and PageDown scroll
-            // by 50 px only when a scrollbar is shown (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)).
+            // by 50 px only when a scrollbar is shown GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible).
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.PageUp)
             {
                 bool blnIsNavigate = false;
@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.IxteRio
                     }
                     else
                     {
-                        if ((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {

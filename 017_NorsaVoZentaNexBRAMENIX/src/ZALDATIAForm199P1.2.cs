@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
         {
             // The arrow and page keys scroll the page only while this scroll state holds;
             // otherwise they go straight to the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

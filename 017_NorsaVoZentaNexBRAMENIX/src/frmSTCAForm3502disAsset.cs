@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 							return;
 						}
 					}
-					else if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if (e.KeyCode == Keys.Next)
 						{

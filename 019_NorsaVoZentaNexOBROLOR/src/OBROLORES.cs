@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if ((keyData == Keys.PageDown) || (keyData == Keys.Next))
                 {

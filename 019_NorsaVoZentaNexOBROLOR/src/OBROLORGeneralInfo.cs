@@ -2039,7 +2039,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == System.Windows.Forms.Keys.PageDown)
                 {

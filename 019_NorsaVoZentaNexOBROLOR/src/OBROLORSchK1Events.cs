@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
         {
             // A scroll bar must be shown here; without one every key goes straight to the base
             // handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 		//Allow Mouse Scroll For The Page.
 		protected override bool ProcessDialogKey(Keys keyData)  
 		{  
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))  
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))  
 			{  
 				if (keyData == Keys.PageDown)
 				{

@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
         //Function for arrow key movement
         protected override Boolean ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

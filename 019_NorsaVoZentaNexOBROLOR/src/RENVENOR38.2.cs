@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.OBROLOR
 		}
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if(this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if(this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if(keyData.Equals(Keys.Next))
 				{

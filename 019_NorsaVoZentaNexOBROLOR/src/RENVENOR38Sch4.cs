@@ -647,9 +647,9 @@ namespace NorsaVo.ZentaNex.OBROLOR
 		/// <returns>true if the key was processed by the control; otherwise, false.</returns>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) gates this branch. Inside it, each key
+			// GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) gates this branch. Inside it, each key
 			// moves the view by a step before the default key handling still runs.
-			if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
+			if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) == true)
 			{
 				if (keyData == Keys.PageDown)
 				{

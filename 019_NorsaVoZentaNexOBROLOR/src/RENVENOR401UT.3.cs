@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.OBROLOR {
 
         // Used for scrolling with the keyboard, No need to change
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData) {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) {
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true) {
                 // Handle Page down
                 if (keyData == System.Windows.Forms.Keys.Next) {
                     // The AutoScrollPosition getter returns negative offsets, while the setter

@@ -721,7 +721,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
         {
             // While a scroll bar is shown, page keys move by 50 pixels and arrow keys by 5
             // (left and right by 50). AutoScrollPosition reads back negative, hence the sign flip.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

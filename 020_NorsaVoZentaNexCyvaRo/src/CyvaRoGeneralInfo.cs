@@ -868,7 +868,7 @@ namespace NorsaVo.ZentaNex.CyvaRo
 		//This Procedure will be called to manage mouse scrolling when Auto Scroll is enabled
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 			{
 				// Next PageDown
 				if (keyData == Keys.Next)

@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
 
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -599,7 +599,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             // While the page scrolls, PageUp and
             // PageDown move it 50 pixels and the arrow keys move it 5. AutoScrollPosition reads
             // back negative, so its sign is flipped before being set.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             // Arrow and page keys scroll the view only when a scroll bar is showing,
             // and the key is then still passed on to the base class. Subtracting the negative
             // AutoScrollPosition turns it back into a positive offset.
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
+            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50); }

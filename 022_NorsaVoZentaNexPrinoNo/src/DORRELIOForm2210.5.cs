@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         {
             // The key passes to the base handler after scrolling, so Up and Down can still move
             // focus as well as scroll.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -729,7 +729,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             // visible. AutoScrollPosition reads back negative, so its sign is flipped before the
             // offset is added. Page keys move 50 pixels vertically, Up and Down move 5, and Left
             // and Right move 50 horizontally.
-            bool scrollableStatus = GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible);
+            bool scrollableStatus = (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible));
             if (scrollableStatus)
             {
                 if (keyData == Keys.Next)

@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
         {
             // Without a scroll bar the keys go
             // straight to the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -73,7 +73,7 @@ public partial class DallaTixGeneralInfo : System.Windows.Forms.UserControl {
     /// is always passed on to the base class as well.
     /// </summary>
     protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData) {
-        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
+        if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) {
             if (keyData == System.Windows.Forms.Keys.PageDown) {
                 // AutoScrollPosition reads back as negative offsets but is set with positive ones,
                 // so each axis is negated before the step is added.

@@ -672,7 +672,7 @@ namespace NorsaVo.TalviRel
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                    else if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {

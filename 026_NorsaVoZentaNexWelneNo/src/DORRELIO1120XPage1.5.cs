@@ -508,7 +508,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         {
             // Custom scrolling applies only while a scrollbar is visible. Page keys
             // move 50 pixels vertically, Up and Down move 5, and Left and Right move 50.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -388,9 +388,9 @@ namespace NorsaVo.ZentaNex.WelneNo
         // custom paging
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling applies only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true. The key is then still
+            // Custom scrolling applies only while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true. The key is then still
             // passed to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

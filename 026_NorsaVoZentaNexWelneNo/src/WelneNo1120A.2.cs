@@ -227,9 +227,9 @@ namespace NorsaVo.ZentaNex.WelneNo
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 
-			// Scrolling by keys only applies while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true. Otherwise keys pass
+			// Scrolling by keys only applies while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true. Otherwise keys pass
 			// straight through.
-			if(GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if(GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 			{
 				if(keyData == Keys.PageDown)
 				{

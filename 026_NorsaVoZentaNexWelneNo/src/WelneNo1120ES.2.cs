@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.WelneNo {
 		protected override bool ProcessDialogKey(Keys keyData) {
 			// Keys scroll the panel only while a scroll bar is shown; otherwise they go
 			// straight to the base.
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) {
 				if (keyData == Keys.PageDown) {
 					// AutoScrollPosition reads back as negative offsets but is set with positive
 					// ones, so Y is negated. When scrolled 120 down, the getter gives -120 and

@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         /// <returns>the status</returns>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.WelneNo
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //Handle the keyboard browsing
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == (Keys.Next))
                 {

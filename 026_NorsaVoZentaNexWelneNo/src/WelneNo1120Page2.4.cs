@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.WelneNo
             // Page Down and Page Up move 50 pixels, arrow keys move 5 vertically and 50
             // horizontally. The key is always passed on to the base class afterwards, so normal
             // dialog-key handling such as focus movement still runs.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

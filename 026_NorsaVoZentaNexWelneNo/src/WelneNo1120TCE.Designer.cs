@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.WelneNo {
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) {
 				if (keyData == Keys.Next) {
 					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				} else if (keyData == Keys.Prior) {

@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.WelneNo
 
 		protected override bool ProcessDialogKey(Keys keyData) 
 		{
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{

@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                                 SendKeys.Send("+{Tab}");
                     }
                     else
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                        if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
                         {
                             // multi-line text box's key event delegate to the form
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))

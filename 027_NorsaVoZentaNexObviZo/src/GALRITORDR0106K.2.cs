@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 					}
 					else
 					{ 
-						if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+						if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 						{ 
 							if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 							{

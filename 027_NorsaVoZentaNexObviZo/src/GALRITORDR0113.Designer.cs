@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.ObviZo {
                         }
                     }
                     else {
-                        if ((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)) {
+                        if (((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)) {
                             if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)) {
                                 if ((e.KeyCode == Keys.Next)) {
                                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) 

@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.ObviZo
 					}
 					else
 					{
-						if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // set when either Scroll bar is available
+						if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // set when either Scroll bar is available
 						{
 							if (e.KeyCode == Keys.Next)
 							{

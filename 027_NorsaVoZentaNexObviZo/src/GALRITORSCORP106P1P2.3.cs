@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                     }
                     else
                     {
-                        if ((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.ObviZo
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                        if ((this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {

@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.OK
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -805,7 +805,7 @@ namespace NorsaVo.ZentaNex.OK
                         // PageUp and PageDown only scroll here when the focused control sits
                         // inside an UltraTextEditor. Otherwise they fall through to
                         // ProcessDialogKey.
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                        if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {

@@ -284,7 +284,7 @@ strStmtQry = strStmtQry + ",ok_fed_adj_grs_inc='" + txtOkFedAdjGrsInc.Text + "'"
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 // if enable the Vertical scrollbar using keypress arrow key
                 if (keyData == System.Windows.Forms.Keys.Next)

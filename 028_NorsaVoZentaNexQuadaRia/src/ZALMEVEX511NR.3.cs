@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.OK
 			// Keyboard scrolling applies only while a scrollbar is visible. The key
 			// is always passed on to the base class afterwards, so normal focus movement still
 			// happens.
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{

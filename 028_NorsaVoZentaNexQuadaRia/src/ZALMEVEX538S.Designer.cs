@@ -110,7 +110,7 @@ namespace NorsaVo.ZentaNex.OK
 		#region---Method.........!+^+Key Changed TabString
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
+			if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)//--page dwn
 				{

@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             // Scrolls only when a scroll bar is shown. Either way the key still goes to the
             // base handler, so normal dialog-key handling still runs.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 // The AutoScrollPosition getter returns negative offsets, while the setter takes
                 // positive ones. So Y is negated first. Scrolled 120 px down, the getter gives

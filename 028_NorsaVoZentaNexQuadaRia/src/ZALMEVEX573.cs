@@ -706,7 +706,7 @@ namespace NorsaVo.ZentaNex.OK
         {
             
             //Check if the scroll bar is enabled
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
 
                 if (keyData == Keys.Next)

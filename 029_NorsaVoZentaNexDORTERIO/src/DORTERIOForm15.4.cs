@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
             // Paging and arrow keys scroll the form only while a scroll bar is present.
             // AutoScrollPosition reads back as negative, so it is negated before an offset is
             // applied. Every key is still passed to the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         {
             // Keys only scroll the panel while a scroll bar is shown. Otherwise
             // every key goes straight to the base handling below.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         {
             // The scroll keys act only while a scroll bar is shown. Otherwise the key
             // goes straight to the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

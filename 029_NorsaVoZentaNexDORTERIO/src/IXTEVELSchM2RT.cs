@@ -852,7 +852,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
         {
             // Arrow and page keys scroll the control only while a scroll bar is shown;
             // otherwise they keep their normal handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == false)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == false)
             {
                 return base.ProcessDialogKey(keyData);
             }

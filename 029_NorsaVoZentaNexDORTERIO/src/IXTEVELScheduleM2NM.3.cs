@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.OLTSTMN1041
             // pixels, arrow keys move 5 vertically and 50 horizontally. AutoScrollPosition reads
             // back negative, so it is negated before the offset is added. Either way the key still
             // goes to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

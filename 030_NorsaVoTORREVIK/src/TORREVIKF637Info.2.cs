@@ -106,10 +106,10 @@ namespace NorsaVo.TORREVIK
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) checks the scroll-bar flags of ScrollableControl, so these key
+            // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) checks the scroll-bar flags of ScrollableControl, so these key
             // shortcuts only move the view when a scroll bar is showing. Without one,
             // every key goes straight to the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
 
                 if (keyData == Keys.Next)

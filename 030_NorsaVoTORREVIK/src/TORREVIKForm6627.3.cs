@@ -147,9 +147,9 @@ namespace NorsaVo.TORREVIK {
         }
 
         protected override bool ProcessDialogKey(Keys keyData) {
-            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the scroll bars; without one the keys fall
+            // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) tests the scroll bars; without one the keys fall
             // straight through to the base handling.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) {
                 if (keyData == Keys.Next) {
                     // AutoScrollPosition reads back negative but is set with positive offsets, so
                     // the Y is negated before adding. For example, scrolled 120 down it reads -120

@@ -413,7 +413,7 @@ namespace NorsaVo.TORREVIK
         {
             // Arrow and page keys scroll the panel only when this scroll state check is true.
             // Otherwise they go straight to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
 
                 //Page Down Key

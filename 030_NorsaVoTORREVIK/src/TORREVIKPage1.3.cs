@@ -9,12 +9,12 @@ namespace NorsaVo.TORREVIK
         #region Protected Method - ProcessDialogKey
 
         /// <summary>
-        /// Arrow and page keys scroll this page only when GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true; other keys,
+        /// Arrow and page keys scroll this page only when GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true; other keys,
         /// and all keys otherwise, go straight to the base handler.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -9,9 +9,9 @@ namespace NorsaVo.TORREVIK
     {
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys scroll the page only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) holds. Both
+            // Arrow and page keys scroll the page only while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) holds. Both
             // branches still pass the key to the base so normal dialog handling continues.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

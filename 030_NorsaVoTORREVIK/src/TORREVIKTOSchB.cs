@@ -664,7 +664,7 @@ namespace NorsaVo.TORREVIK
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, (-(AutoScrollPosition.Y) + 50));

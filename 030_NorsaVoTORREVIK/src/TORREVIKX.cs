@@ -948,7 +948,7 @@ namespace NorsaVo.TORREVIK
             // visible. The getter returns negative offsets and the setter takes positive ones,
             // which is why each current value is negated. Page keys move 50 px, and up/down moves
             // 5 px. The key is still passed to the base class.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);

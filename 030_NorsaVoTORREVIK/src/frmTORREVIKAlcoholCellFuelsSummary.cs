@@ -263,7 +263,7 @@ namespace NorsaVo.TORREVIK
         {
             // Keys only scroll the form when this scroll state is set; otherwise default key
             // handling runs unchanged.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -347,7 +347,7 @@ namespace NorsaVo.TORREVIK
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

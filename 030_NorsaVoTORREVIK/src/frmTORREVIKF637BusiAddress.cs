@@ -814,7 +814,7 @@ namespace NorsaVo.TORREVIK
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
 
                 if (keyData == Keys.Next)

@@ -574,7 +574,7 @@ namespace NorsaVo.TORREVIK
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //For Up and Down Key Scrolling
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible).Equals(true))
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)).Equals(true))
             {
                 if (keyData == Keys.PageDown)
                 {

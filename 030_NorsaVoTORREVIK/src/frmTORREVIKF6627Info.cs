@@ -652,7 +652,7 @@ namespace NorsaVo.TORREVIK
         {
             // While scrolling is possible, page keys move the view by 50 pixels and arrow keys by
             // 5 (left/right by 50); the key still goes on to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);

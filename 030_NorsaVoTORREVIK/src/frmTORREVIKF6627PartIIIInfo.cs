@@ -424,7 +424,7 @@ namespace NorsaVo.TORREVIK
         //Function to handle key press events
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)//is any scrollbar = true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)//is any scrollbar = true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -869,7 +869,7 @@ namespace NorsaVo.TORREVIK
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

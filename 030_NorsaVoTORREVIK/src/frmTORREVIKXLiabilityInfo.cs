@@ -1007,7 +1007,7 @@ namespace NorsaVo.TORREVIK
         {
             // When a scrollbar is present, paging and arrow keys scroll the form by 50
             // or 5 pixels; AutoScrollPosition reads negative, so it is negated before adding.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -522,9 +522,9 @@ namespace NorsaVo.ZentaNex.IN
                     }
                     else 
                     {
-                        // Page keys scroll only when GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true and the focus sits
+                        // Page keys scroll only when GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true and the focus sits
                         // inside an UltraTextEditor. Otherwise they pass through unhandled.
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.IN
 		/// </summary>
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
+			if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
 			{
 				if(keyData == System.Windows.Forms.Keys.PageDown)
 				{

@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.WV
          protected override bool ProcessDialogKey(Keys keyData)
          {
              // Keys only scroll the panel while a scroll bar shows.
-             if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+             if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
              {
                  if (keyData == Keys.Next)
                      this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);  //Page down

@@ -159,9 +159,9 @@ namespace NorsaVo.ZentaNex.WV
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The arrow and page keys scroll this control only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true.
+            // The arrow and page keys scroll this control only while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true.
             // Otherwise the key is left entirely to the base class.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -431,7 +431,7 @@ public partial class SOLVELIOIT140 : UserControl
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //this is for the page down page up key strokes
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

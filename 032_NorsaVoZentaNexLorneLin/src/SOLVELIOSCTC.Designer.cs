@@ -767,7 +767,7 @@ namespace NorsaVo.ZentaNex.WV
         /// <returns></returns>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(System.Windows.Forms.UserControl.ScrollStateHScrollVisible | System.Windows.Forms.UserControl.ScrollStateVScrollVisible))
+            if (this.GetScrollState(System.Windows.Forms.UserControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.UserControl.ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

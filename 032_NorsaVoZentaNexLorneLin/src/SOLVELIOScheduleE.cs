@@ -1513,7 +1513,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             // The arrow and page keys scroll only when a scroll bar is showing. The
             // key is always passed on to the base class as well.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

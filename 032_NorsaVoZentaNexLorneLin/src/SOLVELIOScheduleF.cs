@@ -891,7 +891,7 @@ namespace NorsaVo.ZentaNex.WV
         //Owerriden Method to scroll the contents with up and down keys
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -174,7 +174,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             // Without a visible scrollbar, keys go straight to
             // the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -523,9 +523,9 @@ namespace NorsaVo.ZentaNex.WV
         #region Enter##PageKeys
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling happens only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is set; otherwise keys pass
+            // Keyboard scrolling happens only while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is set; otherwise keys pass
             // straight through.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

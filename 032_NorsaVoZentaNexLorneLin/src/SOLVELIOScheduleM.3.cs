@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.WV
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 			//AUTO SCROLLS THE CONTROLS
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{

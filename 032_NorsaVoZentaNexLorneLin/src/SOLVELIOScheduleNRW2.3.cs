@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.WV
 		protected override bool ProcessDialogKey(Keys keyData) 
 		{
 			// Without a scroll bar, every key goes straight to the base handler.
-			if(this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+			if((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
 			{
 				if (keyData == Keys.PageDown)
 				{

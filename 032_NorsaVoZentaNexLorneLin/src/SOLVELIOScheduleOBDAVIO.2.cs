@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             // Arrow and page keys scroll the screen only while a scrollbar is showing. Otherwise
             // they go straight to the default dialog key handling.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) //returns true if any scrollbar is visible
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) //returns true if any scrollbar is visible
             {
                 if (keyData == Keys.Next) //To Reach Bottom When User Presses Page Down
                 {

@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.WV
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

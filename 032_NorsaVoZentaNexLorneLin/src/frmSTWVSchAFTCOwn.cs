@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.WV
         #region ProcessDialogKey
         protected override Boolean ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -286,7 +286,7 @@ namespace NorsaVo.ZentaNex.WV
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
 
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             // The scroll keys are handled only while the form shows a scroll bar. All other
             // keys go straight to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

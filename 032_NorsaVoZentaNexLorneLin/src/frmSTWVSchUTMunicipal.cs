@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.WV
         {
             // Scrollbar flags are tested; when one is set, the page and arrow keys move the
             // scroll position by 50 or 5 pixels before normal key handling.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

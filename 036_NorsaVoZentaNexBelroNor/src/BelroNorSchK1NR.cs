@@ -600,7 +600,7 @@ namespace NorsaVo.ZentaNex.BelroNor
                         }
 
                     }
-                    else if ((GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                    else if (((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                     {
                         if (e.KeyCode == Keys.Next)
                         {

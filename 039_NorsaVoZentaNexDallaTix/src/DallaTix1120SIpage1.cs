@@ -480,7 +480,7 @@ namespace NorsaVo.ZentaNex.DallaTix
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
 			//If the scroll bar is shown then allow these features
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				//PageDown key
 

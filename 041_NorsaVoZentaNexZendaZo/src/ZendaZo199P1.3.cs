@@ -448,9 +448,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The argument holds ScrollableControl's two scroll-bar-visible bits. Keys are only
+            // The two tests read ScrollableControl's scroll-bar-visible bits. Keys are only
             // remapped to scrolling while either state is set; otherwise they go straight to base.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

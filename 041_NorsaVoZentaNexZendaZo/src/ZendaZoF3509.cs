@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
             // AutoScrollPosition reads back as negative offsets, so the code negates them before
             // adding a step. For example, a reading of Y = -100 with PageDown sets the position to
             // 150.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) // auto scroll check
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) // auto scroll check
             {
                 if (keyData == Keys.PageDown)
                 {
@@ -639,7 +639,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                         // Page keys scroll the control only when focus is inside an
                         // UltraTextEditor and scrolling is active. Otherwise the editor handles
                         // them.
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // auto scroll check
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // auto scroll check
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {

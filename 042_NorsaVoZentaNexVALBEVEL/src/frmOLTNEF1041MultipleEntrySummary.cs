@@ -753,7 +753,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
                     }
                     else
                     //moves two pages through the controls only if the autoscroll is true(returns autoscrollState)
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                        if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (e.KeyCode == Keys.Next && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
@@ -776,7 +776,7 @@ namespace NorsaVo.ZentaNex.OLTSTNE1041
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
 
 

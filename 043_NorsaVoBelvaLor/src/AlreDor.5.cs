@@ -350,7 +350,7 @@ namespace NorsaVo.BelvaLor
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 			// Keyboard scrolling applies only while the scroll state flag 2 is set.
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.PageDown)
 				{

@@ -4,7 +4,7 @@ namespace NorsaVo.BelvaLor
     {
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

@@ -1423,7 +1423,7 @@ namespace NorsaVo.BelvaLor
             // Arrow and page keys scroll the screen only while a scrollbar is visible.
             // Page keys move 50 pixels, up and down arrows 5 and left and right arrows 50. The key
             // is still passed to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

@@ -400,7 +400,7 @@ namespace NorsaVo.BelvaLor
         {
             // Scrolling by key applies only when the scroll state check passes. Otherwise
             // every key goes straight to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -423,7 +423,7 @@ namespace NorsaVo.BelvaLor
         {
             // Scrolling keys are handled only while a scroll bar is shown; otherwise every
             // key goes straight to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.PageDown)
                 {

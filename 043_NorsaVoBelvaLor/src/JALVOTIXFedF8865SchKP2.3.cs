@@ -498,7 +498,7 @@ namespace NorsaVo.BelvaLor
         {
             // Custom scrolling applies only while a scroll bar is shown. In every case
             // the key is still passed to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -676,7 +676,7 @@ namespace NorsaVo.BelvaLor
 		{
 			// Scrolling is applied only while a scroll bar is shown. The key is passed to the base
 			// handler in both branches, so focus movement still happens after scrolling.
-			if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+			if ((base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible)) == true)
 			{
 				if (keyData == Keys.Next)
 				{

@@ -1616,7 +1616,7 @@ namespace NorsaVo.BelvaLor
         {
             // Keys scroll the screen only while a scroll bar is visible. Page keys
             // and Left/Right move by intValue50, while Up/Down move by intValue5.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -678,7 +678,7 @@ namespace NorsaVo.BelvaLor
         {
             // Keys are handled only when a scrollbar is showing. The key is always
             // passed on to the base class afterwards.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 //Page down
                 if (keyData == System.Windows.Forms.Keys.PageDown)

@@ -1166,7 +1166,7 @@ namespace NorsaVo.BelvaLor
             // When a scroll bar is showing, paging keys scroll by 50 px and arrow keys
             // by 5 px. AutoScrollPosition reads back as negative, hence the sign flip. The key is
             // still passed on to the base class.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);

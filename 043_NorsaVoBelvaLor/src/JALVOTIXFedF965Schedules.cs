@@ -1322,7 +1322,7 @@ namespace NorsaVo.BelvaLor
         {
             // Paging keys scroll the control only while a scroll bar is present.
             // Otherwise the keys get default handling.
-            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -550,7 +550,7 @@ namespace NorsaVo.BelvaLor
             // The AutoScrollPosition getter returns negative offsets, but the setter takes
             // positive ones, hence the negation. For example, scrolled 100 down, the getter gives
             // Y = -100, and Page Down sets 150.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50);

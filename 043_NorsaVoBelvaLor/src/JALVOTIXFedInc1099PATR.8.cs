@@ -16,7 +16,7 @@ namespace NorsaVo.BelvaLor
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -431,7 +431,7 @@ namespace NorsaVo.BelvaLor
         {
             // Keys only scroll the control while a scroll bar is showing; otherwise
             // they go straight to the base handler.
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

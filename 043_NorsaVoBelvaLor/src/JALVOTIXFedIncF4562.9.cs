@@ -420,7 +420,7 @@ namespace NorsaVo.BelvaLor
             // Custom scrolling runs only while a scroll bar is visible. Either way
             // the key still goes on to the base handler, so normal dialog key handling such as Tab
             // navigation is kept.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -390,7 +390,7 @@ public System.Data.DataTable getAllFAQInfo()
    {
       // Keys scroll the screen only while a scroll bar is shown. Otherwise they go straight to
       // the base handling.
-      if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+      if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
       {
           if (keyData == Keys.Next)
           {

@@ -427,7 +427,7 @@ namespace NorsaVo.BelvaLor
             // Keyboard scrolling applies only when a scroll bar shows that the control can
             // scroll; either way the key still goes to the base handler, so the return value is
             // the base class's.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) {
                 if (keyData == (Keys.Next)) {
                     // AutoScrollPosition reads back negative but is set with positive offsets, so
                     // the current value is negated before adding the step. Example: read Y = -120,

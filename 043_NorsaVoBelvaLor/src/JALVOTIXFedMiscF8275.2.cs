@@ -505,7 +505,7 @@ namespace NorsaVo.BelvaLor
             // Key scrolling applies only while a scroll bar is visible. In either
             // case the key is still passed to the base class, so normal dialog-key handling such
             // as focus movement continues.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 // The AutoScrollPosition getter returns negative offsets, but the setter expects
                 // positive ones, so each line negates first. For example, Y = -120 with PageDown

@@ -105,7 +105,7 @@ namespace NorsaVo.BelvaLor
             // GetScrollState checks two ScrollStateFlags bits of ScrollableControl; only while
             // either is set do the keys below move the panel. Otherwise the key goes straight to the
             // base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

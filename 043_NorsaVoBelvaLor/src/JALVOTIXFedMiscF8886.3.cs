@@ -362,7 +362,7 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))        // Checks if a scroll bar is shown//
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))        // Checks if a scroll bar is shown//
             {
                 if (keyData == Keys.Next) // Number pad 3//
                 {

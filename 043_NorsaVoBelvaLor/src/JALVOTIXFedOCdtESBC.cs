@@ -380,7 +380,7 @@ namespace NorsaVo.BelvaLor
             // Custom scrolling is applied only while a scrollbar is showing.
             // AutoScrollPosition reads back negative, so it is negated before the offset is added:
             // 50 pixels per page key or Left/Right, 5 per Up/Down.
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -178,7 +178,7 @@ namespace NorsaVo.BelvaLor
             // Page keys scroll by 50 pixels and arrow keys by 5. AutoScrollPosition reads back
             // negative, so it is negated before the offset is added. The key is still passed on to
             // the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

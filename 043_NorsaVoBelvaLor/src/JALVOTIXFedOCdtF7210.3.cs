@@ -86,7 +86,7 @@ namespace NorsaVo.BelvaLor
             // Keys only scroll while a horizontal or vertical
             // scrollbar is shown. The Y value is negated because AutoScrollPosition reads back
             // negative but is set as positive.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -230,9 +230,9 @@ namespace NorsaVo.BelvaLor
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling applies only when scroll state bit 2 is set. In either case the
+            // Keyboard scrolling applies only when either scroll bar is shown. In either case the
             // key is still passed to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

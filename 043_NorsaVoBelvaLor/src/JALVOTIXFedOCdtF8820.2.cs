@@ -606,7 +606,7 @@ namespace NorsaVo.BelvaLor
         {
             // GetScrollState tests the scroll bar flags. Without a scrollbar,
             // arrow and paging keys pass straight to the base handler with no manual scrolling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

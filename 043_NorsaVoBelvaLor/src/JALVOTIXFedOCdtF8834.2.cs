@@ -424,7 +424,7 @@ namespace NorsaVo.BelvaLor
             // Keys scroll the view only while a scroll bar is shown. AutoScrollPosition
             // reads back negative offsets but is set with positive ones, which is why the current
             // value is negated. For example, a reading of -100 with Page Down sets 150.
-            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -329,7 +329,7 @@ namespace NorsaVo.BelvaLor {
 		}
 
 		protected override bool ProcessDialogKey(Keys keyData) {
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) {
 				if (keyData == Keys.PageDown) {
 					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				} else if (keyData == Keys.PageUp) {

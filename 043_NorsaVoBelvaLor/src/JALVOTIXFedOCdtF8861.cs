@@ -673,7 +673,7 @@ namespace NorsaVo.BelvaLor
             // Keys scroll the view only while a scroll bar is visible.
             // AutoScrollPosition reads back negative offsets, so Y is negated before the step is
             // added. For example, reading -100 and pressing PageDown sets 150.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);

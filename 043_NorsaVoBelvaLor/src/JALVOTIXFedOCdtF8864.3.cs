@@ -222,7 +222,7 @@ namespace NorsaVo.BelvaLor
         {
             // Keyboard scrolling applies only while the scroll-state check passes. Otherwise keys
             // go straight to the base handling.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 // The AutoScrollPosition getter returns negative offsets, but the setter expects
                 // positive ones, hence the negation. For example, at 120 px scrolled, the getter

@@ -384,7 +384,7 @@ namespace NorsaVo.BelvaLor
 
             // Manual scrolling applies only while a scroll bar is shown. The key is still
             // passed to the base class afterwards in either branch.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -1216,7 +1216,7 @@ namespace NorsaVo.BelvaLor
             // Arrow and page keys scroll only when a scroll bar is shown.
             // AutoScrollPosition reads back as negative, so it is negated before the offset is
             // applied. For example, a position read as (0,-100) followed by PageDown sets (0,150).
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                     AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);

@@ -657,7 +657,7 @@ namespace NorsaVo.BelvaLor
 
             // The scroll bars are tested here so that keys only move the page when it can scroll;
             // in both cases the key is still passed to the base handling afterwards.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

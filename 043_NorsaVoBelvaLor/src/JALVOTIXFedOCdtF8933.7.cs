@@ -161,7 +161,7 @@ namespace NorsaVo.BelvaLor {
 
 		protected override bool ProcessDialogKey(Keys keyData) {
 			//LTE-143 For non querty function button function need to move up page contents
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) {
+			if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true) {
 				if (keyData == Keys.Next)
 					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				else if (keyData == Keys.Prior) {

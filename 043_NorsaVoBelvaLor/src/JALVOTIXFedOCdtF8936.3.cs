@@ -65,7 +65,7 @@ namespace NorsaVo.BelvaLor
         {
             // Every branch still calls the base method, so normal dialog-key handling runs after
             // any scrolling.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

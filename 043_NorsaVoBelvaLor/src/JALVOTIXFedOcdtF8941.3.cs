@@ -174,7 +174,7 @@ namespace NorsaVo.BelvaLor
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 // Steps are 50 pixels for Page Up, Page Down and Left/Right, and 5 pixels for
                 // Up/Down. Scrolling happens only while a scrollbar is visible.

@@ -369,7 +369,7 @@ namespace NorsaVo.BelvaLor
             // The check covers either scroll bar, and the arrow keys move the view in both
             // directions while one is shown. AutoScrollPosition reads back as negative values,
             // so it is negated before the step is added: a Y of -100 with Page Down becomes 150.
-            if (GetScrollState(ScrollStateVScrollVisible | ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -276,7 +276,7 @@ namespace NorsaVo.BelvaLor
             // Page Up/Down move 50 pixels and the arrow keys move 5 vertically or 50 horizontally.
             // This happens only while the scroll-state check holds; otherwise keys go straight to
             // the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == (Keys.Next))
                 {

@@ -1103,7 +1103,7 @@ namespace NorsaVo.BelvaLor
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (Keys.Next == keyData)
                 {

@@ -1104,7 +1104,7 @@ namespace NorsaVo.BelvaLor
         {
             // The scrolling applies only while a scrollbar is visible; the key is
             // always passed on to the base class afterwards.
-            bool scrollState = GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible);
+            bool scrollState = (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible));
             if (scrollState)
             {
                 if (keyData == Keys.Next)

@@ -772,7 +772,7 @@ namespace NorsaVo.BelvaLor
             // AutoScrollPosition reads back negative offsets but is set with positive ones, hence
             // the negation. For example, with Y = -100, PageDown sets 150. Page keys and
             // Left/Right move 50 px and Up/Down move 5 px.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                     // If User Press PageDown key

@@ -982,7 +982,7 @@ namespace NorsaVo.BelvaLor
 			// Either scroll bar lets the keys scroll. Page keys scroll by 50 pixels and arrow
 			// keys by 5 vertically, or 50 horizontally. AutoScrollPosition reads back negative, so
 			// its value is negated before the offset is added.
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{

@@ -133,7 +133,7 @@ namespace NorsaVo.BelvaLor
 
         protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == System.Windows.Forms.Keys.PageDown)
 				{

@@ -88,7 +88,7 @@ namespace NorsaVo.BelvaLor
         {
             // A scroll bar must be visible before the keys scroll the panel. When none is,
             // every key goes straight to the base handling with no scrolling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 // Page Down and Page Up move by 50 pixels, and the Up and Down arrows move by 5.
                 // Each step is measured from the current offset, so repeated key presses add up.

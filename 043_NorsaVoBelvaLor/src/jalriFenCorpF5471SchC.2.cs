@@ -181,7 +181,7 @@ namespace NorsaVo.BelvaLor
         {
             // Keyboard scrolling applies only while a scroll bar is shown. Otherwise keys go
             // straight to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -490,7 +490,7 @@ namespace NorsaVo.BelvaLor
             // These keys scroll only while a scroll bar is showing. The key is still
             // passed to the base handler afterwards, so focus movement and the default handling go
             // on as usual.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

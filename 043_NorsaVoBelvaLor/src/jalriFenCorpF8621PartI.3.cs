@@ -98,7 +98,7 @@ namespace NorsaVo.BelvaLor
         {
             // Keyboard scrolling applies only while this scroll state is set. Otherwise every key
             // goes straight to the base handling.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 // Page keys and left/right move 50 pixels, while up/down move 5.
                 const int SCROLLOFFSET = 50;

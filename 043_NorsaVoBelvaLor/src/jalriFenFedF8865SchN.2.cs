@@ -175,7 +175,7 @@ namespace NorsaVo.BelvaLor
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.PageDown)
 				{

@@ -309,7 +309,7 @@ namespace NorsaVo.BelvaLor
         {
             // Paging and arrow keys scroll the form only in this scroll state. Every key is still
             // passed on to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

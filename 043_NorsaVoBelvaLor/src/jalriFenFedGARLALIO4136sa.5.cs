@@ -85,7 +85,7 @@ namespace NorsaVo.BelvaLor {
         }
 
         protected override bool ProcessDialogKey(Keys keyData) {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) {
                 // The AutoScrollPosition getter returns negative offsets, but the setter takes
                 // positive ones, hence the negation. For example, when scrolled 100 down the
                 // getter gives -100, and Page Down sets 150.

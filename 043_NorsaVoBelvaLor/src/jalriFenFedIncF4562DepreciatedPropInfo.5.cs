@@ -153,7 +153,7 @@ namespace NorsaVo.BelvaLor
         {
             // Key scrolling only applies while one of the form's scroll bars is shown. Without a
             // scroll bar, keys go straight to the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -153,7 +153,7 @@ namespace NorsaVo.BelvaLor
             // Manual scrolling is handled only while a scroll bar is shown. AutoScrollPosition
             // reads back as negative offsets, so it is negated before being set again. Page Down
             // and Page Up move 50 pixels, Up and Down 5, Left and Right 50.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

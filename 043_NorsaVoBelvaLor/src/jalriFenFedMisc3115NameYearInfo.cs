@@ -426,7 +426,7 @@ namespace NorsaVo.BelvaLor
             // move 50 pixels and arrow keys move 5. AutoScrollPosition reads back negative, so it
             // is negated before the offset is added. The key is still passed on to the base
             // handler afterwards.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

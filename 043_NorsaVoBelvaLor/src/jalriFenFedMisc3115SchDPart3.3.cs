@@ -72,7 +72,7 @@ namespace NorsaVo.BelvaLor
         {
             // The keyboard scrolling runs only while a scroll bar is shown; otherwise every
             // key goes straight to the base.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -784,7 +784,7 @@ namespace NorsaVo.BelvaLor
         {
             // Check if one of the form's scroll bars is visible
 
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -889,7 +889,7 @@ namespace NorsaVo.BelvaLor
         {
             // Handle the Scroll Bar position values  
 
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

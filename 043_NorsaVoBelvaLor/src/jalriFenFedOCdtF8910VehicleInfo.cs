@@ -720,7 +720,7 @@ namespace NorsaVo.BelvaLor
         #region Automatic Keyboard Navigation
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 // The AutoScrollPosition getter returns negative offsets, and the setter takes
                 // positive ones, so the current value is negated before adding the step. Page keys

@@ -83,7 +83,7 @@ namespace NorsaVo.BelvaLor
         {
             // Scroll keys are only intercepted when a scroll bar is shown. Either way the key
             // still goes to the base handler, so normal dialog-key processing continues.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

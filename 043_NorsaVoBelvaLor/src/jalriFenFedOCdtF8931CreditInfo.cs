@@ -453,7 +453,7 @@ namespace NorsaVo.BelvaLor
 			// The keys scroll the view only while a scroll bar is shown. Every key is
 			// still passed to the base handler. The negation turns the negative AutoScrollPosition
 			// read back into the positive value the setter expects.
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);}
 				else if(keyData == Keys.Prior){this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);}

@@ -456,7 +456,7 @@ namespace NorsaVo.BelvaLor
             // The arrow and page keys, left and right included, scroll only while a scroll
             // bar shows. The getter returns negative offsets, so
             // they are negated: scrolled 100 down, Page Down sets 150.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)//if a scroll bar appears
+            if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true)//if a scroll bar appears
             {
                 if (keyData == Keys.Next)
                 {

@@ -1138,7 +1138,7 @@ namespace NorsaVo.BelvaLor
 		
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			 if(this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			 if(this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if(keyData == Keys.Next)
 				{

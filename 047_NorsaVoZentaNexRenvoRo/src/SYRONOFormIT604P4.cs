@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                    else if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {

@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         // Page keys scroll only when the focus is inside an UltraTextEditor and
                         // a scroll state bit is set. Otherwise the key is left to the control.
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
                             {

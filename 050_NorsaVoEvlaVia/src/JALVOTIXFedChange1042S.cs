@@ -656,7 +656,7 @@ namespace NorsaVo.EvlaVia
         {
             // Keys scroll the control only in the scroll state this check tests. Every key is
             // still passed to the base handler, so normal tab and focus handling is kept.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

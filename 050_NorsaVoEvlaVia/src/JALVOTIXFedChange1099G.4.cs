@@ -440,7 +440,7 @@ namespace NorsaVo.EvlaVia
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
 
                 // The AutoScrollPosition getter returns negative offsets while the setter takes

@@ -390,7 +390,7 @@ namespace NorsaVo.EvlaVia
                         // Page keys scroll the panel only when a scroll bar is present
                         // and the focus is inside an UltraTextEditor; otherwise the key is left
                         // unhandled.
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -468,7 +468,7 @@ namespace NorsaVo.EvlaVia
         {
             // The custom scrolling only runs while a scroll bar is shown. Otherwise
             // every key goes straight to the base handling.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -315,7 +315,7 @@ namespace NorsaVo.EvlaVia
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (((GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
+                    else if ((((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
                     {
                         if (e.KeyCode == Keys.Next)
                         {

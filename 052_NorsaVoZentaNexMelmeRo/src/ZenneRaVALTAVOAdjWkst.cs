@@ -1084,7 +1084,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 						SendKeys.Send("+{Tab}");
 					}
 				}
-				else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+				else if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
 				{
 					if (e.KeyCode == Keys.Next)
 					{

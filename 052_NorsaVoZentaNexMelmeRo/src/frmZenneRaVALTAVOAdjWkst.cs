@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     else //** Navigation via PgUp and PgDn keys
                     {
                         //** Scroll down the screen
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -299,9 +299,9 @@ namespace NorsaVo.RALVIVO
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling is active only when GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) reports true. Otherwise
+            // Keyboard scrolling is active only when GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) reports true. Otherwise
             // keys pass straight to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -613,7 +613,7 @@ namespace NorsaVo.RALVIVO
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 // Page keys and left/right move 50 pixels per press and up/down move 5;
                 // AutoScrollPosition reads back negative, so its Y is negated before the step is

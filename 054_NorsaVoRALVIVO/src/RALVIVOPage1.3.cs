@@ -324,7 +324,7 @@ namespace NorsaVo.RALVIVO
 		{
 			// Both branches pass the key on to the base, so normal dialog-key handling always runs
 			// after any scroll.
-			if ((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)) {
+			if (((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)) {
 				if ((keyData == System.Windows.Forms.Keys.Next)) {
 					// The AutoScrollPosition getter returns negative offsets, but the setter
 					// expects positive ones, hence the negation. Scrolled 100 down, Y reads -100,

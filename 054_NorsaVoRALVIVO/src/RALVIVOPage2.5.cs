@@ -187,9 +187,9 @@ namespace NorsaVo.RALVIVO
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling applies only when GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true. Either way the key is
+            // Custom scrolling applies only when GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true. Either way the key is
             // still passed to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -596,7 +596,7 @@ namespace NorsaVo.RALVIVO
         {
             // Arrow and page keys only scroll while a scroll bar is visible.
             // Otherwise the key goes straight to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -249,7 +249,7 @@ namespace NorsaVo.RALVIVO
         {
             // Custom scrolling is applied only when a scroll bar is shown;
             // otherwise keys are passed straight on.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

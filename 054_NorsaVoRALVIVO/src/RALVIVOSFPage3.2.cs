@@ -361,7 +361,7 @@ namespace NorsaVo.RALVIVO
         #region "Implementaion of Down ,UP Key"
         protected override System.Boolean ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -879,7 +879,7 @@ namespace NorsaVo.RALVIVO
         #endregion
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if ((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true))
+            if (((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true))
             {
                 if ((keyData == Keys.Next))
                 {

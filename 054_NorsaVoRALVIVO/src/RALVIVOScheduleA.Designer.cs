@@ -375,7 +375,7 @@ namespace NorsaVo.RALVIVO
         /// </returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if ((this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true))
+            if (((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true))
             {
                 if (((Keys)(keyData)) == Keys.Next)
                 {

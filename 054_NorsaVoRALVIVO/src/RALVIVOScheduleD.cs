@@ -704,7 +704,7 @@ namespace NorsaVo.RALVIVO
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // The keys scroll the control only while either scroll-state flag is set.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 // Page down, scroll down
                 if (keyData == Keys.PageDown)

@@ -276,7 +276,7 @@ namespace NorsaVo.RALVIVO
         //This procedure used to scrool the pannel.control if control include pannel.Action of arrow keys
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

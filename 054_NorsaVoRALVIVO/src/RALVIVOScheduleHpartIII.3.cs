@@ -600,7 +600,7 @@ namespace NorsaVo.RALVIVO
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -757,7 +757,7 @@ namespace NorsaVo.RALVIVO
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))  //is the form scrollable?
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))  //is the form scrollable?
             {
                 //Replacing down to Page Down AND up to Page Up
                 if (keyData == Keys.Next)

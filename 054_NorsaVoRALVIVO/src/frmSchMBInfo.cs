@@ -479,7 +479,7 @@ namespace NorsaVo.RALVIVO
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

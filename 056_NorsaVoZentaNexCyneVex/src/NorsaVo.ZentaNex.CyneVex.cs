@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             // Custom scrolling only applies while a scroll bar is visible; the key is
             // still passed to the base handler either way.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.MD
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.MD
 		#region JALVOTIX AutoFunctions
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == System.Windows.Forms.Keys.PageDown)
 				{

@@ -525,7 +525,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             // Scroll keys are adjusted only when either scroll-state bit is set. Otherwise the key
             // goes straight to the base handling.
-            bool blnIsVerticalScrollEnabled = this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible);
+            bool blnIsVerticalScrollEnabled = (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible));
 
             if (blnIsVerticalScrollEnabled)
             {

@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.MD
             // Scroll keys are only applied while the panel shows a scroll bar. Either way
             // the key still goes to the base handler, so normal dialog handling such as focus
             // movement is kept.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

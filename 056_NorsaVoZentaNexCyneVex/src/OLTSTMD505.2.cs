@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.MD
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -464,10 +464,10 @@ private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 
 protected override bool ProcessDialogKey(Keys keyData)
 {
-    // Scrolling keys are handled only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true. AutoScrollPosition reads
+    // Scrolling keys are handled only while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true. AutoScrollPosition reads
     // back negative, so it is negated before the offset is added. Example: Y reads -100, and Page
     // Down sets it to 150.
-    if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+    if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
     {
         if (keyData == Keys.Next)
         {

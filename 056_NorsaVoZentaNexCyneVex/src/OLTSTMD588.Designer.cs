@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <returns>Tab will focus next control in user cntrol and the default return value is base.ProcessDialogKey(keyData).</returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

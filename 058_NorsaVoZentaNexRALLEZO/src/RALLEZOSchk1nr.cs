@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.RALLEZO
 							SendKeys.Send("+{Tab}");
 						}
 					}
-					else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+					else if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
 					{
 						if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{

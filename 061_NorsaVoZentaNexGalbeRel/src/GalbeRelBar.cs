@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.GalbeRel
                     }
                     else
                     {
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                        if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
                         {
                             // Paging only scrolls when the scroll state check passes and
                             // focus is inside an UltraTextEditor; other fields ignore Page Up and

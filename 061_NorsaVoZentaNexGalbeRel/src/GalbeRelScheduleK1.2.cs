@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.GalbeRel
                     }
                     else
                     {
-                        if (GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {       
                             if (e.KeyCode == Keys.Next)
                             {

@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //If Scroll Bar is visible
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 //Forward Navigation via Arrow Keys - 50 pixel helps to navigate to each panel
                 if (keyData == System.Windows.Forms.Keys.Next)

@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         {
             // Keys change the scroll offset only when a scroll bar is shown. Otherwise they
             // go straight to the base handling.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) // This is scroll state is VISIBLE will be true
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) // This is scroll state is VISIBLE will be true
             {
                 if (keyData == Keys.Next) // for Page  Down
                 {

@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //Here in this, we can customize the scrollbar automatically. For this, just need to set AutoScroll Property to True.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 // Page down
                 if (keyData == Keys.Next)

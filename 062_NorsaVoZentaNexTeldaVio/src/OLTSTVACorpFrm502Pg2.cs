@@ -815,10 +815,10 @@ namespace NorsaVo.ZentaNex.TeldaVio
         //scroll area with keyboard
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the scroll bar bits. Keys only scroll when a scroll
+            // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) tests the scroll bar bits. Keys only scroll when a scroll
             // bar is present. Page keys move 50 pixels and arrows move 5. AutoScrollPosition reads
             // back negative, hence the sign flip.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {

@@ -726,7 +726,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         {
             // The page moves only when a scroll bar is shown, by 50 pixels
             // for Page Up and Page Down and 5 for the arrows.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

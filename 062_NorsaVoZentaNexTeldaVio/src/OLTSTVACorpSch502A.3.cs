@@ -139,9 +139,9 @@ namespace NorsaVo.ZentaNex.TeldaVio
         }
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // Keys move the view only while GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true. Otherwise they go straight
+            // Keys move the view only while GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true. Otherwise they go straight
             // to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 // keyData includes modifier bits, so a key such as Shift+Down matches none of
                 // these branches and does not scroll.

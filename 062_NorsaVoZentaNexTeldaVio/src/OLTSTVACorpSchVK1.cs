@@ -808,7 +808,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         {
             // Arrow and page keys scroll the screen only while a scroll bar is
             // visible. The base handler still runs afterwards in every case.
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

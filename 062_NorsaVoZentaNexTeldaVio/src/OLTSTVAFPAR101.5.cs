@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 		{
 			// Up and Down move focus like Tab and Shift+Tab, but only in text-like editors.
 			// PageDown (Next) and PageUp (Prior) scroll 50 px only when the focus is inside an
-			// UltraTextEditor and GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true.
+			// UltraTextEditor and GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true.
 			if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Next || e.KeyCode == Keys.Prior)
 			{
 				bool blnCheck = false;
@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 					else
 					{
 
-						if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+						if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 						{
 							if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 							{
@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 
 
 
-			if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 
 				if (keyData == Keys.Next)

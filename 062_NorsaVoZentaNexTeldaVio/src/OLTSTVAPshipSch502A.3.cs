@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
         #endregion
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 // AutoScrollPosition reads back negative but is set with positive offsets, hence
                 // the sign flips. For example, at a vertical offset of 200, Page Down sets 250.

@@ -1059,7 +1059,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     {
                         // Page keys scroll only when a scroll bar is shown and focus
                         // is inside an UltraTextEditor.
-                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
+                        if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) == true)
                         {
                             if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                             {

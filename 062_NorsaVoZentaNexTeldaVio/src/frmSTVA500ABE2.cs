@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{TAB}");
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         //Page Up and Page Down
                         if (e.KeyCode == Keys.Next)

@@ -398,9 +398,9 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     else
                     {
                         // Page Down and Page Up scroll the form by 50 pixels only when
-                        // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) is true and the focus is inside an UltraTextEditor.
+                        // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) is true and the focus is inside an UltraTextEditor.
                         // Otherwise the keys are left unhandled.
-                        if (!GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) || (!this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (!(GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) || (!this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         { }
                         else
                         {

@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
                     else
                     {
                         // To avoid navigating from UltraGridClinerControl
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                        if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {

@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.TeldaVio
 							return;
 						}
 					}
-					else if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+					else if (base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible))
 					{
 						if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{

@@ -339,7 +339,7 @@ namespace NorsaVo.TelriLin
         {
             // The keys move the view only while a scrollbar shows. Whichever branch
             // runs, the key is still passed to the base handler.
-            if (GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
+            if (GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

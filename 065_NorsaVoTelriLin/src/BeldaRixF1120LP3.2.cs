@@ -375,7 +375,7 @@ namespace NorsaVo.TelriLin
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

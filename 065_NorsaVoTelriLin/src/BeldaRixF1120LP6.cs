@@ -423,7 +423,7 @@ namespace NorsaVo.TelriLin
             // The key scrolling only runs when a scroll bar is visible. Both branches
             // still pass the key to the base class, so the normal dialog-key handling always
             // happens too.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {

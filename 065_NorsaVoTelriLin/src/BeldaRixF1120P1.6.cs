@@ -26,7 +26,7 @@ namespace NorsaVo.TelriLin
         {
             // Scroll keys act only while this scroll state is set; otherwise every key goes
             // straight to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next) //Page Down
                 {

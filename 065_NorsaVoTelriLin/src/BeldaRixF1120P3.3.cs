@@ -114,7 +114,7 @@ namespace NorsaVo.TelriLin
         {
             // Keyboard scrolling only applies while this scroll state holds. The key is passed to
             // the base handler either way.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 // AutoScrollPosition reads back as negative offsets but is set with positive ones,
                 // hence the negation. Example: scrolled 120 down, it reads Y = -120, so PageDown

@@ -254,7 +254,7 @@ namespace NorsaVo.TelriLin
              // Keyboard scrolling only runs while a scroll bar is shown. Both
              // branches still pass the key to the base class, so focus movement and dialog keys
              // behave as usual.
-             if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible | System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
+             if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
              {
                  // Page Down and Page Up move 50 pixels vertically, the arrow keys Up and Down
                  // move 5, and Left and Right move 50 horizontally.

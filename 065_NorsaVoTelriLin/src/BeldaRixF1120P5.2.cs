@@ -733,7 +733,7 @@ namespace NorsaVo.TelriLin
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -99,7 +99,7 @@ namespace NorsaVo.TelriLin
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

@@ -253,7 +253,7 @@ namespace NorsaVo.TelriLin {
 
             // Keys only scroll while a scroll bar is visible; the vertical branches
             // are gated on that state too. Either way the key still goes to the base class.
-            if( GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true ) {
+            if( (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true ) {
                 if( keyData == System.Windows.Forms.Keys.Next ) {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so the Y is negated before adding 50. Example: a read of -200 becomes

@@ -273,7 +273,7 @@ namespace NorsaVo.TelriLin
         {
             // Arrow and page keys scroll only while a scroll bar is visible.
             // Otherwise every key goes straight to the base handling.
-            if (base.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true)
+            if ((base.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || base.GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.Next)
                 {

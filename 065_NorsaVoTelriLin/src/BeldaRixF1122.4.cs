@@ -269,7 +269,7 @@ namespace NorsaVo.TelriLin
             #region custom scroll on form control
             // Custom scrolling only runs while a scroll bar is shown; the key is still
             // passed to the base class afterwards so normal focus handling continues.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

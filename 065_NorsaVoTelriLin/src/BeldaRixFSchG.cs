@@ -485,7 +485,7 @@ namespace NorsaVo.TelriLin
             // GetScrollState checks that a scroll bar is shown. Only
             // then do Page Up/Down move the view by 50 pixels, arrow Up/Down by 5, and Left/Right
             // by 50.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

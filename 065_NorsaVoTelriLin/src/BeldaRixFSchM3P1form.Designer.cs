@@ -3,7 +3,7 @@ namespace NorsaVo.TelriLin {
 		
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData) {
 
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) {
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) {
                 if (keyData == System.Windows.Forms.Keys.Next) {
                     AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 } else if (keyData == System.Windows.Forms.Keys.Prior) {

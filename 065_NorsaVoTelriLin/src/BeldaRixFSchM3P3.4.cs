@@ -16,7 +16,7 @@ namespace NorsaVo.TelriLin
         {
             // Keyboard scrolling applies only while a scroll bar is shown.
             // Otherwise the key goes straight to the base handler.
-            if (((base.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible)) == true))
+            if (((base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible)) == true))
             {
                 if ((keyData == Keys.Next))
                 {

@@ -389,7 +389,7 @@ namespace NorsaVo.TelriLin
        
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                      if (keyData == Keys.Next)
                      {

@@ -60,7 +60,7 @@ namespace NorsaVo.TelriLin
 
             // Add ability to scroll within control using Page Down, Page Up,
             // Down Arrow, Up Arrow, Right Arrow, Left Arrow when a scroll bar is visible
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true)    
+            if ((GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) == true)    
             {
                 // Page keys move 50 pixels and arrow keys move 5 pixels.
                 if (keyData == Keys.PageDown )

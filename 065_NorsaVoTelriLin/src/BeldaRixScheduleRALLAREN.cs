@@ -596,7 +596,7 @@ namespace NorsaVo.TelriLin
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) == true)
             {
 
                 // AutoScrollPosition reads back as negative offsets but is set with positive ones,

@@ -483,7 +483,7 @@ namespace NorsaVo.TelriLin
         {
             //Added to Support Up and Down key to scroll...
 
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 //Handling Next
                 if (keyData == Keys.Next)

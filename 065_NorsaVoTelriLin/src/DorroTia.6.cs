@@ -26,7 +26,7 @@ namespace NorsaVo.TelriLin
         {
             // Custom scrolling only happens while a scroll bar is visible. Either way
             // the key is still passed to the base handler.
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) == true)
+            if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

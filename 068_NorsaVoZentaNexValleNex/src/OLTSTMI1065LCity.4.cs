@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 							SendKeys.Send("+{Tab}");
 						}
 					}
-					else if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) & ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) & ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if ((e.KeyCode == Keys.Next))
 						{
@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.ValleNex
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{

@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         // scroll-bar check passes and the focus is inside an Infragistics text
                         // editor. AutoScrollPosition is read back as a negative value, so its sign
                         // is flipped before being set.
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

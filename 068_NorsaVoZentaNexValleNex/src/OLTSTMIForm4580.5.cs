@@ -208,10 +208,10 @@ namespace NorsaVo.ZentaNex.ValleNex
                     }
                     else
                     {
-                        // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests both scroll bars. Page keys scroll only
+                        // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) tests both scroll bars. Page keys scroll only
                         // when a scroll bar is shown and focus is inside an UltraTextEditor;
                         // otherwise they are left unhandled.
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.ValleNex
             // When a scroll bar is visible, keys scroll the panel (pages 50 px, arrows 5 px,
             // left/right 50 px). The key is still passed to the base, so normal focus handling
             // also happens.
-            if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

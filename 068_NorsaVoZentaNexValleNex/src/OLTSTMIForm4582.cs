@@ -449,9 +449,9 @@ namespace NorsaVo.ZentaNex.ValleNex
                     }
                     else
                     {
-                        // GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) tests the protected scroll-bar flags, so
+                        // GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible) tests the protected scroll-bar flags, so
                         // paging happens only when a scroll bar is showing.
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                        if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {

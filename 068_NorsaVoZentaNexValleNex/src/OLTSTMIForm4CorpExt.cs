@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.ValleNex
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // Scroll the viewport only if the scroll state is set
-            if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 // Move viewport down if Next is pressed
                 if (keyData == Keys.Next)
@@ -780,7 +780,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     {
                         // Here paging scrolls only when focus is inside an UltraTextEditor. Other
                         // controls leave Page Up and Page Down to ProcessDialogKey.
-                        if (GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         // PageDown/PageUp scroll by 50 px, but only while a scroll
                         // bar is visible and the focused control sits inside an UltraTextEditor.
                         // Otherwise the key is left to the control.
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {

@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                         // Page keys scroll the form by 50 pixels only when a scrollbar
                         // is visible and focus is inside a text editor. AutoScrollPosition reads
                         // back negative, so its Y is negated before the offset is added.
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible | ScrollableControl.ScrollStateVScrollVisible) == true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if ((this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) == true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {

@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.ValleNex
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollStateHScrollVisible | ScrollStateVScrollVisible))
+                        if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
