@@ -1422,7 +1422,7 @@ namespace NorsaVo.ELLAFEN
                 }
                 else
                 {
-                    dtp = XMLConnect.XMLQuery("select CustomerXMLRef from oltpro_customer_info");
+                    dtp = XMLConnect.XMLQuery("select CustomerXMLRef from " + (BraneNo.gstrProductFormType == "1040" ? "oltpro_customer_info" : OLTBIZCommonFunctions.fnGetCorpProInfoFields(BraneNo.gstrProductFormType)[0]));
                 }
                 for (int j = 0; j < dtp.Rows.Count; j++)
                 {

@@ -136,13 +136,33 @@ namespace NorsaVo.Tests
             Assert.True(File.Exists(Path.Combine(strDated, "DSKPROTEST01" + XMLConnect.mstrCustomerInfoExt)));
         }
 
-        /// <summary>Clicks LOGOUT on a new header, answering the backup question yes or no.</summary>
-        private EllaFenHeaderNew ClickLogout(bool blnYes)
+        [Fact]
+        public void LogoutsBackupFromTheBusinessTabHoldsItsReturns()
+        {
+            Directory.CreateDirectory(Path.Combine(mstrFolder, "JALVOTIXClassLibraries"));
+            File.Copy(typeof(NorsaVo.TelriLin.BeldaRixFormHdr).Assembly.Location, Path.Combine(mstrFolder, "JALVOTIXClassLibraries", "NorsaVo.TelriLin.dll"));
+            OLTProConfigFunction.ShowActivationDlg();
+            string strReturn = "";
+            // A Form 1120 return that New Return on the Business tab starts and lists.
+            ClickLogout(true, objHeader =>
+            {
+                ((UltraTabControl)objHeader.Controls.Find("infrPROHeadTab", true).First()).Tabs["Business"].Selected = true;
+                ((Button)objHeader.Controls.Find("cmdNewReturn", true).First()).PerformClick();
+                strReturn = XMLConnect.gstrFileName;
+            });
+            string strDated = Directory.GetDirectories(Path.Combine(mstrFolder, "Backup data", "DEMO2025")).Single();
+            Assert.StartsWith("DSK", strReturn);
+            Assert.True(File.Exists(Path.Combine(strDated, strReturn + XMLConnect.mstrCustomerInfoExt)));
+        }
+
+        /// <summary>Clicks LOGOUT on a new header, answering the backup question yes or no, after an optional step on it.</summary>
+        private EllaFenHeaderNew ClickLogout(bool blnYes, Action<EllaFenHeaderNew> actBefore = null)
         {
             EllaFenHeaderNew objHeader = new EllaFenHeaderNew();
             objHeader.Dock = DockStyle.Fill;
             frmHost.Controls.Add(objHeader);
             frmHost.Show();
+            actBefore?.Invoke(objHeader);
             LinkLabel llblLogout = (LinkLabel)objHeader.Controls.Find("llblPrepLogout", true).First();
             EventHandler objAnswer = delegate
             {
