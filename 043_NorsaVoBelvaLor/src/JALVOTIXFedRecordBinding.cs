@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
@@ -52,16 +53,39 @@ namespace NorsaVo.BelvaLor
             }
         }
 
-        /// <summary>Empties the inputs: no text, the first entry of a list, no choice made.</summary>
+        /// <summary>The answer each option set's designer part gives it, kept the first time the set is cleared.</summary>
+        private static readonly ConditionalWeakTable<UltraOptionSet, object> mcwtDesignedIndex = new ConditionalWeakTable<UltraOptionSet, object>();
+
+        /// <summary>
+        /// Empties the inputs: no text, the first entry of a list, and each option set back to the
+        /// answer its designer part gives it (no choice made where it gives none).
+        /// </summary>
         public static void Clear(IEnumerable<Control> inputs)
         {
             foreach (Control input in inputs)
             {
                 if (input is UltraComboEditor) { ((UltraComboEditor)input).SelectedIndex = ((UltraComboEditor)input).Items.Count > 0 ? 0 : -1; }
-                else if (input is UltraOptionSet) { ((UltraOptionSet)input).CheckedIndex = -1; }
+                else if (input is UltraOptionSet) { ((UltraOptionSet)input).CheckedIndex = DesignedIndex((UltraOptionSet)input); }
                 else if (input is CheckBox) { ((CheckBox)input).Checked = false; }
                 else { input.Text = ""; }
             }
+        }
+
+        /// <summary>
+        /// The place of the option set's designed answer: its CheckedIndex when first cleared (the
+        /// screens clear before they load), else the item marked checked, else -1.
+        /// </summary>
+        private static int DesignedIndex(UltraOptionSet rdoInput)
+        {
+            return (int)mcwtDesignedIndex.GetValue(rdoInput, delegate
+            {
+                if (rdoInput.CheckedIndex >= 0) { return rdoInput.CheckedIndex; }
+                for (int i = 0; i < rdoInput.Items.Count; i++)
+                {
+                    if (rdoInput.Items[i].CheckState == CheckState.Checked) { return i; }
+                }
+                return -1;
+            });
         }
 
         /// <summary>

@@ -385,5 +385,22 @@ namespace NorsaVo.Tests
             Assert.Equal("201234567", dgvEntities.Rows[0].Cells[0].Value.ToString());
             Assert.Equal("700", Find<Label>(objF3468, "lblCreditFromCorp").Text);
         }
+
+        [Fact]
+        public void Form3468AddedAndSavedWithoutStateAndZipReportsThemWithTheYesNoQuestionsAnsweredAsDesigned()
+        {
+            JALVOTIXFedOCdtF3468 objF3468 = Open<JALVOTIXFedOCdtF3468>();
+            SetText(objF3468, "txtP1TypeFacility", "SOLAR");
+            SetText(objF3468, "txtP1OwnerName", "REGAL TIMBER WORKS, INC'S SOLAR");
+            SetText(objF3468, "txtP1OwnerTin", "621234570");
+            SetText(objF3468, "txtP1FacilityAddress1", "100 BROADWAY");
+            SetText(objF3468, "txtP1FacilityCity", "NASHVILLE");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF3468, "cmdSave");
+
+            Assert.Contains(BraneNo.getErrorMessage("StateErr"), strErrors());
+            Assert.Contains(BraneNo.getErrorMessage("ZipErr"), strErrors());
+            Assert.Equal("3", Find<UltraOptionSet>(objF3468, "rdoP1ProjWageAppInd").Value);
+        }
     }
 }
