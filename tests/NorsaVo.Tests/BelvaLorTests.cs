@@ -401,6 +401,62 @@ namespace NorsaVo.Tests
             Assert.Contains(BraneNo.getErrorMessage("StateErr"), strErrors());
             Assert.Contains(BraneNo.getErrorMessage("ZipErr"), strErrors());
             Assert.Equal("3", Find<UltraOptionSet>(objF3468, "rdoP1ProjWageAppInd").Value);
+        /// <summary>Picks the first Form 8865 from the screen's pick list, as its link does.</summary>
+        private static void PickFirstForm8865(Control ctlScreen)
+        {
+            WhenShown<jalriFenFedMultiCodePick>(frmPick =>
+            {
+                Find<DataGridView>(frmPick, "dgvActivity").Rows[0].Selected = true;
+                Click(frmPick, "cmdLinkForm");
+            });
+            ctlScreen.GetType().GetMethod("llblPickList_LinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ctlScreen, new object[] { null, null });
+        }
+
+        /// <summary>Answers Yes to the next confirmation.</summary>
+        private static void ConfirmNext()
+        {
+            WhenShown<talsaNorNew>(frmConfirm => Click(frmConfirm, "cmdWarningYes"));
+        }
+
+        /// <summary>Adds a schedule for the return's Form 8865 as a user does: Add, the pick list, amounts, Save.</summary>
+        private static void AddForForm8865(Control ctlScreen, string strAdd, params string[] strAmounts)
+        {
+            Click(ctlScreen, strAdd);
+            PickFirstForm8865(ctlScreen);
+            for (int i = 0; i + 1 < strAmounts.Length; i += 2)
+            {
+                SetText(ctlScreen, strAmounts[i], strAmounts[i + 1]);
+            }
+            Click(ctlScreen, "cmdSave");
+        }
+
+        [Fact]
+        public void Form8865ScheduleLListsTheScheduleRefusesASecondOneAndDeletesIt()
+        {
+            XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category1filer_ind='1'");
+            JALVOTIXFedF8865SchL objSchL = Open<JALVOTIXFedF8865SchL>();
+            AddForForm8865(objSchL, "cmdF8865SchLAdd", "txtSchlCashBegtyrColB", "1000");
+            Assert.Equal(1000, BraneNo.FormatAmount(Value("select schL_cash_begtyr_colB from f8865_scheduleL", "schL_cash_begtyr_colB")));
+
+            objSchL = Open<JALVOTIXFedF8865SchL>();
+            DataGridView dgvSchedules = Find<DataGridView>(objSchL, "dgvF8865SchLSummary");
+            Assert.True(dgvSchedules.Visible);
+            Assert.Equal("Form 8865 - (ALPHA LP)", dgvSchedules.Rows[0].Cells[0].Value);
+            dgvSchedules.Rows[0].Selected = true;
+            Click(objSchL, "cmdF8865SchLEdit");
+            Assert.Equal(1000, BraneNo.FormatAmount(Find<Control>(objSchL, "txtSchlCashBegtyrColB").Text));
+            Assert.Equal("Attach Statement", Find<LinkLabel>(objSchL, "llblOthrLiabilityB").Text);
+            Click(objSchL, "cmdCancel");
+
+            Click(objSchL, "cmdF8865SchLAdd");
+            Func<string> strErrors = CloseNextErrorList();
+            PickFirstForm8865(objSchL);
+            Assert.Contains("ALPHA LP) in this return already attached", strErrors());
+            Click(objSchL, "cmdPickCancel");
+
+            ConfirmNext();
+            objSchL.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select f8865_scheduleLID from f8865_scheduleL").Rows.Count);
         }
     }
 }
