@@ -458,5 +458,21 @@ namespace NorsaVo.Tests
             objSchL.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             Assert.Equal(0, XMLFormConnect.XMLQuery("select f8865_scheduleLID from f8865_scheduleL").Rows.Count);
         }
+
+        [Fact]
+        public void Form8865ScheduleKPage3SavesItsStatementLinesAndShowsThemAgain()
+        {
+            XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category1filer_ind='1'");
+            JALVOTIXFedF8865SchKP3 objSchK = Open<JALVOTIXFedF8865SchKP3>();
+            AddForForm8865(objSchK, "cmdF8865SchKP3Add", "txtSchkInvestInc", "700", "txtSchkAdjGainloss", "300");
+            Assert.Equal(700, BraneNo.FormatAmount(Value("select schK_invest_inc from f8865_scheduleK", "schK_invest_inc")));
+            Assert.Equal(300, BraneNo.FormatAmount(Value("select amount_inp from f8865_schk_statements where f8865_sno='L17B' & type='KI'", "amount_inp")));
+
+            objSchK = Open<JALVOTIXFedF8865SchKP3>();
+            Find<DataGridView>(objSchK, "dgvF8865SchKP3Summary").Rows[0].Selected = true;
+            Click(objSchK, "cmdF8865SchKP3Edit");
+            Assert.Equal(700, BraneNo.FormatAmount(Find<Control>(objSchK, "txtSchkInvestInc").Text));
+            Assert.Equal("Attach Explanation", Find<LinkLabel>(objSchK, "llAdjGainLoss").Text);
+        }
     }
 }
