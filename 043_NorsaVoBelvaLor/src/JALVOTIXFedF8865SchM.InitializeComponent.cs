@@ -13,7 +13,9 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
-            this.dgvF8865SchMSummary.Bounds = new System.Drawing.Rectangle(5, 10, 664, 120);
+            JALVOTIXFedPlainLayout.List(this.dgvF8865SchMSummary, new System.Drawing.Rectangle(5, 10, 664, 120));
+            this.form_8865ID.Visible = false;
+            this.form_8865SchMParID.Visible = false;
             this.Controls.Add(this.dgvF8865SchMSummary);
             this.gbxF8865SchKP1PickFormList.Bounds = new System.Drawing.Rectangle(5, 170, 664, 56);
             this.llblPickList.Location = new System.Drawing.Point(10, 24);

@@ -474,5 +474,18 @@ namespace NorsaVo.Tests
             Assert.Equal(700, BraneNo.FormatAmount(Find<Control>(objSchK, "txtSchkInvestInc").Text));
             Assert.Equal("Attach Explanation", Find<LinkLabel>(objSchK, "llAdjGainLoss").Text);
         }
+
+        [Fact]
+        public void Form8865ScheduleMDeletesItsOnlyScheduleFromTheMenu()
+        {
+            XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category1filer_ind='1'");
+            AddForForm8865(Open<JALVOTIXFedF8865SchM>(), "cmdF8865SchMAdd", "txtSchm1Netinc", "5000");
+
+            JALVOTIXFedF8865SchM objSchM = Open<JALVOTIXFedF8865SchM>();
+            Assert.Equal(1, Find<DataGridView>(objSchM, "dgvF8865SchMSummary").Rows.Count);
+            ConfirmNext();
+            objSchM.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select f8865_scheduleM1ID from f8865_scheduleM1").Rows.Count);
+        }
     }
 }
