@@ -487,5 +487,30 @@ namespace NorsaVo.Tests
             objSchM.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             Assert.Equal(0, XMLFormConnect.XMLQuery("select f8865_scheduleM1ID from f8865_scheduleM1").Rows.Count);
         }
+
+        [Fact]
+        public void Form965ScheduleHRefusesAPercentageOverOneThenSavesAndShowsItsAmountsAgain()
+        {
+            JALVOTIXFedF965Schedules objF965 = Open<JALVOTIXFedF965Schedules>();
+            Click(objF965, "cmdF965Add");
+            Find<UltraComboEditor>(objF965, "cboF965SchCategoryCode").Value = "PAS";
+            string strRefused = null;
+            WhenShown<jalriFenFedF965SchH>(frmSchH =>
+            {
+                SetText(frmSchH, "txtF965SchhCyAppPassThruElrevan", "2");
+                Click(frmSchH, "cmdSave");
+                strRefused = frmSchH.Visible + " " + XMLFormConnect.XMLQuery("select f965_scheduleHID from f965_scheduleH").Rows.Count;
+                SetText(frmSchH, "txtF965SchhCyAppPassThruElrevan", "0.5");
+                SetText(frmSchH, "txtF965SchhCyNotPassThruElrevan", "400");
+                Click(frmSchH, "cmdSave");
+            });
+            Click(objF965, "cmdF965SchH");
+
+            Assert.Equal("True 0", strRefused);
+            Assert.Equal("0.5", Value("select f965schH_cy_app_pass_thru_elrevan from f965_scheduleH", "f965schH_cy_app_pass_thru_elrevan"));
+            jalriFenFedF965SchH frmAgain = new jalriFenFedF965SchH(int.Parse(Value("select f965_sep_catgry_scheduleID from f965_sep_catgry_schedule", "f965_sep_catgry_scheduleID")));
+            Assert.Equal(400, BraneNo.FormatAmount(Find<Control>(frmAgain, "txtF965SchhCyNotPassThruElrevan").Text));
+            Assert.Equal("SCRATCH", Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmAgain, "txtF965SchhCyNotPassThruElrevan").ButtonsRight[0].Key);
+        }
     }
 }
