@@ -22,6 +22,13 @@ namespace NorsaVo.TelriLin
             this.chkF1120LSec59CryrIndNo.Click += new System.EventHandler(this.chkF1120LSec59CryrIndNo_Click);
             this.chkF1120LSafeHarborIndYes.Click += new System.EventHandler(this.chkF1120LSafeHarborIndYes_Click);
             this.chkF1120LSafeHarborIndNo.Click += new System.EventHandler(this.chkF1120LSafeHarborIndNo_Click);
+            // The links to other forms carry the form key that the header opens.
+            this.llblForm5472.Tag = "5472";
+            this.llblschRALLAREN.Tag = "RALLAREN";
+            this.llblForm8991.Tag = "8991";
+            this.lblScheduleO.Tag = "O";
+            this.lbl4626.Tag = "4626";
+            this.lblf4626.Tag = "4626";
         }
     }
 }

@@ -17,6 +17,14 @@ namespace NorsaVo.TelriLin
             this.txtF1120Sec250DedElrevanColc.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtIncCtrlFrgnCorpCola.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtTotincDistbnFrm8621.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            // The links to other forms carry the form key that the header opens.
+            this.llblF8621.Tag = "8621";
+            this.llblF8993.Tag = "8993";
+            this.llblF5471Ln16A.Tag = "5471";
+            this.llblF5471Ln16B.Tag = "5471";
+            this.llblF5471Ln16C.Tag = "5471";
+            this.llblF5471Ln16BC.Tag = "5471";
+            this.llblF5471Ln17II.Tag = "5471";
         }
     }
 }

@@ -15,6 +15,12 @@ namespace NorsaVo.TelriLin
             this.llblDomesCorpIntown.Tag = "SOCORP5B";
             this.txtPryrNolCarryElrevanOverRide.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtTaxExmptReceFrmtot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            // The links to other forms carry the form key that the header opens, the related forms link its list.
+            this.llblTAXIntRelatedForm.Tag = "TAXEMEMPT";
+            this.llblForm5472.Tag = "5472";
+            this.llblForm5452.Tag = "5452";
+            this.llblAttchSchDomes.Tag = "G";
+            this.llblAttachPship.Tag = "G";
         }
     }
 }

@@ -11,6 +11,15 @@ namespace NorsaVo.TelriLin
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.txtF1120EnterLn13FrmF8996.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            // The links to other forms carry the form key that the header opens.
+            this.llblschRALLAREN.Tag = "RALLAREN";
+            this.llblForm8996.Tag = "8996";
+            this.llblForm8991.Tag = "8991";
+            this.llblForm8990.Tag = "8990";
+            this.lblSchO.Tag = "O";
+            this.lbl7208.Tag = "7208";
+            this.lbl4626.Tag = "4626";
+            this.lblf4626.Tag = "4626";
         }
     }
 }

@@ -12,6 +12,8 @@ namespace NorsaVo.TelriLin
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.txtOverpayShwnOrgRet.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtTaxDepositOrPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            // The link to Form 8822-B carries the form key that the header opens.
+            this.llblForm8822.Tag = "8822B";
         }
     }
 }

@@ -23,6 +23,9 @@ namespace NorsaVo.TelriLin
             this.llblDivedendAdjustment.Tag = "M3IDADJ";
             this.llblOtherStatAccnt.Tag = "M3ADJOS";
             this.llblOthAdjReconcile.Tag = "M3ADJOT";
+            // The summary buttons carry the statement that their list opens.
+            this.cmdIncomeRestateSummary.Tag = "M3I";
+            this.cmdFiveIncRestateSummary.Tag = "M3F";
         }
     }
 }
