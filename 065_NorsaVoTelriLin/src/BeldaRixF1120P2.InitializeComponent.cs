@@ -16,7 +16,7 @@ namespace NorsaVo.TelriLin
             this.txtF1120OthIncluCfcCola.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtF1120Sec250DedElrevanColc.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtIncCtrlFrgnCorpCola.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtTotincDistbnFrm8621.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtTotincDistbnFrm8621.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "FORGNCORP" });
             // The links to other forms carry the form key that the header opens.
             this.llblF8621.Tag = "8621";
             this.llblF8993.Tag = "8993";

@@ -10,7 +10,8 @@ namespace NorsaVo.TelriLin
         {
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
-            this.txtF1120EnterLn13FrmF8996.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            // The override button is tagged with the line's form, caption, table, column and record.
+            this.txtF1120EnterLn13FrmF8996.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120#Amount from Form 8996, line 13#ccorp_schK#f1120_enter_ln13_frm_f8996#1001" });
             // The links to other forms carry the form key that the header opens.
             this.llblschRALLAREN.Tag = "RALLAREN";
             this.llblForm8996.Tag = "8996";

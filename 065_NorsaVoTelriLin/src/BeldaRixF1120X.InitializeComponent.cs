@@ -10,8 +10,9 @@ namespace NorsaVo.TelriLin
         {
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
-            this.txtOverpayShwnOrgRet.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtTaxDepositOrPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            // The override buttons are tagged with the line's form, caption, table, column and record.
+            this.txtOverpayShwnOrgRet.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120X#Overpayment, if any, as shown on original return or as later adjusted#form_1120x#overpay_shwn_org_ret#1001" });
+            this.txtTaxDepositOrPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120X#Tax deposited or paid with (or after) the filing of the original return#form_1120x#tax_deposit_or_paid#1001" });
             // The link to Form 8822-B carries the form key that the header opens.
             this.llblForm8822.Tag = "8822B";
         }
