@@ -11,6 +11,8 @@ namespace NorsaVo.TelriLin
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.F1122ID.Visible = false;
+            // The summary lists only the stored subsidiaries: it offers no row for a new entry.
+            this.dgv1122Summary.AllowUserToAddRows = false;
         }
     }
 }

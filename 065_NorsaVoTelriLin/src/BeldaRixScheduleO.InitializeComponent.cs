@@ -31,6 +31,10 @@ namespace NorsaVo.TelriLin
             this.chkTrmntAprtVlntryInd.Click += new System.EventHandler(this.chkTrmntAprtVlntryInd_Click);
             this.chkTrmntAprtInvlntryInd.Click += new System.EventHandler(this.chkTrmntAprtInvlntryInd_Click);
             this.Click += new System.EventHandler(this.BeldaRixScheduleO_Click);
+            // The summaries list only the stored members: they offer no row for a new entry.
+            this.dgvTaxableIncApportSummary.AllowUserToAddRows = false;
+            this.dgvIncTaxApportSummary.AllowUserToAddRows = false;
+            this.dgvOtherApportSummary.AllowUserToAddRows = false;
         }
     }
 }
