@@ -1014,5 +1014,121 @@ namespace NorsaVo.Tests
             tmrShareholder.Dispose();
             Assert.Equal("JANE OWNER", Find<DataGridView>(ctlF5471, "dgvF5471SchBSumry").Rows[0].Cells[0].Value);
         }
+
+        private static void ClickLinkLabel(Control ctlScreen, string strName)
+        {
+            LinkLabel lnkForm = Find<LinkLabel>(ctlScreen, strName);
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lnkForm, new object[] { new LinkLabelLinkClickedEventArgs(lnkForm.Links[0]) });
+        }
+
+        [Fact]
+        public void TheLinksOfThePlainPagesOpenTheFormTheyNameInTheHeader()
+        {
+            OpenClientFile("DSKPROCORP24", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlPage5 = OpenFromHeader(objHeader, "1120PG5");
+            Assert.IsType<BeldaRixF1120P5>(ctlPage5);
+            Func<string> strErrors = CloseNextErrorList();
+            ClickLinkLabel(ctlPage5, "llblForm8991");
+            Assert.True(strErrors() == null, strErrors());
+            Assert.IsType<BeldaRixF8991>(ShownScreen(objHeader));
+
+            // Schedule M-3's summary button opens the statement of its line.
+            Control ctlSchM3 = OpenFromHeader(objHeader, "M3");
+            string strStatement = null;
+            System.Windows.Forms.Timer tmrStatement = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrStatement.Tick += (sender, e) =>
+            {
+                frmBeldaRixMultipleEntry frmStatement = Application.OpenForms.OfType<frmBeldaRixMultipleEntry>().FirstOrDefault(frm => frm.Visible);
+                if (frmStatement != null)
+                {
+                    tmrStatement.Stop();
+                    strStatement = Find<Label>(frmStatement, "lblFedMultiHead").Text;
+                    frmStatement.Close();
+                }
+            };
+            tmrStatement.Start();
+            UltraButton cmdSummary = Find<UltraButton>(ctlSchM3, "cmdIncomeRestateSummary");
+            cmdSummary.Focus();
+            ((ContainerControl)ctlSchM3).ActiveControl = cmdSummary;
+            cmdSummary.PerformClick();
+            tmrStatement.Dispose();
+            Assert.Contains("period on line 2a", strStatement);
+        }
+
+        [Fact]
+        public void Form1120XOverrideButtonOpensTheOverrideOfItsLine()
+        {
+            OpenClientFile("DSKPROCORP25", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF1120X = OpenFromHeader(objHeader, "1120X");
+            Assert.IsType<BeldaRixF1120X>(ctlF1120X);
+            string strLine = null;
+            System.Windows.Forms.Timer tmrOverride = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrOverride.Tick += (sender, e) =>
+            {
+                NorsaVo.BelvaLor.jalriFenFedOverride frmOverride = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenFedOverride>().FirstOrDefault(frm => frm.Visible);
+                if (frmOverride != null)
+                {
+                    tmrOverride.Stop();
+                    strLine = string.Join("|", AllLabels(frmOverride).Select(lblLine => lblLine.Text));
+                    frmOverride.Close();
+                }
+            };
+            tmrOverride.Start();
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtPaid = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlF1120X, "txtTaxDepositOrPaid");
+            typeof(Infragistics.Win.UltraWinEditors.EditorButtonControlBase).GetMethod("OnEditorButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(txtPaid, new object[] { new Infragistics.Win.UltraWinEditors.EditorButtonEventArgs(txtPaid.ButtonsRight[0]) });
+            tmrOverride.Dispose();
+            Assert.Contains("Tax deposited or paid", strLine);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> AllLabels(Control ctlParent)
+        {
+            return ctlParent.Controls.Cast<Control>().SelectMany(ctl => new[] { ctl }.Concat(AllLabels(ctl))).Where(ctl => ctl is Label);
+        }
+
+        [Fact]
+        public void Form1122ReportsAWrongEinThenSavesASubsidiaryThatTheDeleteScreenRemoves()
+        {
+            OpenClientFile("DSKPROCORP26", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF1122 = OpenFromHeader(objHeader, "1122");
+            Assert.IsType<BeldaRixF1122>(ctlF1122);
+            Click(ctlF1122, "cmd1122Add");
+            Find<CheckBox>(ctlF1122, "chkCurrentYrInd").Checked = true;
+            SetText(ctlF1122, "txtParentCompanyName", "ACME WIDGETS INC");
+            SetText(ctlF1122, "txtParentEIN", "123456789");
+            SetText(ctlF1122, "txtSubsiCompanyName", "ACME SUB INC");
+            SetText(ctlF1122, "txtSubsiEIN", "12345");
+            SetText(ctlF1122, "txtSubsiAddress", "1 MAIN ST");
+            SetText(ctlF1122, "txtSubsiCity", "AUSTIN");
+            SetValue(ctlF1122, "cboSubsiState", "TX");
+            SetText(ctlF1122, "txtSubsiZip", "78701");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlF1122, "cmdSave");
+            Assert.Contains(BraneNo.getErrorMessage("EinErr"), strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select form_1122ID from form_1122").Rows.Count);
+
+            SetText(ctlF1122, "txtSubsiEIN", "123456789");
+            strErrors = CloseNextErrorList();
+            Click(ctlF1122, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+
+            ctlF1122 = OpenFromHeader(objHeader, "1122");
+            DataGridView dgvSubsidiaries = Find<DataGridView>(ctlF1122, "dgv1122Summary");
+            Assert.Equal(new object[] { "ACME SUB INC" }, dgvSubsidiaries.Rows.Cast<DataGridViewRow>().Select(dgvr => dgvr.Cells[0].Value).ToArray());
+            // With one subsidiary listed, the delete screen asks once and deletes it.
+            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
+                if (frmConfirm != null) { tmrConfirm.Stop(); Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick(); }
+            };
+            tmrConfirm.Start();
+            ctlF1122.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select form_1122ID from form_1122").Rows.Count);
+        }
     }
 }
