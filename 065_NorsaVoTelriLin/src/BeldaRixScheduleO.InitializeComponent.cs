@@ -18,6 +18,14 @@ namespace NorsaVo.TelriLin
             {
                 txtDate.InputMask = "nnnnnnnn";
             }
+            // Line 4, the kind of termination, sits in the panel through which the plan boxes of line 3 enable it.
+            this.pnlLine4.Bounds = System.Drawing.Rectangle.Union(this.chkTrmntAprtVlntryInd.Bounds, this.chkTrmntAprtInvlntryInd.Bounds);
+            foreach (System.Windows.Forms.CheckBox chkLine4 in new[] { this.chkTrmntAprtVlntryInd, this.chkTrmntAprtInvlntryInd })
+            {
+                chkLine4.Location = new System.Drawing.Point(chkLine4.Left - this.pnlLine4.Left, chkLine4.Top - this.pnlLine4.Top);
+                this.pnlLine4.Controls.Add(chkLine4);
+            }
+            this.gbxScheduleO.Controls.Add(this.pnlLine4);
             this.chkParentSubsidiGrpInd.Click += new System.EventHandler(this.chkParentSubsidiGrpInd_Click);
             this.chkBrotherSisGrpInd.Click += new System.EventHandler(this.chkBrotherSisGrpInd_Click);
             this.chkCombinedGrpInd.Click += new System.EventHandler(this.chkCombinedGrpInd_Click);
