@@ -1130,5 +1130,24 @@ namespace NorsaVo.Tests
             tmrConfirm.Dispose();
             Assert.Equal(0, XMLFormConnect.XMLQuery("select form_1122ID from form_1122").Rows.Count);
         }
+
+        [Fact]
+        public void ScheduleOLine4IsOpenOnlyWhileLine3TerminatesThePlan()
+        {
+            OpenClientFile("DSKPROCORP27", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlSchO = OpenFromHeader(objHeader, "O");
+            CheckBox chkVoluntary = Find<CheckBox>(ctlSchO, "chkTrmntAprtVlntryInd");
+            Assert.True(chkVoluntary.Visible);
+            foreach (string strPlan in new[] { "chkAdoptApprotPlanInd", "chkTerminateApprotPlanInd", "chkAmendApprotPlanInd", "chkTermiAdoptApprplanInd" })
+            {
+                CheckBox chkPlan = Find<CheckBox>(ctlSchO, strPlan);
+                // A click checks the box, as the user's does.
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chkPlan, new object[] { EventArgs.Empty });
+                bool blnTerminates = strPlan.StartsWith("chkTermi");
+                Assert.Equal(blnTerminates, chkVoluntary.Enabled);
+                Assert.Equal(blnTerminates, Find<CheckBox>(ctlSchO, "chkTrmntAprtInvlntryInd").Enabled);
+            }
+        }
     }
 }
