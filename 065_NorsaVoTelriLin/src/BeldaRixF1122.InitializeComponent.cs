@@ -13,6 +13,9 @@ namespace NorsaVo.TelriLin
             this.F1122ID.Visible = false;
             // The summary lists only the stored subsidiaries: it offers no row for a new entry.
             this.dgv1122Summary.AllowUserToAddRows = false;
+            // It stands on the screen, where the code puts its buttons below it, not in the entry group
+            // box that the code hides while it lists the subsidiaries.
+            this.Controls.Add(this.dgv1122Summary);
         }
     }
 }

@@ -1117,6 +1117,7 @@ namespace NorsaVo.Tests
 
             ctlF1122 = OpenFromHeader(objHeader, "1122");
             DataGridView dgvSubsidiaries = Find<DataGridView>(ctlF1122, "dgv1122Summary");
+            Assert.True(dgvSubsidiaries.Visible);
             Assert.Equal(new object[] { "ACME SUB INC" }, dgvSubsidiaries.Rows.Cast<DataGridViewRow>().Select(dgvr => dgvr.Cells[0].Value).ToArray());
             // With one subsidiary listed, the delete screen asks once and deletes it.
             System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer() { Interval = 50 };
