@@ -11,8 +11,9 @@ namespace NorsaVo.TelriLin
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.F1122ID.Visible = false;
-            // The summary lists only the stored subsidiaries: it offers no row for a new entry.
-            this.dgv1122Summary.AllowUserToAddRows = false;
+            // The summary is a list of the stored subsidiaries, picked a whole row at a time: it offers no
+            // row for a new entry.
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgv1122Summary, this.dgv1122Summary.Bounds);
             // It stands on the screen, where the code puts its buttons below it, not in the entry group
             // box that the code hides while it lists the subsidiaries.
             this.Controls.Add(this.dgv1122Summary);

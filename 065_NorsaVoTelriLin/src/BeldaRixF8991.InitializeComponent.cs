@@ -14,9 +14,10 @@ namespace NorsaVo.TelriLin
             this.F8991AddnQuesID.Visible = false;
             this.cmdParCorpEntityInfo.Click += new System.EventHandler(this.cmdParCorpEntityInfo_Click);
             this.chkF8991AggrUndrSec59AInd.Click += new System.EventHandler(this.chkF8991AggrUndrSec59AInd_Click);
-            // The summaries list only the stored entries: they offer no row for a new entry.
-            this.dgvOtherApportSummary.AllowUserToAddRows = false;
-            this.dgvPartVSummay.AllowUserToAddRows = false;
+            // The summaries are lists of the stored entries, picked a whole row at a time: they offer no
+            // row for a new entry.
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvOtherApportSummary, this.dgvOtherApportSummary.Bounds);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvPartVSummay, this.dgvPartVSummay.Bounds);
         }
     }
 }

@@ -39,10 +39,11 @@ namespace NorsaVo.TelriLin
             this.chkTrmntAprtVlntryInd.Click += new System.EventHandler(this.chkTrmntAprtVlntryInd_Click);
             this.chkTrmntAprtInvlntryInd.Click += new System.EventHandler(this.chkTrmntAprtInvlntryInd_Click);
             this.Click += new System.EventHandler(this.BeldaRixScheduleO_Click);
-            // The summaries list only the stored members: they offer no row for a new entry.
-            this.dgvTaxableIncApportSummary.AllowUserToAddRows = false;
-            this.dgvIncTaxApportSummary.AllowUserToAddRows = false;
-            this.dgvOtherApportSummary.AllowUserToAddRows = false;
+            // The summaries are lists of the stored members, picked a whole row at a time: they offer no
+            // row for a new entry.
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvTaxableIncApportSummary, this.dgvTaxableIncApportSummary.Bounds);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvIncTaxApportSummary, this.dgvIncTaxApportSummary.Bounds);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.List(this.dgvOtherApportSummary, this.dgvOtherApportSummary.Bounds);
         }
     }
 }

@@ -1089,7 +1089,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Form1122ReportsAWrongEinThenSavesASubsidiaryThatTheDeleteScreenRemoves()
+        public void Form1122ReportsAWrongEinThenListsTheSavedSubsidiaryThatDeleteRemoves()
         {
             OpenClientFile("DSKPROCORP26", "");
             BeldaRixFormHdr objHeader = ShowHeader();
@@ -1119,7 +1119,8 @@ namespace NorsaVo.Tests
             DataGridView dgvSubsidiaries = Find<DataGridView>(ctlF1122, "dgv1122Summary");
             Assert.True(dgvSubsidiaries.Visible);
             Assert.Equal(new object[] { "ACME SUB INC" }, dgvSubsidiaries.Rows.Cast<DataGridViewRow>().Select(dgvr => dgvr.Cells[0].Value).ToArray());
-            // With one subsidiary listed, the delete screen asks once and deletes it.
+            // The subsidiary picked by a click on its name, Delete asks once and deletes it.
+            dgvSubsidiaries.CurrentCell = dgvSubsidiaries.Rows[0].Cells[0];
             System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer() { Interval = 50 };
             tmrConfirm.Tick += (sender, e) =>
             {
@@ -1127,7 +1128,7 @@ namespace NorsaVo.Tests
                 if (frmConfirm != null) { tmrConfirm.Stop(); Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick(); }
             };
             tmrConfirm.Start();
-            ctlF1122.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Click(ctlF1122, "cmd1122Delete");
             tmrConfirm.Dispose();
             Assert.Equal(0, XMLFormConnect.XMLQuery("select form_1122ID from form_1122").Rows.Count);
         }
