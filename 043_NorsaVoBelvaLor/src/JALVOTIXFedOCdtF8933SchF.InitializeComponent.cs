@@ -4,12 +4,14 @@ namespace NorsaVo.BelvaLor
     {
         /// <summary>
         /// The designer part of this class is not in the commit: its controls are created and
-        /// laid out plainly, and the handlers named after them are attached as the designer does.
+        /// laid out plainly, and the handlers named after them are attached as the designer does; the
+        /// link carries the form it opens.
         /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.lblF8933SchE.Tag = "8933SCHE";
         }
     }
 }

@@ -112,6 +112,14 @@ namespace NorsaVo.Tests
             Find<UltraButton>(ctlScreen, strName).PerformClick();
         }
 
+        /// <summary>Follows a link label as a click on its text does.</summary>
+        private static void ClickLink(Control ctlScreen, string strName)
+        {
+            LinkLabel llblLink = Find<LinkLabel>(ctlScreen, strName);
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(llblLink, new object[] { new LinkLabelLinkClickedEventArgs(llblLink.Links[0]) });
+        }
+
         /// <summary>Opens a new copy of the screen in the host, as the header does.</summary>
         private T Open<T>() where T : Control, new()
         {
@@ -511,6 +519,14 @@ namespace NorsaVo.Tests
             jalriFenFedF965SchH frmAgain = new jalriFenFedF965SchH(int.Parse(Value("select f965_sep_catgry_scheduleID from f965_sep_catgry_schedule", "f965_sep_catgry_scheduleID")));
             Assert.Equal(400, BraneNo.FormatAmount(Find<Control>(frmAgain, "txtF965SchhCyNotPassThruElrevan").Text));
             Assert.Equal("SCRATCH", Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmAgain, "txtF965SchhCyNotPassThruElrevan").ButtonsRight[0].Key);
+        public void Form8936And8933LinksHandTheHeaderTheFormsTheyOpen()
+        {
+            JALVOTIXFedOCdtF8936 objF8936 = Open<JALVOTIXFedOCdtF8936>();
+            ClickLink(objF8936, "llblForm3800");
+            Assert.Equal("LINKCTRL#3800", BraneNo.gstrPRONextUserCtrlName);
+
+            ClickLink(Open<JALVOTIXFedOCdtF8933>(), "lblF8933SchE");
+            Assert.Equal("LINKCTRL#8933SCHE", BraneNo.gstrPRONextUserCtrlName);
         }
     }
 }
