@@ -528,5 +528,18 @@ namespace NorsaVo.Tests
             ClickLink(Open<JALVOTIXFedOCdtF8933>(), "lblF8933SchE");
             Assert.Equal("LINKCTRL#8933SCHE", BraneNo.gstrPRONextUserCtrlName);
         }
+    
+
+        [Fact]
+        public void Form8936SavesWithNoCityToPickAnd8933And8941OfferTheirCarryforwardButtons()
+        {
+            Func<string> strErrors = CloseNextErrorList();
+            Click(Open<JALVOTIXFedOCdtF8936>(), "cmdF8936Save");
+            Assert.Null(strErrors());
+            Assert.NotNull(Value("select form_8936ID from form_8936", "form_8936ID"));
+
+            Assert.True(Find<UltraButton>(Open<JALVOTIXFedOCdtF8933>(), "cmdAddCryFwdOver").Enabled);
+            Assert.True(Find<UltraButton>(Open<JALVOTIXFedOcdtF8941>(), "cmdAddCryFwdOver").Enabled);
+        }
     }
 }
