@@ -7,6 +7,7 @@ namespace NorsaVo.BelvaLor
         /// laid out plainly, and the handlers named after them are attached as the designer does; the
         /// links carry the forms they open, and the allocation city stands in the panel that
         /// opens it.
+        /// Its lists, as the designed screens' are, offer no new-entry row.
         /// </summary>
         private void InitializeComponent()
         {
@@ -19,6 +20,9 @@ namespace NorsaVo.BelvaLor
             this.cboAlocCity.Location = new System.Drawing.Point(0, 0);
             this.pnlAlocCity.Controls.Add(this.cboAlocCity);
             this.gbxF8936Inputs.Controls.Add(this.pnlAlocCity);
+            this.dgvF8936Summary.AllowUserToAddRows = false;
+            this.dgvEinElrevanSummary.AllowUserToAddRows = false;
+            this.dgvCryFwdOverSummary.AllowUserToAddRows = false;
         }
     }
 }

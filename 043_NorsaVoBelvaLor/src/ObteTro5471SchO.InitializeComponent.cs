@@ -9,6 +9,7 @@ namespace NorsaVo.BelvaLor
         /// laid out plainly. The list of the schedules stands at the top with the explanation
         /// below it; the inputs of a schedule, which take their place while one is added or
         /// edited, hold the six lists of its parts; the record IDs stay hidden.
+        /// Its lists, as the designed screens' are, offer no new-entry row.
         /// </summary>
         private void InitializeComponent()
         {
@@ -32,6 +33,11 @@ namespace NorsaVo.BelvaLor
                 colID.Visible = false;
             }
             this.gbxF5471SchO.Top = 165;
+            foreach (System.Windows.Forms.DataGridView dgvList in new System.Windows.Forms.DataGridView[] {
+                this.dgvUSOffDirInfo, this.dgvUSShareHolderInfo, this.dgvOffDirPart2SecB, this.dgvAcquisitionOfStock, this.dgvDispositionofStock, this.dgvTransferorInfo })
+            {
+                dgvList.AllowUserToAddRows = false;
+            }
         }
     }
 }

@@ -541,5 +541,20 @@ namespace NorsaVo.Tests
             Assert.True(Find<UltraButton>(Open<JALVOTIXFedOCdtF8933>(), "cmdAddCryFwdOver").Enabled);
             Assert.True(Find<UltraButton>(Open<JALVOTIXFedOcdtF8941>(), "cmdAddCryFwdOver").Enabled);
         }
+    
+
+        [Fact]
+        public void Form8936ListsOnlyTheStoredCreditsAndDeletesTheOneSelected()
+        {
+            XMLFormConnect.XMLQuery("insert into oth_cdt_ein_elrevan where form_type='F8936' & oth_cdt_ein='201234567' & oth_cdt_elrevan='300' & oth_cdt_desc=''");
+            JALVOTIXFedOCdtF8936 objF8936 = Open<JALVOTIXFedOCdtF8936>();
+            DataGridView dgvEntities = Find<DataGridView>(objF8936, "dgvEinElrevanSummary");
+            Assert.Equal(1, dgvEntities.Rows.Count);
+
+            dgvEntities.Rows[0].Selected = true;
+            WhenShown<talsaNorNew>(frmConfirm => Click(frmConfirm, "cmdWarningYes"));
+            Click(objF8936, "cmdDelete");
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select oth_cdt_ein_elrevanID from oth_cdt_ein_elrevan").Rows.Count);
+        }
     }
 }
