@@ -5,7 +5,8 @@ namespace NorsaVo.BelvaLor
         /// <summary>
         /// The designer part of this class is not in the commit: its controls are created and
         /// laid out plainly, and the handlers named after them are attached as the designer does.
-        /// Its lists, as the designed screens' are, offer no new-entry row.
+        /// Its lists, as the designed screens' are, offer no new-entry row, and its inputs stand
+        /// in their panel.
         /// </summary>
         private void InitializeComponent()
         {
@@ -15,6 +16,23 @@ namespace NorsaVo.BelvaLor
             this.dgv8933SBLn1Summay.AllowUserToAddRows = false;
             this.dgv8933SBLn10Summay.AllowUserToAddRows = false;
             this.dgv8933SBLn9Summay.AllowUserToAddRows = false;
+            // The inputs of a schedule stand in their panel below the list and its buttons: the
+            // code shows the panel on Add and Edit and puts Save, Cancel and the line buttons in it.
+            // The box the layout put them in is named by nothing else, and is left off the page.
+            this.Controls.Remove(this.gbxFormOverrideMsg);
+            this.gbxForm8933SchBInputs.Bounds = new System.Drawing.Rectangle(0, 250, this.gbxFormOverrideMsg.Width, this.gbxFormOverrideMsg.Height);
+            System.Windows.Forms.Control[] ctlInputs = new System.Windows.Forms.Control[this.gbxFormOverrideMsg.Controls.Count];
+            this.gbxFormOverrideMsg.Controls.CopyTo(ctlInputs, 0);
+            foreach (System.Windows.Forms.Control ctlInput in ctlInputs)
+            {
+                if (ctlInput != this.dgvF8933SchBSummary)
+                {
+                    this.gbxForm8933SchBInputs.Controls.Add(ctlInput);
+                }
+            }
+            this.dgvF8933SchBSummary.Bounds = new System.Drawing.Rectangle(10, 10, 600, 200);
+            this.Controls.Add(this.dgvF8933SchBSummary);
+            this.Controls.Add(this.gbxForm8933SchBInputs);
         }
     }
 }

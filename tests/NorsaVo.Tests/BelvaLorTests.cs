@@ -540,6 +540,12 @@ namespace NorsaVo.Tests
 
             Assert.True(Find<UltraButton>(Open<JALVOTIXFedOCdtF8933>(), "cmdAddCryFwdOver").Enabled);
             Assert.True(Find<UltraButton>(Open<JALVOTIXFedOcdtF8941>(), "cmdAddCryFwdOver").Enabled);
+
+            // Schedule B's Add shows its inputs, with the Save that the code puts among them.
+            XMLFormConnect.XMLQuery("insert into form_8933 where f8933_name='CARBON CO'");
+            JALVOTIXFedOCdtF8933SchB objSchB = Open<JALVOTIXFedOCdtF8933SchB>();
+            Click(objSchB, "cmdF8933SchBAdd");
+            Assert.True(Find<UltraButton>(objSchB, "cmdSave").Parent.Visible);
         }
     
 
