@@ -409,6 +409,8 @@ namespace NorsaVo.Tests
             Assert.Contains(BraneNo.getErrorMessage("StateErr"), strErrors());
             Assert.Contains(BraneNo.getErrorMessage("ZipErr"), strErrors());
             Assert.Equal("3", Find<UltraOptionSet>(objF3468, "rdoP1ProjWageAppInd").Value);
+        }
+
         /// <summary>Picks the first Form 8865 from the screen's pick list, as its link does.</summary>
         private static void PickFirstForm8865(Control ctlScreen)
         {
@@ -519,6 +521,9 @@ namespace NorsaVo.Tests
             jalriFenFedF965SchH frmAgain = new jalriFenFedF965SchH(int.Parse(Value("select f965_sep_catgry_scheduleID from f965_sep_catgry_schedule", "f965_sep_catgry_scheduleID")));
             Assert.Equal(400, BraneNo.FormatAmount(Find<Control>(frmAgain, "txtF965SchhCyNotPassThruElrevan").Text));
             Assert.Equal("SCRATCH", Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmAgain, "txtF965SchhCyNotPassThruElrevan").ButtonsRight[0].Key);
+        }
+
+        [Fact]
         public void Form8936And8933LinksHandTheHeaderTheFormsTheyOpen()
         {
             JALVOTIXFedOCdtF8936 objF8936 = Open<JALVOTIXFedOCdtF8936>();
