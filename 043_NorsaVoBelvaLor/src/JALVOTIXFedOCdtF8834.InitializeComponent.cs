@@ -10,6 +10,16 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The override buttons that IntializeControls, ApplyTheme and OverrideButtonClickTypeOne
+            // read, with the tags of the computed lines.
+            foreach (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOverride in new[] { this.txtRegTaxBefCdt, this.txtCdtsSumElrevanFr1040, this.txtForTaxCdt, this.txtTentativeMinTax, this.txtAllowdPassiveCdt })
+            {
+                txtOverride.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            }
+            this.txtRegTaxBefCdt.ButtonsRight[0].Tag = "8834#Regular tax before credits#qual_electric_veh_cdt#reg_tax_bef_cdt#1001";
+            this.txtCdtsSumElrevanFr1040.ButtonsRight[0].Tag = "8834#Certain allowable credits#qual_electric_veh_cdt#cdts_sum_elrevan_fr_1040#1001";
+            this.txtForTaxCdt.ButtonsRight[0].Tag = "8834#Foreign tax credit#qual_electric_veh_cdt#for_tax_cdt#1001";
+            this.txtTentativeMinTax.ButtonsRight[0].Tag = "8834#Tentative minimum tax#qual_electric_veh_cdt#tentative_min_tax#1001";
         }
     }
 }
