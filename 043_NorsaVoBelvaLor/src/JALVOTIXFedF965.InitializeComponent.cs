@@ -10,6 +10,21 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The pass-through links name their table, themselves, the type column and its value.
+            this.llblPyPassThru.Tag = "corp_statements#llblPyPassThru#type#965PYPASSTHRU";
+            this.llblPyDedPassThru.Tag = "corp_statements#llblPyDedPassThru#type#965PYDETPASSTHRU";
+            // The links to other forms name the form they open.
+            this.llblJALVOTIXFedF965OrdInc.Tag = "ORDINCFRMOTHPART";
+            this.llb2JALVOTIXFedF965OrdInc.Tag = "ORDINCFRMOTHPART";
+            this.llblK11041.Tag = "K1F";
+            this.llblK11041_2.Tag = "K1F";
+            this.llblK11065.Tag = "K1P";
+            this.llblK11065_2.Tag = "K1P";
+            this.llblK11120S.Tag = "K1S";
+            this.llblK11120S_2.Tag = "K1S";
+            this.llblForm965Schs.Tag = "965SCHS";
+            this.llblPyPassThru.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.MultipleEntryInputLinkClicked);
+            this.llblPyDedPassThru.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.MultipleEntryInputLinkClicked);
         }
     }
 }
