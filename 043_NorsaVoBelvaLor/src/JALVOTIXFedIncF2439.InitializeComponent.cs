@@ -10,6 +10,9 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The links name the form they open.
+            this.llbl1040Pg2.Tag = "1040PG2";
+            this.llblSchD.Tag = "D";
         }
     }
 }

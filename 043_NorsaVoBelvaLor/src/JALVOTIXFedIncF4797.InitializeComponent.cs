@@ -10,6 +10,16 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The links name the form they open.
+            this.llbl4835.Tag = "4835";
+            this.llblSchD.Tag = "D";
+            this.llbl1040Pg1.Tag = "1040PG1";
+            this.llbl6252.Tag = "6252";
+            this.llbl6198.Tag = "6198";
+            this.llbl4255.Tag = "4255";
+            this.llbl8829.Tag = "8829";
+            this.llbl8824.Tag = "8824";
+            this.llblMainHome.Tag = "MAINHOME";
         }
     }
 }

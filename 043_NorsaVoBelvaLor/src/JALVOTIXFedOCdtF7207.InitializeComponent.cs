@@ -10,6 +10,9 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The links name the form they open.
+            this.llbl3800.Tag = "3800";
+            this.llbl8582CR.Tag = "8582CR";
         }
     }
 }

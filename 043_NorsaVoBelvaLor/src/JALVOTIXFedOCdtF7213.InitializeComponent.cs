@@ -12,6 +12,9 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The links name the form they open.
+            this.llbl8582CR.Tag = "8582CR";
+            this.llbl3800.Tag = "3800";
             this.gbxpart3.Text = "Part III";
             this.gbxpart3.Bounds = new System.Drawing.Rectangle(10, this.gbxForm7213.Height - 40, 740, 270);
             this.dgvEinElrevanSummary.Location = new System.Drawing.Point(10, 20);

@@ -10,6 +10,12 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The links name the form they open.
+            this.llbl1120s.Tag = "K1S";
+            this.llbl1065.Tag = "K1P";
+            this.llbl1041.Tag = "K1F";
+            this.llbl8582CR.Tag = "8582CR";
+            this.llbl3800.Tag = "3800";
         }
     }
 }

@@ -10,6 +10,10 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The links name the form they open; the explanation link names its form, title, type and line.
+            this.llbl8582CR.Tag = "8582CR";
+            this.llbl3800.Tag = "3800";
+            this.llblExpl.Tag = "8820#Explanation#LN2a#LN2a";
         }
     }
 }

@@ -10,6 +10,15 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The links name the form they open.
+            this.llblForm8834.Tag = "8834";
+            this.llblForm8801.Tag = "8801";
+            this.llblForm3800.Tag = "3800";
+            this.llblForm6251.Tag = "6251";
+            this.llblForm1116.Tag = "1116";
+            this.llblForm8910.Tag = "8910";
+            this.llblForm8911.Tag = "8911";
+            this.llbl1040Pg2.Tag = "1040PG2";
             this.dgvF8912InvestInfo.Click += new System.EventHandler(this.dgvF8912InvestInfo_Click);
         }
     }
