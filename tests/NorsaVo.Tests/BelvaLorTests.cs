@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinMaskedEdit;
 using JALVOTIXDump;
 using JALVOTIXEncryptionDecryption;
 using NorsaVo.BelvaLor;
@@ -566,6 +567,62 @@ namespace NorsaVo.Tests
             WhenShown<talsaNorNew>(frmConfirm => Click(frmConfirm, "cmdWarningYes"));
             Click(objF8936, "cmdDelete");
             Assert.Equal(0, XMLFormConnect.XMLQuery("select oth_cdt_ein_elrevanID from oth_cdt_ein_elrevan").Rows.Count);
+        }
+
+        [Fact]
+        public void Form8082ListsItsNoticesOnTheScreenAndAddsEditsAndDeletesThem()
+        {
+            JALVOTIXFedF8082 objF8082 = Open<JALVOTIXFedF8082>();
+            DataGridView dgvNotices = Find<DataGridView>(objF8082, "dgvF8082InfoSummary");
+            Assert.Same(objF8082, dgvNotices.Parent);
+            Click(objF8082, "cmdF8082Add");
+            SetText(objF8082, "txtNamePassThrghEnty", "ALPHA LP");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF8082, "cmdSave");
+
+            Assert.Contains("Identification", strErrors());
+            SetText(objF8082, "txtEINPassThrghEnty", "201234567");
+            string[] strPeriod = { "01", "01", "2025", "12", "31", "2025" };
+            string[] strCombos = { "cboBegTaxmonPassThrghEnty", "cboBegTaxdayPassThrghEnty", "cboBegTaxyrPassThrghEnty", "cboEndTaxmonPassThrghEnty", "cboEndTaxdayPassThrghEnty", "cboEndTaxyrPassThrghEnty" };
+            for (int i = 0; i < strCombos.Length; i++)
+            {
+                Find<UltraComboEditor>(objF8082, strCombos[i]).Value = strPeriod[i];
+            }
+            Click(objF8082, "cmdSave");
+            Assert.Equal("ALPHA LP", Value("select name_pass_thrgh_enty from form_8082", "name_pass_thrgh_enty"));
+
+            objF8082 = Open<JALVOTIXFedF8082>();
+            dgvNotices = Find<DataGridView>(objF8082, "dgvF8082InfoSummary");
+            Assert.Equal(1, dgvNotices.Rows.Count);
+            dgvNotices.Rows[0].Selected = true;
+            Click(objF8082, "cmdF8082Edit");
+            Assert.Equal("201234567", Find<Control>(objF8082, "txtEINPassThrghEnty").Text);
+            WhenShown<talsaNorNew>(frmConfirm => Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick());
+            dgvNotices.Rows[0].Selected = true;
+            Click(objF8082, "cmdF8082Delete");
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select form_8082ID from form_8082").Rows.Count);
+        }
+
+        [Fact]
+        public void Form8834OpensInThe1120WithItsOverrideButtonsAndTheirTags()
+        {
+            JALVOTIXFedOCdtF8834 objF8834 = Open<JALVOTIXFedOCdtF8834>();
+
+            Assert.False(Find<UltraMaskedEdit>(objF8834, "txtAllowdPassiveCdt").ButtonsRight[0].Visible);
+            Assert.Equal("qual_electric_veh_cdt", Find<UltraMaskedEdit>(objF8834, "txtRegTaxBefCdt").ButtonsRight[0].Tag.ToString().Split('#')[2]);
+        }
+
+        [Fact]
+        public void Form965AndTheCreditScreensLinksNameTheFormsTheyOpen()
+        {
+            JALVOTIXFedF965 objF965 = Open<JALVOTIXFedF965>();
+            Assert.Equal("Attach Schedule", Find<LinkLabel>(objF965, "llblPyPassThru").Text);
+
+            LinkLabel llbl3800 = Find<LinkLabel>(Open<JALVOTIXFedOCdtF5884>(), "llbl3800");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(llbl3800, new object[] { new LinkLabelLinkClickedEventArgs(llbl3800.Links[0]) });
+            Assert.Equal("LINKCTRL#3800", BraneNo.gstrPRONextUserCtrlName);
+            BraneNo.gstrPRONextUserCtrlName = "";
         }
     }
 }
