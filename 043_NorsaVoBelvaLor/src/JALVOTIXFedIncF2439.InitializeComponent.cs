@@ -10,6 +10,8 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The list selects whole rows, which Edit and Delete read, and offers no new-entry row.
+            JALVOTIXFedPlainLayout.List(this.dgvForm2439Summary, this.dgvForm2439Summary.Bounds);
             // The links name the form they open.
             this.llbl1040Pg2.Tag = "1040PG2";
             this.llblSchD.Tag = "D";

@@ -10,6 +10,8 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The list selects whole rows, which Edit and Delete read, and offers no new-entry row.
+            JALVOTIXFedPlainLayout.List(this.dgvF4797Part1Summary, this.dgvF4797Part1Summary.Bounds);
             // The links name the form they open.
             this.llbl4835.Tag = "4835";
             this.llblSchD.Tag = "D";

@@ -10,6 +10,8 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The list selects whole rows, which Edit and Delete read, and offers no new-entry row.
+            JALVOTIXFedPlainLayout.List(this.dgvF8275Summary, this.dgvF8275Summary.Bounds);
         }
     }
 }

@@ -11,6 +11,8 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The list selects whole rows, which Edit and Delete read, and offers no new-entry row.
+            JALVOTIXFedPlainLayout.List(this.dgvF982Summary, this.dgvF982Summary.Bounds);
             foreach (System.Windows.Forms.Control ctlInput in this.gbxF982Inputs.Controls)
             {
                 if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)

@@ -9,6 +9,11 @@ namespace NorsaVo.BelvaLor
         private void InitializeComponent()
         {
             JALVOTIXFedPlainLayout.Build(this, null);
+            // The lists select whole rows, which Edit and Delete read, and offer no new-entry row.
+            foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvCryFwdOverSummary, this.dgvlBusiInfoSummay, this.dgvEinElrevanSummary })
+            {
+                JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
+            }
             this.rdoSec280CInd.ValueChanged += new System.EventHandler(this.rdoSec280CInd_ValueChanged);
             this.chkF6765Asc730DirIndYes.Click += new System.EventHandler(this.chkF6765Asc730DirIndYes_Click);
             this.chkF6765Asc730DirIndNo.Click += new System.EventHandler(this.chkF6765Asc730DirIndNo_Click);

@@ -10,6 +10,11 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The lists select whole rows, which Edit and Delete read, and offer no new-entry row.
+            foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvF8609ASummary, this.dgvEinElrevanSummary, this.dgvCryFwdOverSummary })
+            {
+                JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
+            }
             // The links name the form they open.
             this.llbl1120s.Tag = "K1S";
             this.llbl1065.Tag = "K1P";

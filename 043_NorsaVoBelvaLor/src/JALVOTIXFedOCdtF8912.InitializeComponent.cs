@@ -10,6 +10,11 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The lists select whole rows, which Edit and Delete read, and offer no new-entry row.
+            foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvF8912CREBInfo, this.dgvF8912CUSIPInfo, this.dgvF8912InvestInfo })
+            {
+                JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
+            }
             // The links name the form they open.
             this.llblForm8834.Tag = "8834";
             this.llblForm8801.Tag = "8801";
