@@ -624,5 +624,19 @@ namespace NorsaVo.Tests
             Assert.Equal("LINKCTRL#3800", BraneNo.gstrPRONextUserCtrlName);
             BraneNo.gstrPRONextUserCtrlName = "";
         }
+
+        [Fact]
+        public void Form5884ListsItsPassThroughCreditsWithoutANewEntryRowAndDeletesTheOneClicked()
+        {
+            XMLFormConnect.XMLQuery("insert into oth_cdt_ein_elrevan where form_type='F5884' & oth_cdt_ein='201234567' & oth_cdt_elrevan='300' & oth_cdt_desc=''");
+            JALVOTIXFedOCdtF5884 objF5884 = Open<JALVOTIXFedOCdtF5884>();
+            DataGridView dgvEntities = Find<DataGridView>(objF5884, "dgvEinElrevanSummary");
+            Assert.Equal(1, dgvEntities.Rows.Count);
+
+            dgvEntities.CurrentCell = dgvEntities.Rows[0].Cells[0];
+            WhenShown<talsaNorNew>(frmConfirm => Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick());
+            Click(objF5884, "cmdDelete");
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select oth_cdt_ein_elrevanID from oth_cdt_ein_elrevan").Rows.Count);
+        }
     }
 }
