@@ -38,12 +38,17 @@ namespace NorsaVo.BelvaLor
             cmdF8082SecADelete.Click += new System.EventHandler(this.dgvF8082SummaryDelete_Click);
             JALVOTIXFedPlainLayout.List(this.dgvF8082InfoSummary, this.dgvF8082InfoSummary.Bounds);
             JALVOTIXFedPlainLayout.List(this.dgvF8082Summary, this.dgvF8082Summary.Bounds);
+            foreach (Infragistics.Win.Misc.UltraButton cmdList in new[] { cmdF8082Add, cmdF8082Edit, cmdF8082Delete, cmdF8082SecAAdd, cmdF8082SecAEdit, cmdF8082SecADelete })
+            {
+                cmdList.Size = new System.Drawing.Size(100, 24);
+            }
             JALVOTIXFedPlainLayout.Place(this.gbxF8082, cmdF8082SecAAdd, cmdF8082SecAEdit, cmdF8082SecADelete);
-            this.Controls.Remove(this.gbxF8082);
-            this.gbxF8082.Controls.Remove(this.dgvF8082InfoSummary);
-            JALVOTIXFedPlainLayout.Place(this, this.dgvF8082InfoSummary, cmdF8082Add, cmdF8082Edit, cmdF8082Delete);
-            this.gbxF8082.Top = cmdF8082Delete.Bottom + 8;
-            this.Controls.Add(this.gbxF8082);
+            this.dgvF8082InfoSummary.Location = new System.Drawing.Point(10, 10);
+            cmdF8082Add.Location = new System.Drawing.Point(this.dgvF8082InfoSummary.Right + 10, 10);
+            cmdF8082Edit.Location = new System.Drawing.Point(cmdF8082Add.Left, 40);
+            cmdF8082Delete.Location = new System.Drawing.Point(cmdF8082Add.Left, 70);
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.dgvF8082InfoSummary, cmdF8082Add, cmdF8082Edit, cmdF8082Delete });
+            this.gbxF8082.Top = this.dgvF8082InfoSummary.Bottom + 10;
             this.Height = this.gbxF8082.Bottom + 20;
         }
     }
