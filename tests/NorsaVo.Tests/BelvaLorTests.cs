@@ -638,5 +638,15 @@ namespace NorsaVo.Tests
             Click(objF5884, "cmdDelete");
             Assert.Equal(0, XMLFormConnect.XMLQuery("select oth_cdt_ein_elrevanID from oth_cdt_ein_elrevan").Rows.Count);
         }
+
+        [Fact]
+        public void Form8611OpensABlankBuildingInACorporationsReturn()
+        {
+            JALVOTIXFedGARLALIO8611 objF8611 = Open<JALVOTIXFedGARLALIO8611>();
+            Click(objF8611, "cmdForm8611Add");
+
+            Assert.False(Find<UltraButton>(objF8611, "cmdForm8611Add").Enabled);
+            Assert.Equal("", Find<Control>(objF8611, "txtF8611BuildAddress").Text);
+        }
     }
 }
