@@ -15,6 +15,14 @@ namespace NorsaVo.BelvaLor
             {
                 JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
             }
+            // The city list and its caption stand in their panel, which the allocation code enables
+            // only for a state that has a list of cities.
+            this.pnlAlocCity.Bounds = new System.Drawing.Rectangle(0, this.cboAlocCity.Top, this.cboAlocCity.Right, this.cboAlocCity.Height + 4);
+            this.cboAlocCity.Parent.Controls.Add(this.pnlAlocCity);
+            this.lblAlocCity.Top -= this.pnlAlocCity.Top;
+            this.cboAlocCity.Top = 0;
+            this.pnlAlocCity.Controls.Add(this.lblAlocCity);
+            this.pnlAlocCity.Controls.Add(this.cboAlocCity);
             // The links name the form they open.
             this.llblForm3800.Tag = "3800";
             this.llblForm8582CR.Tag = "8582CR";
