@@ -648,5 +648,28 @@ namespace NorsaVo.Tests
             Assert.False(Find<UltraButton>(objF8611, "cmdForm8611Add").Enabled);
             Assert.Equal("", Find<Control>(objF8611, "txtF8611BuildAddress").Text);
         }
+
+        [Fact]
+        public void Form8911SavesWithNoCityWhenItsStateHasNoListOfCities()
+        {
+            JALVOTIXFedOCdtF8911 objF8911 = Open<JALVOTIXFedOCdtF8911>();
+            string strErrors = null;
+            System.Windows.Forms.Timer tmrErrors = new System.Windows.Forms.Timer { Interval = 50 };
+            tmrErrors.Tick += (sender, e) =>
+            {
+                foreach (valvaNix frmErrors in Application.OpenForms.OfType<valvaNix>().Where(frm => frm.Visible).ToArray())
+                {
+                    strErrors = Find<RichTextBox>(frmErrors, "rtbErrorMsg").Text;
+                    frmErrors.Close();
+                }
+            };
+            tmrErrors.Start();
+            Click(objF8911, "cmdJALVOTIXSaveandContinue");
+            tmrErrors.Stop();
+
+            Assert.Null(strErrors);
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select form_8911ID from form_8911").Rows.Count);
+            Assert.False(Find<UltraComboEditor>(Open<JALVOTIXFedOCdtF8911>(), "cboAlocCity").Enabled);
+        }
     }
 }
