@@ -34,6 +34,17 @@ namespace NorsaVo.ZentaNex.OR
             OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label(), this.llblGeneralInfo = new System.Windows.Forms.LinkLabel());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTOR40";
+            this.llblGeneralInfo.Tag = "GI";
+            this.llblScheduleOA.Tag = "ORASC";
+            this.llblScheduleOA1.Tag = "ORASC";
+            this.llblScheduleOA2.Tag = "ORASC";
+            this.llblScheduleOA3.Tag = "ORASC";
+            this.llblScheduleOA4.Tag = "ORASC";
+            this.llblScheduleOA5.Tag = "ORASC";
+            this.llblScheduleD.Tag = "ORD";
+            this.llblScheduleORA.Tag = "ORA";
+            this.llblScheduleORPTE.Tag = "ORPTE";
+            this.llblFedPenIncWksht.Tag = "ORFEDPEN";
             this.txtOrCurrentYrPayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrEic.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrElrevanAppyPriorYrElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
@@ -113,6 +124,7 @@ namespace NorsaVo.ZentaNex.OR
             OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label(), this.llblGeneralInfo = new System.Windows.Forms.LinkLabel());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTORSchdA";
+            this.llblGeneralInfo.Tag = "GI";
             this.txtOrIntBonds.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrIntUsBonds.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrRetIncomeCdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));

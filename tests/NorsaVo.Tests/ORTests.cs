@@ -262,5 +262,16 @@ namespace NorsaVo.Tests
             foreach (string strFigure in new[] { "JANE", "BEAVER", "\n52000\n", "\n2600\n", "\n40\n" })
                 Assert.Contains(strFigure, strForm);
         }
+
+        [Fact]
+        public void FormOR40sLinksOpenTheScreensTheyName()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID><or_fed_adincome>52000</or_fed_adincome></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            Control ctl40 = ClickMenu(objOR, "OR40");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<LinkLabel>(ctl40, "llblScheduleD"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Assert.True(ctl40.IsDisposed);
+            Assert.IsType<NorsaVo.ZentaNex.OR.OLTSTORD>(ShownScreen(objOR));
+        }
     }
 }
