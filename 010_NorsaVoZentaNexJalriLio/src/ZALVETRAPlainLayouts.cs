@@ -11,6 +11,10 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNH1120";
+            this.llblNHBETCDTWKST.Tag = "NHBETCDTWKST";
+            this.llblNHDP132.Tag = "NHDP132";
+            this.llblNHDP160.Tag = "NHDP160";
+            this.llblNHDP80.Tag = "NHDP80";
             ZALVETRAPlainButtons.AddMessageBox(this, this.gbxFormOverrideMsg, this.lblWarning);
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtNh112013BusExp, this.txtNh1120AddBusExp, this.txtNh1120AdjGainLoss, this.txtNh1120DedAssistPay, this.txtNh1120DedBasIncr, this.txtNh1120DedBusExp, this.txtNh1120DepAmorFed, this.txtNh1120ElrevanIncAssets, this.txtNh1120ExmpincRelexps, this.txtNh1120FedNonRecogIRC, this.txtNh1120FrgndivGrsup, this.txtNh1120IncfrantaxAddn, this.txtNh1120IntusObli, this.txtNh1120QualiinvcapRet, this.txtNh1120ResearchContri, this.txtNh1120SepentyPassloss, this.txtNh1120WageAdj);
             ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNh1120Bet, this.txtNh1120CdtsallowFrmrsa, this.txtNh1120DedOtherItem, this.txtNh1120FedTaxInc, this.txtNh1120NhnetnolDedn, this.txtNh1120OtherDeduction);
@@ -24,6 +28,10 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNHBET";
+            this.llblNHBET801.Tag = "NHBET801";
+            this.llblNHBET802.Tag = "NHBET802";
+            this.llblNHBET803.Tag = "NHBET803";
+            this.llblNHDP160.Tag = "NHDP160";
             ZALVETRAPlainButtons.AddMessageBox(this, this.gbxFormOverrideMsg, this.lblWarning);
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtNhBetTotStatCdtsSC, this.txtNhCdtwkstBetcdtavail1yr, this.txtNhCdtwkstBetcdtavail2yr, this.txtNhCdtwkstBetcdtavail3yr, this.txtNhCdtwkstBetcdtavail4yr, this.txtNhCdtwkstBetcdtavail5yr, this.txtNhCdtwkstBetcdtavail6yr, this.txtNhCdtwkstCuryrbptliab1yr, this.txtNhCdtwkstCuryrbptliab2yr, this.txtNhCdtwkstCuryrbptliab3yr, this.txtNhCdtwkstCuryrbptliab4yr, this.txtNhCdtwkstCuryrbptliab5yr, this.txtNhCdtwkstCuryrbptliab6yr, this.txtNhCdtwkstEigPriAppCrd, this.txtNhCdtwkstEigPriSumCrd, this.txtNhCdtwkstNinPriAppCrd, this.txtNhCdtwkstNinPriSumCrd, this.txtNhCdtwkstSevPriAppCrd, this.txtNhCdtwkstSevPriSumCrd, this.txtNhCdtwkstTaxPaidamntSumCdt, this.txtNhCdtwkstTenpriAppcrd, this.txtNhCdtwkstTenpriSumcrd);
             ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNhBetCompenwagesPaid, this.txtNhBetDivPaid, this.txtNhBetIntrstPaid, this.txtNhBetTotStatCdts, this.txtNhCdtwkstTaxPaidamntAppCdt);
@@ -37,6 +45,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNHBTSUMM";
+            this.llblNHBET.Tag = "NHBET";
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtNhBtsummCdtcryoverPriyr, this.txtNhBtsummPaidwithOrgret, this.txtNhBtsummTaxpaidWithext, this.txtNhBtsummTotcuryrEstipay);
             ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNhBtsummBetstatNetcdts, this.txtNhBtsummBptstatNetcdts, this.txtNhBtsummUnderpayEstitax);
         }

@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.NH
                 this.Controls.Add(GenerateMenuStrip());
             lblRefundMeterEvent.LocationChanged += new EventHandler(this.lblRefundMeterEvent_LocationChanged);
             lblIntializeEvent.LocationChanged += new EventHandler(this.lblIntializeEvent_LocationChanged);
+            SplitInput.Panel2.ControlRemoved += new ControlEventHandler(this.SplitInputPanel2_ControlRemoved);
             OpenScreen(new ZALVETRADP10PG1());
         }
 
@@ -115,6 +116,21 @@ namespace NorsaVo.ZentaNex.NH
             XMLFormConnect.LoadFileContentToMemory();
             SplitInput.Panel2.Controls.Clear();
             SplitInput.Panel2.Controls.Add(ctlScreen);
+        }
+
+        /// <summary>
+        /// A screen's link disposes the screen with "LINKCTRL#" and its tag, "NH" and the form
+        /// ("NHDP80"); the screen of part 010 named after that form opens, if the commit holds it.
+        /// </summary>
+        private void SplitInputPanel2_ControlRemoved(object sender, ControlEventArgs e)
+        {
+            if (!BraneNo.gstrPRONextUserCtrlName.StartsWith("LINKCTRL#"))
+                return;
+            string strTag = BraneNo.gstrPRONextUserCtrlName.Split('#')[1];
+            BraneNo.gstrPRONextUserCtrlName = "";
+            Type typScreen = typeof(ZALVETRA1120).Assembly.GetType(typeof(ZALVETRA1120).Namespace + ".ZALVETRA" + strTag.Substring(2));
+            if (typScreen != null)
+                OpenScreen((Control)Activator.CreateInstance(typScreen));
         }
 
         /// <summary>

@@ -318,5 +318,15 @@ namespace NorsaVo.Tests
 
             Assert.Equal(new[] { "Refund $" + BraneNo.SummaryFieldFmtAmount("0"), "Amount You Owe $" + BraneNo.SummaryFieldFmtAmount("35") }, strLines);
         }
+
+        [Fact]
+        public void TheBusinessProfitsTaxsLinkToDP80OpensDP80()
+        {
+            OLTSTNH objNH = OpenNewHampshireReturn();
+            Control ctlBPT = OpenFromMenu(objNH, "infrStateBPT");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<LinkLabel>(ctlBPT, "llblNHDP80"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Assert.True(ctlBPT.IsDisposed);
+            Assert.IsType<ZALVETRADP80>(ShownScreen(objNH));
+        }
     }
 }
