@@ -41,6 +41,24 @@ namespace NorsaVo.ZentaNex.NM
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "GALREVANPITCR";
+            this.llbSCHRPD41227.Tag = "SCHRPD41227";
+            this.llbSCHRPD41228.Tag = "SCHRPD41228";
+            this.llblSCHRPD41243.Tag = "SCHRPD41243";
+            this.llbSCHRPD41246.Tag = "SCHRPD41246";
+            this.llbSCHRPD41281.Tag = "SCHRPD41281";
+            this.llbSCHRPD41282.Tag = "SCHRPD41282";
+            this.llbSCHRPD41301.Tag = "SCHRPD41301";
+            this.llbSCHRPD41317.Tag = "SCHRPD41317";
+            this.llbSCHRPD41320.Tag = "SCHRPD41320";
+            this.llbSCHRPD41326.Tag = "SCHRPD41326";
+            this.llbSCHRPD41329.Tag = "SCHRPD41329";
+            this.llbSCHRPD41334.Tag = "SCHRPD41334";
+            this.llbSCHRPD41346.Tag = "SCHRPD41346";
+            this.llbSCHRPD41361.Tag = "SCHRPD41361";
+            this.llbSCHRPD41372.Tag = "SCHRPD41372";
+            this.llbSCHRPD41386.Tag = "SCHRPD41386";
+            this.llblFormPIT4.Tag = "PIT4";
+            this.llblFormPIT5.Tag = "PIT5";
         }
     }
 
