@@ -60,6 +60,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "frmSTNYGenMultipleEntry";
+            this.txtPrimaryElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtSpouseElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtRuntime3Elrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtRuntime4Elrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
         }
     }
 }

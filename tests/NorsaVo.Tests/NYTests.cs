@@ -151,5 +151,29 @@ namespace NorsaVo.Tests
             }
             Assert.True(strFailed == "", strFailed);
         }
+
+        [Fact]
+        public void IT641sScheduleEAddOpensItsEntryDialog()
+        {
+            OLTSTNY objNY = OpenNewYorkReturn();
+            ((ToolStripMenuItem)((ToolStrip)objNY.Controls["msStateHeader"]).Items["infrStateCredits"]).DropDownItems["infrStateIT641"].PerformClick();
+            Func<Control, Control[]> funAll = null;
+            funAll = ctlParent => ctlParent.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(funAll(ctlChild))).ToArray();
+            SYRONOFormIT641 ctlIT641 = funAll(objNY).OfType<SYRONOFormIT641>().Single();
+            string strTitle = null;
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrClose.Tick += delegate
+            {
+                Form frmEntry = Application.OpenForms.OfType<frmSTNYGenMultipleEntry>().FirstOrDefault();
+                if (frmEntry == null) return;
+                tmrClose.Stop();
+                strTitle = frmEntry.Text;
+                frmEntry.Close();
+            };
+            tmrClose.Start();
+            ((UltraButton)typeof(SYRONOFormIT641).GetField("cmd641SchEAdd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlIT641)).PerformClick();
+            tmrClose.Stop();
+            Assert.Equal("Form IT 641", strTitle);
+        }
     }
 }
