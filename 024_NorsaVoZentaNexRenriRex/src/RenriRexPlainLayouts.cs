@@ -12,6 +12,8 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "RenriRexN30Page1";
+            this.llblScheduleJ.Tag = "";
+            this.lblFormN288a.Tag = "";
             foreach (System.Windows.Forms.Control ctlInput in this.gbxHIState.Controls)
             {
                 if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)
@@ -43,6 +45,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "RenriRexN30Page2";
+            this.llblScheduleO.Tag = "HIN30SCHO";
             foreach (System.Windows.Forms.Control ctlInput in this.gbxHISCrop.Controls)
             {
                 if (ctlInput is Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)
