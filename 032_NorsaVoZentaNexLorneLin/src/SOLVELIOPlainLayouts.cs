@@ -111,6 +111,16 @@ namespace NorsaVo.ZentaNex.WV
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTWVIT140";
+            this.llblScheduleMAdd.Tag = "WVSCHM";
+            this.llblScheduleMSub.Tag = "WVSCHM";
+            this.llblScheduleT.Tag = "WVSCHT";
+            this.llblWVIT210.Tag = "WVIT210";
+            this.llblWVMV1.Tag = "WVMV1";
+            this.llblWVSB1.Tag = "WVSB1";
+            this.llblWVSchNFA.Tag = "WVSCHNFA";
+            this.llblWVScheduleUT.Tag = "WVSCHUT";
+            this.llblWVheptc.Tag = "WVHEPTC";
+            this.llblWVsctc.Tag = "WVSCHSCTC";
             SOLVELIOPlainLayout.Choices(this.rdoWvChildrenTrustFund, "5", "$5", "25", "$25", "100", "$100", "0", "Other amount");
             SOLVELIOPlainLayout.AddOverride(this.txtWvAdditionsToIncome, "WV IT-140", "Additions to income", "wv_it140", "wv_additions_to_income");
             SOLVELIOPlainLayout.AddOverride(this.txtWvDeductionsToIncome, "WV IT-140", "Subtractions from income", "wv_it140", "wv_deductions_to_income");
