@@ -12,6 +12,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTCA199P1";
+            this.llblSt3509.Tag = "3509";
+            this.llblStpart2ln8.Tag = "";
+            this.llblStpart2ln18.Tag = "";
         }
     }
 
