@@ -12,6 +12,14 @@ namespace NorsaVo.ZentaNex.AZ
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "TELBEVIA140NR";
+            this.llblGeneralInfo.Tag = "GI";
+            this.llblFrm301lnk1.Tag = "CR301";
+            this.llblFrmclaimofright.Tag = "AZCLAIMRIGHT";
+            this.llblAZWorkSheet.Tag = "ADJ";
+            this.llblchardedwrksht.Tag = "";
+            this.llblDFE.Tag = "";
+            this.lblMCTCP.Tag = "";
+            this.linkLabel1.Tag = "";
             this.txtAZAgricltureContribution.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtAZAidEduFunds.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtAZChildAbuseFund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
