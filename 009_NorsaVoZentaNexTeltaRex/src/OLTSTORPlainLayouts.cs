@@ -124,6 +124,20 @@ namespace NorsaVo.ZentaNex.OR
             OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label(), this.llblGeneralInfo = new System.Windows.Forms.LinkLabel());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTORSchdA";
+            // The plain layout gives dgvORRefcrdt the columns declared after it that are dgvORsubtraction's.
+            foreach (System.Windows.Forms.DataGridViewColumn column in new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn1, this.OrsubElrevan, this.SubID })
+            {
+                this.dgvORRefcrdt.Columns.Remove(column);
+                this.dgvORsubtraction.Columns.Add(column);
+            }
+            this.dgvORaddition.AllowUserToAddRows = false;
+            this.dgvOROthStcrdt.AllowUserToAddRows = false;
+            this.dgvORStdcrdt.AllowUserToAddRows = false;
+            this.dgvORCarrycrdt.AllowUserToAddRows = false;
+            this.dgvORRecapcrdt.AllowUserToAddRows = false;
+            this.dgvORRefcrdt.AllowUserToAddRows = false;
+            this.dgvORsubtraction.AllowUserToAddRows = false;
+            this.dgvORModification.AllowUserToAddRows = false;
             this.llblGeneralInfo.Tag = "GI";
             this.txtOrIntBonds.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrIntUsBonds.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));

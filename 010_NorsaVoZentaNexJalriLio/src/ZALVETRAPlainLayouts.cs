@@ -11,6 +11,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNH1120";
+            this.dgvStateMultiTrans.AllowUserToAddRows = false;
             this.llblNHBETCDTWKST.Tag = "NHBETCDTWKST";
             this.llblNHDP132.Tag = "NHDP132";
             this.llblNHDP160.Tag = "NHDP160";

@@ -80,6 +80,7 @@ namespace NorsaVo.ZentaNex.NM
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "GALREVANRPD41358";
+            this.dgv41358.AllowUserToAddRows = false;
         }
     }
 }

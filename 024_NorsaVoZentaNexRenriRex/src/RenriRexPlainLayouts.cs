@@ -45,6 +45,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "RenriRexN30Page2";
+            this.dgvHISchC.AllowUserToAddRows = false;
             this.llblScheduleO.Tag = "HIN30SCHO";
             foreach (System.Windows.Forms.Control ctlInput in this.gbxHISCrop.Controls)
             {

@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.WV
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTWVScheduleNRW2";
+            this.dgvWVSchNRW2Summary.AllowUserToAddRows = false;
             SOLVELIOPlainLayout.Choices(this.rdoWvNrW2TypeInd, "I", "Nonresident individual", "O", "Nonresident organization");
         }
     }
@@ -189,6 +190,14 @@ namespace NorsaVo.ZentaNex.WV
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTWVScheduleOBDAVIO";
+            // The plain layout gives dgvWVSchOBDAVIOAnnCdt the columns declared after it that are dgvWVSchOBDAVIOCdtRecap's.
+            foreach (System.Windows.Forms.DataGridViewColumn column in new System.Windows.Forms.DataGridViewColumn[] { this.wv_obdavio_recap_beg_bal, this.wv_obdavio_recap_corp_inc, this.wv_obdavio_recap_pers_inc, this.wv_obdavio_recap_alloc_own, this.wv_obdavio_recap_flm_sold, this.wv_obdavio_cdt_recapID })
+            {
+                this.dgvWVSchOBDAVIOAnnCdt.Columns.Remove(column);
+                this.dgvWVSchOBDAVIOCdtRecap.Columns.Add(column);
+            }
+            this.dgvWVSchOBDAVIOAnnCdt.AllowUserToAddRows = false;
+            this.dgvWVSchOBDAVIOCdtRecap.AllowUserToAddRows = false;
             SOLVELIOPlainLayout.Choices(this.rdoWvObdavioCdtSourceInd, "0", "Film production company", "1", "Allocated by a pass-through entity", "2", "Purchased", "3", "Allocated and purchased");
         }
     }

@@ -32,6 +32,14 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(this.gbxCAH100Part2, this.txtca_H100a_DivPayer, this.txtca_H100a_DivPayee, this.txtTotDivRecev, this.txtPercOwnerDiv, this.txtQualifyDivPerc);
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTCAH100";
+            this.dgvCAH100Part1.AllowUserToAddRows = false;
+            this.dgvCAH100Part2.AllowUserToAddRows = false;
+            // The plain layout gives dgvCAH100Part1 the columns declared after it that are dgvCAH100Part2's.
+            foreach (System.Windows.Forms.DataGridViewColumn column in new System.Windows.Forms.DataGridViewColumn[] { this.payer2, this.payee2, this.ca_ccorp_H100aID })
+            {
+                this.dgvCAH100Part1.Columns.Remove(column);
+                this.dgvCAH100Part2.Columns.Add(column);
+            }
             this.dgvCAH100Part1.SetBounds(10, 30, 600, 90);
             this.dgvCAH100Part2.Size = new System.Drawing.Size(600, 90);
             this.gbxCAH100Part1.Location = new System.Drawing.Point(10, 160);

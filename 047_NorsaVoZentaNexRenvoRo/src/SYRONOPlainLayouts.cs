@@ -10,6 +10,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "SYRONOFormIT135";
+            this.dgvNY135.AllowUserToAddRows = false;
         }
     }
 
@@ -30,6 +31,13 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "SYRONOGenIT607";
+            this.dgvNYSchB.AllowUserToAddRows = false;
+            // The plain layout gives dgvNYSchC the columns declared after it that are dgvNYSchB's.
+            foreach (System.Windows.Forms.DataGridViewColumn column in new System.Windows.Forms.DataGridViewColumn[] { this.EntityName, this.Type, this.EIN, this.IT607SchBId })
+            {
+                this.dgvNYSchC.Columns.Remove(column);
+                this.dgvNYSchB.Columns.Add(column);
+            }
         }
     }
 
@@ -40,6 +48,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "SYRONOGenIT612";
+            this.dgvIT612SchB.AllowUserToAddRows = false;
+            this.dgvNYSchF.AllowUserToAddRows = false;
         }
     }
 
@@ -50,6 +60,14 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "SYRONOGenIT613";
+            this.dgvNY613SchC.AllowUserToAddRows = false;
+            this.dgvNY613SchE.AllowUserToAddRows = false;
+            // The plain layout gives dgvNY613SchE the columns declared after it that are dgvNY613SchC's.
+            foreach (System.Windows.Forms.DataGridViewColumn column in new System.Windows.Forms.DataGridViewColumn[] { this.EntityName, this.Type, this.EIN, this.F613SchCId })
+            {
+                this.dgvNY613SchE.Columns.Remove(column);
+                this.dgvNY613SchC.Columns.Add(column);
+            }
         }
     }
 

@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.AZ
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "TELBEVIAGeneralInfo";
+            this.dgvPartYearStateInfo.AllowUserToAddRows = false;
             // The screen creates these buttons itself.
             this.dgvPartYearStateInfoAdd.Dispose();
             this.cmdAZGenSave.Dispose();

@@ -175,5 +175,34 @@ namespace NorsaVo.Tests
             tmrClose.Stop();
             Assert.Equal("Form IT 641", strTitle);
         }
+
+        /// <summary>IT-613 as the NY menu opens it, its return holding the given records.</summary>
+        private SYRONOGenIT613 OpenIT613(string strExtraXml)
+        {
+            OLTSTNY objNY = OpenNewYorkReturn(strExtraXml);
+            ((ToolStripMenuItem)((ToolStrip)objNY.Controls["msStateHeader"]).Items["infrStateCredits"]).DropDownItems["infrStateIT613"].PerformClick();
+            Func<Control, Control[]> funAll = null;
+            funAll = ctlParent => ctlParent.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(funAll(ctlChild))).ToArray();
+            return funAll(objNY).OfType<SYRONOGenIT613>().Single();
+        }
+
+        [Fact]
+        public void IT613sScheduleEListOffersNoNewEntryRowToEdit()
+        {
+            SYRONOGenIT613 ctlIT613 = OpenIT613("");
+            DataGridView dgvSchE = Find<DataGridView>(ctlIT613, "dgvNY613SchE");
+            foreach (DataGridViewRow drRow in dgvSchE.Rows) drRow.Selected = true;
+            ((UltraButton)typeof(SYRONOGenIT613).GetField("cmdSchEEdit", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlIT613)).PerformClick();
+            Assert.Equal(0, dgvSchE.Rows.Count);
+        }
+
+        [Fact]
+        public void IT613sScheduleCListsTheSavedEntityWithItsRecordID()
+        {
+            SYRONOGenIT613 ctlIT613 = OpenIT613("<ny_othcr_corp_info><ny_othcr_corp_infoID>1001</ny_othcr_corp_infoID><ny_othcorp_form_name>613</ny_othcorp_form_name><ny_othcorp_name>HUDSON PARTNERS</ny_othcorp_name><ny_othcorp_type>P</ny_othcorp_type><ny_othcorp_ein>123456789</ny_othcorp_ein></ny_othcr_corp_info>");
+            DataGridView dgvSchC = Find<DataGridView>(ctlIT613, "dgvNY613SchC");
+            Assert.Equal("HUDSON PARTNERS", dgvSchC.Rows[0].Cells["EntityName"].Value);
+            Assert.Equal("1001", dgvSchC.Rows[0].Cells["F613SchCId"].Value);
+        }
     }
 }
