@@ -671,5 +671,36 @@ namespace NorsaVo.Tests
             Assert.Equal(1, XMLFormConnect.XMLQuery("select form_8911ID from form_8911").Rows.Count);
             Assert.False(Find<UltraComboEditor>(Open<JALVOTIXFedOCdtF8911>(), "cboAlocCity").Enabled);
         }
+
+        [Fact]
+        public void Form8908SavesWithNoAllocationCityAndAddsAHomeAddressThroughItsPart3Button()
+        {
+            JALVOTIXFedOCdtF8908 objF8908 = Open<JALVOTIXFedOCdtF8908>();
+            foreach (string strQuestion in new[] { "rdoF8908EligContrInd", "rdoF8908BasisResiInd", "rdoF8908IssueCertifInd" })
+            {
+                Find<UltraOptionSet>(objF8908, strQuestion).CheckedIndex = 0;
+            }
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF8908, "cmdSave");
+            Assert.Null(strErrors());
+            Assert.Equal("1", Value("select f8908_elig_contr_ind from form_8908", "f8908_elig_contr_ind"));
+
+            WhenShown<jalriFenFedOCdF8908QualHomeAddr>(frmAddress =>
+            {
+                SetText(frmAddress, "txtF8908P3Address", "1 O'HARE PLAZA, SUITE 4");
+                SetText(frmAddress, "txtF8908P3City", "NEW YORK");
+                Find<UltraComboEditor>(frmAddress, "cboF8908P3State").Value = "NY";
+                SetText(frmAddress, "txtF8908P3Zip", "10001");
+                Click(frmAddress, "cmdJALVOTIXSaveandContinue");
+            });
+            Click(objF8908, "cmdAddPart3Info");
+
+            Assert.Equal("1 O'HARE PLAZA, SUITE 4", Value("select f8908_p3_address from f8908_qual_home_addr", "f8908_p3_address"));
+            objF8908 = Open<JALVOTIXFedOCdtF8908>();
+            DataGridView dgvHomes = Find<DataGridView>(objF8908, "dgvF8908P3Summary");
+            Assert.Equal(1, dgvHomes.Rows.Count);
+            Assert.Equal("NEW YORK", dgvHomes.Rows[0].Cells[0].Value);
+            Assert.Equal(0, Find<UltraOptionSet>(objF8908, "rdoF8908EligContrInd").CheckedIndex);
+        }
     }
 }
