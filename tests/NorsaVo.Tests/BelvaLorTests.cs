@@ -702,5 +702,34 @@ namespace NorsaVo.Tests
             Assert.Equal("NEW YORK", dgvHomes.Rows[0].Cells[0].Value);
             Assert.Equal(0, Find<UltraOptionSet>(objF8908, "rdoF8908EligContrInd").CheckedIndex);
         }
+
+        [Fact]
+        public void Form4562OpensAddsRejectsAShortActivityNameEditsAndDeletes()
+        {
+            XMLFormConnect.XMLQuery("insert into ccorp_return where ccorp_name='ACME FARMS INC'");
+            JALVOTIXFedIncF4562 objF4562 = Open<JALVOTIXFedIncF4562>();
+            Click(objF4562, "cmdF4562Add");
+            SetText(objF4562, "txtCorpBusiActivityName", "SAW");
+            SetText(objF4562, "txtLn17MacrsDedInp", "1200");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF4562, "cmdSave");
+            Assert.Contains("valid business or activity name", strErrors());
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select main_frm4562ID from main_frm4562").Rows.Count);
+
+            SetText(objF4562, "txtCorpBusiActivityName", "SAWMILL");
+            Click(objF4562, "cmdSave");
+            objF4562 = Open<JALVOTIXFedIncF4562>();
+            DataGridView dgvForms = Find<DataGridView>(objF4562, "dgvF4562Summary");
+            Assert.Equal(1, dgvForms.Rows.Count);
+            dgvForms.Rows[0].Selected = true;
+            Click(objF4562, "cmdF4562Edit");
+            Assert.Equal("SAWMILL", Find<Control>(objF4562, "txtCorpBusiActivityName").Text);
+            Assert.Equal("1200.00", Find<Control>(objF4562, "txtLn17MacrsDedInp").Text);
+
+            WhenShown<talsaNorNew>(frmConfirm => Click(frmConfirm, "cmdWarningYes"));
+            Click(objF4562, "cmdF4562Delete");
+            Assert.Equal(0, dgvForms.Rows.Count);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select main_frm4562ID from main_frm4562").Rows.Count);
+        }
     }
 }
