@@ -504,10 +504,10 @@ namespace NorsaVo.TelriLin
                 break;
 
 
-              // Form 4562 screen, taken from the corporate general forms namespace.
+              // Form 4562 screen, this program's own (part 043); the corporate-forms library's stays a stand-in.
               case "4562":
 
-                NorsaVo.FenleTix.ObteTroF4562 objObteTroF4562 = new NorsaVo.FenleTix.ObteTroF4562();
+                NorsaVo.BelvaLor.JALVOTIXFedIncF4562 objObteTroF4562 = new NorsaVo.BelvaLor.JALVOTIXFedIncF4562();
 
                 objObteTroF4562.Dock = System.Windows.Forms.DockStyle.Fill;
 

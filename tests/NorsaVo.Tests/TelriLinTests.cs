@@ -1151,5 +1151,16 @@ namespace NorsaVo.Tests
                 Assert.Equal(blnTerminates, Find<CheckBox>(ctlSchO, "chkTrmntAprtInvlntryInd").Enabled);
             }
         }
+
+        [Fact]
+        public void Form4562OpensFromTheCorporateHeaderAsItsScreenAndAddsAForm()
+        {
+            OpenClientFile("DSKPROCORP4562", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF4562 = OpenFromHeader(objHeader, "4562");
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedIncF4562>(ctlF4562);
+            Click(ctlF4562, "cmdF4562Add");
+            Assert.True(Find<GroupBox>(ctlF4562, "gbxF4562Inputs").Visible);
+        }
     }
 }
