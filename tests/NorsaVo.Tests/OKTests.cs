@@ -426,5 +426,37 @@ namespace NorsaVo.Tests
             ctlSchedule = ClickMenu(objOK, "511NRSCHPG1");
             Assert.Equal("80", BraneNo.FormatAmount(Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOkStNRBIncTaxRefund").Text).ToString());
         }
+
+        [Fact]
+        public void Form511EICAndSchedulePage2OpenInAThemeWithTheOverrideAndScratchPadButtonsOfTheirLines()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            File.Delete(Path.Combine(mstrFolder, "Exception", "JALVOTIXException.txt"));
+            PribeNia.CurrentThemeColor = "RED";
+            PribeNia.AssignThemeColor();
+            try
+            {
+                Control ctlEIC = ClickMenu(objOK, "OK511EIC");
+                Assert.Equal("OLTSTOK511EIC", ctlEIC.Name);
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWages = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlEIC, "txtOkFedWagesSalTips");
+                Assert.EndsWith("#ok_eic_wksht#ok_fed_wages_sal_tips#1001", txtWages.ButtonsRight[0].Tag.ToString());
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtWagesPy = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlEIC, "txtOkFedWagesSalTipsPy");
+                Assert.Equal("SCRATCH", txtWagesPy.ButtonsRight[0].Key);
+                Assert.Contains("#ok_eic_wksht#ok_fed_wages_sal_tips_py#", txtWagesPy.ButtonsRight[0].Tag.ToString());
+
+                Control ctlSchedule = ClickMenu(objOK, "511SCHPG2");
+                Assert.Equal("OLTSTOK511SchPg2", ctlSchedule.Name);
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtFoster = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOk511CFosterDed");
+                Assert.Equal("SCRATCH", txtFoster.ButtonsRight[0].Key);
+                Assert.Contains("#ok_schds_511#ok_511C_foster_ded#", txtFoster.ButtonsRight[0].Tag.ToString());
+                Assert.Equal("", ExceptionLog());
+            }
+            finally
+            {
+                PribeNia.CurrentThemeColor = "DEFAULT";
+                PribeNia.AssignThemeColor();
+            }
+        }
     }
 }
