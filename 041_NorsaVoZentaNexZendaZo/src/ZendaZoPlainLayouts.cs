@@ -1,6 +1,7 @@
 // The designer parts of the CA Form 199 page 1 and Schedule H screens, whose InitializeComponent
 // the commit lacks: their controls are created and laid out plainly
-// (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout); Schedule H's part 2 fields stand in their own box and
+// (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout); Form 199's lines get their scratch-pad and override
+// buttons; Schedule H's part 2 fields stand in their own box and
 // its two lists on the screen, where its code shows, hides and moves them. Each screen's own code
 // sets up, fills, checks and saves them as it does designed ones.
 namespace NorsaVo.ZentaNex.OLTSTCACCorp
@@ -15,6 +16,18 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             this.llblSt3509.Tag = "3509";
             this.llblStpart2ln8.Tag = "";
             this.llblStpart2ln18.Tag = "";
+            // The scratch-pad and override buttons of the lines whose scratch pad or override the
+            // screen shows, tagged form#line#table#field#parent as the designed CA screens tag them.
+            this.txtcaGrossReceipts.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Gross receipts#ca_ccorp_f199#ca_gross_receipts#1001" });
+            this.txtcaCCGrossDues.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Gross dues and assessments#ca_ccorp_f199#ca_gross_dues#1001" });
+            this.txtcaCCGrossContri.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Gross contributions, gifts and grants#ca_ccorp_f199#ca_gross_contri#1001" });
+            this.txtcaCCCostGoods.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Cost of goods sold#ca_ccorp_f199#ca_cost_goods#1001" });
+            this.txtcaCCCostOtherbasis.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Cost or other basis#ca_ccorp_f199#ca_cost_oth_basis#1001" });
+            this.txtcaCCTotPayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Total payments#ca_ccorp_f199#ca_tot_payment#1001" });
+            this.txtcaCCPenInterest.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Penalties and interest#ca_ccorp_f199#ca_pan_interest#1001" });
+            this.txtcaCCUseTax.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Use tax#ca_ccorp_f199#ca_usetax#1001" });
+            this.txtcaCCgrossSalesSour.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton() { Tag = "CA 199#Gross sales#ca_ccorp_f199#ca_gross_sal_sour#1001" });
+            this.txtcaCCTotExpenses.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton() { Tag = "CA 199#Total expenditures#ca_ccorp_f199#ca_tot_expendis#1001" });
         }
     }
 

@@ -151,5 +151,34 @@ namespace NorsaVo.Tests
             Host(ctlScheduleD);
             Assert.Equal("OFFICE BUILDING", Find<DataGridView>(ctlScheduleD, "dgvCASchdeuleD").Rows[0].Cells[0].Value);
         }
+
+        [Fact]
+        public void Form199Page1OpensInAThemeWithTheScratchPadAndOverrideButtonsOfItsLines()
+        {
+            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID><ca_corp_form_type_ind>1</ca_corp_form_type_ind></ca_ccorp_100>");
+            OLTSTCACCorp ctlCA = new OLTSTCACCorp();
+            frmHost.Controls.Add(ctlCA);
+            frmHost.Show();
+            SplitContainer splitNaviInput = Find<SplitContainer>(ctlCA, "SplitNaviInput");
+            PribeNia.CurrentThemeColor = "RED";
+            PribeNia.AssignThemeColor();
+            try
+            {
+                splitNaviInput.Panel2.Controls.Clear();
+                typeof(OLTSTCACCorp).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "199PG1" });
+                Control ctlForm199 = splitNaviInput.Panel2.Controls[0];
+                UltraMaskedEdit txtGrossReceipts = Find<UltraMaskedEdit>(ctlForm199, "txtcaGrossReceipts");
+                Assert.Equal("SCRATCH", txtGrossReceipts.ButtonsRight[0].Key);
+                Assert.Contains("#ca_ccorp_f199#ca_gross_receipts#", txtGrossReceipts.ButtonsRight[0].Tag.ToString());
+                UltraMaskedEdit txtTotExpenses = Find<UltraMaskedEdit>(ctlForm199, "txtcaCCTotExpenses");
+                Assert.NotEqual("SCRATCH", txtTotExpenses.ButtonsRight[0].Key);
+                Assert.EndsWith("#ca_ccorp_f199#ca_tot_expendis#1001", txtTotExpenses.ButtonsRight[0].Tag.ToString());
+            }
+            finally
+            {
+                PribeNia.CurrentThemeColor = "DEFAULT";
+                PribeNia.AssignThemeColor();
+            }
+        }
     }
 }
