@@ -1,6 +1,7 @@
 // The designer part of the Oregon estimated tax screen (OR-40-V / 1040-ES), which the commit lacks: the
 // controls that the screen's code uses, declared from that use, created and laid out plainly
-// (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout); the boxes whose right button the code reads get one.
+// (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout); the boxes whose right button the code reads get one, and
+// the bank panels hold the bank choice and the bank details that the code enables through them.
 namespace NorsaVo.ZentaNex.OR
 {
     partial class OLTSTOR1040ES
@@ -109,6 +110,9 @@ namespace NorsaVo.ZentaNex.OR
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTOR1040ES";
+            // The bank choice, and the bank details that the code empties when the choice is off.
+            OLTSTORPlainLayout.Panel(this.gbx1040ESBankInd, this.rdoor1040esbankind);
+            OLTSTORPlainLayout.Panel(this.gbx1040ESBank, this.rdoaccounttype, this.txtroutingnbr, this.txtroutingnbrRetype, this.txtAccountNumber, this.txtAccountNumberRetype);
             this.or_adjgrs_nxt_yr.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.or_fed_add_nxt_yr.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.or_fed_sub_nxt_yr.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));

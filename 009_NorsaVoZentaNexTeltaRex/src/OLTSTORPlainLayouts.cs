@@ -1,7 +1,8 @@
 // The designer parts of the OR screens whose InitializeComponent the commit lacks (Form OR-40,
 // Schedule OR-D, Forms OR-24-3, OR-LTD-AP, OR-TM and OR-TM-AP, Schedule OR-ASC): their controls are
 // created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), and the boxes whose right
-// button the screens' code reads get one (the override's); the screens' own code sets up, fills,
+// button the screens' code reads get one (the override's), and the panels that their code shows or
+// enables hold the controls it names with them; the screens' own code sets up, fills,
 // checks and saves them as it does designed ones.
 namespace NorsaVo.ZentaNex.OR
 {
@@ -23,6 +24,31 @@ namespace NorsaVo.ZentaNex.OR
                 gbxMessage.Controls.Add(controls[i]);
             }
             owner.Controls.Add(gbxMessage);
+        }
+
+        /// <summary>
+        /// Moves the controls that a screen's code shows, hides or enables together through a panel
+        /// into that panel, one to a row with their captions, and puts the panel below the rest of
+        /// their box.
+        /// </summary>
+        internal static void Panel(System.Windows.Forms.Panel pnl, params System.Windows.Forms.Control[] controls)
+        {
+            System.Windows.Forms.Control host = controls[0].Parent;
+            foreach (System.Windows.Forms.Control control in controls)
+            {
+                // The caption that the plain layout gave an input stands in its row.
+                for (int i = host.Controls.Count - 1; i >= 0; i--)
+                {
+                    if (host.Controls[i] is System.Windows.Forms.Label && host.Controls[i].Name == "" && host.Controls[i].Top == control.Top + 4) { host.Controls.RemoveAt(i); }
+                }
+                host.Controls.Remove(control);
+            }
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(pnl, controls);
+            int intTop = 10;
+            foreach (System.Windows.Forms.Control child in host.Controls) { intTop = System.Math.Max(intTop, child.Bottom + 8); }
+            pnl.SetBounds(0, intTop, host.Width - 10, pnl.Height);
+            host.Controls.Add(pnl);
+            host.Height = System.Math.Max(host.Height, pnl.Bottom + 40);
         }
     }
 
@@ -82,6 +108,9 @@ namespace NorsaVo.ZentaNex.OR
             OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTORForm243";
+            // The address and the foreign address, of which the foreign-address check shows one.
+            OLTSTORPlainLayout.Panel(this.pnlAddress, this.lblAddress1, this.txtOrAddress1, this.lblAptNo, this.txtOrApartment, this.lblCity, this.txtOrCity, this.cboOrState, this.txtOrZip, this.txtOrZipExt);
+            OLTSTORPlainLayout.Panel(this.pnlForeignAddress, this.lblForeignAddress1, this.txtOrfrgnAddress1, this.txtOrFrgnApt, this.lblForeignCity, this.txtOrfrgnCity, this.txtOrForgnState, this.cboOrForgnCountryCode, this.txtOrFrgnZip);
         }
     }
     partial class OLTSTORFormLTDAP

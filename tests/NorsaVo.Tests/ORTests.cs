@@ -273,5 +273,32 @@ namespace NorsaVo.Tests
             Assert.True(ctl40.IsDisposed);
             Assert.IsType<NorsaVo.ZentaNex.OR.OLTSTORD>(ShownScreen(objOR));
         }
+
+        [Fact]
+        public void TheAddressesOfFormOR243AndTheBankDetailsOfTheEstimatesStandInThePanelsThatTheirChoicesShowAndEnable()
+        {
+            // Form OR-24-3 is for the refund of a taxpayer who has died.
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID><or_net_refund>500</or_net_refund></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            XMLFormConnect.XMLQuery("update customer set deceased_ind='Y' where relation='P'");
+            XMLFormConnect.XMLQuery("update or_40 set or_net_refund='500'");
+            Control ctlForm243 = ClickMenu(objOR, "ORFRM243");
+            Assert.False(Find<Control>(ctlForm243, "gbxFormOverrideMsg").Visible);
+            CheckBox chkForeign = Find<CheckBox>(ctlForm243, "chkOrForgnAddrInd");
+            chkForeign.Checked = true;
+            Assert.False(Find<Control>(ctlForm243, "txtOrAddress1").Visible);
+            Assert.True(Find<Control>(ctlForm243, "txtOrfrgnAddress1").Visible);
+            chkForeign.Checked = false;
+            Assert.True(Find<Control>(ctlForm243, "txtOrAddress1").Visible);
+            Assert.False(Find<Control>(ctlForm243, "txtOrfrgnAddress1").Visible);
+
+            Control ctlEstimates = ClickMenu(objOR, "OR1040ES");
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoBank = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlEstimates, "rdoor1040esbankind");
+            rdoBank.CheckedIndex = 0;
+            Assert.True(Find<Control>(ctlEstimates, "txtroutingnbr").Enabled);
+            rdoBank.CheckedIndex = 1;
+            Assert.False(Find<Control>(ctlEstimates, "txtroutingnbr").Enabled);
+            Assert.False(Find<Control>(ctlEstimates, "txtAccountNumber").Enabled);
+        }
     }
 }
