@@ -1162,5 +1162,20 @@ namespace NorsaVo.Tests
             Click(ctlF4562, "cmdF4562Add");
             Assert.True(Find<GroupBox>(ctlF4562, "gbxF4562Inputs").Visible);
         }
+
+        [Fact]
+        public void TheInputsThatTheCodeShowsOrHidesThroughAPanelSitInIt()
+        {
+            OpenClientFile("DSKPROCORP28", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            // Form 1122: the foreign-address box shows the foreign address in place of the US one.
+            Control ctlF1122 = OpenFromHeader(objHeader, "1122");
+            Click(ctlF1122, "cmd1122Add");
+            Control txtUsAddress = Find<Control>(ctlF1122, "txtSubsiAddress");
+            Control txtForeignAddress = Find<Control>(ctlF1122, "txtF1122SubsiFrgnAddress");
+            Assert.True(txtUsAddress.Visible && !txtForeignAddress.Visible);
+            Find<CheckBox>(ctlF1122, "chkF1122FrgnAddrInd").Checked = true;
+            Assert.True(txtForeignAddress.Visible && !txtUsAddress.Visible);
+        }
     }
 }
