@@ -15,6 +15,18 @@ namespace NorsaVo.TelriLin
             this.txtTaxDepositOrPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120X#Tax deposited or paid with (or after) the filing of the original return#form_1120x#tax_deposit_or_paid#1001" });
             // The link to Form 8822-B carries the form key that the header opens.
             this.llblForm8822.Tag = "8822B";
+            // The amended-return warning and the question whether to override the elected form stand each in
+            // its group box on the screen, with their labels, hidden until the code shows one over the inputs.
+            foreach (System.Windows.Forms.GroupBox gbxMessage in new[] { this.gbxForm1120XWarningMsg, this.gbxFormOverrideMsg })
+            {
+                System.Windows.Forms.Label[] lblMessages = gbxMessage == this.gbxFormOverrideMsg ? new[] { this.lblFrmOverrideWarning, this.lblFormOverrideMsg }
+                    : new[] { this.lblAmdReturnMsg };
+                foreach (System.Windows.Forms.Label lblMessage in lblMessages) { this.gbxF1120X.Controls.Remove(lblMessage); }
+                gbxMessage.Size = new System.Drawing.Size(740, 150);
+                gbxMessage.Visible = false;
+                NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(gbxMessage, lblMessages);
+                NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(this, gbxMessage);
+            }
         }
     }
 }

@@ -1177,5 +1177,18 @@ namespace NorsaVo.Tests
             Find<CheckBox>(ctlF1122, "chkF1122FrgnAddrInd").Checked = true;
             Assert.True(txtForeignAddress.Visible && !txtUsAddress.Visible);
         }
+
+        [Fact]
+        public void Form1120XOfAnOriginal1120AsksWhetherToCompleteItOnForm1120X()
+        {
+            OpenClientFile("DSKPROCORP29", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF1120X = OpenFromHeader(objHeader, "1120X");
+            Assert.False(Find<GroupBox>(ctlF1120X, "gbxF1120X").Visible);
+            Label lblQuestion = Find<Label>(ctlF1120X, "lblFrmOverrideWarning");
+            Assert.True(lblQuestion.Visible);
+            Assert.Contains("on Form 1120X instead?", lblQuestion.Text);
+            Assert.True(Find<UltraButton>(ctlF1120X, "cmdYes").Visible);
+        }
     }
 }
