@@ -34,6 +34,7 @@ namespace NorsaVo.TelriLin
             this.pnlSubsiFrgnAddr.Bounds = this.pnlSubsiLocalAddr.Bounds;
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(this.pnlSubsiFrgnAddr, ctlAddresses[1]);
             this.gbxf1122.Controls.Add(this.pnlSubsiFrgnAddr);
+            this.gbxf1122.Height = this.pnlSubsiLocalAddr.Bottom + 50;
             this.F1122ID.Visible = false;
             // The summary is a list of the stored subsidiaries, picked a whole row at a time: it offers no
             // row for a new entry.
