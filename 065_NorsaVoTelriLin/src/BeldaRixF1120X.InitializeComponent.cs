@@ -21,7 +21,11 @@ namespace NorsaVo.TelriLin
             {
                 System.Windows.Forms.Label[] lblMessages = gbxMessage == this.gbxFormOverrideMsg ? new[] { this.lblFrmOverrideWarning, this.lblFormOverrideMsg }
                     : new[] { this.lblAmdReturnMsg };
-                foreach (System.Windows.Forms.Label lblMessage in lblMessages) { this.gbxF1120X.Controls.Remove(lblMessage); }
+                foreach (System.Windows.Forms.Label lblMessage in lblMessages)
+                {
+                    this.gbxF1120X.Controls.Remove(lblMessage);
+                    lblMessage.MaximumSize = new System.Drawing.Size(720, 0);
+                }
                 gbxMessage.Size = new System.Drawing.Size(740, 150);
                 gbxMessage.Visible = false;
                 NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(gbxMessage, lblMessages);
