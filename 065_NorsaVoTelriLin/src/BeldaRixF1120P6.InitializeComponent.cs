@@ -9,7 +9,40 @@ namespace NorsaVo.TelriLin
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            // The box that forces Schedule L and its warning stand in pnlForce, and each schedule's lines and
+            // statement links in its group box, through which the code enables them and finds the links: each is
+            // declared after its container (the Schedule M-1 lines declared last go to M-1), and is made before
+            // the layout, which then leaves it off the page; the numbered labels hold no text and stay off it.
+            System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<System.Windows.Forms.Control>> dictContents =
+                new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<System.Windows.Forms.Control>>();
+            string strContainer = null;
+            foreach (System.Reflection.FieldInfo fldControl in System.Linq.Enumerable.OrderBy(GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly), f => f.MetadataToken))
+            {
+                if (!typeof(System.Windows.Forms.Control).IsAssignableFrom(fldControl.FieldType) || fldControl.Name == "llblF1125A") { continue; }
+                if (fldControl.Name == "pnlForce" || fldControl.Name.StartsWith("gbxF1120P6Sch"))
+                {
+                    strContainer = fldControl.Name;
+                    dictContents[strContainer] = new System.Collections.Generic.List<System.Windows.Forms.Control>();
+                    continue;
+                }
+                if (strContainer == null) { continue; }
+                System.Windows.Forms.Control ctlContent = (System.Windows.Forms.Control)System.Activator.CreateInstance(fldControl.FieldType);
+                ctlContent.Name = fldControl.Name;
+                fldControl.SetValue(this, ctlContent);
+                if (!System.Text.RegularExpressions.Regex.IsMatch(fldControl.Name, @"^label\d+$"))
+                {
+                    dictContents[fldControl.Name.IndexOf("Schm1", System.StringComparison.OrdinalIgnoreCase) >= 0 ? "gbxF1120P6SchM1Inputs" : strContainer].Add(ctlContent);
+                }
+            }
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            foreach (System.Windows.Forms.Control ctlContainer in new System.Windows.Forms.Control[] { this.pnlForce, this.gbxF1120P6SchLInputs, this.gbxF1120P6SchLInputs1, this.gbxF1120P6SchM1Inputs, this.gbxF1120P6SchM2Inputs })
+            {
+                ctlContainer.Width = 740;
+                NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(ctlContainer, dictContents[ctlContainer.Name].ToArray());
+                ctlContainer.Location = new System.Drawing.Point(10, this.gbxForm1120P6Inputs.Height - 40);
+                this.gbxForm1120P6Inputs.Controls.Add(ctlContainer);
+                this.gbxForm1120P6Inputs.Height = ctlContainer.Bottom + 50;
+            }
             this.txtSchlInventColb.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtSchlInventCold.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtSchlRetainEarnUnappColb.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));

@@ -1164,9 +1164,9 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void TheInputsThatTheCodeShowsOrHidesThroughAPanelSitInIt()
+        public void TheInputsThatTheCodeShowsHidesOrEnablesThroughAPanelSitInIt()
         {
-            OpenClientFile("DSKPROCORP28", "");
+            OpenClientFile("DSKPROCORP28", "<ccorp_schK><ccorp_schKID>1001</ccorp_schKID><tot_recip_asset_ind>1</tot_recip_asset_ind></ccorp_schK>");
             BeldaRixFormHdr objHeader = ShowHeader();
             // Form 1122: the foreign-address box shows the foreign address in place of the US one.
             Control ctlF1122 = OpenFromHeader(objHeader, "1122");
@@ -1176,6 +1176,15 @@ namespace NorsaVo.Tests
             Assert.True(txtUsAddress.Visible && !txtForeignAddress.Visible);
             Find<CheckBox>(ctlF1122, "chkF1122FrgnAddrInd").Checked = true;
             Assert.True(txtForeignAddress.Visible && !txtUsAddress.Visible);
+
+            // Form 1120 page 6: where Schedule K leaves the schedules optional, its box opens and closes their lines.
+            Control ctlPage6 = OpenFromHeader(objHeader, "1120PG6");
+            CheckBox chkNeedSchedules = Find<CheckBox>(ctlPage6, "chkF1120NeedSchlmInd");
+            chkNeedSchedules.Checked = true;
+            Assert.True(chkNeedSchedules.Enabled && Find<Control>(ctlPage6, "txtSchm1Netinc").Enabled);
+            chkNeedSchedules.Checked = false;
+            Assert.True(chkNeedSchedules.Enabled);
+            Assert.DoesNotContain(new[] { "txtSchlCommonStockCola", "txtSchlInventColb", "txtSchm1Netinc", "txtSchm2BalEndyr", "llblSchM2OthIncrease" }, strName => Find<Control>(ctlPage6, strName).Enabled);
         }
 
         [Fact]
