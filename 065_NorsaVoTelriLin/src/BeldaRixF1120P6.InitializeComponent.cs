@@ -35,6 +35,9 @@ namespace NorsaVo.TelriLin
                 }
             }
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            // A check box shows the caption that the layout gives it elsewhere.
+            this.chkF1120NeedSchlmInd.Text = NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Caption(this.chkF1120NeedSchlmInd.Name);
+            this.chkF1120NeedSchlmInd.AutoSize = true;
             foreach (System.Windows.Forms.Control ctlContainer in new System.Windows.Forms.Control[] { this.pnlForce, this.gbxF1120P6SchLInputs, this.gbxF1120P6SchLInputs1, this.gbxF1120P6SchM1Inputs, this.gbxF1120P6SchM2Inputs })
             {
                 ctlContainer.Width = 740;
