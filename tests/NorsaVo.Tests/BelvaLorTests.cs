@@ -78,6 +78,8 @@ namespace NorsaVo.Tests
         public void Dispose()
         {
             pnlHeader.Dispose();
+            foreach (System.Windows.Forms.Timer tmrDialog in mlstAwaited) { tmrDialog.Stop(); }
+            mlstAwaited.Clear();
             BraneNo.gstrProductFormType = mstrFormType;
             Thread.CurrentThread.CurrentCulture = mobjCulture;
             Directory.Delete(mstrFolder, true);
@@ -137,9 +139,13 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Acts on the next dialog of the type once it is shown modally.</summary>
+        /// <summary>The dialogs still awaited; a test's end stops them, so none takes the next test's dialog.</summary>
+        private static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> mlstAwaited = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
+
         private static void WhenShown<T>(Action<T> actDialog) where T : Form
         {
             System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer();
+            mlstAwaited.Add(tmrDialog);
             tmrDialog.Interval = 50;
             tmrDialog.Tick += (sender, e) =>
             {
