@@ -399,22 +399,21 @@ namespace NorsaVo.BelvaLor
 		{
 			DataTable dtblRmtAddr=XMLFormConnect.XMLQuery("select address1,address2,apartment,city,state,zip,zip_ext,foreign_state,foreign_address_ind,foreign_country,foreign_country_code from ind_label");
             // A corporation's return has no ind_label row: the building address then starts blank.
-            if (dtblRmtAddr.Rows.Count > 0) {
-                txtF8611BuildAddress.Text = dtblRmtAddr.Rows[0]["address1"].ToString();
-                txtF8611BuildAddress1.Text = dtblRmtAddr.Rows[0]["address2"].ToString();
-                if (dtblRmtAddr.Rows[0]["foreign_address_ind"].ToString()=="1") {
-                    txtF8611ForeignState.Text = dtblRmtAddr.Rows[0]["foreign_state"].ToString();
-                    cboF8611ForeignCountry.Value = dtblRmtAddr.Rows[0]["foreign_country_code"].ToString();
-                    chkF8611AddChangeInd.Checked = true;
-                } else {
-                    cboF8611BuildState.Value = dtblRmtAddr.Rows[0]["state"].ToString();
-                    chkF8611AddChangeInd.Checked = false;
-                }
-                fnChkForeignAddr();
-                txtF8611BuildCity.Text = dtblRmtAddr.Rows[0]["city"].ToString();
-                txtF8611BuildZip.Text = dtblRmtAddr.Rows[0]["zip"].ToString();
-                txtF8611BuildZipExt.Text = dtblRmtAddr.Rows[0]["zip_ext"].ToString();
+            if (dtblRmtAddr.Rows.Count == 0) { return; }
+            txtF8611BuildAddress.Text = dtblRmtAddr.Rows[0]["address1"].ToString();
+            txtF8611BuildAddress1.Text = dtblRmtAddr.Rows[0]["address2"].ToString();
+            if (dtblRmtAddr.Rows[0]["foreign_address_ind"].ToString()=="1") {
+                txtF8611ForeignState.Text = dtblRmtAddr.Rows[0]["foreign_state"].ToString();
+                cboF8611ForeignCountry.Value = dtblRmtAddr.Rows[0]["foreign_country_code"].ToString();
+                chkF8611AddChangeInd.Checked = true;
+            } else {
+                cboF8611BuildState.Value = dtblRmtAddr.Rows[0]["state"].ToString();
+                chkF8611AddChangeInd.Checked = false;
             }
+            fnChkForeignAddr();
+            txtF8611BuildCity.Text = dtblRmtAddr.Rows[0]["city"].ToString();
+            txtF8611BuildZip.Text = dtblRmtAddr.Rows[0]["zip"].ToString();
+            txtF8611BuildZipExt.Text = dtblRmtAddr.Rows[0]["zip_ext"].ToString();
 		}
 
 		private void fnChkForeignAddr()
