@@ -55,6 +55,20 @@ namespace NorsaVo.TelriLin
             this.txtSchm1IncSubTot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtSchm1NonDeductExpElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtSchm1TaxExmptint.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            // The Schedule M-1 and M-2 statement links carry the statement type that the entry dialog heads with their
+            // line, and Form 1125-A's link the form key, as page 1's link to it does.
+            this.llblSchM1Incstamt.Tag = "M1INB";
+            this.llblSchM1OthExpenseStmt.Tag = "M1OEB";
+            this.llblSchM1OthIncstamt.Tag = "M1OITEI";
+            this.llblSchM1OthDedstamt.Tag = "M1OD";
+            this.llblSchM2OthIncrease.Tag = "M2OI";
+            this.llblSchM2DistIncrease.Tag = "M2OD";
+            foreach (System.Windows.Forms.LinkLabel llblStatement in new[] { this.llblSchM1Incstamt, this.llblSchM1OthExpenseStmt, this.llblSchM1OthIncstamt, this.llblSchM1OthDedstamt, this.llblSchM2OthIncrease, this.llblSchM2DistIncrease })
+            {
+                llblStatement.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.MultipleEntryInputLinkClicked);
+            }
+            this.llblF1125A.Tag = "1125A";
+            this.llblF1125A.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.NextCtrlLinkLabelClicked);
             this.llblSchM1OthPPPElrevan.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llblSchM1OthPPPElrevan_Clicked);
             this.llblSchm2OthdecItemPpp.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llblSchm2OthdecItemPpp_Clicked);
             this.chkF1120NeedSchlmInd.CheckedChanged += new System.EventHandler(this.chkF1120NeedSchlmInd_CheckedChanged);

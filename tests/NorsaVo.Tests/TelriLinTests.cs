@@ -1199,5 +1199,34 @@ namespace NorsaVo.Tests
             Assert.Contains("on Form 1120X instead?", lblQuestion.Text);
             Assert.True(Find<UltraButton>(ctlF1120X, "cmdYes").Visible);
         }
+
+        [Fact]
+        public void Page6sScheduleM1AndM2LinksOpenTheStatementOfTheirLineAndItsForm1125ALinkOpensForm1125A()
+        {
+            OpenClientFile("DSKPROCORP30", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlPage6 = OpenFromHeader(objHeader, "1120PG6");
+            string strStatement = null;
+            System.Windows.Forms.Timer tmrStatement = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrStatement.Tick += (sender, e) =>
+            {
+                frmBeldaRixMultipleEntry frmStatement = Application.OpenForms.OfType<frmBeldaRixMultipleEntry>().FirstOrDefault(frm => frm.Visible);
+                if (frmStatement != null)
+                {
+                    tmrStatement.Stop();
+                    strStatement = Find<Label>(frmStatement, "lblFedMultiHead").Text;
+                    frmStatement.Close();
+                }
+            };
+            tmrStatement.Start();
+            ClickLinkLabel(ctlPage6, "llblSchM1OthExpenseStmt");
+            tmrStatement.Dispose();
+            Assert.Contains("Schedule M-1 Line 5 - Other Information", strStatement);
+
+            Func<string> strErrors = CloseNextErrorList();
+            ClickLinkLabel(ctlPage6, "llblF1125A");
+            Assert.True(strErrors() == null, strErrors());
+            Assert.Equal("ObteTroF1125A", ShownScreen(objHeader).GetType().Name);
+        }
     }
 }
