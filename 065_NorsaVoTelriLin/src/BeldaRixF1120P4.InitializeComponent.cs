@@ -9,7 +9,16 @@ namespace NorsaVo.TelriLin
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            // A Form 1120-C's incorporation date stands in panlF1120P3Visible, hidden until the code shows it for a
+            // 1120-C: its boxes are made before the layout, which then leaves them off the page.
+            this.cboIncorpMonth = new Infragistics.Win.UltraWinEditors.UltraComboEditor() { Name = "cboIncorpMonth" };
+            this.cboIncorpDate = new Infragistics.Win.UltraWinEditors.UltraComboEditor() { Name = "cboIncorpDate" };
+            this.cboIncorpYear = new Infragistics.Win.UltraWinEditors.UltraComboEditor() { Name = "cboIncorpYear" };
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.panlF1120P3Visible.Visible = false;
+            this.panlF1120P3Visible.Width = 740;
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(this.panlF1120P3Visible, this.cboIncorpMonth, this.cboIncorpDate, this.cboIncorpYear);
+            this.gbxForm1120P4Inputs.Controls.Add(this.panlF1120P3Visible);
             // The attachment links carry the statement type that IntializeControls gives them.
             this.llblDomesStockNot851.Tag = "SOCORP5A";
             this.llblDomesCorpIntown.Tag = "SOCORP5B";

@@ -1228,5 +1228,18 @@ namespace NorsaVo.Tests
             Assert.True(strErrors() == null, strErrors());
             Assert.Equal("ObteTroF1125A", ShownScreen(objHeader).GetType().Name);
         }
-    }
+
+        [Fact]
+        public void Page4OfAForm1120SavesWithoutTheIncorporationDateThatOnlyA1120CAsksFor()
+        {
+            OpenClientFile("DSKPROCORP31", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlPage4 = OpenFromHeader(objHeader, "1120PG4");
+            Find<CheckBox>(ctlPage4, "chkSchkCashInd").Checked = true;
+            Func<string> strErrors = CloseNextErrorList();
+            Click(ctlPage4, "cmdSave");
+            Assert.True(strErrors() == null, strErrors());
+            Assert.Equal("1", Value("select schk_cash_ind from ccorp_schK", "schk_cash_ind"));
+        }
+}
 }
