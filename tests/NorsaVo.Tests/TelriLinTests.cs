@@ -1241,5 +1241,43 @@ namespace NorsaVo.Tests
             Assert.True(strErrors() == null, strErrors());
             Assert.Equal("1", Value("select schk_cash_ind from ccorp_schK", "schk_cash_ind"));
         }
+
+        [Fact]
+        public void Form8991AddsAScheduleBCreditFromTheButtonBesideItsListAndDeletesIt()
+        {
+            OpenClientFile("DSKPROCORP32", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF8991 = OpenFromHeader(objHeader, "8991");
+            Find<CheckBox>(ctlF8991, "chkF8991CogsIndNo").Checked = true;
+            Find<CheckBox>(ctlF8991, "chkF8991ConnecIncIndNo").Checked = true;
+            System.Windows.Forms.Timer tmrCredit = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrCredit.Tick += (sender, e) =>
+            {
+                ObteTroF8991SchBInfo frmCredit = Application.OpenForms.OfType<ObteTroF8991SchBInfo>().FirstOrDefault(frm => frm.Visible);
+                if (frmCredit != null)
+                {
+                    tmrCredit.Stop();
+                    Find<DataGridView>(frmCredit, "dgvStatement").Rows.Add("RESEARCH CREDIT", "500", "");
+                    Click(frmCredit, "cmdSave");
+                }
+            };
+            tmrCredit.Start();
+            Click(ctlF8991, "cmdOthApptAdd");
+            tmrCredit.Dispose();
+            DataGridView dgvCredits = Find<DataGridView>(ctlF8991, "dgvOtherApportSummary");
+            Assert.Equal(new object[] { "RESEARCH CREDIT" }, dgvCredits.Rows.Cast<DataGridViewRow>().Select(dgvr => dgvr.Cells[0].Value).ToArray());
+
+            dgvCredits.Rows[0].Selected = true;
+            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                talsaNorNew frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frm => frm.Visible);
+                if (frmConfirm != null) { tmrConfirm.Stop(); Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick(); }
+            };
+            tmrConfirm.Start();
+            Click(ctlF8991, "cmdOthApptDelete");
+            tmrConfirm.Dispose();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select form_8991_ScheduleBID from form_8991_ScheduleB").Rows.Count);
+        }
 }
 }
