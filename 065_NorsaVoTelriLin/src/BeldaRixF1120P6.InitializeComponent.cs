@@ -46,15 +46,15 @@ namespace NorsaVo.TelriLin
                 this.gbxForm1120P6Inputs.Controls.Add(ctlContainer);
                 this.gbxForm1120P6Inputs.Height = ctlContainer.Bottom + 50;
             }
-            this.txtSchlInventColb.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtSchlInventCold.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtSchlRetainEarnUnappColb.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtSchlRetainEarnUnappCold.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtSchm1ExcesCaploss.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtSchm1FedInctax.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtSchm1IncSubTot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtSchm1NonDeductExpElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtSchm1TaxExmptint.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtSchlInventColb.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120#3 Inventories (b)#ccorp_schL#schL_invent_colB#1001" });
+            this.txtSchlInventCold.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120#3 Inventories (d)#ccorp_schL#schL_invent_colD#1001" });
+            this.txtSchlRetainEarnUnappColb.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120#25 Retained earnings - Unappropriated (b)#ccorp_schL#schL_retain_earn_unapp_colB#1001" });
+            this.txtSchlRetainEarnUnappCold.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120#25 Retained earnings - Unappropriated (d)#ccorp_schL#schL_retain_earn_unapp_colD#1001" });
+            this.txtSchm1ExcesCaploss.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120#3 Excess of capital losses over capital gains#ccorp_schM1#schM1_exces_caploss#1001" });
+            this.txtSchm1FedInctax.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120#2 Federal income tax per books#ccorp_schM1#schM1_fed_inctax#1001" });
+            this.txtSchm1IncSubTot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "M1EXPEN" });
+            this.txtSchm1NonDeductExpElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120#Nondeductible expenses#ccorp_schM1#schM1_non_deduct_exp_elrevan#1001" });
+            this.txtSchm1TaxExmptint.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120#7 Tax-exempt interest#ccorp_schM1#schM1_tax_exmptint#1001" });
             // The Schedule M-1 and M-2 statement links carry the statement type that the entry dialog heads with their
             // line, and Form 1125-A's link the form key, as page 1's link to it does.
             this.llblSchM1Incstamt.Tag = "M1INB";
@@ -69,6 +69,14 @@ namespace NorsaVo.TelriLin
             }
             this.llblF1125A.Tag = "1125A";
             this.llblF1125A.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.NextCtrlLinkLabelClicked);
+            // The override buttons open the override of their line, tagged form#line#table#field#record as
+            // page 2's are; the subtotal of Form 6478 and 8864 income opens the override of each of its lines.
+            foreach (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtOverride in new[] { this.txtSchlInventColb, this.txtSchlInventCold, this.txtSchlRetainEarnUnappColb,
+                this.txtSchlRetainEarnUnappCold, this.txtSchm1ExcesCaploss, this.txtSchm1FedInctax, this.txtSchm1NonDeductExpElrevan, this.txtSchm1TaxExmptint })
+            {
+                txtOverride.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
+            }
+            this.txtSchm1IncSubTot.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeTwo);
             this.llblSchM1OthPPPElrevan.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llblSchM1OthPPPElrevan_Clicked);
             this.llblSchm2OthdecItemPpp.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llblSchm2OthdecItemPpp_Clicked);
             this.chkF1120NeedSchlmInd.CheckedChanged += new System.EventHandler(this.chkF1120NeedSchlmInd_CheckedChanged);
