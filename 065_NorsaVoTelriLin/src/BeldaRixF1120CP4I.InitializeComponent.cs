@@ -33,6 +33,21 @@ namespace NorsaVo.TelriLin
             }
             this.txtCdtsFrm57358834.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "CDTFRM8834AND5735" });
             this.llblOthTaxTotElrevanFrmStmt.Tag = "1120JOT";
+            // The links to other forms carry the form key that the header opens, as on Form 1120's Schedule J page.
+            this.llblF8621.Tag = "8621";
+            this.llblF8978.Tag = "8978";
+            this.llblF4255.Tag = "4255";
+            this.llblForm4255.Tag = "4255";
+            this.llblForm8834.Tag = "8834";
+            this.llblForm5735.Tag = "5735";
+            this.llblForm8827.Tag = "8827";
+            this.llblForm8991.Tag = "8991";
+            this.lblForm4626.Tag = "4626";
+            this.llblForm3800.Tag = "3800";
+            this.llblForm8611.Tag = "8611";
+            this.llblForm8912.Tag = "8912";
+            this.llblForm1118.Tag = "1118";
+            this.llblForm8902.Tag = "8902";
             this.llbl5zOtherTaxCdt.Tag = "1120JOC";
             foreach (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtF1120L in new[] { this.txtF1120LGrossPremFrmschf, this.txtF1120LLimitNoninsurLoss, this.txtF1120LNet965Elrevan, this.txtF1120LPolcyholSurplsAcc,
                 this.txtF1120LPrevyrEstTaxPay, this.txtF1120LRefundCrdtFrm8827, this.txtF1120LSmalLifeIncsurDed, this.txtF1120LSpecialDiscuntElrevan, this.txtF1120L965BPartiElrevan })
