@@ -22,8 +22,9 @@ namespace NorsaVo.TelriLin
             // The attachment links carry the statement type that IntializeControls gives them.
             this.llblDomesStockNot851.Tag = "SOCORP5A";
             this.llblDomesCorpIntown.Tag = "SOCORP5B";
-            this.txtPryrNolCarryElrevanOverRide.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtTaxExmptReceFrmtot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            // The override buttons carry their line's tag: form#line#table#field#record, or the multiple override's key.
+            this.txtPryrNolCarryElrevanOverRide.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "1120#12 Available NOL carryover from prior tax years#ccorp_schK#pryr_nol_carry_elrevan#1001" });
+            this.txtTaxExmptReceFrmtot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "TAXEMEMPT" });
             // The links to other forms carry the form key that the header opens, the related forms link its list.
             this.llblTAXIntRelatedForm.Tag = "TAXEMEMPT";
             this.llblForm5472.Tag = "5472";
