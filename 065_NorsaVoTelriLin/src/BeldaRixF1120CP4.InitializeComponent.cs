@@ -10,7 +10,9 @@ namespace NorsaVo.TelriLin
         {
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
-            this.txtTaxExmptReceFrmtot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            // The tax-exempt interest total's override button opens the multiple override of its lines (TAXEMEMPT).
+            this.txtTaxExmptReceFrmtot.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "TAXEMEMPT" });
+            this.txtTaxExmptReceFrmtot.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeTwo);
             this.chkF1120CCorp59AIndYes.CheckedChanged += new System.EventHandler(this.chkF1120CCorp59AIndYes_CheckedChanged);
             this.chkF1120CRealSec163IndYes.CheckedChanged += new System.EventHandler(this.chkF1120CRealSec163IndYes_CheckedChanged);
             this.chkF1120CCorpParentSubGrpYes.CheckedChanged += new System.EventHandler(this.chkF1120CCorpParentSubGrpYes_CheckedChanged);
