@@ -737,5 +737,69 @@ namespace NorsaVo.Tests
             Assert.Equal(0, dgvForms.Rows.Count);
             Assert.Equal(0, XMLFormConnect.XMLQuery("select main_frm4562ID from main_frm4562").Rows.Count);
         }
+
+        [Fact]
+        public void Form5471ScheduleEButtonOpensItsDialogThatSavesAndEditsATaxTheFormTotals()
+        {
+            ObteTroF5471 ctlF5471 = Open<ObteTroF5471>();
+            Click(ctlF5471, "cmdF5471Add");
+            SetText(ctlF5471, "txtForgnCorpBusiname", "ALPINE GMBH");
+            SetText(ctlF5471, "txtF5471ReferenceIdNo", "REF001");
+            SetText(ctlF5471, "txtPrinciBusiActcode", "523000");
+            Find<CheckBox>(ctlF5471, "chkCategoryofFiler4Ind").Checked = true;
+            foreach (string strDate in new[] { "TaxMonthBeg=01", "TaxDayBeg=01", "TaxYearBeg=2025", "AccPrdTaxMonthBeg=01", "AccPrdTaxDayBeg=01", "AccPrdTaxYearBeg=2025",
+                "TaxMonthEnding=12", "TaxDayEnding=31", "TaxYearEnding=2025", "AccPrdTaxMonthEnd=12", "AccPrdTaxDayEnd=31", "AccPrdTaxYearEnd=2025" })
+            {
+                Find<UltraComboEditor>(ctlF5471, "cbo" + strDate.Split('=')[0]).Value = strDate.Split('=')[1];
+            }
+            // A tax of 1,000 in local currency at 2 to the dollar, entered in the commit's dialog.
+            WhenShown<jalriFenCorp5471schEInfo>(frmSchE =>
+            {
+                WhenShown<jalriFenCorpF5471SchEInfo>(frmTax =>
+                {
+                    SetText(frmTax, "txtPayorNameEntity", "ALPINE BANK");
+                    Find<UltraComboEditor>(frmTax, "cboPayorCountry").Value = "DE";
+                    Find<UltraComboEditor>(frmTax, "cboLocCurncyTaxPayCd").Value = "EUR";
+                    foreach (string strTax in new[] { "Frgntax", "Ustax" })
+                    {
+                        Find<UltraComboEditor>(frmTax, "cbo" + strTax + "FrgncorpRelDay").Value = "01";
+                        Find<UltraComboEditor>(frmTax, "cbo" + strTax + "FrgncorpRelMon").Value = "01";
+                        Find<UltraComboEditor>(frmTax, "cbo" + strTax + "FrgncorpRelYear").Value = "2025";
+                    }
+                    SetText(frmTax, "txtTaxPaidOrAccruedDesc", "EURO");
+                    SetText(frmTax, "txtTaxPaidOrAccruedElrevan", "1000");
+                    SetText(frmTax, "txtConversionRateUsDollar", "2");
+                    Click(frmTax, "cmdSave");
+                    if (frmTax.Visible)
+                    {
+                        frmTax.Close();
+                    }
+                });
+                Click(frmSchE, "cmdAddPARTI");
+                frmSchE.Close();
+            });
+            Click(ctlF5471, "cmdF5471ScheduleE");
+
+            Assert.Equal("ALPINE BANK", Value("select payor_name_entity from f5471_schE_partI", "payor_name_entity"));
+            Assert.Equal("$500.00", Find<Control>(ctlF5471, "lblTaxTotUsdollarElrevan").Text);
+
+            // Shown again and edited, and the form's total follows.
+            WhenShown<jalriFenCorp5471schEInfo>(frmSchE =>
+            {
+                DataGridView dgvTaxes = Find<DataGridView>(frmSchE, "dgvPARTI");
+                Assert.Equal("ALPINE BANK", dgvTaxes.Rows[0].Cells[0].Value);
+                dgvTaxes.Rows[0].Selected = true;
+                WhenShown<jalriFenCorpF5471SchEInfo>(frmTax =>
+                {
+                    Assert.Equal("EUR", Find<UltraComboEditor>(frmTax, "cboLocCurncyTaxPayCd").Value);
+                    SetText(frmTax, "txtTaxPaidOrAccruedElrevan", "3000");
+                    Click(frmTax, "cmdSave");
+                });
+                Click(frmSchE, "cmdEditPARTI");
+                frmSchE.Close();
+            });
+            Click(ctlF5471, "cmdF5471ScheduleE");
+            Assert.Equal("$1,500.00", Find<Control>(ctlF5471, "lblTaxTotUsdollarElrevan").Text);
+        }
     }
 }
