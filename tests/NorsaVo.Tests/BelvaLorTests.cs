@@ -739,7 +739,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Form5471ScheduleEButtonOpensItsDialogThatSavesAndEditsATaxTheFormTotals()
+        public void Form5471ScheduleEButtonOpensItsDialogThatSavesEditsAndDeletesATaxTheFormTotals()
         {
             ObteTroF5471 ctlF5471 = Open<ObteTroF5471>();
             Click(ctlF5471, "cmdF5471Add");
@@ -800,6 +800,21 @@ namespace NorsaVo.Tests
             });
             Click(ctlF5471, "cmdF5471ScheduleE");
             Assert.Equal("$1,500.00", Find<Control>(ctlF5471, "lblTaxTotUsdollarElrevan").Text);
+
+            // Deleted, and the form's total goes with it.
+            WhenShown<jalriFenCorp5471schEInfo>(frmSchE =>
+            {
+                Find<DataGridView>(frmSchE, "dgvPARTI").Rows[0].Selected = true;
+                WhenShown<talsaNorNew>(frmConfirm => Click(frmConfirm, "cmdWarningYes"));
+                Click(frmSchE, "cmdDeletePARTI");
+                // The confirmation ends by Dispose, which under Mono leaves the summary disabled, and a
+                // disabled form ignores Close; the program enables it again once the box is gone.
+                frmSchE.Enabled = true;
+                frmSchE.Close();
+            });
+            Click(ctlF5471, "cmdF5471ScheduleE");
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select f5471_schE_partIID from f5471_schE_partI").Rows.Count);
+            Assert.Equal("$0.00", Find<Control>(ctlF5471, "lblTaxTotUsdollarElrevan").Text);
         }
     }
 }
