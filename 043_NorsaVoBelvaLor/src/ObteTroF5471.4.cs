@@ -619,6 +619,13 @@ namespace NorsaVo.BelvaLor
             {
                 // Schedule E is keyed by mintF5471SchEParID rather than mintRecordID. Its data is
                 // reloaded after the dialog closes whether or not anything changed.
+                // The form's Schedule E record is made the first time, as the other schedules make theirs.
+                DataTable dtSchE = XMLFormConnect.XMLQuery("select f5471_schEID from f5471_schE where f5471_parent_schE_id='" + mintRecordID.ToString() + "'");
+                if (dtSchE.Rows.Count == 0)
+                {
+                    dtSchE = XMLFormConnect.XMLQuery("insert into f5471_schE where f5471_parent_schE_id='" + mintRecordID.ToString() + "'");
+                }
+                mintF5471SchEParID = BraneNo.FormatInt(dtSchE.Rows[0]["f5471_schEID"].ToString());
                 jalriFenCorp5471schEInfo jalriFenCorp5471schEInfoObj = new jalriFenCorp5471schEInfo(mintF5471SchEParID);
                 jalriFenCorp5471schEInfoObj.Text = "Form 5471 - Schedule E Summary" + fnShowNameAndSSNInPopUp();
                 jalriFenCorp5471schEInfoObj.ShowDialog();

@@ -741,17 +741,22 @@ namespace NorsaVo.Tests
         [Fact]
         public void Form5471ScheduleEButtonOpensItsDialogThatSavesEditsAndDeletesATaxTheFormTotals()
         {
-            ObteTroF5471 ctlF5471 = Open<ObteTroF5471>();
-            Click(ctlF5471, "cmdF5471Add");
-            SetText(ctlF5471, "txtForgnCorpBusiname", "ALPINE GMBH");
-            SetText(ctlF5471, "txtF5471ReferenceIdNo", "REF001");
-            SetText(ctlF5471, "txtPrinciBusiActcode", "523000");
-            Find<CheckBox>(ctlF5471, "chkCategoryofFiler4Ind").Checked = true;
-            foreach (string strDate in new[] { "TaxMonthBeg=01", "TaxDayBeg=01", "TaxYearBeg=2025", "AccPrdTaxMonthBeg=01", "AccPrdTaxDayBeg=01", "AccPrdTaxYearBeg=2025",
-                "TaxMonthEnding=12", "TaxDayEnding=31", "TaxYearEnding=2025", "AccPrdTaxMonthEnd=12", "AccPrdTaxDayEnd=31", "AccPrdTaxYearEnd=2025" })
+            Func<string, ObteTroF5471> AddForm5471 = strName =>
             {
-                Find<UltraComboEditor>(ctlF5471, "cbo" + strDate.Split('=')[0]).Value = strDate.Split('=')[1];
-            }
+                ObteTroF5471 ctlAdded = Open<ObteTroF5471>();
+                Click(ctlAdded, "cmdF5471Add");
+                SetText(ctlAdded, "txtForgnCorpBusiname", strName);
+                SetText(ctlAdded, "txtF5471ReferenceIdNo", "REF001");
+                SetText(ctlAdded, "txtPrinciBusiActcode", "523000");
+                Find<CheckBox>(ctlAdded, "chkCategoryofFiler4Ind").Checked = true;
+                foreach (string strDate in new[] { "TaxMonthBeg=01", "TaxDayBeg=01", "TaxYearBeg=2025", "AccPrdTaxMonthBeg=01", "AccPrdTaxDayBeg=01", "AccPrdTaxYearBeg=2025",
+                    "TaxMonthEnding=12", "TaxDayEnding=31", "TaxYearEnding=2025", "AccPrdTaxMonthEnd=12", "AccPrdTaxDayEnd=31", "AccPrdTaxYearEnd=2025" })
+                {
+                    Find<UltraComboEditor>(ctlAdded, "cbo" + strDate.Split('=')[0]).Value = strDate.Split('=')[1];
+                }
+                return ctlAdded;
+            };
+            ObteTroF5471 ctlF5471 = AddForm5471("ALPINE GMBH");
             // A tax of 1,000 in local currency at 2 to the dollar, entered in the commit's dialog.
             WhenShown<jalriFenCorp5471schEInfo>(frmSchE =>
             {
@@ -801,7 +806,23 @@ namespace NorsaVo.Tests
             Click(ctlF5471, "cmdF5471ScheduleE");
             Assert.Equal("$1,500.00", Find<Control>(ctlF5471, "lblTaxTotUsdollarElrevan").Text);
 
-            // Deleted, and the form's total goes with it.
+            // A second Form 5471 has a Schedule E of its own.
+            ctlF5471 = AddForm5471("BALTIC OY");
+            int intTaxesOfSecond = -1;
+            WhenShown<jalriFenCorp5471schEInfo>(frmSchE =>
+            {
+                intTaxesOfSecond = Find<DataGridView>(frmSchE, "dgvPARTI").Rows.Count;
+                frmSchE.Close();
+            });
+            Click(ctlF5471, "cmdF5471ScheduleE");
+            Assert.Equal(0, intTaxesOfSecond);
+            Assert.Equal("$0.00", Find<Control>(ctlF5471, "lblTaxTotUsdollarElrevan").Text);
+
+            // The first one, opened again, shows its total, and its tax is deleted with the total.
+            ctlF5471 = Open<ObteTroF5471>();
+            Find<DataGridView>(ctlF5471, "dgvF5471Summary").Rows[0].Selected = true;
+            Click(ctlF5471, "cmdF5471Edit");
+            Assert.Equal("$1,500.00", Find<Control>(ctlF5471, "lblTaxTotUsdollarElrevan").Text);
             WhenShown<jalriFenCorp5471schEInfo>(frmSchE =>
             {
                 Find<DataGridView>(frmSchE, "dgvPARTI").Rows[0].Selected = true;
