@@ -837,5 +837,37 @@ namespace NorsaVo.Tests
             Assert.Equal(0, XMLFormConnect.XMLQuery("select f5471_schE_partIID from f5471_schE_partI").Rows.Count);
             Assert.Equal("$0.00", Find<Control>(ctlF5471, "lblTaxTotUsdollarElrevan").Text);
         }
+            [Fact]
+        public void Form5471ScheduleOSavesAUSOfficerWithNoForeignAddressAndShowsOneAddressAtATime()
+        {
+            // The Schedule O reads the stored Forms 5471 from the client file.
+            XMLConnect.XMLQuery("insert into form_5471 where forgn_corp_businame='BETA GMBH' & categoryof_filer3_ind='1'");
+            XMLFormConnect.LoadFileContentToMemory();
+            ObteTro5471SchO objSchO = Open<ObteTro5471SchO>();
+            Click(objSchO, "cmdF5471SchOAdd");
+            Find<UltraComboEditor>(objSchO, "cboF5471ParentSchoId").SelectedIndex = 1;
+            bool blnForeignOnlyWhenTicked = false;
+            WhenShown<jalriFenCorpPart2SecB>(frmOfficer =>
+            {
+                CheckBox chkForeign = Find<CheckBox>(frmOfficer, "chkF5471P2ForeignAddrInd");
+                chkForeign.Checked = true;
+                blnForeignOnlyWhenTicked = Find<Control>(frmOfficer, "txtF5471ForeignStAddr").Visible && !Find<Control>(frmOfficer, "txtF571P2StAddress").Visible;
+                chkForeign.Checked = false;
+                blnForeignOnlyWhenTicked &= !Find<Control>(frmOfficer, "txtF5471ForeignStAddr").Visible && Find<Control>(frmOfficer, "txtF571P2StAddress").Visible;
+                SetText(frmOfficer, "txtF5471OffDirName", "JANE DOE");
+                SetText(frmOfficer, "txtF5471P2SSN", "412345678");
+                SetText(frmOfficer, "txtF571P2StAddress", "1 MAIN ST");
+                SetText(frmOfficer, "txtF5471P2City", "AUSTIN");
+                Find<UltraComboEditor>(frmOfficer, "cboF5471P2State").Value = "TX";
+                SetText(frmOfficer, "txtF5471P2Zip", "78701");
+                Click(frmOfficer, "cmdSave");
+                if (frmOfficer.Visible) { frmOfficer.Close(); }
+            });
+            Click(objSchO, "cmdOffDirAdd");
+
+            Assert.True(blnForeignOnlyWhenTicked);
+            Assert.Equal("JANE DOE", Value("select usofficerordr_name from f5471_schO_partII_secB", "usofficerordr_name"));
+            Assert.Equal(1, Find<DataGridView>(objSchO, "dgvOffDirPart2SecB").Rows.Count);
+        }
     }
 }
