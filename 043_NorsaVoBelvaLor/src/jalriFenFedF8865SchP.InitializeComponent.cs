@@ -10,6 +10,9 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The two amounts whose scratch-pad button the code tags for the part it opens.
+            this.txtFmvIntacq.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtBasisInintAcq.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
         }
     }
 }

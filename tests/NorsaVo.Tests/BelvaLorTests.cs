@@ -869,5 +869,28 @@ namespace NorsaVo.Tests
             Assert.Equal("JANE DOE", Value("select usofficerordr_name from f5471_schO_partII_secB", "usofficerordr_name"));
             Assert.Equal(1, Find<DataGridView>(objSchO, "dgvOffDirPart2SecB").Rows.Count);
         }
+            [Fact]
+        public void Form8865SchedulePOpensAPartWithTheScratchPadButtonsOfItsAmountsAndSavesIt()
+        {
+            XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category4filer_ind='1'");
+            JALVOTIXFedF8865SchP objSchP = Open<JALVOTIXFedF8865SchP>();
+            Click(objSchP, "cmdF8865SchPAdd");
+            PickFirstForm8865(objSchP);
+            string strTag = null;
+            WhenShown<jalriFenFedF8865SchP>(frmPart =>
+            {
+                strTag = Find<UltraMaskedEdit>(frmPart, "txtFmvIntacq").ButtonsRight[0].Key + " " + Find<UltraMaskedEdit>(frmPart, "txtFmvIntacq").ButtonsRight[0].Tag;
+                SetText(frmPart, "txtDisposName", "MERGER");
+                Find<UltraComboEditor>(frmPart, "cboMonthAcquisition").SelectedIndex = 3;
+                Find<UltraComboEditor>(frmPart, "cboDayAcquisition").SelectedIndex = 4;
+                Find<UltraComboEditor>(frmPart, "cboYearAcquisition").SelectedIndex = 2;
+                Click(frmPart, "cmdSave");
+                if (frmPart.Visible) { frmPart.Close(); }
+            });
+            Click(objSchP, "cmdF8865SchP3Add");
+
+            Assert.Equal("SCRATCH Schedule P#Enter the FMV of interest#f8865_schP_partIII#fmv_intchng#1001", strTag);
+            Assert.Equal("MERGER", Value("select descr_change from f8865_schP_partIII", "descr_change"));
+        }
     }
 }
