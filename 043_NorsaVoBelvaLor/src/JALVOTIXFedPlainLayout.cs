@@ -103,7 +103,8 @@ namespace NorsaVo.BelvaLor
 
         /// <summary>
         /// Lays out controls that a lost part of a designer InitializeComponent would have placed:
-        /// one to a row below what host already holds, which grows to take them.
+        /// one to a row below what host already holds, which grows to take them (a popup up to the
+        /// height Build gives one).
         /// </summary>
         public static void Place(Control host, params Control[] controls)
         {
@@ -126,7 +127,16 @@ namespace NorsaVo.BelvaLor
                 }
                 intTop += control is DataGridView ? 120 : RowHeight;
             }
-            host.Height = Math.Max(host.Height, intTop + 40);
+            Form frmHost = host as Form;
+            if (frmHost != null)
+            {
+                // A popup grows no taller than Build makes one; it scrolls to what stands below.
+                frmHost.ClientSize = new Size(frmHost.ClientSize.Width, Math.Max(frmHost.ClientSize.Height, Math.Min(intTop + 40, 700)));
+            }
+            else
+            {
+                host.Height = Math.Max(host.Height, intTop + 40);
+            }
         }
 
         private static void Arrange(Control owner, System.Collections.Generic.List<Control> lstControls)

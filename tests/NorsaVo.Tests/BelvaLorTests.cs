@@ -892,5 +892,38 @@ namespace NorsaVo.Tests
             Assert.Equal("SCRATCH Schedule P#Enter the FMV of interest#f8865_schP_partIII#fmv_intchng#1001", strTag);
             Assert.Equal("MERGER", Value("select descr_change from f8865_schP_partIII", "descr_change"));
         }
+            [Fact]
+        public void Form5471ScheduleIAndItsWorksheetAOpenNoTallerThanTheScreenAndSaveAShareholder()
+        {
+            ObteTroF5471 objF5471 = Open<ObteTroF5471>();
+            Click(objF5471, "cmdF5471Add");
+            foreach (string strDate in new[] { "cboTaxMonthBeg", "cboTaxDayBeg", "cboAccPrdTaxMonthBeg", "cboAccPrdTaxDayBeg" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "01"; }
+            foreach (string strDate in new[] { "cboTaxMonthEnding", "cboAccPrdTaxMonthEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "12"; }
+            foreach (string strDate in new[] { "cboTaxDayEnding", "cboAccPrdTaxDayEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "31"; }
+            foreach (string strDate in new[] { "cboTaxYearBeg", "cboTaxYearEnding", "cboAccPrdTaxYearBeg", "cboAccPrdTaxYearEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "2025"; }
+            Find<CheckBox>(objF5471, "chkCategoryofFiler4Ind").Checked = true;
+            SetText(objF5471, "txtForgnCorpBusiname", "BETA GMBH");
+            SetText(objF5471, "txtF5471ReferenceIdNo", "REF1");
+            SetText(objF5471, "txtPrinciBusiActcode", "111100");
+            int intSchIHeight = 0, intWkshtAHeight = 0;
+            WhenShown<jalriFenCorpF5471SchI>(frmSchI =>
+            {
+                intSchIHeight = frmSchI.Height;
+                SetText(frmSchI, "txtF5471SchiShldrName", "JOHN SMITH");
+                WhenShown<jalriFenCorpF5471WkshtA>(frmWkshtA =>
+                {
+                    intWkshtAHeight = frmWkshtA.Height;
+                    frmWkshtA.Close();
+                });
+                ClickLink(frmSchI, "llblF5471WkshA");
+                Click(frmSchI, "cmdSave");
+                if (frmSchI.Visible) { frmSchI.Close(); }
+            });
+            Click(objF5471, "cmdF5471SchIAdd");
+
+            Assert.InRange(intSchIHeight, 1, 768);
+            Assert.InRange(intWkshtAHeight, 1, 768);
+            Assert.Equal("JOHN SMITH", Value("select f5471schI_shldr_name from f5471_schI", "f5471schI_shldr_name"));
+        }
     }
 }
