@@ -41,6 +41,11 @@ namespace NorsaVo.ZentaNex.NM
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "GALREVANPITCR";
+            // The box that the code shows in place of the inputs holds its message, as PIT-RC page 1's does.
+            this.lblNMPitCRWarning.Parent = null;
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(this.gbxNMPITCRWarning, this.lblNMPitCRWarning);
+            this.gbxNMPITCRWarning.Width = this.gbxSTNMPITCR.Width;
+            this.Controls.Add(this.gbxNMPITCRWarning);
             this.llbSCHRPD41227.Tag = "SCHRPD41227";
             this.llbSCHRPD41228.Tag = "SCHRPD41228";
             this.llblSCHRPD41243.Tag = "SCHRPD41243";
@@ -69,6 +74,11 @@ namespace NorsaVo.ZentaNex.NM
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "GALREVANPITRCPage2";
+            // The box that the code shows in place of the inputs holds its message, as page 1's does.
+            this.lblNMPitRCWarning.Parent = null;
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(this.gbxNMPITRCWarning, this.lblNMPitRCWarning);
+            this.gbxNMPITRCWarning.Width = this.gbxSTNMPITRCPage2.Width;
+            this.Controls.Add(this.gbxNMPITRCWarning);
             this.txtNMRefMedicareExpOver65.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
         }
     }

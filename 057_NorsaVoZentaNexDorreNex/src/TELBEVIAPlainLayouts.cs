@@ -12,6 +12,14 @@ namespace NorsaVo.ZentaNex.AZ
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "TELBEVIA140NR";
+            // The box that the code shows in place of the inputs holds its message and the link
+            // to the General Information, as Form 140PY's does.
+            this.lblAZ140NRWarning.Parent = null;
+            this.lblFormOverrideMsg.Parent = null;
+            this.llblGeneralInfo.Parent = null;
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(this.gbxAZ140NRWarning, this.lblAZ140NRWarning, this.lblFormOverrideMsg, this.llblGeneralInfo);
+            this.gbxAZ140NRWarning.Width = this.gbxAZ140NRInputs.Width;
+            this.Controls.Add(this.gbxAZ140NRWarning);
             this.llblGeneralInfo.Tag = "GI";
             this.llblFrm301lnk1.Tag = "CR301";
             this.llblFrmclaimofright.Tag = "AZCLAIMRIGHT";
@@ -84,6 +92,12 @@ namespace NorsaVo.ZentaNex.AZ
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "TELBEVIA140PTC";
+            // The box that the code shows in place of the inputs holds its message, as Form 202's does.
+            this.lblAZ202Warning.Parent = null;
+            this.lblFormOverrideMsg.Parent = null;
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(this.gbxAZ140PTCWarning, this.lblAZ202Warning, this.lblFormOverrideMsg);
+            this.gbxAZ140PTCWarning.Width = this.gbxAZ140PTCInputs.Width;
+            this.Controls.Add(this.gbxAZ140PTCWarning);
             this.txtaz_PTC_Alimony.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtaz_PTC_Alimony_oth.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtaz_PTC_Alimony_sp.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));

@@ -223,5 +223,23 @@ namespace NorsaVo.Tests
             Assert.Equal("0", Value("select state_filing_ind from ind_label_state where state='AZ'", "state_filing_ind"));
             Assert.Equal("350", Value("select st_page_id from ind_label_state where state='AZ'", "st_page_id"));
         }
+
+        [Fact]
+        public void Forms140NRAnd140PTCShowTheirWarningWhereTheResidencyCallsForAnotherForm()
+        {
+            // A resident's 140NR shows its warning, with the link back to the General Information.
+            AddClientReturn("");
+            NorsaVo.ZentaNex.AZ.OLTSTAZ objAZ = OpenAZReturn();
+            ClickNode(objAZ, "AZ140NR");
+            GroupBox gbxWarning = Find<GroupBox>(ShownScreen(objAZ), "gbxAZ140NRWarning");
+            Assert.True(gbxWarning.Visible);
+            Assert.Same(gbxWarning, Find<LinkLabel>(ShownScreen(objAZ), "llblGeneralInfo").Parent);
+
+            // A nonresident's 140PTC shows its warning in place of the inputs.
+            XMLFormConnect.XMLQuery("update ind_label_state set state_filing_ind='1' where state='AZ'");
+            ClickNode(objAZ, "AZ140PTC");
+            Assert.True(Find<GroupBox>(ShownScreen(objAZ), "gbxAZ140PTCWarning").Visible);
+            Assert.False(Find<GroupBox>(ShownScreen(objAZ), "gbxAZ140PTCInputs").Visible);
+        }
     }
 }

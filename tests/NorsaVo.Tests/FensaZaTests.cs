@@ -271,5 +271,18 @@ namespace NorsaVo.Tests
             ClickNode(objNM, "PITADJ");
             Assert.Equal("1200", Find<JALVOTIXTxtBox>(Screen(objNM), "txtnm_tax_exemp_int_div").JALVOTIXText);
         }
+
+        [Fact]
+        public void PITCRAndPITRCPage2ShowTheirWarningForAReturnWithRoyaltyIncome()
+        {
+            AddClientReturn("DSKPROCLIENT4", NewMexicoReturn + "<nm_pit1><nm_pit1ID>1001</nm_pit1ID><nm_royalty_inc_ind>1</nm_royalty_inc_ind></nm_pit1>");
+            OLTSTNM objNM = Assert.IsType<OLTSTNM>(OpenStateReturn(out UltraTabControl tabReturn));
+            ClickNode(objNM, "PITCR");
+            Assert.True(Find<GroupBox>(Screen(objNM), "gbxNMPITCRWarning").Visible);
+            Assert.Same(Find<GroupBox>(Screen(objNM), "gbxNMPITCRWarning"), Find<Label>(Screen(objNM), "lblNMPitCRWarning").Parent);
+            ClickNode(objNM, "PITRCPG2");
+            Assert.True(Find<GroupBox>(Screen(objNM), "gbxNMPITRCWarning").Visible);
+            Assert.False(Find<GroupBox>(Screen(objNM), "gbxSTNMPITRCPage2").Visible);
+        }
     }
 }
