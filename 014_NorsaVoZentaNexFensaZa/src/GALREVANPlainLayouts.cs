@@ -91,6 +91,7 @@ namespace NorsaVo.ZentaNex.NM
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "GALREVANRPD41358";
             this.dgv41358.AllowUserToAddRows = false;
+            this.dgv41358.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         }
     }
 }

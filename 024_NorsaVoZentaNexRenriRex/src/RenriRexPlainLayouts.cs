@@ -46,6 +46,7 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "RenriRexN30Page2";
             this.dgvHISchC.AllowUserToAddRows = false;
+            this.dgvHISchC.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.llblScheduleO.Tag = "HIN30SCHO";
             foreach (System.Windows.Forms.Control ctlInput in this.gbxHISCrop.Controls)
             {

@@ -179,6 +179,7 @@ namespace NorsaVo.ZentaNex.WV
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTWVScheduleNRW2";
             this.dgvWVSchNRW2Summary.AllowUserToAddRows = false;
+            this.dgvWVSchNRW2Summary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             SOLVELIOPlainLayout.Choices(this.rdoWvNrW2TypeInd, "I", "Nonresident individual", "O", "Nonresident organization");
         }
     }
@@ -197,7 +198,9 @@ namespace NorsaVo.ZentaNex.WV
                 this.dgvWVSchOBDAVIOCdtRecap.Columns.Add(column);
             }
             this.dgvWVSchOBDAVIOAnnCdt.AllowUserToAddRows = false;
+            this.dgvWVSchOBDAVIOAnnCdt.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvWVSchOBDAVIOCdtRecap.AllowUserToAddRows = false;
+            this.dgvWVSchOBDAVIOCdtRecap.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             SOLVELIOPlainLayout.Choices(this.rdoWvObdavioCdtSourceInd, "0", "Film production company", "1", "Allocated by a pass-through entity", "2", "Purchased", "3", "Allocated and purchased");
         }
     }

@@ -46,7 +46,9 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTCAH100";
             this.dgvCAH100Part1.AllowUserToAddRows = false;
+            this.dgvCAH100Part1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCAH100Part2.AllowUserToAddRows = false;
+            this.dgvCAH100Part2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             // The plain layout gives dgvCAH100Part1 the columns declared after it that are dgvCAH100Part2's.
             foreach (System.Windows.Forms.DataGridViewColumn column in new System.Windows.Forms.DataGridViewColumn[] { this.payer2, this.payee2, this.ca_ccorp_H100aID })
             {

@@ -11,6 +11,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "SYRONOFormIT135";
             this.dgvNY135.AllowUserToAddRows = false;
+            this.dgvNY135.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         }
     }
 
@@ -32,6 +33,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "SYRONOGenIT607";
             this.dgvNYSchB.AllowUserToAddRows = false;
+            this.dgvNYSchB.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvNYSchC.AllowUserToAddRows = false;
+            this.dgvNYSchC.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             // The plain layout gives dgvNYSchC the columns declared after it that are dgvNYSchB's.
             foreach (System.Windows.Forms.DataGridViewColumn column in new System.Windows.Forms.DataGridViewColumn[] { this.EntityName, this.Type, this.EIN, this.IT607SchBId })
             {
@@ -49,7 +53,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "SYRONOGenIT612";
             this.dgvIT612SchB.AllowUserToAddRows = false;
+            this.dgvIT612SchB.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvNYSchF.AllowUserToAddRows = false;
+            this.dgvNYSchF.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         }
     }
 
@@ -61,7 +67,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "SYRONOGenIT613";
             this.dgvNY613SchC.AllowUserToAddRows = false;
+            this.dgvNY613SchC.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvNY613SchE.AllowUserToAddRows = false;
+            this.dgvNY613SchE.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             // The plain layout gives dgvNY613SchE the columns declared after it that are dgvNY613SchC's.
             foreach (System.Windows.Forms.DataGridViewColumn column in new System.Windows.Forms.DataGridViewColumn[] { this.EntityName, this.Type, this.EIN, this.F613SchCId })
             {

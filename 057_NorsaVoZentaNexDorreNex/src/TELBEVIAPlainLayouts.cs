@@ -200,6 +200,10 @@ namespace NorsaVo.ZentaNex.AZ
             // The screen creates these buttons itself.
             this.cmdCdtCry308I_2Add.Dispose();
             this.cmdCdtCry308Add.Dispose();
+            this.dgvCdtCry308.AllowUserToAddRows = false;
+            this.dgvCdtCry308.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvCdtCry308I_2.AllowUserToAddRows = false;
+            this.dgvCdtCry308I_2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.txtAZCr308ConEx.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtAZCr308CopertPrt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtAZCr308Costt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
@@ -225,6 +229,7 @@ namespace NorsaVo.ZentaNex.AZ
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "TELBEVIAGeneralInfo";
             this.dgvPartYearStateInfo.AllowUserToAddRows = false;
+            this.dgvPartYearStateInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             // The screen creates these buttons itself.
             this.dgvPartYearStateInfoAdd.Dispose();
             this.cmdAZGenSave.Dispose();

@@ -204,5 +204,29 @@ namespace NorsaVo.Tests
             Assert.Equal("HUDSON PARTNERS", dgvSchC.Rows[0].Cells["EntityName"].Value);
             Assert.Equal("1001", dgvSchC.Rows[0].Cells["F613SchCId"].Value);
         }
+
+        [Fact]
+        public void IT607sScheduleBDeletesTheEntityWhoseCellIsClicked()
+        {
+            OLTSTNY objNY = OpenNewYorkReturn("<ny_buss_it607_schb><ny_buss_it607_schbID>1001</ny_buss_it607_schbID><ny_it607_schb_name>BETA INC</ny_it607_schb_name><ny_it607_schb_type>S</ny_it607_schb_type><ny_it607_schb_ein>123456789</ny_it607_schb_ein></ny_buss_it607_schb>");
+            ((ToolStripMenuItem)((ToolStrip)objNY.Controls["msStateHeader"]).Items["infrStateCredits"]).DropDownItems["infrStateIT607"].PerformClick();
+            Func<Control, Control[]> funAll = null;
+            funAll = ctlParent => ctlParent.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(funAll(ctlChild))).ToArray();
+            SYRONOGenIT607 ctlIT607 = funAll(objNY).OfType<SYRONOGenIT607>().Single();
+            DataGridView dgvSchB = Find<DataGridView>(ctlIT607, "dgvNYSchB");
+            dgvSchB.CurrentCell = dgvSchB.Rows[0].Cells["EntityName"];
+            System.Windows.Forms.Timer tmrAnswer = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrAnswer.Tick += delegate
+            {
+                talsaNorNew frmAsk = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault();
+                if (frmAsk == null) return;
+                tmrAnswer.Stop();
+                frmAsk.cmdWarningYes.PerformClick();
+            };
+            tmrAnswer.Start();
+            ((UltraButton)typeof(SYRONOGenIT607).GetField("cmdSchBDelete", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlIT607)).PerformClick();
+            tmrAnswer.Stop();
+            Assert.Equal(0, dgvSchB.Rows.Count);
+        }
     }
 }
