@@ -34,6 +34,8 @@ namespace NorsaVo.ZentaNex.OK
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTOK511SchPg2";
+            // The screen's code gives the box the designed page's size; it grows to hold the plain rows.
+            this.gbxInputs.AutoSize = true;
             // The scratch-pad buttons of the lines whose scratch pad the screen shows.
             ZALMEVEXPlainLayout.Scratch(this.txtOk511CMiliPayExc, "Oklahoma Adjustments#Military pay exclusion#ok_mil_exc_wrksht#ok_mil_pay_jan_jun#1001");
             ZALMEVEXPlainLayout.Scratch(this.txtOk511CQualDisDed, "Oklahoma Adjustments#Qualifying disability deduction#ok_schds_511#ok_511C_qual_dis_ded#1001");

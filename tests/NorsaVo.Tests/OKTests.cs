@@ -458,5 +458,16 @@ namespace NorsaVo.Tests
                 PribeNia.AssignThemeColor();
             }
         }
+
+        [Fact]
+        public void Form511SchedulePage2KeepsItsLastLinesWithinTheBoxItsCodeSizes()
+        {
+            AddClientReturn("");
+            NorsaVo.ZentaNex.OK.OLTSTOK objOK = OpenOKReturn();
+            Control ctlSchedule = ClickMenu(objOK, "511SCHPG2");
+            GroupBox gbxInputs = Find<GroupBox>(ctlSchedule, "gbxInputs");
+            Assert.True(Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOk511CParentTaxCrd").Bottom <= gbxInputs.Height);
+            Assert.True(Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlSchedule, "txtOk511HWildlifeDiver").Bottom <= gbxInputs.Height);
+        }
     }
 }
