@@ -180,6 +180,10 @@ namespace NorsaVo.ZentaNex.WV
             this.Name = "OLTSTWVScheduleNRW2";
             this.dgvWVSchNRW2Summary.AllowUserToAddRows = false;
             this.dgvWVSchNRW2Summary.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // The list stands above the entry box, which the screen hides while it lists.
+            this.Controls.Add(this.dgvWVSchNRW2Summary);
+            this.dgvWVSchNRW2Summary.SetBounds(10, 10, 600, 120);
+            this.gbxInputs.Top = this.dgvWVSchNRW2Summary.Bottom + 20;
             SOLVELIOPlainLayout.Choices(this.rdoWvNrW2TypeInd, "I", "Nonresident individual", "O", "Nonresident organization");
         }
     }

@@ -243,5 +243,17 @@ namespace NorsaVo.Tests
             Assert.Equal(new object[] { "900", "700" }, XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan from wv_override where parent_id='1002'").Rows[0].ItemArray);
             Assert.Equal(new object[] { "500", "900" }, XMLFormConnect.XMLQuery("select wv_k1_income from wv_schedule_k1").Rows.Cast<DataRow>().Select(drRow => drRow[0]).ToArray());
         }
+
+        [Fact]
+        public void ScheduleNRW2ListsItsWithholdingAboveTheEntryBoxThatAddOpens()
+        {
+            OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT8", WestVirginiaReturn);
+            Control objNRW2 = OpenScreen(objWV, 19);
+            Assert.Equal("OLTSTWVScheduleNRW2", objNRW2.Name);
+            Assert.False(Find<GroupBox>(objNRW2, "gbxInputs").Visible);
+            Assert.True(Find<DataGridView>(objNRW2, "dgvWVSchNRW2Summary").Visible);
+            ((Infragistics.Win.Misc.UltraButton)objNRW2.Controls["cmdWVScheduleNRW2Add"]).PerformClick();
+            Assert.True(Find<GroupBox>(objNRW2, "gbxInputs").Visible);
+        }
     }
 }
