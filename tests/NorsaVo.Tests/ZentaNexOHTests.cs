@@ -255,5 +255,14 @@ namespace NorsaVo.Tests
                 Assert.Equal("$125", Find<Label>(frmDetails, "lblRefunOwedVal").Text);
             }
         }
+
+        [Fact]
+        public void CreditsSaveAndContinueGoesOnToTheRefundableCredits()
+        {
+            OLTSTOH objOH = OpenOhioReturn();
+            Control ctlCredits = OpenFromMenu(objOH, "infrOLTSTOHCredits");
+            Find<Infragistics.Win.Misc.UltraButton>(ctlCredits, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Assert.IsType<OLTSTOHRefundableCredits>(ShownScreen(objOH));
+        }
     }
 }
