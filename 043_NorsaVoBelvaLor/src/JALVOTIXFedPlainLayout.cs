@@ -139,6 +139,31 @@ namespace NorsaVo.BelvaLor
             }
         }
 
+        /// <summary>
+        /// Moves the controls given, each with the caption that the layout put on its row, into
+        /// panel (an UltraPanel's client area), one to a row below what it already holds, and
+        /// sizes panel to hold them.
+        /// </summary>
+        public static void Move(Control panel, params Control[] controls)
+        {
+            Control host = panel is Infragistics.Win.Misc.UltraPanel ? ((Infragistics.Win.Misc.UltraPanel)panel).ClientArea : panel;
+            int intTop = 10;
+            foreach (Control child in host.Controls) { intTop = Math.Max(intTop, child.Bottom + 8); }
+            foreach (Control control in controls)
+            {
+                int intRow = control.Top;
+                Control[] ctlRow = control.Parent == null ? new Control[] { control }
+                    : control.Parent.Controls.Cast<Control>().Where(c => c == control || (c is Label && c.Top >= intRow && c.Top < control.Bottom)).ToArray();
+                foreach (Control ctlMoved in ctlRow)
+                {
+                    ctlMoved.Top = intTop + ctlMoved.Top - intRow;
+                    host.Controls.Add(ctlMoved);
+                }
+                intTop += control is DataGridView || control is Panel ? control.Height + 10 : RowHeight;
+            }
+            panel.Size = new Size(740, intTop + 10);
+        }
+
         private static void Arrange(Control owner, System.Collections.Generic.List<Control> lstControls)
         {
             Control host = lstControls.FirstOrDefault(c => c is GroupBox && c.Name.IndexOf("Input", StringComparison.OrdinalIgnoreCase) >= 0)

@@ -925,5 +925,42 @@ namespace NorsaVo.Tests
             Assert.InRange(intWkshtAHeight, 1, 768);
             Assert.Equal("JOHN SMITH", Value("select f5471schI_shldr_name from f5471_schI", "f5471schI_shldr_name"));
         }
+
+        /// <summary>Whether the input shows within the group box that the dialog sizes to the part it opens for.</summary>
+        private static bool ShowsInItsBox(Form frmEntry, string strInput, string strBox)
+        {
+            Control ctlInput = Find<Control>(frmEntry, strInput);
+            return ctlInput.Visible && Find<GroupBox>(frmEntry, strBox).RectangleToClient(ctlInput.RectangleToScreen(ctlInput.ClientRectangle)).Bottom
+                < Find<GroupBox>(frmEntry, strBox).Height;
+        }
+
+        [Fact]
+        public void Form8933ScheduleDAndTheScheduleEntriesShowTheInputsOfThePartTheyOpenFor()
+        {
+            // Opened as the Add of Schedule D's Part II and of Schedule B's line 1 open them, for the schedule stored.
+            string strSeen = "";
+            WhenShown<jalriFenFedOCdtF8933SchDInfo>(frmPart =>
+            {
+                try
+                {
+                    strSeen = "stored " + ShowsInItsBox(frmPart, "txtMetricTonsStore", "gbxfrmJALVOTIXFedOCdtF8933SchDInfo");
+                    Find<UltraComboEditor>(frmPart, "cboF8933PrevYearP2").SelectedIndex = 0;
+                    Click(frmPart, "cmdf8933CoAdd");
+                    strSeen += ", owner " + Find<Control>(frmPart, "txtDisposalSiteOwnerRecap").Visible;
+                }
+                catch (Exception ex) { strSeen += " threw " + ex.GetType().Name; }
+                frmPart.Close();
+            });
+            new jalriFenFedOCdtF8933SchDInfo("ADD", 0, 1, "F8933SDP2").ShowDialog();
+            Assert.Equal("stored True, owner True", strSeen);
+
+            WhenShown<jalriFenFedOCdtF8933MultiEntry>(frmOwner =>
+            {
+                strSeen = "owner EIN " + ShowsInItsBox(frmOwner, "txtGeologicOwnerEin", "gbxF8933MultientryInputs");
+                frmOwner.Close();
+            });
+            new jalriFenFedOCdtF8933MultiEntry("ADD", 0, 1, "F893SBL1").ShowDialog();
+            Assert.Equal("owner EIN True", strSeen);
+        }
     }
 }
