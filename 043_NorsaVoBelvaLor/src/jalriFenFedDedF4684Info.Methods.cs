@@ -25,7 +25,7 @@ namespace NorsaVo.BelvaLor
             mintParentRecordID = intParentID;
             gblnNeedToCallCalculation = false;
             UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
-            cmdSave.Name = "cmdSave";
+            cmdSave.Name = "cmdJALVOTIXSaveandContinue";
             cmdSave.Location = new Point(this.ClientSize.Width - cmdSave.Width - 30, this.ClientSize.Height - cmdSave.Height - 10);
             cmdSave.Click += new EventHandler(cmdSave_Click);
             this.Controls.Add(cmdSave);

@@ -962,5 +962,14 @@ namespace NorsaVo.Tests
             new jalriFenFedOCdtF8933MultiEntry("ADD", 0, 1, "F893SBL1").ShowDialog();
             Assert.Equal("owner EIN True", strSeen);
         }
+        [Fact]
+        public void Form4684PropertyMovesItsSaveButtonBelowTheInputsWhenItsWorksheetBoxIsTicked()
+        {
+            // Opened as Form 4684's Add opens it for the event stored.
+            jalriFenFedDedF4684Info frmProperty = new jalriFenFedDedF4684Info("ADD", 0, "EDIT", 1);
+            Find<CheckBox>(frmProperty, "chkF4684AppendixaWkshInd").Checked = true;
+
+            Assert.Equal(Find<GroupBox>(frmProperty, "gbxCasulalty").Bottom + 20, Find<UltraButton>(frmProperty, "cmdJALVOTIXSaveandContinue").Top);
+        }
     }
 }
