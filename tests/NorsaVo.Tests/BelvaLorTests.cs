@@ -961,6 +961,12 @@ namespace NorsaVo.Tests
             });
             new jalriFenFedOCdtF8933MultiEntry("ADD", 0, 1, "F893SBL1").ShowDialog();
             Assert.Equal("owner EIN True", strSeen);
+
+            // Form 8911's refueling property, as its Add opens it: line 6's "No" closes the lines it opens.
+            jalriFenFedOCdtF8911saRefuel frmProperty = new jalriFenFedOCdtF8911saRefuel("ADD", 0);
+            Assert.False(Find<Control>(frmProperty, "txtF8911Sa2015CensGeoid").Enabled);
+            Find<UltraOptionSet>(frmProperty, "rdoF8911SaRefuelServInd").CheckedIndex = 0;
+            Assert.True(Find<Control>(frmProperty, "txtF8911SaQualAltVehCost").Enabled);
         }
         [Fact]
         public void Form4684PropertyMovesItsSaveButtonBelowTheInputsWhenItsWorksheetBoxIsTicked()
