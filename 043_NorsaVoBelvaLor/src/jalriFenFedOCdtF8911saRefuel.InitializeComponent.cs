@@ -15,7 +15,13 @@ namespace NorsaVo.BelvaLor
             JALVOTIXFedPlainLayout.Move(this.pnlline6a, this.txtF8911Sa2015CensGeoid, this.rdoF8911SaAppendaInd, this.txtF8911Sa2020CensGeoid, this.rdoF8911SaAppendbInd);
             JALVOTIXFedPlainLayout.Move(this.pnlline6e, this.txtF8911SaCertiPermitNum, this.txtF8911SaQualAltVehCost, this.txtF8911SaBusiInvPercent, this.txtF8911SaSec179ExpDed,
                 this.rdoF8911SaConstBeganInd, this.rdoF8911SaPropInstHomInd);
-            JALVOTIXFedPlainLayout.Place(this, this.pnlline6a, this.pnlline6e);
+            // They stand below the rest, one under the other; the dialog scrolls to them.
+            int intTop = 0;
+            foreach (System.Windows.Forms.Control ctlPlaced in this.Controls) { intTop = System.Math.Max(intTop, ctlPlaced.Bottom + 8); }
+            this.pnlline6a.Location = new System.Drawing.Point(0, intTop);
+            this.pnlline6e.Location = new System.Drawing.Point(0, this.pnlline6a.Bottom + 8);
+            this.Controls.Add(this.pnlline6a);
+            this.Controls.Add(this.pnlline6e);
         }
     }
 }
