@@ -11,7 +11,19 @@ namespace NorsaVo.BelvaLor
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
             // The list selects whole rows, which Edit and Delete read, and offers no new-entry row.
-            JALVOTIXFedPlainLayout.List(this.dgvForm2439Summary, this.dgvForm2439Summary.Bounds);
+            JALVOTIXFedPlainLayout.List(this.dgvForm2439Summary, new System.Drawing.Rectangle(10, 10, 600, 110));
+            // The list stands on the screen, above the entry group box that the code hides while
+            // it lists the forms; the code puts the list's buttons below it.
+            this.Controls.Add(this.dgvForm2439Summary);
+            this.gbxForm2439Inputs.Top = this.dgvForm2439Summary.Bottom + 60;
+            this.Height = this.gbxForm2439Inputs.Bottom + 20;
+            // The allocation city stands in its panel, which opens for a state with cities.
+            this.cboAlocState.ValueChanged += new System.EventHandler(this.cboAlocState_ValueChanged);
+            this.pnlAlocCity.Bounds = this.cboAlocCity.Bounds;
+            this.pnlAlocCity.Enabled = false;
+            this.cboAlocCity.Location = new System.Drawing.Point(0, 0);
+            this.pnlAlocCity.Controls.Add(this.cboAlocCity);
+            this.gbxForm2439Inputs.Controls.Add(this.pnlAlocCity);
             // The links name the form they open.
             this.llbl1040Pg2.Tag = "1040PG2";
             this.llblSchD.Tag = "D";
