@@ -10,6 +10,12 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The allocation city stands in its panel, which opens for a state with cities.
+            this.pnlAlocCity.Bounds = this.cboAlocCity.Bounds;
+            this.pnlAlocCity.Enabled = false;
+            this.cboAlocCity.Location = new System.Drawing.Point(0, 0);
+            this.pnlAlocCity.Controls.Add(this.cboAlocCity);
+            this.cboAlocState.Parent.Controls.Add(this.pnlAlocCity);
         }
     }
 }
