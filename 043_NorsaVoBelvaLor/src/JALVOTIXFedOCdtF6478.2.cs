@@ -529,6 +529,13 @@ namespace NorsaVo.BelvaLor
                         txtF6478EstateTrustInp.Text = BraneNo.InputFieldFmtAmount(MyDT.Rows[0]["f6478_estate_trust_inp"].ToString().Trim());
                     }
                     txtF6478GallonsRegNo.Text = MyDT.Rows[0]["f6478_gallons_reg_no"].ToString();
+                    txtQuaEthFuelProd.Text = BraneNo.InputFieldFmtAmount(MyDT.Rows[0]["qua_eth_fuel_prod"].ToString());
+                    txtGra190prf.Text = BraneNo.InputFieldFmtAmount(MyDT.Rows[0]["gra_190prf_bfr_curyr"].ToString());
+                    rdoGra190PrfEthInd.Value = MyDT.Rows[0]["gra_190prf_curyr_eth_ind"].ToString();
+                    txtLess190prf.Text = BraneNo.InputFieldFmtAmount(MyDT.Rows[0]["less_190prf_bfr_curyr"].ToString());
+                    rdoLess190PrfEthInd.Value = MyDT.Rows[0]["less_190prf_curyr_eth_ind"].ToString();
+                    rdoCellBiofuelEthInd.Value = MyDT.Rows[0]["cell_biofuel_eth_ind"].ToString();
+                    txtCellBiofuelNotAlcohol.Text = BraneNo.InputFieldFmtAmount(MyDT.Rows[0]["cell_biofuel_not_alcohol"].ToString());
                 }
                 // Shows the pass-through credit from either the saved row or the value
                 // ClearInputScreen computed when no row exists.
