@@ -30,6 +30,14 @@ namespace NorsaVo.BelvaLor
             {
                 this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
             }
+            if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
+            {
+                this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(cmdSave_Click);
+            }
+            UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
+            cmdSave.Click += new EventHandler(cmdSave_Click);
+            cmdSave.Name = "cmdSave";
+            JALVOTIXFedPlainLayout.Place(this, cmdSave);
             LoadStoredValues();
             SetFormStateChangeHandlers(this);
         }
