@@ -10,6 +10,16 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The credit lists take their columns as the sibling credit screens have them: the EIN,
+            // the amount and the record ID that Edit and Delete read. The layout gave the amount
+            // columns to the grids declared before them.
+            this.dgvWindVesselsSummary.Columns.Remove(this.Amount);
+            this.dgvEinElrevanSummary.Columns.Clear();
+            this.dgvEinElrevanSummary.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+                new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "EIN", HeaderText = "EIN" }, this.Amount, this.EinElrevanID });
+            this.dgvCryFwdOverSummary.Columns.Clear();
+            this.dgvCryFwdOverSummary.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+                new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "txtEinType", HeaderText = "EIN" }, this.txtCarrybackElrevan, this.P4CarryoverGBCsID });
             // The lists select whole rows, which Edit and Delete read, and offer no new-entry row.
             foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvWindVesselsSummary, this.dgvCryFwdOverSummary, this.dgvEinElrevanSummary })
             {
