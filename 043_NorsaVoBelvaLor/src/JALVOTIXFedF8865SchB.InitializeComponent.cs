@@ -25,6 +25,10 @@ namespace NorsaVo.BelvaLor
             cmdF8865SchBDelete.Click += new System.EventHandler(this.cmdF8865SchBDelete_Click);
             this.llblPickList.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llblPickList_LinkClicked);
             JALVOTIXFedPlainLayout.List(this.dgvF8865SchBSummary, new System.Drawing.Rectangle(10, 10, 600, 110));
+            // The list shows the schedule's name first and keeps the 8865's record ID after it,
+            // in the order that the code fills its rows.
+            this.dgvF8865SchBSummary.Columns.Remove(this.form_8865ID);
+            this.dgvF8865SchBSummary.Columns.Add(this.form_8865ID);
             cmdF8865SchBAdd.Location = new System.Drawing.Point(this.dgvF8865SchBSummary.Right + 10, 10);
             cmdF8865SchBEdit.Location = new System.Drawing.Point(cmdF8865SchBAdd.Left, 40);
             cmdF8865SchBDelete.Location = new System.Drawing.Point(cmdF8865SchBAdd.Left, 70);
