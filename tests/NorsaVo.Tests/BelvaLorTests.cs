@@ -977,5 +977,95 @@ namespace NorsaVo.Tests
 
             Assert.Equal(Find<GroupBox>(frmProperty, "gbxCasulalty").Bottom + 20, Find<UltraButton>(frmProperty, "cmdJALVOTIXSaveandContinue").Top);
         }
+
+        [Fact]
+        public void Form2439And8833ListTheirFormsAboveTheEntryBoxAnd2439SavesWithNoCityToPick()
+        {
+            Assert.Same(Open<JALVOTIXFedMiscF8833>(), Find<DataGridView>(pnlHost, "dgvF8833Summary").Parent);
+
+            JALVOTIXFedIncF2439 objF2439 = Open<JALVOTIXFedIncF2439>();
+            Click(objF2439, "cmdF2439Add");
+            SetText(objF2439, "txtRicReitName", "ALPHA FUND");
+            SetText(objF2439, "txtRicReitAddr", "1 MAIN ST");
+            SetText(objF2439, "txtRicReitCity", "AUSTIN");
+            Find<UltraComboEditor>(objF2439, "cboRicReitSt").Value = "TX";
+            SetText(objF2439, "txtRicReitZip", "78701");
+            SetText(objF2439, "txtTotCapGain", "250");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF2439, "cmdF2439Save");
+            Assert.Contains("Identification Number", strErrors());
+            Assert.DoesNotContain("valid city", strErrors());
+
+            SetText(objF2439, "txtRicReitSsn", "201234567");
+            Click(objF2439, "cmdF2439Save");
+            objF2439 = Open<JALVOTIXFedIncF2439>();
+            DataGridView dgvForms = Find<DataGridView>(objF2439, "dgvForm2439Summary");
+            Assert.Same(objF2439, dgvForms.Parent);
+            dgvForms.Rows[0].Selected = true;
+            Click(objF2439, "cmdF2439Edit");
+            Assert.Equal("250.00", Find<Control>(objF2439, "txtTotCapGain").Text);
+            dgvForms.Rows[0].Selected = true;
+            ConfirmNext();
+            Click(objF2439, "cmdF2439Delete");
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select f2439ID from f2439").Rows.Count);
+        }
+
+        [Fact]
+        public void Form6478ShowsItsSavedFuelAmountsAgain()
+        {
+            JALVOTIXFedOCdtF6478 objF6478 = Open<JALVOTIXFedOCdtF6478>();
+            SetText(objF6478, "txtQuaEthFuelProd", "1234");
+            SetText(objF6478, "txtGra190prf", "56");
+            Click(objF6478, "cmdSave");
+
+            objF6478 = Open<JALVOTIXFedOCdtF6478>();
+            Assert.Equal("1234.00", Find<Control>(objF6478, "txtQuaEthFuelProd").Text);
+            Assert.Equal("56.00", Find<Control>(objF6478, "txtGra190prf").Text);
+        }
+
+        [Fact]
+        public void Form6765ReportsAMissingAnswerThenSavesThroughItsSaveButton()
+        {
+            JALVOTIXFedOCdtF6765 objF6765 = Open<JALVOTIXFedOCdtF6765>();
+            SetText(objF6765, "txtBasResPay", "1234");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(objF6765, "cmdSave");
+            Assert.Contains("yes or no", strErrors());
+
+            Find<CheckBox>(objF6765, "chkF6765CompleteSecgIndNo").Checked = true;
+            Click(objF6765, "cmdSave");
+            Assert.Equal("1234.00", Find<Control>(Open<JALVOTIXFedOCdtF6765>(), "txtBasResPay").Text);
+        }
+
+        [Fact]
+        public void Form7207And8865ScheduleBListsEditTheRecordOfTheRowSelected()
+        {
+            XMLFormConnect.XMLQuery("insert into f7207_off_wind_vessels where name_of_vessel='SEA WIND' & sales_price_vessel='900'");
+            JALVOTIXFedOCdtF7207 objF7207 = Open<JALVOTIXFedOCdtF7207>();
+            Find<DataGridView>(objF7207, "dgvWindVesselsSummary").Rows[0].Selected = true;
+            string strVessel = null;
+            WhenShown<jalriFenFedOCdtF7207WindVessels>(frmVessel =>
+            {
+                strVessel = Find<Control>(frmVessel, "txtNameOfVessel").Text;
+                frmVessel.Close();
+            });
+            Click(objF7207, "cmdF7207WindVesselsEdit");
+            Assert.Equal("SEA WIND", strVessel);
+
+            XMLFormConnect.XMLQuery("insert into oth_cdt_ein_elrevan where form_type='F7207' & oth_cdt_ein='201234567' & oth_cdt_elrevan='300' & oth_cdt_desc=''");
+            objF7207 = Open<JALVOTIXFedOCdtF7207>();
+            Find<DataGridView>(objF7207, "dgvEinElrevanSummary").Rows[0].Selected = true;
+            ConfirmNext();
+            Click(objF7207, "cmdDelete");
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select oth_cdt_ein_elrevanID from oth_cdt_ein_elrevan").Rows.Count);
+
+            XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category1filer_ind='1'");
+            JALVOTIXFedF8865SchB objSchB = Open<JALVOTIXFedF8865SchB>();
+            AddForForm8865(objSchB, "cmdF8865SchBAdd", "txtGrossSales", "5000");
+            objSchB = Open<JALVOTIXFedF8865SchB>();
+            Find<DataGridView>(objSchB, "dgvF8865SchBSummary").Rows[0].Selected = true;
+            Click(objSchB, "cmdF8865SchBEdit");
+            Assert.Equal("5000.00", Find<Control>(objSchB, "txtGrossSales").Text);
+        }
     }
 }
