@@ -15,6 +15,15 @@ namespace NorsaVo.BelvaLor
             {
                 JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
             }
+            // As on Form 7207, the inputs and lists stand in gbxForm7207, where the code puts Save and
+            // the lists' Add, Edit and Delete; the layout had put them in the links' box.
+            this.gbxForm7207.Bounds = this.gbxOthReportForms.Bounds;
+            while (this.gbxOthReportForms.Controls.Count > 0)
+            {
+                this.gbxForm7207.Controls.Add(this.gbxOthReportForms.Controls[0]);
+            }
+            this.Controls.Remove(this.gbxOthReportForms);
+            this.Controls.Add(this.gbxForm7207);
             // The links name the form they open.
             this.llbl8582CR.Tag = "8582CR";
             this.llbl3800.Tag = "3800";
