@@ -15,6 +15,11 @@ namespace NorsaVo.BelvaLor
             {
                 JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
             }
+            // The carryforward list stands in its panel, beside the buttons the code puts there.
+            this.pnlCarryfwd.Bounds = new System.Drawing.Rectangle(this.dgvCryFwdOverSummary.Location, new System.Drawing.Size(this.dgvCryFwdOverSummary.Width + 95, this.dgvCryFwdOverSummary.Height));
+            this.dgvCryFwdOverSummary.Location = new System.Drawing.Point(0, 0);
+            this.pnlCarryfwd.Controls.Add(this.dgvCryFwdOverSummary);
+            this.gbxForm8820Inputs.Controls.Add(this.pnlCarryfwd);
             // The links name the form they open; the explanation link names its form, title, type and line.
             this.llbl8582CR.Tag = "8582CR";
             this.llbl3800.Tag = "3800";
