@@ -10,6 +10,11 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // Each list holds its own columns (the layout gives the columns declared after a list to
+            // it, which here are those of the lists declared later), which the code fills and reads by name.
+            this.dgvF8911refuelSummary.Columns.Clear();
+            this.dgvF8911refuelSummary.Columns.AddRange(this.F8911saIrsRegistration, this.F8911saDate, this.F8911SAID);
+            this.dgvCryFwdOverSummary.Columns.AddRange(this.txtEinType, this.txtCarrybackElrevan, this.P4CarryoverGBCsID);
             // The lists select whole rows, which Edit and Delete read, and offer no new-entry row.
             foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvEinElrevanSummary, this.dgvCryFwdOverSummary, this.dgvF8911refuelSummary })
             {

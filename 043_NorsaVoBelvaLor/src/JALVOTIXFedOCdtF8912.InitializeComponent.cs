@@ -10,6 +10,11 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // Each list holds its own columns (the layout gives the columns declared after a list to
+            // it, which here are those of the lists declared later), which the code fills and reads by name.
+            this.dgvF8912InvestInfo.Columns.Clear();
+            this.dgvF8912InvestInfo.Columns.AddRange(this.dataGridViewTextBoxColumn3, this.dataGridViewTextBoxColumn4, this.INVESTID);
+            this.dgvF8912CUSIPInfo.Columns.AddRange(this.NameofIssuer, this.dataGridViewTextBoxColumn2, this.CUSIPID);
             // The lists select whole rows, which Edit and Delete read, and offer no new-entry row.
             foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvF8912CREBInfo, this.dgvF8912CUSIPInfo, this.dgvF8912InvestInfo })
             {

@@ -12,6 +12,13 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // Each list holds its own columns (the layout gives the columns declared after a list to
+            // it, which here are those of the lists declared later), which the code fills and reads by name.
+            this.dgv8933SBLn9Summay.Columns.Clear();
+            this.dgvF8933SchBSummary.Columns.AddRange(this.F8933CorpName, this.F8933SchBSummaryID);
+            this.dgv8933SBLn1Summay.Columns.AddRange(this.IndivName, this.F8933SBOwnerId, this.F8933SBId);
+            this.dgv8933SBLn9Summay.Columns.AddRange(this.dataGridViewTextBoxColumn1, this.F8933SupplierInfoId, this.F8933ScheduleId);
+            this.dgv8933SBLn10Summay.Columns.AddRange(this.dataGridViewTextBoxColumn4, this.F8933CompanyInfoid, this.F8933Ln10ScheduleId);
             this.dgvF8933SchBSummary.AllowUserToAddRows = false;
             this.dgv8933SBLn1Summay.AllowUserToAddRows = false;
             this.dgv8933SBLn10Summay.AllowUserToAddRows = false;

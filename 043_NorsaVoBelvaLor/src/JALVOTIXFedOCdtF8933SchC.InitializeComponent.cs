@@ -12,6 +12,13 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // Each list holds its own columns (the layout gives the columns declared after a list to
+            // it, which here are those of the lists declared later), which the code fills and reads by name.
+            this.dgv8933SCLn19Summay.Columns.Clear();
+            this.dgvF8933SchCSummary.Columns.AddRange(this.F8933CorpName, this.F8933SchCSummaryID);
+            this.dgv8933SCLn1Summay.Columns.AddRange(this.IndivName, this.F8933SCOwnerId, this.F8933SCId);
+            this.dgv8933SCLn19Summay.Columns.AddRange(this.dataGridViewTextBoxColumn1, this.F8933SupplierInfoId, this.F8933ScheduleId);
+            this.dgv8933SCLn20Summay.Columns.AddRange(this.dataGridViewTextBoxColumn4, this.F8933CompanyInfoid, this.F8933Ln20ScheduleId);
             this.dgvF8933SchCSummary.AllowUserToAddRows = false;
             this.dgv8933SCLn1Summay.AllowUserToAddRows = false;
             this.dgv8933SCLn20Summay.AllowUserToAddRows = false;

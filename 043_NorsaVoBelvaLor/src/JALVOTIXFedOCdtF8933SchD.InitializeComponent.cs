@@ -11,6 +11,13 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // Each list holds its own columns (the layout gives the columns declared after a list to
+            // it, which here are those of the lists declared later), which the code fills and reads by name.
+            this.dgvfrmOLTF8933SchDP2Summary.Columns.Clear();
+            this.dgvF8933SchDSummary.Columns.AddRange(this.SchFPropName, this.f8933_schdID);
+            this.dgvfrmOLTF8933SchDP3Summary.Columns.AddRange(this.f8933_recap_supplier_infoID, this.f8933_schd_p3_parent_id, this.SupplierName, this.Amount);
+            this.dgvfrmOLTF8933SchDP1Summary.Columns.AddRange(this.f8933_owner_infoID, this.f8933_schd_p1_parent_id, this.dataGridViewTextBoxColumn2, this.dataGridViewTextBoxColumn3);
+            this.dgvfrmOLTF8933SchDP2Summary.Columns.AddRange(this.f8933_recap_qual_infoID, this.f8933_schd_p2_parent_id, this.year, this.dataGridViewTextBoxColumn6);
             this.dgvF8933SchDSummary.AllowUserToAddRows = false;
             this.dgvfrmOLTF8933SchDP3Summary.AllowUserToAddRows = false;
             this.dgvfrmOLTF8933SchDP1Summary.AllowUserToAddRows = false;

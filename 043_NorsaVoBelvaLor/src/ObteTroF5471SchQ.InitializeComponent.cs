@@ -11,6 +11,20 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // Each list holds its own columns (the layout gives the columns declared after a list to
+            // it, which here are those of the lists declared later), which the code fills and reads by name.
+            this.dgvRecapturedSubpartFIncmGrp.Columns.Clear();
+            this.dgvIncmEquivalentToIntGrp.Columns.AddRange(this.dataGridViewTextBoxColumn7, this.dataGridViewTextBoxColumn8, this.IncmEquivalentToIntGrpID);
+            this.dgvFrgnBaseCoSalesIncmGrp.Columns.AddRange(this.dataGridViewTextBoxColumn10, this.dataGridViewTextBoxColumn11, this.FrgnBaseCoSalesIncmGrpID);
+            this.dgvFrgnBaseCompanySrvcIncmGrp.Columns.AddRange(this.dataGridViewTextBoxColumn13, this.dataGridViewTextBoxColumn14, this.FrgnBaseCompanySrvcIncmGrpID);
+            this.dgvFullInclsnFrgnBaseCoIncmGrp.Columns.AddRange(this.dataGridViewTextBoxColumn16, this.dataGridViewTextBoxColumn17, this.FullInclsnFrgnBaseCoIncmGrpID);
+            this.dgvInsuranceIncomeGrp.Columns.AddRange(this.dataGridViewTextBoxColumn28, this.dataGridViewTextBoxColumn29, this.InsuranceIncomeGrpID);
+            this.dgvTestedIncomeGrp.Columns.AddRange(this.dataGridViewTextBoxColumn37, this.dataGridViewTextBoxColumn38, this.TestedIncomeGrpID);
+            this.dgvResidualIncomeGrp.Columns.AddRange(this.dataGridViewTextBoxColumn34, this.dataGridViewTextBoxColumn35, this.ResidualIncomeGrpID);
+            this.dgvRecapturedSubpartFIncmGrp.Columns.AddRange(this.dataGridViewTextBoxColumn40, this.dataGridViewTextBoxColumn41, this.RecapturedSubpartFIncmGrpID);
+            this.dgvCFCSection901jIncomeGrp.Columns.AddRange(this.dataGridViewTextBoxColumn19, this.dataGridViewTextBoxColumn20, this.CFCSection901jIncomeGrpID);
+            this.dgvBribesKickbackOtherPymtGrp.Columns.AddRange(this.dataGridViewTextBoxColumn22, this.dataGridViewTextBoxColumn23, this.BribesKickbackOtherPymtGrpID);
+            this.dgvIntntlBoycottIncomeGrp.Columns.AddRange(this.dataGridViewTextBoxColumn25, this.dataGridViewTextBoxColumn26, this.IntntlBoycottIncomeGrpID);
             foreach (System.Windows.Forms.DataGridView dgvList in new System.Windows.Forms.DataGridView[] {
                 this.dgvF5471SchQSummary, this.dgvNetGainCertainPropTransGrp, this.dgvNetGainCommoditiesTranGrp, this.dgvNetFrgnCurrencyGainGrp, this.dgvIncmEquivalentToIntGrp, this.dgvFrgnBaseCoSalesIncmGrp, this.dgvFrgnBaseCompanySrvcIncmGrp, this.dgvFullInclsnFrgnBaseCoIncmGrp, this.dgvCFCSection901jIncomeGrp, this.dgvBribesKickbackOtherPymtGrp, this.dgvIntntlBoycottIncomeGrp, this.dgvInsuranceIncomeGrp, this.dgvResidualIncomeGrp, this.dgvTestedIncomeGrp, this.dgvRecapturedSubpartFIncmGrp, this.dgvDivIntRntsRyltsAnntsGrp, this.dgvOtherGrp })
             {
