@@ -13,10 +13,32 @@ namespace NorsaVo.BelvaLor
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
             this.lblF8933SchE.Tag = "8933SCHE";
+            // Each list holds its own columns (the layout gives the columns declared after a list to
+            // it, which here are those of the lists declared later), which the code fills and reads by name.
+            this.dgv8933SFLn1Summay.Columns.Clear();
+            this.dgv8933SFLn1Summay.Columns.AddRange(this.IndivName, this.F8933SFOwnerId, this.F8933SFId);
+            this.dgv8933SFLn8Summay.Columns.AddRange(this.dataGridViewTextBoxColumn4, this.F8933CompanyInfoid, this.F8933Ln20ScheduleId);
             this.dgvF8933SchFSummary.AllowUserToAddRows = false;
             this.dgv8933SFLn8Summay.AllowUserToAddRows = false;
             this.dgv8933SFLn6Summay.AllowUserToAddRows = false;
             this.dgv8933SFLn1Summay.AllowUserToAddRows = false;
+            // The inputs of a schedule stand in their panel below the list and its buttons: the
+            // code shows the panel on Add and Edit and puts Save, Cancel and the line buttons in it.
+            // The box the layout put them in is named by nothing else, and is left off the page.
+            this.Controls.Remove(this.gbxFormOverrideMsg);
+            this.gbxForm8933SchFInputs.Bounds = new System.Drawing.Rectangle(0, 250, this.gbxFormOverrideMsg.Width, this.gbxFormOverrideMsg.Height);
+            System.Windows.Forms.Control[] ctlInputs = new System.Windows.Forms.Control[this.gbxFormOverrideMsg.Controls.Count];
+            this.gbxFormOverrideMsg.Controls.CopyTo(ctlInputs, 0);
+            foreach (System.Windows.Forms.Control ctlInput in ctlInputs)
+            {
+                if (ctlInput != this.dgvF8933SchFSummary)
+                {
+                    this.gbxForm8933SchFInputs.Controls.Add(ctlInput);
+                }
+            }
+            this.dgvF8933SchFSummary.Bounds = new System.Drawing.Rectangle(10, 10, 600, 200);
+            this.Controls.Add(this.dgvF8933SchFSummary);
+            this.Controls.Add(this.gbxForm8933SchFInputs);
         }
     }
 }
