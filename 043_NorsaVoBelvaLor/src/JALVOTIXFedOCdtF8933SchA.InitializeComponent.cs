@@ -11,6 +11,7 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            this.lblF8933SchE.Tag = "8933SCHE";
             this.dgvF8933SchASummary.AllowUserToAddRows = false;
         }
     }
