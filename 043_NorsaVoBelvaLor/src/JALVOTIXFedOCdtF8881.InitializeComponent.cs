@@ -20,6 +20,11 @@ namespace NorsaVo.BelvaLor
             this.dgvCryFwdOverSummary.Location = new System.Drawing.Point(0, 0);
             this.pnlCarryfwd.Controls.Add(this.dgvCryFwdOverSummary);
             this.gbxForm8881Inputs.Controls.Add(this.pnlCarryfwd);
+            // The list of plans stands on the screen above the inputs, which the code hides while it
+            // lists them, beside the Add, Edit and Delete that the code puts there.
+            this.dgvF8881Summary.Bounds = new System.Drawing.Rectangle(10, 10, 600, 170);
+            this.Controls.Add(this.dgvF8881Summary);
+            this.gbxForm8881Inputs.Top = 230;
             // The links name the form they open.
             this.llblForm8582CR.Tag = "8582CR";
             this.llblForm3800.Tag = "3800";

@@ -13,6 +13,11 @@ namespace NorsaVo.BelvaLor
             JALVOTIXFedPlainLayout.Build(this, this.components);
             this.lblF8933SchE.Tag = "8933SCHE";
             this.dgvF8933SchASummary.AllowUserToAddRows = false;
+            // The list of schedules stands on the screen above the inputs, which the code hides
+            // while it lists them.
+            this.dgvF8933SchASummary.Bounds = new System.Drawing.Rectangle(10, 10, 600, 200);
+            this.Controls.Add(this.dgvF8933SchASummary);
+            this.gbxF8933SchAduleA.Top = 270;
         }
     }
 }

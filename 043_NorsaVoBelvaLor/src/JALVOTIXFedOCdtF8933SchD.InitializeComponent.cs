@@ -22,6 +22,11 @@ namespace NorsaVo.BelvaLor
             this.dgvfrmOLTF8933SchDP3Summary.AllowUserToAddRows = false;
             this.dgvfrmOLTF8933SchDP1Summary.AllowUserToAddRows = false;
             this.dgvfrmOLTF8933SchDP2Summary.AllowUserToAddRows = false;
+            // The list of schedules stands on the screen above the inputs, which the code hides
+            // while it lists them.
+            this.dgvF8933SchDSummary.Bounds = new System.Drawing.Rectangle(10, 10, 600, 200);
+            this.Controls.Add(this.dgvF8933SchDSummary);
+            this.gbxF8933ScheduleD.Top = 270;
         }
     }
 }

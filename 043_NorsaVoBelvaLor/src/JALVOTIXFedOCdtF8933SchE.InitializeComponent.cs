@@ -12,6 +12,11 @@ namespace NorsaVo.BelvaLor
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
             this.dgvF8933SchESummary.AllowUserToAddRows = false;
+            // The list of schedules stands on the screen above the inputs, which the code hides
+            // while it lists them.
+            this.dgvF8933SchESummary.Bounds = new System.Drawing.Rectangle(10, 10, 600, 200);
+            this.Controls.Add(this.dgvF8933SchESummary);
+            this.gbxF8933ScheduleE.Top = 270;
         }
     }
 }
