@@ -1067,5 +1067,75 @@ namespace NorsaVo.Tests
             Click(objSchB, "cmdF8865SchBEdit");
             Assert.Equal("5000.00", Find<Control>(objSchB, "txtGrossSales").Text);
         }
+
+        [Fact]
+        public void Form7211SavesAndForm8907AddsACarryforwardThroughTheButtonsTheCodePutsInTheirPanels()
+        {
+            JALVOTIXFedOCdtF7211 objF7211 = Open<JALVOTIXFedOCdtF7211>();
+            SetText(objF7211, "txtF7211FacilityAddress", "100 MAIN ST");
+            SetText(objF7211, "txtF7211FacilityCity", "NASHVILLE");
+            SetText(objF7211, "txtF7211FacilityZipcode", "37201");
+            string[] strDates = { "cboF7211FacilityState", "TN", "cboF7211ConstBeginMon", "01", "cboF7211ConstBeginDay", "15", "cboF7211ConstBeginYear", "2024",
+                "cboF7211PlacedServMon", "06", "cboF7211PlacedServDay", "15", "cboF7211PlacedServYear", "2025" };
+            for (int i = 0; i < strDates.Length; i += 2)
+            {
+                Find<UltraComboEditor>(objF7211, strDates[i]).Value = strDates[i + 1];
+            }
+            Click(objF7211, "cmdSave");
+            Assert.Equal("100 MAIN ST", Find<Control>(Open<JALVOTIXFedOCdtF7211>(), "txtF7211FacilityAddress").Text);
+
+            JALVOTIXFedOCdtF8907 objF8907 = Open<JALVOTIXFedOCdtF8907>();
+            WhenShown<jalriFenFedCryFwdOverInfo>(frmCarry =>
+            {
+                SetText(frmCarry, "ein", "201234567");
+                SetText(frmCarry, "GB_carryback", "100");
+                SetText(frmCarry, "carry_fwd_amount", "450");
+                Click(frmCarry, "cmdSave");
+            });
+            Click(objF8907, "cmdAddCryFwdOver");
+            Assert.Equal(1, Find<DataGridView>(Open<JALVOTIXFedOCdtF8907>(), "dgvCryFwdOverSummary").Rows.Count);
+        }
+
+        [Fact]
+        public void Form8911And8912ListTheirStoredEntriesInTheirOwnColumns()
+        {
+            WhenShown<draveLia>(frmException => frmException.Close());
+            JALVOTIXFedOCdtF8911 objF8911 = Open<JALVOTIXFedOCdtF8911>();
+            WhenShown<jalriFenFedCryFwdOverInfo>(frmCarry =>
+            {
+                SetText(frmCarry, "ein", "201234567");
+                SetText(frmCarry, "GB_carryback", "100");
+                SetText(frmCarry, "carry_fwd_amount", "450");
+                Click(frmCarry, "cmdSave");
+            });
+            Click(objF8911, "cmdAddCryFwdOver");
+            DataGridView dgvCarry = Find<DataGridView>(Open<JALVOTIXFedOCdtF8911>(), "dgvCryFwdOverSummary");
+            Assert.Equal(1, dgvCarry.Rows.Count);
+            Assert.Equal("201234567", dgvCarry.Rows[0].Cells[0].Value);
+
+            XMLFormConnect.XMLQuery("insert into f8912_bond_cdt_ntrpt where f8912_bond_issuer_name='CITY OF AKRON' & f8912_bond_issu_oth_cdt='100'");
+            DataGridView dgvBonds = Find<DataGridView>(Open<JALVOTIXFedOCdtF8912>(), "dgvF8912CUSIPInfo");
+            Assert.Equal(1, dgvBonds.Rows.Count);
+            Assert.NotEqual("", dgvBonds.Rows[0].Cells["CUSIPID"].Value);
+        }
+
+        [Fact]
+        public void Form8881ListsItsPlanAboveTheInputsItHidesAndEditsAndDeletesIt()
+        {
+            XMLFormConnect.XMLQuery("insert into small_emp_pension_cdt where f8881_term_plan_ind='1'");
+            JALVOTIXFedOCdtF8881 objF8881 = Open<JALVOTIXFedOCdtF8881>();
+            DataGridView dgvPlans = Find<DataGridView>(objF8881, "dgvF8881Summary");
+            Assert.True(dgvPlans.Visible);
+            Assert.Equal(1, dgvPlans.Rows.Count);
+
+            dgvPlans.Rows[0].Selected = true;
+            Click(objF8881, "cmdF8881Edit");
+            Assert.True(Find<UltraButton>(objF8881, "cmdSave").Parent.Visible);
+            Click(objF8881, "cmdCancel");
+            dgvPlans.Rows[0].Selected = true;
+            WhenShown<talsaNorNew>(frmConfirm => Click(frmConfirm, "cmdWarningYes"));
+            Click(objF8881, "cmdSchFDelete");
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select small_emp_pension_cdtID from small_emp_pension_cdt").Rows.Count);
+        }
     }
 }
