@@ -72,22 +72,22 @@ namespace NorsaVo.ZentaNex.OR
             this.llblScheduleORPTE.Tag = "ORPTE";
             this.llblFedPenIncWksht.Tag = "ORFEDPEN";
             this.txtOrCurrentYrPayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrEic.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrEic.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Earned income credit#or_40#or_eic#1001" });
             this.txtOrElrevanAppyPriorYrElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrFcgGainFrm40N.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrFcgNltcg.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrFedTaxliability.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrFedTaxliability.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Federal tax liability#or_40#or_fed_taxliability#1001" });
             this.txtOrFr10Penalty.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrIntInstallmentSales.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrPacPri.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrPacSp.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrPnExeCrd.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrSsBenefits.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrPnExeCrd.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Exemption credit#or_40#or_exemption_cdt#1001" });
+            this.txtOrSsBenefits.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Social security benefits#or_40#or_ss_benefits#1001" });
             this.txtOrStPassThroEntry.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
             this.txtOrTaxFia40.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrTaxRefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrUnderpayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrWithheld.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrTaxRefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#State income tax refund#or_40#or_tax_refund#1001" });
+            this.txtOrUnderpayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Interest on underpayment of estimated tax#or_40#or_underpayment#1001" });
+            this.txtOrWithheld.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Oregon income tax withheld#or_40#or_withheld#1001" });
         }
 
     }
