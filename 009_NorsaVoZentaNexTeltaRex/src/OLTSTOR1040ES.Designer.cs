@@ -1,7 +1,7 @@
 // The designer part of the Oregon estimated tax screen (OR-40-V / 1040-ES), which the commit lacks: the
 // controls that the screen's code uses, declared from that use, created and laid out plainly
 // (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout); the boxes whose right button the code reads get one, and
-// the bank panels hold the bank choice and the bank details that the code enables through them.
+// the worksheet, quarter and bank panels hold the controls that the code enables through them.
 namespace NorsaVo.ZentaNex.OR
 {
     partial class OLTSTOR1040ES
@@ -110,6 +110,10 @@ namespace NorsaVo.ZentaNex.OR
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTOR1040ES";
+            // The worksheet of next year's figures, which the method choice opens, and the quarter
+            // amounts and dates, which the answer to the estimates question opens.
+            OLTSTORPlainLayout.Panel(this.pnlORWS, this.txtOrFedAdjgrsNxtYr, this.or_fed_add_nxt_yr, this.txtOrAddNxtYr, this.or_fed_sub_nxt_yr, this.txtOrSubtNxtYr, this.or_inc_modif_nxt_yr, this.or_adjgrs_nxt_yr, this.txtOrItmStdNxtYr, this.or_fed_tax_nxt_yr, this.txtOrTaxCrdNxtYr, this.txtOrIncTxWhNxtYr, this.or_excep_no_nxt_yr, this.rdoOREstTaxInd);
+            OLTSTORPlainLayout.Panel(this.pnlETVCustomVal, this.txtOrEstElrevanQuarter1, this.cboOrEstMonQuarter1, this.cboOrEstDayQuarter1, this.cboOrEstYearQuarter1, this.txtOrEstElrevanQuarter2, this.cboOrEstMonQuarter2, this.cboOrEstDayQuarter2, this.cboOrEstYearQuarter2, this.txtOrEstElrevanQuarter3, this.cboOrEstMonQuarter3, this.cboOrEstDayQuarter3, this.cboOrEstYearQuarter3, this.txtOrEstElrevanQuarter4, this.cboOrEstMonQuarter4, this.cboOrEstDayQuarter4, this.cboOrEstYearQuarter4);
             // The bank choice, and the bank details that the code empties when the choice is off.
             OLTSTORPlainLayout.Panel(this.gbx1040ESBankInd, this.rdoor1040esbankind);
             OLTSTORPlainLayout.Panel(this.gbx1040ESBank, this.rdoaccounttype, this.txtroutingnbr, this.txtroutingnbrRetype, this.txtAccountNumber, this.txtAccountNumberRetype);
