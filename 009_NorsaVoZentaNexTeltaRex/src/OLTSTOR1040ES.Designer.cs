@@ -117,6 +117,10 @@ namespace NorsaVo.ZentaNex.OR
             // The bank choice, and the bank details that the code empties when the choice is off.
             OLTSTORPlainLayout.Panel(this.gbx1040ESBankInd, this.rdoor1040esbankind);
             OLTSTORPlainLayout.Panel(this.gbx1040ESBank, this.rdoaccounttype, this.txtroutingnbr, this.txtroutingnbrRetype, this.txtAccountNumber, this.txtAccountNumberRetype);
+            // The answers whose handlers the constructor leaves to the layout: making estimates opens
+            // the method choice and the quarters, and the quarter choice updates the bank choice.
+            this.rdoOREsInd.ValueChanged += new System.EventHandler(this.rdoOREsInd_ValueChanged);
+            this.rdoOREstTaxInd.ValueChanged += new System.EventHandler(this.rdoOREstTaxInd_ValueChanged);
             this.or_adjgrs_nxt_yr.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.or_fed_add_nxt_yr.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.or_fed_sub_nxt_yr.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));

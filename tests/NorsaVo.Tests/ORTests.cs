@@ -300,5 +300,59 @@ namespace NorsaVo.Tests
             Assert.False(Find<Control>(ctlEstimates, "txtroutingnbr").Enabled);
             Assert.False(Find<Control>(ctlEstimates, "txtAccountNumber").Enabled);
         }
+
+        [Fact]
+        public void FormOR40sOverrideButtonOfAComputedLineOpensItsOverrideAndTheLineShowsIt()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID><or_fed_adincome>52000</or_fed_adincome></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            Control ctl40 = ClickMenu(objOR, "OR40");
+            string strLine = null;
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frm => frm.Name == "frmOLTSTOROverride" && frm.Visible);
+                if (frmOverride == null) return;
+                tmrDialog.Stop();
+                strLine = frmOverride.Controls.OfType<Label>().First().Text;
+                frmOverride.Controls.OfType<JALVOTIXTextControl.JALVOTIXTxtBox>().Single().JALVOTIXText = "2600";
+                frmOverride.Controls.OfType<Button>().First(cmd => cmd.Text == "Save").PerformClick();
+            };
+            tmrDialog.Start();
+            // The context menu's Do Override presses the line's right-hand button the same way.
+            Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctl40, "txtOrWithheld").AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+            tmrDialog.Stop();
+            Assert.Equal("Oregon income tax withheld", strLine);
+            Assert.Equal("or_withheld", Value("select field_name from or_override where table_name='or_40'", "field_name"));
+            ClickMenu(objOR, "GI");
+            ctl40 = ClickMenu(objOR, "OR40");
+            Assert.Equal("2600.00", Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctl40, "txtOrWithheld").Text);
+        }
+
+        [Fact]
+        public void TheEstimatesQuestionAndTheMethodOpenTheQuartersAndTheWorksheetInTheirPanels()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            Control ctlEstimates = ClickMenu(objOR, "OR1040ES");
+            UltraOptionSet rdoEstimates = Find<UltraOptionSet>(ctlEstimates, "rdoOREsInd");
+            UltraOptionSet rdoMethod = Find<UltraOptionSet>(ctlEstimates, "rdoOptMethodInd");
+            Assert.Equal("pnlETVCustomVal", Find<Control>(ctlEstimates, "txtOrEstElrevanQuarter1").Parent.Name);
+            Assert.Equal("pnlORWS", Find<Control>(ctlEstimates, "txtOrItmStdNxtYr").Parent.Name);
+            rdoEstimates.CheckedIndex = 1;
+            Assert.False(rdoMethod.Enabled);
+            Assert.False(Find<Control>(ctlEstimates, "txtOrEstElrevanQuarter1").Enabled);
+            Assert.False(Find<Control>(ctlEstimates, "txtOrItmStdNxtYr").Enabled);
+
+            // Making estimates opens the method; paying set amounts opens the quarters and closes the worksheet.
+            rdoEstimates.CheckedIndex = 0;
+            Assert.True(rdoMethod.Enabled);
+            rdoMethod.CheckedIndex = 1;
+            Assert.True(Find<Control>(ctlEstimates, "txtOrEstElrevanQuarter1").Enabled);
+            Assert.False(Find<Control>(ctlEstimates, "txtOrItmStdNxtYr").Enabled);
+            rdoMethod.CheckedIndex = 0;
+            Assert.False(Find<Control>(ctlEstimates, "txtOrEstElrevanQuarter1").Enabled);
+            Assert.True(Find<Control>(ctlEstimates, "txtOrItmStdNxtYr").Enabled);
+        }
     }
 }
