@@ -47,6 +47,9 @@ namespace NorsaVo.ZentaNex.JalriLio
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNHBTSUMM";
             this.llblNHBET.Tag = "NHBET";
+            // The overpayment and its credit to next year, which the overpayment enables; the code
+            // sets the box's height and its Save button below this panel.
+            ZALVETRAPlainButtons.AddPanel(this.pnlOverpayment, this.lblOverpayment, this.txtNhBtsummCrdtoNextyr);
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtNhBtsummCdtcryoverPriyr, this.txtNhBtsummPaidwithOrgret, this.txtNhBtsummTaxpaidWithext, this.txtNhBtsummTotcuryrEstipay);
             ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNhBtsummBetstatNetcdts, this.txtNhBtsummBptstatNetcdts, this.txtNhBtsummUnderpayEstitax);
         }
@@ -102,6 +105,28 @@ namespace NorsaVo.ZentaNex.JalriLio
             gbxMessage.Size = new System.Drawing.Size(700, 60);
             gbxMessage.Visible = false;
             ctlOwner.Controls.Add(gbxMessage);
+        }
+
+        /// <summary>
+        /// Moves controls that the plain layout placed, with their captions, into the panel through
+        /// which the screen's code enables them, and puts the panel below the rest of their box.
+        /// </summary>
+        internal static void AddPanel(System.Windows.Forms.Panel pnlInputs, params System.Windows.Forms.Control[] ctlInputs)
+        {
+            System.Windows.Forms.Control ctlHost = ctlInputs[0].Parent;
+            foreach (System.Windows.Forms.Control ctlInput in ctlInputs)
+            {
+                for (int i = ctlHost.Controls.Count - 1; i >= 0; i--)
+                {
+                    if (ctlHost.Controls[i] is System.Windows.Forms.Label && ctlHost.Controls[i].Name == "" && ctlHost.Controls[i].Top == ctlInput.Top + 4) { ctlHost.Controls.RemoveAt(i); }
+                }
+                ctlHost.Controls.Remove(ctlInput);
+            }
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(pnlInputs, ctlInputs);
+            int intTop = 10;
+            foreach (System.Windows.Forms.Control ctlChild in ctlHost.Controls) { intTop = System.Math.Max(intTop, ctlChild.Bottom + 8); }
+            pnlInputs.SetBounds(0, intTop, ctlHost.Width - 10, pnlInputs.Height);
+            ctlHost.Controls.Add(pnlInputs);
         }
 
         internal static void Add(string strKey, params Infragistics.Win.UltraWinEditors.EditorButtonControlBase[] ctlBoxes)

@@ -328,5 +328,20 @@ namespace NorsaVo.Tests
             Assert.True(ctlBPT.IsDisposed);
             Assert.IsType<ZALVETRADP80>(ShownScreen(objNH));
         }
+
+        [Fact]
+        public void BTSummaryShowsEveryLineAndOpensTheCreditToNextYearOnlyForAnOverpayment()
+        {
+            OLTSTNH objNH = OpenNewHampshireReturn();
+            XMLFormConnect.XMLQuery("insert into nh_bt_summary where nh_btsumm_over_payment='0'");
+            Control objSummary = OpenFromMenu(objNH, "infrStateBTSummary");
+            GroupBox gbxSummary = Find<GroupBox>(objSummary, "gbxStateMain");
+            Assert.All(gbxSummary.Controls.Cast<Control>(), ctlLine => Assert.True(ctlLine.Bottom <= gbxSummary.Height, ctlLine.Name + " is below the box"));
+            Assert.False(Find<Control>(objSummary, "txtNhBtsummCrdtoNextyr").Enabled);
+
+            XMLFormConnect.XMLQuery("update nh_bt_summary set nh_btsumm_over_payment='300'");
+            objSummary = OpenFromMenu(objNH, "infrStateBTSummary");
+            Assert.True(Find<Control>(objSummary, "txtNhBtsummCrdtoNextyr").Enabled);
+        }
     }
 }
