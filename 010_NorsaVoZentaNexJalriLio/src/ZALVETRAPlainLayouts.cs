@@ -127,6 +127,8 @@ namespace NorsaVo.ZentaNex.JalriLio
             foreach (System.Windows.Forms.Control ctlChild in ctlHost.Controls) { intTop = System.Math.Max(intTop, ctlChild.Bottom + 8); }
             pnlInputs.SetBounds(0, intTop, ctlHost.Width - 10, pnlInputs.Height);
             ctlHost.Controls.Add(pnlInputs);
+            // The screen takes the box, which the code makes 70 px taller than the panel's foot.
+            ctlHost.Parent.Height = System.Math.Max(ctlHost.Parent.Height, ctlHost.Top + pnlInputs.Bottom + 80);
         }
 
         internal static void Add(string strKey, params Infragistics.Win.UltraWinEditors.EditorButtonControlBase[] ctlBoxes)

@@ -337,6 +337,7 @@ namespace NorsaVo.Tests
             Control objSummary = OpenFromMenu(objNH, "infrStateBTSummary");
             GroupBox gbxSummary = Find<GroupBox>(objSummary, "gbxStateMain");
             Assert.All(gbxSummary.Controls.Cast<Control>(), ctlLine => Assert.True(ctlLine.Bottom <= gbxSummary.Height, ctlLine.Name + " is below the box"));
+            Assert.True(gbxSummary.Bottom <= objSummary.Height, "the box runs below the screen");
             Assert.False(Find<Control>(objSummary, "txtNhBtsummCrdtoNextyr").Enabled);
 
             XMLFormConnect.XMLQuery("update nh_bt_summary set nh_btsumm_over_payment='300'");
