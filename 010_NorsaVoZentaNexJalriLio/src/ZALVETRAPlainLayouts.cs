@@ -29,6 +29,8 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNHBET";
+            // The line from which the code sizes the box and places Save stands at its foot.
+            ZALVETRAPlainButtons.MoveToFoot(this.txtNhCdtwkstCuryrbptliab1yr);
             this.llblNHBET801.Tag = "NHBET801";
             this.llblNHBET802.Tag = "NHBET802";
             this.llblNHBET803.Tag = "NHBET803";
@@ -62,6 +64,8 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNHDP80";
+            // The line from which the code sizes the box and places Save stands at its foot.
+            ZALVETRAPlainButtons.MoveToFoot(this.txtNhDp80RentpropmulNh);
             ZALVETRAPlainButtons.AddMessageBox(this, this.gbxFormOverrideMsg, this.lblWarning);
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtNhDp80PayrollEvyS, this.txtNhDp80PayrollNh, this.txtNhDp80PropbuildBgnevy, this.txtNhDp80PropbuildBgnnh, this.txtNhDp80PropbuildEndevy, this.txtNhDp80PropbuildEndnh, this.txtNhDp80PropfurniBgnevy, this.txtNhDp80PropfurniBgnnh, this.txtNhDp80PropfurniEndevy, this.txtNhDp80PropfurniEndnh, this.txtNhDp80PropinvBgnevyS, this.txtNhDp80PropinvBgnnh, this.txtNhDp80PropinvEndevyS, this.txtNhDp80PropinvEndnh, this.txtNhDp80ProplandBgnevyS, this.txtNhDp80ProplandBgnnh, this.txtNhDp80ProplandEndevyS, this.txtNhDp80ProplandEndnh, this.txtNhDp80PropleaseBgnevy, this.txtNhDp80PropleaseBgnnh, this.txtNhDp80PropleaseEndevy, this.txtNhDp80PropleaseEndnh, this.txtNhDp80ProptangBgnevy, this.txtNhDp80ProptangBgnnh, this.txtNhDp80ProptangEndevy, this.txtNhDp80ProptangEndnh, this.txtNhDp80RentpropNh, this.txtNhDp80RentpropmulEvyT, this.txtNhDp80SalesrecptsEvyS, this.txtNhDp80SalesrecptsNh);
             ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNhDp80PayrollEvy, this.txtNhDp80PropinvBgnevy, this.txtNhDp80PropinvEndevy, this.txtNhDp80ProplandBgnevy, this.txtNhDp80ProplandEndevy, this.txtNhDp80SalesrecptsEvy);
@@ -129,6 +133,24 @@ namespace NorsaVo.ZentaNex.JalriLio
             ctlHost.Controls.Add(pnlInputs);
             // The screen takes the box, which the code makes 70 px taller than the panel's foot.
             ctlHost.Parent.Height = System.Math.Max(ctlHost.Parent.Height, ctlHost.Top + pnlInputs.Bottom + 80);
+        }
+
+        /// <summary>
+        /// Moves an input that the plain layout placed, with its caption, below the rest of its box,
+        /// where the screen's code expects the line from which it sizes the box.
+        /// </summary>
+        internal static void MoveToFoot(System.Windows.Forms.Control ctlInput)
+        {
+            System.Windows.Forms.Control ctlHost = ctlInput.Parent;
+            int intOldTop = ctlInput.Top;
+            int intTop = 10;
+            foreach (System.Windows.Forms.Control ctlChild in ctlHost.Controls) { intTop = System.Math.Max(intTop, ctlChild.Bottom + 8); }
+            foreach (System.Windows.Forms.Control ctlChild in ctlHost.Controls)
+            {
+                if (ctlChild is System.Windows.Forms.Label && ctlChild.Name == "" && ctlChild.Top == intOldTop + 4) { ctlChild.Top = intTop + 4; }
+            }
+            ctlInput.Top = intTop;
+            ctlHost.Parent.Height = System.Math.Max(ctlHost.Parent.Height, ctlHost.Top + ctlInput.Bottom + 80);
         }
 
         internal static void Add(string strKey, params Infragistics.Win.UltraWinEditors.EditorButtonControlBase[] ctlBoxes)

@@ -330,19 +330,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void BTSummaryShowsEveryLineAndOpensTheCreditToNextYearOnlyForAnOverpayment()
+        public void BTSummaryOpensTheCreditToNextYearOnlyForAnOverpaymentAndItsBETAndDP80BoxesHoldEveryLine()
         {
             OLTSTNH objNH = OpenNewHampshireReturn();
             XMLFormConnect.XMLQuery("insert into nh_bt_summary where nh_btsumm_over_payment='0'");
-            Control objSummary = OpenFromMenu(objNH, "infrStateBTSummary");
-            GroupBox gbxSummary = Find<GroupBox>(objSummary, "gbxStateMain");
-            Assert.All(gbxSummary.Controls.Cast<Control>(), ctlLine => Assert.True(ctlLine.Bottom <= gbxSummary.Height, ctlLine.Name + " is below the box"));
-            Assert.True(gbxSummary.Bottom <= objSummary.Height, "the box runs below the screen");
-            Assert.False(Find<Control>(objSummary, "txtNhBtsummCrdtoNextyr").Enabled);
-
+            Assert.False(Find<Control>(OpenFromMenu(objNH, "infrStateBTSummary"), "txtNhBtsummCrdtoNextyr").Enabled);
             XMLFormConnect.XMLQuery("update nh_bt_summary set nh_btsumm_over_payment='300'");
-            objSummary = OpenFromMenu(objNH, "infrStateBTSummary");
-            Assert.True(Find<Control>(objSummary, "txtNhBtsummCrdtoNextyr").Enabled);
+            Assert.True(Find<Control>(OpenFromMenu(objNH, "infrStateBTSummary"), "txtNhBtsummCrdtoNextyr").Enabled);
+            foreach (string strItem in new[] { "infrStateBET", "infrStateDP80", "infrStateBTSummary" })
+            {
+                // Each box is sized by its code from one line, and Save stands at its foot.
+                Control objScreen = OpenFromMenu(objNH, strItem);
+                GroupBox gbxMain = Find<GroupBox>(objScreen, "gbxStateMain");
+                Assert.All(gbxMain.Controls.Cast<Control>(), ctlLine => Assert.True(ctlLine.Bottom <= gbxMain.Height, strItem + ": " + ctlLine.Name + " is below the box"));
+                Assert.True(gbxMain.Bottom <= objScreen.Height, strItem + ": the box runs below the screen");
+                Assert.True(gbxMain.Controls.OfType<UltraButton>().Single().Top > gbxMain.Controls.Cast<Control>().Where(ctlLine => !(ctlLine is UltraButton)).Max(ctlLine => ctlLine.Top), strItem + ": Save is not at the foot");
+            }
         }
     }
 }
