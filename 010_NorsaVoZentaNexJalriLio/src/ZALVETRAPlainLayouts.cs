@@ -79,6 +79,8 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.components = new System.ComponentModel.Container();
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNHES";
+            // The estimates, which the answer to the estimates question opens and closes.
+            ZALVETRAPlainButtons.AddPanel(this.gbxStateMainES, this.txtNhESPaymentBPT, this.txtEst4ThQuarterElrevan, this.txtEst3RdQuarterElrevan, this.txtEst2NdQuarterElrevan, this.txtEst1StQuarterElrevan, this.txtNhESPaymentBET, this.cboNHFrmesYear4Qtr, this.cboNHFrmesDay4Qtr, this.cboNHFrmesMon4Qtr, this.cboNHFrmesYear3Qtr, this.cboNHFrmesDay3Qtr, this.cboNHFrmesMon3Qtr, this.cboNHFrmesYear2Qtr, this.cboNHFrmesDay2Qtr, this.cboNHFrmesMon2Qtr, this.cboNHFrmesYear1Qtr, this.cboNHFrmesDay1Qtr, this.cboNHFrmesMon1Qtr, this.txtNhGPATaxCrdBET, this.txtNhGPATaxCrdBPT, this.txtNhOverPayPrevTaxBET, this.txtNhTaxableBusiProfits, this.txtNhOverPayPrevTaxBPT, this.txtNhBetTaxBaseApprtment, this.txtNhCTECenterTaxBPT, this.txtNhCDFAInvestTaxBPT, this.txtNhCDFAInvestTaxBET, this.txtNhBETCreditBPT, this.txtNhERZoneTaxCrdBPT, this.txtNhERZoneTaxCrdBET, this.txtNhInsuranceTaxBPT, this.txtNhResDevTaxCrdBPT, this.txtNhGrtnMedLevTaxBET, this.txtNhResDevTaxCrdBET, this.txtNhCoosCountyTaxBPT, this.txtNhEducationTaxCrdBET, this.txtNhCoosCountyTaxBET, this.txtNhEducationTaxCrdBPT);
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtEst1StQuarterElrevan, this.txtEst2NdQuarterElrevan, this.txtEst3RdQuarterElrevan, this.txtEst4ThQuarterElrevan, this.txtNhBETCreditBPT, this.txtNhBetTaxBaseApprtment, this.txtNhCDFAInvestTaxBET, this.txtNhCDFAInvestTaxBPT, this.txtNhCTECenterTaxBPT, this.txtNhCoosCountyTaxBET, this.txtNhCoosCountyTaxBPT, this.txtNhERZoneTaxCrdBET, this.txtNhERZoneTaxCrdBPT, this.txtNhESPaymentBET, this.txtNhESPaymentBPT, this.txtNhEducationTaxCrdBET, this.txtNhEducationTaxCrdBPT, this.txtNhGPATaxCrdBET, this.txtNhGPATaxCrdBPT, this.txtNhGrtnMedLevTaxBET, this.txtNhInsuranceTaxBPT, this.txtNhOverPayPrevTaxBET, this.txtNhOverPayPrevTaxBPT, this.txtNhResDevTaxCrdBET, this.txtNhResDevTaxCrdBPT, this.txtNhTaxableBusiProfits);
         }
     }
@@ -115,7 +117,7 @@ namespace NorsaVo.ZentaNex.JalriLio
         /// Moves controls that the plain layout placed, with their captions, into the panel through
         /// which the screen's code enables them, and puts the panel below the rest of their box.
         /// </summary>
-        internal static void AddPanel(System.Windows.Forms.Panel pnlInputs, params System.Windows.Forms.Control[] ctlInputs)
+        internal static void AddPanel(System.Windows.Forms.Control pnlInputs, params System.Windows.Forms.Control[] ctlInputs)
         {
             System.Windows.Forms.Control ctlHost = ctlInputs[0].Parent;
             foreach (System.Windows.Forms.Control ctlInput in ctlInputs)
@@ -131,6 +133,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             foreach (System.Windows.Forms.Control ctlChild in ctlHost.Controls) { intTop = System.Math.Max(intTop, ctlChild.Bottom + 8); }
             pnlInputs.SetBounds(0, intTop, ctlHost.Width - 10, pnlInputs.Height);
             ctlHost.Controls.Add(pnlInputs);
+            ctlHost.Height = System.Math.Max(ctlHost.Height, pnlInputs.Bottom + 40);
             // The screen takes the box, which the code makes 70 px taller than the panel's foot.
             ctlHost.Parent.Height = System.Math.Max(ctlHost.Parent.Height, ctlHost.Top + pnlInputs.Bottom + 80);
         }

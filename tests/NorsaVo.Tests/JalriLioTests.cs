@@ -347,5 +347,20 @@ namespace NorsaVo.Tests
                 Assert.True(gbxMain.Controls.OfType<UltraButton>().Single().Top > gbxMain.Controls.Cast<Control>().Where(ctlLine => !(ctlLine is UltraButton)).Max(ctlLine => ctlLine.Top), strItem + ": Save is not at the foot");
             }
         }
+
+        [Fact]
+        public void TheEstimatesQuestionOpensAndClosesTheEstimatesAboveTheirSaveButton()
+        {
+            OLTSTNH objNH = OpenNewHampshireReturn();
+            Control objEstimates = OpenFromMenu(objNH, "infrStateES");
+            UltraOptionSet rdoEstimates = Find<UltraOptionSet>(objEstimates, "rdoNHEstimatedPayInd");
+            rdoEstimates.CheckedIndex = 1;
+            Assert.False(Find<Control>(objEstimates, "txtEst1StQuarterElrevan").Enabled);
+            Assert.False(Find<Control>(objEstimates, "cboNHFrmesMon1Qtr").Enabled);
+            rdoEstimates.CheckedIndex = 0;
+            Assert.True(Find<Control>(objEstimates, "txtEst1StQuarterElrevan").Enabled);
+            GroupBox gbxMain = Find<GroupBox>(objEstimates, "gbxStateMain");
+            Assert.True(Find<Control>(objEstimates, "gbxStateMainES").Bottom < gbxMain.Controls.OfType<UltraButton>().Single().Top);
+        }
     }
 }
