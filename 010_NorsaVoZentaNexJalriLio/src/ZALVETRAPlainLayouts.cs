@@ -120,13 +120,22 @@ namespace NorsaVo.ZentaNex.JalriLio
         internal static void AddPanel(System.Windows.Forms.Control pnlInputs, params System.Windows.Forms.Control[] ctlInputs)
         {
             System.Windows.Forms.Control ctlHost = ctlInputs[0].Parent;
+            System.Collections.Generic.List<int> lstRowTops = new System.Collections.Generic.List<int>();
             foreach (System.Windows.Forms.Control ctlInput in ctlInputs)
             {
                 for (int i = ctlHost.Controls.Count - 1; i >= 0; i--)
                 {
                     if (ctlHost.Controls[i] is System.Windows.Forms.Label && ctlHost.Controls[i].Name == "" && ctlHost.Controls[i].Top == ctlInput.Top + 4) { ctlHost.Controls.RemoveAt(i); }
                 }
+                lstRowTops.Add(ctlInput.Top);
                 ctlHost.Controls.Remove(ctlInput);
+            }
+            // The rows left in the box close up over the rows that moved (28 px a plain row).
+            foreach (System.Windows.Forms.Control ctlChild in ctlHost.Controls)
+            {
+                int intRowsAbove = 0;
+                foreach (int intRowTop in lstRowTops) { if (intRowTop + 4 < ctlChild.Top) { intRowsAbove++; } }
+                ctlChild.Top -= 28 * intRowsAbove;
             }
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(pnlInputs, ctlInputs);
             int intTop = 10;
