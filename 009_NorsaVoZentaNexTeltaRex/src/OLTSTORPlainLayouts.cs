@@ -1,9 +1,9 @@
 // The designer parts of the OR screens whose InitializeComponent the commit lacks (Form OR-40,
 // Schedule OR-D, Forms OR-24-3, OR-LTD-AP, OR-TM and OR-TM-AP, Schedule OR-ASC): their controls are
 // created and laid out plainly (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), and the boxes whose right
-// button the screens' code reads get one (the override's), and the panels that their code shows or
-// enables hold the controls it names with them; the screens' own code sets up, fills,
-// checks and saves them as it does designed ones.
+// button the screens' code reads get one (the override's or the scratch pad's), and the panels
+// that their code shows or enables hold the controls it names with them; the screens' own code
+// sets up, fills, checks and saves them as it does designed ones.
 namespace NorsaVo.ZentaNex.OR
 {
     internal static class OLTSTORPlainLayout
@@ -71,20 +71,20 @@ namespace NorsaVo.ZentaNex.OR
             this.llblScheduleORA.Tag = "ORA";
             this.llblScheduleORPTE.Tag = "ORPTE";
             this.llblFedPenIncWksht.Tag = "ORFEDPEN";
-            this.txtOrCurrentYrPayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrCurrentYrPayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtOrEic.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Earned income credit#or_40#or_eic#1001" });
-            this.txtOrElrevanAppyPriorYrElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrFcgGainFrm40N.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrFcgNltcg.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrElrevanAppyPriorYrElrevan.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtOrFcgGainFrm40N.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtOrFcgNltcg.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtOrFedTaxliability.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Federal tax liability#or_40#or_fed_taxliability#1001" });
-            this.txtOrFr10Penalty.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrIntInstallmentSales.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrPacPri.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrPacSp.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrFr10Penalty.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtOrIntInstallmentSales.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtOrPacPri.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtOrPacSp.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtOrPnExeCrd.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Exemption credit#or_40#or_exemption_cdt#1001" });
             this.txtOrSsBenefits.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Social security benefits#or_40#or_ss_benefits#1001" });
-            this.txtOrStPassThroEntry.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtOrTaxFia40.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtOrStPassThroEntry.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
+            this.txtOrTaxFia40.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH"));
             this.txtOrTaxRefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#State income tax refund#or_40#or_tax_refund#1001" });
             this.txtOrUnderpayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Interest on underpayment of estimated tax#or_40#or_underpayment#1001" });
             this.txtOrWithheld.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Oregon income tax withheld#or_40#or_withheld#1001" });

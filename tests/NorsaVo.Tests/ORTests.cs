@@ -354,5 +354,28 @@ namespace NorsaVo.Tests
             Assert.False(Find<Control>(ctlEstimates, "txtOrEstElrevanQuarter1").Enabled);
             Assert.True(Find<Control>(ctlEstimates, "txtOrItmStdNxtYr").Enabled);
         }
+
+        [Fact]
+        public void FormOR40sScratchPadLineOpensItsScratchPadFromTheContextMenu()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID><or_fed_adincome>52000</or_fed_adincome></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            Control ctl40 = ClickMenu(objOR, "OR40");
+            string strLine = null;
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmPad = Application.OpenForms.OfType<NorsaVo.TalviRel.jalriFenStateScratchPad>().FirstOrDefault(frm => frm.Visible);
+                if (frmPad == null) return;
+                tmrDialog.Stop();
+                strLine = Find<Label>(frmPad, "lblFedMultiHead").Text;
+                frmPad.Close();
+            };
+            tmrDialog.Start();
+            Find<Control>(ctl40, "txtOrPacPri").Focus();
+            ctl40.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+            tmrDialog.Stop();
+            Assert.Contains("Political contribution credit for primary", strLine);
+        }
     }
 }
