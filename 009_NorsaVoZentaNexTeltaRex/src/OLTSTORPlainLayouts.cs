@@ -88,6 +88,8 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrTaxRefund.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#State income tax refund#or_40#or_tax_refund#1001" });
             this.txtOrUnderpayment.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Interest on underpayment of estimated tax#or_40#or_underpayment#1001" });
             this.txtOrWithheld.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "Oregon 40#Oregon income tax withheld#or_40#or_withheld#1001" });
+            this.chkOrItemizedDed.CheckedChanged += new System.EventHandler(this.chkOrItemizedDed_CheckedChanged);
+            this.chkOrStandardDed.CheckedChanged += new System.EventHandler(this.chkOrStandardDed_CheckedChanged);
         }
 
     }
