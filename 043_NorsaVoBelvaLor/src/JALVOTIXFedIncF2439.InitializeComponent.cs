@@ -24,6 +24,17 @@ namespace NorsaVo.BelvaLor
             this.cboAlocCity.Location = new System.Drawing.Point(0, 0);
             this.pnlAlocCity.Controls.Add(this.cboAlocCity);
             this.gbxForm2439Inputs.Controls.Add(this.pnlAlocCity);
+            // The US and the foreign address stand each in its panel, at the US address's rows;
+            // the foreign-address box shows one panel at a time.
+            System.Drawing.Point ptAddress = new System.Drawing.Point(0, this.txtRicReitAddr.Top - 10);
+            JALVOTIXFedPlainLayout.Move(this.pnlF2439USAddr, this.txtRicReitAddr, this.txtRicReitCity, this.cboRicReitSt, this.txtRicReitZip, this.txtRicReitZipext);
+            JALVOTIXFedPlainLayout.Move(this.pnlF2439FrgnAddr, this.txtF2439RicReitFrgnAddr, this.txtF2439RicReitFrgnCity, this.txtF2439RicReitFrgnSt, this.cboF2439RicReitFrgnCtry,
+                this.txtF2439RicReitFrgnZip);
+            foreach (System.Windows.Forms.Panel pnlAddress in new[] { this.pnlF2439USAddr, this.pnlF2439FrgnAddr })
+            {
+                pnlAddress.Bounds = new System.Drawing.Rectangle(ptAddress, new System.Drawing.Size(740, 150));
+                this.gbxForm2439Inputs.Controls.Add(pnlAddress);
+            }
             // The links name the form they open.
             this.llbl1040Pg2.Tag = "1040PG2";
             this.llblSchD.Tag = "D";
