@@ -20,6 +20,25 @@ namespace NorsaVo.BelvaLor
                     ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = "{double:-11.2}";
                 }
             }
+            // Part II's inputs stand in the panel that the boxes above enable, and Part III's in its
+            // own within it, which a partnership's return disables; the panel covers their rows
+            // (from Part III's description to Part II's line 1a caption) and the rows below make room.
+            int intPartTop = this.txtPart3TransdescSec1081.Top - 10, intPartEnd = this.lblDiscQualRealProp.Top + 24;
+            JALVOTIXFedPlainLayout.Move(this.pnlPart3, this.txtElrevanExcluSect1081B, this.cboStateOfInc, this.cboBeginMonth, this.cboBeginDay, this.cboBeginYear,
+                this.cboEndMonth, this.cboEndDay, this.cboEndYear, this.txtPart3TransdescSec1081);
+            JALVOTIXFedPlainLayout.Move(this.pnlFormF982, this.txtPart2TransDecript, this.txtDiscQualRealProp, this.txtAmntUnderSectB108, this.txtNetOperatingLoss,
+                this.txtGeneralBussCredit, this.txtMinimumTaxCredit, this.txtNetCapitalLoss, this.txtReduceBasis, this.txtF982ResPrincElrevan, this.txtDeprPropertyUsedHeld,
+                this.txtLandUsedHeld, this.txtOtherPropUsedHeld, this.txtPassActivityLoss, this.txtForeginTaxcdtCarryover, this.pnlPart3);
+            int intGrown = this.pnlFormF982.Height - (intPartEnd - intPartTop);
+            foreach (System.Windows.Forms.Control ctlBelow in this.gbxF982Inputs.Controls)
+            {
+                if (ctlBelow.Top >= intPartEnd) { ctlBelow.Top += intGrown; }
+            }
+            this.pnlFormF982.Location = new System.Drawing.Point(0, intPartTop);
+            this.gbxF982Inputs.Controls.Add(this.pnlFormF982);
+            this.pnlFormF982.BringToFront();
+            this.gbxF982Inputs.Height += intGrown;
+            this.Height += intGrown;
         }
     }
 }

@@ -1137,5 +1137,27 @@ namespace NorsaVo.Tests
             Click(objF8881, "cmdSchFDelete");
             Assert.Equal(0, XMLFormConnect.XMLQuery("select small_emp_pension_cdtID from small_emp_pension_cdt").Rows.Count);
         }
+        [Fact]
+        public void Form2439And982AndThe8865SchedulePPartKeepInTheirPanelsTheInputsTheCodeShowsOrEnablesThroughThem()
+        {
+            // Form 2439's entry and Schedule P's part (as its Part I Add opens it) show one address set at a time.
+            JALVOTIXFedIncF2439 objF2439 = Open<JALVOTIXFedIncF2439>();
+            Click(objF2439, "cmdF2439Add");
+            Find<CheckBox>(objF2439, "chkF2439RicFrgnAddInd").Checked = true;
+            string strSeen = "2439 " + Find<Control>(objF2439, "txtF2439RicReitFrgnCity").Visible + " " + Find<Control>(objF2439, "txtRicReitCity").Visible;
+            jalriFenFedF8865SchP frmPart = new jalriFenFedF8865SchP("ADD", 0, "PARTI", 1);
+            frmPart.Show();
+            Find<CheckBox>(frmPart, "chkAcquisitFrgnAddrInd").Checked = true;
+            strSeen += ", 8865 P " + Find<Control>(frmPart, "txtForeignCity").Visible + " " + Find<Control>(frmPart, "txtAcquisitUscity").Visible;
+            frmPart.Close();
+
+            // Form 982's Part II and III open only once a reason for the exclusion is ticked.
+            Control ctlF982 = Open<JALVOTIXFedMiscF982>();
+            strSeen += ", 982 " + Find<Control>(ctlF982, "txtNetOperatingLoss").Enabled + " " + Find<Control>(ctlF982, "txtElrevanExcluSect1081B").Enabled;
+            Find<CheckBox>(ctlF982, "chkIndebtedIntitle11").Checked = true;
+            strSeen += " " + Find<Control>(ctlF982, "txtNetOperatingLoss").Enabled + " " + Find<Control>(ctlF982, "txtElrevanExcluSect1081B").Enabled;
+
+            Assert.Equal("2439 True False, 8865 P True False, 982 False False True True", strSeen);
+        }
     }
 }
