@@ -29,6 +29,13 @@ namespace NorsaVo.BelvaLor
             JALVOTIXFedPlainLayout.Move(this.pnlFormF982, this.txtPart2TransDecript, this.txtDiscQualRealProp, this.txtAmntUnderSectB108, this.txtNetOperatingLoss,
                 this.txtGeneralBussCredit, this.txtMinimumTaxCredit, this.txtNetCapitalLoss, this.txtReduceBasis, this.txtF982ResPrincElrevan, this.txtDeprPropertyUsedHeld,
                 this.txtLandUsedHeld, this.txtOtherPropUsedHeld, this.txtPassActivityLoss, this.txtForeginTaxcdtCarryover, this.pnlPart3);
+            // The captions left on those rows, with no input of their own, follow in the panel.
+            System.Collections.Generic.List<System.Windows.Forms.Control> lstLeft = new System.Collections.Generic.List<System.Windows.Forms.Control>();
+            foreach (System.Windows.Forms.Control ctlLeft in this.gbxF982Inputs.Controls)
+            {
+                if (ctlLeft.Top > intPartTop && ctlLeft.Top < intPartEnd) { lstLeft.Add(ctlLeft); }
+            }
+            JALVOTIXFedPlainLayout.Move(this.pnlFormF982, lstLeft.ToArray());
             int intGrown = this.pnlFormF982.Height - (intPartEnd - intPartTop);
             foreach (System.Windows.Forms.Control ctlBelow in this.gbxF982Inputs.Controls)
             {
@@ -36,7 +43,6 @@ namespace NorsaVo.BelvaLor
             }
             this.pnlFormF982.Location = new System.Drawing.Point(0, intPartTop);
             this.gbxF982Inputs.Controls.Add(this.pnlFormF982);
-            this.pnlFormF982.BringToFront();
             this.gbxF982Inputs.Height += intGrown;
             this.Height += intGrown;
         }
