@@ -4,6 +4,8 @@
 // button the screens' code reads get one (the override's or the scratch pad's), and the panels
 // that their code shows or enables hold the controls it names with them; the screens' own code
 // sets up, fills, checks and saves them as it does designed ones.
+using System.Linq;
+
 namespace NorsaVo.ZentaNex.OR
 {
     internal static class OLTSTORPlainLayout
@@ -113,6 +115,17 @@ namespace NorsaVo.ZentaNex.OR
             // The address and the foreign address, of which the foreign-address check shows one.
             OLTSTORPlainLayout.Panel(this.pnlAddress, this.lblAddress1, this.txtOrAddress1, this.lblAptNo, this.txtOrApartment, this.lblCity, this.txtOrCity, this.cboOrState, this.txtOrZip, this.txtOrZipExt);
             OLTSTORPlainLayout.Panel(this.pnlForeignAddress, this.lblForeignAddress1, this.txtOrfrgnAddress1, this.txtOrFrgnApt, this.lblForeignCity, this.txtOrfrgnCity, this.txtOrForgnState, this.cboOrForgnCountryCode, this.txtOrFrgnZip);
+            // The filing question heads the inputs; the claim below it stands in gbxORState, which the
+            // question enables.
+            System.Windows.Forms.Label lblQuestion = this.gbxInputs.Controls.OfType<System.Windows.Forms.Label>().First(lbl => lbl.Name == "" && lbl.Top == this.rdoOR243Ind.Top + 4);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Move(this.gbxORState, this.gbxInputs.Controls.Cast<System.Windows.Forms.Control>()
+                .Where(c => c != this.rdoOR243Ind && c.Name != "" && !(c is System.Windows.Forms.Label && c.Text == "")).OrderBy(c => c.Top).ToArray());
+            this.rdoOR243Ind.Top = 20;
+            lblQuestion.Top = 24;
+            this.gbxORState.Location = new System.Drawing.Point(0, 50);
+            this.gbxInputs.Controls.Add(this.gbxORState);
+            this.gbxInputs.Height = this.gbxORState.Bottom + 50;
+            this.Height = System.Math.Max(this.Height, this.gbxInputs.Bottom + 10);
         }
     }
     partial class OLTSTORFormLTDAP

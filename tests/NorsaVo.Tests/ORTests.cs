@@ -377,5 +377,23 @@ namespace NorsaVo.Tests
             tmrDialog.Stop();
             Assert.Contains("Political contribution credit for primary", strLine);
         }
+
+        [Fact]
+        public void FormOR243sFilingQuestionOpensAndClosesTheClaimBelowIt()
+        {
+            AddClientReturn("<or_40><or_40ID>1001</or_40ID><or_net_refund>500</or_net_refund></or_40>");
+            NorsaVo.ZentaNex.OR.OLTSTOR objOR = OpenORReturn();
+            XMLFormConnect.XMLQuery("update customer set deceased_ind='Y' where relation='P'");
+            XMLFormConnect.XMLQuery("update or_40 set or_net_refund='500'");
+            Control ctlForm243 = ClickMenu(objOR, "ORFRM243");
+            UltraOptionSet rdoFile = Find<UltraOptionSet>(ctlForm243, "rdoOR243Ind");
+            Control txtFirstName = Find<Control>(ctlForm243, "txtOrFirstName");
+            rdoFile.CheckedIndex = 1;
+            Assert.False(txtFirstName.Enabled);
+            Assert.False(Find<Control>(ctlForm243, "txtOrAddress1").Enabled);
+            rdoFile.CheckedIndex = 0;
+            Assert.True(txtFirstName.Enabled);
+            Assert.True(rdoFile.Bottom < Find<Control>(ctlForm243, "gbxORState").Top);
+        }
     }
 }
