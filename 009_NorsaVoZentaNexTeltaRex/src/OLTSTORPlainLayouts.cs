@@ -112,6 +112,7 @@ namespace NorsaVo.ZentaNex.OR
             OLTSTORPlainLayout.MessageBox(this, this.gbxFormOverrideMsg = new System.Windows.Forms.GroupBox(), this.lblFormOverrideMsg = new System.Windows.Forms.Label(), this.lblWarning = new System.Windows.Forms.Label());
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTORForm243";
+            this.rdoOR243Ind.ValueChanged += new System.EventHandler(this.rdoOR243Ind_ValueChanged);
             // The address and the foreign address, of which the foreign-address check shows one.
             OLTSTORPlainLayout.Panel(this.pnlAddress, this.lblAddress1, this.txtOrAddress1, this.lblAptNo, this.txtOrApartment, this.lblCity, this.txtOrCity, this.cboOrState, this.txtOrZip, this.txtOrZipExt);
             OLTSTORPlainLayout.Panel(this.pnlForeignAddress, this.lblForeignAddress1, this.txtOrfrgnAddress1, this.txtOrFrgnApt, this.lblForeignCity, this.txtOrfrgnCity, this.txtOrForgnState, this.cboOrForgnCountryCode, this.txtOrFrgnZip);
