@@ -206,6 +206,7 @@ namespace NorsaVo.ZentaNex.WV
             this.dgvWVSchOBDAVIOCdtRecap.AllowUserToAddRows = false;
             this.dgvWVSchOBDAVIOCdtRecap.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             SOLVELIOPlainLayout.Choices(this.rdoWvObdavioCdtSourceInd, "0", "Film production company", "1", "Allocated by a pass-through entity", "2", "Purchased", "3", "Allocated and purchased");
+            this.rdoWvObdavioCdtSourceInd.ValueChanged += new System.EventHandler(this.rdoWvObdavioCdtSourceInd_ValueChanged);
         }
     }
 }

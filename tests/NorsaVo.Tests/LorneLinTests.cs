@@ -255,5 +255,20 @@ namespace NorsaVo.Tests
             ((Infragistics.Win.Misc.UltraButton)objNRW2.Controls["cmdWVScheduleNRW2Add"]).PerformClick();
             Assert.True(Find<GroupBox>(objNRW2, "gbxInputs").Visible);
         }
+
+        [Fact]
+        public void ScheduleOBDAVIOsCreditSourceShowsTheOwnerPanelOnlyForAnAllocatedCredit()
+        {
+            OLTSTWV objWV = OpenWVReturn("DSKPROCLIENT4", WestVirginiaReturn);
+            Control objOBDAVIO = OpenScreen(objWV, 11);
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoSource = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(objOBDAVIO, "rdoWvObdavioCdtSourceInd");
+            Panel pnlOwner = (Panel)objOBDAVIO.GetType().GetField("pnlWVSchOBDAVIOOwner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(objOBDAVIO);
+            rdoSource.CheckedIndex = 0;
+            Assert.False(pnlOwner.Visible);
+            rdoSource.CheckedIndex = 1;
+            Assert.True(pnlOwner.Visible);
+            rdoSource.CheckedIndex = 2;
+            Assert.False(pnlOwner.Visible);
+        }
     }
 }
