@@ -28,6 +28,18 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             this.txtcaCCUseTax.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Use tax#ca_ccorp_f199#ca_usetax#1001" });
             this.txtcaCCgrossSalesSour.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton() { Tag = "CA 199#Gross sales#ca_ccorp_f199#ca_gross_sal_sour#1001" });
             this.txtcaCCTotExpenses.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton() { Tag = "CA 199#Total expenditures#ca_ccorp_f199#ca_tot_expendis#1001" });
+            // The choices and boxes are wired to their handlers, as the designed CA screens wire theirs.
+            this.rdocaOrgGroupExemp.ValueChanged += new System.EventHandler(this.rdocaOrgGroupExemp_ValueChanged);
+            this.rdocaOrgExempt.ValueChanged += new System.EventHandler(this.rdocaOrgExempt_ValueChanged);
+            this.chkcaCashFormInd.CheckedChanged += new System.EventHandler(this.chkcaCashFormInd_CheckedChanged);
+            this.chkcaAccrualFormInd.CheckedChanged += new System.EventHandler(this.chkcaAccrualFormInd_CheckedChanged);
+            this.chkcaOtherFormInd.CheckedChanged += new System.EventHandler(this.chkcaOtherFormInd_CheckedChanged);
+            this.chkca990TFormInd.CheckedChanged += new System.EventHandler(this.chkca990TFormInd_CheckedChanged);
+            this.chkca990PFFormInd.CheckedChanged += new System.EventHandler(this.chkca990PFFormInd_CheckedChanged);
+            this.chkcaschHFormInd.CheckedChanged += new System.EventHandler(this.chkcaschHFormInd_CheckedChanged);
+            this.chkCA990OthSeriesInd.CheckedChanged += new System.EventHandler(this.chkCA990OthSeriesInd_CheckedChanged);
+            this.chkCAComplFormInd.CheckedChanged += new System.EventHandler(this.chkCAComplFormInd_CheckedChanged);
+            this.chkcaOrgFilingfee.CheckedChanged += new System.EventHandler(this.chkcaOrgFilingfee_CheckedChanged);
         }
     }
 
