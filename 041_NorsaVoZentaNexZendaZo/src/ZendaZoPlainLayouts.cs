@@ -4,6 +4,8 @@
 // buttons; Schedule H's part 2 fields stand in their own box and
 // its two lists on the screen, where its code shows, hides and moves them. Each screen's own code
 // sets up, fills, checks and saves them as it does designed ones.
+using System.Linq;
+
 namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
     partial class ZendaZo199P1
@@ -16,6 +18,13 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             this.llblSt3509.Tag = "3509";
             this.llblStpart2ln8.Tag = "";
             this.llblStpart2ln18.Tag = "";
+            // The form's lines stand in gbxInputs, below the completed-form box that enables them.
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Move(this.gbxInputs, this.gbxInputsInd.Controls.Cast<System.Windows.Forms.Control>()
+                .Where(c => c.Top > this.lblF199return.Top && c.Name != "" && !(c is System.Windows.Forms.Label && c.Text == "")).OrderBy(c => c.Top).ToArray());
+            this.gbxInputs.Location = new System.Drawing.Point(0, this.lblF199return.Bottom + 8);
+            this.gbxInputsInd.Controls.Add(this.gbxInputs);
+            this.gbxInputsInd.Height = this.gbxInputs.Bottom + 50;
+            this.Height = System.Math.Max(this.Height, this.gbxInputsInd.Bottom + 10);
             // The scratch-pad and override buttons of the lines whose scratch pad or override the
             // screen shows, tagged form#line#table#field#parent as the designed CA screens tag them.
             this.txtcaGrossReceipts.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Gross receipts#ca_ccorp_f199#ca_gross_receipts#1001" });

@@ -199,11 +199,30 @@ namespace NorsaVo.Tests
             Find<CheckBox>(ctlForm199, "chkcaAccrualFormInd").Checked = true;
             Assert.False(chkCash.Checked);
 
-            // An exempt organization's gross receipts are 0 and locked; the filing fee box fixes the fee.
+            // The exemption question's No locks the gross receipts at 0; the filing fee box fixes the fee.
             Find<UltraOptionSet>(ctlForm199, "rdocaOrgExempt").CheckedIndex = 1;
             Assert.False(Find<Control>(ctlForm199, "txtcaGrossReceipts").Enabled);
             Find<CheckBox>(ctlForm199, "chkcaOrgFilingfee").Checked = true;
             Assert.False(Find<Control>(ctlForm199, "rdocafilingfee").Enabled);
+        }
+
+        [Fact]
+        public void Form199Page1sCompletedFormBoxOpensAndClosesItsLines()
+        {
+            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID><ca_corp_form_type_ind>1</ca_corp_form_type_ind></ca_ccorp_100>");
+            OLTSTCACCorp ctlCA = new OLTSTCACCorp();
+            frmHost.Controls.Add(ctlCA);
+            frmHost.Show();
+            SplitContainer splitNaviInput = Find<SplitContainer>(ctlCA, "SplitNaviInput");
+            splitNaviInput.Panel2.Controls.Clear();
+            typeof(OLTSTCACCorp).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "199PG1" });
+            Control ctlForm199 = splitNaviInput.Panel2.Controls[0];
+            CheckBox chkCompleted = Find<CheckBox>(ctlForm199, "chkCAComplFormInd");
+            chkCompleted.Checked = true;
+            Assert.True(Find<Control>(ctlForm199, "txtcaCCTotExpenses").Enabled);
+            chkCompleted.Checked = false;
+            Assert.False(Find<Control>(ctlForm199, "txtcaCCTotExpenses").Enabled);
+            Assert.True(chkCompleted.Enabled);
         }
     }
 }
