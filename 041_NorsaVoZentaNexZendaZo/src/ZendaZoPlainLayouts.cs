@@ -25,6 +25,12 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             this.gbxInputsInd.Controls.Add(this.gbxInputs);
             this.gbxInputsInd.Height = this.gbxInputs.Bottom + 50;
             this.Height = System.Math.Max(this.Height, this.gbxInputsInd.Bottom + 10);
+            // The completion box's group and the override message stand hidden until the screen's
+            // code shows one by the return's type.
+            this.gbxInputsInd.Visible = false;
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Move(this.gbxFormOverrideMsg, this.lblFormOverrideMsg);
+            this.gbxFormOverrideMsg.Visible = false;
+            this.Controls.Add(this.gbxFormOverrideMsg);
             // The scratch-pad and override buttons of the lines whose scratch pad or override the
             // screen shows, tagged form#line#table#field#parent as the designed CA screens tag them.
             this.txtcaGrossReceipts.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA 199#Gross receipts#ca_ccorp_f199#ca_gross_receipts#1001" });

@@ -207,9 +207,9 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Form199Page1sCompletedFormBoxOpensAndClosesItsLines()
+        public void Form199Page1sCompletedFormBoxOpensAndClosesItsLinesAndAPlain1120ShowsOnlyItsOverrideMessage()
         {
-            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID><ca_corp_form_type_ind>1</ca_corp_form_type_ind></ca_ccorp_100>");
+            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><biz_auth_access><biz_auth_accessID>1001</biz_auth_accessID><f1120_return_type_ind>2</f1120_return_type_ind></biz_auth_access><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID><ca_corp_form_type_ind>1</ca_corp_form_type_ind></ca_ccorp_100>");
             OLTSTCACCorp ctlCA = new OLTSTCACCorp();
             frmHost.Controls.Add(ctlCA);
             frmHost.Show();
@@ -223,6 +223,14 @@ namespace NorsaVo.Tests
             chkCompleted.Checked = false;
             Assert.False(Find<Control>(ctlForm199, "txtcaCCTotExpenses").Enabled);
             Assert.True(chkCompleted.Enabled);
+            Assert.False(Find<Control>(ctlForm199, "lblFormOverrideMsg").Visible);
+
+            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID><ca_corp_form_type_ind>1</ca_corp_form_type_ind></ca_ccorp_100>");
+            splitNaviInput.Panel2.Controls.Clear();
+            typeof(OLTSTCACCorp).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "199PG1" });
+            ctlForm199 = splitNaviInput.Panel2.Controls[0];
+            Assert.True(Find<Control>(ctlForm199, "lblFormOverrideMsg").Visible);
+            Assert.False(Find<Control>(ctlForm199, "txtcaCCTotExpenses").Visible);
         }
     }
 }
