@@ -30,9 +30,10 @@ namespace NorsaVo.BelvaLor
             {
                 dgvList.AllowUserToAddRows = false;
             }
-            // The list of schedules stands on the screen above the inputs, which the code hides
+            // The list of schedules stands on the screen above its Add, Edit and Delete (placed at 190)
+            // and above the inputs, which the code hides
             // while it lists them.
-            this.dgvF5471SchQSummary.Bounds = new System.Drawing.Rectangle(10, 10, 600, 200);
+            this.dgvF5471SchQSummary.Bounds = new System.Drawing.Rectangle(10, 10, 600, 170);
             this.Controls.Add(this.dgvF5471SchQSummary);
             this.gbxForm5471SchQInputs.Top = 270;
         }

@@ -1159,5 +1159,16 @@ namespace NorsaVo.Tests
 
             Assert.Equal("2439 True False, 8865 P True False, 982 False False True True", strSeen);
         }
+
+        [Fact]
+        public void Schedule5471QListsItsSchedulesAboveItsAddEditAndDeleteButtons()
+        {
+            ObteTroF5471SchQ objSchQ = Open<ObteTroF5471SchQ>();
+            DataGridView dgvSchedules = Find<DataGridView>(objSchQ, "dgvF5471SchQSummary");
+            foreach (string strButton in new[] { "cmdF5471SchQAdd", "cmdF5471SchQEdit", "cmdF5471SchQDelete" })
+            {
+                Assert.True(dgvSchedules.Bottom <= Find<UltraButton>(objSchQ, strButton).Top, strButton);
+            }
+        }
     }
 }
