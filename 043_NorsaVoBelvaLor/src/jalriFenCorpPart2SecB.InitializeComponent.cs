@@ -23,29 +23,13 @@ namespace NorsaVo.BelvaLor
                 System.Reflection.FieldInfo fldOther = GetType().GetField(strOther, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 fldOther.SetValue(this, System.Activator.CreateInstance(fldOther.FieldType));
             }
-            // The US and the foreign address too, each to stand in its panel, which the foreign-address
-            // box shows or hides and whose address alone the checks then read.
-            string[][] strAddresses = {
-                new string[] { "txtF571P2StAddress", "txtF5471P2City", "cboF5471P2State", "txtF5471P2Zip", "txtF5471P2ZipExt" },
-                new string[] { "txtF5471ForeignStAddr", "txtF5471ForeignCity", "txtF5471ForeignState", "cboF5471ForeignCountry", "txtF5471ForeignZip" } };
-            System.Windows.Forms.Control[][] ctlAddresses = new System.Windows.Forms.Control[2][];
-            for (int i = 0; i < 2; i++)
-            {
-                ctlAddresses[i] = new System.Windows.Forms.Control[strAddresses[i].Length];
-                for (int j = 0; j < strAddresses[i].Length; j++)
-                {
-                    System.Reflection.FieldInfo fldAddress = GetType().GetField(strAddresses[i][j], System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                    ctlAddresses[i][j] = (System.Windows.Forms.Control)System.Activator.CreateInstance(fldAddress.FieldType);
-                    ctlAddresses[i][j].Name = strAddresses[i][j];
-                    fldAddress.SetValue(this, ctlAddresses[i][j]);
-                }
-            }
             JALVOTIXFedPlainLayout.Build(this, this.components);
-            this.pnl5471Part2Address.Width = 740;
-            JALVOTIXFedPlainLayout.Place(this.pnl5471Part2Address, ctlAddresses[0]);
+            // The US and the foreign address stand each in its panel, which the foreign-address box
+            // shows or hides and whose address alone the checks then read.
+            JALVOTIXFedPlainLayout.Move(this.pnl5471Part2Address, this.txtF571P2StAddress, this.txtF5471P2City, this.cboF5471P2State, this.txtF5471P2Zip, this.txtF5471P2ZipExt);
             JALVOTIXFedPlainLayout.Place(this, this.pnl5471Part2Address);
+            JALVOTIXFedPlainLayout.Move(this.pnlF5471ForiegnAddress, this.txtF5471ForeignStAddr, this.txtF5471ForeignCity, this.txtF5471ForeignState, this.cboF5471ForeignCountry, this.txtF5471ForeignZip);
             this.pnlF5471ForiegnAddress.Bounds = this.pnl5471Part2Address.Bounds;
-            JALVOTIXFedPlainLayout.Place(this.pnlF5471ForiegnAddress, ctlAddresses[1]);
             this.pnlF5471ForiegnAddress.Visible = false;
             this.Controls.Add(this.pnlF5471ForiegnAddress);
         }

@@ -869,7 +869,8 @@ namespace NorsaVo.Tests
             Assert.Equal("JANE DOE", Value("select usofficerordr_name from f5471_schO_partII_secB", "usofficerordr_name"));
             Assert.Equal(1, Find<DataGridView>(objSchO, "dgvOffDirPart2SecB").Rows.Count);
         }
-            [Fact]
+
+        [Fact]
         public void Form8865SchedulePOpensAPartWithTheScratchPadButtonsOfItsAmountsAndSavesIt()
         {
             XMLFormConnect.XMLQuery("insert into form_8865 where frgn_pship_name='ALPHA LP' & category4filer_ind='1'");
