@@ -112,11 +112,11 @@ namespace NorsaVo.ZentaNex.OR
             this.Name = "OLTSTOR1040ES";
             // The worksheet of next year's figures, which the method choice opens, and the quarter
             // amounts and dates, which the answer to the estimates question opens.
-            OLTSTORPlainLayout.Panel(this.pnlORWS, this.txtOrFedAdjgrsNxtYr, this.or_fed_add_nxt_yr, this.txtOrAddNxtYr, this.or_fed_sub_nxt_yr, this.txtOrSubtNxtYr, this.or_inc_modif_nxt_yr, this.or_adjgrs_nxt_yr, this.txtOrItmStdNxtYr, this.or_fed_tax_nxt_yr, this.txtOrTaxCrdNxtYr, this.txtOrIncTxWhNxtYr, this.or_excep_no_nxt_yr, this.rdoOREstTaxInd);
-            OLTSTORPlainLayout.Panel(this.pnlETVCustomVal, this.txtOrEstElrevanQuarter1, this.cboOrEstMonQuarter1, this.cboOrEstDayQuarter1, this.cboOrEstYearQuarter1, this.txtOrEstElrevanQuarter2, this.cboOrEstMonQuarter2, this.cboOrEstDayQuarter2, this.cboOrEstYearQuarter2, this.txtOrEstElrevanQuarter3, this.cboOrEstMonQuarter3, this.cboOrEstDayQuarter3, this.cboOrEstYearQuarter3, this.txtOrEstElrevanQuarter4, this.cboOrEstMonQuarter4, this.cboOrEstDayQuarter4, this.cboOrEstYearQuarter4);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Panel(this.pnlORWS, this.txtOrFedAdjgrsNxtYr, this.or_fed_add_nxt_yr, this.txtOrAddNxtYr, this.or_fed_sub_nxt_yr, this.txtOrSubtNxtYr, this.or_inc_modif_nxt_yr, this.or_adjgrs_nxt_yr, this.txtOrItmStdNxtYr, this.or_fed_tax_nxt_yr, this.txtOrTaxCrdNxtYr, this.txtOrIncTxWhNxtYr, this.or_excep_no_nxt_yr, this.rdoOREstTaxInd);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Panel(this.pnlETVCustomVal, this.txtOrEstElrevanQuarter1, this.cboOrEstMonQuarter1, this.cboOrEstDayQuarter1, this.cboOrEstYearQuarter1, this.txtOrEstElrevanQuarter2, this.cboOrEstMonQuarter2, this.cboOrEstDayQuarter2, this.cboOrEstYearQuarter2, this.txtOrEstElrevanQuarter3, this.cboOrEstMonQuarter3, this.cboOrEstDayQuarter3, this.cboOrEstYearQuarter3, this.txtOrEstElrevanQuarter4, this.cboOrEstMonQuarter4, this.cboOrEstDayQuarter4, this.cboOrEstYearQuarter4);
             // The bank choice, and the bank details that the code empties when the choice is off.
-            OLTSTORPlainLayout.Panel(this.gbx1040ESBankInd, this.rdoor1040esbankind);
-            OLTSTORPlainLayout.Panel(this.gbx1040ESBank, this.rdoaccounttype, this.txtroutingnbr, this.txtroutingnbrRetype, this.txtAccountNumber, this.txtAccountNumberRetype);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Panel(this.gbx1040ESBankInd, this.rdoor1040esbankind);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Panel(this.gbx1040ESBank, this.rdoaccounttype, this.txtroutingnbr, this.txtroutingnbrRetype, this.txtAccountNumber, this.txtAccountNumberRetype);
             // The answers whose handlers the constructor leaves to the layout: making estimates opens
             // the method choice and the quarters, and the quarter choice updates the bank choice.
             this.rdoOREsInd.ValueChanged += new System.EventHandler(this.rdoOREsInd_ValueChanged);

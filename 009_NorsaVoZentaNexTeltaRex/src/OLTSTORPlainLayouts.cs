@@ -27,31 +27,6 @@ namespace NorsaVo.ZentaNex.OR
             }
             owner.Controls.Add(gbxMessage);
         }
-
-        /// <summary>
-        /// Moves the controls that a screen's code shows, hides or enables together through a panel
-        /// into that panel, one to a row with their captions, and puts the panel below the rest of
-        /// their box.
-        /// </summary>
-        internal static void Panel(System.Windows.Forms.Panel pnl, params System.Windows.Forms.Control[] controls)
-        {
-            System.Windows.Forms.Control host = controls[0].Parent;
-            foreach (System.Windows.Forms.Control control in controls)
-            {
-                // The caption that the plain layout gave an input stands in its row.
-                for (int i = host.Controls.Count - 1; i >= 0; i--)
-                {
-                    if (host.Controls[i] is System.Windows.Forms.Label && host.Controls[i].Name == "" && host.Controls[i].Top == control.Top + 4) { host.Controls.RemoveAt(i); }
-                }
-                host.Controls.Remove(control);
-            }
-            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(pnl, controls);
-            int intTop = 10;
-            foreach (System.Windows.Forms.Control child in host.Controls) { intTop = System.Math.Max(intTop, child.Bottom + 8); }
-            pnl.SetBounds(0, intTop, host.Width - 10, pnl.Height);
-            host.Controls.Add(pnl);
-            host.Height = System.Math.Max(host.Height, pnl.Bottom + 40);
-        }
     }
 
     partial class OLTSTOR40
@@ -114,8 +89,8 @@ namespace NorsaVo.ZentaNex.OR
             this.Name = "OLTSTORForm243";
             this.rdoOR243Ind.ValueChanged += new System.EventHandler(this.rdoOR243Ind_ValueChanged);
             // The address and the foreign address, of which the foreign-address check shows one.
-            OLTSTORPlainLayout.Panel(this.pnlAddress, this.lblAddress1, this.txtOrAddress1, this.lblAptNo, this.txtOrApartment, this.lblCity, this.txtOrCity, this.cboOrState, this.txtOrZip, this.txtOrZipExt);
-            OLTSTORPlainLayout.Panel(this.pnlForeignAddress, this.lblForeignAddress1, this.txtOrfrgnAddress1, this.txtOrFrgnApt, this.lblForeignCity, this.txtOrfrgnCity, this.txtOrForgnState, this.cboOrForgnCountryCode, this.txtOrFrgnZip);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Panel(this.pnlAddress, this.lblAddress1, this.txtOrAddress1, this.lblAptNo, this.txtOrApartment, this.lblCity, this.txtOrCity, this.cboOrState, this.txtOrZip, this.txtOrZipExt);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Panel(this.pnlForeignAddress, this.lblForeignAddress1, this.txtOrfrgnAddress1, this.txtOrFrgnApt, this.lblForeignCity, this.txtOrfrgnCity, this.txtOrForgnState, this.cboOrForgnCountryCode, this.txtOrFrgnZip);
             // The filing question heads the inputs; the claim below it stands in gbxORState, which the
             // question enables.
             System.Windows.Forms.Label lblQuestion = this.gbxInputs.Controls.OfType<System.Windows.Forms.Label>().First(lbl => lbl.Name == "" && lbl.Top == this.rdoOR243Ind.Top + 4);

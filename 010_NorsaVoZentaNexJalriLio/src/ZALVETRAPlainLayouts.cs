@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             this.llblNHBET.Tag = "NHBET";
             // The overpayment and its credit to next year, which the overpayment enables; the code
             // sets the box's height and its Save button below this panel.
-            ZALVETRAPlainButtons.AddPanel(this.pnlOverpayment, this.lblOverpayment, this.txtNhBtsummCrdtoNextyr);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Panel(this.pnlOverpayment, this.lblOverpayment, this.txtNhBtsummCrdtoNextyr);
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtNhBtsummCdtcryoverPriyr, this.txtNhBtsummPaidwithOrgret, this.txtNhBtsummTaxpaidWithext, this.txtNhBtsummTotcuryrEstipay);
             ZALVETRAPlainButtons.Add("OVERRIDE", this.txtNhBtsummBetstatNetcdts, this.txtNhBtsummBptstatNetcdts, this.txtNhBtsummUnderpayEstitax);
         }
@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.JalriLio
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTNHES";
             // The estimates, which the answer to the estimates question opens and closes.
-            ZALVETRAPlainButtons.AddPanel(this.gbxStateMainES, this.txtNhESPaymentBPT, this.txtEst4ThQuarterElrevan, this.txtEst3RdQuarterElrevan, this.txtEst2NdQuarterElrevan, this.txtEst1StQuarterElrevan, this.txtNhESPaymentBET, this.cboNHFrmesYear4Qtr, this.cboNHFrmesDay4Qtr, this.cboNHFrmesMon4Qtr, this.cboNHFrmesYear3Qtr, this.cboNHFrmesDay3Qtr, this.cboNHFrmesMon3Qtr, this.cboNHFrmesYear2Qtr, this.cboNHFrmesDay2Qtr, this.cboNHFrmesMon2Qtr, this.cboNHFrmesYear1Qtr, this.cboNHFrmesDay1Qtr, this.cboNHFrmesMon1Qtr, this.txtNhGPATaxCrdBET, this.txtNhGPATaxCrdBPT, this.txtNhOverPayPrevTaxBET, this.txtNhTaxableBusiProfits, this.txtNhOverPayPrevTaxBPT, this.txtNhBetTaxBaseApprtment, this.txtNhCTECenterTaxBPT, this.txtNhCDFAInvestTaxBPT, this.txtNhCDFAInvestTaxBET, this.txtNhBETCreditBPT, this.txtNhERZoneTaxCrdBPT, this.txtNhERZoneTaxCrdBET, this.txtNhInsuranceTaxBPT, this.txtNhResDevTaxCrdBPT, this.txtNhGrtnMedLevTaxBET, this.txtNhResDevTaxCrdBET, this.txtNhCoosCountyTaxBPT, this.txtNhEducationTaxCrdBET, this.txtNhCoosCountyTaxBET, this.txtNhEducationTaxCrdBPT);
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Panel(this.gbxStateMainES, this.txtNhESPaymentBPT, this.txtEst4ThQuarterElrevan, this.txtEst3RdQuarterElrevan, this.txtEst2NdQuarterElrevan, this.txtEst1StQuarterElrevan, this.txtNhESPaymentBET, this.cboNHFrmesYear4Qtr, this.cboNHFrmesDay4Qtr, this.cboNHFrmesMon4Qtr, this.cboNHFrmesYear3Qtr, this.cboNHFrmesDay3Qtr, this.cboNHFrmesMon3Qtr, this.cboNHFrmesYear2Qtr, this.cboNHFrmesDay2Qtr, this.cboNHFrmesMon2Qtr, this.cboNHFrmesYear1Qtr, this.cboNHFrmesDay1Qtr, this.cboNHFrmesMon1Qtr, this.txtNhGPATaxCrdBET, this.txtNhGPATaxCrdBPT, this.txtNhOverPayPrevTaxBET, this.txtNhTaxableBusiProfits, this.txtNhOverPayPrevTaxBPT, this.txtNhBetTaxBaseApprtment, this.txtNhCTECenterTaxBPT, this.txtNhCDFAInvestTaxBPT, this.txtNhCDFAInvestTaxBET, this.txtNhBETCreditBPT, this.txtNhERZoneTaxCrdBPT, this.txtNhERZoneTaxCrdBET, this.txtNhInsuranceTaxBPT, this.txtNhResDevTaxCrdBPT, this.txtNhGrtnMedLevTaxBET, this.txtNhResDevTaxCrdBET, this.txtNhCoosCountyTaxBPT, this.txtNhEducationTaxCrdBET, this.txtNhCoosCountyTaxBET, this.txtNhEducationTaxCrdBPT);
             ZALVETRAPlainButtons.Add("SCRATCH", this.txtEst1StQuarterElrevan, this.txtEst2NdQuarterElrevan, this.txtEst3RdQuarterElrevan, this.txtEst4ThQuarterElrevan, this.txtNhBETCreditBPT, this.txtNhBetTaxBaseApprtment, this.txtNhCDFAInvestTaxBET, this.txtNhCDFAInvestTaxBPT, this.txtNhCTECenterTaxBPT, this.txtNhCoosCountyTaxBET, this.txtNhCoosCountyTaxBPT, this.txtNhERZoneTaxCrdBET, this.txtNhERZoneTaxCrdBPT, this.txtNhESPaymentBET, this.txtNhESPaymentBPT, this.txtNhEducationTaxCrdBET, this.txtNhEducationTaxCrdBPT, this.txtNhGPATaxCrdBET, this.txtNhGPATaxCrdBPT, this.txtNhGrtnMedLevTaxBET, this.txtNhInsuranceTaxBPT, this.txtNhOverPayPrevTaxBET, this.txtNhOverPayPrevTaxBPT, this.txtNhResDevTaxCrdBET, this.txtNhResDevTaxCrdBPT, this.txtNhTaxableBusiProfits);
         }
     }
@@ -111,40 +111,6 @@ namespace NorsaVo.ZentaNex.JalriLio
             gbxMessage.Size = new System.Drawing.Size(700, 60);
             gbxMessage.Visible = false;
             ctlOwner.Controls.Add(gbxMessage);
-        }
-
-        /// <summary>
-        /// Moves controls that the plain layout placed, with their captions, into the panel through
-        /// which the screen's code enables them, and puts the panel below the rest of their box.
-        /// </summary>
-        internal static void AddPanel(System.Windows.Forms.Control pnlInputs, params System.Windows.Forms.Control[] ctlInputs)
-        {
-            System.Windows.Forms.Control ctlHost = ctlInputs[0].Parent;
-            System.Collections.Generic.List<int> lstRowTops = new System.Collections.Generic.List<int>();
-            foreach (System.Windows.Forms.Control ctlInput in ctlInputs)
-            {
-                for (int i = ctlHost.Controls.Count - 1; i >= 0; i--)
-                {
-                    if (ctlHost.Controls[i] is System.Windows.Forms.Label && ctlHost.Controls[i].Name == "" && ctlHost.Controls[i].Top == ctlInput.Top + 4) { ctlHost.Controls.RemoveAt(i); }
-                }
-                lstRowTops.Add(ctlInput.Top);
-                ctlHost.Controls.Remove(ctlInput);
-            }
-            // The rows left in the box close up over the rows that moved (28 px a plain row).
-            foreach (System.Windows.Forms.Control ctlChild in ctlHost.Controls)
-            {
-                int intRowsAbove = 0;
-                foreach (int intRowTop in lstRowTops) { if (intRowTop + 4 < ctlChild.Top) { intRowsAbove++; } }
-                ctlChild.Top -= 28 * intRowsAbove;
-            }
-            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(pnlInputs, ctlInputs);
-            int intTop = 10;
-            foreach (System.Windows.Forms.Control ctlChild in ctlHost.Controls) { intTop = System.Math.Max(intTop, ctlChild.Bottom + 8); }
-            pnlInputs.SetBounds(0, intTop, ctlHost.Width - 10, pnlInputs.Height);
-            ctlHost.Controls.Add(pnlInputs);
-            ctlHost.Height = System.Math.Max(ctlHost.Height, pnlInputs.Bottom + 40);
-            // The screen takes the box, which the code makes 70 px taller than the panel's foot.
-            ctlHost.Parent.Height = System.Math.Max(ctlHost.Parent.Height, ctlHost.Top + pnlInputs.Bottom + 80);
         }
 
         /// <summary>

@@ -164,6 +164,39 @@ namespace NorsaVo.BelvaLor
             panel.Size = new Size(740, intTop + 10);
         }
 
+        /// <summary>
+        /// Moves controls that the layout placed, with their captions, into the panel through which
+        /// the screen's code shows or enables them: the rows left in their box close up, the panel
+        /// stands below the rest of the box, and the box and the screen grow to hold it.
+        /// </summary>
+        public static void Panel(Control panel, params Control[] controls)
+        {
+            Control host = controls[0].Parent;
+            System.Collections.Generic.List<int> lstRowTops = new System.Collections.Generic.List<int>();
+            foreach (Control control in controls)
+            {
+                for (int i = host.Controls.Count - 1; i >= 0; i--)
+                {
+                    if (host.Controls[i] is Label && host.Controls[i].Name == "" && host.Controls[i].Top == control.Top + 4) { host.Controls.RemoveAt(i); }
+                }
+                // A caption given with its input stands 4 px below the row's top.
+                lstRowTops.Add(control is Label ? control.Top - 4 : control.Top);
+                host.Controls.Remove(control);
+            }
+            foreach (Control child in host.Controls)
+            {
+                child.Top -= RowHeight * lstRowTops.Distinct().Count(intRowTop => intRowTop + 4 < child.Top);
+            }
+            Place(panel, controls);
+            int intTop = 10;
+            foreach (Control child in host.Controls) { intTop = Math.Max(intTop, child.Bottom + 8); }
+            panel.SetBounds(0, intTop, host.Width - 10, panel.Height);
+            host.Controls.Add(panel);
+            host.Height = Math.Max(host.Height, panel.Bottom + 40);
+            // The screen takes the box, which the code makes 70 px taller than the panel's foot.
+            host.Parent.Height = Math.Max(host.Parent.Height, host.Top + panel.Bottom + 80);
+        }
+
         private static void Arrange(Control owner, System.Collections.Generic.List<Control> lstControls)
         {
             Control host = lstControls.FirstOrDefault(c => c is GroupBox && c.Name.IndexOf("Input", StringComparison.OrdinalIgnoreCase) >= 0)
