@@ -57,8 +57,6 @@ namespace NorsaVo.BelvaLor
         private void ClearInputScreen()
         {
             JALVOTIXFedRecordBinding.Clear(Inputs());
-            // The part filed is the claimant's to choose, not the No the plain layout answered before the screen put in its own items.
-            rdoF7213NueCdtPartInd.CheckedIndex = -1;
             rdoF7213ActPartInd.CheckedIndex = 1;
             rdoF7213F8582CdtInd.CheckedIndex = 1;
             ResetAllErrProMsgs();

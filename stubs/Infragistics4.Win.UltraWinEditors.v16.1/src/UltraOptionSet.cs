@@ -149,6 +149,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         private void ShowItems()
         {
+            // Items cleared take their checked place with them.
+            if (items.Count == 0) checkedIndex = -1;
             foreach (RadioButton button in buttons)
             {
                 Controls.Remove(button);
