@@ -120,7 +120,7 @@ namespace NorsaVo.ZentaNex.NH
 
         /// <summary>
         /// A screen's link disposes the screen with "LINKCTRL#" and its tag, "NH" and the form
-        /// ("NHDP80"); the screen of part 010 named after that form opens, if the commit holds it.
+        /// ("NHDP80"); the screen of part 010 for that form opens, if the commit holds it.
         /// </summary>
         private void SplitInputPanel2_ControlRemoved(object sender, ControlEventArgs e)
         {
@@ -128,9 +128,18 @@ namespace NorsaVo.ZentaNex.NH
                 return;
             string strTag = BraneNo.gstrPRONextUserCtrlName.Split('#')[1];
             BraneNo.gstrPRONextUserCtrlName = "";
-            Type typScreen = typeof(ZALVETRA1120).Assembly.GetType(typeof(ZALVETRA1120).Namespace + ".ZALVETRA" + strTag.Substring(2));
-            if (typScreen != null)
-                OpenScreen((Control)Activator.CreateInstance(typScreen));
+            switch (strTag)
+            {
+                case "NH1120":
+                    OpenScreen(new ZALVETRA1120());
+                    break;
+                case "NHBET":
+                    OpenScreen(new ZALVETRABET());
+                    break;
+                case "NHDP80":
+                    OpenScreen(new ZALVETRADP80());
+                    break;
+            }
         }
 
         /// <summary>
