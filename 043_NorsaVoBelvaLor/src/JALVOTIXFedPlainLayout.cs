@@ -257,6 +257,15 @@ namespace NorsaVo.BelvaLor
             {
                 owner.Size = new Size(780, intTop + 60);
                 if (owner is ScrollableControl) { ((ScrollableControl)owner).AutoScroll = true; }
+                // A screen that fills a host reaching below the window's foot (as the header's tabs
+                // do) scrolls that much further, so that its own foot comes up into the window.
+                owner.SizeChanged += (sender, e) =>
+                {
+                    Form frmWindow = owner.FindForm();
+                    if (!(owner is ScrollableControl) || owner.Dock != DockStyle.Fill || frmWindow == null || !owner.IsHandleCreated) { return; }
+                    int intHidden = owner.Parent.RectangleToScreen(owner.Bounds).Bottom - frmWindow.RectangleToScreen(frmWindow.ClientRectangle).Bottom;
+                    ((ScrollableControl)owner).SetAutoScrollMargin(0, intHidden);
+                };
             }
         }
 

@@ -1171,5 +1171,32 @@ namespace NorsaVo.Tests
                 Assert.True(dgvSchedules.Bottom <= Find<UltraButton>(objSchQ, strButton).Top, strButton);
             }
         }
+
+        [Fact]
+        public void Form2439ScrollsWithTheWheelToItsSaveWithinTheWindowThatTheHeaderReachesBelow()
+        {
+            // In the program's 1370x714 window the header's tabs, laid out taller, reach 56 px below
+            // its foot; the corporate header docks the screen in them.
+            using (Form frmWindow = new Form())
+            {
+                frmWindow.Size = new System.Drawing.Size(1370, 714);
+                for (Control ctlLevel = pnlHost; ctlLevel != pnlHeader; ctlLevel = ctlLevel.Parent) { ctlLevel.Dock = DockStyle.Fill; }
+                pnlHeader.Bounds = new System.Drawing.Rectangle(0, 38, 1501, frmWindow.ClientSize.Height - 38 + 56);
+                frmWindow.Controls.Add(pnlHeader);
+                frmWindow.Show();
+                pnlHost.Controls.Clear();
+                JALVOTIXFedIncF2439 objF2439 = new JALVOTIXFedIncF2439() { Dock = DockStyle.Fill };
+                pnlHost.Controls.Add(objF2439);
+                Click(objF2439, "cmdF2439Add");
+                // The wheel turned down over the screen until it stops.
+                System.Reflection.MethodInfo miWheel = typeof(Control).GetMethod("OnMouseWheel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                for (int i = 0; i < 10; i++)
+                {
+                    miWheel.Invoke(objF2439, new object[] { new MouseEventArgs(MouseButtons.None, 0, 10, 10, -120) });
+                }
+                UltraButton cmdSave = Find<UltraButton>(objF2439, "cmdF2439Save");
+                Assert.True(frmWindow.RectangleToScreen(frmWindow.ClientRectangle).Contains(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)));
+            }
+        }
     }
 }
