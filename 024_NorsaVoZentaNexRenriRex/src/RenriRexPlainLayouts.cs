@@ -1,7 +1,8 @@
 // The designer parts of the HI corporation screens whose InitializeComponent the commit lacks (Form N-30
 // pages 1 and 2, Schedule O): their controls are created and laid out plainly
 // (NorsaVo.BelvaLor.JALVOTIXFedPlainLayout), the boxes of the N-30 pages are amounts, and the boxes
-// whose right button the screens' code reads get one (the override's); the screens' own code sets up,
+// whose right button the screens' code reads get one (the override's), tagged form#line#table#field#record
+// as the override reads it, with the line's caption in the layout; the screens' own code sets up,
 // fills, checks and saves them as it does designed ones.
 namespace NorsaVo.ZentaNex.OLTSTHICCorp
 {
@@ -21,21 +22,21 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
                     ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = "{double:-11.2}";
                 }
             }
-            this.txtHiCostGoods.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiElrevanPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtHiCostGoods.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Cost Goods#hi_ccorp_n30#hi_cost_goods#1001" });
+            this.txtHiElrevanPaid.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Elrevan Paid#hi_ccorp_n30#hi_elrevan_paid#1001" });
             this.txtHiEstimatedTax.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiGrossRents.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiGrossRoyalties.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiGrossSales.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiInterest.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiOtherIncome.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtHiGrossRents.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Gross Rents#hi_ccorp_n30#hi_gross_rents#1001" });
+            this.txtHiGrossRoyalties.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Gross Royalties#hi_ccorp_n30#hi_gross_royalties#1001" });
+            this.txtHiGrossSales.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Gross Sales#hi_ccorp_n30#hi_gross_sales#1001" });
+            this.txtHiInterest.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Interest#hi_ccorp_n30#hi_interest#1001" });
+            this.txtHiOtherIncome.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Other Income#hi_ccorp_n30#hi_other_income#1001" });
             this.txtHiOverpayAllow.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiRetAllowed.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiTaxPenalty.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiTotNonRefCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiTotRefCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiTotalDed.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiTotalTax.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtHiRetAllowed.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Ret Allowed#hi_ccorp_n30#hi_ret_allowed#1001" });
+            this.txtHiTaxPenalty.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Tax Penalty#hi_ccorp_n30#hi_tax_penalty#1001" });
+            this.txtHiTotNonRefCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Tot Non Ref Crdt#hi_ccorp_n30#hi_tot_non_ref_crdt#1001" });
+            this.txtHiTotRefCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Tot Ref Crdt#hi_ccorp_n30#hi_tot_ref_crdt#1001" });
+            this.txtHiTotalDed.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Total Ded#hi_ccorp_n30#hi_total_ded#1001" });
+            this.txtHiTotalTax.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Total Tax#hi_ccorp_n30#hi_total_tax#1001" });
         }
     }
     partial class RenriRexN30Page2
@@ -55,13 +56,13 @@ namespace NorsaVo.ZentaNex.OLTSTHICCorp
                     ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctlInput).InputMask = "{double:-11.2}";
                 }
             }
-            this.txtHiSchJCapGoodCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiSchJCapInfraTaxCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiSchJFloodVictimCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiSchJImpSollavikTaxCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiSchJLowIncHousingCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiSchJOtherAdj.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
-            this.txtHiSchjHistTaxCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW"));
+            this.txtHiSchJCapGoodCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Sch JCap Good Crdt#hi_ccorp_n30#hi_schJ_cap_good_crdt#1001" });
+            this.txtHiSchJCapInfraTaxCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Sch JCap Infra Tax Crdt#hi_ccorp_n30#hi_schJ_cap_infra_tax_crdt#1001" });
+            this.txtHiSchJFloodVictimCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Sch JFlood Victim Crdt#hi_ccorp_n30#hi_schJ_flood_victim_crdt#1001" });
+            this.txtHiSchJImpSollavikTaxCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Sch JImp Sollavik Tax Crdt#hi_ccorp_n30#hi_schJ_imp_sollavik_tax_crdt#1001" });
+            this.txtHiSchJLowIncHousingCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Sch JLow Inc Housing Crdt#hi_ccorp_n30#hi_schJ_lowinc_housing_crdt#1001" });
+            this.txtHiSchJOtherAdj.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Sch JOther Adj#hi_ccorp_n30#hi_schJ_other_adj#1001" });
+            this.txtHiSchjHistTaxCrdt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("OW") { Tag = "HIN30#Hi Schj Hist Tax Crdt#hi_ccorp_n30#hi_schJ_hist_tax_crdt#1001" });
         }
     }
     partial class RenriRexScheduleO

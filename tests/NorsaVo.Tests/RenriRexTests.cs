@@ -96,5 +96,35 @@ namespace NorsaVo.Tests
             Assert.Equal("ALOHA HOLDINGS", Find<Control>(frmSchC, "txtHiSchCName").Text);
             frmSchC.Close();
         }
+
+        [Fact]
+        public void TheOverrideButtonsOfN30Pages1And2OpenTheOverrideOfTheirLineAndTheLineShowsIt()
+        {
+            WriteReturn("1120", "<hi_ccorp_n30><hi_ccorp_n30ID>1001</hi_ccorp_n30ID><hi_cost_goods>400</hi_cost_goods></hi_ccorp_n30>");
+            string strLines = "";
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frm => frm.Name == "frmTALNORAOverride" && frm.Visible);
+                if (frmOverride == null) return;
+                strLines += frmOverride.Controls["lblLineDesc"].Text + ";";
+                ((JALVOTIXTextControl.JALVOTIXTxtBox)frmOverride.Controls["txtOverride"]).JALVOTIXText = "900";
+                ((Button)frmOverride.Controls["cmdSave"]).PerformClick();
+            };
+            tmrDialog.Start();
+            // The context menu's Override presses the line's right-hand button the same way.
+            Control ctlPage = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexN30Page1();
+            Host(ctlPage);
+            Find<UltraMaskedEdit>(ctlPage, "txtHiCostGoods").AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+            Assert.Equal("900.00", Find<UltraMaskedEdit>(ctlPage, "txtHiCostGoods").Text);
+            frmHost.Controls.Clear();
+            ctlPage = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexN30Page2();
+            Host(ctlPage);
+            Find<UltraMaskedEdit>(ctlPage, "txtHiSchJOtherAdj").AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+            tmrDialog.Stop();
+            Assert.Equal("900.00", Find<UltraMaskedEdit>(ctlPage, "txtHiSchJOtherAdj").Text);
+            Assert.Equal("Hi Cost Goods;Hi Sch JOther Adj;", strLines);
+            Assert.Equal(2, XMLFormConnect.XMLQuery("select field_name from hi_override where table_name='hi_ccorp_n30'").Rows.Count);
+        }
     }
 }
