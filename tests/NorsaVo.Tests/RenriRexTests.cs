@@ -126,5 +126,33 @@ namespace NorsaVo.Tests
             Assert.Equal("Hi Cost Goods;Hi Sch JOther Adj;", strLines);
             Assert.Equal(2, XMLFormConnect.XMLQuery("select field_name from hi_override where table_name='hi_ccorp_n30'").Rows.Count);
         }
+
+        [Fact]
+        public void TheScratchPadLinesOfN30Page1AndScheduleOOpenTheirScratchPadFromTheContextMenu()
+        {
+            WriteReturn("1120", "<hi_ccorp_n30><hi_ccorp_n30ID>1001</hi_ccorp_n30ID></hi_ccorp_n30><hi_ccorp_n30_scho><hi_ccorp_n30_schoID>1001</hi_ccorp_n30_schoID></hi_ccorp_n30_scho>");
+            string strLines = "";
+            System.Windows.Forms.Timer tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmPad = Application.OpenForms.OfType<NorsaVo.TalviRel.jalriFenStateScratchPad>().FirstOrDefault(frm => frm.Visible);
+                if (frmPad == null) return;
+                strLines += Find<Label>(frmPad, "lblFedMultiHead").Text + ";";
+                frmPad.Close();
+            };
+            tmrDialog.Start();
+            Control ctlPage = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexN30Page1();
+            Host(ctlPage);
+            Find<Control>(ctlPage, "txtHiOverpayAllow").Focus();
+            ctlPage.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+            frmHost.Controls.Clear();
+            ctlPage = new NorsaVo.ZentaNex.OLTSTHICCorp.RenriRexScheduleO();
+            Host(ctlPage);
+            Find<Control>(ctlPage, "txtHiSchOCharCont").Focus();
+            ctlPage.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+            tmrDialog.Stop();
+            Assert.Contains("overpayment allowed as a credit", strLines);
+            Assert.Contains("Hi Sch OChar Cont", strLines);
+        }
     }
 }
