@@ -63,6 +63,17 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            // Part 1's fields stand in their own box, in the 230 px that the code leaves it above part 2's
+            // list and box; the lines of the designer's groupBox1, which no code shows or reads, stay in
+            // that box, off the screen.
+            this.gbxCAH100Part1 = new System.Windows.Forms.GroupBox() { Name = "gbxCAH100Part1", Width = 600, Height = 230 };
+            this.txtca_H100_DivPayee = new Infragistics.Win.UltraWinEditors.UltraTextEditor() { Name = "txtca_H100_DivPayee" };
+            this.txtca_H100_DivPayer = new Infragistics.Win.UltraWinEditors.UltraTextEditor() { Name = "txtca_H100_DivPayer" };
+            this.txtca_H100_priyear = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit() { Name = "txtca_H100_priyear" };
+            this.txtca_H100_curryear = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit() { Name = "txtca_H100_curryear" };
+            this.txtca_H100_amtelimi = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit() { Name = "txtca_H100_amtelimi" };
+            this.txtca_H100_totamt = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit() { Name = "txtca_H100_totamt" };
+            NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(this.gbxCAH100Part1, this.txtca_H100_DivPayee, this.txtca_H100_DivPayer, this.txtca_H100_priyear, this.txtca_H100_curryear, this.txtca_H100_amtelimi, this.txtca_H100_totamt);
             this.gbxCAH100Part2 = new System.Windows.Forms.GroupBox() { Name = "gbxCAH100Part2", Width = 600 };
             this.txtca_H100a_DivPayer = new Infragistics.Win.UltraWinEditors.UltraTextEditor() { Name = "txtca_H100a_DivPayer" };
             this.txtca_H100a_DivPayee = new Infragistics.Win.UltraWinEditors.UltraTextEditor() { Name = "txtca_H100a_DivPayee" };
@@ -85,7 +96,8 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             this.dgvCAH100Part1.SetBounds(10, 30, 600, 90);
             this.dgvCAH100Part2.Size = new System.Drawing.Size(600, 90);
             this.gbxCAH100Part1.Location = new System.Drawing.Point(10, 160);
-            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.dgvCAH100Part1, this.dgvCAH100Part2, this.gbxCAH100Part2 });
+            this.Controls.Remove(this.groupBox1);
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.gbxCAH100Part1, this.dgvCAH100Part1, this.dgvCAH100Part2, this.gbxCAH100Part2 });
             this.Size = new System.Drawing.Size(640, this.gbxCAH100Part1.Bottom + this.gbxCAH100Part2.Height + 260);
         }
     }

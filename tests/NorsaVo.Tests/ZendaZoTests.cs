@@ -232,5 +232,19 @@ namespace NorsaVo.Tests
             Assert.True(Find<Control>(ctlForm199, "lblFormOverrideMsg").Visible);
             Assert.False(Find<Control>(ctlForm199, "txtcaCCTotExpenses").Visible);
         }
+
+        [Fact]
+        public void ScheduleHsPart2ButtonsStandBelowItsListWhichStandsBelowPart1sBoxWhileThatIsOpen()
+        {
+            WriteReturn("1120", "<ca_ccorp_H100></ca_ccorp_H100><ca_ccorp_H100a></ca_ccorp_H100a>");
+            Control ctlScheduleH = new ZendaZoH100();
+            Host(ctlScheduleH);
+            DataGridView dgvPart2 = Find<DataGridView>(ctlScheduleH, "dgvCAH100Part2");
+            Assert.InRange(Find<UltraButton>(ctlScheduleH, "cmdPart2Add").Top - dgvPart2.Bottom, 0, 40);
+            Find<UltraButton>(ctlScheduleH, "cmdPart1Add").PerformClick();
+            GroupBox gbxPart1 = Find<GroupBox>(ctlScheduleH, "gbxCAH100Part1");
+            Assert.True(dgvPart2.Top >= gbxPart1.Bottom);
+            Assert.True(Find<Control>(ctlScheduleH, "txtca_H100_totamt").Bottom <= Find<UltraButton>(ctlScheduleH, "cmdPart1Save").Top);
+        }
     }
 }
