@@ -80,6 +80,15 @@ namespace NorsaVo.ZentaNex.OLTSTCACCorp
             this.txtTotDivRecev = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit() { Name = "txtTotDivRecev" };
             this.txtPercOwnerDiv = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit() { Name = "txtPercOwnerDiv" };
             this.txtQualifyDivPerc = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit() { Name = "txtQualifyDivPerc" };
+            // The scratch-pad lines of both parts, whose scratch pad the screen opens from a SCRATCH button, tagged
+            // form#line#table#field#parent with the line's caption in the layout, as Form 199's.
+            this.txtca_H100_priyear.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA Schedule H#_H100_priyear#ca_ccorp_H100#ca_H100_priyear#1001" });
+            this.txtca_H100_curryear.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA Schedule H#_H100_curryear#ca_ccorp_H100#ca_H100_curryear#1001" });
+            this.txtca_H100_amtelimi.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA Schedule H#_H100_amtelimi#ca_ccorp_H100#ca_H100_amtelimi#1001" });
+            this.txtca_H100_totamt.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA Schedule H#_H100_totamt#ca_ccorp_H100#ca_H100_totamt#1001" });
+            this.txtTotDivRecev.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA Schedule H#Tot Div Recev#ca_ccorp_H100a#ca_H100a_tot_ins#1001" });
+            this.txtPercOwnerDiv.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA Schedule H#Perc Owner Div#ca_ccorp_H100a#ca_H100a_own_payer#1001" });
+            this.txtQualifyDivPerc.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH") { Tag = "CA Schedule H#Qualify Div Perc#ca_ccorp_H100a#ca_H100a_div_per#1001" });
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Place(this.gbxCAH100Part2, this.txtca_H100a_DivPayer, this.txtca_H100a_DivPayee, this.txtTotDivRecev, this.txtPercOwnerDiv, this.txtQualifyDivPerc);
             NorsaVo.BelvaLor.JALVOTIXFedPlainLayout.Build(this, this.components);
             this.Name = "OLTSTCAH100";
