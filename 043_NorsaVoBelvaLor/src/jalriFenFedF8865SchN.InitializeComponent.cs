@@ -10,6 +10,37 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The amounts whose scratch pad the code opens on a double-click or from the context menu
+            // carry its button, tagged form#line#table#field#1001 as the designed screens tag theirs,
+            // the line being the box's caption in this layout.
+            object[] objScratchPads = {
+                this.txtSalesofinvenPerson, "salesofinven_person",
+                this.txtSalesofpropPerson, "salesofprop_person",
+                this.txtCompenrecePerson, "compenrece_person",
+                this.txtCommirecePerson, "commirece_person",
+                this.txtRntryaltlicePerson, "rntryaltlice_person",
+                this.txtDistsrecePerson, "distsrece_person",
+                this.txtInterestrecePerson, "interestrece_person",
+                this.txtOtherrecePerson, "otherrece_person",
+                this.txtPurchinvenPerson, "purchinven_person",
+                this.txtPurchtangPerson, "purchtang_person",
+                this.txtPurchpropPerson, "purchprop_person",
+                this.txtCompenpaidPerson, "compenpaid_person",
+                this.txtCommssipaidPerson, "commssipaid_person",
+                this.txtRntsryaltlicePerson, "rntsryaltlice_person",
+                this.txtDistspaidPerson, "distspaid_person",
+                this.txtInpaidPerson, "inpaid_person",
+                this.txtOtherpaidPerson, "otherpaid_person",
+                this.txtAmntborrPerson, "amntborr_person",
+                this.txtAmntloanPerson, "amntloan_person"
+            };
+            for (int i = 0; i < objScratchPads.Length; i += 2)
+            {
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtScratchPad = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)objScratchPads[i];
+                Infragistics.Win.UltraWinEditors.EditorButton btnScratchPad = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+                btnScratchPad.Tag = "Schedule N#" + JALVOTIXFedPlainLayout.Caption(txtScratchPad.Name) + "#f8865_schN#" + objScratchPads[i + 1] + "#1001";
+                txtScratchPad.ButtonsRight.Add(btnScratchPad);
+            }
         }
     }
 }

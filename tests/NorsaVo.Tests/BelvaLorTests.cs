@@ -1198,5 +1198,39 @@ namespace NorsaVo.Tests
                 Assert.True(frmWindow.RectangleToScreen(frmWindow.ClientRectangle).Contains(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)));
             }
         }
+
+        [Fact]
+        public void Form5471ScheduleH1OpensTheScratchPadOfAnAmountForItsLine()
+        {
+            ObteTroF5471 objF5471 = Open<ObteTroF5471>();
+            Click(objF5471, "cmdF5471Add");
+            foreach (string strDate in new[] { "cboTaxMonthBeg", "cboTaxDayBeg", "cboAccPrdTaxMonthBeg", "cboAccPrdTaxDayBeg" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "01"; }
+            foreach (string strDate in new[] { "cboTaxMonthEnding", "cboAccPrdTaxMonthEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "12"; }
+            foreach (string strDate in new[] { "cboTaxDayEnding", "cboAccPrdTaxDayEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "31"; }
+            foreach (string strDate in new[] { "cboTaxYearBeg", "cboTaxYearEnding", "cboAccPrdTaxYearBeg", "cboAccPrdTaxYearEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "2025"; }
+            Find<CheckBox>(objF5471, "chkCategoryofFiler4Ind").Checked = true;
+            SetText(objF5471, "txtForgnCorpBusiname", "BETA GMBH");
+            SetText(objF5471, "txtF5471ReferenceIdNo", "REF1");
+            SetText(objF5471, "txtPrinciBusiActcode", "111100");
+            string strPad = null;
+            WhenShown<jalriFenCorp5471schH1Info>(frmSchH1 =>
+            {
+                SetText(frmSchH1, "txtF5471Schh1ShldrName", "JOHN SMITH");
+                SetText(frmSchH1, "txtF5471Schh1FrgnCorpName", "BETA GMBH");
+                SetText(frmSchH1, "txtF5471Schh1RefIdNo", "REF1");
+                WhenShown<jalriFenScratchPad>(frmPad =>
+                {
+                    strPad = frmPad.Text + " " + Find<Label>(frmPad, "lblFedMultiHead").Text;
+                    frmPad.Close();
+                });
+                Find<Control>(frmSchH1, "txtF5471Schh1AfsNetInc").Focus();
+                frmSchH1.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+                if (frmSchH1.Visible) { frmSchH1.Close(); }
+            });
+            Click(objF5471, "cmdF5471SchH1Add");
+
+            Assert.Equal("Schedule H-1 F5471 Schh 1 Afs Net Inc", strPad);
+            Assert.Equal("JOHN SMITH", Value("select f5471schh1_shldr_name from f5471_schh1", "f5471schh1_shldr_name"));
+        }
     }
 }
