@@ -1232,5 +1232,23 @@ namespace NorsaVo.Tests
             Assert.Equal("Schedule H-1 F5471 Schh 1 Afs Net Inc", strPad);
             Assert.Equal("JOHN SMITH", Value("select f5471schh1_shldr_name from f5471_schh1", "f5471schh1_shldr_name"));
         }
+
+        [Fact]
+        public void Form8865SchedulePPartShowsOnlyTheLineAOfItsPartAboveTheLinesEveryPartReads()
+        {
+            string strSeen = "";
+            foreach (string strPart in new[] { "PARTI", "PARTIII" })
+            {
+                jalriFenFedF8865SchP frmPart = new jalriFenFedF8865SchP("ADD", 0, strPart, 1);
+                frmPart.Show();
+                Control ctlLineAFoot = Find<Control>(frmPart, strPart == "PARTI" ? "txtAcquisitIdnumber" : "txtDisposName");
+                Control ctlDate = Find<Control>(frmPart, "cboMonthAcquisition");
+                strSeen += strPart + " " + Find<Control>(frmPart, "txtAcquisitName").Visible + " " + Find<Control>(frmPart, "txtDisposName").Visible + " "
+                    + (ctlLineAFoot.RectangleToScreen(ctlLineAFoot.ClientRectangle).Bottom < ctlDate.RectangleToScreen(ctlDate.ClientRectangle).Top) + ", ";
+                frmPart.Close();
+            }
+
+            Assert.Equal("PARTI True False True, PARTIII False True True, ", strSeen);
+        }
     }
 }
