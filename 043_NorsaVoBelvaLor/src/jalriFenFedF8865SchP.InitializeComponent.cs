@@ -36,6 +36,9 @@ namespace NorsaVo.BelvaLor
             JALVOTIXFedPlainLayout.Move(this.pnlcmnPart, this.lblDtAccDisp, this.cboMonthAcquisition, this.cboDayAcquisition, this.cboYearAcquisition, this.txtFmvIntacq,
                 this.lblBasisInintAcq, this.txtBasisInintAcq, this.lblPerBefrAcq, this.txtPerBefrAcq, this.txtPerBefrExp, this.lblPerIntafteracq, this.txtPerIntafteracq,
                 this.txtPerIntaftExp);
+            // The captions left on the form's rows would otherwise show through the panels.
+            JALVOTIXFedPlainLayout.Move(this.pnlcmnPart, this.lblMakeVeh, this.lblCcorpStaddr, this.lblCcorpCity, this.lblCcorpState, this.lblScorpZip,
+                this.lblForeignStaddr, this.lblForeignCity, this.lblForeignCountry);
             int intBelowLineA = 26 + this.PnlLineA.Height - 250;
             foreach (System.Windows.Forms.Control ctlCommon in this.pnlcmnPart.Controls)
             {
