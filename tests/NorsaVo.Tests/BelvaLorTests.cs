@@ -124,6 +124,22 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Opens a new copy of the screen in the host, as the header does.</summary>
+        /// <summary>Form 5471 opened and added with its dates, category 4, name, reference ID and activity code, as its schedules' buttons ask.</summary>
+        private ObteTroF5471 AddForm5471OfCategory4()
+        {
+            ObteTroF5471 objF5471 = Open<ObteTroF5471>();
+            Click(objF5471, "cmdF5471Add");
+            foreach (string strDate in new[] { "cboTaxMonthBeg", "cboTaxDayBeg", "cboAccPrdTaxMonthBeg", "cboAccPrdTaxDayBeg" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "01"; }
+            foreach (string strDate in new[] { "cboTaxMonthEnding", "cboAccPrdTaxMonthEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "12"; }
+            foreach (string strDate in new[] { "cboTaxDayEnding", "cboAccPrdTaxDayEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "31"; }
+            foreach (string strDate in new[] { "cboTaxYearBeg", "cboTaxYearEnding", "cboAccPrdTaxYearBeg", "cboAccPrdTaxYearEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "2025"; }
+            Find<CheckBox>(objF5471, "chkCategoryofFiler4Ind").Checked = true;
+            SetText(objF5471, "txtForgnCorpBusiname", "BETA GMBH");
+            SetText(objF5471, "txtF5471ReferenceIdNo", "REF1");
+            SetText(objF5471, "txtPrinciBusiActcode", "111100");
+            return objF5471;
+        }
+
         private T Open<T>() where T : Control, new()
         {
             pnlHost.Controls.Clear();
@@ -837,7 +853,8 @@ namespace NorsaVo.Tests
             Assert.Equal(0, XMLFormConnect.XMLQuery("select f5471_schE_partIID from f5471_schE_partI").Rows.Count);
             Assert.Equal("$0.00", Find<Control>(ctlF5471, "lblTaxTotUsdollarElrevan").Text);
         }
-            [Fact]
+
+        [Fact]
         public void Form5471ScheduleOSavesAUSOfficerWithNoForeignAddressAndShowsOneAddressAtATime()
         {
             // The Schedule O reads the stored Forms 5471 from the client file.
@@ -893,19 +910,11 @@ namespace NorsaVo.Tests
             Assert.Equal("SCRATCH Schedule P#Enter the FMV of interest#f8865_schP_partIII#fmv_intchng#1001", strTag);
             Assert.Equal("MERGER", Value("select descr_change from f8865_schP_partIII", "descr_change"));
         }
-            [Fact]
+
+        [Fact]
         public void Form5471ScheduleIAndItsWorksheetAOpenNoTallerThanTheScreenAndSaveAShareholder()
         {
-            ObteTroF5471 objF5471 = Open<ObteTroF5471>();
-            Click(objF5471, "cmdF5471Add");
-            foreach (string strDate in new[] { "cboTaxMonthBeg", "cboTaxDayBeg", "cboAccPrdTaxMonthBeg", "cboAccPrdTaxDayBeg" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "01"; }
-            foreach (string strDate in new[] { "cboTaxMonthEnding", "cboAccPrdTaxMonthEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "12"; }
-            foreach (string strDate in new[] { "cboTaxDayEnding", "cboAccPrdTaxDayEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "31"; }
-            foreach (string strDate in new[] { "cboTaxYearBeg", "cboTaxYearEnding", "cboAccPrdTaxYearBeg", "cboAccPrdTaxYearEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "2025"; }
-            Find<CheckBox>(objF5471, "chkCategoryofFiler4Ind").Checked = true;
-            SetText(objF5471, "txtForgnCorpBusiname", "BETA GMBH");
-            SetText(objF5471, "txtF5471ReferenceIdNo", "REF1");
-            SetText(objF5471, "txtPrinciBusiActcode", "111100");
+            ObteTroF5471 objF5471 = AddForm5471OfCategory4();
             int intSchIHeight = 0, intWkshtAHeight = 0;
             WhenShown<jalriFenCorpF5471SchI>(frmSchI =>
             {
@@ -1202,16 +1211,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void Form5471ScheduleH1OpensTheScratchPadOfAnAmountForItsLine()
         {
-            ObteTroF5471 objF5471 = Open<ObteTroF5471>();
-            Click(objF5471, "cmdF5471Add");
-            foreach (string strDate in new[] { "cboTaxMonthBeg", "cboTaxDayBeg", "cboAccPrdTaxMonthBeg", "cboAccPrdTaxDayBeg" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "01"; }
-            foreach (string strDate in new[] { "cboTaxMonthEnding", "cboAccPrdTaxMonthEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "12"; }
-            foreach (string strDate in new[] { "cboTaxDayEnding", "cboAccPrdTaxDayEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "31"; }
-            foreach (string strDate in new[] { "cboTaxYearBeg", "cboTaxYearEnding", "cboAccPrdTaxYearBeg", "cboAccPrdTaxYearEnd" }) { Find<UltraComboEditor>(objF5471, strDate).Value = "2025"; }
-            Find<CheckBox>(objF5471, "chkCategoryofFiler4Ind").Checked = true;
-            SetText(objF5471, "txtForgnCorpBusiname", "BETA GMBH");
-            SetText(objF5471, "txtF5471ReferenceIdNo", "REF1");
-            SetText(objF5471, "txtPrinciBusiActcode", "111100");
+            ObteTroF5471 objF5471 = AddForm5471OfCategory4();
             string strPad = null;
             WhenShown<jalriFenCorp5471schH1Info>(frmSchH1 =>
             {
