@@ -7,7 +7,8 @@ namespace NorsaVo.BelvaLor
         /// laid out plainly, and the handlers named after them are attached as the designer does; the
         /// links carry the forms they open, and the allocation city and the carryforward list
         /// stand in the panels that the code opens or fills.
-        /// Its lists, as the designed screens' are, offer no new-entry row.
+        /// Its lists, as the designed screens' are, select whole rows, which Edit and Delete read,
+        /// and offer no new-entry row.
         /// </summary>
         private void InitializeComponent()
         {
@@ -25,9 +26,10 @@ namespace NorsaVo.BelvaLor
             this.dgvCryFwdOverSummary.Location = new System.Drawing.Point(0, 0);
             this.pnlCarryfwd.Controls.Add(this.dgvCryFwdOverSummary);
             this.gbxF8933Inputs.Controls.Add(this.pnlCarryfwd);
-            this.dgvEinElrevanSummary.AllowUserToAddRows = false;
-            this.dgvF8933CarbonSequCdtGrp.AllowUserToAddRows = false;
-            this.dgvCryFwdOverSummary.AllowUserToAddRows = false;
+            foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvEinElrevanSummary, this.dgvF8933CarbonSequCdtGrp, this.dgvCryFwdOverSummary })
+            {
+                JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
+            }
         }
     }
 }

@@ -19,10 +19,11 @@ namespace NorsaVo.BelvaLor
             this.dgv8933SCLn1Summay.Columns.AddRange(this.IndivName, this.F8933SCOwnerId, this.F8933SCId);
             this.dgv8933SCLn19Summay.Columns.AddRange(this.dataGridViewTextBoxColumn1, this.F8933SupplierInfoId, this.F8933ScheduleId);
             this.dgv8933SCLn20Summay.Columns.AddRange(this.dataGridViewTextBoxColumn4, this.F8933CompanyInfoid, this.F8933Ln20ScheduleId);
-            this.dgvF8933SchCSummary.AllowUserToAddRows = false;
-            this.dgv8933SCLn1Summay.AllowUserToAddRows = false;
-            this.dgv8933SCLn20Summay.AllowUserToAddRows = false;
-            this.dgv8933SCLn19Summay.AllowUserToAddRows = false;
+            // The lists select whole rows, which Edit and Delete read, and offer no new-entry row.
+            foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvF8933SchCSummary, this.dgv8933SCLn1Summay, this.dgv8933SCLn20Summay, this.dgv8933SCLn19Summay })
+            {
+                JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
+            }
             // The inputs of a schedule stand in their panel below the list and its buttons: the
             // code shows the panel on Add and Edit and puts Save, Cancel and the line buttons in it.
             // The box the layout put them in is named by nothing else, and is left off the page.

@@ -6,7 +6,8 @@ namespace NorsaVo.BelvaLor
         /// The designer part of this class is not in the commit: its controls are created and
         /// laid out plainly, and the handlers named after them are attached as the designer does; the
         /// link carries the form it opens.
-        /// Its lists, as the designed screens' are, offer no new-entry row.
+        /// Its lists, as the designed screens' are, select whole rows, which Edit and Delete read,
+        /// and offer no new-entry row.
         /// </summary>
         private void InitializeComponent()
         {
@@ -18,10 +19,10 @@ namespace NorsaVo.BelvaLor
             this.dgv8933SFLn1Summay.Columns.Clear();
             this.dgv8933SFLn1Summay.Columns.AddRange(this.IndivName, this.F8933SFOwnerId, this.F8933SFId);
             this.dgv8933SFLn8Summay.Columns.AddRange(this.dataGridViewTextBoxColumn4, this.F8933CompanyInfoid, this.F8933Ln20ScheduleId);
-            this.dgvF8933SchFSummary.AllowUserToAddRows = false;
-            this.dgv8933SFLn8Summay.AllowUserToAddRows = false;
-            this.dgv8933SFLn6Summay.AllowUserToAddRows = false;
-            this.dgv8933SFLn1Summay.AllowUserToAddRows = false;
+            foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvF8933SchFSummary, this.dgv8933SFLn8Summay, this.dgv8933SFLn6Summay, this.dgv8933SFLn1Summay })
+            {
+                JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
+            }
             // The inputs of a schedule stand in their panel below the list and its buttons: the
             // code shows the panel on Add and Edit and puts Save, Cancel and the line buttons in it.
             // The box the layout put them in is named by nothing else, and is left off the page.

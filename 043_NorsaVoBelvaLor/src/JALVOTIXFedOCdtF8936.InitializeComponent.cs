@@ -7,7 +7,8 @@ namespace NorsaVo.BelvaLor
         /// laid out plainly, and the handlers named after them are attached as the designer does; the
         /// links carry the forms they open, and the allocation city stands in the panel that
         /// opens it.
-        /// Its lists, as the designed screens' are, offer no new-entry row.
+        /// Its lists, as the designed screens' are, select whole rows, which Edit and Delete read,
+        /// and offer no new-entry row.
         /// </summary>
         private void InitializeComponent()
         {
@@ -20,9 +21,10 @@ namespace NorsaVo.BelvaLor
             this.cboAlocCity.Location = new System.Drawing.Point(0, 0);
             this.pnlAlocCity.Controls.Add(this.cboAlocCity);
             this.gbxF8936Inputs.Controls.Add(this.pnlAlocCity);
-            this.dgvF8936Summary.AllowUserToAddRows = false;
-            this.dgvEinElrevanSummary.AllowUserToAddRows = false;
-            this.dgvCryFwdOverSummary.AllowUserToAddRows = false;
+            foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvF8936Summary, this.dgvEinElrevanSummary, this.dgvCryFwdOverSummary })
+            {
+                JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
+            }
         }
     }
 }

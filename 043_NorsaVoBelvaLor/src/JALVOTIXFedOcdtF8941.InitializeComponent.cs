@@ -7,7 +7,8 @@ namespace NorsaVo.BelvaLor
         /// laid out plainly, and the handlers named after them are attached as the designer does.
         /// The links carry the forms they open; the lists of the credits from other entities
         /// and of the carryforwards stand in the panel beside the buttons the code puts there.
-        /// Its lists, as the designed screens' are, offer no new-entry row.
+        /// Its lists, as the designed screens' are, select whole rows, which Edit and Delete read,
+        /// and offer no new-entry row.
         /// </summary>
         private void InitializeComponent()
         {
@@ -23,8 +24,10 @@ namespace NorsaVo.BelvaLor
                 this.pnlF8941HealthInsur.Controls.Add(dgvList);
             }
             this.gbxForm8941Inputs.Controls.Add(this.pnlF8941HealthInsur);
-            this.dgvEinElrevanSummary.AllowUserToAddRows = false;
-            this.dgvCryFwdOverSummary.AllowUserToAddRows = false;
+            foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvEinElrevanSummary, this.dgvCryFwdOverSummary })
+            {
+                JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
+            }
         }
     }
 }

@@ -123,6 +123,17 @@ namespace NorsaVo.Tests
                 .Invoke(llblLink, new object[] { new LinkLabelLinkClickedEventArgs(llblLink.Links[0]) });
         }
 
+        /// <summary>Clicks a list's cell as the mouse does.</summary>
+        private static void ClickCell(DataGridView dgvList, int intColumn, int intRow)
+        {
+            System.Drawing.Rectangle rctCell = dgvList.GetCellDisplayRectangle(intColumn, intRow, false);
+            MouseEventArgs mevClick = new MouseEventArgs(MouseButtons.Left, 1, rctCell.X + 2, rctCell.Y + 2, 0);
+            foreach (string strEvent in new[] { "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(DataGridView).GetMethod(strEvent, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dgvList, new object[] { mevClick });
+            }
+        }
+
         /// <summary>Opens a new copy of the screen in the host, as the header does.</summary>
         /// <summary>Form 5471 opened and added with its dates, category 4, name, reference ID and activity code, as its schedules' buttons ask.</summary>
         private ObteTroF5471 AddForm5471OfCategory4()
@@ -1249,6 +1260,34 @@ namespace NorsaVo.Tests
             }
 
             Assert.Equal("PARTI True False True, PARTIII False True True, ", strSeen);
+        }
+
+        [Fact]
+        public void Form8933ScheduleAAnd8936And8941ListsPickTheRowOfTheEntryClicked()
+        {
+            // Form 8936's and 8941's pass-through credits: a click on an entry's cell picks its row.
+            foreach (string strForm in new[] { "F8936", "F8941" })
+            {
+                XMLFormConnect.XMLQuery("insert into oth_cdt_ein_elrevan where form_type='" + strForm + "' & oth_cdt_ein='201234567' & oth_cdt_elrevan='300' & oth_cdt_desc=''");
+            }
+            string strSeen = "";
+            foreach (Control ctlScreen in new Control[] { Open<JALVOTIXFedOCdtF8936>(), Open<JALVOTIXFedOcdtF8941>() })
+            {
+                DataGridView dgvEntities = Find<DataGridView>(ctlScreen, "dgvEinElrevanSummary");
+                ClickCell(dgvEntities, 0, 0);
+                strSeen += dgvEntities.SelectedRows.Count + " ";
+            }
+            Assert.Equal("1 1 ", strSeen);
+
+            // Schedule A (Form 8933): Delete removes the schedule whose name was clicked.
+            XMLFormConnect.XMLQuery("insert into form_8933 where f8933_name='CARBON CO'");
+            XMLFormConnect.XMLQuery("insert into f8933_scha where owner_name='OWNER CO'");
+            JALVOTIXFedOCdtF8933SchA objSchA = Open<JALVOTIXFedOCdtF8933SchA>();
+            DataGridView dgvSchedules = Find<DataGridView>(objSchA, "dgvF8933SchASummary");
+            ClickCell(dgvSchedules, dgvSchedules.Columns["SchFPropName"].Index, 0);
+            WhenShown<talsaNorNew>(frmConfirm => Click(frmConfirm, "cmdWarningYes"));
+            Click(objSchA, "cmdF8933SchADelete");
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select f8933_schaID from f8933_scha").Rows.Count);
         }
     }
 }
