@@ -12,6 +12,11 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
+            // The owner's TIN is masked as the designed EIN boxes are: the load shows it as
+            // 12-3456789, and the save and its check read the nine digits back.
+            this.txtF8911SaOwnersTin.InputMask = "##-#######";
+            this.txtF8911SaOwnersTin.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+            this.txtF8911SaOwnersTin.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             JALVOTIXFedPlainLayout.Move(this.pnlline6a, this.txtF8911Sa2015CensGeoid, this.rdoF8911SaAppendaInd, this.txtF8911Sa2020CensGeoid, this.rdoF8911SaAppendbInd);
             JALVOTIXFedPlainLayout.Move(this.pnlline6e, this.txtF8911SaCertiPermitNum, this.txtF8911SaQualAltVehCost, this.txtF8911SaBusiInvPercent, this.txtF8911SaSec179ExpDed,
                 this.rdoF8911SaConstBeganInd, this.rdoF8911SaPropInstHomInd);

@@ -1289,5 +1289,23 @@ namespace NorsaVo.Tests
             Click(objSchA, "cmdF8933SchADelete");
             Assert.Equal(0, XMLFormConnect.XMLQuery("select f8933_schaID from f8933_scha").Rows.Count);
         }
+
+        [Fact]
+        public void Form8911RefuelingPropertySavesAgainWithItsOwnersTin()
+        {
+            XMLFormConnect.XMLQuery("insert into form_8911sa where f8911sa_refuel_prop_desc='STATION' & f8911sa_owners_name='OWNER CO' & f8911sa_owners_tin='123456789'"
+                + " & f8911sa_const_began_mon='02' & f8911sa_const_began_day='02' & f8911sa_const_began_year='2025' & f8911sa_place_serv_mon='02' & f8911sa_place_serv_day='02'"
+                + " & f8911sa_place_serv_year='2025' & f8911sa_refuel_serv_ind='0'");
+            string strID = Value("select form_8911saID from form_8911sa", "form_8911saID");
+            jalriFenFedOCdtF8911saRefuel frmProperty = new jalriFenFedOCdtF8911saRefuel("EDIT", Convert.ToInt32(strID));
+            frmProperty.Show();
+            SetText(frmProperty, "txtF8911SaRefuelPropDesc", "STATION 2");
+            Func<string> strErrors = CloseNextErrorList();
+            Click(frmProperty, "cmdSave");
+
+            Assert.Null(strErrors());
+            Assert.Equal("STATION 2", Value("select f8911sa_refuel_prop_desc from form_8911sa", "f8911sa_refuel_prop_desc"));
+            Assert.Equal("123456789", Value("select f8911sa_owners_tin from form_8911sa", "f8911sa_owners_tin"));
+        }
     }
 }
