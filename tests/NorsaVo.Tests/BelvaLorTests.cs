@@ -1307,5 +1307,17 @@ namespace NorsaVo.Tests
             Assert.Equal("STATION 2", Value("select f8911sa_refuel_prop_desc from form_8911sa", "f8911sa_refuel_prop_desc"));
             Assert.Equal("123456789", Value("select f8911sa_owners_tin from form_8911sa", "f8911sa_owners_tin"));
         }
+
+        [Fact]
+        public void Form8941ShowsItsMarketplaceQuestionsOutsideThePanelOfItsLists()
+        {
+            JALVOTIXFedOcdtF8941 objF8941 = Open<JALVOTIXFedOcdtF8941>();
+            Panel pnlLists = Find<Panel>(objF8941, "pnlF8941HealthInsur");
+            foreach (string strQuestion in new[] { "rdof8941shopmrkplaceind", "rdof8941filedinprevyrind" })
+            {
+                Assert.False(pnlLists.Bounds.IntersectsWith(Find<UltraOptionSet>(objF8941, strQuestion).Bounds), strQuestion);
+            }
+            Assert.True(pnlLists.Bottom <= Find<UltraButton>(objF8941, "cmdSave").Top);
+        }
     }
 }
