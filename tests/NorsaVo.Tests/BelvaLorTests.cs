@@ -1319,5 +1319,27 @@ namespace NorsaVo.Tests
             }
             Assert.True(pnlLists.Bottom <= Find<UltraButton>(objF8941, "cmdSave").Top);
         }
+
+        [Fact]
+        public void Form4684PropertyShowsItsWorksheetInputsInPlaceOfTheOthersWhenItsWorksheetBoxIsTicked()
+        {
+            // Opened as Form 4684's Add opens it for the event stored, for a property of the type
+            // that the worksheet applies to.
+            jalriFenFedDedF4684Info frmProperty = new jalriFenFedDedF4684Info("ADD", 0, "EDIT", 1);
+            frmProperty.Show();
+            Find<UltraOptionSet>(frmProperty, "rdoPropType").CheckedIndex = 0;
+            CheckBox chkWorksheet = Find<CheckBox>(frmProperty, "chkF4684AppendixaWkshInd");
+            chkWorksheet.Checked = true;
+            Control txtInitInvest = Find<Control>(frmProperty, "txtF4684AppnxaInitInvest");
+            int intTop = txtInitInvest.Top;
+            for (Control ctlParent = txtInitInvest.Parent; ctlParent != frmProperty; ctlParent = ctlParent.Parent) { intTop += ctlParent.Top; }
+            string strSeen = txtInitInvest.Visible + " " + Find<Control>(frmProperty, "txtCostBasisProp").Visible + " "
+                + (intTop > chkWorksheet.Bottom && intTop < Find<GroupBox>(frmProperty, "gbxCasulalty").Top);
+            chkWorksheet.Checked = false;
+            strSeen += ", " + txtInitInvest.Visible + " " + Find<Control>(frmProperty, "txtCostBasisProp").Visible;
+            frmProperty.Close();
+
+            Assert.Equal("True False True, False True", strSeen);
+        }
     }
 }
