@@ -18,6 +18,15 @@ namespace NorsaVo.BelvaLor
             this.chkF4684AppendixaWkshInd.CheckedChanged += new System.EventHandler(this.chkF4684AppendixaWkshInd_CheckedChanged);
             this.chkHurricaneInd.CheckedChanged += new System.EventHandler(this.chkHurricaneInd_CheckedChanged);
             this.chkF4684FederallyDisInd.CheckedChanged += new System.EventHandler(this.chkF4684FederallyDisInd_CheckedChanged);
+            // The date and state lists, which the code reads and sets but fills nowhere, start with an
+            // empty entry for none.
+            JALVOTIXFedRecordBinding.FillDateLists(new[] { this.cboMonth }, new[] { this.cboDay }, new[] { this.cboYear }, NorsaVo.TalviRel.BraneNo.TaxYear);
+            System.Data.DataTable dtbl_state_abbr = NorsaVo.TalviRel.XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
+            foreach (Infragistics.Win.UltraWinEditors.UltraComboEditor cboState in new[] { this.cboPropState, this.cboF4684State })
+            {
+                cboState.Items.Add("");
+                for (int i = 0; i < dtbl_state_abbr.Rows.Count; i++) { cboState.Items.Add(dtbl_state_abbr.Rows[i]["state_abbr"].ToString()); }
+            }
             // The property type and the worksheet box stand on the form above the two panels that the
             // box shows one at a time, with the casualty group below them, as the box's handler places
             // them: the worksheet panel holds the inputs saved only with the worksheet, the other panel

@@ -1341,5 +1341,29 @@ namespace NorsaVo.Tests
 
             Assert.Equal("True False True, False True", strSeen);
         }
+
+        [Fact]
+        public void Form4684PropertySavesItsAcquiredDateAndStateAndShowsThemAgain()
+        {
+            // Added as Form 4684's Add opens it for the event stored; an error list would be closed.
+            Func<string> strErrors = CloseNextErrorList();
+            jalriFenFedDedF4684Info frmProperty = new jalriFenFedDedF4684Info("ADD", 0, "EDIT", 1);
+            frmProperty.Show();
+            SetText(frmProperty, "txtPropDesc", "STORM DAMAGED ROOF");
+            Find<UltraComboEditor>(frmProperty, "cboMonth").Value = "03";
+            Find<UltraComboEditor>(frmProperty, "cboDay").Value = "15";
+            Find<UltraComboEditor>(frmProperty, "cboYear").Value = "2020";
+            Find<UltraComboEditor>(frmProperty, "cboPropState").Value = "TX";
+            Click(frmProperty, "cmdJALVOTIXSaveandContinue");
+            string strSeen = frmProperty.IsDisposed + " " + strErrors() + " " + Value("select date_acquired from casualty_thefts_properties", "date_acquired");
+
+            // Its Edit shows them again.
+            frmProperty = new jalriFenFedDedF4684Info("EDIT", int.Parse(Value("select casualty_thefts_propertiesID from casualty_thefts_properties", "casualty_thefts_propertiesID")), "EDIT", 1);
+            strSeen += ", " + Find<UltraComboEditor>(frmProperty, "cboMonth").Text + "/" + Find<UltraComboEditor>(frmProperty, "cboDay").Text + "/"
+                + Find<UltraComboEditor>(frmProperty, "cboYear").Text + " " + Find<UltraComboEditor>(frmProperty, "cboPropState").Text;
+            frmProperty.Dispose();
+
+            Assert.Equal("True  03-15-2020, 03/15/2020 TX", strSeen);
+        }
     }
 }
