@@ -26,7 +26,7 @@ namespace NorsaVo.BelvaLor
             gblnNeedToCallCalculation = false;
             UltraButton cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             cmdSave.Name = "cmdJALVOTIXSaveandContinue";
-            cmdSave.Location = new Point(this.ClientSize.Width - cmdSave.Width - 30, this.ClientSize.Height - cmdSave.Height - 10);
+            cmdSave.Location = new Point(560, gbxCasulalty.Bottom + 20);
             cmdSave.Click += new EventHandler(cmdSave_Click);
             this.Controls.Add(cmdSave);
             Button cmdEscape = objJALVOTIXFedContextMenu.GenerateEscapeButton();

@@ -1321,7 +1321,7 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void Form4684PropertyShowsItsWorksheetInputsInPlaceOfTheOthersWhenItsWorksheetBoxIsTicked()
+        public void Form4684PropertyShowsItsSaveBelowItsInputsAndItsWorksheetInputsInPlaceOfTheOthersWhenTheBoxIsTicked()
         {
             // Opened as Form 4684's Add opens it for the event stored, for a property of the type
             // that the worksheet applies to.
@@ -1329,6 +1329,7 @@ namespace NorsaVo.Tests
             frmProperty.Show();
             Find<UltraOptionSet>(frmProperty, "rdoPropType").CheckedIndex = 0;
             CheckBox chkWorksheet = Find<CheckBox>(frmProperty, "chkF4684AppendixaWkshInd");
+            string strSave = "Save below the inputs " + (Find<UltraButton>(frmProperty, "cmdJALVOTIXSaveandContinue").Top > Find<GroupBox>(frmProperty, "gbxCasulalty").Bottom);
             chkWorksheet.Checked = true;
             Control txtInitInvest = Find<Control>(frmProperty, "txtF4684AppnxaInitInvest");
             int intTop = txtInitInvest.Top;
@@ -1339,7 +1340,7 @@ namespace NorsaVo.Tests
             strSeen += ", " + txtInitInvest.Visible + " " + Find<Control>(frmProperty, "txtCostBasisProp").Visible;
             frmProperty.Close();
 
-            Assert.Equal("True False True, False True", strSeen);
+            Assert.Equal("Save below the inputs True: True False True, False True", strSave + ": " + strSeen);
         }
 
         [Fact]
