@@ -1366,5 +1366,30 @@ namespace NorsaVo.Tests
 
             Assert.Equal("True  03-15-2020, 03/15/2020 TX", strSeen);
         }
+
+        [Fact]
+        public void Form4684PropertyShowsItsIncomeProducingWorksheetAndLongTermHoldingAgainOnEdit()
+        {
+            Func<string> strErrors = CloseNextErrorList();
+            jalriFenFedDedF4684Info frmProperty = new jalriFenFedDedF4684Info("ADD", 0, "EDIT", 1);
+            frmProperty.Show();
+            SetText(frmProperty, "txtPropDesc", "PONZI INVESTMENT");
+            Find<UltraOptionSet>(frmProperty, "rdoPropType").CheckedIndex = 1;
+            Find<UltraOptionSet>(frmProperty, "rdoPropDuration").CheckedIndex = 1;
+            Find<CheckBox>(frmProperty, "chkF4684AppendixaWkshInd").Checked = true;
+            SetText(frmProperty, "txtF4684AppnxaInitInvest", "20000");
+            SetText(frmProperty, "txtF4684AppnxaPerInvest", "95");
+            Click(frmProperty, "cmdJALVOTIXSaveandContinue");
+            string strSeen = frmProperty.IsDisposed + " " + strErrors() + " " + Value("select prop_type from casualty_thefts_properties", "prop_type")
+                + Value("select prop_duration from casualty_thefts_properties", "prop_duration");
+
+            frmProperty = new jalriFenFedDedF4684Info("EDIT", int.Parse(Value("select casualty_thefts_propertiesID from casualty_thefts_properties", "casualty_thefts_propertiesID")), "EDIT", 1);
+            frmProperty.Show();
+            strSeen += ", " + Find<UltraOptionSet>(frmProperty, "rdoPropType").Value + Find<UltraOptionSet>(frmProperty, "rdoPropDuration").Value + " "
+                + Find<Control>(frmProperty, "txtF4684AppnxaInitInvest").Visible + " " + Find<Control>(frmProperty, "txtF4684AppnxaInitInvest").Text;
+            frmProperty.Close();
+
+            Assert.Equal("True  21, 21 True 20000.00", strSeen);
+        }
     }
 }
