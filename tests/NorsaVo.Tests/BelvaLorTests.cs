@@ -1391,5 +1391,15 @@ namespace NorsaVo.Tests
 
             Assert.Equal("True  21, 21 True 20000.00", strSeen);
         }
+
+        [Fact]
+        public void Form8960OpensWithTheOverrideAndScratchPadButtonsItsCodeTagsAndItsStatementListsButtons()
+        {
+            JALVOTIXFedGARLALIO8960 objF8960 = Open<JALVOTIXFedGARLALIO8960>();
+
+            Assert.Equal("OW Form 8960#Taxable interest#form_8960#f8960_tax_int#1001, SCRATCH Form 8960#Annuities#form_8960#f8960_ann_non#1001, pnl8960Part1",
+                string.Join(", ", new[] { "txtF8960TaxInt", "txtF8960AnnNon" }.Select(strName => Find<UltraMaskedEdit>(objF8960, strName).ButtonsRight[0])
+                    .Select(btnLine => btnLine.Key + " " + btnLine.Tag)) + ", " + Find<UltraButton>(objF8960, "cmdF8960Add").Parent.Name);
+        }
     }
 }
