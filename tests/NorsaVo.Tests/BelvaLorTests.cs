@@ -1401,5 +1401,17 @@ namespace NorsaVo.Tests
                 string.Join(", ", new[] { "txtF8960TaxInt", "txtF8960AnnNon" }.Select(strName => Find<UltraMaskedEdit>(objF8960, strName).ButtonsRight[0])
                     .Select(btnLine => btnLine.Key + " " + btnLine.Tag)) + ", " + Find<UltraButton>(objF8960, "cmdF8960Add").Parent.Name);
         }
+
+        [Fact]
+        public void Form8288AListsItsStatementsAboveItsEntryBoxAndShowsOneAgentAddressAtATime()
+        {
+            JALVOTIXFedPayF8288A objF8288A = Open<JALVOTIXFedPayF8288A>();
+            string strSeen = (Find<DataGridView>(objF8288A, "dgvF8288ASummary").Parent == objF8288A) + " " + Find<UltraButton>(objF8288A, "cmd8288AAdd").Visible;
+            Click(objF8288A, "cmd8288AAdd");
+            Find<CheckBox>(objF8288A, "chkWithHldFrgnAddrInd").Checked = true;
+            strSeen += ", " + Find<Control>(objF8288A, "txtAgentFrgnCity").Visible + " " + Find<Control>(objF8288A, "txtAgentCity").Visible;
+
+            Assert.Equal("True True, True False", strSeen);
+        }
     }
 }
