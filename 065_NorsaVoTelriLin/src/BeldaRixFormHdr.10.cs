@@ -419,7 +419,7 @@ namespace NorsaVo.TelriLin
                     }
                 case "8866":
                     {
-                        ObteTroF8866 ucControl = new ObteTroF8866();
+                        JALVOTIXFedF8866 ucControl = new JALVOTIXFedF8866();
                         ucControl.Dock = DockStyle.Fill;
                         if (ucControl.ContextMenuStrip.Items.ContainsKey("openFormsToolStripMenuItem"))
                             ucControl.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += JALVOTIXOpenForms_Click;

@@ -143,7 +143,7 @@ namespace NorsaVo.TelriLin
               // leaves the help pane filled even if reading the PDF data throws.
               case "2220":
 
-                NorsaVo.FenleTix.ObteTroF2220 objObteTroF2220 = new NorsaVo.FenleTix.ObteTroF2220();
+                JALVOTIXFedF2220 objObteTroF2220 = new JALVOTIXFedF2220();
 
                 objObteTroF2220.Dock = System.Windows.Forms.DockStyle.Fill;
 

@@ -617,10 +617,10 @@ namespace NorsaVo.TelriLin
 
                         break;
                     }
-                // The 8283 panel type is ObteTroDedF8283. The block is indented further, but
+                // The 8283 panel type is JALVOTIXFedDedF8283. The block is indented further, but
                 // the steps are the same.
                 case "8283": {
-                            ObteTroDedF8283 JALVOTIXDedF8283UC = new ObteTroDedF8283();
+                            JALVOTIXFedDedF8283 JALVOTIXDedF8283UC = new JALVOTIXFedDedF8283();
                             JALVOTIXDedF8283UC.Dock = System.Windows.Forms.DockStyle.Fill;
                             if (JALVOTIXDedF8283UC.ContextMenuStrip.Items.ContainsKey("openFormsToolStripMenuItem"))
                                  JALVOTIXDedF8283UC.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);
@@ -653,7 +653,7 @@ namespace NorsaVo.TelriLin
                 // "8288a" also reaches it. The label must stay upper case, or no input can match
                 // it.
                 case "8288A": {
-                        ObteTroF8288a JALVOTIXDedF8288aUC = new ObteTroF8288a();
+                        JALVOTIXFedPayF8288A JALVOTIXDedF8288aUC = new JALVOTIXFedPayF8288A();
                         JALVOTIXDedF8288aUC.Dock = System.Windows.Forms.DockStyle.Fill;
                         if (JALVOTIXDedF8288aUC.ContextMenuStrip.Items.ContainsKey("openFormsToolStripMenuItem"))
                             JALVOTIXDedF8288aUC.ContextMenuStrip.Items["openFormsToolStripMenuItem"].Click += new EventHandler(JALVOTIXOpenForms_Click);

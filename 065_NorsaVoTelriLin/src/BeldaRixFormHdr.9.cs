@@ -90,7 +90,7 @@ namespace NorsaVo.TelriLin
                 case "8824":
                     // Same steps as the 8822B case: dock, hook the menu items, add to Panel2, then
                     // show help and PDF lists.
-                    ObteTroF8824 f8824 = new ObteTroF8824();
+                    JALVOTIXFedIncF8824 f8824 = new JALVOTIXFedIncF8824();
                     
                     f8824.Dock = DockStyle.Fill;
 

@@ -445,10 +445,6 @@ namespace NorsaVo.FenleTix
         public static string strBizTransDateWarn = "";
     }
 
-    public class ObteTroDedF8283 : FenleTixScreen
-    {
-    }
-
     public class ObteTroDirectDeposit : FenleTixScreen
     {
     }
@@ -474,10 +470,6 @@ namespace NorsaVo.FenleTix
     }
 
     public class ObteTroF1128Part3 : FenleTixScreen
-    {
-    }
-
-    public class ObteTroF2220 : FenleTixScreen
     {
     }
 
@@ -517,10 +509,6 @@ namespace NorsaVo.FenleTix
     {
     }
 
-    public class ObteTroF8288a : FenleTixScreen
-    {
-    }
-
     public class ObteTroF851 : FenleTixScreen
     {
     }
@@ -541,10 +529,6 @@ namespace NorsaVo.FenleTix
     {
     }
 
-    public class ObteTroF8824 : FenleTixScreen
-    {
-    }
-
     public class ObteTroF8838 : FenleTixScreen
     {
     }
@@ -562,10 +546,6 @@ namespace NorsaVo.FenleTix
     }
 
     public class ObteTroF8858SchM : FenleTixScreen
-    {
-    }
-
-    public class ObteTroF8866 : FenleTixScreen
     {
     }
 

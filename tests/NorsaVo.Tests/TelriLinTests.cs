@@ -1279,5 +1279,17 @@ namespace NorsaVo.Tests
             tmrConfirm.Dispose();
             Assert.Equal(0, XMLFormConnect.XMLQuery("select form_8991_ScheduleBID from form_8991_ScheduleB").Rows.Count);
         }
+
+        [Fact]
+        public void TheHeadersForms2220And8283And8288AAnd8824And8866OpenTheScreensOfThoseFormsThatThePartsHold()
+        {
+            OpenClientFile("DSKPROCORP11", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedF2220>(OpenFromHeader(objHeader, "2220"));
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedDedF8283>(OpenFromHeader(objHeader, "8283"));
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedPayF8288A>(OpenFromHeader(objHeader, "8288A"));
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedIncF8824>(OpenFromHeader(objHeader, "8824"));
+            Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedF8866>(OpenFromHeader(objHeader, "8866"));
+        }
 }
 }
