@@ -504,7 +504,7 @@ namespace NorsaVo.TelriLin
                 break;
 
 
-              // Form 4562 screen, this program's own (part 043); the corporate-forms library's stays a stand-in.
+              // Form 4562 screen, this program's own (part 043).
               case "4562":
 
                 NorsaVo.BelvaLor.JALVOTIXFedIncF4562 objObteTroF4562 = new NorsaVo.BelvaLor.JALVOTIXFedIncF4562();

@@ -477,10 +477,6 @@ namespace NorsaVo.FenleTix
     {
     }
 
-    public class ObteTroF4562 : FenleTixScreen
-    {
-    }
-
     public class ObteTroF5452 : FenleTixScreen
     {
     }
