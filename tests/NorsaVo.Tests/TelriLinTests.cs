@@ -1291,5 +1291,37 @@ namespace NorsaVo.Tests
             Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedIncF8824>(OpenFromHeader(objHeader, "8824"));
             Assert.IsType<NorsaVo.BelvaLor.JALVOTIXFedF8866>(OpenFromHeader(objHeader, "8866"));
         }
+
+        [Fact]
+        public void Form8283SectionAEnablesThePartIIDoneeAndTheVehicleOnlyThroughTheirAnswers()
+        {
+            OpenClientFile("DSKPROCORP12", "");
+            BeldaRixFormHdr objHeader = ShowHeader();
+            Control ctlF8283 = OpenFromHeader(objHeader, "8283");
+            string strSeen = null;
+            System.Windows.Forms.Timer tmrSecA = new System.Windows.Forms.Timer() { Interval = 50 };
+            tmrSecA.Tick += (sender, e) =>
+            {
+                Form frmSecA = Application.OpenForms.OfType<NorsaVo.BelvaLor.jalriFenFedDedF8283NonCashSecA>().FirstOrDefault(frm => frm.Visible);
+                if (frmSecA == null) { return; }
+                tmrSecA.Stop();
+                Control txtVin = Find<Control>(frmSecA, "txtVehicleIn");
+                Control txtDonee = Find<Control>(frmSecA, "txtPartIIDoneeName");
+                Control txtLocation = Find<Control>(frmSecA, "txtPartIITangPropLoc");
+                strSeen = "" + txtVin.Enabled + txtDonee.Enabled + txtLocation.Enabled;
+                Find<CheckBox>(frmSecA, "chkVehicleInd").Checked = true;
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmSecA, "rdoPartialIntRestPropInd").CheckedIndex = 0;
+                strSeen += " " + txtVin.Enabled + txtDonee.Enabled + txtLocation.Enabled;
+                Find<CheckBox>(frmSecA, "chkPartIIDiffDoneeInd").Checked = true;
+                strSeen += " " + txtDonee.Enabled;
+                frmSecA.Dispose();
+            };
+            tmrSecA.Start();
+            Click(ctlF8283, "cmdF8283NonCashLessAdd");
+            tmrSecA.Dispose();
+            // Unticked and answered No, the vehicle's, Part II's and the other donee's boxes are
+            // closed; the vehicle box and a Yes open theirs, the different-donee box the donee's.
+            Assert.Equal("FalseFalseFalse TrueFalseTrue True", strSeen);
+        }
 }
 }
