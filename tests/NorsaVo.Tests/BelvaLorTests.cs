@@ -1413,5 +1413,31 @@ namespace NorsaVo.Tests
 
             Assert.Equal("True True, True False", strSeen);
         }
+
+        [Fact]
+        public void Form8838PAndWorksheetAOpenWithinTheScreenHoweverManyWindowsOpenedBefore()
+        {
+            // Opened again and again as 8865 Schedule O's Add and Schedule I's link open them: each
+            // time past the windows opened before, where a dialog 700 high ran below the screen.
+            int intLowest = 0, intScreenFoot = 0;
+            for (int i = 0; i < 16; i++)
+            {
+                WhenShown<jalriFenFedF8838P>(frm8838P =>
+                {
+                    intLowest = Math.Max(intLowest, frm8838P.Bottom);
+                    intScreenFoot = Screen.FromControl(frm8838P).WorkingArea.Bottom;
+                    frm8838P.Close();
+                });
+                new jalriFenFedF8838P("ADD", 0, 1).ShowDialog();
+                WhenShown<jalriFenCorpF5471WkshtA>(frmWkshtA =>
+                {
+                    intLowest = Math.Max(intLowest, frmWkshtA.Bottom);
+                    frmWkshtA.Close();
+                });
+                new jalriFenCorpF5471WkshtA("1").ShowDialog();
+            }
+
+            Assert.InRange(intLowest, 1, intScreenFoot);
+        }
     }
 }
