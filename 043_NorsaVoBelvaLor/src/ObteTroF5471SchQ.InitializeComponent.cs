@@ -5,7 +5,7 @@ namespace NorsaVo.BelvaLor
         /// <summary>
         /// The designer part of this class is not in the commit: its controls are created and
         /// laid out plainly, and the handlers named after them are attached as the designer does.
-        /// Its lists, as the designed screens' are, offer no new-entry row.
+        /// Its lists, as the designed screens' are, offer no new-entry row and select whole rows.
         /// </summary>
         private void InitializeComponent()
         {
@@ -29,6 +29,7 @@ namespace NorsaVo.BelvaLor
                 this.dgvF5471SchQSummary, this.dgvNetGainCertainPropTransGrp, this.dgvNetGainCommoditiesTranGrp, this.dgvNetFrgnCurrencyGainGrp, this.dgvIncmEquivalentToIntGrp, this.dgvFrgnBaseCoSalesIncmGrp, this.dgvFrgnBaseCompanySrvcIncmGrp, this.dgvFullInclsnFrgnBaseCoIncmGrp, this.dgvCFCSection901jIncomeGrp, this.dgvBribesKickbackOtherPymtGrp, this.dgvIntntlBoycottIncomeGrp, this.dgvInsuranceIncomeGrp, this.dgvResidualIncomeGrp, this.dgvTestedIncomeGrp, this.dgvRecapturedSubpartFIncmGrp, this.dgvDivIntRntsRyltsAnntsGrp, this.dgvOtherGrp })
             {
                 dgvList.AllowUserToAddRows = false;
+                dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             }
             // The list of schedules stands on the screen above its Add, Edit and Delete (placed at 190)
             // and above the inputs, which the code hides

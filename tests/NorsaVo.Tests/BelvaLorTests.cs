@@ -1439,5 +1439,18 @@ namespace NorsaVo.Tests
 
             Assert.InRange(intLowest, 1, intScreenFoot);
         }
+
+        [Fact]
+        public void Schedule5471QEditsTheScheduleWhoseNameIsClickedInItsList()
+        {
+            XMLFormConnect.XMLQuery("insert into f5471_schQ where f5471_parent_schQ_id='1'");
+            ObteTroF5471SchQ objSchQ = Open<ObteTroF5471SchQ>();
+            DataGridView dgvSchedules = Find<DataGridView>(objSchQ, "dgvF5471SchQSummary");
+            // A click on the schedule's name in the list.
+            dgvSchedules.CurrentCell = dgvSchedules.Rows[0].Cells[0];
+            Click(objSchQ, "cmdF5471SchQEdit");
+
+            Assert.True(Find<GroupBox>(objSchQ, "gbxForm5471SchQInputs").Visible);
+        }
     }
 }
