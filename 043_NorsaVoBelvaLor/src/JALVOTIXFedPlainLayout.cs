@@ -252,6 +252,9 @@ namespace NorsaVo.BelvaLor
             {
                 ((Form)owner).ClientSize = new Size(760, Math.Min(intTop + 60, 700));
                 ((Form)owner).AutoScroll = true;
+                // It stands at the screen's centre, where its 700 rows fit; the default place moves
+                // down with each window opened, until its foot and Save run below the screen.
+                ((Form)owner).StartPosition = FormStartPosition.CenterScreen;
             }
             else
             {

@@ -10,10 +10,6 @@ namespace NorsaVo.BelvaLor
         {
             this.components = new System.ComponentModel.Container();
             JALVOTIXFedPlainLayout.Build(this, this.components);
-            // The dialog stands at the centre of the screen, where all of its 700 rows fit; at the
-            // next default place, which moves further down with each window opened, its foot and
-            // Save ran below the screen.
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         }
     }
 }
