@@ -294,6 +294,22 @@ namespace NorsaVo.BelvaLor
                 || control is TextBox || control is ComboBox || control is CheckBox || control is DateTimePicker;
         }
 
+        /// <summary>
+        /// Gives each amount box (followed by its field) the scratch pad's button, tagged
+        /// form#line#table#field#1001 as the designed screens tag theirs, the line being the box's
+        /// caption in this layout.
+        /// </summary>
+        public static void ScratchPads(string strForm, string strTable, params object[] objBoxes)
+        {
+            for (int i = 0; i < objBoxes.Length; i += 2)
+            {
+                UltraMaskedEdit txtScratchPad = (UltraMaskedEdit)objBoxes[i];
+                EditorButton btnScratchPad = new EditorButton("SCRATCH");
+                btnScratchPad.Tag = strForm + "#" + Caption(txtScratchPad.Name) + "#" + strTable + "#" + objBoxes[i + 1] + "#1001";
+                txtScratchPad.ButtonsRight.Add(btnScratchPad);
+            }
+        }
+
         /// <summary>The name without its lower-case control prefix: "txtQualWage" gives "QualWage".</summary>
         private static string Suffix(string strName)
         {

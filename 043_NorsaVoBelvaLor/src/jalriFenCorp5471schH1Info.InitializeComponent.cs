@@ -13,7 +13,7 @@ namespace NorsaVo.BelvaLor
             // The amounts whose scratch pad the code opens on a double-click or from the context menu
             // carry its button, tagged form#line#table#field#1001 as the designed screens tag theirs,
             // the line being the box's caption in this layout.
-            object[] objScratchPads = {
+            JALVOTIXFedPlainLayout.ScratchPads("Schedule H-1", "f5471_schh1",
                 this.txtF5471Schh1AfsCurrElrevan, "f5471schh1_AFS_curr_elrevan",
                 this.txtF5471Schh1AfsNetInc, "f5471schh1_AFS_net_inc",
                 this.txtF5471Schh1UsdNetInc, "f5471schh1_USD_net_inc",
@@ -44,15 +44,7 @@ namespace NorsaVo.BelvaLor
                 this.txtF5471Schh1AfsOthAdj, "f5471schh1_AFS_oth_adj",
                 this.txtF5471Schh1FunOthAdj, "f5471schh1_FUN_oth_adj",
                 this.txtF5471Schh1UsdOthAdj, "f5471schh1_USD_oth_adj",
-                this.txtF5471Schh1ProLn4Elrevan, "f5471schH1_pro_ln4_elrevan"
-            };
-            for (int i = 0; i < objScratchPads.Length; i += 2)
-            {
-                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtScratchPad = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)objScratchPads[i];
-                Infragistics.Win.UltraWinEditors.EditorButton btnScratchPad = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
-                btnScratchPad.Tag = "Schedule H-1#" + JALVOTIXFedPlainLayout.Caption(txtScratchPad.Name) + "#f5471_schh1#" + objScratchPads[i + 1] + "#1001";
-                txtScratchPad.ButtonsRight.Add(btnScratchPad);
-            }
+                this.txtF5471Schh1ProLn4Elrevan, "f5471schH1_pro_ln4_elrevan");
         }
     }
 }

@@ -13,7 +13,7 @@ namespace NorsaVo.BelvaLor
             // The amounts whose scratch pad the code opens on a double-click or from the context menu
             // carry its button, tagged form#line#table#field#1001 as the designed screens tag theirs,
             // the line being the box's caption in this layout.
-            object[] objScratchPads = {
+            JALVOTIXFedPlainLayout.ScratchPads("Schedule N", "f8865_schN",
                 this.txtSalesofinvenPerson, "salesofinven_person",
                 this.txtSalesofpropPerson, "salesofprop_person",
                 this.txtCompenrecePerson, "compenrece_person",
@@ -32,15 +32,7 @@ namespace NorsaVo.BelvaLor
                 this.txtInpaidPerson, "inpaid_person",
                 this.txtOtherpaidPerson, "otherpaid_person",
                 this.txtAmntborrPerson, "amntborr_person",
-                this.txtAmntloanPerson, "amntloan_person"
-            };
-            for (int i = 0; i < objScratchPads.Length; i += 2)
-            {
-                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtScratchPad = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)objScratchPads[i];
-                Infragistics.Win.UltraWinEditors.EditorButton btnScratchPad = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
-                btnScratchPad.Tag = "Schedule N#" + JALVOTIXFedPlainLayout.Caption(txtScratchPad.Name) + "#f8865_schN#" + objScratchPads[i + 1] + "#1001";
-                txtScratchPad.ButtonsRight.Add(btnScratchPad);
-            }
+                this.txtAmntloanPerson, "amntloan_person");
         }
     }
 }
