@@ -25,7 +25,7 @@ namespace NorsaVo.TalviRel
     /// and exposes empty virtual *Ext hooks so derived screens add behaviour after the shared
     /// steps.
     /// </summary>
-    public class NorriLor : System.Windows.Forms.UserControl
+    public class NorriLor : System.Windows.Forms.UserControl, IContainerControl
     {
         /// <summary>
         /// Static, so it is shared by every instance; handlers that rewrite a field's text clear it
@@ -749,6 +749,44 @@ namespace NorsaVo.TalviRel
         }
 
         #endregion
+
+        #endregion
+
+        #region " Focus - Scroll the focused control into view "
+
+        Control IContainerControl.ActiveControl
+        {
+            get { return this.ActiveControl; }
+            set { ActivateControlInView(this, value); }
+        }
+
+        /// <summary>
+        /// Makes the control the screen's active one. Mono's ActiveControl setter then scrolls the
+        /// screen by the control's place in its own box rather than on the screen, so a control in a
+        /// box low on a long screen scrolled it past its end, and one high in a box stayed out of
+        /// sight. The screen goes back to where it stood and scrolls only as far as the control needs
+        /// to be shown, measured on the screen, clear of the scroll bars and of the scroll margin
+        /// below (the part of the screen that the window hides). Screens that are not NorriLor call it
+        /// from their own IContainerControl.ActiveControl.
+        /// </summary>
+        public static void ActivateControlInView(ContainerControl ctnScreen, Control value)
+        {
+            Point ptBefore = ctnScreen.AutoScrollPosition;
+            ctnScreen.ActiveControl = value;
+            if (value == null || value.Parent == null || !ctnScreen.AutoScroll || !ctnScreen.IsHandleCreated || !ctnScreen.Contains(value)) { return; }
+
+            Rectangle rctControl = ctnScreen.RectangleToClient(value.Parent.RectangleToScreen(value.Bounds));
+            rctControl.Offset(ptBefore.X - ctnScreen.AutoScrollPosition.X, ptBefore.Y - ctnScreen.AutoScrollPosition.Y);
+            Size szShown = ctnScreen.ClientSize - ctnScreen.AutoScrollMargin;
+            if (ctnScreen.VerticalScroll.Visible) { szShown.Width -= SystemInformation.VerticalScrollBarWidth; }
+            if (ctnScreen.HorizontalScroll.Visible) { szShown.Height -= SystemInformation.HorizontalScrollBarHeight; }
+            Point ptTo = ptBefore;
+            if (rctControl.Top < 0) { ptTo.Y -= rctControl.Top; }
+            else if (rctControl.Bottom > szShown.Height) { ptTo.Y -= Math.Min(rctControl.Bottom - szShown.Height, rctControl.Top); }
+            if (rctControl.Left < 0) { ptTo.X -= rctControl.Left; }
+            else if (rctControl.Right > szShown.Width) { ptTo.X -= Math.Min(rctControl.Right - szShown.Width, rctControl.Left); }
+            if (ptTo != ctnScreen.AutoScrollPosition) { ctnScreen.AutoScrollPosition = new Point(-ptTo.X, -ptTo.Y); }
+        }
 
         #endregion
 

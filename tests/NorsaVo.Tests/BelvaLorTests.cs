@@ -1452,5 +1452,27 @@ namespace NorsaVo.Tests
 
             Assert.True(Find<GroupBox>(objSchQ, "gbxForm5471SchQInputs").Visible);
         }
+
+        [Fact]
+        public void Form2439sSaveInItsBoxScrollsIntoTheWindowWhenFocused()
+        {
+            // Docked as the corporate header docks it, in tabs reaching 56 px below the window's foot.
+            using (Form frmWindow = new Form())
+            {
+                frmWindow.Size = new System.Drawing.Size(1370, 714);
+                for (Control ctlLevel = pnlHost; ctlLevel != pnlHeader; ctlLevel = ctlLevel.Parent) { ctlLevel.Dock = DockStyle.Fill; }
+                pnlHeader.Bounds = new System.Drawing.Rectangle(0, 38, 1501, frmWindow.ClientSize.Height - 38 + 56);
+                frmWindow.Controls.Add(pnlHeader);
+                frmWindow.Show();
+                pnlHost.Controls.Clear();
+                JALVOTIXFedIncF2439 objF2439 = new JALVOTIXFedIncF2439() { Dock = DockStyle.Fill };
+                pnlHost.Controls.Add(objF2439);
+                Click(objF2439, "cmdF2439Add");
+                UltraButton cmdSave = Find<UltraButton>(objF2439, "cmdF2439Save");
+                cmdSave.Focus();
+                Assert.True(frmWindow.RectangleToScreen(frmWindow.ClientRectangle).Contains(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)));
+                Assert.InRange(-objF2439.AutoScrollPosition.Y, 0, objF2439.VerticalScroll.Maximum - objF2439.VerticalScroll.LargeChange + 1);
+            }
+        }
     }
 }
