@@ -8,8 +8,16 @@ using System.Linq;
 
 namespace NorsaVo.ZentaNex.OLTSTCACCorp
 {
-    partial class ZendaZo199P1
+    partial class ZendaZo199P1 : System.Windows.Forms.IContainerControl
     {
+        // A control that takes the focus scrolls the screen only as far as it needs to be shown
+        // (Mono alone measured it in its own box and scrolled this long screen past its end).
+        System.Windows.Forms.Control System.Windows.Forms.IContainerControl.ActiveControl
+        {
+            get { return this.ActiveControl; }
+            set { NorsaVo.TalviRel.NorriLor.ActivateControlInView(this, value); }
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

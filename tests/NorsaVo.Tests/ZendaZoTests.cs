@@ -246,5 +246,27 @@ namespace NorsaVo.Tests
             Assert.True(dgvPart2.Top >= gbxPart1.Bottom);
             Assert.True(Find<Control>(ctlScheduleH, "txtca_H100_totamt").Bottom <= Find<UltraButton>(ctlScheduleH, "cmdPart1Save").Top);
         }
+
+        [Fact]
+        public void Form199Page1ScrollsABoxLowOnItAndItsSaveIntoViewWhenFocusedAndNoFurther()
+        {
+            WriteReturn("1120", "<ind_label_state><ind_label_stateID>1001</ind_label_stateID><state>CA</state></ind_label_state><biz_auth_access><biz_auth_accessID>1001</biz_auth_accessID><f1120_return_type_ind>2</f1120_return_type_ind></biz_auth_access><ca_ccorp_100><ca_ccorp_100ID>1001</ca_ccorp_100ID><ca_corp_form_type_ind>1</ca_corp_form_type_ind></ca_ccorp_100>");
+            OLTSTCACCorp ctlCA = new OLTSTCACCorp() { Dock = DockStyle.Fill };
+            frmHost.Controls.Add(ctlCA);
+            frmHost.Show();
+            SplitContainer splitNaviInput = Find<SplitContainer>(ctlCA, "SplitNaviInput");
+            splitNaviInput.Panel2.Controls.Clear();
+            typeof(OLTSTCACCorp).GetMethod("LoadUserControlOnSelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlCA, new object[] { "199PG1" });
+            ScrollableControl ctlForm199 = (ScrollableControl)splitNaviInput.Panel2.Controls[0];
+            Find<CheckBox>(ctlForm199, "chkCAComplFormInd").Checked = true;
+            // The cash method's box, in the lines' box within the completed form's box; then Save.
+            foreach (string strName in new[] { "chkcaCashFormInd", "cmdSave" })
+            {
+                Control ctlFocus = Find<Control>(ctlForm199, strName);
+                ctlFocus.Focus();
+                Assert.True(ctlForm199.ClientRectangle.Contains(ctlForm199.RectangleToClient(ctlFocus.RectangleToScreen(ctlFocus.ClientRectangle))), strName);
+                Assert.InRange(-ctlForm199.AutoScrollPosition.Y, 0, ctlForm199.VerticalScroll.Maximum - ctlForm199.VerticalScroll.LargeChange + 1);
+            }
+        }
     }
 }
