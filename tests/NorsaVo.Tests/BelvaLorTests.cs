@@ -1474,5 +1474,16 @@ namespace NorsaVo.Tests
                 Assert.InRange(-objF2439.AutoScrollPosition.Y, 0, objF2439.VerticalScroll.Maximum - objF2439.VerticalScroll.LargeChange + 1);
             }
         }
+
+        [Fact]
+        public void Form8275KeepsPart3InThePanelThatA1120DisablesAndShowsOneAddressAtATime()
+        {
+            JALVOTIXFedMiscF8275 objF8275 = Open<JALVOTIXFedMiscF8275>();
+            string strSeen = Find<Control>(objF8275, "txtName").Enabled + " " + Find<Control>(objF8275, "txtFrgnEmpEin").Enabled;
+            Find<CheckBox>(objF8275, "chkF8275DisclFrgnAddrInd").Checked = true;
+            strSeen += ", " + Find<Control>(objF8275, "txtF8275DisclFrgnCity").Visible + " " + Find<Control>(objF8275, "txtCity").Visible;
+
+            Assert.Equal("False False, True False", strSeen);
+        }
     }
 }
