@@ -1485,5 +1485,31 @@ namespace NorsaVo.Tests
 
             Assert.Equal("False False, True False", strSeen);
         }
+
+        [Fact]
+        public void Form965ScheduleHOverrideButtonOpensTheOverrideOfItsLine()
+        {
+            JALVOTIXFedF965Schedules objF965 = Open<JALVOTIXFedF965Schedules>();
+            Click(objF965, "cmdF965Add");
+            Find<UltraComboEditor>(objF965, "cboF965SchCategoryCode").Value = "PAS";
+            string strLine = null;
+            WhenShown<jalriFenFedF965SchH>(frmSchH =>
+            {
+                WhenShown<jalriFenFedOverride>(frmOverride =>
+                {
+                    Func<Control, System.Collections.Generic.IEnumerable<Control>> funAll = null;
+                    funAll = ctlParent => ctlParent.Controls.Cast<Control>().SelectMany(ctl => new[] { ctl }.Concat(funAll(ctl)));
+                    strLine = string.Join("|", funAll(frmOverride).OfType<Label>().Select(lblLine => lblLine.Text));
+                    frmOverride.Close();
+                });
+                UltraMaskedEdit txtLine17 = Find<UltraMaskedEdit>(frmSchH, "txtF965SchhCyTaxSchfLn17Elrevan");
+                typeof(Infragistics.Win.UltraWinEditors.EditorButtonControlBase).GetMethod("OnEditorButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(txtLine17, new object[] { new Infragistics.Win.UltraWinEditors.EditorButtonEventArgs(txtLine17.ButtonsRight[0]) });
+                frmSchH.Close();
+            });
+            Click(objF965, "cmdF965SchH");
+
+            Assert.Contains("Schf Ln 17", strLine);
+        }
     }
 }
