@@ -21,6 +21,9 @@ namespace NorsaVo.BelvaLor
             this.llbl8582CR.Tag = "8582CR";
             this.llbl3800.Tag = "3800";
             this.llbl1120s.Tag = "K1S";
+            // The passive activity worksheet holds the two codes the code reloads "1" second, in
+            // place of a Yes/No whose Yes came back as No.
+            JALVOTIXFedRecordBinding.FillWorksheetChoices(this.rdoF8582CrWkshInd);
         }
     }
 }

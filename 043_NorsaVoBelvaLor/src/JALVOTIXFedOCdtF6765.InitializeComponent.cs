@@ -30,6 +30,9 @@ namespace NorsaVo.BelvaLor
             this.lblLine26.Click += new System.EventHandler(this.lblLine26_Click);
             this.lblLine27.Click += new System.EventHandler(this.lblLine27_Click);
             this.lblLine29.Click += new System.EventHandler(this.lblLine29_Click);
+            // The passive activity worksheet holds the two codes the code reloads "1" second, in
+            // place of a Yes/No whose Yes came back as No.
+            JALVOTIXFedRecordBinding.FillWorksheetChoices(this.rdoF8582CrWkshInd);
         }
     }
 }

@@ -18,6 +18,9 @@ namespace NorsaVo.BelvaLor
             // The links name the form they open.
             this.llbl8582CR.Tag = "8582CR";
             this.llbl3800.Tag = "3800";
+            // The passive activity worksheet holds the two codes the code reloads "1" second, in
+            // place of a Yes/No whose Yes came back as No.
+            JALVOTIXFedRecordBinding.FillWorksheetChoices(this.rdoF7218CrWkshInd);
         }
     }
 }

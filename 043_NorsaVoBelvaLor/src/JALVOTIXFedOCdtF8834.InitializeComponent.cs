@@ -28,6 +28,9 @@ namespace NorsaVo.BelvaLor
             this.txtCdtsSumElrevanFr1040.ButtonsRight[0].Tag = "8834#Certain allowable credits#qual_electric_veh_cdt#cdts_sum_elrevan_fr_1040#1001";
             this.txtForTaxCdt.ButtonsRight[0].Tag = "8834#Foreign tax credit#qual_electric_veh_cdt#for_tax_cdt#1001";
             this.txtTentativeMinTax.ButtonsRight[0].Tag = "8834#Tentative minimum tax#qual_electric_veh_cdt#tentative_min_tax#1001";
+            // The passive activity worksheet holds the two codes the code reloads "1" second, in
+            // place of a Yes/No whose Yes came back as No.
+            JALVOTIXFedRecordBinding.FillWorksheetChoices(this.rdoF8582CrWkshInd);
         }
     }
 }

@@ -111,6 +111,24 @@ namespace NorsaVo.BelvaLor
             }
         }
 
+        /// <summary>
+        /// Gives each passive activity worksheet choice of the credit screens the two codes that
+        /// their code saves and reloads "1" second, with the designed Form 3468 screen's captions,
+        /// in place of the plain layout's Yes/No, one under the other beside the worksheet's caption
+        /// row below, which holds no input.
+        /// </summary>
+        public static void FillWorksheetChoices(params UltraOptionSet[] rdoWorksheets)
+        {
+            foreach (UltraOptionSet rdoWorksheet in rdoWorksheets)
+            {
+                rdoWorksheet.Items.Clear();
+                rdoWorksheet.Items.Add(new Infragistics.Win.ValueListItem("4", "Other Passive Activity Credit"));
+                rdoWorksheet.Items.Add(new Infragistics.Win.ValueListItem("1", "Rental Real Estate Activities Credit"));
+                rdoWorksheet.CheckedIndex = 0;
+                rdoWorksheet.Size = new System.Drawing.Size(270, 50);
+            }
+        }
+
         /// <summary>Takes the error colour off the inputs that a check marked.</summary>
         public static void Unmark(IEnumerable<Control> inputs)
         {

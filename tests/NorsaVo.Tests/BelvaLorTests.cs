@@ -1511,5 +1511,38 @@ namespace NorsaVo.Tests
 
             Assert.Contains("Schf Ln 17", strLine);
         }
+
+        [Fact]
+        public void Form7211SavesAgainOnceReopenedAndTheCreditScreensKeepTheirPassiveWorksheetAnswer()
+        {
+            JALVOTIXFedOCdtF7211 objF7211 = Open<JALVOTIXFedOCdtF7211>();
+            SetText(objF7211, "txtF7211FacilityAddress", "100 MAIN ST");
+            SetText(objF7211, "txtF7211FacilityCity", "NASHVILLE");
+            SetText(objF7211, "txtF7211FacilityZipcode", "37201");
+            string[] strDates = { "cboF7211FacilityState", "TN", "cboF7211ConstBeginMon", "01", "cboF7211ConstBeginDay", "15", "cboF7211ConstBeginYear", "2024",
+                "cboF7211PlacedServMon", "06", "cboF7211PlacedServDay", "15", "cboF7211PlacedServYear", "2025" };
+            for (int i = 0; i < strDates.Length; i += 2)
+            {
+                Find<UltraComboEditor>(objF7211, strDates[i]).Value = strDates[i + 1];
+            }
+            Find<UltraOptionSet>(objF7211, "rdoF7211ActPartInd").CheckedIndex = 0;
+            Find<UltraOptionSet>(objF7211, "rdo7211F8582CrWkshInd").CheckedIndex = 1;
+            Click(objF7211, "cmdSave");
+
+            objF7211 = Open<JALVOTIXFedOCdtF7211>();
+            // The facility's No and the rental real estate worksheet come back as saved, and Save,
+            // which reads the facility answer, keeps them.
+            Assert.Equal(3, Find<UltraOptionSet>(objF7211, "rdoF7211QualFacReqInd").CheckedIndex);
+            Assert.Equal(1, Find<UltraOptionSet>(objF7211, "rdo7211F8582CrWkshInd").CheckedIndex);
+            Click(objF7211, "cmdSave");
+            Assert.Equal("0", Value("select f7211_qual_faclty_req_ind from form_7211", "f7211_qual_faclty_req_ind"));
+            Assert.Equal("1", Value("select f7211_f8582cr_wksh_ind from form_7211", "f7211_f8582cr_wksh_ind"));
+
+            JALVOTIXFedOCdtF6478 objF6478 = Open<JALVOTIXFedOCdtF6478>();
+            Find<UltraOptionSet>(objF6478, "rdoActPartInd").CheckedIndex = 0;
+            Find<UltraOptionSet>(objF6478, "rdoF8582CrWkshInd").CheckedIndex = 1;
+            Click(objF6478, "cmdSave");
+            Assert.Equal(1, Find<UltraOptionSet>(Open<JALVOTIXFedOCdtF6478>(), "rdoF8582CrWkshInd").CheckedIndex);
+        }
     }
 }
