@@ -21,6 +21,11 @@ namespace NorsaVo.BelvaLor
             // The passive activity worksheet holds the two codes the code reloads "1" second, in
             // place of a Yes/No whose Yes came back as No.
             JALVOTIXFedRecordBinding.FillWorksheetChoices(this.rdoF7218CrWkshInd);
+            // The constructor sizes the inputs' box for the designed layout, 607 by 1200; the box
+            // keeps at least the size of these rows, or the rows below 1200 (the facility's address,
+            // its description and producer registration number, which Save requires, and the fuel
+            // and carryforward lists) and the lists' buttons stood outside it, out of reach.
+            this.gbxForm7218Inputs.MinimumSize = this.gbxForm7218Inputs.Size;
         }
     }
 }

@@ -1544,5 +1544,25 @@ namespace NorsaVo.Tests
             Click(objF6478, "cmdSave");
             Assert.Equal(1, Find<UltraOptionSet>(Open<JALVOTIXFedOCdtF6478>(), "rdoF8582CrWkshInd").CheckedIndex);
         }
+
+        [Fact]
+        public void Form7218ShowsTheRowsBelowItsDesignedBoxHeightAndSavesTheFacilityTheyHold()
+        {
+            JALVOTIXFedOCdtF7218 objF7218 = Open<JALVOTIXFedOCdtF7218>();
+            GroupBox gbxInputs = Find<GroupBox>(objF7218, "gbxForm7218Inputs");
+            foreach (string strName in new[] { "txtF7218FacilityDesc", "txtF7218ProdRegNum", "cmdAddFuelInfo", "cmdDeleteCryFwdOver", "cmdSave" })
+            {
+                Assert.True(gbxInputs.ClientRectangle.Contains(Find<Control>(objF7218, strName).Bounds), strName);
+            }
+            SetText(objF7218, "txtF7218FacilityDesc", "BIOGAS UNIT");
+            SetText(objF7218, "txtF7218ProdRegNum", "AB123");
+            string[] strApproved = { "cboF7218RegApproveMon", "01", "cboF7218RegApproveDay", "15", "cboF7218RegApproveYear", "2024" };
+            for (int i = 0; i < strApproved.Length; i += 2)
+            {
+                Find<UltraComboEditor>(objF7218, strApproved[i]).Value = strApproved[i + 1];
+            }
+            Click(objF7218, "cmdSave");
+            Assert.Equal("AB123", Value("select f7218_prod_reg_num from form_7218", "f7218_prod_reg_num"));
+        }
     }
 }
