@@ -595,7 +595,7 @@ namespace NorsaVo.BelvaLor
                 talsaNorNew.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
-                    XMLFormConnect.XMLQuery("delete from f3800_p4_carryover_GBCs where form_type ='" + part_type + "' AND f3800_p4_carryover_GBCsID='" +
+                    XMLFormConnect.XMLQuery("delete from f3800_p4_carryover_GBCs where form_type ='" + part_type + "' & f3800_p4_carryover_GBCsID='" +
                  dgvCryFwdOverSummary.SelectedRows[0].Cells["P4CarryoverGBCsID"].Value.ToString().Trim() + "'");
                     // The refund estimate is recalculated after the delete and before the grid is
                     // reloaded.

@@ -1564,5 +1564,21 @@ namespace NorsaVo.Tests
             Click(objF7218, "cmdSave");
             Assert.Equal("AB123", Value("select f7218_prod_reg_num from form_7218", "f7218_prod_reg_num"));
         }
+
+        [Fact]
+        public void Form7213DeletesTheCarryoverClickedInItsPart()
+        {
+            XMLFormConnect.XMLQuery("insert into f3800_p4_carryover_GBCs where form_type='F7213P1' & items='1' & ein='201234567' & GB_carryback='100'");
+            JALVOTIXFedOCdtF7213 objF7213 = Open<JALVOTIXFedOCdtF7213>();
+            Find<UltraOptionSet>(objF7213, "rdoF7213NueCdtPartInd").Value = "0";
+            DataGridView dgvCarryovers = Find<DataGridView>(objF7213, "dgvCryFwdOverSummary");
+            Assert.Equal(1, dgvCarryovers.Rows.Count);
+
+            dgvCarryovers.CurrentCell = dgvCarryovers.Rows[0].Cells[0];
+            WhenShown<talsaNorNew>(frmConfirm => Click(frmConfirm, "cmdWarningYes"));
+            Click(objF7213, "cmdDeleteCryFwdOver");
+            Assert.Equal(0, dgvCarryovers.Rows.Count);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select f3800_p4_carryover_GBCsID from f3800_p4_carryover_GBCs").Rows.Count);
+        }
     }
 }
