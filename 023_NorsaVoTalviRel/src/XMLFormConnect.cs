@@ -58,7 +58,8 @@ namespace NorsaVo.TalviRel
 													int i = 1;
 													string tmpStr; char[] tmpSeps; string[] tmpAry;
 													// Every token before FROM is taken as a
-													// comma-separated field name. After FROM, only
+													// comma-separated field name; an empty one, left
+													// by two spaces in a row, names none. After FROM, only
 													// WHERE, DISTINCT and ORDERBY are recognised, and
 													// any other token is skipped.
 													while (i < strAryQueryParts.Length) 
@@ -72,7 +73,7 @@ namespace NorsaVo.TalviRel
 														int j = 0;
 														while (j < tmpAry.Length)
 														{
-															scolFields.Add (tmpAry[j]); 
+															if (tmpAry[j] != "") { scolFields.Add (tmpAry[j]); }
 															j++;
 														} 
 													} 

@@ -1580,5 +1580,27 @@ namespace NorsaVo.Tests
             Assert.Equal(0, dgvCarryovers.Rows.Count);
             Assert.Equal(0, XMLFormConnect.XMLQuery("select f3800_p4_carryover_GBCsID from f3800_p4_carryover_GBCs").Rows.Count);
         }
+
+        [Fact]
+        public void Form5471Category3FilerStatementOffersTheStatesAndSavesAHolderWithAUSAddress()
+        {
+            // Opened as Form 5471's Category 3 Filer Statement button opens it for the form stored.
+            WhenShown<frmOLTf5471CateInfo>(frmStatement =>
+            {
+                Click(frmStatement, "cmdStmntAdd");
+                SetText(frmStatement, "txtF5471Cat3Indbtness", "1000");
+                SetText(frmStatement, "txtF5471Cat3ShortDesc", "LOAN");
+                SetText(frmStatement, "txtF5471Cat3BusiName", "JOHN SMITH");
+                SetText(frmStatement, "txtF5471Cat3Addr", "2 OAK ST");
+                SetText(frmStatement, "txtf5471Cat3City", "DALLAS");
+                Find<UltraComboEditor>(frmStatement, "cboF5471Cat3State").Value = "TX";
+                SetText(frmStatement, "txtF5471Cat3zip", "75201");
+                Click(frmStatement, "cmdSave");
+                frmStatement.Close();
+            });
+            new frmOLTf5471CateInfo(1).ShowDialog();
+
+            Assert.Equal("TX", Value("select f5471_cat3_state from f5471_category3_info", "f5471_cat3_state"));
+        }
     }
 }
