@@ -9,7 +9,7 @@ namespace NorsaVo.BelvaLor
         /// laid out plainly. The list of the schedules stands at the top with the explanation
         /// below it; the inputs of a schedule, which take their place while one is added or
         /// edited, hold the six lists of its parts; the record IDs stay hidden.
-        /// Its lists, as the designed screens' are, offer no new-entry row.
+        /// Its lists, as the designed screens' are, offer no new-entry row and select whole rows.
         /// </summary>
         private void InitializeComponent()
         {
@@ -37,6 +37,7 @@ namespace NorsaVo.BelvaLor
                 this.dgvUSOffDirInfo, this.dgvUSShareHolderInfo, this.dgvOffDirPart2SecB, this.dgvAcquisitionOfStock, this.dgvDispositionofStock, this.dgvTransferorInfo })
             {
                 dgvList.AllowUserToAddRows = false;
+                dgvList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             }
         }
     }

@@ -1582,6 +1582,39 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form5471ScheduleOEditsTheOfficerOfPartIISectionBWhoseNameIsClickedInItsList()
+        {
+            XMLConnect.XMLQuery("insert into form_5471 where forgn_corp_businame='BETA GMBH' & categoryof_filer3_ind='1'");
+            XMLFormConnect.LoadFileContentToMemory();
+            ObteTro5471SchO objSchO = Open<ObteTro5471SchO>();
+            Click(objSchO, "cmdF5471SchOAdd");
+            Find<UltraComboEditor>(objSchO, "cboF5471ParentSchoId").SelectedIndex = 1;
+            WhenShown<jalriFenCorpPart2SecB>(frmOfficer =>
+            {
+                SetText(frmOfficer, "txtF5471OffDirName", "JANE DOE");
+                SetText(frmOfficer, "txtF5471P2SSN", "412345678");
+                SetText(frmOfficer, "txtF571P2StAddress", "1 MAIN ST");
+                SetText(frmOfficer, "txtF5471P2City", "AUSTIN");
+                Find<UltraComboEditor>(frmOfficer, "cboF5471P2State").Value = "TX";
+                SetText(frmOfficer, "txtF5471P2Zip", "78701");
+                Click(frmOfficer, "cmdSave");
+                if (frmOfficer.Visible) { frmOfficer.Close(); }
+            });
+            Click(objSchO, "cmdOffDirAdd");
+            string strEdited = null;
+            WhenShown<jalriFenCorpPart2SecB>(frmOfficer =>
+            {
+                strEdited = Find<Control>(frmOfficer, "txtF5471OffDirName").Text;
+                frmOfficer.Close();
+            });
+            // A click on the officer's name in the list, then Edit.
+            ClickCell(Find<DataGridView>(objSchO, "dgvOffDirPart2SecB"), 0, 0);
+            Click(objSchO, "cmdOffDirEdit");
+
+            Assert.Equal("JANE DOE", strEdited);
+        }
+
+        [Fact]
         public void Form5471Category3FilerStatementOffersTheStatesAndSavesAHolderWithAUSAddress()
         {
             // Opened as Form 5471's Category 3 Filer Statement button opens it for the form stored.
