@@ -15,6 +15,16 @@ namespace NorsaVo.BelvaLor
             {
                 JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);
             }
+            // The 8609-A list stands on the screen above the entry group box, where the code puts
+            // its Add, Edit and Delete beside it; the rows below it in the box move up.
+            foreach (System.Windows.Forms.Control ctlBelow in this.gbxForm8586Inputs.Controls)
+            {
+                if (ctlBelow.Top > this.dgvF8609ASummary.Top) { ctlBelow.Top -= this.dgvF8609ASummary.Height + 10; }
+            }
+            this.gbxForm8586Inputs.Height -= this.dgvF8609ASummary.Height + 10;
+            this.dgvF8609ASummary.Location = new System.Drawing.Point(10, 10);
+            this.Controls.Add(this.dgvF8609ASummary);
+            this.gbxForm8586Inputs.Top = this.dgvF8609ASummary.Bottom + 10;
             // The links name the form they open.
             this.llbl1120s.Tag = "K1S";
             this.llbl1065.Tag = "K1P";

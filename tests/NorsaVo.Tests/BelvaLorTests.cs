@@ -1635,5 +1635,21 @@ namespace NorsaVo.Tests
 
             Assert.Equal("TX", Value("select f5471_cat3_state from f5471_category3_info", "f5471_cat3_state"));
         }
+
+        [Fact]
+        public void Form8586ShowsItsForm8609AListWithItsAddEditAndDeleteAboveTheEntryBox()
+        {
+            JALVOTIXFedOCdtF8586 objF8586 = Open<JALVOTIXFedOCdtF8586>();
+            GroupBox gbxInputs = Find<GroupBox>(objF8586, "gbxForm8586Inputs");
+            DataGridView dgvList = Find<DataGridView>(objF8586, "dgvF8609ASummary");
+
+            Assert.Same(objF8586, dgvList.Parent);
+            foreach (string strButton in new[] { "cmdAdd", "cmdEdit", "cmdDelete" })
+            {
+                UltraButton cmdList = Find<UltraButton>(objF8586, strButton);
+                Assert.Same(objF8586, cmdList.Parent);
+                Assert.False(cmdList.Bounds.IntersectsWith(gbxInputs.Bounds), strButton + " lies under the entry box");
+            }
+        }
     }
 }
