@@ -25,6 +25,9 @@ namespace NorsaVo.BelvaLor
             this.dgvF8609ASummary.Location = new System.Drawing.Point(10, 10);
             this.Controls.Add(this.dgvF8609ASummary);
             this.gbxForm8586Inputs.Top = this.dgvF8609ASummary.Bottom + 10;
+            // The related forms' heading and links stand in gbxOthReportForms, which the code shows
+            // on an individual return only.
+            JALVOTIXFedPlainLayout.Panel(this.gbxOthReportForms, this.lblOthRltdHead, this.llbl1120s, this.llbl1065, this.llbl1041, this.llbl8582CR, this.llbl3800);
             // The links name the form they open.
             this.llbl1120s.Tag = "K1S";
             this.llbl1065.Tag = "K1P";

@@ -1159,7 +1159,7 @@ namespace NorsaVo.Tests
             Assert.Equal(0, XMLFormConnect.XMLQuery("select small_emp_pension_cdtID from small_emp_pension_cdt").Rows.Count);
         }
         [Fact]
-        public void Form2439And982AndThe8865SchedulePPartKeepInTheirPanelsTheInputsTheCodeShowsOrEnablesThroughThem()
+        public void Form2439And982And8586AndThe8865SchedulePPartKeepInTheirPanelsTheInputsTheCodeShowsOrEnablesThroughThem()
         {
             // Form 2439's entry and Schedule P's part (as its Part I Add opens it) show one address set at a time.
             JALVOTIXFedIncF2439 objF2439 = Open<JALVOTIXFedIncF2439>();
@@ -1178,7 +1178,10 @@ namespace NorsaVo.Tests
             Find<CheckBox>(ctlF982, "chkIndebtedIntitle11").Checked = true;
             strSeen += " " + Find<Control>(ctlF982, "txtNetOperatingLoss").Enabled + " " + Find<Control>(ctlF982, "txtElrevanExcluSect1081B").Enabled;
 
-            Assert.Equal("2439 True False, 8865 P True False, 982 False False True True", strSeen);
+            // Form 8586's related forms' links show on an individual return only.
+            strSeen += ", 8586 " + Find<Control>(Open<JALVOTIXFedOCdtF8586>(), "llbl1120s").Visible;
+
+            Assert.Equal("2439 True False, 8865 P True False, 982 False False True True, 8586 False", strSeen);
         }
 
         [Fact]
