@@ -35,6 +35,9 @@ namespace NorsaVo.BelvaLor
                 pnlAddress.Bounds = new System.Drawing.Rectangle(ptAddress, new System.Drawing.Size(740, 150));
                 this.gbxForm2439Inputs.Controls.Add(pnlAddress);
             }
+            // The related forms' heading and links stand in gbxOthReportForms, which the code shows
+            // on an individual return only.
+            JALVOTIXFedPlainLayout.Panel(this.gbxOthReportForms, this.lblOthRltdHead, this.llbl1040Pg2, this.llblSchD);
             // The links name the form they open.
             this.llbl1040Pg2.Tag = "1040PG2";
             this.llblSchD.Tag = "D";

@@ -12,6 +12,12 @@ namespace NorsaVo.BelvaLor
             JALVOTIXFedPlainLayout.Build(this, this.components);
             // The list selects whole rows, which Edit and Delete read, and offers no new-entry row.
             JALVOTIXFedPlainLayout.List(this.dgvF4797Part1Summary, this.dgvF4797Part1Summary.Bounds);
+            // The rental income of Form 8825 and the other rental income stand in pnlCorporateInput,
+            // which the code shows on a return that reports them; the related forms' heading and
+            // links stand in gbxOthReportForms, which it shows on an individual return only.
+            JALVOTIXFedPlainLayout.Panel(this.pnlCorporateInput, this.txtF4797RentalIncF8825, this.txtF4797OthRentalInc);
+            JALVOTIXFedPlainLayout.Panel(this.gbxOthReportForms, this.llbl4835, this.llblSchD, this.llbl1040Pg1, this.lblOthRltdHead, this.llbl6252, this.llbl6198,
+                this.llbl4255, this.llbl8829, this.llbl8824, this.llblMainHome);
             // The links name the form they open.
             this.llbl4835.Tag = "4835";
             this.llblSchD.Tag = "D";

@@ -1159,13 +1159,14 @@ namespace NorsaVo.Tests
             Assert.Equal(0, XMLFormConnect.XMLQuery("select small_emp_pension_cdtID from small_emp_pension_cdt").Rows.Count);
         }
         [Fact]
-        public void Form2439And982And8586AndThe8865SchedulePPartKeepInTheirPanelsTheInputsTheCodeShowsOrEnablesThroughThem()
+        public void Form2439And982And8586And4797AndThe8865SchedulePPartKeepInTheirPanelsTheInputsTheCodeShowsOrEnablesThroughThem()
         {
             // Form 2439's entry and Schedule P's part (as its Part I Add opens it) show one address set at a time.
             JALVOTIXFedIncF2439 objF2439 = Open<JALVOTIXFedIncF2439>();
             Click(objF2439, "cmdF2439Add");
             Find<CheckBox>(objF2439, "chkF2439RicFrgnAddInd").Checked = true;
-            string strSeen = "2439 " + Find<Control>(objF2439, "txtF2439RicReitFrgnCity").Visible + " " + Find<Control>(objF2439, "txtRicReitCity").Visible;
+            string strSeen = "2439 " + Find<Control>(objF2439, "txtF2439RicReitFrgnCity").Visible + " " + Find<Control>(objF2439, "txtRicReitCity").Visible
+                + " " + Find<Control>(objF2439, "llblSchD").Visible;
             jalriFenFedF8865SchP frmPart = new jalriFenFedF8865SchP("ADD", 0, "PARTI", 1);
             frmPart.Show();
             Find<CheckBox>(frmPart, "chkAcquisitFrgnAddrInd").Checked = true;
@@ -1178,10 +1179,13 @@ namespace NorsaVo.Tests
             Find<CheckBox>(ctlF982, "chkIndebtedIntitle11").Checked = true;
             strSeen += " " + Find<Control>(ctlF982, "txtNetOperatingLoss").Enabled + " " + Find<Control>(ctlF982, "txtElrevanExcluSect1081B").Enabled;
 
-            // Form 8586's related forms' links show on an individual return only.
+            // The related forms' links of Forms 2439 (above), 8586 and 4797 show on an individual
+            // return only, and 4797's rental income on the returns that report it.
             strSeen += ", 8586 " + Find<Control>(Open<JALVOTIXFedOCdtF8586>(), "llbl1120s").Visible;
+            Control ctlF4797 = Open<JALVOTIXFedIncF4797>();
+            strSeen += ", 4797 " + Find<Control>(ctlF4797, "llbl6252").Visible + " " + Find<Control>(ctlF4797, "txtF4797RentalIncF8825").Visible;
 
-            Assert.Equal("2439 True False, 8865 P True False, 982 False False True True, 8586 False", strSeen);
+            Assert.Equal("2439 True False False, 8865 P True False, 982 False False True True, 8586 False, 4797 False False", strSeen);
         }
 
         [Fact]
