@@ -1159,7 +1159,7 @@ namespace NorsaVo.Tests
             Assert.Equal(0, XMLFormConnect.XMLQuery("select small_emp_pension_cdtID from small_emp_pension_cdt").Rows.Count);
         }
         [Fact]
-        public void Form2439And982And8586And4797AndThe8865SchedulePPartKeepInTheirPanelsTheInputsTheCodeShowsOrEnablesThroughThem()
+        public void FormsAndThe8865SchedulePPartKeepInTheirPanelsTheInputsTheCodeShowsOrEnablesThroughThem()
         {
             // Form 2439's entry and Schedule P's part (as its Part I Add opens it) show one address set at a time.
             JALVOTIXFedIncF2439 objF2439 = Open<JALVOTIXFedIncF2439>();
@@ -1172,6 +1172,12 @@ namespace NorsaVo.Tests
             Find<CheckBox>(frmPart, "chkAcquisitFrgnAddrInd").Checked = true;
             strSeen += ", 8865 P " + Find<Control>(frmPart, "txtForeignCity").Visible + " " + Find<Control>(frmPart, "txtAcquisitUscity").Visible;
             frmPart.Close();
+            // So does Form 8833's payer address, and its taxpayer's US address opens only for a foreign taxpayer.
+            JALVOTIXFedMiscF8833 objF8833 = Open<JALVOTIXFedMiscF8833>();
+            Click(objF8833, "cmdF8833Add");
+            Find<CheckBox>(objF8833, "chkF8833PayerForAddrInd").Checked = true;
+            strSeen += ", 8833 " + Find<Control>(objF8833, "txtF8833PayerForCity").Visible + " " + Find<Control>(objF8833, "txtF8833PayerCity").Visible
+                + " " + Find<Control>(objF8833, "txtF8833UsAddress").Enabled;
 
             // Form 982's Part II and III open only once a reason for the exclusion is ticked.
             Control ctlF982 = Open<JALVOTIXFedMiscF982>();
@@ -1185,7 +1191,7 @@ namespace NorsaVo.Tests
             Control ctlF4797 = Open<JALVOTIXFedIncF4797>();
             strSeen += ", 4797 " + Find<Control>(ctlF4797, "llbl6252").Visible + " " + Find<Control>(ctlF4797, "txtF4797RentalIncF8825").Visible;
 
-            Assert.Equal("2439 True False False, 8865 P True False, 982 False False True True, 8586 False, 4797 False False", strSeen);
+            Assert.Equal("2439 True False False, 8865 P True False, 8833 True False False, 982 False False True True, 8586 False, 4797 False False", strSeen);
         }
 
         [Fact]
