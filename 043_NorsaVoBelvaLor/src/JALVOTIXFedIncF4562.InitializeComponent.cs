@@ -52,6 +52,9 @@ namespace NorsaVo.BelvaLor
                 JALVOTIXFedPlainLayout.Place(this.gbxF4562Inputs, ctlParts[i]);
             }
             this.pnl4562PropDetailed.Top = this.pnl4562PropCompact.Top;
+            // The compact view puts the amortization part 10 px below the compact panel, over the
+            // rest of the detailed panel, which stays shown: the part stands in front of it.
+            this.pnl4562OtherPart.BringToFront();
             this.gbxF4562Inputs.Height = this.pnl4562OtherPart.Bottom + 50;
         }
     }

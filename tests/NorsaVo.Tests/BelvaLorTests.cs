@@ -1664,5 +1664,21 @@ namespace NorsaVo.Tests
                 Assert.False(cmdList.Bounds.IntersectsWith(gbxInputs.Bounds), strButton + " lies under the entry box");
             }
         }
+
+        [Fact]
+        public void Form4562ShowsTheAmortizationButtonsInFrontOfThePropertiesDetailedPanel()
+        {
+            JALVOTIXFedIncF4562 objF4562 = Open<JALVOTIXFedIncF4562>();
+            Click(objF4562, "cmdF4562Add");
+            Control pnlAmort = Find<Control>(objF4562, "pnl4562OtherPart");
+            Control gbxInputs = pnlAmort.Parent;
+            // What stands in front of the amortization part in its box covers none of its buttons.
+            foreach (UltraButton cmdAmort in pnlAmort.Controls.OfType<UltraButton>())
+            {
+                System.Drawing.Rectangle rctButton = new System.Drawing.Rectangle(pnlAmort.Left + cmdAmort.Left, pnlAmort.Top + cmdAmort.Top, cmdAmort.Width, cmdAmort.Height);
+                Assert.DoesNotContain(gbxInputs.Controls.Cast<Control>().Take(gbxInputs.Controls.GetChildIndex(pnlAmort)),
+                    ctlFront => ctlFront.Visible && ctlFront.Bounds.IntersectsWith(rctButton));
+            }
+        }
     }
 }
