@@ -20,18 +20,9 @@ namespace NorsaVo.BelvaLor
             // The lists stand one under the other in the panel, at the foot of the box below its
             // rows; a panel spanning both lists where the layout put them covered the rows between,
             // the marketplace questions among them, which Save asks to be answered.
-            this.gbxForm8941Inputs.Controls.Remove(this.dgvEinElrevanSummary);
-            this.gbxForm8941Inputs.Controls.Remove(this.dgvCryFwdOverSummary);
-            int intTop = 0;
-            foreach (System.Windows.Forms.Control ctlRow in this.gbxForm8941Inputs.Controls) { intTop = System.Math.Max(intTop, ctlRow.Bottom + 10); }
-            this.pnlF8941HealthInsur.Bounds = new System.Drawing.Rectangle(10, intTop, this.dgvEinElrevanSummary.Width + 95, this.dgvEinElrevanSummary.Height + this.dgvCryFwdOverSummary.Height + 10);
-            this.dgvEinElrevanSummary.Location = new System.Drawing.Point(0, 0);
-            this.dgvCryFwdOverSummary.Location = new System.Drawing.Point(0, this.dgvEinElrevanSummary.Height + 10);
-            this.pnlF8941HealthInsur.Controls.Add(this.dgvEinElrevanSummary);
-            this.pnlF8941HealthInsur.Controls.Add(this.dgvCryFwdOverSummary);
-            this.gbxForm8941Inputs.Controls.Add(this.pnlF8941HealthInsur);
+            JALVOTIXFedPlainLayout.Panel(this.pnlF8941HealthInsur, this.dgvEinElrevanSummary, this.dgvCryFwdOverSummary);
+            // Save, which the code puts 20 px above the box's foot, stands below the panel.
             this.gbxForm8941Inputs.Height = this.pnlF8941HealthInsur.Bottom + 60;
-            this.Height = System.Math.Max(this.Height, this.gbxForm8941Inputs.Bottom + 10);
             foreach (System.Windows.Forms.DataGridView dgvList in new[] { this.dgvEinElrevanSummary, this.dgvCryFwdOverSummary })
             {
                 JALVOTIXFedPlainLayout.List(dgvList, dgvList.Bounds);

@@ -167,7 +167,7 @@ namespace NorsaVo.BelvaLor
         /// <summary>
         /// Moves controls that the layout placed, with their captions, into the panel through which
         /// the screen's code shows or enables them: the rows left in their box close up, the panel
-        /// stands below the rest of the box, and the box and the screen grow to hold it.
+        /// stands below the rest of the box, and the box and the screen (not a popup) grow to hold it.
         /// </summary>
         public static void Panel(Control panel, params Control[] controls)
         {
@@ -192,6 +192,8 @@ namespace NorsaVo.BelvaLor
             foreach (Control child in host.Controls) { intTop = Math.Max(intTop, child.Bottom + 8); }
             panel.SetBounds(0, intTop, host.Width - 10, panel.Height);
             host.Controls.Add(panel);
+            // A popup keeps the height Build gives it and scrolls to the panel.
+            if (host is Form) { return; }
             host.Height = Math.Max(host.Height, panel.Bottom + 40);
             // The screen takes the box, which the code makes 70 px taller than the panel's foot.
             host.Parent.Height = Math.Max(host.Parent.Height, host.Top + panel.Bottom + 80);

@@ -12,17 +12,13 @@ namespace NorsaVo.BelvaLor
             JALVOTIXFedPlainLayout.Build(this, this.components);
             // The panels that the code enables through the vehicle box, the different-donee box
             // and the partial-interest choice hold what they enable, below the other rows.
-            JALVOTIXFedPlainLayout.Move(this.pnlVehicle, this.txtVehicleIn, this.txtContempWrAckDesc);
             JALVOTIXFedPlainLayout.Move(this.pnlPartII, this.txtPartIIDoneeName, this.txtPartIIDoneeAddress,
                 this.txtPartIIDoneeCity, this.cboPartIIDoneeState, this.txtPartIIZip, this.txtPartIIZipExt);
             JALVOTIXFedPlainLayout.Move(this.pnlPartIISecA, this.txtPartIITotClaimCurYr, this.txtPartIITotClaimCurPrYr,
                 this.chkPartIIDiffDoneeInd, this.pnlPartII, this.txtPartIITangPropLoc, this.txtPartIIActualNamePoss,
                 this.rdoPartIIRestrDonatedInd, this.rdoPartIIOtherDoneeInd, this.rdoPartIIRestLimitInd);
-            int intTop = 10;
-            foreach (System.Windows.Forms.Control control in this.Controls) { intTop = System.Math.Max(intTop, control.Bottom + 8); }
-            this.pnlVehicle.Location = new System.Drawing.Point(0, intTop);
+            JALVOTIXFedPlainLayout.Panel(this.pnlVehicle, this.txtVehicleIn, this.txtContempWrAckDesc);
             this.pnlPartIISecA.Location = new System.Drawing.Point(0, this.pnlVehicle.Bottom + 8);
-            this.Controls.Add(this.pnlVehicle);
             this.Controls.Add(this.pnlPartIISecA);
         }
     }
