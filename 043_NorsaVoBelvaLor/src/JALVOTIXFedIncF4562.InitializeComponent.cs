@@ -53,8 +53,8 @@ namespace NorsaVo.BelvaLor
             }
             this.pnl4562PropDetailed.Top = this.pnl4562PropCompact.Top;
             // The compact view puts the amortization part 10 px below the compact panel, over the
-            // rest of the detailed panel, which stays shown: the part stands in front of it.
-            this.pnl4562OtherPart.BringToFront();
+            // rest of the detailed panel, which stays shown: that panel stands behind the others.
+            this.pnl4562PropDetailed.SendToBack();
             this.gbxF4562Inputs.Height = this.pnl4562OtherPart.Bottom + 50;
         }
     }
