@@ -192,8 +192,8 @@ namespace NorsaVo.BelvaLor
             foreach (Control child in host.Controls) { intTop = Math.Max(intTop, child.Bottom + 8); }
             panel.SetBounds(0, intTop, host.Width - 10, panel.Height);
             host.Controls.Add(panel);
-            // A popup keeps the height Build gives it and scrolls to the panel.
-            if (host is Form) { return; }
+            // A popup keeps the height Build gives it and scrolls to the panel, which fits its width.
+            if (host is Form) { panel.Width = host.ClientSize.Width - 20; return; }
             host.Height = Math.Max(host.Height, panel.Bottom + 40);
             // The screen takes the box, which the code makes 70 px taller than the panel's foot.
             host.Parent.Height = Math.Max(host.Parent.Height, host.Top + panel.Bottom + 80);
