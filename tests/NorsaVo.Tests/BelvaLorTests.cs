@@ -1205,22 +1205,30 @@ namespace NorsaVo.Tests
             }
         }
 
+        /// <summary>
+        /// Form 2439 after Add, docked as the corporate header docks it in the program's 1370x714
+        /// window, whose header's tabs, laid out taller, reach 56 px below the window's foot.
+        /// </summary>
+        private JALVOTIXFedIncF2439 AddForm2439InTheProgramsWindow(Form frmWindow)
+        {
+            frmWindow.Size = new System.Drawing.Size(1370, 714);
+            for (Control ctlLevel = pnlHost; ctlLevel != pnlHeader; ctlLevel = ctlLevel.Parent) { ctlLevel.Dock = DockStyle.Fill; }
+            pnlHeader.Bounds = new System.Drawing.Rectangle(0, 38, 1501, frmWindow.ClientSize.Height - 38 + 56);
+            frmWindow.Controls.Add(pnlHeader);
+            frmWindow.Show();
+            pnlHost.Controls.Clear();
+            JALVOTIXFedIncF2439 objF2439 = new JALVOTIXFedIncF2439() { Dock = DockStyle.Fill };
+            pnlHost.Controls.Add(objF2439);
+            Click(objF2439, "cmdF2439Add");
+            return objF2439;
+        }
+
         [Fact]
         public void Form2439ScrollsWithTheWheelToItsSaveWithinTheWindowThatTheHeaderReachesBelow()
         {
-            // In the program's 1370x714 window the header's tabs, laid out taller, reach 56 px below
-            // its foot; the corporate header docks the screen in them.
             using (Form frmWindow = new Form())
             {
-                frmWindow.Size = new System.Drawing.Size(1370, 714);
-                for (Control ctlLevel = pnlHost; ctlLevel != pnlHeader; ctlLevel = ctlLevel.Parent) { ctlLevel.Dock = DockStyle.Fill; }
-                pnlHeader.Bounds = new System.Drawing.Rectangle(0, 38, 1501, frmWindow.ClientSize.Height - 38 + 56);
-                frmWindow.Controls.Add(pnlHeader);
-                frmWindow.Show();
-                pnlHost.Controls.Clear();
-                JALVOTIXFedIncF2439 objF2439 = new JALVOTIXFedIncF2439() { Dock = DockStyle.Fill };
-                pnlHost.Controls.Add(objF2439);
-                Click(objF2439, "cmdF2439Add");
+                JALVOTIXFedIncF2439 objF2439 = AddForm2439InTheProgramsWindow(frmWindow);
                 // The wheel turned down over the screen until it stops.
                 System.Reflection.MethodInfo miWheel = typeof(Control).GetMethod("OnMouseWheel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                 for (int i = 0; i < 10; i++)
@@ -1469,18 +1477,9 @@ namespace NorsaVo.Tests
         [Fact]
         public void Form2439sSaveInItsBoxScrollsIntoTheWindowWhenFocused()
         {
-            // Docked as the corporate header docks it, in tabs reaching 56 px below the window's foot.
             using (Form frmWindow = new Form())
             {
-                frmWindow.Size = new System.Drawing.Size(1370, 714);
-                for (Control ctlLevel = pnlHost; ctlLevel != pnlHeader; ctlLevel = ctlLevel.Parent) { ctlLevel.Dock = DockStyle.Fill; }
-                pnlHeader.Bounds = new System.Drawing.Rectangle(0, 38, 1501, frmWindow.ClientSize.Height - 38 + 56);
-                frmWindow.Controls.Add(pnlHeader);
-                frmWindow.Show();
-                pnlHost.Controls.Clear();
-                JALVOTIXFedIncF2439 objF2439 = new JALVOTIXFedIncF2439() { Dock = DockStyle.Fill };
-                pnlHost.Controls.Add(objF2439);
-                Click(objF2439, "cmdF2439Add");
+                JALVOTIXFedIncF2439 objF2439 = AddForm2439InTheProgramsWindow(frmWindow);
                 UltraButton cmdSave = Find<UltraButton>(objF2439, "cmdF2439Save");
                 cmdSave.Focus();
                 Assert.True(frmWindow.RectangleToScreen(frmWindow.ClientRectangle).Contains(cmdSave.RectangleToScreen(cmdSave.ClientRectangle)));
