@@ -1089,8 +1089,8 @@ namespace NorsaVo.Tests
             Assert.Equal("5000.00", Find<Control>(objSchB, "txtGrossSales").Text);
         }
 
-        [Fact]
-        public void Form7211SavesAndForm8907AddsACarryforwardThroughTheButtonsTheCodePutsInTheirPanels()
+        /// <summary>Form 7211, opened, with its facility's address and dates entered.</summary>
+        private JALVOTIXFedOCdtF7211 OpenForm7211WithItsFacility()
         {
             JALVOTIXFedOCdtF7211 objF7211 = Open<JALVOTIXFedOCdtF7211>();
             SetText(objF7211, "txtF7211FacilityAddress", "100 MAIN ST");
@@ -1102,6 +1102,13 @@ namespace NorsaVo.Tests
             {
                 Find<UltraComboEditor>(objF7211, strDates[i]).Value = strDates[i + 1];
             }
+            return objF7211;
+        }
+
+        [Fact]
+        public void Form7211SavesAndForm8907AddsACarryforwardThroughTheButtonsTheCodePutsInTheirPanels()
+        {
+            JALVOTIXFedOCdtF7211 objF7211 = OpenForm7211WithItsFacility();
             Click(objF7211, "cmdSave");
             Assert.Equal("100 MAIN ST", Find<Control>(Open<JALVOTIXFedOCdtF7211>(), "txtF7211FacilityAddress").Text);
 
@@ -1527,16 +1534,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void Form7211SavesAgainOnceReopenedAndTheCreditScreensKeepTheirPassiveWorksheetAnswer()
         {
-            JALVOTIXFedOCdtF7211 objF7211 = Open<JALVOTIXFedOCdtF7211>();
-            SetText(objF7211, "txtF7211FacilityAddress", "100 MAIN ST");
-            SetText(objF7211, "txtF7211FacilityCity", "NASHVILLE");
-            SetText(objF7211, "txtF7211FacilityZipcode", "37201");
-            string[] strDates = { "cboF7211FacilityState", "TN", "cboF7211ConstBeginMon", "01", "cboF7211ConstBeginDay", "15", "cboF7211ConstBeginYear", "2024",
-                "cboF7211PlacedServMon", "06", "cboF7211PlacedServDay", "15", "cboF7211PlacedServYear", "2025" };
-            for (int i = 0; i < strDates.Length; i += 2)
-            {
-                Find<UltraComboEditor>(objF7211, strDates[i]).Value = strDates[i + 1];
-            }
+            JALVOTIXFedOCdtF7211 objF7211 = OpenForm7211WithItsFacility();
             Find<UltraOptionSet>(objF7211, "rdoF7211ActPartInd").CheckedIndex = 0;
             Find<UltraOptionSet>(objF7211, "rdo7211F8582CrWkshInd").CheckedIndex = 1;
             Click(objF7211, "cmdSave");
