@@ -865,6 +865,19 @@ namespace NorsaVo.Tests
             Assert.Equal("$0.00", Find<Control>(ctlF5471, "lblTaxTotUsdollarElrevan").Text);
         }
 
+        /// <summary>Enters an officer with a US address in Part II Section B's dialog and saves it.</summary>
+        private void SaveOfficerJaneDoe(jalriFenCorpPart2SecB frmOfficer)
+        {
+            SetText(frmOfficer, "txtF5471OffDirName", "JANE DOE");
+            SetText(frmOfficer, "txtF5471P2SSN", "412345678");
+            SetText(frmOfficer, "txtF571P2StAddress", "1 MAIN ST");
+            SetText(frmOfficer, "txtF5471P2City", "AUSTIN");
+            Find<UltraComboEditor>(frmOfficer, "cboF5471P2State").Value = "TX";
+            SetText(frmOfficer, "txtF5471P2Zip", "78701");
+            Click(frmOfficer, "cmdSave");
+            if (frmOfficer.Visible) { frmOfficer.Close(); }
+        }
+
         [Fact]
         public void Form5471ScheduleOSavesAUSOfficerWithNoForeignAddressAndShowsOneAddressAtATime()
         {
@@ -882,14 +895,7 @@ namespace NorsaVo.Tests
                 blnForeignOnlyWhenTicked = Find<Control>(frmOfficer, "txtF5471ForeignStAddr").Visible && !Find<Control>(frmOfficer, "txtF571P2StAddress").Visible;
                 chkForeign.Checked = false;
                 blnForeignOnlyWhenTicked &= !Find<Control>(frmOfficer, "txtF5471ForeignStAddr").Visible && Find<Control>(frmOfficer, "txtF571P2StAddress").Visible;
-                SetText(frmOfficer, "txtF5471OffDirName", "JANE DOE");
-                SetText(frmOfficer, "txtF5471P2SSN", "412345678");
-                SetText(frmOfficer, "txtF571P2StAddress", "1 MAIN ST");
-                SetText(frmOfficer, "txtF5471P2City", "AUSTIN");
-                Find<UltraComboEditor>(frmOfficer, "cboF5471P2State").Value = "TX";
-                SetText(frmOfficer, "txtF5471P2Zip", "78701");
-                Click(frmOfficer, "cmdSave");
-                if (frmOfficer.Visible) { frmOfficer.Close(); }
+                SaveOfficerJaneDoe(frmOfficer);
             });
             Click(objSchO, "cmdOffDirAdd");
 
@@ -1601,14 +1607,7 @@ namespace NorsaVo.Tests
             Find<UltraComboEditor>(objSchO, "cboF5471ParentSchoId").SelectedIndex = 1;
             WhenShown<jalriFenCorpPart2SecB>(frmOfficer =>
             {
-                SetText(frmOfficer, "txtF5471OffDirName", "JANE DOE");
-                SetText(frmOfficer, "txtF5471P2SSN", "412345678");
-                SetText(frmOfficer, "txtF571P2StAddress", "1 MAIN ST");
-                SetText(frmOfficer, "txtF5471P2City", "AUSTIN");
-                Find<UltraComboEditor>(frmOfficer, "cboF5471P2State").Value = "TX";
-                SetText(frmOfficer, "txtF5471P2Zip", "78701");
-                Click(frmOfficer, "cmdSave");
-                if (frmOfficer.Visible) { frmOfficer.Close(); }
+                SaveOfficerJaneDoe(frmOfficer);
             });
             Click(objSchO, "cmdOffDirAdd");
             string strEdited = null;
