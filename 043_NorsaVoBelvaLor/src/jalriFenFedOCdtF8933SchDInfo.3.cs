@@ -375,10 +375,8 @@ namespace NorsaVo.BelvaLor
                     if (dtFilledData.Rows.Count > 0 && this.mstrAction == "ADD")
                     {
                         int tempCount = 0;
-                        // Has room for three stored rows, so the schedule is expected to hold at
-                        // most three recapture records. A fourth stored row would overflow this
-                        // array.
-                        string[] previous_years = new string[3];
+                        // Has room for every stored recapture row for this schedule.
+                        string[] previous_years = new string[dtFilledData.Rows.Count];
                         for (int i = 0; i < dtFilledData.Rows.Count; i++)
                         {
                             previous_years[tempCount] = dtFilledData.Rows[i]["f8933_prev_year"].ToString();
@@ -467,14 +465,14 @@ namespace NorsaVo.BelvaLor
                     }
 
                      // Same rule as part 2: any year already stored for this schedule's suppliers
-                     // blocks reuse on ADD, with the same three-row limit.
+                     // blocks reuse on ADD.
                      System.Data.DataTable dtFilledData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select f8933_prev_year from f8933_recap_co_supp where f8933_schedule_id='" + this.mintF8933ScheduleId.ToString() + "'");
 
                     if (dtFilledData.Rows.Count > 0 && this.mstrAction == "ADD")
                     {
                         int tempCount = 0;
-                        // Sized for three supplier rows, the same as part 2.
-                        string[] previous_years = new string[3];
+                        // Sized for every stored supplier row, the same as part 2.
+                        string[] previous_years = new string[dtFilledData.Rows.Count];
                         for (int i = 0; i < dtFilledData.Rows.Count; i++)
                         {
                             previous_years[tempCount] = dtFilledData.Rows[i]["f8933_prev_year"].ToString();
