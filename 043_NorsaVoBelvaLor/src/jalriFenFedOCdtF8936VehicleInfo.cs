@@ -434,12 +434,11 @@ namespace NorsaVo.BelvaLor
                 }
                 else
                 {
-                    // On this path pnl18cp5 is not touched. It keeps whatever state the previous
-                    // answers gave it.
                     lblVehUseLeaseIndp5.Enabled = false;
                     rdoVehUseLeaseIndp5.Enabled = false;
                     lbl18bp5note.Enabled = false;
                     lbl18bp5anote.Enabled = true;
+                    pnl18cp5.Enabled = true;
                 }
             }
             else
@@ -490,6 +489,7 @@ namespace NorsaVo.BelvaLor
                     rdoVehUseLeaseIndp5.Enabled = false;
                     lbl18bp5note.Enabled = false;
                     lbl18bp5anote.Enabled = true;
+                    pnl18cp5.Enabled = true;
                 }
             }
             else
