@@ -202,8 +202,11 @@ namespace NorsaVo.BelvaLor
 				{
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
-					// After the error report, the parent form is disposed, not just this dialog.
-					base.ParentForm.Dispose();
+					// After the error report, the parent form, if there is one, is disposed, not just this dialog.
+					if (base.ParentForm != null)
+					{
+						base.ParentForm.Dispose();
+					}
 				}
 			}
 			jalriFenPreDefWindowsClass.isfrmUserInputMode = true;
@@ -308,7 +311,11 @@ namespace NorsaVo.BelvaLor
 				{
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
-					base.ParentForm.Dispose();
+					mblnErrFlag = true;
+					if (base.ParentForm != null)
+					{
+						base.ParentForm.Dispose();
+					}
 				}
 				// After saving, input mode is switched off and the global input error flag is
 				// cleared.
