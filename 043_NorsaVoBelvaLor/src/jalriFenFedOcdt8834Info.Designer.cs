@@ -967,7 +967,8 @@ namespace NorsaVo.BelvaLor
                 NorsaVo.TalviRel.draveLia objJALVOTIXSendErrorRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                                                     NorsaVo.TalviRel.BraneNo.gstrRegionName, strConnectionString, ex.Message.ToString());
                 objJALVOTIXSendErrorRpt.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.IsHandleCreated)
+                    this.Close();
             }
 
 			NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("FEDERAL","qual_elect_veh_details","vehicle_cost",mintRecordID.ToString(),txtVehicleCost);
@@ -1060,8 +1061,8 @@ namespace NorsaVo.BelvaLor
             this.cboyear.ReadOnly = false;
             this.cboF8834YearVeh.ReadOnly = false;
 
-			this.txtF8834MakeVeh.Text = "0.00";
-			this.txtVehicleName.Text = "0.00";
+			this.txtF8834MakeVeh.Text = "";
+			this.txtVehicleName.Text = "";
 			this.txtVIN.Text = "";
 			this.cboMonth.Text = "0.00";
 			this.cboDate.Text = "0.00";
@@ -1129,7 +1130,7 @@ namespace NorsaVo.BelvaLor
                     draveLia objJALVOTIXSendErrorRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                                                                 NorsaVo.TalviRel.BraneNo.gstrRegionName , NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objJALVOTIXSendErrorRpt.ShowDialog();
-                    this.ParentForm.Dispose();
+                    mblnErrFlag = true;
                 }
 					jalriFenPreDefWindowsClass.isfrmUserInputMode=false;
 					NorsaVo.TalviRel.BraneNo.gblnfrmUserInputErrFlag=false;
@@ -1292,7 +1293,7 @@ namespace NorsaVo.BelvaLor
                 }
                 else
                 {
-                    if (intday < 18)
+                    if (intmonth == 1 || intday < 18)
                     {
                         if (intmonth == 2 || intmonth == 1)
                         {
