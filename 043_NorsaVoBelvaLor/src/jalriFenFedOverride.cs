@@ -471,7 +471,8 @@ namespace NorsaVo.BelvaLor
                     draveLia frmerr = new draveLia(BraneNo.gstrControlName,
                                        BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     frmerr.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
 
                 //
