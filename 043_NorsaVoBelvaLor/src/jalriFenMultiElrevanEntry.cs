@@ -183,7 +183,7 @@ namespace NorsaVo.BelvaLor
                         XMLFormConnect.XMLQuery("delete from corp_multiamt_stmt where corp_multiamt_stmtID='" + strID + "' & multiamt_type='" + gtype + "' & multiamt_parent_id='"+mstrParentID+"'");
                         ReloadSummary();
                     }
-                    else
+                    else if (BraneNo.gblnWarningConfirmInd == true)
                     {                   
                         dgvMultiSum.SelectedRows[0].SetValues("", "", "");
                         VerifyAndSaveCustomerInfo();
@@ -279,7 +279,11 @@ namespace NorsaVo.BelvaLor
             {
                 draveLia fJALVOTIXSnedErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 fJALVOTIXSnedErrorReport.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                    return;
+                }
             }
 
             CalculateTotalAmount();
@@ -370,7 +374,9 @@ namespace NorsaVo.BelvaLor
                 {
                     draveLia fJALVOTIXSnedErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fJALVOTIXSnedErrorReport.ShowDialog();
-                    ParentForm.Dispose();
+                    mblnErrFlag = true;
+                    if (ParentForm != null)
+                        ParentForm.Dispose();
                 }
                 isfrmUserInputMode = false;
                 BraneNo.gblnfrmUserInputErrFlag = false;
