@@ -352,6 +352,7 @@ namespace NorsaVo.ZentaNex.NorviNia
                     {
                         draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, eTemp.Message.ToString());
                         frmErrorReport.ShowDialog();
+                        blnErrFlag = true;
                         base.Dispose();
                     }
                 }
