@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.NorviNia
 			BraneNo.changeApprIfOverride("hi", "hi_pship_n20_schk", "hi_other_inc_fed", "1001", txtHiOtherIncFed);
 			BraneNo.changeApprIfOverride("hi", "hi_pship_n20_schk", "hi_cap_goods", "1001", txtHiCapGoods);
 			BraneNo.changeApprIfOverride("hi", "hi_pship_n20_schk", "hi_fuel_tx_fish", "1001", txtHiFuelTxFish);
-			BraneNo.changeApprIfOverride("hi", "hi_pship_n20_schk", "hi_port_folio_incB", "1001", txtHiPortFolioIncFed);
+			BraneNo.changeApprIfOverride("hi", "hi_pship_n20_schk", "hi_port_folio_inc_fed", "1001", txtHiPortFolioIncFed);
 			BraneNo.changeApprIfOverride("hi", "hi_pship_n20_schk", "hi_low_inc_hous", "1001", txtHiLowIncHous);
 			BraneNo.changeApprIfOverride("hi", "hi_pship_n20_schk", "hi_voc_rehabit", "1001", txtHiVocRehabit);
 			BraneNo.changeApprIfOverride("hi", "hi_pship_n20_schk", "hi_motion_pict_digit_media", "1001", txtHiMotionPictDigitMedia);
