@@ -448,8 +448,8 @@ namespace NorsaVo.ZentaNex.NorviNia
             schNpCdtButtonAppearance.Image = NorviNiaResource.ow;
             schNpCdtButton.Appearance = schNpCdtButtonAppearance;
             schNpCdtButton.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
-            schNpCdtButton.Tag = "HIN20#Total Hawaii income tax withheld on Schedule NP#hi_n20_schk_sch_np_cdt#hi_h" +
-                "ispres_inc_cdt#1001";
+            schNpCdtButton.Tag = "HIN20#Total Hawaii income tax withheld on Schedule NP#hi_pship_n20_schk#hi_n20_sc" +
+                "hk_sch_np_cdt#1001";
             this.txtHiN20SchkSchNpCdt.ButtonsRight.Add(schNpCdtButton);
             this.txtHiN20SchkSchNpCdt.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtHiN20SchkSchNpCdt.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
