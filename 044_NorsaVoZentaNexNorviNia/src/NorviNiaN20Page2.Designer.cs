@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.NorviNia
             this.txtHiGrossRentIncB.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtHiGrossRentIncB.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtHiGrossRentIncB.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
-            this.txtHiGrossRentIncB.InputMask = "{double:11.2}";
+            this.txtHiGrossRentIncB.InputMask = "{double:-11.2}";
             this.txtHiGrossRentIncB.Location = new System.Drawing.Point(495, 110);
             this.txtHiGrossRentIncB.Margin = new System.Windows.Forms.Padding(0);
             appearance19.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
