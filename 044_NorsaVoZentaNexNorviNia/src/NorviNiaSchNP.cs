@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.NorviNia
                 {
                     NorsaVo.TalviRel.draveLia objErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -526,7 +527,7 @@ namespace NorsaVo.ZentaNex.NorviNia
                     StringCollection strcolSelectedRecID = new StringCollection();
                     if (gbxSCHNP.Visible == true)
                     {
-                        strcolSelectedRecID.Add(dgvHISCHNP.Rows[0].Cells["SCHNPID"].Value.ToString().Trim());
+                        strcolSelectedRecID.Add(gdecRecordID.ToString().Trim());
                         ActionOnDeleteRecord(strcolSelectedRecID);
                         gbxSCHNP.Visible = false;
                     }
