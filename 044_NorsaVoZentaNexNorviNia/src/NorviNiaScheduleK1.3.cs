@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.NorviNia
                 catch (Exception exception)
                 {
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
+                    this.blnErrFlag = true;
                     base.Dispose();
                 }
             }
