@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 
             var_Output5 = BraneNo.JALVOTIXRound(var_Input14 - var_Output4);
 
-            var_Output5 =  BraneNo.JALVOTIXRound(var_Input14);
+            var_Output5 =  BraneNo.JALVOTIXRound(var_Output5);
             // A negative lottery amount is floored at 0 before it is stored.
             if (var_Output5 < 0)
                 var_Output5 = 0;
@@ -374,9 +374,8 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                         case 602:
                             // The joint branch caps at 5200 per disabled spouse: 10400 when both
                             // flags are "Y", and 5200 when only one is. Amounts at or below the
-                            // cap pass through. A flag that is neither "N" nor "Y" enters this
-                            // branch but adds nothing to the cap.
-                            if (strFilestatus == "joint" && (strPdisabledind != "N" || strSdisabledind != "N"))
+                            // cap pass through. A flag other than "Y" adds nothing to the cap.
+                            if (strFilestatus == "joint" && (strPdisabledind == "Y" || strSdisabledind == "Y"))
                             {
                                 if (strPdisabledind == "Y" && strSdisabledind == "Y" && var_Input1 > 10400)
                                 {
