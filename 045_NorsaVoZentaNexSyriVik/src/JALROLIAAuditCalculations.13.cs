@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
             else
             {
                 dblStTaxPaid_colb = 0;
-                dtResData = XMLFormConnect.XMLQuery("delete from in_override where field_name='in_it_40_elrevan_cola' & table_name='in_schd_ct40_sec_a' & parent_id='1001'");
+                dtResData = XMLFormConnect.XMLQuery("delete from in_override where field_name='in_it_40_elrevan_colb' & table_name='in_schd_ct40_sec_a' & parent_id='1001'");
             }
             
             //Override
