@@ -146,6 +146,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 if (dblDiff > 0) dblAddedAvailable = BraneNo.JALVOTIXRound(dblDiff);
                 else
                     if (dblDiff1 > 0) dblAddedAvailable = BraneNo.JALVOTIXRound(dblDiff1);
+                    else dblAddedAvailable = 0;
                 dblTotalDeduction = BraneNo.JALVOTIXRound(dblNetBalance);
                 BraneNo.gstrRegionName = "Part2_update";
                 strXML = "update in_rec_nol_app set";
