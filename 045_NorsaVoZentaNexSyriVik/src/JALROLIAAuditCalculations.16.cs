@@ -271,16 +271,16 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 in_2210a_min_due_cold = BraneNo.JALVOTIXRound(in_2210a_min_req_pay * 0.25);
 
                 in_2210a_min_tax_cola = BraneNo.JALVOTIXRound(in_2210a_min_due_cola);
-                // This figure is not clamped at zero, unlike columns b to d. A negative shortfall
-                // here can therefore pass into elrevan_prd_colb at line 238 and lower the column b
-                // minimum.
+                // This figure is clamped at zero, like columns b to d, so only a positive shortfall
+                // passes into elrevan_prd_colb and raises the column b minimum.
                 in_2210a_tot_tax_cola = BraneNo.JALVOTIXRound(in_2210a_min_tax_cola - in_2210a_tax_cola);
-                // When the two amounts are equal, neither branch runs, so in_2210a_est_tax_cola
-                // keeps the value read at line 45 or an older one. The same gap exists for columns
-                // b, c and d.
+                if (in_2210a_tot_tax_cola < 0)
+                    in_2210a_tot_tax_cola = 0;
+                // When the two amounts are equal, the second branch runs and sets
+                // in_2210a_est_tax_cola to that shared value. Columns b, c and d do the same.
                 if (in_2210a_tax_cola < in_2210a_min_tax_cola)
                     in_2210a_est_tax_cola = BraneNo.JALVOTIXRound(in_2210a_tax_cola);
-                else if (in_2210a_min_tax_cola < in_2210a_tax_cola)
+                else
                     in_2210a_est_tax_cola = BraneNo.JALVOTIXRound(in_2210a_min_tax_cola);
 
                 // Each later column subtracts the required amounts already settled in earlier
@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 
                 if (in_2210a_tax_colb < in_2210a_min_tax_colb)
                     in_2210a_est_tax_colb = BraneNo.JALVOTIXRound(in_2210a_tax_colb);
-                else if (in_2210a_min_tax_colb < in_2210a_tax_colb)
+                else
                     in_2210a_est_tax_colb = BraneNo.JALVOTIXRound(in_2210a_min_tax_colb);
 
                 in_2210a_elrevan_fpv_colc = BraneNo.JALVOTIXRound(in_2210a_est_tax_cola + in_2210a_est_tax_colb);
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 
                 if (in_2210a_tax_colc < in_2210a_min_tax_colc)
                     in_2210a_est_tax_colc = BraneNo.JALVOTIXRound(in_2210a_tax_colc);
-                else if (in_2210a_min_tax_colc < in_2210a_tax_colc)
+                else
                     in_2210a_est_tax_colc = BraneNo.JALVOTIXRound(in_2210a_min_tax_colc);
 
                 in_2210a_elrevan_fpv_cold = BraneNo.JALVOTIXRound(in_2210a_est_tax_cola + in_2210a_est_tax_colb + in_2210a_est_tax_colc);
@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 
                 if (in_2210a_tax_cold < in_2210a_min_tax_cold)
                     in_2210a_est_tax_cold = BraneNo.JALVOTIXRound(in_2210a_tax_cold);
-                else if (in_2210a_min_tax_cold < in_2210a_tax_cold)
+                else
                     in_2210a_est_tax_cold = BraneNo.JALVOTIXRound(in_2210a_min_tax_cold);
 
                 // Withholding and pass-through credit are treated as paid evenly, one quarter per
