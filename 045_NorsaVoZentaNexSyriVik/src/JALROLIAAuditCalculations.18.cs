@@ -452,13 +452,13 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
         XMLFormConnect.XMLQuery(strQueryClause);
 
         //update them in ind_label_st_ext
-        strQueryClause = "select state from ind_label_state where state='IN'";
+        strQueryClause = "select state from ind_label_st_ext where state='IN'";
         DataTable odt = XMLFormConnect.XMLQuery(strQueryClause);
-        // The label row is checked in ind_label_state, but the payment is written to
-        // ind_label_st_ext with the same state key.
+        // The label row is checked in ind_label_st_ext, and the payment is written to it with
+        // the same state key.
         if (odt.Rows.Count == 0)
         {
-        XMLFormConnect.XMLQuery("insert into ind_label_state where state='IN'");
+        XMLFormConnect.XMLQuery("insert into ind_label_st_ext where state='IN'");
         }
         strQueryClause = "update ind_label_st_ext set";
         strQueryClause = strQueryClause + " state_ext_payment_elrevan='" + dbltot_due9 + "'";
