@@ -99,6 +99,12 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                                     // A new row starts as non-manual and not deleted. It takes the
                                     // list amounts as its starting values.
                                     rsstate = XMLFormConnect.XMLQuery("insert into in_other_state_cdt where in_oth_state_name = '" + strState + "' & state_manualentry_ind = '0' & in_osc_del_ind = '0'");
+                                    rsstate = XMLFormConnect.XMLQuery("select in_other_state_cdtID from in_other_state_cdt where in_oth_state_name = '" + strState + "'");
+                                    dblothstateid = 0;
+                                    if (rsstate.Rows.Count > 0)
+                                    {
+                                        dblothstateid = BraneNo.FormatInt(rsstate.Rows[0]["in_other_state_cdtID"].ToString());
+                                    }
                                     dblstate_manualentry_ind = 0;
                                     dblstatetaxpaid = dblsttaxpaid;
                                     dblstatetaxable = dblsttaxableinc;
