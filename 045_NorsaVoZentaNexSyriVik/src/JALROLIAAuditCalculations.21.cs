@@ -169,12 +169,12 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                         strShareCity = dtK1Form.Rows[j]["f1120_share_city"].ToString().Trim();
                         strShareState = dtK1Form.Rows[j]["f1120_share_state"].ToString().Trim();
                         strShareZip = dtK1Form.Rows[j]["f1120_share_zip"].ToString().Trim();
-                        strentShareForeignIND = dtK1Form.Rows[j]["f1120_foreign_addr_ind"].ToString().Trim();
-                        strentShareForeignAdd = dtK1Form.Rows[j]["f1120_foreign_addr"].ToString().Trim();
-                        strentShareForeignCity = dtK1Form.Rows[j]["f1120_foreign_city"].ToString().Trim();
-                        strentShareForeignState = dtK1Form.Rows[j]["f1120_foreign_state"].ToString().Trim();
-                        strentShareForeignZip = dtK1Form.Rows[j]["f1120_foreign_zip"].ToString().Trim();
-                        strentShareForeignCountry = dtK1Form.Rows[j]["f1120_foreign_country"].ToString().Trim();
+                        strentShareForeignIND = dtK1Form.Rows[j]["f1120_share_frgn_add1_ind"].ToString().Trim();
+                        strentShareForeignAdd = dtK1Form.Rows[j]["f1120_share_frgn_add1"].ToString().Trim();
+                        strentShareForeignCity = dtK1Form.Rows[j]["f1120_share_frgn_city"].ToString().Trim();
+                        strentShareForeignState = dtK1Form.Rows[j]["f1120_share_frgn_state"].ToString().Trim();
+                        strentShareForeignZip = dtK1Form.Rows[j]["f1120_share_frgn_zip"].ToString().Trim();
+                        strentShareForeignCountry = dtK1Form.Rows[j]["f1120_share_frgn_country"].ToString().Trim();
 
                         intK1WhoseIRS = BraneNo.FormatInt(dtK1Form.Rows[j]["whose_k1_1120"].ToString());
 
