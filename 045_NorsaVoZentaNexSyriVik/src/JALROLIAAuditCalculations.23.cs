@@ -113,9 +113,9 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 
                 // The reciprocal figures replace the main-form ones only for a full-year resident
                 // whose in_rnr_ind is 1. Otherwise the main-form values read above are shown.
-                if (partYearRes==0 && dblINRnrInd == 1)
+                if (partYearRes==0 && dblINRnrInd == 1 && dtIN40SR.Rows.Count > 0)
                 {
-                    // Reads Rows[0] without checking the row count, so in_it_40rnr must hold a row
+                    // Reads Rows[0], which the condition above guarantees exists in in_it_40rnr
                     // whenever this branch runs. Primary and spouse amounts are added, e.g. 30000
                     // + 20000 gives Total Income 50000.
                     totalIncome = BraneNo.FormatAmount(dtIN40SR.Rows[0]["in_rnr_pri_inc"].ToString()) + BraneNo.FormatAmount(dtIN40SR.Rows[0]["in_rnr_sp_inc"].ToString());
