@@ -45,8 +45,10 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 
                     XMLFormConnect.LoadFileContentToMemory();
 
-                    // If this query returns no rows, the amounts and RnR keep the values from the
-                    // previous file in the loop.
+                    // If this query returns no rows, the amounts and RnR stay 0 for this file.
+                    dblTotElrevanDue = 0;
+                    dblTotRefund = 0;
+                    RnR = 0;
                     dtCalc = XMLFormConnect.XMLQuery("select in_ln39_amount_due,in_refund,in_rnr_ind from in_it_40");
                     if (dtCalc.Rows.Count > 0)
                     {
