@@ -22,14 +22,14 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
             CreatePDF();
             try
             {
-                // If the template page cannot be opened, the error is only shown in a message box
-                // and the method carries on, so the text below is still written and the form is
-                // still added to the list of produced forms.
+                // If the template page cannot be opened, the error is shown in a message box
+                // and the method stops, so nothing is written and the form is not listed.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("in_sch2_add" + e.Message);
+                return;
             }
             FormatPDFPage();
             BraneNo.gstrRegionName = "IN Property address";
@@ -156,13 +156,14 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
             CreatePDF();
             try
             {
-                // As in the other pages, an open failure is only reported, and the method still
-                // writes values and records the form.
+                // As in the other pages, an open failure is reported and the method stops
+                // without writing values or recording the form.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("in_it40_nol" + e.Message);
+                return;
             }
             FormatPDFPage();
             // Names longer than 47 characters are cut to the first 47 so the text stays inside the
@@ -258,13 +259,14 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
             CreatePDF();
             try
             {
-                // An open failure is reported and ignored; the worksheet is still written and
+                // An open failure is reported and the worksheet is neither written nor
                 // recorded.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("in_it40_nol_cf_wksht" + e.Message);
+                return;
             }
             FormatPDFPage();
 
