@@ -579,9 +579,9 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                     Statementline = Statementline + FormatStmtContent("AMOUNT", 45);
                     mstrcolStmtContent.Add(Statementline);
                     bool txtTotStatement = false;
-                    // This loop starts at 0, so the statement lists every row, including the one
-                    // already printed on the form.
-                    for (i1 = 0; i1 < FEDATTRNOLcount; i1++)
+                    // This loop starts at 1, so the statement lists only the rows not printed on
+                    // the form.
+                    for (i1 = 1; i1 < FEDATTRNOLcount; i1++)
                     {
                         txtTotStatement = true;
                         Statementline = "";
