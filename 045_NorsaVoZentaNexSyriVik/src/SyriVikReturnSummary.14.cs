@@ -154,9 +154,8 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
             try
             {
                 // Page numbers passed to open_pdi_page start at 1, so this is the first template
-                // page. If the call throws, the message is shown and the code goes on to format
-                // and fill a page anyway, so the output page is still produced with the same
-                // coordinates.
+                // page. If the call throws, the message is shown and the form is neither drawn
+                // nor listed.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
@@ -164,6 +163,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 // The page name is prefixed to the exception text so the user can tell which form
                 // failed to load its template.
                 MessageBox.Show("in_2210a" + ex.Message);
+                return;
             }
 
             // Called once per page, after the template page is opened and before any text is
