@@ -274,9 +274,9 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 				{
 					splitspace(strPriCtycode, 108, 433, 14.55);
 				}
-				// The out-of-state value is printed only when the work code is "0" and the work
-				// county is "NotINState". Any other case prints the work code.
-				if (strJobCtycode != "0" || strinjobpcounty != "NotINState")
+				// The out-of-state value is printed only when the work code is "0" (padded to "00"
+				// above) and the work county is "NotINState". Any other case prints the work code.
+				if (strJobCtycode != "00" || strinjobpcounty != "NotINState")
 				{
 					splitspace(strJobCtycode, 237.5, 433, 14.55);
 				}
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 					{
 						splitspace(strSPCtycode, 381.8, 433, 14.5);
 					}
-					if (strSPJobCtycode != "0" || strSjobcounty != "NotINState")
+					if (strSPJobCtycode != "00" || strSjobcounty != "NotINState")
 					{
 						splitspace(strSPJobCtycode, 518.5, 433, 14.55);
 					}
