@@ -184,9 +184,9 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                           + "in_occ_prtb_cdt_code,in_occ_prtb_elrevan_avl,in_occ_prtb_elrevan_claim,in_occ_prtb_cry_frwd "
                           + "from in_occ_cdt_prtb";
             DataTable dtprt = XMLFormConnect.XMLQuery(strqueryprt);
-            // Part B is shown only when the Part A query returned fewer than 8 rows; its own row
-            // count is not checked here.
-            if (dtinschocc.Rows.Count < 8)
+            // Part B is shown whenever its own query returned rows, whatever the Part A row
+            // count.
+            if (dtprt.Rows.Count > 0)
             {
                 for (int i = 0; i < dtprt.Rows.Count; i++)
                 {
