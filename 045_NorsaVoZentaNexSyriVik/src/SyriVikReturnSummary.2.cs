@@ -341,6 +341,8 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
         {
             mstrcolStmtContent = new System.Collections.Specialized.StringCollection();
             mstrcolStStmts = new System.Collections.Specialized.StringCollection();
+            dtStmtRecord.Columns.Add("StmtNo");
+            dtStmtRecord.Columns.Add("StmtData");
             dtStmtRecord.Rows.Clear();
             getsingnatureinfo();
             // The busy flag is cleared only after generation returns normally; an exception leaves
