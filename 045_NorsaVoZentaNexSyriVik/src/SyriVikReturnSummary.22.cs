@@ -57,9 +57,9 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 			}
 			catch (Exception ex)
 			{   // this is where the file lock error occurs
-				// Errors opening the files are shown, and the method then carries on with whatever
-				// handles were set.
+				// Errors opening the files are shown, and the method then stops.
 				MessageBox.Show("CreateStmtPDF" + ex.Message);
+				return;
 			}
 
 			try
@@ -72,6 +72,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 			{   
 				draveLia objErr = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName,ex.Message.ToString());		
 				objErr.ShowDialog();
+				return;
 			}
 
 			try
