@@ -149,16 +149,18 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                     dblininterestamt = FormatAmount(dtres.Rows[0]["in_interest_elrevan"].ToString());
                     dblinfilingfedamdind = FormatInt(dtres.Rows[0]["in_filing_fed_amd_ind"].ToString());
                 }
-                // Deductions are read after the restore, so the original deductions come from the
-                // current file's in_schedule1.
+                // The backup file is loaded again for the deductions, so the original deductions
+                // come from the original return's in_schedule1.
+                XMLConnect.gstrFileName = bakFileName;
+                XMLFormConnect.LoadFileContentToMemory();
                 string strded = "select in_total_deductions from in_schedule1";
                 dtres = XMLFormConnect.XMLQuery(strded);
                 if (dtres.Rows.Count > 0)
                 {
                     dblindedold = FormatAmount(dtres.Rows[0]["in_total_deductions"].ToString().Trim());
                 }
-                // Reloads the current file a second time. The state is unchanged, since the file
-                // name was already restored above.
+                // Reloads the current file a second time, restoring the amended return after the
+                // deductions were read from the backup file.
                 XMLConnect.gstrFileName = strOldFileName;
                 XMLFormConnect.LoadFileContentToMemory();
             }
