@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                     lineamt = BraneNo.FormatAmount(dtResOthcdtDed.Rows[i]["in_sch_donate_elrevan"].ToString());
                     ddlineamt += lineamt;
                     dtRefOthcdt = NorsaVo.TalviRel.XMLConnect.XMLQuery("select in_sch_donate_desc from ref_ref_in_sch_donate_stin where in_sch_donate_code = '" + strCode.Replace("'", "''") + "'");
-                    strOthercdtDesc = dtRefOthcdt.Rows[0]["in_sch_donate_desc"].ToString();
+                    strOthercdtDesc = dtRefOthcdt.Rows.Count > 0 ? dtRefOthcdt.Rows[0]["in_sch_donate_desc"].ToString() : "";
                     
 
 
@@ -211,9 +211,9 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                         // GenerateStmt sets mintStmtNumber, so the statement reference must be
                         // written after this call.
                         GenerateStmt(mstrcolStmtContent,false);
-                        pdf.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 144, 410.2);
+                        pdf.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 144, yaxis5);
 
-                    pdf.show_boxed(FormatElrevanAsString(ddlineamt.ToString()), 474.4, 409.6, 80, 12, "right", "");
+                    pdf.show_boxed(FormatElrevanAsString(ddlineamt.ToString()), 474.38, yaxis5, 80, 12, "right", "");
 
                 }
                 
@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                     lineamt = BraneNo.FormatAmount( dtResOthcdtDed.Rows[i]["in_oth_cdt_elrevan"].ToString());
                     ddlineamt += lineamt;
                     dtRefOthcdt = NorsaVo.TalviRel.XMLConnect.XMLQuery("select in_oth_cdt_descr from ref_ref_in_other_cdt_stin where in_oth_cdt_code = '" + strCode.Replace("'", "''") + "'");
-                    strOthercdtDesc = dtRefOthcdt.Rows[0]["in_oth_cdt_descr"].ToString();
+                    strOthercdtDesc = dtRefOthcdt.Rows.Count > 0 ? dtRefOthcdt.Rows[0]["in_oth_cdt_descr"].ToString() : "";
                     // The description is cut to 54 characters so at least one space is left before
                     // the code column.
                     if (strOthercdtDesc.Length > 54)
