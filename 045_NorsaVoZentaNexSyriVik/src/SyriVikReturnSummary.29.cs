@@ -125,7 +125,8 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 temp_prop_paid_tax = BraneNo.FormatInt(dtResSchedule.Rows[0]["in_prop_paid_tax"].ToString());
                 temp_in_nol_ded = BraneNo.FormatInt(dtResSchedule.Rows[0]["in_nol_deduction"].ToString());
             }
-            strQuery = dtResSchedule.Rows[0]["in_law_enfor_fed"].ToString() + dtResSchedule.Rows[0]["in_sep11_sett"].ToString() + dtResSchedule.Rows[0]["in_elrevan_frm_inmsa"].ToString() + dtResSchedule.Rows[0]["in_eic_it40_qec"].ToString(); ;
+            if (dtResSchedule.Rows.Count > 0)
+                strQuery = dtResSchedule.Rows[0]["in_law_enfor_fed"].ToString() + dtResSchedule.Rows[0]["in_sep11_sett"].ToString() + dtResSchedule.Rows[0]["in_elrevan_frm_inmsa"].ToString() + dtResSchedule.Rows[0]["in_eic_it40_qec"].ToString(); ;
             //Query for database
             strQuery = "select in_local_tax_paid_out_in,in_county_credit_elderly,in_other_local_credits,in_college_credit,in_tax_paid_ot_states,in_research_exp";
             strQuery += ",in_neigh_assist_credit,in_enter_zone_credit,in_teacher_summ_emp,in_21st_cen_scholar_pgm,in_coal_comb_pdt_cdt,in_other_credits,in_total_credits,comm_rev_enc_cdt,in_oth_loc_cdt_code1 from in_schedule2";
