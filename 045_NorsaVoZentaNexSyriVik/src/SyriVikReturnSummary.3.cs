@@ -766,9 +766,9 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 {
                     if (FormsToGenerate == "ALL FORMS")
                     {
-                        // The list entry here reads "IN 2210" and not "IN 2210A", so the 2210A
-                        // form is recorded under the 2210 name.
-                        mstrStFormsList = mstrStFormsList + "IN 2210"+ "#";
+                        // The list entry here reads "IN 2210A", so the 2210A form is recorded
+                        // under its own name.
+                        mstrStFormsList = mstrStFormsList + "IN 2210A"+ "#";
                         inschd2210A();
                     }
                 }
