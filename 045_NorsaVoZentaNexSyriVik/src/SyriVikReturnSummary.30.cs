@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 dblElderLiv = FormatAmount(RSinsccredit.Rows[0]["in_EIC"].ToString());
                 dblLakeRes = FormatAmount(RSinsccredit.Rows[0]["in_lake_res_inc_taxcredit"].ToString());
                 dblCredit = FormatAmount(RSinsccredit.Rows[0]["in_total_credits"].ToString());
-                dblNR = Convert.ToDouble(RSinsccredit.Rows[0]["in_nr_div_prorat"].ToString());
+                dblNR = string.IsNullOrWhiteSpace(RSinsccredit.Rows[0]["in_nr_div_prorat"].ToString()) ? 0 : Convert.ToDouble(RSinsccredit.Rows[0]["in_nr_div_prorat"].ToString());
                 // The value is rounded through decimal so that exact decimal midpoints round away
                 // from zero to 3 places: 0.1235 becomes 0.124 and 0.12345 becomes 0.123.
                 decNR = ((decimal)dblNR);
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                     double dbldonateSum = BraneNo.FormatAmount(dtResOthcdtDed.Rows[cntrdonatenote]["in_sch_donate_elrevan"].ToString());
                     dbldonatetotsum += dbldonateSum;
                     dtRefOthcdt = XMLConnect.XMLQuery("select in_sch_donate_desc from ref_ref_in_sch_donate_stin where in_sch_donate_code = '" + strdonate.Replace("'", "''") + "'");
-                    oth_receiveDescr = dtRefOthcdt.Rows[0]["in_sch_donate_desc"].ToString();
+                    oth_receiveDescr = dtRefOthcdt.Rows.Count > 0 ? dtRefOthcdt.Rows[0]["in_sch_donate_desc"].ToString() : "";
                     oth_receiveDescrstat = "";
                     oth_receiveDescrstat += FormatStmtContent(oth_receiveDescr, 35);
                     oth_receiveDescrstat += FormatStmtContent(strdonate, 15);
@@ -362,10 +362,9 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 if (blndonatecomp)
                 {
                     GenerateStmt(mstrcolStmtContent, false);
-                    // The statement reference and total go to fixed coordinates, not the row
-                    // position used in the in-place branch.
-                    pdf.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 144, 410.2);
-                    pdf.show_boxed(FormatElrevanAsString(dbldonatetotsum.ToString()), 474.4, 409.6, 80, 12, "right", "");
+                    // The statement reference and total go on the first donation line.
+                    pdf.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 144, dblothcdt);
+                    pdf.show_boxed(FormatElrevanAsString(dbldonatetotsum.ToString()), 474.38, dblothcdt, 80, 12, "right", "");
                 }
                 mstrcolStmtContent.Clear();
             }
@@ -586,7 +585,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                     double dblCREDITSumStat = BraneNo.FormatAmount(dtResOthcdtDed.Rows[cntrCREDITnote]["in_oth_cdt_elrevan"].ToString());
                     dblCREDITSum += dblCREDITSumStat;
                     dtRefOthcdt = XMLConnect.XMLQuery("select in_oth_cdt_descr from ref_ref_in_other_cdt_stin where in_oth_cdt_code = '" + strCREDIT.Replace("'", "''") + "'");
-                    oth_receiveDescr = dtRefOthcdt.Rows[0]["in_oth_cdt_descr"].ToString();
+                    oth_receiveDescr = dtRefOthcdt.Rows.Count > 0 ? dtRefOthcdt.Rows[0]["in_oth_cdt_descr"].ToString() : "";
                     // The description is cut to 54 characters so at least one space separates it
                     // from the CODE column in the 55-wide field.
                     if (oth_receiveDescr.Length > 54)
