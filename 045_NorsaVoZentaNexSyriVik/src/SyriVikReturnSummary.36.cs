@@ -228,6 +228,10 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                     if (pageStart == 0)
                     {
                         CreatePDF();
+                        if (mintPDFdoc == -1 || mintPDFpdi == -1)
+                        {
+                            return;
+                        }
                     }
                     else
                     {
@@ -346,6 +350,10 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 mstrOriPDFName += "in_ssa1099.pdf";
                 mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "in_ssa1099.pdf";
                 CreatePDF();
+                if (mintPDFdoc == -1 || mintPDFpdi == -1)
+                {
+                    return;
+                }
                 try
                 {
                     mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
@@ -425,6 +433,10 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 mstrOriPDFName += "in_ssi.pdf";
                 mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "in_ssi.pdf";
                 CreatePDF();
+                if (mintPDFdoc == -1 || mintPDFpdi == -1)
+                {
+                    return;
+                }
                 try
                 {
                     mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
@@ -540,6 +552,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
             catch (Exception ex)
             {
                 MessageBox.Show("CreatePDF" + ex.Message);
+                mintPDFdoc = -1;
             }
         }
         /// <summary>
