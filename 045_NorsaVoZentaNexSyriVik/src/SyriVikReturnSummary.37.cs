@@ -174,8 +174,8 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
         {
             string temp = "";
             ArrayList retArr = new ArrayList();
-            // A single word longer than len makes temp empty, so retVal stays 0 and only the first
-            // character is dropped on each pass.
+            // A single word longer than len is cut at len characters, and the rest of it is kept
+            // for the next pass.
             while (val.Length > len)
             {
                 string[] spaceVal = val.Split(' ');
@@ -187,13 +187,18 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                     {
                         if (temp != "") temp = temp.Trim() + " " + spaceVal[cnt].Trim();
                         else temp = spaceVal[cnt].Trim();
+                        reduceVal += spaceVal[cnt].Length + 1;
                     }
-                    else { retArr.Add(temp); retVal = temp.Length; reduceVal += retVal; break; }
+                    else
+                    {
+                        if (temp.Trim() == "") { temp = spaceVal[cnt].Substring(0, len); reduceVal += len; }
+                        retArr.Add(temp.Trim()); retVal = reduceVal; break;
+                    }
                 }
                 //------------------------------------
                 if (val.Length > val.Length - retVal)
-                    val = val.Substring(retVal + 1);
-                else val = val.Substring(val.Length - retVal);
+                    val = val.Substring(retVal);
+                else val = temp.Trim();
                 //------------------------------------
 
             }
@@ -281,14 +286,15 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
 
                     mobjpdf.set_parameter("license", mstrPDFLicence);
 
-                    // If opening fails, the message is shown and the following calls go ahead on
-                    // the same object.
+                    // If opening fails, the message is shown and no statement is written.
                     docParaVal = mobjpdf.open_file(outFilePath);
                     basefont = mobjpdf.open_pdi(inTemplatePath, "", 0);
+                    if (docParaVal == -1 || basefont == -1) throw new Exception(" could not open the statement files.");
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("CreateStmtPDF" + ex.Message);
+                    return;
                 }
 
                 try
