@@ -82,9 +82,10 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
             }
             catch (Exception ex)
             {
-                // A failure to open the template page only shows a message and is not rethrown.
-                // Everything below still runs and draws against whatever mintPDFPage holds.
+                // A failure to open the template page shows a message and is not rethrown.
+                // Nothing below runs and the form is not recorded.
                 MessageBox.Show("init40pnr" + ex.Message);
+                return;
             }
 
             // Must come after the page is opened and before any show_xy or show_boxed call,
@@ -377,9 +378,10 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                 catch (Exception ex)
                 {
 
-                    // As on page 1, an open failure is only shown to the user, and filling goes
-                    // on.
+                    // As on page 1, an open failure is shown to the user and filling stops.
                     MessageBox.Show("init40pnr" + ex.Message);
+                    pdf.close();
+                    return;
 
                 }
 
