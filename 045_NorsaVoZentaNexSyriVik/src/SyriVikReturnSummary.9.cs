@@ -537,14 +537,14 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
             {
                 pdf.show_boxed(FormatElrevanAsString(dblSecBW2Sp.ToString()), 464.4, 650.85, 90, 12, "right", "");
                 pdf.show_boxed(FormatElrevanAsString(dblSecBIraDedSp.ToString()), 464.4, 626.85, 90, 12, "right", "");
-                if (FormatAmount(dtschdct40secb.Rows[0]["in_schd_ln3_colb"].ToString()) < 0)
+                if (FormatAmount(dblSecBLn3Sp.ToString()) < 0)
                 {
                     strTxSpouseElrevanInIraWags = "(" + Math.Abs(FormatAmount(dblSecBLn3Sp.ToString())) + ")";
                     pdf.show_boxed(strTxSpouseElrevanInIraWags, 464.4, 602.85, 90, 12, "right", "");
                 }
                 else
                 {
-                    pdf.show_boxed(FormatElrevanAsString(dtschdct40secb.Rows[0]["in_schd_ln3_colb"].ToString()), 464.4, 602.85, 90, 12, "right", "");
+                    pdf.show_boxed(FormatElrevanAsString(dblSecBLn3Sp.ToString()), 464.4, 602.85, 90, 12, "right", "");
                 }
                 pdf.show_boxed(FormatElrevanAsString(dblSecBExemptSp.ToString()), 464.4, 578.85, 90, 12, "right", "");
                 if (FormatAmount(dblSecBLn5Sp.ToString()) < 0)
