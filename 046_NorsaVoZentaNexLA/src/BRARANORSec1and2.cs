@@ -79,10 +79,10 @@ namespace NorsaVo.ZentaNex.LA
                 cboLaPmtDayQ1.Items.Add(i.ToString("0#")); cboLaPmtDayQ2.Items.Add(i.ToString("0#")); cboLaPmtDayQ3.Items.Add(i.ToString("0#")); cboLaPmtDayQ4.Items.Add(i.ToString("0#"));
             }
             cboLaPmtYearQ1.Items.Add(""); cboLaPmtYearQ2.Items.Add(""); cboLaPmtYearQ3.Items.Add(""); cboLaPmtYearQ4.Items.Add("");
-            // The year lists offer only the two years after the tax year. For example, with
-            // TaxYear 2020 they hold 2021 and 2022. A stored year outside that pair has no
+            // The year lists offer the tax year and the two years after it. For example, with
+            // TaxYear 2020 they hold 2020, 2021 and 2022. A stored year outside that range has no
             // matching item.
-            for (int i = BraneNo.TaxYear + 1; i <= BraneNo.TaxYear + 2; i++)
+            for (int i = BraneNo.TaxYear; i <= BraneNo.TaxYear + 2; i++)
             {
                 cboLaPmtYearQ1.Items.Add(i); cboLaPmtYearQ2.Items.Add(i); cboLaPmtYearQ3.Items.Add(i); cboLaPmtYearQ4.Items.Add(i);
             }
@@ -381,6 +381,7 @@ namespace NorsaVo.ZentaNex.LA
                 }
                 if (cboLaPmtDayQ2.Text.Trim() != "" || cboLaPmtMonQ2.Text.Trim() != "" || cboLaPmtYearQ2.Text.Trim() != "")
                 {
+                    intTmpDay = 0; intTmpMon = 0; intTmpYr = 0;
                     if (cboLaPmtDayQ2.SelectedIndex > 0)
                         intTmpDay = BraneNo.FormatInt(cboLaPmtDayQ2.Value.ToString());
                     if (cboLaPmtMonQ2.SelectedIndex > 0)
@@ -445,6 +446,7 @@ namespace NorsaVo.ZentaNex.LA
                 }
                 if (cboLaPmtDayQ3.Text.Trim() != "" || cboLaPmtMonQ3.Text.Trim() != "" || cboLaPmtYearQ3.Text.Trim() != "")
                 {
+                    intTmpDay = 0; intTmpMon = 0; intTmpYr = 0;
                     if (cboLaPmtDayQ3.SelectedIndex > 0)
                         intTmpDay = BraneNo.FormatInt(cboLaPmtDayQ3.Value.ToString());
                     if (cboLaPmtMonQ3.SelectedIndex > 0)
@@ -509,6 +511,7 @@ namespace NorsaVo.ZentaNex.LA
                 }
                 if (cboLaPmtDayQ4.Text.Trim() != "" || cboLaPmtMonQ4.Text.Trim() != "" || cboLaPmtYearQ4.Text.Trim() != "")
                 {
+                    intTmpDay = 0; intTmpMon = 0; intTmpYr = 0;
                     if (cboLaPmtDayQ4.SelectedIndex > 0)
                         intTmpDay = BraneNo.FormatInt(cboLaPmtDayQ4.Value.ToString());
                     if (cboLaPmtMonQ4.SelectedIndex > 0)
