@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.LA
                     cboLAExtBankDay.Items.Add(j.ToString("0#"));
                 }
                 cboLAExtBankYear.Items.Add("");
-                cboLAExtBankYear.Items.Add(BraneNo.TaxYear + 1);
+                cboLAExtBankYear.Items.Add((BraneNo.TaxYear + 1).ToString());
             }
 
             // intLaNoOfDayLate keeps its initial 0 in this class, so the saved data is loaded on
@@ -185,8 +185,8 @@ namespace NorsaVo.ZentaNex.LA
         /// </summary>
         private void cmdOLTSTSaveandContinue_Click(object sender, EventArgs e)
         {
-            // Navigation happens only when validation passed. blnErrFlag is reset and set by
-            // ValidateInputs.
+            // Navigation happens only when validation and the save passed. blnErrFlag is reset
+            // and set by ValidateInputs, and set by a failed save.
             VerifyAndSaveCustomerInfo();
             if (blnErrFlag == false)
             {
@@ -308,10 +308,10 @@ namespace NorsaVo.ZentaNex.LA
 
                     strUpdateQuery = "update ind_label_st_ext set ";
                     strUpdateQuery = strUpdateQuery + "state_ext_payment_elrevan='" + NorsaVo.TalviRel.BraneNo.FormatAmount(txtLa2868ExtAmountPay.JALVOTIXText) + "'";
-                    // The e-file and paper-file flags are opposite values taken from the bank
-                    // choice. This matches the on-screen note that an extension without bank
+                    // The e-file and paper-file flags are opposite values taken from the saved
+                    // bank details. This matches the on-screen note that an extension without bank
                     // details must be paper filed.
-                    if (rdoLAExtBankInfo.Value.ToString() == "1")
+                    if (rdoLAExtBankInfo.Value.ToString() == "1" && rdoLAExtAccType.CheckedIndex != -1)
                     {
                         strUpdateQuery += ",state_ext_efile_ind='1'";
                         strUpdateQuery += ",state_ext_paper_file_ind='0'";
@@ -355,6 +355,7 @@ namespace NorsaVo.ZentaNex.LA
                 }
                 catch (Exception excp)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, excp.Message.ToString());
                 }
             }
@@ -548,14 +549,12 @@ namespace NorsaVo.ZentaNex.LA
 
                         }
                     }
-                    // Convert.ToInt32 reads the raw combo text, not the selected item. These
+                    // The raw combo text is parsed, not the selected item. These
                     // combos use DropDown style, so typed text reaches this point.
-                    if (cboLAExtBankMon.Text != "" && cboLAExtBankDay.Text != "" && cboLAExtBankYear.Text != "")
+                    int payYear, payMonth, payDay;
+                    if (int.TryParse(cboLAExtBankYear.Text, out payYear) && int.TryParse(cboLAExtBankMon.Text, out payMonth) && int.TryParse(cboLAExtBankDay.Text, out payDay))
                     {
                         int intDateDiff = 0, intNumberofDays = 0;
-                        int payYear = System.Convert.ToInt32(cboLAExtBankYear.Text);
-                        int payMonth = System.Convert.ToInt32(cboLAExtBankMon.Text);
-                        int payDay = System.Convert.ToInt32(cboLAExtBankDay.Text);
                         int intTodDate = BraneNo.FormatInt(System.DateTime.Now.Day.ToString());
                         int intTodMon = BraneNo.FormatInt(System.DateTime.Now.Month.ToString());
                         int intTodyear = BraneNo.FormatInt(System.DateTime.Now.Year.ToString());
