@@ -118,9 +118,11 @@ namespace NorsaVo.ZentaNex.LA
                     XMLFormConnect.StoreMemoryContentToFile();
                     strAmdBakFileName = XMLConnect.gstrFileName;
                     // From here until line 127 every XMLQuery reads the backup file named in
-                    // bak_qt_fname, not the current return; anything that throws in between leaves
-                    // the wrong file loaded, because the catch below does not switch back.
+                    // bak_qt_fname, not the current return; the finally block below switches back
+                    // even when something in between throws.
                     XMLConnect.gstrFileName = strQT540PdfFileName;
+                    try
+                    {
                     XMLFormConnect.LoadFileContentToMemory();
                     // Same column list as the query above, but against the backup file, so these
                     // values fill the Original column.
@@ -136,6 +138,7 @@ namespace NorsaVo.ZentaNex.LA
                         // query but not added here. Example: 5 + 10 + 0 + 2.4 + 3 becomes 5 + 10 +
                         // 0 + 2 + 3 = 20 after rounding each term.
                         mTotcontribs = mLa_wildlife_cont + mLa_cancer_cont + mLa_animal_welfare_fnd + mLa_housing_trust_fnd + mLa_start;
+                        lblContribOld.Text = "$ " + mTotcontribs.ToString();
                         lblAdjGrossIncPriOld.Text = "$ " + dtResData.Rows[0]["la_fed_adj_gross_inc"].ToString();
                         lblTaxableIncPriOld.Text = "$ " + dtResData.Rows[0]["la_taxable_income"].ToString();
                         lblTaxOld.Text = "$ " + dtResData.Rows[0]["la_income_tax"].ToString();
@@ -146,10 +149,14 @@ namespace NorsaVo.ZentaNex.LA
                         lblRefundOld.Text = "$ " + dtResData.Rows[0]["la_overpayment"].ToString();
                         lblOweOld.Text = "$ " + dtResData.Rows[0]["la_owe"].ToString();
                     }
+                    }
+                    finally
+                    {
                     // Restores the file name saved at line 105 and reloads it, so later screens
                     // and the save on this screen work on the amended return again.
                     XMLConnect.gstrFileName = strAmdBakFileName;
                     XMLFormConnect.LoadFileContentToMemory();
+                    }
                 }
                 else
                 {
@@ -319,7 +326,7 @@ namespace NorsaVo.ZentaNex.LA
             // Help numbers come from the active control's Tag, or its parent's Tag when the
             // control has no Name; several numbers may be joined with '#', and each part becomes
             // one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpNos = Convert.ToString(this.ActiveControl.Tag).Trim();
