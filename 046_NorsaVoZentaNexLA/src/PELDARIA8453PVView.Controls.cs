@@ -150,13 +150,13 @@ namespace NorsaVo.ZentaNex.LA
                      objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                      objPdfProcess.StartInfo.Arguments = "Acrobat";
                      objPdfProcess.StartInfo.CreateNoWindow = false;
-                     objPdfProcess.Start();
+                     bool blnStarted = objPdfProcess.Start();
 
-                     // HasExited is checked right after Start, so the process is disposed only if
-                     // it has already ended by then.
-                     if (objPdfProcess.HasExited == true)
+                     // HasExited is checked right after Start, so the process is closed only if
+                     // a process was started and it has already ended by then.
+                     if (blnStarted && objPdfProcess.HasExited == true)
                      {
-                        objPdfProcess.Dispose();
+                        objPdfProcess.Close();
                      }
                 }
                 
