@@ -170,6 +170,7 @@ namespace NorsaVo.ZentaNex.LA
                     else if (strSplit[0].Trim().ToUpper() == "AMD REASON")
                     {
                         llblLAAmdExplanation.Tag = strSplit[1];
+                        llblLAAmdExplanation.Visible = true;
                     }
                 }
 
@@ -531,10 +532,10 @@ namespace NorsaVo.ZentaNex.LA
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
+                bool blnStarted = objPdfProcess.Start();
                 // Disposes the process object only when the started program has already exited.
                 // The same Process instance is reused by later clicks.
-                if (objPdfProcess.HasExited)
+                if (blnStarted && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
