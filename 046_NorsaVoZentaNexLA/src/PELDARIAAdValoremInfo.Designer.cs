@@ -213,6 +213,7 @@ namespace NorsaVo.ZentaNex.LA
                 catch (Exception exec)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exec.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
