@@ -190,6 +190,7 @@ namespace NorsaVo.ZentaNex.LA
                 }
                 catch (System.Exception excep)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, System.Convert.ToString(excep.Message));
                 }
             }
@@ -198,8 +199,8 @@ namespace NorsaVo.ZentaNex.LA
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            // blnErrFlag reflects validation only. If the save throws, the exception is logged and
-            // the screen still returns to the list.
+            // blnErrFlag is set by validation or by a failed save. If the save throws, the
+            // exception is logged and the screen stays open.
             if (blnErrFlag == false)
             {
                 PELDARIAAddRefCrds objAddRefCrds = new PELDARIAAddRefCrds();
