@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.LA
                 if (rdoLaCareProvInd.CheckedIndex == 1)
                 {
 
-                    if (Convert.ToDouble(txtLaCareprovEarnInc.JALVOTIXText) > amount_provider)
+                    if ((txtLaCareprovEarnInc.JALVOTIXText.Trim() == "" ? 0 : Convert.ToDouble(txtLaCareprovEarnInc.JALVOTIXText)) > amount_provider)
                     {
                         olttbErrMsg.Rows.Add("Louisiana expenses cannot be greater than " + amount_provider, "C");
                         errprovSTLA.SetError(txtLaCareprovEarnInc, olttbErrMsg.Rows[olttbErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.LA
             }
             catch (Exception error)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, error.Message.ToString());
             }
 
