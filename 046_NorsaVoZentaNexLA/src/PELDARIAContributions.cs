@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.LA
             // Cleared on every call, so a check that now passes removes an earlier error before
             // the error label is updated.
             blnErrFlag = false;
-            if (mdblRefundElrevan >= 0)
+            if (mdblOweElrevan <= 0)
             {
                 // Adds the 18 refund-side boxes, each rounded to whole dollars by FormatAmount.
                 // The three additional-donation boxes are left out because they add to the amount
@@ -345,8 +345,8 @@ namespace NorsaVo.ZentaNex.LA
             else
             {
                 // Balance due is the amount owed plus the three additional donations. For example,
-                // 300 owed plus 25, 10 and 5 gives 340. This branch runs only when the refund is
-                // negative.
+                // 300 owed plus 25, 10 and 5 gives 340. This branch runs only when an amount is
+                // owed.
                 mdblBalanceDue = mdblOweElrevan + FormatAmount(txtAddMilitaryFnd.JALVOTIXText.ToString()) + FormatAmount(txtLaAddCoastalRestFund.JALVOTIXText.ToString()) + FormatAmount(txtLaAdDonFdBkAss.JALVOTIXText.ToString());
             }
         }
@@ -401,6 +401,7 @@ namespace NorsaVo.ZentaNex.LA
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
