@@ -21,6 +21,7 @@ namespace NorsaVo.ZentaNex.LA
             this.ApplyTheme();
             gstrAction = strAction;
             gdecSCCdtRecID = decSCCdtID;
+            mstrRecordID = decSCCdtID;
 
             #region "ContextMenu"
             #region Context Menu handling for this control
@@ -257,6 +258,7 @@ namespace NorsaVo.ZentaNex.LA
                 }
                 catch (Exception err)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
                 }
             }
