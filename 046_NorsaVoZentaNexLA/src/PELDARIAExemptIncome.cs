@@ -437,6 +437,7 @@ namespace NorsaVo.ZentaNex.LA
                 }
                 catch (Exception exc) 
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
