@@ -259,8 +259,15 @@ namespace NorsaVo.ZentaNex.LA
 					XMLConnect.XMLQuery("delete from la_insu_assmt where la_insu_assmtID='"+(strcolRecIDtoDel[jIndex] ?? "").Replace("'","''")+ "'");
 				}
 				// After any deletion the stored property-assessment amount on the main return is
-				// reset to zero rather than recomputed from the remaining rows.
-				XMLConnect.XMLQuery("update la_540 set la_prop_assmnt_elrevan = '0'");
+				// recomputed from the remaining rows.
+				DataTable dtRemain=XMLConnect.XMLQuery("select la_insu_assmt_elrevan from la_insu_assmt");
+				decimal decTotal=0;
+				for(int kIndex=0; kIndex < dtRemain.Rows.Count; kIndex++)
+				{
+					decimal decAmt;
+					if(decimal.TryParse(dtRemain.Rows[kIndex]["la_insu_assmt_elrevan"].ToString(),out decAmt)) decTotal+=decAmt;
+				}
+				XMLConnect.XMLQuery("update la_540 set la_prop_assmnt_elrevan = '"+decTotal.ToString()+"'");
 				CalculateRefundMeter();
 				fnShowSummary();
 			}
