@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.LA
             this.txtLDREnty.JALVOTIXShowAsLabel = false;
             this.txtLDREnty.JALVOTIXText = "";
             this.txtLDREnty.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtLDREnty.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Money;
+            this.txtLDREnty.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
             this.txtLDREnty.JALVOTIXUpperCase = true;
             this.txtLDREnty.Size = new System.Drawing.Size(239, 18);
             this.txtLDREnty.TabIndex = 7;
