@@ -165,6 +165,7 @@ namespace NorsaVo.ZentaNex.LA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -378,7 +379,7 @@ namespace NorsaVo.ZentaNex.LA
         {
             // VerifyAndSaveCustomerInfo sets blnErrFlag through ValidateInputs, so the check that
             // follows sees the result of this save's validation. An exception during the save
-            // itself is logged but does not set the flag, so the screen still moves to the list.
+            // itself is logged and sets the flag, so the screen stays open.
             VerifyAndSaveCustomerInfo();
             if (blnErrFlag == false)
             {
