@@ -165,6 +165,9 @@ namespace NorsaVo.ZentaNex.LA
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            VerifyAndSaveCustomerInfo();
+            if (blnErrFlag)
+                return;
             // A state filing indicator of 0 goes straight to the other-tax-credit page. Any other
             // value goes first to the additional nonrefundable credits page. Both replace this
             // page at the same 601x452 size.
