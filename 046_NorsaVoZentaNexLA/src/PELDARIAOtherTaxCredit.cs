@@ -159,9 +159,9 @@ namespace NorsaVo.ZentaNex.LA
 
             if (strAction == "EDIT")
             {
-                // The ID passed to the editor comes from FocusedItem, not SelectedItems. The
+                // The ID passed to the editor comes from the selected item. The
                 // callers only check that exactly one item is selected.
-                var Newscreen = new PELDARIAOtherTaxInfo("EDIT", Convert.ToDecimal(lvwCreditSummary.FocusedItem.SubItems[1].Text));
+                var Newscreen = new PELDARIAOtherTaxInfo("EDIT", Convert.ToDecimal(lvwCreditSummary.SelectedItems[0].SubItems[1].Text));
                 Newscreen.Location = new System.Drawing.Point(0, 1);
                 Newscreen.Size = new System.Drawing.Size(601, 452);
                 Parent.Controls.Add(Newscreen);
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.LA
             string tag = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag. A Tag
             // with several topics separated by '#' turns into one row per topic.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     tag = System.Convert.ToString(ActiveControl.Tag).Trim();
