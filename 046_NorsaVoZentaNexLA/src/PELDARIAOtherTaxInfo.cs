@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.LA
                 catch (Exception excErr)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excErr.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -245,7 +246,7 @@ namespace NorsaVo.ZentaNex.LA
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag here is the value left by ValidateInputs inside
+            // blnErrFlag here is the value left by ValidateInputs, or by a failed save, inside
             // VerifyAndSaveCustomerInfo.
             if (blnErrFlag == false)
             {
