@@ -79,8 +79,8 @@ namespace NorsaVo.ZentaNex.LA
                     string strFEINVal = dtResData.Rows[0]["la_partner_fein"].ToString();
                     if (strFEINVal.Length > 0)
                     {
-                        txtFEIN.JALVOTIXText = strFEINVal.Substring(0, 2); //FEIN starts with a 2 digit total such as 72
-                        txtFEINExt.JALVOTIXText = strFEINVal.Substring(2, 7);  //The remainder is the extenstion, such as 1234567
+                        txtFEIN.JALVOTIXText = strFEINVal.Substring(0, Math.Min(2, strFEINVal.Length)); //FEIN starts with a 2 digit total such as 72
+                        txtFEINExt.JALVOTIXText = strFEINVal.Length > 2 ? strFEINVal.Substring(2, Math.Min(7, strFEINVal.Length - 2)) : "";  //The remainder is the extenstion, such as 1234567
                     }
 
                 }
@@ -329,6 +329,7 @@ namespace NorsaVo.ZentaNex.LA
             }
             catch (Exception JALVOTIXExp)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, JALVOTIXExp.Message.ToString());
             }
         }
