@@ -79,8 +79,8 @@ namespace NorsaVo.ZentaNex.LA
             UserControl oUserControl = null;
             strPrograms = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "LA");
             // The previous screen's name is read from strPrograms[1]; element 0 is not used, so
-            // navigation assumes history returns at least two entries.
-            if (strPrograms.Length > 0 && BraneNo.gblnIsStateTabChangedOnBack == false)
+            // navigation needs history to return at least two entries.
+            if (strPrograms.Length > 1 && BraneNo.gblnIsStateTabChangedOnBack == false)
             {
                 oUserControl = PELDARIAFlowNavigation.getEqualPageObject(strPrograms[1]) as UserControl;
                 oUserControl.Dock = DockStyle.Top;
