@@ -263,7 +263,8 @@ namespace NorsaVo.ZentaNex.LA
                     }
                 }
                 
-                DataTable chk = XMLConnect.XMLQuery("select first_name,last_name,middle_initial from customer where relation='D' and dep_dependent='1' and ssn ='" + cboSSN.Text.Trim() + "'");
+                string strSSN = cboSSN.Value != null ? cboSSN.Value.ToString().Trim() : cboSSN.Text.Trim();
+                DataTable chk = XMLConnect.XMLQuery("select first_name,last_name,middle_initial from customer where relation='D' and dep_dependent='1' and ssn ='" + strSSN + "'");
                 if (chk.Rows.Count > 0)
                 {
                     firstName= chk.Rows[0]["first_name"].ToString()+ " "+ chk.Rows[0]["middle_initial"].ToString();
@@ -285,7 +286,7 @@ namespace NorsaVo.ZentaNex.LA
                 gstrSQLQuery = "update LA_Qualified_Child set ";
                 gstrSQLQuery += "la_qualified_person_FirstName='" + firstName.Trim() + "'";
                 gstrSQLQuery += ",la_qualified_person_LastName='" + lastName + "'";
-                gstrSQLQuery += ",la_qualified_person_SSN='" + cboSSN.Text.Trim() + "'";
+                gstrSQLQuery += ",la_qualified_person_SSN='" + strSSN + "'";
                 if (strFilingStatus =="1")
                 {
                     gstrSQLQuery += ",la_qual_dep_ind='" + rdoLaQualDepInd.Value+ "'";
