@@ -720,6 +720,12 @@ namespace NorsaVo.ZentaNex.LA
                     blnErrFlag = true;
                 }
                 /*********End of Account number validations***/
+                errprovSTLA.SetError(rdoAccountType, "");
+                if (rdoAccountType.CheckedIndex == -1)
+                {
+                    errprovSTLA.SetError(rdoAccountType, "Account Type should be selected");
+                    blnErrFlag = true;
+                }
                 /*****Begin Account number match down*****/
                 txtAccountNumberRetype.JALVOTIXErrorFlag = 0;
                 errprovSTLA.SetError(txtAccountNumberRetype, "");
