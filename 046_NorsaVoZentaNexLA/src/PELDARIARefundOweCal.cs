@@ -127,7 +127,8 @@ namespace NorsaVo.ZentaNex.LA
                     // The extra military fund goes to balance due only when the donations exactly
                     // use up the refund. Otherwise they are subtracted from the refund and the
                     // extra military fund is left out of the balance.
-                    if (mdblAddMilitaryFnd > 0 && mdblTotContbTemp == mdblRefundElrevan)
+                    bool blnAddMilitaryToBalance = mdblAddMilitaryFnd > 0 && mdblTotContbTemp == mdblRefundElrevan;
+                    if (blnAddMilitaryToBalance)
                     {
                         mdblBalanceDue= NorsaVo.TalviRel.BraneNo.JALVOTIXRound(mdblBalanceDue) + NorsaVo.TalviRel.BraneNo.JALVOTIXRound(mdblAddMilitaryFnd);
                         mdblBalanceDue = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(mdblBalanceDue);
@@ -150,7 +151,7 @@ namespace NorsaVo.ZentaNex.LA
                     StrQueryClause = StrQueryClause + ",la_start='" + mdblStart.ToString() + "'";
                     // This test must match the one above, since the refund is zeroed here only on
                     // the branch that moved the extra military fund to balance due.
-                    if (mdblAddMilitaryFnd > 0 && mdblTotContbTemp == mdblRefundElrevan)
+                    if (blnAddMilitaryToBalance)
                     {
                         mdblRefundElrevan = 0;
                         StrQueryClause = StrQueryClause + ",la_balance_due='" + mdblBalanceDue.ToString() + "'";
