@@ -407,6 +407,7 @@ namespace NorsaVo.ZentaNex.LA
                 StrQueryClause += "la_wildlife_cont= '0'";
                 StrQueryClause += ", la_cancer_cont= '0'";
                 StrQueryClause += ", la_animal_welfare_fnd= '0'";
+                StrQueryClause += ", la_housing_trust_fnd= '0'";
                 StrQueryClause += ", la_primary_health_fund = '0'";
                 StrQueryClause += ", la_military_fund = '0'";
                 StrQueryClause += ", la_chap_nat_scle_fund = '0'";
