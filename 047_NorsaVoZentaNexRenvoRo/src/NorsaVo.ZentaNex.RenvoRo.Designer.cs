@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.txtNyCt661attEmpSsn.EditAs =
                 Infragistics.Win.UltraWinMaskedEdit
                     .EditAsType.TaggedText;
-            this.txtNyCt661attEmpSsn.InputMask = "##-#######";
+            this.txtNyCt661attEmpSsn.InputMask = "###-##-####";
             this.txtNyCt661attEmpSsn.Location = new Point(403, 139);
             this.txtNyCt661attEmpSsn.Margin = new Padding(0);
             appearance2.BorderColor =
