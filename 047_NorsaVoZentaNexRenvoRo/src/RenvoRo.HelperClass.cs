@@ -60,6 +60,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 				{
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
+					this.blnErrFlag = true;
 					base.Dispose();
 				}
 			}
