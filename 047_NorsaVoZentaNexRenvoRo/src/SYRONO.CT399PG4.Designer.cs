@@ -377,10 +377,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             // reset all to modified false and bg to white 
+            string strDeprePostProp = txtNyDeprePostProp.Text;
             txtNyDeprePostProp.Appearance.BackColor = Color.White;
             txtNyDeprePostProp.Text = txtNyDeprePostProp.NullText;
             frmSYRONOGenCT399PG4 obj = new frmSYRONOGenCT399PG4("Add", "0");
             obj.ShowDialog();
+            txtNyDeprePostProp.Text = strDeprePostProp;
             ReloadSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {
