@@ -527,10 +527,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
             btnSave.TabIndex = txtNyCt184FrgnGramt.TabIndex + 1;
             btnSave.Click += new EventHandler(cmdSave_Click);
 
-            // The allocation handler is attached after loading, so it does not run for the loaded
-            // value; the enabled state of the two field groups comes from the designer until the
-            // choice is changed.
+            // The allocation handler is attached after loading, so it is run once here to set the
+            // enabled state of the two field groups from the loaded choice.
             this.rdoNyCt184AlocmtdInd.ValueChanged += new EventHandler(rdoNyCt184AlocmtdInd_ValueChanged);
+            rdoNyCt184AlocmtdInd_ValueChanged(rdoNyCt184AlocmtdInd, EventArgs.Empty);
 
             foreach (System.Windows.Forms.Control sacct in gbxState.Controls)
             {
