@@ -98,8 +98,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 strQueryClause += ",ny_ct184_extpy_mon,ny_ct184_extpy_day,ny_ct184_extpy_yr,ny_ct184_extpy_elrevan,ny_ct184_pryr_ovrpy,ny_ct184_ovrpy_mon,ny_ct184_ovrpy_day,ny_ct184_ovrpy_yr,ny_ct184_convict_ind,ny_ct184_tot_tax_cdts";
                 strQueryClause += " from ny_ct184";
                 dtResData = XMLFormConnect.XMLQuery(strQueryClause);
-                // With no saved row every field keeps its current value, so a reset after delete
-                // leaves the old text on screen.
+                // With no saved row every field is cleared, so a reset after delete shows an
+                // empty form.
                 if (dtResData.Rows.Count > 0)
                 {
                     txtNyCt184GrsRecpt.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ny_ct184_grs_recpt"].ToString());
@@ -149,6 +149,50 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     cboNyCt184OvrpyYr.Value = dtResData.Rows[0]["ny_ct184_ovrpy_yr"].ToString();
                     rdoNyCt184ConvictInd.Value = dtResData.Rows[0]["ny_ct184_convict_ind"].ToString();
                     txtNyCt184TotTaxCdts.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ny_ct184_tot_tax_cdts"].ToString());
+                }
+                else
+                {
+                    txtNyCt184GrsRecpt.Text = "";
+                    txtNyCt184TruckGrs.Text = "";
+                    txtNyCt184MsgGrs.Text = "";
+                    txtNyCt184CablOpr.Text = "";
+                    txtNyCt184WaterTrs.Text = "";
+                    txtNyCt184RailrdTrs.Text = "";
+                    txtNyCt184RntincSt.Text = "";
+                    txtNyCt184IntdivSt.Text = "";
+                    txtNyCt184CapgnPrp.Text = "";
+                    txtNyCt184CapgnSec.Text = "";
+                    txtNyCt184GrsOth.Text = "";
+                    txtnyCt184CorpName.Text = "";
+                    txtNyCt184CapStock.Text = "";
+                    txtNyCt184TotDiv.Text = "";
+                    txtNyCt184ExcsDiv.Text = "";
+                    cboNyCt184Instl1Mon.Value = "";
+                    cboNyCt184Instl1Day.Value = "";
+                    cboNyCt184Instl1Yr.Value = "";
+                    txtNyCt184Instl1Elrevan.Text = "";
+                    cboNyCt184Instl2Mon.Value = "";
+                    cboNyCt184Instl2Day.Value = "";
+                    cboNyCt184Instl2Yr.Value = "";
+                    txtNyCt184Instl2Elrevan.Text = "";
+                    cboNyCt184Instl3Mon.Value = "";
+                    cboNyCt184Instl3Day.Value = "";
+                    cboNyCt184Instl3Yr.Value = "";
+                    txtNyCt184Instl3Elrevan.Text = "";
+                    cboNyCt184Instl4Mon.Value = "";
+                    cboNyCt184Instl4Day.Value = "";
+                    cboNyCt184Instl4Yr.Value = "";
+                    txtNyCt184Instl4Elrevan.Text = "";
+                    cboNyCt184ExtpyMon.Value = "";
+                    cboNyCt184ExtpyDay.Value = "";
+                    cbonyCt184ExtpyYr.Value = "";
+                    txtNyCt184ExtpyElrevan.Text = "";
+                    txtNyCt184PryrOvrpy.Text = "";
+                    cboNyCt184OvrpyMon.Value = "";
+                    cboNyCt184OvrpyDay.Value = "";
+                    cboNyCt184OvrpyYr.Value = "";
+                    rdoNyCt184ConvictInd.Value = "";
+                    txtNyCt184TotTaxCdts.Text = "";
                 }
             }
             catch (Exception exc)
