@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                     strQueryClause = strQueryClause + ",ny_ct60_address='" + BraneNo.FixText(txtNyCt60Address.Text) + "'";
                     strQueryClause = strQueryClause + ",ny_ct60_city='" + BraneNo.FixText(txtNyCt60City.Text) + "'";
-                    strQueryClause = strQueryClause + ",ny_ct60_state='" + BraneNo.FixText(cboNyCt60State.SelectedItem.ToString()) + "'";
+                    strQueryClause = strQueryClause + ",ny_ct60_state='" + BraneNo.FixText(Convert.ToString(cboNyCt60State.SelectedItem)) + "'";
                     strQueryClause = strQueryClause + ",ny_ct60_zip='" + BraneNo.FixText(txtNyCt60Zip.Text) + "'";
                     strQueryClause = strQueryClause + ",ny_ct60_zipext='" + BraneNo.FixText(txtNyCt60Zipext.Text) + "'";
 
@@ -828,6 +828,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             cboNyCt60EffMonth.SelectedIndex = -1;
             cboNyCt60EffDay.SelectedIndex = -1;
             cboNyCt60EffYear.SelectedIndex = -1;
+            chkNyCt60EleIncInd.Checked = false;
             ResetAllErrProMsgs();
         }
         /// <summary>
