@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             obj.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
-                XMLFormConnect.XMLQuery("delete from ny_ct60qsss_tax");
+                XMLFormConnect.XMLQuery("delete from ny_ct60qsss_tax where ny_ct60_tag_val='CT60QSSSP3'");
                 XMLFormConnect.XMLQuery("delete from ny_ct60qsss_dis");
                 XMLFormConnect.XMLQuery("update ny_ct60 set " +
                     ("ny_60_inc_gai_ind='0'") +
