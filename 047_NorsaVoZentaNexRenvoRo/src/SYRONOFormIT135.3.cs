@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     // Seller ZIP is optional. It is matched against the state only when it has
                     // been entered, and its format is not checked here.
                     if ((txtSellerZip.Text != "") &&
-                        (BraneNo.IsValidZip(cboSellerState.Value.ToString(), txtSellerZip.Text) == 0))
+                        (BraneNo.IsValidZip(Convert.ToString(cboSellerState.Value), txtSellerZip.Text) == 0))
                     {
                         dtstErrorInfo.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                         errproSTNY.SetError(cboSellerState, dtstErrorInfo.Rows[(dtstErrorInfo.Rows.Count - 1)]["ErrMessage"].ToString());
@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     }
 
                     if ((txtDeliveryZip.Text != "") &&
-                        (BraneNo.IsValidZip(cboDeliveryState.Value.ToString(), txtDeliveryZip.Text) == 0))
+                        (BraneNo.IsValidZip(Convert.ToString(cboDeliveryState.Value), txtDeliveryZip.Text) == 0))
                     {
                         dtstErrorInfo.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                         errproSTNY.SetError(txtDeliveryZip, dtstErrorInfo.Rows[(dtstErrorInfo.Rows.Count - 1)]["ErrMessage"].ToString());
@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                         // Unlike seller and delivery, there is no empty-ZIP guard here, so an
                         // empty use ZIP also fails the state match and adds a second message.
-                        if ((BraneNo.IsValidZip(cboUseState.Value.ToString(), txtUseZip.Text) == 0))
+                        if ((BraneNo.IsValidZip(Convert.ToString(cboUseState.Value), txtUseZip.Text) == 0))
                         {
                             dtstErrorInfo.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                             errproSTNY.SetError(txtUseZip, dtstErrorInfo.Rows[(dtstErrorInfo.Rows.Count - 1)]["ErrMessage"].ToString());
