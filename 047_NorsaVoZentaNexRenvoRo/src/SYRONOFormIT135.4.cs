@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             string HelpMessage = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
                 if (ActiveControl.Name != "") {
-                    HelpMessage = ActiveControl.Tag.ToString().Trim();
+                    HelpMessage = Convert.ToString(ActiveControl.Tag).Trim();
                 }
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     HelpMessage = ActiveControl.Parent.Tag.ToString().Trim();
