@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             // The scratch pad is opened for the focused field, not for the control that raised the
             // event.
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtTemp =
                     (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ActiveControl;
