@@ -735,6 +735,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             talsaNorNew jalvotixWarningDlg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", JALVOTIXWarningType.OkCancel);
             jalvotixWarningDlg.ShowDialog();
+            if (!BraneNo.gblnWarningConfirmInd)
+            {
+                return;
+            }
             // Both schedules are removed, together with their scratch pad rows, before the credit
             // indicator is cleared.
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch1");
