@@ -317,7 +317,7 @@ partial class SYRONOFormIT606P2
 		this.txtEmpNoFIOBY.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 		this.txtEmpNoFIOBY.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 		this.txtEmpNoFIOBY.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
-		this.txtEmpNoFIOBY.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Integer;
+		this.txtEmpNoFIOBY.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
 		this.txtEmpNoFIOBY.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 		this.txtEmpNoFIOBY.InputMask = "{LOC}nn,nnn.nnnn";
 		this.txtEmpNoFIOBY.Location = new System.Drawing.Point(519, 370);
