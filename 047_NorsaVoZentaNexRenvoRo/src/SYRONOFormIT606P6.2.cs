@@ -360,8 +360,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     txtEmpNoFIOBY4Dec.Text = dtTable.Rows[0]["ny_606_empNo_fio_by4_dec"].ToString().Trim();
 
                     txtEmpNoFIOBY.Text = dtTable.Rows[0]["ny_606_empNo_fio_by"].ToString().Trim();
-                    txtEmpNoSchITY.Text = BraneNo.InputFieldFmtAmount(dtTable.Rows[0]["ny_606_empNo_fio_ty"].ToString().Trim()).ToString();
-                    txtBaseEmpNoCert.Text = BraneNo.InputFieldFmtAmount(dtTable.Rows[0]["ny_606_empNo_fio_by"].ToString().Trim()).ToString();
+                    txtEmpNoSchITY.Text = BraneNo.InputFieldFmtAmount(dtTable.Rows[0]["ny_606_empNo_schI_ty"].ToString().Trim()).ToString();
+                    txtBaseEmpNoCert.Text = BraneNo.InputFieldFmtAmount(dtTable.Rows[0]["ny_606_bse_empNo_ty"].ToString().Trim()).ToString();
                     // Only values longer than one character are loaded; an empty or one-character
                     // stored value leaves the combo blank. For example, "03" is selected but "3"
                     // clears the box.
