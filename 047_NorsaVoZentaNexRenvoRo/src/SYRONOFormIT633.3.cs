@@ -753,15 +753,14 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
         /// <summary>
         /// Opens help for the focused control's tag, or for its parent's tag when the control has
-        /// no name. Both tags are null-checked together, so the code does not guard each one
-        /// separately.
+        /// no name or no tag. The outer check requires at least one of the two tags to be set.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strtag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strtag = this.ActiveControl.Tag.ToString().Trim();
                 }
