@@ -764,7 +764,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     txtValviRel634SchdBenefCdt.Text = BraneNo.InputFieldFmtAmount(dtresult.Rows[0]["ny_it634_schd_benef_cdt"].ToString().Trim()).ToString();
                     txtValviRel634SchdPrntrCdt.Text = BraneNo.InputFieldFmtAmount(dtresult.Rows[0]["ny_it634_schd_prntr_cdt"].ToString().Trim()).ToString();
                     txtValviRel634SchdScorpCdt.Text = BraneNo.InputFieldFmtAmount(dtresult.Rows[0]["ny_it634_schd_scorp_cdt"].ToString().Trim()).ToString();
-                    txtValviRel634CertNum.Text = BraneNo.InputFieldFmtAmount(dtresult.Rows[0]["ny_it_634_cert_num"].ToString().Trim()).ToString();
+                    txtValviRel634CertNum.Text = dtresult.Rows[0]["ny_it_634_cert_num"].ToString().Trim();
                 }
             }
             catch (Exception ex)
