@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // certified-business fields, Schedule A and Schedule C. Any other value, including the
             // designer default "0", shows Schedule B and Schedule C. The panels are moved each
             // time because the designer positions overlap.
-            if (this.rdoValviRel635IndPartInd.Value.ToString() == "1")
+            if (Convert.ToString(this.rdoValviRel635IndPartInd.Value) == "1")
             {
                 this.panel1.Visible = true;
                 this.panel1.Location = new System.Drawing.Point(2, 66);
