@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             // "1" shows the schedule A/B panel and moves schedule H below it. Any other value
             // hides panel1 and moves schedule G up to take its place.
-            if (this.rdoNy636IndPartInd.Value.ToString() == "1")
+            if (Convert.ToString(this.rdoNy636IndPartInd.Value) == "1")
             {
                 panel1.Visible = true;
                 panel2.Visible = false;
@@ -1140,7 +1140,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -1199,17 +1199,19 @@ namespace NorsaVo.ZentaNex.RenvoRo
             frmWarn.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
-                // Clears the main table and the schedule B and C rows. Schedule H rows and
-                // schedule B scratch-pad rows are not deleted here, and schedule H is not
-                // reloaded.
+                // Clears the main table and the schedule B, C and H rows, then reloads the
+                // schedule grids.
                 XMLFormConnect.XMLQuery("delete from ny_corp_it_636_schb");
                 XMLFormConnect.XMLQuery("delete from ny_corp_it_636_schc");
+                XMLFormConnect.XMLQuery("delete from ny_it636_sha_cdt");
                 XMLFormConnect.XMLQuery("delete from ny_corp_it_636");
-                // Removes only scratch-pad rows stored against the main table.
+                // Removes scratch-pad rows stored against the main table and schedule B.
                 XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_corp_it_636'");
+                XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_corp_it_636_schb'");
                 XMLFormConnect.XMLQuery("update ny_oth_credit_ind set " + "it636_credit_ind=0");
                 ReloadSchBSummary();
                 ReloadSchCSummary();
+                ReloadSchHSummary();
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
