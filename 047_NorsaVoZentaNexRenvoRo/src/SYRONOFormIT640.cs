@@ -480,7 +480,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     VerifyAndSaveCustomerInfo();
                     //To Save Customer Info if any changes happened -End
                     //Scratchpad should only be displayed if no errors present in the form
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.IsDisposed)
                     {
                         string strTName = "";
                         string strFName = "";
@@ -689,7 +689,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 oErrorReportForm.ShowDialog();
                 // A failed load disposes the whole parent form, not only this control. Other
                 // failures in this file dispose only the control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // Runs after the try/catch, so it still executes after the error path has disposed the
             // form. The key ("ny", table, field, "1001") matches the scratchpad button tag on this
@@ -707,10 +710,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             string strHelpFiles = "";
             // Either this control or its parent must carry a tag. A named active control uses its
-            // own tag, which throws if only the parent is tagged.
+            // own tag when it has one.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -864,6 +867,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 ClearInputScreen();
                 CalculateRefundMeter();
                 LoadStoredValues();
+                ReloadSchCSummary();
+                ReloadSchDSummary();
             }
         }
 
@@ -1007,10 +1012,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     XMLFormConnect.XMLQuery("delete from ny_othcr_fidi_info where ny_othcr_fidi_infoID=" + dgvNYSchD.SelectedRows[0].Cells["F640Id"].Value.ToString());
-                    // Also removes scratchpad entries tied to the deleted beneficiary row. Unlike
-                    // Schedule B delete, no refund recalculation is signalled here.
+                    // Also removes scratchpad entries tied to the deleted beneficiary row.
                     XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_fidi_info' & parent_id='" + dgvNYSchD.SelectedRows[0].Cells["F640Id"].Value.ToString() + "'");
                     ReloadSchDSummary();
+                    CalculateRefundMeter();
                 }
             }
             else
