@@ -623,10 +623,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia obj = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     obj.ShowDialog();
                     // A failed save disposes the whole screen after the error report closes.
-                    // Callers that read mblnErrFlag afterwards are working with a disposed
+                    // mblnErrFlag, set above, keeps the callers from working on the disposed
                     // control.
                     this.Dispose();
                 }
