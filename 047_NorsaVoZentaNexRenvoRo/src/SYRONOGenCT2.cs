@@ -465,6 +465,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
