@@ -860,7 +860,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 							text2 = array[1];
 							text3 = array[2];
 							text4 = array[3];
-							string text6 = array[4];
+							string text6 = this.strRecordId;
 							DataTable dataTable2 = XMLFormConnect.XMLQuery(string.Concat(new string[]
 							{
 								"select ny_overrideID from ny_override where table_name='",
@@ -1005,6 +1005,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
 		private void cmdAddP_Click(object sender, EventArgs e)
 		{
+			this.VerifyAndSaveCustomerInfo();
 			BraneNo.gblnCanCallStateCalcInTabChange = false;
 			frmSYRONOGenCT238PshipInfo frmSYRONOGenCT238PshipInfo = new frmSYRONOGenCT238PshipInfo(this.strRecordId, "Add", "0", "241");
 			frmSYRONOGenCT238PshipInfo.ShowDialog();
@@ -1240,7 +1241,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
 				this.mblnIsExceptionThrown = true;
 				draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 
