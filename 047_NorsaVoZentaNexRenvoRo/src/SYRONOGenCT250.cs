@@ -569,7 +569,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpFiles = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
@@ -1051,9 +1051,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 NorsaVo.TalviRel.draveLia sendErrObj = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 sendErrObj.ShowDialog();
 
-                // Here the whole parent form is disposed, not only this control, because the
-                // constructor has not finished.
-                this.ParentForm.Dispose();
+                // Here the whole parent form is disposed, when one is attached, not only this
+                // control, because the constructor has not finished.
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
