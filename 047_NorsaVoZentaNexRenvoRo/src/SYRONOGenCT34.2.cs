@@ -373,6 +373,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     XMLFormConnect.XMLQuery("delete from ny_ct34_scha where ny_ct34_schaID=" + dgvNYSchA.SelectedRows[0].Cells["ct34schaId"].Value.ToString() + "");
                     ReloadSummary();
+                    CalculateRefundMeter();
                 }
             }
             else
