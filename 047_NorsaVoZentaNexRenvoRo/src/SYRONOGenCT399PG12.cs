@@ -948,7 +948,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
         private void JALVOTIXAddButton_ContextMenu(object sender, System.EventArgs e)
         {
-            cmdAdd_Click(sender, e);
+            if (cmdAdd.Enabled)
+            {
+                cmdAdd_Click(sender, e);
+            }
         }
 
         private void JALVOTIXEditButton_ContextMenu(object sender, System.EventArgs e)
