@@ -735,9 +735,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                     ErrSendObj.ShowDialog();
                     this.Dispose();
+                    mblnIsExceptionThrown = true;
+                    return;
                 }
-                // The refund meter is recalculated and the stored answer reloaded even when the
-                // update failed, so the screen shows what was actually saved.
+                // The refund meter is recalculated and the stored answer reloaded after the
+                // update, so the screen shows what was actually saved.
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
@@ -830,6 +832,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                     ErrSendObj.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    mblnIsExceptionThrown = true;
                 }
             }
         }
@@ -1021,6 +1025,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
             
             txtNyFedDepDed.Appearance.BackColor = System.Drawing.Color.White;
             txtNyNysDepDed.Appearance.BackColor = System.Drawing.Color.White;
+            txtNyFedDepDed.ReadOnly = false;
+            txtNyNysDepDed.ReadOnly = false;
         }
 
         private void ClearAllErrorFlags()
