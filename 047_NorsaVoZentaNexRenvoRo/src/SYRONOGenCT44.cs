@@ -1008,9 +1008,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 mblnIsExceptionThrown = true;
                 TalviRel.draveLia _draveLia = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, errINFATouch.Message.ToString());
                 _draveLia.ShowDialog();
-                // This error path disposes the whole parent form, not just this control. It runs
-                // from the constructor, before the control has been added anywhere.
-                this.ParentForm.Dispose();
+                // This error path disposes the whole parent form, not just this control, when one
+                // hosts it. It runs from the constructor, before the control has been added anywhere.
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
         public void ApplyTheme()
