@@ -358,6 +358,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                     // After a failed save the report is shown and this control is disposed. That
                     // also triggers the flush in the Disposed handler.
                     this.Dispose();
+                    mblnErrFlag = true;
 
                 }
             }
@@ -740,8 +741,10 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                 mblnIsExceptionThrown = true;
                 draveLia objErrForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrForm.ShowDialog();
-                // A failure here disposes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                // A failure here disposes the whole parent form, when there is one, not just this control.
+                if (this.ParentForm != null) {
+                    this.ParentForm.Dispose();
+                }
             }
 
 
