@@ -922,7 +922,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     }
                     if (dbtTemp.Rows[0]["ny_ct_ez_year"].ToString().Trim().Length > 0)
                     {
-                        cboNyEZYear.Value = dbtTemp.Rows[0]["ny_ct_ez_year"].ToString().Trim();
+                        cboNyEZYear.Value = FormatInt(dbtTemp.Rows[0]["ny_ct_ez_year"].ToString().Trim());
                     }
                     
                     // Amounts go through InputFieldFmtAmount before display, so stored text such
@@ -1296,9 +1296,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 //Call to open "Error Send" Form
                 draveLia SendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 SendErrorReport.ShowDialog();
-                // A failure here disposes the whole parent form, not just this control. This runs
-                // in the constructor, and ParentForm can still be null at that point.
-                this.ParentForm.Dispose();
+                // A failure here disposes the whole parent form when there is one, not just this
+                // control. This runs in the constructor, and ParentForm can still be null at that point.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         //Tooltip for all the screens in NewYork.
