@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // Years run from the current tax year down to 1980, so index 1 is the newest year.
             for (int i = BraneNo.TaxYear; i >= 1980; i--)
             {
-                cboNYCT6011ZeaWageYY.Items.Add(i);
+                cboNYCT6011ZeaWageYY.Items.Add(i.ToString());
             }
 
             //JALVOTIX context menu
@@ -793,7 +793,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     strSQLRetrieve = strSQLRetrieve + ",ny_ct6011_zea_wage_mm='" + cboNYCT6011ZeaWageMM.SelectedItem + "'";
                     strSQLRetrieve = strSQLRetrieve + ",ny_ct6011_zea_wage_yy='" + cboNYCT6011ZeaWageYY.SelectedItem + "'";
                     strSQLRetrieve = strSQLRetrieve + ",ny_ct6011_wg_prior_elrevan='" + BraneNo.FormatAmount(txtNYCT6011WgPriorElrevan.Text) + "'";
-                    strSQLRetrieve = strSQLRetrieve + ",ny_ct6011_wg_ocr_elrevan='" + txtNYCT6011WgOcrElrevan.Text + "'";
+                    strSQLRetrieve = strSQLRetrieve + ",ny_ct6011_wg_ocr_elrevan='" + BraneNo.FormatAmount(txtNYCT6011WgOcrElrevan.Text) + "'";
                     strSQLRetrieve = strSQLRetrieve + ",ny_ct6011_wg_zone_1_name='" + BraneNo.FixText(txtNYCT6011WgZone1Name.Text) + "'";
                     strSQLRetrieve = strSQLRetrieve + ",ny_ct6011_wg_zone_2_name='" + BraneNo.FixText(txtNYCT6011WgZone2Name.Text) + "'";
                     strSQLRetrieve = strSQLRetrieve + ",ny_ct6011_wg_zone_3_name='" + BraneNo.FixText(txtNYCT6011WgZone3Name.Text) + "'";
@@ -1255,7 +1255,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 fError.ShowDialog();
                 // A failure while checking the form type closes the whole parent form, not just
                 // this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion        
@@ -1423,14 +1424,14 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         string strParentID = "";
                         if (TextBox.ButtonsRight[0].Tag.ToString().IndexOf('#') != -1)
                         {
-                            // Unlike the scratchpad and override screens, this reads the parent id
-                            // from the tag's fifth field.
+                            // Like the scratchpad and override screens, this takes the parent id
+                            // from mstrRecordId.
                             string[] strOverRideVal = TextBox.ButtonsRight[0].Tag.ToString().Split('#');
                             strYear = strOverRideVal[0];
                             strFormName = strOverRideVal[1];
                             strTableName = strOverRideVal[2];
                             strFeildName = strOverRideVal[3];
-                            strParentID = strOverRideVal[4];
+                            strParentID = mstrRecordId;
                             DataTable dtRecForDel = new DataTable("RecForDel");
                             dtRecForDel.Columns.Add("StOverrideID");
                             // Only the first matching override row is collected, so at most one
