@@ -1124,11 +1124,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         {
                             string[] strSplitInfo = tmpInfo.Split(new char[] { '#' });
                             strStCommCode = strSplitInfo[0];
-                            // Parts 2 to 4 of the tag are the table, the field and the parent id.
-                            // The parent id comes from the tag, not from the current record.
+                            // Parts 2 and 3 of the tag are the table and the field.
+                            // The parent id comes from the current record, not from the tag.
                             strTable = strSplitInfo[2];
                             strField = strSplitInfo[3];
-                            strOffset = strSplitInfo[4];
+                            strOffset = strRecordId;
 
                             DataTable dtGetTempData = XMLFormConnect.XMLQuery("select ny_overrideID from ny_override where table_name='" + strTable + "' & field_name='" + strField + "' & parent_id='" + strOffset + "'");
                             if (dtGetTempData.Rows.Count > 0)
@@ -1274,7 +1274,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oShowOverride.Message.ToString());
                 frmErr.ShowDialog();
                 // On an error here the whole parent form is disposed, not just this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
