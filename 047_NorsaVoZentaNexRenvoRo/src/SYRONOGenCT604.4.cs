@@ -102,6 +102,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             talsaNorNew frmDelete = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
             frmDelete.ShowDialog();
+            if (!BraneNo.gblnWarningConfirmInd)
+            {
+                return;
+            }
 
             //delete the sch1 part 
             XMLFormConnect.XMLQuery("delete from ny_ct604_sch1");
@@ -273,7 +277,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 string strErrMsg = ex.Message.ToString();
                 draveLia frmSendErrMail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, strErrMsg);
                 frmSendErrMail.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
                 return;
             }
         }
