@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     newfrm.ShowDialog();
                     // After the error is reported, the control disposes itself, and that triggers
                     // the store-to-file in the Disposed handler.
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -722,11 +723,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
             catch (Exception ex)
             {
                 // Flags the failure so Save will not recalculate. Unlike the other error paths,
-                // this one disposes the whole parent form.
+                // this one disposes the whole parent form, when the control is placed on one.
                 mblnIsExceptionThrown = true;
                 draveLia fmSndErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 fmSndErr.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
         }
