@@ -26,9 +26,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     StringCollection strcolRecordIDToDelete = new StringCollection();
                     if (gbxNYState.Visible == true)
                     {
-                        // With the edit panel open, the ID comes from the first grid row, not from
-                        // mstrRecordId.
-                        strcolRecordIDToDelete.Add(dgvNYCT607.Rows[0].Cells["NYCT607Id"].Value.ToString().Trim());
+                        // With the edit panel open, the ID comes from mstrRecordId, the record
+                        // being edited.
+                        strcolRecordIDToDelete.Add(mstrRecordId);
                         ActionOnDeleteRecord(strcolRecordIDToDelete);
                         gbxNYState.Visible = false;
                     }
@@ -468,12 +468,13 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 valvaNix objFrm = new valvaNix("NY", "Form CT 607", dtControlLoc);
                 objFrm.ShowDialog();
-                // Choosing to continue clears the red marks and mblnErrFlag, but blnErrFlag is
-                // left as set above.
+                // Choosing to continue clears the red marks and mblnErrFlag, and blnErrFlag then
+                // follows mblnErrFlag.
                 if (objFrm.mblnContinueWithErrors == true)
                 {
                     ResetAllErrProMsgs();
                 }
+                blnErrFlag = mblnErrFlag;
             }
         }
 
