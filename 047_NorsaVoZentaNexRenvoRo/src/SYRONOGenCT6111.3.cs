@@ -509,6 +509,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
             NorsaVo.ZentaNex.RenvoRo.frmSTNYGenCT605ReCap frmSTNYGenCT605ReCap = new NorsaVo.ZentaNex.RenvoRo.frmSTNYGenCT605ReCap("CT6111RECAP", "Add", "0", "Recapture of credit", "0");
             frmSTNYGenCT605ReCap.ShowDialog();
             this.ReloadSchFSummary();
+            if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
+            {
+                this.CalculateRefundMeter();
+                this.LoadStoredValues();
+            }
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
         }
 
