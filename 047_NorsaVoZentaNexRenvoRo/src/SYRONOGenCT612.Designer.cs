@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     txtNyCt612BrMncpName.Text = (dtResult.Rows[0]["ny_ct612_br_mncp_name"].ToString().Trim());
                     txtNyCt612BrCounty.Text = (dtResult.Rows[0]["ny_ct612_br_county"].ToString().Trim());
 
-                    if (dtResult.Rows[0]["ny_ct612_br_rgn_name"].ToString().Length > 15)
+                    if (dtResult.Rows[0]["ny_ct612_br_rgn_name"].ToString().Trim().Length > 15)
                     {
                         txtNyCt612BrRgnName.Text = (dtResult.Rows[0]["ny_ct612_br_rgn_name"].ToString().Trim().Substring(0, 15));
                     }
@@ -45,7 +45,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         txtNyCt612BrRgnName.Text = (dtResult.Rows[0]["ny_ct612_br_rgn_name"].ToString().Trim());
                     }
 
-                    if (dtResult.Rows[0]["ny_ct612_br_site_code"].ToString().Length > 10)
+                    if (dtResult.Rows[0]["ny_ct612_br_site_code"].ToString().Trim().Length > 10)
                     {
                         txtNyCt612BrSiteCode.Text = (dtResult.Rows[0]["ny_ct612_br_site_code"].ToString().Trim().Substring(0, 10));
                     }
@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
