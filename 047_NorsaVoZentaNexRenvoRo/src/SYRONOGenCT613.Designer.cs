@@ -977,7 +977,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                     intYear = NorsaVo.TalviRel.BraneNo.FormatInt(cboNyCt613ExeBroYear.Value.ToString());
                 }
                 //If Day,Mon and Year has proper Value do the follwoing
-                if (NorsaVo.TalviRel.BraneNo.IsValidDate(intYear, intMon, intDay) == 0) {
+                if ((intDay > 0 || intMon > 0 || intYear > 0) && NorsaVo.TalviRel.BraneNo.IsValidDate(intYear, intMon, intDay) == 0) {
                     if (cboNyCt613ExeBroYear.SelectedIndex > 0) {
                         odt.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("YearErr"), "C");
                         this.errproSTNY.SetError(this.cboNyCt613ExeBroYear, odt.Rows[odt.Rows.Count - 1]["ErrMessage"].ToString());
@@ -1088,7 +1088,9 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                 NorsaVo.TalviRel.draveLia objJALVOTIXSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                 objJALVOTIXSendErrorReport.ShowDialog();
 
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) {
+                    this.ParentForm.Dispose();
+                }
 
             }
         }
