@@ -1022,9 +1022,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 draveLia frmSendErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendErrRpt.ShowDialog();
 
-                // The whole parent form is disposed here because this runs from the constructor,
-                // before the control could be shown.
-                ParentForm.Dispose();
+                // The whole parent form is disposed here when there is one. From the constructor
+                // the control has no parent form yet, so nothing is disposed.
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
             }
         }
 
