@@ -450,6 +450,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             mfrmTemp = new frmSYRONOGenIT633Sch("633SCHBP1", "add", "0", "Jobs tax credit component", "0");
             mfrmTemp.ShowDialog();
             CalculateRefundMeter();
+            LoadStoredValues();
             ReloadBP1Summary();
             TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
         }
