@@ -488,9 +488,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // below assumes the chosen tag is not null.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name uses its own tag. Only an unnamed control falls back to
-                // the parent's tag.
-                if (this.ActiveControl.Name != "")
+                // A control with a name uses its own tag. An unnamed control, or a named one
+                // without a tag, falls back to the parent's tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                    
                     lclsFile = this.ActiveControl.Tag.ToString().Trim();
