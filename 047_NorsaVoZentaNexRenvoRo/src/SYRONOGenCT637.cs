@@ -499,9 +499,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 warning.ShowDialog();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
-                    // Schedule A and D deletes reload the grid but do not call
-                    // CalculateRefundMeter. The Schedule E delete does.
+                    // Schedule A, D and E deletes all call CalculateRefundMeter before
+                    // reloading the grid.
                     XMLFormConnect.XMLQuery("delete from ny_ct637_scha where ny_ct637_schaID=" + dgvNYSchA.SelectedRows[0].Cells["ct637schaId"].Value.ToString());
+                    CalculateRefundMeter();
                     ReloadSchASummary();
                 }
             }
@@ -579,6 +580,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     XMLFormConnect.XMLQuery("delete from ny_ct637_schd where ny_ct637_schdID=" + dgvNYSchD.SelectedRows[0].Cells["ct637schdId"].Value.ToString());
+                    CalculateRefundMeter();
                     ReloadSchDSummary();
                 }
             }
