@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 // its parent's Tag.
                 if (this.ActiveControl.Name != "")
                 {
-                    strFileName = this.ActiveControl.Tag.ToString().Trim();
+                    strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
