@@ -945,10 +945,15 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_ct641");
                 // Clearing the screen also removes this form's scratch pad and override rows and
-                // its Schedule C partnership rows. The Schedule C scratch pad delete has no parent
-                // filter, so it clears pads for every ny_othcr_corp_info row.
+                // its Schedule C partnership rows. The Schedule C scratch pad delete is filtered
+                // by parent id, so it clears pads only for this form's ny_othcr_corp_info rows.
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct641'"); NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct641'");
-                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='CT641'"); NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info'");
+                DataTable dtParIds = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ny_othcr_corp_infoID from ny_othcr_corp_info where ny_othcorp_form_name='CT641'");
+                for (int i = 0; i < dtParIds.Rows.Count; i++)
+                {
+                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info' & parent_id='" + dtParIds.Rows[i]["ny_othcr_corp_infoID"].ToString() + "'");
+                }
+                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='CT641'");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_ct641_scha");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_ct641_schd");
                 // The grids are reloaded before the refund meter and the header fields so that the
