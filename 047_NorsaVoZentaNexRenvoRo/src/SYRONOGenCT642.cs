@@ -1162,9 +1162,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 frmErrorRpt.ShowDialog();
-                // Unlike the other handlers, a failure here disposes the whole parent form, not
-                // just this control.
-                this.ParentForm.Dispose();
+                // Unlike the other handlers, a failure here disposes the whole parent form, when
+                // there is one, not just this control.
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
