@@ -1394,9 +1394,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, expErr.Message.ToString());
                 draveLia.ShowDialog();
-                // This error path disposes the parent form, not this control as the other handlers
-                // do, because it runs in the constructor.
-                this.ParentForm.Dispose();
+                // This error path disposes the parent form, when there is one, not this control as
+                // the other handlers do, because it runs in the constructor.
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
