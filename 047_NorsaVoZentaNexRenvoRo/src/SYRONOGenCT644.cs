@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.cboNyCt644AlloYear.Items.Add("");
             for (int intI = NorsaVo.TalviRel.BraneNo.TaxYear; intI >= 1990; intI--)
             {
-                this.cboNyCt644AlloYear.Items.Add(intI);
+                this.cboNyCt644AlloYear.Items.Add(intI.ToString());
             }
             ContextMenuStrip ocms;
             UltraButton btnAddSchA, btnEditSchA, btnDeleteSchA;
