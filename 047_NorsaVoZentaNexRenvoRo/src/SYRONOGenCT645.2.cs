@@ -159,9 +159,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
 
                     // The ID is put straight into the SQL text without quotes, so it must be
-                    // numeric. Unlike add and edit, the refund meter is not recalculated after a
+                    // numeric. As with add and edit, the refund meter is recalculated after a
                     // delete.
                     XMLFormConnect.XMLQuery("delete from ny_ct645_pship_info where ny_ct645_pship_infoID=" + dgvPshipInfo.SelectedRows[0].Cells["parinfoid"].Value.ToString());
+                    this.CalculateRefundMeter();
                     this.ReloadPShipSummary();
 
                 }
