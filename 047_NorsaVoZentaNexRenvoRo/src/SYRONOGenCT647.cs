@@ -1180,9 +1180,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
 
                     // The schedule id goes into the SQL unquoted. A confirmed delete also clears
-                    // every scratch pad for ny_ct647_schd, not only this row's.
+                    // the scratch pads whose parent is the removed schedule row.
                     XMLFormConnect.XMLQuery("delete from ny_ct647_schd where ny_ct647_schdID=" + dgvNYSchD.SelectedRows[0].Cells["CT647schdId"].Value.ToString() + "");
-                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct647_schd'");
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct647_schd' & parent_id='" + dgvNYSchD.SelectedRows[0].Cells["CT647schdId"].Value.ToString() + "'");
                     ReloadSchAPt1Summary();
                 }
 
