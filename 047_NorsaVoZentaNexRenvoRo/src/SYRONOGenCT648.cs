@@ -952,6 +952,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.txtNyCt648TxCdt.Text = "0.00";
             this.txtNyCt648TaxDueCdt.Text = "0.00";
             this.txtNyCt648DollMintx.Text = "0.00";
+            this.txtNyCt648CdtRefund.Text = "0.00";
             this.rdoNyCt648IndPartInd.Value = 1;
             ResetAllErrProMsgs();
         }
@@ -1059,8 +1060,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct648'");
 
                 //delete CT648SchC
+                DataTable dtblCorpIds = XMLFormConnect.XMLQuery("select ny_othcr_corp_infoID from ny_othcr_corp_info where ny_othcorp_form_name='CT648'");
+                for (int i = 0; i < dtblCorpIds.Rows.Count; i++)
+                {
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info' & parent_id='" + dtblCorpIds.Rows[i]["ny_othcr_corp_infoID"].ToString() + "'");
+                }
                 XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='CT648'");
-                XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info'");
 
                 //delete CT648SchB
                 XMLFormConnect.XMLQuery("delete from ny_ct648_schb");
@@ -1227,11 +1232,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
             }
             catch (Exception ex)
             {
-                // A failure here disposes the whole parent form, not just this control.
+                // A failure here disposes the whole parent form, when there is one, not just this control.
                 mblnIsExceptionThrown = true;
                 draveLia objScreen = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objScreen.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion
