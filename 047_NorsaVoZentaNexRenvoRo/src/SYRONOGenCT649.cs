@@ -671,7 +671,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLFormConnect.XMLQuery("delete from ny_ct649_schd where ny_ct649_schdID=" + dgvNYSchA.SelectedRows[0].Cells["ct649schdId"].Value.ToString());
-                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct649_schd'");
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct649_schd' & parent_id='" + dgvNYSchA.SelectedRows[0].Cells["ct649schdId"].Value.ToString() + "'");
                     ReloadSchASummary();
                 }
             }
@@ -999,10 +999,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 XMLFormConnect.XMLQuery("delete from ny_ct649");
                 XMLFormConnect.XMLQuery("delete from ny_ct649_schd");
+                DataTable dtbOthCorp = XMLFormConnect.XMLQuery("select ny_othcr_corp_infoID from ny_othcr_corp_info where ny_othcorp_form_name='CT649'");
                 XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='CT649'");
                 XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct649'");
                 XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct649'");
-                XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info'");
+                for (int i = 0; i < dtbOthCorp.Rows.Count; i++)
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info' & parent_id='" + dtbOthCorp.Rows[i]["ny_othcr_corp_infoID"].ToString() + "'");
 
                 ReloadSchASummary();
                 ReloadSchBSummary();
