@@ -2498,10 +2498,13 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_ct650");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct650'");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct650'");
+                DataTable dtPShipIds = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ny_othcr_corp_infoID from ny_othcr_corp_info where ny_othcorp_form_name='CT650'");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='CT650'");
-                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info'");
+                for (int intPShip = 0; intPShip < dtPShipIds.Rows.Count; intPShip++)
+                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info' & parent_id='" + dtPShipIds.Rows[intPShip]["ny_othcr_corp_infoID"].ToString() + "'");
                 ReloadSchBSummary();
                 CalculateRefundMeter();
+                ReloadNYCT650Summary();
                 LoadStoredValues();
             }
 
