@@ -564,10 +564,9 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                     XMLFormConnect.XMLQuery("delete from ny_ct652 where ny_ct652ID=" + dgvNYCT652.SelectedRows[0].Cells["ny652id"].Value.ToString());
                     XMLFormConnect.XMLQuery("delete from ny_ct652_scha_prt1 where ny_ct652_main_id=" + dgvNYCT652.SelectedRows[0].Cells["ny652id"].Value.ToString());
                     XMLFormConnect.XMLQuery("delete from ny_ct652_scha_prt2 where ny_ct652_main_id=" + dgvNYCT652.SelectedRows[0].Cells["ny652id"].Value.ToString());
-                    // Scratch-pad and override rows are removed for the whole ny_ct652 table, not
-                    // just for this record, so every record loses them.
-                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct652'");
-                    XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct652'");
+                    // Scratch-pad and override rows are removed for this record only.
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct652' & parent_id='" + dgvNYCT652.SelectedRows[0].Cells["ny652id"].Value.ToString() + "'");
+                    XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct652' & parent_id='" + dgvNYCT652.SelectedRows[0].Cells["ny652id"].Value.ToString() + "'");
                     LoadStoredValues();
                     CalculateRefundMeter();
                 }
@@ -612,12 +611,13 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
         /// <summary>
         /// Opens the Part 1 dialog for a new facility under the current record. The header is saved
-        /// afterwards, so an entry begun with Add gets its row once the dialog closes.
+        /// first, so an entry begun with Add gets its row before the dialog opens.
         /// </summary>
         private void cmdPrt1Add_Click(object sender, System.EventArgs e) {
             // The tab-change recalculation flag is cleared before the dialog opens and again
             // afterwards. Switching tabs while this flow runs does not start a state calculation.
             BraneNo.gblnCanCallStateCalcInTabChange = false;
+            VerifyAndSaveCustomerInfo();
             frmSYRONOGenCT652Prt1 objPart1 = new frmSYRONOGenCT652Prt1("CT652Prt1", "Add", "0", "Part 1 - Qualified childcare facility expenditures paid or incurred", mstrRecordId.ToString());
             objPart1.ShowDialog();
 
@@ -694,6 +694,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
         private void cmdPrt2Add_Click(object sender, System.EventArgs e) {
             BraneNo.gblnCanCallStateCalcInTabChange = false;
+            VerifyAndSaveCustomerInfo();
             frmSYRONOGenCT652Prt2 objPart1 = new frmSYRONOGenCT652Prt2("CT652Prt2", "Add", "0", "Schedule D - Computation of Credit Recapture", mstrRecordId.ToString());
             objPart1.ShowDialog();
 
@@ -1092,10 +1093,9 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new StringCollection();
 
-                    // While the entry panel is open, the id is taken from the first grid row, not
-                    // from the selected or edited record.
+                    // While the entry panel is open, the id of the record being edited is used.
                     if (gbxCT652.Visible) {
-                        strcolRecIDtoDel.Add(dgvNYCT652.Rows[0].Cells["ny652id"].Value.ToString().Trim());
+                        strcolRecIDtoDel.Add(mstrRecordId.ToString());
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                         gbxCT652.Visible = false;
                         this.AutoScroll = true;
@@ -1168,9 +1168,8 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             }
         }
         /// <summary>
-        /// Removes the override on the focused field after confirmation. The lookup uses the record
-        /// id stored in the tag's fifth part, so InitializeTagName must have run for the current
-        /// record.
+        /// Removes the override on the focused field after confirmation. The lookup uses the current
+        /// record id, not the tag's fifth part.
         /// </summary>
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e) {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")) {
@@ -1190,7 +1189,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                             strFieldName = token[1];
                             strTableName = token[2];
                             strColumnName = token[3];
-                            strIDValue = token[4];
+                            strIDValue = mstrRecordId.ToString();
 
                             System.Data.DataTable dtNyCT652 = XMLFormConnect.XMLQuery("select ny_overrideID from ny_override where table_name='" + strTableName + "' & field_name='" + strColumnName + "' & parent_id='" + strIDValue + "'");
                             if (dtNyCT652.Rows.Count > 0) {
