@@ -592,9 +592,14 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 XMLFormConnect.XMLQuery("delete from ny_ct655");
                 XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct655'");
                 XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct655'");
-                XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='CT655'");
-                XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info'");
+                DataTable dtSchERows = XMLFormConnect.XMLQuery("select ny_othcr_corp_infoID from ny_othcr_corp_info where ny_othcorp_form_name='CT655SCHE'");
+                for (int m = 0; m < dtSchERows.Rows.Count; m++)
+                {
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info' & parent_id='" + dtSchERows.Rows[m]["ny_othcr_corp_infoID"].ToString() + "'");
+                }
+                XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='CT655SCHE'");
 
+                ReloadSchESummary();
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
@@ -744,8 +749,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
             catch (Exception ex)
             {
                 mblnIsExceptionThrown = true;
-                // A failure here disposes the parent form, not just this control.
-                var draveLiaVar = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()); draveLiaVar.ShowDialog(); this.ParentForm.Dispose();
+                // A failure here disposes the parent form, when there is one, not just this control.
+                var draveLiaVar = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()); draveLiaVar.ShowDialog(); if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
         #endregion
