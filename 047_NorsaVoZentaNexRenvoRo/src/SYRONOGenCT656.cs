@@ -471,8 +471,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
 					string mainId = dgvNYCT656.SelectedRows[0].Cells["ny656mainid"].Value.ToString();
 					XMLFormConnect.XMLQuery("delete from ny_ct656 where ny_ct656ID=" + mainId);
 					XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_main_id=" + mainId);
-					XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct656'");
-					XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct656'");
+					XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct656' & parent_id='" + mainId + "'");
+					XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct656' & parent_id='" + mainId + "'");
 					LoadStoredValues();
 					CalculateRefundMeter();
 				}
@@ -804,7 +804,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			string helpKey = "";
 			if (this.ActiveControl.Name != "")
 			{
-				helpKey = this.ActiveControl.Tag.ToString().Trim();
+				helpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
 			}
 			else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 			{
@@ -846,7 +846,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 					StringCollection recordIds = new StringCollection();
 					if (gbxCT656.Visible)
 					{
-						recordIds.Add(dgvNYCT656.Rows[0].Cells["ny656mainid"].Value.ToString().Trim());
+						recordIds.Add(mstrRecordId.ToString());
 						ActionOnDeleteRecord(recordIds);
 						gbxCT656.Visible = false;
 						this.AutoScroll = true;
