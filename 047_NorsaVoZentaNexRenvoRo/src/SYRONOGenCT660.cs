@@ -463,8 +463,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
 					NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_main_id=" + dgvNYCT660.SelectedRows[0].Cells["ny660mainid"].Value.ToString());
 
-					NorsaVo.TalviRel.XMLFormConnect.XMLQuery(("delete from ny_scratchpad_info where table_name='" + "ny_ct660") + "'");
-					NorsaVo.TalviRel.XMLFormConnect.XMLQuery(("delete from ny_override where table_name='" + "ny_ct660") + "'");
+					NorsaVo.TalviRel.XMLFormConnect.XMLQuery(("delete from ny_scratchpad_info where table_name='" + "ny_ct660") + "' & parent_id='" + dgvNYCT660.SelectedRows[0].Cells["ny660mainid"].Value.ToString() + "'");
+					NorsaVo.TalviRel.XMLFormConnect.XMLQuery(("delete from ny_override where table_name='" + "ny_ct660") + "' & parent_id='" + dgvNYCT660.SelectedRows[0].Cells["ny660mainid"].Value.ToString() + "'");
 					LoadStoredValues();
 					CalculateRefundMeter();
 				}
@@ -836,7 +836,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 					StringCollection strRecIDCol = new StringCollection();
 					if (gbxCT660.Visible)
 					{
-						strRecIDCol.Add(dgvNYCT660.Rows[0].Cells["ny660mainid"].Value.ToString().Trim());
+						strRecIDCol.Add(mstrRecordId.ToString().Trim());
 						ActionOnDeleteRecord(strRecIDCol);
 						gbxCT660.Visible = false;
 						this.AutoScroll = true;
