@@ -213,9 +213,9 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
         /// <summary>
         /// Each Tag has the form "form#display text#table#field#record id". fnScratchPadValue and
-        /// the undo-override handler split it on '#' and read indexes 0 to 4, so display text must
-        /// not contain '#'. The record id is captured now, so mstrRecordId must be set before this
-        /// is called; Add calls it with 0.
+        /// the undo-override handler split it on '#' and read indexes 0 to 3, so display text must
+        /// not contain '#'. They take the record id from mstrRecordId, which a save in Add mode
+        /// sets after this was called with 0.
         /// </summary>
         public void InitializeTagName() {
             txtNyCt663ComSecCrd.ButtonsRight[0].Tag = ("NY CT 663#Commercial security credit from your certificate" +
@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                             strDisplayText = strButtonTag[1];
                             strTableName = strButtonTag[2];
                             strFieldName = strButtonTag[3];
-                            strRecordId = strButtonTag[4];
+                            strRecordId = mstrRecordId.ToString();
                             NorsaVo.TalviRel.jalriFenStateScratchPad fm = new NorsaVo.TalviRel.jalriFenStateScratchPad("ny", strFormName, strDisplayText, strTableName, strFieldName, strRecordId);
                             fm.ShowDialog();
                             // Recalculation and reload happen only when the scratch pad reports a
@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                             String[] strSt = strTag.Split('#');
                             strTableName = strSt[2];
                             strFieldName = strSt[3];
-                            strFilingRefValue = strSt[4];
+                            strFilingRefValue = mstrRecordId.ToString();
                             // This query text uses '&' to join conditions. Only the first matching
                             // override id is kept.
                             DataTable dtJALVOTIXData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ny_overrideID from ny_override where table_name='" + strTableName + "' & field_name='" + strFieldName + "' & parent_id='" + strFilingRefValue + "'");
