@@ -807,11 +807,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     txt626recapamtflow.Text = TalviRel.BraneNo.InputFieldFmtAmount(dtFormVals.Rows[0]["ny_it626_recp_flow_elrevan"].ToString().Trim()).ToString();
                     txt626interestrecapamt.Text = TalviRel.BraneNo.InputFieldFmtAmount(dtFormVals.Rows[0]["ny_it626_int_recap_elrevan"].ToString().Trim()).ToString();
                     txt626unusdcdts.Text = TalviRel.BraneNo.InputFieldFmtAmount(dtFormVals.Rows[0]["ny_it626_unusd_cdt_elrevan"].ToString().Trim()).ToString();
+                    txt626cdtsincluded.Text = BraneNo.InputFieldFmtAmount(dtFormVals.Rows[0]["ny_it626_qual_bsis_elrevan"].ToString().Trim()).ToString();
+                    cboNy626recapyrs.Value = dtFormVals.Rows[0]["ny_it626_cdt_recap_pct"].ToString();
                     // Only the stored text "1" counts as checked. An empty or missing value leaves
                     // the box unchecked.
                     chkflowthroind.Checked = (dtFormVals.Rows[0]["ny_it626_flowthro_ind"].ToString().Trim() == "1" ? true : false);
-                    txt626cdtsincluded.Text = BraneNo.InputFieldFmtAmount(dtFormVals.Rows[0]["ny_it626_qual_bsis_elrevan"].ToString().Trim()).ToString();
-                    cboNy626recapyrs.Value = dtFormVals.Rows[0]["ny_it626_cdt_recap_pct"].ToString();
                 }
             }
             catch (Exception ex)
@@ -972,9 +972,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
             }
 
 
-            // The issue date is checked only once all three parts are chosen, so a fully blank
+            // The issue date is checked once any of its three parts is chosen, so a fully blank
             // issue date passes.
-            if (cboNy626issueDate.SelectedIndex > 0 && cboNy626issueMon.SelectedIndex > 0 && cboNy626issueYear.SelectedIndex > 0)
+            if (cboNy626issueDate.SelectedIndex > 0 || cboNy626issueMon.SelectedIndex > 0 || cboNy626issueYear.SelectedIndex > 0)
             {
                 if (strCheckName == "ALL" || strCheckName == "cboNy626issueMon")
                 {
