@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 // active control has an empty name.
                 if (this.ActiveControl.Name != "")
                 {
-                    strToolTipName = this.ActiveControl.Tag.ToString().Trim();
+                    strToolTipName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
