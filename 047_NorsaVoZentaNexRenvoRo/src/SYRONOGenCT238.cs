@@ -1261,7 +1261,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 jalriFenErrReport.ShowDialog();
                 // Unlike the other handlers, a failure here disposes the whole parent form, not
                 // only this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
