@@ -983,7 +983,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 frmError.ShowDialog();
                 // Unlike the other error paths, a failure here closes the whole parent form, not
                 // just this screen.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
