@@ -58,6 +58,45 @@ namespace NorsaVo.Tests
             frmSchA.Dispose();
         }
 
+        [Fact]
+        public void ACT241PartnershipAddedBeforeTheNewFormIsSavedStaysWithThatForm()
+        {
+            WriteReturn("1120", "");
+            Control ctlCT241 = new NorsaVo.ZentaNex.RenvoRo.SYRONOGenCT241();
+            Host(ctlCT241);
+            ((UltraButton)Field(ctlCT241, "cmdCT241Add")).PerformClick();
+            Timer tmrEntry = new Timer { Interval = 100 };
+            tmrEntry.Tick += delegate
+            {
+                Form frmPship = Application.OpenForms["frmSYRONOGenCT238PshipInfo"];
+                if (frmPship == null) return;
+                tmrEntry.Stop();
+                ((Control)Field(frmPship, "txtNyCt238Par4Ein")).Text = "123456789";
+                Find<UltraButton>(frmPship, "cmdSave").PerformClick();
+            };
+            tmrEntry.Start();
+            ((UltraButton)Field(ctlCT241, "cmdAddP")).PerformClick();
+            tmrEntry.Stop();
+            DataTable dtForms = XMLFormConnect.XMLQuery("select ny_ct241ID from ny_ct241");
+            Assert.Equal(1, dtForms.Rows.Count);
+            Assert.Equal(dtForms.Rows[0][0].ToString(), XMLFormConnect.XMLQuery("select ny_ct241_main_id from ny_ct241_par3").Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void CT399sAmountsCanBeTypedForANewDispositionAfterOneFromTheScratchPadWasShown()
+        {
+            WriteReturn("1120", "<ny_dispos_adj><ny_dispos_adjID>1001</ny_dispos_adjID><ny_dis_desc_prop>PLANT</ny_dis_desc_prop><ny_fed_dep_ded>500</ny_fed_dep_ded></ny_dispos_adj>"
+                + "<ny_scratchpad_info><ny_scratchpad_infoID>1001</ny_scratchpad_infoID><table_name>ny_dispos_adj</table_name><field_name>ny_fed_dep_ded</field_name><parent_id>1001</parent_id></ny_scratchpad_info>");
+            Control ctlCT399 = new NorsaVo.ZentaNex.RenvoRo.SYRONOGenCT399PG3();
+            Host(ctlCT399);
+            Find<DataGridView>(ctlCT399, "dgvNYEni").Rows[0].Selected = true;
+            ctlCT399.GetType().GetMethod("cmdEdit_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ctlCT399, new object[] { null, System.EventArgs.Empty });
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtFedDepDed = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Field(ctlCT399, "txtNyFedDepDed");
+            Assert.True(txtFedDepDed.ReadOnly);
+            ((UltraButton)Field(ctlCT399, "cmdAdd")).PerformClick();
+            Assert.False(txtFedDepDed.ReadOnly);
+        }
+
         private static object Field(Control ctlScreen, string strName)
         {
             return ctlScreen.GetType().GetField(strName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(ctlScreen);
