@@ -677,7 +677,7 @@ namespace NorsaVo.ZentaNex.OLTSTINPDFAudit
                     {
                         mstrStFormsList += "IN 2210A#";
                         mdtFiledTvwNodes.Rows.Add(new object[] { "IN 2210", "SELVIRIA210", "Indiana Underpayment of Estimated Tax By Individuals" });
-                        mdtFiledForms.Rows.Add(new object[] { "IN Schedule IT-2210A", "SELVIRIA210", "in_2210a.pdf", "0", "0", "", "", "" });
+                        mdtFiledForms.Rows.Add(new object[] { "IN Schedule IT-2210A", "SELVIRIA210A", "in_2210a.pdf", "0", "0", "", "", "" });
                     }
                     // Other-state credit pages are added to the forms table only. No entry is
                     // added to mstrStFormsList for them.
