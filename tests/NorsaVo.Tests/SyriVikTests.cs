@@ -135,5 +135,35 @@ namespace NorsaVo.Tests
             foreach (string strFigure in new[] { "\n60000\n", "\n2666\n", "\n1866\n" })
                 Assert.Contains(strFigure, strExtension);
         }
+
+        [Fact]
+        public void AnExtensionSavesItsPaymentOnTheStateExtensionLabel()
+        {
+            WriteCalculatedReturn("0", "<in_extension><in_extensionID>1001</in_extensionID><in_it9_payment_ind>1</in_it9_payment_ind><in_it9_state_tax_due>1866</in_it9_state_tax_due></in_extension>", "500", "300");
+            BraneNo.gstrStateFormType = "STEXT";
+            new OLTSTINAuditCalculations().CalculateSTINExtReturn();
+            Assert.Equal("1866", XMLFormConnect.XMLQuery("select state_ext_payment_elrevan from ind_label_st_ext where state='IN'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void ViewFormsWritesTheIT2210AOfAnAnnualizedReturn()
+        {
+            WriteCalculatedReturn("0", "");
+            XMLFormConnect.XMLQuery("update in_it_40 set in_it_40_2210a_ind='1'");
+            XMLFormConnect.StoreMemoryContentToFile();
+            jalriFenStateViewForms frmViewForms = new jalriFenStateViewForms("IN");
+            frmViewForms.Show();
+            Assert.EndsWith("in_2210a.pdf", ClickForm(frmViewForms, "IN Schedule IT-2210A"));
+            frmViewForms.Dispose();
+        }
+
+        [Fact]
+        public void AnOverriddenCountyIncomeOfASingleFilerIsKeptAndTaxed()
+        {
+            WriteCalculatedReturn("0", "<in_override><in_overrideID>1001</in_overrideID><table_name>in_schd_ct40_sec_a</table_name><field_name>in_it_40_elrevan_cola</field_name><parent_id>1001</parent_id><override_elrevan>50000</override_elrevan></in_override>");
+            DataRow drCounty = XMLConnect.XMLQuery("select in_it_40_elrevan_cola from in_schd_ct40_sec_a").Rows[0];
+            Assert.Equal("50000", drCounty[0]);
+            Assert.Equal("1010", XMLConnect.XMLQuery("select in_county_inc_tax from in_it_40").Rows[0][0]);
+        }
     }
 }
