@@ -326,6 +326,7 @@ namespace NorsaVo.BelvaLor
 								rdoVehUseLeaseIndp5.Enabled = false;
 								lbl18bp5note.Enabled = false;
 								lbl18bp5anote.Enabled = true;
+								pnl18cp5.Enabled = true;
 							}
 
 						}
