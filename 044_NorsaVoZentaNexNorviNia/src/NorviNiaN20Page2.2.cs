@@ -127,6 +127,7 @@ namespace NorsaVo.ZentaNex.NorviNia
                 {
                     draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objError.Message.ToString());
                     objSendErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
