@@ -643,6 +643,7 @@ namespace NorsaVo.ZentaNex.NorviNia
           sendReport.ShowDialog();
           // After an error report the page closes itself, and its Disposed handler still stores
           // the in-memory content.
+          blnErrFlag = true;
           this.Dispose();
         }
       }
