@@ -524,6 +524,7 @@ namespace NorsaVo.ZentaNex.NorviNia
             {
                 draveLia newErrForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                 newErrForm.ShowDialog();
+                blnErrFlag = true;
                 this.Dispose();
             }
         }
