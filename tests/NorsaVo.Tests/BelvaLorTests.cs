@@ -996,6 +996,34 @@ namespace NorsaVo.Tests
             Assert.True(Find<Control>(frmProperty, "txtF8911SaQualAltVehCost").Enabled);
         }
         [Fact]
+        public void Form8933ScheduleDPart3RefusesAStoredYearWhenTheScheduleHoldsFourSuppliers()
+        {
+            // The fourth supplier row comes from an edit that gave an earlier row a year already used.
+            foreach (int intBack in new[] { 1, 2, 3, 3 })
+            {
+                XMLFormConnect.XMLQuery("insert into f8933_recap_co_supp where f8933_schedule_id='1' & f8933_prev_year='" + (BraneNo.TaxYear - intBack) + "'");
+            }
+            string strSeen = "";
+            Func<string> fnErrors = null;
+            WhenShown<jalriFenFedOCdtF8933SchDInfo>(frmPart =>
+            {
+                try
+                {
+                    fnErrors = CloseNextErrorList();
+                    Find<UltraComboEditor>(frmPart, "cboF8933PrevYearP3").SelectedIndex = 0;
+                    SetText(frmPart, "txtSupplierName", "CARBON SUPPLY CO");
+                    Click(frmPart, "cmdSave");
+                }
+                catch (Exception ex) { strSeen = "threw " + ex.GetType().Name; }
+                frmPart.Close();
+            });
+            new jalriFenFedOCdtF8933SchDInfo("ADD", 0, 1, "F8933SDP3").ShowDialog();
+            Assert.Equal("", strSeen);
+            Assert.Contains("Already submitted for this year", fnErrors());
+            Assert.Equal(4, XMLFormConnect.XMLQuery("select f8933_prev_year from f8933_recap_co_supp").Rows.Count);
+        }
+
+        [Fact]
         public void Form4684PropertyMovesItsSaveButtonBelowTheInputsWhenItsWorksheetBoxIsTicked()
         {
             // Opened as Form 4684's Add opens it for the event stored.

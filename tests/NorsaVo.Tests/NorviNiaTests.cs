@@ -1,3 +1,5 @@
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -149,6 +151,35 @@ namespace NorsaVo.Tests
             Find<UltraButton>(ctlSchNP, "cmdHISCHNPEdit").PerformClick();
             Assert.Equal("1001", cboPartner.Value.ToString());
             Assert.Equal(400, BraneNo.FormatAmount(Find<UltraMaskedEdit>(ctlSchNP, "txtHiCorpSchnpTaxCrd").Text));
+        }
+
+        [Fact]
+        public void ScheduleNPDeletesFromTheMenuTheRecordOpenForEditing()
+        {
+            WriteReturn("1065", "<hi_corp_schnp><hi_corp_schnpID>1001</hi_corp_schnpID><hi_corp_schnp_fein>987654321</hi_corp_schnp_fein><hi_corp_schnp_tax_crd>400</hi_corp_schnp_tax_crd></hi_corp_schnp>"
+                + "<hi_corp_schnp><hi_corp_schnpID>1002</hi_corp_schnpID><hi_corp_schnp_fein>111223333</hi_corp_schnp_fein><hi_corp_schnp_tax_crd>250</hi_corp_schnp_tax_crd></hi_corp_schnp>");
+            Control ctlSchNP = new NorviNiaSchNP();
+            Host(ctlSchNP);
+            DataGridView dgvSchNP = Find<DataGridView>(ctlSchNP, "dgvHISCHNP");
+            dgvSchNP.ClearSelection();
+            dgvSchNP.Rows[1].Selected = true;
+            Find<UltraButton>(ctlSchNP, "cmdHISCHNPEdit").PerformClick();
+            // Answers Yes to the confirmation once it is shown.
+            Timer tmrConfirm = new Timer { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                foreach (talsaNorNew frmConfirm in Application.OpenForms.OfType<talsaNorNew>().Where(frm => frm.Visible).ToList())
+                {
+                    tmrConfirm.Stop();
+                    Find<UltraButton>(frmConfirm, "cmdWarningYes").PerformClick();
+                }
+            };
+            tmrConfirm.Start();
+            ctlSchNP.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            DataTable dtLeft = XMLFormConnect.XMLQuery("select hi_corp_schnpID from hi_corp_schnp");
+            Assert.Equal(1, dtLeft.Rows.Count);
+            Assert.Equal("1001", dtLeft.Rows[0]["hi_corp_schnpID"].ToString());
         }
     }
 }
