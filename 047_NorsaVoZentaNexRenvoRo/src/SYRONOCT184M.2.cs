@@ -96,6 +96,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     // file name and the exception message.
                     draveLia report = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString());
                     report.ShowDialog();
+                    this.blnErrFlag = true;
                     // After the report is closed the panel disposes itself, so no further edits or
                     // saves happen on it.
                     this.Dispose();
