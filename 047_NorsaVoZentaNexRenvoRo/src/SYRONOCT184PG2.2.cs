@@ -98,6 +98,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     // disposes itself, so callers must not use it after a failed save.
                     draveLia frm_OLTSENDErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frm_OLTSENDErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
