@@ -97,6 +97,46 @@ namespace NorsaVo.Tests
             Assert.False(txtFedDepDed.ReadOnly);
         }
 
+        [Fact]
+        public void CT60DeleteScreenKeepsTheRowsOfTheOtherPageThatShareItsTable()
+        {
+            WriteReturn("1120", "<ny_ct60><ny_ct60ID>1001</ny_ct60ID></ny_ct60>"
+                + "<ny_ct60qsss_tax><ny_ct60qsss_taxID>1001</ny_ct60qsss_taxID><ny_ct60_name>PART THREE LLC</ny_ct60_name><ny_ct60_tag_val>CT60QSSSP3</ny_ct60_tag_val></ny_ct60qsss_tax>"
+                + "<ny_ct60qsss_tax><ny_ct60qsss_taxID>1002</ny_ct60qsss_taxID><ny_ct60_name>HOLDER INC</ny_ct60_name><ny_ct60_tag_val>CT60P2</ny_ct60_tag_val></ny_ct60qsss_tax>");
+            Control ctlPage = new NorsaVo.ZentaNex.RenvoRo.SYRONOCT60QSSSPg2();
+            Host(ctlPage);
+            System.Windows.Forms.Timer tmrAnswer = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrAnswer.Tick += delegate
+            {
+                foreach (Form frmOpen in Application.OpenForms)
+                    if (frmOpen is talsaNorNew) { tmrAnswer.Stop(); ((talsaNorNew)frmOpen).cmdWarningYes.PerformClick(); return; }
+            };
+            tmrAnswer.Start();
+            ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrAnswer.Stop();
+            DataTable dtRows = XMLFormConnect.XMLQuery("select ny_ct60_name from ny_ct60qsss_tax");
+            Assert.Equal(1, dtRows.Rows.Count);
+            Assert.Equal("HOLDER INC", dtRows.Rows[0][0]);
+        }
+
+        [Fact]
+        public void IT606Page6ShowsTheStoredScheduleITaxYearEmployeesNotTheFIONumber()
+        {
+            WriteReturn("1040", "<ny_buss_it_606_sch2><ny_buss_it_606_sch2ID>1001</ny_buss_it_606_sch2ID><ny_606_empNo_fio_ty>5</ny_606_empNo_fio_ty><ny_606_empNo_schI_ty>7</ny_606_empNo_schI_ty></ny_buss_it_606_sch2>");
+            Control ctlIT606P6 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P6();
+            Host(ctlIT606P6);
+            Assert.Equal(7, BraneNo.FormatAmount(Find<Control>(ctlIT606P6, "txtEmpNoSchITY").Text));
+        }
+
+        [Fact]
+        public void IT634ShowsTheStoredCertificateNumberAsTyped()
+        {
+            WriteReturn("1040", "<ny_corp_it_634><ny_corp_it_634ID>1001</ny_corp_it_634ID><ny_it_634_cert_num>EZ2024AB</ny_it_634_cert_num></ny_corp_it_634>");
+            Control ctlIT634 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT634();
+            Host(ctlIT634);
+            Assert.Equal("EZ2024AB", Find<Control>(ctlIT634, "txtValviRel634CertNum").Text);
+        }
+
         private static object Field(Control ctlScreen, string strName)
         {
             return ctlScreen.GetType().GetField(strName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(ctlScreen);
