@@ -137,6 +137,23 @@ namespace NorsaVo.Tests
             Assert.Equal("EZ2024AB", Find<Control>(ctlIT634, "txtValviRel634CertNum").Text);
         }
 
+        [Fact]
+        public void IT635OpensWithAStoredRowWhoseIndicatorIsBlank()
+        {
+            WriteReturn("1040", "<ny_corp_it_635><ny_corp_it_635ID>1001</ny_corp_it_635ID><ny_it635_ywt_tax_cdt></ny_it635_ywt_tax_cdt><ny_it635_ywt_addl_tax></ny_it635_ywt_addl_tax><ny_it635_cert_num></ny_it635_cert_num>"
+                + "<ny_it635_ywt_bus_name>ACME</ny_it635_ywt_bus_name><ny_it635_ywt_ein_id></ny_it635_ywt_ein_id><ny_it635_ywt_full_nmbr></ny_it635_ywt_full_nmbr><ny_it635_ywt_part_nmbr></ny_it635_ywt_part_nmbr><ny_it635_ind_part_ind></ny_it635_ind_part_ind><ny_it635_pgm_year></ny_it635_pgm_year></ny_corp_it_635>");
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrClose.Tick += delegate
+            {
+                foreach (Form frmOpen in Application.OpenForms)
+                    if (frmOpen is draveLia) { tmrClose.Stop(); frmOpen.Close(); return; }
+            };
+            tmrClose.Start();
+            Control ctlIT635 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT635();
+            tmrClose.Stop();
+            Assert.False(ctlIT635.IsDisposed);
+        }
+
         private static object Field(Control ctlScreen, string strName)
         {
             return ctlScreen.GetType().GetField(strName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(ctlScreen);
