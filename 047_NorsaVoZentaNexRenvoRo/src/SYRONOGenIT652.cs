@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void rdoValviRel652IndPartInd_ValueChanged(object sender, EventArgs e)
         {
             //if Schedule A and C are to be shown
-            if (rdoValviRel652IndPartInd.Value.ToString() == "1")
+            if (Convert.ToString(rdoValviRel652IndPartInd.Value) == "1")
             {
                 panelSchCandE.Visible = true;
                 // Schedule A and Schedule B share the same spot in the group box, so only one of
