@@ -120,12 +120,13 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
-        public void IT606Page6ShowsTheStoredScheduleITaxYearEmployeesNotTheFIONumber()
+        public void IT606Page6ShowsTheEmployeeNumbersItStoredNotTheFIONumbers()
         {
-            WriteReturn("1040", "<ny_buss_it_606_sch2><ny_buss_it_606_sch2ID>1001</ny_buss_it_606_sch2ID><ny_606_empNo_fio_ty>5</ny_606_empNo_fio_ty><ny_606_empNo_schI_ty>7</ny_606_empNo_schI_ty></ny_buss_it_606_sch2>");
+            WriteReturn("1040", "<ny_buss_it_606_sch2><ny_buss_it_606_sch2ID>1001</ny_buss_it_606_sch2ID><ny_606_empNo_fio_ty>5</ny_606_empNo_fio_ty><ny_606_empNo_schI_ty>7</ny_606_empNo_schI_ty><ny_606_empNo_fio_by>3</ny_606_empNo_fio_by><ny_606_bse_empNo_ty>9</ny_606_bse_empNo_ty></ny_buss_it_606_sch2>");
             Control ctlIT606P6 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormIT606P6();
             Host(ctlIT606P6);
             Assert.Equal(7, BraneNo.FormatAmount(Find<Control>(ctlIT606P6, "txtEmpNoSchITY").Text));
+            Assert.Equal(9, BraneNo.FormatAmount(Find<Control>(ctlIT606P6, "txtBaseEmpNoCert").Text));
         }
 
         [Fact]
