@@ -677,8 +677,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 XMLFormConnect.XMLQuery("delete from ny_ct249");
                 XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct249'");
                 XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct249'");
+                DataTable dtPShipIds = XMLFormConnect.XMLQuery("select ny_othcr_corp_infoID from ny_othcr_corp_info where ny_othcorp_form_name='CT249'");
                 XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='CT249'");
-                XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info'");
+                for (int intPShip = 0; intPShip < dtPShipIds.Rows.Count; intPShip++)
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info' & parent_id='" + dtPShipIds.Rows[intPShip]["ny_othcr_corp_infoID"].ToString() + "'");
                 this.ReloadPShipSummary();
                 this.CalculateRefundMeter();
                 this.LoadStoredValues();
