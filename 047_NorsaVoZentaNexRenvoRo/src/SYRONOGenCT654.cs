@@ -907,8 +907,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct654'");
                 XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct654'");
 
+                DataTable dtPShipIds = XMLFormConnect.XMLQuery("select ny_othcr_corp_infoID from ny_othcr_corp_info where ny_othcorp_form_name='CT654'");
                 XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='CT654'");
-                XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info'");
+                for (int intPShip = 0; intPShip < dtPShipIds.Rows.Count; intPShip++)
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info' & parent_id='" + dtPShipIds.Rows[intPShip]["ny_othcr_corp_infoID"].ToString() + "'");
 
                 ReloadSchBSummary();
                 CalculateRefundMeter();
