@@ -672,12 +672,14 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 // Screen deletion removes the CT-658 data and the scratchpad and override rows
                 // tied to ny_ct658. It also removes this screen's schedule rows and every
-                // scratchpad entry for ny_othcr_corp_info.
+                // scratchpad entry of those schedule rows.
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_ct658");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct658'");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct658'");
+                DataTable dtPShipIds = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ny_othcr_corp_infoID from ny_othcr_corp_info where ny_othcorp_form_name='CT658SCHE'");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='CT658SCHE'");
-                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info'");
+                for (int intPShip = 0; intPShip < dtPShipIds.Rows.Count; intPShip++)
+                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info' & parent_id='" + dtPShipIds.Rows[intPShip]["ny_othcr_corp_infoID"].ToString() + "'");
                 // After the deletion, the grid is reloaded, then the refund meter is recalculated,
                 // then the inputs are reloaded.
                 ReloadSchESummary();
