@@ -159,5 +159,59 @@ namespace NorsaVo.Tests
         {
             return ctlScreen.GetType().GetField(strName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(ctlScreen);
         }
+
+        [Fact]
+        public void DeletingTheCT641ScreenKeepsTheScratchPadOfAnotherFormsPartnership()
+        {
+            WriteReturn("1120", "<ny_ct641><ny_ct641ID>1001</ny_ct641ID></ny_ct641>"
+                + "<ny_othcr_corp_info><ny_othcr_corp_infoID>1001</ny_othcr_corp_infoID><ny_othcorp_form_name>CT641</ny_othcorp_form_name></ny_othcr_corp_info>"
+                + "<ny_othcr_corp_info><ny_othcr_corp_infoID>1002</ny_othcr_corp_infoID><ny_othcorp_form_name>CT648</ny_othcorp_form_name></ny_othcr_corp_info>"
+                + "<ny_scratchpad_info><ny_scratchpad_infoID>1001</ny_scratchpad_infoID><table_name>ny_othcr_corp_info</table_name><field_name>ny_othcorp_cur_crdt</field_name><parent_id>1001</parent_id></ny_scratchpad_info>"
+                + "<ny_scratchpad_info><ny_scratchpad_infoID>1002</ny_scratchpad_infoID><table_name>ny_othcr_corp_info</table_name><field_name>ny_othcorp_cur_crdt</field_name><parent_id>1002</parent_id></ny_scratchpad_info>");
+            Control ctlCT641 = new NorsaVo.ZentaNex.RenvoRo.SYRONOGenCT641();
+            Host(ctlCT641);
+            ConfirmNextWarning();
+            ctlCT641.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal("1002", XMLFormConnect.XMLQuery("select ny_othcr_corp_infoID from ny_othcr_corp_info").Rows[0][0].ToString());
+            DataTable dtPads = XMLFormConnect.XMLQuery("select parent_id from ny_scratchpad_info where table_name='ny_othcr_corp_info'");
+            Assert.Equal(1, dtPads.Rows.Count);
+            Assert.Equal("1002", dtPads.Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void DeletingTheCT660ScreenWhileTheSecondRecordIsOpenDeletesThatRecord()
+        {
+            WriteReturn("1120", "<ny_ct660><ny_ct660ID>1001</ny_ct660ID></ny_ct660><ny_ct660><ny_ct660ID>1002</ny_ct660ID></ny_ct660>");
+            Control ctlCT660 = new NorsaVo.ZentaNex.RenvoRo.SYRONOGenCT660();
+            Host(ctlCT660);
+            DataGridView dgvRecords = Find<DataGridView>(ctlCT660, "dgvNYCT660");
+            dgvRecords.ClearSelection();
+            dgvRecords.Rows[1].Selected = true;
+            ((UltraButton)Field(ctlCT660, "cmdNYEdit")).PerformClick();
+            ConfirmNextWarning();
+            ctlCT660.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            DataTable dtRecords = XMLFormConnect.XMLQuery("select ny_ct660ID from ny_ct660");
+            Assert.Equal(1, dtRecords.Rows.Count);
+            Assert.Equal("1001", dtRecords.Rows[0][0].ToString());
+        }
+
+        /// <summary>Answers Yes to the next confirmation, as the user does.</summary>
+        private static void ConfirmNextWarning()
+        {
+            Timer tmrConfirm = new Timer { Interval = 50 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                foreach (Form frmOpen in Application.OpenForms)
+                {
+                    if (frmOpen is talsaNorNew && frmOpen.Visible)
+                    {
+                        tmrConfirm.Dispose();
+                        Find<UltraButton>(frmOpen, "cmdWarningYes").PerformClick();
+                        return;
+                    }
+                }
+            };
+            tmrConfirm.Start();
+        }
     }
 }
