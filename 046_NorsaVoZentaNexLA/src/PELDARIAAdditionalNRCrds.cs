@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.LA
 				}
 				catch (Exception e)
 				{
+					blnErrFlag=true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName, e.Message.ToString());
 				}
 			}			
