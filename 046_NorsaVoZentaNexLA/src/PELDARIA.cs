@@ -472,11 +472,11 @@ namespace NorsaVo.ZentaNex.LA
 
                 foo.StartInfo.Arguments = "Acrobat";
                 foo.StartInfo.CreateNoWindow = false;
-                foo.Start();
+                bool blnStarted = foo.Start();
 
-                // The process is disposed only when it has already exited when checked, right
-                // after starting.
-                if (foo.HasExited)
+                // The process is disposed only when one was started and it has already exited
+                // when checked, right after starting.
+                if (blnStarted && foo.HasExited)
                 {
                     foo.Dispose();
                 }
