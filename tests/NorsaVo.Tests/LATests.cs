@@ -349,5 +349,53 @@ namespace NorsaVo.Tests
             DataRow drES = XMLFormConnect.XMLQuery("select la_estimate_inc_tax,la_est_elrevan_quarter1,la_est_elrevan_quarter4 from la_form_540ES").Rows[0];
             Assert.Equal(new object[] { "1264", "316", "316" }, drES.ItemArray);
         }
+
+        [Fact]
+        public void AVehicleEditedFromItsSummaryShowsAndSavesItsOwnRecord()
+        {
+            AddClientReturn("<la_elec_hybd_vhle><la_elec_hybd_vhleID>1001</la_elec_hybd_vhleID><la_vhle_info_model>LEAF</la_vhle_info_model><la_vhle_info_pltno>ABC123</la_vhle_info_pltno><la_vhle_info_vin>1N4AZ0CP5DC400001</la_vhle_info_vin></la_elec_hybd_vhle>");
+            NorsaVo.ZentaNex.LA.OLTSTLA objLA = OpenLAReturn();
+            NorsaVo.ZentaNex.LA.PELDARIAElecHybdVR ctlSummary = new NorsaVo.ZentaNex.LA.PELDARIAElecHybdVR();
+            ShownScreen(objLA).Parent.Controls.Add(ctlSummary);
+            ListView lvwVehicles = Find<ListView>(ctlSummary, "lvwEHVRSummary");
+            lvwVehicles.Items[0].Selected = true;
+            ctlSummary.GetType().GetMethod("lvwEHVRSummary_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlSummary, new object[] { lvwVehicles, EventArgs.Empty });
+            Control ctlVehicle = ShownScreen(objLA);
+            Assert.Equal("LEAF", Find<JALVOTIXTxtBox>(ctlVehicle, "txtLaVhleInfoModel").JALVOTIXText);
+            SetText(ctlVehicle, "txtLaVhleInfoModel", "BOLT");
+            SaveAndContinue(ctlVehicle);
+            Assert.Equal("PELDARIAElecHybdVR", ShownScreen(objLA).Name);
+            DataTable dtVehicles = XMLConnect.XMLQuery("select la_elec_hybd_vhleID,la_vhle_info_model from la_elec_hybd_vhle");
+            Assert.Equal(new object[] { "1001", "BOLT" }, dtVehicles.Rows.Cast<DataRow>().Single().ItemArray);
+        }
+
+        [Fact]
+        public void AQualifyingPersonPickedFromTheDependentsIsSavedWithTheirSSNAndName()
+        {
+            AddClientReturn("<customer><customerID>1002</customerID><relation>D</relation><dep_dependent>1</dep_dependent><first_name>LEO</first_name><middle_initial>J</middle_initial><last_name>LEBLANC</last_name><ssn>400223333</ssn><birthyear>" + (BraneNo.TaxYear - 5) + "</birthyear></customer>");
+            OpenLAReturn();
+            using (NorsaVo.ZentaNex.LA.PELDARIAQualifyDep frmPerson = new NorsaVo.ZentaNex.LA.PELDARIAQualifyDep("ADD", 0))
+            {
+                frmPerson.Show();
+                Find<UltraComboEditor>(frmPerson, "cboSSN").SelectedIndex = 0;
+                SaveAndContinue(frmPerson);
+            }
+            DataTable dtPerson = XMLConnect.XMLQuery("select la_qualified_person_SSN,la_qualified_person_FirstName,la_qualified_person_LastName from LA_Qualified_Child");
+            Assert.Equal(new object[] { "400223333", "LEO J", "LEBLANC" }, dtPerson.Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void ACareProviderOutsideLouisianaIsSavedWithTheLouisianaIncomeLeftEmpty()
+        {
+            AddClientReturn("", "1", "120");
+            NorsaVo.ZentaNex.LA.OLTSTLA objLA = OpenLAReturn();
+            ClickMenu(objLA, "infrSTLACredits", "lblRefChildCreditNav");
+            NorsaVo.ZentaNex.LA.PELDARIACareInfo ctlProvider = new NorsaVo.ZentaNex.LA.PELDARIACareInfo("ADD", 0);
+            ShownScreen(objLA).Parent.Controls.Add(ctlProvider);
+            Find<UltraOptionSet>(ctlProvider, "rdoLaCareProvInd").CheckedIndex = 1;
+            SetText(ctlProvider, "txtLaCareprovEarnInc", "");
+            SaveAndContinue(ctlProvider);
+            Assert.Equal("PELDARIACareProvInfo", ShownScreen(objLA).Name);
+        }
     }
 }
