@@ -105,15 +105,8 @@ namespace NorsaVo.Tests
                 + "<ny_ct60qsss_tax><ny_ct60qsss_taxID>1002</ny_ct60qsss_taxID><ny_ct60_name>HOLDER INC</ny_ct60_name><ny_ct60_tag_val>CT60P2</ny_ct60_tag_val></ny_ct60qsss_tax>");
             Control ctlPage = new NorsaVo.ZentaNex.RenvoRo.SYRONOCT60QSSSPg2();
             Host(ctlPage);
-            System.Windows.Forms.Timer tmrAnswer = new System.Windows.Forms.Timer { Interval = 100 };
-            tmrAnswer.Tick += delegate
-            {
-                foreach (Form frmOpen in Application.OpenForms)
-                    if (frmOpen is talsaNorNew) { tmrAnswer.Stop(); ((talsaNorNew)frmOpen).cmdWarningYes.PerformClick(); return; }
-            };
-            tmrAnswer.Start();
+            ConfirmNextWarning();
             ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
-            tmrAnswer.Stop();
             DataTable dtRows = XMLFormConnect.XMLQuery("select ny_ct60_name from ny_ct60qsss_tax");
             Assert.Equal(1, dtRows.Rows.Count);
             Assert.Equal("HOLDER INC", dtRows.Rows[0][0]);
