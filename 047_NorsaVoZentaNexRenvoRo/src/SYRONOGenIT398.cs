@@ -291,6 +291,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia ss = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ss.ShowDialog();
                     this.Dispose();
