@@ -251,11 +251,18 @@ namespace NorsaVo.ZentaNex.RenvoRo
                                     strsql = "update ny_buss_it399_dipos set ";
                                     strsql = strsql + "prop_discrip=" + dtblForm.Rows[0]["prop_discrip"].ToString();
 
-                                    if (dtblForm.Rows[0]["f4562_date_sold_year"].ToString() != null)
+                                    if (dtblForm.Rows[0]["f4562_date_sold_year"].ToString() != "")
                                     {
                                         strMon = dtblForm.Rows[0]["f4562_date_sold_mon"].ToString();
                                         strDay = dtblForm.Rows[0]["f4562_date_sold_day"].ToString();
                                         strSold = dtblForm.Rows[0]["f4562_date_sold_year"].ToString();
+                                        strUSdate = strMon + strDay + strSold;
+                                    }
+                                    else if (dtblForm4797.Rows[0]["f4797_date_sold_year"].ToString() != "")
+                                    {
+                                        strMon = dtblForm4797.Rows[0]["f4797_date_sold_mon"].ToString();
+                                        strDay = dtblForm4797.Rows[0]["f4797_date_sold_day"].ToString();
+                                        strSold = dtblForm4797.Rows[0]["f4797_date_sold_year"].ToString();
                                         strUSdate = strMon + strDay + strSold;
                                     }
 
@@ -345,6 +352,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                         XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrReport.ShowDialog();
+                    mblnErrFlag = true;
 
                     // dispose current user control
                     Dispose();
