@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     if (maskedTextBox.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strTableName = "";
                             string strFieldDesc = "";
