@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     if (oltText.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             String strScrTable = "";
                             String strScrCompany = "";
