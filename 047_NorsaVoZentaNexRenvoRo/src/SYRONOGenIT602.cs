@@ -783,7 +783,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     if (gbxNYState.Visible == true)
                     {
                         // SelectedRows[0] needs a selected row while the edit group is visible.
-                        strcolRecIDtoDel.Add(dgvNYCap.SelectedRows[0].Cells["ezcapid"].Value.ToString().Trim());
+                        if (dgvNYCap.SelectedRows.Count > 0)
+                            strcolRecIDtoDel.Add(dgvNYCap.SelectedRows[0].Cells["ezcapid"].Value.ToString().Trim());
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                     }
                     else
@@ -846,7 +847,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 }
                 CalculateRefundMeter();
 
-                LoadStoredValues();
+                ReloadNY1Summary();
             }
         }
 
@@ -928,7 +929,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     XMLFormConnect.XMLQuery("delete from ny_it602 where ny_it602ID=" + dgvNYCap.SelectedRows[0].Cells["ezcapid"].Value.ToString());
                     XMLFormConnect.XMLQuery("delete from ny_pship_captax where ny_it602_id=" + dgvNYCap.SelectedRows[0].Cells["ezcapid"].Value.ToString());
                     XMLFormConnect.XMLQuery("delete from ny_othcr_fidi_info where ny_othfidi_form_name=602" + dgvNYCap.SelectedRows[0].Cells["ezcapid"].Value.ToString());
-                    LoadStoredValues();
+                    ReloadNY1Summary();
                     CalculateRefundMeter();
                 }
             }
