@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     this.txtValviRel612Muni.Text = dataTable.Rows[0]["ny_it612_muni"].ToString().Trim();
                     this.txtValviRel612County.Text = dataTable.Rows[0]["ny_it612_county"].ToString().Trim();
                     // The stored text is cut to at most 15 characters so it fits the box.
-                    if (dataTable.Rows[0]["ny_it612_dec_reg"].ToString().Length > 15)
+                    if (dataTable.Rows[0]["ny_it612_dec_reg"].ToString().Trim().Length > 15)
                     {
                         this.txtValviRel612DecReg.Text = dataTable.Rows[0]["ny_it612_dec_reg"].ToString().Trim().Substring(0, 15);
                     }
@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     }
                     // The stored text is cut to at most 10 characters, the same way as the
                     // 15-character field above.
-                    if (dataTable.Rows[0]["ny_it612_der_si_num"].ToString().Length > 10)
+                    if (dataTable.Rows[0]["ny_it612_der_si_num"].ToString().Trim().Length > 10)
                     {
                         this.txtValviRel612DerSiNum.Text = dataTable.Rows[0]["ny_it612_der_si_num"].ToString().Trim().Substring(0, 10);
                     }
@@ -149,6 +149,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 int num = (int)frmSYRONOGenEntityDetails.ShowDialog();
                 // The grid is reloaded because the dialog writes its changes directly to storage.
                 this.ReloadSchBSummary();
+                if (BraneNo.gblnCanCallStateCalcInTabChange)
+                {
+                    this.CalculateRefundMeter();
+                }
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
             }
         }
@@ -160,6 +164,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 frmSYRONOGenEntityDetails frmSYRONOGenEntityDetails = new frmSYRONOGenEntityDetails("IT612", "Edit", this.dgvIT612SchB.SelectedRows[0].Cells["SchBID"].Value.ToString(), "Partnership, S corporation, and estate or trust information");
                 int num = (int)frmSYRONOGenEntityDetails.ShowDialog();
                 this.ReloadSchBSummary();
+                if (BraneNo.gblnCanCallStateCalcInTabChange)
+                {
+                    this.CalculateRefundMeter();
+                }
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
             }
         }
@@ -359,9 +367,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // A help tag can sit on the focused control or on its parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control reads its own tag. An unnamed control falls back to its parent's
-                // tag.
-                if (this.ActiveControl.Name != "")
+                // A named control with a tag reads its own tag. Otherwise the control falls back to
+                // its parent's tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     text = this.ActiveControl.Tag.ToString().Trim();
                 }
