@@ -626,6 +626,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             cboValviRel613CocMon.Text = cboValviRel613CocMon.NullText;
             cboValviRel613CocDay.Text = cboValviRel613CocDay.NullText;
             cboValviRel613CocYear.Text = cboValviRel613CocYear.NullText;
+            chkValviRel613BroOppAre.Checked = false;
             // Error messages shown for validation are reset along with the values, so old errors
             // do not remain on an empty form.
             ResetAllErrProMsgs();
