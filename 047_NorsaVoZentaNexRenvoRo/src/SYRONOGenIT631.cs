@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 					
 					if (txtData.ButtonsRight[0].Key == "SCRATCH") {
 						VerifyAndSaveCustomerInfo();
-						if (!mblnErrFlag) {
+						if ((!mblnErrFlag) && (!mblnIsExceptionThrown)) {
 							// The button Tag is split on '#'. The first five parts are read, in
 							// this order: table, field, record id, tax year and override reason. A
 							// tag with fewer parts throws here.
@@ -432,6 +432,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
 				if (checkRegion.Contains(new Rectangle(e.Location, new Size(1, 1)))) {
 					handledValue = false;
 				}
+			}
+			HandledMouseEventArgs hmeArgs = e as HandledMouseEventArgs;
+			if (hmeArgs != null) {
+				hmeArgs.Handled = handledValue;
 			}
 		}
 		#endregion
