@@ -432,9 +432,9 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                     // The delete runs only after the user confirms. gblnWarningConfirmInd is read
                     // after the modal dialog closes.
                     XMLFormConnect.XMLQuery("delete from ny_buss_it637_scha where ny_buss_it637_schaID=" + dgvNYSchA.SelectedRows[0].Cells["it637schaId"].Value.ToString());
-                    // Scratchpad rows are removed by table name alone, so the entries for every
-                    // Schedule A record go, not only the deleted one.
-                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_it_637_scha'");
+                    // Scratchpad entries are removed only for the deleted Schedule A record,
+                    // matched by parent_id.
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_it_637_scha' & parent_id='" + dgvNYSchA.SelectedRows[0].Cells["it637schaId"].Value.ToString() + "'");
                     this.ReloadSchASummary();
                 }
             } else {
