@@ -504,6 +504,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
+                    mblnErrFlag = true;
                     // After the error report the control disposes itself, so nothing on it can be
                     // used afterwards.
                     this.Dispose();
