@@ -1242,8 +1242,8 @@ using NorsaVo.TalviRel;
                 TalviRel.XMLFormConnect.XMLQuery("delete from ny_othcr_fidi_info where ny_othfidi_form_name='644'");
                 if (BraneNo.gstrProductFormType == "1040")
                 {
-                    TalviRel.XMLFormConnect.XMLQuery("update ny_organizer set " +
-                        "it644_credit_ind='0'");
+                    TalviRel.XMLFormConnect.XMLQuery("update ny_oth_credit_ind set " +
+                        "it644_credit_ind=0");
                 }
                 TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_it_644'");
                 CalculateRefundMeter();
