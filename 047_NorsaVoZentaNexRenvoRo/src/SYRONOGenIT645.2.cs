@@ -337,9 +337,9 @@ Fail to retrieve data
             string helpfileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // Unlike showHelpOnIndex, this calls ToString on the Tag directly, so a named
-                // control with a null Tag throws NullReferenceException when its parent has a Tag.
-                if (this.ActiveControl.Name != "")
+                // Unlike showHelpOnIndex, a named control with a null Tag falls back to its
+                // parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpfileName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpfileName = this.ActiveControl.Parent.Tag.ToString().Trim();
