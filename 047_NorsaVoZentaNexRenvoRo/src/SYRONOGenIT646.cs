@@ -963,8 +963,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_it_646'");
 				XMLFormConnect.XMLQuery("delete from ny_othcr_corp_info where ny_othcorp_form_name='646'");
 				XMLFormConnect.XMLQuery("delete from ny_othcr_fidi_info where ny_othfidi_form_name='646'");
-                XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info'& ny_othcorp_form_name='646'");
-                XMLFormConnect.XMLQuery("delete from ny_othcr_fidi_info where table_name='ny_othcr_fidi_info'& ny_othfidi_form_name='646'");
+                foreach (DataGridViewRow dgvRow in this.dgvNYSchB.Rows)
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_corp_info' & parent_id='" + dgvRow.Cells["it646schbId"].Value.ToString() + "'");
+                foreach (DataGridViewRow dgvRow in this.dgvNYSchC.Rows)
+                    XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_othcr_fidi_info' & parent_id='" + dgvRow.Cells["it646schcId"].Value.ToString() + "'");
 				if(BraneNo.gstrProductFormType=="1040")
 				{
 					string strSql1="";
