@@ -871,7 +871,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    strTagHelp = this.ActiveControl.Tag.ToString().Trim();
+                    strTagHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
