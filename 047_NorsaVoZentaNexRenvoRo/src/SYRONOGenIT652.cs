@@ -755,8 +755,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 }
                 catch (Exception ex)
                 {
-                    // A save failure disposes the screen and returns without setting
-                    // mblnIsExceptionThrown, so a caller checking only mblnErrFlag still goes on.
+                    // A save failure sets mblnErrFlag, disposes the screen and returns, so callers
+                    // checking mblnErrFlag stop.
+                    mblnErrFlag = true;
                     draveLia errReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     errReport.ShowDialog();
                     errReport = null;
@@ -1129,8 +1130,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
         private void cmdP2SchDAdd_Click(System.Object sender, System.EventArgs e)
         {
-            // Schedule C dialogs are opened without saving the screen first, unlike Part 1, Part 2
-            // and Schedule B.
+            // Schedule C dialogs save the screen first, like Part 1, Part 2 and Schedule B.
+            VerifyAndSaveCustomerInfo();
             TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmSTNYOthrCdtFiduInfo frmTemp = new frmSTNYOthrCdtFiduInfo("652", "Add", "0", "Employer-Provided Childcare Credit");
             frmTemp.ShowDialog();
@@ -1148,6 +1149,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             if (dgvNY652SchC.SelectedRows.Count == 1)
             {
+                VerifyAndSaveCustomerInfo();
                 TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSTNYOthrCdtFiduInfo frmTemp = new frmSTNYOthrCdtFiduInfo("652", "Edit", dgvNY652SchC.SelectedRows[0].Cells["F652SchCId"].Value.ToString(), "Employer-Provided Childcare Credit");
                 frmTemp.ShowDialog();
@@ -1165,6 +1167,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
             if (dgvNY652SchC.SelectedRows.Count == 1)
             {
+                VerifyAndSaveCustomerInfo();
                 TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSTNYOthrCdtFiduInfo frmTemp = new frmSTNYOthrCdtFiduInfo("652", "Edit", dgvNY652SchC.SelectedRows[0].Cells["F652SchCId"].Value.ToString(), "Employer-Provided Childcare Credit ");
                 frmTemp.ShowDialog();
