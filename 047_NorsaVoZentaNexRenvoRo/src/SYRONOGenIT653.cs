@@ -823,7 +823,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    strHlpIndex = this.ActiveControl.Tag.ToString().Trim();
+                    strHlpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
@@ -921,7 +921,10 @@ namespace NorsaVo.ZentaNex.RenvoRo {
                 {
                     XMLFormConnect.XMLQuery("delete from ny_it653_scha where ny_it653_schaID='" + strcolRecIDtoDel[delRecs] + "'");
                     XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_it653_scha' and parent_id='" + strcolRecIDtoDel[delRecs] + "'");
-                    XMLFormConnect.XMLQuery("update ny_oth_credit_ind set it653_credit_ind=0");
+                    if (XMLFormConnect.XMLQuery("select ny_it653_schaID from ny_it653_scha").Rows.Count == 0)
+                    {
+                        XMLFormConnect.XMLQuery("update ny_oth_credit_ind set it653_credit_ind=0");
+                    }
 
                 }
 
