@@ -130,9 +130,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
             var _with7 = cmdSchEAdd;
             _with7.Click += cmdSchEAdd_Click;
             _with7.Name = "cmdSchEAdd";
-            // The recapture buttons use a fixed X of 501 and 27 px steps from the grid top, not
-            // the computed spacing used for the other two grids.
-            _with7.Location = new System.Drawing.Point(501, dgvNYSchE.Location.Y);
+            // The recapture buttons sit 10 px right of the grid and use 27 px steps from the grid
+            // top, not the computed spacing used for the other two grids.
+            intButtonX = dgvNYSchE.Location.X + dgvNYSchE.Width + 10;
+            _with7.Location = new System.Drawing.Point(intButtonX, dgvNYSchE.Location.Y);
             _with7.Size = new System.Drawing.Size(55, 19);
             _with7.TabIndex = cmdSchCDelete.TabIndex + 1;
             groupBox1.Controls.Add(_with7);
@@ -142,7 +143,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             var _with8 = cmdSchEEdit;
             _with8.Click += cmdSchEEdit_Click;
             _with8.Name = "cmdSchEEdit";
-            _with8.Location = new System.Drawing.Point(501, dgvNYSchE.Location.Y + 27);
+            _with8.Location = new System.Drawing.Point(intButtonX, dgvNYSchE.Location.Y + 27);
             _with8.Size = new System.Drawing.Size(55, 19);
             _with8.TabIndex = cmdSchEAdd.TabIndex + 1;
             groupBox1.Controls.Add(_with8);
@@ -152,7 +153,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             var _with9 = cmdSchEDelete;
             _with9.Click += cmdSchEDelete_Click;
             _with9.Name = "cmdSchEDelete";
-            _with9.Location = new System.Drawing.Point(501, dgvNYSchE.Location.Y + 54);
+            _with9.Location = new System.Drawing.Point(intButtonX, dgvNYSchE.Location.Y + 54);
             _with9.Size = new System.Drawing.Size(55, 19);
             // Offset by 2 from Add, the same as chaining from Edit, so the nine buttons tab in
             // order.
