@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    strHelpFilePath = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpFilePath = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
