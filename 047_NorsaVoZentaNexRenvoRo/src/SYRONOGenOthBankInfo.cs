@@ -709,7 +709,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
-                    tagValue = ActiveControl.Tag.ToString().Trim();
+                    tagValue = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
 
