@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             dbTableResult = XMLFormConnect.XMLQuery(qry);
             if (dbTableResult.Rows.Count > 0)
             {
-                r = FormatAmount(dbTableResult.Rows[0]["fid_shar_acre"].ToString());
+                r = FormatAmount(dbTableResult.Rows[0]["fid_shar_acre"].ToString()) + FormatAmount(dbTableResult.Rows[0]["ind_tot_acre"].ToString());
                 s = FormatAmount(dbTableResult.Rows[0]["tot_partIV_colA"].ToString());
                 t = FormatAmount(dbTableResult.Rows[0]["tot_partIV_colB"].ToString());
                 u = FormatAmount(dbTableResult.Rows[0]["base_acre_elrevan"].ToString());
