@@ -646,6 +646,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
             txtNyFarmSchTaxCdt.Text = txtNyFarmSchTaxCdt.NullText;
             txtNyIndSchTaxPaid.Text = txtNyIndSchTaxPaid.NullText;
             txtNyIndTotAcre.Text = txtNyIndTotAcre.NullText;
+            txtNyIndSchTaxPaid1.Text = txtNyIndSchTaxPaid1.NullText;
+            txtNyIndTotAcre1.Text = txtNyIndTotAcre1.NullText;
             txtNySharAcreQuaBy.Text = txtNySharAcreQuaBy.NullText;
             txtNySharAcreQuaP.Text = txtNySharAcreQuaP.NullText;
             txtNySharAcreQuaS.Text = txtNySharAcreQuaS.NullText;
@@ -675,7 +677,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 if (this.ActiveControl.Name != "")
                 {
                     // This uses the same tag lookup as the other context menu handlers.
-                    lstrControlTag = this.ActiveControl.Tag.ToString().Trim();
+                    lstrControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
