@@ -173,8 +173,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 txtNyIndSchTaxPaid.Visible = true;
                 lblSno1.Text = "1";
                 lblSno10.Text = "10";
-                lblNyIndTotAcre1.Text = "Enter the total acres of qualified agricultural property owned by you during tax year 2008 .....";
-                lblNyIndSchTaxPaid1.Text = "Enter the eligible school taxes you paid during 2008 ..............................................................";
+                lblNyIndTotAcre1.Text = "Enter the total acres of qualified agricultural property owned by you during tax year " + BraneNo.TaxYear + " .....";
+                lblNyIndSchTaxPaid1.Text = "Enter the eligible school taxes you paid during " + BraneNo.TaxYear + " ..............................................................";
                 txtNyIndTotAcre.ButtonsRight[0].Tag = "NY SELVIRIA17#Enter the total acres of qualified agricultural property owned by you during tax year 2008#ny_buss_it_217#ind_tot_acre#1001";
                 txtNyIndSchTaxPaid.ButtonsRight[0].Tag = "NY SELVIRIA17#Enter fiduciary’s share of eligible taxes#ny_buss_it_217#ind_sch_tax_paid#1001";
             }
