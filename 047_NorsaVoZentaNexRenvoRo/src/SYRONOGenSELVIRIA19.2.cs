@@ -139,14 +139,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     string strPartName = dtResult.Rows[iLoop]["ny_nyc_name"].ToString();
                     string strPartEin = dtResult.Rows[iLoop]["ny_ein_part"].ToString();
-                    // A value that cannot be parsed throws here or in FormatAmount. The catch
+                    // A value that FormatDouble cannot parse throws here. The catch
                     // below then reports it and disposes the control.
                     double dblPartSumP = BraneNo.FormatDouble(dtResult.Rows[iLoop]["ny_mul_sum_per"].ToString());
-                    // The total adds each row rounded to a whole number by FormatAmount, while
-                    // each row is shown unrounded from FormatDouble. For example, rows of 10.4 and
-                    // 10.4 show a total of 20, not 20.8. Math.Round rounds halves to even, so 2.5
-                    // adds 2.
-                    dblSumOfPercent = dblSumOfPercent + FormatAmount(dtResult.Rows[iLoop]["ny_mul_sum_per"].ToString());
+                    // The total adds each row unrounded from FormatDouble, the same value that
+                    // each row shows.
+                    dblSumOfPercent = dblSumOfPercent + dblPartSumP;
                     dgvNYSchA.Rows.Add(strPartName, strPartEin, BraneNo.InputFieldFmtMoney(dblPartSumP.ToString()), dtResult.Rows[iLoop]["ny_buss_it_219part1ID"].ToString());
                 }
                 lblNySubElrevan.Text = BraneNo.InputFieldFmtMoney(dblSumOfPercent.ToString());
@@ -448,7 +446,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
 
                 // Get the current control's tag property value.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlTag = this.ActiveControl.Tag.ToString().Trim();
                 }
