@@ -155,6 +155,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
             txtNyNycMinIncTax.Text = txtNyNycMinIncTax.NullText;
             txtNyNolCarryOver.Text = txtNyNolCarryOver.NullText;
             txtNyMinTaxInc.Text = txtNyMinTaxInc.NullText;
+            txtNyTaxExpIntA.Text = txtNyTaxExpIntA.NullText;
+            txtNyTaxExpIntB.Text = txtNyTaxExpIntB.NullText;
 
             //Reset all error provider icons
             ResetAllErrProMsgs();
