@@ -755,7 +755,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         }
                     }
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && mstrFilingStatus == "joint")
                     {
                         d1 = 0; m1 = 0; y1 = 0;
                         if (cboNy221PrDate.SelectedIndex > 0) { d1 = BraneNo.FormatInt(cboNy221PrDate.Value.ToString()); }
