@@ -744,7 +744,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     if (gbxInHot.Visible)
                     {
-                        strcolRecIDtoDel.Add(dgvVALVIREL223.Rows[0].Cells["inhotid"].Value.ToString().Trim());
+                        strcolRecIDtoDel.Add(mstrRecordId.ToString().Trim());
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                         gbxInHot.Visible = false;
                     }
@@ -900,7 +900,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         /// <remarks></remarks>
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
         {
-            if (gbxInHot.Enabled == true)
+            if (gbxInHot.Visible == true)
             {
                 cmdSave_Click(sender, e);
             }
