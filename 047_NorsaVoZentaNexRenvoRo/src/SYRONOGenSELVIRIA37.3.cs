@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    strControlName = this.ActiveControl.Tag.ToString().Trim();
+                    strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
