@@ -567,6 +567,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     CalculateRefundMeter();                    
                 }
                 Reload242P1Summary();
+                LoadStoredValues();
 
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
             }
@@ -587,6 +588,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     CalculateRefundMeter();                    
                 }
                 Reload242P1Summary();
+                LoadStoredValues();
 
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
             }
