@@ -371,6 +371,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
         private void CalculateRefundMeter()
         {
+            if (IsDisposed)
+            {
+                return;
+            }
             // Recalculation is requested only by moving the label named lblRefundMeterEvent on the
             // ancestor seven Parent levels up, so this control must sit exactly that deep in the
             // hosting form or the Controls lookup fails.
@@ -441,6 +445,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
             txtTotalSchacoleSumamt.Text = txtTotalSchacoleSumamt.NullText;
             txtTotalSchacoleSumamt1.Text = txtTotalSchacoleSumamt1.NullText;
             txtTotPartfiduScorpCdt.Text = txtTotPartfiduScorpCdt.NullText;
+            txtSelviria50TaxDueBfrCdt.Text = txtSelviria50TaxDueBfrCdt.NullText;
+            txtSelviria50CdtAgainTax.Text = txtSelviria50CdtAgainTax.NullText;
+            txtSelviria50NetTax.Text = txtSelviria50NetTax.NullText;
+            txtSelviria50CdtUsedCurYr.Text = txtSelviria50CdtUsedCurYr.NullText;
             txtTypeBusiness.Text = "";
             ResetAllErrProMsgs();
         }
@@ -458,7 +466,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 if (ActiveControl.Name != "")
                 {
-                    strHelpName = ActiveControl.Tag.ToString().Trim(); //getting the tag into a string
+                    strHelpName = Convert.ToString(ActiveControl.Tag).Trim(); //getting the tag into a string
                 }
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
