@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strFileName = "";
             if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if(this.ActiveControl.Name != "")
+                if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
