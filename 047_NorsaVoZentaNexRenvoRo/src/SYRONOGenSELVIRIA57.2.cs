@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_buss_it_257'");
                 XMLFormConnect.XMLQuery("update ny_buss_organizer set selviria57_ind='0'");
                 CalculateRefundMeter();
+                ClearInputScreen();
                 LoadStoredValues();
             }
         }
