@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // becomes one row of the FileName table.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                     str = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     str = this.ActiveControl.Parent.Tag.ToString().Trim();
