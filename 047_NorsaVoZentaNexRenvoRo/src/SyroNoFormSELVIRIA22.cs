@@ -644,8 +644,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
             }
             if ((strCheckName == "ALL") || (strCheckName == "txtValviRel222Ein"))
             {
-                // An empty EIN is accepted. Any other value must be exactly 9 characters of Text.
-                if (txtValviRel222Ein.Text!=""  && txtValviRel222Ein.Text.Length != 9 )
+                // An empty EIN is accepted. Any other value must be exactly 10 characters of Text,
+                // the nine digits and the hyphen literal.
+                if (txtValviRel222Ein.Text!=""  && txtValviRel222Ein.Text.Trim().Length != 10 )
                 {
                     dttErrList.Rows.Add("Please enter a valid EIN", "C");
 
