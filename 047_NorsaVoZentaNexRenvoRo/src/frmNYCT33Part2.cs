@@ -584,11 +584,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    tagValue = this.ActiveControl.Tag.ToString().Trim();
+                    tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
-                    tagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (tagValue != "")
                 {
