@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			}
 			for (int year = BraneNo.TaxYear; year >= BraneNo.TaxYear - 17; year--)
 			{
-				this.cbo242P6Year.Items.Add(year);
+				this.cbo242P6Year.Items.Add(year.ToString());
 			}
 			for (int day = 1; day < 32; day++)
 			{
@@ -573,7 +573,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			{
 				this.cbo242P6state.Appearance.BackColor = System.Drawing.Color.White;
 				this.errproSTNY.SetError(this.cbo242P6state, "");
-				if (this.cbo242P6state.SelectedIndex == -1 || this.cbo242P6state.SelectedIndex == 0)
+				if (this.cbo242P6state.SelectedIndex == -1)
 				{
 					this.errproSTNY.SetError(this.cbo242P6state, BraneNo.getErrorMessage("StateErr"));
 					this.cbo242P6state.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
