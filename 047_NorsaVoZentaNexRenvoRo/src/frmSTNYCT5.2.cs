@@ -374,11 +374,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
 				// A named control uses its own Tag; an unnamed one falls back to its parent's Tag.
 				if (base.ActiveControl.Name != "")
 				{
-					text = base.ActiveControl.Tag.ToString().Trim();
+					text = System.Convert.ToString(base.ActiveControl.Tag).Trim();
 				}
 				else
 				{
-					if (base.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (System.Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						text = base.ActiveControl.Parent.Tag.ToString().Trim();
 					}
