@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // separates several help ids, and each id becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && ActiveControl.Name != "")
                 {
                     strHelpName = this.ActiveControl.Tag.ToString().Trim();
                 }
