@@ -368,10 +368,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
             this.CancelButton = EscapeButton;
 
             // The first ind_label row with state 'NY' supplies a default state and zip. This runs
-            // after the EDIT load, so when such a row exists its state and zip are what the fields
-            // show in both add and edit modes.
+            // after the EDIT load, so the defaults are applied only outside edit mode and stored
+            // values are kept when editing.
             System.Data.DataTable dtSt = XMLFormConnect.XMLQuery("select city,state,zip,zip_ext from ind_label where state = 'NY'");
-            if (dtSt.Rows.Count > 0)
+            if (dtSt.Rows.Count > 0 && mstrAction.ToUpper() != "EDIT")
             {
                 // The state combo is moved to the blank item and the zip is cleared before the
                 // defaults are applied. Because of this, a state value that matches no item does
@@ -411,6 +411,65 @@ namespace NorsaVo.ZentaNex.RenvoRo
         //Method to Retrieve the Previous Record
         private void ShowPreviousRecord()
         {
+            if (mstrFormIdentifier == "CT60QSSSP3")
+            {
+                strQueryClause = "select ny_ct60_name,ny_ct60_address,ny_ct60_city,ny_ct60_state,ny_ct60_zip,ny_ct60_zip_ext,ny_ct60_ein,ny_ct60_ein_partners,ny_ct60_ent_ind,ny_ct60_sep_acc_ind,ny_ct60_sep_acc_mon,ny_ct60_sep_acc_day,ny_ct60_sep_acc_year";
+                strQueryClause = strQueryClause + " from ny_ct60qsss_tax where ny_ct60qsss_taxID='" + mstrRecordID + "' and ny_ct60_tag_val='" + mstrFormIdentifier + "'";
+                dtResData = XMLFormConnect.XMLQuery(strQueryClause);
+                if (dtResData.Rows.Count > 0)
+                {
+                    txtNyHolderName.Text = dtResData.Rows[0]["ny_ct60_name"].ToString();
+                    txtNyHolderAddr.Text = dtResData.Rows[0]["ny_ct60_address"].ToString();
+                    txtNyHolderCity.Text = dtResData.Rows[0]["ny_ct60_city"].ToString();
+                    cboNyHolderState.Value = dtResData.Rows[0]["ny_ct60_state"].ToString();
+                    txtNyHolderZip.Text = dtResData.Rows[0]["ny_ct60_zip"].ToString();
+                    txtNyHolderZipExt.Text = dtResData.Rows[0]["ny_ct60_zip_ext"].ToString();
+                    txtNyHolderEin.Text = dtResData.Rows[0]["ny_ct60_ein"].ToString();
+                    txtNyHolderSsn.Text = dtResData.Rows[0]["ny_ct60_ein_partners"].ToString();
+                    chkNyCt60DisEntInd.Checked = dtResData.Rows[0]["ny_ct60_ent_ind"].ToString().Trim() == "1" ? true : false;
+                    chkNyCt60SepAccInd.Checked = dtResData.Rows[0]["ny_ct60_sep_acc_ind"].ToString().Trim() == "1" ? true : false;
+                    cboNyHolderMonth.Value = dtResData.Rows[0]["ny_ct60_sep_acc_mon"].ToString();
+                    cboNyHolderDay.Value = dtResData.Rows[0]["ny_ct60_sep_acc_day"].ToString();
+                    cboNyHolderYear.Value = dtResData.Rows[0]["ny_ct60_sep_acc_year"].ToString();
+                }
+                return;
+            }
+            if (mstrFormIdentifier == "CT60QSSSP4")
+            {
+                strQueryClause = "select ny_ct60_name,ny_ct60_address,ny_ct60_city,ny_ct60_state,ny_ct60_zip,ny_ct60_zip_ext,ny_ct60_ein,ny_ct60_ein_members,ny_ct60_dis_ent_ind";
+                strQueryClause = strQueryClause + " from ny_ct60qsss_dis where ny_ct60qsss_disID='" + mstrRecordID + "'";
+                dtResData = XMLFormConnect.XMLQuery(strQueryClause);
+                if (dtResData.Rows.Count > 0)
+                {
+                    txtNyHolderName.Text = dtResData.Rows[0]["ny_ct60_name"].ToString();
+                    txtNyHolderAddr.Text = dtResData.Rows[0]["ny_ct60_address"].ToString();
+                    txtNyHolderCity.Text = dtResData.Rows[0]["ny_ct60_city"].ToString();
+                    cboNyHolderState.Value = dtResData.Rows[0]["ny_ct60_state"].ToString();
+                    txtNyHolderZip.Text = dtResData.Rows[0]["ny_ct60_zip"].ToString();
+                    txtNyHolderZipExt.Text = dtResData.Rows[0]["ny_ct60_zip_ext"].ToString();
+                    txtNyHolderEin.Text = dtResData.Rows[0]["ny_ct60_ein"].ToString();
+                    txtNyHolderSsn.Text = dtResData.Rows[0]["ny_ct60_ein_members"].ToString();
+                    chkNyCt60DisEntInd.Checked = dtResData.Rows[0]["ny_ct60_dis_ent_ind"].ToString().Trim() == "1" ? true : false;
+                }
+                return;
+            }
+            if (mstrFormIdentifier == "CT60P2")
+            {
+                strQueryClause = "select ny_ct60_name,ny_ct60_ein,ny_ct60_address,ny_ct60_city,ny_ct60_state,ny_ct60_zip,ny_ct60_zip_ext";
+                strQueryClause = strQueryClause + " from ny_ct60qsss_tax where ny_ct60qsss_taxID='" + mstrRecordID + "' and ny_ct60_tag_val='" + mstrFormIdentifier + "'";
+                dtResData = XMLFormConnect.XMLQuery(strQueryClause);
+                if (dtResData.Rows.Count > 0)
+                {
+                    txtNyHolderName.Text = dtResData.Rows[0]["ny_ct60_name"].ToString();
+                    txtNyHolderEin.Text = dtResData.Rows[0]["ny_ct60_ein"].ToString();
+                    txtNyHolderAddr.Text = dtResData.Rows[0]["ny_ct60_address"].ToString();
+                    txtNyHolderCity.Text = dtResData.Rows[0]["ny_ct60_city"].ToString();
+                    cboNyHolderState.Value = dtResData.Rows[0]["ny_ct60_state"].ToString();
+                    txtNyHolderZip.Text = dtResData.Rows[0]["ny_ct60_zip"].ToString();
+                    txtNyHolderZipExt.Text = dtResData.Rows[0]["ny_ct60_zip_ext"].ToString();
+                }
+                return;
+            }
             //Query variables
             strQueryClause = "select ny_holder_name,ny_holder_addr,ny_holder_state,ny_holder_zip,ny_holder_zip_ext,ny_holder_ssn,";
             strQueryClause += "ny_holder_ein,ny_holder_num_share,ny_holder_month,ny_holder_day,ny_holder_year";
