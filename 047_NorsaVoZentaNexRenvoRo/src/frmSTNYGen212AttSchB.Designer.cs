@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                                 dblNysEmpCyearG = dblNysEmpCyearF / 4;
                                 dblNysEmpCyearG = Math.Round(dblNysEmpCyearG, MidpointRounding.AwayFromZero);
 
-                                dblNysEmpPerH = dblNysEmpCyearG / dblNysEmpByearG;
+                                dblNysEmpPerH = dblNysEmpByearG != 0 ? dblNysEmpCyearG / dblNysEmpByearG : 0;
                                 dblNysEmpPerH = Math.Round(dblNysEmpPerH, 4, MidpointRounding.AwayFromZero);
 
                                 if (dblNysEmpPerH >= 1.01)
@@ -436,20 +436,20 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                                         strUpdateFirstYr = "update ny_buss_it_212att_schB set ";
                                         strUpdateFirstYr = strUpdateFirstYr + "base_year="+ cboBaseYear.Value;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearB=" + txtNysEmpByearB.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearC=" + txtNysEmpByearC.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearD=" + txtNysEmpByearD.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearE=" + txtNysEmpByearE.Text;
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearB=" + FormatAmount(txtNysEmpByearB.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearC=" + FormatAmount(txtNysEmpByearC.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearD=" + FormatAmount(txtNysEmpByearD.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearE=" + FormatAmount(txtNysEmpByearE.Text);
                                         strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearF=" + dblNysEmpByearF.ToString();
                                         strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearG=" + dblNysEmpByearG.ToString();
-                                        strUpdateFirstYr = strUpdateFirstYr + ",credit_year=" + cboCreditYear.Value;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearB=" + txtNysEmpCyearB.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearC=" + txtNysEmpCyearC.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearD=" + txtNysEmpCyearD.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearE=" + txtNysEmpCyearE.Text;
+                                        strUpdateFirstYr = strUpdateFirstYr + ",credit_year=" + FormatAmount(Convert.ToString(cboCreditYear.Value));
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearB=" + FormatAmount(txtNysEmpCyearB.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearC=" + FormatAmount(txtNysEmpCyearC.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearD=" + FormatAmount(txtNysEmpCyearD.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearE=" + FormatAmount(txtNysEmpCyearE.Text);
                                         strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearF=" + dblNysEmpCyearF.ToString();
                                         strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearG=" + dblNysEmpCyearG.ToString();
-                                        strUpdateFirstYr = strUpdateFirstYr + ",taxyr_cdt_allow=" + cboTaxyrCdtAllow.Value;
+                                        strUpdateFirstYr = strUpdateFirstYr + ",taxyr_cdt_allow=" + FormatAmount(Convert.ToString(cboTaxyrCdtAllow.Value));
                                         strUpdateFirstYr = strUpdateFirstYr + ",cdt_base_allow=" + FormatAmount(txtCdtBaseAllow.Text);
                                         strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_perH=" + dblNysEmpPerH.ToString();
                                         strUpdateFirstYr = strUpdateFirstYr + ",emp_incen_cdt_rate=" + dblEmpIncenCdtRate.ToString();
@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                                 dblNysEmpCyearG = dblNysEmpCyearF / 4;
                                 dblNysEmpCyearG = Math.Round(dblNysEmpCyearG, MidpointRounding.AwayFromZero);
 
-                                dblNysEmpPerH = dblNysEmpCyearG / dblNysEmpByearG;
+                                dblNysEmpPerH = dblNysEmpByearG != 0 ? dblNysEmpCyearG / dblNysEmpByearG : 0;
                                 dblNysEmpPerH = Math.Round(dblNysEmpPerH, 4, MidpointRounding.AwayFromZero);
 
                                 if (dblNysEmpPerH >= 1.01)
@@ -528,26 +528,26 @@ namespace NorsaVo.ZentaNex.RenvoRo
                                      
                                         strUpdateFirstYr = "update ny_buss_it_212att_schB set ";
                                         strUpdateFirstYr = strUpdateFirstYr + "base_year="+ cboBaseYear.Value;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearB=" + txtNysEmpByearB.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearC=" + txtNysEmpByearC.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearD=" + txtNysEmpByearD.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearE=" + txtNysEmpByearE.Text;
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearB=" + FormatAmount(txtNysEmpByearB.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearC=" + FormatAmount(txtNysEmpByearC.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearD=" + FormatAmount(txtNysEmpByearD.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearE=" + FormatAmount(txtNysEmpByearE.Text);
                                         strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearF=" + dblNysEmpByearF.ToString();
                                         strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_byearG=" + dblNysEmpByearG.ToString();
-                                        strUpdateFirstYr = strUpdateFirstYr + ",credit_year=" + cboCreditYear.Value;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearB=" + txtNysEmpCyearB.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearC=" + txtNysEmpCyearC.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearD=" + txtNysEmpCyearD.Text;
-                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearE=" + txtNysEmpCyearE.Text;
+                                        strUpdateFirstYr = strUpdateFirstYr + ",credit_year=" + FormatAmount(Convert.ToString(cboCreditYear.Value));
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearB=" + FormatAmount(txtNysEmpCyearB.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearC=" + FormatAmount(txtNysEmpCyearC.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearD=" + FormatAmount(txtNysEmpCyearD.Text);
+                                        strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearE=" + FormatAmount(txtNysEmpCyearE.Text);
                                         strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearF=" + dblNysEmpCyearF.ToString();
                                         strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_cyearG=" + dblNysEmpCyearG.ToString();
-                                        strUpdateFirstYr = strUpdateFirstYr + ",taxyr_cdt_allow=" + cboTaxyrCdtAllow.Value;
+                                        strUpdateFirstYr = strUpdateFirstYr + ",taxyr_cdt_allow=" + FormatAmount(Convert.ToString(cboTaxyrCdtAllow.Value));
                                         strUpdateFirstYr = strUpdateFirstYr + ",cdt_base_allow=" + FormatAmount(txtCdtBaseAllow.Text);
                                         strUpdateFirstYr = strUpdateFirstYr + ",nys_emp_perH=" + dblNysEmpPerH.ToString();
                                         strUpdateFirstYr = strUpdateFirstYr + ",emp_incen_cdt_rate=" + dblEmpIncenCdtRate.ToString();
                                         strUpdateFirstYr = strUpdateFirstYr + ",emp_incen_cdt=" + dblEmpIncenCdt.ToString();
 
-                                        strUpdateFirstYr = strUpdateFirstYr + " where succ_tax_year='" + strEditUpdate + @"'";
+                                        strUpdateFirstYr = strUpdateFirstYr + " where ny_buss_it_212att_schBID='" + mstrRecordID + @"'";
                                         NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strUpdateFirstYr);
                                   
                               
