@@ -713,7 +713,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    sHelpTxt = this.ActiveControl.Tag.ToString().Trim();
+                    sHelpTxt = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
