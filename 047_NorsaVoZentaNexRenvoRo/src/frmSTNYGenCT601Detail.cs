@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                                 strQueryClause = "update ny_ct601_emp_details set ";
                                 strQueryClause += "ny_ct601_emp_name='" + BraneNo.FixText(txtEnityName.Text) + "'";
-                                if (txtEIN.Text.Length == 9)
+                                if (txtEIN.Text.Trim().Length == 11)
                                 {
                                     strQueryClause += ",ny_ct601_emp_ssn='" + txtEIN.Text + "'";
                                 }
@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                                 strQueryClause = "update ny_ct601_emp_details set ";
                                 strQueryClause += "ny_ct601_emp_name='" + BraneNo.FixText(txtEnityName.Text) + "'";
-                                if (txtEIN.Text.Length == 9)
+                                if (txtEIN.Text.Trim().Length == 11)
                                 {
                                     strQueryClause += ",ny_ct601_emp_ssn='" + txtEIN.Text + "'";
                                 }
@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                                 strQueryClause = "update ny_ct601_emp_details set ";
                                 strQueryClause += "ny_ct601_emp_name='" + BraneNo.FixText(txtEnityName.Text) + "'";
-                                if (txtEIN.Text.Length == 9)
+                                if (txtEIN.Text.Trim().Length == 11)
                                 {
                                     strQueryClause += ",ny_ct601_emp_ssn='" + txtEIN.Text + "'";
                                 }
@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                                 strQueryClause = "update ny_ct601_emp_details set ";
                                 strQueryClause += "ny_ct601_emp_name='" + BraneNo.FixText(txtEnityName.Text) + "'";
-                                if (txtEIN.Text.Length == 9)
+                                if (txtEIN.Text.Trim().Length == 11)
                                 {
                                     strQueryClause += ",ny_ct601_emp_ssn='" + txtEIN.Text + "'";
                                 }
@@ -529,7 +529,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                                 strQueryClause = "update ny_dtf621_emp_det set ";
                                 strQueryClause += "ny_dtf621_emp_name='" + BraneNo.FixText(txtEnityName.Text) + "'";
-                                if (txtEIN.Text.Length == 9)
+                                if (txtEIN.Text.Trim().Length == 11)
                                 {
                                     strQueryClause += ",ny_dtf621_emp_ssn='" + txtEIN.Text + "'";
                                 }
