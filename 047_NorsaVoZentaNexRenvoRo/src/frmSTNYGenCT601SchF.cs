@@ -270,12 +270,13 @@ namespace NorsaVo.ZentaNex.RenvoRo
 								strQueryClause = "update ny_ct601_schb set ";
 								strQueryClause = strQueryClause + "ny_ct601_entity_name='" + BraneNo.FixText(txtEnityName.Text) + "'";
 								strQueryClause = strQueryClause + ",ny_ct601_entity_elrevan='" + txtElrevan.Text.ToString() + "'";
-								// The mask "##-#######" allows 10 characters with the dash, so the
-								// length of 9 depends on how the mask returns text; any other
-								// length stores an empty value.
-								if (txtEIN.Text.Length == 9)
+								// The mask "##-#######" returns 10 characters with the dash, so the
+								// dash and any prompt characters are removed and the 9 digits are
+								// stored; any other length stores an empty value.
+								string strEIN = txtEIN.Text.Replace("-", "").Replace(txtEIN.PromptChar.ToString(), "").Trim();
+								if (strEIN.Length == 9)
 								{
-									strQueryClause = strQueryClause + ",ny_ct601_entity_ein='" + txtEIN.Text + "'";
+									strQueryClause = strQueryClause + ",ny_ct601_entity_ein='" + strEIN + "'";
 								}
 								else
 								{
