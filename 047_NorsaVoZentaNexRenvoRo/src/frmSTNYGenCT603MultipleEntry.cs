@@ -460,14 +460,14 @@ namespace NorsaVo.ZentaNex.RenvoRo
         }
         /// <summary>
         /// Opens the scratch pad for the focused masked editor. It only acts if that editor has
-        /// exactly one right button and the button's key is "SCRATCH".
+        /// exactly one right button, the button's key is "SCRATCH" and the button has a tag.
         /// </summary>
         private void fnScratchPadValue(System.Object eventSender, System.EventArgs eventArgs)
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit mskInfragistic = (UltraMaskedEdit)this.ActiveControl;
-                if (mskInfragistic.ButtonsRight.Count == 1 && mskInfragistic.ButtonsRight[0].Key == "SCRATCH")
+                if (mskInfragistic.ButtonsRight.Count == 1 && mskInfragistic.ButtonsRight[0].Key == "SCRATCH" && mskInfragistic.ButtonsRight[0].Tag != null)
                 {
                     // Saves first so an "ADD" row is inserted and mstrRecordID holds its ID before
                     // the scratch pad is given that ID. If saving fails validation, no scratch pad
