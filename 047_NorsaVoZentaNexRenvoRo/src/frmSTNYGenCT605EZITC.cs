@@ -221,12 +221,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 }
                 else
                 {
-                    // This else branch covers IT6112SCHA, IT6112SCHB and CT6112GROUND. It
-                    // overwrites label10 with the site-preparation caption, even for the
-                    // groundwater identifiers.
-                    this.lblNySchAitc.Text = "Schedule B – On-site groundwater remediation credit component ";
+                    // This else branch covers IT6112SCHA, IT6112SCHB and CT6112GROUND. The
+                    // heading and label10 follow the site or groundwater identifier.
+                    this.lblNySchAitc.Text = FormIdentifier == "IT6112SCHA" ? "Schedule A – Site preparation credit component" : "Schedule B – On-site groundwater remediation credit component ";
                     this.Text = "CT-611.2 - Claim for Brownfield Redevelopment Tax Credit";
-                    label10.Text = "Description of site preparation costs ......................";
+                    label10.Text = FormIdentifier == "IT6112SCHA" ? "Description of site preparation costs ......................" : "Description of groundwater remediation costs ........";
                 }
 
                 label16.Text = "Date costs paid or incurred .....................................";
@@ -1181,8 +1180,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 catch (Exception ex)
                 {
                     // Any failure while saving shows the error report and then disposes the form.
-                    // cmdSave_Click then checks mblnErrFlag, which is still clear after a
-                    // successful validation.
+                    // mblnErrFlag is set so that cmdSave_Click and the scratch pad stop here.
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia myfrmerrreport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     myfrmerrreport.ShowDialog();
                     Dispose();
