@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //check if help is there for the control
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -326,6 +326,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         }
         private void JALVOTIXResetScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
+            ClearInputScreen();
             LoadStoredValues();
         }
         private void JALVOTIXSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
