@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
                     lblDesc.Text = "Project number from certificate of completion";
                     lblDate1.Text = "Certificate of completion date";
-                    lblPrimary.Text = "Amount of qualified rehabilitation expenditures";
+                    lblSpouse.Text = "Amount of qualified rehabilitation expenditures";
 
 
                     txtSpouseElrevan.ButtonsRight[0].Visible = true;
