@@ -285,8 +285,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             // The EIN goes through FormatSSN, the same formatter used for SSNs.
                             strQueryClause = strQueryClause + ",ny_it_638_schb_ein='" + BraneNo.FormatSSN(this.txtSSN.Text) + "'";
                             
-                            // The certificate number is stored as raw text.
-                            strQueryClause = strQueryClause + ",ny_it_638_schb_certnum='" + this.txtDesc2.Text + "'";
+                            // The certificate number passes through Formatdescription.
+                            strQueryClause = strQueryClause + ",ny_it_638_schb_certnum='" + BraneNo.Formatdescription(this.txtDesc2.Text) + "'";
 
                             // The tax period is stored from the month combo value alone, with no
                             // day or year.
