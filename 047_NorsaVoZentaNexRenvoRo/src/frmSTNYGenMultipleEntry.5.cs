@@ -205,7 +205,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
 				//*************** Date1 - Date 2 *************
 				
 				
-				if (!mblnErrFlag)
+				if (!mblnErrFlag && cboDay1.Visible == true && cboMonth1.Visible == true && cboYear1.Visible == true
+					&& cboDay2.Visible == true && cboMonth2.Visible == true && cboYear2.Visible == true)
 				{
 					// The order check is reached only when no earlier error is set. Every visible
 					// date part is therefore selected and each date is valid before NumofDays is
@@ -411,6 +412,12 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			errproSTNY.SetError(txtSSN, "");
 			txtPrimaryElrevan.Appearance.BackColor = Color.White;
 			errproSTNY.SetError(txtPrimaryElrevan, "");
+			txtNyZip.Appearance.BackColor = Color.White;
+			errproSTNY.SetError(txtNyZip, "");
+			txtDesc.Appearance.BackColor = Color.White;
+			errproSTNY.SetError(txtDesc, "");
+			txtDesc2.Appearance.BackColor = Color.White;
+			errproSTNY.SetError(txtDesc2, "");
 			
 			
 			cboDay1.Appearance.BackColor = Color.White;
