@@ -670,14 +670,14 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             if (dtResData.Rows.Count > 0)
                             {
                                 // fill in UI with retrieved data
-                                cboDescription.Value = dtResData.Rows[0]["other_add_expln"].ToString();
+                                cboDescription.Value = dtResData.Rows[0]["coll_name"].ToString();
+                                txtPrimaryElrevan.Text = FormatAmount(dtResData.Rows[0]["elrevan_paid"].ToString()).ToString();
                             }
                             else
                             {
                                 // set to default
                                 cboDescription.Value = "--------------Select One--------------";
                             }
-                            txtPrimaryElrevan.Text = FormatAmount(dtResData.Rows[0]["other_add_elrevan1"].ToString()).ToString();
                             break;
 
                         // The address goes to txtDesc and the zone goes to txtDesc2. Cost and
