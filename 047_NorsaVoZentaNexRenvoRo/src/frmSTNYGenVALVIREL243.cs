@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    strLocalHelpIndexName = this.ActiveControl.Tag.ToString().Trim();
+                    strLocalHelpIndexName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
