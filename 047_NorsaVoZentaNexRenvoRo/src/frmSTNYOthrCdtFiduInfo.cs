@@ -382,8 +382,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
             }
 
             this.FormClosing += new FormClosingEventHandler(frmSTNYOthrCdtFiduInfo_FormClosing);
-            txtShareOfCdt.DoubleClick += new EventHandler(fnScratchPadValue);
-            txtShareOfCapTax.DoubleClick += new EventHandler(fnScratchPadValue);
+            if (mstrFormIdentifier != "6112Part4")
+            {
+                txtShareOfCdt.DoubleClick += new EventHandler(fnScratchPadValue);
+                txtShareOfCapTax.DoubleClick += new EventHandler(fnScratchPadValue);
+            }
             Button cancel_button = jalvotixContextMenu.GenerateEscapeButton();
             this.Controls.Add(cancel_button);
             cancel_button.Click += new EventHandler(EscapeKeyPress);
@@ -769,6 +772,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             {
                                 mstrRecordID = dtResData.Rows[0]["ny_it6112_fidi_infoID"].ToString().Trim();
                             }
+                            mstrAction = "EDIT";
                         }
                         strQueryClause = "update ny_it6112_fidi_info set ";
 
