@@ -1308,9 +1308,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         strQueryClause += ",ny_othcorp_cert_num = '" + BraneNo.FixText(txtNyOthcorpCertNum.Text) + "'";
                         strQueryClause = strQueryClause + ",ny_othcorp_cur_crdt='" + BraneNo.FormatAmount(txtShareOfCdt.Text) + "'";
                         strQueryClause = strQueryClause + ",ny_othcorp_crd_recap='" + BraneNo.FormatAmount(txtShareOfRecapCdt.Text) + "'";
-                        // The date column is written only for the Schedule A forms, and only when
-                        // a year is chosen. Clearing the year keeps the previously stored date.
-                        if (mstrFormIdentifier == "655SchA" || mstrFormIdentifier == "658SchA")
+                        // The date column is written only for the Schedule A forms and CT655, and
+                        // only when a year is chosen. Clearing the year keeps the previously stored date.
+                        if (mstrFormIdentifier == "655SchA" || mstrFormIdentifier == "658SchA" || mstrFormIdentifier == "CT655")
                         {
                             if (ny_othcorp_dateYY.Text != "")
                             {
