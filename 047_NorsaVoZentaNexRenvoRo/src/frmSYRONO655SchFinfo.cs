@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 label1.Text = "Recapture of additional restaurant return-to-work credit";
             }
-            else if (tag == "657SchE")
+            else if (tag == "657SchE" || tag == "CT657SCHE")
             {
                 label1.Text = "Recapture of COVID-19 capital costs credit";
                 label2.Text = "certificate number ........................................";
