@@ -59,6 +59,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             // are hidden and skipped by tabbing.
                             lblEntity.Visible = false; chkNyTaxExemInd.Visible = false; chkNyForeignInd.Visible = false;
                             chkNyRelatedInd.Visible = false; txtDesc.Visible = false;
+                            txtFeePaid.ButtonsRight[0].Tag = "NY DTF686ATT#Enter the fee paid#ny_dtf686att_fee_det#ny_fee_elrevan#" + mstrRecordID + ";";
                             break;
                         case "ENTITYINFO":
                             // The entity layout reuses the fee label as a caption and hides the
@@ -105,8 +106,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     this.Dispose();
                 }
             }
-            // This first constructor never calls ShowPreviousRecord, so the fee scratch-pad tag is
-            // set only by LoadStoredValues in EDIT mode.
+            // This first constructor never calls ShowPreviousRecord; the fee scratch-pad tag is
+            // set in the layout switch above and rebuilt by LoadStoredValues in EDIT mode.
             LoadStoredValues();
 
             JALVOTIXFedContextMenu ContextMenu_Generate = new JALVOTIXFedContextMenu();
@@ -265,8 +266,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
             txtFeePaid.DoubleClick += new EventHandler(fnScratchPadValue);
             // This runs after the stored values are loaded. Whenever the query returns a row, it
             // replaces city, state and ZIP with the first NY row from ind_label. It is skipped
-            // only for IT6112CERT.
-            if (FormIdentifier != "IT6112CERT")
+            // for IT6112CERT and in EDIT mode.
+            if (FormIdentifier != "IT6112CERT" && mstrAction.ToUpper() != "EDIT")
             {
                 DataTable dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select city,state,zip,zip_ext from ind_label where state = 'NY'");
 
