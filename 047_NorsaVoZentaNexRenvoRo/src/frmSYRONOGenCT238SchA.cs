@@ -547,16 +547,16 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         this.strQueryClause = "update ny_ct238_scha set ";
                         this.strQueryClause = this.strQueryClause + "ny_238_scha_addr='" + BraneNo.FixText(this.txtNy238SchaAddr.Text) + "'";
                         this.strQueryClause = this.strQueryClause + ",ny_238_scha_city='" + BraneNo.FixText(this.txtNy238SchaCity.Text) + "'";
-                        // State, month, day and year are written without quotes, taken straight
-                        // from the selected items. The month and day come from the two-digit
+                        // State, month, day and year are written quoted, taken from the selected
+                        // items. The month and day come from the two-digit
                         // lists, e.g. "03".
-                        this.strQueryClause = this.strQueryClause + ",ny_238_scha_state=" + this.cboNy238SchaState.SelectedItem.ToString();
+                        this.strQueryClause = this.strQueryClause + ",ny_238_scha_state='" + BraneNo.FixText(Convert.ToString(this.cboNy238SchaState.SelectedItem)) + "'";
                         this.strQueryClause = this.strQueryClause + ",ny_238_scha_zip='" + BraneNo.FixText(this.txtNy238SchaZip.Text) + "'";
                         this.strQueryClause = this.strQueryClause + ",ny_238_prop_code='" + BraneNo.FixText(this.txtNy238SchaPropType.Text) + "'";
                         this.strQueryClause = this.strQueryClause + ",ny_238_scha_pro_no='" + BraneNo.FixText(this.txtNy238SchaProNo.Text) + "'";
-                        this.strQueryClause = this.strQueryClause + ",ny_238_scha_mon=" + this.cboNy238SchaMon.SelectedItem.ToString();
-                        this.strQueryClause = this.strQueryClause + ",ny_238_scha_day=" + this.cboNy238SchaDay.SelectedItem.ToString();
-                        this.strQueryClause = this.strQueryClause + ",ny_238_scha_year=" + this.cboNy238SchaYear.SelectedItem.ToString();
+                        this.strQueryClause = this.strQueryClause + ",ny_238_scha_mon='" + BraneNo.FixText(Convert.ToString(this.cboNy238SchaMon.SelectedItem)) + "'";
+                        this.strQueryClause = this.strQueryClause + ",ny_238_scha_day='" + BraneNo.FixText(Convert.ToString(this.cboNy238SchaDay.SelectedItem)) + "'";
+                        this.strQueryClause = this.strQueryClause + ",ny_238_scha_year='" + BraneNo.FixText(Convert.ToString(this.cboNy238SchaYear.SelectedItem)) + "'";
                         this.strQueryClause = this.strQueryClause + " where ny_ct238_schaID='" + this.mstrRecordID + "'";
                         XMLFormConnect.XMLQuery(this.strQueryClause);
                     }
@@ -639,9 +639,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     }
                     if (strCheckName == "ALL" || strCheckName == "cboNy238SchaState")
                     {
-                        // Index 0 counts as no selection as well as -1. If the state list does not
-                        // start with a blank item, the first real state is rejected.
-                        if (this.cboNy238SchaState.SelectedIndex == -1 || this.cboNy238SchaState.SelectedIndex == 0)
+                        // Only index -1 counts as no selection. The state list has no leading
+                        // blank item, so index 0 is a real state.
+                        if (this.cboNy238SchaState.SelectedIndex == -1)
                         {
                             dtValidationFlg.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
                             this.errproSTNY.SetError(this.cboNy238SchaState, dtValidationFlg.Rows[dtValidationFlg.Rows.Count - 1]["ErrMessage"].ToString());
