@@ -509,6 +509,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     NorsaVo.TalviRel.draveLia jalriFenError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     jalriFenError.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
