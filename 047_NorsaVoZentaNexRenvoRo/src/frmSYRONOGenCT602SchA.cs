@@ -338,6 +338,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                         if (dtResData.Rows.Count > 0)
                         {
                             mstrSchARecordID = dtResData.Rows[0]["ny_ct602_schaID"].ToString().Trim();
+                            mstrSchAAction = "EDIT";
                         }
                     }
                     
@@ -361,8 +362,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     draveLia RptErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     RptErr.ShowDialog();
                     // On a store failure the error report is shown and the form is disposed.
-                    // blnErrFlag is never set here, so callers such as cmdSave_Click go on as if
+                    // blnErrFlag is set here, so callers such as cmdSave_Click do not go on as if
                     // the save succeeded.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
