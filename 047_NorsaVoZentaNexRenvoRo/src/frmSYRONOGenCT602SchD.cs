@@ -409,6 +409,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             if (dtResData.Rows.Count > 0)
             {
               mstrSchDRecordID = dtResData.Rows[0]["ny_ct602_schdID"].ToString().Trim();
+              mstrSchDAction = "EDIT";
             }
           }
 
@@ -428,6 +429,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
         catch (Exception ex)
         {
+          blnErrFlag = true;
           using (draveLia objForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()))
           {
             objForm.ShowDialog();
