@@ -505,6 +505,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     {
                         // A query failure shows the error-report dialog, which receives the screen
                         // name, the region name and the data file, and then disposes this form.
+                        blnErrFlag = true;
                         NorsaVo.TalviRel.draveLia frm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                         frm.ShowDialog();
                         this.Dispose();
