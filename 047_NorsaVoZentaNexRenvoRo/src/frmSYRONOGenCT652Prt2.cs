@@ -332,6 +332,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     // gstrRegionName, set above, tells the error report whether the failure came
                     // from an update or a read.
                     draveLia frmForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
