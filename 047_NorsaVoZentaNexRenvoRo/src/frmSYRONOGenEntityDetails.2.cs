@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             dtErrTable.Columns.Add("ErrType");
             // Reset on every call, so the flag reflects only the fields checked in this call.
             mblnErrFlag = false;
-            if (strCheckName == "ALL" || strCheckName == "txtEIN")
+            if (!cbostate.Visible && (strCheckName == "ALL" || strCheckName == "txtEIN"))
             {
                 // For the forms listed here the EIN box gets no length check and keeps whatever
                 // highlight it already has.
@@ -70,10 +70,11 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 }
             }
 
-            // This check runs whatever strCheckName is, so validating any single control can still
-            // flag the zip box. It does not clear an earlier highlight first.
-            if (mstrFormIdentifier != "IT606SchK" && mstrFormIdentifier != "CT606SchK")
+            // This check runs for "ALL" or the zip box only, and clears an earlier highlight first.
+            if ((strCheckName == "ALL" || strCheckName == "txtLocation") && mstrFormIdentifier != "IT606SchK" && mstrFormIdentifier != "CT606SchK")
             {
+                txtLocation.Appearance.BackColor = Color.White;
+                this.errproSTNY.SetError(txtLocation, "");
                 if (txtLocation.Text.Length > 0)
                 {
                     // Needs 5 characters that IsNumeric accepts, so "1234a" fails here even when
@@ -119,9 +120,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             if (cbostate.Visible)
             {
-                // When the state list is shown, txtEIN is checked as a 5-digit zip instead. This
-                // runs after the EIN block above, so its result and message replace the EIN ones
-                // for that box.
+                // When the state list is shown, txtEIN is checked as a 5-digit zip instead. The
+                // EIN block above is skipped then, so only this result and message apply to that
+                // box.
                 if (strCheckName == "ALL" || strCheckName == "txtEIN")
                 {
                     if (mstrFormIdentifier != "249" && mstrFormIdentifier != "256" && mstrFormIdentifier != "IT611" && mstrFormIdentifier != "IT612" && mstrFormIdentifier != "635" && mstrFormIdentifier != "636" && mstrFormIdentifier != "IT637" && mstrFormIdentifier != "IT639" && mstrFormIdentifier != "IT607" && mstrFormIdentifier != "IT611" && mstrFormIdentifier != "634")
@@ -149,19 +150,19 @@ namespace NorsaVo.ZentaNex.RenvoRo
                             }
                         }
                     }
+                }
 
-                    if (strCheckName == "ALL" || strCheckName == "cbostate")
+                if (strCheckName == "ALL" || strCheckName == "cbostate")
+                {
+                    cbostate.Appearance.BackColor = Color.White;
+                    this.errproSTNY.SetError(cbostate, "");
+                    // Index 0 counts as no selection as well as -1, so the first list entry
+                    // cannot be accepted.
+                    if (cbostate.SelectedIndex == -1 || cbostate.SelectedIndex == 0)
                     {
-                        cbostate.Appearance.BackColor = Color.White;
-                        this.errproSTNY.SetError(cbostate, "");
-                        // Index 0 counts as no selection as well as -1, so the first list entry
-                        // cannot be accepted.
-                        if (cbostate.SelectedIndex == -1 || cbostate.SelectedIndex == 0)
-                        {
-                            this.errproSTNY.SetError(cbostate, BraneNo.getErrorMessage("StateErr"));
-                            cbostate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                            mblnErrFlag = true;
-                        }
+                        this.errproSTNY.SetError(cbostate, BraneNo.getErrorMessage("StateErr"));
+                        cbostate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                        mblnErrFlag = true;
                     }
                 }
             }
