@@ -355,9 +355,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
             ultraTextBox.BorderStyle = UIElementBorderStyle.Dotted;
             ultraTextBox.Appearance.BackColor = Color.White;
 
-            if (this.txtValviRel652Prt1Zip.Name == "txtValviRel652Prt1Zip")
+            if (ultraTextBox.Name == "txtValviRel652Prt1Zip")
             {
-                AutoPullStateAndCity(this.txtValviRel652Prt1Zip.Name);
+                AutoPullStateAndCity(ultraTextBox.Name);
             }
         }
         private void ValidateComboOnLostFocus(object sender, EventArgs e)
