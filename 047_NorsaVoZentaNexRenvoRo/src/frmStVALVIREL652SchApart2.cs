@@ -411,7 +411,7 @@ public class frmStVALVIREL652SchApart2 : Form
                 mblnErrFlag = true;
             }
 
-            if (this.txtValviRel652Prt2Ssn.Text != "" && txtValviRel652Prt2Ssn.Text.Length < 9)
+            if (this.txtValviRel652Prt2Ssn.Text.Replace("-", "").Replace(" ", "") != "" && txtValviRel652Prt2Ssn.Text.Replace("-", "").Replace(" ", "").Length < 9)
             {
                 dtErrMessage.Rows.Add("Please enter a valid ssn", "C");
                 errproSTNY.SetError(txtValviRel652Prt2Ssn, dtErrMessage.Rows[dtErrMessage.Rows.Count - 1]["ErrMessage"].ToString());
