@@ -564,6 +564,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
             frmSTNYOthrCdtPartnrInfo frmNyPNR = new frmSTNYOthrCdtPartnrInfo("655SchA", "Add", "0", "Schedule A - Individual (including sole proprietor), partnership, and estate or trust",false);
             frmNyPNR.ShowDialog();
             VerifyAndSaveCustomerInfo();
+            if (IsDisposed)
+            {
+                return;
+            }
             CalculateRefundMeter();
             ReloadSchASummary();
             BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -582,6 +586,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 frmSTNYOthrCdtPartnrInfo frmNyPNR = new frmSTNYOthrCdtPartnrInfo("655SchA", "Edit", dgvNYSchA.SelectedRows[0].Cells["it655schaId"].Value.ToString(), "Schedule A - Individual (including sole proprietor), partnership, and estate or trust",false);
                 frmNyPNR.ShowDialog();
                 VerifyAndSaveCustomerInfo();
+                if (IsDisposed)
+                {
+                    return;
+                }
                 CalculateRefundMeter();
                 ReloadSchASummary();
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -598,6 +606,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 frmSTNYOthrCdtPartnrInfo frmNyPNR = new frmSTNYOthrCdtPartnrInfo("655SchA", "Edit", dgvNYSchA.SelectedRows[0].Cells["it655schaId"].Value.ToString(), "Schedule A - Individual (including sole proprietor), partnership, and estate or trust",false);
                 frmNyPNR.ShowDialog();
                 VerifyAndSaveCustomerInfo();
+                if (IsDisposed)
+                {
+                    return;
+                }
                 CalculateRefundMeter();
                 ReloadSchASummary();
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -622,6 +634,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     strSQL = "delete from ny_othcr_corp_info where ny_othcorp_form_name = '655SchA' and ny_othcr_corp_infoID=" + dgvNYSchA.SelectedRows[0].Cells["it655schaId"].Value.ToString();                    
                     XMLFormConnect.XMLQuery(strSQL);
                     VerifyAndSaveCustomerInfo();
+                    if (IsDisposed)
+                    {
+                        return;
+                    }
                     CalculateRefundMeter();
                     ReloadSchASummary();
                 }
@@ -674,6 +690,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
             frmSTNYOthrCdtPartnrInfo frmNyPNR = new frmSTNYOthrCdtPartnrInfo("655","Add","0", "Schedule B – Partnership, S corporation, and estate and trust information ",false);
             frmNyPNR.ShowDialog();
             VerifyAndSaveCustomerInfo();
+            if (IsDisposed)
+            {
+                return;
+            }
             CalculateRefundMeter();
             ReloadSchBSummary();
             BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -688,6 +708,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 frmSTNYOthrCdtPartnrInfo frmNyPNR = new frmSTNYOthrCdtPartnrInfo("655", "Edit", dgvNYSchB.SelectedRows[0].Cells["it655schbId"].Value.ToString(), "Schedule B – Partnership, S corporation, and estate and trust information ",false);
                 frmNyPNR.ShowDialog();
                 VerifyAndSaveCustomerInfo();
+                if (IsDisposed)
+                {
+                    return;
+                }
                 CalculateRefundMeter();
                 ReloadSchBSummary();
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -704,6 +728,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 frmSTNYOthrCdtPartnrInfo frmNyPNR = new frmSTNYOthrCdtPartnrInfo("655", "Edit", dgvNYSchB.SelectedRows[0].Cells["it655schbId"].Value.ToString(), "Schedule B – Partnership, S corporation, and estate and trust information ", false);
                 frmNyPNR.ShowDialog();
                 VerifyAndSaveCustomerInfo();
+                if (IsDisposed)
+                {
+                    return;
+                }
                 CalculateRefundMeter();
                 ReloadSchBSummary();
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -726,6 +754,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     strSQL = "delete from ny_othcr_corp_info where ny_othcorp_form_name = '655' and ny_othcr_corp_infoID=" + dgvNYSchB.SelectedRows[0].Cells["it655schbId"].Value.ToString();                    
                     XMLFormConnect.XMLQuery(strSQL);
                     VerifyAndSaveCustomerInfo();
+                    if (IsDisposed)
+                    {
+                        return;
+                    }
                     CalculateRefundMeter();
                     ReloadSchBSummary();
                 }
@@ -776,6 +808,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
             frmSTNYOthrCdtFiduInfo frmNyPFI = new frmSTNYOthrCdtFiduInfo("655","Add","0", "Beneficiary’s and fiduciary’s share of credit");
             frmNyPFI.ShowDialog();
             VerifyAndSaveCustomerInfo();
+            if (IsDisposed)
+            {
+                return;
+            }
             CalculateRefundMeter();
             ReloadSchCSummary();
             BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -790,6 +826,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 frmSTNYOthrCdtFiduInfo frmNyPFI = new frmSTNYOthrCdtFiduInfo("655", "Edit", dgvNYSchC.SelectedRows[0].Cells["it655SchcId"].Value.ToString(), "Beneficiary’s and fiduciary’s share of credit");
                 frmNyPFI.ShowDialog();
                 VerifyAndSaveCustomerInfo();
+                if (IsDisposed)
+                {
+                    return;
+                }
                 CalculateRefundMeter();
                 ReloadSchCSummary();
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -807,6 +847,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 frmSTNYOthrCdtFiduInfo frmNyPFI = new frmSTNYOthrCdtFiduInfo("655", "Edit", dgvNYSchC.SelectedRows[0].Cells["it655SchcId"].Value.ToString(), "Schedule F - Recapture of Credit Information");
                 frmNyPFI.ShowDialog();
                 VerifyAndSaveCustomerInfo();
+                if (IsDisposed)
+                {
+                    return;
+                }
                 CalculateRefundMeter();
                 ReloadSchCSummary();
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -829,6 +873,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     strSQL = "delete from ny_othcr_fidi_info where ny_othfidi_form_name = '655' and ny_othcr_fidi_infoID=" + dgvNYSchC.SelectedRows[0].Cells["it655SchcId"].Value.ToString();
                     XMLFormConnect.XMLQuery(strSQL);
                     VerifyAndSaveCustomerInfo();
+                    if (IsDisposed)
+                    {
+                        return;
+                    }
                     CalculateRefundMeter();
                     ReloadSchCSummary();
                 }
@@ -883,6 +931,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
             frmSYRONO655SchFinfo frmFinfo = new frmSYRONO655SchFinfo("655SchF", "Add", "0", "Restaurant Return-to-Work Credit");
             frmFinfo.ShowDialog();
             VerifyAndSaveCustomerInfo();
+            if (IsDisposed)
+            {
+                return;
+            }
             CalculateRefundMeter();
             ReloadSchFSummary();
             BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -898,6 +950,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 frmSYRONO655SchFinfo frmFinfo = new frmSYRONO655SchFinfo("655SchF", "Edit", dgvNYSchF.SelectedRows[0].Cells["F655SchFID"].Value.ToString(), "Restaurant Return-to-Work Credit");
                 frmFinfo.ShowDialog();
                 VerifyAndSaveCustomerInfo();
+                if (IsDisposed)
+                {
+                    return;
+                }
                 CalculateRefundMeter();
                 ReloadSchFSummary();
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -933,6 +989,10 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     XMLFormConnect.XMLQuery(strSQL);
                     XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_it655_schf' and parent_id='" + dgvNYSchF.SelectedRows[0].Cells["F655SchFID"].Value.ToString().Replace("'", "''") + "'");
                     VerifyAndSaveCustomerInfo();
+                    if (IsDisposed)
+                    {
+                        return;
+                    }
                     CalculateRefundMeter();
                     ReloadSchFSummary();
                 }
