@@ -256,11 +256,11 @@ namespace NorsaVo.EvlaVia.AlmeVo
 		private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
 		{
 			string helpFromContextMenu = "";
-			// A control with a non-empty Name uses its own Tag, which can be null even when only
-			// the parent's Tag is set.
+			// A control with a non-empty Name uses its own Tag when it is set, and otherwise the
+			// parent's Tag.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					helpFromContextMenu = this.ActiveControl.Tag.ToString().Trim();
 				}
