@@ -187,7 +187,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             // separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQs = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQs = this.ActiveControl.Parent.Tag.ToString().Trim();
