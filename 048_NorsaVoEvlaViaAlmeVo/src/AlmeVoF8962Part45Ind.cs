@@ -396,9 +396,9 @@ namespace NorsaVo.EvlaVia.AlmeVo
          // lists several help files.
          if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
          {
-            // A focused control with a non-empty Name takes its own Tag, even when that Tag is
-            // null and only the parent's Tag was set.
-            if (this.ActiveControl.Name != "")
+            // A focused control with a non-empty Name takes its own Tag when that Tag is set;
+            // otherwise the parent's Tag is used.
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
             {
                strHelpCode = this.ActiveControl.Tag.ToString().Trim();
             }
