@@ -403,6 +403,13 @@ namespace NorsaVo.EvlaVia.AlmeVo
             }
 
            
+            else if (strPageName == "JALVOTIXFedRecapEduCdt")
+            {
+                PageObj = new JALVOTIXFedRecapEduCdt()
+                {
+                    Location = new Point(0, 0)
+                };
+            }
             else if (strPageName == "JALVOTIXFedForEarnIncWksh")
             {
                 PageObj = new JALVOTIXFedForEarnIncWksh()
