@@ -990,11 +990,11 @@ namespace NorsaVo.EvlaVia.AlmeVo
             {
                 if (pnlF8965.Visible == true)
                 {     
-                    // A locked option set is always saved as No ("0"), whatever was displayed,
-                    // because index 1 is the "0" item.
+                    // A locked option set is saved with the answer computed from income. Index 0
+                    // is the "1" item and index 1 is the "0" item.
                     if (rdoF8965HousehldIncInd.Enabled == false)
                     {
-                        rdoF8965HousehldIncInd.CheckedIndex = 1;
+                        rdoF8965HousehldIncInd.CheckedIndex = (dblF8965HouseholdIncome > dblF8965FilingThreshold) ? 1 : 0;
                     }  //Ticket 333541(added for gross income)
                     if (rdoF8965HardshipExmptInd.Enabled == false)
                     {
