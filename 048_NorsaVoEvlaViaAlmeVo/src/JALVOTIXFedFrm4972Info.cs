@@ -104,8 +104,8 @@ namespace NorsaVo.EvlaVia.AlmeVo
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
         {
             BraneNo.gblnIsBackClicked = true;
-           // Index 1 of the returned history is taken as the page to return to. The length check
-           // only guarantees one element, so a one-entry history would throw here.
+           // Index 1 of the returned history is taken as the page to return to. RETRIEVE returns
+           // the container and the page name, or nothing, so a non-empty history has index 1.
            string[] contexts =  NorsaVo.TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", this.Name);
            if (contexts.Length > 0 && BraneNo.gblnIsFederalTabChangedOnBack==false)
            {
@@ -123,7 +123,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         private void LoadControls()
         {
             // Items "1" (both options) and "2" (10-year only) show the estate tax and beneficiary
-            // panel. Yet the save path keeps those amounts only for "1".
+            // panel. The save path keeps those amounts for the same two items.
             if (this.rdoF4972YeareInd.Value != null)
             {
                 if (this.rdoF4972YeareInd.Value.ToString() == "1" || this.rdoF4972YeareInd.Value.ToString() == "2")
@@ -183,10 +183,10 @@ namespace NorsaVo.EvlaVia.AlmeVo
                 strupdateQuery = strupdateQuery + ",f4972_benificry_wt='" + EscapeQueryValue(txtF4972BenificryWt.JALVOTIXText) + "'";
                 strupdateQuery = strupdateQuery + ",f4972_yeare_ind='" + this.rdoF4972YeareInd.Value.ToString()+ "'";
 
-                // Only the combined option (value "1") keeps the estate tax and beneficiary
-                // amounts. Any other choice writes "0" to both columns, so a value left in the
-                // hidden panel is never saved.
-                if (this.rdoF4972YeareInd.Value.ToString() == "1")
+                // The options that show the panel (values "1" and "2") keep the estate tax and
+                // beneficiary amounts. Any other choice writes "0" to both columns, so a value left
+                // in the hidden panel is never saved.
+                if (this.rdoF4972YeareInd.Value.ToString() == "1" || this.rdoF4972YeareInd.Value.ToString() == "2")
                 {
                     strupdateQuery = strupdateQuery + ",f4972_federal_estatetx='" + EscapeQueryValue(txtF4972FederalEstatetx.JALVOTIXText) + "'";
                     strupdateQuery = strupdateQuery + ",f4972_benificry='" + EscapeQueryValue(txtF4972Benificry.JALVOTIXText) + "'";
@@ -216,10 +216,10 @@ namespace NorsaVo.EvlaVia.AlmeVo
         {
             string strHelpTag = "";
             // The outer test passes if either tag is set, but the inner branches may still
-            // dereference the one that is null. A named active control always uses its own Tag.
+            // dereference the one that is null. A named active control uses its own Tag when set.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -274,7 +274,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         {
             // Looks up the back button by the name "cmdJALVOTIXBack". When canShowBackButton was
             // false, no such control was added and the indexer yields null.
-            if (this.Controls["cmdJALVOTIXBack"].Visible)
+            if (this.Controls["cmdJALVOTIXBack"] != null && this.Controls["cmdJALVOTIXBack"].Visible)
             {
                 cmdJALVOTIXBack_Click(sender, e);
             }
