@@ -298,6 +298,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         {
             // Tags any exception logged while saving with the update region.
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            this.blnErrFlag = false;
 
             try
             {
@@ -324,6 +325,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             }
             catch (Exception e)
             {
+                this.blnErrFlag = true;
                 TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, e.Message.ToString());
             }
         }
