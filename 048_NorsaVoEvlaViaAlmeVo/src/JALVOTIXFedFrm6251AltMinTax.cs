@@ -147,6 +147,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         private void VerifyAndSaveCustomerInfo()
         {
             TalviRel.BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
             try
             {
                 TalviRel.XMLConnect.XMLQuery(
@@ -176,6 +177,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
             }
 
@@ -190,11 +192,11 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
             string strHelpTagNames = "";
             // Uses the Tag of the focused control, or the Tag of its parent when the control has
-            // no name. A '#' separates several help file names. For example, "a#b" becomes two
-            // rows, "a" and "b".
+            // no name or no Tag. A '#' separates several help file names. For example, "a#b"
+            // becomes two rows, "a" and "b".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTagNames = this.ActiveControl.Tag.ToString().Trim();
                 }
