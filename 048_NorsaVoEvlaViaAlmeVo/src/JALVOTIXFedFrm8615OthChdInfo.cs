@@ -160,7 +160,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             string strtag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strtag = this.ActiveControl.Tag.ToString().Trim();
                 }
