@@ -107,8 +107,8 @@ namespace NorsaVo.EvlaVia.AlmeVo
             {
                 if (!BraneNo.gblnIsFederalTabChangedOnBack)
                 {
-                    // Index 1 is taken as the previous screen. This needs at least two entries,
-                    // although the check above only proves there is one.
+                    // Index 1 is taken as the previous screen. RETRIEVE returns the container and
+                    // the page name, or nothing, so the check above ensures it.
                     UserControl tmpControl = (UserControl)AlmeVoFlowNav.getEqualPageObject(formNames[1]);
                     tmpControl.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(tmpControl);
@@ -126,10 +126,10 @@ namespace NorsaVo.EvlaVia.AlmeVo
             string tmpHelpPageId = "";
 
             // The help page id comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     tmpHelpPageId = ActiveControl.Tag.ToString().Trim();
                 }
@@ -255,10 +255,10 @@ namespace NorsaVo.EvlaVia.AlmeVo
                     tmpStrQuery += ",f8615_par_schD_ind='0'";
                 }
 
-                // Both branches zero f8615_par_cap_gain and f8615_par_post_may5, so those two are
-                // always reset; the other branch runs only when both answers are "No" and also
-                // zeroes the Schedule D breakdown amounts.
-                if (rdoF8615ParCapGainInd.Value.ToString() == "1" || rdoF8615ParSchDInd.Value.ToString() == "1")
+                // When both answers are "Yes", f8615_par_cap_gain and f8615_par_post_may5 are
+                // zeroed; otherwise the Schedule D breakdown amounts are zeroed, and those two as
+                // well when the capital-gain answer is "No".
+                if (rdoF8615ParCapGainInd.Value.ToString() == "1" && rdoF8615ParSchDInd.Value.ToString() == "1")
                 {
                     tmpStrQuery += ",f8615_par_cap_gain='0'";
                     tmpStrQuery += ",f8615_par_post_may5='0'";
