@@ -306,7 +306,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             // several help file names.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strPopupHelp = this.ActiveControl.Tag.ToString().Trim();
                 }
