@@ -165,6 +165,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
         private void VerifyAndSaveCustomerInfo()
         {
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALVOTIXUpdate";
+            blnErrFlag = false;
             try
             {
                 string strQuery = "update form_8615 set ";
@@ -189,6 +190,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             }
             catch (Exception excError)
             {
+                blnErrFlag = true;
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, excError.Message.ToString()); //'Error
             }
         }
