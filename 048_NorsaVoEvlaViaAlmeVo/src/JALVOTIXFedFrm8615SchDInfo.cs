@@ -223,11 +223,11 @@ namespace NorsaVo.EvlaVia.AlmeVo
         {
             String strHelpControl = "";
 
-            // The control's own Tag is read whenever its Name is non-empty. If only the parent has
-            // a Tag, that branch can still dereference a null Tag.
+            // The control's own Tag is read when its Name is non-empty and it has a Tag. Otherwise
+            // the parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpControl = this.ActiveControl.Tag.ToString().Trim();
                 }
