@@ -100,7 +100,8 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
         private void updateFormFiledIndicator()
         {
-            if (NorsaVo.TalviRel.XMLConnect.XMLQuery("select making_elec_elrevan from ind_tax_credit").Rows.Count > 0)
+            DataTable dtFiled = NorsaVo.TalviRel.XMLConnect.XMLQuery("select making_elec_elrevan from ind_tax_credit");
+            if (dtFiled.Rows.Count > 0 && NorsaVo.TalviRel.BraneNo.FormatAmount(dtFiled.Rows[0]["making_elec_elrevan"].ToString()) > 0.00)
             {
                 NorsaVo.TalviRel.XMLConnect.XMLQuery("update organiser_ind set making_sec_ele962_ind='1'");
             }
@@ -287,7 +288,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
         private void JALVOTIXBackButton_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.Controls["cmdJALVOTIXBack"].Visible == true)
+            if (this.Controls["cmdJALVOTIXBack"] != null && this.Controls["cmdJALVOTIXBack"].Visible == true)
                 cmdJALVOTIXBack_Click(sender, e);
         }
         #endregion
