@@ -140,7 +140,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 		    String strHelpFiles = "";
 		    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 		    {
-		        if (this.ActiveControl.Name != "")
+		        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 		        {
 		            strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
 		        }
@@ -193,7 +193,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
 
 		private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
 		{
-            if (this.Controls["cmdJALVOTIXBack"].Visible)
+            if (this.Controls["cmdJALVOTIXBack"] != null && this.Controls["cmdJALVOTIXBack"].Visible)
             {
                 cmdJALVOTIXBack_Click(sender,e);
 		    }
