@@ -441,9 +441,9 @@ namespace NorsaVo.EvlaVia.AlmeVo
             //context menu with ControlTag
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named control uses its own Tag. This assumes that Tag is set whenever the name
-                // is non-empty.
-                if (this.ActiveControl.Name != "")
+                // A named control uses its own Tag when it has one; otherwise the parent's Tag is
+                // used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlTag = this.ActiveControl.Tag.ToString().Trim();
                 }
