@@ -845,7 +845,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
                 int intSSEndMon = BraneNo.FormatInt(cboF8962SelfEndMon.Value.ToString());
                 int intSSStartMon = BraneNo.FormatInt(cboF8962SelfStartMon.Value.ToString());
                 
-                if (intSSStartMon == intFSStartMon || intSSEndMon == intFSStartMon || intSSEndMon == intFSEndMon)
+                if (intSSStartMon <= intFSEndMon && intFSStartMon <= intSSEndMon)
                 {
                     errproQSEHRASec.SetError(cboF8962FamilyStartMon, "Please select your correct family coverage month, your selection already chosen.");
                     cboF8962FamilyStartMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
