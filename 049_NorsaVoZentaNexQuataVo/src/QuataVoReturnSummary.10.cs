@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
             // Both address lines are joined with no separator and split at 20 characters over two
             // printed lines. Example: a 32-character combined address prints 20 characters at y
             // 608 and the remaining 12 at y 596. When the joined text is 20 characters or shorter,
-            // only strAddress1 is printed.
+            // it is printed whole at y 608.
             strSctcAddress = strAddress1 + strAddress2;
             if (strSctcAddress.Length > 20)
             {
@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
             }
             else
             {
-                strSctcAddress = strAddress1;
+                strSctcAddress = strAddress1 + strAddress2;
                 mobjPDF.show_xy(strSctcAddress, 55, 608);
             }
             mobjPDF.show_xy(strCity, 55, 580);
