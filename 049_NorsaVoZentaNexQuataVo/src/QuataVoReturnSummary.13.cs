@@ -103,9 +103,9 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
             mobjPDF.show_boxed(wv_heptc_worker_ben.ToString(), 446, 276, 106, 15, "right", "");
             mobjPDF.show_boxed(wv_heptc_ss_benefit.ToString(), 446, 252, 106, 15, "right", "");
             mobjPDF.show_boxed(wv_heptc_indinc_sep_tax.ToString(), 446, 228, 106, 15, "right", "");
-            // This row's box is 215 points wide instead of 106, so its right edge lies further
-            // right than the other amounts.
-            mobjPDF.show_boxed(wv_heptc_add_inc.ToString(), 446, 204, 215, 15, "right", "");
+            // This row's box is 106 points wide like the others, so its right edge lines up
+            // with the other amounts.
+            mobjPDF.show_boxed(wv_heptc_add_inc.ToString(), 446, 204, 106, 15, "right", "");
             mobjPDF.show_boxed(wv_heptc_tot_gross_inc.ToString(), 446, 180, 106, 15, "right", "");
             mobjPDF.show_boxed(wv_heptc_multiply_perc.ToString(), 446, 156, 106, 15, "right", "");
             // One of the two line-5 boxes is always marked. Only a value of 1 selects the left
