@@ -397,7 +397,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
             mobjPDF.show_boxed(str59846, 192, 612, 85, 13, "right", "");
             mobjPDF.show_boxed(str59854, 192, 588, 85, 13, "right", "");
             mobjPDF.show_boxed(str59906, 192, 564, 85, 13, "right", "");
-            mobjPDF.show_boxed(str59906, 192, 540, 85, 13, "right", "");
+            mobjPDF.show_boxed(str59902, 192, 540, 85, 13, "right", "");
             mobjPDF.show_boxed(str59930, 192, 516, 85, 13, "right", "");
             mobjPDF.show_boxed(str59878, 192, 492, 85, 13, "right", "");
             mobjPDF.show_boxed(str59898, 192, 468, 85, 13, "right", "");
