@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
                 dblWvAftcQualiCdtFactor = BraneNo.FormatDouble(dtResData.Rows[0]["wv_aftc_quali_cdt_factor"].ToString());
                 strWvAftcQualiPotenCdt = BraneNo.FormatAmount(dtResData.Rows[0]["wv_aftc_quali_poten_cdt"].ToString()).ToString();
                 strWvAftcQualiMaxCdt = BraneNo.FormatAmount(dtResData.Rows[0]["wv_aftc_quali_max_cdt"].ToString()).ToString();
-                strWvAftcAvailQualiCdt = BraneNo.FormatInt(dtResData.Rows[0]["wv_aftc_avail_quali_cdt"].ToString()).ToString();
+                strWvAftcAvailQualiCdt = BraneNo.FormatAmount(dtResData.Rows[0]["wv_aftc_avail_quali_cdt"].ToString()).ToString();
                 strWvAftcQualiVechiLoc = dtResData.Rows[0]["wv_aftc_quali_vechi_loc"].ToString();
                 strWvAftcTotCostConstr = BraneNo.FormatAmount(dtResData.Rows[0]["wv_aftc_tot_cost_constr"].ToString()).ToString();
                 intWvAftcQauliAccessInd = BraneNo.FormatInt(dtResData.Rows[0]["wv_aftc_qauli_access_ind"].ToString());
@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
             else
             {
                 if (arrStr.Length > 0)
-                    mobjPDF.show_xy(arrStr[1], 456, 425);
+                    mobjPDF.show_xy((arrStr[1] ?? "").PadRight(2, '0'), 456, 425);
             }
             // This factor is scaled by 1000, not 100, so 0.5 prints as "500". Keep the scale in
             // step with what the form box expects.
