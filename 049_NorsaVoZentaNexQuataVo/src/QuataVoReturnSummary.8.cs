@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
                         string strprepnameres;
                         // The name is cut to 25 characters so it stays within the space on the
                         // form.
-                        strprepnameres = (strFirstName + " " + strInitial + " " + strLastName);
+                        strprepnameres = (strprepFirstName + " " + strprepMiddleIni + " " + strprepLastName);
                         if (strprepnameres.Length > 25) strprepnameres = strprepnameres.Substring(0, 25);
                         mobjPDF.show_xy(strprepnameres, 150 + 100, 790 - 620);
 
