@@ -129,8 +129,8 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
                     intYPos-=20;
                 }
                 else intYPos-=25;
-                // intCt is never incremented in this loop, so it stays 0, this test never passes,
-                // and every voucher row is printed however many there are.
+                // intCt counts the voucher rows printed, so at most five rows are printed.
+                intCt++;
                 if (intCt >= 5) break;
             }
             mobjPDF.show_xy(SetStmLineData(wv_obdavio_tot_cdt_all_voc, 35), 450, 295.5);
@@ -162,6 +162,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
             intYPos=650;
+            intCt=0;
             strSqlQuery = "select wv_obdavio_recap_end_day,wv_obdavio_recap_end_mon,wv_obdavio_recap_end_yr,wv_obdavio_recap_beg_bal,wv_obdavio_recap_corp_inc,wv_obdavio_recap_pers_inc,wv_obdavio_recap_alloc_own,wv_obdavio_recap_flm_sold,wv_obdavio_recap_end_bal from wv_obdavio_cdt_recap";
             // This table is read through XMLConnect, while the earlier queries use XMLFormConnect.
             dtResData=XMLConnect.XMLQuery(strSqlQuery);
@@ -190,8 +191,8 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
                 mobjPDF.show_boxed(wv_obdavio_recap_flm_sold, 350, intYPos, 85, 12, "right", "");
                 mobjPDF.show_boxed(wv_obdavio_recap_end_bal, 460, intYPos, 85, 12, "right", "");
                 intYPos-=25;
-                // intCt is still 0 here, left over from the voucher table, so this test does not
-                // limit the recapture rows either. Each row moves down 25 points from 650.
+                // intCt is reset to 0 above and not incremented here, so this test does not
+                // limit the recapture rows. Each row moves down 25 points from 650.
                 if (intCt >= 3) break;
             }
             string strFirmOrPrepName="";
