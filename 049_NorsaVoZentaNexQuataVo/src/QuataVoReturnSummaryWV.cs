@@ -334,6 +334,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
             mobjPDF.show_boxed(wv_subtract_frmline1, 211, 394, 85, 12, "right", "");
             mobjPDF.show_boxed(wv_subtract_frmline2, 297, 394, 85, 12, "right", "");
             mobjPDF.show_boxed(wv_subtract_frmline3, 383, 394, 85, 12, "right", "");
+            mobjPDF.show_boxed(wv_subtract_frmline4, 470, 394, 85, 12, "right", "");
             mobjPDF.show_boxed(wv_smaller_elrevan1, 211, 376, 85, 12, "right", "");
             mobjPDF.show_boxed(wv_smaller_elrevan2, 297, 376, 85, 12, "right", "");
             mobjPDF.show_boxed(wv_smaller_elrevan3, 383, 376, 85, 12, "right", "");
