@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
                     // When the carried amount falls to zero, the excess of required over paid is
                     // kept in wv_subline4_line52 and added to the next quarter's underpayment, so
                     // an unpaid shortfall keeps counting in later quarters.
+                    wv_subline4_line52 = 0.00;
                     if (wv_subline5_line42 == 0.00) wv_subline4_line52 = BraneNo.JALVOTIXRound((wv_addline7_line82 - wv_addline2_line32));
 
                     if (wv_use_annualize2 >= wv_subline5_line42)
@@ -320,6 +321,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 
                     // Same carry-forward as the second quarter: a zero balance means the shortfall
                     // moves on into the fourth quarter through wv_subline4_line53.
+                    wv_subline4_line53 = 0.00;
                     if (wv_subline5_line43 == 0.00) wv_subline4_line53 = BraneNo.JALVOTIXRound((wv_addline7_line83 - wv_addline2_line33));
 
                     if (wv_use_annualize3 >= wv_subline5_line43)
