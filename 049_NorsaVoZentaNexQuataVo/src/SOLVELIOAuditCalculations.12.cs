@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
             // This is the share of the entity income portion in state AGI, capped at 1 so the
             // offset can never exceed the full income tax due. For example, 40000 / 80000 gives
             // 0.5, and 90000 / 80000 gives 1.
-            wv_pva2_pit_qua_inc_per = 0;wv_pva2_pit_qua_inc_per = wv_pva2_pit_port_inc / wv_pva2_pit_inc_cdt_pur;
+            wv_pva2_pit_qua_inc_per = 0;if (wv_pva2_pit_inc_cdt_pur != 0) wv_pva2_pit_qua_inc_per = wv_pva2_pit_port_inc / wv_pva2_pit_inc_cdt_pur;
             if (wv_pva2_pit_qua_inc_per > 1) wv_pva2_pit_qua_inc_per = 1;
             wv_pva2_pit_inc_tax_due = 0;wv_pva2_pit_inc_tax_due = wv_income_tax;
             wv_pva2_pit_tax_eli_off = 0;wv_pva2_pit_tax_eli_off = BraneNo.JALVOTIXRound(wv_pva2_pit_qua_inc_per * wv_pva2_pit_inc_tax_due);
