@@ -64,6 +64,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
                     // to wv_sb1_total_cdt_tmp, so the running total counts only rows that qualify.
                     if (wv_sb1_tot_ased_div > 1000000)
                     {
+                        wv_sb1_tot_elrevan_sub = 0.00;
                         wv_sb1_total_cdt = 0.00;
                     }
                     else
