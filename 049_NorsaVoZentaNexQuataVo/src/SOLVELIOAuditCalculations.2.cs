@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 
     /////All Tax Rate//////
     /////Excess multiply//////
-    private double CONSTAllTaxRateExcess = 0.0236;
+    private double CONSTAllTaxRateExcess = 0.0222;
     /////Take Excess multiply//////
     private double CONSTAllTaxRateOver1 = 10000;
     /// <summary>
