@@ -646,7 +646,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
         else
         {
           dblwv_nrsr_trans_app_per = .065;
-          dblwv_nrsr_inc_tax_withheld = BraneNo.JALVOTIXRound(dblwv_nrsr_trans_tot_pay * dblwv_nrsr_trans_app_per);
+          dblwv_nrsr_inc_tax_withheld = BraneNo.JALVOTIXRound(dblwv_nrsr_trans_est_gain * dblwv_nrsr_trans_app_per);
         }
 
         BraneNo.gstrRegionName = "JALVOTIXUpdateWV-NRSR";
@@ -729,7 +729,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
       }
 
 
-      if (dblwvsctchh >= 4 && dblWvFedAgi > dsctcwhat || (dblwvsctchh >= 4 && intwvsctcfedrequiredind == 1 && (dblWvFedAgi > dsctcwhat)) || (dblwvsctchh >= 4 && intwvsctcfedrequiredind != 1 && (dblWvFedAgi != dsctcwhat)))
+      if (dblwvsctchh >= 4 && dblWvFedAgi > dsctcwhat || (dblwvsctchh >= 4 && intwvsctcfedrequiredind == 1 && (dblWvFedAgi > dsctcwhat)) || (dblwvsctchh >= 4 && intwvsctcfedrequiredind != 1 && (dblWvFedAgi > dsctcwhat)))
       {
         dblWvSnrCitizenTaxCrd = 0;
         //Delete from DatabaseDeleteScSCTC
