@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 					// Every city uses a 0.01 rate unless its branch below sets 0.005. The rate is
 					// reset for each row, so a half rate never carries over to the next city.
 					double ItemValue = 0.01;
+					wv_ut_municipal_code = "";
 					if(wv_ut_city_name == "ALDERSON")
 						wv_ut_municipal_code = "00772";
 					else if(wv_ut_city_name == "ANSTED")
