@@ -433,11 +433,11 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
             // with requested donations of 150 gives wv_total_donations of 100.
             wv_total_donations = Math.Min(dblwvtotoverpayment, wv_total_donations);
 
-            // The refund is withholding less donations, the amount paid on the original return and
-            // the amount credited to next year, floored at zero. For example, 1000 - (100 + 200) -
-            // 50 = 650. A negative result becomes 0, and no balance due is computed, so wv_owe
+            // The refund is the total overpayment less donations and the amount credited to next
+            // year, floored at zero. For example, 1000 - 100 - 50 = 850. A negative result becomes
+            // 0, and no balance due is computed, so wv_owe
             // stays 0.
-            dblWvRefund = (dblWvIncTaxWithheld - (wv_total_donations + dblWvElrevanPaidOrgRetAmd));
+            dblWvRefund = (dblwvtotoverpayment - wv_total_donations);
             dblWvRefund -= dblWvElrevanCrdNxtYr;
 
             if (dblWvRefund < 0)
