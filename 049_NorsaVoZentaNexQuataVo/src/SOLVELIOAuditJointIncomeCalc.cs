@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
             }
 
             pri_w2 += r99_dis_pen_pr;
-            pri_w2 += r99_dis_pen_sp;
+            sp_w2 += r99_dis_pen_sp;
 
             // The pieces are summed before rounding to whole dollars. This figure is the target
             // the per-spouse W-2 amounts are reconciled to.
