@@ -279,16 +279,15 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
 						else if(strattachtablename == "wv_schdm")
 						{
 							double wv_rrb_income_pr =0, wv_rrb_income_sp = 0,wv_long_term_care_pr = 0, wv_long_term_care_sp = 0;
-							// This reassigns dtResData while the outer loop is still reading it.
-							// The loop bound and the later rows then come from this Schedule M
-							// result rather than from the attachment rows.
-							dtResData = XMLFormConnect.XMLQuery("select wv_rrb_income_pr,wv_rrb_income_sp,wv_long_term_care_pr,wv_long_term_care_sp from wv_schdm");
-							if (dtResData.Rows.Count>0)
+							// The Schedule M values are read into a separate table so the outer
+							// loop keeps reading the attachment rows.
+							DataTable dtSchdm = XMLFormConnect.XMLQuery("select wv_rrb_income_pr,wv_rrb_income_sp,wv_long_term_care_pr,wv_long_term_care_sp from wv_schdm");
+							if (dtSchdm.Rows.Count>0)
 							{
-								wv_rrb_income_pr = BraneNo.FormatAmount(dtResData.Rows[0]["wv_rrb_income_pr"].ToString());
-								wv_rrb_income_sp = BraneNo.FormatAmount(dtResData.Rows[0]["wv_rrb_income_sp"].ToString());
-								wv_long_term_care_pr = BraneNo.FormatAmount(dtResData.Rows[0]["wv_long_term_care_pr"].ToString());
-								wv_long_term_care_sp = BraneNo.FormatAmount(dtResData.Rows[0]["wv_long_term_care_sp"].ToString());
+								wv_rrb_income_pr = BraneNo.FormatAmount(dtSchdm.Rows[0]["wv_rrb_income_pr"].ToString());
+								wv_rrb_income_sp = BraneNo.FormatAmount(dtSchdm.Rows[0]["wv_rrb_income_sp"].ToString());
+								wv_long_term_care_pr = BraneNo.FormatAmount(dtSchdm.Rows[0]["wv_long_term_care_pr"].ToString());
+								wv_long_term_care_sp = BraneNo.FormatAmount(dtSchdm.Rows[0]["wv_long_term_care_sp"].ToString());
 							}
 							if (strformtalname == "WVSCHMRAILRD" && strpdfnamingtag == "RailRoadRetirement")
 							{
