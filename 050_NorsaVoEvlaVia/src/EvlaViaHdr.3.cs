@@ -280,6 +280,8 @@ namespace NorsaVo.EvlaVia
                 // Stays 0 when no schedule C shows the duplicate pattern. When several blocks
                 // match, the last matching block decides between 1 and 2.
                 int intDummyCount = 0;
+                int intDupSchCStart = 0;
+                int intDupSchCEnd = 0;
                 int intTotarrayldx = strInnerXml.IndexOf("<scheduleC>");
                 if (intTotarrayldx != -1)
                 {
@@ -287,10 +289,12 @@ namespace NorsaVo.EvlaVia
                     // Piece 0 is the text before the first <scheduleC>. Each later piece begins
                     // inside a schedule C, so the loop starts at 1.
                     string[] strarrayData = strInnerXml.Split(strScheduleC, StringSplitOptions.None);
+                    int intSchCOffset = strarrayData[0].Length;
                     if (strarrayData.Length > 1)
                     {
                         for (int arrayldx = 1; arrayldx < strarrayData.Length; arrayldx++)
                         {
+                            intSchCOffset = intSchCOffset + strScheduleC[0].Length;
                             string strTemp = "";
                             string strchlSchCEnd = "</scheduleC>";
                             intTotarrayldx = strarrayData[arrayldx].IndexOf(strchlSchCEnd);
@@ -310,18 +314,21 @@ namespace NorsaVo.EvlaVia
                             if (intDupGrossReceiptsSales == 2 && intGrossReceiptsSales == 0)
                                 intDummyCount = 1;
                             else if (intDupGrossReceiptsSales == 2 && intGrossReceiptsSales == 1)
+                            {
                                 intDummyCount = 2;
-
+                                intDupSchCStart = intSchCOffset;
+                                intDupSchCEnd = intSchCOffset + strTemp.Length;
+                            }
+                            intSchCOffset = intSchCOffset + strarrayData[arrayldx].Length;
                         }
                     }
                 }
 
                 if (intDummyCount == 2)
                 {
-                    int intTotarrayldxn = strInnerXml.IndexOf("<gross_receip_sales>");
-                    // Finds the second <gross_receip_sales> in the whole file, not just inside the
-                    // schedule C that was counted. This relies on the first schedule C block
-                    // holding the duplicate.
+                    int intTotarrayldxn = strInnerXml.IndexOf("<gross_receip_sales>", intDupSchCStart);
+                    // Finds the second <gross_receip_sales> inside the schedule C block that was
+                    // counted as holding the duplicate.
                     intTotarrayldxn = strInnerXml.IndexOf("<gross_receip_sales>", intTotarrayldxn + 1);
                     string strLeftival = "";
                     string strlValuei = "";
@@ -340,9 +347,9 @@ namespace NorsaVo.EvlaVia
 
                     // Splitting on the preceding closing tag plus the opening tag matches only the
                     // copy that follows that exact neighbour. A <gross_receip_sales> after any
-                    // other tag is left untouched.
+                    // other tag, or in any other schedule C, is left untouched.
                     string[] strValuei = { strLeftival + "<gross_receip_sales>" };
-                    string[] strarrayData = strInnerXml.Split(strValuei, StringSplitOptions.None);
+                    string[] strarrayData = strInnerXml.Substring(intDupSchCStart, intDupSchCEnd - intDupSchCStart).Split(strValuei, StringSplitOptions.None);
                     if (strarrayData.Length > 1)
                     {
                         string strResult = strarrayData[0];
@@ -360,7 +367,7 @@ namespace NorsaVo.EvlaVia
                                 strResult = strResult + strarrayData[arrayldx].Substring(intTotarrayldx + strchlSchCEnd.Length);
                             }
 
-                            strNewInnerXml = strResult;
+                            strNewInnerXml = strInnerXml.Substring(0, intDupSchCStart) + strResult + strInnerXml.Substring(intDupSchCEnd);
                         }
                         blnDuplicatePresent = true;
                     }
