@@ -212,7 +212,7 @@ namespace NorsaVo.EvlaVia
                     intSec121ExclusionInd = TalviRel.BraneNo.FormatInt(strSec121ExclusionInd);
 
                     if ((strDescription.Length < 11) ||
-                     (strDescription.Length > 11 && strDescription.Substring(strDescription.Length - 11, 11) != "[WASH SALE]"))
+                     (strDescription.Length >= 11 && strDescription.Substring(strDescription.Length - 11, 11) != "[WASH SALE]"))
                     {
                         if (intSec121ExclusionInd == 0)
                         {
