@@ -222,9 +222,9 @@ namespace NorsaVo.EvlaVia
 						lblAccruedMarket.Text = dataTable.Rows[0]["acc_mrk_dis_elrevan"].ToString();
 						lblWashSale.Text = dataTable.Rows[0]["wash_sale_dis_elrevan"].ToString();
 						lblCode.Text = dataTable.Rows[0]["code"].ToString();
-						if (dataTable.Rows[0]["code"].ToString() == "B")
+						if (dataTable.Rows[0]["code"].ToString() == "Q")
 						{
-							// The percentage is shown only for code "B"; the label is blanked for
+							// The percentage is shown only for code "Q"; the label is blanked for
 							// every other code.
 							lblSec1202.Text = dataTable.Rows[0]["codeQ_gain_perc"].ToString();
 						}
@@ -235,10 +235,10 @@ namespace NorsaVo.EvlaVia
 						lblAdjustment.Text = dataTable.Rows[0]["adjust_gain_loss_inp"].ToString();
 						lblCorrectCost.Text = dataTable.Rows[0]["f1099b_cost_othbas_elrevan"].ToString();
 						string text = "";
-						// The text starts from f1099b_cost_othbas_elrevan. An ordinary indicator of
+						// The text starts from term_ind. An ordinary indicator of
 						// "1" or "2" replaces it with "O". When neither "S", "L" nor "O" results,
 						// lblOptions keeps its previous text.
-						text = dataTable.Rows[0]["f1099b_cost_othbas_elrevan"].ToString();
+						text = dataTable.Rows[0]["term_ind"].ToString();
 						if (dataTable.Rows[0]["f1099b_ordinary_ind"].ToString() == "2" || dataTable.Rows[0]["f1099b_ordinary_ind"].ToString() == "1")
 						{
 							text = "O";
