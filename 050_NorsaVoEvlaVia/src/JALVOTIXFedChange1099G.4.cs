@@ -248,7 +248,7 @@ namespace NorsaVo.EvlaVia
             // This runs for every strCheckName, not just "ALL". It compares the raw payer ID to
             // the nine digits with no hyphen, so NY withholding with any other ID always marks the
             // ID field. Example: "270293117" passes, and "27-0293117" does not.
-            if ((this.cboStateWithholdst.Value.ToString() == "NY") && (BraneNo.FormatDouble(txtStateWithholding.Text) > 0) && (txtPayerin.Text != "270293117"))
+            if ((Convert.ToString(this.cboStateWithholdst.Value) == "NY") && (BraneNo.FormatDouble(txtStateWithholding.Text) > 0) && (txtPayerin.Text != "270293117"))
             {
                 txtPayerin.Appearance.BackColor = System.Drawing.Color.White;
                 errproIncomeSec.SetError(txtPayerin, "");
@@ -389,7 +389,7 @@ namespace NorsaVo.EvlaVia
         /// </summary>
         private void cboStateWithholdst_ValueChanged(object sender, EventArgs e)
         {
-            LanriTorAllocation.fnCityCombo(this.pnlNameOfLoc, this.cboStateWithholdst.Value.ToString(), this.cboNameOfLoc);
+            LanriTorAllocation.fnCityCombo(this.pnlNameOfLoc, Convert.ToString(this.cboStateWithholdst.Value), this.cboNameOfLoc);
             switchLocVisibility(this.pnlNameOfLoc, this.txtNameOfLoc);
             this.txtNameOfLocTxt.Text = "";
             this.txtNameOfLocTxt.Visible = false;
