@@ -54,9 +54,9 @@ namespace NorsaVo.EvlaVia
             // Either the control or its parent must carry a Tag holding help tokens.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A control with a name reads its own Tag, which can be null here when only the
-                // parent has a Tag, making ToString throw.
-                if (ActiveControl.Name != "")
+                // A control with a name reads its own Tag when it has one; otherwise the parent's
+                // Tag is used.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTokenId = ActiveControl.Tag.ToString().Trim();
                 }
@@ -94,7 +94,7 @@ namespace NorsaVo.EvlaVia
             string strTokenId = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTokenId = ActiveControl.Tag.ToString().Trim();
                 }
