@@ -560,9 +560,8 @@ namespace NorsaVo.EvlaVia
             }
             
             // The allocation state defaults to the return's resident state. This query goes
-            // through XMLConnect while the address above uses XMLFormConnect, so the two values
-            // are read through different connections.
-            objDt = XMLConnect.XMLQuery("select residentof from ind_label");
+            // through XMLFormConnect like the address above, so both values come from the return.
+            objDt = XMLFormConnect.XMLQuery("select residentof from ind_label");
 
             if (objDt.Rows.Count > 0)
             {
