@@ -135,7 +135,7 @@ namespace NorsaVo.EvlaVia
 								txtPayeraddress.Text = lblPayeraddressValue.Text;
 								txtPayercity.Text = lblPayercityValue.Text;
 								cboPayerState.Value = lblPayerStateValue.Text;
-								txtPayerZipcode.Text = strPayerZip;
+								txtPayerZipcode.Text = dtbl.Rows[0]["payerzip"].ToString();
 								txtPayerZipcodeExt.Text = strPayerZipExt;
 							}
 						}
