@@ -86,7 +86,7 @@ namespace NorsaVo.EvlaVia
                 // The UTF-16 code unit of the character is compared against ASCII codes. Any
                 // character outside the ASCII range, such as an accented letter, matches none of
                 // the codes and fails the ID.
-                asciiValue = Convert.ToInt16(content[i]);
+                asciiValue = Convert.ToInt32(content[i]);
                 // Accepted: A-Z (65-90), a-z (97-122), 0-9 (48-57), space (32), '*' (42) and '~'
                 // (126), plus the punctuation listed in the following lines. Any other code,
                 // including tab or a comma, makes the method return 0 at once.
