@@ -247,6 +247,7 @@ namespace NorsaVo.EvlaVia
                         strQueryClause = strQueryClause + ",fed_ID_type_pr='" + cboFedIdTypePr.Value.ToString() + "'";
                         strQueryClause = strQueryClause + ",fed_ID_num_pr='" + BraneNo.FmtValue(this.txtFedIdNumPr.Text) + "'";
                         strQueryClause = strQueryClause + ",fed_ID_indent_st_cd_pr='" + cboFedIdIndentStCdPr.Value.ToString() + "'";
+                        strQueryClause = strQueryClause + ",fed_ID_issue_authority_pr='" + BraneNo.FmtValue(this.txtFedIdIssueAuthorityPr.Text) + "'";
                         strQueryClause += ",expirdt_notavail_ind_pr='" + Convert.ToInt16(chkExpirdtNotavailIndPr.Checked) + "'";
                         if (chkExpirdtNotavailIndPr.Checked)
                         {
@@ -301,6 +302,7 @@ namespace NorsaVo.EvlaVia
                             strQueryClause = strQueryClause + ",fed_ID_type_sp='" + cboFedIdTypeSp.Value.ToString() + "'";
                             strQueryClause = strQueryClause + ",fed_ID_num_sp='" + BraneNo.FmtValue(this.txtFedIdNumSp.Text.ToString()) + "'";
                             strQueryClause = strQueryClause + ",fed_ID_indent_st_cd_sp='" + cboFedIdIndentStCdSp.Value.ToString() + "'";
+                            strQueryClause = strQueryClause + ",fed_ID_issue_authority_sp='" + BraneNo.FmtValue(this.txtFedIdIssueAuthoritySp.Text) + "'";
                             strQueryClause += ",expirdt_notavail_ind_sp='" + Convert.ToInt16(chkExpirdtNotavailIndSp.Checked) + "'";
                             if (chkExpirdtNotavailIndSp.Checked)
                             {
@@ -408,6 +410,7 @@ namespace NorsaVo.EvlaVia
                         }
                         else
                         {
+                            strQueryClause += ",taxpr_govtID_ind='N'";
                             strQueryClause += ",taxpr_govtID_valid_ind='N'";
                             strQueryClause += ",taxpr_govtID_verified_ind='N'";
                             strQueryClause += ",taxpr_secondGovtID_ind='N'";
