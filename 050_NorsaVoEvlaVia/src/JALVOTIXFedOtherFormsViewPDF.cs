@@ -212,8 +212,8 @@ namespace NorsaVo.EvlaVia
         {
             try
             {
-                // One Process object is reused for every click; it is disposed only when the
-                // viewer has already exited right after the start.
+                // One Process object is reused for every click; it is disposed and replaced only
+                // when the viewer has already exited right after the start.
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
@@ -221,6 +221,7 @@ namespace NorsaVo.EvlaVia
                 if (objPdfProcess.HasExited == true)
                 {
                     objPdfProcess.Dispose();
+                    objPdfProcess = new System.Diagnostics.Process();
                 }
             }
             catch (System.Exception crExp)
