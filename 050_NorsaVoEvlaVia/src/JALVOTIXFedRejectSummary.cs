@@ -298,7 +298,7 @@ namespace NorsaVo.EvlaVia
                 // AlertMessage.
                 string strQuery2 = "select DocumentID,XPath,AlertCategory,AlertMessage,RuleNumber,DataValue from mef_alert_stack";
                 DataTable myDataset32 = XMLConnect.XMLQuery(strQuery2);
-                if (myDataset32.Rows.Count > 0)
+                if (myDataset3.Rows.Count == 0 && myDataset32.Rows.Count > 0)
                 {
                     IsErrExists = true;
                     ErrorCode.HeaderText = "S.No";
@@ -337,7 +337,7 @@ namespace NorsaVo.EvlaVia
                 // Same reference-message and data-value precedence as for mef_errors.
                 string strQuery3 = "select DocumentID,XPath,AlertCategory,AlertMessage,RuleNumber,DataValue,oltreferencemessage,oltreferencevalue from mef_alerts";
                 DataTable myDataset33 = XMLConnect.XMLQuery(strQuery3);
-                if (myDataset33.Rows.Count > 0)
+                if (myDataset3.Rows.Count == 0 && myDataset33.Rows.Count > 0)
                 {
                     IsErrExists = true;
                     ErrorCode.HeaderText = "S.No";
