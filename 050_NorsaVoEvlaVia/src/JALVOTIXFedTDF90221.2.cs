@@ -300,14 +300,17 @@ namespace NorsaVo.EvlaVia
                         }
                     }
 
-                    cboF90221UsState.Appearance.BackColor = Color.White;
-                    errFTD90221msg.SetError(cboF90221UsState, "");
+                    if (!mblnErrFlag)
+                    {
+                        cboF90221UsState.Appearance.BackColor = Color.White;
+                        errFTD90221msg.SetError(cboF90221UsState, "");
 
-                    txtF90221UsZipExt.Appearance.BackColor = Color.White;
-                    errFTD90221msg.SetError(txtF90221UsZipExt, "");
+                        txtF90221UsZipExt.Appearance.BackColor = Color.White;
+                        errFTD90221msg.SetError(txtF90221UsZipExt, "");
 
-                    txtF90221UsZipCd.Appearance.BackColor = Color.White;
-                    errFTD90221msg.SetError(txtF90221UsZipCd, "");
+                        txtF90221UsZipCd.Appearance.BackColor = Color.White;
+                        errFTD90221msg.SetError(txtF90221UsZipCd, "");
+                    }
                 }
                 else if (chkF90221ForAddrInd.Checked == true)
                 {
@@ -370,11 +373,14 @@ namespace NorsaVo.EvlaVia
                         }
                     }
 
-                    txtF90221ForState.Appearance.BackColor = Color.White;
-                    errFTD90221msg.SetError(txtF90221ForState, "");
+                    if (!mblnErrFlag)
+                    {
+                        txtF90221ForState.Appearance.BackColor = Color.White;
+                        errFTD90221msg.SetError(txtF90221ForState, "");
 
-                    txtF90221ForZipCd.Appearance.BackColor = Color.White;
-                    errFTD90221msg.SetError(txtF90221ForZipCd, "");
+                        txtF90221ForZipCd.Appearance.BackColor = Color.White;
+                        errFTD90221msg.SetError(txtF90221ForZipCd, "");
+                    }
                 }
             }
             if (strCheckName == "ALL" || strCheckName == "txtF90221TotalAcc")
