@@ -29,6 +29,7 @@ namespace NorsaVo.EvlaVia
             else
             {
                 pnlLocalAddr.Visible = true;
+                pnlForgnAddr.Visible = false;
 
                 txtF90221UsAddr.TabStop = true;
                 txtF90221UsAptNo.TabStop = true;
