@@ -108,6 +108,7 @@ namespace NorsaVo.EvlaVia
                     this.txtTotWith.JALVOTIXText = BraneNo.InputFieldFmtAmount(queryResult.Rows[0]["est_eic_actc_pmts"].ToString());
                     this.txtNxtyrTaxWithheld.JALVOTIXText = BraneNo.InputFieldFmtAmount(queryResult.Rows[0]["nxtyr_tax_withheld"].ToString());
                     this.cboAlocState.Value = queryResult.Rows[0]["aloc_state"].ToString();
+                    this.rdoEstaxAllocTypeInd.Value = (queryResult.Rows[0]["estax_alloc_type_ind"].ToString() == "1") ? 1 : 0;
                     this.cboAlloc1StQuarterPerc.Value = queryResult.Rows[0]["alloc_1st_quarter_perc"].ToString();
                     this.cboAlloc2NdQuarterPerc.Value = queryResult.Rows[0]["alloc_2nd_quarter_perc"].ToString();
                     this.cboAlloc3RdQuarterPerc.Value = queryResult.Rows[0]["alloc_3rd_quarter_perc"].ToString();
@@ -236,6 +237,7 @@ namespace NorsaVo.EvlaVia
             if (!this.mblnErrFlag)
             {
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
+                string strOriginalFileName = XMLConnect.gstrFileName;
                 try
                 {
                     // P is the default when the combo has no selection, so a return with no spouse
@@ -467,6 +469,7 @@ namespace NorsaVo.EvlaVia
                 {
                     // This flag, together with mblnErrFlag, keeps cmdSave_Click from reloading the
                     // screen and closing its parent after the host form is already disposed.
+                    XMLConnect.gstrFileName = strOriginalFileName;
                     this.mblnIsExceptionThrown = true;
                     draveLia report = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString());
                     report.ShowDialog();
