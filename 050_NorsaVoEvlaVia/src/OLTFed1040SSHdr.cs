@@ -835,7 +835,7 @@ namespace NorsaVo.EvlaVia
 
                 }
             }
-            // All top-level menus except Tax Summary are first enabled. The page_id ranges below
+            // All top-level menus are first enabled. The page_id ranges below
             // then disable the menus the user has not reached yet.
             if (fedMenu.Items["infrFedPersonalInfo"].Enabled == false)
             { fedMenu.Items["infrFedPersonalInfo"].Enabled = true; }
@@ -850,6 +850,8 @@ namespace NorsaVo.EvlaVia
             { fedMenu.Items["infrFedMisc"].Enabled = true; }
             if (fedMenu.Items["infrFedSSPin"].Enabled == false)
             { fedMenu.Items["infrFedSSPin"].Enabled = true; }
+            if (fedMenu.Items["infrFedTaxSummary"].Enabled == false)
+            { fedMenu.Items["infrFedTaxSummary"].Enabled = true; }
             // When page_id is exactly 5501, the same menus are enabled again. This runs before the
             // range checks, so a value of 5501 still falls into the "< 5665" branch afterwards.
             if (currPgId == 5501)
@@ -869,7 +871,7 @@ namespace NorsaVo.EvlaVia
             // The branches are checked from the lowest limit up, so only the first matching range
             // applies. For example, page_id 3000 fails "< 200" and "< 2800" and matches "< 4000",
             // which disables Payments, Miscellaneous, PIN and Tax Summary. At 6000 or above, no
-            // branch matches and Tax Summary keeps its current state.
+            // branch matches and every top-level menu stays enabled.
             if (currPgId < 200)
             {
                 if (fedMenu.Items["infrFedPersonalInfo"].Enabled == false)
