@@ -91,11 +91,10 @@ namespace NorsaVo.EvlaVia
             ds = XMLFormConnect.XMLQuery("select tax_credit_extID,amount_inp from tax_credit_ext where tce_ind='C'");
             int ExpenseInp = ds.Rows.Count;
 
-            // Each row overwrites CCCAmount, so only the last 'C' row's amount_inp decides whether
-            // Form 2441 is listed.
+            // CCCAmount keeps the largest 'C' row amount_inp, so any positive row lists Form 2441.
             for (int i = 0; i < ds.Rows.Count; i++)
             {
-                CCCAmount = BraneNo.FormatAmount(ds.Rows[i]["amount_inp"].ToString());
+                CCCAmount = Math.Max(CCCAmount, BraneNo.FormatAmount(ds.Rows[i]["amount_inp"].ToString()));
             }
 
             // This is true whenever CCCAmount is above zero; the dependent count plays no part in
