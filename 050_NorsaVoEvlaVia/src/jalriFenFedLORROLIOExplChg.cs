@@ -65,8 +65,8 @@ namespace NorsaVo.EvlaVia
         {
             VerifyAndSaveCustomerInfo();
 
-            // ValidateInputs always clears blnErrFlag, so the dialog is disposed after every save,
-            // including one whose update threw and was only logged.
+            // ValidateInputs clears blnErrFlag and a failed update sets it, so the dialog is
+            // disposed only after a save whose updates did not throw.
             if (blnErrFlag == false)
             {
                 this.Dispose();
@@ -94,6 +94,7 @@ namespace NorsaVo.EvlaVia
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -103,7 +104,7 @@ namespace NorsaVo.EvlaVia
 
         void ValidateInputs(string strCheckName)
         {
-         // Nothing in this form sets blnErrFlag to true, so the strCheckName argument does not
+         // No check here sets blnErrFlag to true, so the strCheckName argument does not
          // change the outcome.
          blnErrFlag = false;
 
