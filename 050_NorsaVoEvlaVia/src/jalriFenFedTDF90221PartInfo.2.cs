@@ -519,7 +519,14 @@ namespace NorsaVo.EvlaVia
             // These calls run after the try block, even when loading failed. They set which panels
             // and fields are visible, enabled and in the tab order from the values just loaded,
             // because the Checked and CheckedIndex assignments above do not do that themselves.
-            fnF90221CommPnl();
+            if (strFinAccInd == "0")
+            {
+                fnF90221CommPnl();
+            }
+            else
+            {
+                fnF90221CommPnlAcc();
+            }
             fnF90221P2MaxVal();
             fnF90221P2TypAcc();
             fnChangeLocalandForeignAddress();
