@@ -228,5 +228,45 @@ namespace NorsaVo.Tests
             tmrAnswer.Stop();
             Assert.Equal(0, dgvSchB.Rows.Count);
         }
+
+        /// <summary>Answers Yes to the next confirmation while the given action runs.</summary>
+        private static void AnswerYes(Action actRun)
+        {
+            System.Windows.Forms.Timer tmrAnswer = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrAnswer.Tick += delegate
+            {
+                talsaNorNew frmAsk = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault();
+                if (frmAsk == null) return;
+                tmrAnswer.Stop();
+                frmAsk.cmdWarningYes.PerformClick();
+            };
+            tmrAnswer.Start();
+            actRun();
+            tmrAnswer.Stop();
+        }
+
+        [Fact]
+        public void DeletingIT613sInformationClearsItsOperatingAreaBox()
+        {
+            SYRONOGenIT613 ctlIT613 = OpenIT613("<ny_it_613><ny_it_613ID>1001</ny_it_613ID><ny_it613_op_area_ind>1</ny_it613_op_area_ind></ny_it_613>");
+            CheckBox chkOpArea = Find<CheckBox>(ctlIT613, "chkValviRel613BroOppAre");
+            Assert.True(chkOpArea.Checked);
+            AnswerYes(() => ctlIT613.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
+            Assert.False(chkOpArea.Checked);
+        }
+
+        [Fact]
+        public void DeletingIT646sInformationDeletesItsScheduleCScratchPadOnly()
+        {
+            string strFidi = "<ny_othcr_fidi_info><ny_othcr_fidi_infoID>{0}</ny_othcr_fidi_infoID><ny_othfidi_form_name>{1}</ny_othfidi_form_name><ny_othfidi_name>ELM TRUST</ny_othfidi_name><ny_othfidi_id_no>123456789</ny_othfidi_id_no><ny_othfidi_cur_crdt>100</ny_othfidi_cur_crdt></ny_othcr_fidi_info>"
+                + "<ny_scratchpad_info><ny_scratchpad_infoID>{0}</ny_scratchpad_infoID><table_name>ny_othcr_fidi_info</table_name><field_name>ny_othfidi_cur_crdt</field_name><parent_id>{0}</parent_id></ny_scratchpad_info>";
+            OLTSTNY objNY = OpenNewYorkReturn(string.Format(strFidi, "1001", "646") + string.Format(strFidi, "1002", "652"));
+            ((ToolStripMenuItem)((ToolStrip)objNY.Controls["msStateHeader"]).Items["infrStateCredits"]).DropDownItems["infrStateIT646"].PerformClick();
+            Func<Control, Control[]> funAll = null;
+            funAll = ctlParent => ctlParent.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(funAll(ctlChild))).ToArray();
+            SYRONOGenIT646 ctlIT646 = funAll(objNY).OfType<SYRONOGenIT646>().Single();
+            AnswerYes(() => ctlIT646.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
+            Assert.Equal(new[] { "1002" }, XMLFormConnect.XMLQuery("select parent_id from ny_scratchpad_info").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
+        }
     }
 }
