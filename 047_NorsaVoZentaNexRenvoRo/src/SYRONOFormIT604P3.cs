@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 {
                     // The page is saved first so the scratch pad works from current values.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string tableName = ""; string colName = ""; string primKey1 = ""; string primKey2 = ""; string primKey3 = "";
                         // The button Tag must split on '#' into at least five parts, or indexing
