@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
                 if ((aCtrl.ButtonsRight.Count == 1) && (aCtrl.ButtonsRight[0].Key == "SCRATCH")) {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false) {
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false) {
 
                         string tableName = "";
                         string keyName = "";
