@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                     // Current entries are saved first so the scratch pad works on the stored
                     // values. A validation error stops the dialog from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormName = "";
                         string strChildTable = "";
