@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			if (maskedEdit.ButtonsRight.Count == 1 && maskedEdit.ButtonsRight[0].Key == "SCRATCH")
 			{
 				VerifyAndSaveCustomerInfo();
-				if (!mblnErrFlag)
+				if (!mblnErrFlag && !mblnIsExceptionThrown)
 				{
 					string[] tagParts = maskedEdit.ButtonsRight[0].Tag.ToString().Split('#');
 					string formName = tagParts[0];
