@@ -537,7 +537,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
                 if ((currTxtBoxScratchPad.ButtonsRight.Count == 1) && (currTxtBoxScratchPad.ButtonsRight[0].Key == "SCRATCH"))
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormName;
                         string strFormAlias;
