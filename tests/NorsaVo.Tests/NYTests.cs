@@ -268,5 +268,29 @@ namespace NorsaVo.Tests
             AnswerYes(() => ctlIT646.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick());
             Assert.Equal(new[] { "1002" }, XMLFormConnect.XMLQuery("select parent_id from ny_scratchpad_info").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
         }
+
+        [Fact]
+        public void IT652sScheduleCAddKeepsTheAmountTypedBeforeIt()
+        {
+            OLTSTNY objNY = OpenNewYorkReturn("<ny_it652><ny_it652ID>1001</ny_it652ID><ny_it652_sche_ny_prop>100</ny_it652_sche_ny_prop></ny_it652>");
+            ((ToolStripMenuItem)((ToolStrip)objNY.Controls["msStateHeader"]).Items["infrStateCredits"]).DropDownItems["infrStateIT652"].PerformClick();
+            Func<Control, Control[]> funAll = null;
+            funAll = ctlParent => ctlParent.Controls.Cast<Control>().SelectMany(ctlChild => new[] { ctlChild }.Concat(funAll(ctlChild))).ToArray();
+            SYRONOGenIT652 ctlIT652 = funAll(objNY).OfType<SYRONOGenIT652>().Single();
+            Control txtProp = Find<Control>(ctlIT652, "txtValviRel652ScheNyProp");
+            txtProp.Text = "500";
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrClose.Tick += delegate
+            {
+                Form frmEntry = Application.OpenForms.OfType<frmSTNYOthrCdtFiduInfo>().FirstOrDefault();
+                if (frmEntry == null) return;
+                tmrClose.Stop();
+                frmEntry.Close();
+            };
+            tmrClose.Start();
+            ((UltraButton)typeof(SYRONOGenIT652).GetField("cmdP2SchDAdd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlIT652)).PerformClick();
+            tmrClose.Stop();
+            Assert.Equal(500, BraneNo.FormatAmount(txtProp.Text));
+        }
     }
 }
