@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strScreenURL = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strScreenURL = this.ActiveControl.Tag.ToString().Trim();
                 }
