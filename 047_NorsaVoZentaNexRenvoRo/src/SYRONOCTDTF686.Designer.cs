@@ -742,7 +742,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpID = string.Empty;
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != string.Empty)
+                if (this.ActiveControl.Name != string.Empty && this.ActiveControl.Tag != null)
                 {
                     strHelpID = this.ActiveControl.Tag.ToString().Trim();
                 }
