@@ -817,7 +817,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 // Same rule for choosing the Tag as showHelpOnIndex. Here a '#' in the key splits
                 // it into several help entries, one row per part.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpKeys = this.ActiveControl.Tag.ToString().Trim();
                 }
