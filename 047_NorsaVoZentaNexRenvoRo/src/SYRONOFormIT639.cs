@@ -1597,7 +1597,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 // Here the active control's Tag is called directly with ToString. A named control
                 // with a null Tag whose parent has a Tag throws a NullReferenceException.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpField = this.ActiveControl.Tag.ToString().Trim();
                 }
