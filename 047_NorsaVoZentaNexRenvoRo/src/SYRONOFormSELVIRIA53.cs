@@ -751,7 +751,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHlpID = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHlpID = this.ActiveControl.Tag.ToString().Trim();
                 }
