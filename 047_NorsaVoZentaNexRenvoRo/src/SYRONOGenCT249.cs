@@ -623,7 +623,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strToolTipName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strToolTipName = this.ActiveControl.Tag.ToString().Trim();
                 }
