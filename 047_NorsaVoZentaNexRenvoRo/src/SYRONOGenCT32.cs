@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			string text = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					text = ActiveControl.Tag.ToString().Trim();
 				}
