@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strContrlTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strContrlTag = this.ActiveControl.Tag.ToString().Trim();
                 }
