@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // one help file name per row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpShow = this.ActiveControl.Tag.ToString().Trim();
                 }
