@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string strControlText = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strControlText = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strControlText = this.ActiveControl.Parent.Tag.ToString().Trim();
