@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strTag = "";
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
