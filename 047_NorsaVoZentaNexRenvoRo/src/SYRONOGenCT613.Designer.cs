@@ -722,7 +722,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
 
             string sTarget = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
-                if (!(ActiveControl.Name == "")) {
+                if (!(ActiveControl.Name == "") && ActiveControl.Tag != null) {
                     sTarget = ActiveControl.Tag.ToString().Trim();
                 }
                 else if (!(ActiveControl.Parent.Tag.ToString().Trim() == "")) {
