@@ -609,7 +609,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpIndex = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpIndex = ActiveControl.Tag.ToString().Trim();
                 }
