@@ -1072,7 +1072,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			string strVal = "";
 			if ((!(this.ActiveControl.Tag == null)) | (!(this.ActiveControl.Parent.Tag == null)))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strVal = this.ActiveControl.Tag.ToString().Trim();
 				}
