@@ -902,7 +902,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string texttag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     texttag = this.ActiveControl.Tag.ToString().Trim();
                 }
