@@ -1065,7 +1065,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 return;
             }
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
             {
                 strTag = this.ActiveControl.Tag.ToString().Trim();
             }
