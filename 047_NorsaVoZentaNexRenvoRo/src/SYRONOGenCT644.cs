@@ -897,7 +897,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strTarget = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTarget = this.ActiveControl.Tag.ToString().Trim();
                 }
