@@ -858,7 +858,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpName = this.ActiveControl.Tag.ToString().Trim();
                 }
