@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string varPropDescription = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     varPropDescription = this.ActiveControl.Tag.ToString().Trim();
                 }
