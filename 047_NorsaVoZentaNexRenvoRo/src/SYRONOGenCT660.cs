@@ -789,7 +789,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			strParentForm = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strParentForm = this.ActiveControl.Tag.ToString().Trim();
 				}
