@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
             // A named control supplies its own Tag. An unnamed inner edit child falls back to its
             // parent's Tag. Several help keys can be packed into one Tag, separated by '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
-                if (ActiveControl.Name != "") {
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) {
                     strImagePath = ActiveControl.Tag.ToString().Trim();
                 }
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") {
