@@ -519,7 +519,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // has no name, the key is taken from its parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (!this.ActiveControl.Name.Equals(""))
+                if (!this.ActiveControl.Name.Equals("") && this.ActiveControl.Tag != null)
                 {
                     lstrHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }
