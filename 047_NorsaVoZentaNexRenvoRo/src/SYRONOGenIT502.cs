@@ -526,7 +526,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpIndexname = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndexname = this.ActiveControl.Tag.ToString().Trim();
                 }
