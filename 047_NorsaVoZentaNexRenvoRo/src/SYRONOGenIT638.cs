@@ -862,7 +862,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // editor's text box, uses its parent's Tag. If neither has a Tag, no help is shown.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")//if not null then get the tag value of the active control
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)//if not null then get the tag value of the active control
                 {
                     l_strTagIndexno = this.ActiveControl.Tag.ToString().Trim();
                 }
