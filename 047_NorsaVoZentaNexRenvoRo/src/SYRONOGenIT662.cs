@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
                 //GetControl
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strResourceId = this.ActiveControl.Tag.ToString().Trim();
                 }
