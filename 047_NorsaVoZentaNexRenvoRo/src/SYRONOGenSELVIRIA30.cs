@@ -581,7 +581,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
                 /* user control itself */
-                if (this.ActiveControl.Name != "")//control in user control
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)//control in user control
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
