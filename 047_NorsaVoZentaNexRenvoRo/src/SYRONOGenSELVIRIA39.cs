@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 // A named active control supplies its own tag. An unnamed one, such as an inner
                 // editor part, falls back to its parent's non-blank tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     ToolTipValue = this.ActiveControl.Tag.ToString().Trim();
                 }
