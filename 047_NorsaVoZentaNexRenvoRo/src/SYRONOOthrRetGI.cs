@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.RenvoRo {
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string strText = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strText = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strText = this.ActiveControl.Parent.Tag.ToString().Trim();
