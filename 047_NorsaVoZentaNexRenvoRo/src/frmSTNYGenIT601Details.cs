@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 // A control with a name uses its own Tag; an unnamed one, such as an inner editor
                 // part, falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strText = this.ActiveControl.Tag.ToString().Trim();
                 }
