@@ -680,7 +680,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // If both Tags are null, no help opens.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }
