@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelp = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelp = this.ActiveControl.Tag.ToString().Trim();
                 }
