@@ -1851,7 +1851,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             if ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -1873,7 +1873,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 
             if ((this.ActiveControl.Tag != null) | (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
