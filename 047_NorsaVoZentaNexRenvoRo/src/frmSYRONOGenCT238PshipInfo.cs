@@ -668,7 +668,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strArgs = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strArgs = ActiveControl.Tag.ToString().Trim();
                 }
