@@ -515,7 +515,7 @@ public class frmSYRONOGenCT241Part1 : Form
 		string text = "";
 		if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 		{
-			if (ActiveControl.Name != "")
+			if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 			{
 				text = ActiveControl.Tag.ToString().Trim();
 			}
