@@ -206,5 +206,37 @@ namespace NorsaVo.Tests
             };
             tmrConfirm.Start();
         }
+
+        [Fact]
+        public void DeletingTheIT223ScreenWhileTheSecondHotSpotIsOpenDeletesThatHotSpot()
+        {
+            WriteReturn("1040", "<ny_buss_selviria23><ny_buss_selviria23ID>1001</ny_buss_selviria23ID></ny_buss_selviria23><ny_buss_selviria23><ny_buss_selviria23ID>1002</ny_buss_selviria23ID></ny_buss_selviria23>");
+            Control ctlIT223 = new NorsaVo.ZentaNex.RenvoRo.SYRONOGenSELVIRIA23();
+            Host(ctlIT223);
+            DataGridView dgvHotSpots = Find<DataGridView>(ctlIT223, "dgvVALVIREL223");
+            dgvHotSpots.ClearSelection();
+            dgvHotSpots.Rows[1].Selected = true;
+            ((UltraButton)Field(ctlIT223, "cmdNYEdit")).PerformClick();
+            ConfirmNextWarning();
+            ctlIT223.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            DataTable dtHotSpots = XMLFormConnect.XMLQuery("select ny_buss_selviria23ID from ny_buss_selviria23");
+            Assert.Equal(1, dtHotSpots.Rows.Count);
+            Assert.Equal("1001", dtHotSpots.Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void AnIT222EntityIsSavedWithItsFullEIN()
+        {
+            WriteReturn("1040", "");
+            Control ctlIT222 = new NorsaVo.ZentaNex.RenvoRo.SYRONOFormSELVIRIA22();
+            Host(ctlIT222);
+            ((UltraButton)Field(ctlIT222, "cmdNYAdd")).PerformClick();
+            Find<Control>(ctlIT222, "txtValviRel222Name").Text = "ACME HOLDINGS";
+            Find<Control>(ctlIT222, "txtValviRel222Ein").Text = "123456789";
+            Find<UltraButton>(ctlIT222, "cmdSave").PerformClick();
+            DataTable dtEntities = XMLFormConnect.XMLQuery("select ny_it_222_entity_ein from ny_it_222_entity");
+            Assert.Equal(1, dtEntities.Rows.Count);
+            Assert.Equal("12-3456789", dtEntities.Rows[0][0].ToString());
+        }
     }
 }
