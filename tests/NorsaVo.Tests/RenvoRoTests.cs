@@ -238,5 +238,17 @@ namespace NorsaVo.Tests
             Assert.Equal(1, dtEntities.Rows.Count);
             Assert.Equal("12-3456789", dtEntities.Rows[0][0].ToString());
         }
+
+        [Fact]
+        public void ACT601ScheduleBEntityIsSavedWithItsEIN()
+        {
+            WriteReturn("1120", "");
+            Form frmSchB = new NorsaVo.ZentaNex.RenvoRo.frmSTNYGenCT601SchF("CT601SCHB", "Add", "0", "Schedule B");
+            frmSchB.Show();
+            ((Control)Field(frmSchB, "txtEnityName")).Text = "ACME HOLDINGS";
+            ((Control)Field(frmSchB, "txtEIN")).Text = "123456789";
+            Find<UltraButton>(frmSchB, "cmdSave").PerformClick();
+            Assert.Equal("123456789", XMLFormConnect.XMLQuery("select ny_ct601_entity_ein from ny_ct601_schb").Rows[0][0].ToString());
+        }
     }
 }
