@@ -250,5 +250,29 @@ namespace NorsaVo.Tests
             Find<UltraButton>(frmSchB, "cmdSave").PerformClick();
             Assert.Equal("123456789", XMLFormConnect.XMLQuery("select ny_ct601_entity_ein from ny_ct601_schb").Rows[0][0].ToString());
         }
+
+        [Fact]
+        public void AnIT652Part2SSNTypedOnlyInPartIsReportedAndNotSaved()
+        {
+            WriteReturn("1040", "");
+            Form frmPart2 = new NorsaVo.ZentaNex.RenvoRo.frmStVALVIREL652SchApart2("Add", "0", "Part 2");
+            frmPart2.Show();
+            ((Control)Field(frmPart2, "txtValviRel652Prt2Fname")).Text = "ANNA";
+            ((Control)Field(frmPart2, "txtValviRel652Prt2Lastname")).Text = "LEE";
+            Control txtSsn = (Control)Field(frmPart2, "txtValviRel652Prt2Ssn");
+            txtSsn.Text = "12345";
+            Timer tmrClose = new Timer { Interval = 50 };
+            tmrClose.Tick += delegate
+            {
+                foreach (Form frmOpen in Application.OpenForms)
+                    if (frmOpen is valvaNix) { tmrClose.Stop(); frmOpen.Close(); return; }
+            };
+            tmrClose.Start();
+            Find<UltraButton>(frmPart2, "cmdSave").PerformClick();
+            tmrClose.Stop();
+            Assert.Equal("Please enter a valid ssn", ((ErrorProvider)Field(frmPart2, "errproSTNY")).GetError(txtSsn));
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ny_it652_scha_prt2ID from ny_it652_scha_prt2").Rows.Count);
+            frmPart2.Dispose();
+        }
     }
 }
