@@ -588,7 +588,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 if (strCheckName == "ALL" | strCheckName == "txtNyCt636EinRegDis")
                 {
-                    if (txtNyCt636EinRegDis.Text != "" && txtNyCt636EinRegDis.Text.Length != 9)
+                    if (txtNyCt636EinRegDis.Text.Replace(" ", "") != "" && txtNyCt636EinRegDis.Text.Replace(" ", "").Length != 9)
                     {
                         oErrDT.Rows.Add("Please enter a valid Ein", "C");
                         errproSTNY.SetError(this.txtNyCt636EinRegDis, oErrDT.Rows[oErrDT.Rows.Count - 1]["ErrMessage"].ToString());
