@@ -718,7 +718,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             mblnErrFlag = false;
             // The EIN mask takes nine digits, so anything other than nine characters is rejected.
             // An empty EIN also fails.
-            if (txtEIN.Text.Length != 9)
+            if (txtEIN.Text.Replace(" ", "").Length != 9)
             {
                 this.errproSTNY.SetError(txtEIN, "Enter the Identifying Number.");
                 txtEIN.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
