@@ -489,7 +489,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             if (strCheckName == "ALL" || strCheckName == "txtNyCt654BusiEin")
             {
                 // An empty EIN is allowed; only a partly filled one is flagged.
-                if (txtNyCt654BusiEin.Text != "" && txtNyCt654BusiEin.Text.Length < 9)
+                if (txtNyCt654BusiEin.Text.Replace("-", "").Replace(" ", "") != "" && txtNyCt654BusiEin.Text.Replace("-", "").Replace(" ", "").Length < 9)
                 {
                     dtblMessage.Rows.Add("Enter a Valid EIN Number", "C");
                     errproSTNY.SetError(txtNyCt654BusiEin, dtblMessage.Rows[dtblMessage.Rows.Count - 1]["ErrMessage"].ToString());
