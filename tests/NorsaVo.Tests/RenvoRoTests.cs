@@ -274,5 +274,24 @@ namespace NorsaVo.Tests
             Assert.Equal(0, XMLFormConnect.XMLQuery("select ny_it652_scha_prt2ID from ny_it652_scha_prt2").Rows.Count);
             frmPart2.Dispose();
         }
+
+        [Fact]
+        public void ACT238ScheduleAPropertySavedWithNoStateChosenKeepsItsAddress()
+        {
+            WriteReturn("1120", "");
+            Form frmSchA = new NorsaVo.ZentaNex.RenvoRo.frmSYRONOGenCT238SchA("SchA", "Add", "0", "CTSchA");
+            frmSchA.Show();
+            ((Control)Field(frmSchA, "txtNy238SchaAddr")).Text = "12 MAIN ST";
+            Timer tmrClose = new Timer { Interval = 50 };
+            tmrClose.Tick += delegate
+            {
+                foreach (Form frmOpen in Application.OpenForms)
+                    if (frmOpen is draveLia) { tmrClose.Stop(); frmOpen.Close(); return; }
+            };
+            tmrClose.Start();
+            Find<UltraButton>(frmSchA, "cmdSave").PerformClick();
+            tmrClose.Stop();
+            Assert.Equal("12 MAIN ST", XMLFormConnect.XMLQuery("select ny_238_scha_addr from ny_ct238_scha").Rows[0][0].ToString());
+        }
     }
 }
