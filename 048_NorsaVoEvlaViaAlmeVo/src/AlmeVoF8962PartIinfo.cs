@@ -584,7 +584,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             // containing '#' are split into one help file per piece.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelp = ActiveControl.Tag.ToString().Trim();
                 }
