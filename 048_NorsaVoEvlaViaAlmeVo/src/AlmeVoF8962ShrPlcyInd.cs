@@ -483,9 +483,9 @@ namespace NorsaVo.EvlaVia.AlmeVo
             // Tag. Several names are separated by '#', and each one becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // The control's own Tag is used whenever it has a non-empty Name, even if only the
-                // parent's Tag was non-null.
-                if (this.ActiveControl.Name != "")
+                // The control's own Tag is used when it has a non-empty Name and a Tag; otherwise
+                // the parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFiles = this.ActiveControl.Parent.Tag.ToString().Trim();
