@@ -1122,11 +1122,11 @@ namespace NorsaVo.EvlaVia.AlmeVo
         {
             string strFAQFile = "";
 
-            // If the active control has a non-empty name, its own Tag is used even when only the
-            // parent has a Tag.
+            // If the active control has a non-empty name and a Tag, its own Tag is used; otherwise
+            // the parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQFile = this.ActiveControl.Tag.ToString().Trim();
                 }
