@@ -169,7 +169,7 @@ namespace NorsaVo.EvlaVia.AlmeVo  {
             // The focused control's own Tag is used when it has a name; otherwise its parent's Tag
             // is used.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
-                if (ActiveControl.Name != "") {
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) {
                     strnextcontrolhelptag = ActiveControl.Tag.ToString().Trim();
                 }
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "") {
