@@ -318,7 +318,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
 
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tagname = ActiveControl.Tag.ToString().Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tagname = ActiveControl.Parent.Tag.ToString().Trim();
