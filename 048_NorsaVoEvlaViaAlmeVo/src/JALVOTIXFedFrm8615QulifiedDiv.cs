@@ -203,7 +203,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             // otherwise from its parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagvalue = this.ActiveControl.Tag.ToString().Trim();
                 }
