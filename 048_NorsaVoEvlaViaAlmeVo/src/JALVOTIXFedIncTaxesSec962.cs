@@ -223,7 +223,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             string strQueryString = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strQueryString = this.ActiveControl.Tag.ToString().Trim();
                 }
