@@ -164,7 +164,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             String strHelpData = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpData = this.ActiveControl.Tag.ToString().Trim();
 
