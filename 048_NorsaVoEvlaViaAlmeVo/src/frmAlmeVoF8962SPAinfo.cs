@@ -335,7 +335,7 @@ namespace NorsaVo.EvlaVia.AlmeVo
             string strFileNames = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileNames = this.ActiveControl.Tag.ToString().Trim();
                 }
