@@ -143,5 +143,16 @@ namespace NorsaVo.Tests
             ListViewItem itmAllocation = Find<ListView>(objPartIV, "lvwAlmeVoF8962Part45Info").Items.Cast<ListViewItem>().Single();
             Assert.Equal(new[] { "PLC-7", "111223333", "01", "06" }, itmAllocation.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(subItem => subItem.Text));
         }
+
+        [Fact]
+        public void CapitalGainWithoutScheduleDKeepsTheParentsGainAndClearsTheScheduleDAmounts()
+        {
+            XMLConnect.XMLQuery("update form_8615 set f8615_par_cap_gain_ind='1',f8615_par_schD_ind='0',f8615_par_cap_gain='900',f8615_par_st_net='40'");
+
+            Assert.IsType<JALVOTIXFedFrm8615SchDInfo>(objReturn.SaveAndContinue(new JALVOTIXFedFrm8615ParentCapGain()));
+            Assert.Equal("900", Value("select f8615_par_cap_gain from form_8615", "f8615_par_cap_gain"));
+            Assert.Equal("0", Value("select f8615_par_st_net from form_8615", "f8615_par_st_net"));
+        }
+
     }
 }
