@@ -154,5 +154,17 @@ namespace NorsaVo.Tests
             Assert.Equal("0", Value("select f8615_par_st_net from form_8615", "f8615_par_st_net"));
         }
 
+        [Fact]
+        public void TenYearOptionAloneKeepsTheEstateTaxAndBeneficiaryAmounts()
+        {
+            JALVOTIXFedFrm4972Info objPage = new JALVOTIXFedFrm4972Info();
+            Find<UltraOptionSet>(objPage, "rdoF4972YeareInd").Value = "2";
+            SetText(objPage, "txtF4972FederalEstatetx", "300");
+            SetText(objPage, "txtF4972Benificry", "75");
+            objReturn.SaveAndContinue(objPage);
+
+            Assert.Equal("300", Value("select f4972_federal_estatetx from form_4972", "f4972_federal_estatetx"));
+            Assert.Equal("75", Value("select f4972_benificry from form_4972", "f4972_benificry"));
+        }
     }
 }
