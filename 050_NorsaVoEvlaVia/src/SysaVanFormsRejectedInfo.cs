@@ -93,8 +93,10 @@ namespace NorsaVo.EvlaVia
         //File generation covered as link to invoke the links
         private void dgvReturnPDFSummary_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Only cells filled from the name list have a Tag set, so this relies on the clicked
-            // cell having one.
+            // Only cells filled from the name list have a Tag set, so headers and cells
+            // without one are ignored.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || dgvReturnPDFSummary[e.ColumnIndex, e.RowIndex].Tag == null)
+                return;
             mstrOutPDFName = dgvReturnPDFSummary[e.ColumnIndex, e.RowIndex ].Tag.ToString();
             Show_Print_Pdf();
         }
