@@ -378,5 +378,19 @@ namespace NorsaVo.Tests
             Assert.Equal("223334444", dtSaved.Rows[0]["payerin"]);
             Assert.Equal(60, BraneNo.FormatAmount(dtSaved.Rows[0]["state_tax_withheld"].ToString()));
         }
+
+        [Fact]
+        public void OpeningAReturnDropsTheDuplicateGrossReceiptsOfOneScheduleCAndKeepsTheOthers()
+        {
+            AddClientReturn("DSKPROCLIENT8", "<scheduleC><scheduleCID>1</scheduleCID><merchant_card_tot>0</merchant_card_tot><gross_receip_sales>500</gross_receip_sales><schC_gross_receipts_sales>500</schC_gross_receipts_sales></scheduleC>"
+                + "<scheduleC><scheduleCID>2</scheduleCID><merchant_card_tot>0</merchant_card_tot><gross_receip_sales>700</gross_receip_sales><schC_gross_receipts_sales>700</schC_gross_receipts_sales><gross_receip_sales>700</gross_receip_sales></scheduleC>");
+            CalsaRenHeaderNew objHeader = ShowHeader();
+            Find<DataGridView>(objHeader, "dgvClientReturns").Rows[0].Selected = true;
+            Find<Button>(objHeader, "cmdOpenReturn").PerformClick();
+
+            string strData = JALVOTIXDump.JALVOTIXDumpProc.JALVOTIXGetInfo(File.ReadAllText(Path.Combine(mstrFolder, "data", "DSKPROCLIENT8" + XMLConnect.mstrCustomerInfoExt)));
+            Assert.Contains("<scheduleCID>1</scheduleCID><merchant_card_tot>0</merchant_card_tot><gross_receip_sales>500</gross_receip_sales>", strData);
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(strData, "<gross_receip_sales>").Count);
+        }
     }
 }
