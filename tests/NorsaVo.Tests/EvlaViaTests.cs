@@ -392,5 +392,23 @@ namespace NorsaVo.Tests
             Assert.Contains("<scheduleCID>1</scheduleCID><merchant_card_tot>0</merchant_card_tot><gross_receip_sales>500</gross_receip_sales>", strData);
             Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(strData, "<gross_receip_sales>").Count);
         }
+
+        [Fact]
+        public void CapitalGainChangeScreenListsAnElevenLetterSaleAndShowsItsTerm()
+        {
+            AddClientReturn("DSKPROCLIENT9", "<capital_gain><capital_gainID>1001</capital_gainID><f1099B_f1099S_recd>1</f1099B_f1099S_recd><whos_cap_ind>0</whos_cap_ind><descrip>ACME SHARES</descrip>"
+                + "<sell_price>900</sell_price><buy_price>400</buy_price><cap_gain_loss>500</cap_gain_loss><term_ind>L</term_ind><f1099b_cost_othbas_elrevan>0</f1099b_cost_othbas_elrevan></capital_gain>");
+            XMLConnect.gstrFileName = "DSKPROCLIENT9";
+            XMLFormConnect.LoadFileContentToMemory();
+            JALVOTIXFedChange1099B objChange = new JALVOTIXFedChange1099B();
+            frmHost.Controls.Add(objChange);
+            frmHost.Show();
+            DataGridView dgvSummary = Find<DataGridView>(objChange, "dgv1099BSummary");
+            Assert.Equal("ACME SHARES", dgvSummary.Rows[0].Cells[1].Value);
+
+            dgvSummary.Rows[0].Selected = true;
+            Find<UltraButton>(objChange, "cmd1099BEdit").PerformClick();
+            Assert.Equal("Long-term", Find<Label>(objChange, "lblOptions").Text);
+        }
     }
 }
