@@ -410,5 +410,22 @@ namespace NorsaVo.Tests
             Find<UltraButton>(objChange, "cmd1099BEdit").PerformClick();
             Assert.Equal("Long-term", Find<Label>(objChange, "lblOptions").Text);
         }
+
+        [Fact]
+        public void EstimatedTaxScreenKeepsTheStoredQuarterPercentagesOnSave()
+        {
+            AddClientReturn("DSKPROCLIENT10", "<f1040es_taxwksh><f1040es_taxwkshID>1001</f1040es_taxwkshID><opt_method_ind>0</opt_method_ind><estax_alloc_type_ind>1</estax_alloc_type_ind>"
+                + "<alloc_1st_quarter_perc>40</alloc_1st_quarter_perc><alloc_2nd_quarter_perc>20</alloc_2nd_quarter_perc><alloc_3rd_quarter_perc>20</alloc_3rd_quarter_perc><alloc_4th_quarter_perc>20</alloc_4th_quarter_perc></f1040es_taxwksh>");
+            XMLConnect.gstrFileName = "DSKPROCLIENT10";
+            XMLFormConnect.LoadFileContentToMemory();
+            JALVOTIXFedTSF1040ES objEstimated = new JALVOTIXFedTSF1040ES();
+            frmHost.Controls.Add(objEstimated);
+            frmHost.Show();
+
+            Find<UltraButton>(objEstimated, "cmdSave").PerformClick();
+            DataTable dtSaved = XMLConnect.XMLQuery("select estax_alloc_type_ind,alloc_1st_quarter_perc from f1040es_taxwksh");
+            Assert.Equal("1", dtSaved.Rows[0]["estax_alloc_type_ind"]);
+            Assert.Equal("40", dtSaved.Rows[0]["alloc_1st_quarter_perc"]);
+        }
     }
 }
