@@ -191,8 +191,9 @@ namespace NorsaVo.ZentaNex.OLTSTWVPDFAudit
                 mobjPDF.show_boxed(wv_obdavio_recap_flm_sold, 350, intYPos, 85, 12, "right", "");
                 mobjPDF.show_boxed(wv_obdavio_recap_end_bal, 460, intYPos, 85, 12, "right", "");
                 intYPos-=25;
-                // intCt is reset to 0 above and not incremented here, so this test does not
-                // limit the recapture rows. Each row moves down 25 points from 650.
+                // intCt counts the recapture rows printed, so at most three rows are printed, each
+                // 25 points below the last from 650.
+                intCt++;
                 if (intCt >= 3) break;
             }
             string strFirmOrPrepName="";
