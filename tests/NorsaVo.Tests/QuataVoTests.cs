@@ -110,5 +110,12 @@ namespace NorsaVo.Tests
             Assert.Contains(colMessages.Cast<string>(), strMessage => strMessage.StartsWith("You have not entered 'E-mail Address'"));
             Assert.Contains("You have not entered 'E-mail Address'", strShown);
         }
+
+        [Fact]
+        public void TheEstimatedTaxWorksheetTaxesTheFirstBracketAtItsOwnRate()
+        {
+            CalculateReturn("DSKPROWV5", WestVirginiaReturn + "<wv_it140es><wv_it140esID>1001</wv_it140esID><wv_it140es_wks_inc>8000</wv_it140es_wks_inc></wv_it140es>");
+            Assert.Equal("177.6", XMLFormConnect.XMLQuery("select wv_it140es_wks_tax from wv_it140es").Rows[0]["wv_it140es_wks_tax"]);
+        }
     }
 }
