@@ -117,5 +117,20 @@ namespace NorsaVo.Tests
             CalculateReturn("DSKPROWV5", WestVirginiaReturn + "<wv_it140es><wv_it140esID>1001</wv_it140esID><wv_it140es_wks_inc>8000</wv_it140es_wks_inc></wv_it140es>");
             Assert.Equal("177.6", XMLFormConnect.XMLQuery("select wv_it140es_wks_tax from wv_it140es").Rows[0]["wv_it140es_wks_tax"]);
         }
+
+        [Fact]
+        public void TheFilmCreditSchedulePrintsAtMostFiveVouchers()
+        {
+            string strVouchers = string.Concat(Enumerable.Range(1, 6).Select(intRow => "<wv_obdavio_ann_cdt><wv_obdavio_ann_cdtID>" + (1000 + intRow) + "</wv_obdavio_ann_cdtID><wv_obdavio_ann_vouch_no>VOUCHER" + intRow + "</wv_obdavio_ann_vouch_no></wv_obdavio_ann_cdt>"));
+            CalculateReturn("DSKPROWV6", WestVirginiaReturn + "<wv_it140><wv_it140ID>1001</wv_it140ID><wv_sch_obdavio_ind>1</wv_sch_obdavio_ind></wv_it140>"
+                + "<wv_sch_fiia_obdavio><wv_sch_fiia_obdavioID>1001</wv_sch_fiia_obdavioID><wv_obdavio_cdt_clm_ssn>400112222</wv_obdavio_cdt_clm_ssn></wv_sch_fiia_obdavio>" + strVouchers);
+
+            jalriFenStateViewForms frmViewForms = new jalriFenStateViewForms("WV");
+            frmViewForms.Show();
+            string strForm = ClickForm(frmViewForms, "WV Schedule FIIA-OBDAVIO");
+            Assert.Contains("VOUCHER5", strForm);
+            Assert.DoesNotContain("VOUCHER6", strForm);
+            frmViewForms.Dispose();
+        }
     }
 }
