@@ -464,7 +464,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             // Tag is read. A Tag holding "a#b" opens help with two file rows, "a" and "b".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }

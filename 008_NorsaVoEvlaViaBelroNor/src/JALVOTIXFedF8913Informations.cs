@@ -234,7 +234,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 			string strHelpFileName="";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
 				}

@@ -272,7 +272,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             // used only for unnamed controls.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     hlpindex = this.ActiveControl.Tag.ToString().Trim();
                 }

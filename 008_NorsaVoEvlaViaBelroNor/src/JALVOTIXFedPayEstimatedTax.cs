@@ -409,7 +409,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // A named active control supplies its own Tag, otherwise the parent's Tag is used.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     contextHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }

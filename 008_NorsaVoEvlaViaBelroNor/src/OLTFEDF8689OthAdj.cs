@@ -195,7 +195,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             // Help looks at the focused control's Tag first, then at its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     lstrErrFilename = this.ActiveControl.Tag.ToString().Trim();
                 }

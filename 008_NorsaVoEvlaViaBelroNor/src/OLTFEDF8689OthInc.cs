@@ -190,7 +190,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             // when the control has no name. Names joined with '#' open as several help files.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -162,7 +162,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             string strlsthelpdef = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strlsthelpdef = ActiveControl.Tag.ToString().Trim();
                 }

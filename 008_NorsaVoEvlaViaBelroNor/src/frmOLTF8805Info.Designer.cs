@@ -1037,7 +1037,7 @@ namespace NorsaVo.EvlaVia.BelroNor
 			string strHelpfile = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpfile = this.ActiveControl.Tag.ToString().Trim();
 				}

@@ -161,7 +161,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             string Filename = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     Filename = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -462,7 +462,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             // parent has one would throw here.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     lstrHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }

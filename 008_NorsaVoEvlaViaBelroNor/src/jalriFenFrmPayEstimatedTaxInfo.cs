@@ -115,7 +115,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             {
                 // A focused control that has a name uses its own Tag, even when only the parent
                 // carries one.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     Filename = ActiveControl.Tag.ToString().Trim();
                 }

@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
             // control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strRgnName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
             string strRgnName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strRgnName = this.ActiveControl.Tag.ToString().Trim();
 

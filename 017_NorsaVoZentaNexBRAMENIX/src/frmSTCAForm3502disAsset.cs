@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 			// becomes one row passed to the help window.
 			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					str = this.ActiveControl.Tag.ToString().Trim();
 				}
@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
 		{
 			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					this.ActiveControl.Tag.ToString().Trim();
 				}

@@ -669,7 +669,7 @@ namespace NorsaVo.ZentaNex.BRAMENIX
             { 
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         U_cntrlName = this.ActiveControl.Tag.ToString().Trim();
                     }

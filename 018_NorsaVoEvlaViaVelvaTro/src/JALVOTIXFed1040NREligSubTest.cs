@@ -302,7 +302,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // Several topics are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagValue = ActiveControl.Tag.ToString().Trim();
                 }

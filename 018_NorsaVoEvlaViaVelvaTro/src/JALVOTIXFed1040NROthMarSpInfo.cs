@@ -443,7 +443,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // tag containing '#' lists several help files, one row per file.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tag = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -319,7 +319,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // list several help files separated by '#', giving one row each.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tag = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -637,7 +637,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strCurrentScrInfo = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCurrentScrInfo = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -1391,7 +1391,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strFormPath = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFormPath = ActiveControl.Tag.ToString().Trim();
                 }

@@ -329,7 +329,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 			// Help text comes from the focused control's Tag, falling back to its parent's Tag.
 			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelp = this.ActiveControl.Tag.ToString().Trim();
 				}

@@ -771,7 +771,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // the control has no name. Several topics are separated by '#'.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     FAQTag = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -324,7 +324,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // control uses its own Tag; an unnamed one falls back to the parent's.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlTag = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -125,7 +125,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strActiveControlTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strActiveControlTag = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -388,7 +388,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strControlTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlTag = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -1534,7 +1534,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // the control has no name.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -428,7 +428,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // each.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     text = this.ActiveControl.Tag.ToString().Trim();
                 }

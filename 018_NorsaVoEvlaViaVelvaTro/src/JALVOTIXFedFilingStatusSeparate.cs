@@ -1328,7 +1328,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strTagVals = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTagVals = ActiveControl.Tag.ToString().Trim();
                 }

@@ -348,7 +348,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // parent. A '#' separates several help file names, e.g. "a#b" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagInfo = this.ActiveControl.Tag.ToString().Trim();
                 }

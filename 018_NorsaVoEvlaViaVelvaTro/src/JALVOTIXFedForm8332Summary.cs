@@ -356,7 +356,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
 			// control has no name. A tag such as "a#b" opens two help files.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpControlTag = this.ActiveControl.Tag.ToString().Trim();
 				}

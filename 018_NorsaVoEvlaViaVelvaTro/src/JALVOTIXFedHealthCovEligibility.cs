@@ -271,7 +271,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // Tag. A '#' separates several names, each of which becomes one row.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -19,7 +19,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             {
                 // A control with a non-empty Name is read from its own Tag even if that Tag is
                 // null, which only the parent's Tag passed the outer check.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpName = this.ActiveControl.Tag.ToString().Trim();
                 }

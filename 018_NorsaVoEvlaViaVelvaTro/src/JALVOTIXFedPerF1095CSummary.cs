@@ -103,7 +103,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strPopupTagToCheck = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strPopupTagToCheck = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -162,7 +162,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strTaggedHelp = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTaggedHelp = ActiveControl.Tag.ToString().Trim();
                 }

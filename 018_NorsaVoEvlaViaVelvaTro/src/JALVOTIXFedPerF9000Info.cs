@@ -384,7 +384,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // A control with a name uses its own Tag. Otherwise the parent's Tag is used.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }

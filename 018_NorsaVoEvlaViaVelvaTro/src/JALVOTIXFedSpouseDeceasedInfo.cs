@@ -401,7 +401,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strFaqFileName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFaqFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

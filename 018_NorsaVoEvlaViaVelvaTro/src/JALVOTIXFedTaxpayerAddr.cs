@@ -1204,7 +1204,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strFileName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFileName = ActiveControl.Tag.ToString().Trim();
                 }

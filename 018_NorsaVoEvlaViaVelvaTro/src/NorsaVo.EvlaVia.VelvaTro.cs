@@ -325,7 +325,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string str = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     str = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -1100,7 +1100,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             String strScreenhelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strScreenhelp = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -174,7 +174,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpName = this.ActiveControl.Tag.ToString().Trim();
                 }

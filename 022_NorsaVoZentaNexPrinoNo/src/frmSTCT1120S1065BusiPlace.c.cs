@@ -459,7 +459,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             string strInFocusTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strInFocusTag = this.ActiveControl.Tag.ToString().Trim();
                 }

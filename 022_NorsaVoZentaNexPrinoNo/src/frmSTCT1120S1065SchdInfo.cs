@@ -900,7 +900,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             String strToolTipName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strToolTipName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             string strSTTfileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strSTTfileName = this.ActiveControl.Tag.ToString().Trim();
                 }

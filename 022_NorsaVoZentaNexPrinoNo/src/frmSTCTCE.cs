@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
             string strIndex = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strIndex = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.PrinoNo
 			string strTagName = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strTagName = this.ActiveControl.Tag.ToString().Trim();
 				}

@@ -123,7 +123,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             // row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }

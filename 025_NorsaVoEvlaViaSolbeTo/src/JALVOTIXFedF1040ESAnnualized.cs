@@ -345,7 +345,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string strHelpFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 }

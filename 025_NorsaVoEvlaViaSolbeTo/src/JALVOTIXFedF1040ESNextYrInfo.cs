@@ -457,7 +457,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string FAQ_File_Name = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     FAQ_File_Name = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -201,7 +201,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
                 return;
             
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFilename = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -112,7 +112,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
 		 // Either way, the result must be non-empty before help opens.
 		 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 		   {		
-		        if (this.ActiveControl.Name != "")
+		        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 		          {
 		            strRelativeFAQPath = this.ActiveControl.Tag.ToString().Trim();
 		          }

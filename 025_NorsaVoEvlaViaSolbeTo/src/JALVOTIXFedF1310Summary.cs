@@ -662,7 +662,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             // name; a tag holding several help files separates them with '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -215,7 +215,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string strFAQIds = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQIds = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -691,7 +691,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             // name. A Tag holding '#' lists several help files, one per row.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             { 
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     filename = ActiveControl.Tag.ToString().Trim();
                 }

@@ -501,7 +501,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string tag = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     tag = ActiveControl.Tag.ToString().Trim();
                 }

@@ -732,7 +732,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             // table passed to the help dialog.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFile = this.ActiveControl.Tag.ToString().Trim();
                 }

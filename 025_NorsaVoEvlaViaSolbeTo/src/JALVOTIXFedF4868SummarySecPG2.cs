@@ -903,7 +903,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             // row.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelp = ActiveControl.Tag.ToString().Trim();
                 }

@@ -389,7 +389,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string strText = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strText = ActiveControl.Tag.ToString().Trim();
                 }

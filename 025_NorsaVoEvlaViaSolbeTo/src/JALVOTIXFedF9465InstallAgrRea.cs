@@ -571,7 +571,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             string result = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     result = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -353,7 +353,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //Control Level Help
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     currTag = this.ActiveControl.Tag.ToString().Trim();
                 }

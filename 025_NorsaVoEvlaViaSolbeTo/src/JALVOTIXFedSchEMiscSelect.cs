@@ -966,7 +966,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             // the Tag separates several names, one per row.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFilename = ActiveControl.Tag.ToString().Trim();
                 }

@@ -651,7 +651,7 @@ namespace NorsaVo.EvlaVia.SolbeTo
             // its parent.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHREF = ActiveControl.Tag.ToString().Trim();
                 }

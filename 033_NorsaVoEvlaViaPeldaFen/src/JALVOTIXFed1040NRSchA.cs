@@ -453,7 +453,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // whichever Tag the name check selects.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     ToolID = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -1084,7 +1084,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // Several topics can be joined with '#', and each part becomes one FileName row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -179,7 +179,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // that tag exists.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -244,7 +244,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // the control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strhelp = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -275,7 +275,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // the control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileNames = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -289,7 +289,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // per part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     _strTag = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -415,7 +415,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strHelpImgName = ""; //Default
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpImgName = this.ActiveControl.Tag.ToString().Trim();
                 }

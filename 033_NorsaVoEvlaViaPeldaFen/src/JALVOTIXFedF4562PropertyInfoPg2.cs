@@ -337,7 +337,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // Tag is used only for an unnamed control.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     Helptxt = ActiveControl.Tag.ToString().Trim();
                 }

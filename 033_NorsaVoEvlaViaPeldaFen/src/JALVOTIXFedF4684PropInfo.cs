@@ -295,7 +295,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // control has no name.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strText = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -510,7 +510,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelp = ActiveControl.Tag.ToString().Trim();
                 }

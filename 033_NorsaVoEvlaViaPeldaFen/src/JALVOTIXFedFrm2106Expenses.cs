@@ -306,7 +306,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             {
                 // When the active control has a name, its own Tag is read even if only the
                 // parent's Tag is set.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFile = this.ActiveControl.Tag.ToString().Trim();
                 }

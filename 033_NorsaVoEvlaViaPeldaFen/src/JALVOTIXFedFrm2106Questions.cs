@@ -465,7 +465,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             {
                 // If the control has a name, its own Tag is read even when only the parent's Tag
                 // is set.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQFile = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -442,7 +442,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // separates several help files.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpKey = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -390,7 +390,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strDefaultMsg = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strDefaultMsg = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -1490,7 +1490,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strFileName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFileName = ActiveControl.Tag.ToString().Trim();
                 }

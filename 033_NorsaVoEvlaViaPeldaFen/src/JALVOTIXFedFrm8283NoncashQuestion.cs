@@ -211,7 +211,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // row per topic. For example, "a#b" yields the rows "a" and "b".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     ltrStr_FAQPage = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -664,7 +664,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             //Show Help on ContextMen
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strResFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

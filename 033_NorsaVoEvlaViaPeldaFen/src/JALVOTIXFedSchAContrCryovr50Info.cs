@@ -568,7 +568,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             String strReturn = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strReturn = this.ActiveControl.Tag.ToString().Trim();
                 }

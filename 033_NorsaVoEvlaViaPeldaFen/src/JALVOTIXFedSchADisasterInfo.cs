@@ -466,7 +466,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 			// control's Name is empty.
 			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpName = this.ActiveControl.Tag.ToString().Trim();
 				}

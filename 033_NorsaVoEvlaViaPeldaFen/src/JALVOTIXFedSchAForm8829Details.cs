@@ -533,7 +533,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strSelect = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strSelect = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -134,7 +134,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strHelpId = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpId = ActiveControl.Tag.ToString().Trim();
                 }

@@ -773,7 +773,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
                     //Set the strTag based on ht ActiveControl current selection
                     if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                     {
-                        if (this.ActiveControl.Name != "")
+                        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         {
                             strTag = this.ActiveControl.Tag.ToString().Trim();
                         }

@@ -1010,7 +1010,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string strFilename = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFilename = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -572,7 +572,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             String strHelpFile = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpFile = ActiveControl.Tag.ToString().Trim();
                 }

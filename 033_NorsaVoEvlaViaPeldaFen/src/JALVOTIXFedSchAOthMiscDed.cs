@@ -686,7 +686,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // topics in one tag are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCtrTag = this.ActiveControl.Tag.ToString().Trim();
                 }

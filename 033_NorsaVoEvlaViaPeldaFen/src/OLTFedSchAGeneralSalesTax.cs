@@ -306,7 +306,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // its own Tag, and an unnamed one uses its parent's.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strText = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -784,7 +784,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 			string text = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					text = this.ActiveControl.Tag.ToString().Trim();
 				}

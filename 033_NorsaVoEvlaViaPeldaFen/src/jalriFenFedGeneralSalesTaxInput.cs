@@ -445,7 +445,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string StrHelpInfo = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     StrHelpInfo = this.ActiveControl.Tag.ToString().Trim();
                 }

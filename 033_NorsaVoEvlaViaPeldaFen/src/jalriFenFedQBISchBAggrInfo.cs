@@ -576,7 +576,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
 			// file becomes one row of the table passed to the help window.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strPage = this.ActiveControl.Tag.ToString().Trim();
 				}

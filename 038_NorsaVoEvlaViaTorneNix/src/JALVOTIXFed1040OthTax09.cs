@@ -120,7 +120,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             {
                 // A named active control takes help references from its own Tag. An unnamed one
                 // falls back to its parent's Tag.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpref = ActiveControl.Tag.ToString().Trim();
                 }

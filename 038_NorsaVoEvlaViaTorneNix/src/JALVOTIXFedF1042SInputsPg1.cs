@@ -977,7 +977,7 @@ intf1042sincometypecd == 31 || intf1042sincometypecd == 36)
             // tag opens several files.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name!= "")
+                if (this.ActiveControl.Name!= "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 }

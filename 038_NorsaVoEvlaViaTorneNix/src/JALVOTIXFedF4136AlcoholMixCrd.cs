@@ -428,7 +428,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // holding several names separated by '#' opens one help file per name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     lStrHelpName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -126,7 +126,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             {
                 // This branch checks Name but reads Tag. A control with a Name and a null Tag,
                 // reached because the parent's Tag was set, would throw here.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCntrlName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -100,7 +100,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 				//Ignore the control name
 				strControlName = "";
 				//                    'If the contenxt menu invoked from user control directly
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					strControlName = ActiveControl.Tag.ToString().Trim();
 					//                    'If the contenxt menu invoked from user control's child control

@@ -93,7 +93,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strDocFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

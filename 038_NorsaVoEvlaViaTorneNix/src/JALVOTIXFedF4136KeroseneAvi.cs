@@ -94,7 +94,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			// each.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 				{
 					controltagname= this.ActiveControl.Tag.ToString().Trim();
 				}

@@ -192,7 +192,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // becomes one row for the help form.
             if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -194,7 +194,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // control has no name. Several help files can be given in one Tag, separated by '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strhelpid = ActiveControl.Tag.ToString().Trim();
                 }

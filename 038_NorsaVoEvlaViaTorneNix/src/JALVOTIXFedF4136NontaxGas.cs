@@ -176,7 +176,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string helpFilename = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     helpFilename = ActiveControl.Tag.ToString().Trim();
                 }

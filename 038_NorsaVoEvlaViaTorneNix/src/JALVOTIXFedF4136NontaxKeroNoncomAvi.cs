@@ -154,7 +154,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // has a name but no tag, line 204 dereferences a null tag.
             if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();  //Assigning 'tag' property value from the control on the Form
                 }

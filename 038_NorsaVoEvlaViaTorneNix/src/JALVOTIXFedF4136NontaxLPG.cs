@@ -163,7 +163,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // several help files separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     enclosed_forms = this.ActiveControl.Tag.ToString().Trim();
 

@@ -112,7 +112,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strFormNames = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFormNames = this.ActiveControl.Tag.ToString().Trim();
                 }

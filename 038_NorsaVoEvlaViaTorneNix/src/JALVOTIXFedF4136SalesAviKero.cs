@@ -180,7 +180,7 @@ namespace NorsaVo.EvlaVia.TorneNix
          // found is blank.
          if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
          {
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
             {
                _strFAQ = this.ActiveControl.Tag.ToString().Trim();
             }

@@ -76,7 +76,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 string strHelpIds = "";
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIds = this.ActiveControl.Tag.ToString().Trim();
                 }

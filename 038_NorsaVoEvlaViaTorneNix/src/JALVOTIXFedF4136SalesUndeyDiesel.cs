@@ -102,7 +102,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // used. A tag holding '#' lists several help files, one per row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tag = this.ActiveControl.Tag.ToString().Trim();
                 }

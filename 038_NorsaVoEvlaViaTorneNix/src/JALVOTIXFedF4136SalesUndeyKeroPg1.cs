@@ -157,7 +157,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             String strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

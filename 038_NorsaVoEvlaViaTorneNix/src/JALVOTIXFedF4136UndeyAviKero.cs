@@ -132,7 +132,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             {
                 // The focused control's own Tag is used when the control has a name. Otherwise the
                 // parent's Tag is used.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpId = (this.ActiveControl.Tag.ToString().Trim());
                 }

@@ -206,7 +206,7 @@ cboPart4Line4Aa.Items.Add("");
             string strFAQFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -193,7 +193,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // becomes one row.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     fileName = ActiveControl.Tag.ToString().Trim();
                 }

@@ -134,7 +134,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // parent's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTagVal = ActiveControl.Tag.ToString().Trim();
                 }

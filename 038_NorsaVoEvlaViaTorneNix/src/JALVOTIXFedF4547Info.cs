@@ -1481,7 +1481,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             strRegHelp = "";
             if ((ActiveControl.Tag == null && ActiveControl.Parent.Tag == null) == false)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strRegHelp = ActiveControl.Tag.ToString().Trim();
                 }

@@ -214,7 +214,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelpFile = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 }

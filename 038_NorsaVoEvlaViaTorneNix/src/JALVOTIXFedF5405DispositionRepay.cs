@@ -115,7 +115,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // the control's own tag is read whenever its name is non-empty.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFile = ActiveControl.Tag.ToString().Trim();
                 }

@@ -226,7 +226,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
                 // A named active control uses its own Tag. The parent's Tag is used only when the
                 // control has no name.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelp = this.ActiveControl.Tag.ToString().Trim();
                 }

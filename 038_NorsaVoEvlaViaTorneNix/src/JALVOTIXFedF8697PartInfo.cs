@@ -264,7 +264,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             {
                 // A named active control takes its own Tag. Otherwise the parent's Tag is used
                 // when it is not blank.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 }

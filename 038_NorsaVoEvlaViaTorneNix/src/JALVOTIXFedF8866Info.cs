@@ -371,7 +371,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             var strControlHelpOptions = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strControlHelpOptions = ActiveControl.Tag.ToString().Trim();
                 }

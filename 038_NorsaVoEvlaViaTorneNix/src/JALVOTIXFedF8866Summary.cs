@@ -239,7 +239,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQPath = this.ActiveControl.Tag.ToString().Trim();
                 }

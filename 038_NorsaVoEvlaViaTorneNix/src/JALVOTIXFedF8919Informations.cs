@@ -441,7 +441,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // row for frmHelpShow.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileNames = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -280,7 +280,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // when the name is non-empty, and Parent.Tag otherwise.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelp = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -211,7 +211,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // An unnamed active control falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileNameIndex = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -214,7 +214,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // parent's Tag is set, ToString will throw here.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagValue = this.ActiveControl.Tag.ToString().Trim();
                 }

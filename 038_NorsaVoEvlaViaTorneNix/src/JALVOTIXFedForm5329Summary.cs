@@ -187,7 +187,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // '#' is split into several names, so "a#b" opens two entries.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strActiveControlTagTxt = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -117,7 +117,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string fileName="";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileName = this.ActiveControl.Tag.ToString().Trim();
                 }

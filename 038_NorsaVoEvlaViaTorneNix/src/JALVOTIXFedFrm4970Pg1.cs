@@ -218,7 +218,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     l_strHelpFileNames = ActiveControl.Tag.ToString().Trim();
                 }

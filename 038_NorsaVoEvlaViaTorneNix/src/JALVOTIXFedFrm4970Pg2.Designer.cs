@@ -123,7 +123,7 @@ namespace NorsaVo.EvlaVia.TorneNix {
             string contName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     contName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -349,7 +349,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			// several help files, one row per part.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					str_FormFAQName = this.ActiveControl.Tag.ToString().Trim();                
 				}

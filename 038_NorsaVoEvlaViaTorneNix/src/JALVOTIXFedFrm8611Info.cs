@@ -145,7 +145,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
 			{ return; }
 
-			if (this.ActiveControl.Name != "")
+			if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 			{
 				strCtrlTag = this.ActiveControl.Tag.ToString().Trim();
 			}

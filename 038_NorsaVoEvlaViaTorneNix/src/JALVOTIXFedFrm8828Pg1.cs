@@ -105,7 +105,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     faqFileNames = this.ActiveControl.Tag.ToString().Trim();
                 }

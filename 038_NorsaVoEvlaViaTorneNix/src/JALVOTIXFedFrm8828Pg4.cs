@@ -96,7 +96,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelpFiles = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpFiles = ActiveControl.Tag.ToString().Trim();
                 }

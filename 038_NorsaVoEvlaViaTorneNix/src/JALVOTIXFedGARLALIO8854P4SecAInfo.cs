@@ -223,7 +223,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //If active control has valid context help file name
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strContextHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

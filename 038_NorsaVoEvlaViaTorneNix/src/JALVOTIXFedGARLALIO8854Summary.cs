@@ -229,7 +229,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 			// separates several topics.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strFAQNames = this.ActiveControl.Tag.ToString().Trim();
 				}

@@ -103,7 +103,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             String strMappings = String.Empty;
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {    
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {    
                   strMappings =this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -1127,7 +1127,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelpText = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpText = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -243,7 +243,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // chooses by whether the control has a name, not by which tag is set.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpFile = ActiveControl.Tag.ToString().Trim();
                 }

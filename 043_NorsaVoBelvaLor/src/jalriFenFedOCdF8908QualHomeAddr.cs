@@ -311,7 +311,7 @@ namespace NorsaVo.BelvaLor
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpXml = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -580,7 +580,7 @@ private Label lblMainHead;
             string strData = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strData = this.ActiveControl.Tag.ToString().Trim();
                 }

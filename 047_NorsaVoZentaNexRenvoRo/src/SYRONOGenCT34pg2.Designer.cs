@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
           
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -837,7 +837,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string toolTip = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     toolTip = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -658,7 +658,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strTag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTag = ActiveControl.Tag.ToString().Trim();
                 }

@@ -720,7 +720,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 // A named active control always supplies its own tag here, even when that tag is
                 // null. Unlike showHelpOnIndex, this path throws on a null tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagstr = this.ActiveControl.Tag.ToString().Trim();
                 }

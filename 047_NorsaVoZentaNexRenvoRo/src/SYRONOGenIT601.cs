@@ -849,7 +849,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagNameOfField = this.ActiveControl.Tag.ToString().Trim();
                 }

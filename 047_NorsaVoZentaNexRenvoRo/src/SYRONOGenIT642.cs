@@ -891,7 +891,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // on ToString.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpQns = this.ActiveControl.Tag.ToString().Trim();
                 }

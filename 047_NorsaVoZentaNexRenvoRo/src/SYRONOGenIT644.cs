@@ -1190,7 +1190,7 @@ using NorsaVo.TalviRel;
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //Show Help on Index Here
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strContHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -912,7 +912,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			// if only the parent has a Tag.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpFilename = this.ActiveControl.Tag.ToString().Trim();
 				}

@@ -993,7 +993,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // parent has one.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTmpHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }

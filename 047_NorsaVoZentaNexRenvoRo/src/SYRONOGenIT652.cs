@@ -478,7 +478,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
 
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTagValue = this.ActiveControl.Tag.ToString().Trim();
                 }

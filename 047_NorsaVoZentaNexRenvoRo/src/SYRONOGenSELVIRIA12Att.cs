@@ -1106,7 +1106,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // help viewer.
             if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = this.ActiveControl.Tag.ToString().Trim();
                 }

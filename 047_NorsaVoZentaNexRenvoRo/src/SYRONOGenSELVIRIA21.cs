@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpFiles = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }

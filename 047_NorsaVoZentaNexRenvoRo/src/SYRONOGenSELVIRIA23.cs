@@ -679,7 +679,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strIndextext = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strIndextext = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -1185,7 +1185,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // '#'-separated names opens help with one file per name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -494,7 +494,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // focused element has no name, as with an inner part of an editor.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -650,7 +650,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			string strHelpTag = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpTag = this.ActiveControl.Tag.ToString().Trim();
 				}

@@ -1024,7 +1024,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpDescription = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpDescription = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -794,7 +794,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // Check onlypossible context tags before getting the common data
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagItem = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 string strFileName = "";
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
 			// that may be null.
 			if (this.ActiveControl.Tag != null | this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					HelpFileName = this.ActiveControl.Tag.ToString().Trim();
 				}

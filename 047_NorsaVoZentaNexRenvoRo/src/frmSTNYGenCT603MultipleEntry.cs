@@ -923,7 +923,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strShowHelp = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strShowHelp = ActiveControl.Tag.ToString().Trim();
                 }

@@ -932,7 +932,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // lists several help entries, one per part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTemp = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -1407,7 +1407,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             {
                 // A named control reads its own Tag. An inner control with no name falls back to
                 // its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

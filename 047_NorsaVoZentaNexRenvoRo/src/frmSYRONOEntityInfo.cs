@@ -1113,7 +1113,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // inner edit box. A '#'-separated tag opens several help files at once.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strActiveForm = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strHelpValue = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpValue = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -151,7 +151,7 @@ public class frmStVALVIREL652SchApart2 : Form
             string strTagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagValue = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // controls. A '#'-separated Tag lists several help files, and each one becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpInfo = this.ActiveControl.Tag.ToString().Trim();
                 }

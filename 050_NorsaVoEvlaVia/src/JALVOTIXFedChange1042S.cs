@@ -711,7 +711,7 @@ namespace NorsaVo.EvlaVia
             // rows for the help dialog.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {                   
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();                    
                 }

@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             string strFileToLink = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileToLink = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             string strHelpVal = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpVal = this.ActiveControl.Tag.ToString().Trim();
                 }

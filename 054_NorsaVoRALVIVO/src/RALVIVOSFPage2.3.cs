@@ -214,7 +214,7 @@ namespace NorsaVo.RALVIVO
             {
                 // A named control whose own Tag is null while its parent's Tag is set makes the
                 // ToString below throw.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     Tagtxt = this.ActiveControl.Tag.ToString().Trim();
                 }

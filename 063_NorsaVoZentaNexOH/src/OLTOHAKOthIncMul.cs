@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.OH
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 // An empty control name means the tag is read from the parent.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     tag = Convert.ToString(ActiveControl.Tag.ToString()).Trim();
                 }

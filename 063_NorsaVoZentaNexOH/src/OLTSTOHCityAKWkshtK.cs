@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.OH
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // A named active control uses its own Tag; an unnamed one uses its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 }

@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.OH
             // be joined with '#', and each becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strQuery = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 }

@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.OH
             // file per part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagName = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 }

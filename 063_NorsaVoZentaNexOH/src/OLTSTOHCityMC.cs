@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.OH
             // rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpPath = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 }

@@ -297,7 +297,7 @@ private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
 	string controlTag = "";
 	if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 	{
-		if (this.ActiveControl.Name != "")
+		if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 		{
 			controlTag = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
 		}

@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.OH
             // Tag inside a tagged parent hits a null Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCtrlTag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 }

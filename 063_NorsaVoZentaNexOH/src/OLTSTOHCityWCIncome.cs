@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.OH
             if ((!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null)))
             {
                 //Check this ActiveControl
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpText = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 }

@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.OH
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileNames = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 }

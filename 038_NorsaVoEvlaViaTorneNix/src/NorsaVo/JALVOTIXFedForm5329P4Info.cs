@@ -143,7 +143,7 @@ namespace NorsaVo
                     // Acquiring FAQs from the controls
                     if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                     {
-                        if (this.ActiveControl.Name != "")
+                        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         {
                             strFaqFileName = this.ActiveControl.Tag.ToString().Trim();
                         }
