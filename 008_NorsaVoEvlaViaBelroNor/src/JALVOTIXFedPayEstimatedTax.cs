@@ -408,7 +408,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             System.String contextHelpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control supplies its own Tag, otherwise the parent's Tag is used.
+                // A named active control with a Tag supplies it, otherwise the parent's Tag is used.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     contextHelpTag = this.ActiveControl.Tag.ToString().Trim();

@@ -457,9 +457,8 @@ namespace NorsaVo.EvlaVia.BelroNor
         {
             string lstrHelpFiles = "";
 
-            // For a control with a non-empty name, help comes from the control's own Tag. Only an
-            // unnamed control uses its parent's Tag. A named control with a null Tag while its
-            // parent has one would throw here.
+            // For a control with a non-empty name and a Tag, help comes from the control's own Tag.
+            // Only a control with no name or no Tag uses its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

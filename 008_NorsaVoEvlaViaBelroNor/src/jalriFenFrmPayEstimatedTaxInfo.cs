@@ -113,8 +113,7 @@ namespace NorsaVo.EvlaVia.BelroNor
             // help list.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A focused control that has a name uses its own Tag, even when only the parent
-                // carries one.
+                // A focused control with a name and a Tag uses its own Tag, otherwise its parent's.
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     Filename = ActiveControl.Tag.ToString().Trim();

@@ -439,8 +439,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
         {
             string tag = "";
 
-            // Uses the active control's tag when it has a name, and otherwise the parent's tag. A
-            // tag containing '#' lists several help files, one row per file.
+            // Uses the active control's tag when it has a name and a tag, and otherwise the parent's
+            // tag. A tag containing '#' lists several help files, one row per file.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

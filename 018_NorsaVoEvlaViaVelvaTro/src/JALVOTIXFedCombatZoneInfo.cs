@@ -338,8 +338,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
         {
             string strTag = "";
 
-            // When a control has a non-empty name, its own Tag is read, which may be null even if
-            // the parent's Tag is set.
+            // When a control has a non-empty name and a Tag, its own Tag is read; otherwise the
+            // parent's Tag is read.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -424,8 +424,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
         {
             string text = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name. A '#' in the tag separates several help files, one row
-            // each.
+            // the control has no name or no Tag. A '#' in the tag separates several help files, one
+            // row each.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

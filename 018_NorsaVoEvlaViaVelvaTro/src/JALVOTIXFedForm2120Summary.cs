@@ -344,8 +344,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagInfo = "";
-            // The help tag comes from the active control when it has a name, otherwise from its
-            // parent. A '#' separates several help file names, e.g. "a#b" gives two rows.
+            // The help tag comes from the active control when it has a name and a tag, otherwise from
+            // its parent. A '#' separates several help file names, e.g. "a#b" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

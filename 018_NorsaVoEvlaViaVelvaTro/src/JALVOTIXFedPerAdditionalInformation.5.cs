@@ -17,8 +17,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
             // The Tag or the parent's Tag names the help topic.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty Name is read from its own Tag even if that Tag is
-                // null, which only the parent's Tag passed the outer check.
+                // A control with a non-empty Name is read from its own Tag only if that Tag is not
+                // null; otherwise the parent's Tag is read.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpName = this.ActiveControl.Tag.ToString().Trim();

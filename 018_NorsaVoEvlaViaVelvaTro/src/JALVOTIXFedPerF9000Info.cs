@@ -383,7 +383,7 @@ namespace NorsaVo.EvlaVia.VelvaTro
             string strHelpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a name uses its own Tag. Otherwise the parent's Tag is used.
+                // A control with a name and a Tag uses its own Tag. Otherwise the parent's Tag is used.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();

@@ -170,8 +170,8 @@ namespace NorsaVo.EvlaVia.VelvaTro
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpName = "";
-            // The Tag is read from the active control when it has a name, otherwise from its
-            // parent.
+            // The Tag is read from the active control when it has a name and a Tag, otherwise from
+            // its parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -175,8 +175,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
             string[] strHelpFileNames;
             string strHelpFileName = "";
-            // Either tag may be null here. The Name check decides which tag is read, not whether
-            // that tag exists.
+            // Either tag may be null here. A named control's own tag is read only when it exists;
+            // otherwise the parent's tag is read.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

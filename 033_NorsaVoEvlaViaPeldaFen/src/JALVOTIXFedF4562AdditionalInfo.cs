@@ -285,8 +285,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
             string _strTag = "";
 
             // The help topic comes from the active control's tag, or from its parent's tag when
-            // the control has no name. A tag holding '#' lists several help files, one table row
-            // per part.
+            // the control has no name or no tag. A tag holding '#' lists several help files, one table
+            // row per part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -333,8 +333,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String Helptxt = "";
-            // The first branch reads ActiveControl.Tag when the control has a name. The parent's
-            // Tag is used only for an unnamed control.
+            // The first branch reads ActiveControl.Tag when the control has a name and a Tag. The
+            // parent's Tag is used only for a control with no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)

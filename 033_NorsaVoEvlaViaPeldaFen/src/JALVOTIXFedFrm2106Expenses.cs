@@ -304,8 +304,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // '#' lists several topics, one per row.
             if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
             {
-                // When the active control has a name, its own Tag is read even if only the
-                // parent's Tag is set.
+                // When the active control has a name and a Tag, its own Tag is read; otherwise the
+                // parent's Tag is read.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFile = this.ActiveControl.Tag.ToString().Trim();

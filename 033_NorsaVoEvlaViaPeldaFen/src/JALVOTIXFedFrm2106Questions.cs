@@ -463,8 +463,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
             // Several names are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // If the control has a name, its own Tag is read even when only the parent's Tag
-                // is set.
+                // If the control has a name and a Tag, its own Tag is read; otherwise the parent's Tag
+                // is read.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQFile = this.ActiveControl.Tag.ToString().Trim();

@@ -216,7 +216,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
         {
             string strFileName = "";
 
-            // If the active control has no name, its parent's tag is used as the help file name.
+            // If the active control has no name or no tag, its parent's tag is used as the help file
+            // name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 

@@ -682,8 +682,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strCtrTag = "";
-            // A control with a name uses its own Tag and otherwise its parent's Tag. Several help
-            // topics in one tag are separated by '#'.
+            // A control with a name and a Tag uses its own Tag and otherwise its parent's Tag. Several
+            // help topics in one tag are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

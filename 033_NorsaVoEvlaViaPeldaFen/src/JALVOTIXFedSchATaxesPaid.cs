@@ -726,7 +726,7 @@ namespace NorsaVo.EvlaVia.PeldaFen
             DataTable dtFilesToDisplay;
 
             // Help uses the active control's tag, falling back to its parent's tag when the
-            // control has no name.
+            // control has no name or no tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

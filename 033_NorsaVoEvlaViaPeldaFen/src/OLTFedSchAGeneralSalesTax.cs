@@ -302,8 +302,8 @@ namespace NorsaVo.EvlaVia.PeldaFen
         private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strText = "";
-            // A Tag on either the active control or its parent allows help. A named control uses
-            // its own Tag, and an unnamed one uses its parent's.
+            // A Tag on either the active control or its parent allows help. A named control with a
+            // Tag uses its own Tag, and any other control uses its parent's.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -118,7 +118,7 @@ namespace NorsaVo.EvlaVia.TorneNix
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A named active control takes help references from its own Tag. An unnamed one
+                // A named active control with a Tag takes help references from its own Tag. Any other
                 // falls back to its parent's Tag.
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {

@@ -124,8 +124,8 @@ namespace NorsaVo.EvlaVia.TorneNix
             // the tag separates several help file names, and each becomes its own row.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // This branch checks Name but reads Tag. A control with a Name and a null Tag,
-                // reached because the parent's Tag was set, would throw here.
+                // This branch checks Name and Tag, then reads Tag. A control with a Name and a null Tag
+                // uses the parent's Tag instead.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCntrlName = this.ActiveControl.Tag.ToString().Trim();

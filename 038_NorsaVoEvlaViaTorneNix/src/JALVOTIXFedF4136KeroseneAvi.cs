@@ -89,8 +89,8 @@ namespace NorsaVo.EvlaVia.TorneNix
 		{
 			string controltagname=""; //control's tag name
 			
-			// A control with a nonempty name takes its help key from its own Tag, otherwise from
-			// its parent's Tag. A '#' in the tag separates several help file names, one row for
+			// A control with a nonempty name and a Tag takes its help key from its own Tag, otherwise
+			// from its parent's Tag. A '#' in the tag separates several help file names, one row for
 			// each.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{

@@ -188,7 +188,7 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             string fileName = "";
             // The help file comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name. Several files can be given separated by '#', and each
+            // the control has no name or no Tag. Several files can be given separated by '#', and each
             // becomes one row for the help form.
             if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
             {

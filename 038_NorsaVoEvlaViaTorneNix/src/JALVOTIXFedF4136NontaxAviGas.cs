@@ -191,7 +191,8 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strhelpid = "";
 
             // The help id comes from the focused control's Tag, or from its parent's Tag when the
-            // control has no name. Several help files can be given in one Tag, separated by '#'.
+            // control has no name or no Tag. Several help files can be given in one Tag, separated
+            // by '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)

@@ -159,8 +159,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string enclosed_forms = "";
-            // A named active control uses its own Tag, otherwise its parent's; the Tag may list
-            // several help files separated by '#'.
+            // A named active control with a Tag uses its own Tag, otherwise its parent's; the Tag may
+            // list several help files separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

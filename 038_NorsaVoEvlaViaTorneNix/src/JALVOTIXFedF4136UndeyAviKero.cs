@@ -130,8 +130,8 @@ namespace NorsaVo.EvlaVia.TorneNix
             // row for the help form.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // The focused control's own Tag is used when the control has a name. Otherwise the
-                // parent's Tag is used.
+                // The focused control's own Tag is used when the control has a name and a Tag. Otherwise
+                // the parent's Tag is used.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpId = (this.ActiveControl.Tag.ToString().Trim());

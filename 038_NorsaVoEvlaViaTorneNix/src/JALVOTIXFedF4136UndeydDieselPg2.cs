@@ -130,8 +130,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             string strTagVal = "";
 
-            // Help uses the active control's Tag first. A control with no name falls back to its
-            // parent's Tag.
+            // Help uses the active control's Tag first. A control with no name or no Tag falls back to
+            // its parent's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)

@@ -224,8 +224,8 @@ namespace NorsaVo.EvlaVia.TorneNix
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                // A named active control uses its own Tag. The parent's Tag is used only when the
-                // control has no name.
+                // A named active control with a Tag uses its own Tag. The parent's Tag is used only when
+                // the control has no name or no Tag.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelp = this.ActiveControl.Tag.ToString().Trim();

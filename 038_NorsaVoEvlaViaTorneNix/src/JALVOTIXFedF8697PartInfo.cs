@@ -262,8 +262,8 @@ namespace NorsaVo.EvlaVia.TorneNix
             string strHelpFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control takes its own Tag. Otherwise the parent's Tag is used
-                // when it is not blank.
+                // A named active control with a Tag takes its own Tag. Otherwise the parent's Tag is
+                // used when it is not blank.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();

@@ -233,8 +233,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFAQPath = "";
-            // When the active control has a non-empty Name, its own Tag is used. Otherwise the
-            // parent's Tag is used. A path containing '#' lists several help files: for example
+            // When the active control has a non-empty Name and a Tag, its own Tag is used. Otherwise
+            // the parent's Tag is used. A path containing '#' lists several help files: for example
             // "a#b" adds the two rows "a" and "b".
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {

@@ -276,8 +276,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelp = "";
-            // Either Tag may be the non-null one, yet the branches below read ActiveControl.Tag
-            // when the name is non-empty, and Parent.Tag otherwise.
+            // Either Tag may be the non-null one, and the branches below read ActiveControl.Tag
+            // when the name is non-empty and that Tag is set, and Parent.Tag otherwise.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -210,7 +210,7 @@ namespace NorsaVo.EvlaVia.TorneNix
             // may be joined by '#' and are shown as separate rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // An unnamed active control falls back to its parent's Tag.
+                // An active control with no name or no Tag falls back to its parent's Tag.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileNameIndex = this.ActiveControl.Tag.ToString().Trim();

@@ -210,8 +210,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             string strTagValue = "";
 
-            // A control with a non-empty Name uses its own Tag. If that Tag is null while only the
-            // parent's Tag is set, ToString will throw here.
+            // A control with a non-empty Name uses its own Tag. If that Tag is null, the parent's Tag
+            // is used.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -171,9 +171,8 @@ namespace NorsaVo.EvlaVia.TorneNix
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strFileName = "";
-			// The check passes when either Tag is set, but the branch below reads the control's
-			// own Tag whenever the control has a name, so a named control with a null Tag throws
-			// here.
+			// The check passes when either Tag is set. The branch below reads the control's own Tag
+			// when the control has a name and a Tag, and otherwise the parent's Tag.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -343,9 +343,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFAQID = "";
-            // When the active control has a non-empty Name its own Tag is used, even if only the
-            // parent's Tag passed the null check, so this branch relies on controls that carry a
-            // Name also carrying a Tag.
+            // When the active control has a non-empty Name and a Tag, its own Tag is used; otherwise
+            // the parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 

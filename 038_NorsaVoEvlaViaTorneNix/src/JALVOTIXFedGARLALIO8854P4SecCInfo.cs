@@ -270,9 +270,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         {
             string strFileName = "";
 
-            // Either Tag being set passes the check, but the branch is chosen by whether the
-            // active control has a Name. A named control whose own Tag is null, with only the
-            // parent tagged, would throw here.
+            // Either Tag being set passes the check, and the branch is chosen by whether the
+            // active control has both a Name and a Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -142,8 +142,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             String strTag = "";
-            // Either tag may be null; a control with a name but no tag of its own will throw on
-            // the next ToString.
+            // Either tag may be null; a control with a name but no tag of its own uses its
+            // parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

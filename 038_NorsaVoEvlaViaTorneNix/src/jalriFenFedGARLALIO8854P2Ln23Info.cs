@@ -239,8 +239,8 @@ namespace NorsaVo.EvlaVia.TorneNix
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpFile = "";
-            // This passes when either the control or its parent has a tag, but the branch below
-            // chooses by whether the control has a name, not by which tag is set.
+            // This passes when either the control or its parent has a tag, and the branch below
+            // chooses by whether the control has a name and a tag of its own.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)

@@ -718,8 +718,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string tagstr = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control always supplies its own tag here, even when that tag is
-                // null. Unlike showHelpOnIndex, this path throws on a null tag.
+                // A named active control supplies its own tag here unless that tag is null. Unlike
+                // showHelpOnIndex, this path then falls back to the parent's tag.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagstr = this.ActiveControl.Tag.ToString().Trim();

@@ -887,8 +887,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strHelpQns = "";
-            // The same Tag lookup as showHelpOnIndex. Here a named control with a null Tag throws
-            // on ToString.
+            // The same Tag lookup as showHelpOnIndex, except that here a named control with a null
+            // Tag uses its parent's Tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

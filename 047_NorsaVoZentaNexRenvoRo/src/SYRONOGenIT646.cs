@@ -908,8 +908,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
 		{
 			string strHelpFilename = "";
 			// The Tag may hold several help ids separated by '#', and each becomes one row for the
-			// help window. The Tag of ActiveControl is used whenever its Name is non-empty, even
-			// if only the parent has a Tag.
+			// help window. The Tag of ActiveControl is used when its Name is non-empty and the Tag is
+			// not null; otherwise the parent's Tag is used.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -989,8 +989,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
             string strTmpHelpTag = "";
 
             // Same tag lookup as showHelpOnIndex, but it opens the help dialog directly. Here
-            // ActiveControl.Tag.ToString() throws when a named control has a null Tag and only the
-            // parent has one.
+            // a named control with a null Tag uses its parent's Tag instead.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

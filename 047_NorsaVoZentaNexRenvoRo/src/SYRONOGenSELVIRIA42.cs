@@ -1181,8 +1181,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
         {
 
             String strHelpTag = "";
-            // This follows the same tag choice as showHelpOnIndex. Here a tag with several
-            // '#'-separated names opens help with one file per name.
+            // This follows the same tag choice as showHelpOnIndex, but a named control with no tag
+            // uses its parent's tag. Here a tag with several '#'-separated names opens help with one
+            // file per name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

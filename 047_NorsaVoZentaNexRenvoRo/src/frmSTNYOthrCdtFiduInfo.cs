@@ -927,7 +927,7 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strTemp = "";
-            // Help uses the focused control's Tag. A control with no name falls back to its
+            // Help uses the focused control's Tag. A control with no name or no Tag falls back to its
             // parent's Tag, which covers the inner edit box of an editor. A Tag containing '#'
             // lists several help entries, one per part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)

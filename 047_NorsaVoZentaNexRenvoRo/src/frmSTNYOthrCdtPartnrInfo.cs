@@ -1405,8 +1405,8 @@ namespace NorsaVo.ZentaNex.RenvoRo
             // with '#' lists several help files, one per part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control reads its own Tag. An inner control with no name falls back to
-                // its parent's Tag.
+                // A named control with a Tag reads its own Tag. An inner control with no name, or a
+                // control with no Tag, falls back to its parent's Tag.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();

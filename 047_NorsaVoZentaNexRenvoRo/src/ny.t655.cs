@@ -364,8 +364,9 @@ namespace NorsaVo.ZentaNex.RenvoRo
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpInfo = "";
-            // Help files come from the focused control's Tag, or from its parent's Tag for unnamed
-            // controls. A '#'-separated Tag lists several help files, and each one becomes a row.
+            // Help files come from the focused control's Tag, or from its parent's Tag for controls
+            // with no name or no Tag. A '#'-separated Tag lists several help files, and each one
+            // becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

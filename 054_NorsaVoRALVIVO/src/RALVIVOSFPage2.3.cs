@@ -209,11 +209,9 @@ namespace NorsaVo.RALVIVO
         {
             string Tagtxt = "";
             // The help key comes from the active control's tag, or its parent's tag when the
-            // control has no name.
+            // control has no name or no tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control whose own Tag is null while its parent's Tag is set makes the
-                // ToString below throw.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     Tagtxt = this.ActiveControl.Tag.ToString().Trim();

@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.OH
             //if the ControlName is null then the control type might be other than JALVOTIXFedTxtBox. So checking its parent to get the tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // An empty control name means the tag is read from the parent.
+                // An empty control name or a null tag means the tag is read from the parent.
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     tag = Convert.ToString(ActiveControl.Tag.ToString()).Trim();

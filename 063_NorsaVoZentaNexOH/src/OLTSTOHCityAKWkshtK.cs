@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.OH
             // becomes a row of the FileName table passed to the help form.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag; an unnamed one uses its parent's Tag.
+                // A named active control with a Tag uses its own Tag; any other uses its parent's Tag.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();

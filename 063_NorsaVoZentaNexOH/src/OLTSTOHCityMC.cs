@@ -509,9 +509,8 @@ namespace NorsaVo.ZentaNex.OH
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String helpPath = "";
-            // Only the active control's Tag is read when that control has a name. The parent's Tag
-            // is used only for unnamed controls. A '#' in the Tag splits it into several help file
-            // rows.
+            // Only the active control's Tag is read when that control has a name and a Tag. The parent's
+            // Tag is used for other controls. A '#' in the Tag splits it into several help file rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)

@@ -206,9 +206,8 @@ namespace NorsaVo.ZentaNex.OH
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strCtrlTag = "";
-            // This passes if either the control or its parent has a Tag. The branch below still
-            // reads ActiveControl.Tag whenever the control has a name, so a named control with no
-            // Tag inside a tagged parent hits a null Tag.
+            // This passes if either the control or its parent has a Tag. The branch below reads
+            // ActiveControl.Tag when the control has a name and a Tag, and the parent's Tag otherwise.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
