@@ -183,10 +183,8 @@ namespace NorsaVo.EvlaVia
                         txtF90221Zip.Appearance.BackColor = Color.White;
                         errFTD90221msg.SetError((Control)txtF90221Zip, "");
 
-                        // All four conditions must hold, so a ZIP fails only when it is non-empty,
-                        // not 5 characters long and not numeric. For example, "123" passes if
-                        // IsNumeric accepts it, and "abcde" passes because its length is 5.
-                        if (txtF90221Zip.Text != "" && txtF90221Zip.Text.Length > 0 && txtF90221Zip.Text.Length != 5 && (BraneNo.IsNumeric(txtF90221Zip.Text) == 0))
+                        // A non-empty ZIP fails when it is not 5 characters long or not numeric.
+                        if (txtF90221Zip.Text != "" && txtF90221Zip.Text.Length > 0 && (txtF90221Zip.Text.Length != 5 || BraneNo.IsNumeric(txtF90221Zip.Text) == 0))
                         {
                             dtF90221ErrTab.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
 
@@ -434,9 +432,9 @@ namespace NorsaVo.EvlaVia
                         txtF90221ZipOwnr.Appearance.BackColor = Color.White;
                         errFTD90221msg.SetError((Control)txtF90221ZipOwnr, "");
 
-                        // Same combined rule as the account ZIP. A non-5-length value fails only
-                        // if it is also non-numeric.
-                        if (txtF90221ZipOwnr.Text != "" && txtF90221ZipOwnr.Text.Length > 0 && txtF90221ZipOwnr.Text.Length != 5 && (BraneNo.IsNumeric(txtF90221ZipOwnr.Text) == 0))
+                        // Same rule as the account ZIP. A non-empty value fails when it is not
+                        // 5 characters long or not numeric.
+                        if (txtF90221ZipOwnr.Text != "" && txtF90221ZipOwnr.Text.Length > 0 && (txtF90221ZipOwnr.Text.Length != 5 || BraneNo.IsNumeric(txtF90221ZipOwnr.Text) == 0))
                         {
                             dtF90221ErrTab.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
 
@@ -517,10 +515,9 @@ namespace NorsaVo.EvlaVia
                         txtF90221FrngAddresOwnr.Appearance.BackColor = Color.White;
                         errFTD90221msg.SetError((Control)txtF90221FrngAddresOwnr, "");
 
-                        // Unlike the other address checks, both conditions must fail together. A
-                        // short address with allowed characters passes, and so does a long address
-                        // with disallowed characters.
-                        if (txtF90221FrngAddresOwnr.Text != "" && (BraneNo.IsAlphaNumericsp(txtF90221FrngAddresOwnr.Text) == 0 && txtF90221FrngAddresOwnr.Text.Length < 4))
+                        // A non-empty address fails when it has disallowed characters or is
+                        // shorter than 4 characters.
+                        if (txtF90221FrngAddresOwnr.Text != "" && (BraneNo.IsAlphaNumericsp(txtF90221FrngAddresOwnr.Text) == 0 || txtF90221FrngAddresOwnr.Text.Length < 4))
                         {
                             dtF90221ErrTab.Rows.Add(BraneNo.getErrorMessage("AddrErr"), "C");
 
@@ -535,9 +532,9 @@ namespace NorsaVo.EvlaVia
                         txtF90221FrngCityOwnr.Appearance.BackColor = Color.White;
                         errFTD90221msg.SetError((Control)txtF90221FrngCityOwnr, "");
 
-                        // Both conditions must fail together here too. The city is flagged only
-                        // when it is shorter than 3 characters and also rejected by FmtNamesp.
-                        if (txtF90221FrngCityOwnr.Text != "" && txtF90221FrngCityOwnr.Text.Length > 0 && (BraneNo.FmtNamesp(txtF90221FrngCityOwnr.Text) == 0 && txtF90221FrngCityOwnr.Text.Length < 3))
+                        // A non-empty city is flagged when it is shorter than 3 characters or
+                        // rejected by FmtNamesp.
+                        if (txtF90221FrngCityOwnr.Text != "" && txtF90221FrngCityOwnr.Text.Length > 0 && (BraneNo.FmtNamesp(txtF90221FrngCityOwnr.Text) == 0 || txtF90221FrngCityOwnr.Text.Length < 3))
                         {
                             dtF90221ErrTab.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
 
