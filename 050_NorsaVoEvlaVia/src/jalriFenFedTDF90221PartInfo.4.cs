@@ -154,7 +154,7 @@ namespace NorsaVo.EvlaVia
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_state=" + "'" + strB + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_zipext=" + "'" + txtF90221Zipext.Text.ToString() + "'";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_zip=" + "'" + txtF90221Zip.Text.ToString() + "'";
-                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_frng_state=" + "''";
+                        strUpdXMLInfo = strUpdXMLInfo + ",f90221_frgn_state=" + "''";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_country=" + "''";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_country_cd=" + "''";
                         strUpdXMLInfo = strUpdXMLInfo + ",f90221_frgn_addr_ind=" + "'0'";
