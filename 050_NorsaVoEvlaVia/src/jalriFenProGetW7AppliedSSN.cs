@@ -104,7 +104,8 @@ namespace NorsaVo.EvlaVia
             for (int i = 0; i < dtCust.Rows.Count; i++)
             {
                 string taxpayerSSNWithhyphen = dtCust.Rows[i]["ssn"].ToString();
-                if (dtCust.Rows[i]["w7_itin_renew_ind"].ToString()== "1")
+                if (dtCust.Rows[i]["w7_itin_renew_ind"].ToString()== "1" &&
+                    this.Controls["pnlW7Renew"].Controls["rdoW7ItinRenewConfirmInd" + i] != null)
                 {
                    // A Yes answer sets the confirm flag and clears w7_itin_not_updated_ind. A No
                    // answer clears the confirm flag and sets w7_itin_not_updated_ind, so the
