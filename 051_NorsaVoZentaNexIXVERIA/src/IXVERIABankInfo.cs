@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                 cboEwday.Items.Add(i.ToString("0#"));
             }
             int CurrYrPlus1 = BraneNo.TaxYear + 1;
-            cboEwyear.Items.Add(CurrYrPlus1);
+            cboEwyear.Items.Add(CurrYrPlus1.ToString());
 
             this.strQueryClause = "select oh_tot_amount_owe from oh_1041";
             this.dtResData = XMLFormConnect.XMLQuery(strQueryClause);
@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.IXVERIA
                         if (cboEwyear.SelectedIndex > 0)
                             BraneNo.FormatInt(cboEwyear.Value.ToString());
 
-                        if ((EWMonth == 4 && EWDay > 15) || (EWMonth == today.Month && EWDay < today.Day))
+                        if ((EWMonth == 4 && EWDay > 15) || (today.Year == BraneNo.TaxYear + 1 && (EWMonth < today.Month || (EWMonth == today.Month && EWDay < today.Day))))
                         {
                             errproSTOH.SetError(cboEwyear, "Electronic withdrawal date should be current date or on or before April 15, " + (BraneNo.TaxYear + 1).ToString());
                             cboEwday.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
