@@ -277,7 +277,6 @@ namespace NorsaVo.ZentaNex.IXVERIA
                         {
                             item.Enter += new EventHandler(AfterMaskedTextBoxEnter);
                             item.Leave += new EventHandler(AfterMaskedTextBoxLeave);
-                            item.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
                         }
                         else
                         {
