@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         , NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     SEsendEmail.ShowDialog();
                     this.Dispose();
+                    blnErrFlag = true;
                     // Returning here skips the rest of the save.
                     return;
                 }
