@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             // 2000, the only year item is 2000.
             for (int i = BraneNo.TaxYear; i >= 2000; i--)
             {
-                cboMtYear.Items.Add(i);
+                cboMtYear.Items.Add(i.ToString());
             }
 
             // Stored values are loaded before any Enter, Leave or KeyDown handlers are attached.
