@@ -495,6 +495,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     fmMyErr.ShowDialog();
                     // After any save error the report is shown and the control disposes itself.
                     // Callers must not assume the screen is still usable.
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
