@@ -213,7 +213,8 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void OLTResetScreen_ContextMenu(object sender, EventArgs e)
         {
             ZenneRaFiledFormsList.ClearInputScreen(this);
-            LoadStoredValues();
+            if (dgvMTECC.SelectedRows.Count == 1)
+                LoadStoredValues();
         }
 
         private void OLTDeleteScreen_ContextMenu(object sender, EventArgs e)
@@ -227,7 +228,8 @@ namespace NorsaVo.ZentaNex.MelmeRo
                       StringCollection strcolRecIDtoDel = new StringCollection();
                       if (gbxMTState.Visible == true)
                       {
-                          strcolRecIDtoDel.Add(dgvMTECC.Rows[0].Cells["mt_carecreditID"].Value.ToString().Trim());
+                          if (mstrAction == "Edit" && dgvMTECC.SelectedRows.Count == 1)
+                              strcolRecIDtoDel.Add(dgvMTECC.SelectedRows[0].Cells["mt_carecreditID"].Value.ToString().Trim());
                           ActionOnDeleteRecord(strcolRecIDtoDel);
                           gbxMTState.Visible = false;
                       }
