@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             // gives 15 entries after the blank one.
             for (int i1 = BraneNo.TaxYear; i1 >= 2000; i1--)
             {
-                cboMtYeare2.Items.Add(i1);
+                cboMtYeare2.Items.Add(i1.ToString());
             }
             
             // Stored values are loaded only after the three date lists are filled, so the saved
