@@ -514,6 +514,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     askfrm.ShowDialog();
                     // After a failed save the error is reported and this screen is disposed, which
                     // also triggers the file flush in the Disposed handler.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
