@@ -494,6 +494,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             // The grid is reloaded even when no row was edited, so the list always matches the
             // stored table afterwards.
             ReloadFormHICreditSummary();
+            CalculateRefundMeter();
 
         }
 
@@ -512,6 +513,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 
             }
             ReloadFormHICreditSummary();
+            CalculateRefundMeter();
 
         }
 
