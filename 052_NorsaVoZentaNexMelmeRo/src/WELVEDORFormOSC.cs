@@ -534,6 +534,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     frmerr.ShowDialog();
                     // After the report the control disposes itself, so the screen is gone after a
                     // failed save.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
