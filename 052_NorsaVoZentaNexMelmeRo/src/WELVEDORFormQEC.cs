@@ -95,14 +95,17 @@ namespace NorsaVo.ZentaNex.MelmeRo
             // state from the zip.
             txtMtTaxZip.Leave += new EventHandler(AfterInfraTextBoxLeaveVerify);
             txtMtTaxZip.Enter += new EventHandler(AfterInfraTextBoxEnter);
+            txtMtTaxZip.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtMtTaxZip.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
             txtMtTrustZip.Leave += new EventHandler(AfterInfraTextBoxLeaveVerify);
             txtMtTrustZip.Enter += new EventHandler(AfterInfraTextBoxEnter);
+            txtMtTrustZip.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtMtTrustZip.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
             txtMtBrtZip.Leave += new EventHandler(AfterInfraTextBoxLeaveVerify);
             txtMtBrtZip.Enter += new EventHandler(AfterInfraTextBoxEnter);     
+            txtMtBrtZip.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtMtBrtZip.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                
             // Each state abbreviation is upper-cased and added to all three state combos, so
@@ -136,7 +139,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             // the blank entry.
             for (int irec = BraneNo.TaxYear; irec >= 2000; irec--)
             {
-                cboMtQecContYear.Items.Add(irec);
+                cboMtQecContYear.Items.Add(irec.ToString());
             }
             // Stored values are loaded before the context menu and save button exist.
             // LoadStoredValues therefore must not depend on them.
@@ -481,6 +484,8 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     flag = false;
                 }
             }
+            HandledMouseEventArgs hme = e as HandledMouseEventArgs;
+            if (hme != null) hme.Handled = flag;
         }
         private void WELVEDORFormQEC_Disposed(object sender, EventArgs e)
         {
@@ -597,6 +602,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 {
                     // After an error is reported, this control disposes itself, so the screen
                     // closes rather than staying in a half-saved state.
+                    blnErrFlag = true;
                     draveLia errf = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errf.ShowDialog();
                     this.Dispose();
