@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 		#region Declarations
 
 		/// <summary>
-		/// Set by ValidateInputs. Callers read it straight after VerifyAndSaveCustomerInfo to
+		/// Set by ValidateInputs and by a failed save. Callers read it straight after VerifyAndSaveCustomerInfo to
 		/// decide whether to reload and recalculate.
 		/// </summary>
 		private bool blnErrFlag = false;
@@ -744,6 +744,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
 					errFrm.ShowDialog();
 					// When a save fails, an error report is shown and the control disposes itself.
 					// The Disposed handler then writes the in-memory store to file.
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
