@@ -381,9 +381,9 @@ namespace NorsaVo.ZentaNex.MelmeRo
         private void cmdSave_Click(System.Object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The refund meter is refreshed only when validation passed. A failed save in the
-            // catch block still leaves blnErrFlag false.
-            if (!blnErrFlag)
+            // The refund meter is refreshed only when validation passed and the screen was not
+            // disposed. A failed save in the catch block still leaves blnErrFlag false.
+            if (!blnErrFlag && !this.IsDisposed)
             {
                 CalculateRefundMeter();
             }
