@@ -120,6 +120,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 TalviRel.draveLia obj = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myEx.Message.ToString());
                 obj.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Only direct children of gbxApprotIncWkst are walked. A masked edit placed inside a
             // nested container in the group box is not visited.
