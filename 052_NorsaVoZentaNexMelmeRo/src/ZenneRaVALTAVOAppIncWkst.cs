@@ -488,6 +488,11 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     handleMouseWheel = false;
                 }
             }
+            HandledMouseEventArgs hme = e as HandledMouseEventArgs;
+            if (hme != null)
+            {
+                hme.Handled = handleMouseWheel;
+            }
         }
         /// <summary>
         /// This runs on every dispose of the control, whether or not any field changed.
