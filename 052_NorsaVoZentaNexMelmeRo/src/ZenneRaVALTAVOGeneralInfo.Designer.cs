@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             cboMtQualYY.Items.Add("");
             for (int k = NorsaVo.TalviRel.BraneNo.TaxYear; k >= 1950; k--)
             {
-                cboMtQualYY.Items.Add(k);
+                cboMtQualYY.Items.Add(k.ToString());
             }
 
             cboMtStFormedMM.Items.Add("");
@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             cboMtStFormedYY.Items.Add("");
             for (int k = NorsaVo.TalviRel.BraneNo.TaxYear; k >= 1950; k--)
             {
-                cboMtStFormedYY.Items.Add(k);
+                cboMtStFormedYY.Items.Add(k.ToString());
             }
             LoadStoredValues();
             NorsaVo.TalviRel.JALVOTIXFedContextMenu oltControlContextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
