@@ -104,6 +104,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     // itself.
                     draveLia fError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fError.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
