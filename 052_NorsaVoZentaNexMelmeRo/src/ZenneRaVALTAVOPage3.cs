@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             if (strMailAddr != "" && strMailAddr.Length != 0)
             {
                 if (strMailAddr.IndexOf("@") < 1 || strMailAddr.IndexOf(".") < 1
-                    || strMailAddr.Substring(0, 4).ToUpper() == "WWW." || strMailAddr.Trim().Contains(","))
+                    || strMailAddr.ToUpper().StartsWith("WWW.", StringComparison.Ordinal) || strMailAddr.Trim().Contains(","))
                 {
                     dtErrors.Rows.Add(new object[] { BraneNo.getErrorMessage("EmailErr"), "C" });
                     errproSTMT.SetError(txtMtAuthMailAddr, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
