@@ -81,6 +81,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 
                     frmErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
