@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                     }
                     else if (mstrAction == "EDIT")
                     {
-                        strMtCorpTaxCreditsID = dgvMTPshipSchII.SelectedRows[0].Cells["MTPshipSch2ID"].Value.ToString().Trim();
+                        strMtCorpTaxCreditsID = strMtCorpTaxCreditsID.Trim();
                     }
 
                     strQueryClause = "update mt_corp_tax_credits set";
