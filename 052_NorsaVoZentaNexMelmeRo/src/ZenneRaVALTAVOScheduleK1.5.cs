@@ -115,22 +115,22 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strMtspID = dgvMTPTESchk1Summary.SelectedRows[0].Cells["MTPshipSchK1ID"].Value.ToString().Trim();
                         mdecMTPshipSpID = Convert.ToDecimal(strMtspID);
                         strQueryClause = "update mt_pship_schk1 set ";
-                        strQueryClause = strQueryClause + "mt_schk1_pship_fein='" + txtMtSchk1PshipFein.Text + "'";
+                        strQueryClause = strQueryClause + "mt_schk1_pship_fein='" + TalviRel.BraneNo.FixText(txtMtSchk1PshipFein.Text) + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_pship_name='" + TalviRel.BraneNo.FormatCorpdescription(txtMtSchk1PshipName.Text) + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_pship_addr='" + TalviRel.BraneNo.FormatAddress(txtMtSchk1PshipAddr.Text) + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_pship_city='" + TalviRel.BraneNo.FormatCity(txtMtSchk1PshipCity.Text) + "'";
-                        strQueryClause = strQueryClause + ",mt_schk1_pship_state='" + txtMtSchk1PshipState.Text + "'";
-                        strQueryClause = strQueryClause + ",mt_schk1_pship_zip='" + txtMtSchk1PshipZip.Text + "'";
+                        strQueryClause = strQueryClause + ",mt_schk1_pship_state='" + TalviRel.BraneNo.FixText(txtMtSchk1PshipState.Text) + "'";
+                        strQueryClause = strQueryClause + ",mt_schk1_pship_zip='" + TalviRel.BraneNo.FixText(txtMtSchk1PshipZip.Text) + "'";
 
-                        strQueryClause = strQueryClause + ",mt_schk1_share_fein='" + txtMtSchk1PartnerFein.Text + "'";
+                        strQueryClause = strQueryClause + ",mt_schk1_share_fein='" + TalviRel.BraneNo.FixText(txtMtSchk1PartnerFein.Text) + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_feinssn_ind='" + rdoMtSchk1FeinssnInd.Value + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_ben_fein_ind='" + rdoMtSchk1BenFeinInd.Value + "'";
-                        strQueryClause = strQueryClause + ",mt_schk1_ben_fein='" + txtMtSchk1BenFein.Text + "'";
+                        strQueryClause = strQueryClause + ",mt_schk1_ben_fein='" + TalviRel.BraneNo.FixText(txtMtSchk1BenFein.Text) + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_partner_name='" + TalviRel.BraneNo.FormatCorpdescription(txtMtSchk1PartnerName.Text) + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_partner_addr='" + TalviRel.BraneNo.FormatAddress(txtMtSchk1PartnerAddr.Text) + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_partner_city='" + TalviRel.BraneNo.FormatCity(txtMtSchk1PartnerCity.Text) + "'";
-                        strQueryClause = strQueryClause + ",mt_schk1_partner_state='" + txtMtSchk1PartnerState.Text + "'";
-                        strQueryClause = strQueryClause + ",mt_schk1_partner_zip='" + txtMtSchk1PartnerZip.Text + "'";
+                        strQueryClause = strQueryClause + ",mt_schk1_partner_state='" + TalviRel.BraneNo.FixText(txtMtSchk1PartnerState.Text) + "'";
+                        strQueryClause = strQueryClause + ",mt_schk1_partner_zip='" + TalviRel.BraneNo.FixText(txtMtSchk1PartnerZip.Text) + "'";
                         strQueryClause = strQueryClause + ",mt_pship_spe_alloc_ind='" + Convert.ToInt16(chkMtPshipSpeAllocInd.Checked) + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_own_valtavo_ind='" + Convert.ToInt16(chkMtSchk1OwnValtavoInd.Checked) + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_own_ptet_ind='" + Convert.ToInt16(chkMtSchk1OwnPtetInd.Checked) + "'";
@@ -140,11 +140,11 @@ namespace NorsaVo.ZentaNex.MelmeRo
                         strQueryClause = strQueryClause + ",mt_schk1_returntype_ind='" + rdoMtSchk1ReturntypeInd.Value + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_ptagr_year='" + cboMtSchk1PtagrYear.Value + "'";
                         strQueryClause = strQueryClause + ",mt_pship_dom_tier_ind='" + Convert.ToInt16(chkMtPshipDomTierInd.Checked) + "'";
-                        strQueryClause = strQueryClause + ",mt_schk1_guarantee_pay='" + txtMtSchk1GuaranteePay.Text + "'";
-                        strQueryClause = strQueryClause + ",mt_schk1_guar_cap='" + txtMtSchk1GuarCap.Text + "'";
+                        strQueryClause = strQueryClause + ",mt_schk1_guarantee_pay='" + TalviRel.BraneNo.FixText(txtMtSchk1GuaranteePay.Text) + "'";
+                        strQueryClause = strQueryClause + ",mt_schk1_guar_cap='" + TalviRel.BraneNo.FixText(txtMtSchk1GuarCap.Text) + "'";
 
-                        strQueryClause = strQueryClause + ",mt_schk1_otherinfo_elrevan='" + txtMtSchk1OtherinfoElrevan.Text + "'";
-                        strQueryClause = strQueryClause + ",mt_schk1_othamtew='" + txtMtSchk1Othamtew.Text + "'";
+                        strQueryClause = strQueryClause + ",mt_schk1_otherinfo_elrevan='" + TalviRel.BraneNo.FixText(txtMtSchk1OtherinfoElrevan.Text) + "'";
+                        strQueryClause = strQueryClause + ",mt_schk1_othamtew='" + TalviRel.BraneNo.FixText(txtMtSchk1Othamtew.Text) + "'";
                         strQueryClause = strQueryClause + ",mt_schk1_otherinfo_type='" + TalviRel.BraneNo.FixText(txtMtSchk1OtherinfoType.Text) + "'";
                         strQueryClause = strQueryClause + " where mt_pship_schk1ID='" + strMtspID.ToString() + "'";
                         XMLFormConnect.XMLQuery(strQueryClause);
@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
             string strParentId="";
 
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (blnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 strTagValue = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
                 strTableName = strTagValue[0];
