@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 }
             }
         
-            if (txtMTIufcEntityFein.Text.Length > 0 && txtMTIufcEntityFein.Text.Trim().Length < 9)
+            if (txtMTIufcEntityFein.Text.Length > 0 && txtMTIufcEntityFein.Text.Replace("-", "").Trim().Length < 9)
             {
                 dtbl.Rows.Add(new object[] { BraneNo.getErrorMessage("EinErr"), "NC" });
                 errproSTMT.SetError(txtMTIufcEntityFein, dtbl.Rows[dtbl.Rows.Count - 1]["ErrMessage"].ToString());
