@@ -671,6 +671,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia frmErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrReport.ShowDialog();
                     this.Close();
