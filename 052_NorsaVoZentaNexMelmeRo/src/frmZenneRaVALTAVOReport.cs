@@ -650,6 +650,7 @@ namespace NorsaVo.ZentaNex.MelmeRo
                 {
                     draveLia frmSendErrMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrMsg.ShowDialog();
+                    mblnIsExceptionThrown = true;
                     // Close runs FormClosing. blnIsSaveClicked is still false there, so the form
                     // is disposed without further saving.
                     this.Close();
