@@ -803,10 +803,6 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                                 wi_oth_subt_elrevan_temp = 0;
                             }
                         }
-                        // One specific SSN forces this amount to 5,000 no matter what cap applied
-                        // above.
-                        if (ssn == "400005428")
-                            wi_oth_subt_elrevan_temp = 5000;
                         // The capped amount is written back under code 26, inserting the row when
                         // missing; when it ends at zero the row is removed.
                         firdt = XMLFormConnect.XMLQuery("select wi_oth_subt_desc from wi_oth_subtractions where wi_oth_subt_desc='26'");
@@ -914,8 +910,8 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 wi_unemp_wksht_ln6 = BraneNo.JALVOTIXRound(wi_unemp_wksht_ln3 + wi_unemp_wksht_ln4 + wi_unemp_wksht_ln5);
                 wi_unemp_wksht_ln7 = BraneNo.JALVOTIXRound(wi_unemp_wksht_ln2 - wi_unemp_wksht_ln6);
                 if (wi_unemp_wksht_ln7 < 0) wi_unemp_wksht_ln7 = 0;
-                // When line 7 is zero lines 8 to 10 keep their earlier values, and line 10 becomes
-                // the subtraction.
+                // When line 7 is zero lines 8 and 9 are zero and line 10 is all of line 1; line
+                // 10 becomes the subtraction.
                 if (wi_unemp_wksht_ln7 > 0)
                 {
                     wi_unemp_wksht_ln8 = BraneNo.JALVOTIXRound((wi_unemp_wksht_ln7 / 2));
@@ -923,6 +919,13 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         wi_unemp_wksht_ln9 = BraneNo.JALVOTIXRound(wi_unemp_wksht_ln1);
                     else wi_unemp_wksht_ln9 = BraneNo.JALVOTIXRound(wi_unemp_wksht_ln8);
                     wi_unemp_wksht_ln10 = BraneNo.JALVOTIXRound(wi_unemp_wksht_ln1 - wi_unemp_wksht_ln9);
+                    if (wi_unemp_wksht_ln10 < 0) wi_unemp_wksht_ln10 = 0;
+                }
+                else
+                {
+                    wi_unemp_wksht_ln8 = 0;
+                    wi_unemp_wksht_ln9 = 0;
+                    wi_unemp_wksht_ln10 = BraneNo.JALVOTIXRound(wi_unemp_wksht_ln1);
                     if (wi_unemp_wksht_ln10 < 0) wi_unemp_wksht_ln10 = 0;
                 }
                 wi_unemp_comp = BraneNo.JALVOTIXRound(wi_unemp_wksht_ln10);
@@ -1674,11 +1677,10 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         else
                         {
                             // A joint farm row is split in half, with any odd dollar to the
-                            // spouse; it replaces the earlier per-person sums instead of adding to
-                            // them.
+                            // spouse; each half is added to the per-person sums.
                             nf_fl_who_D = BraneNo.FormatAmount(NEDT.Rows[count]["net_farm_profit_loss"].ToString());
-                            nf_fl_who_P = BraneNo.JALVOTIXRound(nf_fl_who_D / 2);
-                            nf_fl_who_S = BraneNo.JALVOTIXRound(nf_fl_who_D - nf_fl_who_P);
+                            nf_fl_who_P += BraneNo.JALVOTIXRound(nf_fl_who_D / 2);
+                            nf_fl_who_S += BraneNo.JALVOTIXRound(nf_fl_who_D - BraneNo.JALVOTIXRound(nf_fl_who_D / 2));
                         }
                     }
                     strSqlQuery = "";
@@ -1695,7 +1697,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     }
 
                     int wi_otr_inc_whose_ind;
-                    strSqlQuery = "select other_inc_des,other_inc_elrevan,whose_ind from ind_other_inc from ind_other_inc where other_inc_des = 'SUB-PAY TRA' or other_inc_des = '501(C)(18)' or other_inc_des = '403(B)'";
+                    strSqlQuery = "select other_inc_des,other_inc_elrevan,whose_ind from ind_other_inc where other_inc_des = 'SUB-PAY TRA' or other_inc_des = '501(C)(18)' or other_inc_des = '403(B)'";
                     dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
                     for (i = 0; i < dtResData.Rows.Count; i++)
                     {
