@@ -78,10 +78,11 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
             }
             catch (Exception exp)
             {
-                // A failure while loading only shows the report dialog. The calculation below
-                // still runs on whatever fields were filled before the exception.
+                // A failure while loading shows the report dialog and ends the method, so the
+                // calculation and update do not run on partly loaded fields.
                 draveLia frmerrsnd = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 frmerrsnd.ShowDialog();
+                return;
             }
             BraneNo.gstrRegionName = "WIForm1Sch1Cal";
             // Schedule lines are recomputed only when wi_oth_subt_ret_elrevan rounds to zero.
