@@ -1129,8 +1129,8 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 				{
 					wi_small_loss_500_inc = Math.Abs(wi_net_gain);
 				}
-				if (wi_small_loss_500_inc > 3000 && wi_filing_status != "separate") wi_small_loss_500_inc = 3000;
-				else if (wi_small_loss_500_inc > 1500 && wi_filing_status == "separate") wi_small_loss_500_inc = 1500;
+				if (wi_small_loss_500_inc > 500 && wi_filing_status != "separate") wi_small_loss_500_inc = 500;
+				else if (wi_small_loss_500_inc > 250 && wi_filing_status == "separate") wi_small_loss_500_inc = 250;
 			}
 			else   //net Profit
 			{
