@@ -191,6 +191,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
             // The required annual payment is the smaller of 90% of current tax and prior-year tax.
             // With 9,000 and 7,500 it is 7,500.
             wi_req_annual_pay = BraneNo.JALVOTIXRound(Math.Min(wi_sch_U_ln6, wi_prior_yr_tax));
+            wi_underpay_intrest = 0.00;
 
             // Below 500 of tax left after withholding, both methods are skipped and
             // wi_underpay_int is forced to zero. The short-method fields keep whatever they held,
@@ -972,9 +973,8 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         wi_ln27_nodays_cola = BraneNo.JALVOTIXRound(BraneNo.NumofDays(4, 15,
                         BraneNo.TaxYear, wi_carryback_mon_cola, wi_carryback_day_cola, wi_carryback_year_cola));
                     }
-                    // If no carryback date was entered, this value is not recomputed and keeps its
-                    // earlier content, including the zero set in the short-method branch of a
-                    // previous run.
+                    // If no carryback date was entered, the count is zero.
+                    else wi_ln27_nodays_cola = 0.00;
                     if (wi_ln27_nodays_cola < 0.00) wi_ln27_nodays_cola = 0.00;
 
                     if (wi_carryback_mon_colb > 0 && wi_carryback_day_colb > 0 && wi_carryback_year_colb > 0)
@@ -982,6 +982,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         wi_ln27_nodays_colb = BraneNo.JALVOTIXRound(BraneNo.NumofDays(6, 16,
                         BraneNo.TaxYear, wi_carryback_mon_colb, wi_carryback_day_colb, wi_carryback_year_colb));
                     }
+                    else wi_ln27_nodays_colb = 0.00;
                     if (wi_ln27_nodays_colb < 0.00) wi_ln27_nodays_colb = 0.00;
 
                     if (wi_carryback_mon_colc > 0 && wi_carryback_day_colc > 0 && wi_carryback_year_colc > 0)
@@ -989,6 +990,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         wi_ln27_nodays_colc = BraneNo.JALVOTIXRound(BraneNo.NumofDays(9, 15,
                         BraneNo.TaxYear, wi_carryback_mon_colc, wi_carryback_day_colc, wi_carryback_year_colc));
                     }
+                    else wi_ln27_nodays_colc = 0.00;
                     if (wi_ln27_nodays_colc < 0.00) wi_ln27_nodays_colc = 0.00;
 
                     if (wi_carryback_mon_cold > 0 && wi_carryback_day_cold > 0 && wi_carryback_year_cold > 0)
@@ -996,6 +998,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         wi_ln27_nodays_cold = BraneNo.JALVOTIXRound(BraneNo.NumofDays(1, 15,
                         BraneNo.TaxYear + 1, wi_carryback_mon_cold, wi_carryback_day_cold, wi_carryback_year_cold));
                     }
+                    else wi_ln27_nodays_cold = 0.00;
                     if (wi_ln27_nodays_cold < 0.00) wi_ln27_nodays_cold = 0.00;
 
 
@@ -1005,24 +1008,28 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         wi_ln28_nodays_cola = BraneNo.JALVOTIXRound(BraneNo.NumofDays(4, 15,
                         BraneNo.TaxYear, wi_bal_due_mon_cola, wi_bal_due_day_cola, wi_bal_due_year_cola));
 
+                    else wi_ln28_nodays_cola = 0.00;
                     if (wi_ln28_nodays_cola < 0.00) wi_ln28_nodays_cola = 0.00;
 
                     if (wi_bal_due_mon_colb > 0 && wi_bal_due_day_colb > 0 && wi_bal_due_year_colb > 0)
                         wi_ln28_nodays_colb = BraneNo.JALVOTIXRound(BraneNo.NumofDays(6, 16,
                         BraneNo.TaxYear, wi_bal_due_mon_colb, wi_bal_due_day_colb, wi_bal_due_year_colb));
 
+                    else wi_ln28_nodays_colb = 0.00;
                     if (wi_ln28_nodays_colb < 0.00) wi_ln28_nodays_colb = 0.00;
 
                     if (wi_bal_due_mon_colc > 0 && wi_bal_due_day_colc > 0 && wi_bal_due_year_colc > 0)
                         wi_ln28_nodays_colc = BraneNo.JALVOTIXRound(BraneNo.NumofDays(9, 15,
                         BraneNo.TaxYear, wi_bal_due_mon_colc, wi_bal_due_day_colc, wi_bal_due_year_colc));
 
+                    else wi_ln28_nodays_colc = 0.00;
                     if (wi_ln28_nodays_colc < 0.00) wi_ln28_nodays_colc = 0.00;
 
                     if (wi_bal_due_mon_cold > 0 && wi_bal_due_day_cold > 0 && wi_bal_due_year_cold > 0)
                         wi_ln28_nodays_cold = BraneNo.JALVOTIXRound(BraneNo.NumofDays(1, 15,
                         BraneNo.TaxYear + 1, wi_bal_due_mon_cold, wi_bal_due_day_cold, wi_bal_due_year_cold));
 
+                    else wi_ln28_nodays_cold = 0.00;
                     if (wi_ln28_nodays_cold < 0.00) wi_ln28_nodays_cold = 0.00;
 
                     // Any TaxYear divisible by four gets a 366-day year here.
@@ -1173,8 +1180,8 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
             }
 
             // The value returned to wi_form1 is taken from wi_underpay_intrest, not from the
-            // installment total just written to wi_sch_U_rm. Below the 500 threshold it keeps
-            // whatever value it held before.
+            // installment total just written to wi_sch_U_rm. Below the 500 threshold it is
+            // zero.
             wi_underpay_int = BraneNo.JALVOTIXRound(wi_underpay_intrest);
 
             // A user override stored for wi_form1.wi_underpay_int takes precedence over the
