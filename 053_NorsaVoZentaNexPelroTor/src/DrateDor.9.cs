@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
             double child_taxable2 = 0.0;
             double child_ord_div_tot2 = 0.0;
 
-            strSqlQuery = "select child_taxable from f8814";
+            strSqlQuery = "select child_taxable,child_ord_div_tot from f8814";
             dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSqlQuery);
 
             // All f8814 rows are summed, one per child. With no rows, both totals stay at 0.
