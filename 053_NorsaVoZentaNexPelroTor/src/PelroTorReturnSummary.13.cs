@@ -193,15 +193,15 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 }
                 else
                 {
-                    // With no page index the count is rows / 4, rounded by Math.Round's default
-                    // midpoint rule. For example, 8 rows gives 2.
-                    reccount = Convert.ToInt16(Math.Round((reccount / 4d)));
+                    // With no page index the count is rows / 4, rounded up. For example, 8 rows
+                    // gives 2.
+                    reccount = Convert.ToInt16(Math.Ceiling((reccount / 4d)));
 
                 }
             }
             else
             {
-                reccount = Convert.ToInt16(Math.Round((reccount / 4d)));
+                reccount = Convert.ToInt16(Math.Ceiling((reccount / 4d)));
             }
             // record_cnt..i is the slice of rows for page k. For example, k = 1 gives rows 4
             // through 7.
@@ -354,6 +354,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         cnt++;
                     }
                 }
+                break;
 
                 
             }
