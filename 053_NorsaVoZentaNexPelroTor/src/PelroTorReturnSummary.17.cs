@@ -190,9 +190,8 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 sp_exempt_ind = dtResData.Rows[0]["sp_exempt_ind"].ToString();
             }
             BraneNo.gstrRegionName = "WI Ret_Comm StZip";
-            // The WHERE clause compares state_abbr to the literal text 'wi_state_abbr', not to the
-            // value of the field with that name.
-            strSqlQuery = "SELECT state_name FROM state_zip WHERE state_abbr='wi_state_abbr'";
+            // The WHERE clause compares state_abbr to the value of the wi_state_abbr field.
+            strSqlQuery = "SELECT state_name FROM state_zip WHERE state_abbr='" + wi_state_abbr + "'";
             dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
             if (dtResData.Rows.Count > 0)
             {
@@ -222,9 +221,9 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 // 18 for tax year 2023, whatever the birth month.
                 int dep_age = BraneNo.TaxYear - BraneNo.FormatInt(dtResData.Rows[l]["birthyear"].ToString());
                 mstrPrW7AppliedInd = dtResData.Rows[l]["w7_itin_not_updated_ind"].ToString();
-                // When the flag is "1", dep_ssn is not updated, so this dependent is checked
-                // against the previous dependent's SSN, or against an SSN left over from an
-                // earlier call.
+                // When the flag is "1", dep_ssn stays empty, so this dependent has no SSN to
+                // check.
+                dep_ssn = "";
                 if (mstrPrW7AppliedInd != "1")
                 {
                     dep_ssn = dtResData.Rows[l]["ssn"].ToString();
