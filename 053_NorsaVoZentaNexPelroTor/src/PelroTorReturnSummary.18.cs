@@ -565,7 +565,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 // case.
                 if ((BraneNo.FormatAmount(wi_os_final_tax_paid_oth_st) > 0) && (wi_os_capgain_tot > 0))
                     wi_form1_data = wi_form1_data + "99" + crLf;
-                else if ((BraneNo.FormatAmount(wi_os_final_tax_paid_oth_st) > 0) && (wi_os_capgain_tot > 0))
+                else if (wi_os_capgain_tot > 0)
                     wi_form1_data = wi_form1_data + "88" + crLf;
                 else if (BraneNo.FormatAmount(wi_os_final_tax_paid_oth_st) > 0)
                     wi_form1_data = wi_form1_data + "77" + crLf;
