@@ -79,11 +79,10 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 
             BraneNo.gstrRegionName = "WI SCH NOL1 page1";
 
-            // If the template page cannot be opened, the message is shown but the method carries
-            // on, so mintPDFPage keeps whatever value it held before and the drawing calls below
-            // still run.
+            // If the template page cannot be opened, the message is shown and the method returns,
+            // so nothing is drawn and the form is not listed.
             try { mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, ""); }
-            catch (Exception exc) { MessageBox.Show("ShowWISchNOL1" + exc.Message); }
+            catch (Exception exc) { MessageBox.Show("ShowWISchNOL1" + exc.Message); return; }
 
             FormatPDFPage();
 
@@ -226,7 +225,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
             BraneNo.gstrRegionName = "WI SCH NOL2 page1";
 
             try { mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, ""); }
-            catch (Exception exc) { MessageBox.Show("ShowWISchNOL2" + exc.Message); }
+            catch (Exception exc) { MessageBox.Show("ShowWISchNOL2" + exc.Message); return; }
 
             FormatPDFPage();
 
