@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         // totalrows limits how many detail rows are read. The checks below stop
                         // the loop before row index 11, so page 1 shows at most 11 entries
                         // (Wisconsin NOL, First Preceding, First through Ninth Year).
-                        for (int j = 0; j < totalrows; j = j + 1)
+                        for (int j = 0; j < totalrows && j < dtsubnol3.Rows.Count; j = j + 1)
                         {
                             // If the query returns more than 11 detail rows, page 1 prints none of
                             // them.
@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     strloss1 = dtnol3.Rows[i]["wi_sch_nol3_loss_yr"].ToString();
                     strNOL3id = dtnol3.Rows[i]["wi_sch_nol3ID"].ToString();
                     wi_sch_nol3_unusd_los = BraneNo.FormatAmount(dtnol3.Rows[i]["wi_sch_nol3_unusd_los"].ToString());
-                    DataTable dtinfo1 = XMLFormConnect.XMLQuery("select wi_sch_nol3_info_yr,wi_sch_nol3_info_cary,wi_sch_nol3_info_loss from wi_sch_nol3_info from wi_sch_nol3_info where wi_sch_nol3_id='" + strNOL3id.ToString() + "' & wi_sch_nol3_info_yr='Tenth Year' or wi_sch_nol3_info_yr='Eleventh Year' or wi_sch_nol3_info_yr='Twelfth Year' or wi_sch_nol3_info_yr='Thirteenth Year' or wi_sch_nol3_info_yr='Fourteenth Year' or wi_sch_nol3_info_yr='Fifteenth Year' or wi_sch_nol3_info_yr='Sixteenth Year' or wi_sch_nol3_info_yr='Seventeenth Year' or wi_sch_nol3_info_yr='Eighteenth Year' or wi_sch_nol3_info_yr='Nineteenth Year' or wi_sch_nol3_info_yr='Twentieth Year'");
+                    DataTable dtinfo1 = XMLFormConnect.XMLQuery("select wi_sch_nol3_info_yr,wi_sch_nol3_info_cary,wi_sch_nol3_info_loss from wi_sch_nol3_info where wi_sch_nol3_id='" + strNOL3id.ToString() + "' & wi_sch_nol3_info_yr='Tenth Year' or wi_sch_nol3_info_yr='Eleventh Year' or wi_sch_nol3_info_yr='Twelfth Year' or wi_sch_nol3_info_yr='Thirteenth Year' or wi_sch_nol3_info_yr='Fourteenth Year' or wi_sch_nol3_info_yr='Fifteenth Year' or wi_sch_nol3_info_yr='Sixteenth Year' or wi_sch_nol3_info_yr='Seventeenth Year' or wi_sch_nol3_info_yr='Eighteenth Year' or wi_sch_nol3_info_yr='Nineteenth Year' or wi_sch_nol3_info_yr='Twentieth Year'");
                     for (i = 0; i < dtinfo1.Rows.Count; i = i + 1)
                     {
                         wi_sch_nol3_info_loss = BraneNo.FormatAmount(dtinfo1.Rows[i]["wi_sch_nol3_info_loss"].ToString());
@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         // unused loss is still printed.
                         if (totalrows != 0)
                         {
-                              for (int j = 0; j < totalrows; j = j + 1)
+                              for (int j = 0; j < totalrows && j < dtsubnol3.Rows.Count; j = j + 1)
                             {
                                 // Same caps as page 1: more than 11 rows prints nothing, and at
                                 // most 11 rows (Tenth through Twentieth Year) are drawn.
