@@ -1495,7 +1495,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
     wi_item_ded_cred = BraneNo.JALVOTIXRound(wi_item_ded_cred);
     wi_item_ded_cred = GetOverRideAmount("wi_form1", "wi_item_ded_cred", "1001", wi_item_ded_cred);
     // When the pro-rated dependent deduction exceeds modified income, taxable income and tax are
-    // cleared. wi_pro_rated_tax was already computed and is not reset.
+    // cleared, including the already computed wi_pro_rated_tax.
     if (wi_std_dedcompare > wi_modify_agincome)
     {
      wi_sub_ln15_ln14 = 0;
@@ -1504,6 +1504,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
      wi_ded_exemp = 0;
      wi_taxable_inc = 0;
      wi_tax = 0;
+     wi_pro_rated_tax = 0;
      wi_item_ded_cred = 0;
     }
     whereClause = "select part2_refundable_credit FROM child_dep_care";
@@ -1714,11 +1715,11 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
         wksh_wrk_fmy1 = BraneNo.JALVOTIXRound(wi_sub_ln24_ln19);
         wksh_wrk_fmy2 = BraneNo.JALVOTIXRound(wi_schpe_used_crdt + wi_SchBC_used_cdt + wi_health_ins_used_cdt);
         // At or under 18000, the credit is net tax less other used credits. A negative
-        // wksh_wrk_fmy3 is floored after the credit is already taken from it.
+        // wksh_wrk_fmy3 is floored before the credit is taken from it.
         wksh_wrk_fmy3 = BraneNo.JALVOTIXRound(wksh_wrk_fmy1 - wksh_wrk_fmy2);
-        wi_wrk_fmly_tax_cred = BraneNo.JALVOTIXRound(wksh_wrk_fmy3);
         if (wksh_wrk_fmy3 < 0)
          wksh_wrk_fmy3 = 0;
+        wi_wrk_fmly_tax_cred = BraneNo.JALVOTIXRound(wksh_wrk_fmy3);
        }
        else if (wi_modify_agincome > wrk_fam_lmt_lwr && wi_modify_agincome < wrk_fam_lmt_upr)
        {
@@ -2209,7 +2210,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
        str = dtResData.Rows[i]["dist_code"].ToString();
        // Reads the second character of the distribution code. Code "G" amounts are summed as
        // rollovers.
-       if (str.Substring(1, 1) == "G")
+       if (str.Length > 1 && str.Substring(1, 1) == "G")
        {
         rollback_elrevan = rollback_elrevan + BraneNo.FormatAmount(dtResData.Rows[i]["gross_dist"].ToString());
        }
@@ -2425,7 +2426,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
        schdC_other_expense = 0;
        schC_depreciation_exp_tmp = 0;
        wi_sch_h_sch4_depre_schC = 0;
-       strSqlQuery = "select schC_net_profit_loss,schC_depreciation_exp,schdC_id from scheduleC";
+       strSqlQuery = "select schC_net_profit_loss,schC_depreciation_exp,scheduleCID from scheduleC";
        dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
        NoOfRows = dtResData.Rows.Count;
        i = 0;
@@ -2434,17 +2435,17 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
         schC_net_profit_loss = BraneNo.FormatAmount(dtResData.Rows[i]["schC_net_profit_loss"].ToString());
         if (schC_net_profit_loss < 0)
         {
-         schdC_id = BraneNo.FormatAmount(dtResData.Rows[i]["schdC_id"].ToString());
+         schdC_id = BraneNo.FormatAmount(dtResData.Rows[i]["scheduleCID"].ToString());
          schC_depreciation_exp = BraneNo.FormatAmount(dtResData.Rows[i]["schC_depreciation_exp"].ToString());
          schC_depreciation_exp_tmp += schC_depreciation_exp;
-         strSqlQuery = "select schdC_other_expense from scheduleC_other_expense WHERE schdC_other_expense_desc='AMORTIZATION' and schdC_id='schdC_id'";
-         dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
-         NoOfRows = dtResData.Rows.Count;
-         if (NoOfRows > 0)
+         strSqlQuery = "select schdC_other_expense from scheduleC_other_expense WHERE schdC_other_expense_desc='AMORTIZATION' and schdC_id='" + schdC_id + "'";
+         DataTable dtOthExp = XMLFormConnect.XMLQuery(strSqlQuery);
+         schdC_other_expense = 0;
+         if (dtOthExp.Rows.Count > 0)
          {
-          schdC_other_expense = BraneNo.FormatAmount(dtResData.Rows[i]["schdC_other_expense"].ToString());
+          schdC_other_expense = BraneNo.FormatAmount(dtOthExp.Rows[0]["schdC_other_expense"].ToString());
          }
-         wi_sch_h_sch4_depre_schC = wi_sch_h_sch4_depre_schC + (schC_depreciation_exp_tmp + schdC_other_expense);
+         wi_sch_h_sch4_depre_schC = wi_sch_h_sch4_depre_schC + (schC_depreciation_exp + schdC_other_expense);
         }
         NoOfRows = NoOfRows - 1;
         i++;
@@ -2464,8 +2465,8 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
         {
          schdE_depreciation_expense = BraneNo.FormatAmount(dtResData.Rows[i]["schdE_depreciation_expense"].ToString());
          schdE_depletion_expense = BraneNo.FormatAmount(dtResData.Rows[i]["schdE_depletion_expense"].ToString());
+         wi_sch_h_sch4_depre_schE = wi_sch_h_sch4_depre_schE + (schdE_depreciation_expense + schdE_depletion_expense);
         }
-        wi_sch_h_sch4_depre_schE = wi_sch_h_sch4_depre_schE + (schdE_depreciation_expense + schdE_depletion_expense);
         NoOfRows = NoOfRows - 1;
         i++;
        }
@@ -2657,6 +2658,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
       if (wi_sub_Ln17_Ln16 < 0.01)
       {
        wi_sub_Ln17_Ln16 = 0;
+       wi_homestead_cred = 0;
       }
 
       else if (wi_sub_Ln17_Ln16 > 0.01 && wi_sub_Ln17_Ln16 < 1460)
