@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     wi_related_parties_ind   = BraneNo.FormatInt(dtResData.Rows[i]["wi_related_parties_ind"].ToString());
                     wi_pers_use_ind          = BraneNo.FormatInt(dtResData.Rows[i]["wi_pers_use_ind"].ToString());
 
+                    wi_schWD_ftot_S1099BSelltmp = 0; wi_schWD_ftot_S1099BBuytmp = 0; wi_schWD_ftot_S1099Bgnlotmp = 0; wi_schWD_ftot_S1099BSellori = 0; wi_schWD_ftot_S1099BBuyori = 0; wi_schWD_ftot_S1099Bgnloori = 0;
                     if ((wi_pers_use_ind == 1 )|| (wi_related_parties_ind == 1 ))
                     {
                         if (wi_sell_price > 0 )
@@ -245,6 +246,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     wi_related_parties_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_related_parties_ind"].ToString());
                     wi_pers_use_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_pers_use_ind"].ToString());
 
+                    wi_schWD_tot_SsellprB1tmp = 0; wi_schWD_tot_SbuyprB1tmp = 0; wi_schWD_tot_SadjgnlossB1tmp = 0; wi_schWD_tot_SgnlossB1tmp = 0; wi_schWD_tot_SsellprB1ori = 0; wi_schWD_tot_SbuyprB1ori = 0; wi_schWD_tot_SadjgnlossB1ori = 0; wi_schWD_tot_SgnlossB1ori = 0;
                     if ((wi_pers_use_ind == 1) || (wi_related_parties_ind == 1))
                     {
                         if (wi_sell_price > 0)
@@ -306,6 +308,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     wi_related_parties_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_related_parties_ind"].ToString());
                     wi_pers_use_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_pers_use_ind"].ToString());
 
+                    wi_schWD_tot_SsellprB2tmp = 0; wi_schWD_tot_SbuyprB2tmp = 0; wi_schWD_tot_SadjgnlossB2tmp = 0; wi_schWD_tot_SgnlossB2tmp = 0; wi_schWD_tot_SsellprB2ori = 0; wi_schWD_tot_SbuyprB2ori = 0; wi_schWD_tot_SadjgnlossB2ori = 0; wi_schWD_tot_SgnlossB2ori = 0;
                     if ((wi_pers_use_ind == 1) || (wi_related_parties_ind == 1))
                     {
                         if (wi_sell_price > 0)
@@ -365,6 +368,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     wi_related_parties_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_related_parties_ind"].ToString());
                     wi_pers_use_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_pers_use_ind"].ToString());
 
+                    wi_schWD_tot_SsellprB3tmp = 0; wi_schWD_totSbuyprB3tmp = 0; wi_schWD_tot_SadjgnlossB3tmp = 0; wi_schWD_tot_SgnlossB3tmp = 0; wi_schWD_tot_SsellprB3ori = 0; wi_schWD_totSbuyprB3ori = 0; wi_schWD_tot_SadjgnlossB3ori = 0; wi_schWD_tot_SgnlossB3ori = 0;
                     if ((wi_pers_use_ind == 1) || (wi_related_parties_ind == 1))
                     {
                         if (wi_sell_price > 0)
@@ -424,6 +428,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     wi_related_parties_ind   = BraneNo.FormatInt(dtResData.Rows[i]["wi_related_parties_ind"].ToString());
                     wi_pers_use_ind          = BraneNo.FormatInt(dtResData.Rows[i]["wi_pers_use_ind"].ToString());
 
+                    wi_schWD_ftot_L1099BSelltmp = 0; wi_schWD_ftot_L1099BBuytmp = 0; wi_schWD_ftot_L1099Bgnlotmp = 0; wi_schWD_ftot_L1099BSellori = 0; wi_schWD_ftot_L1099BBuyori = 0; wi_schWD_ftot_L1099Bgnloori = 0;
                     if ((wi_pers_use_ind == 1 )|| (wi_related_parties_ind == 1 ))
                     {
                         if (wi_sell_price > 0 )
@@ -483,6 +488,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     wi_related_parties_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_related_parties_ind"].ToString());
                     wi_pers_use_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_pers_use_ind"].ToString());
 
+                    wi_schWD_tot_LsellprB1tmp = 0; wi_schWD_tot_LbuyprB1tmp = 0; wi_schWD_tot_LadjgnlossB1tmp = 0; wi_schWD_totLgnlossB1tmp = 0; wi_schWD_tot_LsellprB1ori = 0; wi_schWD_tot_LbuyprB1ori = 0; wi_schWD_tot_LadjgnlossB1ori = 0; wi_schWD_totLgnlossB1ori = 0;
                     if ((wi_pers_use_ind == 1) || (wi_related_parties_ind == 1))
                     {
                         if (wi_sell_price > 0)
@@ -545,6 +551,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     wi_related_parties_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_related_parties_ind"].ToString());
                     wi_pers_use_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_pers_use_ind"].ToString());
 
+                    wi_schWD_tot_LsellprB2tmp = 0; wi_schWD_tot_LbuyprB2tmp = 0; wi_schWD_tot_LadjgnlossprB2tmp = 0; wi_schWD_tot_LgnlossB2tmp = 0; wi_schWD_tot_LsellprB2ori = 0; wi_schWD_tot_LbuyprB2ori = 0; wi_schWD_tot_LadjgnlossprB2ori = 0; wi_schWD_tot_LgnlossB2ori = 0;
                     if ((wi_pers_use_ind == 1) || (wi_related_parties_ind == 1))
                     {
                         if (wi_sell_price > 0)
@@ -607,6 +614,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     wi_related_parties_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_related_parties_ind"].ToString());
                     wi_pers_use_ind = BraneNo.FormatInt(dtResData.Rows[i]["wi_pers_use_ind"].ToString());
 
+                    wi_schWD_tot_LsellprB3tmp = 0; wi_schWD_tot_LsuyprB3tmp = 0; wi_schWD_tot_LadjgnlossB3tmp = 0; wi_schWD_tot_LgnlossB3tmp = 0; wi_schWD_tot_LsellprB3ori = 0; wi_schWD_tot_LsuyprB3ori = 0; wi_schWD_tot_LadjgnlossB3ori = 0; wi_schWD_tot_LgnlossB3ori = 0;
                     if ((wi_pers_use_ind == 1) || (wi_related_parties_ind == 1))
                     {
                         if (wi_sell_price > 0)
@@ -862,11 +870,11 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 {
                     wi_small_loss_500_inc = System.Math.Abs(wi_net_gain);
                 }
-                if ((wi_small_loss_500_inc > 3000) && (wi_filing_status != "separate"))
-                    wi_small_loss_500_inc = 3000;
+                if ((wi_small_loss_500_inc > 500) && (wi_filing_status != "separate"))
+                    wi_small_loss_500_inc = 500;
 
-                else if ((wi_small_loss_500_inc > 1500) && (wi_filing_status == "separate"))
-                    wi_small_loss_500_inc = 1500;
+                else if ((wi_small_loss_500_inc > 250) && (wi_filing_status == "separate"))
+                    wi_small_loss_500_inc = 250;
 
                 wi_small_loss_500_inc    = BraneNo.JALVOTIXRound(wi_small_loss_500_inc);
                 wi_npr_capgain        = wi_small_loss_500_inc;
