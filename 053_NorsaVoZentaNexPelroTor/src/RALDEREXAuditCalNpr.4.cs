@@ -182,11 +182,12 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     //line 14:
                     wi_tot_underpay = BraneNo.JALVOTIXRound(wi_req_annual_pay - wi_sch_U_ln13);
                     // When payments already cover the required amount, the shortfall and both
-                    // interest lines are forced to 0. The branch also leaves wi_underpay_intrest
-                    // untouched, so line 980 later reads its earlier value.
+                    // interest lines are forced to 0. The branch also sets wi_underpay_intrest
+                    // to 0, so line 980 later reads 0.
                     if (wi_tot_underpay < 0)
                     {
                         wi_tot_underpay = 0;
+                        wi_underpay_intrest = 0;
                         wi_sch_U_ln15 = 0;
                         wi_sch_U_ln16 = 0;
                         wi_under_pay_int = 0;
@@ -909,6 +910,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         // entered date, and an entered date before the due date clamps to 0.
                         wi_ln27_nodays_cola = BraneNo.JALVOTIXRound(BraneNo.NumofDays(4, 15, BraneNo.TaxYear, wi_carryback_mon_cola, wi_carryback_day_cola, wi_carryback_year_cola));
                     }
+                    else wi_ln27_nodays_cola = 0;
                     if (wi_ln27_nodays_cola < 0)
                     {
                         wi_ln27_nodays_cola = 0;
@@ -917,6 +919,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     {
                         wi_ln27_nodays_colb = BraneNo.JALVOTIXRound(BraneNo.NumofDays(6, 16, BraneNo.TaxYear, wi_carryback_mon_colb, wi_carryback_day_colb, wi_carryback_year_colb));
                     }
+                    else wi_ln27_nodays_colb = 0;
                     if (wi_ln27_nodays_colb < 0)
                     {
                         wi_ln27_nodays_colb = 0;
@@ -925,6 +928,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     {
                         wi_ln27_nodays_colc = BraneNo.JALVOTIXRound(BraneNo.NumofDays(9, 15, BraneNo.TaxYear, wi_carryback_mon_colc, wi_carryback_day_colc, wi_carryback_year_colc));
                     }
+                    else wi_ln27_nodays_colc = 0;
                     if (wi_ln27_nodays_colc < 0)
                     {
                         wi_ln27_nodays_colc = 0;
@@ -933,6 +937,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     {
                         wi_ln27_nodays_cold = BraneNo.JALVOTIXRound(BraneNo.NumofDays(1, 15, BraneNo.TaxYear + 1, wi_carryback_mon_cold, wi_carryback_day_cold, wi_carryback_year_cold));
                     }
+                    else wi_ln27_nodays_cold = 0;
                     if (wi_ln27_nodays_cold < 0)
                     {
                         wi_ln27_nodays_cold = 0;
@@ -941,18 +946,22 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
 
                     if (wi_bal_due_mon_cola > 0 && wi_bal_due_day_cola > 0 && wi_bal_due_year_cola > 0)
                         wi_ln28_nodays_cola = BraneNo.JALVOTIXRound(BraneNo.NumofDays(4, 15, BraneNo.TaxYear, wi_bal_due_mon_cola, wi_bal_due_day_cola, wi_bal_due_year_cola));
+                    else wi_ln28_nodays_cola = 0;
                     if (wi_ln28_nodays_cola < 0) wi_ln28_nodays_cola = 0;
 
                     if (wi_bal_due_mon_colb > 0 && wi_bal_due_day_colb > 0 && wi_bal_due_year_colb > 0)
                         wi_ln28_nodays_colb = BraneNo.JALVOTIXRound(BraneNo.NumofDays(6, 16, BraneNo.TaxYear, wi_bal_due_mon_colb, wi_bal_due_day_colb, wi_bal_due_year_colb));
+                    else wi_ln28_nodays_colb = 0;
                     if (wi_ln28_nodays_colb < 0) wi_ln28_nodays_colb = 0;
 
                     if (wi_bal_due_mon_colc > 0 && wi_bal_due_day_colc > 0 && wi_bal_due_year_colc > 0)
                         wi_ln28_nodays_colc = BraneNo.JALVOTIXRound(BraneNo.NumofDays(9, 15, BraneNo.TaxYear, wi_bal_due_mon_colc, wi_bal_due_day_colc, wi_bal_due_year_colc));
+                    else wi_ln28_nodays_colc = 0;
                     if (wi_ln28_nodays_colc < 0) wi_ln28_nodays_colc = 0;
 
                     if (wi_bal_due_mon_cold > 0 && wi_bal_due_day_cold > 0 && wi_bal_due_year_cold > 0)
                         wi_ln28_nodays_cold = BraneNo.JALVOTIXRound(BraneNo.NumofDays(1, 15, BraneNo.TaxYear + 1, wi_bal_due_mon_cold, wi_bal_due_day_cold, wi_bal_due_year_cold));
+                    else wi_ln28_nodays_cold = 0;
                     if (wi_ln28_nodays_cold < 0) wi_ln28_nodays_cold = 0;
                     // A year counts as a leap year when TaxYear divides evenly by 4. The day count
                     // is then 366.
@@ -991,7 +1000,10 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 }
             }
             else
+            {
                 wi_underpay_int = 0;
+                wi_underpay_intrest = 0;
+            }
             // This only covers the path that skips the schedule. Every other path has already
             // floored or reset the value.
             if (wi_underpay_int < 0) wi_underpay_int = 0;
