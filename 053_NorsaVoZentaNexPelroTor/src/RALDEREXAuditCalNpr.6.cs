@@ -99,8 +99,16 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                         wi_unemp_wksht2_ln3 = 0;
 
                 }
+                else
+                {
+                    wi_unemp_wksht_ln8 = 0;
+                    wi_unemp_wksht_ln9 = 0;
+                    wi_unemp_wksht2_ln1 = BraneNo.JALVOTIXRound(wi_st_unemp_comp);
+                    wi_unemp_wksht2_ln2 = 0;
+                    wi_unemp_wksht2_ln3 = Math.Max(wi_unemp_wksht2_ln1, 0);
+                }
                 // wi_unemp_comp is the amount taken from the second worksheet. When ln7 is not
-                // positive, it uses the earlier value of wi_unemp_wksht2_ln3.
+                // positive, no part is taxable and it is all of the state share.
                 wi_unemp_comp = BraneNo.JALVOTIXRound(wi_unemp_wksht2_ln3);
                 strQueryClause = "update wi_unemp_wksht set";
                 strQueryClause = strQueryClause + " wi_unemp_wksht_ln1='" + wi_unemp_wksht_ln1 + "'";
@@ -1058,12 +1066,11 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 wi_st_other_adj = 0;
             wi_adjust_sub = BraneNo.JALVOTIXRound(wi_adjust_sub + dblNOLSubElrevan);
 
-            // Divides by wi_fed_income with no guard. A zero federal income gives NaN when
-            // modified income is also zero, or infinity when it is positive. The next two lines
-            // cover both cases: modified income above federal income forces the ratio to 1, and
-            // zero modified income forces wi_income to 0. Example: 30000 / 60000 gives 0.5000 at
-            // four decimals.
-            wi_incompercent = BraneNo.JALVOTIXRound(wi_modify_agincome / wi_fed_income, 4);
+            // Divides by wi_fed_income through Divide, as the other ratios in this method do. The
+            // next two lines adjust the result: modified income above federal income forces the
+            // ratio to 1, and zero modified income forces wi_income to 0. Example: 30000 / 60000
+            // gives 0.5000 at four decimals.
+            wi_incompercent = BraneNo.JALVOTIXRound(Divide(wi_modify_agincome, wi_fed_income), 4);
             if (wi_modify_agincome > wi_fed_income)
                 wi_incompercent = 1;
             // wi_income takes the larger of modified and federal income. The check that follows
