@@ -108,10 +108,10 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
             }
             double child_taxable = 0;
             double child_ord_div_tot = 0;
-            strSqlQuery = "select child_taxable from f8814";
+            strSqlQuery = "select child_taxable,child_ord_div_tot from f8814";
             dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
-            // Sums across all f8814 rows. The query selects only child_taxable, yet
-            // child_ord_div_tot is read from each row too.
+            // Sums across all f8814 rows. The query selects child_taxable and
+            // child_ord_div_tot, and both are read from each row.
             for (int i = 0; i < dtResData.Rows.Count; i++)
             {
                 child_taxable += BraneNo.FormatInt(dtResData.Rows[i]["child_taxable"].ToString());
