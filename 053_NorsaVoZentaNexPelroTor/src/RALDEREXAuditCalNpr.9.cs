@@ -42,6 +42,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
             if (dblPRSELF_EMP_TAX > 0)
             {
                 dIndCredit = XMLFormConnect.XMLQuery("select schSE_who,schSE_church_emp_income,schSE_schF_profit_schC,schSE_ln4b,schSE_ded_one_half_se_tax from scheduleSE where schSE_self_emp_tax!='0'");
+                bool blnPRSubtractedP = false, blnPRSubtractedS = false;
                 for (int i = 0; i < dIndCredit.Rows.Count; i++)
                 {
                     string strWHO = dIndCredit.Rows[i]["schSE_who"].ToString();
@@ -50,18 +51,25 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     dblOTherNoninc = dblOTherNoninc + BraneNo.FormatAmount(dIndCredit.Rows[i]["schSE_ln4b"].ToString());//EIC3
                     dblEIC4 = dblEIC4 + BraneNo.FormatAmount(dIndCredit.Rows[i]["schSE_ded_one_half_se_tax"].ToString());//EIC4
 
-                    // This Puerto Rico lookup runs once per Schedule SE row. A filer or spouse
-                    // with two taxed SE rows would have the Puerto Rico exclusion subtracted
-                    // twice.
+                    // This Puerto Rico lookup runs once per Schedule SE row, but each person's
+                    // Puerto Rico exclusion is subtracted only once.
                     DataTable dsclass = XMLFormConnect.XMLQuery("select puertorico_selfemp_inc_pr,puertorico_selfemp_inc_sp from ind_tax_credit where puerto_rico_ind='1'");
                     if (dsclass.Rows.Count > 0)
                     {
                         // "S" rows subtract the spouse's Puerto Rico self-employment income. Any
                         // other who-code subtracts the filer's amount.
                         if (strWHO == "S")
-                            dblSchFFarm -= BraneNo.FormatAmount(dsclass.Rows[0]["puertorico_selfemp_inc_sp"].ToString().Trim());
+                        {
+                            if (!blnPRSubtractedS)
+                                dblSchFFarm -= BraneNo.FormatAmount(dsclass.Rows[0]["puertorico_selfemp_inc_sp"].ToString().Trim());
+                            blnPRSubtractedS = true;
+                        }
                         else
-                            dblSchFFarm -= BraneNo.FormatAmount(dsclass.Rows[0]["puertorico_selfemp_inc_pr"].ToString().Trim());
+                        {
+                            if (!blnPRSubtractedP)
+                                dblSchFFarm -= BraneNo.FormatAmount(dsclass.Rows[0]["puertorico_selfemp_inc_pr"].ToString().Trim());
+                            blnPRSubtractedP = true;
+                        }
                     }
                 }
             }
