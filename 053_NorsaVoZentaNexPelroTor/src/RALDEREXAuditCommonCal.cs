@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                     else
                         wi_std_ded = 0;
 
-                    if(fpbti>wi_sch_nol2_nol_inc)
+                    if(fpbti>wi_sch_nol2_nol_inc && fpbti != 0)
                     {
                         // Prorates the standard deduction by the share of federal income that
                         // falls in this schedule. Example: nol_inc 30000, fpbti 60000 and std 8000
@@ -450,6 +450,7 @@ namespace NorsaVo.ZentaNex.OLTSTWIPDFAudit
                 {
                     wi_sch_nol3ID = dtResData.Rows[iRow]["wi_sch_nol3ID"].ToString();
                     wi_sch_nol3_loss_yr = dtResData.Rows[iRow]["wi_sch_nol3_loss_yr"].ToString();
+                    wi_sch_nol3_unusd_los = 0;
                     BraneNo.gstrRegionName = "WISchNOL3Calculation";
                     strSqlQuery = "Select wi_sch_nol3_infoID,wi_sch_nol3_info_loss,wi_sch_nol3_info_cary,wi_sch_nol3_id FROM wi_sch_nol3_info order by wi_sch_nol3_infoID where wi_sch_nol3_id='"+wi_sch_nol3ID+"'";
                     dtSubResData = XMLFormConnect.XMLQuery(strSqlQuery);
