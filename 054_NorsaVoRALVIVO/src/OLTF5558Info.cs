@@ -381,9 +381,10 @@ namespace NorsaVo.RALVIVO
                     draveLia SendErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, ex.Message.ToString());
                     SendErrRpt.ShowDialog();
                     Dispose();
+                    return;
                 }
 
-                // This runs even when the update threw, after the error report closes.
+                // This runs only when the update did not throw.
                 CalculateRefundMeter();
                 isUserInputMode = false;
                 BraneNo.gblnUserInputErrFlag = false;
