@@ -239,9 +239,9 @@ namespace NorsaVo.RALVIVO
                     {
                         txtPlanAdminStreetAddr2.Appearance.BackColor = Color.White;
                         errpro5500EZPage1.SetError(txtPlanAdminStreetAddr2, "");
-                        // The second address line uses the same rule as the first, so it is also
-                        // required to have at least 4 characters.
-                        if (txtPlanAdminStreetAddr2.Text == "" || txtPlanAdminStreetAddr2.Text.Length == 0 || txtPlanAdminStreetAddr2.Text.Length < 4)
+                        // The second address line is optional. When text is present, it uses the
+                        // same rule as the first and must have at least 4 characters.
+                        if (txtPlanAdminStreetAddr2.Text != "" && txtPlanAdminStreetAddr2.Text.Length < 4)
                         {
                             dtErr.Rows.Add("Enter the plan administrator street address", "NC");
                             errpro5500EZPage1.SetError(txtPlanAdminStreetAddr2, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
@@ -338,7 +338,7 @@ namespace NorsaVo.RALVIVO
                         txtPlanFrgnStrAddr.Appearance.BackColor = Color.White;
                         errpro5500EZPage1.SetError(txtPlanFrgnStrAddr, "");
                         // The foreign address uses the same 4-character minimum as the US street
-                        // lines, including the second line.
+                        // lines, and its second line is optional in the same way.
                         if (txtPlanFrgnStrAddr.Text == "" || txtPlanFrgnStrAddr.Text.Length == 0 || txtPlanFrgnStrAddr.Text.Length < 4)
                         {
                             dtErr.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("AddrErr"), "C");
@@ -351,7 +351,7 @@ namespace NorsaVo.RALVIVO
                     {
                         txtPlanFrgnStrAddr2.Appearance.BackColor = Color.White;
                         errpro5500EZPage1.SetError(txtPlanFrgnStrAddr2, "");
-                        if (txtPlanFrgnStrAddr2.Text == "" || txtPlanFrgnStrAddr2.Text.Length == 0 || txtPlanFrgnStrAddr2.Text.Length < 4)
+                        if (txtPlanFrgnStrAddr2.Text != "" && txtPlanFrgnStrAddr2.Text.Length < 4)
                         {
                             dtErr.Rows.Add(NorsaVo.TalviRel.BraneNo.getErrorMessage("AddrErr"), "C");
                             errpro5500EZPage1.SetError(txtPlanFrgnStrAddr2, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
