@@ -79,7 +79,7 @@ namespace NorsaVo.RALVIVO
                         SQL = SQL + ",plan_sponsor_zipext='" + BraneNo.Formatdescription(BraneNo.FmtValue(txtPlanSponsorZipext.Text.Trim())) + "'";
                     }
 
-                    SQL = SQL + ",f5500_ein='" + txtPlanSponsorEin.Text.Trim() + "'";
+                    SQL = SQL + ",f5500_ein='" + BraneNo.Formatdescription(txtPlanSponsorEin.Text.Trim()) + "'";
 
                     string strPlanSponsorTelePh1 = "";
                     string strPlanSponsorTelePh2 = "";
@@ -191,7 +191,7 @@ namespace NorsaVo.RALVIVO
 
                         if (BraneNo.gstrSoftwareModeInd == "SQL")
                         {
-                            strEin = strEin.Replace("-", "").ToString();
+                            strEin = strEin.Replace("-", "").Replace("'", "''").ToString();
                             try
                             {
                                 if (objDBConnect.OLTDBQuery("select Emp_EIN_DetID from Emp_EIN_Det where EIN='" + strEin + "'").Rows.Count == 0)
