@@ -36,8 +36,8 @@ namespace NorsaVo.RALVIVO
 				// An empty string has no loop pass and returns 1.
 				Ascvalue = Convert.ToInt16(content[length]);
 									
-				//A-W, a-w
-				if (Ascvalue >= 65 & Ascvalue <= 87 | Ascvalue >= 97 & Ascvalue <= 119) {
+				//A-Z, a-z
+				if (Ascvalue >= 65 & Ascvalue <= 90 | Ascvalue >= 97 & Ascvalue <= 122) {
 				} else {
 					return 0;
 				}
