@@ -39,10 +39,10 @@ namespace NorsaVo.RALVIVO
                     sqlQuery = sqlQuery + ",dfe_ind='" + Convert.ToInt32(chkDfeInd.Checked) + "'";
                     if (chkDfeInd.Checked)
                     {
-                        sqlQuery = sqlQuery + ",dfe_desc='" + cboDfeDesc.Text.ToString() + "'";
+                        sqlQuery = sqlQuery + ",dfe_desc='" + BraneNo.FmtValue(cboDfeDesc.Text.ToString()) + "'";
                         if(cboDfeDesc.Text != "")
                         {
-                            sqlQuery = sqlQuery + ",dfe_code='" + cboDfeDesc.Text.ToString().Substring(0,1) + "'";
+                            sqlQuery = sqlQuery + ",dfe_code='" + BraneNo.FmtValue(cboDfeDesc.Text.ToString().Substring(0,1)) + "'";
                         }
                     }
                     else
@@ -109,7 +109,7 @@ namespace NorsaVo.RALVIVO
                     sqlQuery = sqlQuery + ",plan_busi_state='" + BraneNo.Formatdescription(BraneNo.FmtValue(cboPlanBusiState.Text.Trim())) + "'";
                     sqlQuery = sqlQuery + ",plan_busi_zip='" + BraneNo.Formatdescription(BraneNo.FmtValue(txtPlanBusiZip.Text.Trim())) + "'";
                     sqlQuery = sqlQuery + ",plan_busi_zipext='" + BraneNo.Formatdescription(BraneNo.FmtValue(txtPlanBusiZipext.Text.Trim())) + "'";
-                    sqlQuery = sqlQuery + ",f5500_ein='" + txtPlanSponsorEin.Text.Trim() + "'";
+                    sqlQuery = sqlQuery + ",f5500_ein='" + BraneNo.FmtValue(txtPlanSponsorEin.Text.Trim()) + "'";
                     string plan_sponsor_areacode = "";
                     string plan_sponsor_phno = "";
                     if (txtPlanSponsorTelePh.Text.Trim().Length == 10)
@@ -133,12 +133,12 @@ namespace NorsaVo.RALVIVO
                     sqlQuery = sqlQuery + ",f5500_dfe_signed_mon='" + cboF5500DfeSignedMon.Value + "'";
                     sqlQuery = sqlQuery + ",f5500_dfe_signed_year='" + cboF5500DfeSignedYear.Value + "'";
                     sqlQuery = sqlQuery + ",f5500_serv_prov_ind='" + Convert.ToInt32(chkF5500ServProvInd.Checked) + "'";
-                    sqlQuery = sqlQuery + ",f5500_admin_signerId='" + txtF5500AdminSignerid.Text + "'";
-                    sqlQuery = sqlQuery + ",f5500_spon_signerId='" + txtF5500SponSignerid.Text + "'";
-                    sqlQuery = sqlQuery + ",f5500_dfe_signerId='" + txtF5500DfeSignerid.Text + "'";
-                    sqlQuery = sqlQuery + ",f5500_admin_pin='" + txtF5500AdminPin.Text + "'";
-                    sqlQuery = sqlQuery + ",f5500_spon_pin='" + txtF5500SponPin.Text + "'";
-                    sqlQuery = sqlQuery + ",f5500_dfe_pin='" + txtF5500DfePin.Text + "'";
+                    sqlQuery = sqlQuery + ",f5500_admin_signerId='" + BraneNo.FmtValue(txtF5500AdminSignerid.Text) + "'";
+                    sqlQuery = sqlQuery + ",f5500_spon_signerId='" + BraneNo.FmtValue(txtF5500SponSignerid.Text) + "'";
+                    sqlQuery = sqlQuery + ",f5500_dfe_signerId='" + BraneNo.FmtValue(txtF5500DfeSignerid.Text) + "'";
+                    sqlQuery = sqlQuery + ",f5500_admin_pin='" + BraneNo.FmtValue(txtF5500AdminPin.Text) + "'";
+                    sqlQuery = sqlQuery + ",f5500_spon_pin='" + BraneNo.FmtValue(txtF5500SponPin.Text) + "'";
+                    sqlQuery = sqlQuery + ",f5500_dfe_pin='" + BraneNo.FmtValue(txtF5500DfePin.Text) + "'";
                     if (chkSelfPrepReturnInd.Checked)
                     {
                         sqlQuery = sqlQuery + ",self_prep_return_ind='1'";
@@ -233,7 +233,7 @@ namespace NorsaVo.RALVIVO
                     {
                         string gstrFileName_MainDB = XMLConnect.gstrFileName;
 
-                        string EIN = txtPlanSponsorEin.Text;
+                        string EIN = BraneNo.FmtValue(txtPlanSponsorEin.Text);
                         string sqlQueryPlanEmp = "";
 
                         string strVal = "";
