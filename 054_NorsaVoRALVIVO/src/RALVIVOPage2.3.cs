@@ -264,6 +264,7 @@ namespace NorsaVo.RALVIVO
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true; //To specify an exception has occurred
+                    XMLConnect.gstrFileName = errLoc;
                     draveLia objErrFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, errLoc, ex.Message.ToString());
                     objErrFrm.ShowDialog();
 
