@@ -95,9 +95,9 @@ namespace NorsaVo.RALVIVO
                         {
                             txtPlanAdminStreetAddr2.Appearance.BackColor = Color.White;
                             errpro5500Page2.SetError(txtPlanAdminStreetAddr2, "");
-                            // The second street line is held to the same rule as the first: it is
-                            // required and must have at least 4 characters.
-                            if (txtPlanAdminStreetAddr2.Text == "" || txtPlanAdminStreetAddr2.Text.Length == 0 || txtPlanAdminStreetAddr2.Text.Length < 4)
+                            // The second street line is optional. When given, it is held to the
+                            // same rule as the first: it must have at least 4 characters.
+                            if (txtPlanAdminStreetAddr2.Text.Length > 0 && txtPlanAdminStreetAddr2.Text.Length < 4)
                             {
                                 dtErrors.Rows.Add("Enter the plan administrator street address", "NC");
                                 errpro5500Page2.SetError(txtPlanAdminStreetAddr2, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
@@ -178,9 +178,6 @@ namespace NorsaVo.RALVIVO
                         //Check the zip to state validity
                         if (strCheckName == "ALL")
                         {
-                            txtPlanAdminZipext.Appearance.BackColor = Color.White;
-                            errpro5500Page2.SetError(txtPlanAdminZipext, "");
-                            errpro5500Page2.SetError(txtPlanAdminZip, "");
                             // The ZIP is compared only when a real state is chosen. Otherwise
                             // cboPlanAdminState.Value is not read.
                             if (!(cboPlanAdminState.SelectedIndex == -1 || cboPlanAdminState.SelectedIndex == 0))
@@ -288,6 +285,7 @@ namespace NorsaVo.RALVIVO
                         }
 
                     }
+                }
 
                     //Check the plan administrator ein
                     if (strCheckName == "ALL" || strCheckName == "txtPlanAdminEin")
@@ -312,7 +310,6 @@ namespace NorsaVo.RALVIVO
                             mblnErrFlag = true;
                         }
                     }
-                }
             }
 
             //Sponsor address changed or plan name has changed
@@ -515,7 +512,7 @@ namespace NorsaVo.RALVIVO
                         }
                     }
                     objDBConnect.ForceDBClose();
-                    // gstrFileName is restored only on this success path.
+                    // gstrFileName is restored here, and in the catch block on failure.
                     NorsaVo.TalviRel.XMLConnect.gstrFileName = strCurfilename;
 
                     //Show the 5500 form inputs and hide the switch confirmation
@@ -552,6 +549,7 @@ namespace NorsaVo.RALVIVO
                                                                                                                                NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                                                                                                strIniFilename,
                                                                                                                                exc.Message.ToString());
+                    NorsaVo.TalviRel.XMLConnect.gstrFileName = strIniFilename;
                     objErrorLogToTech.ShowDialog();
                     base.ParentForm.Dispose();
                 }
