@@ -250,8 +250,11 @@ namespace NorsaVo.RALVIVO
                         strF5500SF = strF5500SF + ",plan_sponsor_zip='" + BraneNo.Formatdescription(BraneNo.FmtValue(txtF5500SfSponsorZip.Text.Trim())) + "'";
                         strF5500SF = strF5500SF + ",plan_sponsor_zipext='" + BraneNo.Formatdescription(BraneNo.FmtValue(txtF5500SfSponsorZipext.Text.Trim())) + "'";
                     }
-                    strF5500SF = strF5500SF + ",plan_frgn_routing_code='" + BraneNo.Formatdescription((txtF5500SfFrgnRoutingCd.Text.Trim())) + "'";
-                    strF5500SF = strF5500SF + ",plan_frgn_country='" + cboF5500SfFrgnCountry.Text.ToString() + "'";
+                    if (chkF5500PlansponAddrInd.Checked == false)
+                    {
+                        strF5500SF = strF5500SF + ",plan_frgn_routing_code='" + BraneNo.Formatdescription((txtF5500SfFrgnRoutingCd.Text.Trim())) + "'";
+                        strF5500SF = strF5500SF + ",plan_frgn_country='" + cboF5500SfFrgnCountry.Text.ToString() + "'";
+                    }
                     strF5500SF = strF5500SF + ",f5500_sponsor_busi_code='" + BraneNo.Formatdescription(txtF5500SfSponsorBusCode.Text.Trim()) + "'";
                     strF5500SF = strF5500SF + ",f5500_tax_begin_year='" + cboF5500SfTaxBeginYear.Value + "'";
                     strF5500SF = strF5500SF + ",f5500_tax_begin_date='" + cboF5500SfTaxBeginDate.Value + "'";
@@ -298,7 +301,7 @@ namespace NorsaVo.RALVIVO
 
                         if (BraneNo.gstrSoftwareModeInd == "SQL")
                         {
-                            EIN = EIN.Replace("-", "").ToString();
+                            EIN = EIN.Replace("-", "").Replace("'", "''").ToString();
                             try
                             {
                                 if (objDBConnect.OLTDBQuery("select Emp_EIN_DetID from Emp_EIN_Det where EIN='" + EIN + "'").Rows.Count == 0)
@@ -394,6 +397,7 @@ namespace NorsaVo.RALVIVO
                 catch (Exception Ex)
                 {
                     mblnIsExceptionThrown = true;
+                    XMLConnect.gstrFileName = gstrFileInUse;
                     NorsaVo.TalviRel.draveLia draveLiaObj = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileInUse, Ex.Message.ToString());
                     draveLiaObj.ShowDialog();
                     this.Dispose();
