@@ -223,6 +223,14 @@ namespace NorsaVo.RALVIVO
                                 strQuery += ",f5500sf_other_pro_exp=''";
                             }
                         }
+                        else
+                        {
+                            strQuery += ",f5500sf_sec4043c5_ind=''";
+                            strQuery += ",f5500sf_waived_ur29_ind=''";
+                            strQuery += ",f5500sf_refer_ur29_ind=''";
+                            strQuery += ",f5500sf_oth_pro_exp_ind=''";
+                            strQuery += ",f5500sf_other_pro_exp=''";
+                        }
                     }
                     else if (chkF5500SfFundingReqIndNo.Checked)
                     {
