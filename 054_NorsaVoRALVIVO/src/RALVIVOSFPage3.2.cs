@@ -621,7 +621,7 @@ namespace NorsaVo.RALVIVO
                     this.Dispose();
                 }
 
-                if (mblnBlockScratchData == true)
+                if (mblnBlockScratchData == true && !this.IsDisposed)
                 {
                     CalculateRefundMeter();
                 }
