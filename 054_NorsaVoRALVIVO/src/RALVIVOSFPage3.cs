@@ -462,6 +462,14 @@ namespace NorsaVo.RALVIVO
                     {
                         chkF5500SfPerAggregIndNo.Checked = true;
                     }
+                    if (dtTemp.Rows[0]["f5500sf_401k_plan_ind"].ToString() == "1")
+                    {
+                        chkF5500Sf401KPlanIndYes.Checked = true;
+                    }
+                    else if (dtTemp.Rows[0]["f5500sf_401k_plan_ind"].ToString() == "0")
+                    {
+                        chkF5500Sf401KPlanIndNo.Checked = true;
+                    }
 
                     // Year is set before day and month. Each value has to match an entry in its
                     // list, and the year list holds only the range built in IntializeControls.
