@@ -357,7 +357,7 @@ namespace NorsaVo.RALVIVO
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 XMLFormConnect.XMLQuery("delete from f5500_scheduleI");
-                XMLFormConnect.XMLQuery("delete from f5500_plan_info");
+                XMLFormConnect.XMLQuery("delete from f5500_plan_info where form_type='SCHI'");
                 // The meter is recalculated before reloading so the display and totals agree.
                 CalculateRefundMeter();
                 LoadStoredValues();
