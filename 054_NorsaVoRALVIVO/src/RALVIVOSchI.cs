@@ -55,9 +55,6 @@ namespace NorsaVo.RALVIVO
             txtIndepenThirdPart.Text = "0.00";
             txtNonCashContri.Text = "0.00";
             txtFailProvBenefElrevan.Text = "0.00";
-            // txtPshipVenInt is zeroed here, but it is not among the fields recoloured or unlocked
-            // below, where txtPshipVentureInt appears twice. If it was greyed or locked before the
-            // reset, it keeps that state.
             txtPshipVenInt.Text = "0.00";
             txtPlanAdoptedPriorYr.Text = "0.00";
             chkEmployerRealPropIndYes.Checked = false;
@@ -140,7 +137,7 @@ namespace NorsaVo.RALVIVO
             txtIndepenThirdPart.Appearance.BackColor = Color.White;
             txtNonCashContri.Appearance.BackColor = Color.White;
             txtFailProvBenefElrevan.Appearance.BackColor = Color.White;
-            txtPshipVentureInt.Appearance.BackColor = Color.White;
+            txtPshipVenInt.Appearance.BackColor = Color.White;
             txtPlanAdoptedPriorYr.Appearance.BackColor = Color.White;
             txtTotPlanAssetBegYr.ReadOnly = false;
             txtTotPlanAssetEndYr.ReadOnly = false;
@@ -173,7 +170,7 @@ namespace NorsaVo.RALVIVO
             txtIndepenThirdPart.ReadOnly = false;
             txtNonCashContri.ReadOnly = false;
             txtFailProvBenefElrevan.ReadOnly = false;
-            txtPshipVentureInt.ReadOnly = false;
+            txtPshipVenInt.ReadOnly = false;
             txtPlanAdoptedPriorYr.ReadOnly = false;
             // This runs last, after every field has been rewritten, so the validation block and
             // the cleared error flag are what remain once the reset is done.
