@@ -223,7 +223,7 @@ namespace NorsaVo.RALVIVO
                         strXMLQuery = strXMLQuery + ",noparti_sec_precedyr='" + txtNopartiSecPrecedyr.Text + "'";
                         strXMLQuery = strXMLQuery + ",empl_withdraw_precyr='" + txtEmplWithdrawPrecyr.Text + "'";
 
-                        if (Convert.ToDouble(txtEmplWithdrawPrecyr.Text) > 0)
+                        if (BraneNo.FormatAmount(txtEmplWithdrawPrecyr.Text) > 0)
                             strXMLQuery = strXMLQuery + ",aggregate_elrevan='" + txtAggregateElrevan.Text + "'";
                         else
                         {
@@ -389,16 +389,6 @@ namespace NorsaVo.RALVIVO
                 }
             }
 
-            if (mblnErrFlag && dtErrorPro.Rows.Count > 0 && strCheckName == "ALL")
-            {
-                mblnIsBlockValidation = false;
-
-                valvaNix f = new valvaNix("FED", "Schedule R", dtErrorPro);
-                f.ShowDialog();
-                if(f.mblnContinueWithErrors)
-                    ResetAllErrProMsgs();
-            }
-
             if (strCheckName == "ALL" || strCheckName == "cboF5500SrMasProtoYear")
             {
                cboF5500SrMasProtoYear.Appearance.BackColor = System.Drawing.Color.White;
@@ -473,6 +463,16 @@ namespace NorsaVo.RALVIVO
 
                     mblnErrFlag = true;
                 }
+            }
+
+            if (mblnErrFlag && dtErrorPro.Rows.Count > 0 && strCheckName == "ALL")
+            {
+                mblnIsBlockValidation = false;
+
+                valvaNix f = new valvaNix("FED", "Schedule R", dtErrorPro);
+                f.ShowDialog();
+                if(f.mblnContinueWithErrors)
+                    ResetAllErrProMsgs();
             }
             
         }
