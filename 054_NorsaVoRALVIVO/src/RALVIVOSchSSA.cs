@@ -411,6 +411,7 @@ namespace NorsaVo.RALVIVO
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, objErr.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 CalculateRefundMeter();
                 if (((txtPlanSponsorZip.Text != "") && (txtPlanSponsorZip.Text.Length == 5)) && (BraneNo.IsNumeric(txtPlanSponsorZip.Text.Trim()) == 1) && (cboPlanSponsorState.SelectedIndex != 1))
