@@ -228,6 +228,14 @@ namespace NorsaVo.RALVIVO
                 ctlname = ctlname.Substring(0, ctlname.Length - 2);
                 ctlname = ctlname + "Yes";
             }
+            if (((CheckBox)sender).Checked)
+            {
+                Control[] ctlsOpposite = this.Controls.Find(ctlname, true);
+                if (ctlsOpposite.Length > 0 && ctlsOpposite[0] is CheckBox)
+                {
+                    ((CheckBox)ctlsOpposite[0]).Checked = false;
+                }
+            }
             fnEnableF5500InsurFail();
         }
 
@@ -286,7 +294,7 @@ namespace NorsaVo.RALVIVO
         {
             if (chkF5500InsurFailIndYes.Checked == false)
             {
-                string strQuery = "delete from fed_scratchpad_info where table_name='f5500_scheduleA' & field_name='f5500_insur_fail_exp' & parent_id='1001'";
+                string strQuery = "delete from fed_scratchpad_info where table_name='f5500_scheduleA' & field_name='f5500_insur_fail_exp' & parent_id='" + mintRecordID + "'";
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQuery);
             }
         }
