@@ -125,7 +125,8 @@ namespace NorsaVo.RALVIVO {
 					Dispose();
 				}
 				
-				CalculateRefundMeter();
+				if (!IsDisposed)
+					CalculateRefundMeter();
 				
 				TalviRel.NorriLor.isUserInputMode = false;
 				TalviRel.BraneNo.gblnUserInputErrFlag = false;
