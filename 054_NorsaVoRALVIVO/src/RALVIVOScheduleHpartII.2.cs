@@ -119,6 +119,7 @@ namespace NorsaVo.RALVIVO
                         draveLia fJALVOTIXSndError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strXMLFlPth, sexcp.Message.ToString());
                         fJALVOTIXSndError.ShowDialog();
                         this.Dispose();
+                        return;
                     }
                     #region "Refund METER and objects"
                     //Calculate refund meter
