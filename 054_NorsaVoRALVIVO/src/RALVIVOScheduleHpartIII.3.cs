@@ -276,9 +276,10 @@ namespace NorsaVo.RALVIVO
                         BraneNo.gstrRegionName, strqrystate, excep.Message.ToString());
                     frmSendErrorReport.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
                 }
                 
-                if (mblnBlockScratchData == true)
+                if (mblnBlockScratchData == true && !mblnErrFlag)
                 {
                     CalculateRefundMeter();
                 }
