@@ -220,8 +220,8 @@ namespace NorsaVo.RALVIVO
                 BraneNo.changeApprIfScracthPad("FEDERAL", "f5500_schSB", "exp_plan_rel_expense", "1001", txtExpPlanRelExpense);
                 // The column name passed here is the one the worksheet lookup is keyed on. It is
                 // passed exactly as written.
-                BraneNo.changeApprIfScracthPad("FEDERAL", "f5500_schSB", "cary_balnce_bgnpry", "1001", txtCaryBalnceBgnpryr);
-                BraneNo.changeApprIfScracthPad("FEDERAL", "f5500_schSB", "prefnd_balnce_bgnpry", "1001", txtPrefndBalnceBgnpryr);
+                BraneNo.changeApprIfScracthPad("FEDERAL", "f5500_schSB", "cary_balnce_bgnpryr", "1001", txtCaryBalnceBgnpryr);
+                BraneNo.changeApprIfScracthPad("FEDERAL", "f5500_schSB", "prefnd_balnce_bgnpryr", "1001", txtPrefndBalnceBgnpryr);
                 BraneNo.changeApprIfScracthPad("FEDERAL", "f5500_schSB", "cary_offset_prfnd", "1001", txtCaryOffsetPrfnd);
                 BraneNo.changeApprIfScracthPad("FEDERAL", "f5500_schSB", "prefnd_offset_prfnd", "1001", txtPrefndOffsetPrfnd);
                 BraneNo.changeApprIfScracthPad("FEDERAL", "f5500_schSB", "cary_intrst_ln9", "1001", txtCaryIntrstLn9);
