@@ -269,9 +269,9 @@ namespace NorsaVo.RALVIVO
                         XMLFormConnect.XMLQuery("delete from f5500_plan_char_codes where f5500_plan_char_codesID='" + mulID.ToString() + "'& form_part_identity='"+gtype+"'");
                         ReloadSummary();
                     }
-                    else
+                    else if (BraneNo.gblnWarningConfirmInd)
                     {
-                        // When the user declines, or the row has no stored ID, the row is blanked
+                        // When the user confirms and the row has no stored ID, the row is blanked
                         // and then saved; a blank row with an ID is deleted by the save, and a
                         // blank new row is skipped.
                         dgvMultiSum.SelectedRows[0].SetValues("", "");
@@ -521,10 +521,10 @@ namespace NorsaVo.RALVIVO
                     str = dgvMultiSum.Rows[i].Cells["MulType"].Value.ToString().Trim();
                 for (int j = i + 1; j < count; j++)
                 {
-                    if (dgvMultiSum.Rows[j].Cells["MulType"].Value != null)
+                    if (str != "" && dgvMultiSum.Rows[j].Cells["MulType"].Value != null)
                     {
-                        // Two empty rows also match here, since an empty cell whose value is ""
-                        // compares equal to the "" taken from another empty cell.
+                        // Empty rows are not compared, since blank rows are deleted or skipped by
+                        // the save and are not duplicates.
                         if (str.Trim() == dgvMultiSum.Rows[j].Cells["MulType"].Value.ToString().Trim())
                         {
                             iDup = 1;
