@@ -100,7 +100,8 @@ namespace NorsaVo.RALVIVO
 				NorsaVo.TalviRel.draveLia SendErrorReport = new NorsaVo.TalviRel.draveLia (NorsaVo.TalviRel.BraneNo.gstrControlName ,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName ,err.Message.ToString());
 				SendErrorReport.ShowDialog();
 				
-				ParentForm.Dispose();
+				if (ParentForm != null)
+					ParentForm.Dispose();
 			}
 			isfrmUserInputMode =true;
 			Button EscapeButton = objJALVOTIXFedContextMenu.GenerateEscapeButton();
