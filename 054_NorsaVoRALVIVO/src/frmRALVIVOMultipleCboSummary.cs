@@ -327,7 +327,7 @@ namespace NorsaVo.RALVIVO
                 for (int i = 0; i < PlancharsDatatable.Rows.Count; i++)
                 {
                     
-                    dgvCoprSum.Rows.Add(new object[] { PlancharsDatatable.Rows[i]["f5500_plan_char_code"].ToString().Trim() + " - " + PlancharsDatatable.Rows[i]["f5500_plan_char_desc"].ToString().Replace(",", "[:COMMA:]").Trim(),
+                    dgvCoprSum.Rows.Add(new object[] { PlancharsDatatable.Rows[i]["f5500_plan_char_code"].ToString().Trim() + " - " + PlancharsDatatable.Rows[i]["f5500_plan_char_desc"].ToString().Replace("[:COMMA:]", ",").Trim(),
                         PlancharsDatatable.Rows[i]["f5500_plan_charID"].ToString().Trim()});
                 }
                 mstrTableName = "f5500_plan_char";
@@ -338,7 +338,8 @@ namespace NorsaVo.RALVIVO
             {
                 draveLia frmOLTerr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ee.Message.ToString());
                 frmOLTerr.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
             jalriFenPreDefWindowsClass.isfrmUserInputMode = true;
 
