@@ -213,10 +213,10 @@ namespace NorsaVo.RALVIVO
                 lblAssetCurntValu.Visible = false;
                 cboActpartCrdtserYear.Visible = false;
                 lblActvPart.Location = new Point(13, 62);
-                txtActpartAtindAgeNo.Location = new Point(426, 62);
+                txtActpartAttainedAge.Location = new Point(426, 62);
 
                 lblVestedPart.Location = new Point(13, 82);
-                txtActpartAttainedAge.Location = new Point(426, 82);
+                txtActpartAtindAgeNo.Location = new Point(426, 82);
                 label8.Location = new Point(400, 102);
                 txtActpartAvgCmpnsatn.Location = new Point(426, 102);
 
@@ -339,7 +339,7 @@ namespace NorsaVo.RALVIVO
         /// </summary>
         private void funUpdateMainTbl()
         {
-            if (mstrFormType != "SCHMBEXPECT")
+            if (mstrFormType != "SCHMBEXPECT" && mstrFormType != "SCHMBPROJ" && mstrFormType != "SCHSBLN26B")
             {
                 if (mstrFormType == "SCHSB")
                 {
