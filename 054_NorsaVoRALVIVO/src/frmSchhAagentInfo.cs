@@ -379,7 +379,7 @@ namespace NorsaVo.RALVIVO
                 mblnIsExceptionThrown = true;
                 draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exc.Message.ToString());
                 objSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
             BraneNo.changeApprIfScracthPad("FEDERAL", "f5500schA_paid_agents", "f5500_commission_paid", mdecChildRecordID.ToString(), this.txtF5500CommissionPaid);
             BraneNo.changeApprIfScracthPad("FEDERAL", "f5500schA_paid_agents", "f5500_fees_paid", mdecChildRecordID.ToString(), this.txtF5500FeesPaid);
@@ -589,7 +589,7 @@ namespace NorsaVo.RALVIVO
                 {
                     cboF5500AgentState.Appearance.BackColor = Color.White;
                     errSchAagentInfo.SetError(cboF5500AgentState, "");
-                    if (cboF5500AgentState.SelectedIndex == -1 || cboF5500AgentState.SelectedIndex == 0)
+                    if (cboF5500AgentState.SelectedIndex == -1)
                     {
                         dtErr.Rows.Add(BraneNo.getErrorMessage("StateErr"), "NC");
                         errSchAagentInfo.SetError(cboF5500AgentState, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
