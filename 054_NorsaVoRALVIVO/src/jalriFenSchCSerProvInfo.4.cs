@@ -204,7 +204,7 @@ namespace NorsaVo.RALVIVO
                             txtSerprovZipcode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
-                        if (txtSerprovZipcode.Text.Trim() != "")
+                        else if (txtSerprovZipcode.Text.Trim() != "")
                         {
                             txtSerprovZipcode.Appearance.BackColor = System.Drawing.Color.White;
                             errproF5500SchCSerProv.SetError(txtSerprovZipcode, "");
@@ -418,7 +418,7 @@ namespace NorsaVo.RALVIVO
                             txtSourceZipcode.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
-                        if (txtSourceZipcode.Text.Trim() != "")
+                        else if (txtSourceZipcode.Text.Trim() != "")
                         {
                             txtSourceZipcode.Appearance.BackColor = System.Drawing.Color.White;
                             errproF5500SchCSerProv.SetError(txtSourceZipcode, "");
