@@ -439,8 +439,10 @@ namespace NorsaVo.RALVIVO
 
                 draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, a.Message.ToString());
                 objJALVOTIXSendErrorReport.ShowDialog();
-                // A failed read closes the parent form rather than leaving the grid partly filled.
-                this.ParentForm.Dispose();
+                // A failed read closes the parent form, or this dialog once shown, rather than
+                // leaving the grid partly filled.
+                if (this.ParentForm != null || this.Visible)
+                    (this.ParentForm ?? this).Dispose();
             }
 
             // The row headers are renumbered after every reload, because rows were cleared and
@@ -578,7 +580,7 @@ namespace NorsaVo.RALVIVO
                 }
                 for (int j = i + 1; j < loopTo; j++)
                 {
-                    if (dgvMultiSum.Rows[j].Cells["MulType"].Value != null && strdup.Trim() == dgvMultiSum.Rows[j].Cells["MulType"].Value.ToString().Trim())
+                    if (strdup != "" && dgvMultiSum.Rows[j].Cells["MulType"].Value != null && strdup.Trim() == dgvMultiSum.Rows[j].Cells["MulType"].Value.ToString().Trim())
                     {
                         intdup = 1;
                         break;
