@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.PA
                 if (rdoOptMethodInd.CheckedIndex == 1)
                 {
                     // The update has no WHERE clause, so it applies to every row of
-                    // pa_40es_wrksht. If the table has no row, nothing is stored.
+                    // pa_40es_wrksht. If the table has no row, the update adds one.
                     strQueryClause = "update pa_40es_wrksht set";
                     strQueryClause = strQueryClause + " pa_estimtd_inc='" + txtPaEstimtdInc.JALVOTIXText + "'";
                     strQueryClause = strQueryClause + ",pa_estimtd_res_cdt='" + txtPaEstimtdResCdt.JALVOTIXText + "'";
