@@ -152,8 +152,7 @@ namespace NorsaVo.ZentaNex.PA
 					this.objPdfProcess.StartInfo.FileName = this.mstrOutPDFName;
 					this.objPdfProcess.StartInfo.Arguments = "Acrobat";
 					this.objPdfProcess.StartInfo.CreateNoWindow = false;
-					this.objPdfProcess.Start();
-					if (this.objPdfProcess.HasExited)
+					if (this.objPdfProcess.Start() && this.objPdfProcess.HasExited)
 					{
 						this.objPdfProcess.Dispose();
 					}
